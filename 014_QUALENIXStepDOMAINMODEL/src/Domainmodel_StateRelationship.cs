@@ -1,0 +1,605 @@
+namespace QUALENIX.Step.DOMAINMODEL {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class Domainmodel_StateRelationship : Domainmodel_OdDOMAINMODELInstance {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public Domainmodel_StateRelationship(IntPtr cPtr, bool cMemoryOwn) : base(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(Domainmodel_StateRelationship obj) {
+    // A null wrapper maps to a zero handle, so native code receives a null pointer rather than a
+    // managed null reference exception.
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Disposal is locked so two threads cannot both see a live handle and delete the native object
+  /// twice. Clearing swigCMemOwn before the delete keeps a later call from freeing it again.
+  /// </summary>
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          DOMAINMODEL_GlobalsPINVOKE.delete_Domainmodel_StateRelationship(swigCPtr);
+        }
+        // The handle is cleared even when this wrapper does not own the memory, so later calls see
+        // IntPtr.Zero instead of a borrowed pointer.
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static new QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_desc(), false, true);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+public override QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() {
+    // When a subclass overrides isA, the explicit native entry is called so the base C++
+    // implementation runs. Calling the virtual one would route back through the director into the
+    // override and recurse without end.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>( (SwigDerivedClassHasMethod("isA", swigMethodTypes1)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_isASwigExplicitDomainmodel_StateRelationship(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_isA(swigCPtr), false, true);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
+    // This follows the same rule as isA. The explicit variant avoids re-entering the managed
+    // override through the director.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>( (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_queryXSwigExplicitDomainmodel_StateRelationship(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static void initEntity(QUALENIX.Sdai.sdai.OdDAI_Entity entity) {
+    DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_initEntity(QUALENIX.Sdai.sdai.OdDAI_Entity.getCPtr(entity));
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static Domainmodel_StateRelationship createObject(QUALENIX.Sdai.sdai.OdDAI_Model model) {
+    // The result is wrapped as owning, so disposing it frees the native object created in the
+    // given model.
+    Domainmodel_StateRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_StateRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_createObject__SWIG_0(QUALENIX.Sdai.sdai.OdDAI_Model.getCPtr(model)), true, true);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static new Domainmodel_StateRelationship cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
+    // The wrapper is owning. When pObj is not a StateRelationship, native code decides what handle
+    // comes back.
+    Domainmodel_StateRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_StateRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Domainmodel_IdentifierSelect Id() {
+    // The returned select wrapper owns its native memory, so disposing it frees only that copy and
+    // leaves this entity unchanged.
+    Domainmodel_IdentifierSelect ret = new Domainmodel_IdentifierSelect(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_Id(swigCPtr),  true );
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Domainmodel_DescriptorSelect Description() {
+    Domainmodel_DescriptorSelect ret = new Domainmodel_DescriptorSelect(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_Description(swigCPtr),  true );
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void getClassifiedAs(QUALENIX.Sdai.sdai.OdDAIObjectIds ClassifiedAs) {
+    // Only the raw handle of the collection is passed. ClassifiedAs is filled in place, and a null
+    // argument sends a zero pointer.
+    DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getClassifiedAs(swigCPtr, QUALENIX.Sdai.sdai.OdDAIObjectIds.getCPtr(ClassifiedAs).Handle);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
+    // The set is borrowed, not owned, so it must not outlive this entity. No pending exception
+    // check is made here.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_classifiedAs(swigCPtr), false);
+    return ret;
+  }
+
+  public Domainmodel_ClassSelect RelationType() {
+    Domainmodel_ClassSelect ret = new Domainmodel_ClassSelect(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_RelationType(swigCPtr),  true );
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public QUALENIX.Sdai.sdai.OdDAIObjectId getRelating() {
+    // The returned id wrapper does not own native memory.
+    QUALENIX.Sdai.sdai.OdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getRelating(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void setRelating(QUALENIX.Sdai.sdai.OdDAIObjectId Relating) {
+    // A null Relating is passed as a zero handle, so native code receives a null reference.
+    DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_setRelating(swigCPtr, QUALENIX.Sdai.sdai.OdDAIObjectId.getCPtr(Relating));
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public QUALENIX.Sdai.sdai.OdDAIObjectId getRelated() {
+    QUALENIX.Sdai.sdai.OdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getRelated(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void setRelated(QUALENIX.Sdai.sdai.OdDAIObjectId Related) {
+    DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_setRelated(swigCPtr, QUALENIX.Sdai.sdai.OdDAIObjectId.getCPtr(Related));
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The order matters here. The pending exception check runs before the director is connected, so
+  /// a failed native construction never gets callbacks wired. The delegates are connected before
+  /// DelegateHolder is given this instance.
+  /// </summary>
+  public Domainmodel_StateRelationship() : this(DOMAINMODEL_GlobalsPINVOKE.new_Domainmodel_StateRelationship(), true) {
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+  }
+
+  public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
+    // Unlike most members, this one does not check for a pending native exception after the call.
+    // The returned value is wrapped without taking ownership.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getAttrSwigExplicitDomainmodel_StateRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getAttr(swigCPtr, attrName), false);
+    return ret;
+  }
+
+  public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
+    QUALENIX.Sdai.sdai.OdDAI_Entity ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>( (SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getInstanceTypeSwigExplicitDomainmodel_StateRelationship(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getInstanceType(swigCPtr), false, true);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override bool putAttr(string explicitAttrName, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue val) {
+    // When a subclass overrides putAttr, the explicit native call runs the base implementation.
+    // The result is true or false as native code reports it.
+    bool ret = (SwigDerivedClassHasMethod("putAttr", swigMethodTypes22)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_putAttrSwigExplicitDomainmodel_StateRelationship(swigCPtr, explicitAttrName, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(val)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_putAttr(swigCPtr, explicitAttrName, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(val));
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override bool testAttr(string explicitAttrName) {
+    bool ret = (SwigDerivedClassHasMethod("testAttr", swigMethodTypes18)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_testAttrSwigExplicitDomainmodel_StateRelationship(swigCPtr, explicitAttrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_testAttr(swigCPtr, explicitAttrName);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override void unsetAttr(string explicitAttrName) {
+    // This uses the same dispatch as putAttr. An override reaches only the base implementation,
+    // never itself.
+    if (SwigDerivedClassHasMethod("unsetAttr", swigMethodTypes24)) DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_unsetAttrSwigExplicitDomainmodel_StateRelationship(swigCPtr, explicitAttrName); else DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_unsetAttr(swigCPtr, explicitAttrName);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  protected new static string getRealClassName(IntPtr ptr) {
+    string ret = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_getRealClassName(ptr);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Domainmodel_StateRelationship createObject() {
+    // This overload is created without a model. As with the model overload, the caller owns the
+    // result.
+    Domainmodel_StateRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_StateRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_createObject__SWIG_1(), true, true);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_0(IntPtr protocolClass);
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_1();
+  public delegate void SwigDelegateDomainmodel_StateRelationship_2(IntPtr pSource);
+  public delegate int SwigDelegateDomainmodel_StateRelationship_3();
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_4();
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_5();
+  public delegate void SwigDelegateDomainmodel_StateRelationship_6(IntPtr pGsNode);
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_7();
+  public delegate void SwigDelegateDomainmodel_StateRelationship_8(IntPtr arg0);
+  public delegate uint SwigDelegateDomainmodel_StateRelationship_9(IntPtr vd);
+  public delegate uint SwigDelegateDomainmodel_StateRelationship_10();
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_11();
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_12(string entityName);
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_13(IntPtr entityDef);
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_14(string entityName);
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_15(IntPtr entityDef);
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_16();
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_17(string attrName);
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_18(string explicitAttrName);
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_19(IntPtr attribute);
+  public delegate void SwigDelegateDomainmodel_StateRelationship_20();
+  public delegate void SwigDelegateDomainmodel_StateRelationship_21();
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_22(string explicitAttrName, IntPtr val);
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_23(IntPtr explicitAttr, IntPtr val);
+  public delegate void SwigDelegateDomainmodel_StateRelationship_24(string explicitAttrName);
+  public delegate int SwigDelegateDomainmodel_StateRelationship_25(IntPtr otherInstance);
+  public delegate void SwigDelegateDomainmodel_StateRelationship_26(IntPtr otherInstance);
+  public delegate bool SwigDelegateDomainmodel_StateRelationship_27(IntPtr otherInstance);
+  public delegate IntPtr SwigDelegateDomainmodel_StateRelationship_28();
+
+  /// <summary>
+  /// The delegates are kept in fields so they stay reachable for as long as this object lives. A
+  /// delegate held only by native code could be collected while native code still calls it.
+  /// </summary>
+  private SwigDelegateDomainmodel_StateRelationship_0 swigDelegate0;
+  private SwigDelegateDomainmodel_StateRelationship_1 swigDelegate1;
+  private SwigDelegateDomainmodel_StateRelationship_2 swigDelegate2;
+  private SwigDelegateDomainmodel_StateRelationship_3 swigDelegate3;
+  private SwigDelegateDomainmodel_StateRelationship_4 swigDelegate4;
+  private SwigDelegateDomainmodel_StateRelationship_5 swigDelegate5;
+  private SwigDelegateDomainmodel_StateRelationship_6 swigDelegate6;
+  private SwigDelegateDomainmodel_StateRelationship_7 swigDelegate7;
+  private SwigDelegateDomainmodel_StateRelationship_8 swigDelegate8;
+  private SwigDelegateDomainmodel_StateRelationship_9 swigDelegate9;
+  private SwigDelegateDomainmodel_StateRelationship_10 swigDelegate10;
+  private SwigDelegateDomainmodel_StateRelationship_11 swigDelegate11;
+  private SwigDelegateDomainmodel_StateRelationship_12 swigDelegate12;
+  private SwigDelegateDomainmodel_StateRelationship_13 swigDelegate13;
+  private SwigDelegateDomainmodel_StateRelationship_14 swigDelegate14;
+  private SwigDelegateDomainmodel_StateRelationship_15 swigDelegate15;
+  private SwigDelegateDomainmodel_StateRelationship_16 swigDelegate16;
+  private SwigDelegateDomainmodel_StateRelationship_17 swigDelegate17;
+  private SwigDelegateDomainmodel_StateRelationship_18 swigDelegate18;
+  private SwigDelegateDomainmodel_StateRelationship_19 swigDelegate19;
+  private SwigDelegateDomainmodel_StateRelationship_20 swigDelegate20;
+  private SwigDelegateDomainmodel_StateRelationship_21 swigDelegate21;
+  private SwigDelegateDomainmodel_StateRelationship_22 swigDelegate22;
+  private SwigDelegateDomainmodel_StateRelationship_23 swigDelegate23;
+  private SwigDelegateDomainmodel_StateRelationship_24 swigDelegate24;
+  private SwigDelegateDomainmodel_StateRelationship_25 swigDelegate25;
+  private SwigDelegateDomainmodel_StateRelationship_26 swigDelegate26;
+  private SwigDelegateDomainmodel_StateRelationship_27 swigDelegate27;
+  private SwigDelegateDomainmodel_StateRelationship_28 swigDelegate28;
+
+  private object locker = new object();
+
+  private void SwigDirectorConnect() {
+      if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+        swigDelegate0 = new SwigDelegateDomainmodel_StateRelationship_0(SwigDirectorMethodqueryX);
+      if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+        swigDelegate1 = new SwigDelegateDomainmodel_StateRelationship_1(SwigDirectorMethodisA);
+      if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+        swigDelegate2 = new SwigDelegateDomainmodel_StateRelationship_2(SwigDirectorMethodcopyFrom);
+      if (SwigDerivedClassHasMethod("drawableType", swigMethodTypes3))
+        swigDelegate3 = new SwigDelegateDomainmodel_StateRelationship_3(SwigDirectorMethoddrawableType);
+      if (SwigDerivedClassHasMethod("isPersistent", swigMethodTypes4))
+        swigDelegate4 = new SwigDelegateDomainmodel_StateRelationship_4(SwigDirectorMethodisPersistent);
+      if (SwigDerivedClassHasMethod("id", swigMethodTypes5))
+        swigDelegate5 = new SwigDelegateDomainmodel_StateRelationship_5(SwigDirectorMethodid);
+      if (SwigDerivedClassHasMethod("setGsNode", swigMethodTypes6))
+        swigDelegate6 = new SwigDelegateDomainmodel_StateRelationship_6(SwigDirectorMethodsetGsNode);
+      if (SwigDerivedClassHasMethod("gsNode", swigMethodTypes7))
+        swigDelegate7 = new SwigDelegateDomainmodel_StateRelationship_7(SwigDirectorMethodgsNode);
+      if (SwigDerivedClassHasMethod("subViewportDraw", swigMethodTypes8))
+        swigDelegate8 = new SwigDelegateDomainmodel_StateRelationship_8(SwigDirectorMethodsubViewportDraw);
+      if (SwigDerivedClassHasMethod("subViewportDrawLogicalFlags", swigMethodTypes9))
+        swigDelegate9 = new SwigDelegateDomainmodel_StateRelationship_9(SwigDirectorMethodsubViewportDrawLogicalFlags);
+      if (SwigDerivedClassHasMethod("subRegenSupportFlags", swigMethodTypes10))
+        swigDelegate10 = new SwigDelegateDomainmodel_StateRelationship_10(SwigDirectorMethodsubRegenSupportFlags);
+      if (SwigDerivedClassHasMethod("owningModel", swigMethodTypes11))
+        swigDelegate11 = new SwigDelegateDomainmodel_StateRelationship_11(SwigDirectorMethodowningModel);
+      if (SwigDerivedClassHasMethod("isInstanceOf", swigMethodTypes12))
+        swigDelegate12 = new SwigDelegateDomainmodel_StateRelationship_12(SwigDirectorMethodisInstanceOf__SWIG_0);
+      if (SwigDerivedClassHasMethod("isInstanceOf", swigMethodTypes13))
+        swigDelegate13 = new SwigDelegateDomainmodel_StateRelationship_13(SwigDirectorMethodisInstanceOf__SWIG_1);
+      if (SwigDerivedClassHasMethod("isKindOf", swigMethodTypes14))
+        swigDelegate14 = new SwigDelegateDomainmodel_StateRelationship_14(SwigDirectorMethodisKindOf__SWIG_0);
+      if (SwigDerivedClassHasMethod("isKindOf", swigMethodTypes15))
+        swigDelegate15 = new SwigDelegateDomainmodel_StateRelationship_15(SwigDirectorMethodisKindOf__SWIG_1);
+      if (SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16))
+        swigDelegate16 = new SwigDelegateDomainmodel_StateRelationship_16(SwigDirectorMethodgetInstanceType);
+      if (SwigDerivedClassHasMethod("getAttr", swigMethodTypes17))
+        swigDelegate17 = new SwigDelegateDomainmodel_StateRelationship_17(SwigDirectorMethodgetAttr);
+      if (SwigDerivedClassHasMethod("testAttr", swigMethodTypes18))
+        swigDelegate18 = new SwigDelegateDomainmodel_StateRelationship_18(SwigDirectorMethodtestAttr);
+      if (SwigDerivedClassHasMethod("testAttr", swigMethodTypes19))
+        swigDelegate19 = new SwigDelegateDomainmodel_StateRelationship_19(SwigDirectorMethodtestAttr__SWIG_1);
+      if (SwigDerivedClassHasMethod("setInverseCounterParts", swigMethodTypes20))
+        swigDelegate20 = new SwigDelegateDomainmodel_StateRelationship_20(SwigDirectorMethodsetInverseCounterParts);
+      if (SwigDerivedClassHasMethod("resetInverseCounterParts", swigMethodTypes21))
+        swigDelegate21 = new SwigDelegateDomainmodel_StateRelationship_21(SwigDirectorMethodresetInverseCounterParts);
+      if (SwigDerivedClassHasMethod("putAttr", swigMethodTypes22))
+        swigDelegate22 = new SwigDelegateDomainmodel_StateRelationship_22(SwigDirectorMethodputAttr);
+      if (SwigDerivedClassHasMethod("putAttr", swigMethodTypes23))
+        swigDelegate23 = new SwigDelegateDomainmodel_StateRelationship_23(SwigDirectorMethodputAttr__SWIG_1);
+      if (SwigDerivedClassHasMethod("unsetAttr", swigMethodTypes24))
+        swigDelegate24 = new SwigDelegateDomainmodel_StateRelationship_24(SwigDirectorMethodunsetAttr);
+      if (SwigDerivedClassHasMethod("comparedToLateImpl", swigMethodTypes25))
+        swigDelegate25 = new SwigDelegateDomainmodel_StateRelationship_25(SwigDirectorMethodcomparedToLateImpl);
+      if (SwigDerivedClassHasMethod("copyFromLateImpl", swigMethodTypes26))
+        swigDelegate26 = new SwigDelegateDomainmodel_StateRelationship_26(SwigDirectorMethodcopyFromLateImpl);
+      if (SwigDerivedClassHasMethod("copyFromEarlyImpl", swigMethodTypes27))
+        swigDelegate27 = new SwigDelegateDomainmodel_StateRelationship_27(SwigDirectorMethodcopyFromEarlyImpl);
+      if (SwigDerivedClassHasMethod("getDynamicAttributesKeyData", swigMethodTypes28))
+        swigDelegate28 = new SwigDelegateDomainmodel_StateRelationship_28(SwigDirectorMethodgetDynamicAttributesKeyData);
+
+      // Every delegate is passed, including those left null. Native code is expected to fall back
+      // to its own implementation for a null slot, so the argument order must stay aligned with
+      // the swigMethodTypes indices.
+      DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateRelationship_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10, swigDelegate11, swigDelegate12, swigDelegate13, swigDelegate14, swigDelegate15, swigDelegate16, swigDelegate17, swigDelegate18, swigDelegate19, swigDelegate20, swigDelegate21, swigDelegate22, swigDelegate23, swigDelegate24, swigDelegate25, swigDelegate26, swigDelegate27, swigDelegate28);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    // The lookup passes the exact parameter types, so an override whose signature differs even
+    // slightly is not found, and the base method is reported instead. A null result here (no such
+    // method at all) would throw, so every name and type array pair must match a method that
+    // exists on this class.
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(Domainmodel_StateRelationship));
+    return hasDerivedMethod;
+  }
+
+  private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
+  }
+
+  private IntPtr SwigDirectorMethodisA() {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(isA()).Handle;
+  }
+
+  /// <summary>
+  /// Managed exceptions must not unwind across the native boundary. Each one is turned into a
+  /// native error, with the more specific types checked first so they keep their codes.
+  /// </summary>
+  private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
+  try {
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (System.Exception eout) {
+    DOMAINMODEL_Globals.throw_native_exception_string(eout.ToString());
+  }
+}
+
+  private int SwigDirectorMethoddrawableType() {
+    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
+  }
+
+  private bool SwigDirectorMethodisPersistent() {
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).isPersistent();
+  }
+
+  private IntPtr SwigDirectorMethodid() {
+    // For callbacks that return a value, the exception is rethrown after the native error is
+    // raised. This gives the lambda a path that returns nothing, which the compiler requires.
+    return new Func<IntPtr>(()=>{try {global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).id());
+      return ret.Handle;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (System.Exception e) {
+      DOMAINMODEL_Globals.throw_native_exception_string(e.ToString());throw e;
+    }})();
+  }
+
+  private void SwigDirectorMethodsetGsNode(IntPtr pGsNode) {
+  try {
+      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pGsNode, false, false));
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (System.Exception eout) {
+    DOMAINMODEL_Globals.throw_native_exception_string(eout.ToString());
+  }
+}
+
+  private IntPtr SwigDirectorMethodgsNode() {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).gsNode()).Handle;
+  }
+
+  private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
+  try {
+      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (System.Exception eout) {
+    DOMAINMODEL_Globals.throw_native_exception_string(eout.ToString());
+  }
+}
+
+  private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false, false));
+  }
+
+  private uint SwigDirectorMethodsubRegenSupportFlags() {
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subRegenSupportFlags();
+  }
+
+  private IntPtr SwigDirectorMethodowningModel() {
+    return QUALENIX.Sdai.sdai.OdDAI_Model.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).owningModel()).Handle;
+  }
+
+  private bool SwigDirectorMethodisInstanceOf__SWIG_0(string entityName) {
+    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).isInstanceOf(entityName);
+  }
+
+  private bool SwigDirectorMethodisInstanceOf__SWIG_1(IntPtr entityDef) {
+    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).isInstanceOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, false, false));
+  }
+
+  private bool SwigDirectorMethodisKindOf__SWIG_0(string entityName) {
+    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).isKindOf(entityName);
+  }
+
+  private bool SwigDirectorMethodisKindOf__SWIG_1(IntPtr entityDef) {
+    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).isKindOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, false, false));
+  }
+
+  private IntPtr SwigDirectorMethodgetInstanceType() {
+    return QUALENIX.Sdai.sdai.OdDAI_Entity.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getInstanceType()).Handle;
+  }
+
+  private IntPtr SwigDirectorMethodgetAttr(string attrName) {
+    // This follows the same pattern as id. A managed failure becomes a native error before control
+    // goes back to native code.
+    return new Func<IntPtr>(()=>{try {global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getAttr(attrName));
+      return ret.Handle;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (System.Exception e) {
+      DOMAINMODEL_Globals.throw_native_exception_string(e.ToString());throw e;
+    }})();
+  }
+
+  private bool SwigDirectorMethodtestAttr(string explicitAttrName) {
+    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).testAttr(explicitAttrName);
+  }
+
+  private bool SwigDirectorMethodtestAttr__SWIG_1(IntPtr attribute) {
+    // Here the attribute wrapper is created as owning, unlike the other callback arguments, which
+    // are borrowed.
+    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).testAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Attribute>(attribute, true, false));
+  }
+
+  private void SwigDirectorMethodsetInverseCounterParts() {
+  try {
+      setInverseCounterParts();
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (System.Exception eout) {
+    DOMAINMODEL_Globals.throw_native_exception_string(eout.ToString());
+  }
+}
+
+  private void SwigDirectorMethodresetInverseCounterParts() {
+  try {
+      resetInverseCounterParts();
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (System.Exception eout) {
+    DOMAINMODEL_Globals.throw_native_exception_string(eout.ToString());
+  }
+}
+
+  private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
+    return putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+  }
+
+  private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
+    // The explicit attribute wrapper is owning, while the value wrapper only borrows native memory
+    // owned by the caller.
+    return putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+  }
+
+  private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
+  try {
+      unsetAttr(explicitAttrName);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (System.Exception eout) {
+    DOMAINMODEL_Globals.throw_native_exception_string(eout.ToString());
+  }
+}
+
+  private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
+    // The managed result is narrowed to int to match the native return type.
+    return (int)comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+  }
+
+  private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
+  try {
+      copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError eout) {
+    DOMAINMODEL_Globals.throw_native_OdError(eout);
+  } catch (System.Exception eout) {
+    DOMAINMODEL_Globals.throw_native_exception_string(eout.ToString());
+  }
+}
+
+  private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
+    return copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+  }
+
+  private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
+    // This follows the same pattern as id, so failures reach native code as errors and never as
+    // managed exceptions.
+    return new Func<IntPtr>(()=>{try {global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(getDynamicAttributesKeyData());
+      return ret.Handle;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
+      DOMAINMODEL_Globals.throw_native_OdError(e);throw e;
+    } catch (System.Exception e) {
+      DOMAINMODEL_Globals.throw_native_exception_string(e.ToString());throw e;
+    }})();
+  }
+
+  // Type declarations for each method overload of which this class could be the target
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass) };
+  private static Type[] swigMethodTypes1 = new Type[] {  };
+  private static Type[] swigMethodTypes2 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
+  private static Type[] swigMethodTypes3 = new Type[] {  };
+  private static Type[] swigMethodTypes4 = new Type[] {  };
+  private static Type[] swigMethodTypes5 = new Type[] {  };
+  private static Type[] swigMethodTypes6 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGsCache) };
+  private static Type[] swigMethodTypes7 = new Type[] {  };
+  private static Type[] swigMethodTypes8 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw) };
+  private static Type[] swigMethodTypes9 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw) };
+  private static Type[] swigMethodTypes10 = new Type[] {  };
+  private static Type[] swigMethodTypes11 = new Type[] {  };
+  private static Type[] swigMethodTypes12 = new Type[] { typeof(string) };
+  private static Type[] swigMethodTypes13 = new Type[] { typeof(QUALENIX.Sdai.sdai.OdDAI_Entity) };
+  private static Type[] swigMethodTypes14 = new Type[] { typeof(string) };
+  private static Type[] swigMethodTypes15 = new Type[] { typeof(QUALENIX.Sdai.sdai.OdDAI_Entity) };
+  private static Type[] swigMethodTypes16 = new Type[] {  };
+  private static Type[] swigMethodTypes17 = new Type[] { typeof(string) };
+  private static Type[] swigMethodTypes18 = new Type[] { typeof(string) };
+  private static Type[] swigMethodTypes19 = new Type[] { typeof(QUALENIX.Sdai.sdai.OdDAI_Attribute) };
+  private static Type[] swigMethodTypes20 = new Type[] {  };
+  private static Type[] swigMethodTypes21 = new Type[] {  };
+  private static Type[] swigMethodTypes22 = new Type[] { typeof(string), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue) };
+  private static Type[] swigMethodTypes23 = new Type[] { typeof(QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue) };
+  private static Type[] swigMethodTypes24 = new Type[] { typeof(string) };
+  private static Type[] swigMethodTypes25 = new Type[] { typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance) };
+  private static Type[] swigMethodTypes26 = new Type[] { typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance) };
+  private static Type[] swigMethodTypes27 = new Type[] { typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance) };
+  private static Type[] swigMethodTypes28 = new Type[] {  };
+}
+}

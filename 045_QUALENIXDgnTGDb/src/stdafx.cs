@@ -1,0 +1,2 @@
+using QUALENIX;
+using System.Security.Permissions;

@@ -1,0 +1,5 @@
+namespace gce {
+	[System.Security.SuppressUnmanagedCodeSecurity]
+	 public class General {
+		 }
+}

@@ -1,0 +1,28 @@
+namespace Renrano.OccConverter.Occ.Core {
+
+  /// <summary>
+  /// Mutable value quadruple.
+  /// </summary>
+  public struct Tuple<T1, T2, T3, T4> {
+    #region メンバ変数群
+
+    /// <summary>
+    /// First field.
+    /// </summary>
+    public T1 _1;
+    /// <summary>
+    /// Second field.
+    /// </summary>
+    public T2 _2;
+    /// <summary>
+    /// Third field.
+    /// </summary>
+    public T3 _3;
+    /// <summary>
+    /// Fourth field.
+    /// </summary>
+    public T4 _4;
+    #endregion
+  }
+
+}

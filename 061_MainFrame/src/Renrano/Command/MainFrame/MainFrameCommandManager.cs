@@ -1,0 +1,253 @@
+using System.Collections.Generic;
+using Renrano.Interface.Command;
+using Renrano.Interface.UI.Window;
+using Renrano.Type;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const;
+using Renrano.Utility.Debug;
+
+namespace Renrano.Command.MainFrame
+{
+    /// <summary>
+    /// メインフレームコマンドマネージャ
+    /// </summary>
+    public class MainFrameCommandManager
+    {
+        /// <summary>
+        /// メインフレーム
+        /// </summary>
+        private IRenranoWindow _mainFrame;
+        /// <summary>
+        /// メインフレームコマンドのキャッシュ
+        /// </summary>
+        private Dictionary<string, CommandBase> _commandTable;
+        /// <summary>
+        /// コマンドインスタンス
+        /// </summary>
+        private IMainFrameCommands _commands;
+        
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public MainFrameCommandManager(IRenranoWindow mainFrame)
+        {
+            // Commands is created before _mainFrame is assigned, so the MainFrameCommands
+            // constructor cannot rely on this manager's main window being set yet.
+            Commands = new MainFrameCommands(this);
+
+            _mainFrame = mainFrame;
+
+            _commandTable = new Dictionary<string, CommandBase>();
+            // The table is filled once here, so every command must be registered before the first
+            // Send; later registration is not possible because Register is private.
+            RegisterCommands();
+        }
+
+        /// <summary>
+        /// メインフレームコマンドのインスタンスを作成しキャッシュに格納
+        /// </summary>
+        private void RegisterCommands()
+        {
+            // Each command is a single shared instance from GetInstance or Instance, so the same
+            // object serves every Send call and every manager that registers it.
+            Register(ToggleWindowsCommand.GetInstance());
+            Register(CheckUpdateCommand.GetInstance());
+            Register(CloseDocumentCommand.GetInstance());
+            Register(CloseAllDocumentsCommand.GetInstance());
+            Register(ConvertDesignCommand.GetInstance());
+            Register(ConvertLayerMappingCommand.GetInstance());
+            Register(ConvertLibraryCommand.GetInstance());
+            Register(ConvertOthersCommand.GetInstance());
+            Register(CopyBetweenDatabasesCommand.GetInstance());
+            Register(ExportBatchSettingsCommand.GetInstance());
+            Register(ManageProjectCommand.GetInstance());
+            Register(ReadCpmProjectCommand.GetInstance());
+            Register(ProjectCloseCommand.GetInstance());
+            Register(CreateDataSymbolCommand.GetInstance());
+            Register(DeviceBlockCommand.GetInstance());
+            Register(FootprintCommand.GetInstance());
+            Register(FrameWizardCommand.GetInstance());
+            Register(GerberDocumentCommand.GetInstance());
+            Register(LibraryDocumentCommand.GetInstance());
+            Register(PinDocumentCommand.GetInstance());
+            Register(CreatePinDocumentCommand.GetInstance());
+            Register(CreatePowerPinDocumentCommand.GetInstance());
+            Register(CreateProjectCommand.GetInstance());
+            Register(ExportQcomCommand.GetInstance());
+            Register(InitializePcbSolidCommand.GetInstance());
+            Register(CreateSymbolDocumentCommand.GetInstance());
+            Register(CustomizeMenuCommand.GetInstance());
+            Register(ShowDebugWindowCommand.GetInstance());
+            Register(NetMapSettingsCommand.GetInstance());
+            Register(DeleteWorkspaceCommand.GetInstance());
+            Register(DiffDialogMode5Command.GetInstance());
+            Register(DiffDialogMode3Command.GetInstance());
+            Register(DiffDialogMode6Command.GetInstance());
+            Register(DiffDialogMode1Command.GetInstance());
+            Register(DiffDialogMode7Command.GetInstance());
+            Register(SendToActiveDocumentCommand.GetInstance());
+            Register(ExportObjectsCommand.GetInstance());
+            Register(OpenSolidDataFileCommand.GetInstance());
+            Register(ImportSchematicCommand.GetInstance());
+            Register(OpenApplicationFolderCommand.GetInstance());
+            Register(ImportPcbIdfCommand.GetInstance());
+            Register(ImportViewerIdfCommand.GetInstance());
+            Register(ImportPartsOperation.GetInstance());
+            Register(UnavailableOperation.GetInstance());
+            Register(ImportPcbSheetCommand.GetInstance());
+            Register(ImportUlLibraryCommand.GetInstance());
+            Register(ImportUlProviderCommand.GetInstance());
+            Register(ImportShareObjectsCommand.GetInstance());
+            Register(NoOpCommand.GetInstance());
+            Register(ImportUlCommand.GetInstance());
+            Register(RestoreBackupCommand.GetInstance());
+            Register(ApprovalCommand.GetInstance());
+            Register(ExplorerCommand.GetInstance());
+            Register(ExplorerLmfCommand.GetInstance());
+            Register(UlDialogCommand.GetInstance());
+            Register(OpenDocumentOperation.GetInstance());
+            Register(LibraryImportCommand.GetInstance());
+            Register(OpenHelpCommand.GetInstance());
+            Register(ActiveDocumentCommand.GetInstance());
+            Register(ImportFootPrintsCommand.GetInstance());
+            Register(ImportDeviceBlocksCommand.GetInstance());
+            Register(OpenPartCommand.GetInstance());
+            Register(OpenFootPrintCommand.GetInstance());
+            Register(OpenFrameCommand.GetInstance());
+            Register(OpenGerberCommand.GetInstance());
+            Register(OpenLibraryCommand.GetInstance());
+            Register(PlaceholderCommand.GetInstance());
+            Register(OpenPinCommand.GetInstance());
+            Register(PortPinCommand.GetInstance());
+            Register(PowerPinCommand.GetInstance());
+            Register(ProjectCommand.GetInstance());
+            Register(SymbolCommand.GetInstance());
+            Register(PartsFileCommand.GetInstance());
+            Register(CloseProjectCommand.GetInstance());
+            Register(ClearWindowLayoutCommand.GetInstance());
+            Register(SaveWorkspaceCommand.GetInstance());
+            Register(SearchBackwardCommand.GetInstance());
+            Register(SearchForwardCommand.GetInstance());
+            Register(NoOpCommand2.GetInstance());
+            Register(NoOpCommand3.Instance());
+            Register(ResetWorkspaceCommand.Instance());
+            Register(DocumentSettingsCommand.Instance());
+            Register(SetDefaultWorkspaceCommand.Instance());
+            Register(ShowAuthorityCommand.Instance());
+            Register(OpenHelpLinkCommand.Instance());
+            Register(ShowLicenseLimitCommand.Instance());
+            Register(ShowCertificationSwitchCommand.Instance());
+            Register(ShowLicenseUpdateCommand.Instance());
+            Register(ShowMetaInfoCommand.Instance());
+            Register(OpenReferenceCommand.Instance());
+            Register(OpenProjectDocumentCommand.Instance());
+            Register(SelectWorkspaceCommand.Instance());
+            Register(OpenStartUpDocumentCommand.Instance());
+            Register(ShowCursorPopupCommand.Instance());
+            Register(CloseMainWindowCommand.Instance());
+            Register(PreviousDocumentCommand.GetInstance());
+            Register(NextDocumentCommand.GetInstance());
+            Register(SystemInfoCommand.GetInstance());
+            Register(VersionInfoCommand.GetInstance());
+        }
+
+        /// <summary>
+        /// 指定したインスタンスをコマンド登録する。
+        /// </summary>
+        /// <param name="mainCommand">コマンドインスタンス</param>
+        private void Register(CommandBase mainCommand)
+        {
+            // The key is the command's ToString() result, which must match the command id a script
+            // carries. Dictionary.Add throws on a duplicate key, so two commands returning the
+            // same string make construction fail.
+            _commandTable.Add(mainCommand.ToString(), mainCommand);
+        }
+
+        #region プロパティ
+
+        /// <summary>
+        /// コマンドインスタンス
+        /// </summary>
+        public IMainFrameCommands Commands
+        {
+            get { return _commands; }
+            private set { _commands = value; }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// コマンドを解釈しメインフレームコマンドに送信
+        /// </summary>
+        /// <param name="sprict">スプリクト</param>
+        /// <returns>処理が行えたか</returns>
+        public bool Send(string sprict)
+        {
+            // Script commands run only when a console-type (Cui) task may be entered; when it may
+            // not, the script is not parsed at all and false is returned.
+            if (ApplicationTask.CanEntry(Renrano.Utility.Const.ApplicationTask.TaskTypes.Cui))
+            {
+                using (ApplicationTask.Entry(Renrano.Utility.Const.ApplicationTask.TaskTypes.Cui))
+                {
+                    // The analyzer is a shared instance, so its Commands list holds the result of
+                    // the last script sent; it is read right after this call succeeds, inside the
+                    // task scope.
+                    if (CommandAnalyzer.Instance.Send(sprict))
+                    {
+                        CommandAnalyzer cm = CommandAnalyzer.Instance;
+                        // Only a two-part result, a header and a command id, is dispatched. A
+                        // script that parses into any other count, or whose header is not the main
+                        // header, or whose id is not registered, does nothing yet still returns
+                        // true, so true means "parsed" rather than "executed".
+                        if (cm.Commands.Count == 2)
+                        {
+                            string header = cm.Commands[0];
+                            string commandId = cm.Commands[1];
+
+                            // The id is looked up exactly as parsed, with the dictionary's default
+                            // case-sensitive comparison.
+                            if (CommandHeader.Main.IsHeader(header) && _commandTable.ContainsKey(commandId))
+                            {
+                                CommandBase core = _commandTable[commandId];
+
+                                //コマンドが制限されている場合は実行しない
+                                if (ApplicationRole.IsLimitedWithMessage(core.LimitState))
+                                    return false;
+
+                                // The start is logged only after the role check passes, so a
+                                // blocked command leaves no start entry.
+                                Logger.Default.Out(Message.Command.Start, sprict);
+
+                                // The command receives the main window and the shared analyzer, so
+                                // it reads any further arguments from the analyzer's current parse
+                                // state.
+                                core.Execute19(_mainFrame, cm);
+                            }
+                        }
+
+                        return true;
+                    }
+                }
+            }
+
+            // Reached when no task could be entered or the analyzer rejected the script.
+            return false;
+        }
+
+        /// <summary>
+        /// コマンドと配列を基に処理を実行する
+        /// </summary>
+        /// <param name="command">コマンド</param>
+        /// <param name="commandParams">配列</param>
+        /// <returns>処理が行えたか</returns>
+        public bool Send(string command, params object[] commandParams)
+        {
+            // Parameters are escaped by the analyzer and wrapped as command(...), so the built
+            // text goes through the same parse and checks as a typed script. With no parameters
+            // the result is command plus whatever Escape returns for an empty array inside the
+            // parentheses.
+            string newCommand = command + "(" + CommandAnalyzer.Escape(commandParams) + ")";
+            return this.Send(newCommand);
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using QCommand = Renrano.Command.PCB;
+using Renrano.Command.PCB.CommandMode;
+using Renrano.Command.PCB.DetailCommand;
+using Renrano.Command.PCB.Operation;
+using Renrano.Data.Memento;
+using Renrano.Interface.Manager;
+using Renrano.Type;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Type;
+
+/// <summary>
+/// 中央揃え整列コマンドクラス
+/// </summary>
+internal sealed class AlignCenterSelectedCommand : OperationCommand
+{
+    /// <summary>
+    /// コマンド実行
+    /// </summary>
+    /// <param name="window">操作対象のCADウィンドウ</param>
+    /// <param name="anal">コマンド文字列解析データ</param>
+    /// <param name="mgr">コマンドモード管理クラス</param>
+    /// <returns>処理結果</returns>
+    public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, QCommand.CommandMode.DetailCommandModeManager mgr)
+    {
+        // The command takes no parameters; any parameters cancel without aligning.
+        if (anal.Parameters.Count == 0)
+            return this.AlignSelectedCenter(window, mgr);
+
+        return OperationResult.Canceled;
+    }
+
+    /// <summary>
+    /// 単位系を考慮してコマンドを実行できるかどうか
+    /// </summary>
+    /// <param name="window">操作対象のCADウィンドウ</param>
+    /// <param name="anal">コマンド文字列解析データ</param>
+    /// <param name="mgr">コマンドモード管理クラス</param>
+    /// <returns>処理結果</returns>
+    public override bool ExecuteAtUnitConsideration(IPCBDataCore window, CommandAnalyzer anal, QCommand.CommandMode.DetailCommandModeManager mgr)
+    {
+        if (anal.Parameters.Count == 0)
+        {
+            // This path re-issues the centre-align command through the command manager rather than
+            // running it here.
+            window.CommandManager.Commands.AlignSelectedObjectsCenter.Exucecute();
+            return true;
+        }
+
+        return false;
+    }
+
+    /// <summary>
+    /// 即時実行の中央揃え整列処理
+    /// </summary>
+    /// <param name="window">操作対象のCADウィンドウ</param>
+    /// <param name="mgr">コマンドモード管理</param>
+    /// <returns>処理結果</returns>
+    public OperationResult AlignSelectedCenter(IPCBDataCore window, QCommand.CommandMode.DetailCommandModeManager mgr)
+    {
+        // Unlike the edge commands there is no flip check, since a centre line stays in place when
+        // the view is mirrored.
+        AlignObjectsCommand.AlignCenterSelectedObjects(window);
+        // Canceled is returned after the work is done, matching the other commands in this group.
+        return OperationResult.Canceled;
+    }
+
+    /// <summary>
+    /// 履歴登録の種類
+    /// </summary>
+    /// <param name="window">操作対象のCADウィンドウ</param>
+    /// <param name="anal">コマンド文字列解析データ</param>
+    /// <param name="mgr">コマンドモード管理クラス</param>
+    /// <returns>履歴登録の種類</returns>
+    public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, QCommand.CommandMode.DetailCommandModeManager mgr)
+    {
+        // A parameterless run asks for a multi-entry history record because it can move several
+        // objects at once.
+        if (anal.Parameters.Count == 0)
+            return CommandEntryType.Multi;
+
+        return CommandEntryType.None;
+    }
+
+    /// <summary>
+    /// コマンド名
+    /// </summary>
+    /// <returns>コマンド名</returns>
+    public override string ToString()
+    {
+        return StringTable.GetString(36589);
+    }
+
+    /// <summary>
+    /// コマンドが実行可能かどうか
+    /// </summary>
+    /// <param name="window">操作対象のCADウィンドウ</param>
+    /// <param name="anal">コマンド文字列解析データ</param>
+    /// <param name="mgr">コマンドモード管理クラス</param>
+    /// <returns>実行可能ならtrue</returns>
+    public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, QCommand.CommandMode.DetailCommandModeManager mgr)
+    {
+        return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
+    }
+
+    /// <summary>
+    /// 使用制限レベル
+    /// </summary>
+    public override ApplicationRole.LimitStateType LimitLevel
+    {
+        get { return ApplicationRole.LimitStateType.Standard; }
+    }
+}

@@ -1,0 +1,6 @@
+internal struct CodeLengthEntry
+{
+	public int Code;
+
+	public int Length;
+}

@@ -1,0 +1,16 @@
+using Renrano.Command.PCB.CommandMode;
+using Renrano.Interface.Manager;
+using Renrano.Type;
+
+/// <summary>
+/// Footprint editor variant; it shares the full mode set and differs only in the reported document
+/// type.
+/// </summary>
+internal sealed class FootPrintCommandModeManager : DetailCommandModeManager
+{
+    public FootPrintCommandModeManager(IPCBDataCore library) : base(library)
+    {
+    }
+
+    public override EditType DocumentType => EditType.FootPrint;
+}

@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+using Renrano.Data.PCB;
+
+interface IClearanceProvider
+{
+	IEnumerable<IPcbClearanceItem> EnumerateClearances(AbstractData abstractData);
+}

@@ -1,0 +1,6 @@
+using Renrano.Data.PCB;
+
+interface IClearanceRule
+{
+	bool IsViolation(AbstractData abstractData, AbstractData otherData, long length, ClearanceMeasure input);
+}

@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+using Renrano.Data.PCB;
+
+interface IDataSource : IMeasurable
+{
+	IEnumerable<AbstractData> EnumerateData();
+}

@@ -1,0 +1,4 @@
+interface IMeasurable
+{
+	int GetSize();
+}

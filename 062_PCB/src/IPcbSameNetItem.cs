@@ -1,0 +1,21 @@
+using Renrano.Data.PCB;
+using Renrano.Type;
+
+interface IPcbSameNetItem
+{
+	bool CheckClearance(IPcbSameNetItem other, long clearance);
+
+	PCBSameNetClearanceType GetSameNetClearanceType(int index);
+
+	int GetIndex();
+
+	RectangleLClass GetRegion();
+
+	AbstractData GetItemData();
+
+	PCBItemType GetKind();
+
+	int GetPriority();
+
+	bool IsSameNet(IPcbSameNetItem other);
+}

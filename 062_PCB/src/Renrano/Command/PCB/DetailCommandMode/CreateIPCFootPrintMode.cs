@@ -1,0 +1,103 @@
+namespace Renrano.Command.PCB.DetailCommandMode
+{
+    using System;
+    using Renrano.Command.PCB.CommandMode;
+    using Renrano.Data.PCB;
+    using Renrano.Type;
+
+    /// <summary>
+    /// IPCフットプリント作成モードコマンドです。
+    /// </summary>
+    public class CreateIPCFootPrintMode : AbstractDetailCommandMode
+    {
+        /// <summary>
+        /// 生成を行います。
+        /// </summary>
+        /// <param name="parent">親</param>
+        public CreateIPCFootPrintMode(DetailCommandModeManager parent)
+            : base(parent)
+        {
+        }
+
+        /// <summary>
+        /// モード設定を適用します。
+        /// </summary>
+        internal override void ApplyModeSetting(DetailCommandInput input)
+        {
+        }
+
+        /// <summary>
+        /// EditTypeに対応するコマンドか判定する
+        /// </summary>
+        internal override EditType[] TargetEditTypes
+        {
+            get
+            {
+                // IPC footprints are created from the board and panel editors only.
+                return new EditType[]
+                {
+                    EditType.PCB,
+                    EditType.Panel
+                };
+            }
+        }
+
+        /// <summary>
+        /// 引数を指定して、初期化を行います。
+        /// </summary>
+        protected override void Constracted()
+        {
+            base.Constracted();
+        }
+
+        /// <summary>
+        /// 状態を取得または設定します
+        /// </summary>
+        public override string State
+        {
+            get
+            {
+                // The creating mode is read but the prompt is the same in every step.
+                var _Mode = _parent.LibraryManager.Environment.CreatingMode;
+                return System.LanguageMessages.GetResource(System.LanguageMessages.Message.Please_target_point);
+            }
+
+            set
+            {
+                base.State = value;
+            }
+        }
+
+        /// <summary>
+        /// 対象のExecuteTypeを返す
+        /// </summary>
+        public override PCBDetailCmdExecuteType DetailCmdExecuteType
+        {
+            get
+            {
+                return PCBDetailCmdExecuteType.CREATE_IPCFOOTPRINT;
+            }
+        }
+
+        /// <summary>
+        /// 初期化を行う
+        /// </summary>
+        public override void MakeReady()
+        {
+            // No custom snap is set here, so the base setup alone decides what snapping applies.
+            base.MakeReady();
+        }
+
+        /// <summary>
+        /// デフォルトのスナップモードを返す
+        /// </summary>
+        public override PCBEnvironment.PCBSnapMode DefaultSnapMode
+        {
+            get
+            {
+                // The grid is snapped at half steps while this mode is active.
+                return PCBEnvironment.PCBSnapMode.HALF;
+            }
+        }
+    }
+}

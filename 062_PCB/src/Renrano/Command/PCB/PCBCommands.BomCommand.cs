@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using System.Text;
+using Renrano.Interface.Command;
+using Renrano.Data;
+using Renrano.Utility.Type;
+using Renrano.Type;
+using Renrano.Utility;
+using Renrano.Data.PCB;
+using Renrano.Command.PCB.DetailCommandMode;
+using Renrano.Data.Undo;
+using Renrano.Utility.Memento;
+using Renrano.Utility.Const;
+using Renrano.Utility.Interface;
+using Renrano.Utility.Calc;
+using Renrano.Data.PCBProperty;
+
+namespace Renrano.Command.PCB
+{
+    public partial class PCBCommands
+    {
+        /// <summary>
+        /// Opens the parts list export dialog for the current document type.
+        /// </summary>
+        public class BomCommand : IPCBBomCommand
+        {
+            private PCBCommandManager commandManager;
+            private List<int> allowedEditTypes;
+            private global::ExportBomCommand cachedBomMode;
+            public BomCommand(PCBCommandManager parent)
+            {
+                this.commandManager = parent;
+                this.allowedEditTypes = new List<int>() { 0 };
+            }
+            /// <summary>
+            /// Viewer level and above get UnOperated before the mode is looked up.
+            /// </summary>
+            public CommandResponse Exucecute()
+            {
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                {
+                    return CommandResponse.UnOperated;
+                }
+                if (this.cachedBomMode == null)
+                {
+                    this.cachedBomMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8887)) as global::ExportBomCommand;
+                }
+                this.cachedBomMode.ShowExportBomDialog(this.commandManager.Library, this.commandManager.CurrentMode);
+                return CommandResponse.Operated;
+            }
+            public string GetCommandString()
+            {
+                return StringTable.GetString(8883);
+            }
+        }
+    }
+}

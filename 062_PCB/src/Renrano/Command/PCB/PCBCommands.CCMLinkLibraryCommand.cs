@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using System.Text;
+using Renrano.Interface.Command;
+using Renrano.Data;
+using Renrano.Utility.Type;
+using Renrano.Type;
+using Renrano.Utility;
+using Renrano.Data.PCB;
+using Renrano.Command.PCB.DetailCommandMode;
+using Renrano.Data.Undo;
+using Renrano.Utility.Memento;
+using Renrano.Utility.Const;
+using Renrano.Utility.Interface;
+using Renrano.Utility.Calc;
+using Renrano.Data.PCBProperty;
+
+namespace Renrano.Command.PCB
+{
+    public partial class PCBCommands
+    {
+        /// <summary>
+        /// CCMLinkLibraryCommand
+        /// </summary>
+        public class CCMLinkLibraryCommand : IPCBCCMLinkLibraryCommand
+        {
+            private PCBCommandManager commandManager;
+            private List<int> allowedEditTypes;
+            private global::LinkLibraryCommand cachedCcmLinkLibraryMode;
+            public CCMLinkLibraryCommand(PCBCommandManager parent)
+            {
+                this.commandManager = parent;
+                this.allowedEditTypes = new List<int>() { 0 };
+            }
+            /// <summary>
+            /// Viewer and above get UnOperated; otherwise the library link mode is fetched once,
+            /// cached and run.
+            /// </summary>
+            public CommandResponse Exucecute()
+            {
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                {
+                    return CommandResponse.UnOperated;
+                }
+                if (this.cachedCcmLinkLibraryMode == null)
+                {
+                    this.cachedCcmLinkLibraryMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8730)) as global::LinkLibraryCommand;
+                }
+                this.cachedCcmLinkLibraryMode.LinkLibrary(this.commandManager.Library, this.commandManager.CurrentMode);
+                return CommandResponse.Operated;
+            }
+            public string GetCommandString()
+            {
+                return StringTable.GetString(8715);
+            }
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+
+using Renrano.Data;
+using Renrano.Data.PCB;
+using Renrano.Type;
+using Renrano.Data.Memento;
+using Renrano.Utility.Const;
+using Renrano.Interface.Command;
+using Renrano.Utility.Type;
+using Renrano.Utility.Command;
+
+namespace Renrano.Command.PCB
+{
+	public partial class PCBCommands : IPCBCommands
+	{
+		/// <summary>
+		/// 中クリック解放ツール呼び出し時のコマンド
+		/// </summary>
+		/// <remarks>
+		/// 中クリック解放ツール呼び出し時の入力用コマンドクラス
+		/// </remarks>
+		public class MiddleMouseUpCommand : IPCBMiddleMouseUpCommand
+		{
+			/// <summary>
+			/// オーナークラスのPCBCommandManager
+			/// </summary>
+			private PCBCommandManager commandManager = null;
+
+			/// <summary>
+			/// コマンド引数の個数
+			/// </summary>
+			private List<int> argumentCounts = null;
+
+			/// <summary>
+			/// 実行するモード
+			/// </summary>
+			private global::MiddleMouseUpCommand middleMouseUpEditor = null;
+
+			/// <summary>
+			/// コンストラクタ
+			/// </summary>
+			/// <param name="parent">オーナークラスのPCBCommandManager</param>
+			public MiddleMouseUpCommand(PCBCommandManager parent)
+			{
+				// The owner supplies the library, edit type and current mode on each run.
+				this.commandManager = parent;
+				// Only the form with no arguments is accepted.
+				this.argumentCounts = new List<int> { 0 };
+			}
+
+			/// <summary>
+			/// コマンドの実行
+			/// </summary>
+			/// <returns>操作に成功したらtrue</returns>
+			public CommandResponse Exucecute()
+			{
+				// The same limit applies as for middle-mouse-down, so a popup can only exist when
+				// hiding it is also allowed.
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Working)
+				{
+					return CommandResponse.UnOperated;
+				}
+
+				// The mode is looked up on the first call and reused afterwards.
+				if (this.middleMouseUpEditor == null)
+					this.middleMouseUpEditor = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetMode(StringTable.GetString(1879)) as global::MiddleMouseUpCommand;
+
+				// This hides the popup opened by the middle-mouse-down command.
+				this.middleMouseUpEditor.HidePopup(commandManager.Library, this.commandManager.CurrentMode);
+
+				return CommandResponse.Operated;
+			}
+
+			/// <summary>
+			/// コマンド文字列作成
+			/// </summary>
+			/// <returns>コマンド文字列</returns>
+			public string GetCommandString()
+			{
+				// This is the fixed text for the form with no arguments.
+				return "middle-mouse-up";
+			}
+		}
+	}
+}

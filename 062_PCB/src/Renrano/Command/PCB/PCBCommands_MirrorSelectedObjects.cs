@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+
+using Renrano.Data;
+using Renrano.Data.PCB;
+using Renrano.Type;
+using Renrano.Data.Memento;
+using Renrano.Utility.Const;
+using Renrano.Interface.Command;
+using Renrano.Utility.Type;
+using Renrano.Utility.Command;
+
+namespace Renrano.Command.PCB
+{
+	public partial class PCBCommands : IPCBCommands
+	{
+		/// <summary>
+		/// 選択オブジェクトミラーツール呼び出し時のコマンド
+		/// </summary>
+		/// <remarks>
+		/// 選択オブジェクトミラーツール呼び出し時の入力用コマンドクラス
+		/// </remarks>
+		public class MirrorSelectedObjectsCommand : IPCBMirrorSelectedObjectsCommand
+		{
+			/// <summary>
+			/// オーナークラスのPCBCommandManager
+			/// </summary>
+			private PCBCommandManager commandManager = null;
+
+			/// <summary>
+			/// コマンド引数の個数
+			/// </summary>
+			private List<int> argumentCounts = null;
+
+			/// <summary>
+			/// 実行するモード
+			/// </summary>
+			private MirrorSelectedObjectsCommand2 mirrorSelectedObjectsEditor = null;
+
+			/// <summary>
+			/// コンストラクタ
+			/// </summary>
+			/// <param name="parent">オーナークラスのPCBCommandManager</param>
+			public MirrorSelectedObjectsCommand(PCBCommandManager parent)
+			{
+				// The owner supplies the library, edit type and current mode on each run.
+				this.commandManager = parent;
+				// Only the form with no arguments is accepted.
+				this.argumentCounts = new List<int> { 0 };
+			}
+
+			/// <summary>
+			/// コマンドの実行
+			/// </summary>
+			/// <returns>操作に成功したらtrue</returns>
+			public CommandResponse Exucecute()
+			{
+				// Mirroring is refused once the limit state reaches Working.
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Working)
+				{
+					return CommandResponse.UnOperated;
+				}
+
+				// The mode is looked up on the first call and reused afterwards.
+				if (this.mirrorSelectedObjectsEditor == null)
+					this.mirrorSelectedObjectsEditor = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetMode(StringTable.GetString(1582)) as MirrorSelectedObjectsCommand2;
+
+				// Unlike the other mirror commands, nothing is entered into the history here.
+				this.mirrorSelectedObjectsEditor.MirrorSelectedObjects(this.commandManager.Library, this.commandManager.CurrentMode);
+
+				return CommandResponse.Operated;
+			}
+
+			/// <summary>
+			/// コマンド文字列作成
+			/// </summary>
+			/// <returns>コマンド文字列</returns>
+			public string GetCommandString()
+			{
+				// This is the fixed text for the form with no arguments.
+				return "mirror selected objects";
+			}
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using Renrano.Command.PCB.DetailCommand;
+using Renrano.Command.PCB.Operation;
+using Renrano.Data.Memento;
+using Renrano.Data.PCB;
+using Renrano.Interface.Manager;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Implement;
+using Renrano.Utility.Type;
+using System;
+using static Renrano.Utility.IF;
+using static Renrano.Utility.Type.ListToParameterType;
+
+/// <summary>
+/// Command that turns the selected shapes into a RouteRestrictedArea through the shared void
+/// replacement command.
+/// </summary>
+internal sealed class ReplaceSelectedShapeToRouteRestrictedAreaCommand : OperationCommand
+{
+    public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, Renrano.Command.PCB.CommandMode.DetailCommandModeManager mgr)
+    {
+        // Only the bare command with no parameters is handled; any parameter makes it fail without
+        // touching the board.
+        if (!(anal.Parameters.Count == 0))
+            return OperationResult.Failed_Other;
+
+        return this.ReplaceWithRouteRestrictedArea(window, mgr);
+    }
+
+    public override bool ExecuteAtUnitConsideration(IPCBDataCore window, CommandAnalyzer anal, Renrano.Command.PCB.CommandMode.DetailCommandModeManager mgr)
+    {
+        int paramCnt = anal.Parameters.Count;
+        switch (paramCnt)
+        {
+            // With no parameters the registered command is run through the command manager, so it
+            // takes the same entry path as a user invocation.
+            case 0: // モードON/OFF
+                window.CommandManager.Commands.ReplaceSelectedShapeToRouteRestrictedArea.Exucecute();
+                return true;
+            default:
+                return false;
+        }
+    }
+
+    public OperationResult ReplaceWithRouteRestrictedArea(IPCBDataCore window, Renrano.Command.PCB.CommandMode.DetailCommandModeManager mgr)
+    {
+        var area = new RouteRestrictedArea();
+        // 編集履歴登録 //
+        new BasicReplaceSelectedShapeToAbstractVoidCommand(window).Execute(area);
+        // The result of the replacement is ignored, so this method reports Failed_Other whether or
+        // not an area was made.
+        return OperationResult.Failed_Other;
+    }
+
+    public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, Renrano.Command.PCB.CommandMode.DetailCommandModeManager mgr)
+    {
+        int paramCnt = anal.Parameters.Count;
+
+        return CommandEntryType.None;
+    }
+
+    public override string ToString()
+        => "ReplaceSelectedShapeToRouteRestrictedArea";
+
+    public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, Renrano.Command.PCB.CommandMode.DetailCommandModeManager mgr)
+    {
+        return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny());
+    }
+
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limit2;
+}

@@ -1,0 +1,90 @@
+using Renrano.Command.PCB.CommandMode;
+using Renrano.Command.PCB.Operation;
+using Renrano.Data.Memento;
+using Renrano.Data.PCB;
+using Renrano.Interface.Manager;
+using Renrano.Type;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const;
+using Renrano.Utility.Converter;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Type;
+using System;
+
+/// <summary>
+/// Sets the fill type of one board object chosen by ID.
+/// </summary>
+internal sealed class SetFilledTypeCommand : OperationCommand
+{
+	/// <summary>
+	/// Takes two arguments, the object ID and a FilledType value; any other count returns Error.
+	/// </summary>
+	public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+	{
+		switch (anal.Parameters.Count)
+		{
+		case 2:
+		{
+			int p0;
+			FilledType p;
+			if (ParameterConverter.Instance.ConvertArgs(anal.Parameters, out p0, out p))
+			{
+				return ApplyFilledType(window, p0, p, mgr);
+			}
+			break;
+		}
+		}
+		return OperationResult.Error;
+	}
+	public override bool ExecuteAtUnitConsideration(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+	{
+		switch (anal.Parameters.Count)
+		{
+		case 2:
+		{
+			int p0;
+			FilledType p;
+			if (ParameterConverter.Instance.ConvertArgs(anal.Parameters, out p0, out p))
+			{
+				window.CommandManager.Commands.SetFilledType.Exucecute(p0, p);
+				return true;
+			}
+			break;
+		}
+		}
+		return false;
+	}
+	public OperationResult ApplyFilledType(IPCBDataCore window, int id, FilledType filledType, DetailCommandModeManager mgr)
+	{
+		if (!window.DataManager.DataDictionary.AllObjectsContainsKey(id))
+		{
+			return OperationResult.Error;
+		}
+		AbstractData abstractData = window.DataManager.DataDictionary[id];
+		// The state is memorized before the assignment, so the fill change can be undone.
+		abstractData.BeginMemorizing(window, window.History, false);
+		abstractData.SharedFilledType = filledType;
+		window.CommandManager.Commands.Refresh.Exucecute();
+		// Error is returned even after the fill type has been set.
+		return OperationResult.Error;
+	}
+	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+	{
+		return CommandEntryType.None;
+	}
+	public override string ToString()
+	{
+		return StringTable.GetString(64107);
+	}
+	public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+	{
+		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
+	}
+	public override ApplicationRole.LimitStateType LimitLevel
+	{
+		get
+		{
+			return ApplicationRole.LimitStateType.GUI;
+		}
+	}
+}

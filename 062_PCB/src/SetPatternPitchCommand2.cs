@@ -1,0 +1,85 @@
+using Renrano.Command.PCB.CommandMode;
+using Renrano.Command.PCB.Operation;
+using Renrano.Data.Memento;
+using Renrano.Data.PCB;
+using Renrano.Interface.Manager;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const.ApplicationRole;
+using Renrano.Utility.Converter;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Type;
+
+/// <summary>
+/// Sets the shared pattern pitch of one object; parameters are exactly an id and a value.
+/// </summary>
+internal sealed class SetPatternPitchCommand2 : OperationCommand
+{
+    public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        switch (anal.Parameters.Count)
+        {
+            case 2:
+                {
+                    if (ParameterConverter.Instance.ConvertArgs(anal.Parameters, out int id, out long i1))
+                        return ApplyPatternPitch(window, id, i1, mgr);
+                    else
+                        return OperationResult.Failed;
+                }
+            default:
+                return OperationResult.Failed;
+        }
+    }
+
+    /// <summary>
+    /// Parses the value as a double in the environment unit, converts it, then runs the registered
+    /// SetPatternPitch command.
+    /// </summary>
+    public override bool ExecuteAtUnitConsideration(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        switch (anal.Parameters.Count)
+        {
+            case 2:
+                {
+                    if (ParameterConverter.Instance.ConvertArgs(anal.Parameters, out int id, out double i1))
+                    {
+                        // The caller gets true whenever parsing succeeds, whatever the dispatched
+                        // command returns.
+                        window.CommandManager.Commands.SetPatternPitch.Exucecute(id, UnitConverterD.SomeUnit2Du(window.Environment.Unit, i1));
+                    }
+                    else
+                        return false;
+                }
+                break;
+            default:
+                return false;
+        }
+        return true;
+    }
+
+    public OperationResult ApplyPatternPitch(IPCBDataCore p, int id, long value, DetailCommandModeManager mgr)
+    {
+        if (!p.DataManager.DataDictionary.AllObjectsContainsKey(id))
+            return OperationResult.Failed;
+
+        AbstractData cd = p.DataManager.DataDictionary[id];
+        // The state is memorised before the change so that it can be undone.
+        cd.BeginMemorizing(p, p.History, false);
+
+        cd.SharedPatternPitch = value;
+
+        p.CommandManager.Commands.Refresh.Exucecute();
+
+        return OperationResult.Failed;
+    }
+
+    /// <summary>
+    /// Any parameter count other than two is reported as not executable.
+    /// </summary>
+    public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => anal.Parameters.Count == 2 ? CommandEntryType.ExecutableWithoutStack : CommandEntryType.NotExecutableWithStack;
+
+    public override string ToString() => "SetPatternPitch";
+
+    public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
+
+    public override LimitStateType LimitLevel => LimitStateType.Edit_Pattern;
+}

@@ -1,0 +1,115 @@
+using Renrano.Command.IO.Excel;
+using Renrano.Command.PCB.CommandMode;
+using Renrano.Command.PCB.DetailCommand;
+using Renrano.Command.PCB.Operation;
+using Renrano.Data.Enum.Systems;
+using Renrano.Data.Memento;
+using Renrano.Data.PCB;
+using Renrano.Interface;
+using Renrano.Interface.Command;
+using Renrano.Interface.Manager;
+using Renrano.Interface.UI.Dialog;
+using Renrano.Resources.Utility.UserString;
+using Renrano.Type;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Notify;
+using Renrano.Utility.Type;
+
+/// <summary>
+/// 指定した部品のラッツを表示するコマンドクラス
+/// </summary>
+internal sealed class ShowRatsComponentCommand : OperationCommand
+{
+    /// <summary>
+    /// 初期状態で操作を実行する場合の処理
+    /// </summary>
+    /// <param name="window">IPCBDataCore</param>
+    /// <param name="anal">CommandAnalyzer</param>
+    /// <param name="mgr">DetailCommandModeManager</param>
+    /// <returns>OperationResult</returns>
+    public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        // Only a bare invocation switches the mode; any parameters are rejected.
+        if (anal.Parameters.Count == 0) { return SetRatsComponentMode(window, mgr) ; }
+        return OperationResult.Error;
+    }
+    /// <summary>
+    /// 操作が単位を考慮するコマンドの場合はこの関数の戻り値をtrueにする
+    /// </summary>
+    /// <param name="window">IPCBDataCore</param> 
+    /// <param name="anal">CommandAnalyzer</param>
+    /// <param name="mgr">DetailCommandModeManager</param>
+    /// <returns>単位を考慮して操作を実行する場合はtrue</returns>
+    public override bool ExecuteAtUnitConsideration(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        if (anal.Parameters.Count == 0) 
+        { 
+            // The zero-parameter path is routed back through the command manager to Execute.
+            window.CommandManager.Commands.ShowRatsComponent.Exucecute();
+            return true; 
+        }
+        return false;
+    }
+
+
+    /// <summary>
+    /// 部品ラッツ表示
+    /// 仕様15.136に対する対応となっています
+    /// </summary>
+    /// <param name="pcb"></param>
+    /// <param name="com"></param>
+    /// <returns></returns>
+    public OperationResult SetRatsComponentMode(IPCBDataCore pcb, DetailCommandModeManager com)
+    {
+        var modeType = com;
+        // The shared mode manager is changed in place; modeType is the same object as com, not a
+        // copy.
+        modeType.SetCommandMode(PCBDetailCmdExecuteType.SHOW_RATS_COMPONENT);
+        // A redraw makes the change of mode visible.
+        pcb.CommandManager.Commands.Refresh.Exucecute();
+        // Error is returned even though the mode was set, so callers cannot tell success from this
+        // value.
+        return OperationResult.Error;
+    }
+
+    /// <summary>
+    /// 操作の発生がロールバック対象かどうかを判別し返す関数
+    /// </summary>
+    /// <param name="window">IPCBDataCore</param> 
+    /// <param name="anal">CommandAnalyzer</param>
+    /// <param name="mgr">DetailCommandModeManager</param>
+    /// <returns>逆操作を登録する場合はtrue</returns>
+    public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        // The count is unused; entering this mode never registers an undo entry.
+        int count = anal.Parameters.Count;
+        return CommandEntryType.None;
+    }
+
+
+    /// <summary>
+    /// コマンドが実行できるか判定し返す関数
+    /// </summary>
+    /// <param name="window">IPCBDataCore</param> 
+    /// <param name="anal">CommandAnalyzer</param>
+    /// <param name="mgr">DetailCommandModeManager</param>
+    public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        // Enabled only when the current detail mode matches none of the types given to EqualsAny.
+        return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
+    }
+    /// <summary>
+    /// このコマンドを文字列に返す関数
+    /// </summary>
+    public override string ToString()
+    {
+        return CommandString.ShowRatsComponent;
+    }
+    /// <summary>
+    /// このコマンドを実行するために最低必要となるライセンスグレードを返す関数
+    /// </summary>
+    public override LimitStateType LimitLevel => LimitStateType.Unlimitted_Eval;
+
+}

@@ -1,0 +1,86 @@
+using System.Linq;
+using Renrano.Bootstrap.Setting;
+using Renrano.Data.Serialize.Config;
+using Renrano.Command.PCB.CommandMode;
+using Renrano.Command.PCB.Operation;
+using Renrano.Data.Memento;
+using Renrano.Data.PCB;
+using Renrano.Interface.Manager;
+using Renrano.Resources;
+using Renrano.Utility.Array;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const.ApplicationRole;
+using Renrano.Utility.Converter;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Type;
+
+/// <summary>
+/// Shows or hides selection handles. The flag is kept in the static draw-setting config, not in the
+/// window's environment.
+/// </summary>
+internal sealed class VisibleSelectHandleCommand: OperationCommand
+{
+    /// <inheritdoc/>
+    public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        // Only a call with no parameters toggles the flag; any other count cancels.
+        switch (anal.Parameters.Count)
+        {
+            case 0:
+                return ToggleVisibleSelectHandle(window, mgr);
+            default: return OperationResult.Cancel;
+        }
+    }
+
+    /// <inheritdoc/>
+    public override bool ExecuteAtUnitConsideration(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        switch (anal.Parameters.Count)
+        {
+            case 0:
+                // Goes through the command manager so the toggle runs as its own command.
+                window.CommandManager.Commands.SwitchVisibleSelectHandle.Exucecute();
+                return true;
+            default: return false;
+        }
+    }
+
+    public OperationResult ToggleVisibleSelectHandle(IPCBDataCore window, DetailCommandModeManager mgr)
+    {
+        var config = AbstractConfig.PCBDrawSettingConfig;
+
+        // Reads the same static config object that is held in config, then inverts its value.
+        var visible = !AbstractConfig.PCBDrawSettingConfig.VisibleSelectHandle;
+        config.VisibleSelectHandle = visible;
+        // Redraws this window so the handles appear or vanish at once.
+        window.CommandManager.Commands.Refresh.Exucecute();
+        // Cancel is returned even though the setting changed.
+        return OperationResult.Cancel;
+    }
+    /// <inheritdoc/>
+    public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        switch (anal.Parameters.Count)
+        {
+            case 0:
+                return CommandEntryType.None;
+            default:
+                return CommandEntryType.None;
+        }
+    }
+
+    /// <inheritdoc/>
+    public override string ToString()
+        => Strings.Get("SwitchVisibleSelectHandleCommand");
+
+    /// <inheritdoc/>
+    public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+        => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
+
+/// <inheritdoc/>
+    public override LimitStateType LimitLevel
+    {
+        get
+            => LimitStateType.None;
+    }
+}

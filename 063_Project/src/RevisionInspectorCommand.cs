@@ -1,0 +1,60 @@
+using Renrano.Command.Project.Operation;
+using Renrano.Data.IO;
+using Renrano.Interface;
+using Renrano.Interface.Manager;
+using Renrano.Interface.UI.Dialog;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const;
+
+/// <summary>
+/// Singleton command that shows the revision history dialog; it accepts no parameters.
+/// </summary>
+sealed class RevisionInspectorCommand : ProjectCommandBase
+{
+	private static RevisionInspectorCommand _Instance;
+
+	private RevisionInspectorCommand()
+	{
+	}
+
+	public static RevisionInspectorCommand GetInstance()
+	{
+		if (_Instance == null)
+		{
+			_Instance = new RevisionInspectorCommand();
+		}
+		return _Instance;
+	}
+
+	public override ProjectOperationResult Execute(IProjectManager pProject, CommandAnalyzer pArgs)
+	{
+		if (pArgs.Parameters.Count == 0)
+		{
+			return ShowRevisionInspector(pProject);
+		}
+		return ProjectOperationResult.Error;
+	}
+
+	public ProjectOperationResult ShowRevisionInspector(IProjectManager pProject)
+	{
+		// The dialog is disposed after it closes modally. OK is returned whatever the user chose.
+		using (IRevisionInspectorDialog iRevisionInspectorDialog = Renrano.Interface.RenranoModule.UIDialog.CreateRevisionInspectorDialog(pProject))
+		{
+			iRevisionInspectorDialog.ShowDialog();
+			return ProjectOperationResult.OK;
+		}
+	}
+
+	public override string ToString()
+	{
+		return LM.GetResource(LM.Message.CommandTransrateText_L15);
+	}
+
+	public override ApplicationRole.LimitStateType LimitState
+	{
+		get
+		{
+			return ApplicationRole.LimitStateType.NotLocked;
+		}
+	}
+}

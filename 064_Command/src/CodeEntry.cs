@@ -1,0 +1,5 @@
+internal struct CodeEntry
+{
+    public int Code;
+    public int Length;
+}

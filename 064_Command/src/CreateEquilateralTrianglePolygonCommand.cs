@@ -1,0 +1,78 @@
+using Renrano.Command.Schematic.CommandMode;
+using Renrano.Command.Schematic.DetailCommand;
+using Renrano.Data;
+using Renrano.Interface.Command;
+using Renrano.Interface.Manager;
+using Renrano.Type.Variant;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Type;
+using System;
+using System.Drawing;
+using Renrano.Type;
+
+internal sealed partial class CreateEquilateralTrianglePolygonCommand : DetailCommandHandler
+{
+    private CreateEquilateralTrianglePolygonCommand() { }
+
+    public static CreateEquilateralTrianglePolygonCommand Instance()
+    {
+        if (m_Instance == null)
+        {
+            m_Instance = new CreateEquilateralTrianglePolygonCommand();
+        }
+        return m_Instance;
+    }
+
+    public override OperationResult Execute9(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    {
+        AbstractModeSetting modeSetting = dataCore.SchematicEnvironment.GetModeSetting(dataCore.CommandManager.CurrentType);
+        PointL pointL = dataCore.GetLogicPoint(new Point(x, y));
+        // Three clicks: the first places the triangle, the second sets a second point, the third
+        // commits it and returns to CIRCLE_NONE.
+        switch (dataCore.DocConfig.CreatingMode)
+        {
+            case CreatingMode.CIRCLE_NONE://左クリック
+                {
+
+                    Polygon polygon = new Polygon(modeSetting.SharedLineType, modeSetting.SharedFilledType, dataCore.DocConfig.SharedTempLineColor, dataCore.DocConfig.SharedTempFilledColor, modeSetting.SharedThickness);
+                    // Three vertices all start at the first click, so the polygon exists with zero
+                    // size until later points are set.
+                    for (int i = 0; i <= 2; i++)
+                    {
+                        polygon.SharedPointXs.Add(pointL.X);
+                        polygon.SharedPointYs.Add(pointL.Y);
+                    }
+                    dataCore.TempDataManager.Objects.Add(polygon);
+
+                    dataCore.DocConfig.CircleFirstClickPoint = new PointL(pointL.X, pointL.Y);
+                    dataCore.DocConfig.CreatingMode = CreatingMode.CIRCLE_DOING1;
+                }
+                break;
+            case CreatingMode.CIRCLE_DOING1://左クリック
+                {
+                    // A second click on the same point as the first is ignored and the mode stays
+                    // CIRCLE_DOING1, so the triangle never has zero size.
+                    if (dataCore.DocConfig.CircleFirstClickPoint.Equals(pointL.X, pointL.Y)) { break; }
+                    dataCore.DocConfig.CircleSecondClickPoint = new PointL(pointL.X, pointL.Y);
+                    dataCore.DocConfig.CreatingMode = CreatingMode.CIRCLE_DOING2;
+                }
+                break;
+            case CreatingMode.CIRCLE_DOING2://左クリック
+                {
+                    // Commits the temporary triangle, then clears it so the next click starts a
+                    // new one.
+                    TempObjectFixCommand.Instance().Execute(dataCore, true, true, true);
+                    dataCore.TempDataManager.Clear();
+                }
+                dataCore.DocConfig.CreatingMode = CreatingMode.CIRCLE_NONE;
+                break;
+            default:
+                break;
+        }
+        // Redraws after every click, even when the mode did not change.
+        ViewRefreshCommand.GetInstance().Execute(dataCore);
+        return OperationResult.KEEP;
+    }
+
+    public override DetailCmdExecuteType CommandType => DetailCmdExecuteType.CREATE_EQUILATERAL_TRIANGLE_POLYGON;
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Linq;
+using Renrano.Utility.Command;
+using Renrano.Utility.Type;
+using Renrano.Utility.Converter;
+using Renrano.Utility.Identifier;
+using Renrano.Type;
+using Renrano.Command.Schematic.Operation;
+using Renrano.Command.Schematic.CommandMode;
+using Renrano.Utility.Const;
+using Renrano.Interface.Manager;
+using Renrano.Data.Memento;
+using Renrano.Utility.Extension;
+
+namespace Renrano.Command.Schematic.Operation
+{
+    /// <summary>
+    /// Adds a text label to a group; it takes a new unique ID and delegates to
+    /// AddLabelToGroupWithID.
+    /// </summary>
+    internal sealed class AddLabelToGroupCommand : OperationCommand
+    {
+        public override OperationResult Execute(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+        {
+            switch (anal.Parameters.Count)
+            {
+                case 14:
+                    // There are fourteen arguments, in order: id, text, value, layer id, gp, ARGB
+                    // colour, four style flags, x, y, strike and alignment.
+                    if (!ParameterConverter.Instance.ConvertArgs(anal.Parameters, out int id, out string t2, out string value, out string layerid, out long gp, out uint colorARGB, out bool font, out bool bItalic, out bool bbold, out bool underline, out long x, out long y, out long strike, out Align align))
+                    {
+                        return OperationResult.PARAMATERROR;
+                    }
+                    return CreateLabel(window, id, t2, value, layerid, gp, colorARGB, font, bItalic, bbold, underline, x, y, strike, align, mgr);
+                default:
+                    return OperationResult.PARAMATERROR;
+            }
+        }
+
+        public override bool ExecuteAtUnitConsideration(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+        {
+            switch (anal.Parameters.Count)
+            {
+                case 14:
+                    if (!ParameterConverter.Instance.ConvertArgs(anal.Parameters, out int id, out string t2, out string value, out string layerid, out double gp, out uint colorARGB, out bool font, out bool bItalic, out bool bbold, out bool underline, out double x, out double y, out double strike, out Align align))
+                    {
+                        return false;
+                    }
+                    // gp and strike are converted from units named by string-table entries, while
+                    // x and y use the schematic's current unit, so changing the display unit
+                    // affects only the position.
+                    window.CommandManager.Commands.AddLabelToGroup.Exucecute(
+                        id: id,
+                        text: t2,
+                        value: value,
+                        layerid: layerid,
+                        gp: UnitConverterD.SomeUnit2Du(StringTable.Value(42661), gp),
+                        colorARGB: colorARGB,
+                        font: font,
+                        bItalic: bItalic,
+                        bbold: bbold,
+                        underline: underline,
+                        x: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
+                        y: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
+                        strike: UnitConverterD.SomeUnit2Du(StringTable.Value(42662), strike),
+                        align: align);
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        public OperationResult CreateLabel(
+            IDataCore core,
+            int id,
+            string t2,
+            string value,
+            string layerid,
+            long gp,
+            uint colorARGB,
+            bool font,
+            bool bItalic,
+            bool bbold,
+            bool underline,
+            long x,
+            long y,
+            long strike,
+            Align align,
+            DetailCommandModeManager mgr)
+        {
+            // A fresh ID is drawn on every call, so repeating the command creates a separate label
+            // each time instead of reusing one.
+            int id2 = IDManager.Instance.GetUniqueID();
+            core.CommandManager.Commands.AddLabelToGroupWithID.Exucecute(
+                id2,
+                id,
+                t2,
+                value,
+                layerid,
+                gp,
+                colorARGB,
+                font,
+                bItalic,
+                bbold,
+                underline,
+                x,
+                y,
+                strike,
+                align);
+            // Returns PARAMATERROR whatever the delegated command did.
+            return OperationResult.PARAMATERROR;
+        }
+
+        public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+        {
+            // Never recorded as an entry, whatever the argument count.
+            return CommandEntryType.Nothing;
+        }
+
+        public override string ToString() => StringTable.Value(42671);
+
+        public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+        {
+            return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
+        }
+
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.AppEdit; } }
+
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using Renrano.Command.Schematic.ApplicationMode;
+using Renrano.Command.Schematic.CommandMode;
+using Renrano.Command.Schematic.Operation;
+using Renrano.Data;
+using Renrano.Data.Memento;
+using Renrano.Data.Parts.Area;
+using Renrano.Data.Parts.Area.Line;
+using Renrano.Data.Parts.Area.Line.Bus;
+using Renrano.Data.Parts.Area.Point.MountPin;
+using Renrano.Interface.Manager;
+using Renrano.Type.DetailCmdExecuteType;
+using Renrano.Utility;
+using Renrano.Utility.Command;
+using Renrano.Utility.Const.ApplicationRole;
+using Renrano.Utility.Converter;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Type;
+
+/// <summary>
+/// Flips the project setting that shows not-mounted marks, then redraws the view.
+/// </summary>
+sealed class SwitchVisibleNoMountMarkCommand : OperationCommand
+{
+    public override OperationResult Execute(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        if (anal.Parameters.Count == 0)
+        {
+            return ToggleVisibleNoMountMark(window, mgr);
+        }
+        else
+        {
+            return OperationResult.Rejected;
+        }
+    }
+
+    /// <summary>
+    /// With no parameters this re-issues the toggle through the command manager. Extra parameters
+    /// make it return false.
+    /// </summary>
+    public override bool ExecuteAtUnitConsideration(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        switch (anal.Parameters.Count)
+        {
+            case 0:
+                window.CommandManager.Commands.SwitchVisibleNoMountMark.Exucecute();
+                break;
+            default:
+                return false;
+        }
+        return true;
+    }
+
+    public OperationResult ToggleVisibleNoMountMark(IDataCore window, DetailCommandModeManager mgr)
+    {
+        var core = window;
+        // These loops each run at most once. They act as guarded blocks that skip the work when
+        // the project or its environment is null.
+        while (core is { } current)
+        {
+            ProjectEnvironment environment = null;
+            while (true)
+            {
+                // A window with no parent project leaves the environment null, so the mark setting
+                // stays as it was and no redraw happens.
+                var project = window.ParentProject;
+                if (project is { } parentProject)
+                {
+                    environment = parentProject.ProjectEnvironment;
+                }
+                else
+                {
+                    environment = null;
+                }
+                break;
+            }
+            while (environment is { } env)
+            {
+                env.ProjectDesignSetting.VisibleNoMountMark = !env.ProjectDesignSetting.VisibleNoMountMark;
+                // Redraws right after the flip so marks appear or vanish without further input.
+                window.CommandManager.Commands.Refresh.Exucecute();
+                break;
+            }
+            break;
+        }
+
+        // Rejected is returned whether or not the setting was toggled.
+        return OperationResult.Rejected;
+    }
+
+    public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        var count = anal.Parameters.Count;
+        return CommandEntryType.Redundant;
+    }
+
+    public override string ToString()
+    {
+        return StringTable.gby(48656);
+    }
+
+    public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
+    {
+        return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
+    }
+
+    public override LimitStateType LimitLevel => LimitStateType.Windows;
+}

@@ -1,0 +1,15 @@
+using Renrano.Converter.Sch.Protel.ConvertData;
+using System;
+
+namespace Renrano.Converter.Sch.Protel.Command
+{
+    public class ArcCommand : AbstractCommand
+    {
+        public override AbstractParsecData Excecute(ParsecData data, string parent)
+        {
+            return ProtelToBaseConvert.GetInstance().To_Arc(data);
+        }
+
+        protected override string _key => "ARC";
+    }
+}

@@ -1,0 +1,15 @@
+using Renrano.Converter.Sch.Protel.ConvertData;
+using System;
+
+namespace Renrano.Converter.Sch.Protel.Command
+{
+    public class EllipseArcCommand : AbstractCommand
+    {
+        public override AbstractParsecData Excecute(ParsecData data, string parent)
+        {
+            return ProtelToBaseConvert.GetInstance().To_EllipceArc(data);
+        }
+
+        protected override string _key => "ELLIPSEARC";
+    }
+}

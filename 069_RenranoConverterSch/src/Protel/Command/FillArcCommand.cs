@@ -1,0 +1,15 @@
+using Renrano.Converter.Sch.Protel.ConvertData;
+using System;
+
+namespace Renrano.Converter.Sch.Protel.Command
+{
+    public class FillArcCommand : AbstractCommand
+    {
+        public override AbstractParsecData Excecute(ParsecData data, string parent)
+        {
+            return ProtelToBaseConvert.GetInstance().To_FillArc(data);
+        }
+
+        protected override string _key => "FILLARC";
+    }
+}

@@ -1,0 +1,14 @@
+using Renrano.Converter.Sch.Protel.ConvertData;
+using System;
+
+namespace Renrano.Converter.Sch.Protel.Command
+{
+    public class PortPinCommand : AbstractCommand
+    {
+        public override AbstractParsecData Excecute(ParsecData data, string parent)
+        {
+            return ProtelToBaseConvert.GetInstance().To_PortInterface(data);
+        }
+        protected override string _key => "PORT";
+    }
+}

@@ -1,0 +1,14 @@
+using Renrano.Converter.Sch.Protel.ConvertData;
+using System;
+
+namespace Renrano.Converter.Sch.Protel.Command
+{
+    public class SheetCommand : AbstractCommand
+    {
+        public override AbstractParsecData Excecute(ParsecData data, string parent)
+        {
+            return ProtelToBaseConvert.GetInstance().To_Sheet(data);
+        }
+        protected override string _key => "SHEET";
+    }
+}

@@ -1,0 +1,6 @@
+using System;
+using Renrano.Type;
+
+namespace Renrano.Converter.Sch.Protel.Utility
+{
+}

@@ -1,0 +1,3 @@
+namespace Renrano.Utility.Extension
+{
+}

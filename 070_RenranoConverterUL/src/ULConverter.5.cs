@@ -1,0 +1,327 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Renrano.Data.PCB;
+using Renrano.Interface;
+using Renrano.Resources;
+using Renrano.Type;
+using Renrano.Utility;
+using Renrano.Utility.Calc;
+using Renrano.Utility.Converter;
+using Renrano.Utility.Extension;
+
+namespace Renrano.Converter.UL;
+
+public partial class ULConverter : IDisposable
+{
+	
+	
+	/// <summary>
+	/// Converts one source arc; returns null when the radius is zero.
+	/// </summary>
+	private Arc ConvertArc(ULXmlNode_PCBArc ulXmlNode_PCBArc)
+	{
+		int type = (bw[ulXmlNode_PCBArc.Layer] as Pair<int>).Type1;
+		// Both lookups cast the same layer-map entry; a non-empty second value replaces the source
+		// layer name, an empty one keeps the source name.
+		bool format = (bw[ulXmlNode_PCBArc.Layer] as Pair<int,string>).Type2 != "";
+		string layer = format ? (bw[ulXmlNode_PCBArc.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBArc.Layer;
+		LineType lineType = LineType.Solid;
+		// A zero-width arc on the ul_sg layer gets a 0.2 mm width instead, so it is not created
+		// with no width.
+		long num = ((layer == Messages.ul_sg && ulXmlNode_PCBArc.Width == 0.0) ? UnitConverterD.Mm2Du(0.2) : cb(ulXmlNode_PCBArc.Width));
+		long num2 = cc(ulXmlNode_PCBArc.StartAngle);
+		long num3 = cc(ulXmlNode_PCBArc.SweepAngle);
+		// The end angle is start plus sweep, normalized; a negative sweep marks the arc as running
+		// the other way.
+		long num4 = Renrano.Utility.Math.Instance.NormalizeAngle(num2 + num3);
+		long num5 = cb(ulXmlNode_PCBArc.OriginX);
+		long num6 = cb(ulXmlNode_PCBArc.OriginY);
+		long num7 = cb(ulXmlNode_PCBArc.Radius);
+		bool flag = num3 < 0;
+		ArcMath.AngleArcToPointArc(num5, num6, num7, num2, num4, flag, out var num8, out var num9, out var num10, out var num11, out var num12, out var flag2);
+		// The point form must keep the direction implied by the sweep sign; a mismatch aborts the
+		// whole conversion rather than yielding a reversed arc.
+		if (flag != flag2)
+		{
+			throw new Exception(Messages.ex_argdirfail);
+		}
+		// A zero radius yields no arc, but the direction check above still runs first and can
+		// throw for it.
+		if (num7 == 0L)
+		{
+			return null;
+		}
+		return new Arc(bx++, num5, num6, num7, num8, num9, num10, num11, lineType, num, flag, type, layer);
+	}
+
+	
+	/// <summary>
+	/// Converts one source text; returns null for reserved symbol texts, marker texts and anything
+	/// on the dimension layer.
+	/// </summary>
+	private Text ConvertText(ULXmlDocument ulXmlDocument, ULXmlNode_PCBText ulXmlNode_PCBText)
+	{
+		// Exact matches and substring matches are both checked; a text containing ul_symbol03 or
+		// ul_symbol08 is dropped either way.
+		if (string.Compare(ulXmlNode_PCBText.Data, Messages.ul_symbol03) == 0)
+		{
+			return null;
+		}
+		if (string.Compare(ulXmlNode_PCBText.Data, Messages.ul_symbol08) == 0)
+		{
+			return null;
+		}
+		if (string.Compare(ulXmlNode_PCBText.Data, Messages.ul_symbol01) == 0)
+		{
+			return null;
+		}
+		if (string.Compare(ulXmlNode_PCBText.Data, Messages.ul_symbol02) == 0)
+		{
+			return null;
+		}
+		if (string.Compare(ulXmlNode_PCBText.Data, Messages.ul_symbol09) == 0)
+		{
+			return null;
+		}
+		if (string.Compare(ulXmlNode_PCBText.Data, Messages.ul_symbol10) == 0)
+		{
+			return null;
+		}
+		if (ulXmlNode_PCBText.Data.Contains(Messages.ul_symbol03))
+		{
+			return null;
+		}
+		if (ulXmlNode_PCBText.Data.Contains(Messages.ul_symbol04))
+		{
+			return null;
+		}
+		if (ulXmlNode_PCBText.Data.Contains(Messages.ul_symbol05))
+		{
+			return null;
+		}
+		if (ulXmlNode_PCBText.Data.Contains(Messages.ul_symbol06))
+		{
+			return null;
+		}
+		if (ulXmlNode_PCBText.Data.Contains(Messages.ul_symbol07))
+		{
+			return null;
+		}
+		if (ulXmlNode_PCBText.Data.Contains(Messages.ul_marker00))
+		{
+			return null;
+		}
+		if (ulXmlNode_PCBText.Data.Contains(Messages.ul_symbol08))
+		{
+			return null;
+		}
+		// Dimension-layer texts never become objects; the one named as the grid only sets the grid
+		// value, floored to a multiple of 7 units.
+		if (ulXmlNode_PCBText.Layer == Messages.ul_layer_dimension)
+		{
+			if (ulXmlNode_PCBText.Name == Messages.ul_name_grid)
+			{
+				// Throws if the grid text is not a number in the current culture's format.
+				double num = double.Parse(ulXmlNode_PCBText.Data);
+				ca = Long_.Floor(cb(num), 7);
+			}
+			return null;
+		}
+		ULXmlNode_TextStyle ulXmlNode_TextStyle = ulXmlDocument.AtTextStyleName(ulXmlNode_PCBText.Style);
+		// An unknown style name falls back to the ul_name_textedit style after logging the missing
+		// name.
+		if (ulXmlNode_TextStyle == null)
+		{
+			Console.WriteLine(Messages.ul_msg_default_textstyle, ulXmlNode_PCBText.Style);
+			ulXmlNode_TextStyle = ulXmlDocument.AtTextStyleName(Messages.ul_name_textedit);
+		}
+		string text = Messages.qs_designator;
+		string data = ulXmlNode_PCBText.Data;
+		long num2 = cb(ulXmlNode_TextStyle.Height);
+		// A zero character width defaults to half the height, e.g. height 1000 gives width 500.
+		long num3 = ((!(ulXmlNode_TextStyle.CharWidth == 0.0)) ? cb(ulXmlNode_TextStyle.CharWidth) : (num2 / 2));
+		// Every converted text gets a fixed 0.1 mm value in this slot.
+		long num4 = UnitConverterD.Mm2Du(0.1);
+		long num5 = cb(ulXmlNode_TextStyle.StrokeWidth);
+		long num6 = cb(ulXmlNode_PCBText.OriginX);
+		long num7 = cb(ulXmlNode_PCBText.OriginY);
+		long num8 = cc(ulXmlNode_PCBText.Rotation);
+		bool flipped = ulXmlNode_PCBText.Flipped;
+		_ = ulXmlNode_PCBText.Hidden;
+		Align align = cb(ulXmlNode_PCBText.Justify);
+		int type = (bw[ulXmlNode_PCBText.Layer] as Pair<int>).Type1;
+		bool format = (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 != "";
+		string layer = (format ? (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBText.Layer);
+		return new Text(bx++, data, text, num6, num7, num3, num2, num8, num5, flipped, copyData: false, adjustmentFlag: false, mirror: false, TextType.Outline, num4, align, type, layer);
+	}
+
+	
+	private LinePathVertex ConvertPoint(ULXmlNode_PCBPoint ulXmlNode_PCBPoint)
+	{
+		long x = cb(ulXmlNode_PCBPoint.X);
+		long y = cb(ulXmlNode_PCBPoint.Y);
+		return new LinePathVertex(x, y);
+	}
+
+	
+	/// <summary>
+	/// Returns null when the outline reduces to two points or fewer after path optimization, since
+	/// that encloses no area.
+	/// </summary>
+	private AbstractVoid ConvertPolygon(ULXmlNode_PCBPolygon ulXmlNode_PCBPolygon)
+	{
+		List<AbstractPathVertex> list = new List<AbstractPathVertex>();
+		foreach (ULXmlNode_PCBPoint point in ulXmlNode_PCBPolygon.Points)
+		{
+			list.Add(new LinePathVertex(cb(point.X), cb(point.Y)));
+		}
+		if (OptimizePathCommand.Instance.Execute(list).Count <= 2)
+		{
+			return null;
+		}
+		// Only hatched and solid plane types are handled; any other type throws.
+		if (ulXmlNode_PCBPolygon.Type == Messages.ul_plane_hatching_circle)
+		{
+			return cc(ulXmlNode_PCBPolygon);
+		}
+		if (ulXmlNode_PCBPolygon.Type == Messages.ul_plane_solid)
+		{
+			return cd(ulXmlNode_PCBPolygon);
+		}
+		throw new Exception(Messages.ex_argvoidfail);
+	}
+
+	
+	private AbstractPad ConvertPad(ULXmlNode_PCBPadShape ulXmlNode_PCBPadShape, bool isSurface)
+	{
+		long num = cb(ulXmlNode_PCBPadShape.Width);
+		long num2 = cb(ulXmlNode_PCBPadShape.Height);
+		// Values already passed through cb are passed through cb once more; that second step must
+		// stay in step with ConvertDrill, which does the same.
+		num = cb(num);
+		num2 = cb(num2);
+		int stackMode = 0;
+		int segment = 0;
+		int type = (bw[ulXmlNode_PCBPadShape.Layer] as Pair<int>).Type1;
+		string layer = (((bw[ulXmlNode_PCBPadShape.Layer] as Pair<int, string>).Type2 != "") ? (bw[ulXmlNode_PCBPadShape.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBPadShape.Layer);
+		switch (ulXmlNode_PCBPadShape.Shape)
+		{
+		// The shape names map to pad classes as written here; changing one mapping changes how
+		// every imported pad of that shape is built.
+		case "Square":
+		case "Rounded_Square":
+			return new RectanglePad(bx++, num, num2, stackMode, segment, 0L, type, layer);
+		case "Round":
+			return new SquarePad(bx++, num, stackMode, segment, 0L, type, layer);
+		case "Annulus":
+			return new RoundPad(bx++, num, stackMode, segment, type, layer);
+		case "Octagon":
+			return new OblongPad(bx++, num, num2, stackMode, segment, type, layer);
+		case "Cloud":
+		{
+			CustomPad customPad = new CustomPad(bx++, stackMode, segment, type, layer);
+			foreach (ULXmlNode_PCBPoint point in ulXmlNode_PCBPadShape.Points)
+			{
+				customPad.SharedPathVertexes.Add(new LinePathVertex(cb(point.X), cb(point.Y)));
+			}
+			return customPad;
+		}
+		default:
+			throw new Exception(Messages.ex_argpadfail);
+		}
+	}
+
+	
+	/// <summary>
+	/// The union flag follows isSlotHole, but is forced off when the hole has neither a top nor a
+	/// back pad.
+	/// </summary>
+	private AbstractDrill ConvertDrill(ULXmlNode_PCBHoleShape ulXmlNode_PCBHoleShape, bool isSlotHole, AbstractPad surface_Top, AbstractPad surface_Back)
+	{
+		long num = cb(ulXmlNode_PCBHoleShape.Width);
+		long num2 = cb(ulXmlNode_PCBHoleShape.Height);
+		num = cb(num);
+		num2 = cb(num2);
+		// Both offsets are always zero mm.
+		long num4 = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
+		long num5 = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
+		bool union = isSlotHole;
+		if (surface_Top == null && surface_Back == null)
+		{
+			union = false;
+		}
+		switch (ulXmlNode_PCBHoleShape.Shape)
+		{
+		case "Square":
+		case "Rounded_Square":
+			return new RectangleDrill(bx++, num, num2, num4, num5, union);
+		case "Round":
+			return new SquareDrill(bx++, num, num4, num5, union);
+		case "Octagon":
+			return new RoundDrill(bx++, num, num4, num5, union);
+		case "Slot":
+			return new SlotDrill(bx++, num, num2, num4, num5, union);
+		default:
+			throw new Exception(Messages.ex_argdrillfail);
+		}
+	}
+	
+	/// <summary>
+	/// Only through-hole and SMD styles are supported; any other pad type throws.
+	/// </summary>
+	private PadStack ConvertPadStack(ULXmlNode_PCBPadStyle ulXmlNode_PCBPadStyle)
+	{
+		PadStack result = null;
+		switch (ulXmlNode_PCBPadStyle.GetPadType())
+		{
+		case Padtype.ThroughHole:
+			result = cc(ulXmlNode_PCBPadStyle);
+			break;
+		case Padtype.SMD:
+			result = cd(ulXmlNode_PCBPadStyle);
+			break;
+		default:
+			throw new Exception(Messages.ex_argstackfail);
+		}
+		return result;
+	}
+
+	
+	/// <summary>
+	/// Builds the pad stack from the pin's named style, then places it with the pin's own name,
+	/// origin and rotation.
+	/// </summary>
+	private PadStack ConvertPin(ULXmlDocument ulXmlDocument_LibraryPackage, ULXmlNode_PCBPin ulXmlNode_PCBPin)
+	{
+		ULXmlNode_PCBPadStyle ulXmlNode_PCBPadStyle = ulXmlDocument_LibraryPackage.AtPadStyleName(ulXmlNode_PCBPin.Style);
+		PadStack padStack = ConvertPadStack(ulXmlNode_PCBPadStyle);
+		padStack.SharedPinNo = ulXmlNode_PCBPin.Name;
+		padStack.CenterX = cb(ulXmlNode_PCBPin.OriginX);
+		padStack.CenterY = cb(ulXmlNode_PCBPin.OriginY);
+		padStack.Angle = cc(ulXmlNode_PCBPin.Rotation);
+		return padStack;
+	}
+
+	
+	/// <summary>
+	/// The helper steps run in this fixed order on the new footprint; later ones may rely on
+	/// content the earlier ones added.
+	/// </summary>
+	private FootPrint ConvertFootPrint(ULXmlDocument ulXmlDocument_Library, ULXmlNode_PCBFootPrint ulXmlNode_PCBFootPrint)
+	{
+		FootPrint result = new FootPrint(bx++)
+		{
+			Name = ulXmlNode_PCBFootPrint.Name,
+			SharedVisibleSilk = true
+		};
+		cb(ulXmlDocument_Library, ulXmlNode_PCBFootPrint, result);
+		cc(ulXmlDocument_Library, ulXmlNode_PCBFootPrint, result);
+		cf(result);
+		nt(result);
+		cc(result);
+		cb(ulXmlDocument_Library, result);
+		ce(result);
+		return result;
+	}
+}

@@ -1,0 +1,6 @@
+using Renrano.Data.Interface;
+
+internal interface IFileFactory
+{
+	IFile Create(IFileInfo file_info);
+}

@@ -1,0 +1,7 @@
+using Renrano.Data.Interface;
+
+internal interface ISchemaSerializer
+{
+	IPayload Serialize(ISerializeSchema shema);
+	ISerializeSchema Deserialize(IPayload payload);
+}

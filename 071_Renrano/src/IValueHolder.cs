@@ -1,0 +1,4 @@
+internal interface IValueHolder<T0>
+{
+	T0 Value { get; }
+}

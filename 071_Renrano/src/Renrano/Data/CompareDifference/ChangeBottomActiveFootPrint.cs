@@ -1,0 +1,20 @@
+using Netlist;
+using Renrano.Data.IO;
+using Renrano.Data.PCB;
+using Renrano.Utility;
+using System;
+using System.LM;
+namespace Renrano.Data.CompareDifference;
+
+/// <summary>
+/// Same as its base, but the Type text is marked for the bottom side.
+/// </summary>
+public class ChangeBottomActiveFootPrint : ChangeActiveFootPrint
+{
+	public ChangeBottomActiveFootPrint(string instance_id, string reference, string from_path, string to_path)
+		: base(instance_id, reference, from_path, to_path)
+	{
+		// The base constructor has set Type by now, so this overwrites it.
+		Type = Renrano_.Message((System.LM.String)251) + " [Bottom]";
+	}
+}

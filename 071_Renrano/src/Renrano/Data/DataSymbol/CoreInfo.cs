@@ -1,0 +1,28 @@
+using Renrano.Resources;
+
+namespace Renrano.Data.DataSymbol
+{
+	public interface IDataSymbolDataCoreInfo
+	{
+		string DocumentPath { get; set; }
+
+		string DoucmentName { get; set; }
+
+		DataSymbolDataManager DataManager { get; set; }
+
+		bool IsDirty { get; set; }
+	}
+	public enum EnumCategory
+	{
+		NONE,
+		SMD,
+		PTH,
+		CONNECTOR,
+	}
+	public enum PadType
+	{
+		PAD,
+		GND,
+		FD,
+	}
+}

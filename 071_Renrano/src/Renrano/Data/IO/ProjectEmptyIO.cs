@@ -1,0 +1,30 @@
+using Interface = Renrano.Data.Interface;
+using LM = System.Quadcept_;
+using LME = System.Quadcept_.Error;
+using LMS = System.Quadcept_.Success;
+using LMW = System.Quadcept_.Warning;
+using LMR = System.Quadcept_.QueryAnswer.Arbitrary;
+
+using CPM = Renrano.Soap.CPM;
+using Renrano.Data.Extension;
+using Renrano.Utility.Cache;
+using Renrano.Utility.CSharp;
+using Renrano.Utility.DotNetFx;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Dialog;
+using Renrano.Utility.FileName;
+
+namespace Renrano.Data.IO
+{
+    public class ProjectEmptyIO : Interface.IProjectIO
+    {
+        public Interface.IProjectIO Setup()
+        {
+            return this;
+        }
+        public void Stop()
+        {
+        }
+        public bool IsValid => false;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Renrano.Data
+{
+	public interface IPrototype<T>
+	{
+		T ClonePrototype();
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Renrano.Data.Dto.Models.Setting.Json;
+
+namespace Renrano.Data.Interface
+{
+    public interface ICcmSettingFile
+    {
+        IFile File { get; }
+        ICcmSettingFileInfo Info { get; }
+    }
+
+    public interface ICcmSettingFileInfo
+    {
+        /// <summary>
+        /// UpdatedAt is used to detect newer versions on the server.
+        /// </summary>
+        DateTime UpdatedAt { get; set; }
+
+        int ID { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Renrano.Data.Interface
+{
+    public interface ICpmFile
+    {
+        IFile File { get; }
+        ICpmFileInfo Info { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Renrano.Data.Interface
+{
+    public interface ICpmFileId
+    {
+        int Id { get; }
+        CpmFileType Type { get; }
+    }
+}

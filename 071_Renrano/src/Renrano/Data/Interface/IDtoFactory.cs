@@ -1,0 +1,7 @@
+namespace Renrano.Data.Interface
+{
+    public interface IDtoFactory
+    {
+        IDto Create(IModel model);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Renrano.Data.Interface
+{
+    public interface IEnvironmentableObject
+    {
+        void AfterReadEnvironment(string model, object root);
+    }
+}

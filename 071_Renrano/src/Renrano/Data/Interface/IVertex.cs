@@ -1,0 +1,18 @@
+using Renrano.Data.PCB;
+
+namespace Renrano.Data.Interface
+{
+    /// <summary>
+    /// Meeting point of two vectors, with the objects to highlight there.
+    /// </summary>
+    public interface IVertex
+    {
+        AbstractVector FirstTargetVector { get; }
+
+        AbstractVector SecondTargetVector { get; }
+
+        AbstractData[] HilightObjects { get; }
+
+        System.Drawing.PointL CrossPoint { get; }
+    }
+}

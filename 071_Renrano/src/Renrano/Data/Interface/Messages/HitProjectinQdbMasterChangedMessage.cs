@@ -1,0 +1,17 @@
+namespace Renrano.Data.Interface.Messages
+{
+    /// <summary>
+    /// Message sent when the HitProjectinQdbMaster flag changes, carrying the old and new values.
+    /// </summary>
+    public class HitProjectinQdbMasterChangedMessage : MessageBase
+    {
+        private bool _old_value, _new_value;
+        public bool OldValue { get { return _old_value; } }
+        public bool NewValue { get { return _new_value; } }
+        public HitProjectinQdbMasterChangedMessage(bool oldvalue, bool newvalue)
+        {
+            _old_value = oldvalue;
+            _new_value = newvalue;
+        }
+    }
+}

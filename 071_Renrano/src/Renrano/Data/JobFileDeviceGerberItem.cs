@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace Renrano.Data
+{
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.3074")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://tempuri.org/JobFileData.xsd")]
+    public class JobFileDeviceGerberItem : JobFileItem, INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        private void NotifyPropertyChanged(string info)
+        {
+            if (PropertyChanged != null)
+            {
+                PropertyChanged(this, new PropertyChangedEventArgs(info));
+            }
+        }
+
+        public virtual string Serialize()
+        {
+            System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType());
+            MemoryStream memoryStream = new MemoryStream();
+
+            ser.Serialize(memoryStream, this);
+            memoryStream.Seek(0, SeekOrigin.Begin);
+
+            return new StreamReader(memoryStream).ReadToEnd();
+        }
+
+        public static bool Deserialize(string xml, out JobFileDeviceGerberItem obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+
+            try
+            {
+                System.Xml.XmlTextReader stream = new System.Xml.XmlTextReader(new StringReader(xml));
+                stream.XmlResolver = null;
+                System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(JobFileDeviceGerberItem));
+                obj = (JobFileDeviceGerberItem)ser.Deserialize(stream);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                string xmlString = Serialize();
+                FileInfo fileInfo = new System.IO.FileInfo(fileName);
+                StreamWriter writer = fileInfo.CreateText();
+                writer.WriteLine(xmlString);
+                writer.Close();
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out JobFileDeviceGerberItem obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                FileStream file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                System.IO.StreamReader sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+
+                return Deserialize(xmlString, out obj, out exception);
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public virtual JobFileDeviceGerberItem Clone()
+        {
+            return ((JobFileDeviceGerberItem)(this.MemberwiseClone()));
+        }
+
+        public override void Initialize()
+        {
+            Name = "Gerber";
+            OutputBaseDirName = "Fabrications";
+            OutputFileName = "Gerber.file";
+            base.Initialize();
+        }
+    }
+}

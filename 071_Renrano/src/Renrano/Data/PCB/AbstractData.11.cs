@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using Renrano.Covariance;
+using Renrano.Utility.Collection;
+using Renrano.Data.Interface;
+
+namespace Renrano.Data.PCB {
+    public abstract partial class AbstractData : SerializableObject, IGetableIsShowLayer, ICheckableLayer, IFilterableIType, Core.IBreath, Core.IMemorable, ICenterPoint, IAbstractData, IGetArea {
+        /// <summary>
+        /// Bit flags: a mode bit (16 or 17) combines with exclusion bits 0–1, e.g. Shape |
+        /// ExcludePin = 65537.
+        /// </summary>
+        public enum AreaStates {
+            Shape = 1 << 16,
+            Coordinate = 1 << 17,
+            ExcludePin = 1 << 0,
+            ExcludeAttribute = 1 << 1,
+        }
+
+        public IEnumerable<AbstractData> Parents() {
+            for(var Parent = ParentData; Parent != null; Parent = Parent.ParentData)
+                yield return Parent;
+        }
+
+        /// <summary>
+        /// Depth-first, each item before its nested items; with no shared inner objects only this
+        /// item is yielded.
+        /// </summary>
+        public IEnumerable<AbstractData> GetRecursiveSelfAndInnerObjects() {
+            yield return this;
+
+            if (SharedInnerObjects == null)
+                yield break;
+
+            foreach (var node in SharedInnerObjects.Objects) {
+                foreach (var recursive in node.GetRecursiveSelfAndInnerObjects()){
+                    yield return recursive;
+                }
+            }
+        }
+
+        /// <summary>
+        /// One level only, grouped by key; nested items of nested items are not yielded.
+        /// </summary>
+        public IEnumerable<AbstractData> GetSelfAndSharedInnerObjects() {
+            yield return this;
+
+            if (SharedInnerObjects == null)
+                yield break;
+
+            foreach (var key in SharedInnerObjects.Keys) {
+                foreach (var node in SharedInnerObjects[key].EnumObjects()) {
+                    yield return node;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Nearest parent first, ending at the root; this item's own ID is excluded.
+        /// </summary>
+        public IEnumerable<int> GetRecursiveParents() {
+            for(var Parent = ParentData; Parent != null; Parent = Parent.ParentData)
+                yield return Parent.ID;
+        }
+
+        /// <summary>
+        /// Duplicate names are not removed.
+        /// </summary>
+        public IEnumerable<string> GetNetNames() {
+            if (!string.IsNullOrEmpty(SharedNetName))
+                yield return SharedNetName;
+
+            if (SharedNetNames is null)
+                yield break;
+
+            foreach (var name in SharedNetNames) {
+                if (!string.IsNullOrEmpty(name))
+                    yield return name;
+            }
+        }
+    }
+	
+}

@@ -1,0 +1,34 @@
+using Renrano.Data.QID;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using System.Xml.Schema;
+
+namespace Renrano.Data.PCB
+{
+	[Serializable()]
+	[GeneratedCode("xsd2code.run", "1.0.0.0")]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://schemas.vendor.example/2011/pcb")]
+    [DataContract(Name = "AssignedFootprint", Namespace = "http://schemas.vendor.example/2011/pcb")]
+    [ProtoBuf.ProtoContract]
+
+    [XmlRoot(Namespace="http://schemas.vendor.example/2011/pcb", IsNullable=true)]
+	public class AssignedFootprint : AssignedFootprintBase
+	{
+        public override bool IsIPC => false;
+
+
+        #region Constructor
+        public AssignedFootprint()
+        {
+        }
+
+        public AssignedFootprint(Path path) : base(path)
+        {
+        }
+        #endregion
+    }
+}

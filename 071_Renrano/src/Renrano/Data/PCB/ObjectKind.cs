@@ -1,0 +1,12 @@
+namespace Renrano.Data.PCB
+{
+	/// <summary>
+	/// Kind of a signal object.
+	/// </summary>
+	public enum ObjectKind
+	{
+		None,
+		SignalTrack,
+		SignalHole
+	}
+}

@@ -1,0 +1,12 @@
+namespace Renrano.Data.PCB
+{
+    /// <summary>
+    /// Selects the clearance to use for objects on different nets or on the same net.
+    /// </summary>
+    public enum PcbClearanceType
+    {
+        PcbClearanceType_DifferentNet,
+        PcbClearanceType_SameNet,
+        PcbClearanceType_Invalid,
+    }
+}

@@ -1,0 +1,46 @@
+namespace Renrano.Data.PCB
+{
+    /// <summary>
+    /// 配線禁止エリアのレイヤ定義情報
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.zaldarel.com/2011/pcb")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://schemas.zaldarel.com/2011/pcb", IsNullable = true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "RouteRestrictionLayer", Namespace = "http://schemas.zaldarel.com/2011/pcb")]
+    [ProtoBuf.ProtoContract()]
+    public class RouteRestrictionLayer : EditableLayer
+    {
+        /// <summary>
+        /// 共有名称
+        /// </summary>
+        [ProtoBuf.ProtoIgnore]
+        [System.Xml.Serialization.XmlIgnore()]
+        [System.Runtime.Serialization.IgnoreDataMember()]
+        public override string SharedName
+        {
+            get
+            {
+                return LT_ROUTE_KEEPOUT;
+            }
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// 表示レイヤ名
+        /// </summary>
+        [ProtoBuf.ProtoIgnore]
+        [System.Xml.Serialization.XmlIgnore()]
+        [System.Runtime.Serialization.IgnoreDataMember()]
+        public override string ViewName
+        {
+            get
+            {
+                return ROUTE_KEEPOUT_VIEWNAME;
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Renrano.Data
+{
+	[XmlType(AnonymousType = true, Namespace = "http://schemas.zaldarel.com/PopupMenu.xsd")]
+	[GeneratedCode("xsd", "2.0.50727.42")]
+	[Serializable]
+	public enum PopupMenuElementType
+	{
+		Body,
+		Group,
+		Command
+	}
+}

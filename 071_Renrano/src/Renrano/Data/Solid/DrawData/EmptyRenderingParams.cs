@@ -1,0 +1,9 @@
+namespace Renrano.Data.Solid.DrawData
+{
+    /// <summary>
+    /// 空のレンダリングパラメータ。
+    /// </summary>
+    public class EmptyRenderingParams : IRenderingParams
+    {
+    }
+}

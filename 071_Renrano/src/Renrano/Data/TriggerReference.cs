@@ -1,0 +1,18 @@
+using Renrano.Utility.Debug;
+using Renrano.Type.Extension;
+
+namespace Renrano.Data
+{
+  /// <summary>
+  /// Wraps the part reference that triggered a revision.
+  /// </summary>
+  public class TriggerReference
+  {
+    public Reference Reference { get; private set; }
+
+    public TriggerReference(Reference reference)
+    {
+      Reference = reference;
+    }
+  }
+}

@@ -1,0 +1,30 @@
+namespace Renrano.Data.Web {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/2011/api")]
+    [System.Xml.Serialization.XmlRootAttribute("AssignedIPCFootprint", Namespace="http://schemas.vendor.example/2011/api", IsNullable=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AssignedIPCFootprint", Namespace="http://schemas.vendor.example/2011/api")]
+    public partial class AssignedIPCFootprint : Renrano.Data.Web.AssignedFootprintBase {
+
+        public AssignedIPCFootprint() {
+        }
+
+        public AssignedIPCFootprint(Renrano.Data.QID.Path path) : 
+                base(path) {
+
+        }
+
+        public AssignedIPCFootprint(string footprint_id) : 
+                base(footprint_id) {
+
+        }
+
+        public override bool IsIPC {
+            get {
+                return true;
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Renrano.Soap.ProjectXml;
+using Renrano.Soap.SymbolXml;
+using Microsoft.Win32;
+using static Renrano.Data.SProp;
+
+using Ext = Renrano.Soap.SymbolFrameExtends;
+using PS = Renrano.Soap.SymbolXml;
+using SM = Renrano.Soap.SymbolMetadata;
+
+namespace Renrano.Data.Web
+{
+    [GeneratedCode("xsd2code.run", "1.0.0.0")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlTypeAttribute(Namespace = "http://schemas.4cept.com/2011/api" )]
+    [XmlRootAttribute(Namespace = "http://schemas.4cept.com/2011/api" , IsNullable = true)]
+    [DataContract(Name = "Project", Namespace = "http://schemas.4cept.com/2011/api")]
+    public partial class Project : EntityPartsBase
+    {
+        public new enum Model
+        {
+            _Bigin,
+            Standard,
+            _Unknown
+        }
+
+        private static readonly ModelCollection<Model> models = new ModelCollection<Model> { };
+        public static ModelCollection<Model> Models => models;
+
+        public override string[] KnownModels() => Models.KnownModels();
+
+        public override string ToString()
+        {
+            return base.ToString();
+        }
+
+        public override object ConvrtBody(object body)
+        {
+            switch (_originModel)
+            {
+                default:
+                    return body;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+using Renrano.Data;
+using Renrano.Data.IO.Parts;
+using RenranoMapAttributes;
+
+namespace Renrano.UI.Dialog.ItemWindowDialog
+{
+    /// <summary>
+    /// Adds nothing to the base setting; it only gives the item window its own type.
+    /// </summary>
+    public class ItemWindowAttributeSetting : EditableBomSetting
+    {
+
+    }
+}

@@ -1,0 +1,16 @@
+using Renrano.Type.Schematic;
+using Renrano.Utility.Collection;
+using Renrano.Utility.Extension;
+using Renrano.Utility.PCB.Collection;
+
+namespace Renrano.Utility.Collection
+{
+    public class SchABList : BreadcrumbList<Renrano.Data.AbstractData>
+    {
+        /// <summary>
+        /// Schematic chunks are allowed 512 items, eight times the board and Gerber lists.
+        /// </summary>
+        public override int ChankSize => 512;
+        public SchABList() : base() { }
+    }
+}

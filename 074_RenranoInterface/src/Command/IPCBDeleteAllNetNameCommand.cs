@@ -1,0 +1,18 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command;
+
+/// <summary>
+/// ネット名の一括削除
+/// </summary>
+public interface IPCBDeleteAllNetNameCommand
+{
+    /// <summary>
+    /// 実行
+    /// </summary>
+    CommandResponse Exucecute();
+    /// <summary>
+    /// コマンド文字列
+    /// </summary>
+    string GetCommandString();
+}

@@ -1,0 +1,26 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command;
+
+/// <summary>
+/// 逆ネットリストを出力するコマンド
+/// </summary>
+public interface IPCBExportReverseNetListCommand
+{
+    /// <summary>
+    /// 実行
+    /// </summary>
+    CommandResponse Exucecute(string cadType);
+    /// <summary>
+    /// コマンド文字列
+    /// </summary>
+    string GetCommandString(string cadType);
+    /// <summary>
+    /// 実行
+    /// </summary>
+    CommandResponse Exucecute(string cadType, string path, string partNameAttribute, string valueNameAttribute, bool bEditerOpen, int encodingCodePage);
+    /// <summary>
+    /// コマンド文字列
+    /// </summary>
+    string GetCommandString(string cadType, string path, string partNameAttribute, string valueNameAttribute, bool bEditerOpen, int encodingCodePage);
+}

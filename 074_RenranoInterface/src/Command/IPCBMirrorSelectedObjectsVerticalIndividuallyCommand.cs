@@ -1,0 +1,17 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command;
+/// <summary>
+/// 選択した要素をそれぞれ上下反転するコマンド
+/// </summary>
+public interface IPCBMirrorSelectedObjectsVerticalIndividuallyCommand
+{
+    /// <summary>
+    /// 実行
+    /// </summary>
+    CommandResponse Exucecute();
+    /// <summary>
+    /// コマンド文字列
+    /// </summary>
+    string GetCommandString();
+}

@@ -1,0 +1,18 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command;
+
+/// <summary>
+/// マウスの右の要素へ移動コマンド
+/// </summary>
+public interface IPCBMoveMouseRightCommand
+{
+    /// <summary>
+    /// 実行
+    /// </summary>
+    CommandResponse Exucecute();
+    /// <summary>
+    /// コマンド文字列
+    /// </summary>
+    string GetCommandString();
+}

@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Parameterless command paired with its scripted string form.
+    /// </summary>
+    public interface IPCBRectangleCutoutCommand
+    {
+        CommandResponse Exucecute();
+
+        string GetCommandString();
+    }
+}

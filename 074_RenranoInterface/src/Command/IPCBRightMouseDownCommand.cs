@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Coordinates here are int, unlike the long coordinates of editing commands.
+    /// </summary>
+    public interface IPCBRightMouseDownCommand
+    {
+        CommandResponse Exucecute(int x, int y);
+
+        string GetCommandString(int x, int y);
+    }
+}

@@ -1,0 +1,15 @@
+using Renrano.Utility.Type;
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Contract for adding a rectangle drill to the padstack; the parameterless overload takes no
+    /// dimensions from the caller.
+    /// </summary>
+    public interface IPCBSetSelectedObjectsRectangleDrillToPadStackCommand
+    {
+        CommandResponse Exucecute(long width, long height, long plusTolrerance, long minusTolrerance, bool isPlated);
+        string GetCommandString(long width, long height, long plusTolrerance, long minusTolrerance, bool isPlated);
+        CommandResponse Exucecute();
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,11 @@
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// A parameterless pair; the bool result is the only outcome it reports.
+    /// </summary>
+    public interface IProjectProjectSettingCommand
+    {
+        bool Exucecute();
+        string GetCommandString();
+    }
+}

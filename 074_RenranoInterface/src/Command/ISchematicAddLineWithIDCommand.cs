@@ -1,0 +1,15 @@
+using Renrano.Type;
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    // コマンド
+    public interface ISchematicAddLineWithIDCommand
+    {
+        /// <summary>
+        /// Same line arguments, with id placed first.
+        /// </summary>
+        CommandResponse Exucecute(int id, LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY);
+        string GetCommandString(int id, LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY);
+    }
+}

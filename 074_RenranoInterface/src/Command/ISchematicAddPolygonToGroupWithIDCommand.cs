@@ -1,0 +1,15 @@
+using Renrano.Type;
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    // コマンド
+    public interface ISchematicAddPolygonToGroupWithIDCommand
+    {
+        /// <summary>
+        /// Same polygon arguments, with id before groupId.
+        /// </summary>
+        CommandResponse Exucecute(int id, int groupId, LineType lineType, FilledType filledType, uint lineColor, uint filledColor, long thickness, long x1, long y1, long x2, long y2, long x3, long y3);
+        string GetCommandString(int id, int groupId, LineType lineType, FilledType filledType, uint lineColor, uint filledColor, long thickness, long x1, long y1, long x2, long y2, long x3, long y3);
+    }
+}

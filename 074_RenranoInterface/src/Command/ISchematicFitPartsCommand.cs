@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+using System.Runtime.CompilerServices;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicFitPartsCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+
+        CommandResponse Exucecute(bool includeOrigin);
+        string GetCommandString(bool includeOrigin);
+    }
+}

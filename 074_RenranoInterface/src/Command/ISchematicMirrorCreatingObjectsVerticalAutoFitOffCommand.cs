@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+using System.Runtime.CompilerServices;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicMirrorCreatingObjectsVerticalAutoFitOffCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+
+        CommandResponse Exucecute(long pointX, long pointY);
+        string GetCommandString(long pointX, long pointY);
+    }
+}

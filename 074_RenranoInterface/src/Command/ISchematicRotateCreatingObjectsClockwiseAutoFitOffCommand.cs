@@ -1,0 +1,12 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicRotateCreatingObjectsClockwiseAutoFitOffCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+        CommandResponse Exucecute(long pointX, long pointY);
+        string GetCommandString(long pointX, long pointY);
+    }
+}

@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicRotateSelectedObjectsAutoFitOffCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSelectAllObjectsCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetBusLipperDirectionCommand
+    {
+        CommandResponse Exucecute(bool isToBottom);
+        string GetCommandString(bool isToBottom);
+    }
+}

@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetCreatingLibraryGateCommand
+    {
+        CommandResponse Exucecute(int index);
+        string GetCommandString(int index);
+    }
+}

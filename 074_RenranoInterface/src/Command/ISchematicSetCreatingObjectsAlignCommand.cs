@@ -1,0 +1,11 @@
+using Renrano.Type;
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetCreatingObjectsAlignCommand
+    {
+        CommandResponse Exucecute(Align align);
+        string GetCommandString(Align align);
+    }
+}

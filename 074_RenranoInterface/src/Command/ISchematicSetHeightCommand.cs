@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetHeightCommand
+    {
+        CommandResponse Exucecute(int id, long height);
+        string GetCommandString(int id, long height);
+    }
+}

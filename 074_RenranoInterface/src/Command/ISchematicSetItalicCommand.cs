@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetItalicCommand
+    {
+        CommandResponse Exucecute(int id, bool italic);
+        string GetCommandString(int id, bool italic);
+    }
+}

@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetObjectFilterEnableCommand
+    {
+        CommandResponse Exucecute(bool enable);
+        string GetCommandString(bool enable);
+    }
+}

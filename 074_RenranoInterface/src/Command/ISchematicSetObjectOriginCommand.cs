@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetObjectOriginCommand
+    {
+        CommandResponse Exucecute(int id, long pointX, long pointY);
+        string GetCommandString(int id, long pointX, long pointY);
+    }
+}

@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetObjectSnapEnableCommand
+    {
+        CommandResponse Exucecute(bool enable);
+        string GetCommandString(bool enable);
+    }
+}

@@ -1,0 +1,10 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicSetParallelPitchCommand
+    {
+        CommandResponse Exucecute(long pitch);
+        string GetCommandString(long pitch);
+    }
+}

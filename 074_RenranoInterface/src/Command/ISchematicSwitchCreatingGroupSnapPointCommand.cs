@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Switches the group snap point used while creating.
+    /// </summary>
+    public interface ISchematicSwitchCreatingGroupSnapPointCommand
+    {
+        CommandResponse Exucecute();
+
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Toggles italic.
+    /// </summary>
+    public interface ISchematicSwitchItalicCommand
+    {
+        CommandResponse Exucecute();
+
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Switches the line type.
+    /// </summary>
+    public interface ISchematicSwitchLineTypeCommand
+    {
+        CommandResponse Exucecute();
+
+        string GetCommandString();
+    }
+}

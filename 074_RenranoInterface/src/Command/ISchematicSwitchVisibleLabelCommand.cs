@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Toggles label visibility.
+    /// </summary>
+    public interface ISchematicSwitchVisibleLabelCommand
+    {
+        CommandResponse Exucecute();
+
+        string GetCommandString();
+    }
+}

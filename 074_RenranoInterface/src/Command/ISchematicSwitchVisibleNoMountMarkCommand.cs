@@ -1,0 +1,14 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Toggles the no-mount mark.
+    /// </summary>
+    public interface ISchematicSwitchVisibleNoMountMarkCommand
+    {
+        CommandResponse Exucecute();
+
+        string GetCommandString();
+    }
+}

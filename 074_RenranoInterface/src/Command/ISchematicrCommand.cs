@@ -1,0 +1,11 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicrCommand
+    {
+        CommandResponse Exucecute(long x, long y);
+
+        string GetCommandString(long x, long y);
+    }
+}

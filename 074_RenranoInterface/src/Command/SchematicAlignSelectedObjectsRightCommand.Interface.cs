@@ -1,0 +1,13 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Takes no arguments and acts on the current selection.
+    /// </summary>
+    public interface ISchematicAlignSelectedObjectsRightCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,14 @@
+using Renrano.Type;
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Takes no arguments and acts on the current selection.
+    /// </summary>
+    public interface ISchematicAlignSelectedObjectsTopCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+    }
+}

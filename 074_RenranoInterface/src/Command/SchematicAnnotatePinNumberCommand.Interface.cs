@@ -1,0 +1,13 @@
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Takes no arguments, so any inputs come from the editor's state.
+    /// </summary>
+    public interface ISchematicAnnotatePinNumberCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,14 @@
+using Renrano.Type;
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    /// <summary>
+    /// Takes no arguments, so any inputs come from the editor's state.
+    /// </summary>
+    public interface ISchematicCaptureCommand
+    {
+        CommandResponse Exucecute();
+        string GetCommandString();
+    }
+}

@@ -1,0 +1,14 @@
+using Renrano.Type;
+using Renrano.Utility.Type;
+
+namespace Renrano.Interface.Command
+{
+    public interface ISchematicClearNetNamesCommand
+    {
+        /// <summary>
+        /// Acts on the object with the given id.
+        /// </summary>
+        CommandResponse Exucecute(int id);
+        string GetCommandString(int id);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Renrano.Interface
+{
+    /// <summary>
+    /// Unknown comes first, so a default-initialised value reads as Unknown rather than Dialog.
+    /// </summary>
+    public enum FactoryProductType
+    {
+        Unknown,
+        Dialog,
+    }
+}

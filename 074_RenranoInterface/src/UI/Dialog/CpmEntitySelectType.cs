@@ -1,0 +1,11 @@
+namespace Renrano.Interface.UI.Dialog {
+    /// <summary>
+    /// Level a CPM tree entry sits at when picked; INVALID marks a selection that cannot be used.
+    /// </summary>
+    public enum CpmEntitySelectType {
+        PROJECT,
+        CAD_PROJECT,
+        CAD_FILE,
+        INVALID
+    }
+}

@@ -1,0 +1,22 @@
+using Renrano.Data;
+using Renrano.Data.IO.PartsCcm2IO;
+using Renrano.Data.Interface;
+using Renrano.Data.Form.Serialize;
+using Renrano.Data.Web;
+
+using System;
+
+namespace Renrano.Interface.UI.Dialog {
+    /// <summary>
+    /// Assigns a footprint in CCM; GetFixLibrary returns the library once confirmed.
+    /// </summary>
+    public interface ICcm2EditAssignFootprintDialog : IDialog, IDisposable, IFactoryProduct {
+        bool DoCancel();
+
+        bool DoOk();
+
+        Library GetFixLibrary();
+
+        void InitializeComponent();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Renrano.Interface.UI.Dialog {
+    /// <summary>
+    /// Tutorial that can be turned off with DonotShowThisAgain.
+    /// </summary>
+    public interface ICopperTutorialDialog : IDialog, IFactoryProduct {
+        bool DonotShowThisAgain { get; set; }
+
+        void InitializeComponent();
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows;
+using Renrano.Interface.Manager;
+
+namespace Renrano.Interface.UI.Dialog
+{
+    /// <summary>
+    /// Chooses the target of a cross probe between a board, a schematic and a symbol.
+    /// </summary>
+    public interface ICrossProbeDialog : IDialog, IFactoryProduct
+    {
+        bool DoCancel();
+        bool DoOk();
+        /// <summary>
+        /// The three getters return the selection made in the dialog.
+        /// </summary>
+        IPCBDataCore GetSelectedPCB();
+        IDataCore GetSelectedSch();
+        Data.Symbol GetSelectedSymbol();
+        void InitializeComponent();
+    }
+}

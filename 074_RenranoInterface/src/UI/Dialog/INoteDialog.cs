@@ -1,0 +1,32 @@
+using Renrano.Data;
+using System;
+
+namespace Renrano.Interface.UI.Dialog
+{
+    /// <summary>
+    /// ノートダイアログインターフェイス
+    /// </summary>
+    public interface INoteDialog : IDialog, IDisposable, IFactoryProduct
+    {
+        /// <summary>
+        /// OK実行可能か
+        /// </summary>
+        bool CanExecuteOk { get; }
+
+        /// <summary>
+        /// プレビューオブジェクト
+        /// </summary>
+        Note PreviewObject { get; }
+
+        /// <summary>
+        /// OK実行
+        /// </summary>
+        /// <returns></returns>
+        bool DoOk();
+
+        /// <summary>
+        /// コンポーネント初期化
+        /// </summary>
+        void InitializeComponent();
+    }
+}

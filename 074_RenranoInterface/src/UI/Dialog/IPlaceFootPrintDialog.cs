@@ -1,0 +1,37 @@
+using System;
+using Renrano.Data.Web;
+using Renrano.Interface.Manager;
+
+namespace Renrano.Interface.UI.Dialog
+{
+    /// <summary>
+    /// Contract for placing a footprint; the default parts setters are write-only.
+    /// </summary>
+    public interface IPlaceFootPrintDialog : IDialog, IDisposable, IFactoryProduct
+    {
+        string Reference { get; set; }
+
+        bool ReferenceVisible { get; set; }
+
+        string SelectedDefaultPartsFile { set; }
+
+        string SelectedDefaultPartsName { set; }
+
+        string SelectedName { get; }
+
+        string SelectedPath { get; }
+
+        string SelectedSearchImplName { get; set; }
+
+        bool DoCancel();
+
+        bool DoOk();
+
+        void InitializeComponent();
+
+        /// <summary>
+        /// Turns the current selection into a parts header.
+        /// </summary>
+        PartsBase SelectedToPartsHeader();
+    }
+}

@@ -1,0 +1,15 @@
+namespace Renrano.Interface.UI.Dialog.Type
+{
+    /// <summary>
+    /// アセンブリデータの出力先の分類
+    /// </summary>
+    public enum ExtractObjectsSettingOutputType
+    {
+        /// <summary>
+        /// DB is 0, so an unset output type reads as DB.
+        /// </summary>
+        DB,
+        QCOM,
+        CACHE
+    }
+}

@@ -1,0 +1,14 @@
+namespace Renrano.Interface.UI.Dialog.Type
+{
+    public enum MessageListDialog_ButtonType
+    {
+        /// <summary>
+        /// Same names and order as MessageListModelessDialog_ButtonType, so values 0 to 3 match
+        /// between the two.
+        /// </summary>
+        OK,
+        YesNo,
+        YesNoCancel,
+        Continuous
+    }
+}

@@ -1,0 +1,15 @@
+namespace Renrano.Interface.UI.Dialog.Type
+{
+    /// <summary>
+    /// 編集時の設定項目類義語名と例外時にとる処理のリスト
+    /// </summary>
+    public enum PCBEditViaStackDialog_ExceptionType
+    {
+        /// <summary>
+        /// None is 0, so an unset exception type reads as None.
+        /// </summary>
+        None,
+        NetName,
+        Keep
+    }
+}

@@ -1,0 +1,15 @@
+namespace Renrano.Interface.UI.Dialog.Type
+{
+    /// <summary>
+    /// タブコントロールの選択状態
+    /// </summary>
+    public enum PCBMoveDialog_TabType
+    {
+        /// <summary>
+        /// Relative is 0, so an unset tab type reads as Relative.
+        /// </summary>
+        Relative,
+        Rotate,
+        Layer
+    }
+}

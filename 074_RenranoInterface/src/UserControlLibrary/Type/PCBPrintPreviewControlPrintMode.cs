@@ -1,0 +1,12 @@
+namespace Renrano.Interface.UserControlLibrary.Type
+{
+    /// <summary>
+    /// This selects what IPCBPreviewImagePanelEx.Mode draws, either the normal print or a drill
+    /// chart.
+    /// </summary>
+    public enum PCBPrintPreviewControlPrintMode
+    {
+        Print,
+        DrillChart,
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// One entry of a code table.
+/// </summary>
+internal struct CodeEntry
+{
+	public int codeLength;
+
+	public int symbol;
+}

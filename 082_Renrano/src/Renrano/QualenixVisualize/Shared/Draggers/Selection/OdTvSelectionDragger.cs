@@ -1,0 +1,3 @@
+namespace Renrano.QualenixVisualize.Shared.Draggers.Selection
+{   
+}

@@ -1,0 +1,12 @@
+using Renrano.Bootstrap.CadFile;
+using Renrano.Utility.Extension;
+
+namespace Renrano.Soap.CCM
+{
+    internal sealed partial class CCMObserver
+    {
+        private partial class CcmProjectPartsThread : Force.ForceManageBaseThread
+        {
+        }
+    }
+}

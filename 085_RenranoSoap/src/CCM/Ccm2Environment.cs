@@ -1,0 +1,59 @@
+using Renrano.Soap.Interface;
+
+namespace Renrano.Soap.CCM
+{
+    /// <summary>
+    /// Ccm2EnvironmentのCCM2用クラス
+    /// </summary>
+    public class Ccm2Environment
+    {
+        internal Ccm2StdAttributes cvi;
+        internal Ccm2Alerts cvj;
+        public string AppURL;
+        public Ccm2Attributes Attributes;
+        public Ccm2Categories Categories;
+        
+        public Ccm2SpatialOption SpatialOption;
+
+        /// <summary>
+        /// Members whose source data is null stay null, except cvi, which is always created.
+        /// </summary>
+        public Ccm2Environment(Environment environment)
+        {
+            if (environment.AppUrl != null)
+            {
+                this.AppURL = environment.AppUrl;
+            }
+            if (environment.Attributes != null)
+                this.Attributes = new Ccm2Attributes(environment.Attributes);
+            if (environment.StdAttributes != null)
+            {
+                // Both branches pass the current and all workspace IDs and call ekm, so cvi is
+                // built the same way whether or not the server sent standard attributes.
+                this.cvi = new Ccm2StdAttributes(
+                    environment.StdAttributes,
+                    Helper.Workspace.GetCurrentWorkspaceID(),
+                    Helper.Workspace.GetAllWorkspaceIDs()
+                );
+                this.cvi.ekm();
+            }
+            else
+            {
+                this.cvi = new Ccm2StdAttributes(
+                    Helper.Workspace.GetCurrentWorkspaceID(),
+                    Helper.Workspace.GetAllWorkspaceIDs()
+                );
+                this.cvi.ekm();
+            }
+            if (environment.Categories != null)
+                this.Categories = new Ccm2Categories(environment.Categories);
+            if (environment.Alerts != null)
+                this.cvj = new Ccm2Alerts(environment.Alerts,
+                    Helper.Workspace.GetCurrentWorkspaceID(),
+                    Helper.Workspace.GetAllWorkspaceIDs());
+            // SpatialOtpion is used as spelled on Environment.
+            if (environment.SpatialOtpion != null)
+                this.SpatialOption = new Ccm2SpatialOption(environment.SpatialOtpion);
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using Renrano.Utility.Net.Serializer;
+using Renrano.Soap.CBM;
+
+namespace Renrano.Soap.CCM
+{
+    /// <summary>
+    /// 標準属性情報をキャッシュするクラス
+    /// </summary>
+    internal sealed class Ccm2StdAttributesCache
+    {
+        /// <summary>
+        /// The cache directory is the base cache directory joined with this id, so each id keeps
+        /// its own std_attributes file.
+        /// </summary>
+        private readonly string ccmId;
+        private const string FileName = "std_attributes";
+        /// <summary>Xmlシリアライザ</summary>
+        private Serializer<Ccm2StdAttributeList> serializer;
+        /// <summary>キャッシュをデータモデルとして管理</summary>
+        private Ccm2StdAttributeList attributes;
+        /// <summary>更新時にファイル書き出しするリクエスト</summary>
+        private bool saveRequested = false;
+        private string GetCacheDirectory()
+        {
+            return Renrano.Utility.Extension.String_.PathCombine(
+                            Helper.GetCacheBaseDir(),
+                            this.ccmId);
+        }
+
+        internal Ccm2StdAttributesCache(string ccmId)
+        {
+            this.ccmId = ccmId;
+            // キャッシュディレクトリ配下に指定のフォルダを作成して、シリアライザの取得。
+            this.serializer = Serializer<Ccm2StdAttributeList>.Create(this.GetCacheDirectory(), Serializer.SlicingModes.Mono);
+            // Load runs in the constructor so attributes is never null for the other members.
+            this.Load();
+        }
+        internal void cvc(StdAttributes A_0)
+        {
+            this.attributes.cjh(A_0);
+            // Only marks the cache dirty; nothing is written until the parameterless cvc is
+            // called.
+            this.saveRequested = true;
+        }
+        /// <summary>
+        /// Flush point: writes the file only if an entry was added since the last save.
+        /// </summary>
+        internal void cvc()
+        {
+            this.SaveIfRequested();
+        }
+
+        internal Ccm2StdAttribute cvc(string key)
+        {
+            return this.attributes.cjh(key);
+        }
+
+        internal bool ekp(string key)
+        {
+            return this.attributes.ejd(key);
+        }
+
+        internal Ccm2StdAttribute cvd(string key)
+        {
+            return this.attributes.cji(key);
+        }
+        private void SaveIfRequested()
+        {
+            if (this.saveRequested)
+            {
+                this.attributes.cfd();
+                this.serializer.Save(this.attributes, "std_attributes");
+                // Cleared only after Save returns, so if Save throws the request stays set and a
+                // later call retries.
+                this.saveRequested = false;
+            }
+        }
+        private void Load()
+        {
+            // A null result (no file yet) falls back to an empty list, so a first run starts with
+            // no entries.
+            Ccm2StdAttributeList ccm2StdAttributeList = this.serializer.Read("std_attributes");
+            if (ccm2StdAttributeList == null)
+            {
+                ccm2StdAttributeList = new Ccm2StdAttributeList();
+            }
+            this.attributes = ccm2StdAttributeList;
+            // cfe is called on both a loaded and a freshly created list before any lookup.
+            this.attributes.cfe();
+        }
+
+        internal IEnumerable<KeyValuePair<string, Ccm2StdAttribute>> eko()
+        {
+            return this.attributes.KeyToAttributes;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using Renrano.Utility;
+using Renrano.Utility.DateTime;
+using Renrano.Soap.Utility.HttpWebRequestCache;
+
+namespace Renrano.Soap.CCM
+{
+	/// <summary>
+	/// Deletes one footprint; the id is treated as a name, not a numeric id.
+	/// </summary>
+	public class DeleteFootprintsRequest : CcmRequest
+	{
+		public class RequestParameter
+		{
+			public bool search_by_qid { get; set; }
+		}
+
+		string id;
+		RequestParameter parameter;
+
+		public DeleteFootprintsRequest(string id)
+		{
+			this.id = id;
+			this.parameter = new RequestParameter
+			{
+				search_by_qid = true
+			};
+		}
+
+		override public string ToUri()
+		{
+			var url = _to_uri("/footprints/" + id.ToString());
+			// bool.ToString gives "True", so the query reads search_by_qid=True.
+			return parameter != null ? Extension.String_.F("{0}?search_by_qid={1}", url, parameter.search_by_qid.ToString()) : url;
+		}
+
+		override public RequestCacheHttpWebRequest CreateWebClient()
+		{
+			var request = base.CreateWebClient();
+			request.Method = "DELETE";
+			return request;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Renrano.Utility;
+using Renrano.Soap.Utility.HttpWebRequestCache;
+
+namespace Renrano.Soap.CCM
+{
+    /// <summary>
+    /// Nothing beyond the common response fields is read.
+    /// </summary>
+    public class DeleteFootprintsResponse : BaseResponse
+    {
+		override protected void _from_json(Utf8JsonToken body)
+		{
+			base._from_json(body);
+		}
+    }
+}

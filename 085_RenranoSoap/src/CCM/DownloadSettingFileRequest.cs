@@ -1,0 +1,172 @@
+using Renrano.Soap.File;
+using Renrano.Soap.Force;
+using Renrano.Soap.Force.CCM;
+using Renrano.Soap.Interface;
+using Renrano.Soap.Utility;
+using System;
+using System.IO;
+using static System.JpStringConverter;
+
+namespace Renrano.Soap.CCM
+{
+    internal sealed class CcmSettingCacheManager : ForceCachManagerV2<ICcmSettingFileCache, DownloadCadFileResponse, CcmSettingCache>
+    {
+        internal CcmSettingCacheManager() : base()
+        {
+
+        }
+
+        #region Setting file cache
+
+
+        internal IForceSettingFile CcmCache()
+        {
+            // Every overload uses the null-keyed cache, so all callers share one setting cache.
+            return GetCache((string)null).ccmCache();
+        }
+
+        internal void CcmCache(string file_path, IForceSettingFile file)
+        {
+            GetCache((string)null).ccmCache(file_path, file);
+        }
+
+        internal void CcmCache(UploadCadFileResponse response)
+        {
+            GetCache((string)null).ccmCache(response);
+        }
+
+        internal void CcmCache(UpdateCadFileResponse response)
+        {
+            GetCache((string)null).ccmCache(response);
+        }
+
+        internal void CcmCache(DownloadCadFileResponse response)
+        {
+            GetCache((string)null).cache(response);
+        }
+
+        #endregion
+    }
+
+    internal sealed class CcmSettingCache : ForceCacheV2<ICcmSettingFileCache, DownloadCadFileResponse>
+    {
+        private const string SettingDir = "Setting";
+        internal const string FileName = "Ccm_setting.zip";
+
+        public CcmSettingCache() 
+        {
+
+        }
+
+        internal CcmSettingCache(string path) : base(path) { }
+
+        internal void ccmCache(string file_path, IForceSettingFile file)
+        {
+            // FileMode.Create overwrites any existing file at the path.
+            using (var st = new FileStream(file_path, FileMode.Create, FileAccess.Write))
+            {
+                st.Write(file.Body, 0, file.Body.Length);
+            }
+        }
+
+        protected override void __n5af0acca57065538ce20fc86(DownloadCadFileResponse response)
+        {
+            switch (response.StatusCode)
+            {
+                case System.Net.HttpStatusCode.OK:
+                    {
+                        var file = response.getFile();
+                        // A 200 reply without a file leaves the cache and success flag untouched.
+                        if (file == null) break;
+
+                        // The file is loaded from the path the response reports, so the download
+                        // must already be on disk.
+                        ccmCache(response.getFile().Path, response.getModelId(), response.getUpdatedAt());
+                        break;
+                    }
+                case System.Net.HttpStatusCode.NotModified:
+                    // On 304 the cached copy is still current, so only a default instance is
+                    // ensured and success is reported.
+                    __get_cache = default_instance();
+                    m_success = true;
+                    break;
+            }
+        }
+
+        protected override string __n42dc869db5c3559c5d8cc69d()
+        {
+            return Helper.GetCacheBaseDir();
+        }
+
+        protected override string __nbd7333b06d436e7cae2560e0()
+        {
+            return FileName;
+        }
+
+        internal void ccmCache(UploadCadFileResponse response)
+        {
+            ccmCache(response.getFile().Path, response.getModelId(), response.getModUpAt());
+        }
+
+        internal void ccmCache(UpdateCadFileResponse response)
+        {
+            ccmCache(response.getFile().Path, response.getModelId(), response.getLatestModUpAt());
+        }
+
+        private void ccmCache(string file_path, int model_id, DateTime? updated_at)
+        {
+            try
+            {
+                FileInfo fi = new FileInfo(file_path);
+                // A missing file leaves the cache unchanged but still reports success below.
+                if (fi.Exists)
+                {
+                    using (var ccmFile = new FileStream(fi.FullName, FileMode.Open))
+                    {
+                        byte[] buf = new byte[ccmFile.Length];
+                        // A single Read is assumed to fill the whole buffer.
+                        ccmFile.Read(buf, 0, buf.Length);
+
+                        // A cache instance is created on first use so Body and Info can be set.
+                        if (__get_cache == null) __get_cache = default_instance();
+                        __get_cache.Body = buf;
+                        __get_cache.Info.ID = model_id;
+                        // Without a timestamp the previous UpdatedAt is kept.
+                        if (updated_at.HasValue == true)
+                            __get_cache.Info.UpdatedAt = updated_at.Value;
+                    }
+                }
+            } catch { }
+            m_success = true;
+        }
+
+        internal ICcmSettingFileCache ccmCache()
+        {
+            var cache = __get_cache;
+            // Never returns null; a default instance is created when nothing is cached yet.
+            if (cache == null) __get_cache = default_instance();
+            return __get_cache;
+        }
+    }
+
+    public class Ccm2SettingFile : IForceSettingFile
+    {
+        private byte[] _ccmBody;
+        private IForceSettingFileInfo _ccmInfo;
+        public byte[] Body
+        {
+            get { return _ccmBody; }
+            set { _ccmBody = value; }
+        }
+        public IForceSettingFileInfo Info
+        {
+            get { return _ccmInfo; }
+            set { _ccmInfo = value; }
+        }
+        public Ccm2SettingFile(byte[] body, IForceSettingFileInfo info)
+        {
+            Body = body;
+            Info = info;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Renrano.Utility.Utf8JsonObjects;
+
+namespace Renrano.Soap.CPM.Project
+{
+    /// <summary>
+    /// Adds no fields; only the base parsing applies.
+    /// </summary>
+    internal sealed class GetExportResponse
+        : CpmResponse
+    {
+        internal GetExportResponse()
+        {
+        }
+        protected override void _from_json(Utf8JsonToken body)
+        {
+            base._from_json(body);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Renrano.Type.Command {
+  public class LibraryOperationCommandType {
+    /// <summary>
+    /// The value equals the identifier; callers compare against this exact string.
+    /// </summary>
+    public const string SETSYMBOL = "SETSYMBOL";
+  }
+}

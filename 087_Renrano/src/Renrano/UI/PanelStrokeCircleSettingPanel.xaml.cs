@@ -1,0 +1,53 @@
+using Prism.Events;
+using Renrano.Data.Event;
+using Renrano.Data.Serialize.Config;
+using Renrano.Interface.UI.Dialog;
+using Renrano.Interface.UI.Window;
+using Renrano.Type;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using Renrano.Utility.Const;
+
+namespace Renrano.UI
+{
+    /// <summary>
+    /// Stroke circle settings for the panel editor, with one circle per modifier key.
+    /// </summary>
+    public class PanelStrokeCircleSettingPanel : AbstractStrokeCircleSettingPanel
+    {
+        public PanelStrokeCircleSettingPanel(IRenranoWindow window):base(window)
+        {
+            // In the community role all four circles are disabled, so their settings are shown but
+            // cannot be edited.
+            if (ApplicationRole.IsCommunity())
+            {
+                ctlAltCircle.IsEnabled = false;
+                ctlControlCircle.IsEnabled = false;
+                ctlDefaultCircle.IsEnabled = false;
+                ctlShiftCircle.IsEnabled = false;
+            }
+        }
+
+        public override StrokeCircleConfig Setting => AbstractConfig.PanelStrokeCircleConfig;
+
+        public override string Name => LM.GetResource(LM.String.Panel);
+
+        /// <summary>
+        /// Swaps in a fresh default config and reloads the circles. This runs even when the circles
+        /// are disabled.
+        /// </summary>
+        public override void SetDefault()
+        {
+            AbstractConfig.PanelStrokeCircleConfig = new PanelStrokeCircleConfig();
+            // Run as for loaded settings, so the defaults are prepared the same way.
+            AbstractConfig.PanelStrokeCircleConfig.AfterDeserialize();
+
+            // Setting returns the config just stored, so this must come after the assignment.
+            ctlDefaultCircle.UpdateItems(Setting.Commands);
+            ctlControlCircle.UpdateItems(Setting.ControlCommands);
+            ctlShiftCircle.UpdateItems(Setting.ShiftCommands);
+            ctlAltCircle.UpdateItems(Setting.AltCommands);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Renrano.UI.Dialog
+{
+	/// <summary>
+	/// Same flags as the symbol variant, sharing its title; only the message differs.
+	/// </summary>
+	public class BatchFootprintAssignCheckParameter : UploadCheckParameter
+	{
+		public BatchFootprintAssignCheckParameter()
+		{
+			base.ShowMessage = System.Quadcept_.Message(ResourceLookup.Message.BatchFootprintAssignCheckMessage);
+			base.TitleMessage = System.Quadcept_.Message(ResourceLookup.Message.AssignCheckTitle);
+			base.UseDefaultCcmAttribute = true;
+			base.IsCheckLibraryOnly = true;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace Renrano.UI.Dialog
+{
+	/// <summary>
+	/// Check settings for batch symbol assignment; only the message text differs from the footprint
+	/// and local-attribute variants.
+	/// </summary>
+	public class BatchSymbolAssignCheckParameter : UploadCheckParameter
+	{
+		public BatchSymbolAssignCheckParameter()
+		{
+			base.ShowMessage = System.Quadcept_.Message(ResourceLookup.Message.BatchSymbolAssignCheckMessage);
+			base.TitleMessage = System.Quadcept_.Message(ResourceLookup.Message.AssignCheckTitle);
+			base.UseDefaultCcmAttribute = true;
+			base.IsCheckLibraryOnly = true;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using Renrano.UI.Dialog.PartsObjects;
+using Renrano.UI.Dialog.PartsObjects.CCM2;
+using Renrano.Utility;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Wpf;
+using System;
+using System.CodeDom.Compiler;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Renrano.UI.Dialog
+{
+    public partial class Ccm2SearchImplForSavePanel : ContentControl, IDisposable
+    {
+        /// <summary>
+        /// Disposes itself on the first Unloaded, so the panel cannot be reused after leaving the
+        /// visual tree.
+        /// </summary>
+        public Ccm2SearchImplForSavePanel()
+        {
+            this.InitializeComponent();
+
+            this.Unloaded += this.DefaultSearchImplPanel_Unloaded;
+        }
+
+        private bool disposed = false;
+
+        public void Dispose()
+        {
+            // Guard makes Dispose idempotent; Unloaded and an explicit Dispose may both call it.
+            if (!this.disposed)
+            {
+                this.Unloaded -= this.DefaultSearchImplPanel_Unloaded;
+                Visual_.DeepDispose(this);
+
+                this.disposed = true;
+            }
+        }
+
+        private void DefaultSearchImplPanel_Unloaded(object sender, RoutedEventArgs e)
+        {
+            this.Dispose();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Renrano.UI.Dialog
+{
+    public interface IFilter
+    {
+        /// <summary>
+        /// Bit is a BigInteger, so the number of filter flags is not bounded by a 64-bit mask.
+        /// </summary>
+        System.BigInteger Bit { get; }
+
+        string Name { get; }
+    }
+}

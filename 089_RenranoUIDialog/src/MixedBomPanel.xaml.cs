@@ -1,0 +1,4 @@
+namespace Renrano.UI.Dialog
+{
+
+}

@@ -1,0 +1,16 @@
+namespace Renrano.UI.Dialog
+{
+	/// <summary>
+	/// Same flags as the assign variants, but with its own title and message.
+	/// </summary>
+	public class RemoveLocalAttributeCheckParameter : UploadCheckParameter
+	{
+		public RemoveLocalAttributeCheckParameter()
+		{
+			base.ShowMessage = System.Quadcept_.Message(ResourceLookup.Message.RemoveLocalAttributeCheckMessage);
+			base.TitleMessage = System.Quadcept_.Message(ResourceLookup.Message.RemoveLocalAttributeTitle);
+			base.UseDefaultCcmAttribute = true;
+			base.IsCheckLibraryOnly = true;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+
+using System.Globalization;
+using System.Windows.Data;
+using Renrano.UI.Dialog.SystemSetting.SettingPanel.ViewModel;
+
+namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.BoardInfo
+{
+	public partial class AttributeTypeConverter : IValueConverter
+	{
+		object IValueConverter.ConvertBack ( object value, Type target_types, object parameter, CultureInfo culture )
+		{ throw new NotSupportedException (); }
+	}
+}

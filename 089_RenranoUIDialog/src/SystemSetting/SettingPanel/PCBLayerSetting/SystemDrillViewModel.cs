@@ -1,0 +1,220 @@
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Renrano.Data.Interface;
+using Renrano.Data.PCB;
+using Renrano.Type;
+
+namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
+{
+    /// <summary>
+    /// View model for the drill entry in the system layer panel. It copies the shared drill
+    /// settings once at construction and never writes them back.
+    /// </summary>
+    public class SystemDrillViewModel : System.ComponentModel.INotifyPropertyChanged, ILayerTypeViewModel
+    {
+        private ILayerTreeInfoProvider tld;
+        private SystemPhysicalLayerViewModel tle;
+        private AbstractData tlf;
+
+        private SystemPhysicalLayerViewModel Parent
+        {
+            get
+            {
+                return tle;
+            }
+
+
+            set
+            {
+                tle = value;
+            }
+        }
+        /// <summary>
+        /// Stack must not be null; it is kept because ViewName reads the drill layer live on every
+        /// get.
+        /// </summary>
+        public SystemDrillViewModel(SystemPhysicalLayerViewModel parent, ILayerTreeInfoProvider stack)
+        {
+            tld = stack;
+            Parent = parent;
+
+            // Each setter skips unchanged values, and no handler can be attached yet, so these
+            // copies raise nothing that reaches the view.
+            this.IsVisible = stack.DrillLayer.SharedIsVisible;
+            this.Color = stack.DrillLayer.SharedColor;
+            this.SharedFilledType = stack.DrillLayer.SharedFilledType;
+
+
+
+        }
+
+        /// <summary>
+        /// Returns -1 for every instance, which keeps this entry apart from numbered layers.
+        /// </summary>
+        public int No
+        {
+            get { return -1; }
+        }
+        public string LayerType
+        {
+            get { return "Drills"; }
+
+        }
+
+        public string ViewName 
+        {
+            get { return tld.DrillLayer.ViewName; }
+        }
+
+        public AbstractData Pad
+        {
+            get
+            {
+                return tlf;
+            }
+            // The old pad's handler is detached before the swap so a replaced pad can no longer
+            // raise ShapeName here; null is allowed on either side.
+            set
+            {
+                if(tlf != null)
+                {
+                    tlf.PropertyChanged -= _pad_propertychanged;
+                }
+                tlf = value;
+                if (tlf != null)
+                {
+                    tlf.PropertyChanged += _pad_propertychanged;
+                }
+                _raise_property_changed("Pad");
+            }
+        }
+
+        /// <summary>
+        /// Any property change on the pad is reported as ShapeName, since the name is derived from
+        /// the pad.
+        /// </summary>
+        private void _pad_propertychanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            _raise_property_changed("ShapeName");
+        }
+
+        protected void _raise_property_changed(string property_name)
+        {
+            PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(property_name));
+        }
+
+
+        private string tlh;
+        public const string SHAPE_NAME_PROPERTY = "ShapeName";
+        /// <summary>
+        /// The getter derives the name from Pad and the parent's current unit, and is empty when
+        /// there is no pad. The setter stores a field the getter never reads, so assigning only
+        /// raises the notification.
+        /// </summary>
+        public string ShapeName
+        {
+            get
+            {
+                if (Pad == null) return string.Empty;
+                return Pad.ViewName(Parent.CurrentUnit);
+            }
+            set
+            {
+                if (value == tlh)
+                    return;
+
+                tlh = value;
+                _raise_property_changed(SHAPE_NAME_PROPERTY);
+
+            }
+        }
+
+
+        private bool tli = false;
+        public bool IsChecked
+        {
+            get { return tli; }
+            set
+            {
+                tli = value;
+                _raise_property_changed(nameof(IsChecked));
+            }
+        }
+
+        
+        /// <summary>
+        /// Always enabled; assignments are ignored.
+        /// </summary>
+        public bool IsEnable
+        {
+            get { return true; }
+            set { }
+        }
+
+        private bool tlj = false;
+        public const string IS_VISIBLE_PROPERTY = "IsVisible";
+        public bool IsVisible
+        {
+            get { return tlj; }
+            set
+            {
+                if (value == tlj)
+                    return;
+
+                tlj = value;
+                _on_property_changed("IsVisible");
+            }
+        }
+        private uint tlk;
+        public const string COLOR_PROPERTY = "Color";
+        public uint Color
+        {
+            get { return tlk; }
+            set
+            {
+                if (value == tlk)
+                    return;
+
+                tlk = value;
+                _on_property_changed("Color");
+            }
+        }
+
+        private FilledType tll;
+        public const string SHARED_FILLED_TYPE_PROPERTY = "SharedFilledType";
+
+        public FilledType SharedFilledType
+        {
+            get { return tll; }
+            set
+            {
+                if (value == tll)
+                    return;
+
+                tll = value;
+                _on_property_changed("SharedFilledType");
+            }
+        }
+
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected virtual void _on_property_changed(string property_name)
+        {
+            this.PropertyChanged?.Invoke(this,
+                new System.ComponentModel.PropertyChangedEventArgs(property_name));
+        }
+        /// <summary>
+        /// Drills have no inner layers, so this is always an empty sequence.
+        /// </summary>
+        public IEnumerable<IInnerLayerViewModel> InnerLayers
+        {
+            get { return _inner_layers(); }
+        }
+        private IEnumerable<IInnerLayerViewModel> _inner_layers()
+        {
+            yield break;
+        }
+    }
+}

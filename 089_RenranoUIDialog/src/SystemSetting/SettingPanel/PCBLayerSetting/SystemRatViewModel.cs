@@ -1,0 +1,134 @@
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Renrano.Data.Interface;
+using Renrano.Data.PCB;
+using Renrano.Type;
+
+namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
+{
+    /// <summary>
+    /// View model for the ratsnest entry. Visibility and colour are copied from the shared rat
+    /// layer at construction and are not written back.
+    /// </summary>
+    public class SystemRatViewModel : System.ComponentModel.INotifyPropertyChanged, ILayerTypeViewModel
+    {
+        private SystemPhysicalLayerViewModel tlq;
+
+        private SystemPhysicalLayerViewModel Parent
+        {
+            get
+            {
+                return tlq;
+            }
+
+
+            set
+            {
+                tlq = value;
+            }
+        }
+        /// <summary>
+        /// Stack is read only here and not kept, so this class has no ViewName.
+        /// </summary>
+        public SystemRatViewModel(SystemPhysicalLayerViewModel parent, ILayerTreeInfoProvider stack)
+        {
+            Parent = parent;
+
+            this.IsVisible = stack.RatLayer.SharedIsVisible;
+            this.Color = stack.RatLayer.SharedColor;
+        }
+
+        public int No
+        {
+            get { return -1; }
+        }
+        public string LayerType
+        {
+            get { return PCBItemType.Rat.ToString(); }
+
+        }
+
+        protected void _raise_property_changed(string property_name)
+        {
+            PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(property_name));
+        }
+
+        private bool tlr = false;
+        /// <summary>
+        /// Unlike the other entries, this setter raises no change notification, so a binding will
+        /// not see changes made in code.
+        /// </summary>
+        public bool IsChecked
+        {
+            get { return tlr; }
+            set
+            {
+                tlr = value;
+            }
+        }
+
+        
+        /// <summary>
+        /// Always enabled; assignments are ignored.
+        /// </summary>
+        public bool IsEnable
+        {
+            get { return true; }
+            set { }
+        }
+
+        private bool tls = false;
+        public const string IS_VISIBLE_PROPERTY = "IsVisible";
+        /// <summary>
+        /// Unchanged values are skipped, so a repeated assignment raises nothing.
+        /// </summary>
+        public bool IsVisible
+        {
+            get { return tls; }
+            set
+            {
+                if (value == tls)
+                    return;
+
+                tls = value;
+                _on_property_changed("IsVisible");
+            }
+        }
+        private uint tlt;
+        public const string COLOR_PROPERTY = "Color";
+        public uint Color
+        {
+            get { return tlt; }
+            set
+            {
+                if (value == tlt)
+                    return;
+
+                tlt = value;
+                _on_property_changed("Color");
+            }
+        }
+
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected virtual void _on_property_changed(string property_name)
+        {
+            this.PropertyChanged?.Invoke(this,
+                new System.ComponentModel.PropertyChangedEventArgs(property_name));
+        }
+
+        /// <summary>
+        /// Always empty; the ratsnest entry has no inner layers.
+        /// </summary>
+        public IEnumerable<IInnerLayerViewModel> InnerLayers
+        {
+            get { return _inner_layers(); }
+        }
+        private IEnumerable<IInnerLayerViewModel> _inner_layers()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Renrano.Data.IO;
+
+namespace Renrano.UI.Dialog
+{
+	public class UploadPartsParameter : UploadCheckParameter
+	{
+		public UploadPartsParameter()
+		{
+			// The message depends on whether local overwrites are allowed; when they are not, a
+			// warning is also set, otherwise the warning stays empty.
+			if (PartsCcm2IO.AllowLocalOverwrites())
+			{
+				base.ShowMessage = System.Quadcept_.Message(ResourceLookup.Message.UploadCheckMessage);
+			}
+			else
+			{
+				base.ShowMessage = System.Quadcept_.Message(ResourceLookup.Message.UploadCheckNoOverwriteMessage);
+				base.WarningMessage = System.Quadcept_.Message(ResourceLookup.Message.UploadCheckNoOverwriteWarning);
+			}
+			base.TitleMessage = System.Quadcept_.Message(ResourceLookup.Message.UploadCheckTitle);
+			base.UseRegistCheck = true;
+			// Set explicitly although false is already the default.
+			base.UseDefaultCcmAttribute = false;
+			base.UseLocalPreview = true;
+		}
+	}
+}

@@ -1,0 +1,76 @@
+using Renrano.Command;
+using Renrano.Command.PCB;
+using Renrano.Command.Project;
+using Renrano.Command.Schematic;
+using Renrano.Data;
+using Renrano.Data.IO;
+using Renrano.Data.IO.SQLite;
+using Renrano.Data.Web;
+using Renrano.Interface.Connector;
+using Renrano.Interface.Device;
+using Renrano.Interface.UI;
+using Renrano.Interface.UI.Document;
+using Renrano.UI.Dialog;
+using System;
+
+namespace Renrano.UI.Window.Property.Control
+{
+    /// <summary>
+    /// Shows the ModifiedID of the cached database record for the open document's path.
+    /// </summary>
+    public class MetaModifiedIDViewModel : AbstractMetaPropertyViewModel
+    {
+        public MetaModifiedIDViewModel(MetaPropertyViewModel parent) : base(parent)
+        {
+        }
+        public override string Attribute => LM.GetResource("propertyView_meta_modifiedID");
+
+        public override void Update(IDocument doc)
+        {
+            // Only a record that matches SearchResult.Object is read; for any other result,
+            // including null, Value is left unchanged, so the panel keeps showing whatever it held
+            // for the previous document.
+            if (Parts.CachedDbAt(doc.Header.Path) is SearchResult.Object objt)
+            {
+                Value = objt.ModifiedID;
+            }
+        }
+    }
+
+    public class MetaCreatedIDViewModel : AbstractMetaPropertyViewModel
+    {
+        public MetaCreatedIDViewModel(MetaPropertyViewModel parent) : base(parent)
+        {
+        }
+        public override string Attribute => LM.GetResource("propertyView_meta_createdID");
+
+        public override void Update(IDocument doc)
+        {
+            if (Parts.CachedDbAt(doc.Header.Path) is SearchResult.Object objt)
+            {
+                // The "created" entry is filled from OwnedID, not from a field named for creation.
+                Value = objt.OwnedID;
+            }
+        }
+    }
+
+    public class MetaRevisionViewModel : AbstractMetaPropertyViewModel
+    {
+        public MetaRevisionViewModel(MetaPropertyViewModel parent) : base(parent)
+        {
+        }
+        /// <summary>
+        /// The resource key is spelled "revison"; it must match the key as stored.
+        /// </summary>
+        public override string Attribute => LM.GetResource("propertyView_meta_revison");
+
+        public override void Update(IDocument doc)
+        {
+            if (Parts.CachedDbAt(doc.Header.Path) is SearchResult.Object objt)
+            {
+                // The revision entry is filled from Breath.
+                Value = objt.Breath;
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Renrano.UserControlLibrary
+{
+    public enum ADType : int
+    {
+        MAIN = 0,
+        SUB = 1,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Renrano.UserControlLibrary
+{
+    public enum EditTrigger : int
+    {
+        Default = 1,
+        DoubleClick = 2,
+    }
+}

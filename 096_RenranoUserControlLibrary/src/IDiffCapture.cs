@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Renrano.UserControlLibrary
+{
+    public interface IDiffCapture
+    {
+        IEnumerable<RectangleL> DiffRectangles { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renrano.UserControlLibrary
+{
+    public interface IImportFile
+    {
+        string FilePath { get; }
+
+        string TargetName { get; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Renrano.UserControlLibrary
+{
+    public interface ISettingToken
+    {
+        void AuthenticationExpired();
+
+        bool ExistsAuthToken();
+
+        string GetAuthToken();
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+
+using Renrano.Utility.Dialog;
+using Renrano.Utility.Extension;
+
+using QMessage = System.LM.Message;
+using QString = System.LM.String;
+
+namespace Renrano.Utility
+{
+	/// <summary>
+	/// CCMの名前変更APIで発生する例外。
+	/// </summary>
+	public class CcmRenameException : RenranoException
+	{
+		#region フィールド
+
+		public string ErrorMessage;
+
+		public string StatusCode { get; set; }
+
+		public bool IsDuplicateNameError { get; set; }
+
+		#endregion
+
+		#region ctor
+		public CcmRenameException(){}
+
+		public CcmRenameException(string message) : base(message) { }
+
+		public CcmRenameException(string message, System.Exception innerException) : base(message, innerException) { }
+		#endregion
+
+		#region メソッド
+
+		/// <summary>
+		/// Any error message is shown first and returns, so IsDuplicateNameError is only consulted
+		/// when there is no message. The duplicate dialog shows no names or status.
+		/// </summary>
+		public void ShowMessage()
+		{
+			if(this.ErrorMessage.IsPresent())
+			{
+				// Must equal the server text exactly. Any other message uses the generic
+				// status-and-content dialog.
+				if (this.ErrorMessage == "Upload failed. No item has the same ID as the qfile you upload. Please change the id of qfile")
+				{
+					MessageDialog.Show(Renrano_.Message(QMessage.エラーコード___0____エラーの内容__1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+				}
+				else
+				{
+					MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー__エラー内容_____1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+				}
+				return;
+			}
+
+			if (this.IsDuplicateNameError)
+			{
+				MessageDialog.Show(Renrano_.Message(QMessage.下記の部品名が重複しているので_CCMのデータの名前が変更されました), MessageDialog.CaptionType.Error);
+				return;
+			}
+
+			// Reached only when there is no message and the error is not a duplicate.
+			if (this.ErrorMessage.IsEmpty() && this.StatusCode.IsEmpty())
+			{
+				MessageDialog.Show(Renrano_.Message(QMessage.原因不明のエラーが発生しました), MessageDialog.CaptionType.Error);
+			}
+			else if(this.ErrorMessage.IsEmpty())
+			{
+				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.StatusCode), MessageDialog.CaptionType.Error);
+			}
+			else if(this.StatusCode.IsEmpty())
+			{
+				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.ErrorMessage), MessageDialog.CaptionType.Error);
+			}
+
+		}
+		#endregion
+	}
+}

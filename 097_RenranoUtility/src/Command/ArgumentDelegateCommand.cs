@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+
+namespace Renrano.Utility.Command
+{
+    /// <summary>
+    /// コマンド制御に使用されることを主とするクラス。
+    /// ボタンを押したときに行われるコマンドを表現します。
+    /// </summary>
+    public sealed class ArgumentDelegateCommand : ICommandEx, System.Windows.Input.ICommand
+    {
+        #region 宣言文
+
+        /// <summary>ArgumentDelegateCommandメソッド。</summary>
+        /// <param name="arg">コマンド引数。</param>
+        public delegate void ArgumentEventHandler( object arg ) ;
+
+        /// <summary>メソッドが実行可能かどうか示します。</summary>
+        public delegate bool CanArgumentEventHandler( object arg ) ;
+
+        #endregion
+
+        private ArgumentEventHandler mExecuteHandler ;
+        private CanArgumentEventHandler mCanExecuteHandler ;
+        private EventHandler mCanExecuteChanged ;
+
+        /// <summary>
+        /// なにもしないコマンド。
+        /// </summary>
+        public static ArgumentDelegateCommand Empty { get; private set; }
+
+        /// <summary>
+        /// 静的コンストラクタ。
+        /// </summary>
+        static ArgumentDelegateCommand()
+        {
+            // Shared no-op command. CanExecute always returns false, so bound controls stay
+            // disabled.
+            Empty = new ArgumentDelegateCommand( obj => { }, obj => false ) ;
+        }
+        /// <summary>
+        /// コマンドクラスのクラスを生成。
+        /// </summary>
+        /// <param name="executeHandler">コマンド処理サブルーチン名を表します。</param>
+        public ArgumentDelegateCommand( ArgumentEventHandler executeHandler )
+        {
+            // Without a can-execute handler the command is always enabled.
+            this.mExecuteHandler = executeHandler ;
+        }
+        /// <summary>
+        /// コマンドクラスのクラスを生成。
+        /// </summary>
+        /// <param name="executeHandler">コマンド処理</param>
+        /// <param name="canExecutehandler">コマンドが実行可能か判断する処理</param>
+        public ArgumentDelegateCommand( ArgumentEventHandler executeHandler, CanArgumentEventHandler canExecutehandler )
+        {
+            this.mCanExecuteHandler = canExecutehandler ;
+            this.mExecuteHandler = executeHandler ;
+        }
+
+        /// <summary>
+        /// メソッドが実行可能かどうか示します。
+        /// </summary>
+        /// <param name="arg">インスタンス。</param>
+        /// <returns>true,false の定数</returns>
+        bool System.Windows.Input.ICommand.CanExecute( object arg )
+        {
+            // The command parameter is passed unchanged to both handlers.
+            return mCanExecuteHandler == null || mCanExecuteHandler.Invoke( arg ) ;
+        }
+        /// <summary>ArgumentDelegateCommandメソッド。</summary>
+        /// <param name="arg">コマンド引数。</param>
+        void System.Windows.Input.ICommand.Execute( object arg )
+        {
+            this.mExecuteHandler( arg ) ;
+        }
+
+        /// <summary>
+        /// コマンドの表示を更新するイベント（内部イベント）。
+        /// </summary>
+        public void UpdateCanExecute()
+        {
+            // Handlers run synchronously on the calling thread, and bound controls then ask
+            // CanExecute again.
+            if( this.mCanExecuteChanged != null )
+            {
+                this.mCanExecuteChanged( this, new System.EventArgs() ) ;
+            }
+        }
+
+        /// <summary>コマンドの表示を更新するイベント（外部向けイベント）。</summary>
+        public event EventHandler CanExecuteChanged
+        {
+            add
+            {
+                EventHandler eventHandler ;
+                EventHandler eventHandler2 = this.mCanExecuteChanged ;
+                // Retries until no other thread changed the field between the read and the
+                // exchange, so concurrent adds or removes never lose a handler.
+                do
+                {
+                    eventHandler = eventHandler2 ;
+                    System.EventHandler value2 = ( EventHandler ) Delegate.Combine(eventHandler, value);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, value2, eventHandler ) ;
+                }
+                while( eventHandler2 != eventHandler ) ;
+            }
+            remove
+            {
+                EventHandler eventHandler ;
+                EventHandler eventHandler2 = this.mCanExecuteChanged ;
+                // Removing a handler that is not present leaves the list unchanged. Removing the
+                // last one sets the field to null.
+                do
+                {
+                    eventHandler = eventHandler2 ;
+                    System.EventHandler value2 = ( EventHandler ) Delegate.Remove(eventHandler, value);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, value2, eventHandler ) ;
+                }
+                while( eventHandler2 != eventHandler ) ;
+            }
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Windows ;
+using System.Windows.Input ;
+
+namespace Renrano.Utility.Command
+{
+    /// <summary>
+    /// コマンド制御に使用されることを主とするクラス。
+    /// ボタンを押したときに行われるコマンドを表現します。
+    /// </summary>
+    public sealed class DelegateCommand<TResult> : ICommandEx, System.Windows.Input.ICommand
+    {
+        #region 宣言文
+
+        /// <summary>コマンド処理を表します。</summary>
+        public delegate TResult SimpleEventHandler() ;
+
+        /// <summary>メソッドが実行可能かどうか示します。</summary>
+        public delegate bool CanSimpleEventHandler() ;
+
+        #endregion
+
+        private SimpleEventHandler mExecuteHandler ;
+        private CanSimpleEventHandler mCanExecuteHandler ;
+        private EventHandler mCanExecuteChanged ;
+
+        /// <summary>
+        /// なにもしないコマンド。
+        /// </summary>
+        public static DelegateCommand Empty { get; private set; }
+
+        /// <summary>
+        /// 静的コンストラクタ。
+        /// </summary>
+        static DelegateCommand()
+        {
+            // This is the non-generic DelegateCommand, since a void anonymous method cannot be a
+            // handler returning TResult. Each closed TResult type holds its own instance.
+            Empty = new DelegateCommand( delegate () { }, delegate () { return false ; } ) ;
+        }
+        /// <summary>
+        /// コマンドクラスのクラスを生成。
+        /// </summary>
+        /// <param name="executeHandler">コマンド処理サブルーチン名を表します。</param>
+        public DelegateCommand( SimpleEventHandler executeHandler )
+        {
+            // Without a can-execute handler the command is always enabled.
+            this.mExecuteHandler = executeHandler ;
+        }
+        /// <summary>
+        /// コマンドクラスのクラスを生成。
+        /// </summary>
+        /// <param name="executeHandler">コマンド処理</param>
+        /// <param name="canExecuteHandler">コマンドが実行可能か判断する処理</param>
+        public DelegateCommand( SimpleEventHandler executeHandler, CanSimpleEventHandler canExecuteHandler )
+        {
+            this.mCanExecuteHandler = canExecuteHandler ;
+            this.mExecuteHandler = executeHandler ;
+        }
+
+        /// <summary>
+        /// メソッドが実行可能かどうか示します。
+        /// </summary>
+        /// <returns>true,false の定数</returns>
+        bool System.Windows.Input.ICommand.CanExecute( object arg )
+        {
+            // The command parameter is ignored here and in Execute.
+            return mCanExecuteHandler == null || mCanExecuteHandler.Invoke() ;
+        }
+
+        /// <summary>DelegateCommandメソッド。</summary>
+        /// <param name="arg">コマンド引数（使用しない）。</param>
+        void System.Windows.Input.ICommand.Execute( object arg )
+        {
+            // The handler's TResult is discarded, since ICommand.Execute returns nothing.
+            this.mExecuteHandler() ;
+        }
+
+        /// <summary>
+        /// コマンドの表示を更新するイベント（内部イベント）。
+        /// </summary>
+        public void UpdateCanExecute()
+        {
+            if( this.mCanExecuteChanged != null )
+            {
+                // Handlers run synchronously on the calling thread, and bound controls then ask
+                // CanExecute again.
+                this.mCanExecuteChanged( this, new System.EventArgs() ) ;
+            }
+        }
+
+        /// <summary>コマンドの表示を更新するイベント（外部向けイベント）。</summary>
+        public event EventHandler CanExecuteChanged
+        {
+            add
+            {
+                EventHandler eventHandler ;
+                EventHandler eventHandler2 = this.mCanExecuteChanged ;
+                // Retries until no other thread changed the field between the read and the
+                // exchange, so concurrent adds or removes never lose a handler.
+                do
+                {
+                    eventHandler = eventHandler2 ;
+                    System.EventHandler value2 = ( EventHandler ) Delegate.Combine(eventHandler, value);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, value2, eventHandler ) ;
+                }
+                while( eventHandler2 != eventHandler ) ;
+            }
+            remove
+            {
+                EventHandler eventHandler ;
+                EventHandler eventHandler2 = this.mCanExecuteChanged ;
+                // Removing a handler that is not present leaves the list unchanged. Removing the
+                // last one sets the field to null.
+                do
+                {
+                    eventHandler = eventHandler2 ;
+                    System.EventHandler value2 = ( EventHandler ) Delegate.Remove(eventHandler, value);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, value2, eventHandler ) ;
+                }
+                while( eventHandler2 != eventHandler ) ;
+            }
+        }
+    }
+}
