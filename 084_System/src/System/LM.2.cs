@@ -3,15 +3,6 @@ namespace System {
 
     public partial class LM{
         /// <summary>
-        /// Starts as null. The static constructor does not assign it, so it stays null until some
-        /// other member sets it.
-        /// </summary>
-        static System.Globalization.CultureInfo __culture             = null;
-        /// <summary>
-        /// Also starts as null and is not set by the static constructor.
-        /// </summary>
-        static System.Globalization.CultureInfo __original_culture    = null;
-        /// <summary>
         /// Maps an enum member name to its cleaned text. The static constructor assigns a fresh
         /// dictionary over this one before adding anything, so every entry lands in that second
         /// instance. Keys use the default string comparer, which is ordinal and case-sensitive, so

@@ -176,8 +176,6 @@ namespace System
             }
         }
 
-        static Dictionary<string, string> __safety_words = new Dictionary<string, string>();
-        static Dictionary<string, string> __translate_culture_words = new Dictionary<string, string>();
 
         static Dictionary<string, string> create_culture_resources( string culture = "ja-JP" )
         {
@@ -266,12 +264,6 @@ namespace System
             }
             return null;
         }
-        static string[] __safety_Menus;
-        static string[] __safety_ToolTip;
-        static string[] __safety_String;
-        static string[] __safety_Message;
-        static string[] __safety_Window;
-        static string[] __safety_Type;
         static string sanitize( string str )
         {
             // Order matters here. The two-part sequences are replaced before their single parts,

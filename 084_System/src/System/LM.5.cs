@@ -5,7 +5,7 @@ namespace System
     /// enum and not System.String, so code here must use the string keyword for text. Because LM
     /// sits in namespace System, it is visible wherever System is imported.
     /// </summary>
-    public class LM
+    public partial class LM
     {
         /// <summary>
         /// The members have no explicit values, so each takes its position from zero:

@@ -3,7 +3,7 @@ namespace System
     /// <summary>
     /// メッセージの管理を行います
     /// </summary>
-    public class LM
+    public partial class LM
     {
         /// <summary>
         /// メッセージの種類

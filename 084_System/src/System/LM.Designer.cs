@@ -1,5 +1,5 @@
 namespace System {
-    public class LM {
+    public partial class LM {
         public enum Message {
             Proxy,
             Mes_0014,
