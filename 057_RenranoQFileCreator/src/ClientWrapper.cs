@@ -31,7 +31,7 @@ namespace Renrano.QFileCreator
                 var clientProvider = new BinaryClientFormatterSinkProvider();
                 properties["name"] = _name;
                 _channel = new IpcClientChannel(properties, clientProvider);
-                ChannelServices.RegisterChannel(_channel, true);
+                ChannelServices.RegisterChannel(_channel, Environment.OSVersion.Platform == PlatformID.Win32NT);
             }
         }
 

@@ -117,10 +117,14 @@ namespace Renrano.QFileCreator
             {
                 // GetProcessById throws when no process has that ID, which the catch turns into
                 // false.
-                var p = Process.GetProcessById(argment.GetQProcessID());
-                if (null == p)
+                // Disposed at once: Mono answers later look-ups of a pid from a Process still held,
+                // even after that process has ended.
+                using (var p = Process.GetProcessById(argment.GetQProcessID()))
                 {
-                    return false;
+                    if (null == p)
+                    {
+                        return false;
+                    }
                 }
             }
             catch

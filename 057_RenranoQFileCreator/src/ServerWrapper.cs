@@ -36,7 +36,8 @@ namespace Renrano.QFileCreator
             _url = url;
 
             _channel = CreateChannel();
-            ChannelServices.RegisterChannel(this._channel, true);
+            // Mono's IPC channel (a Unix socket) is not securable and refuses ensureSecurity=true.
+            ChannelServices.RegisterChannel(this._channel, Environment.OSVersion.Platform == PlatformID.Win32NT);
             _object_ref = RemotingServices.Marshal(this._marshal_byref_object, _object_url, _requested_type);
         }
 
@@ -68,9 +69,13 @@ namespace Renrano.QFileCreator
             property["priority"] = _priority;
             property["portName"] = _port_name;
             property["exclusiveAddressUse"] = true;
-            using (var identity = WindowsIdentity.GetCurrent())
+            // A Windows account name for the pipe's access list; Mono has no WindowsIdentity.User.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
-                property["authorizedGroup"] = identity.User.Translate(typeof(NTAccount)).Value;
+                using (var identity = WindowsIdentity.GetCurrent())
+                {
+                    property["authorizedGroup"] = identity.User.Translate(typeof(NTAccount)).Value;
+                }
             }
 
             BinaryServerFormatterSinkProvider bs = new BinaryServerFormatterSinkProvider()
