@@ -1,4 +1,4 @@
-using QuadceptResources;
+using Renrano.Resources;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -11,7 +11,7 @@ namespace Renrano.Type {
     /// </summary>
     public abstract class BusRuleType : QType {
 
-        protected System.BigInteger _bit;
+        protected System.Numerics.BigInteger _bit;
         protected BitType _bitType;
 
         static BusRuleType() {
@@ -28,12 +28,12 @@ namespace Renrano.Type {
             BusRuleType.BigIntDictionary = types.ToDictionary(a => a.ToBit());
         }
 
-        protected BusRuleType(string name, string description, System.BigInteger bit, BitType bitType) : base(name, description) {
+        protected BusRuleType(string name, string description, System.Numerics.BigInteger bit, BitType bitType) : base(name, description) {
             this._bit = bit;
             this._bitType = bitType;
         }
 
-        public System.BigInteger ToBit() {
+        public System.Numerics.BigInteger ToBit() {
             return this._bit;
         }
 
@@ -51,7 +51,7 @@ namespace Renrano.Type {
 
         public static Dictionary<string, BusRuleType> Dictionary { get; private set; }
 
-        public static Dictionary<System.BigInteger, BusRuleType> BigIntDictionary { get; private set; }
+        public static Dictionary<System.Numerics.BigInteger, BusRuleType> BigIntDictionary { get; private set; }
 
         public static BusRuleType Format = new FormatBusRule();
         public static BusRuleType Name = new NameBusRule();
@@ -62,7 +62,7 @@ namespace Renrano.Type {
                 base(
                     Message.BusRuleType_Format_Name,
                     Message.BusRuleType_Format_Description,
-                    new System.BigInteger(1L) << 0,
+                    new System.Numerics.BigInteger(1L) << 0,
                     BitType.Format) {
             }
         }
@@ -73,7 +73,7 @@ namespace Renrano.Type {
                 base(
                     Message.BusRuleType_Name_Name,
                     Message.BusRuleType_Name_Description,
-                    new System.BigInteger(1L) << 1,
+                    new System.Numerics.BigInteger(1L) << 1,
                      BitType.Name) {
             }
         }

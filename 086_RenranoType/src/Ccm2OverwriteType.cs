@@ -123,11 +123,11 @@ namespace Renrano.Type
 			switch (_bitType)
 			{
 				case BitType.Overwrite:
-					this._typeName = Renrano.Message(LM.Type.CCM003);
+					this._typeName = Renrano_.Message(LM.Type.Ccm2OverwriteType_Overwrite);
 					break;
 
 				case BitType.NotOverwrite:
-					this._typeName = Renrano.Message(LM.Type.CCM004);
+					this._typeName = Renrano_.Message(LM.Type.Ccm2OverwriteType_NotOverwrite);
 					break;
 			}
 		}

@@ -120,11 +120,11 @@ namespace Renrano.Type
 			switch (_bitType)
 			{
 				case BitType.Regist:
-					this._typeName = Renrano.Message(LM.Type.CCM001);
+					this._typeName = Renrano_.Message(LM.Type.Ccm2RegistType_Regist);
 					break;
 
 				case BitType.NotRegist:
-					this._typeName = Renrano.Message(LM.Type.CCM002);
+					this._typeName = Renrano_.Message(LM.Type.Ccm2RegistType_NotRegist);
 					break;
 			}
 		}

@@ -1,4 +1,4 @@
-using QuadceptResources;
+using Renrano.Resources;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -11,7 +11,7 @@ namespace Renrano.Type {
     /// </summary>
     public abstract class CpmCheckUploadType : QType {
 
-        protected System.BigInteger _bit;
+        protected System.Numerics.BigInteger _bit;
         protected BitType _bitType;
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Renrano.Type {
         private static void initItemDic() {
         }
 
-        protected CpmCheckUploadType(string name, string description, System.BigInteger bit, BitType bitType) : base(name, description) {
+        protected CpmCheckUploadType(string name, string description, System.Numerics.BigInteger bit, BitType bitType) : base(name, description) {
             _bit = bit;
             _bitType = bitType;
 
@@ -52,25 +52,25 @@ namespace Renrano.Type {
         private void typeName() {
             switch (this._bitType) {
                 case BitType.AddNew:
-                    this._typeName = Quadcept_.Message(System.LM.Type.Cpm_Information_Check_Upload_New_Project);
+                    this._typeName = Renrano_.Message(System.LM.Type.CpmCheckUploadType_AddNew);
                     break;
 
                 case BitType.Overwrite:
-                    this._typeName = Quadcept_.Message(System.LM.Type.Cpm_Information_Check_Upload_Overwrite);
+                    this._typeName = Renrano_.Message(System.LM.Type.CpmCheckUploadType_Overwrite);
                     break;
 
                 case BitType.SaveAs:
-                    this._typeName = Quadcept_.Message(System.LM.Type.Cpm_Information_Check_Upload_Save_As);
+                    this._typeName = Renrano_.Message(System.LM.Type.CpmCheckUploadType_SaveAs);
                     break;
 
                 case BitType.DoNotUpload:
-                    this._typeName = Quadcept_.Message(System.LM.Type.Cpm_Information_Check_Upload_Do_Not_Upload);
+                    this._typeName = Renrano_.Message(System.LM.Type.CpmCheckUploadType_DoNotUpload);
                     break;
 
             }
         }
 
-        public System.BigInteger ToBit() {
+        public System.Numerics.BigInteger ToBit() {
             return this._bit;
         }
 
@@ -96,7 +96,7 @@ namespace Renrano.Type {
         public static CpmCheckUploadType SaveAs = new SaveAsUpload();
         public static CpmCheckUploadType DoNotUpload = new DoNotUploadMode();
         public static Dictionary<string, CpmCheckUploadType> Dictionary { get; private set; }
-        public static Dictionary<System.BigInteger, CpmCheckUploadType> BigIntDictionary { get; private set; }
+        public static Dictionary<System.Numerics.BigInteger, CpmCheckUploadType> BigIntDictionary { get; private set; }
 
         public override string ToString() {
             return _typeName;
@@ -108,7 +108,7 @@ namespace Renrano.Type {
                 base(
                     Message.CpmCheckUploadType_AddNew_Name,
                     Message.CpmCheckUploadType_AddNew_Description,
-                    new System.BigInteger(1L) << 0,
+                    new System.Numerics.BigInteger(1L) << 0,
                     BitType.AddNew) {
             }
         }
@@ -119,7 +119,7 @@ namespace Renrano.Type {
                 base(
                     Message.CpmCheckUploadType_Overwrite_Name,
                     Message.CpmCheckUploadType_Overwrite_Description,
-                    new System.BigInteger(1L) << 1,
+                    new System.Numerics.BigInteger(1L) << 1,
                     BitType.Overwrite) {
             }
         }
@@ -130,7 +130,7 @@ namespace Renrano.Type {
                 base(
                     Message.CpmCheckUploadType_SaveAs_Name,
                     Message.CpmCheckUploadType_SaveAs_Description,
-                    new System.BigInteger(1L) << 2,
+                    new System.Numerics.BigInteger(1L) << 2,
                     BitType.SaveAs) {
             }
         }
@@ -141,7 +141,7 @@ namespace Renrano.Type {
                 base(
                     Message.CpmCheckUploadType_DoNotUpload_Name,
                     Message.CpmCheckUploadType_DoNotUpload_Description,
-                    new System.BigInteger(1L) << 3,
+                    new System.Numerics.BigInteger(1L) << 3,
                     BitType.DoNotUpload) {
             }
         }

@@ -1,4 +1,4 @@
-using QuadceptResources;
+using Renrano.Resources;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -11,7 +11,7 @@ namespace Renrano.Type {
 	/// </summary>
 	public abstract class CpmFileDiffActionType : QType {
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected BitType _bitType;
 
 		static CpmFileDiffActionType() {
@@ -36,7 +36,7 @@ namespace Renrano.Type {
 		private static void InitializeCaches() {
 		}
 
-		protected CpmFileDiffActionType(string name, string description, System.BigInteger bit, BitType bitType) : base(name, description) {
+		protected CpmFileDiffActionType(string name, string description, System.Numerics.BigInteger bit, BitType bitType) : base(name, description) {
 			_bit = bit;
 			_bitType = bitType;
 
@@ -50,29 +50,29 @@ namespace Renrano.Type {
 			// Dictionary key will not be its legend.
 			switch(this._bitType) {
 				case BitType.Keep:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Keep);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffActionType_Keep);
 					break;
 
 				case BitType.Left:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Right_Content);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffActionType_Right);
 					break;
 
 				case BitType.Right:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Left_Content);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffActionType_Left);
 					break;
 
 				case BitType.DeleteRight:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Deleted_From_Right);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffActionType_DeleteRight);
 					break;
 
 				case BitType.AddLeft:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Added_To_Left);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffActionType_AddLeft);
 					break;
 
 			}
 		}
 
-		public System.BigInteger ToBit() {
+		public System.Numerics.BigInteger ToBit() {
 			return this._bit;
 		}
 
@@ -100,7 +100,7 @@ namespace Renrano.Type {
 		public static CpmFileDiffActionType AddLeft = new AddLeftDiffAction();
 		public static CpmFileDiffActionType DeleteRight = new DeleteRightDiffAction();
 		public static Dictionary<string, CpmFileDiffActionType> Dictionary { get; private set; }
-		public static Dictionary<System.BigInteger, CpmFileDiffActionType> BigIntDictionary { get; private set; }
+		public static Dictionary<System.Numerics.BigInteger, CpmFileDiffActionType> BigIntDictionary { get; private set; }
 
 		public override string ToString() {
 			return _typeName;
@@ -112,7 +112,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffActionType_Keep_Name,
 					Message.CpmFileDiffActionType_Keep_Description,
-					new System.BigInteger(1L) << 0,
+					new System.Numerics.BigInteger(1L) << 0,
 					BitType.Keep) {
 			}
 		}
@@ -123,7 +123,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffActionType_Right_Name,
 					Message.CpmFileDiffActionType_Right_Description,
-					new System.BigInteger(1L) << 1,
+					new System.Numerics.BigInteger(1L) << 1,
 					BitType.Right) {
 			}
 		}
@@ -134,7 +134,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffActionType_Left_Name,
 					Message.CpmFileDiffActionType_Left_Description,
-					new System.BigInteger(1L) << 2,
+					new System.Numerics.BigInteger(1L) << 2,
 					BitType.Left) {
 			}
 		}
@@ -145,7 +145,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffActionType_AddLeft_Name,
 					Message.CpmFileDiffActionType_AddLeft_Description,
-					new System.BigInteger(1L) << 3,
+					new System.Numerics.BigInteger(1L) << 3,
 					BitType.AddLeft) {
 			}
 		}
@@ -156,7 +156,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffActionType_DeleteRight_Name,
 					Message.CpmFileDiffActionType_DeleteRight_Description,
-					new System.BigInteger(1L) << 4,
+					new System.Numerics.BigInteger(1L) << 4,
 					BitType.DeleteRight) {
 			}
 		}

@@ -1,4 +1,4 @@
-using QuadceptResources;
+using Renrano.Resources;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -11,7 +11,7 @@ namespace Renrano.Type {
 	/// </summary>
 	public abstract class CpmFileDiffType : QType {
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected BitType _bitType;
 
 		static CpmFileDiffType() {
@@ -35,7 +35,7 @@ namespace Renrano.Type {
 		private static void initItemDic() {
 		}
 
-		protected CpmFileDiffType(string name, string description, System.BigInteger bit, BitType bitType) : base(name, description) {
+		protected CpmFileDiffType(string name, string description, System.Numerics.BigInteger bit, BitType bitType) : base(name, description) {
 			_bit = bit;
 			_bitType = bitType;
 
@@ -47,25 +47,25 @@ namespace Renrano.Type {
 		private void typeName() {
 			switch(this._bitType) {
 				case BitType.NotDiff:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_No_Diff);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffType_NotDiff);
 					break;
 
 				case BitType.Diff:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Diffs);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffType_Diff);
 					break;
 
 				case BitType.LeftOnly:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Left_Only);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffType_LeftOnly);
 					break;
 
 				case BitType.RightOnly:
-					this._typeName = System.Quadcept_.Message(System.LM.Type.CpmDb_Diff_Legend_Right_Only);
+					this._typeName = System.Renrano_.Message(System.LM.Type.CpmFileDiffType_RightOnly);
 					break;
 
 			}
 		}
 
-		public System.BigInteger ToBit() {
+		public System.Numerics.BigInteger ToBit() {
 			return this._bit;
 		}
 
@@ -88,7 +88,7 @@ namespace Renrano.Type {
 		public static CpmFileDiffType Diff = new ChangedDiff();
 		public static CpmFileDiffType NotDiff = new UnchangedDiff();
 		public static Dictionary<string, CpmFileDiffType> Dictionary { get; private set; }
-		public static Dictionary<System.BigInteger, CpmFileDiffType> BigIntDictionary { get; private set; }
+		public static Dictionary<System.Numerics.BigInteger, CpmFileDiffType> BigIntDictionary { get; private set; }
 
 		public override string ToString() {
 			return _typeName;
@@ -100,7 +100,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffType_LeftOnly_Name,
 					Message.CpmFileDiffType_LeftOnly_Description,
-					new System.BigInteger(1L) << 0,
+					new System.Numerics.BigInteger(1L) << 0,
 					BitType.LeftOnly) {
 			}
 		}
@@ -111,7 +111,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffType_RightOnly_Name,
 					Message.CpmFileDiffType_RightOnly_Description,
-					new System.BigInteger(1L) << 1,
+					new System.Numerics.BigInteger(1L) << 1,
 					BitType.RightOnly) {
 			}
 		}
@@ -122,7 +122,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffType_Diff_Name,
 					Message.CpmFileDiffType_Diff_Description,
-					new System.BigInteger(1L) << 2,
+					new System.Numerics.BigInteger(1L) << 2,
 					BitType.Diff) {
 			}
 		}
@@ -133,7 +133,7 @@ namespace Renrano.Type {
 				base(
 					Message.CpmFileDiffType_NotDiff_Name,
 					Message.CpmFileDiffType_NotDiff_Description,
-					new System.BigInteger(1L) << 3,
+					new System.Numerics.BigInteger(1L) << 3,
 					BitType.NotDiff) {
 			}
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Numerics;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
@@ -775,13 +776,7 @@ namespace Renrano.Type {
 		public string ViewName {
 			get {
 				string viewName = _typeName;
-				if (ExcludeDotFromKey) {
-					if (_bitType == BitType.UCR_ID) {
-						viewName = _typeName.Substring(PREFIX_UCR_ATTRIBUTE.Length);
-					} else if (_bitType == BitType.CCM_ID) {
-						viewName = _typeName.Substring(PREFIX_CCM_ATTRIBUTE.Length);
-					}
-				} else {
+				if (!ExcludeDotFromKey) {
 					// Drops the leading dot SetName added, so ".Item" becomes "Item".
 					viewName = _typeName.Substring(1);
 				}

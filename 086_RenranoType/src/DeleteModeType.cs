@@ -19,7 +19,7 @@ namespace Renrano.Type
 			__END_OF_ENUM
 		}
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected DeleteModeType.BitType _bitType;
 
 		public static DeleteModeType Item = new ItemDeleteMode();
@@ -32,7 +32,7 @@ namespace Renrano.Type
 
 		private static Dictionary<string, DeleteModeType> _dictionary;
 
-		private static Dictionary<System.BigInteger, DeleteModeType> _bigIntDictionary;
+		private static Dictionary<System.Numerics.BigInteger, DeleteModeType> _bigIntDictionary;
 
 		/// <summary>
 		/// An instance must be listed here to be found by GetType or by bit. Keys must be unique: a
@@ -51,13 +51,13 @@ namespace Renrano.Type
 			BigIntDictionary = arr.ToDictionary((DeleteModeType a) => a.ToBit(), (DeleteModeType a) => a);
 		}
 
-		protected DeleteModeType(string name, string description, System.BigInteger bit, DeleteModeType.BitType bitType) : base(name, description)
+		protected DeleteModeType(string name, string description, System.Numerics.BigInteger bit, DeleteModeType.BitType bitType) : base(name, description)
 		{
 			this._bit = bit;
 			this._bitType = bitType;
 		}
 
-		public System.BigInteger ToBit()
+		public System.Numerics.BigInteger ToBit()
 		{
 			return this._bit;
 		}
@@ -97,7 +97,7 @@ namespace Renrano.Type
 		/// <summary>
 		/// Keys are single bits only, so a combined mask such as 3 must be split before lookup.
 		/// </summary>
-		public static Dictionary<System.BigInteger, DeleteModeType> BigIntDictionary
+		public static Dictionary<System.Numerics.BigInteger, DeleteModeType> BigIntDictionary
 		{
 			get
 			{
@@ -112,7 +112,7 @@ namespace Renrano.Type
 		private class ItemDeleteMode : DeleteModeType
 		{
 			public ItemDeleteMode()
-				: base(EmbeddedStringTable.Lookup(37541), EmbeddedStringTable.Lookup(37538), new System.BigInteger(1L) << 0, BitType.Item)
+				: base(EmbeddedStringTable.Lookup(37541), EmbeddedStringTable.Lookup(37538), new System.Numerics.BigInteger(1L) << 0, BitType.Item)
 			{
 			}
 		}
@@ -120,7 +120,7 @@ namespace Renrano.Type
 		private class LinkageDeleteMode : DeleteModeType
 		{
 			public LinkageDeleteMode()
-				: base(EmbeddedStringTable.Lookup(44366), EmbeddedStringTable.Lookup(44358), new System.BigInteger(1L) << 1, BitType.Linkage)
+				: base(EmbeddedStringTable.Lookup(44366), EmbeddedStringTable.Lookup(44358), new System.Numerics.BigInteger(1L) << 1, BitType.Linkage)
 			{
 			}
 		}
@@ -128,7 +128,7 @@ namespace Renrano.Type
 		private class SectionDeleteMode : DeleteModeType
 		{
 			public SectionDeleteMode()
-				: base(EmbeddedStringTable.Lookup(44397), EmbeddedStringTable.Lookup(44389), new System.BigInteger(1L) << 2, BitType.Section)
+				: base(EmbeddedStringTable.Lookup(44397), EmbeddedStringTable.Lookup(44389), new System.Numerics.BigInteger(1L) << 2, BitType.Section)
 			{
 			}
 		}
@@ -136,7 +136,7 @@ namespace Renrano.Type
 		private class SpreadDeleteMode : DeleteModeType
 		{
 			public SpreadDeleteMode()
-				: base(EmbeddedStringTable.Lookup(44300), EmbeddedStringTable.Lookup(44299), new System.BigInteger(1L) << 3, BitType.Spread)
+				: base(EmbeddedStringTable.Lookup(44300), EmbeddedStringTable.Lookup(44299), new System.Numerics.BigInteger(1L) << 3, BitType.Spread)
 			{
 			}
 		}

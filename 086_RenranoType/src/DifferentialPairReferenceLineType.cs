@@ -18,7 +18,7 @@ namespace Renrano.Type
 			__END_OF_ENUM
 		}
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected DifferentialPairReferenceLineType.BitType _bitType;
 
 		public static DifferentialPairReferenceLineType Left = new LeftReferenceLine();
@@ -29,7 +29,7 @@ namespace Renrano.Type
 
 		private static Dictionary<string, DifferentialPairReferenceLineType> _dictionary;
 
-		private static Dictionary<System.BigInteger, DifferentialPairReferenceLineType> _bigIntDictionary;
+		private static Dictionary<System.Numerics.BigInteger, DifferentialPairReferenceLineType> _bigIntDictionary;
 
 		/// <summary>
 		/// Static field initializers run first, so all three instances exist before the array is
@@ -48,13 +48,13 @@ namespace Renrano.Type
 			BigIntDictionary = arr.ToDictionary((DifferentialPairReferenceLineType a) => a.ToBit(), (DifferentialPairReferenceLineType a) => a);
 		}
 
-		protected DifferentialPairReferenceLineType(string name, string description, System.BigInteger bit, DifferentialPairReferenceLineType.BitType bitType) : base(name, description)
+		protected DifferentialPairReferenceLineType(string name, string description, System.Numerics.BigInteger bit, DifferentialPairReferenceLineType.BitType bitType) : base(name, description)
 		{
 			this._bit = bit;
 			this._bitType = bitType;
 		}
 
-		public System.BigInteger ToBit()
+		public System.Numerics.BigInteger ToBit()
 		{
 			return this._bit;
 		}
@@ -95,7 +95,7 @@ namespace Renrano.Type
 		/// Maps a single bit back to its option. Indexing with a value that has no matching entry,
 		/// including 0, throws.
 		/// </summary>
-		public static Dictionary<System.BigInteger, DifferentialPairReferenceLineType> BigIntDictionary
+		public static Dictionary<System.Numerics.BigInteger, DifferentialPairReferenceLineType> BigIntDictionary
 		{
 			get
 			{
@@ -110,7 +110,7 @@ namespace Renrano.Type
 		private class LeftReferenceLine : DifferentialPairReferenceLineType
 		{
 			public LeftReferenceLine()
-				: base(EmbeddedStringTable.Lookup(44337), EmbeddedStringTable.Lookup(44334), new System.BigInteger(1L) << 0, BitType.Left)
+				: base(EmbeddedStringTable.Lookup(44337), EmbeddedStringTable.Lookup(44334), new System.Numerics.BigInteger(1L) << 0, BitType.Left)
 			{
 			}
 		}
@@ -118,7 +118,7 @@ namespace Renrano.Type
 		private class CenterReferenceLine : DifferentialPairReferenceLineType
 		{
 			public CenterReferenceLine()
-				: base(EmbeddedStringTable.Lookup(44485), EmbeddedStringTable.Lookup(44540), new System.BigInteger(1L) << 1, BitType.Center)
+				: base(EmbeddedStringTable.Lookup(44485), EmbeddedStringTable.Lookup(44540), new System.Numerics.BigInteger(1L) << 1, BitType.Center)
 			{
 			}
 		}
@@ -126,7 +126,7 @@ namespace Renrano.Type
 		private class RightReferenceLine : DifferentialPairReferenceLineType
 		{
 			public RightReferenceLine()
-				: base(EmbeddedStringTable.Lookup(44437), EmbeddedStringTable.Lookup(44435), new System.BigInteger(1L) << 2, BitType.Right)
+				: base(EmbeddedStringTable.Lookup(44437), EmbeddedStringTable.Lookup(44435), new System.Numerics.BigInteger(1L) << 2, BitType.Right)
 			{
 			}
 		}

@@ -19,7 +19,7 @@ namespace Renrano.Type
 			__END_OF_ENUM
 		}
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected DifferentialPairViaPatternType.BitType _bitType;
 
 		public static DifferentialPairViaPatternType Horizontal = new HorizontalViaPattern();
@@ -32,7 +32,7 @@ namespace Renrano.Type
 
 		private static Dictionary<string, DifferentialPairViaPatternType> _dictionary;
 
-		private static Dictionary<System.BigInteger, DifferentialPairViaPatternType> _bigIntDictionary;
+		private static Dictionary<System.Numerics.BigInteger, DifferentialPairViaPatternType> _bigIntDictionary;
 
 		/// <summary>
 		/// The instances come from static field initializers, which finish before this body runs.
@@ -56,13 +56,13 @@ namespace Renrano.Type
 		/// Bit and BitType are passed separately and nothing here checks that they agree, so keep
 		/// bit equal to 1 &lt;&lt; (int)bitType.
 		/// </summary>
-		protected DifferentialPairViaPatternType(string name, string description, System.BigInteger bit, DifferentialPairViaPatternType.BitType bitType) : base(name, description)
+		protected DifferentialPairViaPatternType(string name, string description, System.Numerics.BigInteger bit, DifferentialPairViaPatternType.BitType bitType) : base(name, description)
 		{
 			this._bit = bit;
 			this._bitType = bitType;
 		}
 
-		public System.BigInteger ToBit()
+		public System.Numerics.BigInteger ToBit()
 		{
 			return this._bit;
 		}
@@ -99,7 +99,7 @@ namespace Renrano.Type
 			}
 		}
 
-		public static Dictionary<System.BigInteger, DifferentialPairViaPatternType> BigIntDictionary
+		public static Dictionary<System.Numerics.BigInteger, DifferentialPairViaPatternType> BigIntDictionary
 		{
 			get
 			{
@@ -114,7 +114,7 @@ namespace Renrano.Type
 		private class HorizontalViaPattern : DifferentialPairViaPatternType
 		{
 			public HorizontalViaPattern()
-				: base(EmbeddedStringTable.Lookup(44459), EmbeddedStringTable.Lookup(44126), new System.BigInteger(1L) << 0, BitType.Horizontal)
+				: base(EmbeddedStringTable.Lookup(44459), EmbeddedStringTable.Lookup(44126), new System.Numerics.BigInteger(1L) << 0, BitType.Horizontal)
 			{
 			}
 		}
@@ -122,7 +122,7 @@ namespace Renrano.Type
 		private class VerticalViaPattern : DifferentialPairViaPatternType
 		{
 			public VerticalViaPattern()
-				: base(EmbeddedStringTable.Lookup(44144), EmbeddedStringTable.Lookup(44137), new System.BigInteger(1L) << 1, BitType.Vertical)
+				: base(EmbeddedStringTable.Lookup(44144), EmbeddedStringTable.Lookup(44137), new System.Numerics.BigInteger(1L) << 1, BitType.Vertical)
 			{
 			}
 		}
@@ -130,7 +130,7 @@ namespace Renrano.Type
 		private class DiagonalUpViaPattern : DifferentialPairViaPatternType
 		{
 			public DiagonalUpViaPattern()
-				: base(EmbeddedStringTable.Lookup(44033), EmbeddedStringTable.Lookup(44084), new System.BigInteger(1L) << 2, BitType.DiagonalUp)
+				: base(EmbeddedStringTable.Lookup(44033), EmbeddedStringTable.Lookup(44084), new System.Numerics.BigInteger(1L) << 2, BitType.DiagonalUp)
 			{
 			}
 		}
@@ -138,7 +138,7 @@ namespace Renrano.Type
 		private class DiagonalDownViaPattern : DifferentialPairViaPatternType
 		{
 			public DiagonalDownViaPattern()
-				: base(EmbeddedStringTable.Lookup(44238), EmbeddedStringTable.Lookup(44227), new System.BigInteger(1L) << 3, BitType.DiagonalDown)
+				: base(EmbeddedStringTable.Lookup(44238), EmbeddedStringTable.Lookup(44227), new System.Numerics.BigInteger(1L) << 3, BitType.DiagonalDown)
 			{
 			}
 		}

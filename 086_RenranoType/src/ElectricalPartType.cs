@@ -23,7 +23,7 @@ namespace Renrano.Type
 
 		private string _description;
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected ElectricalPartType.BitType _bitType;
 
 		public static ElectricalPartType None = new NonePart();
@@ -36,7 +36,7 @@ namespace Renrano.Type
 
 		private static Dictionary<string, ElectricalPartType> _dictionary;
 
-		private static Dictionary<System.BigInteger, ElectricalPartType> _bigIntDictionary;
+		private static Dictionary<System.Numerics.BigInteger, ElectricalPartType> _bigIntDictionary;
 
 		static ElectricalPartType()
 		{
@@ -59,7 +59,7 @@ namespace Renrano.Type
 		{
 			this._name = name;
 			this._description = description;
-			this._bit = new System.BigInteger(0L);
+			this._bit = new System.Numerics.BigInteger(0L);
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace Renrano.Type
 			return LM.GetTypeResource(this._description);
 		}
 
-		public System.BigInteger ToBit()
+		public System.Numerics.BigInteger ToBit()
 		{
 			return this._bit;
 		}
@@ -111,7 +111,7 @@ namespace Renrano.Type
 			}
 		}
 
-		public static Dictionary<System.BigInteger, ElectricalPartType> BigIntDictionary
+		public static Dictionary<System.Numerics.BigInteger, ElectricalPartType> BigIntDictionary
 		{
 			get
 			{
@@ -131,7 +131,7 @@ namespace Renrano.Type
 			public NonePart()
 				: base(EmbeddedStringTable.Lookup(44183), EmbeddedStringTable.Lookup(44172))
 			{
-				this._bit = new System.BigInteger(1L) << 0;
+				this._bit = new System.Numerics.BigInteger(1L) << 0;
 				this._bitType = BitType.None;
 			}
 		}
@@ -141,7 +141,7 @@ namespace Renrano.Type
 			public CapacitorPart()
 				: base(EmbeddedStringTable.Lookup(44212), EmbeddedStringTable.Lookup(44206))
 			{
-				this._bit = new System.BigInteger(1L) << 1;
+				this._bit = new System.Numerics.BigInteger(1L) << 1;
 				this._bitType = BitType.Capacitor;
 			}
 		}
@@ -151,7 +151,7 @@ namespace Renrano.Type
 			public ResistorPart()
 				: base(EmbeddedStringTable.Lookup(44883), EmbeddedStringTable.Lookup(44868))
 			{
-				this._bit = new System.BigInteger(1L) << 2;
+				this._bit = new System.Numerics.BigInteger(1L) << 2;
 				this._bitType = BitType.Resistor;
 			}
 		}
@@ -161,7 +161,7 @@ namespace Renrano.Type
 			public InductorPart()
 				: base(EmbeddedStringTable.Lookup(44904), EmbeddedStringTable.Lookup(44897))
 			{
-				this._bit = new System.BigInteger(1L) << 3;
+				this._bit = new System.Numerics.BigInteger(1L) << 3;
 				this._bitType = BitType.Inductor;
 			}
 		}

@@ -23,7 +23,7 @@ namespace Renrano.Type
             XML = 4,
             __END_OF_ENUM
         }
-        protected System.BigInteger _bit;
+        protected System.Numerics.BigInteger _bit;
         protected BitType _bitType;
         public static FileType Text = new TextFileType();
         public static FileType CSV = new CsvFileType();
@@ -34,47 +34,47 @@ namespace Renrano.Type
         private class TextFileType : FileType
         {
             public TextFileType()
-                :base("Text", langtran.FileType_Text, new System.BigInteger(1L) << (int)BitType.Text, BitType.Text)
+                :base("Text", langtran.FileType_Text, new System.Numerics.BigInteger(1L) << (int)BitType.Text, BitType.Text)
             {
             }
         }
         private class CsvFileType : FileType
         {
             public CsvFileType()
-                : base("CSV", langtran.FileType_CSV, new System.BigInteger(1L) << (int)BitType.CSV, BitType.CSV)
+                : base("CSV", langtran.FileType_CSV, new System.Numerics.BigInteger(1L) << (int)BitType.CSV, BitType.CSV)
             {
             }
         }
         private class ExcelFileType : FileType
         {
             public ExcelFileType()
-                : base("Excel", langtran.FileType_Excel, new System.BigInteger(1L) << (int)BitType.Excel, BitType.Excel)
+                : base("Excel", langtran.FileType_Excel, new System.Numerics.BigInteger(1L) << (int)BitType.Excel, BitType.Excel)
             {
             }
         }
         private class HtmlFileType : FileType
         {
             public HtmlFileType()
-                : base("HTML", langtran.FileType_HTML, new System.BigInteger(1L) << (int)BitType.HTML, BitType.HTML)
+                : base("HTML", langtran.FileType_HTML, new System.Numerics.BigInteger(1L) << (int)BitType.HTML, BitType.HTML)
             {
             }
         }
         private class XmlFileType : FileType
         {
             public XmlFileType()
-                : base("XML", langtran.FileType_XML, new System.BigInteger(1L) << (int)BitType.XML, BitType.XML)
+                : base("XML", langtran.FileType_XML, new System.Numerics.BigInteger(1L) << (int)BitType.XML, BitType.XML)
             {
             }
         }
         /// <summary>
         /// The flag is 1 shifted by the position: Text 1, CSV 2, Excel 4, HTML 8, XML 16.
         /// </summary>
-        protected FileType(string name, string description, System.BigInteger bit, BitType bitType) : base(name, description)
+        protected FileType(string name, string description, System.Numerics.BigInteger bit, BitType bitType) : base(name, description)
         {
             _bit = bit;
             _bitType = bitType;
         }
-        public System.BigInteger ToBit()
+        public System.Numerics.BigInteger ToBit()
         {
             return _bit;
         }
@@ -92,7 +92,7 @@ namespace Renrano.Type
         /// Maps a single flag back to its format. A combined mask such as 3 (Text and CSV) is not a
         /// key.
         /// </summary>
-        public static Dictionary<System.BigInteger, FileType> BigIntDictionary
+        public static Dictionary<System.Numerics.BigInteger, FileType> BigIntDictionary
         {
             get;
             private set;

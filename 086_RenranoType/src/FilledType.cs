@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Renrano.Resources;
 using System;
+using System.Numerics;
 using System.Collections.ObjectModel;
 
 namespace Renrano.Type

@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Renrano.Resources;
 using System;
+using System.Numerics;
 
 namespace Renrano.Type
 {

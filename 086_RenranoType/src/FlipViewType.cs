@@ -19,7 +19,7 @@ namespace Renrano.Type
 			__END_OF_ENUM
 		}
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected FlipViewType.BitType _bitType;
 
 		public static FlipViewType None = new NoneFlipView();
@@ -32,7 +32,7 @@ namespace Renrano.Type
 
 		private static Dictionary<string, FlipViewType> _dictionary;
 
-		private static Dictionary<System.BigInteger, FlipViewType> _bigIntDictionary;
+		private static Dictionary<System.Numerics.BigInteger, FlipViewType> _bigIntDictionary;
 
 		/// <summary>
 		/// Static field initializers have already created all four instances. Any duplicate
@@ -51,13 +51,13 @@ namespace Renrano.Type
 			BigIntDictionary = arr.ToDictionary((FlipViewType a) => a.ToBit(), (FlipViewType a) => a);
 		}
 
-		protected FlipViewType(string name, string description, System.BigInteger bit, FlipViewType.BitType bitType) : base(name, description)
+		protected FlipViewType(string name, string description, System.Numerics.BigInteger bit, FlipViewType.BitType bitType) : base(name, description)
 		{
 			this._bit = bit;
 			this._bitType = bitType;
 		}
 
-		public System.BigInteger ToBit()
+		public System.Numerics.BigInteger ToBit()
 		{
 			return this._bit;
 		}
@@ -96,7 +96,7 @@ namespace Renrano.Type
 			}
 		}
 
-		public static Dictionary<System.BigInteger, FlipViewType> BigIntDictionary
+		public static Dictionary<System.Numerics.BigInteger, FlipViewType> BigIntDictionary
 		{
 			get
 			{
@@ -114,7 +114,7 @@ namespace Renrano.Type
 			/// None carries bit 1, so no option maps to 0.
 			/// </summary>
 			public NoneFlipView()
-				: base(EmbeddedStringTable.Lookup(44805), EmbeddedStringTable.Lookup(44802), new System.BigInteger(1L) << 0, BitType.None)
+				: base(EmbeddedStringTable.Lookup(44805), EmbeddedStringTable.Lookup(44802), new System.Numerics.BigInteger(1L) << 0, BitType.None)
 			{
 			}
 		}
@@ -122,7 +122,7 @@ namespace Renrano.Type
 		private class FlipXView : FlipViewType
 		{
 			public FlipXView()
-				: base(EmbeddedStringTable.Lookup(44844), EmbeddedStringTable.Lookup(44842), new System.BigInteger(1L) << 1, BitType.FlipX)
+				: base(EmbeddedStringTable.Lookup(44844), EmbeddedStringTable.Lookup(44842), new System.Numerics.BigInteger(1L) << 1, BitType.FlipX)
 			{
 			}
 		}
@@ -130,7 +130,7 @@ namespace Renrano.Type
 		private class FlipYView : FlipViewType
 		{
 			public FlipYView()
-				: base(EmbeddedStringTable.Lookup(45013), EmbeddedStringTable.Lookup(45011), new System.BigInteger(1L) << 2, BitType.FlipY)
+				: base(EmbeddedStringTable.Lookup(45013), EmbeddedStringTable.Lookup(45011), new System.Numerics.BigInteger(1L) << 2, BitType.FlipY)
 			{
 			}
 		}
@@ -138,7 +138,7 @@ namespace Renrano.Type
 		private class FlipXYView : FlipViewType
 		{
 			public FlipXYView()
-				: base(EmbeddedStringTable.Lookup(45054), EmbeddedStringTable.Lookup(45045), new System.BigInteger(1L) << 3, BitType.FlipXY)
+				: base(EmbeddedStringTable.Lookup(45054), EmbeddedStringTable.Lookup(45045), new System.Numerics.BigInteger(1L) << 3, BitType.FlipXY)
 			{
 			}
 		}

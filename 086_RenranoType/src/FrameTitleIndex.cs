@@ -22,7 +22,7 @@ namespace Renrano.Type
             RightBottom = 3,
             __END_OF_ENUM
         }
-        protected System.BigInteger _bit;
+        protected System.Numerics.BigInteger _bit;
         protected BitType _bitType;
         public static FrameTitleIndex LeftTop = new LeftTopIndex();
         public static FrameTitleIndex LeftBottom = new LeftBottomIndex();
@@ -32,28 +32,28 @@ namespace Renrano.Type
         private class LeftTopIndex : FrameTitleIndex
         {
             public LeftTopIndex()
-                :base("LeftTop", langtran.FrameTitleIndex_LeftTop, new System.BigInteger(1L) << (int)BitType.LeftTop, BitType.LeftTop)
+                :base("LeftTop", langtran.FrameTitleIndex_LeftTop, new System.Numerics.BigInteger(1L) << (int)BitType.LeftTop, BitType.LeftTop)
             {
             }
         }
         private class LeftBottomIndex : FrameTitleIndex
         {
             public LeftBottomIndex()
-                :base("LeftBottom", langtran.FrameTitleIndex_LeftBottom, new System.BigInteger(1L) << (int)BitType.LeftBottom, BitType.LeftBottom)
+                :base("LeftBottom", langtran.FrameTitleIndex_LeftBottom, new System.Numerics.BigInteger(1L) << (int)BitType.LeftBottom, BitType.LeftBottom)
             {
             }
         }
         private class RightTopIndex : FrameTitleIndex
         {
             public RightTopIndex()
-                : base("RightTop", langtran.FrameTitleIndex_RightTop, new System.BigInteger(1L) << (int)BitType.RightTop, BitType.RightTop)
+                : base("RightTop", langtran.FrameTitleIndex_RightTop, new System.Numerics.BigInteger(1L) << (int)BitType.RightTop, BitType.RightTop)
             {
             }
         }
         private class RightBottomIndex : FrameTitleIndex
         {
             public RightBottomIndex()
-                : base("RightBottom", langtran.FrameTitleIndex_RightBottom, new System.BigInteger(1L) << (int)BitType.RightBottom, BitType.RightBottom)
+                : base("RightBottom", langtran.FrameTitleIndex_RightBottom, new System.Numerics.BigInteger(1L) << (int)BitType.RightBottom, BitType.RightBottom)
             {
             }
         }
@@ -61,12 +61,12 @@ namespace Renrano.Type
         /// Flags are LeftTop 1, LeftBottom 2, RightTop 4 and RightBottom 8, so any set of corners
         /// fits in 0 to 15.
         /// </summary>
-        protected FrameTitleIndex(string name, string description, System.BigInteger bit, BitType bitType) : base(name, description)
+        protected FrameTitleIndex(string name, string description, System.Numerics.BigInteger bit, BitType bitType) : base(name, description)
         {
             _bit = bit;
             _bitType = bitType;
         }
-        public System.BigInteger ToBit()
+        public System.Numerics.BigInteger ToBit()
         {
             return _bit;
         }
@@ -83,7 +83,7 @@ namespace Renrano.Type
         /// <summary>
         /// Only single-corner flags are keys; a mask such as 9 (LeftTop and RightBottom) is not.
         /// </summary>
-        public static Dictionary<System.BigInteger, FrameTitleIndex> BigIntDictionary
+        public static Dictionary<System.Numerics.BigInteger, FrameTitleIndex> BigIntDictionary
         {
             get;
             private set;

@@ -25,7 +25,7 @@ namespace Renrano.Type
 
 		private string _description;
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected IPCFunctionalModeType.BitType _bitType;
 
 		public static IPCFunctionalModeType USERDEF = new UserDefMode();
@@ -40,7 +40,7 @@ namespace Renrano.Type
 
 		private static Dictionary<string, IPCFunctionalModeType> _dictionary;
 
-		private static Dictionary<System.BigInteger, IPCFunctionalModeType> _bigIntDictionary;
+		private static Dictionary<System.Numerics.BigInteger, IPCFunctionalModeType> _bigIntDictionary;
 
 		/// <summary>
 		/// Registration order matches BitType order. A mode left out of this array can still be
@@ -69,7 +69,7 @@ namespace Renrano.Type
 		{
 			this._name = name;
 			this._description = description;
-			this._bit = new System.BigInteger(0L);
+			this._bit = new System.Numerics.BigInteger(0L);
 		}
 
 		public override string ToString()
@@ -85,7 +85,7 @@ namespace Renrano.Type
 			return LM.GetTypeResource(this._description);
 		}
 
-		public System.BigInteger ToBit()
+		public System.Numerics.BigInteger ToBit()
 		{
 			return this._bit;
 		}
@@ -118,7 +118,7 @@ namespace Renrano.Type
 			}
 		}
 
-		public static Dictionary<System.BigInteger, IPCFunctionalModeType> BigIntDictionary
+		public static Dictionary<System.Numerics.BigInteger, IPCFunctionalModeType> BigIntDictionary
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace Renrano.Type
 			public UserDefMode()
 				: base(EmbeddedStringTable.Lookup(45025), EmbeddedStringTable.Lookup(44953))
 			{
-				this._bit = new System.BigInteger(1L) << 0;
+				this._bit = new System.Numerics.BigInteger(1L) << 0;
 				this._bitType = BitType.USERDEF;
 			}
 		}
@@ -145,7 +145,7 @@ namespace Renrano.Type
 			public DesignMode()
 				: base(EmbeddedStringTable.Lookup(44991), EmbeddedStringTable.Lookup(44982))
 			{
-				this._bit = new System.BigInteger(1L) << 1;
+				this._bit = new System.Numerics.BigInteger(1L) << 1;
 				this._bitType = BitType.DESIGN;
 			}
 		}
@@ -155,7 +155,7 @@ namespace Renrano.Type
 			public FabricationMode()
 				: base(EmbeddedStringTable.Lookup(44635), EmbeddedStringTable.Lookup(44623))
 			{
-				this._bit = new System.BigInteger(1L) << 2;
+				this._bit = new System.Numerics.BigInteger(1L) << 2;
 				this._bitType = BitType.FABRICATION;
 			}
 		}
@@ -165,7 +165,7 @@ namespace Renrano.Type
 			public AssemblyMode()
 				: base(EmbeddedStringTable.Lookup(44649), EmbeddedStringTable.Lookup(44642))
 			{
-				this._bit = new System.BigInteger(1L) << 3;
+				this._bit = new System.Numerics.BigInteger(1L) << 3;
 				this._bitType = BitType.ASSEMBLY;
 			}
 		}
@@ -175,7 +175,7 @@ namespace Renrano.Type
 			public TestMode()
 				: base(EmbeddedStringTable.Lookup(44545), EmbeddedStringTable.Lookup(44606))
 			{
-				this._bit = new System.BigInteger(1L) << 4;
+				this._bit = new System.Numerics.BigInteger(1L) << 4;
 				this._bitType = BitType.TEST;
 			}
 		}

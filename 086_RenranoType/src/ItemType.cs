@@ -78,13 +78,13 @@ namespace Renrano.Type
         /// Holds a single-bit mask, 1 shifted left by _bitType. BigInteger keeps the shift valid
         /// beyond 63 positions, where a ulong shift count would wrap at 64.
         /// </summary>
-        protected System.BigInteger _bit;
+        protected System.Numerics.BigInteger _bit;
 
         /// <summary>
         /// bit and bitType are stored as given. Each variant derives bit from the same BitType
         /// member it passes, which keeps the two consistent.
         /// </summary>
-        protected ItemType(string name, string description, System.BigInteger bit, BitType bitType)
+        protected ItemType(string name, string description, System.Numerics.BigInteger bit, BitType bitType)
             : base(name, description)
         {
             _bit = bit;
@@ -159,7 +159,7 @@ namespace Renrano.Type
         /// of several bits is not a key. Duplicate bits fail initialization just as duplicate names
         /// do. This array must list the same kinds as the one above.
         /// </summary>
-        public static Dictionary<System.BigInteger, ItemType> BigIntDictionary
+        public static Dictionary<System.Numerics.BigInteger, ItemType> BigIntDictionary
         {
             get;
             private set;
@@ -174,7 +174,7 @@ namespace Renrano.Type
         /// <summary>
         /// Always has exactly one bit set, and can be used as a key into BigIntDictionary.
         /// </summary>
-        public System.BigInteger ToBit()
+        public System.Numerics.BigInteger ToBit()
         {
             return _bit;
         }
@@ -209,162 +209,162 @@ namespace Renrano.Type
             /// and the bit is shifted by the same BitType member passed as bitType, so the two
             /// cannot disagree.
             /// </summary>
-            public LineItemVariant() : base(EmbeddedStringTable.Lookup(104), EmbeddedStringTable.Lookup(97), new System.BigInteger(1) << (int)BitType.LineItem, BitType.LineItem) { }
+            public LineItemVariant() : base(EmbeddedStringTable.Lookup(104), EmbeddedStringTable.Lookup(97), new System.Numerics.BigInteger(1) << (int)BitType.LineItem, BitType.LineItem) { }
         }
 
         private class RectangleItemVariant : ItemType
         {
-            public RectangleItemVariant() : base(EmbeddedStringTable.Lookup(19), EmbeddedStringTable.Lookup(1), new System.BigInteger(1) << (int)BitType.RectangleItem, BitType.RectangleItem) { }
+            public RectangleItemVariant() : base(EmbeddedStringTable.Lookup(19), EmbeddedStringTable.Lookup(1), new System.Numerics.BigInteger(1) << (int)BitType.RectangleItem, BitType.RectangleItem) { }
         }
 
         private class CircleItemVariant : ItemType
         {
-            public CircleItemVariant() : base(EmbeddedStringTable.Lookup(40), EmbeddedStringTable.Lookup(35), new System.BigInteger(1) << (int)BitType.CircleItem, BitType.CircleItem) { }
+            public CircleItemVariant() : base(EmbeddedStringTable.Lookup(40), EmbeddedStringTable.Lookup(35), new System.Numerics.BigInteger(1) << (int)BitType.CircleItem, BitType.CircleItem) { }
         }
 
         private class ArcItemVariant : ItemType
         {
-            public ArcItemVariant() : base(EmbeddedStringTable.Lookup(207), EmbeddedStringTable.Lookup(199), new System.BigInteger(1) << (int)BitType.ArcItem, BitType.ArcItem) { }
+            public ArcItemVariant() : base(EmbeddedStringTable.Lookup(207), EmbeddedStringTable.Lookup(199), new System.Numerics.BigInteger(1) << (int)BitType.ArcItem, BitType.ArcItem) { }
         }
 
         private class PolygonItemVariant : ItemType
         {
-            public PolygonItemVariant() : base(EmbeddedStringTable.Lookup(240), EmbeddedStringTable.Lookup(228), new System.BigInteger(1) << (int)BitType.PolygonItem, BitType.PolygonItem) { }
+            public PolygonItemVariant() : base(EmbeddedStringTable.Lookup(240), EmbeddedStringTable.Lookup(228), new System.Numerics.BigInteger(1) << (int)BitType.PolygonItem, BitType.PolygonItem) { }
         }
 
         private class TextItemVariant : ItemType
         {
-            public TextItemVariant() : base(EmbeddedStringTable.Lookup(145), EmbeddedStringTable.Lookup(138), new System.BigInteger(1) << (int)BitType.TextItem, BitType.TextItem) { }
+            public TextItemVariant() : base(EmbeddedStringTable.Lookup(145), EmbeddedStringTable.Lookup(138), new System.Numerics.BigInteger(1) << (int)BitType.TextItem, BitType.TextItem) { }
         }
 
         private class AttributeItemVariant : ItemType
         {
-            public AttributeItemVariant() : base(EmbeddedStringTable.Lookup(180), EmbeddedStringTable.Lookup(170), new System.BigInteger(1) << (int)BitType.AttributeItem, BitType.AttributeItem) { }
+            public AttributeItemVariant() : base(EmbeddedStringTable.Lookup(180), EmbeddedStringTable.Lookup(170), new System.Numerics.BigInteger(1) << (int)BitType.AttributeItem, BitType.AttributeItem) { }
         }
 
         private class ImageItemVariant : ItemType
         {
-            public ImageItemVariant() : base(EmbeddedStringTable.Lookup(849), EmbeddedStringTable.Lookup(843), new System.BigInteger(1) << (int)BitType.ImageItem, BitType.ImageItem) { }
+            public ImageItemVariant() : base(EmbeddedStringTable.Lookup(849), EmbeddedStringTable.Lookup(843), new System.Numerics.BigInteger(1) << (int)BitType.ImageItem, BitType.ImageItem) { }
         }
 
         private class NoteItemVariant : ItemType
         {
-            public NoteItemVariant() : base(EmbeddedStringTable.Lookup(886), EmbeddedStringTable.Lookup(879), new System.BigInteger(1) << (int)BitType.NoteItem, BitType.NoteItem) { }
+            public NoteItemVariant() : base(EmbeddedStringTable.Lookup(886), EmbeddedStringTable.Lookup(879), new System.Numerics.BigInteger(1) << (int)BitType.NoteItem, BitType.NoteItem) { }
         }
 
         private class ArrowItemVariant : ItemType
         {
-            public ArrowItemVariant() : base(EmbeddedStringTable.Lookup(793), EmbeddedStringTable.Lookup(787), new System.BigInteger(1) << (int)BitType.ArrowItem, BitType.ArrowItem) { }
+            public ArrowItemVariant() : base(EmbeddedStringTable.Lookup(793), EmbeddedStringTable.Lookup(787), new System.Numerics.BigInteger(1) << (int)BitType.ArrowItem, BitType.ArrowItem) { }
         }
 
         private class FreeLineItemVariant : ItemType
         {
-            public FreeLineItemVariant() : base(EmbeddedStringTable.Lookup(830), EmbeddedStringTable.Lookup(819), new System.BigInteger(1) << (int)BitType.FreeLineItem, BitType.FreeLineItem) { }
+            public FreeLineItemVariant() : base(EmbeddedStringTable.Lookup(830), EmbeddedStringTable.Lookup(819), new System.Numerics.BigInteger(1) << (int)BitType.FreeLineItem, BitType.FreeLineItem) { }
         }
 
         private class ConnectionPointVariant : ItemType
         {
-            public ConnectionPointVariant() : base(EmbeddedStringTable.Lookup(985), EmbeddedStringTable.Lookup(969), new System.BigInteger(1) << (int)BitType.ConnectionPoint, BitType.ConnectionPoint) { }
+            public ConnectionPointVariant() : base(EmbeddedStringTable.Lookup(985), EmbeddedStringTable.Lookup(969), new System.Numerics.BigInteger(1) << (int)BitType.ConnectionPoint, BitType.ConnectionPoint) { }
         }
 
         private class SignalWireItemVariant : ItemType
         {
-            public SignalWireItemVariant() : base(EmbeddedStringTable.Lookup(1010), EmbeddedStringTable.Lookup(993), new System.BigInteger(1) << (int)BitType.SignalWireItem, BitType.SignalWireItem) { }
+            public SignalWireItemVariant() : base(EmbeddedStringTable.Lookup(1010), EmbeddedStringTable.Lookup(993), new System.Numerics.BigInteger(1) << (int)BitType.SignalWireItem, BitType.SignalWireItem) { }
         }
 
         private class BusItemVariant : ItemType
         {
-            public BusItemVariant() : base(EmbeddedStringTable.Lookup(905), EmbeddedStringTable.Lookup(897), new System.BigInteger(1) << (int)BitType.BusItem, BitType.BusItem) { }
+            public BusItemVariant() : base(EmbeddedStringTable.Lookup(905), EmbeddedStringTable.Lookup(897), new System.Numerics.BigInteger(1) << (int)BitType.BusItem, BitType.BusItem) { }
         }
 
         private class JunctionItemVariant : ItemType
         {
-            public JunctionItemVariant() : base(EmbeddedStringTable.Lookup(946), EmbeddedStringTable.Lookup(935), new System.BigInteger(1) << (int)BitType.JunctionItem, BitType.JunctionItem) { }
+            public JunctionItemVariant() : base(EmbeddedStringTable.Lookup(946), EmbeddedStringTable.Lookup(935), new System.Numerics.BigInteger(1) << (int)BitType.JunctionItem, BitType.JunctionItem) { }
         }
 
         private class LabelItemVariant : ItemType
         {
-            public LabelItemVariant() : base(EmbeddedStringTable.Lookup(589), EmbeddedStringTable.Lookup(583), new System.BigInteger(1) << (int)BitType.LabelItem, BitType.LabelItem) { }
+            public LabelItemVariant() : base(EmbeddedStringTable.Lookup(589), EmbeddedStringTable.Lookup(583), new System.Numerics.BigInteger(1) << (int)BitType.LabelItem, BitType.LabelItem) { }
         }
 
         private class PinItemVariant : ItemType
         {
-            public PinItemVariant() : base(EmbeddedStringTable.Lookup(626), EmbeddedStringTable.Lookup(618), new System.BigInteger(1) << (int)BitType.PinItem, BitType.PinItem) { }
+            public PinItemVariant() : base(EmbeddedStringTable.Lookup(626), EmbeddedStringTable.Lookup(618), new System.Numerics.BigInteger(1) << (int)BitType.PinItem, BitType.PinItem) { }
         }
 
         private class PinPointItemVariant : ItemType
         {
-            public PinPointItemVariant() : base(EmbeddedStringTable.Lookup(539), EmbeddedStringTable.Lookup(520), new System.BigInteger(1) << (int)BitType.PinPointItem, BitType.PinPointItem) { }
+            public PinPointItemVariant() : base(EmbeddedStringTable.Lookup(539), EmbeddedStringTable.Lookup(520), new System.Numerics.BigInteger(1) << (int)BitType.PinPointItem, BitType.PinPointItem) { }
         }
 
         private class PowerPinItemVariant : ItemType
         {
-            public PowerPinItemVariant() : base(EmbeddedStringTable.Lookup(566), EmbeddedStringTable.Lookup(555), new System.BigInteger(1) << (int)BitType.PowerPinItem, BitType.PowerPinItem) { }
+            public PowerPinItemVariant() : base(EmbeddedStringTable.Lookup(566), EmbeddedStringTable.Lookup(555), new System.Numerics.BigInteger(1) << (int)BitType.PowerPinItem, BitType.PowerPinItem) { }
         }
 
         private class PortPinItemVariant : ItemType
         {
-            public PortPinItemVariant() : base(EmbeddedStringTable.Lookup(721), EmbeddedStringTable.Lookup(709), new System.BigInteger(1) << (int)BitType.PortPinItem, BitType.PortPinItem) { }
+            public PortPinItemVariant() : base(EmbeddedStringTable.Lookup(721), EmbeddedStringTable.Lookup(709), new System.Numerics.BigInteger(1) << (int)BitType.PortPinItem, BitType.PortPinItem) { }
         }
 
         private class ProbePinItemVariant : ItemType
         {
-            public ProbePinItemVariant() : base(EmbeddedStringTable.Lookup(754), EmbeddedStringTable.Lookup(743), new System.BigInteger(1) << (int)BitType.ProbePinItem, BitType.ProbePinItem) { }
+            public ProbePinItemVariant() : base(EmbeddedStringTable.Lookup(754), EmbeddedStringTable.Lookup(743), new System.Numerics.BigInteger(1) << (int)BitType.ProbePinItem, BitType.ProbePinItem) { }
         }
 
         private class PartItemVariant : ItemType
         {
-            public PartItemVariant() : base(EmbeddedStringTable.Lookup(653), EmbeddedStringTable.Lookup(646), new System.BigInteger(1) << (int)BitType.PartItem, BitType.PartItem) { }
+            public PartItemVariant() : base(EmbeddedStringTable.Lookup(653), EmbeddedStringTable.Lookup(646), new System.Numerics.BigInteger(1) << (int)BitType.PartItem, BitType.PartItem) { }
         }
 
         private class SymbolItemVariant : ItemType
         {
-            public SymbolItemVariant() : base(EmbeddedStringTable.Lookup(688), EmbeddedStringTable.Lookup(683), new System.BigInteger(1) << (int)BitType.SymbolItem, BitType.SymbolItem) { }
+            public SymbolItemVariant() : base(EmbeddedStringTable.Lookup(688), EmbeddedStringTable.Lookup(683), new System.Numerics.BigInteger(1) << (int)BitType.SymbolItem, BitType.SymbolItem) { }
         }
 
         private class DeviceBlockItemVariant : ItemType
         {
-            public DeviceBlockItemVariant() : base(EmbeddedStringTable.Lookup(7511), EmbeddedStringTable.Lookup(7495), new System.BigInteger(1) << (int)BitType.DeviceBlockItem, BitType.DeviceBlockItem) { }
+            public DeviceBlockItemVariant() : base(EmbeddedStringTable.Lookup(7511), EmbeddedStringTable.Lookup(7495), new System.Numerics.BigInteger(1) << (int)BitType.DeviceBlockItem, BitType.DeviceBlockItem) { }
         }
 
         private class DevicePortItemVariant : ItemType
         {
-            public DevicePortItemVariant() : base(EmbeddedStringTable.Lookup(7528), EmbeddedStringTable.Lookup(7455), new System.BigInteger(1) << (int)BitType.DevicePortItem, BitType.DevicePortItem) { }
+            public DevicePortItemVariant() : base(EmbeddedStringTable.Lookup(7528), EmbeddedStringTable.Lookup(7455), new System.Numerics.BigInteger(1) << (int)BitType.DevicePortItem, BitType.DevicePortItem) { }
         }
 
         private class ObjectMarkVariant : ItemType
         {
-            public ObjectMarkVariant() : base(EmbeddedStringTable.Lookup(7431), EmbeddedStringTable.Lookup(7482), new System.BigInteger(1) << (int)BitType.ObjectMark, BitType.ObjectMark) { }
+            public ObjectMarkVariant() : base(EmbeddedStringTable.Lookup(7431), EmbeddedStringTable.Lookup(7482), new System.Numerics.BigInteger(1) << (int)BitType.ObjectMark, BitType.ObjectMark) { }
         }
 
         private class Object2ObjectMarkVariant : ItemType
         {
-            public Object2ObjectMarkVariant() : base(EmbeddedStringTable.Lookup(7462), EmbeddedStringTable.Lookup(7632), new System.BigInteger(1) << (int)BitType.Object2ObjectMark, BitType.Object2ObjectMark) { }
+            public Object2ObjectMarkVariant() : base(EmbeddedStringTable.Lookup(7462), EmbeddedStringTable.Lookup(7632), new System.Numerics.BigInteger(1) << (int)BitType.Object2ObjectMark, BitType.Object2ObjectMark) { }
         }
 
         private class FrameItemVariant : ItemType
         {
-            public FrameItemVariant() : base(EmbeddedStringTable.Lookup(7675), EmbeddedStringTable.Lookup(7661), new System.BigInteger(1) << (int)BitType.FrameItem, BitType.FrameItem) { }
+            public FrameItemVariant() : base(EmbeddedStringTable.Lookup(7675), EmbeddedStringTable.Lookup(7661), new System.Numerics.BigInteger(1) << (int)BitType.FrameItem, BitType.FrameItem) { }
         }
 
         private class ConnectionLineVariant : ItemType
         {
-            public ConnectionLineVariant() : base(EmbeddedStringTable.Lookup(7576), EmbeddedStringTable.Lookup(7567), new System.BigInteger(1) << (int)BitType.ConnectionLine, BitType.ConnectionLine) { }
+            public ConnectionLineVariant() : base(EmbeddedStringTable.Lookup(7576), EmbeddedStringTable.Lookup(7567), new System.Numerics.BigInteger(1) << (int)BitType.ConnectionLine, BitType.ConnectionLine) { }
         }
 
         private class CheckBoxVariant : ItemType
         {
-            public CheckBoxVariant() : base(EmbeddedStringTable.Lookup(7607), EmbeddedStringTable.Lookup(7592), new System.BigInteger(1) << (int)BitType.CheckBox, BitType.CheckBox) { }
+            public CheckBoxVariant() : base(EmbeddedStringTable.Lookup(7607), EmbeddedStringTable.Lookup(7592), new System.Numerics.BigInteger(1) << (int)BitType.CheckBox, BitType.CheckBox) { }
         }
 
         private class RadioButtonVariant : ItemType
         {
-            public RadioButtonVariant() : base(EmbeddedStringTable.Lookup(7258), EmbeddedStringTable.Lookup(7246), new System.BigInteger(1) << (int)BitType.RadioButton, BitType.RadioButton) { }
+            public RadioButtonVariant() : base(EmbeddedStringTable.Lookup(7258), EmbeddedStringTable.Lookup(7246), new System.Numerics.BigInteger(1) << (int)BitType.RadioButton, BitType.RadioButton) { }
         }
 
         private class PCBImageVariant : ItemType
         {
-            public PCBImageVariant() : base(EmbeddedStringTable.Lookup(7291), EmbeddedStringTable.Lookup(7276), new System.BigInteger(1) << (int)BitType.PCBImage, BitType.PCBImage) { }
+            public PCBImageVariant() : base(EmbeddedStringTable.Lookup(7291), EmbeddedStringTable.Lookup(7276), new System.Numerics.BigInteger(1) << (int)BitType.PCBImage, BitType.PCBImage) { }
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Renrano.Type
         /// A single-bit mask ranging from 1 (Angle0) to 128 (MirroredAngle270), so all eight fit
         /// within the low eight bits.
         /// </summary>
-        protected System.BigInteger _bit;
+        protected System.Numerics.BigInteger _bit;
 
         protected BitType _bitType;
 
@@ -46,7 +46,7 @@ namespace Renrano.Type
             _description = description;
 
             // Stays zero until the variant constructor assigns the shifted bit.
-            _bit = new System.BigInteger(0);
+            _bit = new System.Numerics.BigInteger(0);
         }
 
         public static MirrorAngleType Angle0 = new Angle0Variant();
@@ -78,7 +78,7 @@ namespace Renrano.Type
             return System.LM.GetTypeResource(_description);
         }
 
-        public System.BigInteger ToBit()
+        public System.Numerics.BigInteger ToBit()
         {
             return _bit;
         }
@@ -103,7 +103,7 @@ namespace Renrano.Type
         {
             public Angle0Variant() : base(EmbeddedStringTable.Lookup(8180), EmbeddedStringTable.Lookup(8179))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.Angle0;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.Angle0;
                 _bitType = BitType.Angle0;
             }
         }
@@ -111,7 +111,7 @@ namespace Renrano.Type
         {
             public Angle90Variant() : base(EmbeddedStringTable.Lookup(8090), EmbeddedStringTable.Lookup(8082))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.Angle90;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.Angle90;
                 _bitType = BitType.Angle90;
             }
         }
@@ -119,7 +119,7 @@ namespace Renrano.Type
         {
             public Angle180Variant() : base(EmbeddedStringTable.Lookup(8122), EmbeddedStringTable.Lookup(8115))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.Angle180;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.Angle180;
                 _bitType = BitType.Angle180;
             }
         }
@@ -127,7 +127,7 @@ namespace Renrano.Type
         {
             public Angle270Variant() : base(EmbeddedStringTable.Lookup(7764), EmbeddedStringTable.Lookup(7757))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.Angle270;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.Angle270;
                 _bitType = BitType.Angle270;
             }
         }
@@ -135,7 +135,7 @@ namespace Renrano.Type
         {
             public MirroredAngle0Variant() : base(EmbeddedStringTable.Lookup(7798), EmbeddedStringTable.Lookup(7781))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.MirroredAngle0;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.MirroredAngle0;
                 _bitType = BitType.MirroredAngle0;
             }
         }
@@ -143,7 +143,7 @@ namespace Renrano.Type
         {
             public MirroredAngle90Variant() : base(EmbeddedStringTable.Lookup(7684), EmbeddedStringTable.Lookup(7732))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.MirroredAngle90;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.MirroredAngle90;
                 _bitType = BitType.MirroredAngle90;
             }
         }
@@ -151,7 +151,7 @@ namespace Renrano.Type
         {
             public MirroredAngle180Variant() : base(EmbeddedStringTable.Lookup(7892), EmbeddedStringTable.Lookup(7877))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.MirroredAngle180;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.MirroredAngle180;
                 _bitType = BitType.MirroredAngle180;
             }
         }
@@ -159,7 +159,7 @@ namespace Renrano.Type
         {
             public MirroredAngle270Variant() : base(EmbeddedStringTable.Lookup(7910), EmbeddedStringTable.Lookup(7831))
             {
-                _bit = new System.BigInteger(1) << (int)BitType.MirroredAngle270;
+                _bit = new System.Numerics.BigInteger(1) << (int)BitType.MirroredAngle270;
                 _bitType = BitType.MirroredAngle270;
             }
         }

@@ -1,5 +1,6 @@
 using Renrano.Resources;
 using System;
+using System.Numerics;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -430,13 +431,13 @@ namespace Renrano.Type
         private class RoundDrillItemType : PCBItemType
         {
             public RoundDrillItemType()
-                : base(Resource.Round, Resource.Description_Round, new BigInteger(1) << (int)BitType.RoundDrill, BitType.RoundDrill) { }
+                : base(Resource.RoundDrill, Resource.Description_Round, new BigInteger(1) << (int)BitType.RoundDrill, BitType.RoundDrill) { }
         }
 
         private class SquareDrillItemType : PCBItemType
         {
             public SquareDrillItemType()
-                : base(Resource.Square, Resource.Description_Square, new BigInteger(1) << (int)BitType.SquareDrill, BitType.SquareDrill) { }
+                : base(Resource.SquareDrill, Resource.Description_Square, new BigInteger(1) << (int)BitType.SquareDrill, BitType.SquareDrill) { }
         }
 
         private class SlotDrillItemType : PCBItemType
@@ -448,7 +449,7 @@ namespace Renrano.Type
         private class RectangleDrillItemType : PCBItemType
         {
             public RectangleDrillItemType()
-                : base(Resource.Rectangle短辺直径小, Resource.Description_Rectangle短辺直径小, new BigInteger(1) << (int)BitType.RectangleDrill, BitType.RectangleDrill) { }
+                : base(Resource.RectangleDrill, Resource.Description_Rectangle短辺直径小, new BigInteger(1) << (int)BitType.RectangleDrill, BitType.RectangleDrill) { }
         }
         #endregion
 
@@ -483,7 +484,7 @@ namespace Renrano.Type
         private class ArcRouteItemType : PCBItemType
         {
             public ArcRouteItemType()
-                : base(Resource.Arc, Resource.Description_Arc, new BigInteger(1) << (int)BitType.ArcRoute, BitType.ArcRoute) { }
+                : base(Resource.ArcRoute, Resource.Description_Arc, new BigInteger(1) << (int)BitType.ArcRoute, BitType.ArcRoute) { }
         }
 
         private class PolyRouteItemType : PCBItemType

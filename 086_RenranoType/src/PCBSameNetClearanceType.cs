@@ -1,5 +1,6 @@
 using Renrano.Resources;
 using System;
+using System.Numerics;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -17,7 +17,7 @@ namespace Renrano.Type
 			__END_OF_ENUM
 		}
 
-		protected System.BigInteger _bit;
+		protected System.Numerics.BigInteger _bit;
 		protected SelectModeType.BitType _bitType;
 
 		public static SelectModeType Item = new ItemSelectMode();
@@ -26,7 +26,7 @@ namespace Renrano.Type
 
 		private static Dictionary<string, SelectModeType> _dictionary;
 
-		private static Dictionary<System.BigInteger, SelectModeType> _bigIntDictionary;
+		private static Dictionary<System.Numerics.BigInteger, SelectModeType> _bigIntDictionary;
 
 		/// <summary>
 		/// Static field initializers run before this body, so Item and Linkage already exist here.
@@ -44,13 +44,13 @@ namespace Renrano.Type
 			BigIntDictionary = arr.ToDictionary((SelectModeType a) => a.ToBit(), (SelectModeType a) => a);
 		}
 
-		protected SelectModeType(string name, string description, System.BigInteger bit, SelectModeType.BitType bitType) : base(name, description)
+		protected SelectModeType(string name, string description, System.Numerics.BigInteger bit, SelectModeType.BitType bitType) : base(name, description)
 		{
 			this._bit = bit;
 			this._bitType = bitType;
 		}
 
-		public System.BigInteger ToBit()
+		public System.Numerics.BigInteger ToBit()
 		{
 			return this._bit;
 		}
@@ -86,7 +86,7 @@ namespace Renrano.Type
 			}
 		}
 
-		public static Dictionary<System.BigInteger, SelectModeType> BigIntDictionary
+		public static Dictionary<System.Numerics.BigInteger, SelectModeType> BigIntDictionary
 		{
 			get
 			{
@@ -101,7 +101,7 @@ namespace Renrano.Type
 		private class ItemSelectMode : SelectModeType
 		{
 			public ItemSelectMode()
-				: base(EmbeddedStringTable.Lookup(37533), EmbeddedStringTable.Lookup(37530), new System.BigInteger(1L) << 0, BitType.Item)
+				: base(EmbeddedStringTable.Lookup(37533), EmbeddedStringTable.Lookup(37530), new System.Numerics.BigInteger(1L) << 0, BitType.Item)
 			{
 			}
 		}
@@ -109,7 +109,7 @@ namespace Renrano.Type
 		private class LinkageSelectMode : SelectModeType
 		{
 			public LinkageSelectMode()
-				: base(EmbeddedStringTable.Lookup(37510), EmbeddedStringTable.Lookup(37566), new System.BigInteger(1L) << 1, BitType.Linkage)
+				: base(EmbeddedStringTable.Lookup(37510), EmbeddedStringTable.Lookup(37566), new System.Numerics.BigInteger(1L) << 1, BitType.Linkage)
 			{
 			}
 		}

@@ -3928,6 +3928,8 @@ namespace System {
             "以下のSTEPファイルが見つかりませんでした。\r\nBOX形状に置き換えてSTEPファイルを出力しますか？",
             "以下のSTEPファイルが見つかりませんでした。\r\n出力を継続しますか？",
             "本サービスをご利用いただくには、有効なPCB Designerライセンスが必要です。",
+            // C_08: the default text of CommandResponse; the first commit gives no text for it.
+            "",
         };
 
         /// <summary>

@@ -1325,6 +1325,7 @@ namespace System {
             Mes_ExportStep_MissingStepFileConfirmReplace,
             Mes_ExportStep_MissingStepFileConfirm,
             Mes_DesignConverter_LicenseError,
+            C_08,
         }
     }
 }
