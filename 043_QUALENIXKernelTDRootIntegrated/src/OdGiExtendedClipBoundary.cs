@@ -76,7 +76,7 @@ public class OdGiExtendedClipBoundary : OdGiAbstractClipBoundary {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mgr = MemoryManager.GetMemoryManager();
-    OdRootTransaction t = mgr.GetCurrentTransaction();
+    MemoryTransaction t = mgr.GetCurrentTransaction();
   }
 
   public override OdGiAbstractClipBoundary_BoundaryType type() {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using QUALENIX.Kernel.TD_Root;
 
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   

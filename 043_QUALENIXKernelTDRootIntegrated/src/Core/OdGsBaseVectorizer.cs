@@ -1,0 +1,32 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+    using System;
+    using System.Runtime.InteropServices;
+
+    public class OdGsBaseVectorizer : OdRxObject {
+        private HandleRef swigCPtr;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public OdGsBaseVectorizer(IntPtr cPtr, bool cMemoryOwn) : base(TD_RootIntegrated_GlobalsPINVOKE.OdGsBaseVectorizer_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static HandleRef getCPtr(OdGsBaseVectorizer obj) {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+
+        protected override void Dispose(bool disposing) {
+            lock (this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        TD_RootIntegrated_GlobalsPINVOKE.delete_OdGsBaseVectorizer(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+
+    }
+}

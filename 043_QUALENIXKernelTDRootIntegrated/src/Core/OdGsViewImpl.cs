@@ -1,0 +1,32 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+    using System;
+    using System.Runtime.InteropServices;
+
+    public class OdGsViewImpl : OdGsView {
+        private HandleRef swigCPtr;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public OdGsViewImpl(IntPtr cPtr, bool cMemoryOwn) : base(TD_RootIntegrated_GlobalsPINVOKE.OdGsViewImpl_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static HandleRef getCPtr(OdGsViewImpl obj) {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+
+        protected override void Dispose(bool disposing) {
+            lock (this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        TD_RootIntegrated_GlobalsPINVOKE.delete_OdGsViewImpl(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,52 @@
+// Stand-in wrapper type for the native CAD kernel's core (not part of this program's files): written from the callers, with only the members they call.
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+    using System;
+    using System.Runtime.InteropServices;
+    using QUALENIX.Kernel.TD_RootIntegrated;
+
+    public class OdDbEllipse : OdDbCurve {
+        private HandleRef swigCPtr;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public OdDbEllipse(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbEllipse_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static HandleRef getCPtr(OdDbEllipse obj) {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+
+        protected override void Dispose(bool disposing) {
+            lock (this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdDbEllipse(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+
+        public object color() {
+            object ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbEllipse_color(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double majorRadius() {
+            double ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbEllipse_majorRadius(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double minorRadius() {
+            double ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbEllipse_minorRadius(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+    }
+}

@@ -1,0 +1,34 @@
+// Stand-in wrapper type for the native CAD kernel's core (not part of this program's files): written from the callers, with only the members they call.
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+    using System;
+    using System.Runtime.InteropServices;
+    using QUALENIX.Kernel.TD_RootIntegrated;
+
+    public class OdDbFiler : OdRxObject {
+        private HandleRef swigCPtr;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public OdDbFiler(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbFiler_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static HandleRef getCPtr(OdDbFiler obj) {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+
+        protected override void Dispose(bool disposing) {
+            lock (this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdDbFiler(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in wrapper type for the native CAD kernel's core (not part of this program's files): written from the callers, with only the members they call.
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+    using System;
+    using System.Runtime.InteropServices;
+    using QUALENIX.Kernel.TD_RootIntegrated;
+
+    public class OdDbPoint : OdDbEntity {
+        private HandleRef swigCPtr;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public OdDbPoint(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbPoint_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static HandleRef getCPtr(OdDbPoint obj) {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+
+        protected override void Dispose(bool disposing) {
+            lock (this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdDbPoint(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+
+        public object color() {
+            object ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbPoint_color(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+    }
+}
