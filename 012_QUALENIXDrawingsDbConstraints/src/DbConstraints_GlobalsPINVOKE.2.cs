@@ -4,7 +4,7 @@ namespace QUALENIX.Drawings.DbConstraints {
 /// Holds the native entry points for this library and, through its static constructor, connects
 /// native error reporting to managed exceptions before any entry point runs.
 /// </summary>
-class DbConstraints_GlobalsPINVOKE {
+partial class DbConstraints_GlobalsPINVOKE {
 
   public class SWIGExceptionHelper {
 

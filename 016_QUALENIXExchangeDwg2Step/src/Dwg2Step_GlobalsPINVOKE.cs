@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// reported by native code into managed exceptions. Each wrapper checks SWIGPendingException right
 /// after its native call.
 /// </summary>
-internal class Dwg2Step_GlobalsPINVOKE {
+internal partial class Dwg2Step_GlobalsPINVOKE {
 
   /// <summary>
   /// Gives native code one managed callback per exception kind. Native code calls the matching

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 
-using QUALENIX.Kernel.TD_RootIntegrated.Interop;
 using QUALENIX.Kernel.TD_RootIntegrated;
 
 /// <summary>

@@ -118,7 +118,7 @@ public class OdDAI_DefinedType : OdDAI_NamedType {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDAI_DefinedType>(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    IntPtr currentTransaction = memMgr.GetCurrentTransaction();
+    MemoryTransaction currentTransaction = memMgr.GetCurrentTransaction();
   }
 
   public OdDAI_DefinedType(OdDAI_Schema parentSchema, string name, OdTypeCode typeCode, OdDAI_UnderlyingType domain) : this(sdai_GlobalsPINVOKE.new_OdDAI_DefinedType__SWIG_1(OdDAI_Schema.getCPtr(parentSchema), name, OdTypeCode.getCPtr(typeCode), OdDAI_UnderlyingType.getCPtr(domain)), true) {
@@ -127,7 +127,7 @@ public class OdDAI_DefinedType : OdDAI_NamedType {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDAI_DefinedType>(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    IntPtr currentTransaction = memMgr.GetCurrentTransaction();
+    MemoryTransaction currentTransaction = memMgr.GetCurrentTransaction();
   }
 
   public OdDAI_DefinedType(OdDAI_Schema parentSchema, string name, OdTypeCode typeCode) : this(sdai_GlobalsPINVOKE.new_OdDAI_DefinedType__SWIG_2(OdDAI_Schema.getCPtr(parentSchema), name, OdTypeCode.getCPtr(typeCode)), true) {
@@ -136,7 +136,7 @@ public class OdDAI_DefinedType : OdDAI_NamedType {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDAI_DefinedType>(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    IntPtr currentTransaction = memMgr.GetCurrentTransaction();
+    MemoryTransaction currentTransaction = memMgr.GetCurrentTransaction();
   }
 
   public OdDAI_DefinedType(OdDAI_Schema parentSchema, string name) : this(sdai_GlobalsPINVOKE.new_OdDAI_DefinedType__SWIG_3(OdDAI_Schema.getCPtr(parentSchema), name), true) {
@@ -145,7 +145,7 @@ public class OdDAI_DefinedType : OdDAI_NamedType {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDAI_DefinedType>(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    IntPtr currentTransaction = memMgr.GetCurrentTransaction();
+    MemoryTransaction currentTransaction = memMgr.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -264,7 +264,7 @@ namespace QUALENIX.Sdai.sdai {
     
     private IntPtr SwigDirectorMethodid() {
               try {
-        QUALENIX.Kernel.TD_RootIntegrated.OdDbId _self = id();
+        QUALENIX.Kernel.TD_RootIntegrated.OdDbStub _self = id();
         // If id() returns null, this yields IntPtr.Zero.
         IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(_self).Handle;
         return ret;

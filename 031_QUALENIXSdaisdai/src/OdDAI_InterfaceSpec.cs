@@ -4,7 +4,6 @@ namespace QUALENIX.Sdai.sdai {
 
 using QUALENIX.Kernel.TD_RootIntegrated;
 
-using QUALENIX.FacetModeler;
 public class OdDAI_InterfaceSpec : OdDAI_DictionaryInstance
 {
   private HandleRef swigCPtr;

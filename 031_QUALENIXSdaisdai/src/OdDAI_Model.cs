@@ -4,6 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 
 public class OdDAI_Model : OdDAI_SessionInstance {
+  private HandleRef swigCPtr;
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OdDAI_Model(IntPtr cPtr, bool cMemoryOwn) : base(sdai_GlobalsPINVOKE.OdDAI_Model_SWIGUpcast(cPtr), cMemoryOwn) {
     // The derived pointer is kept here unconverted, while the base class receives the upcast

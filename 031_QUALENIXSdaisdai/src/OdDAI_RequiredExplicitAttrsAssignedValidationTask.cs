@@ -2,7 +2,6 @@ namespace QUALENIX.Sdai.sdai {
 using System;
 using System.Runtime.InteropServices;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.FacetModeler;
 
 public class OdDAI_RequiredExplicitAttrsAssignedValidationTask : OdDAI_InstanceValidationTask {
   private HandleRef swigCPtr;

@@ -223,7 +223,7 @@ public class OdDAI_Schema : QUALENIX.Sdai.sdai.OdDAI_DictionaryInstance {
     // creates them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction curTransaction = mgr.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction curTransaction = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -171,7 +171,7 @@ public class OdDAI_SimpleType : OdDAI_DictionaryInstance {
     SwigDirectorConnect();
     TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     TD_RootIntegrated.MemoryManager currentMM = TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    TD_RootIntegrated.OCSTransaction curTransaction = currentMM.GetCurrentTransaction();
+    TD_RootIntegrated.MemoryTransaction curTransaction = currentMM.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -97,7 +97,7 @@ public class OdDAI_UnderlyingType : OdDAI_DictionaryInstance {
     // This hands the instance to DelegateHolder, so its director delegates outlive the places that
     // refer to this wrapper directly.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDAI_UnderlyingType>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();QUALENIX.Kernel.TD_RootIntegrated.Trans transObj = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transObj = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>

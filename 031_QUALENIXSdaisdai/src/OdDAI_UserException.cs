@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace QUALENIX.Sdai.sdai {
 
-using QUALENIX.Kernel.TD_Root;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.FacetModeler;
 
 /// <summary>
 /// Managed side of a native user exception; a subclass may override errorId, description or
@@ -54,7 +52,7 @@ public class OdDAI_UserException : OdDAI_BaseException {
     // holds the callbacks.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager tmm = MemoryManager.GetMemoryManager();
-    MmTransaction transact = tmm.GetCurrentTransaction(); 
+    MemoryTransaction transact = tmm.GetCurrentTransaction(); 
   }
 
   public OdDAI_UserException(uint minor, string errorDescription) : this(sdai_GlobalsPINVOKE.new_OdDAI_UserException__SWIG_1(minor, errorDescription), true) {
@@ -62,7 +60,7 @@ public class OdDAI_UserException : OdDAI_BaseException {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager tmm = MemoryManager.GetMemoryManager();
-    MmTransaction transact = tmm.GetCurrentTransaction(); 
+    MemoryTransaction transact = tmm.GetCurrentTransaction(); 
   }
 
   public OdDAI_UserException(uint minor) : this(sdai_GlobalsPINVOKE.new_OdDAI_UserException__SWIG_2(minor), true) {
@@ -70,7 +68,7 @@ public class OdDAI_UserException : OdDAI_BaseException {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager tmm = MemoryManager.GetMemoryManager();
-    MmTransaction transact = tmm.GetCurrentTransaction(); 
+    MemoryTransaction transact = tmm.GetCurrentTransaction(); 
   }
 
   public OdDAI_UserException() : this(sdai_GlobalsPINVOKE.new_OdDAI_UserException__SWIG_3(), true) {
@@ -78,7 +76,7 @@ public class OdDAI_UserException : OdDAI_BaseException {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager tmm = MemoryManager.GetMemoryManager();
-    MmTransaction transact = tmm.GetCurrentTransaction(); 
+    MemoryTransaction transact = tmm.GetCurrentTransaction(); 
   }
 
   public delegate uint SwigDelegateOdDAI_UserException_0();

@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace QUALENIX.Sdai.sdai {
 
-using QUALENIX.Kernel.TD_Root;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.FacetModeler;
 
 /// <summary>
 /// Wrapper for the native entity type extractor; a subclass may override aggregationType,
@@ -50,7 +48,7 @@ public class OdDAI_Utils_TypeExtractorEntity : OdDAI_Utils_ITypeExtractor {
     // Held delegates stay alive for as long as native code may still call them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager tmm = MemoryManager.GetMemoryManager();
-    MmTransaction transact = tmm.GetCurrentTransaction(); 
+    MemoryTransaction transact = tmm.GetCurrentTransaction(); 
   }
 
   public delegate IntPtr SwigDelegateOdDAI_Utils_TypeExtractorEntity_0();

@@ -1,7 +1,6 @@
 namespace QUALENIX.Sdai.sdai {
   
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.FacetModeler;
 using System;
 using System.Runtime.InteropServices;
 

@@ -2,14 +2,7 @@ namespace QUALENIX.Sdai.sdai {
 
 using System;
 using QUALENIX;
-using QUALENIX.Graphics;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TD_DatabaseIntegrated;
-using QUALENIX.Kernel.RxModelerCore;
-using QUALENIX.Graphics.TD_GraphicsInterfaceIntegrated;
-using QUALENIX.Protocols.AcDb;
-using QUALENIX.Protocols.AcDbArx;
-using QUALENIX.Protocols.Teigha;
 
 
 public partial class OdRxValueHelpers_sdai : IDisposable {

@@ -187,7 +187,7 @@ public class OdDAI_Iterator : IDisposable {
     // them. The swigDelegate fields keep them alive with this wrapper.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction ts = mm.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction ts = mm.GetCurrentTransaction();
  }
 
   /// <summary>

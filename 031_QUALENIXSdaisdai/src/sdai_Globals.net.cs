@@ -103,7 +103,7 @@ public class OdDAI_AggregationType : OdDAI_DictionaryInstance {
     // stay alive while native code may still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = memMgr.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = memMgr.GetCurrentTransaction();
   }
 
   /// <summary>
@@ -116,7 +116,7 @@ public class OdDAI_AggregationType : OdDAI_DictionaryInstance {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = memMgr.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = memMgr.GetCurrentTransaction();
   }
 
   public OdTypeCode type() {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TG_Db;
+using QUALENIX.Dgn.TG_Db;
 
 namespace QUALENIX.Dgn.TG_Db {
 

@@ -2,11 +2,7 @@ namespace QUALENIX.Dgn.TG_Db {
 
 using System;
 using System.Runtime.InteropServices;
-using QUALENIX.Geometry.TD_RootIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.DBRoot;
-using QUALENIX.Geometry;
-using QUALENIX.Brep.TG_BrepBuilderFiller;
 
 
 public class OdDgECRelationshipInstance : OdRxObject {
@@ -425,7 +421,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
       // them.
       DelegateHolder.OnHoldSwigDirectorDelegates(this);
 MemoryManager mgr = MemoryManager.GetMemoryManager();
-Transaction tr = mgr.GetCurrentTransaction();
+MemoryTransaction tr = mgr.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Dgn.TG_Db {
   using System;
   using System.Runtime.InteropServices;
+  using QUALENIX.Kernel.TD_RootIntegrated;
 
 public class OdDgISO15926MetaDataClassInstance : OdDgECClassInstance {
   private HandleRef swigCPtr;

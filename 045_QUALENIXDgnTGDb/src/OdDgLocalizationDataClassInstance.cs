@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Dgn.TG_Db {
 
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TG_Db;
+using QUALENIX.Dgn.TG_Db;
 
 public class OdDgLocalizationDataClassInstance : OdDgECClassInstance {
   private HandleRef swigCPtr;

@@ -2,14 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 
-using QUALENIX.Kernel.RxCore;
-using QUALENIX.Draw.GiWorld;
-using QUALENIX.Graph.Raster;
-using QUALENIX.Kernel.ApExtOdt;
-using QUALENIX.Draw.Palette;
-using QUALENIX.Draw.MemoryManaging;
-using QUALENIX.Draw.Geometry;
-using QUALENIX.Kernel.ApSvcsHost;
 
 namespace QUALENIX.Visualize.TV_Visualize {
 

@@ -56,7 +56,7 @@ public class OdTvPrcImportParams : OdTvBaseImportParams {
 
     // After creation of every TV "whole" (not ancillary) object we can look
     // for and set up a new current transaction:
-    OdRxMemoryManager currentMemManager = MemoryManager.GetMemoryManager();
+    MemoryManager currentMemManager = MemoryManager.GetMemoryManager();
     currentMemManager.GetCurrentTransaction();
   }
 

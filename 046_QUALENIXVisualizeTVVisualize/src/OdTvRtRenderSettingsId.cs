@@ -2,10 +2,6 @@ namespace QUALENIX.Visualize.TV_Visualize
 {
 using System;
 using System.Runtime.InteropServices;
-using OdErrorXmlReference;
-using QUALENIX.Kernel.RxCommonDataAccess.Collections;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers.Extensions;
 
 /// <summary>
 /// Managed handle to a native render settings id; open it with openObject to read or change the

@@ -2,10 +2,6 @@ namespace QUALENIX.Visualize.TV_Visualize
 {
 using System;
 using System.Runtime.InteropServices;
-using OdErrorXmlReference;
-using QUALENIX.Kernel.RxCommonDataAccess.Collections;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers.Extensions;
 
 /// <summary>
 /// Iterator over render settings ids; each returned id wraps the native pointer with ownership.

@@ -2,10 +2,6 @@ namespace QUALENIX.Visualize.TV_Visualize
 {
 using System;
 using System.Runtime.InteropServices;
-using OdErrorXmlReference;
-using QUALENIX.Kernel.RxCommonDataAccess.Collections;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers.Extensions;
 using OdGeVector3d = QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d;
 using OdGePoint3d = QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d;
 using OdGeMatrix3d = QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d;

@@ -2,10 +2,6 @@ namespace QUALENIX.Visualize.TV_Visualize
 {
 using System;
 using System.Runtime.InteropServices;
-using OdErrorXmlReference;
-using QUALENIX.Kernel.RxCommonDataAccess.Collections;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers.Extensions;
 
 /// <summary>
 /// Settings for emitting section geometry, layered on the clipped output options of the base class.

@@ -2,10 +2,6 @@ namespace QUALENIX.Visualize.TV_Visualize
 {
 using System;
 using System.Runtime.InteropServices;
-using OdErrorXmlReference;
-using QUALENIX.Kernel.RxCommonDataAccess.Collections;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers;
-using QUALENIX.Kernel.RxCommonDataAccess.Helpers.Extensions;
 
 /// <summary>
 /// Per-trait overrides for section geometry; getChangedTraits reports which of them were set.

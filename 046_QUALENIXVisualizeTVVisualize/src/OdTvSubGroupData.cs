@@ -1,25 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using QUALENIX.DrawingsNamespace;
-using QUALENIX.Editor;
-using QUALENIX.GraphicsInterface;
-using QUALENIX.Gs;
-using QUALENIX.RawGi;
-using QUALENIX.Maker;
-using QUALENIX.Br;
-using QUALENIX.Vectorizer;
-using QUALENIX.Serialization.JSonFiler;
-using QUALENIX.Serialization.Filer;
-using QUALENIX.Serialization.Serializers;
-using QUALENIX.Serialization.Common.Geometries;
-using QUALENIX.Serialization.Common.Drawings.Tables;
-using QUALENIX.Serialization.Common.Drawings.Entities;
-using QUALENIX.Serialization.Common;
-using QUALENIX.Serialization;
-using QUALENIX.Serialization.Common.Drawings;
-using QUALENIX.Serialization.Common.Drawings.Entities.Specific;
-using QUALENIX.Common.Utils.CommandHandling;
 using QUALENIX.Kernel.TD_RootIntegrated;
 namespace QUALENIX.Visualize.TV_Visualize {
 	public class OdTvSubGroupData : OdTvIObject {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.RxCommonDataAccess;
 
 namespace QUALENIX.Visualize.TV_Visualize {
 using System;

@@ -498,8 +498,8 @@ namespace Renrano.AutoRouter.Engine
             {
                 long minX = GetSnapValue(vv.Left);
                 long maxX = GetSnapValue(vv.Right);
-                long tmpMinY = GetSnapValue(vv.Bottom);
-                long tmpMaxY = GetSnapValue(vv.Top);
+                long tmpMinY = vv.Bottom;
+                long tmpMaxY = vv.Top;
 
                 if (tmpMinY > tmpMaxY)
                 {
@@ -1226,7 +1226,7 @@ namespace Renrano.AutoRouter.Engine
                 PointL endPt = wire.EndPoint;
                 if (stPt.Y == endPt.Y)
                 {
-                    if (minY <= stPt.Y || maxY >= stPt.Y) { continue; }
+                    if (minY > stPt.Y || maxY < stPt.Y) { continue; }
                     long left = stPt.X;
                     long right = endPt.X;
                     if (left > right)
@@ -1292,7 +1292,7 @@ namespace Renrano.AutoRouter.Engine
                 PointL endPt = wire.EndPoint;
                 if (stPt.X == endPt.X)
                 {
-                    if (minX <= stPt.X || maxX >= stPt.X) { continue; }
+                    if (minX > stPt.X || maxX < stPt.X) { continue; }
                     long top = stPt.Y;
                     long bottom = endPt.Y;
                     if (top > bottom)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using Renrano.Utility;
+using Math = System.Math;
 
 namespace Renrano.AutoRouter.Engine
 {

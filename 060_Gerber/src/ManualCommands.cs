@@ -99,7 +99,7 @@ sealed class AddGerberFileCommand : OperationCommand
                 }
                 catch
                 {
-                    MsgDialog.Show(Renrano_.Message(LM.Message.FilePathWrong));
+                    MsgDialog.Show(Renrano_.Message(LM.Message.Mes_CannotOpenFile));
                 }
 
                 break;
@@ -110,7 +110,7 @@ sealed class AddGerberFileCommand : OperationCommand
                 }
                 catch
                 {
-                    MsgDialog.Show(Renrano_.Message(LM.Message.FilePathWrong));
+                    MsgDialog.Show(Renrano_.Message(LM.Message.Mes_CannotOpenFile));
                 }
 
                 break;
@@ -185,7 +185,7 @@ sealed class ExportDxfCommand : OperationCommand
                 OdWriteParam.Objectlist = dialog.Objectlist.ToList();
                 QualenixDxfWriter._gerberDm = window.DataManager;
                 if (QualenixDxfWriter.Write(OdDocumentType.Gerber))
-                    QDialog.MessageDialog_Show(LM.GetResource(LM.Message.FileOutputCompleted), MessageDialog_CaptionType.Information);
+                    QDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
                 else
                     QDialog.MessageDialog_Show(LM.GetResource(LM.Message.Msg574), MessageDialog_CaptionType.Warning);
                 // Finalize runs whether the write succeeded or failed. If Write throws, it is

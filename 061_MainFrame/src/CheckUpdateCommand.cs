@@ -99,7 +99,7 @@ sealed class CheckUpdateCommand : CommandBase
             //通信エラー
             if (res == null)
             {
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.FailedToConnect));
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_ServerError));
                 return MainFrameOprationResult.Error;
             }
 
@@ -140,7 +140,7 @@ sealed class CheckUpdateCommand : CommandBase
                 {
                     if (IsNotSave(control))
                     {
-                        Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.PROJECT_SAVING_REQUIRED), MessageDialog_CaptionType.Exclamation);
+                        Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_UpdateEditCheck), MessageDialog_CaptionType.Exclamation);
                         return MainFrameOprationResult.Error;
                     }
 
@@ -160,7 +160,7 @@ sealed class CheckUpdateCommand : CommandBase
                     {
                         if (IsNotSave(control))
                         {
-                            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.PROJECT_SAVING_REQUIRED), MessageDialog_CaptionType.Exclamation);
+                            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_UpdateEditCheck), MessageDialog_CaptionType.Exclamation);
                             return MainFrameOprationResult.Error;
                         }
 
@@ -185,7 +185,7 @@ sealed class CheckUpdateCommand : CommandBase
                 {
                     if (res == null || AppVerInfo.CurrentVer == myVer)
                     {
-                        Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.QS_IS_LATEST), MessageDialog_CaptionType.Information);
+                        Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ItIsLatestVersionAlready), MessageDialog_CaptionType.Information);
                     }
                 } 
             }

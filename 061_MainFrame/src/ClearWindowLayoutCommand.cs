@@ -29,13 +29,13 @@ internal sealed class ClearWindowLayoutCommand : CommandBase {
 		return MainFrameOprationResult.Error;
 	}
 	public MainFrameOprationResult ClearWindowLayout(IQuadceptWindow qw) {
-		var result = QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message._198),
+		var result = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._198),
 			MessageDialog_CaptionType.Warning, System.Windows.MessageBoxButton.YesNo);
 
 		// Answering No leaves the layout unchanged and still returns OK.
 		if (result == System.Windows.MessageBoxResult.Yes) {
 			Parts.ClearWindowLayout(false);
-			QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message._861), MessageDialog_CaptionType.Information);
+			QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._861), MessageDialog_CaptionType.Information);
 			
 		}
 		return MainFrameOprationResult.OK;

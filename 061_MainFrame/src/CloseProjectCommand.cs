@@ -108,7 +108,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 								// For the Cpm kind, every dirty sheet is asked about separately.
 								// Cancel on any one stops the close, but sheets already saved or
 								// unlocked stay that way.
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message._521) + MainFrameOperationCommandResource.space + targetDataCore.DocumentName,
+								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._521) + MainFrameOperationCommandResource.space + targetDataCore.DocumentName,
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -129,7 +129,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 						}
 						else {
 							// For other projects, one prompt covers all dirty sheets together.
-							var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Quadcept_.Message(Message._521), System.Quadcept_.Message(System.LM.String._984)),
+							var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._521), System.Renrano_.Message(System.LM.String._984)),
 														MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 							switch (dialogResult) {
 							case MessageBoxResult.Yes:
@@ -163,7 +163,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 						foreach (var pcb in targetPCBDataCores) {
 							var cpm = targetManager as ICpmProjectManager;
 							if (cpm != null) {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Quadcept_.Message(Message._518), pcb.DoucmentName),
+								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._518), pcb.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -184,7 +184,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 
 							}
 							else {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Quadcept_.Message(Message._518), pcb.DoucmentName),
+								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._518), pcb.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -213,7 +213,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 							// For the Cpm kind, panels only offer save or skip. No unlock is done
 							// on No.
 							if (targetManager is ICpmProjectManager) {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Quadcept_.Message(Message._517), item.DoucmentName),
+								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._517), item.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -228,7 +228,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 
 							}
 							else {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Quadcept_.Message(Message._517), item.DoucmentName),
+								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._517), item.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -257,7 +257,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 					if (projectIsmodified) {
 						ICpmProjectManager pm = targetManager as ICpmProjectManager;
 						if (pm != null) {
-							var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Quadcept_.Message(Message._519), pm.GetSettingsFileName()),
+							var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._519), pm.GetSettingsFileName()),
 							MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 							switch (dialogResult) {
 							case MessageBoxResult.No:

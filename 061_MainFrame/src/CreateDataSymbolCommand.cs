@@ -39,7 +39,7 @@ internal sealed class CreateDataSymbolCommand : CommandBase
             return MainFrameOprationResult.Error;
         if (environment.IsNotFound)
         {
-            MessageDialog.Show(System.Quadcept_.Message(System.LM.Message.FormatString_CouldNotFindURL).F(elementsType), MessageDialog.CaptionType.OK);
+            MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment).F(elementsType), MessageDialog.CaptionType.OK);
         }
 
         ICreateDataSymbolDialog dialog = QuadceptModule.UIDialog.CreateCreateDataSymbolDialog();

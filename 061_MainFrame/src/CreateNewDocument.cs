@@ -65,7 +65,7 @@ internal sealed class DeviceBlockCommand : CommandBase
             // CreateDefault returned.
             if (dic.IsNotFound)
             {
-                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Quadcept_.Message(System.LM.Message.Us_UtilityRunningError)), type)), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment)), type)), MessageDialog.CaptionType.Warning);
             }
             var header = new Header_objs(Header.Spatials.SchematicSheet, Header.SubTypes.DeviceBlock, Header.GenerateNewId());
             var title = quadceptWindow.GetTitleName(ResourceStrings.LookupString(20014));
@@ -290,7 +290,7 @@ internal sealed class FrameWizardCommand : CommandBase
             }
             if (dic.IsNotFound)
             {
-                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Quadcept_.Message(System.LM.Message.Us_UtilityRunningError)), type)), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment)), type)), MessageDialog.CaptionType.Warning);
             }
             var unit = SchematicEnvironment.GetDefaultSetting(EditType.Frame).Unit;
             // 回路図図枠ウィザードを開く
@@ -422,7 +422,7 @@ internal sealed class LibraryDocumentCommand : CommandBase
             }
             if (dic.IsNotFound)
             {
-                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Quadcept_.Message(System.LM.Message.Us_UtilityRunningError)), type)), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment)), type)), MessageDialog.CaptionType.Warning);
             }
 
             var document = quadceptWindow.DocumentFactory.CreateLibraryDocument(quadceptWindow, null);
@@ -528,7 +528,7 @@ internal sealed class PinDocumentCommand : CommandBase
             }
             if (dic.IsNotFound)
             {
-                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Quadcept_.Message(System.LM.Message.Us_UtilityRunningError)), type)), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment)), type)), MessageDialog.CaptionType.Warning);
             }
 
             var header = new Header_objs(Header.Spatials.SchematicSheet, Header.SubTypes.Pin, Header.GenerateNewId());

@@ -102,7 +102,7 @@ class CreatePinDocumentCommand : CommandBase
             if( defaultEnvironment.IsNotFound )
             {
                 MessageDialog.Show(
-                    System.Quadcept_.Message( 643 ).F( elementsType ),
+                    System.Renrano_.Message( 643 ).F( elementsType ),
                     MessageDialog.CaptionType.Caution );
             }
 

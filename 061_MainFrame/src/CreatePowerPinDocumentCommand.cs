@@ -108,7 +108,7 @@ class CreatePowerPinDocumentCommand : CommandBase
             if( environment.IsNotFound )
             {
                 MessageDialog.Show(
-                    System.Quadcept_.Message( 643 ).F( type ),
+                    System.Renrano_.Message( 643 ).F( type ),
                     MessageDialog.CaptionType.Caution );
             }
 

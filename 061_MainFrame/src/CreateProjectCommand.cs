@@ -125,7 +125,7 @@ class CreateProjectCommand : CommandBase
                                 if ( environment.IsNotFound )
                                 {
                                     MessageDialog.Show(
-                                        System.Quadcept_.Message( 643 ).F( type ),
+                                        System.Renrano_.Message( 643 ).F( type ),
                                         MessageDialog.CaptionType.Caution );
                                 }
 

@@ -101,7 +101,7 @@ class CreateSymbolDocumentCommand : CommandBase
             if( environment.IsNotFound )
             {
                 MessageDialog.Show(
-                    System.Quadcept_.Message( 643 ).F( type ),
+                    System.Renrano_.Message( 643 ).F( type ),
                     MessageDialog.CaptionType.Caution );
             }
 

@@ -61,7 +61,7 @@ internal sealed class ExportObjectsCommand : CommandBase
         // Users without the export right get an error message and the dialog never opens.
         if (Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Sch_ExportQCOM) == false)
         {
-            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_SchExportObjects), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Auth_CannotDo), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
             return MainFrameOprationResult.Error;
         }
 

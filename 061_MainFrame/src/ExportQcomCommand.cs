@@ -169,7 +169,7 @@ class ExportQcomCommand : CommandBase
             }
 
             // 既存ファイルがある場合の確認
-            if (hasExistingFile && MessageDialog.Show(System.Quadcept_.Message(16), MessageDialog.CaptionType.Information, System.Windows.MessageBoxButton.YesNo) != System.Windows.MessageBoxResult.Yes)
+            if (hasExistingFile && MessageDialog.Show(System.Renrano_.Message(16), MessageDialog.CaptionType.Information, System.Windows.MessageBoxButton.YesNo) != System.Windows.MessageBoxResult.Yes)
             {
                 return MainFrameOprationResult.Error;
             }
@@ -199,7 +199,7 @@ class ExportQcomCommand : CommandBase
                     }
                 }
             }
-            MessageDialog.Show(System.Quadcept_.Message(861));
+            MessageDialog.Show(System.Renrano_.Message(861));
         }
 
         // Error is returned on success too, as well as when no files were chosen.

@@ -120,7 +120,7 @@ internal sealed class ImportPcbIdfCommand : CommandBase
         if (result)
         {
             RenranoModule.UIDialog.MessageDialog_Show(
-                GetResource(Message.New_Generate_Completed),
+                GetResource(Message.Mes_Import),
                 MessageDialog_CaptionType.Notice
             );
 
@@ -128,7 +128,7 @@ internal sealed class ImportPcbIdfCommand : CommandBase
         }
 
         RenranoModule.UIDialog.MessageDialog_Show(
-            GetResource(Message.Could_Not_Be_Imported), 
+            GetResource(Message.Mes_ImportError), 
             MessageDialog_CaptionType.Error 
         ); 
  
@@ -215,7 +215,7 @@ sealed class ImportViewerIdfCommand : CommandBase
 
             if (result)
             {
-                var progressTitle = GetResource(Message.ProgressDialog_SolidModel_CreatingData);
+                var progressTitle = GetResource(Message.Mes_RunningImport);
                 ISolidDataCore solidData = renranoWindow.ManagerFactory.CreateSolidDataCore(renranoWindow, pcbData, true);
                 // The callback may run after this method has already returned, so its success or
                 // failure message is separate from the one shown below; the final result only
@@ -238,7 +238,7 @@ sealed class ImportViewerIdfCommand : CommandBase
                     else if (s == false)
                     {
                         RenranoModule.UIDialog.MessageDialog_Show(
-                            GetResource(Message.Could_Not_Be_Imported),
+                            GetResource(Message.Mes_ImportError),
                             MessageDialog_CaptionType.Error
                         );
                     }
@@ -253,7 +253,7 @@ sealed class ImportViewerIdfCommand : CommandBase
         if (result)
         {
             RenranoModule.UIDialog.MessageDialog_Show(
-                GetResource(Message.New_Generate_Completed),
+                GetResource(Message.Mes_Import),
                 MessageDialog_CaptionType.Notice
             );
 
@@ -261,7 +261,7 @@ sealed class ImportViewerIdfCommand : CommandBase
         }
 
         RenranoModule.UIDialog.MessageDialog_Show( 
-            GetResource(Message.Could_Not_Be_Imported), 
+            GetResource(Message.Mes_ImportError), 
             MessageDialog_CaptionType.Error 
         );
         

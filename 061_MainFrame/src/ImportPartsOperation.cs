@@ -153,7 +153,7 @@ internal sealed class ImportPartsOperation : CommandBase
 			case ImportCheckResult.Cancelled: return false;
 			case ImportCheckResult.NoResults:
 				UIDialog.MessageDialog_Show(
-					Renrano_.Message(LM.Message.NoImportTargets),
+					Renrano_.Message(LM.Message.Mes_ConvertProjectNothingObject),
 					MessageDialog_CaptionType.Information,
 					MessageBoxButton.OK);
 				return false;
@@ -207,7 +207,7 @@ internal sealed class ImportPartsOperation : CommandBase
 			if (needsConvert)
 			{
 				UIDialog.MessageDialog_Show(
-					Renrano_.Message(LM.Message.ImportRequiresConversion),
+					Renrano_.Message(LM.Message.Mes_Mng_FileConvertUnsupportedConvert),
 					MessageDialog_CaptionType.Warning);
 				return ImportCheckResult.Failed;
 			}
@@ -378,7 +378,7 @@ internal sealed class ImportPartsOperation : CommandBase
 							{
 								info.SharedName,
 								info.FileName,
-								Renrano_.Message(LM.Message.FileAlreadyExists),
+								Renrano_.Message(LM.Message.Mes_SameNameInFolder),
 							});
 						continue;
 					}
@@ -393,7 +393,7 @@ internal sealed class ImportPartsOperation : CommandBase
 							{
 								info.SharedName,
 								info.FileName,
-								Renrano_.Message(LM.Message.PathTooLong),
+								Renrano_.Message(LM.Message.Mes_ConvertProjectLongName),
 							});
 						continue;
 					}
@@ -405,7 +405,7 @@ internal sealed class ImportPartsOperation : CommandBase
 						{
 							info.SharedName,
 							info.FileName,
-							Renrano_.Message(LM.Message.ExportCompleted),
+							Renrano_.Message(LM.Message.Mes_Export),
 						});
 					// The path is recorded even if ExportObject skipped the save because the
 					// object was not reported complete.
@@ -428,12 +428,12 @@ internal sealed class ImportPartsOperation : CommandBase
 		var dialog =
 			new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.Information)
 			{
-				TopMessage = Renrano_.Message(LM.Message.ExportResult),
+				TopMessage = Renrano_.Message(LM.Message.Mes_Export),
 			};
 		dialog.ResetColumns();
-		dialog.AddColumn(Renrano_.Message(LM.String.Name), 200d);
-		dialog.AddColumn(Renrano_.Message(LM.String.FileName), 150d);
-		dialog.AddColumn(Renrano_.Message(LM.String.Message), 350d);
+		dialog.AddColumn(Renrano_.Message(LM.String.Str_Name), 200d);
+		dialog.AddColumn(Renrano_.Message(LM.String.Str_FileName), 150d);
+		dialog.AddColumn(Renrano_.Message(LM.String.Str_Result), 350d);
 		return dialog;
 	}
 

@@ -78,7 +78,7 @@ sealed class ImportSchematicCommand : CommandBase
 
         // The status-bar navigator is disposed as soon as Convert returns, so it covers only the
         // conversion and not the dialogs that follow.
-        using (var nav = ProgressNavigator.CreateNavigator(LM.GetResource(LM.Message.Imp_Def_StatusBarMessage)))
+        using (var nav = ProgressNavigator.CreateNavigator(LM.GetResource(LM.Message.Mes_RunningConvert)))
         {
             ret = documentWork.Convert(win, saveFilePath);
             if (ret == null) return null;
@@ -152,7 +152,7 @@ sealed class ImportSchematicCommand : CommandBase
                 // Success, which suppresses both the failure dialog and the completion message.
                 if (ProjectManager != null)
                 {
-                    using (var nav = ProgressNavigator.CreateNavigator(LM.GetResource(LM.Message.Imp_Def_StatusBarMessage)))
+                    using (var nav = ProgressNavigator.CreateNavigator(LM.GetResource(LM.Message.Mes_RunningConvert)))
                     {
                         //接続チェック
                         var correctivePartsList = new Dictionary<string, Dictionary<string, string>>();
@@ -313,7 +313,7 @@ sealed class ImportSchematicCommand : CommandBase
             {
                 // The progress counter is created with 2 steps and is disposed before the failure
                 // dialog is shown.
-                using (win.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Imp_Def_StatusBarMessage), 2))
+                using (win.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Mes_RunningConvert), 2))
                 {
                     if (string.IsNullOrEmpty(filePath.Trim()))
                         return MainFrameOprationResult.Error;
@@ -499,7 +499,7 @@ sealed class ImportSchematicCommand : CommandBase
         bool Success = false;
         try
         {
-            using (win.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Imp_Def_StatusBarMessage), 2))
+            using (win.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Mes_RunningConvert), 2))
             {
                 var documentWork = new ProtelConverterViewModel(files);
 
@@ -623,7 +623,7 @@ sealed class ImportSchematicCommand : CommandBase
                 // A project that is already open cannot be the save target.
                 if (window.Projects.ContainsKey(key))
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Err_Aa_Duplicate_ProjectOpen), MessageDialog_CaptionType.Error);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SelectAnotherProject), MessageDialog_CaptionType.Error);
                     saveFileName = fileName;
                     saveFilePath = filePath;
                     return true;

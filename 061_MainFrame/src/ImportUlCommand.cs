@@ -65,7 +65,7 @@ internal sealed class ImportUlCommand : CommandBase
         // The position-correction warning is shown before the picker, so it appears even if the
         // user then cancels.
         RenranoModule.UIDialog.MessageDialog_Show(
-            Renrano_.Message(LM.Message.STRMSG_INFOMATION_PSC_ATTENTION_POSITION_CORRECTION),
+            Renrano_.Message(LM.Message.Mes_UltraLibrarian_Notice),
             MessageDialog_CaptionType.Warning);
 
         var dialog = FileDialog.CreateOpenXmlFileDialog();
@@ -115,7 +115,7 @@ internal sealed class ImportUlCommand : CommandBase
                                 // were listed.
                                 if (System.IO.File.Exists(qcomFile) == false)
                                 {
-                                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.STRMSG_ERROR_THIS_FORMAT_NOT_SUPPORTED), MessageDialog_CaptionType.Exclamation);
+                                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_InvalidFileFormatError), MessageDialog_CaptionType.Exclamation);
                                     return MainFrameOprationResult.Error;
                                 }
 
@@ -126,7 +126,7 @@ internal sealed class ImportUlCommand : CommandBase
                                     var errMsg = RenranoModule.UIDialog.CreateMessageListDialog(
                                          MessageListDialog_ButtonType.OKCancel, MessageCaptionType.Information);
 
-                                    errMsg.TopMessage = LM.GetResource(LM.Message.STRMES_ERROR_LIST_DISPLAY_FOR_UL_ERROR_CHECK_AFTER_EXCUTION_COMMAND);
+                                    errMsg.TopMessage = LM.GetResource(LM.Message.Mes_ULImport_Waring);
                                     errMsg.ResetColumns();
                                     errMsg.AddColumn(LM.GetResource(ResourceStrings.LookupString(28721)), 100d);
                                     errMsg.AddColumn(LM.GetResource(ResourceStrings.LookupString(28726)), double.NaN);
@@ -158,7 +158,7 @@ internal sealed class ImportUlCommand : CommandBase
         {
             // Every failure, including a thrown converter error, is reported with the same
             // unsupported-format text plus the exception message.
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.STRMSG_ERROR_THIS_FORMAT_NOT_SUPPORTED) + "¥n" + ex.Message, MessageDialog_CaptionType.Exclamation);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_InvalidFileFormatError) + "¥n" + ex.Message, MessageDialog_CaptionType.Exclamation);
             return MainFrameOprationResult.Error;
         }
         finally

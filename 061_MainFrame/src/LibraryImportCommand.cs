@@ -186,7 +186,7 @@ sealed class LibraryImportCommand : CommandBase
         // Importing needs project-based parts storage, so the command stops early without it.
         if (!Parts.UseProjectIO)
         {
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.NOT_SUPPORT_PROJECT_IO).F(ResourceStrings.LookupString(30652)), MessageDialog_CaptionType.Information);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_CannotExecuteForTemporaryProject).F(ResourceStrings.LookupString(30652)), MessageDialog_CaptionType.Information);
             return MainFrameOprationResult.Error;
         }
 
@@ -295,7 +295,7 @@ sealed class LibraryImportCommand : CommandBase
                         }
                         if (string.IsNullOrEmpty(tmpTopLibPath))
                         {
-                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IMPORT_FAILED), MessageDialog_CaptionType.Error);
+                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ImportError), MessageDialog_CaptionType.Error);
                             return MainFrameOprationResult.Error;
                         }
 
@@ -358,14 +358,14 @@ sealed class LibraryImportCommand : CommandBase
                 }
                 else
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IMPORT_FAILED), MessageDialog_CaptionType.Error);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ImportError), MessageDialog_CaptionType.Error);
                     return MainFrameOprationResult.Error;
                 }
             }
         }
         catch (Exception)
         {
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IMPORT_FAILED), MessageDialog_CaptionType.Error);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ImportError), MessageDialog_CaptionType.Error);
             return MainFrameOprationResult.Error;
         }
         finally

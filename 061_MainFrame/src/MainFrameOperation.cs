@@ -74,7 +74,7 @@ sealed class ResetWorkspaceCommand : CommandBase
     {
         // The workspace is reset only when the user answers Yes. Any other answer leaves the
         // workspace as it is, and the command still returns OK.
-        MessageBoxResult result = RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.DOCUMENT_CLOSE), MessageDialog_CaptionType.Caption, MessageBoxButton.YesNo);
+        MessageBoxResult result = RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_ClearWorkSpace), MessageDialog_CaptionType.Caption, MessageBoxButton.YesNo);
         switch (result)
         {
             case MessageBoxResult.Yes:
@@ -248,7 +248,7 @@ sealed class ShowAuthorityCommand : CommandBase
         {
             // Any exception raised while creating or showing the dialog, or while opening the
             // sections, is caught here and shown as a single error message.
-            MessageDialog.Show(Renrano_.Message(LM.Message.PROJECT_INFORMATION_OPEN_ERROR), MessageDialog.CaptionType.Error);
+            MessageDialog.Show(Renrano_.Message(LM.Message.Mes_NotifyError), MessageDialog.CaptionType.Error);
         }
         return MainFrameOprationResult.Error;
     }
@@ -282,7 +282,7 @@ sealed class OpenHelpLinkCommand : CommandBase
     {
         // The guide address comes from a localised message string and is handed to the process
         // launcher as is.
-        Renrano.Utility.IO.Process.Start(Renrano_.Message(LM.String.RENRANO_ADVANCED_GUIDE_URL));
+        Renrano.Utility.IO.Process.Start(Renrano_.Message(LM.String.Str_URL_StatupBlogsExperienced));
 
         return MainFrameOprationResult.OK;
     }
@@ -336,11 +336,11 @@ sealed class ShowLicenseLimitCommand : CommandBase
                     // it takes both the pin and the layer limits.
                     if (renranoWindow.CurrentDataCore != null)
                     {
-                        renranoWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.LIMIT_LT_PROTETC_VIEW).F(ApplicationRole.PinsLimitCount), true);
+                        renranoWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.Mes_OverLimit_Com_SCH).F(ApplicationRole.PinsLimitCount), true);
                     }
                     else
                     {
-                        renranoWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.LIMIT_LT_PROTETC_EDIT).F(ApplicationRole.PinsLimitCount, ApplicationRole.LayerLimitCount), true);
+                        renranoWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.Mes_OverLimit_Com_PCB).F(ApplicationRole.PinsLimitCount, ApplicationRole.LayerLimitCount), true);
                     }
                 }
             }
@@ -534,7 +534,7 @@ sealed class OpenReferenceCommand : CommandBase
     public MainFrameOprationResult Run(IRenranoWindow renranoWindow)
     {
         // The getting-started address comes from a localised message string.
-        Renrano.Utility.IO.Process.Start(Renrano_.Message(LM.String.RENRANO_GETSTARTED_URL));
+        Renrano.Utility.IO.Process.Start(Renrano_.Message(LM.String.Str_URL_StatupBlogsBeginner));
         return MainFrameOprationResult.OK;
     }
     public override string ToString()

@@ -54,7 +54,7 @@ internal sealed class OpenSolidDataFileCommand : CommandBase
 
             filename = dlg.FileName;
         }
-        prog = LM.GetResource(LM.Message.FileOpen);
+        prog = LM.GetResource(LM.Message.Mes_RunningImport);
 
         // Matching is case-insensitive on the document identifier, so the same file under
         // different casing activates the open document instead of loading a second copy.
@@ -87,7 +87,7 @@ internal sealed class OpenSolidDataFileCommand : CommandBase
             }
             else if (alres == false)
             {
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FileOpenError), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ImportError), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
             }
         }, prog);
         return MainFrameOprationResult.OK;

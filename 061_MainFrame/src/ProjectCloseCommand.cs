@@ -68,7 +68,7 @@ internal sealed class ProjectCloseCommand : CommandBase
         if (ExsistSave())
         {
             // プロジェクト名を指定して保存
-            var msgBoxResult = QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message._XXX_did_not_saved_).F(projectManager.ProjectName), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
+            var msgBoxResult = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_EditedProject_Close).F(projectManager.ProjectName), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
 
             switch (msgBoxResult)
             {

@@ -47,7 +47,7 @@ internal sealed class UlDialogCommand : CommandBase
 			// Shows the same position-correction warning as the UL import before the converter
 			// dialog.
 			RenranoModule.UIDialog.MessageDialog_Show(
-				Renrano_.Message(LM.Message.STRMSG_INFOMATION_PSC_ATTENTION_POSITION_CORRECTION),
+				Renrano_.Message(LM.Message.Mes_UltraLibrarian_Notice),
 				Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
 			RenranoModule.UIDialog.ULDialog_DoOpen(window);
 			return MainFrameOprationResult.OK;

@@ -240,7 +240,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
         switch (ids.Count < 2)
         {
             case true:
-                MessageDialog.Show(System.Quadcept_.Message(System.LanguageMessages.Message.SELECT_TEN_TWENTY_ROUTE), MessageDialog.CaptionType.CONFIRMATION);
+                MessageDialog.Show(System.Renrano_.Message(System.LanguageMessages.Message.SELECT_TEN_TWENTY_ROUTE), MessageDialog.CaptionType.CONFIRMATION);
                 return OperationResult.CONTINUED;
         }
 
@@ -251,7 +251,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
         {
             if (alignAngle != GetLengthBetweenTwoPointInFootprint(data, ids[i]))
             {
-                MessageDialog.Show(System.Quadcept_.Message(System.LanguageMessages.Message.SAME_ANGLE_REQUIED), MessageDialog.CaptionType.CONFIRMATION);
+                MessageDialog.Show(System.Renrano_.Message(System.LanguageMessages.Message.SAME_ANGLE_REQUIED), MessageDialog.CaptionType.CONFIRMATION);
                 return OperationResult.CONTINUED;
             }
         }

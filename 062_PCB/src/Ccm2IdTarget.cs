@@ -20,7 +20,7 @@ internal sealed class Ccm2IdTarget : IFrcTarget
         FootPrint target = footPrint;
 
         yield return new FrcErrorConfig().SetTarget1(target.Reference)
-                                         .SetTarget2(System.Quadcept_.Message((LanguageMessages.Message)678))
+                                         .SetTarget2(System.Renrano_.Message((LanguageMessages.Message)678))
                                          .SetPoint(((AbstractData)target).CenterPoint())
                                          .SetLayer(target.Layer);
     }

@@ -84,7 +84,7 @@ internal sealed class ChangeLayerCommand : OperationCommand {
 		if (player == null) return OperationResult.PARAMETER_ERROR;    //存在しないプレーン
 		if (ids == null || ids.Length == 0) return OperationResult.PARAMETER_ERROR;
 		if (!CheckValidationFootprintAssign(p, parentLayer, ids, out var error_infos)) {
-			if (error_infos.Any()) throw new FailChangeTopBottomFootprintShapeException(error_infos, System.Quadcept_.Message(System.LanguageMessages.Message.otherError));
+			if (error_infos.Any()) throw new FailChangeTopBottomFootprintShapeException(error_infos, System.Renrano_.Message(System.LanguageMessages.Message.otherError));
 		}
 		using (var content = p.CreateSection_SheetMultiEntryCommand()) {
 			using (AbstractVoid.GeometriesCaches.Instance.CreateSection_Cache()) {

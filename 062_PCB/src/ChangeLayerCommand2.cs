@@ -47,7 +47,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
             var viaStack = FindViaStackFromCandidates(p, tailPoint, routeLayer, layerLength, netName);
             if (viaStack == null)
             {
-                p.RaiseGeneralNotifyEvent(System.Quadcept_.Message(System.LanguageMessages.Message.Fail_CantCreateViaStack));
+                p.RaiseGeneralNotifyEvent(System.Renrano_.Message(System.LanguageMessages.Message.Fail_CantCreateViaStack));
                 return false;
             }
             netNameViaDictionary[netName] = viaStack;
@@ -75,7 +75,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
             var fits = p.Environment.DesignRule.GetViaStacks(p.DesignRuleMap, netName, routeLayer, tailPoint).Where(s => s.GetLayerLength().In(layerLength)).ToList();
             if (!fits.Any())
             {
-                p.RaiseGeneralNotifyEvent(System.Quadcept_.Message(System.LanguageMessages.Message.Fail_CantCreateViaStack));
+                p.RaiseGeneralNotifyEvent(System.Renrano_.Message(System.LanguageMessages.Message.Fail_CantCreateViaStack));
                 return false;
             }
             Data.PCB.ViaStack fit = null;
@@ -547,7 +547,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
                                 // layer.
                                 if (zeroCondition == true)
                                 {
-                                    p.RaiseGeneralNotifyEvent(System.Quadcept_.Message(System.LanguageMessages.Message.Fail_CantCreateViaStack));
+                                    p.RaiseGeneralNotifyEvent(System.Renrano_.Message(System.LanguageMessages.Message.Fail_CantCreateViaStack));
                                     return OperationResult.Success;
                                 }
 

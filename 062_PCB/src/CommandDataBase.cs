@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static System.Quadcept_;
+using static System.Renrano_;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
 using Renrano.Interface;

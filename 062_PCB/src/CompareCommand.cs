@@ -102,7 +102,7 @@ internal sealed class CompareCommand : OperationCommand
         // is shown and the command stops.
         if (names.Count == 0)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message((LanguageMessages.Message)834), MessageDialog_CaptionType.ERROR);
+            QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message((LanguageMessages.Message)834), MessageDialog_CaptionType.ERROR);
             return OperationResult.FAILED;
         }
 

@@ -146,7 +146,7 @@ sealed class DeleteSelectedObjectsCommand2 : OperationCommand
         // instead of deleting.
         IEnumerable<int> ActualIDs = p.TempDataManager.SelectedIDs.ToArray().Except(Locked_IDs);
         //選択状態の図面オブジェクトのうち値オブジェクトがない場合、何もしない
-        if (!ActualIDs.Any()) { p.RaiseGeneralNotifyEvent(System.Quadcept_.Message(LanguageMessages.Message.MSG_0401)); return OperationResult.ERROR; }
+        if (!ActualIDs.Any()) { p.RaiseGeneralNotifyEvent(System.Renrano_.Message(LanguageMessages.Message.MSG_0401)); return OperationResult.ERROR; }
 
         // The geometry cache, the multi-entry section and fast analysis all wrap the delete and
         // the recalculation, so the deletions and clearance updates form one history step.

@@ -147,7 +147,7 @@ internal sealed class ElefabOpenCommand : OperationCommand
 
         // An empty URI shows the message dialog; otherwise the URI is launched.
         if (String_.IsEmpty(c))
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(LanguageMessages.Message.Message_736), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Message);
+            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.Message_736), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Message);
         else
             Renrano.Utility.IO.Process.Start(c, null);
 

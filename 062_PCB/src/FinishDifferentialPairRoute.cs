@@ -120,7 +120,7 @@ internal sealed class FinishDifferentialPairRoute : OperationCommand
                     {
                         // If any net has no usable via, a warning is shown and the command stops.
                         // No tail via has been replaced at that point.
-                        UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.ViaStackNotAvailable), MessageDialog_CaptionType.Warning);
+                        UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_FailedToConnectRoutesBecauseOfFailingToFindViaStack), MessageDialog_CaptionType.Warning);
                         return OperationResult.Complete;
                     }
                 }

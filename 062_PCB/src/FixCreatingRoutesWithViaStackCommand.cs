@@ -75,7 +75,7 @@ internal sealed class FixCreatingRoutesWithViaStackCommand : OperationCommand
             {
                 if (dataCore.Environment.CreatingViaStacks.IsEmpty())
                 {
-                    dataCore.RaiseGeneralNotifyEvent(global::System.Quadcept_.Message(global::System.LanguageMessages.Message.MPathCommand_RouteCommand_PairCommand));
+                    dataCore.RaiseGeneralNotifyEvent(global::System.Renrano_.Message(global::System.LanguageMessages.Message.MPathCommand_RouteCommand_PairCommand));
                 }
                 else
                 {

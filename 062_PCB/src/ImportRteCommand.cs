@@ -180,7 +180,7 @@ sealed class ImportRteCommand : OperationCommand
                             // 追加するインスタンス名と同じ固定されたインスタンスが存在する場合は削除
                             if ((window.DataManager.Objects.NetObjects.At(net) ?? new List<AbstractData>()).IsEmpty())
                             {
-                                warnings.Add(System.Quadcept_.Message(Message.PCB_Command_RteConvert_Fix_Escape_2).F(net));
+                                warnings.Add(System.Renrano_.Message(Message.PCB_Command_RteConvert_Fix_Escape_2).F(net));
                                 continue;
                             }
 
@@ -206,7 +206,7 @@ sealed class ImportRteCommand : OperationCommand
             {
                 using (var listDialog = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Warning))
                 {
-                    listDialog.TopMessage = System.Quadcept_.Message(Message.RTE_Done);
+                    listDialog.TopMessage = System.Renrano_.Message(Message.RTE_Done);
                     listDialog.ResetColumns(false, false);
                     listDialog.AddColumn(GetResource(StringTable.GetString(62567)), 576);
 

@@ -21,7 +21,7 @@ internal sealed class LocalLibraryTarget2 : IFrcTarget
         // The reference, the message and the centre point on the footprint's layer let the user
         // find the part on the board.
         yield return new FrcErrorConfig().SetTarget1(target.Reference)
-                                         .SetTarget2(System.Quadcept_.Message((LanguageMessages.Message)677))
+                                         .SetTarget2(System.Renrano_.Message((LanguageMessages.Message)677))
                                          .SetPoint(((AbstractData)target).CenterPoint())
                                          .SetLayer(target.Layer);
     }

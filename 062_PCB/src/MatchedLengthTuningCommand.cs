@@ -198,7 +198,7 @@ internal sealed class MatchedLengthTuningCommand : OperationCommand
 
         if (RGCount == 0)
         {
-            var DT = Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(LanguageMessages.Message.Message_860), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.QuestionDepth2);
+            var DT = Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.Message_860), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.QuestionDepth2);
             return OperationResult.Failure;
         }
 

@@ -29,15 +29,15 @@ internal sealed class NetlistDifferenceApplier
 
 	private readonly Dictionary<string, ConnectionPoint> connectionPointDictionary;
 
-	private readonly string errorMessage_NoFoundFootPrint = System.Quadcept_.Message(System.LanguageMessages.Message.NotFoundFootPrint);
+	private readonly string errorMessage_NoFoundFootPrint = System.Renrano_.Message(System.LanguageMessages.Message.NotFoundFootPrint);
 
-	private readonly string errorMessage_NoLoadFootPrint = System.Quadcept_.Message(System.LanguageMessages.Message.NotLoadFootPrint);
+	private readonly string errorMessage_NoLoadFootPrint = System.Renrano_.Message(System.LanguageMessages.Message.NotLoadFootPrint);
 
-	private readonly string errorMessage_NoFoundPinNumber = System.Quadcept_.Message(System.LanguageMessages.Message.NotFoundPinNumber);
+	private readonly string errorMessage_NoFoundPinNumber = System.Renrano_.Message(System.LanguageMessages.Message.NotFoundPinNumber);
 
-	private readonly string errorMessage_NoFoundConnectionPoint = string.Format(StringTable.GetString(51949), System.Quadcept_.Message(System.LanguageMessages.Message.NotFoundConnectionPoint), System.LanguageMessages.GetResource(System.LanguageMessages.Type.ConnectionPoint));
+	private readonly string errorMessage_NoFoundConnectionPoint = string.Format(StringTable.GetString(51949), System.Renrano_.Message(System.LanguageMessages.Message.NotFoundConnectionPoint), System.LanguageMessages.GetResource(System.LanguageMessages.Type.ConnectionPoint));
 
-	private readonly string errorMessage_ErrorInner = System.Quadcept_.Message(System.LanguageMessages.Message.ErrorInner);
+	private readonly string errorMessage_ErrorInner = System.Renrano_.Message(System.LanguageMessages.Message.ErrorInner);
 
 	public NetlistDifferenceApplier(IPCBDataCore p)
 	{

@@ -122,7 +122,7 @@ sealed class PlaceLibraryCommand : Renrano.Command.PCB.Operation.OperationComman
             window.Environment.Mode.OnPropertyChanged("ClearAllSelectedItems");
             // The alert is dispatched asynchronously so it shows after placement finishes. If
             // there is no WPF Application, it is silently skipped.
-            if(bottomFootprintDisabled) System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action<string>(PlaceLibraryCommand.ShowAlertMessage), new object[] { System.Quadcept_.Message(System.LanguageMessages.BottomFootprintNotAllowed) });
+            if(bottomFootprintDisabled) System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action<string>(PlaceLibraryCommand.ShowAlertMessage), new object[] { System.Renrano_.Message(System.LanguageMessages.BottomFootprintNotAllowed) });
                 window.CommandManager.Commands.Refresh.Exucecute();
         }
         return OperationResult.Fail;

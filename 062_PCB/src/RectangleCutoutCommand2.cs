@@ -8,7 +8,7 @@ using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Type;
-using static System.Quadcept_;
+using static System.Renrano_;
 using PointL = System.Drawing.PointL;
 using Point = System.Drawing.Point;
 

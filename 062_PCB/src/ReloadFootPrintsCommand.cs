@@ -164,7 +164,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
                 break;
             default:
                 {
-                    MessageBoxResult result = QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(LanguageMessages.Message.W_DC00009), MessageDialog_CaptionType.Information, MessageBoxButton.OKCancel);
+                    MessageBoxResult result = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.W_DC00009), MessageDialog_CaptionType.Information, MessageBoxButton.OKCancel);
                     if (result == MessageBoxResult.Cancel) return Utility.Type.OperationResult.Cancel;
                     break;
                 }
@@ -205,7 +205,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
                         }
                     }
                 }
-                else dialog.AddMessage(string.Format(System.Quadcept_.Message(LanguageMessages.Message.S_DC00021), target.Reference.ToStringOrEmpty()));
+                else dialog.AddMessage(string.Format(System.Renrano_.Message(LanguageMessages.Message.S_DC00021), target.Reference.ToStringOrEmpty()));
             }
         }
 

@@ -96,14 +96,14 @@ internal sealed class RouteMultipleCommand : OperationCommand
         // At least two tracks, or two pads and vias, must be selected to route in parallel.
         if (selectedIDShape.Length <= 1 && selectedIDObj.Length <= 1)
         {
-            window.RaiseGeneralNotifyEvent(System.Quadcept_.Message((LanguageMessages.Message)950));
+            window.RaiseGeneralNotifyEvent(System.Renrano_.Message((LanguageMessages.Message)950));
             return OperationResult.NG;
         }
 
         // Tracks and pads or vias cannot be mixed in one parallel route.
         if (selectedIDShape.Length != 0 && selectedIDObj.Length != 0)
         {
-            window.RaiseGeneralNotifyEvent(System.Quadcept_.Message((LanguageMessages.Message)956));
+            window.RaiseGeneralNotifyEvent(System.Renrano_.Message((LanguageMessages.Message)956));
             return OperationResult.NG;
         }
 
@@ -156,7 +156,7 @@ internal sealed class RouteMultipleCommand : OperationCommand
         window.TempDataManager.SelectedObjects.Clear();
         if (points.Count <= 1)
         {
-            window.RaiseGeneralNotifyEvent(System.Quadcept_.Message((LanguageMessages.Message)950));
+            window.RaiseGeneralNotifyEvent(System.Renrano_.Message((LanguageMessages.Message)950));
             return OperationResult.NG;
         }
 
@@ -361,7 +361,7 @@ internal sealed class RouteMultipleCommand : OperationCommand
         //ピッチの設定確認
         var inputDuDialog =
             QuadceptModule.UIDialog.CreateInputDuDialog(
-                System.Quadcept_.Message((LanguageMessages.Message)943), System.Quadcept_.Message((LanguageMessages.String)76), pitch, window.Environment.Unit, false);
+                System.Renrano_.Message((LanguageMessages.Message)943), System.Renrano_.Message((LanguageMessages.String)76), pitch, window.Environment.Unit, false);
         if (!inputDuDialog.ShowDialog().GetValueOrDefault())
             return OperationResult.NG;
 

@@ -68,7 +68,7 @@ internal sealed class SelectEcoTargetCommand : OperationCommand {
         }
         // When no other board exists anywhere, a warning is shown instead of an empty dialog.
         if (availableObjects.Count == 0) {
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(LanguageMessages.Message.NoComparablePCB), MessageDialog_CaptionType.Warning);
+            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.NoComparablePCB), MessageDialog_CaptionType.Warning);
             return OperationResult.FAILED;
         }
 

@@ -20,7 +20,7 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Utility.Const;
 using Renrano.Command.DetailCommand.ValidationAssign;
 
-using QT = System.Quadcept_;
+using QT = System.Renrano_;
 
 /// <summary>
 /// Turns the bottom-side footprint flag on or off for every selected footprint, but only after

@@ -76,7 +76,7 @@ sealed class SetTextCommand3 : OperationCommand
                 if (element.ParentData is ILibraryAttributeReader reader)
                     if (reader.GetAttribute(element.SharedAttribute) == null)
                     {
-                        window.RaiseGeneralNotifyEvent(System.Quadcept_.Message(System.LanguageMessages.Message.TextPropertyNotSet));
+                        window.RaiseGeneralNotifyEvent(System.Renrano_.Message(System.LanguageMessages.Message.TextPropertyNotSet));
                         return OperationResult.CommandNG;
                     }
             }

@@ -75,7 +75,7 @@ internal sealed class UpdatePanelCommand : OperationCommand
         if (p.DataManager.Objects.Panels.Any() == false)
         {
             // An empty panel collection warns the user and stops before a dialog is opened.
-            QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(LanguageMessages.Message.NoPanel), MessageDialog_CaptionType.Warning);
+            QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.NoPanel), MessageDialog_CaptionType.Warning);
             return OperationResult.IncompleteParameters;
         }
 

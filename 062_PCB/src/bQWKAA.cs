@@ -38,7 +38,7 @@ internal sealed class UnapprovedTarget : IFrcTarget
     {
         FootPrint target = footPrint;
         yield return new FrcErrorConfig().SetTarget1(target.Reference)
-                                         .SetMeasuredValue(System.Quadcept_.Message((LanguageMessages.String)71))
+                                         .SetMeasuredValue(System.Renrano_.Message((LanguageMessages.String)71))
                                          .SetPoint(((AbstractData)target).CenterPoint())
                                          .SetLayer(target.Layer);
     }

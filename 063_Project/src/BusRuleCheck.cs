@@ -81,7 +81,7 @@ internal sealed class BusRuleCheck : RuleCheckBase, IRuleCheckCommand, IRuleChec
             {
                 if (!Check(busRuleGroup, pin, definedNetName, out var wrongPinName))
                 {
-                    errorDataDictionary.AddSoldafenError(new SoldafenErrorConfig().SetType(errType, SOLDAFENCheckType.BusRule).SetTarget(Renrano_.Message(System.LM.String.BusRuleMismatchPinName, wrongPinName), definedNetName).SetSheet(dataCoreInfo).SetPoint(pin.CenterPoint()));
+                    errorDataDictionary.AddSoldafenError(new SoldafenErrorConfig().SetType(errType, SOLDAFENCheckType.BusRule).SetTarget(Renrano_.Message(System.LM.String.Str_SOLDAFEN_BusRule, wrongPinName), definedNetName).SetSheet(dataCoreInfo).SetPoint(pin.CenterPoint()));
                 }
             }
         }

@@ -78,7 +78,7 @@ sealed class SaveProjectCommand : ProjectCommandBase
 						return ProjectOperationResult.Error;
 
 				}
-				using (ProgressNavigator.IClient navigator = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Progress_SaveProject)))
+				using (ProgressNavigator.IClient navigator = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Mes_RunningSave)))
 				{
 					using (core.ParentWindow.ProjectWindow.CreateSection_LazyRefresh())
 					{
@@ -468,9 +468,9 @@ sealed class CreatePcbFromSchematicCommand : ProjectCommandBase
 	{
 		bool approvalStateOnly = PartsCcm2IO.SelectedApprovedLatestDefaultValue;
 
-		string msg = Renrano_.Message(LM.Message.Info_ReferCCM2ParametersLastestMode);
+		string msg = Renrano_.Message(LM.Message.Mes_SelectLatestOrApprovedLatestForPCBTransfer);
 		if (approvalStateOnly)
-			msg = Renrano_.Message(LM.Message.Info_ReferCCM2ParametersApprovedLastestMode);
+			msg = Renrano_.Message(LM.Message.Mes_SelectApprovedLatestOrLatestForPCBTransfer);
 		var q = Renrano.Utility.Dialog.MessageDialog.Show(msg, Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, System.Windows.MessageBoxButton.YesNoCancel);
 		if (q == System.Windows.MessageBoxResult.Cancel)
 			return null;
@@ -668,7 +668,7 @@ sealed class ReloadLibrariesCommand : ProjectCommandBase
 			}
 			// The success dialog shows only when no exception occurred; an exception shows its
 			// message, yet the result is still OK.
-			global::Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Dialog_SuccessFinish), global::Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+			global::Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Notify_Complete), global::Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 		}
 		catch (Exception e)
 		{

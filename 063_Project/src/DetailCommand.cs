@@ -110,7 +110,7 @@ internal sealed class ReloadSheetCommand : ProjectCommandBase
                 // touching the sheet.
                 if (identifier.IsUpdated)
                 {
-                    if (MessageDialog.Show(Renrano_.Message(LM.Message._IsNotSaveReload).F(identifier.FixName), MessageDialog.CaptionType.Information, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
+                    if (MessageDialog.Show(Renrano_.Message(LM.Message.Mes_EditCancelFile).F(identifier.FixName), MessageDialog.CaptionType.Information, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
                         return Operation.ProjectOperationResult.Error;
                 }
 
@@ -567,7 +567,7 @@ internal sealed class AddLinkCommand : ProjectCommandBase
         // message; the window is refreshed only after success.
         if (panelName.IsEmpty() || project.AddLinkAs(filePath, panelName, true).IsEmpty())
         {
-            UIDialog.MessageDialog_Show(LM.GetResource(LM.Message._AddLinkFailed), MessageDialog_CaptionType.Error);
+            UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_CannotRegist), MessageDialog_CaptionType.Error);
             return Operation.ProjectOperationResult.Error;
         }
         project.ParentWindow.ProjectWindow.Refresh();

@@ -121,7 +121,7 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
         // With no rules the user is told why, and the command reports Error instead of OK.
         if (environment.Rules.Count == 0)
         {
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ConditionalAttributeRuleIsEmpty), MessageDialog_CaptionType.Information);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_UpdateRuleNotSet), MessageDialog_CaptionType.Information);
             return ProjectOperationResult.Error;
         }
 
@@ -241,10 +241,10 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
                     var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Close, MessageCaptionType.Information);
                     try
                     {
-                        dialog.TopMessage = Renrano_.Message(LM.Message.ConditionalAttributeUpdateResult);
+                        dialog.TopMessage = Renrano_.Message(LM.Message.Mes_UpdateConditionAttribute_Success);
                         dialog.ResetColumns();
-                        dialog.AddColumn(Renrano_.Message(LM.String.Reference), 100d);
-                        dialog.AddColumn(Renrano_.Message(LM.String.AttributeName), 155d);
+                        dialog.AddColumn(Renrano_.Message(LM.String.Str_Reference), 100d);
+                        dialog.AddColumn(Renrano_.Message(LM.String.Str_Attribute), 155d);
                         dialog.AddColumn(LM.GetResource(UpdateCheckListReference), 260d);
 
                         foreach (var updateCheck in updateCheckList)
@@ -253,11 +253,11 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
                             var attribute = updateCheck.Type2;
                             // Empty values are shown as "None" instead of a blank cell.
                             var currentValue =
-                                updateCheck.Type3.IsPresent() ? updateCheck.Type3 : Renrano_.Message(LM.String.None);
+                                updateCheck.Type3.IsPresent() ? updateCheck.Type3 : Renrano_.Message(LM.String.Str_EmptyAttributeValue);
                             var newValue =
-                                updateCheck.Type4.IsPresent() ? updateCheck.Type4 : Renrano_.Message(LM.String.None);
+                                updateCheck.Type4.IsPresent() ? updateCheck.Type4 : Renrano_.Message(LM.String.Str_EmptyAttributeValue);
                             // Each row shows old and new value together in one column.
-                            var Value = Renrano_.Message(LM.String.ValueChange, currentValue, newValue);
+                            var Value = Renrano_.Message(LM.String.Str_Diff_LeftToRight, currentValue, newValue);
 
                             dialog.AddMessage(MessageCaptionType.None, reference, attribute, Value);
                         }
@@ -400,7 +400,7 @@ sealed class AddFileCommand : ProjectCommandBase
                 }
             }
         }
-        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FailedToAddFile), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_CannotRegist), MessageDialog_CaptionType.Information);
 
         return ProjectOperationResult.Error;
     }
@@ -415,7 +415,7 @@ sealed class AddFileCommand : ProjectCommandBase
                 return ProjectOperationResult.OK;
             }
         }
-        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FailedToAddFile), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_CannotRegist), MessageDialog_CaptionType.Information);
 
         return ProjectOperationResult.Error;
     }

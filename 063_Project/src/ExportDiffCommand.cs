@@ -73,7 +73,7 @@ internal sealed class ExportDiffCommand : ProjectCommandBase
             // path.
             exporter.Execute(true, (pathList, serializeResult) =>
             {
-                if (Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(System.LM.Message.OpenExportedFile), Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, System.Windows.MessageBoxButton.YesNo) == System.Windows.MessageBoxResult.Yes)
+                if (Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_ExportedFileAndAskIfOpen), Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, System.Windows.MessageBoxButton.YesNo) == System.Windows.MessageBoxResult.Yes)
                 {
                     Renrano.Utility.IO.Process.Start(option.ExportPath);
                 }

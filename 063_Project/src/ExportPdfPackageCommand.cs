@@ -168,13 +168,13 @@ internal sealed class ExportPdfPackageCommand : ProjectCommandBase
 				// output succeeded, so it signals a finished package.
 				File.Create(directory.PathCombine(projectName + ExportConst.FileIdentifierExt.DoneFile)).Close();
 
-				RenranoModule.UIDialog.MessageDialog_Show(RenranoRes.GetResource(RenranoRes.Message.CoddeptDoPdf_CommpletedOutputNotification_Body), MessageDialog_CaptionType.Notice);
+				RenranoModule.UIDialog.MessageDialog_Show(RenranoRes.GetResource(RenranoRes.Message.Mes_Export), MessageDialog_CaptionType.Notice);
 
 				return ProjectOperationResult.OK;
 			}
 			catch (Exception)
 			{
-				RenranoModule.UIDialog.MessageDialog_Show(RenranoRes.GetResource(RenranoRes.Message.CodeptDoPdf_FailedToNotification_Body), MessageDialog_CaptionType.Warning);
+				RenranoModule.UIDialog.MessageDialog_Show(RenranoRes.GetResource(RenranoRes.Message.Mes_ExportError), MessageDialog_CaptionType.Warning);
 				return ProjectOperationResult.Error;
 			}
 		}

@@ -53,7 +53,7 @@ internal sealed class LTspiceNetListOptionProvider : IExportFileFileNameProvider
             // Validation failure falls through to the final return null, so no option is built.
             if (new Renrano.Data.Spice.SpiceValidate().Validate() == false) {
                 if (warning) {
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.SpiceValidationFailed), MessageDialog_CaptionType.Warning);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Spice_ValidateError), MessageDialog_CaptionType.Warning);
                 }
             } else {
                 if (warning) {
@@ -86,7 +86,7 @@ internal sealed class LTspiceNetListOptionProvider : IExportFileFileNameProvider
                 // Only the interactive path asks before overwriting an existing file.
                 if (warning) {
                     if (File.Exists(_path)) {
-                        if (RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.FileExists), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) {
+                        if (RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_0051), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) {
                             return null;
                         }
                     }
@@ -95,7 +95,7 @@ internal sealed class LTspiceNetListOptionProvider : IExportFileFileNameProvider
             }
         } catch (Exception ex) {
             ExceptionTool.Trap_ShowMessage(ex);
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ExportFailed), MessageDialog_CaptionType.Warning);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.Warning);
         }
         return null;
     }

@@ -127,7 +127,7 @@ internal sealed class NetListOptionProvider : IExportFileFileNameProvider
             }
         } catch (Exception ex) {
             ExceptionTool.Trap_ShowMessage(ex);
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ExportFailed), MessageDialog_CaptionType.Warning);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.Warning);
         }
         return null;
     }

@@ -241,8 +241,8 @@ internal sealed class NetlistValidator
             string net_name = net_calculator.ToDefinedNetName(pin.NetName);
 
             AddError(
-                Renrano_.Message(LM.String.SharedPinConflict),
-                Renrano_.Message(LM.Message.SharedPinNetNameConflict),
+                Renrano_.Message(LM.String.Str_SamePinsWithDifferentNetNames),
+                Renrano_.Message(LM.Message.Mes_SamePinsWithDifferentNetNames),
                 string.Format(StringTable.cbx(36862), symbol.ReferenceWithGateFooter, pin_no, net_name),
                 pin.ID);
         }
@@ -255,8 +255,8 @@ internal sealed class NetlistValidator
             foreach (AbstractData data in net_calculator.Nets[net_name])
             {
                 AddError(
-                    Renrano_.Message(LM.String.NetNameConflict),
-                    Renrano_.Message(LM.Message.NetNameConflictDetail),
+                    Renrano_.Message(LM.String.Str_NetNameOverlap),
+                    Renrano_.Message(LM.Message.Mes_NetNameOverlap),
                     string.Format(StringTable.cbx(36848), data.SharedNetListName, net_name),
                     data.ID);
             }
@@ -277,8 +277,8 @@ internal sealed class NetlistValidator
                     continue;
 
                 AddError(
-                    Renrano_.Message(LM.String.NetNameConflict),
-                    Renrano_.Message(LM.Message.NetNameConflictDetail),
+                    Renrano_.Message(LM.String.Str_NetNameOverlap),
+                    Renrano_.Message(LM.Message.Mes_NetNameOverlap),
                     string.Format(StringTable.cbx(36848), pin.SharedNetListName, net_name),
                     pin.ID);
             }
@@ -293,8 +293,8 @@ internal sealed class NetlistValidator
                 continue;
 
             AddError(
-                Renrano_.Message(LM.String.ReferenceNotSet),
-                Renrano_.Message(LM.Message.ReferenceNotSetDetail),
+                Renrano_.Message(LM.String.Str_ReferenceNotInput),
+                Renrano_.Message(LM.Message.Mes_ReferenceNotInput),
                 symbol.ReferenceWithGateFooter,
                 symbol.ID);
         }
@@ -357,8 +357,8 @@ internal sealed class NetlistValidator
                 continue;
 
             AddError(
-                Renrano_.Message(LM.String.DuplicateReference),
-                Renrano_.Message(LM.Message.DuplicateReferenceDetail),
+                Renrano_.Message(LM.String.Str_ReferenceOverlap),
+                Renrano_.Message(LM.Message.Mes_ReferenceOverlap),
                 library.Reference,
                 first_symbol.Type2.ID);
         }
@@ -377,8 +377,8 @@ internal sealed class NetlistValidator
                 if (reference != reference_with_gate && !duplicated_references.Contains(reference) && duplicated_references.Contains(reference_with_gate))
                 {
                     AddError(
-                        Renrano_.Message(LM.String.DuplicateReference),
-                        Renrano_.Message(LM.Message.DuplicateReferenceDetail),
+                        Renrano_.Message(LM.String.Str_ReferenceOverlap),
+                        Renrano_.Message(LM.Message.Mes_ReferenceOverlap),
                         reference_with_gate,
                         symbol.ID);
                 }
@@ -403,8 +403,8 @@ internal sealed class NetlistValidator
             foreach (var pair in project_data.GetSymbolsFromAllSheets(library.InstanceID))
             {
                 AddError(
-                    Renrano_.Message(LM.String.FootprintNotAssigned),
-                    Renrano_.Message(LM.Message.FootprintNotAssignedDetail, new object[] { AbstractLayer.GetDefaultPhysicalLayerName(layer_no) }),
+                    Renrano_.Message(LM.Type.SOLDAFENCheckType_FootPrintAssign),
+                    Renrano_.Message(LM.Message.Mes_BeNotAssignedFootPrint_TopBottom, new object[] { AbstractLayer.GetDefaultPhysicalLayerName(layer_no) }),
                     pair.Type2.ReferenceWithGateFooter,
                     pair.Type2.ID);
             }
@@ -420,8 +420,8 @@ internal sealed class NetlistValidator
         foreach (var pair in project_data.GetSymbolsFromAllSheets(library.InstanceID))
         {
             AddError(
-                Renrano_.Message(LM.String.FootprintNotFound),
-                string.Format(Renrano_.Message(LM.Message.FootprintNotFoundDetail), AbstractLayer.GetDefaultPhysicalLayerName(layer_no), assigned_footprint.GetFootPrintName(false)),
+                Renrano_.Message(LM.Type.SOLDAFENCheckType_FootPrintCannotRead),
+                string.Format(Renrano_.Message(LM.Message.Mes_NotFoundFootPrint_TopBottom), AbstractLayer.GetDefaultPhysicalLayerName(layer_no), assigned_footprint.GetFootPrintName(false)),
                 pair.Type2.ReferenceWithGateFooter,
                 pair.Type2.ID);
         }
@@ -447,8 +447,8 @@ internal sealed class NetlistValidator
                 continue;
 
             AddError(
-                Renrano_.Message(LM.String.PadNotFound),
-                Renrano_.Message(LM.Message.PadNotFoundDetail),
+                Renrano_.Message(LM.Type.SOLDAFENCheckType_FootPrintMatchedPinNo),
+                Renrano_.Message(LM.Message.Mes_NetDiff_NotFoundPadstack),
                 string.Format(StringTable.cbx(36742), library.Reference, pin_no),
                 library.ID);
         }
@@ -460,7 +460,7 @@ internal sealed class NetlistValidator
             return;
 
         IMessageListDialog dialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Error);
-        dialog.TopMessage = Renrano_.Message(LM.Message.UnlinkedSymbolsExist);
+        dialog.TopMessage = Renrano_.Message(LM.Message.Mes_ExistSymbol);
 
         // Each row's action clears the sheet selection, selects the symbol, and pans to it.
         foreach (var (reference, sheet, id) in UnlinkedSymbols)

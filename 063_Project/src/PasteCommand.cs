@@ -109,7 +109,7 @@ sealed class PasteCommand : ProjectCommandBase
                         }
                         else
                         {
-                            MessageDialog.Show(Renrano_.Message(LM.Message.Detect_Invalid_Drag_and_Drop, string.Empty), MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.Mes_IncorrectFileFormat, string.Empty), MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
                             return ProjectOperationResult.Error;
                         }
                     }
@@ -131,12 +131,12 @@ sealed class PasteCommand : ProjectCommandBase
                     {
                         Name = String_.F("{0}({1})", H.Name, H.ID);
                     }
-                    MessageDialog.Show(Renrano_.Message(LM.Message.Control_DND_ExistOther, Name), MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_ExistSameName, Name), MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
 
                 }
                 catch (ProjectNodeHasGoneAwayException)
                 {
-                    MessageDialog.Show(Renrano_.Message(LM.Message.Detect_Invalid_Drag_and_Drop, string.Empty), MessageDialog.CaptionType.Alert);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_IncorrectFileFormat, string.Empty), MessageDialog.CaptionType.Alert);
                 }
                 catch (Exception E)
                 {

@@ -335,7 +335,7 @@ internal sealed class PortAddressCommand : ProjectCommandBase
             //図枠がない場合はエラー中断
             if (frame == null)
             {
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.NoSkeletalDecorationLines) + StringTable.cbx(36810) + documentLayer.DocumentName, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_NotFoundFrame) + StringTable.cbx(36810) + documentLayer.DocumentName, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return ProjectOperationResult.Error;
             }
 
@@ -348,7 +348,7 @@ internal sealed class PortAddressCommand : ProjectCommandBase
             {
                 // Grid references are built from the frame's row and column numbering, so both
                 // attributes are required.
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.DoNotExistSkeletonSkeletonLines) + StringTable.cbx(36810) + documentLayer.DocumentName, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_NotFoundFrameRowColNumber) + StringTable.cbx(36810) + documentLayer.DocumentName, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return ProjectOperationResult.Error;
             }
         }

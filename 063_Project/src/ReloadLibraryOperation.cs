@@ -64,7 +64,7 @@ internal sealed class ReloadLibraryOperation
 			// preselected, but only if the dialog offers it.
 			if(dcore!=null && dcore.TempDataManager.SelectedObjects.GetObjects<Symbol>().Count()>0)
 			{
-				var db = System.Quadcept_.Message(System.LM.String.RELOAD_FROM_UPDATE_ALL_SYM) ;
+				var db = System.Renrano_.Message(System.LM.String.RELOAD_FROM_UPDATE_ALL_SYM) ;
 				if(mainDialog.UpdateAreas.Contains(db))
 					mainDialog.SelectedUpdateArea = db ;
 			}
@@ -153,7 +153,7 @@ internal sealed class ReloadLibraryOperation
 						ctx.CalcDiffMessageList(x) ;
 					}
 
-					var msg = System.LM.GetResource(System.LM.Message.UpdateCompleted) ;
+					var msg = System.LM.GetResource(System.LM.Message.Mes_0024) ;
 					ctx.ShowMessage(msg, MessageDialog_CaptionType.Information) ;
 				}
 			}

@@ -8,7 +8,7 @@ using Renrano.Type;
 using Renrano.Utility.Alias;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 internal sealed class RevisionCompareResult
 {

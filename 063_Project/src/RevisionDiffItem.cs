@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Command.Project.DetailCommand.Revision;
-using static System.Quadcept_;
+using static System.Renrano_;
 using static Renrano.Utility.Debug.Setting;
 
 /// <summary>

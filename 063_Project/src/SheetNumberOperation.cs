@@ -67,7 +67,7 @@ internal sealed class SheetNumberOperation
 						dataCore.CommandManager.Commands.SetText.Exucecute(id, "") ;
 					else
 					if(x.IsTemp)
-						dataCore.CommandManager.Commands.SetText.Exucecute(id, System.Quadcept_.Message(System.LM.String.TemporaryProject, new object[] { StringTable.cbx(36325) })) ;
+						dataCore.CommandManager.Commands.SetText.Exucecute(id, System.Renrano_.Message(System.LM.String.Str_TemporaryProject, new object[] { StringTable.cbx(36325) })) ;
 					else
 						dataCore.CommandManager.Commands.SetText.Exucecute(id, x.ProjectDirectryAndSheetName(prefix + dataCore.DocumentName)) ;
 				}
@@ -111,7 +111,7 @@ internal sealed class SheetNumberOperation
 		}
 		foreach(var dataCore in x.Sheets)
 			((IDataCoreBase)dataCore).Refresh() ;
-		QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.UpdateCompleted), MessageDialog_CaptionType.Information) ;
+		QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_0024), MessageDialog_CaptionType.Information) ;
 		return ProjectOperationResult.OK ;
 	}
 	public override string ToString() { return StringTable.cbx(36345) ; }

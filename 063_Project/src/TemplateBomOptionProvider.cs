@@ -50,7 +50,7 @@ internal sealed class TemplateBomOptionProvider : IExportFileFileNameProvider
                 }
 
                 if (File.Exists(dialog.ExportPath)) {
-                    if (RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FileExists), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) {
+                    if (RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_0051), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) {
                         return null;
                     }
                 }

@@ -80,14 +80,14 @@ internal sealed class AddUnplacedGateCommand : OperationCommand
                 }
             }
         }
-        var topMessage = Renrano_.Message(LM.Message.NeedLibraryInfo);
+        var topMessage = Renrano_.Message(LM.Message.Mes_UnplacedGateNotFound);
         var failures = new List<(string NotTargetLibrarySheetName, string Reference, string LibraryName)>();
         // Reached when the selection held no multi-gate part, which shows no dialog at all, or
         // when every qualifying part already has all gates placed. Those fully placed parts are
         // listed as failures with a fixed reason.
         if (!dictionary.Any((KeyValuePair<Library, List<string>> a) => a.Value.Any()))
         {
-            var reason = Renrano_.Message(LM.Message.NeedLibraryInfo);
+            var reason = Renrano_.Message(LM.Message.Mes_UnplacedGateNotFound);
             foreach (Library key in dictionary.Keys)
             {
                 var reference = key.Reference;

@@ -435,7 +435,7 @@ internal sealed partial class AutoSignalWireCommand : DetailCommandHandler
         }
         // Failure path: shows an error, clears the temporaries and endpoints, and returns to
         // StartMode so the next click starts over.
-        UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message.AutoRouteFailed), MessageDialog_CaptionType.ErrorOK);
+        UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_AutoRouter_NotFoundRoute), MessageDialog_CaptionType.ErrorOK);
         dataCore.TempDataManager.Clear();
         ViewRefreshCommand.GetInstance().Execute(dataCore);
         schematicDocument.Route.LogicStart = PointL.Empty;

@@ -145,10 +145,10 @@ internal sealed class ClearDeviceBlocksCommand : OperationCommand
                 dialog.TopMessage = __getter.Type1;
 
                 dialog.ResetColumns();
-                dialog.AddColumn(LM.GetResource(LM.Message.DeviceBlockReference), double.NaN);
-                dialog.AddColumn(LM.GetResource(LM.Message.ModuleLibraryList), double.NaN);
-                dialog.AddColumn(Renrano_.Message(LM.String.FileName), double.NaN);
-                dialog.AddColumn(Renrano_.Message(LM.String.FileCreateDateTime), double.NaN);
+                dialog.AddColumn(LM.GetResource(LM.String.Str_DeviceBlockName), double.NaN);
+                dialog.AddColumn(LM.GetResource(LM.String.Str_DeviceBlock), double.NaN);
+                dialog.AddColumn(Renrano_.Message(LM.String.Str_FileName), double.NaN);
+                dialog.AddColumn(Renrano_.Message(LM.String.Str_CreateAt), double.NaN);
 
                 foreach (var filename in conflictDeviceBlocks.Keys)
                 {
@@ -228,7 +228,7 @@ internal sealed class ClearDeviceBlocksCommand : OperationCommand
         core.CommandManager.Commands.Refresh.Exucecute();
         core.ParentWindow.ProjectWindow.Refresh();
 
-        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.UpdateDeviceComplete), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Notify_Complete), MessageDialog_CaptionType.Information);
         // Reports an analyze error result even after a completed cleanup.
         return OperationResult.CommandAnalyzeErrorResult;
     }

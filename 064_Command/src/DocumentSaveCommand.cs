@@ -49,7 +49,7 @@ internal sealed class DocumentSaveCommand
     public CommandResult ShowUnavailableMessage()
     {
         Renrano.Utility.Debug.Setting.Break();
-        RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(Message.Error_UnavailableFunction), MessageDialog_CaptionType.ERROR);
+        RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(Message.Mes_0032), MessageDialog_CaptionType.ERROR);
         return CommandResult.Failure;
     }
 
@@ -67,7 +67,7 @@ internal sealed class DocumentSaveCommand
         {
             if (core.ParentWindow.DocumentManager.IsExists(document.Header.Path))
             {
-                RenranoModule.UIDialog.MessageDialog_Show(GetResource(Message.Error_NotUsableName), MessageDialog_CaptionType.ERROR);
+                RenranoModule.UIDialog.MessageDialog_Show(GetResource(Message.Mes_ExistSameNameRegist), MessageDialog_CaptionType.ERROR);
                 return CommandResult.Failure;
             }
         }
@@ -149,7 +149,7 @@ internal sealed class DocumentSaveCommand
     {
         Ccm2ApproveOption approve = SaveWithApproveRequest.State;
         if (RenranoModule.UIDialog.MessageDialog_Show(
-            Renrano_.Message(Message.Project_ExSchSaveNew),
+            Renrano_.Message(Message.Mes_CreateApproveRequest),
             MessageDialog_CaptionType.INFORMATION,
             System.Windows.MessageBoxButton.YesNo) != MessageBoxResult.Yes)
         {
@@ -200,7 +200,7 @@ internal sealed class DocumentSaveCommand
                 bool isConflict = ccm2UpdatedDoc.IsCcm2SaveConflict(doc.Header.ID);
                 if(isConflict)
                 {
-                    if (Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(Message.Any_編集中にCcmデータが更新されました), Renrano.Utility.Dialog.MessageDialog.CaptionType.WARNING, System.Windows.MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                    if (Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(Message.Mes_Confirm_ConflictSave), Renrano.Utility.Dialog.MessageDialog.CaptionType.WARNING, System.Windows.MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                         return false;
                 }
             }
@@ -211,7 +211,7 @@ internal sealed class DocumentSaveCommand
             {
                 if (ccm2UnderReviewDocument.IsReadOnly())
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(String_.F(Renrano_.Message(Message.Any_は編集できません), Renrano_.Message(LM.String.Any_このファイル)), MessageDialog_CaptionType.ERROR);
+                    RenranoModule.UIDialog.MessageDialog_Show(String_.F(Renrano_.Message(Message.Mes_Ccm2CannotEditApprovedDocument), Renrano_.Message(LM.String.Any_このファイル)), MessageDialog_CaptionType.ERROR);
                     return false;
                 }
             }

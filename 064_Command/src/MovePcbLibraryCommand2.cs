@@ -189,7 +189,7 @@ internal sealed class MovePcbLibraryCommand2 : FreeLineHandlerBase
 		// Warns only when every footprint is locked; a partial lock moves the rest silently.
 		if (pairs.Count == 0)
 		{
-			MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(Renrano_.Message(LM.Message.PCB_LIBRARY_LOCKED), DocumentAlertMessage.AlertType.Warning));
+			MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(Renrano_.Message(LM.Message.Mes_MovePCBLibraryWarningMessage1), DocumentAlertMessage.AlertType.Warning));
 			return false;
 		}
 		return true;
@@ -234,7 +234,7 @@ internal sealed class MovePcbLibraryCommand2 : FreeLineHandlerBase
 				// A second match warns and returns null, which the caller treats as not found.
 				if (found != null)
 				{
-					MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(String_.F(Renrano_.Message(LM.Message.PCB_LIBRARY_DUPLICATED), new object[] { symbol.Reference }), DocumentAlertMessage.AlertType.Warning));
+					MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(String_.F(Renrano_.Message(LM.Message.Mes_FoundSameComponentsAtPCB), new object[] { symbol.Reference }), DocumentAlertMessage.AlertType.Warning));
 					return null;
 				}
 				found = footPrint;
@@ -250,7 +250,7 @@ internal sealed class MovePcbLibraryCommand2 : FreeLineHandlerBase
 				{
 					if (found != null)
 					{
-						MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(String_.F(Renrano_.Message(LM.Message.PCB_LIBRARY_DUPLICATED), new object[] { symbol.Reference }), DocumentAlertMessage.AlertType.Warning));
+						MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(String_.F(Renrano_.Message(LM.Message.Mes_FoundSameComponentsAtPCB), new object[] { symbol.Reference }), DocumentAlertMessage.AlertType.Warning));
 						return null;
 					}
 					found = footPrint;
@@ -259,7 +259,7 @@ internal sealed class MovePcbLibraryCommand2 : FreeLineHandlerBase
 		}
 		if (found == null)
 		{
-			MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(String_.F(Renrano_.Message(LM.Message.PCB_LIBRARY_NOT_FOUND), new object[] { symbol.Reference }), DocumentAlertMessage.AlertType.Warning));
+			MessengerResources.DocumentSearvice.Send<DocumentAlertMessage>(new DocumentAlertMessage(String_.F(Renrano_.Message(LM.Message.Mes_NotFoundComponentAtPCB), new object[] { symbol.Reference }), DocumentAlertMessage.AlertType.Warning));
 		}
 		return found;
 	}

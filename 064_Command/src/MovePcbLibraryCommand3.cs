@@ -50,7 +50,7 @@ internal sealed class MovePcbLibraryCommand3 : OperationCommand
         // With no boards the user is told and nothing changes.
         if (pcbs.Length == 0)
         {
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message.NoPcbInProject), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notice);
+            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_NotFoundPCB), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notice);
             return Renrano.Utility.Type.OperationResult.Error;
         }
         else if (pcbs.Length == 1)
@@ -59,7 +59,7 @@ internal sealed class MovePcbLibraryCommand3 : OperationCommand
             // A single board is taken without asking, but only if it is not edit-limited.
             if (projectMananger.ParentWindow.LimitObserver.IsLimit(pcb as Renrano.Interface.Manager.IPCBDataCore, 0, true))
             {
-                projectMananger.ParentWindow.LimitObserver.ShowMessage(System.Quadcept_.Message(System.LM.Message.PcbEditLimited), false);
+                projectMananger.ParentWindow.LimitObserver.ShowMessage(System.Renrano_.Message(System.LM.Message.Mes_OverLimit_General), false);
                 return Renrano.Utility.Type.OperationResult.Error;
             }
             target = pcb;

@@ -106,7 +106,7 @@ sealed class PlaceImageCommand : OperationCommand
         {
             if (!window.Catetaker.IsRunningOperation)
             {
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FILE_NOT_FOUND), MessageDialog_CaptionType.WARNING, MessageBoxButton.OK);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_FileNotFound), MessageDialog_CaptionType.WARNING, MessageBoxButton.OK);
             }
             return OperationResult.COMMAND_IS_FAULT;
         }
@@ -149,7 +149,7 @@ sealed class PlaceImageCommand : OperationCommand
             if (!window.Catetaker.IsRunningOperation)
             {
                 //メッセージ
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.ERROR_SHEETSELECT), MessageDialog_CaptionType.WARNING);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_Cannot_EditableDocument), MessageDialog_CaptionType.WARNING);
             }
         }
         catch (Exception exc)

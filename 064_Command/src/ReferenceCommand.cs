@@ -60,7 +60,7 @@ internal sealed class ReferenceCommand : OperationCommand
             // same message is shown and nothing changes.
             if (!LibraryHelper.HasSingleLibraryInstance(window.TempDataManager.SelectedObjects.GetObjects<Symbol>()))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.CanNotExecuteUseMultipleObjects));
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_0023));
                 // Refusals still return SUCCESS; the dialog is the only feedback.
                 return OperationResult.SUCCESS;
             }
@@ -75,7 +75,7 @@ internal sealed class ReferenceCommand : OperationCommand
             ViewRefreshCommand.GetInstance().Execute(window);
             return OperationResult.SUCCESS;
         }
-        MessageDialog.Show(Renrano_.Message(LM.Message.CanNotExecuteUseMultipleObjects));
+        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_0023));
         return OperationResult.SUCCESS;
     }
 

@@ -63,7 +63,7 @@ internal sealed class ReloadDeviceBlocksCommand : OperationCommand
     // Both the sheet and the project window are refreshed so that both show the reloaded blocks.
     dataCore.CommandManager.Commands.Refresh.Exucecute();
     dataCore.ParentWindow.ProjectWindow.Refresh();
-    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Completed), MessageDialog_CaptionType.Information);
+    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Notify_Complete), MessageDialog_CaptionType.Information);
     // Cancel is returned even after success; the completion message has already been shown.
     return OperationResult.Cancel;
   }

@@ -79,7 +79,7 @@ internal sealed class ReplaceLibraryCommand2 : OperationCommand
         if (target is null) return OperationResult.NotOperate;
         else if (target is null || Exception_.InvalidStrict(target))
         {
-            RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.InvalidLibrary), MessageDialog_CaptionType.Error);
+            RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_UnplacedPart), MessageDialog_CaptionType.Error);
             return OperationResult.NotOperate;
         }
 
@@ -115,7 +115,7 @@ internal sealed class ReplaceLibraryCommand2 : OperationCommand
                     .ToDictionary(x => x.Key, x => x.Select(y => y.GetGateNumber()).ToHashSet());
             }
         }
-        else if (RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.WouldReplaceAll), MessageDialog_CaptionType.Information, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+        else if (RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_DoYouWantToReplaceSameLibraryWithSelected), MessageDialog_CaptionType.Information, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
         {
             return OperationResult.NotOperate;
         }
@@ -161,7 +161,7 @@ internal sealed class ReplaceLibraryCommand2 : OperationCommand
             diffPinNetNameContainer.SetAddSymbols(add, window);
             diffPinNetNameContainer.CalcDiffMessageList(window.ParentProject);
             //メッセージ追加
-            var totalNum = string.Format(LM.GetResource(LM.Message.RevisedPinNet_Num), diffPtr.ToString());
+            var totalNum = string.Format(LM.GetResource(LM.Message.Mes_FixCount), diffPtr.ToString());
             diffPinNetNameContainer.ShowMessage(totalNum, MessageDialog_CaptionType.RevisedPinNetName);
         }
         return OperationResult.Operated;

@@ -40,7 +40,7 @@ internal sealed class RuleCheckCommand : OperationCommand
             }
             else
             {
-                UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message.NotCheckerRule), MessageDialog_CaptionType.Stop);
+                UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.Mes_RuleCheckFailUnsetOption), MessageDialog_CaptionType.Stop);
                 return false;
             }
         }
@@ -140,7 +140,7 @@ internal sealed class RuleCheckCommand : OperationCommand
         // The project environment is marked dirty after the checks run.
         window.ParentProject.Project.SetIsDirtyProjectEnvironmentIdentifier(true);
 
-        var message = System.Quadcept_.Message(Message.CompletedRuleCheck);
+        var message = System.Renrano_.Message(Message.Mes_RuleCheckFinish);
         if (window.ParentProject.ProjectEnvironment.RuleCheck.EnableSOLDAFEN)
         {
             message += ", " + strSoldafen;

@@ -44,7 +44,7 @@ internal sealed class SaveSymbolCommand : OperationCommand
             var isAuth = AuthIO.IsUserAuth(AuthKindAtUserType.Sch_EditSymbol);
             if (isAuth == false)
             {
-                UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Invalid_AuthForSave), MessageDialog_CaptionType.Error);
+                UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_Auth_CannotBeSaved), MessageDialog_CaptionType.Error);
                 return false;
             }
 
@@ -340,7 +340,7 @@ internal sealed class SaveSymbolCommand : OperationCommand
                     case EditType.BitType.NoteText:
                     {
                         var dialog = UIDialog.CreateInputDialog(Renrano_.Message(LM.Message.Inquire_AfterSaveNoteText),
-                            Renrano_.Message(LM.String.InputDialog_Title_Save));
+                            Renrano_.Message(LM.Menus.Menu_Save));
                         var result = dialog.ShowDialog();
                         if (result != true)
                         {
@@ -376,7 +376,7 @@ internal sealed class SaveSymbolCommand : OperationCommand
     public OperationResult SaveDocument(IDataCore window, string libPath,
         DetailCommandModeManager mgr)
     {
-        using (window.ParentWindow.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Progress_Save), 1))
+        using (window.ParentWindow.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Mes_RunningSave), 1))
         {
             if (DocumentSaveCommand.GetInstance().ShowUnavailableMessage() == CommandResult.Executed)
             {
@@ -426,12 +426,12 @@ internal sealed class SaveSymbolCommand : OperationCommand
             break;
         }
 
-        using (window.ParentWindow.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Progress_Save), 1))
+        using (window.ParentWindow.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Mes_RunningSave), 1))
         {
             if (mgr.DocumentType.EqualsAny(EditType.Pin, EditType.PowerPin, EditType.PortPin) &&
                 window.DataManager.Objects.AllPinPointIDs.Count == 0)
             {
-                if (UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Alert_SchematicSaveWithoutPin),
+                if (UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_NotExistPinPoint),
                         MessageDialog_CaptionType.Alert, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                 {
                     return OperationResult.Failed;

@@ -62,7 +62,7 @@ internal sealed class SearchAndReplaceCommand : OperationCommand
                     string sharedNetLabelName = portPin.SharedNetLabelName;
                     // The hit is listed with its value from before the replacement, so the result
                     // window shows what was found, not what it became.
-                    core.ParentWindow.SearchResultWindow.AddSearchObject(core, portPin, System.LM.GetResource(System.LM.String.PortPin), sharedNetLabelName);
+                    core.ParentWindow.SearchResultWindow.AddSearchObject(core, portPin, System.LM.GetResource(System.LM.String.Str_PortPin), sharedNetLabelName);
                     string replacedText = engine.Replace(sharedNetLabelName);
                     core.CommandManager.Commands.SetPinName.Exucecute(portPin.ID, replacedText);
                 }
@@ -76,7 +76,7 @@ internal sealed class SearchAndReplaceCommand : OperationCommand
                 if (isHit)
                 {
                     string sharedNetLabelName = label.SharedNetLabelName;
-                    core.ParentWindow.SearchResultWindow.AddSearchObject(core, label, System.LM.GetResource(System.LM.String.Label), sharedNetLabelName);
+                    core.ParentWindow.SearchResultWindow.AddSearchObject(core, label, System.LM.GetResource(System.LM.String.Str_Set_Label), sharedNetLabelName);
                     // This reads SharedNetLabelName again where the pin loops reuse the local
                     // copy. The result is the same as long as the read has no side effect.
                     string replacedText = engine.Replace(label.SharedNetLabelName);
@@ -92,7 +92,7 @@ internal sealed class SearchAndReplaceCommand : OperationCommand
                 if (isHit)
                 {
                     string sharedNetLabelName = powerPin.SharedNetLabelName;
-                    core.ParentWindow.SearchResultWindow.AddSearchObject(core, powerPin, System.LM.GetResource(System.LM.String.PowerPin), sharedNetLabelName);
+                    core.ParentWindow.SearchResultWindow.AddSearchObject(core, powerPin, System.LM.GetResource(System.LM.String.Str_PowerPin), sharedNetLabelName);
                     string replacedText = engine.Replace(sharedNetLabelName);
                     core.CommandManager.Commands.SetPinName.Exucecute(powerPin.ID, replacedText);
                 }
@@ -173,7 +173,7 @@ internal sealed class SearchAndReplaceCommand : OperationCommand
                     bool isHit = engine.IsHit(textObject.SharedText);
                     if (isHit)
                     {
-                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, textObject, System.LM.GetResource(System.LM.String.Text), textObject.SharedText);
+                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, textObject, System.LM.GetResource(System.LM.String.Str_Text), textObject.SharedText);
                         string replacedText = engine.Replace(textObject.SharedText);
                         // Texts and note bodies use SetTextSilent, while attribute texts and
                         // labels use SetText.
@@ -206,11 +206,11 @@ internal sealed class SearchAndReplaceCommand : OperationCommand
                                     bool isReference = attributeText.SharedAttribute == DefinitionedAttribute.Reference.ToString();
                                     if (isReference)
                                     {
-                                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, attributeText, System.LM.GetResource(System.LM.String.Reference), attributeValue);
+                                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, attributeText, System.LM.GetResource(System.LM.String.Str_Reference), attributeValue);
                                     }
                                     else
                                     {
-                                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, attributeText, System.LM.GetResource(System.LM.String.Name), attributeValue);
+                                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, attributeText, System.LM.GetResource(System.LM.String.Str_Name), attributeValue);
                                     }
 
                                     string replacedText = engine.Replace(attributeValue);
@@ -228,7 +228,7 @@ internal sealed class SearchAndReplaceCommand : OperationCommand
                     bool isTitleHit = engine.IsHit(note.Title);
                     if (isTitleHit)
                     {
-                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, note, System.LM.GetResource(System.LM.String.NoteTitle), note.Title);
+                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, note, System.LM.GetResource(System.LM.String.Str_MemoTitle), note.Title);
                         string replacedText = engine.Replace(note.Title);
                         core.CommandManager.Commands.SetTitle.Exucecute(note.ID, replacedText);
                     }
@@ -236,7 +236,7 @@ internal sealed class SearchAndReplaceCommand : OperationCommand
                     bool isContentHit = engine.IsHit(note.Content);
                     if (isContentHit)
                     {
-                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, note, System.LM.GetResource(System.LM.String.NoteContent), note.Content);
+                        core.ParentWindow.SearchResultWindow.AddSearchObject(core, note, System.LM.GetResource(System.LM.String.Str_MemoText), note.Content);
                         string replacedText = engine.Replace(note.Content);
                         core.CommandManager.Commands.SetTextSilent.Exucecute(note.ID, replacedText);
                     }

@@ -296,7 +296,7 @@ sealed class SetFrameCommand : OperationCommand
 									{
 										//警告ダイアログを表示
 										switch (RenranoModule.UIDialog.MessageDialog_Show(
-											LM.GetResource(LM.Message.MSG_NEW_FRAME_ATTRIBUTE_EXCESS),
+											LM.GetResource(LM.Message.Mes_ChangeFrame),
 										MessageDialog_CaptionType.Attention,
 										System.Windows.MessageBoxButton.YesNoCancel
 										))
@@ -343,7 +343,7 @@ sealed class SetFrameCommand : OperationCommand
 						data.CommandManager.Commands.Refresh.Exucecute();
 
 						RenranoModule.UIDialog.MessageDialog_Show(
-							LM.GetResource(LM.Message.MSG_NEW_FRAME_SETTING_STRING),
+							LM.GetResource(LM.Message.Mes_0024),
 							MessageDialog_CaptionType.Info
 						);
 					}
@@ -445,7 +445,7 @@ sealed class SetFrameCommand : OperationCommand
 							if (attributeNameCounter.ContainsKey(key) && attributeNameCounter[key] < dialog.ExtendAttributeList[key].Count())
 							{
 								if (RenranoModule.UIDialog.MessageDialog_Show(
-									LM.GetResource(LM.Message.MSG_NEW_FRAME_ATTRIBUTE_EXCESS),
+									LM.GetResource(LM.Message.Mes_ChangeFrame),
 									MessageDialog_CaptionType.Attention,
 									System.Windows.MessageBoxButton.OKCancel
 								) == MessageBoxResult.Cancel)

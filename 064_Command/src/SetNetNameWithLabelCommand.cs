@@ -73,7 +73,7 @@ sealed class SetNetNameWithLabelCommand : OperationCommand
             // An empty name is rejected with a message before any change is made.
             if (value.IsEmpty())
             {
-                MessageDialog_Show(System.Quadcept_.Message(623), MessageDialog_CaptionType.Error);
+                MessageDialog_Show(System.Renrano_.Message(623), MessageDialog_CaptionType.Error);
 
                 return OperationResult.Error;
             }
@@ -84,7 +84,7 @@ sealed class SetNetNameWithLabelCommand : OperationCommand
             // by accident.
             if (window.NetNameLogic.CheckSameSigNetName(objectID, value))
             {
-                MessageDialog_Show(System.Quadcept_.Message(1056, value), MessageDialog_CaptionType.Error);
+                MessageDialog_Show(System.Renrano_.Message(1056, value), MessageDialog_CaptionType.Error);
 
                 return OperationResult.Error;
             }

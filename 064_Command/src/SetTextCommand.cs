@@ -107,12 +107,12 @@ internal sealed class SetTextCommand : OperationCommand
                         {
                             if (sText.IsEmpty())
                             {
-                                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.NetNameEmpty, sText), MessageDialog_CaptionType.Warning);
+                                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.Mes_EmptyOrWrongText, sText), MessageDialog_CaptionType.Warning);
                                 return OperationResult.Illegal;
                             }
                             if (window.NetNameLogic.CheckSameSigNetName(id, sText))
                             {
-                                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.NetNameDuplicated, sText), MessageDialog_CaptionType.Warning);
+                                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.Mes_SameSigNetName, sText), MessageDialog_CaptionType.Warning);
                                 return OperationResult.Illegal;
                             }
                             PortPin portPin = pin as PortPin;
@@ -180,7 +180,7 @@ internal sealed class SetTextCommand : OperationCommand
                         }
                         else
                         {
-                            window.RaiseGeneralNotifyEvent(Renrano_.Message(System.LM.Message.AttributeNotExistInLibrary));
+                            window.RaiseGeneralNotifyEvent(Renrano_.Message(System.LM.Message.Mes_CannotEditAttributeIsNotLibraryHasAttribute));
                         }
                         return OperationResult.Successful;
                     }
@@ -193,12 +193,12 @@ internal sealed class SetTextCommand : OperationCommand
         {
             if (sText.IsEmpty())
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.NetNameEmpty, sText), MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.Mes_EmptyOrWrongText, sText), MessageDialog_CaptionType.Warning);
                 return OperationResult.Illegal;
             }
             if (window.NetNameLogic.CheckSameSigNetName(id, sText))
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.NetNameDuplicated, sText), MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(System.LM.Message.Mes_SameSigNetName, sText), MessageDialog_CaptionType.Warning);
                 return OperationResult.Illegal;
             }
         }

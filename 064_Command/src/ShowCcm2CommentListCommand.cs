@@ -85,7 +85,7 @@ internal sealed class ShowCcm2CommentListCommand : OperationCommand
         int? ccmId = PartsCcm2IO.ToCCMID(((string)Exception_.PathToQID(libraryPath)));
 		if (ccmId == null)
 		{
-			QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(LM.Message.NotFoundCcmId), MessageDialog_CaptionType.Warning);
+			QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LM.Message.Mes_NotFoundTargetObject), MessageDialog_CaptionType.Warning);
 
 			return OperationResult.Failed;
 		}

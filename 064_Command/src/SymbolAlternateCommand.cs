@@ -81,7 +81,7 @@ class SymbolAlternateCommand : OperationCommand
             }
             else
             {
-                MessageDialog_Show(Renrano_.Message(LM.Message.TEXT_EDITTING_OBJECT_IS_NOT_SYMBOL), MessageDialog_CaptionType.WARNING);
+                MessageDialog_Show(Renrano_.Message(LM.Message.Mes_CannotSelectObject), MessageDialog_CaptionType.WARNING);
             }
         }
         return OperationResult.FAILE;

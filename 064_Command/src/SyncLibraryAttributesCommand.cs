@@ -65,7 +65,7 @@ internal sealed class SyncLibraryAttributesCommand : OperationCommand
         if (!Parts.UseUcrOrCcmIO)
         {
             UIDialog.MessageDialog_Show(
-                System.LM.GetResource(System.LM.Message.ThisFunctionCanOnlyBeUsedInStandaloneEdition)
+                System.LM.GetResource(System.LM.Message.Mes_InvalidIO)
                     .F(SettingString.LibraryIOMode), MessageDialog_CaptionType.Warning);
             return;
         }
@@ -186,7 +186,7 @@ internal sealed class SyncLibraryAttributesCommand : OperationCommand
             }
         }
 
-        UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message.UpdateCompleted),
+        UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_0024),
             MessageDialog_CaptionType.Warning);
     }
 

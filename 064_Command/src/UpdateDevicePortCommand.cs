@@ -68,7 +68,7 @@ internal sealed class UpdateDevicePortCommand : OperationCommand
         }
 
         window.CommandManager.Commands.Refresh.Exucecute();
-        UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.ProcessComplete),
+        UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_Notify_Complete),
             Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
 
         // Forewarn is returned even after a completed update.

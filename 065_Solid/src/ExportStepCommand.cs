@@ -60,11 +60,11 @@ sealed class ExportStepCommand : OperationCommand
                 var exported = StepDocumentManager.Export(exportDialog.ExportPath, x.DataManager.PcbDataCore, AbstractConfig.ExportStepDialogConfig);
                 if (exported == true)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.SuccessExport), MessageDialog_CaptionType.Asterisk);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Asterisk);
                 }
                 else if (exported == false)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FailExport), MessageDialog_CaptionType.OKCancel);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.OKCancel);
                 }
 
                 // The collection is forced only after a confirmed export, whichever way it ended,
@@ -74,7 +74,7 @@ sealed class ExportStepCommand : OperationCommand
         }
         else
         {
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FailExport), MessageDialog_CaptionType.OKCancel);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.OKCancel);
         }
 
         return OperationResult.InvalidArgument;

@@ -87,7 +87,7 @@ internal sealed class LeftViewCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewLeft);
+        return LM.GetResource(LM.Menus.Menu_ViewLeft);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

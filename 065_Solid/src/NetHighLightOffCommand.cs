@@ -24,7 +24,7 @@ internal sealed partial class NetHighLightOffCommand : CommandBase {
 		if (dataCore.DataManager.SolidScene.ShowNetHighLight) {
 			// Cancel-key input is switched on for the scope of this section.
 			using (dataCore.DataManager.SolidScene._IsCancelKeyInput.CreateSection_Change(true)) {
-				string message = System.LM.GetResource(System.LM.Message.NetHighLightOff);
+				string message = System.LM.GetResource(System.LM.Message.Mes_3D_NetHighLightOff);
 				// The progress counter has two steps: one before the model colours are changed and
 				// one after the redraw.
 				using (Renrano.Interface.UI.Window.IProgressCounter progress = ((Renrano.Interface.IRenranoService)((Renrano.Interface.Manager.IDataCoreBase)dataCore).ParentWindow).StatusBar.CreateProgressCounter(message, 2)) {

@@ -66,7 +66,7 @@ internal sealed class NetHighlightCommand : Renrano.Command.Solid.Operation.Oper
             // Two steps: one before the material pass and one after the redraw, so the bar ends
             // full.
             int maximum = 2;
-            var title = LM.GetResource(LM.Message.NetHighLightProgress);
+            var title = LM.GetResource(LM.Message.Mes_3D_NetHighLightOn);
             using (var counter = window.ParentWindow.StatusBar.CreateProgressCounter(title, maximum))
             {
                 counter.CurrentStep++;

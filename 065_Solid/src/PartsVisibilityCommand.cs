@@ -82,7 +82,7 @@ internal sealed class PartsVisibilityCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewParts);
+        return LM.GetResource(LM.Menus.Menu_ViewParts);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

@@ -77,7 +77,7 @@ internal sealed class QuarterViewCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewQuarter);
+        return LM.GetResource(LM.Menus.Menu_ViewQuarter);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

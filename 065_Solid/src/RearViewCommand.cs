@@ -76,7 +76,7 @@ internal sealed class RearViewCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewRear);
+        return LM.GetResource(LM.Menus.Menu_ViewRear);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

@@ -77,7 +77,7 @@ internal sealed class RightViewCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewRight);
+        return LM.GetResource(LM.Menus.Menu_ViewRight);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

@@ -401,7 +401,7 @@ internal sealed class ToggleContourCommand : OperationCommand
             // There is one progress step per model plus one for the final refresh. With 3 models
             // the counter runs to 4.
             var maxprocount = x.DataManager.ModelList.Count + 1;
-            var caption = LM.GetResource(LM.Message.在庫選択);
+            var caption = LM.GetResource(LM.Message.Mes_RunningImport);
             using (var progress = x.ParentWindow.StatusBar.CreateProgressCounter(caption, maxprocount))
             {
                 foreach (var item in x.DataManager.ModelList)
@@ -818,7 +818,7 @@ internal sealed class ToggleLayerColorCommand : OperationCommand
             // There are two fixed steps: one before the loop and one after the refresh, no matter
             // how many models there are.
             var maxprocount = 2;
-            var caption = LM.GetResource(LM.Message.白紙挿入);
+            var caption = LM.GetResource(LM.Message.Mes_RunningImport);
             using (var progress = x.ParentWindow.StatusBar.CreateProgressCounter(caption, maxprocount))
             {
                 progress.CurrentStep++;

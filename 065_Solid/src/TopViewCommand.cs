@@ -77,7 +77,7 @@ internal sealed class TopViewCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewTop);
+        return LM.GetResource(LM.Menus.Menu_ViewTop);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

@@ -46,7 +46,7 @@ internal sealed class WireFrameCommand : OperationCommand
 
             // Two progress steps: one before the model pass and one after the redraw.
             int maximum = 2;
-            var title = LM.GetResource(LM.Message.WireFrameProgress);
+            var title = LM.GetResource(LM.Message.Mes_3D_WireFrame);
             using (var counter = window.ParentWindow.StatusBar.CreateProgressCounter(title, maximum))
             {
                 counter.CurrentStep++;
@@ -90,7 +90,7 @@ internal sealed class WireFrameCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewWireFrame);
+        return LM.GetResource(LM.Menus.Menu_ViewWireFrame);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

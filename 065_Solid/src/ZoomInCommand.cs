@@ -65,7 +65,7 @@ internal sealed class ZoomInCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewZoomIn);
+        return LM.GetResource(LM.Menus.Menu_ViewZoomIn);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

@@ -65,7 +65,7 @@ internal sealed class ZoomOutCommand : OperationCommand
 
     public override string ToString()
     {
-        return LM.GetResource(LM.Message.ViewZoomOut);
+        return LM.GetResource(LM.Menus.Menu_ViewZoomOut);
     }
 
     public override bool IsEnable(ISolidDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)

@@ -298,7 +298,7 @@ namespace Renrano.Converter.UL
 
                                 if (!this.componentIDGen.GetProperty(_comp.Name).Type3)
                                 {
-                                    output.Add(new Pair<string, string>(Renrano_.Message(LM.String.CannotReadComponent), _comp.Name));
+                                    output.Add(new Pair<string, string>(Renrano_.Message(LM.Message.Mes_CQ_Convert_FailedToReadPart), _comp.Name));
                                     continue;
                                 }
 

@@ -29,7 +29,7 @@ internal sealed class DataCommitter
 
             this._arg.FlushPending();
 
-            using (var nav_full = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Saving_Now)))
+            using (var nav_full = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Mes_RunningSave)))
             {
                 using (var nav = nav_full.CreateSubNavigator(1d, targets.Length))
                 {

@@ -9,10 +9,10 @@ using System.Runtime.Serialization;
 namespace Renrano.Soap
 {
     /// <summary>
-    /// Caches T as a gzip-compressed DataContract XML file under baseDirectory; T must be a class
+    /// Caches T as a gzip-compressed DataContract XML file under RootPath; T must be a class
     /// that can carry the file's write time.
     /// </summary>
-    public class Serializer<T> : Serializer where T : class, ISerializedAt
+    public partial class Serializer<T> : Serializer where T : class, ISerializedAt
     {
         DataContractSerializer xs;
 
@@ -20,9 +20,9 @@ namespace Renrano.Soap
         /// Returns null when basedir cannot be created, so callers must check the result before
         /// use.
         /// </summary>
-        public static Serializer<T> Create(string basedir, Serializer.SlicingModes slicing, bool key2hash = false)
+        public static Serializer<T> Create(string basedir, Serializer.SlicingModes slicing = Serializer.SlicingModes.NotUsed, bool key2hash = false)
         {
-            var ret = new Serializer<T>() { baseDirectory = basedir, xs = new DataContractSerializer(typeof(T)), slicingMode = slicing, key2hashValue = key2hash };
+            var ret = new Serializer<T>() { RootPath = basedir, xs = new DataContractSerializer(typeof(T)), SlicingMode = slicing, UseMd5Key = key2hash };
 
             // ディレクトリが作成出来たかどうか
             var created = Directory.CreateDirectory(basedir);
@@ -47,15 +47,15 @@ namespace Renrano.Soap
             {
                 // Hashing must happen before GetDirPath so the path is built from the same form of
                 // the key that Read looks up.
-                if (key2hashValue)
-                    key = key2Hash(key);
-                key = GetDirPath(key, null);
+                if (UseMd5Key)
+                    key = GetMd5String(key);
+                key = GetCacheFilePath(key, null);
                 var file = new FileInfo(key);
 
                 if (!file.Directory.Exists)
                 {
                     // 本来ならここで例外でるはずだけど・・・
-                    lock (directoryLockObject)
+                    lock (_lock)
                     {
                         // Refresh discards the cached Exists value, so a directory made by another
                         // thread inside the lock is seen and not created twice.
@@ -66,7 +66,7 @@ namespace Renrano.Soap
 
                 // Writing to a temporary file and then publishing it means a reader never opens a
                 // half-written cache file.
-                using (var temporaryFile = new Soap.Utility.TemporaryFile(false))
+                using (var temporaryFile = new TemporaryFile(false))
                 {
                     // The GZip stream must be closed before publishing so its final block is
                     // flushed to disk.
@@ -75,7 +75,7 @@ namespace Renrano.Soap
                         xs.WriteObject(g, obj);
 
                     if (File.Exists(temporaryFile.Path))
-                        lock (directoryLockObject)
+                        lock (_lock)
                         {
                             if (key != null)
                             {
@@ -102,7 +102,7 @@ namespace Renrano.Soap
                 var file = GetFileInfo(key, null);
                 if (file.Exists)
                 {
-                    lock (directoryLockObject)
+                    lock (_lock)
                     using (var fs = File.Open(file.FullName, FileMode.Open, FileAccess.Read, FileShare.Read))
                     using (var g = new GZipStream(fs, CompressionMode.Decompress))
                     {
@@ -128,11 +128,11 @@ namespace Renrano.Soap
     /// Same storage scheme as Serializer&lt;T&gt; but with gzip-compressed UTF-8 JSON produced by
     /// Utf8Json.
     /// </summary>
-    public class JsonSerializer<T> : Serializer where T : class, ISerializedAt
+    public partial class JsonSerializer<T> : Serializer where T : class, ISerializedAt
     {
-        public static JsonSerializer<T> Create(string basedir, Serializer.SlicingModes slicing, bool key2hash = false)
+        public static JsonSerializer<T> Create(string basedir, Serializer.SlicingModes slicing = Serializer.SlicingModes.NotUsed, bool key2hash = false)
         {
-            var ret = new JsonSerializer<T>() { baseDirectory = basedir, slicingMode = slicing, key2hashValue = key2hash };
+            var ret = new JsonSerializer<T>() { RootPath = basedir, SlicingMode = slicing, UseMd5Key = key2hash };
 
             // ディレクトリが作成出来たかどうか
             var created = Directory.CreateDirectory(basedir);
@@ -153,22 +153,22 @@ namespace Renrano.Soap
 
             try
             {
-                if (key2hashValue)
-                    key = key2Hash(key);
-                key = GetDirPath(key, null);
+                if (UseMd5Key)
+                    key = GetMd5String(key);
+                key = GetCacheFilePath(key, null);
                 var file = new FileInfo(key);
 
                 if (!file.Directory.Exists)
                 {
                     // 本来ならここで例外でるはずだけど・・・
-                    lock (directoryLockObject)
+                    lock (_lock)
                     {
                         file.Directory.Refresh();
                         if (!file.Directory.Exists) file.Directory.Create();
                     }
                 }
 
-                using (var temporaryFile = new Soap.Utility.TemporaryFile(false))
+                using (var temporaryFile = new TemporaryFile(false))
                 {
                     // Serializing before opening the file means a serialization failure leaves no
                     // temporary file content to publish.
@@ -179,7 +179,7 @@ namespace Renrano.Soap
                         g.Write(bytes, 0, bytes.Length);
 
                     if (File.Exists(temporaryFile.Path))
-                        lock (directoryLockObject)
+                        lock (_lock)
                         {
                             if (key != null)
                             {
@@ -203,7 +203,7 @@ namespace Renrano.Soap
             var file = GetFileInfo(key, null);
             if (file.Exists)
             {
-                lock (directoryLockObject)
+                lock (_lock)
                 using (var fs = File.Open(file.FullName, FileMode.Open, FileAccess.Read, FileShare.Read))
                 using (var g = new GZipStream(fs, CompressionMode.Decompress))
                 using (var sr = new StreamReader(g))

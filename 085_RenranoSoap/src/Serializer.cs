@@ -10,7 +10,7 @@ namespace Renrano.Soap
     /// One file per key under RootPath, optionally hashed and optionally placed in a two-character
     /// subfolder; _lock serialises folder creation and deletes only within this instance.
     /// </summary>
-    public class Serializer
+    public partial class Serializer
     {
         internal string RootPath;
         internal SlicingModes SlicingMode;

@@ -172,7 +172,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
     EnableSorting.Value = model.EnableSorting;
     // When Ccm2IO parts are in use, the note explaining the display order uses a different
     // message.
-    DisplayOrderMessage.Value = Parts.UseCcm2IO ? System.Quadcept_.Message(ResourceLookup.Message.DisplayOrderNoteCcm) : System.Quadcept_.Message(ResourceLookup.Message.DisplayOrderNote);
+    DisplayOrderMessage.Value = Parts.UseCcm2IO ? System.Renrano_.Message(ResourceLookup.Message.DisplayOrderNoteCcm) : System.Renrano_.Message(ResourceLookup.Message.DisplayOrderNote);
     // The subscriptions are attached only after the initial values are loaded, so loading does not
     // run the change handlers.
     _subscribe();
@@ -356,7 +356,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
   {
     try
     {
-      using (InputDialog dialog = new InputDialog(System.Quadcept_.Message(ResourceLookup.Message.InputNewAttributeName), System.Quadcept_.Message(ResourceLookup.String.AttributeName), InputDialog.CanDoOkType.Attribute))
+      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(ResourceLookup.Message.InputNewAttributeName), System.Renrano_.Message(ResourceLookup.String.AttributeName), InputDialog.CanDoOkType.Attribute))
       {
         if (dialog.ShowDialog() == true)
         {
@@ -440,7 +440,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
   {
     try
     {
-      using (InputDialog dialog = new InputDialog(System.Quadcept_.Message(ResourceLookup.Message.InputNewAttributeName), System.Quadcept_.Message(ResourceLookup.String.AttributeName), InputDialog.CanDoOkType.Attribute))
+      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(ResourceLookup.Message.InputNewAttributeName), System.Renrano_.Message(ResourceLookup.String.AttributeName), InputDialog.CanDoOkType.Attribute))
       {
         if (dialog.ShowDialog() == true)
         {
@@ -624,7 +624,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
       {
         using (var dialog = new MessageListDialog(MessageListDialog_ButtonType.YesNo, Renrano.Type.MessageCaptionType.Question))
         {
-          dialog.TopMessage = System.Quadcept_.Message(ResourceLookup.Message.ConfirmDeleteUnusedAttributes);
+          dialog.TopMessage = System.Renrano_.Message(ResourceLookup.Message.ConfirmDeleteUnusedAttributes);
           dialog.ResetColumns();
           dialog.AddColumn(ResourceLookup.GetResource("属性名"), double.NaN);
           dialog.AddRangeMessage(unused_attribute_names, Renrano.Type.MessageCaptionType.None);

@@ -117,7 +117,7 @@ namespace Renrano.UI.Dialog
 
             //現行版は現在のloadされているプロジェクトの全てのライブラリをロードする
             if (option.VariationName.IsEmpty() ||
-                option.VariationName == System.Quadcept_.Message(System.ResourceLookup.String.CURRENT_CONFIGURATION))
+                option.VariationName == System.Renrano_.Message(System.ResourceLookup.String.CURRENT_CONFIGURATION))
             {
                 librarys = _enable_librarys(project, option);        //現在インスト済み
             }

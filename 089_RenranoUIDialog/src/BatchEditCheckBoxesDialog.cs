@@ -440,7 +440,7 @@ namespace Renrano.UI.Dialog
                     if (result == Renrano.Utility.Type.OperationResult.UnMatch)
                     {
                         MessageDialog.Show(
-                            System.Quadcept_.Message(System.ResourceLookup.Message.The_designated_name_0_could_not_be_changed_to_name_1_).F(
+                            System.Renrano_.Message(System.ResourceLookup.Message.The_designated_name_0_could_not_be_changed_to_name_1_).F(
                         value));
                     }
                 }

@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog
       // count as the same path and stop here.
       if (0 == string.Compare(ours_path ?? "", theirs_path ?? "", true))
       {
-        MessageDialog.Show(System.Quadcept_.Message(System.ResourceLookup.Message.Same_path_in_CopyBetweenQDBsViewModel), MessageDialog.CaptionType.Logistics);
+        MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.Same_path_in_CopyBetweenQDBsViewModel), MessageDialog.CaptionType.Logistics);
         return null;
       }
       // Both files are opened here only to check that they load. The constructor opens them again

@@ -69,7 +69,7 @@ namespace Renrano.UI.Dialog
 				// stays open and SelectedProjectEntity is left unchanged.
 				if(e.SelectType == CpmEntitySelectType.CAD)
 				{
-					IInputDialog input_dialog = QuadceptModule.UIDialog.CreateInputDialog(System.Quadcept_.Message(System.ResourceLookup.String.dlg_Quadcept_InputDialog_LimitLengthInput), System.Quadcept_.Message(System.ResourceLookup.Menus.NameModify), true);
+					IInputDialog input_dialog = QuadceptModule.UIDialog.CreateInputDialog(System.Renrano_.Message(System.ResourceLookup.String.dlg_Quadcept_InputDialog_LimitLengthInput), System.Renrano_.Message(System.ResourceLookup.Menus.NameModify), true);
 					input_dialog.Text = initial_cad_project_name;
 
 					var dialogResult = input_dialog.ShowDialog();

@@ -166,7 +166,7 @@ namespace Renrano.UI.Dialog
 
         private void CommandBinding_DoAdd(object sender, ExecutedRoutedEventArgs e)
         {
-            using (var dlg = new InputDialog(Quadcept_.Message(ResourceLookup.Message.EnterCategoryName), Quadcept_.Message(ResourceLookup.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
+            using (var dlg = new InputDialog(Renrano_.Message(ResourceLookup.Message.EnterCategoryName), Renrano_.Message(ResourceLookup.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
             {
                 if (dlg.ShowDialog() ?? false)
                 {
@@ -229,10 +229,10 @@ namespace Renrano.UI.Dialog
         {
             var parIndex = viewModel.SelectedCategory.Name;
             // The user must confirm with Yes before a name is asked for.
-            if (MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.ConfirmCopyCategory).F(parIndex), MessageDialog_CaptionType.Question,
+            if (MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.ConfirmCopyCategory).F(parIndex), MessageDialog_CaptionType.Question,
               MessageBoxButton.YesNo) != MessageBoxResult.Yes) return;
 
-            using (var dlg = new InputDialog(Quadcept_.Message(ResourceLookup.Message.EnterCategoryName), Quadcept_.Message(ResourceLookup.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
+            using (var dlg = new InputDialog(Renrano_.Message(ResourceLookup.Message.EnterCategoryName), Renrano_.Message(ResourceLookup.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
             {
                 if (dlg.ShowDialog() ?? false)
                 {

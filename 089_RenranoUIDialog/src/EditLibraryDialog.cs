@@ -422,7 +422,7 @@ namespace Renrano.UI.Dialog
                     {
                         // Changing the reference needs confirmation; Cancel leaves the dialog open
                         // with its edits intact.
-                        if (Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message(System.ResourceLookup.Message.Message443), Renrano.Utility.Dialog.MessageDialog.CaptionType.Default, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                        if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.Message443), Renrano.Utility.Dialog.MessageDialog.CaptionType.Default, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         {
                             return;
                         }

@@ -30,7 +30,7 @@ namespace Renrano.UI.Dialog {
     using Renrano.Utility.Collection.ObjectModel;
     using Renrano.Utility.Extension;
     using Renrano.Utility.Wpf;
-    using static System.Quadcept_;
+    using static System.Renrano_;
     using Point = System.Windows.Point;
 
     public partial class EditLibraryViewModelPanel : Grid, IDisposable {

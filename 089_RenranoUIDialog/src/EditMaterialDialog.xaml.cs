@@ -196,7 +196,7 @@ namespace Renrano.UI.Dialog
                 {
                     // One match is enough to refuse; the warning is shown and the list stays as it
                     // is.
-                    MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
                     return;
                 }
             }
@@ -245,7 +245,7 @@ namespace Renrano.UI.Dialog
             {
                 if(player.Material.Name == wrapper.WrappedObj.Name || player.Name == wrapper.WrappedObj.Name)
                 {
-                    MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
                     return;
                 }
             }

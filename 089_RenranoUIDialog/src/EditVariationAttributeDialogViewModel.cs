@@ -6,7 +6,7 @@ using System.Linq;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Wpf;
 using Renrano.Utility.Extension;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.UI.Dialog
 {

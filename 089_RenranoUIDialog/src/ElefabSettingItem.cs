@@ -2,7 +2,7 @@ using Renrano.Utility.Wpf;
 
 using System;
 using System.Collections.ObjectModel;
-using static System.Quadcept_;
+using static System.Renrano_;
 using static System.ResourceLookup.String;
 using System.Windows.Input;
 

@@ -172,7 +172,7 @@ namespace Renrano.UI.Dialog
         public ExceptionMessageDialogViewModel(Messenger messenger, Exception exception)
         {
             _messenger = messenger;
-            Message = System.Quadcept_.Message(System.ResourceLookup.Message.DataFailureOccurred);
+            Message = System.Renrano_.Message(System.ResourceLookup.Message.DataFailureOccurred);
             // exception must not be null; only its Message is kept, not the stack trace or inner
             // exceptions.
             ErrorMessage = exception.Message;

@@ -87,7 +87,7 @@ namespace Renrano.UI.Dialog
                 {
                     Header = new GridViewColumnHeader()
                     {
-                        Content = System.Quadcept_.Message(
+                        Content = System.Renrano_.Message(
                             System.ResourceLookup.String.key_33804
                         ),
                     },
@@ -101,7 +101,7 @@ namespace Renrano.UI.Dialog
                 {
                     Header = new GridViewColumnHeader()
                     {
-                        Content = System.Quadcept_.Message(
+                        Content = System.Renrano_.Message(
                             System.ResourceLookup.String.key_34085
                         ),
                     },

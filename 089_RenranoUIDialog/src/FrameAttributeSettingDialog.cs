@@ -15,7 +15,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 
-using static System.Quadcept_;
+using static System.Renrano_;
 using static System.ResourceLookup.Message;
 using static System.ResourceLookup.String;
 using static Renrano.Interface.QuadceptModule;

@@ -185,7 +185,7 @@ namespace Renrano.UI.Dialog
         private string ShowNameInputDialog(string prompt, string defaultValue)
         {
             var dialog = Renrano.Interface.QuadceptModule.UIDialog.CreateInputDialog(
-                System.Quadcept_.Message(ResourceLookup.Message.TheNameToBeRenamed).F(defaultValue), System.Quadcept_.Message(ResourceLookup.String.__Layer___name), true);
+                System.Renrano_.Message(ResourceLookup.Message.TheNameToBeRenamed).F(defaultValue), System.Renrano_.Message(ResourceLookup.String.__Layer___name), true);
 
             if (dialog.ShowDialog() ?? false)
                 return dialog.Text;

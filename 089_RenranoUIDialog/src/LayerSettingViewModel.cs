@@ -118,7 +118,7 @@ internal sealed class LayerSettingViewModel : Renrano.UserControlLibrary.Abstrac
         {
             // The dialog limits the new count to 2 through 255, starting from the current
             // LayerCount.
-            var d = new NumberTextDialog(System.Quadcept_.Message(System.ResourceLookup.Message._row_TitleLayerCountChange), System.Quadcept_.Message(System.ResourceLookup.String._row_LayerCount), this.LayerCount.Value, 2, 255, false);
+            var d = new NumberTextDialog(System.Renrano_.Message(System.ResourceLookup.Message._row_TitleLayerCountChange), System.Renrano_.Message(System.ResourceLookup.String._row_LayerCount), this.LayerCount.Value, 2, 255, false);
             d.SetOwnerDialog(this._owner_window_provider?.Invoke() as Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow);
             // A null result from ShowDialog counts as cancel, so nothing changes.
             if (!(d.ShowDialog() ?? false)) return;

@@ -214,8 +214,8 @@ namespace Renrano.UI.Dialog
 
 		private void _initialize_collection()
 		{
-			UpdateAreas.Add(System.Quadcept_.Message(ResourceLookup.String.KEEP_SYMBOLS_OR_LAYOUTS));
-			UpdateAreas.Add(System.Quadcept_.Message(ResourceLookup.String.KEEP_LAYOUTS));
+			UpdateAreas.Add(System.Renrano_.Message(ResourceLookup.String.KEEP_SYMBOLS_OR_LAYOUTS));
+			UpdateAreas.Add(System.Renrano_.Message(ResourceLookup.String.KEEP_LAYOUTS));
 
 			// Link keys exist only when the Ccm2 parts IO is in use; otherwise the source stays
 			// empty and the selected key stays null.

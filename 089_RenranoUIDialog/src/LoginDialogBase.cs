@@ -401,29 +401,29 @@ namespace Renrano.UI.Dialog
 
             var cause_message = code switch
             {
-                0 => System.Quadcept_.Message(ResourceLookup.Message.error_tips_22),
+                0 => System.Renrano_.Message(ResourceLookup.Message.error_tips_22),
                 System.Net.HttpStatusCode.Unauthorized => message.ToLower().StartsWith("auth code")
-                                ? System.Quadcept_.Message(ResourceLookup.Message.error_tips_20)
+                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_20)
                                 : message.ToLower().StartsWith("captcha code")
-                                ? System.Quadcept_.Message(ResourceLookup.Message.error_tips_21)
-                                : System.Quadcept_.Message(ResourceLookup.Message.error_tips_12),
-                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Quadcept_.Message(ResourceLookup.Message.error_tips_06),
-                _ => System.Quadcept_.Message(ResourceLookup.Message.error_tips_10, ((int)code)),
+                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_21)
+                                : System.Renrano_.Message(ResourceLookup.Message.error_tips_12),
+                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Renrano_.Message(ResourceLookup.Message.error_tips_06),
+                _ => System.Renrano_.Message(ResourceLookup.Message.error_tips_10, ((int)code)),
             };
 
             var location_uri = code switch
             {
-                0 => System.Quadcept_.Message(ResourceLookup.Message.error_tips_32),
+                0 => System.Renrano_.Message(ResourceLookup.Message.error_tips_32),
                 System.Net.HttpStatusCode.Unauthorized => message.ToLower().StartsWith("auth code")
-                                ? System.Quadcept_.Message(ResourceLookup.Message.error_tips_25)
+                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_25)
                                 : message.ToLower().StartsWith("captcha code")
-                                ? System.Quadcept_.Message(ResourceLookup.Message.error_tips_23)
-                                : System.Quadcept_.Message(ResourceLookup.Message.error_tips_15),
-                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Quadcept_.Message(ResourceLookup.Message.error_tips_16),
-                _ => System.Quadcept_.Message(ResourceLookup.Message.error_tips_19),
+                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_23)
+                                : System.Renrano_.Message(ResourceLookup.Message.error_tips_15),
+                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Renrano_.Message(ResourceLookup.Message.error_tips_16),
+                _ => System.Renrano_.Message(ResourceLookup.Message.error_tips_19),
             };
 
-            var hyperlink = new Hyperlink(new Run(System.Quadcept_.Message(ResourceLookup.String.situation_tips_51))) { NavigateUri = new Uri(location_uri) };
+            var hyperlink = new Hyperlink(new Run(System.Renrano_.Message(ResourceLookup.String.situation_tips_51))) { NavigateUri = new Uri(location_uri) };
             hyperlink.RequestNavigate += _hyperlink_requestnavigate;
             hyperlink.Foreground = TextBlock.GetForeground(error);
             hyperlink.FontWeight = TextBlock.GetFontWeight(error);
@@ -487,7 +487,7 @@ namespace Renrano.UI.Dialog
                         return true;
                     }
 
-                    error.Content = System.Quadcept_.Message(ResourceLookup.Message.error_tips_12);
+                    error.Content = System.Renrano_.Message(ResourceLookup.Message.error_tips_12);
                     return false;
                 }
 

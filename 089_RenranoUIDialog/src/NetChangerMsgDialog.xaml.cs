@@ -49,7 +49,7 @@ namespace Renrano.UI.Dialog {
         }
 
         private void Hyperlink_Click(object sender, System.Windows.RoutedEventArgs e) {
-            Renrano.Utility.IO.Process.Start(System.Quadcept_.Message((ResourceLookup.String)1184));
+            Renrano.Utility.IO.Process.Start(System.Renrano_.Message((ResourceLookup.String)1184));
         }
 
         #endregion

@@ -29,7 +29,7 @@ using Path = System.IO.Path;
 using UclMessageDialog = Renrano.UserControlLibrary.MessageDialog.MessageDialog;
 using UtilityMessageDialog = Renrano.Utility.Dialog.MessageDialog;
 using static System.ResourceLookup;
-using static System.Quadcept_;
+using static System.Renrano_;
 using static System.Exception_;
 using static Renrano.Data.IO.Parts;
 using static Renrano.UI.Dialog.PartsObjects.Commands;

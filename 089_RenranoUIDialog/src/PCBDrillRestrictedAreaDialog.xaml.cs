@@ -40,7 +40,7 @@ namespace Renrano.UI.Dialog
             RestrictedNets = new ObservableCollection<string>();
             // Placeholder entry standing for "no net", which lets the AllowNoneNet flag be moved
             // between the two lists like a net name.
-            this.mNoneNet = System.Quadcept_.Message((ResourceLookup.String)625);
+            this.mNoneNet = System.Renrano_.Message((ResourceLookup.String)625);
             //ダミー文字列が作成したNoneNetとかぶっていた場合
             while (parent.DataManager.Objects.NetNames.Contains(this.mNoneNet))
             {

@@ -347,7 +347,7 @@ namespace Renrano.UI.Dialog
 
 			if (NetPairName.IsEmpty() == true)
 			{
-				_alert = System.Quadcept_.Message(System.ResourceLookup.Message.InputNetPairName);
+				_alert = System.Renrano_.Message(System.ResourceLookup.Message.InputNetPairName);
 				return false;
 			}
 			else
@@ -369,7 +369,7 @@ namespace Renrano.UI.Dialog
 				{
 					// Each reason goes into the CanNotAdd message joined by " , ".
 					string reason = bad_conditions.Join(" , ");
-					_alert = System.Quadcept_.Message(System.ResourceLookup.Message.CanNotAdd, reason);
+					_alert = System.Renrano_.Message(System.ResourceLookup.Message.CanNotAdd, reason);
 					return false;
 				}
 			}

@@ -588,7 +588,7 @@ namespace Renrano.UI.Dialog
                     return setting;
                 }
             }
-            setting.Name = System.Quadcept_.Message((ResourceLookup.String)143).F(setting.SnapStepX.Conversion(Unit), setting.SnapStepY.Conversion(Unit));
+            setting.Name = System.Renrano_.Message((ResourceLookup.String)143).F(setting.SnapStepX.Conversion(Unit), setting.SnapStepY.Conversion(Unit));
             return setting;
         }
 

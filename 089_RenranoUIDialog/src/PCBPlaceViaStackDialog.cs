@@ -442,7 +442,7 @@ namespace Renrano.UI.Dialog
 		{
 			if (DrillDiameter <= 0)
 			{
-				var result = MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.InvalidDrillDiameter), MessageDialog_CaptionType.Alert);
+				var result = MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.InvalidDrillDiameter), MessageDialog_CaptionType.Alert);
 				return false;
 			}
 
@@ -450,13 +450,13 @@ namespace Renrano.UI.Dialog
 			// required on an end layer that the via actually reaches.
 			if (StartLayer == 1 && TopDiameter <= 0)
 			{
-				MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.InvalidPadDiameter), MessageDialog_CaptionType.Alert);
+				MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.InvalidPadDiameter), MessageDialog_CaptionType.Alert);
 				return false;
 			}
 
 			if (EndLayer == 255 && BottomDiameter <= 0)
 			{
-				MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.InvalidPadDiameter), MessageDialog_CaptionType.Alert);
+				MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.InvalidPadDiameter), MessageDialog_CaptionType.Alert);
 				return false;
 			}
 			return true;

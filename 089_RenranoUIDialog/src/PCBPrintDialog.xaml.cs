@@ -20,7 +20,7 @@ namespace Renrano.UI.Dialog
     using Renrano.Interface.UI.Dialog;
     using Renrano.Interface.UI.Dialog.Type;
     using Renrano.Interface.UserControlLibrary.Type;
-    using static System.Quadcept_;
+    using static System.Renrano_;
     using Renrano.Type;
     using System.Windows.Threading;
     using Renrano.Utility.Builder;

@@ -5,7 +5,7 @@ using Renrano.Utility.Wpf;
 using System.Collections.Generic;
 using Renrano.Utility.Const;
 using static Renrano.Utility.Const.Resources;
-using static System.Quadcept_;
+using static System.Renrano_;
 using Renrano.Interface;
 using Renrano.Data;
 using Renrano.Utility;
@@ -472,7 +472,7 @@ namespace Renrano.UI.Dialog
 				// nothing changes.
 				if (project == null)
 				{
-                    MessageDialog.Show(Quadcept_.Message(ResourceLookup.Message.file_already_deleted), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.file_already_deleted), MessageDialog_CaptionType.Warning);
                     return;
 				}
 
@@ -481,7 +481,7 @@ namespace Renrano.UI.Dialog
                 // A project without PCBs shows a warning and leaves the row's values unchanged.
                 if (pcbIdentifiers.Length == 0)
                 {
-                    MessageDialog.Show(Quadcept_.Message(ResourceLookup.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
                     return;
                 }
 
@@ -531,7 +531,7 @@ namespace Renrano.UI.Dialog
 
 				if (list.Count == 0)
 				{
-					MessageDialog.Show(Quadcept_.Message(ResourceLookup.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
+					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
 					return;
 				}
 

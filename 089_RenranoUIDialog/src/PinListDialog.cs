@@ -82,9 +82,9 @@ namespace Renrano.UI.Dialog
 		/// Each resource string is a comma-separated list of accepted header names; the first entry
 		/// is written when copying, and any entry is matched when pasting.
 		/// </summary>
-		private static readonly string[] PinNoHeaders = System.Quadcept_.Message(ResourceLookup.String._138).ToStringOrEmpty().Split(',');
-		private static readonly string[] PinNameHeaders = System.Quadcept_.Message(ResourceLookup.String._137).ToStringOrEmpty().Split(',');
-		private static readonly string[] PinTypeHeaders = System.Quadcept_.Message(ResourceLookup.String._141).ToStringOrEmpty().Split(',');
+		private static readonly string[] PinNoHeaders = System.Renrano_.Message(ResourceLookup.String._138).ToStringOrEmpty().Split(',');
+		private static readonly string[] PinNameHeaders = System.Renrano_.Message(ResourceLookup.String._137).ToStringOrEmpty().Split(',');
+		private static readonly string[] PinTypeHeaders = System.Renrano_.Message(ResourceLookup.String._141).ToStringOrEmpty().Split(',');
 
 		#region Static Members 
 

@@ -10,7 +10,7 @@ using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
 using static Renrano.Utility.FnBind;
 using Renrano.Utility.Extension;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 using System;
 using System.ComponentModel;

@@ -372,7 +372,7 @@ namespace Renrano.UI.Dialog
 				//PinNameが空白の時はエラー表示
 				if (m_vm.PinName.IsEmpty())
 				{
-					Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message((System.ResourceLookup.Message)972),
+					Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message((System.ResourceLookup.Message)972),
 Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, MessageBoxButton.OK);
 				}
 			}
@@ -415,7 +415,7 @@ Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, MessageBoxButt
 		{
 			// The watermark shows only when the box is empty and has no keyboard focus; it is
 			// updated after each key, focus change and text change.
-			ctlWatermark_msg1.Text = System.Quadcept_.Message((System.ResourceLookup.Message)972);
+			ctlWatermark_msg1.Text = System.Renrano_.Message((System.ResourceLookup.Message)972);
 			//書かれているのがプレースホルダのか
 			if (this.ctlPinName.IsKeyboardFocusWithin)
 			{

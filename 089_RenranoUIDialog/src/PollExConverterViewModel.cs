@@ -207,12 +207,12 @@ public class PollExConverterViewModel : ObservableObject
 				}
 				csv.ExportCSVFile(saveOFD.FileName);
 			}
-			MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.EXPORTED_THE_SETTING));
+			MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.EXPORTED_THE_SETTING));
 		}
 		catch (Exception ex)
 		{
 			Logger.Default.Out(ex.ToString());
-			MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.FAILED_TO_EXPORT_THE_SETTING), MessageDialog.CaptionType.Caution);
+			MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.FAILED_TO_EXPORT_THE_SETTING), MessageDialog.CaptionType.Caution);
 		}
 	}, () => 0 < PollExLayerNames.Count + AssignLayers.Count));
 
@@ -256,7 +256,7 @@ public class PollExConverterViewModel : ObservableObject
 				{
 					if (!pollex_layer.Contains(record.AssignName))
 					{
-						dialog.AddMessage(MessageCaptionType.Error, System.Quadcept_.Message(ResourceLookup.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
+						dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(ResourceLookup.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
 							record.AssignName);
 						continue;
 					}
@@ -265,7 +265,7 @@ public class PollExConverterViewModel : ObservableObject
 					// skipped.
 					if (!temp_assing_setting.Add(record.AssignName))
 					{
-						dialog.AddMessage(MessageCaptionType.Error, System.Quadcept_.Message(ResourceLookup.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
+						dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(ResourceLookup.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
 							record.AssignName);
 						continue;
 					}
@@ -323,7 +323,7 @@ public class PollExConverterViewModel : ObservableObject
 						}
 						if (!check_add_layer)
 						{
-							dialog.AddMessage(MessageCaptionType.Error, System.Quadcept_.Message(ResourceLookup.Message.INPUT_LAYER_NOT_EXIST_SETTING_IGNORED), nameof(Resource.INPUTTED_LAYER_0_LAYERTYPE_IS_NOT_EXISTED_SETTING_IGNORED).F(record.LayerName, record.LayerTypeName));
+							dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(ResourceLookup.Message.INPUT_LAYER_NOT_EXIST_SETTING_IGNORED), nameof(Resource.INPUTTED_LAYER_0_LAYERTYPE_IS_NOT_EXISTED_SETTING_IGNORED).F(record.LayerName, record.LayerTypeName));
 						}
 					}
 				}
@@ -331,13 +331,13 @@ public class PollExConverterViewModel : ObservableObject
 				if (0 < dialog.Count)
 					dialog.ShowDialog();
 				else
-					MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.IMPORTED_THE_SETTING), MessageDialog.CaptionType.Information);
+					MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.IMPORTED_THE_SETTING), MessageDialog.CaptionType.Information);
 			}
 		}
 		catch (Exception ex)
 		{
 			Logger.Default.Out(ex.ToString());
-			MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.FAILED_TO_IMPORT), MessageDialog.CaptionType.Caution);
+			MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.FAILED_TO_IMPORT), MessageDialog.CaptionType.Caution);
 		}
 	}
 

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 
-using static System.Quadcept_;
+using static System.Renrano_;
 using static System.ResourceLookup.Message;
 
 using Renrano.Interface.UI.Dialog;

@@ -113,7 +113,7 @@ namespace Renrano.UI.Dialog
             }
             else
             {
-                MessageDialog.Show(System.Quadcept_.Message(Message.RGT_VALIDATE_DEFAULT_WORKSPACE_CANNOT_SAVE), Type_Win.MessageDialog_CaptionType.Warning,
+                MessageDialog.Show(System.Renrano_.Message(Message.RGT_VALIDATE_DEFAULT_WORKSPACE_CANNOT_SAVE), Type_Win.MessageDialog_CaptionType.Warning,
                     MessageBoxButton.OK);
                 return false;
             }

@@ -490,8 +490,8 @@ namespace Renrano.UI.Dialog
             // while the box and button lack focus and the query is empty.
             if (vm.IO is Parts4ceptShareIO oyaParts)
             {
-                this.ctlWatermark_msg1.Text = System.Quadcept_.Message(ResourceLookup.Message.wpf_SearchActionPanel_Col_PIOInternetNotSupport);
-                this.ctlWatermark_msg2.Text = System.Quadcept_.Message(ResourceLookup.Message.wpf_SearchActionPanel_Col_PIOLogin);
+                this.ctlWatermark_msg1.Text = System.Renrano_.Message(ResourceLookup.Message.wpf_SearchActionPanel_Col_PIOInternetNotSupport);
+                this.ctlWatermark_msg2.Text = System.Renrano_.Message(ResourceLookup.Message.wpf_SearchActionPanel_Col_PIOLogin);
 
                 if (this.ctlQuery.IsKeyboardFocusWithin)
                 {

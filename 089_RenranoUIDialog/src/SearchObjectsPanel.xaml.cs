@@ -426,7 +426,7 @@ namespace Renrano.UI.Dialog {
                     // Moving an entry into the folder it already sits in is rejected, and nothing
                     // is pasted.
                     if(isMove && impl.DirectoryID == directory_id) {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                         return;
                     }
                 } else if(entity is PartsObjects.Directory) {
@@ -439,16 +439,16 @@ namespace Renrano.UI.Dialog {
                     // A folder cannot be pasted into itself or into any of its subfolders.
                     foreach(var dir in dir_of_entity.GetDirectories().Type2s<PartsObjects.Directory, PartsObjects.Directory>().Concat(new[] { dir_of_entity })) {
                         if(dir.ID == directory_id) {
-                            Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.E1026), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                            Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1026), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                             return;
                         }
                     }
                     //ここはコピーだと要らない可能性が出るかもだけど、比較したら遅くなるのが目に見えてるので確認しない。
                     if(dir_of_entity.ID == directory_id) {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                         return;
                     } else if(isMove && dir_of_entity.ParentID == directory_id) {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                         return;
                     }
                 }
@@ -652,11 +652,11 @@ namespace Renrano.UI.Dialog {
                     return;
                 case 1:
                     var selected_impl = selected_items.First();
-                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.E47).F(selected_impl.Name), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E47).F(selected_impl.Name), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         return;
                     break;
                 default:
-                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.E50).F(selected_items.Length), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E50).F(selected_items.Length), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         return;
                     break;
             }
@@ -1355,7 +1355,7 @@ namespace Renrano.UI.Dialog {
                                 } else {
                                     var b = new Binding(tag);
                                     if(col.Type2.Tag.EqualsAny("TimeStamp_Modified", "TimeStamp_Update")) {
-                                        b.StringFormat = System.Quadcept_.Message(ResourceLookup.String.S1135);
+                                        b.StringFormat = System.Renrano_.Message(ResourceLookup.String.S1135);
                                     }
                                     column.DisplayMemberBinding = b;
                                     if(col.Type2.Tag != null) {
@@ -1748,7 +1748,7 @@ namespace Renrano.UI.Dialog {
                                     if(directory == null)
                                         break;
 
-                                    if(MessageDialog.Show(System.Quadcept_.Message(ResourceLookup.Message.E726, targetDirectory.Name), MessageDialog_CaptionType.Confirmation, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                                    if(MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E726, targetDirectory.Name), MessageDialog_CaptionType.Confirmation, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                                         break;
 
                                     var headers = new List<Parts.Header>();

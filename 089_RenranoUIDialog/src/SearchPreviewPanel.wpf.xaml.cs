@@ -389,7 +389,7 @@ namespace Renrano.UI.Dialog
                 {
                     // The label always starts at position 1 because a new load always shows list
                     // entry 0.
-                    this.ctlAltText.Text = System.Quadcept_.Message(System.ResourceLookup.String.AlternateIndex, 1, cachedAlternates.Count());
+                    this.ctlAltText.Text = System.Renrano_.Message(System.ResourceLookup.String.AlternateIndex, 1, cachedAlternates.Count());
                     this.ctlAltText.Visibility = Visibility.Visible;
                     this.alt_grid.Visibility = Visibility.Visible;
                 }
@@ -712,7 +712,7 @@ namespace Renrano.UI.Dialog
                     this.ctlPreview.ShowNotFoundPreview();
                 }
 
-                this.ctlAltText.Text = System.Quadcept_.Message(System.ResourceLookup.String.AlternateIndex, index + 1, this.requestAlternates.Count);
+                this.ctlAltText.Text = System.Renrano_.Message(System.ResourceLookup.String.AlternateIndex, index + 1, this.requestAlternates.Count);
                 break;
             }
         }
@@ -807,7 +807,7 @@ namespace Renrano.UI.Dialog
                     this.ctlPreview.ShowNotFoundPreview();
                 }
 
-                this.ctlAltText.Text = System.Quadcept_.Message(System.ResourceLookup.String.AlternateIndex, index + 1, this.requestAlternates.Count);
+                this.ctlAltText.Text = System.Renrano_.Message(System.ResourceLookup.String.AlternateIndex, index + 1, this.requestAlternates.Count);
                 break;
             }
         }

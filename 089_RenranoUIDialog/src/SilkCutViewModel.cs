@@ -711,7 +711,7 @@ namespace Renrano.UI.Dialog{
 			// and callers skip the layer.
 			if(output_name_text.IsEmpty())
             {
-				if (output_name == AddSilkCutTargetViewModel.defaultOutputLayerType) output_name_text = System.Quadcept_.Message(System.ResourceLookup.String.SilkCutCommonOutputLayerText, new object[] { output_name, layer.SharedName });
+				if (output_name == AddSilkCutTargetViewModel.defaultOutputLayerType) output_name_text = System.Renrano_.Message(System.ResourceLookup.String.SilkCutCommonOutputLayerText, new object[] { output_name, layer.SharedName });
 				else return null;
             }
 

@@ -343,7 +343,7 @@ namespace Renrano.UI.Dialog
             // The transaction scope spans both background tasks and is disposed only after they
             // finish.
             using var _ = new MemoryTransactionScope();
-            using var progress = ProgressNavigator.CreateProcessingDialog(System.Quadcept_.Message(System.ResourceLookup.Message.Processing));
+            using var progress = ProgressNavigator.CreateProcessingDialog(System.Renrano_.Message(System.ResourceLookup.Message.Processing));
             progress.ProgressShow();
 
             // DWG conversion and unit reading run in parallel, each reading the input file
@@ -449,7 +449,7 @@ namespace Renrano.UI.Dialog
         }
         private async Task<bool> _extract_async(LayerAssignItem visible_layer_assign_item, LayerAssignItem hidden_layer_assign_item)
         {
-            using var progress = ProgressNavigator.CreateProcessingDialog(System.Quadcept_.Message(System.ResourceLookup.Message.Processing));
+            using var progress = ProgressNavigator.CreateProcessingDialog(System.Renrano_.Message(System.ResourceLookup.Message.Processing));
             progress.ProgressShow();
             return await Task.Run(() =>
             {

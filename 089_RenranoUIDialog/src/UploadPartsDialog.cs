@@ -100,9 +100,9 @@ namespace Renrano.UI.Dialog
             InitializeComponent();
             switch (ioHeader.SubType)
             {
-                case Header.SubTypes.Pattern: Title = System.Quadcept_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Quadcept_.Message(System.ResourceLookup.String.FootPrint)); break;
-                case Header.SubTypes.BreakOut: Title = System.Quadcept_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Quadcept_.Message(System.ResourceLookup.String.ILB)); break;
-                case Header.SubTypes.Socket: Title = System.Quadcept_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Quadcept_.Message(System.ResourceLookup.String.Socket)); break;
+                case Header.SubTypes.Pattern: Title = System.Renrano_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.ResourceLookup.String.FootPrint)); break;
+                case Header.SubTypes.BreakOut: Title = System.Renrano_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.ResourceLookup.String.ILB)); break;
+                case Header.SubTypes.Socket: Title = System.Renrano_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.ResourceLookup.String.Socket)); break;
             }
             //
             _vm = UploadPartsViewModel.LoadView(ioheader);
@@ -239,7 +239,7 @@ namespace Renrano.UI.Dialog
                 // asked when more than one would change; "No" leaves the dialog open.
                 if (length > 1)
                 {
-                    var messageBoxResult = MessageDialog.Show(System.Quadcept_.Message(System.ResourceLookup.Message.ConfirmChangeAllShownItems).F(length), MessageDialog.CaptionType.Confirmation, MessageBoxButton.YesNo);
+                    var messageBoxResult = MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.ConfirmChangeAllShownItems).F(length), MessageDialog.CaptionType.Confirmation, MessageBoxButton.YesNo);
                     if (messageBoxResult != MessageBoxResult.Yes)
                     {
                         return;

@@ -76,7 +76,7 @@ namespace Renrano.UI.Dialog
         private void Hyperlink_Click(object sender, RoutedEventArgs e)
         {
             // The product site address comes from the localized resources, not from the code.
-            Renrano.Utility.IO.Process.Start(System.Quadcept_.Message(System.ResourceLookup.String.ProductSiteUrl), null);
+            Renrano.Utility.IO.Process.Start(System.Renrano_.Message(System.ResourceLookup.String.ProductSiteUrl), null);
         }
 
         bool? IDialog.DialogResult

@@ -8,7 +8,7 @@ using Renrano.QualenixVisualize.Shared.Enums;
 using Renrano.UserControlLibrary.DockWindow.Documents;
 
 using LM = System.LM;
-using QM = System.Quadcept_;
+using QM = System.Renrano_;
 using Renrano.Data.Solid;
 using Renrano.Interface;
 using Renrano.Interface.Command;

@@ -118,14 +118,14 @@ namespace Renrano.UI.Maintenance
 
             // The user is asked to confirm before the file is checked for, so a file that has
             // vanished is reported only after confirmation.
-            if (MessageDialog.Show(Renrano_.Message(System.LM.Message.DeleteBackupConfirm), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo, DeleteConfirmKey) != MessageBoxResult.Yes)
+            if (MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_Mnt_BackupFileDeleteWarning), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo, DeleteConfirmKey) != MessageBoxResult.Yes)
             {
                 return;
             }
 
             if (!File.Exists(path))
             {
-                MessageDialog.Show(Renrano_.Message(System.LM.Message.FileNotFound), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_CannotOpenFile), MessageDialog.CaptionType.Error);
                 return;
             }
 
@@ -136,11 +136,11 @@ namespace Renrano.UI.Maintenance
             catch (Exception ex)
             {
                 ExceptionTool.Trap_ShowMessage(ex);
-                MessageDialog.Show(Renrano_.Message(System.LM.Message.DeleteBackupFailed), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_Mnt_FileDeleteError), MessageDialog.CaptionType.Error);
                 return;
             }
 
-            MessageDialog.Show(Renrano_.Message(System.LM.Message.DeleteBackupCompleted), MessageDialog.CaptionType.Information);
+            MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_Mnt_FileDeleteComplete), MessageDialog.CaptionType.Information);
             // The list is rebuilt from disk, which also clears the selected path.
             this.RefreshBackupList();
         }
@@ -158,21 +158,21 @@ namespace Renrano.UI.Maintenance
             // refused while that process is running.
             if (Utility.cadProcess)
             {
-                MessageDialog.Show(Renrano_.Message(System.LM.Message.ApplicationRunning).F(CadProductName), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_Mnt_FailedBackupStart).F(CadProductName), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
                 return;
             }
 
             string path = this.GetSelectedFilePath();
 
             // Only an explicit No cancels here. Any other result goes on with the restore.
-            if (MessageDialog.Show(Renrano_.Message(System.LM.Message.RestoreConfirm), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo, RestoreConfirmKey) == MessageBoxResult.No)
+            if (MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationWarning), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo, RestoreConfirmKey) == MessageBoxResult.No)
             {
                 return;
             }
 
             if (!File.Exists(path))
             {
-                MessageDialog.Show(Renrano_.Message(System.LM.Message.FileNotFound), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_CannotOpenFile), MessageDialog.CaptionType.Error);
                 return;
             }
 
@@ -187,11 +187,11 @@ namespace Renrano.UI.Maintenance
 
             if (succeeded)
             {
-                MessageDialog.Show(Renrano_.Message(System.LM.Message.RestoreCompleted), MessageDialog.CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationComplete), MessageDialog.CaptionType.Information);
                 return;
             }
 
-            MessageDialog.Show(Renrano_.Message(System.LM.Message.RestoreFailed), MessageDialog.CaptionType.Error);
+            MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_03), MessageDialog.CaptionType.Error);
             // After a failure the work folder is removed again, in case a step returned without
             // removing it.
             Utility.DeleteDirectory(workDir);
@@ -225,7 +225,7 @@ namespace Renrano.UI.Maintenance
             catch (Exception ex)
             {
                 this.TryDeleteDirectory(workDir);
-                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.ExtractBackupFailed), ex.ToString());
+                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.Mes_Mnt_ThawingError), ex.ToString());
                 return false;
             }
 
@@ -245,7 +245,7 @@ namespace Renrano.UI.Maintenance
             if (extracted.Count != 1 && extracted.Count != 2)
             {
                 this.TryDeleteDirectory(workDir);
-                Logger.Default.Out(InvalidArchiveLogFormat, Renrano_.Message(System.LM.Message.RestoreFailed) + MessageSeparator + Renrano_.Message(System.LM.Message.InvalidBackupFile));
+                Logger.Default.Out(InvalidArchiveLogFormat, Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_03) + MessageSeparator + Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_04));
                 return false;
             }
 
@@ -254,7 +254,7 @@ namespace Renrano.UI.Maintenance
             string rootDir = extracted.FirstOrDefault(entry => Regex.IsMatch(entry, RootEntryPattern)).Replace(RootEntryMarker, "");
             if (!Directory.Exists(rootDir))
             {
-                Logger.Default.Out(InvalidArchiveLogFormat, Renrano_.Message(System.LM.Message.RestoreFailed) + MessageSeparator + Renrano_.Message(System.LM.Message.InvalidBackupFile));
+                Logger.Default.Out(InvalidArchiveLogFormat, Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_03) + MessageSeparator + Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_04));
                 return false;
             }
             // The root folder is added to the lists so it is renamed and moved like the matched
@@ -295,7 +295,7 @@ namespace Renrano.UI.Maintenance
             {
                 this.RestoreOriginals(existing);
                 this.TryDeleteDirectory(workDir);
-                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.BackupCurrentDataFailed), ex.ToString());
+                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.Mes_Mnt_BackupMakeError), ex.ToString());
                 return false;
             }
 
@@ -346,7 +346,7 @@ namespace Renrano.UI.Maintenance
                 // moves the renamed original back.
                 this.RestoreOriginals(existing);
                 this.TryDeleteDirectory(workDir);
-                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.ReplaceDataFailed), ex.ToString());
+                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.Mes_Mnt_DataOverWriteError), ex.ToString());
                 return false;
             }
 
@@ -388,7 +388,7 @@ namespace Renrano.UI.Maintenance
             }
             catch (Exception ex)
             {
-                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.CleanupFailed), ex.ToString());
+                Logger.Default.Out(ErrorLogFormat, Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_02), ex.ToString());
                 return false;
             }
 

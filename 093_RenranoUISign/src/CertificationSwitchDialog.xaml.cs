@@ -296,10 +296,10 @@ namespace Renrano.UI.Sign
 
                         if (ex.StatusCode == HttpStatusCode.Unauthorized)
                         {
-                            MessageDialog.Show(Renrano_.Message(LM.Message.WEB_MESSAGE_INVALID_NOTIFY), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Web_InvalidResponse), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
                         }
                         else if (
-                            MessageDialog.Show(Renrano_.Message(LM.Message.EXCEPTION_COMMON_01), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo) == MessageBoxResult.Yes
+                            MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo) == MessageBoxResult.Yes
                         )
                         {
                             Rest.Helper.SendSupportReport("fail web api << Manegement way / network");
@@ -317,11 +317,11 @@ namespace Renrano.UI.Sign
                         // support report.
                         if (ex is WindowsUserAuthorizedException == false)
                         {
-                            result = MessageDialog.Show(Renrano_.Message(LM.Message.EXCEPTION_COMMON_01), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
+                            result = MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
                         }
                         else
                         {
-                            result = MessageDialog.Show(Renrano_.Message(LM.Message.EXCEPTION_COMMON_02), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
+                            result = MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError_WindowsUserAuthorized), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
                         }
 
                         if (result == MessageBoxResult.Yes)
@@ -415,11 +415,11 @@ namespace Renrano.UI.Sign
                         var result = MessageBoxResult.None;
                         if (ex is WindowsUserAuthorizedException == false)
                         {
-                            result = MessageDialog.Show(Renrano_.Message(LM.Message.EXCEPTION_COMMON_01), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
+                            result = MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
                         }
                         else
                         {
-                            result = MessageDialog.Show(Renrano_.Message(LM.Message.EXCEPTION_COMMON_02), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
+                            result = MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError_WindowsUserAuthorized), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
                         }
 
                         if (result == MessageBoxResult.Yes)
@@ -435,7 +435,7 @@ namespace Renrano.UI.Sign
                 // データを最新化する
                 var refreshed = this.viewModel = CertificationSwitchViewModel.LoadView();
                 this.DataContext = refreshed;
-                MessageDialog.Show(Renrano_.Message(LM.Message.CERT_PROC), MessageDialog.CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_CompleteMessage), MessageDialog.CaptionType.Information);
 
                 {
                     // Only a non-empty active ID raises the Sch or Pcb state. These calls only set
@@ -594,7 +594,7 @@ namespace Renrano.UI.Sign
                                     
                                     if (license.verify() == false)
                                     {
-                                        MessageDialog.Show(Renrano_.Message(LM.Message.CERT_LOAD_SIGNBROKEN), MessageDialog.CaptionType.Error);
+                                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_UnSupportLicFileError), MessageDialog.CaptionType.Error);
                                         return;
                                     }
                                     // The checks run in this order and each shows its own message
@@ -602,12 +602,12 @@ namespace Renrano.UI.Sign
                                     // until all three have passed.
                                     if (license.support(false) == false)
                                     {
-                                        MessageDialog.Show(Renrano_.Message(LM.Message.CERT_LOAD_LI_NOTECA), MessageDialog.CaptionType.Error);
+                                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_UnMatchComputerError), MessageDialog.CaptionType.Error);
                                         return;
                                     }
                                     if (license.support(true) == false)
                                     {
-                                        MessageDialog.Show(Renrano_.Message(LM.Message.CERT_LOAD_LI_NOTOBO), MessageDialog.CaptionType.Error);
+                                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_UnSupportLicFileError), MessageDialog.CaptionType.Error);
                                         return;
                                     }
                                     
@@ -625,7 +625,7 @@ namespace Renrano.UI.Sign
                                     // データを最新化する
                                     var refreshed = this.viewModel = CertificationSwitchViewModel.LoadView();
                                     this.DataContext = refreshed;
-                                    MessageDialog.Show(Renrano_.Message(LM.Message.CERT_PROC), MessageDialog.CaptionType.Information);
+                                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_CompleteMessage), MessageDialog.CaptionType.Information);
 
                                     if (this.viewModel.Cir_ActiveLicense != null)
                                     {
@@ -696,19 +696,19 @@ namespace Renrano.UI.Sign
                                                 // sends that case to the generic SELFARC message.
                                                 if (message == "Admin file is not found.")
                                                 {
-                                                    MessageDialog.Show(Renrano_.Message(LM.Message.CERT_SAVE_NOAUTH), MessageDialog.CaptionType.Error);
+                                                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_403Error), MessageDialog.CaptionType.Error);
                                                 }
                                                 else if (message == "Admin file is broken.")
                                                 {
-                                                    MessageDialog.Show(Renrano_.Message(LM.Message.CERT_LOAD_LI_NOTOBO), MessageDialog.CaptionType.Error);
+                                                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_UnSupportLicFileError), MessageDialog.CaptionType.Error);
                                                 }
                                                 else if (message == "Operation is no permission.")
                                                 {
-                                                    MessageDialog.Show(Renrano_.Message(LM.Message.CERT_LOAD_LI_NOTECA), MessageDialog.CaptionType.Error);
+                                                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_UnMatchComputerError), MessageDialog.CaptionType.Error);
                                                 }
                                                 else
                                                 {
-                                                    MessageDialog.Show(Renrano_.Message(LM.Message.CERT_SAVE_SELFARC), MessageDialog.CaptionType.Error);
+                                                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError), MessageDialog.CaptionType.Error);
                                                 }
                                                 return;
                                             }
@@ -743,11 +743,11 @@ namespace Renrano.UI.Sign
                 var result = MessageBoxResult.None;
                 if (ex is WindowsUserAuthorizedException == false)
                 {
-                    result = MessageDialog.Show(Renrano_.Message(LM.Message.EXCEPTION_COMMON_01), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
+                    result = MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
                 }
                 else
                 {
-                    result = MessageDialog.Show(Renrano_.Message(LM.Message.EXCEPTION_COMMON_02), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
+                    result = MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Standalone_TransactionError_WindowsUserAuthorized), MessageDialog.CaptionType.Error, MessageBoxButton.YesNo);
                 }
 
                 if (result == MessageBoxResult.Yes)

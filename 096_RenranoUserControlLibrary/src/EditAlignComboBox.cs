@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using static System.Quadcept_;
+using static System.Renrano_;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 

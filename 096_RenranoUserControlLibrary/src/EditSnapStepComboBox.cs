@@ -10,7 +10,7 @@ namespace Renrano.UserControlLibrary
     public class EditSnapStepComboBox : EditGridStepComboBox
     {
         protected override AbstractRangeConfig Range => AbstractConfig.SnapRange;
-        protected override string EditSettingString => LM.GetResource(LM.String.Edit);
+        protected override string EditSettingString => LM.GetResource(LM.String.Str_Edit);
         /// <summary>
         /// Hides the base GridStep with a property registered on this type, so bindings to GridStep
         /// here use this default of 1 and this callback.

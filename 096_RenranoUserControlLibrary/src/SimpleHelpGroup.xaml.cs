@@ -64,7 +64,7 @@ namespace Renrano.UserControlLibrary
         {
             // The group title comes from the HELP message and is read once, in the base
             // constructor.
-            get { return System.Quadcept_.Message(System.LM.String.HELP); }
+            get { return System.Renrano_.Message(System.LM.Menus._HELP); }
         }
 
     }

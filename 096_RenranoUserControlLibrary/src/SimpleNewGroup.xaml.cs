@@ -17,37 +17,37 @@ namespace Renrano.UserControlLibrary
         {
             Items = new ObservableCollection<CommandItem>()
             {
-                new CommandItem(System.LM.GetResource(System.LM.String.Frame),  "/Images/P_NewFile.png",
+                new CommandItem(System.LM.GetResource(System.LM.String.Str_Frame),  "/Images/P_NewFile.png",
                     () => 
                     {
                         Parent.Commands.CreateFrame.Exucecute();
                     }),
-                new CommandItem(System.LM.GetResource(System.LM.String.NAME_DATABASE_PIN),  "/Images/NewPin.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_CreatePin),  "/Images/NewPin.png",
                     () =>
                     {
                         Parent.Commands.CreatePin.Exucecute();
                     }),
-                new CommandItem(System.LM.GetResource(System.LM.String.CREATE_POWER_PIN),  "/Images/NewPowerPin.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_CreatePowerPin),  "/Images/NewPowerPin.png",
                     () =>
                     {
                         Parent.Commands.CreatePowerPin.Exucecute();
                     }),
-                new CommandItem(System.LM.GetResource(System.LM.String.CREATE_PORT_PIN),  "/Images/NewPortPin.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_CreatePortPin),  "/Images/NewPortPin.png",
                     () =>
                     {
                         Parent.Commands.CreatePortPin.Exucecute();
                     }),
-                new CommandItem(System.LM.GetResource(System.LM.String.NAME_DATABASE_SYMBOL),  "/Images/NewSymbol2.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_CreateSymbol),  "/Images/NewSymbol2.png",
                     () =>
                     {
                         Parent.Commands.CreateSymbol.Exucecute();
                     }),
-                new CommandItem(System.LM.GetResource(System.LM.String.NAME_BLOCK_LIBRARY),  "/Images/NewLib.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_CreateLirary),  "/Images/NewLib.png",
                     () =>
                     {
                         Parent.Commands.CreateLibrary.Exucecute();
                     }),
-                new CommandItem(System.LM.GetResource(System.LM.String.NAME_SCHEMATIC_DEVICEBLOCK),  "/Images/NewBlock.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_DeviceBlock),  "/Images/NewBlock.png",
                     () =>
                     {
                         // For the community role, the device block command stops here after the
@@ -58,7 +58,7 @@ namespace Renrano.UserControlLibrary
                         }
                         Parent.Commands.CreateDeviceBlock.Exucecute();
                     }),
-                new CommandItem(System.LM.GetResource(System.LM.String.NAME_DATABASE_FOOTPRINT),  "/Images/NewFoot.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_CreateFootPrint),  "/Images/NewFoot.png",
                     () =>
                     {
                         Parent.Commands.CreateFootPrint.Exucecute();
@@ -68,7 +68,7 @@ namespace Renrano.UserControlLibrary
                     {
                         Parent.Commands.CreateDataSymbol.Exucecute();
                     }),
-                 new CommandItem(System.LM.GetResource(System.LM.String.NEW_PROJECT_WITH_DATA),  "/Images/NewProject.png",
+                 new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_CreateProject),  "/Images/NewProject.png",
                     () =>
                     {
                         // Creates a new project through the save-as command, so it starts from the
@@ -84,7 +84,7 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         protected override string Name
         {
-            get { return System.Quadcept_.Message(System.LM.String.NEW); }
+            get { return System.Renrano_.Message(System.LM.String.Str_Create); }
         }
 
     }

@@ -20,37 +20,37 @@ namespace Renrano.UserControlLibrary
                 new CommandItem(System.LM.GetResource(System.LM.String.QUADCEPT_OPENSOURCE),  "/Images/P_NewMail.png",
                 () =>
                 {
-                    IO.Process.Start(System.Quadcept_.Message(System.LM.String.URL_GITHUB), null);
+                    IO.Process.Start(System.Renrano_.Message(System.LM.String.URL_GITHUB), null);
                 }),
                 new CommandItem(System.LM.GetResource(System.LM.String.WEBSITE),  "/Images/P_NewHomepage.png",
                 () =>
                 {
-                    IO.Process.Start(System.Quadcept_.Message(System.LM.String.URL_HOMEPAGE), null);
+                    IO.Process.Start(System.Renrano_.Message(System.LM.String.URL_HOMEPAGE), null);
                 }),
                 new CommandItem(System.LM.GetResource(System.LM.String.PARTS_SUPPORT),  "/Images/P_NewApplication.png",
                 () =>
                 {
-                    IO.Process.Start(System.Quadcept_.Message(System.LM.String.URL_APPREQUEST), null);
+                    IO.Process.Start(System.Renrano_.Message(System.LM.String.URL_APPREQUEST), null);
                 }),
                 new CommandItem(System.LM.GetResource(System.LM.String.INQUIRY),  "/Images/P_NewInquiry.png",
                 () =>
                 {
-                    IO.Process.Start(System.Quadcept_.Message(System.LM.String.URL_INQUIRY), null);
+                    IO.Process.Start(System.Renrano_.Message(System.LM.String.URL_INQUIRY), null);
                 }),
                 new CommandItem(System.LM.GetResource(System.LM.String.PARTS_DATABASE),  "/Images/NewDBSearch.png",
                 () =>
                 {
-                    IO.Process.Start(System.Quadcept_.Message(System.LM.String.URL_CADDBWEB), null);
+                    IO.Process.Start(System.Renrano_.Message(System.LM.String.URL_CADDBWEB), null);
                 }),
                 new CommandItem(System.LM.GetResource(System.LM.String.PARTS_CATALOG),  "/Images/P_NewCADPart.png",
                 () =>
                 {
-                    IO.Process.Start(System.Quadcept_.Message(System.LM.String.URL_CADCATALOG), null);
+                    IO.Process.Start(System.Renrano_.Message(System.LM.String.URL_CADCATALOG), null);
                 }),
-                new CommandItem(System.LM.GetResource(System.LM.String.LICENSE),  "/Images/P_NewLicense.png",
+                new CommandItem(System.LM.GetResource(System.LM.Menus.Menu_ShowLicense),  "/Images/P_NewLicense.png",
                 () =>
                 {
-                    IO.Process.Start(System.Quadcept_.Message(System.LM.String.URL_DOWNLOADUSERCONTROL), null);
+                    IO.Process.Start(System.Renrano_.Message(System.LM.String.URL_DOWNLOADUSERCONTROL), null);
                 }),
             };
         }

@@ -8,7 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.UserControlLibrary
 {
@@ -184,7 +184,7 @@ namespace Renrano.UserControlLibrary
 		public void OpenToolTip()
 		{
 			if (ToolTip == null)
-				ToolTip = new ToolTip() { Content = Quadcept_.Message(LM.Message.You_cannot_use_this_character_), IsOpen = true, PlacementTarget = this, Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom };
+				ToolTip = new ToolTip() { Content = Renrano_.Message(LM.Message.Mes_EmptyOrWrongText), IsOpen = true, PlacementTarget = this, Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom };
 
 			if (ToolTip is ToolTip tt)
 				tt.IsOpen = true;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.Utility
 {
@@ -34,7 +34,7 @@ namespace Renrano.Utility
 		public void ShowMessage()
 		{
 			MessageDialog.Show(
-				Message((LM.Message.CouldntAccessToServerMessage)),
+				Renrano_.Message((LM.Message.Mes_CbmFailRequest)),
 				MessageDialog.CaptionType.Error);
 		}
 	}
@@ -65,18 +65,18 @@ namespace Renrano.Utility
 			// or ErrorMessage, whichever is present. The Internal Server Error text is compared
 			// exactly and case-sensitively, and only when both values are present.
 			if (ErrorMessage.IsEmpty() && StatusCode.IsEmpty())
-				MessageDialog.Show(Message(LM.Message.CpmCouldntAccessToRepositoryMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(LM.Message.Mes_CpmFailRequest1), MessageDialog.CaptionType.Error);
 			else if (ErrorMessage.IsEmpty())
-				MessageDialog.Show(String_.F(Message(LM.Message.CpmAccessMessageWithStatus), StatusCode), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Mes_CpmFailRequest2), StatusCode), MessageDialog.CaptionType.Error);
 			else if (StatusCode.IsEmpty())
-				MessageDialog.Show(String_.F(Message(LM.Message.CpmAccessMessageWithStatus), ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Mes_CpmFailRequest2), ErrorMessage), MessageDialog.CaptionType.Error);
 			else if (ErrorMessage == "Internal Server Error")
 			{
 				//[168] ステータスコード：500、サーバ上でエラーが発生しています
-				MessageDialog.Show(String_.F(Message(LM.Message.CpmInternalServerErrorMessage), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Mes_CpmFailRequest3), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 			else
-				MessageDialog.Show(String_.F(Message(LM.Message.CpmAccessMessage), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Mes_CpmFailRequest3), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
 		}
 	}
 
@@ -94,15 +94,15 @@ namespace Renrano.Utility
         public bool ShowMessage()
         {
             // Yes/No list dialog, disposed when this method returns.
-            using (var messageDialog = new MessageListDialog(MessageListDialog.ButtonType.YesNo, Type.MessageCaptionType.Question))
+            using (var messageDialog = new MessageListDialog(MessageListDialog.ButtonType.YesNo, Renrano.Type.MessageCaptionType.Question))
             {
-                messageDialog.TopMessage = Message((LM.Message.LocalFileNewerThanWcMessage));
+                messageDialog.TopMessage = Renrano_.Message((LM.Message.Mes_Confirm_ConflictSave));
                 messageDialog.ResetColumns();
                 // Rows passed to AddMessage must follow this column order: name, local time,
                 // remote time.
-                messageDialog.AddColumn(Message((LM.String.DocName)) ?? "", 200);
-                messageDialog.AddColumn("PC" + Message((LM.String.LastUpdated)), 150);
-                messageDialog.AddColumn("WC" + Message((LM.String.LastUpdated)), 150);
+                messageDialog.AddColumn(Renrano_.Message((LM.String.Str_FileName)) ?? "", 200);
+                messageDialog.AddColumn("PC" + Renrano_.Message((LM.String.Str_ModifiedAt)), 150);
+                messageDialog.AddColumn("WC" + Renrano_.Message((LM.String.Str_ModifiedAt)), 150);
 
                 // The remote file name is ignored. Rows show the local name with both timestamps,
                 // formatted in the current culture.
@@ -146,7 +146,7 @@ namespace Renrano.Utility
 		/// </summary>
 		public void ShowMessage()
 		{
-			MessageDialog.Show(Message(LM.Message.CpmSameFilePath),
+			MessageDialog.Show(Renrano_.Message(LM.Message.Mes_SameNameInFolder),
 			                   MessageDialog.CaptionType.Warning,
 			                   MessageBoxButton.OK);
 		}
@@ -172,7 +172,7 @@ namespace Renrano.Utility
 
 		public void ShowMessage()
 		{
-			MessageDialog.Show(String_.F(Message(LM.Message.CpmUploadErrorMessage), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
+			MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Mes_CpmFailUpload), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
 		}
 	}
 
@@ -195,7 +195,7 @@ namespace Renrano.Utility
 
 		public void ShowMessage()
 		{
-			MessageDialog.Show(String_.F(Message(LM.Message.CpmDownloadErrorMessage), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
+			MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Mes_CpmFailDownload), StatusCode, ErrorMessage), MessageDialog.CaptionType.Error);
 		}
 	}
 
@@ -221,7 +221,7 @@ namespace Renrano.Utility
 		{
 			//ロックされているので、変更結果をアップロードできません。
 			MessageDialog.Show(
-				String_.F(Message(LM.Message.CpmUploadFailedByLockingMessage),
+				String_.F(Renrano_.Message(LM.Message.Mes_CpmFailUploadOtherEditing),
 				  LockUser, LockedAt?.ToString() ?? String.Empty),
 				MessageDialog.CaptionType.Error);
 		}
@@ -247,7 +247,7 @@ namespace Renrano.Utility
 		{
 			//プロジェクトが保護されているので、変更結果をアップロードできません。
 			MessageDialog.Show(
-				String_.F(Message(LM.Message.CpmUploadFailedByProtectionMessage),
+				String_.F(Renrano_.Message(LM.Message.Mes_CpmFailUploadProtection),
 				  ProtectionAt?.ToString() ?? String.Empty),
 				MessageDialog.CaptionType.Error);
 		}
@@ -287,13 +287,13 @@ namespace Renrano.Utility
 			//ロックされています。
 			if (!LockUser.IsEmpty())
 				MessageDialog.Show(
-					String_.F(Message(LM.Message.CpmLockFailedByLockingMessage),
+					String_.F(Renrano_.Message(LM.Message.Mes_CpmFileLockOtherEditing),
 					  LockUser, LockedAt?.ToString() ?? String.Empty),
 					MessageDialog.CaptionType.Error);
 			//サーバがロック解除できませんでした。
 			else
 				MessageDialog.Show(
-					Message(LM.Message.CpmLockFailedByServerMessage),
+					Renrano_.Message(LM.Message.Mes_CpmFailLock),
 					MessageDialog.CaptionType.Error);
 		}
 	}
@@ -370,22 +370,22 @@ namespace Renrano.Utility
 				switch (this.Type)
 				{
 					case Types.cannot_be_edited:
-						return Message(LM.Message.CannotBeEditedMessage);
+						return Renrano_.Message(LM.Message.Mes_Auth_CannotBeEdited);
 
 					case Types.cannot_be_opened:
-						return Message(LM.Message.CannotBeOpenedMessage);
+						return Renrano_.Message(LM.Message.Mes_Auth_CannotBeOpened);
 
 					case Types.cannot_be_saved:
-						return Message(LM.Message.CannotBeSavedMessage);
+						return Renrano_.Message(LM.Message.Mes_Auth_CannotBeSaved);
 
 					case Types.cannot_be_moved:
-						return Message(LM.Message.CannotBeMovedMessage);
+						return Renrano_.Message(LM.Message.Mes_Auth_CannotBeMoved);
 
 					case Types.cannot_be_copied:
-						return Message(LM.Message.CannotBeCopiedMessage);
+						return Renrano_.Message(LM.Message.Mes_Auth_CannotBeCopied);
 
 					case Types.cannot_be_deleted:
-						return Message(LM.Message.CannotBeDeletedMessage);
+						return Renrano_.Message(LM.Message.Mes_Auth_CannotBeDeleted);
 				}
 				Debug.Setting.Break();
 				return base.Message;

@@ -78,13 +78,13 @@ namespace Renrano.Utility
 				switch (type)
 				{
 					case ObjectType.Symbol:
-						return Renrano_.Message(QString.記号);
+						return Renrano_.Message(QString.Str_Symbol);
 					case ObjectType.Footprint:
-						return Renrano_.Message(QString.フットプリント);
+						return Renrano_.Message(QString.Str_FootPrint);
 					// Unknown kinds fall back to the part label instead of breaking.
 					case ObjectType.Part:
 					default:
-						return Renrano_.Message(QString.部品);
+						return Renrano_.Message(QString.Str_Library);
 				}
 			}
 		}
@@ -134,7 +134,7 @@ namespace Renrano.Utility
 			switch (Factor)
 			{
 				case Factors.contains_share_link:
-					MessageDialog.Show(Renrano_.Message(QMessage.他のプロジェクトによる操作を再生中やめてください), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailUploadContainsShareLink), MessageDialog.CaptionType.Error);
 					break;
 				case Factors.contains_fail_load_object:
 					ShowFailLoadObjectsMessage();
@@ -152,12 +152,12 @@ namespace Renrano.Utility
 			// ends.
 			using var message_dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, Renrano.Type.MessageCaptionType.Error)
 			{
-				TopMessage = Renrano_.Message(QMessage.以下のオブジェクトのロードに失敗しました)
+				TopMessage = Renrano_.Message(QMessage.Mes_CcmFailUploadContainsFailLoadObject)
 			};
 			message_dialog.ResetColumns();
-			message_dialog.AddColumn(Renrano_.Message(QString.ＱＩＤ), 100);
-			message_dialog.AddColumn(Renrano_.Message(QString.ローカルの名前), 200);
-			message_dialog.AddColumn(Renrano_.Message(QString.名前), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_ID), 100);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInLocal), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Name), 200);
 
 			foreach (var object_message in this.FailLoadObjects.Select(a => a.ToMessage()))
 			{

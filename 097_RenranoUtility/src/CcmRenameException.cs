@@ -45,33 +45,33 @@ namespace Renrano.Utility
 				// status-and-content dialog.
 				if (this.ErrorMessage == "Upload failed. No item has the same ID as the qfile you upload. Please change the id of qfile")
 				{
-					MessageDialog.Show(Renrano_.Message(QMessage.エラーコード___0____エラーの内容__1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest3).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
 				}
 				else
 				{
-					MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー__エラー内容_____1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest3).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
 				}
 				return;
 			}
 
 			if (this.IsDuplicateNameError)
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.下記の部品名が重複しているので_CCMのデータの名前が変更されました), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailUploadFailDuplicateName3), MessageDialog.CaptionType.Error);
 				return;
 			}
 
 			// Reached only when there is no message and the error is not a duplicate.
 			if (this.ErrorMessage.IsEmpty() && this.StatusCode.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.原因不明のエラーが発生しました), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest1), MessageDialog.CaptionType.Error);
 			}
 			else if(this.ErrorMessage.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.StatusCode), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest2).F(this.StatusCode), MessageDialog.CaptionType.Error);
 			}
 			else if(this.StatusCode.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest2).F(this.ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 
 		}

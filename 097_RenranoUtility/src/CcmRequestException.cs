@@ -40,23 +40,23 @@ namespace Renrano.Utility
 		{
 			if(this.ErrorMessage.IsEmpty() && this.StatusCode.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.原因不明のエラーが発生しました), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest1), MessageDialog.CaptionType.Error);
 			}
 			else if(this.ErrorMessage.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.StatusCode), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest2).F(this.StatusCode), MessageDialog.CaptionType.Error);
 			}
 			else if(this.StatusCode.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest2).F(this.ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 			else if (this.ErrorMessage == "No Qfile has the same ID as the target(s) you loaded. Please load targets that have the same ID as qfile")
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.エラーコード___0____エラーの内容__1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest3).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 			else
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー__エラー内容_____1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest3).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 
 		}

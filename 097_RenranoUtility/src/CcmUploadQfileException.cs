@@ -262,14 +262,14 @@ namespace Renrano.Utility
 
 				foreach (var error in duplicate_name_errors)
 				{
-					var type = Renrano_.Message(QString.部品);
+					var type = Renrano_.Message(QString.Str_Library);
 					switch (error.Type)
 					{
 						case OverWriteError.ObjectType.Symbol:
-							type = Renrano_.Message(QString.記号);
+							type = Renrano_.Message(QString.Str_Symbol);
 							break;
 						case OverWriteError.ObjectType.Footprint:
-							type = Renrano_.Message(QString.フットプリント);
+							type = Renrano_.Message(QString.Str_FootPrint);
 							break;
 					}
 
@@ -281,9 +281,9 @@ namespace Renrano.Utility
 					};
 					if (!disable_name) messages.Add(new MessageListDialog.MessageContent(error.CcmName));
 					messages.Add(new MessageListDialog.MessageContent(error.LocalName));
-					messages.Add(new MessageListDialog.MessageContent(Renrano_.Message(QString.名前変更), () =>
+					messages.Add(new MessageListDialog.MessageContent(Renrano_.Message(QString.Str_Rename), () =>
 					{
-						using var input_dialog = new InputDialog(Renrano_.Message(QMessage._0_の名前を変更してください).F(error.LocalName), Renrano_.Message(QString.名前変更), true);
+						using var input_dialog = new InputDialog(Renrano_.Message(QMessage.Mes_CCM_RenameOldName).F(error.LocalName), Renrano_.Message(QString.Str_Rename), true);
 
 						if (input_dialog.ShowDialog() == true)
 						{
@@ -317,7 +317,7 @@ namespace Renrano.Utility
 				return false;
 			}
 
-			var dialog = new ExtUnderReviewMessageDialog(Renrano_.Message(QMessage.待ち中の申請の一覧からすでに存在する部品があります), MessageDialog.CaptionType.Error, under_review_errors);
+			var dialog = new ExtUnderReviewMessageDialog(Renrano_.Message(QMessage.Mes_CcmFailUploadFailOverWriteUnderReview2), MessageDialog.CaptionType.Error, under_review_errors);
 			dialog.ShowDialog();
 
 			return dialog.IsRetried;
@@ -342,7 +342,7 @@ namespace Renrano.Utility
 					var first_error = renamed_errors.FirstOrDefault();
 					// Format arguments are {0} the CCM ID, then label/name pairs: current name,
 					// CcmName, original name, LocalName.
-					MessageDialog.Show(Renrano_.Message(QMessage.CCMのデータとQIDは一致しなかったので_QIDに紐づいたデータをCCMのデータと一致させました__0___QIDも__1_____2__と変更されました).F(first_error.CcmID, Renrano_.Message(QString.現在の名前), first_error.CcmName, Renrano_.Message(QString.元の名前), first_error.LocalName), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailUploadFailOverWrite1).F(first_error.CcmID, Renrano_.Message(QString.Str_Ccm2NameInCcm), first_error.CcmName, Renrano_.Message(QString.Str_Ccm2NameInLocal), first_error.LocalName), MessageDialog.CaptionType.Error);
 				}
 				else
 				{
@@ -362,7 +362,7 @@ namespace Renrano.Utility
 				if (error_count_for_rename == 1)
 				{
 					var first_error = duplicate_name_errors.FirstOrDefault();
-					MessageDialog.Show(Renrano_.Message(QMessage.下記の部品名が重複しているので_CCMのデータの名前が変更されました).F(first_error.CcmID, Renrano_.Message(QString.現在の名前), first_error.CcmName, Renrano_.Message(QString.元の名前), first_error.LocalName), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailUploadFailDuplicateName3).F(first_error.CcmID, Renrano_.Message(QString.Str_Ccm2NameInCcm), first_error.CcmName, Renrano_.Message(QString.Str_Ccm2NameInLocal), first_error.LocalName), MessageDialog.CaptionType.Error);
 				}
 				else
 				{
@@ -380,12 +380,12 @@ namespace Renrano.Utility
 		{
 			var message_dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, Renrano.Type.MessageCaptionType.Error)
 			{
-				TopMessage = Renrano_.Message(QMessage.下記のＱＩＤの部品は名前が一致しなかったので_QIDに紐づいたデータをCCMで登録されたデータに同期しました)
+				TopMessage = Renrano_.Message(QMessage.Mes_CcmFailUploadFailOverWrite2)
 			};
 			message_dialog.ResetColumns();
 			message_dialog.AddColumn("QID", 100);
-			message_dialog.AddColumn(Renrano_.Message(QString.現在の名前), 200);
-			message_dialog.AddColumn(Renrano_.Message(QString.元の名前), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInCcm), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInLocal), 200);
 
 			return message_dialog;
 		}
@@ -394,12 +394,12 @@ namespace Renrano.Utility
 		{
 			var message_dialog = new MessageListDialog(MessageListDialog.ButtonType.Continuous, Renrano.Type.MessageCaptionType.Error)
 			{
-				TopMessage = Renrano_.Message(QMessage.下記のＱＩＤの部品はＣＣＭのデータと一致しなかったので_CCMで登録されたデータに同期します_続けますか)
+				TopMessage = Renrano_.Message(QMessage.Mes_CcmFailUploadFailOverWrite3)
 			};
 			message_dialog.ResetColumns();
 			message_dialog.AddColumn("QID", 100);
-			message_dialog.AddColumn(Renrano_.Message(QString.現在の名前), 200);
-			message_dialog.AddColumn(Renrano_.Message(QString.元の名前), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInCcm), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInLocal), 200);
 
 			return message_dialog;
 		}
@@ -408,12 +408,12 @@ namespace Renrano.Utility
 		{
 			var message_dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, Renrano.Type.MessageCaptionType.Error)
 			{
-				TopMessage = Renrano_.Message(QMessage.下記の部品名が重複しているので_CCMのデータの名前が変更されました)
+				TopMessage = Renrano_.Message(QMessage.Mes_CcmFailUploadFailDuplicateName3)
 			};
 			message_dialog.ResetColumns();
 			message_dialog.AddColumn("QID", 100);
-			message_dialog.AddColumn(Renrano_.Message(QString.現在の名前), 200);
-			message_dialog.AddColumn(Renrano_.Message(QString.元の名前), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInCcm), 200);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInLocal), 200);
 
 			return message_dialog;
 		}
@@ -430,27 +430,27 @@ namespace Renrano.Utility
 
 			var message_dialog = new MessageListDialog(MessageListDialog.ButtonType.Continuous, Renrano.Type.MessageCaptionType.Error)
 			{
-				TopMessage = Renrano_.Message(QMessage.下記の部品名が重複しているので_CCMの取得元と重複しない名前に名前を変更してください)
+				TopMessage = Renrano_.Message(QMessage.Mes_CcmFailUploadFailDuplicateName1)
 			};
 			
 			if(has_no_ccm_name)
 			{
-				message_dialog.TopMessage = Renrano_.Message(QMessage.下記の部品で名前が重複しているので_Renranoに登録されている名前に名前を変更してください);
+				message_dialog.TopMessage = Renrano_.Message(QMessage.Mes_CcmFailUploadFailDuplicateName2);
 			}
 
 			message_dialog.ResetColumns();
 
-			message_dialog.AddColumn(Renrano_.Message(QString.ＱＩＤ), 100);
+			message_dialog.AddColumn(Renrano_.Message(QString.Str_ID), 100);
 			if(has_no_ccm_name)
 			{
-				message_dialog.AddColumn(Renrano_.Message(QString.ローカルの名前), 150);
+				message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInLocal), 150);
 			}
 			else
 			{
-				message_dialog.AddColumn(Renrano_.Message(QString.現在の名前), 150);
-				message_dialog.AddColumn(Renrano_.Message(QString.元の名前), 150);
+				message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInCcm), 150);
+				message_dialog.AddColumn(Renrano_.Message(QString.Str_Ccm2NameInLocal), 150);
 			}
-			message_dialog.AddHyperLinkColumns(Renrano_.Message(QString.名前変更), 100);
+			message_dialog.AddHyperLinkColumns(Renrano_.Message(QString.Str_Rename), 100);
 
 			return (has_no_ccm_name, message_dialog);
 		}
@@ -465,23 +465,23 @@ namespace Renrano.Utility
 		{
 			if (this.ErrorMessage.IsEmpty() && this.StatusCode.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.原因不明のエラーが発生しました), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest1), MessageDialog.CaptionType.Error);
 			}
 			else if (this.ErrorMessage.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.StatusCode), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest2).F(this.StatusCode), MessageDialog.CaptionType.Error);
 			}
 			else if (this.StatusCode.IsEmpty())
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー).F(this.ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest2).F(this.ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 			else if (this.ErrorMessage == "No Qfile has the same ID as the target(s) you loaded. Please load targets that have the same ID as qfile")
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.エラーコード___0____エラーの内容__1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest3).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 			else
 			{
-				MessageDialog.Show(Renrano_.Message(QMessage.ステータス___0_によるエラー__エラー内容_____1__).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(QMessage.Mes_CcmFailRequest3).F(this.StatusCode, this.ErrorMessage), MessageDialog.CaptionType.Error);
 			}
 		}
 

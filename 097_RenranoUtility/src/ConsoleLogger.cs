@@ -2,7 +2,7 @@ using System;
 using Renrano.Utility.Extension;
 
 
-namespace Renrano.Utility
+namespace Renrano.Utility.Debug
 {
 	public class ConsoleLogger : Logger
 	{

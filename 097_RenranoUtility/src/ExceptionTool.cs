@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.LM;
 using System.Windows;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
@@ -66,7 +65,7 @@ namespace Renrano.Utility
                 }
                 else if (e is WebUnLockedException)
                 {
-                    MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorAlreadyProcessing), MessageDialog.CaptionType.Warning);
+                    MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_TooManyRequests), MessageDialog.CaptionType.Warning);
                 }
                 else if (e is WebHttp40xException)
                 {
@@ -86,15 +85,15 @@ namespace Renrano.Utility
                     {
                         case System.Net.HttpStatusCode.PaymentRequired:
                             // 402
-                            message = System.Quadcept_.Message(MessageCode.ErrorTokenLifetimeExhausted);
+                            message = System.Renrano_.Message(MessageCode.Mes_FailedLogin_Expired);
                             break;
                         case System.Net.HttpStatusCode.Forbidden:
                             // 403
-                            message = System.Quadcept_.Message(MessageCode.ErrorPermissionDenied);
+                            message = System.Renrano_.Message(MessageCode.Mes_Auth_CannotDo);
                             break;
                         default:
                             // 400-499番台では情報が足りないので予定外のエラーとして処理する
-                            message = System.Quadcept_.Message(MessageCode.UnknownError);
+                            message = System.Renrano_.Message(MessageCode.Mes_NotifyError);
                             break;
                     }
 
@@ -108,7 +107,7 @@ namespace Renrano.Utility
                     if (String_.IsEmpty(e.Message))
                     {
                         // QDB-9676 メッセージが空ならアプリケーション内でエラーメッセージを作る
-                        MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorNotConnectedtoServer), MessageDialog.CaptionType.Error);
+                        MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_FailedLogin_ServerConnectError), MessageDialog.CaptionType.Error);
                     }
                     else
                     {
@@ -118,30 +117,30 @@ namespace Renrano.Utility
                 }
                 else if (e is WebReadonlyException)
                 {
-                    MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorCantWriteReadOnlyApp), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_FailedWriteIsReadonly), MessageDialog.CaptionType.Error);
                 }
                 else if (e is InvalidDBVersionException)
                 {
-                    string msg = System.Quadcept_.Message(MessageCode.ErrorCantOpenOldVersionDB, ((InvalidDBVersionException)e).Path);
+                    string msg = System.Renrano_.Message(MessageCode.Mes_Confirm_InvalidDBVersionException, ((InvalidDBVersionException)e).Path);
                     Logger.Default.Out(msg);
                     MessageDialog.Show(msg, MessageDialog.CaptionType.Error);
                 }
                 else if (e is ReadonlyFileAccessException)
                 {
-                    string msg = System.Quadcept_.Message(MessageCode.ErrorCantOpenQCT2, ((ReadonlyFileAccessException)e).Path);
+                    string msg = System.Renrano_.Message(MessageCode.Mes_Confirm_ReadonlyFileAccessException, ((ReadonlyFileAccessException)e).Path);
                     Logger.Default.Out(msg);
                     MessageDialog.Show(msg, MessageDialog.CaptionType.Error);
                 }
                 else if (e is InterruptFileMomentDifferenceException)
                 {
-                    string msg = System.Quadcept_.Message(MessageCode.ErrorCanNotSaveQDB, ((InterruptFileMomentDifferenceException)e).Path);
+                    string msg = System.Renrano_.Message(MessageCode.Mes_Confirm_InterruptFileMomentDifferenceException, ((InterruptFileMomentDifferenceException)e).Path);
                     // ToString is appended directly after the localized text, with no separator.
                     Logger.Default.Out(msg + e.ToString());
                     MessageDialog.Show(msg, MessageDialog.CaptionType.Error);
                 }
                 else if (e is InvalidUnknownModelException)
                 {
-                    MessageDialog.Show(System.Quadcept_.Message(MessageCode.InvalidUnknownModel), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_Confirm_UnknownModel), MessageDialog.CaptionType.Error);
                 }
                 else if (e is AuthenticationException)
                 {
@@ -174,14 +173,14 @@ namespace Renrano.Utility
                     // Only the message is logged. The dialog uses fixed localized text instead.
                     String s = e.Message;
                     Logger.Default.Out(s);
-                    MessageDialog.Show(System.Quadcept_.Message(MessageCode.Error_OutOfMemoryException), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_NotifyOutOfMemoryError), MessageDialog.CaptionType.Error);
                 }
                 else if (e is QualenixRuntimeException)
                 {
                     String s = e.Message;
                     Logger.Default.Out(s);
-                    KeyValuePair<string, string> buttonInfo = new KeyValuePair<string, string>(System.Quadcept_.Message(MessageCode.VirtualMemoryReconfigure), System.Quadcept_.Message(MessageCode.Message_Reconfigure));
-                    MessageDialog.Show(System.Quadcept_.Message(MessageCode.Error_QualenixRuntimeException), MessageDialog.CaptionType.Error, MessageBoxButton.OK, null, buttonInfo);
+                    KeyValuePair<string, string> buttonInfo = new KeyValuePair<string, string>(System.Renrano_.Message(MessageCode.Mes_QualenixRuntimeLinkMessage), System.Renrano_.Message(MessageCode.Mes_QualenixRuntimeLink_x64));
+                    MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_QualenixRuntimeError), MessageDialog.CaptionType.Error, MessageBoxButton.OK, null, buttonInfo);
                 }
                 else if (e is CancelException)
                 {
@@ -190,7 +189,7 @@ namespace Renrano.Utility
                 else if (e is TransactionFailedException)
                 {
                     // The empty string fills the message's argument slot.
-                    string msg = System.Quadcept_.Message(MessageCode.ErrorCanNotConnectQDB, "");
+                    string msg = System.Renrano_.Message(MessageCode.ErrorCanNotConnectQDB, "");
                     Logger.Default.Out(msg);
                     MessageDialog.Show(msg, MessageDialog.CaptionType.Error);
                 }
@@ -199,14 +198,14 @@ namespace Renrano.Utility
                     ApplicationLockException ale = (ApplicationLockException)e;
                     // This is the fallback for lock types other than the two below, and it carries
                     // the exception's own message.
-                    string msg = System.Quadcept_.Message(MessageCode.ErrorCanNotOpenQDB, e.Message);
+                    string msg = System.Renrano_.Message(MessageCode.ErrorCanNotOpenQDB, e.Message);
                     switch (ale.LockType)
                     {
                         case Const.ApplicationLock.LockTypes.access_qdb:
-                            msg = System.Quadcept_.Message(MessageCode.ErrorAlreadExecutQDB);
+                            msg = System.Renrano_.Message(MessageCode.Mes_Confirm_ApplicationLockException_access_qdb);
                             break;
                         case Const.ApplicationLock.LockTypes.migrate_qdb:
-                            msg = System.Quadcept_.Message(MessageCode.ErrorFailedMigrateDB);
+                            msg = System.Renrano_.Message(MessageCode.Mes_Confirm_ApplicationLockException_migrate_qdb);
                             break;
                         default:
                             break;
@@ -216,12 +215,12 @@ namespace Renrano.Utility
                 }
                 else if (e is UnsupportedOperationException)
                 {
-                    MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorCanceledOperation), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_UnsupportedOperationException), MessageDialog.CaptionType.Error);
                     Logger.Default.Out(e.Message);
                 }
                 else if (e is FailReadWebPartsBaseException)
                 {
-                    MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorFailedReadWebPart), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_ErrorReadWebPartsBase), MessageDialog.CaptionType.Error);
                     Logger.Default.Out(e.Message);
                 }
                 else if (e is CcmUploadQfileException)
@@ -274,24 +273,24 @@ namespace Renrano.Utility
                     {
                         case AppAutoResource.StartupFailed_FailedToOpenQcaFile:
                         case "StartupFailed_FailedToOpenQcaFile":
-                            MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorCantOpenQCT2, ""), MessageDialog.CaptionType.Warning);
+                            MessageDialog.Show(System.Renrano_.Message(MessageCode.Mes_Confirm_ReadonlyFileAccessException, ""), MessageDialog.CaptionType.Warning);
                             break;
                         case "StartupFailed_SpecifiedUseMyareaWithoutMyarea":
                             // When UseMyArea is off, the same key shows the connect-failure
                             // message with the resource text as its argument.
                             if (Const.ApplicationPath.UseMyArea)
-                                MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorUseMyareaWithoutMyarea), MessageDialog.CaptionType.Warning);
+                                MessageDialog.Show(System.Renrano_.Message(MessageCode.ErrorUseMyareaWithoutMyarea), MessageDialog.CaptionType.Warning);
                             else
-                                MessageDialog.Show(System.Quadcept_.Message(MessageCode.ErrorCanNotConnectQDB, AppAutoResource.StartupFailed_SpecifiedUseMyareaWithoutMyarea), MessageDialog.CaptionType.Warning);
+                                MessageDialog.Show(System.Renrano_.Message(MessageCode.ErrorCanNotConnectQDB, AppAutoResource.StartupFailed_SpecifiedUseMyareaWithoutMyarea), MessageDialog.CaptionType.Warning);
                             break;
                         // This case is handled the same as default: unknown keys also get the
                         // formatted startup error and a full log entry.
                         case "StartupFailed_UnexpectedError":
-                            MessageDialog.Show(String_.F(AppAutoResource.StartupFailed_UnexpectedError, System.Quadcept_.Message(MessageCode.ErrorCantStartApp), e.Message), MessageDialog.CaptionType.Error);
+                            MessageDialog.Show(String_.F(AppAutoResource.StartupFailed_UnexpectedError, System.Renrano_.Message(MessageCode.ErrorCantStartApp), e.Message), MessageDialog.CaptionType.Error);
                             Logger.Default.Out(e.ToString());
                             break;
                         default:
-                            MessageDialog.Show(String_.F(AppAutoResource.StartupFailed_UnexpectedError, System.Quadcept_.Message(MessageCode.ErrorCantStartApp), e.Message), MessageDialog.CaptionType.Error);
+                            MessageDialog.Show(String_.F(AppAutoResource.StartupFailed_UnexpectedError, System.Renrano_.Message(MessageCode.ErrorCantStartApp), e.Message), MessageDialog.CaptionType.Error);
                             Logger.Default.Out(e.ToString());
                             break;
                     }

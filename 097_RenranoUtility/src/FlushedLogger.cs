@@ -5,7 +5,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 
 
-namespace Renrano.Utility
+namespace Renrano.Utility.Debug
 {
 	public class FlushedLogger : Logger
 	{

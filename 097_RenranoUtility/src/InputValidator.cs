@@ -64,7 +64,7 @@ namespace Renrano.Utility
 		{
 			get
 			{
-				return Renrano_.Message(LM.Message.Message_915);
+				return Renrano_.Message(LM.Message.Mes_EmptyOrWrongText);
 			}
 		}
 	}
@@ -81,7 +81,7 @@ namespace Renrano.Utility
 		{
 			get
 			{
-				return Renrano_.Message(LM.Message.Message_494);
+				return Renrano_.Message(LM.Message.Mes_DuplicatedWithSystemAttribute);
 			}
 		}
 	}
@@ -97,7 +97,7 @@ namespace Renrano.Utility
 		{
 			get
 			{
-				return Renrano_.Message(LM.Message.Message_54);
+				return Renrano_.Message(LM.Message.Mes_AttributeNameStartingWithDotIsBanned);
 			}
 		}
 	}

@@ -5,7 +5,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 
 
-namespace Renrano.Utility
+namespace Renrano.Utility.Debug
 {
 	/// <summary>
 	/// Keeps one append-mode writer open, so lines stay buffered until Flush or Dispose.

@@ -1,4 +1,4 @@
-namespace Renrano.Utility
+namespace Renrano.Utility.Debug
 {
 	/// <summary>
 	/// Drops every message. Logger.DebugLog starts as one of these.

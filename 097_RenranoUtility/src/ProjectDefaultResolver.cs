@@ -1,7 +1,6 @@
 using System.Reflection;
 using Utf8Json;
 using Utf8Json.Formatters;
-using Utf8Json.Internal;
 using Utf8Json.Resolvers;
 
 namespace Renrano.Utility

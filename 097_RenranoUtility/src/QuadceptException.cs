@@ -10,7 +10,7 @@ namespace Renrano.Utility
     ///		展開中の例外クラス
     /// </summary>
     ///-------------------------------------------------
-    public class QuadceptException : Exception
+    public class QuadceptException : RenranoException
     {
         /// <summary>
         /// The base returns null. Some subclasses override this with a color name.
@@ -514,7 +514,7 @@ namespace Renrano.Utility
         /// for ShowableMessageException displays.
         /// </summary>
         public UnExpectedGerberException()
-            : base(System.Quadcept_.Message(MessageCode.UnExpectedGerberDialog))
+            : base(System.Renrano_.Message(MessageCode.Mes_UnexpectedGerberException))
         {
         }
     }

@@ -19,7 +19,7 @@ namespace Renrano.Utility
 		/// The text is resolved when the exception is constructed, in the language active at that
 		/// moment.
 		/// </summary>
-		public C1SCountOverFlowException() : base(Quadcept_.Message(LM.Message.C1SCountOverflow))
+		public C1SCountOverFlowException() : base(Renrano_.Message(LM.Message.Mes_C1SCountOverFlowException))
 		{ }
 	}
 
@@ -28,7 +28,7 @@ namespace Renrano.Utility
 	/// </summary>
 	public class C1SNoProperComponentException : ShowableMessageException
 	{
-		public C1SNoProperComponentException() : base(Quadcept_.Message(LM.Message.ProperComponentMissing))
+		public C1SNoProperComponentException() : base(Renrano_.Message(LM.Message.Mes_C1SNoProperComponentException))
 		{ }
 	}
 
@@ -37,7 +37,7 @@ namespace Renrano.Utility
 	/// </summary>
 	public class C1SNullPartNumbertException : ShowableMessageException
 	{
-		public C1SNullPartNumbertException() : base(String_.F(Quadcept_.Message(LM.Message.PartNumberMissing)))
+		public C1SNullPartNumbertException() : base(String_.F(Renrano_.Message(LM.Message.Mes_OnlineBom_Export_C1S_Warning_NoPartNum)))
 		{ }
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace Renrano.Utility
 		/// first placeholder.
 		/// </summary>
 		public C1SNullPartNumbertException(params string[] errorParts)
-			: base(String_.F(Quadcept_.Message(LM.Message.PartNumberMissing), string.Join("\n\n", errorParts)))
+			: base(String_.F(Renrano_.Message(LM.Message.Mes_OnlineBom_Export_C1S_Warning_NoPartNum), string.Join("\n\n", errorParts)))
 		{ }
 	}
 }

@@ -9,7 +9,7 @@ using System.Reflection;
 using System.Security.Principal;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Const;
-using static System.Quadcept_;
+using static System.Renrano_;
 using LM = System.LM;
 namespace Renrano.Utility
 {
@@ -153,11 +153,11 @@ namespace Renrano.Utility
                 sb.AppendKeyAndValueLine("ExecutablePath", asm.Location);
                 if (ApplicationPath.IsAdministrator)
                 {
-                    sb.AppendKeyAndValueLine("AdministratorPrivileges", Message(LM.String._468));
+                    sb.AppendKeyAndValueLine("AdministratorPrivileges", Renrano_.Message(LM.String.Str_HasAdministrator));
                 }
                 else
                 {
-                    sb.AppendKeyAndValueLine("AdministratorPrivileges", Message(LM.String._469));
+                    sb.AppendKeyAndValueLine("AdministratorPrivileges", Renrano_.Message(LM.String.Str_HasNotAdministrator));
                 }
             }
             catch
@@ -243,11 +243,11 @@ namespace Renrano.Utility
             collection.Add(new SysValue() { Name = "ExecutablePath", Value = $"{asm.Location}" });
             if (ApplicationPath.IsAdministrator)
             {
-                collection.Add(new SysValue() { Name = "AdministratorPrivileges", Value = Message(LM.String._468) });
+                collection.Add(new SysValue() { Name = "AdministratorPrivileges", Value = Renrano_.Message(LM.String.Str_HasAdministrator) });
             }
             else
             {
-                collection.Add(new SysValue() { Name = "AdministratorPrivileges", Value = Message(LM.String._469) });
+                collection.Add(new SysValue() { Name = "AdministratorPrivileges", Value = Renrano_.Message(LM.String.Str_HasNotAdministrator) });
             }
             return collection;
         }

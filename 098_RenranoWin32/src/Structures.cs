@@ -30,3 +30,35 @@ namespace Renrano.Win32.Structures
         }
     }
 }
+
+namespace Renrano.Win32.Structures
+{
+    /// <summary>
+    /// The Win32 BITMAPINFOHEADER, passed to CreateDIBSection as the whole BITMAPINFO (no colour
+    /// table for 32-bit bitmaps).
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct BITMAPINFOHEADER
+    {
+        public uint biSize;
+        public int biWidth;
+        public int biHeight;
+        public ushort biPlanes;
+        public ushort biBitCount;
+        public uint biCompression;
+        public uint biSizeImage;
+        public int biXPelsPerMeter;
+        public int biYPelsPerMeter;
+        public uint biClrUsed;
+        public uint biClrImportant;
+
+        /// <summary>
+        /// Clears every field and sets biSize.
+        /// </summary>
+        public void Init()
+        {
+            this = new BITMAPINFOHEADER();
+            biSize = (uint)Marshal.SizeOf(typeof(BITMAPINFOHEADER));
+        }
+    }
+}

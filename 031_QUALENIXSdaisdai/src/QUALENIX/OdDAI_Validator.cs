@@ -125,7 +125,7 @@ public OdDAI_Validator() : this(sdai_GlobalsPINVOKE.new_OdDAI_Validator(), true)
   // collector could free them while native code still calls through them.
   QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDAI_Validator>(this);
   QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-  QUALENIX.Kernel.TD_RootIntegrated.OdRxObject transaction = mmgr.GetCurrentTransaction();
+  QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = mmgr.GetCurrentTransaction();
 }
 
 /// <summary>

@@ -25,7 +25,7 @@ using static System.LM;
 using Dialog = Renrano.Utility.Dialog.FileDialog;
 using Renrano.Soap.ChipOne;
 
-using Quadcept_ = System.Quadcept_;
+using Quadcept_ = System.Renrano_;
 
 
 namespace Renrano.Command.Helper
@@ -91,7 +91,7 @@ namespace Renrano.Command.Helper
                 // The dialog is built before the call so the same warnings can be shown on both
                 // the success path and the exception path.
                 IMessageListDialog messageListDialog = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
-                messageListDialog.TopMessage = Quadcept_.Message(Message.BOM0048);
+                messageListDialog.TopMessage = Renrano_.Message(Message.BOM0048);
                 messageListDialog.ResetColumns();
                 messageListDialog.AddColumn(LM.GetResource(Message.BOM0026), 100);
                 messageListDialog.AddColumn(LM.GetResource(Message.BOM0020), Double.NaN);
@@ -111,7 +111,7 @@ namespace Renrano.Command.Helper
                     else
                     {
                         // This returns before any normalisation warnings are listed.
-                        QuadceptModule.UIDialog.MessageDialog_Show(String_.F(Quadcept_.Message(Message.BOM0037), response.error), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                        QuadceptModule.UIDialog.MessageDialog_Show(String_.F(Renrano_.Message(Message.BOM0037), response.error), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                         return false;
                     }
 
@@ -173,7 +173,7 @@ namespace Renrano.Command.Helper
                     if (back)
                     {
                         if (QuadceptModule.UIDialog.MessageDialog_Show(
-                            String_.F(Quadcept_.Message(Message.BOM0040), v.jm(14683)),
+                            String_.F(Renrano_.Message(Message.BOM0040), v.jm(14683)),
                             MessageDialog_CaptionType.Question,
                             MessageBoxButton.YesNo,
                             v.jm(16015)) == MessageBoxResult.Yes)
@@ -232,7 +232,7 @@ namespace Renrano.Command.Helper
                 if (File.Exists(fileName))
                 {
                     if (QuadceptModule.UIDialog.MessageDialog_Show(
-                        String_.F(Quadcept_.Message(Message.BOM0040), v.jm(14660)),
+                        String_.F(Renrano_.Message(Message.BOM0040), v.jm(14660)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,
                         v.jm(14719)) == MessageBoxResult.Yes)
@@ -282,7 +282,7 @@ namespace Renrano.Command.Helper
                 if (File.Exists(fileName))
                 {
                     if (QuadceptModule.UIDialog.MessageDialog_Show(
-                        String_.F(Quadcept_.Message(Message.BOM0040), v.jm(14692)),
+                        String_.F(Renrano_.Message(Message.BOM0040), v.jm(14692)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,
                         v.jm(14610)) == MessageBoxResult.Yes)
@@ -332,7 +332,7 @@ namespace Renrano.Command.Helper
                 if (File.Exists(fileName))
                 {
                     if (QuadceptModule.UIDialog.MessageDialog_Show(
-                        String_.F(Quadcept_.Message(Message.BOM0040), v.jm(14655)),
+                        String_.F(Renrano_.Message(Message.BOM0040), v.jm(14655)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,
                         v.jm(14644)) == MessageBoxResult.Yes)
@@ -386,7 +386,7 @@ namespace Renrano.Command.Helper
                 if (File.Exists(fileName))
                 {
                     if (QuadceptModule.UIDialog.MessageDialog_Show(
-                        String_.F(Quadcept_.Message(Message.BOM0040), v.jm(14803)),
+                        String_.F(Renrano_.Message(Message.BOM0040), v.jm(14803)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,
                         v.jm(14797)) == MessageBoxResult.Yes)

@@ -136,7 +136,7 @@ namespace Renrano.Command.Helper
             // fails the export.
             if (!encoding.EqualsAny(Encoding.ASCII, Encoding.UTF8, Encoding.GetEncoding("shift_jis")))
             {
-                throw new System.IO.IOException(Renrano_.Message(System.LM.Message.ExportCSIoutFileError));
+                throw new System.IO.IOException(Renrano_.Message(System.LM.Message.Mes_ExportError));
             }
 
             // CRLF is replaced before lone CR so that a Windows line ending gives one break, not

@@ -481,7 +481,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
           // logging a partial message.
           if (args.Length != 2)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.ConvertFail);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_PinNamePoint);
           message = $"{args[0]}:{args[1]}";
           break;
 
@@ -489,7 +489,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         case FailedType.AddPinNameText:
           if (args.Length != 2)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.PinHasNoNumber);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_AddPinNameText);
           // Shows args[0], falling back to args[1] when args[0] is null or empty.
           message = string.Format("{0}", string.IsNullOrEmpty(args[0]) ? args[1] : args[0]);
           break;
@@ -498,7 +498,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         case FailedType.AddReferenceText:
           if (args.Length != 1)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.NotFoundRefernce);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_AddReferenceText);
           message = string.Format("{0}", args[0]);
           break;
 
@@ -506,7 +506,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         case FailedType.UnassignedReference:
           if (args.Length != 1)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.NotFoundRefernceProperty);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_UnassignedReference);
           message = string.Format("{0}", args[0]);
           break;
 
@@ -514,14 +514,14 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         case FailedType.BarToSlash:
           // No argument is read and the detail stays empty, so this type is deduplicated per page
           // only.
-          messageType = System.Quadcept_.Message(Message.AddBar);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_BarToSlash);
           break;
 
         //I/Oパーツ
         case FailedType.DeviceBlock:
           if (args.Length != 1)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.DeviceBlock);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_DeviceBlock);
           message = string.Format("{0}", args[0]);
           break;
 
@@ -529,7 +529,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         case FailedType.XmlInvalid:
           if (args.Length != 1)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.XMLException);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_XmlInvalid);
           message = string.Format("{0}", args[0]);
           break;
 
@@ -538,7 +538,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
           // args[4] the pin; any other count throws.
           if (args.Length != 5)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.UnConnectedPin);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_UnConnectedPowerTypePin);
           // This type carries its own page in args[0], overriding the current page section.
           pageName = args[0];
           message = string.Format("name:{0} no:{1} {2}", args[1], args[2], args[3]);
@@ -551,7 +551,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         case FailedType.LibraryPinNoOverlap:
           if (args.Length != 3)
           { throw new InvalidProgramException(); }
-          messageType = System.Quadcept_.Message(Message.PinOverlap);
+          messageType = System.Renrano_.Message(Message.Mes_Converter_LibraryPinNoOverlap);
           pageName = args[0];
           message = string.Format("(X,Y) = {0},{1}", args[1], args[2]);
           break;
@@ -564,7 +564,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
             var refStr = args[2];
             // The component name and reference go into the message text itself, and the detail
             // column is left empty.
-            messageType = System.Quadcept_.Message(Message.CorrectDuplicateReference, compName, refStr);
+            messageType = System.Renrano_.Message(Message.Mes_Converter_CorrectDuplicateReference, compName, refStr);
             pageName = args[0];
             message = string.Empty;
             break;
@@ -621,11 +621,11 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
       ProjectPath = string.Empty;
       _messageList = new HashSet<string>();
       _failedMessageListDialog = new MessageListDialog(MessageListDialog.ButtonType.None, MessageCaptionType.Information);
-      _failedMessageListDialog.TopMessage = System.LM.GetResource(Message.FailedConvertMessage);
+      _failedMessageListDialog.TopMessage = System.LM.GetResource(Message.Mes_CQ_Convert_SucceedAndDetailedMessage);
       _failedMessageListDialog.ResetColumns();
-      _failedMessageListDialog.AddColumn(System.LM.GetResource(Message.Detail), 410);
-      _failedMessageListDialog.AddColumn(System.LM.GetResource(Message.ConvertResult), 170);
-      _failedMessageListDialog.AddColumn(System.LM.GetResource(Message.ConvertObject), 220);
+      _failedMessageListDialog.AddColumn(System.LM.GetResource(LM.String.Str_Deteil), 410);
+      _failedMessageListDialog.AddColumn(System.LM.GetResource(LM.String.Str_Result), 170);
+      _failedMessageListDialog.AddColumn(System.LM.GetResource(LM.String.Str_Target), 220);
     }
 
     /// <summary>

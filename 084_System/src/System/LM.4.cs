@@ -739,6 +739,23 @@ namespace System
                 /// check before relying on the result.
                 /// </summary>
                 Menu_BatchEditRadioButtons = 664,  // 라디오버튼 일괄 수정 창
+                _VIEW = 665,
+                _PCB = 666,
+                _LAYOUT = 667,
+                _SCALE = 668,
+                _SIZE = 669,
+                _ANALYSIS = 670,
+                _PARTS = 671,
+                _HELP = 672,
+                PreDefined_ProjectExplore = 673,
+                PreDefined_ContentExplore = 674,
+                PreDefined_Standard = 675,
+                ConfigurationPanelAddIn = 676,
+                FavoriteCommands = 677,
+                Macro = 678,
+                Menu = 679,
+                RibbonCustomTab = 680,
+                RibbonNewTab = 681,
             }
         }
     }

@@ -1313,7 +1313,39 @@ namespace System
             /// IsInterpolatingRoute at 0). A key appended after it gets 1261 and leaves every
             /// existing value unchanged.
             /// </summary>
-            Str_EnableDifferentFootprint
+            Str_EnableDifferentFootprint,
+            bom_item_expplanation,
+            TNetStatus_Needed,
+            TNetStatus_Imported,
+            TNetStatus_NeededDeleted,
+            DocumentParts_IfConflictFoundAndConfirm_ProjectOrLibraryName,
+            AUTO_ADDED_MARK_,
+            Comp_,
+            Environment,
+            Dimension_,
+            Form,
+            Assembly,
+            Any,
+            MenuDataSymbolLibraryLandPattern,
+            CannotReadFootPrint,
+            CannotReadSymbol,
+            RELOAD_FROM_UPDATE_ALL_SYM,
+            Any_このファイル,
+            COMMON__UNDER_REVIEW,
+            Side1_Side2_Sum,
+            UpdateDate,
+            DATA_INFO,
+            BASIC_OPERATION,
+            HOW_TO_OPERATION,
+            OPERATION_GUIDE,
+            OPERATION_GUIDE_DETAIL,
+            FUNCTION,
+            INQUIRY,
+            PARTS_CATALOG,
+            PARTS_DATABASE,
+            PARTS_SUPPORT,
+            QUADCEPT_OPENSOURCE,
+            WEBSITE,
         }
     }
 }

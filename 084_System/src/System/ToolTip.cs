@@ -646,6 +646,9 @@ namespace System
             /// must allow 605 entries, from 0 through 604.
             /// </summary>
             ToolTip_BatchEditRadioButtons,
+            WorkspaceProjectExplore,
+            WorkspaceContentExplore,
+            WorkspaceStandard,
         }
     }
 }

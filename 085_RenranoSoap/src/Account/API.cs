@@ -1,6 +1,5 @@
 using Renrano.Soap.CCM;
 using Renrano.Soap.Force;
-using Renrano.Soap.SDK;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Soap.Account

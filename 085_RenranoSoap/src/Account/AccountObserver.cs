@@ -197,7 +197,7 @@ namespace Renrano.Soap.Account
             /// <summary>
             /// 権限情報一覧
             /// </summary>
-            PrivilegeInfoCollection mPrivilegeInfoCollection = null;
+            PrivilegeInfoCllection mPrivilegeInfoCollection = null;
 
             /// <summary>
             /// 排他制御用オブジェクト
@@ -499,7 +499,7 @@ namespace Renrano.Soap.Account
                         // The list is requested only when a valid held token exists or a fresh
                         // token can be read without prompting. Otherwise this pass just counts as
                         // a failure.
-                        if ((token != null && token.IsValid) || !Force.StaticResource.GetRenranoToken(false).IsEmpty())
+                        if ((token != null && token.IsAuthorized()) || !Force.StaticResource.GetRenranoToken(false).IsEmpty())
                         {
                             returnValue = WorkspacesResponse();
                             // The field is written directly under this flag. It is read through
@@ -562,7 +562,7 @@ namespace Renrano.Soap.Account
                 // the array.
                 var infos = workspaces.WorkspaceIds.Select(GetWorkspaceInfo).ToArray();
 
-                new WorkspaceInfoCollection(infos);
+                new WorkspaceInfoWithAvatarCollection(infos);
 
                 for (var i = 0; i < infos.Length; i++)
                 {
@@ -579,7 +579,7 @@ namespace Renrano.Soap.Account
             /// </summary>
             private void RefreshPrivilegesCore()
             {
-                mPrivilegeInfoCollection = new PrivilegeInfoCollection(DirectAPI.GetPrivileges(new PrivilegesRequest()));
+                mPrivilegeInfoCollection = new PrivilegeInfoCllection(DirectAPI.GetPrivileges(new PrivilegesRequest()));
             }
 
             /// <summary>

@@ -144,9 +144,9 @@ namespace Renrano.Soap.Account
 
             var serialiser = new Serializer();
 
-            serialiser.iq = String_.PathCombine(GetCacheBaseDir(), new string[] { "RenranoCloudObjectCache.bin" });
-            serialiser.ir = Serializer.SlicingModes.None;
-            serialiser.it = false;
+            serialiser.RootPath = String_.PathCombine(GetCacheBaseDir(), new string[] { "RenranoCloudObjectCache.bin" });
+            serialiser.SlicingMode = Serializer.SlicingModes.NotUsed;
+            serialiser.UseMd5Key = false;
 
             CacheSerializer = serialiser;
         }

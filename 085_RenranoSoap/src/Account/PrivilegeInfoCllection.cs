@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Utility;
-using static Renrano.Utility.Debug;
+using Renrano.Utility.Debug;
 
 namespace Renrano.Soap.Account
 {

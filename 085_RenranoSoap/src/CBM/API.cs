@@ -26,8 +26,8 @@ namespace Renrano.Soap.CBM
         public static string GetCbmURI()
         {
             var addrs = Helper.API_HOST;
-            var addr = observer.elu();
-            var wsid = observer.elr();
+            var addr = observer.GetToken();
+            var wsid = observer.GetWorkspaceID();
 
             // With no user address, the bare host is returned unchanged.
             if (addr.IsEmpty())
@@ -44,17 +44,17 @@ namespace Renrano.Soap.CBM
 
         public static CbmBomFormat GetBomFormat()
         {
-            return observer.elq();
+            return observer.GetBomFormat();
         }
 
         public static void SetUp()
         {
-            observer.dlq();
+            observer.Enable();
         }
 
         public static void Stop()
         {
-            observer.dlr();
+            observer.Disable();
         }
 
 
@@ -68,12 +68,12 @@ namespace Renrano.Soap.CBM
         /// <returns></returns>
         public static string UploadBomFile(string filename, string project_id = "", string cpm_file_id = "")
         {
-            return observer.dlq(filename, project_id, cpm_file_id);
+            return observer.GetBomOutputMessage(filename, project_id, cpm_file_id);
         }
 
         public static void UploadSetting(CbmBomAssignSetting setting)
         {
-            observer.dlq(setting.BomAttributes, setting.ElementAttributes, setting.IsIncludePlacementSide);
+            observer.SetBuildSetting(setting.BomAttributes, setting.ElementAttributes, setting.IsIncludePlacementSide);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Renrano.Soap.CBM
         /// </summary>
         public static CbmBomAssignSetting GetSetting()
         {
-            var jsettings = observer.els();
+            var jsettings = observer.GetBuildSetting();
             return new CbmBomAssignSetting(jsettings.AssignBomAttributes, jsettings.AssignElementAttributes, jsettings.IsIncludePlacementSide);
         }
     }

@@ -222,7 +222,7 @@ internal sealed partial class CBMObserver
             if (res.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 // 成功時
-                this.settingCacheManager.SetResponse(res);
+                this.settingCacheManager.SetCache(res);
 
                 // キャッシュ保存
                 this.settingCacheManager.Save();
@@ -231,7 +231,7 @@ internal sealed partial class CBMObserver
 
         public CbmSetting GetBuildSetting()
         {
-            return this.settingCacheManager.GetCacheData();
+            return this.settingCacheManager.GetSetting();
         }
 
         protected override void OnThreadFinished()
@@ -264,7 +264,7 @@ internal sealed partial class CBMObserver
                         // With no project ID timestamp yet, the cycle needs a health check and a
                         // peek first. When either fails, continue skips the count increment and
                         // the sleep, so the next pass retries at once.
-                        var timeStamp = Helper.CbmStore?.GetProjectIdsTimeStamp(null);
+                        var timeStamp = Helper.peekCache?.GetBomUpdatedAt(null);
                         if (!timeStamp.HasValue)
                         {
                             if (!Helper.Helthcheck()) continue;
@@ -355,18 +355,18 @@ internal sealed partial class CBMObserver
             var response = DirectAPI.DownloadCadFile(new DownloadCadFileRequest(CbmConst.DefaultCbmSettingFileName));
             using var file = response.File;
 
-            this.settingCacheManager.SetResponse(response);
+            this.settingCacheManager.SetCache(response);
 
             // The timestamp is read again after the download, so a change made during the download
             // would be missed.
-            this.authCbmTimeStamp = Helper.CbmStore.GetSettingTimeStamp(null);
+            this.authCbmTimeStamp = Helper.peekCache.GetCadFileUpdatedAt(null);
 
             this.settingCacheManager.Save();
         }
 
         private bool IsSettingTimeStampChanged()
         {
-            return this.authCbmTimeStamp != Helper.CbmStore.GetSettingTimeStamp(null);
+            return this.authCbmTimeStamp != Helper.peekCache.GetCadFileUpdatedAt(null);
         }
     }
 }

@@ -39,7 +39,7 @@ internal sealed partial class CBMObserver
 
         internal bool IsTimeStampChanged()
         {
-            return this.timeStamp != Helper.CbmStore.GetProjectIdsTimeStamp(null);
+            return this.timeStamp != Helper.peekCache.GetBomUpdatedAt(null);
         }
 
         internal CbmProjectIdsThread() : base(Helper.Workspace, CbmConst.DefaultCbmProjectIDPath)
@@ -67,7 +67,7 @@ internal sealed partial class CBMObserver
 
         internal void GetProjectID(IEnumerable<string> cadIDs)
         {
-            this.cacheManager.AppendCadID(cadIDs, null);
+            this.cacheManager.UpdateCbmProjectIds(cadIDs, null);
         }
 
         internal int? GetProjectID(string cadID)
@@ -150,12 +150,12 @@ internal sealed partial class CBMObserver
         {
             if (!this.IsTimeStampChanged()) return;
 
-            var projectIds = this.cacheManager.GetProjectIds(null).ToArray();
+            var projectIds = this.cacheManager.GetCbmProjectIds(null).ToArray();
             // With no cached projects, the timestamp is taken without calling the service, so the
             // same timestamp is not checked again.
             if (projectIds.Length == 0)
             {
-                this.timeStamp = Helper.CbmStore.GetProjectIdsTimeStamp(null);
+                this.timeStamp = Helper.peekCache.GetBomUpdatedAt(null);
                 return;
             }
 
@@ -165,7 +165,7 @@ internal sealed partial class CBMObserver
 
             // The timestamp is taken before the cache is applied. If Update throws, the loop ends
             // and the change is not retried.
-            this.timeStamp = Helper.CbmStore.GetProjectIdsTimeStamp(null);
+            this.timeStamp = Helper.peekCache.GetBomUpdatedAt(null);
 
             this.cacheManager.Update(uploadSearch, this.GetContext());
 

@@ -27,7 +27,7 @@ namespace Renrano.Soap.CBM
     }
   }
 
-  internal sealed class CbmSettingCacheManager
+  internal sealed partial class CbmSettingCacheManager
     : ForceCachManager<CbmSetting, DownloadCadFileResponse, CbmSettingCache>
   {
     internal CbmSettingCacheManager()
@@ -59,11 +59,11 @@ namespace Renrano.Soap.CBM
     internal void SetCache(DownloadCadFileResponse response)
     {
       var cache = GetCache();
-      cache.Update(response);
+      cache.ForceCacheData(response);
     }
   }
 
-  internal sealed class CbmSettingCache
+  internal sealed partial class CbmSettingCache
     : ForceCache<CbmSetting, DownloadCadFileResponse>
   {
     private const String SETTING_DIR = "Setting";
@@ -90,11 +90,11 @@ namespace Renrano.Soap.CBM
       Update(content_name:format_version,
              @object:setting);
     }
-    protected override string GetCacheBaseFolder()
+    protected override string cache_data_folder()
     {
       return Helper.GetCacheBaseDir();
     }
-    protected override string GetCacheSubFolder()
+    protected override string target_full_file_path()
     {
       return SETTING_DIR;
     }
@@ -108,7 +108,7 @@ namespace Renrano.Soap.CBM
     {
       return CacheObject;
     }
-    protected override void UpdateCache(DownloadCadFileResponse response)
+    protected override void on_syncked(DownloadCadFileResponse response)
     {
       if (response.StatusCode == System.Net.HttpStatusCode.OK)
       {

@@ -102,7 +102,7 @@ namespace Renrano.Soap.CBM {
 		/// <summary>
 		/// A response without a peek leaves the previous model and the loaded flag unchanged.
 		/// </summary>
-		protected override void _update_model(PeekResponse ab)
+		protected override void on_syncked(PeekResponse ab)
 		{
 			if ((ab.Peek) == null)
 			{
@@ -111,14 +111,14 @@ namespace Renrano.Soap.CBM {
 			Model = new CbmPeek(ab.Peek);
 			Loaded = true;
 		}
-		protected override string _get_cache_dir()
+		protected override string cache_data_folder()
 		{
 			return Helper.GetCacheBaseDir();
 		}
 		/// <summary>
 		/// The cache is stored under this name in the shared cache base directory.
 		/// </summary>
-		protected override string _get_cache_name()
+		protected override string target_full_file_path()
 		{
 			return "CbmPeek";
 		}

@@ -64,7 +64,7 @@ namespace Renrano.Soap.CBM {
 		/// </summary>
 		internal void AddIds(IEnumerable<string> a)
 		{
-			DateTime? updatedAt = Helper.CbmPeekCacheManager.GetBomUpdatedAt();
+			DateTime? updatedAt = Helper.peekCache.GetBomUpdatedAt();
 			foreach (string id in a)
 			{
 				CbmProjectId project = Dicitonary.At(id);

@@ -22,29 +22,29 @@ namespace Renrano.Soap.CBM
     }
     internal void UpdateCbmProjectId(IEnumerable<String> ids)
     {
-      CacheObject.UpdateCbmProjectId(ids);
+      CacheObject.AddIds(ids);
     }
     internal CbmProjectId GetCbmProjectId(String id)
     {
-      return CacheObject.GetCbmProjectId(id);
+      return CacheObject.Find(id);
     }
     internal CbmProjectId GetCbmProjectId(Int32 id)
     {
-      return CacheObject.GetCbmProjectId(id);
+      return CacheObject.Find(id);
     }
     internal IEnumerable<CbmProjectId> GetCbmProjectIds()
     {
-      return CacheObject.GetCbmProjectIds();
+      return CacheObject.GetProjectsWithoutCbmId();
     }
-    protected override string GetCacheBaseFolder()
+    protected override string cache_data_folder()
     {
       return Helper.GetCacheBaseDir();
     }
-    protected override string GetCacheSubFolder()
+    protected override string target_full_file_path()
     {
       return PROJECT_IDS_DIR;
     }
-    protected override void UpdateCache(SearchByProjectIdResponse response)
+    protected override void on_syncked(SearchByProjectIdResponse response)
     {
       // A missing response or an empty id list leaves the cache untouched, so earlier mappings are
       // kept rather than cleared.
@@ -57,7 +57,7 @@ namespace Renrano.Soap.CBM
       {
         // Only the pair values are stored; the dictionary keys are not used.
         var pair = kvp.Value;
-        CacheObject.UpdateCbmProjectId(new CbmProjectId()
+        CacheObject.Add(new CbmProjectId()
         {
           ID = pair.Id,
           CbmID = pair.CbmId,

@@ -9,7 +9,7 @@ using Renrano.Utility;
 
 namespace Renrano.Soap.CBM
 {
-  internal sealed class CbmProjectIdsCacheManager
+  internal sealed partial class CbmProjectIdsCacheManager
     : ForceCachManager<CbmProjectIds, SearchByProjectIdResponse, CbmProjectIdsCache>
   {
     internal CbmProjectIdsCacheManager()

@@ -3,7 +3,7 @@ using System.Net;
 using Renrano.Utility;
 
 namespace Renrano.Soap.CBM {
-  public abstract class CbmRequest : BaseRequest {
+  public abstract partial class CbmRequest : BaseRequest {
     /// <summary>
     /// Adds the current workspace ID, for example host plus "/ws/" plus the ID.
     /// </summary>

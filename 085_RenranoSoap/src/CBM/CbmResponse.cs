@@ -1,7 +1,6 @@
 using System.IO.Compression;
 using Renrano.Soap.Force;
 using Renrano.Utility;
-using Renrano.Utility.Compress;
 
 namespace Renrano.Soap.CBM {
   /// <summary>

@@ -1,7 +1,7 @@
 using Renrano.Soap.CCM;
 using Renrano.Soap.CPM;
 using Renrano.Soap.Excel.Replacer;
-using Renrano.Utility.Debug.Logger;
+using Renrano.Utility.Debug;
 
 namespace Renrano.Soap.CBM
 {
@@ -132,10 +132,10 @@ namespace Renrano.Soap.CBM
 
             DebugLog.Out(nameof(UploadCadFile) + "の処理を開始します");
 
-            // Unlike the other calls, this response is built from the request's CallerSVID, so the
+            // Unlike the other calls, this response is built from the request's temporary file, so the
             // request must be filled in before this point; a null request throws here, before
             // Force is set.
-            response = new UploadCadFileResponse(request.CallerSVID)
+            response = new UploadCadFileResponse(request.GetTemporaryFile())
             {
             };
             request.Force = true;

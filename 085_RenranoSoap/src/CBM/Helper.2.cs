@@ -42,10 +42,10 @@ namespace Renrano.Soap.CBM
                 }
 
                 var serializer = new Serializer();
-                serializer.it = false;
-                serializer.ir = Serializer.SlicingModes.None;
+                serializer.UseMd5Key = false;
+                serializer.SlicingMode = Serializer.SlicingModes.NotUsed;
                 // The serializer folder sits under the cache base directory.
-                serializer.iq = GetCacheBaseDir().PathCombine("Serializer");
+                serializer.RootPath = GetCacheBaseDir().PathCombine("Serializer");
                 cacheSerializer = serializer;
             }
         }

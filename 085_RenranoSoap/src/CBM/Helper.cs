@@ -26,7 +26,7 @@ namespace Renrano.Soap.CBM
         {
             // API_HOST is replaced only when uri starts with one of these prefixes; otherwise the
             // previous value stays and the return value reflects that older value.
-            if (uri.StartsWith("https: //") || uri.StartsWith("http: //"))
+            if (uri.StartsWith("https://") || uri.StartsWith("http://"))
             {
                 API_HOST = uri;
             }
@@ -47,8 +47,8 @@ namespace Renrano.Soap.CBM
             if (peekCache == null)
             {
                 peekCache = new CbmPeekCacheManager();
-                peekCache.ais(Workspace.GetAllWorkspaceIDs());
-                peekCache.ais(Workspace.GetCurrentWorkspaceID());
+                peekCache.RefreshCache(Workspace.GetAllWorkspaceIDs());
+                peekCache.RefreshCache(Workspace.GetCurrentWorkspaceID());
             }
         }
 
@@ -72,8 +72,8 @@ namespace Renrano.Soap.CBM
                     if (peekCache == null)
                     {
                         peekCache = new CbmPeekCacheManager();
-                        peekCache.ais(Workspace.GetAllWorkspaceIDs());
-                        peekCache.ais(workspace_id);
+                        peekCache.RefreshCache(Workspace.GetAllWorkspaceIDs());
+                        peekCache.RefreshCache(workspace_id);
                     }
                     var result = DirectAPI.Peek(new PeekRequest());
                     if (result.StatusCode.IsOK())
@@ -82,8 +82,8 @@ namespace Renrano.Soap.CBM
                         // interleave.
                         lock (peekLock)
                         {
-                            peekCache.ais();
-                            peekCache.ais(result, workspace_id);
+                            peekCache.TryToForceCache();
+                            peekCache.ForceCacheInstance(result, workspace_id);
                         }
                         return true;
                     }
@@ -110,8 +110,8 @@ namespace Renrano.Soap.CBM
         {
             lock (peekLock)
             {
-                peekCache.ais(res, Workspace.GetCurrentWorkspaceID());
-                peekCache.ais();
+                peekCache.ForceCacheInstance(res, Workspace.GetCurrentWorkspaceID());
+                peekCache.TryToForceCache();
             }
         }
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using Utf8Json;
 using System.Linq;
 using System.Text;

@@ -1,5 +1,4 @@
 using Renrano.Utility;
-using Renrano.Utility.Compress;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Utf8jsonExtension;
 using System;

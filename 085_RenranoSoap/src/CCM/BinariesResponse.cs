@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Renrano.Utility;
 using Renrano.Utility.IO;
 using Renrano.Soap.CBM;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 
 namespace Renrano.Soap.CCM
 {
@@ -63,7 +63,7 @@ namespace Renrano.Soap.CCM
 		/// </summary>
 		public static Serializer GetSerializer()
 		{
-			var workspace_id = Utility.HttpWebRequestCache.Helper.Workspace.EnableCurrentWorkspace() ? Utility.HttpWebRequestCache.Helper.Workspace.GetCurrentWorkspaceID() : null;
+			var workspace_id = Helper.Workspace.EnableCurrentWorkspace() ? Helper.Workspace.GetCurrentWorkspaceID() : null;
 			if (workspace_id == null)
 			{
 				return null;
@@ -74,9 +74,9 @@ namespace Renrano.Soap.CCM
 			{
 				s = new Serializer
 				{
-					Compress = false,
-					Slicing = Serializer.SlicingModes.M,
-					SaveDir = @Helper.GetCacheBaseDir().PathCombine(workspace_id).PathCombine("CCM.Binaries").PathCombine("data")
+					UseMd5Key = false,
+					SlicingMode = Serializer.SlicingModes.Prefix2Char,
+					RootPath = @Helper.GetCacheBaseDir().PathCombine(workspace_id).PathCombine("CCM.Binaries").PathCombine("data")
 				};
 			}
 
@@ -95,9 +95,9 @@ namespace Renrano.Soap.CCM
 			Serializer s = new Serializer();
 			// Uses the workspace given to the constructor, not the current one, so a download
 			// lands where it was requested.
-			s.SaveDir = @Helper.GetCacheBaseDir().PathCombine(workspace_id).PathCombine(@"CCM.Binaries\data");
-			s.Compress = false;
-			s.Slicing = Serializer.SlicingModes.M;
+			s.RootPath = @Helper.GetCacheBaseDir().PathCombine(workspace_id).PathCombine(@"CCM.Binaries\data");
+			s.UseMd5Key = false;
+			s.SlicingMode = Serializer.SlicingModes.Prefix2Char;
 
 			using (var tmp = new TemporaryFile(reader, isTemporary: false))
 			{

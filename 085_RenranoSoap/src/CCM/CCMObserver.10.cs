@@ -1,5 +1,5 @@
 using Renrano.Soap.Force;
-using StaticResource.ProjectUseObjects;
+using static Renrano.Soap.CCM.StaticResource.ProjectUseObjects;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,15 +3,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Helper;
 using Renrano.Soap.CPM;
 using Renrano.Soap.Force;
-using Renrano.Soap.FTM;
-using Renrano.Soap.V1;
 using Renrano.Utility.Extension;
-using Footprint = Renrano.Soap.FTM.Footprint;
-using Part = Renrano.Soap.CPM.Part;
-using Symbol = Renrano.Soap.SCM.Symbol;
 
 #endregion
 

@@ -6,7 +6,7 @@ using Renrano.Soap.Account;
 using Renrano.Soap.CPM;
 using Renrano.Soap.Force;
 using Renrano.Utility.Extension;
-using StaticResource;
+using static Renrano.Soap.CCM.StaticResource;
 
 namespace Renrano.Soap.CCM
 {

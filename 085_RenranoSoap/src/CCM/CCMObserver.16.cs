@@ -1,11 +1,6 @@
-using Renrano.Bootstrap.Utilities;
 using Renrano.Soap.CCM;
 using Renrano.Soap.CPM;
-using Renrano.Soap.ExportRecipe.Parameters;
 using Renrano.Soap.Force;
-using Renrano.Updater.Server.Class;
-using Renrano.Updater.Server.Soap;
-using RenraNo.Updater.Server.Soap;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,10 +1,7 @@
-using Renrano.Bootstrap.QFileCreator;
-using Renrano.Files;
 using Renrano.Soap.CBM;
 using Renrano.Soap.CCM;
 using Renrano.Soap.CPM;
 using Renrano.Soap.Force;
-using Renrano.Soap.SOAPTechnical;
 using Renrano.Utility;
 using System;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Renrano.Utility.KeyValueMapper;
 using System;
 using System.Collections.Generic;
 

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using Renrano.Bootstrap;
 using Renrano.Soap.CBM;
 using Renrano.Soap.Force;
 using Renrano.Soap.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Extension.DateTime;
-using QFC = Renrano.Bootstrap.QFileCreator;
-using QFCExt1 = Renrano.Bootstrap.QFileCreator.Extension1;
 
 
 namespace Renrano.Soap.CCM

@@ -1,11 +1,8 @@
 using NPOI.XSSF.UserModel;
-using Renrano.Bootstrap.QFileCreator;
 using Renrano.Soap.CBM;
 using Renrano.Soap.CPM;
 using Renrano.Soap.Force;
 using Renrano.Utility.Debug;
-using Renrano.Utility.Primitive;
-using Renrano.Utility.Workspace;
 using System;
 using System.Xml.Serialization;
 

@@ -160,7 +160,7 @@ namespace Renrano.Soap.CCM
  }
  else
  {
- Debug.Logger.Default.Out($"Workspace is changed. {CurrentWorkspace}");
+ Renrano.Utility.Debug.Logger.Default.Out($"Workspace is changed. {CurrentWorkspace}");
  }
  }
  }

@@ -1,5 +1,4 @@
 using Renrano.Soap.CBM;
-using Renrano.Soap.CDM;
 using Renrano.Soap.Force;
 using System;
 using System.Collections.Generic;

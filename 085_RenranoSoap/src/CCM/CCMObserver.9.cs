@@ -1,5 +1,3 @@
-using Renrano.Force.Common.Proto.CCM1;
-using Renrano.Force.Common.Proto.CCM2;
 using Renrano.Soap.Force;
 using System;
 using System.Collections.Generic;

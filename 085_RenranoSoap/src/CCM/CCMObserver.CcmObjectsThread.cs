@@ -1,6 +1,3 @@
-using Renrano.Bootstrap.FileFormat.Version2;
-using Renrano.Freedom;
-using Renrano.Soap.Bootstrap;
 using Renrano.Soap.CBM;
 using Renrano.Soap.CPM;
 using Renrano.Soap.Force;

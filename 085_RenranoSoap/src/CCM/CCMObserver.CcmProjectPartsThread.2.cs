@@ -1,4 +1,3 @@
-using Renrano.Bootstrap.CadFile;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Soap.CCM

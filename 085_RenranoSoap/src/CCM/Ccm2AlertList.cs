@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Linq;
-using Renrano.Runtime.Internal;
 using Renrano.Utility.Extension;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Renrano.Soap.CPM;
 using Renrano.Utility.Extension;
-using Renrano.Soap.CPM.Diff;
-using Renrano.Soap.Diff.CCM2;
 
 namespace Renrano.Soap.CCM
 {
@@ -27,7 +25,7 @@ namespace Renrano.Soap.CCM
 
         private string note;
 
-        private Renrano.Soap.Diff.CCM2.Ccm2ExtAttributes extAttributes;
+        private Ccm2ExtAttributes extAttributes;
 
         private System.Collections.Generic.List<Ccm2Symbol> symbols;
 
@@ -136,7 +134,7 @@ namespace Renrano.Soap.CCM
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Renrano.Soap.Diff.CCM2.Ccm2ExtAttributes ExtAttributes
+        public Ccm2ExtAttributes ExtAttributes
         {
             get
             {

@@ -20,7 +20,7 @@ namespace Renrano.Soap.CCM
             // stored file.
             serializer = Serializer<Ccm2Peek>.Create(
                 GetPath(),
-                Serializer.SlicingModes.Custom1, false);
+                Serializer.SlicingModes.Prefix2Char, false);
 
             // Loading in the constructor means a new instance already reflects what was saved
             // earlier.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Renrano.Utility.Net.Serializer;
 using Renrano.Soap.CBM;
 
 namespace Renrano.Soap.CCM
@@ -32,7 +31,7 @@ namespace Renrano.Soap.CCM
         {
             this.ccmId = ccmId;
             // キャッシュディレクトリ配下に指定のフォルダを作成して、シリアライザの取得。
-            this.serializer = Serializer<Ccm2StdAttributeList>.Create(this.GetCacheDirectory(), Serializer.SlicingModes.Mono);
+            this.serializer = Serializer<Ccm2StdAttributeList>.Create(this.GetCacheDirectory(), Serializer.SlicingModes.NotUsed);
             // Load runs in the constructor so attributes is never null for the other members.
             this.Load();
         }

@@ -20,7 +20,7 @@ namespace Renrano.Soap.CCM
         {
             workspaceId = workspace_id;
             var work_dir = GetWorkDir();
-            serializer = Serializer<Ccm2SymbolList>.Create(work_dir, Serializer.SlicingModes.None, false);
+            serializer = Serializer<Ccm2SymbolList>.Create(work_dir, Serializer.SlicingModes.NotUsed, false);
             // Reading here means every other member can assume symbolList is never null.
             ReadCache();
         }

@@ -1,5 +1,4 @@
 using Renrano.Soap.CCM;
-using Renrano.Utility.FileSystem;
 using System.Runtime.Serialization;
 
 namespace Renrano.Soap.CCM

@@ -17,7 +17,7 @@ namespace Renrano.Soap.CCM
 		{
 			// Reading from disk in the constructor means _cache is never null once the object
 			// exists.
-			_serializer = Serializer<Ccm2Version>.Create(GetAppFolder(), false, false);
+			_serializer = Serializer<Ccm2Version>.Create(GetAppFolder(), Serializer.SlicingModes.NotUsed, false);
 			_load();
 		}
 

@@ -2,7 +2,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Renrano.Utility.IO;
 using Renrano.Utility;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 
 namespace Renrano.Soap.CCM
 {

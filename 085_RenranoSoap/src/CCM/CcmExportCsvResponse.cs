@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Renrano.Utility;
 using Renrano.Utility.IO;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 using System.Resources;
 
 namespace Renrano.Soap.CCM

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using Renrano.Soap.Interface;
 using Renrano.Utility.Extension;
-using Renrano.Utility.String;
 
 namespace Renrano.Soap.CCM
 {
@@ -29,7 +28,7 @@ namespace Renrano.Soap.CCM
             _cadproject = cadPorjectId;
             // The cache path depends on _cadproject, so the project ID must be assigned before the
             // serializer is created.
-            _serializer = Serializer<Ccm2AlertList>.Create(CachePath, Serializer.SlicingModes.NONE, false);
+            _serializer = Serializer<Ccm2AlertList>.Create(CachePath, Serializer.SlicingModes.NotUsed, false);
             // Loading happens in the constructor, so _alertList is non-null before any other
             // member runs.
             LoadFile();

@@ -6,7 +6,7 @@ using MultipartFormData;
 using MultipartFormData.MultipartFormData;
 using Renrano.Utility;
 using Renrano.Utility.IO;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 
 namespace Renrano.Soap.CCM
 {

@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
-using Cdm.Ccm.BusinessObject;
-using Cdm.Ccm.Specification.Response;
-using Renrano.LicenseProtect;
 using Renrano.Soap.CBM;
 using Renrano.Soap.CPM;
 using Renrano.Soap.Force;
-using Renrano.Utility.CAD;
-using Renrano.Utility.CcmUploadQfileException;
+using static Renrano.Utility.CcmUploadQfileException;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 

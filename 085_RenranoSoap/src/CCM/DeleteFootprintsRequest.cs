@@ -1,6 +1,5 @@
 using Renrano.Utility;
-using Renrano.Utility.DateTime;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 
 namespace Renrano.Soap.CCM
 {

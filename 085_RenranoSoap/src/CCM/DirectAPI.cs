@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using Renrano.Utility.Serializer;
-using Renrano.Utility.Method;
 
 namespace Renrano.Soap.CCM
 {
@@ -43,7 +41,7 @@ namespace Renrano.Soap.CCM
             EnvironmentResponse resp = default;
             // The log entry is written before the request is sent. It therefore records the
             // attempt even when GET throws.
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.EnvironmentServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.EnvironmentServiceDirectApi);
             request.Force = true;
             {
 
@@ -62,7 +60,7 @@ namespace Renrano.Soap.CCM
         public static AttributesResponse GetAttribute(AttributesRequest request)
         {
             AttributesResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.AttributesServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.AttributesServiceDirectApi);
             request.Force = true;
             {
 
@@ -80,7 +78,7 @@ namespace Renrano.Soap.CCM
         public static CategoriesResponse GetCategory(CategoriesRequest request)
         {
             CategoriesResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CategoriesServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CategoriesServiceDirectApi);
             request.Force = true;
             {
 
@@ -96,7 +94,7 @@ namespace Renrano.Soap.CCM
         public static AlertsResponse GetAlert(AlertsRequest request)
         {
             AlertsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.AlertsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.AlertsServiceDirectApi);
             request.Force = true;
             {
 
@@ -117,7 +115,7 @@ namespace Renrano.Soap.CCM
             // Here Force is set before the log entry, the reverse of most methods. Neither step
             // depends on the other, so the order has no effect.
             request.Force = true;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.StatusesServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.StatusesServiceDirectApi);
             {
                 resp = new StatusesResponse();
                 request.GET(resp);
@@ -144,7 +142,7 @@ namespace Renrano.Soap.CCM
         public static CcmQfilesValidateResponse ValidateQFile(CcmQfilesValidateRequest request)
         {
             CcmQfilesValidateResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CcmQfilesServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CcmQfilesServiceDirectApi);
             request.Force = true;
             {
 
@@ -195,7 +193,7 @@ namespace Renrano.Soap.CCM
         public static GetPartsResponse GetParts(GetPartsRequest request)
         {
             GetPartsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetPartsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetPartsServiceDirectApi);
             request.Force = true;
             {
 
@@ -216,7 +214,7 @@ namespace Renrano.Soap.CCM
         public static GetSymbolsResponse GetSymbols(GetSymbolsRequest request)
         {
             GetSymbolsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetSymbolsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetSymbolsServiceDirectApi);
             request.Force = true;
             {
 
@@ -234,7 +232,7 @@ namespace Renrano.Soap.CCM
         public static GetFootprintsResponse GetFootprints(GetFootprintsRequest request)
         {
             GetFootprintsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetFootprintsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetFootprintsServiceDirectApi);
             request.Force = true;
             {
 
@@ -252,7 +250,7 @@ namespace Renrano.Soap.CCM
         public static SearchByQidResponse GetIds(SearchByQidRequest request)
         {
             SearchByQidResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetIdsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetIdsServiceDirectApi);
             request.Force = true;
             {
 
@@ -270,7 +268,7 @@ namespace Renrano.Soap.CCM
         public static SearchByIdResponse GetQids(SearchByIdRequest request)
         {
             SearchByIdResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetQidsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetQidsServiceDirectApi);
             request.Force = true;
             {
 
@@ -289,7 +287,7 @@ namespace Renrano.Soap.CCM
         {
             GetCcmVersionResponse resp = default;
             request.Force = true;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetVersionServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetVersionServiceDirectApi);
             {
 
                 resp = new GetCcmVersionResponse();
@@ -305,7 +303,7 @@ namespace Renrano.Soap.CCM
         public static PeekResponse Peek(PeekRequest request)
         {
             PeekResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.PeekServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.PeekServiceDirectApi);
             request.Force = true;
             {
 
@@ -323,7 +321,7 @@ namespace Renrano.Soap.CCM
         public static DeletePartsResponse DeleteParts(DeletePartsRequest request)
         {
             DeletePartsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeletePartsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeletePartsServiceDirectApi);
             request.Force = true;
             {
 
@@ -341,7 +339,7 @@ namespace Renrano.Soap.CCM
         public static DeleteSymbolsResponse DeleteSymbols(DeleteSymbolsRequest request)
         {
             DeleteSymbolsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteSymbolsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteSymbolsServiceDirectApi);
             request.Force = true;
             {
 
@@ -359,7 +357,7 @@ namespace Renrano.Soap.CCM
         public static DeleteFootprintsResponse DeleteFootprints(DeleteFootprintsRequest request)
         {
             DeleteFootprintsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteFootprintsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteFootprintsServiceDirectApi);
             request.Force = true;
             {
 
@@ -377,7 +375,7 @@ namespace Renrano.Soap.CCM
         public static BulkDeletePartsResponse DeleteBulkParts(BulkDeletePartsRequest request)
         {
             BulkDeletePartsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteBulkPartsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteBulkPartsServiceDirectApi);
             request.Force = true;
             {
 
@@ -395,7 +393,7 @@ namespace Renrano.Soap.CCM
         public static BulkDeleteSymbolsResponse DeleteBulkSymbols(BulkDeleteSymbolsRequest request)
         {
             BulkDeleteSymbolsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteBulkSymbolsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteBulkSymbolsServiceDirectApi);
             request.Force = true;
             {
 
@@ -413,7 +411,7 @@ namespace Renrano.Soap.CCM
         public static BulkDeleteFootprintsResponse DeleteBulkFootprints(BulkDeleteFootprintsRequest request)
         {
             BulkDeleteFootprintsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteBulkFootprintsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.DeleteBulkFootprintsServiceDirectApi);
             request.Force = true;
             {
 
@@ -429,7 +427,7 @@ namespace Renrano.Soap.CCM
         public static CcmImportCsvResponse ImportCsv(CcmImportCsvRequest request)
         {
             CcmImportCsvResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CcmImportCsvServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CcmImportCsvServiceDirectApi);
             request.Force = true;
             {
 
@@ -445,7 +443,7 @@ namespace Renrano.Soap.CCM
         public static CcmExportCsvResponse ExportCsv(CcmExportCsvRequest request)
         {
             CcmExportCsvResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CcmExportCsvServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.CcmExportCsvServiceDirectApi);
             request.Force = true;
             {
 
@@ -466,7 +464,7 @@ namespace Renrano.Soap.CCM
         public static GetPartsSearchByResponse SearchBy(GetPartsSearchByRequest request)
         {
             GetPartsSearchByResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetPartsSearchByServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetPartsSearchByServiceDirectApi);
             request.Force = true;
             {
 
@@ -484,7 +482,7 @@ namespace Renrano.Soap.CCM
         public static GetAlternativePartsResponse GetAlternativeParts(GetAlternativePartsRequest request)
         {
             GetAlternativePartsResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetAlternativePartsServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetAlternativePartsServiceDirectApi);
             request.Force = true;
             {
 
@@ -504,7 +502,7 @@ namespace Renrano.Soap.CCM
             // This overload and the symbol search below share the name SearchByName. The compiler
             // picks between them only by the request type passed in.
             GetFootprintsSearchByResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetFootprintsSearchByServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetFootprintsSearchByServiceDirectApi);
             request.Force = true;
             {
 
@@ -522,7 +520,7 @@ namespace Renrano.Soap.CCM
         public static GetSymbolsSearchByResponse SearchByName(GetSymbolsSearchByRequest request)
         {
             GetSymbolsSearchByResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetSymbolsSearchByServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetSymbolsSearchByServiceDirectApi);
             request.Force = true;
             {
 
@@ -543,7 +541,7 @@ namespace Renrano.Soap.CCM
             // The streaming downloads use the same create-then-GET pattern as the plain lookups.
             // How the stream is consumed depends on the response type, not on this method.
             GetPartsStreamDownloadResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetPartsStreamDownloadServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetPartsStreamDownloadServiceDirectApi);
             request.Force = true;
             {
 
@@ -561,7 +559,7 @@ namespace Renrano.Soap.CCM
         public static GetSymbolsStreamDownloadResponse GetSymbolsStreamDownload(GetSymbolsStreamDownloadRequest request)
         {
             GetSymbolsStreamDownloadResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetSymbolsStreamDownloadServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetSymbolsStreamDownloadServiceDirectApi);
             request.Force = true;
             {
 
@@ -579,7 +577,7 @@ namespace Renrano.Soap.CCM
         public static GetFootprintsStreamDownloadResponse GetFootprintsStreamDownload(GetFootprintsStreamDownloadRequest request)
         {
             GetFootprintsStreamDownloadResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetFootprintsStreamDownloadServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.GetFootprintsStreamDownloadServiceDirectApi);
             request.Force = true;
             {
 
@@ -597,7 +595,7 @@ namespace Renrano.Soap.CCM
         public static RenameResponse Rename(RenameRequest request)
         {
             RenameResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.RenameServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.RenameServiceDirectApi);
             request.Force = true;
             {
 
@@ -615,7 +613,7 @@ namespace Renrano.Soap.CCM
         public static TestResponse Test(TestRequest request)
         {
             TestResponse resp = default;
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.TestServiceDirectApi);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.TestServiceDirectApi);
             request.Force = true;
             {
 
@@ -634,7 +632,7 @@ namespace Renrano.Soap.CCM
         {
             CadFilesResponse response = default(CadFilesResponse);
             {
-                Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IGetCadFilesImpl);
+                Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IGetCadFilesImpl);
 
                 response = new CadFilesResponse();
                 // Force is set after the response is created but before GET. Only its position
@@ -655,7 +653,7 @@ namespace Renrano.Soap.CCM
             // the request's values before GET fills it.
             DownloadCadFileResponse response = default(DownloadCadFileResponse);
             {
-                Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IGetCadFileURLImpl);
+                Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IGetCadFileURLImpl);
 
                 // The request is handed to the response constructor before Force is set. The
                 // response therefore sees the request as it was before this method changed it.
@@ -672,7 +670,7 @@ namespace Renrano.Soap.CCM
         /// <returns></returns>
         internal static UploadCadFileResponse IUploadCadFile(UploadCadFileRequest request)
         {
-            Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IUploadCadFile);
+            Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IUploadCadFile);
             UploadCadFileResponse response = default(UploadCadFileResponse);
             {
                 request.Force = true;
@@ -692,7 +690,7 @@ namespace Renrano.Soap.CCM
         {
             UpdateCadFileResponse response = default(UpdateCadFileResponse);
             {
-                Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IUpdateCadFile);
+                Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IUpdateCadFile);
 
                 request.Force = true;
                 request.GET(response);
@@ -711,7 +709,7 @@ namespace Renrano.Soap.CCM
         {
             DeleteCadFileResponse response = default(DeleteCadFileResponse);
             {
-                Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IDeleteCadFile);
+                Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IDeleteCadFile);
 
                 request.GET(response);
                 // The returned response is constructed from the request after GET has run.
@@ -729,7 +727,7 @@ namespace Renrano.Soap.CCM
             // qid; each writes its own log entry.
             FetchExtAttributesResponse response = default(FetchExtAttributesResponse);
             {
-                Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IFetchExtendedAttribute);
+                Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IFetchExtendedAttribute);
 
                 request.Force = true;
                 request.GET(response);
@@ -747,7 +745,7 @@ namespace Renrano.Soap.CCM
         {
             FetchExtAttributesResponse response = default(FetchExtAttributesResponse);
             {
-                Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IFetchExtendedAttributeByQid);
+                Renrano.Utility.Debug.Logger.DebugLog.Out(Properties.Resources.ServiceImpl_CcmServer_IFetchExtendedAttributeByQid);
 
                 request.Force = true;
                 request.GET(response);

@@ -1,11 +1,9 @@
-using Renrano.Soap.File;
 using Renrano.Soap.Force;
 using Renrano.Soap.Force.CCM;
 using Renrano.Soap.Interface;
 using Renrano.Soap.Utility;
 using System;
 using System.IO;
-using static System.JpStringConverter;
 
 namespace Renrano.Soap.CCM
 {
@@ -69,7 +67,7 @@ namespace Renrano.Soap.CCM
             }
         }
 
-        protected override void __n5af0acca57065538ce20fc86(DownloadCadFileResponse response)
+        protected override void _ResetMemory(DownloadCadFileResponse response)
         {
             switch (response.StatusCode)
             {
@@ -93,12 +91,12 @@ namespace Renrano.Soap.CCM
             }
         }
 
-        protected override string __n42dc869db5c3559c5d8cc69d()
+        protected override string _GetPathRoot()
         {
             return Helper.GetCacheBaseDir();
         }
 
-        protected override string __nbd7333b06d436e7cae2560e0()
+        protected override string _GetFileName()
         {
             return FileName;
         }

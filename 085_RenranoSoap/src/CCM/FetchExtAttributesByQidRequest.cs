@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using static System.JpStringConverter;
 
 namespace Renrano.Soap.CCM
 {

@@ -1,6 +1,5 @@
 using Renrano.Utility;
 using System.Collections.Generic;
-using static System.JpStringConverter;
 
 namespace Renrano.Soap.CCM
 {

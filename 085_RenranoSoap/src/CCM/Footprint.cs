@@ -1,7 +1,5 @@
 using Renrano.Utility;
 using System;
-using Renrano.Database.Base;
-using Renrano.JsonModels.Component;
 
 namespace Renrano.Soap.CCM
 {

@@ -1,5 +1,4 @@
 using Renrano.Utility;
-using Renrano.Utility.Utf8JsonX;
 
 namespace Renrano.Soap.CCM
 {

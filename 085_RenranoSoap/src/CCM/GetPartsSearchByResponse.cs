@@ -1,7 +1,6 @@
 using Renrano.Utility;
 using System;
 using System.Collections.Generic;
-using static System.JpStringConverter;
 
 namespace Renrano.Soap.CCM
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 
-using HttpResponse = Renrano.Soap.RequestCacheHttpWebResponse;
 
 namespace Renrano.Soap.CCM {
 	public class GetPartsStreamDownloadResponse : GetStreamDownloadResponse {

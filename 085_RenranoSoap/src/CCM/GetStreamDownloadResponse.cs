@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Http;

@@ -140,9 +140,9 @@ namespace Renrano.Soap.CCM
                 Serializer serializer = new Serializer();
                 // GetCacheBaseDir re-enters this method, but cacheInitialized was set before any
                 // work, so the nested call returns at once with cacheBaseDir already filled in.
-                serializer.iq = Renrano.Utility.Extension.String_.PathCombine(GetCacheBaseDir(), "Peek");
-                serializer.ir = Serializer.SlicingModes.NoSlicing;
-                serializer.it = false;
+                serializer.RootPath = Renrano.Utility.Extension.String_.PathCombine(GetCacheBaseDir(), "Peek");
+                serializer.SlicingMode = Serializer.SlicingModes.NotUsed;
+                serializer.UseMd5Key = false;
                 peekSerializer = serializer;
             }
         }

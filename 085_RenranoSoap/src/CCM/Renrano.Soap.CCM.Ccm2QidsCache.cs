@@ -19,7 +19,7 @@ internal sealed class Ccm2QidsCache
     internal Ccm2QidsCache(string path)
     {
         path_ = path;
-        serializer_ = Serializer<Ccm2Qids>.Create(CachePath, Serializer.SlicingModes.None, false);
+        serializer_ = Serializer<Ccm2Qids>.Create(CachePath, Serializer.SlicingModes.NotUsed, false);
         Load();
     }
 

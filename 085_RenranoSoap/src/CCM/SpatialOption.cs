@@ -2,7 +2,6 @@ using Renrano.Soap.Force;
 using Renrano.Utility;
 using Renrano.Utility.Utf8jsonExtension;
 using Utf8Json;
-using Amc  = Renrano.Utility.Const.AppMetaConst;
 
 
 namespace Renrano.Soap.CCM

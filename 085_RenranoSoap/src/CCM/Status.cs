@@ -1,11 +1,9 @@
 using System;
 
 using Renrano.Soap.Force;
-using Renrano.Soap.UserControls;
 using Renrano.Utility;
 using Renrano.Utility.Utf8jsonExtension;
 using Utf8Json;
-using Amc = Renrano.Utility.Const.AppMetaConst;
 
 namespace Renrano.Soap.CCM
 {

@@ -1,6 +1,5 @@
 using System;
 using Renrano.Soap.Force;
-using Renrano.Soap.UserControls;
 using Renrano.Utility;
 using Renrano.Utility.Utf8jsonExtension;
 using Utf8Json;

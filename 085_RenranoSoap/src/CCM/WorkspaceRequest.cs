@@ -1,6 +1,4 @@
 using Renrano.Soap.Force;
-using Renrano.Soap.UserControls;
-using UCommon = Renrano.Utility.Const.Common_;
 
 namespace Renrano.Soap.CCM
 {
@@ -25,7 +23,7 @@ namespace Renrano.Soap.CCM
             var cl                = new RequestCacheHttpWebRequest(ToUri());
             cl.CookieContainer    = Helper.SessionCokie;
             cl.Headers["UC"]      = Renrano.Utility.Const.AppVerInfo.CurrentVer;
-            cl.Accept             = UCommon.AcceptJson;
+            cl.Accept             = "application/json";
             cl.Method             = "GET";
 
             // Runs after the other headers are set, just before the request is returned.

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Soap.Force;
-using Renrano.Soap.UserControls;
 using Renrano.Utility;
 using Renrano.Utility.Utf8jsonExtension;
 using Utf8Json;

@@ -5,10 +5,7 @@ using System.Collections.Generic;
 using Renrano.Soap.Interface;
 using Renrano.Soap.CPM.CadItems;
 using Renrano.Utility;
-using Renrano.Utility.Event;
 using Renrano.Utility.Debug;
-using static Renrano.Soap.Helper;
-using static Renrano.Soap.CPM.CadItems.ObserveResponse;
 using Renrano.Soap.Force;
 
 namespace Renrano.Soap.CPM

@@ -56,7 +56,7 @@ namespace Renrano.Soap.CPM
                         // nothing is uploaded for it.
                         if (p.CadProjectId < 0)
                         {
-                            Utility.Debug.Setting.Break();
+                            Renrano.Utility.Debug.Setting.Break();
                             throw new InvalidOperationException("不正なCpmCadProjectIdです。");
                         }
                         #endregion

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
-using static Renrano.Utility.Extension.Json_;
 using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Soap.CPM
@@ -69,7 +68,7 @@ namespace Renrano.Soap.CPM
                         //バックアップを回す前に切り替わったらは次のwhileに行って
                         //次のバックアップでやる。
                         if (Helper.Workspace.EnableCurrentWorkspace() &&
-                            count >= Debug.Setting.SoapObserverBackgroundInterval)
+                            count >= Renrano.Utility.Debug.Setting.SoapObserverBackgroundInterval)
                         {
                             // The count is reset before the work runs, so a cycle that throws
                             // still waits a full interval before it is retried.
@@ -91,7 +90,7 @@ namespace Renrano.Soap.CPM
                         }
 
                         count++;
-                        Thread.Sleep(Debug.Setting.SoapObserverSleepTime);
+                        Thread.Sleep(Renrano.Utility.Debug.Setting.SoapObserverSleepTime);
                     }
                     catch
                     {
@@ -171,27 +170,27 @@ namespace Renrano.Soap.CPM
                 switch (errorcode)
                 {
                     case -488:
-                        if (Debug.Setting.CadLibEnableIgnoreCadProjectType)
+                        if (Renrano.Utility.Debug.Setting.CadLibEnableIgnoreCadProjectType)
                         {
-                            Debug.Setting.Break();
+                            Renrano.Utility.Debug.Setting.Break();
                             //...通信エラー
                             return CpmResErrorType.CCM;
                         }
                         //CADライブラリ未設定
                         return CpmResErrorType.CCME18;
                     case -485:
-                        if (Debug.Setting.CadLibEnableIgnoreCadProjectType)
+                        if (Renrano.Utility.Debug.Setting.CadLibEnableIgnoreCadProjectType)
                         {
-                            Debug.Setting.Break();
+                            Renrano.Utility.Debug.Setting.Break();
                             //...通信エラー
                             return CpmResErrorType.CCM;
                         }
                         //CADライブラリ未設定
                         return CpmResErrorType.CCME16;
                     case -484:
-                        if (Debug.Setting.CadLibEnableIgnoreCadProjectType)
+                        if (Renrano.Utility.Debug.Setting.CadLibEnableIgnoreCadProjectType)
                         {
-                            Debug.Setting.Break();
+                            Renrano.Utility.Debug.Setting.Break();
                             //...通信エラー
                             return CpmResErrorType.CCM;
                         }
@@ -199,7 +198,7 @@ namespace Renrano.Soap.CPM
                         return CpmResErrorType.CCME19;
                 }
                 // Every status code ends as CCM. The 404 and 500 branches differ only in whether
-                // Debug.Setting.Break() is hit first, keeping specific server replies visible
+                // Renrano.Utility.Debug.Setting.Break() is hit first, keeping specific server replies visible
                 // while debugging.
                 switch ((int)response.StatusCode)
                 {
@@ -215,17 +214,17 @@ namespace Renrano.Soap.CPM
                         {
                             return CpmResErrorType.CCM;
                         }
-                        Debug.Setting.Break();
+                        Renrano.Utility.Debug.Setting.Break();
                         return CpmResErrorType.CCM;
                     case 500:
                         if (response.ErrorMessage == "timeout waiting for lock (WaitTime=30.0s)")
                         {
-                            Debug.Setting.Break();
+                            Renrano.Utility.Debug.Setting.Break();
                             return CpmResErrorType.CCM;
                         }
                         if (response.ErrorMessage.Contains("Cannot connect to Database"))
                         {
-                            Debug.Setting.Break();
+                            Renrano.Utility.Debug.Setting.Break();
                             return CpmResErrorType.CCM;
                         }
                         return CpmResErrorType.CCM;

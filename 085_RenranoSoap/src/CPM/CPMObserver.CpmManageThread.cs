@@ -1,6 +1,5 @@
 using Renrano.Soap.CPM.CadItems;
 using Renrano.Soap.Force.CPM;
-using Renrano.Soap.Force.StaticResource;
 using Renrano.Soap.Interface;
 using Renrano.Utility.Extension;
 using System;

@@ -10,9 +10,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Threading;
 using System.Windows;
-using static Renrano.Soap.Constants.Cpm;
 using static Renrano.Soap.Force.StaticResource;
-using static Renrano.Soap.Utility.StaticResource;
 
 namespace Renrano.Soap.CPM
 {

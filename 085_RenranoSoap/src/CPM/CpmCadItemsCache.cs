@@ -106,7 +106,7 @@ namespace Renrano.Soap.CPM
       {
         // A null FileInfo from the binary cache is unexpected, so it breaks into the debugger in
         // debug settings and then returns null.
-        Debug.Setting.Break();
+        Renrano.Utility.Debug.Setting.Break();
         return null;
       }
       WorkspaceUser me = API.GetMe();
@@ -151,7 +151,7 @@ namespace Renrano.Soap.CPM
       FileInfo fileInfo = new CadItemCache().GetFile(new CadItemCache.BinaryKey(fileId.Id));
       if (fileInfo == null)
       {
-        Debug.Setting.Break();
+        Renrano.Utility.Debug.Setting.Break();
         return null;
       }
       IForceCpmCadExportFile cadExportFile;
@@ -212,7 +212,7 @@ namespace Renrano.Soap.CPM
       }
     }
 
-    protected override void CleanUp()
+    protected override void _RemoveMemory()
     {
       ValueTuple<IForceCpmFileId, DateTime>[] files = Enumerable.ToArray<ValueTuple<IForceCpmFileId, DateTime>>(this.Cache.GetAllFiles());
       DateTime limit = DateTime.Now.AddMonths(-1);
@@ -225,7 +225,7 @@ namespace Renrano.Soap.CPM
       new CadItemCache().CheckDelete(keeps.Select(fileId => new CadItemCache.BinaryKey(fileId)));
     }
 
-    protected override void Update(Renrano.Soap.CPM.CadItems.InfoResponse response)
+    protected override void _ResetMemory(Renrano.Soap.CPM.CadItems.InfoResponse response)
     {
       if (response.StatusCode == HttpStatusCode.OK)
         this.Apply(response.GetComposition());
@@ -272,7 +272,7 @@ namespace Renrano.Soap.CPM
             cpmCadProjectCache = this.Cache.At(item.GetFileKey());
           if (cpmCadProjectCache == null)
           {
-            Debug.Setting.Break();
+            Renrano.Utility.Debug.Setting.Break();
             // Without a project cache, the rest of the composition is abandoned, including
             // delete_items.
             return;
@@ -293,7 +293,7 @@ namespace Renrano.Soap.CPM
             cpmCadProjectCache = this.Cache.At(item.GetFileKey());
           if (cpmCadProjectCache == null)
           {
-            Debug.Setting.Break();
+            Renrano.Utility.Debug.Setting.Break();
             return;
           }
           this.DeleteItem(cpmCadProjectCache, item);
@@ -374,9 +374,9 @@ namespace Renrano.Soap.CPM
       cpmCadProjectCache.Delete(item.GetFileKey());
     }
 
-    protected override string GetBaseDirectory() => Helper.GetCacheBaseDir();
+    protected override string _GetPathRoot() => Helper.GetCacheBaseDir();
 
-    protected override string GetFileName()
+    protected override string _GetFileName()
     {
       return "CPM-CadItemsCache.json";
     }

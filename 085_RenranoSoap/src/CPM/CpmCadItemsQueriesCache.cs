@@ -17,9 +17,9 @@ namespace Renrano.Soap.CPM
     {
         private const string CacheName = "CadItemsQueries";
 
-        protected override string GetCacheBaseDir() => Helper.GetCacheBaseDir();
+        protected override string _GetPathRoot() => Helper.GetCacheBaseDir();
 
-        protected override string GetCacheName() => CacheName;
+        protected override string _GetFileName() => CacheName;
 
         public CpmCadItemsQueriesCache() : base() { }
 

@@ -1,4 +1,4 @@
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 using System;
 using System.Net;
 

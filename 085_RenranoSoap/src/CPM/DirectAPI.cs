@@ -1,4 +1,4 @@
-using Renrano.Utility.Debug.Logger;
+using Renrano.Utility.Debug;
 namespace Renrano.Soap.CPM;
 
 

@@ -3,11 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows;
-using Renrano.Properties;
 using Renrano.Soap.CBM;
 using Renrano.Soap.CCM;
-using Renrano.Soap.CDM;
-using Renrano.Soap.CHM;
 using Renrano.Soap.Excel.Replacer;
 using Renrano.Soap.Force;
 using Renrano.Soap.Interface;
@@ -66,9 +63,9 @@ namespace Renrano.Soap.CPM
 				}
 				Serializer a2 = new Serializer
 				{
-					SlicingMode = Serializer.SlicingModes.None,
-					RootDirectory = GetCacheBaseDir().PathCombine(Resources.CpmCacheRootDir),
-					UseCompression = false
+					SlicingMode = Serializer.SlicingModes.NotUsed,
+					RootPath = GetCacheBaseDir().PathCombine(Resources.CpmCacheRootDir),
+					UseMd5Key = false
 				};
 				cacheSerializer = a2;
 			}

@@ -1,7 +1,6 @@
 using Renrano.Soap.CPM.Project;
 using Renrano.Utility;
-using Renrano.Utility.CpmObjects;
-using Renrano.Utility.Utf8JsonObjects;
+using Renrano.Utility.Utf8jsonExtension;
 
 namespace Renrano.Soap.CPM
 {

@@ -16,9 +16,9 @@ namespace Renrano.Soap.Excel
     public class KeywordExpressionNode : ExpressionNode
     {
         /// <summary>
-        /// Only Variation and OptionVariation keyword types count as variation-dependent.
+        /// Only the variation family (Variation, BeforeVariation, AfterVariation) counts as variation-dependent.
         /// </summary>
-        public override bool ContainsVariation => Type == KeywordType.Variation || Type == KeywordType.OptionVariation;
+        public override bool ContainsVariation => Type == KeywordType.Variation || Type == KeywordType.BeforeVariation || Type == KeywordType.AfterVariation;
 
         public string Keyword { get; }
         public KeywordType Type { get; }

@@ -40,7 +40,7 @@ namespace Renrano.Soap.Excel
         {
             // Any kind other than the default or attribute bypasses namespace routing and always
             // uses the current-list provider.
-            if (kind != default(BomAttributeKind.Kind) && kind != BomAttributeKind.Kind.attribute)
+            if (kind != default(BomAttributeKind.Kind) && kind != BomAttributeKind.Kind.Variation)
             {
                 return defaultSourceProvider;
             }

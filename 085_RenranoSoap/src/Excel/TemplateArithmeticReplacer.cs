@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NPOI.SS.UserModel;
-using Renrano.CM.Classes;
-using Renrano.CM.Interface;
-using Renrano.Soap.Excel.Classes;
 using Renrano.Soap.Interface;
 
 namespace Renrano.Soap.Excel
@@ -230,7 +227,7 @@ namespace Renrano.Soap.Excel
             {
                 // The single-string constructor yields a one-value list, which is broadcast to
                 // every row.
-                return new ReplaceValuesResult(BomProviderRouter.GetDefault(BomAttributeKind.Kind.Common).GetAttributeValue(freeAttributeKey));
+                return new ReplaceValuesResult(BomProviderRouter.GetDefault(BomAttributeKind.Kind.Keyword).GetAttributeValue(freeAttributeKey));
             }
 
             if (matchBomHistoryDirect)
@@ -256,13 +253,13 @@ namespace Renrano.Soap.Excel
             if (matchBomAttribute)
             {
                 return new ReplaceValuesResult(
-                    BomProviderRouter.TryResolve(BomAttributeKind.Kind.Item, attributeKeywords.NameSpace)
+                    BomProviderRouter.TryResolve(BomAttributeKind.Kind.BOM, attributeKeywords.NameSpace)
                     .GetColumnBomAttributeValues(attributeKeywords.Attribute));
             }
 
             if (matchBomVariationOrder)
             {
-                var baseProvider = BomProviderRouter.GetDefault(BomAttributeKind.Kind.Order);
+                var baseProvider = BomProviderRouter.GetDefault(BomAttributeKind.Kind.VariationOrder);
                 // With no variation orders, an empty single value is returned. Every row then
                 // shows the syntax-error text.
                 if (baseProvider.VariationOrdersCount > 0)

@@ -31,7 +31,7 @@ namespace Renrano.Soap.Excel
             // Variation-order output is switched on only when the default Ccm provider reports at
             // least one variation order; this flag decides both keyword matching and removal of
             // the header/footer template sheet.
-            this.mIsAlwaysOutputVariationOrder = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.Ccm).VariationOrdersCount > 0;
+            this.mIsAlwaysOutputVariationOrder = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.VariationOrder).VariationOrdersCount > 0;
             this.mExportExcelPath = output_file_path;
             this.mWorkbookProvider = new CleanWorkbookProvider(template_excel_path, this.mIsAlwaysOutputVariationOrder);
             this.mTemplateExcelReplacer = new TemplateExcelReplacer(bom_attribute_provider_router);

@@ -107,7 +107,7 @@ namespace Renrano.Soap.Excel
             //自由关键词
             if(TemplateKeywordAnalyzer.TryMatchFreeKeyword(keyword, out var freeKeyword))
             {
-                var value = Router.GetDefault(BomAttributeKind.Kind.BBT).GetAttributeValue(freeKeyword);
+                var value = Router.GetDefault(BomAttributeKind.Kind.Keyword).GetAttributeValue(freeKeyword);
                 return new ReplaceValuesResult(value);
             }
 
@@ -116,7 +116,7 @@ namespace Renrano.Soap.Excel
                 TemplateKeywordAnalyzer.TryMatchHistoryDirect(keyword, out var historyDirectKeyword)
             )
             {
-                var provider = Router.GetDefault(BomAttributeKind.Kind.CBM);
+                var provider = Router.GetDefault(BomAttributeKind.Kind.History);
                 //region 의 offset index
                 int offsetIndex = historyDirectKeyword.DataIndex;
                 //region의 column index
@@ -130,7 +130,7 @@ namespace Renrano.Soap.Excel
                 TemplateKeywordAnalyzer.TryMatchHistory(keyword, out var historyKeyword)
             )
             {
-                var provider = Router.GetDefault(BomAttributeKind.Kind.CBM);
+                var provider = Router.GetDefault(BomAttributeKind.Kind.History);
                 //region 의 offset index
                 int offsetIndex = historyKeyword.Offset_Index;
                 //region의 column index
@@ -144,7 +144,7 @@ namespace Renrano.Soap.Excel
             )
             {
                 return new ReplaceValuesResult(
-                    Router.TryResolve(BomAttributeKind.Kind.CCM, bomKw.NameSpace).GetColumnBomAttributeValues(bomKw.Attribute)
+                    Router.TryResolve(BomAttributeKind.Kind.BOM, bomKw.NameSpace).GetColumnBomAttributeValues(bomKw.Attribute)
                 );
             }
 
@@ -153,7 +153,7 @@ namespace Renrano.Soap.Excel
                 TemplateKeywordAnalyzer.TryMatchVariationOrder(keyword, out var variationOrderKeyword)
             )
             {
-                var provider = Router.GetDefault(BomAttributeKind.Kind.CPM);
+                var provider = Router.GetDefault(BomAttributeKind.Kind.VariationOrder);
                 // With no variation orders the keyword becomes a fixed empty value rather than a
                 // column lookup.
                 if(provider.VariationOrdersCount > 0)
@@ -175,7 +175,7 @@ namespace Renrano.Soap.Excel
                 return new ReplaceValuesResult(string.Empty);
             }
 
-            var pcmProvider = Router.TryResolve(BomAttributeKind.Kind.PCM, variationKw.NameSpace);
+            var pcmProvider = Router.TryResolve(BomAttributeKind.Kind.Variation, variationKw.NameSpace);
             // Variation attributes need a variation index; without one the value is a fixed empty
             // string.
             if(variationIndex != null)

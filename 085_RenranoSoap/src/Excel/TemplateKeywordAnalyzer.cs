@@ -98,10 +98,10 @@ namespace Renrano.Soap.Excel
         /// <param name="value">The input string to analyze for keyword matches.</param>
         /// <returns>
         /// <para>Returns the specific <see cref="KeywordType"/> corresponding to the matched keyword, checked in this order:</para>
-        /// <para>- <see cref="KeywordType.VariationFootEnd"/> for the variation foot end keyword</para>
-        /// <para>- <see cref="KeywordType.VariationFootStart"/> for the variation foot start keyword</para>
-        /// <para>- <see cref="KeywordType.VariationHeadEnd"/> for the variation head end keyword</para>
-        /// <para>- <see cref="KeywordType.VariationHeadStart"/> for the variation head start keyword</para>
+        /// <para>- <see cref="KeywordType.VariationEndFooter"/> for the variation foot end keyword</para>
+        /// <para>- <see cref="KeywordType.VariationStartFooter"/> for the variation foot start keyword</para>
+        /// <para>- <see cref="KeywordType.VariationEndHeader"/> for the variation head end keyword</para>
+        /// <para>- <see cref="KeywordType.VariationStartHeader"/> for the variation head start keyword</para>
         /// <para>- <see cref="KeywordType.Bom"/> for the BOM keyword</para>
         /// <para>- <see cref="KeywordType.BeforeBom"/> for the before BOM keyword</para>
         /// <para>- <see cref="KeywordType.AfterBom"/> for the after BOM keyword</para>
@@ -117,16 +117,16 @@ namespace Renrano.Soap.Excel
             // Order matters. Exact block markers are tested first, then BOM, history and variation
             // forms, and the first match wins.
             if (IsStrictMatch(value, VariationFootEndPattern))
-                return KeywordType.VariationFootEnd;
+                return KeywordType.VariationEndFooter;
 
             if (IsStrictMatch(value, VariationFootStartPattern))
-                return KeywordType.VariationFootStart;
+                return KeywordType.VariationStartFooter;
 
             if (IsStrictMatch(value, VariationHeadEndPattern))
-                return KeywordType.VariationHeadEnd;
+                return KeywordType.VariationEndHeader;
 
             if (IsStrictMatch(value, VariationHeadStartPattern))
-                return KeywordType.VariationHeadStart;
+                return KeywordType.VariationStartHeader;
 
             if (IsPartialMatch(value, BomPattern))
                 return KeywordType.Bom;
@@ -690,30 +690,30 @@ namespace Renrano.Soap.Excel
             string rest = text.Substring(iter);
 
             // Two-character operators are tested before one-character ones. If ">" were tested
-            // first, ">=" would give operator Greater and a right operand starting with "=".
+            // first, ">=" would give operator GreaterThan and a right operand starting with "=".
             if (rest.StartsWith(">="))
             {
-                operation = IfKeywordInfo.ComparisonOperator.Greater_Equal;
+                operation = IfKeywordInfo.ComparisonOperator.GreaterThanOrEqual;
                 right = rest.Substring(2);
             }
             else if (rest.StartsWith("<="))
             {
-                operation = IfKeywordInfo.ComparisonOperator.Less_Equal;
+                operation = IfKeywordInfo.ComparisonOperator.LessThanOrEqual;
                 right = rest.Substring(2);
             }
             else if (rest.StartsWith("!="))
             {
-                operation = IfKeywordInfo.ComparisonOperator.Not_Equal;
+                operation = IfKeywordInfo.ComparisonOperator.NotEqual;
                 right = rest.Substring(2);
             }
             else if (rest.StartsWith(">"))
             {
-                operation = IfKeywordInfo.ComparisonOperator.Greater;
+                operation = IfKeywordInfo.ComparisonOperator.GreaterThan;
                 right = rest.Substring(1);
             }
             else if (rest.StartsWith("<"))
             {
-                operation = IfKeywordInfo.ComparisonOperator.Lesser;
+                operation = IfKeywordInfo.ComparisonOperator.LessThan;
                 right = rest.Substring(1);
             }
             else if (rest.StartsWith("="))
@@ -1021,7 +1021,7 @@ namespace Renrano.Soap.Excel
 
             // The End token lets the parser stop without bounds checks and confirm that all input
             // was used.
-            tokens.Add(new ExpressionToken(ExpressionToken.TokenType.End, "", KeywordType.None, 0));
+            tokens.Add(new ExpressionToken(ExpressionToken.TokenType.EndOfExpression, "", KeywordType.None, 0));
             return tokens;
         }
 
@@ -1105,7 +1105,7 @@ namespace Renrano.Soap.Excel
             {
                 ExpressionNode node = ParseAdditive();
 
-                if (Current().Type != ExpressionToken.TokenType.End)
+                if (Current().Type != ExpressionToken.TokenType.EndOfExpression)
                 {
                     return null;
                 }
@@ -1122,7 +1122,7 @@ namespace Renrano.Soap.Excel
 
                 // Reading past the end yields a fresh End token instead of throwing, so loops
                 // testing Current() stop cleanly.
-                return new ExpressionToken(ExpressionToken.TokenType.End, "", KeywordType.None, 0);
+                return new ExpressionToken(ExpressionToken.TokenType.EndOfExpression, "", KeywordType.None, 0);
             }
 
             private void Advance()

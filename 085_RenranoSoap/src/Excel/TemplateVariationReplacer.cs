@@ -45,7 +45,7 @@ namespace Renrano.Soap.Excel
 
             // The namespace decides the source: before, after or current lists. This is what lets
             // one template compare the same attribute side by side.
-            IList<string> values = router.TryResolve(BomAttributeKind.Kind.attribute, keyword.NameSpace).GetColumnVariationAttributeValues(attribute, variationIndex);
+            IList<string> values = router.TryResolve(BomAttributeKind.Kind.Variation, keyword.NameSpace).GetColumnVariationAttributeValues(attribute, variationIndex);
 
             // When there are no values, clear the cell
             if (values.Count == 0)

@@ -43,7 +43,7 @@ namespace Renrano.Soap.Extension
 			bool flag = string.IsNullOrEmpty(self);
 			if (!flag)
 			{
-				Type typeFromHandle = typeof(T);
+				System.Type typeFromHandle = typeof(T);
 				if (typeFromHandle.IsEnum)
 				{
 					// Enum names must match exactly and case-sensitively; "Red" works, "red" falls
@@ -54,7 +54,7 @@ namespace Renrano.Soap.Extension
 					}
 					return (T)Enum.Parse(typeFromHandle, self);
 				}
-				Type underlyingType = Nullable.GetUnderlyingType(typeFromHandle);
+				System.Type underlyingType = Nullable.GetUnderlyingType(typeFromHandle);
 				string fullName = (underlyingType ?? typeFromHandle).FullName;
 				switch (fullName)
 				{

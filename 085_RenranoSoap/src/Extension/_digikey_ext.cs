@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.LM;
 using System.Linq;
 using System.Net;
 using System.Runtime.Serialization;
@@ -17,7 +16,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Web;
 using Renrano.Utility.Wpf;
 using static Renrano.Soap.Extension._digikey_ext;
 
@@ -115,7 +113,7 @@ namespace Renrano.Soap.Extension
 						if (statusCode == HttpStatusCode.Forbidden)
 						{
 							KeyValuePair<string, string> keyValuePair = new KeyValuePair<string, string>(Renrano_.Message(5069), Renrano_.Message(5070));
-							if (MessageDialog.Show(Renrano_.Message(5111), MessageDialog.CaptionType.QUESTION, MessageBoxButton.YesNo, null, keyValuePair) == MessageBoxResult.Yes)
+							if (MessageDialog.Show(Renrano_.Message(5111), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo, null, keyValuePair) == MessageBoxResult.Yes)
 							{
 								global::Renrano.Utility.IO.Process.Start(string.Format("{0}/6", ApplicationPath.TEAM_URI_BASE), null);
 							}
@@ -123,7 +121,7 @@ namespace Renrano.Soap.Extension
 					}
 					else
 					{
-						MessageDialog.Show(Renrano_.Message(5119), MessageDialog.CaptionType.INFO, MessageBoxButton.OK, null, new KeyValuePair<string, string>(Renrano_.Message(5069), Renrano_.Message(5070)));
+						MessageDialog.Show(Renrano_.Message(5119), MessageDialog.CaptionType.None, MessageBoxButton.OK, null, new KeyValuePair<string, string>(Renrano_.Message(5069), Renrano_.Message(5070)));
 						global::Renrano.Utility.IO.Process.Start(string.Format("{0}/6", ApplicationPath.TEAM_URI_BASE), null);
 					}
 				}

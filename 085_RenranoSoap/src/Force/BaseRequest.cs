@@ -48,7 +48,7 @@ namespace Renrano.Soap.Force {
             // getter exists and returns a non-empty value.
             client.Headers["Renrano-Soap-AppVer"] = Renrano.Utility.Const.AppVerInfo.CurrentVer;
 
-            var guid_getter = Renrano.StaticResource.GUIDGetter;
+            var guid_getter = Renrano.Soap.Force.StaticResource.GUIDGetter;
             string guid = guid_getter == null ? null : guid_getter();
             if (!guid.IsEmpty())
             {
@@ -66,16 +66,16 @@ namespace Renrano.Soap.Force {
         {
             this._init_web_client();
 
-            RenranoToken token = this._client.GetRenranoToken();
+            RenranoToken token = this._client.GetToken();
             // The token is checked before any request; after one relogin a still-invalid token
             // throws only if the subclass supplies an exception, otherwise the request goes ahead.
-            if (token == null || !token.IsValid()) 
+            if (token == null || !token.IsAuthorized()) 
             {
                 this._relogin();
                 this._init_web_client();
 
-                token = this._client.GetRenranoToken();
-                if (token == null || !token.IsValid())
+                token = this._client.GetToken();
+                if (token == null || !token.IsAuthorized())
                 {
                     var exception = this._get_unauthenticated_exception();
                     if (exception != null)
@@ -98,8 +98,8 @@ namespace Renrano.Soap.Force {
                 this._relogin();
                 this._init_web_client();
 
-                token = this._client.GetRenranoToken();
-                if (token == null || !token.IsValid()) 
+                token = this._client.GetToken();
+                if (token == null || !token.IsAuthorized()) 
                 {
                     var exception = this._get_unauthenticated_exception();
                     if (exception != null)

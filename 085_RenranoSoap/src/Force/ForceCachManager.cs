@@ -9,7 +9,7 @@ namespace Renrano.Soap.Force
     /// Keeps one cache per path and tracks the most recently refreshed one as current. T3 is the
     /// concrete cache type built for unknown paths.
     /// </summary>
-    internal class ForceCachManager<T, T2, T3> where T : ForceCacheObject<T>, ISerializedAt, new() where T3 : ForceCache<T,T2>, new()
+    internal partial class ForceCachManager<T, T2, T3> where T : ForceCacheObject<T>, ISerializedAt, new() where T3 : ForceCache<T,T2>, new()
     {
         private Dictionary<string, ForceCache<T, T2>> _Datas;
 

@@ -1,6 +1,5 @@
 using Renrano.Utility.Extension;
 using Renrano.Soap.Interface;
-using Renrano.Bootstrap.QFileCreator;
 
 namespace Renrano.Soap.Force
 {
@@ -8,7 +7,7 @@ namespace Renrano.Soap.Force
     /// Holds one on-disk cache file of type T; T2 is the payload that subclasses merge in through
     /// on_syncked. Subclasses supply the folder and file path.
     /// </summary>
-    internal class ForceCache<T,T2> where T : ForceCacheObject<T>, ISerializedAt, new()
+    internal partial class ForceCache<T,T2> where T : ForceCacheObject<T>, ISerializedAt, new()
 	{
         private Serializer<T> _Serializer;
 

@@ -10,7 +10,7 @@ namespace Renrano.Soap.Force
     /// Disk-backed cache for one T. The path is root / path key / file name, all supplied by
     /// overrides; the base overrides return empty strings.
     /// </summary>
-    internal class ForceCacheV2<T, T2> where T : IForceChacheObject
+    internal partial class ForceCacheV2<T, T2> where T : IForceChacheObject
     {
         protected T _value;
 
@@ -147,7 +147,7 @@ namespace Renrano.Soap.Force
         protected T
         _CreateValueWhenFileIsEmpty()
         {
-            return (T)Renrano.Soap.StaticResource.ForceChacheObjectSerializer.Create<T>();
+            return (T)Renrano.Soap.Force.StaticResource.ForceChacheObjectSerializer.Create<T>();
         }
 
         /// <summary>
@@ -205,13 +205,13 @@ namespace Renrano.Soap.Force
         protected virtual T
         _CreateFromFileContent(byte[] a)
         {
-            return (T)Renrano.Soap.StaticResource.ForceChacheObjectSerializer.Deserialize<T>(a);
+            return (T)Renrano.Soap.Force.StaticResource.ForceChacheObjectSerializer.Deserialize<T>(a);
         }
 
         protected virtual byte[]
         _CreateByteA(T a)
         {
-            return Renrano.Soap.StaticResource.ForceChacheObjectSerializer.Serialize<T>(a);
+            return Renrano.Soap.Force.StaticResource.ForceChacheObjectSerializer.Serialize<T>(a);
         }
 
         /// <summary>

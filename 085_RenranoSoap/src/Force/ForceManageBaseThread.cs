@@ -10,7 +10,7 @@ namespace Renrano.Soap.Force
     /// Each instance owns one dedicated thread running its own Dispatcher loop; work is queued to
     /// it through Invoke and BeginInvoke.
     /// </summary>
-    internal class ForceManageBaseThread : IDisposable
+    internal partial class ForceManageBaseThread : IDisposable
     {
         protected Dispatcher dispatcher;
         private TaskCompletionSource<Dispatcher> _tcs;

@@ -107,7 +107,7 @@ namespace Renrano.Soap.Force
                 case FileExtention.Ftrd:
                     return "application/x-trd";
                 default:
-                    Utility.Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                     return "application/x-trd";
             }
         }

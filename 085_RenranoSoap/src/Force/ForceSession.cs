@@ -30,7 +30,7 @@ namespace Renrano.Soap.Force
     /// Process-wide token shared by all requests. Swaps are locked so readers always see a whole
     /// token.
     /// </summary>
-    internal sealed class RenranoTokenHolder
+    internal sealed partial class RenranoTokenHolder
     {
         internal static void RefreshToken(string credential)
         {
@@ -60,7 +60,7 @@ namespace Renrano.Soap.Force
             }
             else
             {
-                webRequest.SetRenranoToken(credential);
+                webRequest.SetToken(credential);
                 webRequest.Headers[SoapRoot.Constants.HEADER_NAME_RENRANO_CREDENTIAL] = credential.GetCredential();
             }
 
@@ -72,7 +72,7 @@ namespace Renrano.Soap.Force
         private static object _Lock_Object = new object();        
     }
 
-    internal sealed class RenranoToken
+    internal sealed partial class RenranoToken
     {
         private readonly string _Credential;
 
@@ -112,7 +112,7 @@ namespace Renrano.Soap.Force
         }
     }
 
-    internal sealed class RenranoSession
+    internal sealed partial class RenranoSession
     {
         internal RenranoSession()
         {

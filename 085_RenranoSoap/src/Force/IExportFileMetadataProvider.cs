@@ -35,6 +35,6 @@ namespace Renrano.Soap.Force
         /// <summary>
         /// Content of the export held as a temporary file.
         /// </summary>
-        Renrano.Soap.Utility.TemporaryFile File { get; }
+        TemporaryFile File { get; }
     }
 }

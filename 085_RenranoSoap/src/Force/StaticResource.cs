@@ -18,7 +18,7 @@ namespace Renrano.Soap.Force
 
         public static Func<bool, string> RenranoTokenGetter;
 
-        public static SoapAccount.WorkspaceInfo CurrentWorkspace;
+        public static SoapAccount.WorkspaceSimpleInfo CurrentWorkspace;
 
         public static IForceChacheObjectSerializer ForceChacheObjectSerializer;
 

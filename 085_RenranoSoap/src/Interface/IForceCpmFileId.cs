@@ -1,3 +1,4 @@
+using Renrano.Soap.Force;
 using Renrano.Soap.Force.CPM;
 
 namespace Renrano.Soap.Interface

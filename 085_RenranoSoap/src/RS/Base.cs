@@ -1,5 +1,3 @@
-using Renrano.Soap.Common;
-using Renrano.Soap.CommonFunc;
 using Renrano.Soap.Interface;
 using Renrano.Utility;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Renrano.Soap.Common;
-using Renrano.Soap.CommonFunc;
 using System.Runtime.Serialization.Json;
 
 using Renrano.Utility;

@@ -23,7 +23,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using static Renrano.Data.IO.Parts;
-using static System.Quadcept_;
+using static System.Renrano_;
 using ControlMessageDialog = Renrano.UserControlLibrary.MessageDialog.MessageDialog;
 using QID = Renrano.Data.QID.QID;
 

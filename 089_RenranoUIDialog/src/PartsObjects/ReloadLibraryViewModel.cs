@@ -42,8 +42,8 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// again, and LoadUI can override both.
         /// </summary>
         public ReloadLibraryViewModel() {
-            _selectedUpdateArea = System.Quadcept_.Message((LString)144);
-            _selectedAxisType = System.Quadcept_.Message((LString)145);
+            _selectedUpdateArea = System.Renrano_.Message((LString)144);
+            _selectedAxisType = System.Renrano_.Message((LString)145);
             _selectedExcludeRefHead = true;
             _selectedUpdateAttribute = true;
             _selectedUpdateSymbol = true;
@@ -535,10 +535,10 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // The first area is always added and becomes the default selection below; the second
             // depends on is_any_selected_library.
-            vm.UpdateAreas.Add(System.Quadcept_.Message((LString)22));
+            vm.UpdateAreas.Add(System.Renrano_.Message((LString)22));
 
             if (is_any_selected_library) {
-                vm.UpdateAreas.Add(System.Quadcept_.Message((LString)988));
+                vm.UpdateAreas.Add(System.Renrano_.Message((LString)988));
             }
 
             // All is first so it becomes the default source DB; CCM and Master are mutually
@@ -556,7 +556,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             vm.SelectedSourceDB = vm.SelectableSourceDBs.FirstOrDefault();
             // This default overrides the one from the constructor before the cached value is
             // applied.
-            vm.SelectedAxisType = System.Quadcept_.Message((LString)146);
+            vm.SelectedAxisType = System.Renrano_.Message((LString)146);
             vm.SelectedUpdateAttribute = true;
             vm.SelectedUpdateSymbol = true;
             vm.SelectedUpdateArea = vm.UpdateAreas.FirstOrDefault();

@@ -358,20 +358,20 @@ namespace Renrano.UI.Document.ToolTipMenu
                 // state at the moment of the event.
                 if (doc.DocumentType == EditType.FootPrint)
                     tip_tool = KeyState.Instance.IsControlKeyDown
-                        ? System.Quadcept_.Message(Message.ShowDetailOfFP_Object_PadID_Control)
-                        : System.Quadcept_.Message(Message.ShowDetailOfFP_Object_PadID);
+                        ? System.Renrano_.Message(Message.ShowDetailOfFP_Object_PadID_Control)
+                        : System.Renrano_.Message(Message.ShowDetailOfFP_Object_PadID);
                 else
                     tip_tool = KeyState.Instance.IsControlKeyDown
-                        ? System.Quadcept_.Message(Message.ShowDetailOfPCB_Object_Netname_Control)
-                        : System.Quadcept_.Message(Message.ShowDetailOfPCB_Object_Netname);
+                        ? System.Renrano_.Message(Message.ShowDetailOfPCB_Object_Netname_Control)
+                        : System.Renrano_.Message(Message.ShowDetailOfPCB_Object_Netname);
             }
             else if (doc.CommandManager.CurrentType.IsCopperMode()
                 && doc.Environment.CreatingMode == PCBEnvironment.PCBCreatingMode.RegionSearch)
             {
                 if (doc.DocumentType == EditType.FootPrint)
-                    tip_tool = System.Quadcept_.Message(Message.ShowDetailOfFP_Object_PadID_Copper).F(doc.Environment.SelectedPinNumber.IsEmpty() ? " " : doc.Environment.SelectedPinNumber);
+                    tip_tool = System.Renrano_.Message(Message.ShowDetailOfFP_Object_PadID_Copper).F(doc.Environment.SelectedPinNumber.IsEmpty() ? " " : doc.Environment.SelectedPinNumber);
                 else
-                    tip_tool = System.Quadcept_.Message(Message.ShowDetailOfPCB_Object_NetName_Copper).F(doc.Environment.SelectedNetName.IsDummyNetOrEmptyNet() ? " " : doc.Environment.SelectedNetName);
+                    tip_tool = System.Renrano_.Message(Message.ShowDetailOfPCB_Object_NetName_Copper).F(doc.Environment.SelectedNetName.IsDummyNetOrEmptyNet() ? " " : doc.Environment.SelectedNetName);
             }
 
             // When no case applies, the tip is closed whatever type it is showing.

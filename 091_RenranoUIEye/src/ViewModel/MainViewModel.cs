@@ -416,7 +416,7 @@ namespace Renrano.UI.Eye.ViewModel
                     sw1.WriteLine(string.Join(Attr.Const.QprojCsv.QizfnTxt.Separater, qf.Name, qf.Path, qf.UpdatedAt.ToString(Attr.Const.QprojCsv.QizfnTxt.DateAndTimeFormatTxt)));
                 }
             }
-            MessageBox.Show(System.Quadcept_.Message(System.LM.Message.ExportComplete), UserActionMTxts.ApplicationTitle, MessageBoxButton.OK, MessageBoxImage.Asterisk);
+            MessageBox.Show(System.Renrano_.Message(System.LM.Message.Mes_Export), UserActionMTxts.ApplicationTitle, MessageBoxButton.OK, MessageBoxImage.Asterisk);
 
         }
         bool CANEXECUTE_ExportCSV()

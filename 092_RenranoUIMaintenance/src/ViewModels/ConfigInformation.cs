@@ -279,11 +279,11 @@ namespace Renrano.UI.Maintenance.ViewModels
                     throw new FormatException();
                 }
                 Helper.ApiConnectivityTest(proxy);
-                MessageDialog.Show(System.LM.Message.ConnectionTestSucceeded.Message(), MessageDialog.CaptionType.Information);
+                MessageDialog.Show(System.LM.Message.Mes_Mnt_CommunicationSuccess.Message(), MessageDialog.CaptionType.Information);
             }
             catch (Exception)
             {
-                MessageDialog.Show(System.LM.Message.ConnectionTestFailed.Message(), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(System.LM.Message.Mes_Mnt_CommunicationFailure.Message(), MessageDialog.CaptionType.Error);
             }
             // The temporary file is deleted after both the success and the failure paths.
             File.Delete(tempPath);

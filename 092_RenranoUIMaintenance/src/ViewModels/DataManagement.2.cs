@@ -259,7 +259,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             Utility.exePathGet();
             if (Utility.cadProcess)
             {
-                Renrano.UserControlLibrary.MessageDialog.MessageDialog.Show(String_.F(System.Quadcept_.Message(System.LM.Message.ApplicationRunning), "QCAdmin.exe"), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                Renrano.UserControlLibrary.MessageDialog.MessageDialog.Show(String_.F(System.Renrano_.Message(System.LM.Message.Mes_Mnt_FailedBackupStart), "QCAdmin.exe"), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Error, MessageBoxButton.OK);
                 return null;
             }
 

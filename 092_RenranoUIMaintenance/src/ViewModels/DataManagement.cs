@@ -258,7 +258,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                 // The total is shown in whole megabytes with integer division, so 1,500,000 bytes
                 // is shown as 1.
                 var result = MessageDialog.Show(
-                    string.Format(Renrano_.Message(Message.InformationMessageTotalFileSCouldBeReduced), total / (1024 * 1024), qdb_path),
+                    string.Format(Renrano_.Message(Message.Mes_Mnt_CleanUpConfirmation), total / (1024 * 1024), qdb_path),
                     MessageDialog.CaptionType.Question, MessageBoxButton.OKCancel);
 
                 if (result == MessageBoxResult.OK)
@@ -326,7 +326,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 
 
                     JPForms.MessageDialog.Show(
-                        Renrano_.Message(Message.CompletedTheProc),
+                        Renrano_.Message(Message.Mes_Mnt_CleanUpComplete),
                         JPForms.MessageDialog.CaptionType.Information,
                         MessageBoxButton.OK);
 
@@ -382,7 +382,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             }
 
             var dialogResult = JPForms.MessageDialog.Show(
-                Renrano_.Message(Message.KindlyExtendDiductedData),
+                Renrano_.Message(Message.Mes_Mnt_EnvironmentSettingsDeleteWarning),
                 JPForms.MessageDialog.CaptionType.Question,
                 MessageBoxButton.OKCancel, "delete_all_private_config");
             if (dialogResult == MessageBoxResult.Cancel)
@@ -396,7 +396,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             if (!File.Exists(path))
             {
                 JPForms.MessageDialog.Show(
-                    Renrano_.Message(Message.UnableToDeteremineSettingFile),
+                    Renrano_.Message(Message.Mes_Mnt_EnvironmentSettingsDeleteError),
                     JPForms.MessageDialog.CaptionType.Information,
                     MessageBoxButton.OK);
                 return;
@@ -406,7 +406,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             {
                 File.Delete(path);
                 JPForms.MessageDialog.Show(
-                    Renrano_.Message(Message.SunkenNameOfActInitialValue),
+                    Renrano_.Message(Message.Mes_Mnt_InitializationComplete),
                     JPForms.MessageDialog.CaptionType.Information,
                     MessageBoxButton.OK);
             }
@@ -416,7 +416,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                 Logger.Default.Out("Failed Config Delete.");
                 Logger.Default.Out(e.ToString());
                 JPForms.MessageDialog.Show(
-                    Renrano_.Message(Message.UnableToDeleteSettingFile),
+                    Renrano_.Message(Message.Mes_Mnt_InitializationError),
                     JPForms.MessageDialog.CaptionType.Warning,
                     MessageBoxButton.OK);
                 return;
@@ -471,7 +471,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             catch (Exception e)
             {
                 JPForms.MessageDialog.Show(
-                    Renrano_.Message(Message.UnableToRetrieveQdb),
+                    Renrano_.Message(Message.Mes_Mnt_BackupMakeError),
                     JPForms.MessageDialog.CaptionType.Warning,
                     MessageBoxButton.OK);
 
@@ -482,7 +482,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             }
 
             JPForms.MessageDialog.Show(
-                Renrano_.Message(Message.BackupWasCompleted),
+                Renrano_.Message(Message.Mes_Mnt_BackupMakeComplete),
                 JPForms.MessageDialog.CaptionType.Information,
                 MessageBoxButton.OK);
         }

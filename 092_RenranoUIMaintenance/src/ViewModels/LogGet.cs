@@ -159,7 +159,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // the caller nothing was saved.
             if (!Directory.Exists(databasePath))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.UserDataFolderNotFound, databasePath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, databasePath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -306,7 +306,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // is returned instead of a path.
             if (!File.Exists(fileName))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.FileCreateFailed, fileName), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileSaveError_01, fileName), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -355,7 +355,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // redirect even when ctrace fails, so an empty file still counts as created.
             if (!File.Exists(valuesText))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.FileCreateFailed, valuesText), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileSaveError_01, valuesText), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
             return valuesText;
@@ -375,7 +375,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 
             if (!Directory.Exists(folderPath))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.FolderNotFound, folderPath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, folderPath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -518,7 +518,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // Without the Logs folder a warning is shown and null is returned.
             if (!Directory.Exists(folderPath))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.FolderNotFound, folderPath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, folderPath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -642,18 +642,18 @@ namespace Renrano.UI.Maintenance.ViewModels
                     // the user.
                     if (res.StatusCode == HttpTemporaryResponse.StatusCodeType.Accepted)
                     {
-                        MessageDialog.Show(Renrano_.Message(LM.Message.SendCompleted), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Information, MessageBoxButton.OK);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionComplete), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Information, MessageBoxButton.OK);
                     }
                     else
                     {
-                        MessageDialog.Show(Renrano_.Message(LM.Message.SendFailed) + ": " + "\n" + res.StatusDescription, Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionError) + ": " + "\n" + res.StatusDescription, Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                     }
 
                 }
             }
             catch
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.SendFailed), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionError), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
             }
             finally
             {
@@ -668,7 +668,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                 }
                 catch
                 {
-                    MessageDialog.Show(Renrano_.Message(LM.Message.TempFileDeleteFailed), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileDeleteError), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 }
             }
         }

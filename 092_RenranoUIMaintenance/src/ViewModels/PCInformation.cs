@@ -266,11 +266,11 @@ public class PCInformation : Entity
 		// depends on the display language in use when updata ran.
 		if (Renrano.Utility.Const.ApplicationPath.IsAdministrator)
 		{
-			Administrator = System.Quadcept_.Message((System.LM.String)ae.my(109));
+			Administrator = System.Renrano_.Message((System.LM.String)ae.my(109));
 		}
 		else
 		{
-			Administrator = System.Quadcept_.Message((System.LM.String)ae.my(110));
+			Administrator = System.Renrano_.Message((System.LM.String)ae.my(110));
 		}
 	}
 
@@ -285,37 +285,37 @@ public class PCInformation : Entity
 		// The first line is a heading. Each later line pairs a label, written with Append, with
 		// its value, written with AppendLine, so every label and its value must stay adjacent and
 		// in the same order.
-		stringBuilder.AppendLine(System.Quadcept_.Message((System.LM.String)ae.my(111)));
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(112)));
+		stringBuilder.AppendLine(System.Renrano_.Message((System.LM.String)ae.my(111)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(112)));
 		stringBuilder.AppendLine(systemData.cpuName);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(113)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(113)));
 		stringBuilder.AppendLine(systemData.os);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(114)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(114)));
 		stringBuilder.AppendLine(systemData.language);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(115)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(115)));
 		stringBuilder.AppendLine(systemData.processor);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(116)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(116)));
 		stringBuilder.AppendLine(systemData.totalPhysicalMemory);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(117)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(117)));
 		stringBuilder.AppendLine(systemData.availablePhysicalMemory);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(118)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(118)));
 		stringBuilder.AppendLine(systemData.totalVirtualMemory);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(119)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(119)));
 		stringBuilder.AppendLine(systemData.availableVirtualMemory);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(120)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(120)));
 		stringBuilder.AppendLine(systemData.totalDriveCapacity);
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(121)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(121)));
 		stringBuilder.AppendLine(systemData.availableDriveCapacity);
 		// The administrator label is appended before the branch. Each branch ends the line with
 		// the matching message, the same pair that updata uses.
-		stringBuilder.Append(System.Quadcept_.Message((System.LM.String)ae.my(122)));
+		stringBuilder.Append(System.Renrano_.Message((System.LM.String)ae.my(122)));
 		if (Renrano.Utility.Const.ApplicationPath.IsAdministrator)
 		{
-			stringBuilder.AppendLine(System.Quadcept_.Message((System.LM.String)ae.my(109)));
+			stringBuilder.AppendLine(System.Renrano_.Message((System.LM.String)ae.my(109)));
 		}
 		else
 		{
-			stringBuilder.AppendLine(System.Quadcept_.Message((System.LM.String)ae.my(110)));
+			stringBuilder.AppendLine(System.Renrano_.Message((System.LM.String)ae.my(110)));
 		}
 		// The trailing blank line leaves the report ending with an empty line, which separates it
 		// from any text appended after it.

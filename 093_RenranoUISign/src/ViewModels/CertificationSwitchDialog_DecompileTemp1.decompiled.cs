@@ -391,11 +391,11 @@ namespace Renrano.UI.Sign.ViewModels
 			// switched on.
 			if (Rest.QLic == null)
 			{
-				certificationSwitchViewModel.ActiveCertification = Renrano_.Message(LM.String.Certification_None);
+				certificationSwitchViewModel.ActiveCertification = Renrano_.Message(LM.String.Str_Elefab_None);
 				certificationSwitchViewModel.UseStandalone = true;
 				return certificationSwitchViewModel;
 			}
-			certificationSwitchViewModel.ActiveCertification = Renrano_.Message(LM.String.Certification_Standalone);
+			certificationSwitchViewModel.ActiveCertification = Renrano_.Message(LM.String.Str_StandaloneCertification);
 			// Both active licences are built from the same QLic attributes, each under its own
 			// key.
 			certificationSwitchViewModel.Pcb_ActiveLicense = License.Create(PropertyNames.ew(30281), Rest.QLic.Attributes);

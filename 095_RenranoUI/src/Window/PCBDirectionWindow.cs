@@ -387,7 +387,7 @@ namespace Renrano.UI.Window
 
         if (items.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -462,7 +462,7 @@ namespace Renrano.UI.Window
 
         if (selectedIds.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -521,7 +521,7 @@ namespace Renrano.UI.Window
 
         if (items.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -596,7 +596,7 @@ namespace Renrano.UI.Window
         // もし選択されたネットに接続部分がない場合
         if (selectedIds.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -668,7 +668,7 @@ namespace Renrano.UI.Window
           // the board is then refreshed and marked modified.
           pCBDataCore.Environment.NetColorSettings.ApplyDirectionNet(pCBDataCore.Environment.PCBDirection.Net.ToList());
           pCBDataCore.CommandManager.Commands.Refresh.Exucecute();
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(Message.NetColorApplied), MessageDialog_CaptionType.Information);
+          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.NetColorApplied), MessageDialog_CaptionType.Information);
           if (!pCBDataCore.IsDirty) pCBDataCore.IsDirty = true;
         }
         return;

@@ -436,7 +436,7 @@ namespace Renrano.UserControlLibrary.DockWindow
 
             if (loadErrorFlg)
             {
-                MessageDialog.Show(GetResource(Message.WorkSpaceNotFoundMsg), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show(GetResource(Message.Mes_WorkSpace_LoadError), MessageDialog.CaptionType.Warning);
                 loadErrorFlg = false;
             }
         }
@@ -639,7 +639,7 @@ namespace Renrano.UserControlLibrary.DockWindow
             // The flag is reset after one warning so that a later load starts clean.
             if (loadErrorFlg)
             {
-                MessageDialog.Show(GetResource(Message.WorkSpaceNotFoundMsg), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show(GetResource(Message.Mes_WorkSpace_LoadError), MessageDialog.CaptionType.Warning);
                 loadErrorFlg = false;
             }
         }

@@ -374,7 +374,7 @@ namespace Renrano.Utility.BindingConverter
     /// Deriving from MarkupExtension lets XAML create and configure a converter inline, without a
     /// resource entry.
     /// </summary>
-    public abstract class MarkupValueConverterBase : MarkupExtension, IValueConverter
+    public abstract class MarkupValueConverterBase : System.Windows.Markup.MarkupExtension, IValueConverter
     {
         /// <summary>
         /// Converts a value.

@@ -16,7 +16,7 @@ namespace Renrano.Utility.CSharp
     /// Keeps the open progress navigators and the current display service. One lock, sync_, guards
     /// client_list, every Client's per-thread child slots and the dispatch queues.
     /// </summary>
-    public class ProgressNavigator {
+    public partial class ProgressNavigator {
         static private object sync_ = new object();
         static private StateCondition<IServer> state_ = new StateCondition<IServer>(null);
         static private List<Client> client_list = new List<Client>();
@@ -493,7 +493,7 @@ namespace Renrano.Utility.CSharp
         }
 
         public static IClient CreateNavigator(string shadow = null) {
-            return CreateNavigator(Renrano_.Message(LM.Message.PROG_NAVI_WAIT), shadow);
+            return CreateNavigator(Renrano_.Message(LM.Message.Mes_RunningImport), shadow);
         }
 
         public static IClient CreateNavigator(string navigate, string shadow = null) {

@@ -1,7 +1,6 @@
 namespace Renrano.Utility.Calc
 {
 	using System;
-	using Math = Renrano.Utility.Calc.Math;
 	using Renrano.Utility.Converter;
 	using Renrano.Utility.Calc;
 	using Renrano.Utility.Extension;

@@ -1,4 +1,3 @@
-using Renrano.Common;
 using System;
 using System.Linq;
 

@@ -178,10 +178,10 @@ namespace Renrano.Utility.Calc
             var lh_y_slash = Instance.SlashPoint(logicPoint.Y, snapY, snapOffsetY);
             var rect = new RectangleL
             {
-                X = Math.Min(lh_x_ceiling, lh_x_slash),
-                Y = Math.Min(lh_y_ceiling, lh_y_slash),
-                Width = Math.Abs(lh_x_ceiling - lh_x_slash),
-                Height = Math.Abs(lh_y_ceiling - lh_y_slash),
+                X = System.Math.Min(lh_x_ceiling, lh_x_slash),
+                Y = System.Math.Min(lh_y_ceiling, lh_y_slash),
+                Width = System.Math.Abs(lh_x_ceiling - lh_x_slash),
+                Height = System.Math.Abs(lh_y_ceiling - lh_y_slash),
             };
 
             return rect;

@@ -47,16 +47,16 @@ namespace Renrano.Utility.Calc
         {
             switch (vector.ToBitType())
             {
-                case VectorType.BitType.RIGHT:
+                case VectorType.BitType.ToRight:
                     return Degree0;
 
-                case VectorType.BitType.TOP:
+                case VectorType.BitType.ToTop:
                     return Degree90;
 
-                case VectorType.BitType.LEFT:
+                case VectorType.BitType.ToLeft:
                     return Degree180;
 
-                case VectorType.BitType.BOTTOM:
+                case VectorType.BitType.ToBottom:
                     return Degree270;
             }
 
@@ -99,16 +99,16 @@ namespace Renrano.Utility.Calc
         {
             switch (vectorType.ToBitType())
             {
-                case VectorType.BitType.RIGHT:
+                case VectorType.BitType.ToRight:
                     return VectorType.ToLeft;
 
-                case VectorType.BitType.TOP:
+                case VectorType.BitType.ToTop:
                     return VectorType.ToBottom;
 
-                case VectorType.BitType.LEFT:
+                case VectorType.BitType.ToLeft:
                     return VectorType.ToRight;
 
-                case VectorType.BitType.BOTTOM:
+                case VectorType.BitType.ToBottom:
                     return VectorType.ToTop;
             }
             return VectorType.None;
@@ -133,7 +133,7 @@ namespace Renrano.Utility.Calc
 
         public bool IsVerticalOrHorizontal(long digree)
         {
-            return (ToVectorType(digree).ToBitType() != VectorType.BitType.NONE);
+            return (ToVectorType(digree).ToBitType() != VectorType.BitType.None);
         }
 
         public bool IsVerticalOrHorizontal(LineVector vector)

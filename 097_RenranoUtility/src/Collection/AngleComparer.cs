@@ -1,4 +1,3 @@
-using Renrano.Utility.Math;
 using System;
 using System.Collections.Generic;
 
@@ -23,7 +22,7 @@ namespace Renrano.Utility.Collection
 			{
 				instance = new AngleComparer();
 			}
-			instance.startAngle = Renrano.Utility.Math.Math.Instance.NormalizeAngle(startAngle);
+			instance.startAngle = Renrano.Utility.Math.Instance.NormalizeAngle(startAngle);
 			instance.isClockwise = isClockwise;
 			return instance;
 		}
@@ -32,8 +31,8 @@ namespace Renrano.Utility.Collection
 		}
 		public int Compare(long x, long y)
 		{
-			long num = Renrano.Utility.Math.Math.Instance.NormalizeAngle(x);
-			long num2 = Renrano.Utility.Math.Math.Instance.NormalizeAngle(y);
+			long num = Renrano.Utility.Math.Instance.NormalizeAngle(x);
+			long num2 = Renrano.Utility.Math.Instance.NormalizeAngle(y);
 			if (num == num2)
 			{
 				return 0;

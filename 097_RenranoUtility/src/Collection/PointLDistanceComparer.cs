@@ -29,8 +29,8 @@ namespace Renrano.Utility.Collection
 			{
 				return 0;
 			}
-			long num = Renrano.Utility.Math.Math.Instance.Diagonal(origin.X, origin.Y, p1.X, p1.Y, true);
-			long num2 = Renrano.Utility.Math.Math.Instance.Diagonal(origin.X, origin.Y, p2.X, p2.Y, true);
+			long num = Renrano.Utility.Math.Instance.Diagonal(origin.X, origin.Y, p1.X, p1.Y, true);
+			long num2 = Renrano.Utility.Math.Instance.Diagonal(origin.X, origin.Y, p2.X, p2.Y, true);
 			if (num < num2)
 			{
 				return -1;

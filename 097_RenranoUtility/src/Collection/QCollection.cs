@@ -10,6 +10,7 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.Utility.Collection
 {
+    using Type = Renrano.Type;
     #region RaiseEventList
     /// <summary>
     /// RaiseEvent発動可能なListクラス
@@ -842,7 +843,7 @@ namespace Renrano.Utility.Collection
 
         public int GetHashCode(string obj)
         {
-            return obj == null ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(obj);
+            return obj == null ? 0 : System.StringComparer.CurrentCultureIgnoreCase.GetHashCode(obj);
         }
 
     }

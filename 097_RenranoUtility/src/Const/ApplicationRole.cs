@@ -118,7 +118,7 @@ namespace Renrano.Utility.Const
 		{
 			if (ApplicationRole.IsCommunity())
 			{
-				LimitMessageDialog.Show(System.Quadcept_.Message(LM.Message.LimitMessageDialog_Description) + System.Quadcept_.Message(LM.Message.LimitMessageDialog_Community));
+				LimitMessageDialog.Show(System.Renrano_.Message(LM.Message.Mes_OverLimit_General) + System.Renrano_.Message(LM.Message.Mes_OverLimit_General_Com));
 				return true;
 			}
 			return false;
@@ -136,7 +136,7 @@ namespace Renrano.Utility.Const
 		{
 			if (ApplicationRole.IsViewerLimit())
 			{
-				LimitMessageDialog.Show(System.Quadcept_.Message(LM.Message.LimitMessageDialog_Description) + System.Quadcept_.Message(LM.Message.LimitMessageDialog_Community));
+				LimitMessageDialog.Show(System.Renrano_.Message(LM.Message.Mes_OverLimit_General) + System.Renrano_.Message(LM.Message.Mes_OverLimit_General_Com));
 				return true;
 			}
 			return false;
@@ -159,14 +159,14 @@ namespace Renrano.Utility.Const
 				switch (ApplicationRole.LimitState)
 				{
 					case ApplicationRole.LimitStateType.CommunityLimit:
-						LimitMessageDialog.Show(System.Quadcept_.Message(LM.Message.LimitMessageDialog_Description) + System.Quadcept_.Message(LM.Message.LimitMessageDialog_Community));
+						LimitMessageDialog.Show(System.Renrano_.Message(LM.Message.Mes_OverLimit_General) + System.Renrano_.Message(LM.Message.Mes_OverLimit_General_Com));
 						break;
 					case ApplicationRole.LimitStateType.ViewerLimit:
-						string message = System.Quadcept_.Message(LM.Message.LimitMessageDialog_ViewerLimit);
+						string message = System.Renrano_.Message(LM.Message.Mes_OverLimit_General);
 						if (ApplicationRole.IsCommunity())
-							message += System.Quadcept_.Message(LM.Message.LimitMessageDialog_Community);
+							message += System.Renrano_.Message(LM.Message.Mes_OverLimit_General_Com);
 						else
-							message += System.Quadcept_.Message(LM.Message.LimitMessageDialog_ViewerLimit_Taikei);
+							message += System.Renrano_.Message(LM.Message.Mes_OverLimit_General_Pro);
 						LimitMessageDialog.Show(message);
 						break;
 					default:

@@ -1,4 +1,3 @@
-using Renrano.Utility.Converter.Convert;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Renrano.Utility.Dynamic;
 using System;
 using System.Collections.Generic;
 using System.Linq;

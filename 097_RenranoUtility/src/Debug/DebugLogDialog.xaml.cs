@@ -7,6 +7,7 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.Utility.Debug
 {
+    using Type = System.Type;
     // 用例1.
     // Logger.DebugLog.Out( "頑張る{0}！！", 100 );
 

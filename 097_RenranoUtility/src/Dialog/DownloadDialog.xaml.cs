@@ -1,5 +1,5 @@
 using Renrano.Utility.Const;
-using Renrano.Utility.CSharp.ProgressNavigator;
+using static Renrano.Utility.CSharp.ProgressNavigator;
 using System;
 using System.Windows;
 using System.Windows.Controls;

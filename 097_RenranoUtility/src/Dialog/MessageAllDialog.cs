@@ -12,6 +12,7 @@ using Renrano.Utility.Interface;
 
 namespace Renrano.Utility.Dialog
 {
+    using Type = Renrano.Type;
     public class MessageAllDialog
     {
         /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows;
 
 namespace Renrano.Utility.Extension;
+using Type = System.Type;
 
 public static class DependencyProperty_
 {

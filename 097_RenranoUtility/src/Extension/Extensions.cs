@@ -19,14 +19,10 @@ namespace Renrano.Utility.Extension
     using global::System.Windows.Threading;
     using global::System.Xml.Linq;
     using Renrano;
-    using Renrano.Bootstrap.QFileCreator;
     using Renrano.Resources;
-    using Renrano.Runtime.Serialization;
     using Renrano.Type;
     using Renrano.Utility;
     using Renrano.Utility.Debug;
-    using Renrano.Utility.WPF;
-    using Renrano.Utility.WPF.Dragging;
     using Renrano.Win32;
 
     /// <summary>
@@ -133,20 +129,18 @@ namespace Renrano.Utility.Extension
                 // one, that method returns null and the one-item array would hold null.
                 case PCBDetailCmdExecuteType.BitType.CREATE_LINE:
                 case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE:
-                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_3POINT:
-                case PCBDetailCmdExecuteType.BitType.CREATE_CLOCKWISE_ARC:
-                case PCBDetailCmdExecuteType.BitType.CREATE_COUNTER_CLOCKWISE_ARC:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE3:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ARC:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ARC3:
                 case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE:
                 case PCBDetailCmdExecuteType.BitType.CREATE_POLYGON:
                 case PCBDetailCmdExecuteType.BitType.CREATE_TEXT:
-                case PCBDetailCmdExecuteType.BitType.CREATE_TEXT_WITH_ATTRIBUTE:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ATTRIBUTETEXT:
                 case PCBDetailCmdExecuteType.BitType.CREATE_PADSTACK:
                 case PCBDetailCmdExecuteType.BitType.CREATE_LIBRARY:
                 case PCBDetailCmdExecuteType.BitType.CREATE_FOOTPRINT:
                 case PCBDetailCmdExecuteType.BitType.CREATE_IPCFOOTPRINT:
                 case PCBDetailCmdExecuteType.BitType.CREATE_CUTOUT:
-                case PCBDetailCmdExecuteType.BitType.CREATE_POLYGONCUTOUT:
-                case PCBDetailCmdExecuteType.BitType.CREATE_UNDEFINEDCUTOUT:
                 case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE_CUTOUT:
                 case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_CUTOUT:
                 case PCBDetailCmdExecuteType.BitType.CREATE_ASSEMBLYAREA:
@@ -165,29 +159,22 @@ namespace Renrano.Utility.Extension
                 case PCBDetailCmdExecuteType.BitType.CREATE_ROUTEMULTIPLE:
                 case PCBDetailCmdExecuteType.BitType.CREATE_DIFFERENTIALPAIRROUTE:
                 case PCBDetailCmdExecuteType.BitType.CREATE_VIASTACK:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_ROUTE:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_PIN:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_VIA:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_VERTICAL:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_HORIZANTAL:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_FREE:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_RECTANGLE:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_ARROW:
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_CORNERR:
-                case PCBDetailCmdExecuteType.BitType.CREATE_COPPERTRACE:
-                case PCBDetailCmdExecuteType.BitType.CREATE_COPPERRECTANGLE:
-                case PCBDetailCmdExecuteType.BitType.CREATE_COPPERCIRCLE:
+                case PCBDetailCmdExecuteType.BitType.CREATE_LENGTHDIMENSION:
+                case PCBDetailCmdExecuteType.BitType.CREATE_PADDIMENSION:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLEDIMENSION:
+                case PCBDetailCmdExecuteType.BitType.CREATE_DISTANCEDIMENSION:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ANGLEDIMENSION:
+                case PCBDetailCmdExecuteType.BitType.CREATE_FREEDIMENSION:
+                case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLEDIMENSION:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ARROWTEXT:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CORNERDIMENSION:
                     return new PCBItemType[] { type.CreatingItemType() };
                 // Region cutout modes produce three restricted-area kinds at once.
                 // CreatingItemType has no case for them and returns null.
-                case PCBDetailCmdExecuteType.BitType.CREATE_REGION_CUTOUT:
-                case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE_REGION_CUTOUT:
-                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_REGION_CUTOUT:
+                case PCBDetailCmdExecuteType.BitType.CREATE_RESTRICTEDAREA:
+                case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE_RESTRICTEDAREA:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_RESTRICTEDAREA:
                     return new[] { PCBItemType.RouteRestrictedArea, PCBItemType.DrillRestrictedArea, PCBItemType.ComponentRestrictedArea };
-                // Paste mask yields CustomPad only through this method. CreatingItemType returns
-                // null for it.
-                case PCBDetailCmdExecuteType.BitType.CREATE_PASTEMASK:
-                    return new[] { PCBItemType.CustomPad };
 
                 // Unlisted modes give an empty array, never null.
                 default:
@@ -209,10 +196,10 @@ namespace Renrano.Utility.Extension
                 case PCBDetailCmdExecuteType.BitType.CREATE_LINE:
                     return PCBItemType.Line;
                 case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE:
-                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_3POINT:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE3:
                     return PCBItemType.Circle;
-                case PCBDetailCmdExecuteType.BitType.CREATE_CLOCKWISE_ARC:
-                case PCBDetailCmdExecuteType.BitType.CREATE_COUNTER_CLOCKWISE_ARC:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ARC:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ARC3:
                     return PCBItemType.Arc;
                 case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE:
                     return PCBItemType.Rectangle;
@@ -220,7 +207,7 @@ namespace Renrano.Utility.Extension
                     return PCBItemType.Polygon;
                 case PCBDetailCmdExecuteType.BitType.CREATE_TEXT:
                     return PCBItemType.Text;
-                case PCBDetailCmdExecuteType.BitType.CREATE_TEXT_WITH_ATTRIBUTE:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ATTRIBUTETEXT:
                     return PCBItemType.AttributeText;
                 case PCBDetailCmdExecuteType.BitType.CREATE_PADSTACK:
                     return PCBItemType.PadStack;
@@ -235,10 +222,6 @@ namespace Renrano.Utility.Extension
                     return PCBItemType.Cutout;
                 // Polygon and undefined cutout modes give Polygon, while the other cutout modes
                 // give Cutout.
-                case PCBDetailCmdExecuteType.BitType.CREATE_POLYGONCUTOUT:
-                    return PCBItemType.Polygon;
-                case PCBDetailCmdExecuteType.BitType.CREATE_UNDEFINEDCUTOUT:
-                    return PCBItemType.Polygon;
                 case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE_CUTOUT:
                     return PCBItemType.Cutout;
                 case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_CUTOUT:
@@ -275,31 +258,25 @@ namespace Renrano.Utility.Extension
                     return PCBItemType.Route;
                 // Copper trace, rectangle and circle modes give Route, while the CREATE_*COPPER
                 // modes below give DynamicCopper.
-                case PCBDetailCmdExecuteType.BitType.CREATE_COPPERTRACE:
-                    return PCBItemType.Route;
-                case PCBDetailCmdExecuteType.BitType.CREATE_COPPERRECTANGLE:
-                    return PCBItemType.Route;
-                case PCBDetailCmdExecuteType.BitType.CREATE_COPPERCIRCLE:
-                    return PCBItemType.Route;
                 case PCBDetailCmdExecuteType.BitType.CREATE_VIASTACK:
                     return PCBItemType.ViaStack;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_ROUTE:
+                case PCBDetailCmdExecuteType.BitType.CREATE_LENGTHDIMENSION:
                     return PCBItemType.LengthDimension;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_VIA:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLEDIMENSION:
                     return PCBItemType.CircleDimension;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_PIN:
+                case PCBDetailCmdExecuteType.BitType.CREATE_PADDIMENSION:
                     return PCBItemType.PadDimension;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_VERTICAL:
+                case PCBDetailCmdExecuteType.BitType.CREATE_DISTANCEDIMENSION:
                     return PCBItemType.DistanceDimension;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_HORIZANTAL:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ANGLEDIMENSION:
                     return PCBItemType.AngleDimension;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_FREE:
+                case PCBDetailCmdExecuteType.BitType.CREATE_FREEDIMENSION:
                     return PCBItemType.FreeDimension;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_RECTANGLE:
+                case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLEDIMENSION:
                     return PCBItemType.RectangleDimension;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_ARROW:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ARROWTEXT:
                     return PCBItemType.ArrowText;
-                case PCBDetailCmdExecuteType.BitType.CREATE_DIMENSION_CORNERR:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CORNERDIMENSION:
                     return PCBItemType.CornerRDimension;
                 default:
                     return null;

@@ -6,7 +6,7 @@ namespace Renrano.Utility.Extension
     /// <summary>
     /// Provides the extension methods for IEnumerable interface.
     /// </summary>
-    public static class IEnumerable_
+    public static partial class IEnumerable_
     {
         /// <summary>
         /// Convert IEnumerable{Pair{T}} into IEnumerable{T}.

@@ -9,14 +9,6 @@ namespace Renrano.Utility.Extension {
         /// T6. The same offset applies to the other selectors.
         /// </summary>
         [ExcludeFromCodeCoverage]
-        public static IEnumerable<T6> SelectType7<T0, T1, T2, T3, T4, T5, T6, T7, T8>(this IEnumerable<Pair<T0, T1, T2, T3, T4, T5, T6, T7, T8>> source) {
-            if(source == null) yield break;
-            foreach(var pair in source) {
-                yield return pair.Type7;
-            }
-        }
-
-        [ExcludeFromCodeCoverage]
         public static IEnumerable<T7> SelectType8<T0, T1, T2, T3, T4, T5, T6, T7>(this IEnumerable<Pair<T0, T1, T2, T3, T4, T5, T6, T7>> source) {
             if(source == null) yield break;
             foreach(var pair in source) {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Renrano.Utility.Extension
 {
-	public static class IEnumerable_
+	public static partial class IEnumerable_
 	{
 		/// <summary>
 		/// Zipに値の個数が対応した物。Tupleと違って全部の値が必須

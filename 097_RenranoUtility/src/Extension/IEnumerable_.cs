@@ -26,7 +26,7 @@ namespace Renrano.Utility.Extension
                 /// 大きさが大きくなる可能性を感じるし
                 /// もし全体を網羅した大きさのバッファを実装したいなら
                 /// List<T>.Capacityでyield，availableSize，countで処理ができる
-                var halfsize_buffer = new List<T>(Math.Min(1024, size));
+                var halfsize_buffer = new List<T>(System.Math.Min(1024, size));
 
                 while (e.MoveNext())
                 {
@@ -126,7 +126,8 @@ namespace Renrano.Utility.Extension
                     yield return Pair.New(arrList.Count(w => object.ReferenceEquals(request, null) ? object.ReferenceEquals(w, null) : request.Equals(w)), request);
         }
 
-        public static IEnumerable<TResult> Select<TSource, TResult>(this IEnumerable<TSource> source, Func<TSource, TResult> selector)
+        // Not an extension method: as one it clashes with System.Linq.Enumerable.Select wherever both namespaces are imported.
+        public static IEnumerable<TResult> Select<TSource, TResult>(IEnumerable<TSource> source, Func<TSource, TResult> selector)
         {
             if (selector == null || source == null) yield break;
 

@@ -73,7 +73,7 @@ namespace Renrano.Utility.Extension
         {
             // EqualsAny matches whole enum values instead of BitType cases, unlike the switches
             // below. The list holds pads, stacks, routes, TearDrop, ThermalLine and DynamicCopper,
-            // but leaves out holes and Plane, which IsNetObject includes.
+            // but leaves out drills, which IsNetObject includes.
             return type.EqualsAny(
                 PCBItemType.RoundPad,
                 PCBItemType.SquarePad,
@@ -127,7 +127,6 @@ namespace Renrano.Utility.Extension
             switch (type.ToBitType())
             {
                 case PCBItemType.BitType.Line:
-                case PCBItemType.BitType.PolyLine:
                     return true;
 
                 default:
@@ -184,9 +183,8 @@ namespace Renrano.Utility.Extension
         {
             switch (type.ToBitType())
             {
-                // Net and DynamicCopper are named here, and every route and pad stack is added
+                // DynamicCopper is named here, and every route and pad stack is added
                 // through the default; a plain pad does not accept a net name.
-                case PCBItemType.BitType.Net:
                 case PCBItemType.BitType.DynamicCopper:
                     return true;
 
@@ -204,16 +202,15 @@ namespace Renrano.Utility.Extension
         {
             switch (type.ToBitType())
             {
-                case PCBItemType.BitType.DimensionLinear:
-                case PCBItemType.BitType.DimensionAligned:
-                case PCBItemType.BitType.DimensionRotated:
-                case PCBItemType.BitType.DimensionLocation:
-                case PCBItemType.BitType.DimensionArc:
-                case PCBItemType.BitType.DimensionRadial:
-                case PCBItemType.BitType.DimensionDiameter:
-                case PCBItemType.BitType.DimensionAngular:
-                case PCBItemType.BitType.DimensionCenter:
-                case PCBItemType.BitType.DimensionLeaderLine:
+                case PCBItemType.BitType.LengthDimension:
+                case PCBItemType.BitType.RectangleDimension:
+                case PCBItemType.BitType.CircleDimension:
+                case PCBItemType.BitType.PadDimension:
+                case PCBItemType.BitType.DistanceDimension:
+                case PCBItemType.BitType.AngleDimension:
+                case PCBItemType.BitType.CornerCDimension:
+                case PCBItemType.BitType.CornerRDimension:
+                case PCBItemType.BitType.FreeDimension:
                     return true;
 
                 default:
@@ -230,21 +227,6 @@ namespace Renrano.Utility.Extension
         {
             switch (type.ToBitType())
             {
-                case PCBItemType.BitType.DimensionLinear:
-                case PCBItemType.BitType.DimensionAligned:
-                case PCBItemType.BitType.DimensionRotated:
-                case PCBItemType.BitType.DimensionLocation:
-                case PCBItemType.BitType.DimensionArc:
-                case PCBItemType.BitType.DimensionRadial:
-                case PCBItemType.BitType.DimensionDiameter:
-                case PCBItemType.BitType.DimensionAngular:
-                    return false;
-                // Of the dimensions, only DimensionCenter and DimensionLeaderLine can be copied on
-                // their own; the other eight return false as the default does.
-                case PCBItemType.BitType.DimensionCenter:
-                case PCBItemType.BitType.DimensionLeaderLine:
-                    return true;
-
                 default:
                     return false;
             }
@@ -276,11 +258,10 @@ namespace Renrano.Utility.Extension
         /// <returns>True if the type is a net object; false otherwise.</returns>
         public static bool IsNetObject(this PCBItemType type)
         {
-            // AirLine, holes, Component and Net count as net objects even though IsElectric does
-            // not list them.
+            // Rat and the drills count as net objects even though IsElectric does not list them.
             switch (type.ToBitType())
             {
-                case PCBItemType.BitType.AirLine:
+                case PCBItemType.BitType.Rat:
                 case PCBItemType.BitType.RoundPad:
                 case PCBItemType.BitType.SquarePad:
                 case PCBItemType.BitType.RectanglePad:
@@ -288,12 +269,10 @@ namespace Renrano.Utility.Extension
                 case PCBItemType.BitType.OctagonPad:
                 case PCBItemType.BitType.DonutPad:
 
-                case PCBItemType.BitType.RoundHole:
-                case PCBItemType.BitType.SquareHole:
-                case PCBItemType.BitType.RectangleHole:
-                case PCBItemType.BitType.OblongHole:
-                case PCBItemType.BitType.OctagonHole:
-                case PCBItemType.BitType.SlotHole:
+                case PCBItemType.BitType.RoundDrill:
+                case PCBItemType.BitType.SquareDrill:
+                case PCBItemType.BitType.RectangleDrill:
+                case PCBItemType.BitType.SlotDrill:
 
                 case PCBItemType.BitType.PadStack:
                 case PCBItemType.BitType.ViaStack:
@@ -305,10 +284,7 @@ namespace Renrano.Utility.Extension
                 case PCBItemType.BitType.DynamicCopper:
                 case PCBItemType.BitType.TearDrop:
                 case PCBItemType.BitType.ThermalLine:
-                case PCBItemType.BitType.Plane:
 
-                case PCBItemType.BitType.Component:
-                case PCBItemType.BitType.Net:
                     return true;
 
                 default:
@@ -329,7 +305,7 @@ namespace Renrano.Utility.Extension
             {
                 switch (type.ToBitType())
                 {
-                    // Pads, holes and AirLine count as net objects but are left out here, so they
+                    // Pads, drills and Rat count as net objects but are left out here, so they
                     // are not kept.
                     case PCBItemType.BitType.PadStack:
                     case PCBItemType.BitType.ViaStack:
@@ -341,10 +317,7 @@ namespace Renrano.Utility.Extension
                     case PCBItemType.BitType.TearDrop:
                     case PCBItemType.BitType.DynamicCopper:
                     case PCBItemType.BitType.ThermalLine:
-                    case PCBItemType.BitType.Plane:
 
-                    case PCBItemType.BitType.Component:
-                    case PCBItemType.BitType.Net:
                         return true;
 
                     default:
@@ -361,7 +334,7 @@ namespace Renrano.Utility.Extension
         /// <returns>True if the type is a dummy net object that can be kept; false otherwise.</returns>
         public static bool IsKeepDummyNetObject(this PCBItemType type)
         {
-            // This set is IsKeepNetObject without ThermalLine, Plane, Component and Net.
+            // This set is IsKeepNetObject without ThermalLine.
             if (type.IsNetObject())
             {
                 switch (type.ToBitType())
@@ -402,23 +375,19 @@ namespace Renrano.Utility.Extension
                 {
                     case PCBItemType.BitType.PadStack:
                     case PCBItemType.BitType.FootPrint:
-                    case PCBItemType.BitType.DesignatorText:
                         return PhysicalLayerTypeForPlace.TopBottom;
                     case PCBItemType.BitType.ViaStack:
                     // OctagonPad is listed for placement but not for layer move, so it takes the
                     // default of all three move groups in CanLayerMovePhysicalLayer.
                     case PCBItemType.BitType.OctagonPad:
-                    case PCBItemType.BitType.Component:
                     case PCBItemType.BitType.Route:
                     case PCBItemType.BitType.ArcRoute:
                     case PCBItemType.BitType.PolyRoute:
                     case PCBItemType.BitType.TearDrop:
                     case PCBItemType.BitType.DynamicCopper:
                     case PCBItemType.BitType.ThermalLine:
-                    case PCBItemType.BitType.Plane:
                         return PhysicalLayerTypeForPlace.TopBottom | PhysicalLayerTypeForPlace.Inner;
                     case PCBItemType.BitType.AttributeText:
-                    case PCBItemType.BitType.ComponentOutline:
                         return PhysicalLayerTypeForPlace.TopBottom | PhysicalLayerTypeForPlace.Other;
                 }
             }
@@ -444,29 +413,24 @@ namespace Renrano.Utility.Extension
                 {
                     case PCBItemType.BitType.PadStack:
                     case PCBItemType.BitType.FootPrint:
-                    case PCBItemType.BitType.DesignatorText:
                         return PhysicalLayerTypeForLayerMove.TopBottom;
                     case PCBItemType.BitType.ViaStack:
-                    case PCBItemType.BitType.Component:
                     case PCBItemType.BitType.Route:
                     case PCBItemType.BitType.ArcRoute:
                     case PCBItemType.BitType.PolyRoute:
                     case PCBItemType.BitType.TearDrop:
                     case PCBItemType.BitType.DynamicCopper:
                     case PCBItemType.BitType.ThermalLine:
-                    case PCBItemType.BitType.Plane:
                         return PhysicalLayerTypeForLayerMove.TopBottom | PhysicalLayerTypeForLayerMove.Inner;
-                    case PCBItemType.BitType.DimensionLinear:
-                    case PCBItemType.BitType.DimensionAligned:
-                    case PCBItemType.BitType.DimensionRotated:
-                    case PCBItemType.BitType.DimensionLocation:
-                    case PCBItemType.BitType.DimensionArc:
-                    case PCBItemType.BitType.DimensionRadial:
-                    case PCBItemType.BitType.DimensionDiameter:
-                    case PCBItemType.BitType.DimensionAngular:
-                    case PCBItemType.BitType.DimensionCenter:
-                        // DimensionLeaderLine is not listed with the other dimensions, so it takes
-                        // the default, which adds Inner to TopBottom and Other.
+                    case PCBItemType.BitType.LengthDimension:
+                    case PCBItemType.BitType.RectangleDimension:
+                    case PCBItemType.BitType.CircleDimension:
+                    case PCBItemType.BitType.PadDimension:
+                    case PCBItemType.BitType.DistanceDimension:
+                    case PCBItemType.BitType.AngleDimension:
+                    case PCBItemType.BitType.CornerCDimension:
+                    case PCBItemType.BitType.CornerRDimension:
+                    case PCBItemType.BitType.FreeDimension:
                         return PhysicalLayerTypeForLayerMove.TopBottom | PhysicalLayerTypeForLayerMove.Other;
                 }
             }
@@ -482,19 +446,16 @@ namespace Renrano.Utility.Extension
         /// <returns>True if the type can change layer; false otherwise.</returns>
         public static bool IsChangeLayerTypeObject(this PCBItemType type)
         {
-            // Routes, copper, planes, components, designator text and airlines keep their layer;
+            // Routes, copper and Rat keep their layer;
             // PadStack, ViaStack, TearDrop and pads are not listed, so they may change it.
             switch (type.ToBitType())
             {
-                case PCBItemType.BitType.Component:
                 case PCBItemType.BitType.Route:
                 case PCBItemType.BitType.ArcRoute:
                 case PCBItemType.BitType.PolyRoute:
                 case PCBItemType.BitType.DynamicCopper:
                 case PCBItemType.BitType.ThermalLine:
-                case PCBItemType.BitType.Plane:
-                case PCBItemType.BitType.DesignatorText:
-                case PCBItemType.BitType.AirLine:
+                case PCBItemType.BitType.Rat:
                     return false;
             }
             // Any kind not listed in the switch counts as able to change layer, so a new kind is
@@ -522,18 +483,13 @@ namespace Renrano.Utility.Extension
                     return false;
                 // A Pin is refused for Port but still passes BypassCapacitor, because only noport
                 // is set.
-                case PCBItemType.BitType.Pin:
                     noport = true;
                     break;
-                case PCBItemType.BitType.Net:
-                case PCBItemType.BitType.Component:
                 case PCBItemType.BitType.Route:
                 case PCBItemType.BitType.ArcRoute:
                 case PCBItemType.BitType.PolyRoute:
                 case PCBItemType.BitType.TearDrop:
                 case PCBItemType.BitType.DynamicCopper:
-                case PCBItemType.BitType.Plane:
-                case PCBItemType.BitType.Area:
                     nobypass = true;
                     break;
                 case PCBItemType.BitType.PadStack:
@@ -545,26 +501,8 @@ namespace Renrano.Utility.Extension
 
             // The mode is read through its ToBitType value, so the check goes by that value's
             // single case, as the item kind does above.
-            switch (mode.ToBitType())
-            {
-                case EditType.BitType.BypassCapacitor:
-                    // A PadStack sets norasteroid, so it is refused here even though nobypass is
-                    // waived for it; the PadStack exception only matters if a PadStack value could
-                    // also set nobypass.
-                    if ((nobypass && type != PCBItemType.PadStack) || norasteroid)
-                    {
-                        return false;
-                    }
-                    return true;
-                case EditType.BitType.Port:
-                    if (noport)
-                    {
-                        return false;
-                    }
-                    return true;
-            }
-
-            // Any mode other than BypassCapacitor and Port disables every kind.
+            // This version's EditType has no bypass-capacitor or port mode, the two modes the item
+            // kinds above are checked for, so every mode disables every kind.
             return false;
         }
 
@@ -588,7 +526,7 @@ namespace Renrano.Utility.Extension
                 case PCBItemType.BitType.TearDrop:
                     return InnerLayerType.Route;
             }
-            // Any kind not matched above, including pads, holes and unrelated kinds, maps to
+            // Any kind not matched above, including pads, drills and unrelated kinds, maps to
             // Plane.
             return InnerLayerType.Plane;
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using Renrano.Utility.Math;
 
 namespace Renrano.Utility.Extension
 {
@@ -36,7 +35,7 @@ namespace Renrano.Utility.Extension
             {
                 // Each pass rotates both diagonal corners about origin. The rotated bottom-right
                 // supplies the new left edge and the rotated top-left supplies the new top.
-                PointL rightBottom = Math.Math.Instance.GetRotatedPoint(origin, dest.Right, dest.Bottom), leftTop = Math.Math.Instance.GetRotatedPoint(origin, dest.X, dest.Y);
+                PointL rightBottom = Math.Instance.GetRotatedPoint(origin, dest.Right, dest.Bottom), leftTop = Math.Instance.GetRotatedPoint(origin, dest.X, dest.Y);
                 dest.X = rightBottom.X;
                 dest.Y = leftTop.Y;
                 // The width is taken from the two rotated corners, so whether it is positive
@@ -54,7 +53,7 @@ namespace Renrano.Utility.Extension
         {
             // Only the two top corners are mirrored. Y and Height are carried over as they are, so
             // the rectangle flips horizontally only.
-            PointL leftTop = Math.Math.Instance.GetMirroredPoint(origin, new PointL(rect.X, rect.Y)), rightTop = Math.Math.Instance.GetMirroredPoint(origin, new PointL(rect.Right, rect.Y));
+            PointL leftTop = Math.Instance.GetMirroredPoint(origin, new PointL(rect.X, rect.Y)), rightTop = Math.Instance.GetMirroredPoint(origin, new PointL(rect.Right, rect.Y));
 
             long left = leftTop.X, right = rightTop.X;
             // Mirroring swaps left and right. Reordering them here keeps the resulting width
@@ -382,8 +381,8 @@ namespace Renrano.Utility.Extension
                     PointL point = rect[i];
                     // Each corner is turned into a polar form (distance and angle from the pivot),
                     // offset by angle, and rebuilt.
-                    long distance = Math.Math.Instance.Diagonal(x, y, point.X, point.Y), angle1 = Math.Math.Instance.GetAngleOfRightAngledTriangle(x, y, point.X, point.Y);
-                    rect[i] = Math.Math.Instance.GetPointOfRightAngledTriangle(x, y, distance, angle1 + angle);
+                    long distance = Math.Instance.Diagonal(x, y, point.X, point.Y), angle1 = Math.Instance.GetAngleOfRightAngledTriangle(x, y, point.X, point.Y);
+                    rect[i] = Math.Instance.GetPointOfRightAngledTriangle(x, y, distance, angle1 + angle);
                 }
                 isChanged = true;
             }
@@ -392,7 +391,7 @@ namespace Renrano.Utility.Extension
                 for (int i = 0; i < rect.Length; i++)
                 {
                     PointL point = rect[i];
-                    rect[i] = Math.Math.Instance.GetMirroredPoint(new PointL(x, y), point);
+                    rect[i] = Math.Instance.GetMirroredPoint(new PointL(x, y), point);
                 }
                 isChanged = true;
             }
@@ -474,7 +473,7 @@ namespace Renrano.Utility.Extension
             RectangleL rect = self;
             for (int count = 0; count < times; count++)
             {
-                PointL rightBottom = Math.Math.Instance.GetRotatedPoint(origin, rect.Right, rect.Bottom), leftTop = Math.Math.Instance.GetRotatedPoint(origin, rect.X, rect.Y);
+                PointL rightBottom = Math.Instance.GetRotatedPoint(origin, rect.Right, rect.Bottom), leftTop = Math.Instance.GetRotatedPoint(origin, rect.X, rect.Y);
                 rect.X = rightBottom.X;
                 rect.Y = leftTop.Y;
                 rect.Width = leftTop.X - rightBottom.X;
@@ -490,7 +489,7 @@ namespace Renrano.Utility.Extension
         {
             // Mirrors horizontally only. Y and Height pass through unchanged.
             RectangleL rect = self;
-            PointL leftTop = Math.Math.Instance.GetMirroredPoint(origin, new PointL(rect.X, rect.Y)), rightTop = Math.Math.Instance.GetMirroredPoint(origin, new PointL(rect.Right, rect.Y));
+            PointL leftTop = Math.Instance.GetMirroredPoint(origin, new PointL(rect.X, rect.Y)), rightTop = Math.Instance.GetMirroredPoint(origin, new PointL(rect.Right, rect.Y));
 
             long left = leftTop.X, right = rightTop.X;
             // Reordering the mirrored edges keeps the width non-negative.
@@ -781,8 +780,8 @@ namespace Renrano.Utility.Extension
                 for (int i = 0; i < rect.Length; i++)
                 {
                     PointL point = rect[i];
-                    long distance = Math.Math.Instance.Diagonal(x, y, point.X, point.Y), angle1 = Math.Math.Instance.GetAngleOfRightAngledTriangle(x, y, point.X, point.Y);
-                    rect[i] = Math.Math.Instance.GetPointOfRightAngledTriangle(x, y, distance, angle1 + angle);
+                    long distance = Math.Instance.Diagonal(x, y, point.X, point.Y), angle1 = Math.Instance.GetAngleOfRightAngledTriangle(x, y, point.X, point.Y);
+                    rect[i] = Math.Instance.GetPointOfRightAngledTriangle(x, y, distance, angle1 + angle);
                 }
                 isChanged = true;
             }
@@ -791,7 +790,7 @@ namespace Renrano.Utility.Extension
                 for (int i = 0; i < rect.Length; i++)
                 {
                     PointL point = rect[i];
-                    rect[i] = Math.Math.Instance.GetMirroredPoint(new PointL(x, y), point);
+                    rect[i] = Math.Instance.GetMirroredPoint(new PointL(x, y), point);
                 }
                 isChanged = true;
             }

@@ -15,7 +15,7 @@ namespace Renrano.Utility.Extension {
 	/// Dictionary directly, with no fallback for unknown text. Some return null when the key is
 	/// absent. Others return a fixed member of that type.
 	/// </summary>
-	public static class String_ {
+	public static partial class String_ {
 		public const string Default = "Default";
 		public const string DotDummyNetStr = ".dn_";
 		public static bool IsDefault(this string str) {

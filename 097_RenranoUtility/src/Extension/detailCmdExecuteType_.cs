@@ -16,59 +16,53 @@ namespace Renrano.Utility.Extension
 				DetailCmdExecuteType.PASTE);
 
 		/// <summary>
-		/// Kind of object a drawing command produces. The polygon concave change commands map to
-		/// PolygonItem, and both pen-on-connection-point commands map to SignalWireItem.
+		/// Kind of object a drawing command produces.
 		/// </summary>
 		public static ItemType CreatingItemType(this DetailCmdExecuteType type)
 		{
 			switch (type.ToBitType())
 			{
-				case DetailCmdExecuteType.BitType.NEW_LINE:
+				case DetailCmdExecuteType.BitType.CREATE_LINE:
 					return ItemType.LineItem;
-				case DetailCmdExecuteType.BitType.NEW_RECTANGLE:
+				case DetailCmdExecuteType.BitType.CREATE_RECTANGLE:
 					return ItemType.RectangleItem;
-				case DetailCmdExecuteType.BitType.NEW_CIRCLE_3:
-				case DetailCmdExecuteType.BitType.NEW_CIRCLE_2:
+				case DetailCmdExecuteType.BitType.CREATE_CIRCLE3:
+				case DetailCmdExecuteType.BitType.CREATE_CIRCLE:
 					return ItemType.CircleItem;
-				case DetailCmdExecuteType.BitType.NEW_ARC_WITHOUT_RADIUS:
-				case DetailCmdExecuteType.BitType.NEW_ARC:
+				case DetailCmdExecuteType.BitType.CREATE_ARC3:
+				case DetailCmdExecuteType.BitType.CREATE_ARC:
 					return ItemType.ArcItem;
-				case DetailCmdExecuteType.BitType.NEW_POLYGON:
-				case DetailCmdExecuteType.BitType.NEW_POLYGON_CONCAVE:
-				case DetailCmdExecuteType.BitType.CHANGE_POLYGON_CONCAVE:
-				case DetailCmdExecuteType.BitType.CHANGE_POLYGON_CONCAVE_PENDING:
+				case DetailCmdExecuteType.BitType.CREATE_POLYGON:
 					return ItemType.PolygonItem;
-				case DetailCmdExecuteType.BitType.NEW_TEXT:
+				case DetailCmdExecuteType.BitType.CREATE_TEXT:
 					return ItemType.TextItem;
-				case DetailCmdExecuteType.BitType.NEW_ATTRIBUTE:
+				case DetailCmdExecuteType.BitType.CREATE_ATTRIBUTETEXT:
 					return ItemType.AttributeItem;
-				case DetailCmdExecuteType.BitType.CHANGE_IMAGE:
+				case DetailCmdExecuteType.BitType.CREATE_IMAGE:
 					return ItemType.ImageItem;
-				case DetailCmdExecuteType.BitType.NEW_WIRE:
-				case DetailCmdExecuteType.BitType.PEN_ON_CONNECTION_POINT:
-				case DetailCmdExecuteType.BitType.PEN_ON_CONNECTION_POINT_NEW_WIRE:
+				case DetailCmdExecuteType.BitType.CREATE_SIGNALWIRE:
 					return ItemType.SignalWireItem;
-				case DetailCmdExecuteType.BitType.NEW_BUS:
+				case DetailCmdExecuteType.BitType.CREATE_BUS:
 					return ItemType.BusItem;
-				case DetailCmdExecuteType.BitType.NEW_LABEL:
+				case DetailCmdExecuteType.BitType.CREATE_LABEL:
 					return ItemType.LabelItem;
-				case DetailCmdExecuteType.BitType.NEW_JUNCTION:
+				case DetailCmdExecuteType.BitType.CREATE_JUNCTION:
 					return ItemType.JunctionItem;
-				case DetailCmdExecuteType.BitType.NEW_PIN:
+				case DetailCmdExecuteType.BitType.CREATE_PIN:
 					return ItemType.PinItem;
-				case DetailCmdExecuteType.BitType.NEW_POWER_PIN:
+				case DetailCmdExecuteType.BitType.CREATE_POWERPIN:
 					return ItemType.PowerPinItem;
-				case DetailCmdExecuteType.BitType.NEW_PORT_PIN:
+				case DetailCmdExecuteType.BitType.CREATE_PORT:
 					return ItemType.PortPinItem;
-				case DetailCmdExecuteType.BitType.NEW_SYMBOL:
+				case DetailCmdExecuteType.BitType.CREATE_SYMBOL:
 					return ItemType.SymbolItem;
-				case DetailCmdExecuteType.BitType.NEW_CONNECTION_POINT:
+				case DetailCmdExecuteType.BitType.CREATE_CONNECTIONPOINT:
 					return ItemType.ConnectionPoint;
-				case DetailCmdExecuteType.BitType.NEW_ARROW:
+				case DetailCmdExecuteType.BitType.CREATE_ARROW:
 					return ItemType.ArrowItem;
-				case DetailCmdExecuteType.BitType.NEW_FREE_LINE:
+				case DetailCmdExecuteType.BitType.CREATE_FREELINE:
 					return ItemType.FreeLineItem;
-				case DetailCmdExecuteType.BitType.NEW_PCB_NOTE:
+				case DetailCmdExecuteType.BitType.CREATE_NOTE:
 					return ItemType.NoteItem;
 
 				// Every command not listed returns null, including selecting, moving and pasting,

@@ -14,10 +14,10 @@ namespace Renrano.Utility.Extension
 		private static Dictionary<FRCCheckType, string> icon_dic;
 		private static Dictionary<FRCCheckType, string> view_text_dic = new Dictionary<FRCCheckType, string>()
 		{
-			{ FRCCheckType.UseLocalLibrary, GetResource(Message.求640_7_ローカルライブラリ) },
-			{ FRCCheckType.UseAlertLibrary, GetResource(Message.求640_8_注意ライブラリ) },
-			{ FRCCheckType.UseShareLibrary, GetResource(Message.求640_9_共有ライブラリ) },
-			{ FRCCheckType.UseUnApprovedLibrary, GetResource(Message.求640_10_未承認ライブラリ) },
+			{ FRCCheckType.UseLocalLibrary, GetResource(System.LM.Type.FRCCheckType_UseLocalLibrary) },
+			{ FRCCheckType.UseAlertLibrary, GetResource(System.LM.Type.FRCCheckType_UseAlertLibrary) },
+			{ FRCCheckType.UseShareLibrary, GetResource(System.LM.Type.FRCCheckType_UseShareLibrary) },
+			{ FRCCheckType.UseUnApprovedLibrary, GetResource(System.LM.Type.FRCCheckType_UseUnApprovedLibrary) },
 		};
 
 		public static string GetIconKey(this FRCCheckType type)

@@ -182,7 +182,7 @@ namespace Renrano.Utility.Http
 				// Initial buffer size is the next whole KiB above ContentLength, at least 1 KiB
 				// and at most 1 MiB. Example: 3000 gives (3000 + 1024) / 1024 = 3, so 3072; an
 				// unknown length of -1 gives 0, raised to 1024; 5 MB is capped at 1048576.
-				long bytesInit = Math.Min( Math.Max( 1, ( ContentLength + K ) / K ) * K, K * K );
+				long bytesInit = System.Math.Min( System.Math.Max( 1, ( ContentLength + K ) / K ) * K, K * K );
 				using( var response_stream = res.GetResponseStream() )
 				{
 					stream = TemporaryMemoryStore.Create( response_stream, bytesInit );
@@ -209,7 +209,7 @@ namespace Renrano.Utility.Http
 			const long
 				K = 1024;
 			// ContentLength is still 0 here, so this always yields 1024.
-			long bytesInit = Math.Min( Math.Max( 1, ( ContentLength + K ) / K ) * K, K * K );
+			long bytesInit = System.Math.Min( System.Math.Max( 1, ( ContentLength + K ) / K ) * K, K * K );
 			using( response_stream )
 			{
 				stream = TemporaryMemoryStore.Create( response_stream, bytesInit );

@@ -10,7 +10,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Web;
+using System.Web;
 
 namespace Renrano.Utility.Http
 {
@@ -748,7 +748,7 @@ namespace Renrano.Utility.Http
             }
             else if( parameter.Value is FileStream )
             {
-                text = Path.GetFileName( ( (FileStream)parameter.Value ).Name );
+                text = System.IO.Path.GetFileName( ( (FileStream)parameter.Value ).Name );
             }
             else if( parameter.Value is Stream )
             {
@@ -1021,7 +1021,7 @@ namespace Renrano.Utility.Http
             bool result;
             try
             {
-                INI iNI = setting ?? INI.Load( INI.Consts.application_4cept_config );
+                INI iNI = setting ?? INI.Load( INI.Consts.application_zaldarel_config );
                 if( iNI == null )
                 {
                     out_proxy = webProxy;

@@ -55,7 +55,7 @@ namespace Renrano.Utility.IO
 		public bool Write(string filePath, Encoding encoding)
 		{
 
-			Logger.Chip1StopDistributorBom();
+			Log.Logger.Chip1StopDistributorBom();
 
 			//Excel2007形式で作成
 			List<string> prop = new List<string>();
@@ -67,7 +67,7 @@ namespace Renrano.Utility.IO
 			prop.Add(RenranoStringTable.manufacturerpartnumber);
 			prop.Add(RenranoStringTable.manufacturerName);
 			prop.Add(RenranoStringTable.purchas_chipone);
-			prop.Add(LM.GetResource(LM.String.attr_chip1stop_number));
+			prop.Add(LM.GetResource(LM.String.Str_ChipOnePartNumber));
 
 			head.Add(RenranoStringTable.chipone);
 			head.Add(RenranoStringTable.bom);

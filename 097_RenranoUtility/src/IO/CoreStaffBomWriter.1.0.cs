@@ -62,7 +62,7 @@ namespace Renrano.Utility.IO
 		public void Write(string filePath, Encoding encoding)
 		{
 
-			Logger.CoreStaffDistributorBom();
+			Log.Logger.CoreStaffDistributorBom();
 
 			// false overwrites any existing file. The text is built in memory first.
 			using (StreamWriter SW = new StreamWriter(filePath, false, encoding)) {
@@ -71,13 +71,13 @@ namespace Renrano.Utility.IO
 
 				// This title list must keep the seven-column order used by AddItem.
 				List<string> prop = new List<string>() {
-					LM.GetResource(LM.String.manufacturerpartnumber),
-					LM.GetResource(LM.String.manufacturerName),
+					LM.GetResource(LM.String.Str_ManufacturerPartNumber),
+					LM.GetResource(LM.String.Str_Manufacturer),
 					LM.GetResource(LM.String.bom_item_expplanation),
-					LM.GetResource(LM.String.bom_purchasenum),
-					LM.GetResource(LM.String.bom_numofpack),
+					LM.GetResource(LM.String.Str_Purchase),
+					LM.GetResource(LM.String.Str_SPQ),
 					((QType)DefinitionedAttribute.CoreStaff_Part_Number).ToDescription(),
-					LM.GetResource(LM.String.description)
+					LM.GetResource(LM.String.Str_Description)
 				};
 
 				writer.WriteLine(prop);

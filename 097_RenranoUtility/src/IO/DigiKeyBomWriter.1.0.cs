@@ -56,7 +56,7 @@ namespace Renrano.Utility.IO
 		public void Write(string filePath, Encoding encoding)
 		{
 
-			Logger.DigiKeyDistributorBom();
+			Log.Logger.DigiKeyDistributorBom();
 
 			// false overwrites any existing file. The whole text is built in memory and written at
 			// once.
@@ -64,10 +64,10 @@ namespace Renrano.Utility.IO
 				CSVBuilder writer = new CSVBuilder();
 
 				var head = new List<string>() {
-					LM.GetResource(LM.String.bom_word_digikey),
-					LM.GetResource(LM.String.bom_purchasenum),
-					LM.GetResource(LM.String.manufacturerpartnumber),
-					LM.GetResource(LM.String.manufacturerName)
+					LM.GetResource(LM.String.Str_DigikeyPartNumber),
+					LM.GetResource(LM.String.Str_Purchase),
+					LM.GetResource(LM.String.Str_ManufacturerPartNumber),
+					LM.GetResource(LM.String.Str_Manufacturer)
 				};
 
 				writer.WriteLine(head);

@@ -119,7 +119,7 @@ namespace Renrano.Utility.IO
 			if (path == null)
 			{
 				// 引数 path がnullです。
-				throw new ArgumentNullException("path", LM.GetResource(LM.Message.parameter_path_is_not_constitute));
+				throw new ArgumentNullException("path", LM.GetResource(LM.Message.Mes_Exception_PathIsNull));
 			}
 			ArrayList ary = new ArrayList();
 			// The result starts with path itself, then goes depth-first, each subfolder followed
@@ -135,7 +135,7 @@ namespace Renrano.Utility.IO
 			if (path == null)
 			{
 				// 引数 path がnullです。
-				throw new ArgumentNullException("path", LM.GetResource(LM.Message.parameter_path_is_not_constitute));
+				throw new ArgumentNullException("path", LM.GetResource(LM.Message.Mes_Exception_PathIsNull));
 			}
 			ArrayList ary = new ArrayList();
 			ary.Add(path);

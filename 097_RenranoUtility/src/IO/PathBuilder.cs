@@ -25,12 +25,12 @@ namespace Renrano.Utility.IO
         {
             if(path == null)
             {
-                throw new ArgumentNullException("path", LM.GetResource(LM.Message.PATH_IS_NULL));
+                throw new ArgumentNullException("path", LM.GetResource(LM.Message.Mes_Exception_PathIsNull));
             }
 
             if(path == "")
             {
-                throw new ArgumentException(LM.GetResource(LM.Message.PATH_IS_NULL), "path");
+                throw new ArgumentException(LM.GetResource(LM.Message.Mes_Exception_PathIsNull), "path");
             }
 
             // The first part is kept as given. Later parts go through Path.Combine, where a rooted

@@ -48,17 +48,17 @@ namespace Renrano.Utility.IO
 		public bool Write(string filePath, Encoding encoding)
 		{
 
-			Logger.RSDistributorBom();
+			Log.Logger.RSDistributorBom();
 
 			//Excel2007形式で作成
 			XLSBuilder writer = new XLSBuilder(encoding);
 
 			// A single title row, with no preamble.
 			List<object> prop = new List<object>();
-			prop.Add(LM.GetResource(LM.String.bom_word_rs));
-			prop.Add(LM.GetResource(LM.String.bom_reference));
-			prop.Add(LM.GetResource(LM.String.bom_purchasenum));
-			prop.Add(LM.GetResource(LM.String.manufacturerpartnumber));
+			prop.Add(LM.GetResource(LM.String.Str_RSPartNumber));
+			prop.Add(LM.GetResource(LM.String.Str_Reference));
+			prop.Add(LM.GetResource(LM.String.Str_Purchase));
+			prop.Add(LM.GetResource(LM.String.Str_ManufacturerPartNumber));
 			writer.WriteLine(prop);
 
 			foreach (List<object> _Line in this.cbz)

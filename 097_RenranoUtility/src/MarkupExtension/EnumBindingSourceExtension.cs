@@ -4,6 +4,7 @@ using System.Windows.Markup;
 
 namespace Renrano.Utility.MarkupExtension
 {
+    using Type = System.Type;
     /// <summary>
     /// 列挙型の値一覧を提供します。
     /// </summary>

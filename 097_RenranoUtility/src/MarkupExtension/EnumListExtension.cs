@@ -6,6 +6,7 @@ using System.ComponentModel;
 
 namespace Renrano.Utility.MarkupExtension
 {
+    using Type = System.Type;
     /// <summary>
     /// Descriptionアトリビュートが設定されているEnumにたいして
     /// Descriptionを一覧にして提供する

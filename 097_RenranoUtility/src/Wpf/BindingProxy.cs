@@ -7,6 +7,7 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.Utility.Wpf
 {
+    using Type = System.Type;
     // DataContext を保持できるプロキシ クラスです。
     public class BindingProxy : Freezable
     {

@@ -16,6 +16,7 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.Utility.Wpf
 {
+    using Type = System.Type;
 	/// <summary>
 	/// Sorts a ListView with a GridView by the clicked column and draws an arrow in that header. It
 	/// remembers the last column and direction so a repeat click reverses the order and a new

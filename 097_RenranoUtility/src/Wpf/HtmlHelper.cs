@@ -687,7 +687,7 @@ namespace Renrano.Utility.Wpf
                         window.DialogResult = (bool?)window.GetValue(HtmlHelper.DialogResultProperty);
                     }
 
-                    MessageDialog.Show(Renrano_.Message(System.LM.Message.CommunicationError));
+                    MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_ServerError));
                 }
             }
         }

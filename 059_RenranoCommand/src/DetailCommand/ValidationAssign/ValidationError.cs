@@ -55,18 +55,18 @@ namespace Renrano.Command.DetailCommand.ValidationAssign
                 case ValidationErrorType.NoTopAssign:
                     // Both No*Assign cases share MISC0065 and differ only in the side text passed
                     // in.
-                    return add + System.Quadcept_.Message(System.LM.Message.MISC0065, "表面");
+                    return add + System.Renrano_.Message(System.LM.Message.MISC0065, "表面");
 
                 case ValidationErrorType.NoBottomAssign:
-                    return add + System.Quadcept_.Message(System.LM.Message.MISC0065, "裏面");
+                    return add + System.Renrano_.Message(System.LM.Message.MISC0065, "裏面");
 
                 case ValidationErrorType.FailedToLoadTopActive:
                     // Both FailedToLoad cases share MISC0840 and add the footprint name after the
                     // side text.
-                    return add + System.Quadcept_.Message(System.LM.Message.MISC0840, "表面", this.FootPrintName);
+                    return add + System.Renrano_.Message(System.LM.Message.MISC0840, "表面", this.FootPrintName);
 
                 case ValidationErrorType.FailedToLoadBottomActive:
-                    return add + System.Quadcept_.Message(System.LM.Message.MISC0840, "裏面", this.FootPrintName);
+                    return add + System.Renrano_.Message(System.LM.Message.MISC0840, "裏面", this.FootPrintName);
 
                 // Other error types yield an empty string, without the reference prefix.
                 default:

@@ -129,8 +129,8 @@ namespace Renrano.Converter.Sch.CR5000.Utility
             this.message.ResetColumns();
             // Column widths are in the dialog's layout units; the two columns are the unsupported
             // content and the place where it occurred.
-            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.Message.UnsuportedContent), 410);
-            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.Message.ErrorPlace), 170);
+            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.String.Str_Deteil), 410);
+            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.String.Str_Sheet), 170);
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.NetNameOverride);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_NetNameOverride);
                     convertDetail = String_.F("X={0}.Y={1}.Angle={2}", IList_.At(args, 0), IList_.At(args, 1), IList_.At(args, 2));
                     // The last argument is the target item's id; when it does not parse as an int,
                     // the row is added without a pan action.
@@ -112,7 +112,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.LabelOverride);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_LabelOverride);
                     convertDetail = String_.F("View={0}.X={1}.Y={2}.Angle={3}", IList_.At(args, 0), IList_.At(args, 1), IList_.At(args, 2), IList_.At(args, 3));
                     canPan = int.TryParse(IList_.At(args, 4), out pan);
                     break;
@@ -123,7 +123,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.VisiblePinNameText);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_VisiblePinNameText);
                     convertDetail = String_.F("X={0}.Y={1}.Angle={2}", IList_.At(args, 0), IList_.At(args, 1), IList_.At(args, 2));
                     canPan = int.TryParse(IList_.At(args, 3), out pan);
                     break;
@@ -134,7 +134,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.PinNameOverride);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_PinNameOverride);
                     convertDetail = String_.F("Text={0}.X={1}.Y={2}.Angle={3}", IList_.At(args, 0), IList_.At(args, 1), IList_.At(args, 2), IList_.At(args, 3));
                     canPan = int.TryParse(IList_.At(args, 4), out pan);
                     break;
@@ -145,7 +145,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.PinNamePoint);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_PinNamePoint);
                     convertDetail = String_.F("PinName={0}.Point={1}", IList_.At(args, 0), IList_.At(args, 1));
                     break;
 
@@ -160,22 +160,22 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                     // treated as a device name.
                     if (string.IsNullOrEmpty(IList_.At(args, 0)))
                     {
-                        convertError = global::System.Quadcept_.Message(global::System.LM.Message.NoPinName);
+                        convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_AddPinNameText);
                         convertDetail = IList_.At(args, 1);
                     }
                     else if (IList_.At(args, 0) == global::Renrano.Type.ItemType.PowerPinItem.ToString())
                     {
-                        convertError = global::System.Quadcept_.Message(global::System.LM.Message.PowerPin);
+                        convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_AddPowerPinNameText);
                         convertDetail = IList_.At(args, 1);
                     }
                     else if (IList_.At(args, 0) == global::Renrano.Type.ItemType.PortPinItem.ToString())
                     {
-                        convertError = global::System.Quadcept_.Message(global::System.LM.Message.PortPin);
+                        convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_AddPortPinNameText);
                         convertDetail = IList_.At(args, 1);
                     }
                     else
                     {
-                        convertError = global::System.Quadcept_.Message(global::System.LM.Message.NoPinName);
+                        convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_AddPinNameText);
                         convertDetail = String_.F("Device={0}. PinNumber={1}", IList_.At(args, 0), IList_.At(args, 1));
                     }
 
@@ -187,13 +187,13 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.NoReferenceName);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_AddReferenceText);
                     convertDetail = String_.F("DeviceSignLifeID={0}", IList_.At(args, 0));
                     break;
 
                 // This type accepts any argument count and leaves the detail column empty.
                 case FailedType.BarToSlash:
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.BarToSlash);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_BarToSlash);
                     break;
 
                 case FailedType.ChangeNetName:
@@ -202,7 +202,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.ChangeNetName);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_ChangeNetName);
                     convertDetail = String_.F("PinName={0}.SignalName={1}", IList_.At(args, 0), IList_.At(args, 1));
                     break;
 
@@ -212,7 +212,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.DeviceBlockComnad);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_DeviceBlock);
                     convertDetail = String_.F("DeviceSignLifeID={0}", IList_.At(args, 0));
                     break;
 
@@ -222,7 +222,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.XmlInvalid);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_XmlInvalid);
                     convertDetail = String_.F("AreaResistance={0}", IList_.At(args, 0));
                     break;
 
@@ -232,7 +232,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.UnConnectedPowerPin);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_UnConnectedPowerTypePin);
                     // Here the place comes from the first argument rather than the current page,
                     // so it can be reported after that page's section has closed.
                     state = IList_.At(args, 0);
@@ -246,7 +246,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.BusNetPinPowerPin);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_BusNetPinName);
                     convertDetail = String_.F("PinName={0}.SignalName={1}.DeviceName={2}", IList_.At(args, 0), IList_.At(args, 1), IList_.At(args, 2));
                     break;
 
@@ -256,7 +256,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.BusNetPowerPin);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_BusNetName);
                     convertDetail = String_.F("PinName={0}.SignalName={1}", IList_.At(args, 0), IList_.At(args, 1));
                     break;
 
@@ -266,7 +266,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                         throw new System.InvalidProgramException();
                     }
 
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.LibraryPinNoOverlap);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_LibraryPinNoOverlap);
                     state = IList_.At(args, 0);
                     convertDetail = String_.F("LibraryName={0}.PinNumber={1}", IList_.At(args, 1), IList_.At(args, 2));
                     break;
@@ -281,7 +281,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                     string comp2 = IList_.At(args, 2);
                     // Both reference names go into the message itself, and the detail column stays
                     // empty.
-                    convertError = global::System.Quadcept_.Message(global::System.LM.Message.CorrectDuplicateReference, comp1, comp2);
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_CorrectDuplicateReference, comp1, comp2);
                     state = IList_.At(args, 0);
                     break;
 
@@ -342,11 +342,11 @@ namespace Renrano.Converter.Sch.CR5000.Utility
             this.MainFrame = null;
             this.failedMessageHash = new HashSet<string>();
             this.message = new Renrano.Utility.Dialog.MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.Close, Renrano.Type.MessageCaptionType.Information);
-            this.message.TopMessage = global::System.LM.GetResource(global::System.LM.Message.ConvertFailedDescription);
+            this.message.TopMessage = global::System.LM.GetResource(global::System.LM.Message.Mes_CQ_Convert_SucceedAndDetailedMessage);
             this.message.ResetColumns();
-            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.Message.ErrorData), 410);
-            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.Message.ErrorPlace), 170);
-            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.Message.ErrorDescription), 220);
+            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.String.Str_Deteil), 410);
+            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.String.Str_Sheet), 170);
+            this.message.AddColumn(global::System.LM.GetResource(global::System.LM.String.Str_Description), 220);
         }
 
         public Renrano.Interface.UI.Window.IQuadceptWindow MainFrame;

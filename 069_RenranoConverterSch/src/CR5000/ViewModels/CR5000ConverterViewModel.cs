@@ -150,7 +150,7 @@ namespace Renrano.Converter.Sch.CR5000.ViewModels
                     }
                     if (env.IsNotFound)
                     {
-                        MessageDialog.Show(String_.F(System.Quadcept_.Message(System.LM.Message.ConvertDialog_MaxGateCount), maxGateCount), MessageDialog.CaptionType.Warning);
+                        MessageDialog.Show(String_.F(System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment), maxGateCount), MessageDialog.CaptionType.Warning);
                     }
 
                     // Works on the result through an "as" cast, so if CreateNotFoundObject returns

@@ -6,7 +6,7 @@ using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using M = Renrano.Utility.Extension.String_;
-using Q = System.Quadcept_;
+using Q = System.Renrano_;
 
 namespace Renrano.Converter.Sch.OrCAD.ConvertData
 {

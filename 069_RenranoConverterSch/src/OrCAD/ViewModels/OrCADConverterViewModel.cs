@@ -15,7 +15,7 @@ using System.Linq;
 using System.Windows;
 using Environment = Renrano.Data.Web.Environment;
 using M = Renrano.Utility.Extension.String_;
-using Q = System.Quadcept_;
+using Q = System.Renrano_;
 
 namespace Renrano.Converter.Sch.OrCAD.ViewModels
 {
@@ -198,7 +198,7 @@ namespace Renrano.Converter.Sch.OrCAD.ViewModels
                     if (environment.IsNotFound == true)
                     {
                         MessageDialog.Show(
-                            Q.Message(System.LM.Message.FailedToLoadEnvironmentFile).F(type),
+                            Q.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment).F(type),
                             MessageDialog.CaptionType.Warning);
                     }
 

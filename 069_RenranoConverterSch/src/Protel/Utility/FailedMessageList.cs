@@ -102,7 +102,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
                     {
                         throw new InvalidProgramException();
                     }
-                    failedType = Renrano_.Message(Message.ラベルの重複);
+                    failedType = Renrano_.Message(Message.Mes_Converter_LabelOverride);
                     path = (string)@"{0}.{1}.{2}.{3}".F(args.At(0), args.At(1), args.At(2), args.At(3));
                     // The row becomes clickable only when the fifth argument parses as an integer;
                     // "12" gives typeID 12 and a pan target, while "x" leaves a plain row.
@@ -113,24 +113,24 @@ namespace Renrano.Converter.Sch.Protel.Utility
                     {
                         throw new InvalidProgramException();
                     }
-                    failedType = Renrano_.Message(Message.POWER記号ラベル位置);
+                    failedType = Renrano_.Message(Message.Mes_Converter_AddReferenceText);
                     path = (string)"データID:{0}".F(args.At(0));
                     break;
                 case FailedType.RoundRectangleToRectangle:
-                    failedType = Renrano_.Message(Message.RRECTTORECT);
+                    failedType = Renrano_.Message(Message.Mes_Converter_RoundRectangleToRectangle);
                     break;
                 case FailedType.EllipseToArc:
-                    failedType = Renrano_.Message(Message.ELLIPSETOARC);
+                    failedType = Renrano_.Message(Message.Mes_Converter_EllipseToArc);
                     break;
                 case FailedType.NotBezierConvert:
-                    failedType = Renrano_.Message(Message.BEZIERCNVERROR);
+                    failedType = Renrano_.Message(Message.Mes_Converter_NotBezierConvert);
                     break;
                 case FailedType.NotAltanateConvert:
                     if (args.Length != 1)
                     {
                         throw new InvalidProgramException();
                     }
-                    failedType = Renrano_.Message(Message.ALTANATE変換対象外);
+                    failedType = Renrano_.Message(Message.Mes_Converter_NotAltanateConvert);
                     path = (string)"データID:{0}".F(args.At(0));
                     break;
                 case FailedType.LibraryPinNoOverlap:
@@ -138,7 +138,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
                     {
                         throw new InvalidProgramException();
                     }
-                    failedType = Renrano_.Message(Message.NOOVERLAP);
+                    failedType = Renrano_.Message(Message.Mes_Converter_LibraryPinNoOverlap);
                     // This and the DeviceBlockSheet case put an ID in the page column instead of
                     // the current page, so these rows are grouped by that ID.
                     pageName = (string)"データID:{0}".F(args.At(0));
@@ -151,7 +151,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
                     }
                     var typeName = args.At(1);
                     var page = args.At(2);
-                    failedType = Renrano_.Message(Message.重複補正, typeName, page);
+                    failedType = Renrano_.Message(Message.Mes_Converter_CorrectDuplicateReference, typeName, page);
                     // The page comes from the caller rather than the current section, and the type
                     // name and page are formatted into the message text itself.
                     pageName = args.At(0);
@@ -161,7 +161,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
                     {
                         throw new InvalidProgramException();
                     }
-                    failedType = Renrano_.Message(Message.作成項目は読み込まれない);
+                    failedType = Renrano_.Message(Message.Mes_Converter_DeviceBlockSheetCopy);
                     pageName = (string)"データID:{0}".F(args.At(0));
                     path = (string)"データID:{0}".F(args.At(1));
                     break;
@@ -170,7 +170,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
                     {
                         throw new InvalidProgramException();
                     }
-                    failedType = Renrano_.Message(Message.画像の読み込みに失敗);
+                    failedType = Renrano_.Message(Message.Mes_ReadImageError);
                     path = (string)"データID:{0}".F(args.At(0));
                     break;
                 default:
@@ -230,7 +230,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
             _addedMessages = new HashSet<string>();
             // 変換失敗一覧用ダイアログ
             _failedConvertDialog = new MessageListDialog(MessageListDialog.ButtonType.Ok, MessageCaptionType.Information);
-            _failedConvertDialog.TopMessage = LM.GetResource(Message.IMPORT時のエラー一覧);
+            _failedConvertDialog.TopMessage = LM.GetResource(Message.Mes_CQ_Convert_SucceedAndDetailedMessage);
             _failedConvertDialog.ResetColumns();
             // Column order must match the message order passed to AddMessage: kind, page name,
             // detail.

@@ -23,23 +23,23 @@ namespace Renrano.Data
             {
                 case "AllSchematics":
                     {
-                        return System.Quadcept_.Message(System.LM.String.AllSchematics);
+                        return System.Renrano_.Message(System.LM.String.Str_AllSchematic);
                     }
                 case "AllPcbs":
                     {
-                        return System.Quadcept_.Message(System.LM.String.AllPcbs);
+                        return System.Renrano_.Message(System.LM.String.Str_AllPCB);
                     }
                 case "AllPanels":
                     {
-                        return System.Quadcept_.Message(System.LM.String.AllPanels);
+                        return System.Renrano_.Message(System.LM.String.Str_AllPanel);
                     }
                 case "FirstPcb":
                     {
-                        return System.Quadcept_.Message(System.LM.String.FirstPcb);
+                        return System.Renrano_.Message(System.LM.String.Str_FirstPCB);
                     }
                 case "FirstPanel":
                     {
-                        return System.Quadcept_.Message(System.LM.String.FirstPanel);
+                        return System.Renrano_.Message(System.LM.String.Str_FirstPanel);
                     }
                 default:
                     {

@@ -116,7 +116,7 @@ using ProtoBuf;
             FootPrintPath = source.Path;
             FootPrintName = source.SerializedName;
         }
-        string Message(bool except_not_found) => except_not_found ? SerializedName : System.Quadcept_.Message(System.LM.String.FootprintNotFound, SerializedName);
+        string Message(bool except_not_found) => except_not_found ? SerializedName : System.Renrano_.Message(System.LM.String.Str_NotFoundAndName, SerializedName);
         public AssignedFootprintBase(QID.Path path)
         {
             FootPrintPath = path;

@@ -106,7 +106,7 @@ namespace Renrano.Data
             if (text_matchable.IsMatch(SharedText) is var (isMatchResult, position_result) && isMatchResult)
             {
                 yield return 
-                    new SearchResult(position_result, $"{Renrano_.Message(LM.String.Attribute)}:{SharedAttribute}", SharedText, this);
+                    new SearchResult(position_result, $"{Renrano_.Message(LM.String.Str_Attribute)}:{SharedAttribute}", SharedText, this);
             }
         }
 

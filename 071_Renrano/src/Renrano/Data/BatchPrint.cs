@@ -290,7 +290,7 @@ namespace Renrano.Data
 				case BatchPrintData.DeviceTypes.Printer:
 				case BatchPrintData.DeviceTypes.Printer2:
 				case BatchPrintData.DeviceTypes.Printer3:
-					OutputName = LM.GetResource(LM.String.DevicePrinter);
+					OutputName = LM.GetResource(LM.String.Str_Printer);
 					break;
 				}
 			}

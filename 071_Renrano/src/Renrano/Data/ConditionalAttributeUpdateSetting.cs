@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Renrano.Type;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.Data
 {

@@ -53,18 +53,18 @@ namespace Renrano.Data
 
             if (type == CommandType.CreateQuote)
             {
-                uri = System.Quadcept_.Message(LMs.NewQuote);
+                uri = System.Renrano_.Message(LMs.Str_URL_LinkPbancom_CreateQuote);
                 uri += $"boardId={boardId}&";
                 uri += $"title={project.ProjectName}&";
             }
             else if (type == CommandType.Quotes)
             {
-                uri = System.Quadcept_.Message(LMs.Quotes);
+                uri = System.Renrano_.Message(LMs.Str_URL_LinkPbancom_Quotes);
                 uri += string.Format("boardId={0}", boardId);
             }
             else if (type == CommandType.Orders)
             {
-                uri = System.Quadcept_.Message(LMs.Orders);
+                uri = System.Renrano_.Message(LMs.Str_URL_LinkPbancom_Orders);
                 uri += string.Format("boardId={0}", boardId);
             }
 
@@ -86,7 +86,7 @@ namespace Renrano.Data
                 // The board id that was passed in is sent as boardId. The values are added without
                 // URL encoding, so characters such as "&" in the sheet name would split the query.
                 var item = getItem(core, board_id);
-                uri = System.Quadcept_.Message(LMs.NewQuote);
+                uri = System.Renrano_.Message(LMs.Str_URL_LinkPbancom_CreateQuote);
                 uri += $"boardId={item.projectGuid}&";
                 uri += $"title={item.sheetName}&";
                 uri += $"sizeX={item.sizeX}&";
@@ -99,12 +99,12 @@ namespace Renrano.Data
             }
             else if (type == CommandType.Quotes)
             {
-                uri = System.Quadcept_.Message(LMs.Quotes);
+                uri = System.Renrano_.Message(LMs.Str_URL_LinkPbancom_Quotes);
                 uri += $"boardId={board_id}";
             }
             else if (type == CommandType.Orders)
             {
-                uri = System.Quadcept_.Message(LMs.Orders);
+                uri = System.Renrano_.Message(LMs.Str_URL_LinkPbancom_Orders);
                 uri += $"boardId={board_id}";
             }
             return uri;

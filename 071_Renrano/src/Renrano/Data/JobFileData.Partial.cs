@@ -229,7 +229,7 @@ namespace Renrano.Data
         }
         public override void Initialize()
         {
-            Name = LM.GetResource(LM.String.BOMReport);
+            Name = LM.GetResource(LM.String.Str_BOM);
             OutputBaseDirName = "Reports";
             OutputFileName = "BOM Report.csv";
 
@@ -346,7 +346,7 @@ namespace Renrano.Data
         }
         public override void Initialize()
         {
-            Name = LM.GetResource(LM.String.DRCReport);
+            Name = LM.GetResource(LM.String.Str_DRCErrorReport);
             OutputBaseDirName = "Reports";
             OutputFileName = "DRC Report.csv";
 
@@ -463,7 +463,7 @@ namespace Renrano.Data
         }
         public override void Initialize()
         {
-            Name = LM.GetResource(LM.String.SOLDAFENReport);
+            Name = LM.GetResource(LM.String.Str_SOLDAFENErrorReport);
             OutputBaseDirName = "Reports";
             OutputFileName = "SOLDAFEN Report.csv";
 

@@ -560,7 +560,7 @@ namespace Renrano.Data
 			// PrinterSettingDataを生成
 			PrinterSettingData = new PrinterSettingData();
 
-			Name = System.LM.GetResource(System.LM.String.PrintJob_Schematic);
+			Name = System.LM.GetResource(System.LM.String.Str_Schematic);
 			IsEnabled = true;
 			IsChecked = true;
 

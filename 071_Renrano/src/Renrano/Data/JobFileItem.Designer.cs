@@ -343,7 +343,7 @@ namespace Renrano.Data
             var outputDir = this.ParentDevice.ParentData.OutputDirectory;
             if (string.IsNullOrEmpty(outputDir))
             {
-                outputDir = LM.GetResource(LM.Message.OutputDirectory);
+                outputDir = LM.GetResource(LM.String.Str_Export);
             }
 
             outputDir = System.IO.Path.Combine(outputDir, this.OutputBaseDirName ?? string.Empty);

@@ -662,7 +662,7 @@ namespace Renrano.Data
                     var result = string.Empty;
                     var ioheader = Parts.At(this.Path, (IPartsIO?)null);
                     if (ioheader is null)
-                        return System.Quadcept_.Message(System.LM.String.LinkNotFound);
+                        return System.Renrano_.Message(System.LM.String.Str_NotFound);
                     var ioh = Parts.Header.Create(ioheader.Path, null);
                     if (ioh is not null)
                     {

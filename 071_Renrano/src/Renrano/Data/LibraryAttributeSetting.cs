@@ -21,7 +21,7 @@ namespace Renrano.Data
         /// <summary> 標準 </summary>
         public static readonly string CATEGORY_DEFAULT = "Default";
         /// <summary> 無し </summary>
-        public static string CATEGORY_NONE => System.Quadcept_.Message((System.LM.String)622);
+        public static string CATEGORY_NONE => System.Renrano_.Message((System.LM.String)622);
         #endregion
 
         #region 静的メソッド

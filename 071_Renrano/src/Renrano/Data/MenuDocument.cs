@@ -19,7 +19,7 @@ namespace Renrano.Data
             Child = new MenuElement[]
             {
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.File),
+                    Content = LM.GetResource(LM.Menus.Menu_File),
                     Type = MenuElementType.Tab,
                     Child =new MenuElement[] {
                         new MenuElement {
@@ -98,7 +98,7 @@ namespace Renrano.Data
                     }
                 },
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.Edit),
+                    Content = LM.GetResource(LM.Menus.Menu_Edit),
                     Type = MenuElementType.Tab,
                     Child =new MenuElement[] {
                         new MenuElement
@@ -155,7 +155,7 @@ namespace Renrano.Data
                     }
                 },
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.Draw),
+                    Content = LM.GetResource(LM.Menus.Menu_Draw),
                     Type = MenuElementType.Tab,
                     Child = new MenuElement[]
                     {
@@ -210,7 +210,7 @@ namespace Renrano.Data
                     }
                 },
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.Tool),
+                    Content = LM.GetResource(LM.Menus.Menu_Schemtic),
                     Type = MenuElementType.Tab,
                     Child =new MenuElement[] {
                     new MenuElement
@@ -301,7 +301,7 @@ namespace Renrano.Data
                     }
                 },
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.Modify),
+                    Content = LM.GetResource(LM.Menus.Menu_Consummation),
                     Type = MenuElementType.Tab,
                     Child = new MenuElement[] {
                         new MenuElement
@@ -399,7 +399,7 @@ namespace Renrano.Data
                     }
                 },
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.Export),
+                    Content = LM.GetResource(LM.Menus.Menu_Export),
                     Type = MenuElementType.Tab,
                     Child = new MenuElement[] {
                         new MenuElement {
@@ -443,7 +443,7 @@ namespace Renrano.Data
                     }
                 },
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.View),
+                    Content = LM.GetResource(LM.Menus.Menu_Display),
                     Type = MenuElementType.Tab,
                     Child = new MenuElement[]
                     {
@@ -458,7 +458,7 @@ namespace Renrano.Data
                         },
                         new MenuElement
                         {
-                            Content = LM.GetResource(LM.Menus.Display),
+                            Content = LM.GetResource(LM.Menus.Menu_Display),
                             Type = MenuElementType.Group,
                             Child = new MenuElement[]
                             {
@@ -605,7 +605,7 @@ namespace Renrano.Data
                     }
                 },
                 new MenuElement {
-                    Content = LM.GetResource(LM.Menus.Setting),
+                    Content = LM.GetResource(LM.Menus.Menu_Setting),
                     Type = MenuElementType.Tab,
                     Child = new MenuElement[]
                     {

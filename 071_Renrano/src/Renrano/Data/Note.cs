@@ -57,14 +57,14 @@ namespace Renrano.Data {
             var title_match = text_matchable.IsMatch(SharedTitle);
             if (title_match.Item1)
                 yield return new SearchResult(title_match.Item2, 
-                    LM.String.タイトル.Message(),
+                    LM.String.Str_MemoTitle.Message(),
                     SharedTitle,
                     this);
 
             var text_match = text_matchable.IsMatch(SharedText);
             if (text_match.Item1)
                 yield return new SearchResult(text_match.Item2, 
-                    LM.String.テキスト.Message(),
+                    LM.String.Str_MemoText.Message(),
                     SharedText,
                     this);
         }

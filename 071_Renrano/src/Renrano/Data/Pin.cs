@@ -220,7 +220,7 @@ namespace Renrano.Data
                 var qid = Path.PathToQID();
                 var pr = text_matchable.IsCompleteMatch((string)qid);
                 if (pr.Item1){
-                    yield return new SearchResult(pr.Item2, Renrano_.Message(System.LM.String.KIND), (string)qid, this);
+                    yield return new SearchResult(pr.Item2, Renrano_.Message(System.LM.String.Str_ID), (string)qid, this);
                 }
             }
 

@@ -55,7 +55,7 @@ namespace Renrano.Data
                 new PopupMenuElement()
                 {
                     Type = PopupMenuElementType.Group,
-                    Content = LM.GetResource(LM.Menus.PopupMenu_SetCreatingObjectsLineType),
+                    Content = LM.GetResource(LM.Menus.Menu_LineType),
                     Child = new[]
                     {
                         new PopupMenuElement() { Content = "SetCreatingObjectsLineType(Solid)" },
@@ -69,7 +69,7 @@ namespace Renrano.Data
                 new PopupMenuElement()
                 {
                     Type = PopupMenuElementType.Group,
-                    Content = LM.GetResource(LM.Menus.PopupMenu_SetCreatingObjectsFilledType),
+                    Content = LM.GetResource(LM.Menus.Menu_FilledType),
                     Child = new[]
                     {
                         new PopupMenuElement() { Content = "SetCreatingObjectsFilledType(Horizontal)" },
@@ -86,7 +86,7 @@ namespace Renrano.Data
                 new PopupMenuElement()
                 {
                     Type = PopupMenuElementType.Group,
-                    Content = LM.GetResource(LM.Menus.VarietyUI_DefaultArcType),
+                    Content = LM.GetResource(LM.Menus.Menu_ArcType),
                     Child = new[]
                     {
                         new PopupMenuElement() { Content = "SetDefaultArcTypeCommand(Arc)" },
@@ -101,7 +101,7 @@ namespace Renrano.Data
                 new PopupMenuElement()
                 {
                     Type = PopupMenuElementType.Group,
-                    Content = LM.GetResource(LM.Menus.PopupMenu_SchematicObject_ChangeAngle),
+                    Content = LM.GetResource(LM.Menus.Menu_Rotate),
                     Child = new[]
                     {
                         new PopupMenuElement() { Content = "SetCreatingObjectsAngle(0)" },

@@ -777,7 +777,7 @@ namespace Renrano.Data
             this.IsDrawNoMountFootprint = true;
             this.IsDrawNoMountMark = true;
             this.IsDrawVariationMark = false;
-            this.VariationName = System.Quadcept_.Message((System.LM.String)1253);
+            this.VariationName = System.Renrano_.Message((System.LM.String)1253);
             this._ReferenceAngle = PrintReferenceAngleType.Option;
             this.referenceFontNameField = "Arial";
             this.padNoFontNameField = "Arial";

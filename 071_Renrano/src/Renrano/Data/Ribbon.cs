@@ -30,7 +30,7 @@ namespace Renrano.Data
         static RibbonDocument()
         {
             RibbonElement contentTable = new RibbonElement() { Content = "Body", Type = RibbonElementType.Body, Child = new[]{
-                new RibbonElement(){ Content = System.LM.GetResource(System.LM.Menus.File),Type = RibbonElementType.Tab,Child = new[] {new RibbonElement(){Content = "GroupKey.New",Type = RibbonElementType.Group,Child = new [] {new RibbonElement(){Content = "Main.CreateFrame"},new RibbonElement() {Content = "Main.CreatePin"},new RibbonElement(){Content = "Main.CreatePowerPin" },new RibbonElement(){Content ="Main.CreatePortPin" },new RibbonElement() {Content = "Main.CreateConnectorPin" },new RibbonElement(){Content ="Main.CreateSymbol" },new RibbonElement(){Content = "Main.CreateLirary" },new RibbonElement(){Content = "Main.CreateSchematic" }, new RibbonElement(){Content = "Main.CreateProject" } } } ,
+                new RibbonElement(){ Content = System.LM.GetResource(System.LM.Menus.Menu_File),Type = RibbonElementType.Tab,Child = new[] {new RibbonElement(){Content = "GroupKey.New",Type = RibbonElementType.Group,Child = new [] {new RibbonElement(){Content = "Main.CreateFrame"},new RibbonElement() {Content = "Main.CreatePin"},new RibbonElement(){Content = "Main.CreatePowerPin" },new RibbonElement(){Content ="Main.CreatePortPin" },new RibbonElement() {Content = "Main.CreateConnectorPin" },new RibbonElement(){Content ="Main.CreateSymbol" },new RibbonElement(){Content = "Main.CreateLirary" },new RibbonElement(){Content = "Main.CreateSchematic" }, new RibbonElement(){Content = "Main.CreateProject" } } } ,
 							new RibbonElement(){Content = "Main.ReadFile"},
 							new RibbonElement(){Content = "Empty.CloseFile"},
 							new RibbonElement(){Content = "Separator",Type = RibbonElementType.Separator},
@@ -41,7 +41,7 @@ namespace Renrano.Data
 							new RibbonElement(){Content = "Main.PrintBatch"},
 						}
                 },
-                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Edit),Type = RibbonElementType.Tab,Child = new []{
+                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Menu_Edit),Type = RibbonElementType.Tab,Child = new []{
 						new RibbonElement(){Content = "Redo"},
 						new RibbonElement(){Content = "Undo"},
 						new RibbonElement(){Content = "Separator",Type = RibbonElementType.Separator},
@@ -56,7 +56,7 @@ namespace Renrano.Data
 						new RibbonElement(){Content = "DeleteSelectedObjects"}
 					}
                 },
-                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Main_View),Type = RibbonElementType.Tab,Child = new []{
+                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Menu_Display),Type = RibbonElementType.Tab,Child = new []{
 						new RibbonElement(){Content = "Line"},
 						new RibbonElement(){Content = "Rectangle"},
 						new RibbonElement(){Content = "Circle"},
@@ -71,7 +71,7 @@ namespace Renrano.Data
 						new RibbonElement(){Content = "PinPoint"},
 					}
                 },
-                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Special),Type = RibbonElementType.Tab,Child = new []{
+                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Menu_Other),Type = RibbonElementType.Tab,Child = new []{
 						new RibbonElement(){Content = "SignalWire"},
 						new RibbonElement(){Content = "AutoSignalWire"},
 						new RibbonElement(){Content = "Bus"},
@@ -89,7 +89,7 @@ namespace Renrano.Data
 						new RibbonElement(){Content = "GroupKey.CommentTools",Type = RibbonElementType.Group, Child = new [] {new RibbonElement(){ Content = "CommentLine"},new RibbonElement(){ Content = "CommentRectangle"},new RibbonElement(){ Content = "CommentCircle"},new RibbonElement(){ Content = "CommentText"},new RibbonElement(){ Content = "CommentMemo"} } }
 					}
                 },
-                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Tool),Type = RibbonElementType.Tab,Child =  new []{
+                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Menu_Schemtic),Type = RibbonElementType.Tab,Child =  new []{
 						new RibbonElement(){Content = "Search"},
 						new RibbonElement(){Content = "AnnotateReference"},
 						new RibbonElement(){Content = "InitializeReference"},
@@ -107,11 +107,11 @@ namespace Renrano.Data
 						new RibbonElement(){Content = "SetScale"}
 					}
                 },
-                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Output),Type = RibbonElementType.Tab,Child = new[] {new RibbonElement(){Content = "GroupKey.Output",Type = RibbonElementType.Group,Child = new[] {new RibbonElement(){Content = "GroupKey.ExportNetlist",Type = RibbonElementType.Group,Child= new[]{ new RibbonElement(){Content = "Project.ExportNetlist(CR5000)"},new RibbonElement(){Content = "Project.ExportNetlist(Telesis)"},new RibbonElement(){Content = "Project.ExportNetlist(Pads)"},new RibbonElement(){Content = "Project.ExportNetlist(CSiEDA5)"} } },new RibbonElement(){Content = "ExtractSelectedLibrarysToFile"} } } } },
-				new RibbonElement() { Content = System.LM.GetResource(System.LM.Menus.Display),Type = RibbonElementType.Tab,Child = new[] {
+                new RibbonElement(){Content = System.LM.GetResource(System.LM.Menus.Menu_Export),Type = RibbonElementType.Tab,Child = new[] {new RibbonElement(){Content = "GroupKey.Output",Type = RibbonElementType.Group,Child = new[] {new RibbonElement(){Content = "GroupKey.ExportNetlist",Type = RibbonElementType.Group,Child= new[]{ new RibbonElement(){Content = "Project.ExportNetlist(CR5000)"},new RibbonElement(){Content = "Project.ExportNetlist(Telesis)"},new RibbonElement(){Content = "Project.ExportNetlist(Pads)"},new RibbonElement(){Content = "Project.ExportNetlist(CSiEDA5)"} } },new RibbonElement(){Content = "ExtractSelectedLibrarysToFile"} } } } },
+				new RibbonElement() { Content = System.LM.GetResource(System.LM.Menus.Menu_Display),Type = RibbonElementType.Tab,Child = new[] {
 						new RibbonElement() {Content = "Refresh"},
 						new RibbonElement() {Content = "Separator",Type = RibbonElementType.Separator},
-						new RibbonElement() {Content = System.LM.GetResource(System.LM.Menus.Panel),Type = RibbonElementType.Group,Child = new[] {
+						new RibbonElement() {Content = System.LM.GetResource(System.LM.Menus.Menu_Panel),Type = RibbonElementType.Group,Child = new[] {
 								new RibbonElement() {Content = "Main.DisplayHome",Type = RibbonElementType.WindowVsible},
 								new RibbonElement() {Content = "Main.DisplayFileExprore",Type = RibbonElementType.WindowVsible},
 								new RibbonElement() {Content = "Main.DisplayProject",Type = RibbonElementType.WindowVsible},
@@ -141,7 +141,7 @@ namespace Renrano.Data
 						new RibbonElement() {Content = "Fit"},
 						new RibbonElement() {Content = "ZoomIn"},
 						new RibbonElement() {Content = "ZoomOut"}}},
-					new RibbonElement(){  Content = System.LM.GetResource(System.LM.Menus.Setting),Type = RibbonElementType.Tab,Child = new[] { new RibbonElement(){Content = "Main.Setting"},new RibbonElement(){Content = "Main.ProjectSetting"},new RibbonElement(){Content = "Main.DisplayColorSetting"}} },
+					new RibbonElement(){  Content = System.LM.GetResource(System.LM.Menus.Menu_Setting),Type = RibbonElementType.Tab,Child = new[] { new RibbonElement(){Content = "Main.Setting"},new RibbonElement(){Content = "Main.ProjectSetting"},new RibbonElement(){Content = "Main.DisplayColorSetting"}} },
 			} };
 
             DefaultAllContents = contentTable;

@@ -475,7 +475,7 @@ namespace Renrano.Data
                         Symbol s = Renrano.Data.IO.Parts.LoadObjectIncludingForce<Symbol>(this.Path);
                         // A symbol that cannot be loaded returns a user-facing message instead of
                         // an empty string.
-                        if (s == null) return System.Quadcept_.Message(System.LM.String.SymbolNotFound);
+                        if (s == null) return System.Renrano_.Message(System.LM.String.Str_NotFound);
 
                         Renrano.Data.IO.Parts.Header h = Renrano.Data.IO.Parts.Header.Create(s.Path);
                         if (h != null)

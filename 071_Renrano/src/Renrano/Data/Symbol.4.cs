@@ -415,7 +415,7 @@ namespace Renrano.Data
                 if (is_export_data) // 更新確認のタイミングで納品物を作るので古くてもｙ
                     return original_symbol_header.Name;
 
-                return System.Quadcept_.Message(LM.String.Data_Export_DataCheck_OldVersion, original_symbol_header.Name);
+                return System.Renrano_.Message(LM.String.Str_NotFoundAndName, original_symbol_header.Name);
             }
             return string.Empty;
         }
@@ -448,7 +448,7 @@ namespace Renrano.Data
             if (is_export_data)  // 更新確認のタイミングで納品物を作るので古くてもｙ
                 return lib_name_text + original_symbol_header.Name;
 
-            return lib_name_text + System.Quadcept_.Message(LM.String.Data_Export_DataCheck_OldVersion, original_symbol_header.Name);
+            return lib_name_text + System.Renrano_.Message(LM.String.Str_NotFoundAndName, original_symbol_header.Name);
         }
 
         #region Interface Methods

@@ -10,7 +10,7 @@ namespace Renrano.Data {
     using Renrano.Utility.Search;
     using Renrano.Utility.Interface;
     using Renrano.Utility.Extension;
-    using static System.Quadcept_;
+    using static System.Renrano_;
     using Renrano.Type;
 
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -252,7 +252,7 @@ namespace Renrano.Data {
 			string target_version = LibSymbolVersion.Count == 0 ? "0.0.0.0" : LibSymbolVersion[0].TargetVersion;
 			if(target_version == "0.0.0.0")return true;
 			if(provider.Version == target_version)return true;
-			on_error(Quadcept_.Message((LM.String)1174, (string)(Caption == null ? ID.ToString() : Caption), (string)provider.Name, (string)provider.Version, (string)target_version));
+			on_error(Renrano_.Message((LM.String)1174, (string)(Caption == null ? ID.ToString() : Caption), (string)provider.Name, (string)provider.Version, (string)target_version));
 			return false;
 		}
 

@@ -104,7 +104,7 @@ namespace Renrano.Data
                 count_by_value[stats_value] = value_count + 1;
             }
 
-            count_by_symbol.Add(Renrano_.Message(LM.String.MSGVAL_DEFAULT_VALUE_LABEL), count_by_value);
+            count_by_symbol.Add(Renrano_.Message(LM.String.Str_Variation_Standard), count_by_value);
             return count_by_symbol;
         }
 

@@ -280,17 +280,17 @@ namespace Renrano.Data
 
         public string GetDocumentTooltipMessage(Library library)
         {
-            string result = Renrano_.Message(LM.String.MSGVAL_AVAIABLE_VARIATION_NAME) + " [" + Renrano_.Message(LM.String.MSGVAL_API_ERROR) + "]";
+            string result = Renrano_.Message(LM.String.Str_Variation) + " [" + Renrano_.Message(LM.String.Str_Error) + "]";
             HashSet<string> tooltip_collection = new HashSet<string>();
             var libstate = this.Libraries.Where(x => x.LibraryKey.Value == library.InstanceID).FirstOrDefault();
             if (libstate != null)
             {
                 if (this.GetImplementationStatus(library) == ImplementationStatus.Mount)
                 {
-                    tooltip_collection.Add(Renrano_.Message(LM.String.MSGVAL_DEFAULT_VALUE_LABEL));
+                    tooltip_collection.Add(Renrano_.Message(LM.String.Str_Variation_Standard));
                 }
                 tooltip_collection.AddRange(libstate.GetAvaiableVariationNames());
-                result = Renrano_.Message(LM.String.MSGVAL_AVAIABLE_VARIATION_NAME) + " [" + String.Join(", ", tooltip_collection) + "]";
+                result = Renrano_.Message(LM.String.Str_Variation) + " [" + String.Join(", ", tooltip_collection) + "]";
             }
 
             return result;

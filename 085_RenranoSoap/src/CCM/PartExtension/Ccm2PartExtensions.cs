@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Renrano.Soap.CCM;
-using Renrano.Soap.CCM.Models;
-using Renrano.Soap.CCM.Models.Types;
 
 namespace Renrano.Soap.CCM.PartExtension
 {

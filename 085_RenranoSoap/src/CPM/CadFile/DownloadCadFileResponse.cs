@@ -1,5 +1,5 @@
 using Renrano.Soap.Utility;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Http;
 using System;

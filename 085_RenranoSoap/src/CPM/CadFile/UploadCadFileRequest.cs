@@ -1,7 +1,7 @@
 using MultipartFormData;
 using MultipartFormData.MultipartFormData;
 using Renrano.Soap.Utility;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 using System;
 using System.Collections.Generic;
 using System.IO;

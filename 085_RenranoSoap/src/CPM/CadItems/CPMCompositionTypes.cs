@@ -8,7 +8,6 @@ using Renrano.Soap.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Util;
 using Renrano.Utility.Utf8jsonExtension;
 using String = Renrano.Utility.Extension.String_;
 

@@ -21,7 +21,7 @@ namespace Renrano.Soap.CPM.CadItems
             return $"{GetCpmHostUri()}/items/{ForceCpmFileId.Id}";
         }
 
-        public override Utility.HttpWebRequestCache.RequestCacheHttpWebRequest CreateWebClient()
+        public override RequestCacheHttpWebRequest CreateWebClient()
         {
             var res = base.CreateWebClient();
             res.Method = CpmRequest.METHOD_DELETE;

@@ -1,8 +1,7 @@
 using Renrano.Soap.Force.CPM;
 using Renrano.Soap.Interface;
 using Renrano.Utility;
-using Renrano.Utility.CpmObjects;
-using Renrano.Utility.Utf8JsonObjects;
+using Renrano.Utility.Utf8jsonExtension;
 using System;
 using System.Net;
 

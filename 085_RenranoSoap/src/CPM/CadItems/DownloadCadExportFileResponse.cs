@@ -1,15 +1,12 @@
-using Renrano.Soap.CAD;
 using Renrano.Soap.Interface;
 using Renrano.Utility;
-using Renrano.Utility.CpmObjects;
 using Renrano.Utility.Http;
-using Renrano.Utility.Stream;
 using System.IO;
 using System.Linq;
 using System.Net;
 using Renrano.Soap.Utility;
 using Renrano.Utility.Cache;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 
 namespace Renrano.Soap.CPM.CadItems
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Net;
 using Renrano.Soap.Interface;
 using Renrano.Soap.Utility;
-using Renrano.Soap.Utility.HttpWebRequestCache;
+using static Renrano.Soap.Utility.HttpWebRequestCache;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Http;

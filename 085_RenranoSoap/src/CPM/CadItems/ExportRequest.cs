@@ -54,7 +54,7 @@ namespace Renrano.Soap.CPM.CadItems
 			}
 			else
 			{
-				Debug.Setting.Break();
+				Renrano.Utility.Debug.Setting.Break();
 				// Without providers the JSON part is empty and no file parts are written.
 				return (string.Empty, null);
 			}

@@ -1,5 +1,4 @@
 using System.Net;
-using Renrano.Soap.CBM.CBM_Keepalive;
 using Renrano.Soap.Force;
 using Renrano.Soap.Interface;
 using Renrano.Utility;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using Renrano.Soap.CBM;
-using Renrano.Soap.CBM.CBM_Keepalive;
 using Renrano.Soap.Force;
 using Renrano.Soap.Interface;
 using Renrano.Utility;

@@ -115,12 +115,12 @@ namespace Renrano.Soap.CPM.CadItems
 								item = item ?? mincomp_group_kv.At(JoinPath(cur, j.FileName));
 								if (item == null)
 								{
-									Debug.Setting.Break();
+									Renrano.Utility.Debug.Setting.Break();
 									continue;
 								}
 								if (item.id == null)
 								{
-									Debug.Setting.Break();
+									Renrano.Utility.Debug.Setting.Break();
 									continue;
 								}
 								// The type is kept and only the id is replaced, so the cache key

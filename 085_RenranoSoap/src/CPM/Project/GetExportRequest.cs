@@ -1,11 +1,7 @@
-using Renrano.Soap.CAD;
-using Renrano.Soap.Cache;
 using Renrano.Soap.CPM.Project;
 using Renrano.Soap.Interface;
 using Renrano.Utility;
-using Renrano.Utility.CpmObjects;
 using Renrano.Utility.Http;
-using Renrano.Utility.Stream;
 
 namespace Renrano.Soap.CPM.Project
 {
@@ -28,7 +24,7 @@ namespace Renrano.Soap.CPM.Project
             return $"{GetCpmHostUri()}/cad_projects/{_id.Id}/export";
         }
 
-        public override Utility.HttpWebRequestCache.RequestCacheHttpWebRequest CreateWebClient()
+        public override RequestCacheHttpWebRequest CreateWebClient()
         {
             var res = base.CreateWebClient();
             res.Method = CpmRequest.METHOD_GET;

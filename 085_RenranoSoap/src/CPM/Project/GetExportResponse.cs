@@ -1,4 +1,4 @@
-using Renrano.Utility.Utf8JsonObjects;
+using Renrano.Utility;
 
 namespace Renrano.Soap.CPM.Project
 {

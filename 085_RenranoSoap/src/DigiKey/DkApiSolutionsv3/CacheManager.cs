@@ -53,7 +53,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             string productDir = Path.Combine(localeDir, "products");
             string categoryDir = Path.Combine(localeDir, "categories");
             m_Searches = JsonSerializer<DigiKeyApi.KeywordSearchResponse>.Create(searchDir);
-            m_Products = JsonSerializer<DigiKeyApi.ProductDetails>.Create(productDir, Utility.Serializer.SlicingModes.Disable, false);
+            m_Products = JsonSerializer<DigiKeyApi.ProductDetails>.Create(productDir, Utility.Serializer.SlicingModes.NotUsed, false);
             m_Categories = JsonSerializer<DigiKeyApi.CategoriesResponse>.Create(categoryDir);
             // If any serializer fails to be created, all saves and reads are disabled. The clear
             // methods still run.

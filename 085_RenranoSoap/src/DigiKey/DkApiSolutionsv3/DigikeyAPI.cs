@@ -85,7 +85,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             initialize_CacheManager();
 
             var targ = m_CacheManager.At_ProductDetails(a, out bool expired);
-            if (!expired && !Debug.Setting.DonotUseWebCache) return targ;
+            if (!expired && !Renrano.Utility.Debug.Setting.DonotUseWebCache) return targ;
 
             var sec = new Security().setup(new_root: false);
             var locale = new Locale().setup();
@@ -118,7 +118,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             initialize_CacheManager();
             // When the web cache is disabled, cache lookups report expired and return nothing,
             // which pushes callers to a live fetch.
-            if (Debug.Setting.DonotUseWebCache) { expired = true; return null; }
+            if (Renrano.Utility.Debug.Setting.DonotUseWebCache) { expired = true; return null; }
 
             var id = (digikey_id ?? "").Trim();
 
@@ -134,7 +134,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
         public static ProductDetails FastAt_CacheOnly(string digikey_id, out bool expired)
         {
             initialize_CacheManager();
-            if (Debug.Setting.DonotUseWebCache) { expired = true; return null; }
+            if (Renrano.Utility.Debug.Setting.DonotUseWebCache) { expired = true; return null; }
 
             var id = (digikey_id ?? "").Trim();
 

@@ -1,11 +1,8 @@
-using Renrano.DigiKeyApiSolutionsClientGenerated.DKv4.Model;
-using Renrano.DigiKeyApiSolutionsClientGenerated.DKv4.Model.Filters;
 using System;
 using System.Linq;
 using System.Net;
 using System.IO;
 using System.Text;
-using Renrano.Soap.Utility.Web;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;

@@ -1,4 +1,3 @@
-using Renrano.Soap.Excel.Replacer.KeywordInfo;
 using Renrano.Soap.Interface;
 using System;
 using System.Collections.Generic;
@@ -51,15 +50,15 @@ namespace Renrano.Soap.Excel.Replacer
             // default bill-of-materials provider, and both history replacers to the default
             // history provider; the others get the whole router and resolve by namespace
             // themselves.
-            this.keyword = new TemplateKeywordReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BillOfMaterials));
+            this.keyword = new TemplateKeywordReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BOM));
 
             this.history_direct = new TemplateHistoryDirectReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.History));
 
             this.history = new TemplateHistoryReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.History));
 
-            this.variation_header_footer = new TemplateVariationHeaderFooterReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BillOfMaterials));
+            this.variation_header_footer = new TemplateVariationHeaderFooterReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BOM));
 
-            this.variation_order = new TemplateVariationOrderReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BillOfMaterials));
+            this.variation_order = new TemplateVariationOrderReplacer(bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BOM));
 
             this.variation = new TemplateVariationReplacer(bom_attribute_provider_router);
 
@@ -90,7 +89,7 @@ namespace Renrano.Soap.Excel.Replacer
         /// </summary>
         public void ReplaceFreeKeyword(ICell cell, string attribute)
         {
-            keyword.ReplaceFreeKeyword(cell, attribute);
+            keyword.Replace(cell, attribute);
         }
 
         /// <summary>
@@ -98,12 +97,12 @@ namespace Renrano.Soap.Excel.Replacer
         /// </summary>
         public void ReplaceHistory(ICell cell, VariationOrderAndHistoryKeywordInfo keyword_info, int start_row_index)
         {
-            history.ReplaceHistory(cell, keyword_info, start_row_index);
+            history.Replace(cell, keyword_info, start_row_index);
         }
 
         public void ReplaceHistoryDirect(ICell cell, HistoryDirectKeywordInfo keyword_info, int start_row_index)
         {
-            history_direct.ReplaceHistoryDirect(cell, keyword_info, start_row_index);
+            history_direct.Replace(cell, keyword_info, start_row_index);
         }
 
         /// <summary>
@@ -132,7 +131,7 @@ namespace Renrano.Soap.Excel.Replacer
             int variationStartIndex = 0;
             // The null-forgiving operator only hides the warning; an unknown namespace would still
             // fail on the next line.
-            var books = bom_attribute_provider_router.TryResolve(BomAttributeKind.Kind.BillOfMaterials, keyword_info.NameSpace)!;
+            var books = bom_attribute_provider_router.TryResolve(BomAttributeKind.Kind.BOM, keyword_info.NameSpace)!;
 
             while (variationStartIndex < books.VariationOrdersCount)
             {
@@ -154,7 +153,7 @@ namespace Renrano.Soap.Excel.Replacer
                 }
                 variationHeaderFooterIndexRecordVariationRowIndex = offsetEndIndex;
 
-                variation.ReplaceVariation(sheet, offsetStartIndex, columnIndex, keyword_info, variationStartIndex);
+                variation.Replace(sheet, offsetStartIndex, columnIndex, keyword_info, variationStartIndex);
 
                 variationStartIndex++;
             }
@@ -178,7 +177,7 @@ namespace Renrano.Soap.Excel.Replacer
         /// </summary>
         public void ReplaceVariationOrder(ICell cell, VariationOrderAndHistoryKeywordInfo keyword_info, int start_row_index)
         {
-            variation_order.ReplaceVariationOrder(cell, keyword_info, start_row_index);
+            variation_order.Replace(cell, keyword_info, start_row_index);
         }
 
         /// <summary>
@@ -205,13 +204,13 @@ namespace Renrano.Soap.Excel.Replacer
                 int variationHeaderFooterIndexRecordVariationRowIndex = start_row_index - 1;
 
                 int variationStartIndex = 0;
-                var table = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BillOfMaterials)!;
+                var table = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BOM)!;
 
                 while (variationStartIndex < table.VariationOrdersCount)
                 {
                     // A count of zero makes the end index start-1, so the next block begins at the
                     // same row and the range is added with zero rows.
-                    int variationOrderRowCount = concat.GetVariationOrderReplaceRows(keyword_info, variationStartIndex);
+                    int variationOrderRowCount = concat.ComputeRowCount(keyword_info, variationStartIndex);
                     int offsetStartIndex = variationHeaderFooterIndexRecordVariationRowIndex + 1;
                     int offsetEndIndex = offsetStartIndex + variationOrderRowCount - 1;
 
@@ -223,7 +222,7 @@ namespace Renrano.Soap.Excel.Replacer
                     }
                     variationHeaderFooterIndexRecordVariationRowIndex = offsetEndIndex;
 
-                    concat.ReplaceConcat(cell, keyword_info, offsetStartIndex, variationStartIndex);
+                    concat.ReplaceInto(cell, keyword_info, offsetStartIndex, variationStartIndex);
 
                     variationStartIndex++;
                 }
@@ -231,7 +230,7 @@ namespace Renrano.Soap.Excel.Replacer
             else
             {
                 // null as the order index asks for the non-variation form of the replacement.
-                concat.ReplaceConcat(cell, keyword_info, start_row_index, null);
+                concat.ReplaceInto(cell, keyword_info, start_row_index, null);
             }
         }
 
@@ -258,11 +257,11 @@ namespace Renrano.Soap.Excel.Replacer
                 int variationHeaderFooterIndexRecordVariationRowIndex = start_row_index - 1;
 
                 int variationStartIndex = 0;
-                var table = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BillOfMaterials)!;
+                var table = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BOM)!;
 
                 while (variationStartIndex < table.VariationOrdersCount)
                 {
-                    int variationOrderRowCount = arithmetic.GetVariationOrderReplaceRows(keyword_info, variationStartIndex);
+                    int variationOrderRowCount = arithmetic.GetRepeatCount(keyword_info, variationStartIndex);
                     int offsetStartIndex = variationHeaderFooterIndexRecordVariationRowIndex + 1;
                     int offsetEndIndex = offsetStartIndex + variationOrderRowCount - 1;
 
@@ -274,14 +273,14 @@ namespace Renrano.Soap.Excel.Replacer
                     }
                     variationHeaderFooterIndexRecordVariationRowIndex = offsetEndIndex;
 
-                    arithmetic.ReplaceArithmetic(cell, keyword_info, offsetStartIndex, variationStartIndex);
+                    arithmetic.ReplaceArithmeticExpression(cell, keyword_info, offsetStartIndex, variationStartIndex);
 
                     variationStartIndex++;
                 }
             }
             else
             {
-                arithmetic.ReplaceArithmetic(cell, keyword_info, start_row_index, null);
+                arithmetic.ReplaceArithmeticExpression(cell, keyword_info, start_row_index, null);
             }
         }
 
@@ -308,11 +307,11 @@ namespace Renrano.Soap.Excel.Replacer
                 int variationHeaderFooterIndexRecordVariationRowIndex = start_row_index - 1;
 
                 int variationStartIndex = 0;
-                var table = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BillOfMaterials)!;
+                var table = bom_attribute_provider_router.GetDefault(BomAttributeKind.Kind.BOM)!;
 
                 while (variationStartIndex < table.VariationOrdersCount)
                 {
-                    int variationOrderRowCount = if_.GetVariationOrderReplaceRows(keyword_info, variationStartIndex);
+                    int variationOrderRowCount = if_.CalculateIfRowCount(keyword_info, variationStartIndex);
                     int offsetStartIndex = variationHeaderFooterIndexRecordVariationRowIndex + 1;
                     int offsetEndIndex = offsetStartIndex + variationOrderRowCount - 1;
 
@@ -324,14 +323,14 @@ namespace Renrano.Soap.Excel.Replacer
                     }
                     variationHeaderFooterIndexRecordVariationRowIndex = offsetEndIndex;
 
-                    if_.ReplaceIf(cell, keyword_info, offsetStartIndex, variationStartIndex);
+                    if_.ExecuteIfReplacement(cell, keyword_info, offsetStartIndex, variationStartIndex);
 
                     variationStartIndex++;
                 }
             }
             else
             {
-                if_.ReplaceIf(cell, keyword_info, start_row_index, null);
+                if_.ExecuteIfReplacement(cell, keyword_info, start_row_index, null);
             }
         }
 
@@ -353,7 +352,7 @@ namespace Renrano.Soap.Excel.Replacer
                         continue;
                     }
 
-                    variation_header_footer.ReplaceVariationHeaderFooter(item, free_keyword, column_index);
+                    variation_header_footer.Replace(item, free_keyword, column_index);
                 }
             }
         }

@@ -84,8 +84,8 @@ namespace Renrano.UI
 
         public abstract void SetDefault();
 
-        private static String USERCREATE = LM.GetResource(LM.String.UserCreate);
-        private static String CCM = LM.GetResource(LM.String.CCM);
+        private static String USERCREATE = LM.GetResource(LM.String.Str_User);
+        private static String CCM = LM.GetResource(LM.String.Str_SourceDB_CCM);
         private static String CCM_ALL = "All";
 
         /// <summary>

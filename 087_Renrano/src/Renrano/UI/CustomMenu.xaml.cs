@@ -163,7 +163,7 @@ namespace Renrano.UI {
       // All command properties must be assigned before InitializeComponent. PropertyChanged is
       // never raised, so bindings only see the values present when the XAML is loaded.
       this.OKCommand = new RoutedUICommand("OKCommand", "OKCommand", typeof(CustomMenu));
-      this.CancelCommand = new RoutedUICommand(LM.GetResource(LM.String.Cancel), LM.GetResource(LM.String.Cancel), typeof(CustomMenu));
+      this.CancelCommand = new RoutedUICommand(LM.GetResource(LM.String.Str_Cancel), LM.GetResource(LM.String.Str_Cancel), typeof(CustomMenu));
       this.ReadDefaultCommand = new RoutedUICommand("ReadDefaultCommand", "ReadDefaultCommand", typeof(CustomMenu));
 
       this.NewToolBarCommand = new RoutedUICommand("NewToolBarCommand", "NewToolBarCommand", typeof(CustomMenu));
@@ -334,8 +334,8 @@ namespace Renrano.UI {
     /// <param name="args"></param>
     private void ExecutedReadDefaultCommand(object sender, ExecutedRoutedEventArgs args) {
       var caption = String_.F(
-                      System.Quadcept_.Message(LM.Message.DoInitialize_UserCustomizableFiles),
-                      System.Quadcept_.Message(LM.Window.CustomMenu));
+                      System.Renrano_.Message(LM.Message.Mes_ReadMenuDefault),
+                      System.Renrano_.Message(LM.Menus.Menu_CustomizeMenu));
       if (Interface.QuadceptModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
         return;
       var ribbonConf = Data.Serialize.Config.AbstractConfig.RibbonMenu;
@@ -343,7 +343,7 @@ namespace Renrano.UI {
       this.mainFrame.Ribbon.Commands = ribbonCommands;
       ribbonConf.Commands = this.mainFrame.Ribbon.Commands;
 
-      Interface.QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ChangesSetting), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+      Interface.QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SuccessSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 
 
       // Resetting to defaults counts as an accepted change. okFlag makes OnClosed serialize the
@@ -367,7 +367,7 @@ namespace Renrano.UI {
           // as distinct toolbars.
           if(item.Header == name) {
             MessageDialog.Show(String_.F(
-              System.Quadcept_.Message(LM.Message.NameIsAlreadyRegisteredInThisList), name));
+              System.Renrano_.Message(LM.Message.Mes_AddError_Duplicate), name));
             return;
           }
         }
@@ -384,7 +384,7 @@ namespace Renrano.UI {
     private void ExecutedDeleteToolBarCommand(object sender, ExecutedRoutedEventArgs args) {
       var item = (ToolBarLocation)this.ctlToolBarList.SelectedItem;
       if(item != null) {
-        var caption = item.Header + ToolBarContext.SEPARATOR + LM.GetResource(LM.Message.WillBeDeleted);
+        var caption = item.Header + ToolBarContext.SEPARATOR + LM.GetResource(LM.String.Str_Delete);
         if(Interface.QuadceptModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
           return;
 
@@ -402,12 +402,12 @@ namespace Renrano.UI {
     /// <param name="args"></param>
     private void ExecutedReadDefaultToolBarCommand(object sender, ExecutedRoutedEventArgs args) {
       var caption = String_.F(
-                      System.Quadcept_.Message(LM.Message.DoInitialize_UserCustomizableFiles),
-                      System.Quadcept_.Message(LM.Type.ToolBar));
+                      System.Renrano_.Message(LM.Message.Mes_ReadMenuDefault),
+                      System.Renrano_.Message(LM.Type.RibbonType_ToolBar));
       if (Interface.QuadceptModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) == MessageBoxResult.OK) {
         this.mainFrame.quadceptToolBarManager.DefaultToolBar();
 
-        Interface.QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ChangesSetting), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+        Interface.QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SuccessSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 
         // As with the ribbon reset, the default toolbars are persisted through the OK path in
         // OnClosed.

@@ -1576,14 +1576,14 @@ namespace Renrano.UI
                     {
                         foreach (var row in result.ErrorRows.OfType<Renrano.Data.IO.SQLite.SearchResult.Object>())
                         {
-                            listDialog.AddMessage(new string[] { Renrano_.Message(LM.Message.EXPORT_FAILED_OBJECT, Exception_.ToDescriptionString(row.Type), row.Name, row.ID) });
+                            listDialog.AddMessage(new string[] { Renrano_.Message(LM.Message.Mes_ExportError_Line, Exception_.ToDescriptionString(row.Type), row.Name, row.ID) });
                         }
                         listDialog.ShowDialog();
                         return;
                     }
                 }
 
-                MessageDialog.Show(Renrano_.Message(LM.Message.EXPORT_COMPLETED), MessageDialog.CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Export), MessageDialog.CaptionType.Information);
             }
             catch (Exception exception)
             {

@@ -31,7 +31,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.DeviceBlockStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.DeviceBlocks);
+        public override string Name => LM.GetResource(LM.String.Str_DeviceBlock);
 
         /// <summary>
         /// Swaps in a fresh default config and reloads the circles. This runs even when the circles

@@ -23,7 +23,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.FootPrintStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.Footprints);
+        public override string Name => LM.GetResource(LM.String.Str_FootPrint);
 
         /// <summary>
         /// Replaces the stored footprint config with a fresh default instance and reloads all four

@@ -23,7 +23,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.PCBStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.PCB);
+        public override string Name => LM.GetResource(LM.String.Str_PCB);
 
         /// <summary>
         /// Replaces the stored PCB config with a fresh default instance and reloads all four

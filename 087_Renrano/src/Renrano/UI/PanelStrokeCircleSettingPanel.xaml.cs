@@ -31,7 +31,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.PanelStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.Panel);
+        public override string Name => LM.GetResource(LM.String.Str_Panel);
 
         /// <summary>
         /// Swaps in a fresh default config and reloads the circles. This runs even when the circles

@@ -23,7 +23,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.PinStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.Pin);
+        public override string Name => LM.GetResource(LM.String.Str_Pin);
 
         /// <summary>
         /// Replaces the stored pin config with a fresh default instance and reloads all four

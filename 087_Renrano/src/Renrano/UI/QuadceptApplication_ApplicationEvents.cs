@@ -267,13 +267,13 @@ namespace Renrano.UI
             {
                 // Cancelable documents get a different caption and message, and the link cancels
                 // the approval request.
-                var caption_type = System.Quadcept_.Message(System.LM.String.COMMON__UNDER_REVIEW);
-                var message  = System.Quadcept_.Message(System.LM.Message.SYSTEM_MESSAGE_QUADCEPT_DOCUMENT_IS_UNDER_REVIEW);
+                var caption_type = System.Renrano_.Message(System.LM.String.COMMON__UNDER_REVIEW);
+                var message  = System.Renrano_.Message(System.LM.Message.Mes_Ccm2CannotEditApprovedDocument);
 
                 if (doc.IsCancelable())
                 {
-                    caption_type = System.Quadcept_.Message(System.LM.String.COMMON__QUADCEPT);
-                    message      = System.Quadcept_.Message(System.LM.Message.SYSTEM_MESSAGE_QUADCEPT_DOCUMENT_IS_UNDER_REVIEW__IS_CANCELABLE);
+                    caption_type = System.Renrano_.Message(System.LM.Message.Mes_Common);
+                    message      = System.Renrano_.Message(System.LM.Message.Mes_Ccm2CannotEditCancelableApprovedDocument);
                 }
                 return new UnderReviewMessageDialog(message, caption_type,
                              Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning) { HyperLinkAction = () =>

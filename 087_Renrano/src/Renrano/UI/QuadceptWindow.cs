@@ -494,7 +494,7 @@ namespace Renrano.UI
             // 復元
             if (service.ProjectEden.Restore() == false)
             {
-                MessageDialog.Show(System.Quadcept_.Message(System.LM.Message._221), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show(System.Renrano_.Message(System.LM.Message._221), MessageDialog.CaptionType.Warning);
             }
 
             Application.Current.DoEvents();
@@ -615,7 +615,7 @@ namespace Renrano.UI
 
             // The update check runs inside a stub section that answers the update message with OK.
             // The check is skipped entirely when startup updates are disabled.
-            using (MessageDialog.CreateSection_Stab(Quadcept_.Message(System.LM.Message._1068), MessageBoxResult.OK))
+            using (MessageDialog.CreateSection_Stab(Renrano_.Message(System.LM.Message._1068), MessageBoxResult.OK))
             {
                 if (GlobalFlag.Instance.DisableStartupUpdates == false)
                 {

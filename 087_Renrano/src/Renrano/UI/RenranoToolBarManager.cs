@@ -29,7 +29,7 @@ namespace Renrano.UI
       {
         if (_instance == null)
         {
-          throw new InvalidOperationException(LM.GetResource(LM.Message.FailGetToolBarManager));
+          throw new InvalidOperationException(LM.GetResource(LM.Message.Mes_NotifyError));
         }
 
         return _instance;
@@ -119,7 +119,7 @@ namespace Renrano.UI
         ToolBarState.Add(new_item);
 
         var tool_bar_command = new CommandMenu(_commandAttributeManager);
-        var command_header = new CommandMenuItemHeader(_commandAttributeManager, null, name, LM.Menus.CommandMenu_User);
+        var command_header = new CommandMenuItemHeader(_commandAttributeManager, null, name, LM.Menus.Menu_WorkSpace_User);
         command_header.ChangeParent(_commands);
         _add_new_tool_bar(new_item, command_header);
       }

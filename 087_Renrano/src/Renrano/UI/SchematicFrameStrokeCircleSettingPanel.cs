@@ -24,7 +24,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.SchematicFrameStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.SchematicFrames);
+        public override string Name => LM.GetResource(LM.String.Str_Frame);
 
         /// <summary>
         /// Swaps the stored config for a fresh default instance, then reloads all four circles from

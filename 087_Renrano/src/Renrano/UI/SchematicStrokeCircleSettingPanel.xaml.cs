@@ -23,7 +23,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.SchematicStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.Schematic);
+        public override string Name => LM.GetResource(LM.String.Str_Schematic);
 
         /// <summary>
         /// Replaces the stored schematic config with a fresh default instance and reloads all four

@@ -52,8 +52,8 @@ namespace Renrano.UI
         /// second-to-last and last entries of the category combo box. They also serve as fixed
         /// category values on CommandData.
         /// </summary>
-        private static string ms_MenuCommand = LM.GetResource(LM.String.Menu);
-        private static string ms_EtcCommand = LM.GetResource(LM.String.Etc);
+        private static string ms_MenuCommand = LM.GetResource(LM.Menus.Menu);
+        private static string ms_EtcCommand = LM.GetResource(LM.String.Str_Set_Other);
         private static string ms_AllCommand = ResourceStrings.GetResourceString(28696);
 
         private GridViewSortHelper gridViewSortHelper;
@@ -178,7 +178,7 @@ namespace Renrano.UI
         /// </summary>
         private void ctlReadDefault_Click(object sender, RoutedEventArgs e)
         {
-            var message = Renrano_.Message(LM.Message._CHOOSE_AND_READ_S_PROPERTY).F(Renrano_.Message(LM.String._SHORTCUTKEY_CONTROL));
+            var message = Renrano_.Message(LM.Message.Mes_ReadMenuDefault).F(Renrano_.Message(LM.String.Str_Setting_ShortCutKey));
 
             // 読み込み確認ダイアログを表示
             if (RenranoModule.UIDialog.MessageDialog_Show(message, MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
@@ -187,7 +187,7 @@ namespace Renrano.UI
                 // takes effect in the list only after DoBinding rebuilds the commands from it.
                 AbstractConfig.ShortCutKeyConfig = new ShortCutKeyConfig();
                 DoBinding();
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.PROPERTY_READ_COMPLETE), MessageDialog_CaptionType.Infomation);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_FinishReadRibbonDefault), MessageDialog_CaptionType.Infomation);
             }
         }
         /// <summary>
@@ -213,11 +213,11 @@ namespace Renrano.UI
                         {
                             AbstractConfig.ShortCutKeyConfig = config;
                             DoBinding();
-                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FILE_READ_COMPLETE), MessageDialog_CaptionType.Infomation);
+                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Import), MessageDialog_CaptionType.Infomation);
                             return;
                         }
                     }
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FILE_READ_FAYURE), MessageDialog_CaptionType.Warnning);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ImportError), MessageDialog_CaptionType.Warnning);
                 }
             }
             catch (Exception exception)
@@ -252,12 +252,12 @@ namespace Renrano.UI
                         // ファイル書き込み
                         if (StringsWriter.Instance.Write(dlg.FileName, new StringBuilder(xml), Encoding.UTF8))
                         {
-                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FILE_OUTPUT_COMPLETE), MessageDialog_CaptionType.Infomation);
+                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Infomation);
                             return;
                         }
                     }
                 }
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FILE_OUTPUT_FAYURE), MessageDialog_CaptionType.Warnning);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.Warnning);
             }
             catch (Exception exception)
             {
@@ -332,7 +332,7 @@ namespace Renrano.UI
                 }
 
                 //メッセージボックスを出す
-                var message = string.Format(Renrano_.Message(LM.Message._IS_ASSIGNED), s);
+                var message = string.Format(Renrano_.Message(LM.Message.Mes_DuplicateShortCutKey), s);
                 foreach (var w in strs)
                 {
                     message += w;

@@ -23,7 +23,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.SolidStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.Solids);
+        public override string Name => LM.GetResource(LM.String.Str_Solid);
 
         /// <summary>
         /// Replaces the stored solids config with a fresh default instance and reloads all four

@@ -701,7 +701,7 @@ namespace Renrano.UI
                     // location. Answering No aborts startup.
                     if (!Parts.InitializeQdbLocalIO_v7_start_renrano())
                     {
-                        var message_box_result = MessageDialog.Show(Renrano_.Message(LM.Message.FILE_NOT_FOUND_1), default(MessageDialog.CaptionType), System.Windows.MessageBoxButton.YesNo);
+                        var message_box_result = MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Confrim_DefaultIO_NotFound), default(MessageDialog.CaptionType), System.Windows.MessageBoxButton.YesNo);
                         switch (message_box_result)
                         {
                             case MessageBoxResult.Yes: if (!Parts.InitializeQdbLocalIO_v7_start_renrano(ResourceStrings.GetResourceString(5579))) {

@@ -67,15 +67,15 @@ namespace Renrano.UI
             ctlTab.Items.Add(new TabItem() { Tag = new Func<object>(() => { return new SolidStrokeCircleSettingPanel(_Window); }) });
 
 
-            Modes.Add(Renrano_.Message(LM.String.SchematicFrame));
-            Modes.Add(Renrano_.Message(LM.String.Pin));
-            Modes.Add(Renrano_.Message(LM.String.Symbol));
-            Modes.Add(Renrano_.Message(LM.String.Schematic));
-            Modes.Add(Renrano_.Message(LM.String.Device));
-            Modes.Add(Renrano_.Message(LM.String.Footprint));
-            Modes.Add(Renrano_.Message(LM.String.PcbEditor));
-            Modes.Add(Renrano_.Message(LM.String.PanelFrame));
-            Modes.Add(Renrano_.Message(LM.String.Solid));
+            Modes.Add(Renrano_.Message(LM.String.Str_Frame));
+            Modes.Add(Renrano_.Message(LM.String.Str_Pin));
+            Modes.Add(Renrano_.Message(LM.String.Str_Symbol));
+            Modes.Add(Renrano_.Message(LM.String.Str_Schematic));
+            Modes.Add(Renrano_.Message(LM.String.Str_Filter_Parts));
+            Modes.Add(Renrano_.Message(LM.String.Str_FootPrint));
+            Modes.Add(Renrano_.Message(LM.String.Str_PCB));
+            Modes.Add(Renrano_.Message(LM.String.Str_Frame));
+            Modes.Add(Renrano_.Message(LM.String.Str_Solid));
 
             ctlReadDefault.Click += this.ctlReadDefault_Click;
             ctlExport.Click += this.ctlExport_Click;
@@ -110,7 +110,7 @@ namespace Renrano.UI
         private void ctlReadDefault_Click(object sender, RoutedEventArgs e)
         {
 
-            String message = String_.F(Renrano_.Message(LM.Message.mes_81), Renrano_.Message(LM.String.StrokeSetting));
+            String message = String_.F(Renrano_.Message(LM.Message.mes_81), Renrano_.Message(LM.String.Str_Setting_StrokeCircle));
             if (RenranoModule.UIDialog.MessageDialog_Show(message, MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OKCancel)
                 == System.Windows.MessageBoxResult.OK)
             {

@@ -23,7 +23,7 @@ namespace Renrano.UI
 
         public override StrokeCircleConfig Setting => AbstractConfig.SymbolStrokeCircleConfig;
 
-        public override string Name => LM.GetResource(LM.String.Symbol);
+        public override string Name => LM.GetResource(LM.String.Str_Symbol);
 
         /// <summary>
         /// Replaces the stored symbol config with a fresh default instance and reloads all four

@@ -77,7 +77,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(259);
+                        Title = System.Renrano_.Message(259);
                         // LayerAssign uses its arguments exactly as given, with no fallback to the
                         // current state. It is the only case that sets info from a raw argument.
                         info = args.At( 0 );
@@ -92,7 +92,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(291);
+                        Title = System.Renrano_.Message(291);
                         // A null argument falls back to the current footprint or pad section. An
                         // explicit empty string does not fall back.
                         message = string.Format( bn.bef(32947),args.At( 0 ) ?? CurrentFootPrintName.State, args.At( 1 ) ?? CurrentPadNo.State );
@@ -106,7 +106,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(289);
+                        Title = System.Renrano_.Message(289);
                         message = string.Format( bn.bef(32947),args.At( 0 ) ?? CurrentFootPrintName.State, args.At( 1 ) ?? CurrentPadNo.State );
                     }
                     #endregion
@@ -118,7 +118,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(290);
+                        Title = System.Renrano_.Message(290);
                         message = string.Format( bn.bef(32947),args.At( 0 ) ?? CurrentFootPrintName.State, args.At( 1 ) ?? CurrentPadNo.State );
                     }
                     #endregion
@@ -130,7 +130,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(250);
+                        Title = System.Renrano_.Message(250);
                         message = string.Format( bn.bef(32947),args.At( 0 ) ?? CurrentFootPrintName.State, args.At( 1 ) ?? CurrentPadNo.State );
                     }
                     #endregion
@@ -142,7 +142,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(257);
+                        Title = System.Renrano_.Message(257);
                         // The layer text in info has two forms. With no board layer name, only the
                         // target layer is shown. Otherwise both are shown.
                         if(string.IsNullOrEmpty( args.At( 1 ) ?? CurrentBDLayerName.State))
@@ -164,7 +164,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(267);
+                        Title = System.Renrano_.Message(267);
                         message = string.Format( bn.bef(32939),args.At( 0 ) ?? CurrentFootPrintName.State );
                     }
                     #endregion
@@ -176,7 +176,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(282);
+                        Title = System.Renrano_.Message(282);
                         // OtherPad takes its single argument from the board layer, not the
                         // footprint, and writes it into info rather than message.
                         info = string.Format( bn.bef(32939),args.At( 0 ) ?? CurrentBDLayerName.State );
@@ -188,56 +188,56 @@ namespace Renrano.DesignConverter.Utility
                     {
                         // Cases with no argument check accept any argument count and ignore all
                         // arguments. Only the title is shown.
-                        Title = System.Quadcept_.Message(235);
+                        Title = System.Renrano_.Message(235);
                     }
                     #endregion
                     break;
                 case FailedType.DimensionArrow:
                     #region 寸法矢印を無視
                     {
-                        Title = System.Quadcept_.Message(247);
+                        Title = System.Renrano_.Message(247);
                     }
                     #endregion
                     break;
                 case FailedType.DimensionTextAngle:
                     #region 寸法文字角度を無視
                     {
-                        Title = System.Quadcept_.Message(248);
+                        Title = System.Renrano_.Message(248);
                     }
                     #endregion
                     break;
                 case FailedType.DimLeader2ArrowText:
                     #region 寸法引き出し線を矢出し線に変換
                     {
-                        Title = System.Quadcept_.Message(249);
+                        Title = System.Renrano_.Message(249);
                     }
                     #endregion
                     break;
                 case FailedType.LineType2SplitLine:
                     #region ラインタイプを分割して表現
                     {
-                        Title = System.Quadcept_.Message(262);
+                        Title = System.Renrano_.Message(262);
                     }
                     #endregion
                     break;
                 case FailedType.TextLineBreak:
                     #region 文字列の改行は未対応
                     {
-                        Title = System.Quadcept_.Message(299);
+                        Title = System.Renrano_.Message(299);
                     }
                     #endregion
                     break;
                 case FailedType.TextFreame2Rectangle:
                     #region 文字列のフレームは未対応
                     {
-                        Title = System.Quadcept_.Message(298);
+                        Title = System.Renrano_.Message(298);
                     }
                     #endregion
                     break;
                 case FailedType.LineShapeSquare:
                     #region 方形のシェイプは未対応
                     {
-                        Title = System.Quadcept_.Message(261);
+                        Title = System.Renrano_.Message(261);
                     }
                     #endregion
                     break;
@@ -248,7 +248,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(255);
+                        Title = System.Renrano_.Message(255);
                         message = string.Format( bn.bef(32939),args.At( 0 ) ?? CurrentFootPrintName.State );
                     }
                     #endregion
@@ -260,7 +260,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(266);
+                        Title = System.Renrano_.Message(266);
                         message = string.Format( bn.bef(32947), args.At( 0 ) ?? CurrentFootPrintName.State, args.At( 1 ) ?? CurrentPadNo.State );
                     }
                     #endregion
@@ -272,7 +272,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(295);
+                        Title = System.Renrano_.Message(295);
                         // The third argument has no fallback, so a null value formats as an empty
                         // string.
                         message = string.Format( bn.bef(32920), args.At( 0 ) ?? CurrentFootPrintName.State, args.At( 1 ) ?? CurrentPadNo.State ,args.At( 2 ));
@@ -286,7 +286,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(296);
+                        Title = System.Renrano_.Message(296);
                         message = string.Format( bn.bef(32947), args.At( 0 ) ?? CurrentFootPrintName.State, args.At( 1 ) ?? CurrentPadNo.State );
                     }
                     #endregion
@@ -298,7 +298,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(263);
+                        Title = System.Renrano_.Message(263);
                         message = string.Format( bn.bef(32939), args.At( 0 ) ?? CurrentFootPrintName.State );
                     }
                     #endregion
@@ -310,7 +310,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(264);
+                        Title = System.Renrano_.Message(264);
                         message = string.Format( bn.bef(32939), args.At( 0 ) ?? CurrentFootPrintName.State );
                     }
                     #endregion
@@ -322,7 +322,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(297);
+                        Title = System.Renrano_.Message(297);
                         if(string.IsNullOrEmpty(args.At( 2 ) ?? CurrentBDLayerName.State ))
                         {
                             info = string.Format( bn.bef(32939), args.At( 3 ) ?? CurrentQuadceptLayerName.State );
@@ -342,7 +342,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(239);
+                        Title = System.Renrano_.Message(239);
                         message = string.Format( bn.bef(32939), args.At( 0 ) ?? CurrentFootPrintName.State );
                     }
                     #endregion
@@ -350,7 +350,7 @@ namespace Renrano.DesignConverter.Utility
                 case FailedType.ExcludeTearDrop:
                     #region 設計ルールチェックの「ティアドロップ」を無効化
                     {
-                        Title = System.Quadcept_.Message(254);
+                        Title = System.Renrano_.Message(254);
                         // This case also changes state: it turns off the three tear-drop design
                         // rule checks as a side effect. Repeating the call turns them off again
                         // even when the warning itself is a duplicate and not shown.
@@ -363,7 +363,7 @@ namespace Renrano.DesignConverter.Utility
                 case FailedType.BoardToLine:
                     #region 基板外形を線情報で設定
                     {
-                        Title = System.Quadcept_.Message(238);
+                        Title = System.Renrano_.Message(238);
                     }
                     #endregion
                     break;
@@ -378,7 +378,7 @@ namespace Renrano.DesignConverter.Utility
                         string after = args.At( 1 );
                         // The old and new names go into the title, so each renamed reference makes
                         // its own entry instead of being merged into one.
-                        Title = System.Quadcept_.Message(243, before, after );
+                        Title = System.Renrano_.Message(243, before, after );
                     }
                     #endregion
                     break; 
@@ -389,7 +389,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(293);
+                        Title = System.Renrano_.Message(293);
                         // These two cases fall back to an empty string instead of the current
                         // footprint section.
                         message = string.Format( bn.bef(32939), args.At( 0 ) ?? string.Empty );
@@ -403,7 +403,7 @@ namespace Renrano.DesignConverter.Utility
                         throw new InvalidProgramException();
                     }
                     {
-                        Title = System.Quadcept_.Message(244);
+                        Title = System.Renrano_.Message(244);
                         message = string.Format( bn.bef(32939), args.At( 0 ) ?? string.Empty );
                     }
                     #endregion

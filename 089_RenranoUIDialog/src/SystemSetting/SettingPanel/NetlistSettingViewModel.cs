@@ -11,7 +11,7 @@ using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using StringResources = System.Quadcept_;
+using StringResources = System.Renrano_;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {

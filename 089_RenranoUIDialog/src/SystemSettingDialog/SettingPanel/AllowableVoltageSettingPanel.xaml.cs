@@ -12,7 +12,7 @@ using Renrano.UI.Dialog.SystemSetting.SettingPanel.AllowableVoltageSetting;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using static System.ResourceLookup;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
 {

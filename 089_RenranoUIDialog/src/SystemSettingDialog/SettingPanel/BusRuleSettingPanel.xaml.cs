@@ -11,7 +11,7 @@ using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.BusRuleSetting;
 using Renrano.Utility.Extension;
 using static System.ResourceLookup;
-using static System.Quadcept_;
+using static System.Renrano_;
 using MessageBase = Renrano.Utility.Wpf.MessageBase;
 using Messenger = Renrano.Utility.Wpf.Messenger;
 using Window = System.Windows.Window;

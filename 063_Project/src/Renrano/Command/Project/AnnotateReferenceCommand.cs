@@ -174,7 +174,7 @@ namespace Renrano.Command.Project
                     return ProjectOperationResult.OK;
 
             // The multi-entry section groups the Do calls of all sheets into one undoable step.
-            using (var progress = project.ParentWindow.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.PROGRESS_UPDATE_REFERENCEDESIGNATOR), 1))
+            using (var progress = project.ParentWindow.StatusBar.CreateProgressCounter(LM.GetResource(LM.Message.Mes_AnnotatingReference), 1))
                 using (project.CreateSection_MultiEntryCommand())
                     fb.Exec();
 
@@ -183,7 +183,7 @@ namespace Renrano.Command.Project
             foreach (var item in project.Sheets)
                 item.CommandManager.Commands.Refresh.Exucecute();
 
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.MSG_UPDATE_REFERENCEDESIGNATOR), MessageDialog_CaptionType.INFO, System.Windows.MessageBoxButton.OK);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SyncAnnotatingReferenceToSch), MessageDialog_CaptionType.INFO, System.Windows.MessageBoxButton.OK);
 
             return ProjectOperationResult.OK;
         }

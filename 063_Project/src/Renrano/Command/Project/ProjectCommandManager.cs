@@ -245,7 +245,7 @@ internal sealed class AddDirectoryLinkCommand : ProjectCommandBase
       projectManager.ParentWindow.ProjectWindow.Refresh();
       return ProjectOperationResult.OK;
     }
-    RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.FailedToAddDirectoryLink), MessageDialog_CaptionType.Error);
+    RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_CannotRegist), MessageDialog_CaptionType.Error);
     return ProjectOperationResult.Error;
   }
 
@@ -348,7 +348,7 @@ internal sealed class BatchExportSettingCommand : ProjectCommandBase
         Renrano.Utility.IO.Process.Start(temporaryDirectory.BaseDir, (string) null);
         if (!this.projectManager.IsCPM)
           return;
-        if (Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(System.LM.Message.ConfirmCpmExportUpload), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
+        if (Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_CpmQuestionExport), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
           return;
         // The files are materialized here so the upload gets a fixed array. Any exception from the
         // export, opening the folder or the upload is shown as a message rather than rethrown.

@@ -216,13 +216,13 @@ namespace Renrano.Command.Schematic
                     {
                         if (message.IsEmpty())
                         {
-                            message_dialog.TopMessage = Renrano_.Message(LM.Message.PARAMETER_SELECT_SYMBOL__NET_MODIFIED);
+                            message_dialog.TopMessage = Renrano_.Message(LM.Message.Mes_ChangeNetNameBecausePinPointChanged);
                         }
                         else
                         {
                             // The caller's message comes first, and the standard net-modified
                             // notice follows on a new line.
-                            message_dialog.TopMessage = message + Constants.NL + Renrano_.Message(LM.Message.PARAMETER_SELECT_SYMBOL__NET_MODIFIED);
+                            message_dialog.TopMessage = message + Constants.NL + Renrano_.Message(LM.Message.Mes_ChangeNetNameBecausePinPointChanged);
                         }
                         message_dialog.ShowDialog();
                     }
@@ -290,7 +290,7 @@ namespace Renrano.Command.Schematic
                 var strNetNameOld = calculator.ToDefinedNetName(before_item.NetName);
                 var strNetNameNew = calculator.ToDefinedNetName(after_item.NetName);
 
-                var message = Renrano_.Message(LM.String.BEFORE_NET__AFTER_NET, strNetNameOld, strNetNameNew);
+                var message = Renrano_.Message(LM.String.Str_Diff_LeftToRight, strNetNameOld, strNetNameNew);
 
                 // The row uses the sheet and address from after the change.
                 var tuple = CalcDiffMessageList(reference, after_item, message, string.Empty);
@@ -305,8 +305,8 @@ namespace Renrano.Command.Schematic
                 if (item == null) return;
 
                 var net_name_strings = calculator.ToDefinedNetName(item.NetName);
-                var net_name_connect_message = Renrano_.Message(LM.String.CONNECT_NET_, net_name_strings);
-                var comment_message = Renrano_.Message(LM.Message.NOT_EXISTS_SYMBOL);
+                var net_name_connect_message = Renrano_.Message(LM.String.Str_Diff_Add, net_name_strings);
+                var comment_message = Renrano_.Message(LM.Message.Mes_BePartAssignedNoSymbol);
 
                 var tuple = CalcDiffMessageList(reference, item, net_name_connect_message, comment_message);
                 _diff_message_list.Add(tuple);
@@ -324,7 +324,7 @@ namespace Renrano.Command.Schematic
                 if (item == null) return;
 
                 var net_name_strings = calculator.ToDefinedNetName(item.NetName);
-                var net_name_disconnect_message = Renrano_.Message(LM.String.DISCONNECT_NET_, net_name_strings);
+                var net_name_disconnect_message = Renrano_.Message(LM.String.Str_Diff_Delete, net_name_strings);
 
                 var tuple = CalcDiffMessageList(reference, item, net_name_disconnect_message, string.Empty);
                 _diff_message_list.Add(tuple);
@@ -342,7 +342,7 @@ namespace Renrano.Command.Schematic
                 if (item == null) return;
 
                 var net_name_strings = calculator.ToDefinedNetName(item.NetName);
-                var net_name_connect_message = Renrano_.Message(LM.String.CONNECT_NET_, net_name_strings);
+                var net_name_connect_message = Renrano_.Message(LM.String.Str_Diff_Add, net_name_strings);
 
                 var tuple = CalcDiffMessageList(reference, item, net_name_connect_message, string.Empty);
                 _diff_message_list.Add(tuple);

@@ -103,12 +103,12 @@ namespace Renrano.Command.Schematic
 				{
 					if (isConvert)
 					{
-						string message = Renrano_.Message(LM.Message.NetMismatchExists_CreateNetPin_Message, project.ProjectName);
+						string message = Renrano_.Message(LM.Message.Mes_QuestionDoWantToChangeToPortFromLabel_ProjectName, project.ProjectName);
 						foreach (var documentName in documentNameList)
 						{
-							message += Renrano_.Message(LM.Message.NetMismatchExists_CreateNetPin_Message2, documentName);
+							message += Renrano_.Message(LM.Message.Mes_QuestionDoWantToChangeToPortFromLabel_SheetName, documentName);
 						}
-						string totalMessage = Renrano_.Message(LM.Message.NetMismatchExists_CreateNetPin, message);
+						string totalMessage = Renrano_.Message(LM.Message.Mes_QuestionDoWantToChangeToPortFromLabel, message);
 						result = RenranoModule.UIDialog.MessageDialog_Show(totalMessage, MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
 					}
 					// Conversion happens only on an explicit Yes; No leaves the data as is and

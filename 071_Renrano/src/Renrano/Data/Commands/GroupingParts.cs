@@ -224,6 +224,6 @@ namespace Renrano.Data.Commands {
     }
 
     public static class ItemCommands {
-        public static readonly System.Windows.Input.RoutedUICommand PanCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.String.Pan), "Pan", typeof(ItemCommands));
+        public static readonly System.Windows.Input.RoutedUICommand PanCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.String.Str_Pan), "Pan", typeof(ItemCommands));
     }
 }

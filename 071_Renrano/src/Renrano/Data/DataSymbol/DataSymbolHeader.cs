@@ -84,7 +84,7 @@ namespace Renrano.Data.DataSymbol
                 case DSB.None:
                     Category = EnumCategory.SMD;
                     // The None case takes the BGA menu resource.
-                    Name = LM.GetResource(LM.String.MenuDataSymbolLibraryBga);
+                    Name = LM.GetResource(LM.String.Str_DataSymbol_BGA);
                     IconKey = "WebDownload";
                     break;
                 case DSB.GenericLand:
@@ -94,12 +94,12 @@ namespace Renrano.Data.DataSymbol
                     break;
                 case DSB.SOP:
                     Category = EnumCategory.SMD;
-                    Name = LM.GetResource(LM.String.MenuDataSymbolLibrarySop);
+                    Name = LM.GetResource(LM.String.Str_DataSymbol_SOP);
                     IconKey = "WebManual";
                     break;
                 case DSB.QFP:
                     Category = EnumCategory.SMD;
-                    Name = LM.GetResource(LM.String.MenuDataSymbolLibraryQfp);
+                    Name = LM.GetResource(LM.String.Str_DataSymbol_QFP);
                     IconKey = "WebTwitter";
                     break;
             }

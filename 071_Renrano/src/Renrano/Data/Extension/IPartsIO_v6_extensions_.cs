@@ -224,7 +224,7 @@ namespace Renrano.Data.Extension
 				break;
 			}
 			if (need_notfound_name) {
-				name = Renrano_.Message(LM.String.NotCreated);
+				name = Renrano_.Message(LM.String.Str_NotFound);
 			}
 			return false;
 		}
@@ -247,7 +247,7 @@ namespace Renrano.Data.Extension
 					// An object with no directory that exists only in the share store is labelled
 					// as shared rather than given a directory path.
 					if (obj.DirectoryID.IsEmpty() && UseShareIO && ShareIO.Exists(ioheader)) {
-						directory = Renrano_.Message(LM.String.ShareIO);
+						directory = Renrano_.Message(LM.String.Str_Share_DirectoryPrefix);
 					}
 					else {
 						directory = connect.CreateDirectoryHelper_useCache().GetDirectoryPath(obj.DirectoryID);
@@ -301,7 +301,7 @@ namespace Renrano.Data.Extension
 				break;
 			}
 			if (need_notfound_name) {
-				name = Renrano_.Message(LM.String.NotCreated);
+				name = Renrano_.Message(LM.String.Str_NotFound);
 			}
 			return false;
 		}
@@ -314,7 +314,7 @@ namespace Renrano.Data.Extension
 			}
 			if (io is null) {
 				if (need_notfound_name) {
-					name = Renrano_.Message(LM.String.NotCreated);
+					name = Renrano_.Message(LM.String.Str_NotFound);
 				}
 				else {
 					name = null;
@@ -329,10 +329,10 @@ namespace Renrano.Data.Extension
 			else {
 				if (need_notfound_name) {
 					if (ioheader.Name.IsEmpty()) {
-						name = Renrano_.Message(LM.String.NotCreated);
+						name = Renrano_.Message(LM.String.Str_NotFound);
 					}
 					else {
-						name = Renrano_.Message(LM.String.NotCreatedFormat, ioheader.Name);
+						name = Renrano_.Message(LM.String.Str_NotFoundAndName, ioheader.Name);
 					}
 				}
 				else {
@@ -343,7 +343,7 @@ namespace Renrano.Data.Extension
 		}
 		public static string GetNotfoundDisplayFullName(this IPartsIO self, Header ioheader, bool need_notfound_name) {
 			if (need_notfound_name) {
-				return Renrano_.Message(LM.String.NotCreatedFormat, ioheader.ID);
+				return Renrano_.Message(LM.String.Str_NotFoundAndName, ioheader.ID);
 			}
 			else {
 				return "[Not Created] {0} ({1})".F(ioheader.Name, ioheader.ID);

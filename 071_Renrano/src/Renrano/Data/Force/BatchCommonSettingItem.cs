@@ -106,7 +106,7 @@ namespace Renrano.Data.Force
             if (this.ID.IsEmpty()) return string.Empty;
             // Uses the provider's name when a provider is set and returns one. Otherwise it falls
             // back to a localized message that carries the ID.
-            return this._provider?.GetSheetName(this) ?? Renrano_.Message(LM.String.Data_BatchSetting_AssignSheetKindSheetNotine,this.ID);
+            return this._provider?.GetSheetName(this) ?? Renrano_.Message(LM.String.Str_NotFoundAndName,this.ID);
         }
         public override int GetHashCode()
         {

@@ -307,7 +307,7 @@ namespace Renrano.Data.IO
                         {
                             if (!(partsbase is Web.Environment env && (Web.Environment.ElementsType.Workspace.ToString() == env.Type || Web.Environment.ElementsType.System.ToString() == env.Type)))
                             {
-                                if (null == partsbase.Directory || !this.Exists(Parts.Header.Create(partsbase.Directory))) { throw new InvalidWebRequestException(System.Quadcept_.Message(System.LM.Message.E_0000_0621)); }
+                                if (null == partsbase.Directory || !this.Exists(Parts.Header.Create(partsbase.Directory))) { throw new InvalidWebRequestException(System.Renrano_.Message(System.LM.Message.E_0000_0621)); }
                             }
                         }
 

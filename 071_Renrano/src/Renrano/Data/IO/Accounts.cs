@@ -14,7 +14,7 @@ using System.IO;
 
 using Renrano.Utility.Debug.ExceptionReport;
 
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.Data.IO {
     /// <summary>
@@ -120,13 +120,13 @@ namespace Renrano.Data.IO {
         private static void _handle_error_v7_onoff(Exception ex) {
             switch(ex) {
                 case IOException e:
-                    MessageDialog.Show(Message(LM.Message.エラーが発生したため_, e.Message), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(Message(LM.Message.Mes_NotifyError, e.Message), MessageDialog.CaptionType.Error);
                     break;
                 case UnauthorizedAccessException e:
                     MessageDialog.Show(Message(LM.Message.入力エラーのため_, e.Message), MessageDialog.CaptionType.Error);
                     break;
                 default:
-                    MessageDialog.Show(Message(LM.Message.不明なエラーが発生したため_, ex.Message), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(Message(LM.Message.Mes_NotifyError, ex.Message), MessageDialog.CaptionType.Error);
                     break;
             }
             /// 例外レポート

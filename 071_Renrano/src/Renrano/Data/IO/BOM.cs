@@ -119,15 +119,15 @@ namespace Renrano.Data.IO
             // are sent as an error report.
             if (ex is System.IO.IOException io_ex)
             {
-                MessageDialog.Show(System.Quadcept_.Message(System.LM.Message.E_215, io_ex.Message), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(System.Renrano_.Message(System.LM.Message.E_215, io_ex.Message), MessageDialog.CaptionType.Error);
                 return;
             }
             if (ex is System.UnauthorizedAccessException access_ex)
             {
-                MessageDialog.Show(System.Quadcept_.Message(System.LM.Message.E_217, access_ex.Message), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(System.Renrano_.Message(System.LM.Message.E_217, access_ex.Message), MessageDialog.CaptionType.Error);
                 return;
             }
-            MessageDialog.Show(System.Quadcept_.Message(System.LM.Message.E_863, ex.Message), MessageDialog.CaptionType.Error);
+            MessageDialog.Show(System.Renrano_.Message(System.LM.Message.E_863, ex.Message), MessageDialog.CaptionType.Error);
             Web.Rest.Helper.SendErrorReport(ex);
         }
     }
@@ -390,7 +390,7 @@ namespace Renrano.Data.IO
                             var alter_lib = impl.GetAlternateLibrary();
                             // An alternate status with no alternate library stops the whole export
                             // rather than writing a partial list.
-                            if (alter_lib == null) throw new System.Exception(lib.Reference + " " + System.Quadcept_.Message(System.LM.Message.E_1313));
+                            if (alter_lib == null) throw new System.Exception(lib.Reference + " " + System.Renrano_.Message(System.LM.Message.E_1313));
 
                             // The alternate part is written under the original part's reference so
                             // the line maps to the same position. This assigns onto the object

@@ -73,10 +73,10 @@ namespace Renrano.Data.IO
 			if (!element_attribute.IsIncludePlacementSide())
 				return true;
 			var icon = Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning;
-			var message = System.Quadcept_.Message(TextMessage.CBMPlacementSideValue);
+			var message = System.Renrano_.Message(TextMessage.Mes_CbmUploadPlacementSideAnnotationInfo);
 			if (element_attribute.IsEmptyPlacementSideExist())
 			{
-				message = System.Quadcept_.Message(TextMessage.CBMElementPlacementSideValue);
+				message = System.Renrano_.Message(TextMessage.Mes_CbmUploadPlacementSideMissingWarning);
 				icon = Renrano.Utility.Dialog.MessageDialog.CaptionType.Error;
 			}
 			var result = Renrano.Utility.Dialog.MessageDialog.Show(message, icon, MessageBoxButton.YesNo);

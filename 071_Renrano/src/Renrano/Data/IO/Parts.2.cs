@@ -1,5 +1,5 @@
 using System;
-using System.Quadcept_;
+using System.Renrano_;
 using System.IO;
 using System.Linq;
 using System.Data.SQLite;

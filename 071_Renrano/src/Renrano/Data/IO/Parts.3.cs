@@ -45,14 +45,14 @@ namespace Renrano.Data.IO
 						(bool hasProb, string ver1, string ver2) = GetRevisionConflict(path);
 						if (hasProb)
 						{
-							if (MessageDialog.Show(LM.Message.Dialog_AlertMessageIfHasConflict.Message().F(ver1, ver2), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+							if (MessageDialog.Show(LM.Message.Mes_Ccm2ChangeLibraryCacheAlertMessage.Message().F(ver1, ver2), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 							{
 								ImportToCurrentProject(path);
 							}
 						}
 						else
 						{
-							string message = LM.Message.DocumentParts_IfConflictFoundAndConfirm_MessageForCurrentProjectHasPriority.Message().F(viewName);
+							string message = LM.Message.Mes_ForciblyUseLibraryCache.Message().F(viewName);
 							if (isPopup)
 							{
 								MessageDialog.Show(message);
@@ -91,7 +91,7 @@ namespace Renrano.Data.IO
 					{
 						string msg = string.Empty;
 						string text2 = GetDefaultSourceName();
-						msg = LM.Message.DocumentParts_IfConflictFoundAndConfirm_MessageForPathTagKeyHasConflict.Message().F(text2, viewName);
+						msg = LM.Message.Mes_ForciblyUseMasterdb.Message().F(text2, viewName);
 						if (isPopup)
 						{
 							MessageDialog.Show(msg);
@@ -273,7 +273,7 @@ namespace Renrano.Data.IO
 			case Header.Spatials.master:
 				if (IsMasterReadOnlyMode)
 				{
-					MessageDialog.Show(LM.Message.Dialog_AlertMessageIfItHasNoAuthForData.Message().F("master-db", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(LM.Message.Mes_CannotEditMasterdb.Message().F("master-db", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
 					return true;
 				}
 				return false;
@@ -281,14 +281,14 @@ namespace Renrano.Data.IO
 				// Project cache data is locked only when a CCM copy of it also exists.
 				if (!EditableUcrOrCcmAttributeInLibraryCache && UseCcm2IO && Ccm2IO.Exists(ioheader))
 				{
-					MessageDialog.Show(LM.Message.Dialog_AlertMessageIfItHasNoAuthForData.Message().F("CCM", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(LM.Message.Mes_CannotEditMasterdb.Message().F("CCM", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
 					return true;
 				}
 				return false;
 			case Header.Spatials.ucr:
 				if (!EditableUcrOrCcmAttribute)
 				{
-					MessageDialog.Show(LM.Message.Dialog_AlertMessageIfItHasNoAuthForData.Message().F("UCR", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(LM.Message.Mes_CannotEditMasterdb.Message().F("UCR", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
 					return true;
 				}
 				return false;
@@ -300,7 +300,7 @@ namespace Renrano.Data.IO
 				}
 				if (!EditableUcrOrCcmAttribute)
 				{
-					MessageDialog.Show(LM.Message.Dialog_AlertMessageIfItHasNoAuthForData.Message().F("CCM", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(LM.Message.Mes_CannotEditMasterdb.Message().F("CCM", $"{Header.SubTypeToViewName(ioheader.SubType)}"), MessageDialog.CaptionType.Error);
 					return true;
 				}
 				return false;

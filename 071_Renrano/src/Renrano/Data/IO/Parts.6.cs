@@ -262,17 +262,17 @@ namespace Renrano.Data.IO
             {
                 switch (subtype)
                 {
-                    case SubTypes.projects: return Renrano_.Message(LM.String.Projects);
-                    case SubTypes.libraries: return Renrano_.Message(LM.String.Libraries);
-                    case SubTypes.symbols: return Renrano_.Message(LM.String.Symbols);
-                    case SubTypes.pins: return Renrano_.Message(LM.String.Pins);
-                    case SubTypes.port_pins: return Renrano_.Message(LM.String.PortPins);
-                    case SubTypes.power_pins: return Renrano_.Message(LM.String.PowerPins);
-                    case SubTypes.frames: return Renrano_.Message(LM.String.Frames);
-                    case SubTypes.foot_prints: return Renrano_.Message(LM.String.FootPrints);
-                    case SubTypes.ipc_foot_prints: return Renrano_.Message(LM.String.IPCFootPrints);
-                    case SubTypes.solids: return Renrano_.Message(LM.String.Solids);
-                    case SubTypes.deviceblocks: return Renrano_.Message(LM.String.DeviceBlocks);
+                    case SubTypes.projects: return Renrano_.Message(LM.String.Str_Project);
+                    case SubTypes.libraries: return Renrano_.Message(LM.String.Str_Library);
+                    case SubTypes.symbols: return Renrano_.Message(LM.String.Str_Symbol);
+                    case SubTypes.pins: return Renrano_.Message(LM.String.Str_Pin);
+                    case SubTypes.port_pins: return Renrano_.Message(LM.String.Str_PortPin);
+                    case SubTypes.power_pins: return Renrano_.Message(LM.String.Str_PowerPin);
+                    case SubTypes.frames: return Renrano_.Message(LM.String.Str_Frame);
+                    case SubTypes.foot_prints: return Renrano_.Message(LM.String.Str_FootPrint);
+                    case SubTypes.ipc_foot_prints: return Renrano_.Message(LM.String.Str_DataSymbol);
+                    case SubTypes.solids: return Renrano_.Message(LM.String.Str_Solid);
+                    case SubTypes.deviceblocks: return Renrano_.Message(LM.String.Str_DeviceBlock);
 
                     // The envs and none values have no view name and return null.
                     default: return null;
@@ -644,7 +644,7 @@ namespace Renrano.Data.IO
                 // is never shown without a label.
                 if (String_.IsEmpty(this.Name))
                 {
-                    entity.Name = Renrano_.Message(LM.String.NotFound);
+                    entity.Name = Renrano_.Message(LM.String.Str_NotFound);
                 }
                 else
                 {
@@ -712,7 +712,7 @@ namespace Renrano.Data.IO
                 {
                     ID = header.ID,
                     Path = header.Path,
-                    Name = Name ?? Renrano_.Message(LM.String.NotFound),
+                    Name = Name ?? Renrano_.Message(LM.String.Str_NotFound),
                     IsNotFound = true
                 };
 

@@ -57,7 +57,7 @@ namespace Renrano.Data.IO
                         // ticks, the minimum DateTime, before conversion to local time.
                         var created_at = DateTime.FromBinary(filelock.Fields.At("created_at_ticks").OrDefault<long>(0)).ToLocalTime();
 
-                        var locked_footer_message_of_click = Renrano_.Message(LM.Message._0121_c_ell_is_being_edited_by_co_omma_lock_time_ll, host_name, user_id, Renrano_.Message(LM.String.DateTimeFormat, created_at));//"{0} ({1}) - {2}";
+                        var locked_footer_message_of_click = Renrano_.Message(LM.Message.Mes_GetLockedInfoTemplate, host_name, user_id, Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, created_at));//"{0} ({1}) - {2}";
 
                         r.Locked_signature = filelock.Fields.At("lock-user_signature");
                         r.Locked_session = filelock.Fields.At("lock-session");
@@ -102,7 +102,7 @@ namespace Renrano.Data.IO
                         {
                             filelock.Lock(new Dictionary<string, string>() {
                             { "model", "" },
-                            { "created_at", Renrano_.Message(LM.String.DateTimeFormat, create_time) },
+                            { "created_at", Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, create_time) },
                             { "created_at_ticks", create_time.ToUniversalTime().Ticks.ToString() },
                             { "lock-session", ApplicationPath.CurrentSessionToken },
                             { "lock-host_name", Dns.GetHostName() },
@@ -130,13 +130,13 @@ namespace Renrano.Data.IO
                                     var user_id = filelock.Fields.At("lock-user_id");
                                     var created_at = DateTime.FromBinary(filelock.Fields.At("created_at_ticks").OrDefault<long>(0)).ToLocalTime();
 
-                                    var locked_footer_message_of_click = Renrano_.Message(LM.Message._0121_c_ell_is_being_edited_by_co_omma_lock_time_ll, host_name, user_id, Renrano_.Message(LM.String.DateTimeFormat, created_at));//"{0} ({1}) - {2}";
+                                    var locked_footer_message_of_click = Renrano_.Message(LM.Message.Mes_GetLockedInfoTemplate, host_name, user_id, Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, created_at));//"{0} ({1}) - {2}";
 
                                     string message = "";
 
                                     string fileName = filePath;
 
-                                    string notice = $"{Renrano_.Message(LM.Message._0130_c_ell_ll_is_being_edited, message, fileName)}\r\n\r\n{locked_footer_message_of_click}";
+                                    string notice = $"{Renrano_.Message(LM.Message.Mes_FailedOpenBecauseOfObjectLocked, message, fileName)}\r\n\r\n{locked_footer_message_of_click}";
 
                                     MessageDialog.Show(notice, MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
                                     return false;
@@ -147,7 +147,7 @@ namespace Renrano.Data.IO
                         catch { }
                         // Reached when the lock file could not be read at all, so no holder can be
                         // named.
-                        MessageDialog.Show(Renrano_.Message(LM.Message._0129_c_alert_failed_file_lock), MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_FailedGetFileLock), MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
                     }
                     return false;
                 }
@@ -183,7 +183,7 @@ namespace Renrano.Data.IO
                             var user_signature = filelock.Fields.At("lock-user_signature");
                             var created_at = DateTime.FromBinary(filelock.Fields.At("created_at_ticks").OrDefault<long>(0)).ToLocalTime();
 
-                            var locked_footer_message_of_click = Renrano_.Message(LM.Message._0121_c_ell_is_being_edited_by_co_omma_lock_time_ll, host_name, user_id, Renrano_.Message(LM.String.DateTimeFormat, created_at));//"{0} ({1}) - {2}";
+                            var locked_footer_message_of_click = Renrano_.Message(LM.Message.Mes_GetLockedInfoTemplate, host_name, user_id, Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, created_at));//"{0} ({1}) - {2}";
 
                             if (force && unlock_dial)
                             {
@@ -193,17 +193,17 @@ namespace Renrano.Data.IO
                                 if (filelock.Fields.At("model").IsEmpty() == false)
                                 {
                                     //modelは廃止
-                                    MessageDialog.Show($"{Renrano_.Message(LM.Message._0170_c_model_information_has_been_rewritten_propagation)}\r\n\r\n{locked_footer_message_of_click}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
+                                    MessageDialog.Show($"{Renrano_.Message(LM.Message.Mes_FailedUnLockBecauseOfObjectLocked)}\r\n\r\n{locked_footer_message_of_click}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
                                     return false;
                                 }
                                 else
                                 {
-                                    notice = $"{Renrano_.Message(LM.Message._0156_c_will_be_released_by_force)}\r\n\r\n{locked_footer_message_of_click}";
+                                    notice = $"{Renrano_.Message(LM.Message.Mes_ConfirmOpenBecauseOfObjectLocked)}\r\n\r\n{locked_footer_message_of_click}";
                                     // The wording differs when the lock being forced away is the
                                     // current user's own.
                                     if (user_signature == ApplicationPath.CurrentUserSignature)
                                     {
-                                        notice = $"{Renrano_.Message(LM.Message._0145_c_open_force_release_the_file_after_ssignment)}\r\n\r\n{locked_footer_message_of_click}";
+                                        notice = $"{Renrano_.Message(LM.Message.Mes_ConfirmOpenBecauseOfObjectLockedWithMine)}\r\n\r\n{locked_footer_message_of_click}";
                                     }
                                     if (MessageDialog.Show(notice, MessageDialog.CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) return false;
                                 }
@@ -222,19 +222,19 @@ namespace Renrano.Data.IO
                                     // Each failure is shown and then rethrown, but the outer catch
                                     // logs it, so the caller only sees false.
                                     if (silent == false)
-                                        MessageDialog.Show($"{Renrano_.Message(LM.Message._0170_c_model_information_has_been_rewritten_propagation)}\r\n\r\n{locked_footer_message_of_click}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
+                                        MessageDialog.Show($"{Renrano_.Message(LM.Message.Mes_FailedUnLockBecauseOfObjectLocked)}\r\n\r\n{locked_footer_message_of_click}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
                                     throw;
                                 }
                                 catch (IOException ex)
                                 {
                                     if (silent == false)
-                                        MessageDialog.Show($"{Renrano_.Message(LM.Message._0155_c_tried_to_delete_the_yesn_nclusive_but_it_failed_hope_ll_message)}\r\n\r\n{ex.Message}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
+                                        MessageDialog.Show($"{Renrano_.Message(LM.Message.Mes_FailedUnLock)}\r\n\r\n{ex.Message}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
                                     throw;
                                 }
                                 catch (Exception ex)
                                 {
                                     if (silent == false)
-                                        MessageDialog.Show($"{Renrano_.Message(LM.Message._0157_c_release_message_locking_file_failed)}\r\n\r\n{ex.Message}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
+                                        MessageDialog.Show($"{Renrano_.Message(LM.Message.Mes_FailedUnLock)}\r\n\r\n{ex.Message}", MessageDialog.CaptionType.Question, MessageBoxButton.OK);
                                     throw;
                                 }
 
@@ -297,7 +297,7 @@ namespace Renrano.Data.IO
 
                 string fileName = FilePath;
 
-                string notice = $"{Renrano_.Message(LM.Message._0130_c_ell_ll_is_being_edited, message, fileName)}\r\n\r\n{Locked_footer_message}";
+                string notice = $"{Renrano_.Message(LM.Message.Mes_FailedOpenBecauseOfObjectLocked, message, fileName)}\r\n\r\n{Locked_footer_message}";
 
                 MessageDialog.Show(notice, MessageDialog.CaptionType.Alert, MessageBoxButton.OK);
             }

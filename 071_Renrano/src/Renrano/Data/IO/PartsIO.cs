@@ -877,7 +877,7 @@ namespace Renrano.Data.IO
 			InvalidDBVersionException ex4 = ex as InvalidDBVersionException;
 			if (ex4 != null)
 			{
-				if (MessageDialog.Show(Renrano_.Message(LM.Message.InvalidDBVersion, ex4.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+				if (MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Confirm_InvalidDBVersionException, ex4.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
 				{
 					return;
 				}
@@ -887,7 +887,7 @@ namespace Renrano.Data.IO
 				Web.PartsResponse updaters = Helper.GetUpdaters();
 				if (updaters == null)
 				{
-					MessageDialog.Show(Renrano_.Message(LM.Message.UpdateInfoUnavailable), MessageDialog.CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.Mes_UpdateError), MessageDialog.CaptionType.Error);
 					return;
 				}
 				string lastVersion = AppVerInfo.LastVersion;
@@ -905,7 +905,7 @@ namespace Renrano.Data.IO
 						}
 						catch
 						{
-							MessageDialog.Show(Renrano_.Message(LM.Message.InstallerFailed), MessageDialog.CaptionType.Error);
+							MessageDialog.Show(Renrano_.Message(LM.Message.Mes_UpdateError), MessageDialog.CaptionType.Error);
 						}
 						return;
 					}
@@ -926,23 +926,23 @@ namespace Renrano.Data.IO
 					}
 					catch
 					{
-						MessageDialog.Show(Renrano_.Message(LM.Message.InstallerFailed), MessageDialog.CaptionType.Error);
+						MessageDialog.Show(Renrano_.Message(LM.Message.Mes_UpdateError), MessageDialog.CaptionType.Error);
 					}
 					return;
 				}
-				MessageDialog.Show(Renrano_.Message(LM.Message.AlreadyLatestVersion), MessageDialog.CaptionType.Information);
+				MessageDialog.Show(Renrano_.Message(LM.Message.Mes_ItIsLatestVersionAlready), MessageDialog.CaptionType.Information);
 				return;
 			}
 			ReadonlyFileAccessException ex5 = ex as ReadonlyFileAccessException;
 			if (ex5 != null)
 			{
-				MessageDialog.Show(Renrano_.Message(LM.Message.ReadonlyFileAccess, ex5.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+				MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Confirm_ReadonlyFileAccessException, ex5.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
 				return;
 			}
 			InterruptFileMomentDifferenceException ex6 = ex as InterruptFileMomentDifferenceException;
 			if (ex6 != null)
 			{
-				MessageDialog.Show(Renrano_.Message(LM.Message.FileChangedByOther, ex6.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+				MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Confirm_InterruptFileMomentDifferenceException, ex6.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
 				return;
 			}
 			if (ex is CancelException)
@@ -952,21 +952,21 @@ namespace Renrano.Data.IO
 			TransactionFailedException ex7 = ex as TransactionFailedException;
 			if (ex7 != null)
 			{
-				MessageDialog.Show(Renrano_.Message(LM.Message.TransactionFailed, ex7.Message), MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Exception_TransactionError, ex7.Message), MessageDialog.CaptionType.Error);
 				return;
 			}
 			ApplicationLockException ex8 = ex as ApplicationLockException;
 			if (ex8 != null)
 			{
-				string text2 = Renrano_.Message(LM.Message.UnexpectedError, ex8.Message);
+				string text2 = Renrano_.Message(LM.Message.Mes_NotifyError, ex8.Message);
 				// Lock types other than these two keep the generic unexpected-error text.
 				switch (ex8.LockType)
 				{
 				case ApplicationLock.LockTypes.SimpleNetwork:
-					text2 = Renrano_.Message(LM.Message.SimpleNetworkLocked);
+					text2 = Renrano_.Message(LM.Message.Mes_Confirm_ApplicationLockException_access_qdb);
 					break;
 				case ApplicationLock.LockTypes.MasterDB:
-					text2 = Renrano_.Message(LM.Message.MasterDBLocked);
+					text2 = Renrano_.Message(LM.Message.Mes_Confirm_ApplicationLockException_access_qdb);
 					break;
 				}
 				MessageDialog.Show(text2, MessageDialog.CaptionType.Error);
@@ -975,14 +975,14 @@ namespace Renrano.Data.IO
 			System.Data.SQLite.SQLiteException ex9 = ex as System.Data.SQLite.SQLiteException;
 			if (ex9 != null)
 			{
-				string text = Renrano_.Message(LM.Message.SQLiteError, ex9.Message);
+				string text = Renrano_.Message(LM.Message.Mes_Confirm_SQLiteException, ex9.Message);
 				// The SQLite message is shown a second time below the localized text, so the raw
 				// detail remains visible even if the localized template omits it.
 				text = "{0}\r\n\r\n{1}".F(text, ex9.Message);
 				MessageDialog.Show(text, MessageDialog.CaptionType.Error);
 				return;
 			}
-			MessageDialog.Show(Renrano_.Message(LM.Message.UnexpectedError, ex.Message), MessageDialog.CaptionType.Error);
+			MessageDialog.Show(Renrano_.Message(LM.Message.Mes_NotifyError, ex.Message), MessageDialog.CaptionType.Error);
 			Helper.SendErrorReport(ex);
 		}
 	}

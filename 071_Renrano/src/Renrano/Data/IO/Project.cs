@@ -1,5 +1,5 @@
 using System;
-using LM = System.Quadcept_;
+using LM = System.Renrano_;
 using LME = System.Quadcept_.Error;
 using LMS = System.Quadcept_.Success;
 using LMW = System.Quadcept_.Warning;
@@ -135,7 +135,7 @@ namespace Renrano.Data.IO
                 case System.IO.IOException io_ex:
                     {
                         MessageDialog.Show(
-                                            Quadcept_.Message(
+                                            Renrano_.Message(
                                                 LM.In_v5_91.Q8B0B42F349CE82A298538FDB4FABED7B_CPM_というIOが正しく動作しませんでした_IOオブジェクトにはServiceを使用します_ex__0,
                                                 io_ex.Message
                                                 ),
@@ -146,7 +146,7 @@ namespace Renrano.Data.IO
                 case System.UnauthorizedAccessException exception:
                     {
                         MessageDialog.Show(
-                                            Quadcept_.Message(
+                                            Renrano_.Message(
                                                 LM.In_v5_91.QB6CC596B342910E90E7ECBAF9F869F93_アクセス権限が不正です_管理者に確認してください,
                                                 exception.Message
                                                 ),
@@ -157,7 +157,7 @@ namespace Renrano.Data.IO
                 default:
                     {
                         MessageDialog.Show(
-                                            Quadcept_.Message(
+                                            Renrano_.Message(
                                                 LM.In_v5_91.Q9EB0D9DFE4C1285523ABBDE3AC8999B1_CPM_によりQuadceptを起動することに失敗しました_貴社の設定を確認してください_ex__0,
                                                 ex.Message
                                                 ),

@@ -1,4 +1,4 @@
-using LM = System.Quadcept_;
+using LM = System.Renrano_;
 using LME = System.Quadcept_.Error;
 using LMS = System.Quadcept_.Success;
 using LMW = System.Quadcept_.Warning;

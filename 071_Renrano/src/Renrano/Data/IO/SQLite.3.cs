@@ -72,7 +72,7 @@ namespace Renrano.Data.IO
                             version_v609 = true;
                             if (String_.IsEmpty(BackupDatabase(CurrentState.Path, version)))
                             {
-                                throw new Renrano.Utility.InvalidOperationException(System.Quadcept_.Message(System.LM.Message.インポート元ディレクトリはSQLite3DBへの変換に失敗しました, CurrentState.Path));
+                                throw new Renrano.Utility.InvalidOperationException(System.Renrano_.Message(System.LM.Message.Mes_FailedDataBackup, CurrentState.Path));
                             }
                         }
 
@@ -117,7 +117,7 @@ namespace Renrano.Data.IO
                                 var backuped = BackupDatabase(CurrentState.Path, version);
                                 if (String_.IsEmpty(backuped))
                                 {
-                                    throw new Renrano.Utility.InvalidOperationException(System.Quadcept_.Message(System.LM.Message.インポート元ディレクトリはSQLite3DBへの変換に失敗しました, CurrentState.Path));
+                                    throw new Renrano.Utility.InvalidOperationException(System.Renrano_.Message(System.LM.Message.Mes_FailedDataBackup, CurrentState.Path));
                                 }
                             }
 
@@ -153,7 +153,7 @@ namespace Renrano.Data.IO
                             var backuped = BackupDatabase(CurrentState.Path, version);
                             if (String_.IsEmpty(backuped))
                             {
-                                throw new Renrano.Utility.InvalidOperationException(System.Quadcept_.Message(System.LM.Message.インポート元ディレクトリはSQLite3DBへの変換に失敗しました, CurrentState.Path));
+                                throw new Renrano.Utility.InvalidOperationException(System.Renrano_.Message(System.LM.Message.Mes_FailedDataBackup, CurrentState.Path));
                             }
                         }
 
@@ -197,7 +197,7 @@ namespace Renrano.Data.IO
                             var backuped = BackupDatabase(CurrentState.Path, version);
                             if (String_.IsEmpty(backuped))
                             {
-                                throw new Renrano.Utility.InvalidOperationException(System.Quadcept_.Message(System.LM.Message.インポート元ディレクトリはSQLite3DBへの変換に失敗しました, CurrentState.Path));
+                                throw new Renrano.Utility.InvalidOperationException(System.Renrano_.Message(System.LM.Message.Mes_FailedDataBackup, CurrentState.Path));
                             }
                         }
 
@@ -231,7 +231,7 @@ namespace Renrano.Data.IO
                             var backuped = BackupDatabase(CurrentState.Path, version);
                             if (String_.IsEmpty(backuped))
                             {
-                                throw new Renrano.Utility.InvalidOperationException(System.Quadcept_.Message(System.LM.Message.インポート元ディレクトリはSQLite3DBへの変換に失敗しました, CurrentState.Path));
+                                throw new Renrano.Utility.InvalidOperationException(System.Renrano_.Message(System.LM.Message.Mes_FailedDataBackup, CurrentState.Path));
                             }
                         }
 
@@ -313,7 +313,7 @@ namespace Renrano.Data.IO
                                         var backuped = BackupDatabase(CurrentState.Path, version);
                                         if (String_.IsEmpty(backuped))
                                         {
-                                            throw new Renrano.Utility.InvalidOperationException(System.Quadcept_.Message(System.LM.Message.インポート元ディレクトリはSQLite3DBへの変換に失敗しました, CurrentState.Path));
+                                            throw new Renrano.Utility.InvalidOperationException(System.Renrano_.Message(System.LM.Message.Mes_FailedDataBackup, CurrentState.Path));
                                         }
                                     }
                                 }
@@ -328,7 +328,7 @@ namespace Renrano.Data.IO
                                         var backuped = BackupDatabase(CurrentState.Path, version);
                                         if (String_.IsEmpty(backuped))
                                         {
-                                            throw new Renrano.Utility.InvalidOperationException(System.Quadcept_.Message(System.LM.Message.インポート元ディレクトリはSQLite3DBへの変換に失敗しました, CurrentState.Path));
+                                            throw new Renrano.Utility.InvalidOperationException(System.Renrano_.Message(System.LM.Message.Mes_FailedDataBackup, CurrentState.Path));
                                         }
                                     }
                                 }

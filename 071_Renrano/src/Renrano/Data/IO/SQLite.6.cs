@@ -92,7 +92,7 @@ namespace Renrano.Data.IO
             public SaveProgressListener()
             {
                 _client = ProgressNavigator.CreateNavigator();
-                _client.Navigate = System.Quadcept_.Message(System.LM.Message.QF0398);
+                _client.Navigate = System.Renrano_.Message(System.LM.Message.QF0398);
             }
 
             void IDisposable.Dispose()

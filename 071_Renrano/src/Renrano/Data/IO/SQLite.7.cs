@@ -1,4 +1,4 @@
-using Quadcept_ = System.Quadcept_;
+using Quadcept_ = System.Renrano_;
 using Log = System.Definition.Log;
 using Parts = Renrano.Data.Parts;
 using Extension = Renrano.Utility.Extension;
@@ -161,7 +161,7 @@ namespace Renrano.Data.IO
                 {
                     // A conflict asks the user; only OK lets the save go ahead.
                     case Conflicts.Conflict:
-                        if (MessageDialog.Show(Quadcept_.Message(Message.SaveConflictConfirm), MessageDialog.CaptionType.Information, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
+                        if (MessageDialog.Show(Renrano_.Message(Message.SaveConflictConfirm), MessageDialog.CaptionType.Information, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
                             return true;
                         else
                             return false;
@@ -174,7 +174,7 @@ namespace Renrano.Data.IO
                     // warned and the save is refused.
                     case Conflicts.Empty:
                     case Conflicts.Irregular:
-                        MessageDialog.Show(Quadcept_.Message(Message.SaveCheckFailed), MessageDialog.CaptionType.Warning);
+                        MessageDialog.Show(Renrano_.Message(Message.SaveCheckFailed), MessageDialog.CaptionType.Warning);
                         return false;
                     default:
                         return true;

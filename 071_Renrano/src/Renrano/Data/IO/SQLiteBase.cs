@@ -66,7 +66,7 @@ namespace Renrano.Data.IO
                 // ElementAtOrDefault yields null when SQL passes no argument, so the message still
                 // formats.
                 var name = args.ElementAtOrDefault(0);
-                return Renrano_.Message(Ln.copy_name, name);
+                return Renrano_.Message(Ln.Str_PartsCopy, name);
             }
         }
 

@@ -351,7 +351,7 @@ namespace Renrano.Data.IO
                                     additional.ExecuteNonQuery("update objects set id = @id, conflict_id = @conflict_id, name = name || @suffix where id = @conflict_id",
                                         new SQLiteParameter() { DbType = DbType.String, ParameterName = "id", Value = new_id },
                                         new SQLiteParameter() { DbType = DbType.String, ParameterName = "conflict_id", Value = conflict_id },
-                                        new SQLiteParameter() { DbType = DbType.String, ParameterName = "suffix", Value = Renrano_.Message(System.LM.String.ConflictFileLocal) }
+                                        new SQLiteParameter() { DbType = DbType.String, ParameterName = "suffix", Value = Renrano_.Message(System.LM.String.Str_MyArea_ConflictFilePrefix) }
                                     );
                                     additional.ExecuteNonQuery("update project_nodes set parent = @id where parent = @conflict_id",
                                         new SQLiteParameter() { DbType = DbType.String, ParameterName = "id", Value = new_id },

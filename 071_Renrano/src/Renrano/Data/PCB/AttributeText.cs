@@ -297,7 +297,7 @@ namespace Renrano.Data.PCB
             var (ismatch, index) = text_matchable.IsMatch(this.SharedText);
             if (ismatch)
             {
-                yield return new SearchResult(index, Renrano_.Message(LM.String.GraphicItem_AttributeName) + ":" + this.SharedAttribute, this.SharedText, this);
+                yield return new SearchResult(index, Renrano_.Message(LM.String.Str_Attribute) + ":" + this.SharedAttribute, this.SharedText, this);
             }
         }
 

@@ -49,11 +49,11 @@ namespace Renrano.Data.PCB
                 var link_root = _is_link_root ? "○" : "×";
                 var link_symbol = _is_link_symbol ? "○" : "×";
                 var link_attribute = _is_link_attribute ? "○" : "×";
-                return Renrano_.Message(LM.String.Root) + ":" + link_root + " " + Renrano_.Message(LM.String.Symbol) + ":" + link_symbol + " " + Renrano_.Message(LM.String.Attribute) + ":" + link_attribute;
+                return Renrano_.Message(LM.String.Str_Library) + ":" + link_root + " " + Renrano_.Message(LM.String.Str_Symbol) + ":" + link_symbol + " " + Renrano_.Message(LM.String.Str_Attribute) + ":" + link_attribute;
             }
             // A non-library footprint reports only the root flag, under the Symbol label.
             var root = _is_link_root ? "○" : "×";
-            return Renrano_.Message(LM.String.Symbol) + ":" + root;
+            return Renrano_.Message(LM.String.Str_Symbol) + ":" + root;
         }
     }
 }

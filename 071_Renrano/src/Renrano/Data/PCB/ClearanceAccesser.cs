@@ -202,7 +202,7 @@ namespace Renrano.Data.PCB
                     var _v = _rule.DifferentialPair.GetDifferencialPairGap(obj1.SharedNetName, obj2.SharedNetName,layer);
                     if(_v != null)
                     {
-                        return System.Quadcept_.Message(System.LM.String.ClearanceAccesser__差動ペア);
+                        return System.Renrano_.Message(System.LM.String.Str_PCBDRCSetting_DifferentialPair);
                     }
                 }
             }

@@ -162,7 +162,7 @@ namespace Renrano.Data.PCB
         [IgnoreDataMember]
         public override string LayerType
         {
-            get { return LM.GetResource(LM.String.Common_ConductiveLayer); }
+            get { return LM.GetResource(LM.String.Str_Electrical); }
         }
 
         [DataMember]

@@ -494,7 +494,7 @@ namespace Renrano.Data.PCB
                 // Loads the footprint body on every read, which can be costly; if it is not found
                 // a localized message is returned instead of a name.
                 var footprint = Parts.LoadPcbBodyToPlace(this.Path, null, null, false, true, false) as FootPrint;
-                if (footprint == null) return Renrano_.Message(LM.String.FootPrintNotFound);
+                if (footprint == null) return Renrano_.Message(LM.String.Str_NotFound);
                 var header = Parts.Header.Create(footprint.Path, null);
                 return header == null ? string.Empty : header.Spatial.ToViewName();
             }

@@ -599,7 +599,7 @@ namespace Renrano.Data.PCB
         {
             // The message is formatted with the layer view name first and the physical layer name
             // second.
-            return System.Quadcept_.Message((System.LM.String)510, new object[] { layer_type.ViewName, layer.SharedName });
+            return System.Renrano_.Message((System.LM.String)510, new object[] { layer_type.ViewName, layer.SharedName });
         }
         #endregion
         #region GetPairLayerNoTable   上下を入れ替えた場合の回路基板層の対応テーブル

@@ -178,10 +178,10 @@ namespace Renrano.Data.PCB {
         
         public List<string> GetResultText(string unit) {
             List<string> result = new List<string>();
-            result.Add(System.Quadcept_.Message(System.LM.String.Measure));
-            result.Add(String_.F(System.Quadcept_.Message(System.LM.String.MeasureLength), new object[] { Getvalue(unit) }));
-            result.Add(String_.F(System.Quadcept_.Message(System.LM.String.MeasureX), new object[] { Getstartpoint(unit) }));
-            result.Add(String_.F(System.Quadcept_.Message(System.LM.String.MeasureY), new object[] { Getendpoint(unit) }));
+            result.Add(System.Renrano_.Message(System.LM.String.Str_MeasureResultTextTitle));
+            result.Add(String_.F(System.Renrano_.Message(System.LM.String.Str_MeasureResultTextValue), new object[] { Getvalue(unit) }));
+            result.Add(String_.F(System.Renrano_.Message(System.LM.String.Str_MeasureResultTextX), new object[] { Getstartpoint(unit) }));
+            result.Add(String_.F(System.Renrano_.Message(System.LM.String.Str_MeasureResultTextY), new object[] { Getendpoint(unit) }));
             result.Add(System.LM.GetResource("-------------------------------------"));
             return result;
         }

@@ -225,7 +225,7 @@ namespace Renrano.Data.PCB
         [XmlIgnore]
         [IgnoreDataMember]
         [ProtoIgnore]
-        public override string LayerType => System.LM.GetResource(System.LM.String.文字列_誘電体);
+        public override string LayerType => System.LM.GetResource(System.LM.String.Str_Insulant);
 
         /// <summary>
         /// Initialize a new instance of the InsulatingPhysicalLayer class

@@ -57,17 +57,17 @@ namespace Renrano.Data.PCB
                 switch (this.SharedName)
                 {
                     case LT_CURSOR:
-                        return LM.GetResource(LM.String.LAYER_CURSOR_Setting);
+                        return LM.GetResource(LM.String.Str_Set_Cursor);
                     case LT_GRID:
-                        return LM.GetResource(LM.String.LAYER_Grid);
+                        return LM.GetResource(LM.String.Str_Set_Grid);
                     case LT_BACKGROUND:
-                        return LM.GetResource(LM.String.LAYER_BackGroundLayer0);
+                        return LM.GetResource(LM.String.Str_Set_BackColor);
                     case LT_HILIGHT:
                         return string.Empty;
                     case LT_ORIGIN:
-                        return LM.GetResource(LM.String.LAYER_ORIGIN_MARK);
+                        return LM.GetResource(LM.String.Str_Set_Origin);
                     case LT_SELECT:
-                        return LM.GetResource(LM.String.LAYER_Select);
+                        return LM.GetResource(LM.String.Str_Set_SelectItem);
                     case LT_SNAP:
                         return string.Empty;
                 }

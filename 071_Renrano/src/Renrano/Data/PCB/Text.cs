@@ -179,7 +179,7 @@ namespace Renrano.Data.PCB {
         public IEnumerable<ISearchResult> Search(ITextMatchable text_matchable) {
             var match_result = text_matchable.IsMatch(this.SharedText);
             if (!match_result.Item1) yield break;
-            yield return new SearchResult(match_result.Item2, Renrano_.Message(System.LM.String.OBJECTTYPE_TEXT), this.SharedText, this);
+            yield return new SearchResult(match_result.Item2, Renrano_.Message(System.LM.String.Str_Text), this.SharedText, this);
         }
 
         public override void Convert(Renrano.Data.Web.FootPrint.Model from_ver, string type) => VersionConverter.Convert(from_ver, type, this);

@@ -52,7 +52,7 @@ namespace Renrano.Data.SchematicProjectInfoItem
 			switch (def_attr?.ToBitType())
 			{
 				case DefinitionedAttribute.BitType.PartsName:
-					return Renrano_.Message(System.LM.String.LibraryNotFound, string.Empty);
+					return Renrano_.Message(System.LM.String.Str_NotFoundAndName, string.Empty);
 				case DefinitionedAttribute.BitType.GenericHref:
 				case DefinitionedAttribute.BitType.FilePath:
 				case DefinitionedAttribute.BitType.BomGroupName:

@@ -160,7 +160,7 @@ namespace Renrano.Data.Spice
 			// stored in their entry.
 			Dictionary<string, AsyCacheEntry> new_cache_dictionary = new Dictionary<string, AsyCacheEntry>();
 
-			using (var navi_client = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.RecreatingCache), null))
+			using (var navi_client = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Mes_Updating), null))
 			{
 				using (var navi_sub_client = navi_client.CreateSubNavigator(1, _cache_dictionary.Count))
 				{

@@ -93,7 +93,7 @@ namespace Renrano.Data.Spice
 
         private void AddSpiceIdError()
         {
-            _errors.Add(Renrano_.Message(LM.String.T_ErrorNetListComponentSpiceIDNotFound));
+            _errors.Add(Renrano_.Message(LM.String.Str_SpiceNetListError_UndefinedItem));
         }
     }
 }

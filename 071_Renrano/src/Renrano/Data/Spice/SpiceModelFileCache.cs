@@ -177,7 +177,7 @@ namespace Renrano.Data.Spice
 			// are gone simply drop out.
 			Dictionary<string, ModelCacheEntry> new_cache_dictionary = new Dictionary<string, ModelCacheEntry>();
 
-			using (var navi_client = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.RecreatingCache), null))
+			using (var navi_client = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Mes_Updating), null))
 			{
 				using (var navi_sub_client = navi_client.CreateSubNavigator(1, _cache_dictionary.Count))
 				{

@@ -76,7 +76,7 @@ namespace Renrano.Data.Spice
 
             if (_component.Pins.Count < _pin_order.MinPinNum)
             {
-                errors.Add(System.Quadcept_.Message(1234).F(_component.Pins.Count, _pin_order.MinPinNum));
+                errors.Add(System.Renrano_.Message(1234).F(_component.Pins.Count, _pin_order.MinPinNum));
                 return false;
             }
 
@@ -87,7 +87,7 @@ namespace Renrano.Data.Spice
                 // 3 distinct orders pass against a maximum of 3.
                 if ((from q in (from p in _component.Pins where p.Value.SpiceOrder.IsPresent() select p) group q by q.Value.SpiceOrder).Count() != _pin_order.MaxPinNum)
                 {
-                    errors.Add(System.Quadcept_.Message(1235).F(_component.Pins.Count, _pin_order.MaxPinNum));
+                    errors.Add(System.Renrano_.Message(1235).F(_component.Pins.Count, _pin_order.MaxPinNum));
                     return false;
                 }
             }

@@ -101,7 +101,7 @@ namespace Renrano.Data.Web
                 }
             }
             return String.Empty;
-            string __default() => (except_not_found ? SerializedName : Renrano_.Message(LM.String.MsgExceptFootPrintNotFound, SerializedName));
+            string __default() => (except_not_found ? SerializedName : Renrano_.Message(LM.String.Str_NotFoundAndName, SerializedName));
         }
 
         /// <summary>  Spatialを更新しIOShadowをセット</summary>

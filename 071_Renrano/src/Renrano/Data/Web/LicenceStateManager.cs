@@ -335,7 +335,7 @@ namespace Renrano.Data.Web
                             catch (WebUnAuthorizedException)
                             {
                                 Logger.Default.Out("session expired");
-                                DocumentSearvice.Send(new DocumentAlertMessage(System.Quadcept_.Message(System.LM.Message.sch_license_release_missed_info_2), DocumentAlertMessage.AlertType.Error));
+                                DocumentSearvice.Send(new DocumentAlertMessage(System.Renrano_.Message(System.LM.Message.Mes_Lic_SessionError), DocumentAlertMessage.AlertType.Error));
                                 return false; // 必要はないけど一応
                             }
                             catch (WebHttp40xException ex)
@@ -346,7 +346,7 @@ namespace Renrano.Data.Web
                                     var status = ex.Responce.StatusCode;
                                     if (status == HttpStatusCode.Forbidden || status == HttpStatusCode.NotFound)
                                     {
-                                        DocumentSearvice.Send(new DocumentAlertMessage(System.Quadcept_.Message(System.LM.Message.sch_license_release_missed_info_1), DocumentAlertMessage.AlertType.Error));
+                                        DocumentSearvice.Send(new DocumentAlertMessage(System.Renrano_.Message(System.LM.Message.Mes_Lic_UnknownError), DocumentAlertMessage.AlertType.Error));
                                         return false; // 必要はないけど一応
                                     }
                                 }
@@ -361,7 +361,7 @@ namespace Renrano.Data.Web
                                 lic.panicSec = 0;
                                 return true;
                             }
-                            DocumentSearvice.Send(new DocumentAlertMessage(System.Quadcept_.Message(System.LM.Message.sch_license_release_missed_info_1), DocumentAlertMessage.AlertType.Error));
+                            DocumentSearvice.Send(new DocumentAlertMessage(System.Renrano_.Message(System.LM.Message.Mes_Lic_UnknownError), DocumentAlertMessage.AlertType.Error));
                             return false;
                         }
                     }
@@ -369,7 +369,7 @@ namespace Renrano.Data.Web
                     {
                         Logger.Default.Out(e.ToString());
                         Logger.Default.Out("continue..");
-                        DocumentSearvice.Send(new DocumentAlertMessage(System.Quadcept_.Message(System.LM.Message.sch_license_release_missed_info_1), DocumentAlertMessage.AlertType.Error));
+                        DocumentSearvice.Send(new DocumentAlertMessage(System.Renrano_.Message(System.LM.Message.Mes_Lic_UnknownError), DocumentAlertMessage.AlertType.Error));
                         return false;
                     }
                     return null;

@@ -1419,7 +1419,7 @@ namespace Renrano.Data.Web
 				string folder = string.Empty, download = string.Empty;
 				using (var fd = _current.State._request.CreateFileDownloader())
                 {
-					fd.Navigate = Renrano_.Message(LM.Message.DownloadingInstaller, product.Name);
+					fd.Navigate = Renrano_.Message(LM.Message.Mes_DownloadRenranoInstaller, product.Name);
 					fd.SaveBaseDirectory = Renrano.Utility.IO.Path.Combine(System.IO.Path.GetTempPath(), "Renrano", "installer", Renrano.Utility.IO.Path.SanitizeFileName(product.Name));
 					fd.SaveOverride = false;
 					fd.UseSubThread = true;
@@ -1763,7 +1763,7 @@ namespace Renrano.Data.Web
 								}
 							}
 
-							MessageDialog.Show(Renrano_.Message(LM.Message.ReportSent), MessageDialog.CaptionType.Notice, MessageBoxButton.OK);
+							MessageDialog.Show(Renrano_.Message(LM.Message.Mes_ThankYouForReporting), MessageDialog.CaptionType.Notice, MessageBoxButton.OK);
 						}
 					}
 				}
@@ -1809,7 +1809,7 @@ namespace Renrano.Data.Web
 					
 					tempFileInfo.Delete();
 
-					MessageDialog.Show(Renrano_.Message(LM.Message.ReportSent), MessageDialog.CaptionType.Notice, MessageBoxButton.OK);
+					MessageDialog.Show(Renrano_.Message(LM.Message.Mes_ThankYouForReporting), MessageDialog.CaptionType.Notice, MessageBoxButton.OK);
 				}
                 catch (Exception ex2)
                 {

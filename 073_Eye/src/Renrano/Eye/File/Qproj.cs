@@ -41,7 +41,7 @@ namespace Renrano.Eye.File
         {
             try
             {
-                using (QFile file = new QFile(this._path, QFile.CompressMode.ReadOnly))
+                using (QFile file = new QFile(this._path, QFile.CompressMode.CompressMode_ProjectFinder))
                 {
                     if (file.IsEntry(EyeConst.QPROJ_ENTRY_NAME_COMPRESS_QDB))
                     {

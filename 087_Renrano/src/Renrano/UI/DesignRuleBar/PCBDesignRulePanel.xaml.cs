@@ -221,7 +221,7 @@ namespace Renrano.UI.DesignRuleBar
                 {
                     var v = doc.LibraryManager.Environment.GridSetting.CurrentGrid.SnapStepX;
                     var tmp = UnitConverterD.Du2SomeUnit(doc.LibraryManager.Environment.Unit, v);
-                    currentGridName = String_.F(System.Quadcept_.Message(System.LM.String.F960_50_00_00_UI_String_CauseString1396), tmp, tmp);
+                    currentGridName = String_.F(System.Renrano_.Message(System.LM.String.F960_50_00_00_UI_String_CauseString1396), tmp, tmp);
                 }
 
                 foreach (var l in list) _vm.GridSettingList.Add(l);
@@ -946,7 +946,7 @@ namespace Renrano.UI.DesignRuleBar
                 return;
             }
             var name = pcb_data.Environment.LayerSetting.GetLayerViewName(change_working_layer.LayerNo, change_working_layer.LayerType);
-            var s = String_.F(System.Quadcept_.Message(System.LM.Message.J00_30_00_01_Msg_Caption027), name);
+            var s = String_.F(System.Renrano_.Message(System.LM.Message.J00_30_00_01_Msg_Caption027), name);
 
             MessengerResources.DocumentSearvice.Send(new DocumentAlertMessage(s, DocumentAlertMessage.AlertType.NONE));
         }

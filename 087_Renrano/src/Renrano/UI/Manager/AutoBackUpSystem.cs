@@ -263,7 +263,7 @@ namespace Renrano.UI.Manager
             {
                 get
                 {
-                    return string.Format(Renrano_.Message(LM.Message.backup_progress_title), Renrano_.Message(LM.String.component));
+                    return string.Format(Renrano_.Message(LM.Message.Mes_RunningAutoBackUp), Renrano_.Message(LM.String.Str_Library));
                 }
             }
 
@@ -369,7 +369,7 @@ namespace Renrano.UI.Manager
             {
                 get
                 {
-                    return string.Format(Renrano_.Message(LM.Message.backup_progress_title), Renrano_.Message(LM.String.symbol));
+                    return string.Format(Renrano_.Message(LM.Message.Mes_RunningAutoBackUp), Renrano_.Message(LM.String.Str_Symbol));
                 }
             }
 
@@ -463,7 +463,7 @@ namespace Renrano.UI.Manager
             {
                 get
                 {
-                    return string.Format(Renrano_.Message(LM.Message.backup_progress_title), Renrano_.Message(LM.String.footprint));
+                    return string.Format(Renrano_.Message(LM.Message.Mes_RunningAutoBackUp), Renrano_.Message(LM.String.Str_FootPrint));
                 }
             }
 
@@ -554,7 +554,7 @@ namespace Renrano.UI.Manager
             {
                 get
                 {
-                    return string.Format(Renrano_.Message(LM.Message.backup_progress_title), Renrano_.Message(LM.String.project));
+                    return string.Format(Renrano_.Message(LM.Message.Mes_RunningAutoBackUp), Renrano_.Message(LM.String.Str_Project));
                 }
             }
 

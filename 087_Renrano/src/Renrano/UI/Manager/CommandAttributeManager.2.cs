@@ -114,13 +114,13 @@ namespace Renrano.UI.Manager
                 {
                     Command = ResourceStrings.GetResourceString(54358),
 
-                    LocalName = LM.GetResource(Menus.PreDefined_Default),
-                    LocalToolTip = LM.GetResource(Menus.PreDefined_Default),
+                    LocalName = LM.GetResource(Menus.Menu_WorkSpace_Default),
+                    LocalToolTip = LM.GetResource(Menus.Menu_WorkSpace_Default),
                     Icon = new CommandAttributeIcon()
                     {
                         ResourceKey = ResourceStrings.GetResourceString(54713)
                     },
-                    ToolTip = new CommandAttributeToolTip(LM.GetResource(Menus.PreDefined_Default), LM.GetResource(ToolTips.PredefinedViewLayouts)),
+                    ToolTip = new CommandAttributeToolTip(LM.GetResource(Menus.Menu_WorkSpace_Default), LM.GetResource(ToolTips.ToolTip_WorkSpace_Default)),
                     EditType = new TypeCondition
                     {
                         Allow = AllEditTypeBits,
@@ -258,12 +258,12 @@ namespace Renrano.UI.Manager
                     Command = ResourceStrings.GetResourceString(54721) + key + ResourceStrings.GetResourceString(54568),
 
                     LocalName = key,
-                    LocalToolTip = LM.GetResource(Menus.Command_Window_WorkSpace),
+                    LocalToolTip = LM.GetResource(Menus.Menu_WorkSpace_Header),
                     Icon = new CommandAttributeIcon()
                     {
                         ResourceKey = ResourceStrings.GetResourceString(54570)
                     },
-                    ToolTip = new CommandAttributeToolTip(LM.GetResource(Menus.Command_Window_WorkSpace), LM.GetResource(ToolTips.Workspace)),
+                    ToolTip = new CommandAttributeToolTip(LM.GetResource(Menus.Menu_WorkSpace_Header), LM.GetResource(ToolTips.ToolTip_WorkSpace_User)),
                     EditType = new TypeCondition
                     {
                         Allow = AllEditTypeBits,

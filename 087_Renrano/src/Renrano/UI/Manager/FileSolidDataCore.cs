@@ -60,11 +60,11 @@ namespace Renrano.UI.Manager
 
 		public void RunInitializationWithProgressDialog(Action<bool?> loaded_callback, string msg = null)
 		{
-			var dialog = ProgressNavigator.CreateProcessingDialog(Renrano_.Message(System.LM.Message.MESSAGE_OVC_LOADING_FILE_DATA));
+			var dialog = ProgressNavigator.CreateProcessingDialog(Renrano_.Message(System.LM.Message.Mes_RunningImport));
 
 			if (string.IsNullOrEmpty(msg))
 			{
-				msg = Renrano_.Message(System.LM.Message.MESSAGE_OVC_LOADING_FILE_DATA);
+				msg = Renrano_.Message(System.LM.Message.Mes_RunningImport);
 			}
 
 			// The order matters. The dialog closes only after the scene is built, and the callback

@@ -1160,48 +1160,48 @@ namespace Renrano.UI.Manager {
 
 			var via_pads_count = DataManager.Objects.ViaStackIDs.Count();
 
-			var footprint_header = new List<string>() { string.Empty, Renrano_.Message(LM.String.Footprint), Renrano_.Message(LM.String.Pad) };
+			var footprint_header = new List<string>() { string.Empty, Renrano_.Message(LM.String.Str_FootPrint), Renrano_.Message(LM.String.Str_TotalPadCount) };
 			var header = new List<string>();
-			header.Add(Renrano_.Message(LM.String.NumberOfNetlist));
-			header.Add(Renrano_.Message(LM.String.NumberOfPins));
-			header.Add(Renrano_.Message(LM.String.NumberOfUnroutedPin));
-			header.Add(Renrano_.Message(LM.String.NumberOfRoutedPin));
-			header.Add(Renrano_.Message(LM.String.RoutingRate));
-			header.Add(Renrano_.Message(LM.String.NumberOfRat));
-			header.Add(Renrano_.Message(LM.String.NumberOfPads));
-			header.Add(Renrano_.Message(LM.String.NumberOfPins_Pads_Vias));
-			header.Add(Renrano_.Message(LM.String.NumberOfDummypins_Vias));
-			header.Add(Renrano_.Message(LM.String.NumberOfVia));
+			header.Add(Renrano_.Message(LM.String.Str_NetCount));
+			header.Add(Renrano_.Message(LM.String.Str_PinCount));
+			header.Add(Renrano_.Message(LM.String.Str_UnRoutedPinPairCount));
+			header.Add(Renrano_.Message(LM.String.Str_RoutedPinPairCount));
+			header.Add(Renrano_.Message(LM.String.Str_RoutedPinPairOccupancy));
+			header.Add(Renrano_.Message(LM.String.Str_UnRoutedCount));
+			header.Add(Renrano_.Message(LM.String.Str_PadCount));
+			header.Add(Renrano_.Message(LM.String.Str_PadstackCount));
+			header.Add(Renrano_.Message(LM.String.Str_SinglePadCount));
+			header.Add(Renrano_.Message(LM.String.Str_ViaCount));
 
 			var footprint_header_to_format = MathText.SetTab(footprint_header.ToArray());
 			var header_to_format = MathText.SetTab(header.ToArray());
 
 			var sb = new StringBuilder();
 			sb.AppendLine("▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼");
-			sb.AppendLine("　" + Renrano_.Message(LM.String.Component));
+			sb.AppendLine("　" + Renrano_.Message(LM.String.Str_Library));
 			sb.AppendLine("▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼");
 
 			sb.AppendLine(string.Format(ResourceStrings.GetResourceString(46578), footprint_header_to_format[string.Empty], Renrano_.Message(LM.String.Side1_Side2_Sum)));
-			sb.AppendLine(string.Format("  {0}   {1,7}  {2, 8}  {3, 8}", footprint_header_to_format[Renrano_.Message(LM.String.Footprint)], top_footprint_count, bottom_footprint_count, top_footprint_count + bottom_footprint_count));
-			sb.AppendLine(string.Format("  {0}   {1,7}  {2, 8}  {3, 8}", footprint_header_to_format[Renrano_.Message(LM.String.Pad)], top_pad_count, bottom_pad_count, top_pad_count + bottom_pad_count));
+			sb.AppendLine(string.Format("  {0}   {1,7}  {2, 8}  {3, 8}", footprint_header_to_format[Renrano_.Message(LM.String.Str_FootPrint)], top_footprint_count, bottom_footprint_count, top_footprint_count + bottom_footprint_count));
+			sb.AppendLine(string.Format("  {0}   {1,7}  {2, 8}  {3, 8}", footprint_header_to_format[Renrano_.Message(LM.String.Str_TotalPadCount)], top_pad_count, bottom_pad_count, top_pad_count + bottom_pad_count));
 			sb.AppendLine();
 
 			sb.AppendLine("▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼");
-			sb.AppendLine("　" + Renrano_.Message(LM.String.Routing));
+			sb.AppendLine("　" + Renrano_.Message(LM.String.Str_RouteInfo));
 			sb.AppendLine("▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼");
 
-			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.NumberOfNetlist)], net_count));
-			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.NumberOfPins)], pin_count));
-			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.NumberOfUnroutedPin)], un_connected_pin_count));
-			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.NumberOfRoutedPin)], routed_count));
-			sb.AppendLine(string.Format("    {0} :  {1:0.00} %", header_to_format[Renrano_.Message(LM.String.RoutingRate)], (routed_percent.Floor(2))));
-			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.NumberOfRat)], rat_count));
+			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.Str_NetCount)], net_count));
+			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.Str_PinCount)], pin_count));
+			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.Str_UnRoutedPinPairCount)], un_connected_pin_count));
+			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.Str_RoutedPinPairCount)], routed_count));
+			sb.AppendLine(string.Format("    {0} :  {1:0.00} %", header_to_format[Renrano_.Message(LM.String.Str_RoutedPinPairOccupancy)], (routed_percent.Floor(2))));
+			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.Str_UnRoutedCount)], rat_count));
 			sb.AppendLine("▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼▼");
 
-			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.NumberOfPads)], pads_count));
-			sb.AppendLine(string.Format("    {0} :  {1}   {2} = {3},  {4} = {5}", header_to_format[Renrano_.Message(LM.String.NumberOfPins_Pads_Vias)], pin_net_count + pin_not_net_count, Renrano_.Message(LM.String.NET), pin_net_count, Renrano_.Message(LM.String.NOT_NET), pin_not_net_count));
-			sb.AppendLine(string.Format("    {0} :  {1}   {2} = {3},  {4} = {5}", header_to_format[Renrano_.Message(LM.String.NumberOfDummypins_Vias)], dummy_pin_net_count + dummy_pin_not_net_count, Renrano_.Message(LM.String.NET), dummy_pin_net_count, Renrano_.Message(LM.String.NOT_NET), dummy_pin_not_net_count));
-			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.NumberOfVia)], via_pads_count));
+			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.Str_PadCount)], pads_count));
+			sb.AppendLine(string.Format("    {0} :  {1}   {2} = {3},  {4} = {5}", header_to_format[Renrano_.Message(LM.String.Str_PadstackCount)], pin_net_count + pin_not_net_count, Renrano_.Message(LM.String.Str_Net), pin_net_count, Renrano_.Message(LM.String.Str_NoneNet), pin_not_net_count));
+			sb.AppendLine(string.Format("    {0} :  {1}   {2} = {3},  {4} = {5}", header_to_format[Renrano_.Message(LM.String.Str_SinglePadCount)], dummy_pin_net_count + dummy_pin_not_net_count, Renrano_.Message(LM.String.Str_Net), dummy_pin_net_count, Renrano_.Message(LM.String.Str_NoneNet), dummy_pin_not_net_count));
+			sb.AppendLine(string.Format("    {0} :  {1}", header_to_format[Renrano_.Message(LM.String.Str_ViaCount)], via_pads_count));
 
 			return sb.ToStringOrEmpty();
 		}
@@ -1761,7 +1761,7 @@ namespace Renrano.UI.Manager {
 			}
 
 			using (var dialog = RenranoModule.UIDialog.CreateMessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, MessageCaptionType.Information)) {
-				dialog.TopMessage = LM.GetResource(LM.Message.FontNotFound);
+				dialog.TopMessage = LM.GetResource(LM.Message.Mes_UnrecognizedWindowsFontWarning);
 				dialog.ResetColumns();
 				dialog.AddColumn(LM.GetResource(ResourceStrings.GetResourceString(46180)), 76d);
 				dialog.AddColumn(LM.GetResource(ResourceStrings.GetResourceString(46179)), double.NaN);
@@ -1776,7 +1776,7 @@ namespace Renrano.UI.Manager {
 					var is_same_pcb = PCBID == obj.BelongDataCore.PCBID;
 					var row = new Renrano.Utility.Dialog.MessageListDialog.RowArgs();
 					row.CaptionType = MessageCaptionType.Warning;
-					row.Messages = new string[] { ((QType)obj.ItemType).ToDescription(), layer, point, Renrano_.Message(LM.Message.FontNotFound) };
+					row.Messages = new string[] { ((QType)obj.ItemType).ToDescription(), layer, point, Renrano_.Message(LM.Message.Mes_UnrecognizedWindowsFontWarning) };
 					row.SelectAction = () => {
 						// Objects that belong to another board are panned to by their area,
 						// because their IDs mean nothing on this board.

@@ -135,7 +135,7 @@ namespace Renrano.UI.Manager
                 pcb.Pcb3dBodyDraggerService.Pcb3dBodiesEdited -= _scene_controller_edited;
 
             if (string.IsNullOrEmpty(msg))
-                msg = Renrano_.Message(LM.Message.Under_Preparation);
+                msg = Renrano_.Message(LM.Message.Mes_RunningImport);
 
             var builder_dialog = ProgressNavigator.CreateProcessingDialog(msg);
 
@@ -229,7 +229,7 @@ namespace Renrano.UI.Manager
             }
 
             if (string.IsNullOrEmpty(msg))
-                msg = Renrano_.Message(LM.Message.Under_Preparation);
+                msg = Renrano_.Message(LM.Message.Mes_RunningImport);
 
             var builder_dialog = ProgressNavigator.CreateProcessingDialog(msg);
 
@@ -430,7 +430,7 @@ namespace Renrano.UI.Manager
             if (next_scene_controller.Pcb3dBodyDraggerService == null)
                 return;
 
-            string msg = Renrano_.Message(LM.Message.Under_Preparation);
+            string msg = Renrano_.Message(LM.Message.Mes_RunningImport);
 
             var builder_dialog = ProgressNavigator.CreateProcessingDialog(msg);
 
@@ -444,7 +444,7 @@ namespace Renrano.UI.Manager
                 // error appears only after the progress dialog has closed.
                 if (!a)
                 {
-                    MessageDialog.Show(LM.GetResource(LM.Message.File_cant_read), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(LM.GetResource(LM.Message.Mes_ImportError), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                 }
             }
 
@@ -527,11 +527,11 @@ namespace Renrano.UI.Manager
             {
                 using (MessageListDialog listDialog = new(MessageListDialog.ButtonType.OK, MessageCaptionType.Warning))
                 {
-                    listDialog.TopMessage = Renrano_.Message(LM.Message.Load_failed);
+                    listDialog.TopMessage = Renrano_.Message(LM.Message.Mes_FailedReadData);
                     listDialog.ResetColumns();
-                    listDialog.AddColumn(Renrano_.Message(LM.Type.Library_Type), 150);
-                    listDialog.AddColumn(Renrano_.Message(LM.String.Component_with_library), 150);
-                    listDialog.AddColumn(Renrano_.Message(LM.String.File_Name), 200);
+                    listDialog.AddColumn(Renrano_.Message(LM.String.Str_Library), 150);
+                    listDialog.AddColumn(Renrano_.Message(LM.String.Str_LibraryObjectName), 150);
+                    listDialog.AddColumn(Renrano_.Message(LM.String.Str_FileName), 200);
 
                     var missing_components = missing_step_file_record.MissingComponent3dBodyFileRecords;
 
@@ -550,13 +550,13 @@ namespace Renrano.UI.Manager
             {
                 using (MessageListDialog listDialog = new(MessageListDialog.ButtonType.OK, MessageCaptionType.Warning))
                 {
-                    listDialog.TopMessage = Renrano_.Message(LM.Message._3D_Body_Not_Found_Message);
+                    listDialog.TopMessage = Renrano_.Message(LM.Message.Mes_ExportStep_MissingPcb3dBodyStepFileNotice);
 
                     listDialog.ResetColumns();
 
-                    listDialog.AddColumn(Renrano_.Message(LM.String.Added_Path), 150);
+                    listDialog.AddColumn(Renrano_.Message(LM.String.Str_Path), 150);
 
-                    listDialog.AddColumn(Renrano_.Message(LM.String.File_Name), 200);
+                    listDialog.AddColumn(Renrano_.Message(LM.String.Str_FileName), 200);
 
                     var missing_components = missing_step_file_record.MissingPcb3dBodyFileRecords;
 

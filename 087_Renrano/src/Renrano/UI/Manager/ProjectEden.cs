@@ -425,7 +425,7 @@ namespace Renrano.UI.Manager
                         {
                             apple.IsNotFound = true;
                             //指定したキー(ID又はpath)に対応するプロジェクトは存在しない
-                            Utility.Dialog.MessageDialog.Show(LM.GetResource(LM.Message.プロジェクトが存在しません), Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OK);
+                            Utility.Dialog.MessageDialog.Show(LM.GetResource(LM.Message.Mes_PathNotFoundProject), Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OK);
                             return false;
                         }
                         new Command.MainFrame.DetailCommand.CpmReadProjectCommand().Execute(this._main_window, cpa.CpmCadProjectId);
@@ -444,13 +444,13 @@ namespace Renrano.UI.Manager
                             {
                                 apple.IsNotFound = true;
                                 //指定したキー(ID又はpath)に対応するプロジェクトは存在しない
-                                Utility.Dialog.MessageDialog.Show(LM.GetResource(LM.Message.プロジェクトが存在しません), Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OK);
+                                Utility.Dialog.MessageDialog.Show(LM.GetResource(LM.Message.Mes_PathNotFoundProject), Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OK);
                                 break;
                             }
                         }
                         else if (info.Exists is false)
                         {
-                            Utility.Dialog.MessageDialog.Show(LM.GetResource(LM.Message.プロジェクトが存在しません), Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OK);
+                            Utility.Dialog.MessageDialog.Show(LM.GetResource(LM.Message.Mes_PathNotFoundProject), Utility.Dialog.MessageDialog.CaptionType.Warning, System.Windows.MessageBoxButton.OK);
                         }
                         this._main_window.Commands.ReadProjectFile.Exucecute(project.Path);
                         return true;

@@ -62,7 +62,7 @@ namespace Renrano.UI.Manager
             catch (InvalidUnknownModelException e)
             {
                 if (!is_rethrow_exception)
-                    MessageDialog.Show(LM.GetResource(LM.Message.NotFoundInvalidAutoDetection), MessageDialog.CaptionType.Error, System.Windows.MessageBoxButton.OK);
+                    MessageDialog.Show(LM.GetResource(LM.Message.Mes_Confirm_UnknownModel), MessageDialog.CaptionType.Error, System.Windows.MessageBoxButton.OK);
                 else
                     throw e;
             }
@@ -74,9 +74,9 @@ namespace Renrano.UI.Manager
                     // The exception text is compared with resource strings to choose which dialog
                     // to show.
                     if (message == ResourceStrings.GetResourceString(48680))
-                        MessageDialog.Show(LM.GetResource(LM.Message.CollaboratorsDialog_DocumentView_WindowTitle), MessageDialog.CaptionType.Error, System.Windows.MessageBoxButton.OK);
+                        MessageDialog.Show(LM.GetResource(LM.Message.Mes_NotifyError), MessageDialog.CaptionType.Error, System.Windows.MessageBoxButton.OK);
                     else if (message == ResourceStrings.GetResourceString(48653))
-                        MessageDialog.Show(LM.GetResource(LM.Message.CannotReadSchematicIOLevel), MessageDialog.CaptionType.Error, System.Windows.MessageBoxButton.OK);
+                        MessageDialog.Show(LM.GetResource(LM.Message.Mes_Confirm_UnReadableProject), MessageDialog.CaptionType.Error, System.Windows.MessageBoxButton.OK);
                     else
                         Logger.Default.Out(e.ToString());
                 }

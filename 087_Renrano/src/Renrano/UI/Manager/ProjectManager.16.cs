@@ -145,7 +145,7 @@ namespace Renrano.UI.Manager
                                 string save_ref = symbol.Reference;
                                 Logger.Default.Out( $"Do! core.IsDirty = true; symbol.Reference ({core.DocumentName}, {save_ref})" );
                                 error_handler?.AddMessage( MessageCaptionType.Error, save_ref, core.DocumentName,
-                                    System.Quadcept_.Message( System.LM.Message.BuiltInSymbolAssigned )    /*既存のライブラリに対応するシンボルが見つからないため、内蔵シンボルを割り当てた。*/ );
+                                    System.Renrano_.Message( System.LM.Message.BuiltInSymbolAssigned )    /*既存のライブラリに対応するシンボルが見つからないため、内蔵シンボルを割り当てた。*/ );
                                 symbol.GateInstanceID = null;
                                 symbol.SymbolGroupInstanceID = null;
                                 symbol.LibraryInstanceID = null;
@@ -183,7 +183,7 @@ namespace Renrano.UI.Manager
                 handler.AddColumn( System.LM.GetResource( "1025109" )/*リファレンス*/,      80 );
                 handler.AddColumn( System.LM.GetResource( "1025100" )/*ドキュメント名*/,    80 );
                 handler.AddColumn( System.LM.GetResource( "1025110" )/*メッセージ*/,        450 );
-                handler.TopMessage = System.Quadcept_.Message( System.LM.Message.FollowingNotices )/*下記の注意喚起を行った。*/;
+                handler.TopMessage = System.Renrano_.Message( System.LM.Message.FollowingNotices )/*下記の注意喚起を行った。*/;
                 return handler;
             }
 
@@ -266,7 +266,7 @@ namespace Renrano.UI.Manager
             {
                 UpdateFrameDateTransaction tran = new UpdateFrameDateTransaction();
                 tran.owner = self;
-                string r = System.Quadcept_.Message( System.LM.String.UpdateDate, DateTime.Now )/*更新日場　{0}*/;
+                string r = System.Renrano_.Message( System.LM.String.UpdateDate, DateTime.Now )/*更新日場　{0}*/;
                 foreach( IDataCore core in self.Sheets.Tap() )
                 {
                     // The current sheet is always stamped even when it is not dirty, so the
@@ -417,7 +417,7 @@ namespace Renrano.UI.Manager
                 {
                     Renrano.Interface.UI.Dialog.IMessageListDialog messageList = QuadceptModule.UIDialog.CreateMessageListDialog( MessageListDialog_ButtonType.OnlyClose, MessageCaptionType.Information );
                     {
-                        messageList.TopMessage = System.Quadcept_.Message( System.LM.Message.UnavailableProjectsClosed )/*過去に保存したプロジェクトが使用できなくなったため自動的に閉じられました。*/;
+                        messageList.TopMessage = System.Renrano_.Message( System.LM.Message.UnavailableProjectsClosed )/*過去に保存したプロジェクトが使用できなくなったため自動的に閉じられました。*/;
 
                         messageList.ResetColumns();
                         messageList.AddColumn( System.LM.GetResource( "1029719" )/*プロジェクト*/, 400 );

@@ -410,7 +410,7 @@ namespace Renrano.UI.Manager
             }
             // The main destination comes first, followed by one destination per variation name.
             List<CcmLinkDestination> list = new List<CcmLinkDestination>();
-            list.Add(_create_destination(System.Quadcept_.Message((System.LM.String)1253), true, uniqueCcmIds));
+            list.Add(_create_destination(System.Renrano_.Message((System.LM.String)1253), true, uniqueCcmIds));
             list.AddRange(_build_variation_destinations(referenceDict));
             // Instances are created through Activator with nonPublic set to true, so report types
             // with non-public constructors can still be built.

@@ -380,19 +380,19 @@ namespace Renrano.UI.Manager
                 {
                     if (rest_of_option == PartsClassType.NoNeedNotification.GetName())
                     {
-                        message = System.Quadcept_.Message((System.LM.Message)574);
+                        message = System.Renrano_.Message((System.LM.Message)574);
                         caption = MessageCaptionType.Information;
                         button = MessageListDialog_ButtonType.OK_Cancel;
                     }
                     else
                     {
-                        message = System.Quadcept_.Message((System.LM.Message)573);
+                        message = System.Renrano_.Message((System.LM.Message)573);
                         caption = MessageCaptionType.Information;
                     }
                 }
                 else
                 {
-                    message = System.Quadcept_.Message((System.LM.Message)866);
+                    message = System.Renrano_.Message((System.LM.Message)866);
                     caption = MessageCaptionType.Error;
                 }
 
@@ -424,11 +424,11 @@ namespace Renrano.UI.Manager
                     // Only one report style runs. Local plus master, or local plus CCM2, are
                     // compared for differences. A single source reports its own messages. Only
                     // when no import result exists does the loop below list ObjectsByKey directly.
-                    if (local_result != null && master_result != null) ReportImportDifferences(local_result, master_result, System.Quadcept_.Message((System.LM.Message)571), System.Quadcept_.Message((System.LM.Message)584), ref state, ref mld, ref btn);
-                    else if (local_result != null && ccm2_result != null) ReportImportDifferences(local_result, ccm2_result, System.Quadcept_.Message((System.LM.Message)571), System.Quadcept_.Message((System.LM.Message)576), ref state, ref mld, ref btn);
-                    else if (local_result != null) ReportImportMessagesWithRemoval(local_result, System.Quadcept_.Message((System.LM.Message)571), ref state, ref mld, ref btn);
-                    else if (master_result != null) ReportImportMessages(master_result, System.Quadcept_.Message((System.LM.Message)584), ref state, ref mld, ref btn);
-                    else if (ccm2_result != null) ReportImportMessages(ccm2_result, System.Quadcept_.Message((System.LM.Message)576), ref state, ref mld, ref btn);
+                    if (local_result != null && master_result != null) ReportImportDifferences(local_result, master_result, System.Renrano_.Message((System.LM.Message)571), System.Renrano_.Message((System.LM.Message)584), ref state, ref mld, ref btn);
+                    else if (local_result != null && ccm2_result != null) ReportImportDifferences(local_result, ccm2_result, System.Renrano_.Message((System.LM.Message)571), System.Renrano_.Message((System.LM.Message)576), ref state, ref mld, ref btn);
+                    else if (local_result != null) ReportImportMessagesWithRemoval(local_result, System.Renrano_.Message((System.LM.Message)571), ref state, ref mld, ref btn);
+                    else if (master_result != null) ReportImportMessages(master_result, System.Renrano_.Message((System.LM.Message)584), ref state, ref mld, ref btn);
+                    else if (ccm2_result != null) ReportImportMessages(ccm2_result, System.Renrano_.Message((System.LM.Message)576), ref state, ref mld, ref btn);
                     else if (project_result != null) ReportImportMessages(project_result, "Project", ref state, ref mld, ref btn);
                     else
                     {
@@ -443,12 +443,12 @@ namespace Renrano.UI.Manager
                                 case ExtractResult.PathResultType.NotFound:
                                     mld.MessageDialog.AddMessage(MessageCaptionType.Warning,
                                         source_name, pair.Value.GetSubType().ToDescriptionString(), pair.Value.Name,
-                                        System.Quadcept_.Message((System.LM.Message)575), "PID: ", pair.Key.ID);
+                                        System.Renrano_.Message((System.LM.Message)575), "PID: ", pair.Key.ID);
                                     break;
                                 default:
                                     mld.MessageDialog.AddMessage(MessageCaptionType.Information,
                                         source_name, pair.Value.GetSubType().ToDescriptionString(), pair.Value.Name,
-                                        System.Quadcept_.Message((System.LM.Message)573), "PID: ", pair.Key.ID);
+                                        System.Renrano_.Message((System.LM.Message)573), "PID: ", pair.Key.ID);
                                     break;
                             }
                         }
@@ -465,10 +465,10 @@ namespace Renrano.UI.Manager
                         {
                             mld.MessageDialog.AddMessage(MessageCaptionType.Warning,
                                 attribute.Value.Item1 ?? "-", attribute.Value.Item3.ToDescriptionString(), attribute.Value.Item2,
-                                System.Quadcept_.Message((System.LM.Message)1077), "PID: ", c.Key.ID);
+                                System.Renrano_.Message((System.LM.Message)1077), "PID: ", c.Key.ID);
                         }
                         else
-                            mld.MessageDialog.AddMessage(MessageCaptionType.Warning, "-", c.Value.GetSubType().ToDescriptionString(), c.Value.Name, System.Quadcept_.Message((System.LM.Message)1077), "PID: ", c.Key.ID);
+                            mld.MessageDialog.AddMessage(MessageCaptionType.Warning, "-", c.Value.GetSubType().ToDescriptionString(), c.Value.Name, System.Renrano_.Message((System.LM.Message)1077), "PID: ", c.Key.ID);
                     }
                     #endregion
 

@@ -357,7 +357,7 @@ namespace Renrano.UI.Manager
                     // than Yes, No or Cancel proceeds as Yes.
                     if (identifier.IsUpdated){
                         var yn = global::Renrano.Utility.Dialog.MessageDialog.Show(
-                            global::System.Quadcept_.Message((global::System.LM.Message)654).F(identifier.Name),
+                            global::System.Renrano_.Message((global::System.LM.Message)654).F(identifier.Name),
                             MessageDialog.CaptionType.YesNoDialog,
                             MessageBoxButton.YesNoCancel
                         );

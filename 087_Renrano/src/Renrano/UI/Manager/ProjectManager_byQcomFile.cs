@@ -223,13 +223,13 @@ namespace Renrano.UI.Manager
                 bool is_Exit_Moveto_path = File.Exists(path);
                 if (is_Exit_Moveto_path == true)
                 {
-                    MessageDialog.Show(LM.GetResource(LM.Message.ProjectFilesOverwritten), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(LM.GetResource(LM.Message.Mes_ConvertProjectExistProject), MessageDialog.CaptionType.Error);
                     return false;
                 }
 
                 if (!File.Exists(projectPath_))
                 {
-                    MessageDialog.Show(Renrano_.Message(LM.Message.PathIsNotExists, projectPath_), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_FileNotFound, projectPath_), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
                     return false;
                 }
                 

@@ -322,15 +322,15 @@ namespace Renrano.UI.Ribbon
                 // solid drawings on the Solid tab; other document types leave the selection alone.
                 if (e.Document is SchematicDocument || e.Document is PCBDocument || e.Document is SymbolDocument || e.Document is PCBSymbolDocument || e.Document is FrameDocument || e.Document is PinDocument || e.Document is PowerPinDocument || e.Document is PortPinDocument)
                 {
-                    ownerWindow.SelectRibbonTab(LM.GetResource(LM.Menus.MainMenu_View));
+                    ownerWindow.SelectRibbonTab(LM.GetResource(LM.Menus._VIEW));
                 }
                 else if (e.Document is PanelDocument)
                 {
-                    ownerWindow.SelectRibbonTab(LM.GetResource(LM.Menus.Panel));
+                    ownerWindow.SelectRibbonTab(LM.GetResource(LM.Menus.Menu_Panel));
                 }
                 else if (e.Document is SolidDrawingDocument)
                 {
-                    ownerWindow.SelectRibbonTab(LM.GetResource(LM.Menus.Solid));
+                    ownerWindow.SelectRibbonTab(LM.GetResource(LM.Menus.Menu_3D));
                 }
             };
             tm.Start();
@@ -354,24 +354,24 @@ namespace Renrano.UI.Ribbon
                 // and Frame tabs are hidden; other tabs keep their current visibility.
                 if (ApplicationRole.IsViewerLimit())
                 {
-                    if (header.AccessText == Renrano_.Message(LM.Menus.MainMenu_File))
+                    if (header.AccessText == Renrano_.Message(LM.Menus.Menu_File_))
                     {
                         header.IsSelected = true;
                         header.IsVisible = true;
                     }
-                    if (header.AccessText == Renrano_.Message(LM.Menus.MainMenu_View))
+                    if (header.AccessText == Renrano_.Message(LM.Menus._VIEW))
                         header.IsVisible = false;
-                    if (header.AccessText == Renrano_.Message(LM.Menus.MainMenu_Solid))
+                    if (header.AccessText == Renrano_.Message(LM.Menus.Menu_3D))
                         header.IsVisible = false;
-                    if (header.AccessText == Renrano_.Message(LM.Menus.Panel))
+                    if (header.AccessText == Renrano_.Message(LM.Menus.Menu_Panel))
                         header.IsVisible = false;
-                    if (header.AccessText == Renrano_.Message(LM.Menus.MainMenu_Frame))
+                    if (header.AccessText == Renrano_.Message(LM.Menus.Menu_CreateFrame))
                         header.IsVisible = false;
                 }
                 else
                 {
                     // Outside viewer-only mode every tab is shown except File.
-                    header.IsVisible = header.AccessText != Renrano_.Message(LM.Menus.MainMenu_File);
+                    header.IsVisible = header.AccessText != Renrano_.Message(LM.Menus.Menu_File_);
                 }
             }
 
@@ -386,7 +386,7 @@ namespace Renrano.UI.Ribbon
             var aaa = (sender as Button).DataContext as CommandMenuItemHeader;
             // The tab is deleted only after the user answers Yes; the tab name is inserted into
             // the confirmation text.
-            if (RenranoModule.UIDialog.MessageDialog_Show(string.Format(LM.GetResource(LM.Message.Message_DeleteConfirm), aaa.Text), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.RenranoApplication, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (RenranoModule.UIDialog.MessageDialog_Show(string.Format(LM.GetResource(LM.Message.Mes_AreYouSureDelete), aaa.Text), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.RenranoApplication, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
             {
                 return;
             }
@@ -429,7 +429,7 @@ namespace Renrano.UI.Ribbon
                 // The item is cloned into a new untitled section inserted right after its current
                 // one, and the original is then removed.
                 var cloneChild = child.Clone();
-                var newSection = new CommandMenuItemHeader(null, child_Parent, "", LM.Menus.None);
+                var newSection = new CommandMenuItemHeader(null, child_Parent, "", LM.Menus.Menu_Blank_);
                 newSection.Items.Add(cloneChild as CommandMenuItem);
                 child_Parent.Items.Insert(child_Parent.Items.IndexOf(child_parent) + 1, newSection);
                 child_parent.Items.Remove(child);

@@ -117,7 +117,7 @@ namespace Renrano.DesignConverter.CR5000.ConvertData
 							{
 								// These names get a fixed message prefix so they stay apart from
 								// the plain layer names.
-								yield return System.Quadcept_.Message((System.LM.String)98) + name;
+								yield return System.Renrano_.Message((System.LM.String)98) + name;
 							}
 						}
 					}

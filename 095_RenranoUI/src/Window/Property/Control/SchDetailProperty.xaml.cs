@@ -241,7 +241,7 @@ namespace Renrano.UI.Window.Property.Control
                 if (CachedDbAt(Header.Create(symbol.Path, null)) is SearchResult result)
                     return result.SharedName;
                 else
-                    return System.Quadcept_.Message(LabelID.EasySelectType, symbol.Name);
+                    return System.Renrano_.Message(LabelID.EasySelectType, symbol.Name);
             }
 
             return string.Empty;
@@ -280,7 +280,7 @@ namespace Renrano.UI.Window.Property.Control
 
                             var first = library.TopFootprints.AssignedFootprints.FirstOrDefault();
                             if (first != null)
-                                return System.Quadcept_.Message(LabelID.EasySelectType, first.SerializedName);
+                                return System.Renrano_.Message(LabelID.EasySelectType, first.SerializedName);
                         }
                     }
                 }

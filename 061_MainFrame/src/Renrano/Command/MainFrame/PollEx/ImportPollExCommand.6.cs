@@ -263,7 +263,7 @@ namespace Renrano.Command.MainFrame.PollEx
                                     {
                                         CaptionType = MessageCaptionType.Warning,
                                         Messages = new string[] {
-                                    System.Quadcept_.Message((Message)960),
+                                    System.Renrano_.Message((Message)960),
                                     "",
                                     refDes,
                                 }

@@ -208,7 +208,7 @@ namespace Renrano.Command.MainFrame.PollEx
 							rowArgs.CaptionType = MessageCaptionType.Warning;
 							rowArgs.Messages = new string[]
 							{
-								Renrano_.Message(LM.Message.NonPlatedViaImportedAsPad),
+								Renrano_.Message(LM.Message.Mes_PollExImportUnplatedViaToPad),
 								"",
 								""
 							};
@@ -221,7 +221,7 @@ namespace Renrano.Command.MainFrame.PollEx
 							rowArgs.CaptionType = MessageCaptionType.Warning;
 							rowArgs.Messages = new string[]
 							{
-								Renrano_.Message(LM.Message.ViaPadShapeNotUniform),
+								Renrano_.Message(LM.Message.Mes_PollExImportCannotBeCreatedViaToPad),
 								"",
 								""
 							};
@@ -371,7 +371,7 @@ namespace Renrano.Command.MainFrame.PollEx
 			rowArgs.CaptionType = MessageCaptionType.Warning;
 			rowArgs.Messages = new string[3]
 			{
-				Renrano_.Message(LM.Message.ViaPadNumberUndefined),
+				Renrano_.Message(LM.Message.Mes_PollExImportInPartViaToPad),
 				"",
 				String_.F(ResourceStrings.LookupString(18523), new object[] { value2, ResourceStrings.LookupString(18504), viaStack.PadNumber })
 			};
@@ -418,7 +418,7 @@ namespace Renrano.Command.MainFrame.PollEx
 						rowArgs.CaptionType = MessageCaptionType.Error;
 						rowArgs.Messages = new string[1]
 						{
-							Renrano_.Message(LM.Message.FootPrintNameDuplicated, new object[] { text, text2 })
+							Renrano_.Message(LM.Message.Mes_Converter_CorrectDuplicateReference, new object[] { text, text2 })
 						};
 						msDialog.AddMessage(rowArgs);
 						break;

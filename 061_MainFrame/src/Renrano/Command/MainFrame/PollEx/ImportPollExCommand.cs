@@ -87,7 +87,7 @@ namespace Renrano.Command.MainFrame.PollEx {
             // It has three columns, and the last two are fixed at 76 units wide.
             MsDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Information);
 
-            MsDialog.TopMessage = LM.GetResource(LM.Message.DlgTitle_FileImportError);
+            MsDialog.TopMessage = LM.GetResource(LM.Message.Mes_PollExImportWarnings);
             MsDialog.ResetColumns();
             MsDialog.AddColumn(LM.GetResource(ResourceStrings.LookupString(17012)), Double.NaN);
             MsDialog.AddColumn(LM.GetResource(ResourceStrings.LookupString(17005)), 76);
@@ -168,7 +168,7 @@ namespace Renrano.Command.MainFrame.PollEx {
                     return true;
                 } else {
                     MsDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Error);
-                    MsDialog.AddMessage(new string[] { Renrano_.Message(LM.Message.Msg_ImportAbnormalUnitSystem) });
+                    MsDialog.AddMessage(new string[] { Renrano_.Message(LM.Message.Mes_PollExImportUnrecognizedUnit) });
                 }
             }
 
@@ -419,7 +419,7 @@ namespace Renrano.Command.MainFrame.PollEx {
 
                     var row = new Renrano.Utility.Dialog.MessageListDialog.RowArgs();
                     row.CaptionType = MessageCaptionType.Error;
-                    row.Messages = new string[] { Renrano_.Message(LM.Message.Msg_ImportInvalidShape), layerText, position };
+                    row.Messages = new string[] { Renrano_.Message(LM.Message.Mes_PollExImportWrongPolygonDefinition), layerText, position };
                     MsDialog.AddMessage(row);
                 }
             }

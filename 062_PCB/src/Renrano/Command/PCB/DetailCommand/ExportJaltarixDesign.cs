@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 
-using static System.Quadcept_;
+using static System.Renrano_;
 
 using Renrano.Command.Data.Config;
 using Renrano.Converter.Aurora;

@@ -22,7 +22,7 @@ using System.Text;
 
 using LM = LanguageMessages.Message;
 using Math = Renrano.Utility.Math;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -417,7 +417,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                                 Messages = new[]
                                                 {
                                                     item.ItemType.ToDescription(), cmd, error_locate,
-                                                    System.Quadcept_.Message(LM.DataAreaIdSame)
+                                                    System.Renrano_.Message(LM.DataAreaIdSame)
                                                 },
                                                 SelectAction = () =>
                                                 {
@@ -453,7 +453,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                             Messages = new[]
                                             {
                                                 item.ItemType.ToDescription(), cmd, error_locate,
-                                                System.Quadcept_.Message(LM.DataAreaIdSame)
+                                                System.Renrano_.Message(LM.DataAreaIdSame)
                                             },
                                             SelectAction = () =>
                                             {
@@ -487,7 +487,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                             Messages = new[]
                                             {
                                                 item.ItemType.ToDescription(), cmd, error_locate,
-                                            System.Quadcept_.Message(LM.DataAreaIdSame)
+                                            System.Renrano_.Message(LM.DataAreaIdSame)
                                             },
                                             SelectAction = () =>
                                             {

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows;
 
-using static System.Quadcept_;
+using static System.Renrano_;
 
 using Renrano.Data;
 using Renrano.Data.Interface;

@@ -336,7 +336,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                 if (pad == null)
                                 {
                                     p.TempDataManager.Clear(true);
-                                    p.RaiseGeneralNotifyEvent(System.Quadcept_.Message(LanguageMessages.Message.NoPad));
+                                    p.RaiseGeneralNotifyEvent(System.Renrano_.Message(LanguageMessages.Message.NoPad));
                                     return OperationResult.Failure;
                                 }
                                 p.TempDataManager.SelectedObjects.Clear();

@@ -68,7 +68,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                 // is listed for the user.
                 var delete_list = replaced_footprint.ImportNetlist(netlist);
                 foreach (var pin_name in delete_list) {
-                    message.AddMessage(Renrano.Utility.Extension.String_.F(System.Quadcept_.Message((System.LanguageMessages.Message)92), target_footprint.SharedReference, pin_name));
+                    message.AddMessage(Renrano.Utility.Extension.String_.F(System.Renrano_.Message((System.LanguageMessages.Message)92), target_footprint.SharedReference, pin_name));
                 }
                 replaced_footprints.Add(replaced_footprint);
             }

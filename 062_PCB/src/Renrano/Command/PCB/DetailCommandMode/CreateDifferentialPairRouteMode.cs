@@ -69,7 +69,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 						{
 							length2 += RouteLogic.CalcRouteLength(ins.TempDataManager.Objects.NetObjects[info.NetNameR]);
 						}
-						return System.Quadcept_.Message(System.LanguageMessages.Message.Tooltip_DifferentialPairRoute_State).F(
+						return System.Renrano_.Message(System.LanguageMessages.Message.Tooltip_DifferentialPairRoute_State).F(
 							info.NetNameL,
 							UnitConverterD.Du2SomeUnit(env.Unit, info.LineThicknessL),
 							UnitConverterD.Du2SomeUnit(env.Unit, length),

@@ -42,11 +42,11 @@ namespace Renrano.Command.PCB.DetailCommandMode
                 if (creatingMode == PCBEnvironment.PCBCreatingMode.WaitingNextClick)
                 {
                     var netName = _parent.LibraryManager.Environment.SelectedNetName;
-                    return System.Quadcept_.Message((System.LanguageMessages.Message)1157, netName);
+                    return System.Renrano_.Message((System.LanguageMessages.Message)1157, netName);
                 }
                 else
                 {
-                    return System.Quadcept_.Message((System.LanguageMessages.Message)1156);
+                    return System.Renrano_.Message((System.LanguageMessages.Message)1156);
                 }
             }
             set

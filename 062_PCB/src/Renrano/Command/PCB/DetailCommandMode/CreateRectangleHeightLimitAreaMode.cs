@@ -58,7 +58,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
                         }
                     }
 
-                    return Renrano.Utility.Extension.String_.F(System.Quadcept_.Message((System.LanguageMessages.Message)1130),
+                    return Renrano.Utility.Extension.String_.F(System.Renrano_.Message((System.LanguageMessages.Message)1130),
                          UnitConverterD.Du2SomeUnit(env.Unit, posOld.X - posStart.X),
                          UnitConverterD.Du2SomeUnit(env.Unit, posOld.Y - posStart.Y));
                 }

@@ -112,7 +112,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 					return (
 						String_.F
 						(
-							System.Quadcept_.Message(System.LanguageMessages.Message.MessageCreateRoute),
+							System.Renrano_.Message(System.LanguageMessages.Message.MessageCreateRoute),
 							name.IsDummyNetOrEmptyNet() ?
 							string.Empty : name,
 							UnitConverterD.Du2SomeUnit(env.Unit, t),

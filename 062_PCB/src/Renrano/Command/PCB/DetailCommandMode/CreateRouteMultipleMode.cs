@@ -71,7 +71,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 						}
 					}
 
-					return (System.Quadcept_.Message(System.LanguageMessages.Message.TitleCreateAreaDefined));
+					return (System.Renrano_.Message(System.LanguageMessages.Message.TitleCreateAreaDefined));
 				}
 				return System.LanguageMessages.GetResource(System.LanguageMessages.Message.TitleCreateRoute);
 			}

@@ -61,7 +61,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 					return (
 						String_.F
 						(
-							System.Quadcept_.Message(System.LanguageMessages.Message.MessageCreateCutPad), 
+							System.Renrano_.Message(System.LanguageMessages.Message.MessageCreateCutPad), 
 							0, 
 							UnitConverterD.Du2SomeUnit(env.Unit, (end.X-start.X)), 
 							UnitConverterD.Du2SomeUnit(env.Unit, (end.Y-start.Y))

@@ -93,19 +93,19 @@ namespace Renrano.Command.PCB.DetailCommandMode
                 switch (messageTyped)
                 {
                     case NotifyTrimmedFactor.FailedTrimming:
-                        messageKey = System.Quadcept_.Message(LanguageMessages.Message.TrimmingFailed);
+                        messageKey = System.Renrano_.Message(LanguageMessages.Message.TrimmingFailed);
                         break;
                     case NotifyTrimmedFactor.UnsupportedForArcToArc:
-                        messageKey = System.Quadcept_.Message(LanguageMessages.Message.TrimmingUnsupportedArcToArc);
+                        messageKey = System.Renrano_.Message(LanguageMessages.Message.TrimmingUnsupportedArcToArc);
                         break;
                     case NotifyTrimmedFactor.UnsupportedFilletOfPolyRoute:
-                        messageKey = System.Quadcept_.Message(LanguageMessages.Message.TrimmingUnsupportedFilletOfPolyRoute);
+                        messageKey = System.Renrano_.Message(LanguageMessages.Message.TrimmingUnsupportedFilletOfPolyRoute);
                         break;
                     case NotifyTrimmedFactor.FailedForTooClose:
-                        messageKey = System.Quadcept_.Message(LanguageMessages.Message.TrimmingFailedForTooClose);
+                        messageKey = System.Renrano_.Message(LanguageMessages.Message.TrimmingFailedForTooClose);
                         break;
                     case NotifyTrimmedFactor.FailedForRouteAndLinePair:
-                        messageKey = System.Quadcept_.Message(LanguageMessages.Message.TrimmingFailedForRouteAndLinePair);
+                        messageKey = System.Renrano_.Message(LanguageMessages.Message.TrimmingFailedForRouteAndLinePair);
                         break;
                     default:
                         break;
@@ -649,7 +649,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             var c = getSwitchKeyNextCandidateKey();
             var left = getSwitchKeyPrevCanditate();
             _UIPort.RaiseGeneralNormalEvent(
-                System.Quadcept_.Message(
+                System.Renrano_.Message(
                     LanguageMessages.Message.TrimmingSwitchCandidate,
                     c,
                     left)
@@ -683,7 +683,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
         private void ShowLastCandidateMessage()
         {
             _UIPort.RaiseGeneralNormalEvent(
-                System.Quadcept_.Message(LanguageMessages.Message.TrimmingCompleted)
+                System.Renrano_.Message(LanguageMessages.Message.TrimmingCompleted)
                 );
         }
 

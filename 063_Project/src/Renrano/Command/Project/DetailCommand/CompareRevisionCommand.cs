@@ -84,7 +84,7 @@ namespace Renrano.Command.Project.DetailCommand
                     // choice leaves no partial files.
                     if (outDir.IsEnablePath() == false)
                     {
-                        MessageDialog.Show(Renrano_.Message(LM.Message.InvalidPathCaption));
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_PathNotFound));
                         return;
                     }
                 }
@@ -98,7 +98,7 @@ namespace Renrano.Command.Project.DetailCommand
                 this.Execute(before.NetList, after.NetList);
                 this.Execute(before.Bom, after.Bom, compareOption, compareResult);
 
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ExportCompleted), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
             }
             catch (Exception)
             {
@@ -183,7 +183,7 @@ namespace Renrano.Command.Project.DetailCommand
         {
             GenericExcelWriter writer = new GenericExcelWriter(this.PathExcel(isBefore));
 
-            string standardSheet = writer.CreateSheet(Renrano_.Message(LM.String.WorkSheetNameStandardBom));
+            string standardSheet = writer.CreateSheet(Renrano_.Message(LM.String.Str_Variation_Standard));
 
             // The same option is used for the standard and variant analyses, so compare keys stay
             // consistent across sheets and with compareResult.
@@ -202,7 +202,7 @@ namespace Renrano.Command.Project.DetailCommand
 
             if (beforeBom.VariationBoms.Any() || afterBom.VariationBoms.Any())
             {
-                string variationSheet = writer.CreateSheet(Renrano_.Message(LM.String.WorkSheetNameVariationBom));
+                string variationSheet = writer.CreateSheet(Renrano_.Message(LM.String.Str_Variation_Component));
 
                 // Each variant name is taken once, even when both revisions have it. The HashSet
                 // gives no fixed order, so variant blocks may appear in any order.
@@ -308,7 +308,7 @@ namespace Renrano.Command.Project.DetailCommand
                 }
                 else
                 {
-                    row.Add(new ExcelCellData(Renrano_.Message(LM.String.Unchanged), this.standardColor));
+                    row.Add(new ExcelCellData(Renrano_.Message(LM.String.Str_RevisionDiff_Equal), this.standardColor));
 
                     Dictionary<string, string> cache = new Dictionary<string, string>();
 
@@ -413,7 +413,7 @@ namespace Renrano.Command.Project.DetailCommand
                 }
                 else
                 {
-                    row.Add(new ExcelCellData(Renrano_.Message(LM.String.Unchanged), this.standardColor));
+                    row.Add(new ExcelCellData(Renrano_.Message(LM.String.Str_RevisionDiff_Equal), this.standardColor));
 
                     Dictionary<string, string> cache = new Dictionary<string, string>();
 

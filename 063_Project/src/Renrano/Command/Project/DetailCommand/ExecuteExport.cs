@@ -115,7 +115,7 @@ namespace Renrano.Command.Project.DetailCommand
 
         private void ShowOutputCompleteMessage()
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message.info_dialogmessage_output_complete), MessageDialog_CaptionType.Info);
+            QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_Export), MessageDialog_CaptionType.Info);
         }
     }
 }

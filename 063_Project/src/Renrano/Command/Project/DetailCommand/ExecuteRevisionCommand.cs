@@ -155,7 +155,7 @@ namespace Renrano.Command.Project.DetailCommand
                     }
                 }
 
-                return Renrano_.Message( LM.String.Revision );
+                return Renrano_.Message( LM.String.Str_Setting_RevisionHistory );
             }
 
             return string.Empty;
@@ -171,7 +171,7 @@ namespace Renrano.Command.Project.DetailCommand
 
             if( mark.IsEmpty() == false )
             {
-                if( mark != Renrano_.Message( LM.String.Revision ) )
+                if( mark != Renrano_.Message( LM.String.Str_Setting_RevisionHistory ) )
                 {
                     return string.Format( "{0}{1}" , ret , mark );
                 }
@@ -219,7 +219,7 @@ namespace Renrano.Command.Project.DetailCommand
             {
                 if( item.GetKind() != RevisionDiffItem.DiffKind.NoChange )
                 {
-                    this.AddRevisionAttribute( item.GetTargetReference() , Renrano_.Message( LM.String.Revision ) , mark );
+                    this.AddRevisionAttribute( item.GetTargetReference() , Renrano_.Message( LM.String.Str_Setting_RevisionHistory ) , mark );
                 }
             }
 
@@ -271,7 +271,7 @@ namespace Renrano.Command.Project.DetailCommand
 
                 var revisionAttributeNames = new HashSet<string>()
                 {
-                    Renrano_.Message( LM.String.Revision ),
+                    Renrano_.Message( LM.String.Str_Setting_RevisionHistory ),
                 };
 
                 if( symbol.IsVariationComponent )

@@ -85,7 +85,7 @@ namespace Renrano.Command.Project.Operation
             }
 
             if (uri.IsEmpty())
-                QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.UriNotAvailable), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_LinkError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
             else
                 Utility.IO.Process.Start(uri, null);
 

@@ -90,7 +90,7 @@ namespace Renrano.Command.Project.Operation
 
             // An empty URI shows a warning instead of starting a process.
             if (uri.IsEmpty())
-                QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message.UriNotAvailable), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_LinkError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
             else
                 Utility.IO.Process.Start(uri, null);
 

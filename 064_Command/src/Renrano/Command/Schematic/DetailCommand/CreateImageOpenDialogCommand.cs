@@ -50,7 +50,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                     // again next time.
                     if (!File.Exists(ofd.FileName))
                     {
-                        QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Msg_DoNotExistsFilePath), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, System.Windows.MessageBoxButton.OK);
+                        QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_PathNotFound), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, System.Windows.MessageBoxButton.OK);
                         return CommandResult.Failed;
                     }
 

@@ -103,7 +103,7 @@ namespace Renrano.Command.Schematic.DetailCommand
             {
                 if (!this.CreateTempObjectsWithAddGatesToTempData())
                 {
-                    this._failedMessage = Renrano_.Message(System.LM.Message.UnExpectedError);
+                    this._failedMessage = Renrano_.Message(System.LM.Message.Mes_NotifyError);
                     return false;
                 }
             }
@@ -111,7 +111,7 @@ namespace Renrano.Command.Schematic.DetailCommand
             {
                 if (!this.CreateTempObjectsWithAddGatesToTempDataWhenFew())
                 {
-                    this._failedMessage = Renrano_.Message(System.LM.Message.UnExpectedError);
+                    this._failedMessage = Renrano_.Message(System.LM.Message.Mes_NotifyError);
                     return false;
                 }
             }

@@ -70,7 +70,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 					{
 						continue;
 					}
-					switch (MessageDialog.Show(System.Quadcept_.Message(Message.ShowHiddenMemoLayer), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo))
+					switch (MessageDialog.Show(System.Renrano_.Message(Message.ShowHiddenMemoLayer), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo))
 					{
 					case MessageBoxResult.Yes:
 						current.IsVisible = true;

@@ -80,7 +80,7 @@ namespace Renrano.Command.Schematic.DetailCommand
         private void ShowMessage()
         {
             #region ファイル出力完了
-            UIDialog.MessageDialog_Show(Quadcept_.Message(LM.Message.Mes_SaveComplete), MessageDialog_CaptionType.Information);
+            UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_SuccessSave), MessageDialog_CaptionType.Information);
             #endregion
         }
     }

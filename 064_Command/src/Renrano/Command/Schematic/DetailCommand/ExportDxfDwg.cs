@@ -63,7 +63,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                 return new ValidExportFileResult(new ValidExportFile(target_type, setting, new FileInfo(export_setting.ExportPath)));
             }
 
-            return new InvalidExportFileResult(System.Quadcept_.Message(System.LM.Message.Mes_FailedSaveProcessing));
+            return new InvalidExportFileResult(System.Renrano_.Message(System.LM.Message.Mes_ErrorSave));
         }
     }
 }

@@ -49,7 +49,7 @@ namespace Renrano.Command.Schematic.DetailCommand
             {
                 Utility.ExceptionTool.Trap_ShowMessage(e);
                 
-                UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_FailedSaveProcessing), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_ErrorSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
             }
             return null;
 

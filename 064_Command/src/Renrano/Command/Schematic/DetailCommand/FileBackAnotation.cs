@@ -260,7 +260,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			catch(Exception e)
 			{
 				ExceptionTool.Trap_ShowMessage(e);
-				QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.FileReadFailed), MessageDialog_CaptionType.Exclamation);
+				QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_ImportError), MessageDialog_CaptionType.Exclamation);
 				return null;
 			}
 
@@ -277,7 +277,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			// nothing is parsed.
 			if (encoding.EqualsAny(Encoding.ASCII, Encoding.UTF8) == false)
 			{
-				error_list.Add(string.Format(StringTable.gby(36847), System.Quadcept_.Message(System.LM.Message.AnnotationFile)));
+				error_list.Add(string.Format(StringTable.gby(36847), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation)));
 				return null;
 			}
 
@@ -337,7 +337,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			}
 			else
 			{
-				error_list.Add(string.Format(StringTable.gby(36824), System.Quadcept_.Message(System.LM.Message.AnnotationFile)));
+				error_list.Add(string.Format(StringTable.gby(36824), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation)));
 			}
 			int lineCount = 0;
 			foreach (string line in allLines)
@@ -361,7 +361,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 				{
 					if (Regex.IsMatch(line, linePattern) == false)
 					{
-						error_list.Add(string.Format(StringTable.gby(36428), System.Quadcept_.Message(System.LM.Message.AnnotationFile), lineCount));
+						error_list.Add(string.Format(StringTable.gby(36428), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), lineCount));
 						isError = true;
 						break;
 					}
@@ -378,7 +378,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 
 				if (line.IndexOf(separator) <= -1)
 				{
-					error_list.Add(string.Format(StringTable.gby(36532), System.Quadcept_.Message(System.LM.Message.AnnotationFile), lineCount, firstOneHundredLettersRepl));
+					error_list.Add(string.Format(StringTable.gby(36532), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), lineCount, firstOneHundredLettersRepl));
 					continue;
 				}
 
@@ -388,13 +388,13 @@ namespace Renrano.Command.Schematic.DetailCommand
 				// separately and the row is skipped.
 				if (wordsCount < 2)
 				{
-					error_list.Add(string.Format(StringTable.gby(36578), System.Quadcept_.Message(System.LM.Message.AnnotationFile), lineCount, firstOneHundredLettersRepl));
+					error_list.Add(string.Format(StringTable.gby(36578), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), lineCount, firstOneHundredLettersRepl));
 					continue;
 				}
 
 				if (wordsCount > 2)
 				{
-					error_list.Add(string.Format(StringTable.gby(36128), System.Quadcept_.Message(System.LM.Message.AnnotationFile), lineCount, firstOneHundredLettersRepl));
+					error_list.Add(string.Format(StringTable.gby(36128), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), lineCount, firstOneHundredLettersRepl));
 					continue;
 				}
 
@@ -456,7 +456,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 				{
 					if (matchBefore.Success == false || matchAfter.Success == false)
 					{
-						error_list.Add(string.Format(StringTable.gby(36213), System.Quadcept_.Message(System.LM.Message.AnnotationFile), referenceRecord.LineNumber, nameRecord.SourceLine));
+						error_list.Add(string.Format(StringTable.gby(36213), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), referenceRecord.LineNumber, nameRecord.SourceLine));
 						return null;
 					}
 
@@ -464,11 +464,11 @@ namespace Renrano.Command.Schematic.DetailCommand
 				}
 				else if(matchBefore.Success == false)
 				{
-					error_list.Add(string.Format(StringTable.gby(36189), System.Quadcept_.Message(System.LM.Message.AnnotationFile), referenceRecord.LineNumber, nameRecord.SourceLine));
+					error_list.Add(string.Format(StringTable.gby(36189), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), referenceRecord.LineNumber, nameRecord.SourceLine));
 				}
 				else if(matchAfter.Success == false)
 				{
-					error_list.Add(string.Format(StringTable.gby(36226), System.Quadcept_.Message(System.LM.Message.AnnotationFile), referenceRecord.LineNumber, nameRecord.SourceLine));
+					error_list.Add(string.Format(StringTable.gby(36226), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), referenceRecord.LineNumber, nameRecord.SourceLine));
 				}
 				else
 				{
@@ -480,7 +480,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 					// with both line numbers.
 					if(map.ContainsKey(referenceRecord.Left))
 					{
-						error_list.Add(string.Format(StringTable.gby(36349), System.Quadcept_.Message(System.LM.Message.DuplicateReference),
+						error_list.Add(string.Format(StringTable.gby(36349), System.Renrano_.Message(System.LM.Message.Mes_ReferenceOverlap),
 							map[referenceRecord.Left].LineNumber,
 							map[referenceRecord.Left].Left,
 							referenceRecord.LineNumber,
@@ -532,7 +532,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 				{
 					if(matchBefore.Success == false || matchAfter.Success == false)
 					{
-						error_list.Add(string.Format(StringTable.gby(35953), System.Quadcept_.Message(System.LM.Message.AnnotationFile), pinRecord.LineNumber, nameRecord.SourceLine));
+						error_list.Add(string.Format(StringTable.gby(35953), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), pinRecord.LineNumber, nameRecord.SourceLine));
 						return null;
 					}
 
@@ -540,11 +540,11 @@ namespace Renrano.Command.Schematic.DetailCommand
 				}
 				else if (matchBefore.Success == false)
 				{
-					error_list.Add(string.Format(StringTable.gby(35929), System.Quadcept_.Message(System.LM.Message.AnnotationFile), pinRecord.LineNumber, nameRecord.SourceLine));
+					error_list.Add(string.Format(StringTable.gby(35929), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), pinRecord.LineNumber, nameRecord.SourceLine));
 				}
 				else if (matchAfter.Success == false)
 				{
-					error_list.Add(string.Format(StringTable.gby(35982), System.Quadcept_.Message(System.LM.Message.AnnotationFile), pinRecord.LineNumber, nameRecord.SourceLine));
+					error_list.Add(string.Format(StringTable.gby(35982), System.Renrano_.Message(System.LM.Menus.Menu_FileBackAnnotation), pinRecord.LineNumber, nameRecord.SourceLine));
 				}
 				else
 				{
@@ -558,7 +558,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 					// another part are rejected.
 					if(pinRecord.LeftReference != pinRecord.RightReference)
 					{
-						error_list.Add(string.Format(StringTable.gby(36091), System.Quadcept_.Message(System.LM.Message.CrossReferenceSwap), pinRecord.LineNumber, pinRecord.LeftReference, pinRecord.RightReference));
+						error_list.Add(string.Format(StringTable.gby(36091), System.Renrano_.Message(System.LM.Message.Mes_FileAnotationError_DifferentReference), pinRecord.LineNumber, pinRecord.LeftReference, pinRecord.RightReference));
 						continue;
 					}
 
@@ -593,7 +593,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			{
 				if (this.referenceLibraries.ContainsReference(pair.Key) == false)
 				{
-					error_list.Add(string.Format(StringTable.gby(36057), System.Quadcept_.Message(System.LM.Message.ReferenceNotFound), pair.Value.LineNumber, pair.Key));
+					error_list.Add(string.Format(StringTable.gby(36057), System.Renrano_.Message(System.LM.Message.Mes_NetDiff_NotFoundReference_2), pair.Value.LineNumber, pair.Key));
 					continue;
 				}
 			}
@@ -605,7 +605,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			{
 				if (anotherMap.ContainsKey(pair.Value.Right))
 				{
-					error_list.Add(string.Format(StringTable.gby(35644), System.Quadcept_.Message(System.LM.Message.DuplicateReference),
+					error_list.Add(string.Format(StringTable.gby(35644), System.Renrano_.Message(System.LM.Message.Mes_ReferenceOverlap),
 						anotherMap[pair.Value.Right].LineNumber,
 						anotherMap[pair.Value.Right].Right,
 						pair.Value.LineNumber,
@@ -627,7 +627,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 					// R3" are accepted, but "R1 → R2" on its own is rejected.
 					if (referenceToNameMap.ContainsKey(pair.Value.Right) == false || referenceToNameMap[pair.Value.Right].Right == pair.Value.Right) //新の参照が旧の参照として変更されないならば
 					{
-						error_list.Add(string.Format(StringTable.gby(35688), System.Quadcept_.Message(System.LM.Message.ExplicitAnnotationRequired),
+						error_list.Add(string.Format(StringTable.gby(35688), System.Renrano_.Message(System.LM.Message.Mes_FileAnotationError_ReferenceAnotationErrror),
 							pair.Value.LineNumber,
 							pair.Value.Right,
 							DefinitionedAttribute.ComponentFileName.ViewName,
@@ -670,7 +670,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 				{
 					foreach (PinRecord pinRecord in pair.Value)
 					{
-						error_list.Add(string.Format(StringTable.gby(35671), System.Quadcept_.Message(System.LM.Message.ReferenceNotFound), pinRecord.LineNumber, pair.Key));
+						error_list.Add(string.Format(StringTable.gby(35671), System.Renrano_.Message(System.LM.Message.Mes_NetDiff_NotFoundReference_2), pinRecord.LineNumber, pair.Key));
 					}
 					continue;
 				}
@@ -691,12 +691,12 @@ namespace Renrano.Command.Schematic.DetailCommand
 
 						if(referenceOrFileMergedLibraryDataCollection.ContainsPin(pair.Key, pinRecord.LeftPin) == false)
 						{
-							error_list.Add(string.Format(StringTable.gby(35754), System.Quadcept_.Message(System.LM.Message.GateUnitNotFound), pinRecord.LineNumber, pair.Key, pinRecord.LeftPin));
+							error_list.Add(string.Format(StringTable.gby(35754), System.Renrano_.Message(System.LM.Message.Mes_FailedToFindGateWithSamePinNos), pinRecord.LineNumber, pair.Key, pinRecord.LeftPin));
 							isError = true;
 						}
 						if(referenceOrFileMergedLibraryDataCollection.ContainsPin(pair.Key, pinRecord.RightPin) == false)
 						{
-							error_list.Add(string.Format(StringTable.gby(35754), System.Quadcept_.Message(System.LM.Message.GateUnitNotFound), pinRecord.LineNumber, pair.Key, pinRecord.RightPin));
+							error_list.Add(string.Format(StringTable.gby(35754), System.Renrano_.Message(System.LM.Message.Mes_FailedToFindGateWithSamePinNos), pinRecord.LineNumber, pair.Key, pinRecord.RightPin));
 							isError = true;
 						}
 
@@ -727,7 +727,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 							// this check.
 							if (libraryHasPin != null && libraryHasPin.MultiPinNos.Count() > 1) //1ユニットにピン番号が複数ある場合は指定できない
 							{
-								error_list.Add(string.Format(StringTable.gby(35754), System.Quadcept_.Message(System.LM.Message.PinCountExceeded), pinRecord.LineNumber, pair.Key, pinRecord.RightPin));
+								error_list.Add(string.Format(StringTable.gby(35754), System.Renrano_.Message(System.LM.Message.Mes_NetlistImport_MultiPinNumberError), pinRecord.LineNumber, pair.Key, pinRecord.RightPin));
 								continue;
 							}
 						}
@@ -760,7 +760,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 							// with the same number.
 							if (beforeToAfterPinNumberDictionary.ContainsKey(pinRecord.RightPin) == false || beforeToAfterPinNumberDictionary[pinRecord.RightPin] == pinRecord.RightPin)
 							{
-								error_list.Add(string.Format(StringTable.gby(35743), System.Quadcept_.Message(System.LM.Message.ExplicitPinAnnotationRequired), pinRecord.LineNumber, pinRecord.RightReference, pinRecord.RightPin, DefinitionedAttribute.ComponentFileName.ViewName, referenceOrFileMergedLibraryDataCollection.GetLibrary(pinRecord.RightReference).Name));
+								error_list.Add(string.Format(StringTable.gby(35743), System.Renrano_.Message(System.LM.Message.Mes_FileAnotationError_PinAnotationErrror), pinRecord.LineNumber, pinRecord.RightReference, pinRecord.RightPin, DefinitionedAttribute.ComponentFileName.ViewName, referenceOrFileMergedLibraryDataCollection.GetLibrary(pinRecord.RightReference).Name));
 							}
 						}
 					}
@@ -986,7 +986,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 							// export.
 							if (File.Exists(filename))
 							{
-								QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.ExportCompleted), MessageDialog_CaptionType.Information);
+								QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
 							}
 						}
 					}

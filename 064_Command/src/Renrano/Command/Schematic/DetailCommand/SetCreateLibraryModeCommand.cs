@@ -56,7 +56,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 				ViewRefreshCommand.GetInstance().Execute(core);
 				return ret;
 			}
-			RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Error_NotAbleOpenFile ), MessageDialog_CaptionType.WARNING);
+			RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Mes_CannotOpenFile ), MessageDialog_CaptionType.WARNING);
 			return CommandResult.Failure;
 		}
 
@@ -87,7 +87,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			}
 			if (symbolGroup == null)
 			{
-				RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Error_NotAbleOpenFile ), MessageDialog_CaptionType.WARNING);
+				RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Mes_CannotOpenFile ), MessageDialog_CaptionType.WARNING);
 				return CommandResult.Failure;
 			}
 
@@ -98,14 +98,14 @@ namespace Renrano.Command.Schematic.DetailCommand
 			}
 			if (gate == null)
 			{
-				RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Error_NotAbleOpenFile ), MessageDialog_CaptionType.WARNING);
+				RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Mes_CannotOpenFile ), MessageDialog_CaptionType.WARNING);
 				return CommandResult.Failure;
 			}
 
 			var symbol = library.CreateSymbolFromGate( gate );
 			if (symbol == null)
 			{
-				RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Error_NotAbleOpenFile ), MessageDialog_CaptionType.WARNING);
+				RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message( Message.Mes_CannotOpenFile ), MessageDialog_CaptionType.WARNING);
 				return CommandResult.Failure;
 			}
 

@@ -176,7 +176,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                         setter.CalcDiffMessageList(core.ParentProject);
 
                         // The count shown is the number of replaced targets.
-                        var msg = string.Format(LM.GetResource(LM.Message.Placement_ReplaceSymbol_ShowMessage), targets.Count().ToString());
+                        var msg = string.Format(LM.GetResource(LM.Message.Mes_FixCount), targets.Count().ToString());
                         setter.ShowMessage(msg, MessageDialog_CaptionType.PartsReplace);
                     }
 

@@ -51,7 +51,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
             {
                 var mode = _parent.LibraryManager.DocConfig.CreatingMode;
 
-                return LM.GetResource(LM.Message.MODE_CURRENT_CHOOSE);
+                return LM.GetResource(LM.Message.Mes_States_PleasePoint);
             }
             set
             {

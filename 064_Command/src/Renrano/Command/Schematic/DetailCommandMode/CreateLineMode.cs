@@ -92,12 +92,12 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                         // into the environment unit. For example, with the start at (100,50) and
                         // the cursor at (400,50), the deltas are 300 and 0 design units before
                         // conversion.
-                        return System.Quadcept_.Message(LM.Message.LINE).F(new object[] {
+                        return System.Renrano_.Message(LM.Message.Mes_States_PleaseNextClickOrDoubleClick_LineMode).F(new object[] {
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, (double)thickness),
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, pt.X - start.X),
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, pt.Y - start.Y) });
                 }
-                return LM.GetResource(LM.Message.ESC);
+                return LM.GetResource(LM.Message.Mes_States_PleaseStartClick);
             }
             set
             {

@@ -45,7 +45,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                 // same resource text.
                 var mode = _parent.LibraryManager.DocConfig.CreatingMode;
 
-                return LM.GetResource(LM.Message.MODE_CURRENT_TEXT);
+                return LM.GetResource(LM.Message.Mes_States_PleasePoint);
             }
             set
             {

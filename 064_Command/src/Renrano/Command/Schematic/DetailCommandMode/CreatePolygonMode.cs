@@ -47,9 +47,9 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                 switch (mode)
                 {
                     case CreatingMode.CHOOSE:
-                        return LM.GetResource(LM.Message.POLYGON);
+                        return LM.GetResource(LM.Message.Mes_States_PleaseStartClick);
                 }
-                return LM.GetResource(LM.Message.ESC);
+                return LM.GetResource(LM.Message.Mes_States_PleaseStartClick);
             }
             set
             {

@@ -66,12 +66,12 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                         // For example, with the anchor at (0,0) and the cursor at (-200,300), the
                         // width shows as negative and the height as positive, because signs follow
                         // the drag direction.
-                        return System.Quadcept_.Message(LM.Message.SQUARE).F(new object[] {
+                        return System.Renrano_.Message(LM.Message.Mes_States_PleaseEndClick_RectangleMode).F(new object[] {
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, (double)thickness),
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, pt.X - start.X),
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, pt.Y - start.Y) });
                 }
-                return LM.GetResource(LM.Message.ESC);
+                return LM.GetResource(LM.Message.Mes_States_PleaseStartClick);
             }
             set
             {

@@ -91,12 +91,12 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                         // The readout uses the same LINE message as the line mode. For example,
                         // with a start of (0,0) and a cursor of (0,-500), the deltas before unit
                         // conversion are 0 and -500.
-                        return System.Quadcept_.Message(LM.Message.LINE).F(new object[] {
+                        return System.Renrano_.Message(LM.Message.Mes_States_PleaseNextClickOrDoubleClick_LineMode).F(new object[] {
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, (double)thickness),
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, pt.X - start.X),
                             Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(manager.Unit, (pt.Y - start.Y)) });
                 }
-                return LM.GetResource(LM.Message.ESC);
+                return LM.GetResource(LM.Message.Mes_States_PleaseStartClick);
             }
             set
             {

@@ -40,7 +40,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                 // environment unit. For example, with a start of (100,100) and a cursor of
                 // (250,80), the offset is 150 and -20 design units.
                 var pt = _parent.LibraryManager.GetOldPoint();
-                return String.Format(LM.GetResource(LM.Message.MODE_CURRENT_MOVE), 
+                return String.Format(LM.GetResource(LM.Message.Mes_States_PleasePointClickDetail), 
                     UnitConverterD.Du2SomeUnit(_parent.LibraryManager.SchematicEnvironment.Unit, pt.X - _parent.LibraryManager.DocConfig.MoveStartPoint.X), 
                     UnitConverterD.Du2SomeUnit(_parent.LibraryManager.SchematicEnvironment.Unit, pt.Y - _parent.LibraryManager.DocConfig.MoveStartPoint.Y));
             }

@@ -25,7 +25,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                 // The creating mode value is read but not used.
                 var mode = _parent.LibraryManager.DocConfig.CreatingMode;
 
-                return LM.GetResource(LM.Message.MODE_CURRENT_SELECT);
+                return LM.GetResource(LM.Message.Mes_States_NoSelectObject);
             }
             set
             {

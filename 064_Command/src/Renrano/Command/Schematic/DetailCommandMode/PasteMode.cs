@@ -46,9 +46,9 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                 // If any symbol is among the temporary objects, the choose prompt is shown.
                 // Otherwise the text prompt is shown.
                 if (_parent.LibraryManager.TempDataManager.Objects.SymbolIDs.Count > 0)
-                    return LM.GetResource(LM.Message.MODE_CURRENT_CHOOSE);
+                    return LM.GetResource(LM.Message.Mes_States_PleasePoint);
 
-                return LM.GetResource(LM.Message.MODE_CURRENT_TEXT);
+                return LM.GetResource(LM.Message.Mes_States_PleasePoint);
             }
             set
             {

@@ -84,12 +84,12 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                 else
                 {
                     // For two or more selected objects, no per-object details are shown.
-                    str = LM.GetResource(LM.String.MULTIPLE_SELECTION);
+                    str = LM.GetResource(LM.String.Str_MultiSelect);
                 }
 
                 var mode = _parent.LibraryManager.DocConfig.CreatingMode;
 
-                return String.Format(LM.GetResource(LM.Message.MODE_CURRENT_SELECTED), str);
+                return String.Format(LM.GetResource(LM.Message.Mes_States_Select), str);
             }
             set
             {

@@ -177,7 +177,7 @@ namespace Renrano.Command.Schematic.Operation
 		public OperationResult ExtractLibrary ( IDataCore window , string path , DetailCommandModeManager mgr )
 		{
 			Renrano.Utility.Debug.Setting.Break ( ) ;
-			MessageDialog.Show ( System.Quadcept_.Message ( System.LM.Message.EXTRACT_SELECTED_LIBRARYS_COMMAND ) , MessageDialog.CaptionType.ERROR ) ;
+			MessageDialog.Show ( System.Renrano_.Message ( System.LM.Message.Mes_0032 ) , MessageDialog.CaptionType.ERROR ) ;
 			return OperationResult.Failed ;
 		}
 		#endregion

@@ -112,7 +112,7 @@ namespace Renrano.Command.Schematic.Operation
                 IDataCore core = project.ParentWindow.CurrentDataCore;
                 if (core != null && core.TempDataManager.SelectedObjects.GetObjects<Symbol>().Count() > 0)
                 {
-                    string area = Renrano_.Message(LM.String.SelectedObjects);
+                    string area = Renrano_.Message(LM.String.Str_Selected);
                     if (dialog.UpdateAreas.Contains(area))
                         dialog.SelectedUpdateArea = area;
                 }
@@ -191,7 +191,7 @@ namespace Renrano.Command.Schematic.Operation
 
                 // The message appears only after an update actually ran, and the command then
                 // reports Executed.
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.LibraryUpdated), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_0024), MessageDialog_CaptionType.Information);
 
                 return OperationResult.Executed;
             }

@@ -76,7 +76,7 @@ namespace Renrano.Command.Schematic.Operation
                 // the user is warned.
                 if (supporter == null)
                 {
-                    UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.WID00699_DesignationPCBIdAndPCBIdAreDifferentPleaseCheckSelectedPCBImage), MessageDialog_CaptionType.Warning);
+                    UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_PcbImageRefPcbError), MessageDialog_CaptionType.Warning);
                     return OperationResult.Failed;
                 }
                 snap_pcbImageRefPcbModel.Add(pcbImageIdentifier, supporter);
@@ -129,7 +129,7 @@ namespace Renrano.Command.Schematic.Operation
             // not stop the handler wiring below.
             if (!snap_pcbImageRefPcbModel.Fix(pcbImageIdentifier))
             {
-                UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.WID00698_SettingPCBIdFail), MessageDialog_CaptionType.Error);
+                UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_PcbImageRefPcbError), MessageDialog_CaptionType.Error);
             }
 
             ((IDrawingDocument)dataCore.ActiveDocument).DocumentService.ActiveDocumentChanged += OnActiveDocumentChanged;
@@ -170,7 +170,7 @@ namespace Renrano.Command.Schematic.Operation
                     else
                     {
                         pcbImage.UseSnapImage = null;
-                        UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.WID00921_FailedToCreateSnapShotOfPCB), MessageDialog_CaptionType.Error);
+                        UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_PcbImageCanNotDrawingMessage), MessageDialog_CaptionType.Error);
                     }
 
                     dataCore.CommandManager.Commands.Refresh.Exucecute();

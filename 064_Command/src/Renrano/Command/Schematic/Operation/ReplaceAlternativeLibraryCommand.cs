@@ -33,7 +33,7 @@ namespace Renrano.Command.Schematic.Operation
             int num = new HashSet<ObjectBaseKey>(libraries.Select(p => new ObjectBaseKey(p.Library))).Count;
             if (num != 1)
             {
-                var nnnn = System.Quadcept_.Message(System.LM.Message._116);
+                var nnnn = System.Renrano_.Message(System.LM.Message._116);
                 QuadceptModule.UIDialog.MessageDialog_Show(nnnn, MessageDialog_CaptionType.Warning);
                 return false;
             }
@@ -42,7 +42,7 @@ namespace Renrano.Command.Schematic.Operation
             if (temps.FirstOrDefault().Library.IsCcm2)
                 return true;
             {
-                var nnnn = System.Quadcept_.Message(System.LM.Message._116);
+                var nnnn = System.Renrano_.Message(System.LM.Message._116);
                 QuadceptModule.UIDialog.MessageDialog_Show(nnnn, MessageDialog_CaptionType.Warning);
                 return false;
             }
@@ -81,7 +81,7 @@ namespace Renrano.Command.Schematic.Operation
             // The part needs a CCM ID, because the dialog uses it to list the alternatives.
             if (PartsCcm2IO.ToCCMID(temp.FirstOrDefault().Library.Path.PathToQID()) == null)
             {
-                QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message._116), MessageDialog_CaptionType.Warning);
+                QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._116), MessageDialog_CaptionType.Warning);
                 return OperationResult.Cancel;
             }
 
@@ -108,7 +108,7 @@ namespace Renrano.Command.Schematic.Operation
                     return OperationResult.Cancel;
                 if (newLibrary == null || newLibrary.InvalidStrict())
                 {
-                    QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message._098), MessageDialog_CaptionType.Warning);
+                    QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._098), MessageDialog_CaptionType.Warning);
                     return OperationResult.Cancel;
                 }
 
@@ -120,7 +120,7 @@ namespace Renrano.Command.Schematic.Operation
                 {
                     // Yes adds the matching libraries to the swap, No swaps only the selection,
                     // and Cancel stops with nothing changed.
-                    var result = QuadceptModule.UIDialog.MessageDialog_Show(System.Quadcept_.Message(System.LM.Message._471), MessageDialog_CaptionType.YesNo, MessageBoxButton.YesNoCancel);
+                    var result = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._471), MessageDialog_CaptionType.YesNo, MessageBoxButton.YesNoCancel);
                     if (result == MessageBoxResult.Yes)
                     {
                         // The extra libraries take the gate set of the first selected library.

@@ -53,7 +53,7 @@ namespace Renrano.Command.Schematic.Operation
         {
             // The dialog starts with the current parallel pitch in the schematic's unit; this
             // dialog is not disposed here.
-            var dialog = RenranoModule.UIDialog.CreateInputDuDialog(Renrano_.Message(LM.Message.ParallelPitch), Renrano_.Message(LM.String.Pitch), core.SchematicEnvironment.Mode.SignalWireMode.ParallelPitch, core.SchematicEnvironment.Unit, false);
+            var dialog = RenranoModule.UIDialog.CreateInputDuDialog(Renrano_.Message(LM.Message.Mes_PleaseInputSignalPitch), Renrano_.Message(LM.String.Str_ParallelPitch), core.SchematicEnvironment.Mode.SignalWireMode.ParallelPitch, core.SchematicEnvironment.Unit, false);
             // The pitch is applied only when the dialog closes with true, and through the
             // SetParallelPitch command rather than by writing the setting directly.
             if (dialog.ShowDialog() == true)

@@ -33,7 +33,7 @@ namespace Renrano.Converter.PCB.RTE
             var aaa = reader.Load(filepath);
             if (aaa == null || aaa.Code == null || aaa.Objects == null)
             {
-                errors.Add(System.Quadcept_.Message(System.LM.Message.FailedToReadFile));
+                errors.Add(System.Renrano_.Message(System.LM.Message.Mes_ImportError));
                 return data;
             }
             // Rebuilt on every call so layers from an earlier design do not linger. A duplicate
@@ -51,7 +51,7 @@ namespace Renrano.Converter.PCB.RTE
                 var LayerKeyNotLayerName = aaa.Sections.Items.Where(x => !layerDictionary.ContainsKey(x.Title)).Select(t => t.Title).ToList();
                 if (LayerKeyNotLayerName.Any())
                 {
-                    errors.Add(System.Quadcept_.Message(System.LM.Message.LayerNotFound).F(string.Join(", ", LayerKeyNotLayerName)));
+                    errors.Add(System.Renrano_.Message(System.LM.Message.Mes_RteNotfoundLayer).F(string.Join(", ", LayerKeyNotLayerName)));
                     return data;
                 }
             }
@@ -131,7 +131,7 @@ namespace Renrano.Converter.PCB.RTE
         {
             if (viaStacks.IsEmpty() && net.Modules.Any())
             {
-                warnings.Add(System.Quadcept_.Message(System.LM.Message.ViaStackNotFound).F(NetName));
+                warnings.Add(System.Renrano_.Message(System.LM.Message.Mes_FailedToConnectRoutesBecauseOfFailingToFindViaStack).F(NetName));
                 return;
             }
 
@@ -148,7 +148,7 @@ namespace Renrano.Converter.PCB.RTE
                 _ = int.TryParse(System.Text.RegularExpressions.Regex.Replace(viaName, @"via(?=[0-9]+)", ""), out idx);
                 if (idx >= viaStacks.Count)
                 {
-                    warnings.Add(System.Quadcept_.Message(System.LM.Message.ViaStackNotFound).F(viaName, NetName));
+                    warnings.Add(System.Renrano_.Message(System.LM.Message.Mes_RteNotfoundVia).F(viaName, NetName));
                     continue;
                 }
                 // The stack is cloned so that moving it and setting its net leave the shared

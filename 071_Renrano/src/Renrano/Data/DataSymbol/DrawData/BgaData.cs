@@ -252,7 +252,7 @@ namespace Renrano.Data.DataSymbol.DrawData
                 ModuleCommon.CreateName(this);
                 return (true, string.Empty);
             }
-            return (false, System.Quadcept_.Message(System.LM.Message.仕様値にエラーがあります_項目名/*398*/).F(_name));
+            return (false, System.Renrano_.Message(System.LM.Message.Mes_DataSymbol_InvalidInput/*398*/).F(_name));
 
 
         }

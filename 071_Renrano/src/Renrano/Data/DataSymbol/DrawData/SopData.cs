@@ -363,7 +363,7 @@ namespace Renrano.Data.DataSymbol.DrawData
             // This point is reached only when a validation failed. isError is set, and errorTitle
             // is inserted into message 398.
             this.isError = true;
-            return (false, System.Quadcept_.Message((System.LM.Message)398).F(errorTitle));
+            return (false, System.Renrano_.Message((System.LM.Message)398).F(errorTitle));
         }
 
         /// <summary>

@@ -204,16 +204,16 @@ namespace Renrano.Data.Serialize.Config
                 // The six presets are seeded only when the collection is empty, so presets a user
                 // has saved are never replaced. Their names are localized when they are seeded,
                 // not when they are shown.
-                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.FilterAll), BigInteger.MaxValue));
-                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.FilterFootPrintGroup),
+                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.Str_Filter_All), BigInteger.MaxValue));
+                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.Str_Filter_MountedParts),
                     PCBFilterType.FixedFootPrint.ToBit() | PCBFilterType.UnfixedFootPrint.ToBit() | PCBFilterType.PadStack.ToBit()));
-                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.FilterNetGroup),
+                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.Str_Filter_Net),
                     PCBFilterType.Rat.ToBit()));
-                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.FilterRouteGroup),
+                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.Str_Filter_Route),
                     PCBFilterType.RouteSegment.ToBit() | PCBFilterType.ViaStack.ToBit()));
-                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.FilterWidthRouteGroup),
+                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.Str_Filter_Copper),
                     PCBFilterType.CopperDynamic.ToBit() | PCBFilterType.CopperStatic.ToBit() | PCBFilterType.Cutout.ToBit()));
-                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.FilterDrawingElementGroup),
+                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(System.LM.String.Str_Filter_Draw),
                     PCBFilterType.LineSegment.ToBit() | PCBFilterType.Circle.ToBit() | PCBFilterType.Arc.ToBit() | PCBFilterType.Rectangle.ToBit()
                     | PCBFilterType.Polygon.ToBit() | PCBFilterType.Text.ToBit() | PCBFilterType.Reference.ToBit() | PCBFilterType.AttributeText.ToBit()));
             }

@@ -189,7 +189,7 @@ namespace Renrano.Data.Serialize.Config
 
             if (CustomFilters.Count == 0)
             {
-                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.All), BigInteger.MaxValue));
+                CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Str_All), BigInteger.MaxValue));
             }
         }
 

@@ -133,11 +133,11 @@ namespace Renrano.Data.Serialize.Config
             if (CustomFilters.Count > 0)
             { return; }
             // The first default preset enables every bit, so every kind of object passes the mask.
-            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.AllObject), BigInteger.MaxValue));
-            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Device), FilterType.Part.ToBit() | FilterType.Symbol.ToBit()));
-            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.WireConnection), FilterType.SignalWire.ToBit() | FilterType.Label.ToBit() | FilterType.Bus.ToBit() | FilterType.Junction.ToBit()));
-            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.TextInformation), FilterType.Attribute.ToBit() | FilterType.Text.ToBit() | FilterType.Reference.ToBit()));
-            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Graphic), FilterType.Arc.ToBit() | FilterType.Circle.ToBit() | FilterType.Rectangle.ToBit() | FilterType.Polygon.ToBit() | FilterType.Line.ToBit()));
+            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Str_Filter_All), BigInteger.MaxValue));
+            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Str_Filter_Parts), FilterType.Part.ToBit() | FilterType.Symbol.ToBit()));
+            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Str_Filter_Net), FilterType.SignalWire.ToBit() | FilterType.Label.ToBit() | FilterType.Bus.ToBit() | FilterType.Junction.ToBit()));
+            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Str_Filter_Text), FilterType.Attribute.ToBit() | FilterType.Text.ToBit() | FilterType.Reference.ToBit()));
+            CustomFilters.Add(new PairS<string, BigInteger>(Renrano_.Message(LM.String.Str_Filter_Draw), FilterType.Arc.ToBit() | FilterType.Circle.ToBit() | FilterType.Rectangle.ToBit() | FilterType.Polygon.ToBit() | FilterType.Line.ToBit()));
         }
 
         private static class SchematicConverter

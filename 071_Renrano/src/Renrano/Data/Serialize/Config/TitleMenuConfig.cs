@@ -27,7 +27,7 @@ namespace Renrano.Data.Serialize.Config
 		{
 			Menu tempMenu = new Menu();
 
-            MenuBase fileGroup = tempMenu.AddHeader(System.LM.Menus._FILE);
+            MenuBase fileGroup = tempMenu.AddHeader(System.LM.Menus.Menu_File_);
             // AddItem returns the entry it creates, and items added to that returned entry become
             // its children. Keeping the result in a variable is how a submenu is built: everything
             // added to newItem below sits under FILENEW, not under the File header.
@@ -171,7 +171,7 @@ namespace Renrano.Data.Serialize.Config
             fileGroup.AddItem(CommandIdentify.APPLICATIONEND);
 
 
-            MenuBase editGroup = tempMenu.AddHeader(System.LM.Menus._EDIT);
+            MenuBase editGroup = tempMenu.AddHeader(System.LM.Menus.Menu_Edit_);
 
             editGroup.AddItem(CommandIdentify.UPDO);
             editGroup.AddItem(CommandIdentify.REDO);
@@ -286,7 +286,7 @@ namespace Renrano.Data.Serialize.Config
             glue.AddItem(CommandIdentify.GLUEDATACLEAR);
 
 
-            MenuBase schematicGroup = tempMenu.AddHeader(System.LM.Menus._SCHEMATIC);
+            MenuBase schematicGroup = tempMenu.AddHeader(System.LM.Menus.Menu_Schemtic_);
 
             schematicGroup.AddItem(CommandIdentify.ADDPART);
             schematicGroup.AddItem(CommandIdentify.PARTARRANGE);
@@ -616,7 +616,7 @@ namespace Renrano.Data.Serialize.Config
 
             // Output entries are split into runs by None entries; the runs are listed in the order
             // they should appear.
-            MenuBase outputGroup = tempMenu.AddHeader(System.LM.Menus._OUTPUT);
+            MenuBase outputGroup = tempMenu.AddHeader(System.LM.Menus.Menu_ImportExport_);
             outputGroup.AddItem(CommandIdentify.OUTPUTLSIINFO);
             outputGroup.AddItem(CommandIdentify.OUTPUTPLD);
             outputGroup.AddItem(CommandIdentify.None);

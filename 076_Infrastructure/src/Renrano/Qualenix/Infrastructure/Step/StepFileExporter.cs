@@ -176,15 +176,15 @@ namespace Renrano.Qualenix.Infrastructure.Step {
             }
 
             using var dialog = new MessageListDialog(MessageListDialog.ButtonType.Cancel, MessageCaptionType.Warning) {
-                TopMessage = Renrano_.Message(LM.Message.ModelErrorMayOccur)
+                TopMessage = Renrano_.Message(LM.Message.Mes_ExportStep_MissingComponentStepFileNotice)
             };
 
             dialog.ResetColumns();
             // Column order must match the argument order of AddMessage below: part name, item,
             // reference.
-            dialog.AddColumn(Renrano_.Message(LM.Type.Parts), 150);
-            dialog.AddColumn(Renrano_.Message(LM.String.Item), 150);
-            dialog.AddColumn(Renrano_.Message(LM.String.Reference), 200);
+            dialog.AddColumn(Renrano_.Message(LM.String.Str_Library), 150);
+            dialog.AddColumn(Renrano_.Message(LM.String.Str_Object), 150);
+            dialog.AddColumn(Renrano_.Message(LM.String.Str_Reference), 200);
 
             foreach (var message in convert_messages) {
                 dialog.AddMessage(message.FootprintName(), message.ComponentName(), message.FileName());
@@ -221,13 +221,13 @@ namespace Renrano.Qualenix.Infrastructure.Step {
             }
 
             using var dialog = new MessageListDialog(MessageListDialog.ButtonType.Cancel, MessageCaptionType.Warning) {
-                TopMessage = Renrano_.Message(LM.Message.Pcb3dBodyModelErrorMayOccur)
+                TopMessage = Renrano_.Message(LM.Message.Mes_ExportStep_MissingPcb3dBodyStepFileNotice)
             };
 
             dialog.ResetColumns();
             // Two columns here, matching the two-argument AddMessage call below.
-            dialog.AddColumn(Renrano_.Message(LM.String.Name), 150);
-            dialog.AddColumn(Renrano_.Message(LM.String.Reference), 200);
+            dialog.AddColumn(Renrano_.Message(LM.String.Str_Name), 150);
+            dialog.AddColumn(Renrano_.Message(LM.String.Str_Reference), 200);
 
             foreach (var message in convert_messages) {
                 dialog.AddMessage(message.Name(), message.FileName());

@@ -93,7 +93,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 			// The name is the localized drawing-layer prefix followed by the inner reference's
 			// name. Lookup keys in the layer lists must be built with the same prefix, so the name
 			// depends on the current UI language.
-			return Renrano_.Message(LM.String.DrawLayer) + this.LayerRef.GetName();
+			return Renrano_.Message(LM.String.Str_Converter_DrawLayer) + this.LayerRef.GetName();
 		}
 
 		public override AbstractLayer ToLayer()

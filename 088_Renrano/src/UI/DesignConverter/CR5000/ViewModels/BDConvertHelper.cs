@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
-using static System.Quadcept_;
+using static System.Renrano_;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 

@@ -112,7 +112,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                     // check FootPrintNames stay disabled.
                     if (!this.reader_ftf.FootPrintNames.Any())
                     {
-                        string detail = System.Quadcept_.Message((System.LM.Message)274);
+                        string detail = System.Renrano_.Message((System.LM.Message)274);
                         MessageDialog.Show(detail, MessageDialog.CaptionType.Information);
                     }
                     if (CommandCheck.Instance.GetErrorFlg())
@@ -162,7 +162,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 Renrano.Utility.Debug.Logger.Default.Out(e.ToString());
                 if (!Renrano.DesignConverter.CR5000.PCB.Utility.ExceptionTool.ShowConverterErrorMessage(e))
                 {
-                    MessageDialog.Show(System.Quadcept_.Message((System.LM.Message)697), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message((System.LM.Message)697), MessageDialog.CaptionType.Error);
                 }
                 // Failure flags set during the failed load are cleared so they don't show up in a
                 // later save.
@@ -637,7 +637,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 
                     if (!Renrano.Utility.IO.Path.IsEnablePath(dialog.FileName))
                     {
-                        throw new Exception(Renrano.Utility.Extension.String_.F(System.Quadcept_.Message((System.LM.Message)969), dialog.FileName));
+                        throw new Exception(Renrano.Utility.Extension.String_.F(System.Renrano_.Message((System.LM.Message)969), dialog.FileName));
                     }
 
                     // Header row. Each following row holds a converted layer name, the CSV layer
@@ -666,13 +666,13 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                     }
                     parameters_spec.ExportCSVFile(dialog.FileName);
                 }
-                Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message((System.LM.Message)1173));
+                Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)1173));
             }
             catch (Exception e)
             {
 
                 Renrano.Utility.Debug.Logger.Default.Out(e.ToString());
-                Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message((System.LM.Message)569), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)569), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
             }
         }
 
@@ -920,7 +920,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 }
 
                 quadcept_parts.Save(save_file_path);
-                Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message((System.LM.Message)1173));
+                Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)1173));
 
                 FailedMessageList.Instance.ShowFailedMessageDialog();
             }
@@ -930,7 +930,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 
                 if(!Renrano.DesignConverter.CR5000.PCB.Utility.ExceptionTool.ShowConverterErrorMessage(e))
                 {
-                    Renrano.Utility.Dialog.MessageDialog.Show(System.Quadcept_.Message((System.LM.Message)569), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                    Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)569), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                 }
                 // Clear the flags so a failed save leaves no partial failure list behind for the
                 // next run.

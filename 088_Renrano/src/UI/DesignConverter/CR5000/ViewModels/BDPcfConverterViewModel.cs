@@ -391,7 +391,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                     Logger.Default.Out(e.ToString());
                     if (!ExceptionTool.ShowConverterErrorMessage(e))
                     {
-                        MessageDialog.Show(Renrano_.Message(LM.Message.FailedToReadFile), MessageDialog.CaptionType.Error);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_ImportError), MessageDialog.CaptionType.Error);
                     }                    
                     // Failure flags are reset so messages from this failed load are not shown
                     // again after a later save.
@@ -518,12 +518,12 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 
                     csvbuilder.ExportCSVFile(dialog.FileName);
                 }
-                MessageDialog.Show(Renrano_.Message(LM.Message.ProcessCompleted));
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Converter_Import));
             }
             catch (Exception e)
             {
                 Logger.Default.Out(e.ToString());
-                MessageDialog.Show(Renrano_.Message(LM.Message.ProcessFailed), MessageDialog.CaptionType.Error);                
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_CQ_Convert_ErrorFailed), MessageDialog.CaptionType.Error);                
             }
         }
         private bool ExportLayerSettingCommandCanExecute()
@@ -632,7 +632,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                             // A missing default environment is reported, but the save continues.
                             if (defaultEnvironment.IsNotFound)
                             {
-                                MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.DefaultEnvironmentNotFound), languageType),
+                                MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.Mes_FailedToReadDefaultEnvironment), languageType),
                                     MessageDialog.CaptionType.Error);
                             }
                             item = new Parts.Header_projects(Parts.Header.Spatials.All).CreateNotFoundObject() as ProjectBone;
@@ -733,7 +733,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                     // closed, so a failure in any earlier step leaves no file at that path.
                     io.Save(qprjName);                            
 
-                    MessageDialog.Show(Renrano_.Message(LM.Message.ProcessCompleted));
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Converter_Import));
                     FailedMessageList.Instance.ShowFailedMessageDialog();
                 }
             }
@@ -742,7 +742,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 Logger.Default.Out(e.ToString());
                 if (!ExceptionTool.ShowConverterErrorMessage(e))
                 {
-                    MessageDialog.Show(Renrano_.Message(LM.Message.ProcessFailed), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_CQ_Convert_ErrorFailed), MessageDialog.CaptionType.Error);
                 }
                 FailedMessageList.Instance.ReSetFlgs();
             }

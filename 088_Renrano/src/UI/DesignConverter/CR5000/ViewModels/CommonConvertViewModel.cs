@@ -82,14 +82,14 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                         }
                         if (hashLayerNames.Contains(record.AssignName) == false)
                         {
-                            dialog.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.PrefixNameIsNotExist), record.AssignName);
+                            dialog.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.Mes_ExistTheAssignRegisteredNothing), record.AssignName);
                             continue;
                         }
                         // When a name appears more than once in the file, only its first record is
                         // kept. Each later one is reported as a duplicate.
                         if (used.Add(record.AssignName) == false)
                         {
-                            dialog.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.PrefixNameDupilicate), record.AssignName);
+                            dialog.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.Mes_ExistTheAssignRegisteredRepeatedly), record.AssignName);
                             continue;
                         }
                         accuulateRecord.Add(record);
@@ -176,7 +176,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                         {
                             // One error line is written per record that found no item, with its
                             // layer number and type name.
-                            dialog.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.NotExistSet), String_.F(LRID.Fmt_LayerTypeName_And_No, item.LayerName, item.LayerTypeName));
+                            dialog.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.Mes_ExistTheAssignRegisteredNothing), String_.F(LRID.Fmt_LayerTypeName_And_No, item.LayerName, item.LayerTypeName));
                         }
                     }
                     // Items were changed in place or added to the collection, so the view is
@@ -194,7 +194,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                     }
                     else
                     {
-                        MessageDialog.Show(Renrano_.Message(LM.Message.CompleteReadPrefix), MessageDialog.CaptionType.Information);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_SuccessRead), MessageDialog.CaptionType.Information);
                     }
                 }
             }
@@ -203,7 +203,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 // Any exception ends the whole import. Records already applied before it stay
                 // applied.
                 Logger.Default.Out(e.ToString());
-                MessageDialog.Show(Renrano_.Message(LM.Message.ErrorReadPrefixFile), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_ErrorRead), MessageDialog.CaptionType.Error);
             }
         }
 

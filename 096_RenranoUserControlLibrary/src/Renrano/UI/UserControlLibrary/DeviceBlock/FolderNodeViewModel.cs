@@ -192,9 +192,9 @@ namespace Renrano.UI.UserControlLibrary.DeviceBlock
 			// the node that registered it.
 			new RoutedUICommand[]
 			{
-				this.ADDFOLDER = new RoutedUICommand(System.LM.GetResource(System.LM.String.ModelManagerFolderAdd),"ADDFOLDER",typeof(FolderNodeViewModel)),
-				this.REMOVEFOLDER = new RoutedUICommand(System.LM.GetResource(System.LM.String.ModelManagerFolderRemove),"REMOVEFOLDER",typeof(FolderNodeViewModel)),
-				this.OPENEXPLORER = new RoutedUICommand(System.LM.GetResource(System.LM.Menus.ExplorerOpenExplorer),"OPENEXPLORER",typeof(FolderNodeViewModel)),
+				this.ADDFOLDER = new RoutedUICommand(System.LM.GetResource(System.LM.String.Str_AddDirectory),"ADDFOLDER",typeof(FolderNodeViewModel)),
+				this.REMOVEFOLDER = new RoutedUICommand(System.LM.GetResource(System.LM.String.Str_Delete),"REMOVEFOLDER",typeof(FolderNodeViewModel)),
+				this.OPENEXPLORER = new RoutedUICommand(System.LM.GetResource(System.LM.Menus.Menu_OpenFolderExplorer),"OPENEXPLORER",typeof(FolderNodeViewModel)),
 			}.ToList().ForEach(
 				cmd =>
 					CommandManager.RegisterClassCommandBinding(typeof(MenuItem),

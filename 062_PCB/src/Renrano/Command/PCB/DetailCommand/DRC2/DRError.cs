@@ -5,7 +5,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.Command.PCB.DetailCommand.DRC2
 {

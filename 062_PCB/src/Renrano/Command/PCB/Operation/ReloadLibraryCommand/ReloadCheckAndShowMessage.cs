@@ -9,7 +9,7 @@ using Renrano.Type;
 using Renrano.Utility.Extension;
 using System.Linq;
 using System.Windows;
-using static System.Quadcept_;
+using static System.Renrano_;
 
 namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
 {

@@ -75,11 +75,11 @@ namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
             {
                 if (ccm2_link_attribute != null)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.SelectLibraryRowFromLimitCheckLibrary), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_NotFoundTargetObjectByCcm2Link), MessageDialog_CaptionType.Information);
                 }
                 else
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.SelectLibraryRow), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_PleaseSelectObject), MessageDialog_CaptionType.Information);
                 }
                 return false;
             }
@@ -137,34 +137,34 @@ namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
 
                     if(dup_hit_target != null)
                     {
-                        cm.AddMessage(string.Format(Renrano_.Message(LM.Message.IsDuplicateArchiveDifference), dup_hit_target.Value.Item1, dup_hit_target.Value.Item2, s.PL.Library.Reference.ToStringOrEmpty()));
+                        cm.AddMessage(string.Format(Renrano_.Message(LM.Message.Mes_CannotReplaceBecauseOfDuplicateKeyword), dup_hit_target.Value.Item1, dup_hit_target.Value.Item2, s.PL.Library.Reference.ToStringOrEmpty()));
 					}
                     else if (not_load_target != null)
                     {
-						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.NotLoadedObject), not_load_target.Value.Item1, not_load_target.Value.Item2, s.PL.Library.Reference.ToStringOrEmpty()));
+						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.Mes_CannotReplaceBecauseOfNotHitKeyword), not_load_target.Value.Item1, not_load_target.Value.Item2, s.PL.Library.Reference.ToStringOrEmpty()));
 					}
                     else if (not_load_unapproved_target != null)
                     {
-						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.NotLoadedUnApprovedObject), s.PL.Library.Reference.ToStringOrEmpty()));
+						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.Mes_CannotReplaceBecauseOfNotLoadUnApprovedLatest), s.PL.Library.Reference.ToStringOrEmpty()));
 					}
                     else
                     {
-						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.NotReloadedCause),s.PL.Library.Reference.ToStringOrEmpty()));
+						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.Mes_CannotReplaceBecauseOfFailingToFindParts),s.PL.Library.Reference.ToStringOrEmpty()));
 					}
 				}
 				else if (s.IsNeedSymbolAssain() && s.IsNotAssainSymbol())
                 {
-					cm.AddMessage(string.Format(Renrano_.Message(LM.Message.SymRefNotAssain), s.PL.Library.Reference.ToStringOrEmpty()));
+					cm.AddMessage(string.Format(Renrano_.Message(LM.Message.Mes_CannotNotAssignSymbolReload), s.PL.Library.Reference.ToStringOrEmpty()));
 				}
 				else if (s.IsSymStore() && s.SymReplaced == null)
                 {
 					if (load_targets.GetNotLoadUnApprovedTarget(s) != null)
                     {
-						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.NotLoadedUnApprovedObject), s.Sym.Reference.ToStringOrEmpty()));
+						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.Mes_CannotReplaceBecauseOfNotLoadUnApprovedLatest), s.Sym.Reference.ToStringOrEmpty()));
 					}
                     else
                     {
-						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.NotReloadedSymbolCause), s.Sym.Reference.ToStringOrEmpty()));
+						cm.AddMessage(string.Format(Renrano_.Message(LM.Message.Mes_CannotReplaceBecauseOfFailingToFindSymbol), s.Sym.Reference.ToStringOrEmpty()));
 					}
 				}
 			}
@@ -187,7 +187,7 @@ namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
             var is_not_replaced = targets.Any(t => !t.IsReplacedEmpty() && t.IsValidStore());
             if (!is_not_replaced)
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.NotReplacedLibrary), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_NotFoundTargetObject), MessageDialog_CaptionType.Information);
                 return false;
             }
             return true;

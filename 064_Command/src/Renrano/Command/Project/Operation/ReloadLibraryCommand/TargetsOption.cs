@@ -38,7 +38,7 @@ namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
             IsUpdateSymbol = dialog.SelectedUpdateSymbol;
             // The area choice is stored as a flag by comparing against the localized "selected"
             // message, so it depends on the dialog returning that same message text.
-            IsSelectedReloadArea = dialog.SelectedUpdateArea == Renrano_.Message(LM.String.TRANS_SELECTED);
+            IsSelectedReloadArea = dialog.SelectedUpdateArea == Renrano_.Message(LM.String.Str_Selected);
             IsSourceDatabase = dialog.SourceIsDatabase;
             IsSourceApprovedLatest = dialog.SourceIsApprovedLatest;
             DBType = GetDB(dialog.SourceDBType);
@@ -54,7 +54,7 @@ namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
         public TargetsOption(ILinkLibraryDialog dialog)
         {
             IsUpdateSymbol = dialog.SelectedUpdateSymbol;
-            IsSelectedReloadArea = dialog.SelectedUpdateArea == Renrano_.Message(LM.String.TRANS_SELECTED);
+            IsSelectedReloadArea = dialog.SelectedUpdateArea == Renrano_.Message(LM.String.Str_Selected);
             SelectedLinkKey = dialog.SelectedLinkKey;
             SelectedMappingAttribute = dialog.SelectedMappingAttribute;
             IsSourceDatabase = true;

@@ -1,0 +1,39 @@
+using System;
+using System.Drawing.Text;
+using System.Linq;
+using Renrano.Type;
+using Renrano.Utility.Extension;
+
+namespace Renrano.Utility.Checker
+{
+    /// <summary>
+    /// Whether a saved text names a known value, letter case ignored.
+    /// </summary>
+    public static class StringChecker
+    {
+        public static bool IsConvertAlign(string param) => Dictionary_.GetObjectAsKeyIgnoreCase(Align.Dictionary, param) != null;
+
+        public static bool IsConvertLineType(string param) => Dictionary_.GetObjectAsKeyIgnoreCase(LineType.Dictionary, param) != null;
+
+        public static bool IsConvertFilledType(string param) => Dictionary_.GetObjectAsKeyIgnoreCase(FilledType.Dictionary, param) != null;
+
+        /// <summary>
+        /// An arc (circle) type: CircleType.
+        /// </summary>
+        public static bool IsConvertArcType(string param) => Dictionary_.GetObjectAsKeyIgnoreCase(CircleType.Dictionary, param) != null;
+
+        public static bool IsConvertLineBrokenType(string param) => Dictionary_.GetObjectAsKeyIgnoreCase(LineBrokenType.Dictionary, param) != null;
+
+        /// <summary>
+        /// The name of a font family installed on this machine.
+        /// </summary>
+        public static bool IsConvertFont(string param)
+        {
+            if (string.IsNullOrEmpty(param)) return false;
+            using (var fonts = new InstalledFontCollection())
+            {
+                return fonts.Families.Any(f => string.Equals(f.Name, param, StringComparison.OrdinalIgnoreCase));
+            }
+        }
+    }
+}

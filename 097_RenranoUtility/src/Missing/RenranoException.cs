@@ -1,0 +1,32 @@
+using System;
+
+namespace Renrano.Utility
+{
+    /// <summary>
+    /// Base of this program's own exceptions (QuadceptException and the ones built on it).
+    /// </summary>
+    public class RenranoException : Exception
+    {
+        public RenranoException() : base() { }
+
+        public RenranoException(string message) : base(message) { }
+
+        public RenranoException(string message, Exception innerException) : base(message, innerException) { }
+
+        /// <summary>
+        /// An exception whose message names the described failure.
+        /// </summary>
+        public RenranoException(RenranoExceptionDescription description) : base(description.ToString()) { }
+    }
+
+    /// <summary>
+    /// Failures that RenranoException can describe.
+    /// </summary>
+    public enum RenranoExceptionDescription
+    {
+        /// <summary>
+        /// A dependency property could not be registered.
+        /// </summary>
+        RegisterDependencyPropertyFailure,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Renrano.Win32
+{
+    /// <summary>
+    /// Virtual-key codes.
+    /// </summary>
+    public enum VirtualKey
+    {
+        ESCAPE = 0x1B,
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using Renrano.Utility;
+using Renrano.Utility.Collection;
+using Renrano.Utility.Converter;
+using Renrano.Utility.Extension;
+using Renrano.Utility.Log.Formats;
+using Xunit;
+
+namespace Renrano.Utility.Tests
+{
+    public class CollectionConverterTests
+    {
+        sealed class Box : IGetArea
+        {
+            public readonly RectangleLClass Area;
+            public Box(long x, long y) { Area = new RectangleLClass(x, y, 10, 10); }
+            public RectangleLClass GetArea() => Area;
+            public PointL CenterPoint() => new PointL(Area.X + 5, Area.Y + 5);
+        }
+
+        [Fact]
+        public void BreadcrumbList_keeps_every_item_and_clips_to_the_touching_ones()
+        {
+            var boxes = new List<Box>();
+            for (int i = 0; i < 20; i++)
+                for (int j = 0; j < 20; j++)
+                    boxes.Add(new Box(i * 100, j * 100));
+            var list = new BreadcrumbList<Box>(boxes);
+            list.Optimize();
+            Assert.Equal(400, ((ICollection<Box>)list).Count);
+            Assert.Equal(400, list.Distinct().Count());
+            // While clipping, enumeration gives only the boxes meeting (150,150)-(350,250).
+            // (Clipping applies to enumeration alone; CopyTo, which LINQ buffers with, sees all.)
+            var hit = new List<(long, long)>();
+            using (list.CreateSection_Clipping(150, 150, 350, 250))
+            {
+                foreach (var b in list) hit.Add((b.Area.X, b.Area.Y));
+            }
+            hit.Sort();
+            Assert.Equal(new[] { (200L, 200L), (300L, 200L) }, hit);
+            Assert.Equal(400, list.Count());
+        }
+
+        [Fact]
+        public void Pairs_nest_sort_and_project()
+        {
+            var pairs = new List<Pair<string, int>> { Pair.New("b", 2), Pair.New("a", 1) };
+            pairs.Sort(Pair<string, int>.ComparerAsType1());
+            Assert.Equal(new[] { "a", "b" }, pairs.Type1s());
+            Assert.Equal(new[] { 1, 2 }, pairs.Type2s());
+            Assert.Equal("((a, 1), x)", Pair.New("a", 1, "x").ToString());
+            var (k, v) = pairs[1];
+            Assert.Equal(("b", 2), (k, v));
+        }
+
+        [Fact]
+        public void ParameterConverter_reads_typed_arguments_or_refuses()
+        {
+            var converter = ParameterConverter.Instance;
+            Assert.True(converter.ConvertArgs(new[] { "12", "text", "-3" }, out int a, out string b, out long c));
+            Assert.Equal((12, "text", -3L), (a, b, c));
+            Assert.False(converter.ConvertArgs(new[] { "x", "text", "1" }, out int _, out string _, out long _));
+            Assert.False(converter.ConvertArgs(new[] { "1", "2" }, out int _, out int _, out int _));
+            Assert.Equal(5, ParameterConverter.Convert("12x", 5));
+            Assert.Equal(12, ParameterConverter.Convert("12", 5));
+        }
+
+        [Fact]
+        public void Json_tokens_and_log_lines_follow_the_data_member_names()
+        {
+            var token = new Utf8JsonToken(Encoding.UTF8.GetBytes("{\"a\":{\"b\":2},\"list\":[1,2,3],\"s\":\"x\"}"));
+            Assert.Equal(2, token["a"]["b"].ToObject<int>());
+            Assert.Equal(3, token["list"].ObjectTap().Count());
+            Assert.Equal("x", token["s"].ToObject<string>());
+            Assert.Null(token["missing"]);
+
+            var log = new DistributorBomLog { Signature = "sig1" };
+            var json = log.ToJson();
+            Assert.Contains("\"sig\":\"sig1\"", json);
+            Assert.Contains("\"timestamp\":", json);
+            Assert.DoesNotContain("distributor", json);
+            log.Distributor = "RS";
+            Assert.Contains("\"distributor\":\"RS\"", log.ToJson());
+        }
+
+        [Fact]
+        public void Key_value_lines_read_back_what_was_written()
+        {
+            Assert.Equal(new KeyValuePair<string, string>("key", "a=b"), "key = a=b".ToKeyValuePair("="));
+            Assert.Null("no separator".ToKeyValuePair("="));
+            using (var memory = new System.IO.MemoryStream())
+            {
+                var writer = new System.IO.StreamWriter(memory);
+                writer.WriteKeyValues(new Dictionary<string, string> { { "pid", "12" }, { "user", "u" } }, "\t");
+                writer.WriteLine();
+                writer.WriteLine("after\tempty");
+                writer.Flush();
+                memory.Position = 0;
+                var read = new System.IO.StreamReader(memory).ReadKeyValuesToEmptyLine("\t");
+                Assert.Equal(new Dictionary<string, string> { { "pid", "12" }, { "user", "u" } }, read);
+            }
+        }
+    }
+}

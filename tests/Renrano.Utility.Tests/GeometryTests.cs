@@ -1,0 +1,102 @@
+using System;
+using System.Drawing;
+using Renrano.Utility;
+using Renrano.Utility.Calc;
+using Renrano.Utility.Extension;
+using Xunit;
+
+namespace Renrano.Utility.Tests
+{
+    public class GeometryTests
+    {
+        [Fact]
+        public void RectangleL_follows_the_rules_of_RectangleLClass()
+        {
+            var r = new RectangleL(0, 0, 10, 10);
+            // Edges are inside for Contains, touching is not an intersection.
+            Assert.True(r.Contains(10, 10));
+            Assert.False(r.Contains(11, 5));
+            Assert.False(r.IntersectsWith(new RectangleL(10, 0, 5, 5)));
+            Assert.True(r.IntersectsWith(new RectangleL(9, 9, 5, 5)));
+            // The value type and the class agree on equality and hash.
+            var c = new RectangleLClass(0, 0, 10, 10);
+            Assert.True(c == r);
+            Assert.Equal(c.GetHashCode(), r.GetHashCode());
+            Assert.True(r.Equals((object)c));
+            // Inflate grows every side.
+            r.Inflate(2, 3);
+            Assert.Equal(new RectangleL(-2, -3, 14, 16), r);
+            // A 0 x 5 rectangle is not empty; both sizes must be zero or less.
+            Assert.False(new RectangleL(0, 0, 0, 5).IsEmpty);
+            Assert.True(new RectangleL(3, 3, 0, 0).IsEmpty);
+        }
+
+        [Fact]
+        public void PointL_orders_like_PointLClass_and_keeps_value_equality()
+        {
+            var a = new PointL(5, 1);
+            var b = new PointL(0, 2);
+            Assert.True(a.CompareTo(b) < 0);
+            Assert.Equal(((PointLClass)a).CompareTo(b), a.CompareTo(b));
+            Assert.True(a == new PointL(5, 1));
+            Assert.Equal(new PointLClass(5, 1).GetHashCode(), a.GetHashCode());
+            var (x, y) = a;
+            Assert.Equal((5L, 1L), (x, y));
+        }
+
+        [Fact]
+        public void Rotation_mirror_and_polar_points_work_in_du_angles()
+        {
+            var math = Math.Instance;
+            var origin = new PointL(100, 100);
+            // A quarter turn is exact; four of them bring the rectangle back.
+            Assert.Equal(new PointL(100, 110), math.GetRotatedPoint(origin, 110, 100));
+            var rect = new RectangleL(100, 100, 20, 10);
+            var turned = rect.RotateSeveralTimes(origin, 1);
+            Assert.Equal(new RectangleL(90, 100, 10, 20), turned);
+            Assert.Equal(rect, rect.RotateSeveralTimes(origin, 4));
+            // Mirroring flips X about the origin.
+            Assert.Equal(new PointL(80, 5), math.GetMirroredPoint(origin, new PointL(120, 5)));
+            // Angle and polar point are inverse; 45 degrees is D45.
+            Assert.Equal(MathConst.D45, math.GetAngleOfRightAngledTriangle(0, 0, 1000, 1000));
+            Assert.Equal(MathConst.D270, math.NormalizeAngle(-MathConst.D90));
+            Assert.Equal(new PointL(0, 2000000000), math.GetPointOfRightAngledTriangle(0, 0, 2000000000, MathConst.D90));
+            Assert.Equal(5, math.Diagonal(0, 0, 3, 4));
+        }
+
+        [Fact]
+        public void CorrectError_snaps_only_rounding_noise()
+        {
+            Assert.Equal(1000000000L, 999999999L.CorrectError());
+            Assert.Equal(1000000000L, 1000000002L.CorrectError());
+            Assert.Equal(1234567L, 1234567L.CorrectError());
+            // Relative to a base point that is not on the grid.
+            Assert.Equal(1234567L + 5000, (1234567L + 4999).CorrectError(1234567L));
+            Assert.True(100L.IsSame(105L));
+            Assert.False(100L.IsSame(200L));
+        }
+
+        [Fact]
+        public void Crossings_respect_the_end_point_bits()
+        {
+            // Coordinates in du: K is 0.001 mm.
+            const long K = 1000000;
+            Assert.True(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 10 * K, 0, 10 * K, 10 * K, 0, HiAccuracyCrossTest.CheckOnLineType.All, out var x, out var y));
+            Assert.Equal((5 * K, 5 * K), (x, y));
+            // Parallel lines never cross.
+            Assert.False(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 0, 5 * K, 10 * K, 5 * K, HiAccuracyCrossTest.CheckOnLineType.All, out _, out _));
+            // Touching at the end of the left segment counts only with its end bit.
+            Assert.True(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 10 * K, -5 * K, 10 * K, 5 * K, HiAccuracyCrossTest.CheckOnLineType.All, out _, out _));
+            Assert.False(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 10 * K, -5 * K, 10 * K, 5 * K, HiAccuracyCrossTest.CheckOnLineType.LeftStartLimit | HiAccuracyCrossTest.CheckOnLineType.RightBoth, out _, out _));
+            // A horizontal segment across the circle of radius 10K about the origin meets the
+            // quarter arc from (10K, 0) to (0, 10K) once, at (sqrt(75)K, 5K).
+            Assert.True(HiAccuracyCrossTest.LineToArc(-20 * K, 5 * K, 20 * K, 5 * K, 0, 0, 10 * K, 10 * K, 0, 0, 10 * K, false, HiAccuracyCrossTest.CheckOnLineType.All, out var xs, out var ys));
+            Assert.Single(xs);
+            Assert.Equal(8660254L, xs[0]);
+            Assert.Equal(5 * K, ys[0]);
+            // Distances rest on the same test: crossing segments are 0 apart.
+            Assert.Equal(0, GetDistance.LineToLine(0, 0, 10 * K, 10 * K, 0, 10 * K, 10 * K, 0, GetDistance.CheckOnLineType.All));
+            Assert.Equal(5 * K, GetDistance.LineToLine(0, 0, 10 * K, 0, 0, 5 * K, 10 * K, 5 * K, GetDistance.CheckOnLineType.All));
+        }
+    }
+}
