@@ -3,7 +3,6 @@ using System;
 using Renrano.Data;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.GeometryShape;
 using System.Linq;
 
 /// <summary>

@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Renrano.Type;
-using Renrano.Type.DegreeLevel;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Component;
-using Renrano.Data.PCB.Figure;
 using Renrano.Data.DataSymbol;
-using Renrano.Utility.Module;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility.Extension;
-using Renrano.Data.DataSymbol.ForClassIC;
-using Renrano.Data.PCB.Text;
 using AbstractData = Renrano.Data.DataSymbol.AbstractData;
 
 /// <summary>

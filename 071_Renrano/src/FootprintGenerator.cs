@@ -3,7 +3,6 @@ using Renrano.Data.DataSymbol;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
-using Renrano.Type.DegreeLevel;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using AbstractData = Renrano.Data.DataSymbol.AbstractData;

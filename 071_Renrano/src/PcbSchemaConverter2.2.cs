@@ -5,7 +5,6 @@ using System.Text;
 using MessagePack;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.PCB;
-using Renrano.Data.DesignPersistence.MessagePackResolver;
 using Renrano.Utility.Debug;
 
 internal sealed partial class PcbSchemaConverter2

@@ -3,7 +3,6 @@ using System.Linq;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.NetList;
 using Renrano.Data.PCB;
-using Renrano.Type.FootPrintType;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;

@@ -7,7 +7,6 @@ using Renrano.Utility;
 
 using System;
 using Renrano.Utility.Collection;
-using Renrano.Utility.Math;
 using Renrano.Utility.Debug;
 
 /// <summary>

@@ -512,7 +512,7 @@ namespace Renrano.UI.Document
             // error.
             if (_parent!.DocumentManager.IsExists(savePartsDialog.ObjectHeader.Path))
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.SaveDuplication),
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_ExistSameNameRegist),
                     MessageDialog_CaptionType.Error);
                 return;
             }
@@ -555,7 +555,7 @@ namespace Renrano.UI.Document
 
             if (_parent!.DocumentManager.IsExists(savePartsDialog.ObjectHeader.Path))
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.SaveDuplication),
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_ExistSameNameRegist),
                     MessageDialog_CaptionType.Error);
                 return;
             }
@@ -650,7 +650,7 @@ namespace Renrano.UI.Document
 
             if (!done)
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.FormatProblemMessage),
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_DataSymbol_InvalidSave),
                     MessageDialog_CaptionType.Error);
                 return false;
             }
@@ -658,7 +658,7 @@ namespace Renrano.UI.Document
             // Saving also requires footprint edit rights, checked after the format check.
             if (IO.AuthIO.IsUserAuth(Type.AuthKindAtUserType.Pcb_EditFootprint) == false)
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.UserGroupWrite),
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_Auth_CannotDo),
                     MessageDialog_CaptionType.Error);
                 return false;
             }

@@ -160,7 +160,7 @@ namespace Renrano.UI.Document
         private void _soliddrawingdocument_loaded(object sender, RoutedEventArgs e)
         {
             using (ProgressNavigator.CreateSection_FreshProgress())
-            using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.ResulfyExportingUseHoops), null))
+            using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.Mes_RunningImport), null))
             {
                 client.CurrentStep = 0.5;
 
@@ -199,7 +199,7 @@ namespace Renrano.UI.Document
             // Closing is done before the warning dialog, so the broken tab is already gone when
             // the user reads the message.
             _parent.DocumentManager.CloseDocument(this);
-            QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Is3DOpeningErrorThe), MessageDialog_CaptionType.Warning);
+            QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ProcessingFailed), MessageDialog_CaptionType.Warning);
         }
 
         /// <summary>
@@ -607,14 +607,14 @@ namespace Renrano.UI.Document
                 switch (loaded_callback)
                 {
                     case false:
-                        QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Is3DOpeningErrorThe), MessageDialog_CaptionType.Warning);
+                        QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ProcessingFailed), MessageDialog_CaptionType.Warning);
                         return;
                     case null:
                         return;
                 }
 
                 using (ProgressNavigator.CreateSection_FreshProgress())
-                using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.ResulfyExportingUseHoops), null))
+                using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.Mes_RunningImport), null))
                 {
                     client.CurrentStep = 0.5;
                     // The context is reassigned because initialization may have created a new one;
@@ -647,7 +647,7 @@ namespace Renrano.UI.Document
                         return;
 
                     using (ProgressNavigator.CreateSection_FreshProgress())
-                    using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.ResulfyExportingUseHoops), null))
+                    using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.Mes_RunningImport), null))
                     {
                         _update_display_settings();
                         client.CurrentStep = 0.5;
@@ -661,7 +661,7 @@ namespace Renrano.UI.Document
                 // Other solid data only regenerates the viewer's own scene, and the view and
                 // display settings stay as they are.
                 using (ProgressNavigator.CreateSection_FreshProgress())
-                using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.ResulfyExportingUseHoops), null))
+                using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.Mes_RunningImport), null))
                 {
                     _viewer.Regen();
                 }
@@ -718,7 +718,7 @@ namespace Renrano.UI.Document
         public void SetRenderMode(RenderMode render_mode)
         {
             using (ProgressNavigator.CreateSection_FreshProgress())
-            using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.ResulfyExportingUseHoops), null))
+            using (var client = ProgressNavigator.CreateNavigator(QM.Message(LM.Message.Mes_RunningImport), null))
             {
                 client.CurrentStep = 0.5;
                 // The viewer mode is set before the flags are updated, so the toolbar reflects the

@@ -42,8 +42,8 @@ namespace System {
         };
 
         /// <summary>
-        /// Menu captions, indexed by the number of each Menus value. The 665 entries allow values 0
-        /// through 664. Repeated texts such as "削除", "3D" or "IPCフットプリント" are not redundant. Each
+        /// Menu captions, indexed by the number of each Menus value. The 682 entries allow values 0
+        /// through 681. Repeated texts such as "削除", "3D" or "IPCフットプリント" are not redundant. Each
         /// sits at its own position and belongs to a different Menus value, so removing one shifts
         /// every caption after it by one slot. A suffix like "(_D)" in "作図(_D)" is a WPF access
         /// key: the underscore is not drawn and marks D as the Alt shortcut, so the caption shows
@@ -1348,7 +1348,7 @@ namespace System {
         };
 
         /// <summary>
-        /// General labels, indexed by String value. The 1261 entries allow values 0 through 1260.
+        /// General labels, indexed by String value. The 1314 entries allow values 0 through 1313.
         /// Unlike the other tables, the "{0}" pass-through sits at index 1, and index 0 holds
         /// "配線補間". Many entries are composite format strings. A caller must pass at least one
         /// argument more than the highest placeholder number, or string.Format throws
@@ -2653,6 +2653,27 @@ namespace System {
             "部品作成依頼",
             "オープンソース",
             "Webサイト",
+            "最大パッドサイズ",
+            "最小パッドサイズ",
+            "基準パッドサイズ",
+            "ピッチ",
+            "はんだリフロー",
+            "膨張係数",
+            "温度環境",
+            "ブログ記事を取得できませんでした。",
+            "チュートリアル記事を取得できませんでした。",
+            "文字ドット",
+            "配線クリアランス",
+            "ピン半径",
+            "対象点",
+            "長さ",
+            "種類",
+            "ジャンクション径",
+            "Reference更新設定の変更",
+            "フォントスタイルの変更",
+            "回転方向の変更",
+            "部品属性の変更",
+            "表示の変更",
         };
 
         static string[] __safety_Message = new string[] {
@@ -4013,6 +4034,8 @@ namespace System {
             "フットプリントデータファイルを出力します。",
             "ピンデータファイルを出力します。",
             "印刷プレビューのページ数が上限を超えています。",
+            "共有されている点は変更できません。",
+            "閉じる前に変更を保存しますか？",
         };
 
         /// <summary>
@@ -5514,14 +5537,14 @@ namespace System {
             // Any ToolTip member named like a Type member replaces the Type text stored just
             // before.
             foreach (ToolTip item in Enum.GetValues(typeof(ToolTip))) {
-                // ToolTip values must stay within 0 through 604, the range of the 605 tooltip
+                // ToolTip values must stay within 0 through 607, the range of the 608 tooltip
                 // entries.
                 __safety_words[item.ToString()] = sanitize(__safety_ToolTip[(int)item]);
             }
             // Any Message member named like a Type or ToolTip member replaces the text stored by
             // those loops.
             foreach (Message item in Enum.GetValues(typeof(Message))) {
-                // Message values must stay within 0 through 1323, the range of the 1324 message
+                // Message values must stay within 0 through 1357, the range of the 1358 message
                 // entries.
                 __safety_words[item.ToString()] = sanitize(__safety_Message[(int)item]);
             }
@@ -5532,14 +5555,14 @@ namespace System {
             }
             // Menus names replace same-named keys from every loop above.
             foreach (Menus item in Enum.GetValues(typeof(Menus))) {
-                // Menus values must stay within 0 through 664, the range of the 665 menu entries.
+                // Menus values must stay within 0 through 681, the range of the 682 menu entries.
                 __safety_words[item.ToString()] = sanitize(__safety_Menus[(int)item]);
             }
             // String here cannot be System.String, because the (int) cast below would not compile
             // for a string. It names the enum that indexes __safety_String. This loop runs last,
             // so its texts win every name clash with the other five enums.
             foreach (String item in Enum.GetValues(typeof(String))) {
-                // Values 0 through 1260 are valid here. The pass-through "{0}" in this table sits
+                // Values 0 through 1313 are valid here. The pass-through "{0}" in this table sits
                 // at index 1, not at 0 as in the other tables.
                 __safety_words[item.ToString()] = sanitize(__safety_String[(int)item]);
             }

@@ -186,7 +186,7 @@ namespace System
                 Menu_DistanceDimension = 156,
                 Menu_Draw = 157,
                 /// <summary>
-                /// The values run from 0 to 664 in one unbroken sequence, with no gaps and no value
+                /// The values run from 0 to 681 in one unbroken sequence, with no gaps and no value
                 /// used twice. A converted integer in that range always names exactly one member.
                 /// </summary>
                 Menu_Draw_ = 158,
@@ -727,13 +727,13 @@ namespace System
                 Menu_ComponentSwap = 661,
                 Menu_Inspector = 662,
                 /// <summary>
-                /// New members belong after the current highest value, 664, so the next free number
-                /// is 665. Reusing a number already in this list would give two commands the same
+                /// New members belong after the current highest value, 681, so the next free number
+                /// is 682. Reusing a number already in this list would give two commands the same
                 /// List Code and the same localized text.
                 /// </summary>
                 Menu_BatchEditCheckBoxes = 663,  // 체크박스 일괄 수정 창
                 /// <summary>
-                /// This is the highest defined value. Casting an int outside 0..664 to Menus raises
+                /// Casting an int outside 0..681 to Menus raises
                 /// no error in C#; it yields an undefined value that matches no member. Callers
                 /// that read List Codes from outside data need their own range or Enum.IsDefined
                 /// check before relying on the result.

@@ -1309,8 +1309,8 @@ namespace System
             Str_CQ_Convert_CreateMapping_Description,
             Str_CQ_Convert_SelectMappingFile,
             /// <summary>
-            /// This is the last member, at position 1260 (it sits 1260 places after
-            /// IsInterpolatingRoute at 0). A key appended after it gets 1261 and leaves every
+            /// This member sits at position 1260 (it sits 1260 places after
+            /// IsInterpolatingRoute at 0). Keys appended after it take 1261 on and leave every
             /// existing value unchanged.
             /// </summary>
             Str_EnableDifferentFootprint,
@@ -1346,6 +1346,27 @@ namespace System
             PARTS_SUPPORT,
             QUADCEPT_OPENSOURCE,
             WEBSITE,
+            CAPTION_PADSIZEMAX,
+            CAPTION_PADSIZEMIN,
+            CAPTION_PADSIZE,
+            CMD_Pitch_Large,
+            ENV_SOLDER_REFLOW,
+            ENV_EXPANSION_COEFFICIENT,
+            ENV_TEMPERATURE_ENVIRONMENT,
+            TabStart2_Blog_Error,
+            TabStart2_Tutorial_Error,
+            GRID_HEADER_CAPTION_FONT_DOT,
+            DQRQ_CLR_C_DLG_NO_ROUTE,
+            STRING_PIN_RADIUS,
+            TargetPointType,
+            DetailLabel_Length,
+            Type,
+            junction_diameter,
+            UndoStrAnnotateChange,
+            UndoStrFontStyleChange,
+            UndoStrIsClockWiseChange,
+            UndoStrLibraryAttributeChange,
+            UndoStrVisibleChange,
         }
     }
 }

@@ -1357,6 +1357,8 @@ namespace System {
             ConfirmExportLFTFileData,
             ConfirmExportPINSFileData,
             PrintPreviewPageLimitOver,
+            ChengeDeniedInSharedPoint,
+            MsgSaveBeforeClosing,
         }
     }
 }

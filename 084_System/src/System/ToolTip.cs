@@ -642,8 +642,8 @@ namespace System
             ToolTip_PCBImage,
             ToolTip_BatchEditCheckBoxes,
             /// <summary>
-            /// This is the highest value, 604. A range check or array sized from the member count
-            /// must allow 605 entries, from 0 through 604.
+            /// This member has the value 604. A range check or array sized from the member count
+            /// must allow 608 entries, from 0 through 607.
             /// </summary>
             ToolTip_BatchEditRadioButtons,
             WorkspaceProjectExplore,

@@ -17,7 +17,7 @@ namespace Renrano.Soap.CCM
 			// request built from this class carries the same sign-in state.
 			RequestCacheHttpWebRequest webClient = base.CreateWebClient();
 			webClient.CookieContainer = Helper.SessionCokie;
-            Force.RenranoTokenHolder.CreateWebClient(webClient);
+            Soap.Force.RenranoTokenHolder.CreateWebClient(webClient);
 			return webClient;
 		}
 

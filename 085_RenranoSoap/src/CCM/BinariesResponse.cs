@@ -1,6 +1,7 @@
 using System.IO;
 using System.Collections.Generic;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Soap.CBM;
 using static Renrano.Soap.Utility.HttpWebRequestCache;
@@ -99,7 +100,7 @@ namespace Renrano.Soap.CCM
 			s.UseMd5Key = false;
 			s.SlicingMode = Serializer.SlicingModes.Prefix2Char;
 
-			using (var tmp = new TemporaryFile(reader, isTemporary: false))
+			using (var tmp = new TemporaryFile(reader))
 			{
 				var fi = new FileInfo(tmp.Path);
 				var fi2 = s.GetFileInfo(id, ".bin");

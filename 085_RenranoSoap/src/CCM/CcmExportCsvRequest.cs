@@ -25,7 +25,7 @@ namespace Renrano.Soap.CCM
 		{
 			var url = _to_uri("/output/csv");
 			// Ids are joined with commas, so an id containing a comma would split into two.
-			return Extension.String_.F("{0}?{1}={2}", url, "DataIds", string.Join(",", qids));
+			return Renrano.Utility.Extension.String_.F("{0}?{1}={2}", url, "DataIds", string.Join(",", qids));
 		}
 
 		public string GetSavePath()

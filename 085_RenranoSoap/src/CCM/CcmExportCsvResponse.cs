@@ -20,7 +20,7 @@ namespace Renrano.Soap.CCM
 		}
 		override protected bool _read_body(Stream reader, string content_type)
 		{
-			using (var tmp = new TemporaryFile(reader, isTemporary: true))
+			using (var tmp = new TemporaryFile(reader))
 			{
 				var fi = new FileInfo(tmp.Path);
 				try

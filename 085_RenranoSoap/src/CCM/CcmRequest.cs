@@ -107,7 +107,7 @@ namespace Renrano.Soap.CCM
 		protected override bool _is_not_retry_request(Force.BaseResponse res)
 		{
 			//リクエストを再送するかを判定したい
-			if (res.StatusCode == 422)
+			if ((int)res.StatusCode == 422)
 				return true;
 			// Only status 422 stops a retry. Every other status is left open to one.
 			return false;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Renrano.Soap.Extension;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using Renrano.Utility.Utf8jsonExtension;
 
 namespace Renrano.Soap.CCM

@@ -29,7 +29,7 @@ namespace Renrano.Soap.CCM
 		{
 			var url = _to_uri("/symbols/" + id.ToString());
 			// bool.ToString gives "True", so the query reads search_by_qid=True.
-			return parameter != null ? Extension.String_.F("{0}?search_by_qid={1}", url, parameter.search_by_qid.ToString()) : url;
+			return parameter != null ? Renrano.Utility.Extension.String_.F("{0}?search_by_qid={1}", url, parameter.search_by_qid.ToString()) : url;
 		}
 
 		override public RequestCacheHttpWebRequest CreateWebClient()

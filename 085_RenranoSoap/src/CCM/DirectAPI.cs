@@ -675,9 +675,9 @@ namespace Renrano.Soap.CCM
             {
                 request.Force = true;
                 request.GET(response);
-                // The returned response is built from the request's Trid and the request itself
+                // The returned response is built from the request's file and the request itself
                 // after GET has run. Whatever GET wrote is not carried into this new object.
-                response = new UploadCadFileResponse(request.GetTrid(), request);
+                response = new UploadCadFileResponse(request.ZipBit, request);
             }
             return response;
         }
@@ -694,9 +694,9 @@ namespace Renrano.Soap.CCM
 
                 request.Force = true;
                 request.GET(response);
-                // As in the upload path, the object returned is the one built from GetTrid and the
+                // As in the upload path, the object returned is the one built from the request file and the
                 // request after GET.
-                response = new UpdateCadFileResponse(request.GetTrid(), request);
+                response = new UpdateCadFileResponse(request.GetTemporaryFile(), request);
             }
             return response;
         }

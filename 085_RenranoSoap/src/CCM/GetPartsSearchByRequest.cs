@@ -28,11 +28,9 @@ namespace Renrano.Soap.CCM
 
             switch (_link_attribute.GetType().Item1)
             {
-                case Ccm2LinkAttribute.LinkAttributeType.And:
+                // Only a CCM attribute carries the attribute (Item2) the keyword is matched on.
+                case Ccm2LinkAttribute.LinkAttributeType.Ccm2Attribute:
                     encoded_keyword = $"AND({encoded_keyword},{_link_attribute.GetType().Item2.Id})";
-                    break;
-                case Ccm2LinkAttribute.LinkAttributeType.Or:
-                    encoded_keyword = $"OR({encoded_keyword},{_link_attribute.GetType().Item2.Id})";
                     break;
                 // Any other link type adds nothing and reports failure.
                 default:

@@ -90,17 +90,17 @@ namespace Renrano.Soap.CCM {
 		private CcmQFilesErrorInfo _part_error_info
 		(Utf8JsonToken json)
 		{
-			return _error_info_from_json(json, ObjectType.PART);
+			return _error_info_from_json(json, ObjectType.Part);
 		}
 		private CcmQFilesErrorInfo _symbol_error_info
 		(Utf8JsonToken json)
 		{
-			return _error_info_from_json(json, ObjectType.SYMBOL);
+			return _error_info_from_json(json, ObjectType.Symbol);
 		}
 		private CcmQFilesErrorInfo _file_error_info
 		(Utf8JsonToken json)
 		{
-			return _error_info_from_json(json, ObjectType.FILE);
+			return _error_info_from_json(json, ObjectType.Footprint);
 		}
 		/// <summary>
 		/// Maps a numeric error code to a reason type; 400 and 401 both mean an invalid library.

@@ -16,6 +16,16 @@ namespace Renrano.Soap.CCM {
 			ReNamed,
 			UnderReview,
 			DuplicateName,
+			// Reasons the upload, validation and rename replies give besides the ones above.
+			ExistedError,
+			Incompatible,
+			GridMismatch,
+			CCM_S00,
+			CCM_S01,
+			CCM_S02,
+			Exception,
+			InvalidLibrary,
+			NoTarget,
 		}
 
 		public const int RENAMED_ERROR = 100;

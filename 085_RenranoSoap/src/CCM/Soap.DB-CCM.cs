@@ -7,7 +7,9 @@ namespace Renrano.Soap.CCM
     /// </summary>
     public enum ObjectType
     {
-        Part, Symbol, Footprint
+        Part, Symbol, Footprint,
+        // A symbol the search by ids lists as not yet released (its "presymbols").
+        PreSymbol
     }
 
     /// <summary>

@@ -46,9 +46,9 @@ namespace Renrano.Soap.CCM
 
 		protected override void _from_json(Renrano.Utility.Utf8JsonToken body)
 		{
-			// Entries that CadFile.From_Json returns as null are dropped before matching.
+			// Entries that CadFile.To returns as null are dropped before matching.
 			var files = body.ObjectTap()
-				.Select(_t => CadFile.From_Json(_t))
+				.Select(_t => CadFile.To(_t))
 				.Where(_t => _t != null)
 				.ToArray();
 
@@ -59,14 +59,14 @@ namespace Renrano.Soap.CCM
 			// With no matching entry, FileId stays 0 and FileRevisionTimestamp stays null.
 			if (file != null)
 			{
-				this.FileId = file.Revision_Code;
-				this.FileRevisionTimestamp = file.Expiration_Time_Stamp;
+				this.FileId = file.ID;
+				this.FileRevisionTimestamp = file.UpdatedAt;
 			}
 		}
 
 		bool _same(CadFile cadFile)
 		{
-			return cadFile.Name == this._request.FileName;
+			return cadFile.FileName == this._request.FileName;
 		}
 	}
 }

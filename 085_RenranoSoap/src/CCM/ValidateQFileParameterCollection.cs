@@ -33,7 +33,7 @@ namespace Renrano.Soap.CCM
 								 qid = a.Qid,
 								 name = a.Name
 							 }).ToList(),
-				footprints = parameters.Where(a => a.ObjectType == ObjectType.FootPrint)
+				footprints = parameters.Where(a => a.ObjectType == ObjectType.Footprint)
 							  .Select(a => new CcmQfilesValidateRequest.CheckObject
 							  {
 								  qid = a.Qid,

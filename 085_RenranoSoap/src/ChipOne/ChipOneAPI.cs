@@ -11,6 +11,9 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Windows;
 using System.Xml.Serialization;
+using Exception = System.Exception;
+using InvalidOperationException = System.InvalidOperationException;
+using Logger = Renrano.Utility.Log.Logger;
 
 namespace Renrano.Soap.ChipOne
 {

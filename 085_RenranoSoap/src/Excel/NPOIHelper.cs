@@ -10,7 +10,7 @@ namespace Renrano.Soap.Excel
     /// Static helpers over NPOI sheets; each works on both HSSF and XSSF workbooks through the
     /// ISheet and IRow interfaces.
     /// </summary>
-    public class NPOIHelper
+    public static class NPOIHelper
     {
         // 行と行の間のセル結合構成をきれいに引き継ぐ
         public static IRow CopyRow(ISheet sheet, int source_row_index, int target_row_index)
@@ -211,7 +211,7 @@ namespace Renrano.Soap.Excel
         /// A missing row is made by inserting a copy of the row above, so it takes that row's
         /// styles and merges.
         /// </summary>
-        public static IRow GetOrCopyRowFromPrevious(ISheet sheet, int row_index)
+        public static IRow GetOrCopyRowFromPrevious(this ISheet sheet, int row_index)
         {
             IRow target_row = sheet.GetRow(row_index);
             IRow target_row_copy = target_row;
@@ -233,7 +233,7 @@ namespace Renrano.Soap.Excel
             return target_row_copy;
         }
 
-        public static ICell GetOrCreateCellWithPreviousRowStyle(IRow row, int column_index)
+        public static ICell GetOrCreateCellWithPreviousRowStyle(this IRow row, int column_index)
         {
             ICell target_cell = row.GetCell(column_index);
             ICell target_cell_copy = target_cell;

@@ -265,10 +265,10 @@ namespace Renrano.Soap.Excel
                 if (baseProvider.VariationOrdersCount > 0)
                 {
                     var offset_index = baseVariationOrderKeywords.Offset_Index;
-                    var columnIndex = baseVariationOrderKeywords.ColumnIndex;
+                    var column_index = baseVariationOrderKeywords.ColumnIndex;
                     return new ReplaceValuesResult(baseProvider.GetColumnVariationOrderValues(
                         offset_index,
-                        columnIndex));
+                        column_index));
                 }
 
                 return new ReplaceValuesResult(string.Empty);

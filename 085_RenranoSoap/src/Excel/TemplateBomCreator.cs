@@ -207,7 +207,7 @@ namespace Renrano.Soap.Excel
         {
             var workbook = this.mWorkbookProvider.Workbook;
             using (var navigator = ProgressNavigator.CreateNavigator())
-            using (var progress = navigator.CreateSubNavigator("Part Change Information", workbook.NumberOfSheets))
+            using (var progress = navigator.CreateSubNavigator(1, workbook.NumberOfSheets))
             {
                 foreach (var sheet in workbook)
                 {

@@ -8,7 +8,7 @@ namespace Renrano.Soap.Excel
     /// Analyzes and matches template keywords for attribute and BOM processing.
     /// Provides keyword detection, parsing, and information extraction for Excel templates.
     /// </summary>
-    public class TemplateKeywordAnalyzer
+    public partial class TemplateKeywordAnalyzer
     {
         // Keyword matching patterns
         private static readonly string BeforeBomPattern = @"^%before_bom::(.+)::$";

@@ -14,6 +14,7 @@ using Utf8Json;
 using Renrano.Utility.Extension;
 using Logger = Renrano.Utility.Log.Logger;
 using DebugLogger = Renrano.Utility.Debug.Logger;
+using InvalidOperationException = System.InvalidOperationException;
 
 namespace Renrano.Soap.Mouser
 {

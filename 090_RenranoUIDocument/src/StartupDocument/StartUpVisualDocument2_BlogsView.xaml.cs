@@ -238,7 +238,7 @@ namespace Renrano.UI.Document.StartupDocument
             public TutorialBlogsViewModel(Messenger messenger)
                 : base()
             {
-                url = Renrano_.Message(LMString.TabStart2_Tutorial_url);
+                url = Renrano_.Message(LMString.Str_URL_StatupBlogsBeginner);
 
                 // if we have a instance already, we substitute the previous data instead wait refresh.
                 if (InstanceCache is not null)
@@ -295,7 +295,7 @@ namespace Renrano.UI.Document.StartupDocument
             public BeginnerBlogsViewModel(Messenger messenger)
                 : base()
             {
-                url = Renrano_.Message(LMString.TabStart2_Blog_url);
+                url = Renrano_.Message(LMString.Str_URL_StatupBlogsExperienced);
 
                 // if we have a instance already, we substitute the previous data instead wait refresh.
                 if (InstanceCache is not null)

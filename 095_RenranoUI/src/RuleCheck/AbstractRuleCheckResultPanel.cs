@@ -517,7 +517,7 @@ namespace Renrano.UI.RuleCheck
         protected void _command_binding_do_change_to_approved(object sender, ExecutedRoutedEventArgs e)
         {
             var user_id = ApplicationPath.CurrentUserID;
-            var value = string.Format(StringResources.LookupString(5953), user_id, System.Renrano_.Message(System.LM.String.DateTime__AccompanyingYen0, DateTime.Now));
+            var value = string.Format(StringResources.LookupString(5953), user_id, System.Renrano_.Message(System.LM.String.Str_StringFormat_yyyyMMdd_hhmm, DateTime.Now));
 
             using (ViewModel.CreateSectionLazyCountErrorAndWarning())
             {

@@ -201,7 +201,7 @@ namespace Renrano.UI.Window
                                     }
                                     catch
                                     {
-                                        MessageDialog.Show(Renrano_.Message(System.LM.Message.Window_ParseError));
+                                        MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_UnexpectedGerberException));
                                     }
                                     break;
                                 case ".gbr":
@@ -211,7 +211,7 @@ namespace Renrano.UI.Window
                                     }
                                     catch
                                     {
-                                        MessageDialog.Show(Renrano_.Message(System.LM.Message.Window_ParseError));
+                                        MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_UnexpectedGerberException));
                                     }
                                     break;
                                 default:

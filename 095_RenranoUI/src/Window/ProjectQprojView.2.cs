@@ -459,7 +459,7 @@ namespace Renrano.UI.Window
 
                 if (!xio.Path.IsEnableFileName(e.NewName))
                 {
-                    MessageDialog.Show(Renrano_.Message(System.LM.Message.Rule_FileNameInvalid),
+                    MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_InvalidFileName),
                         MessageDialog.CaptionType.Warning);
                     break;
                 }

@@ -507,7 +507,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
                     return;
                 }
 
-                var input_dialog = RenranoModule.UIDialog.CreateInputDialog(Renrano_.Message(LM.Message.MsgSaveAs), Renrano_.Message(LM.String.FileName));
+                var input_dialog = RenranoModule.UIDialog.CreateInputDialog(Renrano_.Message(LM.Message.Mes_PleaseInputNewName), Renrano_.Message(LM.String.Str_FileName));
                 if (input_dialog.ShowDialog() != true)
                     return;
 

@@ -307,11 +307,11 @@ namespace Renrano.UI.Window
                     {
                         name = StringResources.LookupString(1069).F(header.Name, header.ID);
                     }
-                    MessageDialog.Show(Renrano_.Message(LM.Message.ItemAlreadyExists, name), MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_ExistSameName, name), MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 }
                 catch (ProjectNodeHasGoneAwayException)
                 {
-                    MessageDialog.Show(Renrano_.Message(LM.Message.ProjectItemNotFound, string.Empty), MessageDialog.CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_NotFoundProject, string.Empty), MessageDialog.CaptionType.Warning);
                 }
                 catch (Exception ex)
                 {
@@ -678,7 +678,7 @@ namespace Renrano.UI.Window
                     if (projectManager != null)
                     {
                         AbstractDataIdentifier abstractDataIdentifier = _find_identifer(projectNodeBase);
-                        if (abstractDataIdentifier != null && MessageDialog.Show(LM.GetResource(LM.Message.ConfirmDeleteSheet), MessageDialog.CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                        if (abstractDataIdentifier != null && MessageDialog.Show(LM.GetResource(LM.Message.Mes_DoDelete), MessageDialog.CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                         {
                             projectManager.Commands.RemoveSheet.Exucecute(abstractDataIdentifier.FixPath, true);
                             break;

@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Acme.Utility.Collection;
+using Renrano.Utility.Collection;
 
-namespace Acme.Data
+namespace Renrano.Data
 {
     /// <summary>
     /// ERC設定を格納するクラス

@@ -1,3 +1,4 @@
+using System.Numerics;
 #nullable enable
 using System.Collections.ObjectModel;
 using Renrano.Data.Comparison;

@@ -1,3 +1,4 @@
+using System.Numerics;
 #nullable enable
 using System;
 using System.Collections.ObjectModel;

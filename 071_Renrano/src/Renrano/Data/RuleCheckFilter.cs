@@ -1,3 +1,4 @@
+using System.Numerics;
 namespace Renrano.Data
 {
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using System.Numerics;
 #nullable enable
 #pragma warning disable CS8602
 

@@ -53,7 +53,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             string productDir = Path.Combine(localeDir, "products");
             string categoryDir = Path.Combine(localeDir, "categories");
             m_Searches = JsonSerializer<DigiKeyApi.KeywordSearchResponse>.Create(searchDir);
-            m_Products = JsonSerializer<DigiKeyApi.ProductDetails>.Create(productDir, Utility.Serializer.SlicingModes.NotUsed, false);
+            m_Products = JsonSerializer<DigiKeyApi.ProductDetails>.Create(productDir, Serializer.SlicingModes.NotUsed, false);
             m_Categories = JsonSerializer<DigiKeyApi.CategoriesResponse>.Create(categoryDir);
             // If any serializer fails to be created, all saves and reads are disabled. The clear
             // methods still run.
@@ -86,10 +86,10 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             // is not cached.
             switch (input.CacheTag)
             {
-                case DigiKeyApi.CacheTags.OnlySearchWord:
+                case CacheTags.find_keywords:
                     m_Searches.Save(ret, input.Keywords?.Trim() ?? string.Empty);
                     break;
-                case DigiKeyApi.CacheTags.AllCache:
+                case CacheTags.find_keywords_and_filtered:
                     // The request is cloned so that later changes to the caller's object cannot
                     // alter the stored key.
                     var pair = new Pair<DigiKeyApi.KeywordSearchResponse, DigiKeyApi.KeywordSearchRequest>(ret, input.SafeClone());

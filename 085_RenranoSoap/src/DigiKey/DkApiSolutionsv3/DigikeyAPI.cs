@@ -8,6 +8,7 @@ using Renrano.Utility.IO;
 using Renrano.Utility.Log;
 using System.Linq;
 using System.Windows;
+using InvalidOperationException = System.InvalidOperationException;
 
 namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
 {
@@ -41,7 +42,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             var searched = m_CacheManager.At_KeywordSearch(search_input, out bool expired);
             if (!expired && !forceSearch) return searched;
 
-            var sec = new Security().setup(new_root: false);
+            var sec = new Security().setup(force_reflesh: false);
             var locale = new Locale().setup();
 
             // Without an access token no request is sent. Any cached value, even an expired one,
@@ -87,7 +88,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             var targ = m_CacheManager.At_ProductDetails(a, out bool expired);
             if (!expired && !Renrano.Utility.Debug.Setting.DonotUseWebCache) return targ;
 
-            var sec = new Security().setup(new_root: false);
+            var sec = new Security().setup(force_reflesh: false);
             var locale = new Locale().setup();
             if (sec.AccessToken.IsEmpty()) return null;
 
@@ -158,7 +159,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             var searched = m_CacheManager.At_Categories( out bool expired);
             if (!expired && !forceSearch) return searched;
 
-            var sec = new Security().setup(new_root: false);
+            var sec = new Security().setup(force_reflesh: false);
             var locale = new Locale().setup();
             if (sec.AccessToken.IsEmpty()) return null;
 

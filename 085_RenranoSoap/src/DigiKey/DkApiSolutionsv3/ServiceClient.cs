@@ -7,6 +7,8 @@ using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Soap.Extension;
+using String_ = Renrano.Utility.Extension.String_;
+using HttpUtility = System.Web.HttpUtility;
 
 namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
 {

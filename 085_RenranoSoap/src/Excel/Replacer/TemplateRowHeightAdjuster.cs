@@ -13,7 +13,7 @@ namespace Renrano.Soap.Excel.Replacer
 		/// A null sheet is ignored. Rows that do not exist in the sheet are skipped rather than
 		/// created.
 		/// </summary>
-		public void apn(ISheet sheet)
+		public void UpdateSheet(ISheet sheet)
 		{
 			if (sheet == null)
 			{

@@ -374,7 +374,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
 
             ColumnNum = 2;
 
-            tempCaption = System.LM.GetResource(System.LM.String.BgaPanel_DimensionA).ToString();
+            tempCaption = System.LM.GetResource(System.LM.String.Str_DataSymbol_CompDimens_D).ToString();
             tempKey = ap.yc(2933);
             tempBind1 = ap.yc(2931);
             tempBind2 = ap.yc(2835);
@@ -389,7 +389,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             Ctl = MakeNumberControl(ColumnNum, this.CaptionWidth, tempCaption, tempKey, this.Data.Component.Hedder.Unit, tempBind1, tempBind2, tempBind3, tempBind4);
             this.ctlFormatAPanel.Children.Add(Ctl);
 
-            tempCaption = System.LM.GetResource(System.LM.String.BgaPanel_DimensionB).ToString();
+            tempCaption = System.LM.GetResource(System.LM.String.Str_DataSymbol_CompDimens_W).ToString();
             tempKey = ap.yc(2867);
             tempBind1 = ap.yc(2865);
             tempBind2 = ap.yc(2769);
@@ -400,7 +400,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             Ctl = MakeNumberControl(ColumnNum, this.CaptionWidth, tempCaption, tempKey, this.Data.Component.Hedder.Unit, tempBind1, tempBind2, tempBind3, tempBind4);
             this.ctlFormatAPanel.Children.Add(Ctl);
 
-            tempCaption = System.LM.GetResource(System.LM.String.BgaPanel_DimensionH1).ToString();
+            tempCaption = System.LM.GetResource(System.LM.String.Str_DataSymbol_CompDimens_H).ToString();
             tempKey = ap.yc(2801);
             tempBind1 = ap.yc(2799);
             tempBind2 = ap.yc(2702);
@@ -415,7 +415,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
 
             ColumnNum = 3;
 
-            tempCaption = System.LM.GetResource(System.LM.String.BgaPanel_DimensionA).ToString();
+            tempCaption = System.LM.GetResource(System.LM.String.Str_DataSymbol_CompDimens_D).ToString();
             tempKey = ap.yc(2933);
             tempBind1 = ap.yc(2733);
             tempBind2 = ap.yc(2637);
@@ -426,7 +426,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             Ctl = MakeNumberControl(ColumnNum, this.CaptionWidth, tempCaption, tempKey, this.Data.Component.Hedder.Unit, tempBind1, tempBind2, tempBind3, tempBind4);
             this.ctlFormatBPanel.Children.Add(Ctl);
 
-            tempCaption = System.LM.GetResource(System.LM.String.BgaPanel_DimensionB).ToString();
+            tempCaption = System.LM.GetResource(System.LM.String.Str_DataSymbol_CompDimens_W).ToString();
             tempKey = ap.yc(2867);
             tempBind1 = ap.yc(2564);
             tempBind2 = ap.yc(2596);
@@ -437,7 +437,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             Ctl = MakeNumberControl(ColumnNum, this.CaptionWidth, tempCaption, tempKey, this.Data.Component.Hedder.Unit, tempBind1, tempBind2, tempBind3, tempBind4);
             this.ctlFormatBPanel.Children.Add(Ctl);
 
-            tempCaption = System.LM.GetResource(System.LM.String.BgaPanel_DimensionH1).ToString();
+            tempCaption = System.LM.GetResource(System.LM.String.Str_DataSymbol_CompDimens_H).ToString();
             tempKey = ap.yc(2801);
             tempBind1 = ap.yc(13723);
             tempBind2 = ap.yc(13754);

@@ -211,7 +211,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             // The command properties raise no change notification, so they have to be assigned
             // before DataContext is set. Otherwise the Command bindings in the XAML would read
             // null and never update.
-            this.ActiveSettingsCommand = new RoutedUICommand(LM.GetResource(LM.String.CMD_Create), LM.GetResource(LM.String.CMD_Change), typeof(CalculatorSettingsPanel));
+            this.ActiveSettingsCommand = new RoutedUICommand(LM.GetResource(LM.String.Str_Create), LM.GetResource(LM.String.Str_Edit), typeof(CalculatorSettingsPanel));
             // The radio buttons raise the command by click only. Setting IsChecked from code while
             // binding does not run these handlers and does not write the choice back to the
             // settings.
@@ -220,13 +220,13 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
                 this.OnActiveSettingsRadio();
             }));
 
-            this.ActiveEnvCommand = new RoutedUICommand(LM.GetResource(LM.String.CMD_Create), LM.GetResource(LM.String.CMD_Modify), typeof(CalculatorSettingsPanel));
+            this.ActiveEnvCommand = new RoutedUICommand(LM.GetResource(LM.String.Str_Create), LM.GetResource(LM.String.Str_Edit), typeof(CalculatorSettingsPanel));
             CommandBindings.Add(new CommandBinding(this.ActiveEnvCommand, (sender, args) =>
             {
                 this.OnActiveEnvRadio();
             }));
 
-            this.ActiveSettingsBGACommand = new RoutedUICommand(LM.GetResource(LM.String.CMD_Create), LM.GetResource(LM.String.PAD_Redefinition), typeof(CalculatorSettingsPanel));
+            this.ActiveSettingsBGACommand = new RoutedUICommand(LM.GetResource(LM.String.Str_Create), LM.GetResource(LM.String.Str_DataSymbol_PadSetting), typeof(CalculatorSettingsPanel));
             CommandBindings.Add(new CommandBinding(this.ActiveSettingsBGACommand, (sender, args) =>
             {
                 this.OnActiveSettingsBGARadio();
@@ -833,31 +833,31 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             int CaptionWidth = this.CaptionWidth;
 
             //User設定
-            caption = LM.GetResource(LM.String.CAPTION_DIMMAX).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Max).ToString();
             BindSource = "Set_Usr.TmaxT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Min).ToString();
             BindSource = "Set_Usr.TminT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMNOM).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Goal).ToString();
             BindSource = "Set_Usr.TnomT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Usr.ChipTerWidth";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Usr.ChipPcbOverhangOutside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH_INSIDE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Heel).ToString();
             BindSource = "Set_Usr.ChipPcbOverhangInside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_METHOD_MAXMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PmaskCalWrap).ToString();
             BindSource = "Set_Usr.PmaskCalWrap";
             ctl = this.MakeMethodTypeControl(ColumnNum, CaptionWidth, caption, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
@@ -880,31 +880,31 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             this.ctlMasterPadSizeValue = ctl;
 
             //IPC設定
-            caption = LM.GetResource(LM.String.CAPTION_DIMMAX).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Max).ToString();
             BindSource = "Set_Def.TmaxT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Min).ToString();
             BindSource = "Set_Def.TminT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMNOM).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Goal).ToString();
             BindSource = "Set_Def.TnomT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Def.ChipTerWidth";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Def.ChipPcbOverhangOutside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH_INSIDE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Heel).ToString();
             BindSource = "Set_Def.ChipPcbOverhangInside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_METHOD_MAXMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PmaskCalWrap).ToString();
             BindSource = "Set_Def.PmaskCalWrap";
             ctl = this.MakeMethodTypeControl(ColumnNum, CaptionWidth, caption, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
@@ -969,31 +969,31 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             int CaptionWidth = this.CaptionWidth;
 
             //User設定
-            caption = LM.GetResource(LM.String.CAPTION_DIMMAX).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Max).ToString();
             BindSource = "Set_Usr.TmaxT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Min).ToString();
             BindSource = "Set_Usr.TminT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMNOM).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Goal).ToString();
             BindSource = "Set_Usr.TnomT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Usr.QfpTerWidth";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Usr.QfpPcbOverhangOutside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH_INSIDE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Heel).ToString();
             BindSource = "Set_Usr.QfpPcbOverhangInside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_METHOD_MAXMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PmaskCalWrap).ToString();
             BindSource = "Set_Usr.PmaskCalWrap";
             ctl = this.MakeMethodTypeControl(ColumnNum, CaptionWidth, caption, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
@@ -1012,42 +1012,42 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, "", BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
             this.ctlMasterPadSizeValue = ctl;
-            caption = LM.GetResource(LM.String.CAPTION_PADTERMINALTYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PadShapeWrap).ToString();
             BindSource = "Set_Usr.QfpTerShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_PADREFERENCETYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Pin1ShapeWrap).ToString();
             BindSource = "Set_Usr.QfpRefShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
 
 
             //IPC設定
-            caption = LM.GetResource(LM.String.CAPTION_DIMMAX).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Max).ToString();
             BindSource = "Set_Def.TmaxT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Min).ToString();
             BindSource = "Set_Def.TminT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMNOM).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Goal).ToString();
             BindSource = "Set_Def.TnomT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Def.QfpTerWidth";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Def.QfpPcbOverhangOutside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH_INSIDE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Heel).ToString();
             BindSource = "Set_Def.QfpPcbOverhangInside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_METHOD_MAXMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PmaskCalWrap).ToString();
             BindSource = "Set_Def.PmaskCalWrap";
             ctl = this.MakeMethodTypeControl(ColumnNum, CaptionWidth, caption, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
@@ -1066,11 +1066,11 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, "", BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
             this.ctlIpcMasterPadSizeValue = ctl;
-            caption = LM.GetResource(LM.String.CAPTION_PADTERMINALTYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PadShapeWrap).ToString();
             BindSource = "Set_Def.QfpTerShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_PADREFERENCETYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Pin1ShapeWrap).ToString();
             BindSource = "Set_Def.QfpRefShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
@@ -1117,31 +1117,31 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             int CaptionWidth = this.CaptionWidth;
 
             //User設定
-            caption = LM.GetResource(LM.String.CAPTION_DIMMAX).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Max).ToString();
             BindSource = "Set_Usr.TmaxT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Min).ToString();
             BindSource = "Set_Usr.TminT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMNOM).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Goal).ToString();
             BindSource = "Set_Usr.TnomT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Usr.SopTerWidth";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Usr.SopPcbOverhangOutside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH_INSIDE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Heel).ToString();
             BindSource = "Set_Usr.SopPcbOverhangInside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_METHOD_MAXMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PmaskCalWrap).ToString();
             BindSource = "Set_Usr.PmaskCalWrap";
             ctl = this.MakeMethodTypeControl(ColumnNum, CaptionWidth, caption, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
@@ -1160,41 +1160,41 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, "", BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
             this.ctlMasterPadSizeValue = ctl;
-            caption = LM.GetResource(LM.String.CAPTION_PADTERMINALTYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PadShapeWrap).ToString();
             BindSource = "Set_Usr.SopTerShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_PADREFERENCETYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Pin1ShapeWrap).ToString();
             BindSource = "Set_Usr.SopRefShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, true);
             this.ctlSettingsPanel_User.Children.Add(ctl);
 
             //IPC設定
-            caption = LM.GetResource(LM.String.CAPTION_DIMMAX).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Max).ToString();
             BindSource = "Set_Def.TmaxT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Min).ToString();
             BindSource = "Set_Def.TminT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_DIMNOM).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_LandDimens_Toe_Goal).ToString();
             BindSource = "Set_Def.TnomT";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Def.SopTerWidth";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Def.SopPcbOverhangOutside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH_INSIDE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Heel).ToString();
             BindSource = "Set_Def.SopPcbOverhangInside";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_METHOD_MAXMIN).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PmaskCalWrap).ToString();
             BindSource = "Set_Def.PmaskCalWrap";
             ctl = this.MakeMethodTypeControl(ColumnNum, CaptionWidth, caption, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
@@ -1213,11 +1213,11 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, "", BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
             this.ctlIpcMasterPadSizeValue = ctl;
-            caption = LM.GetResource(LM.String.CAPTION_PADTERMINALTYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_PadShapeWrap).ToString();
             BindSource = "Set_Def.SopTerShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_PADREFERENCETYPE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Pin1ShapeWrap).ToString();
             BindSource = "Set_Def.SopRefShape";
             ctl = this.MakeSMDPadShapeTypeControl(ColumnNum, CaptionWidth, caption, BindSource, false);
             this.ctlSettingsPanel_Ipc.Children.Add(ctl);
@@ -1275,11 +1275,11 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             BindSource = "Set_Usr_GA.Pitch";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanelBGA_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Usr_GA.SizeMax";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanelBGA_User.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Usr_GA.SizeMin";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, true);
             this.ctlSettingsPanelBGA_User.Children.Add(ctl);
@@ -1293,11 +1293,11 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             BindSource = "Set_Def_GA.Pitch";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanelBGA_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_INTERVALEDGE).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Side).ToString();
             BindSource = "Set_Def_GA.SizeMax";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanelBGA_Ipc.Children.Add(ctl);
-            caption = LM.GetResource(LM.String.CAPTION_WIDTH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_Toe).ToString();
             BindSource = "Set_Def_GA.SizeMin";
             ctl = this.MakeNumberControl(ColumnNum, CaptionWidth, caption, this.Data.Component.Hedder.Unit, BindSource, false);
             this.ctlSettingsPanelBGA_Ipc.Children.Add(ctl);

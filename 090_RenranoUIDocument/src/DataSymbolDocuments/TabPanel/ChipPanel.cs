@@ -257,35 +257,35 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             // Family is stored as the item's Name, not its position, so renaming an item changes
             // what is saved.
             Data.Component.Hedder.Family = ((ComboBoxItem)(ctlFamily.SelectedItem)).Name;
-            caption = LM.GetResource(LM.String.ColL).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_D).ToString();
             key = "ChipA.L1";
             bind1 = "Data.Component.CompDimens.L1.Value";
             bind2 = "Data.Component.CompDimens.L1.Min";
             this.Data.Component.CompDimens.L1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatAPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColW).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_W).ToString();
             key = "ChipA.W1";
             bind1 = "Data.Component.CompDimens.W1.Value";
             bind2 = "Data.Component.CompDimens.W1.Min";
             this.Data.Component.CompDimens.W1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatAPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_H).ToString();
             key = "ChipA.H1";
             bind1 = "Data.Component.CompDimens.H1.Value";
             bind2 = "Data.Component.CompDimens.H1.Min";
             this.Data.Component.CompDimens.H1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatAPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColT1).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_D).ToString();
             key = "ChipA.T1";
             bind1 = "Data.Component.CompDimens.T1.Value";
             bind2 = "Data.Component.CompDimens.T1.Min";
             this.Data.Component.CompDimens.T1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatAPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColT1).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_D).ToString();
             key = "T2";
             bind1 = "Data.Component.CompDimens.T2.Value";
             bind2 = "Data.Component.CompDimens.T2.Min";
@@ -295,7 +295,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             // From here on the rows go to format B, each with a third slot bound to Max; bind3
             // stays set for every following row.
             ColumnNum = 3;
-            caption = LM.GetResource(LM.String.ColL).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_D).ToString();
             key = "ChipA.L1";
             bind1 = "Data.Component.CompDimens.L1.Value";
             bind2 = "Data.Component.CompDimens.L1.Min";
@@ -303,7 +303,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             this.Data.Component.CompDimens.L1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatBPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColW).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_W).ToString();
             key = "ChipA.W1";
             bind1 = "Data.Component.CompDimens.W1.Value";
             bind2 = "Data.Component.CompDimens.W1.Min";
@@ -311,7 +311,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             this.Data.Component.CompDimens.W1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatBPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColH).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_H).ToString();
             key = "ChipA.H1";
             bind1 = "Data.Component.CompDimens.H1.Value";
             bind2 = "Data.Component.CompDimens.H1.Min";
@@ -319,7 +319,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             this.Data.Component.CompDimens.H1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatBPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColT1).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_D).ToString();
             key = "ChipA.T1";
             bind1 = "Data.Component.CompDimens.T1.Value";
             bind2 = "Data.Component.CompDimens.T1.Min";
@@ -327,7 +327,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             this.Data.Component.CompDimens.T1.Name = caption;
             control = this.MakeNumberControl(ColumnNum, this.CaptionWidth, caption, key, this.Data.Component.Hedder.Unit, bind1, bind2, bind3, bind4, false);
             this.ctlFormatBPanel.Children.Add(control);
-            caption = LM.GetResource(LM.String.ColT1).ToString();
+            caption = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_D).ToString();
             key = "T2";
             bind1 = "Data.Component.CompDimens.T2.Value";
             bind2 = "Data.Component.CompDimens.T2.Min";

@@ -23,9 +23,9 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             this.Data = DataCore.DataManager.Data;
             this.parentPanel = parent;
             this.InitializeBinding();
-            this.ActiveRulesCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.String.UI_COMMAND_CAPTION), "DocumentProperty_Global_SettingType_Rules_Radio_Active_Command", typeof(GlobalSettingsPanel));
+            this.ActiveRulesCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.String.Str_Setting), "DocumentProperty_Global_SettingType_Rules_Radio_Active_Command", typeof(GlobalSettingsPanel));
             this.CommandBindings.Add(new System.Windows.Input.CommandBinding(this.ActiveRulesCommand, (sender, args) => this.OnActiveRulesRadio()));
-            this.ActiveDraftCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.String.UI_COMMAND_CAPTION), "DocumentProperty_Global_SettingType_Drafting_Radio_Active_Command", typeof(GlobalSettingsPanel));
+            this.ActiveDraftCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.String.Str_Setting), "DocumentProperty_Global_SettingType_Drafting_Radio_Active_Command", typeof(GlobalSettingsPanel));
             this.CommandBindings.Add(new System.Windows.Input.CommandBinding(this.ActiveDraftCommand, (sender, args) => this.OnActiveDraftRadio()));
             this.ctlInputMode.SelectionChanged += this.ctlInputMode_SelectionChanged;
             this.DataContext = this;

@@ -348,7 +348,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             // This is set first because every row is created with this caption width.
             CaptionWidth = 100;
 
-            var vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_L1).ToString();
+            var vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_AD).ToString();
             var vAct = nameof(Data.Component.CompDimens.L1);
             // The path is built from nameof so that a rename of the data members is reflected
             // here. The result is "Data.Component.CompDimens.L1".
@@ -364,7 +364,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _L1 = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_L1);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_L2).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_AW).ToString();
             vAct = nameof(Data.Component.CompDimens.L2);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "L2Min");
@@ -374,7 +374,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _L2 = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_L2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_A).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_D).ToString();
             vAct = nameof(Data.Component.CompDimens.A);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "AMin");
@@ -384,7 +384,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _A = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_A);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_B).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_W).ToString();
             vAct = nameof(Data.Component.CompDimens.B);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "BMin");
@@ -394,7 +394,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _B = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_B);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_H1).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_H).ToString();
             vAct = nameof(Data.Component.CompDimens.H1);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "H1Min");
@@ -404,7 +404,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _H1 = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_H1);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_W1).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_W).ToString();
             vAct = nameof(Data.Component.CompDimens.W1);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "W1Min");
@@ -414,7 +414,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _W1 = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_W1);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_T1).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_D).ToString();
             vAct = nameof(Data.Component.CompDimens.T1);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "T1Min");
@@ -424,7 +424,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _T1 = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_T1);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_K).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_SOff).ToString();
             vAct = nameof(Data.Component.CompDimens.K);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "KMin");
@@ -434,7 +434,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _K = MakeNumberControl(2, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatAPanel.Children.Add(_K);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_TABW).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_TW).ToString();
             vAct = nameof(Data.Component.CompDimens.TabW);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "TabWMin");
@@ -447,7 +447,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             // reassigned on every rebuild, so they always refer to the current children.
             this._TabW = _TabW;
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_TABT).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_TD).ToString();
             vAct = nameof(Data.Component.CompDimens.TabT);
              vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", "TabTMin");
@@ -460,7 +460,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
 
             // Layout B uses three columns per dimension. The extra paths append a digit to the
             // member name, so for L1 they become "L12" and "L13".
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_L1).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_AD).ToString();
             vAct = nameof(Data.Component.CompDimens.L1);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             // vAct + 2 is string concatenation, which gives "L12" and not a numeric sum.
@@ -471,7 +471,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _L1_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_L1_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_L2).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_AW).ToString();
             vAct = nameof(Data.Component.CompDimens.L2);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -481,7 +481,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _L2_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_L2_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_A).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_D).ToString();
             vAct = nameof(Data.Component.CompDimens.A);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -491,7 +491,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _A_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_A_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_B).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_W).ToString();
             vAct = nameof(Data.Component.CompDimens.B);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -501,7 +501,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _B_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_B_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_H1).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_H).ToString();
             vAct = nameof(Data.Component.CompDimens.H1);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -511,7 +511,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _inH1_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_inH1_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_W1).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_W).ToString();
             vAct = nameof(Data.Component.CompDimens.W1);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -521,7 +521,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _W1_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_W1_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_T1).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_Lead_D).ToString();
             vAct = nameof(Data.Component.CompDimens.T1);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -531,7 +531,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _T1_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_T1_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_K).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_SOff).ToString();
             vAct = nameof(Data.Component.CompDimens.K);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -541,7 +541,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             var _K_2 = MakeNumberControl(3, CaptionWidth, vStr, vAct, Data.Component.Hedder.Unit, vBind1, vBind2, vBind3, vBind4);
             ctlFormatBPanel.Children.Add(_K_2);
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_TABW).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_TW).ToString();
             vAct = nameof(Data.Component.CompDimens.TabW);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);
@@ -552,7 +552,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             ctlFormatBPanel.Children.Add(_TabW2);
             this._TabW2 = _TabW2;
 
-            vStr = LM.GetResource(LM.String.I_PARAM_ITEM_NAME_TABT).ToString();
+            vStr = LM.GetResource(LM.String.Str_DataSymbol_CompDimens_TD).ToString();
             vAct = nameof(Data.Component.CompDimens.TabT);
             vBind1 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct);
             vBind2 = string.Concat(nameof(Data), ".", nameof(Data.Component), ".", nameof(Data.Component.CompDimens), ".", vAct + 2);

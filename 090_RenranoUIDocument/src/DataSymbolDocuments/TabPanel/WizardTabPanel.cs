@@ -445,32 +445,32 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
             {
                 if (this.DataCore.DataManager.Header.Key == Renrano.Type.DataSymbolType.SMD_Chip)
                 {
-                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.DOCUMENT_DATASYMBOL_SIZE), Content = new ChipPanel(this.DataCore, this) };
+                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.Str_DataSymbol_Dimensions), Content = new ChipPanel(this.DataCore, this) };
                     this.PanelList.Add(v1);
                 }
                 else if (this.DataCore.DataManager.Header.Key == Renrano.Type.DataSymbolType.SMD_QuadFlatPack)
                 {
-                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.DOCUMENT_DATASYMBOL_SIZE), Content = new QfpPanel(this.DataCore, this) };
+                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.Str_DataSymbol_Dimensions), Content = new QfpPanel(this.DataCore, this) };
                     this.PanelList.Add(v1);
                 }
                 else if (this.DataCore.DataManager.Header.Key == Renrano.Type.DataSymbolType.SMD_SmallOutlinePackage)
                 {
-                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.DOCUMENT_DATASYMBOL_SIZE), Content = new SopPanel(this.DataCore, this) };
+                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.Str_DataSymbol_Dimensions), Content = new SopPanel(this.DataCore, this) };
                     this.PanelList.Add(v1);
                 }
                 else if (this.DataCore.DataManager.Header.Key == Renrano.Type.DataSymbolType.SMD_BallGridArray)
                 {
-                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.DOCUMENT_DATASYMBOL_SIZE), Content = new BgaPanel(this.DataCore, this) };
+                    PanelView v1 = new PanelView() { Title = LM.GetResource(LM.String.Str_DataSymbol_Dimensions), Content = new BgaPanel(this.DataCore, this) };
                     this.PanelList.Add(v1);
                 }
 
-                PanelView v2 = new PanelView() { Title = LM.GetResource(LM.String.DOCUMENT_DATASYMBOL_CALC_SETTING), Content = new CalculatorSettingsPanel(this.DataCore, this) };
+                PanelView v2 = new PanelView() { Title = LM.GetResource(LM.String.Str_DataSymbol_PadSetting), Content = new CalculatorSettingsPanel(this.DataCore, this) };
                 this.PanelList.Add(v2);
 
-                PanelView v3 = new PanelView() { Title = LM.GetResource(LM.String.DOCUMENT_DATASYMBOL_GLOBAL_SETTING), Content = new GlobalSettingsPanel(this.DataCore, this) };
+                PanelView v3 = new PanelView() { Title = LM.GetResource(LM.String.Str_DataSymbol_AllSetting), Content = new GlobalSettingsPanel(this.DataCore, this) };
                 this.PanelList.Add(v3);
 
-                PanelView v5 = new PanelView() { Title = LM.GetResource(LM.String.DOCUMENT_DATASYMBOL_LAND_PATTERN), Content = new LandPatternPanel(this.DataCore, this) };
+                PanelView v5 = new PanelView() { Title = LM.GetResource(LM.String.Str_DataSymbol_PadInfo), Content = new LandPatternPanel(this.DataCore, this) };
                 this.PanelList.Add(v5);
             }
         }

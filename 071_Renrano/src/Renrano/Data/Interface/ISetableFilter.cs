@@ -5,6 +5,6 @@ namespace Renrano.Data.Interface
         /// <summary>
         /// The filter is a BigInteger bit mask, so it can hold more flags than fit in a long.
         /// </summary>
-        void SetFilter(System.BigInteger filter_type);
+        void SetFilter(System.Numerics.BigInteger filter_type);
     }
 }

@@ -19,6 +19,8 @@ namespace Renrano.Data.Solid
     /// </summary>
     [ProtoBuf.ProtoInclude(2, typeof(Solid3DViewerSeting))]
     [System.Xml.Serialization.XmlInclude(typeof(Solid3DViewerSeting))]
+    [System.Xml.Serialization.XmlInclude(typeof(ClonableEntity))]
+    [KnownType(typeof(ClonableEntity))]
     [KnownType(typeof(Solid3DViewerSeting))]
     public class SerializableObject : Entity
     {

@@ -2,7 +2,6 @@ using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Renrano.Utility.PCB.Collection;
 using System.Linq.Expressions;
 using Renrano.Utility.Converter;
 

@@ -1,4 +1,3 @@
-using Renrano.Utility.PCB.Collection;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,5 @@
-using Renrano.Type.Schematic;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
-using Renrano.Utility.PCB.Collection;
 
 namespace Renrano.Utility.Collection
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Renrano.Type.Collection.Interface;
 
 using Renrano.Utility.Extension;
 

@@ -17,7 +17,7 @@ namespace Renrano.UI.Window.Property.Control
 
         System.ComponentModel.PropertyChangedEventHandler _property_changed_handler;
 
-        public DesignRuleProperty(Renrano.Interface.UI.Window.IRenranoWindow  window) : base(window, System.LM.GetResource(System.LM.String.DesignRule))
+        public DesignRuleProperty(Renrano.Interface.UI.Window.IRenranoWindow  window) : base(window, System.LM.GetResource(System.LM.String.Str_DesignRule))
         {
             InitializeComponent();
             _vm = new  SchDesignRulePropertyViewModel(window)

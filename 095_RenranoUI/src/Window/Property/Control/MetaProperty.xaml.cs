@@ -233,7 +233,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var obj = Parts.CachedDbAt(doc.Header.Path) as Data.IO.SQLite.SearchResult.Object;
             if(obj!=null)
-                Value = Renrano_.Message(LM.String.DateTimeFormat, obj.ModifiedAt);
+                Value = Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, obj.ModifiedAt);
         }
     }
 
@@ -252,7 +252,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var obj = Parts.CachedDbAt(doc.Header.Path) as Data.IO.SQLite.SearchResult.Object;
             if (obj != null)
-                Value = Renrano_.Message(LM.String.DateTimeFormat, obj.CreatedAt);
+                Value = Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, obj.CreatedAt);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Renrano.UI.Window.Property.Control
 		/// コンストラクタ
 		/// </summary>
 		/// <param name="window">親のウィンドウ</param>
-		public PCBDesignRuleProperty(IRenranoWindow window) : base(window, LM.GetResource(LM.String.PCBPropertyProperty))
+		public PCBDesignRuleProperty(IRenranoWindow window) : base(window, LM.GetResource(LM.String.Str_DesignRule))
 		{
 			InitializeComponent();
 			_vm = new PCBDesignRulePropertyViewModel(null)

@@ -18,28 +18,28 @@ namespace Renrano.UI.Window.Property.Control
     {
         protected void CreateHeight() => RowInfos.Add(new DuTextRowInfo
             (this
-            , LM.GetResource(LM.String.DetailLabel_Height)
+            , LM.GetResource(LM.String.Str_Height)
             , PCBItemType.Rectangle.ToBit() | PCBItemType.Image.ToBit() | PCBItemType.AssemblyArea.ToBit()
             , (core, obj) => obj.SharedHeight
             , (core, value) => core.CommandManager.Commands.SetSelectedObjectsHeight.Exucecute(value)));
 
         protected void CreateArcCornerLength() => RowInfos.Add(new DuTextRowInfo
             (this
-            , LM.GetResource(LM.String.DetailLabel_ArcCornerLength)
+            , LM.GetResource(LM.String.Str_ArcCornerLength)
             , PCBItemType.Rectangle.ToBit()
             , (core, obj) => obj.SharedArcCornerLength
             , (core, value) => core.CommandManager.Commands.SetSelectedObjectsArcCornerLength.Exucecute(value)));
 
         protected void CreateSupplementalClearance() => RowInfos.Add(new DuTextRowInfo
             (this
-            , LM.GetResource(LM.String.Constraint_SupplementalClearance)
+            , LM.GetResource(LM.String.Str_SupplementalClearance)
             , RestrictedAreaItemBit
             , (core, obj) => obj.SharedSupplementalClearance
             , (core, value) => core.CommandManager.Commands.SetSelectedObjectsSupplementalClearance.Exucecute(value)));
 
         protected void CreateHeightLimit() => RowInfos.Add(new DuTextRowInfo
             (this
-            , LM.GetResource(LM.String.DetailLabel_HeightLimit)
+            , LM.GetResource(LM.String.Str_HeightLimit)
             , PCBItemType.HeightLimitArea.ToBit()
             , (core, obj) => obj.SharedHeightLimit
             , (core, value) => core.CommandManager.Commands.SetSelectedObjectsHeightLimit.Exucecute(value)));
@@ -176,7 +176,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreatePlaneSupplementalClearance() => RowInfos.Add(new DuTextRowInfo
            (this
-            , LM.GetResource(LM.String.Constraint_SupplementalClearance)
+            , LM.GetResource(LM.String.Str_SupplementalClearance)
             , PCBItemType.DynamicCopper.ToBit()
             , (core, obj) => obj.SharedSupplementalClearance
             , (core, value) =>
@@ -204,7 +204,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreateGridPitch(AbstractPCBObjectRowInfo relative) => RowInfos.Add(new GridDuTextRowInfo
             (this
             , relative
-            , LM.GetResource(LM.String.PlaneCreateMenuL_GrindPitchX)
+            , LM.GetResource(LM.String.Str_GridPitch)
             , PCBItemType.DynamicCopper.ToBit()
             , (core, obj) => obj.SharedGridPitch
             , (core, value, isupdate) =>
@@ -234,7 +234,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreatePatternDiameter(AbstractPCBObjectRowInfo relative) => RowInfos.Add(new PatternDuTextRowInfo
                (this
             , relative
-            , LM.GetResource(LM.String.PlaneCreateMenuL_PadDiam)
+            , LM.GetResource(LM.String.Str_PatternDiameter)
             , PCBItemType.DynamicCopper.ToBit()
             , (core, obj) => obj.SharedPatternDiameter
             , (core, value, isupdate) =>
@@ -274,7 +274,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreatePatternPitch(AbstractPCBObjectRowInfo relative) => RowInfos.Add(new PatternDuTextRowInfo
            (this
             , relative
-            , LM.GetResource(LM.String.PlaneCreateMenuL_PadPitchX)
+            , LM.GetResource(LM.String.Str_PatternPitch)
             , PCBItemType.DynamicCopper.ToBit()
             , (core, obj) => obj.SharedPatternPitch
             , (core, value, isupdate) =>
@@ -311,7 +311,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreatePatternOffsetX(AbstractPCBObjectRowInfo relative) => RowInfos.Add(new GridPatternDuTextRowInfo
         (this
          , relative
-         , LM.GetResource(LM.String.PlaneCreateMenu_PadOffsetX)
+         , LM.GetResource(LM.String.Str_PatternOffsetX)
          , PCBItemType.DynamicCopper.ToBit()
          , (core, obj) => obj.SharedPatternOffsetX
          , (core, value, isupdate) =>

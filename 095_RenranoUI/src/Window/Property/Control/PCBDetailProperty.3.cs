@@ -72,7 +72,7 @@ namespace Renrano.UI.Window.Property.Control
                         // Comparing by Path2ID keeps one entry per footprint, even when an
                         // assigned path is already in the list under its cached name.
                         if (converts.Contains(id)) continue;
-                        FootprintItems.Add(Renrano_.Message(LM.String.PCBFootprintSelectWindow_Title_Path_Mark, v.SerializedName));
+                        FootprintItems.Add(Renrano_.Message(LM.String.Str_Bracket, v.SerializedName));
                         FootprintPaths.Add(v.Path);
                         converts.Add(id);
                     }
@@ -90,7 +90,7 @@ namespace Renrano.UI.Window.Property.Control
                 }
             }
             protected override BigInteger EnableItemBit => Type.PCBItemType.FootPrint.ToBit();
-            public override string Name => LM.GetResource(LM.String.PCBPropertyControl_Detail_CurrentFootprint);
+            public override string Name => LM.GetResource(LM.String.Str_FootPrint);
             protected List<IOHeader> _get_ioheaders(IEnumerable<FootPrint> other_select_objects, List<IAssignedFootprint> assigned_footprints)
             {
                 List<IOHeader> io_headers = new List<IOHeader>();
@@ -250,7 +250,7 @@ namespace Renrano.UI.Window.Property.Control
                     {
                         string id = IOHeader.Path2ID(v.Path);
                         if (converts.Contains(id)) continue;
-                        libraryNames.Add(Renrano_.Message(LM.String.PCBFootprintSelectWindow_Title_Path_Mark, v.SerializedName));
+                        libraryNames.Add(Renrano_.Message(LM.String.Str_Bracket, v.SerializedName));
                         libraryPaths.Add(v.Path);
                         converts.Add(id);
                     }
@@ -266,7 +266,7 @@ namespace Renrano.UI.Window.Property.Control
                 }
             }
             protected override BigInteger EnableItemBit => Type.PCBItemType.FootPrint.ToBit();
-            public override string Name => LM.GetResource(LM.String.PCBPropertyControl_Detail_CurrentFootprint);
+            public override string Name => LM.GetResource(LM.String.Str_FootPrint);
             private bool _is_not_library(Type.PCBDetailCmdExecuteType cm, PCBSelectedObjectDictionary objs)
             {
                 foreach (var v in objs.Objects)
@@ -367,7 +367,7 @@ namespace Renrano.UI.Window.Property.Control
         public class PhysicalLayerRowInfo : AbstractPCBObjectRowInfo
         {
             protected EditPhysicalLayerComboBox _input;
-            public override string Name => LM.GetResource(LM.String.PCBPropertyControl_Detail_Layer);
+            public override string Name => LM.GetResource(LM.String.Str_Layer);
             /// <summary>
             /// Every item type is allowed except the ones masked out here.
             /// </summary>
@@ -470,7 +470,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             protected EditCurrentLayerTypeComboBox _input;
             private PhysicalLayerRowInfo physicalLayerRow;
-            public override string Name => LM.GetResource(LM.String.PCBPropertyControl_Detail_LayerType);
+            public override string Name => LM.GetResource(LM.String.Str_LayerType);
             protected override BigInteger EnableItemBit => BigInteger.MaxValue & ~AbstractPCBRowInfo.NetItemBit &
                 ~Type.PCBItemType.Rat.ToBit() & ~Type.PCBItemType.FootPrint.ToBit() & ~Type.PCBItemType.PadStack.ToBit() & ~Type.PCBItemType.ViaStack.ToBit() & ~Type.PCBItemType.ConnectionPoint.ToBit() & ~RestrictedAreaItemBit &
                 ~Type.PCBItemType.DesignRuleArea.ToBit() & ~Type.PCBItemType.AssemblyArea.ToBit() & ~Type.PCBItemType.Panel.ToBit() & ~Type.PCBItemType.ErrorMark.ToBit() &

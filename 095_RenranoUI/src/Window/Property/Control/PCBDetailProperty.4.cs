@@ -253,7 +253,7 @@ namespace Renrano.UI.Window.Property.Control
             /// </summary>
             protected override BigInteger EnableItemBit => BigInteger.MaxValue;
 
-            public override string Name => GetResource(QString.SelectedNumber);
+            public override string Name => GetResource(QString.Str_SelectedIndex);
         }
         public class ObjectTypeRowInfo : AbstractPCBObjectRowInfo
         {
@@ -289,20 +289,20 @@ namespace Renrano.UI.Window.Property.Control
                 {
                     if(t != item.ItemType)
                     {
-                        typeTextBlock.Text = GetResource(QString.Multi);
+                        typeTextBlock.Text = GetResource(QString.Str_MultiSelect);
                         return;
                     }
                     // Once the first footprint has a library path, a selected footprint without
                     // one counts as a mixed selection.
                     if (s && string.IsNullOrEmpty((item as FootPrint).LibraryPath))
                     {
-                        typeTextBlock.Text = GetResource(QString.Multi);
+                        typeTextBlock.Text = GetResource(QString.Str_MultiSelect);
                         return;
                     }
                 }
                 // Example: footprints that all have a library path show the type text followed by
                 // the read-only word.
-                typeTextBlock.Text = s ? $"{t.ToDescription()} {Renrano_.Message(QString.ReadOnly)}" : t.ToDescription();
+                typeTextBlock.Text = s ? $"{t.ToDescription()} {Renrano_.Message(QString.Str_ReadOnly)}" : t.ToDescription();
             }
 
             protected override BigInteger EnableItemBit => BigInteger.MaxValue;
@@ -364,7 +364,7 @@ namespace Renrano.UI.Window.Property.Control
             }
             protected override BigInteger EnableItemBit => PCBDetailProperty.RouteItemBit;
 
-            public override string Name => GetResource(QString.NetLength);
+            public override string Name => GetResource(QString.Str_RouteLength_NetLength);
         }
 
         public class BoolRowInfo : AbstractPCBObjectRowInfo

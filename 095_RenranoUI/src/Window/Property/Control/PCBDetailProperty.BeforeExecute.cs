@@ -37,7 +37,7 @@ namespace Renrano.UI.Window.Property.Control
                 control,
                 () => control.SelectedTargetPointType,
                 v => control.SelectedTargetPointType = v,
-                System.LM.GetResource(System.LM.String.Target_Point_Type_lower),
+                System.LM.GetResource(System.LM.String.TargetPointType),
                 PCBItemType.DistanceDimension.ToBit(),
                 (core, obj) => obj.TargetPointType,
                 (core, v) => core.CommandManager.Commands.SetTargetPointType2.Exucecute(v));
@@ -55,7 +55,7 @@ namespace Renrano.UI.Window.Property.Control
                 control,
                 () => control.Value,
                 v => control.Value = v,
-                System.LM.GetResource(System.LM.String.Name),
+                System.LM.GetResource(System.LM.String.Str_Name),
                 NetItemBit & ~PCBItemType.Rat.ToBit() & ~PCBItemType.ThermalLine.ToBit(),
                 EditType.PCB.ToBit() | EditType.Panel.ToBit(),
                 (core, obj) => obj.SharedDisplayNetName,
@@ -99,7 +99,7 @@ namespace Renrano.UI.Window.Property.Control
                     // Confirmation is asked only when at least one footprint pad with a net is
                     // affected. Cancelling puts the combo box back to the pads' shared net name,
                     // or to empty if they differ, and leaves the model unchanged.
-                    if (names.Any() && RenranoModule.UIDialog.MessageDialog_Show(string.Format(System.LM.GetResource(System.LM.Message.CommonAskChangeNetNameMessage), string.Join(Environment.NewLine, names)), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Confirm, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
+                    if (names.Any() && RenranoModule.UIDialog.MessageDialog_Show(string.Format(System.LM.GetResource(System.LM.Message.Mes_PadRenameNet), string.Join(Environment.NewLine, names)), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Confirm, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
                     {
                         control.Value = excludedN;
                         return;
@@ -122,7 +122,7 @@ namespace Renrano.UI.Window.Property.Control
                  control,
                  () => control.Value,
                  v => control.Value = v,
-                 System.LM.GetResource(System.LM.String.PadNum),
+                 System.LM.GetResource(System.LM.String.Str_PinNo),
                  PCBItemType.DynamicCopper.ToBit(),
                  EditType.FootPrint.ToBit() | EditType.PCB.ToBit() | EditType.Panel.ToBit(),
                  (core, obj) => obj.PadNumber,
@@ -141,7 +141,7 @@ namespace Renrano.UI.Window.Property.Control
                 control,
                 () => control.SelectedPlaneGridType,
                 v => control.SelectedPlaneGridType = v,
-                System.LM.GetResource(System.LM.String.Clarenance2),
+                System.LM.GetResource(System.LM.String.Str_Clearance),
                 PCBItemType.DynamicCopper.ToBit(),
                 (core, obj) => obj.PlaneGridType,
                 (core, v, isContainSelf) => core.CommandManager.Commands.SetPlaneGridType.Exucecute(v, isContainSelf),
@@ -159,7 +159,7 @@ namespace Renrano.UI.Window.Property.Control
                 control,
                 () => control.SelectedPlanePatternType,
                 v => control.SelectedPlanePatternType = v,
-                System.LM.GetResource(System.LM.String.Pattern_Type),
+                System.LM.GetResource(System.LM.String.Str_PlanePatternType),
                 PCBItemType.DynamicCopper.ToBit(),
                 (core, obj) => obj.PlanePatternType,
                 (core, v, isContainSelf) => core.CommandManager.Commands.SetPlanePatternType.Exucecute(v, isContainSelf),

@@ -20,7 +20,7 @@ namespace Renrano.UI.Window.Property.Control
 
             // AbstractCopper.MinThickness is passed as the lowest value the row accepts. The
             // outline-thickness cap is enforced separately, inside the setter.
-            RowInfos.Add(new ThicknessRowInfo(this, LM.GetResource(LM.String.InnerlineThickness), CopperItemBit, AbstractCopper.MinThickness,
+            RowInfos.Add(new ThicknessRowInfo(this, LM.GetResource(LM.String.Str_InnerLineThickness), CopperItemBit, AbstractCopper.MinThickness,
                 (core, obj) => obj.SharedInnerlineThickness, (core, value) =>
                 {
                     // The geometry cache section wraps the whole batch, so the cache is held
@@ -81,7 +81,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditLineTypeComboBox();
             var rowInfo = new TypeRowInfo<LineType>(this, combo,
-                () => combo.SelectedLineType, (value) => combo.SelectedLineType = value, LM.GetResource(LM.String.LineType),
+                () => combo.SelectedLineType, (value) => combo.SelectedLineType = value, LM.GetResource(LM.String.Str_LineType),
                 PCBItemType.Line.ToBit() | PCBItemType.Rectangle.ToBit() | PCBItemType.Circle.ToBit() | PCBItemType.Arc.ToBit(),
                 (core, obj) => (LineType)((obj as AbstractCopper).Shapes[0] as LineInfo).LineType,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsLineType.Exucecute(value));
@@ -108,7 +108,7 @@ namespace Renrano.UI.Window.Property.Control
             var editor = new EditAlignComboBox();
 
             var rowInfo = new TypeRowInfo<Align>(this, editor,
-                () => editor.SelectedAlign, (value) => editor.SelectedAlign = value, LM.GetResource(LM.String.TextAlign),
+                () => editor.SelectedAlign, (value) => editor.SelectedAlign = value, LM.GetResource(LM.String.Str_Align),
                 TextItemBit,
                 (core, obj) => ((obj as DimensionText).TextAlign),
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsAlign.Exucecute(value));
@@ -131,7 +131,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditDrillTypeComboBox();
             var rowInfo = new TypeRowInfo<PCBItemType>(this, combo,
-                () => combo.SelectedDrillType, (value) => combo.SelectedDrillType = value, LM.GetResource(LM.String.DrillType),
+                () => combo.SelectedDrillType, (value) => combo.SelectedDrillType = value, LM.GetResource(LM.String.Str_DrillShape),
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => (obj as AbstractData).SharedDrill.ItemType,
                 (core, value) =>
@@ -169,7 +169,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditPadDimensionTypeComboBox();
             var rowInfo = new TypeRowInfo<PadDimensionType>(this, combo,
-                () => combo.SelectedPadDimensionType, (value) => combo.SelectedPadDimensionType = value, LM.GetResource(LM.String.PadDimensionType),
+                () => combo.SelectedPadDimensionType, (value) => combo.SelectedPadDimensionType = value, LM.GetResource(LM.String.Str_PadDimensionType),
                 PCBItemType.PadDimension.ToBit() | PCBItemType.RectangleDimension.ToBit(),
                 (core, obj) => (PadDimensionType)(obj as DimensionLine).DimensionType,
                 (core, value) => core.CommandManager.Commands.SetSelectedDimensionsPadDimensionType.Exucecute(value));
@@ -190,7 +190,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditCircleDimensionTypeComboBox();
             var rowInfo = new TypeRowInfo<CircleDimensionType>(this, combo,
-                () => combo.SelectedCircleDimensionType, (value) => combo.SelectedCircleDimensionType = value, LM.GetResource(LM.String.CircleDimensionType),
+                () => combo.SelectedCircleDimensionType, (value) => combo.SelectedCircleDimensionType = value, LM.GetResource(LM.String.Str_CircleDimensionType),
                 PCBItemType.CircleDimension.ToBit(),
                 (core, obj) => (CircleDimensionType)(obj as DimensionLine).DimensionType,
                 (core, value) => core.CommandManager.Commands.SetSelectedDimensionsCircleDimensionType.Exucecute(value));
@@ -211,7 +211,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditLengthDimensionTypeComboBox();
             var rowInfo = new TypeRowInfo<LengthDimensionType>(this, combo,
-                () => combo.SelectedLengthDimensionType, (value) => combo.SelectedLengthDimensionType = value, LM.GetResource(LM.String.LengthDimensionType),
+                () => combo.SelectedLengthDimensionType, (value) => combo.SelectedLengthDimensionType = value, LM.GetResource(LM.String.Str_LengthDimensionType),
                 PCBItemType.LengthDimension.ToBit() | PCBItemType.DistanceDimension.ToBit() | PCBItemType.FreeDimension.ToBit(),
                 (core, obj) => (LengthDimensionType)(obj as DimensionLine).DimensionType,
                 (core, value) => core.CommandManager.Commands.SetSelectedDimensionsLengthDimensionType.Exucecute(value));
@@ -238,7 +238,7 @@ namespace Renrano.UI.Window.Property.Control
             var combo = new EditDimensionTextAlignTypeComboBox();
             var rowInfo = new DimensionTextAlignTypeRowInfo<DimensionTextAlignType>(this,
                 relative, combo,
-                () => combo.SelectedDimensionTextAlignType, (value) => combo.SelectedDimensionTextAlignType = value, LM.GetResource(LM.String.DimensionTextAlignType),
+                () => combo.SelectedDimensionTextAlignType, (value) => combo.SelectedDimensionTextAlignType = value, LM.GetResource(LM.String.Str_DimensionTextAlign),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
                 (core, obj) => (DimensionTextAlignType)(obj as AbstractText).BaseText.TextAlign,
                 (core, value) => core.CommandManager.Commands.SetSelectedDimensionsAndTextNoteDimensionTextAlignType.Exucecute(value));
@@ -263,7 +263,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditDimensionTextAngleTypeComboBox();
             var rowInfo = new TypeRowInfo<DimensionTextAngleType>(this, combo,
-                () => combo.SelectedDimensionTextAngleType, (value) => combo.SelectedDimensionTextAngleType = value, LM.GetResource(LM.String.DimensionTextAngleType),
+                () => combo.SelectedDimensionTextAngleType, (value) => combo.SelectedDimensionTextAngleType = value, LM.GetResource(LM.String.Str_DimensionTextAngle),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
                 (core, obj) => (DimensionTextAngleType)(obj as AbstractText).BaseText.TextAngleLevel,
                 (core, value) => core.CommandManager.Commands.SetSelectedDimensionsAndTextNoteDimensionTextAngleType.Exucecute(value));
@@ -288,7 +288,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditDimensionArrowTypeComboBox();
             var rowInfo = new TypeRowInfo<DimensionArrowType>(this, combo,
-                () => combo.SelectedDimensionArrowType, (value) => combo.SelectedDimensionArrowType = value, LM.GetResource(LM.String.ArrowType),
+                () => combo.SelectedDimensionArrowType, (value) => combo.SelectedDimensionArrowType = value, LM.GetResource(LM.String.Str_ArrowType),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
                 (core, obj) => (obj as DimensionLine).ArrowType,
                 (core, value) => core.CommandManager.Commands.SetDimensionsArrowType.Exucecute(value));
@@ -309,7 +309,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditDimensionArrowAlignTypeComboBox();
             var rowInfo = new TypeRowInfo<DimensionArrowAlignType>(this, combo,
-                () => combo.SelectedDimensionArrowAlignType, (value) => combo.SelectedDimensionArrowAlignType = value, LM.GetResource(LM.String.ArrowAlign),
+                () => combo.SelectedDimensionArrowAlignType, (value) => combo.SelectedDimensionArrowAlignType = value, LM.GetResource(LM.String.Str_ArrowAlign),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
                 (core, obj) => (obj as DimensionLine).ArrowAlign,
                 (core, value) => core.CommandManager.Commands.SetDimensionsArrowAlign.Exucecute(value));
@@ -334,7 +334,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             var combo = new EditDimensionZeroSuppressionTypeComboBox();
             var rowInfo = new TypeRowInfo<DimensionZeroSuppressionType>(this, combo,
-                () => combo.SelectedDimensionZeroSuppressionType, (value) => combo.SelectedDimensionZeroSuppressionType = value, LM.GetResource(LM.String.DimensionZeroSuppression),
+                () => combo.SelectedDimensionZeroSuppressionType, (value) => combo.SelectedDimensionZeroSuppressionType = value, LM.GetResource(LM.String.Str_DimensionZeroSuppression),
                 DimensionItemBit,
                 (core, obj) => (DimensionZeroSuppressionType)(obj as DimensionedObject).ZeroSuppressionType,
                 (core, value) => core.CommandManager.Commands.SetSelectedDimensionsZeroSuppression.Exucecute(value));

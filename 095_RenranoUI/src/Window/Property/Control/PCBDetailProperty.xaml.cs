@@ -97,7 +97,7 @@ namespace Renrano.UI.Window.Property.Control
 		/// <summary>
 		/// PCBDetailProperty.
 		/// </summary>
-		public PCBDetailProperty(IRenranoWindow window) : this(window, LM.GetResource(Msg.PROPERTY_DETAIL))
+		public PCBDetailProperty(IRenranoWindow window) : this(window, LM.GetResource(Msg.Str_Deteil))
 		{
 
 		}
@@ -261,7 +261,7 @@ namespace Renrano.UI.Window.Property.Control
 				{
 					plane_fille_cb.Type = v;
 				},
-				LM.GetResource(Msg.COPPER),
+				LM.GetResource(Msg.Str_Filter_Copper),
 				PCBItemType.DynamicCopper.ToBit(),
 				(core, obj) => obj.SharedPlaneFilledType, (core, value, isupdate) =>
 				{
@@ -316,7 +316,7 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreateDrillHeight(DrillRowInfo relative)
         {
-            RowInfos.Add(new DrillDuTextRowInfo(this, relative, LM.GetResource(Msg.DETAIL_PROPERTY_HEIGHT),
+            RowInfos.Add(new DrillDuTextRowInfo(this, relative, LM.GetResource(Msg.Str_DrillHeight),
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => (obj.SharedDrill as AbstractData).SharedHeight,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsDrillHeight.Exucecute(value))
@@ -325,7 +325,7 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreateDrillWidth(DrillRowInfo relative)
         {
-            RowInfos.Add(new DrillDuTextRowInfo(this, relative, LM.GetResource(Msg.DETAIL_PROPERTY_WIDTH),
+            RowInfos.Add(new DrillDuTextRowInfo(this, relative, LM.GetResource(Msg.Str_DrillWidth),
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => (obj.SharedDrill as AbstractData).SharedWidth,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsDrillWidth.Exucecute(value))
@@ -334,7 +334,7 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreateDrillDiameter(DrillRowInfo relative)
         {
-            RowInfos.Add(new DrillDuTextRowInfo(this, relative, LM.GetResource(Msg.DETAIL_PROPERTY_DIAMETER),
+            RowInfos.Add(new DrillDuTextRowInfo(this, relative, LM.GetResource(Msg.Str_DrillDiameter),
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => (obj.SharedDrill as AbstractData).SharedWidth,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsDrillDiameter.Exucecute(value))
@@ -343,21 +343,21 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreateStartAngle()
         {
-            RowInfos.Add(new AngleRowInfo(this, LM.GetResource(Msg.DETAIL_PROPERTY_START_ANGLE),
+            RowInfos.Add(new AngleRowInfo(this, LM.GetResource(Msg.Str_StartAngle),
                 PCBItemType.Arc.ToBit(),
                 (core, obj) => (obj as AbstractData).SharedStartAngle,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsStartAngle.Exucecute(value)));
         }
         protected void CreateEndAngle()
         {
-            RowInfos.Add(new AngleRowInfo(this, LM.GetResource(Msg.DETAIL_PROPERTY_END_ANGLE),
+            RowInfos.Add(new AngleRowInfo(this, LM.GetResource(Msg.Str_EndAngle),
                 PCBItemType.Arc.ToBit(),
                 (core, obj) => (obj as AbstractData).SharedEndAngle,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsEndAngle.Exucecute(value)));
         }
         protected void CreateAngle()
         {
-            RowInfos.Add(new AngleRowInfo(this, LM.GetResource(Msg.DETAIL_PROPERTY_ANGLE),
+            RowInfos.Add(new AngleRowInfo(this, LM.GetResource(Msg.Str_Angle),
                 PCBItemType.Rectangle.ToBit() |
                 TextItemBit |
                 PCBItemType.FootPrint.ToBit() |
@@ -371,7 +371,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreateImagePath()
         {
             RowInfos.Add(new ImageRowInfo(this,
-                LM.GetResource(Msg.PROPERTY_IMAGE_PATH),
+                LM.GetResource(Msg.Str_ImagePath),
                 PCBItemType.Image.ToBit(),
                 (core, obj) => obj.SharedImageName,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsImagePath.Exucecute(value)));
@@ -379,7 +379,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreatePadNo()
         {
-            RowInfos.Add(new NetNameRowInfo(this, LM.GetResource(Msg.DETAIL_PROPERTY_PADNO),
+            RowInfos.Add(new NetNameRowInfo(this, LM.GetResource(Msg.Str_PinNo),
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => obj.SharedPadNo,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsPadNo.Exucecute(value)));
@@ -388,7 +388,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreateDisplayDigit()
         {
             RowInfos.Add(new IntegerValueRowInfo(this,
-                LM.GetResource(Msg.PROPERTY_DISPLAY_DIGIT),
+                LM.GetResource(Msg.Str_DisplayDigit),
                 DimensionItemBit,
                 (core, obj) => obj.SharedDisplayDigit,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsDisplayDigit.Exucecute(value)));
@@ -396,7 +396,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateToleranceTextScale()
         {
-            var tolscale = new DoubleValueRowInfo(this, LM.GetResource(Msg.DETAIL_PROPERTY_TOLERANCE_TEXTSCALE),
+            var tolscale = new DoubleValueRowInfo(this, LM.GetResource(Msg.Str_ToleranceTextScale),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
                 (core, obj) => obj.SharedToleranceTextScale,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsToleranceTextScale.Exucecute(value));
@@ -518,7 +518,7 @@ namespace Renrano.UI.Window.Property.Control
 
             this.RowInfos.Add(new TargetLayerRowInfo(
                 this,
-                LM.GetResource(Msg.DETAIL_PROPERTY_TARGET_LAYER),
+                LM.GetResource(Msg.Str_PadTargetLayer),
                 PCBItemType.PadDimension.ToBit(),
                 (core, obj) => new Pair<int, string>(obj.SharedTargetLayer, obj.SharedTargetLayerType),
                 (core, layer, layertype) =>
@@ -533,24 +533,24 @@ namespace Renrano.UI.Window.Property.Control
         {
             this.RowInfos.Add(new BoolRowInfo(
                 this,
-                LM.GetResource(Msg.DETAIL_PROPERTY_CLOCKWISE),
+                LM.GetResource(Msg.Str_RotateDirection),
                 PCBItemType.Arc.ToBit(),
                 (core, obj) => obj.SharedIsClockwise,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsClockwise.Exucecute(value),
-                LM.GetResource(Msg.DRAWINGPROPERTY_ISON),
-                LM.GetResource(Msg.DETAIL_PROPERTY_NOTINTERSECT_EDGE)));
+                LM.GetResource(Msg.Str_IsClockwise),
+                LM.GetResource(Msg.Str_IsUnClockwise)));
         }
 
         protected void _create_visible()
         {
             this.RowInfos.Add(new BoolRowInfo(
                 this,
-                LM.GetResource(Msg.DETAIL_PROPERTY_VISIBLE),
+                LM.GetResource(Msg.Str_Visible),
                 PCBItemType.AttributeText.ToBit(),
                 (core, obj) => (obj as AbstractData).GetAttributeVisible(),
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsVisible.Exucecute(value),
-                LM.GetResource(Msg.DETAIL_PROPERTY_VISIBLE),
-                LM.GetResource(Msg.DRAWINGPROPERTY_INVISIBLE))
+                LM.GetResource(Msg.Str_Visible),
+                LM.GetResource(Msg.Str_Hidden))
             {
                 NoReadOnly = true,
             });
@@ -559,12 +559,12 @@ namespace Renrano.UI.Window.Property.Control
         {
             this.RowInfos.Add(new BoolRowInfo(
                 this,
-                LM.GetResource(Msg.DETAIL_PROPERTY_REFERENCE_VISIBLE),
+                LM.GetResource(Msg.Str_ReferenceVisible),
                 PCBItemType.FootPrint.ToBit(),
                 (core, obj) => obj.SharedReferenceVisible,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsReferenceVisible.Exucecute(value),
                 "",
-                LM.GetResource(Msg.DRAWINGPROPERTY_VISIBLE))
+                LM.GetResource(Msg.Str_Visible))
             {
                 NoReadOnly = true,
             });
@@ -573,12 +573,12 @@ namespace Renrano.UI.Window.Property.Control
         {
             this.RowInfos.Add(new BoolRowInfo(
                 this,
-                LM.GetResource(Msg.DETAIL_PROPERTY_PLATED),
+                LM.GetResource(Msg.Str_Plated),
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => obj.SharedPlated,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsPlated.Exucecute(value),
-                LM.GetResource(Msg.DETAIL_PROPERTY_PLATED),
-                LM.GetResource(Msg.DETAIL_PROPERTY_REFUSE))
+                LM.GetResource(Msg.Str_Plated),
+                LM.GetResource(Msg.Str_IsUnPlated))
             {
                 CustomVisibleFunc = this.HasAnyDrill,
             });
@@ -588,15 +588,15 @@ namespace Renrano.UI.Window.Property.Control
         {
             this.RowInfos.Add(new BoolRowInfo(
                 this,
-                LM.GetResource(Msg.DETAIL_PROPERTY_MIRROR),
+                LM.GetResource(Msg.Str_Mirror),
                 PCBItemType.PadStack.ToBit() |
                 TextItemBit |
                 PCBItemType.Rectangle.ToBit() |
                 PCBItemType.Panel.ToBit(),
                 (core, obj) => obj.SharedMirror,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsMirror.Exucecute(value),
-                LM.GetResource(Msg.DETAIL_PROPERTY_MIRROR),
-                LM.GetResource(Msg.DETAIL_PROPERTY_MIRROR_FOOTPRINT))
+                LM.GetResource(Msg.Str_Mirror),
+                LM.GetResource(Msg.Str_Mirror))
             {
                 NoReadOnly = true,
             });
@@ -606,12 +606,12 @@ namespace Renrano.UI.Window.Property.Control
         {
             this.RowInfos.Add(new BoolRowInfo(
                 this,
-                LM.GetResource(Msg.DETAIL_PROPERTY_NOMOUNT),
+                LM.GetResource(Msg.Str_NoMount),
                 PCBItemType.FootPrint.ToBit(),
                 (core, obj) => !(obj as ILibrarySystemAttributeReader).IsLibNoMount,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsNoMountToLibrary.Exucecute(!value),
                 "",
-                LM.GetResource(Msg.DRAWINGPROPERTY_VISIBLE)));
+                LM.GetResource(Msg.Str_Visible)));
         }
     }
 }

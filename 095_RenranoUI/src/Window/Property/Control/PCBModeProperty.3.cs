@@ -20,7 +20,7 @@ namespace Renrano.UI.Window.Property.Control
             // dimensions all share one length dimension type. ObservePropertyNames names the
             // setting property whose change should refresh this row.
             var LengthDimensionRowInfo = new TypeRowInfo<LengthDimensionType>(this, LengthDimensionComboBox, () => LengthDimensionComboBox.SelectedType.gv(), (v) => LengthDimensionComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_LDCT_TITLE),
+                LM.GetResource(LM.String.Str_LengthDimensionType),
                 PCBDetailCmdExecuteType.CREATE_LENGTHDIMENSION.ToBit() | PCBDetailCmdExecuteType.CREATE_DISTANCEDIMENSION.ToBit() | PCBDetailCmdExecuteType.CREATE_FREEDIMENSION.ToBit(),
                 core => core.Environment.PCBModeSetting.SharedNormalLengthDimensionType,
                 (core, value) => core.Environment.PCBModeSetting.SharedNormalLengthDimensionType = value)
@@ -47,7 +47,7 @@ namespace Renrano.UI.Window.Property.Control
             // Only circle dimension creation uses this row, and it observes
             // SharedCircleDimensionType so outside changes reach the drop-down.
             var CircleDimensionRowInfo = new TypeRowInfo<CircleDimensionType>(this, CircleDimensionComboBox, () => CircleDimensionComboBox.SelectedType.gv(), (v) => CircleDimensionComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_CDCT_TITLE),
+                LM.GetResource(LM.String.Str_CircleDimensionType),
                 PCBDetailCmdExecuteType.CREATE_CIRCLEDIMENSION.ToBit(),
                 core => core.Environment.PCBModeSetting.SharedCircleDimensionType,
                 (core, value) => core.Environment.PCBModeSetting.SharedCircleDimensionType = value)
@@ -67,7 +67,7 @@ namespace Renrano.UI.Window.Property.Control
             var PadDimensionComboBox = new EditPadDimensionTypeComboBox();
             // Pad and rectangle dimensions share the pad dimension type.
             var PadDimensionRowInfo = new TypeRowInfo<PadDimensionType>(this, PadDimensionComboBox, () => PadDimensionComboBox.SelectedType.gv(), (v) => PadDimensionComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_PDCT_TITLE),
+                LM.GetResource(LM.String.Str_PadDimensionType),
                 PCBDetailCmdExecuteType.CREATE_PADDIMENSION.ToBit() | PCBDetailCmdExecuteType.CREATE_RECTANGLEDIMENSION.ToBit(),
                 core => core.Environment.PCBModeSetting.SharedPadDimensionType,
                 (core, value) => core.Environment.PCBModeSetting.SharedPadDimensionType = value)
@@ -91,7 +91,7 @@ namespace Renrano.UI.Window.Property.Control
             // for refresh here.
             var ElectricalClearanceRowInfo = new TypeRowInfo<PCBElectricalClearanceType>(
                 this, ElectricalClearanceComboBox, () => ElectricalClearanceComboBox.SelectedType.gv(), (v) => ElectricalClearanceComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_BCAT_TITLE),
+                LM.GetResource(LM.String.Str_ClearanceAuxiliaryLineTargetType),
                 RouteModeBit | PCBDetailCmdExecuteType.MOVE_OBJECT.ToBit() | PCBDetailCmdExecuteType.MOVE_ROUTE.ToBit(),
                 core => core.Environment.PCBModeSetting.SharedRouteClearanceType,
                 (core, value) => core.Environment.PCBModeSetting.SharedRouteClearanceType = value)
@@ -113,7 +113,7 @@ namespace Renrano.UI.Window.Property.Control
             // writes SharedViaClearanceType, so the two drop-downs keep separate values.
             var ViaClearanceRowInfo = new TypeRowInfo<PCBElectricalClearanceType>(
                 this, ViaClearanceComboBox, () => ViaClearanceComboBox.SelectedType.gv(), (v) => ViaClearanceComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_VCAT_TITLE),
+                LM.GetResource(LM.String.Str_ViaClearanceAuxiliaryLineTargetType),
                 RouteModeBit | PCBDetailCmdExecuteType.MOVE_OBJECT.ToBit() | PCBDetailCmdExecuteType.MOVE_ROUTE.ToBit(),
                 core => core.Environment.PCBModeSetting.SharedViaClearanceType,
                 (core, value) => core.Environment.PCBModeSetting.SharedViaClearanceType = value)
@@ -133,7 +133,7 @@ namespace Renrano.UI.Window.Property.Control
             var RouteViaPatternComboBox = new EditRouteMultipulViaPattenTypeComboBox();
             // Shown only for multiple-route creation; no observed property names are given.
             var RouteViaPatternRowInfo = new TypeRowInfo<RouteMultipulViaPattenType>(this, RouteViaPatternComboBox, () => RouteViaPatternComboBox.SelectedType.gv(), (v) => RouteViaPatternComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_RMVPT_TITLE),
+                LM.GetResource(LM.String.Str_RouteMultipulViaPattenType),
                 PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE.ToBit(),
                 core => core.Environment.PCBModeSetting.RouteMultipulViaPattenType,
                 (core, value) => core.Environment.PCBModeSetting.RouteMultipulViaPattenType = value);
@@ -153,7 +153,7 @@ namespace Renrano.UI.Window.Property.Control
             // Route length type is tied to the object inspector command rather than to a drawing
             // command.
             var RouteLengthRowInfo = new TypeRowInfo<RouteLengthType>(this, RouteLengthComboBox, () => RouteLengthComboBox.SelectedType.gv(), (v) => RouteLengthComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_RLT_TITLE),
+                LM.GetResource(LM.String.Str_RouteLength_NetLength),
                 PCBDetailCmdExecuteType.OBJECT_INSPECTOR.ToBit(),
                 core => core.Environment.PCBModeSetting.RouteLengthType,
                 (core, value) => core.Environment.PCBModeSetting.RouteLengthType = value);
@@ -172,7 +172,7 @@ namespace Renrano.UI.Window.Property.Control
             var DeleteModeComboBox = new EditDeleteModeTypeComboBox();
             // Applies only to route deletion.
             var DeleteModeRowInfo = new TypeRowInfo<DeleteModeType>(this, DeleteModeComboBox, () => DeleteModeComboBox.SelectedType.gv(), (v) => DeleteModeComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_DMT_TITLE),
+                LM.GetResource(LM.String.Str_DeleteModeType),
                 PCBDetailCmdExecuteType.DELETE_ROUTE.ToBit(),
                 core => core.Environment.PCBModeSetting.SharedDeleteModeType,
                 (core, value) => core.Environment.PCBModeSetting.SharedDeleteModeType = value);
@@ -191,7 +191,7 @@ namespace Renrano.UI.Window.Property.Control
             var CopyOriginComboBox = new EditCopyOriginTypeComboBox();
             // Copy, cut and repeated copy share one copy origin setting.
             var CopyOriginRowInfo = new TypeRowInfo<CopyOriginType>(this, CopyOriginComboBox, () => CopyOriginComboBox.SelectedType.gv(), (v) => CopyOriginComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_COT_TITLE),
+                LM.GetResource(LM.String.Str_CopyOriginType),
                 PCBDetailCmdExecuteType.COPY.ToBit() | PCBDetailCmdExecuteType.CUT.ToBit() | PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY.ToBit(),
                 core => core.Environment.PCBModeSetting.CopyOriginType,
                 (core, value) => core.Environment.PCBModeSetting.CopyOriginType = value);
@@ -210,7 +210,7 @@ namespace Renrano.UI.Window.Property.Control
             var MoveOriginComboBox = new EditMoveOriginTypeComboBox();
             // Only repeated move uses the move origin; plain object moves are not listed.
             var MoveOriginRowInfo = new TypeRowInfo<MoveOriginType>(this, MoveOriginComboBox, () => MoveOriginComboBox.SelectedType.gv(), (v) => MoveOriginComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_MOT_TITLE),
+                LM.GetResource(LM.String.Str_MoveOriginType),
                 PCBDetailCmdExecuteType.MOVE_OBJECT_REPEATEDLY.ToBit(),
                 core => core.Environment.PCBModeSetting.MoveOriginType,
                 (core, value) => core.Environment.PCBModeSetting.MoveOriginType = value);
@@ -230,7 +230,7 @@ namespace Renrano.UI.Window.Property.Control
             // Selection mode covers copy, cut and both repeated commands, so one setting governs
             // selection for all four.
             var SelectModeRowInfo = new TypeRowInfo<SelectModeType>(this, SelectModeComboBox, () => SelectModeComboBox.SelectedType.gv(), (v) => SelectModeComboBox.SelectedType = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_SMT_TITLE),
+                LM.GetResource(LM.String.Str_SelectModeType),
                 PCBDetailCmdExecuteType.COPY.ToBit() | PCBDetailCmdExecuteType.CUT.ToBit() | PCBDetailCmdExecuteType.MOVE_OBJECT_REPEATEDLY.ToBit() | PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY.ToBit(),
                 core => core.Environment.PCBModeSetting.SelectModeType,
                 (core, value) => core.Environment.PCBModeSetting.SelectModeType = value);
@@ -251,7 +251,7 @@ namespace Renrano.UI.Window.Property.Control
             // typed selection, and passes an edit-mode bit for footprint editing as an extra
             // argument before the getter, so this row is limited to footprint editing.
             var PadNumberRowInfo = new TypeRowInfo<string>(this, PadNumberComboBox, () => PadNumberComboBox.Value, (v) => PadNumberComboBox.Value = v,
-                LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_APN_TITLE),
+                LM.GetResource(LM.String.Str_AssignPad),
                 PCBDetailCmdExecuteType.CREATE_COPPER.ToBit() | PCBDetailCmdExecuteType.CREATE_CIRCLE_COPPER.ToBit() | PCBDetailCmdExecuteType.CREATE_RECTANGLE_COPPER.ToBit(),
                 EditType.FootPrint.ToBit(),
                 core => core.Environment.PCBModeSetting.AssignedPadNumber,
@@ -280,7 +280,7 @@ namespace Renrano.UI.Window.Property.Control
             var LineCapRowInfo = new TypeRowInfo<LineCapType>(this, LineCapComboBox,
                                                                       () => LineCapComboBox.SelectedType.gv(),
                                                                       (v) => LineCapComboBox.SelectedType = v,
-                                                                      LM.GetResource(LM.String.UI_PCB_MODLE_PROPERTY_LINE_CAP_TYPE_TITLE),
+                                                                      LM.GetResource(LM.String.Str_LineCapType),
                                                                       PCBDetailCmdExecuteType.CREATE_ROUTE.ToBit(),
                                                                       (core) => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedLineCapType,
                                                                       (core, value) => core.Environment.PCBModeSetting.SharedLineCapType = value)

@@ -623,7 +623,7 @@ namespace Renrano.UI.Window.Property.Control
             /// <summary>
             /// У»џУфђт╣Ё
             /// </summary>
-            public override string Name => LM.GetResource(LM.String.StylePanelFontName);
+            public override string Name => LM.GetResource(LM.String.Str_FontName);
         }
 
         /// <summary>
@@ -703,7 +703,7 @@ namespace Renrano.UI.Window.Property.Control
             /// <summary>
             /// У»џУфђт╣Ё
             /// </summary>
-            public override string Name => LM.GetResource(LM.String.TextLineThickness);
+            public override string Name => LM.GetResource(LM.String.Str_TextLineThickness);
         }
         
         /// <summary>

@@ -153,7 +153,7 @@ namespace Renrano.UI.Window.Property.Control
             /// otherwise use.
             /// </summary>
             protected override BigInteger EnableModeBit => MoveModeBit;
-            public override string Name => LM.GetResource(LM.String.Property_mode_Info_MoveMode);
+            public override string Name => LM.GetResource(LM.Menus.Menu_Move);
 
             /// <summary>
             /// Visibility needs at least one route or line in the temporary selection plus matching

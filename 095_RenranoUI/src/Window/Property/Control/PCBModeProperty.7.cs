@@ -123,7 +123,7 @@ namespace Renrano.UI.Window.Property.Control
 
             #region Method
 
-            public override string Name => System.LM.GetResource(System.LM.String.SELECT_LIBRARY_FOOT_PRINT);
+            public override string Name => System.LM.GetResource(System.LM.String.Str_SelectFootprint);
 
             /// <summary>
             /// This row is enabled only in the library-creation mode.
@@ -210,7 +210,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
 
-            public override string Name => System.LM.GetResource(System.LM.String.NET_NAME);
+            public override string Name => System.LM.GetResource(System.LM.String.Str_NetName);
 
             protected override System.BigInteger EnableModeBit => CopperModeBit;
             /// <summary>

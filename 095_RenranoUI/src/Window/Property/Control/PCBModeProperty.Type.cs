@@ -17,7 +17,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionTextHorizontalType);
+                var name = LM.GetResource(LM.String.Str_DimensionTextHorizontal);
                 //使われるコマンドの一覧
                 var bit = PCBDetailCmdExecuteType.CREATE_DISTANCEDIMENSION.ToBit() | PCBDetailCmdExecuteType.CREATE_FREEDIMENSION.ToBit();
                 //作成するコンボボックス
@@ -36,7 +36,7 @@ namespace Renrano.UI.Window.Property.Control
             // commands, so every dimension command gets at most one horizontal-placement row.
             var selectionBit = DimensionModeBit & ~PCBDetailCmdExecuteType.CREATE_DISTANCEDIMENSION.ToBit() & ~PCBDetailCmdExecuteType.CREATE_FREEDIMENSION.ToBit() & ~PCBDetailCmdExecuteType.CREATE_CORNERDIMENSION.ToBit();
             {
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionTextHorizontalType);
+                var name = LM.GetResource(LM.String.Str_DimensionTextHorizontal);
                 // A separate combo box type is used for this group, so these commands offer a
                 // different set of choices. It still reads and writes the same stored default as
                 // the first row.
@@ -57,7 +57,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionTextAngleType);
+                var name = LM.GetResource(LM.String.Str_DimensionTextAngle);
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit();
                 var combo = new EditDimensionTextAngleTypeComboBox();
@@ -71,7 +71,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionArrowType);
+                var name = LM.GetResource(LM.String.Str_ArrowType);
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit();
                 var combo = new EditDimensionArrowTypeComboBox();
@@ -85,7 +85,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionArrowAlignType);
+                var name = LM.GetResource(LM.String.Str_ArrowAlign);
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit();
                 var combo = new EditDimensionArrowAlignTypeComboBox();
@@ -99,7 +99,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionZeroSuppressionType);
+                var name = LM.GetResource(LM.String.Str_DimensionZeroSuppression);
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit;
                 var combo = new EditDimensionZeroSuppressionTypeComboBox();
@@ -113,7 +113,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionTarget1Type);
+                var name = LM.GetResource(LM.String.Str_DimensionTarget1);
                 //使われるコマンドの一覧
                 var bit = PCBDetailCmdExecuteType.CREATE_DISTANCEDIMENSION.ToBit();
                 // Target point 1 and target point 2 use the same combo box type. They differ only
@@ -129,7 +129,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_DimensionTarget2Type);
+                var name = LM.GetResource(LM.String.Str_DimensionTarget2);
                 //使われるコマンドの一覧
                 var bit = PCBDetailCmdExecuteType.CREATE_DISTANCEDIMENSION.ToBit();
                 var combo = new EditTargetPointTypeComboBox();
@@ -145,7 +145,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_LineType);
+                var name = LM.GetResource(LM.String.Str_LineType);
                 //使われるコマンドの一覧
                 var bit = PCBDetailCmdExecuteType.CREATE_LINE.ToBit() | PCBDetailCmdExecuteType.CREATE_CIRCLE.ToBit() | PCBDetailCmdExecuteType.CREATE_CIRCLE3.ToBit() | PCBDetailCmdExecuteType.CREATE_ARC.ToBit() | PCBDetailCmdExecuteType.CREATE_ARC3.ToBit() | PCBDetailCmdExecuteType.CREATE_RECTANGLE.ToBit();
                 var combo = new EditLineTypeComboBox();
@@ -161,7 +161,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_LineBrokenType);
+                var name = LM.GetResource(LM.String.Str_LineBrokenType);
                 //使われるコマンドの一覧
                 var bit = LineBrokenModeBit;
                 var combo = new EditLineBrokenTypeComboBox();
@@ -175,7 +175,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_CornerShapeType);
+                var name = LM.GetResource(LM.String.Str_CornerShape);
                 //使われるコマンドの一覧
                 var bit = ArcCornerModeBit;
                 var combo = new EditCornerShapeTypeComboBox();
@@ -192,7 +192,7 @@ namespace Renrano.UI.Window.Property.Control
             //コンボボックス
             {
                 //表示文字列
-                var name = LM.GetResource(LM.String.CommandParameter_TuningShapeType);
+                var name = LM.GetResource(LM.String.Str_TuningShape);
                 //使われるコマンドの一覧
                 var bit = TuningModeBit;
                 var combo = new EditTuningShapeTypeComboBox();

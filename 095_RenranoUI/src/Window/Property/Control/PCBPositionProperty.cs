@@ -19,7 +19,7 @@ namespace Renrano.UI.Window.Property.Control
 {
     public partial class PCBPositionProperty : PCBDetailProperty
     {
-        public PCBPositionProperty(IRenranoWindow window) : base(window, LM.GetResource(LM.String.Name_Position))
+        public PCBPositionProperty(IRenranoWindow window) : base(window, LM.GetResource(LM.String.Str_Position))
         {
         }
         /// <summary>

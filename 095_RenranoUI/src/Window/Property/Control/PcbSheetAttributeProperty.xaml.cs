@@ -33,7 +33,7 @@ namespace Renrano.UI.Window.Property.Control
 		}
 		private HistoryEventHandler Recalchandler;
 
-		public PcbSheetAttributeProperty(IRenranoWindow window) : base(window, LM.GetResource(LM.String.cmnPCBSheetAttributeTitle))
+		public PcbSheetAttributeProperty(IRenranoWindow window) : base(window, LM.GetResource(LM.Type.DefinitionedAttributePrefixs_Sheet_))
 		{
 			this.InitializeComponent();
 

@@ -23,7 +23,7 @@ namespace Renrano.UI.Window.Property.Control
     {
         protected void CreateNetColor()
         {
-            RowInfos.Add(new NetColorRowInfo(this, Renrano_.Message(LM.String.net_color), Renrano.Type.ItemType.SignalWireItem.ToBit(),
+            RowInfos.Add(new NetColorRowInfo(this, Renrano_.Message(LM.String.Str_NetColor), Renrano.Type.ItemType.SignalWireItem.ToBit(),
                                              (core, obj) =>
                                              {
                                                  // With no parent project the colour falls back to 0.
@@ -39,7 +39,7 @@ namespace Renrano.UI.Window.Property.Control
             OutsideColorContext context = new OutsideColorContext();
             EditSchematicObjectColorComboBox cb_outside_color = new EditSchematicObjectColorComboBox { Style = (Style)Application.Current.FindResource("schematic_editsch_color_combobox"), BorderThickness = new Thickness(0), AutomaticColor = 0u.ToColor() };
             context.ComboBox = cb_outside_color;
-            context.Row = new CheckableItemRow<Color>(this, context.ComboBox, context.GetSelectedColor, context.SetSelectedColor, LM.GetResource(LM.String.outside_color), CheckableItemBit,
+            context.Row = new CheckableItemRow<Color>(this, context.ComboBox, context.GetSelectedColor, context.SetSelectedColor, LM.GetResource(LM.String.Str_OutsideColor), CheckableItemBit,
                                            (core, obj) => ((Data.Interface.ICheckableObject)obj).OutsideColor.ToColor(),
                                            (sender, core, selected_objs, value) => new SetPropertyCommand<CheckableObject, uint>().Execute(core, "OutsideColor", value.ToUint()),
                                            (sender, core, selected_objs) =>
@@ -76,7 +76,7 @@ namespace Renrano.UI.Window.Property.Control
             InsideColorContext context = new InsideColorContext();
             EditSchematicObjectColorComboBox cb_inside_color = new EditSchematicObjectColorComboBox { Style = (Style)Application.Current.FindResource("schematic_editsch_color_combobox_transparent"), BorderThickness = new Thickness(0), AutomaticColor = 0u.ToColor() };
             context.ComboBox = cb_inside_color;
-            context.Row = new CheckableItemRow<Color>(this, context.ComboBox, context.GetSelectedColor, context.SetSelectedColor, LM.GetResource(LM.String.inside_color), CheckableItemBit,
+            context.Row = new CheckableItemRow<Color>(this, context.ComboBox, context.GetSelectedColor, context.SetSelectedColor, LM.GetResource(LM.String.Str_InsideColor), CheckableItemBit,
                                            (core, obj) => ((Data.Interface.ICheckableObject)obj).InsideColor.ToColor(),
                                            (sender, core, selected_objs, value) => new SetPropertyCommand<CheckableObject, uint>().Execute(core, "InsideColor", value.ToUint()),
                                            (sender, core, selected_objs) =>
@@ -106,20 +106,20 @@ namespace Renrano.UI.Window.Property.Control
         {
             // Circles and arcs share a single radius row. The command is applied to the whole
             // selection.
-            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.radius), ItemType.CircleItem.ToBit() | ItemType.ArcItem.ToBit(),
+            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.Str_Radius), ItemType.CircleItem.ToBit() | ItemType.ArcItem.ToBit(),
                                        (core, obj) => { return obj.SharedRadius; },
                                         (core, value) => { core.CommandManager.Commands.SetSelectedObjectsRadius.Exucecute(value); }));
         }
         protected void CreateWidth()
         {
-            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.width), ItemType.ImageItem.ToBit(),
+            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.Str_Width), ItemType.ImageItem.ToBit(),
                                        (core, obj) => { return obj.SharedWidth; },
                                         (core, value) => { core.CommandManager.Commands.SetSelectedObjectsWidth.Exucecute(value); }));
 
         }
         protected void CreateHeight()
         {
-            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.height), ItemType.ImageItem.ToBit(),
+            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.Str_Height), ItemType.ImageItem.ToBit(),
                                        (core, obj) => { return obj.SharedHeight; },
                                         (core, value) => { core.CommandManager.Commands.SetSelectedObjectsHeight.Exucecute(value); }));
 
@@ -129,26 +129,26 @@ namespace Renrano.UI.Window.Property.Control
         {
             // The value is applied by property name. The name passed is "PCBImageWidth", which
             // differs from the getter's property Width.
-            RowInfos.Add(new DuTextPcbImageWidthRowInfo(this, LM.GetResource(LM.String.pcbimage_width), ItemType.PCBImage.ToBit(), (core, obj) => (obj as PCBImage).Width,
+            RowInfos.Add(new DuTextPcbImageWidthRowInfo(this, LM.GetResource(LM.String.Str_WidthWithPcbImage), ItemType.PCBImage.ToBit(), (core, obj) => (obj as PCBImage).Width,
                 (core, value) => { new SetPropertyCommand<PCBImage, long>().Execute(core, "PCBImageWidth", value); }));
 
         }
         protected void CreatePcbImageDepth()
         {
-            RowInfos.Add(new DuTextPcbImageDepthRowInfo(this, LM.GetResource(LM.String.depth), ItemType.PCBImage.ToBit(), (core, obj) => (obj as PCBImage).Depth,
+            RowInfos.Add(new DuTextPcbImageDepthRowInfo(this, LM.GetResource(LM.String.Str_DepthWithPcbImage), ItemType.PCBImage.ToBit(), (core, obj) => (obj as PCBImage).Depth,
                 (core, value) => { new SetPropertyCommand<PCBImage, long>().Execute(core, "PCBImageDepth", value); }));
 
         }
         protected void CreatePcbImageHeight()
         {
-            RowInfos.Add(new DuTextPcbImageHeightRowInfo(this, LM.GetResource(LM.String.height), ItemType.PCBImage.ToBit(), (core, obj) => (obj as PCBImage).Height,
+            RowInfos.Add(new DuTextPcbImageHeightRowInfo(this, LM.GetResource(LM.String.Str_Height), ItemType.PCBImage.ToBit(), (core, obj) => (obj as PCBImage).Height,
                 (core, value) => { new SetPropertyCommand<PCBImage, long>().Execute(core, "PCBImageHeight", value); }));
 
         }
 
         protected void CreatePointX()
         {
-            RowInfos.Add(new DuPointTextRowInfo(this, LM.GetResource(LM.String.point_x), PointItemBit,
+            RowInfos.Add(new DuPointTextRowInfo(this, LM.GetResource(LM.String.Str_PointX), PointItemBit,
                                        (core, obj) => { return obj.SharedPointX; },
                                         (core, value) =>
                                         {
@@ -177,7 +177,7 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreatePointY()
         {
-            RowInfos.Add(new DuPointTextRowInfo(this, LM.GetResource(LM.String.point_y), PointItemBit,
+            RowInfos.Add(new DuPointTextRowInfo(this, LM.GetResource(LM.String.Str_PointY), PointItemBit,
                                        (core, obj) => { return obj.SharedPointY; },
                                         (core, value) =>
                                         {
@@ -198,7 +198,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateStartPointX()
         {
-            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.start_point_x), SEPointItemBit,
+            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.Str_StartPointX), SEPointItemBit,
                                        (core, obj) => { return obj.SharedStartPointX; },
                                         (core, value) =>
                                         {
@@ -218,7 +218,7 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreateStartPointY()
         {
-            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.start_point_y), SEPointItemBit,
+            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.Str_StartPointY), SEPointItemBit,
                                        (core, obj) => { return obj.SharedStartPointY; },
                                         (core, value) =>
                                         {
@@ -235,7 +235,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateEndPointX()
         {
-            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.end_point_x), SEPointItemBit,
+            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.Str_EndPointX), SEPointItemBit,
                                        (core, obj) => { return obj.SharedEndPointX; },
                                         (core, value) =>
                                         {
@@ -253,7 +253,7 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreateEndPointY()
         {
-            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.end_point_y), SEPointItemBit,
+            RowInfos.Add(new DuTextRowInfo(this, LM.GetResource(LM.String.Str_EndPointY), SEPointItemBit,
                                        (core, obj) => { return obj.SharedEndPointY; },
                                         (core, value) =>
                                         {
@@ -269,7 +269,7 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void _create_port_length(CheckRowInfo auto_fit_row_info)
         {
-            CheckLinkedNumberRowInfo sm = new CheckLinkedNumberRowInfo(this, LM.GetResource(LM.String.port_length), ItemType.PortPinItem.ToBit(), 0,
+            CheckLinkedNumberRowInfo sm = new CheckLinkedNumberRowInfo(this, LM.GetResource(LM.String.Str_PortLength), ItemType.PortPinItem.ToBit(), 0,
                                        (core, obj) => { return obj.SharedPortLength; },
                                         (core, value) =>
                                         {
@@ -322,7 +322,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreateLayer()
         {
             // The layer row applies to memo items only.
-            ComboTextRowInfo cb = new ComboTextRowInfo(this, LM.GetResource(LM.String.layer), MemoItemBit,
+            ComboTextRowInfo cb = new ComboTextRowInfo(this, LM.GetResource(LM.String.Str_Layer), MemoItemBit,
                                        (core, obj) => { return obj.SharedLayer; },
                                         (core, value) => { core.CommandManager.Commands.SetSelectedObjectsLayer.Exucecute(value); });
             RowInfos.Add(cb);
@@ -330,7 +330,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateImagePath()
         {
-            ImagePathRowInfo text_row = new ImagePathRowInfo(this, LM.GetResource(LM.String.image_path), ItemType.ImageItem.ToBit(),
+            ImagePathRowInfo text_row = new ImagePathRowInfo(this, LM.GetResource(LM.String.Str_ImagePath), ItemType.ImageItem.ToBit(),
                                                    (core, obj) => { return obj.SharedImageName; },
                                                     (core, value) => { core.CommandManager.Commands.SetSelectedObjectsImagePath.Exucecute(value); });
             RowInfos.Add(text_row);

@@ -55,7 +55,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedLineType,
                 (value) => combo.SelectedLineType = value,
-                LM.GetResource(LM.String.DetailLineType),
+                LM.GetResource(LM.String.Str_LineType),
                 LineItemBit & ~ItemType.SignalWireItem.ToBit() & ~ItemType.BusItem.ToBit(),
                 (core, obj) => (obj as DataLib.ILineShape).LineType,
                 (core, value) => new SetPropertyCommand<DataLib.ILineShape, LineType>().Execute(core, CMD01768, value));
@@ -73,7 +73,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedAlign,
                 (value) => combo.SelectedAlign = value,
-                LM.GetResource(LM.String.PropertyAlign),
+                LM.GetResource(LM.String.Str_Align),
                 TextItemBit,
                 (core, obj) => (obj as DataLib.ITextShape).Align,
                 (core, value) => new DrawingTextCommand.SetTextAlignCommand().Execute(core, value));
@@ -89,7 +89,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedCircleType,
                 (value) => combo.SelectedCircleType = value,
-                LM.GetResource(LM.String.PropertyCircleType),
+                LM.GetResource(LM.String.Str_CircleType),
                 ItemType.ArcItem.ToBit(),
                 (core, obj) => (obj as DataLib.AbstractDrawedArc).ArcType,
                 (core, value) => new SetPropertyCommand<DataLib.AbstractDrawedArc, CircleType>().Execute(core, CMD00846, value));
@@ -105,7 +105,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedFont,
                 (value) => combo.SelectedFont = value,
-                LM.GetResource(LM.String.PropertyTextFont),
+                LM.GetResource(LM.String.Str_FontName),
                 TextItemBit | ItemType.NoteItem.ToBit(),
                 (core, obj) => (obj as DataLib.ITextShape).Font,
                 (core, value) => new DrawingTextCommand.SetTextFontCommand().Execute(core, value));
@@ -121,7 +121,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedPortIOType,
                 (value) => combo.SelectedPortIOType = value,
-                LM.GetResource(LM.String.PortPinPortIOType),
+                LM.GetResource(LM.String.Str_PortIO),
                 ItemType.PortPinItem.ToBit(),
                 (core, obj) => (obj as DataLib.IPortPinItem).PortIOType,
                 (core, value) => new SetPropertyCommand<DataLib.IPortPinItem, PortIOType>().Execute(core, CMD01769, value));
@@ -139,7 +139,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedCheckBoxStyle,
                 (value) => combo.SelectedCheckBoxStyle = value,
-                LM.GetResource(LM.String.PropertyStyle),
+                LM.GetResource(LM.String.Str_Style),
                 ItemType.CheckBox.ToBit(),
                 (core, obj) => (obj as DataLib.CheckBoxInstance).Style,
                 (row, core, objs, value) => new SetPropertyCommand<DataLib.CheckBoxInstance, string>().Execute(core, CMD02066, value),
@@ -157,7 +157,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedRadioButtonStyle,
                 (value) => combo.SelectedRadioButtonStyle = value,
-                LM.GetResource(LM.String.PropertyStyle),
+                LM.GetResource(LM.String.Str_Style),
                 ItemType.RadioButton.ToBit(),
                 (core, obj) => (obj as DataLib.RadioButtonInstance).Style,
                 (row, core, objs, value) => new SetPropertyCommand<DataLib.RadioButtonInstance, string>().Execute(core, CMD02066, value),
@@ -177,7 +177,7 @@ namespace Renrano.UI.Window.Property.Control
                 combo,
                 () => combo.SelectedItem as DataLib.Scale,
                 (value) => combo.SelectedItem = value,
-                LM.GetResource(LM.String.PropertyScale),
+                LM.GetResource(LM.String.Str_Scale),
                 ItemType.PCBImage.ToBit(),
                 (core, obj) => (obj as DataLib.PCBImage).Scale,
                 (core, value) => new SetPropertyCommand<DataLib.PCBImage, DataLib.Scale>().Execute(core, StringResources.LookupString(14060), value));
@@ -207,7 +207,7 @@ namespace Renrano.UI.Window.Property.Control
                         combo.SelectedItem = (DataLib.ViewDirection)Enum.Parse(typeof(DataLib.ViewDirection), value);
                     }
                 },
-                LM.GetResource(LM.String.PropertyViewDirection),
+                LM.GetResource(LM.String.Str_ViewDirection),
                 ItemType.PCBImage.ToBit(),
                 (core, obj) => (obj as DataLib.PCBImage).PcbViewDirection,
                 (core, value) => new SetPropertyCommand<DataLib.PCBImage, string>().Execute(core, StringResources.LookupString(14054), value));
@@ -220,7 +220,7 @@ namespace Renrano.UI.Window.Property.Control
 
         public SchDetailProperty(IRenranoWindow window)
             :
-            this(window, LM.GetResource(LM.String.PalletRowObjectDetail))
+            this(window, LM.GetResource(LM.String.Str_Deteil))
         {
         }
 

@@ -63,7 +63,7 @@ public partial class SchDetailProperty: SchPropertyControl
         /// BigInteger.MaxValue enables this row for every item type.
         /// </summary>
         protected override BigInteger EnableItemBit => BigInteger.MaxValue;
-        public override String Name => LM.GetResource(LM.String.mID1002_Count);
+        public override String Name => LM.GetResource(LM.String.Str_SelectedIndex);
         #endregion
     }
 
@@ -120,14 +120,14 @@ public partial class SchDetailProperty: SchPropertyControl
                 // type.
                 if (type != objtype)
                 {
-                    this.TypeBlock.Text = LM.GetResource(LM.String.mID598_Detail_Multiple);
+                    this.TypeBlock.Text = LM.GetResource(LM.String.Str_MultiSelect);
                     return;
                 }
             }
             this.TypeBlock.Text = type.ToDescription();
         }
         protected override BigInteger EnableItemBit => BigInteger.MaxValue;
-        public override String Name => LM.GetResource(LM.String.mID632_Detail_ObjectType);
+        public override String Name => LM.GetResource(LM.String.Str_Object);
         #endregion
     }
     #endregion
@@ -525,7 +525,7 @@ public partial class SchDetailProperty: SchPropertyControl
             }
         }
         protected override BigInteger EnableItemBit => ItemType.SymbolItem.ToBit();
-        public override String Name => LM.GetResource(LM.String.mID1142_Prop_Symbol);
+        public override String Name => LM.GetResource(LM.String.Str_Symbol);
     }
     /// <summary>
     /// ネット名
@@ -719,7 +719,7 @@ public partial class SchDetailProperty: SchPropertyControl
             }
         }
         protected override BigInteger EnableItemBit => ItemType.SignalWireItem.ToBit();
-        public override String Name => LM.GetResource(LM.String.mID614_NetName);
+        public override String Name => LM.GetResource(LM.String.Str_NetName);
     }
     private partial class ComboSelectionRowInfo: AbstractObjectRowInfo
     {

@@ -107,7 +107,7 @@ namespace Renrano.UI.Window.Property.Control
             // The auto fit row applies only to port pins. Its value is SharedIsAutoFit, and
             // setting it runs the port auto fit command on the selection.
             var info = new CheckRowInfo(this,
-                                        LM.GetResource(LM.String.IsAutoFit),
+                                        LM.GetResource(LM.String.Str_PortIsAutoFitLength),
                                         ItemType.PortPinItem.ToBit(),
                                         (core, obj) => obj.SharedIsAutoFit,
                                         (core, value) => core.CommandManager.Commands.SetSelectedObjectsPortIsAutoFit.Exucecute(value),
@@ -139,7 +139,7 @@ namespace Renrano.UI.Window.Property.Control
                                        cb,
                                        () => cb.IsChecked.Value,
                                        (b) => cb.IsChecked = b,
-                                       LM.GetResource(LM.String.IsChecked),
+                                       LM.GetResource(LM.String.Str_IsChecked),
                                        CheckableItemBit,
                                        (core, obj) => ((obj as ICheckableObject).IsChecked),
                                        (sender, core, selected_objs, value) =>
@@ -209,7 +209,7 @@ namespace Renrano.UI.Window.Property.Control
                                                                     eptact,
                                                                     () => eptact.SelectedPortAlignType,
                                                                     v => eptact.SelectedPortAlignType = v,
-                                                                    LM.GetResource(LM.String.PortAlignPos),
+                                                                    LM.GetResource(LM.String.Str_PortIsAutoFitAlign),
                                                                     ItemType.PortPinItem.ToBit(),
                                                                     (core, obj) => obj.SharedPortAlignType,
                                                                     (core, value, selected_objs) => core.CommandManager.Commands.SetSelectedObjectsPortAlignType.Exucecute(value),
@@ -230,7 +230,7 @@ namespace Renrano.UI.Window.Property.Control
             // Start and end angles are separate rows on arcs only; each row writes one angle
             // through its own command.
             RowInfos.Add(new AngleRowInfo(this,
-                                          LM.GetResource(LM.String.StartAngle),
+                                          LM.GetResource(LM.String.Str_StartAngle),
                                           ItemType.ArcItem.ToBit(),
                                           (core, obj) => obj.SharedStartAngle,
                                           (core, value) => core.CommandManager.Commands.SetSelectedObjectsStartAngle.Exucecute(value)));
@@ -238,7 +238,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreateEndAngle()
         {
             RowInfos.Add(new AngleRowInfo(this,
-                                          LM.GetResource(LM.String.EndAngle),
+                                          LM.GetResource(LM.String.Str_EndAngle),
                                           ItemType.ArcItem.ToBit(),
                                           (core, obj) => obj.SharedEndAngle,
                                           (core, value) => core.CommandManager.Commands.SetSelectedObjectsEndAngle.Exucecute(value)));
@@ -248,7 +248,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             // Angle applies to every text-bearing item plus images.
             RowInfos.Add(new AngleRowInfo(this,
-                                          LM.GetResource(LM.String.Angle),
+                                          LM.GetResource(LM.String.Str_Angle),
                                           SchDetailProperty.TextItemBit | ItemType.ImageItem.ToBit(),
                                           (core, obj) => obj.SharedAngle,
                                           (core, value) => core.CommandManager.Commands.SetSelectedObjectsAngle.Exucecute(value)));
@@ -259,7 +259,7 @@ namespace Renrano.UI.Window.Property.Control
             // Editable comment row for attributes. Visibility is decided by
             // DescribeFrameDefinitions as well as the mask.
             RowInfos.Add(new AttributeRowInfo(this,
-                                                      LM.GetResource(LM.String.Comment),
+                                                      LM.GetResource(LM.String.Str_Remarks),
                                                       ItemType.AttributeItem.ToBit(),
                                                       (core, obj) => obj.SharedAttribute,
                                                       (core, value) => core.CommandManager.Commands.SetSelectedObjectsAttribute.Exucecute(value))
@@ -276,7 +276,7 @@ namespace Renrano.UI.Window.Property.Control
             // Read-only comment row showing the attribute through
             // DefinitionedAttribute.ToViewName. Visibility is decided by CanEditSelection.
             RowInfos.Add(new AttributeViewRowInfo(this,
-                                      LM.GetResource(LM.String.Comment),
+                                      LM.GetResource(LM.String.Str_Remarks),
                                       ItemType.AttributeItem.ToBit(),
                                       (core, obj) => DefinitionedAttribute.ToViewName(obj.SharedAttribute))
             { CustomVisibleFunc = CanEditSelection });
@@ -287,17 +287,17 @@ namespace Renrano.UI.Window.Property.Control
             // Visible applies to attributes and pins, and its changes are recorded in undo under
             // the visibility label.
             RowInfos.Add(new BoolRowInfo(this,
-                                                LM.GetResource(LM.String.Visible),
+                                                LM.GetResource(LM.String.Str_Visible),
                                                 ItemType.AttributeItem.ToBit() | ItemType.PinItem.ToBit(),
                                                 (core, obj) => obj.SharedVisible,
                                                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsVisible.Exucecute(value),
-                                                LM.GetResource(LM.String.Visible),
+                                                LM.GetResource(LM.String.Str_Visible),
                                                 LM.GetResource(LM.String.UndoStrVisibleChange)));
         }
         protected void _create_reference_visible()
         {
             RowInfos.Add(new BoolRowInfo(this,
-                                                LM.GetResource(LM.String.ReferenceVisible),
+                                                LM.GetResource(LM.String.Str_ReferenceVisible),
                                                 SchDetailProperty.LibraryItemBit,
                                                 (core, obj) =>
                                                 {
@@ -318,7 +318,7 @@ namespace Renrano.UI.Window.Property.Control
                                                 string.Empty,
                                                 LM.GetResource(LM.String.UndoStrLibraryAttributeChange)));
             RowInfos.Add(new BoolRowInfo(this,
-                                                LM.GetResource(LM.String.DeviceVisible),
+                                                LM.GetResource(LM.String.Str_DeviceBlockNameVisible),
                                                 ItemType.DeviceBlockItem.ToBit(),
                                                 (core, obj) =>
                                                 {
@@ -341,7 +341,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void _create_is_hidden_gate_number()
         {
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.IsHiddenGateNumber),
+                                         LM.GetResource(LM.String.Str_GateVisible),
                                          SchDetailProperty.LibraryItemBit,
                                          (core, obj) =>
                                          {
@@ -365,7 +365,7 @@ namespace Renrano.UI.Window.Property.Control
             // !true, so IsLibUnAnnotateReference becomes false. Reading IsLibUnAnnotateReference
             // == false turns it back into a tick.
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.Annotate),
+                                         LM.GetResource(LM.String.Str_AnnotateReference),
                                          SchDetailProperty.LibraryItemBit,
                                          (core, obj) => (obj as ILibrarySystemAttributeReader).IsLibUnAnnotateReference == false,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsUnAnnotateReferenceToLibrary.Exucecute(!value),
@@ -377,7 +377,7 @@ namespace Renrano.UI.Window.Property.Control
             // Inverted like the annotate row. The box reads true when IsLibMecanismElement is
             // false, and the setter stores !value.
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.IsMackanismElement),
+                                         LM.GetResource(LM.String.Str_NotExportNetList),
                                          SchDetailProperty.LibraryItemBit,
                                          (core, obj) => (obj as ILibrarySystemAttributeReader).IsLibMecanismElement == false,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsMecanismElementToLibrary.Exucecute(!value),
@@ -389,7 +389,7 @@ namespace Renrano.UI.Window.Property.Control
             // Inverted like the annotate row. The box reads true when IsLibNoMount is false, and
             // the setter stores !value.
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.IsNoMount),
+                                         LM.GetResource(LM.String.Str_NoMount),
                                          SchDetailProperty.LibraryItemBit,
                                          (core, obj) => (obj as ILibrarySystemAttributeReader).IsLibNoMount == false,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsNoMountToLibrary.Exucecute(!value),
@@ -401,7 +401,7 @@ namespace Renrano.UI.Window.Property.Control
             // Not inverted, unlike the library flags around it. The box shows IsLibOutputBom
             // directly and the setter stores value unchanged.
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.IsOutputBom),
+                                         LM.GetResource(LM.String.Str_OutputBom),
                                          SchDetailProperty.LibraryItemBit,
                                          (core, obj) => (obj as ILibrarySystemAttributeReader).IsLibOutputBom == true,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsOutputBomToLibrary.Exucecute(value),
@@ -414,7 +414,7 @@ namespace Renrano.UI.Window.Property.Control
             // stores !value. The extra predicate depends only on ApplicationRole.IsCommunity(),
             // not on the selected objects.
             RowInfos.Add(new BoolRowInfo(this,
-                                            LM.GetResource(LM.String.IsVariationComponent),
+                                            LM.GetResource(LM.String.Str_Variation_Component),
                                             SchDetailProperty.LibraryItemBit,
                                             (core, obj) => (obj as ILibrarySystemAttributeReader).IsLibVariationComponent == false,
                                             (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsVariationComponentToLibrary.Exucecute(!value),
@@ -429,11 +429,11 @@ namespace Renrano.UI.Window.Property.Control
         {
             // Clockwise applies to arcs only and is grouped under the arc label.
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.IsClockwise),
+                                         LM.GetResource(LM.String.Str_IsClockwise),
                                          ItemType.ArcItem.ToBit(),
                                          (core, obj) => obj.SharedIsClockwise,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsIsClockwise.Exucecute(value),
-                                         LM.GetResource(LM.String.Arc),
+                                         LM.GetResource(LM.String.Str_CircleType),
                                          LM.GetResource(LM.String.UndoStrIsClockWiseChange)));
         }
         protected void _create_bold()
@@ -441,31 +441,31 @@ namespace Renrano.UI.Window.Property.Control
             // Bold, italic and underline share TextItemBit and one undo label for font style
             // changes.
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.Bold),
+                                         LM.GetResource(LM.String.Str_Bold),
                                          SchDetailProperty.TextItemBit,
                                          (core, obj) => obj.SharedBold,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsBold.Exucecute(value),
-                                         LM.GetResource(LM.String.Detail),
+                                         LM.GetResource(LM.String.Str_Deteil),
                                          LM.GetResource(LM.String.UndoStrFontStyleChange)));
         }
         protected void _create_italic()
         {
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.Italic),
+                                         LM.GetResource(LM.String.Str_Italic),
                                          SchDetailProperty.TextItemBit,
                                          (core, obj) => obj.SharedItalic,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsItalic.Exucecute(value),
-                                         LM.GetResource(LM.String.Detail),
+                                         LM.GetResource(LM.String.Str_Deteil),
                                          LM.GetResource(LM.String.UndoStrFontStyleChange)));
         }
         protected void _create_underline()
         {
             RowInfos.Add(new BoolRowInfo(this,
-                                         LM.GetResource(LM.String.UnderLine),
+                                         LM.GetResource(LM.String.Str_Underline),
                                          SchDetailProperty.TextItemBit,
                                          (core, obj) => obj.SharedUnderline,
                                          (core, value) => core.CommandManager.Commands.SetSelectedObjectsUnderline.Exucecute(value),
-                                         LM.GetResource(LM.String.Detail),
+                                         LM.GetResource(LM.String.Str_Deteil),
                                          LM.GetResource(LM.String.UndoStrFontStyleChange)));
         }
         protected void _create_use_bottom_footprint()
@@ -473,11 +473,11 @@ namespace Renrano.UI.Window.Property.Control
             // Shown only where _is_library accepts the command and object. No undo label is
             // passed.
             RowInfos.Add(new BoolRowInfo(this,
-                                            LM.GetResource(LM.GetResource(LM.String.UseBottomFootPrint)),
+                                            LM.GetResource(LM.GetResource(LM.String.Str_UseBottomFootprint)),
                                             SchDetailProperty.LibraryItemBit,
                                             (core, obj) => (obj as ILibrarySystemAttributeReader).IsLibUseBottomFootprint,
                                             (core, value) => core.CommandManager.Commands.SetSelectedObjectsUseBottomFootprint.Exucecute(value),
-                                            LM.GetResource(LM.String.Detail),
+                                            LM.GetResource(LM.String.Str_Deteil),
                                             string.Empty)
             {
                 // Same library check as the variation component row.
@@ -487,7 +487,7 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreateLineColor()
         {
             RowInfos.Add(new LineColorRowInfo(this,
-                                              LM.GetResource(LM.String.LineColor),
+                                              LM.GetResource(LM.String.Str_LineColor),
                                               SchDetailProperty.LineItemBit & (~ItemType.SignalWireItem.ToBit()),
                                               (core, obj) => obj.SharedLineColor,
                                               (core, value) => core.CommandManager.Commands.SetSelectedObjectsLineColor.Exucecute(value)));
@@ -496,7 +496,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             // Fill colour also applies to notes, which are not in FilledItemBit.
             RowInfos.Add(new FilledColorRowInfo(this,
-                                                LM.GetResource(LM.String.FillColor),
+                                                LM.GetResource(LM.String.Str_FilledColor),
                                                 SchDetailProperty.FilledItemBit | ItemType.NoteItem.ToBit(),
                                                 (core, obj) => obj.SharedFilledColor,
                                                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsFilledColor.Exucecute(value)));
@@ -505,7 +505,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             // Text colour uses the same item set as bold, italic and underline.
             RowInfos.Add(new TextColorRowInfo(this,
-                                              LM.GetResource(LM.String.TextColor),
+                                              LM.GetResource(LM.String.Str_TextColor),
                                               SchDetailProperty.TextItemBit,
                                               (core, obj) => obj.SharedTextColor,
                                               (core, value) => core.CommandManager.Commands.SetSelectedObjectsTextColor.Exucecute(value)));

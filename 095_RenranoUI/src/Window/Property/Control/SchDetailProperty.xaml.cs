@@ -23,27 +23,27 @@ namespace Renrano.UI.Window.Property.Control
 	{
         protected void CreateEditableMultiText()
         {
-            RowInfos.Add(new AltEnterTextBoxRowInfo(this, LM.GetResource(LabelID.Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Editable_MultiLine });
+            RowInfos.Add(new AltEnterTextBoxRowInfo(this, LM.GetResource(LabelID.Str_Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Editable_MultiLine });
         }
 
         protected void CreateEditableReferenceText()
         {
-            RowInfos.Add(new EditNetNameRowInfo(this, LM.GetResource(LabelID.Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Editable_Reference });
+            RowInfos.Add(new EditNetNameRowInfo(this, LM.GetResource(LabelID.Str_Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Editable_Reference });
         }
         protected void CreateEditableText()
         {
-            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Editable });
+            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Str_Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Editable });
         }
         protected void CreateText()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Viewer });
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_Text), TextItemBit, (IDataCore core, AbstractData obj) => obj.SharedText) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => CheckEditTextType(cm, objs) == EditTextKind.Viewer });
         }
 
         protected void _create_group_name()
         {
             var input_control = new TextBox();
 
-            var row = new CheckableItemRow<string>(this, inputControl: input_control, dataGetter: () => input_control.Text, dataSetter: value => input_control.Text = value, label: LM.GetResource(LabelID.GroupName), objType: ItemType.RadioButton.ToBit(), get: (core, obj) => (obj as Renrano.Data.RadioButton).GroupName, set: (sender, core, selected_objs, value) =>
+            var row = new CheckableItemRow<string>(this, inputControl: input_control, dataGetter: () => input_control.Text, dataSetter: value => input_control.Text = value, label: LM.GetResource(LabelID.Str_GroupName), objType: ItemType.RadioButton.ToBit(), get: (core, obj) => (obj as Renrano.Data.RadioButton).GroupName, set: (sender, core, selected_objs, value) =>
             {
                 core.CommandManager.Commands.SetSelectedObjectsGroupName.Exucecute(value);
             }, restore: (sender, core, selected_objs) =>
@@ -61,8 +61,8 @@ namespace Renrano.UI.Window.Property.Control
         }
         protected void CreateReference()
         {
-            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Reference), LibraryItemBit, (IDataCore core, AbstractData obj) => obj.SharedReference, (IDataCore core, string value) => { if (!string.IsNullOrEmpty(value)) core.CommandManager.Commands.SetSelectedObjectsReference.Exucecute(value); }));
-            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.BlockRoot), ItemType.DeviceBlockItem.ToBit(), (IDataCore core, AbstractData obj) => obj.SharedReference, (IDataCore core, string value) => { if (!string.IsNullOrEmpty(value)) core.CommandManager.Commands.SetSelectedObjectsReference.Exucecute(value); }));
+            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Str_Reference), LibraryItemBit, (IDataCore core, AbstractData obj) => obj.SharedReference, (IDataCore core, string value) => { if (!string.IsNullOrEmpty(value)) core.CommandManager.Commands.SetSelectedObjectsReference.Exucecute(value); }));
+            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Str_DeviceBlockName), ItemType.DeviceBlockItem.ToBit(), (IDataCore core, AbstractData obj) => obj.SharedReference, (IDataCore core, string value) => { if (!string.IsNullOrEmpty(value)) core.CommandManager.Commands.SetSelectedObjectsReference.Exucecute(value); }));
         }
         
         bool CanEditNetName(ISchematicCommandManager cm, SelectedObjectDictionary objs)
@@ -85,7 +85,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateEditableNetName()
         {
-            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Net), NetItemBit, (IDataCore core, AbstractData obj) => obj.SharedNetName, (IDataCore core, string value) =>
+            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Str_Net), NetItemBit, (IDataCore core, AbstractData obj) => obj.SharedNetName, (IDataCore core, string value) =>
             {
                 if (core.TempDataManager.SelectedObjects.Objects.Any())
                 {
@@ -97,7 +97,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateEditableNetName2()
         {
-            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Net), NetItemBit, (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new EditableTextRow(this, LM.GetResource(LabelID.Str_Net), NetItemBit, (IDataCore core, AbstractData obj) =>
             {
                 var pm = core.ParentProject;
                 // Items with no parent project have no net calculator, so the row shows an empty
@@ -124,12 +124,12 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateNetName()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Net), NetItemBit, (IDataCore core, AbstractData obj) => obj.SharedNetName) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => !CanEditNetName(cm, objs) });
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_Net), NetItemBit, (IDataCore core, AbstractData obj) => obj.SharedNetName) { CustomVisibleFunc = (ISchematicCommandManager cm, SelectedObjectDictionary objs) => !CanEditNetName(cm, objs) });
         }
 
         protected void CreateLibraryObjectID()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.ParstNumber), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_CQ_Convert_AttributeName_PartNumber), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
             {
                 if (Header.Create(obj.SharedLibraryPath, null) is Header header)
                     return header.ID;
@@ -140,7 +140,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateSymbolObjectID()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.PartsIndex), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_GateIndex), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
             {
                 // Non-edit items have no Path, so they show an empty string.
                 if ((obj as AbstractEditData) is AbstractEditData symbol)
@@ -155,7 +155,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateAnyObjectID()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.ID), ItemType.PowerPinItem.ToBit() | ItemType.PinItem.ToBit() | ItemType.PortPinItem.ToBit(), (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_ID), ItemType.PowerPinItem.ToBit() | ItemType.PinItem.ToBit() | ItemType.PortPinItem.ToBit(), (IDataCore core, AbstractData obj) =>
             {
                 if ((obj as AbstractEditData) is AbstractEditData symbol)
                 {
@@ -169,7 +169,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateInstanceID()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.InstanceID), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_InstanceID), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
             {
                 if (obj is Symbol symbol)
                 {
@@ -183,15 +183,15 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateTitle()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Title), ItemType.NoteItem.ToBit(), (IDataCore core, AbstractData obj) => obj.SharedTitle));
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_Title), ItemType.NoteItem.ToBit(), (IDataCore core, AbstractData obj) => obj.SharedTitle));
         }
         protected void CreateBody()
         {
-            RowInfos.Add(new AltEnterTextBoxRowInfo(this, LM.GetResource(LabelID.Body), ItemType.NoteItem.ToBit(), (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)));
+            RowInfos.Add(new AltEnterTextBoxRowInfo(this, LM.GetResource(LabelID.Str_Body), ItemType.NoteItem.ToBit(), (IDataCore core, AbstractData obj) => obj.SharedText, (IDataCore core, string value) => core.CommandManager.Commands.SetSelectedObjectsText.Exucecute(value)));
         }
         protected void CreateNetNames()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Net), ItemType.ConnectionPoint.ToBit(), (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_Net), ItemType.ConnectionPoint.ToBit(), (IDataCore core, AbstractData obj) =>
             {
                 if (obj.SharedNetNames is null)
                     return string.Empty;
@@ -203,12 +203,12 @@ namespace Renrano.UI.Window.Property.Control
         protected void CreateConnectiedGroupName()
         {
             // Objects that are not connection lines show an empty connected-group name.
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.ConnectionName1), ItemType.ConnectionLine.ToBit(), (IDataCore core, AbstractData obj) => (obj as DrawingConnectionLineBase) is DrawingConnectionLineBase line ? line.ConnectedGroupName : string.Empty));
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_ConnectedGroupName), ItemType.ConnectionLine.ToBit(), (IDataCore core, AbstractData obj) => (obj as DrawingConnectionLineBase) is DrawingConnectionLineBase line ? line.ConnectedGroupName : string.Empty));
         }
 
         protected void CreateLibraryObjectName()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.PartsName), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_LibraryObjectName), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
             {
                 // The type check comes before the Symbol cast, so the cast below applies only to
                 // symbol items.
@@ -225,12 +225,12 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void CreateAnyObjectName()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Name), ItemType.PinItem.ToBit() | ItemType.PortPinItem.ToBit() |  ItemType.PowerPinItem.ToBit(), (IDataCore core, AbstractData obj) => Object2Name(obj)));
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_Name), ItemType.PinItem.ToBit() | ItemType.PortPinItem.ToBit() |  ItemType.PowerPinItem.ToBit(), (IDataCore core, AbstractData obj) => Object2Name(obj)));
         }
 
         protected void CreatePcbImageName()
         {
-            RowInfos.Add(new EditableTextRow(this, System.LM.GetResource(LabelID.PcbImageFile), ItemType.PCBImage.ToBit(), (IDataCore core, AbstractData obj) => (obj as PCBImage).PcbImageName, (IDataCore core, string value) => new Renrano.Command.Schematic.DetailCommand.SetPropertyCommand<PCBImage, string>().Execute(core, nameof(PCBImage.PcbImageName), value))
+            RowInfos.Add(new EditableTextRow(this, System.LM.GetResource(LabelID.Str_PCBImage), ItemType.PCBImage.ToBit(), (IDataCore core, AbstractData obj) => (obj as PCBImage).PcbImageName, (IDataCore core, string value) => new Renrano.Command.Schematic.DetailCommand.SetPropertyCommand<PCBImage, string>().Execute(core, nameof(PCBImage.PcbImageName), value))
             );
         }
 
@@ -241,7 +241,7 @@ namespace Renrano.UI.Window.Property.Control
                 if (CachedDbAt(Header.Create(symbol.Path, null)) is SearchResult result)
                     return result.SharedName;
                 else
-                    return System.Renrano_.Message(LabelID.EasySelectType, symbol.Name);
+                    return System.Renrano_.Message(LabelID.Str_NotFoundAndName, symbol.Name);
             }
 
             return string.Empty;
@@ -249,7 +249,7 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void _create_top_footprint_file_name()
         {
-            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.FootprintFileName), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
+            RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_FileName), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
             {
                 if ((obj as Symbol) is Symbol symbol)
                 {
@@ -280,7 +280,7 @@ namespace Renrano.UI.Window.Property.Control
 
                             var first = library.TopFootprints.AssignedFootprints.FirstOrDefault();
                             if (first != null)
-                                return System.Renrano_.Message(LabelID.EasySelectType, first.SerializedName);
+                                return System.Renrano_.Message(LabelID.Str_NotFoundAndName, first.SerializedName);
                         }
                     }
                 }

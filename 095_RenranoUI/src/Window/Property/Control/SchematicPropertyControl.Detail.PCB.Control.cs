@@ -85,7 +85,7 @@ namespace Renrano.UI.Window.Property.Control
 
             protected override System.Numerics.BigInteger EnableItemBit => PCBItemType.PadStack.ToBit();
 
-            public override string Name => LM.GetResource(LM.String.PCB_DETAIL_PROPERTY_DRILL_SHAPE);
+            public override string Name => LM.GetResource(LM.String.Str_DrillShape);
         }
 
         public class DrillDuTextRowInfo : PCBRow.AbstractPCBObjectRowInfo

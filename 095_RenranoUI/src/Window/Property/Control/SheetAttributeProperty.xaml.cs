@@ -42,7 +42,7 @@ namespace Renrano.UI.Window.Property.Control
         HistoryEventHandler _eventLoadedCore;
         Button button;
         public SheetAttributeProperty(IRenranoWindow window)
-            : base(window, LM.GetResource(LM.String.SheetAttribute))
+            : base(window, LM.GetResource(LM.Type.DefinitionedAttributePrefixs_Sheet_))
         {
             InitializeComponent();
 

@@ -18,7 +18,7 @@ namespace Renrano.UI.Window.Property.Control
     public partial class SolidDetailProperty : PropertyControl, IDisposable
     {
         public SolidDetailProperty(IRenranoWindow frame)
-            : base(frame, LM.GetResource(LM.String.SolidDetail))
+            : base(frame, LM.GetResource(LM.String.Str_Solid))
         {
             InitializeComponent();
         }

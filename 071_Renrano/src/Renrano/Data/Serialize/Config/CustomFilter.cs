@@ -1,3 +1,4 @@
+using System.Numerics;
 using Renrano.Data.Interface;
 
 namespace Renrano.Data.Serialize.Config

@@ -1,3 +1,4 @@
+using System.Numerics;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.Web.Environment;

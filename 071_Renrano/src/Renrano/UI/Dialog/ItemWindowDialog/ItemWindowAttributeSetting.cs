@@ -1,6 +1,5 @@
 using System.Windows;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
 using RenranoMapAttributes;
 
 namespace Renrano.UI.Dialog.ItemWindowDialog
