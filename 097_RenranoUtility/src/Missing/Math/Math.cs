@@ -137,6 +137,36 @@ namespace Renrano.Utility
             while (end > 0 && char.IsDigit(reference[end - 1])) end--;
             return reference.Substring(0, end);
         }
+
+        /// <summary>
+        /// Drops the vertices that add nothing to a path: a point equal to the one before it and,
+        /// when bondSameDirection is set, a point inside a straight run (its neighbours lie on one
+        /// line through it, within tolerance du, and the path goes on in the same direction). The
+        /// first and last points stay.
+        /// </summary>
+        public static System.Collections.Generic.List<PointL> BondPoint(System.Collections.Generic.List<PointL> points, bool bondSameDirection = true, long tolerance = 0)
+        {
+            var ret = new System.Collections.Generic.List<PointL>();
+            foreach (var p in points)
+            {
+                if (ret.Count > 0 && ret[ret.Count - 1].Equals(p))
+                    continue;
+                if (bondSameDirection && ret.Count >= 2 && IsStraightRun(ret[ret.Count - 2], ret[ret.Count - 1], p, tolerance))
+                    ret.RemoveAt(ret.Count - 1);
+                ret.Add(p);
+            }
+            return ret;
+        }
+
+        static bool IsStraightRun(PointL a, PointL b, PointL c, long tolerance)
+        {
+            double abx = b.X - a.X, aby = b.Y - a.Y, bcx = c.X - b.X, bcy = c.Y - b.Y;
+            if (abx * bcx + aby * bcy <= 0)
+                return false;
+            double acx = c.X - a.X, acy = c.Y - a.Y;
+            double cross = System.Math.Abs(abx * acy - aby * acx);
+            return cross <= tolerance * System.Math.Sqrt(acx * acx + acy * acy);
+        }
     }
 }
 
