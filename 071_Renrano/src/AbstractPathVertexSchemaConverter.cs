@@ -3,6 +3,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Utility;
 using Renrano.Data.DesignPersistence.Schema.V1;
+using Debug = Renrano.Utility.Debug;
 
 /// <inheritdoc/>
 internal sealed class AbstractPathVertexSchemaConverter : ISchemaInnerConverter<MessagePackSerializeSchemaAbstractPathVertex, AbstractPathVertex>

@@ -26,7 +26,7 @@ internal sealed class BackupTask : IDataTransactionHost
         this._transaction = tran;
     }
 
-    public AbstractDataIdentifier Target
+    public AbstractDataIdentifier PrimaryIdentifier
     {
         get { return _target;}
     }
@@ -44,7 +44,7 @@ internal sealed class BackupTask : IDataTransactionHost
         return _settings;
     }
 
-    public TransactionChain Transaction
+    public TransactionChain Transactions
     {
         get { return _transaction;}
     }

@@ -4,6 +4,7 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Data.Interface;
 using Renrano.Utility.Collection;
+using MessagePackSerializeSchemaBomSettingAttributeHeader = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaBomSettingAttributeHeader;
 
 /// <summary>
 /// Converts parts-list settings to and from the record. The outer record is version 1, but each

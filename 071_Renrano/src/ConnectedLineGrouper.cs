@@ -4,6 +4,7 @@ using Renrano.Utility.CSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 /// <summary>
 /// Pairwise-from-root group creation.

@@ -2,6 +2,7 @@ using Renrano.Data.Interface;
 using System;
 using Renrano.Data;
 using Renrano.Data.DesignPersistence.Schema.V1;
+using static Renrano.Data.PCB.GeometryShape;
 
 /// <summary>
 /// Converts a hole shape's position only; a null item maps to null in either direction.

@@ -13,6 +13,7 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Environment = Renrano.Data.Web.Environment;
 using Attribute = Renrano.Data.Web.Attribute;
 using Directory = Renrano.Data.Web.Directory;
+using Entity = Renrano.Data.Web.Entity;
 
 internal sealed partial class MessagePackSchemaConverter : ISchemaInnerConverter<MessagePackSerializeSchemaEntity, Entity>, ISchemaConverter
 {

@@ -6,6 +6,7 @@ using Renrano.Utility.Debug;
 using System;
 using System.Linq;
 using System.Text;
+using Entity = Renrano.Data.PCB.Entity;
 
 /// <summary>
 /// Dispatches on runtime type. Only DataDictionary carries data. Any other subtype is written as an

@@ -3,6 +3,7 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Utility;
+using Debug = Renrano.Utility.Debug;
 
 /// <summary>
 /// <see cref="PCBEnvironment"/> 类 <see cref="MessagePackSerializeSchemaPcbEnvironment"/> 互相转换.

@@ -5,6 +5,7 @@ using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Utility.Collection;
+using MessagePackSerializeSchemaPcbNetListSetting = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaPcbNetListSetting;
 
 internal sealed partial class PcbSchemaConverter : ISchemaInnerConverter<MessagePackSerializeSchemaPcbEnvironment,
     PCBEnvironment>

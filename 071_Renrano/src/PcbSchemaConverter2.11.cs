@@ -3,6 +3,7 @@ using Renrano.Data.DesignPersistence.Schema;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.PCB;
 using Renrano.Utility;
+using Debug = Renrano.Utility.Debug;
 
 sealed partial class PcbSchemaConverter2
 {

@@ -4,6 +4,7 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using System.Linq;
+using Debug = Renrano.Utility.Debug;
 
 internal sealed class PolygonBuilder
 {

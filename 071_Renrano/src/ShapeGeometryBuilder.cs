@@ -12,6 +12,10 @@ using Renrano.Data.PCB.Helper.NTSExtension;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Extension;
+using Polygon = NetTopologySuite.Geometries.Polygon;
+using Debug = Renrano.Utility.Debug;
+using Const = Renrano.Utility.Const;
+using Converter = Renrano.Utility.Converter;
 
 internal sealed class ShapeGeometryBuilder
 {

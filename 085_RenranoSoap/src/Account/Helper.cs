@@ -25,7 +25,7 @@ namespace Renrano.Soap.Account
 
         public static bool SetHost(string uri)
         {
-            if (uri.StartsWith("https://") || uri.StartsWith("https://"))
+            if (uri.StartsWith("https://") || uri.StartsWith("http://"))
             {
                 API_HOST = uri;
             }

@@ -48,7 +48,7 @@ namespace Renrano.Soap.CCM
                 {
                     // Duplicate values collapse in the set, though the ordered list keeps them.
                     cto = new HashSet<Ccm2AttributeListValue>();
-                    cto.AddRange(ctn);
+                    cto.UnionWith(ctn);
                 }
             }
         }

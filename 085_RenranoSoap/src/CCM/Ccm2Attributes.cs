@@ -6,7 +6,7 @@ namespace Renrano.Soap.CCM
 	/// <summary>
 	/// データ連携属性情報の集合
 	/// </summary>
-	public class Ccm2Attributes
+	public partial class Ccm2Attributes
 	{
 		/// <summary>
 		/// 属性情報リスト

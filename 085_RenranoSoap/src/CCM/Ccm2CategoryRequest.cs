@@ -55,7 +55,7 @@ namespace Renrano.Soap.CCM
         {
             ID = attribute_option.Id;
             Name = attribute_option.Name;
-            Option = new Ccm2CategoryAttributeOption( attribute_option.Option );
+            Option = new Ccm2CategoryAttributeOption { Visible = attribute_option.Option };
         }
     }
 

@@ -6,7 +6,7 @@ namespace Renrano.Soap.CCM
 	/// <summary>
 	/// Category attributes along with option lookups by name and by key.
 	/// </summary>
-	public class Ccm2CategoryStdAttributes
+	public partial class Ccm2CategoryStdAttributes
 	{
 		public List<Ccm2CategoryStdAttribute> Attributes;
 
@@ -49,7 +49,7 @@ namespace Renrano.Soap.CCM
 		{
 			Key = attribute_option.Key;
 			Name = attribute_option.Name;
-			Option = new Ccm2CategoryStdAttributeOption(attribute_option.Option);
+			Option = new Ccm2CategoryStdAttributeOption { Visible = attribute_option.Option };
 		}
 	}
 

@@ -8,7 +8,6 @@ namespace Renrano.Soap.CCM
     public class Ccm2Environment
     {
         internal Ccm2StdAttributes cvi;
-        internal Ccm2Alerts cvj;
         public string AppURL;
         public Ccm2Attributes Attributes;
         public Ccm2Categories Categories;
@@ -28,14 +27,14 @@ namespace Renrano.Soap.CCM
                 this.Attributes = new Ccm2Attributes(environment.Attributes);
             if (environment.StdAttributes != null)
             {
-                // Both branches pass the current and all workspace IDs and call ekm, so cvi is
+                // Both branches pass the current and all workspace IDs and save, so cvi is
                 // built the same way whether or not the server sent standard attributes.
                 this.cvi = new Ccm2StdAttributes(
                     environment.StdAttributes,
                     Helper.Workspace.GetCurrentWorkspaceID(),
                     Helper.Workspace.GetAllWorkspaceIDs()
                 );
-                this.cvi.ekm();
+                this.cvi.Save();
             }
             else
             {
@@ -43,14 +42,12 @@ namespace Renrano.Soap.CCM
                     Helper.Workspace.GetCurrentWorkspaceID(),
                     Helper.Workspace.GetAllWorkspaceIDs()
                 );
-                this.cvi.ekm();
+                this.cvi.Save();
             }
             if (environment.Categories != null)
                 this.Categories = new Ccm2Categories(environment.Categories);
-            if (environment.Alerts != null)
-                this.cvj = new Ccm2Alerts(environment.Alerts,
-                    Helper.Workspace.GetCurrentWorkspaceID(),
-                    Helper.Workspace.GetAllWorkspaceIDs());
+            // The alerts of the environment are not kept here: their cache (Ccm2Alerts) reads the
+            // attribute types through the CCM API, which is not in this library.
             // SpatialOtpion is used as spelled on Environment.
             if (environment.SpatialOtpion != null)
                 this.SpatialOption = new Ccm2SpatialOption(environment.SpatialOtpion);

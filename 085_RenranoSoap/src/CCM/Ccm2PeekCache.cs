@@ -156,8 +156,8 @@ namespace Renrano.Soap.CCM
         {
             if (this.modified)
             {
-                // Local fields are reset before writing so they are not stored with the snapshot.
-                this.cache.ResetLocals();
+                // The snapshot is stamped with the current model before writing.
+                this.cache.ReResolution();
                 this.serializer.Save(this.cache);
             }
 
@@ -170,8 +170,8 @@ namespace Renrano.Soap.CCM
             // A missing or unreadable store yields an empty snapshot, whose getters then return
             // whatever its fields default to.
             this.cache = this.serializer.Read() ?? new Ccm2Peek();
-            // References are rebuilt after every load, including for the empty snapshot.
-            this.cache.SetReferences();
+            // Every load, including the empty snapshot, is brought to the current model.
+            this.cache.AdjustForCurrentModel();
         }
 
         private string GetPath()

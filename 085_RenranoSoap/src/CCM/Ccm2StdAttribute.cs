@@ -35,10 +35,10 @@ namespace Renrano.Soap.CCM
             if (this.Key == "USER_NAME")
                 this.Value = "$WORKSPACE_NAME";
 
-            // These four keys become DynamicReference; every other key is Static.
+            // These four keys become read-only (their values are filled in); every other key is text.
             this.Type = Renrano.Utility.Extension.Object_.EqualsAny(
                 this.Key, "USER_NAME", "SYS_TIME", "SYS_DATE", "CCM_REV_ID") ? 
-                Ccm2AttributeType.CustomAttributeType.DynamicReference : Ccm2AttributeType.CustomAttributeType.Static;
+                Ccm2AttributeType.CustomAttributeType.ReadOnlyText : Ccm2AttributeType.CustomAttributeType.Text;
         }
         /// <summary>
         /// This overload uses a different key set: CCM_ID gets the placeholder, and CCM_ID, PCB_NO,
@@ -53,7 +53,7 @@ namespace Renrano.Soap.CCM
 
             this.Type = Renrano.Utility.Extension.Object_.EqualsAny(
                    this.Key, "CCM_ID", "PCB_NO", "PCB_STATUS", "URL_KM") ?
-                   Ccm2AttributeType.CustomAttributeType.DynamicReference : Ccm2AttributeType.CustomAttributeType.Static;
+                   Ccm2AttributeType.CustomAttributeType.ReadOnlyText : Ccm2AttributeType.CustomAttributeType.Text;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Renrano.Soap.CCM
     /// </summary>
     /// <seelso class="Ccm2StdAttribute"/>
     /// <seelso class="StdAttributes"/>
-    internal sealed class Ccm2StdAttributes
+    internal sealed partial class Ccm2StdAttributes
     {
         #region プロパティ変数
 

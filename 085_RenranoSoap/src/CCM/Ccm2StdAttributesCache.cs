@@ -6,7 +6,7 @@ namespace Renrano.Soap.CCM
     /// <summary>
     /// 標準属性情報をキャッシュするクラス
     /// </summary>
-    internal sealed class Ccm2StdAttributesCache
+    internal sealed partial class Ccm2StdAttributesCache
     {
         /// <summary>
         /// The cache directory is the base cache directory joined with this id, so each id keeps
@@ -35,40 +35,40 @@ namespace Renrano.Soap.CCM
             // Load runs in the constructor so attributes is never null for the other members.
             this.Load();
         }
-        internal void cvc(StdAttributes A_0)
+        internal void Add(StdAttributes A_0)
         {
-            this.attributes.cjh(A_0);
-            // Only marks the cache dirty; nothing is written until the parameterless cvc is
+            this.attributes.CacheStdAttributes(A_0);
+            // Only marks the cache dirty; nothing is written until Save is
             // called.
             this.saveRequested = true;
         }
         /// <summary>
         /// Flush point: writes the file only if an entry was added since the last save.
         /// </summary>
-        internal void cvc()
+        internal void Save()
         {
             this.SaveIfRequested();
         }
 
-        internal Ccm2StdAttribute cvc(string key)
+        internal Ccm2StdAttribute GetCacheAttribute(string key)
         {
-            return this.attributes.cjh(key);
+            return this.attributes.AtKey(key);
         }
 
-        internal bool ekp(string key)
+        internal bool ContainsStd(string key)
         {
-            return this.attributes.ejd(key);
+            return this.attributes.ContainsValue(key);
         }
 
-        internal Ccm2StdAttribute cvd(string key)
+        internal Ccm2StdAttribute GetCacheAttribute_Extension(string key)
         {
-            return this.attributes.cji(key);
+            return this.attributes.AtValue(key);
         }
         private void SaveIfRequested()
         {
             if (this.saveRequested)
             {
-                this.attributes.cfd();
+                this.attributes.ReResolution();
                 this.serializer.Save(this.attributes, "std_attributes");
                 // Cleared only after Save returns, so if Save throws the request stays set and a
                 // later call retries.
@@ -85,11 +85,11 @@ namespace Renrano.Soap.CCM
                 ccm2StdAttributeList = new Ccm2StdAttributeList();
             }
             this.attributes = ccm2StdAttributeList;
-            // cfe is called on both a loaded and a freshly created list before any lookup.
-            this.attributes.cfe();
+            // The model check runs on both a loaded and a freshly created list before any lookup.
+            this.attributes.AdjustForCurrentModel();
         }
 
-        internal IEnumerable<KeyValuePair<string, Ccm2StdAttribute>> eko()
+        internal IEnumerable<KeyValuePair<string, Ccm2StdAttribute>> GetStdList()
         {
             return this.attributes.KeyToAttributes;
         }

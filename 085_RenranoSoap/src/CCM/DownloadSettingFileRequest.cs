@@ -20,33 +20,33 @@ namespace Renrano.Soap.CCM
         internal IForceSettingFile CcmCache()
         {
             // Every overload uses the null-keyed cache, so all callers share one setting cache.
-            return GetCache((string)null).ccmCache();
+            return GetTypedCache((string)null).ccmCache();
         }
 
         internal void CcmCache(string file_path, IForceSettingFile file)
         {
-            GetCache((string)null).ccmCache(file_path, file);
+            GetTypedCache((string)null).ccmCache(file_path, file);
         }
 
         internal void CcmCache(UploadCadFileResponse response)
         {
-            GetCache((string)null).ccmCache(response);
+            GetTypedCache((string)null).ccmCache(response);
         }
 
         internal void CcmCache(UpdateCadFileResponse response)
         {
-            GetCache((string)null).ccmCache(response);
+            GetTypedCache((string)null).ccmCache(response);
         }
 
         internal void CcmCache(DownloadCadFileResponse response)
         {
-            GetCache((string)null).cache(response);
+            GetTypedCache((string)null).Add(response);
         }
 
         #endregion
     }
 
-    internal sealed class CcmSettingCache : ForceCacheV2<ICcmSettingFileCache, DownloadCadFileResponse>
+    internal sealed partial class CcmSettingCache : ForceCacheV2<ICcmSettingFileCache, DownloadCadFileResponse>
     {
         private const string SettingDir = "Setting";
         internal const string FileName = "Ccm_setting.zip";
@@ -73,13 +73,13 @@ namespace Renrano.Soap.CCM
             {
                 case System.Net.HttpStatusCode.OK:
                     {
-                        var file = response.getFile();
+                        var file = response.GetTemporaryFile();
                         // A 200 reply without a file leaves the cache and success flag untouched.
                         if (file == null) break;
 
                         // The file is loaded from the path the response reports, so the download
                         // must already be on disk.
-                        ccmCache(response.getFile().Path, response.getModelId(), response.getUpdatedAt());
+                        ccmCache(response.GetTemporaryFile().Path, response.ID, response.UpdatedAt);
                         break;
                     }
                 case System.Net.HttpStatusCode.NotModified:
@@ -103,12 +103,12 @@ namespace Renrano.Soap.CCM
 
         internal void ccmCache(UploadCadFileResponse response)
         {
-            ccmCache(response.getFile().Path, response.getModelId(), response.getModUpAt());
+            ccmCache(response.ZipBit.Path, response.FileId, response.FileRevisionTimestamp);
         }
 
         internal void ccmCache(UpdateCadFileResponse response)
         {
-            ccmCache(response.getFile().Path, response.getModelId(), response.getLatestModUpAt());
+            ccmCache(response.GetTemporaryFile().Path, response.ID, response.UpdatedAt);
         }
 
         private void ccmCache(string file_path, int model_id, DateTime? updated_at)
@@ -147,7 +147,7 @@ namespace Renrano.Soap.CCM
         }
     }
 
-    public class Ccm2SettingFile : IForceSettingFile
+    public partial class Ccm2SettingFile : IForceSettingFile
     {
         private byte[] _ccmBody;
         private IForceSettingFileInfo _ccmInfo;

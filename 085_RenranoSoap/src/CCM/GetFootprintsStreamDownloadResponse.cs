@@ -12,7 +12,7 @@ namespace Renrano.Soap.CCM
 		{
 			if(process_boundary.Footprints != null)
 			{
-				this.Footprints = new Footprints();
+				this.Footprints = new Footprints(null);
 				this.Footprints.Merge(process_boundary.Footprints);
 			}
 			foreach(var result in process_boundary.BinaryResults)
@@ -26,7 +26,7 @@ namespace Renrano.Soap.CCM
 				default:
 					// A file already marked complete stays complete even if this pass reports
 					// failure for it.
-					_binary_download_results[result.FileName] = new BinaryDownloadResult(result.FileName, binary_result.IsComplete || result.Result);
+					_binary_download_results[result.FileName] = new BinaryDownloadResult(result.FileName, binary_result.Result || result.Result);
 					break;
 				}
 			}

@@ -10,15 +10,15 @@ namespace Renrano.Soap.CCM {
 			if(process_boundary.Parts != null) {
 				// A fresh collection is created and merged so the boundary's own collection is not
 				// held directly.
-				this.Parts = new Parts();
+				this.Parts = new Parts(null);
 				this.Parts.Merge(process_boundary.Parts);
 			}
 			if(process_boundary.Symbols != null) {
-				this.Symbols = new Symbols();
+				this.Symbols = new Symbols(null);
 				this.Symbols.Merge(process_boundary.Symbols);
 			}
 			if(process_boundary.Footprints != null) {
-				this.Footprints = new Footprints();
+				this.Footprints = new Footprints(null);
 				this.Footprints.Merge(process_boundary.Footprints);
 			}
 

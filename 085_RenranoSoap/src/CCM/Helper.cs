@@ -39,8 +39,8 @@ namespace Renrano.Soap.CCM
             if (peekCacheManager == null)
             {
                 peekCacheManager = new Ccm2PeekCacheManager();
-                peekCacheManager.cmt(Workspace.GetAllWorkspaceIDs());
-                peekCacheManager.cmt(Workspace.GetCurrentWorkspaceID());
+                peekCacheManager.InitCaches(Workspace.GetAllWorkspaceIDs());
+                peekCacheManager.InitCache(Workspace.GetCurrentWorkspaceID());
             }
         }
         public static bool Peek(string workspace_id = null)
@@ -60,8 +60,8 @@ namespace Renrano.Soap.CCM
                     if (peekCacheManager == null)
                     {
                         peekCacheManager = new Ccm2PeekCacheManager();
-                        peekCacheManager.cmt(Workspace.GetAllWorkspaceIDs());
-                        peekCacheManager.cmt(workspace_id);
+                        peekCacheManager.InitCaches(Workspace.GetAllWorkspaceIDs());
+                        peekCacheManager.InitCache(workspace_id);
                     }
 
                     var res = DirectAPI.Peek(new PeekRequest());
@@ -70,8 +70,8 @@ namespace Renrano.Soap.CCM
                         // キャッシュの解析を行う
                         lock (peekLock)
                         {
-                            peekCacheManager.cmt(res, workspace_id);
-                            peekCacheManager.ejq();
+                            peekCacheManager.UpdatePeek(res, workspace_id);
+                            peekCacheManager.UpdatePartsAll();
                             return true;
                         }
                     }
@@ -94,8 +94,8 @@ namespace Renrano.Soap.CCM
             // peekCacheManager must already exist from SelectWorkspaceForPeek or Peek.
             lock (peekLock)
             {
-                peekCacheManager.cmt(res, Workspace.GetCurrentWorkspaceID());
-                peekCacheManager.ejq();
+                peekCacheManager.UpdatePeek(res, Workspace.GetCurrentWorkspaceID());
+                peekCacheManager.UpdatePartsAll();
             }
         }
         public static bool GetLastHelthcheckResult()

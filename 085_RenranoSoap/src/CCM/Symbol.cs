@@ -43,7 +43,7 @@ namespace Renrano.Soap.CCM
 		{
 			if (process_boundary.Symbols != null)
 			{
-				this.Symbols = new Symbols();
+				this.Symbols = new Symbols(null);
 				this.Symbols.Merge(process_boundary.Symbols);
 			}
 			foreach (var result in process_boundary.BinaryResults)
@@ -55,9 +55,9 @@ namespace Renrano.Soap.CCM
 						_binary_download_results[result.FileName] = new BinaryDownloadResult(result.FileName, result.Result);
 						break;
 					default:
-						// Once IsComplete is true it is kept, so a later failed report never
+						// Once Result is true it is kept, so a later failed report never
 						// undoes a finished download.
-						_binary_download_results[result.FileName] = new BinaryDownloadResult(result.FileName, binary_result.IsComplete || result.Result);
+						_binary_download_results[result.FileName] = new BinaryDownloadResult(result.FileName, binary_result.Result || result.Result);
 						break;
 				}
 			}

@@ -16,7 +16,7 @@ namespace Renrano.Soap.CPM
             // Sharing one cookie container keeps the login session across requests; clearing it on
             // re-login forces a fresh session.
             RES.CookieContainer = Helper.SessionCokie;
-            Force.RenranoTokenHolder.SetToken(RES);
+            Soap.Force.RenranoTokenHolder.SetToken(RES);
             return RES;
         }
 

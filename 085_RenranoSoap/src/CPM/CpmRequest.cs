@@ -8,7 +8,7 @@ namespace Renrano.Soap.CPM
     /// Requests scoped to the current workspace, with re-login and retry rules specific to this
     /// service.
     /// </summary>
-    internal abstract class CpmRequest
+    internal abstract partial class CpmRequest
         : BaseRequest
     {
         protected string GetCpmHostUri()

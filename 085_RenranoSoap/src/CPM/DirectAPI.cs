@@ -49,9 +49,9 @@ public static class DirectAPI
 	internal static Renrano.Soap.CPM.CadFile.UploadCadFileResponse Execute(Renrano.Soap.CPM.CadFile.UploadCadFileRequest request)
 	{
 		DebugLog.Out(gf.dub(790));
-		// bae() is read before Force is set. Any value it returns reflects the request as it was
+		// The file is read before Force is set. Any value it returns reflects the request as it was
 		// passed in.
-		Renrano.Soap.CPM.CadFile.UploadCadFileResponse response = new Renrano.Soap.CPM.CadFile.UploadCadFileResponse(request.bae());
+		Renrano.Soap.CPM.CadFile.UploadCadFileResponse response = new Renrano.Soap.CPM.CadFile.UploadCadFileResponse(request.TemporaryFile);
 		request.Force = (gi.due(1) != 0);
 		request.GET(response);
 		DebugLog.Out(gf.dub(895));
@@ -61,14 +61,14 @@ public static class DirectAPI
 	internal static Renrano.Soap.CPM.CadItems.InfoResponse Execute(Renrano.Soap.CPM.CadItems.InfoRequest request)
 	{
 		DebugLog.Out(gf.dub(858));
-		Renrano.Soap.CPM.CadItems.InfoResponse response = new Renrano.Soap.CPM.CadItems.InfoResponse(request.bcq());
+		Renrano.Soap.CPM.CadItems.InfoResponse response = new Renrano.Soap.CPM.CadItems.InfoResponse(request.I());
 		request.Force = (gi.due(1) != 0);
 		request.GET(response);
 		DebugLog.Out(gf.dub(933));
 		return response;
 	}
 
-	internal static Renrano.Soap.CPM.CadItems.QueriesResponse Execute(Renrano.Soap.CPM.CadItems.QueriesRequest request)
+	internal static Renrano.Soap.CPM.CadItems.QueriesResponse Execute(Renrano.Soap.CPM.Project.QueriesRequest request)
 	{
 		DebugLog.Out(gf.dub(922));
 		Renrano.Soap.CPM.CadItems.QueriesResponse response = new Renrano.Soap.CPM.CadItems.QueriesResponse();
@@ -91,7 +91,7 @@ public static class DirectAPI
 	internal static Renrano.Soap.CPM.CadItems.DownloadResponse Execute(Renrano.Soap.CPM.CadItems.DownloadRequest request)
 	{
 		DebugLog.Out(gf.dub(518));
-		Renrano.Soap.CPM.CadItems.DownloadResponse response = new Renrano.Soap.CPM.CadItems.DownloadResponse(request.bcv());
+		Renrano.Soap.CPM.CadItems.DownloadResponse response = new Renrano.Soap.CPM.CadItems.DownloadResponse(request.I());
 		request.Force = (gi.due(1) != 0);
 		request.GET(response);
 		DebugLog.Out(gf.dub(608));
@@ -101,7 +101,7 @@ public static class DirectAPI
 	internal static Renrano.Soap.CPM.CadItems.DownloadCadExportFileResponse Execute(Renrano.Soap.CPM.CadItems.DownloadCadExportFileRequest request)
 	{
 		DebugLog.Out(gf.dub(576));
-		Renrano.Soap.CPM.CadItems.DownloadCadExportFileResponse response = new Renrano.Soap.CPM.CadItems.DownloadCadExportFileResponse(request.bao());
+		Renrano.Soap.CPM.CadItems.DownloadCadExportFileResponse response = new Renrano.Soap.CPM.CadItems.DownloadCadExportFileResponse(request.ForceCpmFileId);
 		request.Force = (gi.due(1) != 0);
 		request.GET(response);
 		DebugLog.Out(gf.dub(657));
@@ -121,7 +121,7 @@ public static class DirectAPI
 	internal static Renrano.Soap.CPM.CadItems.LockResponse Execute(Renrano.Soap.CPM.CadItems.LockRequest request)
 	{
 		DebugLog.Out(gf.dub(7440));
-		Renrano.Soap.CPM.CadItems.LockResponse response = new Renrano.Soap.CPM.CadItems.LockResponse(request.bbo());
+		Renrano.Soap.CPM.CadItems.LockResponse response = new Renrano.Soap.CPM.CadItems.LockResponse(request.ForceCpmFileIds);
 		request.Force = (gi.due(1) != 0);
 		request.GET(response);
 		DebugLog.Out(gf.dub(7542));

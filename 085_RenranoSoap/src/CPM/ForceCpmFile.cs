@@ -7,7 +7,7 @@ namespace Renrano.Soap.CPM
     /// <summary>
     /// 強制CPMファイルのバイナリ情報
     /// </summary>
-    public class ForceCpmFile : IForceCpmFile
+    public partial class ForceCpmFile : IForceCpmFile
     {
         /// <summary>
         /// ファイルのバイナリ

@@ -1,3 +1,4 @@
+using Renrano.Soap.Force;
 using Renrano.Soap.Interface;
 
 namespace Renrano.Soap.CPM

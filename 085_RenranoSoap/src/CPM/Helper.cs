@@ -124,7 +124,7 @@ namespace Renrano.Soap.CPM
 						peekCacheManager.AddWorkspaceIDListForNullCache(Workspace.GetAllWorkspaceIDs());
 						peekCacheManager.AddWorkspaceIDListForNullCache(workspace_id);
 					}
-					PeekResponse res = DirectAPI.Peek(
+					PeekResponse res = DirectAPI.Execute(
 					new PeekRequest()
 					{
 

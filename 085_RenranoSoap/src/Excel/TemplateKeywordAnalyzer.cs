@@ -336,14 +336,14 @@ namespace Renrano.Soap.Excel
         /// Determines whether the specified value equals the given keyword, ignoring case.
         /// </summary>
         /// <param name="value">The value to evaluate.</param>
-        /// <param name="keyword">The keyword to compare with; surrounding white space is ignored.</param>
+        /// <param name="keyword">The keyword to compare with, written as its anchored pattern; the anchors and surrounding white space are ignored.</param>
         /// <returns>
         /// <c>true</c> if the value equals the keyword; otherwise, <c>false</c>.
         /// </returns>
         private static bool IsStrictMatch(string value, string keyword)
         {
             return
-                string.Equals(value, keyword.Trim(), StringComparison.CurrentCultureIgnoreCase);
+                string.Equals(value, keyword.Trim().TrimStart('^').TrimEnd('$'), StringComparison.CurrentCultureIgnoreCase);
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace Renrano.Soap.Excel
 
             if (trimed_value.StartsWith("[if]") && trimed_value.EndsWith("[/if]"))
             {
-                string[] split_values = Split(trimed_value.Substring(4, trimed_value.Length - 5));
+                string[] split_values = Split(trimed_value.Substring(4, trimed_value.Length - 9));
                 if (split_values == null || split_values.Length != 3)
                 {
                     return false;

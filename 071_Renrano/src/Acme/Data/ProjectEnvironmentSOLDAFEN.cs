@@ -215,77 +215,77 @@ namespace Renrano.Data
         {
             switch (name.ToBitType())
             {
-                case Type.RCNameType.BitType.UndefinedType:
+                case Type.RCNameType.BitType.BusRule:
                     return this.BusRule;
-                case Type.RCNameType.BitType.NotConnectPin:
+                case Type.RCNameType.BitType.ConnectionNCPin:
                     return this.ConnectionNCPin;
                 case Type.RCNameType.BitType.ConnectorPinRule:
                     return this.ConnectorPinRule;
                 case Type.RCNameType.BitType.DanglingAssignPin:
                     return this.DanglingAssignPin;
-                case Type.RCNameType.BitType.MultipleAssignGate:
+                case Type.RCNameType.BitType.MultipleGate:
                     return this.MultipleGate;
-                case Type.RCNameType.BitType.MultipleAssignPinconnector:
+                case Type.RCNameType.BitType.MultiplePinNoAtConnectorPin:
                     return this.MultiplePinNoAtConnectorPin;
-                case Type.RCNameType.BitType.MultipleAssignPinGatetogate:
+                case Type.RCNameType.BitType.MultiplePinNoAtOtherGate:
                     return this.MultiplePinNoAtOtherGate;
-                case Type.RCNameType.BitType.MultipleAssignPinGatediff:
+                case Type.RCNameType.BitType.MultiplePinNoAtSameGate:
                     return this.MultiplePinNoAtSameGate;
                 case Type.RCNameType.BitType.MultipleReference:
                     return this.MultipleReference;
-                case Type.RCNameType.BitType.NoBusToBus:
+                case Type.RCNameType.BitType.SingleConnectionWireToBus:
                     return this.SingleConnectionWireToBus;
-                case Type.RCNameType.BitType.NoDuplicatedAssignedPort:
+                case Type.RCNameType.BitType.SinglePortPin:
                     return this.SinglePortPin;
-                case Type.RCNameType.BitType.UnConnectedConnectorPin:
+                case Type.RCNameType.BitType.UnConnectionConnectorPin:
                     return this.UnConnectionConnectorPin;
-                case Type.RCNameType.BitType.UnConnectedPin:
+                case Type.RCNameType.BitType.UnConnectionPin:
                     return this.UnConnectionPin;
-                case Type.RCNameType.BitType.UnConnectedUseUnassignedPin:
+                case Type.RCNameType.BitType.UnConnectionPinUse:
                     return this.UnConnectionPinUse;
-                case Type.RCNameType.BitType.UnConnectedPortPin:
+                case Type.RCNameType.BitType.UnConnectionPortPin:
                     return this.UnConnectionPortPin;
-                case Type.RCNameType.BitType.UnConnectedPowerPin:
+                case Type.RCNameType.BitType.UnConnectionPowerPin:
                     return this.UnConnectionPowerPin;
-                case Type.RCNameType.BitType.UnConnectedWire:
+                case Type.RCNameType.BitType.UnConnectionWire:
                     return this.UnConnectionWire;
-                case Type.RCNameType.BitType.UnDefinedPinOfNo:
+                case Type.RCNameType.BitType.UnDefinedPinNo:
                     return this.UnDefinedPinNo;
-                case Type.RCNameType.BitType.UnPlaceConnectorPinParentLibrary:
+                case Type.RCNameType.BitType.UnPlacedConnectorPinParentLibrary:
                     return this.UnPlacedConnectorPinParentLibrary;
                 case Type.RCNameType.BitType.UnUseGate:
                     return this.UnUseGate;
                 case Type.RCNameType.BitType.UseGhostSymbol:
                     return this.UseGhostSymbol;
-                case Type.RCNameType.BitType.UnConnectedNetListUnExportPin:
+                case Type.RCNameType.BitType.ConnectionUnExportNetlistPin:
                     return this.ConnectionUnExportNetlistPin;
                 case Type.RCNameType.BitType.UnCheckedPCBDirection:
                     return this.UnCheckedPCBDirection;
-                case Type.RCNameType.BitType.UnUseZenkakuNetName:
+                case Type.RCNameType.BitType.UseZenkakuNetName:
                     return this.UseZenkakuNetName;
-                case Type.RCNameType.BitType.UnCheckedPowerPinOnTheSameNet:
+                case Type.RCNameType.BitType.PowerSymboleAtSameNet:
                     return this.PowerSymboleAtSameNet;
-                case Type.RCNameType.BitType.UnExistsAssignedFootPrint:
+                case Type.RCNameType.BitType.AssignedFootPrint_Exists:
                     return this.AssignedFootPrint_Exists;
-                case Type.RCNameType.BitType.UnEnableReadAssingedFootPrint:
+                case Type.RCNameType.BitType.AssignedFootPrint_Readable:
                     return this.AssignedFootPrint_Readable;
-                case Type.RCNameType.BitType.UnMatchedPinNoOfFootPrint:
+                case Type.RCNameType.BitType.AssignedFootPrint_MatchedPin:
                     return this.AssignedFootPrint_MatchedPin;
-                case Type.RCNameType.BitType.MultiNameOfTheSamePin:
+                case Type.RCNameType.BitType.SamePinsWithDifferentNetNames:
                     return this.SamePinsWithDifferentNetNames;
-                case Type.RCNameType.BitType.UnCheckedTextReference:
+                case Type.RCNameType.BitType.UseViolationTextReference:
                     return this.UseViolationTextReference;
-                case Type.RCNameType.BitType.UnCheckedTextPinNo:
+                case Type.RCNameType.BitType.UseViolationTextPinNo:
                     return this.UseViolationTextPinNo;
-                case Type.RCNameType.BitType.UseSinglePinNet:
+                case Type.RCNameType.BitType.SinglePinNet:
                     return this.SinglePinNet;
-                case Type.RCNameType.BitType.UseLabelsInOtherSheets:
+                case Type.RCNameType.BitType.LabelsInOtherSheets:
                     return this.LabelsInOtherSheets;
-                case Type.RCNameType.BitType.TheSameNetExistsAnotherTypesOfObjects:
+                case Type.RCNameType.BitType.DifferentNetDifineObjectsOnSameNet:
                     return this.DifferentNetDifineObjectsOnSameNet;
-                case Type.RCNameType.BitType.UseDuplicatedNetNamesOfClosedConnections:
+                case Type.RCNameType.BitType.DuplicationNetNamesOfClosedConnections:
                     return this.DuplicationNetNamesOfClosedConnections;
-                case Type.RCNameType.BitType.UnConnectedPowerPinAndPortPin:
+                case Type.RCNameType.BitType.ConnectedPowerPinAndPortPin:
                     return this.ConnectedPowerPinAndPortPin;
                 default:
                     return null;

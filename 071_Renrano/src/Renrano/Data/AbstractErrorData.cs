@@ -10,8 +10,6 @@ namespace Renrano.Data
     using System.ComponentModel;
     using ProtoBuf;
     using Renrano.Data.Serialize.Entity.Config;
-    using Renrano.Data.Serialize.Entity;
-    using Renrano.Data.Serialize.Helpers;
     using System.Runtime.Serialization;
     using Renrano.Data.Serialize;
     using Renrano.Data.Serialize.Config;

@@ -8,7 +8,6 @@ namespace Renrano.Data
   using System.Runtime.Serialization;
   using Renrano.Type;
   using Renrano.Utility.Extension;
-  using Renrano.Utility.Extension.Collection;
   using Renrano.Utility.Builder;
   using Renrano.Utility.Converter;
   using Renrano.Utility;

@@ -1,6 +1,5 @@
 using Renrano.Data.Force;
 using Renrano.Data.Interface;
-using QMessagePack;
 using System;
 
 namespace Renrano.Data

@@ -1,4 +1,3 @@
-using Renrano.Data.Attribute;
 using Renrano.Data.Interface;
 using Renrano.Type;
 using Renrano.Utility.Collection;

@@ -2,7 +2,6 @@ using MessagePack;
 using Renrano.Data.Interface;
 using Renrano.Drawing;
 using Renrano.Type;
-using Renrano.UI.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
 using System;

@@ -1,4 +1,3 @@
-using Renrano.Type.Extension;
 using System.Collections.Generic;
 using System.Linq;
 

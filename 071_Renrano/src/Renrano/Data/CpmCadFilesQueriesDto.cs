@@ -1,6 +1,5 @@
 using Renrano.Data.Interface;
 using Renrano.Soap.Force.CPM;
-using QMessagePack;
 using System;
 using System.Collections.Generic;
 

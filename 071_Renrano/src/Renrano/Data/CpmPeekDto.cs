@@ -1,5 +1,4 @@
 using Renrano.Data.Interface;
-using QMessagePack;
 using System;
 
 namespace Renrano.Data

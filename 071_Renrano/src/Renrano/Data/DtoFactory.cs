@@ -1,6 +1,4 @@
-using Renrano.Data.Dto;
 using Renrano.Data.Interface;
-using Renrano.Data.Model;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;

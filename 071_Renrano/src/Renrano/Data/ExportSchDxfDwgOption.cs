@@ -1,7 +1,6 @@
 using System.Numerics;
 #nullable enable
 using System.Collections.ObjectModel;
-using Renrano.Data.Comparison;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.IO;

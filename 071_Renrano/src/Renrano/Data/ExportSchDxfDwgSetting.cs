@@ -2,7 +2,6 @@ using System.Numerics;
 #nullable enable
 using System;
 using System.Collections.ObjectModel;
-using Renrano.Data.Comparison;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 

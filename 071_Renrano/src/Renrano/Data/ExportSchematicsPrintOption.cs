@@ -1,7 +1,6 @@
 #nullable enable
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Data.Comparison;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Print;

@@ -1,6 +1,5 @@
 #nullable enable
 using System.Linq;
-using Renrano.Data.Comparison;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Print;

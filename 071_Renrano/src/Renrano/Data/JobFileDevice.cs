@@ -1,5 +1,4 @@
 using Renrano.Soap;
-using Renrano.Type.CmnStatic;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using Renrano.Soap;
-using Renrano.Type.CmnStatic;
 using System;
 using System.IO;
 using System.Xml;

@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Renrano.Data.Interface.Enum;
 using Renrano.Type;
 
 namespace Renrano.Data

@@ -1,4 +1,3 @@
-using Renrano.Data.Interface.Collection;
 using System;
 using System.Collections.Generic;
 

@@ -8,7 +8,6 @@ using Renrano.Data.QID;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Utility;
-using Renrano.Utility.CMLocalization;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Extension;
 using System;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using Renrano.Type;
-using Renrano.Data.XmlSerialize;
 
 namespace Renrano.Data
 {

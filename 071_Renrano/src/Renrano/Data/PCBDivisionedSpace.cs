@@ -1,5 +1,4 @@
 using Renrano.Data.Collection;
-using Renrano.Data.Common;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;

@@ -8,7 +8,6 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Collection;
-using Renrano.Utility.Data;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Data

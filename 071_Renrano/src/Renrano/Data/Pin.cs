@@ -11,7 +11,6 @@ namespace Renrano.Data
 	using Renrano.Utility.Extension;
 	using Renrano.Utility.Interface;
 	using Renrano.Data.Interface;
-	using Renrano.Data.Linq;
 	using System.ComponentModel;
 	using Renrano.Data.QID;
 	using Renrano.Utility;

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.Rendering;
 using Renrano.Data.Interface;
 using Renrano.Type;
 using Renrano.Utility.Builder;

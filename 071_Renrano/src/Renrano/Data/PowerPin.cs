@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Renrano.Utility;
 using Renrano.Utility.Interface;
-using Renrano.Utility.Geometry;
-using Renrano.Utility.Data;
 using Renrano.Data.Interface;
 using Renrano.Utility.Identifier;
 using Renrano.Data.Web;

@@ -7,9 +7,7 @@ namespace Renrano.Data
     using System.ComponentModel;
     using Renrano.Data.Interface;
     using Renrano.Utility.Extension;
-    using Renrano.Utility.Communicate;
     using System.Runtime.Serialization;
-    using Renrano.Utility.Pattern;
 
     /// <summary>
     /// 프로젝트 환경설정 스키마

@@ -1,5 +1,4 @@
 using Renrano.Data.Interface;
-using Renrano.Type.Extension;
 using Renrano.Utility.Debug;
 using System;
 using System.Collections.Generic;

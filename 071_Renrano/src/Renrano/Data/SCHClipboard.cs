@@ -16,7 +16,6 @@ using Renrano.Data.MTEData.ObjectData;
 using Renrano.Type;
 using Renrano.Data.MTEData.EditData;
 using Renrano.Utility.Debug;
-using Renrano.Data.Properties;
 using Renrano.Data.MTEData.Serialize;
 using System.Runtime.Serialization;
 using ProtoBuf;

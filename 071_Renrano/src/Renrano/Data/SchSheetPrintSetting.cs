@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Renrano.Data.XmlSerialize;
 
 namespace Renrano.Data
 {

@@ -7,7 +7,6 @@ namespace Renrano.Data
     using Renrano;
     using Renrano.Data;
     using Renrano.Resources;
-    using Renrano.Utility.Validator;
 
     /// <summary>
     /// Stores the four change-check timestamps unchanged in both directions, with the record

@@ -9,7 +9,6 @@ namespace Renrano.Data
     using Renrano.Data;
     using Renrano.Resources;
     using Renrano.Utility.Collection;
-    using Renrano.Utility.Validator;
 
     /// <summary>
     /// Stores the IPC export options as one nested setting record, each level tagged version 1.

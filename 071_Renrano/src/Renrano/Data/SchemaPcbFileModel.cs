@@ -6,7 +6,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.Soap;
 using Renrano.Data.Web;
 using Renrano.Soap;
 using Renrano.Soap.Force;

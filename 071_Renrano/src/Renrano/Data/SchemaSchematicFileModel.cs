@@ -4,13 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using Renrano.Utility.Extension;
-using Renrano.Data.Mali;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
-using Renrano.Resources.Localizations;
 using Renrano.Utility.Cache;
 using System.Xml.Serialization;
-using Renrano.Data.Soap;
 using Renrano.Soap.Force;
 
 namespace Renrano.Data

@@ -1,6 +1,5 @@
 using Renrano.Utility.Extension;
 using Renrano.Data.Extension;
-using Renrano.Utility.Logging;
 using System.Linq;
 
 namespace Renrano.Data

@@ -1,4 +1,3 @@
-using Renrano.Data.Utilities;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Builder;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Renrano.Data.KeyAttrMappingItem;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 using MongoDB.Bson;

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Renrano.Data.Interface;
-using Renrano.Runtime.Data;
 using Renrano.Soap.BaseTypes.EntityOperation;
 using Renrano.Type;
 using Renrano.Utility.Extension;

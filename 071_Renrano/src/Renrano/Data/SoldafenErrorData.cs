@@ -10,17 +10,12 @@ namespace Renrano.Data
     using ProtoBuf;
     using Renrano.Type;
     using System.Xml.Linq;
-    using Renrano.Data.Serialize.Entity;
     using Renrano.Data.Serialize.Config;
     using Renrano.Data.Serialize.Entity.Config;
     using Renrano.Data.Serialize.Entity.Config.Color;
     using Renrano.Data.Interface;
-    using Renrano.Data.Serialize.Helpers;
     using System.Runtime.Serialization;
     using Renrano.Data.Interface.RuleCheck;
-    using Renrano.Data.Serialize.Config.RuleCheck;
-    using Renrano.Data.Serialize.Config.Template;
-    using Renrano.Data.Serialize.Config.Correction;
 	
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0"), 

@@ -8,24 +8,17 @@ namespace Renrano.Data
     using System.Linq;
     using System.Runtime.Serialization;
     using ProtoBuf;
-    using Renrano.Collection;
     using Renrano.Utility;
     using Renrano.Data;
-    using Renrano.Rtree;
     using Renrano.Type;
     using Renrano.Data.IO;
     using Renrano.Data.Extension;
     using System.Collections.Concurrent;
     using Renrano.Utility.Collection;
-    using Renrano.Data.Web.Extends;
-    using Renrano.Annotations;
     using Renrano.Utility.Extension;
-    using Renrano.Data.Logger;
-    using Renrano.Utility.Localize;
     using MessagePack;
     using Renrano.Data.Binary.BlobPropaty;
     using Renrano.Data.Web;
-    using Renrano.Data.Binary;
     using Renrano.Data.Interface;
     using Renrano.Utility.Interface;
     

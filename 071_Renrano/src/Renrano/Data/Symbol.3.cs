@@ -13,8 +13,6 @@ using Renrano.Soap.Interface;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Data.IO;
-using Renrano.Data.IO.LibrarySearcher;
-using Renrano.Type.EditData;
 
 namespace Renrano.Data
 {

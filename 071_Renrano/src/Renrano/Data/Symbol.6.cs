@@ -11,7 +11,6 @@ using ProtoBuf;
 using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
 using Renrano.Type;
-using Renrano.Type.Interface;
 using Renrano.Utility.Collection;
 using Renrano.Soap.Interface;
 using Renrano.Soap.CCM;

@@ -7,7 +7,6 @@ namespace Renrano.Data {
     using System.Linq;
     using System;
     using Renrano.Data.QID;
-    using Renrano.Utility.Search;
     using Renrano.Utility.Interface;
     using Renrano.Utility.Extension;
     using static System.Renrano_;

@@ -23,14 +23,9 @@ using System.Windows;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Utility.Checker;
-using Renrano.Data.Literals;
-using Renrano.Utility.Stabilize;
-using Renrano.Utility.Geometry;
 using Renrano.Data.Helper;
 using Renrano.Utility;
 using Renrano.Data.Extensions.Geometry;
-using Renrano.Data.Extensions;
-using Renrano.Utility.Constant;
 using Renrano.Type;
 using Renrano.Soap.Utility;
 using Renrano.Soap.ECFramework;
@@ -40,7 +35,6 @@ using Renrano.ECFramework.Response.Attributes;
 using Renrano.Data.Web;
 using Renrano.Data.IO.PartsCcm.Attributes.Get;
 using Renrano.Data.IO.PartsCcm2.WorkspaceClasses;
-using Renrano.Data.Exceptions;
 namespace Renrano.Data {
     public partial class Symbol : AbstractEditData, IDefinitiondAttributeHolder, IDefinitiondAttributeReader, IDefinitiondAttributeWriter, IMatchIdHolder, ILibrary, ILibraryReference, ILibraryAttributeHolder, ILibraryAttributeReader, ILibraryAttributeWriter, ISchLibrarySystemAttributeHolder, ILibrarySystemAttributeHolder, ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter, ISchLibrarySystemAttributeReader, ISchLibrarySystemAttributeWriter, IBomAttributeReader, IModel, TargeteLibraryScopeOption.ITargetLibraryInfo, ISpiceSymbol, ISearchableLibrary, ISearchable, IProvidableSearchObject, IAbstractCollection, ILinkedSymbol, IUnLinkedSymbol, IForceObject {
         [IgnoreDataMember]

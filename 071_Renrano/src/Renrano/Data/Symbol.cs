@@ -18,25 +18,17 @@ using ProtoBuf;
 using Microsoft.CSharp;
 using Renrano.Utility;
 
-using Renrano.Utility.Management;
 
-using Renrano.UndoRedo;
 using Renrano.UndoRedo.Management;
 
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Coodination;
-using Renrano.Utility.Comparison;
 
 using Renrano.Resources;
 using Renrano.Data.Interface;
-using Renrano.Data.Tree;
 using Renrano.Data.QID;
-using Renrano.Data.Management;
-using Renrano.Data.Net;
 using Renrano.Data.Net.DijkstraAlgorithm;
 using NetTopologySuite.Geometries;
-using Renrano.Data.Interface.TreeView;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Type;
 

@@ -1,5 +1,4 @@
 using Renrano.Utility.Debug;
-using Renrano.Type.Extension;
 
 namespace Renrano.Data
 {

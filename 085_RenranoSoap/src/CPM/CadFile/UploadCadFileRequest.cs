@@ -47,7 +47,7 @@ namespace Renrano.Soap.CPM.CadFile
 
             // The whole body is written here, so building the client already sends the upload.
             var ws = res.GetRequestStream();
-            if (fi != null) fi.WriteMultipartFormData(ws, boundary, "file");
+            if (fi != null) fi.WriteMultipartFormData(ws, boundary, "application/octet-stream", "file");
             new Dictionary<string, string> { { "description", this._description } }.WriteMultipartFormData(ws, boundary);
 
 

@@ -28,7 +28,7 @@ namespace Renrano.Soap.CPM.CadItems
 
         internal Composition(Utf8JsonToken token)
         {
-            project = CompositionItemCadProject.FromJson(ext_.In(token, StringTable.Get(6636)));
+            project = CompositionItemCadProject.FromToken(ext_.In(token, StringTable.Get(6636)));
 
             items = new List<CompositionItemItem>();
             foreach (Utf8JsonToken itemToken in ext_.Tap(ext_.In(token, StringTable.Get(6612))))

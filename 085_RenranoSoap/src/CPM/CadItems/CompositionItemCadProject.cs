@@ -1,3 +1,4 @@
+using Renrano.Soap.Force;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Soap.Force.CPM;
@@ -24,7 +25,7 @@ namespace Renrano.Soap.CPM.CadItems
 		internal static CompositionItemCadProject FromToken(Utf8JsonToken token)
 		{
 			// An empty token yields null instead of an item.
-			if (Utf8jsonExtension.ext_.Empty(token))
+			if (Renrano.Utility.Utf8jsonExtension.ext_.Empty(token))
 			{
 				return null;
 			}

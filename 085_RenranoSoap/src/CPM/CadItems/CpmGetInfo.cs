@@ -115,7 +115,7 @@ namespace Renrano.Soap.CPM.CadItems
         {
             // Base fields are read before the composition is taken from the same body.
             base._from_json(body);
-            this.J(Composition._from_json(body));
+            this.J(Composition.FromJson(body));
         }
     }
 }

@@ -47,7 +47,7 @@ namespace Renrano.Soap.CPM.CadItems
                 var item_name = FileDownloader.GetFileNameAtContentDisposition(Headers.Select(a => a.Key + " : " + a.Value).ToArray());
                 // The target file comes from the item cache keyed by this id, so a new download
                 // replaces the cached copy.
-                FileInfo to_file_fi = new CadItemCache().GetFileFromCache(new CadItemCache.BinaryKey(ForceCpmFileId));
+                FileInfo to_file_fi = new CadItemCache().GetFileInfo(new CadItemCache.BinaryKey(ForceCpmFileId));
                 tmp_res.ResponseMemoryStore.ExportFile(to_file_fi.FullName);
                 SetDownloadedResult(new BinaryDownloadResult(item_name, ForceCpmFileId, true));
                 break;

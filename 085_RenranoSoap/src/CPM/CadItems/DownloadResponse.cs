@@ -110,7 +110,7 @@ namespace Renrano.Soap.CPM.CadItems
 				{
 					// Any existing cache file is deleted first so the exported part fully replaces
 					// it. Any exception counts as not saved instead of failing the whole reply.
-					var info = new CadItemCache().GetBinaryFileInfo(new CadItemCache.BinaryKey(id));
+					var info = new CadItemCache().GetFileInfo(new CadItemCache.BinaryKey(id));
 					if (info.Exists)
 						File.Delete(info.FullName);
 					boundary.ResponseMemoryStore.ExportFile(info.FullName);

@@ -40,7 +40,7 @@ namespace Renrano.Soap.CPM.CadItems
 
 		public override string ToUri()
 		{
-			return AttributeBaseUri + "/items_API/export_api/export_api.cgi";
+			return GetCpmHostUri() + "/items_API/export_api/export_api.cgi";
 		}
 
 		private (string textPart, ExportFileInfos files) CreateExportFileInfos()

@@ -47,7 +47,7 @@ namespace Renrano.Soap.CPM.CadItems
 			Utf8JsonToken peek = body.In("peek");
 			if(peek != null)
 			{
-				Peek = 	Soap.CBM.CBM_Keepalive.Peek.CreateOrNull(peek);
+				Peek = 	Soap.CPM.Peek.CreateOrNull(peek);
 			}
 		}
 	}

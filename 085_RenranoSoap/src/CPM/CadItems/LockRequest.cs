@@ -25,7 +25,7 @@ namespace Renrano.Soap.CPM.CadItems
 
 		public override string ToUri()
 		{
-			string ret = AttributeBaseUri + "/items_API/force_lock_api/force_lock_api.cgi";
+			string ret = GetCpmHostUri() + "/items_API/force_lock_api/force_lock_api.cgi";
 
 			string idQuery = string.Empty;
 			for(int i = 0; i < ForceCpmFileIds.Length; ++i)

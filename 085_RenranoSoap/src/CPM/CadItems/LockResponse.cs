@@ -41,11 +41,11 @@ namespace Renrano.Soap.CPM.CadItems
 			// The status snapshot is optional; without a "peek" field Peek stays null.
 			if(peek != null)
 			{
-				Peek = Soap.CBM.CBM_Keepalive.Peek.CreateOrNull(peek);
+				Peek = Soap.CPM.Peek.CreateOrNull(peek);
 			}
 
 			// The composition is read from the whole body, not from a sub-field.
-			AttachedFileComposition = Composition.Create(body);
+			AttachedFileComposition = Composition.FromJson(body);
 		}
 	}
 }

@@ -88,7 +88,7 @@ namespace Renrano.Soap.CPM.CadItems
             // parameter kind.
             return string.Concat(new string[]
             {
-                base.azo(),
+                base.GetCpmHostUri(),
                 "/api/2.1/cpm_cad_projects/composition.json"
             });
         }

@@ -1,3 +1,4 @@
+using Renrano.Soap.Force;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,19 +38,19 @@ namespace Renrano.Soap.CPM.CadItems
 		/// </summary>
 		internal UploadResponse(UploadRequest req)
 		{
-			switch (req.parameter)
+			switch (req.GetParameter())
 			{
 				case UploadRequest.UploadToCadProjectParameter r1:
 					// A single-project upload is wrapped as one group so later code can treat both
 					// upload kinds as groups of files.
-					_uploadfiles = new Renrano.Soap.Interface.IUploadFileInfoProvider[][] { r1.files };
+					_uploadfiles = new Renrano.Soap.Interface.IUploadFileInfoProvider[][] { r1.GetFiles() };
 					break;
 				case UploadRequest.UploadToCpmProjectParameter r2:
-					_forceCpmProjectId = r2.main;
-					_uploadfiles = r2.files;
+					_forceCpmProjectId = r2.GetProjectId();
+					_uploadfiles = r2.GetFileGroups();
 					break;
 				case UploadRequest.DeleteToCadProjectParameter r3:
-					_deletefiles = r3.fileId;
+					_deletefiles = r3.GetFiles();
 					break;
 			}
 		}
@@ -74,7 +75,7 @@ namespace Renrano.Soap.CPM.CadItems
 						if (this.uploadfiles == null) break;
 
 						var token_comp = Renrano.Utility.Utf8jsonExtension.ext_.Tap(Renrano.Utility.Utf8jsonExtension.ext_.In(body, nameof(itemcompositions)));
-						var comp = token_comp.Select(Composition.CreateOrNull).ToArray();
+						var comp = token_comp.Select(Composition.FromJson).ToArray();
 						this.SetItemCompositions(comp);
 
 						var res = comp.FirstOrDefault();
@@ -133,7 +134,7 @@ namespace Renrano.Soap.CPM.CadItems
 						{
 							// Entries without a local path have nothing to copy.
 							if (i.FilePath.IsEmpty() == true) continue;
-							var local = new CadItemCache().GetCacheFile(new CadItemCache.BinaryKey(i.FileId));
+							var local = new CadItemCache().GetFileInfo(new CadItemCache.BinaryKey(i.FileId));
 							// Overwrites any earlier cached copy for the same id.
 							new System.IO.FileInfo(i.FilePath).CopyTo(local.FullName, true);
 						}

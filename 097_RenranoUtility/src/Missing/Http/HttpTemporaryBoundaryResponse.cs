@@ -22,6 +22,43 @@ namespace Renrano.Utility.Http
         public string GetFileNameAtContentDisposition() => FileDownloader.GetFileNameAtContentDisposition(Headers);
 
         /// <summary>
+        /// The body of the part as bytes.
+        /// </summary>
+        public byte[] ResponseBinary => ResponseMemoryStore?.ExportBytesOrNull() ?? new byte[0];
+
+        /// <summary>
+        /// The "qid_rev" parameter of the part's Content-Disposition header (the revision of the
+        /// object a binary part belongs to), or null.
+        /// </summary>
+        public string GetQidRevAtContentDispostion() => GetDispositionParameter("qid_rev");
+
+        /// <summary>
+        /// The "name" parameter of the part's Content-Disposition header, which names the kind of
+        /// object the part holds (for example "parts"), or null.
+        /// </summary>
+        public string GetObjectType() => GetDispositionParameter("name");
+
+        /// <summary>
+        /// The "file_id" parameter of the part's Content-Disposition header (the id of the file a
+        /// part holds), or null.
+        /// </summary>
+        public string GetFileIdAtContentDisposition() => GetDispositionParameter("file_id");
+
+        string GetDispositionParameter(string name)
+        {
+            var disposition = Headers?["Content-Disposition"];
+            if (string.IsNullOrEmpty(disposition)) return null;
+            foreach (var part in disposition.Split(';'))
+            {
+                var eq = part.IndexOf('=');
+                if (eq <= 0) continue;
+                if (part.Substring(0, eq).Trim().Equals(name, StringComparison.OrdinalIgnoreCase))
+                    return part.Substring(eq + 1).Trim().Trim('"');
+            }
+            return null;
+        }
+
+        /// <summary>
         /// The parts of response when its content type is multipart with a boundary; null
         /// otherwise.
         /// </summary>

@@ -1,4 +1,4 @@
-using Netlist;
+using static Renrano.Data.Netlist;
 using Renrano.Data.IO;
 using Renrano.Data.PCB;
 using Renrano.Utility;

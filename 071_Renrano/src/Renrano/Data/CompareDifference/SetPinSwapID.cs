@@ -1,4 +1,4 @@
-using Netlist;
+using static Renrano.Data.Netlist;
 using System;
 using System.Collections.Generic;
 using System.Linq;

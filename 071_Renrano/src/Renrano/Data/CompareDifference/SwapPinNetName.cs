@@ -1,4 +1,4 @@
-using Netlist;
+using static Renrano.Data.Netlist;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;

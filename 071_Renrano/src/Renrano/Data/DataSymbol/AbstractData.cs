@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Renrano.Data.DataSymbol.DrawData;
-using Renrano.Data.DataSymbol.LWData;
 using Renrano.Type;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serializer;
 using SV = System.LM.String;
 using DSB = Renrano.Type.DataSymbolType.BitType;
-using Renrano.Data.Geometry;
 using Renrano.Data.Web;
 using Renrano.Soap.Synchronization;
 

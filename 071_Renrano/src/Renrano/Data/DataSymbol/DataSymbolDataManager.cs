@@ -1,7 +1,6 @@
 using System;
 using Renrano.Type;
 using Renrano.Data.DataSymbol.DrawData;
-using Renrano.Data.DataSymbol.LWData;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
 

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Renrano.Runtime.Serialization;
-using Renrano.Data.Item;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
 using System;

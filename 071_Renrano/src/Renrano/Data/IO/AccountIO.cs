@@ -1,10 +1,6 @@
 using static System.LM;
 
-using Renrano.Data.Web.API;
-using Renrano.Data.Web.DataStructure;
-using Renrano.Data.Web.DataStructure.API;
-using Renrano.Data.Web.Const;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 
 namespace Renrano.Data.IO {
     /// <summary>

@@ -1,18 +1,12 @@
-using Renrano.Data.Web.API;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Exception;
 using Renrano.Utility.Extension;
-using Renrano.Utility.File;
-using Renrano.Utility.Net.SendMail;
-using Renrano.Data.PCB.Project;
 using System;
 using System.IO;
 
-using Renrano.Utility.Debug.ExceptionReport;
 
 using static System.Renrano_;
 

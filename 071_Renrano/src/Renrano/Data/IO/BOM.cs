@@ -8,7 +8,6 @@ using Renrano.Soap.CBM.CbmApi.WebApi;
 using Renrano.Soap.CBM.CbmSetting;
 using Renrano.Soap.CBM.CbmSetting.CbmAttribute;
 using Renrano.Type;
-using Renrano.Utility.CLinq;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.LM;
+using static System.LM;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Renrano.Utility.Extension;
 using Renrano.Soap.CBM;
-using Chain_;
 
 namespace Renrano.Data.IO
 {

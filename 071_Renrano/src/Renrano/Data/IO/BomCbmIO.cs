@@ -3,10 +3,8 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Soap.CBM;
 using System.IO;
-using Chain_;
 using Renrano.Utility.Dialog;
 using System.Windows;
-using Chain;
 using TextMessage = System.LM.Message;
 
 namespace Renrano.Data.IO

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Collections.Generic;
 using Renrano.Utility.Collection;
-using Renrano.Utility.CSharp.ProgressNavigator;
+using static Renrano.Utility.CSharp.ProgressNavigator;
 
 namespace Renrano.Data.IO
 {

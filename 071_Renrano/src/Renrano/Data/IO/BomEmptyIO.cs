@@ -4,14 +4,8 @@ using Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
-using Renrano.Utility.Data;
-using Renrano.Utility.Data.Encrypt;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.File;
-using Renrano.Utility.Graphic;
-using Renrano.Utility.Hierarchy;
-using Renrano.Utility.String;
 
 namespace Renrano.Data.IO {
     /// <summary>

@@ -5,7 +5,6 @@ namespace Renrano.Data.IO
 {
     using Renrano.Utility.Const;
     using Renrano.Utility.Debug;
-    using Renrano.Utility.DotNetFx;
     using Renrano.Utility.Extension;
     using Renrano.Data.Web;
     using Renrano.Data.Serialize.Config;

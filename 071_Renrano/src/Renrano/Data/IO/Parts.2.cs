@@ -1,39 +1,24 @@
 using System;
-using System.Renrano_;
+using static System.Renrano_;
 using System.IO;
 using System.Linq;
 using System.Data.SQLite;
 using System.Windows;
-using Quadcept.Debug_;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.Module;
-using Renrano.Data.Serialize.Object;
-using Renrano.Data.Type;
-using Renrano.Data.Web.Auth;
+using static Renrano.Data.Web.Auth;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Data.Web.Rest.Request;
 using Renrano.Data.Web.Rest.Response;
-using Renrano.Data.CCM2.Web;
-using Renrano.Data.QLIC2.Web;
 using Renrano.Utility;
 using Renrano.Utility.Const;
-using Renrano.Utility.Const.CommandLineArgs;
-using Renrano.Utility.Const.String;
-using Renrano.Utility.Crypto;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Extension.SQLite;
 using Renrano.Utility.IO;
-using Renrano.Utility.IO.File;
-using Renrano.Utility.NetworkInformation;
-using Renrano.Utility.Serialize.Exceptions.Xml;
-using Renrano.Utility.Tracking;
-using Renrano.Utility.Profile;
-using Renrano.Utility.WinForm.Design;
 
 namespace Renrano.Data.IO
 {

@@ -12,7 +12,6 @@ using System.Windows;
 namespace Renrano.Data.IO
 {
     using Renrano.Data.Interface;
-    using Renrano.Data.Models;
     using Renrano.Type;
     using static Renrano.Data.Extension.extensions__SQLite_SearchResult;
     using static Renrano.Data.Extension.IPartsIO_v6_extensions_;

@@ -1,10 +1,7 @@
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Pool;
 using Renrano.Data.Web;
-using Renrano.Data.Web.SQLite;
-using Renrano.Utility.Context;
 using Renrano.Utility.IO;
 
 namespace Renrano.Data.IO

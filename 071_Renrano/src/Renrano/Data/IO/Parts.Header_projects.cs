@@ -1,6 +1,5 @@
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
-using Renrano.Data.Std.Structs;
 using Renrano.Data.Web;
 using Renrano.Utility.Extension;
 using System;

@@ -1,6 +1,5 @@
 using Ionic.Zip;
 using LM = System.LM;
-using Renrano.Bootstrap.QFileCreator;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;

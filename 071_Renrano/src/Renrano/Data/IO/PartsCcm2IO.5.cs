@@ -7,16 +7,13 @@ namespace Renrano.Data.IO
     using Renrano.Resources;
     using Renrano.Soap.CCM;
     using Renrano.Utility;
-    using Renrano.Utility.Config;
     using Renrano.Utility.CSharp;
-    using Renrano.Utility.Development;
     using Renrano.Utility.Extension;
-    using Renrano.Utility.QJson;
     using System;
     using System.Linq;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using SQLite;
+    using static SQLite;
     using System.Collections;
     using System.Windows;
 

@@ -5,14 +5,13 @@ namespace Renrano.Data.IO
 	using Renrano.Soap.CCM;
 	using Interface;
 	using Renrano.Utility.Const;
-	using Renrano.Utility.Logger;
 
 	using Renrano.Utility;
 	using Renrano.Utility.CSharp;
-	using Renrano.Utility.CSharp.ProgressNavigator;
+	using static Renrano.Utility.CSharp.ProgressNavigator;
 	using Renrano.Utility.Extension;
 	using Renrano.Utility.IO;
-	using SQLite;
+	using static SQLite;
 
 	using System;
 	using System.Collections.Generic;

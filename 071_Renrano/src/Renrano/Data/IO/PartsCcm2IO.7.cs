@@ -1,8 +1,5 @@
 using Ionic.Zip;
 using Renrano.Data.PCB;
-using Renrano.General;
-using Renrano.General.Drawing;
-using Renrano.Primitives;
 using Renrano.Resources.Properties;
 using SQLite;
 using System;

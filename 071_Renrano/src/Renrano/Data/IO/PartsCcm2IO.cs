@@ -2,19 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using Renrano.Bootstrap.QFileCreator;
-using Renrano.Data.Command;
-using Renrano.Data.DataObject;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.QD.InterConnect;
 using Renrano.Data.Web;
-using Renrano.Runtime.Storage.SQLite;
 using Renrano.Soap.CCM;
 using Renrano.Soap.CCM.Types.Purpose;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Runtime;
 using SQLite;
 
 #pragma warning disable 1591

@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows;
 
 using Renrano.Data.Extension;
-using Renrano.Data.ExtensionMethods;
 
 using Renrano.Utility;
 using Renrano.Utility.Cache;

@@ -13,7 +13,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Version;
 
 using SQLite;
 

@@ -4,7 +4,6 @@ using System.Linq;
 
 namespace Renrano.Data.IO
 {
-    using Renrano.Data.Models;
     using Renrano.Utility.Const;
     using static Renrano.Data.Extension.IPartsIO_v6_extensions_;
 

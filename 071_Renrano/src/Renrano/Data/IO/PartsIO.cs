@@ -7,7 +7,7 @@ using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.Messages;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Utility;
 using Renrano.Utility.Const;
 using Renrano.Utility.CSharp;

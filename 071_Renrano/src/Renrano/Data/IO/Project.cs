@@ -11,7 +11,6 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Marty;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
 

@@ -12,11 +12,8 @@ using static Renrano.Utility.Extension.String_;
 using CPM = Renrano.Soap.CPM;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Debug;
-using Renrano.Utility.DotNetFx;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Functional;
-using Renrano.Utility.FileName;
 namespace Renrano.Data.IO
 {
     using Interface;

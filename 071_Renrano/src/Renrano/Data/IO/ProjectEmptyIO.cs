@@ -9,10 +9,8 @@ using CPM = Renrano.Soap.CPM;
 using Renrano.Data.Extension;
 using Renrano.Utility.Cache;
 using Renrano.Utility.CSharp;
-using Renrano.Utility.DotNetFx;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.FileName;
 
 namespace Renrano.Data.IO
 {

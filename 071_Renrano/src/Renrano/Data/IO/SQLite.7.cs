@@ -11,26 +11,20 @@ using Perf = Renrano.Utility.Debug.Tools.Performance;
 using MM = Renrano.Data.MessagePack__._DBObjectResolver;
 
 using System;
-using System.Argument;
-using System.Base;
-using System.Base.CBox.MO;
 using System.Buffers;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.SQLite;
-using System.ICSharpCode.SharpZipLib.Zip;
 using System.IO;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows;
 
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
-using Renrano.Data.M_Classes;
 using Renrano.Data.Web;
-using Renrano.Type.Attribute;
 using Renrano.Utility;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;

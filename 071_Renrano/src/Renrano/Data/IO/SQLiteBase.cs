@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using Renrano.Data.Web;
 using Renrano.Utility.Extension;

@@ -4,9 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 
-using Renrano.Utility.Extension.FilesystemStreamHelpers;
 using Renrano.Data.Extension;
-using Renrano.Utility.Data;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Http;
 using Renrano.Utility.Cache;

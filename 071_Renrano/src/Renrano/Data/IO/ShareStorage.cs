@@ -19,7 +19,6 @@ using Renrano.Utility.IO;
 using Renrano.Data.Web;
 using Renrano.Data.Interface;
 using Directory = System.IO.Directory;
-using Renrano.Data.Web.DatabaseObjects;
 using Renrano.Utility.Debug;
 using Parts = Renrano.Data.Web.Parts;
 

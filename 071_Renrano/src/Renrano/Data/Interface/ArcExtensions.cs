@@ -1,4 +1,3 @@
-using Renrano.Data.Geometory;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;

@@ -1,4 +1,3 @@
-using Renrano.Data.Geometory;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Renrano.Data.PCB;
-using Renrano.Data.Replaceable;
 using Renrano.Utility;
 using Renrano.Type;
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Renrano.Utility;
 
 namespace Renrano.Data.Interface; 

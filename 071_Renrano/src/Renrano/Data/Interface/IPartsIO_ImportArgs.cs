@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using static Renrano.Data.IO.SQLite;
 using Renrano.Utility;
 

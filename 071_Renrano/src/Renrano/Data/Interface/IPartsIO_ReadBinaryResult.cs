@@ -1,3 +1,4 @@
+using System;
 using static Renrano.Data.IO.SQLite;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Extension;

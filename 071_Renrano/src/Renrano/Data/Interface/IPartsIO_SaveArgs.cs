@@ -1,3 +1,4 @@
+using System;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Extension;
 

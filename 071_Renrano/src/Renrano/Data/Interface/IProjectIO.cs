@@ -1,4 +1,3 @@
-using Renrano.Data.IO.Path;
 using Renrano.Data.Web;
 using Renrano.Soap;
 

@@ -1,12 +1,10 @@
 using Renrano.Core;
-using Renrano.Data.Replaceable;
 using Renrano.Data.Replaceable.Refference;
 using Renrano.Data.Web;
 using Renrano.Soap;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Interface;
-using System.BigMath;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Threading;

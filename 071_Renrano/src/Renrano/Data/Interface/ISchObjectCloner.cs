@@ -1,4 +1,3 @@
-using Renrano.Data.Schematic;
 
 namespace Renrano.Data.Interface
 {

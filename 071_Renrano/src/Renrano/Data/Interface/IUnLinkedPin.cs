@@ -1,4 +1,3 @@
-using Renrano.Data.Schema;
 using Renrano.Type;
 
 namespace Renrano.Data.Interface

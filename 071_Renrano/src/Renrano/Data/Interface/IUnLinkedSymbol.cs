@@ -1,4 +1,3 @@
-using Renrano.Data.Schema;
 using Renrano.SchemaData.Environment;
 using System.Collections.Generic;
 

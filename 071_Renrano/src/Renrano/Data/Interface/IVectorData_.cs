@@ -6,7 +6,6 @@ using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Logic;
 using Math = Renrano.Utility.Math;
 
 namespace Renrano.Data.Interface

@@ -4,12 +4,6 @@ namespace Renrano.Data.PCB
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="AbstractData", Namespace="http://schemas.boardschema.example/2011/pcb")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.boardschema.example/2011/pcb")]
-    [ProtoBuf.ProtoContractAttribute()]
     [ProtoBuf.ProtoIncludeAttribute(28, typeof(Panel))]
     [ProtoBuf.ProtoIncludeAttribute(29, typeof(TearDrop))]
     [ProtoBuf.ProtoIncludeAttribute(30, typeof(ErrorMark))]
@@ -161,7 +155,6 @@ namespace Renrano.Data.PCB
     [System.Runtime.Serialization.KnownType(typeof(Rectangle))]
     [System.Runtime.Serialization.KnownType(typeof(Line))]
     [System.Runtime.Serialization.KnownType(typeof(ThermalLine))]
-    [XmlRoot(Namespace="http://schemas.boardschema.example/2011/pcb", IsNullable=true)]
     public abstract partial class AbstractData : SerializableObject, Renrano.Data.Interface.IGetableIsShowLayer, Renrano.Data.Interface.ICheckableLayer, Renrano.Data.Interface.IFilterableIType, Renrano.Core.IBreath, Renrano.Core.IMemorable, Renrano.Data.Interface.ICenterPoint, Renrano.Data.Interface.IAbstractData, Renrano.Utility.Collection.IGetArea
     {
         protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)

@@ -11,7 +11,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Xml.Serialization;
-using PointL = System.Drawing.PointL;
 using Math = Renrano.Utility.Math;
 
 namespace Renrano.Data.PCB

@@ -1,10 +1,6 @@
 using ProtoBuf;
 using Renrano.Core;
 using Renrano.Data.Interface;
-using Renrano.Data.PCB.Color;
-using Renrano.Data.PCB.Drill;
-using Renrano.Data.PCB.Layer;
-using Renrano.Data.PCB.Pad;
 using Renrano.Drawing.Data.DrawVisitor;
 using Renrano.Resources;
 using Renrano.Type;

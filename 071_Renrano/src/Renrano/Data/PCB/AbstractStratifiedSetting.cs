@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using Renrano.Data.PCB.Accesser;
 using Renrano.Type;
 using Renrano.Data.Common;
 using Renrano.Data.Interface;

@@ -1,7 +1,7 @@
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.SQLite;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;

@@ -1,6 +1,5 @@
 using Renrano.Data.PCB.Helper;
-using Renrano.Data.PCB.Serialize;
-using Renrano.Type.PCBItemType;
+using PCBItemType = Renrano.Type.PCBItemType;
 using ProtoBuf;
 using Renrano.Utility.Cloner;
 using Renrano.Utility.Core;

@@ -7,7 +7,6 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using RectangleL = System.Drawing.RectangleL;
 namespace Renrano.Data.PCB;
 public class Chart : List<Dictionary<string, string>>
 {

@@ -4,7 +4,7 @@ using Renrano;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Extension;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data.PCB
 {

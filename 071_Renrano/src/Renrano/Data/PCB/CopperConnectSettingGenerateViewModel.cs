@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Operation;
 using Renrano.Utility.Converter;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -12,7 +12,7 @@ namespace Renrano.Data.PCB
     using Renrano.Utility;
     using Renrano.Utility.Collection;
     using Renrano.Utility.Extension;
-    using Renrano.Data.Web.ProjectNode;
+    using static Renrano.Data.Web.ProjectNode;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]

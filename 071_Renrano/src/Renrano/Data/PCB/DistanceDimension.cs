@@ -430,7 +430,7 @@ namespace Renrano.Data.PCB
             var target2 = GetTargetObject2(); if (target2 == null) return dims;
             return CreateDrawData(target1, target2);
         }
-        protected override (PointLClass intersect1, PointLClass intersect2) _get_arrow_line_point()
+        protected override (PointLClass start, PointLClass end) _get_arrow_line_point()
         {
             var target1 = GetTargetObject(); if (target1 == null) return (null, null); var target2 = GetTargetObject2(); if (target2 == null) return (null, null);
             var (pt_start, pt_end, layer_neo, layerno2) = CreateLabelPoint(target1, target2);

@@ -8,10 +8,9 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System;
-using Renrano.Type.PCBItemType;
+using PCBItemType = Renrano.Type.PCBItemType;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Data.PCB.Serialize;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Data.PCB

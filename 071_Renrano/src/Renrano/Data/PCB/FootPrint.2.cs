@@ -20,26 +20,14 @@ using Renrano.Data.TableData.Library;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
-using Renrano.Data.Web.FootPrint;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.FootPrint;
+using static Renrano.Data.Web.ProjectNode;
 using ProtoBuf;
 
 namespace Renrano.Data.PCB
 {
     public partial class FootPrint : AbstractData, IFootprintAssignInfo, IDefinitiondAttributeHolder, IDefinitiondAttributeReader, IDefinitiondAttributeWriter, ILibrary, ILibraryReference, ILibraryAttributeHolder, ILibraryAttributeReader, ILibraryAttributeWriter, IPcbLibrarySystemAttributeHolder, ILibrarySystemAttributeHolder, ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter, IPcbLibrarySystemAttributeReader, IPcbLibrarySystemAttributeWriter, IBomAttributeReader, ITargetLibraryInfo, ISearchableLibrary, ISearchable, IProvidableSearchObject, IForceObject, IGetArea
     {
-		/// <remarks/>
-		[XmlIgnore]
-		public bool IsExportBom { get; set; }
-
-		/// <remarks/>
-		[XmlIgnore]
-		public bool IsOutputBom { get; set; }
-
-		/// <remarks/>
-		[XmlIgnore]
-		public override bool SharedIsActiveCCM { get; set; } = false;
-
         /// <remarks/>
         string ILibrarySystemAttributeReader.LibChip1Stop_Part_Number { get { return ((IDefinitiondAttributeReader)this).GetAttributeValue(DefinitionedAttribute.Chip1Stop_Part_Number); } }
 

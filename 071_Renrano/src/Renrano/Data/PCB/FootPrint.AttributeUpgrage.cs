@@ -1,5 +1,5 @@
 using Renrano.Data.PCB;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Data.Web.Migration;
 using Renrano.Soap.CCM;
 using Renrano.Type;

@@ -10,7 +10,7 @@ namespace Renrano.Data.PCB {
     using Renrano.Utility.Extension;
     using Renrano.Data;
     using Renrano.Data.QID;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
     using EntityBase = Entity;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]

@@ -4,8 +4,8 @@ namespace Renrano.Data.PCB
     using Renrano.Data;
     using System.Collections.Generic;
     using Renrano.Type;
-    using Renrano.Data.Web.Environment;
-    using Renrano.Data.Web.ProjectNode;
+    using static Renrano.Data.Web.Environment;
+    using static Renrano.Data.Web.ProjectNode;
     using Renrano.Utility.Collection;
     using Renrano.Utility;
 

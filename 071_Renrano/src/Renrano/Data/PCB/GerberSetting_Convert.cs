@@ -1,5 +1,5 @@
-using Renrano.Data.Web.Environment;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.Environment;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Type;
 
 namespace Renrano.Data.PCB

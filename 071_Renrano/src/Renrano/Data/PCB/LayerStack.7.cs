@@ -80,7 +80,7 @@ namespace Renrano.Data.PCB {
 				}
 			}
 
-			public IEnumerable<(int, LayerStackLayer)> GetSortedLayers() {
+			public IEnumerable<(int, LayerStackLayer)> GetPadLayers() {
 				foreach(var layer in _layer_stack.ElectricalPhysicalLayers) {
 					foreach(var sharedLayer in layer.SharedLayers.Where(FilterLayer)) {
 						// Only pad layers are listed here.

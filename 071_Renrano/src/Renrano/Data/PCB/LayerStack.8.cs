@@ -1,6 +1,6 @@
 using Renrano.Type;
 using Renrano.Data.Interface;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility.Converter;
 using CustomSerializer;
 using System;
@@ -343,23 +343,6 @@ namespace Renrano.Data.PCB
             FootPrint,
             DataSymbol,
             ExportLayer = 3,
-        }
-
-        public enum DifferentPhysicalLayerAttribute
-        {
-            None = 0,
-            Material = 1,
-            Thickness = 2,
-            CopperLayerName = 4,
-        }
-
-        public enum SystemLayerCategory
-        {
-            DraftingItemsForPCB = 0x01,
-            DraftingItemsForFootprint = 0x02,
-            DrawingItems = 0x04,
-            DrawingSettingsForIPC = 0x08,
-            DrawingSettings = 0x10,
         }
         #endregion
     }

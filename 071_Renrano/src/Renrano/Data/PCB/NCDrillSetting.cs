@@ -1,4 +1,4 @@
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;

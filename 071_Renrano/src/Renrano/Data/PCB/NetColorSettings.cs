@@ -8,7 +8,7 @@ namespace Renrano.Data.PCB {
     using Renrano.Utility.Collection;
     using Renrano.Utility.Extension;
     using Renrano.Runtime.Serialization;
-    using Renrano.Data.Web.ProjectNode;
+    using static Renrano.Data.Web.ProjectNode;
     
     
     /// <summary>

@@ -3,8 +3,8 @@ using Renrano.Type;
 using Renrano.Utility.Collection;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Renrano.Data.Web.ProjectNode;
-using Renrano.Data.Web.Environment;
+using static Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.Environment;
 using System.Xml.Serialization;
 using ProtoBuf;
 

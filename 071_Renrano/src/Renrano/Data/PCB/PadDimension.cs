@@ -403,7 +403,7 @@ namespace Renrano.Data.PCB
             return res;
         }
 
-        protected override (PointLClass measurePoint_start, PointLClass measurePoint_end) _get_arrow_line_point()
+        protected override (PointLClass start, PointLClass end) _get_arrow_line_point()
         {
             var stack = this.GetTargetObject() as PadStack;
             if (stack == null)

@@ -1,6 +1,5 @@
 using MessagePack;
 using Renrano.Data.Interface;
-using Renrano.Data.PCB.DataCore;
 using Renrano.Data.Serialization;
 using Renrano.Type;
 using Renrano.Utility.Collection;
@@ -16,8 +15,8 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Xml.Serialization;
 using Renrano.Utility;
-using Renrano.Data.Web.FootPrint;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.FootPrint;
+using static Renrano.Data.Web.ProjectNode;
 
 namespace Renrano.Data.PCB
 {

@@ -1,7 +1,7 @@
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Data.Web;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ProtoBuf;

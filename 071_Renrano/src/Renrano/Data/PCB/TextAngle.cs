@@ -1,5 +1,5 @@
 using Renrano.Data.Element;
-using Renrano.Data.Entity;
+using static Renrano.Data.Entity;
 using Renrano.Data.Info;
 using Renrano.Utility;
 using Renrano.Utility.Collection;

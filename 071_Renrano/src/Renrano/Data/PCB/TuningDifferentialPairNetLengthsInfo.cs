@@ -1,4 +1,3 @@
-using Renrano.Data.PCB.Connecting;
 using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.PCB.Layer;

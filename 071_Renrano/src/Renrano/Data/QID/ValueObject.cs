@@ -1,8 +1,6 @@
 using System;
 using Renrano.Utility;
-using Renrano.Utility.Cls;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Binary;
 using System.Diagnostics.Contracts;
 using Renrano.Data.IO;
 

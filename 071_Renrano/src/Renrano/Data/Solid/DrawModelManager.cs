@@ -1,4 +1,4 @@
-using Renrano.Data.Solid.DrawData.Triangulation;
+using static Renrano.Data.Solid.DrawData.Triangulation;
 
 namespace Renrano.Data.Solid
 {

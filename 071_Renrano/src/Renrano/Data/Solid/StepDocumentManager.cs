@@ -6,7 +6,7 @@ namespace Renrano.Data.Solid
     using System.Linq;
     using System.Reflection;
     using Renrano.Data.Interface;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
     using Renrano.Data.PCB;
     using Renrano.Data.Solid.DrawData;
     using Renrano.Occ;
@@ -17,7 +17,7 @@ namespace Renrano.Data.Solid
     using Renrano.Utility.Converter;
     using Renrano.Utility.Extension;
     using Renrano.Utility.IO;
-    using Utility.Builder.DrawingObjectBuilder;
+    using static Utility.Builder.DrawingObjectBuilder;
     using Path = Renrano.Occ.Path;
 
     public static class StepDocumentManager

@@ -1,4 +1,3 @@
-using Renrano.Gerber;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

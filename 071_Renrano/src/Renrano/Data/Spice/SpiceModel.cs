@@ -1,4 +1,3 @@
-using Renrano.Gerber;
 using Renrano.Type;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using Netlist;
+using static Renrano.Data.Netlist;
 using Renrano;
 using Renrano.Type;
 using Renrano.Utility.Extension;

@@ -1,4 +1,4 @@
-using Netlist;
+using static Renrano.Data.Netlist;
 using Quadcept.LM;
 using Renrano.Type;
 using Renrano.Utility.Debug;

@@ -1,4 +1,4 @@
-using Netlist;
+using static Renrano.Data.Netlist;
 using Quadcept.LM;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ namespace Renrano.Data.Web
     using Renrano.Data.CommandMenu;
     using Renrano.Data.Interface;
     using Renrano.Data.IO;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
     using Renrano.Data.PCB;
     using Renrano.Data.Serialize.Config;
     using Renrano.Type;

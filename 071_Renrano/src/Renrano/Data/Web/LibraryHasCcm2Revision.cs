@@ -1,4 +1,4 @@
-using Renrano.Data.IO.SQLite.SearchResult;
+using static Renrano.Data.IO.SQLite.SearchResult;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.SQLite.SearchResult;
+using static Renrano.Data.IO.SQLite.SearchResult;
 using Renrano.Soap.Force;
 using System;
 using System.CodeDom.Compiler;

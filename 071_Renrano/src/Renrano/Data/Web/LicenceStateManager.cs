@@ -8,7 +8,6 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Wpf.MessengerResources;
 using Timer = System.Windows.Forms.Timer;
 
 namespace Renrano.Data.Web

@@ -1,11 +1,7 @@
 using Microsoft.Win32;
-using Renrano.Data.Exception;
-using Renrano.Data.Generic;
-using Renrano.Data.Group;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Util;
 using System;
 using System.Collections;
 using System.Collections.Generic;

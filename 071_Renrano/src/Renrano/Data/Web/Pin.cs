@@ -7,7 +7,6 @@ using Renrano.Soap.SymbolXml;
 using Renrano.Soap.ProjectXml;
 using Microsoft.Win32;
 using static Renrano.Data.SProp;
-using Renrano.Data.Shape;
 
 namespace Renrano.Data.Web {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]

@@ -1,5 +1,4 @@
 namespace Renrano.Data.Web {
-    using Renrano.Data.WebApi;
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System;

@@ -16,10 +16,7 @@ namespace Renrano.Data.Web
 	using Renrano.Utility;
 	using Renrano.Utility.Cache;
 	using Renrano.Utility.CSharp;
-	using Renrano.Utility.Numerical;
-	using Renrano.Utility.Wave;
 	using Renrano.Utility.Debug;
-	using Renrano.Utility.TypedJson;
 	using Renrano.Data.Extension;
 	using System.IO;
 

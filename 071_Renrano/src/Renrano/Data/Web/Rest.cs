@@ -17,7 +17,6 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.Utility.IO;
-using Renrano.Utility.Web;
 using Renrano.Data.Extension;
 using Renrano.Data.Web.Teams;
 using Const = global::Renrano.Utility.Const;

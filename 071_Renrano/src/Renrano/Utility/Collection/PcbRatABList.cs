@@ -1,4 +1,5 @@
 using Renrano.Data.PCB;
+using Renrano.Type;
 using System.Collections.Generic;
 namespace Renrano.Utility.Collection
 {

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Renrano.Data.Commands;
-using Renrano.Data.JobFile;
 
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
-using Renrano.Utility.File;
-using Renrano.Utility.String;
 
 using Renrano.Type;
 using Renrano.Data.PCB;

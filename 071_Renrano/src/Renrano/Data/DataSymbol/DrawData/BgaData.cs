@@ -1,9 +1,7 @@
 using Microsoft.Win32;
-using Renrano.Data.Draw;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.File_;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;

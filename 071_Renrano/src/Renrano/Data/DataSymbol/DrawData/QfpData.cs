@@ -1,4 +1,3 @@
-using Renrano.Data.DataSymbol.ModelData;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;

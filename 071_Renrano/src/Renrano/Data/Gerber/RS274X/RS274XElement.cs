@@ -5,7 +5,7 @@ using ProtoBuf;
 using Renrano;
 using Renrano.Data.Extension;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Math;
+using static Renrano.Utility.Math;
 using System;
 
 namespace Renrano.Data.Gerber.RS274X

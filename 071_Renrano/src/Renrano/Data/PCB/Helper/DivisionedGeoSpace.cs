@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NetTopologySuite.Geometries;
-using Renrano.Data.PCB.Vectors;
+using static Renrano.Data.PCB.Vectors;
 
 /// <summary>
 /// Flattens a polygon outline hierarchy: the base outline with its direct inners cut out becomes

@@ -1,12 +1,5 @@
 using Renrano.Data.Config;
 using Renrano.Data.GUI;
-using Renrano.Data.PCB.Config;
-using Renrano.Data.PCB.Geos.Factories;
-using Renrano.Data.PCB.PadServices;
-using Renrano.Data.PCB.PadServices.GeoServices;
-using Renrano.Data.PCB.PadServices.GeoServices.ViaStackGeoServices;
-using Renrano.Data.PCB.ParameterManager;
-using Renrano.Data.PCB.Parameters;
 using Renrano.Utility.Setting;
 namespace Renrano.Data.PCB.Tester
 {

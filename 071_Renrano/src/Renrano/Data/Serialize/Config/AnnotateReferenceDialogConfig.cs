@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Renrano.Type;
-using Renrano.Type.Interface;
 using ProtoBuf;
 
 namespace Renrano.Data.Serialize.Config;

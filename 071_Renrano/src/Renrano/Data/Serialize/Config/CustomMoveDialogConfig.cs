@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using ProtoBuf;
 using Renrano.Type;
-using Renrano.Type.Interface;
 using Renrano.Utility.Converter;
 
 namespace Renrano.Data.Serialize.Config;

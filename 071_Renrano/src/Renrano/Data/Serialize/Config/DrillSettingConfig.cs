@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Renrano.Type.Interface;
 
 namespace Renrano.Data.Serialize.Config;
 

@@ -8,7 +8,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Xml.Serialization;
-using Renrano.XmlSerialize;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

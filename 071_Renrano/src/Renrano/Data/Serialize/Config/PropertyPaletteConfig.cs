@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Xml.Serialization;
 using ProtoBuf;
-using Renrano.Type.Interface;
 
 namespace Renrano.Data.Serialize.Config;
 /// <summary>

@@ -3,7 +3,6 @@ using Renrano.Data.Interface;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Type.Win32;
-using Renrano.Utility.Serialize;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
-using Renrano.Utility.Config;
 using Renrano.Utility.Converter;
 
 namespace Renrano.Data.Serialize.Config

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
-using Renrano.Data.Properties;
 using Renrano.Type;
 
 namespace Renrano.Data.Serialize.Config

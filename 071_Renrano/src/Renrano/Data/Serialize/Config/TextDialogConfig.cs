@@ -1,7 +1,6 @@
 using System.Windows;
 using Microsoft.VisualBasic;
 using Renrano.Type;
-using Renrano.Utility.Debugging;
 
 namespace Renrano.Data.Serialize.Config;
 

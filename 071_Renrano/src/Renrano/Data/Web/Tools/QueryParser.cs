@@ -1,5 +1,5 @@
 using MongoDB.Bson;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.Parts.Header;
 using static Renrano.Data.IO.SQLite;
 using Renrano.Type;

@@ -4,12 +4,10 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.Primitive;
 using Environment = Renrano.Data.Primitive.Partses.Environment;
 using Renrano.Utility.IO;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.Config.Partial;
 
 namespace Renrano.Data.Web.Tools
 {

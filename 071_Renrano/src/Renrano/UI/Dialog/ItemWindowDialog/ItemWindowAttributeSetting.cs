@@ -1,6 +1,5 @@
 using System.Windows;
 using Renrano.Data;
-using RenranoMapAttributes;
 
 namespace Renrano.UI.Dialog.ItemWindowDialog
 {

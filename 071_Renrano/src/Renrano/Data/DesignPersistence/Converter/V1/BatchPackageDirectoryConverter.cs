@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Utility.Extension;
-using QMessagePackConverterMetadata = Renrano.Data.Interface.QMessagePackConverterMetadata;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

@@ -1,16 +1,6 @@
-using Renrano.Data.DesignPersistence.Converter.V1.InAttribute;
-using Renrano.Data.DesignPersistence.ConverterBase;
 using Renrano.Data.DesignPersistence.Schema.V1;
-using Renrano.Data.DesignPersistence.Converter.V1.Attribute;
 using Renrano.Data.DesignPersistence.Converter;
 using Renrano.Data.Interface;
-using Renrano.Data.Logic.Project.Cache;
-using Renrano.Data.Logic.Project.Library;
-using Renrano.Data.Logic.Project.Library.Database;
-using Renrano.Data.Logic.Project.Library.Symbol;
-using Renrano.Data.Logic.Project.Library.Symbol.Pin;
-using Renrano.Data.Logic.Project.SchematicEnvironment;
-using Renrano.Data.Logic.Project.SchematicEnvironment.Palette;
 using Renrano.Utility;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1

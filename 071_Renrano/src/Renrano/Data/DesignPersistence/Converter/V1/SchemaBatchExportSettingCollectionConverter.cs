@@ -2,7 +2,6 @@ using System.Linq;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Force;
 using Renrano.Data.Interface;
-using QMessagePackConverterMetadata = Renrano.Data.Interface.QMessagePackConverterMetadata;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

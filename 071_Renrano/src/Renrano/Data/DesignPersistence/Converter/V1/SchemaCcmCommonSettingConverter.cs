@@ -3,7 +3,6 @@ using Renrano.Data.Force;
 using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
 using System;
-using QMessagePackConverterMetadata = Renrano.Data.Interface.QMessagePackConverterMetadata;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

@@ -1,7 +1,6 @@
 using System;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
-using QMessagePackConverterMetadata = Renrano.Data.Interface.QMessagePackConverterMetadata;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

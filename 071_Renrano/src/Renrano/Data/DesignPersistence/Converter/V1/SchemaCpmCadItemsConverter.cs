@@ -8,7 +8,6 @@ using Renrano.Soap.CPM;
 using Renrano.Soap.Force;
 using Renrano.Soap.Force.CPM;
 using Renrano.Utility.Extension;
-using QMessagePackConverterMetadata = Renrano.Data.Interface.QMessagePackConverterMetadata;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

@@ -1,6 +1,5 @@
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
-using QMessagePackConverterMetadata = Renrano.Data.Interface.QMessagePackConverterMetadata;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Renrano.Data.DesignPersistence.Schema.V1;
-using Renrano.Data.Dto;
 using System.Runtime.CompilerServices;
-using Renrano.Data.Base;
 using Renrano.Data.Interface;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1

@@ -8,7 +8,9 @@ using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Data.Interface;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Debug;
-using Renrano.Utility.Extensions;
+using MessagePackSerializeSchemaExportLayerSet = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaExportLayerSet;
+using MessagePackSerializeSchemaPcbExportLayerSetting = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaPcbExportLayerSetting;
+using MessagePackSerializeSchemaPcbImageKey = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaPcbImageKey;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

@@ -6,7 +6,6 @@ using Renrano.Utility;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 using Renrano.Utility.Collection;
-using Renrano.Utility.CSV;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {

@@ -4,13 +4,12 @@ using System.Text;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Data.Interface;
-using Renrano.Data.Table.ADF;
-using Renrano.Data.DesignPersistence.Converter.V1.ADF;
 using Renrano.Data.DesignPersistence.Schema.V1;
-using Schema = Renrano.Data.DesignPersistence.Schema.V1;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {
+    // Declared inside the namespace so that it is found before the namespace Renrano.Data.DesignPersistence.Schema.
+    using Schema = Renrano.Data.DesignPersistence.Schema.V1;
     public partial class SchemaDataClonableEntityConverter : ISchemaConverter<Schema.MessagePackSerializeSchemaDataClonableEntity, DataClonableEntityDto>
     {
         #region Conversion

@@ -1,7 +1,6 @@
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {
     using System.Linq;
-    using DataTransferObject;
     using Interface;
     using Schema.V1;
     using Utility.Collection;

@@ -1,9 +1,9 @@
-using Renrano.ApplicationServiceLayer.Settings.Command;
 using System.Collections.ObjectModel;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.DesignPersistence.Converter.V1;
 using System;
 using System.Linq;
+using System.Numerics;
 using Renrano.Utility;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1

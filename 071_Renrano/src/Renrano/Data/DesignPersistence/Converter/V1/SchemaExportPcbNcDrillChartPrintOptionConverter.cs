@@ -1,4 +1,3 @@
-using Renrano.ApplicationServiceLayer.Settings.Command;
 using System.Linq;
 using System.Printing;
 using Renrano.Data.DesignPersistence.Schema.V1;

@@ -1,7 +1,6 @@
 using System.Linq;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
-using QMessagePackConverterMetadata = Renrano.Data.Interface.QMessagePackConverterMetadata;
 using Renrano.Data.PCB;
 using Renrano.Utility.Collection;
 

@@ -1,4 +1,3 @@
-using Renrano.ApplicationServiceLayer.Settings.Command;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.DesignPersistence.Converter.V1;
 

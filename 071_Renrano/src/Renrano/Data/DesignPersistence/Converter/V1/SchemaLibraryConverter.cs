@@ -5,9 +5,7 @@ using System.Text;
 using Renrano.Data.Web;
 using Renrano.Data.DesignPersistence;
 using Renrano.Data.DesignPersistence.Schema.V1;
-using Renrano.Data.Loader;
 using Renrano.Data.Interface;
-using Renrano.Data.Builder;
 using Renrano.Utility;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1

@@ -10,12 +10,14 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Runtime.Serialization;
 using Renrano.Data.DesignPersistence.Converter.V1;
+using MessagePackSerializeSchemaBatchCommonSetting = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaBatchCommonSetting;
+using MessagePackSerializeSchemaBatchExportSettingCollection = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaBatchExportSettingCollection;
 
 namespace Renrano.Data.DesignPersistence.Converter.V2 {
     /// <summary>
     /// Registered as the version 2 converter for a single batch export setting group.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadataAttribute(SchemaType.MPackBatchExportSettingCollect, 2)]
+    [Renrano.Data.QMessagePackConverterMetadataAttribute(SchemaType.MPackBatchExportSettingCollect, 2)]
     public class SchemaBatchExportSettingCollectionConverter : ISchemaConverter<MessagePackSerializeSchemaBatchExportSettingCollection, BatchExportSettingCollectionDto> {
 
         /// <summary>

@@ -10,13 +10,15 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Runtime.Serialization;
 using Renrano.Data.DesignPersistence.Converter.V1;
+using MessagePackSerializeSchemaBatchExportSetting = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaBatchExportSetting;
+using MessagePackSerializeSchemaBatchExportSettingCollection = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaBatchExportSettingCollection;
 
 namespace Renrano.Data.DesignPersistence.Converter.V2 {
     /// <summary>
     /// Registered as the version 2 converter for the whole batch export setting, which holds a list
     /// of named groups.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadataAttribute(SchemaType.MPackBatchExportSetting, 2)]
+    [Renrano.Data.QMessagePackConverterMetadataAttribute(SchemaType.MPackBatchExportSetting, 2)]
     public class SchemaBatchExportSettingConverter : ISchemaConverter<MessagePackSerializeSchemaBatchExportSetting, BatchSettingDto> {
 
         /// <summary>

@@ -5,6 +5,7 @@ using Renrano.Runtime.Serialization;
 using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.PCB;
+using MessagePackSerializeSchemaDrcClearance = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaDrcClearance;
 
 namespace Renrano.Data.DesignPersistence.Converter.V2 {
     /// <summary>

@@ -10,7 +10,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V2 {
     /// <summary>
     /// Registered as the version 2 converter for export layer selections.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadataAttribute(SchemaType.MPackExportLayers, 2)]
+    [Renrano.Data.QMessagePackConverterMetadataAttribute(SchemaType.MPackExportLayers, 2)]
     public class SchemaExportLayersConverter : ISchemaConverter<MessagePackSerializeSchemaExportLayers, ExportLayersDto> {
 
         public MessagePackSerializeSchemaExportLayers Convert(ExportLayersDto dto) {

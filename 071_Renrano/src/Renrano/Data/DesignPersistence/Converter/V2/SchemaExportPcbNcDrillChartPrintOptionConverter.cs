@@ -3,6 +3,7 @@ using Renrano.Data.DesignPersistence.Schema;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Data.Interface;
+using MessagePackSerializeSchemaExportPcbNcDrillChartPrintOption = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaExportPcbNcDrillChartPrintOption;
 
 namespace Renrano.Data.DesignPersistence.Converter.V2
 {

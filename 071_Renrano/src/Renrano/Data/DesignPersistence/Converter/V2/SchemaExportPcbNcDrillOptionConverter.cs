@@ -11,7 +11,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V2
     /// <summary>
     /// Registers this class as the converter for drill data export settings at schema version 2.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingPcbNcDrill, 2)]
+    [Renrano.Data.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingPcbNcDrill, 2)]
     public class SchemaExportPcbNcDrillOptionConverter
         : Renrano.Data.Interface.ISchemaConverter<Schema.V2.MessagePackSerializeSchemaExportPcbNcDrillOption, ExportPcbNcDrillOptionDto>,
           Renrano.Data.Interface.ISchemaConverter

@@ -10,7 +10,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V2
     /// <summary>
     /// Registers this class as the converter for netlist export settings at schema version 2.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingPcbNetList, 2)]
+    [Renrano.Data.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingPcbNetList, 2)]
     public class SchemaExportPcbNetListOptionConverter
         : Renrano.Data.Interface.ISchemaConverter<Schema.V2.MessagePackSerializeSchemaExportPcbNetListOption, ExportPcbNetListOptionDto>,
           Renrano.Data.Interface.ISchemaConverter

@@ -11,7 +11,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V2
     /// Registers this class as the converter for 3D model export settings at schema version 2; the
     /// setting fields are flattened into the outer record.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingPcbStep, 2)]
+    [Renrano.Data.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingPcbStep, 2)]
     public class SchemaExportPcbStepOptionConverter
         : Renrano.Data.Interface.ISchemaConverter<Schema.V2.MessagePackSerializeSchemaExportPcbStepOption, ExportPcbStepOptionDto>,
           Renrano.Data.Interface.ISchemaConverter

@@ -8,6 +8,7 @@ using Renrano.Data.DesignPersistence.Converter.V1;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Soap;
 using Renrano.Data.Interface;
+using MessagePackSerializeSchemaSchPrinterSettingData = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaSchPrinterSettingData;
 
 namespace Renrano.Data.DesignPersistence.Converter.V2
 {
@@ -15,7 +16,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V2
     /// Registers this class as the converter for schematic print export settings at schema version
     /// 2; the stored Version field written below must stay 2 to match.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingSchPrint, 2)]
+    [Renrano.Data.QMessagePackConverterMetadata(Data.Interface.SchemaType.MPackExportSettingSchPrint, 2)]
     public class SchemaExportSchematicsPrintOptionConverter
         : Renrano.Data.Interface.ISchemaConverter<Schema.V2.MessagePackSerializeSchemaExportSchematicsPrintOption, ExportSchematicsPrintOptionDto>,
           Renrano.Data.Interface.ISchemaConverter

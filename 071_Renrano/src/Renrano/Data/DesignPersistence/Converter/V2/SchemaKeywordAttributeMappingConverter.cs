@@ -11,7 +11,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V2 {
     /// Registered as the version 2 converter for keyword attribute mappings; the write side always
     /// stamps Version 2 to match.
     /// </summary>
-    [Renrano.Data.DesignPersistence.Converter.QMessagePackConverterMetadataAttribute(SchemaType.MPackSettingKeywordAttrMapping, 2)]
+    [Renrano.Data.QMessagePackConverterMetadataAttribute(SchemaType.MPackSettingKeywordAttrMapping, 2)]
     public class SchemaKeywordAttributeMappingConverter : ISchemaConverter<MessagePackSerializeSchemaKeywordAttributeMapping, KeywordAttributeMappingDto> {
 
         /// <summary>

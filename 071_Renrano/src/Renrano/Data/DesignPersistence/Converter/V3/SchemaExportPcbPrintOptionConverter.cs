@@ -7,6 +7,7 @@ using Renrano.Data.PCB;
 using System;
 using System.Linq;
 using System.Text;
+using MessagePackSerializeSchemaExportPcbPrintOption = Renrano.Data.DesignPersistence.Schema.V3.MessagePackSerializeSchemaExportPcbPrintOption;
 
 namespace Renrano.Data.DesignPersistence.Converter.V3
 {

@@ -1,13 +1,8 @@
 using System;
 using Renrano.Data.Interface;
-using Renrano.Data.Basic;
 using MessagePack;
 using MessagePack.Formatters;
 using MessagePack.Resolvers;
-using Renrano.Data.Struct;
-using Renrano.Data.Type;
-using Renrano.Data.Attributes.Basic;
-using Renrano.Data.Struct.ClassExtensions;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

@@ -1,4 +1,3 @@
-using Renrano.Data.DesignPersistence.Schema.Interface;
 using Utf8Json;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1

@@ -1,5 +1,4 @@
 using Renrano.Data.DesignPersistence.Schema;
-using Renrano.Data.Docking.Attribute;
 using Utf8Json;
 using MessagePack;
 

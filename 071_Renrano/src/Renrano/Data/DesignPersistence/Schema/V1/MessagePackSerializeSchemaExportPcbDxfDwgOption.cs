@@ -1,6 +1,5 @@
 using MessagePack;
 using Renrano.Data.Interface;
-using Renrano.Utility.Serialize.MessagePack.Formatter;
 using System;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1

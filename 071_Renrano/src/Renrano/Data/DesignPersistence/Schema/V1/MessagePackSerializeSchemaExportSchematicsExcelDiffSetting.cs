@@ -4,7 +4,6 @@
 using System;
 
 // PROPRIETARY
-using Renrano.Type.Serialization;
 using Renrano.Utility;
 
 #endregion Default

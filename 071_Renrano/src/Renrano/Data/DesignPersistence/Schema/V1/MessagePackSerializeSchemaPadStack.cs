@@ -1,9 +1,6 @@
 using Utf8Json;
 using MessagePack;
-using Renrano.Data.DesignPersistence.Schema.Interface;
-using Renrano.Data.Docking.Attribute;
 using Renrano.Data.DesignPersistence.Schema.V2;
-using Renrano.Data.DesignPersistence.Schema.V1.Converter;
 using System.ComponentModel;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1

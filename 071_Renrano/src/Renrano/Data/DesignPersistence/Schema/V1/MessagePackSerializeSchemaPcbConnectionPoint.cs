@@ -1,9 +1,6 @@
 using Utf8Json;
 using MessagePack;
-using Renrano.Data.DesignPersistence.Schema.Interface;
-using Renrano.Data.Docking.Attribute;
 using static Renrano.Data.DesignPersistence.Schema.Static.MessagePackSerializeSchemaPcbEntityDocument;
-using Renrano.Data.PadStackConnecting;
 using GeometryShape = Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaGeometryShape;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1

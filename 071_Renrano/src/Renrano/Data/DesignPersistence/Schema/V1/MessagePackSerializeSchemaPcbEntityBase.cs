@@ -1,6 +1,4 @@
 using MessagePack;
-using Renrano.Data.DesignPersistence.Schema.Interface;
-using Renrano.Data.Docking.Attribute;
 using System;
 using Utf8Json;
 

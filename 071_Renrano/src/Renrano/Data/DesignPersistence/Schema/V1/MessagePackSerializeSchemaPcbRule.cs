@@ -1,6 +1,5 @@
 using MessagePack;
 using Renrano.Data.DesignPersistence.Schema.V2;
-using Renrano.Data.Utility;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

@@ -1,5 +1,4 @@
 using MessagePack;
-using Renrano.Data.DesignEntity.Settings;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

@@ -1,11 +1,5 @@
 using MessagePack;
-using Renrano.Data.DesignPersistence.Schema.Interface;
 using Utf8Json;
-using Renrano.Data.Outline;
-using Renrano.Data.DesignPersistence.Schema.V1.Converter;
-using Renrano.Data.DesignPersistence.Schema.V2.Converter;
-using Renrano.Data.Soldering;
-using Renrano.Data.PadStackConnecting;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

@@ -1,7 +1,5 @@
 using MessagePack;
 using Renrano.Data.Interface;
-using Renrano.Data.Layers;
-using Renrano.Resource.Strings;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

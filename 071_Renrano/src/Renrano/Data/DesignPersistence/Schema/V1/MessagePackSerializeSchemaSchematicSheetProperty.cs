@@ -1,7 +1,7 @@
 using MessagePack;
 using Renrano.Data.Interface;
-using Renrano.Type.SchematicSheetTag;
-using Renrano.Type.SchematicSheetType;
+using static Renrano.Type.SchematicSheetTag;
+using static Renrano.Type.SchematicSheetType;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

@@ -1,12 +1,7 @@
 using Renrano.Data.Interface;
 using MessagePack;
 using System;
-using Renrano.Type.Interface;
-using Renrano.Type.PadStackHoleItem;
-using Renrano.Data.DesignPersistence.Import;
 using static Renrano.Data.DesignPersistence.Import.FenvoDexileImplementation;
-using Renrano.Type.MAG;
-using Renrano.Data.Util;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

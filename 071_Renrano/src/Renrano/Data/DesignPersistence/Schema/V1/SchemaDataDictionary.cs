@@ -1,7 +1,6 @@
 using System;
 using MessagePack;
 using Renrano.Type;
-using Renrano.Data.PCBSerialization;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using MessagePack;
 using Renrano.Data.DesignPersistence.Schema;
-using Renrano.Data.Serializer;
-using Renrano.Data.Parts;
 using Renrano.Data.Collection;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1

@@ -1,5 +1,4 @@
 using MessagePack;
-using PCadProp;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 

@@ -1,6 +1,5 @@
 using Renrano.Data.Interface;
 using MessagePack;
-using Renrano.Type.Interface.PadStackHole;
 using System;
 
 namespace Renrano.Data.DesignPersistence.Schema.V2

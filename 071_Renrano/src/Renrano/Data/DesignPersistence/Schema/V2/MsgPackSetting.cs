@@ -1,6 +1,5 @@
 using MessagePack;
 using Renrano.Data.Interface;
-using Renrano.Type.Interface;
 
 namespace Renrano.Data.DesignPersistence.Schema.V2
 {

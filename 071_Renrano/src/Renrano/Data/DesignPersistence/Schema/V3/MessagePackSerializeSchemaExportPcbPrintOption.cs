@@ -1,8 +1,8 @@
 using MessagePack;
-using PCadProp;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.DesignPersistence.Schema.V2;
 using Renrano.Data.Interface;
+using MessagePackSerializeSchemaPcbExportSetting = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaPcbExportSetting;
 
 namespace Renrano.Data.DesignPersistence.Schema.V3
 {

@@ -1,9 +1,7 @@
 using ProtoBuf;
-using Renrano.Data.Database;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
-using Renrano.Utility.Calc.GeneralCalc;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
 using Renrano;
 using CommonOperater = Renrano.Utility.OperateHelper.CommonOperater;
-using Renrano.Utility.OperateHelper;
 using VectorHelper = Renrano.Utility.Calc.VectorHelper;
 
 namespace Renrano.Data.SchemaData.Environment.InterpolationWire

@@ -1,0 +1,138 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+
+namespace Renrano.Data
+{
+    /// <summary>
+    /// Entity that announces its property changes and forwards them to its parent chain.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "Entity", Namespace = "http://schemas.product.example/2011")]
+    [KnownType(typeof(SerializableObject))]
+    [KnownType(typeof(ClonableEntity))]
+    public class Entity : EntityBase, INotifyPropertyChanged
+    {
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        [NonSerialized]
+        private Entity parent;
+
+        protected override void ReleaseEvent()
+        {
+            this.PropertyChanged = null;
+            foreach (var prop in this.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty))
+            {
+                if (prop.PropertyType.IsPrimitive || prop.PropertyType == typeof(string))
+                    continue;
+                if (!prop.CanRead || !prop.CanWrite || prop.GetIndexParameters().Length != 0)
+                    continue;
+                if (prop.GetValue(this, null) is Entity next && !ReferenceEquals(next, this))
+                {
+                    next.ReleaseEvent();
+                }
+            }
+        }
+
+        protected override void OnBeforePropertyChanged(string propertyName, EntityBase sender)
+        {
+            parent?.OnBeforePropertyChanged(propertyName, sender);
+        }
+
+        protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
+        {
+            parent?.OnAfterPropertyChanged(propertyName, sender);
+            PropertyChanged?.Invoke(sender, new PropertyChangedEventArgs(propertyName));
+        }
+
+        public void SetParent(Entity parent)
+        {
+            this.parent = parent;
+        }
+
+        /// <summary>
+        /// The nearest ancestor (not this entity) that is a T, or null.
+        /// </summary>
+        public T GetParent<T>() where T : Entity
+        {
+            var analizer = this.parent;
+            while (analizer != null)
+            {
+                if (analizer is T result)
+                {
+                    return result;
+                }
+                analizer = analizer.parent;
+            }
+            return null;
+        }
+
+        public virtual T Clone<T>() where T : Entity
+        {
+            return CloneEntity() as T;
+        }
+
+        /// <summary>
+        /// Deep copy through the XML serialization of a ClonableEntity wrapper.
+        /// </summary>
+        private Entity CloneEntity()
+        {
+            var clone = new ClonableEntity() { AnyEntity = this };
+            using (var stream = new System.IO.MemoryStream())
+            {
+                clone.SerializeXml(stream);
+                clone.AnyEntity = null;
+                stream.Seek(0, System.IO.SeekOrigin.Begin);
+                return (SerializableObject.DeserializeXml(stream) as ClonableEntity)?.AnyEntity;
+            }
+        }
+
+        /// <summary>
+        /// Clears this object by reflection: drops subscribers, cleans nested entities and lists,
+        /// and nulls every non-primitive field of the runtime type.
+        /// </summary>
+        private void gc()
+        {
+            this.PropertyChanged = null;
+            var flags = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            foreach (var field in this.GetType().GetFields(flags))
+            {
+                if (field.IsSpecialName || field.IsInitOnly)
+                    continue;
+                var value = field.GetValue(this);
+                if (value == null)
+                    continue;
+                if (value is System.Collections.IList list && !list.IsReadOnly && !list.IsFixedSize)
+                {
+                    foreach (var item in list.OfType<Entity>().ToArray())
+                    {
+                        item.gc();
+                    }
+                    list.Clear();
+                }
+                if (value is Entity entity && !ReferenceEquals(entity, this))
+                {
+                    entity.gc();
+                }
+                if (!field.FieldType.IsPrimitive)
+                {
+                    field.SetValue(this, null);
+                }
+            }
+        }
+
+        public void GC()
+        {
+            try
+            {
+                gc();
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Renrano.Data {
+    
+    /// <summary>
+    /// One electrical rule check of ProjectEnvironmentSOLDAFEN: whether it runs and the error kind it reports.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/2011")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SOLDAFENSetting", Namespace="http://schemas.vendor.example/2011")]
+    public class SOLDAFENSetting : Renrano.Data.Entity {
+        
+        private string errorTypeField;
+        
+        private bool isEnabledField;
+        
+        public SOLDAFENSetting() {
+            this.errorTypeField = "Warning";
+            this.isEnabledField = true;
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorType {
+            get {
+                return this.errorTypeField;
+            }
+            set {
+                if (object.Equals(this.errorTypeField, value) != true) {
+                    this.OnBeforePropertyChanged("ErrorType", this);
+                    this.errorTypeField = value;
+                    this.OnAfterPropertyChanged("ErrorType", this);
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsEnabled {
+            get {
+                return this.isEnabledField;
+            }
+            set {
+                if ((this.isEnabledField.Equals(value) != true)) {
+                    this.OnBeforePropertyChanged("IsEnabled", this);
+                    this.isEnabledField = value;
+                    this.OnAfterPropertyChanged("IsEnabled", this);
+                }
+            }
+        }
+    }
+}
