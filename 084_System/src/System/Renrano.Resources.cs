@@ -142,6 +142,14 @@ namespace System
 		/// <summary>
 		/// メッセージを取得する
 		/// </summary>
+		/// <summary>
+		/// Texts that callers name by number; their table is not in the first commit, so each
+		/// answers a fixed mark made of its number and nothing is decoded.
+		/// </summary>
+		public static string Message(int id)
+		{
+			return "#" + id;
+		}
 		public static string Message(this LM.Window enumType)
 		{
 			return (LM.GetResource(enumType));

@@ -119,13 +119,13 @@ namespace Renrano.Soap.ChipOne
                 if (string.IsNullOrEmpty(sbp.syk_usr_part_nm))
                 {
                     // Each error row is a pair of the part reference and its message.
-                    lError.Add([sbp.Reference, Renrano.LM.Message(400)]);
+                    lError.Add([sbp.Reference, Renrano_.Message(400)]);
                 }
 
                 // 255文字以上のとき、検索されないので検索しない
                 else if (sbp.syk_usr_part_nm.Length > 209)
                 {
-                    lError.Add([sbp.Reference, Renrano.LM.Message(401)]);
+                    lError.Add([sbp.Reference, Renrano_.Message(401)]);
                 }
 
                 // 検索対象に追加

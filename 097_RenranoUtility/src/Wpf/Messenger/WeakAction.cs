@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 
-namespace Renrano.Utility.Wpf.Messenger
+namespace Renrano.Utility.Wpf
 {
     /// <summary>
     ///   Stores an <see cref = "Action" /> without causing a hard reference
@@ -228,7 +228,7 @@ namespace Renrano.Utility.Wpf.Messenger
     ///   to be created to the Action's owner. The owner can be garbage collected at any time.
     /// </summary>
     /// <typeparam name = "T">The type of the Action's parameter.</typeparam>
-    public class WeakAction<T> : WeakAction, Renrano.Utility.Wpf.Messenger.IExecuteWithObject
+    public class WeakAction<T> : WeakAction, IExecuteWithObject
     {
         #region Attributes
 
@@ -389,7 +389,7 @@ namespace Renrano.Utility.Wpf.Messenger
     /// </summary>
     /// <typeparam name = "T">The type of the Func's parameter.</typeparam>
     /// <typeparam name = "TResult">The type of the Func's return value.</typeparam>
-    public class WeakFunc<T, TResult> : WeakFunc<TResult>, Renrano.Utility.Wpf.Messenger.IExecuteWithObjectAndResult
+    public class WeakFunc<T, TResult> : WeakFunc<TResult>, IExecuteWithObjectAndResult
     {
         #region Attributes
 

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 
-namespace Renrano.Utility.Wpf.Messenger
+namespace Renrano.Utility.Wpf
 {
     /// <summary>
     /// Runs a stored delegate with a parameter given as object.
