@@ -1,0 +1,13 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+namespace BRepLib
+{
+    public enum FaceError
+    {
+        FaceDone,
+        NoFace,
+        NotPlanar,
+        CurveProjectionFailed,
+        ParametersOutOfRange,
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+namespace IFSelect
+{
+    public enum ReturnStatus
+    {
+        RetVoid,
+        RetDone,
+        RetError,
+        RetFail,
+        RetStop,
+    }
+}

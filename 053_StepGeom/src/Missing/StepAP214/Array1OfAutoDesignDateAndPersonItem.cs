@@ -1,0 +1,16 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace StepAP214
+{
+    [SuppressUnmanagedCodeSecurity]
+    public partial class Array1OfAutoDesignDateAndPersonItem : MMgt.TShared
+    {
+        internal Array1OfAutoDesignDateAndPersonItem(IntPtr h) : base(h)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+namespace StepElement
+{
+    public enum EnumeratedCurveElementPurpose
+    {
+        Axial,
+        YYBending,
+        ZZBending,
+        Torsion,
+        XYShear,
+        XZShear,
+        Warping,
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+namespace StepElement
+{
+    public enum Volume3dElementShape
+    {
+        Hexahedron,
+        Wedge,
+        Tetrahedron,
+        Pyramid,
+    }
+}

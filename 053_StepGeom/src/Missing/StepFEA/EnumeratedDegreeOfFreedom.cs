@@ -1,0 +1,15 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+namespace StepFEA
+{
+    public enum EnumeratedDegreeOfFreedom
+    {
+        XTranslation,
+        YTranslation,
+        ZTranslation,
+        XRotation,
+        YRotation,
+        ZRotation,
+        Warp,
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+namespace StepGeom
+{
+    public enum BSplineCurveForm
+    {
+        bscfPolylineForm,
+        bscfCircularArc,
+        bscfEllipticArc,
+        bscfParabolicArc,
+        bscfHyperbolicArc,
+        bscfUnspecified,
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in wrapper type for the native OpenCascade kernel (OCasToDotNet.dll, the host, not rebuilt): written from the callers, with only the members they call.
+
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace TopoDS
+{
+    [SuppressUnmanagedCodeSecurity]
+    public partial class CompSolid : TopoDS.Shape
+    {
+        [DllImport("OCasToDotNet.dll", EntryPoint = "TopoDS_CompSolid_Create_0")]
+        [SuppressUnmanagedCodeSecurity]
+        private static extern IntPtr TopoDS_CompSolid_Create_0();
+
+        internal CompSolid(IntPtr h) : base(h)
+        {
+        }
+
+        public CompSolid() : base(IntPtr.Zero)
+        {
+            try
+            {
+                handle = TopoDS_CompSolid_Create_0();
+            }
+            catch (SEHException)
+            {
+                throw new OpenCascade.Exception();
+            }
+            catch (AccessViolationException)
+            {
+                throw new OpenCascade.Exception("Access violation in OpenCascade");
+            }
+        }
+    }
+}
