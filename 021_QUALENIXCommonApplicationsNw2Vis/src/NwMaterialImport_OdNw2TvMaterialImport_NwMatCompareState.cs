@@ -2,10 +2,9 @@ namespace QUALENIX.CommonApplications.Nw2Visualize
 {
     using QUALENIX.CommonApplications;
     using System;
-    using QUALENIX.TD_RootIntegrated;
-    using QUALENIX.TV;
+    using QUALENIX.Kernel.TD_RootIntegrated;
     using QUALENIX.Visualize;
-    using QUALENIX.TNW_Db;
+    using QUALENIX.BimNv.TNW_Db;
 
     
     /// <summary>

@@ -1,9 +1,8 @@
 namespace QUALENIX.CommonApplications.Nw2Visualize
 {
     using QUALENIX.CommonApplications;
-    using QUALENIX.TD_RootIntegrated;
-    using QUALENIX.TV;
+    using QUALENIX.Kernel.TD_RootIntegrated;
     using QUALENIX.Visualize;
-    using QUALENIX.TNW_Db;
+    using QUALENIX.BimNv.TNW_Db;
 
 }

@@ -2,9 +2,9 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 
 /// <summary>
-/// Holds every native entry point of the OdSwig_TD_RootIntegrated_Mgd library that the wrappers of this module call, and
-/// connects native error reporting to managed exceptions before any entry point runs. Each
-/// wrapper checks SWIGPendingException right after its native call.
+/// Holds the native entry points of the OdSwig_TD_RootIntegrated_Mgd library that the wrappers of this
+/// module call, and connects native error reporting to managed exceptions before any entry
+/// point runs. Each wrapper checks SWIGPendingException right after its native call.
 /// </summary>
 partial class TD_RootIntegrated_GlobalsPINVOKE {
 

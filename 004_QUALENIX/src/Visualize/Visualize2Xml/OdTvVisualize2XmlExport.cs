@@ -61,7 +61,7 @@ public class OdTvVisualize2XmlExport : QUALENIX.Visualize.TV_Visualize.OdTvVisua
     // Native code keeps function pointers to these delegates, so they must stay reachable for as
     // long as native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdTvVisualize2XmlExport>(this);
-    System.IntPtr current_transaction_ptr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction current_transaction_ptr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   public override QUALENIX.Visualize.TV_Visualize.OdTvResult exportTo(QUALENIX.Visualize.TV_Visualize.OdTvDatabaseId tvDatabaseId, string fileName) {

@@ -1,0 +1,204 @@
+// Glue declarations derived from this module's call sites (kernel wrapper glue).
+namespace QUALENIX.FacetModeler.FacetModeler {
+
+/// <summary>
+/// Holds the native entry points of the OdSwig_FacetModeler_Mgd library that the wrappers of this
+/// module call, and connects native error reporting to managed exceptions before any entry
+/// point runs. Each wrapper checks SWIGPendingException right after its native call.
+/// </summary>
+partial class FacetModeler_GlobalsPINVOKE {
+
+  /// <summary>
+  /// Turns the errors that native code reports into managed exceptions. Native code cannot throw
+  /// across the interop boundary, so it calls one of these callbacks, which leaves the exception
+  /// pending for the wrapper to throw right after its native call.
+  /// </summary>
+  public class SWIGExceptionHelper {
+
+    public delegate void SWIGDelegate(string message);
+
+    public static void SetPendingApplicationException(string message) {
+      // Retrieve clears an exception already pending on this thread, so Set does not hit its
+      // "missed" check; the earlier one becomes the inner exception.
+      SWIGPendingException.Set(new global::System.ApplicationException(message, SWIGPendingException.Retrieve()));
+    }
+  }
+
+  public static SWIGExceptionHelper SWIGExceptionHelperInstance = new SWIGExceptionHelper();
+
+  /// <summary>
+  /// Static fields keep the delegates reachable for as long as native code holds their function
+  /// pointers.
+  /// </summary>
+  static SWIGExceptionHelper.SWIGDelegate applicationDelegate = new SWIGExceptionHelper.SWIGDelegate(SWIGExceptionHelper.SetPendingApplicationException);
+  static SWIGExceptionArgumentHelper.ExceptionArgumentDelegate argumentNullDelegate = new SWIGExceptionArgumentHelper.ExceptionArgumentDelegate(SWIGExceptionArgumentHelper.SetPendingArgumentNullException);
+  static SWIGExceptionArgumentHelper.ExceptionArgumentDelegate argumentOutOfRangeDelegate = new SWIGExceptionArgumentHelper.ExceptionArgumentDelegate(SWIGExceptionArgumentHelper.SetPendingArgumentOutOfRangeException);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="SWIGRegisterExceptionCallbacks_FacetModeler_Globals")]
+  static extern void SWIGRegisterExceptionCallbacks_FacetModeler_Globals(SWIGExceptionHelper.SWIGDelegate OdErrorDelegate, SWIGExceptionHelper.SWIGDelegate OdEdCancelDelegate, SWIGExceptionHelper.SWIGDelegate OdEdKeyword, SWIGExceptionHelper.SWIGDelegate ExceptionDelegate);
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="SWIGRegisterExceptionCallbacksArgument_FacetModeler_Globals")]
+  static extern void SWIGRegisterExceptionCallbacksArgument_FacetModeler_Globals(SWIGExceptionArgumentHelper.ExceptionArgumentDelegate ArgumentNullDelegate, SWIGExceptionArgumentHelper.ExceptionArgumentDelegate ArgumentOutOfRangeDelegate);
+
+  /// <summary>
+  /// Runs before the first use of any member, so every native call below can already report
+  /// errors through the callbacks.
+  /// </summary>
+  static FacetModeler_GlobalsPINVOKE() {
+    SWIGRegisterExceptionCallbacks_FacetModeler_Globals(applicationDelegate, applicationDelegate, applicationDelegate, applicationDelegate);
+    SWIGRegisterExceptionCallbacksArgument_FacetModeler_Globals(argumentNullDelegate, argumentOutOfRangeDelegate);
+  }
+
+  /// <summary>
+  /// Carries an exception raised by a native callback until the wrapper returns and throws it. The
+  /// slot is per thread; the counter is shared by all threads.
+  /// </summary>
+  public class SWIGPendingException {
+    [global::System.ThreadStatic]
+    private static global::System.Exception pendingException = null;
+    private static int numExceptionsPending = 0;
+    private static global::System.Object exceptionsLock = new global::System.Object();
+
+    public static bool Pending {
+      get {
+        bool pending = false;
+        if (numExceptionsPending > 0)
+          if (pendingException != null)
+            pending = true;
+        return pending;
+      }
+    }
+
+    public static void Set(global::System.Exception e) {
+      if (pendingException != null)
+        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
+      pendingException = e;
+      lock (exceptionsLock) {
+        numExceptionsPending++;
+      }
+    }
+
+    public static global::System.Exception Retrieve() {
+      global::System.Exception e = null;
+      if (numExceptionsPending > 0) {
+        if (pendingException != null) {
+          e = pendingException;
+          pendingException = null;
+          lock (exceptionsLock) {
+            numExceptionsPending--;
+          }
+        }
+      }
+      return e;
+    }
+  }
+
+  protected class SWIGExceptionArgumentHelper {
+
+    public delegate void ExceptionArgumentDelegate(string message, string paramName);
+
+    public static void SetPendingArgumentNullException(string message, string paramName) {
+      global::System.Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new global::System.ArgumentNullException(paramName, message));
+    }
+
+    public static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
+      global::System.Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new global::System.ArgumentOutOfRangeException(paramName, message));
+    }
+  }
+
+  /// <summary>
+  /// Lets native code hand strings back as managed strings; registered once with the library.
+  /// </summary>
+  protected class SWIGStringHelper {
+
+    public delegate string SWIGStringDelegate(string message);
+    static SWIGStringDelegate stringDelegate = new SWIGStringDelegate(CreateString);
+
+    [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="SWIGRegisterStringCallback_FacetModeler_Globals")]
+    public static extern void SWIGRegisterStringCallback_FacetModeler_Globals(SWIGStringDelegate stringDelegate);
+
+    static string CreateString(string cString) {
+      return cString;
+    }
+
+    static SWIGStringHelper() {
+      SWIGRegisterStringCallback_FacetModeler_Globals(stringDelegate);
+    }
+  }
+
+  static protected SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_delete_FacetModeler_Intersection")]
+  public static extern void delete_FacetModeler_Intersection(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_new_FacetModeler_Intersection__SWIG_0")]
+  public static extern global::System.IntPtr new_FacetModeler_Intersection__SWIG_0();
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_new_FacetModeler_Intersection__SWIG_1")]
+  public static extern global::System.IntPtr new_FacetModeler_Intersection__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2, double jarg3, int jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_new_FacetModeler_Intersection__SWIG_2")]
+  public static extern global::System.IntPtr new_FacetModeler_Intersection__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2, double jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_new_FacetModeler_Intersection__SWIG_3")]
+  public static extern global::System.IntPtr new_FacetModeler_Intersection__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_new_FacetModeler_Intersection__SWIG_4")]
+  public static extern global::System.IntPtr new_FacetModeler_Intersection__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_swapParams")]
+  public static extern global::System.IntPtr FacetModeler_Intersection_swapParams(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_lessParamA")]
+  public static extern bool FacetModeler_Intersection_lessParamA(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_lessParamB")]
+  public static extern bool FacetModeler_Intersection_lessParamB(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_ptPoint_set")]
+  public static extern void FacetModeler_Intersection_ptPoint_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_ptPoint_get")]
+  public static extern global::System.IntPtr FacetModeler_Intersection_ptPoint_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_dParamA_set")]
+  public static extern void FacetModeler_Intersection_dParamA_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_dParamA_get")]
+  public static extern double FacetModeler_Intersection_dParamA_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_dParamB_set")]
+  public static extern void FacetModeler_Intersection_dParamB_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_dParamB_get")]
+  public static extern double FacetModeler_Intersection_dParamB_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_eType_set")]
+  public static extern void FacetModeler_Intersection_eType_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_Intersection_eType_get")]
+  public static extern int FacetModeler_Intersection_eType_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_delete_FacetModeler_LoopImage")]
+  public static extern void delete_FacetModeler_LoopImage(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_new_FacetModeler_LoopImage")]
+  public static extern global::System.IntPtr new_FacetModeler_LoopImage();
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_LoopImage_pLoopKey_set")]
+  public static extern void FacetModeler_LoopImage_pLoopKey_set(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_LoopImage_pLoopKey_get")]
+  public static extern ulong FacetModeler_LoopImage_pLoopKey_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_LoopImage_edgeKeys_set")]
+  public static extern void FacetModeler_LoopImage_edgeKeys_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_FacetModeler_Mgd", EntryPoint="CSharp_FacetModeler_LoopImage_edgeKeys_get")]
+  public static extern global::System.IntPtr FacetModeler_LoopImage_edgeKeys_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+}
+}

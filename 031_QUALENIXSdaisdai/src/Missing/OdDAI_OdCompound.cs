@@ -1,0 +1,56 @@
+// Missing from the first commit: written from its callers in this part, in the wrapper form of the
+// part's other classes (each member calls the module's glue class).
+namespace QUALENIX.Sdai.sdai {
+
+public class OdDAI_OdCompound : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDAI_OdCompound(global::System.IntPtr cPtr, bool cMemoryOwn) : base(sdai_GlobalsPINVOKE.OdDAI_OdCompound_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(OdDAI_OdCompound obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          sdai_GlobalsPINVOKE.delete_OdDAI_OdCompound(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public virtual void compose() {
+    sdai_GlobalsPINVOKE.OdDAI_OdCompound_compose(swigCPtr);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual bool isPersistent() {
+    bool ret = sdai_GlobalsPINVOKE.OdDAI_OdCompound_isPersistent(swigCPtr);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub id() {
+    global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdDAI_OdCompound_id(swigCPtr);
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(cPtr, false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual global::QUALENIX.Sdai.sdai.OdStepFile owningStepFile() {
+    global::QUALENIX.Sdai.sdai.OdStepFile ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdStepFile>(sdai_GlobalsPINVOKE.OdDAI_OdCompound_owningStepFile(swigCPtr), false, true);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+}

@@ -1,0 +1,21 @@
+// Missing from the first commit: written from its callers in this part, in the wrapper form of the
+// part's other classes (each member calls the module's glue class).
+namespace QUALENIX.Sdai.sdai {
+
+public class SWIGTYPE_p_p_OdDAI__OdDAIObjectSDAI {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  public SWIGTYPE_p_p_OdDAI__OdDAIObjectSDAI(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_p_OdDAI__OdDAIObjectSDAI() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_p_OdDAI__OdDAIObjectSDAI obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,53 @@
+// Missing from the first commit: written from its callers in this part, in the wrapper form of the
+// part's other classes (each member calls the module's glue class).
+namespace QUALENIX.Kernel.SoftwareRendering2D {
+
+public class OdSrRecord : global::System.IDisposable {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdSrRecord(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(OdSrRecord obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdSrRecord() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SoftwareRendering2D_GlobalsPINVOKE.delete_OdSrRecord(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
+  public virtual void play(global::QUALENIX.Kernel.SoftwareRendering2D.OdSrFrameContext context) {
+    SoftwareRendering2D_GlobalsPINVOKE.OdSrRecord_play(swigCPtr, global::QUALENIX.Kernel.SoftwareRendering2D.OdSrFrameContext.getCPtr(context));
+    if (SoftwareRendering2D_GlobalsPINVOKE.SWIGPendingException.Pending) throw SoftwareRendering2D_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual ulong recordSize() {
+    ulong ret = SoftwareRendering2D_GlobalsPINVOKE.OdSrRecord_recordSize(swigCPtr);
+    if (SoftwareRendering2D_GlobalsPINVOKE.SWIGPendingException.Pending) throw SoftwareRendering2D_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+}

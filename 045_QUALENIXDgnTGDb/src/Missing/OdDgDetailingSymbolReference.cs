@@ -1,0 +1,44 @@
+// Missing from the first commit: written from its callers in this part, in the wrapper form of the
+// part's other classes (each member calls the module's glue class).
+namespace QUALENIX.Dgn.TG_Db {
+
+public class OdDgDetailingSymbolReference : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDgDetailingSymbolReference(global::System.IntPtr cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgDetailingSymbolReference_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(OdDgDetailingSymbolReference obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TG_Db_GlobalsPINVOKE.delete_OdDgDetailingSymbolReference(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public virtual int getType() {
+    int ret = TG_Db_GlobalsPINVOKE.OdDgDetailingSymbolReference_getType(swigCPtr);
+    if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual byte getTypeByte() {
+    byte ret = TG_Db_GlobalsPINVOKE.OdDgDetailingSymbolReference_getTypeByte(swigCPtr);
+    if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+}

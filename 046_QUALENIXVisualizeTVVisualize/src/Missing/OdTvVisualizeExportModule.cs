@@ -1,0 +1,59 @@
+// Missing from the first commit: written from its callers in this part, in the wrapper form of the
+// part's other classes (each member calls the module's glue class).
+namespace QUALENIX.Visualize.TV_Visualize {
+
+public class OdTvVisualizeExportModule : global::System.IDisposable {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdTvVisualizeExportModule(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(OdTvVisualizeExportModule obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdTvVisualizeExportModule() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TV_Visualize_GlobalsPINVOKE.delete_OdTvVisualizeExportModule(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
+  public virtual OdTvVisualizeExport getVisualizeExporter() {
+    global::System.IntPtr cPtr = TV_Visualize_GlobalsPINVOKE.OdTvVisualizeExportModule_getVisualizeExporter(swigCPtr);
+    OdTvVisualizeExport ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdTvVisualizeExport(cPtr, false);
+    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void initApp() {
+    TV_Visualize_GlobalsPINVOKE.OdTvVisualizeExportModule_initApp(swigCPtr);
+    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void uninitApp() {
+    TV_Visualize_GlobalsPINVOKE.OdTvVisualizeExportModule_uninitApp(swigCPtr);
+    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+}
