@@ -8,7 +8,7 @@ namespace Renrano.OccConverter.Occ
     /// Shortcut constructors, conversions and aggregates over the Occ.Geom types. Most sequence
     /// methods return deferred LINQ queries that run again on every enumeration.
     /// </summary>
-    public static class GeomUT
+    public static partial class GeomUT
     {
         public static readonly Angle Angle000 = Angle.Deg000;
         public static readonly Angle Angle045 = Angle.Deg045;

@@ -7,7 +7,7 @@ using System.Security;
 namespace Geom
 {
     [SuppressUnmanagedCodeSecurity]
-    public partial class Circle : MMgt.TShared
+    public partial class Circle : Conic
     {
         internal Circle(IntPtr h) : base(h)
         {

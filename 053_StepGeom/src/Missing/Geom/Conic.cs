@@ -7,7 +7,7 @@ using System.Security;
 namespace Geom
 {
     [SuppressUnmanagedCodeSecurity]
-    public partial class Conic : MMgt.TShared
+    public partial class Conic : Curve
     {
         internal Conic(IntPtr h) : base(h)
         {

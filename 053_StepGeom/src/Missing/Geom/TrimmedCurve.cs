@@ -7,7 +7,7 @@ using System.Security;
 namespace Geom
 {
     [SuppressUnmanagedCodeSecurity]
-    public partial class TrimmedCurve : MMgt.TShared
+    public partial class TrimmedCurve : Curve
     {
         internal TrimmedCurve(IntPtr h) : base(h)
         {

@@ -6,7 +6,7 @@ using System.ComponentModel;
 namespace Renrano.OccConverter.Occ.Core
 {
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class Array<T> : BreathObject, IArray<T>
+    public class Array<T> : BreathObject, IArray<T>, IMemorable
     {
         private T[] _array;
         private Memorable<Memento<T>> _memorable;

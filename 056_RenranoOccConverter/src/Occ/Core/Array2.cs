@@ -5,7 +5,7 @@ using System.Collections;
 namespace Renrano.OccConverter.Occ.Core
 {
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class Array2<T> : BreathObject, IArray2<T>
+    public class Array2<T> : BreathObject, IArray2<T>, IMemorable
     {
         private T[,] _array;
         #region .ctor

@@ -6,7 +6,7 @@ namespace Renrano.OccConverter.Occ.Core
     /// Node of the entry tree. Its id is unique only among its siblings, and the chain of ids from
     /// the top forms its path.
     /// </summary>
-    class Entry : BreathObject, IEntry
+    class Entry : BreathObject, IEntry, IMemorable
     {
         private class Backup : Occ.Core.Backup<Entry>
         {

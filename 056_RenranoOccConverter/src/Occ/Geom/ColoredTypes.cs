@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Renrano.Numerics;
 using Renrano.Occ;
 
 namespace Renrano.OccConverter.Occ.Geom

@@ -1,5 +1,4 @@
 using System;
-using Renrano.Numerics;
 using Renrano.Occ;
 
 namespace Renrano.OccConverter.Occ.Geom

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using OpenCascade.Common;
 
 namespace Renrano.OccConverter.Occ.Geom
 {

@@ -1,29 +1,12 @@
-using NCollection = OpenCascade6.NCollection;
-using gp = OpenCascade6.gp;
-using TDocStd = OpenCascade6.TDocStd;
-using TDataStd = OpenCascade6.TDataStd;
-using TopTools = OpenCascade6.TopTools;
-using TNaming = OpenCascade6.TNaming;
-using BRepGProp = OpenCascade6.BRepGProp;
-using OpenCascade6.Utils;
 using Renrano.OccConverter.Occ;
-using Renrano.OccConverter.Occ.Airs.Tools;
 using Renrano.OccConverter.Occ.Core;
 using Renrano.OccConverter.Occ.Geom;
-using Renrano.OccConverter.Occ.Parameter;
-using Renrano.OccConverter.Occ.Query;
 using Renrano.OccConverter.Occ.Spatial;
-using Renrano.OccConverter.Spatial.Interface;
-using Renrano.OccConverter.Spatial.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using TDF = OpenCascade6.TDF;
-using TopLoc = OpenCascade6.TopLoc;
-using TopoDS = OpenCascade6.TopoDS;
-using XCAFDoc = OpenCascade6.XCAFDoc;
 
 
 namespace Renrano.OccConverter.Spatial.Entities
@@ -31,7 +14,7 @@ namespace Renrano.OccConverter.Spatial.Entities
     /// <summary>
     /// 				ISTEP_Model ADT
     /// </summary>
-    class STEP_Model : Storage<Triangle>, ISTEP_Model
+    class STEP_Model : Storage<Triangle>, ISTEP_Model, IMemorable
     {
         #region Properties
         [Category("Boundary")]
@@ -169,7 +152,7 @@ namespace Renrano.OccConverter.Spatial.Entities
         internal STEP_Model(ISTEP_Element parent, TDF.Label instancedLabel) : this(parent)
         {
             InstancedLabel = instancedLabel;
-            ColoredLabel = instancedLabel.GetReferredColorEx(XCAFDoc.ColorType.ColorSurf);
+            ColoredLabel = instancedLabel.GetReferredColorEx(XCAFDoc.ColorType.ColorType_Surface);
             _color = ColoredLabel.GetColorEx().ToDrawingColor();
             // The starting colour is recorded as the unchanged colour.
             _color_bk = _color;

@@ -8,6 +8,7 @@ namespace Renrano.OccConverter.Spatial.Entities
     using Occ = Renrano.OccConverter.Occ;
     using XCAFDoc;
     using TopLoc;
+    using Location = XCAFDoc.Location;
     using Geom = Renrano.OccConverter.Occ.Geom;
     using Core = Renrano.OccConverter.Occ.Core;
 

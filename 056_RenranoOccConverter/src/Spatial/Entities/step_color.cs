@@ -2,6 +2,7 @@ namespace Renrano.OccConverter.Spatial.Entities
 {
     using System.Collections.Generic;
     using System.Drawing;
+    using Color = System.Drawing.Color;
     using Core = Renrano.OccConverter.Occ.Core;
     using Occ = Renrano.OccConverter.Occ ;
     using TDF;

@@ -14,7 +14,7 @@ namespace Renrano.OccConverter.Spatial.Entities
     /// <summary>
     /// Step文書
     /// </summary>
-    public class STEP_Document : Core.BreathObject, Core.IMemorable, ISTEP_Document
+    public class STEP_Document : Core.BreathObject, Core.IMemorable, Core.IBuild, ISTEP_Document
     {
         private Geom.CodSys3d      _codsys = Geom.CodSys3d.Unit;
         private bool               _visible = false;

@@ -5,7 +5,7 @@ namespace Renrano.OccConverter.Occ.Core.Storages
     /// must stay in order, with none added or removed.
     /// </summary>
     [StorageBlock]
-    unsafe struct Block_Double : IBlock<double>, IBlock
+    unsafe partial struct Block_Double : IBlock<double>, IBlock
     {
         #region Auto-Generated Fields
 

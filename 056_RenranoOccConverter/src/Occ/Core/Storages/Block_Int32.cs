@@ -7,7 +7,7 @@ namespace Renrano.OccConverter.Occ.Core.Storages
     /// must stay in order, with none added or removed.
     /// </summary>
     [StorageBlock]
-    unsafe struct Block_Int32 : IBlock<Int32>, IBlock
+    unsafe partial struct Block_Int32 : IBlock<Int32>, IBlock
     {
         #region Auto-Generated Fields
 

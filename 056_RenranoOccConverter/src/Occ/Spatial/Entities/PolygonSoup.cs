@@ -3,7 +3,6 @@ namespace Renrano.OccConverter.Occ.Spatial.Entities
     using System.ComponentModel;
     using Core;
     using Geom;
-    using Utility;
 
 
     /// <summary>
@@ -37,7 +36,7 @@ namespace Renrano.OccConverter.Occ.Spatial.Entities
 
         public int Put(params Point3d[] polygon)
         {
-            return Put(Factory.CreatePolygon(polygon));
+            return Put(Spatial.Factory.CreatePolygon(polygon));
         }
 
 
@@ -56,7 +55,7 @@ namespace Renrano.OccConverter.Occ.Spatial.Entities
 
         static IPolygon Transform(IPolygon polygon, System.Func<Point3d, Point3d> transform)
         {
-            return Factory.CreatePolygon(polygon.Vertices.MakeArray(polygon.VertexCount, p => transform(p)));
+            return Spatial.Factory.CreatePolygon(polygon.Vertices.MakeArray(polygon.VertexCount, p => transform(p)));
         }
 
 

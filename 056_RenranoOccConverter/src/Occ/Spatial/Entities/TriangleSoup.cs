@@ -4,7 +4,6 @@ namespace Renrano.OccConverter.Occ.Spatial.Entities
     using System.Linq;
     using Core;
     using Geom;
-    using Utility;
 
 
     /// <summary>
