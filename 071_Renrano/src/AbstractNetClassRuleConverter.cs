@@ -8,6 +8,7 @@ using System;
 using System.Linq;
 using Renrano.Data.DesignPersistence.Schema;
 using Renrano.Utility.Debug;
+using Renrano.Data.DesignPersistence;
 
 /// <summary>
 /// ネットクラスルールのコンバータ
@@ -56,7 +57,7 @@ internal sealed class AbstractNetClassRuleConverter : ISchemaInnerConverter<Mess
             return new MessagePackSerializeSchemaAbstractNetClassRule()
             {
                 Version = 1,
-                Class = item.Class?.Select(NetClassConverter.Instance().Convert).ToArray(),
+                Class = item.Class?.Select(NetClassConverter.Instance.Convert).ToArray(),
                 Assign = item.Assign?.Select(DrcSettingAssignConverter.GetInstance().Convert).ToArray(),
             };
         }

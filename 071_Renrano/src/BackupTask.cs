@@ -5,6 +5,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
 using Renrano.Utility.Cache;
+using Project = Renrano.Data.Project;
 
 internal sealed class BackupTask : IDataTransactionHost
 {

@@ -27,7 +27,7 @@ internal sealed class BatchCommonSettingConverter
 	{
 		if (item == null) return new Force.BatchCommonSettingItem();
 		// V2 keeps the layer stack as a structured object, so no XML parsing is needed here.
-		return new Force.BatchCommonSettingItem(new LayerStackModel(new Renrano.Data.DesignPersistence.Converter.V1.SchemaLayerStackConverter().Convert(item.LayerStack)),
+		return new Force.BatchCommonSettingItem(new LayerStackModel(new Renrano.Data.DesignPersistence.Converter.V2.SchemaLayerStackConverter().Convert(item.LayerStack)),
 												item.Nodes.Where(w => w != null).Select(s => new BatchExportDirectoryConverter().Convert(s)));
 	}
 
@@ -39,7 +39,7 @@ internal sealed class BatchCommonSettingConverter
         {
             Version = 2,
             Nodes = item.Directories.Select(s => new BatchExportDirectoryConverter().Convert(s)).ToArray(),
-            LayerStack = new Renrano.Data.DesignPersistence.Converter.V1.SchemaLayerStackConverter().Convert(new LayerStackDto(item.LayerSetting)),
+            LayerStack = new Renrano.Data.DesignPersistence.Converter.V2.SchemaLayerStackConverter().Convert(new LayerStackDto(item.LayerSetting)),
         };
     }
 

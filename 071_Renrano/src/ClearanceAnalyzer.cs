@@ -89,7 +89,7 @@ internal sealed class ClearanceAnalyzer
 		}
 		// Every end point must already be in the builder before Build, so the built area covers
 		// all the points added below.
-		PCBDivisionedSpaceClearance result = new PCBDivisionedSpaceClearance(is_loop: false, builder.Build(), _tolerance);
+		PCBDivisionedSpaceClearance result = new PCBDivisionedSpaceClearance(false, builder.Build(), _tolerance);
 		for (int i = 0; i < points.Count; i++)
 		{
 			PointLClass p = points[i];

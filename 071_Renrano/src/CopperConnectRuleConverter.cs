@@ -2,6 +2,7 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using System.Linq;
+using Renrano.Data.DesignPersistence;
 
 internal sealed class CopperConnectRuleConverter : ISchemaInnerConverter<MessagePackSerializeSchemaCopperConnectRule, CopperConnectRule>, ISchemaConverter
 {
@@ -29,7 +30,7 @@ internal sealed class CopperConnectRuleConverter : ISchemaInnerConverter<Message
             // OfType drops any null results, so the saved Setting array holds only non-null
             // entries and can be shorter than the model list.
             rlrrv1.Setting = item.Setting?.Select(CopperConnectSettingConverter.GetInstance().Convert).OfType<MessagePackSerializeSchemaCopperConnectSetting>().ToArray();
-            rlrrv1.Class = item.Class?.Select(NetClassConverter.Instance().Convert)?.ToArray();
+            rlrrv1.Class = item.Class?.Select(NetClassConverter.Instance.Convert)?.ToArray();
             rlrrv1.Assign = item.Assign?.Select(DrcSettingAssignConverter.GetInstance().Convert).ToArray();
 
             return rlrrv1;
@@ -54,7 +55,7 @@ internal sealed class CopperConnectRuleConverter : ISchemaInnerConverter<Message
             rlr.Setting = new Renrano.Utility.Collection.RaiseEventList<CopperConnectSetting>(item.Setting?.Select(CopperConnectSettingConverter.GetInstance().Convert) ?? Enumerable.Empty<CopperConnectSetting>());
             // As with route length rules, missing arrays read back as empty lists, so a null list
             // written out returns as empty.
-            rlr.Class = new Renrano.Utility.Collection.RaiseEventList<NetClass>(item.Class?.Select(NetClassConverter.Instance().Convert) ?? Enumerable.Empty<NetClass>());
+            rlr.Class = new Renrano.Utility.Collection.RaiseEventList<NetClass>(item.Class?.Select(NetClassConverter.Instance.Convert) ?? Enumerable.Empty<NetClass>());
             rlr.Assign = new Renrano.Utility.Collection.RaiseEventList<DRCSettingAssign>(item.Assign?.Select(DrcSettingAssignConverter.GetInstance().Convert) ?? Enumerable.Empty<DRCSettingAssign>());
 
             return rlr;

@@ -1,5 +1,6 @@
 using Renrano.Data;
 using Renrano.Soap;
+using Renrano.Soap.Force;
 
 internal sealed class CpmFileTypeConverter
 {

@@ -48,7 +48,7 @@ internal sealed class DataCommitter
                                     // The origin-model section wraps the save only when
                                     // SaveableBinaryStore_self is present; otherwise the same save
                                     // runs without it.
-                                    using (SQLite.CreateSection_UseOriginModel())
+                                    using (Renrano.Data.IO.SQLite.CreateSection_UseOriginModel())
                                     {
                                         this._io.Save(h, h.SaveableBinaryStore_self, h.SaveableBinaryStore_body, h.SaveableBinaryStore_ex_models);
                                     }

@@ -9,9 +9,9 @@ internal sealed class DimensionCalculator {
     public static void ApplySymbolDefaults(AbstractData data) {
         // mm and inch headers round to 0.1; any other unit rounds to 2 mil converted into mm.
         UnitType main_unit = data.Component.Hedder.UnitWrap;
-        switch (main_unit) {
-            case UnitType.mm:
-            case UnitType.inch:
+        switch (main_unit.ToBitType()) {
+            case UnitType.BitType.mm:
+            case UnitType.BitType.inch:
                 {
                     data.Global.GetActiveDrafting().CyRnd = 0.1;
                 } break;
@@ -83,41 +83,41 @@ internal sealed class DimensionCalculator {
     {
         // Unit pairs not listed, including the same unit on both sides, return the value
         // unchanged.
-        switch ( fromUnit )
+        switch ( fromUnit.ToBitType() )
         {
-            case UnitType.mm:
-                switch ( toUnit )
+            case UnitType.BitType.mm:
+                switch ( toUnit.ToBitType() )
                 {
-                    case UnitType.mil:
+                    case UnitType.BitType.mil:
                         baseValue = UnitConverterD.Mm2Mil( baseValue );
                         break;
-                    case UnitType.inch:
+                    case UnitType.BitType.inch:
                         baseValue = UnitConverterD.Mm2Inch( baseValue );
                         break;
                     default:
                         break;
                 }
                 break;
-            case UnitType.mil:
-                switch ( toUnit )
+            case UnitType.BitType.mil:
+                switch ( toUnit.ToBitType() )
                 {
-                    case UnitType.mm:
+                    case UnitType.BitType.mm:
                         baseValue = UnitConverterD.Mil2Mm( baseValue );
                         break;
-                    case UnitType.inch:
+                    case UnitType.BitType.inch:
                         baseValue = UnitConverterD.Mil2Inch( baseValue );
                         break;
                     default:
                         break;
                 }
                 break;
-            case UnitType.inch:
-                switch ( toUnit )
+            case UnitType.BitType.inch:
+                switch ( toUnit.ToBitType() )
                 {
-                    case UnitType.mm:
+                    case UnitType.BitType.mm:
                         baseValue = UnitConverterD.Inch2Mm( baseValue );
                         break;
-                    case UnitType.mil:
+                    case UnitType.BitType.mil:
                         baseValue = UnitConverterD.Inch2Mil( baseValue );
                         break;
                     default:

@@ -4,6 +4,7 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Utility.Collection;
+using Renrano.Data.DesignPersistence;
 
 /// <summary>
 /// Stateless converter shared through one instance; every overload maps null to null, and in the
@@ -26,7 +27,7 @@ internal sealed class ElectricalClearanceRuleConverter : ISchemaInnerConverter<M
             Setting = item.Setting?.Select(ElectricalClearanceSettingConverter.GetInstance().Convert)
                 .ToArray()!,
             DifferentClassAssign = item.DifferentClassAssign?.Select(Convert).ToArray(),
-            Class = item.Class?.Select(NetClassConverter.Instance().Convert).ToArray()!,
+            Class = item.Class?.Select(NetClassConverter.Instance.Convert).ToArray()!,
             Assign = item.Assign?.Select(DrcSettingAssignConverter.GetInstance().Convert).ToArray()!
         };
     }
@@ -48,7 +49,7 @@ internal sealed class ElectricalClearanceRuleConverter : ISchemaInnerConverter<M
                 ?.Select(Convert)
                 ?? Array.Empty<ElectricalClearanceRuleDifferentClassAssign>()),
             Class = new RaiseEventList<NetClass>(item.Class
-                ?.Select(NetClassConverter.Instance().Convert)
+                ?.Select(NetClassConverter.Instance.Convert)
                 ?? Array.Empty<NetClass>()),
             Assign = new RaiseEventList<DRCSettingAssign>(item.Assign
                 ?.Select(DrcSettingAssignConverter.GetInstance().Convert)

@@ -25,7 +25,7 @@ sealed class ErrorDataDictionaryConverter : ISchemaInnerConverter<MessagePackSer
             return new MessagePackSerializeSchemaPcbErrorDataDictionary
             {
                 Version = 1,
-                DrcData = item.DrcData,
+                DrcData = item.drc,
                 DrcErrorDatas = item.DrcErrorDatas?.Select(v => AbstractErrorDataConverter.Instance().Convert(v)).ToArray(),
                 DrcIsVisibleApproved = item.DrcIsVisibleApproved,
                 DrcIsVisibleUnsupported = item.DrcIsVisibleUnsupported,
@@ -36,7 +36,7 @@ sealed class ErrorDataDictionaryConverter : ISchemaInnerConverter<MessagePackSer
                 DrcNotice = item.DrcNotice,
                 DrcUpdateDate = item.DrcUpdateDate,
                 
-                MrcData = item.MrcData,
+                MrcData = item.mrc,
                 MrcErrorDatas = item.MrcErrorDatas?.Select(v => AbstractErrorDataConverter.Instance().Convert(v)).ToArray(),
                 MrcIsVisibleApproved = item.MrcIsVisibleApproved,
                 MrcIsVisibleUnsupported = item.MrcIsVisibleUnsupported,
@@ -47,7 +47,7 @@ sealed class ErrorDataDictionaryConverter : ISchemaInnerConverter<MessagePackSer
                 MrcNotice = item.MrcNotice,
                 MrcUpdateDate = item.MrcUpdateDate,
 
-                FrcData = item.FrcData,
+                FrcData = item.frc,
                 FrcErrorDatas = item.FrcErrorDatas?.Select(v => AbstractErrorDataConverter.Instance().Convert(v)).ToArray(),
                 FrcIsVisibleApproved = item.FrcIsVisibleApproved,
                 FrcIsVisibleUnsupported = item.FrcIsVisibleUnsupported,
@@ -86,7 +86,7 @@ sealed class ErrorDataDictionaryConverter : ISchemaInnerConverter<MessagePackSer
         {
             return new ErrorDataDictionary
             {
-                DrcData = item.DrcData,
+                drc = item.DrcData,
                 DrcErrorDatas = new RaiseEventList<AbstractErrorData>(item.DrcErrorDatas?.Select(v => AbstractErrorDataConverter.Instance().Convert(v)) ?? Enumerable.Empty<AbstractErrorData>()),
                 DrcIsVisibleApproved = item.DrcIsVisibleApproved,
                 DrcIsVisibleUnsupported = item.DrcIsVisibleUnsupported,
@@ -97,7 +97,7 @@ sealed class ErrorDataDictionaryConverter : ISchemaInnerConverter<MessagePackSer
                 DrcNotice = item.DrcNotice,
                 DrcUpdateDate = item.DrcUpdateDate,
 
-                MrcData = item.MrcData,
+                mrc = item.MrcData,
                 MrcErrorDatas = new RaiseEventList<AbstractErrorData>(item.MrcErrorDatas?.Select(v => AbstractErrorDataConverter.Instance().Convert(v)) ?? Enumerable.Empty<AbstractErrorData>()),
                 MrcIsVisibleApproved = item.MrcIsVisibleApproved,
                 MrcIsVisibleUnsupported = item.MrcIsVisibleUnsupported,
@@ -108,7 +108,7 @@ sealed class ErrorDataDictionaryConverter : ISchemaInnerConverter<MessagePackSer
                 MrcNotice = item.MrcNotice,
                 MrcUpdateDate = item.MrcUpdateDate,
 
-                FrcData = item.FrcData,
+                frc = item.FrcData,
                 FrcErrorDatas = new RaiseEventList<AbstractErrorData>(item.FrcErrorDatas?.Select(v => AbstractErrorDataConverter.Instance().Convert(v)) ?? Enumerable.Empty<AbstractErrorData>()),
                 FrcIsVisibleApproved = item.FrcIsVisibleApproved,
                 FrcIsVisibleUnsupported = item.FrcIsVisibleUnsupported,

@@ -4,6 +4,7 @@ using Renrano.Data;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.PCB;
 using System.Linq;
+using HoleShape = Renrano.Data.PCB.GeometryShape.HoleShape;
 
 /// <summary>
 /// Converts a fill shape together with its hole and mesh-hole lists.

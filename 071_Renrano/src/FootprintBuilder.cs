@@ -225,8 +225,8 @@ internal static class FootprintBuilder
         // The gap G is the worst-case inner lead edge (S1.Max) less twice the heel-side allowance
         // and the combined tolerance. The outer span Z is the smallest lead span plus twice the
         // toe-side allowance and tolerance. CalcBasic must run after both are set.
-        cmn.Ref.g = (dimens.S1.Max) - (2 * environment.Inside) - HstUsrF_s;
-        cmn.Ref.z = (dimens.L1.Min) + (2 * environment.Outside) + HstUsrF_l;
+        cmn.Ref.Start = (dimens.S1.Max) - (2 * environment.Inside) - HstUsrF_s;
+        cmn.Ref.End = (dimens.L1.Min) + (2 * environment.Outside) + HstUsrF_l;
         cmn.CalcBasic();
 
         // AatK and BatK are static fields, so they keep their values between calls. Every branch
@@ -310,12 +310,12 @@ internal static class FootprintBuilder
 
         // The best land pattern found by DualCalc fixes the pad centre span C1, pad length Y1, the
         // gap, and the outer span.
-        ls.C1 = cmn.Best.c;
-        ls.Y1 = cmn.Best.y;
-        ls.G1min = cmn.Best.g;
+        ls.C1 = cmn.Best.Center;
+        ls.Y1 = cmn.Best.HalfSpan;
+        ls.G1min = cmn.Best.Start;
         ls.Gmin = cmn.gmin;
         ls.Gtmin = cmn.gtmin;
-        ls.Z1max = cmn.Best.z;
+        ls.Z1max = cmn.Best.End;
 
         //-------------------------- Y1c
         if (dimens.T2.Max > dimens.T1.Max)
@@ -776,12 +776,12 @@ internal static class FootprintBuilder
 
         switch (drafting.SilkMapWrap.ToBitType())
         {
-            case DegreeLevel.BitType.Most:     //MEL
+            case DegreeLevel.BitType.Max:     //MEL
                 Targe_Size.W = dimens.A.Max;
                 Targe_Size.H = dimens.B.Max;
                 break;
 
-            case DegreeLevel.BitType.Least:     //LEAST MATERIAL
+            case DegreeLevel.BitType.Min:     //LEAST MATERIAL
                 Targe_Size.W = dimens.A.Min;
                 Targe_Size.H = dimens.B.Min;
                 break;
@@ -1040,12 +1040,12 @@ internal static class FootprintBuilder
 
             switch (drafting.AssyMapWrap.ToBitType())
             {
-                case DegreeLevel.BitType.Most:     //MEL
+                case DegreeLevel.BitType.Max:     //MEL
                     tmpX = dimens.A.Max;
                     tmpY = dimens.B.Max;
                     break;
 
-                case DegreeLevel.BitType.Least:     //LEAST MATERIAL
+                case DegreeLevel.BitType.Min:     //LEAST MATERIAL
                     tmpX = dimens.A.Min;
                     tmpY = dimens.B.Min;
                     break;

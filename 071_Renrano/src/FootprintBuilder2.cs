@@ -10,6 +10,8 @@ using Renrano.Utility.Converter;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility.Extension;
 using AbstractData = Renrano.Data.DataSymbol.AbstractData;
+using BitType = Renrano.Type.DegreeLevel.BitType;
+using PadType = Renrano.Data.DataSymbol.PadType;
 
 /// <summary>
 /// Shares the pad layout between steps through static fields. LayoutSmdPads must run before
@@ -349,11 +351,11 @@ internal static class FootprintBuilder2
         // g is the smallest inner gap and z is the largest outer span. For example, S1.Max 8.0,
         // Inside 0.05 and tolerance 0.10 give g1 = 7.8. L1.Min 10.0, Outside 0.35 and tolerance
         // 0.10 give z1 = 10.8.
-        Dodo.Ref.g1 = CD.S1.Max - 2 * enviroment.Inside - _tole1S1;
-        Dodo.Ref.z1 = CD.L1.Min + 2 * enviroment.Outside + _tole1L1;
+        Dodo.Ref.StartX = CD.S1.Max - 2 * enviroment.Inside - _tole1S1;
+        Dodo.Ref.EndX = CD.L1.Min + 2 * enviroment.Outside + _tole1L1;
 
-        Dodo.Ref.g2 = CD.S2.Max - 2 * enviroment.Inside - _tole1S1;
-        Dodo.Ref.z2 = CD.L2.Min + 2 * enviroment.Outside + _tole1L1;
+        Dodo.Ref.StartY = CD.S2.Max - 2 * enviroment.Inside - _tole1S1;
+        Dodo.Ref.EndY = CD.L2.Min + 2 * enviroment.Outside + _tole1L1;
         #endregion
         #region クアッド計算のスタート
         // extentsA and extentsB are copied right after CalcBasic, before any later call could
@@ -433,14 +435,14 @@ internal static class FootprintBuilder2
         }
 
         //パットサイズ収益最適化
-        LD.C1 = Dodo.Best.c1;
-        LD.Y1 = Dodo.Best.y;
-        LD.G1min = Dodo.Best.g1;
-        LD.Z1max = Dodo.Best.z1;
+        LD.C1 = Dodo.Best.CenterX;
+        LD.Y1 = Dodo.Best.HalfSpan;
+        LD.G1min = Dodo.Best.StartX;
+        LD.Z1max = Dodo.Best.EndX;
 
-        LD.C2 = Dodo.Best.c2;
-        LD.G2min = Dodo.Best.g2;
-        LD.Z2max = Dodo.Best.z2;
+        LD.C2 = Dodo.Best.CenterY;
+        LD.G2min = Dodo.Best.StartY;
+        LD.Z2max = Dodo.Best.EndY;
 
         LD.Gmin = Dodo.gmin;  //確認用           パット間距離G
         LD.Gtmin = Dodo.gtmin;    //確認用           パット間距離G
@@ -464,14 +466,14 @@ internal static class FootprintBuilder2
         //
         //----------------------------------
         if (CD.A.Max > LD.Z1max)
-            LD.V1 = DimensionCalculator.RoundUp(CD.A.Max + 2 * enviroment.CenterOffsetX, Draft.CyRnd);
+            LD.V1 = DimensionCalculator.RoundUp(CD.A.Max + 2 * enviroment.CYX, Draft.CyRnd);
         else
-            LD.V1 = DimensionCalculator.RoundUp(LD.Z1max + 2 * enviroment.CenterOffsetX, Draft.CyRnd);
+            LD.V1 = DimensionCalculator.RoundUp(LD.Z1max + 2 * enviroment.CYX, Draft.CyRnd);
 
         if (CD.B.Max > LD.Z2max)
-            LD.V2 = DimensionCalculator.RoundUp(CD.B.Max + 2 * enviroment.CenterOffsetX, Draft.CyRnd);
+            LD.V2 = DimensionCalculator.RoundUp(CD.B.Max + 2 * enviroment.CYX, Draft.CyRnd);
         else
-            LD.V2 = DimensionCalculator.RoundUp(LD.Z2max + 2 * enviroment.CenterOffsetX, Draft.CyRnd);
+            LD.V2 = DimensionCalculator.RoundUp(LD.Z2max + 2 * enviroment.CYX, Draft.CyRnd);
 
         //----------------------------------
         //  レイヤー表のパッド表示テキスト差し込み場所座標屈曲
@@ -697,7 +699,7 @@ internal static class FootprintBuilder2
         {
             // Only signal pads are built here. The tab (GND) and the fiducials (FD) are built in
             // the loops below.
-            if (_abs.Component.Pins.Pin[i].PadType == PadType.SMD)       //クアッド部分だけの定義にした
+            if (_abs.Component.Pins.Pin[i].PadType == PadType.PAD)       //クアッド部分だけの定義にした
             {
                 PadStack pad;
                 // The shorter side is passed first, and the flag marks that the pad is turned.
@@ -924,11 +926,11 @@ internal static class FootprintBuilder2
 
         switch (_b)
         {
-            case BitType.Left:
+            case BitType.Max:
                 size.W = CD.A.Max;
                 size.H = CD.B.Max;
                 break;
-            case BitType.Right:
+            case BitType.Min:
                 size.W = CD.A.Min;
                 size.H = CD.B.Min;
                 break;
@@ -1296,11 +1298,11 @@ internal static class FootprintBuilder2
 
             switch (Draft.AssyMapWrap.ToBitType())
             {
-                case BitType.Left:
+                case BitType.Max:
                     _x = CD.A.Max;
                     _y = CD.B.Max;
                     break;
-                case BitType.Right:
+                case BitType.Min:
                     _x = CD.A.Min;
                     _y = CD.B.Min;
                     break;

@@ -6,6 +6,8 @@ using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using AbstractData = Renrano.Data.DataSymbol.AbstractData;
+using BitType = Renrano.Type.DegreeLevel.BitType;
+using PadType = Renrano.Data.DataSymbol.PadType;
 
 internal static class FootprintGenerator
 {
@@ -27,9 +29,9 @@ internal static class FootprintGenerator
     {
         Component    comp    = dataSymbol.Component;
         CompDimens   cmpDim  = comp.CompDimens;
-        Land         land    = dataSymbol.Land;
+        LandPattern         land    = dataSymbol.Land;
         LandDimens   lndDim  = land.LandDimens;
-        Calc         calc    = dataSymbol.Calc;
+        DataSymbolCalcSettingsConfig         calc    = dataSymbol.Calc;
         var gaSettings = calc.GetActiveTerminalSetting_GA().GetActiveSettings().GetActiveSettings(cmpDim.Ball);
         Rules        rule    = dataSymbol.Global.GetActiveRules();
         Drafting     drft    = dataSymbol.Global.GetActiveDrafting();
@@ -318,9 +320,9 @@ internal static class FootprintGenerator
     {
         Component   comp    = dataSymbol.Component;
         CompDimens  cmpDim  = comp.CompDimens;
-        Land        land    = dataSymbol.Land;
+        LandPattern        land    = dataSymbol.Land;
         LandDimens  lndDim  = land.LandDimens;
-        Calc        calc    = dataSymbol.Calc;
+        DataSymbolCalcSettingsConfig        calc    = dataSymbol.Calc;
         var gaSettings = calc.GetActiveTerminalSetting_GA().GetActiveSettings().GetActiveSettings(cmpDim.Pitch);
         PadStack colLastPad = null;
         PadStack colFirstPad = null;
@@ -470,7 +472,7 @@ internal static class FootprintGenerator
     {
         Component     comp    = dataSymbol.Component;
         CompDimens    cmpDim  = comp.CompDimens;
-        Land          land    = dataSymbol.Land;
+        LandPattern          land    = dataSymbol.Land;
         LandDimens    lndDim  = land.LandDimens;
         Drafting      drft    = dataSymbol.Global.GetActiveDrafting();
         UnitType      toUnit = dataSymbol.Component.Hedder.Unit.ToUnitType();

@@ -122,7 +122,7 @@ internal sealed partial class MessagePackSchemaConverter :
             : new MessagePackSerializeSchemaSolid
             {
                 Version = 1,
-                ID1 = model.ID1,
+                ID1 = model.SolidId,
                 Name1 = model.Name1,
                 Guid = model.Guid,
                 CategoryID = model.CategoryID,
@@ -149,7 +149,7 @@ internal sealed partial class MessagePackSchemaConverter :
             ? null
             : new Web.Solid
             {
-                ID1 = model.ID1,
+                SolidId = model.ID1,
                 Name1 = model.Name1,
                 Guid = model.Guid,
                 CategoryID = model.CategoryID,

@@ -54,7 +54,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
                         // Every schema object written by this converter is stamped with schema
                         // version 1. The web Version string is carried separately in
                         // VersionString, so the two must not be confused when fields are added.
-                        Version = 1u,
+                        Version = 1,
                         EntityHash = global::EntityHashConverter.Instance().Convert(data.EntityHash),
                         Breath = data.Breath,
                         VersionString = data.Version,
@@ -123,7 +123,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaPowerPin
             {
-                Version = 1u,
+                Version = 1,
                 EntityHash = global::EntityHashConverter.Instance().Convert(data.EntityHash),
                 Breath = data.Breath,
                 VersionString = data.Version,
@@ -177,7 +177,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaPortPin
             {
-                Version = 1u,
+                Version = 1,
                 EntityHash = global::EntityHashConverter.Instance().Convert(data.EntityHash),
                 Breath = data.Breath,
                 VersionString = data.Version,
@@ -227,7 +227,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaPin
             {
-                Version = 1u,
+                Version = 1,
                 EntityHash = global::EntityHashConverter.Instance().Convert(data.EntityHash),
                 Breath = data.Breath,
                 VersionString = data.Version,
@@ -288,7 +288,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
                 {
                     var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaNodeProfile
                     {
-                        Version = 1u,
+                        Version = 1,
                         Type = data.Type,
                         ID = data.ID,
                         Name = data.Name
@@ -342,7 +342,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaSectionProfile
             {
-                Version = 1u,
+                Version = 1,
                 Type = data.Type,
                 ID = data.ID,
                 Name = data.Name
@@ -373,7 +373,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaTeamProfile
             {
-                Version = 1u,
+                Version = 1,
                 Type = data.Type,
                 ID = data.ID,
                 Name = data.Name
@@ -408,7 +408,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaAttribute
             {
-                Version = 1u,
+                Version = 1,
                 Value = data.Value,
                 InputType = data.InputType,
                 Visible = data.Visible,
@@ -446,7 +446,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaProduct
             {
-                Version = 1u,
+                Version = 1,
                 ID = data.ID,
                 Name = data.Name
             };
@@ -480,7 +480,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaLicense
             {
-                Version = 1u,
+                Version = 1,
                 Expiration = data.Expiration,
                 PanicSec = data.PanicSec,
                 ProductName = data.ProductName,
@@ -537,7 +537,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaUser
             {
-                Version = 1u,
+                Version = 1,
                 Signature = data.Signature,
                 Admin = data.Admin,
                 ID = data.ID,
@@ -574,7 +574,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaAuth
             {
-                Version = 1u,
+                Version = 1,
                 Key = data.Key,
                 AccessToken = data.AccessToken,
                 Expired = data.Expired,
@@ -623,7 +623,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         {
             var model = new global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaNode
             {
-                Version = 1u,
+                Version = 1,
                 EnvironmentAssigns = data.EnvironmentAssigns?.Select(ToSchemaEnvironmentAssign).ToArray(),
                 ParentID = data.ParentID,
 

@@ -15,7 +15,8 @@ using Entity = Renrano.Data.PCB.Entity;
 /// </summary>
 internal class AbstractDataDictionaryConverter : ISchemaInnerConverter<MessagePackSerializeSchemaAbstractDataDictionary, AbstractDataDictionary>
 {
-    public static AbstractDataDictionaryConverter Instance { get; } = new AbstractDataDictionaryConverter();
+    private static readonly AbstractDataDictionaryConverter _instance = new AbstractDataDictionaryConverter();
+    public static AbstractDataDictionaryConverter Instance() => _instance;
     public MessagePackSerializeSchemaAbstractDataDictionary Convert(AbstractDataDictionary item)
     {
         switch (item)
@@ -111,7 +112,8 @@ internal class ClonableEntityConverter : ISchemaInnerConverter<MessagePackSerial
 /// </summary>
 internal class RcViewFilterConverter : ISchemaInnerConverter<MessagePackSerializeSchemaPcbRcViewFilter, RcViewFilter>
 {
-    public static RcViewFilterConverter Instance { get; } = new RcViewFilterConverter();
+    private static readonly RcViewFilterConverter _instance = new RcViewFilterConverter();
+    public static RcViewFilterConverter Instance() => _instance;
     public MessagePackSerializeSchemaPcbRcViewFilter Convert(RcViewFilter item)
     {
         return item == null
@@ -137,7 +139,8 @@ internal class RcViewFilterConverter : ISchemaInnerConverter<MessagePackSerializ
 /// </summary>
 internal class AbstractErrorDataConverter : ISchemaInnerConverter<MessagePackSerializeSchemaPcbAbstractErrorData, AbstractErrorData>
 {
-    public static AbstractErrorDataConverter Instance { get; } = new AbstractErrorDataConverter();
+    private static readonly AbstractErrorDataConverter _instance = new AbstractErrorDataConverter();
+    public static AbstractErrorDataConverter Instance() => _instance;
 
     public MessagePackSerializeSchemaPcbAbstractErrorData Convert(AbstractErrorData item)
     {

@@ -393,7 +393,7 @@ internal sealed class PcbOutlineBuilder {
     /// </summary>
     (Vectors vectors, HashSet<int> coodinates) SetOutlineGroupWithSorted(Vectors vectors, HashSet<int> coodinates, List<SegmentGeometry> lines) {
         List<SegmentGeometry> sorted_lines = lines;
-        SegmentGeometryComparer sorter = SegmentGeometryComparer.rgk();
+        SegmentGeometryComparer sorter = SegmentGeometryComparer.GetInstance();
 
         // This sorts the caller's list in place, since sorted_lines and lines refer to the same
         // list, which is the element's subset built by FindAll and not _line_list.

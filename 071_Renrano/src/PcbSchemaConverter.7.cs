@@ -160,7 +160,7 @@ internal sealed partial class PcbSchemaConverter : ISchemaInnerConverter<Message
 		return new MessagePackSerializeSchemaPcbErrorDataDictionary()
 		{
 			Version = 1,
-			DrcData = a.DrcData,
+			DrcData = a.drc,
 			DrcErrorDatas = a.DrcErrorDatas?.Select(ToSchemaAbstractErrorData).ToArray(),
 			DrcIsVisibleApproved = a.DrcIsVisibleApproved,
 			DrcIsVisibleUnsupported = a.DrcIsVisibleUnsupported,
@@ -170,7 +170,7 @@ internal sealed partial class PcbSchemaConverter : ISchemaInnerConverter<Message
 			DrcDeletedCount = a.DrcDeletedCount,
 			DrcNotice = a.DrcNotice,
 			DrcUpdateDate = a.DrcUpdateDate,
-			MrcData = a.MrcData,
+			MrcData = a.mrc,
 			MrcErrorDatas = a.MrcErrorDatas?.Select(ToSchemaAbstractErrorData).ToArray(),
 			MrcIsVisibleApproved = a.MrcIsVisibleApproved,
 			MrcIsVisibleUnsupported = a.MrcIsVisibleUnsupported,
@@ -180,7 +180,7 @@ internal sealed partial class PcbSchemaConverter : ISchemaInnerConverter<Message
 			MrcDeletedCount = a.MrcDeletedCount,
 			MrcNotice = a.MrcNotice,
 			MrcUpdateDate = a.MrcUpdateDate,
-			FrcData = a.FrcData,
+			FrcData = a.frc,
 			FrcErrorDatas = a.FrcErrorDatas?.Select(ToSchemaAbstractErrorData).ToArray(),
 			FrcIsVisibleApproved = a.FrcIsVisibleApproved,
 			FrcIsVisibleUnsupported = a.FrcIsVisibleUnsupported,
@@ -214,7 +214,7 @@ internal sealed partial class PcbSchemaConverter : ISchemaInnerConverter<Message
 		}
 		return new ErrorDataDictionary()
 		{
-			DrcData = a.DrcData,
+			drc = a.DrcData,
 			DrcErrorDatas = new RaiseEventList<AbstractErrorData>(a.DrcErrorDatas?.Select(FromSchemaAbstractErrorData) ?? Enumerable.Empty<AbstractErrorData>()),
 			DrcIsVisibleApproved = a.DrcIsVisibleApproved,
 			DrcIsVisibleUnsupported = a.DrcIsVisibleUnsupported,
@@ -224,7 +224,7 @@ internal sealed partial class PcbSchemaConverter : ISchemaInnerConverter<Message
 			DrcDeletedCount = a.DrcDeletedCount,
 			DrcNotice = a.DrcNotice,
 			DrcUpdateDate = a.DrcUpdateDate,
-			MrcData = a.MrcData,
+			mrc = a.MrcData,
 			MrcErrorDatas = new RaiseEventList<AbstractErrorData>(a.MrcErrorDatas?.Select(FromSchemaAbstractErrorData) ?? Enumerable.Empty<AbstractErrorData>()),
 			MrcIsVisibleApproved = a.MrcIsVisibleApproved,
 			MrcIsVisibleUnsupported = a.MrcIsVisibleUnsupported,
@@ -234,7 +234,7 @@ internal sealed partial class PcbSchemaConverter : ISchemaInnerConverter<Message
 			MrcDeletedCount = a.MrcDeletedCount,
 			MrcNotice = a.MrcNotice,
 			MrcUpdateDate = a.MrcUpdateDate,
-			FrcData = a.FrcData,
+			frc = a.FrcData,
 			FrcErrorDatas = new RaiseEventList<AbstractErrorData>(a.FrcErrorDatas?.Select(FromSchemaAbstractErrorData) ?? Enumerable.Empty<AbstractErrorData>()),
 			FrcIsVisibleApproved = a.FrcIsVisibleApproved,
 			FrcIsVisibleUnsupported = a.FrcIsVisibleUnsupported,

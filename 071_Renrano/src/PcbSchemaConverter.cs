@@ -3,6 +3,7 @@ using System.Text;
 using Interface = Renrano.Data.Interface;
 using DesignPersistence = Renrano.Data.DesignPersistence;
 using PCB = Renrano.Data.PCB;
+using Renrano.Data.DesignPersistence;
 
 #nullable enable
 
@@ -32,9 +33,9 @@ internal sealed partial class PcbSchemaConverter : Interface.ISchemaInnerConvert
                 LayerSetting = LayerStackConverter.GetInstance().Convert(item.LayerSetting),
                 VisibleLayerSetting = VisibleLayerSettingConverter.GetInstance().Convert(item.VisibleLayerSetting),
                 PcbExportSetting = PcbExportSettingConverter.Instance().Convert(item.PCBExportSetting),
-                GerberSetting = GerberSettingConverter.Instance().Convert(item.GerberSetting),
+                GerberSetting = GerberSettingConverter.Instance.Convert(item.GerberSetting),
                 NCDrillSetting = NCDrillSettingConverter.Instance().Convert(item.NCDrillSetting),
-                NCDrillChartSetting = NCDrillChartSettingConverter.Instance().Convert(item.NCDrillChartSetting),
+                NCDrillChartSetting = NCDrillChartSettingConverter.GetInstance().Convert(item.NCDrillChartSetting),
                 PartCoordinateSetting = PartCoordinateSettingConverter.GetInstance().Convert(item.PartCoordinateSetting),
                 PcbOpacitySetting = PcbOpacitySettingConverter.GetInstance().Convert(item.PCBOpacitySetting),
                 OdbSetting = OdbSettingConverter.GetInstance().Convert(item.OdbSetting),
@@ -42,7 +43,7 @@ internal sealed partial class PcbSchemaConverter : Interface.ISchemaInnerConvert
                 IPCSetting = IPCSettingConverter.GetInstance().Convert(item.IPCSetting),
                 NetlistSetting = PcbNetlistSettingConverter.GetInstance().Convert(item.NetlistSetting),
                 ReverseNetlistSetting = PcbReverseNetlistSettingConverter.GetInstance().Convert(item.ReverseNetlistSetting),
-                DesignRule = PcbDesignRuleConverter.Instance().Convert(item.DesignRule),
+                DesignRule = PcbDesignRuleConverter.Instance.Convert(item.DesignRule),
                 DisplayAttributeSetting = DisplayAttributeSettingConverter.Instance().Convert(item.DisplayAttributeSetting),
                 EditableBomSetting = EditableBomSettingConverter.Instance().Convert(item.EditableBomSetting),
                 BomSetting = BomSettingConverter.Instance().Convert(item.BomSetting),
@@ -98,9 +99,9 @@ internal sealed partial class PcbSchemaConverter : Interface.ISchemaInnerConvert
                 LayerSetting = LayerStackConverter.GetInstance().Convert(item.LayerSetting),
                 VisibleLayerSetting = VisibleLayerSettingConverter.GetInstance().Convert(item.VisibleLayerSetting),
                 PCBExportSetting = PcbExportSettingConverter.Instance().Convert(item.PcbExportSetting),
-                GerberSetting = GerberSettingConverter.Instance().Convert(item.GerberSetting),
+                GerberSetting = GerberSettingConverter.Instance.Convert(item.GerberSetting),
                 NCDrillSetting = NCDrillSettingConverter.Instance().Convert(item.NCDrillSetting),
-                NCDrillChartSetting = NCDrillChartSettingConverter.Instance().Convert(item.NCDrillChartSetting),
+                NCDrillChartSetting = NCDrillChartSettingConverter.GetInstance().Convert(item.NCDrillChartSetting),
                 PartCoordinateSetting = PartCoordinateSettingConverter.GetInstance().Convert(item.PartCoordinateSetting),
                 PCBOpacitySetting = PcbOpacitySettingConverter.GetInstance().Convert(item.PcbOpacitySetting),
                 OdbSetting = OdbSettingConverter.GetInstance().Convert(item.OdbSetting),
@@ -108,7 +109,7 @@ internal sealed partial class PcbSchemaConverter : Interface.ISchemaInnerConvert
                 IPCSetting = IPCSettingConverter.GetInstance().Convert(item.IPCSetting),
                 NetlistSetting = PcbNetlistSettingConverter.GetInstance().Convert(item.NetlistSetting),
                 ReverseNetlistSetting = PcbReverseNetlistSettingConverter.GetInstance().Convert(item.ReverseNetlistSetting),
-                DesignRule = PcbDesignRuleConverter.Instance().Convert(item.DesignRule),
+                DesignRule = PcbDesignRuleConverter.Instance.Convert(item.DesignRule),
                 DisplayAttributeSetting = DisplayAttributeSettingConverter.Instance().Convert(item.DisplayAttributeSetting),
                 EditableBomSetting = EditableBomSettingConverter.Instance().Convert(item.EditableBomSetting),
                 BomSetting = BomSettingConverter.Instance().Convert(item.BomSetting),

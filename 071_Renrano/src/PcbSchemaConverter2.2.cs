@@ -26,7 +26,7 @@ internal sealed partial class PcbSchemaConverter2
         {
             Version = 1,
 
-            DrcData = dictionary.DrcData,
+            DrcData = dictionary.drc,
             DrcErrorDatas = dictionary.DrcErrorDatas?.Select(ToSchemaAbstractErrorData).ToArray(),
             DrcIsVisibleApproved = dictionary.DrcIsVisibleApproved,
             DrcIsVisibleUnsupported = dictionary.DrcIsVisibleUnsupported,
@@ -37,7 +37,7 @@ internal sealed partial class PcbSchemaConverter2
             DrcNotice = dictionary.DrcNotice,
             DrcUpdateDate = dictionary.DrcUpdateDate,
 
-            MrcData = dictionary.MrcData,
+            MrcData = dictionary.mrc,
             MrcErrorDatas = dictionary.MrcErrorDatas?.Select(ToSchemaAbstractErrorData).ToArray(),
             MrcIsVisibleApproved = dictionary.MrcIsVisibleApproved,
             MrcIsVisibleUnsupported = dictionary.MrcIsVisibleUnsupported,
@@ -48,7 +48,7 @@ internal sealed partial class PcbSchemaConverter2
             MrcNotice = dictionary.MrcNotice,
             MrcUpdateDate = dictionary.MrcUpdateDate,
 
-            FrcData = dictionary.FrcData,
+            FrcData = dictionary.frc,
             FrcErrorDatas = dictionary.FrcErrorDatas?.Select(ToSchemaAbstractErrorData).ToArray(),
             FrcIsVisibleApproved = dictionary.FrcIsVisibleApproved,
             FrcIsVisibleUnsupported = dictionary.FrcIsVisibleUnsupported,
@@ -87,7 +87,7 @@ internal sealed partial class PcbSchemaConverter2
         // null, so a null list on save comes back as an empty list on load.
         return new ErrorDataDictionary()
         {
-            DrcData = schema.DrcData,
+            drc = schema.DrcData,
             DrcErrorDatas = new Renrano.Utility.Collection.RaiseEventList<AbstractErrorData>(schema.DrcErrorDatas?.Select(FromSchemaAbstractErrorData) ?? System.Linq.Enumerable.Empty<AbstractErrorData>()),
             DrcIsVisibleApproved = schema.DrcIsVisibleApproved,
             DrcIsVisibleUnsupported = schema.DrcIsVisibleUnsupported,
@@ -98,7 +98,7 @@ internal sealed partial class PcbSchemaConverter2
             DrcNotice = schema.DrcNotice,
             DrcUpdateDate = schema.DrcUpdateDate,
 
-            MrcData = schema.MrcData,
+            mrc = schema.MrcData,
             MrcErrorDatas = new Renrano.Utility.Collection.RaiseEventList<AbstractErrorData>(schema.MrcErrorDatas?.Select(FromSchemaAbstractErrorData) ?? System.Linq.Enumerable.Empty<AbstractErrorData>()),
             MrcIsVisibleApproved = schema.MrcIsVisibleApproved,
             MrcIsVisibleUnsupported = schema.MrcIsVisibleUnsupported,
@@ -109,7 +109,7 @@ internal sealed partial class PcbSchemaConverter2
             MrcNotice = schema.MrcNotice,
             MrcUpdateDate = schema.MrcUpdateDate,
 
-            FrcData = schema.FrcData,
+            frc = schema.FrcData,
             FrcErrorDatas = new Renrano.Utility.Collection.RaiseEventList<AbstractErrorData>(schema.FrcErrorDatas?.Select(FromSchemaAbstractErrorData) ?? System.Linq.Enumerable.Empty<AbstractErrorData>()),
             FrcIsVisibleApproved = schema.FrcIsVisibleApproved,
             FrcIsVisibleUnsupported = schema.FrcIsVisibleUnsupported,

@@ -2,6 +2,7 @@ using System.Linq;
 using Renrano.Data.PCB;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using V2 = Renrano.Data.DesignPersistence.Schema.V2;
+using Renrano.Data.DesignPersistence;
 
 internal sealed partial class PcbSchemaConverter2
 {
@@ -119,7 +120,7 @@ internal sealed partial class PcbSchemaConverter2
                 return new MessagePackSerializeSchemaAbstractNetClassRule
                 {
                     Version = 1,
-                    Class = a.Class?.Select<NetClass, MessagePackSerializeSchemaNetClass>(NetClassConverter.Instance().Convert).ToArray(),
+                    Class = a.Class?.Select<NetClass, MessagePackSerializeSchemaNetClass>(NetClassConverter.Instance.Convert).ToArray(),
                     Assign = a.Assign?.Select<DRCSettingAssign, MessagePackSerializeSchemaDRCSettingAssign>(DrcSettingAssignConverter.GetInstance().Convert).ToArray()
                 };
         }

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using PCB = Renrano.Data.PCB;
 using DesignPersistence = Renrano.Data.DesignPersistence;
+using Renrano.Data.DesignPersistence;
 
 internal sealed partial class PcbSchemaConverter2
 {
@@ -75,31 +76,31 @@ internal sealed partial class PcbSchemaConverter2
             // AbstractRule, this order is what keeps manufacturing rules on their own converter.
             case PCB.AbstractRule rule:
                 {
-                    return AbstractRuleConverter.Instance().Convert(rule);
+                    return AbstractRuleConverter.Instance.Convert(rule);
                 }
             case PCB.NetPair netPair:
                 {
-                    return NetPairConverter.Instance().Convert(netPair);
+                    return NetPairConverter.Instance.Convert(netPair);
                 }
             case PCB.AbstractRuleSetting ruleSetting:
                 {
-                    return AbstractRuleSettingConverter.Instance().Convert(ruleSetting);
+                    return AbstractRuleSettingConverter.Instance.Convert(ruleSetting);
                 }
             case PCB.TearDropSettingParticle tearDropSettingParticle:
                 {
-                    return TearDropSettingParticleConverter.Instance().Convert(tearDropSettingParticle);
+                    return TearDropSettingParticleConverter.Instance.Convert(tearDropSettingParticle);
                 }
             case PCB.TearDropSettingEnable tearDropSettingEnable:
                 {
-                    return TearDropSettingEnableConverter.Instance().Convert(tearDropSettingEnable);
+                    return TearDropSettingEnableConverter.Instance.Convert(tearDropSettingEnable);
                 }
             case PCB.NetClass netClass:
                 {
-                    return NetClassConverter.Instance().Convert(netClass);
+                    return NetClassConverter.Instance.Convert(netClass);
                 }
             case PCB.PCBDesignRule designRule:
                 {
-                    return PcbDesignRuleConverter.Instance().Convert(designRule);
+                    return PcbDesignRuleConverter.Instance.Convert(designRule);
                 }
             case PCB.PCBExportSetting exportSetting:
                 {
@@ -107,7 +108,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case PCB.GerberSetting gerberSetting:
                 {
-                    return GerberSettingConverter.Instance().Convert(gerberSetting);
+                    return GerberSettingConverter.Instance.Convert(gerberSetting);
                 }
             case PCB.IPCSetting ipcSetting:
                 {
@@ -154,7 +155,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case PCB.NCDrillChartSetting drillChartSetting:
                 {
-                    return NCDrillChartSettingConverter.Instance().Convert(drillChartSetting);
+                    return NCDrillChartSettingConverter.GetInstance().Convert(drillChartSetting);
                 }
             case PCB.NCDrillSetting drillSetting:
                 {
@@ -166,7 +167,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case PCB.PCBClipboard clipboard:
                 {
-                    return PcbClipboardConverter.Instance().Convert(clipboard);
+                    return PcbClipboardConverter.Instance.Convert(clipboard);
                 }
             // AbstractData sits ahead of the dictionary, clonable and error-data cases. Any more
             // specific data type that derives from it needs its own case placed above this one.
@@ -180,7 +181,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case PCB.ClonableEntity clonableEntity:
                 {
-                    return ClonableEntityConverter.Instance().Convert(clonableEntity);
+                    return ClonableEntityConverter.Instance.Convert(clonableEntity);
                 }
             case PCB.RcViewFilter rcViewFilter:
                 {
@@ -301,31 +302,31 @@ internal sealed partial class PcbSchemaConverter2
             // case would be read back as a generic rule.
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaAbstractRule rule:
                 {
-                    return AbstractRuleConverter.Instance().Convert(rule);
+                    return AbstractRuleConverter.Instance.Convert(rule);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaNetPair netPair:
                 {
-                    return NetPairConverter.Instance().Convert(netPair);
+                    return NetPairConverter.Instance.Convert(netPair);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaAbstractRuleSetting ruleSetting:
                 {
-                    return AbstractRuleSettingConverter.Instance().Convert(ruleSetting);
+                    return AbstractRuleSettingConverter.Instance.Convert(ruleSetting);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaTearDropSettingParticle tearDropSettingParticle:
                 {
-                    return TearDropSettingParticleConverter.Instance().Convert(tearDropSettingParticle);
+                    return TearDropSettingParticleConverter.Instance.Convert(tearDropSettingParticle);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaTearDropSettingEnable tearDropSettingEnable:
                 {
-                    return TearDropSettingEnableConverter.Instance().Convert(tearDropSettingEnable);
+                    return TearDropSettingEnableConverter.Instance.Convert(tearDropSettingEnable);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaNetClass netClass:
                 {
-                    return NetClassConverter.Instance().Convert(netClass);
+                    return NetClassConverter.Instance.Convert(netClass);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaPcbDesignRule designRule:
                 {
-                    return PcbDesignRuleConverter.Instance().Convert(designRule);
+                    return PcbDesignRuleConverter.Instance.Convert(designRule);
                 }
             // Export, Gerber, IPC, working-layer, drill, netlist, ODB and part-coordinate settings
             // read V2 records.
@@ -335,7 +336,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case DesignPersistence.Schema.V2.MessagePackSerializeSchemaGerberSetting gerberSetting:
                 {
-                    return GerberSettingConverter.Instance().Convert(gerberSetting);
+                    return GerberSettingConverter.Instance.Convert(gerberSetting);
                 }
             case DesignPersistence.Schema.V2.MessagePackSerializeSchemaIPCSetting ipcSetting:
                 {
@@ -380,7 +381,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case DesignPersistence.Schema.V2.MessagePackSerializeSchemaNCDrillChartSetting drillChartSetting:
                 {
-                    return NCDrillChartSettingConverter.Instance().Convert(drillChartSetting);
+                    return NCDrillChartSettingConverter.GetInstance().Convert(drillChartSetting);
                 }
             case DesignPersistence.Schema.V2.MessagePackSerializeSchemaNCDrillSetting drillSetting:
                 {
@@ -394,7 +395,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaPcbClipboard clipboard:
                 {
-                    return PcbClipboardConverter.Instance().Convert(clipboard);
+                    return PcbClipboardConverter.Instance.Convert(clipboard);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaPcbAbstractData data:
                 {
@@ -406,7 +407,7 @@ internal sealed partial class PcbSchemaConverter2
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaPcbClonableEntity clonableEntity:
                 {
-                    return ClonableEntityConverter.Instance().Convert(clonableEntity);
+                    return ClonableEntityConverter.Instance.Convert(clonableEntity);
                 }
             case DesignPersistence.Schema.V1.MessagePackSerializeSchemaPcbRcViewFilter rcViewFilter:
                 {

@@ -98,9 +98,9 @@ partial class PcbSchemaConverter
         switch (target)
         {
             case Renrano.Data.PCB.ManufacturingClearanceRule data:
-                return ToSchemaManufacturingClearanceRule(data);
+                return ManufacturingClearanceRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.PCB.RouteRestrictedAreaRule data:
-                return ToSchemaRouteRestrictedAreaRule(data);
+                return RouteRestrictedAreaRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.PCB.PadOnViaRule data:
                 return PadOnViaRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.PCB.ResistMaskRule data:
@@ -110,7 +110,7 @@ partial class PcbSchemaConverter
             case Renrano.Data.PCB.TextRule data:
                 return TextRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.PCB.StackViaRule data:
-                return ToSchemaStackViaRule(data);
+                return StackViaRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.PCB.LibraryClearanceRule data:
                 return LibraryClearanceRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.PCB.DifferentialPairRule data:
@@ -135,9 +135,9 @@ partial class PcbSchemaConverter
         switch (schema)
         {
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaManufacturingClearanceRule data:
-                return FromSchemaManufacturingClearanceRule(data);
+                return ManufacturingClearanceRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaRouteRestrictedAreaRule data:
-                return FromSchemaRouteRestrictedAreaRule(data);
+                return RouteRestrictedAreaRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaPadOnViaRule data:
                 return PadOnViaRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaResistMaskRule data:
@@ -147,7 +147,7 @@ partial class PcbSchemaConverter
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaTextRule data:
                 return TextRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaStackViaRule data:
-                return FromSchemaStackViaRule(data);
+                return StackViaRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaLibraryClearanceRule data:
                 return LibraryClearanceRuleConverter.GetInstance().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaDifferentialPairRule data:
@@ -174,7 +174,7 @@ partial class PcbSchemaConverter
             case Renrano.Data.PCB.RouteSetting data:
                 return ToSchemaRouteSetting(data);
             case Renrano.Data.PCB.DifferentialPairSetting data:
-                return ToSchemaDifferentialPairSetting(data);
+                return DifferentialPairSettingConverter.GetInstance().Convert(data);
             case Renrano.Data.PCB.RouteLengthSetting data:
                 return ToSchemaRouteLengthSetting(data);
             case Renrano.Data.PCB.CopperConnectSetting data:
@@ -202,7 +202,7 @@ partial class PcbSchemaConverter
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaRouteSetting data:
                 return FromSchemaRouteSetting(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaDifferentialPairSetting data:
-                return FromSchemaDifferentialPairSetting(data);
+                return DifferentialPairSettingConverter.GetInstance().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaRouteLengthSetting data:
                 return FromSchemaRouteLengthSetting(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaCopperConnectSetting data:
@@ -233,7 +233,7 @@ partial class PcbSchemaConverter
             case Renrano.Data.PCB.EditableLayer data:
                 return EditableLayerConverter.GetEditableLayerConverter().Convert(data);
             case Renrano.Data.PCB.SystemLayer data:
-                return ToSchemaSystemLayer(data);
+                return SystemLayerConverter.GetInstance().Convert(data);
             default:
                 {
                     // An unrecognised layer subtype keeps only Color and FilledType.
@@ -251,7 +251,7 @@ partial class PcbSchemaConverter
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaEditableLayer data:
                 return EditableLayerConverter.GetEditableLayerConverter().Convert(data);
             case Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaSystemLayer data:
-                return FromSchemaSystemLayer(data);
+                return SystemLayerConverter.GetInstance().Convert(data);
             // Unknown layer types and null both load as null.
             default:
                 {

@@ -9,6 +9,7 @@ using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using BitType = Renrano.Type.FootPrintType.BitType;
 
 internal sealed class ReverseNetListBuilder
 {
@@ -193,11 +194,11 @@ internal sealed class ReverseNetListBuilder
         // Pins of type None are always collected; jumper and test land pins join only when the
         // option asks for them.
         List<BitType> bit_list = new List<BitType>() {
-            BitType.None
+            BitType.FootPrint
         };
         if (_option.ContainsJumper)
         {
-            bit_list.Add(BitType.Jump);
+            bit_list.Add(BitType.Jumper);
         }
         if (_option.ContainsTestLand)
         {

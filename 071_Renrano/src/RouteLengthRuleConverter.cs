@@ -2,6 +2,7 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using System.Linq;
+using Renrano.Data.DesignPersistence;
 
 /// <summary>
 /// Converts route length rules between the data model and the version 1 MessagePack schema, in both
@@ -37,7 +38,7 @@ internal sealed class RouteLengthRuleConverter : ISchemaInnerConverter<MessagePa
             rlrrv1.Setting = item.Setting?.Select(Convert).ToArray();
             // Null entries inside a list are passed through: the setting overloads return null for
             // null input, and the resulting array keeps that null at the same position.
-            rlrrv1.Class = item.Class?.Select(NetClassConverter.Instance().Convert)?.ToArray();
+            rlrrv1.Class = item.Class?.Select(NetClassConverter.Instance.Convert)?.ToArray();
             rlrrv1.Assign = item.Assign?.Select(DrcSettingAssignConverter.GetInstance().Convert).ToArray();
 
             return rlrrv1;
@@ -60,7 +61,7 @@ internal sealed class RouteLengthRuleConverter : ISchemaInnerConverter<MessagePa
             // A missing Setting, Class or Assign array in the file becomes an empty list rather
             // than null, so callers can enumerate the rule without null checks.
             rlr.Setting = new Renrano.Utility.Collection.RaiseEventList<RouteLengthSetting>(item.Setting?.Select(Convert) ?? Enumerable.Empty<RouteLengthSetting>());
-            rlr.Class = new Renrano.Utility.Collection.RaiseEventList<NetClass>(item.Class?.Select(NetClassConverter.Instance().Convert) ?? Enumerable.Empty<NetClass>());
+            rlr.Class = new Renrano.Utility.Collection.RaiseEventList<NetClass>(item.Class?.Select(NetClassConverter.Instance.Convert) ?? Enumerable.Empty<NetClass>());
             rlr.Assign = new Renrano.Utility.Collection.RaiseEventList<DRCSettingAssign>(item.Assign?.Select(DrcSettingAssignConverter.GetInstance().Convert) ?? Enumerable.Empty<DRCSettingAssign>());
 
             return rlr;

@@ -10,7 +10,6 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Debug;
 using Renrano.Utility.IO;
 using System.Data;
-using Renrano.Soap.Common;
 using Renrano.Data.PCB;
 using Renrano.Data.Interface;
 

@@ -3,6 +3,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Utility.Collection;
 using System.Linq;
+using Renrano.Data.DesignPersistence;
 
 /// <summary>
 /// Maps a routing rule, its settings, via stacks, layer settings, smoothing and thickness between
@@ -30,7 +31,7 @@ internal sealed class RouteRuleConverter : ISchemaInnerConverter<MessagePackSeri
         {
             Version = 1,
             Setting = item.Setting?.Select(s => Convert(s)).ToArray(),
-            Class = item.Class?.Select(s => NetClassConverter.Instance().Convert(s)).ToArray(),
+            Class = item.Class?.Select(s => NetClassConverter.Instance.Convert(s)).ToArray(),
             Assign = item.Assign?.Select(s => DrcSettingAssignConverter.GetInstance().Convert(s)).ToArray()
         };
 
@@ -39,7 +40,7 @@ internal sealed class RouteRuleConverter : ISchemaInnerConverter<MessagePackSeri
         : new RouteRule()
         {
             Setting = new RaiseEventList<RouteSetting>(item.Setting?.Select(s => Convert(s)) ?? Enumerable.Empty<RouteSetting>()),
-            Class = new RaiseEventList<NetClass>(item.Class?.Select(s => NetClassConverter.Instance().Convert(s)) ?? Enumerable.Empty<NetClass>()),
+            Class = new RaiseEventList<NetClass>(item.Class?.Select(s => NetClassConverter.Instance.Convert(s)) ?? Enumerable.Empty<NetClass>()),
             Assign = new RaiseEventList<DRCSettingAssign>(item.Assign?.Select(s => DrcSettingAssignConverter.GetInstance().Convert(s)) ?? Enumerable.Empty<DRCSettingAssign>())
         };
 

@@ -626,14 +626,14 @@ internal sealed class ShapeGeometryBuilder
             else
             {
                 Geometry[] array = fill.GetEdgeObjects(9).OfType<IClearanceBasedGeometryPolygonGenerator>()
-                    .Select(n => n.GenerateClearanceBasedGeometryPolygon(0L).__nac604c3ff41ee254e6d5d064())
+                    .Select(n => n.GenerateClearanceBasedGeometryPolygon(0L).GetShape())
                     .ToArray();
 
                 // Unions pairs in rounds until one geometry is left. For example, 5 pieces become
                 // 3, then 2, then 1.
                 while (array.Length > 1)
                 {
-                    array = array.Chunks(2).Select(UnionFirstAndLast)
+                    array = array.ChunkBy(2).Select(UnionFirstAndLast)
                         .ToArray();
                 }
 
@@ -759,11 +759,11 @@ internal sealed class ShapeGeometryBuilder
         bool num2 = false;
         // Shrinking copper or growing a void uses the mitre buffer. Every other case, including
         // other item types, uses round joins.
-        if (shape.ItemTypeBit == Renrano.Type.PCBItemType.BitType.Copper)
+        if (shape.ItemTypeBit == Renrano.Type.PCBItemType.BitType.FillingShape)
         {
             num2 = Clearance < 0;
         }
-        else if (shape.ItemTypeBit == Renrano.Type.PCBItemType.BitType.Void)
+        else if (shape.ItemTypeBit == Renrano.Type.PCBItemType.BitType.Cutout)
         {
             num2 = Clearance > 0;
         }

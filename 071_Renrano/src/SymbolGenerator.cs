@@ -27,11 +27,11 @@ internal static class SymbolGenerator
         Rules r = data.Global.GetActiveRules();
         Drafting d = data.Global.GetActiveDrafting();
 
-        switch (data.SymbolType)
+        switch (data.SymbolType.ToBitType())
         {
-            case DataSymbolType.NULL:
+            case DataSymbolType.BitType.NULL:
                 break;
-            case DataSymbolType.SMD_Chip:
+            case DataSymbolType.BitType.SMD_Chip:
                 // A chip body has no separate second terminal width or body outline, so W2 and the
                 // body A/B are copied from the first terminal and the overall length. Later steps
                 // always read W2, A and B, so these copies must come before any calculation.
@@ -184,40 +184,40 @@ internal static class SymbolGenerator
         if (v3_1 != v3_2)
         {
             var pairCalc2 = new PairCalc2();
-            pairCalc2.Ref.g1 = v3_1;
-            pairCalc2.Ref.g2 = v3_2;
-            pairCalc2.Ref.z = v1_1;
+            pairCalc2.Ref.Gap1 = v3_1;
+            pairCalc2.Ref.Gap2 = v3_2;
+            pairCalc2.Ref.Extent = v1_1;
             pairCalc2.minSpc = r.minG;
             pairCalc2.xyRnd = cfg.XYRounding;
             pairCalc2.cRnd = cfg.CornerRounding;
             pairCalc2.CalcBasic();
 
-            lnd.C1 = pairCalc2.Basic.c1;
-            lnd.Y1 = pairCalc2.Basic.y1;
-            lnd.C2 = pairCalc2.Basic.c2;
-            lnd.Y2 = pairCalc2.Basic.y2;
-            lnd.G1min = pairCalc2.Basic.g1;
-            lnd.G2min = pairCalc2.Basic.g2;
-            lnd.Z1max = pairCalc2.Basic.z;
+            lnd.C1 = pairCalc2.Basic.Center1;
+            lnd.Y1 = pairCalc2.Basic.Offset1;
+            lnd.C2 = pairCalc2.Basic.Center2;
+            lnd.Y2 = pairCalc2.Basic.Offset2;
+            lnd.G1min = pairCalc2.Basic.Gap1;
+            lnd.G2min = pairCalc2.Basic.Gap2;
+            lnd.Z1max = pairCalc2.Basic.Extent;
             lnd.Gmin = pairCalc2.Gap;
         }
         else
         {
             PairCalc1 single = new PairCalc1();
-            single.Ref.g = v3_1;
-            single.Ref.z = v1_1;
+            single.Ref.Gap = v3_1;
+            single.Ref.Extent = v1_1;
             single.minSpc = r.minG;
             single.xyRnd = cfg.XYRounding;
             single.cRnd = cfg.CornerRounding;
             single.CalcBasic();
 
-            lnd.C1 = single.Basic.c;
-            lnd.C2 = single.Basic.c;
-            lnd.Y1 = single.Basic.y;
-            lnd.Y2 = single.Basic.y;
-            lnd.G1min = single.Basic.g;
-            lnd.G2min = single.Basic.g;
-            lnd.Z1max = single.Basic.z;
+            lnd.C1 = single.Basic.Center;
+            lnd.C2 = single.Basic.Center;
+            lnd.Y1 = single.Basic.Offset;
+            lnd.Y2 = single.Basic.Offset;
+            lnd.G1min = single.Basic.Gap;
+            lnd.G2min = single.Basic.Gap;
+            lnd.Z1max = single.Basic.Extent;
             lnd.Gmin = single.Gap;
         }
         // For chips the solver's C is halved here, before the half-values are taken. Chip pins are
@@ -325,9 +325,9 @@ internal static class SymbolGenerator
         }
 
         //==============================================================
-        switch (data.SymbolType)
+        switch (data.SymbolType.ToBitType())
         {
-            case DataSymbolType.SMD_Chip:
+            case DataSymbolType.BitType.SMD_Chip:
                 data.Component.Pins.Pin[0].Loc.X = -lnd.C1 + cmp.CX;
                 data.Component.Pins.Pin[1].Loc.X = lnd.C2 + cmp.CX;
                 break;
@@ -540,11 +540,11 @@ internal static class SymbolGenerator
         DegreeLevel.BitType silk_map = d.SilkMapWrap.ToBitType();
         switch (silk_map)
         {
-            case DegreeLevel.BitType.MAX:
+            case DegreeLevel.BitType.Max:
                 calSilk.W = cmp.A.Max;
                 calSilk.H = cmp.B.Max;
                 break;
-            case DegreeLevel.BitType.MIN:
+            case DegreeLevel.BitType.Min:
                 calSilk.W = cmp.A.Min;
                 calSilk.H = cmp.B.Min;
                 break;
@@ -982,11 +982,11 @@ internal static class SymbolGenerator
         CompDimens cmp = data.Component.CompDimens;
         switch (d.AssyMapWrap.ToBitType())
         {
-            case DegreeLevel.BitType.MAX:
+            case DegreeLevel.BitType.Max:
                 v1_Century1 = cmp.A.Max;
                 v2_Century1 = cmp.B.Max;
                 break;
-            case DegreeLevel.BitType.MIN:
+            case DegreeLevel.BitType.Min:
                 v1_Century1 = cmp.A.Min;
                 v2_Century1 = cmp.B.Min;
                 break;

@@ -3,6 +3,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Utility.Collection;
 using System.Linq;
+using Renrano.Data.DesignPersistence;
 
 /// <summary>
 /// Maps a teardrop rule and its nested settings, layer settings, particles and pad-shape flags
@@ -30,7 +31,7 @@ internal sealed class TearDropRuleConverter : ISchemaInnerConverter<MessagePackS
         {
             Version = 1,
             Setting = item.Setting?.Select(s => Convert(s)).ToArray(),
-            Class = item.Class?.Select(s => NetClassConverter.Instance().Convert(s)).ToArray(),
+            Class = item.Class?.Select(s => NetClassConverter.Instance.Convert(s)).ToArray(),
             Assign = item.Assign?.Select(s => DrcSettingAssignConverter.GetInstance().Convert(s)).ToArray()
         };
 
@@ -43,7 +44,7 @@ internal sealed class TearDropRuleConverter : ISchemaInnerConverter<MessagePackS
         : new TearDropRule()
         {
             Setting = new RaiseEventList<TearDropSetting>(item.Setting?.Select(s => Convert(s)) ?? Enumerable.Empty<TearDropSetting>()),
-            Class = new RaiseEventList<NetClass>(item.Class?.Select(s => NetClassConverter.Instance().Convert(s)) ?? Enumerable.Empty<NetClass>()),
+            Class = new RaiseEventList<NetClass>(item.Class?.Select(s => NetClassConverter.Instance.Convert(s)) ?? Enumerable.Empty<NetClass>()),
             Assign = new RaiseEventList<DRCSettingAssign>(item.Assign?.Select(s => DrcSettingAssignConverter.GetInstance().Convert(s)) ?? Enumerable.Empty<DRCSettingAssign>())
         };
 

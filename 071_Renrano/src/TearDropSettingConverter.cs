@@ -5,6 +5,7 @@ using Renrano.Data.PCB;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Utility.Extension;
 using MessagePack;
+using Renrano.Data.DesignPersistence;
 
 /// <summary>
 /// シリアライズ専用のスキーマ変換クラスです。
@@ -74,9 +75,9 @@ sealed class TearDropSettingConverter : ISchemaInnerConverter<MessagePackSeriali
             MessagePackSerializeSchemaTearDropSettingLayerSetting ret = new MessagePackSerializeSchemaTearDropSettingLayerSetting()
             {
                 Version = 1,
-                Pad = TearDropSettingParticleConverter.Instance().Convert(a.Pad),
-                Via = TearDropSettingParticleConverter.Instance().Convert(a.Via),
-                SMD = TearDropSettingParticleConverter.Instance().Convert(a.SMD),
+                Pad = TearDropSettingParticleConverter.Instance.Convert(a.Pad),
+                Via = TearDropSettingParticleConverter.Instance.Convert(a.Via),
+                SMD = TearDropSettingParticleConverter.Instance.Convert(a.SMD),
                 Layer = a.Layer,
             };
 
@@ -94,9 +95,9 @@ sealed class TearDropSettingConverter : ISchemaInnerConverter<MessagePackSeriali
         {
             var ret = new TearDropSettingLayerSetting
             {
-                Pad = TearDropSettingParticleConverter.Instance().Convert(a.Pad),
-                Via = TearDropSettingParticleConverter.Instance().Convert(a.Via),
-                SMD = TearDropSettingParticleConverter.Instance().Convert(a.SMD),
+                Pad = TearDropSettingParticleConverter.Instance.Convert(a.Pad),
+                Via = TearDropSettingParticleConverter.Instance.Convert(a.Via),
+                SMD = TearDropSettingParticleConverter.Instance.Convert(a.SMD),
                 Layer = a.Layer,
             };
 

@@ -17,13 +17,13 @@ internal sealed class CacheFileKey: Renrano.Soap.Force.CPM.ICpmCacheFileKey {
 
     private readonly int _key_id;
 
-    private readonly Renrano.Soap.ForceCpmFileType _key_type;
+    private readonly Renrano.Soap.Force.ForceCpmFileType _key_type;
 
     public int Id { 
         get { return _key_id; } 
     }
 
-    public Renrano.Soap.ForceCpmFileType Type { 
+    public Renrano.Soap.Force.ForceCpmFileType Type { 
         get { return _key_type; } 
     }
 
@@ -63,21 +63,21 @@ internal sealed class CadProjectKey: Renrano.Soap.Force.CPM.ICpmCacheCadProjectF
 
     private readonly int _key_id;
 
-    private readonly Renrano.Soap.ForceCpmFileType _key_type;
+    private readonly Renrano.Soap.Force.ForceCpmFileType _key_type;
 
 
     public int Id { 
         get { return _key_id; } 
     }
 
-    public Renrano.Soap.ForceCpmFileType Type { 
+    public Renrano.Soap.Force.ForceCpmFileType Type { 
         get { return _key_type; } 
     } 
 
 
     internal CadProjectKey(int _id) {
         _key_id = _id;
-        _key_type = default(Renrano.Soap.ForceCpmFileType);
+        _key_type = default(Renrano.Soap.Force.ForceCpmFileType);
     }
     
 
@@ -227,7 +227,7 @@ internal sealed class CadProjectCache: Renrano.Soap.Force.CPM.ICpmCadProjectCach
 
 internal sealed class CadItem: Renrano.Soap.Force.CPM.ICpmCacheCadItem, Renrano.Soap.Force.CPM.ICpmCacheCadItemInfo {
 
-    private Renrano.Soap.ForceCpmFileType _type;
+    private Renrano.Soap.Force.ForceCpmFileType _type;
 
     private Renrano.Soap.Interface.IForceCpmFileId _id;
 
@@ -274,7 +274,7 @@ internal sealed class CadItem: Renrano.Soap.Force.CPM.ICpmCacheCadItem, Renrano.
     }
 
 
-    public Renrano.Soap.ForceCpmFileType Type {
+    public Renrano.Soap.Force.ForceCpmFileType Type {
         get { return _type; }
         set { _type = value; }
     }

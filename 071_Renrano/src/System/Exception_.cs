@@ -57,18 +57,18 @@ namespace System
         {
             switch (subtype)
             {
-                case Parts.Header.SubTypes.none:           return LocalizationManager.GetResource("すべてのオブジェクト");
-                case Parts.Header.SubTypes.projects:       return LocalizationManager.GetResource("プロジェクト");
-                case Parts.Header.SubTypes.libraries:      return LocalizationManager.GetResource("部品");
-                case Parts.Header.SubTypes.deviceblocks:   return LocalizationManager.GetResource("デバイスブロック");
-                case Parts.Header.SubTypes.foot_prints:    return LocalizationManager.GetResource("フットプリント");
-                case Parts.Header.SubTypes.ipc_foot_prints:return LocalizationManager.GetResource("IPCフットプリント");
-                case Parts.Header.SubTypes.symbols:        return LocalizationManager.GetResource("シンボル");
-                case Parts.Header.SubTypes.pins:           return LocalizationManager.GetResource("ピン");
-                case Parts.Header.SubTypes.port_pins:      return LocalizationManager.GetResource("ポートピン");
-                case Parts.Header.SubTypes.power_pins:     return LocalizationManager.GetResource("電源ピン");
-                case Parts.Header.SubTypes.frames:         return LocalizationManager.GetResource("図面枠");
-                case Parts.Header.SubTypes.envs:           return LocalizationManager.GetResource("環境設定");
+                case Parts.Header.SubTypes.none:           return LM.GetResource("すべてのオブジェクト");
+                case Parts.Header.SubTypes.projects:       return LM.GetResource("プロジェクト");
+                case Parts.Header.SubTypes.libraries:      return LM.GetResource("部品");
+                case Parts.Header.SubTypes.deviceblocks:   return LM.GetResource("デバイスブロック");
+                case Parts.Header.SubTypes.foot_prints:    return LM.GetResource("フットプリント");
+                case Parts.Header.SubTypes.ipc_foot_prints:return LM.GetResource("IPCフットプリント");
+                case Parts.Header.SubTypes.symbols:        return LM.GetResource("シンボル");
+                case Parts.Header.SubTypes.pins:           return LM.GetResource("ピン");
+                case Parts.Header.SubTypes.port_pins:      return LM.GetResource("ポートピン");
+                case Parts.Header.SubTypes.power_pins:     return LM.GetResource("電源ピン");
+                case Parts.Header.SubTypes.frames:         return LM.GetResource("図面枠");
+                case Parts.Header.SubTypes.envs:           return LM.GetResource("環境設定");
                 // Unlisted subtypes hit the debug break hook and yield null, so callers must
                 // handle null.
                 default:

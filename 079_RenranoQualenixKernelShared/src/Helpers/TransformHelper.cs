@@ -182,7 +182,7 @@ namespace Renrano.QualenixKernel.Shared.Helpers
             {
                 rZ = 0.0;
                 var approx_x = Math.Atan2(uz.y, uz.x);
-                rX = sY > 0 ? -approx_x : approx_x;
+                rX = sY > 0 ? -approx_x : Math.Atan2(-uz.y, -uz.x);
             }
 
             deg_x = R2D(rX);

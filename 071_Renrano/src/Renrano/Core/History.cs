@@ -71,7 +71,7 @@ namespace Renrano.Core
 
 			// A repeat command commits the pending episode so each repetition becomes its own
 			// step, unless a multi-entry section is grouping them.
-			if ((entryType & CommandEntryType.Repeat) == CommandEntryType.Repeat && !_multiEntry.State)
+			if ((entryType & CommandEntryType.Undo) == CommandEntryType.Undo && !_multiEntry.State)
 				Commit();
 		}
 		void Renrano.Data.Interface.ICatetaker<string>.Reset()

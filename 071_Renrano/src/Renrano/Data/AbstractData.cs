@@ -1,7 +1,7 @@
 using ProtoBuf;
 using Renrano.Core;
 using Renrano.Data.Interface;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
@@ -135,6 +135,7 @@ namespace Renrano.Data
     [KnownType(typeof(Library))]
     public abstract class AbstractData : SerializableObject, IBreath, IMemorable, ICenterPoint, IAbstractData, IGetArea
     {
+        public const string SchemaNamespace = "http://schemas.designdata.example/2011";
         protected Memorable<MementoByBackup<Backup>> _memorable;
         private IAbstractCollection _parent;
         private bool _isReadonly;

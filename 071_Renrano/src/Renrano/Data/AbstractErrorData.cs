@@ -5,15 +5,12 @@ namespace Renrano.Data
     using System;
     using System.Linq;
     using ProtoBuf.Meta;
-    using Renrano.Win32.DTO.EasyOperatorDTO;
     using Renrano.Utility.Extension;
     using System.ComponentModel;
     using ProtoBuf;
-    using Renrano.Data.Serialize.Entity.Config;
     using System.Runtime.Serialization;
     using Renrano.Data.Serialize;
     using Renrano.Data.Serialize.Config;
-    using Renrano.Data.Serialize.Entity.Config.Color;
     using Renrano.Data.Interface;
     using Renrano.Type;
     using Renrano.Data.Interface.RuleCheck;

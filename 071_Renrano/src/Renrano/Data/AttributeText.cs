@@ -1,8 +1,5 @@
 using ProtoBuf;
 using Renrano.Data.Interface;
-using Renrano.Soap.Data.Interface;
-using Renrano.Soap.Type;
-using Renrano.Soap.Utility.Interface;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;

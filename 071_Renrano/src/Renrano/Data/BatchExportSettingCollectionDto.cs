@@ -11,7 +11,7 @@ namespace Renrano.Data
 
     public class BatchExportSettingCollectionDto : IDto
     {
-        public Type SourceModelType => typeof(BatchSettingItemCollection);
+        public System.Type SourceModelType => typeof(BatchSettingItemCollection);
 
         public SchemaType SchemaType => SchemaType.MPackBatchExportSettingCollect;
 

@@ -12,7 +12,7 @@ namespace Renrano.Data
 
     public class BatchSettingDirectoryPackageDto : IDto
     {
-        public Type SourceModelType => typeof(BatchSettingDirectoryPackage);
+        public System.Type SourceModelType => typeof(BatchSettingDirectoryPackage);
 
         public SchemaType SchemaType => SchemaType.MPackBatchExportDirectories;
 

@@ -6,7 +6,7 @@ namespace Renrano.Data
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Renrano.Utility.Collection;
-    using Renrano.Data.Web.ProjectNode;
+    using static Renrano.Data.Web.ProjectNode;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
     [System.SerializableAttribute()]

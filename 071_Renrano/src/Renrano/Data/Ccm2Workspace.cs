@@ -1,5 +1,5 @@
 namespace Renrano.Data {
-    using Renrano.Data.IO.SQLite.SearchResult;
+    using static Renrano.Data.IO.SQLite.SearchResult;
     using Renrano.Data.Web;
     using Renrano.Soap.CCM;
     using Renrano.Soap.Force;

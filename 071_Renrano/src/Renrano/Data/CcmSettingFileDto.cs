@@ -6,7 +6,7 @@ namespace Renrano.Data
     [QMessagePackDtoMetadata(SchemaType.MPackForceCcmSettingFile)]
     public class CcmSettingFileDto : IDto
     {
-        public Type SourceModelType => typeof(CcmSettingFileCacheObject);
+        public System.Type SourceModelType => typeof(CcmSettingFileCacheObject);
 
         public SchemaType SchemaType => SchemaType.MPackForceCcmSettingFile;
 

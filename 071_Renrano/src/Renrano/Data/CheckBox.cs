@@ -1,6 +1,5 @@
 using MessagePack;
 using Renrano.Data.Interface;
-using Renrano.Drawing;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;

@@ -8,7 +8,6 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Helper.Library;
 using Renrano.Utility.Identifier;
 
 namespace Renrano.Data

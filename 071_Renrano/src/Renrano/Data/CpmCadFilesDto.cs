@@ -11,7 +11,7 @@ namespace Renrano.Data
     [QMessagePackDtoMetadata(SchemaType.MPackForceCpmCadFiles)]
     public class CpmCadFilesDto : IDto
     {
-        public Type SourceModelType => typeof(CadProjectsCache);
+        public System.Type SourceModelType => typeof(CadProjectsCache);
 
         public SchemaType SchemaType => SchemaType.MPackForceCpmCadFiles;
 

@@ -11,7 +11,7 @@ namespace Renrano.Data
     [QMessagePackDtoMetadata(SchemaType.MPackForceCpmCadFilesQueries)]
     public class CpmCadFilesQueriesDto : IDto
     {
-        public Type SourceModelType => typeof(CpmCadItemsQueriesCache);
+        public System.Type SourceModelType => typeof(CpmCadItemsQueriesCache);
 
         public SchemaType SchemaType => SchemaType.MPackForceCpmCadFilesQueries;
 

@@ -10,7 +10,7 @@ namespace Renrano.Data
         /// All four times are nullable, so a missing time is kept as null instead of a default
         /// date.
         /// </summary>
-        public Type SourceModelType => typeof(CadUpdateTimes);
+        public System.Type SourceModelType => typeof(CadUpdateTimes);
 
         public SchemaType SchemaType => SchemaType.MPackForceCpmPeek;
 

@@ -6,7 +6,7 @@ namespace Renrano.Data
     [QMessagePackDtoMetadata(SchemaType.MPackForceCpmSettingFile)]
     public class CpmSettingFileDto : IDto
     {
-        public Type SourceModelType => typeof(SettingFileCache);
+        public System.Type SourceModelType => typeof(SettingFileCache);
 
         public SchemaType SchemaType
         {

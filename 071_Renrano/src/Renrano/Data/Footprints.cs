@@ -1,5 +1,5 @@
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.QID;
 
 using Renrano.Utility.Collection;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Renrano.Data.Interface;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Data

@@ -12,7 +12,7 @@ using Renrano.Core;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Utility;

@@ -1,5 +1,4 @@
 using Renrano.Data.Interface;
-using Renrano.Data.Primitive.Entity.Interface;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility;
 using Renrano.Utility.Debug;

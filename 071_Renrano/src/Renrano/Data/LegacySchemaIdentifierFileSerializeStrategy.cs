@@ -57,7 +57,7 @@ namespace Renrano.Data
         /// The serializer is built for the declared type rather than dto.GetType(), so a subclass
         /// instance is written under its base contract.
         /// </summary>
-        private byte[] Serialize(IDto dto, Type type)
+        private byte[] Serialize(IDto dto, System.Type type)
         {
             ISerializer serializer = XmlDataContractSerializer.Create(type);
             byte[] payload;

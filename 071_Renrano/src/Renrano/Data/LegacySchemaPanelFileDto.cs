@@ -12,7 +12,7 @@ namespace Renrano.Data
     [DataContract(Namespace = "http://schemas.vendor.example/2011")]
     public class LegacySchemaPanelFileDto : LegacySchemaPcbPanelFileDto, IDto
     {
-        public Type SourceModelType => typeof(SchemaPanelFileModel);
+        public System.Type SourceModelType => typeof(SchemaPanelFileModel);
 
         public SchemaType SchemaType => SchemaType.LegacySchemaPanelFile;
 

@@ -30,7 +30,7 @@ namespace Renrano.Data
     [DataContract(Namespace = "http://schemas.vendor.example/2011")]
     public class LegacySchemaPcbFileDto : LegacySchemaPcbPanelFileDto, IDto
     {
-        public Type SourceModelType => typeof(SchemaPcbFileModel);
+        public System.Type SourceModelType => typeof(SchemaPcbFileModel);
 
         public SchemaType SchemaType => SchemaType.LegacySchemaPcbFile;
 

@@ -1,7 +1,7 @@
 using Renrano.Core;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.QID;

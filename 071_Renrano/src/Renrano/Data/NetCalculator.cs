@@ -1,7 +1,7 @@
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Resources.Properties;
 using Renrano.Type;
 using Renrano.Utility;

@@ -4,7 +4,7 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using System.Net;
 using System.Text;

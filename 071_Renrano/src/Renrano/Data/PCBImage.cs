@@ -3,12 +3,11 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Math;
+using static Renrano.Utility.Math;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
-using Renrano.Soap.Entity;
 using Renrano.Utility.Debug;
 using Renrano.Type;
 using Settings = Renrano.Utility.Debug.Setting;
@@ -24,7 +23,6 @@ using System.CodeDom.Compiler;
 using Renrano.Data.Web;
 using Renrano.Utility.Converter;
 using Align = Renrano.Type.Align;
-using MathD = Renrano.Utility.Math.Instance;
 
 namespace Renrano.Data {
     /// <remarks/>
@@ -215,7 +213,7 @@ namespace Renrano.Data {
                 return Angle;
             }
             set {
-                Angle=MathD.NormalizeAngle(value);
+                Angle=Renrano.Utility.Math.Instance.NormalizeAngle(value);
             }
         }
 

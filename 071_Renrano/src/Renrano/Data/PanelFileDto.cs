@@ -13,7 +13,7 @@ namespace Renrano.Data
     /// </remarks>
     public class PanelFileDto : IDto
     {
-        public Type SourceModelType => typeof(SchemaPanelFileModel);
+        public System.Type SourceModelType => typeof(SchemaPanelFileModel);
 
         public SchemaType SchemaType => SchemaType.LegacySchemaPanelFile;
 

@@ -3,7 +3,7 @@ using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
 using System;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data
 {

@@ -2,7 +2,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
 using System;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data
 {

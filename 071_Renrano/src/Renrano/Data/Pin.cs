@@ -18,7 +18,7 @@ namespace Renrano.Data
 	using Renrano.Data.Helper;
 	using System.Linq;
 	using Renrano.Utility.Identifier;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
 	using Renrano.Data.Extension;
 	using BitType = Renrano.Type.MirrorAngleType.BitType;
 

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Meta;
+using static Renrano.Data.Web.Meta;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;

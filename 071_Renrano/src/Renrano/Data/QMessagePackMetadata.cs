@@ -58,7 +58,7 @@ namespace Renrano.Data
 
     public static class QMessagePackSchemaMetadataRegistry
     {
-        public static IDictionary<(SchemaType, int), Type> BuildTypeMap()
+        public static IDictionary<(SchemaType, int), System.Type> BuildTypeMap()
         {
             // Every loaded non-dynamic assembly is scanned for concrete schema types that carry
             // the attribute.
@@ -104,7 +104,7 @@ namespace Renrano.Data
         /// <summary>
         /// Keyed by schema type alone, so there can be only one DTO for each schema type.
         /// </summary>
-        public static IDictionary<SchemaType, Type> BuildTypeMap()
+        public static IDictionary<SchemaType, System.Type> BuildTypeMap()
         {
             var pairs = AppDomain.CurrentDomain
                 .GetAssemblies()
@@ -147,7 +147,7 @@ namespace Renrano.Data
         /// Converters are keyed like schemas, and a duplicate type and version throws when the map
         /// is built.
         /// </summary>
-        public static IDictionary<(SchemaType, int), Type> BuildTypeMap()
+        public static IDictionary<(SchemaType, int), System.Type> BuildTypeMap()
         {
             var pairs = AppDomain.CurrentDomain
                 .GetAssemblies()

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Renrano.Data.Interface;
 using Renrano.Runtime.Serialization;
-using Renrano.Soap.Serialization;
 
 namespace Renrano.Data
 {

@@ -8,8 +8,6 @@ namespace Renrano.Data
     using Renrano.Data.Serialize.Config;
     using Renrano.Type;
     using Renrano.Data.Interface;
-    using Renrano.Data.Serialize.Entity.Config;
-    using Renrano.Data.Serialize.Entity.Config.Color;
 	
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0"), System.SerializableAttribute(), System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.DesignerCategoryAttribute("code"), System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zaldarel.com/2011"), System.Xml.Serialization.XmlRootAttribute("RuleCheckFilter", Namespace="http://schemas.zaldarel.com/2011", IsNullable=true), System.Runtime.Serialization.DataContractAttribute(Name="RuleCheckFilter", Namespace="http://schemas.zaldarel.com/2011")]

@@ -6,17 +6,14 @@ using System.IO;
 using System.IO.Compression;
 using System.Xml;
 using System.Text;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using System;
 using Renrano.Utility.Converter;
 using System.Drawing;
 using System.Linq;
 using Renrano.Utility.Collection;
-using Renrano.Data.MTEData.ObjectData;
 using Renrano.Type;
-using Renrano.Data.MTEData.EditData;
 using Renrano.Utility.Debug;
-using Renrano.Data.MTEData.Serialize;
 using System.Runtime.Serialization;
 using ProtoBuf;
 

@@ -1,7 +1,7 @@
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 using System;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data
 {

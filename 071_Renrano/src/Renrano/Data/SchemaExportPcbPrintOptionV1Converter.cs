@@ -1,6 +1,4 @@
-using Renrano.Data.IniFile.Version001.Dto;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Export.Options;
 using Renrano.Data.Interface;
 using Renrano.Utility.Collection;
 

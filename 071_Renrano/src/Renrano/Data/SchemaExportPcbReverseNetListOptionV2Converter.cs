@@ -1,6 +1,4 @@
-using Renrano.Data.IniFile.Version002.Dto;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Export.Options;
 using Renrano.Data.Interface;
 
 namespace Renrano.Data

@@ -1,5 +1,3 @@
-using Renrano.Data.IniFile.Version001.Dto;
-using Renrano.Data.Schematics.Export.Options;
 using Renrano.Data.Interface;
 
 namespace Renrano.Data

@@ -6,7 +6,6 @@ using Renrano.Data.Web;
 using Renrano.Utility;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Extension;
-using Renrano.Utility.IO.File.Serialization;
 
 namespace Renrano.Data
 {

@@ -7,7 +7,7 @@ using Renrano.Utility;
 
 using Environment = Renrano.Data.Web.Environment;
 using Renrano.Utility.Extension;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using System.Runtime.Serialization;
 
 namespace Renrano.Data {

@@ -13,7 +13,7 @@ namespace Renrano.Data
     /// </remarks>
     public class SchematicFileDto : IDto
     {
-        public Type SourceModelType => typeof(SchemaSchematicFileModel);
+        public System.Type SourceModelType => typeof(SchemaSchematicFileModel);
 
         public SchemaType SchemaType => SchemaType.LegacySchemaSchematciFiles;
 

@@ -13,7 +13,7 @@ namespace Renrano.Data
     /// </remarks>
     public class SettingFileDto : IDto
     {
-        public Type SourceModelType => typeof(SchemaSettingsFileModel);
+        public System.Type SourceModelType => typeof(SchemaSettingsFileModel);
 
         public SchemaType SchemaType => SchemaType.LegacySchemaSettingsFile;
 

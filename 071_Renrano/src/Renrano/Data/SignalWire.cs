@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Renrano.Data.Interface;
-using Renrano.Soap.BaseTypes.EntityOperation;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System;
@@ -12,18 +11,8 @@ using System.Numerics;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using static Renrano.Utility.Debug.Setting;
-using static Renrano.Utility.DevelopAssist.LogOperator;
 using static Renrano.Utility.Extension.Double_;
-using static Renrano.Utility.Extension.FileInfo_;
-using static Renrano.Utility.Extension.Int64_;
-using static Renrano.Utility.Extension.IO_;
 using static Renrano.Utility.Extension.Long_;
-using static Renrano.Utility.Extension.Text_;
-using static Renrano.Utility.PairExtension;
-using static Renrano.Utility.Speed.FastConvert;
-using static Renrano.Utility.Successor;
-using static Renrano.Utility.Trial.Trial;
-using static Renrano.Utility.Trial.TrialExtension;
 using static System.Math;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 

@@ -4,15 +4,12 @@ namespace Renrano.Data
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System;
-    using Renrano.Win32.DTO.EasyOperatorDTO;
     using Renrano.Utility.Extension;
     using System.ComponentModel;
     using ProtoBuf;
     using Renrano.Type;
     using System.Xml.Linq;
     using Renrano.Data.Serialize.Config;
-    using Renrano.Data.Serialize.Entity.Config;
-    using Renrano.Data.Serialize.Entity.Config.Color;
     using Renrano.Data.Interface;
     using System.Runtime.Serialization;
     using Renrano.Data.Interface.RuleCheck;

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using Renrano.Utility.Collection;
 using System.Linq;
 using Renrano.Utility.Extension;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 namespace Renrano.Data

@@ -1,4 +1,3 @@
-using Renrano.Data.Exceptions.ProjectFile;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Debug;

@@ -17,7 +17,6 @@ namespace Renrano.Data
     using Renrano.Utility.Collection;
     using Renrano.Utility.Extension;
     using MessagePack;
-    using Renrano.Data.Binary.BlobPropaty;
     using Renrano.Data.Web;
     using Renrano.Data.Interface;
     using Renrano.Utility.Interface;

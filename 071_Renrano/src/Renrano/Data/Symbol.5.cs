@@ -1,9 +1,9 @@
 using Renrano.Data.Interface;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Math;
+using static Renrano.Utility.Math;
 using System;
 using System.Diagnostics.CodeAnalysis;
 

@@ -25,16 +25,10 @@ using Renrano.Data.Interface;
 using Renrano.Utility.Checker;
 using Renrano.Data.Helper;
 using Renrano.Utility;
-using Renrano.Data.Extensions.Geometry;
 using Renrano.Type;
 using Renrano.Soap.Utility;
-using Renrano.Soap.ECFramework;
-using Renrano.Soap.ECFramework.Response.Attributes;
 using System.Linq.Expressions;
-using Renrano.ECFramework.Response.Attributes;
 using Renrano.Data.Web;
-using Renrano.Data.IO.PartsCcm.Attributes.Get;
-using Renrano.Data.IO.PartsCcm2.WorkspaceClasses;
 namespace Renrano.Data {
     public partial class Symbol : AbstractEditData, IDefinitiondAttributeHolder, IDefinitiondAttributeReader, IDefinitiondAttributeWriter, IMatchIdHolder, ILibrary, ILibraryReference, ILibraryAttributeHolder, ILibraryAttributeReader, ILibraryAttributeWriter, ISchLibrarySystemAttributeHolder, ILibrarySystemAttributeHolder, ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter, ISchLibrarySystemAttributeReader, ISchLibrarySystemAttributeWriter, IBomAttributeReader, IModel, TargeteLibraryScopeOption.ITargetLibraryInfo, ISpiceSymbol, ISearchableLibrary, ISearchable, IProvidableSearchObject, IAbstractCollection, ILinkedSymbol, IUnLinkedSymbol, IForceObject {
         [IgnoreDataMember]

@@ -19,7 +19,6 @@ using Microsoft.CSharp;
 using Renrano.Utility;
 
 
-using Renrano.UndoRedo.Management;
 
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
@@ -27,7 +26,6 @@ using Renrano.Utility.Extension;
 using Renrano.Resources;
 using Renrano.Data.Interface;
 using Renrano.Data.QID;
-using Renrano.Data.Net.DijkstraAlgorithm;
 using NetTopologySuite.Geometries;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Type;

@@ -1,5 +1,5 @@
 using Renrano.Data.Interface;
-using Renrano.Soap.CBM.Helper;
+using static Renrano.Soap.CBM.Helper;
 namespace Renrano.Data
 {
 	public class WorkspaceGetter : IGetableWorkspace

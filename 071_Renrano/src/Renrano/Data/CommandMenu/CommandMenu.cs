@@ -1,5 +1,4 @@
 using Renrano.Type;
-using Renrano.Bootstrap;
 using Renrano.Resources;
 using Renrano.Data.Interface;
 

@@ -3,7 +3,7 @@ using Renrano.Data.IO;
 using Renrano.Data.PCB;
 using Renrano.Utility;
 using System;
-using System.LM;
+using static System.LM;
 namespace Renrano.Data.CompareDifference;
 
 /// <summary>

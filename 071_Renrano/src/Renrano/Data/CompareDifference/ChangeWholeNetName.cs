@@ -1,6 +1,6 @@
 using static Renrano.Data.Netlist;
 using System;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data.CompareDifference;
 

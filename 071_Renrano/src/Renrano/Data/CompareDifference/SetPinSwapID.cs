@@ -2,7 +2,7 @@ using static Renrano.Data.Netlist;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data.CompareDifference;
 

@@ -2,7 +2,7 @@ using static Renrano.Data.Netlist;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data.CompareDifference;
 

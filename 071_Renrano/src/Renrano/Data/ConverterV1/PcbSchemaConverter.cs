@@ -2,7 +2,6 @@ using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 
-namespace Renrano.Data.ConverterV1{
 	internal sealed partial class PcbSchemaConverter
 		: ISchemaInnerConverter<MessagePackSerializeSchemaPcbEnvironment, PCBEnvironment>
 		, ISchemaConverter{
@@ -810,4 +809,3 @@ namespace Renrano.Data.ConverterV1{
 				: null;
 		}
 	}
-}

@@ -8,7 +8,6 @@ using Renrano.Data.Serialize.Config;
 using SV = System.LM.String;
 using DSB = Renrano.Type.DataSymbolType.BitType;
 using Renrano.Data.Web;
-using Renrano.Soap.Synchronization;
 
 namespace Renrano.Data.DataSymbol
 {

@@ -1,5 +1,4 @@
 using System;
-using QFileCreator.User_Classes;
 
 namespace Renrano.Data.DataSymbol
 {

@@ -20,6 +20,7 @@ using LM = System.LM;
 
 namespace Renrano.Data.Extension
 {
+    using Header = Renrano.Data.IO.Parts.Header;
 	/// <summary>
 	/// IPartsIO の拡張メソッド群（v6 実装）
 	/// </summary>

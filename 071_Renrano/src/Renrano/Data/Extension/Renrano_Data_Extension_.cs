@@ -3,12 +3,12 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using System.Linq;
-using Header = Renrano.Data.IO.Parts.Header;
 using IO = Renrano.Data.IO;
 using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.Data.Extension
 {
+    using Header = Renrano.Data.IO.Parts.Header;
   public static class Renrano_Data_Extension_
   {
     static void __Dips(this Web.Library a, Header.Spatials spatial, string ioshadow) { __DipsD(a, spatial, ioshadow); }

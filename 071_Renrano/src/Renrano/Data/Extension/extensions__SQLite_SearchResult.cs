@@ -1,5 +1,5 @@
 using System;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 

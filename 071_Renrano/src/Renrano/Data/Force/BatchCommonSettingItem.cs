@@ -3,7 +3,6 @@ using System.Linq;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Soap.Full;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Data.Force

@@ -1,5 +1,4 @@
 using Renrano.Data.Interface;
-using Renrano.Soap.Setting;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using System;

@@ -27,7 +27,7 @@ namespace Renrano.Data.IO
         protected string _sqlite_current_path = null;
         protected TransactionChain _sqlite_transaction = null;
 
-        public abstract void Reset();
+        public virtual void Reset() { }
         public abstract IPartsIO Setup();
         public abstract bool IsCopiedTransactionPartsIO { get; }
         public abstract TransactionChain CreateSection_Transaction();

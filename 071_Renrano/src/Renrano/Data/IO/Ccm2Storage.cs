@@ -143,7 +143,7 @@ namespace Renrano.Data.IO
             this.DownloadIDs(ids);
         }
 
-        public void Touches(IEnumerable<int> ids, Renrano.Data.Parts.Header.SubTypes type)
+        public void Touches(IEnumerable<int> ids, Renrano.Data.IO.Parts.Header.SubTypes type)
         {
             this.DownloadIDs(ids, type);
         }
@@ -313,7 +313,7 @@ namespace Renrano.Data.IO
         /// </summary>
         /// <param name="ids"></param>
         /// <returns></returns>
-        public IEnumerable<Renrano.Data.SQLite.ObjectKey> LinkIds(IEnumerable<Renrano.Data.SQLite.ObjectKey> ids)
+        public IEnumerable<Renrano.Data.IO.SQLite.ObjectKey> LinkIds(IEnumerable<Renrano.Data.IO.SQLite.ObjectKey> ids)
         {
             foreach (var a in ids)
             {
@@ -349,7 +349,7 @@ namespace Renrano.Data.IO
         /// </summary>
         /// <param name="key"></param>
         /// <returns></returns>
-        public Renrano.Data.SQLite.SearchResult.Object FindObject(Ccm2ObjectLatest key)
+        public Renrano.Data.IO.SQLite.SearchResult.Object FindObject(Ccm2ObjectLatest key)
         {
             var result = this.FindObjects(new[] { key }, null);
             return result.FirstOrDefault();
@@ -360,9 +360,9 @@ namespace Renrano.Data.IO
         /// </summary>
         /// <param name="keys"></param>
         /// <returns></returns>
-        public IList<Renrano.Data.SQLite.SearchResult.Object> FindObjects(IEnumerable<Ccm2ObjectLatest> keys, IList<string> need_metas)
+        public IList<Renrano.Data.IO.SQLite.SearchResult.Object> FindObjects(IEnumerable<Ccm2ObjectLatest> keys, IList<string> need_metas)
         {
-            var records = new List<Renrano.Data.SQLite.SearchResult.Object>();
+            var records = new List<Renrano.Data.IO.SQLite.SearchResult.Object>();
 
             foreach (var suid in keys)
             {
@@ -371,26 +371,26 @@ namespace Renrano.Data.IO
                 // from the given objects as they are.
                 if (row is null) continue;
 
-                var record = Renrano.Data.SQLite.SearchResult.Object.CreateFromCcm2Storage(row, need_metas);
+                var record = Renrano.Data.IO.SQLite.SearchResult.Object.CreateFromCcm2Storage(row, need_metas);
                 records.Add(record);
             }
             return records;
         }
 
-        public Renrano.Data.SQLite.SearchResult.Object FindObject(string key, bool is_approved_latest)
+        public Renrano.Data.IO.SQLite.SearchResult.Object FindObject(string key, bool is_approved_latest)
         {
             var result = this.FindObjects(new[] { key }, null, is_approved_latest);
             return result.FirstOrDefault();
         }
 
-        public IList<Renrano.Data.SQLite.SearchResult.Object> FindObjects(IEnumerable<string> keys, IList<string> need_metas, bool is_approved_latest)
+        public IList<Renrano.Data.IO.SQLite.SearchResult.Object> FindObjects(IEnumerable<string> keys, IList<string> need_metas, bool is_approved_latest)
         {
             // The server is asked for all keys before they are looked up. Keys that are not found
             // are dropped, so the result can be shorter than the input and does not show which
             // keys were missing.
             this.Touches(keys);
 
-            var records = new List<Renrano.Data.SQLite.SearchResult.Object>();
+            var records = new List<Renrano.Data.IO.SQLite.SearchResult.Object>();
 
             foreach (var rowid in keys)
             {
@@ -398,23 +398,23 @@ namespace Renrano.Data.IO
                 row = this.ObjectsAt(rowid, is_approved_latest);
                 if (row is null) continue;
 
-                var record = Renrano.Data.SQLite.SearchResult.Object.CreateFromCcm2Storage(row, need_metas);
+                var record = Renrano.Data.IO.SQLite.SearchResult.Object.CreateFromCcm2Storage(row, need_metas);
                 records.Add(record);
             }
             return records;
         }
 
-        public Renrano.Data.SQLite.SearchResult.Object FindObject(int ccmid, Parts.Header.SubTypes type, bool is_approved_latest)
+        public Renrano.Data.IO.SQLite.SearchResult.Object FindObject(int ccmid, Parts.Header.SubTypes type, bool is_approved_latest)
         {
             var result = this.FindObjects(new[] { ccmid }, type, null, is_approved_latest);
             return result.FirstOrDefault();
         }
 
-        public IList<Renrano.Data.SQLite.SearchResult.Object> FindObjects(IEnumerable<int> ccmids, Parts.Header.SubTypes type, IList<string> need_metas, bool is_approved_latest)
+        public IList<Renrano.Data.IO.SQLite.SearchResult.Object> FindObjects(IEnumerable<int> ccmids, Parts.Header.SubTypes type, IList<string> need_metas, bool is_approved_latest)
         {
             this.Touches(ccmids, type);
 
-            var records = new List<Renrano.Data.SQLite.SearchResult.Object>();
+            var records = new List<Renrano.Data.IO.SQLite.SearchResult.Object>();
 
             foreach (var rowid in ccmids)
             {
@@ -422,13 +422,13 @@ namespace Renrano.Data.IO
                 row = this.ObjectsAt(rowid, type, is_approved_latest);
                 if (row is null) continue;
 
-                var record = Renrano.Data.SQLite.SearchResult.Object.CreateFromCcm2Storage(row, need_metas);
+                var record = Renrano.Data.IO.SQLite.SearchResult.Object.CreateFromCcm2Storage(row, need_metas);
                 records.Add(record);
             }
             return records;
         }
 
-        public static bool __insert_into(Renrano.Data.SQLite dst, Ccm2ObjectLatest row, Web.Library lib, string model)
+        public static bool __insert_into(Renrano.Data.IO.SQLite dst, Ccm2ObjectLatest row, Web.Library lib, string model)
         {
             Parts.Header.SubTypes type = Parts.Header.SubTypes.libraries;
 
@@ -554,7 +554,7 @@ namespace Renrano.Data.IO
             return true;
         }
 
-        public static bool __insert_into_for_alternate(Renrano.Data.SQLite dst, Ccm2ObjectLatest row, Web.Symbol symheader)
+        public static bool __insert_into_for_alternate(Renrano.Data.IO.SQLite dst, Ccm2ObjectLatest row, Web.Symbol symheader)
         {
             // Only symbol rows produce alternates; any other row type writes nothing and still
             // returns true.

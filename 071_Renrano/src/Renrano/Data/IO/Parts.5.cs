@@ -403,7 +403,7 @@ namespace Renrano.Data.IO
             #endregion
 
             #region ヘッダ
-            public abstract Renrano.Data.Web.Entity CreateNotFoundObject();
+            public virtual Renrano.Data.Web.Entity CreateNotFoundObject() => null;
             #endregion
 
             #region Update

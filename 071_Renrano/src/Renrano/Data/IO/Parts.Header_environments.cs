@@ -77,7 +77,7 @@ namespace Renrano.Data.IO
             /// <summary>
             /// please use for null entity
             /// </summary>
-            public override Entity CreateNotFoundObject()
+            public override Web.Entity CreateNotFoundObject()
             {
                 // A null ID gets a generated one, so the placeholder always has an ID and a path.
                 Header header = this.AtID(this.ID ?? AbstractHeader.GenerateNewId(), Version);

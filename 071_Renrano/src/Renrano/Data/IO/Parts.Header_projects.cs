@@ -17,7 +17,7 @@ namespace Renrano.Data.IO
             /// Builds a placeholder for a missing record. With no SubID it is a project bone,
             /// otherwise a node of that project.
             /// </summary>
-            public override Entity CreateNotFoundObject()
+            public override Web.Entity CreateNotFoundObject()
             {
                 if (SubID.IsEmpty())
                 {

@@ -1,5 +1,5 @@
-using Parts;
-using Parts.Header;
+using static Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
@@ -8,18 +8,18 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Interface;
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Header = Parts.Header.Header;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Data.IO
 {
     /// <summary>
     /// Ucr継続のため, パーツIOの基本クラスに新しくUCR用の基本クラスを作成する
     /// </summary>
-    public class PartsBaseUcrIO : AbstractPartsIO, ITouchable
+    public abstract class PartsBaseUcrIO : AbstractPartsIO, ITouchable
     {
         /// <summary>
         /// Null or false means not initialized. While in that state, Storage returns null without

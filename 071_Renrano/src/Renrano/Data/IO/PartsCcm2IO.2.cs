@@ -6,7 +6,7 @@ using System.IO;
 
 using SearchItem = Renrano.Soap.CCM.ISearchItem;
 using SearchItemObject = Renrano.Soap.CCM.ISearchItemObject;
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Soap.CCM;
 using Renrano.Data.PCB;
 using Renrano.Utility.CSharp;

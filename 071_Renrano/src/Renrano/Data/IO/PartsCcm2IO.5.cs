@@ -6,6 +6,7 @@ namespace Renrano.Data.IO
     using Renrano.Data.Extension;
     using Renrano.Resources;
     using Renrano.Soap.CCM;
+    using Symbol = Renrano.Data.Web.Symbol;
     using Renrano.Utility;
     using Renrano.Utility.CSharp;
     using Renrano.Utility.Extension;

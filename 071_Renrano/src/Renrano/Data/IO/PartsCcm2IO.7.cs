@@ -1,7 +1,7 @@
 using Ionic.Zip;
 using Renrano.Data.PCB;
 using Renrano.Resources.Properties;
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 using System;
 using System.Collections.Generic;
 using System.Data;

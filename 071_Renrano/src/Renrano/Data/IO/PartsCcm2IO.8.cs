@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 using Ionic.Zip;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
@@ -14,7 +14,7 @@ using Ccm2QFileStatus = Renrano.Soap.CCM.QFileStatus;
 using ISearchItem = Renrano.Data.Interface.ISearchItem;
 using Library = Renrano.Data.Web.Library;
 using LogicGate = Renrano.Data.LogicGate;
-using SearchResult = SQLite.SearchResult;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.Data.IO
 {

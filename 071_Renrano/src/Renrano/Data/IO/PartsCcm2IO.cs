@@ -9,7 +9,7 @@ using Renrano.Soap.CCM;
 using Renrano.Soap.CCM.Types.Purpose;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 
 #pragma warning disable 1591
 namespace Renrano.Data.IO
@@ -18,13 +18,6 @@ namespace Renrano.Data.IO
     {
         private static bool accessChecked;
         private static bool accessGranted;
-        private static bool enableLocal;
-        private static bool ccmSearchEnabled;
-        private static readonly StateCondition<Ccm2ApproveOption> approveOptionCondition;
-        private static StateCondition<bool> _force_overwite_qfile;
-        private static readonly Parts.Header.SubTypes[] _supported_subtypes;
-        private static StateCondition_withThreadLocal<bool> _use_approved_latest;
-        private static StateCondition_withThreadLocal<bool> _change_use_approved_latest;
         private static Func<Gate, Size, string, string> _library_symbol_thumbnail_creator;
         private static Func<GateBundle, Size, string, string> _library_gate_bundle_thumbnail_creator;
         private static Func<IAssignedFootprint, Size, string, string> _library_footprint_thumbnail_creator;

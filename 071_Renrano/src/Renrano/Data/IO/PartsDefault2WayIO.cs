@@ -6,7 +6,7 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 
 namespace Renrano.Data.IO
 {

@@ -1,10 +1,10 @@
-using Parts;
-using Parts.Header;
+using static Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.Interface;
 using Renrano.Utility.Collection;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using static Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data;
 using Renrano.Type;
 using Renrano.Utility.Cache;

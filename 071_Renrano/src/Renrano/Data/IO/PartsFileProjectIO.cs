@@ -14,7 +14,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 
-using SQLite;
+using static Renrano.Data.IO.SQLite;
 
 namespace Renrano.Data.IO
 {

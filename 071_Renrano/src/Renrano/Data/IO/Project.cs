@@ -1,8 +1,5 @@
 using System;
 using LM = System.Renrano_;
-using LME = System.Quadcept_.Error;
-using LMS = System.Quadcept_.Success;
-using LMW = System.Quadcept_.Warning;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Renrano.Utility.Const;

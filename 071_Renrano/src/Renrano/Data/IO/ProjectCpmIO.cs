@@ -1,8 +1,4 @@
 using LM = System.Renrano_;
-using LME = System.Quadcept_.Error;
-using LMS = System.Quadcept_.Success;
-using LMW = System.Quadcept_.Warning;
-using LMR = System.Quadcept_.QueryAnswer.Arbitrary;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

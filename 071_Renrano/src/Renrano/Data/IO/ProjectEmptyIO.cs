@@ -1,9 +1,5 @@
 using Interface = Renrano.Data.Interface;
 using LM = System.Renrano_;
-using LME = System.Quadcept_.Error;
-using LMS = System.Quadcept_.Success;
-using LMW = System.Quadcept_.Warning;
-using LMR = System.Quadcept_.QueryAnswer.Arbitrary;
 
 using CPM = Renrano.Soap.CPM;
 using Renrano.Data.Extension;

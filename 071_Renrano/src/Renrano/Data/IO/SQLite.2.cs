@@ -6,7 +6,7 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Renrano.Utility.Extension;
-using Parts = Renrano.Data.Physical.Bases.Parts;
+using Parts = Renrano.Data.IO.Parts;
 using Renrano.Utility;
 using Renrano.Data.QID;
 using Renrano.Data.Extension;

@@ -678,7 +678,7 @@ namespace Renrano.Data.IO
                 throw;
             }
         }
-        public void Save(Renrano.Data.Web.AbstractHeader obj, TemporaryMemoryStore hBytes, TemporaryMemoryStore bBytes)
+        public void Save(Renrano.Data.Web.AbstractHeader obj, TemporaryMemoryStore hBytes = null, TemporaryMemoryStore bBytes = null)
         {
             try
             {

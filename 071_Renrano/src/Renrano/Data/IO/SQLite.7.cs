@@ -1,14 +1,9 @@
 using Quadcept_ = System.Renrano_;
-using Log = System.Definition.Log;
-using Parts = Renrano.Data.Parts;
+using Parts = Renrano.Data.IO.Parts;
 using Extension = Renrano.Utility.Extension;
 using Debug = Renrano.Utility.Debug;
 using Setting = Renrano.Utility.Debug.Setting;
-using WX = Renrano.Soap.Library.Smlf.WX;
-using OBJ = Renrano.Soap.Library.Smlf.OBJ;
 using Linq = System.Linq.Enumerable;
-using Perf = Renrano.Utility.Debug.Tools.Performance;
-using MM = Renrano.Data.MessagePack__._DBObjectResolver;
 
 using System;
 using System.Buffers;

@@ -85,69 +85,18 @@ namespace Renrano.Data.IO
         yield break;
       }
 
-      /// <summary>
-      /// Yields ancestors nearest first. The walk stops at the first ParentID that matches no
-      /// directory.
-      /// </summary>
-      public IEnumerable<SearchResult.Directory> GetParents(SearchResult.Directory target)
-      {
-        SearchResult.Directory upperobj = this.At(target.ParentID);
-        while (upperobj is SearchResult.Directory)
-        {
-          var curr = upperobj;
-
-          upperobj = this.At(curr.ParentID);
-
-          yield return curr;
-        }
-        yield break;
-      }
 
 
       /// <summary>
-      /// Direct children only. A null ID yields directories whose ParentID is null.
+      /// Direct children only. A null ID yields directories whose Parent is null.
       /// </summary>
       public IEnumerable<string> Childs(string directory_id)
       {
         foreach (var dir in _directories)
-          if (dir.ParentID == directory_id)
+          if (dir.Parent == directory_id)
             yield return dir.ID;
       }
 
-      /// <summary>
-      /// Breadth-first pairs of (parent, child), and the start directory itself is never yielded as
-      /// a child. With safety, the whole enumeration ends the first time a directory is dequeued a
-      /// second time.
-      /// </summary>
-      public IEnumerable<Pair<SearchResult.Directory, SearchResult.Directory>> Childs(SearchResult.Directory dir, bool safety = false)
-      {
-        var safety_list = safety ? new List<SearchResult.Directory>() : null;
-
-        var queue = new Queue<SearchResult.Directory>();
-        queue.Enqueue(dir); //どうせ空の(親)が最初に表示される
-
-        while (queue.Count > 0)
-        {
-          var curr = queue.Dequeue();
-
-          if (safety_list != null)
-          {
-            if (safety_list.Contains(curr))
-              yield break;
-            safety_list.Add(curr);
-          }
-
-          foreach (var child in _directories)
-          {
-            if (child.ParentID == curr.ID)
-            {
-              queue.Enqueue(child);
-              yield return new Pair<SearchResult.Directory, SearchResult.Directory>(curr, child);
-            }
-          }
-        }
-        yield break;
-      }
 
       private IEnumerable<SearchResult.Directory> _directories;
       private Dictionary<string, string> _directory_path_cached = new Dictionary<string, string>();

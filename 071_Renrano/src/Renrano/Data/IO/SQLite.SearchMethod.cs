@@ -1,4 +1,4 @@
-using Parts;
+using static Renrano.Data.IO.Parts;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;

@@ -11,7 +11,6 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Extension.SQLite;
-using Serializer = Renrano.Utility.Serializer;
 using String = Renrano.Utility.Extension.String_;
 namespace Renrano.Data.IO
 {

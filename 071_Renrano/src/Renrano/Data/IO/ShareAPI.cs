@@ -11,7 +11,7 @@ using Renrano.Utility.Cache;
 using Renrano.Utility.IO;
 using Renrano.Utility.Extension;
 
-using static Renrano.Data.Web;
+using Renrano.Data.Web;
 
 namespace Renrano.Data.IO
 {

@@ -20,7 +20,7 @@ using Renrano.Data.Web;
 using Renrano.Data.Interface;
 using Directory = System.IO.Directory;
 using Renrano.Utility.Debug;
-using Parts = Renrano.Data.Web.Parts;
+using Parts = Renrano.Data.IO.Parts;
 
 namespace Renrano.Data.IO
 {

@@ -1,4 +1,4 @@
-using Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;

@@ -1,5 +1,4 @@
 using System;
-using Renrano.Data.Dto.Models.Setting.Json;
 
 namespace Renrano.Data.Interface
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Renrano.Core;
 using Renrano.Data.Manager;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility;
 using Renrano.Utility.Type;
 

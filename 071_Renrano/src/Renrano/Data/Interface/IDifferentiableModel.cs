@@ -1,5 +1,4 @@
 using System;
-using Renrano.Data.Dto.Models.Project.Json;
 
 namespace Renrano.Data.Interface
 {

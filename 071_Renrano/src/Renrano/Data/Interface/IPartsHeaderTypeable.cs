@@ -1,7 +1,8 @@
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 
 namespace Renrano.Data.Interface
 {
+    using Header = Renrano.Data.IO.Parts.Header;
     public interface IPartsHeaderTypeable
     {
         /// <summary>

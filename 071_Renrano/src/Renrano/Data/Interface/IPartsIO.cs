@@ -1,10 +1,11 @@
 using System;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Utility.Cache;
 
 namespace Renrano.Data.Interface
 {
+    using Header = Renrano.Data.IO.Parts.Header;
     /// <summary>
     /// Access to the parts database: lookup, import, save, copy, move, binary data, permissions and
     /// locking.

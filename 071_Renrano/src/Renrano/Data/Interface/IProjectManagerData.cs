@@ -1,5 +1,4 @@
 using Renrano.Core;
-using Renrano.Data.Replaceable.Refference;
 using Renrano.Data.Web;
 using Renrano.Soap;
 using Renrano.Utility;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Data.Geometory.Layerable;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;

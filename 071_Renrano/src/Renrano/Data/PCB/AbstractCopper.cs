@@ -19,9 +19,7 @@ using System.Windows;
 using System.Reflection.Emit;
 using System.Timers;
 using Renrano.Data.PCB.Helper;
-using Renrano.Resources.DialogService;
 using Renrano.Data.Interface;
-using Renrano.Utility.Collection.Geometry;
 
 namespace Renrano.Data.PCB
 {

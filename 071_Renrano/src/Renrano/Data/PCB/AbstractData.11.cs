@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Renrano.Covariance;
 using Renrano.Utility.Collection;
 using Renrano.Data.Interface;
 

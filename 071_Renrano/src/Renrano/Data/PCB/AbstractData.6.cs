@@ -7,7 +7,6 @@ using Renrano.Utility.Collection;
 using System;
 using System.Xml.Serialization;
 using Renrano.Runtime.Serialization;
-using Renrano.Utility.Attribute;
 
 namespace Renrano.Data.PCB
 {

@@ -1,7 +1,6 @@
 using NetTopologySuite.Geometries;
 using Renrano.Core;
 using Renrano.Data.Interface;
-using Renrano.UI.Window.Pcb;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Collection;

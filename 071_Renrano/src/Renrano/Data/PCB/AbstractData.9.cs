@@ -13,7 +13,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Xml.Serialization;
-using IPoint = Renrano.Data.Interface.IPoint;
 
 namespace Renrano.Data.PCB
 {

@@ -1,12 +1,10 @@
 using Renrano.Data.Interface.RuleCheck;
 using System;
 using System.Xml.Serialization;
-using Renrano.Utility.Const.Resources;
 using System.Runtime.Serialization;
 using ProtoBuf;
 using Renrano.Type;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Util;
 
 namespace Renrano.Data.PCB
 {

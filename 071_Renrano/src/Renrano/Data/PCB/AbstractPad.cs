@@ -1,4 +1,3 @@
-using Renrano.Data.Attribute;
 using Renrano.Type;
 using System;
 using System.Collections.Generic;

@@ -12,19 +12,10 @@ using Renrano.Data.Interface;
 using static Renrano.Data.Web.Environment;
 using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility.Collection;
-using Renrano.Data.Collections;
 using Renrano.Data.Collection;
-using Renrano.Soap.Core;
 using Renrano.Type;
-using Renrano.Utility.Model;
-using Renrano.Utility.Object;
 using Renrano.Utility.Extension;
-using Renrano.UtilityInterface;
-using Renrano.Data.String;
-using Renrano.Utility.UI;
 using System.Windows.Threading;
-using static Renrano.Data.Submodels.PCB.Rules.Special.RouteWidth;
-using Renrano.Data.Submodels.PCB.Rules.Special;
 
 namespace Renrano.Data.PCB
 

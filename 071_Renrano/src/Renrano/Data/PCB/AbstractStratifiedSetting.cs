@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using Renrano.Type;
-using Renrano.Data.Common;
 using Renrano.Data.Interface;
 using Renrano.Utility.Collection;
     

@@ -14,7 +14,6 @@ namespace Renrano.Data.PCB
     using Renrano.Utility;
     using NetTopologySuite.Geometries;
     using Interface;
-    using GeoMath;
     using NetTopologySuite;
     using Utility.Calc;
     using Helper;

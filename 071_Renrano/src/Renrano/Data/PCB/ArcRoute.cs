@@ -13,8 +13,6 @@ namespace Renrano.Data.PCB
     using System.Collections.Generic;
     using System.Linq;
     using Renrano.Utility.Calc;
-    using Renrano.Utility.Displayer.PCB;
-    using Renrano.Utility.Displayer.Common;
     using ProtoBuf;
     using System.Runtime.Serialization;
     using Math = Renrano.Utility.Math;

@@ -1,8 +1,6 @@
 using Renrano.Data.PCB.Helper;
 using PCBItemType = Renrano.Type.PCBItemType;
 using ProtoBuf;
-using Renrano.Utility.Cloner;
-using Renrano.Utility.Core;
 using Renrano.Utility.Identifier;
 using System;
 using System.CodeDom.Compiler;

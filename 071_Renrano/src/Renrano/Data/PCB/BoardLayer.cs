@@ -5,15 +5,12 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;
-using ElementarySerializable;
 using Renrano.Utility.Collection;
 using Renrano.Data.Interface;
 using ProtoBuf;
-using Renrano.Utility.DataContainer;
 using MessagePack;
 using Utf8Json;
 using Renrano.Type;
-using Renrano.Utility.Json;
 
 namespace Renrano.Data.PCB
 {

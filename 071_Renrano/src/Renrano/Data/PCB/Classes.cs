@@ -5,7 +5,6 @@ using System.Xml;
 using Renrano.Utility.Collection;
 using ProtoBuf;
 using System.Runtime.Serialization;
-using Renrano.Resources.Localization;
 using Renrano.Utility;
 using Renrano.Type;
 

@@ -10,7 +10,6 @@ using Renrano.Type;
 using System.Runtime.CompilerServices;
 using Renrano.Utility;
 using static Renrano.Utility.Converter.UnitConverterD;
-using Renrano.Utility.GlobalVariables;
 using ProtoBuf;
 
 namespace Renrano.Data.PCB

@@ -146,6 +146,8 @@ namespace Renrano.Data.PCB {
 
         public abstract AbstractPathVertex Clone();
 
+        public abstract EntityHash CreateHash();
+
         public virtual void Move(long moveX, long moveY) { }
         public virtual void Rotate(System.Drawing.PointL origin) { }
         public virtual void Rotate(System.Drawing.PointL origin, long rotateAngle) { }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using MongoDB.Bson.Serialization.Attributes;
 using MessagePack;
-using Renrano.Data.Attributes;
 using Renrano.Data.Interface;
 
 namespace Renrano.Data.PCB

@@ -2,9 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Linq;
 using Renrano.Type;
-using Renrano.Utility.DataCoreControl;
 using Renrano.Data.Interface;
-using Renrano.Utility.Resource;
 
 // ReSharper disable once CheckNamespace
 namespace Renrano.Data.PCB

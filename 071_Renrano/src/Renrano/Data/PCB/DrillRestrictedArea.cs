@@ -1,6 +1,4 @@
-using Renrano.Utility.Cloner;
 using Renrano.Utility.Collection;
-using Renrano.Utility.Core;
 using Renrano.Utility.Identifier;
 using ProtoBuf;
 using System.CodeDom.Compiler;

@@ -9,12 +9,10 @@ using System.Collections.ObjectModel;
 
 using Renrano.Type;
 using Renrano.Utility;
-using Renrano.Utility.Data;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.Utility.CSharp;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Data.Interface.GraphicObject.CopperPour;
 
 namespace Renrano.Data.PCB
 {

@@ -1,6 +1,5 @@
 namespace Renrano.Data.PCB
 {
-    using Renrano.Data.Common;
     using System;
     using System.Xml.Serialization;
     

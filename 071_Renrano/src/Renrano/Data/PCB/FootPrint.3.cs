@@ -9,7 +9,6 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Data.IO;
 using Soap = Renrano.Soap.CCM;
-using Windows = Renrano.Type.Windows;
 using Renrano.Soap.Interface;
 using ProtoBuf;
 using System.IO;

@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using Renrano.Data.Interface;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.SQLite;
-using Renrano.Data.IO.XProperty;
-using Renrano.Data.KindGroup;
 using Renrano.Data.QID;
 using Renrano.Type;
 using Renrano.Utility;

@@ -1,6 +1,5 @@
 using Renrano.Data.PCB;
 using static Renrano.Data.Web.ProjectNode;
-using Renrano.Data.Web.Migration;
 using Renrano.Soap.CCM;
 using Renrano.Type;
 using Renrano.Utility.Extension;

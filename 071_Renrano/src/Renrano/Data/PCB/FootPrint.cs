@@ -8,18 +8,15 @@ namespace Renrano.Data.PCB {
     using Renrano.Utility.Collection;
     using Renrano.Data.IO;
     using System.Collections.Generic;
-    using Renrano.Data.IO.Native;
     using System.Runtime.Serialization;
     using Renrano.Utility.CSharp;
     using ProtoBuf;
-    using Renrano.Constants;
     using Renrano.Data.QID;
     using System.Drawing;
     using System.Linq;
     using Renrano.Type;
     using Renrano.Data.Interface;
     using Renrano.Data.Interface.TargeteLibraryScopeOption;
-    using Renrano.Data.Common;
 
     [GeneratedCode("xsd2code.run", "1.0.0.0"), Serializable, DesignerCategory("code"), XmlType(Namespace = "http://schemas.pcbmodel.example/2011/pcb"), XmlRoot(Namespace = "http://schemas.pcbmodel.example/2011/pcb", IsNullable = true), DataContract(Name = "FootPrint", Namespace = "http://schemas.pcbmodel.example/2011/pcb"), ProtoBuf.ProtoContract]
     public partial class FootPrint : AbstractData, IFootprintAssignInfo, IDefinitiondAttributeHolder, IDefinitiondAttributeReader, IDefinitiondAttributeWriter, ILibrary, ILibraryReference, ILibraryAttributeHolder, ILibraryAttributeReader, ILibraryAttributeWriter, IPcbLibrarySystemAttributeHolder, ILibrarySystemAttributeHolder, ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter, IPcbLibrarySystemAttributeReader, IPcbLibrarySystemAttributeWriter, IBomAttributeReader, ITargetLibraryInfo, ISearchableLibrary, ISearchable, IProvidableSearchObject, IForceObject, IGetArea {

@@ -10,7 +10,6 @@ namespace Renrano.Data.PCB {
     using Renrano.Data;
     using Renrano.Data.IO;
     using Renrano.Soap.CCM;
-    using EntityBase = Entity;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
     [System.SerializableAttribute()]

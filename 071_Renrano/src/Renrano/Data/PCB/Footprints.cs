@@ -9,7 +9,7 @@ namespace Renrano.Data.PCB {
     using Renrano.Data.Interface;
     using Renrano.Utility.Extension;
     using Renrano.Data;
-    using Renrano.Data.QID;
+    using Path = Renrano.Data.QID.Path;
     using static Renrano.Data.IO.Parts;
     using EntityBase = Entity;
 

@@ -1,9 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using Renrano.Type;
-using Renrano.Utility.DataCoreControl;
 using Renrano.Data.Interface;
-using Renrano.Utility.Resource;
 using Renrano.Data.Interface.RuleCheck;
 
 // ReSharper disable once CheckNamespace

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Data.PCB.GeoCalculator;
+using Renrano.Data.PCB.Helper;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
@@ -768,7 +768,7 @@ namespace Renrano.Data.PCB
             /// <summary>
             /// 交差点の取得
             /// </summary>
-            public static IPointL GetLineArcIntersection(AbstractVector before, AbstractVector after)
+            public static System.Drawing.IPointL GetLineArcIntersection(AbstractVector before, AbstractVector after)
             {
                 VectorLine lvj;
                 VectorArc avj;

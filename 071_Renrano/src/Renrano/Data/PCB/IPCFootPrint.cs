@@ -1,5 +1,4 @@
 using Renrano.Data.Interface;
-using Renrano.Utility.Caliculator;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Identifier;
 using ProtoBuf;

@@ -8,7 +8,6 @@ using Renrano.Data.Interface;
 using System.Text;
 using Renrano.Utility.Collection;
 using Renrano.Type;
-using Renrano.Data.ExportIPC;
 using ProtoBuf;
 using ProtoBuf.Meta;
 namespace Renrano.Data.PCB

@@ -5,7 +5,6 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.VectorClipper2D;
 using Renrano.Win32;
 using ProtoBuf;
 using System;

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Renrano.Utility;
 
-using Renrano.Data.DataContracts;
 using MessagePack;
 
 #nullable restore

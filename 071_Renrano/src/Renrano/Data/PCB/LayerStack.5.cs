@@ -11,7 +11,7 @@ using Renrano.Utility.Wpf;
 
 
 namespace Renrano.Data.PCB {
-    public partial class LayerStack : Renrano.Data.SerializableObject, Renrano.Data.Interface.ILayerTreeInfoProvider {
+    public partial class LayerStack : Renrano.Data.PCB.SerializableObject, Renrano.Data.Interface.ILayerTreeInfoProvider {
         
         /// <summary>
         /// New stacks start on layer 1 of type "Silk".

@@ -2,7 +2,6 @@ using Renrano.Type;
 using Renrano.Data.Interface;
 using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility.Converter;
-using CustomSerializer;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

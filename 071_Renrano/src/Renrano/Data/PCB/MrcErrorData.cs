@@ -10,7 +10,6 @@ using ProtoBuf;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Type;
 using Renrano.Utility.Collection;
-using Renrano.Utility.Const.Resources;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 

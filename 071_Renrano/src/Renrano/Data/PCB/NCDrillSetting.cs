@@ -4,7 +4,6 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using System;
 using System.Text;
-using Renrano.Data.Serialization;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

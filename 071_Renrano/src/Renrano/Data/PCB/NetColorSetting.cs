@@ -1,5 +1,4 @@
 namespace Renrano.Data.PCB {
-    using Renrano.Data.Common;
     using Renrano.Runtime.Serialization;
     using System;
     using System.Xml.Serialization;

@@ -3,7 +3,6 @@ namespace Renrano.Data.PCB {
     using System.Collections.Generic;
     using System.Linq;
     using Renrano.Type;
-    using Renrano.Data.Common;
     using System.Xml.Serialization;
     using Renrano.Utility.Collection;
     using Renrano.Utility.Extension;

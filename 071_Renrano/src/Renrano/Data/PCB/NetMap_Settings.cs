@@ -1,10 +1,8 @@
 using System.Windows.Media.Media3D;
 using Renrano.Win32;
 using System.Xml.Serialization;
-using Renrano.Utility.Json;
 using Renrano.Runtime.Serialization;
 using Renrano.Soap;
-using Renrano.Data.Common;
 
 namespace Renrano.Data.PCB
 {

@@ -43,7 +43,7 @@ namespace Renrano.Data.PCB
             return SharedCreateLayer == -1; 
         }
 
-        public (int No,string Type) GetCreateLayer(LayerStack layer_stack) 
+        public (int, string) GetCreateLayer(LayerStack layer_stack) 
         {
             if (IsCreateLayerCurrent(layer_stack))
             {

@@ -1,6 +1,5 @@
 using MessagePack;
 using Renrano.Data.Interface;
-using Renrano.Data.Serialization;
 using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;

@@ -12,21 +12,12 @@ using Renrano.Data.Interface;
 using static Renrano.Data.Web.Environment;
 using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility.Collection;
-using Renrano.Data.Collections;
 using Renrano.Data.Collection;
-using Renrano.Soap.Core;
 using Renrano.Type;
-using Renrano.Utility.Model;
-using Renrano.Utility.Object;
 using static Renrano.Data.Web.ProjectNode.Models_PCBFileIdentifier;
 using static Renrano.Data.Web.ProjectNode.Models_PanelFileIdentifier;
 using static Renrano.Data.Web.Environment.Models;
 using Renrano.Utility.Extension;
-using Renrano.UtilityInterface;
-using Renrano.Data.String;
-using Renrano.Data.Submodels.PCB.Position;
-using Renrano.Data.Web.Editor;
-using Renrano.Data.Web.Editor.Models.XXXX_XX_XX;
 using System.Text;
 
 namespace Renrano.Data.PCB

@@ -22,7 +22,7 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// Narrows the target layers of one layer to those of the given type.
         /// </summary>
-        public abstract IEnumerable<IPcbMrcTargetLayer> GetTargetLayers(PCBMrcTargetLayerType type, int layer_number);
-        public abstract IEnumerable<IPcbMrcTargetLayer> GetTargetLayers(int layer_number);
+        public virtual IEnumerable<IPcbMrcTargetLayer> GetTargetLayers(PCBMrcTargetLayerType type, int layer_number) => new IPcbMrcTargetLayer[0];
+        public virtual IEnumerable<IPcbMrcTargetLayer> GetTargetLayers(int layer_number) => new IPcbMrcTargetLayer[0];
     }
 }

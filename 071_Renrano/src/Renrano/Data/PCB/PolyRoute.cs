@@ -8,8 +8,6 @@ namespace Renrano.Data.PCB
     using Renrano.Utility;
     using Renrano.Utility.Collection;
     using Renrano.Utility.Extension;
-    using Renrano.Data.Primitive;
-    using Renrano.Win32.API;
     using Renrano.Type;
     using Renrano.Utility.Builder;
     using Renrano.Utility.Calc;

@@ -1,5 +1,4 @@
 using Renrano.Data.Interface;
-using Renrano.Resources.Resource;
 using Renrano.Utility;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;

@@ -1,7 +1,6 @@
 using NetTopologySuite.Geometries;
 using ProtoBuf;
 using Renrano.Data.PCB.Helper;
-using Renrano.Data.Supplemental;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;

@@ -1,12 +1,7 @@
 using Renrano.Core;
-using Renrano.DataSerializer;
-using Renrano.DataStructure;
-using Renrano.DataStructure.Collection;
 using Renrano.Utility.Collection;
-using ClipperLib;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Type.Geometry;
 using Renrano.Utility.Extension;
 namespace Renrano.Data.PCB
 {

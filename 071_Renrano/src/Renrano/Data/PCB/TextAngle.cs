@@ -1,6 +1,4 @@
-using Renrano.Data.Element;
 using static Renrano.Data.Entity;
-using Renrano.Data.Info;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using System.Xml.Serialization;

@@ -1,4 +1,3 @@
-using CustomSerializer;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -1,6 +1,5 @@
 using Renrano.Type;
 using Renrano.Utility.Converter;
-using Renrano.Utility.PCB.Layer;
 using System;
 using System.Collections.Generic;
 

@@ -10,13 +10,8 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Type.QCloudEvent.AppNotify;
-using Renrano.Soap.QLink.Predefined;
-using Renrano.Soap.QLink;
 using Renrano.Utility;
 using Renrano.Data.Web;
-using Renrano.Utility.Attributes;
-using Renrano.Utility.Editor;
 
 namespace Renrano.Data.PCB
 {

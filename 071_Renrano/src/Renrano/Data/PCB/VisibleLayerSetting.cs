@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Renrano.Utility.Json;
 using Renrano.Utility.Collection;
 using Renrano.Type;
-using Renrano.Utility.DataContainer;
-using ElementarySerializable;
-using ElementarySerializable.Converter;
 using Renrano.Soap;
 using System.Text;
 

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.PCB;
 using Renrano.Data.QID;
 using Renrano.Utility.Extension;

@@ -1,11 +1,12 @@
 using Renrano.Data.IO;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.PCB;
 using Renrano.QFileCreator;
 using static Renrano.Data.IO.Parts;
 
 namespace Renrano.Data.QID
 {
+    using Header = Renrano.Data.IO.Parts.Header;
     /// <summary>
     /// A path value whose equality rests on a key built once, at construction.
     /// </summary>

@@ -2,7 +2,7 @@ using Renrano.Utility.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.QID;
 using Renrano.Type;
-using System.LM;
+using static System.LM;
 using System.Collections.Generic;
 using System;
 

@@ -5,7 +5,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.QID;
 using Renrano.Type;
 using Renrano.Utility;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data.SchematicProjectInfoItem
 {

@@ -1,7 +1,6 @@
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Utility.Cache;
-using Renrano.Utility.Exception;
 using Renrano.Utility.Interface;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
 using Renrano.Data.Extension;
 using Renrano.Data.Solid;
 using Renrano.Utility.Cache;
-using Renrano.Utility.Encryption;
 using Renrano.Utility.Interface;
-using Renrano.Utility.Itzatsu;
 using System.CodeDom.Compiler;
 using System.IO;
 using System.Runtime.Serialization;

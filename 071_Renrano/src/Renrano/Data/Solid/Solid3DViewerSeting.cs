@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using MessagePack;
-using Renrano.Utility.Itzatsu;
 
 namespace Renrano.Data.Solid
 {

@@ -11,7 +11,6 @@ namespace Renrano.Data.Solid
     using System.Collections.Generic;
     using Utility.CSharp;
     using Utility.Extension;
-    using Utility.Serialization.MQO;
 
     /// <summary>
     /// Scene for the board view. Each frame draws the gradient background, the models in DrawOrder,

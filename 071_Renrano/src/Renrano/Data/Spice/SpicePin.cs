@@ -1,5 +1,4 @@
 using static Renrano.Data.Netlist;
-using Quadcept.LM;
 using Renrano.Type;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;

@@ -1,5 +1,4 @@
 using static Renrano.Data.Netlist;
-using Quadcept.LM;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
 

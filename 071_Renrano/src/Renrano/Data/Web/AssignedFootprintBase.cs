@@ -63,8 +63,8 @@ namespace Renrano.Data.Web
                 if (_path == null)
                 {
                     var _is_ipc = IsIPC;
-                    var subtype = (_is_ipc ? Header.SubTypes.ipc : Header.SubTypes.footprint);
-                    var header = new Header_objs(Header.Spatials.unknown, subtype, QID, null);
+                    var subtype = (_is_ipc ? Renrano.Data.IO.Parts.Header.SubTypes.ipc_foot_prints : Renrano.Data.IO.Parts.Header.SubTypes.foot_prints);
+                    var header = new Header_objs(Renrano.Data.IO.Parts.Header.Spatials.unknown, subtype, QID, null);
                     _path = Exception_.PathToPath(header.Path);
                 }
                 return _path;
@@ -105,7 +105,7 @@ namespace Renrano.Data.Web
         }
 
         /// <summary>  Spatialを更新しIOShadowをセット</summary>
-        public void UpdateSpatial(Header.Spatials spatial, string ioshadow)
+        public void UpdateSpatial(Renrano.Data.IO.Parts.Header.Spatials spatial, string ioshadow)
         {
             var header_ = Header.Create(Path, null);
             if (header_ != null)

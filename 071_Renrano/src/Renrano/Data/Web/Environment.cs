@@ -605,8 +605,8 @@ namespace Renrano.Data.Web
             return new Environment();
         }
 
-        Header.Types IPartsHeaderTypeable.PartsHeaderType => Renrano.Data.IO.Parts.Header.Types.environment;
-        Header.SubTypes IPartsHeaderSubTypeable.SubType => Renrano.Data.IO.Parts.Header.SubTypes.envs;
+        Renrano.Data.IO.Parts.Header.Types IPartsHeaderTypeable.PartsHeaderType => Renrano.Data.IO.Parts.Header.Types.environment;
+        Renrano.Data.IO.Parts.Header.SubTypes IPartsHeaderSubTypeable.SubType => Renrano.Data.IO.Parts.Header.SubTypes.envs;
 
         public HashSet<string> CreateAllElementNames(bool separate = false) {
             var tmp = new HashSet<string>();

@@ -3,14 +3,8 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Renrano.Soap.ProjectXml;
-using Renrano.Soap.SymbolXml;
 using Microsoft.Win32;
-using static Renrano.Data.SProp;
 
-using Ext = Renrano.Soap.SymbolFrameExtends;
-using PS = Renrano.Soap.SymbolXml;
-using SM = Renrano.Soap.SymbolMetadata;
 
 namespace Renrano.Data.Web
 {

@@ -122,12 +122,12 @@ namespace Renrano.Data.Web
             }
             Breath = now.ToString();
         }
-        Header.Types IPartsHeaderTypeable.PartsHeaderType => Header.Types.obj;
-        Header.SubTypes IPartsHeaderSubTypeable.SubType
+        Renrano.Data.IO.Parts.Header.Types IPartsHeaderTypeable.PartsHeaderType => Renrano.Data.IO.Parts.Header.Types.obj;
+        Renrano.Data.IO.Parts.Header.SubTypes IPartsHeaderSubTypeable.SubType
         {
             get
             {
-                var t = default(Header.SubTypes);
+                var t = default(Renrano.Data.IO.Parts.Header.SubTypes);
 
                 var s = GetType().FullName;
                 switch (s)
@@ -135,52 +135,52 @@ namespace Renrano.Data.Web
                     case "Renrano.Data.Web.Project":
                     case "Renrano.Data.Web.ProjectNode":
                     case "Renrano.Data.Web.ProjectBone":
-                        t = Header.SubTypes.projects;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.projects;
                         break;
 
                     case "Renrano.Data.Web.Environment":
-                        t = Header.SubTypes.none;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.none;
                         break;
 
                     case "Renrano.Data.Web.Library":
-                        t = Header.SubTypes.libraries;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.libraries;
                         break;
 
                     case "Renrano.Data.Web.Symbol":
-                        t = Header.SubTypes.symbols;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.symbols;
                         break;
 
                     case "Renrano.Data.Web.PinBase":
                     case "Renrano.Data.Web.Pin":
-                        t = Header.SubTypes.pins;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.pins;
                         break;
 
                     case "Renrano.Data.Web.PowerPin":
-                        t = Header.SubTypes.power_pins;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.power_pins;
                         break;
 
                     case "Renrano.Data.Web.PortPin":
-                        t = Header.SubTypes.port_pins;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.port_pins;
                         break;
 
                     case "Renrano.Data.Web.FootPrint":
-                        t = Header.SubTypes.foot_prints;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.foot_prints;
                         break;
 
                     case "Renrano.Data.Web.IPCFootPrint":
-                        t = Header.SubTypes.ipc_foot_prints;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.ipc_foot_prints;
                         break;
 
                     case "Renrano.Data.Web.Solid":
-                        t = Header.SubTypes.solids;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.solids;
                         break;
 
                     case "Renrano.Data.Web.DeviceBlock":
-                        t = Header.SubTypes.deviceblocks;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.deviceblocks;
                         break;
 
                     case "Renrano.Data.Web.Frame":
-                        t = Header.SubTypes.frames;
+                        t = Renrano.Data.IO.Parts.Header.SubTypes.frames;
                         break;
 
                     default:

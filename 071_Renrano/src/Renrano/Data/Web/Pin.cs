@@ -3,10 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Renrano.Soap.SymbolXml;
-using Renrano.Soap.ProjectXml;
 using Microsoft.Win32;
-using static Renrano.Data.SProp;
 
 namespace Renrano.Data.Web {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]

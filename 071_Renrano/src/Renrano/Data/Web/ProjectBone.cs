@@ -176,9 +176,9 @@ namespace Renrano.Data.Web
 			return result;
 		}
 
-		public override Project LoadProject(IPartsIO io = null)
+		public override Data.Project LoadProject(IPartsIO io = null)
 		{
-			return LoadBody(io) as Project;
+			return LoadBody(io) as Data.Project;
 		}
 
 		#endregion

@@ -57,7 +57,7 @@ namespace Renrano.Utility.Collection
         /// give negative cell indices.
         /// </summary>
         private int Pos2Morton(long x, long y) =>
-            Point2Morton(Math.Min(255, (int)((x - Area.X) / wStep)), Math.Min(255, (int)((y - Area.Y) / hStep)));
+            Point2Morton(System.Math.Min(255, (int)((x - Area.X) / wStep)), System.Math.Min(255, (int)((y - Area.Y) / hStep)));
         /// <summary>
         /// x bits land at even positions and y bits at odd positions of the Morton code.
         /// </summary>

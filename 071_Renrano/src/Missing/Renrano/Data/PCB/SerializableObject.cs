@@ -3,7 +3,6 @@
 using Renrano.Data.Extension;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Interface;
-using Renrano.Utility.Itzatsu;
 using System.CodeDom.Compiler;
 using System.IO;
 using System.Runtime.Serialization;

@@ -5,7 +5,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using System;
-using System.LM;
+using static System.LM;
 
 namespace Renrano.Data.DataSymbol.DrawData
 {

@@ -6,7 +6,6 @@ namespace Renrano.Data.Gerber.NC
     using System.Text.RegularExpressions;
     using Renrano.Utility;
     using Renrano.Utility.Collection;
-    using Renrano.Utility.Comparer;
     /// <summary>
     /// XNCファイルのドリル／ドリルをもとにガーバー用に出力するためのデータフォーマット
     /// </summary>

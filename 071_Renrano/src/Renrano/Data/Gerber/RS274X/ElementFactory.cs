@@ -1,4 +1,3 @@
-using Bootstrap.Extention;
 using Renrano.Data.Extension;
 using System;
 using System.Linq;

@@ -1,5 +1,3 @@
-using Bootstrap;
-using Bootstrap.Extention;
 using MessagePack;
 using ProtoBuf;
 using Renrano;

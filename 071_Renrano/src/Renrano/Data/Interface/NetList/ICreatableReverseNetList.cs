@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using PcbToNetlist;
 
 namespace Renrano.Data.Interface.NetList
 {

@@ -1,4 +1,3 @@
-using Renrano.SchemaData.Environment;
 using System.Collections.Generic;
 
 namespace Renrano.Data.Interface.RuleCheck

@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using NetTopologySuite.Operation.Buffer;
-using Renrano.Data.PCB.GeoCalculator;
 using Renrano.Data.PCB.Helper;
 using Renrano.Utility.Extension;
 
-namespace Renrano.Data.PCB.GeoCalculator;
+namespace Renrano.Data.PCB.Helper;
 
 public class GeoBuffer
 {

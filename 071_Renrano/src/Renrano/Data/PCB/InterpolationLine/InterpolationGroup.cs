@@ -1,4 +1,3 @@
-using Renrano.Data.Editor;
 using Renrano.Utility;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using Microsoft.Win32;
-using Renrano.Data.Editor;
 using Renrano.Type;
 using Renrano.Utility;
-using Renrano.Utility.Profile;
 using System.Collections.Generic;
 
 namespace Renrano.Data.PCB.InterpolationLine

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Data.PCB.InterpolationWire;
-using Renrano.Data.Editor;
 
 namespace Renrano.Data.PCB.InterpolationWire
 {

@@ -1,4 +1,3 @@
-using Renrano.Data.Editor;
 using Renrano.Utility;
 
 namespace Renrano.Data.PCB.Tester

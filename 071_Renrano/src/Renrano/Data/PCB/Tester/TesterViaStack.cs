@@ -1,6 +1,3 @@
-using Renrano.Data.Config;
-using Renrano.Data.GUI;
-using Renrano.Utility.Setting;
 namespace Renrano.Data.PCB.Tester
 {
     public class TesterViaStack

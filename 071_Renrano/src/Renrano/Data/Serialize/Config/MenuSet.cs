@@ -92,7 +92,7 @@ namespace Renrano.Data.Serialize.Config
         /// </summary>
         /// <param name="headerKey">Languagepackから取得した文字列を設定します</param>
         /// <returns>追加したMenuHeader</returns>
-        public MenuBase AddHeader(Renrano_.LM.Menus headerKey)
+        public MenuBase AddHeader(LM.Menus headerKey)
         {
             return this.Add(new MenuHeader { Languagekey = headerKey });
         }
@@ -327,14 +327,14 @@ namespace Renrano.Data.Serialize.Config
         public MenuHeader(string header)
         {
             // NONE marks a header that uses the literal text instead of a language pack string.
-            this.Languagekey = Renrano_.LM.Menus.NONE;
+            this.Languagekey = LM.Menus.NONE;
             this.Header = header;
         }
         /// <summary>
         /// Languagekey is set before Header, so when the key is not NONE the localized text is
         /// assigned first and then overwritten by the header argument.
         /// </summary>
-        public MenuHeader(string header, Renrano_.LM.Menus languagekey)
+        public MenuHeader(string header, LM.Menus languagekey)
         {
             this.Languagekey = languagekey;
             this.Header = header;
@@ -358,10 +358,10 @@ namespace Renrano.Data.Serialize.Config
                 }
             }
         }
-        private Renrano_.LM.Menus languagekeyField;
+        private LM.Menus languagekeyField;
 
         [DataMember]
-        public Renrano_.LM.Menus Languagekey
+        public LM.Menus Languagekey
         {
             get
             {
@@ -385,7 +385,7 @@ namespace Renrano.Data.Serialize.Config
         {
             // Setting Header here raises its own before and after notifications nested inside the
             // after notification for Languagekey.
-            if (propertyName == "Languagekey" && Languagekey != Renrano_.LM.Menus.NONE)
+            if (propertyName == "Languagekey" && Languagekey != LM.Menus.NONE)
                 Header = Renrano_.Message(Languagekey);
             base.OnAfterPropertyChanged(propertyName, sender);
         }

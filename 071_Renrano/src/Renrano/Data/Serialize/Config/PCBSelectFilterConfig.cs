@@ -1,13 +1,12 @@
 using System.Numerics;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.Web.Environment;
+using static Renrano.Data.Web.Environment;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Const;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Xml.Serialization;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
-using Renrano.Soap.Extensions;
 using Renrano.Type;
 
 namespace Renrano.Data.Serialize.Config

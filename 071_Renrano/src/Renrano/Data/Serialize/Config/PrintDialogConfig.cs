@@ -1,7 +1,7 @@
 namespace Renrano.Data.Serialize.Config;
 
 using Renrano.Data.Interface;
-using Renrano.Data.Web.Environment;
+using static Renrano.Data.Web.Environment;
 using System.Runtime.Serialization;
 
 /// <summary>

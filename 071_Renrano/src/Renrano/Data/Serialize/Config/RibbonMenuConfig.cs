@@ -1,6 +1,6 @@
 using Renrano.Type;
 using System.Linq;
-using System.LM;
+using static System.LM;
 using System.Runtime.Serialization;
 
 namespace Renrano.Data.Serialize.Config

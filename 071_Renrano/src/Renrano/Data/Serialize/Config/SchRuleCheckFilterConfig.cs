@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using ProtoBuf;
-using static Renrano.Utility.RegisteredID;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Data.Interface;

@@ -2,7 +2,6 @@ using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
 using Renrano.Type;
-using Renrano.Type.Win32;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;

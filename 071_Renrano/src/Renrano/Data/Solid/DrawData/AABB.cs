@@ -1,6 +1,5 @@
 using OpenTK.Graphics.OpenGL;
 using System;
-using Renrano.Soap.Data;
 
 namespace Renrano.Data.Solid.DrawData
 {

@@ -6,6 +6,7 @@ using OpenTK.Graphics.OpenGL;
 
 namespace Renrano.Data.Solid.DrawData
 {
+    using Font = System.Drawing.Font;
     /// <summary>
     /// 文字のフォントのビットマップを保有するグリフを表します。
     /// </summary>

@@ -4,6 +4,7 @@ using OpenTK.Graphics.OpenGL;
 
 namespace Renrano.Data.Solid.DrawData
 {
+	using Font = System.Drawing.Font;
 	/// <summary>
 	/// ビットマップを作成するときに使用するフォント情報。
 	/// </summary>

@@ -3,6 +3,7 @@ using OpenTK.Graphics.OpenGL;
 
 namespace Renrano.Data.Solid.DrawData
 {
+	using Font = System.Drawing.Font;
 	/// <summary>
 	/// フォントのビットマップを使用するテキストラベルを表します。
 	/// </summary>

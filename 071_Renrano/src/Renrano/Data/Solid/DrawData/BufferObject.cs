@@ -27,7 +27,7 @@ namespace Renrano.Data.Solid.DrawData
         private static bool? supported;
 
 		private uint id;
-		private Type dataElementType;
+		private System.Type dataElementType;
 		private BufferTarget target;
 		private BufferUsageHint usage;
 		private int bufferSize;
@@ -52,7 +52,7 @@ namespace Renrano.Data.Solid.DrawData
 		/// <summary>
 		/// Buffered data type.
 		/// </summary>
-		public Type DataElementType
+		public System.Type DataElementType
         {
 			get
             {

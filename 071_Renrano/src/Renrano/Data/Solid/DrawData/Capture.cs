@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
 using Renrano.Type;
-using Renrano.Bootstrap.QFileCreator;
 using OpenTK.Graphics.OpenGL;
 using System.Windows.Media;
 

@@ -1,5 +1,4 @@
 using System;
-using Renrano.Utility.Win32;
 
     #region Mouse
     namespace Renrano.Data.Solid.DrawData

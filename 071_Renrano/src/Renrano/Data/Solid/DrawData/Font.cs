@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Renrano.Utility.Win32;
 
     #region TTF
 

@@ -786,7 +786,7 @@ namespace Renrano.Data.Solid.DrawData
             base.OnKeyUp(e);
             if (scene != null) scene.OnKeyUp(e);
         }
-        protected override void OnKeyPress(KeyPressEventArgs e)
+        protected override void OnKeyPress(System.Windows.Forms.KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
             if (scene != null) scene.OnKeyPress(e);

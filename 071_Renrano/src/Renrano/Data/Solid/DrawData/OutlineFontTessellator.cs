@@ -5,6 +5,7 @@ using System.Drawing;
 
 namespace Renrano.Data.Solid.DrawData
 {
+    using Font = System.Drawing.Font;
     /// <summary>
     /// アウトラインフォントのテンプレートTessellatorクラスです。
     /// </summary>

@@ -5,6 +5,7 @@ using static Renrano.Data.Solid.DrawData.PolygonGlyph;
 
 namespace Renrano.Data.Solid.DrawData
 {
+    using Font = System.Drawing.Font;
     /// <summary>
     /// ポリゴン文字を使ったラベルクラスです。
     /// </summary>

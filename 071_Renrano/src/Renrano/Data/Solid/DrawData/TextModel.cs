@@ -4,6 +4,7 @@ using System.Linq;
 
 namespace Renrano.Data.Solid.DrawData
 {
+	using Font = System.Drawing.Font;
 	public class TextModel : MeshModel, ITextModel, IGlyph
 	{
 		#region Native

@@ -3,11 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using OpenTK;
 using OpenTK.Graphics.OpenGL;
-using Renrano.Drawing;
-using Renrano.Drawing.Text;
 
 namespace Renrano.Data.Solid.DrawData
 {
+	using Font = System.Drawing.Font;
 	/// <summary>
 	/// Summary description for TextureCharGlyph.
 	/// </summary>

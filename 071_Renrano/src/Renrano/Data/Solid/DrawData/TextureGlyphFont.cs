@@ -5,6 +5,7 @@ using OpenTK.Graphics.OpenGL;
 
 namespace Renrano.Data.Solid.DrawData
 {
+	using Font = System.Drawing.Font;
 	/// <summary>
 	/// Cache key for glyphs. Size is left out of equality and hashing so one rasterised glyph set
 	/// serves every size; the size is applied when drawing.

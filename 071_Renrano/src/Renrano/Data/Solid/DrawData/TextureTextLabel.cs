@@ -5,6 +5,7 @@ using OpenTK.Graphics.OpenGL;
 
 namespace Renrano.Data.Solid.DrawData
 {
+	using Font = System.Drawing.Font;
 	public class TextureTextLabel : TextLabel<TextureGlyph, TextureGlyphFont>
 	{
 		public TextureTextLabel(TextLayout layout, float charSpace, float lineSpace)

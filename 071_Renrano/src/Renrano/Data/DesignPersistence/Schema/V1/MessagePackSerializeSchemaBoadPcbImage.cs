@@ -1,6 +1,5 @@
 using Utf8Json;
 using MessagePack;
-using static Renrano.Data.DesignPersistence.Schema.Static.MessagePackSerializeSchemaDocument;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

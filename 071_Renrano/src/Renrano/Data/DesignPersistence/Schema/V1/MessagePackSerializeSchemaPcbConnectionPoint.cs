@@ -1,6 +1,5 @@
 using Utf8Json;
 using MessagePack;
-using static Renrano.Data.DesignPersistence.Schema.Static.MessagePackSerializeSchemaPcbEntityDocument;
 using GeometryShape = Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaGeometryShape;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1

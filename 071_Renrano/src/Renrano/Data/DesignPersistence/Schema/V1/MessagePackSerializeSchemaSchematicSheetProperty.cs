@@ -21,7 +21,7 @@ namespace Renrano.Data.DesignPersistence.Schema.V1
         /// シートタイプを返却または設定します。
         /// </summary>
         [Key(1)]
-        public BitType SheetType { get; set; }
+        public Renrano.Type.SchematicSheetType.BitType SheetType { get; set; }
         /// <summary>
         /// シートタグを返却または設定します。
         /// </summary>

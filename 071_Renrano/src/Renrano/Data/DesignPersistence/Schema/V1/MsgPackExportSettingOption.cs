@@ -1,7 +1,6 @@
 using Renrano.Data.Interface;
 using MessagePack;
 using System;
-using static Renrano.Data.DesignPersistence.Import.FenvoDexileImplementation;
 
 namespace Renrano.Data.DesignPersistence.Schema.V1
 {

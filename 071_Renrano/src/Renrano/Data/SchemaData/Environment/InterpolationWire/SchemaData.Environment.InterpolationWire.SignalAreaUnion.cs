@@ -3,7 +3,6 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
 using Renrano;
-using CommonOperater = Renrano.Utility.OperateHelper.CommonOperater;
 using VectorHelper = Renrano.Utility.Calc.VectorHelper;
 
 namespace Renrano.Data.SchemaData.Environment.InterpolationWire
