@@ -60,6 +60,12 @@ namespace Renrano.Utility.Const
         public static string CurrentProgramEdition { get; set; } = string.Empty;
 
         /// <summary>
+        /// How finely arcs of voids and clearances are divided into polygon vertices: "HIGH" for
+        /// the fine division; any other value, null included, for the normal one.
+        /// </summary>
+        public static string VoidArcDivideMode { get; set; }
+
+        /// <summary>
         /// How the program was started.
         /// </summary>
         public static string CurrentProgramRun { get; set; } = string.Empty;

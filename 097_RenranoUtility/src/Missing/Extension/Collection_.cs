@@ -21,6 +21,21 @@ namespace Renrano.Utility.Extension
     }
 
     /// <summary>
+    /// Adding many items to any collection, as List.AddRange does.
+    /// </summary>
+    public static class ICollection_
+    {
+        /// <summary>
+        /// Adds each of items to collection in order; a null items adds nothing.
+        /// </summary>
+        public static void AddRange<T>(this ICollection<T> collection, IEnumerable<T> items)
+        {
+            if (items == null) return;
+            foreach (var item in items) collection.Add(item);
+        }
+    }
+
+    /// <summary>
     /// Key access that gives the default value instead of throwing.
     /// </summary>
     public static class IDictionary_

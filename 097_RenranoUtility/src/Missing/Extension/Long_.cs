@@ -94,6 +94,11 @@ namespace Renrano.Utility.Extension
         public static double Difference(this double a, double b) => System.Math.Abs(a - b);
 
         /// <summary>
+        /// True when a and b, du values held as double, differ by no more than Long_.ErrorRange.
+        /// </summary>
+        public static bool IsSame(this double a, double b) => Difference(a, b) <= Long_.ErrorRange;
+
+        /// <summary>
         /// value clamped to min..max.
         /// </summary>
         public static double ToBetween(this double value, double min, double max) => value < min ? min : (value > max ? max : value);

@@ -26,6 +26,17 @@ namespace Renrano.Utility.Extension
         }
 
         /// <summary>
+        /// Each item with the one after it, the last with the first, as around a ring: (a, b),
+        /// (b, c), (c, a). One item gives (a, a); none gives nothing.
+        /// </summary>
+        public static IEnumerable<(T, T)> ToRingPair<T>(IEnumerable<T> source)
+        {
+            var items = source?.ToList() ?? new List<T>();
+            for (int i = 0; i < items.Count; i++)
+                yield return (items[i], items[(i + 1) % items.Count]);
+        }
+
+        /// <summary>
         /// obj.ToString(), or "" for null.
         /// </summary>
         public static string ToStringOrEmpty(this object obj)

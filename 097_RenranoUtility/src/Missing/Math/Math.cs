@@ -127,6 +127,21 @@ namespace Renrano.Utility
         public PointL GetMirroredPoint(PointL origin, PointL point) => new PointL(origin.X * 2 - point.X, point.Y);
 
         /// <summary>
+        /// (x, y) reflected as GetMirroredPoint(origin, point).
+        /// </summary>
+        public PointL GetMirroredPoint(PointL origin, long x, long y) => GetMirroredPoint(origin, new PointL(x, y));
+
+        /// <summary>
+        /// Cosine of a du angle.
+        /// </summary>
+        public static double ToCos(long angle) => System.Math.Cos(angle / (double)MathConst.D1 * System.Math.PI / 180.0);
+
+        /// <summary>
+        /// Sine of a du angle.
+        /// </summary>
+        public static double ToSin(long angle) => System.Math.Sin(angle / (double)MathConst.D1 * System.Math.PI / 180.0);
+
+        /// <summary>
         /// The fixed part of a reference designator: the text without its trailing digits, so
         /// "C12" gives "C" and "U" gives "U". Null gives "".
         /// </summary>

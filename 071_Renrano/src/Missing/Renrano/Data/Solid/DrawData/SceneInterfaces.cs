@@ -20,8 +20,9 @@ namespace Renrano.Data.Solid.DrawData
     }
 
     /// <summary>A laid-out glyph (character, control or text model).</summary>
-    public interface IGlyph
+    public interface IGlyph : System.IDisposable
     {
+        bool IsDisposed { get; }
         Metrics Metrics { get; }
         float CellHeight { get; }
         bool BreakLine { get; }

@@ -19,7 +19,7 @@ namespace Renrano.Data.Solid.DrawData
         public static extern bool CopyContext(IntPtr hglrcSrc, IntPtr hglrcDst, int mask);
 
         [DllImport("opengl32.dll", EntryPoint = "wglMakeCurrent", SetLastError = true)]
-        public static extern bool MakeCurrent(IntPtr hdc, IntPtr hglrc);
+        public static extern int MakeCurrent(IntPtr hdc, IntPtr hglrc);
 
         [DllImport("opengl32.dll", EntryPoint = "wglShareLists", SetLastError = true)]
         public static extern bool ShareLists(IntPtr hglrc1, IntPtr hglrc2);

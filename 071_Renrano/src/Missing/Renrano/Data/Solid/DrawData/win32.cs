@@ -140,22 +140,24 @@ namespace Renrano.Data.Solid.DrawData
         }
 
         /// <summary>
-        /// The glyph bitmap of one character in the anti-alias format. Rows are DWORD aligned: for
+        /// The glyph bitmap of one character in the anti-alias format, with its metrics. Rows are DWORD aligned: for
         /// AntiAliasFormat.None (1 bit a pixel) size.Width counts bits, else bytes (one a pixel).
         /// A character without a bitmap (white space) gives null.
         /// </summary>
-        public static byte[] GetGlyphImage(IntPtr hDC, char character, Font font, AntiAliasFormat format, MAT2 mat2, out Glyphmetrics metrics, out Size size)
+        public static byte[] GetGlyphImage(IntPtr hDC, char character, Font font, AntiAliasFormat format, MAT2 mat2, out Metrics metrics, out Size size)
         {
             IntPtr hFont = font.ToHfont();
             IntPtr oldFont = SelectObject(hDC, hFont);
             try
             {
                 GetGlyphOutlineFormat ggo = (GetGlyphOutlineFormat)format;
-                uint bytes = GetGlyphOutline(hDC, character, ggo, out metrics, 0, IntPtr.Zero, ref mat2);
+                Glyphmetrics gm;
+                uint bytes = GetGlyphOutline(hDC, character, ggo, out gm, 0, IntPtr.Zero, ref mat2);
+                metrics = gm.ToMetrics();
                 int width = format == AntiAliasFormat.None
-                    ? (metrics.blackBoxX + 31) / 32 * 32
-                    : (metrics.blackBoxX + 3) / 4 * 4;
-                size = new Size(width, metrics.blackBoxY);
+                    ? (gm.blackBoxX + 31) / 32 * 32
+                    : (gm.blackBoxX + 3) / 4 * 4;
+                size = new Size(width, gm.blackBoxY);
                 if (bytes == 0 || bytes == uint.MaxValue)
                 {
                     return null;
@@ -165,7 +167,7 @@ namespace Renrano.Data.Solid.DrawData
                 GCHandle handle = GCHandle.Alloc(image, GCHandleType.Pinned);
                 try
                 {
-                    if (GetGlyphOutline(hDC, character, ggo, out metrics, bytes, handle.AddrOfPinnedObject(), ref mat2) == uint.MaxValue)
+                    if (GetGlyphOutline(hDC, character, ggo, out gm, bytes, handle.AddrOfPinnedObject(), ref mat2) == uint.MaxValue)
                     {
                         return null;
                     }
