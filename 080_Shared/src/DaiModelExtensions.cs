@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using QUALENIX.Kernel.TD_RootIntegrated;
 
-using QUALENIX.OdSwig.ModelBase;
 using QUALENIX.Sdai.sdai;
 
 using Renrano.QualenixKernel.Shared.Geometries;

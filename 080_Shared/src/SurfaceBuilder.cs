@@ -185,7 +185,7 @@ internal static class SurfaceBuilder
 
         // The hole outline is reversed so its loops and side walls wind opposite to the outer
         // outline; each point is copied, so the caller's array is not altered.
-        var v2 = outline.Reverse().Select(e => new Point3D(e.X, e.Y, e.Z)).ToArray();
+        var v2 = Enumerable.Reverse(outline).Select(e => new Point3D(e.X, e.Y, e.Z)).ToArray();
         var v1 = v2.Select(e => new Point3D(e.X, e.Y, e.Z + height)).ToArray();
 
         var bottomPoints = CreatePointEntries(model, v2);
