@@ -185,7 +185,7 @@ public class Domainmodel_AddressAssignment : Domainmodel_OdDOMAINMODELInstance {
     // The memory manager and current transaction are fetched, but neither value is used afterwards
     // in this constructor.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionData currentTransaction = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction currentTransaction = memoryManager.GetCurrentTransaction();
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {

@@ -607,7 +607,7 @@ public class Domainmodel_DateAndPersonAssignment : Domainmodel_OdDOMAINMODELInst
     private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
       try {
         QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw tmparg0 = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false);
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(tmparg0);
+      this.subViewportDraw(tmparg0);
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
         DOMAINMODEL_Globals.throw_native_OdError(ex);

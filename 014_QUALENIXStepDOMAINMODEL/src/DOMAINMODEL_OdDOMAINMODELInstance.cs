@@ -320,7 +320,7 @@ return OdDbStub.getCPtr(((OdGiDrawable)this).id()).Handle;
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-    ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+    this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (OdEdOtherInput ex) {

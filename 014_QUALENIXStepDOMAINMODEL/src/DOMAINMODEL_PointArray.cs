@@ -47,7 +47,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is borrowed, so the wrapper gets no ownership and disposing it leaves
     // the descriptor alone.
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_desc(), cMemoryOwn: false, pTransferStateToParent: true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_desc(), false, true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -56,14 +56,14 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
     // base implementation directly. A plain virtual call would dispatch back through the director
     // into the managed override and recurse. The same pattern applies to every override below that
     // tests SwigDerivedClassHasMethod.
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_isASwigExplicitDomainmodel_PointArray(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_isA(swigCPtr)), cMemoryOwn: false, pTransferStateToParent: true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_isASwigExplicitDomainmodel_PointArray(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_isA(swigCPtr)), false, true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // The result of queryX is wrapped without ownership, so the caller must not expect disposing
     // it to free the native object.
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_queryXSwigExplicitDomainmodel_PointArray(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_queryX(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), cMemoryOwn: false, pTransferStateToParent: true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_queryXSwigExplicitDomainmodel_PointArray(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_queryX(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false, true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -74,13 +74,13 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   public static Domainmodel_PointArray createObject(global::QUALENIX.Sdai.sdai.OdDAI_Model model) {
     // A newly created object is owned by the returned wrapper. Disposing that wrapper deletes the
     // native object.
-    Domainmodel_PointArray ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_PointArray>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_createObject__SWIG_0(global::QUALENIX.Sdai.sdai.OdDAI_Model.getCPtr(model)), cMemoryOwn: true, pTransferStateToParent: true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    Domainmodel_PointArray ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_PointArray>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_createObject__SWIG_0(global::QUALENIX.Sdai.sdai.OdDAI_Model.getCPtr(model)), true, true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static Domainmodel_PointArray cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // The cast result is wrapped with ownership, in the same way as createObject.
-    Domainmodel_PointArray ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_PointArray>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), cMemoryOwn: true, pTransferStateToParent: true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    Domainmodel_PointArray ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_PointArray>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -105,7 +105,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
-    global::QUALENIX.Sdai.sdai.OdDAI_Entity ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getInstanceTypeSwigExplicitDomainmodel_PointArray(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getInstanceType(swigCPtr)), cMemoryOwn: false, pTransferStateToParent: true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    global::QUALENIX.Sdai.sdai.OdDAI_Entity ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getInstanceTypeSwigExplicitDomainmodel_PointArray(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getInstanceType(swigCPtr)), false, true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -137,7 +137,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   public static Domainmodel_PointArray createObject() {
     // Parameterless creation with owned memory. Unlike the public constructor, it does not connect
     // director callbacks, so native code never calls into managed overrides for this object.
-    Domainmodel_PointArray ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_PointArray>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_createObject__SWIG_1(), cMemoryOwn: true, pTransferStateToParent: true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    Domainmodel_PointArray ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_PointArray>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_createObject__SWIG_1(), true, true);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -155,7 +155,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
     // while native code holds function pointers to them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.RootTransaction pTr = mm.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction pTr = mm.GetCurrentTransaction();
   }
 
   /// <summary>
@@ -308,7 +308,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   private global::System.IntPtr SwigDirectorMethodqueryX(global::System.IntPtr protocolClass) {
     // Wraps the incoming class without ownership, because the native caller still owns it. Only
     // the raw handle of the result goes back.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(this.queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, cMemoryOwn: false, pTransferStateToParent: false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(this.queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private global::System.IntPtr SwigDirectorMethodisA() {
@@ -319,7 +319,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
     // Managed exceptions cannot unwind through native frames, so every callback with a try block
     // reports the error to the native side instead.
     try {
-      this.copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, cMemoryOwn: false, pTransferStateToParent: false));
+      this.copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -361,7 +361,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
     try {
       // The cache node is borrowed from the native caller, so the wrapper is built without
       // ownership.
-      this.setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pGsNode, cMemoryOwn: false, pTransferStateToParent: false));
+      this.setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pGsNode, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -379,7 +379,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, cMemoryOwn: false, pTransferStateToParent: false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -394,7 +394,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(global::System.IntPtr vd) {
     // Callbacks without a try block let managed exceptions escape, so overrides reached here are
     // expected not to throw.
-    return this.subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, cMemoryOwn: false, pTransferStateToParent: false));
+    return this.subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false, false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
@@ -411,7 +411,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
 
   private bool SwigDirectorMethodisInstanceOf__SWIG_1(global::System.IntPtr entityDef) {
     // The entity definition is borrowed, so it is wrapped without ownership.
-    return this.isInstanceOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, cMemoryOwn: false, pTransferStateToParent: false));
+    return this.isInstanceOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, false, false));
   }
 
   private bool SwigDirectorMethodisKindOf__SWIG_0(string entityName) {
@@ -419,7 +419,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   }
 
   private bool SwigDirectorMethodisKindOf__SWIG_1(global::System.IntPtr entityDef) {
-    return this.isKindOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, cMemoryOwn: false, pTransferStateToParent: false));
+    return this.isKindOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, false, false));
   }
 
   private global::System.IntPtr SwigDirectorMethodgetInstanceType() {
@@ -449,7 +449,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   private bool SwigDirectorMethodtestAttr__SWIG_1(global::System.IntPtr attribute) {
     // Unlike most callbacks, the attribute wrapper here takes ownership, so disposing it also
     // frees the native attribute.
-    return this.testAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Attribute>(attribute, cMemoryOwn: true, pTransferStateToParent: false));
+    return this.testAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Attribute>(attribute, true, false));
   }
 
   private void SwigDirectorMethodsetInverseCounterParts() {
@@ -487,7 +487,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
 
   private bool SwigDirectorMethodputAttr__SWIG_1(global::System.IntPtr explicitAttr, global::System.IntPtr val) {
     // The explicit-attribute wrapper takes ownership, while the value stays borrowed.
-    return this.putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, cMemoryOwn: true, pTransferStateToParent: false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return this.putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
@@ -507,12 +507,12 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   private int SwigDirectorMethodcomparedToLateImpl(global::System.IntPtr otherInstance) {
     // The managed comparison result is returned as its underlying int, for the same reason as
     // drawableType.
-    return (int)this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, cMemoryOwn: false, pTransferStateToParent: false));
+    return (int)this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(global::System.IntPtr otherInstance) {
     try {
-      this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, cMemoryOwn: false, pTransferStateToParent: false));
+      this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -526,7 +526,7 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(global::System.IntPtr otherInstance) {
     // The other instance is borrowed, and only the success flag is returned.
-    return this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, cMemoryOwn: false, pTransferStateToParent: false));
+    return this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private global::System.IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {

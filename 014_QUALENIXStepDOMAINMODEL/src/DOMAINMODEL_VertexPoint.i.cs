@@ -330,7 +330,7 @@ public class Domainmodel_VertexPoint : Domainmodel_OdDOMAINMODELInstance {
   }
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
-    try { ((OdGiDrawable)(this)).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+    try { this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch(OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch(OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch(OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e);

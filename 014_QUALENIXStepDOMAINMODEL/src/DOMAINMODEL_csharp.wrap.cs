@@ -146,7 +146,7 @@ public class Domainmodel_ExternalCurveSweptSolidShapeRepresentation : Domainmode
     // alive beyond this object's own fields.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction memTran = memManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memTran = memManager.GetCurrentTransaction();
   }
 
   /// <summary>

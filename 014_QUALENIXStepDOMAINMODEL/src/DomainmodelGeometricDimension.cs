@@ -452,7 +452,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -539,7 +539,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -553,7 +553,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -567,16 +567,16 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The value wrapper does not own the native value, which stays with the native caller.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -591,12 +591,12 @@ namespace QUALENIX.Step.DOMAINMODEL {
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The native slot expects an int, so the comparison result is converted to its underlying
     // integer value.
-    return (int)((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int)this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -609,7 +609,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
@@ -621,7 +621,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
  new Func<IntPtr>(() => {
       try {
       
-      HandleRef __temp = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData());
+      HandleRef __temp = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
       return __temp.Handle;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput odEmptyInput) {

@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 
 using QUALENIX;
 using QUALENIX.Sdai;
-using BaseEntity = QUALENIX.Sdai.Entity;
-using QUALENIX.GenericTypes;
 
 /*
 SWIG Module:  DOMAINMODEL

@@ -379,7 +379,7 @@ DOMAINMODEL_Globals.throw_native_exception_string(e.ToString());
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
 try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)(this)).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
 } catch (OdEdEmptyInput ex) {
 DOMAINMODEL_Globals.throw_native_OdError(ex);
 } catch (OdEdOtherInput ex) {

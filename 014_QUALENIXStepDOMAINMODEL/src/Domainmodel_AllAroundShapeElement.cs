@@ -308,7 +308,7 @@ public class Domainmodel_AllAroundShapeElement : Domainmodel_ContinuousShapeElem
 
   private void SwigDirectorMethodsubViewportDraw(nint arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

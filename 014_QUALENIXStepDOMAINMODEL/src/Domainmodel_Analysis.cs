@@ -83,7 +83,7 @@ public class Domainmodel_Analysis : Domainmodel_OdDOMAINMODELInstance {
   }
 
   new public static OdRxClass desc() {
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_desc(), shouldTransferOwnership: false);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_desc(), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -93,7 +93,7 @@ public class Domainmodel_Analysis : Domainmodel_OdDOMAINMODELInstance {
     // class's native implementation runs. The normal entry point would dispatch back into the
     // managed override. The other overrides below make the same choice, each with its own
     // swigMethodTypes entry.
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_isASwigExplicitDomainmodel_Analysis(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_isA(swigCPtr)), shouldTransferOwnership: false);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_isASwigExplicitDomainmodel_Analysis(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_isA(swigCPtr)), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -103,7 +103,7 @@ public class Domainmodel_Analysis : Domainmodel_OdDOMAINMODELInstance {
   /// without taking ownership.
   /// </summary>
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_queryXSwigExplicitDomainmodel_Analysis(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), shouldTransferOwnership: false);
+    OdRxObject ret = Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_queryXSwigExplicitDomainmodel_Analysis(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -215,7 +215,7 @@ public class Domainmodel_Analysis : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
-    QUALENIX.Sdai.sdai.OdDAI_Entity ret = Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_getInstanceTypeSwigExplicitDomainmodel_Analysis(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_getInstanceType(swigCPtr)), shouldTransferOwnership: false);
+    QUALENIX.Sdai.sdai.OdDAI_Entity ret = Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_getInstanceTypeSwigExplicitDomainmodel_Analysis(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_getInstanceType(swigCPtr)), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -476,7 +476,7 @@ namespace QUALENIX.Step.DOMAINMODEL
 		{
 			try
 			{
-				((Rx.OdGiDrawable)this).subViewportDraw(Rx.Helpers.GetRXObject<Rx.OdGiViewportDraw>(arg0, false, false));
+				this.subViewportDraw(Rx.Helpers.GetRXObject<Rx.OdGiViewportDraw>(arg0, false, false));
 			}
 			catch (Rx.OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex); }
 			catch (Rx.OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex); }

@@ -1,7 +1,4 @@
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.DBRoot;
-using QUALENIX.Kernel.RxIntegrated;
-using QUALENIX.Kernel.Gi;
 using QUALENIX.Sdai.sdai;
 using QUALENIX.Sdai;
 using System;
@@ -146,7 +143,7 @@ lock(this) {
     // Director delegates are handed to a holder here so they stay reachable for as long as native
     // code may call back into this object.
     DelegateHolder.OnHoldSwigDirectorDelegates<Domainmodel_AngularSize>(this);
-    SwigMemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     memoryManager.GetCurrentTransaction();
   }
 
@@ -349,7 +346,7 @@ lock(this) {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     }catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     }
@@ -416,7 +413,7 @@ lock(this) {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
     }catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     }
@@ -432,7 +429,7 @@ lock(this) {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
     }catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     }
@@ -449,16 +446,16 @@ lock(this) {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The incoming native value is wrapped without ownership, so disposing of it on the managed
     // side leaves the caller's value intact.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr((OdDAI_ExplicitAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr((OdDAI_ExplicitAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     }catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     }
@@ -475,12 +472,12 @@ lock(this) {
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result is cast to int because the native signature returns its result as an
     // integer.
-    return (int) ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int) this.comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+      this.copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
     }catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     }
@@ -495,13 +492,13 @@ lock(this) {
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
     // Follows the same catch, report to native code and rethrow pattern as the other
     // value-returning callbacks.
-    return new System.Func<IntPtr>(() => { try { return global::QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).getDynamicAttributesKeyData()).Handle; } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch(QUALENIX.Kernel.TD_RootIntegrated.OdError e) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch(global::System.Exception ex) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_exception_string(ex.ToString()); throw ex; } })();
+    return new System.Func<IntPtr>(() => { try { return global::QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData()).Handle; } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch(QUALENIX.Kernel.TD_RootIntegrated.OdError e) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch(global::System.Exception ex) { global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_exception_string(ex.ToString()); throw ex; } })();
   }
   /// <summary>
   /// Each array holds the parameter types of one overridable method. The index must stay in step

@@ -408,7 +408,7 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)(this)).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     }
     catch (OdEdEmptyInput e)
     {
@@ -505,7 +505,7 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
     try {
-      ((OdDAI_OdDAIObjectSDAI)(this)).setInverseCounterParts();
+      ((OdDAI_ApplicationInstance)(this)).setInverseCounterParts();
     }
     catch (OdEdEmptyInput e)
     {
@@ -527,7 +527,7 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
     try {
-      ((OdDAI_OdDAIObjectSDAI)(this)).resetInverseCounterParts();
+      ((OdDAI_ApplicationInstance)(this)).resetInverseCounterParts();
     }
     catch (OdEdEmptyInput e)
     {
@@ -550,18 +550,18 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The native value is wrapped with ownership false, so disposing this wrapper does not free
     // memory held by the caller.
-    return ((OdDAI_OdDAIObjectSDAI)(this)).putAttr(explicitAttrName, new OdRxValue(val, false));
+    return ((OdDAI_ApplicationInstance)(this)).putAttr(explicitAttrName, new OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The explicit attribute is wrapped with the first flag set to true, and the value is wrapped
     // without ownership, as in the string overload.
-    return ((OdDAI_OdDAIObjectSDAI)(this)).putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
+    return ((OdDAI_ApplicationInstance)(this)).putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((OdDAI_OdDAIObjectSDAI)(this)).unsetAttr(explicitAttrName);
+      ((OdDAI_ApplicationInstance)(this)).unsetAttr(explicitAttrName);
     }
     catch (OdEdEmptyInput e)
     {
@@ -583,12 +583,12 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result is returned to native code as a plain int.
-    return (int)((OdDAI_ApplicationInstance)(this)).comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int)this.comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      ((OdDAI_ApplicationInstance)(this)).copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+      this.copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
     }
     catch (OdEdEmptyInput e)
     {
@@ -609,7 +609,7 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
 }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return ((OdDAI_ApplicationInstance)(this)).copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
@@ -618,7 +618,7 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
       {
         // This uses the same lambda pattern as id and getAttr, so that exceptions from the
         // override are converted before native code sees them.
-        HandleRef ret = OdDAI_AttributeKeyCollection.getCPtr((( OdDAI_ApplicationInstance )this).getDynamicAttributesKeyData());
+        HandleRef ret = OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
         return ret.Handle;
       }
       catch (OdEdEmptyInput e)

@@ -386,7 +386,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
       try {
-        ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -461,7 +461,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodsetInverseCounterParts() {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -475,7 +475,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodresetInverseCounterParts() {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -490,18 +490,18 @@ namespace QUALENIX.Step.DOMAINMODEL {
     private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
       // The incoming value is wrapped without ownership, so the native caller keeps responsibility
       // for freeing it.
-      return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     }
 
     private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
       // The explicit attribute is wrapped as owned, as in the testAttr overload taking an
       // attribute.
-      return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     }
 
     private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -538,7 +538,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
       try {
-        HandleRef result = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData());
+        HandleRef result = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
         return result.Handle;
       } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -429,7 +429,7 @@ public class Domainmodel_AnnotationPlaceholderOccurrence : Domainmodel_Annotatio
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -412,7 +412,7 @@ public class Domainmodel_AnnotationToModelLeaderLine : Domainmodel_LeaderLine {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput odEdEmptyInput) {
       DOMAINMODEL_Globals.throw_native_OdError(odEdEmptyInput);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput odEdOtherInput) {

@@ -338,7 +338,7 @@ using System.Runtime.InteropServices;
 
         private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
           try {
-            ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+            this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
           }catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput _ex) {
             DOMAINMODEL_Globals.throw_native_OdError(_ex);
           }catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput _ex) {

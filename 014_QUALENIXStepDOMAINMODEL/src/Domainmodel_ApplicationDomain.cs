@@ -194,7 +194,7 @@ public class Domainmodel_ApplicationDomain : Domainmodel_OdDOMAINMODELInstance {
     // The memory manager and current transaction fetched here are not used later in this
     // constructor.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr_local = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.GiTransaction tempTransaction_local = memMgr_local.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction tempTransaction_local = memMgr_local.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -362,7 +362,7 @@ public class Domainmodel_ApplicationDomain : Domainmodel_OdDOMAINMODELInstance {
   // Callback for subViewportDraw
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -371,7 +371,7 @@ try {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
 try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput __e) {
       DOMAINMODEL_Globals.throw_native_OdError(__e);
     } catch (OdEdOtherInput __e) {

@@ -1,7 +1,6 @@
 namespace QUALENIX.Step.DOMAINMODEL {
   using System;
   using System.Runtime.InteropServices;
-  using Teigha.Core;
   
   public class Domainmodel_ApprovalScopeSelect : QUALENIX.Sdai.sdai.OdDAI_SelectWrapper {
     private HandleRef swigCPtr;

@@ -140,7 +140,7 @@ public class Domainmodel_AssemblyOccurrenceRelationship : Domainmodel_ViewOccurr
     // runs.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);	  		
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();  
-    global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.CurrTransactionWrapper currTransaction = memManager.GetCurrentTransaction();
+    global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction currTransaction = memManager.GetCurrentTransaction();
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
@@ -388,7 +388,7 @@ QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   /// </summary>
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-     ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)(this)).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+     this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
 } catch
  (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);

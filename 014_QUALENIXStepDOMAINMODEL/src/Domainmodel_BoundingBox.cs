@@ -180,7 +180,7 @@ public class Domainmodel_BoundingBox : Domainmodel_ShapeDependentProperty {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdAbstractTransaction_Related tran = memManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction tran = memManager.GetCurrentTransaction();
 	}
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
@@ -422,7 +422,7 @@ public class Domainmodel_BoundingBox : Domainmodel_ShapeDependentProperty {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -359,7 +359,7 @@ public class Domainmodel_BreakdownElementVersion : Domainmodel_OdDOMAINMODELInst
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(TD_RootIntegrated.Helpers.GetRXObject<TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(TD_RootIntegrated.Helpers.GetRXObject<TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (TD_RootIntegrated.OdEdOtherInput ex) {

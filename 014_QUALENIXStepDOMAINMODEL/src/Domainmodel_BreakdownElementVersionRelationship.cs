@@ -352,7 +352,7 @@ SwigDelegateDomainmodel_BreakdownElementVersionRelationship_0 swigDelegate0;Swig
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(TD_RootIntegrated.Helpers.GetRXObject<TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(TD_RootIntegrated.Helpers.GetRXObject<TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (TD_RootIntegrated.OdEdOtherInput e) {

@@ -195,7 +195,7 @@ global::System.IntPtr cPtr = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVer
     public Domainmodel_BreakdownVersion() : this(DOMAINMODEL_GlobalsPINVOKE.new_Domainmodel_BreakdownVersion(), true) {
       if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     { bool isManaged = typeof(Domainmodel_BreakdownVersion) != GetType(); SwigDirectorConnect(); QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this); QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMngr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      { QUALENIX.Kernel.TD_RootIntegrated.ManagementSection.ManagedTransaction mtr = memMngr.GetCurrentTransaction(); }
+      { QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mtr = memMngr.GetCurrentTransaction(); }
     }
  }
 

@@ -220,7 +220,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 			// them.
 			QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryManager __memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-			QUALENIX.Kernel.TD_RootIntegrated.TransactionManager __transactionManager = __memoryManager.GetCurrentTransaction();
+			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __transactionManager = __memoryManager.GetCurrentTransaction();
 		}
 
 		public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
@@ -426,7 +426,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
 		private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
 			try {
-				((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+				this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
 			}
 			catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 				DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -332,7 +332,7 @@ public class Domainmodel_CableOccurrence : Domainmodel_QuantifiedOccurrence {
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       return;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e0) {
       DOMAINMODEL_Globals.throw_native_OdError(e0);

@@ -138,7 +138,7 @@ public class Domainmodel_CentreOfSymmetry : Domainmodel_DerivedShapeElement {
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.TransactionManager trMgr = mm.GetCurrentTransaction();
+      QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction trMgr = mm.GetCurrentTransaction();
     }
 
 

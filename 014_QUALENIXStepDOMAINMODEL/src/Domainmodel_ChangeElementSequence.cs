@@ -396,7 +396,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
       private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
         try {
-          ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+          this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
         } catch (OdEdEmptyInput ex) {
           DOMAINMODEL_Globals.throw_native_OdError(ex);
         } catch (OdEdOtherInput ex) {

@@ -443,7 +443,7 @@ public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId allowedValues() {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable) this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

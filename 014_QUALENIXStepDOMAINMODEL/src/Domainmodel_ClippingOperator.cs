@@ -405,7 +405,7 @@ public class Domainmodel_ClippingOperator : Domainmodel_DetailedGeometricModelIt
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

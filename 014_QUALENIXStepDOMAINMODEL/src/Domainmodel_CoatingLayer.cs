@@ -325,7 +325,7 @@ public class Domainmodel_CoatingLayer : Domainmodel_ShapeElement {
   /// </summary>
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput odex) {
       DOMAINMODEL_Globals.throw_native_OdError(odex);

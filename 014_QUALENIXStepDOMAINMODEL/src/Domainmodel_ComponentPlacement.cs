@@ -122,7 +122,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // collected while native code can still call them.
       global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransaction trans = memMgr.GetCurrentTransaction();
+      global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction trans = memMgr.GetCurrentTransaction();
     }
 
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
@@ -333,7 +333,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
       try {
-        ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       }
       catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -384,7 +384,7 @@ public class Domainmodel_CompositeAssemblyTable : Domainmodel_LaminateTable {
     private static Type[] swigMethodTypes8 = new Type[]{typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw)};
     private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
             try {
-                ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+                this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eb) {
                 DOMAINMODEL_Globals.throw_native_OdError(eb);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eb) {
@@ -478,7 +478,7 @@ public class Domainmodel_CompositeAssemblyTable : Domainmodel_LaminateTable {
     private static Type[] swigMethodTypes20 = new Type[0];
     private void SwigDirectorMethodsetInverseCounterParts() {
             try {
-                ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+                ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eb) {
                 DOMAINMODEL_Globals.throw_native_OdError(eb);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eb) {
@@ -493,7 +493,7 @@ public class Domainmodel_CompositeAssemblyTable : Domainmodel_LaminateTable {
     private static Type[] swigMethodTypes21 = new Type[0];
     private void SwigDirectorMethodresetInverseCounterParts() {
             try {
-                ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+                ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eb) {
                 DOMAINMODEL_Globals.throw_native_OdError(eb);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eb) {
@@ -509,20 +509,20 @@ public class Domainmodel_CompositeAssemblyTable : Domainmodel_LaminateTable {
     private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
       // The value wrapper does not own the native value, so the override must not keep it past the
       // call.
-      return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
     private static Type[] swigMethodTypes23 = new Type[]{typeof(QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue)};
     private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
       // Explicit-attribute overload, matched through swigMethodTypes23. The attribute is wrapped
       // with the same true flag as in testAttr.
-      return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
     private static Type[] swigMethodTypes24 = new Type[]{typeof(string)};
     private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
             try {
-                ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+                ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eb) {
                 DOMAINMODEL_Globals.throw_native_OdError(eb);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eb) {
@@ -537,13 +537,13 @@ public class Domainmodel_CompositeAssemblyTable : Domainmodel_LaminateTable {
     private static Type[] swigMethodTypes25 = new Type[]{typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)};
     private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
       // The comparison result is cast to int for the native side.
-      return (int)((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      return (int)this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
     private static Type[] swigMethodTypes26 = new Type[]{typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)};
     private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
             try {
-                ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+                this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eb) {
                 DOMAINMODEL_Globals.throw_native_OdError(eb);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eb) {
@@ -557,14 +557,14 @@ public class Domainmodel_CompositeAssemblyTable : Domainmodel_LaminateTable {
 
     private static Type[] swigMethodTypes27 = new Type[]{typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)};
     private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-      return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      return this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
     private static Type[] swigMethodTypes28 = new Type[0];
     private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
             return new Func<IntPtr>(() => {
                 try {
-                    return QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData()).Handle;
+                    return QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData()).Handle;
                 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eb) {
                     DOMAINMODEL_Globals.throw_native_OdError(eb);
                     throw eb;

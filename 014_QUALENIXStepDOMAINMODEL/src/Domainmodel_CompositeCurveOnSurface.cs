@@ -401,7 +401,7 @@ public class Domainmodel_CompositeCurveOnSurface : Domainmodel_Curve {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
   try
-  {  (this as QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false)); }
+  {  this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false)); }
   catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)
   { 
     DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -494,7 +494,7 @@ public class Domainmodel_CompositeCurveOnSurface : Domainmodel_Curve {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
   try
-  {  (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).setInverseCounterParts(); }
+  {  (this as QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).setInverseCounterParts(); }
   catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)
   { 
     DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -515,7 +515,7 @@ public class Domainmodel_CompositeCurveOnSurface : Domainmodel_Curve {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
   try
-  {  (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).resetInverseCounterParts(); }
+  {  (this as QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).resetInverseCounterParts(); }
   catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)
   { 
     DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -537,17 +537,17 @@ public class Domainmodel_CompositeCurveOnSurface : Domainmodel_Curve {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The value is wrapped without ownership, so the native value stays owned by the caller after
     // the override returns.
-    return (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return (this as QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The explicit attribute is wrapped as owning, while the value is borrowed.
-    return (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return (this as QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
   try
-  {  (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).unsetAttr(explicitAttrName); }
+  {  (this as QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).unsetAttr(explicitAttrName); }
   catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)
   { 
     DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -568,12 +568,12 @@ public class Domainmodel_CompositeCurveOnSurface : Domainmodel_Curve {
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result is narrowed to int for the native return slot.
-    return (int)(this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int)this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
   try
-  {  (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false)); }
+  {  this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false)); }
   catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)
   { 
     DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -593,7 +593,7 @@ public class Domainmodel_CompositeCurveOnSurface : Domainmodel_Curve {
  }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   /// <summary>
@@ -603,7 +603,7 @@ public class Domainmodel_CompositeCurveOnSurface : Domainmodel_Curve {
      return ((System.Func<IntPtr>)(() => {
       try
       { 
-        global::System.Runtime.InteropServices.HandleRef retval = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr((this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).getDynamicAttributesKeyData());
+        global::System.Runtime.InteropServices.HandleRef retval = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
         return retval.Handle;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)

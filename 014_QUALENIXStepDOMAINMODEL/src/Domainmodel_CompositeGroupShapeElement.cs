@@ -128,8 +128,8 @@ public class Domainmodel_CompositeGroupShapeElement : Domainmodel_CompositeShape
     // Registering the object with DelegateHolder ties the lifetime of the delegates to the native
     // side as well, not only to this wrapper.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryManager tm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryTransaction mt = tm.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager tm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt = tm.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Step.DOMAINMODEL {
 
 using ARRAYNODE = System.Collections.Generic.List<QUALENIX.Kernel.TD_RootIntegrated.OdTrVisArray>;
-using ARRAYPOINTF = System.Collections.Generic.List<QUALENIX.Geometry.OdGePoint2f>;
 using WORD = System.UInt16;
 using OdUInt32 = System.UInt32;
 using OdUInt8 = System.Byte;
@@ -349,7 +348,7 @@ public class Domainmodel_CompoundRepresentationItem : Domainmodel_Representation
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -100,7 +100,7 @@ public class Domainmodel_Condition : Domainmodel_OdDOMAINMODELInstance {
   /// unlike createObject and cast.
   /// </summary>
   new public static OdRxClass desc() {
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_desc(), QueueFinalizer: false, DelayReleaseInTransaction: true);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_desc(), false, true);
     // Every native call can leave an exception pending. Each wrapper checks for it right after the
     // call, so the error surfaces in the call that caused it rather than in a later one.
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -114,13 +114,13 @@ return ret;
   /// getInstanceType, putAttr, testAttr and unsetAttr.
   /// </summary>
   public override OdRxClass isA() {
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_isASwigExplicitDomainmodel_Condition(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_isA(swigCPtr), QueueFinalizer: false, DelayReleaseInTransaction: true);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_isASwigExplicitDomainmodel_Condition(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_isA(swigCPtr), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 return ret;
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = Helpers.GetRXObject<OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_queryXSwigExplicitDomainmodel_Condition(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), QueueFinalizer: false, DelayReleaseInTransaction: true);
+    OdRxObject ret = Helpers.GetRXObject<OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_queryXSwigExplicitDomainmodel_Condition(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 return ret;
   }
@@ -135,7 +135,7 @@ return ret;
   /// descriptor lookups.
   /// </summary>
   new public static Domainmodel_Condition createObject(OdDAI_Model model) {
-    Domainmodel_Condition ret = Helpers.GetRXObject<Domainmodel_Condition>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_createObject__SWIG_0(OdDAI_Model.getCPtr(model)), QueueFinalizer: true, DelayReleaseInTransaction: true);
+    Domainmodel_Condition ret = Helpers.GetRXObject<Domainmodel_Condition>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_createObject__SWIG_0(OdDAI_Model.getCPtr(model)), true, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 return ret;
   }
@@ -145,7 +145,7 @@ return ret;
   /// decides what comes back when pObj is not a condition.
   /// </summary>
   new public static Domainmodel_Condition cast(OdRxObject pObj) {
-    Domainmodel_Condition ret = Helpers.GetRXObject<Domainmodel_Condition>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_cast(OdRxObject.getCPtr(pObj)), QueueFinalizer: true, DelayReleaseInTransaction: true);
+    Domainmodel_Condition ret = Helpers.GetRXObject<Domainmodel_Condition>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_cast(OdRxObject.getCPtr(pObj)), true, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 return ret;
   }
@@ -237,7 +237,7 @@ return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
-    OdDAI_Entity ret = Helpers.GetRXObject<OdDAI_Entity>(SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getInstanceTypeSwigExplicitDomainmodel_Condition(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getInstanceType(swigCPtr), QueueFinalizer: false, DelayReleaseInTransaction: true);
+    OdDAI_Entity ret = Helpers.GetRXObject<OdDAI_Entity>(SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getInstanceTypeSwigExplicitDomainmodel_Condition(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getInstanceType(swigCPtr), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 return ret;
   }
@@ -273,7 +273,7 @@ return ret;
   /// This overload creates a record without a model, through the second native factory.
   /// </summary>
   new static public Domainmodel_Condition createObject() {
-    Domainmodel_Condition ret = Helpers.GetRXObject<Domainmodel_Condition>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_createObject__SWIG_1(), QueueFinalizer: true, DelayReleaseInTransaction: true);
+    Domainmodel_Condition ret = Helpers.GetRXObject<Domainmodel_Condition>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_createObject__SWIG_1(), true, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 return ret;
   }
@@ -452,7 +452,7 @@ return ret;
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

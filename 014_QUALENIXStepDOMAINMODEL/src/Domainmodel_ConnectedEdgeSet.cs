@@ -154,7 +154,7 @@ public class Domainmodel_ConnectedEdgeSet : QUALENIX.Step.DOMAINMODEL.Domainmode
     // Keeps this object and its delegates reachable for as long as native code may call back into
     // it.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
     public delegate IntPtr SwigDelegateDomainmodel_ConnectedEdgeSet_0(IntPtr protocolClass);
@@ -378,7 +378,7 @@ public class Domainmodel_ConnectedEdgeSet : QUALENIX.Step.DOMAINMODEL.Domainmode
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
   try {
-    ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+    this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
   } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     DOMAINMODEL_Globals.throw_native_OdError(e);
   } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -346,7 +346,7 @@ public class Domainmodel_Copyright : Domainmodel_InformationRight {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw((QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw((QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -450,18 +450,18 @@ public class Domainmodel_Copyright : Domainmodel_InformationRight {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The value is wrapped with the flag false, the same position as cMemoryOwn in this class's
     // constructor, so this wrapper does not take ownership of the native value.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The explicit attribute is wrapped with the flag true, as in testAttr; the value argument is
     // wrapped with false as in the string overload.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr((QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr((QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -475,12 +475,12 @@ public class Domainmodel_Copyright : Domainmodel_InformationRight {
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result is returned to the native side as a plain int.
-    return (int)(((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).comparedToLateImpl((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false)));
+    return (int)(this.comparedToLateImpl((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false)));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromLateImpl((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      this.copyFromLateImpl((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -493,12 +493,12 @@ public class Domainmodel_Copyright : Domainmodel_InformationRight {
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromEarlyImpl((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
     return new Func<IntPtr>(() => { try {
-      HandleRef __result = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData());
+      HandleRef __result = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
       return __result.Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
         throw e;

@@ -1,9 +1,6 @@
 namespace QUALENIX.Step.DOMAINMODEL {
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QUALENIX.Sdai.sdai;
-using QUALENIX.Step.ControlgeometAbstractSchema;
-using QUALENIX.Step.TopologyallocationAbstractSchema;
-using QUALENIX.Step.TopologyschemaAbstractSchema;
 
 /// <summary>
 ///  This interface class is a specialisation of the CrossSectionalPartShapeElement interface class.
@@ -423,7 +420,7 @@ public class Domainmodel_CrossSectionalGroupShapeElement : Domainmodel_CrossSect
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e1) {
       DOMAINMODEL_Globals.throw_native_OdError(e1);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e2) {

@@ -409,7 +409,7 @@ namespace QUALENIX.Step.DOMAINMODEL
         {
             try
             {
-                ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+                this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
             }
             catch (OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex); }
             catch (OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex); }

@@ -509,7 +509,7 @@ public class Domainmodel_DateAndPersonOrganization : Domainmodel_OdDOMAINMODELIn
   }
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
-    Sdai.sdai.OdDAI_ApplicationInstance.Compare ret = this.comparedToLateImpl(TD_RootIntegrated.Helpers.GetRXObject<Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRx_Ordering ret = this.comparedToLateImpl(TD_RootIntegrated.Helpers.GetRXObject<Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     // The comparison result goes across as an int, so the native and managed Compare enums must
     // keep matching values.
     return (int) ret;

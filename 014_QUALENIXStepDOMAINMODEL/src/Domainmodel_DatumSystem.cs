@@ -255,7 +255,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
             // code may call them.
             QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
             QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-            QUALENIX.Kernel.TD_RootIntegrated.MgdDbTransaction tr = mm.GetCurrentTransaction();
+            QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction tr = mm.GetCurrentTransaction();
         }
 
         private void SwigDirectorConnect() {
@@ -431,7 +431,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
         private void SwigDirectorMethodsubViewportDraw(nint arg0) {
             try {
-                ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+                this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
                 DOMAINMODEL_Globals.throw_native_OdError(e);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

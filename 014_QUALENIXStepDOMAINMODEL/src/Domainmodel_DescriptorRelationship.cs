@@ -216,7 +216,7 @@ public class Domainmodel_DescriptorRelationship : Domainmodel_OdDOMAINMODELInsta
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager MM = MemoryManager.GetMemoryManager();
-    OdSmartPtrRXObjectRXObject smartPtrTransaction = MM.GetCurrentTransaction();
+    MemoryTransaction smartPtrTransaction = MM.GetCurrentTransaction();
   }
 
   /// <summary>
@@ -440,7 +440,7 @@ public class Domainmodel_DescriptorRelationship : Domainmodel_OdDOMAINMODELInsta
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
       try {
-        ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {

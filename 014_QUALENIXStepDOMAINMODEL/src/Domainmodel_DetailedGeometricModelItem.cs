@@ -306,7 +306,7 @@ public class Domainmodel_DetailedGeometricModelItem : Domainmodel_Representation
 
   private void SwigDirectorMethodsubViewportDraw(nint arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       DOMAINMODEL_Globals.throw_native_OdError(__ex);

@@ -349,7 +349,7 @@ public class Domainmodel_DigitalDocumentDefinition : Domainmodel_DocumentDefinit
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e_) {
       DOMAINMODEL_Globals.throw_native_OdError(e_);
     } catch (OdEdOtherInput e_) {

@@ -324,7 +324,7 @@ public class Domainmodel_DrapedOrientationAngle : Domainmodel_PlyOrientationAngl
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -373,7 +373,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
       try {
-        (this as QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -478,12 +478,12 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private bool SwigDirectorMethodputAttr(string explicitAttrName, global::System.IntPtr val) {
       // The value wrapper does not own the native value, which remains the caller's.
-      return (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return (this as QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     }
 
     private bool SwigDirectorMethodputAttr__SWIG_1(global::System.IntPtr explicitAttr, global::System.IntPtr val) {
       // The attribute definition is wrapped with ownership, and the value is wrapped without it.
-      return (this as QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return (this as QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     }
 
     private void SwigDirectorMethodunsetAttr(string explicitAttrName) {

@@ -437,7 +437,7 @@ public class Domainmodel_EventAssignment : Domainmodel_OdDOMAINMODELInstance {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput arg) {
       DOMAINMODEL_Globals.throw_native_OdError(arg);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput arg) {

@@ -325,7 +325,7 @@ public class Domainmodel_Extension : Domainmodel_DerivedShapeElement {
   /// </summary>
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      (this as QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput nativeException)
  {      QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(nativeException);

@@ -324,7 +324,7 @@ public class Domainmodel_ExternalCsgShapeRepresentation : Domainmodel_ExternalGe
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {

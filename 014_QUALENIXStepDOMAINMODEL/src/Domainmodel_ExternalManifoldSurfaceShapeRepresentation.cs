@@ -380,7 +380,7 @@ public static Domainmodel_ExternalManifoldSurfaceShapeRepresentation createObjec
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-  (this as OdGiDrawable).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+  this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
 } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -196,7 +196,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       {
         // The block reads the current transaction and drops it; the local is never used.
         QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-        string transaction1 = memoryManager.GetCurrentTransaction();
+        QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction1 = memoryManager.GetCurrentTransaction();
       }
     }
 

@@ -397,7 +397,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodsubViewportDraw(nint arg0) {
       try { 
-        ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -483,7 +483,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodsetInverseCounterParts() {
       try { 
-        ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+        ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -501,7 +501,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodresetInverseCounterParts() {
       try { 
-        ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+        ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -519,18 +519,18 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private bool SwigDirectorMethodputAttr(string explicitAttrName, nint val) {
       // The native value remains owned by the caller, so this wrapper must not free it.
-      return ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     }
 
     private bool SwigDirectorMethodputAttr__SWIG_1(nint explicitAttr, nint val) {
       // The attribute is wrapped as owned, while the value is wrapped without ownership, because
       // the native caller keeps val.
-      return ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+      return ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     }
 
     private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
       try { 
-        ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+        ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -548,12 +548,12 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private int SwigDirectorMethodcomparedToLateImpl(nint otherInstance) {
       // The comparison result is cast to int to match the native callback signature.
-      return (int)((global::QUALENIX.Sdai.sdai.OdDAI_OwningModelSupport)this).comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      return (int)this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     }
 
     private void SwigDirectorMethodcopyFromLateImpl(nint otherInstance) {
       try { 
-        ((global::QUALENIX.Sdai.sdai.OdDAI_OwningModelSupport)this).copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+        this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -570,7 +570,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     private bool SwigDirectorMethodcopyFromEarlyImpl(nint otherInstance) {
-      return ((global::QUALENIX.Sdai.sdai.OdDAI_OwningModelSupport)this).copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      return this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     }
 
     /// <summary>
@@ -578,7 +578,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
     /// </summary>
     private nint SwigDirectorMethodgetDynamicAttributesKeyData() { return (new Func<nint>(() => {
       try { 
-          HandleRef ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((global::QUALENIX.Sdai.sdai.OdDAI_OwningModelSupport)this).getDynamicAttributesKeyData());
+          HandleRef ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
           return ret.Handle;
       } 
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {

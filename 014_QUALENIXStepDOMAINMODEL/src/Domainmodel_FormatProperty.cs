@@ -510,7 +510,7 @@ public class Domainmodel_FormatProperty : Domainmodel_OdDOMAINMODELInstance { pr
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     
     try{
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject< OdGiViewportDraw >(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject< OdGiViewportDraw >(arg0, false, false));
     }
   catch (OdEdEmptyInput e)
   {

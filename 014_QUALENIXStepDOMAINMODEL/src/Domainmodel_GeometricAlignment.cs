@@ -304,7 +304,7 @@ public class Domainmodel_GeometricAlignment : Domainmodel_DerivedShapeElement {
   }
 
   private  void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
-    try{((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false , false));}
+    try{this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false , false));}
     catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex){DOMAINMODEL_Globals.throw_native_OdError(ex);}
     catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex){DOMAINMODEL_Globals.throw_native_OdError(ex);}
     catch(QUALENIX.Kernel.TD_RootIntegrated.OdError ex){DOMAINMODEL_Globals.throw_native_OdError(ex);}

@@ -397,7 +397,7 @@ public class Domainmodel_GeometricPlaceholderSet : Domainmodel_DetailedGeometric
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     }
     catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);

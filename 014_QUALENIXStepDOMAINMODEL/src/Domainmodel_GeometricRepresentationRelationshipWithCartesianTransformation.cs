@@ -250,7 +250,7 @@ public class Domainmodel_GeometricRepresentationRelationshipWithCartesianTransfo
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));    }
+      this.subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));    }
     catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     }

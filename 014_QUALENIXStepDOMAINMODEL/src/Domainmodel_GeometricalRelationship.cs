@@ -381,7 +381,7 @@ public class Domainmodel_GeometricalRelationship : Domainmodel_PartViewRelations
 
   private void SwigDirectorMethodsubViewportDraw(nint arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
   }  catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __sEx__) {
     DOMAINMODEL_Globals.throw_native_OdError(__sEx__);
   }

@@ -376,7 +376,7 @@ public class Domainmodel_HarnessNode : Domainmodel_PartShapeElement {
 
   private void SwigDirectorMethodsubViewportDraw(nint arg0) {
     try {
-      ((Kernel.OdGiDrawable)this).subViewportDraw(Kernel.Helpers.GetRXObject<Kernel.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Kernel.Helpers.GetRXObject<Kernel.OdGiViewportDraw>(arg0, false, false));
     } catch (Kernel.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (Kernel.OdEdOtherInput e) {

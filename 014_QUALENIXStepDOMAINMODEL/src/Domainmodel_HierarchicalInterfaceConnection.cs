@@ -128,7 +128,7 @@ public class Domainmodel_HierarchicalInterfaceConnection : Domainmodel_Interface
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mmRetValue = MemoryManager.GetMemoryManager();
-    IntPtr tRetValue = mmRetValue.GetCurrentTransaction();
+    MemoryTransaction tRetValue = mmRetValue.GetCurrentTransaction();
   }
   private Domainmodel_HierarchicalInterfaceConnection.SwigDelegateDomainmodel_HierarchicalInterfaceConnection_0 swigDelegate0;
 
@@ -358,7 +358,7 @@ try {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
 try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
 } catch (OdEdEmptyInput e) {
     // Drawing callbacks use the same translation: a failure inside a managed subViewportDraw comes
     // back to native code as a native error.

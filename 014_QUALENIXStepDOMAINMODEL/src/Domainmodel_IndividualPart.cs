@@ -454,7 +454,7 @@ public class Domainmodel_IndividualPart : Domainmodel_OdDOMAINMODELInstance {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)(this)).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput error) {
       DOMAINMODEL_Globals.throw_native_OdError(error);
     } catch (OdEdOtherInput error) {

@@ -162,7 +162,7 @@ namespace QUALENIX.Step.DOMAINMODEL
       // The memory manager and current transaction are fetched here but not used further in this
       // constructor.
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Sdai.sdai.OdDAI_Transaction trans = memoryManager.GetCurrentTransaction();
+      QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction trans = memoryManager.GetCurrentTransaction();
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
@@ -446,7 +446,7 @@ namespace QUALENIX.Step.DOMAINMODEL
 
     private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
       try {
-        ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -4,17 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 
-using QUALENIX.GeometryRoot;
 using QUALENIX.Sdai.sdai;
-using QUALENIX.Step.ANDORSELECTABSTRACT;
-using QUALENIX.Step.AP203CONFIGURATIONCONTROL;
-using QUALENIX.Step.AP203CONFIGURATIONCONTROLDESIGN;
-using QUALENIX.Step.AP203CONFIGURATIONMANAGEMENT;
-using QUALENIX.Step.AP214AUTOMOTIVEDESIGN;
-using QUALENIX.Step.AP214AUTOMOTIVEDESIGNDATARULE;
-using QUALENIX.Step.AP242BUSINESSOBJECTMODEL;
-using QUALENIX.Step.AP242BUSINESSPROCESSORGANISER;
-using QUALENIX.Step.ROOTREPRESENTATION;
 
 /// <summary>
 /// Wrapper over a native select value that holds either an interface connector definition or a part

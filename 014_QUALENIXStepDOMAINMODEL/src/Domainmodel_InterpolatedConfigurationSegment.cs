@@ -396,7 +396,7 @@ public class Domainmodel_InterpolatedConfigurationSegment : Domainmodel_OdDOMAIN
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
       try {
-        ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
       } catch (OdEdEmptyInput rawException) {
         DOMAINMODEL_Globals.throw_native_OdError(rawException);
       } catch (OdEdOtherInput rawException) {

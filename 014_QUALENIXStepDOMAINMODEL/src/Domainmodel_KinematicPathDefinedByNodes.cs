@@ -472,7 +472,7 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     // This forwards exceptions to native code in the same way as SwigDirectorMethodcopyFrom.
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -556,7 +556,7 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
   private void SwigDirectorMethodsetInverseCounterParts() {
     // This forwards exceptions to native code in the same way as SwigDirectorMethodcopyFrom.
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -568,7 +568,7 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
   private void SwigDirectorMethodresetInverseCounterParts() {
     // This forwards exceptions to native code in the same way as SwigDirectorMethodcopyFrom.
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -580,21 +580,21 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
   private bool SwigDirectorMethodputAttr(string explicitAttrName, global::System.IntPtr val) {
     // The incoming value pointer is wrapped with the ownership flag set to false, the same form
     // the explicit-versus-virtual getAttr wrapper uses.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private static System.Type[] swigMethodTypes23 = new System.Type[] {  typeof(QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue) };
   private bool SwigDirectorMethodputAttr__SWIG_1(global::System.IntPtr explicitAttr, global::System.IntPtr val) {
     // The explicit attribute is fetched with true as GetRXObject's second argument, matching the
     // OdDAI_Attribute testAttr callback.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private static System.Type[] swigMethodTypes24 = new System.Type[] {  typeof(string) };
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     // This forwards exceptions to native code in the same way as SwigDirectorMethodcopyFrom.
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -605,14 +605,14 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
   private static System.Type[] swigMethodTypes25 = new System.Type[] {  typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance) };
   private int SwigDirectorMethodcomparedToLateImpl(global::System.IntPtr otherInstance) {
     // The comparison result crosses to native code as an int.
-    return (int)((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).comparedToLateImpl(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int)this.comparedToLateImpl(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private static System.Type[] swigMethodTypes26 = new System.Type[] {  typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance) };
   private void SwigDirectorMethodcopyFromLateImpl(global::System.IntPtr otherInstance) {
     // This forwards exceptions to native code in the same way as SwigDirectorMethodcopyFrom.
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromLateImpl(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      this.copyFromLateImpl(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -622,7 +622,7 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
 
   private static System.Type[] swigMethodTypes27 = new System.Type[] {  typeof(QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance) };
   private bool SwigDirectorMethodcopyFromEarlyImpl(global::System.IntPtr otherInstance) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromEarlyImpl(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private static System.Type[] swigMethodTypes28 = new System.Type[] {  };
@@ -630,7 +630,7 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
     // This uses the same lambda-and-rethrow pattern as SwigDirectorMethodid.
     return new System.Func<global::System.IntPtr>(() => {
     try {
-    return QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).getDynamicAttributesKeyData()).Handle;
+    return QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData()).Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);
     throw e;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -275,7 +275,7 @@ public class Domainmodel_LaidOrientationAngle : Domainmodel_PlyOrientationAngle 
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput oEx) {
       DOMAINMODEL_Globals.throw_native_OdError(oEx);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput oEx) {

@@ -399,7 +399,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
         private static System.Type[] swigMethodTypes8 = new System.Type[] { typeof(OdGiViewportDraw) };
         private void SwigDirectorMethodsubViewportDraw(System.IntPtr arg0) {
           try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
         }
         catch (OdEdEmptyInput e) {
           DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -392,7 +392,7 @@ namespace QUALENIX.Step.DOMAINMODEL
     {
       try
       {
-        ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
       }
       catch (OdEdEmptyInput e)
       {

@@ -341,7 +341,7 @@ public class Domainmodel_MakeFromRelationship : Domainmodel_PartViewRelationship
     // Drawing errors are converted like the others, so a managed exception never unwinds a native
     // draw call.
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch(OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -480,7 +480,7 @@ public Domainmodel_MatedPartRelationship(IntPtr cPtr, bool cMemoryOwn) : base(DO
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput oexception) {
       DOMAINMODEL_Globals.throw_native_OdError(oexception);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput oexception) {

@@ -147,7 +147,7 @@ public class Domainmodel_MaterialPropertyDefinition : Domainmodel_PropertyDefini
       // together with the fields above.
       DelegateHolder.OnHoldSwigDirectorDelegates(this);
       MemoryManager mg = MemoryManager.GetMemoryManager();
-      MemoryTransactionTopLevel tr = mg.GetCurrentTransaction();
+      MemoryTransaction tr = mg.GetCurrentTransaction();
   }
 
   public override OdRxValue getAttr(string attrName) {

@@ -422,7 +422,7 @@ public class Domainmodel_Mechanism : Domainmodel_GeometricRepresentation {
   private static System.Type[] swigMethodTypes8 = new Type[] { typeof(OdGiViewportDraw) };
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw((Helpers.GetRXObject<OdGiViewportDraw>((IntPtr)(arg0), false, false)));
+      this.subViewportDraw((Helpers.GetRXObject<OdGiViewportDraw>((IntPtr)(arg0), false, false)));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -112,7 +112,7 @@ public class Domainmodel_ModelProperty : Domainmodel_OdDOMAINMODELInstance {
     // beyond this constructor.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<Domainmodel_ModelProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxTransaction tr = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction tr = memoryManager.GetCurrentTransaction();
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
@@ -358,7 +358,7 @@ public class Domainmodel_ModelProperty : Domainmodel_OdDOMAINMODELInstance {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw((QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw)(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false)));
+      this.subViewportDraw((QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw)(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false)));
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput o) {

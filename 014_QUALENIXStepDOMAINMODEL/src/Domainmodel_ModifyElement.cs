@@ -434,7 +434,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      (this as QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     }
     catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput _e) {
       DOMAINMODEL_Globals.throw_native_OdError(_e);

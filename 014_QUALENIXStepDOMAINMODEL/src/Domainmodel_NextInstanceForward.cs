@@ -372,7 +372,7 @@ public class Domainmodel_NextInstanceForward : Domainmodel_ExternalEntityInstanc
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-    ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+    this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -367,7 +367,7 @@ public class Domainmodel_OccurrenceShapeElement : Domainmodel_ShapeElement {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
 	try {
-	  ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
+	  this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
 	}
 	catch (OdEdEmptyInput e) {
 	  DOMAINMODEL_Globals.throw_native_OdError(e);

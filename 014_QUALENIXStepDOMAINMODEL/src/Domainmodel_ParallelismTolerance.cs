@@ -158,7 +158,7 @@ public class Domainmodel_ParallelismTolerance : Domainmodel_GeometricTolerance {
     // into them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager MM = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.MMTransaction Trans = MM.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction Trans = MM.GetCurrentTransaction();
   }
 
   public delegate System.IntPtr SwigDelegateDomainmodel_ParallelismTolerance_0(System.IntPtr protocolClass);

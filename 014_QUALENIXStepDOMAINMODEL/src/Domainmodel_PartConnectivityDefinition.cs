@@ -436,7 +436,7 @@ public class Domainmodel_PartConnectivityDefinition : Domainmodel_PartShapeEleme
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
       
-    	(this as QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+    	this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -130,7 +130,7 @@ public partial class Domainmodel_PartFeatureFitRelationship {
 
       {
       MemoryManager mrg = MemoryManager.GetMemoryManager();
-      IntPtr curDbTransID = mrg.GetCurrentTransaction();
+      MemoryTransaction curDbTransID = mrg.GetCurrentTransaction();
     }
   }
 
@@ -289,7 +289,7 @@ public partial class Domainmodel_PartFeatureFitRelationship {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      (this as OdGiDrawable).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
     }
     catch(OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -398,7 +398,7 @@ public partial class Domainmodel_PartFeatureFitRelationship {
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      (this as OdDAI_OdDAIObjectSDAI).unsetAttr(explicitAttrName);
+      (this as OdDAI_ApplicationInstance).unsetAttr(explicitAttrName);
     }
     catch(OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);

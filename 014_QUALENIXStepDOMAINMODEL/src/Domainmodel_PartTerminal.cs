@@ -431,7 +431,7 @@ public class Domainmodel_PartTerminal : Domainmodel_PartContactFeature {
     OdGiViewportDraw arg0Local = Helpers.GetRXObject<OdGiViewportDraw>(arg0, false);
     
     try {
-      (this as OdGiDrawable).subViewportDraw(arg0Local);
+      this.subViewportDraw(arg0Local);
     }
     catch(OdEdEmptyInput exn) {
       DOMAINMODEL_Globals.throw_native_OdError(exn);

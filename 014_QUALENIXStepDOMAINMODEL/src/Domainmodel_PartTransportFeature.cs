@@ -152,7 +152,7 @@ public class Domainmodel_PartTransportFeature : Domainmodel_PartFeature {
     // Hands the delegates to the DelegateHolder.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction curTrans = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction curTrans = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -192,7 +192,7 @@ public class Domainmodel_PartVersionRelationship : Domainmodel_OdDOMAINMODELInst
     // Runs after SwigDirectorConnect so that the delegates it is given are the ones just created.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     TD_RootIntegrated.MemoryManager tDRootIntegratedMemoryManager = MemoryManager.GetMemoryManager();
-    TD_RootIntegrated.OdMemoryTransaction tDRootIntegratedCurrentTransaction = tDRootIntegratedMemoryManager.GetCurrentTransaction();
+    TD_RootIntegrated.MemoryTransaction tDRootIntegratedCurrentTransaction = tDRootIntegratedMemoryManager.GetCurrentTransaction();
   }
 
   public override OdRxValue getAttr(string attrName) {
@@ -400,7 +400,7 @@ public class Domainmodel_PartVersionRelationship : Domainmodel_OdDOMAINMODELInst
 
     private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
       try {
-        ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
       } catch (TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch (TD_RootIntegrated.OdEdOtherInput e) {

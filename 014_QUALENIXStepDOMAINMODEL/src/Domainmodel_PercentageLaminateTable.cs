@@ -345,7 +345,7 @@ public class Domainmodel_PercentageLaminateTable : Domainmodel_ZoneStructuralMak
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
   try {
-    ((OdGiDrawable) this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0));
+    this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0));
   } catch (OdEdEmptyInput ex) {
     DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (OdEdOtherInput ex) {

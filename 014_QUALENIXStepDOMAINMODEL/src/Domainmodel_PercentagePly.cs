@@ -196,7 +196,7 @@ public class Domainmodel_PercentagePly : Domainmodel_OdDOMAINMODELInstance {
     // The director delegates are also registered outside this object, keeping them reachable while
     // native code may still call through them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    MemoryTransactionHelper MemoryTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    MemoryTransaction MemoryTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>

@@ -345,7 +345,7 @@ public class Domainmodel_PhysicalDocumentDefinition : Domainmodel_DocumentDefini
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

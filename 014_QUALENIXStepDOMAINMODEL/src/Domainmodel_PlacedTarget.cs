@@ -375,7 +375,7 @@ public class Domainmodel_PlacedTarget : Domainmodel_DatumTarget {
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -124,7 +124,7 @@ public class Domainmodel_PlyAngleRepresentation : Domainmodel_Representation {
   // The memory manager and current transaction are looked up here but not used again in this
   // constructor.
   QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-  QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionManager memTransMgr = memMgr.GetCurrentTransaction();
+  QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memTransMgr = memMgr.GetCurrentTransaction();
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -398,7 +398,7 @@ System.Reflection.BindingFlags.Instance, null, methodTypes, null);
   private int SwigDirectorMethoddrawableType() {
     // The enum is converted to its int value because the native callback signature carries a plain
     // int.
-    QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.drawableTypes swigCOut = (QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.drawableTypes)this.drawableType();
+    QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.DrawableType swigCOut = (QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.DrawableType)this.drawableType();
     return (int)swigCOut;
   }
 

@@ -239,7 +239,7 @@ public class Domainmodel_PointToPointPath : Domainmodel_PathSegment {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    OdTransaction inst = memMgr.GetCurrentTransaction();
+    MemoryTransaction inst = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

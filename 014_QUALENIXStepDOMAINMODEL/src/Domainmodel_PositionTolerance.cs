@@ -160,7 +160,7 @@ namespace QUALENIX.Step.DOMAINMODEL
 		{
 			// The returned id does not own its native memory. Its lifetime is bound to the native
 			// side, not to this wrapper.
-			OdDAIObjectId result = new OdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getDatumSystem(swigCPtr), own_mem: false);
+			OdDAIObjectId result = new OdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getDatumSystem(swigCPtr), false);
 			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending)
 			{
 				throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -181,7 +181,7 @@ namespace QUALENIX.Step.DOMAINMODEL
 		{
 			// Unlike the other accessors, this one does not check for a pending native exception,
 			// and the returned value is not owned.
-			return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttrSwigExplicitDomainmodel_PositionTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttr(swigCPtr, attrName), own_mem: false);
+			return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttrSwigExplicitDomainmodel_PositionTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttr(swigCPtr, attrName), false);
 		}
 
 		public override OdDAI_Entity getInstanceType()
@@ -520,7 +520,7 @@ namespace QUALENIX.Step.DOMAINMODEL
 		{
 			try
 			{
-				((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+				this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
 			}
 			catch (OdEdEmptyInput x)
 			{
@@ -671,12 +671,12 @@ namespace QUALENIX.Step.DOMAINMODEL
 		private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val)
 		{
 			// The value is wrapped without ownership, because the native caller keeps the memory.
-			return putAttr(explicitAttrName, new OdRxValue(val, own_mem: false));
+			return putAttr(explicitAttrName, new OdRxValue(val, false));
 		}
 
 		private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val)
 		{
-			return putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, own_mem: false));
+			return putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
 		}
 
 		private void SwigDirectorMethodunsetAttr(string explicitAttrName)

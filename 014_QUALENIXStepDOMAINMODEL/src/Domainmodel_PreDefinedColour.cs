@@ -311,7 +311,7 @@ public class Domainmodel_PreDefinedColour : Domainmodel_Colour {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     }
     catch (OdEdEmptyInput e)
     {

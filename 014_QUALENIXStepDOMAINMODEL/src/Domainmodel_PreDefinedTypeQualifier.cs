@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TD_RootIntegrated.TD_Db;
 using QUALENIX.Sdai.sdai;
 
 

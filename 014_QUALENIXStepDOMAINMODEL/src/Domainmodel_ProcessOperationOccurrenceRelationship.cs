@@ -550,7 +550,7 @@ public class Domainmodel_ProcessOperationOccurrenceRelationship : Domainmodel_Od
 
   private void SwigDirectorMethodsubViewportDraw(System.IntPtr arg0) {
     try {
-      ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false))
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false))
 ;
     }
     catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {

@@ -493,7 +493,7 @@ public override OdRxObject queryX(OdRxClass protocolClass) {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

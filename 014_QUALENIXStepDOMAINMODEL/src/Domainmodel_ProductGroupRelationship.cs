@@ -358,7 +358,7 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
       try {
-        ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e); 
       } catch (OdEdOtherInput e) {
@@ -435,7 +435,7 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
 
   private void SwigDirectorMethodsetInverseCounterParts() {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e); 
       } catch (OdEdOtherInput e) {
@@ -449,7 +449,7 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
 
   private void SwigDirectorMethodresetInverseCounterParts() {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e); 
       } catch (OdEdOtherInput e) {
@@ -463,16 +463,16 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
 
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
       // The value is wrapped without ownership, so the override must not keep it beyond the call.
-      return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new OdRxValue(val, false));
+      return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
-      return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
+      return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e); 
       } catch (OdEdOtherInput e) {
@@ -485,12 +485,12 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
   }
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
-      return (int)((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+      return (int)this.comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+        this.copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e); 
       } catch (OdEdOtherInput e) {
@@ -503,13 +503,13 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-      return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
+      return this.copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
     return new Func < IntPtr >(() => {
       try {
-        HandleRef cPtr = OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).getDynamicAttributesKeyData());
+        HandleRef cPtr = OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
         return cPtr.Handle;
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e); 

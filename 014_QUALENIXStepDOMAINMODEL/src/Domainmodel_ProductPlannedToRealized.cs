@@ -155,7 +155,7 @@ public class Domainmodel_ProductPlannedToRealized : Domainmodel_IndividualPartVe
             
     // Both values are fetched here but not used further in this constructor.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager curMemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr curTransaction = curMemoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction curTransaction = curMemoryManager.GetCurrentTransaction();
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -441,7 +441,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
         private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
             try {
-                ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+                this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
                 DOMAINMODEL_Globals.throw_native_OdError(e);
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

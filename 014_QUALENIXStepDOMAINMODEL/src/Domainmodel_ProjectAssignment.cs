@@ -421,7 +421,7 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0,false,false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0,false,false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -498,7 +498,7 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
     try {
-      ((OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+      ((OdDAI_ApplicationInstance)this).setInverseCounterParts();
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -512,7 +512,7 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
     try {
-      ((OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+      ((OdDAI_ApplicationInstance)this).resetInverseCounterParts();
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -527,18 +527,18 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The incoming value is wrapped without ownership, so the native caller keeps responsibility
     // for freeing it.
-    return ((OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new OdRxValue(val, false));
+    return ((OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The explicit attribute wrapper is created with true as the second argument and the value
     // without ownership, the same as in the string overload.
-    return ((OdDAI_OdDAIObjectSDAI)this).putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr,true,false), new OdRxValue(val, false));
+    return ((OdDAI_ApplicationInstance)this).putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr,true,false), new OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -552,12 +552,12 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result is passed to native code as a plain int.
-    return (int)((OdDAI_ApplicationInstance)this).comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance,false,false));
+    return (int)this.comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance,false,false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      ((OdDAI_ApplicationInstance)this).copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance,false,false));
+      this.copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance,false,false));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -570,13 +570,13 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return ((OdDAI_ApplicationInstance)this).copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance,false,false));
+    return this.copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance,false,false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
     return new Func<IntPtr>(() => {
       try {
-        HandleRef ret = OdDAI_AttributeKeyCollection.getCPtr(((OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData());
+        HandleRef ret = OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
         return ret.Handle;
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);

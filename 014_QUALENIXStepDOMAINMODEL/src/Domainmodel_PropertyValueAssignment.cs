@@ -198,7 +198,7 @@ public class Domainmodel_PropertyValueAssignment : Domainmodel_OdDOMAINMODELInst
 
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager theMemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Sdai.sdai.Transaction currentTransaction = theMemoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction currentTransaction = theMemoryManager.GetCurrentTransaction();
 
   }
 

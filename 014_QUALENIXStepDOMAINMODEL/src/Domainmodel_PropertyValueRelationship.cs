@@ -431,7 +431,7 @@ public class Domainmodel_PropertyValueRelationship : Domainmodel_OdDOMAINMODELIn
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
       try {
-        ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)
       {
@@ -581,13 +581,13 @@ public class Domainmodel_PropertyValueRelationship : Domainmodel_OdDOMAINMODELIn
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The incoming value is borrowed and not owned, so the callback must not keep it beyond the
     // call.
-    bool ret = ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    bool ret = ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     return ret;
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The explicit attribute is wrapped with ownership set to true, while the value is borrowed.
-    bool ret = ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    bool ret = ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     return ret;
   }
 
@@ -615,13 +615,13 @@ public class Domainmodel_PropertyValueRelationship : Domainmodel_OdDOMAINMODELIn
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The native comparison result is narrowed to int for the delegate signature.
-    int ret = (int)((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    int ret = (int)this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     return ret;
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+        this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)
       {
@@ -642,14 +642,14 @@ public class Domainmodel_PropertyValueRelationship : Domainmodel_OdDOMAINMODELIn
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    bool ret = ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    bool ret = this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     return ret;
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
       try
       {
-        global::System.IntPtr ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).getDynamicAttributesKeyData()).Handle;
+        global::System.IntPtr ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData()).Handle;
         return ret;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex)

@@ -378,7 +378,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
 		private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
 		  try {
-			  ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+			  this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 			  DOMAINMODEL_Globals.throw_native_OdError(e);
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -449,7 +449,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
 		private void SwigDirectorMethodsetInverseCounterParts() {
 		  try {
-			  ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+			  ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 			  DOMAINMODEL_Globals.throw_native_OdError(e);
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -463,7 +463,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
 		private void SwigDirectorMethodresetInverseCounterParts() {
 		  try {
-			  ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+			  ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 			  DOMAINMODEL_Globals.throw_native_OdError(e);
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -478,18 +478,18 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
 		  // The incoming native value is wrapped with ownership false, so the override receives a
 		  // view that does not free the native value.
-		  return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+		  return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
 		}
 
 		private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
 		  // Same value wrapping as the name-based overload. The attribute itself is wrapped with
 		  // the first flag true.
-		  return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+		  return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
 		}
 
 		private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
 		  try {
-			  ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+			  ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 			  DOMAINMODEL_Globals.throw_native_OdError(e);
 		  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -528,7 +528,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
 		  // Same pattern. The collection from the override is returned to the caller as its
 		  // handle.
-		  return new Func<IntPtr>(() => { try { QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection c_result = ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData(); HandleRef retCptr = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(c_result); return retCptr.Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (System.Exception e) { DOMAINMODEL_Globals.throw_native_exception_string(e.ToString()); throw e; } }) ();
+		  return new Func<IntPtr>(() => { try { QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection c_result = this.getDynamicAttributesKeyData(); HandleRef retCptr = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(c_result); return retCptr.Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (System.Exception e) { DOMAINMODEL_Globals.throw_native_exception_string(e.ToString()); throw e; } }) ();
 		}
 
 		/// <summary>

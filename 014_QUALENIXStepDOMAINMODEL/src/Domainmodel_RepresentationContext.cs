@@ -422,15 +422,15 @@ namespace QUALENIX.Step.DOMAINMODEL
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (System.Exception e)
             {
@@ -466,17 +466,17 @@ namespace QUALENIX.Step.DOMAINMODEL
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (System.Exception e)
@@ -495,15 +495,15 @@ namespace QUALENIX.Step.DOMAINMODEL
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (System.Exception e)
             {
@@ -520,19 +520,19 @@ namespace QUALENIX.Step.DOMAINMODEL
         {
             try
             {
-                ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+                this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (System.Exception e)
             {
@@ -591,17 +591,17 @@ namespace QUALENIX.Step.DOMAINMODEL
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (System.Exception e)
@@ -633,15 +633,15 @@ namespace QUALENIX.Step.DOMAINMODEL
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (System.Exception e)
             {
@@ -657,15 +657,15 @@ namespace QUALENIX.Step.DOMAINMODEL
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (System.Exception e)
             {
@@ -692,15 +692,15 @@ namespace QUALENIX.Step.DOMAINMODEL
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (System.Exception e)
             {
@@ -721,15 +721,15 @@ namespace QUALENIX.Step.DOMAINMODEL
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
             {
-                DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                DOMAINMODEL_Globals.throw_native_OdError(e);
             }
             catch (System.Exception e)
             {
@@ -753,17 +753,17 @@ namespace QUALENIX.Step.DOMAINMODEL
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e)
                 {
-                    DOMAINMODEL_Globals.throw_native_OdError((System.Exception)e);
+                    DOMAINMODEL_Globals.throw_native_OdError(e);
                     throw;
                 }
                 catch (System.Exception e)

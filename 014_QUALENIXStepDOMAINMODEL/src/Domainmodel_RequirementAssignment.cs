@@ -509,7 +509,7 @@ public class Domainmodel_RequirementAssignment : Domainmodel_OdDOMAINMODELInstan
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
     } 
     catch (OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);

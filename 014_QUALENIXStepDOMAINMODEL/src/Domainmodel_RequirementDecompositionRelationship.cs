@@ -320,7 +320,7 @@ public class Domainmodel_RequirementDecompositionRelationship : Domainmodel_Requ
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __iwcpp_type_0) {
  DOMAINMODEL_Globals.throw_native_OdError(__iwcpp_type_0); 
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput __iwcpp_type_1) {

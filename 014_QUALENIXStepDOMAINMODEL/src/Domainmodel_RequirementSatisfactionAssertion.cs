@@ -330,7 +330,7 @@ public class Domainmodel_RequirementSatisfactionAssertion : Domainmodel_OdDOMAIN
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
 
     {
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject transaction = memoryManager.GetCurrentTransaction();
+      QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
     }
   }
 
@@ -640,7 +640,7 @@ public class Domainmodel_RequirementSatisfactionAssertion : Domainmodel_OdDOMAIN
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     // open node 0 [Director2CG [subViewportDraw]]
     try {
-    ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+    this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
                                                 }                     catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
                                                                                       DOMAINMODEL_Globals.throw_native_OdError(e);
                                                 }                     catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -42,7 +42,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   public static new QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_desc(), notInheritable:false, transfer:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_desc(), false, true);
     // Native errors are queued during the P/Invoke call and rethrown here as managed exceptions;
     // every wrapper that checks this flag must do so straight after the call, before any other
     // native call can overwrite it.
@@ -54,14 +54,14 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
     // When a subclass overrides isA, the explicit entry point calls the native base implementation
     // directly; using the virtual entry would call back into the managed override and recurse
     // without end.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_isASwigExplicitDomainmodel_RequirementVersionRelationship(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_isA(swigCPtr)), notInheritable:false, transfer:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_isASwigExplicitDomainmodel_RequirementVersionRelationship(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_isA(swigCPtr)), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same rule as isA: the explicit native entry avoids re-entering a managed override of queryX.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_queryXSwigExplicitDomainmodel_RequirementVersionRelationship(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), notInheritable:false, transfer:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_queryXSwigExplicitDomainmodel_RequirementVersionRelationship(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -83,7 +83,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
     // notInheritable is true, so the wrapper is built as exactly this type rather than resolved to
     // a more derived managed class; transfer hands ownership of the returned native reference to
     // the wrapper.
-    Domainmodel_RequirementVersionRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_RequirementVersionRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_createObject__SWIG_0(QUALENIX.Sdai.sdai.OdDAI_Model.getCPtr(model)), notInheritable:true, transfer:true);
+    Domainmodel_RequirementVersionRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_RequirementVersionRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_createObject__SWIG_0(QUALENIX.Sdai.sdai.OdDAI_Model.getCPtr(model)), true, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -93,7 +93,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   /// result depends on the native cast.
   /// </summary>
   public static Domainmodel_RequirementVersionRelationship cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
-    Domainmodel_RequirementVersionRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_RequirementVersionRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), notInheritable:true, transfer:true);
+    Domainmodel_RequirementVersionRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_RequirementVersionRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -174,7 +174,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
     // fields, so native callbacks stay valid.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdMMInTransaction trans = mm.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction trans = mm.GetCurrentTransaction();
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
@@ -185,7 +185,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
-    QUALENIX.Sdai.sdai.OdDAI_Entity ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_getInstanceTypeSwigExplicitDomainmodel_RequirementVersionRelationship(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_getInstanceType(swigCPtr)), notInheritable:false, transfer:true);
+    QUALENIX.Sdai.sdai.OdDAI_Entity ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_getInstanceTypeSwigExplicitDomainmodel_RequirementVersionRelationship(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_getInstanceType(swigCPtr)), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -222,7 +222,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   public static Domainmodel_RequirementVersionRelationship createObject() {
-    Domainmodel_RequirementVersionRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_RequirementVersionRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_createObject__SWIG_1(), notInheritable:true, transfer:true);
+    Domainmodel_RequirementVersionRelationship ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<Domainmodel_RequirementVersionRelationship>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementVersionRelationship_createObject__SWIG_1(), true, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -371,7 +371,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // Native to managed bridge for queryX. The argument wrapper does not take ownership, and a
     // null result maps to a zero handle.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, notInheritable:false, transfer:false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -385,7 +385,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
-      this.copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, notInheritable:false, transfer:false));
+      this.copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -433,7 +433,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
 
   private void SwigDirectorMethodsetGsNode(IntPtr pGsNode) {
     try {
-      setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pGsNode, notInheritable:false, transfer:false));
+      setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pGsNode, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -451,7 +451,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, notInheritable:false, transfer:false));
+      subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -464,7 +464,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    uint ret = subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, notInheritable:false, transfer:false));
+    uint ret = subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false, false));
     return ret;
   }
 
@@ -483,7 +483,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   private bool SwigDirectorMethodisInstanceOf__SWIG_1(IntPtr entityDef) {
-    bool ret = isInstanceOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, notInheritable:false, transfer:false));
+    bool ret = isInstanceOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, false, false));
     return ret;
   }
 
@@ -493,7 +493,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   private bool SwigDirectorMethodisKindOf__SWIG_1(IntPtr entityDef) {
-    bool ret = isKindOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, notInheritable:false, transfer:false));
+    bool ret = isKindOf(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>(entityDef, false, false));
     return ret;
   }
 
@@ -529,7 +529,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
 
   private bool SwigDirectorMethodtestAttr__SWIG_1(IntPtr attribute) {
     // notInheritable is true, so the attribute is wrapped as exactly the declared type.
-    bool ret = testAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Attribute>(attribute, notInheritable:true, transfer:false));
+    bool ret = testAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Attribute>(attribute, true, false));
     return ret;
   }
 
@@ -569,7 +569,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
-    bool ret = putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, notInheritable:true, transfer:false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    bool ret = putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
     return ret;
   }
 
@@ -589,13 +589,13 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The result is narrowed to int to match the native return type.
-    int ret = (int)comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, notInheritable:false, transfer:false));
+    int ret = (int)comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     return ret;
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, notInheritable:false, transfer:false));
+      copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -608,7 +608,7 @@ public class Domainmodel_RequirementVersionRelationship : Domainmodel_OdDOMAINMO
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    bool ret = copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, notInheritable:false, transfer:false));
+    bool ret = copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     return ret;
   }
 

@@ -326,7 +326,7 @@ public class Domainmodel_RoundnessTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodsubViewportDraw(System.IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch(OdEdEmptyInput ex1) {
        DOMAINMODEL_Globals.throw_native_OdError(ex1);
     } catch(OdEdOtherInput ex2) {

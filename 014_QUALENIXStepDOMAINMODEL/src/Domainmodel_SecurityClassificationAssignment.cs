@@ -451,7 +451,7 @@ public static Domainmodel_SecurityClassificationAssignment createObject()
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     }
     catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);

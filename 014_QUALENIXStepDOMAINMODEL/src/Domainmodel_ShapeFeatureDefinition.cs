@@ -468,7 +468,7 @@ private void SwigDirectorConnect() {
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-                                  ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0 , false, false));
+                                  this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0 , false, false));
       
                               }catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
                               		DOMAINMODEL_Globals.throw_native_OdError(ex);

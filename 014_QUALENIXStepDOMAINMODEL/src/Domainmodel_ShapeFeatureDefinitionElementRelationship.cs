@@ -420,7 +420,7 @@ public class Domainmodel_ShapeFeatureDefinitionElementRelationship : Domainmodel
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     {
       try {
-        ((OdGiDrawable)this).subViewportDraw((QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw)Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw((QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw)Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
       } 
       catch (OdEdEmptyInput e) 
       {

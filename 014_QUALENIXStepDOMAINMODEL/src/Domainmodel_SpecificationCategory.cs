@@ -405,7 +405,7 @@ public class Domainmodel_SpecificationCategory : Domainmodel_OdDOMAINMODELInstan
   /// </summary>
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).
+      this.
         subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>
         (arg0, false, false));
     }

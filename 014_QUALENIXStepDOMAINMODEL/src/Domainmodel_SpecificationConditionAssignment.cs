@@ -66,19 +66,19 @@ public class Domainmodel_SpecificationConditionAssignment : Domainmodel_OdDOMAIN
   }
 
   public static OdRxClass desc() {
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_desc(), isRoot: false);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_desc(), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override OdRxClass isA() {
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_isASwigExplicitDomainmodel_SpecificationConditionAssignment(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_isA(swigCPtr)), isRoot: false);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_isASwigExplicitDomainmodel_SpecificationConditionAssignment(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_isA(swigCPtr)), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_queryXSwigExplicitDomainmodel_SpecificationConditionAssignment(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), isRoot: false);
+    OdRxObject ret = Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_queryXSwigExplicitDomainmodel_SpecificationConditionAssignment(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -157,7 +157,7 @@ public class Domainmodel_SpecificationConditionAssignment : Domainmodel_OdDOMAIN
   }
 
   public override OdDAI_Entity getInstanceType() {
-    OdDAI_Entity ret = Helpers.GetRXObject<OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_getInstanceTypeSwigExplicitDomainmodel_SpecificationConditionAssignment(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_getInstanceType(swigCPtr)), isRoot: false);
+    OdDAI_Entity ret = Helpers.GetRXObject<OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_getInstanceTypeSwigExplicitDomainmodel_SpecificationConditionAssignment(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_getInstanceType(swigCPtr)), false);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -403,7 +403,7 @@ new System.Func<IntPtr> ( () => {try {
 }
 
   private bool SwigDirectorMethodtestAttr__SWIG_1(IntPtr attribute) {
-    return testAttr(Helpers.GetRXObject<OdDAI_Attribute>(attribute, isRoot : true, memoryOwn: false));
+    return testAttr(Helpers.GetRXObject<OdDAI_Attribute>(attribute, true, false));
 }
 
   private void SwigDirectorMethodsetInverseCounterParts() {
@@ -435,11 +435,11 @@ new System.Func<IntPtr> ( () => {try {
 }
 
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
-    return putAttr(explicitAttrName, new OdRxValue(val, memoryOwn: false));
+    return putAttr(explicitAttrName, new OdRxValue(val, false));
 }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
-    return putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, isRoot : true, memoryOwn: false), new OdRxValue(val, memoryOwn: false));
+    return putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
 }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {

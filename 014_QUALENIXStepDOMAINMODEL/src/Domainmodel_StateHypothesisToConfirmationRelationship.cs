@@ -538,7 +538,7 @@ public class Domainmodel_StateHypothesisToConfirmationRelationship : Domainmodel
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result crosses to native code as an int, using the same enum-to-int rule as
     // drawableType.
-    QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance.ComparisonResult ret = comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRx_Ordering ret = comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     return (int)ret;
   }
 

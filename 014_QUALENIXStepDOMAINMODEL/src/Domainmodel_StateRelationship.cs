@@ -410,7 +410,7 @@ public override QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
   try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
   } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eout) {
     DOMAINMODEL_Globals.throw_native_OdError(eout);
   } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput eout) {

@@ -340,7 +340,7 @@ try {
   /// </summary>
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
 try {
-  ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+  this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput swigException) {
   DOMAINMODEL_Globals.throw_native_OdError(swigException);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput swigException) {

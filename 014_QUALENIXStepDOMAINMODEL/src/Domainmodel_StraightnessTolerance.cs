@@ -330,7 +330,7 @@ public class Domainmodel_StraightnessTolerance : Domainmodel_GeometricTolerance 
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false));
     } catch (OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (OdEdOtherInput ex) {
@@ -450,18 +450,18 @@ public class Domainmodel_StraightnessTolerance : Domainmodel_GeometricTolerance 
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The value wrapper is built without ownership: native code keeps ownership of val, and this
     // wrapper must not outlive the call.
-    return ((OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new OdRxValue(val, false));
+    return ((OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The attribute is wrapped with different GetRXObject flags than the other arguments, and the
     // value again without ownership.
-    return ((OdDAI_OdDAIObjectSDAI)this).putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
+    return ((OdDAI_ApplicationInstance)this).putAttr(Helpers.GetRXObject<OdDAI_ExplicitAttribute>(explicitAttr, true, false), new OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     } catch (OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (OdEdOtherInput ex) {
@@ -476,12 +476,12 @@ public class Domainmodel_StraightnessTolerance : Domainmodel_GeometricTolerance 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result crosses to native code as an int, so the managed enum values must
     // match the native ones.
-    return (int) ((OdDAI_ApplicationInstance)this).comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false));
+    return (int) this.comparedToLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      ((OdDAI_ApplicationInstance)this).copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false));
+      this.copyFromLateImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false));
     } catch (OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (OdEdOtherInput ex) {
@@ -494,13 +494,13 @@ public class Domainmodel_StraightnessTolerance : Domainmodel_GeometricTolerance 
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return ((OdDAI_ApplicationInstance)this).copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false));
+    return this.copyFromEarlyImpl(Helpers.GetRXObject<OdDAI_ApplicationInstance>(otherInstance, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
     // Same error translation as getAttr, applied to the dynamic attribute key collection.
     IntPtr ret = ((Func<IntPtr>)(() => { try {
-          HandleRef rv = OdDAI_AttributeKeyCollection.getCPtr(((OdDAI_ApplicationInstance)this).getDynamicAttributesKeyData());
+          HandleRef rv = OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
           return rv.Handle;
         } catch (OdEdEmptyInput e) {
           DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -226,7 +226,7 @@ public static Domainmodel_SurfaceProfileTolerance createObject() {
     // Director delegates are handed to a shared holder, which keeps them reachable beyond this
     // object's own fields.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction transaction = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>
@@ -385,7 +385,7 @@ public static Domainmodel_SurfaceProfileTolerance createObject() {
 
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -454,7 +454,7 @@ public static Domainmodel_SurfaceProfileTolerance createObject() {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
     try {
-      ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+      ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -462,7 +462,7 @@ public static Domainmodel_SurfaceProfileTolerance createObject() {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
     try {
-      ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+      ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -471,18 +471,18 @@ public static Domainmodel_SurfaceProfileTolerance createObject() {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, global::System.IntPtr val) {
     // The incoming value is wrapped without ownership, so the native caller keeps responsibility
     // for freeing it.
-    return ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(global::System.IntPtr explicitAttr, global::System.IntPtr val) {
     // The explicit attribute is wrapped with a true first flag, while the value is wrapped
     // unowned, as in the string overload.
-    return ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
@@ -490,19 +490,19 @@ public static Domainmodel_SurfaceProfileTolerance createObject() {
 
   private int SwigDirectorMethodcomparedToLateImpl(global::System.IntPtr otherInstance) {
     // The comparison result is passed to native code as an int.
-    return (int)((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).comparedToLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int)this.comparedToLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(global::System.IntPtr otherInstance) {
     try {
-      ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      this.copyFromLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (System.Exception e) { DOMAINMODEL_Globals.throw_native_exception_string(e.ToString());}  }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(global::System.IntPtr otherInstance) {
-    return ((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).copyFromEarlyImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private global::System.IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
@@ -510,7 +510,7 @@ public static Domainmodel_SurfaceProfileTolerance createObject() {
       // throw.
       return new global::System.Func<global::System.IntPtr>(() => {
     try {
-      global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).getDynamicAttributesKeyData());
+      global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
       return ret.Handle;
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {  DOMAINMODEL_Globals.throw_native_OdError(e);
     throw e;

@@ -155,7 +155,7 @@ public class Domainmodel_SymmetryTolerance : Domainmodel_GeometricTolerance {
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The current transaction is fetched here, but the result is not used afterwards.
-    QUALENIX.Kernel.TD_RootIntegrated.OdMemoryTransaction xata = memMgr.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction xata = memMgr.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateDomainmodel_SymmetryTolerance_0(IntPtr protocolClass);
@@ -375,7 +375,7 @@ public class Domainmodel_SymmetryTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

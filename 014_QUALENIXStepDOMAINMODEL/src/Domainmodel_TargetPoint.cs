@@ -132,7 +132,7 @@ public class Domainmodel_TargetPoint : Domainmodel_PlacedTarget {
     // as long as native code may call back.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mmgr = MemoryManager.GetMemoryManager();
-    OdRxObject txn = mmgr.GetCurrentTransaction();
+    MemoryTransaction txn = mmgr.GetCurrentTransaction();
   }
 
   /// <summary>
@@ -323,7 +323,7 @@ public class Domainmodel_TargetPoint : Domainmodel_PlacedTarget {
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
 {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
 }
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {

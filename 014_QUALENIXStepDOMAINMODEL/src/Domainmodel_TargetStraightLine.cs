@@ -313,7 +313,7 @@ lock(this) {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput expt) {
       DOMAINMODEL_Globals.throw_native_OdError(expt);
     } catch (OdEdOtherInput expt) {

@@ -414,7 +414,7 @@ throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     {
       try {
-        ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+        this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {

@@ -332,7 +332,7 @@ public class Domainmodel_TimeIntervalAssignment : Domainmodel_OdDOMAINMODELInsta
 
   private void SwigDirectorMethodsubViewportDraw(System.IntPtr arg0) {
     try {
-      (this as OdGiDrawable).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch(OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch(OdEdOtherInput e) {

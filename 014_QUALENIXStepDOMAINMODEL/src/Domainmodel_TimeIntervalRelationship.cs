@@ -431,7 +431,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private void SwigDirectorMethodsubViewportDraw(IntPtr pViewDraw) {
       try {
-        ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(pViewDraw, false, false));
+        this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(pViewDraw, false, false));
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __rawEx) {
         DOMAINMODEL_Globals.throw_native_OdError(__rawEx);

@@ -444,7 +444,7 @@ public class Domainmodel_TopologicalRepresentationItem : Domainmodel_Representat
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try
     {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     }
     catch (OdEdEmptyInput e)
     {

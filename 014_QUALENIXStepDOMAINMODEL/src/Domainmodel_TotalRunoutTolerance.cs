@@ -174,7 +174,7 @@ public class Domainmodel_TotalRunoutTolerance : Domainmodel_GeometricTolerance {
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<Domainmodel_TotalRunoutTolerance>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager TMemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The transaction is fetched but not used by the code shown here.
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction CurrentTransaction = TMemoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction CurrentTransaction = TMemoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

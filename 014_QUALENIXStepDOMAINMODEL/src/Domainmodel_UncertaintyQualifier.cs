@@ -56,14 +56,14 @@ public class Domainmodel_UncertaintyQualifier : Domainmodel_OdDOMAINMODELInstanc
     // When a subclass overrides isA, the explicit native version is called. The plain one would
     // dispatch back into the managed override and loop without end. The same split appears in
     // queryX, getAttr, getInstanceType, putAttr, testAttr and unsetAttr.
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_isASwigExplicitDomainmodel_UncertaintyQualifier(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_isA(swigCPtr)), false, true)); 
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_isASwigExplicitDomainmodel_UncertaintyQualifier(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_isA(swigCPtr)), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // A null protocolClass goes to native code as a zero pointer, through OdRxClass.getCPtr.
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_queryXSwigExplicitDomainmodel_UncertaintyQualifier(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_queryX(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false, true)); 
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_queryXSwigExplicitDomainmodel_UncertaintyQualifier(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_queryX(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -143,7 +143,7 @@ public class Domainmodel_UncertaintyQualifier : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
-    global::QUALENIX.Sdai.sdai.OdDAI_Entity ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_Entity>(((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_getInstanceTypeSwigExplicitDomainmodel_UncertaintyQualifier(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_getInstanceType(swigCPtr)), false, true)); 
+    global::QUALENIX.Sdai.sdai.OdDAI_Entity ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_getInstanceTypeSwigExplicitDomainmodel_UncertaintyQualifier(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_getInstanceType(swigCPtr)), false, true);
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -170,7 +170,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
             SwigDirectorConnect();
             global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
             global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _tempMemMgr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-            global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionCore _curTransaction = _tempMemMgr.GetCurrentTransaction();
+            global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction _curTransaction = _tempMemMgr.GetCurrentTransaction();
         }
         
         /// <summary>
@@ -398,7 +398,7 @@ DOMAINMODEL_Globals.throw_native_exception_string(exc.ToString()); }}
         
         private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
             try {
-                ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+                this.subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
             } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 DOMAINMODEL_Globals.throw_native_OdError(e);
             }

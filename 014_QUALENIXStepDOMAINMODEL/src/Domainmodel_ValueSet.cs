@@ -297,7 +297,7 @@ public class Domainmodel_ValueSet : Domainmodel_PropertyValue {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
   try {
-    (this as global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable).subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+    this.subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -358,7 +358,7 @@ public class Domainmodel_ValueSet : Domainmodel_PropertyValue {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
   try {
-    (this as global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).setInverseCounterParts();
+    (this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).setInverseCounterParts();
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -367,7 +367,7 @@ public class Domainmodel_ValueSet : Domainmodel_PropertyValue {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
   try {
-    (this as global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).resetInverseCounterParts();
+    (this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).resetInverseCounterParts();
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -377,18 +377,18 @@ public class Domainmodel_ValueSet : Domainmodel_PropertyValue {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The value wrapper is created without ownership, since the native caller still owns the value
     // for the duration of the call.
-    return (this as global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).putAttr(explicitAttrName, new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return (this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).putAttr(explicitAttrName, new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The attribute is wrapped with ownership while the value is not; keep these flags aligned
     // with what the native caller hands over.
-    return (this as global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).putAttr(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return (this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).putAttr(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
   try {
-    (this as global::QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI).unsetAttr(explicitAttrName);
+    (this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).unsetAttr(explicitAttrName);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -397,12 +397,12 @@ public class Domainmodel_ValueSet : Domainmodel_PropertyValue {
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result is narrowed to int to match the native callback signature.
-    return (int)(this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).comparedToLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int)this.comparedToLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
   try {
-    (this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).copyFromLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    this.copyFromLateImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError ex) { DOMAINMODEL_Globals.throw_native_OdError(ex);
@@ -410,12 +410,12 @@ public class Domainmodel_ValueSet : Domainmodel_PropertyValue {
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return (this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).copyFromEarlyImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
     try {
-      global::System.Runtime.InteropServices.HandleRef ret = global::QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr((this as global::QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance).getDynamicAttributesKeyData());
+      global::System.Runtime.InteropServices.HandleRef ret = global::QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
       return ret.Handle;
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex); throw ex;
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) { DOMAINMODEL_Globals.throw_native_OdError(ex); throw ex;

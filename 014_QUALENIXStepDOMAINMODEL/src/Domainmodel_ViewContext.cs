@@ -401,7 +401,7 @@ public class Domainmodel_ViewContext : Domainmodel_OdDOMAINMODELInstance {
   
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
  try {
-  ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+  this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
   DOMAINMODEL_Globals.throw_native_OdError(ex);
  } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {

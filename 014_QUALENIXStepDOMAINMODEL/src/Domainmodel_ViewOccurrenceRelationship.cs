@@ -5,7 +5,6 @@ namespace QUALENIX.Step.DOMAINMODEL {
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QUALENIX.Sdai.sdai;
 
-using QUALENIX.Sdai.Helpers;
 
     public class Domainmodel_ViewOccurrenceRelationship : Domainmodel_OdDOMAINMODELInstance {
       private HandleRef swigCPtr;
@@ -415,7 +414,7 @@ using QUALENIX.Sdai.Helpers;
       
       private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
         try {
-          ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+          this.subViewportDraw(Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
         } catch(OdEdEmptyInput e) {
           DOMAINMODEL_Globals.throw_native_OdError(e);
         } catch(OdEdOtherInput e) {

@@ -433,7 +433,7 @@ namespace QUALENIX.Step.DOMAINMODEL
 
       private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
         try {
-          ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+          this.subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
         }
         catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
           DOMAINMODEL_Globals.throw_native_OdError(e);

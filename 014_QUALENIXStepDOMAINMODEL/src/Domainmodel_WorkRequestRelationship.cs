@@ -409,7 +409,7 @@ public class Domainmodel_WorkRequestRelationship : Domainmodel_OdDOMAINMODELInst
   /// </summary>
   private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiViewportDraw>(arg0, false /* is_const */, false /* wrapped */));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiViewportDraw>(arg0, false /* is_const */, false /* wrapped */));
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -365,7 +365,7 @@ new public static OdRxClass desc() {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw(GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch(OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch(OdEdOtherInput e) {

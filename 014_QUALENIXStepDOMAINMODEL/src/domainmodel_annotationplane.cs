@@ -363,7 +363,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // code reaches native code as a native error.
       try {
         QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw temp_arg0 = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false);
-        ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(temp_arg0);
+        this.subViewportDraw(temp_arg0);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -457,7 +457,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // Same translation of managed exceptions into native errors before control returns to native
       // code.
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -473,7 +473,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // Same translation of managed exceptions into native errors before control returns to native
       // code.
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -489,14 +489,14 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // The value is wrapped without ownership; native code keeps and frees it after the call
       // returns.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue temp_val = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false);
-      bool ret = (bool)((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, temp_val);
+      bool ret = (bool)((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, temp_val);
       return ret;
     }
 
     private bool SwigDirectorMethodputAttr__SWIG_1(global::System.IntPtr explicitAttr, global::System.IntPtr val) {
       QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute temp_explicitAttr = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false);
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue temp_val = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false);
-      bool ret = (bool)((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(temp_explicitAttr, temp_val);
+      bool ret = (bool)((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(temp_explicitAttr, temp_val);
       return ret;
     }
 
@@ -504,7 +504,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // Same translation of managed exceptions into native errors before control returns to native
       // code.
       try {
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+        ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -518,7 +518,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private int SwigDirectorMethodcomparedToLateImpl(global::System.IntPtr otherInstance) {
       QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance temp_otherInstance = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false);
-      int ret = (int)((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).comparedToLateImpl(temp_otherInstance);
+      int ret = (int)this.comparedToLateImpl(temp_otherInstance);
       return ret;
     }
 
@@ -527,7 +527,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // code.
       try {
         QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance temp_otherInstance = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false);
-        ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromLateImpl(temp_otherInstance);
+        this.copyFromLateImpl(temp_otherInstance);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
       } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -541,7 +541,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private bool SwigDirectorMethodcopyFromEarlyImpl(global::System.IntPtr otherInstance) {
       QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance temp_otherInstance = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false);
-      bool ret = (bool)((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromEarlyImpl(temp_otherInstance);
+      bool ret = (bool)this.copyFromEarlyImpl(temp_otherInstance);
       return ret;
     }
 
@@ -550,7 +550,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // handed to native code.
       return new System.Func<global::System.IntPtr>(() =>
       { try {
-          global::System.IntPtr ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData()).Handle;
+          global::System.IntPtr ret = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData()).Handle;
           return ret;
         } catch(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
           QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);

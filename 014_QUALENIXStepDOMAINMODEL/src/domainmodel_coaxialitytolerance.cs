@@ -322,7 +322,7 @@ public class Domainmodel_CoaxialityTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)(Domainmodel_CoaxialityTolerance)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput msg) {
       DOMAINMODEL_Globals.throw_native_OdError(msg);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput msg) {
@@ -405,7 +405,7 @@ public class Domainmodel_CoaxialityTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodsetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)(Domainmodel_CoaxialityTolerance)this).setInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)(Domainmodel_CoaxialityTolerance)this).setInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput msg) {
       DOMAINMODEL_Globals.throw_native_OdError(msg);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput msg) {
@@ -419,7 +419,7 @@ public class Domainmodel_CoaxialityTolerance : Domainmodel_GeometricTolerance {
 
   private void SwigDirectorMethodresetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)(Domainmodel_CoaxialityTolerance)this).resetInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)(Domainmodel_CoaxialityTolerance)this).resetInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput msg) {
       DOMAINMODEL_Globals.throw_native_OdError(msg);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput msg) {
@@ -434,17 +434,17 @@ public class Domainmodel_CoaxialityTolerance : Domainmodel_GeometricTolerance {
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The value is wrapped without ownership, so the native caller keeps the value that it passed
     // in.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)(Domainmodel_CoaxialityTolerance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)(Domainmodel_CoaxialityTolerance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
     // The attribute is wrapped with ownership, while the value is not.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)(Domainmodel_CoaxialityTolerance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)(Domainmodel_CoaxialityTolerance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)(Domainmodel_CoaxialityTolerance)this).unsetAttr(explicitAttrName);
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)(Domainmodel_CoaxialityTolerance)this).unsetAttr(explicitAttrName);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput msg) {
       DOMAINMODEL_Globals.throw_native_OdError(msg);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput msg) {

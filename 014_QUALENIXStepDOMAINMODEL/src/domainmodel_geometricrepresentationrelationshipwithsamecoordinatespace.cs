@@ -338,7 +338,7 @@ public class Domainmodel_GeometricRepresentationRelationshipWithSameCoordinateSp
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput emptyInputError) {
       DOMAINMODEL_Globals.throw_native_OdError(emptyInputError);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput otherInputError) {

@@ -399,7 +399,7 @@ public class Domainmodel_LinkMotionRelationship : Domainmodel_OdDOMAINMODELInsta
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((OdGiDrawable)this).subViewportDraw((OdGiViewportDraw)Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw((OdGiViewportDraw)Helpers.GetRXObject<OdGiViewportDraw>(arg0, false, false));
     } catch (OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (OdEdOtherInput ex) {

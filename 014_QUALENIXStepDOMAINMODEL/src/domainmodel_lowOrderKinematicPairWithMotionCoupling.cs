@@ -512,7 +512,7 @@ public class Domainmodel_LowOrderKinematicPairWithMotionCoupling : Domainmodel_K
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject < QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw > (arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject < QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw > (arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput directorException) {
       DOMAINMODEL_Globals.throw_native_OdError(directorException);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput directorException) {

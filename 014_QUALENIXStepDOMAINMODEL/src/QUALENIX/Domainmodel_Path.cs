@@ -425,7 +425,7 @@ public class Domainmodel_Path : Domainmodel_TopologicalRepresentationItem {
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0)
   {
     try {
-      ((OdGiDrawable)this).subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput exc1) {
       QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError((OdError) exc1);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput exc2) {

@@ -489,7 +489,7 @@ namespace QUALENIX {
 
           private void SwigDirectorMethodsubViewportDraw(System.IntPtr arg0) {
                   try {
-                    ((global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+                    this.subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
                   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
                     global::QUALENIX.Step.DOMAINMODEL.DOMAINMODEL_Globals.throw_native_OdError(e);
                   } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

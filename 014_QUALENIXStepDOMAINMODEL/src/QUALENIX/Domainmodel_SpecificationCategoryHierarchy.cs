@@ -427,7 +427,7 @@ public class Domainmodel_SpecificationCategoryHierarchy : Domainmodel_OdDOMAINMO
 
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
-      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+      this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -506,7 +506,7 @@ public class Domainmodel_SpecificationCategoryHierarchy : Domainmodel_OdDOMAINMO
 
   private void SwigDirectorMethodsetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).setInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).setInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -520,7 +520,7 @@ public class Domainmodel_SpecificationCategoryHierarchy : Domainmodel_OdDOMAINMO
 
   private void SwigDirectorMethodresetInverseCounterParts() {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).resetInverseCounterParts();
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).resetInverseCounterParts();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -535,16 +535,16 @@ public class Domainmodel_SpecificationCategoryHierarchy : Domainmodel_OdDOMAINMO
   private bool SwigDirectorMethodputAttr(string explicitAttrName, IntPtr val) {
     // The value is wrapped without ownership, so the managed override can read it but the native
     // caller still frees it.
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(explicitAttrName, new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private bool SwigDirectorMethodputAttr__SWIG_1(IntPtr explicitAttr, IntPtr val) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
+    return ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).putAttr(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ExplicitAttribute>(explicitAttr, true, false), new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(val, false));
   }
 
   private void SwigDirectorMethodunsetAttr(string explicitAttrName) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).unsetAttr(explicitAttrName);
+      ((QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance)this).unsetAttr(explicitAttrName);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -558,12 +558,12 @@ public class Domainmodel_SpecificationCategoryHierarchy : Domainmodel_OdDOMAINMO
 
   private int SwigDirectorMethodcomparedToLateImpl(IntPtr otherInstance) {
     // The comparison result is passed to native code as an int.
-    return (int) ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return (int) this.comparedToLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private void SwigDirectorMethodcopyFromLateImpl(IntPtr otherInstance) {
     try {
-      ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+      this.copyFromLateImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -576,13 +576,13 @@ public class Domainmodel_SpecificationCategoryHierarchy : Domainmodel_OdDOMAINMO
   }
 
   private bool SwigDirectorMethodcopyFromEarlyImpl(IntPtr otherInstance) {
-    return ((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
+    return this.copyFromEarlyImpl(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_ApplicationInstance>(otherInstance, false, false));
   }
 
   private IntPtr SwigDirectorMethodgetDynamicAttributesKeyData() {
     Func<IntPtr>  n = () => {
       try {
-        HandleRef ptr = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(((QUALENIX.Sdai.sdai.OdDAI_OdDAIObjectSDAI)this).getDynamicAttributesKeyData());
+        HandleRef ptr = QUALENIX.Sdai.sdai.OdDAI_AttributeKeyCollection.getCPtr(this.getDynamicAttributesKeyData());
         return ptr.Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
         DOMAINMODEL_Globals.throw_native_OdError(ex);

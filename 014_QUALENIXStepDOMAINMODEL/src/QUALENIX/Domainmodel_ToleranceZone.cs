@@ -337,7 +337,7 @@ public class Domainmodel_ToleranceZone : Domainmodel_ShapeElement {
   private void SwigDirectorMethodsubViewportDraw(IntPtr arg0) {
     try {
       QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg0obj = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false);
-      (this as QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable).subViewportDraw(arg0obj);
+      this.subViewportDraw(arg0obj);
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -233,7 +233,7 @@ namespace QUALENIX.Step
         // director delegates are held outside this wrapper too.
         QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<Domainmodel_AnalysisVersionRelationship>(this);
         QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-        QUALENIX.Kernel.TD_RootIntegrated.OdMgdTransaction transaction = mm.GetCurrentTransaction();
+        QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = mm.GetCurrentTransaction();
       }
 
       /// <summary>
@@ -469,7 +469,7 @@ namespace QUALENIX.Step
       // Callback for subViewportDraw
       private void SwigDirectorMethodsubViewportDraw(global::System.IntPtr arg0) {
         try {
-          ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable) this).subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
+          this.subViewportDraw(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(arg0, false, false));
         } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e33) {
           DOMAINMODEL_Globals.throw_native_OdError(e33);
         } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e34) {
