@@ -80,7 +80,7 @@ public class OdTvViewCube : IDisposable {
     // the director callbacks tied to a live managed object.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdTvViewCube>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction currentTransaction = transaction.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction currentTransaction = transaction.GetCurrentTransaction();
   }
 
   public virtual void updateViewCube(OdTvViewCube.LabelProperties labels) {
