@@ -507,7 +507,7 @@ partial class TV_Visualize_GlobalsPINVOKE {
   public static extern void delete_OdTvGeometryDataIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvGeometryDataIterator_getGeometryData")]
-  public static extern void OdTvGeometryDataIterator_getGeometryData(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdTvGeometryDataIterator_getGeometryData(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvGsViewIdsArray")]
   public static extern void delete_OdTvGsViewIdsArray(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -3913,6 +3913,18 @@ partial class TV_Visualize_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_new_OdTvDwgExportParams_OdTvMarkupExportParam")]
   public static extern global::System.IntPtr new_OdTvDwgExportParams_OdTvMarkupExportParam();
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIgesImportParams_SWIGUpcast")]
+  public static extern global::System.IntPtr OdTvIgesImportParams_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvIgesImportParams")]
+  public static extern void delete_OdTvIgesImportParams(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_new_OdTvIgesImportParams")]
+  public static extern global::System.IntPtr new_OdTvIgesImportParams();
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIgesImportParams_setDCRect")]
+  public static extern void OdTvIgesImportParams_setDCRect(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvDwgImportParams_SWIGUpcast")]
   public static extern global::System.IntPtr OdTvDwgImportParams_SWIGUpcast(global::System.IntPtr jarg1);

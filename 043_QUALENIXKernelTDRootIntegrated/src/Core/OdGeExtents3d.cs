@@ -58,5 +58,12 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
         public OdGePoint3d maxPoint() {
             return new OdGePoint3d(OdGeValueMemory.Get(swigCPtr, 3), OdGeValueMemory.Get(swigCPtr, 4), OdGeValueMemory.Get(swigCPtr, 5));
         }
+
+        /// <summary>The midpoint of the minimum and maximum points.</summary>
+        public OdGePoint3d center() {
+            return new OdGePoint3d((OdGeValueMemory.Get(swigCPtr, 0) + OdGeValueMemory.Get(swigCPtr, 3)) / 2,
+                (OdGeValueMemory.Get(swigCPtr, 1) + OdGeValueMemory.Get(swigCPtr, 4)) / 2,
+                (OdGeValueMemory.Get(swigCPtr, 2) + OdGeValueMemory.Get(swigCPtr, 5)) / 2);
+        }
     }
 }

@@ -38,9 +38,10 @@ public class OdTvGeometryDataIterator : global::System.IDisposable {
     }
   }
 
-  public virtual void getGeometryData() {
-    TV_Visualize_GlobalsPINVOKE.OdTvGeometryDataIterator_getGeometryData(swigCPtr);
+  public virtual OdTvGeometryDataId getGeometryData() {
+    OdTvGeometryDataId ret = new OdTvGeometryDataId(TV_Visualize_GlobalsPINVOKE.OdTvGeometryDataIterator_getGeometryData(swigCPtr), true);
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 }
 

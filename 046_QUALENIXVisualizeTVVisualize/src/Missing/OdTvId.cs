@@ -49,12 +49,6 @@ public class OdTvId : global::System.IDisposable {
     return ret;
   }
 
-  public virtual bool IsNull() {
-    bool ret = TV_Visualize_GlobalsPINVOKE.OdTvId_IsNull(swigCPtr);
-    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
   public virtual void openObject(global::QUALENIX.Visualize.TV_Visualize.OdTv_OpenMode arg0) {
     TV_Visualize_GlobalsPINVOKE.OdTvId_openObject(swigCPtr, (int)arg0);
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -35,10 +35,10 @@ namespace Renrano.QualenixVisualize.Shared
         {
             // Flags are checked in a fixed order: extents and device are refreshed before the
             // dragger is finished, so finishing sees the updated view.
-            if ((res & DraggerResult.NeedResetExtentsForCaching) != 0)
+            if ((res & DraggerResult.NeedUpdateViewAndViewExtentsCaching) != 0)
                 _visualize_context.ForceResetViewExtentsForCaching(false);
 
-            if ((res & DraggerResult.NeedUpdateVisualDevice) != 0)
+            if ((res & DraggerResult.NeedUpdateView) != 0)
                 _visualize_context.UpdateDevice(false);
 
             // The finish result is discarded; only the cursor decision below is returned.

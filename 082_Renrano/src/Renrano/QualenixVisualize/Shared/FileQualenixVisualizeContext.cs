@@ -57,10 +57,10 @@ namespace Renrano.QualenixVisualize.Shared
                         };
 
                         // Null options occur for extensions with no import settings; then only
-                        // .vsfx can still be read, and eResult stays tvFileInvalid otherwise.
+                        // .vsfx can still be read, and eResult stays tvInvalidFileType otherwise.
                         import_options?.setFilePath(file_path);
                         import_options?.setProfiling(result.DatabaseInfo); // set time profiling
-                        var eResult = OdTvResult.tvFileInvalid;
+                        var eResult = OdTvResult.tvInvalidFileType;
 
                         var import_timer = Stopwatch.StartNew();
                         import_timer.Start();
@@ -103,7 +103,7 @@ namespace Renrano.QualenixVisualize.Shared
                         return null;
                     }
 
-                    result.Units = result.TvDatabaseId.openObject().getUnits();
+                    result.Units = (QualenixKernel.Shared.Enums.QualenixUnits)result.TvDatabaseId.openObject().getUnits();
                     // Converts the file's own units to millimetres; for example, metre units give
                     // a factor of 1000 under the converter.
                     result.UnitsToMillimetersFactor = QualenixKernel.Shared.QualenixUnitsConverter

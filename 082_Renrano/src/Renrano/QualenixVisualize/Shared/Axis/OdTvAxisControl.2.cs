@@ -161,8 +161,8 @@ namespace Renrano.QualenixVisualize.Shared.Axis
             {
                 OdTvEntityId entity_id = group.appendEntity(name);
                 OdTvEntity entity = entity_id.openObject(OdTv_OpenMode.kForWrite);
-                entity.appendCylinder(start, end, width, OdTvCylinderData_Capping.kBothCapping).
-                    openAsCylinder().setDeviation(OdTvCylinderData_Deviation.kUseProportion, 64);
+                entity.appendCylinder(start, end, width, OdTvCylinderData_Capping.kBoth).
+                    openAsCylinder().setDeviation(OdTvCylinderData_Deviation.kAuto, 64);
                 entity.setColor(color);
                 return entity_id;
             }
@@ -177,8 +177,8 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 OdDoubleArray radius_vec = new OdDoubleArray(false);
                 radius_vec.Add(width1);
                 radius_vec.Add(width2);
-                entity.appendCylinder(pos_vec, radius_vec, OdTvCylinderData_Capping.kBothCapping).
-                    openAsCylinder().setDeviation(OdTvCylinderData_Deviation.kUseProportion, 64);
+                entity.appendCylinder(pos_vec, radius_vec, OdTvCylinderData_Capping.kBoth).
+                    openAsCylinder().setDeviation(OdTvCylinderData_Deviation.kAuto, 64);
                 entity.setColor(color);
                 return entity_id;
             }

@@ -215,7 +215,7 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 var view = _view_id.openObject(OdTv_OpenMode.kForWrite);
                 OdTvDCPoint[] pt = { new(x, y) };
                 var opt = new OdTvSelectionOptions();
-                opt.setMode(OdTvSelectionOptions_Mode.kIntersectionOrWindowRay);
+                opt.setMode(OdTvSelectionOptions_Mode.kPoint);
                 // Selection is limited to the axis model, so only the arrows can be hit. A hit is
                 // used only when exactly one group is found. With zero hits or overlapping hits,
                 // any current highlight is cleared.

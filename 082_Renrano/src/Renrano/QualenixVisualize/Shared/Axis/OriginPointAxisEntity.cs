@@ -120,7 +120,7 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                         upVector: parent_view.upVector(),
                         fieldWidth: parent_view.fieldWidth(),
                         fieldHeight: parent_view.fieldHeight(),
-                        projection: parent_view.isPerspective() == true ? OdTvGsView_Projection.kPerspective : OdTvGsView_Projection.kParallel);
+                        projectionType: parent_view.isPerspective() == true ? OdTvGsView_Projection.kPerspective : OdTvGsView_Projection.kParallel);
 
                     // Making the overlay a sibling of the parent view links the two views to each
                     // other.
@@ -157,7 +157,7 @@ namespace Renrano.QualenixVisualize.Shared.Axis
 
                 #region 기본 객체 생성
 
-                var origin_point_axis_entity_view = _view_id.openObject(open_mode: OdTv_OpenMode.kForWrite);
+                var origin_point_axis_entity_view = _view_id.openObject(mode: OdTv_OpenMode.kForWrite);
 
                 origin_point_axis_entity_view.addModel(_model_id);
                 #endregion
@@ -320,14 +320,14 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 // Returns early when any of the three ids is null, so a partial attach or a second
                 // detach does not throw here. Other failures are caught and ignored below.
                 if (_view_id.IsNull() || _model_id.IsNull() || _parent_view_id.IsNull()) return;
-                var parent_view = parent_view_id.openObject(open_mode: OdTv_OpenMode.kForWrite);
+                var parent_view = parent_view_id.openObject(mode: OdTv_OpenMode.kForWrite);
 
                 if (parent_view == null) return;
 
                 var parent_view_device_id = parent_view.device();
                 if (parent_view_device_id.IsNull()) return;
 
-                var parent_view_device = parent_view_device_id.openObject(open_mode: OdTv_OpenMode.kForWrite);
+                var parent_view_device = parent_view_device_id.openObject(mode: OdTv_OpenMode.kForWrite);
 
                 parent_view_device.removeView(_view_id);
 
@@ -530,7 +530,7 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 var cylinder_data = cylinder_entity.openAsCylinder();
                 // A fixed deviation of 64 is set on every piece, so all cylinders share the same
                 // tessellation.
-                cylinder_data.setDeviation(OdTvCylinderData_Deviation.kConstDeviation, 64);
+                cylinder_data.setDeviation(OdTvCylinderData_Deviation.kFixed, 64);
 
                 entity.setColor(color);
                 return cylinder_entity_id;
@@ -553,7 +553,7 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 var cylinder_entity = entity.appendCylinder(start_point, end_point, radius, OdTvCylinderData_Capping.kBoth);
 
                 var cylinder_data = cylinder_entity.openAsCylinder();
-                cylinder_data.setDeviation(OdTvCylinderData_Deviation.kConstDeviation, 64);
+                cylinder_data.setDeviation(OdTvCylinderData_Deviation.kFixed, 64);
 
                 entity.setColor(color);
                 return cylinder_entity_id;

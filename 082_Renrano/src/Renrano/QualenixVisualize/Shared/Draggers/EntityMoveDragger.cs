@@ -222,7 +222,7 @@ namespace Renrano.QualenixVisualize.Shared.Draggers
             double x = 0, y = 0, z = 0, scale_x = 0, scale_y = 0, scale_z = 0;
             TransformHelper.DecomposeMakeM(matrix,
                 DraggableEntity.RotationX, DraggableEntity.RotationY, DraggableEntity.RotationZ,
-                ref x, ref y, ref z, ref scale_x, ref scale_y, ref scale_z);
+                out x, out y, out z, out scale_x, out scale_y, out scale_z);
             // Rounds the translation only, away from zero, so 1.005 becomes 1.01 and -1.005
             // becomes -1.01; rotation comes from DraggableEntity rather than from the matrix, and
             // scale is passed through unchanged.
@@ -283,7 +283,7 @@ namespace Renrano.QualenixVisualize.Shared.Draggers
 
                 var active_view = _context.ActiveTvViewId.openObject();
                 var collision_option = new OdTvCollisionOptions();
-                collision_option.setType(OdTvCollisionOptions_CollisionDetectionType.kSelection);
+                collision_option.setType(OdTvCollisionOptions_CollisionDetectionType.kIntersection);
                 collision_option.setLevel(OdTvSelectionOptions_Level.kEntity);
                 // A tolerance of zero counts only real contact or overlap as a collision.
                 collision_option.setTolerance(0);

@@ -22,7 +22,7 @@ namespace Renrano.QualenixVisualize.Shared.Draggers.Selection
             _context = context;
             _tvSelectionOptions = new OdTvSelectionOptions();
             _tvSelectionOptions.setMode(OdTvSelectionOptions_Mode.kCPoly);
-            _tvSelectionOptions.setLevel(OdTvSelectionOptions_Level.kSubEntity);
+            _tvSelectionOptions.setLevel(OdTvSelectionOptions_Level.kGeometry);
             _isDragBegined = false;
         }
 
