@@ -294,7 +294,7 @@ namespace QUALENIX.Drawings.DbConstraints {
             SwigDirectorConnect();
             QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
             QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-            QUALENIX.Kernel.TD_RootIntegrated.OdTransactionManager pCurrentTrans = currentMemMgr.GetCurrentTransaction();
+            QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction pCurrentTrans = currentMemMgr.GetCurrentTransaction();
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace QUALENIX.Drawings.DbConstraints {
             SwigDirectorConnect();
             QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
             QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-            QUALENIX.Kernel.TD_RootIntegrated.OdTransactionManager pCurrentTrans = currentMemMgr.GetCurrentTransaction();
+            QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction pCurrentTrans = currentMemMgr.GetCurrentTransaction();
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ namespace QUALENIX.Drawings.DbConstraints {
   using System.Runtime.InteropServices;
   using QUALENIX.Kernel.TD_RootIntegrated;
   using QUALENIX.Drawings.TD_DbCoreIntegrated;
-  using QUALENIX.Drawings.TD_3DSolidHistoryIntegrated;
 
 public class OdDbAssocAsmBasedEntityPersSubentId : OdDbAssocIndexPersSubentId {
   private HandleRef swigCPtr;

@@ -73,7 +73,7 @@ lock(this) {
   public static OdDbAssocLinePersSubentIdPE cast(OdRxObject pObj) {
     // Takes ownership of the returned native pointer (second argument true), so the wrapper frees
     // it on dispose; throwOnFail makes a failed cast throw instead of returning null.
-    OdDbAssocLinePersSubentIdPE ret = Helpers.GetRXObject<OdDbAssocLinePersSubentIdPE>(DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_cast(OdRxObject.getCPtr(pObj)), true, throwOnFail: true);
+    OdDbAssocLinePersSubentIdPE ret = Helpers.GetRXObject<OdDbAssocLinePersSubentIdPE>(DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_cast(OdRxObject.getCPtr(pObj)), true, true);
     // A native exception raised during the call is parked and rethrown here, so every wrapper must
     // check the pending flag before returning a value.
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -81,7 +81,7 @@ lock(this) {
   }
 
   public static OdRxClass desc() {
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_desc(), false, throwOnFail: true);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_desc(), false, true);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -90,7 +90,7 @@ lock(this) {
     // Calls the explicit native base method when a managed subclass overrides isA; calling the
     // virtual native entry there would route back through the director into the override and
     // recurse.
-    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_isASwigExplicitOdDbAssocLinePersSubentIdPE(swigCPtr) : DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_isA(swigCPtr), false, throwOnFail: true);
+    OdRxClass ret = Helpers.GetRXObject<OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_isASwigExplicitOdDbAssocLinePersSubentIdPE(swigCPtr) : DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_isA(swigCPtr), false, true);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -98,13 +98,13 @@ lock(this) {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same split as isA: the explicit entry bypasses the director so a subclass calling
     // base.queryX reaches native code rather than itself.
-    OdRxObject ret = Helpers.GetRXObject<OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_queryXSwigExplicitOdDbAssocLinePersSubentIdPE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false, throwOnFail: true);
+    OdRxObject ret = Helpers.GetRXObject<OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_queryXSwigExplicitOdDbAssocLinePersSubentIdPE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false, true);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override OdDbAssocPersSubentId createNewPersSubent(OdDbEntity pEntity, OdDbCompoundObjectId compId, OdDbSubentId subentId) {
-    OdDbAssocPersSubentId ret = Helpers.GetRXObject<OdDbAssocPersSubentId>(SwigDerivedClassHasMethod("createNewPersSubent", swigMethodTypes3) ? DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocLinePersSubentIdPE(swigCPtr, OdDbEntity.getCPtr(pEntity), OdDbCompoundObjectId.getCPtr(compId), OdDbSubentId.getCPtr(subentId)) : DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_createNewPersSubent(swigCPtr, OdDbEntity.getCPtr(pEntity), OdDbCompoundObjectId.getCPtr(compId), OdDbSubentId.getCPtr(subentId)), true, throwOnFail: true);
+    OdDbAssocPersSubentId ret = Helpers.GetRXObject<OdDbAssocPersSubentId>(SwigDerivedClassHasMethod("createNewPersSubent", swigMethodTypes3) ? DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocLinePersSubentIdPE(swigCPtr, OdDbEntity.getCPtr(pEntity), OdDbCompoundObjectId.getCPtr(compId), OdDbSubentId.getCPtr(subentId)) : DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_createNewPersSubent(swigCPtr, OdDbEntity.getCPtr(pEntity), OdDbCompoundObjectId.getCPtr(compId), OdDbSubentId.getCPtr(subentId)), true, true);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -208,7 +208,7 @@ lock(this) {
   /// pointer.
   /// </summary>
   public new static OdDbAssocLinePersSubentIdPE createObject() {
-    OdDbAssocLinePersSubentIdPE ret = Helpers.GetRXObject<OdDbAssocLinePersSubentIdPE>(DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_createObject(), true, throwOnFail: true);
+    OdDbAssocLinePersSubentIdPE ret = Helpers.GetRXObject<OdDbAssocLinePersSubentIdPE>(DbConstraints_GlobalsPINVOKE.OdDbAssocLinePersSubentIdPE_createObject(), true, true);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -116,7 +116,7 @@ public class OdDbAssocOsnapPointRefActionParam : QUALENIX.Drawings.DbConstraints
     // is handed over.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<QUALENIX.Drawings.DbConstraints.OdDbAssocOsnapPointRefActionParam>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionManager curTransaction = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction curTransaction = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>
@@ -129,7 +129,7 @@ public class OdDbAssocOsnapPointRefActionParam : QUALENIX.Drawings.DbConstraints
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<QUALENIX.Drawings.DbConstraints.OdDbAssocOsnapPointRefActionParam>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionManager curTransaction = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction curTransaction = memoryManager.GetCurrentTransaction();
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdResult dwgInFields(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler pFiler) {

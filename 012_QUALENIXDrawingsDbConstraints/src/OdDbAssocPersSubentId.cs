@@ -2,31 +2,8 @@ namespace QUALENIX.Drawings.DbConstraints {
 using System;
 using System.Runtime.InteropServices;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TD_RootIntegrated.Collections;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
-using QUALENIX.Drawings.TD_DbCoreIntegrated.Collections;
-using QUALENIX.Drawings.TD_DbCommon;
-using QUALENIX.Drawings.TD_DbCommon.Collections;
-using QUALENIX.Drawings.TD_DbRoot;
-using QUALENIX.Drawings.TD_DbRoot.Collections;
-using QUALENIX.Drawings.TD_Db;
-using QUALENIX.Drawings.TD_Db.Collections;
-using QUALENIX.Drawings.TD_Gi;
-using QUALENIX.Drawings.TD_Gi.Collections;
-using QUALENIX.Drawings.TD_Ge;
-using QUALENIX.Drawings.TD_Ge.Collections;
-using QUALENIX.Drawings.TD_Gs;
-using QUALENIX.Drawings.TD_Gs.Collections;
-using QUALENIX.Drawings.TD_DbEntities;
-using QUALENIX.Drawings.TD_DbEntities.Collections;
-using QUALENIX.Drawings.TD_DbHatch;
-using QUALENIX.Drawings.TD_DbHatch.Collections;
-using QUALENIX.Drawings.TD_DbLayerFilters;
-using QUALENIX.Drawings.TD_DbLayerFilters.Collections;
-using QUALENIX.Kernel.RootMain;
 using QUALENIX.Drawings.TD_3DSolidHistory;
-using com.dorratro.geometry;
-using com.dorratro.geometry.Collections;
 
 using System.ComponentModel;
 

@@ -1,7 +1,6 @@
 namespace QUALENIX.Drawings.DbConstraints {
 using System;
 using System.Runtime.InteropServices;
-using QUALENIX.Diagnostics.AssertImplementation;
 using QUALENIX.Drawings.TD_3DSolidHistory;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;

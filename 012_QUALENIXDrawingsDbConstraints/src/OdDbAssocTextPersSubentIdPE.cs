@@ -193,7 +193,7 @@ public class OdDbAssocTextPersSubentIdPE : OdDbAssocPointBasedPersSubentIdPE {
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    IntPtr mgrPtr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    MemoryTransaction mgrPtr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>

@@ -1218,7 +1218,7 @@ public class OdDbAssocTrimSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBod
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), exchangeXData: out exchangeXData)).Handle;
+    return Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddrawable() {

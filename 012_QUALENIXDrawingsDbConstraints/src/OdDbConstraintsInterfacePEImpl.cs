@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Drawings.ThreeDSolidHistory;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 
 /// <summary>

@@ -53,7 +53,7 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
     // may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdMemoryTransaction mt = mgr.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt = mgr.GetCurrentTransaction();
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdResult dwgInFields(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler pFiler) {

@@ -60,7 +60,7 @@ namespace QUALENIX.Drawings.DbConstraints {
 #endif
 
       MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-      DBTransactionManager stm = memoryManager.GetCurrentTransaction();
+      MemoryTransaction stm = memoryManager.GetCurrentTransaction();
     }
 
     

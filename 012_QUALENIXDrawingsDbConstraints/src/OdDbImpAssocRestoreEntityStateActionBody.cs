@@ -96,7 +96,7 @@ namespace QUALENIX.Drawings.DbConstraints {
             SwigDirectorConnect();
             QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
                 MemoryManager mgr = MemoryManager.GetMemoryManager();
-                RXTransaction tr = mgr.GetCurrentTransaction();
+                MemoryTransaction tr = mgr.GetCurrentTransaction();
         }
         
         public override OdResult dwgInFields(OdDbDwgFiler pFiler) {

@@ -50,7 +50,7 @@ public class DWG_STEP_IMPORT_OdStepImportGeomPE : QUALENIX.Kernel.TD_RootIntegra
   /// unrelated call.
   /// </summary>
   public new static DWG_STEP_IMPORT_OdStepImportGeomPE cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
-    DWG_STEP_IMPORT_OdStepImportGeomPE ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<DWG_STEP_IMPORT_OdStepImportGeomPE>(Dwg2Step_GlobalsPINVOKE.DWG_STEP_IMPORT_OdStepImportGeomPE_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
+    DWG_STEP_IMPORT_OdStepImportGeomPE ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<DWG_STEP_IMPORT_OdStepImportGeomPE>(Dwg2Step_GlobalsPINVOKE.DWG_STEP_IMPORT_OdStepImportGeomPE_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj).Handle), true, true);
     if (Dwg2Step_GlobalsPINVOKE.SWIGPendingException.Pending) throw Dwg2Step_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

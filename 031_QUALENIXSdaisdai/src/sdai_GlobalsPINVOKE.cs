@@ -140,6 +140,9 @@ partial class sdai_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdArray_2d_OdDAI_Select_OdObjectsAllocator")]
   public static extern void delete_OdArray_2d_OdDAI_Select_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdArray_OdAnsiString_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdAnsiString_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdArray_OdDAI_Aggr__p_OdObjectsAllocator")]
   public static extern void delete_OdArray_OdDAI_Aggr__p_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -241,6 +244,13 @@ partial class sdai_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdDAIHostAppServicesBase")]
   public static extern void delete_OdDAIHostAppServicesBase(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIHostAppServicesBase_modelClass")]
+  public static extern global::System.IntPtr OdDAIHostAppServicesBase_modelClass(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIHostAppServicesBase_findSchemaFileName")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDAIHostAppServicesBase_findSchemaFileName(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIHostAppServicesBase_databaseClass__SWIG_1")]
   public static extern global::System.IntPtr OdDAIHostAppServicesBase_databaseClass(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -353,6 +363,15 @@ partial class sdai_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdDAI_NamedTypeSet")]
   public static extern void delete_OdDAI_NamedTypeSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_OdBaseModelerGeometry_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDAI_OdBaseModelerGeometry_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdDAI_OdBaseModelerGeometry")]
+  public static extern void delete_OdDAI_OdBaseModelerGeometry(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdDAI_OdBodyVariant")]
+  public static extern void delete_OdDAI_OdBodyVariant(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_OdCompound_SWIGUpcast")]
   public static extern global::System.IntPtr OdDAI_OdCompound_SWIGUpcast(global::System.IntPtr jarg1);
 
@@ -361,12 +380,6 @@ partial class sdai_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_OdCompound_compose")]
   public static extern void OdDAI_OdCompound_compose(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_OdCompound_isPersistent")]
-  public static extern bool OdDAI_OdCompound_isPersistent(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_OdCompound_id")]
-  public static extern global::System.IntPtr OdDAI_OdCompound_id(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_OdCompound_owningStepFile")]
   public static extern global::System.IntPtr OdDAI_OdCompound_owningStepFile(global::System.Runtime.InteropServices.HandleRef jarg1);

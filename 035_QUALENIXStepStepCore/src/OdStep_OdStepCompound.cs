@@ -2,7 +2,7 @@ namespace QUALENIX.Step.StepCore {
 using System;
 using System.Runtime.InteropServices;
 
-public class OdStep_OdStepCompound : QUALENIX.Sdai.sdai.OdDAI_OdCompound {
+public partial class OdStep_OdStepCompound : QUALENIX.Sdai.sdai.OdDAI_OdCompound {
   public delegate nint SwigDelegateOdStep_OdStepCompound_0(nint protocolClass);
   public delegate nint SwigDelegateOdStep_OdStepCompound_1();
   public delegate void SwigDelegateOdStep_OdStepCompound_2(nint pSource);

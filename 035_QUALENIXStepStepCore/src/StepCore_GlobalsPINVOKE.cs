@@ -161,6 +161,36 @@ partial class StepCore_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_delete_OdGsStepLayoutHelper")]
   public static extern void delete_OdGsStepLayoutHelper(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepCachedCompound_SWIGUpcast")]
+  public static extern global::System.IntPtr OdStep_OdStepCachedCompound_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_delete_OdStep_OdStepCachedCompound")]
+  public static extern void delete_OdStep_OdStepCachedCompound(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepCachedCompound_SubSetAttributes")]
+  public static extern uint OdStep_OdStepCachedCompound_SubSetAttributes(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepCachedCompound_SubWorldDraw")]
+  public static extern bool OdStep_OdStepCachedCompound_SubWorldDraw(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepCachedCompound_getGeomExtents")]
+  public static extern int OdStep_OdStepCachedCompound_getGeomExtents(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepSolidModel_SWIGUpcast")]
+  public static extern global::System.IntPtr OdStep_OdStepSolidModel_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_delete_OdStep_OdStepSolidModel")]
+  public static extern void delete_OdStep_OdStepSolidModel(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepSolidModel_draw")]
+  public static extern bool OdStep_OdStepSolidModel_draw(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepSolidModel_bodyContainer")]
+  public static extern global::System.IntPtr OdStep_OdStepSolidModel_bodyContainer(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_OdStep_OdStepSolidModel_transformBy")]
+  public static extern int OdStep_OdStepSolidModel_transformBy(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_StepCore_Mgd", EntryPoint="CSharp_delete_OutputRepresentation")]
   public static extern void delete_OutputRepresentation(global::System.Runtime.InteropServices.HandleRef jarg1);
 

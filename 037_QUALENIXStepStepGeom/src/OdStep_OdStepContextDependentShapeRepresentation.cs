@@ -134,7 +134,7 @@ public class OdStep_OdStepContextDependentShapeRepresentation : QUALENIX.Step.St
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdStep_OdStepContextDependentShapeRepresentation>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMan = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction curTr = memMan.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction curTr = memMan.GetCurrentTransaction();
   }
 
   /// <summary>

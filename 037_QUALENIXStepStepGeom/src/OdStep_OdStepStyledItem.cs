@@ -149,7 +149,7 @@ public class OdStep_OdStepStyledItem : OdStep_OdStepRepresentationItem {
     // The memory manager and current transaction are fetched but not used further in this
     // constructor.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionManager memTransManager = memManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memTransManager = memManager.GetCurrentTransaction();
   }
 
   /// <summary>

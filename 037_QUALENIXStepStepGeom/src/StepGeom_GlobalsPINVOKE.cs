@@ -131,6 +131,27 @@ partial class StepGeom_GlobalsPINVOKE {
 
   static protected SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_delete_OdArray_OdGePoint2d_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdGePoint2d_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_delete_OdArray_OdGePoint3d_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdGePoint3d_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_delete_OdArray_OdSharedPtr_OdGeCircArc3d_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdSharedPtr_OdGeCircArc3d_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_delete_OdArray_OdSmartPtr_OdStep_OdStepModelerGeometry_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdSmartPtr_OdStep_OdStepModelerGeometry_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_delete_OdGeCurve2dPtrArray2d")]
+  public static extern void delete_OdGeCurve2dPtrArray2d(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_delete_OdStep_ContourArray3d")]
+  public static extern void delete_OdStep_ContourArray3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_delete_OdStep_OdStepSweptDiskSolid")]
+  public static extern void delete_OdStep_OdStepSweptDiskSolid(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_StepGeom_Mgd", EntryPoint="CSharp_OdStep_OdStepConnectedFaceSet_SWIGUpcast")]
   public static extern global::System.IntPtr OdStep_OdStepConnectedFaceSet_SWIGUpcast(global::System.IntPtr jarg1);
 

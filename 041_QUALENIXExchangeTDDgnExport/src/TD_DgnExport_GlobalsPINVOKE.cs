@@ -131,6 +131,12 @@ partial class TD_DgnExport_GlobalsPINVOKE {
 
   static protected SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_DgnExport_Mgd", EntryPoint="CSharp_delete_TD_DGN_EXPORT_OdDgnExportPE")]
+  public static extern void delete_TD_DGN_EXPORT_OdDgnExportPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_DgnExport_Mgd", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportPE_subExportElement")]
+  public static extern void TD_DGN_EXPORT_OdDgnExportPE_subExportElement(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_DgnExport_Mgd", EntryPoint="CSharp_TD_DGN_EXPORT_OdDbAlignedDimensionExportPE_SWIGUpcast")]
   public static extern global::System.IntPtr TD_DGN_EXPORT_OdDbAlignedDimensionExportPE_SWIGUpcast(global::System.IntPtr jarg1);
 

@@ -143,6 +143,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_delete_IOdRxEnumeration")]
   public static extern void delete_IOdRxEnumeration(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_IOdRxEnumeration_count")]
+  public static extern int IOdRxEnumeration_count(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_IOdRxEnumeration_getAt")]
   public static extern global::System.IntPtr IOdRxEnumeration_getAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
@@ -776,6 +779,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_edgeProc")]
   public static extern void OdGiGeometrySimplifier_edgeProc(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_edgeProc__SWIG_1")]
+  public static extern void OdGiGeometrySimplifier_edgeProc__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_ellipArcProc__SWIG_0")]
   public static extern bool OdGiGeometrySimplifier_ellipArcProc__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
 
@@ -833,6 +839,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_metafileProc__SWIG_1")]
   public static extern void OdGiGeometrySimplifier_metafileProc__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, bool jarg6);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_metafileProc__SWIG_2")]
+  public static extern void OdGiGeometrySimplifier_metafileProc__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, bool jarg6, bool jarg7);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_nurbsProc")]
   public static extern void OdGiGeometrySimplifier_nurbsProc(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
@@ -869,6 +878,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_polypointProc__SWIG_4")]
   public static extern void OdGiGeometrySimplifier_polypointProc__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, global::System.IntPtr[] jarg7);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_polypointProc__SWIG_5")]
+  public static extern void OdGiGeometrySimplifier_polypointProc__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, global::System.IntPtr[] jarg7, int jarg8);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_rasterImageProc")]
   public static extern void OdGiGeometrySimplifier_rasterImageProc(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d[] jarg6, bool jarg7, double jarg8, double jarg9, double jarg10);
 
@@ -889,6 +901,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_shapeProc")]
   public static extern void OdGiGeometrySimplifier_shapeProc(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, int jarg5, global::System.Runtime.InteropServices.HandleRef jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_shapeProc__SWIG_1")]
+  public static extern void OdGiGeometrySimplifier_shapeProc__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, int jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, global::System.Runtime.InteropServices.HandleRef jarg7);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdGiGeometrySimplifier_shellFaceOut")]
   public static extern void OdGiGeometrySimplifier_shellFaceOut(global::System.Runtime.InteropServices.HandleRef jarg1, int[] jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -1229,6 +1244,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdRxDictionary_getAt__SWIG_0")]
   public static extern global::System.IntPtr OdRxDictionary_getAt__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdRxDictionary_getAt__SWIG_1")]
+  public static extern global::System.IntPtr OdRxDictionary_getAt__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdRxDictionary_has__SWIG_0")]
   public static extern bool OdRxDictionary_has__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
@@ -1255,6 +1273,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdRxDictionary_remove__SWIG_0")]
   public static extern global::System.IntPtr OdRxDictionary_remove__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdRxDictionary_remove__SWIG_1")]
+  public static extern global::System.IntPtr OdRxDictionary_remove__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdRxDictionary_reserve")]
   public static extern void OdRxDictionary_reserve(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);

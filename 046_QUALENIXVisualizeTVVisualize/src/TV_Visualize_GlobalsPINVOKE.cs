@@ -527,9 +527,6 @@ partial class TV_Visualize_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvId_isNull")]
   public static extern bool OdTvId_isNull(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvId_IsNull")]
-  public static extern bool OdTvId_IsNull(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvId_openObject")]
   public static extern void OdTvId_openObject(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
@@ -544,6 +541,18 @@ partial class TV_Visualize_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvId_setNull")]
   public static extern void OdTvId_setNull(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIgesImportParams_SWIGUpcast")]
+  public static extern global::System.IntPtr OdTvIgesImportParams_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvIgesImportParams")]
+  public static extern void delete_OdTvIgesImportParams(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_new_OdTvIgesImportParams")]
+  public static extern global::System.IntPtr new_OdTvIgesImportParams();
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIgesImportParams_setDCRect")]
+  public static extern void OdTvIgesImportParams_setDCRect(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvLayerDefArray")]
   public static extern void delete_OdTvLayerDefArray(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -3913,18 +3922,6 @@ partial class TV_Visualize_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_new_OdTvDwgExportParams_OdTvMarkupExportParam")]
   public static extern global::System.IntPtr new_OdTvDwgExportParams_OdTvMarkupExportParam();
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIgesImportParams_SWIGUpcast")]
-  public static extern global::System.IntPtr OdTvIgesImportParams_SWIGUpcast(global::System.IntPtr jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvIgesImportParams")]
-  public static extern void delete_OdTvIgesImportParams(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_new_OdTvIgesImportParams")]
-  public static extern global::System.IntPtr new_OdTvIgesImportParams();
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIgesImportParams_setDCRect")]
-  public static extern void OdTvIgesImportParams_setDCRect(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvDwgImportParams_SWIGUpcast")]
   public static extern global::System.IntPtr OdTvDwgImportParams_SWIGUpcast(global::System.IntPtr jarg1);

@@ -103,7 +103,7 @@ internal sealed class ShapePolygonizer
 
     public Polygon ToTextPolygon(IGetableAsTextPolygonParameter parameter, long clearance)
     {
-        return new GeometryValidator(new ShapeGeometryBuilder().ToPolygon(new ShapeGeometryBuilder().ToLinearRing(parameter.GetPolygonParameter(clearance)))).RepairGeometry() as Polygon;
+        return new GeometryValidator(new ShapeGeometryBuilder().ToPolygon(new ShapeGeometryBuilder().ToClosedCoordinates(parameter.GetTextPolygonPoints(clearance)))).RepairGeometry() as Polygon;
     }
     
     public Geometry ToRectanglePolygon(IGetableAsRectanglePolygonParameter parameter, long clearance)

@@ -72,6 +72,19 @@ namespace OpenTK.Graphics.OpenGL
         InvalidOperation = 100904,
     }
 
+    /// <summary>Errors that the tessellator reports to its error callback (GLU_TESS_ERROR1..8).</summary>
+    public enum TessError
+    {
+        MissingBeginPolygon = 100151,
+        MissingBeginContour = 100152,
+        MissingEndPolygon = 100153,
+        MissingEndContour = 100154,
+        CoordTooLarge = 100155,
+        NeedCombineCallback = 100156,
+        TessError7 = 100157,
+        TessError8 = 100158,
+    }
+
     public static class Glu
     {
         private const string Library = "glu32.dll";

@@ -68,6 +68,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public virtual void copied(OdDbObject arg0, OdDbObject arg1) {
+            TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObject_copied(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(arg0), QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(arg1));
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
         public OdDbDatabase database() {
             OdDbDatabase ret = Helpers.GetRXObject<OdDbDatabase>(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObject_database(swigCPtr), false, true);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -76,6 +81,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
         public virtual OdDbObject decomposeForSave(DwgVersion arg0, OdDbObjectId arg1, out bool arg2) {
             OdDbObject ret = Helpers.GetRXObject<OdDbObject>(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObject_decomposeForSave(swigCPtr, (int)arg0, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(arg1), out arg2), false, true);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public virtual OdDbObject decomposeForSave(OdDb_SaveType arg0, DwgVersion arg1, OdDbObjectId arg2, out bool arg3) {
+            OdDbObject ret = Helpers.GetRXObject<OdDbObject>(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObject_decomposeForSave__SWIG_1(swigCPtr, (int)arg0, (int)arg1, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(arg2), out arg3), false, true);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -711,11 +711,17 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObject_copyMeFrom")]
   public static extern void OdDbObject_copyMeFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObject_copied")]
+  public static extern void OdDbObject_copied(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObject_database")]
   public static extern global::System.IntPtr OdDbObject_database(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObject_decomposeForSave")]
   public static extern global::System.IntPtr OdDbObject_decomposeForSave(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObject_decomposeForSave__SWIG_1")]
+  public static extern global::System.IntPtr OdDbObject_decomposeForSave__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, out bool jarg5);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObject_drawable")]
   public static extern global::System.IntPtr OdDbObject_drawable(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1116,6 +1122,9 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdArray_OdDbSubentId_OdObjectsAllocator")]
   public static extern void delete_OdArray_OdDbSubentId_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdArray_OdDbSubentId__p_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdDbSubentId__p_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdCmColor")]
   public static extern void delete_OdCmColor(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -1211,6 +1220,9 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbEntity")]
   public static extern void delete_OdDbEntity(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbEntityPtrArray")]
+  public static extern void delete_OdDbEntityPtrArray(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbEvalContext")]
   public static extern void delete_OdDbEvalContext(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1329,6 +1341,9 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbRegion")]
   public static extern void delete_OdDbRegion(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbRevolveOptions")]
+  public static extern void delete_OdDbRevolveOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbRotatedDimension")]
   public static extern void delete_OdDbRotatedDimension(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -1340,6 +1355,9 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbSpline")]
   public static extern void delete_OdDbSpline(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbSweepOptions")]
+  public static extern void delete_OdDbSweepOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbSymbolTableIterator")]
   public static extern void delete_OdDbSymbolTableIterator(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -2,7 +2,7 @@
 // part's other classes (each member calls the module's glue class).
 namespace QUALENIX.Sdai.sdai {
 
-public class OdDAIHostAppServicesBase : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
+public class OdDAIHostAppServicesBase : global::QUALENIX.Kernel.TD_RootIntegrated.OdDbBaseHostAppServices {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -26,6 +26,18 @@ public class OdDAIHostAppServicesBase : global::QUALENIX.Kernel.TD_RootIntegrate
       }
       base.Dispose(disposing);
     }
+  }
+
+  public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass modelClass() {
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(sdai_GlobalsPINVOKE.OdDAIHostAppServicesBase_modelClass(swigCPtr), false, true);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual string findSchemaFileName(string schemaIdentifier) {
+    string ret = sdai_GlobalsPINVOKE.OdDAIHostAppServicesBase_findSchemaFileName(swigCPtr, schemaIdentifier);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass databaseClass() {

@@ -2,7 +2,7 @@
 // part's other classes (each member calls the module's glue class).
 namespace QUALENIX.Sdai.sdai {
 
-public class OdDAI_OdCompound : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
+public class OdDAI_OdCompound : global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -31,19 +31,6 @@ public class OdDAI_OdCompound : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxOb
   public virtual void compose() {
     sdai_GlobalsPINVOKE.OdDAI_OdCompound_compose(swigCPtr);
     if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public virtual bool isPersistent() {
-    bool ret = sdai_GlobalsPINVOKE.OdDAI_OdCompound_isPersistent(swigCPtr);
-    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub id() {
-    global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdDAI_OdCompound_id(swigCPtr);
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(cPtr, false);
-    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
   }
 
   public virtual global::QUALENIX.Sdai.sdai.OdStepFile owningStepFile() {

@@ -38,6 +38,12 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             }
         }
 
+        public virtual int count() {
+            int ret = TD_RootIntegrated_GlobalsPINVOKE.IOdRxEnumeration_count(swigCPtr);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
         public virtual OdRxObject getAt(int arg0) {
             OdRxObject ret = Helpers.GetRXObject<OdRxObject>(TD_RootIntegrated_GlobalsPINVOKE.IOdRxEnumeration_getAt(swigCPtr, arg0), false, true);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

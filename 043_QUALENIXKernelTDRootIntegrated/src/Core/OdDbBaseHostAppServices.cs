@@ -272,7 +272,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             return ret;
         }
 
-        public bool ttfFileNameByDescriptor(OdTtfDescriptor arg0, ref string arg1) {
+        public virtual bool ttfFileNameByDescriptor(OdTtfDescriptor arg0, ref string arg1) {
             bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseHostAppServices_ttfFileNameByDescriptor(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdTtfDescriptor.getCPtr(arg0), ref arg1);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;

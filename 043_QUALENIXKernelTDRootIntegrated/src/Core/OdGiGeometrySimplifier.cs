@@ -73,6 +73,11 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public virtual void edgeProc(OdGeCurve2dArray arg0, OdGeMatrix3d arg1) {
+            TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_edgeProc__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve2dArray.getCPtr(arg0), QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(arg1));
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
         public virtual bool ellipArcProc(OdGeEllipArc3d arg0, double arg1) {
             bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_ellipArcProc__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeEllipArc3d.getCPtr(arg0), arg1);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -172,6 +177,11 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public virtual void metafileProc(OdGePoint3d arg0, OdGeVector3d arg1, OdGeVector3d arg2, OdGiMetafile arg3, bool arg4, bool arg5) {
+            TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_metafileProc__SWIG_2(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(arg0), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg1), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg2), QUALENIX.Kernel.TD_RootIntegrated.OdGiMetafile.getCPtr(arg3), arg4, arg5);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
         public virtual void nurbsProc(OdGeNurbCurve3d arg0) {
             TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_nurbsProc(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeNurbCurve3d.getCPtr(arg0));
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -233,6 +243,11 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public virtual void polypointProc(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] arg0, OdCmEntityColor arg1, OdCmTransparency arg2, OdGeVector3d arg3, OdGeVector3d arg4, IntPtr[] arg5, int arg6) {
+            TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_polypointProc__SWIG_5(swigCPtr, arg0, QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr(arg1), QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency.getCPtr(arg2), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg3), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg4), arg5, arg6);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
         public virtual void rasterImageProc(OdGePoint3d arg0, OdGeVector3d arg1, OdGeVector3d arg2, OdGiRasterImage arg3, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d[] arg4, bool arg5, double arg6, double arg7, double arg8) {
             TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_rasterImageProc(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(arg0), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg1), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg2), QUALENIX.Kernel.TD_RootIntegrated.OdGiRasterImage.getCPtr(arg3), arg4, arg5, arg6, arg7, arg8);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -265,6 +280,11 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
         public virtual void shapeProc(OdGePoint3d arg0, OdGeVector3d arg1, OdGeVector3d arg2, int arg3, OdGiTextStyle arg4) {
             TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_shapeProc(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(arg0), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg1), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg2), arg3, QUALENIX.Kernel.TD_RootIntegrated.OdGiTextStyle.getCPtr(arg4));
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public virtual void shapeProc(OdGePoint3d arg0, OdGeVector3d arg1, OdGeVector3d arg2, int arg3, OdGiTextStyle arg4, OdGeVector3d arg5) {
+            TD_RootIntegrated_GlobalsPINVOKE.OdGiGeometrySimplifier_shapeProc__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(arg0), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg1), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg2), arg3, QUALENIX.Kernel.TD_RootIntegrated.OdGiTextStyle.getCPtr(arg4), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(arg5));
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 

@@ -34,6 +34,12 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             return ret;
         }
 
+        public OdRxObject getAt(uint arg0) {
+            OdRxObject ret = Helpers.GetRXObject<OdRxObject>(TD_RootIntegrated_GlobalsPINVOKE.OdRxDictionary_getAt__SWIG_1(swigCPtr, arg0), false, true);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
         public bool has(string arg0) {
             bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdRxDictionary_has__SWIG_0(swigCPtr, arg0);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -86,6 +92,12 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
         public virtual OdRxObject remove(string arg0) {
             OdRxObject ret = Helpers.GetRXObject<OdRxObject>(TD_RootIntegrated_GlobalsPINVOKE.OdRxDictionary_remove__SWIG_0(swigCPtr, arg0), false, true);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public virtual OdRxObject remove(uint arg0) {
+            OdRxObject ret = Helpers.GetRXObject<OdRxObject>(TD_RootIntegrated_GlobalsPINVOKE.OdRxDictionary_remove__SWIG_1(swigCPtr, arg0), false, true);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -28,6 +28,11 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             }
         }
 
+        /// <summary>The display value without dynamic properties (the native default argument).</summary>
+        public virtual string getDisplayValue(OdRxValue arg0) {
+            return getDisplayValue(arg0, false);
+        }
+
         public virtual string getDisplayValue(OdRxValue arg0, bool arg1) {
             string ret = TD_RootIntegrated_GlobalsPINVOKE.OdRxDisplayAsAttribute_getDisplayValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(arg0), arg1);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

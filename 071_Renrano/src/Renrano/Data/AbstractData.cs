@@ -141,7 +141,7 @@ namespace Renrano.Data
         private bool _isReadonly;
         private IDataCoreInfo _belongDataCore;
         private int _id;
-        private AbstractExtendProperty _extendProperty;
+        private PCB.AbstractExtendProperty _extendProperty;
         private ItemHandleType _handleType;
         private ItemHandleType[] _handleTypes;
 
@@ -712,7 +712,7 @@ namespace Renrano.Data
         [ProtoIgnore]
         [IgnoreDataMember]
         [XmlIgnore]
-        public AbstractExtendProperty ExtendProperty
+        public PCB.AbstractExtendProperty ExtendProperty
         {
             get { return this._extendProperty; }
             set { this._extendProperty = value; }
@@ -2677,6 +2677,9 @@ namespace Renrano.Data
             ExcludePin = 1,
             ExcludeAttribute = 2,
             IncludeHidden = 8,
+            CoordinateExcludeAttribute = Coordinate | ExcludeAttribute,
+            CoordinateExcludeAttributeAndPin = Coordinate | ExcludeAttribute | ExcludePin,
+            ShapeExcludeAttribute = Shape | ExcludeAttribute,
         }
 
         protected enum EditTargets : int

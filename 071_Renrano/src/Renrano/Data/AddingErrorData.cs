@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Renrano.Utility;
+using Debug = Renrano.Utility.Debug;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 
@@ -34,13 +35,13 @@ namespace Renrano.Data
             switch(type)
             {
                 case PCB.ErrorDataDictionaryType.DRC:
-                    _error_data_dictionary = new PcbDrcErrorDataDictionary(parent);
+                    _error_data_dictionary = new PcbDrcErrorDictionaryAdapter(parent);
                     break;
                 case PCB.ErrorDataDictionaryType.MRC:
-                    _error_data_dictionary = new PcbMrcErrorDataDictionary(parent);
+                    _error_data_dictionary = new PcbMrcErrorDictionaryAdapter(parent);
                     break;
                 case PCB.ErrorDataDictionaryType.FRC:
-                    _error_data_dictionary = new PcbFrcErrorDataDictionary(parent);
+                    _error_data_dictionary = new PcbFrcErrorDictionaryAdapter(parent);
                     break;
                 default:
                     Debug.Setting.Break();
@@ -58,13 +59,13 @@ namespace Renrano.Data
             switch (type)
             {
                 case ErrorDataDictionaryType.DRC:
-                    _error_data_dictionary = new DrcErrorDataDictionary(parent);
+                    _error_data_dictionary = new LegacyDrcErrorDictionaryAdapter(parent);
                     break;
                 case ErrorDataDictionaryType.SOLDAFEN:
-                    _error_data_dictionary = new SoldafenErrorDataDictionary(parent);
+                    _error_data_dictionary = new LegacySoldafenErrorDictionaryAdapter(parent);
                     break;
                 case ErrorDataDictionaryType.FRC:
-                    _error_data_dictionary = new FrcErrorDataDictionary(parent);
+                    _error_data_dictionary = new LegacyFrcErrorDictionaryAdapter(parent);
                     break;
                 default:
                     Debug.Setting.Break();

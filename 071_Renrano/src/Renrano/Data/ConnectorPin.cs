@@ -20,7 +20,7 @@ namespace Renrano.Data
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/2011", IsNullable=true)]
     [DataContract(Name="ConnectorPin", Namespace = "http://schemas.vendor.example/2011")]
     [ProtoContract]
-    public class ConnectorPin : AbstractPin
+    public partial class ConnectorPin : AbstractPin
 	{
 		public const char SEPARATOR = '.';
 

@@ -18,7 +18,7 @@ namespace Renrano.Data {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/2011", IsNullable=true)]
     [DataContract(Namespace = "http://schemas.vendor.example/2011",Name="ControlPoint")]
     [global::ProtoBuf.ProtoContractAttribute()]
-    public class ControlPoint : AbstractData {
+    public partial class ControlPoint : AbstractData {
         /// <summary>
         /// 先行点か否か．
         /// </summary>

@@ -1151,7 +1151,7 @@ namespace Renrano.Data
         public RectangleLClass GetArea(AbstractData.AreaStates areaState)
         {
             var area = new MaximalAreaBuilder();
-            var info = BigInteger.MaxValue;
+            var info = System.Numerics.BigInteger.MinusOne;
             var attriText = ItemType.AttributeItem.ToBit();
 
             switch ((AbstractData.AreaStates.MaskType & areaState))
@@ -1178,7 +1178,7 @@ namespace Renrano.Data
                 {
                     continue;
                 }
-                if (((BigInteger)0x0) == (bit & info))
+                if (((System.Numerics.BigInteger)0x0) == (bit & info))
                 {
                     continue;
                 }
@@ -1201,7 +1201,7 @@ namespace Renrano.Data
         public RectangleL GetArea(AbstractData.AreaStates areaState, double scale)
         {
             var area = new MaximalAreaBuilder();
-            var info = BigInteger.MaxValue;
+            var info = System.Numerics.BigInteger.MinusOne;
             var attriText = ItemType.AttributeItem.ToBit();
             switch ((AbstractData.AreaStates.MaskType & areaState))
             {
@@ -1225,7 +1225,7 @@ namespace Renrano.Data
                 {
                     continue;
                 }
-                if (((BigInteger)0x0) == (obj.ObjectType.ToBit() & info))
+                if (((System.Numerics.BigInteger)0x0) == (obj.ObjectType.ToBit() & info))
                 {
                     continue;
                 }

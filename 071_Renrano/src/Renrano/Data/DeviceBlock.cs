@@ -26,7 +26,7 @@ namespace Renrano.Data {
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://schemas.vendor.example/2011", IsNullable = true)]
     [System.Runtime.Serialization.DataContractAttribute(Name = "DeviceBlock", Namespace = "http://schemas.vendor.example/2011")]
     [ProtoContract()]
-    public class DeviceBlock : AbstractEditData, ISearchableLibrary, IProvidableSearchObject, Renrano.Data.Interface.IAbstractCollection, ILibraryReference {
+    public partial class DeviceBlock : AbstractEditData, ISearchableLibrary, IProvidableSearchObject, Renrano.Data.Interface.IAbstractCollection, ILibraryReference {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         private DataDictionary innerObjectsField;
@@ -402,7 +402,7 @@ namespace Renrano.Data {
                 MirrorVertical_noFit(origin);
         }
 
-        internal override IEnumerable<AbstractData> GetPortsOnSide(SymbolShape shape) {
+        internal override IEnumerable<AbstractData> GetSidePins(SidePinFlags shape) {
             var area = this.GetArea(AreaStates.Shape & ~AreaStates.Attribute);
             var area_margin = area.ToMargin(100L);
             foreach (var port in SharedInnerObjects.GetObjects<DevicePort>()) {
@@ -412,28 +412,28 @@ namespace Renrano.Data {
                 if (pin is null)
                     continue;
                 switch (shape) {
-                    case SymbolShape.LeftSidePinExists:
+                    case SidePinFlags.LeftSidePinExists:
                         if (pin.PointX == area.Left) {
                             if (pin.PointY.ValidateRange(area_margin.Top, area_margin.Bottom))
                                 yield return port;
                         } else if (pin.PointX < area.Left)
                             yield return port;
                         break;
-                    case SymbolShape.TopSidePinExists:
+                    case SidePinFlags.TopSidePinExists:
                         if (pin.PointY == area.Bottom) {
                             if (pin.PointX.ValidateRange(area_margin.Left, area_margin.Right))
                                 yield return port;
                         } else if (pin.PointY > area.Bottom)
                             yield return port;
                         break;
-                    case SymbolShape.RightSidePinExists:
+                    case SidePinFlags.RightSidePinExists:
                         if (pin.PointX == area.Right) {
                             if (pin.PointY.ValidateRange(area_margin.Top, area_margin.Bottom))
                                 yield return port;
                         } else if (pin.PointX > area.Right)
                             yield return port;
                         break;
-                    case SymbolShape.BottomSidePinExists:
+                    case SidePinFlags.BottomSidePinExists:
                         if (pin.PointY == area.Top) {
                             if (pin.PointX.ValidateRange(area_margin.Left, area_margin.Right))
                                 yield return port;

@@ -20,7 +20,7 @@ namespace Renrano.Data
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/2011", IsNullable=true)]
     [DataContract(Name="DevicePort", Namespace = "http://schemas.vendor.example/2011")]
     [ProtoContract]
-    public class DevicePort : AbstractPin
+    public partial class DevicePort : AbstractPin
 	{
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private string iOTypeField;

@@ -29,7 +29,7 @@ namespace Renrano.Data
     [XmlRootAttribute(Namespace = "http://schemas.vendor.example/2011", IsNullable = true)]
     [DataContract(Namespace = "http://schemas.vendor.example/2011", Name = "Frame")]
     [ProtoContract]
-    public class Frame : AbstractEditData, ISettingModelsProvider, IDisposable, IAbstractCollection, IFrameAttributeReader
+    public partial class Frame : AbstractEditData, ISettingModelsProvider, IDisposable, IAbstractCollection, IFrameAttributeReader
     {
         #region fields
 

@@ -362,13 +362,13 @@ namespace Renrano.Data
         }
         #endregion
         #region その他publicメソッド
-        public bool GetIsBusRule(Renrano.Type.BusRuleType.BitType type = Renrano.Type.BusRuleType.BitType.Original)
+        public bool GetIsBusRule(Renrano.Type.BusRuleType.BitType type = Renrano.Type.BusRuleType.BitType.Format)
         {
             switch (type)
             {
-                case Renrano.Type.BusRuleType.BitType.Original:
+                case Renrano.Type.BusRuleType.BitType.Format:
                     return GetIsBusRuleCommon();
-                case Renrano.Type.BusRuleType.BitType.BitCheck:
+                case Renrano.Type.BusRuleType.BitType.Name:
                     return GetIsBusRuleBitCheck();
             }
 
@@ -427,9 +427,9 @@ namespace Renrano.Data
             var bit_type = bus_rule_type.ToBitType();
             switch (bit_type)
             {
-                case Type.BusRuleType.BitType.Original:
+                case Type.BusRuleType.BitType.Format:
                     return DefinedBusPortNamesBitCheck(bus_rule);
-                case Type.BusRuleType.BitType.BitCheck:
+                case Type.BusRuleType.BitType.Name:
                     return DefinedBusPortNamesCommon(bus_rule);
             }
 

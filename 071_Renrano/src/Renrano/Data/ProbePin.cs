@@ -18,7 +18,7 @@ namespace Renrano.Data
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/2011", IsNullable=true)]
     [DataContract(Name="ProbePin", Namespace = "http://schemas.vendor.example/2011")]
     [ProtoContract]
-    public class ProbePin : AbstractPin
+    public partial class ProbePin : AbstractPin
 	{
 		protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
 		{

@@ -258,7 +258,7 @@ namespace Renrano.Data {
                 BusRuleType.BitType rule_type_bit = this._rule_type.ToBitType();
 
                 switch(rule_type_bit) {
-                    case BusRuleType.BitType.SOLDAFEN:
+                    case BusRuleType.BitType.Name:
                         this.AddSoldafenBusPorts(a);
                         break;
                     case BusRuleType.BitType.Format:

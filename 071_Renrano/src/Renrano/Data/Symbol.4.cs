@@ -13,7 +13,7 @@ using static Renrano.Data.IO.Parts;
 
 namespace Renrano.Data
 {
-    public partial class Symbol : AbstractEditData, IDefinitiondAttributeHolder, IDefinitiondAttributeReader, IDefinitiondAttributeWriter, IMatchIdHolder, ILibrary, ILibraryReference, ILibraryAttributeHolder, ILibraryAttributeReader, ILibraryAttributeWriter, ISchLibrarySystemAttributeHolder, ILibrarySystemAttributeHolder, ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter, ISchLibrarySystemAttributeReader, ISchLibrarySystemAttributeWriter, IBomAttributeReader, IModel, TargeteLibraryScopeOption.ITargetLibraryInfo, ISpiceSymbol, ISearchableLibrary, ISearchable, IProvidableSearchObject, IAbstractCollection, ILinkedSymbol, IUnLinkedSymbol, IForceObject
+    public partial class Symbol : AbstractEditData, IDefinitiondAttributeHolder, IDefinitiondAttributeReader, IDefinitiondAttributeWriter, IMatchIdHolder, ILibrary, ILibraryReference, ILibraryAttributeHolder, ILibraryAttributeReader, ILibraryAttributeWriter, ISchLibrarySystemAttributeHolder, ILibrarySystemAttributeHolder, ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter, ISchLibrarySystemAttributeReader, ISchLibrarySystemAttributeWriter, IBomAttributeReader, IModel, Interface.TargeteLibraryScopeOption.ITargetLibraryInfo, ISpiceSymbol, ISearchableLibrary, ISearchable, IProvidableSearchObject, IAbstractCollection, ILinkedSymbol, IUnLinkedSymbol, IForceObject
     {
         #region PublicMethod
 
@@ -288,19 +288,6 @@ namespace Renrano.Data
                     else
                         AddInnerAttributeText(spice_attr.AttrName, spice_attr.Value, spice_attr.Visible, env);
                 }
-            }
-        }
-
-        public IEnumerable<Symbol> GetAlternateSymbols()
-        {
-            foreach (var tpl in GetAlternateSymbolPaths())
-            {
-                var sym = new Symbol()
-                {
-                    Path = tpl.Type1,
-                    Name = tpl.Type2
-                };
-                yield return sym;
             }
         }
 

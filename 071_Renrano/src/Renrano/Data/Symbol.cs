@@ -348,7 +348,7 @@ namespace Renrano.Data
                     /**
                      * Return attribute defined by this library's inner symbols.
                      */
-                    QID qid = GetLookupQid();
+                    QID.QID qid = GetLookupQid();
                     LibraryHasAttribute re2 = ParentLibrary.GetLibraryHasAttribute(attribute, qid);
                     if (re2 != null)
                     { return re2; }
@@ -370,7 +370,7 @@ namespace Renrano.Data
                     /**
                      * Return attribute defined by this library's inner symbols.
                      */
-                    QID qid = GetLookupQid();
+                    QID.QID qid = GetLookupQid();
                     SymbolHasAttribute re2 = GetSymbolHasAttribute(attribute, qid);
                     if (re2 != null)
                     { return re2; }
@@ -399,7 +399,7 @@ namespace Renrano.Data
                     /**
                      * Return attribute defined by this library's inner symbols.
                      */
-                    QID qid = GetLookupQid();
+                    QID.QID qid = GetLookupQid();
                     LibraryHasAttribute re2 = ParentLibrary.GetLibraryHasAttribute(view_name, qid);
                     if (re2 != null)
                     {
@@ -436,7 +436,7 @@ namespace Renrano.Data
                 {
                     path = path.Substring(prefix.Length);
                     path = DefinitionedAttribute.ToViewName(path);
-                    QID qid = GetLookupQid();
+                    QID.QID qid = GetLookupQid();
                     SymbolHasAttribute sha = GetSymbolHasAttributeByViewName(path, qid);
                     return sha;
                 }
@@ -447,7 +447,7 @@ namespace Renrano.Data
             }
         }
 
-        private QID GetLookupQid()
+        private QID.QID GetLookupQid()
         {
             String opath = GetAlternateAxisSymbolPath();
 
@@ -477,7 +477,7 @@ namespace Renrano.Data
                     return GetSymbolHasAttributeByViewName(view_name);
                 }
 
-                QID qid = GetLookupQid();
+                QID.QID qid = GetLookupQid();
                 SymbolHasAttribute sha = GetSymbolHasAttributeByViewName(view_name, qid);
                 return sha;
             }

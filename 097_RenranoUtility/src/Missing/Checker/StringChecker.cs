@@ -11,6 +11,22 @@ namespace Renrano.Utility.Checker
     /// </summary>
     public static class StringChecker
     {
+        /// <summary>
+        /// text without the characters that XML cannot hold (control characters other than tab and line breaks,
+        /// lone surrogates), as the data files are written in XML. Null stays null.
+        /// </summary>
+        public static string TrimmingInvalidCharacters(this string text)
+        {
+            if (string.IsNullOrEmpty(text)) return text;
+            var kept = new System.Text.StringBuilder(text.Length);
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (System.Xml.XmlConvert.IsXmlChar(text[i])) kept.Append(text[i]);
+                else if (i + 1 < text.Length && System.Xml.XmlConvert.IsXmlSurrogatePair(text[i + 1], text[i])) { kept.Append(text[i]).Append(text[i + 1]); i++; }
+            }
+            return kept.ToString();
+        }
+
         public static bool IsConvertAlign(string param) => Dictionary_.GetObjectAsKeyIgnoreCase(Align.Dictionary, param) != null;
 
         public static bool IsConvertLineType(string param) => Dictionary_.GetObjectAsKeyIgnoreCase(LineType.Dictionary, param) != null;

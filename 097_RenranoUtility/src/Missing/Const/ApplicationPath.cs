@@ -188,6 +188,25 @@ namespace Renrano.Utility.Const
             }
         }
 
+        /// <summary>
+        /// Deletes the directory with all it holds when present. Null or empty is ignored. True when
+        /// the directory is gone afterwards.
+        /// </summary>
+        public static bool DeleteSafeDirectory(string dir)
+        {
+            if (string.IsNullOrEmpty(dir)) return false;
+            try
+            {
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
         const string UniqueChars = "abcdefghijklmnopqrstuvwxyz0123456789";
 
         /// <summary>

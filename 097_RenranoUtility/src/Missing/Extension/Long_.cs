@@ -76,6 +76,68 @@ namespace Renrano.Utility.Extension
         /// value clamped to min..max.
         /// </summary>
         public static long ToBetween(this long value, long min, long max) => value < min ? min : (value > max ? max : value);
+
+        /// <summary>
+        /// value as it goes into a shape's hash text: rounding error removed (CorrectError) and
+        /// floored to CorrectUnit, so that coordinates a few du apart hash alike.
+        /// </summary>
+        public static long HashFloor(this long value) => Floor(CorrectError(value), 3);
+
+        /// <summary>
+        /// The du angle value, for angle arithmetic.
+        /// </summary>
+        public static AngleL AsAngle(this long value) => new AngleL(value);
+
+        /// <summary>
+        /// The middle of a and b, computed without overflow.
+        /// </summary>
+        public static long Center(this long a, long b) => a + (b - a) / 2;
+
+        /// <summary>
+        /// True when min &lt;= value &lt;= max.
+        /// </summary>
+        public static bool IsWithin(this long value, long min, long max) => min <= value && value <= max;
+
+        /// <summary>
+        /// True when the du angle is horizontal or vertical (a multiple of 90 degrees).
+        /// </summary>
+        public static bool IsNotSkew(this long angle) => angle % MathConst.D90 == 0;
+
+        /// <summary>
+        /// The du value in the unit named (mm, mil, inch, ...), as UnitConverterD.Du2SomeUnit.
+        /// </summary>
+        public static double Conversion(this long value, string unit) => Converter.UnitConverterD.Du2SomeUnit(unit, value);
+    }
+
+    /// <summary>
+    /// A du angle (MathConst.D1 is one degree) with the arithmetic that keeps it in [0, D360).
+    /// </summary>
+    public struct AngleL
+    {
+        private readonly long _value;
+
+        public AngleL(long value) { _value = value; }
+
+        /// <summary>
+        /// The angle in [0, D360).
+        /// </summary>
+        public long Value() => Math.Instance.NormalizeAngle(_value);
+
+        /// <summary>
+        /// The angle turned by angle, in [0, D360).
+        /// </summary>
+        public long Add(long angle) => Math.Instance.NormalizeAngle(_value + angle);
+
+        public long Add90() => Add(MathConst.D90);
+
+        public long Add180() => Add(MathConst.D180);
+
+        public long Add270() => Add(MathConst.D270);
+
+        /// <summary>
+        /// True when the angle is a multiple of 45 degrees.
+        /// </summary>
+        public bool Is45Degree() => Value() % (MathConst.D90 / 2) == 0;
     }
 
     /// <summary>
@@ -102,6 +164,15 @@ namespace Renrano.Utility.Extension
         /// value clamped to min..max.
         /// </summary>
         public static double ToBetween(this double value, double min, double max) => value < min ? min : (value > max ? max : value);
+
+        /// <summary>
+        /// value rounded down at the given number of decimals: Floor(1.23456, 2) gives 1.23.
+        /// </summary>
+        public static double Floor(this double value, double digits)
+        {
+            var scale = System.Math.Pow(10, digits);
+            return System.Math.Floor(value * scale) / scale;
+        }
     }
 
     /// <summary>
@@ -129,6 +200,37 @@ namespace Renrano.Utility.Extension
         /// True when min &lt;= value &lt;= max.
         /// </summary>
         public static bool ValidateRange(this int value, int min, int max) => min <= value && value <= max;
+
+        /// <summary>
+        /// The next index of a ring of limit items: limit - 1 goes on to 0.
+        /// </summary>
+        public static int GetLoopInc(this int value, int limit)
+        {
+            if (++value >= limit) value -= limit;
+            return value;
+        }
+
+        /// <summary>
+        /// The previous index of a ring of limit items: 0 goes back to limit - 1.
+        /// </summary>
+        public static int GetLoopDec(this int value, int limit)
+        {
+            if (--value < 0) value += limit;
+            return value;
+        }
+
+        /// <summary>
+        /// 0, 1, ... count - 1; nothing for zero or a negative count.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<int> Times(this int count)
+        {
+            for (var i = 0; i < count; i++) yield return i;
+        }
+
+        /// <summary>
+        /// value clamped to min..max.
+        /// </summary>
+        public static int ToBetween(this int value, int min, int max) => value < min ? min : (value > max ? max : value);
     }
 
     /// <summary>
@@ -137,12 +239,37 @@ namespace Renrano.Utility.Extension
     public static class Uint_
     {
         /// <summary>
+        /// The System.Drawing colour of 0xAARRGGBB; a value with no alpha byte is taken as opaque, as ToColor.
+        /// </summary>
+        public static System.Drawing.Color ToDrawingColor(this uint value)
+        {
+            var a = (byte)(value >> 24);
+            return System.Drawing.Color.FromArgb(a == 0 ? 0xff : a, (byte)(value >> 16), (byte)(value >> 8), (byte)value);
+        }
+
+        /// <summary>
         /// The colour of 0xAARRGGBB. A value with no alpha byte (0x00RRGGBB) is taken as opaque.
         /// </summary>
         public static System.Windows.Media.Color ToColor(this uint value)
         {
             var a = (byte)(value >> 24);
             return System.Windows.Media.Color.FromArgb(a == 0 ? (byte)0xff : a, (byte)(value >> 16), (byte)(value >> 8), (byte)value);
+        }
+    }
+
+    /// <summary>
+    /// Helpers for ulong values.
+    /// </summary>
+    public static class Ulong_
+    {
+        /// <summary>
+        /// The number of set bits.
+        /// </summary>
+        public static int BitCount(this ulong value)
+        {
+            var count = 0;
+            for (; value != 0; value &= value - 1) count++;
+            return count;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Renrano.Utility
     /// degree and angles run counter-clockwise from the +X axis in [0, D360). Results that are
     /// points or lengths are whole du.
     /// </summary>
-    public class Math
+    public partial class Math
     {
         static Math instance;
 

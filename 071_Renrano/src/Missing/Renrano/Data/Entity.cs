@@ -53,6 +53,22 @@ namespace Renrano.Data
             this.parent = parent;
         }
 
+        [NonSerialized]
+        private bool _danglingMemory;
+
+        /// <summary>
+        /// True once TouchGC has marked this entity as let go (it and what hangs under it).
+        /// </summary>
+        public bool IsGC()
+        {
+            return _danglingMemory;
+        }
+
+        public virtual void TouchGC()
+        {
+            _danglingMemory = true;
+        }
+
         /// <summary>
         /// The nearest ancestor (not this entity) that is a T, or null.
         /// </summary>

@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using Renrano.Data.Gerber.NC;
 using Renrano.Data.Gerber.RS274X;
 using Renrano.Utility;
+using Math = System.Math;
 
 namespace Renrano.Data.Gerber
 {

@@ -9,6 +9,7 @@ using Renrano.Type;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using Math = System.Math;
 
 namespace Renrano.Data.Gerber
 {

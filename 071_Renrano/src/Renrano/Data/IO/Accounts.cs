@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using static Renrano.Data.Web.Rest;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;

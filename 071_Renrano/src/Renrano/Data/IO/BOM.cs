@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Data.Interface;
-using Renrano.Data.Web.Rest.Model;
 using Renrano.Soap.CBM;
-using Renrano.Soap.CBM.CbmApi;
-using Renrano.Soap.CBM.CbmApi.WebApi;
-using Renrano.Soap.CBM.CbmSetting;
-using Renrano.Soap.CBM.CbmSetting.CbmAttribute;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;

@@ -1,3 +1,4 @@
+using Debug = Renrano.Utility.Debug;
 using System;
 using System.Collections.Generic;
 using System.Linq;

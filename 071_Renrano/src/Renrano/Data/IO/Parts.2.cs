@@ -10,8 +10,6 @@ using Renrano.Data.Serialize.Config;
 using static Renrano.Data.Web.Auth;
 using Renrano.Data.Web;
 using static Renrano.Data.Web.Rest;
-using Renrano.Data.Web.Rest.Request;
-using Renrano.Data.Web.Rest.Response;
 using Renrano.Utility;
 using Renrano.Utility.Const;
 using Renrano.Utility.Debug;

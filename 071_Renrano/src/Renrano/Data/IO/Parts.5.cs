@@ -1,3 +1,4 @@
+using Debug = Renrano.Utility.Debug;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
 using Renrano.Utility;

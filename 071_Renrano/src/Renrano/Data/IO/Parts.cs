@@ -1,3 +1,5 @@
+using Const = Renrano.Utility.Const;
+using Debug = Renrano.Utility.Debug;
 using Ionic.Zip;
 using LM = System.LM;
 using Renrano.Data.Interface;

@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -77,7 +78,7 @@ namespace Renrano.Data.IO
             var step_count = (int)Math.Ceiling((double)qid_array.Count / chunk_size);
             var step_update_value = (double)client.Tag / step_count;
 
-            foreach (var chunk in qid_array.Chunks(chunk_size))
+            foreach (var chunk in qid_array.ChunkBy(chunk_size))
             {
                 var ext_attributes = API.FetchExtAttributes(chunk, true, is_latest);
                 client.CurrentStep += step_update_value;
@@ -119,7 +120,7 @@ namespace Renrano.Data.IO
             var step_count = (int)Math.Ceiling((double)qid_array.Count / chunk_size);
             var step_update_value = (double)client.Tag / step_count;
 
-            foreach (var chunk in qid_array.Chunks(chunk_size))
+            foreach (var chunk in qid_array.ChunkBy(chunk_size))
             {
                 var ext_attributes = API.FetchExtAttributes(chunk, false, is_latest);
                 client.CurrentStep += step_update_value;

@@ -1,3 +1,4 @@
+using Directory = System.IO.Directory;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -14,10 +15,10 @@ using Ccm2QFileStatus = Renrano.Soap.CCM.QFileStatus;
 using ISearchItem = Renrano.Data.Interface.ISearchItem;
 using Library = Renrano.Data.Web.Library;
 using LogicGate = Renrano.Data.LogicGate;
-using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.Data.IO
 {
+    using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
     public partial class PartsCcm2IO : PartsBaseUcrIO
     {
         #region 検索

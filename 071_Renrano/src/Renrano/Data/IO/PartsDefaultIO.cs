@@ -1,3 +1,5 @@
+using Path = System.IO.Path;
+using Directory = System.IO.Directory;
 using System;
 using System.Collections.Generic;
 using System.IO;

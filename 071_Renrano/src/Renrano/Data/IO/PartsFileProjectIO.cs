@@ -1,3 +1,4 @@
+using Path = System.IO.Path;
 using System;
 using System.Collections.Generic;
 

@@ -17,6 +17,7 @@ using Renrano.Utility;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Interface;
+using Renrano.Type;
 
 
 namespace Renrano.Data.IO

@@ -1,3 +1,4 @@
+using Debug = Renrano.Utility.Debug;
 using Ionic.Zip;
 using System;
 using System.Collections.Generic;

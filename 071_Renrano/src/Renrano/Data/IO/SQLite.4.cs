@@ -373,7 +373,7 @@ namespace Renrano.Data.IO
 				var logicalCount = ioheaders.Count();
 				// First pass: checks permission for every item before anything moves. One item
 				// lacking bit 2 of auth stops the whole move.
-				foreach (var headers in ioheaders.Chunks(512))
+				foreach (var headers in ioheaders.ChunkBy(512))
 				{
 					using (var command = this.Connection.CreateCommand())
 					{
@@ -394,7 +394,7 @@ namespace Renrano.Data.IO
 				}
 				// Second pass: the updates, run only after every chunk has passed its permission
 				// check.
-				foreach (var headers in ioheaders.Chunks(512))
+				foreach (var headers in ioheaders.ChunkBy(512))
 				{
 					using (var command = this.Connection.CreateCommand())
 					{

@@ -80,7 +80,7 @@ namespace Renrano.Data.IO
 						ExecuteNonQuery(String_.F("create temporary table import_{2} as select {1} from {0}.{2} limit 0", src.signature, COLUMNS_SYMBOL_ALTERNATES, "symbol_alternates"));
 						ExecuteNonQuery(String_.F("create temporary table import_{2} as select {1} from {0}.{2} limit 0", src.signature, COLUMNS_LIBRARY_LINKED_OBJECTS, "library_linked_objects"));
 						ExecuteNonQuery(String_.F("create temporary table import_{2} as select {1} from {0}.{2} limit 0", src.signature, COLUMNS_PROJECT_NODES, "project_nodes"));
-						foreach (ObjectKey[] chunk in IEnumerable_.Chunks<ObjectKey>(args.TargetObjectIDs, 512))
+						foreach (ObjectKey[] chunk in IEnumerable_.ChunkBy<ObjectKey>(args.TargetObjectIDs, 512))
 						{
 							List<SQLiteParameter> parameterList = new List<SQLiteParameter>();
 							foreach (ObjectKey key in chunk)

@@ -40,9 +40,9 @@ namespace Renrano.Data.IO
           // Short-time mode only checks that nobody holds the QDB lock, and throws if someone
           // does. It does not wait.
           if (shorttime_locking)
-            ApplicationLock.IsLock_throwApplicationLockException(ApplicationLock.LockTypes.QDB, path);
+            ApplicationLock.IsLock_throwApplicationLockException(ApplicationLock.LockTypes.access_qdb, path);
           else
-            _qdb_lock = ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.QDB, path);
+            _qdb_lock = ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.access_qdb, path);
 
           // Work happens on a cached copy of the db. The origin file is written only by Commit.
           _sqlite = at(path).reading().writing();
@@ -73,7 +73,7 @@ namespace Renrano.Data.IO
       public override void Commit()
       {
         // Reuses the held lock, or takes one just for the commit.
-        using (_qdb_lock ?? ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.QDB, _sqlite.OriginPath))
+        using (_qdb_lock ?? ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.access_qdb, _sqlite.OriginPath))
         {
           //開いていたら書き込めないので、失敗にする
           lock (_this_lock)

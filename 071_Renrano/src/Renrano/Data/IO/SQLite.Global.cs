@@ -526,7 +526,7 @@ namespace Renrano.Data.IO
         /// 最後の編集日時を記録する．
         /// </summary>
         /// <param name="table_name"></param>
-        public void Touch(string table_name, bool initialize)
+        public void Touch(string table_name, bool initialize = false)
         {
             var param = new System.Data.SQLite.SQLiteParameter()
             {

@@ -474,7 +474,7 @@ namespace Renrano.Data.IO
         {
             var list = new List<SearchResult>();
             // idで検索、sqlite制限を超える可能性あり
-            foreach (var segment in keys.Chunks(100))
+            foreach (var segment in keys.ChunkBy(100))
             {
                 var ids = segment.ToArray();
                 // Each ? placeholder lines up with one key of the batch.

@@ -353,7 +353,7 @@ namespace Renrano.Data.IO
             // Names are queried in chunks of 500 to keep each query bounded. For example, 1200
             // names give three queries of 500, 500 and 200, and their results are concatenated in
             // chunk order.
-            var arraies = names.Chunks(500);
+            var arraies = names.ChunkBy(500);
             Renrano.Data.Interface.IPartsIO_SearchResult merged = null;
             foreach (var i in arraies)
             {

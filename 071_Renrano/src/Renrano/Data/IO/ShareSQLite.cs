@@ -15,7 +15,6 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Extension.SQLite;
 using ObjectKey = Renrano.Data.IO.SQLite.ObjectKey;
-using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 using MatchOperatorType = Renrano.Type.MatchOperatorType;
 
 
@@ -23,6 +22,7 @@ using MatchOperatorType = Renrano.Type.MatchOperatorType;
 
 namespace Renrano.Data.IO
 {
+    using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
     public class ShareSQLite : SQLiteBase
     {
         private const string COLUMNS_OBJECTS = "id, model, null as directory, type, name, breath, null as tag, null as conflict_id, " +
@@ -663,7 +663,7 @@ namespace Renrano.Data.IO
 
                         // Keys go in chunks of 512, so each statement stays below SQLite's default
                         // limit on bound parameters.
-                        foreach (var ek in get_ids.Chunks(512))
+                        foreach (var ek in get_ids.ChunkBy(512))
                         {
                             // Every exported object is placed in the temporary import directory,
                             // with tag, conflict and signature fields left null.
@@ -1017,7 +1017,7 @@ namespace Renrano.Data.IO
             using (var cs = CurrentState.CreateSection_AttachedOtherDb(_sqlite_objects_path, "oo"))
             {
 
-                foreach (var ek in keys.Chunks(512))
+                foreach (var ek in keys.ChunkBy(512))
                 {
                     var ek_in_array = ek.ToArray();
 
@@ -1147,7 +1147,7 @@ namespace Renrano.Data.IO
             {
                 if (cs.is_attached)
                 {
-                    foreach (var ek in ids.Chunks(512))
+                    foreach (var ek in ids.ChunkBy(512))
                     {
                         {
                             var ccc = string.Join(",", ek.Formats<ObjectKey>("?").ToArray());

@@ -1,3 +1,4 @@
+using Path = System.IO.Path;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -1154,7 +1155,7 @@ namespace Renrano.Data.IO
 					// "directory" column.
 					dst.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
 					// Chunks of 512 keep each IN list under SQLite's limit on bound parameters.
-					foreach (var ticket_id in ids_set.Chunks(512))
+					foreach (var ticket_id in ids_set.ChunkBy(512))
 					{
 						{
 							// Fills the destination columns that the shared index does not have
@@ -1235,7 +1236,7 @@ namespace Renrano.Data.IO
 		{
 			using (var conn = this.SQLite_objects.CreateAndOpenSQLiteConnection(false))
 			{
-				foreach (var ids__700 in ids.Chunks(512))
+				foreach (var ids__700 in ids.ChunkBy(512))
 				{
 					string ids__700_s = string.Join(",", ids__700.Formats("?").ToArray());
 					foreach (var reader in conn.ExecuteReaderHatena(String_.F("select object from library_linked_objects where parent in ({0})", ids__700_s), ids__700))
@@ -1977,7 +1978,7 @@ namespace Renrano.Data.IO
 			static internal List<Object> Create(SQLiteConnection conn, IEnumerable<string> ids)
 			{
 				var dst = new Dictionary<string, Object>();
-				foreach (var items in ids.Chunks(512))
+				foreach (var items in ids.ChunkBy(512))
 				{
 					string s = string.Join(",", items.Formats("?").ToArray());
 					foreach (var reader in conn.ExecuteReaderHatena(String_.F("select id, model, type, name, modified_at from objects where id in ({0})", s), items.ToArray()))
@@ -2044,7 +2045,7 @@ namespace Renrano.Data.IO
 
 				if (need_metas == null)
 				{
-					foreach (var items in dst.Keys.Chunks(512))
+					foreach (var items in dst.Keys.ChunkBy(512))
 					{
 						string s = string.Join(",", items.Formats("?").ToArray());
 						foreach (var reader in conn.ExecuteReaderHatena(String_.F("select parent, name, value from metas where parent in ({0}) ", s), items.ToArray()))
@@ -2070,7 +2071,7 @@ namespace Renrano.Data.IO
 				}
 				else if(need_metas.Any())
 				{
-					foreach (var items in dst.Keys.Chunks(512))
+					foreach (var items in dst.Keys.ChunkBy(512))
 					{
 						string s = string.Join(",", items.Formats("?").ToArray());
 						string s2 =
@@ -2158,7 +2159,7 @@ namespace Renrano.Data.IO
 					dst[obj.ID] = obj;
 				}
 
-				foreach (var items in dst.Keys.Chunks(512))
+				foreach (var items in dst.Keys.ChunkBy(512))
 				{
 					string s = string.Join(",", items.Formats("?").ToArray());
 					foreach (var reader in conn.ExecuteReaderHatena(String_.F("select parent, parttype, mounttype, c1s_id, digikey_id, rs_id, mouser_id, corestaff_id from additions where parent in ({0})", s), items.ToArray()))

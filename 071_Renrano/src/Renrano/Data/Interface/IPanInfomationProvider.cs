@@ -13,7 +13,7 @@ namespace Renrano.Data.Interface
         /// </summary>
         int[] TargetIDs { get; }
         PanInfomationProvider.PanLocation TargetLocation { get; }
-        (string Row, string Colum) PanFrameRowColumnPair { get; }
+        (string row, string column) PanFrameRowColumnPair { get; }
         bool IsVisibleMark { get; }
         /// <summary>
         /// The kind of object the pan targets.

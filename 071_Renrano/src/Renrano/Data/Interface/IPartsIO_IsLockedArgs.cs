@@ -1,3 +1,4 @@
+using System;
 using static Renrano.Data.IO.SQLite;
 
 namespace Renrano.Data.Interface; 

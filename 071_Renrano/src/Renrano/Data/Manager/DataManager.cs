@@ -293,8 +293,8 @@ namespace Renrano.Data.Manager
                     // have no parent. All other objects count only when visible.
                     if ((state & GetMaximalAreaState.Default) != 0)
                     {
-                        BigInteger framer = ItemType.FrameItem.ToBit();
-                        BigInteger visibler = ItemType.AttributeItem.ToBit();
+                        System.Numerics.BigInteger framer = ItemType.FrameItem.ToBit();
+                        System.Numerics.BigInteger visibler = ItemType.AttributeItem.ToBit();
                         foreach (var key in this.Objects.Keys)
                         {
                             AbstractData data = this.Objects[key];
@@ -319,8 +319,8 @@ namespace Renrano.Data.Manager
                     }
                     else
                     {
-                        BigInteger framers = ItemType.FrameItem.ToBit();
-                        BigInteger visiblers = ItemType.AttributeItem.ToBit();
+                        System.Numerics.BigInteger framers = ItemType.FrameItem.ToBit();
+                        System.Numerics.BigInteger visiblers = ItemType.AttributeItem.ToBit();
 
                         #region shapeの他にidの追加
                         foreach (var key in this.Objects.Keys)

@@ -13,6 +13,12 @@ namespace Renrano.Data.PCB {
             Coordinate = 1 << 17,
             ExcludePin = 1 << 0,
             ExcludeAttribute = 1 << 1,
+            ShapeExcludePin = Shape | ExcludePin,
+            ShapeExcludeAttribute = Shape | ExcludeAttribute,
+            ShapeExcludePinAndAttribute = Shape | ExcludePin | ExcludeAttribute,
+            CoordinateExcludePin = Coordinate | ExcludePin,
+            CoordinateExcludeAttribute = Coordinate | ExcludeAttribute,
+            CoordinateExcludePinAndAttribute = Coordinate | ExcludePin | ExcludeAttribute,
         }
 
         public IEnumerable<AbstractData> Parents() {

@@ -77,7 +77,7 @@ namespace Renrano.Data.PCB
 		/// steps the matching angles by the same amount. Only the fields named in editTargets
 		/// change, so a subclass must list every coordinate and angle it owns.
 		/// </summary>
-		protected static void RotateObject(AbstractData rotateObj, PointL origin, EditTargets[] editTargets)
+		protected static void RotateObject(AbstractData rotateObj, PointL origin, params EditTargets[] editTargets)
 		{
 			foreach (EditTargets item in editTargets)
 			{

@@ -11,6 +11,7 @@ using Math = Renrano.Utility.Math;
 
 namespace Renrano.Data.PCB
 {
+    using Extension = Renrano.Utility.Extension;
     /// <summary>
     /// 寸法のBase
     /// </summary> 
@@ -440,7 +441,7 @@ namespace Renrano.Data.PCB
                     if (j_1 >= target_vertices.Count())
                         j_1 = 0;
 
-                    if (Calc.CrossTest.Instance.LineToLine(padstack_center.X, padstack_center.Y, temp_other_point.X, temp_other_point.Y, target_vertices[j].X, target_vertices[j].Y, target_vertices[j_1].X, target_vertices[j_1].Y, ref output_x, ref output_y))
+                    if (Calc.CrossTest.Instance.LineToLine(padstack_center.X, padstack_center.Y, temp_other_point.X, temp_other_point.Y, target_vertices[j].X, target_vertices[j].Y, target_vertices[j_1].X, target_vertices[j_1].Y, out output_x, out output_y))
                     {
                         // The crossing is appended to the vertices, so the nearest-point search
                         // can pick either a corner or the exact crossing.
@@ -534,7 +535,7 @@ namespace Renrano.Data.PCB
                     if (i_1 >= target_vertices.Count())
                         i_1 = 0;
 
-                    if (Calc.CrossTest.Instance.LineToLine(rotated_other_point, rotated_other_point_y, temp_other_point.X, temp_other_point.Y, target_vertices[i].X, target_vertices[i].Y, target_vertices[i_1].X, target_vertices[i_1].Y, ref output_x, ref output_y))
+                    if (Calc.CrossTest.Instance.LineToLine(rotated_other_point, rotated_other_point_y, temp_other_point.X, temp_other_point.Y, target_vertices[i].X, target_vertices[i].Y, target_vertices[i_1].X, target_vertices[i_1].Y, out output_x, out output_y))
                     {
                         var rotated_cross_point = new PointL(output_x, output_y);
                         process_padstacks.Add(rotated_cross_point);

@@ -1,6 +1,7 @@
 using Renrano.Data.Interface.RuleCheck;
 using System;
 using System.Xml.Serialization;
+using static Renrano.Utility.Const.Resources;
 using System.Runtime.Serialization;
 using ProtoBuf;
 using Renrano.Type;

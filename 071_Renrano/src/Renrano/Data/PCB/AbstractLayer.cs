@@ -433,11 +433,11 @@ namespace Renrano.Data.PCB
         {
             switch (type?.ToBitType())
             {
-                case PCBItemType.BitType.RouteRestrictionArea:
+                case PCBItemType.BitType.RouteRestrictedArea:
                     return LT_ROUTE_KEEPOUT;
-                case PCBItemType.BitType.DrillRestrictionArea:
+                case PCBItemType.BitType.DrillRestrictedArea:
                     return LT_DRILL_KEEPOUT;
-                case PCBItemType.BitType.ComponentRestrictionArea:
+                case PCBItemType.BitType.ComponentRestrictedArea:
                     return LT_COMPONENT_KEEPOUT;
                 case PCBItemType.BitType.HeightLimitArea:
                     return LT_HEIGHTLIMIT;

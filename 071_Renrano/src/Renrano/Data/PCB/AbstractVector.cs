@@ -237,7 +237,7 @@ namespace Renrano.Data.PCB
 
                     // The crossing of the two construction lines becomes the corner that the arc
                     // rounds off.
-                    if (Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(origin_point, d30047_intersection45, after_point, d30049_intersection45, ref d30050_point45))
+                    if (Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(origin_point, d30047_intersection45, after_point, d30049_intersection45, out d30050_point45))
                     {
                         var d30051_arc45 = ArcRoute.CreateCornerArc(string.Empty, origin_point, d30050_point45, after_point, 1, 1);
                         // A null from the corner-arc builder means no arc fits these three points;
@@ -307,7 +307,7 @@ namespace Renrano.Data.PCB
                 PointL normal_135_intersection = Math.Instance.GetPointOfRightAngledTriangle(after_point, 1_000000000L, line135_bisect_angle);
                 PointL base_point_135 = default;
 
-                if (Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(origin_point, sub_normal, after_point, normal_135_intersection, ref base_point_135))
+                if (Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(origin_point, sub_normal, after_point, normal_135_intersection, out base_point_135))
                 {
                     // The bend point sits as far from base_point_135 as the origin does, so both
                     // legs of the arc are equal in length.
@@ -357,7 +357,7 @@ namespace Renrano.Data.PCB
             PointL corner_point = default;
             // The first construction line runs through the origin along the previous direction, so
             // the arc begins tangent to the incoming track.
-            if (Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(origin_point, sub_normal, after_point, cornerIntersection, ref corner_point))
+            if (Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(origin_point, sub_normal, after_point, cornerIntersection, out corner_point))
             {
                 var arc = ArcRoute.CreateCornerArc(string.Empty, origin_point, corner_point, after_point, 1, 1);
 

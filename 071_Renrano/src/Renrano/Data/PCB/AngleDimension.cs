@@ -363,7 +363,7 @@ namespace Renrano.Data.PCB
                 if (10000 < length && length < UnitConverterD.Degree2Du(180) - 10000)
                 {
                     PointL cp = new PointL();
-                    CrossTest.Instance.BisectLineToLineAtRightAngles(aPoint, aPoint2, bPoint, bPoint2, ref cp);
+                    CrossTest.Instance.BisectLineToLineAtRightAngles(aPoint, aPoint2, bPoint, bPoint2, out cp);
 
                     // 2つの垂線の交点から見て、直径の長いほうの線を矢印付き直線の起点に決定
                     long sp = Math.Instance.DiagonalEx(cp.X, cp.Y, aPoint.X, aPoint.Y);
@@ -457,10 +457,11 @@ namespace Renrano.Data.PCB
                     var lengthA = targetA.GetLayerLength();
                     var lengthB = targetB.GetLayerLength();
 
+                    long x1 = 0, y1 = 0, x2 = 0, y2 = 0;
                     _get_distance_dimension_point(SharedLengthDimensionType, SharedTargetPointType, targetA,
-                        new PointL(px, py), lengthA.Type1, targetA.SharedLayerType, out long x1, out long y1);
+                        new PointL(px, py), lengthA.Type1, targetA.SharedLayerType, ref x1, ref y1);
                     _get_distance_dimension_point(SharedLengthDimensionType, SharedTargetPointType2, targetB,
-                        new PointL(px, py), lengthB.Type1, targetB.SharedLayerType, out long x2, out long y2);
+                        new PointL(px, py), lengthB.Type1, targetB.SharedLayerType, ref x2, ref y2);
 
                     long angle = Math.Instance.GetAngleOfRightAngledTriangle(x1, y1, pointA.Value.X, pointA.Value.Y);
                     if (angle == 0)
@@ -531,7 +532,7 @@ namespace Renrano.Data.PCB
             if (10000 < length && length < UnitConverterD.Degree2Du(180) - 10000)
             {
                 PointL cp = new PointL();
-                CrossTest.Instance.BisectLineToLineAtRightAngles(aPoint, aPoint2, bPoint, bPoint2, ref cp);
+                CrossTest.Instance.BisectLineToLineAtRightAngles(aPoint, aPoint2, bPoint, bPoint2, out cp);
 
                 // 2つの垂線の交点から見て、直径の長いほうの線を矢印付き直線の起点に決定
 
@@ -602,10 +603,11 @@ namespace Renrano.Data.PCB
                 var lengthA = targetA.GetLayerLength();
                 var lengthB = targetB.GetLayerLength();
 
+                long x1 = 0, y1 = 0, x2 = 0, y2 = 0;
                 _get_distance_dimension_point(SharedLengthDimensionType, SharedTargetPointType, targetA,
-                    new PointL(px, py), lengthA.Type1, targetA.SharedLayerType, out long x1, out long y1);
+                    new PointL(px, py), lengthA.Type1, targetA.SharedLayerType, ref x1, ref y1);
                 _get_distance_dimension_point(SharedLengthDimensionType, SharedTargetPointType2, targetB,
-                    new PointL(px, py), lengthB.Type1, targetB.SharedLayerType, out long x2, out long y2);
+                    new PointL(px, py), lengthB.Type1, targetB.SharedLayerType, ref x2, ref y2);
 
                 long angle = Math.Instance.GetAngleOfRightAngledTriangle(x1, y1, pointA.Value.X, pointA.Value.Y);
                 if (angle == 0)
@@ -805,7 +807,7 @@ namespace Renrano.Data.PCB
             if (10000 < length && length < UnitConverterD.Degree2Du(180) - 10000)
             {
                 PointL cp = new PointL();
-                CrossTest.Instance.BisectLineToLineAtRightAngles(aPoint, aPoint2, bPoint, bPoint2, ref cp);
+                CrossTest.Instance.BisectLineToLineAtRightAngles(aPoint, aPoint2, bPoint, bPoint2, out cp);
 
                 // ディメンション情報
                 long x = SharedPointX;

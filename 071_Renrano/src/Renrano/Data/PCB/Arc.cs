@@ -162,7 +162,7 @@ namespace Renrano.Data.PCB
         [System.Xml.Serialization.XmlIgnore()]
         [ProtoBuf.ProtoIgnore()]
         [System.Runtime.Serialization.IgnoreDataMember()]
-        public override Renrano.Type.PCBItemType.BitType ItemTypeBit => Renrano.Type.PCBItemType.BitType.PCBObject;
+        public override Renrano.Type.PCBItemType.BitType ItemTypeBit => Renrano.Type.PCBItemType.BitType.Arc;
 
         [System.Xml.Serialization.XmlIgnore()]
         [ProtoBuf.ProtoIgnore()]

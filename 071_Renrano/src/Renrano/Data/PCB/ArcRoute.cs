@@ -202,7 +202,7 @@ namespace Renrano.Data.PCB
         public override PCBItemType.BitType ItemTypeBit
 
         {
-            get { return PCBItemType.BitType.BIT_ARCROUTE; }
+            get { return PCBItemType.BitType.ArcRoute; }
         }
 
 

@@ -123,7 +123,7 @@ namespace Renrano.Data.PCB
         [ProtoIgnore]
         [XmlIgnore]
         [IgnoreDataMember]
-        public override Type.PCBItemType.BitType ItemTypeBit { get => Type.PCBItemType.BitType.Attribute; }
+        public override Type.PCBItemType.BitType ItemTypeBit { get => Type.PCBItemType.BitType.AttributeText; }
 
         [ProtoIgnore]
         [XmlIgnore]

@@ -7,6 +7,7 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using Math = System.Math;
 namespace Renrano.Data.PCB;
 public class Chart : List<Dictionary<string, string>>
 {

@@ -285,7 +285,7 @@ namespace Renrano.Data.PCB {
         [ProtoBuf.ProtoIgnore()]
         public override PCBItemType.BitType ItemTypeBit {
             get {
-                return PCBItemType.BitType.circle;
+                return PCBItemType.BitType.Circle;
             }
         }
         

@@ -10,6 +10,7 @@ using Renrano.Type;
 
 namespace Renrano.Data.PCB
 {
+    using LayerType = Renrano.Data.PCB.PCBLayerType;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -126,7 +126,7 @@ namespace Renrano.Data.PCB
             foreach (var id in _electricTree.GetHitObjectIdsTrimmed(area))
             {
                 var dat = _parent.DataManager.Objects[id];
-                if (dat != null && dat.ItemTypeBit == PCBItemType.BitType.Assembly && dat.GetLayerLength().In(obj.SharedLayer))
+                if (dat != null && dat.ItemTypeBit == PCBItemType.BitType.AssemblyArea && dat.GetLayerLength().In(obj.SharedLayer))
                 {
                     list.Add(dat);
                 }
@@ -145,7 +145,7 @@ namespace Renrano.Data.PCB
             {
                 var dat = _parent.DataManager.Objects[id];
                 if (dat == null) continue;
-                if (dat.ItemTypeBit == PCBItemType.BitType.ComponentPlacementKeepout || dat.ItemTypeBit == PCBItemType.BitType.HeightLimit)
+                if (dat.ItemTypeBit == PCBItemType.BitType.ComponentRestrictedArea || dat.ItemTypeBit == PCBItemType.BitType.HeightLimitArea)
                 {
                     if (dat.GetLayerLength().In(obj.SharedLayer))
                     {
@@ -245,9 +245,9 @@ namespace Renrano.Data.PCB
                             case PCBItemType.BitType.Taps:
                                 _taperTree.RemoveObject(obj);
                                 break;
-                            case PCBItemType.BitType.RouteKeepout:
-                            case PCBItemType.BitType.ComponentPlacementKeepout:
-                            case PCBItemType.BitType.HeightLimit:
+                            case PCBItemType.BitType.RouteRestrictedArea:
+                            case PCBItemType.BitType.ComponentRestrictedArea:
+                            case PCBItemType.BitType.HeightLimitArea:
                             case PCBItemType.BitType.RoomRectangle:
                                 _restrictedAreaTree.RemoveObject(obj);
                                 break;
@@ -282,9 +282,9 @@ namespace Renrano.Data.PCB
                             case PCBItemType.BitType.Taps:
                                 _taperTree.AddObject(obj);
                                 break;
-                            case PCBItemType.BitType.RouteKeepout:
-                            case PCBItemType.BitType.ComponentPlacementKeepout:
-                            case PCBItemType.BitType.HeightLimit:
+                            case PCBItemType.BitType.RouteRestrictedArea:
+                            case PCBItemType.BitType.ComponentRestrictedArea:
+                            case PCBItemType.BitType.HeightLimitArea:
                             case PCBItemType.BitType.RoomRectangle:
                                 _restrictedAreaTree.AddObject(obj);
                                 break;
@@ -327,11 +327,11 @@ namespace Renrano.Data.PCB
                 case PCBItemType.BitType.Taps:
                 case PCBItemType.BitType.BoardOutline:
                 case PCBItemType.BitType.ComponentOutline:
-                case PCBItemType.BitType.Assembly:
-                case PCBItemType.BitType.RouteKeepout:
+                case PCBItemType.BitType.AssemblyArea:
+                case PCBItemType.BitType.RouteRestrictedArea:
                 case PCBItemType.BitType.RoomRectangle:
-                case PCBItemType.BitType.ComponentPlacementKeepout:
-                case PCBItemType.BitType.HeightLimit:
+                case PCBItemType.BitType.ComponentRestrictedArea:
+                case PCBItemType.BitType.HeightLimitArea:
                 case PCBItemType.BitType.ConnectItemGroup:
                     return true;
                 case PCBItemType.BitType.Line:
@@ -377,7 +377,7 @@ namespace Renrano.Data.PCB
                 case PCBItemType.BitType.SMT:
                 case PCBItemType.BitType.BoardOutline:
                 case PCBItemType.BitType.ComponentOutline:
-                case PCBItemType.BitType.Assembly:
+                case PCBItemType.BitType.AssemblyArea:
                 case PCBItemType.BitType.ConnectItemGroup:
                     return true;
                 case PCBItemType.BitType.Line:
@@ -397,10 +397,10 @@ namespace Renrano.Data.PCB
                 case PCBItemType.BitType.LongMMPointer:
                 case PCBItemType.BitType.Node:
                     return false;
-                case PCBItemType.BitType.RouteKeepout:
+                case PCBItemType.BitType.RouteRestrictedArea:
                 case PCBItemType.BitType.RoomRectangle:
-                case PCBItemType.BitType.ComponentPlacementKeepout:
-                case PCBItemType.BitType.HeightLimit:
+                case PCBItemType.BitType.ComponentRestrictedArea:
+                case PCBItemType.BitType.HeightLimitArea:
                     return false;
                 default:
                     if (obj is AbstractPad) return false;
@@ -424,9 +424,9 @@ namespace Renrano.Data.PCB
         {
             switch (obj.ItemTypeBit)
             {
-                case PCBItemType.BitType.RouteKeepout:
-                case PCBItemType.BitType.ComponentPlacementKeepout:
-                case PCBItemType.BitType.HeightLimit:
+                case PCBItemType.BitType.RouteRestrictedArea:
+                case PCBItemType.BitType.ComponentRestrictedArea:
+                case PCBItemType.BitType.HeightLimitArea:
                 case PCBItemType.BitType.RoomRectangle:
                     return true;
                 default:
@@ -514,7 +514,7 @@ namespace Renrano.Data.PCB
                         if (!includeFootPrint) continue;
                         if (!dat.GetLayerLength().Hit(layerLen)) continue;
                         break;
-                    case PCBItemType.BitType.Assembly:
+                    case PCBItemType.BitType.AssemblyArea:
                         continue;
                     default:
                         if (!dat.GetLayerLength().Hit(layerLen) && dat.SharedLayerType != "Board") continue;
@@ -635,9 +635,9 @@ namespace Renrano.Data.PCB
                             case PCBItemType.BitType.Taps:
                                 GetTaperChanges().MarkAdded(dat);
                                 break;
-                            case PCBItemType.BitType.RouteKeepout:
-                            case PCBItemType.BitType.ComponentPlacementKeepout:
-                            case PCBItemType.BitType.HeightLimit:
+                            case PCBItemType.BitType.RouteRestrictedArea:
+                            case PCBItemType.BitType.ComponentRestrictedArea:
+                            case PCBItemType.BitType.HeightLimitArea:
                             case PCBItemType.BitType.RoomRectangle:
                                 GetRestrictedChanges().MarkAdded(dat);
                                 break;
@@ -663,9 +663,9 @@ namespace Renrano.Data.PCB
                                 var taper = objects.TaperObjects.GetObejct(dat.ID);
                                 if (taper != null) GetTaperChanges().MarkAdded(taper);
                                 break;
-                            case PCBItemType.BitType.RouteKeepout:
-                            case PCBItemType.BitType.ComponentPlacementKeepout:
-                            case PCBItemType.BitType.HeightLimit:
+                            case PCBItemType.BitType.RouteRestrictedArea:
+                            case PCBItemType.BitType.ComponentRestrictedArea:
+                            case PCBItemType.BitType.HeightLimitArea:
                             case PCBItemType.BitType.RoomRectangle:
                                 GetRestrictedChanges().MarkRemoved(dat);
                                 if (objects.Objects.AllObjectsContainsKey(dat.ID))

@@ -95,7 +95,7 @@ namespace Renrano.Data.PCB
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public override PCBItemType.BitType ItemTypeBit
         {
-            get { return PCBItemType.BitType.Area | PCBItemType.BitType.DrillKeepout; }
+            get { return PCBItemType.BitType.DrillRestrictedArea; }
         }
 
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]

@@ -152,7 +152,7 @@ namespace Renrano.Data.PCB
         [ProtoIgnore]
         [XmlIgnore]
         [IgnoreDataMember]
-        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.DynamicCooper;
+        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.DynamicCopper;
 
         [ProtoIgnore]
         [XmlIgnore]

@@ -698,7 +698,7 @@ namespace Renrano.Data.PCB
                     return true;
                 if (CrossTest.Instance.CheckOnLine(xs[i], ys[i], xs[i + 1], ys[i + 1], ex, ey))
                     return true;
-                if (CrossTest.Instance.LineToLine(xs[i], ys[i], xs[i + 1], ys[i + 1], sx, sy, ex, ey, ref dx, ref dy))
+                if (CrossTest.Instance.LineToLine(xs[i], ys[i], xs[i + 1], ys[i + 1], sx, sy, ex, ey, out dx, out dy))
                     return true;
             }
             return false;
@@ -1247,8 +1247,8 @@ namespace Renrano.Data.PCB
                                 continue;
                             }
                             if (!CrossTest.Instance.LineToLine((long)poly_0.X, (long)poly_0.Y, (long)poly_1.X,
-                                (long)poly_1.Y, -_bigSize, fillerList[i], _bigSize, fillerList[i], ref x_1,
-                                ref y_1))
+                                (long)poly_1.Y, -_bigSize, fillerList[i], _bigSize, fillerList[i], out x_1,
+                                out y_1))
                             {
                                 poly_0 = poly_1;
                                 continue;
@@ -1401,8 +1401,8 @@ namespace Renrano.Data.PCB
                                 continue;
                             }
                             if (!CrossTest.Instance.LineToLine((long)poly_0.X, (long)poly_0.Y, (long)poly_1.X,
-                                (long)poly_1.Y, b, -_bigSize, b, _bigSize, ref x_temp,
-                                ref y_temp))
+                                (long)poly_1.Y, b, -_bigSize, b, _bigSize, out x_temp,
+                                out y_temp))
                             {
                                 poly_0 = poly_1;
                                 continue;
@@ -1507,8 +1507,8 @@ namespace Renrano.Data.PCB
                     {
                         var poly_1 = ring.Coordinates[j];
                         if (!CrossTest.Instance.LineToLine((long)poly_0.X, (long)poly_0.Y, (long)poly_1.X,
-                            (long)poly_1.Y, endX, y, endX + endX_ADD, y + endY_ADD, ref x_temp,
-                            ref y_temp))
+                            (long)poly_1.Y, endX, y, endX + endX_ADD, y + endY_ADD, out x_temp,
+                            out y_temp))
                         {
                             poly_0 = poly_1;
                             continue;

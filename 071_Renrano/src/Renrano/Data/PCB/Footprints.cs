@@ -12,6 +12,7 @@ namespace Renrano.Data.PCB {
     using Path = Renrano.Data.QID.Path;
     using static Renrano.Data.IO.Parts;
     using EntityBase = Entity;
+    using Header = Renrano.Data.IO.Parts.Header;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
     [System.SerializableAttribute()]

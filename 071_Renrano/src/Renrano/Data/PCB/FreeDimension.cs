@@ -208,7 +208,7 @@ namespace Renrano.Data.PCB
         [System.Xml.Serialization.XmlIgnore]
         [System.Runtime.Serialization.IgnoreDataMember]
         [ProtoBuf.ProtoIgnore]
-        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.MultiSelect | PCBItemType.BitType.FreeDimension;
+        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.FreeDimension;
 
         [System.Xml.Serialization.XmlIgnore]
         [System.Runtime.Serialization.IgnoreDataMember]

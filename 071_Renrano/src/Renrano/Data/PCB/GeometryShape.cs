@@ -14,6 +14,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using Math = Renrano.Utility.Math;
 
 namespace Renrano.Data.PCB
 {
@@ -703,7 +704,7 @@ namespace Renrano.Data.PCB
                     if (CrossTest.Instance.LineToLine(
                         beforeX, beforeY, nowX, nowY,
                         temp.X, temp.Y, x, temp.Y,
-                        ref crossPointX, ref crossPointY)
+                        out crossPointX, out crossPointY)
                     )
                     {
                         if (startIndex == -1 || edgePointX < crossPointX)

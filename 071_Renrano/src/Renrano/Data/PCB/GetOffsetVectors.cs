@@ -5,6 +5,7 @@ using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using Math = Renrano.Utility.Math;
 
 namespace Renrano.Data.PCB
 {
@@ -436,7 +437,7 @@ namespace Renrano.Data.PCB
                                 // For parallel offset lines that never cross, the right-angle
                                 // bisector point is tried. If that fails, the corner is rounded
                                 // with an arc of radius |offset| centred on the source vertex.
-                                if (CrossTest.Instance.BisectLineToLineAtRightAngles(previous.StartPoint(), previous.EndPoint(), current.StartPoint(), current.EndPoint(), ref crossPoint))
+                                if (CrossTest.Instance.BisectLineToLineAtRightAngles(previous.StartPoint(), previous.EndPoint(), current.StartPoint(), current.EndPoint(), out crossPoint))
                                 {
                                     previous.SharedEndPointX = current.SharedStartPointX = crossPoint.X;
                                     previous.SharedEndPointY = current.SharedStartPointY = crossPoint.Y;

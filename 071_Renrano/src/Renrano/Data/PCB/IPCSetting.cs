@@ -12,6 +12,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 namespace Renrano.Data.PCB
 {
+    using LayerType = Renrano.Data.PCB.PCBLayerType;
     [GeneratedCode("xsd2code.run", "1.0.0.0")]
     [Serializable]
     [DesignerCategory("code")]

@@ -20,9 +20,9 @@ namespace Renrano.Data.PCB
                 // The getter creates a default instance on first read and raises only the
                 // after-change notice, using the field name rather than the property name.
                 // Handlers must therefore accept both names.
-                ApprovedMarkLayer field = this.approvedMarkLayerField;
+                ApprovedMarkLayer @field = this.approvedMarkLayerField;
 
-                if (field == null)
+                if (@field == null)
                 {
                     this.approvedMarkLayerField = new ApprovedMarkLayer();
                     OnAfterPropertyChanged("approvedMarkLayerField", this);
@@ -62,9 +62,9 @@ namespace Renrano.Data.PCB
             {
                 // This uses the same lazy default as the other component getters. The first read
                 // raises an after-change notice keyed by the field name.
-                ConnectionPointLayer field = this.connectionPointLayerField;
+                ConnectionPointLayer @field = this.connectionPointLayerField;
 
-                if (field == null)
+                if (@field == null)
                 {
                     this.connectionPointLayerField = new ConnectionPointLayer();
                     OnAfterPropertyChanged("connectionPointLayerField", this);
@@ -100,9 +100,9 @@ namespace Renrano.Data.PCB
             {
                 // This uses the same lazy default as the other component getters. The first read
                 // raises an after-change notice keyed by the field name.
-                MountPointLayer field = this.mountPointLayerField;
+                MountPointLayer @field = this.mountPointLayerField;
 
-                if (field == null)
+                if (@field == null)
                 {
                     this.mountPointLayerField = new MountPointLayer();
                     OnAfterPropertyChanged("mountPointLayerField", this);
@@ -190,9 +190,9 @@ namespace Renrano.Data.PCB
             {
                 // A new empty list is created on first read. Replacing the list through the setter
                 // notifies, but item changes inside the list do not pass through this setter.
-                RaiseEventList<ConductiveMaterial> field = this.conductiveMaterialsField;
+                RaiseEventList<ConductiveMaterial> @field = this.conductiveMaterialsField;
 
-                if (field == null)
+                if (@field == null)
                 {
                     this.conductiveMaterialsField = new RaiseEventList<ConductiveMaterial>();
                     OnAfterPropertyChanged("conductiveMaterialsField", this);
@@ -231,9 +231,9 @@ namespace Renrano.Data.PCB
             {
                 // A new empty list is created on first read, and the notice is keyed by the field
                 // name.
-                RaiseEventList<InsulatingMaterial> field = this.insulatingMaterialsField;
+                RaiseEventList<InsulatingMaterial> @field = this.insulatingMaterialsField;
 
-                if (field == null)
+                if (@field == null)
                 {
                     this.insulatingMaterialsField = new RaiseEventList<InsulatingMaterial>();
                     OnAfterPropertyChanged("insulatingMaterialsField", this);
@@ -329,9 +329,9 @@ namespace Renrano.Data.PCB
             {
                 // The top and bottom solder settings are created separately, so they never share a
                 // default instance.
-                SolderProperty field = this.topSolderPropertyField;
+                SolderProperty @field = this.topSolderPropertyField;
 
-                if (field == null)
+                if (@field == null)
                 {
                     this.topSolderPropertyField = new SolderProperty();
                     OnAfterPropertyChanged("topSolderPropertyField", this);
@@ -366,9 +366,9 @@ namespace Renrano.Data.PCB
             get
             {
                 // This default is created separately from the top side's default.
-                SolderProperty field = this.bottomSolderPropertyField;
+                SolderProperty @field = this.bottomSolderPropertyField;
 
-                if (field == null)
+                if (@field == null)
                 {
                     this.bottomSolderPropertyField = new SolderProperty();
                     OnAfterPropertyChanged("bottomSolderPropertyField", this);

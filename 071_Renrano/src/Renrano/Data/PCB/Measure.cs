@@ -56,7 +56,7 @@ namespace Renrano.Data.PCB {
         [XmlIgnore]
         [IgnoreDataMember]
         public override PCBItemType.BitType ItemTypeBit {
-            get { return PCBItemType.BitType.Measure_; }
+            get { return PCBItemType.BitType.Measure; }
         }
         
         [ProtoIgnore]

@@ -10,6 +10,7 @@ using ProtoBuf;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Type;
 using Renrano.Utility.Collection;
+using static Renrano.Utility.Const.Resources;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 

@@ -152,10 +152,10 @@ namespace Renrano.Data.PCB
                 switch (abstractData.ItemTypeBit)
                 {
                     case PCBItemType.BitType.PadStack:
-                    case PCBItemType.BitType.Via:
+                    case PCBItemType.BitType.ViaStack:
                         {
                             // When onlyBranch is set, vias are left out and only pad stacks count.
-                            if (onlyBranch && (abstractData.ItemTypeBit == PCBItemType.BitType.Via))
+                            if (onlyBranch && (abstractData.ItemTypeBit == PCBItemType.BitType.ViaStack))
                                 continue;
 
                             // Jumper pins are left out here because a jumper is handled separately
@@ -2733,10 +2733,10 @@ namespace Renrano.Data.PCB
                 switch (obj.ItemTypeBit)
                 {
                     case PCBItemType.BitType.PadStack:
-                    case PCBItemType.BitType.Via:
+                    case PCBItemType.BitType.ViaStack:
                         addObject(obj.SharedNetName, obj);
                         return;
-                    case PCBItemType.BitType.Wire:
+                    case PCBItemType.BitType.Route:
                     case PCBItemType.BitType.Line:
                         addSegment(obj.SharedNetName, obj.SharedLayer, obj.GetStartPoint(), obj.GetEndPoint());
                         addObject(obj.SharedNetName, obj);
@@ -2780,10 +2780,10 @@ namespace Renrano.Data.PCB
                 switch (obj.ItemTypeBit)
                 {
                     case PCBItemType.BitType.PadStack:
-                    case PCBItemType.BitType.Via:
+                    case PCBItemType.BitType.ViaStack:
                         addObject(obj.SharedNetName, obj);
                         return;
-                    case PCBItemType.BitType.Wire:
+                    case PCBItemType.BitType.Route:
                     case PCBItemType.BitType.Line:
                         removeSegment(obj.SharedNetName, obj.SharedLayer, obj.GetStartPoint(), obj.GetEndPoint());
                         addObject(obj.SharedNetName, obj);

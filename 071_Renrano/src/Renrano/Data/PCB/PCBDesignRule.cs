@@ -528,7 +528,7 @@ namespace Renrano.Data.PCB {
         }
             
         public long GetMaximumClearance(AbstractData obj){
-            if (obj.ItemTypeBit == Renrano.Type.PCBItemType.BitType.DrawRectangle || obj.ItemTypeBit == Renrano.Type.PCBItemType.BitType.DrawPolygon)
+            if (obj.ItemTypeBit == Renrano.Type.PCBItemType.BitType.Rectangle || obj.ItemTypeBit == Renrano.Type.PCBItemType.BitType.Polygon)
                 return new long[] {ElectricClearance.GetMaximumClearance(), SameNetClearance.GetMaximumClearance(), DifferentialPair.GetMaximumClearance(), LibraryClearance.GetMaximumClearance()}.Max();
             else
                 return new long[] {ElectricClearance.GetMaximumClearance(), SameNetClearance.GetMaximumClearance(), DifferentialPair.GetMaximumClearance()}.Max();

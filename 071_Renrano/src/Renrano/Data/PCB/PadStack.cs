@@ -773,7 +773,7 @@ namespace Renrano.Data.PCB
         [ProtoBuf.ProtoIgnore]
         [XmlIgnore]
         [IgnoreDataMember]
-        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.Padstack;
+        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.PadStack;
 
         [ProtoBuf.ProtoIgnore]
         [XmlIgnore]
@@ -1388,7 +1388,7 @@ namespace Renrano.Data.PCB
             {
                 switch (SharedDrill.ItemType.ToBitType())
                 {
-                    case PCBItemType.BitType.OblongDrill:
+                    case PCBItemType.BitType.SlotDrill:
                         {
                             var width = UnitConverterD.Du2Mm(SharedDrill.SharedWidth);
                             var height = UnitConverterD.Du2Mm(SharedDrill.SharedHeight);

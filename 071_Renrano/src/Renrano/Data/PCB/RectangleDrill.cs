@@ -79,7 +79,7 @@ namespace Renrano.Data.PCB
         [ProtoIgnore]
         [System.Xml.Serialization.XmlIgnore]
         [System.Runtime.Serialization.IgnoreDataMember]
-        public override Renrano.Type.PCBItemType.BitType ItemTypeBit => Renrano.Type.PCBItemType.BitType.Drill | Renrano.Type.PCBItemType.BitType.Rectangle;
+        public override Renrano.Type.PCBItemType.BitType ItemTypeBit => Renrano.Type.PCBItemType.BitType.RectangleDrill;
         
         [ProtoIgnore]
         [System.Xml.Serialization.XmlIgnore]

@@ -47,7 +47,7 @@ namespace Renrano.Data.PCB
         [System.Xml.Serialization.XmlIgnore]
         [System.Runtime.Serialization.IgnoreDataMember]
         [ProtoBuf.ProtoIgnore]
-        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.MultiSelect | PCBItemType.BitType.RestrictedArea;
+        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.RestrictedArea;
 
         [System.Xml.Serialization.XmlIgnore]
         [System.Runtime.Serialization.IgnoreDataMember]

@@ -96,7 +96,7 @@ namespace Renrano.Data.PCB
         [ProtoBuf.ProtoIgnore]
         [System.Xml.Serialization.XmlIgnore]
         [System.Runtime.Serialization.IgnoreDataMember]
-        public override Renrano.Type.PCBItemType.BitType ItemTypeBit => Renrano.Type.PCBItemType.BitType.Drill | Renrano.Type.PCBItemType.BitType.Round;
+        public override Renrano.Type.PCBItemType.BitType ItemTypeBit => Renrano.Type.PCBItemType.BitType.RoundDrill;
 
         [ProtoBuf.ProtoIgnore]
         [System.Xml.Serialization.XmlIgnore]

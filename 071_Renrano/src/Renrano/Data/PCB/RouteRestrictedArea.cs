@@ -164,7 +164,7 @@ namespace Renrano.Data.PCB {
                 return true;
             }
 
-            if (obj.ItemTypeBit == Renrano.Type.PCBItemType.BitType.Component) {
+            if (obj.ItemTypeBit == Renrano.Type.PCBItemType.BitType.FootPrint) {
                 return false;
             }
 

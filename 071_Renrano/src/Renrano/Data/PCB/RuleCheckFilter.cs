@@ -1,4 +1,5 @@
 using System;
+using System.Numerics;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
@@ -46,7 +47,7 @@ namespace Renrano.Data.PCB
             if (ActiveFilter.IsEmpty()) return new BigInteger(-1L);
             try
             {
-                return new BigInteger(ActiveFilter, 10);
+                return BigInteger.Parse(ActiveFilter);
             }
             catch
             {

@@ -804,8 +804,8 @@ namespace Renrano.Data.PCB {
                         if (IsThrough(current.X, current.Y, other1.X, other1.Y, other2.X, other2.Y)) continue;
                         if (IsThrough(other1.X, other1.Y, current.X, current.Y, previousBasePoint.X, previousBasePoint.Y)) continue;
 
-                        if (Renrano.Utility.Calc.CrossTest.Instance.LineToLine(current, previousBasePoint, other1, other2, ref crossX, ref crossY)) {     // 交点を求められたら、検査点を交点付近とする
-                            if (Renrano.Utility.Calc.CrossTest.Instance.LineToLine(other2, other1, previousBasePoint, current, ref crossX2, ref crossY2)) { // 交差するような座標だったら、対象の線分からさを２の座標を優先
+                        if (Renrano.Utility.Calc.CrossTest.Instance.LineToLine(current, previousBasePoint, other1, other2, out crossX, out crossY)) {     // 交点を求められたら、検査点を交点付近とする
+                            if (Renrano.Utility.Calc.CrossTest.Instance.LineToLine(other2, other1, previousBasePoint, current, out crossX2, out crossY2)) { // 交差するような座標だったら、対象の線分からさを２の座標を優先
                                 if (crossX != crossX2 || crossY != crossY2) {
                                     PointL pl = new PointL(crossX2, crossY2);
                                     foreach (var item in points.Keys) {

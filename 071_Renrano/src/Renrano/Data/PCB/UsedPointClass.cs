@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Media;
+using Math = System.Math;
 
 namespace Renrano.Data.PCB
 {

@@ -18,6 +18,7 @@ using Math = Renrano.Utility.Math;
 
 namespace Renrano.Data.PCB
 {
+    using Extension = Renrano.Utility.Extension;
     public class VectorArc : AbstractVector, IArc, IVectorData, IArctToPointParameter
     {
         public long StartPointX;
@@ -1229,8 +1230,8 @@ namespace Renrano.Data.PCB
             {
                 // Steps back one vertex, so the loop below adds the vertices from start up to, but
                 // not including, the end octant's last vertex.
-                end = Extension.IntExtensions.GetLoopDec(end, plist2.Count);
-                int prev = Extension.IntExtensions.GetLoopDec(start, plist2.Count);
+                end = Extension.Int_.GetLoopDec(end, plist2.Count);
+                int prev = Extension.Int_.GetLoopDec(start, plist2.Count);
 
                 long rad = Math.Instance.GetAngleOfRightAngledTriangle(plist2[prev], plist2[start]);
                 // Finds where a 45-degree ray from the start point meets the octagon edge before
@@ -1244,7 +1245,7 @@ namespace Renrano.Data.PCB
                 else
                     plist3.Add(plist2[prev]);
 
-                for (int i = start; i != end; i = Extension.IntExtensions.GetLoopInc(i, plist2.Count))
+                for (int i = start; i != end; i = Extension.Int_.GetLoopInc(i, plist2.Count))
                 {
                     plist3.Add(plist2[i]);
                 }
@@ -1254,9 +1255,9 @@ namespace Renrano.Data.PCB
                 // the edge is moved back one.
                 if (arcVector.SharedEndAngle / 45000000000 * 45000000000 == arcVector.SharedEndAngle)
                 {
-                    checkE = Extension.IntExtensions.GetLoopDec(checkE, plist2.Count);
+                    checkE = Extension.Int_.GetLoopDec(checkE, plist2.Count);
                 }
-                int checkS = Extension.IntExtensions.GetLoopDec(checkE, plist2.Count);
+                int checkS = Extension.Int_.GetLoopDec(checkE, plist2.Count);
 
                 long rad2 = Math.Instance.GetAngleOfRightAngledTriangle(plist2[checkS], plist2[checkE]);
                 var tmp2 = GetEdgeHit(plist2[checkS], plist2[checkE], arcVector.EndPoint(), Math.Instance.NormalizeAngle(rad2 + 45000000000), false);

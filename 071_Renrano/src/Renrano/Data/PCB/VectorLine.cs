@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Drawing;
 using System.Linq;
+using Math = System.Math;
 
 namespace Renrano.Data.PCB
 {

@@ -1,3 +1,4 @@
+using System;
 using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.PCB;
 using Renrano.Data.QID;

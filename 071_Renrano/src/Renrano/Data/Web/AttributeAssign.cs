@@ -180,7 +180,7 @@ namespace Renrano.Data.Web {
             }
         }
 
-        public AttributeAssign(Type.Attribute attr) {
+        public AttributeAssign(Attribute attr) {
             AttributeName = attr.Name;
             Value = attr.Value;
         }

@@ -17,7 +17,7 @@ namespace Renrano.Data.PCB
     /// </summary>
     [Serializable]
     [DataContract(Name = "AbstractDataDictionary", Namespace = "http://schemas.zaldarel.com/2011/pcb"), ProtoContract]
-    public class AbstractDataDictionary : SerializableObject
+    public partial class AbstractDataDictionary : SerializableObject
     {
         public delegate void DataDictionaryEventDelegate(AbstractData value);
 

@@ -39,7 +39,7 @@ namespace Renrano.Data.PCB
         }
 
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
-        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.Area | PCBItemType.BitType.ComponentRestrictedArea;
+        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.ComponentRestrictedArea;
 
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public override PCBItemType ItemType => PCBItemType.ComponentRestrictedArea;

@@ -59,7 +59,7 @@ namespace Renrano.Data.PCB
         }
 
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
-        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.Area | PCBItemType.BitType.HeightLimitArea;
+        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.HeightLimitArea;
 
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public override PCBItemType ItemType => PCBItemType.HeightLimitArea;

@@ -1,5 +1,6 @@
-// The backing fields of the generated LayerStack schema properties (LayerStack.5.cs, LayerStack.6.cs), which the
-// first commit reads and writes but does not declare.
+// The backing fields of the generated LayerStack schema properties (LayerStack.5.cs, LayerStack.6.cs) and the lookup
+// caches that LayerStack.CacheSection fills (LayerStack.7.cs), which the first commit reads and writes but does not declare.
+using System.Collections.Generic;
 using Renrano.Utility.Collection;
 
 namespace Renrano.Data.PCB
@@ -57,5 +58,11 @@ namespace Renrano.Data.PCB
         private string frontLayerTypeField;
 
         private bool isVisibleCurrentLayerField;
+
+        /// <summary>Visible layer sets while a CacheSection is open; null otherwise.</summary>
+        private List<LayerSet> _cachedVisibleLayers;
+
+        /// <summary>Layer by number and type name while a CacheSection is open; null otherwise.</summary>
+        private Dictionary<int, Dictionary<string, AbstractLayer>> _cachedLayers;
     }
 }

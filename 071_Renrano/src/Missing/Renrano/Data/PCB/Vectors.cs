@@ -4,6 +4,7 @@ using System.Linq;
 using NetTopologySuite.Geometries;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
+using Math = System.Math;
 
 namespace Renrano.Data.PCB
 {
@@ -315,13 +316,13 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// The closed path as a polygon (null for fewer than three points).
         /// </summary>
-        public Polygon ToPolygon()
+        public NetTopologySuite.Geometries.Polygon ToPolygon()
         {
             var points = GetFlattenedPoints();
             if (points.Count < 3) return null;
             points.Add(points[0].Copy());
             var polygon = Factory.CreatePolygon(points.ToArray());
-            return polygon.IsValid ? polygon : (polygon.Buffer(0) as Polygon ?? polygon);
+            return polygon.IsValid ? polygon : (polygon.Buffer(0) as NetTopologySuite.Geometries.Polygon ?? polygon);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace Renrano.Data.PCB
         public bool IsOldStaticCopper { get; private set; }
 
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
-        public override PCBItemType.BitType ItemTypeBit => (ParentData?.ItemTypeBit ?? PCBItemType.BitType.StaticCopper) == PCBItemType.BitType.DynamicCooper ? PCBItemType.BitType.FillingShape : PCBItemType.BitType.StaticCopper;
+        public override PCBItemType.BitType ItemTypeBit => (ParentData?.ItemTypeBit ?? PCBItemType.BitType.StaticCopper) == PCBItemType.BitType.DynamicCopper ? PCBItemType.BitType.FillingShape : PCBItemType.BitType.StaticCopper;
 
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public override PCBItemType ItemType => ItemTypeBit == PCBItemType.BitType.FillingShape ? PCBItemType.FillingShape : PCBItemType.StaticCopper;

@@ -16,6 +16,8 @@ using System.Windows.Media.Media3D;
 using Renrano.Resources;
 namespace Renrano.Data.DataSymbol.DrawData
 {
+    using Line = Renrano.Data.PCB.Line;
+    using Arc = Renrano.Data.PCB.Arc;
     public class BgaData : AbstractData
     {
         #region フィールド
@@ -179,9 +181,9 @@ namespace Renrano.Data.DataSymbol.DrawData
             this.Component.Pins.PinControlInfo = null;
             // Demo values are drawn at once; a failure is only shown in a dialog, not thrown.
             var _DrawResult = this.DrawAll();
-            if (!_DrawResult.isProcSuccess)
+            if (!_DrawResult.isSucceeded)
             {
-                MessageDialog.Show(_DrawResult.message, MessageDialog.CaptionType.Error);
+                MessageDialog.Show(_DrawResult.errorMessage, MessageDialog.CaptionType.Error);
             }
         }
         public override void ClearValue()
@@ -204,7 +206,7 @@ namespace Renrano.Data.DataSymbol.DrawData
         /// name; nothing is cleared or drawn unless all three pass, so the previous drawing stays
         /// in objList on failure.
         /// </summary>
-        public override (bool isProcSuccess, string message) Draw(bool isToPlace)
+        public override (bool isSucceeded, string errorMessage) Draw(bool isToPlace)
         {
             string _name = string.Empty;
 

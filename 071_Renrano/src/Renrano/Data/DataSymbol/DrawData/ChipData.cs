@@ -16,6 +16,7 @@ using Renrano.Utility.Dialog;
 
 namespace Renrano.Data.DataSymbol.DrawData
 {
+    using Line = Renrano.Data.PCB.Line;
     /// <summary>
     /// チップ部品を表すデータクラスです。
     /// </summary>
@@ -286,9 +287,9 @@ namespace Renrano.Data.DataSymbol.DrawData
             // throw.
             var result = DrawAll();
 
-            if (!result.Success)
+            if (!result.isSucceeded)
             {
-                MessageDialog.Show(result.ErrorMessage, MessageDialog.CaptionType.Caution);
+                MessageDialog.Show(result.errorMessage, MessageDialog.CaptionType.Caution);
             }
         }
 
@@ -314,7 +315,7 @@ namespace Renrano.Data.DataSymbol.DrawData
         /// <summary>
         /// ランドパターンを含め、部品の一連の値を検知し生成手法に受け渡します
         /// </summary>
-        public override (bool Success, string ErrorMessage) Draw(bool isToPlace)
+        public override (bool isSucceeded, string errorMessage) Draw(bool isToPlace)
         {
             var errorMessage = string.Empty;
             var isValid = true;

@@ -9,6 +9,7 @@ using static System.LM;
 
 namespace Renrano.Data.DataSymbol.DrawData
 {
+    using Line = Renrano.Data.PCB.Line;
     public class QfpData : AbstractData
     {
         DataSymbolEnvironment DataSymbolEnv { get; set; }
@@ -202,7 +203,7 @@ namespace Renrano.Data.DataSymbol.DrawData
         /// the first dimension that fails validation. isToPlace skips the component outline;
         /// assembly, pads, silk and fiducials are still built.
         /// </summary>
-        public override (bool isInit, string message) Draw(bool isToPlace)
+        public override (bool isSucceeded, string errorMessage) Draw(bool isToPlace)
         {
             // Checks run in a fixed order and stop at the first failure, so only one name is ever
             // reported. The tab dimensions are not checked here.

@@ -6,6 +6,7 @@ using System;
 
 namespace Renrano.Data.DataSymbol.DrawData
 {
+    using Line = Renrano.Data.PCB.Line;
     /// <summary>
     /// Drawing data for a gull-wing small-outline package. Draw() produces the component drawing,
     /// assembly outline, silkscreen text, pads and fiducials from the dimensions in
@@ -273,7 +274,7 @@ namespace Renrano.Data.DataSymbol.DrawData
         /// 描画対象のシンボルを描画します。
         /// </summary>
         /// <returns></returns>
-        public override (bool ResultFlag, string ResultMessage) Draw(Boolean isToPlace)
+        public override (bool isSucceeded, string errorMessage) Draw(Boolean isToPlace)
         {
             // This stays empty when every check passes. Otherwise it names the first dimension
             // that failed, in the order checked below.

@@ -1,3 +1,4 @@
+using Debug = Renrano.Utility.Debug;
 using Renrano.Utility;
 
 namespace Renrano.Data.DesignPersistence.Converter

@@ -1,11 +1,11 @@
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
-using Renrano.Data.PCB;
 using Renrano.Utility.Debug;
 using System;
 
 namespace Renrano.Data.DesignPersistence.Schema
 {
+    using Renrano.Data.PCB;
     /// <summary>
     /// Converts mode settings between the in-memory PCB types and the version 1 MessagePack schema
     /// types, in both directions. Each direction dispatches on the runtime type of its argument,

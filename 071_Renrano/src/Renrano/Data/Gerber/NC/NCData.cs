@@ -6,6 +6,7 @@ namespace Renrano.Data.Gerber.NC
     using System.Text.RegularExpressions;
     using Renrano.Utility;
     using Renrano.Utility.Collection;
+    using Math = System.Math;
     /// <summary>
     /// XNCファイルのドリル／ドリルをもとにガーバー用に出力するためのデータフォーマット
     /// </summary>

@@ -15,6 +15,7 @@ using Renrano.Data.Interface;
 
 namespace Renrano.Data.PCB.Helper
 {
+    using Polygon = NetTopologySuite.Geometries.Polygon;
     public class GeoCalculator
     {
         public static GeometryFactory Factory = new GeometryFactory();

@@ -6,6 +6,7 @@ using NetTopologySuite.Precision;
 
 namespace Renrano.Data.PCB.Helper
 {
+    using Polygon = NetTopologySuite.Geometries.Polygon;
     /// <summary>
     /// Groups polygons that touch into connected sets. Only polygons in the same grid cell or in
     /// cells joined to it by GetNeighborIndices are compared.

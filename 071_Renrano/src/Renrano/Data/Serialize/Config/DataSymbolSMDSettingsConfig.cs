@@ -129,7 +129,7 @@ namespace Renrano.Data.Serialize.Config
             set { SetDataSymbolSMDSetting(value); }
         }
 
-        protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
+        protected override void OnAfterPropertyChanged(string propertyName, Renrano.Data.EntityBase sender)
         {
             base.OnAfterPropertyChanged(propertyName, sender);
 

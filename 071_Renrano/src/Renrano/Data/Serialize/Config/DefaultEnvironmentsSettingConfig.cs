@@ -11,6 +11,7 @@ namespace Renrano.Data.Serialize.Config
     using Renrano.Data.Interface;
     using Renrano.Data.Web;
     using static Renrano.Data.IO.Parts;
+    using Header = Renrano.Data.IO.Parts.Header;
     using Renrano.Data.Extension;
     using Renrano.Utility.Extension;
     using Renrano.Utility;

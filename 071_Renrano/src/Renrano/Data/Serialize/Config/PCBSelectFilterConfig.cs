@@ -68,7 +68,7 @@ namespace Renrano.Data.Serialize.Config
         /// Pairs each preset with its position in CustomFilters, which is the index Remove(int) and
         /// At expect.
         /// </summary>
-        public IEnumerable<(int index, ICustomFilter filter)> ToIndexPair()
+        public IEnumerable<(int, ICustomFilter)> ToIndexPair()
             => CustomFilters.Select((a, b) => (b, (ICustomFilter)new CustomFilter(a.Type1, a.Type2)));
         #region IEnvironmentableObject
 

@@ -417,18 +417,18 @@ namespace Renrano.Data.Solid.DrawData
                 // 12 and box height 15, that is a move of -3.
                 float y = originalMetrics.originY - originalMetrics.blackBoxY;
                 //ビットマップ位置
-                GL.Bitmap(0, 0, 0, 0, x, y, null);
+                GL.Bitmap(0, 0, 0, 0, x, y, (byte[])null);
                 //ビットマップ表示
                 GL.DrawPixels<byte>(width, height, dispFormat, PixelType.UnsignedByte, dispImage);
                 //ビットマップ位置を戻す
-                GL.Bitmap(0, 0, 0, 0, -x, -y, null);
+                GL.Bitmap(0, 0, 0, 0, -x, -y, (byte[])null);
             }
             // Control glyphs compile a list that does not advance. Tabs are cleared above, so they
             // do advance.
             if (!isControlChar)
             {
                 //移動量を次の文字の原点に合わす
-                GL.Bitmap(0, 0, 0, 0, glyphMetrics.cellIncX, glyphMetrics.cellIncY, null);
+                GL.Bitmap(0, 0, 0, 0, glyphMetrics.cellIncX, glyphMetrics.cellIncY, (byte[])null);
             }
             displayList.EndList();
         }
@@ -442,7 +442,7 @@ namespace Renrano.Data.Solid.DrawData
             // moves down one line without returning to the start of the line.
             if (BreakLine)
             {
-                GL.Bitmap(0, 0, 0, 0, metrics.cellX, metrics.cellY, null);
+                GL.Bitmap(0, 0, 0, 0, metrics.cellX, metrics.cellY, (byte[])null);
             }
             else
             {

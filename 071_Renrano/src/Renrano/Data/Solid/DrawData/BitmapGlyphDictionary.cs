@@ -49,7 +49,7 @@ namespace Renrano.Data.Solid.DrawData
 				if (glyph.BreakLine)
 				{
 					//行末までの空白ビットマップを作成し、次行の原点に合わせる
-					GL.Bitmap(0, 0, 0, 0, -length, -glyph.CellHeight, null);
+					GL.Bitmap(0, 0, 0, 0, -length, -glyph.CellHeight, (byte[])null);
 					length = 0;
 				}
 				else

@@ -66,7 +66,7 @@ namespace Renrano.Data.Solid.DrawData
 			// A zero-size glBitmap with a null image draws nothing. It only shifts the raster
 			// position, here by the first character's position plus the origin offset, so every
 			// glyph list that follows draws relative to that point.
-			GL.Bitmap(0, 0, 0, 0, pos[0] + offset[0], pos[1] + offset[1], null);
+			GL.Bitmap(0, 0, 0, 0, pos[0] + offset[0], pos[1] + offset[1], (byte[])null);
 
 			// Order matters: each glyph's list leaves the raster position at the next glyph's
 			// origin.

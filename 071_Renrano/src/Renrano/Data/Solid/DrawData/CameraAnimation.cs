@@ -44,7 +44,7 @@ namespace Renrano.Data.Solid.DrawData
 
             // Each call moves at most one step per axis, so a rotation of 30 takes 30 calls; a
             // fractional goal such as 2.5 is overshot to 3 because steps are whole units.
-            if (AnimationMode == AnimationMode.ANIMATION_ROTATE_AROUND_TARGET)
+            if (AnimationMode == AnimationMode.ANIMATION_ROTATION)
             {
                 bool H = false;
                 bool V = false;

@@ -184,7 +184,7 @@ using System.Runtime.InteropServices;
             /// This is computed once when the type is initialised and includes the fixed string
             /// buffers.
             /// </summary>
-            public static int Size = Marshal.SizeOf(Type.GetType("Renrano.Data.Solid.DrawData.JoyCaps"));
+            public static int Size = Marshal.SizeOf(System.Type.GetType("Renrano.Data.Solid.DrawData.JoyCaps"));
         }
         [StructLayout(LayoutKind.Sequential)]
         public struct JoyInfoEx

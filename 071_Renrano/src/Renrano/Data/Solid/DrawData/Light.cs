@@ -159,7 +159,7 @@ namespace Renrano.Data.Solid.DrawData
         {
             // The light is enabled before its position is sent. Both calls only take effect on the
             // GL context current on this thread.
-            GL.Enable(lightName);
+            GL.Enable((EnableCap)lightName);
 
             switch (LightType)
             {
@@ -185,7 +185,7 @@ namespace Renrano.Data.Solid.DrawData
         }
         public void OFF()
         {
-            GL.Disable(lightName);
+            GL.Disable((EnableCap)lightName);
         }
 
         /// <summary>

@@ -1656,7 +1656,7 @@ namespace Renrano.Data.Solid.DrawData
             if (Contour)
             {
                 // ドリル経路モデルは除外
-                if (ModelType != Triangulation.RenderingType.Z_Drill)
+                if (ModelType != Triangulation.RenderingType.RENDERING_DRILL)
                 {
                     this.Visible = visible;
                     this.SetShowContour = visible;

@@ -757,7 +757,7 @@ namespace Renrano.Data.Solid.DrawData
             // Locking as Format32bppArgb makes GDI+ convert any source format to 4 bytes per
             // pixel, stored in memory as B, G, R, A. Its stride is then exactly w * 4, so one
             // Marshal.Copy of w * h * 4 bytes fills the whole buffer.
-            System.Drawing.Imaging.BitmapData lkd = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            System.Drawing.Imaging.BitmapData lkd = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             System.Runtime.InteropServices.Marshal.Copy(lkd.Scan0, imgData, 0, imgData.Length);
             bmp.UnlockBits(lkd);
 
@@ -836,7 +836,7 @@ namespace Renrano.Data.Solid.DrawData
             System.Drawing.Imaging.BitmapData data = null;
             // bitmatFormat has to describe the same bytes per pixel as numFormatCompornents,
             // because the raw buffer is copied without any conversion.
-            data = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.WriteOnly, bitmatFormat);
+            data = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.WriteOnly, bitmatFormat);
             System.Runtime.InteropServices.Marshal.Copy(ret, 0, data.Scan0, ret.Length);
             bmp.UnlockBits(data);
             // Rotate180FlipX gives the same result as a vertical flip. It undoes the bottom-up row

@@ -45,7 +45,7 @@ namespace Renrano.Data.Solid.DrawData
                         if (useAnisotropicFilter == true && RenderingContext.GetContext(wgl.GetCurrentContext()).SupportsExtension("GL_EXT_texture_filter_anisotropic"))
                         {
                             GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, (int)TextureMinFilter.LinearMipmapLinear);
-                            GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMaxAnisotropyExt, anisotropicFilterParram);
+                            GL.TexParameter(TextureTarget.Texture2D, (TextureParameterName)ExtTextureFilterAnisotropic.TextureMaxAnisotropyExt, anisotropicFilterParram);
                         }
                     }
                     catch

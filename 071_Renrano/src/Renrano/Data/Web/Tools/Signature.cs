@@ -4,7 +4,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Environment = Renrano.Data.Primitive.Partses.Environment;
+using Environment = Renrano.Data.Web.Environment;
 using Renrano.Utility.IO;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;

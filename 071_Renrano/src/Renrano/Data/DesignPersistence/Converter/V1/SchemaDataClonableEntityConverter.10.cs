@@ -1,3 +1,4 @@
+using Debug = Renrano.Utility.Debug;
 using Renrano.Data.DesignPersistence.Schema.V1;
 using Renrano.Data.Interface;
 using Renrano.Utility;

@@ -7,6 +7,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V1 {
     using Renrano.Data.DesignPersistence.Schema.V2;
     using Renrano.Data.Interface;
     using Renrano.Utility.Debug;
+    using Entity = Renrano.Data.Entity;
     using MessagePackSerializeSchemaBomSettingAttributeHeader = Renrano.Data.DesignPersistence.Schema.V2.MessagePackSerializeSchemaBomSettingAttributeHeader;
 
     [QMessagePackConverterMetadata(SchemaType.MPackClonableEntity, 1)]

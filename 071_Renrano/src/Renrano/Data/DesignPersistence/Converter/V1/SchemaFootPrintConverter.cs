@@ -18,17 +18,17 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
 			var schemaFootPrint = new MessagePackSerializeSchemaFootPrint()
 			{
 				Version = 1,
-				EntityHash = EntityHashConverter.Instance.Convert(item.EntityHash),
+				EntityHash = EntityHashConverter.Instance().Convert(item.EntityHash),
 				Breath = item.Breath,
 				VersionString = item.Version,
-				Directory = DirectoryConverter.Instance.Convert(item.Directory),
+				Directory = DirectoryConverter.Instance().Convert(item.Directory),
 				ModifiedAt = item.ModifiedAt,
-				Modifier = ModifierConverter.Instance.Convert(item.Modifier),
-				UserProfile = UserProfileConverter.Instance.Convert(item.UserProfile)
+				Modifier = ModifierConverter.Instance().Convert(item.Modifier),
+				UserProfile = UserProfileConverter.Instance().Convert(item.UserProfile)
 			};
 			// Metas and Attributes keep null as null; null elements inside them become null
 			// entries instead of being dropped.
-			schemaFootPrint.Metas = item.Metas?.Select(MetaConverter.Instance.Convert).ToArray();
+			schemaFootPrint.Metas = item.Metas?.Select(MetaConverter.Instance().Convert).ToArray();
 			schemaFootPrint.ID = item.ID;
 			schemaFootPrint.Name = item.Name;
 			schemaFootPrint.Attributes = item.Attributes?.Select(ConvertAttributeAssign).ToArray();
@@ -39,15 +39,15 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
 		{
 			var schemaFootPrintDto = new FootPrintDto()
 			{
-				EntityHash = EntityHashConverter.Instance.Convert(item.EntityHash),
+				EntityHash = EntityHashConverter.Instance().Convert(item.EntityHash),
 				Breath = item.Breath,
 				Version = item.VersionString,
-				Directory = DirectoryConverter.Instance.Convert(item.Directory),
+				Directory = DirectoryConverter.Instance().Convert(item.Directory),
 				ModifiedAt = item.ModifiedAt,
-				Modifier = ModifierConverter.Instance.Convert(item.Modifier),
-				UserProfile = UserProfileConverter.Instance.Convert(item.UserProfile)
+				Modifier = ModifierConverter.Instance().Convert(item.Modifier),
+				UserProfile = UserProfileConverter.Instance().Convert(item.UserProfile)
 			};
-			schemaFootPrintDto.Metas = item.Metas?.Select(MetaConverter.Instance.Convert).ToArray();
+			schemaFootPrintDto.Metas = item.Metas?.Select(MetaConverter.Instance().Convert).ToArray();
 			schemaFootPrintDto.ID = item.ID;
 			schemaFootPrintDto.Name = item.Name;
 			schemaFootPrintDto.Attributes = item.Attributes?.Select(ConvertAttributeAssign).ToArray();

@@ -25,11 +25,11 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
 			schemaIpcFootPrint.Breath = item.Breath;
 			// Stored as VersionString because Version is the schema number set above.
 			schemaIpcFootPrint.VersionString = item.Version;
-			schemaIpcFootPrint.Directory = DirectoryConverter.Instance.Convert(item.Directory);
+			schemaIpcFootPrint.Directory = DirectoryConverter.Instance().Convert(item.Directory);
 			schemaIpcFootPrint.ModifiedAt = item.ModifiedAt;
-			schemaIpcFootPrint.Modifier = ModifierConverter.Instance.Convert(item.Modifier);
-			schemaIpcFootPrint.UserProfile = UserProfileConverter.Instance.Convert(item.UserProfile);
-			schemaIpcFootPrint.Metas = item.Metas?.Select(MetaConverter.Instance.Convert).ToArray();
+			schemaIpcFootPrint.Modifier = ModifierConverter.Instance().Convert(item.Modifier);
+			schemaIpcFootPrint.UserProfile = UserProfileConverter.Instance().Convert(item.UserProfile);
+			schemaIpcFootPrint.Metas = item.Metas?.Select(MetaConverter.Instance().Convert).ToArray();
 			schemaIpcFootPrint.ID = item.ID;
 			schemaIpcFootPrint.Name = item.Name;
 			return schemaIpcFootPrint;
@@ -46,11 +46,11 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
 			schemaIpcFootPrintDto.DataSymbolType = item.DataSymbolType;
 			schemaIpcFootPrintDto.Breath = item.Breath;
 			schemaIpcFootPrintDto.Version = item.VersionString;
-			schemaIpcFootPrintDto.Directory = DirectoryConverter.Instance.Convert(item.Directory);
+			schemaIpcFootPrintDto.Directory = DirectoryConverter.Instance().Convert(item.Directory);
 			schemaIpcFootPrintDto.ModifiedAt = item.ModifiedAt;
-			schemaIpcFootPrintDto.Modifier = ModifierConverter.Instance.Convert(item.Modifier);
-			schemaIpcFootPrintDto.UserProfile = UserProfileConverter.Instance.Convert(item.UserProfile);
-			schemaIpcFootPrintDto.Metas = item.Metas?.Select(MetaConverter.Instance.Convert).ToArray();
+			schemaIpcFootPrintDto.Modifier = ModifierConverter.Instance().Convert(item.Modifier);
+			schemaIpcFootPrintDto.UserProfile = UserProfileConverter.Instance().Convert(item.UserProfile);
+			schemaIpcFootPrintDto.Metas = item.Metas?.Select(MetaConverter.Instance().Convert).ToArray();
 			schemaIpcFootPrintDto.ID = item.ID;
 			schemaIpcFootPrintDto.Name = item.Name;
 			return schemaIpcFootPrintDto;

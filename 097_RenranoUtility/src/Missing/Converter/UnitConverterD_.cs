@@ -1,0 +1,18 @@
+namespace Renrano.Utility.Converter
+{
+    /// <summary>
+    /// The unit conversions of UnitConverterD called on the value.
+    /// </summary>
+    public static class UnitConverterD_
+    {
+        /// <summary>
+        /// mm in du, as UnitConverterD.Mm2Du.
+        /// </summary>
+        public static long Mm2Du(this double mm) => UnitConverterD.Mm2Du(mm);
+
+        /// <summary>
+        /// A du value written as a double (6e8) as a long, rounded to the nearest du.
+        /// </summary>
+        public static long ToInt64(this double value) => (long)System.Math.Round(value);
+    }
+}
