@@ -84,140 +84,8 @@ partial class DbConstraints_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbAssocFaceActionParam")]
   public static extern void delete_OdDbAssocFaceActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_addPersistentReactor")]
-  public static extern void OdDbAssocFaceActionParam_addPersistentReactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_appendToOwner")]
-  public static extern void OdDbAssocFaceActionParam_appendToOwner(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_applyPartialUndo")]
-  public static extern void OdDbAssocFaceActionParam_applyPartialUndo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_audit")]
-  public static extern void OdDbAssocFaceActionParam_audit(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_auditAssociativeData")]
-  public static extern void OdDbAssocFaceActionParam_auditAssociativeData(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_clonePersSubentNamingDataOverride")]
-  public static extern void OdDbAssocFaceActionParam_clonePersSubentNamingDataOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_collectPersSubentNamingDataOverride")]
-  public static extern void OdDbAssocFaceActionParam_collectPersSubentNamingDataOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_compareWith__SWIG_0")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_compareWith__SWIG_1")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_composeForLoad")]
-  public static extern void OdDbAssocFaceActionParam_composeForLoad(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_copied")]
-  public static extern void OdDbAssocFaceActionParam_copied(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_copyMeFrom")]
-  public static extern void OdDbAssocFaceActionParam_copyMeFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_decomposeForSave__SWIG_0")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_decomposeForSave__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_decomposeForSave__SWIG_1")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_decomposeForSave__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, bool jarg5);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_detachDependencies")]
-  public static extern int OdDbAssocFaceActionParam_detachDependencies(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_drawable")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_drawable(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dwgInFields")]
-  public static extern int OdDbAssocFaceActionParam_dwgInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dwgOutFields")]
-  public static extern void OdDbAssocFaceActionParam_dwgOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dxfIn")]
-  public static extern int OdDbAssocFaceActionParam_dxfIn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dxfInFields")]
-  public static extern int OdDbAssocFaceActionParam_dxfInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dxfInFields_R12")]
-  public static extern int OdDbAssocFaceActionParam_dxfInFields_R12(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dxfOut")]
-  public static extern void OdDbAssocFaceActionParam_dxfOut(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dxfOutFields")]
-  public static extern void OdDbAssocFaceActionParam_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_dxfOutFields_R12")]
-  public static extern void OdDbAssocFaceActionParam_dxfOutFields_R12(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_erased__SWIG_0")]
-  public static extern void OdDbAssocFaceActionParam_erased__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_erased__SWIG_1")]
-  public static extern void OdDbAssocFaceActionParam_erased__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_getFaceRef")]
   public static extern int OdDbAssocFaceActionParam_getFaceRef(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_getObjectSaveVersion__SWIG_0")]
-  public static extern int OdDbAssocFaceActionParam_getObjectSaveVersion__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_getObjectSaveVersion__SWIG_1")]
-  public static extern int OdDbAssocFaceActionParam_getObjectSaveVersion__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_goodbye")]
-  public static extern void OdDbAssocFaceActionParam_goodbye(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_makeParamConstant")]
-  public static extern int OdDbAssocFaceActionParam_makeParamConstant(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_makeParamEmpty")]
-  public static extern int OdDbAssocFaceActionParam_makeParamEmpty(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_mergeStyle")]
-  public static extern int OdDbAssocFaceActionParam_mergeStyle(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_modified")]
-  public static extern void OdDbAssocFaceActionParam_modified(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_modifiedGraphics")]
-  public static extern void OdDbAssocFaceActionParam_modifiedGraphics(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_modifiedXData")]
-  public static extern void OdDbAssocFaceActionParam_modifiedXData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_modifyUndone")]
-  public static extern void OdDbAssocFaceActionParam_modifyUndone(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_objectClosed")]
-  public static extern void OdDbAssocFaceActionParam_objectClosed(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_openedForModify")]
-  public static extern void OdDbAssocFaceActionParam_openedForModify(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_reappended")]
-  public static extern void OdDbAssocFaceActionParam_reappended(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_recvPropagateModify")]
-  public static extern void OdDbAssocFaceActionParam_recvPropagateModify(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_removeField__SWIG_0")]
-  public static extern int OdDbAssocFaceActionParam_removeField__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_removeField__SWIG_1")]
-  public static extern int OdDbAssocFaceActionParam_removeField__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_removePersistentReactor")]
-  public static extern void OdDbAssocFaceActionParam_removePersistentReactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_saveAsClass")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_saveAsClass(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setFaceRef__SWIG_0")]
   public static extern int OdDbAssocFaceActionParam_setFaceRef__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4, int jarg5);
@@ -233,69 +101,6 @@ partial class DbConstraints_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setFaceSubentityGeometry")]
   public static extern int OdDbAssocFaceActionParam_setFaceSubentityGeometry(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setField")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_setField(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setName")]
-  public static extern int OdDbAssocFaceActionParam_setName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setOwnerId")]
-  public static extern void OdDbAssocFaceActionParam_setOwnerId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setStatus__SWIG_0")]
-  public static extern int OdDbAssocFaceActionParam_setStatus__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, bool jarg3, bool jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setStatus__SWIG_1")]
-  public static extern int OdDbAssocFaceActionParam_setStatus__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, bool jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setStatus__SWIG_2")]
-  public static extern int OdDbAssocFaceActionParam_setStatus__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_setXData")]
-  public static extern void OdDbAssocFaceActionParam_setXData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_status")]
-  public static extern int OdDbAssocFaceActionParam_status(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subClose")]
-  public static extern void OdDbAssocFaceActionParam_subClose(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subErase")]
-  public static extern int OdDbAssocFaceActionParam_subErase(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subGetClassID")]
-  public static extern int OdDbAssocFaceActionParam_subGetClassID(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subHandOverTo")]
-  public static extern void OdDbAssocFaceActionParam_subHandOverTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subObjModified")]
-  public static extern void OdDbAssocFaceActionParam_subObjModified(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subOpen")]
-  public static extern int OdDbAssocFaceActionParam_subOpen(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subSwapIdWith__SWIG_0")]
-  public static extern void OdDbAssocFaceActionParam_subSwapIdWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subSwapIdWith__SWIG_1")]
-  public static extern void OdDbAssocFaceActionParam_subSwapIdWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_subSwapIdWith__SWIG_2")]
-  public static extern void OdDbAssocFaceActionParam_subSwapIdWith__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_transformConstantGeometry")]
-  public static extern int OdDbAssocFaceActionParam_transformConstantGeometry(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_unappended")]
-  public static extern void OdDbAssocFaceActionParam_unappended(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_xData")]
-  public static extern global::System.IntPtr OdDbAssocFaceActionParam_xData(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocFaceActionParam_xmitPropagateModify")]
-  public static extern void OdDbAssocFaceActionParam_xmitPropagateModify(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbAssocGeomDependency")]
   public static extern void delete_OdDbAssocGeomDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -317,9 +122,6 @@ partial class DbConstraints_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbDimAssoc")]
   public static extern void delete_OdDbDimAssoc(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbDimAssoc_MergeStyleType")]
-  public static extern void delete_OdDbDimAssoc_MergeStyleType(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbImpAssocActionParam")]
   public static extern void delete_OdDbImpAssocActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -381,80 +183,17 @@ partial class DbConstraints_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbImpAssocGeomDependency")]
   public static extern void delete_OdDbImpAssocGeomDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_SWIGUpcast(global::System.IntPtr jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbImpAssocParamBasedActionBody")]
   public static extern void delete_OdDbImpAssocParamBasedActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_dwgInFields")]
-  public static extern int OdDbImpAssocParamBasedActionBody_dwgInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_dwgOutFields")]
-  public static extern void OdDbImpAssocParamBasedActionBody_dwgOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_dxfInFields")]
-  public static extern int OdDbImpAssocParamBasedActionBody_dxfInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_dxfOutFields")]
-  public static extern void OdDbImpAssocParamBasedActionBody_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_compareWith__SWIG_0")]
-  public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_compareWith__SWIG_1")]
-  public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_collectPersSubentNamingDataOverride")]
-  public static extern void OdDbImpAssocParamBasedActionBody_collectPersSubentNamingDataOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_clonePersSubentNamingDataOverride")]
-  public static extern void OdDbImpAssocParamBasedActionBody_clonePersSubentNamingDataOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_composeForLoad")]
-  public static extern void OdDbImpAssocParamBasedActionBody_composeForLoad(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, int jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_addMoreObjectsToDeepCloneOverride")]
-  public static extern int OdDbImpAssocParamBasedActionBody_addMoreObjectsToDeepCloneOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_auditAssociativeDataOverride")]
-  public static extern void OdDbImpAssocParamBasedActionBody_auditAssociativeDataOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_dependentObjectClonedOverride")]
-  public static extern int OdDbImpAssocParamBasedActionBody_dependentObjectClonedOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_getArrayEntity")]
-  public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_getArrayEntity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDbImpAssocPathActionParam_SWIGUpcast(global::System.IntPtr jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbImpAssocPathActionParam")]
   public static extern void delete_OdDbImpAssocPathActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_dwgInFields")]
-  public static extern int OdDbImpAssocPathActionParam_dwgInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_dwgOutFields")]
-  public static extern void OdDbImpAssocPathActionParam_dwgOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_dxfInFields")]
-  public static extern int OdDbImpAssocPathActionParam_dxfInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_dxfOutFields")]
-  public static extern void OdDbImpAssocPathActionParam_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_compareWith__SWIG_0")]
-  public static extern global::System.IntPtr OdDbImpAssocPathActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_compareWith__SWIG_1")]
-  public static extern global::System.IntPtr OdDbImpAssocPathActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_addParam")]
-  public static extern int OdDbImpAssocPathActionParam_addParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, int jarg6);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_getDependencies")]
-  public static extern int OdDbImpAssocPathActionParam_getDependencies(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_removeAllParams")]
-  public static extern int OdDbImpAssocPathActionParam_removeAllParams(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbImpAssocPathActionParam_removeParam")]
-  public static extern int OdDbImpAssocPathActionParam_removeParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_delete_OdDbItemLocator")]
   public static extern void delete_OdDbItemLocator(global::System.Runtime.InteropServices.HandleRef jarg1);

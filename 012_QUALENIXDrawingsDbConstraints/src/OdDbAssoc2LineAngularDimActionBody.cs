@@ -1156,7 +1156,7 @@ public class OdDbAssoc2LineAngularDimActionBody : OdDbAssocAnnotationActionBody 
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
-    global::System.IntPtr __ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbAssoc2LineAngularDimActionBody)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    global::System.IntPtr __ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbAssoc2LineAngularDimActionBody)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     return __ret;
   }
 

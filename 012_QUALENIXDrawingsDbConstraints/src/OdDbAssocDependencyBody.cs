@@ -613,7 +613,7 @@ public class OdDbAssocDependencyBody : QUALENIX.Drawings.TD_DbCoreIntegrated.OdD
   /// class hides with the same name.
   /// </summary>
   private int SwigDirectorMethoddrawableType() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.OdGiDrawableType ret = ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
+    QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.DrawableType ret = ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
     return(int)ret;
   }
 
@@ -1206,7 +1206,7 @@ public class OdDbAssocDependencyBody : QUALENIX.Drawings.TD_DbCoreIntegrated.OdD
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   /// <summary>

@@ -186,7 +186,7 @@ public class OdDbImpAssocPatchSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAct
     IntPtr updateMethod;
     // The native id map arrives packed. It is split into the proxy pointer and the update callback
     // that can write a replacement map back to native code.
-    QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_UnpackData(idMap, out proxy, out updateMethod);
+    QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out proxy, out updateMethod);
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping idMapProxy = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(proxy, false, true);
     try {
     return (int)addMoreObjectsToDeepCloneOverride(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbAssocActionBody>(thisBody, false, false), ref idMapProxy, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(additionalObjectsToClone, false));
@@ -196,11 +196,11 @@ public class OdDbImpAssocPatchSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAct
       // update function called with the new pointer.
       IntPtr updateOriginalIdMap = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping.getCPtr(idMapProxy).Handle;
       if (proxy != updateOriginalIdMap) {
-        QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_callUpdateFunction(updateMethod, updateOriginalIdMap);
+        QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(updateMethod, updateOriginalIdMap);
       }
     // The packed id map data is freed on every path, including when the override throws, because
     // this runs in the finally block.
-    QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_freeData(idMap);
+    QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(idMap);
     }
   }
 

@@ -319,7 +319,7 @@ partial class sdai_GlobalsPINVOKE {
   public static extern void delete_OdDAIObjectId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIObjectId_getHandle")]
-  public static extern void OdDAIObjectId_getHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDAIObjectId_getHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIObjectId_IsEqual")]
   public static extern bool OdDAIObjectId_IsEqual(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -334,7 +334,22 @@ partial class sdai_GlobalsPINVOKE {
   public static extern bool OdDAIObjectId_isValid(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIObjectId_openObject")]
-  public static extern void OdDAIObjectId_openObject(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDAIObjectId_openObject(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdArray_OdDAI_ExplicitAttribute__p_OdObjectsAllocator_getitem")]
+  public static extern global::System.IntPtr OdArray_OdDAI_ExplicitAttribute__p_OdObjectsAllocator_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdArray_OdDAI_InverseAttribute__p_OdObjectsAllocator_getitem")]
+  public static extern global::System.IntPtr OdArray_OdDAI_InverseAttribute__p_OdObjectsAllocator_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdArray_OdDAI_Select_OdObjectsAllocator_getitem")]
+  public static extern global::System.IntPtr OdArray_OdDAI_Select_OdObjectsAllocator_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdArray_OdDAI_Aggr__p_OdObjectsAllocator_getitem")]
+  public static extern global::System.IntPtr OdArray_OdDAI_Aggr__p_OdObjectsAllocator_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIObjectIds_getitem")]
+  public static extern global::System.IntPtr OdDAIObjectIds_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAIObjectId_rxvalue")]
   public static extern global::System.IntPtr OdDAIObjectId_rxvalue(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);

@@ -1534,7 +1534,7 @@ namespace QUALENIX.Drawings.TD_3DSolidHistory {
     private static global::System.Type[] swigMethodTypes50 = new global::System.Type[] { typeof(Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
     private static global::System.Type[] swigMethodTypes51 = new global::System.Type[] { typeof(Drawings.TD_DbCoreIntegrated.OdDbFiler) };
     /// <summary>
-    /// The by-ref bool matches the ref exchangeXData parameter of decomposeForSave. The next array
+    /// The by-ref bool matches the out exchangeXData parameter of decomposeForSave. The next array
     /// adds OdDb_SaveType in front for the other overload.
     /// </summary>
     private static global::System.Type[] swigMethodTypes52 = new global::System.Type[] { typeof(Kernel.TD_RootIntegrated.DwgVersion), typeof(Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };

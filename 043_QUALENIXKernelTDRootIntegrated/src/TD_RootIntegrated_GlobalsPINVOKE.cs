@@ -371,6 +371,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_delete_OdDbHandle")]
   public static extern void delete_OdDbHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdDbHandle_ToUInt64")]
+  public static extern ulong OdDbHandle_ToUInt64(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_delete_OdDbHostAppProgressMeter")]
   public static extern void delete_OdDbHostAppProgressMeter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -1477,6 +1480,9 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_new_OdTimeStamp")]
   public static extern global::System.IntPtr new_OdTimeStamp(double jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_new_OdTimeStamp__SWIG_1")]
+  public static extern global::System.IntPtr new_OdTimeStamp__SWIG_1(int jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TD_RootIntegrated_Mgd", EntryPoint="CSharp_OdTimeStamp_strftime")]
   public static extern void OdTimeStamp_strftime(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, ref string jarg3);

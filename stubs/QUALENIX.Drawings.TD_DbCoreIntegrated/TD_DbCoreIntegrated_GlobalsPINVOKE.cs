@@ -1398,6 +1398,24 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_new_OdDbRasterImage")]
   public static extern global::System.IntPtr new_OdDbRasterImage();
 
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_ExHostAppServices_SWIGUpcast")]
+  public static extern global::System.IntPtr ExHostAppServices_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_ExHostAppServices")]
+  public static extern void delete_ExHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_new_ExHostAppServices")]
+  public static extern global::System.IntPtr new_ExHostAppServices();
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_ExHostAppServices_disableOutput")]
+  public static extern void ExHostAppServices_disableOutput(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_ExHostAppServices_createDatabase")]
+  public static extern global::System.IntPtr ExHostAppServices_createDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2, int jarg3);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_ExHostAppServices_readFile")]
+  public static extern global::System.IntPtr ExHostAppServices_readFile(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, bool jarg4, int jarg5, string jarg6);
+
 }
 
 }

@@ -38,39 +38,8 @@ public class OdDbDimAssoc : global::System.IDisposable {
     }
   }
 
-  public class MergeStyleType : global::System.IDisposable {
-    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public MergeStyleType(global::System.IntPtr cPtr, bool cMemoryOwn) {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    public static global::System.Runtime.InteropServices.HandleRef getCPtr(MergeStyleType obj) {
-      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~MergeStyleType() {
-      Dispose(false);
-    }
-
-    public void Dispose() {
-      Dispose(true);
-      global::System.GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing) {
-      lock(this) {
-        if (swigCPtr.Handle != global::System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            DbConstraints_GlobalsPINVOKE.delete_OdDbDimAssoc_MergeStyleType(swigCPtr);
-          }
-          swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
-        }
-      }
-    }
+  // The merge style that mergeStyle() reports (read as this type by OdDbAssocDimDependencyBodyBase).
+  public enum MergeStyleType {
   }
 }
 

@@ -1200,7 +1200,7 @@ namespace DbConstraints {
     /// The enum goes back as its integer value.
     /// </summary>
     private int SwigDirectorMethodmergeStyle() {
-      OdDbDimAssoc.MergeStyleType result = mergeStyle();
+      OdDbDimAssoc.MergeStyleType result = (OdDbDimAssoc.MergeStyleType)mergeStyle();
       return (int)result;
     }
 
@@ -1550,7 +1550,7 @@ namespace DbConstraints {
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-      OdResult result = getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), out pMaintVer);
+      DwgVersion result = getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), out pMaintVer);
       return (int)result;
     }
 
@@ -1558,7 +1558,7 @@ namespace DbConstraints {
     /// Overload without the release-version argument. The status goes back as an integer.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-      OdResult result = getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
+      DwgVersion result = getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
       return (int)result;
     }
 

@@ -45,6 +45,15 @@ public class OdArray_OdDAI_Aggr__p_OdObjectsAllocator : global::System.IDisposab
       return ret;
     }
   }
+
+  public OdDAI_Aggr this[int index] {
+    get {
+      global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdArray_OdDAI_Aggr__p_OdObjectsAllocator_getitem(swigCPtr, index);
+      OdDAI_Aggr ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdDAI_Aggr(cPtr, false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 
 }

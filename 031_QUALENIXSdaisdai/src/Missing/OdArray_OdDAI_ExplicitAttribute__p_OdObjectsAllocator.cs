@@ -45,6 +45,15 @@ public class OdArray_OdDAI_ExplicitAttribute__p_OdObjectsAllocator : global::Sys
       return ret;
     }
   }
+
+  public OdDAI_ExplicitAttribute this[int index] {
+    get {
+      global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdArray_OdDAI_ExplicitAttribute__p_OdObjectsAllocator_getitem(swigCPtr, index);
+      OdDAI_ExplicitAttribute ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdDAI_ExplicitAttribute(cPtr, false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 
 }

@@ -45,6 +45,15 @@ public class OdArray_OdDAI_InverseAttribute__p_OdObjectsAllocator : global::Syst
       return ret;
     }
   }
+
+  public OdDAI_InverseAttribute this[int index] {
+    get {
+      global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdArray_OdDAI_InverseAttribute__p_OdObjectsAllocator_getitem(swigCPtr, index);
+      OdDAI_InverseAttribute ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdDAI_InverseAttribute(cPtr, false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 
 }

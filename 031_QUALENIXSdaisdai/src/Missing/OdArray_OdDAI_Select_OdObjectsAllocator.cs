@@ -45,6 +45,15 @@ public class OdArray_OdDAI_Select_OdObjectsAllocator : global::System.IDisposabl
       return ret;
     }
   }
+
+  public OdDAI_Select this[int index] {
+    get {
+      global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdArray_OdDAI_Select_OdObjectsAllocator_getitem(swigCPtr, index);
+      OdDAI_Select ret = new OdDAI_Select(cPtr, false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 
 }

@@ -38,9 +38,10 @@ public class OdDAIObjectId : global::System.IDisposable {
     }
   }
 
-  public void getHandle() {
-    sdai_GlobalsPINVOKE.OdDAIObjectId_getHandle(swigCPtr);
+  public global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHandle getHandle() {
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHandle ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHandle(sdai_GlobalsPINVOKE.OdDAIObjectId_getHandle(swigCPtr), true);
     if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public bool IsEqual(OdDAIObjectId arg0) {
@@ -67,9 +68,11 @@ public class OdDAIObjectId : global::System.IDisposable {
     return ret;
   }
 
-  public void openObject() {
-    sdai_GlobalsPINVOKE.OdDAIObjectId_openObject(swigCPtr);
+  public OdDAI_ApplicationInstance openObject() {
+    global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdDAIObjectId_openObject(swigCPtr);
+    OdDAI_ApplicationInstance ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdDAI_ApplicationInstance(cPtr, true);
     if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue rxvalue(bool arg0) {

@@ -2,7 +2,7 @@
 // part's other classes (each member calls the module's glue class).
 namespace QUALENIX.Sdai.sdai {
 
-public class OdDAIObjectIds : global::System.IDisposable {
+public class OdDAIObjectIds : global::System.IDisposable, global::System.Collections.Generic.IEnumerable<OdDAIObjectId> {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -53,6 +53,24 @@ public class OdDAIObjectIds : global::System.IDisposable {
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
+  }
+
+  public OdDAIObjectId this[int index] {
+    get {
+      global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdDAIObjectIds_getitem(swigCPtr, index);
+      OdDAIObjectId ret = new OdDAIObjectId(cPtr, false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public global::System.Collections.Generic.IEnumerator<OdDAIObjectId> GetEnumerator() {
+    for (int i = 0; i < Count; i++)
+      yield return this[i];
+  }
+
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
   }
 }
 

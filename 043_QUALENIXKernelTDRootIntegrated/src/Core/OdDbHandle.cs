@@ -38,5 +38,11 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             }
         }
 
+        public ulong ToUInt64() {
+            ulong ret = TD_RootIntegrated_GlobalsPINVOKE.OdDbHandle_ToUInt64(swigCPtr);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
     }
 }

@@ -2,7 +2,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     using System;
     using System.Runtime.InteropServices;
 
-    public class OdRxValueType : OdRxObject {
+    public class OdRxValueType : OdRxClass {
         private HandleRef swigCPtr;
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -42,6 +42,10 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public OdTimeStamp(OdTimeStamp_InitialValue init) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdTimeStamp__SWIG_1((int)init), true) {
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
         public void strftime(string arg0, ref string arg1) {
             TD_RootIntegrated_GlobalsPINVOKE.OdTimeStamp_strftime(swigCPtr, arg0, ref arg1);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

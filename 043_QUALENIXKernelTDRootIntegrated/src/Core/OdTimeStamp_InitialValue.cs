@@ -1,0 +1,5 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+    public enum OdTimeStamp_InitialValue {
+        kInitLocalTime
+    }
+}

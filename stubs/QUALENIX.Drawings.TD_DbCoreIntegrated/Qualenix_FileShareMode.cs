@@ -1,0 +1,6 @@
+// Stand-in wrapper type for the native CAD kernel's core (not part of this program's files): written from the callers, with only the members they call.
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+    public enum Qualenix_FileShareMode {
+        kDenyNo
+    }
+}
