@@ -207,6 +207,113 @@ namespace Renrano.Utility.Const
             }
         }
 
+        /// <summary>
+        /// Bases of the account, blog, parts storage and fabrication web services. As with
+        /// TEAM_URI_BASE, the original addresses are not among the files of this program: they
+        /// point at this machine. PARTS_URI_BASE is changed at sign-in to the team's storage.
+        /// </summary>
+        public static string ACCOUNTS_URI_BASE = "http://localhost/accounts/";
+        public static string BLOG_URI_BASE = "http://localhost/blog/";
+        public static string PARTS_URI_BASE = "http://localhost/parts/";
+        public static string ELEFAB_URI_BASE = "http://localhost/elefab/";
+
+        /// <summary>
+        /// Ending appended to the parts storage addresses; none.
+        /// </summary>
+        public const string EXTENSION = "";
+
+        /// <summary>
+        /// Token used in place of the fabrication service's sign-in; empty, so the normal sign-in
+        /// is used.
+        /// </summary>
+        public static string ELEFAB_DEBUG_TOKEN = string.Empty;
+
+        /// <summary>
+        /// Whether this is a debug build.
+        /// </summary>
+#if DEBUG
+        public const bool IS_DEBUG = true;
+#else
+        public const bool IS_DEBUG = false;
+#endif
+
+        /// <summary>
+        /// Account of the signed-in user and what the team profile grants it; null/false while
+        /// nobody is signed in.
+        /// </summary>
+        public static string CurrentUserID { get; set; }
+        public static bool CurrentUserAdmin { get; set; }
+        public static bool CurrentUseShare { get; set; }
+        public static string CurrentShareUrl { get; set; }
+        public static string CurrentTeamEdition { get; set; }
+
+        /// <summary>
+        /// Signature of the running program, set at start.
+        /// </summary>
+        public static string CurrentSign { get; set; }
+
+        /// <summary>
+        /// Whether the local / master parts database holds projects.
+        /// </summary>
+        public static bool HitProjectinQdbLocal { get; set; }
+        public static bool HitProjectinQdbMaster { get; set; }
+
+        /// <summary>
+        /// "x64" or "x86", the architecture of the operating system.
+        /// </summary>
+        public static string CurrentProcessorArchitecture => Environment.Is64BitOperatingSystem ? "x64" : "x86";
+
+        /// <summary>
+        /// A path in the folder the program is installed in.
+        /// </summary>
+        public static string GetApplicationPath(params string[] nodes) => Combine(AppDomain.CurrentDomain.BaseDirectory, nodes);
+
+        /// <summary>
+        /// A path in the backup folder. The folder itself is created.
+        /// </summary>
+        public static string GetBackupPath(params string[] nodes)
+        {
+            var root = Path.Combine(Root, "backup");
+            CreateSafeDirectory(root);
+            return Combine(root, nodes);
+        }
+
+        /// <summary>
+        /// A path in the caches folder (parts databases, settings per user). The folder itself is
+        /// created.
+        /// </summary>
+        public static string GetCachesPath(params string[] nodes)
+        {
+            var root = Path.Combine(Root, "caches");
+            CreateSafeDirectory(root);
+            return Combine(root, nodes);
+        }
+
+        /// <summary>
+        /// The caches folder of a user for every version of the program / for the running version.
+        /// The property forms take the signed-in user.
+        /// </summary>
+        public static string GetCachesNestedUserAllVersionDirectory(string signature) => GetCachesPath(signature);
+        public static string GetCachesNestedUserCurrentVersionDirectory(string signature) => GetCachesPath(signature, CurrentApplicationVersion);
+        public static string CachesNestedUserAllVersionDirectory => GetCachesNestedUserAllVersionDirectory(CurrentUserSignature);
+        public static string CachesNestedUserCurrentVersionDirectory => GetCachesNestedUserCurrentVersionDirectory(CurrentUserSignature);
+
+        /// <summary>
+        /// A path in this run's temporary folder. The folder itself is created.
+        /// </summary>
+        public static string GetTemporaryPath(params string[] nodes)
+        {
+            var root = GetProcessCurrentPath("Temp");
+            CreateSafeDirectory(root);
+            return Combine(root, nodes);
+        }
+
+        /// <summary>
+        /// Size of the buffer a SPICE netlist file is first read into (1 MB); a longer file is
+        /// read whole.
+        /// </summary>
+        public const long MaxSpiceTextLength = 1024 * 1024;
+
         const string UniqueChars = "abcdefghijklmnopqrstuvwxyz0123456789";
 
         /// <summary>

@@ -173,6 +173,15 @@ namespace Renrano.Utility.Extension
             var scale = System.Math.Pow(10, digits);
             return System.Math.Floor(value * scale) / scale;
         }
+
+        /// <summary>
+        /// value rounded away from zero at the given number of decimals: ToRoundUp(1.231, 2) gives 1.24.
+        /// </summary>
+        public static double ToRoundUp(this double value, int digits)
+        {
+            var scale = System.Math.Pow(10, digits);
+            return value < 0 ? -System.Math.Ceiling(-value * scale) / scale : System.Math.Ceiling(value * scale) / scale;
+        }
     }
 
     /// <summary>

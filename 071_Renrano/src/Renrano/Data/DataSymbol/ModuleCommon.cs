@@ -27,13 +27,13 @@ namespace Renrano.Data.DataSymbol
 			double Result = 0;
 			switch (type.ToBitType())
 			{
-				case Type.UnitType.BitType.UT_Mm:
+				case Type.UnitType.BitType.mm:
 					Result = value;
 					break;
-				case Type.UnitType.BitType.UT_Mil:
+				case Type.UnitType.BitType.mil:
 					Result = Renrano.Utility.Converter.UnitConverterD.Mm2Mil(value);
 					break;
-				case Type.UnitType.BitType.UT_Inch:
+				case Type.UnitType.BitType.inch:
 					Result = Renrano.Utility.Converter.UnitConverterD.Mm2Inch(value);
 					break;
 			}

@@ -56,7 +56,7 @@ namespace Renrano.Data.DesignPersistence
                     return LibraryClearanceRuleConverter.GetInstance().Convert(libraryClearanceRule);
 
                 case DifferentialPairRule differentialPairRule:
-                    return DifferentialPairRuleConverter.GetInstance().Convert(differentialPairRule);
+                    return DifferentialPairRuleConverter.Instance.Convert(differentialPairRule);
 
                 case SameNetClearanceRule sameNetClearanceRule:
                     return SameNetClearanceRuleConverter.GetInstance().Convert(sameNetClearanceRule);
@@ -119,7 +119,7 @@ namespace Renrano.Data.DesignPersistence
                     return LibraryClearanceRuleConverter.GetInstance().Convert(libraryClearanceRuleItem);
 
                 case SchemaV8.MessagePackSerializeSchemaDifferentialPairRule differentialPairRuleItem:
-                    return DifferentialPairRuleConverter.GetInstance().Convert(differentialPairRuleItem);
+                    return DifferentialPairRuleConverter.Instance.Convert(differentialPairRuleItem);
 
                 case SchemaV8.MessagePackSerializeSchemaSameNetClearanceRule sameNetClearanceRuleItem:
                     return SameNetClearanceRuleConverter.GetInstance().Convert(sameNetClearanceRuleItem);
@@ -448,7 +448,7 @@ namespace Renrano.Data.DesignPersistence
                     RouteLength = RouteLengthRuleConverter.GetInstance().Convert(item.RouteLength),
                     CopperConnect = CopperConnectRuleConverter.GetInstance().Convert(item.CopperConnect),
                     TearDrop = TearDropRuleConverter.GetDefault().Convert(item.TearDrop),
-                    DifferentialPair = DifferentialPairRuleConverter.GetInstance().Convert(item.DifferentialPair),
+                    DifferentialPair = DifferentialPairRuleConverter.Instance.Convert(item.DifferentialPair),
                     LibraryClearance = LibraryClearanceRuleConverter.GetInstance().Convert(item.LibraryClearance),
                     PadOnVia = PadOnViaRuleConverter.GetInstance().Convert(item.PadOnVia),
                     StackVia = StackViaRuleConverter.GetInstance().Convert(item.StackVia),
@@ -476,7 +476,7 @@ namespace Renrano.Data.DesignPersistence
                     RouteLength = RouteLengthRuleConverter.GetInstance().Convert(item.RouteLength),
                     CopperConnect = CopperConnectRuleConverter.GetInstance().Convert(item.CopperConnect),
                     TearDrop = TearDropRuleConverter.GetDefault().Convert(item.TearDrop),
-                    DifferentialPair = DifferentialPairRuleConverter.GetInstance().Convert(item.DifferentialPair),
+                    DifferentialPair = DifferentialPairRuleConverter.Instance.Convert(item.DifferentialPair),
                     LibraryClearance = LibraryClearanceRuleConverter.GetInstance().Convert(item.LibraryClearance),
                     PadOnVia = PadOnViaRuleConverter.GetInstance().Convert(item.PadOnVia),
                     StackVia = StackViaRuleConverter.GetInstance().Convert(item.StackVia),

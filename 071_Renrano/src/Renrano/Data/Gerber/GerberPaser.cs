@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using Renrano.Data.Gerber.NC;
 using Renrano.Data.Gerber.RS274X;
-using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
@@ -13,6 +12,7 @@ using Math = System.Math;
 
 namespace Renrano.Data.Gerber
 {
+    using Renrano.Data.PCB;
     public class GerberPaser
     {
         /// <summary>

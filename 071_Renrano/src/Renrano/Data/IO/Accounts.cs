@@ -12,6 +12,7 @@ using System.IO;
 using static System.Renrano_;
 
 namespace Renrano.Data.IO {
+    using Helper = Renrano.Data.Web.Rest.Helper;
     /// <summary>
     /// アカウント関連の処理をするIOクラス
     /// 空>(入れ替え)>7IO と それに付随した処理が入っている

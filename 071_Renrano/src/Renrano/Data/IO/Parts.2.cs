@@ -20,6 +20,7 @@ using Renrano.Utility.IO;
 
 namespace Renrano.Data.IO
 {
+	using Helper = Renrano.Data.Web.Rest.Helper;
 	public partial class Parts
 	{
 		/* switchers */

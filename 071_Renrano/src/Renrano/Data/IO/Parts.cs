@@ -661,7 +661,7 @@ namespace Renrano.Data.IO
             catch { }
         }
 
-        public static bool __initializeQdbLocalIO_v7(string shared_storage_path, bool dryrun, bool use_confirm)
+        public static bool __initializeQdbLocalIO_v7(string shared_storage_path, bool dryrun = false, bool isSilent = false)
         {
             // NOTE: DBフォルダはユーザ固有フォルダである必要がある。
             string default_qdb_dir = Const.ApplicationPath.CachesNestedUserAllVersionDirectory;
@@ -748,7 +748,7 @@ namespace Renrano.Data.IO
                         // default database.
                         if (string.Compare(_Input_default_qdb_path, qdb_local_path, true) != 0)
                         {
-                            qdb_local = CreatePartsIO_beforeSetup(_Input_default_qdb_path, confirm_migrate: use_confirm);
+                            qdb_local = CreatePartsIO_beforeSetup(_Input_default_qdb_path, confirm_migrate: !isSilent);
                         }
                         else
                         {
@@ -774,7 +774,7 @@ namespace Renrano.Data.IO
             return true;
         }
 
-        public static bool __initializeQdbMasterIO_v7(string shared_storage_path, bool dryrun, bool use_confirm)
+        public static bool __initializeQdbMasterIO_v7(string shared_storage_path, bool dryrun = false, bool isSilent = false)
         {
             // No path means no master store is configured, which counts as success.
             if (string.IsNullOrEmpty(shared_storage_path)) { return true; }
@@ -786,7 +786,7 @@ namespace Renrano.Data.IO
             IPartsIO qdb_master = null;
             if (string.Compare(_Input_default_qdb_path, qdb_local_path, true) != 0)
             {
-                qdb_master = CreatePartsIO_beforeSetup(_Input_default_qdb_path, confirm_migrate: use_confirm);
+                qdb_master = CreatePartsIO_beforeSetup(_Input_default_qdb_path, confirm_migrate: !isSilent);
             }
             else
             {
@@ -825,7 +825,7 @@ namespace Renrano.Data.IO
             SetQdbMasterIO(qdb_master);
             return true;
         }
-        public static bool __initializeCcm2IO_v7(bool enable, bool dryrun, bool use_confirm)
+        public static bool __initializeCcm2IO_v7(bool enable, bool dryrun = false, bool isSilent = false)
         {
             // A dry run changes nothing here.
             if (dryrun)
@@ -850,7 +850,7 @@ namespace Renrano.Data.IO
             }
             return true;
         }
-        public static bool __initializeShareIO_v7(bool enable, bool dryrun, bool use_confirm)
+        public static bool __initializeShareIO_v7(bool enable, bool dryrun = false, bool isSilent = false)
         {
             if (dryrun)
             {

@@ -14,6 +14,7 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.Data.IO
 {
+    using Header = Renrano.Data.IO.Parts.Header;
     /// <summary>
     /// Presents several parts storages as one: lookups, saves and copies are sent to the sub-IO
     /// whose spatial matches, and everything else goes to the main IO.

@@ -18,6 +18,7 @@ using Renrano.Utility.Wpf;
 
 namespace Renrano.Data.IO
 {
+	using Helper = Renrano.Data.Web.Rest.Helper;
 	public partial class Parts
 	{
 		public static IDisposable CreateSectionIfConflictFoundForPlace(string path, bool use_approved_latest = false)

@@ -101,7 +101,7 @@ namespace Renrano.Data.IO
                 _client = null;
             }
 
-            public void zip_SaveProgress(object sender, SaveProgressEventArgs e)
+            public void OnSaveProgress(object sender, SaveProgressEventArgs e)
             {
                 // An archive with no entries would divide by zero here, so the progress step is
                 // left unchanged and only Tag is updated.

@@ -278,11 +278,11 @@ namespace Renrano.Data.IO
             // it is null.
             for (var k = key; k != null; k = null)
             {
-                var ret = At(key, Renrano.Parts.Header.Types.obj);
+                var ret = At(key, Parts.Header.Types.obj);
                 if (ret != null) return ret;
-                ret = At(key, Renrano.Parts.Header.Types.directory);
+                ret = At(key, Parts.Header.Types.directory);
                 if (ret != null) return ret;
-                ret = At(key, Renrano.Parts.Header.Types.setting);
+                ret = At(key, Parts.Header.Types.setting);
                 return ret;
             }
             return null;
@@ -302,24 +302,24 @@ namespace Renrano.Data.IO
             if (key == null || key.IsEmpty()) return null;
             switch (type)
             {
-                case Renrano.Parts.Header.Types.obj: // Object
-                case Renrano.Parts.Header.Types.engine_viewer: // Object
-                case Renrano.Parts.Header.Types.projects:
-                case Renrano.Parts.Header.Types.part: // Object
+                case Parts.Header.Types.obj: // Object
+                case Parts.Header.Types.engine_viewer: // Object
+                case Parts.Header.Types.projects:
+                case Parts.Header.Types.part: // Object
                     // A key with a SubID names an entry inside a project, so it is looked up in
                     // project_nodes; a key without one is looked up in objects.
                     if (key.SubID.IsPresent()) return FindProjectNode(key);
                     else return FindObject(key);
-                case Renrano.Parts.Header.Types.directory: // Directory
-                case Renrano.Parts.Header.Types.project:
+                case Parts.Header.Types.directory: // Directory
+                case Parts.Header.Types.project:
                     // If several rows match, the last row read wins.
                     foreach (var reader in ExecuteReader(String.F("select {0} from directories where id = @id", COLUMNS_DIRECTORIES), new SQLiteParameter { ParameterName = "id", DbType = DbType.String, Value = key }))
                     {
                         ret = Directory.CreateFromDb(reader);
                     }
                     break;
-                case Renrano.Parts.Header.Types.setting:
-                case Renrano.Parts.Header.Types.value:
+                case Parts.Header.Types.setting:
+                case Parts.Header.Types.value:
                     foreach (var reader in ExecuteReader(String.F("select {0} from objects where id = @id", COLUMNS_OBJECTS), new SQLiteParameter { ParameterName = "id", DbType = DbType.String, Value = key }))
                     {
                         ret = SearchResult.Object.CreateFromDb(reader);

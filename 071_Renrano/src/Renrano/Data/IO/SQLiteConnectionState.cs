@@ -24,20 +24,20 @@ namespace Renrano.Data.IO
             return new SQLiteConnectionState() { Owner = owner,};
         }
 
-        public static SQLiteConnectionState Create(string path, bool readonly_opened, object owner)
+        public static SQLiteConnectionState Create(string path, bool readOnly, object me)
         {
             lock (__thislock)
             {
                 SQLiteConnectionState state;
-                if (readonly_opened)
+                if (readOnly)
                 {
                     // Reuse is per path, mode and calling thread, so two threads opening the same
                     // file each get their own connection.
                     state = iObtainOpenedAll(path, true, Environment.CurrentManagedThreadId);
                     if (state == null)
                     {
-                        state = new SQLiteConnectionState(path, readonly_opened);
-                        state.Owner = owner;
+                        state = new SQLiteConnectionState(path, readOnly);
+                        state.Owner = me;
                     }
                 }
                 else
@@ -45,8 +45,8 @@ namespace Renrano.Data.IO
                     state = iObtainOpenedAll(path, false, Environment.CurrentManagedThreadId);
                     if (state == null)
                     {
-                        state = new SQLiteConnectionState(path, readonly_opened);
-                        state.Owner = owner;
+                        state = new SQLiteConnectionState(path, readOnly);
+                        state.Owner = me;
                     }
                 }
                 // Every successful Create, whether new or reused, must be balanced by exactly one

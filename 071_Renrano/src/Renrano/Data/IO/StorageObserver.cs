@@ -20,6 +20,7 @@ using System.Windows;
 
 namespace Renrano.Data.IO
 {
+    using Header = Renrano.Data.IO.Parts.Header;
     /// <summary>
     /// Keeps a local parts library and its origin in step. Each side is diffed against its own
     /// snapshot, a copy of its database as of the last sync. The diff goes into change tables in a

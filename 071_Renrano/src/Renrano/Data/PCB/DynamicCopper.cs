@@ -124,7 +124,7 @@ namespace Renrano.Data.PCB
             SharedPatternOffsetX = base_copper.SharedPatternOffsetX;
             SharedPatternOffsetY = base_copper.SharedPatternOffsetY;
 
-            if (polygon.GetShape() is Polygon poly)
+            if (polygon.GetShape() is NetTopologySuite.Geometries.Polygon poly)
             {
                 PathVertexes.AddRange(poly.Shell.Coordinates.Select(a => new LinePathVertex((long)a.X, (long)a.Y)));
                 foreach (var hole in poly.Holes.Select(a => a.Coordinates.Select(b => new LinePathVertex((long)b.X, (long)b.Y)).ToArray()))
@@ -290,9 +290,9 @@ namespace Renrano.Data.PCB
 
         public override Pair<Geometry, long> ToGeometryWithoutThickness()
         {
-            List<Polygon> buf = new();
+            List<NetTopologySuite.Geometries.Polygon> buf = new();
             foreach (var data in SharedInnerObjects.StaticCoppers)
-                buf.Add((Polygon)data.ToGeometryWithoutThickness().Type1);
+                buf.Add((NetTopologySuite.Geometries.Polygon)data.ToGeometryWithoutThickness().Type1);
 
             return new Pair<Geometry, long>(Helper.GeoCalculator.Factory.CreateMultiPolygon(buf.ToArray()), SharedOutlineThickness / 2);
         }

@@ -247,7 +247,7 @@ namespace Renrano.Data.PCB
             }
             return veclist.ToArray();
         }
-        public static FillingShape CreateFromPolygon(FillingShape baseShape, Polygon path)
+        public static FillingShape CreateFromPolygon(FillingShape baseShape, NetTopologySuite.Geometries.Polygon path)
         {
             var fille = (FillingShape)baseShape.Clone(true);
             var coords = GeoCalculator.GetShellRing(path).Coordinates;
@@ -290,7 +290,7 @@ namespace Renrano.Data.PCB
             GeoCalculator.SplitCoordinates(GeoCalculator.GetShellRing(polygon).Coordinates, out var p_x, out var p_y);
             filling.PointX = p_x;
             filling.PointY = p_y;
-            var cutoutList = new List<Polygon>();
+            var cutoutList = new List<NetTopologySuite.Geometries.Polygon>();
             var interiors = GeoCalculator.GetHoles(polygon);
             foreach (var ring in interiors)
             {
@@ -392,11 +392,11 @@ namespace Renrano.Data.PCB
 
             //mergeExteriorsの内側＋領域内側の全てのFillingShapeの領域と等しくなることを期待する。
             var mergeExteriors = GeoCalculator.EnumeratePolygons(GeoCalculator.UnionGeometries(unionTargets.SelectMany(p => GeoCalculator.EnumeratePolygons(p, false)), false), false);
-            foreach (Polygon geometry in mergeExteriors)
+            foreach (NetTopologySuite.Geometries.Polygon geometry in mergeExteriors)
             {
-                Polygon polygon = geometry;
+                NetTopologySuite.Geometries.Polygon polygon = geometry;
                 if (toOffsetThickness)
-                    polygon = geometry.Buffer(((IGetablePourToCopperParameter)copper).OutlineThicknessHalf) as Polygon;
+                    polygon = geometry.Buffer(((IGetablePourToCopperParameter)copper).OutlineThicknessHalf) as NetTopologySuite.Geometries.Polygon;
                 var f = Create(polygon);
                 f.ParentData = copper;
                 genereateItemList.Add(f);
@@ -407,12 +407,12 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// GeomeryPolygonをFillingShapeに変換
         /// </summary>
-        public static FillingShape Create(GeometryPolygon polygon) => Create(polygon.GetShape() as Polygon);
+        public static FillingShape Create(GeometryPolygon polygon) => Create(polygon.GetShape() as NetTopologySuite.Geometries.Polygon);
 
         /// <summary>
         /// ポリゴンをファイリングに変換する
         /// </summary>
-        public static FillingShape Create(Polygon polygon)
+        public static FillingShape Create(NetTopologySuite.Geometries.Polygon polygon)
         {
             var result = new FillingShape();
             var coords = GeoCalculator.GetShellRing(polygon).Coordinates;

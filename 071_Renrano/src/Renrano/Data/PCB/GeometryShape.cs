@@ -504,12 +504,12 @@ namespace Renrano.Data.PCB
             }
         }
 
-        public IEnumerable<Polygon> ToPolygon(long clearance)
+        public IEnumerable<NetTopologySuite.Geometries.Polygon> ToPolygon(long clearance)
         {
             foreach (var geometry in GeoCalculator.EnumerateGeometries(
                 new ShapeGeometryBuilder().CreateShapeGeometry(this, clearance), false))
             {
-                var polygon = (Polygon)geometry;
+                var polygon = (NetTopologySuite.Geometries.Polygon)geometry;
                 if (polygon != null)
                     yield return polygon;
             }
@@ -527,14 +527,14 @@ namespace Renrano.Data.PCB
                 .Select(x => new VectorsSet(x));
         }
 
-        Polygon GetGeometries(bool createABitSmaller, bool includeMeshHoleShapes)
+        NetTopologySuite.Geometries.Polygon GetGeometries(bool createABitSmaller, bool includeMeshHoleShapes)
         {
             long offset;
             if (this.SharedUseMesh && this.SharedPlaneFilledType == PlaneFilledType.Pattern)
                 offset = 0;
             else
                 offset = this.SharedOutlineThickness >> 1;
-            var polygon = (Polygon)this.ConvertFillingShapeToGeometryPolygon(
+            var polygon = (NetTopologySuite.Geometries.Polygon)this.ConvertFillingShapeToGeometryPolygon(
                 createABitSmaller ? (offset - 100000) : offset).GetShape();
             if (includeMeshHoleShapes && this.MeshHoleShapes.Any() && offset == 0)
             {
@@ -550,13 +550,13 @@ namespace Renrano.Data.PCB
             return polygon;
         }
 
-        IEnumerable<Polygon> GetGeometries_v2(bool createABitSmaller, bool includeMeshHoleShapes)
+        IEnumerable<NetTopologySuite.Geometries.Polygon> GetGeometries_v2(bool createABitSmaller, bool includeMeshHoleShapes)
         {
             foreach (var geometry in GeoCalculator.EnumerateGeometries(
                 (this as FillingShape).GenerateGeometryPolygon(
                     createABitSmaller ? -100000 : 0).GetShape(), false))
             {
-                var polygon = (Polygon)geometry;
+                var polygon = (NetTopologySuite.Geometries.Polygon)geometry;
                 if (polygon != null)
                     yield return polygon;
             }

@@ -334,8 +334,9 @@ namespace Renrano.Data.PCB
             }
 
             //受け取ったネットのオブジェクトを層ごとにまとめる
-            foreach (var (layerIndex, segments) in _segmentDic[netName])
+            foreach (var pair in _segmentDic[netName])
             {
+                var layerIndex = pair.Key; var segments = pair.Value;
                 var pointList = SegmentPointDic[netName][layerIndex];
 
                 //端点のリストを作る
@@ -435,8 +436,9 @@ namespace Renrano.Data.PCB
 
             }
 
-            foreach (var (point, layerInfos) in branches)
+            foreach (var pair in branches)
             {
+                var point = pair.Key; var layerInfos = pair.Value;
                 foreach (var item in layerInfos)
                 {
                     NetGroup net = new NetGroup(netName);
@@ -499,8 +501,9 @@ namespace Renrano.Data.PCB
                 Dictionary<PointLClass, List<LayerLength>> branchesCache = new Dictionary<PointLClass, List<LayerLength>>();
 
 
-                foreach (var (point, layer) in branches)
+                foreach (var pair in branches)
                 {
+                    var point = pair.Key; var layer = pair.Value;
                     branchesCache[point] = new List<LayerLength>();
                     branchesCache[point].AddRange(layer);
                 }
@@ -514,8 +517,9 @@ namespace Renrano.Data.PCB
                 }
 
                 //受け取ったネットのオブジェクトを層ごとにまとめる
-                foreach (var (layerIndex, segments) in _segmentDic[netName])
+                foreach (var pair in _segmentDic[netName])
                 {
+                    var layerIndex = pair.Key; var segments = pair.Value;
                     pointsDic[layerIndex] = new SafetyNewDictionary<PointLClass, List<NetGroup>>();
 
                     var boPoints = layerAndPointsDic.ContainsKey(layerIndex) ? layerAndPointsDic[layerIndex] : new HashSet<PointLClass>();
@@ -741,8 +745,9 @@ namespace Renrano.Data.PCB
 
                 // Pads and vias that touched no segment on any of their layers become single-point
                 // groups, one per layer span.
-                foreach (var (point, layer) in branchesCache)
+                foreach (var pair in branchesCache)
                 {
+                    var point = pair.Key; var layer = pair.Value;
                     if (layer.Any())
                     {
                         foreach (var item in layer)
@@ -827,8 +832,9 @@ namespace Renrano.Data.PCB
 
             Dictionary<int, List<CopperGroup>> mergedLayerDictionary = new Dictionary<int, List<CopperGroup>>();
 
-            foreach (var (layer, copperGroupList) in layerDic)
+            foreach (var pair in layerDic)
             {
+                var layer = pair.Key; var copperGroupList = pair.Value;
                 if (copperGroupList.Count == 1)
                 {
                     mergedLayerDictionary[layer] = copperGroupList;
@@ -1243,8 +1249,9 @@ namespace Renrano.Data.PCB
                             continue;
                         exceptPointsWithLayer[item2.Point].Add(item2.LayerLength);
                     }
-                    foreach (var (point, layerLengths) in exceptPointsWithLayer)
+                    foreach (var pair in exceptPointsWithLayer)
                     {
+                        var point = pair.Key; var layerLengths = pair.Value;
                         // Where spans at one point do not overlap, the first such pair gets a
                         // zero-length rat so the point is still shown as needing a connection.
                         if (layerLengths.Count >= 2)
@@ -1797,8 +1804,9 @@ namespace Renrano.Data.PCB
 
                 NetGroup added = new NetGroup(netName);
 
-                foreach (var (point, hogeList) in allPointList)
+                foreach (var pair in allPointList)
                 {
+                    var point = pair.Key; var hogeList = pair.Value;
                     foreach (var hogeInfo in hogeList)
                     {
                         added.AddRatsPoints(new NetGroup.RatPoint(point, hogeInfo));

@@ -84,7 +84,7 @@ namespace Renrano.Data.Web
         /// </summary>
         public string GetFootPrintName(bool except_not_found = false)
         {
-            var header = Header.Create(Path, SerializedName);
+            var header = IO.Parts.Header.Create(Path, SerializedName);
             if (header != null)
             {
                 try
@@ -107,7 +107,7 @@ namespace Renrano.Data.Web
         /// <summary>  Spatialを更新しIOShadowをセット</summary>
         public void UpdateSpatial(Renrano.Data.IO.Parts.Header.Spatials spatial, string ioshadow)
         {
-            var header_ = Header.Create(Path, null);
+            var header_ = IO.Parts.Header.Create(Path, null);
             if (header_ != null)
             {
                 var _header = header_.TouchSpatialAndIOShadow(spatial, ioshadow);

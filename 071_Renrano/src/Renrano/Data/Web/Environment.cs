@@ -574,7 +574,7 @@ namespace Renrano.Data.Web
 
         public static Environment CreateDefault(string type) {
             try {
-                var header = Header.Create(AbstractConfig.DefaultEnvironmentsSettingConfig.GetPath(type));
+                var header = IO.Parts.Header.Create(AbstractConfig.DefaultEnvironmentsSettingConfig.GetPath(type));
                 if (header == null) return new Environment();
                 var obj = DefaultIO.At_Cached(header) as Environment;
                 if (obj == null) return new Environment() { IsNotFound = true };

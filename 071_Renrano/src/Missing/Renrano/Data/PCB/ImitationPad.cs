@@ -130,7 +130,7 @@ namespace Renrano.Data.PCB
 
         public override string ViewName(UnitType unit)
         {
-            return UnitConverterD.Du2SomeUnit(unit, AdditionalSize).ToString();
+            return Utility.Converter.UnitConverterD.Du2SomeUnit(unit, AdditionalSize).ToString();
         }
 
         public override bool CoverWhole(AbstractPad obj)

@@ -4,6 +4,7 @@ using System.Linq;
 using NetTopologySuite.Geometries;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
+using Renrano.Utility.Extension;
 using Math = System.Math;
 
 namespace Renrano.Data.PCB
@@ -101,8 +102,8 @@ namespace Renrano.Data.PCB
             for (int i = 0; i < mine.Count; i++)
             {
                 if (mine[i].Count != others[i].Count) return false;
-                var a = mine[i].Select(v => v.CreateHash().SortKey).OrderBy(k => k, StringComparer.Ordinal);
-                var b = others[i].Select(v => v.CreateHash().SortKey).OrderBy(k => k, StringComparer.Ordinal);
+                var a = mine[i].Select(v => v.CreateHash().SortKey).OrderBy(k => k, System.StringComparer.Ordinal);
+                var b = others[i].Select(v => v.CreateHash().SortKey).OrderBy(k => k, System.StringComparer.Ordinal);
                 if (!a.SequenceEqual(b)) return false;
             }
             return true;
@@ -231,7 +232,7 @@ namespace Renrano.Data.PCB
         /// The path as path vertices: a LinePathVertex at the start of each line, an ArcPathVertex for each
         /// arc and circle. With keepEndPoint an open path also gets a last LinePathVertex at its end.
         /// </summary>
-        public List<AbstractPathVertex> ToPathVertex(bool keepEndPoint)
+        public List<AbstractPathVertex> ToPathVertex(bool keepEndPoint = false)
         {
             var result = new List<AbstractPathVertex>();
             foreach (var v in this)

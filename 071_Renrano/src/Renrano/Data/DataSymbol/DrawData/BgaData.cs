@@ -285,20 +285,20 @@ namespace Renrano.Data.DataSymbol.DrawData
             //左下→右下
             _x = _offX;
             _y = _offY;
-            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom), _y, LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom), _y, LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             _x = _offX;
             _y = _offY - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom);
-            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom), _y, LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom), _y, LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             _x = _offX;
             _y = _offY;
-            _data.objList.Add(new Line(_x, _y, _x, _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x, _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //右上→右下
             _x = _offX + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom);
             _y = _offY;
-            _data.objList.Add(new Line(_x, _y, _x, _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x, _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             _data.Component.CompDimens.W1.Half = DimensionCalculator.RoundToFiveDecimals(_data.Component.CompDimens.W1.Nom / 2);
 
@@ -324,31 +324,31 @@ namespace Renrano.Data.DataSymbol.DrawData
             _y = _cY;
             // Body edges in the front view are shortened by 0.2 mm so the slanted break lines at
             // each end, 0.1 mm wide, fit inside the width A.
-            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.2), _y, LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.2), _y, LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             _x = _cX;
             _y = _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _height);
-            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.2), _y, LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.2), _y, LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線左下斜め
             _x = _cX;
             _y = _cY;
-            _data.objList.Add(new Line(_x, _y, _x + UnitConverterD.Mm2Du(-0.1), _y - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x + UnitConverterD.Mm2Du(-0.1), _y - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線左上斜め
             _x = _cX + UnitConverterD.Mm2Du(-0.1);
             _y = _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _height2);
-            _data.objList.Add(new Line(_x, _y, _cX, _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _height), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _cX, _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _height), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線右下斜め
             _x = _cX + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.2);
             _y = _cY;
-            _data.objList.Add(new Line(_x, _y, _x + UnitConverterD.Mm2Du(0.1), _y - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x + UnitConverterD.Mm2Du(0.1), _y - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線右上斜め
             _x = _cX + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.1);
             _y = _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _height2);
-            _data.objList.Add(new Line(_x, _y, _cX + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.2), _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _height), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _cX + ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.A.Nom) - UnitConverterD.Mm2Du(0.2), _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _height), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             // One half-circle per column along the bottom edge of the front view, bulging downward
             // with centre on the edge line.
@@ -362,7 +362,7 @@ namespace Renrano.Data.DataSymbol.DrawData
                 _data.objList.Add(new Arc(_x, _y, ModuleCommon.UnitConvForDataSymbol(_unit, _ballHalf),
                     ModuleCommon.UnitConvForDataSymbol(_unit, _posX - _ballHalf), _y,
                     ModuleCommon.UnitConvForDataSymbol(_unit, _posX + _ballHalf), _y,
-                LineType.Solid, _unitVal, isClockWise: false, 0, "Component"));
+                LineType.Solid, _unitVal, isClockwise: false, 0, "Component"));
             }
 
             //引出線から寸法指示線まで垂直点線
@@ -415,31 +415,31 @@ namespace Renrano.Data.DataSymbol.DrawData
             //原点からy方向に引出線作成
             _x = _cX;
             _y = _cY;
-            _data.objList.Add(new Line(_x, _y, _x, _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x, _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             // Outer edge of the left view is offset by the same reduced height used in the front
             // view, so both side views share one thickness.
-            _data.objList.Add(new Line(_x - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _y, _x - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _y, _x - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _y - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線左下斜め
             _x = _cX;
             _y = _cY;
-            _data.objList.Add(new Line(_x, _y, _x - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), _y + UnitConverterD.Mm2Du(0.1), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _x - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), _y + UnitConverterD.Mm2Du(0.1), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線左上斜め
             _x = _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height2);
             _y = _cY + UnitConverterD.Mm2Du(0.1);
-            _data.objList.Add(new Line(_x, _y, _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _cY, LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _cY, LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線右下斜め
             _x = _cX;
             _y = _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2);
-            _data.objList.Add(new Line(_x, _y, _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), _y - UnitConverterD.Mm2Du(0.1), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height2), _y - UnitConverterD.Mm2Du(0.1), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             //引出線右上斜め
             _x = _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height2);
             _y = _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2) - UnitConverterD.Mm2Du(0.1);
-            _data.objList.Add(new Line(_x, _y, _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2), LineType.Solid, _unitVal, 0, layerName: "Component"));
+            _data.objList.Add(new Line(_x, _y, _cX - ModuleCommon.UnitConvForDataSymbol(_unit, _height), _cY - ModuleCommon.UnitConvForDataSymbol(_unit, _data.Component.CompDimens.B.Nom) + UnitConverterD.Mm2Du(0.2), LineType.Solid, _unitVal, 0, layerType: "Component"));
 
             // One half-circle per row, stepping downward by PitchRow from _y0 to line up with the
             // rows of the top view.
@@ -453,7 +453,7 @@ namespace Renrano.Data.DataSymbol.DrawData
                 _data.objList.Add(new Arc(_x, _y, ModuleCommon.UnitConvForDataSymbol(_unit, _ballHalf),
                     _x, ModuleCommon.UnitConvForDataSymbol(_unit, _posY + _ballHalf),
                     _x, ModuleCommon.UnitConvForDataSymbol(_unit, _posY - _ballHalf),
-                LineType.Solid, _unitVal, isClockWise: false, 0, "Component"));
+                LineType.Solid, _unitVal, isClockwise: false, 0, "Component"));
             }
 
             // Row pitch dimension is placed at the ball tips, H1 left of the view, between the

@@ -114,7 +114,7 @@ namespace Renrano.Data.DataSymbol.DrawData
                 if (this._Global == null)
                 {
                     // 初期化時はシングルトンを取得してクローンする
-                    this._Global = DataSymbolEnv.DataSymbolGlobalSettings.DeepClone_Extend();
+                    this._Global = (Data.Serialize.Config.DataSymbolGlobalSettingsConfig)DataSymbolEnv.DataSymbolGlobalSettings.DeepClone_Extend();
                 }
 
                 return this._Global;
@@ -135,7 +135,7 @@ namespace Renrano.Data.DataSymbol.DrawData
                     // local. There is no break, so the last matching entry wins. If nothing
                     // matches, _Calc stays null, the getter returns null, and the search runs
                     // again on the next read.
-                    foreach (Data.Serialize.Config.DataSymbolCalcSettingsConfig item in DataSymbolEnv.DataSymbolSMDSettings.DeepClone_Extend().DataSymbolSMDSettings)
+                    foreach (Data.Serialize.Config.DataSymbolCalcSettingsConfig item in ((Data.Serialize.Config.DataSymbolSMDSettingsConfig)DataSymbolEnv.DataSymbolSMDSettings.DeepClone_Extend()).DataSymbolSMDSettings)
                     {
                         if (item.SymbolTypeWrap == Type.DataSymbolType.SMD_QuadFlatPack)
                         {

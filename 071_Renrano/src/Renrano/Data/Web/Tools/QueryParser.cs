@@ -168,7 +168,7 @@ namespace Renrano.Data.Web.Tools
                         break;
                     }
 
-                    var header = Header.Create(symbol.Path, symbol.Name);
+                    var header = IO.Parts.Header.Create(symbol.Path, symbol.Name);
                     parser.Words.Add(Pair.New("--id", header.ID));
                     break;
             }

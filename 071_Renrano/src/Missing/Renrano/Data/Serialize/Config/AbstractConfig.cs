@@ -29,6 +29,11 @@ namespace Renrano.Data.Serialize.Config
             }
         }
 
+        private PrinterSettingDialogConfig _printerSettingDialogConfigField;
+        [DataMember(Name = "PrinterSettingDialogConfig")]
+        public PrinterSettingDialogConfig PrinterSettingDialogConfigField { get => _printerSettingDialogConfigField ?? (_printerSettingDialogConfigField = new PrinterSettingDialogConfig()); set => _printerSettingDialogConfigField = value; }
+        public static PrinterSettingDialogConfig PrinterSettingDialogConfig => Current.State.PrinterSettingDialogConfigField;
+
         private AttributeTextConfig _attributeTextConfigField;
         [DataMember(Name = "AttributeText")]
         public AttributeTextConfig AttributeTextConfigField { get => _attributeTextConfigField ?? (_attributeTextConfigField = new AttributeTextConfig()); set => _attributeTextConfigField = value; }

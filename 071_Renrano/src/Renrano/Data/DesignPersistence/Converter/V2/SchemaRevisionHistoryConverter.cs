@@ -125,7 +125,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V2
 
         private TriggerReference Convert(MessagePackSerializeSchemaTriggerReference a)
         {
-            return new TriggerReference(new Type.Reference(a.Reference));
+            return new TriggerReference(new Reference(a.Reference));
         }
 
         private MessagePackSerializeSchemaAbstractRevisionColumn Convert(AbstractRevisionColumn a)
