@@ -17,9 +17,9 @@ namespace Renrano.Type
             _set = new HashSet<CommandIdentify>();
             foreach (CommandIdentify v in System.Enum.GetValues(typeof(CommandIdentify)))
             {
-                // The comparison is strict: a value of 753 is not obsolete, while 754 and above
-                // are.
-                if (753 < (int)v)
+                // The comparison is strict: a value of 753 is not obsolete, while 754 up to
+                // VIEW_LAYERCOLOR are. The menu commands that follow VIEW_LAYERCOLOR are current.
+                if (753 < (int)v && v <= CommandIdentify.VIEW_LAYERCOLOR)
                 {
                     // Members sharing one underlying value are stored once, since the set ignores
                     // duplicates.

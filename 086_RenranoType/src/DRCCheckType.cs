@@ -121,7 +121,38 @@ namespace Renrano.Type
             /// <summary>
             /// This equals the number of checks (39 here), so keep it last.
             /// </summary>
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Kinds that the design data code names; no entry carries them, so they sit after the end mark
+            // and leave its value as it was.
+            ARIIncorrectly,
+            ConnectInnervia,
+            ConnectStackedvia,
+            ErrorOutOfTheBoardArea,
+            InvalidLayerComponent,
+            InvalidLayerCopperPour,
+            InvalidLayerNetRule,
+            InvalidLayerRouteRule,
+            InvalidLayerViaRule,
+            LibraryConflict,
+            MaterialConstant,
+            MinimumArc,
+            MinimumTrace,
+            MinimumWireWidth,
+            PadLower,
+            PadLowerEqualTo,
+            PadPadConflict,
+            PortUnconnected,
+            SMLOverlap,
+            SurfaceMaterialAcuteAngle,
+            SurfaceMaterialCross,
+            SurfaceMaterialPadding,
+            SurfaceMaterialPaddingRange,
+            UnConnectedNotNet,
+            UnConnectedRoute,
+            UnConnectedViaWire,
+            Unconnected,
+            ViaIsInCopperPourHole,
+            ViaIsInPadHole,
         };
 
         /// <summary>

@@ -85,7 +85,47 @@ namespace Renrano.Type {
 			/// <summary>
 			/// Sits after the last attribute, so its value, 65, counts the members above it.
 			/// </summary>
-			__END_OF_ENUM
+			__END_OF_ENUM,
+			// Kinds that the design data code names; no entry carries them, so they sit after the end mark
+			// and leave its value as it was.
+			BatchUpdate,
+			BomGroupName,
+			CCMLinkComponent,
+			CCMWorkspace,
+			CompareInformation,
+			Count,
+			DeviceSheetPath,
+			FilePath,
+			Footprint,
+			Footprint1C,
+			Footprint1T,
+			Footprint2T,
+			GenericHref,
+			GenericLink,
+			IO_Ccm2_Is_Active,
+			IO_Ccm2_Link_Component,
+			IO_Ccm2_Placement_Side,
+			IO_Ccm2_Use_Bottom_Footprint,
+			IO_Ccm2_Workspace,
+			IsOnlyExportBase,
+			IsVariationComponent,
+			KiCAD_Proxy,
+			Libraly_Reference,
+			Library_3rd_Pmf_Data_Path,
+			Library_3rd_Pmf_Data_Path_Temp,
+			Library_3rd_Pmf_PKG_b,
+			Library_3rd_Scm_Data_Path,
+			Library_Name,
+			PartsName,
+			Parts_Team_ID,
+			PlacedPart,
+			SymbolLink,
+			Symbol_Name,
+			Symbol_RW,
+			Type,
+			UseCCM,
+			UseCCM2,
+			View,
 		}
 
 		/// <summary>

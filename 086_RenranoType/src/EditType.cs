@@ -45,7 +45,24 @@ namespace Renrano.Type
             PCBBOM,
             Gerber,
             Drill,
-            Panel
+            Panel,
+            // Kinds that the design data code names; no entry carries them.
+            Bank,
+            Bit1,
+            Bit16,
+            Bit8,
+            BitEditor,
+            Board,
+            Part,
+            ProjectNode,
+            SVG,
+            TabPlacementRead,
+            Text,
+            UseFrame,
+            UseSheet,
+            bit,
+            drawcell,
+            drawpart,
         }
 
         /// <summary>

@@ -45,6 +45,14 @@ namespace Renrano.Type
 			/// entry uses it.
 			/// </summary>
 			__END_OF_ENUM,
+			// Kinds that the design data code names; no entry carries them, so they sit after the end mark
+			// and leave its value as it was.
+			Image,
+			MultiBoard,
+			MultiBoardDistance,
+			SameLayer,
+			SameLayerDistance,
+			TwoBoard,
 		};
 
 		/// <summary>

@@ -66,7 +66,36 @@ namespace Renrano.Type
             /// __END_OF_ENUM has no instance. Its ordinal, 32 here, equals the number of kinds, so
             /// new kinds belong above it.
             /// </summary>
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Kinds that the design data code names; no entry carries them, so they sit after the end mark
+            // and leave its value as it was.
+            ActiveLibrary,
+            AttributeText,
+            ChildItem,
+            ConConnection,
+            ConnectPointItem,
+            Cursor,
+            ErrorID,
+            FreeMemo,
+            Gnd,
+            Junktion,
+            Library,
+            LibraryItem,
+            Memo,
+            MemoArrow,
+            PassiveLibrary,
+            PinMarkItem,
+            Port,
+            PortConnection,
+            Power,
+            Rect,
+            RootViaStackItem,
+            RulerLine,
+            TextBox,
+            VariantGroupBorderItem,
+            Vcc,
+            WindingItem,
+            Wire,
         }
 
         /// <summary>

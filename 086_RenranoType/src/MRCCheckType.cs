@@ -41,7 +41,27 @@ namespace Renrano.Type
             ReferenceMirror = 15,
             AttributeCount = 16,
             AttributeLayer = 17,
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Kinds that the design data code names; no entry carries them, so they sit after the end mark
+            // and leave its value as it was.
+            DIFF_DRILL_DRILL_NET_OPPO,
+            DIFF_DRILL_DRILL_NET_SAME,
+            DIFF_DRILL_NET_OPPO,
+            DIFF_DRILL_NET_SAME,
+            DIFF_DRILL_WIRE_NET_SAME,
+            DIFF_VIA_NET_OPPO,
+            DIFF_VIA_NET_SAME,
+            DIFF_VIA_SHAPE_NET_OPPO,
+            DIFF_VIA_SHAPE_NET_SAME,
+            DIFF_VIA_WIRE_NET_OPPO,
+            DIFF_VIA_WIRE_NET_SAME,
+            DIFF_WIRE_DRILL_NET_SAME,
+            DIFF_WIRE_NET_OPPO,
+            DIFF_WIRE_NET_SAME,
+            DIFF_WIRE_VIA_NET_OPPO,
+            DIFF_WIRE_VIA_NET_SAME,
+            DIFF_WIRE_WIRE_NET_OPPO,
+            DIFF_WIRE_WIRE_NET_SAME,
         }
         /// <summary>
         /// Keep these fields above the two dictionaries. Static fields initialize in text order,

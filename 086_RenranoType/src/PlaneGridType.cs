@@ -17,7 +17,7 @@ namespace Renrano.Type{
     private string _description;
 
     protected BigInteger _bit;
-    public enum BitType{Horizontal,Vertical,Grid,Skew,__END_OF_ENUM}
+    public enum BitType{Horizontal,Vertical,Grid,Skew,__END_OF_ENUM,Cross,Diversion,Gamma,Orthogonal,Parallel}
     protected BitType _bitType;
 
     static PlaneGridType(){

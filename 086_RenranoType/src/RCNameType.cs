@@ -145,7 +145,16 @@ namespace Renrano.Type
             /// This is not a check, and no variant uses it. Its ordinal, 46, equals the number of
             /// checks, so new checks go before it to keep that true.
             /// </summary>
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Kinds that the design data code names; no entry carries them, so they sit after the end mark
+            // and leave its value as it was.
+            LibraryAttribute,
+            LibraryToLibrary,
+            LibraryToWire,
+            PinAttribute,
+            TextToOther,
+            TextToText,
+            WireToWire,
         }
 
         /// <summary>フォーマット用フラグ</summary>

@@ -104,7 +104,23 @@ namespace Renrano.Type
 			/// The members before it run from 0 to 34, so its value is 35, the number of kinds. No
 			/// device uses it, so every switch below sends it to its default arm.
 			/// </summary>
-			__END_OF_ENUM
+			__END_OF_ENUM,
+			// Kinds that the design data code names; no entry carries them, so they sit after the end mark
+			// and leave its value as it was.
+			Analog,
+			Digital,
+			SourceDeviceTypeCbit,
+			SourceDeviceTypeLbit,
+			SourceDeviceTypeRbit,
+			SpiceDeviceTypeCapacitor,
+			SpiceDeviceTypeCurrentSource,
+			SpiceDeviceTypeInductor,
+			SpiceDeviceTypeModelFile,
+			SpiceDeviceTypeResistor,
+			SpiceDeviceTypeSemiconductorResistor,
+			SpiceDeviceTypeUndefined,
+			SpiceDeviceTypeVoltageSource,
+			Sub_Circuit,
 		}
 
 		/// <summary>

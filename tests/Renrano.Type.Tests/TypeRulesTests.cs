@@ -62,7 +62,7 @@ namespace Renrano.Type.Tests
             Assert.NotEqual(PCBItemType.RoundPad.ToString(), PCBItemType.RoundDrill.ToString());
             Assert.NotEqual(PCBItemType.Arc.ToString(), PCBItemType.ArcRoute.ToString());
             Assert.Same(PCBItemType.ArcRoute, PCBItemType.BigIntDictionary[PCBItemType.ArcRoute.ToBit()]);
-            Assert.Equal(System.Enum.GetValues(typeof(PCBItemType.BitType)).Length - 1, PCBItemType.Dictionary.Count);
+            Assert.Equal((int)PCBItemType.BitType.__END_OF_ENUM, PCBItemType.Dictionary.Count);
         }
 
         // The cycle-align command steps each object to the next alignment, wrapping at the end.
