@@ -304,24 +304,24 @@ namespace Renrano.OBLConnector.UI
 
             if (obbligatoSettings != null)
             {
-                settings.Add(new SettingItem("Information", "品番(-)", obbligatoSettings.HinbanName, string.Empty, false));
-                settings.Add(new SettingItem("Information", "図面文件No.(标准图号)", obbligatoSettings.DocumentNumberName, "", false));
-                settings.Add(new SettingItem("Information", "文书编号格式", obbligatoSettings.DocumentNumberFormat ?? "", "", false));
-                settings.Add(new SettingItem("Information", "図面名称※890000-", obbligatoSettings.DrawingDocumentName, string.Empty, false));
-                settings.Add(new SettingItem("Information", "履歴No.(2桁)", obbligatoSettings.RevisionName, string.Empty, false));
-                settings.Add(new SettingItem("Information", "改番", obbligatoSettings.SystemRevisionName, string.Empty, false));
-                settings.Add(new SettingItem("Information", "s_改番 (オレンジ属性)", obbligatoSettings.ElectricPartSystemRevisionName ?? "", "", false));
-                settings.Add(new SettingItem("Information", "モデル番号", obbligatoSettings.ElectricPartModelNumber ?? "", "", false));
-                settings.Add(new SettingItem("Information", "機番", obbligatoSettings.ElectricPartKatasikiName ?? "", "", false));
-                settings.Add(new SettingItem("Information", "再表示ソフト設定Ini Path", obbligatoSettings.CadConnectorLinkSoftSettingIniPath, string.Empty, false));
-                settings.Add(new SettingItem("Information", "定类名称(Schematics)", string.Join(",", obbligatoSettings.SchematicsNames), "", false));
-                settings.Add(new SettingItem("Information", "定类名称(BOM)", string.Join(",", obbligatoSettings.BomNames), "", false));
-                settings.Add(new SettingItem("Information", "定类名称(Board Sheet)", string.Join(",", obbligatoSettings.BoardSheetNames), "", false));
-                settings.Add(new SettingItem("Information", "定类名称(Top Assy)", string.Join(",", obbligatoSettings.TopAssyNames), "", false));
-                settings.Add(new SettingItem("Information", "定类名称(構成表)", string.Join(",", obbligatoSettings.ConfigurationTableNames), "", false));
-                settings.Add(new SettingItem("Information", "定类名称(その他の図面)", string.Join(",", obbligatoSettings.EtcDrawingNames), "", false));
-                settings.Add(new SettingItem("Information", "表示しない属性", string.Join(",", obbligatoSettings.HiddenAttributes), "", false));
-                settings.Add(new SettingItem("Information", "部品表キーアトリビュート", string.Join(",", obbligatoSettings.ElectricPartKeyAttributes), "", false));
+                settings.Add(new SettingItem("Information", "品番(-)", obbligatoSettings.HinbanName, "HinbanName", false));
+                settings.Add(new SettingItem("Information", "図面文件No.(标准图号)", obbligatoSettings.DocumentNumberName, "DocumentNumberName", false));
+                settings.Add(new SettingItem("Information", "文书编号格式", obbligatoSettings.DocumentNumberFormat ?? "", "DocumentNumberFormat", false));
+                settings.Add(new SettingItem("Information", "図面名称※890000-", obbligatoSettings.DrawingDocumentName, "DrawingDocumentName", false));
+                settings.Add(new SettingItem("Information", "履歴No.(2桁)", obbligatoSettings.RevisionName, "RevisionName", false));
+                settings.Add(new SettingItem("Information", "改番", obbligatoSettings.SystemRevisionName, "SystemRevisionName", false));
+                settings.Add(new SettingItem("Information", "s_改番 (オレンジ属性)", obbligatoSettings.ElectricPartSystemRevisionName ?? "", "ElectricPartSystemRevisionName", false));
+                settings.Add(new SettingItem("Information", "モデル番号", obbligatoSettings.ElectricPartModelNumber ?? "", "ElectricPartModelNumber", false));
+                settings.Add(new SettingItem("Information", "機番", obbligatoSettings.ElectricPartKatasikiName ?? "", "ElectricPartKatasikiName", false));
+                settings.Add(new SettingItem("Information", "再表示ソフト設定Ini Path", obbligatoSettings.CadConnectorLinkSoftSettingIniPath, "CadConnectorLinkSoftSettingIniPath", false));
+                settings.Add(new SettingItem("Information", "定类名称(Schematics)", string.Join(",", obbligatoSettings.SchematicsNames), "SchematicsNames", false));
+                settings.Add(new SettingItem("Information", "定类名称(BOM)", string.Join(",", obbligatoSettings.BomNames), "BomNames", false));
+                settings.Add(new SettingItem("Information", "定类名称(Board Sheet)", string.Join(",", obbligatoSettings.BoardSheetNames), "BoardSheetNames", false));
+                settings.Add(new SettingItem("Information", "定类名称(Top Assy)", string.Join(",", obbligatoSettings.TopAssyNames), "TopAssyNames", false));
+                settings.Add(new SettingItem("Information", "定类名称(構成表)", string.Join(",", obbligatoSettings.ConfigurationTableNames), "ConfigurationTableNames", false));
+                settings.Add(new SettingItem("Information", "定类名称(その他の図面)", string.Join(",", obbligatoSettings.EtcDrawingNames), "EtcDrawingNames", false));
+                settings.Add(new SettingItem("Information", "表示しない属性", string.Join(",", obbligatoSettings.HiddenAttributes), "HiddenAttributes", false));
+                settings.Add(new SettingItem("Information", "部品表キーアトリビュート", string.Join(",", obbligatoSettings.ElectricPartKeyAttributes), "ElectricPartKeyAttributes", false));
             }
 
             if (userIdMappings != null)

@@ -4,7 +4,7 @@ using Renrano.Eye.Utility;
 using Renrano.Eye.Utility.Extension;
 using Renrano.Eye.Utility.Wpf;
 using System;
-using ftsrtr = Renrano.Utility.Wpf.GridViewSortHelper.IRow_fasterter;
+using ftsrtr = Renrano.Eye.Utility.Wpf.GridViewSortHelper.IRow_fasterter;
 
 namespace Renrano.UI.Eye.ViewModel
 {
