@@ -63,6 +63,14 @@ namespace Renrano.Type
             bit,
             drawcell,
             drawpart,
+            AddLineWeight,
+            BypassCapacitor,
+            ChangeColor,
+            ChangeRectSize,
+            ChangeRectSizePending,
+            Port,
+            Rotate,
+            SubLineWeight,
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Renrano.Type
         {
             LineSegment, Circle, Arc, Rectangle, Image, Text, Reference, AttributeText, PadStack, ViaStack, RouteSegment,
             Rat, CopperDynamic, Cutout, UnfixedFootPrint, FixedFootPrint, Dimension, ConnectionPoint, RestrictedArea,
-            DesignRuleArea, AssemblyArea, Polygon, CopperStatic, Panel, ErrorMark, HeightLimitArea, MountPoint, __END_OF_ENUM
+            DesignRuleArea, AssemblyArea, Polygon, CopperStatic, Panel, ErrorMark, HeightLimitArea, MountPoint, __END_OF_ENUM, Area, Board, CurvedCircle, CurvedLine, CurvedRectangle, Dim, Drawing, Footprint, KeepOut, Landpattern, MetalGraphic, Pad, PlanePad, Routing, TableFrame, Tag, TemplateFPPad, TextMessage, Via, Zone
         }
 
         public static PCBFilterType LineSegment;

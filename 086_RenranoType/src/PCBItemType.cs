@@ -176,6 +176,10 @@ namespace Renrano.Type
             WideLineSegment,
             WideLineSegment2,
             Zone,
+            Area,
+            Component,
+            Pin,
+            Plane,
         }
 
         /// <summary>

@@ -249,7 +249,10 @@ namespace Renrano.Utility.Calc
             Vertical,
             Horizontal,
             Skew,
-            Dot
+            Dot,
+            // Area kinds of the wire interpolation areas: an obstacle in both directions, and none.
+            Both,
+            None
         }
 
         #endregion Field

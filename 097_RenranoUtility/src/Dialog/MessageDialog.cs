@@ -26,7 +26,18 @@ namespace Renrano.Utility.Dialog
             Question,
             Error,
             Warning,
-            None
+            None,
+            // Captions that the callers name beside the four above (218 and 23 calls across the parts).
+            Information,
+            Caution,
+            // More caption names of the data layer's calls (each shows its own name in the caption).
+            Info,
+            Comfirm,
+            Attention,
+            WARNING,
+            Alert,
+            Warn,
+            Notice
         }
 
         /// <summary>

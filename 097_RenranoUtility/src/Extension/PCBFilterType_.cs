@@ -31,8 +31,8 @@ namespace Renrano.Utility.Extension
                 // included, go straight to the per-command table.
                 switch (mode.ToBitType())
                 {
-                    case PCBDetailCmdExecuteType.BitType.Copy:
-                    case PCBDetailCmdExecuteType.BitType.Cut:
+                    case PCBDetailCmdExecuteType.BitType.COPY:
+                    case PCBDetailCmdExecuteType.BitType.CUT:
                         // The bit-type check catches every filter value that maps to Board, not
                         // only a single enum member.
                         if (type.ToBitType() == PCBFilterType.BitType.Board)
@@ -68,11 +68,11 @@ namespace Renrano.Utility.Extension
                 // These four commands share a deny list: every kind is allowed except padstacks,
                 // vias, land patterns and footprints.
                 case PCBDetailCmdExecuteType.BitType.Move:
-                case PCBDetailCmdExecuteType.BitType.Copy:
-                case PCBDetailCmdExecuteType.BitType.Cut:
+                case PCBDetailCmdExecuteType.BitType.COPY:
+                case PCBDetailCmdExecuteType.BitType.CUT:
                 case PCBDetailCmdExecuteType.BitType.AreaCopy:
                     bitType = type.ToBitType();
-                    if (bitType == PCBFilterType.BitType.Padstack || bitType == PCBFilterType.BitType.Via
+                    if (bitType == PCBFilterType.BitType.PadStack || bitType == PCBFilterType.BitType.Via
                      || bitType == PCBFilterType.BitType.Landpattern || bitType == PCBFilterType.BitType.Footprint)
                     {
                         return false;
@@ -280,7 +280,7 @@ namespace Renrano.Utility.Extension
                     }
                     return false;
                 // Measure and ElementProperty share the same four drawing shapes.
-                case PCBDetailCmdExecuteType.BitType.Measure:
+                case PCBDetailCmdExecuteType.BitType.MEASURE:
                     bitType = type.ToBitType();
                     if (bitType == PCBFilterType.BitType.Drawing || bitType == PCBFilterType.BitType.Rectangle
                      || bitType == PCBFilterType.BitType.Circle || bitType == PCBFilterType.BitType.Polygon)
@@ -475,7 +475,7 @@ namespace Renrano.Utility.Extension
                     {
                         case PCBFilterType.BitType.CurvedLine:
                         case PCBFilterType.BitType.Pad:
-                        case PCBFilterType.BitType.Padstack:
+                        case PCBFilterType.BitType.PadStack:
                         case PCBFilterType.BitType.Via:
                         case PCBFilterType.BitType.Landpattern:
                         case PCBFilterType.BitType.PlanePad:

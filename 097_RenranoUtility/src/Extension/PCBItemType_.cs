@@ -483,13 +483,18 @@ namespace Renrano.Utility.Extension
                     return false;
                 // A Pin is refused for Port but still passes BypassCapacitor, because only noport
                 // is set.
+                case PCBItemType.BitType.Pin:
                     noport = true;
                     break;
+                case PCBItemType.BitType.Net:
+                case PCBItemType.BitType.Component:
                 case PCBItemType.BitType.Route:
                 case PCBItemType.BitType.ArcRoute:
                 case PCBItemType.BitType.PolyRoute:
                 case PCBItemType.BitType.TearDrop:
                 case PCBItemType.BitType.DynamicCopper:
+                case PCBItemType.BitType.Plane:
+                case PCBItemType.BitType.Area:
                     nobypass = true;
                     break;
                 case PCBItemType.BitType.PadStack:
@@ -501,8 +506,26 @@ namespace Renrano.Utility.Extension
 
             // The mode is read through its ToBitType value, so the check goes by that value's
             // single case, as the item kind does above.
-            // This version's EditType has no bypass-capacitor or port mode, the two modes the item
-            // kinds above are checked for, so every mode disables every kind.
+            switch (mode.ToBitType())
+            {
+                case EditType.BitType.BypassCapacitor:
+                    // A PadStack sets norasteroid, so it is refused here even though nobypass is
+                    // waived for it; the PadStack exception only matters if a PadStack value could
+                    // also set nobypass.
+                    if ((nobypass && type != PCBItemType.PadStack) || norasteroid)
+                    {
+                        return false;
+                    }
+                    return true;
+                case EditType.BitType.Port:
+                    if (noport)
+                    {
+                        return false;
+                    }
+                    return true;
+            }
+
+            // Any mode other than BypassCapacitor and Port disables every kind.
             return false;
         }
 

@@ -43,9 +43,41 @@ namespace Renrano.Utility.Extension
 					break;
 			}
 
-			// This version's EditType has none of the edit modes (rotate, line weight, colour,
-			// rectangle size) that the groups above are checked for, so every mode gives false.
-			return false;
+			switch (mode.ToBitType())
+			{
+				// Rotation is left to power pins and ungrouped items.
+				case EditType.BitType.Rotate:
+					if (_wire || _can_not_move || _sub_image)
+						return false;
+					else
+						return true;
+				case EditType.BitType.AddLineWeight:
+				case EditType.BitType.SubLineWeight:
+				case EditType.BitType.ChangeColor:
+					// PCBImage is tested by identity, apart from the groups.
+					if (type == ItemType.PCBImage)
+						return false;
+					else if (_wire || _power_symbol || _can_not_move || _sub_image)
+						return false;
+					else
+						return true;
+				// Pins are the one item in the wire group whose size can change.
+				case EditType.BitType.ChangeRectSize:
+					if (type == ItemType.PCBImage)
+						return false;
+					else if ((_wire && type != ItemType.PinItem) || _power_symbol || _can_not_move || _sub_image)
+						return false;
+					else
+						return true;
+				// While the size change is pending, only PCBImage is excluded.
+				case EditType.BitType.ChangeRectSizePending:
+					if (type == ItemType.PCBImage)
+						return false;
+					else
+						return true;
+				default:
+					return false;
+			}
 		}
 	}
 }

@@ -20,6 +20,23 @@ namespace Renrano.Utility.Cache
             /// In a temporary file of this run (ApplicationPath.GetTemporaryFile).
             /// </summary>
             writable_file,
+            /// <summary>
+            /// In memory.
+            /// </summary>
+            PreferMemory,
+            /// <summary>
+            /// In memory (the names the project-file and schema writers use).
+            /// </summary>
+            ByteArray,
+            Binary,
+            DataSchema,
+            RamOnly,
+            RAM,
+            Memory,
+            /// <summary>
+            /// In a temporary file, like writable_file.
+            /// </summary>
+            File,
         }
 
         /// <summary>
@@ -46,12 +63,17 @@ namespace Renrano.Utility.Cache
         }
 
         /// <summary>
+        /// A store holding everything read from source, in memory.
+        /// </summary>
+        public static TemporaryMemoryStore Create(Stream source) => Create(source, 0);
+
+        /// <summary>
         /// An empty store of the given kind, to be filled through CreateStreamWriter.
         /// </summary>
         public static TemporaryMemoryStore Create(StoredType type)
         {
             var store = new TemporaryMemoryStore();
-            if (type == StoredType.writable_file)
+            if (type == StoredType.writable_file || type == StoredType.File)
             {
                 store.path = ApplicationPath.GetTemporaryFile("tms");
                 File.WriteAllBytes(store.path, new byte[0]);
@@ -61,6 +83,74 @@ namespace Renrano.Utility.Cache
                 store.bytes = new byte[0];
             }
             return store;
+        }
+
+        /// <summary>
+        /// A store over the file at filePath. With ownsFile the store takes the file over (it is
+        /// deleted when the store is disposed); otherwise its content is read into memory now.
+        /// </summary>
+        public static TemporaryMemoryStore Create(string filePath, bool ownsFile)
+        {
+            if (ownsFile) return new TemporaryMemoryStore { path = filePath };
+            return new TemporaryMemoryStore { bytes = File.ReadAllBytes(filePath) };
+        }
+
+        /// <summary>
+        /// A store holding a copy of data (null gives an empty store).
+        /// </summary>
+        public static TemporaryMemoryStore Create(byte[] data)
+        {
+            return new TemporaryMemoryStore { bytes = data == null ? new byte[0] : (byte[])data.Clone() };
+        }
+
+        /// <summary>
+        /// An empty store, to be filled through CreateStreamWriter, for the serialized form of
+        /// source; it is kept in memory.
+        /// </summary>
+        public static TemporaryMemoryStore CreateByFeeling(object source)
+        {
+            return new TemporaryMemoryStore { bytes = new byte[0] };
+        }
+
+        /// <summary>
+        /// The size of the content in bytes.
+        /// </summary>
+        public long Length
+        {
+            get
+            {
+                if (path != null) return File.Exists(path) ? new FileInfo(path).Length : 0;
+                return bytes?.LongLength ?? 0;
+            }
+        }
+
+        /// <summary>
+        /// The file that holds the content of a file-backed store; null for a store kept in memory.
+        /// </summary>
+        public string RawStoredPath => path;
+
+        /// <summary>
+        /// Replaces the content with a copy of the content of source.
+        /// </summary>
+        public void Import(TemporaryMemoryStore source)
+        {
+            using (var input = source.CreateStreamReader())
+            using (var output = CreateStreamWriter())
+            {
+                input.CopyTo(output);
+            }
+        }
+
+        /// <summary>
+        /// Replaces the content with a copy of the file at filePath.
+        /// </summary>
+        public void ImportFile(string filePath)
+        {
+            using (var input = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var output = CreateStreamWriter())
+            {
+                input.CopyTo(output);
+            }
         }
 
         /// <summary>

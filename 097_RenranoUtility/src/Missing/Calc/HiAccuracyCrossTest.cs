@@ -27,6 +27,33 @@ namespace Renrano.Utility.Calc
             RightEndLimit = 8,
             RightBoth = 12,
             All = 15,
+            /// <summary>
+            /// The left shape is bounded even with neither end bit: its ends then do not count.
+            /// </summary>
+            LeftBounded = 16,
+            /// <summary>
+            /// The right shape is bounded even with neither end bit.
+            /// </summary>
+            RightBounded = 32,
+            // Names the callers use for the same bits: Start/End name the left (first) shape,
+            // Arc* and Other* the right one; NonCheck leaves the end out, Check counts it.
+            StartNonCheck = LeftBounded,
+            EndNonCheck = LeftBounded,
+            ArcStartNonCheck = RightBounded,
+            ArcEndNonCheck = RightBounded,
+            ArcStartCheck = RightStartLimit,
+            ArcEndCheck = RightEndLimit,
+            OriginPointAndEdgePoint = LeftBoth,
+            OtherPointAndEdgePoint = RightBoth,
+            Both = All,
+            // Only the start (or only the end) of each shape counts, so pieces that share an end touch once.
+            OnlyStart = LeftStartLimit | RightStartLimit,
+            OnlyEnd = LeftEndLimit | RightEndLimit,
+            L1 = LeftBoth,
+            // Both shapes unbounded (whole lines and circles); the caller picks among the points.
+            Outer = None,
+            Double = None,
+            HiAccuracy = None,
         }
 
         /// <summary>
@@ -171,12 +198,14 @@ namespace Renrano.Utility.Calc
         /// </summary>
         static bool OnSegment(decimal t, PointL p, PointL start, PointL end, CheckOnLineType check, CheckOnLineType startBit, CheckOnLineType endBit)
         {
-            if ((check & (startBit | endBit)) == 0) return true;
+            if ((check & (startBit | endBit | BoundedBit(startBit))) == 0) return true;
             bool atStart = IsNear(p, start), atEnd = IsNear(p, end);
             if (atStart) return (check & startBit) != 0;
             if (atEnd) return (check & endBit) != 0;
             return 0 < t && t < 1;
         }
+
+        static CheckOnLineType BoundedBit(CheckOnLineType startBit) => startBit == CheckOnLineType.LeftStartLimit ? CheckOnLineType.LeftBounded : CheckOnLineType.RightBounded;
 
         static bool IsNear(PointL a, PointL b) => a.X.Difference(b.X) <= EPS && a.Y.Difference(b.Y) <= EPS;
 
@@ -293,7 +322,7 @@ namespace Renrano.Utility.Calc
             public bool Contains(PointL p, CheckOnLineType check, CheckOnLineType startBit, CheckOnLineType endBit)
             {
                 if (Radius == 0) return IsNear(p, new PointL(X, Y));
-                if ((check & (startBit | endBit)) == 0 || full) return true;
+                if ((check & (startBit | endBit | BoundedBit(startBit))) == 0 || full) return true;
                 // startBit and endBit name the ends as the arc was given, before a clockwise arc
                 // was turned round.
                 var firstBit = startIsFirst ? startBit : endBit;

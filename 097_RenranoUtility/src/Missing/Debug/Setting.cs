@@ -29,5 +29,39 @@ namespace Renrano.Utility.Debug
         /// True lets the CPM observer skip files whose CAD project type it does not know.
         /// </summary>
         public static bool CadLibEnableIgnoreCadProjectType = false;
+
+        /// <summary>
+        /// True keeps the PCB taper and error-mark lists as breadcrumb lists (area-indexed and
+        /// compacted after edits); false as plain lists.
+        /// </summary>
+        public static bool OptimizeBreadcrumbArea = false;
+
+        /// <summary>
+        /// The same for the drill objects of NC data.
+        /// </summary>
+        public static bool OptimizeBreadcrumbArea_Gerber = false;
+
+        /// <summary>
+        /// True lets a schematic data dictionary rebuild its net-name table from the objects when it
+        /// is read after a change, instead of keeping it up to date on every add and remove.
+        /// </summary>
+        public static bool OptimizeDynamicMakeNetName = true;
+
+        /// <summary>
+        /// True lets one-point objects hand out their net point as a plain array instead of a
+        /// read-only wrapper.
+        /// </summary>
+        public static bool OptimizeNetLogic1 = true;
+
+        /// <summary>
+        /// True lets a schematic pin keep the library pin and friend pin points it is linked to until
+        /// the library pin is released, instead of looking them up again on every read.
+        /// </summary>
+        public static bool OptimizeLinkedPin = true;
+
+        /// <summary>
+        /// True makes a destroyed data dictionary get new empty tables instead of nulls.
+        /// </summary>
+        public static bool SafetyDestroy_DataDictionaryContainer = false;
     }
 }

@@ -78,6 +78,11 @@ namespace Renrano.Utility.Extension
         public static long ToBetween(this long value, long min, long max) => value < min ? min : (value > max ? max : value);
 
         /// <summary>
+        /// value raised to min when below it (no upper bound).
+        /// </summary>
+        public static long ToBetween(this long value, long min) => value < min ? min : value;
+
+        /// <summary>
         /// value as it goes into a shape's hash text: rounding error removed (CorrectError) and
         /// floored to CorrectUnit, so that coordinates a few du apart hash alike.
         /// </summary>
@@ -211,6 +216,11 @@ namespace Renrano.Utility.Extension
         public static bool ValidateRange(this int value, int min, int max) => min <= value && value <= max;
 
         /// <summary>
+        /// True when min &lt;= value &lt;= max.
+        /// </summary>
+        public static bool ValidateRange(this long value, long min, long max) => min <= value && value <= max;
+
+        /// <summary>
         /// The next index of a ring of limit items: limit - 1 goes on to 0.
         /// </summary>
         public static int GetLoopInc(this int value, int limit)
@@ -240,6 +250,11 @@ namespace Renrano.Utility.Extension
         /// value clamped to min..max.
         /// </summary>
         public static int ToBetween(this int value, int min, int max) => value < min ? min : (value > max ? max : value);
+
+        /// <summary>
+        /// value raised to min when below it (no upper bound).
+        /// </summary>
+        public static int ToBetween(this int value, int min) => value < min ? min : value;
     }
 
     /// <summary>
@@ -247,6 +262,12 @@ namespace Renrano.Utility.Extension
     /// </summary>
     public static class Uint_
     {
+        /// <summary>
+        /// Whether value is the unset colour 0, which stands for "use the environment's colour"
+        /// (a set black is stored with its alpha byte, 0xFF000000).
+        /// </summary>
+        public static bool IsDefaultColor(this uint value) => value == 0;
+
         /// <summary>
         /// The System.Drawing colour of 0xAARRGGBB; a value with no alpha byte is taken as opaque, as ToColor.
         /// </summary>

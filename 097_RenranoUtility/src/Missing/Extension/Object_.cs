@@ -14,6 +14,15 @@ namespace Renrano.Utility.Extension
     public static class Object_
     {
         /// <summary>
+        /// The first of value and others that is not null; null when all are.
+        /// </summary>
+        public static T Coalesce<T>(T value, params T[] others) where T : class
+        {
+            if (value != null) return value;
+            return others?.FirstOrDefault(o => o != null);
+        }
+
+        /// <summary>
         /// obj.ToString(), or null for null and DBNull.Value.
         /// </summary>
         public static string ToStringOrNull(this object obj)

@@ -15,7 +15,26 @@ namespace Renrano.Utility.IO
         /// <summary>
         /// True when no file exists at path (also for null or empty path).
         /// </summary>
-        public static bool FileNotFound(string path) => string.IsNullOrEmpty(path) || !System.IO.File.Exists(path);
+        public static bool FileNotFound(this string path) => string.IsNullOrEmpty(path) || !System.IO.File.Exists(path);
+
+        /// <summary>
+        /// True when path is a usable path: not empty, no characters a path may not hold, and
+        /// resolvable to a full path. It need not exist.
+        /// </summary>
+        public static bool IsEnablePath(string path)
+        {
+            if (string.IsNullOrWhiteSpace(path)) return false;
+            if (path.IndexOfAny(System.IO.Path.GetInvalidPathChars()) >= 0) return false;
+            try
+            {
+                System.IO.Path.GetFullPath(path);
+                return true;
+            }
+            catch (System.Exception e) when (e is System.ArgumentException || e is System.NotSupportedException || e is System.IO.PathTooLongException || e is System.Security.SecurityException)
+            {
+                return false;
+            }
+        }
 
         public static string GetDirectoryName(string path) => System.IO.Path.GetDirectoryName(path);
 
@@ -24,6 +43,59 @@ namespace Renrano.Utility.IO
         public static string GetTempPath() => System.IO.Path.GetTempPath();
 
         public static string GetRandomFileName() => System.IO.Path.GetRandomFileName();
+
+        /// <summary>
+        /// name with every character a file name may not hold replaced by '_' (null gives "").
+        /// </summary>
+        public static string SanitizeFileName(string name)
+        {
+            if (string.IsNullOrEmpty(name)) return string.Empty;
+            var invalid = System.IO.Path.GetInvalidFileNameChars();
+            return new string(name.Select(c => invalid.Contains(c) ? '_' : c).ToArray());
+        }
+
+        /// <summary>
+        /// True when path lies on a fixed local drive (not a network share, not a removable or
+        /// network-mapped drive). A path whose drive can't be told is not local.
+        /// </summary>
+        public static bool IsLocalDrive(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return false;
+            try
+            {
+                var full = System.IO.Path.GetFullPath(path);
+                if (full.StartsWith(@"\\")) return false;
+                var root = System.IO.Path.GetPathRoot(full);
+                if (string.IsNullOrEmpty(root)) return false;
+                if (root == "/") return true;
+                return new System.IO.DriveInfo(root).DriveType == System.IO.DriveType.Fixed;
+            }
+            catch (System.Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// True when the folder of path (or path itself, when it is a folder) exists and a file can
+        /// be created in it.
+        /// </summary>
+        public static bool IsAccessDirectoryPath(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return false;
+            try
+            {
+                var dir = System.IO.Directory.Exists(path) ? path : System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path));
+                if (string.IsNullOrEmpty(dir) || !System.IO.Directory.Exists(dir)) return false;
+                var probe = System.IO.Path.Combine(dir, "." + System.Guid.NewGuid().ToString("N") + ".tmp");
+                using (new System.IO.FileStream(probe, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.None, 1, System.IO.FileOptions.DeleteOnClose)) { }
+                return true;
+            }
+            catch (System.Exception)
+            {
+                return false;
+            }
+        }
     }
 
     /// <summary>
