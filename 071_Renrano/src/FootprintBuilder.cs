@@ -62,11 +62,11 @@ internal static class FootprintBuilder
         dimens.CX = dimens.A.Half;
         dimens.CY = (-dimens.B.Half);
 
-        switch (dataSymbol.SymbolType)
+        switch (dataSymbol.SymbolType.ToBitType())
         {
             // Most package types copy T1 into T2, so T2.Max is never larger than T1.Max and the Y1
             // correction further down is skipped for them.
-            case DataSymbolType.SMD_DualStandoff:
+            case DataSymbolType.BitType.SMD_DualStandoff:
                 environment.Outside = environment.Toe;
                 environment.Inside = environment.Heel;
                 dimens.T2.Min = dimens.T1.Min;
@@ -74,7 +74,7 @@ internal static class FootprintBuilder
                 dataSymbol.Component.Pins.PinPol = 0;
                 break;
 
-            case DataSymbolType.SMD_SmallOutlinePackage:
+            case DataSymbolType.BitType.SMD_SmallOutlinePackage:
                 environment.Outside = environment.Toe;
                 environment.Inside = environment.Heel;
                 dimens.T2.Min = dimens.T1.Min;
@@ -82,7 +82,7 @@ internal static class FootprintBuilder
                 dataSymbol.Component.Pins.PinPol = 0;
                 break;
 
-            case DataSymbolType.SMD_DualLaminate:
+            case DataSymbolType.BitType.SMD_DualLaminate:
                 environment.Outside = environment.Toe;
                 environment.Inside = environment.Heel;
                 dataSymbol.Component.CompMisc.Polarized = true;
@@ -90,7 +90,7 @@ internal static class FootprintBuilder
                 dimens.T2.Max = dimens.T1.Max;
                 break;
 
-            case DataSymbolType.SMD_DualStandoffPullBack:
+            case DataSymbolType.BitType.SMD_DualStandoffPullBack:
                 shapeWrapextChk = false;
                 settings.PadShapeWrap = PadShapeType.Rectangle;
                 settings.Pin1ShapeWrap = PadShapeType.Rectangle;
@@ -104,7 +104,7 @@ internal static class FootprintBuilder
 
             // For this type the toe and heel allowances are swapped: Outside takes Heel and Inside
             // takes Toe. The heel and toe reporting further down is swapped to match.
-            case DataSymbolType.SMD_DualGullwingDtrj4:
+            case DataSymbolType.BitType.SMD_DualGullwingDtrj4:
                 shapeWrapextChk = false;
                 environment.Outside = environment.Heel;
                 environment.Inside = environment.Toe;
@@ -119,7 +119,7 @@ internal static class FootprintBuilder
                 dimens.T2.Max = dimens.T1.Max;
                 break;
 
-            case DataSymbolType.SMD_DualGullwingDtrj3:
+            case DataSymbolType.BitType.SMD_DualGullwingDtrj3:
                 shapeWrapextChk = false;
                 // With pull-back, the pad span is the body length less the pull-back on both ends.
                 // For example, A 3.0 with PB 0.1 gives L1 2.8. All three allowances then use Pphy
@@ -144,7 +144,7 @@ internal static class FootprintBuilder
 
                 break;
 
-            case DataSymbolType.SMD_FlatPack4:
+            case DataSymbolType.BitType.SMD_FlatPack4:
                 environment.Outside = environment.Toe;
                 environment.Inside = environment.Heel;
                 dimens.T2.Min = dimens.T1.Min;
@@ -152,7 +152,7 @@ internal static class FootprintBuilder
                 dataSymbol.Component.Pins.PinPol = 0;
                 break;
 
-            case DataSymbolType.SMD_SolderPad:
+            case DataSymbolType.BitType.SMD_SolderPad:
                 environment.Outside = environment.Toe;
                 environment.Inside = environment.Heel;
                 dimens.T2.Min = dimens.T1.Min;
@@ -163,7 +163,7 @@ internal static class FootprintBuilder
                 dataSymbol.Component.Pins.PinString = "4";
                 break;
 
-            case DataSymbolType.SMD_DualGullwingForDtrj8:
+            case DataSymbolType.BitType.SMD_DualGullwingForDtrj8:
                 environment.Outside = environment.Toe;
                 environment.Inside = environment.Heel;
                 settings.PadShapeWrap = PadShapeType.Rectangle;
@@ -231,12 +231,12 @@ internal static class FootprintBuilder
 
         // AatK and BatK are static fields, so they keep their values between calls. Every branch
         // here assigns them before they are read.
-        if (dataSymbol.SymbolType == DataSymbolType.SMD_DualStandoff)
+        if (dataSymbol.SymbolType.ToBitType() == DataSymbolType.BitType.SMD_DualStandoff)
         {
             AatK = dimens.A.Nom;
             BatK = dimens.B.Nom;
         }
-        else if ((dataSymbol.SymbolType == DataSymbolType.SMD_DualStandoffWithFlatleads))
+        else if ((dataSymbol.SymbolType.ToBitType() == DataSymbolType.BitType.SMD_DualStandoffWithFlatleads))
         {
             // This is the horizontal inset of a lead bent 10 degrees over its height H1.Max. For
             // example, H1 1.0 gives about 0.176, which is taken off the nominal A and B.
@@ -263,20 +263,20 @@ internal static class FootprintBuilder
         ls.halfX1 = DimensionCalculator.RoundToFiveDecimals((double)ls.X1 / 2);
         //-------------------------- X2
         double x2 = 0.0;
-        if (dataSymbol.SymbolType == DataSymbolType.SMD_DualStandoff)
+        if (dataSymbol.SymbolType.ToBitType() == DataSymbolType.BitType.SMD_DualStandoff)
         {
             // This branch and the next two force x2 to 0, so these package types never get a
             // thermal pad size in Y2.
             dimens.K.Min = dimens.T1.Nom / 2;
             x2 = 0.0;
         }
-        else if ((dataSymbol.SymbolType == DataSymbolType.SMD_DualStandoffWithFlatleads))
+        else if ((dataSymbol.SymbolType.ToBitType() == DataSymbolType.BitType.SMD_DualStandoffWithFlatleads))
         {
             double x2dim = dimens.W2.Min + ((2 * environment.Side)) + HstUsrF_w;
             ls.X2 = DimensionCalculator.RoundNearest(x2dim, settings.XYRounding);
             x2 = 0.0;
         }
-        else if ((dataSymbol.SymbolType == DataSymbolType.SMD_DualLaminate))
+        else if ((dataSymbol.SymbolType.ToBitType() == DataSymbolType.BitType.SMD_DualLaminate))
         {
             dimens.K.Min = 0.0;
             x2 = 0.0;
@@ -366,7 +366,7 @@ internal static class FootprintBuilder
         // tolerance)/2, and Heel = (inner lead edge with tolerance − inner pad gap)/2. The
         // min-to-max spread is half the tolerance. For the Dtrj4 type the two are swapped to match
         // its swapped allowances.
-        if (dataSymbol.SymbolType == DataSymbolType.SMD_DualGullwingDtrj4)
+        if (dataSymbol.SymbolType.ToBitType() == DataSymbolType.BitType.SMD_DualGullwingDtrj4)
         {
             ls.Heel.Min = (ls.C1 + ls.Y1 - (dimens.L1.Min + HstUsrF_l)) / 2;
             ls.Heel.Max = ls.Heel.Min + (HstUsrF_l / 2);
@@ -410,7 +410,7 @@ internal static class FootprintBuilder
 
         // The laminate type gets no pins from here, so its Pin list, TtlPos and SigPos stay as
         // they were.
-        if (dataSymbol.SymbolType != DataSymbolType.SMD_DualLaminate)
+        if (dataSymbol.SymbolType.ToBitType() != DataSymbolType.BitType.SMD_DualLaminate)
         {
             dataSymbol.Component.Pins.Ttl = dataSymbol.Component.Pins.SigPos;
             dataSymbol.Component.Pins.Pin = new FactoryList<Pin>();
@@ -421,7 +421,7 @@ internal static class FootprintBuilder
 
             double pin1Locy;
             int numpos;
-            if (dataSymbol.SymbolType == DataSymbolType.SMD_SolderPad)
+            if (dataSymbol.SymbolType.ToBitType() == DataSymbolType.BitType.SMD_SolderPad)
             {                            //Symbol Type 4
                 // The solder-pad type places SigPos−1 pads in one left column and then one extra
                 // pad on the right. After the loop, numpos equals B, which indexes that last pad.

@@ -117,14 +117,14 @@ internal static class FootprintBuilder2
         // Each package type chooses which environment allowance goes on the outside and which on
         // the inside edge of the pad. Later steps read only Outside and Inside, so these choices
         // decide the pad extents.
-        if (_abs.SymbolType == DataSymbolType.QuadFlatPack)
+        if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatPack)
         {
             _abs.Component.CompMisc.Fid = false;
             _abs.Component.CompMisc.Tab = false;
             enviroment.Outside = enviroment.Toe;
             enviroment.Inside = enviroment.Heel;
         }
-        else if (_abs.SymbolType == DataSymbolType.QuadFlatNoLead)
+        else if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatNoLead)
         {
             //①FlatNoLeadの場合;
             _abs.Component.CompMisc.Fid = false;
@@ -177,7 +177,7 @@ internal static class FootprintBuilder2
             enviroment.Outside = enviroment.Toe;
             enviroment.Inside = enviroment.Heel;
         }
-        else if (_abs.SymbolType == DataSymbolType.QuadFlatNoLead)
+        else if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatNoLead)
         {
             _abs.Component.CompMisc.Fid = false;
             _abs.Component.CompMisc.Tab = false;
@@ -189,7 +189,7 @@ internal static class FootprintBuilder2
             CD.T1.Max = DimensionCalculator.RoundToFiveDecimals(CD.L1.Max - CD.A2.Nom);
             CD.T1.Min = DimensionCalculator.RoundToFiveDecimals(CD.L1.Min - CD.A2.Nom);
         }
-        else if (_abs.SymbolType == DataSymbolType.QuadFlatNoLeadHalfEdge)
+        else if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatNoLeadHalfEdge)
         {
             _abs.Component.CompMisc.Fid = false;
             _abs.Component.CompMisc.Tab = false;
@@ -296,7 +296,7 @@ internal static class FootprintBuilder2
         LD.X1 = DimensionCalculator.RoundedMaxSpan(CD.W1.Min, enviroment.Side, _tole1W1, terminal.XYRounding);
 
         //X2寸法
-        if (_abs.SymbolType != DataSymbolType.QuadFlatNoLead && _abs.Component.CompMisc.Tab == true)
+        if (_abs.SymbolType.ToBitType() != DataSymbolType.BitType.QuadFlatNoLead && _abs.Component.CompMisc.Tab == true)
         {
             double _Max = 0;
             _Max = CD.TabT.Max;
@@ -365,7 +365,7 @@ internal static class FootprintBuilder2
         PadExtentsB = Dodo.extentsB;
         #endregion
         #region タブなしQuadFlatNoLeadでのｋｚｋｙの計算
-        if (_abs.SymbolType == DataSymbolType.QuadFlatNoLead)
+        if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatNoLead)
         {
             CD.K.Min = CD.T1.Nom / 2;
         }
@@ -373,17 +373,17 @@ internal static class FootprintBuilder2
 
         #region Aloc事象と、ボディサイズ寸法根幹解析
         //２つとも一緒だが個別に登録
-        if (_abs.SymbolType == DataSymbolType.QuadFlatPack)         //QFP系 タブ付き太ったり細身・タブなしレフと一緒になった
+        if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatPack)         //QFP系 タブ付き太ったり細身・タブなしレフと一緒になった
         {
             AatK = CD.A.Nom;
             BatK = CD.B.Nom;
         }
-        else if (_abs.SymbolType == DataSymbolType.QuadFlatNoLeadHalfEdge)   //PQFNリード状態　2/3と
+        else if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatNoLeadHalfEdge)   //PQFNリード状態　2/3と
         {
             AatK = CD.A.Nom;
             BatK = CD.B.Nom;
         }
-        else if (_abs.SymbolType == DataSymbolType.QuadFlatNoLead) //クアッドフラットパッケージ　2/3と
+        else if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatNoLead) //クアッドフラットパッケージ　2/3と
         {
             AatK = CD.A.Nom;
             BatK = CD.B.Nom;
@@ -480,7 +480,7 @@ internal static class FootprintBuilder2
         //
         //----------------------------------
 
-        if (_abs.SymbolType == DataSymbolType.QuadFlatPack)
+        if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatPack)
         {
             LD.Heel.Min = ((LD.C1 + LD.Y1) - (CD.L1.Min + _tole1L1)) / 2;
             LD.Heel.Max = LD.Heel.Min + _tole1L1 / 2;
@@ -943,7 +943,7 @@ internal static class FootprintBuilder2
         //記号表示
         if (Draft.SilkLn > 0)
         {
-            if (_abs.SymbolType == DataSymbolType.QuadFlatNoLead)
+            if (_abs.SymbolType.ToBitType() == DataSymbolType.BitType.QuadFlatNoLead)
             {
                 // QuadFlatNoLead gets DrawSilkPlaceholder, which draws nothing. All other types
                 // get the full outline.

@@ -5,6 +5,7 @@ using MessagePack.Formatters;
 using MessagePack;
 using System.IO;
 using Renrano.Utility.Debug;
+using Setting = Renrano.Utility.Debug.Setting;
 using Renrano.Utility;
 using System.Collections.ObjectModel;
 using Renrano.Data.Interface;

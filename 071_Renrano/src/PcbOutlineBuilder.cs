@@ -140,7 +140,7 @@ internal sealed class PcbOutlineBuilder {
             List<Vectors> cutouts = new();
             HashSet<int> coord = new();
 
-            bool isContained(AbstractVector a) => line.ContainsWithoutOnline(a);
+            bool isContained(AbstractVector a) => line.ContainsWithoutOnline(a, true);
 
             foreach ((Vectors cutout, HashSet<int> cutout_coordinates) in _cutouts_vectors) {
                 // A cutout is attached to this outline when at least one of its vectors lies
@@ -358,7 +358,7 @@ internal sealed class PcbOutlineBuilder {
                     // A group becomes a cutout only when every one of its vectors is strictly
                     // inside the other group; touching the boundary disqualifies it. A group
                     // inside several outlines is added to _cutouts_vectors once per container.
-                    if (cutout.vectors.Where(vector => !outline_vectors_pair.vectors.ContainsWithoutOnline(vector)).Any()) {
+                    if (cutout.vectors.Where(vector => !outline_vectors_pair.vectors.ContainsWithoutOnline(vector, true)).Any()) {
                         continue;
                     }
 

@@ -308,11 +308,11 @@ namespace Renrano.Utility
 
         /// <summary>
         /// Does nothing when Application.Current is null or does not implement
-        /// IQuadceptApplication.
+        /// IRenranoApplication.
         /// </summary>
         public static void SendErrorReport(Exception e)
         {
-            IQuadceptApplication app = Application.Current as IQuadceptApplication;
+            IRenranoApplication app = Application.Current as IRenranoApplication;
             if (app != null)
                 app.SendErrorReport(e);
         }

@@ -88,6 +88,13 @@ namespace Renrano.Utility.Tests
             // Touching at the end of the left segment counts only with its end bit.
             Assert.True(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 10 * K, -5 * K, 10 * K, 5 * K, HiAccuracyCrossTest.CheckOnLineType.All, out _, out _));
             Assert.False(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 10 * K, -5 * K, 10 * K, 5 * K, HiAccuracyCrossTest.CheckOnLineType.LeftStartLimit | HiAccuracyCrossTest.CheckOnLineType.RightBoth, out _, out _));
+            // The NonCheck names keep both segments bounded but leave their ends out (the PCB hit
+            // test with checkOnLine): an end touch is no crossing, a far one neither, a middle one is.
+            var open = HiAccuracyCrossTest.CheckOnLineType.StartNonCheck | HiAccuracyCrossTest.CheckOnLineType.EndNonCheck
+                | HiAccuracyCrossTest.CheckOnLineType.ArcStartNonCheck | HiAccuracyCrossTest.CheckOnLineType.ArcEndNonCheck;
+            Assert.False(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 10 * K, -5 * K, 10 * K, 5 * K, open, out _, out _));
+            Assert.False(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 20 * K, -5 * K, 20 * K, 5 * K, open, out _, out _));
+            Assert.True(HiAccuracyCrossTest.LineToLine(0, 0, 10 * K, 0, 5 * K, -5 * K, 5 * K, 5 * K, open, out _, out _));
             // A horizontal segment across the circle of radius 10K about the origin meets the
             // quarter arc from (10K, 0) to (0, 10K) once, at (sqrt(75)K, 5K).
             Assert.True(HiAccuracyCrossTest.LineToArc(-20 * K, 5 * K, 20 * K, 5 * K, 0, 0, 10 * K, 10 * K, 0, 0, 10 * K, false, HiAccuracyCrossTest.CheckOnLineType.All, out var xs, out var ys));

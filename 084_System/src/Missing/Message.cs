@@ -42,5 +42,6 @@ namespace Renrano.Resources
 		public static string CpmFileDiffType_NotDiff_Description { get { return "CpmFileDiffType_NotDiff"; } }
 		public static string AVSP_AllowableVoltageSettingDescription { get { return "ピンごとに許容電圧を設定します。ERCで範囲外の電圧を確認します。"; } }
 		public static string BRSP_ShowMessageChange { get { return LM.GetResource(LM.Message.Mes_Soldafen_Warning_ChangeBusRuleType); } }
+		public static string Search_Result_Part_Content { get { return LM.GetResource("Search_Result_Part_Content"); } }
 	}
 }

@@ -756,6 +756,17 @@ namespace System
                 Menu = 679,
                 RibbonCustomTab = 680,
                 RibbonNewTab = 681,
+                // Keys the code names whose texts are not in this table: GetResource answers the key.
+                NONE,
+                Group,
+                ConstDesign,
+                ToBeReal,
+                Data,
+                File,
+                Analysis,
+                Verification,
+                Display,
+                Settin,
             }
         }
     }

@@ -1367,6 +1367,18 @@ namespace System
             UndoStrIsClockWiseChange,
             UndoStrLibraryAttributeChange,
             UndoStrVisibleChange,
+            // Keys the code names whose texts are not in this table: GetResource answers the key.
+            _624_,
+            _723_,
+            _626_,
+            ExportBom_WarningMessagesPcbTemplateSettingReferenceNotSelected,
+            ExportBom_WarningMessagesPcbTemplateSettingReferenceNotFount,
+            JobFileDataService_Device_DataText_Name,
+            JobFileDataService_Device_Netlist_Name,
+            _31882F46EE88DA9A831F0A640B7CE0A560B6C4E8D31E23C1DA4583BACEB19,
+            通常,
+            抽象,
+            配置,
         }
     }
 }

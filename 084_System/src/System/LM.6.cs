@@ -1740,7 +1740,9 @@ namespace System
             /// This is the highest value in the enum, 1457. The next key added should take 1458 to
             /// keep the numbers free of gaps and duplicates.
             /// </summary>
-            SchematicSheetTag_Submission = 1457
+            SchematicSheetTag_Submission = 1457,
+            // Keys the code names whose texts are not in this table: GetResource answers the key.
+            _149_ = 1458,
         }
     }
 }

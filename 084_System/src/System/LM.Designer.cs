@@ -1359,6 +1359,21 @@ namespace System {
             PrintPreviewPageLimitOver,
             ChengeDeniedInSharedPoint,
             MsgSaveBeforeClosing,
+            // Keys the code names whose texts are not in this table: GetResource answers the key.
+            S006532,
+            Error_Plv30013,
+            Error_Plv30014,
+            E_0000_0621,
+            E_215,
+            E_217,
+            E_863,
+            E_1313,
+            QF0398,
+            SaveConflictConfirm,
+            SaveCheckFailed,
+            NetChangerConnect_NotSupport,
+            R935,
+            PARTS_IS_NOT_FOUND,
         }
     }
 }

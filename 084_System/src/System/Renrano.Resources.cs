@@ -98,7 +98,7 @@ namespace System
 	/// <summary>
 	/// 拡張メソッド
 	/// </summary>
-	public static class Renrano_
+	public static partial class Renrano_
 	{
 		#region 拡張メソッド
 

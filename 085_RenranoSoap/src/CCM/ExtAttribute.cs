@@ -10,6 +10,14 @@ namespace Renrano.Soap.CCM {
 	public class ExtAttribute {
 		public int? Id;
 		public string Value;
+		/// <summary>
+		/// The kind of the attribute, under the capitalised "Type" key beside "Value".
+		/// </summary>
+		public string AttrType;
+		/// <summary>
+		/// The attribute id (-1 when the property name was not a number).
+		/// </summary>
+		public int AttrId => Id ?? -1;
 
 		public static ExtAttribute CreateOrNull(KeyValuePair<string, object> key_value) => new ExtAttribute(key_value);
 		public ExtAttribute(KeyValuePair<string, object> key_value) {
@@ -18,6 +26,7 @@ namespace Renrano.Soap.CCM {
 			// The value sits under a capitalised "Value" key, unlike the snake_case keys
 			// elsewhere.
 			Value = new Utf8JsonToken(key_value.Value).In("Value").OrDefault<string>("");
+			AttrType = new Utf8JsonToken(key_value.Value).In("Type").OrDefault<string>("");
 		}
 	}
 }

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace Renrano.Soap.CCM
 {
-	public class ValidateQFileParameterCollection
+	public partial class ValidateQFileParameterCollection
 	{
 		ValidateQFileParameter[] parameters;
 

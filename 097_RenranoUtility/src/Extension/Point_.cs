@@ -152,7 +152,7 @@ namespace Renrano.Utility.Extension
         #endregion
     }
 
-    public static class PointL_
+    public static partial class PointL_
     {
         #region ----- System.Drawing.PointL -----
 

@@ -3,7 +3,7 @@ using System;
 namespace Renrano.Utility
 {
     /// <summary>
-    /// Base of this program's own exceptions (QuadceptException and the ones built on it).
+    /// Base of this program's own exceptions and the ones built on them.
     /// </summary>
     public class RenranoException : Exception
     {

@@ -526,8 +526,8 @@ namespace Renrano.Data
 						}
 						PointLClass type = skew.Type2;
 						PointLClass type2 = skew.Type3;
-						CrossTest.Instance.LineToLine(type.X, type.Y, type2.X, type2.Y, -num12, nowPoint.Y, num12, nowPoint.Y, ref num, ref num2);
-						CrossTest.Instance.LineToLine(type.X, type.Y, type2.X, type2.Y, nowPoint.X, -num12, nowPoint.X, num12, ref num3, ref num4);
+						CrossTest.Instance.LineToLine(type.X, type.Y, type2.X, type2.Y, -num12, nowPoint.Y, num12, nowPoint.Y, out num, out num2);
+						CrossTest.Instance.LineToLine(type.X, type.Y, type2.X, type2.Y, nowPoint.X, -num12, nowPoint.X, num12, out num3, out num4);
 						// num13 is the distance to the crossing on the pointer's row, and num14 is
 						// the distance to the crossing on its column.
 						long num13 = Math.Instance.Diagonal(nowPoint.X, nowPoint.Y, num, num2, true);

@@ -341,7 +341,7 @@ namespace Renrano.Data
                         symbol.SymbolGroupInstanceID = other_as_symbol.SymbolGroupInstanceID;
                         symbol.GateInstanceID = other_as_symbol.GateInstanceID;
                         symbol.AlternateAxisSymbolPath = other_as_symbol.AlternateAxisSymbolPath;
-                        symbol.CcmWorkspace = other_as_symbol.CcmWorkspace?.Clone() as Ccm2Workspace;
+                        symbol.CcmWorkspace = other_as_symbol.CcmWorkspace?.Clone<Ccm2Workspace>();
                         symbol.Breath = other_as_symbol.Breath;
                         break;
                     }
@@ -386,14 +386,14 @@ namespace Renrano.Data
                         library.TopFootprints.ClearAssignFootprints();
                         foreach( AssignedFootprintBase item in other_as_library.TopAssignedFootprints.Assigns )
                         {
-                            library.TopAssignedFootprints.Assigns.Add( item.Clone() as AssignedFootprintBase );
+                            library.TopAssignedFootprints.Assigns.Add( item.Clone<AssignedFootprintBase>() );
                         }
                         library.TopAssignedFootprints.ActiveIndex = other_as_library.TopAssignedFootprints.ActiveIndex;
 
                         library.BottomFootprints.ClearAssignFootprints();
                         foreach( AssignedFootprintBase item in other_as_library.BottomAssignedFootprints.Assigns )
                         {
-                            library.BottomAssignedFootprints.Assigns.Add( item.Clone() as AssignedFootprintBase );
+                            library.BottomAssignedFootprints.Assigns.Add( item.Clone<AssignedFootprintBase>() );
                         }
                         library.BottomAssignedFootprints.ActiveIndex = other_as_library.BottomAssignedFootprints.ActiveIndex;
 
@@ -408,7 +408,7 @@ namespace Renrano.Data
                         }
                         library.SpiceItem = other_as_library.SpiceItem;
 
-                        library.CcmWorkspace = other_as_library.CcmWorkspace?.Clone() as Ccm2Workspace;
+                        library.CcmWorkspace = other_as_library.CcmWorkspace?.Clone<Ccm2Workspace>();
 
                         library.Breath = other_as_library.Breath;
                         library.Variation = other_as_library.Variation;
@@ -1903,7 +1903,7 @@ namespace Renrano.Data
             ID = newId;
         }
 
-        protected static void RotateObject( AbstractData rotateObj, PointL origin, EditTargets[] editTargets )
+        protected static void RotateObject( AbstractData rotateObj, PointL origin, params EditTargets[] editTargets )
         {
             EditTargets targetType;
             for( int i = 0 ; i < editTargets.Length ; i++ )
@@ -2045,6 +2045,11 @@ namespace Renrano.Data
                         break;
                 }
             }
+        }
+
+        protected static void MirrorObject( AbstractData mirrorObj, PointL origin, EditTargets editTarget, bool isVertical )
+        {
+            MirrorObject( mirrorObj, origin, new[] { editTarget }, isVertical );
         }
 
         protected static void MirrorObject( AbstractData mirrorObj, PointL origin, EditTargets[] editTargets, bool isVertical )
@@ -2394,7 +2399,7 @@ namespace Renrano.Data
 
         public static ItemHandleType RectangleTypeReTargetMultiSelect( ItemHandleType target )
         {
-            ulong count = ((ulong)target).BitCount();
+            ulong count = (ulong)((ulong)target).BitCount();
             if( count <= 1 )
             {
                 return target;
@@ -2677,6 +2682,8 @@ namespace Renrano.Data
             ExcludePin = 1,
             ExcludeAttribute = 2,
             IncludeHidden = 8,
+            OnSchematicPage = 4,
+            Label = 16,
             CoordinateExcludeAttribute = Coordinate | ExcludeAttribute,
             CoordinateExcludeAttributeAndPin = Coordinate | ExcludeAttribute | ExcludePin,
             ShapeExcludeAttribute = Shape | ExcludeAttribute,

@@ -252,14 +252,14 @@ namespace Renrano.Data {
                 }
                 switch (needle.SharedAlign.ToBitType()) {
                     case Renrano.Type.Align.BitType.RightTop:
-                    case Renrano.Type.Align.BitType.RightMiddle:
+                    case Renrano.Type.Align.BitType.RightCenter:
                     case Renrano.Type.Align.BitType.RightBottom: {
                         needle.PointX += needle_width;
                         break;
                     }
-                    case Renrano.Type.Align.BitType.CenterTop:
-                    case Renrano.Type.Align.BitType.CenterMiddle:
-                    case Renrano.Type.Align.BitType.CenterBottom: {
+                    case Renrano.Type.Align.BitType.MiddleTop:
+                    case Renrano.Type.Align.BitType.MiddleCenter:
+                    case Renrano.Type.Align.BitType.MiddleBottom: {
                         needle.PointX += needle_width / 2;
                         break;
                     }
@@ -269,14 +269,14 @@ namespace Renrano.Data {
                         break;
                     }
                     case Renrano.Type.Align.BitType.LeftBottom:
-                    case Renrano.Type.Align.BitType.CenterBottom:
+                    case Renrano.Type.Align.BitType.MiddleBottom:
                     case Renrano.Type.Align.BitType.RightBottom: {
                         needle.PointY += needle_height;
                         break;
                     }
-                    case Renrano.Type.Align.BitType.LeftMiddle:
-                    case Renrano.Type.Align.BitType.CenterMiddle:
-                    case Renrano.Type.Align.BitType.RightMiddle: {
+                    case Renrano.Type.Align.BitType.LeftCenter:
+                    case Renrano.Type.Align.BitType.MiddleCenter:
+                    case Renrano.Type.Align.BitType.RightCenter: {
                         needle.PointY += needle_height / 2;
                         break;
                     }
@@ -342,28 +342,28 @@ namespace Renrano.Data {
 
                 switch (attr_text.SharedAlign.ToBitType()) {
                     case Renrano.Type.Align.BitType.RightTop:
-                    case Renrano.Type.Align.BitType.RightMiddle:
+                    case Renrano.Type.Align.BitType.RightCenter:
                     case Renrano.Type.Align.BitType.RightBottom: {
                         attr_text.PointX += temp_width;
                         break;
                     }
-                    case Renrano.Type.Align.BitType.CenterTop:
-                    case Renrano.Type.Align.BitType.CenterMiddle:
-                    case Renrano.Type.Align.BitType.CenterBottom: {
+                    case Renrano.Type.Align.BitType.MiddleTop:
+                    case Renrano.Type.Align.BitType.MiddleCenter:
+                    case Renrano.Type.Align.BitType.MiddleBottom: {
                         attr_text.PointX += temp_width / 2;
                         break;
                     }
                 }
                 switch (attr_text.SharedAlign.ToBitType()) {
                     case Renrano.Type.Align.BitType.LeftTop:
-                    case Renrano.Type.Align.BitType.CenterTop:
+                    case Renrano.Type.Align.BitType.MiddleTop:
                     case Renrano.Type.Align.BitType.RightTop: {
                         attr_text.PointY -= temp_height;
                         break;
                     }
-                    case Renrano.Type.Align.BitType.LeftMiddle:
-                    case Renrano.Type.Align.BitType.CenterMiddle:
-                    case Renrano.Type.Align.BitType.RightMiddle: {
+                    case Renrano.Type.Align.BitType.LeftCenter:
+                    case Renrano.Type.Align.BitType.MiddleCenter:
+                    case Renrano.Type.Align.BitType.RightCenter: {
                         attr_text.PointY -= temp_height / 2;
                         break;
                     }

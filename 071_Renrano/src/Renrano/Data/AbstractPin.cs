@@ -326,7 +326,7 @@ namespace Renrano.Data
         {
             get
             {
-                if (Debug.Setting.OptimizeNetLogic1) return InnerObjects.PinPointIDs.Select(a => this[a].CenterPoint());
+                if (Renrano.Utility.Debug.Setting.OptimizeNetLogic1) return InnerObjects.PinPointIDs.Select(a => this[a].CenterPoint());
                 else return InnerObjects.PinPointIDs.Select(a => this[a].CenterPoint()).ToList().AsReadOnly();
             }
         }
@@ -567,19 +567,19 @@ namespace Renrano.Data
             if (pp == null) return null;
 
             var center = CenterPoint();
-            var ppCenter = GetArea(AreaStates.Main | AreaStates.InsideOnly).GetCenterPoint();
+            var ppCenter = GetArea(AreaStates.ShapeExcludeAttribute).GetCenterPoint();
             long dx = (long)(pp.PointX - ppCenter.X);
             long dy = (long)(pp.PointY - ppCenter.Y);
             PointL p_vector = new PointL(dx, dy);
 
             if (System.Math.Abs(dx) > System.Math.Abs(dy))
             {
-                if (dx > 0) return Pair.New(MirrorAngleType.Angle0, center, p_vector);
-                return Pair.New(MirrorAngleType.Angle180, center, p_vector);
+                if (dx > 0) return Pair.New(Renrano.Type.MirrorAngleType.Angle0, center, p_vector);
+                return Pair.New(Renrano.Type.MirrorAngleType.Angle180, center, p_vector);
             }
 
-            if (dy > 0) return Pair.New(MirrorAngleType.Angle90, center, p_vector);
-            return Pair.New(MirrorAngleType.Angle270, center, p_vector);
+            if (dy > 0) return Pair.New(Renrano.Type.MirrorAngleType.Angle90, center, p_vector);
+            return Pair.New(Renrano.Type.MirrorAngleType.Angle270, center, p_vector);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Renrano.Data
         private IGetableAsArcParameter _arc;
         private IGetableAsLineParameter _line;
 
-        internal ArcOrLineParameterAdapter(AbstractVector to, Rectangle from)
+        internal ArcOrLineParameterAdapter(AbstractVector to, PCB.Rectangle from)
         {
             // Arc is checked first, so a segment that is an arc never gets a line view.
             VectorArc VectorArc = to as VectorArc;

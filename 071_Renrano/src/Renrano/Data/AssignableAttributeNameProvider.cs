@@ -124,7 +124,7 @@ namespace Renrano.Data
             {
                 case ExportFileTypeScope.BitType.SCH: return SettingScope.SCH;
                 case ExportFileTypeScope.BitType.PCB: return SettingScope.PCB;
-                case ExportFileTypeScope.BitType.Prj:
+                case ExportFileTypeScope.BitType.Schematics:
                 default:
                     return SettingScope.Project;
             }
@@ -192,7 +192,7 @@ namespace Renrano.Data
             {
                 case ExportFileTypeScope.BitType.SCH: return SettingScope.SCH;
                 case ExportFileTypeScope.BitType.PCB: return SettingScope.PCB;
-                case ExportFileTypeScope.BitType.Prj:
+                case ExportFileTypeScope.BitType.Schematics:
                 default:
                     return SettingScope.Project;
             }

@@ -43,7 +43,7 @@ namespace Renrano.Data {
             switch (scope.ToBitType()) {
                 case ExportFileTypeScope.BitType.SCH: return SettingScope.SCH;
                 case ExportFileTypeScope.BitType.PCB: return SettingScope.PCB;
-                case ExportFileTypeScope.BitType.Prj:
+                case ExportFileTypeScope.BitType.Schematics:
                 default:
                     return SettingScope.Project;
             }
@@ -70,7 +70,7 @@ namespace Renrano.Data {
             switch (scope.ToBitType()) {
                 case ExportFileTypeScope.BitType.SCH: return SettingScope.SCH;
                 case ExportFileTypeScope.BitType.PCB: return SettingScope.PCB;
-                case ExportFileTypeScope.BitType.Prj:
+                case ExportFileTypeScope.BitType.Schematics:
                 default:
                     return SettingScope.Project;
             }

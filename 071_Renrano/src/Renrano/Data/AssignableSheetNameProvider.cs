@@ -60,7 +60,7 @@ namespace Renrano.Data
             switch (a.ToBitType())
             {
                 default:
-                case ExportFileTypeScope.BitType.Project:
+                case ExportFileTypeScope.BitType.Schematics:
                     {
                         return SettingScope.Project;
                     }
@@ -102,7 +102,7 @@ namespace Renrano.Data
             switch (a.ToBitType())
             {
                 default:
-                case ExportFileTypeScope.BitType.Project:
+                case ExportFileTypeScope.BitType.Schematics:
                     {
                         return SettingScope.Project;
                     }

@@ -44,7 +44,7 @@ namespace Renrano.Data {
             switch (scope.ToBitType()) {
                 case ExportFileTypeScope.BitType.SCH: return SettingScope.SCH;
                 case ExportFileTypeScope.BitType.PCB: return SettingScope.PCB;
-                case ExportFileTypeScope.BitType.Prj:
+                case ExportFileTypeScope.BitType.Schematics:
                 default:
                     return SettingScope.Project;
             }
@@ -75,7 +75,7 @@ namespace Renrano.Data {
             switch (scope.ToBitType()) {
                 case ExportFileTypeScope.BitType.SCH: return SettingScope.SCH;
                 case ExportFileTypeScope.BitType.PCB: return SettingScope.PCB;
-                case ExportFileTypeScope.BitType.Prj:
+                case ExportFileTypeScope.BitType.Schematics:
                 default:
                     return SettingScope.Project;
             }

@@ -237,7 +237,7 @@ namespace Renrano.Data
         /// </summary>
         public override bool IsValidateObject()
         {
-            if (Align == null || !Align.Dictionary.ContainsKey(Align))
+            if (Align == null || !Renrano.Type.Align.Dictionary.ContainsKey(Align))
                 return false;
 
             if (Size <= 0 || string.IsNullOrEmpty(FontName))

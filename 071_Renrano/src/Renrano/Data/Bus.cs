@@ -384,7 +384,7 @@ namespace Renrano.Data
                 HashSet<Bus> ret = new HashSet<Bus>();
                 ret.Add(rootbus);
 
-                if (AbstractData_.IsSkewLine(rootbus))
+                if (Helper.ObjectChecker.IsSkewLine(rootbus))
                 {
                     return ret;
                 }

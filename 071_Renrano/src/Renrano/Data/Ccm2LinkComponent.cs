@@ -82,7 +82,7 @@ namespace Renrano.Data
                     var path = a.ParentLibrary.TopFootprints.GetActivePath();
                     if (!string.IsNullOrEmpty(path))
                     {
-                        if (path.ToSpatials() != Spatials.Unknown)
+                        if (path.ToSpatials() != Spatials.unknown)
                         {
                             // Only the active footprint path counts; an empty or unresolvable path
                             // means no link.

@@ -63,7 +63,7 @@ namespace Renrano.Data
             };
 
             //属性更新ルールのリストはデータ数は1個固定。
-            var ruleGroup = new AttributeUpdateRule(Message(System.LM.String._723_), rules);
+            var ruleGroup = new AttributeUpdateRule(Renrano_.Message(System.LM.String._723_), rules);
             Rules.Add(ruleGroup);
         }
 
@@ -92,12 +92,12 @@ namespace Renrano.Data
 
         UpdateRule NoMounted()
         {
-            var name = Message(System.LM.String._626_);
+            var name = Renrano_.Message(System.LM.String._626_);
 
             //use condition は 有効, 常に true(使用) とする
             var use_condition = true;
 
-            var all_condition = new InputValueRule(Message(System.LM.String._624_));
+            var all_condition = new InputValueRule(Renrano_.Message(System.LM.String._624_));
             var conditions = new[]
             {
                 new Condition(Type.DefinitionedAttribute.ExportBom.ToString(), false.ToString()),
@@ -110,7 +110,7 @@ namespace Renrano.Data
 
         UpdateRule BoardSideUpdateRule()
         {
-            var name = Message(System.LM.Type._149_);
+            var name = Renrano_.Message(System.LM.Type._149_);
 
             //use condition は 無効とする
             var use_condition = false;

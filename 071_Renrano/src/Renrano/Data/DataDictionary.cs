@@ -1154,7 +1154,7 @@ namespace Renrano.Data
             var info = System.Numerics.BigInteger.MinusOne;
             var attriText = ItemType.AttributeItem.ToBit();
 
-            switch ((AbstractData.AreaStates.MaskType & areaState))
+            switch ((AbstractData.AreaStates.StyleBits & areaState))
             {
                 case AbstractData.AreaStates.Coordinate:
                     info &= ~ItemType.PinItem.ToBit();
@@ -1203,7 +1203,7 @@ namespace Renrano.Data
             var area = new MaximalAreaBuilder();
             var info = System.Numerics.BigInteger.MinusOne;
             var attriText = ItemType.AttributeItem.ToBit();
-            switch ((AbstractData.AreaStates.MaskType & areaState))
+            switch ((AbstractData.AreaStates.StyleBits & areaState))
             {
                 case AbstractData.AreaStates.Coordinate:
                     info &= ~ItemType.PinItem.ToBit();

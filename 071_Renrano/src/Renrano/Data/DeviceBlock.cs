@@ -322,7 +322,7 @@ namespace Renrano.Data {
                 deviceBlock.SharedInnerObjects.Add(item3);
             }
             var modeSetting = target.SchematicEnvironment.GetModeSetting(ItemType.AttributeItem);
-            var value = new AttributeText(DefinitionedAttribute.Reference.ToString(), reference, modeSetting.SharedFont, modeSetting.SharedFontSize, target.SchematicEnvironment.Colors.LibraryTextColor, isInversion: false, isRotation: false, isMirror: false, isFlip: false, top: true, logicPoint.X, logicPoint.Y, 0L, Align.LeftBottom);
+            var value = new AttributeText(DefinitionedAttribute.Reference.ToString(), reference, modeSetting.SharedFont, modeSetting.SharedFontSize, target.SchematicEnvironment.Colors.LibraryTextColor, bold: false, italic: false, underline: false, strikeout: false, visible: true, logicPoint.X, logicPoint.Y, 0L, Align.LeftBottom);
             deviceBlock.InnerObjects.Add(value);
             return deviceBlock;
         }
@@ -403,7 +403,7 @@ namespace Renrano.Data {
         }
 
         internal override IEnumerable<AbstractData> GetSidePins(SidePinFlags shape) {
-            var area = this.GetArea(AreaStates.Shape & ~AreaStates.Attribute);
+            var area = this.GetArea(AreaStates.ShapeExcludeAttribute);
             var area_margin = area.ToMargin(100L);
             foreach (var port in SharedInnerObjects.GetObjects<DevicePort>()) {
                 if (!port.SharedVisible)

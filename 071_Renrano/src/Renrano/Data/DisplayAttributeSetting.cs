@@ -129,7 +129,7 @@ namespace Renrano.Data
             //CCM属性を削除する
             if (IO.Parts.UseCcm2IO == true)
             {
-                string[] attributes = IO.PartsCcm2IO.GetCcmAttributeName();
+                string[] attributes = IO.PartsCcm2IO.GetCcmAttributeName().ToArray();
 
                 foreach (var attribute in attributes)
                 {
@@ -157,7 +157,7 @@ namespace Renrano.Data
             //CCM属性を削除する
             if (IO.Parts.UseCcm2IO == true)
             {
-                string[] attributes = IO.PartsCcm2IO.GetCcmAttributeName();
+                string[] attributes = IO.PartsCcm2IO.GetCcmAttributeName().ToArray();
 
                 foreach (var attribute in attributes)
                 {

@@ -450,7 +450,7 @@ namespace Renrano.Data
             {
                 if (item.ItemType.EqualsAny(PCBItemType.Line, PCBItemType.Arc, PCBItemType.Circle, PCBItemType.Rectangle))
                 {
-                    builder.AddArea(item.GetArea(AbstractData.AreaStates.Coordinate));
+                    builder.AddArea(item.GetArea(PCB.AbstractData.AreaStates.Coordinate));
                 }
             }
             var rect = builder.Build();

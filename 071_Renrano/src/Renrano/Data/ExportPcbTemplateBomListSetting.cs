@@ -1,5 +1,6 @@
 using Renrano.QFileCreator;
 using System.Linq;
+using QString = System.LM.String;
 
 namespace Renrano.Data
 {
@@ -55,13 +56,13 @@ namespace Renrano.Data
             // An empty path stops validation here, so the file check never runs on a blank path.
             if (Utilitiy_.IsEmpty(SettingPath))
             {
-                _report.Add(new ValidationIssue(Interface.ValidationLevel.Error, Interface.ValidationCode.MissingTemplate, QString.ExportBom_WarningMessagesPcbTemplateSettingReferenceNotSelected));
+                _report.Add(new ValidationIssue(Interface.ValidationLevel.Error, Interface.ValidationCode.MissingTemplate, System.Renrano_.Message(QString.ExportBom_WarningMessagesPcbTemplateSettingReferenceNotSelected)));
                 return _report;
             }
 
             // Reached only when a path is set; adds an error if no file exists at that path.
             if (Utility.IO.Path.FileNotFound(SettingPath))
-                _report.Add(new ValidationIssue(Interface.ValidationLevel.Error, Interface.ValidationCode.MissingTemplate, QString.ExportBom_WarningMessagesPcbTemplateSettingReferenceNotFount));
+                _report.Add(new ValidationIssue(Interface.ValidationLevel.Error, Interface.ValidationCode.MissingTemplate, System.Renrano_.Message(QString.ExportBom_WarningMessagesPcbTemplateSettingReferenceNotFount)));
 
             return _report;
         }

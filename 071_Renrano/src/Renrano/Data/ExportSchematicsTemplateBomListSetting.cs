@@ -88,11 +88,11 @@ namespace Renrano.Data
             // different messages.
             if (SettingPath.IsEmpty())
             {
-                this._report.Add(new ValidationIssue(ValidationLevel.Error, ValidationCode.MissingTemplate, Renrano_.Message(LM.Message.Error_Plv30013)));
+                this._report.Add(new ValidationIssue(ValidationLevel.Error, ValidationCode.MissingTemplate, System.Renrano_.Message(System.LM.Message.Error_Plv30013)));
             }
             else if (Path.FileNotFound(this.SettingPath))
             {
-                this._report.Add(new ValidationIssue(ValidationLevel.Error, ValidationCode.MissingTemplate, Renrano_.Message(LM.Message.Error_Plv30014)));
+                this._report.Add(new ValidationIssue(ValidationLevel.Error, ValidationCode.MissingTemplate, System.Renrano_.Message(System.LM.Message.Error_Plv30014)));
             }
 
             return this._report;

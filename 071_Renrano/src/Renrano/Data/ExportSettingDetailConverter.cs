@@ -471,7 +471,7 @@ namespace Renrano.Data
             if (item.Detail == null)
             {
                 //異常
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
                 // Null signals "skip this entry" to the caller. No exception is thrown, so a
                 // single bad record does not abort the whole batch.
                 return null;
@@ -891,7 +891,7 @@ namespace Renrano.Data
                 // throw.
                 default:
                     //異常
-                    Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                     return null;
             }
         }

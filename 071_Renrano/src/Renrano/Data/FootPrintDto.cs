@@ -13,7 +13,7 @@ namespace Renrano.Data
     public class FootPrintDto : IDto
     {
         /// <inheritdoc/>
-        public System.Type SourceModelType => typeof(FootPrint);
+        public System.Type SourceModelType => typeof(Web.FootPrint);
         /// <inheritdoc/>
         public Interface.SchemaType SchemaType => Interface.SchemaType.MPackFootPrint;
         /// <summary>
@@ -24,9 +24,9 @@ namespace Renrano.Data
         public Interface.SerializeStrategyType SerializeType => SerializeStrategyType.MessagePack;
 
        
-		private EntityHash _entityHash;
+		private Web.EntityHash _entityHash;
 		/// <inheritdoc cref=" FootPrint.EntityHash"/>
-		public EntityHash EntityHash
+		public Web.EntityHash EntityHash
 		{
 			get => _entityHash;
 			set => _entityHash = value;
@@ -136,7 +136,7 @@ namespace Renrano.Data
         /// collections do not reach this DTO. The remaining members still share references with the
         /// model.
         /// </summary>
-        public FootPrintDto(FootPrint model)
+        public FootPrintDto(Web.FootPrint model)
         {
             this.EntityHash = model.EntityHash;
             this.Breath = model.Breath;

@@ -142,7 +142,7 @@ namespace Renrano.Data
 
         public override AbstractHeader CreateHeader()
         {
-            var header = Header.Create(Path, Name) ?? new Header_objs(Header.Spatials.local, Header.SubTypes.frames);
+            var header = IO.Parts.Header.Create(Path, Name) ?? new Header_objs(IO.Parts.Header.Spatials.local, IO.Parts.Header.SubTypes.frames);
             using (InvalidUnknownModelException.Off.CreateSection_Change(true))
                 return DefaultIO.At_Cached(header) ?? header.CreateNotFoundObject() as Web.Frame;
         }
@@ -251,7 +251,7 @@ namespace Renrano.Data
         public bool GetFramePoint(string reference, out PointL point)
         {
             point = default;
-            if (!StringConverter.Instance.SplitAddress(reference, out var rowFrameReference, out var columnFrameReference))
+            if (!Renrano.Utility.Converter.StringConverter.Instance.SplitAddress(reference, out var rowFrameReference, out var columnFrameReference))
                 return false;
 
             long x = 0L, y = 0L;

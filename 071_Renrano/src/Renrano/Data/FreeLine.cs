@@ -462,7 +462,7 @@ namespace Renrano.Data
                     OnVisualPositionChanged();
                     OnVisualDrawingChanged();
                     break;
-                case nameof(LineColor):
+                case nameof(Color):
                     OnVisualDrawingChanged();
                     break;
             }

@@ -97,7 +97,7 @@ namespace Renrano.Data
 
         public override void Initialize()
         {
-            Name = Renrano.Data.LM.GetResource(Renrano.Data.LM.String.JobFileDataService_Device_DataText_Name);
+            Name = System.LM.GetResource(System.LM.String.JobFileDataService_Device_DataText_Name);
             IsEnabled = true;
             IsChecked = true;
             base.Initialize();

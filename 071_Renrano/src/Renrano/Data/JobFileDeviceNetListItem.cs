@@ -141,7 +141,7 @@ namespace Renrano.Data
 
         public override void Initialize()
         {
-            Name = Renrano.Data.LM.GetResource(Renrano.Data.LM.String.JobFileDataService_Device_Netlist_Name);
+            Name = System.LM.GetResource(System.LM.String.JobFileDataService_Device_Netlist_Name);
             OutputBaseDirName = "Netlists";
             OutputFileName = "Netlist.txt";
             base.Initialize();

@@ -22,7 +22,7 @@ namespace Renrano.Data
         public AbstractHeader Header { get; set; }
 
         [DataMember]
-        public ClonableEntity SerializedEntity { get; set; }
+        public Renrano.Data.PCB.ClonableEntity SerializedEntity { get; set; }
 
         #region constructor
 

@@ -59,7 +59,7 @@ namespace Renrano.Data
                     // names unique when several parts share a schema type, e.g. two setting models
                     // of the same type become "X_1.dat" and "X_2.dat" instead of one overwriting
                     // the other.
-                    using (FileStream stream = new FileStream(new FileInfo(Path.Combine(directory.BaseDir, $"{fileinfo.SchemaType}_{count++}.dat")).FullName, FileMode.OpenOrCreate, FileAccess.Write))
+                    using (FileStream stream = new FileStream(new FileInfo(System.IO.Path.Combine(directory.BaseDir, $"{fileinfo.SchemaType}_{count++}.dat")).FullName, FileMode.OpenOrCreate, FileAccess.Write))
                     {
                         //write file
                         stream.Write(file.Body, 0, file.Length);
@@ -69,7 +69,7 @@ namespace Renrano.Data
                 // that Compress still has something in the directory to archive.
                 if (fileInfos.Length == 0)
                 {
-                    using (FileStream stream = new FileStream(new FileInfo(Path.Combine(directory.BaseDir, "empty_file.temp")).FullName, FileMode.OpenOrCreate, FileAccess.Write))
+                    using (FileStream stream = new FileStream(new FileInfo(System.IO.Path.Combine(directory.BaseDir, "empty_file.temp")).FullName, FileMode.OpenOrCreate, FileAccess.Write))
                     {
                     }
                 }
@@ -481,9 +481,9 @@ namespace Renrano.Data
             foreach (var rawModel in rawModels)
             {
                 var (result, fileInfo) = analyzer.Analyze(rawModel);
-                // Only parts the analyzer classifies as Actual are deserialized, and all other
+                // Only parts the analyzer classifies as Success are deserialized, and all other
                 // results are ignored without error.
-                if (result == AnalyzeResult.Actual)
+                if (result == AnalyzeResult.Success)
                 {
                     var strategy = strategy_factory.Create(fileInfo);
                     var dto = strategy.Deserialize(fileInfo);

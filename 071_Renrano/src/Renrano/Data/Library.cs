@@ -597,7 +597,7 @@ namespace Renrano.Data
         [IgnoreDataMember]
         public override MirrorAngleType SharedMirrorAngleType
         {
-            get => MirrorAngleType.Angle0;
+            get => Renrano.Type.MirrorAngleType.Angle0;
             set { }
         }
         /// <summary> 共有プロパティ参照シンボル情報 </summary>
@@ -753,7 +753,7 @@ namespace Renrano.Data
             {
                 // A serializer failure is rethrown; any other failure breaks into the debugger and
                 // returns null. With refresh_id false the clone keeps this ID.
-                var clone = Clone() as AbstractData;
+                var clone = Clone<AbstractData>();
                 if (clone is null)
                     throw new Exception("ERROR: Library#Clone Failed");
                 if (refresh_id)
@@ -1759,7 +1759,7 @@ namespace Renrano.Data
                     break;
             }
             base.OnBeforePropertyChanged(property_name, sender);
-            _messenger.Send(new Renrano.Data.Message.BeforePropertyChangedMessage(this, sender, property_name));
+            _messenger.Send(new Renrano.Data.BeforePropertyChangedMessage(this, sender, property_name));
         }
         #endregion
 
@@ -1816,7 +1816,7 @@ namespace Renrano.Data
                     break;
             }
             base.OnAfterPropertyChanged(property_name, sender);
-            _messenger.Send(new Renrano.Data.Message.AfterPropertyChangedMessage(this, sender, property_name));
+            _messenger.Send(new Renrano.Data.AfterPropertyChangedMessage(this, sender, property_name));
         }
 
         #endregion
@@ -1854,7 +1854,7 @@ namespace Renrano.Data
         public override void ClearCache()
         {
             base.ClearCache();
-            _messenger.Send(new Renrano.Data.Message.AfterPropertyChangedMessage(this, this, "#ClearCache"));
+            _messenger.Send(new Renrano.Data.AfterPropertyChangedMessage(this, this, "#ClearCache"));
         }
         #endregion
 

@@ -13,7 +13,7 @@ namespace Renrano.Data
     public class LibraryDto : IDto
     {
         /// <inheritdoc/>
-        public System.Type SourceModelType => typeof(Library);
+        public System.Type SourceModelType => typeof(Web.Library);
         /// <inheritdoc/>
         public Interface.SchemaType SchemaType => Interface.SchemaType.MPackLibrary;
         /// <summary>
@@ -86,18 +86,18 @@ namespace Renrano.Data
 
 		}
 		
-		private Footprints _topAssignedFootprints;
+		private Web.Footprints _topAssignedFootprints;
 		/// <inheritdoc cref=" Library.TopAssignedFootprints"/>
-		public Footprints TopAssignedFootprints
+		public Web.Footprints TopAssignedFootprints
 		{
 			get => _topAssignedFootprints;
 			set => _topAssignedFootprints = value;
 
 		}
 		
-		private Footprints _bottomAssignedFootprints;
+		private Web.Footprints _bottomAssignedFootprints;
 		/// <inheritdoc cref=" Library.BottomAssignedFootprints"/>
-		public Footprints BottomAssignedFootprints
+		public Web.Footprints BottomAssignedFootprints
 		{
 			get => _bottomAssignedFootprints;
 			set => _bottomAssignedFootprints = value;
@@ -131,9 +131,9 @@ namespace Renrano.Data
 
 		}
 		
-		private LibraryHasSpiceItem _spiceItem;
+		private Web.LibraryHasSpiceItem _spiceItem;
 		/// <inheritdoc cref=" Library.SpiceItem"/>
-		public LibraryHasSpiceItem SpiceItem
+		public Web.LibraryHasSpiceItem SpiceItem
 		{
 			get => _spiceItem;
 			set => _spiceItem = value;
@@ -240,7 +240,7 @@ namespace Renrano.Data
         /// including both Footprints sets, the heights, SpiceItem and CcmWorkspace, are assigned by
         /// reference. Each nullable collection stays null if the model's is null.
         /// </summary>
-        public LibraryDto(Library model)
+        public LibraryDto(Web.Library model)
         {
             this.Attributes = model.Attributes?.ToArray();
             this.SymbolGroups = model.SymbolGroups?.ToArray();

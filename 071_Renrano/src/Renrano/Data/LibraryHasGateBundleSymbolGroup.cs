@@ -104,7 +104,7 @@ namespace Renrano.Data
             if (library == null) yield break;
             if (library.Pins.Count != PinAssigns.Count)
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
                 yield break;
             }
 

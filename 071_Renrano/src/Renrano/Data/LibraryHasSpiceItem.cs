@@ -719,7 +719,7 @@ namespace Renrano.Data {
         {
             switch (new SpiceItemType(this).ToEnum())
             {
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeSourceDevice:
+                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice:
                     {
                         var device_type_identify = new SpiceDeviceIdentify(this);
                         var device_type = device_type_identify.GetSpiceDeviceType();
@@ -845,7 +845,7 @@ namespace Renrano.Data {
         {
             switch (new SpiceItemType(this).ToEnum())
             {
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeSourceDevice:
+                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice:
                     {
                         var device_type_identify = new SpiceDeviceIdentify(this);
                         var device_type = device_type_identify.GetSpiceDeviceType();
@@ -866,7 +866,7 @@ namespace Renrano.Data {
         {
             switch (new SpiceItemType(this).ToEnum())
             {
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeSourceDevice:
+                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice:
                     {
                         var device_type_identify = new SpiceDeviceIdentify(this);
                         var device_type = device_type_identify.GetSpiceDeviceType();
@@ -894,7 +894,7 @@ namespace Renrano.Data {
         {
             switch (new SpiceItemType(this).ToEnum())
             {
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeSourceDevice:
+                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice:
                     {
                         var device_type_identify = new SpiceDeviceIdentify(this);
                         var device_type = device_type_identify.GetSpiceDeviceType();
@@ -957,7 +957,7 @@ namespace Renrano.Data {
             }
             switch (new SpiceItemType(this).ToEnum())
             {
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeSourceDevice:
+                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice:
                     {
                         var device_type_identify = new SpiceDeviceIdentify(this);
                         if (!device_type_identify.IsUndefined())
@@ -1085,7 +1085,7 @@ namespace Renrano.Data {
             Dictionary<LibraryHasSpiceAttribute.SpiceAttributeKey, SpiceDisplayAttribute> temp_dictionary = new Dictionary<LibraryHasSpiceAttribute.SpiceAttributeKey, SpiceDisplayAttribute>();
             switch (new SpiceItemType(this).ToEnum())
             {
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeSourceDevice:
+                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice:
                     {
                         var device_type_identify = new SpiceDeviceIdentify(this);
                         if (!device_type_identify.IsUndefined())

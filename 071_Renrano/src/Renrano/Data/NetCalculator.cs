@@ -14,6 +14,8 @@ using System.Linq;
 
 namespace Renrano.Data
 {
+    // Inside Renrano.Data the name Resources is the namespace Renrano.Resources; the texts are in its Properties class.
+    using Resources = Renrano.Resources.Properties.Resources;
 	/// <summary>
 	/// ネットリストを計算するクラス
 	/// </summary>
@@ -213,7 +215,7 @@ namespace Renrano.Data
 				#region ネットの取得
 
 				// Device blocks are added as parts, recursively, only when requested.
-				if (god == INetCalculatorHasGOD.True)
+				if (god == INetCalculatorHasGOD.MergeDeviceBlocks)
 				{
 					foreach (IDataCoreInfo core in _project.SheetsExcludingDeviceBlocks())
 					{
@@ -343,7 +345,7 @@ namespace Renrano.Data
 					}
 					// The recursion works on a copy of the definitions and writes each change into
 					// both the copy and _defined_nets.
-					if (god == INetCalculatorHasGOD.True)
+					if (god == INetCalculatorHasGOD.MergeDeviceBlocks)
 					{
 						DefinedNetMap defined = new DefinedNetMap();
 
@@ -1243,7 +1245,7 @@ namespace Renrano.Data
 
 					if (pars_attribute == DefinitionedAttribute.ComponentFileName.ToString())
 					{
-						SearchResult cachedDB = Parts.CachedDbAt(Parts.Header.Create(ghost.Type2.Path, null));
+						var cachedDB = Parts.CachedDbAt(Parts.Header.Create(ghost.Type2.Path, null));
 
 						if (cachedDB != null)
 						{
@@ -1620,7 +1622,7 @@ namespace Renrano.Data
 			string GetComponentName(Library library, string pars_attribute)
 			{
 				string name = library.Name;
-				SearchResult cachedDB = Parts.CachedDbAt(Parts.Header.Create(library.Path, null));
+				var cachedDB = Parts.CachedDbAt(Parts.Header.Create(library.Path, null));
 				if (cachedDB != null)
 				{
 					name = cachedDB.SharedName;
@@ -1634,7 +1636,7 @@ namespace Renrano.Data
 				QID.Path active_path = library.TopFootprints.GetActivePath();
 				string path = active_path is null ? string.Empty : (string)active_path;
 
-				SearchResult cachedDB = Parts.CachedDbAt(Parts.Header.Create(path, null));
+				var cachedDB = Parts.CachedDbAt(Parts.Header.Create(path, null));
 				if (cachedDB != null)
 				{
 					name = cachedDB.SharedName;
@@ -1651,7 +1653,7 @@ namespace Renrano.Data
 			string GetAttributeValue(Library library, string pars_attribute)
 			{
 				string name = string.Empty;
-				IExportAttribute attribute = ((ILibraryAttributeReader)library).GetAttribute(pars_attribute, true);
+				var attribute = ((ILibraryAttributeReader)library).GetAttribute(pars_attribute, true);
 				if (attribute != null && !attribute.DisplayValue.IsEmpty())
 				{
 					name = attribute.DisplayValue;

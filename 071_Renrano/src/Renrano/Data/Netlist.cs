@@ -13,7 +13,7 @@ using Renrano.Data.PCB;
 
 namespace Renrano.Data
 {
-    public class Netlist
+    public partial class Netlist
     {
         public class Pin
         {
@@ -1584,7 +1584,7 @@ namespace Renrano.Data
                         // Each pin with no net is given its own generated net name, unique against
                         // the names seen so far. This changes the pins in place, so the components
                         // keep these names after the call.
-                        pin.NetName = StringConverter.Instance.GetUniqeNetName(nets);
+                        pin.NetName = StringConverter.Instance.GetUniqeNetName(nets, 0);
                     }
                     nets.Add(pin.NetName);
                 }
@@ -1679,19 +1679,19 @@ namespace Renrano.Data
             referenceStr = referenceStr.Replace(" ", "space").Replace("%b", " ");//エラーのために変換処理
 
             foreach (string reference in errRefList)
-                ProhibitedErrorList.Add(string.Format(Resources.LanguageResource.GetResource(Message.E0029), reference, referenceStr));
+                ProhibitedErrorList.Add(string.Format(Message.get(Message.E0029), reference, referenceStr));
             string partsStr = string.Join("%b", NetlistNameRules.GetNotAllowCharactorList(cad_type, NetlistNameRules.RuleColumn.parts).ToArray());
             partsStr = partsStr.Replace(" ", "space").Replace("%b", " ");//エラーのために変換処理
             foreach (string[] driedPart in errParts)
-                ProhibitedErrorList.Add(string.Format(Resources.LanguageResource.GetResource(Message.E0002), driedPart[1], driedPart[0], partsStr));
+                ProhibitedErrorList.Add(string.Format(Message.get(Message.E0002), driedPart[1], driedPart[0], partsStr));
             string netStr = string.Join("%b", NetlistNameRules.GetNotAllowCharactorList(cad_type, NetlistNameRules.RuleColumn.net).ToArray());
             netStr = netStr.Replace(" ", "space").Replace("%b", " ");//エラーのために変換処理
             foreach (string errNet in errNetList)
-                ProhibitedErrorList.Add(string.Format(Resources.LanguageResource.GetResource(Message.E0821), errNet, netStr));
+                ProhibitedErrorList.Add(string.Format(Message.get(Message.E0821), errNet, netStr));
             string pinStr = string.Join("%b", NetlistNameRules.GetNotAllowCharactorList(cad_type, NetlistNameRules.RuleColumn.pin).ToArray());
             pinStr = pinStr.Replace(" ", "space").Replace("%b", " ");//エラーのために変換処理
             foreach (string[] driedPins in errPins)
-                ProhibitedErrorList.Add(string.Format(Resources.LanguageResource.GetResource(Message.E0924), driedPins[1], driedPins[0], pinStr));
+                ProhibitedErrorList.Add(string.Format(Message.get(Message.E0924), driedPins[1], driedPins[0], pinStr));
         }
     }
 }

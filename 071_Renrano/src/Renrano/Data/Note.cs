@@ -18,6 +18,7 @@ using Renrano.Data.Interface;
 using Renrano.Utility.Interface;
 
 using ProtoBuf;
+using Math = System.Math;
 
 namespace Renrano.Data {
     [Serializable]

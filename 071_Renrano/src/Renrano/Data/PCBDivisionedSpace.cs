@@ -12,15 +12,15 @@ namespace Renrano.Data
     /// </summary>
     public class PCBDivisionedSpace
     {
-        static public readonly AllNeedDivisionedSpace<AbstractData>.AbstractSetting BIG = new BigSpaceSetting();
-        static public readonly AllNeedDivisionedSpace<AbstractData>.AbstractSetting SMALL = new SmallSpaceSetting();
+        static public readonly AllNeedDivisionedSpace<PCB.AbstractData>.AbstractSetting BIG = new BigSpaceSetting();
+        static public readonly AllNeedDivisionedSpace<PCB.AbstractData>.AbstractSetting SMALL = new SmallSpaceSetting();
 
-        private AllNeedDivisionedSpace<AbstractData> _all_need_divisioned_space;
+        private AllNeedDivisionedSpace<PCB.AbstractData> _all_need_divisioned_space;
         /// <summary>
         /// Records which cell indexes each object was placed in, so it can be removed without a
         /// spatial search.
         /// </summary>
-        private Dictionary<AbstractData, ICollection<int>> _mortons;
+        private Dictionary<PCB.AbstractData, ICollection<int>> _mortons;
 
         /// <summary>
         /// エリアを横方向に分割した際の１つあたりの幅
@@ -41,7 +41,7 @@ namespace Renrano.Data
         /// <summary>
         /// 分割後の各エリアに入っているオブジェクトのリスト
         /// </summary>
-        public ICollection<AbstractData>[] ObjectsDic
+        public ICollection<PCB.AbstractData>[] ObjectsDic
         {
             get { return _all_need_divisioned_space.ObjectsDic; }
         }
@@ -63,17 +63,17 @@ namespace Renrano.Data
         public PCBDivisionedSpace(bool isBig, RectangleL area)
         {
             // The last argument 0 means this space is built with no clearance margin.
-            _all_need_divisioned_space = new AllNeedDivisionedSpace<AbstractData>(isBig ? BIG : SMALL, area, 0);
-            _mortons = new Dictionary<AbstractData, ICollection<int>>();
+            _all_need_divisioned_space = new AllNeedDivisionedSpace<PCB.AbstractData>(isBig ? BIG : SMALL, area, 0);
+            _mortons = new Dictionary<PCB.AbstractData, ICollection<int>>();
         }
 
         /// <summary>
         /// 領域基本情報と、初期生成時にオブジェクトも登録する場合はこっち
         /// </summary>
-        public PCBDivisionedSpace(bool isBig, RectangleL area, IEnumerable<AbstractData> objs)
+        public PCBDivisionedSpace(bool isBig, RectangleL area, IEnumerable<PCB.AbstractData> objs)
             : this(isBig, area)
         {
-            foreach (AbstractData _obj in objs)
+            foreach (PCB.AbstractData _obj in objs)
             {
                 AddObject(_obj);
             }
@@ -84,7 +84,7 @@ namespace Renrano.Data
         /// </summary>
         /// <param name="obj">オブジェクト</param>
         /// <param name="objArea">オブジェクトの存在領域の矩形</param>
-        public void AddObject(AbstractData obj, RectangleLClass objArea)
+        public void AddObject(PCB.AbstractData obj, RectangleLClass objArea)
         {
             // Adding an object again replaces its recorded cells. The cells from the earlier add
             // are not removed from ObjectsDic here.
@@ -99,7 +99,7 @@ namespace Renrano.Data
         /// <param name="addition">辞書に登録するエリアを、
         /// あらかじめ少し大きくするためにオブジェクトの領域矩形とあわせて足す値。
         /// hit判定に使う時ちょっと大きめでやりたいのである。</param>
-        public void AddObject(AbstractData obj, long addition)
+        public void AddObject(PCB.AbstractData obj, long addition)
         {
             RectangleLClass objArea = obj.GetArea();
             // ToMargin is called with -addition to enlarge the rectangle, so hit tests find
@@ -108,9 +108,9 @@ namespace Renrano.Data
             AddObject(obj, objAreaMargined);
         }
 
-        public void AddObject(IEnumerable<AbstractData> objs, long addition)
+        public void AddObject(IEnumerable<PCB.AbstractData> objs, long addition)
         {
-            foreach (AbstractData _obj in objs)
+            foreach (PCB.AbstractData _obj in objs)
             {
                 AddObject(_obj, addition);
             }
@@ -121,7 +121,7 @@ namespace Renrano.Data
         /// オブジェクトを登録する
         /// </summary>
         /// <param name="obj"></param>
-        public void AddObject(AbstractData obj)
+        public void AddObject(PCB.AbstractData obj)
         {
             AddObject(obj, obj.GetArea());
         }
@@ -131,7 +131,7 @@ namespace Renrano.Data
         /// オブジェクトの登録を解除。
         /// </summary>
         /// <param name="obj">オブジェクト</param>
-        public void RemoveObject(AbstractData obj)
+        public void RemoveObject(PCB.AbstractData obj)
         {
             // Objects that were never added are ignored.
             if (!_mortons.ContainsKey(obj)) return;
@@ -154,7 +154,7 @@ namespace Renrano.Data
         /// <param name="objArea">矩形範囲</param>
         /// <returns>ぶつかるオブジェクトのコレクション</returns>
         //RectangleLは構造体
-        public IEnumerable<AbstractData> GetHits(RectangleL objArea)
+        public IEnumerable<PCB.AbstractData> GetHits(RectangleL objArea)
         {
             return _all_need_divisioned_space.GetHits(objArea);
         }
@@ -164,7 +164,7 @@ namespace Renrano.Data
         /// </summary>
         /// <param name="objArea">矩形範囲</param>
         /// <returns>ぶつかるオブジェクトのコレクション</returns>
-        public IEnumerable<AbstractData> GetHits(RectangleLClass objArea)
+        public IEnumerable<PCB.AbstractData> GetHits(RectangleLClass objArea)
         {
             return _all_need_divisioned_space.GetHits(objArea);
         }
@@ -216,19 +216,19 @@ namespace Renrano.Data
         /// <summary>
         /// Each cell uses a HashSet, so Remove is fast and an object appears at most once per cell.
         /// </summary>
-        private class BigSpaceSetting : AllNeedDivisionedSpace<AbstractData>.BigSpaceSetting
+        private class BigSpaceSetting : AllNeedDivisionedSpace<PCB.AbstractData>.BigSpaceSetting
         {
-            public override ICollection<AbstractData> CreateContainer()
+            public override ICollection<PCB.AbstractData> CreateContainer()
             {
-                return new HashSet<AbstractData>();
+                return new HashSet<PCB.AbstractData>();
             }
         }
 
-        private class SmallSpaceSetting : AllNeedDivisionedSpace<AbstractData>.SmallSpaceSetting
+        private class SmallSpaceSetting : AllNeedDivisionedSpace<PCB.AbstractData>.SmallSpaceSetting
         {
-            public override ICollection<AbstractData> CreateContainer()
+            public override ICollection<PCB.AbstractData> CreateContainer()
             {
-                return new HashSet<AbstractData>();
+                return new HashSet<PCB.AbstractData>();
             }
         }
     }

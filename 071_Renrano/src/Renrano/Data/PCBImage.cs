@@ -23,6 +23,8 @@ using System.CodeDom.Compiler;
 using Renrano.Data.Web;
 using Renrano.Utility.Converter;
 using Align = Renrano.Type.Align;
+using Math = System.Math;
+using InvalidOperationException = System.InvalidOperationException;
 
 namespace Renrano.Data {
     /// <remarks/>
@@ -111,19 +113,19 @@ namespace Renrano.Data {
             switch(Align.ToAlignType().ToBitType()) {
                 case AlignType.BitType.LeftTop:
                     return new PointLClass(PointX, PointY);
-                case AlignType.BitType.LeftMiddle:
+                case AlignType.BitType.LeftCenter:
                     return new PointLClass(PointX, PointY+size.Height/2);
                 case AlignType.BitType.LeftBottom:
                     return new PointLClass(PointX, PointY+size.Height);
-                case AlignType.BitType.CenterTop:
+                case AlignType.BitType.MiddleTop:
                     return new PointLClass(PointX+size.Width/2, PointY);
-                case AlignType.BitType.CenterMiddle:
+                case AlignType.BitType.MiddleCenter:
                     return new PointLClass(PointX+size.Width/2, PointY+size.Height/2);
-                case AlignType.BitType.CenterBottom:
+                case AlignType.BitType.MiddleBottom:
                     return new PointLClass(PointX+size.Width/2, PointY+size.Height);
                 case AlignType.BitType.RightTop:
                     return new PointLClass(PointX+size.Width, PointY);
-                case AlignType.BitType.RightMiddle:
+                case AlignType.BitType.RightCenter:
                     return new PointLClass(PointX+size.Width, PointY+size.Height/2);
                 case AlignType.BitType.RightBottom:
                     return new PointLClass(PointX+size.Width, PointY+size.Height);
@@ -817,7 +819,7 @@ namespace Renrano.Data {
             if(!IsReadOnly) {
                 CachedRotate(origin);
 
-                RotateObject(this, origin, EditTargets.Point, EditTargets.Angle);
+                RotateObject(this, origin, new[] { EditTargets.Point, EditTargets.Angle });
             }
         }
 
@@ -858,17 +860,17 @@ namespace Renrano.Data {
 
             switch(Align.ToAlignType().ToBitType()) {
                 case AlignType.BitType.LeftTop:
-                case AlignType.BitType.LeftMiddle:
+                case AlignType.BitType.LeftCenter:
                 case AlignType.BitType.LeftBottom:
                     x0 = base_point.X; x1 = base_point.X + wid;
                     break;
-                case AlignType.BitType.CenterTop:
-                case AlignType.BitType.CenterMiddle:
-                case AlignType.BitType.CenterBottom:
+                case AlignType.BitType.MiddleTop:
+                case AlignType.BitType.MiddleCenter:
+                case AlignType.BitType.MiddleBottom:
                     x0 = base_point.X - wid / 2; x1 = base_point.X + wid - wid / 2;
                     break;
                 case AlignType.BitType.RightTop:
-                case AlignType.BitType.RightMiddle:
+                case AlignType.BitType.RightCenter:
                 case AlignType.BitType.RightBottom:
                     x0 = base_point.X - wid; x1 = base_point.X;
                     break;
@@ -876,17 +878,17 @@ namespace Renrano.Data {
 
             switch(Align.ToAlignType().ToBitType()) {
                 case AlignType.BitType.LeftTop:
-                case AlignType.BitType.CenterTop:
+                case AlignType.BitType.MiddleTop:
                 case AlignType.BitType.RightTop:
                     y0 = base_point.Y; y1 = base_point.Y + hei;
                     break;
-                case AlignType.BitType.LeftMiddle:
-                case AlignType.BitType.CenterMiddle:
-                case AlignType.BitType.RightMiddle:
+                case AlignType.BitType.LeftCenter:
+                case AlignType.BitType.MiddleCenter:
+                case AlignType.BitType.RightCenter:
                     y0 = base_point.Y - hei / 2; y1 = (base_point.Y + hei) - (hei / 2);
                     break;
                 case AlignType.BitType.LeftBottom:
-                case AlignType.BitType.CenterBottom:
+                case AlignType.BitType.MiddleBottom:
                 case AlignType.BitType.RightBottom:
                     y0 = base_point.Y - hei; y1 = base_point.Y;
                     break;

@@ -864,7 +864,7 @@ namespace Renrano.Data
                     }
 
                     // 新しい線分上のクロス部分を求める
-                    ret = CrossTest.Instance.LineToLine(x, y, x1, y1, x2, y2, x3, y3, ref crsX, ref crsY);
+                    ret = CrossTest.Instance.LineToLine(x, y, x1, y1, x2, y2, x3, y3, out crsX, out crsY);
                     {
                         double dx = (crsX - x0);
                         double dy = (crsY - y0);

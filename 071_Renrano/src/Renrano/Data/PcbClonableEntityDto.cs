@@ -13,7 +13,7 @@ namespace Renrano.Data
     public class PcbClonableEntityDto : IDto
     {
         /// <inheritdoc/>
-        public System.Type SourceModelType => typeof(ClonableEntity);
+        public System.Type SourceModelType => typeof(PCB.ClonableEntity);
         /// <inheritdoc/>
         public Interface.SchemaType SchemaType => Interface.SchemaType.MPackPcbClonableEntity;
         /// <summary>
@@ -23,18 +23,18 @@ namespace Renrano.Data
         public Interface.SerializeStrategyType SerializeType => SerializeStrategyType.MessagePack;
 
        
-		private Entity _anyEntity;
+		private PCB.Entity _anyEntity;
 		/// <inheritdoc cref=" ClonableEntity.AnyEntity"/>
-		public Entity AnyEntity
+		public PCB.Entity AnyEntity
 		{
 			get => _anyEntity;
 			set => _anyEntity = value;
 
 		}
 		
-		private Entity[] _anyEntities;
+		private PCB.Entity[] _anyEntities;
 		/// <inheritdoc cref=" ClonableEntity.AnyEntities"/>
-		public Entity[] AnyEntities
+		public PCB.Entity[] AnyEntities
 		{
 			get => _anyEntities;
 			set => _anyEntities = value;
@@ -45,7 +45,7 @@ namespace Renrano.Data
         {
         }
 
-        public PcbClonableEntityDto(ClonableEntity model)
+        public PcbClonableEntityDto(PCB.ClonableEntity model)
         {
             this.AnyEntity = model.AnyEntity;
             // Only the list is snapshotted into a new array. A null list stays null, and the

@@ -15,7 +15,7 @@ namespace Renrano.Data
         /// <summary>
         /// 元データ
         /// </summary>
-        private ErrorDataDictionary _source;
+        private PCB.ErrorDataDictionary _source;
 
         /// <summary>
         /// 済み (エラー) 箇所数
@@ -151,7 +151,7 @@ namespace Renrano.Data
         /// ソースを指定してインスタンス生成
         /// </summary>
         /// <param name="source"></param>
-        public PcbDrcErrorDataSource(ErrorDataDictionary source)
+        public PcbDrcErrorDataSource(PCB.ErrorDataDictionary source)
         {
             // Reads and writes the DRC fields of the shared dictionary. The schematic DRC wrapper
             // uses the same fields, so both see one set of DRC data when given the same
@@ -194,7 +194,7 @@ namespace Renrano.Data
         /// <returns></returns>
         public IDisposable CreateSection_AddingData()
         {
-            return this._source.CreateSection_AddingData(ErrorDataDictionaryType.DRC);
+            return this._source.CreateSection_AddingData(PCB.ErrorDataDictionaryType.DRC);
         }
 
         /// <summary>

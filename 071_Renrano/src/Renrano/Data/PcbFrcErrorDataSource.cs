@@ -14,7 +14,7 @@ namespace Renrano.Data
         /// <summary>
         /// 元データ
         /// </summary>
-        private ErrorDataDictionary _source;
+        private PCB.ErrorDataDictionary _source;
 
         /// <summary>
         /// 済み (エラー) 箇所数
@@ -149,7 +149,7 @@ namespace Renrano.Data
         /// ソースを指定してインスタンス生成
         /// </summary>
         /// <param name="source"></param>
-        public PcbFrcErrorDataSource(ErrorDataDictionary source)
+        public PcbFrcErrorDataSource(PCB.ErrorDataDictionary source)
         {
             // The wrapper holds no counts of its own; every property reads or writes the FRC
             // fields of this shared dictionary, so a null source fails on first access.
@@ -196,7 +196,7 @@ namespace Renrano.Data
         {
             // The FRC type picks which section of the shared dictionary is locked; callers should
             // dispose the returned object to leave the section.
-            return this._source.CreateSection_AddingData(ErrorDataDictionaryType.FRC);
+            return this._source.CreateSection_AddingData(PCB.ErrorDataDictionaryType.FRC);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Renrano.Data
         /// <summary>
         /// 元データ
         /// </summary>
-        private ErrorDataDictionary _source;
+        private PCB.ErrorDataDictionary _source;
 
         /// <summary>
         /// 済み (エラー) 箇所数
@@ -150,7 +150,7 @@ namespace Renrano.Data
         /// ソースを指定してインスタンス生成
         /// </summary>
         /// <param name="source"></param>
-        public PcbMrcErrorDataSource(ErrorDataDictionary source)
+        public PcbMrcErrorDataSource(PCB.ErrorDataDictionary source)
         {
             // All counts, notice, date and limit flag come from the MRC fields of this shared
             // dictionary; nothing is cached here.
@@ -195,7 +195,7 @@ namespace Renrano.Data
         {
             // The MRC type selects the locked section; the returned object should be disposed to
             // end the exclusive region.
-            return this._source.CreateSection_AddingData(ErrorDataDictionaryType.MRC);
+            return this._source.CreateSection_AddingData(PCB.ErrorDataDictionaryType.MRC);
         }
 
         /// <summary>

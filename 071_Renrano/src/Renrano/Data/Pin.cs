@@ -228,7 +228,7 @@ namespace Renrano.Data
 
         public override Renrano.Data.Web.AbstractHeader CreateHeader()
         {
-            Header header = Header.Create(Path, Name) ?? new Header_objs(Header.Spatials.local, Header.SubTypes.pins);
+            IO.Parts.Header header = IO.Parts.Header.Create(Path, Name) ?? new Header_objs(IO.Parts.Header.Spatials.local, IO.Parts.Header.SubTypes.pins);
             using (InvalidUnknownModelException.Off.CreateSection_Change(true))
             {
                 return Renrano.Data.IO.Parts.DefaultIO.At_Cached(header) ?? header.CreateNotFoundObject() as Renrano.Data.Web.Pin;
@@ -766,25 +766,25 @@ namespace Renrano.Data
 		{
 			Pair<BitType, BitType, int>[] angleArray =
 			{
-				Pair.New(BitType.Plus, BitType.Plus,   0),
-				Pair.New(BitType.Plus, BitType.Minus,  1),
-				Pair.New(BitType.Plus, BitType.Double, 2),
-				Pair.New(BitType.Plus, BitType.Half,   3),
+				Pair.New(BitType.Angle0, BitType.Angle0,   0),
+				Pair.New(BitType.Angle0, BitType.Angle90,  1),
+				Pair.New(BitType.Angle0, BitType.Angle180, 2),
+				Pair.New(BitType.Angle0, BitType.Angle270,   3),
 
-				Pair.New(BitType.Minus, BitType.Plus,   3),
-				Pair.New(BitType.Minus, BitType.Minus,  0),
-				Pair.New(BitType.Minus, BitType.Double, 1),
-				Pair.New(BitType.Minus, BitType.Half,   2),
+				Pair.New(BitType.Angle90, BitType.Angle0,   3),
+				Pair.New(BitType.Angle90, BitType.Angle90,  0),
+				Pair.New(BitType.Angle90, BitType.Angle180, 1),
+				Pair.New(BitType.Angle90, BitType.Angle270,   2),
 
-				Pair.New(BitType.Double, BitType.Plus,   2),
-				Pair.New(BitType.Double, BitType.Minus,  3),
-				Pair.New(BitType.Double, BitType.Double, 0),
-				Pair.New(BitType.Double, BitType.Half,   1),
+				Pair.New(BitType.Angle180, BitType.Angle0,   2),
+				Pair.New(BitType.Angle180, BitType.Angle90,  3),
+				Pair.New(BitType.Angle180, BitType.Angle180, 0),
+				Pair.New(BitType.Angle180, BitType.Angle270,   1),
 
-				Pair.New(BitType.Half, BitType.Plus,   1),
-				Pair.New(BitType.Half, BitType.Minus,  2),
-				Pair.New(BitType.Half, BitType.Double, 3),
-				Pair.New(BitType.Half, BitType.Half,   0),
+				Pair.New(BitType.Angle270, BitType.Angle0,   1),
+				Pair.New(BitType.Angle270, BitType.Angle90,  2),
+				Pair.New(BitType.Angle270, BitType.Angle180, 3),
+				Pair.New(BitType.Angle270, BitType.Angle270,   0),
 			};
 
 			Pair<MirrorAngleType, PointL, PointL> na = GetVirtualMirrorAngleTypeAndPoint();

@@ -103,7 +103,7 @@
           public override EntityHash CreateHash()
           {
               var pos = CenterPoint();
-              return new EntityHash($"pinpoint:cp={pos}", $"pinpoint:cp={pos},net={NetName}", $"pinpoint:cp={pos}");
+              return new EntityHash { v1 = $"pinpoint:cp={pos}", v2 = $"pinpoint:cp={pos},net={NetName}", v3 = $"pinpoint:cp={pos}" };
           }
 
           public PinPoint(int id) : base(id) { }

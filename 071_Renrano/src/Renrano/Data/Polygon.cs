@@ -299,21 +299,21 @@ namespace Renrano.Data
         {
             if (IsReadOnly) return;
             ClearCache();
-            AbstractData.RotateObject(this, origin, EditTargets.Points);
+            AbstractData.RotateObject(this, origin, new[] { EditTargets.Points });
         }
 
         public override void Mirror(PointL origin)
         {
             if (IsReadOnly) return;
             ClearCache();
-            AbstractData.MirrorObject(this, origin, EditTargets.Points,false);
+            AbstractData.MirrorObject(this, origin, new[] { EditTargets.Points },false);
         }
 
         public override void MirrorVertical(PointL origin)
         {
             if (IsReadOnly) return;
             ClearCache();
-            AbstractData.MirrorObject(this, origin, EditTargets.Points,true);
+            AbstractData.MirrorObject(this, origin, new[] { EditTargets.Points },true);
         }
 
         protected override void RecalcArea()

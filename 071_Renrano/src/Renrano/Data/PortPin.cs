@@ -515,16 +515,16 @@ namespace Renrano.Data
 
             var now_range = GetArea(AreaStates.Coordinate);
             var erase_range = distance / 2;
-            switch (GetPortAddressDirection())
+            switch (GetPinPointSide())
             {
-                case AbstractEditData.PinPointPosition.LeftPinPoint:
+                case AbstractEditData.PinPointSide.LeftPinPoint:
                 default:
                     return Renrano.Utility.Pair.New<Renrano.Type.Align, long, System.Drawing.PointL>(Renrano.Type.Align.LeftCenter, Renrano.Utility.Converter.UnitConverterD.Degree2Du(0.0d), new System.Drawing.PointL(now_range.Right + erase_range, port_pin_point.Y));
-                case AbstractEditData.PinPointPosition.TopPinPoint:
+                case AbstractEditData.PinPointSide.TopPinPoint:
                     return Renrano.Utility.Pair.New<Renrano.Type.Align, long, System.Drawing.PointL>(Renrano.Type.Align.LeftCenter, Renrano.Utility.Converter.UnitConverterD.Degree2Du(90.0d), new System.Drawing.PointL(port_pin_point.X, now_range.Bottom + erase_range));
-                case AbstractEditData.PinPointPosition.RightPinPoint:
+                case AbstractEditData.PinPointSide.RightPinPoint:
                     return Renrano.Utility.Pair.New<Renrano.Type.Align, long, System.Drawing.PointL>(Renrano.Type.Align.LeftCenter, Renrano.Utility.Converter.UnitConverterD.Degree2Du(180.0d), new System.Drawing.PointL(now_range.Left - erase_range, port_pin_point.Y));
-                case AbstractEditData.PinPointPosition.BottomPinPoint:
+                case AbstractEditData.PinPointSide.BottomPinPoint:
                     return Renrano.Utility.Pair.New<Renrano.Type.Align, long, System.Drawing.PointL>(Renrano.Type.Align.LeftCenter, Renrano.Utility.Converter.UnitConverterD.Degree2Du(270.0d), new System.Drawing.PointL(port_pin_point.X, now_range.Top - erase_range));
             }
         }
@@ -583,7 +583,7 @@ namespace Renrano.Data
         #region その他privateメソッド
         private long GetCurrentPortLength()
         {
-            var area = GetArea(AreaStates.Visual | AreaStates.Coordinate);
+            var area = GetArea(AreaStates.Coordinate);
             return Math.Max(area.Height, area.Width);
         }
         private void CheckPortLength()
@@ -767,7 +767,7 @@ namespace Renrano.Data
         }
         private bool IsCanResizeInternal()
         {
-            var lines = GetPortLines().Where(x => AbstractData_.IsSkewLine(x));
+            var lines = GetPortLines().Where(x => Helper.ObjectChecker.IsSkewLine(x));
             {
                 var points = GetFrameAndPinShapePoints(true);
                 if (points.Count < 4)
@@ -1087,7 +1087,7 @@ namespace Renrano.Data
                     for (int i = 0; i < child.SharedPointXs.Count; i++)
                     {
                         var start_point = new System.Drawing.PointL(child.SharedPointXs[i], child.SharedPointYs[i]);
-                        var end_point = new System.Drawing.PointL(child.SharedPointXs[Renrano.Utility.Extension.IntExtensions.GetLoopInc(i, child.SharedPointXs.Count)], child.SharedPointYs[Renrano.Utility.Extension.IntExtensions.GetLoopInc(i, child.SharedPointXs.Count)]);
+                        var end_point = new System.Drawing.PointL(child.SharedPointXs[Renrano.Utility.Extension.Int_.GetLoopInc(i, child.SharedPointXs.Count)], child.SharedPointYs[Renrano.Utility.Extension.Int_.GetLoopInc(i, child.SharedPointXs.Count)]);
                         lines.Add(new Line(SharedLineType, SharedLineColor, SharedThickness, start_point.X, start_point.Y, end_point.X, end_point.Y));
                     }
                 }

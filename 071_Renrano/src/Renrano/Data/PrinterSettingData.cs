@@ -912,7 +912,8 @@ namespace Renrano.Data
 
         public ColorScaleType GetColorScaleType()
         {
-            return this.OutputColor;
+            // ColorScaleType starts with the print colour kinds in the same order.
+            return (ColorScaleType)this.OutputColor;
         }
 
         public static bool CopyTo_AndSetupSetting(PrinterSettingData from, PrinterSettingData to)

@@ -13,7 +13,7 @@ namespace Renrano.Data
     public class ProjectNodeDto : IDto
     {
         /// <inheritdoc/>
-        public System.Type SourceModelType => typeof(ProjectNode);
+        public System.Type SourceModelType => typeof(Web.ProjectNode);
         /// <inheritdoc/>
         public Interface.SchemaType SchemaType => Interface.SchemaType.MPackProjectNode;
         /// <summary>
@@ -58,9 +58,9 @@ namespace Renrano.Data
 
 		}
 		
-		private EntityHash _entityHash;
+		private Web.EntityHash _entityHash;
 		/// <inheritdoc cref=" ProjectNode.EntityHash"/>
-		public EntityHash EntityHash
+		public Web.EntityHash EntityHash
 		{
 			get => _entityHash;
 			set => _entityHash = value;
@@ -156,7 +156,7 @@ namespace Renrano.Data
         /// The model must not be null. Only Metas is copied into a new array; every other member is
         /// assigned directly, so reference members stay shared with the model.
         /// </summary>
-        public ProjectNodeDto(ProjectNode model)
+        public ProjectNodeDto(Web.ProjectNode model)
         {
             this.ParentID = model.ParentID;
             this.Type = model.Type;

@@ -14,7 +14,7 @@ namespace Renrano.Data
         /// Built once per process from the assemblies loaded at that time, so schema types in
         /// assemblies loaded later are not found.
         /// </summary>
-        private static readonly IDictionary<(SchemaType, int), System.Type> _type_map = new Dictionary<(SchemaType, int), Type>(QMessagePackSchemaMetadataRegistry.BuildTypeMap());
+        private static readonly IDictionary<(SchemaType, int), System.Type> _type_map = new Dictionary<(SchemaType, int), System.Type>(QMessagePackSchemaMetadataRegistry.BuildTypeMap());
 
         /// <summary>
         /// NativeDateTimeResolver comes first so DateTime keeps its native encoding ahead of the

@@ -292,9 +292,9 @@ namespace Renrano.Data
 
         public IEnumerable<AbstractData> GetDrawingObjects()
         {
-            var style = Object_.ToEnum<RadioButtonStyle>(Style);
+            var style = Style.ToEnum<RadioButtonStyle>();
 
-            if (style == RadioButtonStyle.Circle)
+            if (style == RadioButtonStyle.Ring)
             {
                 long diameter = (Size - Padding * 2) / 2;
                 yield return new Circle(LineType.Solid, FilledType.Null, OutsideColor, 0, OutsideThickness, PointX, PointY, diameter);
@@ -315,14 +315,14 @@ namespace Renrano.Data
                     yield return square;
                 }
             }
-            else if (style == RadioButtonStyle.CheckMark)
+            else if (style == RadioButtonStyle.Checkmark)
             {
                 foreach (var square in this._get_inside_check_mark_objects())
                 {
                     yield return square;
                 }
             }
-            else if (style == RadioButtonStyle.Circle)
+            else if (style == RadioButtonStyle.Ring)
             {
                 long diameter = (Size - Padding * 2) / 2 / 2;
                 yield return new Circle(LineType.Solid, FilledType.Fill, InsideColor, InsideColor, InsideThickness, PointX, PointY, diameter);

@@ -590,7 +590,7 @@ namespace Renrano.Data {
                 return;
 
             this.CachedRotate(origin);
-            RotateObject(this, origin, EditTargets.StartPoint, EditTargets.EndPoint);
+            RotateObject(this, origin, new[] { EditTargets.StartPoint, EditTargets.EndPoint });
         }
 
 

@@ -64,7 +64,7 @@ internal sealed class ClipBoardManager
         }
         catch (Exception ex)
         {
-            ex.Trap_ShowMessage();
+            ExceptionTool.Trap_ShowMessage(ex);
         }
     }
 

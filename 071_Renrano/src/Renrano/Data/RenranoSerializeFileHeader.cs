@@ -112,7 +112,7 @@ namespace Renrano.Data
                 throw new InvalidOperationException(error_message);
             }
 
-            var valid_schema_types = new[] { SchemaType.ProjectData, SchemaType.LibraryData, SchemaType.SchemaData, SchemaType.ViewInfoData, SchemaType.PropData, SchemaType.DocumantationData, SchemaType.ViewInfoDataForTileLabImageData };
+            var valid_schema_types = new[] { SchemaType.LegacySchemaSchematciFiles, SchemaType.LegacySchemaPcbFile, SchemaType.LegacySchemaPanelFile, SchemaType.LegacySchemaSettingsFile, SchemaType.LegacySchemaProjectFile, SchemaType.LegacySchemaPcbSnapImageFile, SchemaType.LegacySchemaSettingRefPcbSnap };
 
             // The MessagePack check applies only to schema types outside this list; listed schemas
             // skip it entirely.

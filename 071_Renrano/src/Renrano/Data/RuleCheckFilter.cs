@@ -44,7 +44,7 @@ namespace Renrano.Data
 
 			try
 			{
-				return new BigInteger(ActiveFilter, 10);
+				return BigInteger.Parse(ActiveFilter);
 			}
 			catch
 			{

@@ -280,8 +280,8 @@ namespace Renrano.Data
                 foreach (var ad in SelectedObjects.Tap().OfType<AbstractEditData>())
                 {
                     var header = 
-                        Header.Create(ad.Path, ad.Name) ?? 
-                        ((ad as DeviceBlock) != null ? Header.Create(ad.Name, null) : null);
+                        IO.Parts.Header.Create(ad.Path, ad.Name) ?? 
+                        ((ad as DeviceBlock) != null ? IO.Parts.Header.Create(ad.Name, null) : null);
 
                     if (header == null) continue;
                     id_set.Add(header.ID);
@@ -293,7 +293,7 @@ namespace Renrano.Data
                     {
                         continue;
                     }
-                    var header = Header.Create(phl.Library.Path, phl.Library.Name);
+                    var header = IO.Parts.Header.Create(phl.Library.Path, phl.Library.Name);
 
                     if (header != null)
                     {

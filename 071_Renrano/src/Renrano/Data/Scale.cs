@@ -4,6 +4,7 @@ namespace Renrano.Data {
     using System.Runtime.Serialization;
     using Renrano.Data.QID;
     using Renrano.Utility;
+    using Math = System.Math;
 
 
     /// <summary>

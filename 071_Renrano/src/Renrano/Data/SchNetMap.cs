@@ -40,7 +40,7 @@ namespace Renrano.Data {
                     // A pin keeps the default Kind, which is Port because Port is the first enum
                     // member. Only its name comes from the pin name, not the label name. So hidden
                     // power pins rank and act like ports.
-                    case ItemType.BitType.Pin:
+                    case ItemType.BitType.PinItem:
                         this.SetName(label_power_port.SharedPinName);
                         break;
                     default:
@@ -212,10 +212,10 @@ namespace Renrano.Data {
                             break;
                         case ItemType.BitType.Port:
                         case ItemType.BitType.Power:
-                        case ItemType.BitType.Label:
+                        case ItemType.BitType.LabelItem:
                             this.Pins().Add(new NetEndpoint(prioritized, obj));
                             break;
-                        case ItemType.BitType.Pin:
+                        case ItemType.BitType.PinItem:
                             // Only hidden power pins define a net name. Visible pins and other pin
                             // types are ignored.
                             if (!obj.SharedVisible && obj.SharedPinElectricType == ElectricType.PowerPin) this.Pins().Add(new NetEndpoint(prioritized, obj));
@@ -278,7 +278,7 @@ namespace Renrano.Data {
                 System.Collections.Generic.HashSet<NetEndpoint> new_list = new System.Collections.Generic.HashSet<NetEndpoint>();
 
                 foreach (AbstractData item in a.Keys) {
-                    string[] supply_names = PortPin.DefinedBusPortNames(item.SharedPinName);
+                    var supply_names = PortPin.DefinedBusPortNames(item.SharedPinName);
                     foreach (string name in supply_names) {
 
                         bool is_contains = false;

@@ -26,7 +26,7 @@ namespace Renrano.Data
         {
             // Constructor arguments are positional, so their order must match the setting's
             // constructor.
-            return new ExportPcbStepOptionDto(new ExportPcbStepSetting(item.BoardHeight,item.ExportLib,item.ExportDrill, item.ExportVia, item.LimitLibHeight, item.LimitDrillSize));
+            return new ExportPcbStepOptionDto(new ExportPcbStepSetting(item.BoardHeight, true, item.ExportLib,item.ExportDrill, item.ExportVia, item.LimitLibHeight, item.LimitDrillSize, "AP214"));
         }
     }
 }

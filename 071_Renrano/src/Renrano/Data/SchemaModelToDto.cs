@@ -291,7 +291,7 @@ namespace Renrano.Data
 			case AnalyzeResult.UnknownFile:
 				return (analyzeResult, null);
 			}
-			IEditionalModelStrategy editionalModelStrategy = new StrategyFactory().Create(fileInfo);
+			ISerializeStrategy editionalModelStrategy = new StrategyFactory().Create(fileInfo);
 			IDto dto = editionalModelStrategy.Deserialize(fileInfo);
 			IModelFactory modelFactory = new ModelFactory();
 			IModel model = modelFactory.Create(dto);

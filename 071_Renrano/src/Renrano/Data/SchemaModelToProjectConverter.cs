@@ -49,7 +49,7 @@ namespace Renrano.Data
             // rejected as invalid.
             if (schema_settings_file_model.ProjectHeaderInfo?.Id == null)
             {
-                throw new FenvoDexileAnalyzeException(FenvoDexileAnalyzeException.AnalyzeType.invalid_file);
+                throw new FenvoDexileAnalyzeException(FenvoDexileAnalyzeException.AnalyzeType.AnalyzeTypeInvalidFile);
             }
 
 
@@ -276,7 +276,7 @@ namespace Renrano.Data
             Guid guid = Guid.NewGuid();
             string stmp_shadow = guid.ToString();
             _header_projects = new Parts.Header_projects(
-                Parts.Header.Spatials.qproj, project_bone_id)
+                Parts.Header.Spatials.qproj, project_bone_id, null)
                 .TouchIOShadow(stmp_shadow) as Parts.Header_projects;
         }
 
@@ -437,8 +437,8 @@ namespace Renrano.Data
                             binaryStore = (identifier.Header as Web.ProjectNode).SaveableBinaryStore_body;
                         }
 
-                        SearchResult.ProjectNode resultDIR =
-                            SearchResult.ProjectNode.CreateFromWeb(
+                        IO.SQLite.SearchResult.ProjectNode resultDIR =
+                            IO.SQLite.SearchResult.ProjectNode.CreateFromWeb(
                                 identifier.Header as Web.ProjectNode);
 
                         export.WriteBinary(
@@ -452,8 +452,8 @@ namespace Renrano.Data
                 using (TemporaryMemoryStore innerStore = TemporaryMemoryStore.CreateByFeeling(_project.Header))
                 {
                     _project.Header.SerializeXml(innerStore);
-                    SearchResult.Object result =
-                        SearchResult.Object.CreateFromWeb(
+                    IO.SQLite.SearchResult.Object result =
+                        IO.SQLite.SearchResult.Object.CreateFromWeb(
                             _project.Header);
 
                     export.WriteBinary(

@@ -59,7 +59,7 @@ namespace Renrano.Data
 			// it.
 			panel_file_identifier.WriteToNode(panel_file_identifier.Header as ProjectNode, true);
 			SchemaPanelFileModel resultModel = new SchemaPanelFileModel();
-			ClonableEntity entity = new ClonableEntity();
+			PCB.ClonableEntity entity = new PCB.ClonableEntity();
 			// The header is cloned so later edits to the source node do not change this model.
 			resultModel.Header = panel_file_identifier.Header.Clone() as Renrano.Data.Web.AbstractHeader;
 			resultModel.SerializedEntity = entity;
@@ -79,9 +79,9 @@ namespace Renrano.Data
 			// The entities are filled from the identifier, then each is cloned so the model does
 			// not share entity instances with the source.
 			panel_file_identifier.WriteFromEntity(entity);
-			Entity[] anyEntities = entity.AnyEntities.Select((Entity item) => item.Clone() as Entity).ToArray();
-			entity.AnyEntities = new RaiseEventList<Entity>(anyEntities);
-			ISettingModelsProvider settingModels = panel_file_identifier.Core?.Environment;
+			PCB.Entity[] anyEntities = entity.AnyEntities.Select((PCB.Entity item) => item.Clone() as PCB.Entity).ToArray();
+			entity.AnyEntities = new RaiseEventList<PCB.Entity>(anyEntities);
+			var settingModels = panel_file_identifier.Core?.Environment;
 			// With no core, environment or setting models, the empty dictionary from construction
 			// is kept.
 			if (settingModels?.SettingModels != null)

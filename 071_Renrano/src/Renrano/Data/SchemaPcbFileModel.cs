@@ -213,7 +213,7 @@ namespace Renrano.Data
         private static string ToFileName(AbstractDataIdentifier identifier, string name)
         {
             var type = ToFileType(identifier);
-            return type.ToCpmFileNameForForceCpmFileType(name);
+            return ForceHelper.ToCpmFileNameForForceCpmFileType(type, name);
         }
 
         public static string ToFileNameForModel(IDifferentiableModel model)
@@ -224,7 +224,7 @@ namespace Renrano.Data
         private static string ToFileName(IDifferentiableModel model, string name)
         {
             var type = ToFileType(model);
-            return type.ToCpmFileNameForForceCpmFileType(name);
+            return ForceHelper.ToCpmFileNameForForceCpmFileType(type, name);
         }
 
         /// <summary>

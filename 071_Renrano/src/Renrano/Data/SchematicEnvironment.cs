@@ -9,6 +9,7 @@ using Environment = Renrano.Data.Web.Environment;
 using Renrano.Utility.Extension;
 using static Renrano.Data.Web.ProjectNode;
 using System.Runtime.Serialization;
+using Renrano.Data.SchemaData;
 
 namespace Renrano.Data {
     #pragma warning disable 1591
@@ -216,29 +217,29 @@ namespace Renrano.Data {
             if (parent_obj == null)
             {
                 switch (obj.ObjectType.ToBitType()) {
-                    case ItemType.BitType.Line:
-                    case ItemType.BitType.Rectangle:
-                    case ItemType.BitType.Circle:
-                    case ItemType.BitType.Arc:
-                    case ItemType.BitType.Polygon:
+                    case ItemType.BitType.LineItem:
+                    case ItemType.BitType.RectangleItem:
+                    case ItemType.BitType.CircleItem:
+                    case ItemType.BitType.ArcItem:
+                    case ItemType.BitType.PolygonItem:
                         return Colors.DrawLineColor;
-                    case ItemType.BitType.SignalWire:
+                    case ItemType.BitType.SignalWireItem:
                         return Colors.SignalWireLineColor;
-                    case ItemType.BitType.Bus:
+                    case ItemType.BitType.BusItem:
                         return Colors.BusLineColor;
                     case ItemType.BitType.Memo:
-                    case ItemType.BitType.Arrow:
-                    case ItemType.BitType.FreeLine:
+                    case ItemType.BitType.ArrowItem:
+                    case ItemType.BitType.FreeLineItem:
                         return Colors.MemoColor;
                 }
                 return 0;
             }
             switch (parent_obj.ObjectType.ToBitType()) {
-                case ItemType.BitType.Pin:
+                case ItemType.BitType.PinItem:
                     return Colors.PinLineColor;
-                case ItemType.BitType.PowerPin:
+                case ItemType.BitType.PowerPinItem:
                     return Colors.PowerPinLineColor;
-                case ItemType.BitType.PortPin:
+                case ItemType.BitType.PortPinItem:
                     return Colors.PortPinLineColor;
                 case ItemType.BitType.ActiveLibrary:
                 case ItemType.BitType.PassiveLibrary:
@@ -255,25 +256,25 @@ namespace Renrano.Data {
             if (parent_obj == null)
             {
                 switch(obj.ObjectType.ToBitType()) {
-                    case ItemType.BitType.Line:
-                    case ItemType.BitType.Rectangle:
-                    case ItemType.BitType.Circle:
-                    case ItemType.BitType.Arc:
-                    case ItemType.BitType.Polygon:
+                    case ItemType.BitType.LineItem:
+                    case ItemType.BitType.RectangleItem:
+                    case ItemType.BitType.CircleItem:
+                    case ItemType.BitType.ArcItem:
+                    case ItemType.BitType.PolygonItem:
                         return Colors.DrawFilledColor;
                     case ItemType.BitType.Memo:
-                    case ItemType.BitType.Arrow:
-                    case ItemType.BitType.FreeLine:
+                    case ItemType.BitType.ArrowItem:
+                    case ItemType.BitType.FreeLineItem:
                         return Colors.MemoColor;
                 }
                 return 0;
             }
             switch (parent_obj.ObjectType.ToBitType()) {
-                case ItemType.BitType.Pin:
+                case ItemType.BitType.PinItem:
                     return Colors.PinFilledColor;
-                case ItemType.BitType.PowerPin:
+                case ItemType.BitType.PowerPinItem:
                     return Colors.PowerPinFilledColor;
-                case ItemType.BitType.PortPin:
+                case ItemType.BitType.PortPinItem:
                     return Colors.PortPinFilledColor;
                 case ItemType.BitType.ActiveLibrary:
                 case ItemType.BitType.PassiveLibrary:
@@ -298,7 +299,7 @@ namespace Renrano.Data {
                     case ItemType.BitType.CheckBox:
                     case ItemType.BitType.RadioButton:
                         return Colors.TextColor;
-                    case ItemType.BitType.Label:
+                    case ItemType.BitType.LabelItem:
                         return Colors.LabelColor;
                     case ItemType.BitType.AttributeItem:
                         // The pin name and pin number checks come before the SPICE check. An
@@ -316,7 +317,7 @@ namespace Renrano.Data {
                 // Under a plain pin, only the name and number texts use the pin text colour. Other
                 // texts use the general text colour. Under power and port pins, every text uses
                 // that pin's colour.
-                case ItemType.BitType.Pin:
+                case ItemType.BitType.PinItem:
                     if (text_attribute == DefinitionedAttribute.PinName.ToString())
                     {
                         return Colors.PinTextColor;
@@ -326,9 +327,9 @@ namespace Renrano.Data {
                         return Colors.PinTextColor;
                     }
                     return Colors.TextColor;
-                case ItemType.BitType.PowerPin:
+                case ItemType.BitType.PowerPinItem:
                     return Colors.PowerPinTextColor;
-                case ItemType.BitType.PortPin:
+                case ItemType.BitType.PortPinItem:
                     return Colors.PortPinTextColor;
                 case ItemType.BitType.ActiveLibrary:
                 case ItemType.BitType.PassiveLibrary:
@@ -336,7 +337,7 @@ namespace Renrano.Data {
                     // takes the library text colour.
                     if (DefinitionedAttribute.IsSpiceAttribute(text_attribute)) return Colors.SpiceAttributeColor;
                     return Colors.LibraryTextColor;
-                case ItemType.BitType.Frame:
+                case ItemType.BitType.FrameItem:
                     return Colors.FrameColor;
             }
             return 0;
@@ -352,39 +353,39 @@ namespace Renrano.Data {
         public AbstractModeSetting GetModeSetting(ItemType type) {
             if (type == null) return null;
             switch(type.ToBitType()) {
-                case ItemType.BitType.Rectangle:
+                case ItemType.BitType.RectangleItem:
                     return Mode.RectangleMode;
-                case ItemType.BitType.Circle:
+                case ItemType.BitType.CircleItem:
                     return Mode.CircleMode;
-                case ItemType.BitType.Arc:
+                case ItemType.BitType.ArcItem:
                     return Mode.ArcMode;
-                case ItemType.BitType.Polygon:
+                case ItemType.BitType.PolygonItem:
                     return Mode.PolygonMode;
                 case ItemType.BitType.TextBox:
                     return Mode.TextMode;
                 case ItemType.BitType.AttributeItem:
                     return Mode.AttributeTextMode;
-                case ItemType.BitType.Label:
+                case ItemType.BitType.LabelItem:
                     return Mode.LabelMode;
-                case ItemType.BitType.SignalWire:
+                case ItemType.BitType.SignalWireItem:
                     return Mode.SignalWireMode;
-                case ItemType.BitType.Bus:
+                case ItemType.BitType.BusItem:
                     return Mode.BusMode;
-                case ItemType.BitType.Arrow:
+                case ItemType.BitType.ArrowItem:
                     return Mode.ArrowMode;
-                case ItemType.BitType.FreeLine:
+                case ItemType.BitType.FreeLineItem:
                     return Mode.FreeLineMode;
                 case ItemType.BitType.Memo:
                     return Mode.NoteMode;
-                case ItemType.BitType.Junction:
+                case ItemType.BitType.JunctionItem:
                     return Mode.JunctionMode;
                 case ItemType.BitType.CheckBox:
                     return Mode.CheckBoxMode;
                 case ItemType.BitType.RadioButton:
                     return Mode.RadioButtonMode;
-                case ItemType.BitType.Image:
+                case ItemType.BitType.ImageItem:
                     return Mode.PCBImageMode;
-                case ItemType.BitType.Line:
+                case ItemType.BitType.LineItem:
                     return Mode.LineMode;
             }
             return null;

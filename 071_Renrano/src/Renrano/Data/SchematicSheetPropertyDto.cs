@@ -30,7 +30,7 @@ namespace Renrano.Data
 		/// </summary>
 		internal SchematicSheetPropertyDto() : base()
 		{
-			SheetType = SchematicSheetType.BitType.None;
+			SheetType = SchematicSheetType.BitType.Schematic;
 			Tag = SchematicSheetTag.SheetTag.None;
 		}
 

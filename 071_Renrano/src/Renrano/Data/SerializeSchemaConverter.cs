@@ -83,11 +83,11 @@ namespace Renrano.Data
 		/// <returns></returns>
 		private KeywordAttributePair Convert(MessagePackSerializeSchemaKeywordAttributePairV2 a)
 		{
-			var type = KeywordAttributePair.AttributeType.None;
+			var type = KeywordAttributePair.AttributeType.Frame;
 			// Only the exact string of AttributeType.Variation is recognised; any other stored
-			// text, including null, an empty string or a renamed enum member, reads back as None.
+			// text, including null, an empty string or a renamed enum member, reads back as Frame.
 			// Because Convert writes Type with ToString, renaming the Variation member would
-			// silently turn saved Variation entries into None.
+			// silently turn saved Variation entries into Frame.
 			if (a.Type == KeywordAttributePair.AttributeType.Variation.ToString()) type = KeywordAttributePair.AttributeType.Variation;
 			return new KeywordAttributePair(a.Keyword, type, a.AttributeName);
 		}

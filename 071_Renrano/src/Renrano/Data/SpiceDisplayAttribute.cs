@@ -85,12 +85,12 @@ namespace Renrano.Data
         }
         /// <summary>
         /// Maps a stored label back to its key. An unknown name gives
-        /// SpiceAttributeGndSettingNetName, which is not in VisibleKeys, so callers can compare
+        /// SpiceAttributeInvalid, which is not in VisibleKeys, so callers can compare
         /// with it to detect a miss. A null name throws from ContainsKey.
         /// </summary>
         public static LibraryHasSpiceAttribute.SpiceAttributeKey SpiceDisplayAttributeNameToSpiceAttributeKey(string attr_name)
         {
-            LibraryHasSpiceAttribute.SpiceAttributeKey key = LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeGndSettingNetName;
+            LibraryHasSpiceAttribute.SpiceAttributeKey key = LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeInvalid;
             if (AttrToKeyDictionary.ContainsKey(attr_name))
             {
                 key = AttrToKeyDictionary.At(attr_name);

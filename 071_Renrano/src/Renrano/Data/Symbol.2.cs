@@ -672,17 +672,17 @@ namespace Renrano.Data
                         {
                             // In copy mode, the pin number is copied into the name. Pins whose
                             // name already equals the number do not count as changed.
-                            if(p.PinName != p.PinNo)
+                            if(p.SharedPinName != p.SharedPinNo)
                             {
-                                p.PinName = p.PinNo;
+                                p.SharedPinName = p.SharedPinNo;
                                 ret = true;
                             }
                         }
-                        else if(!string.IsNullOrEmpty(p.PinName))
+                        else if(!string.IsNullOrEmpty(p.SharedPinName))
                         {
                             // In clear mode, the name is set to null. Names that are already null
                             // or empty do not count as changed.
-                            p.PinName = null;
+                            p.SharedPinName = null;
                             ret = true;
                         }
                 }
@@ -717,7 +717,7 @@ namespace Renrano.Data
             // The unknown-model exception is switched off while the cached lookup runs. Then, if
             // the cache has nothing, a not-found object is returned, and that value is null when
             // the object is not a Web.Symbol.
-            using (InvalidUnknownModelException.Off.CreateSection_Change())
+            using (InvalidUnknownModelException.Off.CreateSection_Change(true))
             {
                 return Parts.DefaultIO.At_Cached(h) ?? h.CreateNotFoundObject() as Web.Symbol;
             }

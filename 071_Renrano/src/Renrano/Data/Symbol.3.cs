@@ -6,6 +6,7 @@ using Renrano.Core;
 using Renrano.Data.Web;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
+using Setting = Renrano.Utility.Debug.Setting;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Collection;
@@ -135,49 +136,7 @@ namespace Renrano.Data
         /// </summary>
         public IEnumerable<IAlerts> GetMatchAlerts()
         {
-            bool is_check = true;
-
-            // Under CCM, lib is dereferenced without a null check, so this iteration relies on
-            // ParentLibrary being set for CCM symbols.
-            Library lib = ParentLibrary;         
-
-            // Alerts are yielded lazily in this order: check-in lock, record number, MPN, status,
-            // the Cal3 warning, then match/alias alerts. Consumers that stop early only see the
-            // earlier groups.
-            if (this.IsCcm2)
-            {
-                // ロック済み
-                foreach (var alert in lib.GetCheckAttributeAlert(Host.CcmCheckIn.GetNumber()))
-                {
-                    yield return alert;
-                }
-
-                // レコード番号未設定
-                if (this.GetSymbolHasAttributeValue(PartsCcm2IO.GetRecordNumberName()).IsEmpty())
-                {
-                    yield return new MatchIdCheckAlert(Message("レコード番号が未設定です"));
-                }
-
-                // MPN
-                foreach (var alert in lib.GetMPNAlert(Host.CcmCheckIn.GetNumber()))
-                {
-                    yield return alert;
-                }
-
-                // 状態確認
-                foreach (var alert in lib.GetCheckStatusAlert(Host.CcmCheckIn.GetNumber()))
-                {
-                    yield return alert;
-                }
-            }
-
-            {
-                var alert = this.AddCal3WarnErrors();
-                if (alert != null) yield return alert;
-            }
-
-            // 一致、別名
-            foreach (var res in base.GetMatchAlerts(_matchAlert)) yield return res;
+            return Alerts;
         }
 
         [ProtoBuf.ProtoIgnore]
@@ -381,8 +340,8 @@ namespace Renrano.Data
             {
                 // With OptimizeNetLogic1, the sequence is lazy and re-reads the pins on every
                 // enumeration. Otherwise, a snapshot list is taken when the property is read.
-                if (Setting.OptimizeNetLogic1) return InnerObjects.AllPinPointIDs.Select(id => this[id].SharedNetPoint);
-                return InnerObjects.AllPinPointIDs.Select(id => this[id].SharedNetPoint).ToList().AsReadOnly();
+                if (Setting.OptimizeNetLogic1) return InnerObjects.AllPinPointIDs.Select(id => this[id].CenterPoint());
+                return InnerObjects.AllPinPointIDs.Select(id => this[id].CenterPoint()).ToList().AsReadOnly();
             }
         }
 
@@ -399,7 +358,7 @@ namespace Renrano.Data
                 // 経路探索に使用しているので遅延評価
                 foreach (var id in InnerObjects.AllPinPointIDs)
                 {
-                    yield return new Pair<PointL, string, AbstractData>(this[id].SharedNetPoint, System.Exception_.ToViewName(this.SharedSpatial) + Setting.KeyToNodeName, this);
+                    yield return new Pair<PointL, string, AbstractData>(this[id].CenterPoint(), (this[id].Parent as AbstractPin)?.NetName, this);
                 }
             }
         }
@@ -555,7 +514,7 @@ namespace Renrano.Data
 
             // The header is deep-cloned only when it is set. Only the workspace ID and label are
             // copied into the clone's existing workspace object.
-            if (this._header != null) symbol.Header = this._header.Clone<AbstractHeader>();
+            if (this._header != null) symbol.Header = this._header.Clone() as AbstractHeader;
 
             symbol.CcmWorkspace.Id = this.CcmWorkspace.Id;
             symbol.CcmWorkspace.Label = this.CcmWorkspace.Label;
@@ -581,7 +540,7 @@ namespace Renrano.Data
         public int GetPinCount()
         {
             // Counts pin numbers, not pins, so one pin with three numbers counts as 3.
-            return GetPins().SelectMany(p => p.PinNumbers).Count();
+            return GetPins().SelectMany(p => p.MultiPinNos).Count();
         }
 
         #region IDataDictionary
@@ -697,7 +656,7 @@ namespace Renrano.Data
         /// </summary>
         public SymbolHasAttribute GetSymbolHasAttributeByViewName(string view_name, string qid)
         {
-            return GetAttributesFromQID(qid).OfType<SymbolHasAttribute>().FirstOrDefault(sha => Renrano.Data.IO.Parts.Header.GetViewFunc(sha.Name, sha.QID) == view_name);
+            return GetAttributesFromQID(qid).OfType<SymbolHasAttribute>().FirstOrDefault(sha => Renrano.Type.DefinitionedAttribute.ToViewName(sha.Name) == view_name);
         }
 
         public SymbolHasAttribute GetSymbolHasAttributeOrCreate(string path_or_name, string qid)
@@ -734,7 +693,7 @@ namespace Renrano.Data
             if (this.IsCcm2)
             {
                 PartsCcm2IO ccm2_io = Renrano.Data.IO.Parts.Ccm2IO as PartsCcm2IO;
-                HashSet<string> secret_attributes = ccm2_io?.GetSecretAttributes()?.Select(a => a.DisplayName)?.ToHashSet();
+                HashSet<string> secret_attributes = ccm2_io?.GetSecretAttributes()?.Select(a => a.Name)?.ToHashSet();
                 if (secret_attributes == null) secret_attributes = new HashSet<string>();
                 item.IsSecret = secret_attributes.Contains(path_or_name);
             }
@@ -880,7 +839,7 @@ namespace Renrano.Data
             }
             else
             {
-                Renrano.Data.Interface.IExportAttribute attr = ((ILibraryAttributeReader)this).GetAttributeToBomByViewName(attr_view_name);
+                var attr = ((ILibraryAttributeReader)this).GetAttributeToBomByViewName(attr_view_name);
                 if (attr != null) return attr.DisplayValue;
             }
 

@@ -295,7 +295,7 @@ namespace Renrano.Data
         {
             // The alternate axis path is preferred; when Header.Create gives null for it, the
             // symbol's own Path is used as the lookup root.
-            var path = Header.Create(GetAlternateAxisSymbolPath(), null) ?? Header.Create(Path, null);
+            var path = Parts.Header.Create(GetAlternateAxisSymbolPath(), null) ?? Parts.Header.Create(Path, null);
             var list = new List<Pair<string, string>>();
             // The outer catch swallows every exception, including a failure to open the read-only
             // SQLite connection, so callers always get a list, possibly empty, and never an error.
@@ -319,7 +319,7 @@ namespace Renrano.Data
                             // An alternate link with its own path is used as it stands; otherwise
                             // its header is rebuilt from the parent path plus the link's symbol ID
                             // and version.
-                            var child = Header.Create(link.Path, null) ?? path.AtID(link.SymbolID, link.SymbolVersion);
+                            var child = Parts.Header.Create(link.Path, null) ?? path.AtID(link.SymbolID, link.SymbolVersion);
                             // Alternates missing from the cached database are skipped, so the
                             // result holds only symbols that can be resolved right now.
                             if (!(Parts.CachedDbAt(child) is IO.SQLite.SearchResult.Object sym))
@@ -388,7 +388,7 @@ namespace Renrano.Data
 
         public string GetSymbolFileName(bool is_export_data)
         {
-            var header = Header.Create(Path, Name);
+            var header = Parts.Header.Create(Path, Name);
             var original_symbol_header = header;
             // This loop runs at most once, since every branch inside returns; it acts as a null
             // check on the header.
@@ -414,7 +414,7 @@ namespace Renrano.Data
 
         public string ViewName(UnitType unit, bool is_export_data)
         {
-            var header = Header.Create(Path, Name);
+            var header = Parts.Header.Create(Path, Name);
             var original_symbol_header = header;
             var is_not_targeted = false;
 
@@ -423,7 +423,7 @@ namespace Renrano.Data
             if (ParentLibrary != null)
             {
                 is_not_targeted = true;
-                original_symbol_header = Header.Create(ParentLibrary.Path, ParentLibrary.Name);
+                original_symbol_header = Parts.Header.Create(ParentLibrary.Path, ParentLibrary.Name);
             }
             if (original_symbol_header == null)
                 return string.Empty;

@@ -157,7 +157,7 @@ namespace Renrano.Data
             pointXField = transform_point.X;
             pointYField = transform_point.Y;
 
-            AbstractData.RotateObject(this, origin, AbstractData.EditTargets.Angle);
+            AbstractData.RotateObject(this, origin, new[] { AbstractData.EditTargets.Angle });
 
             if (InnerObjects == null)
                 return;
@@ -185,7 +185,7 @@ namespace Renrano.Data
             pointXField = transform_point.X;
             pointYField = transform_point.Y;
 
-            AbstractData.RotateObject(this, origin, AbstractData.EditTargets.Angle);
+            AbstractData.RotateObject(this, origin, new[] { AbstractData.EditTargets.Angle });
 
             if (InnerObjects == null)
                 return;

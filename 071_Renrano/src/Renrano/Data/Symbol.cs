@@ -208,7 +208,7 @@ namespace Renrano.Data
             HashSet<String> hash = remove_names as HashSet<String> ?? new HashSet<String>(remove_names);
             if (this.InnerObjects != null)
             {
-                AttributeText[] array = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.AttributeName)).ToArray();
+                AttributeText[] array = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.Attribute)).ToArray();
                 if (array.Any())
                 {
                     foreach (var attr in array)
@@ -218,7 +218,7 @@ namespace Renrano.Data
                     re = true;
                 }
             }
-            SymbolHasAttribute[] attrs = Attributes.Where(x => hash.Contains(x.AttributeName)).ToArray();
+            SymbolHasAttribute[] attrs = Attributes.Where(x => hash.Contains(x.Name)).ToArray();
             if (attrs.Any())
             {
                 this.Attributes.RemoveRange(attrs);
@@ -241,7 +241,7 @@ namespace Renrano.Data
             HashSet<String> hash = remove_names as HashSet<String> ?? new HashSet<String>(remove_names);
             if (this.InnerObjects != null)
             {
-                AttributeText[] array = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.AttributeName)).ToArray();
+                AttributeText[] array = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.Attribute)).ToArray();
                 if (array.Any())
                 {
                     foreach (AttributeText attr in array)
@@ -252,7 +252,7 @@ namespace Renrano.Data
                     re = true;
                 }
             }
-            SymbolHasAttribute[] attrs = Attributes.Where(x => hash.Contains(x.AttributeName)).ToArray();
+            SymbolHasAttribute[] attrs = Attributes.Where(x => hash.Contains(x.Name)).ToArray();
             if (attrs.Any())
             {
                 foreach (SymbolHasAttribute attr in attrs)
@@ -271,7 +271,7 @@ namespace Renrano.Data
 
             if (InnerObjects != null)
             {
-                hash_set.AddRange(InnerObjects.Objects.OfType<AttributeText>().Select(x => x.AttributeName));
+                hash_set.AddRange(InnerObjects.Objects.OfType<AttributeText>().Select(x => x.Attribute));
             }
 
             List<string> list = hash_set.ToList();
@@ -301,7 +301,7 @@ namespace Renrano.Data
             {
                 HashSet<String> visible_attr_name_set = GetVisibleInnerAttributeNames();
 
-                IEnumerable<SymbolHasAttribute> spha = provider.GetVisibleAttributes(GetAttributesFromQID(null).OfType<IDisplayableAttribute>().ToList(), false).Select(x => x.Type2);
+                IEnumerable<SymbolHasAttribute> spha = provider.GetVisibleAttributes(GetAttributesFromQID(null).OfType<IDisplayableAttribute>().ToList(), false).Select(x => x as SymbolHasAttribute);
 
                 foreach (SymbolHasAttribute attr in spha)
                 {
@@ -318,7 +318,7 @@ namespace Renrano.Data
                  * Create copy of Attributes to process sorting & filtering.
                  */
                 List<IDisplayableAttribute> sph_list = provider.GetVisibleAttributes(ParentLibrary.GetAttributesFromQID(null).OfType<IDisplayableAttribute>().ToList(), ParentLibrary.IsCcm2);
-                IEnumerable<LibraryHasAttribute> spha = sph_list.Select(x => x.Type3);
+                IEnumerable<LibraryHasAttribute> spha = sph_list.Select(x => x as LibraryHasAttribute);
 
                 foreach (LibraryHasAttribute attr in spha)
                 {

@@ -12,7 +12,7 @@ namespace Renrano.Data
 	[QMessagePackDtoMetadata(SchemaType.MPackSymbol)]
 	public class SymbolDto : IDto
 	{
-		public System.Type SourceModelType => typeof(Symbol);
+		public System.Type SourceModelType => typeof(Web.Symbol);
 		public SchemaType SchemaType => SchemaType.MPackSymbol;
 		public SerializeStrategyType SerializeType => SerializeStrategyType.MessagePack;
 
@@ -22,7 +22,7 @@ namespace Renrano.Data
 
 		public Alternate[] Alternates { get; set; } = null;
 
-		public EntityHash EntityHash { get; set; } = null;
+		public Web.EntityHash EntityHash { get; set; } = null;
 		public string Breath { get; set; } = null;
 		public string Version { get; set; } = null;
 		public Directory Directory { get; set; } = null;
@@ -40,7 +40,7 @@ namespace Renrano.Data
 		{
 		}
 
-		public SymbolDto(Symbol model)
+		public SymbolDto(Web.Symbol model)
 		{
 			#region Symbol対応分
 			// The null-conditional calls keep null collections as null rather than turning them

@@ -83,7 +83,7 @@ namespace Renrano.Data {
         /// <returns>表示する属性値</returns>
         private string DisplayValue() {
             // データベースにつながっていなかったら表示したらダメ
-            if (IsSecret && GetParent<Library>()?.CcmWorkspace?.IsSameWorkspace(CCM.API.GetCurrentWorkspace()) != true) {
+            if (IsSecret && GetParent<Library>()?.CcmWorkspace?.IsSameWorkspace(Soap.CCM.API.GetCurrentWorkspace()) != true) {
                 return string.Empty;
             }
 

@@ -363,7 +363,7 @@ namespace Renrano.Data
             if (IsReadOnly)
                 return;
             CachedRotate(origin);
-            RotateObject(this, origin, EditTargets.Point, EditTargets.Angle);
+            RotateObject(this, origin, new[] { EditTargets.Point, EditTargets.Angle });
         }
         public override void Rotate(PointL origin, long angle)
         {

@@ -8,6 +8,7 @@ using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Parts = Renrano.Data.IO.Parts;
 namespace Renrano.Data
 {
     /// <summary>
@@ -29,7 +30,7 @@ namespace Renrano.Data
         /// form count as duplicates.
         /// </summary>
         private HashSet<string> _view_names = new HashSet<string>();
-        public UcrOrCcmAttributes(string id, Library lib, bool is_cache_only, Option option)
+        public UcrOrCcmAttributes(string id, Web.Library lib, bool is_cache_only, Option option)
         {
             // A null or empty id leaves the collection empty. It also stays empty when Ccm2 IO is
             // switched off.
@@ -171,7 +172,7 @@ namespace Renrano.Data
         /// CCM-typed attributes, names in the default map, names the record already carries, and
         /// the category-ID and reference names.
         /// </summary>
-        IEnumerable<AttributeAssign> CreateResultAttributes(Library lib,
+        IEnumerable<AttributeAssign> CreateResultAttributes(Web.Library lib,
             DefaultAttributeMap necessary_attribute,
             IEnumerable<Soap.CCM.Ccm2Attribute> ccm_attributes)
         {
@@ -200,7 +201,7 @@ namespace Renrano.Data
         /// part, then local library attributes, then category defaults. Because Add keeps the first
         /// entry, an earlier source always wins on a clashing name.
         /// </summary>
-        void Assign(string id, Library lib, bool is_cache_only, Option option)
+        void Assign(string id, Web.Library lib, bool is_cache_only, Option option)
         {
             Ccm2PartLatest part = null;
             if (PartsCcm2IO.UseApprovedLatest())

@@ -8,6 +8,7 @@ namespace Renrano.Data {
     using System.ComponentModel;
     using Renrano.Utility.Collection;
     using Renrano.Utility.Converter;
+    using StringConverter = Renrano.Utility.Converter.StringConverter;
     using Renrano.Utility.Extension;
     
     

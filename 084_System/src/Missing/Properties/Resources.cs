@@ -69,5 +69,16 @@ namespace Renrano.Resources.Properties
 		public static string VerticalAlign_Center_Description { get { return "VerticalAlign_Center"; } }
 		public static string VerticalAlign_Top { get { return "Top"; } }
 		public static string VerticalAlign_Top_Description { get { return "VerticalAlign_Top"; } }
+		// Numbered message texts of the net calculation; their table is not in this part, so each answers its key.
+		public static string Message_615 { get { return System.LM.GetResource("Message_615"); } }
+		public static string Message_716 { get { return System.LM.GetResource("Message_716"); } }
+		public static string Message_819 { get { return System.LM.GetResource("Message_819"); } }
+		public static string Message_922 { get { return System.LM.GetResource("Message_922"); } }
+		public static string Message_934 { get { return System.LM.GetResource("Message_934"); } }
+		public static string Message_935 { get { return System.LM.GetResource("Message_935"); } }
+		public static string Message_977 { get { return System.LM.GetResource("Message_977"); } }
+		public static string Message_1027 { get { return System.LM.GetResource("Message_1027"); } }
+		public static string Message_1028 { get { return System.LM.GetResource("Message_1028"); } }
+		public static string Message_1054 { get { return System.LM.GetResource("Message_1054"); } }
 	}
 }

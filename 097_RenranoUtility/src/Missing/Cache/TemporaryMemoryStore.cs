@@ -37,6 +37,10 @@ namespace Renrano.Utility.Cache
             /// In a temporary file, like writable_file.
             /// </summary>
             File,
+            /// <summary>
+            /// In memory (the name callers give a store that holds one serialized document).
+            /// </summary>
+            json,
         }
 
         /// <summary>

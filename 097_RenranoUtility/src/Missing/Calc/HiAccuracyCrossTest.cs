@@ -6,9 +6,9 @@ namespace Renrano.Utility.Calc
 {
     /// <summary>
     /// Crossing points of segments and arcs. The left shape is the first one passed and the right
-    /// shape the second. A shape whose CheckOnLineType bits are all clear is taken as unbounded
-    /// (the whole line or circle); otherwise a point must lie on it, and each end counts only when
-    /// its Limit bit is set. Segment crossings are solved in decimal, so they are exact up to the
+    /// shape the second. A shape whose CheckOnLineType bits (its two Limit bits and its Bounded
+    /// bit) are all clear is taken as unbounded (the whole line or circle); otherwise a point must
+    /// lie on it, and each end counts only when its Limit bit is set. Segment crossings are solved in decimal, so they are exact up to the
     /// final rounding to whole du.
     /// </summary>
     public static class HiAccuracyCrossTest

@@ -25,6 +25,14 @@ namespace Renrano.Utility.Collection
     public class BreadcrumbList<TValue> : BreadcrumbList_withAlgorithm<TValue, RectangleLClass, BreadcrumbListRectangleAlgorithm<TValue>>
         where TValue : class, IGetArea
     {
+        /// <summary>
+        /// An item that keeps a reference to the entry a breadcrumb list holds it in.
+        /// </summary>
+        public interface IBiscuitTrackable
+        {
+            object Biscuit { get; set; }
+        }
+
         public BreadcrumbList()
         {
             _algorithm.Owner = this;

@@ -9,7 +9,7 @@ namespace Renrano.Data
     /// </summary>
     [ProtoBuf.ProtoContract]
     [DataContract(Name = "ClonableEntity", Namespace = "http://schemas.product.example/2011")]
-    public class ClonableEntity : SerializableObject
+    public partial class ClonableEntity : SerializableObject
     {
         private Entity anyEntityField;
 

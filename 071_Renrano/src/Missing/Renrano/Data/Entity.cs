@@ -13,7 +13,7 @@ namespace Renrano.Data
     [DataContract(Name = "Entity", Namespace = "http://schemas.product.example/2011")]
     [KnownType(typeof(SerializableObject))]
     [KnownType(typeof(ClonableEntity))]
-    public class Entity : EntityBase, INotifyPropertyChanged
+    public partial class Entity : EntityBase, INotifyPropertyChanged
     {
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
@@ -51,6 +51,22 @@ namespace Renrano.Data
         public void SetParent(Entity parent)
         {
             this.parent = parent;
+        }
+
+        [NonSerialized]
+        private System.Collections.Generic.Dictionary<Interface.SettingModelKey, Interface.ISettingModel> settingModels;
+
+        /// <summary>
+        /// The setting models this entity carries (a frame's, the project environment's, a data
+        /// dictionary's); they are stored apart from the entity's XML. Created on first use, so a
+        /// deserialized entity has them too.
+        /// </summary>
+        [IgnoreDataMember]
+        [System.Xml.Serialization.XmlIgnore]
+        public System.Collections.Generic.Dictionary<Interface.SettingModelKey, Interface.ISettingModel> SettingModels
+        {
+            get { return settingModels ??= new System.Collections.Generic.Dictionary<Interface.SettingModelKey, Interface.ISettingModel>(); }
+            set { settingModels = value; }
         }
 
         [NonSerialized]

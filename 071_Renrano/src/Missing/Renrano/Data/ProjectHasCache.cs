@@ -15,7 +15,7 @@ namespace Renrano.Data
     [XmlType(Namespace = "http://schemas.designsuite.example/2011")]
     [XmlRoot(Namespace = "http://schemas.designsuite.example/2011", IsNullable = true)]
     [DataContract(Name = "ProjectHasCache", Namespace = "http://schemas.designsuite.example/2011")]
-    public class ProjectHasCache : SerializableObject
+    public class ProjectHasCache : Entity
     {
         private string pathField;
         private byte[] hexHeaderField;

@@ -22,7 +22,7 @@ namespace Renrano.Data
     [XmlType(Namespace = "http://schemas.designsuite.example/2011")]
     [XmlRoot(Namespace = "http://schemas.designsuite.example/2011", IsNullable = true)]
     [DataContract(Name = "ProjectHasLibrary", Namespace = "http://schemas.designsuite.example/2011")]
-    public class ProjectHasLibrary : SerializableObject
+    public class ProjectHasLibrary : Entity
     {
         private Library libraryField;
         private RaiseEventList<Symbol> symbolsField;
@@ -134,7 +134,7 @@ namespace Renrano.Data
             var key = Guid.NewGuid().ToString();
 
             using (var stream = temporary.CreateStreamWriter(key))
-                SerializeXmlWithInheritClass(stream);
+                Renrano.Utility.IO.XmlDataContractSerializer.Create(GetType()).Serialize(this, stream);
 
             return key;
         }
@@ -150,7 +150,7 @@ namespace Renrano.Data
                 return null;
 
             using (var stream = result.CreateBodyStreamReader())
-                return DeserializeXmlWithInheritClass<ProjectHasLibrary>(stream);
+                return SerializableObject.DeserializeXmlWithInheritClass<ProjectHasLibrary>(stream);
         }
     }
 }

@@ -18,6 +18,7 @@ namespace Renrano.Data.DataSymbol
 		SMD,
 		PTH,
 		CONNECTOR,
+		Other,
 	}
 	public enum PadType
 	{

@@ -21,6 +21,8 @@ using LM = System.LM;
 namespace Renrano.Data.Extension
 {
     using Header = Renrano.Data.IO.Parts.Header;
+    using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
+    using Debug = Renrano.Utility.Debug;
 	/// <summary>
 	/// IPartsIO の拡張メソッド群（v6 実装）
 	/// </summary>
@@ -639,7 +641,7 @@ namespace Renrano.Data.Extension
 			return false;
 		}
 
-		public static bool WriteBinary(this IPartsIO self, SearchResult row, TemporaryMemoryStore header, TemporaryMemoryStore body, IpartsIO_ExModel[] ex_models) {
+		public static bool WriteBinary(this IPartsIO self, SearchResult row, TemporaryMemoryStore header, TemporaryMemoryStore body, IpartsIO_ExModel[] ex_models = null) {
 			IPartsIO_WriteBinaryArgs a = new IPartsIO_WriteBinaryArgs();
 			a.row = row;
 			a.head = header;
@@ -1199,7 +1201,7 @@ namespace Renrano.Data.Extension
 		/// Spatial に応じて、検索対象となる IO を優先順に列挙する。
 		/// 編集中プロジェクト、カレントプロジェクトの IO を先に返す。
 		/// </summary>
-		public static IEnumerable<IPartsIO> FindSpatializedIOs(this IPartsIO self, Header.Spatials spatial, string ioshadow) {
+		public static IEnumerable<IPartsIO> FindSpatializedIOs(this IPartsIO self, Header.Spatials spatial, string ioshadow = null) {
 			// Yields candidate stores in lookup order; callers take the first store that returns a
 			// hit, so this order decides which copy wins when the same key exists in several
 			// stores. Edit-project and current-project stores always come first, whatever the

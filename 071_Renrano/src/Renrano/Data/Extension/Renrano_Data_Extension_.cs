@@ -9,6 +9,7 @@ using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 namespace Renrano.Data.Extension
 {
     using Header = Renrano.Data.IO.Parts.Header;
+    using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
   public static class Renrano_Data_Extension_
   {
     static void __Dips(this Web.Library a, Header.Spatials spatial, string ioshadow) { __DipsD(a, spatial, ioshadow); }
@@ -865,14 +866,14 @@ namespace Renrano.Data.Extension
     }
 
     /// <summary>
-    /// "all" expands to the full sub-type list, or to the one without projects when asked. Any
+    /// "none" (all objects) expands to the full sub-type list, or to the one without projects when asked. Any
     /// other value is returned as a single-element array.
     /// </summary>
     public static IO.Parts.Header.SubTypes[] ToSubTypes(this Renrano.Data.IO.Parts.Header.SubTypes subtype, bool ignore_project = false)
     {
       switch (subtype)
       {
-        case Renrano.Data.IO.Parts.Header.SubTypes.all:
+        case Renrano.Data.IO.Parts.Header.SubTypes.none:
           if (ignore_project)
             return Renrano.Data.IO.Parts.Header.Subtypes_ALL_ignore_project;
           return Renrano.Data.IO.Parts.Header.Subtypes_ALL;

@@ -11,6 +11,7 @@ using Renrano.Data.Extension;
 
 namespace Renrano.Data.Extension
 {
+    using AttributeText = Renrano.Data.PCB.AttributeText;
     public static class Renrano_PCB_Data_Footprint_Extension_
     {
         /// <summary>
@@ -133,7 +134,7 @@ namespace Renrano.Data.Extension
             // version, so the renamed header has the footprint subtype.
             switch(header.SubType)
             {
-                case IO.Parts.Header.SubTypes.symbol:
+                case IO.Parts.Header.SubTypes.symbols:
                     header = new IO.Parts.Header_objs(header.Spatial, IO.Parts.Header.SubTypes.foot_prints, header.ID, header.Version);
                     break;
             }
@@ -425,7 +426,7 @@ namespace Renrano.Data.Extension
             //属性を元に戻す
             foreach (var item in attributes.Values)
             {
-                footprint.SetSymbolHasAttribute(item.Name, item.Value, item.Visible);
+                footprint.SetSymbolHasAttribute(item.Name, item.Value, item.Visible, item.QID);
             }
 
             // A text with no matching attribute keeps its old content and visibility but is still

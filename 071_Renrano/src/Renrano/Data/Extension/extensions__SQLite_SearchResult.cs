@@ -5,6 +5,7 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.Data.Extension
 {
+    using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
     public static class extensions__SQLite_SearchResult
     {
         /// <summary>
@@ -46,13 +47,13 @@ namespace Renrano.Data.Extension
         /// Settings objects get their own header type. Project nodes are addressed through their
         /// parent project, with the node added under it. Any other row kind returns null.
         /// </summary>
-        public static IO.Parts.Header GetIOHeader(this SearchResult row, IO.Parts.Header.Spatials spatial, string ioshadow)
+        public static IO.Parts.Header GetIOHeader(this SearchResult row, IO.Parts.Header.Spatials spatial, string ioshadow = null)
         {
             if (row is SearchResult.Object o)
             {
                 switch (o.Type)
                 {
-                    case IO.Parts.Header.SubTypes.settings:
+                    case IO.Parts.Header.SubTypes.none:
                         return new IO.Parts.Header_settings(spatial, o.ID, o.Version).TouchIOShadow(ioshadow).TouchName(row.SharedName);
 
                     default:

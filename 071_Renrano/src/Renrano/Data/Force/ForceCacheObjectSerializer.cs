@@ -50,7 +50,7 @@ namespace Renrano.Data.Force
             // The file is analysed before any decoding so that a corrupt or foreign payload never
             // reaches the strategy.
             var (result, file_info) = new FileAnalyzer().Analyze(new FenvoDexile(data));
-            if (result != AnalyzeResult.Normal)
+            if (result != AnalyzeResult.Success)
             {
                 // A checksum failure is reported as broken data; every other non-normal result
                 // becomes invalid file.
@@ -68,7 +68,7 @@ namespace Renrano.Data.Force
             }
 
             Setting.Break();
-            throw new FenvoDexileAnalyzeException(FenvoDexileAnalyzeException.AnalyzeType.InvalidFile);
+            throw new FenvoDexileAnalyzeException(FenvoDexileAnalyzeException.AnalyzeType.AnalyzeTypeInvalidFile);
         }
 
         public byte[] Serialize<T>(IForceChacheObject cache_object) where T : IForceChacheObject
@@ -89,8 +89,8 @@ namespace Renrano.Data.Force
         {
             switch (a)
             {
-                case AnalyzeResult.CheckSumError: return FenvoDexileAnalyzeException.AnalyzeType.BrokenData;
-                default: return FenvoDexileAnalyzeException.AnalyzeType.InvalidFile;
+                case AnalyzeResult.CheckSumError: return FenvoDexileAnalyzeException.AnalyzeType.AnalyzeTypeCheckSumError;
+                default: return FenvoDexileAnalyzeException.AnalyzeType.AnalyzeTypeInvalidFile;
             }
         }
     }

@@ -133,7 +133,7 @@ namespace Renrano.Data.IO
                     ret.header = new Web.Directory
                     {
                         ID = ret.row.SharedID,
-                        Path = new Parts.Header_directories(Parts.Header.Spatials.unknown, ret.row.SharedID).Path,
+                        Path = new Parts.Header_directories(Parts.Header.Spatials.unknown, ret.row.SharedID, null).Path,
                         Name = ret.row.SharedName
                     }.Dips("!IsNew").Dips(ret.row).Dips(this) as Web.Directory;
 
@@ -686,13 +686,13 @@ namespace Renrano.Data.IO
                             // root, returns null without saving.
                             if(dir.ParentID == to.ID) { return null; }
                             dir.ParentID = to.ID;
-                            self_io.Save(dir, null);
+                            self_io.Save(dir, null, null);
                         }
                         else
                         {
                             if(dir.ParentID.IsEmpty()) { return null; }
                             dir.ParentID = null;
-                            self_io.Save(dir, null);
+                            self_io.Save(dir, null, null);
                         }
                     }
                     else

@@ -116,13 +116,13 @@ namespace Renrano.Data.IO {
         private static void _handle_error_v7_onoff(Exception ex) {
             switch(ex) {
                 case IOException e:
-                    MessageDialog.Show(Message(LM.Message.Mes_NotifyError, e.Message), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(LM.Message.Mes_NotifyError, e.Message), MessageDialog.CaptionType.Error);
                     break;
                 case UnauthorizedAccessException e:
-                    MessageDialog.Show(Message(LM.Message.入力エラーのため_, e.Message), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(LM.Message.入力エラーのため_, e.Message), MessageDialog.CaptionType.Error);
                     break;
                 default:
-                    MessageDialog.Show(Message(LM.Message.Mes_NotifyError, ex.Message), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(System.Renrano_.Message(LM.Message.Mes_NotifyError, ex.Message), MessageDialog.CaptionType.Error);
                     break;
             }
             /// 例外レポート

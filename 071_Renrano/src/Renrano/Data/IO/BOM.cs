@@ -218,7 +218,7 @@ namespace Renrano.Data.IO
 
         private bool _is_include_placement_side;
 
-        public BomCbmElementAttribute(Project project, IEnumerable<CbmBomFormat.ElementAttributeInfo> element_attribute_info, CbmBomAssignSetting setting)
+        public BomCbmElementAttribute(Renrano.Data.Project project, IEnumerable<CbmBomFormat.ElementAttributeInfo> element_attribute_info, CbmBomAssignSetting setting)
         {
             _project = project;
             _libraries = new BomCbmLibraries(project);
@@ -328,7 +328,7 @@ namespace Renrano.Data.IO
                 // required=trueではない属性はスルー
                 if (required_attribute.Required == false) continue;
                 // リファレンスの属性はスルー
-                if (required_attribute.Key == CbmBomFormat.ElementAttributeKey.Reference) continue;
+                if (required_attribute.Key == CbmBomFormat.ElementAttributeKey.ElementAttributeKeyReference) continue;
 
                 var errorLibraries = new List<ErrorLibraryInfo>();
                 foreach (var lib in _libraries)
@@ -409,9 +409,9 @@ namespace Renrano.Data.IO
 
         private bool IsAssignableKey(CbmBomFormat.ElementAttributeKey key)
         {
-            return key.EqualsAny(CbmBomFormat.ElementAttributeKey.Manufacturer
-                                , CbmBomFormat.ElementAttributeKey.LibraryHierarchy
-                                , CbmBomFormat.ElementAttributeKey.ModelName);
+            return key.EqualsAny(CbmBomFormat.ElementAttributeKey.ElementAttributeKeyManufacture
+                                , CbmBomFormat.ElementAttributeKey.ElementAttributeKeyUser
+                                , CbmBomFormat.ElementAttributeKey.ElementAttributeKeyPartNumber);
         }
 
         private string CreateLine(Library lib, bool no_mount)
@@ -428,13 +428,13 @@ namespace Renrano.Data.IO
         {
             switch (uploadelementattribute.Key)
             {
-                case CbmBomFormat.ElementAttributeKey.Reference:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyReference:
                 {
                     return lib.Reference;
                 }
-                case CbmBomFormat.ElementAttributeKey.Manufacturer:
-                case CbmBomFormat.ElementAttributeKey.ModelName:
-                case CbmBomFormat.ElementAttributeKey.LibraryHierarchy:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyManufacture:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyPartNumber:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyUser:
                 {
                     var value = uploadelementattribute.AssignedAttribute ?? string.Empty;
                     // A value that is not a defined attribute name falls to the else branch and is
@@ -493,23 +493,23 @@ namespace Renrano.Data.IO
 
                     break;
                 }
-                case CbmBomFormat.ElementAttributeKey.LibraryLibraryID:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyCcmID:
                 {
-                    var attr = lib.GetLibraryHasAttribute(DefinitionedAttribute.CCM_ID.ToString());
+                    var attr = lib.GetLibraryHasAttribute(DefinitionedAttribute.CCM_ID);
                     if (attr == null) break;
                     return attr.Value;
                 }
-                case CbmBomFormat.ElementAttributeKey.MountType:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyQuantity:
                 {
-                    // MountType is "1" for mounted and "0" for no-mount; IsNoMount below gives the
+                    // The quantity is "1" for mounted and "0" for no-mount; the no-mount key below gives the
                     // same fact as "true"/"false".
                     return no_mount ? "0" : "1";
                 }
-                case CbmBomFormat.ElementAttributeKey.IsNoMount:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyNoMount:
                 {
                     return no_mount ? "true" : "false";
                 }
-                case CbmBomFormat.ElementAttributeKey.PlacementSide:
+                case CbmBomFormat.ElementAttributeKey.ElementAttributeKeyPlacementSide:
                 {
                     // When placement side is excluded, the column is still written but always
                     // empty.

@@ -11,10 +11,10 @@ namespace Renrano.Data.IO
 	/// </summary>
 	public class BomCbmBomAttribute
 	{
-		private Project _project;
+		private Data.Project _project;
 		private List<UploadBomAttribute> _upload_bom_attributes;
 
-		public BomCbmBomAttribute(Project project, IEnumerable<CbmBomFormat.BomAttributeInfo> bom_attributes, CbmBomAssignSetting setting)
+		public BomCbmBomAttribute(Data.Project project, IEnumerable<CbmBomFormat.BomAttributeInfo> bom_attributes, CbmBomAssignSetting setting)
 		{
 			_project = project;
 			SetBomAttribute(bom_attributes, setting);
@@ -52,11 +52,11 @@ namespace Renrano.Data.IO
 		{
 			switch (key)
 			{
-				case CbmBomFormat.BomAttributeKey.MANUFACTURER_NO:
+				case CbmBomFormat.BomAttributeKey.BomAttributeKeyManufacture:
 					return ProjectAttribute.ProjectAttributeKey.ProjectAttributeCbm2ManufactureName;
-				case CbmBomFormat.BomAttributeKey.PARTS_NO:
+				case CbmBomFormat.BomAttributeKey.BomAttributeKeyPartNumber:
 					return ProjectAttribute.ProjectAttributeKey.ProjectAttributeCbm2PartNumber;
-				case CbmBomFormat.BomAttributeKey.ASSY_PARTS_NO:
+				case CbmBomFormat.BomAttributeKey.BomAttributeKeyItemCode:
 					return ProjectAttribute.ProjectAttributeKey.ProjectAttributeCbm2ItemCode;
 			}
 

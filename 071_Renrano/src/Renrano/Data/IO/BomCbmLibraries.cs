@@ -13,7 +13,7 @@ namespace Renrano.Data.IO
 	{
 		private List<Library> _libraries;
 
-		public BomCbmLibraries(Project project)
+		public BomCbmLibraries(Data.Project project)
 		{
 			_libraries = new List<Library>(
 					project.Libraries

@@ -1,5 +1,5 @@
 using Ionic.Zip;
-using Renrano.QFileCreator;
+using QFile = Renrano.QFileCreator.QFile;
 using Renrano.Soap.CCM;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Debug;
@@ -111,8 +111,8 @@ namespace Renrano.Data.IO
 
             try
             {
-                // Libraries and any other subtype fall through to the Library object type.
-                Renrano.Soap.CCM.ObjectType soaptype = Renrano.Soap.CCM.ObjectType.Library;
+                // Libraries and any other subtype fall through to the Part object type.
+                Renrano.Soap.CCM.ObjectType soaptype = Renrano.Soap.CCM.ObjectType.Part;
                 switch (type)
                 {
                     case Parts.Header.SubTypes.symbols:
@@ -687,9 +687,9 @@ namespace Renrano.Data.IO
                 throw new Exception("setup dose not finished.");
             }
 
-            // Any type other than symbols or footprints maps to Library, the same mapping used in
+            // Any type other than symbols or footprints maps to Part, the same mapping used in
             // DownloadIDs.
-            var soaptype = Renrano.Soap.CCM.ObjectType.Library;
+            var soaptype = Renrano.Soap.CCM.ObjectType.Part;
             switch (type)
             {
                 case Parts.Header.SubTypes.symbols:
@@ -763,7 +763,7 @@ namespace Renrano.Data.IO
                 return false;
             }
 
-            using (var qfile = new Renrano.QFileCreator.QFile(path, QFile.CompressMode.Load))
+            using (var qfile = new Renrano.QFileCreator.QFile(path, QFile.CompressMode.CompressMode_Normal))
             {
                 using (var readbody = qfile.OpenReader("{0}.body".F(id)))
                 {

@@ -77,7 +77,7 @@ namespace Renrano.Data.IO
             // Reads info.FileId.Type, so a null info or FileId throws here.
             switch (info.FileId.Type)
             {
-                case CpmFileType.CpmFileTypeProject:
+                case CpmFileType.CpmFileTypeProjectFile:
                     {
                         ProjectCpmFileInfo = info;
                         break;

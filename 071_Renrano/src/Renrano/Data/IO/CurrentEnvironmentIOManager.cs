@@ -3,6 +3,7 @@ using System.IO;
 
 namespace Renrano.Data.IO
 {
+    using Application_ = Renrano.Utility.Extension.Application_;
     using Renrano.Utility.Const;
     using Renrano.Utility.Debug;
     using Renrano.Utility.Extension;
@@ -68,7 +69,7 @@ namespace Renrano.Data.IO
 
 
             // Holds the SQLite application lock while both headers are read.
-            using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.SQLITE))
+            using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.access_qdb, SettingIO.GetSQLitePath()))
             {
                 Application_.DoEvents(System.Windows.Application.Current);
                 // A header that is missing or not an Environment leaves the current value
@@ -107,7 +108,7 @@ namespace Renrano.Data.IO
             {
                 // Workspace is saved before system, both under the SQLite lock; an exception is
                 // logged and skips whatever had not yet been saved.
-                using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.SQLITE))
+                using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.access_qdb, SettingIO.GetSQLitePath()))
                 {
                     SaveCurrentWorkspaceEnvironment();
                     SaveCurrentSystemEnvironment();                

@@ -381,7 +381,7 @@ namespace Renrano.Data.IO
                             var ret = new Object();
                             // The header is built with the share spatial, so ID and Version follow
                             // that key format.
-                            var header = new Renrano.Data.Parts.Header_objs(Parts.Header.Spatials.share, (Parts.Header.SubTypes)o.Type, o.ID);
+                            var header = new Parts.Header_objs(Parts.Header.Spatials.share, (Parts.Header.SubTypes)o.Type, o.ID, null);
 
                             ret.ID = header.ID;
                             ret.Version = header.Version;
@@ -430,7 +430,7 @@ namespace Renrano.Data.IO
                     var ret = new CcmObject(obj);
                     // Catalogue objects start as libraries. The switch below sets the real type
                     // for symbols and footprints.
-                    var header = new Renrano.Data.Parts.Header_objs(Parts.Header.Spatials.unknown, Parts.Header.SubTypes.libraries, obj.QID);
+                    var header = new Parts.Header_objs(Parts.Header.Spatials.unknown, Parts.Header.SubTypes.libraries, obj.QID, null);
 
                     ret.ID = header.ID;
                     ret.Version = header.Version;

@@ -358,23 +358,23 @@ namespace Renrano.Data.IO
 			}
 			catch (System.IO.IOException e)
 			{
-				MessageDialog.Show(Message.Form_LocalCache_message23(e.Message), title: MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Message.Form_LocalCache_message23(e.Message), MessageDialog.CaptionType.Error);
 			}
 			catch (UnauthorizedAccessException e)
 			{
-				MessageDialog.Show(Message.Form_LocalCache_message27(e.Message), title: MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Message.Form_LocalCache_message27(e.Message), MessageDialog.CaptionType.Error);
 			}
 			catch (InvalidDBVersionException e)
 			{
 				// A database version mismatch offers an update. A null response means the update
 				// server could not be reached. When there is no product, or it is not newer than
 				// the running version, nothing is installed.
-				if (MessageDialog.Show(Message.DB_AutoMigration_Message01_firstopen(e.Path), title: MessageDialog.CaptionType.Error, cb: MessageBoxButton.OKCancel) == MessageBoxResult.OK)
+				if (MessageDialog.Show(Message.DB_AutoMigration_Message01_firstopen(e.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
 				{
 					PartsResponse partsResponse = Helper.GetUpdaters();
 					if (partsResponse == null)
 					{
-						MessageDialog.Show(Message.DB_AutoMigration_MessageNetworkError, title: MessageDialog.CaptionType.Error);
+						MessageDialog.Show(Message.DB_AutoMigration_MessageNetworkError, MessageDialog.CaptionType.Error);
 					}
 					else
 					{
@@ -382,7 +382,7 @@ namespace Renrano.Data.IO
 						Product productUpdater = partsResponse.Contents.Product.FirstOrDefault();
 						if (productUpdater == null || AppVerInfo.Max(productUpdater.Name, currentVersion) == currentVersion)
 						{
-							MessageDialog.Show(Message.DB_AutoMigration_Message_updatersvermatching, title: MessageDialog.CaptionType.Info);
+							MessageDialog.Show(Message.DB_AutoMigration_Message_updatersvermatching, MessageDialog.CaptionType.Info);
 						}
 						else
 						{
@@ -397,12 +397,12 @@ namespace Renrano.Data.IO
 								}
 								catch
 								{
-									MessageDialog.Show(Message.DB_AutoMigration_ErrorLoadInstaller, title: MessageDialog.CaptionType.Error);
+									MessageDialog.Show(Message.DB_AutoMigration_ErrorLoadInstaller, MessageDialog.CaptionType.Error);
 								}
 							}
 							else if (shouldBeUpdate == null)
 							{
-								MessageBoxResult answer = MessageDialog.Show(Message.DB_AutoMigration_WishUpdateVersion(productUpdater.Name), title: MessageDialog.CaptionType.Comfirm, cb: MessageBoxButton.YesNo);
+								MessageBoxResult answer = MessageDialog.Show(Message.DB_AutoMigration_WishUpdateVersion(productUpdater.Name), MessageDialog.CaptionType.Comfirm, MessageBoxButton.YesNo);
 								// OK is accepted as well as Yes, although only Yes and No buttons
 								// are shown.
 								if (answer == MessageBoxResult.OK || answer == MessageBoxResult.Yes)
@@ -413,7 +413,7 @@ namespace Renrano.Data.IO
 									}
 									catch
 									{
-										MessageDialog.Show(Message.DB_AutoMigration_ErrorLoadInstaller, title: MessageDialog.CaptionType.Error);
+										MessageDialog.Show(Message.DB_AutoMigration_ErrorLoadInstaller, MessageDialog.CaptionType.Error);
 									}
 								}
 							}
@@ -423,18 +423,18 @@ namespace Renrano.Data.IO
 			}
 			catch (ReadonlyFileAccessException e)
 			{
-				MessageDialog.Show(Message.ReadonlyFileAccessException(e.Path), title: MessageDialog.CaptionType.Error, cb: MessageBoxButton.OK);
+				MessageDialog.Show(Message.ReadonlyFileAccessException(e.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
 			}
 			catch (InterruptFileMomentDifferenceException e)
 			{
-				MessageDialog.Show(Message.Form_LocalCache_message20(e.Path), title: MessageDialog.CaptionType.Error, cb: MessageBoxButton.OK);
+				MessageDialog.Show(Message.Form_LocalCache_message20(e.Path), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
 			}
 			catch (CancelException)
 			{
 			}
 			catch (TransactionFailedException e)
 			{
-				MessageDialog.Show(Message.Form_LocalCache_message30(e.Message), title: MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Message.Form_LocalCache_message30(e.Message), MessageDialog.CaptionType.Error);
 			}
 			catch (ApplicationLockException e)
 			{
@@ -443,20 +443,20 @@ namespace Renrano.Data.IO
 				// message built from the exception text.
 				switch (e.LockType)
 				{
-					case ApplicationLock.LockTypes.Single: message = Message.Form_LocalCache_message24; break;
-					case ApplicationLock.LockTypes.Shared: message = Message.Form_LocalCache_message21; break;
+					case ApplicationLock.LockTypes.migrate_qdb: message = Message.Form_LocalCache_message24; break;
+					case ApplicationLock.LockTypes.access_qdb: message = Message.Form_LocalCache_message21; break;
 				}
-				MessageDialog.Show(message, title: MessageDialog.CaptionType.Error);
+				MessageDialog.Show(message, MessageDialog.CaptionType.Error);
 			}
 			catch (SQLiteException e)
 			{
 				var message = Message.Form_LocalCache_message29(e.Message);
 				message = String_.F("{0}\r\n\r\n{1}", message, e.Message);
-				MessageDialog.Show(message, title: MessageDialog.CaptionType.Error);
+				MessageDialog.Show(message, MessageDialog.CaptionType.Error);
 			}
 			catch (Exception e)
 			{
-				MessageDialog.Show(Message.Form_LocalCache_message25(e.Message), title: MessageDialog.CaptionType.Error);
+				MessageDialog.Show(Message.Form_LocalCache_message25(e.Message), MessageDialog.CaptionType.Error);
 				Helper.SendErrorReport(e);
 			}
 			Logger.Default.TraceFunctionExit();

@@ -25,7 +25,7 @@ namespace Renrano.Data.IO
                 if (IsEmpty(path))
                     return null;
 
-                Spatials spatial = Spatials.invalid_spatial;
+                Spatials spatial = Spatials.MAX_NUM;
 
                 Dictionary<string, Spatials> prefixes = new Dictionary<string, Spatials>()
                 {
@@ -53,7 +53,7 @@ namespace Renrano.Data.IO
                 }
                 // A path with none of the listed hosts is rejected here, so the regexes below only
                 // ever see the part after the host.
-                if (spatial == Spatials.invalid_spatial)
+                if (spatial == Spatials.MAX_NUM)
                     return null;
 
                 Match m = null;

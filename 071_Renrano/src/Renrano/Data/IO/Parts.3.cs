@@ -74,7 +74,7 @@ namespace Renrano.Data.IO
 			{
 				// High priority lookup is switched on only inside this using block, and the
 				// returned object switches it back when disposed.
-				using (IDisposable ticket = defaultIO.UseHighPriorityIfConflictFound_Change(notifyHighPriorityIOWhenDone: true))
+				using (IDisposable ticket = defaultIO.UseHighPriorityIfConflictFound_Change(useHighPriorityIfConflictFound: true))
 				{
 					// Looks up the unknown-spatial form of the path, so a match from any store is
 					// found. The conflict test still compares against the original spatial.
@@ -227,7 +227,7 @@ namespace Renrano.Data.IO
 			IPartsIO item = DefaultIO;
 			if (item is PartsDefaultMultiIO && UseHighPriorityIO && UseHighPriorityIfConflictFound)
 			{
-				using (item.UseHighPriorityIfConflictFound_Change(notifyHighPriorityIOWhenDone: true))
+				using (item.UseHighPriorityIfConflictFound_Change(useHighPriorityIfConflictFound: true))
 				{
 					string itemNamesForMessage = GetDefaultSourceName();
 					foreach (string path in pathList)
@@ -388,7 +388,7 @@ namespace Renrano.Data.IO
 				AbstractData abstractData = obj as AbstractData;
 				if (abstractData != null)
 				{
-					return abstractData.Clone() as AbstractData;
+					return abstractData.Clone<AbstractData>();
 				}
 				Renrano.Data.PCB.AbstractData abstractData2 = obj as Renrano.Data.PCB.AbstractData;
 				if (abstractData2 != null)

@@ -270,7 +270,7 @@ namespace Renrano.Data.IO
             /// </summary>
             protected static Parts.Header.SubTypes UriNameToSubType(string uriSegment)
             {
-                Type t = typeof(Parts.Header.SubTypes);
+                System.Type t = typeof(Parts.Header.SubTypes);
                 try
                 {
                     return (SubTypes)Enum.Parse(t, uriSegment);
@@ -294,7 +294,7 @@ namespace Renrano.Data.IO
 
             protected static Parts.Header.SubSubTypes UriNameToSubSubType(string uriSegment)
             {
-                Type t = typeof(Parts.Header.SubSubTypes);
+                System.Type t = typeof(Parts.Header.SubSubTypes);
                 try
                 {
                     return (SubSubTypes)Enum.Parse(t, uriSegment);

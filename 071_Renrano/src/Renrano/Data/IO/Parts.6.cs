@@ -71,7 +71,24 @@ namespace Renrano.Data.IO
                 category,
                 categories,
 
-                MAX_NUM
+                MAX_NUM,
+
+                // Header kinds that the storage code still names (project and part lookups, file,
+                // memory and temporary objects, asset and observer lists); no header path of the
+                // kinds above parses to them. Kept after MAX_NUM so the kinds above keep their values.
+                project,
+                projects,
+                part,
+                value,
+                engine_viewer,
+                assets,
+                object_lists,
+                observing,
+                spatials,
+                Memory,
+                Temporary,
+                File,
+                FileSettings,
             }
 
             public enum SubTypes
@@ -616,16 +633,16 @@ namespace Renrano.Data.IO
                 switch (this.SubType)
                 {
                     case Parts.Header.SubTypes.foot_prints: entity = new FootPrint(); break;
-                    case Parts.Header.SubTypes.frames: entity = new Frame(); break;
+                    case Parts.Header.SubTypes.frames: entity = new Renrano.Data.Web.Frame(); break;
                     case Parts.Header.SubTypes.ipc_foot_prints: entity = new IPCFootPrint(); break;
-                    case Parts.Header.SubTypes.libraries: entity = new Library(); break;
-                    case Parts.Header.SubTypes.pins: entity = new Pin(); break;
-                    case Parts.Header.SubTypes.port_pins: entity = new PortPin(); break;
-                    case Parts.Header.SubTypes.power_pins: entity = new PowerPin(); break;
+                    case Parts.Header.SubTypes.libraries: entity = new Renrano.Data.Web.Library(); break;
+                    case Parts.Header.SubTypes.pins: entity = new Renrano.Data.Web.Pin(); break;
+                    case Parts.Header.SubTypes.port_pins: entity = new Renrano.Data.Web.PortPin(); break;
+                    case Parts.Header.SubTypes.power_pins: entity = new Renrano.Data.Web.PowerPin(); break;
                     case Parts.Header.SubTypes.projects: entity = new ProjectBone(); break;
-                    case Parts.Header.SubTypes.solids: entity = new Solid(); break;
-                    case Parts.Header.SubTypes.symbols: entity = new Symbol(); break;
-                    case Parts.Header.SubTypes.deviceblocks: entity = new DeviceBlock(); break;
+                    case Parts.Header.SubTypes.solids: entity = new Renrano.Data.Web.Solid(); break;
+                    case Parts.Header.SubTypes.symbols: entity = new Renrano.Data.Web.Symbol(); break;
+                    case Parts.Header.SubTypes.deviceblocks: entity = new Renrano.Data.Web.DeviceBlock(); break;
 
                     // Only the subtypes listed above have a placeholder entity. Any other subtype
                     // throws instead of returning null.

@@ -76,7 +76,7 @@ namespace Renrano.Data.IO
 
         public static TemporaryMemoryStore HeaderToBinary(AbstractHeader header)
         {
-            var stream = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.FastSerialized);
+            var stream = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.PreferMemory);
             header.SerializeXml(stream);
             return stream;
         }
@@ -175,7 +175,7 @@ namespace Renrano.Data.IO
             {
                 if (objHeader is Web.Project)
                 {
-                    if (SerializableObject.DeserializeXml(store) is Project obj) { obj.SetHeader(objHeader); return obj; }
+                    if (SerializableObject.DeserializeXml(store) is Data.Project obj) { obj.SetHeader(objHeader); return obj; }
                 }
                 // This header type has no body.
                 if (objHeader is ProjectBone) { return null; }
@@ -225,7 +225,7 @@ namespace Renrano.Data.IO
                     // Node types that were not converted above fall through to here. Their raw
                     // data is copied into a new fast store, and that copy is converted.
                     if (partsHeader == null) { throw new InvalidObjectException(); }
-                    var ms = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.FastSerialized);
+                    var ms = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.PreferMemory);
                     ms.Import(store);
                     return partsHeader.ConvrtBody(ms);
                 }
@@ -373,8 +373,8 @@ namespace Renrano.Data.IO
                     if (!SQLite.IsHEAD(sqlite_version) && confirm_migrate)
                     {
                         if (MessageDialog.Show(Renrano_.Message((LM.Message)208, path),
-                            caption: MessageDialog.CaptionType.Information,
-                            buttonType: MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                            MessageDialog.CaptionType.Information,
+                            MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         {
                             throw new CancelException("migration");
                         }
@@ -439,8 +439,8 @@ namespace Renrano.Data.IO
                         // record the marker in one transaction. Cancel changes nothing, so the
                         // prompt appears again next time.
                         var answer = MessageDialog.Show(Renrano_.Message((LM.Message)447),
-                            caption: MessageDialog.CaptionType.Information,
-                            buttonType: MessageBoxButton.YesNoCancel);
+                            MessageDialog.CaptionType.Information,
+                            MessageBoxButton.YesNoCancel);
                         switch (answer)
                         {
                             case MessageBoxResult.Yes:
@@ -805,10 +805,10 @@ namespace Renrano.Data.IO
                         {
                             var s = new KeyValuePair<string, string>(Renrano_.Message((LM.Menus)332), Renrano_.Message((LM.Message)740));
                             MessageDialog.Show(Renrano_.Message((LM.Message)739),
-                                caption: MessageDialog.CaptionType.Caution,
-                                buttonType: MessageBoxButton.OK,
-                                otherButtonName: null,
-                                option: s);
+                                MessageDialog.CaptionType.Caution,
+                                MessageBoxButton.OK,
+                                null,
+                                s);
 
                         }
                     }

@@ -136,7 +136,7 @@ namespace Renrano.Data.IO
                     case object _ when !args.NeedSearchResult:
                         return result;
                     case SQLite.SearchResult.Directory _:
-                        result.header = new Web.Directory().Dips("!IsNew").Dips(result.row).Dips(this);
+                        result.header = new Web.Directory().Dips("!IsNew").Dips(result.row).Dips(this) as Web.AbstractHeader;
                         return result;
                 }
 
@@ -162,7 +162,7 @@ namespace Renrano.Data.IO
                     }
 
                     if (rb_args.NeedHead)
-                        result.header = Parts.CreateHeader(rb.head).Dips("!IsNew").Dips(result.row).Dips(this);
+                        result.header = Parts.CreateHeader(rb.head).Dips("!IsNew").Dips(result.row).Dips(this) as Web.AbstractHeader;
 
                     if (rb_args.NeedBody) {
                         // A body cannot be built without a header, so that case gives null.
@@ -294,7 +294,7 @@ namespace Renrano.Data.IO
             return _storage.FindObject(key);
         }
 
-        public IList<SQLite.SearchResult.Object> FindObjects(IEnumerable<string> keys, IList<string> need_metas)
+        public IList<SQLite.SearchResult.Object> FindObjects(IEnumerable<string> keys, IList<string> need_metas = null)
         {
             if (!AccsessOK()) return null;
             return _storage.FindObjects(keys, need_metas);

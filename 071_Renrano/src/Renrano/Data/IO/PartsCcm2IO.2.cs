@@ -39,12 +39,12 @@ namespace Renrano.Data.IO
         Dictionary<string, FindResult> FindResultsByQid(IEnumerable<string> keys, (IEnumerable<SearchItem> AndList, IEnumerable<SearchItem> OrList) items, Ccm2FindOption option)
         {
             // Hits are tagged true for the AND list and false for the OR list, grouped first by
-            // search list key and then by the hit's Qid; the cast to SearchItemObject assumes
-            // every SubInfo is one, otherwise grouping fails on a null Qid.
+            // the searched keyword (the item's name) and then by the hit's Qid.
             var r = items.AndList.Select(h => (true, h)).Concat(items.OrList.Select(h => (false, h)))
-                .GroupBy(h => h.h.SearchList)
+                .GroupBy(h => h.h.Name)
                 .ToDictionary(h => h.Key, h => (from j in h
-                                                group (j.Item1, j.Item2.SearchItem, j.Item2.SubInfo as SearchItemObject) by (j.Item2.SubInfo as SearchItemObject)!.Qid)
+                                                from hit in j.h.Hits ?? new List<SearchItemObject>()
+                                                group (j.Item1, j.h.HitCount, hit) by hit.Qid)
                                                .ToDictionary(k => k.Key, k => k.ToList()));
             // All Qids across every list are touched in one call before the per-key loop, so the
             // lookups below run after that single batch.
@@ -71,7 +71,7 @@ namespace Renrano.Data.IO
                 var g = l.Values.Where(a => a.Count > 1)
                     .SelectMany(a => a).ToArray();
                 //g内で重複したものはカウントしないように
-                var notOverlap = g.Where(a => option.IsMatch(a.Item3)).ToArray();
+                var notOverlap = g.Where(a => option.IsMatch(a.Item1)).ToArray();
                 // Hits sharing a Qid within one list that the option rejects are subtracted from
                 // the count. Example: base count 10, a group of 3 duplicates where only 1 passes
                 // IsMatch gives 10 - (3 - 1) = 8.
@@ -375,7 +375,7 @@ namespace Renrano.Data.IO
         {
             return type switch
             {
-                CcmUploadQfileException.OverWriteError.ObjectType.Library => Parts.Header.SubTypes.libraries,
+                CcmUploadQfileException.OverWriteError.ObjectType.Part => Parts.Header.SubTypes.libraries,
                 CcmUploadQfileException.OverWriteError.ObjectType.Symbol => Parts.Header.SubTypes.symbols,
                 _ => Parts.Header.SubTypes.foot_prints,
             };

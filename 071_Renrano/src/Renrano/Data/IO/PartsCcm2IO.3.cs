@@ -26,6 +26,7 @@ using static Renrano.Utility.CSharp.ProgressNavigator;
 
 namespace Renrano.Data.IO
 {
+    using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
     public partial class PartsCcm2IO : PartsBaseUcrIO
     {
         private bool IsObjectUsable(string id, bool useCached)
@@ -270,21 +271,21 @@ namespace Renrano.Data.IO
 
                     // A library that references an empty key or a "LIB:" key cannot be uploaded,
                     // so the whole save is rejected before anything is packed.
-                    bool inaccessible = b.ToArray().Where(i => i.IsEmpty || i.ID.StartsWith("LIB:")).Any();
+                    bool inaccessible = b.ToArray().Where(i => i.IsEmpty() || i.ID.StartsWith("LIB:")).Any();
                     if (inaccessible)
                     {
-                        throw new CcmInvalidUploadException(CcmInvalidUploadException.Factors.InvalidLibrary);
+                        throw new CcmInvalidUploadException(CcmInvalidUploadException.Factors.contains_share_link);
                     }
 
                     var update_targets = new HashSet<ObjectKey>();
                     // Fully accessible keys whose ID lacks the "QID:" prefix are looked up on the
                     // server. The ones found become update targets and are taken out of the
                     // reference set, so they are packed as entries instead.
-                    var inaccessible_names = new HashSet<string>(b.Where(i => i.FullAccessable).Select(i => i.ID).Where(i => !i.StartsWith("QID:")));
+                    var inaccessible_names = new HashSet<string>(b.Where(i => !i.IsEmpty()).Select(i => i.ID).Where(i => !i.StartsWith("QID:")));
                     var inaccessible_objects = FindObjects(inaccessible_names, null);
                     if (inaccessible_objects != null)
                     {
-                        update_targets.AddRange(inaccessible_objects.Select(o => (ObjectKey)o));
+                        update_targets.UnionWith(inaccessible_objects.Select(o => ObjectKey.Create(o)));
                         b = b.Except(update_targets);
                     }
 
@@ -316,16 +317,11 @@ namespace Renrano.Data.IO
                 {
                     // Any returned object whose type is decided is treated as a failed upload. One
                     // or more of them aborts the save with all of them listed.
-                    var searchResult = export.Item2.Select(i => (SearchResult.Object)i).Where(i => i.Type != Parts.Header.SubTypes.undecidable);
+                    var searchResult = export.Item2.Select(i => (SearchResult.Object)i).Where(i => i.Type != Parts.Header.SubTypes.invalid_subtype);
                     if (searchResult.Any())
                     {
-                        var fail_load_objects = searchResult.Select(i => new CcmInvalidUploadException.FailLoadObject()
-                        {
-                            Type = i.Type,
-                            DisplayName = i.DisplayName,
-                            Cause = i.Type != Parts.Header.SubTypes.undecidable ? CcmInvalidUploadException.FailLoadObject.Causes.FailUploaded : CcmInvalidUploadException.FailLoadObject.Causes.UnknownObject
-                        });
-                        throw new CcmInvalidUploadException(CcmInvalidUploadException.Factors.FailLoadObject)
+                        var fail_load_objects = searchResult.Select(i => new CcmInvalidUploadException.FailLoadObject(i.Name, i.ID, ToCcmObjectType(i.Type)));
+                        throw new CcmInvalidUploadException(CcmInvalidUploadException.Factors.contains_fail_load_object)
                         {
                             FailLoadObjects = fail_load_objects.ToArray()
                         };
@@ -371,7 +367,7 @@ namespace Renrano.Data.IO
             return (args, io);
         }
         /// <summary>
-        /// Only symbols and footprints have their own type. Every other subtype reports as Gross.
+        /// Only symbols and footprints have their own type. Every other subtype reports as a part.
         /// </summary>
         private static CcmInvalidUploadException.ObjectType ToCcmObjectType(Parts.Header.SubTypes st)
         {
@@ -379,7 +375,7 @@ namespace Renrano.Data.IO
             {
                 case Parts.Header.SubTypes.symbols: return CcmInvalidUploadException.ObjectType.Symbol;
                 case Parts.Header.SubTypes.foot_prints: return CcmInvalidUploadException.ObjectType.Footprint;
-                default: return CcmInvalidUploadException.ObjectType.Gross;
+                default: return CcmInvalidUploadException.ObjectType.Part;
             }
         }
 

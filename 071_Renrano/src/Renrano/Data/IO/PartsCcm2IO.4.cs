@@ -43,7 +43,7 @@ namespace Renrano.Data.IO
                 if (rest.Parts is null) continue;
 
                 var part = rest.Parts.FirstOrDefault();
-                Parts alt_parts = null;
+                Renrano.Soap.CCM.Parts alt_parts = null;
                 if (!(part is null)) alt_parts = part.Alternative;
                 if (alt_parts is null) continue;
 
@@ -75,7 +75,7 @@ namespace Renrano.Data.IO
             var chunk_size = 1000;
             // Requests are sent in chunks of 1000 IDs, e.g. 2500 IDs make 3 requests and each adds
             // Tag/3 to progress.
-            var step_count = (int)Math.Ceiling((double)qid_array.Count / chunk_size);
+            var step_count = (int)System.Math.Ceiling((double)qid_array.Count / chunk_size);
             var step_update_value = (double)client.Tag / step_count;
 
             foreach (var chunk in qid_array.ChunkBy(chunk_size))
@@ -117,7 +117,7 @@ namespace Renrano.Data.IO
             // an attribute collection are skipped rather than stored as null.
             var qid_array = ccm_ids.Where(e => !e.IsEmpty()).ToHashSet();
             var chunk_size = 1000;
-            var step_count = (int)Math.Ceiling((double)qid_array.Count / chunk_size);
+            var step_count = (int)System.Math.Ceiling((double)qid_array.Count / chunk_size);
             var step_update_value = (double)client.Tag / step_count;
 
             foreach (var chunk in qid_array.ChunkBy(chunk_size))
@@ -215,11 +215,11 @@ namespace Renrano.Data.IO
                 // server-side touch call.
                 if (dont_touch)
                 {
-                    _storage.Touches(ids.Select(e => e.id));
+                    _storage.Touches(ids.Select(e => e.ID));
                 }
                 else
                 {
-                    _storage.Touches(ids.Select(e => e.id));
+                    _storage.Touches(ids.Select(e => e.ID));
                     Renrano.Soap.CCM.Helper.Touch();
                 }
 
@@ -235,7 +235,7 @@ namespace Renrano.Data.IO
                             members.Add(linked_id);
                         }
                     }
-                    var datas = BuildExportHeaders(w, members).ToArray();
+                    var datas = _apply_library_model_files(members, w).ToArray();
 
                     // The transaction is committed only when the export succeeds; otherwise
                     // disposing it leaves the file uncommitted, yet the IO is still returned.
@@ -308,7 +308,7 @@ namespace Renrano.Data.IO
                             {
                                 Qid = lib.Header.ID,
                                 Name = lib.Name,
-                                ObjectType = ObjectType.Library
+                                ObjectType = ObjectType.Part
                             });
                             break;
                         case Symbol sym:
@@ -326,7 +326,7 @@ namespace Renrano.Data.IO
                             {
                                 Qid = fp.Header.ID,
                                 Name = fp.Name,
-                                ObjectType = ObjectType.FootPrint
+                                ObjectType = ObjectType.Footprint
                             });
                             break;
                         default:

@@ -6,7 +6,8 @@ namespace Renrano.Data.IO
     using Renrano.Data.Extension;
     using Renrano.Resources;
     using Renrano.Soap.CCM;
-    using Symbol = Renrano.Data.Web.Symbol;
+    using Symbol = Renrano.Data.Symbol;
+    using Library = Renrano.Data.Library;
     using Renrano.Utility;
     using Renrano.Utility.CSharp;
     using Renrano.Utility.Extension;
@@ -53,16 +54,16 @@ namespace Renrano.Data.IO
             // Names are grouped per object type, so a symbol and a footprint may share a name
             // without conflict.
             var group_objs1 = q2s
-                .Where(p => p.ObjectType == Renrano.Soap.CCM.ObjectType.SymLibrary)
-                .GroupBy(p => p.QualityInfo.Name)
+                .Where(p => p.ObjectType == Renrano.Soap.CCM.ObjectType.Part)
+                .GroupBy(p => p.Name)
                 .ToDictionary(g => g.Key, g => g.ToArray());
             var group_objs2 = q2s
                 .Where(p => p.ObjectType == Renrano.Soap.CCM.ObjectType.Symbol)
-                .GroupBy(p => p.QualityInfo.Name)
+                .GroupBy(p => p.Name)
                 .ToDictionary(g => g.Key, g => g.ToArray());
             var group_objs3 = q2s
-                .Where(p => p.ObjectType == Renrano.Soap.CCM.ObjectType.FootPrint)
-                .GroupBy(p => p.QualityInfo.Name)
+                .Where(p => p.ObjectType == Renrano.Soap.CCM.ObjectType.Footprint)
+                .GroupBy(p => p.Name)
                 .ToDictionary(g => g.Key, g => g.ToArray());
             var group_objs4_1 = group_objs1.Values.Where(p => p.Length > 1).ToArray();
             var group_objs4_2 = group_objs2.Values.Where(p => p.Length > 1).ToArray();
@@ -76,12 +77,12 @@ namespace Renrano.Data.IO
                     OverWriteErrors = new CcmUploadQfileException.OverWriteErrorObjects()
                     {
                         Objects = group_objs4_1.SelectMany(p => p)
-                                    .Select(p => new CcmUploadQfileException.OverWriteErrorDuplicateName() { QualityInfoName = p.QualityInfo.Name })
+                                    .Select(p => new CcmUploadQfileException.OverWriteErrorDuplicateName(p.Qid, -1, p.Name, p.Name, CcmUploadQfileException.OverWriteError.ObjectType.Part))
                                     .Concat(group_objs4_2.SelectMany(p => p)
-                                            .Select(p => new CcmUploadQfileException.OverWriteErrorDuplicateName() { QualityInfoName = p.QualityInfo.Name })
+                                            .Select(p => new CcmUploadQfileException.OverWriteErrorDuplicateName(p.Qid, -1, p.Name, p.Name, CcmUploadQfileException.OverWriteError.ObjectType.Symbol))
                                     )
                                     .Concat(group_objs4_3.SelectMany(p => p)
-                                            .Select(p => new CcmUploadQfileException.OverWriteErrorDuplicateName() { QualityInfoName = p.QualityInfo.Name })
+                                            .Select(p => new CcmUploadQfileException.OverWriteErrorDuplicateName(p.Qid, -1, p.Name, p.Name, CcmUploadQfileException.OverWriteError.ObjectType.Footprint))
                                     )
                                     .ToArray()
                     }
@@ -153,7 +154,7 @@ namespace Renrano.Data.IO
                 {
                     // Qids that are not found in the archive are dropped, so the results can be
                     // fewer than the requested ids.
-                    result.Results = parameter.Qids.Select(x => qcom_io.FindHeader(x))
+                    result.Results = parameter.Qids.Select(x => qcom_io.At(new ObjectKey(x, null)))
                                 .Where(r => r != null)
                                 .Select(r => ToSearchResult(r!))
                                 .ToArray();
@@ -169,335 +170,78 @@ namespace Renrano.Data.IO
                     return new QcomSearchResult(sym.ID, sym.Name, Renrano.Soap.CCM.ObjectType.Symbol);
 
                 case Renrano.Data.Web.FootPrint fp:
-                    return new QcomSearchResult(fp.ID, fp.Name, Renrano.Soap.CCM.ObjectType.FootPrint);
+                    return new QcomSearchResult(fp.ID, fp.Name, Renrano.Soap.CCM.ObjectType.Footprint);
 
                 // Anything that is neither a symbol nor a footprint is reported as a symbol
                 // library.
                 case Renrano.Data.Web.Library _:
                 default:
-                    return new QcomSearchResult(r.ID, r.Name, Renrano.Soap.CCM.ObjectType.SymLibrary);
+                    return new QcomSearchResult(r.ID, r.Name, Renrano.Soap.CCM.ObjectType.Part);
             }
         }
         private IEnumerable<Tuple<string, ObjectKey>> EnumerateSymbolEntries(Symbol sym, string image_path)
         {
-            var param = new PartsParam();
-
-            var rep_counts = new Dictionary<string, int>
-            {
-                [nameof(Symbol)] = 1,
-                [nameof(Symbol.Instance)] = sym.Instance.Count
-            };
-            // Primary keys are drawn from one queue in a fixed order: symbol first, then each
-            // instance. The counts passed in must match the number of Dequeue calls below, or the
-            // queue runs dry or keys are left over.
-            var pkeys = Parts.Setup_Primarykeys(rep_counts).ToQueue();
-
-            var sym_key = new ObjectKey(pkeys.Dequeue(), sym.SharedDirectory.ID);
-            // With zero instances no key is dequeued and Instance[0] is never touched, so a symbol
-            // without instances does not fail on the index.
-            var ins_keys = rep_counts[nameof(Symbol.Instance)] == 0 ?
-                Array.Empty<ObjectKey>() :
-                new ObjectKey
-                {
-                    TableID = Symbol.InstanceTableID,
-                    OwnerTableID = Symbol.TableID,
-                    OwnerPrimaryKey = sym_key.RowID,
-                    RowID = pkeys.Dequeue(),
-                    PWD = sym.SharedDirectory.ID
-                }.Assigned(k => sym.Instance[0].Key = k)
-                 .Spawn((first, rest) => first.YieldSingle().Concat(sym.Instance.Skip(1).Select(ins =>
-                        new ObjectKey
-                        {
-                            RowID = pkeys.Dequeue(),
-                            TableID = Symbol.InstanceTableID,
-                            OwnerTableID = Symbol.TableID,
-                            OwnerPrimaryKey = sym_key.RowID,
-                            PWD = sym.SharedDirectory.ID
-                        }.Assigned(k => ins.Key = k))
-                    ))
-                 .ToArray();
-
-            // Keys are assigned before FillAttributes so the filled attributes can refer to the
-            // object's own key.
-            sym.Key = sym_key;
-            sym.FillAttributes();
-            sym.Instance.Iterate(i => i.FillAttributes(param));
-
-            // The data rows come first, with an empty path, and the thumbnail rows follow them.
-            // For a symbol with 2 instances this gives 3 data rows and then 3 thumbnail rows.
-            yield return Tuple.Create(string.Empty, sym_key);
-            foreach (var ins_key in ins_keys)
-            {
-                yield return Tuple.Create(string.Empty, ins_key);
-            }
-
-            var thumb_keys = new[] { sym_key }.Concat(ins_keys).ToArray();
-            foreach (var thumb_key in thumb_keys)
-            {
-                yield return Tuple.Create(image_path, thumb_key);
-            }
+            // The symbol's own key with each thumbnail the registered creator draws into
+            // image_path; nothing when no creator is registered.
+            var sym_key = ObjectKey.Create(sym.Path);
+            return CreateThumbnailEntries(_symbol_thumbnail_creator, sym, sym_key, image_path);
         }
         private IEnumerable<Tuple<string, ObjectKey>> EnumerateFootPrintEntries(PCB.IOFootPrint fp, string image_path)
         {
-            var param = new PartsParam();
-            // The Footprint count is fixed at 2 because exactly two style keys, thick and fill,
-            // are taken below. Pad is the total across all footprint layers: for example, 4 pads
-            // on layer 0 and 3 on layer 1 gives 7.
-            var rep_counts = new Dictionary<string, int>
-            {
-                [nameof(IOFootPrint)] = 1,
-                [nameof(IOFootPrint.Instance)] = fp.Instance.Count,
-                [nameof(IOFootPrint.Footprint)] = 2,
-                [nameof(IOFootPrint.Footprint.Pad)] = fp.Footprint.Sum(fp => fp.Pad.Count)
-            };
-            // Dequeue order has to follow the count order: footprint, instances, thick style, fill
-            // style, then pads layer by layer.
-            var pkeys = Parts.Setup_Primarykeys(rep_counts).ToQueue();
-
-            var fp_key = new ObjectKey(pkeys.Dequeue(), fp.SharedDirectory.ID);
-            var ins_keys = rep_counts[nameof(PCB.IOFootPrint.Instance)] == 0 ?
-                Array.Empty<ObjectKey>() :
-                new ObjectKey
-                {
-                    RowID = pkeys.Dequeue(),
-                    TableID = IOFootPrint.FootInsTableID,
-                    OwnerTableID = IOFootPrint.TableID,
-                    OwnerPrimaryKey = fp_key.RowID,
-                    PWD = fp.SharedDirectory.ID
-                }.Assigned(k => fp.Instance[0].Key = k)
-                 .Spawn((first, rest) => first.YieldSingle().Concat(fp.Instance.Skip(1).Select(ins =>
-                        new ObjectKey()
-                        {
-                            RowID = pkeys.Dequeue(),
-                            TableID = IOFootPrint.FootInsTableID,
-                            OwnerTableID = IOFootPrint.TableID,
-                            OwnerPrimaryKey = fp_key.RowID,
-                            PWD = fp.SharedDirectory.ID
-                        }.Assigned(k => ins.Key = k))
-                    ))
-                 .ToArray();
-
-            // Footprint[0] and Footprint[1] are indexed directly, so the footprint has to carry at
-            // least two layers.
-            var thick_style_key = new ObjectKey
-            {
-                RowID = pkeys.Dequeue(),
-                TableID = IOFootPrint.FootStyleTableID,
-                OwnerTableID = IOFootPrint.TableID,
-                OwnerPrimaryKey = fp_key.RowID,
-                PWD = fp.SharedDirectory.ID
-            }.Assigned(k => fp.Footprint[0].Key = k);
-
-            var fill_style_key = new ObjectKey
-            {
-                RowID = pkeys.Dequeue(),
-                TableID = IOFootPrint.FootStyleTableID,
-                OwnerTableID = IOFootPrint.TableID,
-                OwnerPrimaryKey = fp_key.RowID,
-                PWD = fp.SharedDirectory.ID
-            }.Assigned(k => fp.Footprint[1].Key = k);
-
-            // The pad keys are owned by their layer's key, which was just set by the two style
-            // assignments. NotNull asserts that each layer was given a key above, and any layer
-            // past index 1 would not have one.
-            var pad_keys = fp.Footprint
-                .Select(l => new
-                {
-                    OwnerKey = l.Key.NotNull()!,
-                    Pads = l.Pad
-                })
-                .SelectMany((a, i) => a.Pads.Select(p =>
-                            new ObjectKey
-                            {
-                                RowID = pkeys.Dequeue(),
-                                TableID = IOFootPrint.FootPadTableID,
-                                OwnerTableID = IOFootPrint.FootLayerTableID,
-                                OwnerPrimaryKey = a.OwnerKey.RowID,
-                                PWD = fp.SharedDirectory.ID
-                            }.Assigned(key => p.Key = key)
-                     )
-                 )
-                 .ToArray();
-
-            fp.Key = fp_key;
-            fp.FillAttributes();
-            fp.Instance.Iterate(i => i.FillAttributes(param));
-            fp.Footprint.Iterate(f => f.FillAttributes());
-            fp.Footprint
-                .SelectMany(x => x.Pad)
-                .Iterate(f => f.FillAttributes(fp.UCrossHeader));
-
-            yield return Tuple.Create(string.Empty, fp_key);
-            foreach (ObjectKey? ins_key in ins_keys)
-            {
-                yield return Tuple.Create(string.Empty, ins_key);
-            }
-            yield return Tuple.Create(string.Empty, thick_style_key);
-            yield return Tuple.Create(string.Empty, fill_style_key);
-            foreach (ObjectKey? pad_key in pad_keys)
-            {
-                yield return Tuple.Create(string.Empty, pad_key);
-            }
-
-            // The fill style is left out of the thumbnails; only the footprint, instances, thick
-            // style and pads get a preview row.
-            var thumb_keys = new[] { fp_key }
-                    .Concat(ins_keys)
-                    .Concat(new[] { thick_style_key })
-                    .Concat(pad_keys)
-                    .ToArray();
-            foreach (var thumb_key in thumb_keys)
-            {
-                yield return Tuple.Create(image_path, thumb_key);
-            }
+            var fp_key = ObjectKey.Create(fp.Path);
+            return CreateThumbnailEntries(_footprint_thumbnail_creator, fp, fp_key, image_path);
         }
         private IEnumerable<Tuple<string, ObjectKey>> EnumerateLibraryEntries(Renrano.Data.Web.Library fp, string image_path, HashSet<ObjectKey> hash)
         {
-            var param = new PartsParam();
-            // Only footprint libraries produce entries; any other library type yields nothing.
-            if (!(fp is PCB.IOFootPrint ifp))
+            // Thumbnails of the symbols (gates and gate bundles) and footprints the library uses,
+            // except those whose key is in hash.
+            foreach (var group in fp.AssignedSymbolGroups.Tap())
             {
-                yield break;
-            }
-            // The thumbnail key below takes one more Dequeue than these counts cover, in addition
-            // to the keys the footprint export takes.
-            var rep_counts = new Dictionary<string, int>
-            {
-                [nameof(IOFootPrint)] = 1,
-                [nameof(IOFootPrint.Instance)] = ifp.Instance.Count,
-                [nameof(IOFootPrint.Footprint)] = 2,
-                [nameof(IOFootPrint.Footprint.Pad)] = ifp.Footprint.Sum(fp => fp.Pad.Count)
-            };
-
-            var pkeys = Parts.Setup_Primarykeys(rep_counts).ToQueue();
-
-            var fp_key = new ObjectKey(pkeys.Dequeue(), ifp.SharedDirectory.ID);
-            var ins_keys = rep_counts[nameof(PCB.IOFootPrint.Instance)] == 0 ?
-                Array.Empty<ObjectKey>() :
-                new ObjectKey
+                if (group is Web.SymbolGroup symbol_group)
                 {
-                    RowID = pkeys.Dequeue(),
-                    TableID = IOFootPrint.FootInsTableID,
-                    OwnerTableID = IOFootPrint.TableID,
-                    OwnerPrimaryKey = fp_key.RowID,
-                    PWD = ifp.SharedDirectory.ID
-                }.Assigned(k => ifp.Instance[0].Key = k)
-                 .Spawn((first, rest) => first.YieldSingle().Concat(ifp.Instance.Skip(1).Select(ins =>
-                        new ObjectKey()
-                        {
-                            RowID = pkeys.Dequeue(),
-                            TableID = IOFootPrint.FootInsTableID,
-                            OwnerTableID = IOFootPrint.TableID,
-                            OwnerPrimaryKey = fp_key.RowID,
-                            PWD = ifp.SharedDirectory.ID
-                        }.Assigned(k => ins.Key = k))
-                    ))
-                 .ToArray();
-
-
-            // This key is registered through SetATTRIBUTE_KEY and carries the preview image,
-            // instead of the footprint's own objects carrying previews.
-            var thumb_key = new ObjectKey(pkeys.Dequeue(), fp.SharedDirectory.ID)
-                .Assigned(k => Parts.SetATTRIBUTE_KEY(k));
-
-            var thick_style_key = new ObjectKey
-            {
-                RowID = pkeys.Dequeue(),
-                TableID = IOFootPrint.FootStyleTableID,
-                OwnerTableID = IOFootPrint.TableID,
-                OwnerPrimaryKey = fp_key.RowID,
-                PWD = ifp.SharedDirectory.ID
-            }.Assigned(k => ifp.Footprint[0].Key = k);
-
-            var fill_style_key = new ObjectKey
-            {
-                RowID = pkeys.Dequeue(),
-                TableID = IOFootPrint.FootStyleTableID,
-                OwnerTableID = IOFootPrint.TableID,
-                OwnerPrimaryKey = fp_key.RowID,
-                PWD = ifp.SharedDirectory.ID
-            }.Assigned(k => ifp.Footprint[1].Key = k);
-
-            var pad_keys = ifp.Footprint
-                .Select(l => new
+                    foreach (var gate in symbol_group.Gates)
+                    {
+                        var key = ObjectKey.Create(gate.Path);
+                        if (key == null || hash.Contains(key)) continue;
+                        foreach (var entry in CreateThumbnailEntries(_library_symbol_thumbnail_creator, gate, key, image_path))
+                            yield return entry;
+                    }
+                }
+                else if (group is Web.GateBundleSymbolGroup bundle_group)
                 {
-                    OwnerKey = l.Key.NotNull()!,
-                    Pads = l.Pad
-                })
-                .SelectMany((a, i) => a.Pads
-                    .Select(p =>
-                            new ObjectKey
-                            {
-                                RowID = pkeys.Dequeue(),
-                                TableID = IOFootPrint.FootPadTableID,
-                                OwnerTableID = IOFootPrint.FootLayerTableID,
-                                OwnerPrimaryKey = a.OwnerKey.RowID,
-                                PWD = ifp.SharedDirectory.ID
-                            }.Assigned(key => p.Key = key)
-                     )
-                 )
-                 .ToArray();
-
-
-            ifp.Key = fp_key;
-            ifp.FillAttributes();
-            // Instance keys are collected into the caller's set while attributes are filled. The
-            // set is complete only once the enumeration has been iterated as far as this point.
-            foreach(var instance in ifp.Instance)
-            {
-                hash.Add(instance.Key!);
-                instance.FillAttributes(param);
+                    foreach (var bundle in bundle_group.Bundles)
+                    {
+                        var key = ObjectKey.Create(bundle.Path);
+                        if (key == null || hash.Contains(key)) continue;
+                        foreach (var entry in CreateThumbnailEntries(_library_gate_bundle_thumbnail_creator, bundle, key, image_path))
+                            yield return entry;
+                    }
+                }
             }
-            ifp.Footprint.Iterate(f => f.FillAttributes());
-            ifp.Footprint
-                .SelectMany(x => x.Pad)
-                .Iterate(f => f.FillAttributes(ifp.UCrossHeader));
-
-            // Here the single thumbnail row is yielded before the data rows.
-            yield return Tuple.Create(image_path, thumb_key);
-            yield return Tuple.Create(string.Empty, fp_key);
-            foreach (var ins_key in ins_keys)
+            foreach (var footprint in fp.TopFootprints.AssignedFootprints.Concat(fp.BottomFootprints.AssignedFootprints))
             {
-                yield return Tuple.Create(string.Empty, ins_key);
-            }
-            yield return Tuple.Create(string.Empty, thick_style_key);
-            yield return Tuple.Create(string.Empty, fill_style_key);
-            foreach (var pad_key in pad_keys)
-            {
-                yield return Tuple.Create(string.Empty, pad_key);
+                var key = ObjectKey.Create(footprint.Path);
+                if (key == null || hash.Contains(key)) continue;
+                foreach (var entry in CreateThumbnailEntries(_library_footprint_thumbnail_creator, footprint, key, image_path))
+                    yield return entry;
             }
         }
         private IEnumerable<ObjectKey> EnumerateLibraryKeys(Renrano.Data.Web.Library fp)
         {
-            // Yields the keys of symbols directly inside a library that already has a key; symbols
+            // Yields the keys of the symbols the library's gates and gate bundles use; symbols
             // without a key are skipped.
-            IEnumerable<ObjectKey> LibraryCheck(Renrano.Data.Web.Library lib)
+            foreach (var group in fp.AssignedSymbolGroups.Tap())
             {
-                foreach (var sym in lib.Sym.Where(s => s.NotNull().Key != null).Select(s => s.Key))
+                if (group is Web.SymbolGroup symbol_group)
                 {
-                    yield return sym.NotNull();
+                    foreach (var key in symbol_group.Gates.Select(g => ObjectKey.Create(g.Path)).Where(k => k != null))
+                        yield return key;
                 }
-            }
-            // Walks only keyed sublibraries. Symbols directly in the root are not yielded, only
-            // those in nested libraries.
-            IEnumerable<ObjectKey> LibraryCheckRecursive(Renrano.Data.Web.Library lib)
-            {
-                foreach (var sublib in lib.Library.Where(l => l.NotNull().Key != null))
+                else if (group is Web.GateBundleSymbolGroup bundle_group)
                 {
-                    foreach (var key in LibraryCheck(sublib))
-                    {
+                    foreach (var key in bundle_group.Bundles.Select(g => ObjectKey.Create(g.Path)).Where(k => k != null))
                         yield return key;
-                    }
-                    foreach (var key in LibraryCheckRecursive(sublib))
-                    {
-                        yield return key;
-                    }
                 }
-            }
-
-            foreach (var key in LibraryCheckRecursive(fp))
-            {
-                yield return key;
             }
         }
         private PartsExportCompressIO ExportItems(IEnumerable<Library> libs, IEnumerable<Symbol> symbols, IEnumerable<PCB.IOFootPrint> footPrints)
@@ -588,7 +332,7 @@ namespace Renrano.Data.IO
                             // Only headers of a known origin model that map to a search row are
                             // rewritten with their local attributes removed. Before the
                             // replacement is assigned, the old head buffer is disposed.
-                            if (header.OriginModel().IsKnownModel())
+                            if (Web.PartsBase.IsKnownModel(header.OriginModel()))
                             {
                                 var row = SearchResult.Create(header);
                                 if (row != null)

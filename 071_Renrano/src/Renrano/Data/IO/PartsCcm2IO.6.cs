@@ -21,6 +21,7 @@ namespace Renrano.Data.IO
 
 	using PCB = Renrano.Data.PCB;
 	using Web = Web;
+	using Symbol = Renrano.Data.Symbol;
 
 	public partial class PartsCcm2IO : PartsBaseUcrIO
 	{
@@ -91,16 +92,16 @@ namespace Renrano.Data.IO
 			Parts.SetEditableObjectCcm2(hasPermissionEdit);
 			bool hasPermissionDelete = e.HasPermissionDelete;
 			Parts.SetDeletableObjectCcm2(hasPermissionDelete);
-			base.EnableLMF = e.EnableLMF;
-			base.EnableLocal = e.EnableLocal;
-			base.VisibleSecretAttribute = e.VisibleSecretAttribute;
+			EnableLMF = e.EnableLMF;
+			EnableLocal = e.EnableLocal;
+			VisibleSecretAttribute = e.VisibleSecretAttribute;
 			// Skipped when there is no running WPF application.
 			Application.Current?.Dispatcher.BeginInvoke(new Action(ApplicationRole.OnLimitStateChanged), new object[0]);
 		}
 
 		private void OnReadEnvironmentCompleted(object sender, CompletedReadEnvironmentEventArgs e)
 		{
-			base.SelectedApprovedLatestDefaultValue = e.UseApprovedObjectsAsDefault;
+			SelectedApprovedLatestDefaultValue = e.UseApprovedObjectsAsDefault;
 		}
 
 		public class FindResult
@@ -125,23 +126,23 @@ namespace Renrano.Data.IO
 				// uses the server-side attribute name for both AttrName and ViewName.
 				switch (link_attribute.GetType().Item1)
 				{
-					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.TypeAttribute:
+					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.Ccm2Attribute:
 						var n = link_attribute.GetType().Item2.Name;
 						this.AttrName = n;
 						this.ViewName = n;
 						this.Type = LinkAttributeType.TypeAttribute;
 						break;
-					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.TypeQID:
+					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.QID:
 						this.AttrName = CCM2LINK_ATTRIBUTE_QID;
 						this.ViewName = "QID";
 						this.Type = LinkAttributeType.TypeQID;
 						break;
-					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.TypeCCMID:
+					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.CcmID:
 						this.AttrName = Renrano.Type.DefinitionedAttribute.CCM_ID.ViewName;
 						this.ViewName = Renrano.Type.DefinitionedAttribute.CCM_ID.ViewName;
 						this.Type = LinkAttributeType.TypeCCMID;
 						break;
-					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.TypeName:
+					case Renrano.Soap.CCM.Ccm2LinkAttribute.LinkAttributeType.Name:
 						this.AttrName = CCM2LINK_ATTRIBUTE_NAME;
 						this.ViewName = "Name";
 						this.Type = LinkAttributeType.TypeName;
@@ -184,7 +185,7 @@ namespace Renrano.Data.IO
 		}
 
 
-		public class Ccm2FindOption
+		public partial class Ccm2FindOption
 		{
 			public enum SearchType
 			{
@@ -412,11 +413,11 @@ namespace Renrano.Data.IO
 				Func<Symbol, string, IEnumerable<Tuple<string, SQLite.ObjectKey>>> symbol_selector,
 				Func<PCB.IOFootPrint, string, IEnumerable<Tuple<string, SQLite.ObjectKey>>> foot_print_selector)
 			{
-				// The overload is chosen by the selector's delegate type; symbol entries come
-				// first, then footprints, then unresolved entries.
-				return this.CollectFootPrintEntries(symbol_selector)
+				// Symbol entries come first, then footprints, then the plain object keys (the
+				// libraries).
+				return this.CollectSymbolEntries(symbol_selector)
 					.Concat(this.CollectFootPrintEntries(foot_print_selector))
-					.Concat(this.CollectUnresolvedEntries());
+					.Concat(this.CollectKeyEntries());
 			}
 
 			private bool HasValidInputs()
@@ -483,7 +484,7 @@ namespace Renrano.Data.IO
 				// caches never hold a partial selection.
 				if (fail_loads.Any())
 				{
-					throw new CcmInvalidUploadException(CcmInvalidUploadException.Factors.FailLoad)
+					throw new CcmInvalidUploadException(CcmInvalidUploadException.Factors.contains_fail_load_object)
 					{
 						FailLoadObjects = fail_loads
 							.Select(o => new CcmInvalidUploadException.FailLoadObject(o.Name, o.ID, PartsCcm2IO.ToCcmObjectType(o.Type)))

@@ -32,7 +32,7 @@ namespace Renrano.Data.IO
 					// This is not materialized, so func only runs when the caller enumerates the
 					// tuples, and it runs again on each enumeration. The keys on the line above
 					// are copied at once.
-					var tuples = v.Select(w => func(w.Item2, w.Item1)).SelectMany(w => w);
+					var tuples = v.Select(w => func(w.Item2, _dir.BaseDir)).SelectMany(w => w);
 					yield return (tuples, keysForSelect);
 				}
 			}
@@ -48,7 +48,7 @@ namespace Renrano.Data.IO
 				foreach (var v in ChunkEnumerable(GetSymbolKeyPairs(), 100))
 				{
 					var keysForSelect = v.Select(w => w.Item1).ToArray();
-					var tuples = v.Select(w => func(w.Item2, w.Item1)).SelectMany(w => w);
+					var tuples = v.Select(w => func(w.Item2, _dir.BaseDir)).SelectMany(w => w);
 					yield return (tuples, keysForSelect);
 				}
 			}

@@ -73,7 +73,7 @@ namespace Renrano.Data.IO
             foreach (var key in keys)
             {
                 var result = _storage.FindObject(key.ID, UseApprovedLatest()) as SQLite.SearchResult.CcmObject;
-                using var v = ReadBinary(result);
+                using var v = this.ReadBinary(result);
 
                 // Keys whose stored object cannot be read, or has no header, are dropped from the
                 // output rather than failing.
@@ -109,7 +109,7 @@ namespace Renrano.Data.IO
                      * In many cases, it is mainly to read complete data.
                      * It's performance is poor, so use TemporaryMemoryStore for reading.
                      */
-                    var temp_store = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.FileSystem);
+                    var temp_store = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.writable_file);
 
                     // The writer is disposed before the store is handed to v, so the serialized
                     // body is complete when written.

@@ -6,7 +6,6 @@ using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
 using Renrano.Soap.CCM;
-using Renrano.Soap.CCM.Types.Purpose;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using static Renrano.Data.IO.SQLite;
@@ -24,20 +23,20 @@ namespace Renrano.Data.IO
         private static Func<Symbol, Size, string, string> _symbol_thumbnail_creator;
         private static Func<IOFootPrint, Size, string, string> _footprint_thumbnail_creator;
 
-        private Dictionary<string, FindResult> FindItems(IEnumerable<string> linkAttributeKey, Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
+        private Dictionary<string, FindResult> FindItems(IEnumerable<string> linkAttributeKey, Renrano.Soap.CCM.Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
         {
             // Returns null when access is not granted, so callers must tell null (no access or
             // failure) apart from an empty dictionary (nothing found).
             if (!AccsessOK()) return null;
 
             // A null link attribute means lookup by name.
-            linkAttribute = linkAttribute ?? Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME;
+            linkAttribute = linkAttribute ?? Renrano.Soap.CCM.Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME;
 
-            if (linkAttribute == Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_CCMID)
+            if (linkAttribute == Renrano.Soap.CCM.Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_CCMID)
             {
                 return FindByCcmId(linkAttributeKey, findOption);
             }
-            if (linkAttribute == Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_QID)
+            if (linkAttribute == Renrano.Soap.CCM.Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_QID)
             {
                 return FindByQid(linkAttributeKey, findOption);
             }
@@ -45,13 +44,13 @@ namespace Renrano.Data.IO
             return SearchPartsByLink(linkAttributeKey, linkAttribute, findOption);
         }
 
-        private Dictionary<string, FindResult> FindFootprintsByName(IEnumerable<string> linkAttributeKey, Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
+        private Dictionary<string, FindResult> FindFootprintsByName(IEnumerable<string> linkAttributeKey, Renrano.Soap.CCM.Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
         {
             if (!AccsessOK()) return null;
 
-            linkAttribute = linkAttribute ?? Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME;
+            linkAttribute = linkAttribute ?? Renrano.Soap.CCM.Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME;
 
-            if (linkAttribute == Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME)
+            if (linkAttribute == Renrano.Soap.CCM.Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME)
             {
                 return SearchFootprintsByName(linkAttributeKey, findOption);
             }
@@ -59,13 +58,13 @@ namespace Renrano.Data.IO
             return null;
         }
 
-        private Dictionary<string, FindResult> FindSymbolsByName(IEnumerable<string> linkAttributeKey, Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
+        private Dictionary<string, FindResult> FindSymbolsByName(IEnumerable<string> linkAttributeKey, Renrano.Soap.CCM.Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
         {
             if (!AccsessOK()) return null;
 
-            linkAttribute = linkAttribute ?? Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME;
+            linkAttribute = linkAttribute ?? Renrano.Soap.CCM.Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME;
 
-            if (linkAttribute == Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME)
+            if (linkAttribute == Renrano.Soap.CCM.Ccm2LinkAttribute.CCM2_LINK_ATTRIBUTE_NAME)
             {
                 return SearchSymbolsByName(linkAttributeKey, findOption);
             }
@@ -88,7 +87,7 @@ namespace Renrano.Data.IO
             return FindResultsByQid(linkAttributeKey, data, findOption);
         }
 
-        private Dictionary<string, FindResult> SearchPartsByLink(IEnumerable<string> linkAttributeKey, Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
+        private Dictionary<string, FindResult> SearchPartsByLink(IEnumerable<string> linkAttributeKey, Renrano.Soap.CCM.Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
         {
             var data = CollectPartHits(linkAttributeKey, linkAttribute, findOption);
 
@@ -140,12 +139,12 @@ namespace Renrano.Data.IO
                     // Both lookups can return the same oid when the latest and the approved
                     // revision coincide. Such duplicates are grouped so the key reports that
                     // object once rather than twice.
-                    var resultDic = results.GroupBy(x => x.oid).ToDictionary(x => x.Key, x => x.ToList());
+                    var resultDic = results.GroupBy(x => x.ID).ToDictionary(x => x.Key, x => x.ToList());
                     var multiple = resultDic.Values.Where(x => x.Count > 1).SelectMany(x => x).ToArray();
-                    // Of a duplicated oid, only the copy whose IsBranch equals IsSearchLatest() is
+                    // Of a duplicated ID, only the copy whose IsLatest equals IsSearchLatest() is
                     // kept. With both searches on, that is the branch copy. If no copy matches,
                     // the oid drops out entirely.
-                    var preferred = multiple.Where(x => x.IsBranch == findOption.IsSearchLatest()).ToArray();
+                    var preferred = multiple.Where(x => x.IsLatest == findOption.IsSearchLatest()).ToArray();
                     // Oids found by only one lookup pass through unchanged, so HitCount counts
                     // distinct objects after this dedup, from 0 to 2.
                     var single = resultDic.Values.Where(x => x.Count <= 1).SelectMany(x => x).ToArray();
@@ -207,9 +206,9 @@ namespace Renrano.Data.IO
 
                     // Same oid dedup as the QID lookup: a latest and an approved hit for one
                     // library collapse into a single entry.
-                    var resultDic = results.GroupBy(x => x.oid).ToDictionary(x => x.Key, x => x.ToList());
+                    var resultDic = results.GroupBy(x => x.ID).ToDictionary(x => x.Key, x => x.ToList());
                     var multiple = resultDic.Values.Where(x => x.Count > 1).SelectMany(x => x).ToArray();
-                    var preferred = multiple.Where(x => x.IsBranch == findOption.IsSearchLatest()).ToArray();
+                    var preferred = multiple.Where(x => x.IsLatest == findOption.IsSearchLatest()).ToArray();
                     var single = resultDic.Values.Where(x => x.Count <= 1).SelectMany(x => x).ToArray();
                     foreach (var r in preferred.Concat(single))
                     {
@@ -230,7 +229,7 @@ namespace Renrano.Data.IO
         /// second. A search that is not requested, returns null, or throws leaves its list empty,
         /// so a server error looks the same as no hits.
         /// </summary>
-        private (IEnumerable<ISearchItem>, IEnumerable<ISearchItem>) CollectPartHits(IEnumerable<string> linkAttributeKey, Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
+        private (IEnumerable<ISearchItem>, IEnumerable<ISearchItem>) CollectPartHits(IEnumerable<string> linkAttributeKey, Renrano.Soap.CCM.Ccm2LinkAttribute linkAttribute, Ccm2FindOption findOption)
         {
             var mainBranchResult = new List<ISearchItem>();
             var approvedBranchResult = new List<ISearchItem>();

@@ -17,10 +17,10 @@ namespace Renrano.Data.IO
     public class PartsDefault2WayIO : IPartsIO, IDisposable
     {
         /// <summary>
-        /// Every SubTypes value except Null, computed once; IsSupportSubType and
+        /// Every SubTypes value except invalid_subtype, computed once; IsSupportSubType and
         /// GetSupportedSubTypes return this regardless of what the wrapped stores support.
         /// </summary>
-        private readonly static Parts.Header.SubTypes[] _supported_subtype = Enum.GetValues(typeof(Parts.Header.SubTypes)).Cast<Parts.Header.SubTypes>().Where(a => a != Parts.Header.SubTypes.Null).ToArray();
+        private readonly static Parts.Header.SubTypes[] _supported_subtype = Enum.GetValues(typeof(Parts.Header.SubTypes)).Cast<Parts.Header.SubTypes>().Where(a => a != Parts.Header.SubTypes.invalid_subtype).ToArray();
         private IPartsIO _main;
         private IPartsIO _sub;
         public IPartsIO Main => _main;

@@ -302,7 +302,7 @@ namespace Renrano.Data.IO
         public bool Save(string path)
         {
             // The result is not used here.
-            var ini = INI.Load(INI.Consts.Default);
+            var ini = INI.Load(INI.Consts.application_zaldarel_config);
             ini?.at(typeof(PartsExportCompressIO).FullName);
             INI compress_ini = new INI();
             // The INI records the format marker and the save time in local and UTC form inside the
@@ -479,7 +479,7 @@ namespace Renrano.Data.IO
                     }
                     // Only the database entry is extracted, to a temporary store, and checked with
                     // the default parts rules; the rest of the archive is not read.
-                    using (var tempBase = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.File))
+                    using (var tempBase = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.writable_file))
                     {
                         using (var stream = tempBase.CreateStreamWriter())
                         {

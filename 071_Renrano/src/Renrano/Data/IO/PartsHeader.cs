@@ -23,7 +23,7 @@ namespace Renrano.Data.IO
                 Version = version;
 
                 // No ID gives the attribute list; an ID gives one attribute.
-                Type = id.IsEmpty() ? Types.AttributeList : Types.Attribute;
+                Type = id.IsEmpty() ? Types.attributes : Types.attribute;
                 SubType = SubTypes.none;
 
                 Update();
@@ -62,7 +62,7 @@ namespace Renrano.Data.IO
                 ID = id;
                 Version = version;
 
-                Type = id.IsEmpty() ? Types.SettingList : Types.Setting;
+                Type = id.IsEmpty() ? Types.settings : Types.setting;
                 SubType = SubTypes.none;
 
                 Update();

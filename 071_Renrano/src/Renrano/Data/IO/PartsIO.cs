@@ -963,10 +963,10 @@ namespace Renrano.Data.IO
 				// Lock types other than these two keep the generic unexpected-error text.
 				switch (ex8.LockType)
 				{
-				case ApplicationLock.LockTypes.SimpleNetwork:
+				case ApplicationLock.LockTypes.access_qdb:
 					text2 = Renrano_.Message(LM.Message.Mes_Confirm_ApplicationLockException_access_qdb);
 					break;
-				case ApplicationLock.LockTypes.MasterDB:
+				case ApplicationLock.LockTypes.migrate_qdb:
 					text2 = Renrano_.Message(LM.Message.Mes_Confirm_ApplicationLockException_access_qdb);
 					break;
 				}

@@ -42,7 +42,7 @@ namespace Renrano.Data.IO
 
             // The journal file sits next to the lwqdb file, named by appending "-qdb-journal" to
             // its path.
-            this.CreateSubTransaction(lwqdb_path + "-qdb-journal", false);
+            this.__cons_sub(lwqdb_path + "-qdb-journal");
         }
 
         public override IPartsIO Setup()

@@ -154,7 +154,7 @@ namespace Renrano.Data.IO
                     {
                         MessageDialog.Show(
                                             Renrano_.Message(
-                                                LM.In_v5_91.Q9EB0D9DFE4C1285523ABBDE3AC8999B1_CPM_によりQuadceptを起動することに失敗しました_貴社の設定を確認してください_ex__0,
+                                                LM.In_v5_91.Q9EB0D9DFE4C1285523ABBDE3AC8999B1_CPM_によりRenranoを起動することに失敗しました_貴社の設定を確認してください_ex__0,
                                                 ex.Message
                                                 ),
                                             Renrano.Utility.Dialog.MessageDialog.CaptionType.WARNING);

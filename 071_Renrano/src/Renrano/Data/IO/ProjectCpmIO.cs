@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 
 using static Renrano.Utility.Extension.String_;
 
-using CPM = Renrano.Soap.CPM;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
@@ -27,12 +26,12 @@ namespace Renrano.Data.IO
         /// </summary>
         public IProjectIO Setup()
         {
-            CPM.API.SetUp();
+            Soap.CPM.API.SetUp();
             return this;
         }
         public void Stop()
         {
-            CPM.API.Stop();
+            Soap.CPM.API.Stop();
         }
 
 
@@ -42,35 +41,35 @@ namespace Renrano.Data.IO
         public bool IsValid => true;
         public Interface.ICpmSettingFile GetSetting()
         {
-            return CpmSettingFileConverter.ConvertBack(CPM.API.GetSetting());
+            return CpmSettingFileConverter.ConvertBack(Soap.CPM.API.GetSetting());
         }
         public void SetSetting(Interface.ICpmSettingFile setting)
         {
-            CPM.API.UploadSetting(CpmSettingFileConverter.Convert(setting));
+            Soap.CPM.API.UploadSetting(CpmSettingFileConverter.Convert(setting));
             return;
         }
 
         public Interface.ICpmFileId Export(Interface.ICpmProjectId project_id, Interface.ICpmFileId cad_project_id, IEnumerable<Interface.ICpmExportFile> files)
         {
-            return CpmFileIdConverter.ConvertBack(CPM.API.Export(CpmProjectIdConverter.Convert(project_id), CpmFileIdConverter.Convert(cad_project_id), files.Select(_ => CpmExportFileConverter.Convert(_))));
+            return CpmFileIdConverter.ConvertBack(Soap.CPM.API.Export(CpmProjectIdConverter.Convert(project_id), CpmFileIdConverter.Convert(cad_project_id), files.Select(_ => CpmExportFileConverter.Convert(_))));
         }
         public Interface.ICpmFileLockState Lock(Interface.ICpmFileId id)
         {
-            var f_state = CPM.API.Lock(CpmFileIdConverter.Convert(id));
+            var f_state = Soap.CPM.API.Lock(CpmFileIdConverter.Convert(id));
             return CpmFileLockStateConverter.ConvertBack(f_state);
         }
         public Interface.ICpmFileLockState UnLock(Interface.ICpmFileId id)
         {
-            var f_state = CPM.API.UnLock(CpmFileIdConverter.Convert(id));
+            var f_state = Soap.CPM.API.UnLock(CpmFileIdConverter.Convert(id));
             return CpmFileLockStateConverter.ConvertBack(f_state);
         }
         public void Delete(Interface.ICpmFileId id)
         {
-            CPM.API.Delete(CpmFileIdConverter.Convert(id));
+            Soap.CPM.API.Delete(CpmFileIdConverter.Convert(id));
         }
         public void Rename(Interface.ICpmFileId id, string new_name)
         {
-            CPM.API.Rename(CpmFileIdConverter.Convert(id), new_name);
+            Soap.CPM.API.Rename(CpmFileIdConverter.Convert(id), new_name);
         }
 
         /// <summary>
@@ -84,9 +83,9 @@ namespace Renrano.Data.IO
         /// The returned array is the same one passed in; its Info objects are updated in place from
         /// the service reply.
         /// </summary>
-        public Interface.ICpmFile[] UploadFile(Interface.ICpmProjectId project_id, Interface.ICpmFile[] files, bool need_conflict_check, CPM.CadItems.CcmLink ccm_link)
+        public Interface.ICpmFile[] UploadFile(Interface.ICpmProjectId project_id, Interface.ICpmFile[] files, bool need_conflict_check, Soap.CPM.CadItems.CcmLink ccm_link)
         {
-            var f_files = CPM.API.UploadFile(CpmProjectIdConverter.Convert(project_id), CpmFileArrayConverter.Convert(files), need_conflict_check, ccm_link);
+            var f_files = Soap.CPM.API.UploadFile(CpmProjectIdConverter.Convert(project_id), CpmFileArrayConverter.Convert(files), need_conflict_check, ccm_link);
             // Assumes the reply has the same order as the input and no more entries than it, since
             // files[i] is indexed by reply position.
             for (var i = 0; i < f_files.Length; i++)
@@ -105,27 +104,27 @@ namespace Renrano.Data.IO
         /// </summary>
         public void UploadFile(Interface.ICpmProjectId project_id, IEnumerable<Interface.ICpmFile[]> projects, bool need_conflict_check = true)
         {
-            CPM.API.UploadFile(CpmProjectIdConverter.Convert(project_id), projects.Select(_ => CpmFileArrayConverter.Convert(_)), need_conflict_check);
+            Soap.CPM.API.UploadFile(CpmProjectIdConverter.Convert(project_id), projects.Select(_ => CpmFileArrayConverter.Convert(_)), need_conflict_check);
         }
-        public void UploadFile(Interface.ICpmProjectId project_id, IEnumerable<Interface.ICpmFile[]> projects, bool need_conflict_check, IEnumerable<CPM.CadItems.CcmLink> ccm_links)
+        public void UploadFile(Interface.ICpmProjectId project_id, IEnumerable<Interface.ICpmFile[]> projects, bool need_conflict_check, IEnumerable<Soap.CPM.CadItems.CcmLink> ccm_links)
         {
-            CPM.API.UploadFile(CpmProjectIdConverter.Convert(project_id), projects.Select(_ => CpmFileArrayConverter.Convert(_)), need_conflict_check, ccm_links);
+            Soap.CPM.API.UploadFile(CpmProjectIdConverter.Convert(project_id), projects.Select(_ => CpmFileArrayConverter.Convert(_)), need_conflict_check, ccm_links);
         }
         public Interface.ICpmFile[] DownloadFile(Interface.ICpmProjectId project_id, Interface.ICpmFileId[] file_ids)
         {
-            return CpmFileArrayConverter.ConvertBack(CPM.API.DownloadFile(CpmProjectIdConverter.Convert(project_id), CpmFileIdArrayConverter.Convert(file_ids)));
+            return CpmFileArrayConverter.ConvertBack(Soap.CPM.API.DownloadFile(CpmProjectIdConverter.Convert(project_id), CpmFileIdArrayConverter.Convert(file_ids)));
         }
         public Interface.ICpmFile[] DownloadFile(Interface.ICpmProjectId project_id)
         {
-            return CpmFileArrayConverter.ConvertBack(CPM.API.DownloadFile(CpmProjectIdConverter.Convert(project_id)));
+            return CpmFileArrayConverter.ConvertBack(Soap.CPM.API.DownloadFile(CpmProjectIdConverter.Convert(project_id)));
         }
         public Interface.ICpmCadExportFile DownloadCadExportFile(Interface.ICpmFileId file_id)
         {
-            return CpmCadExportFileConverter.ConvertBack(CPM.API.DownloadCadExportItem(CpmFileIdConverter.Convert(file_id)));
+            return CpmCadExportFileConverter.ConvertBack(Soap.CPM.API.DownloadCadExportItem(CpmFileIdConverter.Convert(file_id)));
         }
         public void ClearNotFoundMark(Interface.ICpmProjectId project_id)
         {
-            CPM.API.ClearNotFoundMark(CpmProjectIdConverter.Convert(project_id));
+            Soap.CPM.API.ClearNotFoundMark(CpmProjectIdConverter.Convert(project_id));
         }
 
         /// <summary>
@@ -133,7 +132,7 @@ namespace Renrano.Data.IO
         /// </summary>
         public Interface.ICpmItemsProjectInfo GetProjectInfo(Interface.ICpmProjectId project_id, bool is_force = false)
         {
-            return CpmItemsProjectInfoConverter.ConvertBack(CPM.API.GetProjectInfo(CpmProjectIdConverter.Convert(project_id), is_force));
+            return CpmItemsProjectInfoConverter.ConvertBack(Soap.CPM.API.GetProjectInfo(CpmProjectIdConverter.Convert(project_id), is_force));
         }
 
         /// <summary>
@@ -141,13 +140,13 @@ namespace Renrano.Data.IO
         /// </summary>
         public Interface.ICpmItemsCadProjectInfo GetCadProjectInfo(Interface.ICpmProjectId project_id, bool is_force = false)
         {
-            return CpmItemsCadProjectInfoConverter.ConvertBack(CPM.API.GetCadProjectInfo(CpmProjectIdConverter.Convert(project_id), is_force));
+            return CpmItemsCadProjectInfoConverter.ConvertBack(Soap.CPM.API.GetCadProjectInfo(CpmProjectIdConverter.Convert(project_id), is_force));
         }
 
 
         public Interface.ICpmFileInfo GetFileInfo(Interface.ICpmProjectId project_id, bool need_update_cache = true, bool is_force = false)
         {
-            return CpmFileInfoConverter.ConvertBack(CPM.API.GetFileInfo(CpmProjectIdConverter.Convert(project_id), need_update_cache, is_force));
+            return CpmFileInfoConverter.ConvertBack(Soap.CPM.API.GetFileInfo(CpmProjectIdConverter.Convert(project_id), need_update_cache, is_force));
         }
 
         /// <summary>
@@ -155,7 +154,7 @@ namespace Renrano.Data.IO
         /// </summary>
         public Interface.ICpmFileInfo GetFileInfo(Interface.ICpmFileId file_id, bool need_update_cache = true, bool is_force = false)
         {
-            return CpmFileInfoConverter.ConvertBack(CPM.API.GetFileInfo(CpmFileIdConverter.Convert(file_id), need_update_cache, is_force));
+            return CpmFileInfoConverter.ConvertBack(Soap.CPM.API.GetFileInfo(CpmFileIdConverter.Convert(file_id), need_update_cache, is_force));
         }
         public string GetProjectName(Interface.ICpmProjectId project_id, bool is_need_update_cache = true)
         {
@@ -164,28 +163,28 @@ namespace Renrano.Data.IO
             if (project_id.Id > 0)
             {
                 // プロジェクト形式で思考
-                var prj = CPM.API.GetProjectInfo(CpmProjectIdConverter.Convert(project_id), is_need_update_cache);
+                var prj = Soap.CPM.API.GetProjectInfo(CpmProjectIdConverter.Convert(project_id), is_need_update_cache);
                 if (!(prj is null))
                 {
-                    return CreateCpmProjectName(CPM.Helper.Workspace.GetCurrentWorkspaceID(), prj.Name);
+                    return CreateCpmProjectName(Soap.CPM.Helper.Workspace.GetCurrentWorkspaceID(), prj.Name);
                 }
                 else
                 {
-                    return CreateNotFoundProjectName(CPM.Helper.Workspace.GetCurrentWorkspaceID(), project_id.Id);
+                    return CreateNotFoundProjectName(Soap.CPM.Helper.Workspace.GetCurrentWorkspaceID(), project_id.Id);
                 }
             }
             else
             {
                 // ファイル形式で思考
-                var f = CPM.API.GetFileInfo(CpmProjectIdConverter.Convert(project_id), is_need_update_cache);
+                var f = Soap.CPM.API.GetFileInfo(CpmProjectIdConverter.Convert(project_id), is_need_update_cache, false);
                 if (f != null)
                 {
-                    return CreateCadProjectName(CPM.Helper.Workspace.GetCurrentWorkspaceID(), f.CpmProjectName, f.FileName);
+                    return CreateCadProjectName(Soap.CPM.Helper.Workspace.GetCurrentWorkspaceID(), f.CpmProjectName, f.FileName);
                 }
             }
             // Reached only when the file lookup returns null; the not-found name then uses
             // CadProjectId rather than Id.
-            return CreateNotFoundProjectName(CPM.Helper.Workspace.GetCurrentWorkspaceID(), project_id.CadProjectId);
+            return CreateNotFoundProjectName(Soap.CPM.Helper.Workspace.GetCurrentWorkspaceID(), project_id.CadProjectId);
         }
 
         /// <summary>

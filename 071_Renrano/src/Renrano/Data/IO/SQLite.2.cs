@@ -391,7 +391,7 @@ namespace Renrano.Data.IO
             // linked object, and each string converts into a QID.
             foreach (var reader in ExecuteReader(@"select parent, object from library_linked_objects order by object"))
             {
-                yield return (reader.GetString(0), reader.GetString(1));
+                yield return (new QID.QID(reader.GetString(0)), new QID.QID(reader.GetString(1)));
             }
             yield break;
         }

@@ -37,11 +37,11 @@ namespace Renrano.Data.IO
 
             // It fails at once if another section already holds a lock on this path, and only then
             // waits to take both the read and the write lock for the whole migration.
-            ApplicationLock.IsLock_throwApplicationLockException(ApplicationLock.LockTypes.IOWrite, CurrentState.Path);
-            ApplicationLock.IsLock_throwApplicationLockException(ApplicationLock.LockTypes.IORead, CurrentState.Path);
+            ApplicationLock.IsLock_throwApplicationLockException(ApplicationLock.LockTypes.migrate_qdb, CurrentState.Path);
+            ApplicationLock.IsLock_throwApplicationLockException(ApplicationLock.LockTypes.access_qdb, CurrentState.Path);
 
-            using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.IORead, CurrentState.Path))
-            using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.IOWrite, CurrentState.Path))
+            using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.access_qdb, CurrentState.Path))
+            using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.migrate_qdb, CurrentState.Path))
             {
                 return this.ApplyMigrations(io);
             }
@@ -341,7 +341,7 @@ namespace Renrano.Data.IO
                                         // library_linked_objects. A run that breaks off can
                                         // therefore be repeated without inserting the same link
                                         // again.
-                                        var sql = String_.F("select id from objects where type = {0} and not exists(select 1 from library_linked_objects lo where lo.parent = objects.id)", (int)ObjectModel.Library);
+                                        var sql = String_.F("select id from objects where type = {0} and not exists(select 1 from library_linked_objects lo where lo.parent = objects.id)", (int)Parts.Header.SubTypes.libraries);
 
                                         var isChanged = false;
 

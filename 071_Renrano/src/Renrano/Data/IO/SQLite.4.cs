@@ -55,7 +55,7 @@ namespace Renrano.Data.IO
 									// unreadable value becomes -1, which has every bit set and so
 									// passes the check.
 									int auth = reader[1].ToStringOrNull().OrDefault(-1);
-									if (2 != (auth & 2)) throw new AuthenticationException(AuthenticationException.Types.INSUFFICIENT);
+									if (2 != (auth & 2)) throw new AuthenticationException(AuthenticationException.Types.cannot_be_saved);
 								}
 							}
 						}
@@ -106,7 +106,7 @@ namespace Renrano.Data.IO
 						command.Parameters.Add(new System.Data.SQLite.SQLiteParameter { ParameterName = "id", DbType = System.Data.DbType.String, Value = new ObjectKey(id, version) });
 						command.Parameters.Add(new System.Data.SQLite.SQLiteParameter { ParameterName = "sub", DbType = System.Data.DbType.String, Value = subid });
 						command.CommandText = String_.F("select count(*) from objects where id=@id and 0=(auth & {0})", 2);
-						if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.INSUFFICIENT_DELETE);
+						if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.cannot_be_deleted);
 						command.CommandText = "delete from binaries2key where parent=@id and sub=@sub";
 						if (0 < command.ExecuteNonQuery()) this.Touch("binaries2key");
 						command.CommandText = "delete from project_nodes where parent=@id and id=@sub";
@@ -139,9 +139,9 @@ namespace Renrano.Data.IO
 							// Both the folder and every object directly in it need bit 2 of auth.
 							// Otherwise nothing is deleted.
 							command.CommandText = String_.F("select count(*) from directories where id=@id and 0=(auth & {0})", 2);
-							if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.INSUFFICIENT_DELETE);
+							if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.cannot_be_deleted);
 							command.CommandText = String_.F("select count(*) from objects where directory=@id and 0=(auth & {0})", 2);
-							if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.INSUFFICIENT_DELETE);
+							if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.cannot_be_deleted);
 							// The dependent tables are cleared before the objects rows. Each
 							// subquery finds its ids through objects.directory, so deleting
 							// objects first would leave these rows behind.
@@ -169,7 +169,7 @@ namespace Renrano.Data.IO
 						else
 						{
 							command.CommandText = String_.F("select count(*) from objects where id=@id and 0=(auth & {0})", 2);
-							if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.INSUFFICIENT_DELETE);
+							if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.cannot_be_deleted);
 							// Here the child deletes match parent=@id directly, so the objects row
 							// may go first.
 							command.CommandText = "delete from objects where id=@id";
@@ -389,7 +389,7 @@ namespace Renrano.Data.IO
 						}
 						var selectIn = string.Join(",", ioids.Count.Times().Formats("@id_{0}").ToArray());
 						command.CommandText = String_.F("select count(*) from objects where 0=(auth & {1}) and id in ({0})", selectIn, 2);
-						if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.INSUFFICIENT_MOVING);
+						if (0 < command.ExecuteScalarInt32()) throw new AuthenticationException(AuthenticationException.Types.cannot_be_moved);
 					}
 				}
 				// Second pass: the updates, run only after every chunk has passed its permission

@@ -217,11 +217,11 @@ namespace Renrano.Data.IO
 						ObjectKey originalId = originalIds.At(importedId);
 						if (originalId != null)
 						{
-							completeIds.Add(Pair<ObjectKey, ObjectKey>.New(originalId, importedId));
+							completeIds.Add(Pair.New<ObjectKey, ObjectKey>(originalId, importedId));
 						}
 						else
 						{
-							completeIds.Add(Pair<ObjectKey, ObjectKey>.New(importedId, null));
+							completeIds.Add(Pair.New<ObjectKey, ObjectKey>(importedId, null));
 						}
 					}
 					result.CompleteObjectIDs = completeIds;
@@ -348,7 +348,7 @@ namespace Renrano.Data.IO
 					{
 						return;
 					}
-					cache.Touch(ObservableFileCache.TouchMode.Modified);
+					cache.Touch(ObservableFileCache.TouchMode.fileinfo_check);
 				}
 			}
 

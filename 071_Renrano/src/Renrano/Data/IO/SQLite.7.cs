@@ -187,7 +187,7 @@ namespace Renrano.Data.IO
                 _tran = null;
             }
 
-            public Conflicts CheckProjectSate(Project project)
+            public Conflicts CheckProjectSate(Data.Project project)
             {
                 var sr = _outer.At(new ObjectKey(project.Header.ID, project.Header.SharedVersion));
                 var pb = _io.At(sr) as ProjectBone;
@@ -237,7 +237,7 @@ namespace Renrano.Data.IO
             }
         }
 
-        public enum Ops { all_attributes, all_directories, all_projects, all_objects, all_libraries, all_symbols, all_library_attributes, sch_objects, pcb_objects, find_ids }
+        public enum Ops { all_attributes, all_directories, all_projects, all_objects, all_libraries, all_symbols, all_library_attributes, sch_objects, pcb_objects, find_ids, Type }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private IEnumerable<(QID.QID Parent, QID.QID Child)> librarys()
         {

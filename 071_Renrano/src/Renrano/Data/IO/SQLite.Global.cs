@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Data.SQLite;
 using Renrano.Utility.Extension;
+using Renrano.Utility.Extension.SQLite;
 using System.Threading;
 
 namespace Renrano.Data.IO
@@ -328,7 +329,7 @@ namespace Renrano.Data.IO
                 Utility.CSharp.ObservableFileCache wcache;
                 if ((wcache = __readonly_ghost_paths.At(origin_path)) == null)
                 {
-                    wcache = Utility.CSharp.ObservableFileCache.Create(origin_path, Utility.CSharp.ObservableFileCache.ObserveMode.DeferredObserve);
+                    wcache = Utility.CSharp.ObservableFileCache.Create(origin_path, Utility.CSharp.ObservableFileCache.ObserveMode.auto_read_path);
                     if (wcache == null)
                     {
                         // If no working copy can be made, the origin path is returned, so callers

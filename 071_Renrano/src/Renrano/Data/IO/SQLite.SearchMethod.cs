@@ -7,6 +7,7 @@ using MongoDB.Bson;
 using MessagePack;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using Renrano.Utility.Extension.SQLite;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Web.Tools;
@@ -401,7 +402,7 @@ namespace Renrano.Data.IO
             return res;
         }
 
-        public bool Any(Parts.Header.SubTypes[] subtypes)
+        public bool Any(params Parts.Header.SubTypes[] subtypes)
         {
             // The subtypes are written into the SQL as their integer values; for example, {3, 4}
             // gives "in(3,4)".

@@ -470,7 +470,7 @@ namespace Renrano.Data.IO
             return null;
         }
 
-        public IList<SearchResult> FindObjects(IEnumerable<ObjectKey> keys, IList<string> need_metas)
+        public IList<SearchResult> FindObjects(IEnumerable<ObjectKey> keys, IList<string> need_metas = null)
         {
             var list = new List<SearchResult>();
             // idで検索、sqlite制限を超える可能性あり

@@ -158,7 +158,7 @@ namespace Renrano.Data.IO
                                 // transaction discards the whole save.
                                 if (0 == (auth & 2))
                                 {
-                                    throw new AuthenticationException(AuthenticationException.Types.UPDATE);
+                                    throw new AuthenticationException(AuthenticationException.Types.cannot_be_saved);
                                 }
                             }
                         }
@@ -268,7 +268,7 @@ namespace Renrano.Data.IO
                                     auth = reader[5].ToStringOrNull().OrDefault<int>(auth);
                                     if (0 == (auth & 2))
                                     {
-                                        throw new AuthenticationException(AuthenticationException.Types.UPDATE);
+                                        throw new AuthenticationException(AuthenticationException.Types.cannot_be_saved);
                                     }
                                 }
                             }
@@ -534,7 +534,7 @@ namespace Renrano.Data.IO
                         cmd.CommandText = "select count(*) from objects where id=@parent and 0=(auth & {0})".F(2);
                         if (0 < cmd.ExecuteScalarInt32())
                         {
-                            throw new AuthenticationException(AuthenticationException.Types.UPDATE);
+                            throw new AuthenticationException(AuthenticationException.Types.cannot_be_saved);
                         }
 
                         // 旧情報を削除します

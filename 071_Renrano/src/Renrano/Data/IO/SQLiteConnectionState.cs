@@ -16,7 +16,7 @@ namespace Renrano.Data.IO
     {
         public static bool Opened(string path, bool? is_readonly = null, int threadId = -1)
         {
-            if (path.String_().IsEmpty()) return false;
+            if (path.IsEmpty()) return false;
             return iObtainOpenedAll(path, is_readonly, threadId) != null;
         }
         public static SQLiteConnectionState CreateMemory(object owner = null)
@@ -132,7 +132,7 @@ namespace Renrano.Data.IO
             // An empty path is rejected here, after the settings are built and before a file or
             // directory is created. For a file path the parent directory is created first so Open
             // can create the file.
-            switch (path.Object_().ToStringOrEmpty().ToLower())
+            switch (path.ToStringOrEmpty().ToLower())
             {
                 case "":
                     throw new Utility.InvalidDBVersionException(path);
@@ -204,7 +204,7 @@ namespace Renrano.Data.IO
                 // one only gets a delayed touch.
                 if (is_modified)
                 {
-                    cache.Touch(ObservableFileCache.TouchMode.AllFolder);
+                    cache.Touch(ObservableFileCache.TouchMode.force);
                 }
                 else cache.DelayedTouch();
             }
@@ -287,8 +287,8 @@ namespace Renrano.Data.IO
 
             public void attach()
             {
-                if (path.String_().IsEmpty()) return;
-                if (signature.String_().IsEmpty()) return;
+                if (path.IsEmpty()) return;
+                if (signature.IsEmpty()) return;
                 if (System.IO.File.Exists(path) == false) return;
 
                 try

@@ -1537,7 +1537,7 @@ namespace Renrano.Data.IO
                         }
                         finally
                         {
-                            cs?.Dispose();
+                            ((IDisposable)cs)?.Dispose();
                         }
 
                         var searchedId = new List<ObjectKey>();

@@ -21,6 +21,7 @@ using Renrano.Data.Web;
 using Renrano.Data.Interface;
 using Directory = System.IO.Directory;
 using Renrano.Utility.Debug;
+using Setting = Renrano.Utility.Debug.Setting;
 using Parts = Renrano.Data.IO.Parts;
 
 namespace Renrano.Data.IO
@@ -298,7 +299,7 @@ namespace Renrano.Data.IO
 				File.Delete(backed_lwqdb_zip);
 				File.Move(tmp, backed_lwqdb_zip);
 			}
-			using (var qf = new QFile(backed_lwqdb_zip, QFile.CompressMode.Auto))
+			using (var qf = new QFile(backed_lwqdb_zip, QFile.CompressMode.CompressMode_Normal))
 			{
 				qf.Extract(temporary.BaseDir);
 			}
@@ -346,7 +347,7 @@ namespace Renrano.Data.IO
 				File.Delete(backed_additions_zip);
 				File.Move(tmp, backed_additions_zip);
 			}
-			using (var qf = new QFile(backed_additions_zip, QFile.CompressMode.Auto))
+			using (var qf = new QFile(backed_additions_zip, QFile.CompressMode.CompressMode_Normal))
 			{
 				qf.Extract(temporary.BaseDir);
 			}
@@ -986,7 +987,7 @@ namespace Renrano.Data.IO
 			Logger.Default.Out("ShareStorage#TruncateCacheFiles @start");
 			try
 			{
-				var backup_dir = String_.PathCombine(Path.GetDirectoryName(this.DownloadsDir), String_.F("tmp_{0}", ApplicationPath.MakeUniqueString(7, null)));
+				var backup_dir = String_.PathCombine(Path.GetDirectoryName(this.DownloadsDir), String_.F("tmp_{0}", ApplicationPath.MakeUniqueString(7)));
 				Directory.Move(this.DownloadsDir, backup_dir);
 				Directory.CreateDirectory(this.DownloadsDir);
 				using (var conn = this.SQLite_migration.CreateAndOpenSQLiteConnection(true))
@@ -1023,7 +1024,7 @@ namespace Renrano.Data.IO
 			}
 			using (var scratch = new TemporaryDirectory(this.BaseDir, "tmp_"))
             {
-                using (var qf = new QFile(downloaded, QFile.CompressMode.Auto))
+                using (var qf = new QFile(downloaded, QFile.CompressMode.CompressMode_Normal))
                 {
                     qf.Extract(scratch.BaseDir);
                     foreach (var filename in scratch.GetFileNames())
@@ -1426,7 +1427,7 @@ namespace Renrano.Data.IO
 				return false;
             }
 			
-			using (var qf = new QFile(zip, QFile.CompressMode.Auto))
+			using (var qf = new QFile(zip, QFile.CompressMode.CompressMode_Normal))
             {
                 using (var stream = qf.OpenReader(String_.F("{0}.body", id)))
                 {
@@ -1574,10 +1575,10 @@ namespace Renrano.Data.IO
 								{
 									switch (order_by.Type2)
 									{
-										case SortDirectionType.BitType.asc:
+										case SortDirectionType.BitType.Ascending:
 											sorting = sorting + " asc";
 											break;
-										case SortDirectionType.BitType.desc:
+										case SortDirectionType.BitType.Descending:
 											sorting = sorting + " desc";
 											break;
 									}

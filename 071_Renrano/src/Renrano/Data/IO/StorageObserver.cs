@@ -7,6 +7,7 @@ using Renrano.Utility.Cache;
 using Renrano.Utility.Collection;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
+using Setting = Renrano.Utility.Debug.Setting;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Interface;
 using System;
@@ -57,7 +58,7 @@ namespace Renrano.Data.IO
             _origin_snapshot = CreateSnapshot(_origin, "{0}.origin.snapshot");
             if (_background_update)
             {
-                Observer.Current.SetCallback(OnObserve, _interval.CurrentInterval(), E2PriorityQueue.Priorities.Highest);
+                Observer.Current.SetCallback(OnObserve, _interval.CurrentInterval(), E2PriorityQueue.Priorities.High);
             }
         }
 
@@ -263,7 +264,7 @@ namespace Renrano.Data.IO
                     }
                 }
 
-                (Application.Current as IRenranoApplication).OnMyAreaNotifyEvent("blue");
+                (Application.Current as Renrano.Utility.Interface.IRenranoApplication).OnMyAreaNotifyEvent("blue");
                 _interval.RecordSuccess();
             }
             catch (Exception e)
@@ -359,7 +360,7 @@ namespace Renrano.Data.IO
                                     if (loca != null)
                                     {
                                         var src_obj1 = new Header_objs(Header.Spatials.unknown, Header.SubTypes.none, loca.ID, loca.Version);
-                                        var target_obj1 = new Header_objs(Header.Spatials.unknown, Header.SubTypes.none, new_id);
+                                        var target_obj1 = new Header_objs(Header.Spatials.unknown, Header.SubTypes.none, new_id, null);
                                         _local.MoveBinary(src_obj1, target_obj1);
                                         var src_result = original.At(src_obj1);
                                         if (src_result != null)
@@ -581,10 +582,6 @@ namespace Renrano.Data.IO
                                 {
                                     switch (result.GetSubType())
                                     {
-                                        case Header.SubTypes.alpha:
-                                        case Header.SubTypes.beta:
-                                        case Header.SubTypes.module:
-                                        case Header.SubTypes.bin:
                                         case Header.SubTypes.envs:
                                             using (var ffffffff = _origin.ReadBinary(result))
                                             {

@@ -1,6 +1,7 @@
 using static Renrano.Data.IO.SQLite;
 
 namespace Renrano.Data.Interface;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 /// <summary>
 /// Options for reading one stored part; by default the search row and header are read but not the

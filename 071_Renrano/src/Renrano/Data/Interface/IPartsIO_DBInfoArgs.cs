@@ -1,3 +1,4 @@
+using System;
 namespace Renrano.Data.Interface; 
 
 /// <summary>

@@ -1,8 +1,10 @@
+using System.Linq;
 using System.Collections.Generic;
 using static Renrano.Data.IO.SQLite;
 using Renrano.Utility;
 
 namespace Renrano.Data.Interface; 
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 /// <summary>
 /// Import request. When IsAllObjectImport is false, TargetObjectIDs must be non-null or

@@ -1,6 +1,7 @@
 using static Renrano.Data.IO.SQLite;
 
 namespace Renrano.Data.Interface; 
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 /// <summary>
 /// Defaults read head and body but skip the model.

@@ -4,6 +4,7 @@ using Renrano.Utility.Cache;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Data.Interface;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 /// <summary>
 /// Owns the stores being written; dispose after the write so temporary memory is released.

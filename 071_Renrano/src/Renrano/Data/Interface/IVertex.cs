@@ -2,6 +2,7 @@ using Renrano.Data.PCB;
 
 namespace Renrano.Data.Interface
 {
+    using AbstractData = Renrano.Data.PCB.AbstractData;
     /// <summary>
     /// Meeting point of two vectors, with the objects to highlight there.
     /// </summary>

@@ -284,7 +284,7 @@ namespace Renrano.Data.Manager
                     foreach (var key in this.Objects.Keys)
                     {
                         AbstractData data = this.Objects[key];
-                        builder.AddArea(data.GetArea(AbstractData.AreaStates.Shape | AbstractData.AreaStates.Coordinate | AbstractData.AreaStates.IncludeHiddenPin));
+                        builder.AddArea(data.GetArea(AbstractData.AreaStates.Shape | AbstractData.AreaStates.Coordinate | AbstractData.AreaStates.IncludeHidden));
                     }
                 }
                 #endregion
@@ -336,7 +336,7 @@ namespace Renrano.Data.Manager
                                 Symbol symbol = data as Symbol;
                                 if (symbol != null && symbol.IsExportBom == false)
                                 {
-                                    RectangleLClass area = symbol.GetArea(AbstractData.AreaStates.Identification | AbstractData.AreaStates.IncludeHiddenPin);
+                                    RectangleLClass area = symbol.GetArea(AbstractData.AreaStates.Shape | AbstractData.AreaStates.IncludeHidden);
                                     builder.AddArea(area.ToMargin(UnitConverterD.Mm2Du(-1.27)));
                                 }
                             }

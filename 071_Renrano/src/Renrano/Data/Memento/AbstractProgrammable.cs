@@ -26,11 +26,11 @@ namespace Renrano.Data.Memento
         /// <param name="entryType"></param>
         public virtual void EntryCommand(TMemento command, CommandEntryType entryType)
         {
-            // Only entries whose type includes the Redo flag are recorded, and only between
+            // Only entries whose type includes the Record flag are recorded, and only between
             // StartRecording and EndRecording.
             if (_isRecoding)
             {
-                if ((entryType & CommandEntryType.Redo) != 0)
+                if ((entryType & CommandEntryType.Record) != 0)
                 {
                     // This uses the same clock expression as StartRecording, so the first delay is
                     // measured from the moment recording started.

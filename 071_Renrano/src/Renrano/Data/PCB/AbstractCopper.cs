@@ -1456,14 +1456,14 @@ namespace Renrano.Data.PCB
 
                 // Setting NONE also clears every per-handle type. Other values leave HandleTypes
                 // unchanged.
-                if (value != ItemHandleType.NONE)
+                if (value != ItemHandleType.None)
                 {
                     return;
                 }
 
                 for (var i = 0; i < HandleTypes.Count(); i++)
                 {
-                    HandleTypes[i] = ItemHandleType.NONE;
+                    HandleTypes[i] = ItemHandleType.None;
                 }
             }
         }

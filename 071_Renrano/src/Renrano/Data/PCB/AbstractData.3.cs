@@ -454,7 +454,7 @@ namespace Renrano.Data.PCB
 		{
 			get
 			{
-				yield return (int)this.SharedInternalID;
+				yield return this.ID;
 			}
 		}
 		bool IMemorable.IsRecalcTearDrop

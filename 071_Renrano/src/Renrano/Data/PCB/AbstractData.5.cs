@@ -32,9 +32,9 @@ namespace Renrano.Data.PCB
                 foreach (string str in this.SharedAllowedNetNames)
                     yield return str;
                 // A null net name is yielded as an empty string, so callers get no null entries
-                // from this branch. An AbstractNet with no net still adds one empty-string entry.
-                if (this is AbstractNet abstractNet)
-                    yield return abstractNet.SharedNetName ?? "";
+                // from this branch. A net object with no net still adds one empty-string entry.
+                if (Renrano.Utility.Extension.PCBItemType_.IsNetObject(this.ItemType))
+                    yield return this.SharedNetName ?? "";
                 // SolderNetNames has no null guard here either, so it must not be null when this
                 // sequence is enumerated.
                 foreach (string solderNetName in this.SolderNetNames)

@@ -99,7 +99,7 @@ namespace Renrano.Data.PCB
             return Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(SharedStartPointX, SharedStartPointY, SharedEndPointX, SharedEndPointY);
         }
 
-        public virtual void SetRadius(long radius, bool recalcStartEndPoint)
+        public virtual void SetRadius(long radius, bool recalcStartEndPoint = true)
         {
         }
 

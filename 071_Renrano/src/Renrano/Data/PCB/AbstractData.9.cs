@@ -100,7 +100,7 @@ namespace Renrano.Data.PCB
                 case ItemHandleType.CircleRadiusHandle:
                     return this switch
                     {
-                        _ when ItemType is PCBItemType.Circle => new PointL(SharedPointX + SharedRadius, SharedPointY),
+                        _ when ItemType == PCBItemType.Circle => new PointL(SharedPointX + SharedRadius, SharedPointY),
                         AbstractVoid v => v.IsCircle() ? new PointL(v.SharedPathVertexes![0].SharedPointX + v.SharedPathVertexes[0].SharedRadius, v.SharedPathVertexes[0].SharedPointY) : (v.SharedPathVertexes![index] as ArcPathVertex).GetThirdPoint(),
                         _ => ArcExtensions.GetThirdPoint(this as IArc),
                     };

@@ -887,11 +887,11 @@ namespace Renrano.Data.PCB
                     }
 
                     break;
-                case DimensionZeroSuppressionType.BitType.Leftside:
+                case DimensionZeroSuppressionType.BitType.Leading:
                     // Leftside removes only leading zeros, so "0.50" becomes ".50".
                     value = value.TrimStart('0');
                     break;
-                case DimensionZeroSuppressionType.BitType.RightZero:
+                case DimensionZeroSuppressionType.BitType.Trailing:
                     // RightZero removes only the fraction's trailing zeros, so "0.50" becomes
                     // "0.5" and "2.000" becomes "2".
                     if (value.Contains('.'))
@@ -2592,7 +2592,7 @@ namespace Renrano.Data.PCB
                 if (cross_points.IsEmpty())
                     return null;
                 // Several crossings can exist; the one nearest the text position is used.
-                cross_points.Sort(Collection.PointLDistanceComparer.Instance(target)); // 寸法位置に近い順
+                cross_points.Sort(Renrano.Utility.Collection.PointLDistanceComparer.Instance(target)); // 寸法位置に近い順
                 return (PointLClass)cross_points.First();
             }
         }

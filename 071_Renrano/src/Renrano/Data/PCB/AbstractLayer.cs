@@ -149,10 +149,10 @@ namespace Renrano.Data.PCB
                 if (_systemLayerTypes == null)
                 {
                     _systemLayerTypes = new List<string>();
-                    foreach (System.Reflection.FieldInfo field in typeof(AbstractLayer).GetFields())
+                    foreach (System.Reflection.FieldInfo @field in typeof(AbstractLayer).GetFields())
                     {
-                        if (field.Name.StartsWith("LT_"))
-                            _systemLayerTypes.Add(field.GetValue(null).ToString());
+                        if (@field.Name.StartsWith("LT_"))
+                            _systemLayerTypes.Add(@field.GetValue(null).ToString());
                     }
                 }
                 return _systemLayerTypes;

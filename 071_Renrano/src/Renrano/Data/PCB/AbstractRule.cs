@@ -50,7 +50,7 @@ namespace Renrano.Data.PCB;
 [ProtoBuf.ProtoInclude(33, typeof(DifferentialPairRule))]
 [ProtoBuf.ProtoInclude(34, typeof(SameNetClearanceRule))]
 [ProtoBuf.ProtoInclude(35, typeof(AbstractNetClassRule))]
-public abstract class AbstractRule : Renrano.Data.SerializableObject {
+public abstract class AbstractRule : Renrano.Data.PCB.SerializableObject {
     
     public void RemoveStratifiedSetting<Type>(Renrano.Utility.Collection.RaiseEventList<Type> dstLayers, System.Collections.Generic.List<int> layerNos) {
         Renrano.Utility.Collection.RaiseEventList<Type> tempList = new Renrano.Utility.Collection.RaiseEventList<Type>();

@@ -193,7 +193,7 @@ namespace Renrano.Data.PCB
             List<string> hash_parts = new List<string>();
             foreach (AbstractPathVertex pathVertex in this.PathVertexes)
             {
-                hash_parts.Add(pathVertex.CreateHash().v1);
+                hash_parts.Add(pathVertex.CreateHash().Name);
             }
             if (hash_parts.Any())
             {

@@ -210,7 +210,7 @@ namespace Renrano.Data.PCB
                 Radius,
                 startAngle: UnitConverterD.Du2Degree(SharedIsClockwise ? SharedEndAngle : SharedStartAngle),
                 endAngle: UnitConverterD.Du2Degree(SharedIsClockwise ? SharedStartAngle : SharedEndAngle),
-                CircleType.Arc.ToString(), LineType.Solid.ToString(), index: 0).Type2.ToArray())
+                CircleType.Arc.ToString(), LineType.Solid.ToString(), thickness: 0).Type2.ToArray())
             {
                 foreach (var segment in baseSegment.ToLineSegments(SharedPointX, SharedPointY, SharedRadius))
                     res.Add(segment);

@@ -727,7 +727,7 @@ namespace Renrano.Data.PCB
             var beginAngle = !this.isClockwiseField ? this.SharedStartAngle : this.SharedEndAngle;
             var endAngle2 = !this.isClockwiseField ? this.SharedEndAngle : this.SharedStartAngle;
 
-            var arc_poly = DrawingObjectBuilder.Arc2Segments(this.CenterPoint(), Radius, Converter.UnitConverterD.Du2Degree(beginAngle), Converter.UnitConverterD.Du2Degree(endAngle2), CircleType.Arc.ToString(), LineType.Solid.ToString(), this.LineThickness);
+            var arc_poly = DrawingObjectBuilder.Arc2Segments(this.CenterPoint(), Radius, Renrano.Utility.Converter.UnitConverterD.Du2Degree(beginAngle), Renrano.Utility.Converter.UnitConverterD.Du2Degree(endAngle2), CircleType.Arc.ToString(), LineType.Solid.ToString(), this.LineThickness);
 
             _arc_segments = arc_poly.Type2.ToArray();
         }

@@ -82,7 +82,7 @@ namespace Renrano.Data.PCB {
         [ProtoIgnore][XmlIgnore][IgnoreDataMember]
         public override ItemHandleType CanHandleTypes => ItemHandleType.VectorAll | ItemHandleType.StartPoint;
         [ProtoIgnore][XmlIgnore][IgnoreDataMember]
-        public override PCBItemType.BitType ItemTypeBit => PCBItemType.ArrowT;
+        public override PCBItemType.BitType ItemTypeBit => PCBItemType.BitType.ArrowText;
         [ProtoIgnore][XmlIgnore][IgnoreDataMember]
         public override PCBItemType ItemType => PCBItemType.ArrowText;
         [ProtoIgnore][XmlIgnore][IgnoreDataMember]
@@ -99,7 +99,7 @@ namespace Renrano.Data.PCB {
         public override string SharedText { get { return Text; } set { Text = value; }}
 
         public override AbstractData Clone(bool refreshID) {
-            var replaceID = refreshID ? Identifier.IDManagerPCB.Instance.GetUniqueID() : this.ID;
+            var replaceID = refreshID ? Utility.Identifier.IDManagerPCB.Instance.GetUniqueID() : this.ID;
             var args = CreateArguments(this);
             var clone = new ArrowText(replaceID, args, SharedStartPointX, SharedStartPointY, SharedText)
                         { BelongDataCore = this.BelongDataCore};

@@ -11,6 +11,7 @@ using ProtoBuf;
 
 namespace Renrano.Data.PCB
 {
+    using Header = Renrano.Data.IO.Parts.Header;
     [Serializable]
     [DataContract(Namespace = "http://schemas.vendor.example/2011/pcb", Name = "AssignedFootprintBase")]
     [XmlIncludeAttribute(typeof(AssignedIPCFootprint))]
@@ -170,7 +171,7 @@ namespace Renrano.Data.PCB
             {
                 return this.SerializedName;
             }
-            return Renrano_.Message(LM.PCB.PARTS_IS_NOT_FOUND, this.SerializedName);
+            return Renrano_.Message(LM.Message.PARTS_IS_NOT_FOUND, this.SerializedName);
         }
 
         public AssignedFootprintBase(QID.Path path)

@@ -180,7 +180,7 @@ namespace Renrano.Data.PCB
         {
             if (SharedSupplementalClearance > 0)
             {
-                foreach (var v in this.GenerateClearanceBasedGeometryPolygon(SharedSupplementalClearance).EnumAllGeometry(false).Select(x=>new VectorsSet(x.GetShape())))
+                foreach (var v in GeoCalculator.EnumAllGeometry(this.GenerateClearanceBasedGeometryPolygon(SharedSupplementalClearance), false).Select(x=>new VectorsSet(x.GetShape())))
                 {
                     var clone = Clone(false) as BaseRestrictedArea;
                     clone.SharedInnerObjects.Clear();

@@ -156,13 +156,13 @@ namespace Renrano.Data.PCB
             var assembly_outlines = _data_manager.Objects.Objects.Where(a => DefaultOutlineSourceLayers.Contains(a.SharedLayerType));
             var maximal_area_builder = new MaximalAreaBuilder();
 
-            var procedure_states = AbstractData.AreaStates.Enlarged |
-                                   AbstractData.AreaStates.Set;
+            var procedure_states = AbstractData.AreaStates.Shape |
+                                   AbstractData.AreaStates.Coordinate;
 
             foreach (var asl in assembly_outlines)
             {
-                // The state flags are Shape masked by Enlarged|Set, and each area is merged into
-                // one maximal area.
+                // The state flags are Shape masked by Shape|Coordinate, and each area is merged
+                // into one maximal area.
                 maximal_area_builder.AddArea(asl.GetArea(states & procedure_states));
             }
             var boardarea = maximal_area_builder.BuildClass();

@@ -199,14 +199,14 @@ public class Chart : List<Dictionary<string, string>>
 					list.Add(item2);
 				}
 				long num4 = _setting.TextWidth / 20;
-				Text text = new Text(str, _font, num + num4, num2 + num4, num - num4, num2 - num4, 0L, _setting.TextLineThickness, Outline: false, Bold: false, Italic: false, Swap: false, TextType.Outline, _setting.TextPitch, Align.LeftBottom, _layer, layerName);
+				Text text = new Text(str, _font, num + num4, num2 + num4, num - num4, num2 - num4, 0L, _setting.TextLineThickness, mirror: false, italic: false, isReversal: false, isTextLocked: false, TextType.Outline, _setting.TextPitch, Align.LeftBottom, _layer, layerName);
 				text.RefreshDrawData();
 				list.Add(text);
 			}
 		}
 		else if (!str.IsEmpty())
 		{
-			Text text2 = new Text(str, _font, 0L, 0L, _setting.TextWidth, _setting.TextHeight, 0L, _setting.TextLineThickness, Outline: false, Bold: false, Italic: false, Swap: false, TextType.Outline, _setting.TextPitch, Align.LeftTop, _layer, "DrillChart_base");
+			Text text2 = new Text(str, _font, 0L, 0L, _setting.TextWidth, _setting.TextHeight, 0L, _setting.TextLineThickness, mirror: false, italic: false, isReversal: false, isTextLocked: false, TextType.Outline, _setting.TextPitch, Align.LeftTop, _layer, "DrillChart_base");
 			text2.RefreshDrawData();
 			list.Add(text2);
 		}
@@ -343,19 +343,19 @@ public class Chart : List<Dictionary<string, string>>
 		long offsetY = _setting.OffsetY;
 		switch (_setting.Position.ToFourWayType().ToBitType())
 		{
-		case FourWayType.BitType.LD:
+		case FourWayType.BitType.Left:
 			num10 = border_area.Left - num4 - offsetX;
 			num11 = border_area.Bottom - num5 - offsetY;
 			break;
-		case FourWayType.BitType.RD:
+		case FourWayType.BitType.Right:
 			num10 = border_area.Right + offsetX;
 			num11 = border_area.Bottom - num5 - offsetY;
 			break;
-		case FourWayType.BitType.LT:
+		case FourWayType.BitType.Bottom:
 			num10 = border_area.Left + offsetX;
 			num11 = border_area.Bottom + offsetY;
 			break;
-		case FourWayType.BitType.RT:
+		case FourWayType.BitType.Top:
 			num10 = border_area.Left + offsetX;
 			num11 = border_area.Top - num5 - offsetY;
 			break;
@@ -427,7 +427,7 @@ public class Chart : List<Dictionary<string, string>>
 				{
 					continue;
 				}
-				ToolKey toolKey = null;
+				ToolKey toolKey = default;
 				if (abstractData.ItemType.EqualsAny(PCBItemType.SlotDrill, PCBItemType.RectangleDrill))
 				{
 					long sharedWidth = abstractData.SharedWidth;
@@ -721,22 +721,22 @@ public class Chart : List<Dictionary<string, string>>
 					case DrillChartColumnType.BitType.Quantity:
 						dictionary3[item4] = getQuantityText(is_excellon, slotOutputType, dictionary2, item3);
 						break;
-					case DrillChartColumnType.BitType.PNType:
+					case DrillChartColumnType.BitType.Plated:
 						dictionary3[item4] = getPNTypeText(item3);
 						break;
 					case DrillChartColumnType.BitType.Tool:
 						dictionary3[item4] = getToolText(item3);
 						break;
-					case DrillChartColumnType.BitType.Dia:
+					case DrillChartColumnType.BitType.Size:
 						dictionary3[item4] = getDiameterText(is_excellon, text, text2, item3);
 						break;
-					case DrillChartColumnType.BitType.Tol:
+					case DrillChartColumnType.BitType.Tolerance:
 						dictionary3[item4] = getToleranceText(text, text2, item3);
 						break;
 					case DrillChartColumnType.BitType.Symbol:
 						dictionary3[item4] = getSymbolText(item3);
 						break;
-					case DrillChartColumnType.BitType.Type:
+					case DrillChartColumnType.BitType.HoleType:
 						dictionary3[item4] = getDrillTypeText(item3);
 						break;
 					case DrillChartColumnType.BitType.Angle:

@@ -18,7 +18,7 @@ namespace Renrano.Data.PCB
         [ProtoIgnore]
         public override string SharedName {
             get {
-                return this.LT_CONNECTIONPOINT;
+                return LT_CONNECTIONPOINT;
             }
             set { }
         }

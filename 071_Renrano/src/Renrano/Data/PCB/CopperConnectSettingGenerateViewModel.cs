@@ -40,7 +40,7 @@ namespace Renrano.Data.PCB
             // Each standard pad shape gets the same thermal relief, 0.5 mm spokes with a 0.25 mm
             // air gap, once under SMD and once under Pad, giving eight entries from one loop.
             var settingTypes=
-                new (PCBItemType PadType, CopperConnectSettingOfEachPinSetting SettingPad)[]
+                new (PCBItemType PadType, CopperConnectSettingOfEachShape SettingPad)[]
                 {
                     (PCBItemType.RoundPad, AllPinFreeQuickLayerSetting.SMD),
                     (PCBItemType.SquarePad, AllPinFreeQuickLayerSetting.SMD),

@@ -514,13 +514,13 @@ namespace Renrano.Data.PCB
             ReferenceLine = type;
             switch (ReferenceLine.ToBitType())
             {
-                case DifferentialPairReferenceLineType.BitType.LeftReferenceLine:
+                case DifferentialPairReferenceLineType.BitType.Left:
                     AxisRoutes.ReferenceNetName = NetNameL;
                     break;
-                case DifferentialPairReferenceLineType.BitType.CenterReferenceLine:
+                case DifferentialPairReferenceLineType.BitType.Center:
                     AxisRoutes.ReferenceNetName = "";
                     break;
-                case DifferentialPairReferenceLineType.BitType.RightReferenceLine:
+                case DifferentialPairReferenceLineType.BitType.Right:
                     AxisRoutes.ReferenceNetName = NetNameR;
                     break;
                 default:

@@ -133,7 +133,7 @@ public class ErrorDataDictionary : SerializableObject {
         if (Renrano.Utility.Debug.Setting.OptimizeBreadcrumbArea) {
             PcbErrorMarkABList ab_list = this.ErrorMarks as PcbErrorMarkABList;
             if (ab_list != null) {
-                ab_list.BeginClip(clip_arg);
+                ab_list.BeginClip(new System.Drawing.RectangleLClass(clip_arg.X, clip_arg.Y, clip_arg.Right - clip_arg.X, clip_arg.Bottom - clip_arg.Y));
                 return (new CallbackSection(() => ab_list.EndClip()), ab_list);
             }
         }

@@ -326,7 +326,7 @@ namespace Renrano.Data.PCB
 			AbstractData.MirrorObject(this, origin, new EditTargets[1]
 			{
 				EditTargets.Points
-			}, VMirror: true);
+			}, isVertical: true);
 		}
 
 		protected override void RecalcArea()

@@ -169,14 +169,14 @@ namespace Renrano.Data.PCB {
 
         public bool IsCoreLayer()
         {
-            switch (this.SharedIPCFunction)
+            switch (this.SharedIPCFunction?.ToBitType())
             {
-                case IPCFunctionType.SPMS:
-                case IPCFunctionType.Drill:
-                case IPCFunctionType.Doc:
-                case IPCFunctionType.OutCopperLayers:
-                case IPCFunctionType.InnerLayers:
-                case IPCFunctionType.MiscImgLayers:
+                case IPCFunctionType.BitType.SPMS:
+                case IPCFunctionType.BitType.Drill:
+                case IPCFunctionType.BitType.Doc:
+                case IPCFunctionType.BitType.OutCopperLayers:
+                case IPCFunctionType.BitType.InnerLayers:
+                case IPCFunctionType.BitType.MiscImgLayers:
                     {
                         return true;
                     }

@@ -93,14 +93,14 @@ namespace Renrano.Data.PCB
 
         public bool IsCoreLayer()
         {
-            switch (this.SharedOdbLayerType)
+            switch (this.SharedOdbLayerType?.ToBitType())
             {
-                case Renrano.Type.OdbLayerType.SILK_SCREEN:
-                case Renrano.Type.OdbLayerType.SOLDER_PASTE:
-                case Renrano.Type.OdbLayerType.SOLDER_MASK:
-                case Renrano.Type.OdbLayerType.SIGNAL:
-                case Renrano.Type.OdbLayerType.POWER_GROUND:
-                case Renrano.Type.OdbLayerType.MIXED:
+                case Renrano.Type.OdbLayerType.BitType.SILK_SCREEN:
+                case Renrano.Type.OdbLayerType.BitType.SOLDER_PASTE:
+                case Renrano.Type.OdbLayerType.BitType.SOLDER_MASK:
+                case Renrano.Type.OdbLayerType.BitType.SIGNAL:
+                case Renrano.Type.OdbLayerType.BitType.POWER_GROUND:
+                case Renrano.Type.OdbLayerType.BitType.MIXED:
                     return true;
                 default:
                     return false;

@@ -444,7 +444,7 @@ namespace Renrano.Data.PCB
             var result = new Vectors();
             switch (type.ToBitType())
             {
-                case PlanePatternType.BitType.CrossHair:
+                case PlanePatternType.BitType.Rhombus:
                     offset = (long)(offset / 1.41421356 * 2);
                     radius += offset;
                     result.Add(new VectorLine(x - radius, y, x, y - radius));
@@ -452,14 +452,14 @@ namespace Renrano.Data.PCB
                     result.Add(new VectorLine(x + radius, y, x, y + radius));
                     result.Add(new VectorLine(x, y + radius, x - radius, y));
                     break;
-                case PlanePatternType.BitType.XHairs:
+                case PlanePatternType.BitType.Square:
                     radius += offset;
                     result.Add(new VectorLine(x - radius, y - radius, x + radius, y - radius));
                     result.Add(new VectorLine(x + radius, y - radius, x + radius, y + radius));
                     result.Add(new VectorLine(x + radius, y + radius, x - radius, y + radius));
                     result.Add(new VectorLine(x - radius, y + radius, x - radius, y - radius));
                     break;
-                case PlanePatternType.BitType.Circle:
+                case PlanePatternType.BitType.Round:
                     {
                         var f = radius + offset;
                         var g = x - f;
@@ -476,9 +476,9 @@ namespace Renrano.Data.PCB
         {
             switch (type.ToBitType())
             {
-                case PlanePatternType.BitType.Circle:
+                case PlanePatternType.BitType.Round:
                     return GeometryPolygon.Create(new ShapeGeometryBuilder().CreateCirclePolygon(x, y, radius + offset, 0, 0, false, true));
-                case PlanePatternType.BitType.XHairs:
+                case PlanePatternType.BitType.Square:
                     {
                         radius += offset;
                         var lists = new Coordinate[5];
@@ -489,7 +489,7 @@ namespace Renrano.Data.PCB
                         lists[4] = new Coordinate(x - radius, y - radius);
                         return GeometryPolygon.Create(new ShapeGeometryBuilder().ToPolygon(lists));
                     }
-                case PlanePatternType.BitType.CrossHair:
+                case PlanePatternType.BitType.Rhombus:
                     {
                         offset = (long)(offset / 1.41421356 * 2);
                         radius += offset;

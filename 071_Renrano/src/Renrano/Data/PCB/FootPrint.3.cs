@@ -297,7 +297,7 @@ namespace Renrano.Data.PCB
         {
             // For jumpers the start and end points are the centres of the first and last pads by
             // pad number; without pads the base points are used.
-            if (SharedFootPrintType == FootPrintType.Jumper)
+            if (SharedFootPrintType == global::Renrano.Type.FootPrintType.Jumper)
             {
                 var no = GetPadNumbers();
                 if (no.Any())
@@ -311,7 +311,7 @@ namespace Renrano.Data.PCB
 
         public override PointL GetEndPoint()
         {
-            if (SharedFootPrintType == FootPrintType.Jumper)
+            if (SharedFootPrintType == global::Renrano.Type.FootPrintType.Jumper)
             {
                 var no = GetPadNumbers();
                 if (no.Any())
@@ -366,10 +366,10 @@ namespace Renrano.Data.PCB
             get
             {
                 // An empty or unrecognized type string reads as FootPrint.
-                if (string.IsNullOrEmpty(this.footPrintTypeField)) return FootPrintType.FootPrint;
-                if (this.footPrintTypeField.Equals(FootPrintType.TestLand.ToString())) return FootPrintType.TestLand;
-                if (this.footPrintTypeField.Equals(FootPrintType.Jumper.ToString())) return FootPrintType.Jumper;
-                return FootPrintType.FootPrint;
+                if (string.IsNullOrEmpty(this.footPrintTypeField)) return global::Renrano.Type.FootPrintType.FootPrint;
+                if (this.footPrintTypeField.Equals(global::Renrano.Type.FootPrintType.TestLand.ToString())) return global::Renrano.Type.FootPrintType.TestLand;
+                if (this.footPrintTypeField.Equals(global::Renrano.Type.FootPrintType.Jumper.ToString())) return global::Renrano.Type.FootPrintType.Jumper;
+                return global::Renrano.Type.FootPrintType.FootPrint;
             }
             set { this.footPrintTypeField = value.ToString(); }
         }
@@ -514,7 +514,7 @@ namespace Renrano.Data.PCB
                 // the latest revision exists for the library path or, when there is none, for the
                 // footprint path.
                 if (!Parts.UseCcm2IO) return false;
-                if (this.CcmWorkspace?.IsSameWorkspace(Soap.API.GetCurrentWorkspace()) == true)
+                if (this.CcmWorkspace?.IsSameWorkspace(Soap.CCM.API.GetCurrentWorkspace()) == true)
                 {
                     if (string.IsNullOrEmpty(LibraryPath))
                         return PartsCcm2IO.ExistLatest(Parts.Header.Path2ID(Path));
@@ -718,7 +718,7 @@ namespace Renrano.Data.PCB
         {
             // Only the first attribute with a matching name is checked; if there is none the
             // result is false.
-            var objects = SharedInnerObjects.Objects.Where(o => (o is FootPrintHasAttribute) && (o as FootPrintHasAttribute).Name == attribute);
+            var objects = SharedInnerObjects.Objects.Where(o => (o is AttributeText) && (o as AttributeText).SharedAttribute == attribute);
             if (objects.Any()) return objects.First().GetAttributeVisible();
 
             //見つからない場合はfalse

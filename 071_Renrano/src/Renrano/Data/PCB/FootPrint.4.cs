@@ -114,7 +114,7 @@ namespace Renrano.Data.PCB
 
 			// Returns the first padstack whose Number matches exactly; an empty pad number gives
 			// null without any lookup.
-			var ps = this.SharedInnerObjects.PadStackIDs.Where(c => ((PadStack)this.SharedInnerObjects.PadStacks[c]).Number == pad_number).Select(c => this.SharedInnerObjects.PadStacks[c]);
+			var ps = this.SharedInnerObjects.PadStackIDs.Where(c => ((PadStack)this.SharedInnerObjects[c]).PadNumber == pad_number).Select(c => this.SharedInnerObjects[c]);
 
 			if (ps.Count() == 0) return null;
 
@@ -126,7 +126,7 @@ namespace Renrano.Data.PCB
 		/// </summary>
 		/// <returns>list of padnumbers; if not exisistent, empty</returns>
 		public List<string> GetPadNumbers() {
-			var pn = this.SharedInnerObjects.PadStackIDs.Select(c => ((PadStack)this.SharedInnerObjects.PadStacks[c]).Number).ToList();
+			var pn = this.SharedInnerObjects.PadStackIDs.Select(c => ((PadStack)this.SharedInnerObjects[c]).PadNumber).ToList();
 			// Sorted with ReferenceComparer rather than ordinal order; duplicate numbers are kept.
 			pn.Sort(ReferenceComparer.Instance);
 			return pn;
@@ -188,7 +188,7 @@ namespace Renrano.Data.PCB
 		/// </summary>
 		/// <param name="qid">qid</param>
 		/// <returns>footprint has attributes</returns>
-		public IEnumerable<FootPrintHasAttribute> GetAttributesFromQID(string qid) {
+		public IEnumerable<FootPrintHasAttribute> GetAttributesFromQID(string qid = null) {
 
 			if (qid == null) qid = string.Empty;
 
@@ -202,11 +202,11 @@ namespace Renrano.Data.PCB
         /// </summary>
         public IEnumerable<string> GetSymbolAttributeViewNames() {
 			foreach (var name in SharedInnerObjects.AttributeTexts.Select(c => c.SharedAttribute)) {
-                yield return ((DefinitionedAttribute)name).ViewName;
+                yield return DefinitionedAttribute.ToViewName(name);
 			}
 
 			foreach (var name in Attributes) {
-				yield return ((DefinitionedAttribute)name.Name).ViewName;
+				yield return DefinitionedAttribute.ToViewName(name.Name);
 			}
 
 
@@ -259,7 +259,7 @@ namespace Renrano.Data.PCB
 
 			// AttributeText
 			do {
-				var rem = InnerObjects?.OfType<AttributeText>().Where(c => hash.Contains(c.Name)).ToArray();
+				var rem = InnerObjects?.OfType<AttributeText>().Where(c => hash.Contains(c.SharedAttribute)).ToArray();
 				if (rem == null || !rem.Any()) break;
 				InnerObjects.RemoveRange(rem);
 
@@ -313,7 +313,7 @@ namespace Renrano.Data.PCB
             }
 
             foreach (var attr in SharedInnerObjects.AttributeTexts) {
-                yield return attr.Name;
+                yield return attr.SharedAttribute;
             }
         }
 
@@ -343,7 +343,7 @@ namespace Renrano.Data.PCB
 
 			// AttributeText
 			do {
-				var rem = InnerObjects?.OfType<AttributeText>().Where(c => hash.Contains(c.Name)).ToArray();
+				var rem = InnerObjects?.OfType<AttributeText>().Where(c => hash.Contains(c.SharedAttribute)).ToArray();
 				if (rem == null || !rem.Any()) break;
 				// Both the linked Value and Content are set to null, so no stale text is left in
 				// either place.
@@ -379,7 +379,7 @@ namespace Renrano.Data.PCB
 			var ret = new HashSet<string>(Attributes.Select(c => c.Name));
 
 			// AttributeText
-			if (InnerObjects != null) ret.AddRange(InnerObjects.OfType<AttributeText>().Select(c => c.Name));
+			if (InnerObjects != null) ret.AddRange(InnerObjects.OfType<AttributeText>().Select(c => c.SharedAttribute));
 
 			var list = ret.ToList();
 			list.Sort();
@@ -400,7 +400,7 @@ namespace Renrano.Data.PCB
 		/// <param name="path">attribute path</param>
 		/// <param name="qid">qid</param>
 		/// <returns>symbol has attribute</returns>
-		public FootPrintHasAttribute GetSymbolHasAttribute(string path, string qid) {
+		public FootPrintHasAttribute GetSymbolHasAttribute(string path, string qid = null) {
 			return GetAttributesFromQID(qid).FirstOrDefault(c => c.Name == path);
 		}
 
@@ -410,7 +410,7 @@ namespace Renrano.Data.PCB
 		/// <param name="view_name">view name</param>
 		/// <param name="qid">qid</param>
 		/// <returns>symbol has attribute</returns>
-		public FootPrintHasAttribute GetSymbolHasAttributeByViewName(string view_name, string qid) {
+		public FootPrintHasAttribute GetSymbolHasAttributeByViewName(string view_name, string qid = null) {
 
 			if (qid == null) qid = string.Empty;
 
@@ -531,7 +531,7 @@ namespace Renrano.Data.PCB
 			if (this.IsCcm2) {
 				var ios = IO.Parts.Ccm2IO as PartsCcm2IO;
 				var attre = ios?.GetSecretAttributes();
-				var set = attre?.Select(c => c.Item).ToHashSet();
+				var set = attre?.Select(c => c.Name).ToHashSet();
 				set ??= new HashSet<string>();
 				attri.IsSecret = set.Contains(path);
 			}

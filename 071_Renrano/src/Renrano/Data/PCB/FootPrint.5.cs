@@ -22,6 +22,7 @@ using Renrano.Data.Extension;
 using ProtoBuf;
 
 namespace Renrano.Data.PCB {
+    using Header = Renrano.Data.IO.Parts.Header;
     public partial class FootPrint : AbstractData, IFootprintAssignInfo, IDefinitiondAttributeHolder, IDefinitiondAttributeReader, IDefinitiondAttributeWriter, ILibrary, ILibraryReference, ILibraryAttributeHolder, ILibraryAttributeReader, ILibraryAttributeWriter, IPcbLibrarySystemAttributeHolder, ILibrarySystemAttributeHolder, ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter, IPcbLibrarySystemAttributeReader, IPcbLibrarySystemAttributeWriter, IBomAttributeReader, ITargetLibraryInfo, ISearchableLibrary, ISearchable, IProvidableSearchObject, IForceObject, IGetArea {
 
         /// <summary>
@@ -198,13 +199,7 @@ namespace Renrano.Data.PCB {
         {
             QID.QID qid = Path.PathToQID();
             var attributes_info = new AttributeInfoFunctions().CreateAttributeInfoList(SharedInnerObjects.AttributeTexts, qid);
-            var current_attributes_info = GetAttributesFromQID((string)qid).Select(x => new AttributeInfo
-            {
-                Name = x.Name,
-                QID = x.QID,
-                Value = x.Value,
-                Visible = x.Visible
-            }).ToArray();
+            var current_attributes_info = GetAttributesFromQID((string)qid).Select(x => new AttributeInfo(x.Name, x.Value, x.Visible, x.QID)).ToArray();
             ResolveAttributeSync(qid, attributes_info, current_attributes_info);
         }
 

@@ -74,7 +74,7 @@ namespace Renrano.Data.PCB
         }
 
         #region implement IForceObject
-        IEnumerable<IAlerts> IForceObject.GetForcedAlert() {
+        public IEnumerable<IAlerts> GetForcedAlert() {
             // Without the CCM2 check enabled, no alerts and no API call.
             if (!this.IsCcm2)
                 yield break;

@@ -8,6 +8,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Interface;
+using String = System.LM.String;
 
 //////////////////////////////////////////////////////////////////////
 //                                                                  //
@@ -62,7 +63,7 @@ namespace Renrano.Data.PCB
                 if (text_matchable.IsMatch(attribute.Value.ToStringOrEmpty()) is not { Item1: true } info)
                     continue;
 
-                yield return new SearchResult(info.Item2, $"{Message(String.通常)}:{Reference}.{attribute.Attribute.ToViewName()}", attribute.Value, this);
+                yield return new SearchResult(info.Item2, $"{Message(String.通常)}:{Reference}.{Type.DefinitionedAttribute.ToViewName(attribute.Attribute)}", attribute.Value, this);
             }
 
             // The library and placement paths count only on a complete match against their QID,

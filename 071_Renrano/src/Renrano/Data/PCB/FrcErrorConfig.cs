@@ -15,7 +15,7 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// The check type starts at enum value zero until SetType is called.
         /// </summary>
-        private FRCCheckType _checktype = 0;
+        private FRCCheckType _checktype = FRCCheckType.UseLocalLibrary;
         private string _target1 = null;
         private string _target2 = null;
         /// <summary>

@@ -507,7 +507,7 @@ namespace Renrano.Data.PCB
         public IEnumerable<NetTopologySuite.Geometries.Polygon> ToPolygon(long clearance)
         {
             foreach (var geometry in GeoCalculator.EnumerateGeometries(
-                new ShapeGeometryBuilder().CreateShapeGeometry(this, clearance), false))
+                (NetTopologySuite.Geometries.Geometry)new ShapeGeometryBuilder().CreateShapeGeometry(this, clearance), false))
             {
                 var polygon = (NetTopologySuite.Geometries.Polygon)geometry;
                 if (polygon != null)

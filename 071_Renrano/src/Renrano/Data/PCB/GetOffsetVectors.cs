@@ -122,8 +122,8 @@ namespace Renrano.Data.PCB
                 }
 
                 var tmp_isClockWise = target.IsClockWise();
-                // A null winding, such as a degenerate shape, is treated as counter-clockwise.
-                var tmp_isClockWise_ = tmp_isClockWise.HasValue && tmp_isClockWise.Value;
+                // A degenerate shape (no area) is treated as counter-clockwise.
+                var tmp_isClockWise_ = tmp_isClockWise;
                 var offsetOutline = GeometryHelper.CreateOffsetSegments(target, offset, tmp_isClockWise_);
 
                 // Returning null rather than an empty list signals failure to the caller. The
@@ -146,9 +146,9 @@ namespace Renrano.Data.PCB
 
                 var coopers = SelectOffsetSegments(target, pitchdOffset, getAllVectors, offset);
 
-                // Growing unions overlapping loops. Shrinking uses exclusive-or, so
-                // self-overlapping parts cancel out instead of filling in.
-                var margeType1 = offset > 0 ? OutlineToCopperCommand.MargeType.Union : OutlineToCopperCommand.MargeType.ExclusiveOr;
+                // Growing keeps the widest loop (the union of overlapping loops). Shrinking keeps
+                // the tightest loops, so self-overlapping parts drop out instead of filling in.
+                var margeType1 = offset > 0 ? OutlineToCopperCommand.MargeType.MaxArea : OutlineToCopperCommand.MargeType.MinArea;
                 var regenCopper = OutlineToCopperCommand.Instance.CreateCoppers(coopers.ToList(), margeType1, true, !getAllVectors);
 
                 // ToArray takes a snapshot, so removing entries from regenCopper inside the loop
@@ -1184,7 +1184,7 @@ namespace Renrano.Data.PCB
 
                 var coopers = SelectOpenOffsetSegments(target, joinList, offset);
 
-                var margeType = offset > 0 ? OutlineToCopperCommand.MargeType.Union : OutlineToCopperCommand.MargeType.ExclusiveOr;
+                var margeType = offset > 0 ? OutlineToCopperCommand.MargeType.MaxArea : OutlineToCopperCommand.MargeType.MinArea;
                 // The last argument is false, so keeping all vectors is requested here, unlike in
                 // the closed-shape path.
                 var regenCopper = OutlineToCopperCommand.Instance.CreateCoppers(coopers.ToList(), margeType, true, false);

@@ -124,7 +124,7 @@ namespace Renrano.Data.PCB {
                 header = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.local, Renrano.Data.IO.Parts.Header.SubTypes.foot_prints);
             }
             using (var autoNotFound = Renrano.Utility.InvalidUnknownModelException.Off.CreateSection_Change(true)) {
-                return (Renrano.Data.IO.Parts.At(header) ?? header.CreateNotFoundObject());
+                return (Renrano.Data.IO.Parts.At(header) ?? header.CreateNotFoundObject() as Renrano.Data.Web.AbstractHeader);
             }
         }
         
@@ -143,7 +143,7 @@ namespace Renrano.Data.PCB {
                 using (System.IO.Stream data = stream.CreateStreamWriter()) {
                     SerializeXml(data);
                 }//using (System.IO.Stream
-                Renrano.Data.Web.AbstractHeader outHeader = Renrano.Data.Extension.IPartsIO_v6_extensions_.Save(io, footPrint, null, stream);
+                var outHeader = Renrano.Data.Extension.IPartsIO_v6_extensions_.Save(io, footPrint, null, stream);
                 if ((outHeader != null) 
                             == false) {
                     return;

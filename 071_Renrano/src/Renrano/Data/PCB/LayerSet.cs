@@ -21,18 +21,6 @@ namespace Renrano.Data.PCB
         private string layerTypeField;
         private string innerLayerTypeField;
 
-        /// <summary>
-        /// Converts to the schematic layer set
-        /// </summary>
-        public Renrano.Data.LayerSet ConvertSchData()
-        {
-            var result = default(Renrano.Data.LayerSet);
-            result.LayerNo = LayerNo;
-            result.LayerType = LayerType;
-            result.InnerLayerType = InnerLayerType;
-            return result;
-        }
-
         [DataMember]
         public int LayerNo
         {

@@ -65,11 +65,11 @@ namespace Renrano.Data.PCB
                 electricLayer3.Color = 0xfffee670;
                 // The hatched fill applies only to Normal and ExportLayer. The other kinds keep
                 // the default fill.
-                if (a == LayerKind.Normal || a == LayerKind.ExportLayer)
+                if (a == LayerKind.Nomal || a == LayerKind.ExportLayer)
                 {
                     electricLayer3.FilledType = FilledType.Bdiagonal.ToString();
                 }
-                if (a == LayerKind.Normal || a == LayerKind.ExportLayer)
+                if (a == LayerKind.Nomal || a == LayerKind.ExportLayer)
                 {
                     solder.FilledType = FilledType.Bdiagonal.ToString();
                 }
@@ -559,7 +559,7 @@ namespace Renrano.Data.PCB
 
             // The first SharedLayers entry with the type wins. An unknown number or type yields an
             // empty string, not null.
-            var l1 = pl.SharedLayers.Where(l2 => l2.LayerType == layer_type).FirstOrDefault();
+            var l1 = pl.SharedLayers.Where(l2 => l2.SharedName == layer_type).FirstOrDefault();
             if (l1 == null)
             {
                 return string.Empty;
@@ -582,7 +582,7 @@ namespace Renrano.Data.PCB
 
             // The lookup is the same as in GetLayerViewName. A null ViewName is also returned as
             // an empty string.
-            var l1 = pl.SharedLayers.Where(l2 => l2.LayerType == layer_type).FirstOrDefault();
+            var l1 = pl.SharedLayers.Where(l2 => l2.SharedName == layer_type).FirstOrDefault();
             if (l1 == null)
             {
                 return string.Empty;

@@ -23,7 +23,7 @@ namespace Renrano.Data.PCB {
             switch (type.ToBitType()) {
                 case InnerLayerType.BitType.Route:
                     return el.IsVisibleRoute;
-                case InnerLayerType.BitType.Copper:
+                case InnerLayerType.BitType.Plane:
                     return el.IsVisibleCopper;
                 case InnerLayerType.BitType.ViaStack:
                     return el.IsVisibleViaStack;

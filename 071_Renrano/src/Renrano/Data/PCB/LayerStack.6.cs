@@ -400,7 +400,7 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// 内層のレイヤーを作成するのに使う引数
         /// </summary>
-        public class InnerLayerArg : IInnerLayerArg
+        public partial class InnerLayerArg : IInnerLayerArg
         {
             /// <summary>
             /// 内層レイヤーのレイヤー名

@@ -342,6 +342,7 @@ namespace Renrano.Data.PCB
             FootPrint,
             DataSymbol,
             ExportLayer = 3,
+            Support3,
         }
         #endregion
     }

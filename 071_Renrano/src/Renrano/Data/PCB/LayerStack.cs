@@ -25,8 +25,8 @@ namespace Renrano.Data.PCB{
     {
         public static LayerStackModel CreateLayerStackModel(LayerStack layer_stack)
         {
-            var conLayers = layer_stack.ElectricalPhysicalLayers.SelectMany(p => GetSharedLayerSets(p).Select(q => (p.Name, q))).ToArray();
-            var otherLayers = layer_stack.OtherLayer.Layers.Select(p => (ILayerSet)p.SerializableClone()).ToArray();
+            var conLayers = layer_stack.ElectricalPhysicalLayers.SelectMany(p => GetSharedLayerSets(p).Select(q => (p.SharedName, q))).ToArray();
+            var otherLayers = GetSharedLayerSets(layer_stack.OtherLayer);
             var topLayers = conLayers.Where(p => p.Item2.LayerNo == 1).ToArray();
             var bottomLayers = conLayers.Where(p => p.Item2.LayerNo == 255).ToArray();
             var innerLayers = conLayers.Where(p => p.Item2.LayerNo != 1 && p.Item2.LayerNo != 255).GroupBy(p => p.Item2.LayerNo).Select(p => p.ToArray()).ToArray();
@@ -82,13 +82,13 @@ namespace Renrano.Data.PCB{
         public List<Pair<int, string, string>> GetPadLayerView(bool isAllayer = false)
         {
             var layers = this.GetLayerView(new GetLayerViewArg() {IsAllLayer = isAllayer, IsContainsDrill = true, IsPadLayer = true, IsContainsOther = false });
-            return layers.Select(p => new Pair<int, string, string>(p.LayerNo, p.LayerType, p.Name)).ToList();
+            return layers.Select(p => new Pair<int, string, string>(p.LayerNumber, p.LayerType, p.ViewName)).ToList();
         }
 
         public List<LayerStackLayer> GetDimensionLayerView()
         {
             var layers = GetLayerView(new GetLayerViewArg() {IsAllLayer = true, IsContainsDrill = false, IsPadLayer = false, IsContainsOther = true }).ToList();
-            var anyLayer = new LayerStackLayer(-1, string.Empty, global::System.Quadcept.Message(global::System.LM.String.Any)); 
+            var anyLayer = new LayerStackLayer(-1, string.Empty, global::System.Renrano_.Message(global::System.LM.String.Any)); 
             layers.Insert(0, anyLayer);
             return layers;
         }

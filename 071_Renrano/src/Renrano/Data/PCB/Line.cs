@@ -642,10 +642,10 @@ namespace Renrano.Data.PCB
                 var endPoint = new System.Drawing.PointL(endPointXField, endPointYField);
                 var lineTypeStr = SharedLineType.ToString();
                 var seg = Renrano.Utility.Builder.DrawingObjectBuilder.Line2Segments(
-                    startPoint: startPoint,
-                    endPoint: endPoint,
-                    lineTypeStr: lineTypeStr,
-                    lineThickness: lineThicknessField);
+                    start: startPoint,
+                    end: endPoint,
+                    linetype: lineTypeStr,
+                    thickness: lineThicknessField);
 
                 _line_segments = [.. seg];
             }

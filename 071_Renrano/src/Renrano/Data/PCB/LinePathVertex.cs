@@ -187,7 +187,7 @@ namespace Renrano.Data.PCB
         /// <returns>変換された文字列</returns>
         public override string ToString()
         {
-            return $"{nameof(LinePath)} : {new PointL(SharedPointX, SharedPointY)}";
+            return $"{nameof(LinePathVertex)} : {new PointL(SharedPointX, SharedPointY)}";
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace Renrano.Data.PCB {
         [IgnoreDataMember]
         public override ItemHandleType CanHandleTypes {
             get {
-                return ItemHandleType.NONE;
+                return ItemHandleType.None;
             }
         }
         
@@ -195,9 +195,9 @@ namespace Renrano.Data.PCB {
         
         private VoCoordinate Returnleading() {
             switch (String_.ToMeasureType(MeasureType).ToBitType()) {
-                case Renrano.Type.MeasureType.BitType.H:
+                case Renrano.Type.MeasureType.BitType.Horizontal:
                     return new VoCoordinate(StartPoint.X, EndPoint.Y);
-                case Renrano.Type.MeasureType.BitType.V:
+                case Renrano.Type.MeasureType.BitType.Vertical:
                     return new VoCoordinate(EndPoint.X, StartPoint.Y);
                 default:
                     return new VoCoordinate(StartPoint.X, StartPoint.Y);
@@ -244,9 +244,9 @@ namespace Renrano.Data.PCB {
 
         private long returnscaleLineAngle(long angle, bool flipx, bool flipy) {
             switch (String_.ToMeasureType(MeasureType).ToBitType()) {
-                case Renrano.Type.MeasureType.BitType.H:
+                case Renrano.Type.MeasureType.BitType.Horizontal:
                     return flipy ? 90_000_000_000 : 270_000_000_000;
-                case Renrano.Type.MeasureType.BitType.V:
+                case Renrano.Type.MeasureType.BitType.Vertical:
                     return flipx ? 0 : 180_000_000_000;
                 default:
                     return (flipx ^ flipy) ? Renrano.Utility.Math.Instance.NormalizeAngle(angle - 90_000_000_000) : Renrano.Utility.Math.Instance.NormalizeAngle(angle + 90_000_000_000);

@@ -16,7 +16,7 @@ namespace Renrano.Data.PCB
         /// The check type starts at enum value zero until SetType is called, so a record built
         /// without SetType reports that value.
         /// </summary>
-        private MRCCheckType _checktype = 0;
+        private MRCCheckType _checktype = MRCCheckType.Clearance;
         /// <summary>
         /// Targets start empty, but SetTarget can store null, so GetTarget1 and GetTarget2 map null
         /// back to an empty string.

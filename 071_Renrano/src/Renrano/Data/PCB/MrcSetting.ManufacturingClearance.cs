@@ -38,7 +38,7 @@ namespace Renrano.Data.PCB
 					return _mrc_rule.ManufacturingClearance.BoardLayerSets.Where(a => a.LayerNo == layer_number)
 						.Where(a => _layer_setting.ExsitLayer(a.LayerNo, a.LayerType))
 						.Select(a => new PcbMrcTargetlayer(type, a.LayerNo, a.LayerType));
-				case PCBMrcTargetLayerType.BitType.Body:
+				case PCBMrcTargetLayerType.BitType.Copper:
 					// Returns one Copper layer with type "Electric" for any layer number, without
 					// reading the rule's layer sets or checking the layer stack.
 					return new[] { new PcbMrcTargetlayer(PCBMrcTargetLayerType.Copper, layer_number, "Electric") };

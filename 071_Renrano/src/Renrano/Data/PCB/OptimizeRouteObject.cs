@@ -35,7 +35,7 @@ namespace Renrano.Data.PCB
             IEnumerable<AbstractData> checked_targets = from a in objs
                                                        where a != null && _optimizeAreaItemType.Contains(a.ItemType)
                                                        let inners = a.SharedInnerObjects
-                                                       let targets = inners == null || !inners.PadStacks.Any() ? new List<AbstractData>() { a } : a.SharedInnerObjects.PadStacks
+                                                       let targets = inners == null || !inners.PadStacks.Any() ? new List<AbstractData>() { a } : a.SharedInnerObjects.PadStacks.Cast<AbstractData>()
                                                        from c in targets
                                                        where !string.IsNullOrEmpty(c.SharedNetName)
                                                        select c;

@@ -199,10 +199,10 @@ namespace Renrano.Data.PCB {
           var endXY = startXY.X == vector.SharedPointX && startXY.Y == vector.SharedPointY - vector.SharedRadius ?
                       new PointL(vector.SharedPointX, vector.SharedPointY + vector.SharedRadius) : new PointL(vector.SharedPointX, vector.SharedPointY - vector.SharedRadius);
 
-          var arc1 = new VectorArc(vector.SharedPointX, vector.SharedPointY, vector.SharedRadius, startXY.X, startXY.Y, endXY.X, endXY.Y);
+          var arc1 = new VectorArc(vector.SharedPointX, vector.SharedPointY, vector.SharedRadius, startXY.X, startXY.Y, endXY.X, endXY.Y, false);
           // The second arc runs from the opposite pole back to the start, so together the two arcs
           // close the circle and share both end points in the dictionary.
-          var arc2 = new VectorArc(vector.SharedPointX, vector.SharedPointY, vector.SharedRadius, endXY.X, endXY.Y, startXY.X, startXY.Y);
+          var arc2 = new VectorArc(vector.SharedPointX, vector.SharedPointY, vector.SharedRadius, endXY.X, endXY.Y, startXY.X, startXY.Y, false);
 
           yield return arc1;
           yield return arc2;

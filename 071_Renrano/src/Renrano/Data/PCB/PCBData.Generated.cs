@@ -192,8 +192,8 @@ namespace Renrano.Data.PCB {
                 // With a parent, the rotated coordinates are passed through CorrectError against
                 // the parent's center point before they are stored.
                 System.Drawing.PointL point = this.ParentData.CenterPoint();
-                this.PointX = rotatedPoint.X.CorrectError((long)point.X);
-                this.PointY = rotatedPoint.Y.CorrectError((long)point.Y);
+                this.PointX = Renrano.Utility.Extension.Long_.CorrectError(rotatedPoint.X, (long)point.X);
+                this.PointY = Renrano.Utility.Extension.Long_.CorrectError(rotatedPoint.Y, (long)point.Y);
             }
             AbstractData.RotateObject((AbstractData)this, origin, new AbstractData.EditTargets[1]
               {

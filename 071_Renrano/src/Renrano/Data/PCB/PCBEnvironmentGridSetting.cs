@@ -296,7 +296,7 @@ namespace Renrano.Data.PCB
         /// </summary>
         public void SetDefault()
         {
-            const Renrano.Type.UnitType unit = Renrano.Type.UnitType.mm;
+            var unit = Renrano.Type.UnitType.mm;
             // Presets are appended, not replaced. Calling this on a filled list adds duplicates,
             // so callers clear GridSettingList first. The two integer arguments multiplied by the
             // step give 1.0 for the first five entries, for example 0.125 × 8. They give 1.27 for

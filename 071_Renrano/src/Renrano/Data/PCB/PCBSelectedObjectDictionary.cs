@@ -523,7 +523,7 @@ namespace Renrano.Data.PCB
             {
                 if(data.ItemType.Equals(PCBItemType.FootPrint))
                 {
-                    areaBuilder.AddArea(data.GetArea(AbstractData.AreaStates.Component|AbstractData.AreaStates.Coordinate));
+                    areaBuilder.AddArea(data.GetArea(AbstractData.AreaStates.Coordinate));
                 }
                 else
                 {
@@ -564,7 +564,7 @@ namespace Renrano.Data.PCB
                 // pivot is the centre of the same box the selection reports.
                 if (data is FootPrint)
                 {
-                    builder.AddArea(data.GetArea(AbstractData.AreaStates.Coordinate | AbstractData.AreaStates.Component));
+                    builder.AddArea(data.GetArea(AbstractData.AreaStates.Coordinate));
                 }
                 else
                 {

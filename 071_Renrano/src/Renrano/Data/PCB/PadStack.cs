@@ -29,7 +29,7 @@ namespace Renrano.Data.PCB
     [DataContract(Name = "PadStack", Namespace = "http://schemas.pcb-cad.example/2011/pcb")]
     [ProtoBuf.ProtoContract]
     [ProtoBuf.ProtoInclude(74, typeof(ViaStack))]
-    public class PadStack : AbstractData, ILinkedPin
+    public partial class PadStack : AbstractData, ILinkedPin
     {
         private Revision revisionField;
 

@@ -14,9 +14,6 @@ using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility.Collection;
 using Renrano.Data.Collection;
 using Renrano.Type;
-using static Renrano.Data.Web.ProjectNode.Models_PCBFileIdentifier;
-using static Renrano.Data.Web.ProjectNode.Models_PanelFileIdentifier;
-using static Renrano.Data.Web.Environment.Models;
 using Renrano.Utility.Extension;
 using System.Text;
 

@@ -66,7 +66,7 @@ namespace Renrano.Data.PCB
             // unchanged into every created target.
             switch (type.ToBitType())
             {
-                case PCBMrcTargetLayerType.BitType.RegistMask:
+                case PCBMrcTargetLayerType.BitType.Resist:
                     // A resist set must both exist in the layer stack and match layer_number, so
                     // only sets on that one layer are returned. If the layer is absent from the
                     // stack or has no configured set, the result is empty. Both filters are
@@ -76,7 +76,7 @@ namespace Renrano.Data.PCB
                             .Where(a => (a.LayerNo == layer_number))
                             .Select(a => new PcbMrcTargetlayer(type, a.LayerNo, a.LayerType));
 
-                case PCBMrcTargetLayerType.BitType.MetalMask:
+                case PCBMrcTargetLayerType.BitType.Paste:
                     // Metal mask sets go through the same two filters as the resist branch.
                     return _mrc_rule.ResistMask.MetalMaskLayerSets
                             .Where(a => _layer_setting.ExsitLayer(a.LayerNo, a.LayerType))

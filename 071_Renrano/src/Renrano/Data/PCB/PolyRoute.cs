@@ -524,7 +524,7 @@ namespace Renrano.Data.PCB
                         cursorArea.Right, cursorArea.Bottom,
                         segment.Type1.X, segment.Type1.Y,
                         segment.Type2.X, segment.Type2.Y
-                    ) != HitResult.None
+                    ) != HitResult.NoneHit
                 )
                 {
                     return closestSegmentIndex;
@@ -947,9 +947,9 @@ namespace Renrano.Data.PCB
                     _cuts.Add(new LISTXY(_v));
                 }
 
-                var nv = StaticCopper.ConnectCopperAndCutouts(copper, _cuts);
+                var nv = GeometryShape.ConnectCopperAndCutouts(copper, _cuts);
 
-                vs.Add(nv.Type1);
+                vs.Add(nv);
             }
 
             return vs.ToArray();

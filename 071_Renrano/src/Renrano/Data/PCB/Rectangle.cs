@@ -181,7 +181,7 @@ namespace Renrano.Data.PCB
 
         public override void ReTargetMultiSelect()
         {
-            HandleType = RectangleTypeReTargetMultiSelect(HandleType);
+            HandleType = Renrano.Data.AbstractData.RectangleTypeReTargetMultiSelect(HandleType);
         }
 
         public override PointL CenterPoint()

@@ -17,7 +17,7 @@ namespace Renrano.Data.PCB
         [ProtoIgnore]
         public override string SharedName {
             get {
-                return this.LT_KEEPOUT;
+                return LT_KEEPOUT;
             }
             set { }
         }

@@ -58,7 +58,7 @@ namespace Renrano.Data.PCB
                     // Stacks are keyed by the first hash component, so two available stacks with
                     // the same key collapse to the last one listed; unavailable stacks never take
                     // part in the merge.
-                    lhsViaStackDict[item.CreateHash().v1] = item;
+                    lhsViaStackDict[item.CreateHash().Name] = item;
                 }
             }
             var rhsViaStackDict = new Dictionary<string, ViaStack>();
@@ -66,7 +66,7 @@ namespace Renrano.Data.PCB
             {
                 if (item.IsAvailable)
                 {
-                    rhsViaStackDict[item.CreateHash().v1] = item;
+                    rhsViaStackDict[item.CreateHash().Name] = item;
                 }
             }
 

@@ -929,7 +929,7 @@ namespace Renrano.Data.PCB
 
                         bool doNewRoute = false;
 
-                        AngleArcPropertySet angle = null;
+                        AngleArcPropertySet angle = default;
                         if (vector is VectorArc)
                         {
                             angle = (vector as VectorArc).GetAngleArcPropertys();

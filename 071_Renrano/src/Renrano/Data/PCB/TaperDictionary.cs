@@ -7,7 +7,7 @@ namespace Renrano.Data.PCB
 {
     public class TaperDictionary : IMemorable
     {
-        private Memorable<TaperMemento> _memorable = null;
+        private Memorable<TaperMemento> _memorable = default;
         private bool _useBreadCrumbs;
         Dictionary<int, AbstractData> _AllTapers = new Dictionary<int, AbstractData>();
         /// <summary>

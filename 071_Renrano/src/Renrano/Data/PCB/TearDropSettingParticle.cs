@@ -13,7 +13,6 @@ using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility.Collection;
 using Renrano.Data.Collection;
 using Renrano.Type;
-using static Renrano.Data.Web.ProjectNode.Models_PCBFileIdentifier;
 using Renrano.Utility.Extension;
 using System.Windows.Threading;
 using System.Text;

@@ -128,7 +128,7 @@ namespace Renrano.Data.PCB {
             else{
                 for(int i = 0; i < GetDrawObjects().Length; i++) {
                     var objects = GetDrawObjects()[i];
-                    foreach (var film in objects.GenerateFilm()) {
+                    foreach (var film in (objects as IFilmGenerator)?.GenerateFilm() ?? Enumerable.Empty<GeometryPolygon>()) {
                         yield return film;
                     }
                 }
@@ -146,7 +146,7 @@ namespace Renrano.Data.PCB {
             return GeometryPolygon.Create(new ShapePolygonizer().ToTextPolygon(this, clearance));
         }
 
-        IEnumerable<PointL> IGetableAsTextPolygonParameter.CreateOutlinesForClearance(long a) {
+        IEnumerable<PointL> IGetableAsTextPolygonParameter.GetTextPolygonPoints(long a) {
             return CreateOutlinesForClearance(a);
         }
 

@@ -101,7 +101,7 @@ namespace Renrano.Data.PCB
         /// <param name="linethickness">線幅。</param>
         /// <param name="layer">レイヤ番号</param>
         public ThermalLine(string netName, long startPointX, long startPointY, long endPointX, long endPointY, long linethickness, int layer)
-            : base(startPointX, startPointY, endPointX, endPointY, LineType.Solid, linethickness, layer, "Electric")
+            : base(startPointX, startPointY, endPointX, endPointY, Renrano.Type.LineType.Solid, linethickness, layer, "Electric")
         {
             this.NetName = netName;
         }
@@ -120,7 +120,7 @@ namespace Renrano.Data.PCB
         /// <param name="linethickness">線幅。</param>
         /// <param name="layer">レイヤ番号</param>
         public ThermalLine(int id, string netName, long startPointX, long startPointY, long endPointX, long endPointY, long linethickness, int layer)
-            : base(id, startPointX, startPointY, endPointX, endPointY, LineType.Solid, linethickness, layer, "Electric")
+            : base(id, startPointX, startPointY, endPointX, endPointY, Renrano.Type.LineType.Solid, linethickness, layer, "Electric")
         {
             this.NetName = netName;
         }

@@ -701,6 +701,6 @@ namespace Renrano.Data.PCB
 
         [ProtoIgnore]
         [XmlIgnore, IgnoreDataMember]
-        public BreadcrumbList<Rat>.Biscuit Biscuit { get; set; }
+        public object Biscuit { get; set; }
     }
 }

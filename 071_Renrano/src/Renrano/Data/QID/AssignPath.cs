@@ -3,6 +3,7 @@ using static Renrano.Data.IO.Parts;
 
 namespace Renrano.Data.QID
 {
+    using Header = Renrano.Data.IO.Parts.Header;
     /// <summary>
     /// A path whose equality switches to plain QID comparison when either side lies in the ccm
     /// space.

@@ -2,6 +2,7 @@ using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Utility.Debug;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Data.QID
 {

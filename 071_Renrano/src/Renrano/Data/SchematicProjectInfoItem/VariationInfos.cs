@@ -1,5 +1,6 @@
 using Renrano.Type;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -11,5 +11,9 @@ namespace Renrano.Data.Solid
         string DoucmentName { get; }
         CommandResponse Send(string command);
         CommandResponse Send(string command, object[] args);
+        /// <summary>
+        /// The data manager of the document (models, draw order, axis); the scene draws from it.
+        /// </summary>
+        SolidDataManager DataManager { get; }
     }
 }

@@ -211,7 +211,7 @@ namespace Renrano.Data.Solid
                             // Clockwise arcs are walked in reverse so that every outline is
                             // collected in one consistent winding direction.
                             var v_segments = vector.SharedIsClockwise
-                                ? ((VectorArc)vector).GetLineSegments().Reverse()
+                                ? ((VectorArc)vector).GetLineSegments().AsEnumerable().Reverse()
                                 : ((VectorArc)vector).GetLineSegments();
                             // Only the start point of each segment is added; the end point is the
                             // start of the next segment or vector, so adding it too would
@@ -300,7 +300,7 @@ namespace Renrano.Data.Solid
                             else if (vector is VectorArc)
                             {
                                 var v_segments = vector.SharedIsClockwise
-                                    ? ((VectorArc)vector).GetLineSegments().Reverse()
+                                    ? ((VectorArc)vector).GetLineSegments().AsEnumerable().Reverse()
                                     : ((VectorArc)vector).GetLineSegments();
                                 foreach (var segment in v_segments)
                                 {
@@ -319,7 +319,7 @@ namespace Renrano.Data.Solid
                                 // Circles are flattened into segments here, unlike drills, which
                                 // keep a true CirclePath.
                                 var v_segments = vector.SharedIsClockwise
-                                    ? ((VectorCircle)vector).GetLineSegments().Reverse()
+                                    ? ((VectorCircle)vector).GetLineSegments().AsEnumerable().Reverse()
                                     : ((VectorCircle)vector).GetLineSegments();
                                 foreach (var segment in v_segments)
                                 {

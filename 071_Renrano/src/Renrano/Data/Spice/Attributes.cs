@@ -3,6 +3,8 @@ using System;
 
 namespace Renrano.Data.Spice
 {
+    using SpiceAttributeKey = Renrano.Data.LibraryHasSpiceAttribute.SpiceAttributeKey;
+
     [AddINotifyPropertyChangedInterface]
     public class SpiceVsType : SpiceValueObject
     {

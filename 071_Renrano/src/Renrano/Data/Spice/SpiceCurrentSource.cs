@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Data.Spice
 {

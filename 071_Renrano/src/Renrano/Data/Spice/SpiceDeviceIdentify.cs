@@ -3,9 +3,11 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Data.Spice
 {
+	using SpicePinOrder = Renrano.Type.SpicePinOrder;
 	public class SpiceDeviceIdentify : SpiceValueObject
 	{
 		private Type.SpiceDeviceType _type;

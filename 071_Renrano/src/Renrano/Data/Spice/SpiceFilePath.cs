@@ -4,10 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Win32 = Microsoft.Win32;
 
 namespace Renrano.Data.Spice
 {
+    using Win32 = Microsoft.Win32;
     public class SpiceFilePath
     {
         private string _default_ltspice_model_path = String.Empty;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace Renrano.Data.Spice
 {
+	using SpicePinOrder = Renrano.Type.SpicePinOrder;
 	public class SpiceModel : SpiceValueObject
 	{
 		public SpiceModel(LibraryHasSpiceItem item) : base(item)

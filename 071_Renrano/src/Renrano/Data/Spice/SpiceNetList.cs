@@ -7,11 +7,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using IO = Renrano.Utility.IO;
 using Renrano.Utility.Const;
 
 namespace Renrano.Data.Spice
 {
+    using IO = Renrano.Utility.IO;
+    using SpicePinOrder = Renrano.Type.SpicePinOrder;
   public class SpiceOption : SpiceEnvValueObject
   {
     public SpiceOption(SpiceEnvironment item) : base(item)
@@ -84,7 +85,7 @@ namespace Renrano.Data.Spice
         var spice_item_type = new SpiceItemType(item);
         switch (spice_item_type.ToEnum())
         {
-        case SpiceItemType.SpiceItemTypeIdentify.Device:
+        case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice:
           var device_identity = new SpiceDeviceIdentify(item);
           if (device_identity.IsUndefined())
           {

@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace Renrano.Data.Spice
 {
+    using SpicePinOrder = Renrano.Type.SpicePinOrder;
     /// <summary>
     /// Binds one schematic component to the pin order of its SPICE model, so its nets can be
     /// written in the order the model expects.
@@ -54,8 +55,6 @@ namespace Renrano.Data.Spice
                     _pin_order = DefaultPinOrder();
                     break;
 
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypePart:
-                case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeSymbol:
                 case SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeUndefined:
                 default:
                     _pin_order.PinNodes = null;

@@ -2,6 +2,8 @@ using Renrano.Type;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Debug = Renrano.Utility.Debug;
+using Renrano.Utility.Extension;
 
 namespace Renrano.Data.Spice
 {

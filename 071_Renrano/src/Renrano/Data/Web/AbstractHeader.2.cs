@@ -168,7 +168,7 @@ namespace Renrano.Data.Web {
             {
                 id = $"34{id.Substring(22, 2)}{id.Substring(4)}";
             }
-            else if (subtype == IO.Parts.Header.SubTypes.footprints || subtype == IO.Parts.Header.SubTypes.ipcfootprints)
+            else if (subtype == IO.Parts.Header.SubTypes.foot_prints || subtype == IO.Parts.Header.SubTypes.ipc_foot_prints)
             {
                 // Plain footprints and IPC footprints share the same prefix; any other subtype
                 // keeps the unmodified ObjectId.
@@ -247,8 +247,8 @@ namespace Renrano.Data.Web {
                 // snapshot, Rollback writes the captured nulls into it.
                 if (_self is EntityPartsBase epb && epb.EntityHash != null)
                 {
-                    _hash_v1 = epb.EntityHash.V1;
-                    _hash_v2 = epb.EntityHash.V2;
+                    _hash_v1 = epb.EntityHash.FirstHash;
+                    _hash_v2 = epb.EntityHash.SecondHash;
                 }
             }
 
@@ -268,8 +268,8 @@ namespace Renrano.Data.Web {
                 }
                 if (_self is EntityPartsBase epb && epb.EntityHash != null)
                 {
-                    epb.EntityHash.V1 = _hash_v1;
-                    epb.EntityHash.V2 = _hash_v2;
+                    epb.EntityHash.FirstHash = _hash_v1;
+                    epb.EntityHash.SecondHash = _hash_v2;
                 }
             }
 

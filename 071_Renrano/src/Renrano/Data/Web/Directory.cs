@@ -138,7 +138,7 @@ namespace Renrano.Data.Web
                 ID = Renrano.Data.IO.SQLite.ObjectKey.TemporaryImportDirectory.ID,
                 Name = ".imports",
                 ParentID = null,
-                Path = new Renrano.Data.IO.Parts.Header_directories(spatial: Renrano.Data.IO.Parts.Header.Spatials.unknown, ident: Renrano.Data.IO.SQLite.ObjectKey.TemporaryImportDirectory.ID, version: Renrano.Data.IO.SQLite.ObjectKey.TemporaryImportDirectory.Version).Path,
+                Path = new Renrano.Data.IO.Parts.Header_directories(spatial: Renrano.Data.IO.Parts.Header.Spatials.unknown, id: Renrano.Data.IO.SQLite.ObjectKey.TemporaryImportDirectory.ID, version: Renrano.Data.IO.SQLite.ObjectKey.TemporaryImportDirectory.Version).Path,
             };
     }
 }

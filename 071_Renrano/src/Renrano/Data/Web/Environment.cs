@@ -1,6 +1,7 @@
 namespace Renrano.Data.Web
 {
     using Renrano.Data.CommandMenu;
+    using Renrano.Data.Extension;
     using Renrano.Data.Interface;
     using Renrano.Data.IO;
     using static Renrano.Data.IO.Parts;
@@ -209,7 +210,7 @@ namespace Renrano.Data.Web
         static bool IsEnvsField(PropertyInfo param) {
 
             bool flag = TypeConst.IsPrimitive(param.PropertyType);
-            flag |= param.PropertyType==typeof(BigInteger);
+            flag |= param.PropertyType==typeof(System.Numerics.BigInteger);
             flag |= param.PropertyType.FullName.StartsWith("Renrano.Type.");
             flag |= param.PropertyType==typeof(ISettingModel);
             return flag;
@@ -240,8 +241,8 @@ namespace Renrano.Data.Web
                     }
 
                     if (property.PropertyType != typeof(ISettingModel)
-                        && (Attribute.IsDefined(property, typeof(XmlIgnoreAttribute))
-                        || Attribute.IsDefined(property, typeof(IgnoreWriteDataMemberAttribute)))) {
+                        && (System.Attribute.IsDefined(property, typeof(XmlIgnoreAttribute))
+                        || System.Attribute.IsDefined(property, typeof(IgnoreWriteDataMemberAttribute)))) {
                         continue;
                     }
                     var val = property.GetValue(obj, null);

@@ -78,7 +78,7 @@ namespace Renrano.Data.Web
 
         public override bool NeedV7Convert()
         {
-            var head = Models.Parse(OriginModel);
+            var head = Models.Parse(OriginModel());
             return Models.IsConvertModel(Model.V7, head);
         }
 
@@ -89,7 +89,7 @@ namespace Renrano.Data.Web
 
         public override object ConvrtBody(object body)
         {
-            var head = Models.Parse(OriginModel);
+            var head = Models.Parse(OriginModel());
             if (Models.IsCurrentModel(head)) return body;
             var fp = body as IOFootPrint;
             if (fp is null) return body;

@@ -246,7 +246,8 @@ namespace Renrano.Data.Web
             autobackups,
             pbancoms,
             pbancom_board_id,
-            pbancom_tag
+            pbancom_tag,
+            module
         }
 
         #region Private Fields

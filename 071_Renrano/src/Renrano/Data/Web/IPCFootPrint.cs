@@ -107,7 +107,7 @@ namespace Renrano.Data.Web
 
         public override object ConvrtBody(object body)
         {
-            var head = Models.Parse(OriginModel);
+            var head = Models.Parse(OriginModel());
             if (Models.IsCurrentModel(head)) return body;
             if (body is DataSymbolDataManager dsd)
                 dsd.DataSymbolEnvironment.DataSymbolLayersSettings.Convert(head);
@@ -153,7 +153,7 @@ namespace Renrano.Data.Web
             var dhead = new DataSymbolHeader(ifp.DataSymbolType);
             var dsdm = new DataSymbolDataManager(null);
             dsdm.CreateData(dhead);
-            var ipcenv = new Environment { Elements = ifp.Elements }.DipsModel(this);
+            var ipcenv = (Environment)new Environment { Elements = ifp.Elements }.DipsModel(this);
             dsdm.Data.ReadEnv(ipcenv);
 
             var body = ifp.ConvrtBody(dsdm);

@@ -8,6 +8,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using static Renrano.Utility.Wpf.MessengerResources;
 using Timer = System.Windows.Forms.Timer;
 
 namespace Renrano.Data.Web

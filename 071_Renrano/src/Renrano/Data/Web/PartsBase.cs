@@ -369,6 +369,10 @@ namespace Renrano.Data.Web
                 case Meta.Types.pbancom_tag:
                     RemoveMetaValue("pbancom.tag", false);
                     break;
+
+                case Meta.Types.module:
+                    RemoveMetaValue("^module\\..*$", true);
+                    break;
             }
         }
 

@@ -125,9 +125,9 @@ namespace Renrano.Data.Web
 			using var progress = ProgressNavigator.CreateNavigator();
 			var path = IO.Parts.Header.Create(this).ToProjectBone();
 
-			Project result;
+			Data.Project result;
 			{
-				result = new Project();
+				result = new Data.Project();
 				Path = path.Path;
 				result.IO = io;
 				result.SetHeader(this, null);
@@ -209,7 +209,7 @@ namespace Renrano.Data.Web
 						yield return pair;
 						break;
 					default:
-						Setting.Break();
+						Renrano.Utility.Debug.Setting.Break();
 						break;
 				}
 			}
@@ -278,8 +278,8 @@ namespace Renrano.Data.Web
 					switch (conflicts)
 					{
 						case IO.SQLite.Validater.Conflicts.OK:
-						case IO.SQLite.Validater.Conflicts.MergeOnlyOrg:
-						case IO.SQLite.Validater.Conflicts.MergeOnlyLocal:
+						case IO.SQLite.Validater.Conflicts.ModelChange:
+						case IO.SQLite.Validater.Conflicts.ModelChangeAndUnknown:
 							break;
 						default:
 							throw new ConflictException();
@@ -305,7 +305,7 @@ namespace Renrano.Data.Web
 								if (header != null)
 								{
 									var hist = sqlite.At(header);
-									if (io.ReadBinary(hist) is IPartsIO.ReadBinaryResult rr)
+									if (io.ReadBinary(hist) is IPartsIO_ReadBinaryResult rr)
 									{
 										dicWrote.Add(node, rr.body);
 									}
@@ -313,14 +313,14 @@ namespace Renrano.Data.Web
 								node.ProjectID = ID;
 							}
 						}
-						io.Save(this, body: null, SQLiteHistoryBinary: null);
+						io.Save(this, null, null);
 						using (IO.SQLite.CreateSection_UseOriginModel())
 						{
 							foreach (var node in Nodes)
 							{
 								if (dicWrote.ContainsKey(node))
 								{
-									io.Save(node, body: null, SQLiteHistoryBinary: dicWrote[node]);
+									io.Save(node, null, dicWrote[node]);
 								}
 							}
 						}
@@ -329,7 +329,7 @@ namespace Renrano.Data.Web
 			}
 			finally
 			{
-				sqlite?.Dispose();
+				((System.IDisposable)sqlite)?.Dispose();
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace Renrano.Data.Web
 
 		public void ConvrtBodyWithProjectManager(object body, IProjectManagerData pm)
 		{
-			if (body is Project project)
+			if (body is Data.Project project)
 			{
 				foreach (var si in project.SettingIdentifiers.Tap())
 				{

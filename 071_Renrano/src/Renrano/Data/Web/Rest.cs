@@ -49,7 +49,7 @@ namespace Renrano.Data.Web
 			return ApplicationPath.CurrentShareUrl ?? _parts_uri_base;
 		}
 
-		static Request CurrentRequest
+		static Renrano.Utility.Http.Request CurrentRequest
 		{
 			get => _current.State._request;
 			set => _current.State._request = value;
@@ -91,7 +91,7 @@ namespace Renrano.Data.Web
 		string _team_uri_base = ApplicationPath.TEAM_URI_BASE;
 		string _parts_uri_base = ApplicationPath.PARTS_URI_BASE;
 		string _elefab_uri_base = ApplicationPath.ELEFAB_URI_BASE;
-		Request _request = new Request();
+		Renrano.Utility.Http.Request _request = new Renrano.Utility.Http.Request();
 		public static Stack<KeyValuePair<APIs, HttpTemporaryResponse>> _test_stabs
 			= new Stack<KeyValuePair<APIs, HttpTemporaryResponse>>();
 
@@ -105,7 +105,7 @@ namespace Renrano.Data.Web
 
 		public Rest()
         {
-			var ini = INI.Load(INI.Consts.STARTUP_CONF_PATH);
+			var ini = INI.Load(INI.Consts.application_zaldarel_config);
 			if (ini != null)
             {
 				_ini = ini.at(typeof(Rest).FullName);
@@ -239,10 +239,10 @@ namespace Renrano.Data.Web
 					temporary = CurrentRequest.SimpleGet(uri, param?.Query, header);
 					break;
 				case RequestMethod.Post:
-					temporary = CurrentRequest.BinaryPost(uri, param?.Query, header, Request.ContentType.Json);
+					temporary = CurrentRequest.BinaryPost(uri, param?.Query, header, Renrano.Utility.Http.Request.ContentType.Json);
 					break;
 				case RequestMethod.Put:
-					temporary = CurrentRequest.BinaryPut(uri, param?.Query, header, Request.ContentType.Json);
+					temporary = CurrentRequest.BinaryPut(uri, param?.Query, header, Renrano.Utility.Http.Request.ContentType.Json);
 					break;
 				case RequestMethod.Delete:
 					temporary = CurrentRequest.SimpleDelete(uri, param?.Query, header);
@@ -451,7 +451,7 @@ namespace Renrano.Data.Web
 					break;
 				case APIs.update_check:
 				case APIs.update_download:
-					id = HttpUtility.UrlEncode(param.FirstOrDefault().ToStringOrEmpty());
+					id = System.Web.HttpUtility.UrlEncode(param.FirstOrDefault().ToStringOrEmpty());
 					break;
 			}
 
@@ -1125,7 +1125,7 @@ namespace Renrano.Data.Web
 					break;
 
 				default:
-					Setting.Break();
+					Renrano.Utility.Debug.Setting.Break();
 					throw new NotImplementedException();
 			}
 
@@ -1261,7 +1261,7 @@ namespace Renrano.Data.Web
 		{
 			public static PartsResponse Login(Account account)
 			{
-				CurrentRequest = new Request();
+				CurrentRequest = new Renrano.Utility.Http.Request();
 				_current.State._team_uri_base = Const.ApplicationPath.TEAM_URI_BASE;
 
 				bool is_token_success = false;
@@ -1552,7 +1552,7 @@ namespace Renrano.Data.Web
 
 			public static void ApiConnectivityTest(IWebProxy proxy)
 			{
-				Request request = new Request();
+				Renrano.Utility.Http.Request request = new Renrano.Utility.Http.Request();
 
 				using (request.Timeout.CreateSection_Change(4000))
 				{
@@ -1570,7 +1570,7 @@ namespace Renrano.Data.Web
 			public static void ApiConnectivityTest()
 			{
 #pragma warning disable CS0618 // Type or member is obsolete
-				Request request = new Request();
+				Renrano.Utility.Http.Request request = new Renrano.Utility.Http.Request();
 #pragma warning restore CS0618 // Type or member is obsolete
 
 				using (request.Timeout.CreateSection_Change(4000))
@@ -1579,7 +1579,7 @@ namespace Renrano.Data.Web
 				}
 			}
 
-			private static void _TestRequestApi(Request request)
+			private static void _TestRequestApi(Renrano.Utility.Http.Request request)
 			{
 				var uri = "{0}/api/v1/tools/test".F(Const.ApplicationPath.TEAM_URI_BASE);
 
@@ -1651,7 +1651,7 @@ namespace Renrano.Data.Web
 
 			}
 
-			public static Request GetRequest()
+			public static Renrano.Utility.Http.Request GetRequest()
 			{
 				return _current.State._request;
 			}
@@ -1719,7 +1719,7 @@ namespace Renrano.Data.Web
 					{
 						SystemHardStatsu = Renrano.Utility.SystemInfo.GetSystemInfo();
 						SystemPrivateMemoryInfo = Renrano.Utility.SystemInfo.GetPrivateMemoryInfo();
-						os = Environment.OSVersion.ToString();
+						os = System.Environment.OSVersion.ToString();
 					}
 					catch (Exception ex0)
                     {

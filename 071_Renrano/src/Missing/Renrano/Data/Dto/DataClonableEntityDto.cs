@@ -42,6 +42,9 @@ namespace Renrano.Data
             this.AnyEntity = model.AnyEntity;
             // The list is snapshotted into a new array; its elements stay the model's instances.
             this.AnyEntities = model.AnyEntities?.ToArray();
+            this.AnyPcbEntities = model.AnyPcbEntities?.ToArray();
+            this.AnyWebEntities = model.AnyWebEntities?.ToArray();
+            this.AnyBinary = model.AnyBinary;
         }
     }
 }

@@ -16,9 +16,15 @@ namespace Renrano.Data.PCB
     /// ObjectTypeObjects / AllObjectTypeObjects.
     /// </summary>
     [Serializable]
-    [DataContract(Name = "AbstractDataDictionary", Namespace = "http://schemas.zaldarel.com/2011/pcb"), ProtoContract]
-    public partial class AbstractDataDictionary : SerializableObject
+    [DataContract(Name = "AbstractDataDictionary", Namespace = "http://schemas.zaldarel.com/2011/pcb"), ProtoContract(IgnoreListHandling = true)]
+    public partial class AbstractDataDictionary : SerializableObject, System.Collections.IEnumerable
     {
+        /// <summary>
+        /// The held objects (Objects), so that a dictionary can be filled with a collection
+        /// initializer through Add; serializers keep treating it as an object, not a list.
+        /// </summary>
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Objects.GetEnumerator();
+
         public delegate void DataDictionaryEventDelegate(AbstractData value);
 
         public event DataDictionaryEventDelegate AddValue;

@@ -18,7 +18,7 @@ namespace Renrano.Data.PCB
     [Serializable]
     [XmlType(Namespace = "http://schemas.zaldarel.com/2011/pcb")]
     [XmlRoot(Namespace = "http://schemas.zaldarel.com/2011/pcb", IsNullable = true)]
-    [DataContract(Name = "DataDictionary", Namespace = "http://schemas.zaldarel.com/2011/pcb"), ProtoContract]
+    [DataContract(Name = "DataDictionary", Namespace = "http://schemas.zaldarel.com/2011/pcb"), ProtoContract(IgnoreListHandling = true)]
     public partial class DataDictionary : AbstractDataDictionary
     {
         private RaiseEventList<AbstractData> datasField;

@@ -21,6 +21,12 @@ namespace Renrano.Data.PCB
     [DataContract(Name = "HeightLimitArea", Namespace = "http://schemas.zaldarel.com/2011/pcb"), ProtoContract]
     public class HeightLimitArea : BaseRestrictedArea
     {
+        /// <summary>
+        /// True for the layers components are placed on: the front (1), the back (255) and 0, which
+        /// stands for both sides.
+        /// </summary>
+        public static bool IsPlaceableLayer(int layer) => layer == 0 || layer == PCBLayer.Front || layer == PCBLayer.Back;
+
         private long heightLimitField;
 
         public HeightLimitArea()

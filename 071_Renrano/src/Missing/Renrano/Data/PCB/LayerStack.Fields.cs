@@ -1,6 +1,8 @@
 // The backing fields of the generated LayerStack schema properties (LayerStack.5.cs, LayerStack.6.cs) and the lookup
 // caches that LayerStack.CacheSection fills (LayerStack.7.cs), which the first commit reads and writes but does not declare.
 using System.Collections.Generic;
+using System.Linq;
+using Renrano.Data.Interface;
 using Renrano.Utility.Collection;
 
 namespace Renrano.Data.PCB
@@ -64,5 +66,26 @@ namespace Renrano.Data.PCB
 
         /// <summary>Layer by number and type name while a CacheSection is open; null otherwise.</summary>
         private Dictionary<int, Dictionary<string, AbstractLayer>> _cachedLayers;
+
+        /// <summary>True while a CacheSection holds both caches filled.</summary>
+        private bool _cachedFlg;
+
+        /// <summary>The layer shown as preview; 0 until one is chosen (PreviewLayer then picks a default).</summary>
+        private int _PreviewLayer;
+
+        public partial class InnerLayerArg
+        {
+            public InnerLayerArg() { }
+
+            /// <summary>
+            /// An inner layer from the layer sets of one physical layer, paired with that layer's name
+            /// (the name of the first pair is taken).
+            /// </summary>
+            public InnerLayerArg((string Name, ILayerSet LayerSet)[] layers)
+            {
+                LayerName = layers.Length > 0 ? layers[0].Name : string.Empty;
+                CustomLayers = layers.Select(l => l.LayerSet).ToArray();
+            }
+        }
     }
 }

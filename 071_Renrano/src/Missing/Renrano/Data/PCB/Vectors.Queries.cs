@@ -12,9 +12,9 @@ namespace Renrano.Data.PCB
             => other != null && other.Any(v => Contains(v.CenterPoint(), false));
 
         /// <summary>
-        /// Vectors keeps no derived geometry (areas and points are worked out on each call): nothing to drop.
+        /// Drops the spatial tree kept for UseTwoTreeHost (areas and points are worked out on each call).
         /// </summary>
-        public void ClearCache() { }
+        public void ClearCache() => _twoTree = null;
 
         /// <summary>
         /// A path that can be worked on: at least one vector, none of them of zero length.

@@ -70,6 +70,7 @@ namespace Renrano.Data.PCB
 
         public RectangleLClass GetArea()
         {
+            if (_presetArea != null && _presetAreaCount == Count) return new RectangleLClass(_presetArea.X, _presetArea.Y, _presetArea.Width, _presetArea.Height);
             RectangleLClass area = null;
             foreach (var v in this)
                 area = area == null ? v.GetArea() : RectangleLClass.Union(area, v.GetArea());

@@ -52,6 +52,12 @@ namespace Renrano.Data.PCB
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public VectorsSet Shapes { get; private set; } = new VectorsSet();
 
+        /// <summary>
+        /// Whether the pad shape vectors (centred at point) meet or lie in this copper piece, its shape
+        /// already holding the copper's thickness; the outline counts as inside.
+        /// </summary>
+        public bool IsHitOrContains(Vectors vectors, PointL point) => Shapes.IsHitOrContains(vectors, point, 0, true);
+
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public bool IsOldStaticCopper { get; private set; }
 

@@ -184,7 +184,7 @@ namespace Renrano.Data.DataSymbol.DrawData
             var calc = Calc;
             // The terminal type must be chosen before Draw, because the land pattern and saving
             // both read the active terminal setting.
-            calc.ActiveTerminalTypeWrap = Calc.TerminalType[TerminalType.Left_Right];
+            calc.ActiveTerminalTypeWrap = Calc.TerminalType[1];
             // Every family branch below writes the same demo sizes, for example L1 1.6, W1 0.8, H1
             // 0.45 and T1/T2 0.3. Min equals Max in each, so Nom is presumably the same value.
             if (this.Component.Hedder.Family == "CapNP")

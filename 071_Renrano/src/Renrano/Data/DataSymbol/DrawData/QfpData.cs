@@ -280,7 +280,7 @@ namespace Renrano.Data.DataSymbol.DrawData
             // Only reached when validation fails. The error flag stays set until the next draw
             // that passes.
             isError = true;
-            return (false, String_.F(Renrano_.Message(Message.HasRangeError), errorComp));
+            return (false, String_.F(Renrano_.Message(Message.Mes_DataSymbol_InvalidInput), errorComp));
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ using ShareGroupBy = Renrano.Data.IO.ShareStorage.GroupBy;
 
 namespace Renrano.Data.Extension.Share
 {
+    using Path = System.IO.Path;
     /// <summary>
     /// 共有ストアで使用する拡張メソッド
     /// </summary>
@@ -20,7 +21,7 @@ namespace Renrano.Data.Extension.Share
         /// Lazy: nothing is converted until the result is enumerated, and each enumeration converts
         /// again.
         /// </summary>
-        public static IEnumerable<SearchGroupBy> ToSearchResults(this IEnumerable<ShareGroupBy> self)
+        public static IEnumerable<Renrano.Data.IO.SQLite.SearchResult> ToSearchResults(this IEnumerable<ShareGroupBy> self)
         {
             foreach (ShareGroupBy item in self)
             {
@@ -55,7 +56,7 @@ namespace Renrano.Data.Extension.Share
         {
             using TemporaryFile temp = new FileInfo(source).Compress();
             ApplicationPath.CreateSafeDirectory(Path.GetDirectoryName(target));
-            temp.PublishToPath(target, fKeepFile: false);
+            temp.PublishToPath(target);
         }
         /// <summary>
         /// Same flow as the library cache but under a separate folder, so share and library files
@@ -72,7 +73,7 @@ namespace Renrano.Data.Extension.Share
             // Checked again after decompression in case another caller published the file first.
             if (File.Exists(targetName)) return targetName;
             // A publish failure is ignored, so the returned path may not exist.
-            try { decompressed.PublishToPath(targetName, fKeepFile: false); }
+            try { decompressed.PublishToPath(targetName); }
             catch { }
             return targetName;
         }

@@ -11,6 +11,7 @@ using Renrano.Utility.Const;
 
 namespace Renrano.Data.Extension.Ucr
 {
+    using Path = System.IO.Path;
     public static class UcrExtensions
     {
         /// <summary>
@@ -31,7 +32,7 @@ namespace Renrano.Data.Extension.Ucr
         {
             using TemporaryFile temp = new FileInfo(source).Compress();
             ApplicationPath.CreateSafeDirectory(Path.GetDirectoryName(target));
-            temp.PublishToPath(target, fKeepFile: false);
+            temp.PublishToPath(target);
         }
         /// <summary>
         /// The cache key is only the file name, so two sources with the same name in different
@@ -52,7 +53,7 @@ namespace Renrano.Data.Extension.Ucr
             if (File.Exists(targetName)) return targetName;
             // A publish failure is ignored and the path is still returned, so the returned file
             // may not exist.
-            try { decompressed.PublishToPath(targetName, fKeepFile: false); }
+            try { decompressed.PublishToPath(targetName); }
             catch { }
             return targetName;
         }

@@ -226,7 +226,7 @@ namespace Renrano.Data.Gerber.NC
                 {
                     // The list type depends on a global debug setting; both are filled in the same
                     // way.
-                    if (Debug.Setting.OptimizeBreadcrumbArea_Gerber)
+                    if (Utility.Debug.Setting.OptimizeBreadcrumbArea_Gerber)
                     {
                         this._cached_getobjectdata = new GerberNCBList();
                     }

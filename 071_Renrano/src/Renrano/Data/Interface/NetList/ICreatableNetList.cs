@@ -3,6 +3,7 @@ using System;
 
 namespace Renrano.Data.Interface.NetList
 {
+    using ConnectionPoint = Renrano.Data.PCB.ConnectionPoint;
     public interface ICreatableNetList
     {
         /// <summary>

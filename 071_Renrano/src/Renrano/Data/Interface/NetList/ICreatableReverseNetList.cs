@@ -1,4 +1,5 @@
 using Renrano.Data.PCB;
+using static Renrano.Data.PcbToNetlist;
 
 namespace Renrano.Data.Interface.NetList
 {

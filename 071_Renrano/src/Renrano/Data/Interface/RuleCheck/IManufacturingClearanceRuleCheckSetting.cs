@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace Renrano.Data.Interface.RuleCheck
 {
+    using AbstractData = Renrano.Data.PCB.AbstractData;
     /// <summary>
     /// Manufacturing clearance settings, given as a list of clearances together with the target
     /// layers.

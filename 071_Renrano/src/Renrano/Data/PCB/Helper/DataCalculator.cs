@@ -244,7 +244,7 @@ namespace Renrano.Data.PCB.Helper
                 // 3 back to corner 0.
                 for (var l = 0; l < 4; ++l)
                 {
-                    var i = IntExtensions.GetLoopInc(l, 4);
+                    var i = Renrano.Utility.Extension.Int_.GetLoopInc(l, 4);
                     vectors.Add(new VectorLine(points[l].X, points[l].Y, points[i].X, points[i].Y));
                 }
             }

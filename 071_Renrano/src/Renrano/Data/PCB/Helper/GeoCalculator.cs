@@ -965,7 +965,7 @@ namespace Renrano.Data.PCB.Helper
                 // counter-clockwise.
                 if (is_clock_wise)
                 {
-                    result = result.Reverse().ToArray();
+                    result = result.AsEnumerable().Reverse().ToArray();
                 }
                 // The endpoints are overwritten with the exact input coordinates, so rounding in
                 // the trigonometry can never move the arc's start or end.

@@ -27,7 +27,7 @@ namespace Renrano.Data.Serialize.Config
         public static readonly Directory DefaultSettingsDirectory = new Directory
         {
             ID = "51a80d63e814761b90b2cce0",
-            Path = new Header_directories(Header.Spatials.unknown, "51a80d63e814761b90b2cce0").Path,
+            Path = new Header_directories(Header.Spatials.unknown, "51a80d63e814761b90b2cce0", null).Path,
             Name = "DefaultSettings",
             ParentID = null,
         };
@@ -38,9 +38,9 @@ namespace Renrano.Data.Serialize.Config
         /// environments but are kept apart from the Library entry in DefaultEnvIDs.
         /// </summary>
         public static readonly Header ComponentSettings_ja = new Header_environments
-            (Header.Spatials.local, ElementsType.Library, "52463646f814a22bc86fe71d");
+            (Header.Spatials.local, ElementsType.Library, "52463646f814a22bc86fe71d", null);
         public static readonly Header ComponentSettings_en = new Header_environments
-            (Header.Spatials.local, ElementsType.Library, "52463866f814a22bc86fe71e");
+            (Header.Spatials.local, ElementsType.Library, "52463866f814a22bc86fe71e", null);
 
         /// <summary>
         /// One fixed header per element type. Each ID must stay stable, because saved environments
@@ -49,21 +49,21 @@ namespace Renrano.Data.Serialize.Config
         /// </summary>
         public static readonly Dictionary<ElementsType, Header> DefaultEnvIDs = new Dictionary<ElementsType, Header>
         {
-            { ElementsType.System, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce1") },
-            { ElementsType.Frame, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce2") },
-            { ElementsType.Pin, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce3") },
-            { ElementsType.PowerPin, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce4") },
-            { ElementsType.PortPin, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce5") },
-            { ElementsType.Symbol, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce6") },
-            { ElementsType.Library, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce7") },
-            { ElementsType.Schematic, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce8") },
-            { ElementsType.FootPrint, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce9") },
-            { ElementsType.IPCFootPrint, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccea") },
-            { ElementsType.PCB, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cceb") },
-            { ElementsType.Project, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccec") },
-            { ElementsType.Workspace, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cced") },
-            { ElementsType.Panel, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccee") },
-            { ElementsType.DeviceBlock, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccef") },
+            { ElementsType.System, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce1", null) },
+            { ElementsType.Frame, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce2", null) },
+            { ElementsType.Pin, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce3", null) },
+            { ElementsType.PowerPin, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce4", null) },
+            { ElementsType.PortPin, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce5", null) },
+            { ElementsType.Symbol, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce6", null) },
+            { ElementsType.Library, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce7", null) },
+            { ElementsType.Schematic, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce8", null) },
+            { ElementsType.FootPrint, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cce9", null) },
+            { ElementsType.IPCFootPrint, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccea", null) },
+            { ElementsType.PCB, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cceb", null) },
+            { ElementsType.Project, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccec", null) },
+            { ElementsType.Workspace, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2cced", null) },
+            { ElementsType.Panel, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccee", null) },
+            { ElementsType.DeviceBlock, new Header_environments(Header.Spatials.local, "51a80d63e814761b90b2ccef", null) },
         };
 
 
@@ -572,7 +572,7 @@ namespace Renrano.Data.Serialize.Config
                 default:
                     // Breaks into the debugger in builds where Debug.Setting enables it, then
                     // still throws, so callers see the same failure either way.
-                    Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                     throw new ArgumentOutOfRangeException(nameof(type));
                 
             }
@@ -619,7 +619,7 @@ namespace Renrano.Data.Serialize.Config
                 case "System":
                     return string.Empty;
                 default:
-                    Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                     return string.Empty;
             }
         }
@@ -675,7 +675,7 @@ namespace Renrano.Data.Serialize.Config
                     DefaultPanelPath = path;
                     break;
                 default:
-                    Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                     break;
             }
         }

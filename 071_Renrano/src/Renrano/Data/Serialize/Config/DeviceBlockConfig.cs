@@ -25,7 +25,7 @@ namespace Renrano.Data.Serialize.Config
 
         [PROTO.ProtoIgnore]
         [XmlIgnore, IgnoreDataMember]
-        public override ExtensionType ExtensionType { get => ExtensionType.zsch; }
+        public override ExtensionType ExtensionType { get => ExtensionType.Schematic; }
 
         #endregion プロパティ
     }

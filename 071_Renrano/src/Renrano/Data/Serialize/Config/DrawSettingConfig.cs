@@ -94,7 +94,7 @@ namespace Renrano.Data.Serialize.Config
             // Falls back to the Personal folder when no default model path is found. Path.Combine
             // with a single argument returns that folder unchanged.
             LTspiceModelReferencePath = new SpiceFilePath().GetDefaultSpiceFilePath();
-            if (Renrano.QFileCreator.Utilitiy.IsEmpty(LTspiceModelReferencePath))
+            if (Renrano.QFileCreator.Utilitiy_.IsEmpty(LTspiceModelReferencePath))
                 LTspiceModelReferencePath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal));
 
             HoldPanningScale = true;

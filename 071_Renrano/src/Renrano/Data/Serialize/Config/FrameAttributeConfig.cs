@@ -60,7 +60,7 @@ namespace Renrano.Data.Serialize.Config
                         _Attributes.Remove(v);
 
                     //先頭に戻す
-                    foreach (var v in nAttrs.Reverse())
+                    foreach (var v in Enumerable.Reverse(nAttrs))
                         _Attributes.Insert(0, v); //先頭から順に格納する
                 }
 

@@ -120,6 +120,13 @@ namespace Renrano.Data.Serialize.Config
             return this.Add(new MenuItem(identify, istexton, istextbottom, isitemborder));
         }
         /// <summary>
+        /// As the four-argument form, with no item border (the default of AddItem(identify)).
+        /// </summary>
+        public MenuBase AddItem(CommandIdentify identify, bool istexton, bool istextbottom)
+        {
+            return this.AddItem(identify, istexton, istextbottom, false);
+        }
+        /// <summary>
         /// アイテムコレクションの末尾にDynamicItemを追加して、作成したメニューインスタンスを返します。
         /// </summary>
         /// <param name="identify">メニューの元になるコマンドを設定します</param>

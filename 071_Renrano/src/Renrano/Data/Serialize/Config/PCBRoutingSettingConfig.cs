@@ -13,6 +13,7 @@ using ProtoBuf;
 
 namespace Renrano.Data.Serialize.Config
 {
+    using Environment = Renrano.Data.Web.Environment;
     /// <summary>
     /// Routing, copper-plane and online DRC options; when read from an older environment model they
     /// are also copied into the saved FootPrint, PCB and Panel environments.
@@ -369,7 +370,7 @@ namespace Renrano.Data.Serialize.Config
                     nameof(PCB.PCBEnvironment.PCBCopperSetting) + "." + nameof(PCB.PCBCopperSetting.IsShowDeleteUnconnectedPlaneDialog),
                     nameof(PCB.PCBEnvironment.PCBCopperSetting) + "." + nameof(PCB.PCBCopperSetting.IsDeleteAllUnconnectedCopperOnRecalc),
 
-                    nameof(PCB.PCBEnvironment.DesignRule) + "." + nameof(PCB.PCBDesignRule.RuleCheck) + "." + nameof(PCB.PartsRuleCheck.OnlineDRC),
+                    nameof(PCB.PCBEnvironment.DesignRule) + "." + nameof(PCB.PCBDesignRule.RuleCheck) + "." + nameof(PCB.PcbEnvironmentRuleCheck.OnlineDRC),
                 };
                 // An empty name is passed, since only the Elements are used by the caller.
                 return Environment.CreateFrom(string.Empty, environment, executeProps);

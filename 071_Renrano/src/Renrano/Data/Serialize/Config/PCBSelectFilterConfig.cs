@@ -15,6 +15,7 @@ using System.Linq;
 
 namespace Renrano.Data.Serialize.Config
 {
+    using AbstractData = Renrano.Data.PCB.AbstractData;
     public class PCBSelectFilterConfig : ConfigSupport, IDefaultFilterItemCollection, ICustomFilterCollection, IEnvironmentableObject
     {
         public const string CanSelectObjectTypeProperty = "CanSelectObjectType";
@@ -325,7 +326,7 @@ namespace Renrano.Data.Serialize.Config
                     }
                 }
                 else if (mode == PCBDetailCmdExecuteType.SUBTRACT
-                    && window.Environment.CreatingMode == CopperCreateMode.Polygon)
+                    && window.Environment.CreatingMode == PCBEnvironment.PCBCreatingMode.COPPERPOLYGON)
                 {
                     // When subtracting with polygon creation, text, pads, vias, connection points
                     // and mount points cannot be picked.

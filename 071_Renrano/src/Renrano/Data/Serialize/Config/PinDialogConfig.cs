@@ -355,8 +355,8 @@ namespace Renrano.Data.Serialize.Config
                 if (_DefaultPadStack == null || _DefaultPadStack.SharedInnerObjects.Count() == 0)
                 {
                     _DefaultPadStack = new PadStack();
-                    _DefaultPadStack.SharedInnerObjects.Add(new RoundPad(Mm2Du(0.8), 0, 0, 1, Renrano.Type.LayerType.Electric.ToString()));
-                    _DefaultPadStack.SharedInnerObjects.Add(new ImitationPad(Mm2Du(0.1), 0, 0, 1, Renrano.Type.LayerType.Solder.ToString()));
+                    _DefaultPadStack.SharedInnerObjects.Add(new RoundPad(Mm2Du(0.8), 0, 0, 1, AbstractLayer.LT_ELECTRIC));
+                    _DefaultPadStack.SharedInnerObjects.Add(new ImitationPad(Mm2Du(0.1), 0, 0, 1, AbstractLayer.LT_SOLDER));
                     _DefaultPadStack.SharedInnerObjects.Add(new ImitationPad(0, 0, 0, 1, "Paste"));
                 }
                 // A null net name is replaced with an empty string, so callers always receive a
@@ -382,10 +382,10 @@ namespace Renrano.Data.Serialize.Config
         {
             // Matches are copied to an array first, so that removing by ID does not change the
             // sequence being enumerated.
-            AbstractData[] datas = (from a in pad.SharedInnerObjects.Objects where (a.SharedLayerType == LayerType.KeepOut.ToString()) select a).ToArray();
+            PCB.AbstractData[] datas = (from a in pad.SharedInnerObjects.Objects where (a.SharedLayerType == AbstractLayer.LT_KEEPOUT) select a).ToArray();
             for (int i = 0; i < datas.Length; i++)
             {
-                AbstractData data = datas[i];
+                PCB.AbstractData data = datas[i];
                 pad.SharedInnerObjects.Remove(data.ID);
             }
         }

@@ -88,34 +88,34 @@ namespace Renrano.Data.Serialize.Config
             string iconKey = "";
             switch (t.ToBitType())
             {
-                case ItemType.BitType.Line:
+                case ItemType.BitType.LineItem:
                     iconKey = "imageicoLine_m";
                     break;
-                case ItemType.BitType.Rectangle:
+                case ItemType.BitType.RectangleItem:
                     iconKey = "imageicoRectangle_m";
                     break;
-                case ItemType.BitType.Text:
+                case ItemType.BitType.TextItem:
                     iconKey = "imageicoText_m";
                     break;
                 case ItemType.BitType.AttributeText:
                     iconKey = "imageicoAttributeText_m";
                     break;
-                case ItemType.BitType.Polygon:
+                case ItemType.BitType.PolygonItem:
                     iconKey = "imageicoPolygon_m";
                     break;
-                case ItemType.BitType.Circle:
+                case ItemType.BitType.CircleItem:
                     iconKey = "imageicoCircle_m";
                     break;
-                case ItemType.BitType.Arc:
+                case ItemType.BitType.ArcItem:
                     iconKey = "imageicoArc_m";
                     break;
-                case ItemType.BitType.Image:
+                case ItemType.BitType.ImageItem:
                     iconKey = "imageicoImage_m";
                     break;
-                case ItemType.BitType.Pinpoint:
+                case ItemType.BitType.PinPointItem:
                     iconKey = "imageicoPinPoint_m";
                     break;
-                case ItemType.BitType.Pin:
+                case ItemType.BitType.PinItem:
                     iconKey = "imageicoPin_m";
                     break;
                 case ItemType.BitType.Vcc:
@@ -124,19 +124,19 @@ namespace Renrano.Data.Serialize.Config
                 case ItemType.BitType.Port:
                     iconKey = "imageicoPort_m";
                     break;
-                case ItemType.BitType.Symbol:
+                case ItemType.BitType.SymbolItem:
                     iconKey = "imageicoSymbol_m";
                     break;
-                case ItemType.BitType.SignalWire:
+                case ItemType.BitType.SignalWireItem:
                     iconKey = "imageicoSignalWire_m";
                     break;
                 case ItemType.BitType.Junktion:
                     iconKey = "imageicoJunktion_m";
                     break;
-                case ItemType.BitType.Label:
+                case ItemType.BitType.LabelItem:
                     iconKey = "imageicoLabel_m";
                     break;
-                case ItemType.BitType.Bus:
+                case ItemType.BitType.BusItem:
                     iconKey = "imageicoBus_m";
                     break;
                 case ItemType.BitType.Library:
@@ -158,10 +158,10 @@ namespace Renrano.Data.Serialize.Config
                     // must match the resource name exactly.
                     iconKey = "imageico1pointGND_m";
                     break;
-                case ItemType.BitType.DeviceBlock:
+                case ItemType.BitType.DeviceBlockItem:
                     iconKey = "imageicoDeviceBlock_m";
                     break;
-                case ItemType.BitType.DevicePort:
+                case ItemType.BitType.DevicePortItem:
                     iconKey = "imageicoDevicePort_m";
                     break;
                 case ItemType.BitType.CheckBox:

@@ -16,19 +16,19 @@ namespace Renrano.Data.Serialize.Config
         public override Menu GetDefaultMenu()
         {
             // Top-level headers added to this menu become the ribbon tabs. Each tab then receives
-            // its groups through AddHeader(Menus.Group).
+            // its groups through AddHeader(System.LM.Menus.Group).
             var menu = new Menu();
 
             {
                 // Every braced block below builds one group under this tab. The blocks only limit
                 // the scope of the local variables, which lets each one reuse the name item.
-                var headerTab = menu.AddHeader(Menus.ToBeReal);
+                var headerTab = menu.AddHeader(System.LM.Menus.ToBeReal);
 
                 {
                     // AddItem returns the new entry, and the calls on item nest commands under it.
                     // This call passes two flags while most others pass three, so the third is
                     // left to whatever AddItem uses when it is omitted.
-                    var item = headerTab.AddHeader(Menus.Group).AddItem(CommandIdentify.Select, true, true);
+                    var item = headerTab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Select, true, true);
 
                     item.AddItem(CommandIdentify.SelectAll);
                     // SelectSeparator_ is added like any other command and takes a position in the
@@ -49,7 +49,7 @@ namespace Renrano.Data.Serialize.Config
                 {
                     // This group holds one Draw entry with everything below nested inside it. Its
                     // only sub-menu is the Others entry.
-                    var item = headerTab.AddHeader(Menus.Group).AddItem(CommandIdentify.Draw, true, true, true);
+                    var item = headerTab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Draw, true, true, true);
 
                     item.AddItem(CommandIdentify.LineDraw);
                     item.AddItem(CommandIdentify.PolyLineDraw);
@@ -81,13 +81,13 @@ namespace Renrano.Data.Serialize.Config
                 {
                     // This group has two top-level entries and no nesting, so both are added
                     // straight to the group header.
-                    var item = headerTab.AddHeader(Menus.Group);
+                    var item = headerTab.AddHeader(System.LM.Menus.Group);
                     item.AddItem(CommandIdentify.PasteFromPatterns, true, true, true);
                     item.AddItem(CommandIdentify.RegistrateToPatterns, true, true, true);
                 }
 
                 {
-                    var header = headerTab.AddHeader(Menus.Group);
+                    var header = headerTab.AddHeader(System.LM.Menus.Group);
                     // The group header is kept in its own variable because a second top-level
                     // entry, MetalVia, is added to the same group further down.
                     var item = header.AddItem(CommandIdentify.Metal_FanCopper, true, false, true);
@@ -163,40 +163,40 @@ namespace Renrano.Data.Serialize.Config
 
                 // A group holding a single entry is built inline without a block. The same pattern
                 // is used for every one-entry group that follows.
-                headerTab.AddHeader(Menus.Group).AddItem(CommandIdentify.Marker, true, true, true);
+                headerTab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Marker, true, true, true);
 
                 {
                     // The first entry passes true for the first two flags and the other two pass
                     // false. Only the third flag is shared by all three entries in this group.
-                    var headerItem = headerTab.AddHeader(Menus.Group);
+                    var headerItem = headerTab.AddHeader(System.LM.Menus.Group);
                     headerItem.AddItem(CommandIdentify.PhysicalInformationView, true, true, true);
                     headerItem.AddItem(CommandIdentify.PhysicalRestrictChange, false, false, true);
                     headerItem.AddItem(CommandIdentify.PhysicalRestrict, false, false, true);
                 }
 
                 {
-                    var item = headerTab.AddHeader(Menus.Group).AddItem(CommandIdentify.Symbol, true, true, true);
+                    var item = headerTab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Symbol, true, true, true);
 
                     item.AddItem(CommandIdentify.SelectSymbol);
                     item.AddItem(CommandIdentify.EditSymbol);
                 }
 
                 {
-                    var item = headerTab.AddHeader(Menus.Group).AddItem(CommandIdentify.Picture, true, true, true);
+                    var item = headerTab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Picture, true, true, true);
                     item.AddItem(CommandIdentify.Photo);
                     item.AddItem(CommandIdentify.PhotoAssign);
                     item.AddItem(CommandIdentify.PhotoRelease);
                 }
 
-                headerTab.AddHeader(Menus.Group).AddItem(CommandIdentify.Image, true, true, true);
+                headerTab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Image, true, true, true);
             }
 
             {
                 // Second tab. Several groups here pass false for the first two flags on every
                 // entry.
-                var tab2 = menu.AddHeader(Menus.ConstDesign);
+                var tab2 = menu.AddHeader(System.LM.Menus.ConstDesign);
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     // MasterSet is also added to the Menus.Settin tab with different flags. The
                     // two entries are built independently.
@@ -208,10 +208,10 @@ namespace Renrano.Data.Serialize.Config
                     item.AddItem(CommandIdentify.ArrayPlacement, true, true, true);
                 }
 
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.Layout, true, true, true);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Layout, true, true, true);
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     // Each entry here passes only two flags, both false, so the third takes its
                     // default.
@@ -224,7 +224,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.GuardRingPlacement, false, false);
                     item.AddItem(CommandIdentify.GuardRingAdjust, false, false);
@@ -236,7 +236,7 @@ namespace Renrano.Data.Serialize.Config
 
                 // 原点
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.LocalOrigin, false, false);
                     item.AddItem(CommandIdentify.ChildMasterMultiPackOriginDelete, false, false);
@@ -245,7 +245,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.MarkingSelect, false, false, true);
                     item.AddItem(CommandIdentify.FourPointAlignmentSelect, false, false, true);
@@ -253,48 +253,48 @@ namespace Renrano.Data.Serialize.Config
                     item.AddItem(CommandIdentify.AlignmentMarkDelete, false, false);
                 }
 
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.UnitSet, true, true, true);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.UnitSet, true, true, true);
                 // BumpArray and BumpEdit pass false as the third flag, unlike most single-entry
                 // groups on this tab.
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.BumpArray, true, true, false);
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.BumpEdit, true, true, false);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.BumpArray, true, true, false);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.BumpEdit, true, true, false);
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.NodePlacement, true, false, true);
                     item.AddItem(CommandIdentify.NodeNetCreate, true, false, true);
                     item.AddItem(CommandIdentify.NodeDelete, true, false, true);
                 }
 
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.ABAssign, true, true, true);
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.PinUsageList, true, true, true);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.ABAssign, true, true, true);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.PinUsageList, true, true, true);
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.WireBond, true, false);
                     item.AddItem(CommandIdentify.PinCreate, true, false);
                     item.AddItem(CommandIdentify.PinViewMode, true, false);
                 }
 
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.NetList, true, true, true);
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.PinBoxAdjust, true, true, false);
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.PinChange, true, true, false);
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.PinExchange, true, true, false);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.NetList, true, true, true);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.PinBoxAdjust, true, true, false);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.PinChange, true, true, false);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.PinExchange, true, true, false);
                 // Only two flags are passed, so LibraryPinAssign differs from its neighbours in
                 // the third value.
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.LibraryPinAssign, true, false);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.LibraryPinAssign, true, false);
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.NetHighlight, true, false, true);
                     item.AddItem(CommandIdentify.NetColorSetting, true, false, true);
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.SetInvalidArea3D, true, false, true);
 
@@ -311,7 +311,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.DoubleMetalViaConstraints_constraints1, true, true, true);
                     item.AddItem(CommandIdentify.AntennaJudgeParameter_constraints1, true, true, true);
@@ -329,7 +329,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.DesignCheck, false, false, true);
                     item.AddItem(CommandIdentify.DesignCheckResult, false, false, true);
@@ -337,7 +337,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     // All three flags are false for every report entry.
                     item.AddItem(CommandIdentify.ReportPin, false, false, false);
@@ -346,7 +346,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     // The four multi-pack commands share one shape, each with Single, Array and
                     // All children. Each is kept in its own variable so the children attach to the
@@ -377,7 +377,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.SerifCreate, false, false, true);
                     item.AddItem(CommandIdentify.SerifCreateAndResetRoutePort, false, false, true);
@@ -391,7 +391,7 @@ namespace Renrano.Data.Serialize.Config
                 {
                     // ScriptList holds the script commands and two task commands. A separator is
                     // placed before ExpandTask.
-                    var item = tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.ScriptList, true, true, true);
+                    var item = tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.ScriptList, true, true, true);
 
                     item.AddItem(CommandIdentify.ScriptDefault);
                     item.AddItem(CommandIdentify.ScriptStart);
@@ -408,7 +408,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab2.AddHeader(Menus.Group);
+                    var item = tab2.AddHeader(System.LM.Menus.Group);
 
                     // LayerOperation nests the four boolean layer commands. The remaining layer
                     // commands are flat entries in the same group.
@@ -428,15 +428,15 @@ namespace Renrano.Data.Serialize.Config
 
                 // View3D is added again on the Settin tab with different flags. Each placement
                 // carries its own flag values.
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.View3D, true, false, false);
-                tab2.AddHeader(Menus.Group).AddItem(CommandIdentify.DynamicRoundVia, true, true, true);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.View3D, true, false, false);
+                tab2.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.DynamicRoundVia, true, true, true);
             }
 
             {
                 // This tab has a single group, so the header is kept directly and no inner block
                 // is needed.
-                var tab = menu.AddHeader(Menus.Data);
-                var header = tab.AddHeader(Menus.Group);
+                var tab = menu.AddHeader(System.LM.Menus.Data);
+                var header = tab.AddHeader(System.LM.Menus.Group);
 
                 // Save passes false as the third flag while the two open entries pass true.
                 header.AddItem(CommandIdentify.Save, true, true, false);
@@ -445,10 +445,10 @@ namespace Renrano.Data.Serialize.Config
             }
 
             {
-                var tab = menu.AddHeader(Menus.File);
+                var tab = menu.AddHeader(System.LM.Menus.File);
 
                 {
-                    var header = tab.AddHeader(Menus.Group);
+                    var header = tab.AddHeader(System.LM.Menus.Group);
 
                     // Export and Import are two top-level entries in one group. Each holds a
                     // setting entry, a history entry and a separator before the format list.
@@ -476,14 +476,14 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var header = tab.AddHeader(Menus.Group);
+                    var header = tab.AddHeader(System.LM.Menus.Group);
 
                     header.AddItem(CommandIdentify.FilePath, true, true, true);
                     header.AddItem(CommandIdentify.Print, true, true, true);
                 }
 
                 {
-                    var item = tab.AddHeader(Menus.Group).AddItem(CommandIdentify.DeviceGenerator, true, true, true);
+                    var item = tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.DeviceGenerator, true, true, true);
 
                     item.AddItem(CommandIdentify.TorusGen);
 
@@ -499,7 +499,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab.AddHeader(Menus.Group).AddItem(CommandIdentify.UnitConvert, true, true, true);
+                    var item = tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.UnitConvert, true, true, true);
 
                     item.AddItem(CommandIdentify.UnitMm);
                     item.AddItem(CommandIdentify.UnitInch);
@@ -508,7 +508,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab.AddHeader(Menus.Group).AddItem(CommandIdentify.Platform, true, true, true);
+                    var item = tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Platform, true, true, true);
 
                     item.AddItem(CommandIdentify.Device);
                     item.AddItem(CommandIdentify.Metal);
@@ -519,28 +519,28 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var header = tab.AddHeader(Menus.Group);
+                    var header = tab.AddHeader(System.LM.Menus.Group);
 
                     header.AddItem(CommandIdentify.Workspace, true, false, true);
                     header.AddItem(CommandIdentify.AcceleratorUse, true, false, true);
                 }
 
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.ConvertDB2File, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.ConvertFile2DB, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.OARead, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.ConvertDB2File, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.ConvertFile2DB, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.OARead, true, true, true);
 
                 {
-                    var item = tab.AddHeader(Menus.Group).AddItem(CommandIdentify.Convert3D, true, true, true);
+                    var item = tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.Convert3D, true, true, true);
 
                     item.AddItem(CommandIdentify.Convert3DStep);
                     item.AddItem(CommandIdentify.Convert3DStl);
                     item.AddItem(CommandIdentify.Convert3DVrml);
                 }
 
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.LibraryManager, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.LibraryManager, true, true, true);
 
                 {
-                    var header = tab.AddHeader(Menus.Group);
+                    var header = tab.AddHeader(System.LM.Menus.Group);
 
                     // ComponentLibrary appears here and again on the Settin tab.
                     header.AddItem(CommandIdentify.MetalLibrary, true, true, true);
@@ -551,7 +551,7 @@ namespace Renrano.Data.Serialize.Config
             {
                 // This tab and the Verification tab each have one group, so the tab and group
                 // headers are created in one chained call.
-                var header = menu.AddHeader(Menus.Analysis).AddHeader(Menus.Group);
+                var header = menu.AddHeader(System.LM.Menus.Analysis).AddHeader(System.LM.Menus.Group);
 
                 header.AddItem(CommandIdentify.AnalysisRun, true, true, false);
                 header.AddItem(CommandIdentify.AnalysisSetting, true, true, true);
@@ -560,7 +560,7 @@ namespace Renrano.Data.Serialize.Config
             }
 
             {
-                var header = menu.AddHeader(Menus.Verification).AddHeader(Menus.Group);
+                var header = menu.AddHeader(System.LM.Menus.Verification).AddHeader(System.LM.Menus.Group);
 
                 // The run entry passes false as the third flag. The rest of this group passes
                 // true.
@@ -575,10 +575,10 @@ namespace Renrano.Data.Serialize.Config
             }
 
             {
-                var tab = menu.AddHeader(Menus.Display);
+                var tab = menu.AddHeader(System.LM.Menus.Display);
 
                 {
-                    var header = tab.AddHeader(Menus.Group);
+                    var header = tab.AddHeader(System.LM.Menus.Group);
 
                     // LayerSet passes two flags and MetalTransparency passes false as the third.
                     // The flags vary per entry inside one group.
@@ -590,7 +590,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var header = tab.AddHeader(Menus.Group);
+                    var header = tab.AddHeader(System.LM.Menus.Group);
 
                     header.AddItem(CommandIdentify.AmmenityColor, true, false, true);
                     header.AddItem(CommandIdentify.ShieldRegionDisplay, true, false, true);
@@ -598,19 +598,19 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 // Only two false flags, the same as GridDisplay below.
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.RulerDisplay, false, false);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.RulerDisplay, false, false);
 
                 {
-                    var item = tab.AddHeader(Menus.Group);
+                    var item = tab.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.PointDisplayData, false, false);
                     item.AddItem(CommandIdentify.PointDisplayWindow, false, false);
                 }
 
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.GridDisplay, false, false);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.GridDisplay, false, false);
 
                 {
-                    var item = tab.AddHeader(Menus.Group);
+                    var item = tab.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.ScaleSetVia, false, false, true);
                     item.AddItem(CommandIdentify.ScaleSetPin, false, false, true);
@@ -619,7 +619,7 @@ namespace Renrano.Data.Serialize.Config
                 }
 
                 {
-                    var item = tab.AddHeader(Menus.Group);
+                    var item = tab.AddHeader(System.LM.Menus.Group);
 
                     item.AddItem(CommandIdentify.ViewZoomIn, true, true, true);
                     item.AddItem(CommandIdentify.ViewZoomOut, true, true, true);
@@ -628,26 +628,26 @@ namespace Renrano.Data.Serialize.Config
                     item.AddItem(CommandIdentify.ViewRefresh, true, false, true);
                 }
 
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.ViewSetting, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.ViewSetting, true, true, true);
             }
 
             {
                 // Menus.Settin is used as it is written. The tab reuses several commands placed on
                 // other tabs.
-                var tab = menu.AddHeader(Menus.Settin);
+                var tab = menu.AddHeader(System.LM.Menus.Settin);
 
                 // Repeats MasterSet from the second tab with the third flag false here.
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.MasterSet, true, true, false);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.View3D, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.QuickSearch, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.ComponentLibrary, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.MasterSetClose, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.CrossProbe, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.CrossProbeSetting, true, true, true);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.DesignInformation, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.MasterSet, true, true, false);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.View3D, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.QuickSearch, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.ComponentLibrary, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.MasterSetClose, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.CrossProbe, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.CrossProbeSetting, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.DesignInformation, true, true, true);
 
                 {
-                    var item = tab.AddHeader(Menus.Group);
+                    var item = tab.AddHeader(System.LM.Menus.Group);
 
                     // The edit commands share one group with the first two flags false.
                     // GroupRelease is the only one of them with the third flag false.
@@ -665,12 +665,12 @@ namespace Renrano.Data.Serialize.Config
                     item.AddItem(CommandIdentify.Find, false, false, true);
                 }
 
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.PointOperation, true, true, true);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.PointOperation, true, true, true);
                 // The three option entries pass false as the third flag, unlike the entries above
                 // them.
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.OptionProperty, true, true, false);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.OptionArchive, true, true, false);
-                tab.AddHeader(Menus.Group).AddItem(CommandIdentify.OptionTools, true, true, false);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.OptionProperty, true, true, false);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.OptionArchive, true, true, false);
+                tab.AddHeader(System.LM.Menus.Group).AddItem(CommandIdentify.OptionTools, true, true, false);
             }
 
             // The caller receives a newly built tree on every call. Changes made to it do not

@@ -129,9 +129,9 @@ namespace Renrano.Data.Serialize.Config
 				}
 			}
 		}
-		private int ballAdjField;
+		private double ballAdjField;
 		[DataMember]
-		public virtual int BallAdj 
+		public virtual double BallAdj 
 		{
 			get 
 			{

@@ -75,11 +75,11 @@ namespace Renrano.Data.Serialize.Config
                 var data = SchematicEnvironment.GetDefaultSetting(editType);
                 // The editor's default items; only items in this list can appear in the result.
                 var items = data.DrawPriority.Commands.SelectMany(c => c.Items).ToArray();
-                var groups = new List<PriorityGroup>();
+                var groups = new List<Renrano.Data.PriorityGroup>();
 
                 foreach (var origin in config.Commands)
                 {
-                    var group = new PriorityGroup()
+                    var group = new Renrano.Data.PriorityGroup()
                     {
                         CanRename = origin.CanRename,
                         GroupName = origin.GroupName
@@ -111,7 +111,7 @@ namespace Renrano.Data.Serialize.Config
 
                 foreach (var g in data.DrawPriority.Commands)
                 {
-                    var group = new PriorityGroup()
+                    var group = new Renrano.Data.PriorityGroup()
                     {
                         CanRename = g.CanRename,
                         GroupName = g.GroupName

@@ -721,20 +721,20 @@ namespace Renrano.Data.Serialize.Config
 			// through the setter, so the change events fire.
 			PaperSizeInfos = new ObservableCollection<PaperSizeInfo>
 			{
-				new PaperSizeInfo(isDefaultValue : true, name : "A6", width : UnitConverterD.Mm2Du(148), height : UnitConverterD.Mm2Du(105)),
-				new PaperSizeInfo(isDefaultValue : true, name : "A5", width : UnitConverterD.Mm2Du(210), height : UnitConverterD.Mm2Du(148)),
-				new PaperSizeInfo(isDefaultValue : true, name : "A4", width : UnitConverterD.Mm2Du(297), height : UnitConverterD.Mm2Du(210)),
-				new PaperSizeInfo(isDefaultValue : true, name : "A3", width : UnitConverterD.Mm2Du(420), height : UnitConverterD.Mm2Du(297)),
-				new PaperSizeInfo(isDefaultValue : true, name : "A2", width : UnitConverterD.Mm2Du(594), height : UnitConverterD.Mm2Du(420)),
-				new PaperSizeInfo(isDefaultValue : true, name : "A1", width : UnitConverterD.Mm2Du(841), height : UnitConverterD.Mm2Du(594)),
-				new PaperSizeInfo(isDefaultValue : true, name : "A0", width : UnitConverterD.Mm2Du(1189), height : UnitConverterD.Mm2Du(841)),
-				new PaperSizeInfo(isDefaultValue : true, name : "B6", width : UnitConverterD.Mm2Du(182), height : UnitConverterD.Mm2Du(128)),
-				new PaperSizeInfo(isDefaultValue : true, name : "B5", width : UnitConverterD.Mm2Du(257), height : UnitConverterD.Mm2Du(182)),
-				new PaperSizeInfo(isDefaultValue : true, name : "B4", width : UnitConverterD.Mm2Du(364), height : UnitConverterD.Mm2Du(257)),
-				new PaperSizeInfo(isDefaultValue : true, name : "B3", width : UnitConverterD.Mm2Du(514), height : UnitConverterD.Mm2Du(364)),
-				new PaperSizeInfo(isDefaultValue : true, name : "B2", width : UnitConverterD.Mm2Du(728), height : UnitConverterD.Mm2Du(515)),
-				new PaperSizeInfo(isDefaultValue : true, name : "B1", width : UnitConverterD.Mm2Du(1030), height : UnitConverterD.Mm2Du(728)),
-				new PaperSizeInfo(isDefaultValue : true, name : "B0", width : UnitConverterD.Mm2Du(1456), height : UnitConverterD.Mm2Du(1030)),
+				new PaperSizeInfo(isDefault : true, name : "A6", width : UnitConverterD.Mm2Du(148), height : UnitConverterD.Mm2Du(105)),
+				new PaperSizeInfo(isDefault : true, name : "A5", width : UnitConverterD.Mm2Du(210), height : UnitConverterD.Mm2Du(148)),
+				new PaperSizeInfo(isDefault : true, name : "A4", width : UnitConverterD.Mm2Du(297), height : UnitConverterD.Mm2Du(210)),
+				new PaperSizeInfo(isDefault : true, name : "A3", width : UnitConverterD.Mm2Du(420), height : UnitConverterD.Mm2Du(297)),
+				new PaperSizeInfo(isDefault : true, name : "A2", width : UnitConverterD.Mm2Du(594), height : UnitConverterD.Mm2Du(420)),
+				new PaperSizeInfo(isDefault : true, name : "A1", width : UnitConverterD.Mm2Du(841), height : UnitConverterD.Mm2Du(594)),
+				new PaperSizeInfo(isDefault : true, name : "A0", width : UnitConverterD.Mm2Du(1189), height : UnitConverterD.Mm2Du(841)),
+				new PaperSizeInfo(isDefault : true, name : "B6", width : UnitConverterD.Mm2Du(182), height : UnitConverterD.Mm2Du(128)),
+				new PaperSizeInfo(isDefault : true, name : "B5", width : UnitConverterD.Mm2Du(257), height : UnitConverterD.Mm2Du(182)),
+				new PaperSizeInfo(isDefault : true, name : "B4", width : UnitConverterD.Mm2Du(364), height : UnitConverterD.Mm2Du(257)),
+				new PaperSizeInfo(isDefault : true, name : "B3", width : UnitConverterD.Mm2Du(514), height : UnitConverterD.Mm2Du(364)),
+				new PaperSizeInfo(isDefault : true, name : "B2", width : UnitConverterD.Mm2Du(728), height : UnitConverterD.Mm2Du(515)),
+				new PaperSizeInfo(isDefault : true, name : "B1", width : UnitConverterD.Mm2Du(1030), height : UnitConverterD.Mm2Du(728)),
+				new PaperSizeInfo(isDefault : true, name : "B0", width : UnitConverterD.Mm2Du(1456), height : UnitConverterD.Mm2Du(1030)),
 			};
 		}
 

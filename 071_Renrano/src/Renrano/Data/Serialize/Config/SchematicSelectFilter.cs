@@ -173,13 +173,13 @@ namespace Renrano.Data.Serialize.Config
             // attributes named after DeviceBlockName. A true result makes the object unselectable.
             bool IsEnabled_()
             {
-                if(!Const.ApplicationRole.IsCommunity())
+                if(!Renrano.Utility.Const.ApplicationRole.IsCommunity())
                 { return false; }
                 switch (obj.ObjectType.ToBitType())
                 {
-                    case ItemType.BitType.Attribute:
+                    case ItemType.BitType.AttributeItem:
                         return (obj.SharedAttribute == DefinitionedAttribute.DeviceBlockName.ToString());
-                    case ItemType.BitType.DeviceBlock:
+                    case ItemType.BitType.DeviceBlockItem:
                     case ItemType.BitType.PortConnection:
                         return true;
                 }
@@ -211,21 +211,21 @@ namespace Renrano.Data.Serialize.Config
             // Circle.ToBit(), a circle passes and a rectangle does not.
             switch (obj.ObjectType.ToBitType())
             {
-                case ItemType.BitType.Line:
+                case ItemType.BitType.LineItem:
                     return (CanSelectObjectType & FilterType.Line.ToBit()) != 0;
                 case ItemType.BitType.Rect:
                     return (CanSelectObjectType & FilterType.Rectangle.ToBit()) != 0;
-                case ItemType.BitType.Circle:
+                case ItemType.BitType.CircleItem:
                     return (CanSelectObjectType & FilterType.Circle.ToBit()) != 0;
-                case ItemType.BitType.Arc:
+                case ItemType.BitType.ArcItem:
                     return (CanSelectObjectType & FilterType.Arc.ToBit()) != 0;
-                case ItemType.BitType.Polygon:
+                case ItemType.BitType.PolygonItem:
                     return (CanSelectObjectType & FilterType.Polygon.ToBit()) != 0;
-                case ItemType.BitType.Image:
+                case ItemType.BitType.ImageItem:
                     return (CanSelectObjectType & FilterType.Image.ToBit()) != 0;
-                case ItemType.BitType.Text:
+                case ItemType.BitType.TextItem:
                     return (CanSelectObjectType & FilterType.Text.ToBit()) != 0;
-                case ItemType.BitType.Attribute:
+                case ItemType.BitType.AttributeItem:
                     // A hidden attribute is selectable only when it has no parent or its parent is
                     // a Frame, and only if the Attribute bit is set.
                     if (obj.SharedVisible == false)
@@ -246,13 +246,13 @@ namespace Renrano.Data.Serialize.Config
                     return obj.BelongDataCore.EditType == EditType.Schematic ||
                         (obj.BelongDataCore.EditType == EditType.DeviceBlock) ||
                         obj.BelongDataCore.EditType == EditType.SingleSchematic ? true : (CanSelectObjectType & FilterType.PinPoint.ToBit()) != 0;
-                case ItemType.BitType.Pin:
+                case ItemType.BitType.PinItem:
                     return (CanSelectObjectType & FilterType.Pin.ToBit()) != 0;
-                case ItemType.BitType.PowerPin:
+                case ItemType.BitType.PowerPinItem:
                     return (CanSelectObjectType & FilterType.PowerPin.ToBit()) != 0;
-                case ItemType.BitType.PortPin:
+                case ItemType.BitType.PortPinItem:
                     return (CanSelectObjectType & FilterType.PortPin.ToBit()) != 0;
-                case ItemType.BitType.Symbol://Part
+                case ItemType.BitType.SymbolItem://Part
                     // An object reported as a symbol that is not a Symbol instance cannot be
                     // picked.
                     if (!(obj is Symbol symbol))
@@ -266,27 +266,27 @@ namespace Renrano.Data.Serialize.Config
                         return (CanSelectObjectType & FilterType.Symbol.ToBit()) != 0;
                     }
                     return (CanSelectObjectType & FilterType.Part.ToBit()) != 0;
-                case ItemType.BitType.DeviceBlock:
+                case ItemType.BitType.DeviceBlockItem:
                     return (CanSelectObjectType & FilterType.DeviceBlock.ToBit()) != 0;
                 case ItemType.BitType.PortConnection:
                     // Port connections share the PortPin bit.
                     return (CanSelectObjectType & FilterType.PortPin.ToBit()) != 0;
-                case ItemType.BitType.SignalWire:
+                case ItemType.BitType.SignalWireItem:
                     return (CanSelectObjectType & FilterType.SignalWire.ToBit()) != 0;
-                case ItemType.BitType.Junction:
+                case ItemType.BitType.JunctionItem:
                     return (CanSelectObjectType & FilterType.Junction.ToBit()) != 0;
-                case ItemType.BitType.Label:
+                case ItemType.BitType.LabelItem:
                     return (CanSelectObjectType & FilterType.Label.ToBit()) != 0;
-                case ItemType.BitType.Bus:
+                case ItemType.BitType.BusItem:
                     return (CanSelectObjectType & FilterType.Bus.ToBit()) != 0;
                 case ItemType.BitType.ConConnection:
                     // ConConnection is governed by the ConnectionPoint bit.
                     return (CanSelectObjectType & FilterType.ConnectionPoint.ToBit()) != 0;
-                case ItemType.BitType.Note:
+                case ItemType.BitType.NoteItem:
                     return (CanSelectObjectType & FilterType.Note.ToBit()) != 0;
-                case ItemType.BitType.Arrow:
+                case ItemType.BitType.ArrowItem:
                     return (CanSelectObjectType & FilterType.Arrow.ToBit()) != 0;
-                case ItemType.BitType.FreeLine:
+                case ItemType.BitType.FreeLineItem:
                     return (CanSelectObjectType & FilterType.FreeLine.ToBit()) != 0;
                 case ItemType.BitType.ConnectionLine:
                     return (CanSelectObjectType & FilterType.ConnectionLine.ToBit()) != 0;

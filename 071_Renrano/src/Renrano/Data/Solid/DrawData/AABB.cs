@@ -497,12 +497,12 @@ namespace Renrano.Data.Solid.DrawData
             }
             // The line check comes before the point check, so a mode that matches both draws
             // edges.
-            if ((mode & PrimitiveType.Line) == PrimitiveType.Line)
+            if ((mode & PrimitiveType.Lines) == PrimitiveType.Lines)
             {
                 DrawLines();
                 return;
             }
-            if ((mode & PrimitiveType.Point) == PrimitiveType.Point)
+            if ((mode & PrimitiveType.Points) == PrimitiveType.Points)
             {
                 DrawPoints();
             }

@@ -356,7 +356,7 @@ namespace Renrano.Data.Solid.DrawData
                     // stay chained.
                     if (obj.SharedIsClockwise)
                     {
-                        enumerable = (obj as VectorArc).GetLineSegments().Reverse<LineSegment>();
+                        enumerable = (obj as VectorArc).GetLineSegments().AsEnumerable().Reverse();
                     }
                     else
                     {
@@ -435,7 +435,7 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         return;
                     }
-                    IEnumerable<LineSegment> enumerable = obj.SharedIsClockwise ? (obj as VectorArc).GetLineSegments().Reverse<LineSegment>() : (obj as VectorArc).GetLineSegments();
+                    IEnumerable<LineSegment> enumerable = obj.SharedIsClockwise ? (obj as VectorArc).GetLineSegments().AsEnumerable().Reverse() : (obj as VectorArc).GetLineSegments();
                     foreach (LineSegment segment3 in enumerable)
                     {
                         if (segment3.P1 != segment3.P2)

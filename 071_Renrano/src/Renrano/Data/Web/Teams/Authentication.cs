@@ -21,7 +21,7 @@ namespace Renrano.Data.Web.Teams
     /// Sign-in entry points and post-sign-in setup. Results are shared through static Rest and
     /// ApplicationPath state, so there is one signed-in user per process.
     /// </summary>
-    public static class Authentication
+    public static partial class Authentication
     {
         static Authentication()
         {
@@ -243,7 +243,7 @@ namespace Renrano.Data.Web.Teams
                         // copy never leaves a partial area at the target.
                         using (var tmpdir = new TemporaryDirectory(ApplicationPath.GetCachesPath(), "tmp_"))
                         {
-                            if (!Directory.Exists(tmpdir.BaseDir))
+                            if (!System.IO.Directory.Exists(tmpdir.BaseDir))
                             {
                                 throw new InvalidUnknownDirectoryException("community2professional_escalation_qdb @notfound tmp directory");
                             }

@@ -13,7 +13,7 @@ namespace Renrano.Data.Web.Tools
         public static void SetupDefaultWebProxy()
         {
             // An explicitly configured proxy wins without any connectivity test.
-            if (Request.TryCreateProxy(out var proxy))
+            if (Renrano.Utility.Http.Request.TryCreateProxy(out var proxy))
             {
                 WebRequest.DefaultWebProxy = proxy;
                 return;

@@ -117,7 +117,7 @@ namespace Renrano.Data.Web.Tools
             var parser = new QueryParser();
             switch (obj)
             {
-                case Symbol symbol:
+                case Renrano.Data.Symbol symbol:
                     var keywordSet = new HashSet<string>();
                     foreach (var e in symbol.Attributes)
                     {
@@ -377,14 +377,14 @@ namespace Renrano.Data.Web.Tools
         /// <param name="option">検索条件</param>
         public void AddAttribute(string name, string value, MatchOperatorType option)
         {
-            switch (option)
+            switch (option?.ToBitType())
             {
                 // Contains leaves the value as is; the '^' and '$' markers added for the other
                 // modes are what the Get methods later read back to recover the mode.
-                case MatchOperatorType.Contains: value = $"{value}"; break;
-                case MatchOperatorType.Equals: value = $"^{value}$"; break;
-                case MatchOperatorType.StartWith: value = $"^{value}"; break;
-                case MatchOperatorType.EndWith: value = $"{value}$"; break;
+                case MatchOperatorType.BitType.Contains: value = $"{value}"; break;
+                case MatchOperatorType.BitType.Equals: value = $"^{value}$"; break;
+                case MatchOperatorType.BitType.StartWith: value = $"^{value}"; break;
+                case MatchOperatorType.BitType.EndWith: value = $"{value}$"; break;
             }
             Words.Add(Pair.New(name, value));
         }

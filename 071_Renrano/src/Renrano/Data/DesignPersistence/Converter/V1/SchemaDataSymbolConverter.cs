@@ -24,12 +24,12 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
 				Visible = item.Visible,
 				PointX = item.PointX,
 				PointY = item.PointY,
-				InnerObjects = DataDictionaryConverter2.Instance.Convert(item.InnerObjects)
+				InnerObjects = DataDictionaryConverter2.Instance().Convert(item.InnerObjects)
 			};
 
 			// Null attribute arrays stay null rather than becoming empty, so null and empty
 			// survive the round trip as distinct values.
-			schema.Attributes = item.Attributes?.Select(SymbolHasAttributeConverter.Instance.Convert).ToArray();
+			schema.Attributes = item.Attributes?.Select(SymbolHasAttributeConverter.Instance().Convert).ToArray();
 			schema.AlternateAxisSymbolPath = item.AlternateAxisSymbolPath;
 			// Nested workspace and inner-object data go through their own converters, so changes
 			// to those types belong there.
@@ -55,10 +55,10 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
 				Visible = item.Visible,
 				PointX = item.PointX,
 				PointY = item.PointY,
-				InnerObjects = DataDictionaryConverter2.Instance.Convert(item.InnerObjects)
+				InnerObjects = DataDictionaryConverter2.Instance().Convert(item.InnerObjects)
 			};
 
-			schemaDataSymbol.Attributes = item.Attributes?.Select(SymbolHasAttributeConverter.Instance.Convert).ToArray();
+			schemaDataSymbol.Attributes = item.Attributes?.Select(SymbolHasAttributeConverter.Instance().Convert).ToArray();
 			schemaDataSymbol.AlternateAxisSymbolPath = item.AlternateAxisSymbolPath;
 			schemaDataSymbol.CcmWorkspace = Ccm2WorkspaceConverter3.GetInstance().Convert(item.CcmWorkspace);
 			schemaDataSymbol.Path = item.Path;

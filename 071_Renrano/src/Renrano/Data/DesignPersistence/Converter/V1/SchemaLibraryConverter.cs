@@ -11,6 +11,7 @@ using Renrano.Utility;
 
 namespace Renrano.Data.DesignPersistence.Converter.V1
 {
+    using AssignedFootprintBase = Renrano.Data.Web.AssignedFootprintBase;
     /// <summary>
     /// Registers this class as the converter for MPackLibrary records at schema version 1. If the
     /// written shape changes, a new version and converter are needed, and this one must stay able
@@ -43,11 +44,11 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
                 CcmWorkspace = Convert(item.CcmWorkspace),
                 Breath = item.Breath,
                 VersionString = item.Version,
-                Directory = Renrano.Data.DesignPersistence.Converter.V1.DirectoryConverter.Instance().Convert(item.Directory),
+                Directory = global::DirectoryConverter.Instance().Convert(item.Directory),
                 ModifiedAt = item.ModifiedAt,
-                Modifier = Renrano.Data.DesignPersistence.Converter.V1.ModifierConverter.Instance().Convert(item.Modifier),
-                UserProfile = Renrano.Data.DesignPersistence.Converter.V1.UserProfileConverter.Instance().Convert(item.UserProfile),
-                Metas = item.Metas?.Select(Renrano.Data.DesignPersistence.Converter.V1.MetaConverter.Instance().Convert).ToArray(),
+                Modifier = global::ModifierConverter.Instance().Convert(item.Modifier),
+                UserProfile = global::UserProfileConverter.Instance().Convert(item.UserProfile),
+                Metas = item.Metas?.Select(global::MetaConverter.Instance().Convert).ToArray(),
                 ID = item.ID,
                 Name = item.Name,
             };
@@ -79,11 +80,11 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
                 CcmWorkspace = Convert(item.CcmWorkspace),
                 Breath = item.Breath,
                 Version = item.VersionString,
-                Directory = Renrano.Data.DesignPersistence.Converter.V1.DirectoryConverter.Instance().Convert(item.Directory),
+                Directory = global::DirectoryConverter.Instance().Convert(item.Directory),
                 ModifiedAt = item.ModifiedAt,
-                Modifier = Renrano.Data.DesignPersistence.Converter.V1.ModifierConverter.Instance().Convert(item.Modifier),
-                UserProfile = Renrano.Data.DesignPersistence.Converter.V1.UserProfileConverter.Instance().Convert(item.UserProfile),
-                Metas = item.Metas?.Select(Renrano.Data.DesignPersistence.Converter.V1.MetaConverter.Instance().Convert).ToArray(),
+                Modifier = global::ModifierConverter.Instance().Convert(item.Modifier),
+                UserProfile = global::UserProfileConverter.Instance().Convert(item.UserProfile),
+                Metas = item.Metas?.Select(global::MetaConverter.Instance().Convert).ToArray(),
                 ID = item.ID,
                 Name = item.Name,
             };

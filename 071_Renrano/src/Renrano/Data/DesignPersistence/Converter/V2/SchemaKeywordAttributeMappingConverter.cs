@@ -27,12 +27,12 @@ namespace Renrano.Data.DesignPersistence.Converter.V2 {
 
         /// <summary>
         /// A null MappingData reads as an empty map. A type string that matches neither Variation
-        /// nor OBL_IFAttribute falls back to OBL_ClassAttribute. Pairs with duplicate keys keep the
+        /// nor OBL_IFAttribute falls back to Frame. Pairs with duplicate keys keep the
         /// first one, so ToDictionary cannot throw.
         /// </summary>
         public KeywordAttributeMappingDto Convert(MessagePackSerializeSchemaKeywordAttributeMapping item) {
             return new KeywordAttributeMappingDto() {
-                Map = (item.MappingData ?? new MessagePackSerializeSchemaKeywordAttributePair[] { }).Select(a=> new KeywordAttributePair( a.Keyword, a.Type == KeywordAttributePair.AttributeType.Variation.ToString() ? KeywordAttributePair.AttributeType.Variation : a.Type == KeywordAttributePair.AttributeType.OBL_IFAttribute.ToString() ? KeywordAttributePair.AttributeType.OBL_IFAttribute : KeywordAttributePair.AttributeType.OBL_ClassAttribute, a.AttributeName)).GroupBy(a=>a.Key).ToDictionary(a=>a.Key, a=>a.First())
+                Map = (item.MappingData ?? new MessagePackSerializeSchemaKeywordAttributePair[] { }).Select(a=> new KeywordAttributePair( a.Keyword, a.Type == KeywordAttributePair.AttributeType.Variation.ToString() ? KeywordAttributePair.AttributeType.Variation : a.Type == KeywordAttributePair.AttributeType.OBL_IFAttribute.ToString() ? KeywordAttributePair.AttributeType.OBL_IFAttribute : KeywordAttributePair.AttributeType.Frame, a.AttributeName)).GroupBy(a=>a.Key).ToDictionary(a=>a.Key, a=>a.First())
             };
         }
     }

@@ -9,13 +9,13 @@ namespace Renrano.Data.DesignPersistence.Schema.V1
     [MessagePackObject(false)]
     public class MessagePackSerializeSchemaVisibleLayerSetting : MessagePackSerializeSchemaPcbSerializableObject
     {
-        private MessagePackSerializeSchemaExportLayerSetting[] exportLayerSettings;
+        private V2.MessagePackSerializeSchemaExportLayerSetting[] exportLayerSettings;
 
         /// <summary>
         /// The element type comes from the V2 namespace.
         /// </summary>
         [Key(1)]
-        public MessagePackSerializeSchemaExportLayerSetting[] ExportLayerSettings
+        public V2.MessagePackSerializeSchemaExportLayerSetting[] ExportLayerSettings
         {
             get { return exportLayerSettings; }
             set { exportLayerSettings = value; }

@@ -20,9 +20,9 @@ namespace Renrano.Data.DesignPersistence.Schema.V2
         /// <summary>
         /// Fields sit next to their properties. Only the Key number fixes the serialized order.
         /// </summary>
-        private MessagePackSerializeSchemaPcbNetListSetting pcbNetlistSetting;
+        private V1.MessagePackSerializeSchemaPcbNetListSetting pcbNetlistSetting;
 
         [Key(2)]
-        public MessagePackSerializeSchemaPcbNetListSetting PcbNetlistSetting { get => pcbNetlistSetting; set => pcbNetlistSetting = value; }
+        public V1.MessagePackSerializeSchemaPcbNetListSetting PcbNetlistSetting { get => pcbNetlistSetting; set => pcbNetlistSetting = value; }
     }
 }

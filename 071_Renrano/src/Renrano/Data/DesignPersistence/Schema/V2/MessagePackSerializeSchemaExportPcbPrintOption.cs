@@ -12,10 +12,10 @@ namespace Renrano.Data.DesignPersistence.Schema.V2
     public class MessagePackSerializeSchemaExportPcbPrintOption :
         ExportSettingDetailBase
     {
-        private MessagePackSerializeSchemaPcbExportSetting pcbExportSetting;
+        private V1.MessagePackSerializeSchemaPcbExportSetting pcbExportSetting;
 
         [Key(1)]
-        public MessagePackSerializeSchemaPcbExportSetting PcbExportSetting { get => pcbExportSetting; set => pcbExportSetting = value; }
+        public V1.MessagePackSerializeSchemaPcbExportSetting PcbExportSetting { get => pcbExportSetting; set => pcbExportSetting = value; }
 
         private MessagePackSerializeSchemaPcbPrinterSettingData printerSettingData;
 

@@ -30,9 +30,9 @@ namespace Renrano.Data.IO.CCM.Converter
         public static IModel ConvertBack(ICcmSettingFile value)
         {
             var (stt, fin) = new FileAnalyzer().Analyze(value.File);
-            // Any analysis result other than AllOk gives a default BatchSetting instead of
+            // Any analysis result other than Success gives a default BatchSetting instead of
             // throwing, so callers cannot tell a failed read from an empty setting.
-            if (stt != AnalyzeResult.AllOk)
+            if (stt != AnalyzeResult.Success)
             {
                 return new BatchSetting();
             }

@@ -29,8 +29,8 @@ namespace Renrano.Data.IO.CPM.Converter
         public static IModel ConvertBack(ICpmSettingFile value)
         {
             var (stt, fin) = new FileAnalyzer().Analyze(value.File);
-            // Anything short of AllOk falls back to a default BatchSetting instead of throwing.
-            if (stt != AnalyzeResult.AllOk)
+            // Anything short of Success falls back to a default BatchSetting instead of throwing.
+            if (stt != AnalyzeResult.Success)
             {
                 return new BatchSetting();
             }

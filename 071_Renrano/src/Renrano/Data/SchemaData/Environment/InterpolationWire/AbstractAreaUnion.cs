@@ -329,12 +329,12 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 			bool reverseContinue = false;
 			if (vectorType == VectorHelper.LineVector.Vertical)
 				reverseContinue = a.Y > b.Y;
-			else if (vectorType == VectorHelper.LineVector.Horizonal)
+			else if (vectorType == VectorHelper.LineVector.Horizontal)
 				reverseContinue = a.X > b.X;
 			var list = new List<PointL>();
 			// When b lies inside MaxArea, the search starts from b instead of a.
 			if(this.MaxArea.Contains(b.X, b.Y)) a = b;
-			if (vectorType == VectorHelper.LineVector.Horizonal) {
+			if (vectorType == VectorHelper.LineVector.Horizontal) {
 				list.Add(NearestOutlinePoint(a, VectorType.ToRight));
 				list.Add(NearestOutlinePoint(a, VectorType.ToTop));
 				list.Add(NearestOutlinePoint(a, VectorType.ToBottom));
@@ -515,7 +515,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 				int loopInc = i + 1;
 				var thisA = points[i];
 				var thisB = points[loopInc];
-				if (HitTest.Instance.AreaToLine(this.MaxArea.X, this.MaxArea.Y + this.MaxArea.Height, this.MaxArea.X + this.MaxArea.Width, this.MaxArea.Y, thisA.X, thisA.Y, thisB.X, thisB.Y) == HitResult.None)
+				if (HitTest.Instance.AreaToLine(this.MaxArea.X, this.MaxArea.Y + this.MaxArea.Height, this.MaxArea.X + this.MaxArea.Width, this.MaxArea.Y, thisA.X, thisA.Y, thisB.X, thisB.Y) == HitResult.NoneHit)
 					continue;
 				for (int j = 0; j < this.Count; j++) {
 					int loopInc2 = j.GetLoopInc(this.Count);
@@ -929,7 +929,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 			bool ret = true;
 			var vectorType = VectorHelper.Instance.CheckLineVector(sp.X, sp.Y, ep.X, ep.Y);
 			switch (vectorType) {
-			case VectorHelper.LineVector.Horizonal:
+			case VectorHelper.LineVector.Horizontal:
 				// The ends are swapped so sp holds the smaller coordinate, which the overlap tests
 				// below rely on.
 				if (sp.X > ep.X) {
@@ -945,7 +945,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 					ep = tempPoint;
 				}
 				break;
-			case VectorHelper.LineVector.Point:
+			case VectorHelper.LineVector.Dot:
 				return true;
 			default:
 				return false;
@@ -974,7 +974,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 								isOnEdge = true;
 								break;
 							}
-						} else if (vectorType == VectorHelper.LineVector.Horizonal && pointA.Y == sp.Y) {
+						} else if (vectorType == VectorHelper.LineVector.Horizontal && pointA.Y == sp.Y) {
 							isOnEdge = true;
 							break;
 						}
@@ -1003,7 +1003,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 								isOnEdge = true;
 								break;
 							}
-						} else if (vectorType == VectorHelper.LineVector.Horizonal && pointA.Y == sp.Y) {
+						} else if (vectorType == VectorHelper.LineVector.Horizontal && pointA.Y == sp.Y) {
 							isOnEdge = true;
 							break;
 						}
@@ -1032,7 +1032,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 								isOnEdge = true;
 								break;
 							}
-						} else if (vectorType == VectorHelper.LineVector.Horizonal && pointA.Y == sp.Y) {
+						} else if (vectorType == VectorHelper.LineVector.Horizontal && pointA.Y == sp.Y) {
 							isOnEdge = true;
 							break;
 						}
@@ -1043,7 +1043,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 			}
 			// Horizontal legs are checked against HorizontalAreas and vertical legs against
 			// VerticalAreas.
-			var area2 = vectorType == VectorHelper.LineVector.Horizonal ? this.HorizontalAreas : this.VerticalAreas;
+			var area2 = vectorType == VectorHelper.LineVector.Horizontal ? this.HorizontalAreas : this.VerticalAreas;
 			foreach (var area in area2) {
 				if (ep.X <= area.X || ep.Y <= area.Y || sp.X >= area.Right || sp.Y >= area.Bottom)
 					continue;
@@ -1064,7 +1064,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 								isOnEdge = true;
 								break;
 							}
-						} else if (vectorType == VectorHelper.LineVector.Horizonal && pointA.Y == sp.Y) {
+						} else if (vectorType == VectorHelper.LineVector.Horizontal && pointA.Y == sp.Y) {
 							isOnEdge = true;
 							break;
 						}

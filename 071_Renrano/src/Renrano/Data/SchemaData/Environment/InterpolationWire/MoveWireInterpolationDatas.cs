@@ -346,7 +346,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                 {
                     case MirrorAngleType_.MirrorAngleAction.Rotate:
                         {
-                            var rotated = Utility.Math.Instance.GetRotatedPoint(origin, target);
+                            var rotated = Utility.Math.Instance.GetRotatedPoint(origin, target.X, target.Y);
                             target = rotated;
                             tempOperation = tempOperation.ToRotate();
                             break;
@@ -492,9 +492,9 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                     //InterpolationGroup内にふくまれていない
                     if (item.ObjectType.Equals(Type.ItemType.SignalWireItem) || !all.Contains(itemId))
                     {
-                        // Wires use their hit area and other objects use their Zero2 area. Both
+                        // Wires use their shape area and other objects use their coordinate area. Both
                         // are then shrunk by the snap step on every side.
-                        var areaType = item.ObjectType.Equals(Type.ItemType.SignalWireItem) ? AbstractData.AreaStates.Hit : AbstractData.AreaStates.Zero2;
+                        var areaType = item.ObjectType.Equals(Type.ItemType.SignalWireItem) ? AbstractData.AreaStates.Shape : AbstractData.AreaStates.Coordinate;
                         var area = item.GetArea(areaType).ToMargin(-age, -age, -age, -age);
 
                         if (item.ObjectType.Equals(Type.ItemType.SignalWireItem))
@@ -532,7 +532,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                         foreach (var otherItemId in window.DataManager.Objects.SignalObjectIDs)
                         {
                             if(!window.TempDataManager.Objects.Keys.Contains(otherItemId) &&
-                               window.DataManager.Objects[otherItemId].GetArea(AbstractData.AreaStates.Zero2).ToMargin(-age, -age, -age, -age).IsHitWithoutOnline(area))
+                               window.DataManager.Objects[otherItemId].GetArea(AbstractData.AreaStates.Coordinate).ToMargin(-age, -age, -age, -age).IsHitWithoutOnline(area))
                             {
                                 found = true;
                                 break;
@@ -554,7 +554,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                             foreach (var unionArea in vert.Union(horiz).Union(obj))
                             {
                                 if (HitTest.Instance.AreaToRectangle(unionArea.Left, unionArea.Top, unionArea.Right, unionArea.Bottom,
-                                                                     area.Left, area.Top, area.Right, area.Bottom) != HitResult.NoContact)
+                                                                     area.Left, area.Top, area.Right, area.Bottom) != HitResult.NoneHit)
                                 {
                                     add.Add(union);
                                     break;
@@ -604,7 +604,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                     // and a TailVector of 0 gives none.
                     for (var i = 0L; i < bs.TailVector; i += 90000000000)
                     {
-                        brokenTailPoint = Utility.Math.Instance.GetRotatedPoint(targetPoint, brokenTailPoint);
+                        brokenTailPoint = Utility.Math.Instance.GetRotatedPoint(targetPoint, brokenTailPoint.X, brokenTailPoint.Y);
                     }
 
                     var t = new RectangleL(brokenTail.X, brokenTail.Y, 0, 0).ToMargin(-age, -age, -age, -age);
@@ -706,7 +706,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                         {
                             var tt = ll.Type2;
                             if (HitTest.Instance.AreaToRectangle(area.Left, area.Top, area.Right, area.Bottom,
-                                                                 tt.Left, tt.Top, tt.Right, tt.Bottom) != HitResult.NoContact)
+                                                                 tt.Left, tt.Top, tt.Right, tt.Bottom) != HitResult.NoneHit)
                             {
                                 found = true;
                                 break;
@@ -733,7 +733,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                             var wirePin = bs.StartObject?.GetMostParentObject();
                             if (wirePin != null)
                             {
-                                area = wirePin.GetArea(AbstractData.AreaStates.Zero2).ToMargin(-age, -age, -age, -age);
+                                area = wirePin.GetArea(AbstractData.AreaStates.Coordinate).ToMargin(-age, -age, -age, -age);
                             }
 
                             if (area.Height != 0)
@@ -891,7 +891,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                 if (item.ObjectType.Equals(Type.ItemType.SignalWireItem) && !window.TempDataManager.Objects.Keys.Contains(item.ID) && !all.Contains(item.ID))
                 {
                     var lineVector = Utility.Calc.VectorHelper.Instance.CheckLineVector(item.SharedStartPointX, item.SharedStartPointY, item.SharedEndPointX, item.SharedEndPointY);
-                    if (lineVector != Renrano.Utility.Calc.VectorHelper.LineVector.Oblique)
+                    if (lineVector != Renrano.Utility.Calc.VectorHelper.LineVector.Skew)
                     {
                         var area = item.GetArea(AbstractData.AreaStates.Coordinate);
                         if (!netNames.Contains(area))
@@ -914,7 +914,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                                 foreach (var area2 in line)
                                 {
                                     if (Utility.Calc.HitTest.Instance.AreaToRectangle(addData.Type2.Left, addData.Type2.Top, addData.Type2.Right, addData.Type2.Bottom,
-                                                                                      area2.Type2.Left, area2.Type2.Top, area2.Type2.Right, area2.Type2.Bottom) != Utility.Calc.HitResult.NoContact)
+                                                                                      area2.Type2.Left, area2.Type2.Top, area2.Type2.Right, area2.Type2.Bottom) != Utility.Calc.HitResult.NoneHit)
                                     {
                                         line.Add(addData);
                                         isHit = true;
@@ -949,7 +949,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                         foreach (var area in line)
                         {
                             if (Utility.Calc.HitTest.Instance.AreaToRectangle(area2.Left, area2.Top, area2.Right, area2.Bottom,
-                                                                              area.Type2.Left, area.Type2.Top, area.Type2.Right, area.Type2.Bottom) != Utility.Calc.HitResult.NoContact)
+                                                                              area.Type2.Left, area.Type2.Top, area.Type2.Right, area.Type2.Bottom) != Utility.Calc.HitResult.NoneHit)
                             {
                                 add.Add(union);
                                 isHit = true;
@@ -1171,9 +1171,9 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                     // side of the parallel set. With EndParallelIndex 3 and EndPointBrokenLebel 1,
                     // breakSize is 3 - 1 + 1 = 3 instead of 1.
                     var breakSize = isKeep ? group.EndParallelIndex - group.EndPointBrokenLebel + 1 : group.EndPointBrokenLebel;
-                    if (dir == Type.VectorType.BitType.SouthVector || dir == Type.VectorType.BitType.NorthVector)
+                    if (dir == Type.VectorType.BitType.ToBottom || dir == Type.VectorType.BitType.ToTop)
                     {
-                        if(dir == Type.VectorType.BitType.NorthVector)
+                        if(dir == Type.VectorType.BitType.ToTop)
                         {
                             // North and East flip the sign, so the same level offsets the point in
                             // the opposite direction. North moves along X and East along Y, each
@@ -1182,9 +1182,9 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                         }
                         return new Pair<int, PointL>(breakSize, new PointL(targetPoint.X + snapStep * breakSize, targetPoint.Y));
                     }
-                    else if (dir == Type.VectorType.BitType.WestVector || dir == Type.VectorType.BitType.EastVector)
+                    else if (dir == Type.VectorType.BitType.ToLeft || dir == Type.VectorType.BitType.ToRight)
                     {
-                        if (dir == Type.VectorType.BitType.EastVector)
+                        if (dir == Type.VectorType.BitType.ToRight)
                         {
                             breakSize *= -1;
                         }
@@ -1213,17 +1213,17 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                     var isKeep = IsMostReverseBrokenLevel(targetPoint, Utility.Calc.VectorHelper.Instance.ToVectorType(OptimizeVector(group.TailVector)).ToBitType());
                     var breakSize = isKeep ? group.StartParallelIndex - group.StartPointBrokenLebel + 1 : group.StartPointBrokenLebel;
 
-                    if (note == Type.VectorType.BitType.SouthVector || note == Type.VectorType.BitType.NorthVector)
+                    if (note == Type.VectorType.BitType.ToBottom || note == Type.VectorType.BitType.ToTop)
                     {
-                        if(note == Type.VectorType.BitType.NorthVector)
+                        if(note == Type.VectorType.BitType.ToTop)
                         {
                             breakSize *= -1;
                         }
                         return new Pair<int, PointL>(breakSize, new PointL(group.Points[0].X + snapStep * breakSize, group.Points[0].Y));
                     }
-                    else if (note == Type.VectorType.BitType.WestVector || note == Type.VectorType.BitType.EastVector)
+                    else if (note == Type.VectorType.BitType.ToLeft || note == Type.VectorType.BitType.ToRight)
                     {
-                        if (note == Type.VectorType.BitType.EastVector)
+                        if (note == Type.VectorType.BitType.ToRight)
                         {
                             breakSize *= -1;
                         }
@@ -1270,14 +1270,14 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
         {
             switch (bitType)
             {
-                case Type.VectorType.BitType.SouthVector:
-                case Type.VectorType.BitType.NorthVector:
+                case Type.VectorType.BitType.ToBottom:
+                case Type.VectorType.BitType.ToTop:
                     // Vertical vectors compare Y and horizontal vectors compare X. The result is
                     // true only when the cursor has moved toward the negative side of the start
                     // point. An equal coordinate returns false.
                     return InterpolationStartPoint.Y > cursorPoint.Y;
-                case Type.VectorType.BitType.WestVector:
-                case Type.VectorType.BitType.EastVector:
+                case Type.VectorType.BitType.ToLeft:
+                case Type.VectorType.BitType.ToRight:
                     return InterpolationStartPoint.X > cursorPoint.X;
                 default:
                     // None or any combined bit type never counts as reversed.

@@ -3,6 +3,8 @@ using Renrano.Data.PCB;
 
 namespace Renrano.Data.Interface.implement.RuleCheck.RuleCheckSetting.PcbMrc
 {
+    using DrcErrorConfig = Renrano.Data.PCB.DrcErrorConfig;
+    using ErrorDataDictionary = Renrano.Data.PCB.ErrorDataDictionary;
     /// <summary>
     /// Collects DRC errors and reports the limit once the count reaches the design rule's
     /// ErrorLimit.

@@ -3,6 +3,7 @@ using Renrano.Data.PCB;
 
 namespace Renrano.Data.Interface.implement.RuleCheck.RuleCheckSetting.PcbMrc
 {
+    using ErrorDataDictionary = Renrano.Data.PCB.ErrorDataDictionary;
     /// <summary>
     /// Collects MRC errors and reports the limit once MrcErrorCount reaches the manufacturing
     /// rule's ErrorLimit.
