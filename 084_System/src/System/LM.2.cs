@@ -734,6 +734,16 @@ namespace System {
             "メニュー",
             "カスタムタブ",
             "新しいタブ",
+            "NONE",
+            "Group",
+            "ConstDesign",
+            "ToBeReal",
+            "Data",
+            "File",
+            "Analysis",
+            "Verification",
+            "Display",
+            "Settin",
         };
 
         static string[] __safety_ToolTip = new string[] {
@@ -2674,6 +2684,17 @@ namespace System {
             "回転方向の変更",
             "部品属性の変更",
             "表示の変更",
+            "_624_",
+            "_723_",
+            "_626_",
+            "ExportBom_WarningMessagesPcbTemplateSettingReferenceNotSelected",
+            "ExportBom_WarningMessagesPcbTemplateSettingReferenceNotFount",
+            "JobFileDataService_Device_DataText_Name",
+            "JobFileDataService_Device_Netlist_Name",
+            "_31882F46EE88DA9A831F0A640B7CE0A560B6C4E8D31E23C1DA4583BACEB19",
+            "通常",
+            "抽象",
+            "配置",
         };
 
         static string[] __safety_Message = new string[] {
@@ -4036,6 +4057,20 @@ namespace System {
             "印刷プレビューのページ数が上限を超えています。",
             "共有されている点は変更できません。",
             "閉じる前に変更を保存しますか？",
+            "S006532",
+            "Error_Plv30013",
+            "Error_Plv30014",
+            "E_0000_0621",
+            "E_215",
+            "E_217",
+            "E_863",
+            "E_1313",
+            "QF0398",
+            "SaveConflictConfirm",
+            "SaveCheckFailed",
+            "NetChangerConnect_NotSupport",
+            "R935",
+            "PARTS_IS_NOT_FOUND",
         };
 
         /// <summary>
@@ -5506,6 +5541,7 @@ namespace System {
             "検証",
             "メモ",
             "提出用",
+            "_149_",
         };
 
         /// <summary>
