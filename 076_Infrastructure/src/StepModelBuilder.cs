@@ -141,7 +141,7 @@ internal sealed partial class StepModelBuilder {
         var pcb3dBodies = pcb3dBodyTask.Result;
 
         var step_data = new StepModelData {
-            Metadata = { SchemaType = exportStepSetting.StepSchemaType.ToEnum<StepSchemaType>() },
+            Metadata = { SchemaType = exportStepSetting.StepSchemaType.ToEnum<Renrano.CalleNix.Shared.Enums.SupportedStepSchemaType>() },
             Board = {
             Thickness = ((double)height).Floor(3),
             Outline = board_outlines.Item1,
@@ -250,7 +250,7 @@ internal sealed partial class StepModelBuilder {
 
                         // If clockwise, reverse the coordinates order
                         var arcLines = !abstractVector.SharedIsClockwise ? (abstractVector as VectorArc).GetLineSegments() :
-                            (abstractVector as VectorArc).GetLineSegments().Reverse();
+                            (abstractVector as VectorArc).GetLineSegments().AsEnumerable().Reverse();
                         foreach (var line in arcLines) {
                             var segment = line;
 
@@ -268,7 +268,7 @@ internal sealed partial class StepModelBuilder {
                     } else if (abstractVector is VectorCircle) {
                         // If clockwise, reverse the coordinates order
                         var arcLines = !abstractVector.SharedIsClockwise ? (abstractVector as VectorCircle).GetLineSegments() :
-                            (abstractVector as VectorCircle).GetLineSegments().Reverse();
+                            (abstractVector as VectorCircle).GetLineSegments().AsEnumerable().Reverse();
                         foreach (var line in arcLines) {
                             var segment = line;
 

@@ -34,23 +34,23 @@ internal sealed class PadOutlineBuilder
             drillShape = new Drill_PolygonBuilder().Build(drill, pointSpan);
         }
 
-        if (pad.ItemTypeBit == PCBItemType.BitType.Round)
+        if (pad.ItemTypeBit == PCBItemType.BitType.RoundPad)
         {
             return BuildRoundOutline(pad, pad.SharedDiameter, drillShape, parent, pointSpan);
         }
-        if (pad.ItemTypeBit == PCBItemType.BitType.Oval)
+        if (pad.ItemTypeBit == PCBItemType.BitType.OblongPad)
         {
             return BuildOvalOutline(pad, pad.SharedWidth, pad.SharedHeight, drillShape, parent, pointSpan);
         }
-        if (pad.ItemTypeBit == PCBItemType.BitType.Rect || pad.ItemTypeBit == PCBItemType.BitType.Square)
+        if (pad.ItemTypeBit == PCBItemType.BitType.RectanglePad || pad.ItemTypeBit == PCBItemType.BitType.SquarePad)
         {
             return this.BuildRectOutline(pad, pad.SharedWidth, pad.SharedHeight, drillShape, parent);
         }
-        if (pad.ItemTypeBit == PCBItemType.BitType.Custom)
+        if (pad.ItemTypeBit == PCBItemType.BitType.CustomPad)
         {
             return BuildCustomOutline(pad, drillShape);
         }
-        if (pad.ItemTypeBit != PCBItemType.BitType.Clearance)
+        if (pad.ItemTypeBit != PCBItemType.BitType.ImitationPad)
         {
             return new PathsD();
         }
@@ -72,14 +72,14 @@ internal sealed class PadOutlineBuilder
 
         switch (basePad.ItemType.ToBitType())
         {
-            case PCBItemType.BitType.Round:
+            case PCBItemType.BitType.RoundPad:
                 return BuildRoundOutline(pad, diameter, drillShape, parent, pointSpan);
-            case PCBItemType.BitType.Oval:
+            case PCBItemType.BitType.OblongPad:
                 return BuildOvalOutline(pad, width, height, drillShape, parent, pointSpan);
-            case PCBItemType.BitType.Rect:
-            case PCBItemType.BitType.Square:
+            case PCBItemType.BitType.RectanglePad:
+            case PCBItemType.BitType.SquarePad:
                 return this.BuildRectOutline(pad, width, height, drillShape, parent);
-            case PCBItemType.BitType.Custom:
+            case PCBItemType.BitType.CustomPad:
                 return BuildCustomOutline(pad, drillShape);
             default:
                 return new PathsD();

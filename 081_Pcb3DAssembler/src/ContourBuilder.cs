@@ -21,7 +21,7 @@ internal sealed class ContourBuilder : PathBuilderBase
         _visualInfo = visualInfo;
     }
 
-    protected override async Task<LayerGeometry[]> CreatePcbInformationAsyncImpl(PathsD clip_out_polygons, CancellationToken cancellationToken = default)
+    protected override async Task<LayerGeometry[]> ToPolygonsAsync(PathsD clip_out_polygons, CancellationToken cancellationToken = default)
     {
         cancellationToken.ThrowIfCancellationRequested();
         int offset = 0;

@@ -1,4 +1,3 @@
-using Renrano.Data.PCB.Enum;
 using Renrano.Data.PCB;
 using System.Collections.Generic;
 using System.Linq;

@@ -41,7 +41,7 @@ internal sealed class PcbGeometryBuilder : PathBuilderBase
         _thickness = _env.GetLayers().Sum(x => x.GetThickness());
     }
 
-    protected override async Task<LayerGeometry[]> __n5af0acca57065538ce20fc86(PathsD outline, CancellationToken ct = default)
+    protected override async Task<LayerGeometry[]> ToPolygonsAsync(PathsD outline, CancellationToken ct = default)
     {
         ct.ThrowIfCancellationRequested();
 

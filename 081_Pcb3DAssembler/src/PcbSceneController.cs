@@ -73,7 +73,7 @@ internal sealed class PcbSceneController : PcbSceneControllerBase, IFootprintSce
 
     #region Visibility
 
-    protected override void ApplyVisibility(bool visible)
+    protected override void ApplyPartVisibility(bool visible)
     {
         using var _s = new MemoryTransactionScope();
 

@@ -1,7 +1,6 @@
 using System.Threading;
 using QUALENIX.Visualize.TV_Visualize;
 using Renrano.QualenixKernel.Shared.Extensions;
-using Renrano.QualenixKernel.Shared.Extensions.Visualize;
 using Renrano.QualenixKernel.Shared.Scopes;
 using Renrano.QualenixServices.Visualize.Extensions;
 using Renrano.QualenixVisualize.Shared;

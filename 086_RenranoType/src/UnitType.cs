@@ -74,6 +74,12 @@ namespace Renrano.Type
             return LM.GetTypeResource(_description);
         }
 
+        /// <summary>
+        /// Decimals a length is shown with in this unit (number boxes format with "F" + this):
+        /// 1 micron in mm, a tenth of a mil in mil and inch.
+        /// </summary>
+        public int SignificantFigure => _bitType == BitType.mm ? 3 : (_bitType == BitType.mil ? 1 : 4);
+
         public ulong ToBit()
         {
             return _bit;

@@ -1,5 +1,6 @@
 using Renrano.Type;
 using Renrano.Utility.Type;
+using ViewType = Renrano.QualenixVisualize.Shared.Enums.ViewType;
 
 namespace Renrano.Interface.Command
 {

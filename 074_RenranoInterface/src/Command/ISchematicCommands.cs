@@ -1,4 +1,3 @@
-using Renrano.Interface.Command.Schematic;
 
 namespace Renrano.Interface.Command
 {

@@ -1,7 +1,6 @@
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Type;
-using static Renrano.Data.DBManager;
 
 
 namespace Renrano.Interface.Command

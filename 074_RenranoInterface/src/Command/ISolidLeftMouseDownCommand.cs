@@ -1,5 +1,4 @@
 using Renrano.Data;
-using Renrano.Data.ControlData;
 using Renrano.Data.PCB;
 using Renrano.Utility.Type;
 

@@ -1,4 +1,3 @@
-using Renrano.Data.ControlData;
 using Renrano.Utility.Type;
 
 namespace Renrano.Interface.Command

@@ -4,6 +4,8 @@ using Renrano.Data.Manager;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
+using DataDictionary = Renrano.Data.DataDictionary;
+using Entity = Renrano.Data.Entity;
 
 namespace Renrano.Interface.Factory
 {

@@ -1,5 +1,4 @@
 using Renrano.Data.Interface;
-using Renrano.Data.Version;
 
 namespace Renrano.Interface.Manager
 {

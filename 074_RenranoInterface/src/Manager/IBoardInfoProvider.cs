@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.Utility.Miscellaneous;
 
 namespace Renrano.Interface.Manager
 {
@@ -11,7 +10,7 @@ namespace Renrano.Interface.Manager
         /// <summary>
         /// The defaults take the largest area and use no area state filter.
         /// </summary>
-        RectangleLClass GetBoardArea(bool use_max_area_by_default = true, AbstractData.AreaStates area_state = AbstractData.AreaStates.None);
+        RectangleLClass GetBoardArea(bool use_max_area_by_default = true, AbstractData.AreaStates area_state = default);
 
         long GetBoardHeight();
     }

@@ -1,7 +1,6 @@
 using System;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Type.Core.ProjectConfig;
 
 namespace Renrano.Interface.Manager
 {

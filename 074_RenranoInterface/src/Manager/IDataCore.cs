@@ -7,7 +7,6 @@ using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.Manager;
 using Renrano.Interface.Command;
 using Renrano.Interface.UI.Document;
-using Renrano.Type.Drawing.DrawMode.Interface;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Type;

@@ -4,7 +4,6 @@ using System.Drawing;
 using Renrano.Data.Interface;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
-using Renrano.Type.Drawing.DrawMode.Interface;
 
 namespace Renrano.Interface.Manager
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Renrano.Data.UndoUnit;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
 

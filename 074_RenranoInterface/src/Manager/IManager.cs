@@ -1,7 +1,7 @@
 using Renrano.Data;
 using Renrano.Data.Gerber;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Manager;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
@@ -19,6 +19,9 @@ using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows;
 using System.Windows.Controls;
+using ErrorDataDictionary = Renrano.Data.ErrorDataDictionary;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Renrano.Data.Interface.RuleCheck;
 
 namespace Renrano.Interface.Manager
 {

@@ -1,11 +1,10 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
-using Renrano.Utility.CSharp.Exception;
 using Renrano.Utility.Collection;
 using System;
 using System.Collections.Generic;

@@ -2695,6 +2695,13 @@ namespace System {
             "通常",
             "抽象",
             "配置",
+            "URL_GITHUB",
+            "URL_HOMEPAGE",
+            "URL_APPREQUEST",
+            "URL_INQUIRY",
+            "URL_CADDBWEB",
+            "URL_CADCATALOG",
+            "URL_DOWNLOADUSERCONTROL",
         };
 
         static string[] __safety_Message = new string[] {
@@ -4071,6 +4078,19 @@ namespace System {
             "NetChangerConnect_NotSupport",
             "R935",
             "PARTS_IS_NOT_FOUND",
+            "MemoryInfoDetailTitle",
+            "MemoryInfoDevice",
+            "MemoryInfoManufacturer",
+            "MemoryInfoVersion",
+            "MemoryInfoChip",
+            "MemoryInfoDAC",
+            "InvalidFileFormat",
+            "OverlapDesignator",
+            "UnassignedReferenceException",
+            "BinaryFile",
+            "NotSupport",
+            "EmptyReferenceException",
+            "Exit",
         };
 
         /// <summary>

@@ -1379,6 +1379,13 @@ namespace System
             通常,
             抽象,
             配置,
+            URL_GITHUB,
+            URL_HOMEPAGE,
+            URL_APPREQUEST,
+            URL_INQUIRY,
+            URL_CADDBWEB,
+            URL_CADCATALOG,
+            URL_DOWNLOADUSERCONTROL,
         }
     }
 }

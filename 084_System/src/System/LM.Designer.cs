@@ -1374,6 +1374,19 @@ namespace System {
             NetChangerConnect_NotSupport,
             R935,
             PARTS_IS_NOT_FOUND,
+            MemoryInfoDetailTitle,
+            MemoryInfoDevice,
+            MemoryInfoManufacturer,
+            MemoryInfoVersion,
+            MemoryInfoChip,
+            MemoryInfoDAC,
+            InvalidFileFormat,
+            OverlapDesignator,
+            UnassignedReferenceException,
+            BinaryFile,
+            NotSupport,
+            EmptyReferenceException,
+            Exit,
         }
     }
 }

@@ -41,6 +41,11 @@ namespace Renrano.Utility.CSharp
                 }
             }
         }
+        /// <summary>
+        /// Starts with the default value of T (null for a class).
+        /// </summary>
+        public StateCondition() : this(default(T)) { }
+
         public StateCondition(T init, string debug_format = null) {
             this.log_format = debug_format;
             this.state_ = init;

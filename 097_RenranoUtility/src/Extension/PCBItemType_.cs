@@ -40,7 +40,12 @@ namespace Renrano.Utility.Extension
             /// <summary>
             /// Non acceptable only inner
             /// </summary>
-            ExceptElectricLayer = 16
+            ExceptElectricLayer = 16,
+
+            /// <summary>
+            /// Needs a layer shared by two or more physical layers (named by the physical layer combo box; no kind answers it yet)
+            /// </summary>
+            BaseLayer = 32
         };
 
         /// <summary>

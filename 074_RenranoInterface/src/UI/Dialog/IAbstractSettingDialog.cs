@@ -1,10 +1,8 @@
 using Renrano.Data;
-using Renrano.Data.Settings;
 using Renrano.Utility;
 using Renrano.Interface.UI.Dialog.Type;
 using System;
 using System.ComponentModel;
-using Renrano.Data.Interface.Command;
 using Renrano.Type;
 using Renrano.Data.PCB;
 

@@ -1,4 +1,3 @@
-using Renrano.Data.Settings;
 using System;
 
 namespace Renrano.Interface.UI.Dialog {

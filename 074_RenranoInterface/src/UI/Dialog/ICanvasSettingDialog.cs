@@ -1,4 +1,3 @@
-using Renrano.Data.Interface.Command;
 using Renrano.Data.Serialize.Config;
 using System;
 

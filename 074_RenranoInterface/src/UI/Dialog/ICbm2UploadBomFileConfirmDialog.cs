@@ -1,4 +1,3 @@
-using Renrano.Data.IO.PartsCbmIO;
 using System;
 
 

@@ -1,6 +1,5 @@
-using Renrano.Data.Project;
+using static Renrano.Data.Project;
 using System;
-using Renrano.Data.IO.PartsCbmIO;
 
 namespace Renrano.Interface.UI.Dialog {
     /// <summary>

@@ -1,4 +1,4 @@
-using Renrano.Data.Project;
+using static Renrano.Data.Project;
 using System;
 
 using Renrano.Data.Serialize.Config;

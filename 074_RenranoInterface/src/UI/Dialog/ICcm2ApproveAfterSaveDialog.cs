@@ -1,4 +1,4 @@
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using System;
 
 namespace Renrano.Interface.UI.Dialog {

@@ -1,9 +1,9 @@
 using Renrano.Data;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.Interface;
-using Renrano.Data.Form.Serialize;
 using Renrano.Data.Web;
 using System;
+using Library = Renrano.Data.Library;
 
 namespace Renrano.Interface.UI.Dialog {
     /// <summary>

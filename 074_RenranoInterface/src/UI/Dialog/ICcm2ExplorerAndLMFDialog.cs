@@ -1,9 +1,7 @@
 using Renrano.Data;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.Interface;
-using Renrano.Data.Form.Serialize;
 using Renrano.Data.Web;
-using Renrano.Interface.UI.Dialog.Response.Ccm2;
 using System;
 
 

@@ -1,14 +1,11 @@
 using Renrano.Data;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.Interface;
-using Renrano.Data.Form.Serialize;
 using Renrano.Data.Web;
 using Renrano.Utility;
-using Renrano.Utility.Network.Json.Response.Person;
 using System;
 using Renrano.Type;
 using Renrano.Data.Serialize.Config;
-using Renrano.Type.Enum.Parts;
 
 namespace Renrano.Interface.UI.Dialog {
     /// <summary>

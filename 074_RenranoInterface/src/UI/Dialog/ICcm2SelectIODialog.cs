@@ -1,4 +1,4 @@
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Interface.UI.Dialog.Type;
 using System;
 

@@ -4,6 +4,8 @@ using System;
 
 
 namespace Renrano.Interface.UI.Dialog {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// Edits one checkbox object.
     /// </summary>

@@ -4,6 +4,8 @@ using Renrano.Utility;
 
 namespace Renrano.Interface.UI.Dialog
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// Contract for the dialog that builds dimensions for one footprint; windows come from the
     /// factory, hence IFactoryProduct.

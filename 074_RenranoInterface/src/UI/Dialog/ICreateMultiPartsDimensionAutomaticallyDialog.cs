@@ -6,6 +6,8 @@ using System.Windows;
 
 namespace Renrano.Interface.UI.Dialog
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// Multi-part counterpart of the footprint dimension dialog, adding a check for an empty
     /// assembly area.

@@ -3,6 +3,8 @@ using Renrano.Interface.Manager;
 
 namespace Renrano.Interface.UI.Dialog
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// Chooses the target of a cross probe between a board, a schematic and a symbol.
     /// </summary>

@@ -1,6 +1,7 @@
 using Renrano.Utility;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Numerics;
 
 namespace Renrano.Interface.UI.Dialog
 {

@@ -2,6 +2,7 @@ using Renrano.Data;
 using Renrano.Utility;
 using System;
 using System.Collections.ObjectModel;
+using System.Numerics;
 
 namespace Renrano.Interface.UI.Dialog
 {

@@ -7,6 +7,8 @@ using Renrano.Interface.UI.Dialog.Type;
 
 namespace Renrano.Interface.UI.Dialog
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// Extraction options; each source flag has an IsEnabled partner that controls whether it can
     /// be chosen.

@@ -12,9 +12,12 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
+using TargetLibraryScopeOption = Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 
 namespace Renrano.Interface.UI.Dialog
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// インターフェース:ダイアログ作成
     /// </summary>
@@ -826,9 +829,9 @@ namespace Renrano.Interface.UI.Dialog
 	    bool LibraryCacheDialog_CanOpen(IRenranoWindow mainframe, IProjectManager project);
 	    void LibraryCacheDialog_DoClose();
 	    /// <summary>
-	    /// subtype defaults to SYMBOLFP. The default is fixed into callers when they compile.
+	    /// subtype defaults to symbols. The default is fixed into callers when they compile.
 	    /// </summary>
-	    void LibraryCacheDialog_DoOpen(IRenranoWindow mainframe, IProjectManager project, Data.IO.Parts.Header.SubTypes subtype = Data.IO.Parts.Header.SubTypes.SYMBOLFP);
+	    void LibraryCacheDialog_DoOpen(IRenranoWindow mainframe, IProjectManager project, Data.IO.Parts.Header.SubTypes subtype = Data.IO.Parts.Header.SubTypes.symbols);
 	    ILibraryCacheDialog LibraryCacheDialog_GetInstance();
 	    void LibraryCacheDialog_SetVisibility(IProjectManager project, bool visible);
 	    void LibraryInspectorDialog_DoClose(IDataCoreInfoBase window);

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Interface.UI.Dialog
 {

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

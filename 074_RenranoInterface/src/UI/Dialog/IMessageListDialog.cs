@@ -1,7 +1,7 @@
 using Renrano.Type;
 using System;
 using System.Collections.Generic;
-using Renrano.Utility.Dialog.MessageListDialog;
+using static Renrano.Utility.Dialog.MessageListDialog;
 
 namespace Renrano.Interface.UI.Dialog
 {

@@ -3,7 +3,7 @@ namespace Renrano.Interface.UI.Dialog
     /// <summary>
     /// Interface of the dialog box that select Category for registering CCM.
     /// </summary>
-    public interface ISelectCcmCategoryDialog : Renrano.Interface.UI.Dialog.IDialog, System.IDisposable, IFactoryProduct
+    public interface ISelectCcmCategoryDialog : Renrano.Interface.UI.IDialog, System.IDisposable, IFactoryProduct
     {
         /// <summary>
         /// Method to process the Cancel ButtonClick event.

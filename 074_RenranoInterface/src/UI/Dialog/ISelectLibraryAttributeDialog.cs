@@ -3,7 +3,7 @@ namespace Renrano.Interface.UI.Dialog
     /// <summary>
     /// No result property is declared; only the bool results of DoOk and DoCancel come back.
     /// </summary>
-    public interface ISelectLibraryAttributeDialog : Renrano.Interface.UI.Dialog.IDialog, System.IDisposable, IFactoryProduct
+    public interface ISelectLibraryAttributeDialog : Renrano.Interface.UI.IDialog, System.IDisposable, IFactoryProduct
     {
         bool DoCancel();
         bool DoOk();

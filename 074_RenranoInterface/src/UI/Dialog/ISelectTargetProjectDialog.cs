@@ -1,4 +1,4 @@
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Renrano.Interface.UI.Control;
 using System;
 
 namespace Renrano.Interface.UI.Dialog

@@ -8,6 +8,8 @@ using Renrano.Type;
 
 namespace Renrano.Interface.UI.Document
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// ドキュメントが更新されたタイミングに実行するメソッドのデリゲード
     /// </summary>

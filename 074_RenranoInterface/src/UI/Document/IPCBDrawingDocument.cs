@@ -4,14 +4,12 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows;
 using System.Windows.Input;
-using Renrano.Command.Processors;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Drawing;
-using RectangleL = System.Drawing.RectangleL;
 
 namespace Renrano.Interface.UI.Document
 {

@@ -1,7 +1,3 @@
-using Renrano.Data.PCB.Area;
-using Renrano.Data.PCB.Draw;
-using Renrano.Data.PCB.FigureText;
-using Renrano.Data.PCB.Label;
 using Renrano.Data.PCB;
 using System.Collections.Generic;
 

@@ -1,7 +1,8 @@
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Interface.Manager;
 using Renrano.Type;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Interface.UI.Window
 {

@@ -11,6 +11,8 @@ using Renrano.Utility.CSharp;
 
 namespace Renrano.Interface.UI.Window
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
 	/// <summary>
 	/// Main window contract. It inherits two distinct IRenranoService interfaces, one from
 	/// Data.Interface, so references may need qualifying.

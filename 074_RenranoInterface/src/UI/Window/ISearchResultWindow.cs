@@ -4,6 +4,8 @@ using Renrano.Interface.Manager;
 
 namespace Renrano.Interface.UI.Window
 {
+    // Data.X in this file names Renrano.Data, not the Renrano.Interface.Data namespace beside it.
+    using Data = global::Renrano.Data;
     /// <summary>
     /// Result panel. The Obsolete overloads raise compiler warnings at call sites; the
     /// destination-sheet overload replaces them.

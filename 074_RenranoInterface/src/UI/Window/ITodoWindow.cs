@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.Data.Todolist;
 using Renrano.Interface.Manager;
 
 namespace Renrano.Interface.UI.Window

@@ -328,5 +328,39 @@ namespace Renrano.Utility.Const
             }
             return new string(bytes.Select(b => UniqueChars[b % UniqueChars.Length]).ToArray());
         }
+
+        // Paths and file names of the maintenance tool (092): the user's settings, the licence folder and the files it
+        // collects for a report.
+
+        /// <summary>
+        /// A path in the folder of the user's own settings files.
+        /// </summary>
+        public static string GetUserProfilePath(params string[] nodes) => Combine(Path.Combine(Root, "profile"), nodes);
+
+        /// <summary>
+        /// A path in the folder that holds the licence files.
+        /// </summary>
+        public static string GetLicensePath(params string[] nodes) => Combine(Path.Combine(Root, "license"), nodes);
+
+        /// <summary>
+        /// The database file of each user data folder.
+        /// </summary>
+        public const string RENRANODBx64FileName = "default.qdb";
+
+        /// <summary>
+        /// The application's settings file (the INI that Renrano.Utility.IO.INI reads by default).
+        /// </summary>
+        public const string RENRANOSETTINGFileName = "zaldarel.ini";
+
+        /// <summary>
+        /// The user data folder under an installation folder; callers append it without a separator.
+        /// </summary>
+        public const string USERDATAFOLDERNAME = @"\UserData";
+
+        /// <summary>
+        /// The system log of a process folder, and the one kept from the run before.
+        /// </summary>
+        public const string SYSLOGFileName = "system.log";
+        public const string PRESYSLOGFileName = "system.pre.log";
     }
 }

@@ -203,6 +203,11 @@ namespace Renrano.Utility.Extension
             for (int i = 0; i < decimals; i++) scale *= 10m;
             return value < 0 ? System.Math.Floor(value * scale) / scale : System.Math.Ceiling(value * scale) / scale;
         }
+
+        /// <summary>
+        /// value held within min..max; a null bound sets no limit on that side.
+        /// </summary>
+        public static decimal ToBetween(this decimal value, decimal? min, decimal? max) => value < min ? min.Value : (value > max ? max.Value : value);
     }
 
     /// <summary>

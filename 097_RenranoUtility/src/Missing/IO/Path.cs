@@ -18,6 +18,15 @@ namespace Renrano.Utility.IO
         public static bool FileNotFound(this string path) => string.IsNullOrEmpty(path) || !System.IO.File.Exists(path);
 
         /// <summary>
+        /// True when text can stand as a file name: not empty and none of the characters a file name may
+        /// not hold (path separators, wildcards, quotes, control characters such as a line break, ...).
+        /// </summary>
+        public static bool IsEnableFileName(string text)
+        {
+            return !string.IsNullOrEmpty(text) && text.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) < 0;
+        }
+
+        /// <summary>
         /// True when path is a usable path: not empty, no characters a path may not hold, and
         /// resolvable to a full path. It need not exist.
         /// </summary>

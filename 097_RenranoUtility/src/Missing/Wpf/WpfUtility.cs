@@ -34,5 +34,37 @@ namespace Renrano.Utility.Wpf
                 foreach (var descendant in child.GetDescendantsByType<T>()) yield return descendant;
             }
         }
+
+        /// <summary>
+        /// The nearest parent of element of type T, logical first, else visual; null when none is.
+        /// </summary>
+        public static T GetParent<T>(DependencyObject element) where T : DependencyObject
+        {
+            return Renrano.Utility.Extension.DependencyObject_.GetParent<T>(element);
+        }
+
+        /// <summary>
+        /// Ends a double click that lands on the window's own surface (no control of its content under the
+        /// pointer), so the window's frame does nothing with it; a double click on a control goes on as usual.
+        /// </summary>
+        public static void KillEvent_PreviewMouseDoubleClick(Window window, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            if (window == null || e == null || e.Handled || !(e.OriginalSource is Visual))
+            {
+                return;
+            }
+            foreach (var element in GetVisualParentIterator(e.OriginalSource as DependencyObject))
+            {
+                if (element == window)
+                {
+                    break;
+                }
+                if (element is System.Windows.Controls.Control)
+                {
+                    return;
+                }
+            }
+            e.Handled = true;
+        }
     }
 }

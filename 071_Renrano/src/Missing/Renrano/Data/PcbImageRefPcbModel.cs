@@ -10,7 +10,7 @@ namespace Renrano.Data
     /// so an image can be redrawn without the referred board. Stored as one file per board
     /// (SchemaPcbImageFileDto) in a zip stream (PcbImageRefPcbDto).
     /// </summary>
-    public class PcbImageRefPcbModel : IModel, ISettingModel
+    public partial class PcbImageRefPcbModel : IModel, ISettingModel
     {
         public List<SchemaPcbFileModel> PcbFileModels { get; set; } = new List<SchemaPcbFileModel>();
 

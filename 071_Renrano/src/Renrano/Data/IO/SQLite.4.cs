@@ -230,8 +230,8 @@ namespace Renrano.Data.IO
 				if (this.ExecuteScalar("select 1 from sqlite_master where type='table' and name = 'system'") != null)
 				{
 					var d = this.ExecuteOneline("select value from system where name=@key", new System.Data.SQLite.SQLiteParameter { ParameterName = "key", DbType = System.Data.DbType.String, Value = key });
-					// "#0" is the first column of the single row read.
-					if (d != null) return d["#0"].ToStringOrNull();
+					// "0b" is the first column of the single row read (ExecuteOneline keys each column by its index so).
+					if (d != null) return d["0b"].ToStringOrNull();
 				}
 			}
 			catch

@@ -55,7 +55,7 @@ namespace Renrano.QualenixDataShaper.Geometry
 		/// <param name="paths">膨らませる対象のパス</param>
 		/// <param name="delta">膨らませる距離</param>
 		/// <returns>膨らませた結果のパス</returns>
-		public static Clipper2Lib.PathsD InflatePaths( Clipper2Lib.PathsD paths, double delta )
+		public static Clipper2Lib.PathsD InflatePaths( this Clipper2Lib.PathsD paths, double delta )
 		{
 			// Zero is allowed and only a negative delta throws.
 			if( delta < 0 ) {

@@ -4,7 +4,7 @@ using Renrano.QualenixDataShaper.Geometry;
 
 namespace Renrano.QualenixDataShaper.PolygonBuilders;
 
-public class Drill_PolygonBuilder
+public partial class Drill_PolygonBuilder
 {
     /// <summary>
     /// Grows or shrinks a drill outline by delta; Single throws unless exactly one outline results.

@@ -4,7 +4,7 @@ using Renrano.Data.PCB;
 using Renrano.QualenixDataShaper.Geometry;
 using Renrano.QualenixDataShaper.Geometry.Extensions;
 using Renrano.Type;
-using Renrano.Utility.Builder.DrawingObjectBuilder;
+using static Renrano.Utility.Builder.DrawingObjectBuilder;
 using Renrano.Utility.Converter;
 
 namespace Renrano.QualenixDataShaper.PolygonBuilders;

@@ -21,6 +21,7 @@ public class PolygonBuilderSelector
             Circle circle => new CirclePolygonBuilder().CircleToPaths(circle, full_circle_segments), 
             AbstractDimension dimension => new DimensionPolygonBuilder().DimensionToPaths(dimension, full_circle_segments),
             FillingShape fill => new FillingShapePolygonBuilder().FillingShapeToPaths(fill, full_circle_segments),
+            ThermalLine thermal_line => new ThermalLinePathBuilder().BuildThermalLinePaths(thermal_line, full_circle_segments),
             Line line => new Line_PolygonBuilder().LineToPaths(line, full_circle_segments),
             AbstractPad pad => new PadOutlineBuilder().BuildPadOutline(pad, full_circle_segments),
             Polygon polygon => new PolygonOutlineBuilder().BuildPolygonPaths(polygon, full_circle_segments),
@@ -28,7 +29,6 @@ public class PolygonBuilderSelector
             Route route => new RoutePathBuilder().BuildRoutePaths(route, full_circle_segments),
             TearDrop tear => new TearDropPathBuilder().BuildTearDropPaths(tear, full_circle_segments),
             Text text => new TextPathBuilder().BuildTextPaths(text, full_circle_segments),
-            ThermalLine thermal_line => new ThermalLinePathBuilder().BuildThermalLinePaths(thermal_line, full_circle_segments),
             _ => new PathsD()
         };
     }

@@ -3,12 +3,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Renrano.QualenixKernel.Shared.Scopes;
-using Renrano.QualenixServices.AddIns;
-using Renrano.QualenixServices.Communication;
-using Renrano.QualenixServices.Selection;
 using Renrano.QualenixServices.Visualize.Extensions;
 using Renrano.QualenixVisualize.Shared;
-using Renrano.QualenixVisualize.Shared.Extensions;
 using Renrano.Utility;
 
 namespace Renrano.QualenixVisualize.Pcb3DAssembler

@@ -148,7 +148,7 @@ internal sealed class Pcb3DSceneController : EntityVisibilityController, IVisual
 		string name = ResourceDecoder.LookupString(20468);
 		Pcb3DLayer key = new Pcb3DLayer(no, name);
 		uint resistLayerDefaultColor = LayerDefaultVisualizeInfo.Instance.ResistLayerDefaultColor;
-		VisualInfo value = new VisualInfo(IsVisible: true, 1.0, resistLayerDefaultColor);
+		VisualInfo value = new VisualInfo(visible: true, 1.0, resistLayerDefaultColor);
 		dictionary[key] = value;
 		return LayerVisualMap.Create(dictionary, base.LayerVisuals);
 	}

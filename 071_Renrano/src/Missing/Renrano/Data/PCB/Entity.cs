@@ -15,6 +15,7 @@ using Renrano.Utility.IO;
 
 namespace Renrano.Data.PCB
 {
+    [DataContract(Name = "Entity", Namespace = "http://schemas.zaldarel.com/2011/pcb")]
     [System.Xml.Serialization.XmlInclude(typeof(SerializableObject))]
     [KnownType(typeof(SerializableObject))]
     public class Entity : EntityBase, ICloneable, INotifyPropertyChanged, IReleaseEvent

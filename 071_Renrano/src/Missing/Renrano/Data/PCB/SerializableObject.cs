@@ -5,6 +5,7 @@ using Renrano.Utility.Cache;
 using Renrano.Utility.Interface;
 using System.CodeDom.Compiler;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
@@ -16,9 +17,37 @@ namespace Renrano.Data.PCB
     [System.Runtime.Serialization.DataContract(Name = "SerializableObject", Namespace = "http://schemas.zaldarel.com/2011/pcb")]
     [System.Xml.Serialization.XmlType(Namespace = "http://schemas.zaldarel.com/2011/pcb")]
     [System.Xml.Serialization.XmlInclude(typeof(ClonableEntity))]
-    [KnownType(typeof(ClonableEntity))]
+    [KnownType(nameof(GetSchemaTypes))]
     public class SerializableObject : Entity
     {
+        /// <summary>
+        /// The PCB schema's data contracts (the design objects, environment and settings that a board file holds), as the
+        /// schematic's SerializableObject lists its own: written through the Entity lists of ClonableEntity, they must be
+        /// known to the serializer.
+        /// </summary>
+        private static System.Type[] _schema_types;
+
+        private static System.Collections.Generic.IEnumerable<System.Type> GetSchemaTypes()
+            => _schema_types ??= LoadableTypes()
+                .Where(t => t.Namespace == typeof(SerializableObject).Namespace && typeof(Entity).IsAssignableFrom(t))
+                .Where(t => !t.IsAbstract && !t.IsGenericTypeDefinition && t.IsDefined(typeof(DataContractAttribute), false))
+                .ToArray();
+
+        /// <summary>
+        /// As the schema registries scan: a partly loadable assembly still gives the types that did load.
+        /// </summary>
+        private static System.Type[] LoadableTypes()
+        {
+            try
+            {
+                return typeof(SerializableObject).Assembly.GetTypes();
+            }
+            catch (System.Reflection.ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null).ToArray();
+            }
+        }
+
         /// <summary>
         /// This serializer is built once for the base type; a derived instance written with it
         /// relies on the known-type attributes above to keep its type.

@@ -34,9 +34,9 @@ namespace Renrano.Utility.Cache
         }
 
         /// <summary>
-        /// The first entry of type T, or null.
+        /// The first entry of type T, or null. Callers ask through Find (TransactionChain_), which also answers for no chain.
         /// </summary>
-        public virtual T Find<T>() where T : class
+        public virtual T FindEntry<T>() where T : class
         {
             return _entries.Select(e => e.Value).OfType<T>().FirstOrDefault();
         }
@@ -122,12 +122,20 @@ namespace Renrano.Utility.Cache
                 return this;
             }
 
-            public override T Find<T>() => _owner.Find<T>();
+            public override T FindEntry<T>() => _owner.FindEntry<T>();
             public override bool Contains(ITransaction transaction) => _owner.Contains(transaction);
             public override bool PreCommitCheck() => true;
             public override void Commit() { }
             public override void Rollback() { }
             public override void Dispose() { }
         }
+    }
+
+    public static class TransactionChain_
+    {
+        /// <summary>
+        /// The chain's first entry of type T; null when there is no chain (outside a transaction section) or no such entry.
+        /// </summary>
+        public static T Find<T>(this TransactionChain chain) where T : class => chain?.FindEntry<T>();
     }
 }

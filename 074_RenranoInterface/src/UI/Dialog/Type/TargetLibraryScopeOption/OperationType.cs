@@ -16,5 +16,19 @@ namespace Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption
         PcbReloadLibrary,
         PcbReplaceFootprint,
         PcbReloadFootprint,
+        // The scope dialog and the commands that open it name these operations.
+        UpdateAll,
+        UpdateFromAll,
+        MultipleSelection,
+        MultipleSelectionFromAll,
+        SingleSelection,
+        EditDisplayColumn,
+        CheckUseGates,
+        Replace,
+        AreaSelected,
+        EnableLibraryPart,
+        PlaceSymbols,
+        SameGroup,
+        LARGE_SCALE_REPLACE_SYMBOLS,
     }
 }

@@ -7,7 +7,7 @@ using System.Reflection;
 using LM = System.LM;
 
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
@@ -175,7 +175,7 @@ namespace Renrano.Qualenix.Infrastructure.Step {
 
             }
 
-            using var dialog = new MessageListDialog(MessageListDialog.ButtonType.Cancel, MessageCaptionType.Warning) {
+            using var dialog = new MessageListDialog(MessageListDialog.ButtonType.Continuous, MessageCaptionType.Warning) {
                 TopMessage = Renrano_.Message(LM.Message.Mes_ExportStep_MissingComponentStepFileNotice)
             };
 
@@ -220,7 +220,7 @@ namespace Renrano.Qualenix.Infrastructure.Step {
 
             }
 
-            using var dialog = new MessageListDialog(MessageListDialog.ButtonType.Cancel, MessageCaptionType.Warning) {
+            using var dialog = new MessageListDialog(MessageListDialog.ButtonType.Continuous, MessageCaptionType.Warning) {
                 TopMessage = Renrano_.Message(LM.Message.Mes_ExportStep_MissingPcb3dBodyStepFileNotice)
             };
 
