@@ -390,13 +390,31 @@ partial class TV_Visualize_GlobalsPINVOKE {
   public static extern void delete_OdTvCDATreeNode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeNode_getChildren")]
-  public static extern void OdTvCDATreeNode_getChildren(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdTvCDATreeNode_getChildren(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeNode_getNodeName")]
   public static extern string OdTvCDATreeNode_getNodeName(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeNode_getTvEntitiesIds")]
-  public static extern void OdTvCDATreeNode_getTvEntitiesIds(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdTvCDATreeNode_getTvEntitiesIds(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeStorageId_IsNull")]
+  public static extern bool OdTvCDATreeStorageId_IsNull(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeStorageId_openObject")]
+  public static extern global::System.IntPtr OdTvCDATreeStorageId_openObject(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeStorage_SWIGUpcast")]
+  public static extern global::System.IntPtr OdTvCDATreeStorage_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvCDATreeStorage")]
+  public static extern void delete_OdTvCDATreeStorage(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeStorage_getTree")]
+  public static extern global::System.IntPtr OdTvCDATreeStorage_getTree(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvCDATreeStorage_getTreeName")]
+  public static extern string OdTvCDATreeStorage_getTreeName(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvCDATreeStorageId")]
   public static extern void delete_OdTvCDATreeStorageId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -564,7 +582,7 @@ partial class TV_Visualize_GlobalsPINVOKE {
   public static extern bool OdTvLayerId_IsNull(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvLayerId_openObject")]
-  public static extern void OdTvLayerId_openObject(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  public static extern global::System.IntPtr OdTvLayerId_openObject(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_delete_OdTvLayerIdsArray")]
   public static extern void delete_OdTvLayerIdsArray(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -123,6 +123,7 @@ namespace Renrano.QFileCreator
                 {
                     var write_pipe_name = pipe_write.GetPipeName();
                     var read_pipe_name = pipe_read.GetPipeName();
+                    var src_position = src_stream.Position;
                     pipe_write.OpenWriteStream(src_stream);
 
                     // サーバーにリクエスト
@@ -135,6 +136,8 @@ namespace Renrano.QFileCreator
                         {
                             return null;
                         }
+                        // The helper read the stream to its end; the direct accessor reads it again from where it began.
+                        src_stream.Position = src_position;
                         return _direct_accessor?.ExtractStream(src_stream);
                     }
                     try
@@ -250,6 +253,7 @@ namespace Renrano.QFileCreator
 
                     var write_pipe_name = pipe_write.GetPipeName();
                     var read_pipe_name = pipe_read.GetPipeName();
+                    var src_position = src_stream.Position;
                     pipe_write.OpenWriteStream(src_stream);
 
                     // サーバーにリクエスト
@@ -262,6 +266,8 @@ namespace Renrano.QFileCreator
                         {
                             return null;
                         }
+                        // The helper read the stream to its end; the direct accessor reads it again from where it began.
+                        src_stream.Position = src_position;
                         return _direct_accessor?.CommpressStream(src_stream);
                     }
                     try

@@ -46,6 +46,14 @@ namespace Renrano.Type
 			/// entry uses it.
 			/// </summary>
 			__END_OF_ENUM,
+			// Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
+			Clearance,
+			DiagonalCross,
+			Normal,
+			Rect,
+			Spacing,
+			Square,
+			X,
 		};
 
 		/// <summary>

@@ -305,6 +305,14 @@ namespace Renrano.Type {
 			/// count of the members above it.
 			/// </summary>
 			__END_OF_ENUM,
+			// Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
+			Copy,
+			CursorMove,
+			Delete,
+			Drag,
+			Move,
+			RotateLeft,
+			Select,
 		}
 		/// <summary>
 		/// Both dictionaries must stay below all the instance fields. Static field initializers run

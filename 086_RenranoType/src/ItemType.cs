@@ -96,6 +96,8 @@ namespace Renrano.Type
             Vcc,
             WindingItem,
             Wire,
+            // Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
+            Comment,
         }
 
         /// <summary>

@@ -205,6 +205,15 @@ namespace Renrano.Type
             ZoneManualDelete,
             ZoneManualInsert,
             ZoneTemplateBoardCreate,
+            // Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
+            Arc,
+            CREATE_COPPERPOUR_CUTOUT,
+            HardLine,
+            HardLine90An,
+            TryCreateQuadraticCurveAsVoidClockwise,
+            TryCreateQuadraticCurveAsVoidCounterClockwise,
+            TryCreateSegment2AsVoid,
+            TryCreateSegmentAsVoid,
         }
 
         /// <summary>

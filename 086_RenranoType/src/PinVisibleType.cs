@@ -40,7 +40,13 @@ namespace Renrano.Type
             VisiblePinAndName,
 
             /// <summary>端子No表示</summary>
-            VisiblePinAndNo
+            VisiblePinAndNo,
+            // Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
+            Both,
+            Name,
+            None,
+            Number,
+            OnlyOne,
         }
 
         /// <summary>フォーマット用フラグ</summary>

@@ -22,7 +22,7 @@ namespace Renrano.UI.Maintenance
             try
             {
                 WebRequest.DefaultWebProxy = null;
-                using (var _response = Rest.ApiCall(Rest.APIs.Index))
+                using (var _response = Rest.ApiCall(Rest.APIs.token_short))
                 {
                     if (_response == null) return;
                     // A 2xx status keeps the null proxy, so later requests go direct.

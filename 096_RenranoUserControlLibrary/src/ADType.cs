@@ -4,5 +4,6 @@ namespace Renrano.UserControlLibrary
     {
         MAIN = 0,
         SUB = 1,
+        Fix = 2,
     }
 }

@@ -38,6 +38,10 @@ namespace Renrano.UserControlLibrary
 			ChamferLength = 0x800,
 			PlusTolerance = 0x1000,
 			MinusTolerance = 0x2000,
+			// Named by the drill and pad controls; this control has no setting of its own for them, so they bind nothing.
+			BeginLayerChangeAble = 0x4000,
+			EndLayerChangeAble = 0x8000,
+			XRotationChangeAble = 0x10000,
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 
 namespace Renrano.UserControlLibrary
 {

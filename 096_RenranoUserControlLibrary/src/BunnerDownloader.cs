@@ -5,6 +5,7 @@ using System.Windows.Threading;
 using Renrano.Data.Web;
 using Renrano.Utility.Http;
 using Renrano.Utility.Extension;
+using Request = Renrano.Utility.Http.Request;
 
 namespace Renrano.UserControlLibrary
 {

@@ -1,4 +1,3 @@
-using Renrano.Utility.Reflection;
 
 namespace Renrano.UserControlLibrary
 {

@@ -32,7 +32,7 @@ namespace Renrano.UserControlLibrary
 			{
 				// All drills expose plating and begin and end layers; round and square take a
 				// single diameter.
-				return EnablePadParameter.DiameterChangeAble | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
+				return EnablePadParameter.Diameter | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
 			}
 		}
 	}
@@ -57,7 +57,7 @@ namespace Renrano.UserControlLibrary
 		{
 			get
 			{
-				return EnablePadParameter.DiameterChangeAble | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
+				return EnablePadParameter.Diameter | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
 			}
 		}
 	}
@@ -86,7 +86,7 @@ namespace Renrano.UserControlLibrary
 		{
 			get
 			{
-				return EnablePadParameter.WidthChangeAble | EnablePadParameter.HeightChangeAble | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
+				return EnablePadParameter.Width | EnablePadParameter.Height | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
 			}
 		}
 	}
@@ -115,7 +115,7 @@ namespace Renrano.UserControlLibrary
 		{
 			get
 			{
-				return EnablePadParameter.WidthChangeAble | EnablePadParameter.HeightChangeAble | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
+				return EnablePadParameter.Width | EnablePadParameter.Height | EnablePadParameter.Plated | EnablePadParameter.BeginLayerChangeAble | EnablePadParameter.EndLayerChangeAble;
 			}
 		}
 	}

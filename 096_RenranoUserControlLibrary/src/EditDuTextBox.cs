@@ -1,4 +1,3 @@
-using Renrano.Data.Base;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility;
 using Renrano.Utility.Converter;

@@ -188,7 +188,7 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         public void DoFilterForLayerMove(IEnumerable<PCBItemType> types)
         {
-            PCBItemType_.PhysicalLayerTypeForLayerMove typemask = PCBItemType_.PhysicalLayerTypeForLayerMove.Electric | PCBItemType_.PhysicalLayerTypeForLayerMove.NoneElectric | PCBItemType_.PhysicalLayerTypeForLayerMove.OtherLayer;
+            PCBItemType_.PhysicalLayerTypeForLayerMove typemask = PCBItemType_.PhysicalLayerTypeForLayerMove.TopBottom | PCBItemType_.PhysicalLayerTypeForLayerMove.Inner | PCBItemType_.PhysicalLayerTypeForLayerMove.Other;
             var filters = types.Select(type => type.CanLayerMovePhysicalLayer());
             foreach (var filter in filters)
             {
@@ -316,11 +316,11 @@ namespace Renrano.UserControlLibrary
                 switch (sheardNo)
                 {
                     // SharedNo 1 and 255 are handled as electrical layers here; -1 is never shown
-                    // and 0 is decided by LackOfBaseLayer alone, skipping the BaseLayer check.
+                    // and 0 is decided by Other alone, skipping the BaseLayer check.
                     case 1:
                     case 255:
                         {
-                            if ((filter & PCBItemType_.PhysicalLayerTypeForPlace.Electric) == 0)
+                            if ((filter & PCBItemType_.PhysicalLayerTypeForPlace.TopBottom) == 0)
                             {
                                 return false;
                             }
@@ -329,10 +329,10 @@ namespace Renrano.UserControlLibrary
                     case -1:
                         return false;
                     case 0:
-                        return (filter & PCBItemType_.PhysicalLayerTypeForPlace.LackOfBaseLayer) != 0;
+                        return (filter & PCBItemType_.PhysicalLayerTypeForPlace.Other) != 0;
                     default:
                         {
-                            if ((filter & PCBItemType_.PhysicalLayerTypeForPlace.NoneElectric) == 0)
+                            if ((filter & PCBItemType_.PhysicalLayerTypeForPlace.Inner) == 0)
                             {
                                 return false;
                             }
@@ -360,7 +360,7 @@ namespace Renrano.UserControlLibrary
                     case 1:
                     case 255:
                         {
-                            if ((filter & PCBItemType_.PhysicalLayerTypeForLayerMove.Electric) == 0)
+                            if ((filter & PCBItemType_.PhysicalLayerTypeForLayerMove.TopBottom) == 0)
                             {
                                 return false;
                             }
@@ -370,7 +370,7 @@ namespace Renrano.UserControlLibrary
                         return false;
                     case 0:
                         {
-                            if ((filter & PCBItemType_.PhysicalLayerTypeForLayerMove.OtherLayer) == 0)
+                            if ((filter & PCBItemType_.PhysicalLayerTypeForLayerMove.Other) == 0)
                             {
                                 return false;
                             }
@@ -378,7 +378,7 @@ namespace Renrano.UserControlLibrary
                         }
                     default:
                         {
-                            if ((filter & PCBItemType_.PhysicalLayerTypeForLayerMove.NoneElectric) == 0)
+                            if ((filter & PCBItemType_.PhysicalLayerTypeForLayerMove.Inner) == 0)
                             {
                                 return false;
                             }

@@ -1,5 +1,4 @@
 using System.Windows;
-using Renrano.Utility.Base;
 using Renrano.Data.Serialize.Config;
 
 namespace Renrano.UserControlLibrary

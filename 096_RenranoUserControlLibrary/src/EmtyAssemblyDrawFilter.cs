@@ -5,7 +5,7 @@ namespace Renrano.UserControlLibrary
     /// <summary>
     /// Ignores the area entirely: every area is drawn, or with inversion none is.
     /// </summary>
-    public class EmtyAssemblyDrawFilter : Interface.Data.IAssemblyDrawFilter 
+    public class EmtyAssemblyDrawFilter : Renrano.Interface.Data.IAssemblyDrawFilter 
     {
         private readonly bool _is_inverted;
 

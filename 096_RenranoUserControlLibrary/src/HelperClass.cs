@@ -31,7 +31,7 @@ namespace Renrano.UserControlLibrary
     public class HelperTagContainsConverter : IValueConverter
     {
 
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // The tag is split on ',' or '|', and the result is true when any piece equals the
             // parameter exactly. "a,b|c" with "b" gives true, but "a, b" with "b" gives false
@@ -41,7 +41,7 @@ namespace Renrano.UserControlLibrary
                 .Contains(parameter.ToStringOrEmpty());
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return DependencyProperty.UnsetValue;
         }
@@ -49,7 +49,7 @@ namespace Renrano.UserControlLibrary
 
     public class ItemsSourceToIndexConverter : IValueConverter
     {
-        public object Convert(object value, Type TargetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type TargetType, object parameter, CultureInfo culture)
         {
             if(!(value is FrameworkElement obj))
                 return DependencyProperty.UnsetValue;
@@ -64,7 +64,7 @@ namespace Renrano.UserControlLibrary
             // generator does not know gives -1 + 1, so "0".
             return (con.ItemContainerGenerator.IndexFromContainer(obj) + 1).ToString();
         }
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return DependencyProperty.UnsetValue;
         }

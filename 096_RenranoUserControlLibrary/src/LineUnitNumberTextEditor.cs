@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Renrano.Type;
 using Renrano.Utility.Converter;
-using Renrano.Utility.DebugSupport;
 
 namespace Renrano.UserControlLibrary
 {

@@ -1,5 +1,5 @@
 using Renrano.Utility.Extension;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -277,13 +277,12 @@ new{country="Serbia",   code="US",  currency="EUR",name="Mouser Electronics - Se
 
             public bool LoadFromSetting()
             {
-                // The values are passed by ref so the host can fill in only the ones it has; only
-                // name is used for matching.
+                // The host fills in the values; only name is used for matching.
                 string country = null, code = null, currency = null, name = null;
 
                 if (System.Windows.Application.Current is IRenranoApplication app)
                 {
-                    app.GetMouserLocal(ref country, ref code, ref currency, ref name);
+                    app.GetMouserLocal(out country, out code, out currency, out name);
                     // Matching is by name prefix and the first match wins, so sites sharing a name
                     // (such as the USD and local-currency entries for one country) resolve to
                     // whichever comes first in the list, and the saved currency is not used to

@@ -7,7 +7,7 @@ using System.Windows.Input;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.UserControlLibrary.Util;
+using Math = System.Math;
 
 namespace Renrano.UserControlLibrary {
 	public class NumberText: TextBoxEx {

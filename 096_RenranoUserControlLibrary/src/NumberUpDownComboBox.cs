@@ -493,8 +493,8 @@ namespace Renrano.UserControlLibrary
             {
                 NumberText editableTextBox = EditableTextBox;
 
-                using (new NumberText.DisabledProcessForChanged(editableTextBox))
-                using (new NumberText.ChangingProcessContext(editableTextBox))
+                using (new NumberText.ValueChangeSuspender(editableTextBox))
+                using (new NumberText.TextChangeSuspender(editableTextBox))
                 {
                     // Refreshing ItemsSource can reset the selection, so the index is saved and
                     // restored afterwards. The entry at that index may differ if the list itself
@@ -524,9 +524,9 @@ namespace Renrano.UserControlLibrary
             {
                 // Every change hook on the text box is suppressed here, so selecting an entry
                 // cannot loop back into setting FixedValue.
-                using (new NumberText.DisabledEventForChangePros(editableTextBox))
-                using (new NumberText.DisabledProcessForChanged(editableTextBox))
-                using (new NumberText.ChangingProcessContext(editableTextBox))
+                using (new NumberText.FixedValueChangeSuspender(editableTextBox))
+                using (new NumberText.ValueChangeSuspender(editableTextBox))
+                using (new NumberText.TextChangeSuspender(editableTextBox))
                 {
                     if (FixedValue != null)
                     {

@@ -42,7 +42,7 @@ namespace Renrano.UserControlLibrary
 			{
 				// Diameter and offsets are editable; width, height and inner diameter stay
 				// disabled.
-				return EnablePadParameter.DiameterChangeAble | EnablePadParameter.OffsetXChangeAble | EnablePadParameter.OffsetYChangeAble;
+				return EnablePadParameter.Diameter | EnablePadParameter.OffsetX | EnablePadParameter.OffsetY;
 			}
 		}
 	}
@@ -72,7 +72,7 @@ namespace Renrano.UserControlLibrary
 			get
 			{
 				// Same editable set as the round pad: one size value plus offsets.
-				return EnablePadParameter.DiameterChangeAble | EnablePadParameter.OffsetXChangeAble | EnablePadParameter.OffsetYChangeAble;
+				return EnablePadParameter.Diameter | EnablePadParameter.OffsetX | EnablePadParameter.OffsetY;
 			}
 		}
 	}
@@ -107,7 +107,7 @@ namespace Renrano.UserControlLibrary
 			get
 			{
 				// Inner diameter is enabled only for this shape.
-				return EnablePadParameter.DiameterChangeAble | EnablePadParameter.InnerDiameterChangeAble | EnablePadParameter.OffsetXChangeAble | EnablePadParameter.OffsetYChangeAble;
+				return EnablePadParameter.Diameter | EnablePadParameter.InnerDiameter | EnablePadParameter.OffsetX | EnablePadParameter.OffsetY;
 			}
 		}
 	}
@@ -137,7 +137,7 @@ namespace Renrano.UserControlLibrary
 			get
 			{
 				// Two-dimensional shapes use width and height in place of diameter.
-				return EnablePadParameter.WidthChangeAble | EnablePadParameter.HeightChangeAble | EnablePadParameter.OffsetXChangeAble | EnablePadParameter.OffsetYChangeAble;
+				return EnablePadParameter.Width | EnablePadParameter.Height | EnablePadParameter.OffsetX | EnablePadParameter.OffsetY;
 			}
 		}
 	}
@@ -166,7 +166,7 @@ namespace Renrano.UserControlLibrary
 		{
 			get
 			{
-				return EnablePadParameter.WidthChangeAble | EnablePadParameter.HeightChangeAble | EnablePadParameter.OffsetXChangeAble | EnablePadParameter.OffsetYChangeAble;
+				return EnablePadParameter.Width | EnablePadParameter.Height | EnablePadParameter.OffsetX | EnablePadParameter.OffsetY;
 			}
 		}
 	}
@@ -196,7 +196,7 @@ namespace Renrano.UserControlLibrary
 			get
 			{
 				// Only the octagon adds a rotation parameter.
-				return EnablePadParameter.WidthChangeAble | EnablePadParameter.HeightChangeAble | EnablePadParameter.OffsetXChangeAble | EnablePadParameter.OffsetYChangeAble | EnablePadParameter.XRotationChangeAble;
+				return EnablePadParameter.Width | EnablePadParameter.Height | EnablePadParameter.OffsetX | EnablePadParameter.OffsetY | EnablePadParameter.XRotationChangeAble;
 			}
 		}
 	}

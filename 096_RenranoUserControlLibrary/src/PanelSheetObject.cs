@@ -3,6 +3,7 @@ using System.Linq;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Utility;

@@ -1,6 +1,9 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Polygon = Renrano.Data.PCB.Polygon;
+using Renrano.Type;
 using Renrano.Interface.Manager;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;

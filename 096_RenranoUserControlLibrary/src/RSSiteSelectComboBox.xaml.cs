@@ -109,7 +109,7 @@ namespace Renrano.UserControlLibrary {
                 var coordinator = Application.Current as Soap.Interface.IRenranoApplication;
                 if (coordinator != null) {
                     string country = null, code = null, currency = null, siteName = null;
-                    coordinator.GetRSLocal(ref country, ref code, ref currency, ref siteName);
+                    coordinator.GetRSLocal(out country, out code, out currency, out siteName);
                     // Matching is by name prefix, so the first listed site whose name starts with
                     // the stored value is chosen.
                     var SelectedSite = this.Sites.Where(o => o.name.StartsWith(siteName)).FirstOrDefault();

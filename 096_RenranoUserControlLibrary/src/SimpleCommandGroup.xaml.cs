@@ -25,8 +25,8 @@ namespace Renrano.UserControlLibrary
             title.Text = Name;
         }
 
-        private IQuadceptWindow m_Parent = null;
-        public IQuadceptWindow Parent
+        private IRenranoWindow m_Parent = null;
+        public IRenranoWindow Parent
         {
             get { return m_Parent; }
             set { m_Parent = value; }

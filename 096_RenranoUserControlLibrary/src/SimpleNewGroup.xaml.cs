@@ -1,4 +1,5 @@
 using Renrano.Utility;
+using Const = Renrano.Utility.Const;
 using System;
 using System.Collections.ObjectModel;
 

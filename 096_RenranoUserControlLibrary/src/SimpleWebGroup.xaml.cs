@@ -1,4 +1,5 @@
 using Renrano.Utility;
+using IO = Renrano.Utility.IO;
 using System;
 using System.Collections.ObjectModel;
 

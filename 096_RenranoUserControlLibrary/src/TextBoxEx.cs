@@ -20,7 +20,7 @@ namespace Renrano.UserControlLibrary
 	{
 		static TextBoxEx()
 		{
-			DependencyProperty_.RegisterQuadceptResources(DefaultStyleKeyProperty, typeof(TextBoxEx));
+			DependencyProperty_.RegisterRenranoResources(DefaultStyleKeyProperty, typeof(TextBoxEx));
 		}
 		public bool IsAddHandler = false;
 		public TextBoxEx() : base()

@@ -7,7 +7,7 @@ namespace Renrano.Win32
     /// <summary>
     /// gdi32.dll entry points this program calls.
     /// </summary>
-    public static class GDI32
+    public static partial class GDI32
     {
         /// <summary>
         /// GetDeviceCaps indexes.
@@ -32,6 +32,9 @@ namespace Renrano.Win32
         public enum StretchMode
         {
             STRETCH_DELETESCANS = 3,
+            // The other names of the modes the drawing engines set (Win32 values).
+            COLORONCOLOR = 3,
+            HALFTONE = 4,
         }
 
         /// <summary>

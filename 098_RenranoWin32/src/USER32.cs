@@ -6,7 +6,7 @@ namespace Renrano.Win32
     /// <summary>
     /// user32.dll (and the per-monitor DPI query of shcore.dll) entry points this program calls.
     /// </summary>
-    public static class USER32
+    public static partial class USER32
     {
         /// <summary>
         /// MonitorFromWindow fallbacks.

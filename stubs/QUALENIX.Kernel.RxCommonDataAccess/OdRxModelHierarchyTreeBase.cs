@@ -30,5 +30,11 @@ namespace QUALENIX.Kernel.RxCommonDataAccess {
             }
         }
 
+        public virtual OdRxModelTreeBaseNode getDatabaseNode() {
+            OdRxModelTreeBaseNode ret = Helpers.GetObject<OdRxModelTreeBaseNode>(RxCommonDataAccess_GlobalsPINVOKE.OdRxModelHierarchyTreeBase_getDatabaseNode(swigCPtr), true, true);
+            if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
     }
 }

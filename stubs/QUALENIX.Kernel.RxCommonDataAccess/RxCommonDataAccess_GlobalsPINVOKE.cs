@@ -213,6 +213,18 @@ internal class RxCommonDataAccess_GlobalsPINVOKE {
   [DllImport("RxCommonDataAccess_Mgd", EntryPoint="CSharp_QUALENIX_Kernel_RxCommonDataAccess_delete_OdRxModelTreeBaseNode")]
   public static extern void delete_OdRxModelTreeBaseNode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [DllImport("RxCommonDataAccess_Mgd", EntryPoint="CSharp_QUALENIX_Kernel_RxCommonDataAccess_OdRxModelHierarchyTreeBase_getDatabaseNode")]
+  public static extern global::System.IntPtr OdRxModelHierarchyTreeBase_getDatabaseNode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("RxCommonDataAccess_Mgd", EntryPoint="CSharp_QUALENIX_Kernel_RxCommonDataAccess_OdRxModelTreeBaseNodePtrArray_size")]
+  public static extern int OdRxModelTreeBaseNodePtrArray_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("RxCommonDataAccess_Mgd", EntryPoint="CSharp_QUALENIX_Kernel_RxCommonDataAccess_OdRxModelTreeBaseNodePtrArray_getitem")]
+  public static extern global::System.IntPtr OdRxModelTreeBaseNodePtrArray_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("RxCommonDataAccess_Mgd", EntryPoint="CSharp_QUALENIX_Kernel_RxCommonDataAccess_delete_OdRxModelTreeBaseNodePtrArray")]
+  public static extern void delete_OdRxModelTreeBaseNodePtrArray(global::System.Runtime.InteropServices.HandleRef jarg1);
+
 }
 
 }

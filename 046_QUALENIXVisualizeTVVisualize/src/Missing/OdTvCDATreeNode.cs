@@ -2,7 +2,7 @@
 // part's other classes (each member calls the module's glue class).
 namespace QUALENIX.Visualize.TV_Visualize {
 
-public class OdTvCDATreeNode : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
+public class OdTvCDATreeNode : global::QUALENIX.Kernel.RxCommonDataAccess.OdRxModelTreeBaseNode {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -28,9 +28,10 @@ public class OdTvCDATreeNode : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObj
     }
   }
 
-  public virtual void getChildren() {
-    TV_Visualize_GlobalsPINVOKE.OdTvCDATreeNode_getChildren(swigCPtr);
+  public virtual global::QUALENIX.Kernel.RxCommonDataAccess.OdRxModelTreeBaseNodePtrArray getChildren() {
+    var ret = new global::QUALENIX.Kernel.RxCommonDataAccess.OdRxModelTreeBaseNodePtrArray(TV_Visualize_GlobalsPINVOKE.OdTvCDATreeNode_getChildren(swigCPtr), true);
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public virtual string getNodeName() {
@@ -39,9 +40,10 @@ public class OdTvCDATreeNode : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObj
     return ret;
   }
 
-  public virtual void getTvEntitiesIds() {
-    TV_Visualize_GlobalsPINVOKE.OdTvCDATreeNode_getTvEntitiesIds(swigCPtr);
+  public virtual OdTvEntityIdsArray getTvEntitiesIds() {
+    OdTvEntityIdsArray ret = new OdTvEntityIdsArray(TV_Visualize_GlobalsPINVOKE.OdTvCDATreeNode_getTvEntitiesIds(swigCPtr), true);
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 }
 

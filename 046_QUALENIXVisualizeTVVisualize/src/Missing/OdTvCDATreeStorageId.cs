@@ -37,6 +37,18 @@ public class OdTvCDATreeStorageId : global::System.IDisposable {
       }
     }
   }
+
+  public bool IsNull() {
+    bool ret = TV_Visualize_GlobalsPINVOKE.OdTvCDATreeStorageId_IsNull(swigCPtr);
+    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public OdTvCDATreeStorage openObject() {
+    OdTvCDATreeStorage ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<OdTvCDATreeStorage>(TV_Visualize_GlobalsPINVOKE.OdTvCDATreeStorageId_openObject(swigCPtr), true, true);
+    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

@@ -44,9 +44,10 @@ public class OdTvLayerId : global::System.IDisposable {
     return ret;
   }
 
-  public virtual void openObject(global::QUALENIX.Visualize.TV_Visualize.OdTv_OpenMode arg0) {
-    TV_Visualize_GlobalsPINVOKE.OdTvLayerId_openObject(swigCPtr, (int)arg0);
+  public virtual OdTvLayer openObject(global::QUALENIX.Visualize.TV_Visualize.OdTv_OpenMode arg0) {
+    OdTvLayer ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<OdTvLayer>(TV_Visualize_GlobalsPINVOKE.OdTvLayerId_openObject(swigCPtr, (int)arg0), true, true);
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 }
 

@@ -68,6 +68,17 @@ namespace Renrano.QualenixVisualize.Shared.Draggers
             return UpdateCursor() ? DraggerResult.NeedUpdateCursor : DraggerResult.NothingToDo;
         }
 
+        /// <summary>
+        /// Takes a launched tool into its working state for a gesture (the viewer calls it on a press, before the
+        /// first point) and asks for its cursor.
+        /// </summary>
+        public virtual DraggerResult Activate()
+        {
+            if (State == DraggerState.Launched)
+                State = DraggerState.Dragging;
+            return UpdateCursor() ? DraggerResult.NeedUpdateCursor : DraggerResult.NothingToDo;
+        }
+
         public virtual DraggerResult NextPoint(int x, int y)
         {
             return DraggerResult.NothingToDo;

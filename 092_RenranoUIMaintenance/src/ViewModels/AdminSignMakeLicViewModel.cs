@@ -46,7 +46,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 				// raises only the after-notification.
 				if (__Value == null)
 				{
-					this.profile = (__Value = new Profile());
+					this.profile = (Profile)(__Value = new Profile());
 					this.OnAfterPropertyChanged(__Identity, this);
 				}
 				return ((Profile)(__Value));
@@ -75,7 +75,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 				object __Value = this.sch;
 				if (__Value == null)
 				{
-					this.sch = (__Value = new License());
+					this.sch = (License)(__Value = new License());
 					this.OnAfterPropertyChanged(__Identity, this);
 				}
 				return ((License)(__Value));
@@ -104,7 +104,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 				object __Value = this.pcb;
 				if (__Value == null)
 				{
-					this.pcb = (__Value = new License());
+					this.pcb = (License)(__Value = new License());
 					this.OnAfterPropertyChanged(__Identity, this);
 				}
 				return ((License)(__Value));
@@ -124,7 +124,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 
 		private License pcb;
 		[DataMember]
-		public virtual System.Collections.ObjectModel.ObservableCollection<Renrano.Sign.Attribute> SignAttributes
+		public virtual System.Collections.ObjectModel.ObservableCollection<Attribute> SignAttributes
 		{
 			get 
 			{
@@ -134,10 +134,10 @@ namespace Renrano.UI.Maintenance.ViewModels
 				{
 					// Replacing the whole collection raises property notifications; adding or
 					// removing items only raises the collection's own events.
-					this.signAttributes = (__Value = new System.Collections.ObjectModel.ObservableCollection<Renrano.Sign.Attribute>());
+					this.signAttributes = (System.Collections.ObjectModel.ObservableCollection<Attribute>)(__Value = new System.Collections.ObjectModel.ObservableCollection<Attribute>());
 					this.OnAfterPropertyChanged(__Identity, this);
 				}
-				return ((System.Collections.ObjectModel.ObservableCollection<Renrano.Sign.Attribute>)(__Value));
+				return ((System.Collections.ObjectModel.ObservableCollection<Attribute>)(__Value));
 			}
 			set
 			{
@@ -151,6 +151,6 @@ namespace Renrano.UI.Maintenance.ViewModels
 			}
 		}
 
-		private System.Collections.ObjectModel.ObservableCollection<Renrano.Sign.Attribute> signAttributes;
+		private System.Collections.ObjectModel.ObservableCollection<Attribute> signAttributes;
 	}
 }

@@ -1,15 +1,14 @@
-using ab = System.Quadcept.Embedded<Renrano.UI.Maintenance.ViewModels.ConfigInformation>;
 
 using Renrano.Maintenance;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Http;
-using Renrano.UserControlLibrary.MessageDialog;
+using Renrano.Utility.Dialog;
 using System;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Net;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 
 namespace Renrano.UI.Maintenance.ViewModels
 {

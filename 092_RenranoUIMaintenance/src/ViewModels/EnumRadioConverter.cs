@@ -11,7 +11,7 @@ namespace Renrano.UI.Maintenance.ViewModels
         /// Checks whether the bound enum value equals the member named by the parameter, for an
         /// option button's IsChecked.
         /// </summary>
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             var enumValue = parameter as string;
             // Without a member name in the parameter, the binding leaves the target unset.
@@ -31,7 +31,7 @@ namespace Renrano.UI.Maintenance.ViewModels
         /// Only a button becoming checked writes back its enum member; unchecking returns
         /// UnsetValue so the other button's value stands.
         /// </summary>
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             var enumValue = parameter as string;
             return enumValue == null || !(bool)value

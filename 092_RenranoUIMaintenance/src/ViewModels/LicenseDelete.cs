@@ -1,5 +1,4 @@
 using Renrano.Data;
-using Renrano.Type.Util;
 using Renrano.Utility.Const;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Security;

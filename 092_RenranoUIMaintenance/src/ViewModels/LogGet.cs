@@ -10,14 +10,14 @@ using Renrano.Data;
 using Renrano.Data.Web;
 using Renrano.Diagnosis;
 using Renrano.Resources;
-using Renrano.UI.Maintenance.Controls;
-using Renrano.UserControlLibrary.MessageDialog;
+using Renrano.Utility.Dialog;
 using Renrano.Utility;
 using Renrano.Utility.Const;
 using Renrano.Utility.Http;
-using Renrano.Utility.Management;
 using MessageBoxButton=System.Windows.MessageBoxButton;
 using static System.IO.Path;
+using Directory = System.IO.Directory;
+using Environment = System.Environment;
 
 namespace Renrano.UI.Maintenance.ViewModels
 {
@@ -159,7 +159,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // the caller nothing was saved.
             if (!Directory.Exists(databasePath))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, databasePath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, databasePath), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -281,7 +281,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                     d += System.Environment.NewLine;
                     StringBuilder triggersValues = new StringBuilder();
                     // Each pair is written as one line, Left then Right.
-                    foreach (Pair<string, string> transaction in database.GetSystemValues())
+                    foreach (Renrano.Diagnosis.Pair<string, string> transaction in database.GetSystemValues())
                     {
                         triggersValues.AppendLine("商品ID : " + transaction.Left + "　／売価設定 : " + transaction.Right);
                     }
@@ -306,7 +306,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // is returned instead of a path.
             if (!File.Exists(fileName))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileSaveError_01, fileName), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileSaveError_01, fileName), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -355,7 +355,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // redirect even when ctrace fails, so an empty file still counts as created.
             if (!File.Exists(valuesText))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileSaveError_01, valuesText), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileSaveError_01, valuesText), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
             return valuesText;
@@ -375,7 +375,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 
             if (!Directory.Exists(folderPath))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, folderPath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, folderPath), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -518,7 +518,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             // Without the Logs folder a warning is shown and null is returned.
             if (!Directory.Exists(folderPath))
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, folderPath), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_NotFoundFolderError, folderPath), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 return null;
             }
 
@@ -629,7 +629,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 
                 // The zip goes as application/octet-stream together with the name, address and
                 // message fields.
-                using (var res = Renrano.Data.Web.Rest.ApiCall(Renrano.Data.Web.Rest.APIs.申請書登録, postParams, file, mineType))
+                using (var res = Renrano.Data.Web.Rest.ApiCall(Renrano.Data.Web.Rest.APIs.maintenance_report, postParams, file, mineType))
                 {
                     // A null response is turned into an exception so that it reaches the same
                     // failure dialog as any other error.
@@ -640,20 +640,20 @@ namespace Renrano.UI.Maintenance.ViewModels
 
                     // Only Accepted counts as success; any other status shows its description to
                     // the user.
-                    if (res.StatusCode == HttpTemporaryResponse.StatusCodeType.Accepted)
+                    if (res.StatusCode == System.Net.HttpStatusCode.Accepted)
                     {
-                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionComplete), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Information, MessageBoxButton.OK);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionComplete), Renrano.Utility.Dialog.MessageDialog.CaptionType.Information, MessageBoxButton.OK);
                     }
                     else
                     {
-                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionError) + ": " + "\n" + res.StatusDescription, Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionError) + ": " + "\n" + res.StatusDescription, Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                     }
 
                 }
             }
             catch
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionError), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_TransmissionError), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
             }
             finally
             {
@@ -668,7 +668,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                 }
                 catch
                 {
-                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileDeleteError), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Mes_Mnt_FileDeleteError), Renrano.Utility.Dialog.MessageDialog.CaptionType.Warning, MessageBoxButton.OK);
                 }
             }
         }

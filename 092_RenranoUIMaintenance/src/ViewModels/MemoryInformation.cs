@@ -6,9 +6,9 @@ using System.Runtime.Serialization;
 using System.Linq;
 using System.Management;
 
-using Renrano.Language;
 
-using LanguageType = Renrano.Language.System;
+using LanguageType = System.Renrano_;
+using Message = System.LM.Message;
 
 
 namespace Renrano.UI.Maintenance.ViewModels

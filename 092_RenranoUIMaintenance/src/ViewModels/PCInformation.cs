@@ -1,4 +1,3 @@
-using System.LM;
 using System.Runtime.Serialization;
 using System.Text;
 

@@ -4,7 +4,6 @@ using System.Windows;
 using Renrano.Utility;
 using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
-using Renrano.UserControlLibrary;
 using Ionic.Zip;
 using System.Data.SQLite;
 using Renrano.UI.Dialog;

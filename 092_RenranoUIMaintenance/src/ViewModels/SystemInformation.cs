@@ -1,4 +1,3 @@
-using Renrano.Container;
 using System;
 using System.Runtime.Serialization;
 

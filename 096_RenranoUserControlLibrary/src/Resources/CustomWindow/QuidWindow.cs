@@ -135,7 +135,7 @@ namespace Renrano.UserControlLibrary.Resources.CustomWindow
                 // Wheel input goes to the window under the cursor instead of the focused one.
                 // WM_MOUSEWHEEL carries screen coordinates in lParam, so the message is valid for
                 // the target unchanged.
-                if (msg == (int)Window_MessageType.WM_MOUSEWHEEL)
+                if (msg == (int)WindowMessage.WM_MOUSEWHEEL)
                 {
                     POINT pt = new POINT();
                     USER32.GetCursorPos(ref pt);
@@ -147,7 +147,7 @@ namespace Renrano.UserControlLibrary.Resources.CustomWindow
                         return USER32.SendMessage(top, msg, wParam, lParam);
                     }
                 }
-                else if (msg == (int)Window_MessageType.WM_KEYDOWN)
+                else if (msg == (int)WindowMessage.WM_KEYDOWN)
                 {
                     // Key-down is also routed by cursor position, except when an editing or item
                     // control has focus.

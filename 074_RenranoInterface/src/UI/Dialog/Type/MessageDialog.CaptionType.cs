@@ -11,6 +11,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         Question,
         Error,
         Warning,
-        None
+        None,
+        // A finished-notice caption that the dialog callers name (059, 089).
+        OK
     }
 }

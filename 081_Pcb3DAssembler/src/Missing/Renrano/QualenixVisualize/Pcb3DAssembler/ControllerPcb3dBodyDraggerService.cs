@@ -5,24 +5,27 @@ using Renrano.QualenixKernel.Shared.Scopes;
 using Renrano.QualenixServices.Visualize.Extensions;
 using Renrano.QualenixVisualize.Pcb3DAssembler.Enums;
 using Renrano.QualenixVisualize.Pcb3DAssembler.EventHandler;
+using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
 
 namespace Renrano.QualenixVisualize.Pcb3DAssembler
 {
     /// <summary>
-    /// Adds, removes and moves the 3D bodies (STEP models) placed on a board scene, keeps the controller's body list
-    /// in step and reports each edit through Pcb3dBodiesEdited.
+    /// Adds, removes and moves the 3D bodies (STEP models) placed on a board scene, keeps the board's body list and
+    /// the controller's selection list in step and reports each edit through Pcb3dBodiesEdited.
     /// </summary>
     public class ControllerPcb3dBodyDraggerService
     {
         private readonly ISceneController _scene_controller;
         private readonly ControllerSelectionService _selection_service;
+        private readonly IList<Pcb3dBody> _board_bodies;
 
-        public ControllerPcb3dBodyDraggerService(ISceneController scene_controller, ControllerSelectionService selection_service)
+        public ControllerPcb3dBodyDraggerService(ISceneController scene_controller, ControllerSelectionService selection_service, IList<Pcb3dBody> board_bodies)
         {
             _scene_controller = scene_controller;
             _selection_service = selection_service;
+            _board_bodies = board_bodies ?? new List<Pcb3dBody>();
         }
 
         public event Pcb3dBodiesEditedEventHandler Pcb3dBodiesEdited;
@@ -52,15 +55,8 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
                 FileName = Path.GetFileName(file_path),
             };
 
-            OdTvEntityId entity_id;
-            using (new MemoryTransactionScope())
-            {
-                var model = context.ActiveModelId.openObject(OdTv_OpenMode.kForWrite);
-                entity_id = model.appendGroup(body.Name);
-                var group = entity_id.openObjectAsGroup(OdTv_OpenMode.kForWrite);
-                VisualizeImporter.ImportContext(group, step_context, default, body.Opacity);
-            }
-
+            var entity_id = PlaceBody(context.ActiveModelId, body, step_context);
+            _board_bodies.Add(body);
             var entity_group = new Pcb3dBodyEntityGroup(body, entity_id);
             _selection_service.AddPcb3dBodyEntityGroup(entity_group);
             Pcb3dBodiesEdited?.Invoke(this, new Pcb3dBodiesEditedArgs(Pcb3dBodiesEditedAction.Added, new Pcb3dBodyDraggableEntity(this, entity_group)));
@@ -77,6 +73,7 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
                 return;
             if (!_selection_service.RemovePcb3dBodyEntityGroup(pcb_3d_body_entity_group))
                 return;
+            _board_bodies.Remove(pcb_3d_body_entity_group.Pcb3dBody);
 
             var context = _scene_controller?.QualenixVisualizeContext;
             if (context != null && !pcb_3d_body_entity_group.EntityId.IsNull())
@@ -102,14 +99,35 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
 
             if (!entity.EntityId.IsNull())
             {
-                var matrix = TransformHelper.MakeM(entity.OffsetX, entity.OffsetY, entity.OffsetZ, entity.RotationX, entity.RotationY, entity.RotationZ);
                 using (new MemoryTransactionScope())
                 {
-                    entity.EntityId.openObjectAsGroup(OdTv_OpenMode.kForWrite)?.setModelingMatrix(matrix);
+                    entity.EntityId.openObjectAsGroup(OdTv_OpenMode.kForWrite)?.setModelingMatrix(MakeMatrix(entity.Pcb3dBody));
                 }
             }
 
             Pcb3dBodiesEdited?.Invoke(this, new Pcb3dBodiesEditedArgs(action, entity));
+        }
+    
+        /// <summary>
+        /// Imports the body's STEP context into a new group of the model, placed on the board by the body's offsets
+        /// and rotations and drawn with its opacity.
+        /// </summary>
+        internal static OdTvEntityId PlaceBody(OdTvModelId model_id, Pcb3dBody body, QualenixVisualize.Shared.QualenixVisualizeContext step_context)
+        {
+            using (new MemoryTransactionScope())
+            {
+                var model = model_id.openObject(OdTv_OpenMode.kForWrite);
+                var entity_id = model.appendGroup(body.Name ?? string.Empty);
+                var group = entity_id.openObjectAsGroup(OdTv_OpenMode.kForWrite);
+                VisualizeImporter.ImportContext(group, step_context, default, body.Opacity);
+                group.setModelingMatrix(MakeMatrix(body));
+                return entity_id;
+            }
+        }
+
+        private static QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d MakeMatrix(Pcb3dBody body)
+        {
+            return TransformHelper.MakeM(body.OffsetX, body.OffsetY, body.OffsetZ, body.RotationX, body.RotationY, body.RotationZ);
         }
     }
 }

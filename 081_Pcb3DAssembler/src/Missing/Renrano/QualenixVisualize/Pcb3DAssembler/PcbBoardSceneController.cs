@@ -17,9 +17,9 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
     /// <summary>
     /// Scene of a whole board for the PCB 3D view: the layer stack, copper, plates, surfaces and drills laid out
     /// by PcbGeometryBuilder, the parts placed from their footprints (3D body files, or extruded outlines), the
-    /// net and part selection lists and the 3D bodies added to the board.
+    /// net and part selection lists and the 3D bodies placed on the board itself.
     /// </summary>
-    internal sealed class PcbBoardSceneController : EntityVisibilityController, IVisualSelectionController, IMissingStepFileProvider, IPcb3dBodyDraggerControler
+    internal sealed class PcbBoardSceneController : EntityVisibilityController, IVisualSelectionController, IMissingStepFileProvider, IPcb3dBodyDraggerControler, ILayerColorApplier
     {
         public PcbBoardSceneController(PCBObjects pcb_objects, PCBEnvironment environment, string model_name = "Model")
             : base(pcb_objects, environment, model_name)
@@ -45,6 +45,8 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
             VisualLayer[] layer_visuals;
             EntityBatch[] bodies;
             MissingComponent3dBodyFileRecord[] missing_files;
+            Pcb3dBodyEntityGroup[] board_bodies;
+            MissingPcb3dBodyFileRecord[] missing_board_files;
             try
             {
                 var layers = await geometry_builder.GetPolygonsAsync(cancellation_token);
@@ -57,6 +59,7 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
                     var components = new FootprintExtractor().Extract(PcbObjects, cancellation_token);
                     (missing_files, bodies) = model_builder.BuildModels(components, context.ActiveModelId, board_thickness, cancellation_token);
                 }
+                (board_bodies, missing_board_files) = PlaceBoardBodies(context);
                 progress?.Report(80);
 
                 layer_visuals = new LayerBuilder().BuildLayers(layers, context.ActiveModelId, cancellation_token);
@@ -79,15 +82,62 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
             QualenixVisualizeContext.SelectionService.SelectionSetCleared += OnSelectionSetCleared;
             LayerVisuals = layer_visuals;
             Bodies = bodies;
-            MissingStepFileRecord = new MissingStepFileRecord(missing_files, null);
+            MissingStepFileRecord = new MissingStepFileRecord(missing_files, missing_board_files);
 
             var net_groups = LayerVisuals.SelectMany(x => x.GetEntities()).Where(x => x.GetName().IsPresent())
                 .GroupBy(x => x.GetName()).Select(x => new EntityGroup(x.Key, x.Select(e => e.GetEntityId()).ToArray()))
                 .OrderBy(x => x.Name).ToArray();
             var part_groups = Bodies.Select(x => new EntityGroup(x.GetCategory(), x.GetEntityIds())).OrderBy(x => x.Name).ToArray();
             SelectionService?.Dispose();
-            SelectionService = new ControllerSelectionService(this, net_groups, part_groups, Array.Empty<Pcb3dBodyEntityGroup>());
-            Pcb3dBodyDraggerService = new ControllerPcb3dBodyDraggerService(this, SelectionService);
+            SelectionService = new ControllerSelectionService(this, net_groups, part_groups, board_bodies);
+            Pcb3dBodyDraggerService = new ControllerPcb3dBodyDraggerService(this, SelectionService, PcbObjects.Pcb3dBodies);
+        }
+
+        /// <summary>
+        /// Places the board's own 3D bodies from their cached STEP contexts; a body whose file is not found is
+        /// reported by its name and file name.
+        /// </summary>
+        private (Pcb3dBodyEntityGroup[], MissingPcb3dBodyFileRecord[]) PlaceBoardBodies(QualenixVisualizeContext context)
+        {
+            var placed = new List<Pcb3dBodyEntityGroup>();
+            var missing = new List<MissingPcb3dBodyFileRecord>();
+            foreach (var body in PcbObjects.Pcb3dBodies)
+            {
+                using var step_context = VisualizeContextFiles.FindCachedContext(body.FileName);
+                if (step_context is null)
+                {
+                    missing.Add(new MissingPcb3dBodyFileRecord(body.Name, body.FileName));
+                    continue;
+                }
+                placed.Add(new Pcb3dBodyEntityGroup(body, ControllerPcb3dBodyDraggerService.PlaceBody(context.ActiveModelId, body, step_context)));
+            }
+            return (placed.ToArray(), missing.ToArray());
+        }
+
+        /// <summary>
+        /// Gives every layer the default colour and opacity of its kind.
+        /// </summary>
+        public void ApplyDefaultLayerColors()
+        {
+            foreach (var layer in LayerVisuals ?? Array.Empty<VisualLayer>())
+            {
+                var (opacity, color) = LayerDefaultVisualizeInfo.Instance.GetDefaultInfo(layer.GetLayer().LayerName);
+                SetLayerColor(layer.GetLayer().LayerNo, layer.GetLayer().LayerName, color);
+                SetLayerOpacity(layer.GetLayer().LayerNo, layer.GetLayer().LayerName, opacity);
+            }
+        }
+
+        /// <summary>
+        /// Gives every layer the colour its layer has in the PCB drawing; layers the drawing doesn't have keep theirs.
+        /// </summary>
+        public void ApplyPcbCoreLayerColors()
+        {
+            foreach (var layer in LayerVisuals ?? Array.Empty<VisualLayer>())
+            {
+                var drawing_layer = PcbEnvironment.LayerSetting.GetLayer(layer.GetLayer().LayerNo, layer.GetLayer().LayerName);
+                if (drawing_layer != null)
+                    SetLayerColor(layer.GetLayer().LayerNo, layer.GetLayer().LayerName, drawing_layer.Color);
+            }
         }
 
         private void OnSelectionSetCleared()

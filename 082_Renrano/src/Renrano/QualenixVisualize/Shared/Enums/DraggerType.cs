@@ -12,6 +12,8 @@ namespace Renrano.QualenixVisualize.Shared.Enums
         Orbit = 0x1,
         Pan = 0x2,
         Select = 0x4,
-        OrbitWithSelect = Orbit | Select
+        OrbitWithSelect = Orbit | Select,
+        // Named by the viewer form of 083 (a cutting-plane dragger); no dragger of this kind is written.
+        CutSelection = 0x8
     }
 }

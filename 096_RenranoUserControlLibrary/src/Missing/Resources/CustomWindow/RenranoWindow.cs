@@ -1,0 +1,50 @@
+using System;
+using System.Windows;
+
+namespace Renrano.UserControlLibrary.Resources.CustomWindow
+{
+    /// <summary>
+    /// The window that the program's dialogs and screens derive from (XAML root of the dialog parts).
+    /// It is the application window of QuidWindow.cs, with the window style the dialogs pick and the
+    /// main-window activation that closing a dialog gives back.
+    /// </summary>
+    public class RenranoWindow : ApplicationWindow, Renrano.Utility.Interface.IRenranoWindow
+    {
+        public static readonly DependencyProperty RenranoWindowStyleProperty = DependencyProperty.Register(
+            nameof(RenranoWindowStyle), typeof(RenranoWindowStyle), typeof(RenranoWindow),
+            new FrameworkPropertyMetadata(RenranoWindowStyle.Normal));
+
+        public RenranoWindowStyle RenranoWindowStyle
+        {
+            get { return (RenranoWindowStyle)GetValue(RenranoWindowStyleProperty); }
+            set { SetValue(RenranoWindowStyleProperty, value); }
+        }
+
+        /// <summary>
+        /// When false, closing this window activates the application's main window again.
+        /// </summary>
+        public bool SuppressActivateMainWindowOnClosed { get; set; }
+
+        /// <summary>
+        /// ShowDialog whose exceptions reach the caller.
+        /// </summary>
+        public bool? ThrowableShowDialog()
+        {
+            return ShowDialog();
+        }
+
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+            if (SuppressActivateMainWindowOnClosed)
+            {
+                return;
+            }
+            var main = Application.Current?.MainWindow;
+            if (main != null && main != this && main.IsVisible)
+            {
+                main.Activate();
+            }
+        }
+    }
+}

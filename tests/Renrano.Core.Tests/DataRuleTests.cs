@@ -1,0 +1,71 @@
+using System.Linq;
+using Renrano.Data;
+using Renrano.Type;
+using Xunit;
+
+namespace Renrano.Core.Tests
+{
+    /// <summary>Rules the editing commands rest on.</summary>
+    public class DataRuleTests
+    {
+        [Fact]
+        public void Undo_takes_back_a_committed_addition_and_redo_restores_it()
+        {
+            var core = new SheetCore("Sheet1");
+            var objects = core.DataManager.Objects;
+            var line = new Line(LineType.Solid, 0u, 1000, 0, 0, 100, 0);
+
+            // as a command runs: the change is recorded in the history, then committed as one step
+            objects.Add(line, core.History);
+            core.History.Commit();
+            Assert.True(objects.ContainsKey(line.ID));
+
+            core.History.Undo();
+            Assert.False(objects.ContainsKey(line.ID));
+            Assert.True(core.History.CanRedo);
+
+            core.History.Redo();
+            Assert.Same(line, objects[line.ID]);
+            Assert.False(core.History.CanRedo);
+        }
+    
+        [Fact]
+        public void Board_lines_close_into_the_board_outline()
+        {
+            DesignFileTests.NewBoard(out var core);
+
+            using (var corrector = new Renrano.Data.PCB.BoardOutlineCorrector(core.DataManager, core.Environment))
+            {
+                corrector.SetIsReal(true);
+                var outline = corrector.GetClosedBoardOutLineAsPathVertex();
+
+                var corners = outline.Type1.Select(v => (v.SharedStartPointX, v.SharedStartPointY)).Distinct().OrderBy(p => p).ToArray();
+                long s = 10_000_000_000L;
+                Assert.Equal(new[] { (0L, 0L), (0L, s), (s, 0L), (s, s) }, corners);
+                Assert.Empty(outline.Type2);
+            }
+        }
+    
+        [Fact]
+        public void Touching_routes_of_a_net_form_one_group_and_a_separate_one_its_own()
+        {
+            DesignFileTests.NewBoard(out var core);
+            var objects = core.DataManager.Objects;
+            // the board's route 25 runs (1,1)-(9,1) mm; 26 continues from its end, 27 lies apart
+            long mm = 1_000_000_000L;
+            foreach (var route in new[] {
+                new Renrano.Data.PCB.Route(26, "GND", 9 * mm, 1 * mm, 9 * mm, 5 * mm, mm / 4, LineCapType.Circle, 1),
+                new Renrano.Data.PCB.Route(27, "GND", 1 * mm, 8 * mm, 3 * mm, 8 * mm, mm / 4, LineCapType.Circle, 1) })
+            {
+                objects.Add(route, core.History);
+                core.NetMap.RecalcNetName.Add(route);
+            }
+
+            var groups = core.NetMap.GetNetGroup("GND");
+
+            Assert.Equal(2, groups.Count);
+            Assert.Contains(groups, g => g.AllPoints.Contains(new System.Drawing.PointLClass(1 * mm, 1 * mm)) && g.AllPoints.Contains(new System.Drawing.PointLClass(9 * mm, 5 * mm)));
+            Assert.Contains(groups, g => g.AllPoints.Contains(new System.Drawing.PointLClass(3 * mm, 8 * mm)) && !g.AllPoints.Contains(new System.Drawing.PointLClass(9 * mm, 5 * mm)));
+        }
+    }
+}
