@@ -18,7 +18,7 @@ using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 /// <summary>
 /// Base control for drawing windows with a standard set of viewport functionality.
 /// </summary>
-internal abstract class ViewportControlBase : System.Windows.Forms.Control
+internal abstract partial class ViewportControlBase : System.Windows.Forms.Control
 {
     private QualenixVisualizeContext _context;
     private uint _backgroundColor;
@@ -283,7 +283,7 @@ internal abstract class ViewportControlBase : System.Windows.Forms.Control
         _backgroundColor = 16768443u;
         _isShowViewCube = true;
         _cachedExtentsScale = 1.2;
-        _renderMode = RenderMode.FlatShaded;
+        _renderMode = RenderMode.Shaded;
         _axisLengthRatio = 1.0;
         this.ApplyDefaultStyle();
     }
@@ -483,12 +483,12 @@ internal abstract class ViewportControlBase : System.Windows.Forms.Control
 
             if (GetShowOriginPoint()) GetOriginPointEntity()?.NotifyViewerPortSize();
 
-            GetContext().EntityMoveDraggerService.NotifyAboutViewChange(DraggerViewChangeType.Zoom);
-            GetContext().CuttingPlaneDraggerService.NotifyAboutViewChange(DraggerViewChangeType.Zoom);
+            GetContext().EntityMoveDraggerService.NotifyAboutViewChange(DraggerViewChangeType.ViewChangeZoom);
+            GetContext().CuttingPlaneDraggerService.NotifyAboutViewChange(DraggerViewChangeType.ViewChangeZoom);
 
             // Regeneration after a zoom happens only when it is allowed and the render mode is
             // neither HiddenShaded nor FlatShaded. Both shaded modes skip the regen.
-            if (GetAllowRegen() && (this.GetRenderMode() != RenderMode.HiddenShaded && this.GetRenderMode() != RenderMode.FlatShaded))
+            if (GetAllowRegen() && (this.GetRenderMode() != RenderMode.HiddenLine && this.GetRenderMode() != RenderMode.Shaded))
             {
                 gsDevice.regen(OdTvGsDevice_RegenMode.kRegenVisible);
             }
@@ -538,6 +538,7 @@ internal abstract class ViewportControlBase : System.Windows.Forms.Control
                     {
                         this.SetAnimation2(extView.getAnimation());
                         this.Invalidate();
+                        OdTvViewerForm_ViewChanged();
                     }
                 }
             }

@@ -2687,6 +2687,27 @@ namespace Renrano.Data
             CoordinateExcludeAttribute = Coordinate | ExcludeAttribute,
             CoordinateExcludeAttributeAndPin = Coordinate | ExcludeAttribute | ExcludePin,
             ShapeExcludeAttribute = Shape | ExcludeAttribute,
+            // Area states the drawing engines (072) name that no entry above carries: three bits of their own each,
+            // above the style and option bits, so joined states stay apart; the values above stay as they were.
+            Area = 0x001C0000,
+            Area_License = 0x002C0000,
+            Body = 0x004C0000,
+            D_Y = 0x008C0000,
+            D_Z = 0x010C0000,
+            DefaultArea = 0x020C0000,
+            Draw = 0x040C0000,
+            ExceptOutlineBorder = 0x080C0000,
+            IS_PIN = 0x100C0000,
+            InnerObject = 0x200C0000,
+            Outline = 0x400C0000,
+            SHOW_MASK = 0x00340000,
+            SelectArea = 0x00540000,
+            SharedVisible = 0x00940000,
+            Terminal = 0x01140000,
+            Title = 0x02140000,
+            Visible = 0x04140000,
+            WithOutPin = 0x08140000,
+            WithStroke = 0x10140000,
         }
 
         protected enum EditTargets : int

@@ -63,5 +63,13 @@ namespace Renrano.Utility.Debug
         /// True makes a destroyed data dictionary get new empty tables instead of nulls.
         /// </summary>
         public static bool SafetyDestroy_DataDictionaryContainer = false;
+
+        /// <summary>
+        /// True lets the PCB, schematic and Gerber draw engines draw screen arcs with GDI's own Arc (ArcFeelingLucky);
+        /// false draws them as short chords (ArcLowQuality), as printing always does.
+        /// </summary>
+        public static bool UseHighQualityArc_withPCB = false;
+        public static bool UseHighQualityArc_withSchematic = false;
+        public static bool UseHighQualityArc_withGerber = false;
     }
 }

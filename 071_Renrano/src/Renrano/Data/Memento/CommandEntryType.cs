@@ -8,5 +8,9 @@ namespace Renrano.Data.Memento
         None,
         Undo,
         Record
+        ,
+        // Entry kinds the Gerber and 3D commands answer from IsEntryCatetaker.
+        Not,
+        Mandatory
     }
 }

@@ -15,13 +15,13 @@ namespace Renrano.QualenixVisualizeControl.Forms
     {
         private Action? _rightClickActions;
         private bool _rightDragFlag = false;
-        private DraggerType _leftMouseDraggerType = DraggerType.NavigateView;
+        private DraggerType _leftMouseDraggerType = DraggerType.Orbit;
         /// <summary>
         /// Left at the enum's zero value, so the middle button starts only what that value's flags
         /// select.
         /// </summary>
         private DraggerType _middleMouseDraggerType;
-        private DraggerType _rightMouseDraggerType = DraggerType.PanView;
+        private DraggerType _rightMouseDraggerType = DraggerType.Pan;
         private OdTvSelectionOptions_Level _currentSelectMode;
 
         public void AddRightClickHandler(Action action)
@@ -63,7 +63,7 @@ namespace Renrano.QualenixVisualizeControl.Forms
 
         public CursorType GetCursorType(Cursor cursor)
         {
-            return CursorType.Default;
+            return CursorType.Arrow;
         }
 
         public Cursor ToCursor(CursorType type) => type switch
@@ -102,14 +102,14 @@ namespace Renrano.QualenixVisualizeControl.Forms
         private IReadOnlyList<OdTvDragger> GetOrCreateDraggersFromDraggerType(DraggerType type)
         {
             var draggers = new List<OdTvDragger>();
-            if (type.HasFlag(DraggerType.NavigateView))
+            if (type.HasFlag(DraggerType.Orbit))
             {
-                var dragger = GetContext().NavigationDraggerService.GetOrCreateDragger(DraggerType.NavigateView);
+                var dragger = GetContext().NavigationDraggerService.GetOrCreateDragger(DraggerType.Orbit);
                 draggers.Add(dragger);
             }
-            if (type.HasFlag(DraggerType.PanView))
+            if (type.HasFlag(DraggerType.Pan))
             {
-                var dragger = GetContext().NavigationDraggerService.GetOrCreateDragger(DraggerType.PanView);
+                var dragger = GetContext().NavigationDraggerService.GetOrCreateDragger(DraggerType.Pan);
                 draggers.Add(dragger);
             }
             if (type.HasFlag(DraggerType.CutSelection))
@@ -120,13 +120,13 @@ namespace Renrano.QualenixVisualizeControl.Forms
             return draggers;
         }
 
-        public override void OnCreateControl()
+        protected override void OnCreateControl()
         {
             base.ApplyDefaultStyle();
             SetEvents();
         }
 
-        public override void OnUnloaded()
+        public void OnUnloaded()
         {
             base.ReleaseResources();
         }
@@ -167,8 +167,8 @@ namespace Renrano.QualenixVisualizeControl.Forms
                 return;
             // Both draggers are told the view changed, so any on-screen handles can follow the new
             // camera.
-            GetContext().EntityMoveDraggerService.NotifyAboutViewChange(DraggerViewChangeType.ByView);
-            GetContext().CuttingPlaneDraggerService.NotifyAboutViewChange(DraggerViewChangeType.ByView);
+            GetContext().EntityMoveDraggerService.NotifyAboutViewChange(DraggerViewChangeType.ViewChangeFull);
+            GetContext().CuttingPlaneDraggerService.NotifyAboutViewChange(DraggerViewChangeType.ViewChangeFull);
         }
 
         private void Form_MouseDown(object? sender, MouseEventArgs e)
@@ -273,7 +273,7 @@ namespace Renrano.QualenixVisualizeControl.Forms
                 }
                 // Only draggers still in kDragging after the release stay active. Finished ones
                 // are dropped, so the next move does not drive them.
-                _draggers = draggers.Where(d => d.State == OdTvDragger.DraggerState.kDragging).ToList();
+                _draggers = draggers.Where(d => d.State == OdTvDragger.DraggerState.Dragging).ToList();
             }
             catch (Exception)
             {

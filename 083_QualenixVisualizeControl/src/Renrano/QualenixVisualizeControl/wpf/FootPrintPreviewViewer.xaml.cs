@@ -33,7 +33,7 @@ namespace Renrano.QualenixVisualizeControl.wpf
         public FootPrintPreviewViewer()
         {
             InitializeComponent();
-            viewerForm.SetRenderMode(RenderMode.Wireframe);
+            viewerForm.SetRenderMode(RenderMode.Wireframe3D);
             viewerForm.SetShowWcs(false);
             viewerForm.SetShowViewCube(false);
             viewerForm.SetShowOriginPoint(false);
@@ -166,11 +166,11 @@ namespace Renrano.QualenixVisualizeControl.wpf
 
         private void OnSeView(object sender, RoutedEventArgs e)
         {
-            viewerForm.SetViewType2(ViewType.SeView);
+            viewerForm.SetViewType2(ViewType.kSE);
         }
         private void OnBSeView(object sender, RoutedEventArgs e)
         {
-            viewerForm.SetViewType2(ViewType.BSeView);
+            viewerForm.SetViewType2(ViewType.kBottom_kSE);
         }
 
         public void Dispose()

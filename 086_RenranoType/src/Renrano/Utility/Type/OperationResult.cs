@@ -17,5 +17,12 @@ namespace Renrano.Utility.Type
         /// 無効
         /// </summary>
         Invalid
+        ,
+        // Results the command parts name beside the three above.
+        Cancel,
+        Error,
+        SyntaxError,
+        Success,
+        None
     }
 }
