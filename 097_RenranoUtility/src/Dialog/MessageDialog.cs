@@ -15,7 +15,7 @@ namespace Renrano.Utility.Dialog
     /// <summary>
     /// アプリケーションで利用するメッセージを表示するダイアログのクラスです。
     /// </summary>
-    public class MessageDialog
+    public partial class MessageDialog
     {
         /// <summary>
         /// メッセージダイアログのキャプションの種類の列挙型です。
@@ -37,7 +37,9 @@ namespace Renrano.Utility.Dialog
             WARNING,
             Alert,
             Warn,
-            Notice
+            Notice,
+            // Named by the licence update dialog of 093.
+            Success
         }
 
         /// <summary>

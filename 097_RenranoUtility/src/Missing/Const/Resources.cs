@@ -173,5 +173,16 @@ namespace Renrano.Utility.Const
                 return new Color[0, 0];
             }
         }
+
+        // Unit and command-name strings that the schematic commands (064) read from this table; their keys are opaque and
+        // each answers its own key through LM (no text here).
+        public static string MesureUnit_Character => System.LM.GetResource("MesureUnit_Character");
+        public static string MesureUnit_Deg => System.LM.GetResource("MesureUnit_Deg");
+        public static string Command_Name_Add_Snap => System.LM.GetResource("Command_Name_Add_Snap");
+        public static string Command_Name_Add_Text => System.LM.GetResource("Command_Name_Add_Text");
+        public static string Command_Name_Align_Objects_Bottom => System.LM.GetResource("Command_Name_Align_Objects_Bottom");
+        public static string Command_Name_Align_Objects_Center => System.LM.GetResource("Command_Name_Align_Objects_Center");
+        public static string Command_Name_Delete_Objects => System.LM.GetResource("Command_Name_Delete_Objects");
+        public static string Command_Name_Stop_Move => System.LM.GetResource("Command_Name_Stop_Move");
     }
 }

@@ -77,7 +77,57 @@ namespace Renrano.Utility.Drawing
         /// </summary>
         public void Blt(IntPtr hdcDest, int x, int y, int width, int height)
         {
-            GDI32.BitBlt(hdcDest, x, y, width, height, _hdcDst, x, y, GDI32.SRCCOPY);
+            GDI32.BitBlt(hdcDest, x, y, width, height, _hdcDst, x, y, (uint)BltRasterOperation);
+        }
+
+        /// <summary>
+        /// The raster operation Blt copies with: SRCCOPY, or SRCINVERT for a surface laid over another by XOR.
+        /// </summary>
+        public GDI32.TernaryRasterOperations BltRasterOperation { get; set; } = GDI32.TernaryRasterOperations.SRCCOPY;
+
+        /// <summary>
+        /// The other way round: copies the rectangle (x, y, width, height) of the device context hdcSrc to the same place
+        /// of this surface.
+        /// </summary>
+        public void BltToDeviceOpposite(IntPtr hdcSrc, int x, int y, int width, int height)
+        {
+            GDI32.BitBlt(_hdcDst, x, y, width, height, hdcSrc, x, y, GDI32.SRCCOPY);
+        }
+
+        /// <summary>
+        /// Scrolls the pixels by dx to the right and dy down on the screen (a bottom-up surface turns dy over); the strip
+        /// that is uncovered keeps its old pixels until it is drawn again. A shift of a whole width or height moves nothing.
+        /// </summary>
+        public unsafe void Move(int dx, int dy)
+        {
+            int w = _size.Width, h = _size.Height;
+            if (w <= 0 || h <= 0 || (dx == 0 && dy == 0) || System.Math.Abs(dx) >= w || System.Math.Abs(dy) >= h)
+                return;
+            uint* pixels = (uint*)PtrPixel;
+            if (pixels == null)
+                return;
+            int rowShift = IsWorldScreen ? -dy : dy;
+            int count = w - System.Math.Abs(dx);
+            int srcX = dx >= 0 ? 0 : -dx, dstX = dx >= 0 ? dx : 0;
+            long bytes = (long)count * sizeof(uint);
+            if (rowShift >= 0)
+            {
+                for (int row = h - 1; row >= rowShift; row--)
+                    Buffer.MemoryCopy(pixels + (long)(row - rowShift) * w + srcX, pixels + (long)row * w + dstX, bytes, bytes);
+            }
+            else
+            {
+                for (int row = 0; row < h + rowShift; row++)
+                    Buffer.MemoryCopy(pixels + (long)(row - rowShift) * w + srcX, pixels + (long)row * w + dstX, bytes, bytes);
+            }
+        }
+
+        /// <summary>
+        /// Releases the surface when the actual kind holds resources (IDisposable); nothing otherwise.
+        /// </summary>
+        public void Dispose()
+        {
+            (this as IDisposable)?.Dispose();
         }
     }
 }

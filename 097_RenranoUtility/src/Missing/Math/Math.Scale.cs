@@ -8,7 +8,7 @@ namespace Renrano.Utility
         /// </summary>
         public static double ScaleOfDisplayPoint2Scale(double scale)
         {
-            var mm = UnitConverterF.Mm2Inch(1d);
+            var mm = Converter.UnitConverterF.Mm2Inch(1d);
             return scale * (1 / (mm * 100));
         }
 
@@ -17,7 +17,7 @@ namespace Renrano.Utility
         /// </summary>
         public static double Scale2ScaleOfDisplayPoint(double scale)
         {
-            var mm = UnitConverterF.Mm2Inch(1d);
+            var mm = Converter.UnitConverterF.Mm2Inch(1d);
             return scale * (mm * 100);
         }
 
