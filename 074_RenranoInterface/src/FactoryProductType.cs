@@ -7,5 +7,7 @@ namespace Renrano.Interface
     {
         Unknown,
         Dialog,
+        // Named by the licence entry of 093 (Renrano.UI.Sign.ViewModels.License).
+        Entry,
     }
 }

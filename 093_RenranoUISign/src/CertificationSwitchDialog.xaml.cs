@@ -18,12 +18,16 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Const;
 using Renrano.Utility;
-using Renrano.UserControlLibrary.MessageDialog;
+using Renrano.Utility.Dialog;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.IO;
 using System.IO;
 using Rest = Renrano.Data.Web.Rest;
 using Path = Renrano.Utility.IO.Path;
+using Entity = Renrano.UI.Sign.ViewModels.Entity;
+using Directory = System.IO.Directory;
+using Environment = System.Environment;
+using Teams = Renrano.Data.Web.Teams;
 
 namespace Renrano.UI.Sign
 {
@@ -251,7 +255,7 @@ namespace Renrano.UI.Sign
                             // A null response and a non-OK status are both turned into exceptions
                             // here. The sign file is written only on HTTP 200, so the read of
                             // signFile later fails when the file is absent.
-                            using (var response = Rest.ApiCall(Rest.APIs.LIC_SIGN_STANDALONE, machine))
+                            using (var response = Rest.ApiCall(Rest.APIs.standalone_transfer_update, machine))
                             {
                                 if (response == null)
                                     throw new Exception("fail api access");
@@ -264,7 +268,7 @@ namespace Renrano.UI.Sign
                         else
                         {
                             Logger.Default.Out("assign network license");
-                            using (var response = Rest.ApiCall(Rest.APIs.LIC_SIGN_NETWORK, new FileInfo(adminFile), cirLicenseId, pcbLicenseId))
+                            using (var response = Rest.ApiCall(Rest.APIs.standalone_transfer_create, new FileInfo(adminFile), cirLicenseId, pcbLicenseId))
                             {
                                 if (response == null)
                                     throw new Exception("fail api access");
@@ -370,7 +374,7 @@ namespace Renrano.UI.Sign
                             if (licFile.IsEmpty())
                                 throw new Exception("fail get licfile");
                             var licData = File.ReadAllBytes(licFile);
-                            using (var response = Rest.ApiCall(Rest.APIs.LIC_COMP_STANDALONE, licData))
+                            using (var response = Rest.ApiCall(Rest.APIs.standalone_transfer_release, licData))
                             {
                                 if (response == null)
                                     throw new Exception("fail LIC_COMP_STANDALONE access");

@@ -7,7 +7,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Shapes;
-using System.LM;
+using static System.LM;
 using Renrano.Data.Web;
 using Renrano.Data.Web.Teams;
 using Renrano.Interface.UI;
@@ -15,13 +15,14 @@ using Renrano.Interface.UI.Sign;
 using Renrano.Sign;
 using Renrano.UI.Dialog;
 using Renrano.UI.Sign.ViewModels;
-using Renrano.UserControlLibrary.MessageDialog;
+using Renrano.Utility.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Const;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
+using Entity = Renrano.UI.Sign.ViewModels.Entity;
 
 namespace Renrano.UI.Sign
 {

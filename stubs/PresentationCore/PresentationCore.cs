@@ -80,3 +80,4 @@ namespace System.Windows { public enum TextDataFormat { } }
 namespace System.Windows { public class UIElement : global::System.Windows.Media.Visual { public UIElement() { } } }
 namespace System.Windows { public class UIPropertyMetadata { public UIPropertyMetadata() { } } }
 namespace System.Windows { public enum Visibility { } }
+namespace System.Windows.Input { public delegate void KeyEventHandler(object sender, global::System.Windows.Input.KeyEventArgs e); }

@@ -81,3 +81,5 @@ namespace System.Windows.Shapes { public class Path : global::System.Windows.Sha
 namespace System.Windows.Shapes { public abstract class Shape : global::System.Windows.FrameworkElement { public Shape() { } } }
 namespace System.Windows { public class Window : global::System.Windows.Controls.ContentControl { public Window() { } } }
 namespace System.Windows { public class WindowCollection { public WindowCollection() { } } }
+namespace System.Windows { public class RoutedPropertyChangedEventArgs<T> : global::System.Windows.RoutedEventArgs { public RoutedPropertyChangedEventArgs(T oldValue, T newValue) { OldValue = oldValue; NewValue = newValue; } public T OldValue { get; } public T NewValue { get; } } }
+namespace System.Windows { public delegate void RoutedPropertyChangedEventHandler<T>(object sender, global::System.Windows.RoutedPropertyChangedEventArgs<T> e); }

@@ -44,6 +44,30 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public byte red() {
+            byte ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdCmColor_red(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public byte green() {
+            byte ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdCmColor_green(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public byte blue() {
+            byte ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdCmColor_blue(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public ushort colorIndex() {
+            ushort ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdCmColor_colorIndex(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
         public uint color() {
             uint ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdCmColor_color(swigCPtr);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -50,5 +50,16 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             return ret;
         }
 
+        public void writeFile(string filename, OdDb_SaveType fileType, DwgVersion fileVersion) {
+            TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDatabase_writeFile(swigCPtr, filename, (int)fileType, (int)fileVersion);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public DwgVersion originalFileVersion() {
+            DwgVersion ret = (DwgVersion)TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDatabase_originalFileVersion(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
     }
 }

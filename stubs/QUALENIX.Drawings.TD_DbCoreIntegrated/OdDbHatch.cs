@@ -35,8 +35,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        public object color() {
-            object ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatch_color(swigCPtr);
+        public OdCmColor color() {
+            OdCmColor ret = new OdCmColor(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatch_color(swigCPtr), true);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -105,6 +105,16 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
         public void setPattern(OdDbHatch_HatchPatternType arg0, string arg1) {
             TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatch_setPattern(swigCPtr, (int)arg0, arg1);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public void appendLoop(int loopType, OdArray_OdGeCurve2d__p_OdObjectsAllocator edgePtrs) {
+            TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatch_appendLoop__SWIG_1(swigCPtr, loopType, OdArray_OdGeCurve2d__p_OdObjectsAllocator.getCPtr(edgePtrs));
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public void getLoopAt(int loopIndex, OdArray_OdGeCurve2d__p_OdObjectsAllocator edgePtrs) {
+            TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatch_getLoopAt__SWIG_2(swigCPtr, loopIndex, OdArray_OdGeCurve2d__p_OdObjectsAllocator.getCPtr(edgePtrs));
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 

@@ -30,8 +30,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             }
         }
 
-        public object color() {
-            object ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLine_color(swigCPtr);
+        public OdCmColor color() {
+            OdCmColor ret = new OdCmColor(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLine_color(swigCPtr), true);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -45,8 +45,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        public object color() {
-            object ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbPolyline_color(swigCPtr);
+        public OdCmColor color() {
+            OdCmColor ret = new OdCmColor(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbPolyline_color(swigCPtr), true);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

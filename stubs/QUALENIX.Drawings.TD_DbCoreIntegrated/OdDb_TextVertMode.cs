@@ -2,6 +2,8 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public enum OdDb_TextVertMode {
         kTextBase = 0,
-        kTextBottom
+        kTextBottom,
+        kTextVertMid,
+        kTextTop
     }
 }

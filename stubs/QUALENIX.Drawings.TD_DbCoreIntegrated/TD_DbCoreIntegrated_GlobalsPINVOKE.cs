@@ -204,6 +204,66 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdCmColor_color")]
   public static extern uint OdCmColor_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_new_OdArray_OdGeCurve2d__p_OdObjectsAllocator")]
+  public static extern global::System.IntPtr new_OdArray_OdGeCurve2d__p_OdObjectsAllocator(bool jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdArray_OdGeCurve2d__p_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdGeCurve2d__p_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdArray_OdGeCurve2d__p_OdObjectsAllocator_Count_get")]
+  public static extern int OdArray_OdGeCurve2d__p_OdObjectsAllocator_Count_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdArray_OdGeCurve2d__p_OdObjectsAllocator_getitem")]
+  public static extern global::System.IntPtr OdArray_OdGeCurve2d__p_OdObjectsAllocator_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdArray_OdGeCurve2d__p_OdObjectsAllocator_Add")]
+  public static extern void OdArray_OdGeCurve2d__p_OdObjectsAllocator_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdArray_OdGeCurve2d__p_OdObjectsAllocator_Clear")]
+  public static extern void OdArray_OdGeCurve2d__p_OdObjectsAllocator_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDatabaseSummaryInfo_setComments")]
+  public static extern void OdDbDatabaseSummaryInfo_setComments(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_oddbGetSummaryInfo")]
+  public static extern global::System.IntPtr oddbGetSummaryInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_oddbPutSummaryInfo")]
+  public static extern void oddbPutSummaryInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_odDbSetTDUCREATE")]
+  public static extern void odDbSetTDUCREATE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_odDbSetTDUUPDATE")]
+  public static extern void odDbSetTDUUPDATE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_oddbEvaluateFields")]
+  public static extern void oddbEvaluateFields(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDatabase_writeFile")]
+  public static extern void OdDbDatabase_writeFile(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDatabase_originalFileVersion")]
+  public static extern int OdDbDatabase_originalFileVersion(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbHatch_appendLoop__SWIG_1")]
+  public static extern void OdDbHatch_appendLoop__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbHatch_getLoopAt__SWIG_2")]
+  public static extern void OdDbHatch_getLoopAt__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdCmColor_red")]
+  public static extern byte OdCmColor_red(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdCmColor_green")]
+  public static extern byte OdCmColor_green(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdCmColor_blue")]
+  public static extern byte OdCmColor_blue(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdCmColor_colorIndex")]
+  public static extern ushort OdCmColor_colorIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdCmColor_setRGB")]
   public static extern void OdCmColor_setRGB(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, int jarg4);
 
@@ -214,7 +274,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDb2dPolyline_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDb2dPolyline_color")]
-  public static extern object OdDb2dPolyline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDb2dPolyline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDb2dVertex_SWIGUpcast")]
   public static extern global::System.IntPtr OdDb2dVertex_SWIGUpcast(global::System.IntPtr jarg1);
@@ -238,7 +298,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDb3dPolyline_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDb3dPolyline_color")]
-  public static extern object OdDb3dPolyline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDb3dPolyline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDb3dSolid_SWIGUpcast")]
   public static extern global::System.IntPtr OdDb3dSolid_SWIGUpcast(global::System.IntPtr jarg1);
@@ -259,7 +319,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbArc_center(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbArc_color")]
-  public static extern object OdDbArc_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbArc_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbArc_endAngle")]
   public static extern double OdDbArc_endAngle(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -283,7 +343,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbBlockReference_blockTableRecord(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbBlockReference_color")]
-  public static extern object OdDbBlockReference_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbBlockReference_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbBlockReference_createObject")]
   public static extern global::System.IntPtr OdDbBlockReference_createObject();
@@ -352,7 +412,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbCircle_center(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbCircle_color")]
-  public static extern object OdDbCircle_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbCircle_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbCircle_createObject")]
   public static extern global::System.IntPtr OdDbCircle_createObject();
@@ -424,7 +484,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbDimension_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDimension_color")]
-  public static extern object OdDbDimension_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbDimension_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDimension_dimBlockId")]
   public static extern global::System.IntPtr OdDbDimension_dimBlockId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -451,7 +511,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbEllipse_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbEllipse_color")]
-  public static extern object OdDbEllipse_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbEllipse_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbEllipse_majorRadius")]
   public static extern double OdDbEllipse_majorRadius(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -553,7 +613,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern void OdDbHatch_appendLoop(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbHatch_color")]
-  public static extern object OdDbHatch_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbHatch_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbHatch_createObject")]
   public static extern global::System.IntPtr OdDbHatch_createObject();
@@ -598,7 +658,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbLeader_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLeader_color")]
-  public static extern object OdDbLeader_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbLeader_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLeader_numVertices")]
   public static extern int OdDbLeader_numVertices(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -610,7 +670,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbLine_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLine_color")]
-  public static extern object OdDbLine_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbLine_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLine_endPoint")]
   public static extern global::System.IntPtr OdDbLine_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -634,7 +694,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbMText_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbMText_color")]
-  public static extern object OdDbMText_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbMText_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbMText_contents")]
   public static extern string OdDbMText_contents(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -862,7 +922,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbPoint_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbPoint_color")]
-  public static extern object OdDbPoint_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbPoint_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbPolyFaceMesh_SWIGUpcast")]
   public static extern global::System.IntPtr OdDbPolyFaceMesh_SWIGUpcast(global::System.IntPtr jarg1);
@@ -883,7 +943,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern void OdDbPolyline_addVertexAt__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4, double jarg5, double jarg6);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbPolyline_color")]
-  public static extern object OdDbPolyline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbPolyline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbPolyline_createObject")]
   public static extern global::System.IntPtr OdDbPolyline_createObject();
@@ -1009,7 +1069,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbSolid_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbSolid_color")]
-  public static extern object OdDbSolid_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbSolid_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbSolid_createObject")]
   public static extern global::System.IntPtr OdDbSolid_createObject();
@@ -1024,7 +1084,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbSpline_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbSpline_color")]
-  public static extern object OdDbSpline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbSpline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbSpline_toPolyline")]
   public static extern void OdDbSpline_toPolyline(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, int jarg3);
@@ -1051,7 +1111,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbText_alignmentPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbText_color")]
-  public static extern object OdDbText_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbText_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbText_createObject")]
   public static extern global::System.IntPtr OdDbText_createObject();
@@ -1105,7 +1165,7 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   public static extern global::System.IntPtr OdDbXline_SWIGUpcast(global::System.IntPtr jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbXline_color")]
-  public static extern object OdDbXline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdDbXline_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbXline_getEndPoint")]
   public static extern void OdDbXline_getEndPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

@@ -43,5 +43,22 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public OdGe_EntityId type() {
+            OdGe_EntityId ret = (OdGe_EntityId)TD_RootIntegrated_GlobalsPINVOKE.OdGeEntity2d_type(swigCPtr);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public void getInterval(OdGeInterval range) {
+            TD_RootIntegrated_GlobalsPINVOKE.OdGeCurve2d_getInterval__SWIG_0(swigCPtr, OdGeInterval.getCPtr(range));
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public OdGePoint2d evalPoint(double param) {
+            OdGePoint2d ret = new OdGePoint2d(TD_RootIntegrated_GlobalsPINVOKE.OdGeCurve2d_evalPoint__SWIG_0(swigCPtr, param), true);
+            if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
     }
 }

@@ -95,7 +95,7 @@ namespace Renrano.Command.Helper
 		{
 			switch (fourWayType)
 			{
-			case FourWayType.Left:
+			case FourWayType f when f == FourWayType.Left:
 			{
 				long num = symbol.PointX - area.Right;
 				long num2 = symbol.PointY - area.Bottom;

@@ -118,12 +118,12 @@ namespace Renrano.Command.Helper
 		{
 			switch (fourWayType)
 			{
-			case FourWayType.Left:
+			case FourWayType f when f == FourWayType.Left:
 				startX = ((frameArea.X > objectsArea.X) ? objectsArea.X : frameArea.X);
 				startY = frameArea.Bottom;
 				startX -= margin * 2;
 				break;
-			case FourWayType.Right:
+			case FourWayType f when f == FourWayType.Right:
 				startX = frameArea.X;
 				startY = ((frameArea.Y > objectsArea.Y) ? objectsArea.Y : frameArea.Y);
 				startY -= margin * 2;
@@ -173,7 +173,7 @@ namespace Renrano.Command.Helper
 		{
 			switch (fourWayType)
 			{
-			case FourWayType.Left:
+			case FourWayType f when f == FourWayType.Left:
 			{
 				long num3 = ToStep(symbol.PointX - area.Right);
 				long num4 = ToStep(symbol.PointY - area.Bottom);
@@ -198,10 +198,10 @@ namespace Renrano.Command.Helper
 		{
 			switch (fourWayType)
 			{
-			case FourWayType.Left:
+			case FourWayType f when f == FourWayType.Left:
 				y -= ToStep(area.Height);
 				break;
-			case FourWayType.Right:
+			case FourWayType f when f == FourWayType.Right:
 				x += ToStep(area.Width);
 				break;
 			default:
@@ -213,7 +213,7 @@ namespace Renrano.Command.Helper
 
 		private long ToStep(long length)
 		{
-			long num = Math.Abs(length);
+			long num = System.Math.Abs(length);
 			return CoordinatesConverter.Instance.SlashPoint(num, snapStep) + margin;
 		}
 
@@ -221,7 +221,7 @@ namespace Renrano.Command.Helper
 		{
 			MaximalAreaBuilder maximalAreaBuilder = new MaximalAreaBuilder();
 			maximalAreaBuilder.AddArea(symbol.GetArea(symbolAreaState));
-			AbstractPin[] pins = symbol.GetPins();
+			AbstractPin[] pins = symbol.GetPins().ToArray();
 			foreach (AbstractPin abstractPin in pins)
 			{
 				maximalAreaBuilder.AddArea(abstractPin.GetArea(pinAreaState));

@@ -43,7 +43,7 @@ namespace Renrano.Command.Helper
 					item2 = Data.Netlist.GetPartInfosForTelesis(list, dictionary);
 					item = Data.Netlist.GetNetListFromTelesis(list, dictionary2);
 					break;
-				case CadType.BitType.NetChanger:
+				case CadType.BitType.NETCHANGER:
 				{
 					var (item3, item4, item5) = Data.Netlist.GetNetlistAndPartsFromNetChanger(path, list);
 					item = item3;

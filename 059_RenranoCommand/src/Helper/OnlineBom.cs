@@ -17,7 +17,7 @@ using Renrano.Soap.DigiKey.DkApiSolutionsv3;
 using Renrano.Soap.CoreStaff;
 using Renrano.Soap.ChipOne.SearchByBom;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Dialog.MessageListDialog;
+using static Renrano.Utility.Dialog.MessageListDialog;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using static System.LM;
@@ -39,7 +39,7 @@ namespace Renrano.Command.Helper
         public static bool ExportChipOneBom(IProjectManager project)
         {
             string tmp;
-            using (IAttributeSimpleSelectDialog fm = QuadceptModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
+            using (IAttributeSimpleSelectDialog fm = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
             {
                 // ShowDialog returns bool?, so both null and false count as cancel.
                 if (fm.ShowDialog() != true) return false;
@@ -50,7 +50,7 @@ namespace Renrano.Command.Helper
             // Yes sends the list to the web service, No writes an Excel file, and Cancel aborts.
             // Any other result leaves flg false and falls through to the file export.
             bool flg = false;
-            switch (QuadceptModule.UIDialog.MessageDialog_Show(
+            switch (RenranoModule.UIDialog.MessageDialog_Show(
                 LM.GetResource(Message.BOM0019),
                 MessageDialog_CaptionType.Question,
                 MessageBoxButton.YesNoCancel,
@@ -73,7 +73,7 @@ namespace Renrano.Command.Helper
                 // below.
                 var count = 1;
                 var pp = new List<SearchByBomParts>();
-                foreach (var item in QuadceptModule.UIDialog.BOMData_CreateOnlineBomData(
+                foreach (var item in RenranoModule.UIDialog.BOMData_CreateOnlineBomData(
                     project,
                     DefinitionedAttribute.Chip1Stop_Part_Number.ToString(),
                     tmp,
@@ -90,7 +90,7 @@ namespace Renrano.Command.Helper
 
                 // The dialog is built before the call so the same warnings can be shown on both
                 // the success path and the exception path.
-                IMessageListDialog messageListDialog = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
+                IMessageListDialog messageListDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
                 messageListDialog.TopMessage = Renrano_.Message(Message.BOM0048);
                 messageListDialog.ResetColumns();
                 messageListDialog.AddColumn(LM.GetResource(Message.BOM0026), 100);
@@ -111,7 +111,7 @@ namespace Renrano.Command.Helper
                     else
                     {
                         // This returns before any normalisation warnings are listed.
-                        QuadceptModule.UIDialog.MessageDialog_Show(String_.F(Renrano_.Message(Message.BOM0037), response.error), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                        RenranoModule.UIDialog.MessageDialog_Show(String_.F(Renrano_.Message(Message.BOM0037), response.error), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                         return false;
                     }
 
@@ -156,7 +156,7 @@ namespace Renrano.Command.Helper
                     fileName = dlg.FileName;
                 }
 
-                IEnumerable<IBOMData> tt = QuadceptModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.Chip1Stop_Part_Number.ToString(), tmp,
+                IEnumerable<IBOMData> tt = RenranoModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.Chip1Stop_Part_Number.ToString(), tmp,
                             (DefinitionedAttribute.Reference.ToString(), SortDirectionType.Ascending));
                 ChipOneBomWriter chipOneBomWriter = new ChipOneBomWriter();
                 foreach (var item in tt)
@@ -172,7 +172,7 @@ namespace Renrano.Command.Helper
                     var back = chipOneBomWriter.Write(fileName);
                     if (back)
                     {
-                        if (QuadceptModule.UIDialog.MessageDialog_Show(
+                        if (RenranoModule.UIDialog.MessageDialog_Show(
                             String_.F(Renrano_.Message(Message.BOM0040), v.jm(14683)),
                             MessageDialog_CaptionType.Question,
                             MessageBoxButton.YesNo,
@@ -193,7 +193,7 @@ namespace Renrano.Command.Helper
         public static bool ExportDigikeyBom(IProjectManager project)
         {
             string tmp;
-            using (IAttributeSimpleSelectDialog fm = QuadceptModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
+            using (IAttributeSimpleSelectDialog fm = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
             {
                 if (fm.ShowDialog() != true) return false;
 
@@ -217,7 +217,7 @@ namespace Renrano.Command.Helper
 
             // Rows come sorted by reference, ascending, and are keyed on the Digi-Key part number
             // attribute.
-            IEnumerable<IBOMData> tt = QuadceptModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.Digi_Key_Part_Number.ToString(), tmp,
+            IEnumerable<IBOMData> tt = RenranoModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.Digi_Key_Part_Number.ToString(), tmp,
                         (DefinitionedAttribute.Reference.ToString(), SortDirectionType.Ascending));
             DigiKeyBomWriter digiKeyBomWriter = new DigiKeyBomWriter();
             foreach (var item in tt)
@@ -231,7 +231,7 @@ namespace Renrano.Command.Helper
                 // site prompt appears.
                 if (File.Exists(fileName))
                 {
-                    if (QuadceptModule.UIDialog.MessageDialog_Show(
+                    if (RenranoModule.UIDialog.MessageDialog_Show(
                         String_.F(Renrano_.Message(Message.BOM0040), v.jm(14660)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,
@@ -252,7 +252,7 @@ namespace Renrano.Command.Helper
         public static bool ExportRSBom(IProjectManager project)
         {
             string tmp;
-            using (IAttributeSimpleSelectDialog fm = QuadceptModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
+            using (IAttributeSimpleSelectDialog fm = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
             {
                 if (fm.ShowDialog() != true) return false;
 
@@ -267,7 +267,7 @@ namespace Renrano.Command.Helper
                 fileName = dlg.FileName;
             }
 
-            IEnumerable<IBOMData> tt = QuadceptModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.RS_Components_Part_Number.ToString(), tmp,
+            IEnumerable<IBOMData> tt = RenranoModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.RS_Components_Part_Number.ToString(), tmp,
                         (DefinitionedAttribute.Reference.ToString(), SortDirectionType.Ascending));
             RSBomWriter rsBomWriter = new RSBomWriter();
             foreach (var item in tt)
@@ -281,7 +281,7 @@ namespace Renrano.Command.Helper
                 rsBomWriter.Write(fileName);
                 if (File.Exists(fileName))
                 {
-                    if (QuadceptModule.UIDialog.MessageDialog_Show(
+                    if (RenranoModule.UIDialog.MessageDialog_Show(
                         String_.F(Renrano_.Message(Message.BOM0040), v.jm(14692)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,
@@ -301,7 +301,7 @@ namespace Renrano.Command.Helper
         public static bool ExportMouserBom(IProjectManager project)
         {
             string activePartsItemName;
-            using (IAttributeSimpleSelectDialog fm = QuadceptModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
+            using (IAttributeSimpleSelectDialog fm = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
             {
                 if (fm.ShowDialog() != true) return false;
 
@@ -317,7 +317,7 @@ namespace Renrano.Command.Helper
                 fileName = dlg.FileName;
             }
 
-            IEnumerable<IBOMData> tt = QuadceptModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.Mouser_Part_Number.ToString(), activePartsItemName,
+            IEnumerable<IBOMData> tt = RenranoModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.Mouser_Part_Number.ToString(), activePartsItemName,
                         (DefinitionedAttribute.Reference.ToString(), SortDirectionType.Ascending));
             MouserBomWriter mouserBomWriter = new MouserBomWriter();
             foreach (var item in tt)
@@ -331,7 +331,7 @@ namespace Renrano.Command.Helper
                 mouserBomWriter.Write(fileName);
                 if (File.Exists(fileName))
                 {
-                    if (QuadceptModule.UIDialog.MessageDialog_Show(
+                    if (RenranoModule.UIDialog.MessageDialog_Show(
                         String_.F(Renrano_.Message(Message.BOM0040), v.jm(14655)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,
@@ -351,7 +351,7 @@ namespace Renrano.Command.Helper
         public static bool ExportCoreStaffBom(IProjectManager project)
         {
             string activePartsItemName;
-            using (IAttributeSimpleSelectDialog fm = QuadceptModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
+            using (IAttributeSimpleSelectDialog fm = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NoEdit))
             {
                 if (fm.ShowDialog() != true) return false;
 
@@ -370,7 +370,7 @@ namespace Renrano.Command.Helper
                 fileName = dlg.FileName;
             }
 
-            IEnumerable<IBOMData> tt = QuadceptModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.CoreStaff_Part_Number.ToString(), activePartsItemName,
+            IEnumerable<IBOMData> tt = RenranoModule.UIDialog.BOMData_CreateOnlineBomData(project, DefinitionedAttribute.CoreStaff_Part_Number.ToString(), activePartsItemName,
                         (DefinitionedAttribute.Reference.ToString(), SortDirectionType.Ascending));
             CoreStaffBomWriter coreStaffBomWriter = new CoreStaffBomWriter();
             foreach (var item in tt)
@@ -385,7 +385,7 @@ namespace Renrano.Command.Helper
                 coreStaffBomWriter.Write(fileName);
                 if (File.Exists(fileName))
                 {
-                    if (QuadceptModule.UIDialog.MessageDialog_Show(
+                    if (RenranoModule.UIDialog.MessageDialog_Show(
                         String_.F(Renrano_.Message(Message.BOM0040), v.jm(14803)),
                         MessageDialog_CaptionType.Question,
                         MessageBoxButton.YesNo,

@@ -320,7 +320,7 @@ namespace Renrano.UI.Sign.ViewModels
 				// service, so res stays null.
 				try
 				{
-					res = Rest.ApiCall(Rest.PartsResAPIs.CheckAPI);
+					res = Rest.ApiCall(Rest.PartsResAPIs.license_list);
 				}
 				catch
 				{
@@ -364,7 +364,7 @@ namespace Renrano.UI.Sign.ViewModels
 			{
 				try
 				{
-					res = Rest.ApiCall(Rest.PartsResAPIs.CheckAPI);
+					res = Rest.ApiCall(Rest.PartsResAPIs.license_list);
 				}
 				catch
 				{

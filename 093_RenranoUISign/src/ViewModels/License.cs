@@ -3,7 +3,7 @@ using Prism.Ioc;
 using Renrano.Interface;
 using Renrano.Interface.UI.Sign;
 using Renrano.Sign;
-using Renrano.UserControlLibrary.Dialog;
+using Renrano.Utility.Dialog;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,6 +11,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows;
+using Renrano.Utility.Extension;
 using Renrano.Interface.UI;
 
 namespace Renrano.UI.Sign.ViewModels

@@ -238,7 +238,7 @@ namespace Renrano.UI.Sign.ViewModels
                 PartsResponse apiResponse = null;
                 try
                 {
-                    apiResponse = Rest.ApiCall(Rest.PartsResAPIs.PartsResourceLastUpdate);
+                    apiResponse = Rest.ApiCall(Rest.PartsResAPIs.license_list);
                 }
                 catch { }
 
@@ -315,7 +315,7 @@ namespace Renrano.UI.Sign.ViewModels
             {
                 try
                 {
-                    apiResponse = Rest.ApiCall(Rest.PartsResAPIs.PartsResourceLastUpdate);
+                    apiResponse = Rest.ApiCall(Rest.PartsResAPIs.license_list);
                 }
                 catch { }
             }

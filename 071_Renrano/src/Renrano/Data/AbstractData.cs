@@ -2708,6 +2708,12 @@ namespace Renrano.Data
             Visible = 0x04140000,
             WithOutPin = 0x08140000,
             WithStroke = 0x10140000,
+            // The same for names the PCB pieces of the engines read on schematic data.
+            INCLUDE_CLEARANCE = 0x20140000,
+            IncludePadThermal_Void = 0x40140000,
+            Static_Start = 0x00640000,
+            // The same for the name the DXF export (078) reads on schematic data.
+            NoBorderNoBoardOutline = 0x00A40000,
         }
 
         protected enum EditTargets : int

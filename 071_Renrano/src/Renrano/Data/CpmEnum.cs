@@ -47,7 +47,11 @@ namespace Renrano.Data
 	{
 		Width,
 		Center,
-		Outline
+		Outline,
+		// Route modes the DXF export (078) asks for; no dialog of this version sets them.
+		OnePath,
+		RoutePath,
+		RouteMode2
 	}
 	public enum ExportDXFDialog_SaveType
 	{

@@ -12,7 +12,7 @@ namespace Renrano.Data.Gerber
 		void DrawPolygon(RS274XElement[] obj, uint color, DrawState state);
 		void DrawFlash(RS274XElement rS274XElement, ApertuerMacroDictionary apertuerMacroDictionary, Dictionary<string, AbstractAperture> aperturedictionary, uint p, DrawState drawState);
 		void TestDraw(RectangleL rect, uint color);
-		void TestDraw(Rectangle rect, uint color);
+		void TestDraw(System.Drawing.Rectangle rect, uint color);
 	}
 	public enum UNIT
 	{

@@ -11,6 +11,7 @@ namespace Renrano.Data.Memento
         ,
         // Entry kinds the Gerber and 3D commands answer from IsEntryCatetaker.
         Not,
-        Mandatory
+        Mandatory,
+        OnlyState
     }
 }

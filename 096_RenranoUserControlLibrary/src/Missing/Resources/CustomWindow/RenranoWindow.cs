@@ -46,5 +46,60 @@ namespace Renrano.UserControlLibrary.Resources.CustomWindow
                 main.Activate();
             }
         }
+
+        /// <summary>
+        /// OK of a dialog: closes it with the result true. Dialogs override it to take their input first, and
+        /// return false to stay open.
+        /// </summary>
+        public virtual bool DoOk()
+        {
+            return CloseWithResult(true);
+        }
+
+        /// <summary>
+        /// Cancel of a dialog: closes it with the result false.
+        /// </summary>
+        public virtual bool DoCancel()
+        {
+            return CloseWithResult(false);
+        }
+
+        /// <summary>
+        /// A modal window closes through its result; a window that is not modal (the shell of a tool) closes.
+        /// </summary>
+        private bool CloseWithResult(bool result)
+        {
+            try
+            {
+                DialogResult = result;
+            }
+            catch (InvalidOperationException)
+            {
+                Close();
+            }
+            return true;
+        }
+
+        /// <summary>Whether the window's size (and state) is kept between runs.</summary>
+        protected virtual bool IsSaveWindowSize => true;
+
+        /// <summary>Whether the window's position is kept between runs.</summary>
+        protected virtual bool IsSaveWindowPosition => true;
+
+        protected override void InitializeLayout()
+        {
+            if (IsSaveWindowSize)
+                LoadedWindowLayout(GetOrCreateWindowLayoutState());
+            if (IsSaveWindowPosition)
+                LoadedWindowPositionLayout(GetOrCreateWindowLayoutPositionState());
+        }
+
+        protected override void FinalizeLayout()
+        {
+            if (IsSaveWindowSize)
+                SavedWindowLayout(GetOrCreateWindowLayoutState());
+            if (IsSaveWindowPosition)
+                SavedWindowPositionLayout(GetOrCreateWindowLayoutPositionState());
+        }
     }
 }

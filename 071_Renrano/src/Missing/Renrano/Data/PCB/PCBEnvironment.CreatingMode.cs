@@ -128,7 +128,14 @@ namespace Renrano.Data.PCB
             Wait,
             Waiting,
             WaitingNextClick,
-            WaitingSecondClick
+            WaitingSecondClick,
+            // Modes the draw engines (072) name.
+            ARC_CENTER,
+            ARC_RADIUS,
+            Create_2pt,
+            Create_3pt,
+            IPC7351,
+            SecondPoint,
         }
     }
 }

@@ -202,7 +202,9 @@ namespace Renrano.Data.Serialize.Config
         public enum CursorTypes
         {
             AllTime,
-            EditTime
+            EditTime,
+            // The kind the drawing engines (072) name; it follows the stored values.
+            Default,
         };
         #endregion
 
@@ -226,7 +228,15 @@ namespace Renrano.Data.Serialize.Config
         public enum CursorVisualTypes
         {
             Simple01,
-            Full01
+            Full01,
+            // Cursor shapes the drawing engines (072) name; they follow the stored values and leave them as they were.
+            CompleteCross,
+            Cross,
+            Ellipse,
+            FreeXCross,
+            LuminousSnap,
+            MagnifierCross,
+            Pin,
         };
 
         #region GridType
