@@ -6,7 +6,7 @@ using Renrano.Command.Gerber.Operation;
 /// <summary>
 /// ガーバー操作コマンドクラス
 /// </summary>
-internal sealed class CommandResolver
+internal sealed partial class CommandResolver
 {
     /// <summary>
     /// コンストラクタ

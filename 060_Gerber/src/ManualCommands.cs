@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using QDialog = Renrano.Interface.RenranoModule.UIDialog;
 using GCM = Renrano.Command.Gerber.CommandMode;
 using QMath = Renrano.Utility.Math;
 using MsgDialog = Renrano.Utility.Dialog.MessageDialog;
@@ -103,7 +102,7 @@ sealed class AddGerberFileCommand : OperationCommand
                 }
 
                 break;
-            case FileType.NC:
+            case FileType.Drill:
                 try
                 {
                     window.DataManager.AddNC(gerberpath);
@@ -142,7 +141,7 @@ sealed class AddGerberFileCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ManualkEnabled;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }
 
 sealed class ExportDxfCommand : OperationCommand
@@ -170,7 +169,7 @@ sealed class ExportDxfCommand : OperationCommand
 
     public OperationResult RunDxfExport(IGerberDataCore window, DetailCommandModeManager mgr)
     {
-        using (var dialog = QDialog.CreateExportDXFGbrDialog(window))
+        using (var dialog = RenranoModule.UIDialog.CreateExportDXFGbrDialog(window))
         {
             if (dialog.ShowDialog().GetValueOrDefault())
             {
@@ -185,9 +184,9 @@ sealed class ExportDxfCommand : OperationCommand
                 OdWriteParam.Objectlist = dialog.Objectlist.ToList();
                 QualenixDxfWriter._gerberDm = window.DataManager;
                 if (QualenixDxfWriter.Write(OdDocumentType.Gerber))
-                    QDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
                 else
-                    QDialog.MessageDialog_Show(LM.GetResource(LM.Message.Msg574), MessageDialog_CaptionType.Warning);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Msg574), MessageDialog_CaptionType.Warning);
                 // Finalize runs whether the write succeeded or failed. If Write throws, it is
                 // skipped.
                 QualenixDxfWriter.Finalize();
@@ -216,7 +215,7 @@ sealed class ExportDxfCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.RoleMid;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CommunityLimit;
 }
 
 sealed class DoubleClickCommand : OperationCommand
@@ -267,7 +266,7 @@ sealed class DoubleClickCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ManualkEnabled;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }
 
 sealed class FitViewCommand : OperationCommand
@@ -457,7 +456,7 @@ sealed class FitViewCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ManualkEnabled;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }
 
 sealed class ShortcutKeyCommand : OperationCommand
@@ -542,5 +541,5 @@ sealed class ShortcutKeyCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ManualkEnabled;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -148,7 +148,7 @@ internal sealed class MouseMoveCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Nothing;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 
     /// <summary>
     /// The handler is keyed by the mode's own DetailCmdType, so lookups depend on that property
@@ -156,6 +156,6 @@ internal sealed class MouseMoveCommand : OperationCommand
     /// </summary>
     private void AddDragMode(DragModeBase mode)
     {
-        mouseMoveFuncs.Add(mode.DetailCmdType, mode.ExecuteDrag);
+        mouseMoveFuncs.Add(mode.DetailCmdType, mode.Execute);
     }
 }

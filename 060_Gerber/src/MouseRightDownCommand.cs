@@ -81,7 +81,7 @@ internal sealed class MouseRightDownCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.View;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

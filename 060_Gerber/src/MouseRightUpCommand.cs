@@ -75,7 +75,7 @@ internal sealed class MouseRightUpCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.View;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

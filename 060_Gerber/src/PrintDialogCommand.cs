@@ -65,7 +65,7 @@ internal sealed class PrintDialogCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.View;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

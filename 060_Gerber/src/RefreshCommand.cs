@@ -112,7 +112,7 @@ internal sealed class RefreshCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.View;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -141,7 +141,7 @@ internal sealed class ZoomWindowCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.View;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

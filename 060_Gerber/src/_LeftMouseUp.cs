@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using Renrano.Data.Environments;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Type;
@@ -125,5 +124,5 @@ internal sealed class LeftMouseUpCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Nothing;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 }

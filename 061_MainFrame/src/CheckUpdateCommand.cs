@@ -8,7 +8,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 
 /// <summary>
 /// CheckUpdateCommand

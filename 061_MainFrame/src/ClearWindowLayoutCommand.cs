@@ -21,21 +21,21 @@ internal sealed class ClearWindowLayoutCommand : CommandBase {
 		}
 		return instance;
 	}
-	public override MainFrameOprationResult Execute(IQuadceptWindow qw, CommandAnalyzer ca) {
+	public override MainFrameOprationResult Execute(IRenranoWindow qw, CommandAnalyzer ca) {
 		// Parameters are not accepted here; any parameter count other than zero returns Error.
 		if (ca.Parameters.Count == 0) {
 			return this.ClearWindowLayout(qw);
 		}
 		return MainFrameOprationResult.Error;
 	}
-	public MainFrameOprationResult ClearWindowLayout(IQuadceptWindow qw) {
-		var result = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._198),
+	public MainFrameOprationResult ClearWindowLayout(IRenranoWindow qw) {
+		var result = RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._198),
 			MessageDialog_CaptionType.Warning, System.Windows.MessageBoxButton.YesNo);
 
 		// Answering No leaves the layout unchanged and still returns OK.
 		if (result == System.Windows.MessageBoxResult.Yes) {
 			Parts.ClearWindowLayout(false);
-			QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._861), MessageDialog_CaptionType.Information);
+			RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._861), MessageDialog_CaptionType.Information);
 			
 		}
 		return MainFrameOprationResult.OK;

@@ -15,7 +15,7 @@ internal sealed class CloseAllDocumentsCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         // The command takes no arguments; any parameter makes it fail without closing anything.
         if (commandAnalyzer.Parameters.Count == 0)
@@ -27,7 +27,7 @@ internal sealed class CloseAllDocumentsCommand : CommandBase
     /// Closes every open document without filtering by project, and always reports OK because the
     /// manager call returns nothing to check.
     /// </summary>
-    public MainFrameOprationResult CloseAllDocuments(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult CloseAllDocuments(IRenranoWindow qcWindow)
     {
         qcWindow.DocumentManager.CloseAllDocuments();
         return MainFrameOprationResult.OK;

@@ -19,7 +19,7 @@ internal sealed class CloseDocumentCommand : CommandBase
     /// With no parameter the active document closes; one parameter is read as the path of the
     /// document to close.
     /// </summary>
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         switch (commandAnalyzer.Parameters.Count)
         {
@@ -34,12 +34,12 @@ internal sealed class CloseDocumentCommand : CommandBase
         }
         return MainFrameOprationResult.Error;
     }
-    public MainFrameOprationResult CloseActiveDocument(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult CloseActiveDocument(IRenranoWindow qcWindow)
     {
         qcWindow.DocumentManager.CloseActiveDocument();
         return MainFrameOprationResult.OK;
     }
-    public MainFrameOprationResult CloseDocument(IQuadceptWindow qcWindow, string path)
+    public MainFrameOprationResult CloseDocument(IRenranoWindow qcWindow, string path)
     {
         // A path that matches no open document is not an error: nothing closes and the result is
         // still OK.

@@ -37,7 +37,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 	/// Closes one project and returns Error as soon as the user cancels or a save fails; the
 	/// project then stays open. The option argument is not read here.
 	/// </summary>
-	private MainFrameOprationResult CloseProject(IQuadceptWindow qw, IProjectManager targetManager, string option) {
+	private MainFrameOprationResult CloseProject(IRenranoWindow qw, IProjectManager targetManager, string option) {
 		// Both flags and the dirty lists are captured before any dialog, so saves made during the
 		// prompts do not change which prompts follow.
 		bool projectSettingIsUpdated = targetManager.Project.IsUpdated;
@@ -77,7 +77,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 				checkedProject = true;
 			}
 			else if (projectSettingIsUpdated || targetDataCores.Any() || targetPCBDataCores.Any() || targetPanelDataCores.Any()) {
-				var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.LM.GetResource(Message._519), targetManager.ProjectName), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
+				var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(String_.F(System.LM.GetResource(Message._519), targetManager.ProjectName), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 				switch (dialogResult) {
 				case MessageBoxResult.Yes:
 					if (!targetManager.Commands.SaveProject.Exucecute()) {
@@ -108,7 +108,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 								// For the Cpm kind, every dirty sheet is asked about separately.
 								// Cancel on any one stops the close, but sheets already saved or
 								// unlocked stay that way.
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._521) + MainFrameOperationCommandResource.space + targetDataCore.DocumentName,
+								var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message._521) + MainFrameOperationCommandResource.space + targetDataCore.DocumentName,
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -129,7 +129,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 						}
 						else {
 							// For other projects, one prompt covers all dirty sheets together.
-							var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._521), System.Renrano_.Message(System.LM.String._984)),
+							var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._521), System.Renrano_.Message(System.LM.String._984)),
 														MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 							switch (dialogResult) {
 							case MessageBoxResult.Yes:
@@ -163,7 +163,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 						foreach (var pcb in targetPCBDataCores) {
 							var cpm = targetManager as ICpmProjectManager;
 							if (cpm != null) {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._518), pcb.DoucmentName),
+								var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._518), pcb.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -184,7 +184,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 
 							}
 							else {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._518), pcb.DoucmentName),
+								var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._518), pcb.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -213,7 +213,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 							// For the Cpm kind, panels only offer save or skip. No unlock is done
 							// on No.
 							if (targetManager is ICpmProjectManager) {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._517), item.DoucmentName),
+								var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._517), item.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -228,7 +228,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 
 							}
 							else {
-								var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._517), item.DoucmentName),
+								var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._517), item.DoucmentName),
 								MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 								switch (dialogResult) {
 								case MessageBoxResult.Yes:
@@ -257,7 +257,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 					if (projectIsmodified) {
 						ICpmProjectManager pm = targetManager as ICpmProjectManager;
 						if (pm != null) {
-							var dialogResult = QuadceptModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._519), pm.GetSettingsFileName()),
+							var dialogResult = RenranoModule.UIDialog.MessageDialog_Show(String_.F(System.Renrano_.Message(Message._519), pm.GetSettingsFileName()),
 							MessageDialog_CaptionType.Warning, MessageBoxButton.YesNoCancel, MainFrameOperationCommandResource.messagebox_none);
 							switch (dialogResult) {
 							case MessageBoxResult.No:
@@ -329,7 +329,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 	/// Zero parameters close all projects. One parameter is a project name. Two are a name plus a
 	/// check flag. Any other count, or a failed conversion, returns Error.
 	/// </summary>
-	public override MainFrameOprationResult Execute(IQuadceptWindow qw, CommandAnalyzer ca) {
+	public override MainFrameOprationResult Execute(IRenranoWindow qw, CommandAnalyzer ca) {
 		switch (ca.Parameters.Count) {
 		case 0:
 			return this.CloseAllProjects(qw);
@@ -350,14 +350,14 @@ internal sealed class CloseProjectCommand : CommandBase {
 	}
 
 
-	public MainFrameOprationResult CloseProject(IQuadceptWindow qw, string targetTitle) {
+	public MainFrameOprationResult CloseProject(IRenranoWindow qw, string targetTitle) {
 		return this.CloseProjectPath(qw, targetTitle, false);
 	}
 	/// <summary>
 	/// Always returns OK, even when some projects stay open because the user cancelled or a save
 	/// failed.
 	/// </summary>
-	public MainFrameOprationResult CloseAllProjects(IQuadceptWindow qw) {
+	public MainFrameOprationResult CloseAllProjects(IRenranoWindow qw) {
 		try {
 			using (ProgressNavigator.CreateNavigator(null))
 			using (qw.ProjectWindow.CreateSection_LazyRefresh()) {
@@ -387,8 +387,8 @@ internal sealed class CloseProjectCommand : CommandBase {
 	/// <summary>
 	/// Returns Error only for an unknown key. A cancelled close or an exception still returns OK.
 	/// </summary>
-	public MainFrameOprationResult CloseProjectPath(IQuadceptWindow qw, string target, Boolean checkProject) {
-		var key = QuadceptModule.CommonServiceFactory.CreateProjectKey(target);
+	public MainFrameOprationResult CloseProjectPath(IRenranoWindow qw, string target, Boolean checkProject) {
+		var key = RenranoModule.CommonServiceFactory.CreateProjectKey(target);
 		if (!qw.Projects.ContainsKey(key)) {
 			return MainFrameOprationResult.Error;
 		}

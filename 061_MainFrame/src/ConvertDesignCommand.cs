@@ -16,7 +16,7 @@ internal sealed class ConvertDesignCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 0)
             return ShowConvertDesignDialog(qcWindow);
@@ -27,10 +27,10 @@ internal sealed class ConvertDesignCommand : CommandBase
     /// The converter is built before the dialog and handed to it, so it must outlive the dialog;
     /// the nested usings dispose the dialog first, then the converter.
     /// </summary>
-    public MainFrameOprationResult ShowConvertDesignDialog(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult ShowConvertDesignDialog(IRenranoWindow qcWindow)
     {
         using (var convert = new CSiEDA6Converter(qcWindow))
-        using (var dialog = QuadceptModule.UIDialog.CreateCSiEDAConvertDesignDialog(convert))
+        using (var dialog = RenranoModule.UIDialog.CreateCSiEDAConvertDesignDialog(convert))
             dialog.ShowDialog();
 
         return MainFrameOprationResult.OK;

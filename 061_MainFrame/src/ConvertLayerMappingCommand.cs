@@ -16,7 +16,7 @@ internal sealed class ConvertLayerMappingCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 0)
             return ShowConvertLayerMappingDialog(qcWindow);
@@ -27,10 +27,10 @@ internal sealed class ConvertLayerMappingCommand : CommandBase
     /// The dialog depends on the converter, so the converter is created first and disposed last by
     /// the nested usings. The result is OK however the dialog closes.
     /// </summary>
-    public MainFrameOprationResult ShowConvertLayerMappingDialog(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult ShowConvertLayerMappingDialog(IRenranoWindow qcWindow)
     {
         using (var convert = new CSiEDA6Converter(qcWindow))
-        using (var dialog = QuadceptModule.UIDialog.CreateCSiEDAConvertLayerMappingDialog(convert))
+        using (var dialog = RenranoModule.UIDialog.CreateCSiEDAConvertLayerMappingDialog(convert))
             dialog.ShowDialog();
 
         return MainFrameOprationResult.OK;

@@ -16,7 +16,7 @@ internal sealed class ConvertLibraryCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 0)
             return ShowConvertLibraryDialog(qcWindow);
@@ -27,10 +27,10 @@ internal sealed class ConvertLibraryCommand : CommandBase
     /// The dialog receives the converter and is disposed before it. The dialog result is ignored
     /// and OK is always returned.
     /// </summary>
-    public MainFrameOprationResult ShowConvertLibraryDialog(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult ShowConvertLibraryDialog(IRenranoWindow qcWindow)
     {
         using (var convert = new CSiEDA6Converter(qcWindow))
-        using (var dialog = QuadceptModule.UIDialog.CreateCSiEDAConvertLibraryDialog(convert))
+        using (var dialog = RenranoModule.UIDialog.CreateCSiEDAConvertLibraryDialog(convert))
             dialog.ShowDialog();
 
         return MainFrameOprationResult.OK;

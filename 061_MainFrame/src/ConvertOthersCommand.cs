@@ -16,7 +16,7 @@ internal sealed class ConvertOthersCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 0)
             return ShowConvertOthersDialog(qcWindow);
@@ -27,10 +27,10 @@ internal sealed class ConvertOthersCommand : CommandBase
     /// The converter outlives the dialog that uses it. The outcome of the dialog is not checked, so
     /// OK is returned even if the user cancels.
     /// </summary>
-    public MainFrameOprationResult ShowConvertOthersDialog(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult ShowConvertOthersDialog(IRenranoWindow qcWindow)
     {
         using (var convert = new CSiEDA6Converter(qcWindow))
-        using (var dialog = QuadceptModule.UIDialog.CreateCSiEDAConvertOthersDialog(convert))
+        using (var dialog = RenranoModule.UIDialog.CreateCSiEDAConvertOthersDialog(convert))
             dialog.ShowDialog();
         
         return MainFrameOprationResult.OK;

@@ -18,7 +18,7 @@ internal sealed class CopyBetweenDatabasesCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         // No parameter opens an empty dialog, one gives only the target and copies from the
         // default parts database, and two give both source and target.
@@ -41,9 +41,9 @@ internal sealed class CopyBetweenDatabasesCommand : CommandBase
     /// <summary>
     /// The factory may return null, in which case nothing is shown and the command reports Error.
     /// </summary>
-    public MainFrameOprationResult ShowCopyDialog(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult ShowCopyDialog(IRenranoWindow qcWindow)
     {
-        using (var dialog = QuadceptModule.UIDialog.CopyBetweenQDBsDialog_CreateFeelingLucky())
+        using (var dialog = RenranoModule.UIDialog.CopyBetweenQDBsDialog_CreateFeelingLucky())
         {
             if (dialog != null)
             {
@@ -58,7 +58,7 @@ internal sealed class CopyBetweenDatabasesCommand : CommandBase
     /// The source is the default SQLite parts database path, so a single argument always names the
     /// target.
     /// </summary>
-    public MainFrameOprationResult CopyFromDefaultDatabase(IQuadceptWindow qcWindow, string path2)
+    public MainFrameOprationResult CopyFromDefaultDatabase(IRenranoWindow qcWindow, string path2)
     {
         var path1 = Renrano.Data.IO.Parts.DefaultIO.GetSQLitePath(true);
         return CopyBetweenDatabases(qcWindow, path1, path2);
@@ -68,9 +68,9 @@ internal sealed class CopyBetweenDatabasesCommand : CommandBase
     /// A null dialog means it could not be created for these paths and gives Error; once shown, the
     /// result is OK however the user closes it.
     /// </summary>
-    public MainFrameOprationResult CopyBetweenDatabases(IQuadceptWindow qcWindow, string sourcePath, string targetPath)
+    public MainFrameOprationResult CopyBetweenDatabases(IRenranoWindow qcWindow, string sourcePath, string targetPath)
     {
-        using (var dialog = QuadceptModule.UIDialog.CopyBetweenQDBsDialog_Create(sourcePath, targetPath))
+        using (var dialog = RenranoModule.UIDialog.CopyBetweenQDBsDialog_Create(sourcePath, targetPath))
         {
             if (dialog != null)
             {

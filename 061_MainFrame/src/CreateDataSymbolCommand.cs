@@ -22,14 +22,14 @@ internal sealed class CreateDataSymbolCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 0)
             return CreateDataSymbol(qcWindow);
         return MainFrameOprationResult.Error;
     }
 
-    public MainFrameOprationResult CreateDataSymbol(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult CreateDataSymbol(IRenranoWindow qcWindow)
     {
         var elementsType = Environment.ElementsType.NormalLibrary;
         var environment = Environment.CreateDefault(elementsType);
@@ -42,7 +42,7 @@ internal sealed class CreateDataSymbolCommand : CommandBase
             MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment).F(elementsType), MessageDialog.CaptionType.OK);
         }
 
-        ICreateDataSymbolDialog dialog = QuadceptModule.UIDialog.CreateCreateDataSymbolDialog();
+        ICreateDataSymbolDialog dialog = RenranoModule.UIDialog.CreateCreateDataSymbolDialog();
 
         // Nothing is created unless the dialog returns true; cancel still reports OK.
         if (dialog.ShowDialog() == true)

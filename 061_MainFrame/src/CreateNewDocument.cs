@@ -5,7 +5,7 @@ using Renrano;
 using Renrano.Type;
 using Renrano.Interface;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Window;
@@ -39,7 +39,7 @@ internal sealed class DeviceBlockCommand : CommandBase
         }
         return _Instance;
     }
-    public override MainFrameOprationResult Execute(IQuadceptWindow quadceptWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow quadceptWindow, CommandAnalyzer command)
     {
         // These commands take no parameters, and any parameter makes the call return Error without
         // doing anything.
@@ -49,7 +49,7 @@ internal sealed class DeviceBlockCommand : CommandBase
         }
         return MainFrameOprationResult.Error;
     }
-    public MainFrameOprationResult ExecuteCore(IQuadceptWindow quadceptWindow)
+    public MainFrameOprationResult ExecuteCore(IRenranoWindow quadceptWindow)
     {
         try
         {
@@ -131,7 +131,7 @@ internal sealed class FrameWizardCommand : CommandBase
     /// Adds the new frame document. The title grid and the attribute are drawn afterwards through
     /// ActiveDrawingDocument, so this must run before them.
     /// </summary>
-    private void CreateDocument(IQuadceptWindow quadceptWindow, SchematicFrameWizardConfig config)
+    private void CreateDocument(IRenranoWindow quadceptWindow, SchematicFrameWizardConfig config)
     {
         var header = new Header_objs(Header.Spatials.SchematicSheet, Header.SubTypes.SchematicFrame, Header.GenerateNewId());
         var title = quadceptWindow.GetTitleName(ResourceStrings.LookupString(19980));
@@ -144,7 +144,7 @@ internal sealed class FrameWizardCommand : CommandBase
         document.CommandManager.Send(ResourceStrings.LookupString(19965));
         quadceptWindow.DocumentManager.AddDocument(document, header.Path);
     }
-    private void CreateTilte(IQuadceptWindow quadceptWindow, SchematicFrameWizardConfig config)
+    private void CreateTilte(IRenranoWindow quadceptWindow, SchematicFrameWizardConfig config)
     {
         // A zero column or row count would divide by zero below, so no title grid is drawn in that
         // case.
@@ -180,7 +180,7 @@ internal sealed class FrameWizardCommand : CommandBase
                 origin.X + config.TitleWidth, origin.Y + height * row);
         }
     }
-    private void CreateTitleAttribute(IQuadceptWindow quadceptWindow, SchematicFrameWizardConfig config)
+    private void CreateTitleAttribute(IRenranoWindow quadceptWindow, SchematicFrameWizardConfig config)
     {
         var document = (quadceptWindow.DocumentManager.ActiveDrawingDocument as ISchDrawingDocument);
         var origin = this.CreateAttributeOriginFromConfig(config);
@@ -270,7 +270,7 @@ internal sealed class FrameWizardCommand : CommandBase
         }
         return origin;
     }
-    public override MainFrameOprationResult Execute(IQuadceptWindow quadceptWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow quadceptWindow, CommandAnalyzer command)
     {
         if (command.Parameters.Count == 0)
         {
@@ -278,7 +278,7 @@ internal sealed class FrameWizardCommand : CommandBase
         }
         return MainFrameOprationResult.Error;
     }
-    public MainFrameOprationResult ExecuteCore(IQuadceptWindow quadceptWindow)
+    public MainFrameOprationResult ExecuteCore(IRenranoWindow quadceptWindow)
     {
         try
         {
@@ -294,7 +294,7 @@ internal sealed class FrameWizardCommand : CommandBase
             }
             var unit = SchematicEnvironment.GetDefaultSetting(EditType.Frame).Unit;
             // 回路図図枠ウィザードを開く
-            var dialog = QuadceptModule.UIDialog.CreateSchematicFrameDialog();
+            var dialog = RenranoModule.UIDialog.CreateSchematicFrameDialog();
             // ShowDialog returns a nullable bool, and only an explicit true (OK) creates anything.
             // A cancelled wizard still returns OK from this method.
             if (dialog.ShowDialog() == true)
@@ -348,7 +348,7 @@ internal sealed class GerberDocumentCommand : CommandBase
         }
         return _Instance;
     }
-    public override MainFrameOprationResult Execute(IQuadceptWindow quadceptWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow quadceptWindow, CommandAnalyzer command)
     {
         if (command.Parameters.Count == 0)
         {
@@ -356,7 +356,7 @@ internal sealed class GerberDocumentCommand : CommandBase
         }
         return MainFrameOprationResult.Error;
     }
-    public MainFrameOprationResult ExecuteCore(IQuadceptWindow quadceptWindow)
+    public MainFrameOprationResult ExecuteCore(IRenranoWindow quadceptWindow)
     {
         // シリアルナンバーを含んだ名前を作る
         for (int i = 1; ; i++)
@@ -401,7 +401,7 @@ internal sealed class LibraryDocumentCommand : CommandBase
         }
         return _Instance;
     }
-    public override MainFrameOprationResult Execute(IQuadceptWindow quadceptWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow quadceptWindow, CommandAnalyzer command)
     {
         if (command.Parameters.Count == 0)
         {
@@ -409,7 +409,7 @@ internal sealed class LibraryDocumentCommand : CommandBase
         }
         return MainFrameOprationResult.Error;
     }
-    public MainFrameOprationResult ExecuteCore(IQuadceptWindow quadceptWindow)
+    public MainFrameOprationResult ExecuteCore(IRenranoWindow quadceptWindow)
     {
 
         try
@@ -465,7 +465,7 @@ internal sealed class FootprintCommand : CommandBase
         }
         return _Instance;
     }
-    public override MainFrameOprationResult Execute22(IQuadceptWindow quadceptWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow quadceptWindow, CommandAnalyzer command)
     {
         if (command.Parameters.Count == 0)
         {
@@ -473,7 +473,7 @@ internal sealed class FootprintCommand : CommandBase
         }
         return MainFrameOprationResult.Error;
     }
-    public MainFrameOprationResult ExecuteCore(IQuadceptWindow quadceptWindow)
+    public MainFrameOprationResult ExecuteCore(IRenranoWindow quadceptWindow)
     {
         // Creation is delegated to the PCB footprint command, and its boolean result is mapped to
         // OK or Error.
@@ -508,7 +508,7 @@ internal sealed class PinDocumentCommand : CommandBase
         }
         return _Instance;
     }
-    public override MainFrameOprationResult Execute(IQuadceptWindow quadceptWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow quadceptWindow, CommandAnalyzer command)
     {
         if (command.Parameters.Count == 0)
         {
@@ -516,7 +516,7 @@ internal sealed class PinDocumentCommand : CommandBase
         }
         return MainFrameOprationResult.Error;
     }
-    public MainFrameOprationResult ExecuteCore(IQuadceptWindow quadceptWindow)
+    public MainFrameOprationResult ExecuteCore(IRenranoWindow quadceptWindow)
     {
         try
         {

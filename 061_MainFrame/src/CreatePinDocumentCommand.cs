@@ -1,7 +1,7 @@
 using System;
 
 using Renrano.Command.MainFrame.Operation;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Manager;
 using Renrano.Data.Web;
 using Renrano.Utility.Command;
@@ -67,7 +67,7 @@ class CreatePinDocumentCommand : CommandBase
     /// <param name="window">メインフレームウインドウ</param>
     /// <param name="command">コマンドを示すオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public override MainFrameOprationResult Execute( IQuadceptWindow window, CommandAnalyzer command )
+    public override MainFrameOprationResult Execute( IRenranoWindow window, CommandAnalyzer command )
     {
         // Same contract as the power-pin command: any parameter is rejected.
         if( command.Parameters.Count != 0 )
@@ -83,7 +83,7 @@ class CreatePinDocumentCommand : CommandBase
     /// </summary>
     /// <param name="window">メインフレームのオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public MainFrameOprationResult CreatePinDocument( IQuadceptWindow window )
+    public MainFrameOprationResult CreatePinDocument( IRenranoWindow window )
     {
         try
         {

@@ -1,15 +1,13 @@
 using System;
 
 using Renrano.Command.MainFrame.Operation;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Manager;
 using Renrano.Data.Web;
 using Renrano.Utility.Command;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Output;
 using Renrano.Utility;
-using Renrano.Utility.Log.Trace;
 using Renrano.Interface;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Manager;
@@ -72,7 +70,7 @@ class CreatePowerPinDocumentCommand : CommandBase
     /// <param name="window">メインフレームウインドウ</param>
     /// <param name="command">コマンドを示すオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public override MainFrameOprationResult Execute( IQuadceptWindow window, CommandAnalyzer command )
+    public override MainFrameOprationResult Execute( IRenranoWindow window, CommandAnalyzer command )
     {
         // This command takes no parameters; any parameter makes it fail rather than be ignored.
         if( command.Parameters.Count == 0 )
@@ -88,7 +86,7 @@ class CreatePowerPinDocumentCommand : CommandBase
     /// </summary>
     /// <param name="window">メインフレームのオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public MainFrameOprationResult CreatePowerPinDocument( IQuadceptWindow window )
+    public MainFrameOprationResult CreatePowerPinDocument( IRenranoWindow window )
     {
         try
         {

@@ -1,7 +1,7 @@
 using System;
 
 using Renrano.Command.MainFrame.Operation;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Manager;
 using Renrano.Data.Web;
 using Renrano.Data;
@@ -9,11 +9,9 @@ using Renrano.Data.Serialize.Config;
 using Renrano.Utility.Command;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Output;
 using Renrano.Utility;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Utility.Log.Trace;
 using Renrano.Utility.CSharp;
 using Renrano.Interface.UI.Window;
 
@@ -71,7 +69,7 @@ class CreateProjectCommand : CommandBase
     /// <param name="window">メインフレームウインドウ</param>
     /// <param name="command">コマンドを示すオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public override MainFrameOprationResult Execute2( IQuadceptWindow window, CommandAnalyzer command )
+    public override MainFrameOprationResult Execute( IRenranoWindow window, CommandAnalyzer command )
     {
         // Only the parameterless form is accepted.
         if( command.Parameters.Count == 0 )
@@ -88,14 +86,14 @@ class CreateProjectCommand : CommandBase
     /// </summary>
     /// <param name="window">メインフレームのオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public MainFrameOprationResult CreateProject( IQuadceptWindow window )
+    public MainFrameOprationResult CreateProject( IRenranoWindow window )
     {
         // Project-window refreshes are held back until every step below has run, including early
         // returns.
         using(window.ProjectWindow.CreateSection_LazyRefresh())
         {
             using ( Renrano.Interface.UI.Dialog.ICreateProjectDialog dialog
-                    = QuadceptModule.UIDialog.CreateCreateProjectDialog() )
+                    = RenranoModule.UIDialog.CreateCreateProjectDialog() )
             {
                 // A cancelled dialog falls through to the final Error with nothing created.
                 if ( dialog.ShowDialog() == true )

@@ -1,15 +1,13 @@
 using System;
 
 using Renrano.Command.MainFrame.Operation;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Manager;
 using Renrano.Data.Web;
 using Renrano.Utility.Command;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Output;
 using Renrano.Utility;
-using Renrano.Utility.Log.Trace;
 using Renrano.Interface;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Manager;
@@ -69,7 +67,7 @@ class CreateSymbolDocumentCommand : CommandBase
     /// <param name="window">メインフレームウインドウ</param>
     /// <param name="command">コマンドを示すオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public override MainFrameOprationResult Execute5( IQuadceptWindow window, CommandAnalyzer command )
+    public override MainFrameOprationResult Execute( IRenranoWindow window, CommandAnalyzer command )
     {
         if( command.Parameters.Count == 0 )
         {
@@ -84,7 +82,7 @@ class CreateSymbolDocumentCommand : CommandBase
     /// </summary>
     /// <param name="window">メインフレームのオブジェクト</param>
     /// <returns>処理の結果</returns>
-    public MainFrameOprationResult CreateSymbolDocument( IQuadceptWindow window )
+    public MainFrameOprationResult CreateSymbolDocument( IRenranoWindow window )
     {
         try
         {

@@ -25,7 +25,7 @@ internal sealed class CustomizeMenuCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute6(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         // The command takes no arguments; any parameter makes it fail without opening the
         // customization UI.

@@ -21,7 +21,7 @@ internal sealed class DeleteWorkspaceCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute9(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         if (ope.Parameters.Count == 0)
         {

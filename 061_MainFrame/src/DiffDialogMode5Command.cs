@@ -25,7 +25,7 @@ internal sealed class DiffDialogMode5Command : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute10(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         if (ope.Parameters.Count == 0)
         {

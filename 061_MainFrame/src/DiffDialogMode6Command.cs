@@ -22,7 +22,7 @@ internal sealed class DiffDialogMode6Command : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute12(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         if (ope.Parameters.Count == 0)
         {

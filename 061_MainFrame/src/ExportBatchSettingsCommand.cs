@@ -18,7 +18,7 @@ internal sealed class ExportBatchSettingsCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 0)
             return ExportBatchSettings(qcWindow);
@@ -29,7 +29,7 @@ internal sealed class ExportBatchSettingsCommand : CommandBase
     /// Without a ProjectCpmIO there is nothing to edit, and the command returns OK silently rather
     /// than Error.
     /// </summary>
-    public MainFrameOprationResult ExportBatchSettings(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult ExportBatchSettings(IRenranoWindow qcWindow)
     {
         Renrano.Data.Force.BatchSetting setting = null;
         var projectCpmIO = Renrano.Data.IO.Project.CpmIO as ProjectCpmIO;
@@ -41,7 +41,7 @@ internal sealed class ExportBatchSettingsCommand : CommandBase
             // The dialog edits this converted copy in place; it is written back only when the
             // dialog asks for the setting to be applied.
             setting = SettingModelConverter.ConvertBack(projectCpmIO.GetSetting()) as Renrano.Data.Force.BatchSetting;
-            using (var dialog = QuadceptModule.UIDialog.CreateBatchExportSettingListDialog(setting))
+            using (var dialog = RenranoModule.UIDialog.CreateBatchExportSettingListDialog(setting))
             {
                 dialog.ShowDialog();
                 if (dialog.NeedApplySetting)

@@ -37,7 +37,7 @@ internal sealed class ExportObjectsCommand : CommandBase
     /// <summary>
     /// 隠し機能 データベースの中のPartsを出力する
     /// </summary>
-    public override MainFrameOprationResult Execute16(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         var n = ope.Parameters.Count;
         // With no parameter the interactive export dialog opens. With one parameter, the text is

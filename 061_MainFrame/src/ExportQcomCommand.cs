@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Renrano.Command.MainFrame.Operation;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Interface;
 using Renrano.Data.Manager;
 using Renrano.Data.Web;
@@ -15,7 +15,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Output;
 
 /// <summary>
 /// 属性名一括変換・出力のクラスです。（マルチ処理）
@@ -74,7 +73,7 @@ class ExportQcomCommand : CommandBase
     /// <param name="window">メインフレームウインドウ</param>
     /// <param name="command">コマンドを保持したオブジェクト</param>
     /// <returns>実行っ結果</returns>
-    public override MainFrameOprationResult Execute3(Renrano.Interface.UI.Window.IQuadceptWindow window, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(Renrano.Interface.UI.Window.IRenranoWindow window, CommandAnalyzer command)
     {
         // Only the parameterless form runs the export.
         if (command.Parameters.Count == 0)
@@ -91,7 +90,7 @@ class ExportQcomCommand : CommandBase
     /// </summary>
     /// <param name="window">メインフレームウインドウ</param>
     /// <returns>実行結果</returns>
-    public MainFrameOprationResult ExportQcomFiles(Renrano.Interface.UI.Window.IQuadceptWindow window)
+    public MainFrameOprationResult ExportQcomFiles(Renrano.Interface.UI.Window.IRenranoWindow window)
     {
         // ファイルオープンのダイアログを開く
         string[] paths = null;
@@ -157,7 +156,7 @@ class ExportQcomCommand : CommandBase
             }
 
             // 消す属性を問い合わせる
-            using (var dialog = QuadceptModule.UIDialog.CreateEraseAttributeDialog(attributes))
+            using (var dialog = RenranoModule.UIDialog.CreateEraseAttributeDialog(attributes))
             {
                 // Cancelling here returns after every chosen project has already been read.
                 if (dialog.ShowDialog() != true)

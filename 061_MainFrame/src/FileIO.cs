@@ -13,7 +13,7 @@ using Renrano.Interface.UI;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Dialog;
 using Renrano.Interface.UI.Window;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.CSharp;
 

@@ -1,6 +1,6 @@
 using Renrano.Command.MainFrame.Operation;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility.Command;
@@ -8,7 +8,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using System;
-using System.LM;
+using static System.LM;
 using System.Net;
 using static Renrano.Utility.ExceptionTool;
 

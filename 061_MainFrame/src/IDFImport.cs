@@ -35,7 +35,7 @@ internal sealed class ImportPcbIdfCommand : CommandBase
         return _instance ?? (_instance = new ImportPcbIdfCommand());
     }
 
-    public override MainFrameOprationResult Execute18(IRenranoWindow renranoWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer command)
     {
         switch (command.Parameters.Count)
         {
@@ -156,7 +156,7 @@ sealed class ImportViewerIdfCommand : CommandBase
         return _instance ?? (_instance = new ImportViewerIdfCommand());
     }
 
-    public override MainFrameOprationResult Execute20(IRenranoWindow renranoWindow, CommandAnalyzer command)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer command)
     {
         switch (command.Parameters.Count)
         {

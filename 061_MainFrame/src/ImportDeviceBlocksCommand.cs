@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Renrano.Command.MainFrame.Operation;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Web;
 using Renrano.Data.Web.Tools;
 using Renrano.Interface;

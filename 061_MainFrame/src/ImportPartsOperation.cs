@@ -7,7 +7,7 @@ using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;

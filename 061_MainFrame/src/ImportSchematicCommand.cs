@@ -654,7 +654,7 @@ sealed class ImportSchematicCommand : CommandBase
 
     #endregion
 
-    public override MainFrameOprationResult Run(IRenranoWindow win, CommandAnalyzer par)
+    public override MainFrameOprationResult Execute(IRenranoWindow win, CommandAnalyzer par)
     {
         var argCnt = par.Parameters.Count;
 

@@ -5,14 +5,12 @@ using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Output;
-using Renrano.Utility.Log.Trace;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Manager;
 using Renrano.Interface;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Dialog.Type;
-using static Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// PCBの3Dソリッドドキュメントを作成するためのクラスです。
@@ -67,7 +65,7 @@ class InitializePcbSolidCommand : CommandBase
     /// <param name="window">メインフレームウインドウ</param>
     /// <param name="command">コマンドオブジェクト</param>
     /// <returns>実行結果</returns>
-    public override MainFrameOprationResult Execute4( IQuadceptWindow window, CommandAnalyzer command )
+    public override MainFrameOprationResult Execute( IRenranoWindow window, CommandAnalyzer command )
     {
         if( command.Parameters.Count == 0 )
         {
@@ -82,7 +80,7 @@ class InitializePcbSolidCommand : CommandBase
     /// </summary>
     /// <param name="window">メインフレームウインドウ</param>
     /// <returns>処理の結果</returns>
-    public MainFrameOprationResult InitializePcbSolid( IQuadceptWindow window )
+    public MainFrameOprationResult InitializePcbSolid( IRenranoWindow window )
     {
         // A PCB data core must be current; without one nothing is created.
         IProjectManager current
@@ -118,7 +116,7 @@ class InitializePcbSolidCommand : CommandBase
 
                         if( result == false )
                         {
-                            QuadceptModule.UIDialog.MessageDialog_Show( LM.GetResource( 527 ), MessageDialog_CaptionType.Caution );
+                            RenranoModule.UIDialog.MessageDialog_Show( LM.GetResource( 527 ), MessageDialog_CaptionType.Caution );
                         }
                     };
 

@@ -9,7 +9,7 @@ using Renrano.Converter.UL;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Web;
 using Renrano.Data.Web.Tools;
 using Renrano.Interface;

@@ -16,7 +16,7 @@ internal sealed class ManageProjectCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 0)
             return OpenProjectManager(qcWindow);
@@ -27,12 +27,12 @@ internal sealed class ManageProjectCommand : CommandBase
     /// Any exception from opening the project manager is shown to the user and turned into Error
     /// instead of propagating.
     /// </summary>
-    public MainFrameOprationResult OpenProjectManager(IQuadceptWindow qcWindow)
+    public MainFrameOprationResult OpenProjectManager(IRenranoWindow qcWindow)
     {
         try
         {
             // CPM起動
-            QuadceptModule.UIDialog.CpmManageProjectDialog_DoOpen(qcWindow);
+            RenranoModule.UIDialog.CpmManageProjectDialog_DoOpen(qcWindow);
             return MainFrameOprationResult.OK;
         }
         catch (System.Exception ex)

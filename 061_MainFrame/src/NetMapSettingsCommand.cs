@@ -21,7 +21,7 @@ internal sealed class NetMapSettingsCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute8(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         // Only the bare command opens the settings; any parameter is rejected as an error.
         if (ope.Parameters.Count == 0)

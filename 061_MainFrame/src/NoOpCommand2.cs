@@ -17,14 +17,14 @@ internal sealed class NoOpCommand2 : CommandBase {
 		}
 		return instance;
 	}
-	public override  MainFrameOprationResult Execute(IQuadceptWindow qw, CommandAnalyzer ca) {
+	public override  MainFrameOprationResult Execute(IRenranoWindow qw, CommandAnalyzer ca) {
 		// Returns OK for zero parameters and Error for any other count.
 		if (ca.Parameters.Count == 0) {
 			return this.DoNothing(qw);
 		}
 		return MainFrameOprationResult.Error;
 	}
-	public  MainFrameOprationResult DoNothing(IQuadceptWindow qw) {
+	public  MainFrameOprationResult DoNothing(IRenranoWindow qw) {
 
 		return MainFrameOprationResult.OK;
 	}

@@ -33,7 +33,7 @@ sealed class OpenApplicationFolderCommand : CommandBase
     /// <summary>
     /// Accepts no parameters. Any argument makes the command return Error.
     /// </summary>
-    public override MainFrameOprationResult Run(IRenranoWindow win, CommandAnalyzer par)
+    public override MainFrameOprationResult Execute(IRenranoWindow win, CommandAnalyzer par)
     {
         var argCnt = par.Parameters.Count;
         if(argCnt == 0)

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Controls;
 using Renrano.Command.MainFrame.Operation;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.UI;

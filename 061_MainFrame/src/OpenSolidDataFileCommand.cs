@@ -25,7 +25,7 @@ internal sealed class OpenSolidDataFileCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute17(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         if (ope.Parameters.Count == 0)
         {

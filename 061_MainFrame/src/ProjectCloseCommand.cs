@@ -23,7 +23,7 @@ internal sealed class ProjectCloseCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         if (commandAnalyzer.Parameters.Count == 1)
         {
@@ -34,7 +34,7 @@ internal sealed class ProjectCloseCommand : CommandBase
         return MainFrameOprationResult.Error;
     }
 
-    public MainFrameOprationResult RemoveProjectByIndex(IQuadceptWindow qcWindow, int index)
+    public MainFrameOprationResult RemoveProjectByIndex(IRenranoWindow qcWindow, int index)
     {
         return MainFrameOprationResult.Error;
     }
@@ -43,7 +43,7 @@ internal sealed class ProjectCloseCommand : CommandBase
     /// Returns false when saving fails or the user cancels, and in that case leaves the project and
     /// its documents open; true means the project was removed.
     /// </summary>
-    private bool Execute(IQuadceptWindow qcWindow, IProjectManager projectManager)
+    private bool Execute(IRenranoWindow qcWindow, IProjectManager projectManager)
     {
         bool ExsistSave()
         {
@@ -68,7 +68,7 @@ internal sealed class ProjectCloseCommand : CommandBase
         if (ExsistSave())
         {
             // プロジェクト名を指定して保存
-            var msgBoxResult = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_EditedProject_Close).F(projectManager.ProjectName), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
+            var msgBoxResult = RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_EditedProject_Close).F(projectManager.ProjectName), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
 
             switch (msgBoxResult)
             {
@@ -99,7 +99,7 @@ internal sealed class ProjectCloseCommand : CommandBase
     /// Works on a snapshot array because RemoveDocument changes the live collection while the loop
     /// runs.
     /// </summary>
-    private static void CloseDocuments(IQuadceptWindow qcWindow, IProjectManager projectManager)
+    private static void CloseDocuments(IRenranoWindow qcWindow, IProjectManager projectManager)
     {
         var documents = qcWindow.DocumentManager.Documents.ToArray();
         for (int i = 0; i < documents.Length; i++)

@@ -18,7 +18,7 @@ internal sealed class ReadCpmProjectCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute(IQuadceptWindow qcWindow, CommandAnalyzer commandAnalyzer)
+    public override MainFrameOprationResult Execute(IRenranoWindow qcWindow, CommandAnalyzer commandAnalyzer)
     {
         // Exactly two parameters are required, an int index followed by a string name; any other
         // count or a failed conversion gives Error.
@@ -33,7 +33,7 @@ internal sealed class ReadCpmProjectCommand : CommandBase
     /// <summary>
     /// Only the index is passed on; the name is accepted but not used here.
     /// </summary>
-    public MainFrameOprationResult ReadProject(IQuadceptWindow qcWindow, int index, string name)
+    public MainFrameOprationResult ReadProject(IRenranoWindow qcWindow, int index, string name)
     {
         return new CpmReadProjectCommand().Execute(qcWindow, index);
     }

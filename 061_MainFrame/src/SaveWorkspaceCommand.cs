@@ -16,14 +16,14 @@ internal sealed class SaveWorkspaceCommand : CommandBase {
 		}
 		return instance;
 	}
-	public override MainFrameOprationResult Execute(IQuadceptWindow qw, CommandAnalyzer ca) {
+	public override MainFrameOprationResult Execute(IRenranoWindow qw, CommandAnalyzer ca) {
 		// The command takes no parameters; any parameter count other than zero returns Error.
 		if (ca.Parameters.Count == 0) {
 			return this.SaveWorkspace(qw);
 		}
 		return MainFrameOprationResult.Error;
 	}
-	public MainFrameOprationResult SaveWorkspace(IQuadceptWindow qw) {
+	public MainFrameOprationResult SaveWorkspace(IRenranoWindow qw) {
 
 		qw.SaveWorkSpace();
 		return MainFrameOprationResult.OK;

@@ -18,7 +18,7 @@ internal sealed class SearchBackwardCommand : CommandBase {
 		}
 		return instance;
 	}
-	public override MainFrameOprationResult Execute(IQuadceptWindow qw, CommandAnalyzer ca) {
+	public override MainFrameOprationResult Execute(IRenranoWindow qw, CommandAnalyzer ca) {
 		// The command takes no parameters; any parameter count other than zero returns Error.
 		if (ca.Parameters.Count == 0) {
 			return this.SearchBackward(qw);
@@ -28,7 +28,7 @@ internal sealed class SearchBackwardCommand : CommandBase {
 	/// <summary>
 	/// Returns OK whatever the search window does.
 	/// </summary>
-	public MainFrameOprationResult SearchBackward(IQuadceptWindow qw) {
+	public MainFrameOprationResult SearchBackward(IRenranoWindow qw) {
 
 		qw.SearchResultWindow.SearchBackward();
 		

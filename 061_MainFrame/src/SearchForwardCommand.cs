@@ -18,7 +18,7 @@ internal sealed class SearchForwardCommand : CommandBase {
 		}
 		return instance;
 	}
-	public override MainFrameOprationResult Execute(IQuadceptWindow qw, CommandAnalyzer ca) {
+	public override MainFrameOprationResult Execute(IRenranoWindow qw, CommandAnalyzer ca) {
 		// The command takes no parameters; any parameter count other than zero returns Error.
 		if (ca.Parameters.Count == 0) {
 			return this.SearchForward(qw);
@@ -28,7 +28,7 @@ internal sealed class SearchForwardCommand : CommandBase {
 	/// <summary>
 	/// Returns OK whatever the search window does.
 	/// </summary>
-	public MainFrameOprationResult SearchForward(IQuadceptWindow qw) {
+	public MainFrameOprationResult SearchForward(IRenranoWindow qw) {
 
 		qw.SearchResultWindow.SearchForward();
 

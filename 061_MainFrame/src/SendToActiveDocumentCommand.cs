@@ -19,7 +19,7 @@ internal sealed class SendToActiveDocumentCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute15(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         int cnt = ope.Parameters.Count;
         // Exactly one parameter is required. It must also convert to a string, otherwise the

@@ -21,7 +21,7 @@ internal sealed class ShowDebugWindowCommand : CommandBase
         return _instance;
     }
 
-    public override MainFrameOprationResult Execute7(IRenranoWindow renranoWindow, CommandAnalyzer ope)
+    public override MainFrameOprationResult Execute(IRenranoWindow renranoWindow, CommandAnalyzer ope)
     {
         if (ope.Parameters.Count == 0)
         {

@@ -40,7 +40,7 @@ internal sealed class AddLibraryCommand : ProjectCommandBase
     /// <param name="project">プロジェクト</param>
     /// <param name="ca">コマンドアナライザー</param>
     /// <returns></returns>
-    public override ProjectOperationResult Execute(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
     {
         // One parameter adds a library from a temporary file. Two parameters also assign the given
         // instance ID.

@@ -34,7 +34,7 @@ internal sealed class AddSheetCommand : ProjectCommandBase
         }
         return instance;
     }
-    public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
     {
         switch (analyzer.Parameters.Count)
         {

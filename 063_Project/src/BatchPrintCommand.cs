@@ -20,7 +20,7 @@ internal sealed class BatchPrintCommand : ProjectCommandBase
 
     public static BatchPrintCommand Instance() => instance ?? (instance = new BatchPrintCommand());
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analyzer)
     {
         // No arguments opens the dialogs; exactly two arguments must convert to an output path and
         // a setting index; any other count is an error.

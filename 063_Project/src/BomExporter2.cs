@@ -5,7 +5,7 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.KeyAttrMappingItem;
 using Renrano.Data.QID;
 using Renrano.Data.SchematicProjectInfoItem;
@@ -16,6 +16,8 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using WebLibrary = Renrano.Data.Web.Library;
+using Symbol = Renrano.Data.Symbol;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 internal sealed class BomExporter2 : IBomAttributeProvider, IBomGroupingMatchIdHolderProvider
 {

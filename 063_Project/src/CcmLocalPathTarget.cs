@@ -2,10 +2,10 @@ using Renrano.Command.DetailCommand;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Type;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 
 internal sealed class CcmLocalPathTarget : IFrcTarget
 {

@@ -32,7 +32,7 @@ sealed class SaveProjectCommand : ProjectCommandBase
 	}
 	#endregion SingletonSection
 
-	public override ProjectOperationResult Execute(IProjectManager core, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager core, CommandAnalyzer analyzer)
 	{
 		switch (analyzer.Parameters.Count)
 		{
@@ -196,7 +196,7 @@ sealed class SetNetColorCommand : ProjectCommandBase
 	}
 	#endregion SingletonSection
 
-	public override ProjectOperationResult Execute(IProjectManager core, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager core, CommandAnalyzer analyzer)
 	{
 		int paramCount = analyzer.Parameters.Count;
 		const int NEW_COMMAND_PARAM_SIZE = 2;
@@ -265,7 +265,7 @@ sealed class PrioritizeNetCommand : ProjectCommandBase
 	}
 	#endregion SingletonSection
 
-	public override ProjectOperationResult Execute(IProjectManager core, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager core, CommandAnalyzer analyzer)
 	{
 		int paramCount = analyzer.Parameters.Count;
 		const int NEW_COMMAND_PARAM_SIZE = 2;
@@ -317,7 +317,7 @@ sealed class ShowSpiceAttributesCommand : ProjectCommandBase
 	}
 	#endregion SingletonSection
 
-	public override ProjectOperationResult Execute(IProjectManager core, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager core, CommandAnalyzer analyzer)
 	{
 		if (analyzer.Parameters.Count == 0)
 			return ShowSpiceAttributes(core);
@@ -392,7 +392,7 @@ sealed class ToggleSpiceAttributesCommand : ProjectCommandBase
 	}
 	#endregion SingletonSection
 
-	public override ProjectOperationResult Execute(IProjectManager core, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager core, CommandAnalyzer analyzer)
 	{
 		if (analyzer.Parameters.Count == 0)
 			return ToggleSpiceAttributes(core);
@@ -482,7 +482,7 @@ sealed class CreatePcbFromSchematicCommand : ProjectCommandBase
 		return q != System.Windows.MessageBoxResult.Yes;
 	}
 
-	public override ProjectOperationResult Execute(IProjectManager core, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager core, CommandAnalyzer analyzer)
 	{
 		switch (analyzer.Parameters.Count)
 		{
@@ -627,7 +627,7 @@ sealed class ReloadLibrariesCommand : ProjectCommandBase
 	}
 	#endregion SingletonSection
 
-	public override ProjectOperationResult Execute(IProjectManager core, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager core, CommandAnalyzer analyzer)
 	{
 		if (analyzer.Parameters.Count == 0)
 			return ReloadAllLibraries(core);

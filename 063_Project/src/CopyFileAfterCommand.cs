@@ -38,7 +38,7 @@ internal sealed class CopyFileAfterCommand : ProjectCommandBase
     /// <param name="project">プロジェクト</param>
     /// <param name="ca">コマンドアナライザー</param>
     /// <returns></returns>
-    public override ProjectOperationResult Execute(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
     {
         // Exactly two string parameters are required: the source file and the reference item after
         // which it is copied.

@@ -17,7 +17,7 @@ internal sealed class CopyPlainSheetCommand : ProjectCommandBase
 
     public static CopyPlainSheetCommand Instance() => instance ?? (instance = new CopyPlainSheetCommand());
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analyzer)
     {
         int paramCount = analyzer.Parameters.Count;
         // Exactly one argument, convertible to a sheet name, is required.

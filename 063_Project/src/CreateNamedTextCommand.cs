@@ -37,7 +37,7 @@ internal sealed class CreateNamedTextCommand : ProjectCommandBase
     /// <param name="project">プロジェクト</param>
     /// <param name="ca">コマンドアナライザー</param>
     /// <returns></returns>
-    public override ProjectOperationResult Execute(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
     {
         // One parameter gives a name only, and two add a folder path. Other counts return Error.
         int cnt = ca.Parameters.Count;

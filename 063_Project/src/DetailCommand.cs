@@ -2,7 +2,7 @@ using Renrano.Command.Project;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility;
@@ -52,7 +52,7 @@ internal sealed class ReloadSheetCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         var arguments = analyzer.Parameters;
         // Exactly one argument, the path or the project ID, is accepted.
@@ -169,7 +169,7 @@ internal sealed class SaveFileCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         var arguments = analyzer.Parameters;
         // Two arguments are required: the target path and the overwrite flag, in that order.
@@ -245,7 +245,7 @@ internal sealed class SaveUpdatedFilesCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         var arguments = analyzer.Parameters;
         // The single argument is the overwrite flag passed on to every changed file.
@@ -319,7 +319,7 @@ internal sealed class ExportBomCommand2 : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute10(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         // Takes no arguments; any argument makes the command fail without prompting.
         if (analyzer.Parameters.Count == 0)
@@ -384,7 +384,7 @@ internal sealed class ConnectionInfoCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         // Takes no arguments; the dialog result is not checked, so opening always reports OK.
         if (analyzer.Parameters.Count == 0)
@@ -440,7 +440,7 @@ internal sealed class ValidateUpdateCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         var arguments = analyzer.Parameters;
         // Two flags are required, in order: validate the selection only, then choose which check
@@ -509,7 +509,7 @@ internal sealed class AddLinkCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         var count = analyzer.Parameters.Count;
         // The argument count picks the overload: none opens a file dialog, one gives a path whose
@@ -615,7 +615,7 @@ internal sealed class AddPanelCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         var count = analyzer.Parameters.Count;
 
@@ -711,7 +711,7 @@ internal sealed class AddPcbPanelCommand : ProjectCommandBase
         return _Instance;
     }
 
-    public override Operation.ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer analyzer)
+    public override Operation.ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer analyzer)
     {
         var count = analyzer.Parameters.Count;
         // One argument opens a PCB file dialog, two give the PCB path, three also give the panel

@@ -1,6 +1,7 @@
 using Renrano.Command.RuleCheck.Interface;
 using Renrano.Command.Schematic;
 using Renrano.Data;
+using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Type;
 using Renrano.Utility.Collection;

@@ -89,7 +89,7 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
     }
     #endregion
 
-    public override ProjectOperationResult Run(IProjectManager pm, CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager pm, CommandAnalyzer ca)
     {
         // With no parameters the built-in update command runs. With one parameter, it must convert
         // to a bool "isSheet" flag, or the command fails.
@@ -297,7 +297,7 @@ sealed class VariationSettingCommand : ProjectCommandBase
         return _instance;
     }
 
-    public override ProjectOperationResult Run(IProjectManager pm, CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager pm, CommandAnalyzer ca)
     {
         if (ca.Parameters.Count == 0)
         {
@@ -338,7 +338,7 @@ sealed class AddFileCommand : ProjectCommandBase
     /// The parameter count picks the form. 0 opens a dialog, 1 adds a folder name, 2 is folder plus
     /// path, and 3 also gives the name to add as.
     /// </summary>
-    public override ProjectOperationResult Run(IProjectManager pm, CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager pm, CommandAnalyzer ca)
     {
         switch (ca.Parameters.Count)
         {
@@ -445,7 +445,7 @@ sealed class AddUniqueFolderCommand : ProjectCommandBase
         }
         return _instance;
     }
-    public override ProjectOperationResult Run(IProjectManager pm, CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager pm, CommandAnalyzer ca)
     {
         switch (ca.Parameters.Count)
         {
@@ -506,7 +506,7 @@ sealed class AddFolderCommand : ProjectCommandBase
     /// <summary>
     /// Needs exactly one parameter, the folder name. Any other count is an Error.
     /// </summary>
-    public override ProjectOperationResult Run(IProjectManager pm, CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager pm, CommandAnalyzer ca)
     {
         switch (ca.Parameters.Count)
         {
@@ -547,7 +547,7 @@ sealed class CreatePcbCommand : ProjectCommandBase
         }
         return _instance;
     }
-    public override ProjectOperationResult Run(IProjectManager pm, CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager pm, CommandAnalyzer ca)
     {
         switch (ca.Parameters.Count)
         {

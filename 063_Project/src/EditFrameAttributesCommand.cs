@@ -37,7 +37,7 @@ internal sealed class EditFrameAttributesCommand : ProjectCommandBase
     /// <param name="project">プロジェクト</param>
     /// <param name="ca">コマンドアナライザー</param>
     /// <returns></returns>
-    public override ProjectOperationResult Execute5(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
     {
         // Only a call with no parameters is accepted.
         if (ca.Parameters.Count == 0)

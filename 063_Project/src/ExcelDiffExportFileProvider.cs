@@ -45,7 +45,7 @@ internal sealed class ExcelDiffExportFileProvider : IExportFileFileNameProvider
         // marked dirty, since the dialog works on the stored setting.
         var model = this.projectManager.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(RevisionHistorySettingModel.SettingIdentifier);
         var excelDiffSetting = this.projectManager.ProjectEnvironment.ExcelDiffSetting;
-        using var iExportExcelFormatDiffDialog = QuadceptModule.UIDialog.CreateExportExcelFormatDiffDialog(excelDiffSetting, model);
+        using var iExportExcelFormatDiffDialog = RenranoModule.UIDialog.CreateExportExcelFormatDiffDialog(excelDiffSetting, model);
         if (!iExportExcelFormatDiffDialog.ShowDialog().GetValueOrDefault())
         {
             return null;

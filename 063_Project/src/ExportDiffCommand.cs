@@ -38,7 +38,7 @@ internal sealed class ExportDiffCommand : ProjectCommandBase
     /// <param name="project">プロジェクト</param>
     /// <param name="ca">コマンドアナライザー</param>
     /// <returns></returns>
-    public override ProjectOperationResult Execute7(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
+    public override ProjectOperationResult Execute8(IProjectManager project, Renrano.Utility.Command.CommandAnalyzer ca)
     {
         // Only a call with no parameters is accepted.
         if (ca.Parameters.Count == 0)

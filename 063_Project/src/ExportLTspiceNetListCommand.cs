@@ -46,7 +46,7 @@ internal sealed class ExportLTspiceNetListCommand : ProjectCommandBase
 	/// No parameters opens the option dialog; one string parameter exports to that path; other
 	/// counts fail.
 	/// </summary>
-	public override ProjectOperationResult Run(IProjectManager projectManager, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
 	{
 		int paramCnt = analyzer.Parameters.Count;
 

@@ -39,7 +39,7 @@ sealed class ExportPdfCommand : ProjectCommandBase
 		return _Instance;
 	}
 
-	public override ProjectOperationResult Execute(IProjectManager pProject, CommandAnalyzer pArgs)
+	public override ProjectOperationResult Execute8(IProjectManager pProject, CommandAnalyzer pArgs)
 	{
 		switch (pArgs.Parameters.Count)
 		{

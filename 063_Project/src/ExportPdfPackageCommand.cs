@@ -119,7 +119,7 @@ internal sealed class ExportPdfPackageCommand : ProjectCommandBase
 	/// <summary>
 	/// Only accepts a call with no parameters; any argument count fails.
 	/// </summary>
-	public override ProjectOperationResult Run(IProjectManager projectManager, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
 	{
 		if (analyzer.Parameters.Count == 0)
 		{

@@ -47,7 +47,7 @@ internal sealed class ExtractObjectsCommand : ProjectCommandBase
 	/// <summary>
 	/// Requires exactly two parameters, a title or name and a parts-only flag; anything else fails.
 	/// </summary>
-	public override ProjectOperationResult Run(IProjectManager projectManager, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
 	{
 		int paramCnt = analyzer.Parameters.Count;
 

@@ -2,11 +2,11 @@ using Renrano.Command.DetailCommand;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.QID;
 using Renrano.Type;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 
 /// <summary>
 /// Checks that the active top and bottom footprints of a non-shared Ccm2 library symbol are in the

@@ -11,7 +11,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 
 /// <summary>

@@ -2,10 +2,10 @@ using Renrano.Command.DetailCommand;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Type;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 
 /// <summary>
 /// Flags a non-shared symbol in a Ccm2 library when that library lacks the CCM_ID attribute.

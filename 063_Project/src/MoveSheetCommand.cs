@@ -9,7 +9,6 @@ using Renrano.Utility.CSharp;
 using Renrano.Interface;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Utility.Translation;
 using Renrano.Utility.Converter;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;

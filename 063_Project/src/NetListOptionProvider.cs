@@ -13,7 +13,7 @@ using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 
 /// <summary>

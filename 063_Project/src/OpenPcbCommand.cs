@@ -36,7 +36,7 @@ internal sealed class OpenPcbCommand : ProjectCommandBase
         }
         return instance;
     }
-    public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
     {
         // The parameter count picks the overload. One argument opens a file dialog, two take a
         // path, and three also take the board name. Any other count is an error.

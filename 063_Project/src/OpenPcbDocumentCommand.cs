@@ -27,7 +27,7 @@ internal sealed class OpenPcbDocumentCommand : ProjectCommandBase
 
     public static OpenPcbDocumentCommand Instance() => instance ?? (instance = new OpenPcbDocumentCommand());
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analyzer)
     {
         if (analyzer.Parameters.Count == 1)
         {

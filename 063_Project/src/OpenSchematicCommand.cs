@@ -39,7 +39,7 @@ internal sealed class OpenSchematicCommand : ProjectCommandBase
 		}
 		return instance;
 	}
-	public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
 	{
 		// One argument opens a file dialog. Two take a name and a path. Three add a sheet name,
 		// which also turns off the default-frame attribute merge.

@@ -21,7 +21,7 @@ internal sealed class OpenSchematicDocumentCommand : ProjectCommandBase
 
     public static OpenSchematicDocumentCommand Instance() => instance ?? (instance = new OpenSchematicDocumentCommand());
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analyzer)
     {
         // Exactly one argument, convertible to a sheet name, is required.
         if(analyzer.Parameters.Count == 1)

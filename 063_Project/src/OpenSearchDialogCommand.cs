@@ -1,6 +1,6 @@
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -17,7 +17,7 @@ internal sealed class OpenSearchDialogCommand : ProjectCommandBase
 
     public static OpenSearchDialogCommand GetInstance() { if (_instance == null) _instance = new OpenSearchDialogCommand(); return _instance; }
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analizer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analizer)
     {
         //--ファイル検索--------------------------------------------------
         int paramCount = analizer.Parameters.Count;

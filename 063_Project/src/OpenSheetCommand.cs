@@ -7,7 +7,6 @@ using Renrano.Command.Project.Operation;
 using Renrano.Utility.Const;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Translation;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Data;

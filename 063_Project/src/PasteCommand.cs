@@ -9,7 +9,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using System.IO;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Utility.Dialog;
 using System.Windows;
 

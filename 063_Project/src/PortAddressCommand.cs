@@ -316,7 +316,7 @@ internal sealed class PortAddressCommand : ProjectCommandBase
     /// <param name="projectManager">プロジェクトマネージャ</param>
     /// <param name="analyzer">コマンドアナライザー</param>
     /// <returns>命令文での運用命令の結果</returns>
-    public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer) => analyzer.Parameters.Count == 0 ? AddPortAddresses(projectManager) : ProjectOperationResult.Error;
+    public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer) => analyzer.Parameters.Count == 0 ? AddPortAddresses(projectManager) : ProjectOperationResult.Error;
 
     public ProjectOperationResult AddPortAddresses(IProjectManager projectManager)
     {

@@ -4,7 +4,6 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Interface;
 using Renrano.Interface.UI;
-using Renrano.Utility.Translation;
 
 /// <summary>
 /// Singleton command that shows the schematic print dialog.

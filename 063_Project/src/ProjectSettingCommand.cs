@@ -16,7 +16,7 @@ internal sealed class ProjectSettingCommand : ProjectCommandBase
 
     public static ProjectSettingCommand Instance() => instance ?? (instance = new ProjectSettingCommand());
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analyzer)
     {
         // The command takes no arguments; any argument makes it an error.
         if(analyzer.Parameters.Count == 0)

@@ -21,7 +21,7 @@ internal sealed class ProjectSettingOperation
 		return _Instance ;
 	}
 
-	public override ProjectOperationResult Execute(Renrano.Interface.Manager.IProjectManager x, Renrano.Utility.Command.CommandAnalyzer y)
+	public override ProjectOperationResult Execute8(Renrano.Interface.Manager.IProjectManager x, Renrano.Utility.Command.CommandAnalyzer y)
 	{
 		// The command takes no arguments; any parameter makes it fail without opening the dialog.
 		if(y.Parameters.Count == 0)
@@ -31,7 +31,7 @@ internal sealed class ProjectSettingOperation
 	}
 	public ProjectOperationResult ShowSettingDialog(Renrano.Interface.Manager.IProjectManager x)
 	{
-		using(var mainDialog = QuadceptModule.UIDialog.CreateProjectSettingDialog(x, AbstractSettingDialog_StartupType.Default))
+		using(var mainDialog = RenranoModule.UIDialog.CreateProjectSettingDialog(x, AbstractSettingDialog_StartupType.Default))
 		{
 			var r = mainDialog.ShowDialog() ;
 			// Open sheets and boards are refreshed only when the dialog is confirmed; a cancelled

@@ -55,7 +55,7 @@ internal sealed class ReloadLibraryOperation
 	}
 	private Renrano.Interface.UI.Dialog.IReloadLibraryDialog executePreDialog(IProjectManager x)
 	{
-		var mainDialog = QuadceptModule.UIDialog.CreateReloadLibraryDialog(x) ;
+		var mainDialog = RenranoModule.UIDialog.CreateReloadLibraryDialog(x) ;
 		var windows = x.ParentWindow ;
 		if(windows!=null)
 		{
@@ -115,7 +115,7 @@ internal sealed class ReloadLibraryOperation
 				ctx.SetAfterSymbolPins(ppIterator.SymReplaced.Reference, ppIterator.Core) ;
 		}
 	}
-	public override ProjectOperationResult Execute(Renrano.Interface.Manager.IProjectManager x, Renrano.Utility.Command.CommandAnalyzer y)
+	public override ProjectOperationResult Execute8(Renrano.Interface.Manager.IProjectManager x, Renrano.Utility.Command.CommandAnalyzer y)
 	{
 		if(y.Parameters.Count == 0)
 			return this.ReloadLibraries(x) ;

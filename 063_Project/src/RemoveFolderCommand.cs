@@ -23,7 +23,7 @@ internal sealed class RemoveFolderCommand : ProjectCommandBase
     /// </summary>
     public static RemoveFolderCommand GetInstance() { if (_instance == null) _instance = new RemoveFolderCommand(); return _instance; }
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analizer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analizer)
     {
         switch (analizer.Parameters.Count)
         {

@@ -19,7 +19,7 @@ internal sealed class RemovePortAddressCommand : ProjectCommandBase
     public static RemovePortAddressCommand Instance() => instance ?? (instance = new RemovePortAddressCommand());
 
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analyzer)
     {
         if (analyzer.Parameters.Count == 0)
         {

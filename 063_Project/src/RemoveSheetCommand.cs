@@ -23,7 +23,7 @@ internal sealed class RemoveSheetCommand : ProjectCommandBase
 
     public static RemoveSheetCommand GetInstance() { if (_instance == null) _instance = new RemoveSheetCommand(); return _instance; }
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analizer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analizer)
     {
         switch (analizer.Parameters.Count)
         {

@@ -15,7 +15,7 @@ internal sealed class ResetNetNameCommand : ProjectCommandBase
 
     public static ResetNetNameCommand GetInstance() { if (_instance == null) _instance = new ResetNetNameCommand(); return _instance; }
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analizer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analizer)
     {
         switch (analizer.Parameters.Count)
         {

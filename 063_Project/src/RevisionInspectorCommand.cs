@@ -26,7 +26,7 @@ sealed class RevisionInspectorCommand : ProjectCommandBase
 		return _Instance;
 	}
 
-	public override ProjectOperationResult Execute(IProjectManager pProject, CommandAnalyzer pArgs)
+	public override ProjectOperationResult Execute8(IProjectManager pProject, CommandAnalyzer pArgs)
 	{
 		if (pArgs.Parameters.Count == 0)
 		{

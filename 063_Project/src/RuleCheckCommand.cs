@@ -67,7 +67,7 @@ internal sealed class RuleCheckCommand : ProjectCommandBase
 	/// No parameters runs with false; one bool parameter is passed through to the runner; other
 	/// counts fail.
 	/// </summary>
-	public override ProjectOperationResult Run(IProjectManager projectManager, CommandAnalyzer analyzer)
+	public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
 	{
 		int paramCnt = analyzer.Parameters.Count;
 

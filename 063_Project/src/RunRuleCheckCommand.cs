@@ -1,5 +1,6 @@
 using Renrano.Command.Project.Operation;
 using Renrano.Command.Project.DetailCommand;
+using Renrano.Command.RuleCheck.Interface;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
@@ -21,7 +22,7 @@ internal sealed class RunRuleCheckCommand : ProjectCommandBase
 
     public static RunRuleCheckCommand Instance() => instance ?? (instance = new RunRuleCheckCommand());
 
-    public override ProjectOperationResult Execute(IProjectManager manager, CommandAnalyzer analyzer)
+    public override ProjectOperationResult Execute8(IProjectManager manager, CommandAnalyzer analyzer)
     {
         int paramCount = analyzer.Parameters.Count;
         // No arguments runs with alerts; one boolean argument sets notAlert; any other count, or

@@ -47,7 +47,7 @@ sealed class SaveAsCommand : ProjectCommandBase
 		return _Instance;
 	}
 
-	public override ProjectOperationResult Execute(IProjectManager pProject, CommandAnalyzer pArgs)
+	public override ProjectOperationResult Execute8(IProjectManager pProject, CommandAnalyzer pArgs)
 	{
 		int count = pArgs.Parameters.Count;
 		switch (count)

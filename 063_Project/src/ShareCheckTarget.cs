@@ -1,9 +1,9 @@
 using Renrano.Command.DetailCommand;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 
 /// <summary>
 /// Flags a non-shared symbol in a Ccm2 library whose own path is outside the Ccm2 location.

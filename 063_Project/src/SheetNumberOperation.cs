@@ -88,7 +88,7 @@ internal sealed class SheetNumberOperation
 		foreach(var set in dataCore.GetSortedDeviceCoreSets(false))
 			updateSheet(x, appliedAttributes, (IDataCore)set.Item3, prefix + dataCore.DocumentName + StringTable.cbx(36347)) ;
 	}
-	public override ProjectOperationResult Execute(Renrano.Interface.Manager.IProjectManager x, Renrano.Utility.Command.CommandAnalyzer y)
+	public override ProjectOperationResult Execute8(Renrano.Interface.Manager.IProjectManager x, Renrano.Utility.Command.CommandAnalyzer y)
 	{
 		if(y.Parameters.Count == 0)
 			return this.UpdateAllSheets(x) ;
@@ -111,7 +111,7 @@ internal sealed class SheetNumberOperation
 		}
 		foreach(var dataCore in x.Sheets)
 			((IDataCoreBase)dataCore).Refresh() ;
-		QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_0024), MessageDialog_CaptionType.Information) ;
+		RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_0024), MessageDialog_CaptionType.Information) ;
 		return ProjectOperationResult.OK ;
 	}
 	public override string ToString() { return StringTable.cbx(36345) ; }

@@ -8,6 +8,7 @@ using Renrano.Command.Project.DetailCommand.TemplateExcel;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
+using Symbol = Renrano.Data.Symbol;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type;

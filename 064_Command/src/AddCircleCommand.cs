@@ -3,7 +3,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resource.String;
 using Renrano.Resources.String;
 using Renrano.Type;
 using Renrano.Utility.Command;

@@ -4,7 +4,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resource.String;
 using Renrano.Resources.String;
 using Renrano.Utility;
 using Renrano.Utility.Command;

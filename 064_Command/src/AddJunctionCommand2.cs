@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resource.String;
 using Renrano.Resources.String;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

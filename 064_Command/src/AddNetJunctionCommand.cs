@@ -7,7 +7,6 @@ using Renrano.Data.Helper;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resource.String;
 using Renrano.Resources.String;
 using Renrano.Type;
 using Renrano.Utility.Builder;

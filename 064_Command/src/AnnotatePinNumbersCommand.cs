@@ -6,7 +6,7 @@ using Renrano.Data;
 using Renrano.Data.PCB.Helper;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Data.Memento;
 using Renrano.Command.Schematic.CommandMode;

@@ -24,7 +24,7 @@ internal sealed partial class Arc3CreateCommand : DetailCommandHandler
     /// Commits the arc only once the click handler reports Complete. Any other result cancels
     /// without touching the temporaries.
     /// </summary>
-    public override OperationResult Execute4(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
     {
         CommandResult commandResult = ArcCreationHandler.GetInstance().HandleClick(dataCore, x, y);
         if (commandResult != CommandResult.Complete)

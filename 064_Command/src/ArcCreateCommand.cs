@@ -24,7 +24,7 @@ internal sealed partial class ArcCreateCommand : DetailCommandHandler
     /// Commits the arc only when the draw handler returns Complete. Any other result returns Cancel
     /// and leaves the temporaries alone.
     /// </summary>
-    public override OperationResult Execute5(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
     {
         CommandResult commandResult = ArcDrawHandler.GetInstance().Execute(dataCore, x, y);
         if (commandResult != CommandResult.Complete)

@@ -24,7 +24,7 @@ internal sealed partial class AttributeTextCommand : DetailCommandHandler
     /// Commits whatever temporary attribute text is present and redraws. It does not check the
     /// click position, and the temporaries are not cleared here.
     /// </summary>
-    public override OperationResult Execute6(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
     {
         TempObjectFixCommand.Instance().Execute(dataCore, true, true, true, null);
         ViewRefreshCommand.GetInstance().Execute(dataCore);

@@ -4,7 +4,7 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Data;
 using Renrano.Interface.Manager;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
@@ -67,7 +67,7 @@ internal sealed partial class AutoSignalWireCommand : DetailCommandHandler
     /// Each click either records a route start or, in goal mode, routes and commits. The temporary
     /// connection lines are refreshed afterwards either way.
     /// </summary>
-    public override OperationResult Execute3(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
     {
         this.RouteSignalWire(dataCore, x, y, modeManager);
         new UpdateConnectionLineCommand().UpdateTempConnectionLinesForCreateSignalWireMode(dataCore);

@@ -29,7 +29,7 @@ internal sealed class CaptureCommand2 : FreeLineHandlerBase
 	{
 	}
 
-	public override OperationResult __n5af0acca57065538ce20fc86(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
+	public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
 	{
 		// The capture rectangle spans from the press point to the release point, both in screen
 		// coordinates.

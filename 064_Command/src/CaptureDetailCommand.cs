@@ -1,11 +1,10 @@
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.NamingRule;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.SchemaData.Environment;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Panel;

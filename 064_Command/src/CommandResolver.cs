@@ -7,7 +7,7 @@ using Renrano.Command.Schematic.Operation;
 /// Maps command names to commands; every registered name creates the same fixed command, and others
 /// are created by name.
 /// </summary>
-internal sealed class CommandResolver
+internal sealed partial class CommandResolver
 {
 	private List<string> registeredNames = new List<string>();
 

@@ -16,7 +16,7 @@ internal sealed partial class ConnectionPointCommand : DetailCommandHandler {
     /// A click that lands on an existing wire does nothing. A click anywhere else fixes the
     /// temporary connection point and refreshes the view.
     /// </summary>
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         var p = core.GetLogicPoint(new Point(x,y));
         AbstractData wire = core.DataManager.GetPointWire (p);
         if (wire == null) {

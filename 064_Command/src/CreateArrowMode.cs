@@ -39,7 +39,7 @@ internal sealed class CreateArrowMode : DetailCommandHandler
     /// <param name="x">X 座標。</param>
     /// <param name="y">Y 座標。</param>
     /// <param name="manager"><see cref="DetailCommandModeManager"/> コマンド クラスのインスタンス。</param>
-    public override OperationResult Execute2(IDataCore core, int x, int y, DetailCommandModeManager manager)
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager manager)
     {
         OperationResult result = OperationResult.NG;
         var setting = core.SchematicEnvironment.GetModeSetting(core.CommandManager.CurrentType);

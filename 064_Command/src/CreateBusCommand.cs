@@ -24,7 +24,7 @@ internal sealed partial class CreateBusCommand : DetailCommandHandler
     }
     private CreateBusCommand() { }
 
-    public override OperationResult Execute(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         PointL pointL = dataCore.GetLogicPoint(new Point(x, y));
         AbstractModeSetting modeSetting = dataCore.SchematicEnvironment.GetModeSetting(dataCore.CommandManager.CurrentType);

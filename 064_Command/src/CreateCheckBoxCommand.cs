@@ -20,7 +20,7 @@ internal sealed partial class CreateCheckBoxCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute10(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         // The item is already held as temporary data; the click only commits it and redraws, and
         // the handler stays active.

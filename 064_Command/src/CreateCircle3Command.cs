@@ -18,7 +18,7 @@ internal sealed partial class CreateCircle3Command : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute7(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         OperationResult result = OperationResult.WARNING;
 

@@ -18,7 +18,7 @@ internal sealed partial class CreateCircleCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute8(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         OperationResult result = OperationResult.WARNING;
 

@@ -23,7 +23,7 @@ internal sealed partial class CreateEquilateralTrianglePolygonCommand : DetailCo
         return m_Instance;
     }
 
-    public override OperationResult Execute9(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         AbstractModeSetting modeSetting = dataCore.SchematicEnvironment.GetModeSetting(dataCore.CommandManager.CurrentType);
         PointL pointL = dataCore.GetLogicPoint(new Point(x, y));

@@ -18,7 +18,7 @@ internal sealed partial class CreateFreeLineCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         OperationResult result = OperationResult.WARNING;
 

@@ -18,7 +18,7 @@ internal sealed partial class CreateImageCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute14(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         // The image is already held as temporary data; the click commits it and redraws, and the
         // handler stays active.

@@ -23,7 +23,7 @@ internal sealed partial class CreateIsoscelesTrianglePolygonCommand : DetailComm
         return m_Instance;
     }
 
-    public override OperationResult Execute13(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
 
         AbstractModeSetting modeSetting = dataCore.SchematicEnvironment.GetModeSetting(dataCore.CommandManager.CurrentType);

@@ -23,7 +23,7 @@ internal sealed partial class CreateJunctionCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute15(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         //元の座標
         var oldPoint = dataCore.GetOldPoint();

@@ -17,7 +17,7 @@ internal sealed partial class CreateLabelCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         // Placement is handled by the shared left-click handler; this one always returns KEEP.
         LeftMouseDownHandler.GetInstance().HandleLeftMouseDown(dataCore, x, y);

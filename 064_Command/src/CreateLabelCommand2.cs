@@ -47,7 +47,7 @@ internal sealed class CreateLabelCommand2 : FreeLineHandlerBase
     /// <param name="pointY">実行位置Y</param>
     /// <param name="commandMode">コマンドマネージャ</param>
     /// <returns>操作結果</returns>
-    public override OperationResult execute(IDataCore iDataCore, int pointX, int pointY, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore iDataCore, int pointX, int pointY, DetailCommandModeManager commandMode)
     {
         PointL nowPoint = iDataCore.GetLogicPoint(new Point(pointX, pointY));
         long nowX = nowPoint.X;

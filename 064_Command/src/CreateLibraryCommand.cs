@@ -22,7 +22,7 @@ internal sealed partial class CreateLibraryCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute16(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         var symbol = dataCore.TempDataManager.Objects.GetObjects<Symbol>().FirstOrDefault();
         // With no symbol being placed there is nothing to commit, and WARNING is returned.

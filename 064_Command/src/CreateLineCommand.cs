@@ -18,7 +18,7 @@ internal sealed partial class CreateLineCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         // Line placement is handled by the shared temp-line logic; this handler always keeps the
         // command active.

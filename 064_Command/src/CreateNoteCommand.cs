@@ -19,7 +19,7 @@ internal sealed partial class CreateNoteCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute17(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         // Commits the note, then refreshes through the command manager rather than the view
         // refresh command.

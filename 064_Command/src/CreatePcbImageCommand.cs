@@ -18,7 +18,7 @@ internal sealed partial class CreatePcbImageCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute12(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         // The image is already held as temporary data; the click commits it and redraws, and the
         // handler stays active.

@@ -20,7 +20,7 @@ internal sealed partial class CreateRadioButtonCommand : DetailCommandHandler
         }
         return m_Instance;
     }
-    public override OperationResult Execute11(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
+    public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager commandMode)
     {
         // The button is already held as temporary data; the click only commits it, redraws, and
         // keeps the command active.

@@ -2,7 +2,7 @@ using System.Linq;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 using Renrano.Utility.Type;

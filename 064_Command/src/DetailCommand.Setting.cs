@@ -9,7 +9,7 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Data.Interface;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Type;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Command.Schematic.CommandMode;

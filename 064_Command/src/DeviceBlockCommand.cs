@@ -14,7 +14,7 @@ internal sealed partial class DeviceBlockCommand : DetailCommandHandler {
     /// Unique references are set on the preview left after the fix, so the next block does not
     /// repeat the reference just placed.
     /// </summary>
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         TempObjectFixCommand.Instance().Execute(core, true, true, true, null);
         SetUniqeReferenceToTempObjectsCommand.Instance.SetUniqReferenceForPreview(core);
         ViewRefreshCommand.GetInstance().Execute(core);

@@ -2,7 +2,7 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;

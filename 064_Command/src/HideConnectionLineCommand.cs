@@ -10,7 +10,7 @@ using Renrano.Utility.Extension;
 using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using System.LM;
+using static System.LM;
 
 /// <summary>
 /// グローバル単位コマンド「接続線非表示コマンド」

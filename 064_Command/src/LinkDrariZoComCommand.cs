@@ -9,7 +9,7 @@ using Renrano.Utility.Extension;
 using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using System.LM;
+using static System.LM;
 using Renrano.Data.Interface;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Converter;

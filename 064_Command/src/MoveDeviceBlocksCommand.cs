@@ -1,11 +1,8 @@
 using System.Drawing;
 using Renrano.Interface.Manager;
 using Renrano.Type.Command;
-using Renrano.Visual;
-using Renrano.Visual.CanvasObjects;
 using Renrano.Interface.UI.Document;
 using Renrano.Data;
-using Renrano.Visual.Utility;
 
 /// <summary>
 /// Singleton command that shifts the pasted device blocks in the temporary data by a screen offset

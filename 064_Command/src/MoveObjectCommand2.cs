@@ -17,7 +17,7 @@ internal sealed class MoveObjectCommand2 : FreeLineHandlerBase
 		}
 	}
 
-	public override OperationResult __n5af0acca57065538ce20fc86(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
+	public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
 	{
 		return OperationResult.NOT_OPERATION;
 	}

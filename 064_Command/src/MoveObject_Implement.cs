@@ -20,7 +20,7 @@ internal sealed partial class MoveObjectCommand : DetailCommandHandler {
     private MoveObjectCommand() {}
     public static MoveObjectCommand GetInstance() => instance ??= new MoveObjectCommand();
 
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         // If any moved label does not sit on an axis-aligned wire or bus, Create is returned
         // before anything is applied. A label on a wire that is neither horizontal nor vertical,
         // with no temporary wire or bus under it, also stops the move.
@@ -126,7 +126,7 @@ internal sealed partial class MovePcbLibraryCommand : DetailCommandHandler {
     private MovePcbLibraryCommand() {}
     public static MovePcbLibraryCommand GetInstance() => instance ??= new MovePcbLibraryCommand();
 
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         LeftMouseDownHandler.GetInstance().HandleLeftMouseDown(core, x, y);
 
         return OperationResult.Nothing;
@@ -139,7 +139,7 @@ internal sealed partial class NoneSelectedCommand : DetailCommandHandler {
     private NoneSelectedCommand() {}
     public static NoneSelectedCommand GetInstance() => instance ?? (instance = new NoneSelectedCommand());
 
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         LeftMouseDownHandler.GetInstance().HandleLeftMouseDown(core, x, y);
 
         return OperationResult.Nothing;

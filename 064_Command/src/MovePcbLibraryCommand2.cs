@@ -40,7 +40,7 @@ internal sealed class MovePcbLibraryCommand2 : FreeLineHandlerBase
 	{
 	}
 
-	public override OperationResult __n5af0acca57065538ce20fc86(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
+	public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
 	{
 		// Footprint lookup needs a project, so a schematic without one ignores the release.
 		if (dataCore.ParentProject == null)

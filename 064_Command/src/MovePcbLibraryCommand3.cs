@@ -50,7 +50,7 @@ internal sealed class MovePcbLibraryCommand3 : OperationCommand
         // With no boards the user is told and nothing changes.
         if (pcbs.Length == 0)
         {
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_NotFoundPCB), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notice);
+            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_NotFoundPCB), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notice);
             return Renrano.Utility.Type.OperationResult.Error;
         }
         else if (pcbs.Length == 1)
@@ -71,13 +71,13 @@ internal sealed class MovePcbLibraryCommand3 : OperationCommand
             var files = new List<Renrano.Interface.UI.Dialog.ISelectTargetSchOrPCBDialogInnerFile>();
             foreach (IPCBDataCoreInfo pcb in pcbs)
             {
-                files.Add(Renrano.Interface.QuadceptModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(Renrano.Interface.UI.Dialog.Type.SelectTargetSchOrPCBDialog_FileType.PCB,
+                files.Add(Renrano.Interface.RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(Renrano.Interface.UI.Dialog.Type.SelectTargetSchOrPCBDialog_FileType.PCB,
                     pcb.PCBID,
                     pcb.DocumentPath,
                     pcb.DoucmentName));
             }
 
-            var dialog = Renrano.Interface.QuadceptModule.UIDialog.CreateSelectTargetSchOrPCBDialog(projectMananger, files);
+            var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectTargetSchOrPCBDialog(projectMananger, files);
             // Cancelling or closing the dialog leaves the mode unchanged.
             if (!dialog.ShowDialog().GetValueOrDefault())
             {

@@ -34,7 +34,7 @@ internal sealed class NetInspectorCommand : OperationCommand
     /// </summary>
     public Renrano.Utility.Type.OperationResult ExecuteNetInspector(IDataCore innerData, DetailCommandModeManager mgr)
     {
-        Renrano.Interface.QuadceptModule.UIDialog.NetInspectorDialog_DoOpen(innerData.ParentWindow);
+        Renrano.Interface.RenranoModule.UIDialog.NetInspectorDialog_DoOpen(innerData.ParentWindow);
         return Renrano.Utility.Type.OperationResult.Error;
     }
     /// <summary>

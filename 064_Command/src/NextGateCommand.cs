@@ -7,7 +7,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Debug;
 using Renrano.Type;

@@ -27,7 +27,7 @@ internal sealed class NoSelectionCommand : FreeLineHandlerBase
 	{
 	}
 
-	public override OperationResult __n5af0acca57065538ce20fc86(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
+	public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
 	{
 		// A release with nothing selected picks the object under the cursor.
 		CommandResult result = SchematicSelector.GetInstance().SelectAtScreenPoint(dataCore, x, y);

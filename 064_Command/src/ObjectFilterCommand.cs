@@ -2,7 +2,7 @@ using System;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
-using Renrano.Data.Serialize.Config.AbstractConfig;
+using static Renrano.Data.Serialize.Config.AbstractConfig;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

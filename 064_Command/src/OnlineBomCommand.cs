@@ -40,7 +40,7 @@ internal sealed class OnlineBomCommand : OperationCommand
             return Renrano.Utility.Type.OperationResult.Error;
         }
 
-        var bomD = Renrano.Interface.QuadceptModule.UIDialog.CreateOnlineBomDialog();
+        var bomD = Renrano.Interface.RenranoModule.UIDialog.CreateOnlineBomDialog();
 
         // The dialog is disposed even if showing it throws.
         try

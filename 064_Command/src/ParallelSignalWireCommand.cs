@@ -24,7 +24,7 @@ internal sealed partial class ParallelSignalWireCommand : DetailCommandHandler {
     /// left mouse handler, and in Polyline mode the current segment is committed. It returns Create
     /// when this click finished the wires, otherwise Nothing.
     /// </summary>
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         var p = core.GetLogicPoint(new Point(x,y));
 
         switch(core.DocConfig.CreatingMode) {

@@ -19,7 +19,7 @@ internal sealed partial class PinCommand : DetailCommandHandler {
     /// A null result from the fix means nothing was placed. Create is then returned at once, so the
     /// cursor does not move and the pin names are not incremented.
     /// </summary>
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         var endingIds = TempObjectFixCommand.Instance().Execute(core, true, true, true, null);
         if (endingIds is null) {
             return OperationResult.Create;

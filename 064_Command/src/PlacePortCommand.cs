@@ -7,19 +7,16 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.Window;
-using Renrano.Schematic.Application.Command.Active;
-using Renrano.Schematic.DrawingObject;
 using Renrano.Soap;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Converter.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Linq;
 using static Renrano.Data.Attribute.NameAttributeEditor;
-using PinName = Renrano.Interface.UI.Dialog.PinName;
 
 /// <summary>
 /// Port pin command: 0 parameters opens the place dialog, 1 opens the edit dialog for the temporary

@@ -19,7 +19,7 @@ internal sealed partial class PolygonCommand : DetailCommandHandler {
     /// <summary>
     /// All polygon clicks go to PolygonCreateCommand, and this handler always returns Nothing.
     /// </summary>
-    public override OperationResult Execute( IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle( IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         PolygonCreateCommand.GetInstance().Execute(core, x, y);
         return OperationResult.Nothing;
     }

@@ -3,18 +3,14 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Schematic.Application.Command.Active;
-using Renrano.Schematic.Application.Command.Dialog;
-using Renrano.Schematic.Application.Command.LineProperty;
 using Renrano.Soap;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Converter.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Layer = Renrano.Utility.Type.Layer;
 using LineType = Renrano.Type.LineType;
 
 /// <summary>

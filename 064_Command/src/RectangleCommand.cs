@@ -22,7 +22,7 @@ internal sealed partial class RectangleCommand : DetailCommandHandler {
     /// Only a Create result fixes and clears the rectangle and returns Nothing. Any other result
     /// returns Create while the drag is still in progress.
     /// </summary>
-    public override OperationResult Execute( IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle( IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         var result = RectangleCreateCommand.GetInstance().Execute(core, x, y);
 
         switch(result) {

@@ -7,7 +7,6 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
-using static Renrano.Interface.RenranoModule.UIDialog;
 
 /// <summary>
 /// 表示の更新を実行する

@@ -5,7 +5,6 @@ using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Core;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Command.Schematic.Operation.OperationLog;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
 using Renrano.Command.Schematic.CommandMode;

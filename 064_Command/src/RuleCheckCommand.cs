@@ -1,6 +1,5 @@
 using System;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Condition.Unit;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;
@@ -9,14 +8,13 @@ using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.ObjectSupport.Constructor;
 using Object = Renrano.Utility.Extension.Object_;
 using Message = System.LM.Message;
-using String = Renrano.Utility.ObjectSupport.Constructor.String;
 using Const = Renrano.Utility.Const.ApplicationRole;
 using ResultType = Renrano.Utility.Type.OperationResult;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing.Imaging;
 using System.IO;
-using Renrano.Command.Schematic.Adapter;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Condition.Unit;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
@@ -11,7 +9,6 @@ using Renrano.Interface.UI.Document;
 using Renrano.Utility.Command;
 using FileDialog = Renrano.Utility.Dialog.FileDialog;
 using Object = Renrano.Utility.Extension.Object_;
-using String = Renrano.Utility.ObjectSupport.Constructor.String;
 using Path = Renrano.Utility.IO.Path;
 using Process = Renrano.Utility.IO.Process;
 using Const = Renrano.Utility.Const.ApplicationRole;

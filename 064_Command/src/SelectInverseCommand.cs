@@ -1,12 +1,10 @@
 using System;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Condition.Unit;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Object = Renrano.Utility.Extension.Object_;
-using String = Renrano.Utility.ObjectSupport.Constructor.String;
 using Const = Renrano.Utility.Const.ApplicationRole;
 using ResultType = Renrano.Utility.Type.OperationResult;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Condition.Unit;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
@@ -9,7 +8,6 @@ using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Object = Renrano.Utility.Extension.Object_;
-using String = Renrano.Utility.ObjectSupport.Constructor.String;
 using Const = Renrano.Utility.Const.ApplicationRole;
 using ResultType = Renrano.Utility.Type.OperationResult;
 

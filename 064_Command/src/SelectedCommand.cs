@@ -28,7 +28,7 @@ internal sealed class SelectedCommand : FreeLineHandlerBase
 	{
 	}
 
-	public override OperationResult __n5af0acca57065538ce20fc86(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
+	public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager manager)
 	{
 		// A release that ends a move is handled by the move mode, not here.
 		if (dataCore.DocConfig.OldLeftMouseDownDetailCmdExecuteType == DetailCmdExecuteType.MOVE_OBJECT)

@@ -4,7 +4,7 @@ using Renrano.Utility.Command;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Interface.Manager;
 using Renrano.Data.Memento;
 using Renrano.Command.Schematic.CommandMode;

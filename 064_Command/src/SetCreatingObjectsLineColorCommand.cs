@@ -6,7 +6,7 @@ using Renrano.Interface.UserControlLibrary;
 using Renrano.Interface;
 using Renrano.Utility.Checker;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using System.Collections.Generic;

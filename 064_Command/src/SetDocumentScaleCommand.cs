@@ -12,7 +12,6 @@ using Renrano.Utility.Type;
 using System;
 using Renrano.Command.Schematic.Operation;
 using static Renrano.Utility.Const.ApplicationRole;
-using static Renrano.Utility.Const.CommandStr;
 using static Renrano.Utility.Extension.Object_;
 
 // ユーザー指定の座標、指定無しならマウス座標を中心に適正な倍率に拡縮するコマンド

@@ -1,5 +1,4 @@
 using System;
-using Renrano.Command.Schematic.Base;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Core;

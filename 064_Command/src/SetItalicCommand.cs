@@ -1,5 +1,4 @@
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Memento;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Media;
-using Renrano.Command.Schematic.Base;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Core;

@@ -1,4 +1,3 @@
-using Renrano.Command.Schematic.Base;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Core;

@@ -1,5 +1,4 @@
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Memento;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;
@@ -17,7 +16,6 @@ using Renrano.Utility.UI.Common;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using static Renrano.Interface.QuadceptModule.UIDialog;
 
 /// <summary>
 /// Editor command that renames the net of an object and writes the name to a connected label,

@@ -1,6 +1,5 @@
 using System;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Memento;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;

@@ -6,7 +6,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.SchemaData.Environment;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Panel;
@@ -19,7 +19,6 @@ using Renrano.Utility.Identifier;
 using Renrano.Utility.StringOperater;
 using System.Windows;
 using System.Windows.Forms;
-using Renrano.Command.Schematic.NamingRule;
 
 /// <summary>
 /// Mouse-move handler for setting the origin; it only pans, refreshes labels, stores the mouse

@@ -10,7 +10,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using Renrano.Command.Schematic.Operation;
 using static Renrano.Utility.Const.ApplicationRole;
-using static Renrano.Utility.Const.CommandStr;
 using static Renrano.Utility.Converter.UnitConverterD;
 using static Renrano.Utility.Extension.Object_;
 

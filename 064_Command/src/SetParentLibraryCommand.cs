@@ -9,8 +9,8 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Data.Serialize.Config.AbstractConfig;
-using DrawSetting = Renrano.Data.Serialize.Config.AbstractConfig.DrawSettingConfig;
+using static Renrano.Data.Serialize.Config.AbstractConfig;
+using DrawSetting = Renrano.Data.Serialize.Config.DrawSettingConfig;
 using Renrano.Interface.Manager;
 
 /// <summary>

@@ -9,7 +9,6 @@ using Renrano.Type;
 using Renrano;
 using Renrano.Data.Interface;
 using System.Linq;
-using static Renrano.Command.Schematic.DetailCommand.TempObjectFixCommand;
 using Renrano.Utility.Calc;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;

@@ -1,9 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Utility.Extension;
-using Renrano.Command.Schematic.Execution;
-using Renrano.Command.Schematic.Execution.Context.ChangeContext;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Command.Schematic.Event;
 using Renrano.Interface.Manager;
 using Renrano.Utility.IO;
 using Renrano.Utility.Command;

@@ -7,7 +7,7 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Data;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 /// <summary>
 /// Sets the rotation of the object with the given ID, recorded for undo, then refreshes the view.

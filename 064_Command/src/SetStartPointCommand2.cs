@@ -7,7 +7,7 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Data;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 /// <summary>
 /// Moves the object with the given ID to a new start point, recorded for undo.

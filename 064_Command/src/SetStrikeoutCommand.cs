@@ -7,7 +7,7 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Data;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 /// <summary>
 /// Turns strikeout on or off for the object with the given ID, recorded for undo.

@@ -17,7 +17,6 @@ using Renrano.Data.Memento;
 using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
 using Renrano.Type;
-using static Renrano.Data.SymbolEx;
 using Renrano.Soap;
 using Renrano.Data.Element.Parts.Device;
 using Renrano.Data.IO;

@@ -2,22 +2,18 @@ using System;
 using System.Linq;
 using Renrano.Command.Schematic;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Middleware;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Core;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
 using Renrano.Data.PendingMergeData;
-using Renrano.Extension;
 using Renrano.Interface.Manager;
-using Renrano.Model;
 using Renrano.Resources.Const;
 using Renrano.Resources.ManagerHolder;
 using Renrano.Soap.Context;
 using Renrano.Type;
 using Renrano.Type.Model;
-using Renrano.Ui.Message;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
@@ -25,7 +21,6 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.GeometryUtility;
 using Renrano.Utility.Type;
-using Renrano.Wpf.Ui;
 
 /// <summary>
 /// Sets an element's line thickness; with a third flag the change can also spread to elements bound

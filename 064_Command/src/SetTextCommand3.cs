@@ -7,7 +7,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using System.LM;
+using static System.LM;
 using CommandMode = Renrano.Command.Schematic.CommandMode;
 
 /// <summary>

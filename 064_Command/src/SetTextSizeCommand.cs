@@ -8,7 +8,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Data;
 using Renrano.Type;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 /// <summary>
 /// Sets the text size; a pin-name text on an auto-fit pin also resizes its pin.

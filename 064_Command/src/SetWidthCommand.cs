@@ -1,21 +1,17 @@
 using System;
 using System.Linq;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Command.Schematic.Middleware;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Core;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
 using Renrano.Data.PendingMergeData;
-using Renrano.Extension;
 using Renrano.Interface.Manager;
-using Renrano.Ui.Message;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Wpf.Ui;
 
 /// <summary>
 /// Sets an element's width from an internal-unit value in two-argument form.

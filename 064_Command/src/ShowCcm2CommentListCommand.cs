@@ -85,13 +85,13 @@ internal sealed class ShowCcm2CommentListCommand : OperationCommand
         int? ccmId = PartsCcm2IO.ToCCMID(((string)Exception_.PathToQID(libraryPath)));
 		if (ccmId == null)
 		{
-			QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LM.Message.Mes_NotFoundTargetObject), MessageDialog_CaptionType.Warning);
+			RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LM.Message.Mes_NotFoundTargetObject), MessageDialog_CaptionType.Warning);
 
 			return OperationResult.Failed;
 		}
 
 		// The dialog is modal and disposed when closed.
-		using (ICcm2CommentListDialog dialog = QuadceptModule.UIDialog.CreateCcm2CommentListDialog(ccmId.Value))
+		using (ICcm2CommentListDialog dialog = RenranoModule.UIDialog.CreateCcm2CommentListDialog(ccmId.Value))
 		{
 			dialog.ShowDialog();
 		}

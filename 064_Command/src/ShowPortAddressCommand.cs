@@ -77,7 +77,7 @@ internal sealed class ShowPortAddressCommand : OperationCommand
 					//ライブラリ編集時はLibrary=nullになることがある
 					foreach (PortPin portPin in portPins)
 					{
-						QuadceptModule.UIDialog.PortTableDialog_DoOpen(window, portPin.SharedPinName
+						RenranoModule.UIDialog.PortTableDialog_DoOpen(window, portPin.SharedPinName
 							, portPin.GetIsBusRule(busRuleType));
 					}
 				}
@@ -85,7 +85,7 @@ internal sealed class ShowPortAddressCommand : OperationCommand
 				{
 					foreach (PortPin portPin in portPins)
 					{
-						QuadceptModule.UIDialog.PortTableDialog_DoOpen(window.ParentProject, portPin.SharedPinName
+						RenranoModule.UIDialog.PortTableDialog_DoOpen(window.ParentProject, portPin.SharedPinName
 							, portPin.GetIsBusRule(busRuleType));
 					}
 				}

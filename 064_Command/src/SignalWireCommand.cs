@@ -20,7 +20,7 @@ internal sealed partial class SignalWireCommand : DetailCommandHandler {
     /// here, unlike in the other modes. The temporary connection lines are rebuilt after every
     /// click.
     /// </summary>
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         var currentPos = core.GetLogicPoint(new Point(x, y));
 
         if (NetNameWireCommand.GetInstance().Execute(core, currentPos, commandManager) == CommandResult.Update) {

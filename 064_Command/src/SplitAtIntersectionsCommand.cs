@@ -15,7 +15,6 @@ using Renrano.Utility.Calc;
 using Renrano.Utility.Const;
 using Renrano.Data.Memento;
 using Renrano.Type;
-using PointL = System.Drawing.PointL;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Identifier;
 

@@ -1,16 +1,15 @@
 using System;
 using System.Linq;
-using Renrano.Command.Schematic.ApplicationMode;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Data.Parts.Area;
 using Renrano.Interface.Manager;
-using Renrano.Type.DetailCmdExecuteType;
+using static Renrano.Type.DetailCmdExecuteType;
 using Renrano.Utility;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

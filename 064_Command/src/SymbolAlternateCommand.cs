@@ -11,7 +11,6 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
 using System.Linq;
-using static Renrano.Interface.RenranoModule.UIDialog;
 
 /// <summary>
 /// 編集中の回路記号に対する、異なる図記号候補の設定

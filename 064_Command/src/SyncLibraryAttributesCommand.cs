@@ -10,7 +10,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Renrano.Data.IO;
 using Renrano.Data.Memento;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Soap.CCM;

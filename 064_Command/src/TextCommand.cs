@@ -12,7 +12,7 @@ internal sealed partial class TextCommand : DetailCommandHandler {
 
     private TextCommand() {}
 
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         // The fixed text stays on the drawing, and the preview text is incremented so that the
         // next placement gets the next value.
         if (CreateTextCommand.GetInstance ().CreateText (core, x, y) == CommandResult.Create) {

@@ -4,7 +4,7 @@ using Renrano.Data;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 using Renrano.Utility.Type;

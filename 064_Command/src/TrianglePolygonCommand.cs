@@ -19,7 +19,7 @@ internal sealed partial class TrianglePolygonCommand : DetailCommandHandler {
     /// Three clicks make a triangle. The Reset click stores three copies of the point, Dragging
     /// stores the second point, and TempDrag fixes the shape and returns to Reset.
     /// </summary>
-    public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
+    public override OperationResult Handle(IDataCore core, int x, int y, DetailCommandModeManager commandManager) {
         var p = core.GetLogicPoint(new Point(x, y));
         var setting = core.SchematicEnvironment.GetModeSetting (core.CommandManager.CurrentType);
 

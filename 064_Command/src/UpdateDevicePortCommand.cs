@@ -3,7 +3,7 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

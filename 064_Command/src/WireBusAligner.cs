@@ -3,12 +3,12 @@ using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Type.DetailCmdExecuteType;
+using static Renrano.Type.DetailCmdExecuteType;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Dialog;
 using System.Collections.Generic;
 using System.Linq;
-using System.LM;
+using static System.LM;
 using System.Windows;
 
 /// <summary>

@@ -7,7 +7,7 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Command.Solid.Operation;
 using Renrano.Command.Solid.CommandMode;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using System.Windows;
 using Renrano.Utility.Type;
 using Renrano.Data.Memento;

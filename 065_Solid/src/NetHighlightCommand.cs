@@ -6,7 +6,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Type;
 using Renrano.Resources;
 using Renrano.Command.Solid.Operation;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Data.Solid.DrawData;
 using Renrano.Utility.Converter;
 using Renrano.Interface.UI.Window;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Renrano.Utility.Command;
 using Renrano.Utility.Type;
 using Renrano.Command.Solid.Operation;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Data.Solid.DrawData;
 using Renrano.Data.Memento;
 using CommandMode = Renrano.Command.Solid.CommandMode;

@@ -25,7 +25,7 @@ internal sealed class BoardLoader
         using (StreamReader sr = new StreamReader(filepath, encode))
         {
             // Only the first top-level bracket is examined; the method returns inside the loop.
-            foreach (var b in BigTextHelper.static_bracket.ReadBrackets(new BigTextHelper(BigTextHelper.CADType.Rte), sr))
+            foreach (var b in BigTextHelper.static_bracket.ReadBrackets(new BigTextHelper(BigTextHelper.CADType.RTE), sr))
             {
                 return GetData(b);
             }

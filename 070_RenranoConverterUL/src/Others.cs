@@ -8,7 +8,6 @@ using System.Text;
 using Prism;
 using Prism.Ioc;
 using Prism.Modularity;
-using Prism.Mvvm;
 
 using Renrano.Data.Web;
 using Renrano.Data.IO;

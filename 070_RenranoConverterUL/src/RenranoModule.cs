@@ -1,11 +1,9 @@
 using Prism;
 using Prism.Ioc;
 using Prism.Modularity;
-using Prism.Mvvm;
 
 using Renrano.Utility;
 using Renrano.Utility.Debug;
-using Renrano.Utility.Setting;
 
 namespace Renrano.Converter.UL
 {

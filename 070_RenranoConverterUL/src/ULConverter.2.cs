@@ -12,8 +12,10 @@ using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.File;
-using Renrano.Utility.System;
+using Line = Renrano.Data.Line;
+using Arc = Renrano.Data.Arc;
+using Polygon = Renrano.Data.Polygon;
+using Text = Renrano.Data.Text;
 
 namespace Renrano.Converter.UL
 {

@@ -2,12 +2,13 @@ using Renrano.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Utility.Extension;
 using static Renrano.Resources.UL_TXT;
 using Renrano.Type;
 using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.Converter.UL
 {

@@ -9,7 +9,6 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
-using PointL = System.Drawing.PointL;
 
 namespace Renrano.Converter.UL
 {

@@ -9,6 +9,7 @@ using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Converter.UL;
 

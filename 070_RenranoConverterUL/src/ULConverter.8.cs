@@ -1,9 +1,8 @@
 using System;
 using Renrano.Data.PCB;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Extension;
 using Renrano.Utility.Converter;
-using Renrano.Data.Conductor;
 using Renrano.Data;
 using Renrano.Utility;
 using Renrano.Data.Spice;

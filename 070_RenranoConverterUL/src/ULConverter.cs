@@ -96,7 +96,7 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// ピン名管理クラス、整数値はピン番号、文字列はピン名称
         /// </summary>
-        private SafetyDictionary<string, Pair<int, string, bool>> pinNames;
+        private SafetyDictionary<string, Pair<int, string, bool>> symbolPinMapping;
         /// <summary>
         /// Pad numbering state for the footprint being converted; MakeQCOM resets it before each
         /// footprint.

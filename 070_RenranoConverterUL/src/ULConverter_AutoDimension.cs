@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Dynamic;
 using System.Linq;
 using Renrano.Data.PCB;
-using Renrano.Drill;
-using Renrano.LayerStructure;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Builder;

@@ -5,7 +5,6 @@ using System.Text;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Web;
 using Renrano.Type;
 
 namespace Renrano.Converter.UL

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.QID;
 using Renrano.Data.Spice;
 using Renrano.Data.Extension;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Data;
 using Renrano.Interface.UserControlLibrary;
@@ -314,7 +314,7 @@ namespace Renrano.Converter.UL
             var schSymPathes = new HashSet<string>();
             var pcbPathes = new HashSet<string>();
             var padstacks = new Dictionary<string, PadStack>();
-            var pcbPreviewImage = RenranoModule.UserControlLibrary.CreatePCBPreviewImagePanelEx();
+            var pcbPreviewImage = Renrano.Interface.RenranoModule.UserControlLibrary.CreatePCBPreviewImagePanelEx();
             using (var io = Renrano.Data.IO.Parts.QdbLocalIO.CreateReadonlySQLite())
             {
                 var root = rtn;

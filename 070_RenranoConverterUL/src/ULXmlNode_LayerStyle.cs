@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using Renrano.Data.PCB;
-using Renrano.Data.Schematic;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Converter.UL

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using static Renrano.Type;
+using Renrano.Type;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Utility;

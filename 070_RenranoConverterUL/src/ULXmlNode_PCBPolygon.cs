@@ -1,6 +1,4 @@
 using Renrano.Converter.UL;
-using Renrano.Data.PCB.Group;
-using Renrano.Data.PCB.Manager;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Builder;

@@ -8,7 +8,7 @@ namespace Renrano.Converter.UL
     using global::System.Xml.Serialization;
 
     using Renrano.Utility.Extension;
-    using static Renrano.Utility.Extension.ExtraMethodHolder;
+    using static Renrano.Converter.UL.Extensions_;
 
     /// <summary>
     /// An alternate footprint child of a component, holding only the footprint's name.

@@ -3,7 +3,6 @@ using System.Xml;
 
 using l = Prism.Source.l;
 using Renrano.Utility;
-using Renrano.Utility.FormatString;
 
 namespace Renrano.Converter.UL {
     /// <summary>

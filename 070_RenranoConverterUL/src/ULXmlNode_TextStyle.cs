@@ -4,7 +4,6 @@ using System.Xml;
 using l = Prism.Source.l;
 using Renrano.Type;
 using Renrano.Utility;
-using Renrano.Utility.FormatString;
 
 
 namespace Renrano.Converter.UL {

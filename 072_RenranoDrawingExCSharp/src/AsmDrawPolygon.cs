@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Renrano.Data;
-using Renrano.Data.Settings;
 using Renrano.Type;
 
 namespace Renrano.Drawing.Ex.CSharp

@@ -18,6 +18,8 @@ using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Win32;
 using Renrano.Type;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -1907,7 +1909,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			Point point3 = Du2Screen(e1.X_ADJ, e1.Y_ADJ);
 			Point point4 = Du2Screen(e2.X_ADJ, e2.Y_ADJ);
 			// For a counter-clockwise arc the screen end points are swapped.
-			if (e2.LineInterp == LINE_INTERPOLATION.CounterClockwiseCircular)
+			if (e2.LineInterp == LINE_INTERPOLATION.UNCLOCKWISE)
 			{
 				Point point5 = point3;
 				point3 = point4;
@@ -1924,7 +1926,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			double num5 = UnitConverterD.Du2Mm((double)distance) * scale;
 			double num6 = UnitConverterD.Du2Radian((double)angleOfRightAngledTriangle);
 			double num7 = UnitConverterD.Du2Radian((double)angleOfRightAngledTriangle2);
-			bool dir = e2.LineInterp == LINE_INTERPOLATION.CounterClockwiseCircular;
+			bool dir = e2.LineInterp == LINE_INTERPOLATION.UNCLOCKWISE;
 			// Printers always take the low-quality path; the debug setting chooses only for the
 			// screen.
 			if (renderMode == RenderMode.Printer)
@@ -2366,11 +2368,11 @@ namespace Renrano.Drawing.Ex.CSharp
 			long num2;
 			switch (e1.SetupSetting.Unit)
 			{
-			case UNIT.Milli:
+			case UNIT.MM:
 				num = UnitConverterD.Mm2Du((double)aperture.Width) / 2;
 				num2 = UnitConverterD.Mm2Du((double)aperture.Height) / 2;
 				break;
-			case UNIT.Inch:
+			case UNIT.INCH:
 				num = UnitConverterD.Inch2Du((double)aperture.Width) / 2;
 				num2 = UnitConverterD.Inch2Du((double)aperture.Height) / 2;
 				break;
@@ -2415,23 +2417,23 @@ namespace Renrano.Drawing.Ex.CSharp
 			AbstractAperture abstractAperture = dictionary[e.D_Code];
 			switch (abstractAperture.ApertureType)
 			{
-			case APERTURE_TYPE.Circle:
+			case APERTURE_TYPE.CIRCLE:
 			{
 				AbstractAperture abstractAperture3 = dictionary[e.D_Code];
 				long radius2 = 0L;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					radius2 = UnitConverterD.Mm2Du((double)abstractAperture3.Diameter) / 2;
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					radius2 = UnitConverterD.Inch2Du((double)abstractAperture3.Diameter) / 2;
 					break;
 				}
 				DrawCircle(e, radius2, color, drawState);
 				break;
 			}
-			case APERTURE_TYPE.MacroAperture:
+			case APERTURE_TYPE.MACRO:
 			{
 				List<ApertrueMacroData> list = ((Dictionary<string, List<ApertrueMacroData>>)apertuerMacroDictionary)[abstractAperture.MacroName];
 				foreach (ApertrueMacroData item in list)
@@ -2440,7 +2442,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				}
 				break;
 			}
-			case APERTURE_TYPE.Obround:
+			case APERTURE_TYPE.OVAL:
 			{
 				long num = e.X_ADJ;
 				long num2 = e.Y_ADJ;
@@ -2448,11 +2450,11 @@ namespace Renrano.Drawing.Ex.CSharp
 				long h = 0L;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					w = UnitConverterD.Mm2Du((double)abstractAperture.Width);
 					h = UnitConverterD.Mm2Du((double)abstractAperture.Height);
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					w = UnitConverterD.Inch2Du((double)abstractAperture.Width);
 					h = UnitConverterD.Inch2Du((double)abstractAperture.Height);
 					break;
@@ -2501,7 +2503,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				}
 				break;
 			}
-			case APERTURE_TYPE.Rectangle:
+			case APERTURE_TYPE.RECTANGLE:
 			{
 				long num5 = e.X_ADJ;
 				long num6 = e.Y_ADJ;
@@ -2509,11 +2511,11 @@ namespace Renrano.Drawing.Ex.CSharp
 				long h2 = 0L;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					w2 = UnitConverterD.Mm2Du((double)abstractAperture.Width);
 					h2 = UnitConverterD.Mm2Du((double)abstractAperture.Height);
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					w2 = UnitConverterD.Inch2Du((double)abstractAperture.Width);
 					h2 = UnitConverterD.Inch2Du((double)abstractAperture.Height);
 					break;
@@ -2547,17 +2549,17 @@ namespace Renrano.Drawing.Ex.CSharp
 			long thickness = 0L;
 			switch (data.MacroType)
 			{
-			case APERTURE_MACRO_TYPE.Circle:
+			case APERTURE_MACRO_TYPE.CIRCLE:
 			{
 				ApertrueMacroCircleData apertrueMacroCircleData = (ApertrueMacroCircleData)data;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					dcHdrawPointX = UnitConverterD.Mm2Du(apertrueMacroCircleData.CenterX.Value);
 					dcHdrawPointY = UnitConverterD.Mm2Du(apertrueMacroCircleData.CenterY.Value);
 					radius = UnitConverterD.Mm2Du(apertrueMacroCircleData.Diameter.Value) / 2;
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					dcHdrawPointX = UnitConverterD.Inch2Du(apertrueMacroCircleData.CenterX.Value);
 					dcHdrawPointY = UnitConverterD.Inch2Du(apertrueMacroCircleData.CenterY.Value);
 					radius = UnitConverterD.Inch2Du(apertrueMacroCircleData.Diameter.Value) / 2;
@@ -2566,20 +2568,20 @@ namespace Renrano.Drawing.Ex.CSharp
 				DrawCircle(e.X_ADJ + dcHdrawPointX, e.Y_ADJ + dcHdrawPointY, radius, color, drawState);
 				break;
 			}
-			case APERTURE_MACRO_TYPE.CenterLine:
+			case APERTURE_MACRO_TYPE.LINE_CENTER:
 			{
 				ApertrueMacroCenterLineData apertrueMacroCenterLineData = (ApertrueMacroCenterLineData)data;
 				long x_ADJ = e.X_ADJ;
 				long y_ADJ = e.Y_ADJ;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					dcHdrawPointX = x_ADJ + UnitConverterD.Mm2Du(apertrueMacroCenterLineData.CenterX.Value);
 					dcHdrawPointY = y_ADJ + UnitConverterD.Mm2Du(apertrueMacroCenterLineData.CenterY.Value);
 					radius = UnitConverterD.Mm2Du(apertrueMacroCenterLineData.Width.Value);
 					thickness = UnitConverterD.Mm2Du(apertrueMacroCenterLineData.Height.Value);
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					dcHdrawPointX = x_ADJ + UnitConverterD.Inch2Du(apertrueMacroCenterLineData.CenterX.Value);
 					dcHdrawPointY = y_ADJ + UnitConverterD.Inch2Du(apertrueMacroCenterLineData.CenterY.Value);
 					radius = UnitConverterD.Inch2Du(apertrueMacroCenterLineData.Width.Value);
@@ -2594,20 +2596,20 @@ namespace Renrano.Drawing.Ex.CSharp
 				DrawCapLineFillPolygon(p.X, p.Y, p2.X, p2.Y, thickness, color, drawState);
 				break;
 			}
-			case APERTURE_MACRO_TYPE.LowerLeftLine:
+			case APERTURE_MACRO_TYPE.LINE_LOWER_LEFT:
 			{
 				ApertrueMacroLowerLeftLineData apertrueMacroLowerLeftLineData = (ApertrueMacroLowerLeftLineData)data;
 				long x_ADJ2 = e.X_ADJ;
 				long y_ADJ2 = e.Y_ADJ;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					dcHdrawPointX = x_ADJ2 + UnitConverterD.Mm2Du(apertrueMacroLowerLeftLineData.LowerLeftPointX.Value);
 					dcHdrawPointY = y_ADJ2 + UnitConverterD.Mm2Du(apertrueMacroLowerLeftLineData.LowerLeftPointY.Value);
 					radius = UnitConverterD.Mm2Du(apertrueMacroLowerLeftLineData.Width.Value);
 					thickness = UnitConverterD.Mm2Du(apertrueMacroLowerLeftLineData.Height.Value);
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					dcHdrawPointX = x_ADJ2 + UnitConverterD.Inch2Du(apertrueMacroLowerLeftLineData.LowerLeftPointX.Value);
 					dcHdrawPointY = y_ADJ2 + UnitConverterD.Inch2Du(apertrueMacroLowerLeftLineData.LowerLeftPointY.Value);
 					radius = UnitConverterD.Inch2Du(apertrueMacroLowerLeftLineData.Width.Value);
@@ -2623,7 +2625,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				DrawCapLineFillPolygon(p3.X, p3.Y, p4.X, p4.Y, thickness, color, drawState);
 				break;
 			}
-			case APERTURE_MACRO_TYPE.VectorLine:
+			case APERTURE_MACRO_TYPE.LINE_VECTOR:
 			{
 				ApertrueMacroVectorLineData apertrueMacroVectorLineData = (ApertrueMacroVectorLineData)data;
 				long x_ADJ3 = e.X_ADJ;
@@ -2634,7 +2636,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				long num4 = 0L;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					dcHdrawPointX = x_ADJ3 + UnitConverterD.Mm2Du(apertrueMacroVectorLineData.StartX.Value);
 					dcHdrawPointY = y_ADJ3 + UnitConverterD.Mm2Du(apertrueMacroVectorLineData.StartY.Value);
 					num = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.StartX.Value);
@@ -2643,7 +2645,7 @@ namespace Renrano.Drawing.Ex.CSharp
 					num4 = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.EndX.Value);
 					radius = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.Width.Value);
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					dcHdrawPointX = x_ADJ3 + UnitConverterD.Inch2Du(apertrueMacroVectorLineData.StartX.Value);
 					dcHdrawPointY = y_ADJ3 + UnitConverterD.Inch2Du(apertrueMacroVectorLineData.StartY.Value);
 					num = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.StartX.Value);
@@ -2660,10 +2662,10 @@ namespace Renrano.Drawing.Ex.CSharp
 				DrawCapLineFillPolygon(p5.X, p5.Y, p6.X, p6.Y, radius, color, drawState);
 				break;
 			}
-			case APERTURE_MACRO_TYPE.Moire:
+			case APERTURE_MACRO_TYPE.MOIRE:
 				_ = (ApertrueMacroMoireData)data;
 				break;
-			case APERTURE_MACRO_TYPE.OutLine:
+			case APERTURE_MACRO_TYPE.OUTLINE:
 			{
 				ApertrueMacroOutLineData apertrueMacroOutLineData = (ApertrueMacroOutLineData)data;
 				List<System.Drawing.PointL> list2 = new List<System.Drawing.PointL>();
@@ -2671,13 +2673,13 @@ namespace Renrano.Drawing.Ex.CSharp
 				dcHdrawPointY = e.Y_ADJ;
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					for (int k = 0; k < apertrueMacroOutLineData.PointsX.Length; k++)
 					{
 						list2.Add(new System.Drawing.PointL(UnitConverterD.Mm2Du(apertrueMacroOutLineData.PointsX[k]), UnitConverterD.Mm2Du(apertrueMacroOutLineData.PointsY[k])));
 					}
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					for (int j = 0; j < apertrueMacroOutLineData.PointsX.Length; j++)
 					{
 						list2.Add(new System.Drawing.PointL(UnitConverterD.Inch2Du(apertrueMacroOutLineData.PointsX[j]), UnitConverterD.Inch2Du(apertrueMacroOutLineData.PointsY[j])));
@@ -2688,7 +2690,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				DrawPolygon(pts3, DrawingDefinitions.ToColorScale(color, colorScaleType_), drawState);
 				break;
 			}
-			case APERTURE_MACRO_TYPE.Polygon:
+			case APERTURE_MACRO_TYPE.POLYGON:
 			{
 				ApertrueMacroPolygonData apertrueMacroPolygonData = (ApertrueMacroPolygonData)data;
 				long num5 = 0L;
@@ -2702,12 +2704,12 @@ namespace Renrano.Drawing.Ex.CSharp
 				long? num9 = (!num8.HasValue) ? ((long?)null) : new long?(num7 / num8.GetValueOrDefault());
 				switch (e.SetupSetting.Unit)
 				{
-				case UNIT.Milli:
+				case UNIT.MM:
 					dcHdrawPointX = x_ADJ4 + UnitConverterD.Mm2Du(apertrueMacroPolygonData.CenterX.Value);
 					dcHdrawPointY = y_ADJ4 + UnitConverterD.Mm2Du(apertrueMacroPolygonData.CenterY.Value);
 					radius = UnitConverterD.Mm2Du(apertrueMacroPolygonData.Diameter.Value / 2.0);
 					break;
-				case UNIT.Inch:
+				case UNIT.INCH:
 					dcHdrawPointX = x_ADJ4 + UnitConverterD.Inch2Du(apertrueMacroPolygonData.CenterX.Value);
 					dcHdrawPointY = y_ADJ4 + UnitConverterD.Inch2Du(apertrueMacroPolygonData.CenterY.Value);
 					radius = UnitConverterD.Inch2Du(apertrueMacroPolygonData.Diameter.Value / 2.0);
@@ -2728,7 +2730,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				DrawPolygon(pts4, DrawingDefinitions.ToColorScale(color, colorScaleType_), drawState);
 				break;
 			}
-			case APERTURE_MACRO_TYPE.Thermal:
+			case APERTURE_MACRO_TYPE.THERMAL:
 				_ = (ApertrueMacroThermalData)data;
 				break;
 			}

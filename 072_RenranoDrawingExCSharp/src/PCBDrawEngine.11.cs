@@ -196,14 +196,14 @@ namespace Renrano.Drawing.Ex.CSharp
                                 for (var i = 0; i < pointses.Count; i++)
                                 {
                                     var to = i + 1 < pointses.Count ? i + 1 : 0;
-                                    PixelLineDrawer.DrawStyledLine(ptrMap, scWidth, recLeft, recTop, recRight, recBottom,
+                                    RasterPrimitives.DrawStyledLine(ptrMap, scWidth, recLeft, recTop, recRight, recBottom,
                                         pointses[i].x, pointses[i].y, pointses[to].x, pointses[to].y, buff, DrawingDefinitions.LineType.Dot);
                                 }
 
                                 //ガイドライン:
-                                PixelLineDrawer.DrawStyledLine(ptrMap, scWidth, rect.left, rect.top, rect.right, rect.bottom,
+                                RasterPrimitives.DrawStyledLine(ptrMap, scWidth, rect.left, rect.top, rect.right, rect.bottom,
                                 pointses[3].x, pointses[3].y, pointses[1].x, pointses[1].y, buff, DrawingDefinitions.LineType.Dot);
-                                PixelLineDrawer.DrawStyledLine(ptrMap, scWidth, rect.left, rect.top, rect.right, rect.bottom,
+                                RasterPrimitives.DrawStyledLine(ptrMap, scWidth, rect.left, rect.top, rect.right, rect.bottom,
                                 pointses[2].x, pointses[2].y, pointses[0].x, pointses[0].y, buff, DrawingDefinitions.LineType.Dot);
                                 break;
                             case RenderMode.Gdi32:
@@ -223,7 +223,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                         return;
 
-                    case TypeD.Select: //Region:
+                    case TypeD.Selected: //Region:
                         if (!GetEnvironment().LayerSetting.CanSelect(obj))
                         {
                             return;
@@ -250,7 +250,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 for (var i = 0; i < points.Count; i++)
                                 {
                                     var to = i + 1 < points.Count ? i + 1 : 0;
-                                    PixelLineDrawer.DrawThickLine(ptrMap, scWidth, rect.left, rect.top, rect.right, rect.bottom,
+                                    RasterPrimitives.DrawThickLine(ptrMap, scWidth, rect.left, rect.top, rect.right, rect.bottom,
                                         points[i].x, points[i].y, points[to].x, points[to].y, (uint)obj.ID, lineStyle);
 
                                 }
@@ -315,7 +315,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         for (var i = 0; i < pointses.Count; i++)
                         {
                             var to = i + 1 < pointses.Count ? i + 1 : 0;
-                            PixelLineDrawer.DrawStyledLine(ptrMap, scWidth, recLeft, recTop, recRight, recBottom,
+                            RasterPrimitives.DrawStyledLine(ptrMap, scWidth, recLeft, recTop, recRight, recBottom,
                                 pointses[i].x, pointses[i].y, pointses[to].x, pointses[to].y, dotColor, DrawingDefinitions.LineType.Dot);
                         }
                         break;

@@ -227,7 +227,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                         // edges are 0-1, 1-2, 2-3 and 3-0.
                                         int nextIndex = (p + 1 < xArray.Length) ? p + 1 : 0;
                                         if (drawLastNode && nextIndex == 0) { break; }
-                                        PixelLineDrawer.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, xArray[p], yArray[p], xArray[nextIndex], yArray[nextIndex], shapeBuffer, 1);
+                                        RasterPrimitives.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, xArray[p], yArray[p], xArray[nextIndex], yArray[nextIndex], shapeBuffer, 1);
                                     }
                                     DrawState innerDrawState = draw_state;
                                     // Inner objects of a polygon picked as an object are written
@@ -295,7 +295,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                             // Outer-ring edges use drawWidth, which is lineWidth
                                             // in the select states. This makes the outline easier
                                             // to hit than a 1-pixel line.
-                                            PixelLineDrawer.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, ix[i], iy[i], ix[nextIndex], iy[nextIndex], shapeBuffer, drawWidth);
+                                            RasterPrimitives.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, ix[i], iy[i], ix[nextIndex], iy[nextIndex], shapeBuffer, drawWidth);
                                         }
                                         foreach (var lineSegments in innerLines)
                                         {
@@ -304,7 +304,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 int nextIndex = (i + 1 < lineSegments.Count) ? i + 1 : 0;
                                                 Point p00 = lineSegments[i];
                                                 Point p11 = lineSegments[nextIndex];
-                                                PixelLineDrawer.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, p00.x, p00.y, p11.x, p11.y, shapeBuffer, drawWidth);
+                                                RasterPrimitives.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, p00.x, p00.y, p11.x, p11.y, shapeBuffer, drawWidth);
                                             }
                                         }
 
@@ -412,7 +412,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                             // A single-vertex path draws no line segments.
                                             if (width > 1)
                                             {
-                                                PixelLineDrawer.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, prev_x, prev_y, pt_x, pt_y, col8BitRect, model);
+                                                RasterPrimitives.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, prev_x, prev_y, pt_x, pt_y, col8BitRect, model);
                                             }
                                         }
                                         prev_x = pt_x;
@@ -431,7 +431,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                             // A line is drawn from the previous end to the arc
                                             // start, so a gap between a straight run and an arc is
                                             // still joined.
-                                            PixelLineDrawer.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, prev_x, prev_y, pt_x_st, pt_y_st, col8BitRect, model);
+                                            RasterPrimitives.DrawThickLine(pixel, surfaceWidth, view_rect.left, view_rect.top, view_rect.right, view_rect.bottom, prev_x, prev_y, pt_x_st, pt_y_st, col8BitRect, model);
                                         }
 
                                         prev_x = pt_x_st;

@@ -93,33 +93,33 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 case DrawState.Ghost:
                     // Ghost objects are mixed half and half with the background colour.
-                    color = Renrano.Utility.Math.HalfBlend(color, this.kv);
+                    color = Renrano.Utility.Math.HalfBlend(color, this.blendColor);
                     break;
                 case DrawState.WarningObject:
-                    color = this.kw;
+                    color = this.fillColor;
                     break;
                 case DrawState.WarningObject2:
-                    color = this.kw;
+                    color = this.fillColor;
                     break;
                 case DrawState.Clearance:
-                    color = this.kw;
+                    color = this.fillColor;
                     break;
                 // Error drawing goes to mz rather than the main surface, with the colour XORed
                 // against the background colour.
                 case DrawState.Error:
-                    color ^= this.kv;
+                    color ^= this.blendColor;
                     hdc = mz.Hdc;
                     ptrPixel = mz.PtrPixel;
                     img = (uint*)(void*)ptrPixel;
                     break;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                 case DrawState.SelectedTemp:
                     {
                         if (!GetEnvironment().LayerSetting.CanSelect(obj))
                         {
                             return;
                         }
-                        if (ln && !Renrano.Data.Serialize.Config.AbstractConfig.PCBSelectFilterConfig.CanSelect(li, li.CommandManager.CurrentType, obj))
+                        if (selectFilterEnabled && !Renrano.Data.Serialize.Config.AbstractConfig.PCBSelectFilterConfig.CanSelect(dataCore, dataCore.CommandManager.CurrentType, obj))
                         {
                             return;
                         }
@@ -130,13 +130,13 @@ namespace Renrano.Drawing.Ex.CSharp
                         hdc = PicSurface.Hdc;
                         // The picking line is widened by lh, which is 10 after Initialize, so the
                         // selectable band is wider than the drawn line.
-                        lineWidth += lh;
+                        lineWidth += lineWidth;
                         // The pixel value is the object's ID, so the picking surface records which
                         // object covers each pixel. The cast to uint keeps only the low 32 bits of
                         // the ID.
                         color = (uint)obj.ID;
                         Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment[] lineSegments = obj.GetLineSegments();
-                        switch (this.kh)
+                        switch (this.renderMode)
                         {
                             case RenderMode.PD_Old:
                                 {
@@ -153,7 +153,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 }
                             case RenderMode.GDI_New:
                                 {
-                                    Gdi32PenSource pool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.ls), DrawingDefinitions.LineType.Solid);
+                                    Gdi32PenSource pool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.colorScale), DrawingDefinitions.LineType.Solid);
                                     pool.SelectObjectCached(hdc);
                                     for (int i = 0; i < lineSegments.Length; i++)
                                     {
@@ -179,18 +179,18 @@ namespace Renrano.Drawing.Ex.CSharp
                         {
                             return;
                         }
-                        if (ln && !Renrano.Data.Serialize.Config.AbstractConfig.PCBSelectFilterConfig.CanSelect(li, li.CommandManager.CurrentType, parentData))
+                        if (selectFilterEnabled && !Renrano.Data.Serialize.Config.AbstractConfig.PCBSelectFilterConfig.CanSelect(dataCore, dataCore.CommandManager.CurrentType, parentData))
                         {
                             return;
                         }
                         ptrPixel = PicSurface.PtrPixel;
                         img = (uint*)(void*)ptrPixel;
                         hdc = PicSurface.Hdc;
-                        lineWidth += lh;
+                        lineWidth += lineWidth;
                         // Casting to uint keeps only the low 32 bits of the parent's ID.
                         color = (uint)parentData.ID;
                         Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment[] lineSegments = obj.GetLineSegments();
-                        switch (this.kh)
+                        switch (this.renderMode)
                         {
                             case RenderMode.PD_Old:
                                 {
@@ -207,7 +207,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 }
                             case RenderMode.GDI_New:
                                 {
-                                    Gdi32PenSource pool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.ls), DrawingDefinitions.LineType.Solid);
+                                    Gdi32PenSource pool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.colorScale), DrawingDefinitions.LineType.Solid);
                                     pool.SelectObjectCached(hdc);
                                     for (int i = 0; i < lineSegments.Length; i++)
                                     {
@@ -229,7 +229,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     break;
                 case DrawState.Hilighting:
                 case DrawState.Draging:
-                    color = this.kw;
+                    color = this.fillColor;
                     outline = true;
                     break;
                 case DrawState.Normal:
@@ -242,7 +242,7 @@ namespace Renrano.Drawing.Ex.CSharp
             bool getActiveFlipX = this.GetActiveFlipX();
             bool getActiveFlipY = this.GetActiveFlipY();
             Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment[] segments = obj.GetLineSegments();
-            switch (this.kh)
+            switch (this.renderMode)
             {
                 case RenderMode.PD_Old:
                     {
@@ -335,7 +335,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         // width.
                         if (obj.LineThickness <= 100 && obj.SharedLineType != Renrano.Type.LineType.Solid)
                         {
-                            Gdi32PenSource dashedPool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.ls), DrawingDefinitions.String2LineType(obj.SharedLineType.ToString()));
+                            Gdi32PenSource dashedPool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.colorScale), DrawingDefinitions.String2LineType(obj.SharedLineType.ToString()));
                             dashedPool.SelectObjectCached(hdc);
                             for (int i = 0; i < segments.Length; i++)
                             {
@@ -360,7 +360,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             }
                             return;
                         }
-                        Gdi32PenSource solidPool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.ls), DrawingDefinitions.LineType.Solid);
+                        Gdi32PenSource solidPool = Gdi32PenSource.GetPool(lineWidth, DrawingDefinitions.ToColorScale(color, this.colorScale), DrawingDefinitions.LineType.Solid);
                         solidPool.SelectObjectCached(hdc);
                         for (int i = 0; i < segments.Length; i++)
                         {
@@ -406,7 +406,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <summary>
         /// Draws the area's outline as closed silk lines on layer 1 in the normal state.
         /// </summary>
-        private void DrawAreaOutline(Renrano.Utility.Drawing.RectangleLClass area)
+        private void DrawAreaOutline(System.Drawing.RectangleLClass area)
         {
 #pragma warning disable CA1416
             PointL[] outlines = Extension.RectangleLClass_.GetOutlines(area);
@@ -437,11 +437,11 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             get
             {
-                return km;
+                return baseSurface;
             }
             set
             {
-                km = value;
+                baseSurface = value;
             }
         }
 
@@ -449,22 +449,22 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             get
             {
-                return ks;
+                return overlaySurface;
             }
             set
             {
-                ks = value;
+                overlaySurface = value;
             }
         }
 
         private Renrano.Data.PCB.PCBEnvironment GetEnvironment()
         {
-            return lj;
+            return environment;
         }
 
         private void SetEnvironment(Renrano.Data.PCB.PCBEnvironment environment)
         {
-            lj = environment;
+            environment = environment;
         }
 
         private void UpdateTransform()
@@ -473,23 +473,23 @@ namespace Renrano.Drawing.Ex.CSharp
             bool getActiveFlipY = GetActiveFlipY();
             // Converts the scale setting into a per-coordinate factor: the default 25.0 gives
             // 2.5E-08. jo is the same factor negated and is used on a flipped axis.
-            jn = (jt * 1E-09);
-            jo = jn * -1;
-            jp = (getActiveFlipX ? jo : jn) * -ki;
+            minimumScale = (drawScale * 1E-09);
+            maximumScale = minimumScale * -1;
+            baseScale = (getActiveFlipX ? maximumScale : minimumScale) * -originX;
             // The offset is moved half a unit toward zero on either side: 3.7 becomes 3.2 and -3.7
             // becomes -3.2.
-            jp += ((jp >= 0.0) ? (-0.5) : 0.5);
-            jq = (getActiveFlipY ? jo : jn) * -kj;
-            jq += ((jq >= 0.0) ? (-0.5) : 0.5);
+            baseScale += ((baseScale >= 0.0) ? (-0.5) : 0.5);
+            offsetY = (getActiveFlipY ? maximumScale : minimumScale) * -originY;
+            offsetY += ((offsetY >= 0.0) ? (-0.5) : 0.5);
             // Initialize runs this before any surface exists, so the height falls back to the
             // bottom of kd, which is zero after Initialize.
             if (Surface == null)
             {
-                jr = kd.bottom;
+                startOffsetY = clipRect.bottom;
             }
             else
             {
-                jr = Surface.Size.Height;
+                startOffsetY = Surface.Size.Height;
             }
         }
 
@@ -499,43 +499,43 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         private void Initialize()
         {
-            jz = new Dictionary<int, DrawItem2>();
-            ka = new List<DrawItem2>();
-            kb = new Dictionary<int, DrawItem2>();
-            kc = default(ClippingModes);
-            kd = default(LPRECT);
-            ke = default(RectangleL);
+            drawObjectsById = new Dictionary<int, DrawItem2>();
+            drawItems2 = new List<DrawItem2>();
+            drawItemsByKey = new Dictionary<int, DrawItem2>();
+            clippingMode = default(ClippingModes);
+            clipRect = default(LPRECT);
+            baseBounds = default(RectangleL);
             // Pixel rendering is the default. The GDI path is used only when kh is set to GDI_New.
-            kh = RenderMode.PD_Old;
-            ki = 0L;
-            kj = 0L;
-            jt = 25.0;
+            renderMode = RenderMode.PD_Old;
+            originX = 0L;
+            originY = 0L;
+            drawScale = 25.0;
             UpdateTransform();
-            kf = new Rectangle();
-            kg = new RectangleL();
+            activeRectangle = new Rectangle();
+            activeRectangleL = new RectangleL();
             areaSelection.isValid = false;
             tempAreaSelection.isValid = false;
             HorizontalIsSnapping = false;
             VerticalIsSnapping = false;
             // kv is the background colour and kw the selection colour. SetEnvsColors replaces both
             // from the environment.
-            kv = 14540253u;
-            kw = 4294901760u;
+            blendColor = 14540253u;
+            fillColor = 4294901760u;
             le = 4284900966u;
             la = 65280u;
             lb = 0u;
             lc = 16772096u;
             ld = 0u;
-            lh = 10;
+            lineWidth = 10;
             lq = false;
-            ls = ColorScaleType.BGR;
+            colorScale = ColorScaleType.BGR;
             kx = 7500145u;
             ky = 12238012u;
             kz = 15724527u;
             // ReservedHook runs after the defaults are set and before the drawing settings object
             // is created.
             ReservedHook();
-            kl = new PcbDrawingSetting();
+            drawingSetting = new PcbDrawingSetting();
         }
 
 
@@ -557,17 +557,17 @@ namespace Renrano.Drawing.Ex.CSharp
             try
             {
                 DisposeSurfaces();
-                jz?.Clear();
-                ka?.Clear();
-                kb?.Clear();
-                jz = null;
-                ka = null;
-                kb = null;
-                li = null;
-                lk = null;
+                drawObjectsById?.Clear();
+                drawItems2?.Clear();
+                drawItemsByKey?.Clear();
+                drawObjectsById = null;
+                drawItems2 = null;
+                drawItemsByKey = null;
+                dataCore = null;
+                pcbObjects = null;
                 SetEnvironment(null);
-                ll = null;
-                lm = null;
+                tempData = null;
+                stackViaMap = null;
             }
             catch
             {
@@ -590,32 +590,32 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
                 Surface = null;
             }
-            if (kn != null)
+            if (workSurface != null)
             {
-                ((IDisposable)kn).Dispose();
-                kn = null;
+                ((IDisposable)workSurface).Dispose();
+                workSurface = null;
             }
 
-            if (kq != null)
+            if (layerSurface != null)
             {
-                ((IDisposable)kq).Dispose();
-                kq = null;
+                ((IDisposable)layerSurface).Dispose();
+                layerSurface = null;
             }
 
-            if (kr != null)
+            if (auxSurfaceE != null)
             {
-                ((IDisposable)kr).Dispose();
-                kr = null;
+                ((IDisposable)auxSurfaceE).Dispose();
+                auxSurfaceE = null;
             }
-            if (ko != null)
+            if (auxSurfaceB != null)
             {
-                ((IDisposable)ko).Dispose();
-                ko = null;
+                ((IDisposable)auxSurfaceB).Dispose();
+                auxSurfaceB = null;
             }
-            if (kp != null)
+            if (Surface2 != null)
             {
-                ((IDisposable)kp).Dispose();
-                kp = null;
+                ((IDisposable)Surface2).Dispose();
+                Surface2 = null;
             }
 
             if (PicSurface != null)
@@ -627,10 +627,10 @@ namespace Renrano.Drawing.Ex.CSharp
 
         public void SetEnvsColors(Renrano.Data.PCB.PCBEnvironment envs)
         {
-            kv = envs.LayerSetting.BackgroundLayer.Color;
+            blendColor = envs.LayerSetting.BackgroundLayer.Color;
             // The selection colour is used both for kw, the warning and highlight colour, and for
             // le.
-            le = (kw = envs.LayerSetting.SelectLayer.Color);
+            le = (fillColor = envs.LayerSetting.SelectLayer.Color);
         }
 
         /// <summary>
@@ -639,20 +639,20 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void ClearByGraphics(Color color)
         {
-            switch (kc)
+            switch (clippingMode)
             {
                 case ClippingModes.None:
                     {
                         Surface.Graphics.Clear(color);
                         // Temporary layers are reset to the shadow colour rather than to the given
                         // colour. ko and kp are reset to zero.
-                        kn.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        ko.Clear(0u);
-                        kp.Clear(0u);
-                        kq.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        kr.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        workSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        auxSurfaceB.Clear(0u);
+                        Surface2.Clear(0u);
+                        layerSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
                         // ku is reset only by a full clear.
-                        ku = false;
+                        highlightApplied = false;
                         LPRECTClass clipRect = GetClippingRect();
                         Rectangle rect = new Rectangle
                         {
@@ -686,17 +686,17 @@ namespace Renrano.Drawing.Ex.CSharp
                         CompositingMode compositingMode = Surface.Graphics.CompositingMode;
                         Surface.Graphics.FillRectangle(solidBrush, rect);
                         Surface.Graphics.CompositingMode = compositingMode;
-                        ko.Clear(0u, rect);
-                        kp.Clear(0u, rect);
+                        auxSurfaceB.Clear(0u, rect);
+                        Surface2.Clear(0u, rect);
                         // Graphics.Clear fills only the current clip region, so the clip confines
                         // the shadow clear to the rectangle. ResetClip then lets later drawing
                         // cover the whole surface.
-                        kq.Graphics.SetClip(rect);
-                        kr.Graphics.SetClip(rect);
-                        kq.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        kr.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        kq.Graphics.ResetClip();
-                        kr.Graphics.ResetClip();
+                        layerSurface.Graphics.SetClip(rect);
+                        auxSurfaceE.Graphics.SetClip(rect);
+                        layerSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        layerSurface.Graphics.ResetClip();
+                        auxSurfaceE.Graphics.ResetClip();
                         compositingMode = PicSurface.Graphics.CompositingMode;
                         // The picking surface is filled with the normal compositing mode here,
                         // unlike the full clear.
@@ -730,7 +730,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void ClearTempAll()
         {
-            kn.Graphics.Clear(OpacityBlender.GetShadowColor());
+            workSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
         }
 
         public void Clear()
@@ -743,17 +743,17 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void Clear(uint color)
         {
-            switch (kc)
+            switch (clippingMode)
             {
                 case ClippingModes.None:
                     {
                         Surface.Clear(color);
-                        kn.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        ko.Clear(0u);
-                        kp.Clear(0u);
-                        kq.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        kr.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        ku = false;
+                        workSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        auxSurfaceB.Clear(0u);
+                        Surface2.Clear(0u);
+                        layerSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        highlightApplied = false;
                         LPRECTClass clipRect = GetClippingRect();
                         Rectangle rect = new Rectangle(clipRect.left, clipRect.top, clipRect.right - clipRect.left, clipRect.bottom - clipRect.top);
                         PicSurface.Clear(color, rect);
@@ -764,16 +764,16 @@ namespace Renrano.Drawing.Ex.CSharp
                         LPRECTClass clipRect = GetClippingRect();
                         Rectangle rect = new Rectangle(clipRect.left, clipRect.top, clipRect.right - clipRect.left, clipRect.bottom - clipRect.top);
                         Surface.Clear(color, rect);
-                        ko.Clear(0u, rect);
-                        kp.Clear(0u, rect);
+                        auxSurfaceB.Clear(0u, rect);
+                        Surface2.Clear(0u, rect);
                         // The clip confines the shadow clear to the rectangle and is reset right
                         // after.
-                        kq.Graphics.SetClip(rect);
-                        kr.Graphics.SetClip(rect);
-                        kq.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        kr.Graphics.Clear(OpacityBlender.GetShadowColor());
-                        kq.Graphics.ResetClip();
-                        kr.Graphics.ResetClip();
+                        layerSurface.Graphics.SetClip(rect);
+                        auxSurfaceE.Graphics.SetClip(rect);
+                        layerSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
+                        layerSurface.Graphics.ResetClip();
+                        auxSurfaceE.Graphics.ResetClip();
                         PicSurface.Clear(color, rect);
                         break;
                     }
@@ -794,7 +794,7 @@ namespace Renrano.Drawing.Ex.CSharp
         public void Clear(Renrano.Data.PCB.PCBEnvironment envs)
         {
             SetEnvsColors(envs);
-            Clear(kv);
+            Clear(blendColor);
         }
     }
 }

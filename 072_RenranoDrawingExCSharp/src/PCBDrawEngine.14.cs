@@ -1,15 +1,13 @@
-using Renrano.Data.Common;
 using Renrano.Data.PCB;
-using Renrano.Data.Types.Shapes;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Drawing;
-using Renrano.Utility.Kernel;
 using Renrano.Win32;
-using Renrano.Win32.GDI32;
+using static Renrano.Win32.GDI32;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

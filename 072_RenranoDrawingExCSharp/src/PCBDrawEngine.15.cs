@@ -8,11 +8,12 @@ using System.Drawing;
 using Renrano.Type;
 using Renrano.Data.PCB;
 using Renrano.Utility.Calc;
-using Renrano.Utility.Error;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Drawing;
 using Renrano.Win32;
 using System.ComponentModel;
+using Rectangle = System.Drawing.Rectangle;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -10,6 +10,7 @@ using Renrano.Utility;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Drawing;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

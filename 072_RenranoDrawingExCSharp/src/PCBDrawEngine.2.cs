@@ -10,9 +10,7 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 using System.Linq;
-using Renrano.Data.PCB.ExtendedObject;
 using Renrano.Utility.Builder;
-using Renrano.Utility.DataStructure;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -2,8 +2,6 @@ using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Configuration;
-using Renrano.Interface.Manager.External;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
@@ -17,6 +15,10 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using Renrano.Drawing.Ex.CSharp;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Line = Renrano.Data.PCB.Line;
+using NavigationObject = Renrano.Data.PCB.NavigationObject;
+using Rectangle = System.Drawing.Rectangle;
 
 
 namespace Renrano.Drawing.Ex.CSharp

@@ -18,6 +18,10 @@ using Renrano.Data;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Drawing;
+using Arc = Renrano.Data.PCB.Arc;
+using Circle = Renrano.Data.PCB.Circle;
+using NavigationObject = Renrano.Data.PCB.NavigationObject;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Linq;
 using DataPCB = Renrano.Data.PCB;
 using static Renrano.Utility.Builder.DrawingObjectBuilder;
 using static Renrano.Win32.GDI32;
-using static Renrano.Utility.Extension.Color_;
 using PointL = global::System.Drawing.PointL;
 using static Renrano.Utility.Extension.Rectangle_;
 using static Renrano.Utility.Extension.DrawType_;

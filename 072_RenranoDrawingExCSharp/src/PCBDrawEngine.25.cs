@@ -6,7 +6,6 @@ using Renrano.Data.PCB;
 using Renrano.Win32;
 using Renrano;
 using Renrano.Type;
-using Renrano.Data.PCB.Data;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility;
 using System.Runtime.Versioning;

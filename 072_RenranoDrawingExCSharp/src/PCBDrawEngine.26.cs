@@ -14,6 +14,8 @@ using Renrano.Utility;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

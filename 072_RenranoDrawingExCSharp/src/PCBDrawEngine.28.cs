@@ -11,6 +11,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -40,6 +42,20 @@ namespace Renrano.Drawing.Ex.CSharp
             /// クリッピングエリアにパネルのサイズを利用します。
             /// </summary>
             Panel,
+            // Names the engine code uses that the enum did not hold (added after its end).
+            AreaZoom = 100,
+            Board = 101,
+            Canvas = 102,
+            Cross = 103,
+            Difference = 104,
+            FadeOutWithoutMovement = 105,
+            FormZoom = 106,
+            Include = 107,
+            Intersect = 108,
+            Rectangle = 109,
+            Region = 110,
+            ViewRange = 111,
+            Window = 112,
         }
 
         /// <summary>
@@ -66,6 +82,50 @@ namespace Renrano.Drawing.Ex.CSharp
             /// 低画質処理を行います。
             /// </summary>
             Completed = 2,
+            // Names the engine code uses that the enum did not hold (added after its end).
+            Adaptive = 100,
+            Asm = 101,
+            AsmPixel = 102,
+            Bitmap = 103,
+            BlockLine = 104,
+            Bmp = 105,
+            CSharpGDI32 = 106,
+            CSharpManaged = 107,
+            Ce = 108,
+            CleaningHatch = 109,
+            Cs = 110,
+            D2D1 = 111,
+            Default = 112,
+            Direct = 113,
+            FeelingLucky = 114,
+            GDI = 115,
+            GDI32 = 116,
+            GDI_New = 117,
+            Gdi = 118,
+            Gdi32 = 119,
+            GdiObjects = 120,
+            Ge = 121,
+            HighQuality = 122,
+            LineOnly = 123,
+            Low = 124,
+            LowQ = 125,
+            MarkRepresentation = 126,
+            MaximizeQuality = 127,
+            MinimalizeButQualityLow = 128,
+            NONE = 129,
+            NearPointAsOuter = 130,
+            ObjectCircleMode_Different_Dot = 131,
+            ObjectCircleMode_Dot = 132,
+            PD_Old = 133,
+            PolyApi = 134,
+            Polygon = 135,
+            Print = 136,
+            Raster = 137,
+            RectangleRepresentation = 138,
+            RegionShown = 139,
+            Simple = 140,
+            Surf = 141,
+            TrakingLine = 142,
         }
 
         private partial class DrawItem

@@ -15,6 +15,8 @@ using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
 using Math = Renrano.Utility.Math;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

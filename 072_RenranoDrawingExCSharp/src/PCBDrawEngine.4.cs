@@ -8,11 +8,12 @@ using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility;
-using Renrano.Utility.Attribute;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Polygon = Renrano.Data.PCB.Polygon;
 #nullable enable
 namespace Renrano.Drawing.Ex.CSharp
 {

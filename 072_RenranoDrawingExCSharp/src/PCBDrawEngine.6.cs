@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using static Renrano.Utility.Math;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -126,7 +127,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (renderMode)
                     {
                         case RenderMode.Raster:
-                            PixelLineDrawer.DrawThickLine(pixels, stride, clip.left, clip.top, clip.right, clip.bottom, x1, y1, x2, y2, (uint)pickColor, penWidth);
+                            RasterPrimitives.DrawThickLine(pixels, stride, clip.left, clip.top, clip.right, clip.bottom, x1, y1, x2, y2, (uint)pickColor, penWidth);
                             break;
                         case RenderMode.Gdi:
                             Gdi32PenSource.GetPool(penWidth, (uint)pickColor, DrawingDefinitions.LineType.Solid).DrawLine(hdc, x1, y1, x2, y2);
@@ -141,7 +142,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (renderMode)
                     {
                         case RenderMode.Raster:
-                            PixelLineDrawer.DrawThickLine(pixels, stride, clip.left, clip.top, clip.right, clip.bottom, x1, y1, x2, y2, (uint)pickColor, penWidth);
+                            RasterPrimitives.DrawThickLine(pixels, stride, clip.left, clip.top, clip.right, clip.bottom, x1, y1, x2, y2, (uint)pickColor, penWidth);
                             break;
                         case RenderMode.Gdi:
                             Gdi32PenSource.GetPool(penWidth, (uint)pickColor, DrawingDefinitions.LineType.Solid).DrawLine(hdc, x1, y1, x2, y2);
@@ -149,11 +150,11 @@ namespace Renrano.Drawing.Ex.CSharp
                     }
                     AddPic();
                     return;
-                case Renrano.Type.DrawState.Outline:
+                case Renrano.Type.DrawState.OutLineOnly:
                     fillType = DrawingDefinitions.FilledType.Null;
                     break;
-                case Renrano.Type.DrawState.Outline | Renrano.Type.DrawState.Selected:
-                case Renrano.Type.DrawState.Outline | Renrano.Type.DrawState.Focused:
+                case Renrano.Type.DrawState.OutLineOnly | Renrano.Type.DrawState.Selected:
+                case Renrano.Type.DrawState.OutLineOnly | Renrano.Type.DrawState.Focused:
                     color = fillColor;
                     fillType = DrawingDefinitions.FilledType.Null;
                     break;
@@ -471,7 +472,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 {
                                     next = 0;
                                 }
-                                PixelLineDrawer.DrawThickLine(pixels, stride, clip.left, clip.top, clip.right, clip.bottom, screenPoints[i].x, screenPoints[i].y, screenPoints[next].x, screenPoints[next].y, color, edgeWidth);
+                                RasterPrimitives.DrawThickLine(pixels, stride, clip.left, clip.top, clip.right, clip.bottom, screenPoints[i].x, screenPoints[i].y, screenPoints[next].x, screenPoints[next].y, color, edgeWidth);
                             }
                             AsmDrawPolygon.FillPolygon(pixels, stride, clip.left, clip.top, clip.right, clip.bottom, screenPoints, color);
                             break;
@@ -494,11 +495,11 @@ namespace Renrano.Drawing.Ex.CSharp
                     }
                     AddPic();
                     return;
-                case Renrano.Type.DrawState.Outline:
+                case Renrano.Type.DrawState.OutLineOnly:
                     fillType = DrawingDefinitions.FilledType.Null;
                     break;
-                case Renrano.Type.DrawState.Outline | Renrano.Type.DrawState.Selected:
-                case Renrano.Type.DrawState.Outline | Renrano.Type.DrawState.Focused:
+                case Renrano.Type.DrawState.OutLineOnly | Renrano.Type.DrawState.Selected:
+                case Renrano.Type.DrawState.OutLineOnly | Renrano.Type.DrawState.Focused:
                     color = fillColor;
                     fillType = DrawingDefinitions.FilledType.Null;
                     break;

@@ -180,7 +180,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // listed here draws nothing.
             switch (Renrano.Utility.Extension.DrawType_.CleaningState(drawState))
             {
-                case DrawState.通常:
+                case DrawState.Normal:
                     break;
                 case DrawState.カーソルに近いオブジェクトをマーク:
                     // Hover highlight mixes the object colour halfway toward the blend colour.
@@ -520,7 +520,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     color = fillColor;
                     break;
 
-                case DrawState.通常:
+                case DrawState.Normal:
                     break;
 
                 default:

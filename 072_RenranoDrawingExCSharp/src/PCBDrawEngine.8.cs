@@ -13,6 +13,7 @@ using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
 using AbstractDataDictionary = Renrano.Data.PCB.AbstractDataDictionary;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

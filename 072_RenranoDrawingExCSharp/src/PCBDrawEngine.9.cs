@@ -14,6 +14,8 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
+using Rectangle = System.Drawing.Rectangle;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -453,7 +455,7 @@ namespace Renrano.Drawing.Ex.CSharp
             LPRECTClass bounds = GetClippingRect();
             int framebufferStride = targetSurface.Size.Width;
             bool nocompare = false;
-            AsmDef.FilledType abstractFilledMode = AsmDef.String2FilledType(fillmode.ToString());
+            AsmDef.FilledType abstractFilledMode = DrawingDefinitions.String2FilledType(fillmode.ToString());
             bool flip_x = false;
             bool maybePolygonDraw = false;
 
@@ -508,7 +510,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     hdc = PicSurface.Hdc;
                     idColorCode = (uint)obj.ID;
 
-                    abstractFilledMode = AsmDef.FilledType.Fill;
+                    abstractFilledMode = DrawingDefinitions.FilledType.Fill;
                     flip_x = false;
                     break;
 
@@ -520,7 +522,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         nocompare = true;
                     }
-                    abstractFilledMode = AsmDef.FilledType.Null;
+                    abstractFilledMode = DrawingDefinitions.FilledType.Null;
                     maybePolygonDraw = true;
                     break;
 
@@ -534,7 +536,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         nocompare = true;
                     }
-                    abstractFilledMode = AsmDef.FilledType.Null;
+                    abstractFilledMode = DrawingDefinitions.FilledType.Null;
                     maybePolygonDraw = true;
                     if (obj.SharedUseMesh && obj.SharedPlaneFilledType == PlaneFilledType.Pattern)
                     {
@@ -646,7 +648,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
                         if (flip_x)
                         {
-                            abstractFilledMode = AsmDef.FilledType.Null;
+                            abstractFilledMode = DrawingDefinitions.FilledType.Null;
                         }
 
                         AbstractCopper.PointList[] segments = obj.GetPolygonSegments();
@@ -679,8 +681,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
                             switch (abstractFilledMode)
                             {
-                                case AsmDef.FilledType.Null: break;
-                                case AsmDef.FilledType.Fill:
+                                case DrawingDefinitions.FilledType.Null: break;
+                                case DrawingDefinitions.FilledType.Fill:
                                     AsmDrawPolygon.FillPolygon(
                                         framebufferptr, framebufferStride,
                                         bounds.left, bounds.top, bounds.right, bounds.bottom,
@@ -734,13 +736,13 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         // GDI path: a 1-pixel solid pen draws the outline, then a null pen with
                         // the fill brush draws the polygon bodies with no border.
-                        Gdi32PenSource penOutlientemp = Gdi32PenSource.GetPool(1, AsmDef.ToColorScale(idColorCode, colorScale), AsmDef.LineType.Solid);
+                        Gdi32PenSource penOutlientemp = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(idColorCode, colorScale), DrawingDefinitions.LineType.Solid);
 
                         penOutlientemp.SelectObjectCached(hdc);
 
                         if (flip_x)
                         {
-                            abstractFilledMode = AsmDef.FilledType.Null;
+                            abstractFilledMode = DrawingDefinitions.FilledType.Null;
                         }
 
                         long[][] linear_x_array = obj.GetLineSegmentXs();
@@ -773,8 +775,8 @@ namespace Renrano.Drawing.Ex.CSharp
                             }
                         }
 
-                        Gdi32PenSource penOutline2temp = Gdi32PenSource.GetPool(0, AsmDef.ToColorScale(idColorCode, colorScale), AsmDef.LineType.Null);
-                        Gdi32BrushSource brushtemp = Gdi32BrushSource.GetPool(AsmDef.ToColorScale(idColorCode, colorScale), abstractFilledMode);
+                        Gdi32PenSource penOutline2temp = Gdi32PenSource.GetPool(0, DrawingDefinitions.ToColorScale(idColorCode, colorScale), DrawingDefinitions.LineType.Null);
+                        Gdi32BrushSource brushtemp = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(idColorCode, colorScale), abstractFilledMode);
                         penOutline2temp.SelectObjectCached(hdc);
                         brushtemp.SelectObjectCached(hdc, 0, 0);
 
@@ -802,7 +804,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             }
                             GDI32.Polygon(
                                 hdc,
-                                AsmDef.ToWin32(points),
+                                DrawingDefinitions.ToWin32(points),
                                 points.Count());
                         }
                     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.Extensions;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Builder;
@@ -13,6 +12,7 @@ using Renrano.Utility.Drawing;
 using Renrano.Type;
 using Renrano.Interface.Manager;
 using static Renrano.Data.PCB.AbstractData;
+using ConnectionPoint = Renrano.Data.PCB.ConnectionPoint;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

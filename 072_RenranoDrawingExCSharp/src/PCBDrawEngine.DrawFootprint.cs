@@ -52,7 +52,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Highlight:
                     color = Math.HalfBlend(color, blendColor);
                     break;
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.Move:
                     color = fillColor;
                     break;
@@ -110,12 +110,12 @@ namespace Renrano.Drawing.Ex.CSharp
                     // into the pick surface.
                     AddPic();
                     return;
-                case DrawState.Temp | DrawState.Select:
-                case DrawState.Temp | DrawState.Move:
+                case DrawState.Temporary | DrawState.Selected:
+                case DrawState.Temporary | DrawState.Move:
                     color = fillColor;
                     break;
                 case DrawState.Normal:
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     break;
                 default:
                     return;

@@ -49,7 +49,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     flg = true;
                     isMark = true;
                     break;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                 {
                     flg = true;
                     // The temporary state draws into the work surface, so both the device context

@@ -1,4 +1,4 @@
-namespace Renrano.Drawing.Ex.CSharp
+namespace Renrano.Drawing.CS.STRUCT
 {
 	/// <summary>
 	/// 座標

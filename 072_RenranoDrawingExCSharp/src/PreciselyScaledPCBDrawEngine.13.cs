@@ -1,6 +1,5 @@
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Library;
 using Renrano.Data.Serialize.Config;
 using System;
 using System.Collections.Generic;
@@ -10,13 +9,14 @@ using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
-using Renrano.Utility.PCB;
 using Renrano.Win32;
 using static Renrano.Drawing.Ex.CSharp.AsmDrawArc;
 using static Renrano.Drawing.Ex.CSharp.AsmDrawText;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using static Renrano.Drawing.Ex.CSharp.DrawingDefinitions;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -228,13 +228,13 @@ namespace Renrano.Drawing.Ex.CSharp
                 // operation is set back to CopyPen so later GDI drawing on the same DC is not
                 // XORed.
                 case DrawMode2.Gdi:
-                    GDI32.SetROP2(hdc, GDI32.DrawMode.XorPen);
+                    GDI32.SetROP2(hdc, GDI32.DrawMode.R2_XORPEN);
                     var pfilter = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(line_color, colorScale), defline);
                     pfilter.DrawLine(hdc, base_start.x, base_start.y, base_start.x, base_end.y);
                     pfilter.DrawLine(hdc, base_start.x, base_start.y, base_end.x, base_start.y);
                     pfilter.DrawLine(hdc, base_start.x, base_end.y, base_end.x, base_end.y);
                     pfilter.DrawLine(hdc, base_end.x, base_start.y, base_end.x, base_end.y);
-                    GDI32.SetROP2(hdc, GDI32.DrawMode.CopyPen);
+                    GDI32.SetROP2(hdc, GDI32.DrawMode.R2_COPYPEN);
                     break;
             }
         }
@@ -448,7 +448,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         // The GDI branch ignores the snap guides and draws only the plain cursor
                         // shape.
-                        GDI32.SetROP2(hdc, GDI32.DrawMode.XorPen);
+                        GDI32.SetROP2(hdc, GDI32.DrawMode.R2_XORPEN);
                         switch (visual)
                         {
                             case PCBDrawSettingConfig.CursorVisualTypes.Cross:
@@ -470,7 +470,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                     break;
                                 }
                         }
-                        GDI32.SetROP2(hdc, GDI32.DrawMode.CopyPen);
+                        GDI32.SetROP2(hdc, GDI32.DrawMode.R2_COPYPEN);
                         break;
                     }
             }

@@ -8,6 +8,7 @@ using Renrano.Data.Serialize.Config;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

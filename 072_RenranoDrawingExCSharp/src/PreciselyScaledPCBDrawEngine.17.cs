@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
-using Renrano.Interface.Drawing;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Builder;

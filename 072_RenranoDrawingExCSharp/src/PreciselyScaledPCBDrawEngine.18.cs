@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using Renrano.Data;
-using Renrano.Data.Assignment;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
@@ -12,9 +11,9 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;
-using Renrano.Utility.Drawing.ForWin64;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp;
 
@@ -51,7 +50,7 @@ public partial class PreciselyScaledPCBDrawEngine : IDisposable, IPCBDrawEngine,
         // down uses these values.
         switch (draw_state.CleaningState())
         {
-            case DrawState.SELECT:
+            case DrawState.Selected:
                 color = Utility.Math.HalfBlend(color, blendColor);
                 break;
             case DrawState.REASSIGNED:
@@ -238,7 +237,7 @@ public partial class PreciselyScaledPCBDrawEngine : IDisposable, IPCBDrawEngine,
                 isShapeData = true;
                 color = highlightColor;
                 break;
-            case DrawState.NORMAL:
+            case DrawState.Normal:
                 break;
             default:
                 return;

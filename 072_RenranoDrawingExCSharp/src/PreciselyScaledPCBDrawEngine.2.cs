@@ -1,6 +1,5 @@
 using Renrano.Data.PCB;
 using Renrano.Drawing;
-using Renrano.Interface.Utility.Drawing;
 using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;

@@ -1,10 +1,8 @@
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.ScaledSerialized;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Type.ScaledSerialized;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
@@ -92,7 +90,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     brushColor = this.highlightColor;
                     penColor = Math.HalfBlend(penColor, this.blendColor);
                     break;
-                case DrawState.Select:
+                case DrawState.Selected:
                     draw_obj = dataCore.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.BitType.CREATE_COPPER || dataCore.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.BitType.CREATE_CUTOUT || dataCore.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.BitType.CREATE_COPPERPOUR_CUTOUT;
                     // When one of the three create commands is active, the brush color is first
                     // replaced by ~blendColor. After the XOR below it becomes all ones: ~b ^ b ==
@@ -284,7 +282,7 @@ namespace Renrano.Drawing.Ex.CSharp
             this.AddPic();
             // The raw draw_state is tested here, so Select and IconObject count only when they
             // carry no extra flags. FlagRefine counts whenever that bit is set.
-            if ((draw_state & DrawState.FlagRefine) != DrawState.Null || draw_state == DrawState.Select || draw_state == DrawState.IconObject)
+            if ((draw_state & DrawState.FlagRefine) != DrawState.Null || draw_state == DrawState.Selected || draw_state == DrawState.IconObject)
             {
                 DrawState state = draw_state;
                 if (DrawType_.CleaningState(draw_state) == DrawState.NonTargetSelect)
@@ -513,7 +511,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Tempolary_CautionDraw:
                     normalColor = Math.HalfBlend(normalColor, this.blendColor);
                     break;
-                case DrawState.Select:
+                case DrawState.Selected:
                     normalColor ^= this.blendColor;
                     break;
                 case DrawState.NonTargetSelect:
@@ -604,7 +602,7 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             switch (DrawType_.CleaningState(state))
             {
-                case DrawState.Select:
+                case DrawState.Selected:
                     return this.overlaySurface.Hdc;
                 case DrawState.NonTargetSelect:
                     return this.PicSurface.Hdc;

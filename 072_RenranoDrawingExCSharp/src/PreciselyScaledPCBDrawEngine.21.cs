@@ -5,20 +5,21 @@ using Renrano.Type;
 using Renrano.Utility.Drawing;
 using System.ComponentModel;
 using Renrano.Data.PCB;
-using Renrano.Type.Structure;
 using Renrano.Interface.Manager;
 using Renrano.Data;
 using Renrano.Utility;
-using Renrano.Utility.Attribute;
 using Renrano.Utility.Const;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Extension;
-using static Renrano.Win32.User32;
+using static Renrano.Win32.USER32;
 using static Renrano.Win32.GDI32;
 using Renrano.Win32.Structures;
 using Renrano.Data.Serialize.Config;
 using PointL = System.Drawing.PointL;
 using RectangleL = System.Drawing.RectangleL;
+using AttributeText = Renrano.Data.PCB.AttributeText;
+using CrossMarkSetting = Renrano.Data.PCB.CrossMarkSetting;
+using TextMarkSetting = Renrano.Data.PCB.TextMarkSetting;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -17,6 +17,10 @@ using Renrano.Win32.Structures;
 using Size = System.Drawing.Size;
 using Bitmap = System.Drawing.Bitmap;
 using RectangleLClass = System.Drawing.RectangleLClass;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Image = Renrano.Data.PCB.Image;
+using LineType = Renrano.Drawing.Ex.CSharp.DrawingDefinitions.LineType;
+using FilledType = Renrano.Drawing.Ex.CSharp.DrawingDefinitions.FilledType;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -47,7 +51,7 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 case DrawState.DRAW:
                 case DrawState.REFRESH:
-                case DrawState.TEMP:
+                case DrawState.Temporary:
                 case DrawState.REFRESH_ALL:
                 case DrawState.TEMP_FILL:
                 case DrawState.GROUND:
@@ -149,7 +153,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             switch (grid_type)
             {
-                case PCBEnvironmentGridSetting.GridTypes.LINE:
+                case PCBEnvironmentGridSetting.GridTypes.Line:
                     // Snap lines are drawn first and skip any position that a grid line also
                     // occupies. The grid lines drawn afterwards paint over the shared area, so
                     // grid lines always stay visible on top.
@@ -398,7 +402,7 @@ namespace Renrano.Drawing.Ex.CSharp
             uint filled_color;
             switch (draw_state.CleaningState())
             {
-                case DrawState.TEMP:
+                case DrawState.Temporary:
                 case DrawState.TEMP_FILL:
                     apply_temporary_image_draw = true;
                     break;

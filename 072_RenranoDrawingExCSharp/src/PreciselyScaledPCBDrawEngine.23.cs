@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Renrano.Data.ComparableData;
-using Renrano.Data.ComparableData.PCB;
-using Renrano.Data.ComparableData.Serialize.Config;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;

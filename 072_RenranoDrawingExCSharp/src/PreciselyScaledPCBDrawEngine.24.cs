@@ -9,6 +9,7 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -152,7 +153,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			}
 			if (this.drawingSetting.IsAllObjectsOutline)
 			{
-				drawState = DrawState.Outline;
+				drawState = DrawState.OutLineOnly;
 			}
 			// Dimmed replaces Normal outright but is OR-ed onto Highlight or Outline, so an
 			// outlined panel stays outlined while dimmed.

@@ -17,6 +17,9 @@ using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Debug;
 using Renrano.Win32;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Polygon = Renrano.Data.PCB.Polygon;
+using Text = Renrano.Data.PCB.Text;
 namespace Renrano.Drawing.Ex.CSharp
 {
     public partial class PreciselyScaledPCBDrawEngine : IPCBDrawEngine, IDrawingStateProvider, INotifyPropertyChanged, IDisposable

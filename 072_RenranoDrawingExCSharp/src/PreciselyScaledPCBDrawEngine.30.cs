@@ -101,12 +101,12 @@ namespace Renrano.Drawing.Ex.CSharp
             DrawState id = CleaningState(state);
             switch (id)
             {
-                case DrawState.normal:
+                case DrawState.Normal:
                     break;
                 case DrawState.deleting:
                     color = Math.HalfBlend(color, this.blendColor);
                     break;
-                case DrawState.selected:
+                case DrawState.Selected:
                 case DrawState.hilight:
                     color = this.highlightColor;
                     break;
@@ -189,7 +189,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.forcedClearance:
                     hasTransparent = true;
                     break;
-                case DrawState.forcedClearance | DrawState.selected:
+                case DrawState.forcedClearance | DrawState.Selected:
                 case DrawState.forcedClearance | DrawState.hilight:
                     hasTransparent = true;
                     color = this.highlightColor;
@@ -393,9 +393,9 @@ namespace Renrano.Drawing.Ex.CSharp
                 DrawState state4 = CleaningState(state);
                 switch (state4)
                 {
-                    case DrawState.selected:
+                    case DrawState.Selected:
                     case DrawState.hilight:
-                    case DrawState.forcedClearance | DrawState.selected:
+                    case DrawState.forcedClearance | DrawState.Selected:
                     case DrawState.forcedClearance | DrawState.hilight:
                         color = this.highlightColor;
                         break;
@@ -433,7 +433,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     if (this.drawingSetting.IsCopperOutline == Renrano.Type.CopperOutLineVisualType.AllHide || (this.drawingSetting.IsCopperOutline != Renrano.Type.CopperOutLineVisualType.AllVisible && !copper.SharedIsStatic))
                     {
                         drawState |= DrawState.forcedClearance;
-                        drawState &= ~(DrawState.normal | DrawState.deleting);
+                        drawState &= ~(DrawState.Normal | DrawState.deleting);
                     }
 
                     if (flag3)

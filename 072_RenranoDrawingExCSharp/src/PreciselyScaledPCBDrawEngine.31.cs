@@ -12,6 +12,7 @@ using Renrano.Utility;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Renrano.Data.PCB;
 using Renrano.Win32;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp {
     public unsafe partial class PreciselyScaledPCBDrawEngine : IPCBDrawEngine {

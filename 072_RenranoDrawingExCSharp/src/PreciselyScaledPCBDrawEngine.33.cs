@@ -12,6 +12,8 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Drawing;
 using Renrano.Drawing;
 using RectangleL = System.Drawing.RectangleLClass;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Line = Renrano.Data.PCB.Line;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -494,6 +496,20 @@ namespace Renrano.Drawing.Ex.CSharp
             Custom,
             Pic,
             Panel,
+            // Names the engine code uses that the enum did not hold (added after its end).
+            ClippingByAvoidLayer = 100,
+            ClippingByLayer = 101,
+            DeviceScreen = 102,
+            DiffusionBackward = 103,
+            DiffusionForward = 104,
+            Disable = 105,
+            Enable = 106,
+            Layers = 107,
+            Layers_ExclusionMode = 108,
+            Screen = 109,
+            ViewSize = 110,
+            ViewSize2 = 111,
+            noClipping = 112,
         }
 
         /// <summary>
@@ -511,6 +527,49 @@ namespace Renrano.Drawing.Ex.CSharp
             None2,
             Filled,
             Stroked,
+            // Names the engine code uses that the enum did not hold (added after its end).
+            ASM = 100,
+            Asm = 101,
+            AsmCppSIMD = 102,
+            BITMAP = 103,
+            BMP = 104,
+            Bottom = 105,
+            CSM_DRAWING = 106,
+            Common = 107,
+            Direct = 108,
+            DrawnMask = 109,
+            EX1 = 110,
+            GDI = 111,
+            GDI32 = 112,
+            GDI32_CPU = 113,
+            GDIFramedLinesAlways = 114,
+            Gdi = 115,
+            HighFidelity = 116,
+            ManualBlit = 117,
+            MetaFile = 118,
+            NORMAL = 119,
+            Normal = 120,
+            Off = 121,
+            On = 122,
+            Pick = 123,
+            Pixel = 124,
+            Printer = 125,
+            Raster = 126,
+            ScaledSerialized = 127,
+            Submit = 128,
+            Top = 129,
+            Vec = 130,
+            WinAPI = 131,
+            Y = 132,
+            Z = 133,
+            asm_kit = 134,
+            b = 135,
+            c = 136,
+            cnv_halftone = 137,
+            cnv_line_thin = 138,
+            direct = 139,
+            dsp = 140,
+            win32 = 141,
         }
     }
 }

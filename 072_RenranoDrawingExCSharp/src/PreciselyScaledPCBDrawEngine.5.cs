@@ -10,6 +10,7 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Math = Renrano.Utility.Math;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

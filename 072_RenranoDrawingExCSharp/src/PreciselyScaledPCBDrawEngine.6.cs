@@ -12,6 +12,8 @@ using Renrano.Win32;
 using Renrano.Interface.Manager;
 
 using Renrano.Data.PCB;
+using Rectangle = System.Drawing.Rectangle;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -22,17 +24,6 @@ namespace Renrano.Drawing.Ex.CSharp
 	{
 		#region Enums
 
-		/// <summary>
-		/// None clears every surface, with PicSurface cleared only within the clip rectangle.
-		/// Custom clears only the clip rectangle on each surface, and Pic touches only PicSurface.
-		/// EndPaint resets the mode to None.
-		/// </summary>
-		private enum ClippingModes
-		{
-			None,
-			Custom,
-			Pic
-		}
 
 		#endregion
 
@@ -48,11 +39,11 @@ namespace Renrano.Drawing.Ex.CSharp
 				// units.
 				this.abl = 1e-9 * abr;
 				this.abm = -this.abl;
-				this.abn = (flipX ? this.abm : this.abl) * -ye;
+				this.abn = (flipX ? this.abm : this.abl) * -offsetX;
 				// Moves the pixel offset half a pixel toward zero. At abr 25, an offset ye of
 				// 1,000,000,000 gives -25, which is stored as -24.5.
 				this.abn += (0.0 <= this.abn) ? -0.5 : +0.5;
-				this.abo = (flipY ? this.abm : this.abl) * -yf;
+				this.abo = (flipY ? this.abm : this.abl) * -offsetY;
 				this.abo += (0.0 <= this.abo) ? -0.5 : +0.5;
 				// abp takes the surface height, or the bottom of xz while no surface exists, so
 				// this must run again whenever either of them changes.
@@ -79,48 +70,48 @@ namespace Renrano.Drawing.Ex.CSharp
 
 		private void InitializeFields()
 		{
-			this.xv = new Dictionary<int, CachedItem>();
-			this.xw = new List<CachedItem>();
-			this.xx = new Dictionary<int, CachedItem>();
+			this.cellHandleIndex = new Dictionary<int, CachedItem>();
+			this.PicMarkList = new List<CachedItem>();
+			this.entryIndex = new Dictionary<int, CachedItem>();
 
-			this.xy = ClippingModes.None;
-			this.xz = new LPRECT();
-			this.ya = new RectangleL(0, 0, 0, 0);
+			this.clippingMode = ClippingModes.None;
+			this.clipRect = new LPRECT();
+			this.boundsL = new RectangleL(0, 0, 0, 0);
 
-			this.yd = DrawMode2.Normal;
-			this.ye = 0;
-			this.yf = 0;
+			this.drawMode = DrawMode2.Normal;
+			this.offsetX = 0;
+			this.offsetY = 0;
 			this.abr = 25;
 			// Must come after abr, ye and yf are assigned, since it reads them.
 			UpdateTransform();
-			this.yb = new Rectangle();
-			this.yc = new RectangleL(0, 0, 0, 0);
+			this.bounds = new Rectangle();
+			this.scaledActiveArea = new RectangleL(0, 0, 0, 0);
 
 			zs.IsVisible2 = false;
 			zt.IsVisible2 = false;
 			HorizontalIsSnapping = false;
 			VerticalIsSnapping = false;
 
-			this.yr = 0xDDDDDDu;
-			this.ys = 0xFFFF0000u;
+			this.blendColor = 0xDDDDDDu;
+			this.highlightColor = 0xFFFF0000u;
 			this.za = 0xFF666666u;
-			this.yw = 0xFF00u;
-			this.yx = 0u;
-			this.yy = 0xFFEC00u;
-			this.yz = 0u;
+			this.selectedHandleColor = 0xFF00u;
+			this.netColor = 0u;
+			this.polyHandleColor = 0xFFEC00u;
+			this.fillHandleColor = 0u;
 
-			this.zd = 10;
+			this.lineWidth = 10;
 
 			this.zm = false;
-			this.zo = ColorScaleType.Disable;
+			this.colorScale = ColorScaleType.Disable;
 
-			this.yt = 0x727171u;
-			this.yu = 0xBABCBCu;
-			this.yv = 0xEFEFEFu;
+			this.accentColor = 0x727171u;
+			this.gridColor = 0xBABCBCu;
+			this.fillColor = 0xEFEFEFu;
 
 			ResetState();
 
-			this.yh = new PcbDrawingSetting();
+			this.drawingSetting = new PcbDrawingSetting();
 		}
 		/// <summary>
 		/// デストラクタ<br/>
@@ -141,23 +132,23 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				DisposeSurfaces();
 
-				this.xv?.Clear();
-				this.xw?.Clear();
-				this.xx?.Clear();
+				this.cellHandleIndex?.Clear();
+				this.PicMarkList?.Clear();
+				this.entryIndex?.Clear();
 
-				this.xv = null;
-				this.xw = null;
-				this.xx = null;
+				this.cellHandleIndex = null;
+				this.PicMarkList = null;
+				this.entryIndex = null;
 
-				this.ze = null;
+				this.dataCore = null;
 
-				this.zg = null;
+				this.pcbObjects = null;
 
 				// 描画オブジェクトの破棄
 				this.SetEnvironment(null);
 
-				this.zh = null;
-				this.zi = null;
+				this.tempDataManager = null;
+				this.stackViaMap = null;
 			}
 			catch
 			{
@@ -175,33 +166,33 @@ namespace Renrano.Drawing.Ex.CSharp
 				this.Surface = null;
 			}
 
-			if (this.yj != null)
+			if (this.auxSurfaceA != null)
 			{
-				((IDisposable)this.yj).Dispose();
-				this.yj = null;
+				((IDisposable)this.auxSurfaceA).Dispose();
+				this.auxSurfaceA = null;
 			}
-			if (this.ym != null)
+			if (this.auxSurfaceD != null)
 			{
 
-				((IDisposable)this.ym).Dispose();
-				this.ym = null;
+				((IDisposable)this.auxSurfaceD).Dispose();
+				this.auxSurfaceD = null;
 			}
-			if (this.yn != null)
+			if (this.auxSurfaceE != null)
 			{
-				((IDisposable)this.yn).Dispose();
-				this.yn = null;
+				((IDisposable)this.auxSurfaceE).Dispose();
+				this.auxSurfaceE = null;
 			}
-			if (this.yk != null)
-			{
-
-				((IDisposable)this.yk).Dispose();
-				this.yk = null;
-			}
-			if (this.yl != null)
+			if (this.auxClipSurface != null)
 			{
 
-				((IDisposable)this.yl).Dispose();
-				this.yl = null;
+				((IDisposable)this.auxClipSurface).Dispose();
+				this.auxClipSurface = null;
+			}
+			if (this.overlaySurface2 != null)
+			{
+
+				((IDisposable)this.overlaySurface2).Dispose();
+				this.overlaySurface2 = null;
 			}
 
 			if (this.PicSurface != null)
@@ -219,9 +210,9 @@ namespace Renrano.Drawing.Ex.CSharp
 		public void SetEnvsColors(PCBEnvironment envs)
 		{
 			//layout
-			this.yr = envs.LayerSetting.BackgroundLayer.Color;
+			this.blendColor = envs.LayerSetting.BackgroundLayer.Color;
 			// The select layer colour sets both ys and za.
-			this.za = this.ys = envs.LayerSetting.SelectLayer.Color;
+			this.za = this.highlightColor = envs.LayerSetting.SelectLayer.Color;
 		}
 
 		// 描画Surfaceのクリア(色個別設定)
@@ -231,20 +222,20 @@ namespace Renrano.Drawing.Ex.CSharp
 			SolidBrush sbrush;
 			CompositingMode cm;
 			LPRECTClass rr;
-			switch (this.xy)
+			switch (this.clippingMode)
 			{
 				// Unknown modes clear nothing.
 				default:
 					return;
 				case ClippingModes.None:
 					this.Surface.Graphics.Clear(color);
-					this.yj.Graphics.Clear(OpacityBlender.GetShadowColor());
-					this.yk.Clear(0);
-					this.yl.Clear(0);
-					this.ym.Graphics.Clear(OpacityBlender.GetShadowColor());
-					this.yn.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxSurfaceA.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxClipSurface.Clear(0);
+					this.overlaySurface2.Clear(0);
+					this.auxSurfaceD.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
 					// yq is reset only on a full clear.
-					this.yq = false;
+					this.isParallelFilling = false;
 
 					rr = this.GetClipRect();
 					rect = new Rectangle(rr.left, rr.top, rr.right - rr.left, rr.bottom - rr.top);
@@ -268,18 +259,18 @@ namespace Renrano.Drawing.Ex.CSharp
 					this.Surface.Graphics.FillRectangle(sbrush, rect);
 					this.Surface.Graphics.CompositingMode = cm;
 
-					this.yk.Clear(0, rect);
-					this.yl.Clear(0, rect);
+					this.auxClipSurface.Clear(0, rect);
+					this.overlaySurface2.Clear(0, rect);
 					// Graphics.Clear honours the clip region, so setting the clip limits the clear
 					// to rect. The clip is reset afterwards so later drawing is not confined to
 					// it.
-					this.ym.Graphics.SetClip(rect);
-					this.yn.Graphics.SetClip(rect);
-					this.ym.Graphics.Clear(OpacityBlender.GetShadowColor());
-					this.yn.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxSurfaceD.Graphics.SetClip(rect);
+					this.auxSurfaceE.Graphics.SetClip(rect);
+					this.auxSurfaceD.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
 
-					this.ym.Graphics.ResetClip();
-					this.yn.Graphics.ResetClip();
+					this.auxSurfaceD.Graphics.ResetClip();
+					this.auxSurfaceE.Graphics.ResetClip();
 
 
 
@@ -303,7 +294,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
 		public void ClearTempAll()
 		{
-			this.yj.Graphics.Clear(OpacityBlender.GetShadowColor());
+			this.auxSurfaceA.Graphics.Clear(OpacityBlender.GetShadowColor());
 		}
 
 		// 描画Surfaceのクリア(黒)
@@ -317,18 +308,18 @@ namespace Renrano.Drawing.Ex.CSharp
 		{
 			Rectangle n;
 			LPRECTClass rect;
-			switch (this.xy)
+			switch (this.clippingMode)
 			{
 				default:
 					return;
 				case ClippingModes.None:
 					this.Surface.Clear(color);
-					this.yj.Graphics.Clear(OpacityBlender.GetShadowColor());
-					this.yk.Clear(0);
-					this.yl.Clear(0);
-					this.ym.Graphics.Clear(OpacityBlender.GetShadowColor());
-					this.yn.Graphics.Clear(OpacityBlender.GetShadowColor());
-					this.yq = false;
+					this.auxSurfaceA.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxClipSurface.Clear(0);
+					this.overlaySurface2.Clear(0);
+					this.auxSurfaceD.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.isParallelFilling = false;
 
 					rect = this.GetClipRect();
 					n = new Rectangle
@@ -352,15 +343,15 @@ namespace Renrano.Drawing.Ex.CSharp
 					};
 					this.Surface.Clear(color, n);
 
-					this.yk.Clear(0, n);
-					this.yl.Clear(0, n);
-					this.ym.Graphics.SetClip(n);
-					this.yn.Graphics.SetClip(n);
-					this.ym.Graphics.Clear(OpacityBlender.GetShadowColor());
-					this.yn.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxClipSurface.Clear(0, n);
+					this.overlaySurface2.Clear(0, n);
+					this.auxSurfaceD.Graphics.SetClip(n);
+					this.auxSurfaceE.Graphics.SetClip(n);
+					this.auxSurfaceD.Graphics.Clear(OpacityBlender.GetShadowColor());
+					this.auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
 
-					this.ym.Graphics.ResetClip();
-					this.yn.Graphics.ResetClip();
+					this.auxSurfaceD.Graphics.ResetClip();
+					this.auxSurfaceE.Graphics.ResetClip();
 
 					this.PicSurface.Clear(color, n);
 
@@ -383,7 +374,7 @@ namespace Renrano.Drawing.Ex.CSharp
 		public void Clear(PCBEnvironment envs)
 		{
 			this.SetEnvsColors(envs);
-			this.Clear(this.yr);
+			this.Clear(this.blendColor);
 		}
 
 		//// 描画Surfaceの確定処理
@@ -393,32 +384,32 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				ObjectPool.EndUseHdc(this.PicSurface.Hdc);
 			}
-			if (this.yj != null)
+			if (this.auxSurfaceA != null)
 			{
-				ObjectPool.EndUseHdc(this.yj.Hdc);
+				ObjectPool.EndUseHdc(this.auxSurfaceA.Hdc);
 			}
-			if (this.ym != null)
+			if (this.auxSurfaceD != null)
 			{
-				ObjectPool.EndUseHdc(this.ym.Hdc);
+				ObjectPool.EndUseHdc(this.auxSurfaceD.Hdc);
 			}
-			if (this.yn != null)
+			if (this.auxSurfaceE != null)
 			{
-				ObjectPool.EndUseHdc(this.yn.Hdc);
+				ObjectPool.EndUseHdc(this.auxSurfaceE.Hdc);
 			}
-			if (this.yk != null)
+			if (this.auxClipSurface != null)
 			{
-				ObjectPool.EndUseHdc(this.yk.Hdc);
+				ObjectPool.EndUseHdc(this.auxClipSurface.Hdc);
 			}
-			if (this.yl != null)
+			if (this.overlaySurface2 != null)
 			{
-				ObjectPool.EndUseHdc(this.yl.Hdc);
+				ObjectPool.EndUseHdc(this.overlaySurface2.Hdc);
 			}
 			if (this.Surface != null)
 			{
 				ObjectPool.EndUseHdc(this.Surface.Hdc);
 			}
 			// Resetting to None makes the next clear a full one unless a mode is set again.
-			this.xy = ClippingModes.None;
+			this.clippingMode = ClippingModes.None;
 		}
 
 		// 描画設定の適用
@@ -427,16 +418,16 @@ namespace Renrano.Drawing.Ex.CSharp
 			if (setting == null) { setting = new PcbDrawingSetting(); }
 			// Null becomes a default setting. Once a PcbDiffPreviewDrawingSetting is active, only
 			// another one replaces it, and any other setting is silently ignored.
-			if (this.yh as PcbDiffPreviewDrawingSetting != null)
+			if (this.drawingSetting as PcbDiffPreviewDrawingSetting != null)
 			{
 				if (setting is PcbDiffPreviewDrawingSetting)
 				{
-					this.yh = setting;
+					this.drawingSetting = setting;
 				}
 			}
 			else
 			{
-				this.yh = setting;
+				this.drawingSetting = setting;
 			}
 		}
 
@@ -459,25 +450,25 @@ namespace Renrano.Drawing.Ex.CSharp
 				int height = surface.Size.Height;
 				this.Surface = new DIBSelectionSurface();
 
-				this.ym = new DIBSelectionSurface();
-				this.yn = new DIBSelectionSurface();
+				this.auxSurfaceD = new DIBSelectionSurface();
+				this.auxSurfaceE = new DIBSelectionSurface();
 				this.Surface.IsWorldScreen = false;
-				this.ym.IsWorldScreen = false;
-				this.yn.IsWorldScreen = false;
+				this.auxSurfaceD.IsWorldScreen = false;
+				this.auxSurfaceE.IsWorldScreen = false;
 				// SRCINVERT makes these layers blit with XOR onto the target.
-				this.ym.BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT;
-				this.yn.BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT;
+				this.auxSurfaceD.BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT;
+				this.auxSurfaceE.BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT;
 
 				this.Surface.Create(surface.Hdc);
-				this.ym.Create(surface.Hdc);
-				this.yn.Create(surface.Hdc);
+				this.auxSurfaceD.Create(surface.Hdc);
+				this.auxSurfaceE.Create(surface.Hdc);
 
 				this.Surface.ReSize(width, height);
-				this.ym.ReSize(width, height);
-				this.yn.ReSize(width, height);
+				this.auxSurfaceD.ReSize(width, height);
+				this.auxSurfaceE.ReSize(width, height);
 
-				this.ym.Graphics.Clear(OpacityBlender.GetShadowColor());
-				this.yn.Graphics.Clear(OpacityBlender.GetShadowColor());
+				this.auxSurfaceD.Graphics.Clear(OpacityBlender.GetShadowColor());
+				this.auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
 				this.Surface.Clear(0xFFFFFFu);
 			}
 			else
@@ -485,10 +476,10 @@ namespace Renrano.Drawing.Ex.CSharp
 				// 引数として受け取った描画面をそのまま使う
 				this.Surface = surface;
 			}
-			this.xz.left = 0;
-			this.xz.top = 0;
-			this.xz.right = surface.Size.Width;
-			this.xz.bottom = surface.Size.Height;
+			this.clipRect.left = 0;
+			this.clipRect.top = 0;
+			this.clipRect.right = surface.Size.Width;
+			this.clipRect.bottom = surface.Size.Height;
 
 			// Runs after xz is updated so that abp picks up the new height.
 			UpdateTransform();
@@ -501,17 +492,17 @@ namespace Renrano.Drawing.Ex.CSharp
 		public void SharedSurface(PreciselyScaledPCBDrawEngine self)
 		{
 			this.Surface = self.Surface;
-			this.ym = self.ym;
-			this.yn = self.yn;
-			this.yk = self.yk;
-			this.yl = self.yl;
-			this.yj = self.yj;
+			this.auxSurfaceD = self.auxSurfaceD;
+			this.auxSurfaceE = self.auxSurfaceE;
+			this.auxClipSurface = self.auxClipSurface;
+			this.overlaySurface2 = self.overlaySurface2;
+			this.auxSurfaceA = self.auxSurfaceA;
 			this.PicSurface = self.PicSurface;
-			this.xz.left = 0;
-			this.xz.top = 0;
+			this.clipRect.left = 0;
+			this.clipRect.top = 0;
 
-			this.xz.right = self.Surface.Size.Width;
-			this.xz.bottom = self.Surface.Size.Height;
+			this.clipRect.right = self.Surface.Size.Width;
+			this.clipRect.bottom = self.Surface.Size.Height;
 			UpdateTransform();
 		}
 
@@ -529,27 +520,27 @@ namespace Renrano.Drawing.Ex.CSharp
 
 				((IDisposable)this.Surface).Dispose();
 				this.Surface = null;
-				((IDisposable)this.ym).Dispose();
-				this.ym = null;
-				((IDisposable)this.yn).Dispose();
-				this.yn = null;
-				((IDisposable)this.yk).Dispose();
-				this.yk = null;
-				((IDisposable)this.yl).Dispose();
-				this.yl = null;
-				((IDisposable)this.yj).Dispose();
-				this.yj = null;
+				((IDisposable)this.auxSurfaceD).Dispose();
+				this.auxSurfaceD = null;
+				((IDisposable)this.auxSurfaceE).Dispose();
+				this.auxSurfaceE = null;
+				((IDisposable)this.auxClipSurface).Dispose();
+				this.auxClipSurface = null;
+				((IDisposable)this.overlaySurface2).Dispose();
+				this.overlaySurface2 = null;
+				((IDisposable)this.auxSurfaceA).Dispose();
+				this.auxSurfaceA = null;
 				((IDisposable)this.PicSurface).Dispose();
-				this.yo = null;
+				this.gridSurface = null;
 			}
 
 			this.Surface = new DIBSelectionSurface() { IsWorldScreen = false };
-			this.ym = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
-			this.yn = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
-			this.yk = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
-			this.yl = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
-			this.yj = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
-			this.yo = new DIBSelectionSurface() { IsWorldScreen = false };
+			this.auxSurfaceD = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
+			this.auxSurfaceE = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
+			this.auxClipSurface = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
+			this.overlaySurface2 = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
+			this.auxSurfaceA = new DIBSelectionSurface() { IsWorldScreen = false, BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT };
+			this.gridSurface = new DIBSelectionSurface() { IsWorldScreen = false };
 
 			IntPtr screenDc;
 			// The screen DC is needed only while the surfaces are created and is released right
@@ -558,33 +549,33 @@ namespace Renrano.Drawing.Ex.CSharp
 
 			{
 				this.Surface.Create(screenDc);
-				this.ym.Create(screenDc);
-				this.yn.Create(screenDc);
-				this.yk.Create(screenDc);
-				this.yl.Create(screenDc);
-				this.yj.Create(screenDc);
-				this.yo.Create(screenDc);
+				this.auxSurfaceD.Create(screenDc);
+				this.auxSurfaceE.Create(screenDc);
+				this.auxClipSurface.Create(screenDc);
+				this.overlaySurface2.Create(screenDc);
+				this.auxSurfaceA.Create(screenDc);
+				this.gridSurface.Create(screenDc);
 			}
 			USER32.ReleaseDC(IntPtr.Zero, screenDc);
 
 			this.Surface.ReSize(w, h);
-			this.ym.ReSize(w, h);
-			this.yn.ReSize(w, h);
-			this.yk.ReSize(w, h);
-			this.yl.ReSize(w, h);
-			this.yj.ReSize(w, h);
-			this.yo.ReSize(w, h);
+			this.auxSurfaceD.ReSize(w, h);
+			this.auxSurfaceE.ReSize(w, h);
+			this.auxClipSurface.ReSize(w, h);
+			this.overlaySurface2.ReSize(w, h);
+			this.auxSurfaceA.ReSize(w, h);
+			this.gridSurface.ReSize(w, h);
 
 			// Only these three start in the shadow colour; the others keep whatever ReSize leaves
 			// in them.
-			this.yj.Graphics.Clear(OpacityBlender.GetShadowColor());
-			this.ym.Graphics.Clear(OpacityBlender.GetShadowColor());
-			this.yn.Graphics.Clear(OpacityBlender.GetShadowColor());
+			this.auxSurfaceA.Graphics.Clear(OpacityBlender.GetShadowColor());
+			this.auxSurfaceD.Graphics.Clear(OpacityBlender.GetShadowColor());
+			this.auxSurfaceE.Graphics.Clear(OpacityBlender.GetShadowColor());
 
-			this.xz.left = 0;
-			this.xz.top = 0;
-			this.xz.right = this.Surface.Size.Width;
-			this.xz.bottom = this.Surface.Size.Height;
+			this.clipRect.left = 0;
+			this.clipRect.top = 0;
+			this.clipRect.right = this.Surface.Size.Width;
+			this.clipRect.bottom = this.Surface.Size.Height;
 
 			UpdateTransform();
 			// Created last, once all surfaces exist.
@@ -596,21 +587,21 @@ namespace Renrano.Drawing.Ex.CSharp
 		public List<int> GetPicIDs()
 		{
 			// Returns the live list, not a copy.
-			return this.zk;
+			return this.picIds;
 		}
 		// 現在のピック座標の画像にピックしたオブジェクトのIDを登録する
 		public unsafe void AddPic()
 		{
-			if (this.ze == null || this.PicSurface == null)
+			if (this.dataCore == null || this.PicSurface == null)
 			{
 				return;
 			}
-			int n = this.zl.x + this.zl.y;
+			int n = this.cursorPoint.x + this.cursorPoint.y;
 			if (0 > n)
 			{
 				return;
 			}
-			if (this.zl.x >= this.PicSurface.Size.Width || this.zl.y >= this.PicSurface.Size.Height)
+			if (this.cursorPoint.x >= this.PicSurface.Size.Width || this.cursorPoint.y >= this.PicSurface.Size.Height)
 			{
 				return;
 			}
@@ -622,7 +613,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				ptr = (uint*)this.PicSurface.PtrPixel.ToPointer();
 				// Pixels are indexed as 32-bit values in rows of exactly Width entries, so
 				// PicSurface must hold 4 bytes per pixel with no row padding.
-				int num = (int)ptr[this.zl.y * this.PicSurface.Size.Width + this.zl.x];
+				int num = (int)ptr[this.cursorPoint.y * this.PicSurface.Size.Width + this.cursorPoint.x];
 				// The value 16777215 is treated as empty and is never recorded.
 				if (16777215 == num)
 				{
@@ -632,35 +623,35 @@ namespace Renrano.Drawing.Ex.CSharp
 				// recorded; anything else is ignored, and any exception is swallowed.
 				if (0 < num)
 				{
-					if (this.ze.DataManager.Objects.AllObjectsContainsKey(num))
+					if (this.dataCore.DataManager.Objects.AllObjectsContainsKey(num))
 					{
 						// Removing before adding keeps each ID once in zk and moves a repeated
 						// pick to the end, so the last entry is the latest pick.
-						if (this.zk.Contains(num))
+						if (this.picIds.Contains(num))
 						{
-							this.zk.Remove(num);
+							this.picIds.Remove(num);
 						}
-						this.zk.Add(num);
+						this.picIds.Add(num);
 					}
 					else
 					{
-						if (this.ze.NetMap.ContainsKey(num))
+						if (this.dataCore.NetMap.ContainsKey(num))
 						{
-							if (this.zk.Contains(num))
+							if (this.picIds.Contains(num))
 							{
-								this.zk.Remove(num);
+								this.picIds.Remove(num);
 							}
-							this.zk.Add(num);
+							this.picIds.Add(num);
 						}
 						else
 						{
-							if (this.ze.DataManager.ErrorDataDictionary.ContainsKey(num))
+							if (this.dataCore.DataManager.ErrorDataDictionary.ContainsKey(num))
 							{
-								if (this.zk.Contains(num))
+								if (this.picIds.Contains(num))
 								{
-									this.zk.Remove(num);
+									this.picIds.Remove(num);
 								}
-								this.zk.Add(num);
+								this.picIds.Add(num);
 							}
 						}
 					}
@@ -824,7 +815,7 @@ namespace Renrano.Drawing.Ex.CSharp
 		// 画面倍率の取得
 		public double GetScaleOfDisplayPoint()
 		{
-			return this.yg;
+			return this.scaleFactor;
 		}
 		// 画面倍率の設定
 		public void SetScaleOfDisplayPoint(double designed_scale)
@@ -836,7 +827,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			int d3 = (int)(designed_scale / d2);
 			bool changed = this.abr != d3;
 			this.abr = d3;
-			yg = designed_scale;
+			scaleFactor = designed_scale;
 			this.UpdateTransform();
 			// The event fires only when the integer scale changes, not on every change of yg.
 			if (changed)
@@ -848,42 +839,42 @@ namespace Renrano.Drawing.Ex.CSharp
 		// X 方向のオフセットを取得する
 		public long GetOffsetX()
 		{
-			return this.ye;
+			return this.offsetX;
 		}
 		// Y 方向のオフセットを取得する
 		public long GetOffsetY()
 		{
-			return this.yf;
+			return this.offsetY;
 		}
 		// X 方向のオフセットを設定する
 		public void SetOffsetX(long x)
 		{
 			// UpdateTransform runs even when the offset is unchanged; only the event depends on a
 			// change.
-			if (this.ye != x)
+			if (this.offsetX != x)
 			{
-				ye = x;
+				offsetX = x;
 				this.UpdateTransform();
 				this.RaisePropertyChanged(PROPERTY_NAME_OFFSET_X);
 			}
 			else
 			{
-				ye = x;
+				offsetX = x;
 				this.UpdateTransform();
 			}
 		}
 		// Y 方向のオフセットを設定する
 		public void SetOffsetY(long y)
 		{
-			if (this.yf != y)
+			if (this.offsetY != y)
 			{
-				yf = y;
+				offsetY = y;
 				this.UpdateTransform();
 				this.RaisePropertyChanged(PROPERTY_NAME_OFFSET_Y);
 			}
 			else
 			{
-				yf = y;
+				offsetY = y;
 				this.UpdateTransform();
 			}
 		}
@@ -900,22 +891,22 @@ namespace Renrano.Drawing.Ex.CSharp
 		{
 			if (GetActiveFlipX())
 			{
-				this.SetOffsetX(ye + (-(long)(1e+9 * (x / abr))));
+				this.SetOffsetX(offsetX + (-(long)(1e+9 * (x / abr))));
 			}
 			else
 			{
-				this.SetOffsetX(ye + (long)(1e9 * (x / abr)));
+				this.SetOffsetX(offsetX + (long)(1e9 * (x / abr)));
 			}
 		}
 		public void AddOffsetScreenY(int y)
 		{
 			if (GetActiveFlipY())
 			{
-				this.SetOffsetY(yf + (-(long)(1e9 * (y / abr))));
+				this.SetOffsetY(offsetY + (-(long)(1e9 * (y / abr))));
 			}
 			else
 			{
-				this.SetOffsetY(yf + (long)(1e9 * (y / abr)));
+				this.SetOffsetY(offsetY + (long)(1e9 * (y / abr)));
 			}
 		}
 		public void AddOffsetScreen(int x, int y)

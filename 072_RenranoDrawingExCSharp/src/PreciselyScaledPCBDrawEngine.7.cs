@@ -14,6 +14,9 @@ using Renrano.Win32;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading.Tasks;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Rectangle = System.Drawing.Rectangle;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -10,6 +10,12 @@ using Renrano.Utility.Collection;
 using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Line = Renrano.Data.PCB.Line;
+using NavigationObject = Renrano.Data.PCB.NavigationObject;
+using Polygon = Renrano.Data.PCB.Polygon;
+using Rectangle = System.Drawing.Rectangle;
+using TemporaryEnvironment = Renrano.Data.PCB.TemporaryEnvironment;
 
 #if !EX_LOAD
 namespace Renrano.Drawing.Ex.CSharp
@@ -65,7 +71,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
                 if (this.drawingSetting.IsAllObjectsOutline)
                 {
-                    state = DrawState.Outline;
+                    state = DrawState.OutLineOnly;
                 }
 
                 AbstractDataDictionary dic_layers = data_manager.Objects;
@@ -189,7 +195,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 bool isDrawPad = this.drawingSetting.IsDrawPad;
                                 IDictionary<int, List<TearDrop>> teardropMap = core.DataManager.TaperObjects.ToTargetIDDictionary();
                                 HashSet<TearDrop> drawnTeardrops = new HashSet<TearDrop>();
-                                state = DrawState.Outline;
+                                state = DrawState.OutLineOnly;
                                 if (apll.LayerType == "Electric")
                                 {
                                     ElectricLayer elec_layer = this.GetEnvironment().LayerSetting.GetLayer(apll.LayerNo, "Electric") as ElectricLayer;
@@ -1335,7 +1341,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     DrawState measure_state = DrawState.Measure;
                     if (this.drawingSetting.IsAllObjectsOutline)
                     {
-                        measure_state = DrawState.Outline | DrawState.Measure;
+                        measure_state = DrawState.OutLineOnly | DrawState.Measure;
                     }
 
                     HashSet<TemporaryEnvironment.MeasureStump> measures = new HashSet<TemporaryEnvironment.MeasureStump>() { environments.TempEnv.FirstMeasureTargetStump, environments.TempEnv.SecondMeasureTargetStump };

@@ -10,6 +10,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Collection;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

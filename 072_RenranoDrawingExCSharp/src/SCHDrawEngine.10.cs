@@ -4,14 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.XML;
 using Renrano.Interface.Manager;
 using Renrano.Data;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;
 using Renrano.Win32;
-using Renrano.Win32.API;
 using Renrano.Drawing.Ex.CSharp;
 using Renrano.Utility.Builder;
 using Renrano.Type;
@@ -65,7 +63,7 @@ namespace Renrano.Drawing.Ex.CSharp
             int image_width = image_size.Width;
 
             // 原点の表示座標
-            Point originPoint = DuToDisplayPoint(0L, 0L);
+            Point originPoint = DuToScreenPoint(0L, 0L);
             // Display coordinates of the visible grid and snap columns (x) and rows (y). Grid and
             // snap points are kept apart so snap lines that fall on a grid line can be skipped.
             List<int> xGridPoint;
@@ -85,7 +83,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 // from x because display y grows downward while drawing y grows upward.
                 long temp2 = 0;
                 long temp3 = 0;
-                Point tempPoint = DuToDisplayPoint(temp2, temp3);
+                Point tempPoint = DuToScreenPoint(temp2, temp3);
                 // Step back from the origin until both display coordinates lie left of and above
                 // the clip area, 3 pixels past the edge. The 3-pixel margin matches the half-size
                 // of the crosses drawn below, so a cross just off-screen still shows its arm.
@@ -99,7 +97,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         temp3 += gridStep;
                     }
-                    tempPoint = DuToDisplayPoint(temp2, temp3);
+                    tempPoint = DuToScreenPoint(temp2, temp3);
                 }
                 // Step forward again to the first grid line at or past -3 on each axis. This gives
                 // the first x and y that can still touch the visible area.
@@ -113,14 +111,14 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         temp3 -= gridStep;
                     }
-                    tempPoint = DuToDisplayPoint(temp2, temp3);
+                    tempPoint = DuToScreenPoint(temp2, temp3);
                 }
                 // Collect every grid x up to the right edge and every grid y up to the bottom
                 // edge, each with the same 3-pixel margin. The loop runs until both axes have
                 // passed their edge, so the longer axis sets how many steps run.
                 do
                 {
-                    tempPoint = DuToDisplayPoint(temp2, temp3);
+                    tempPoint = DuToScreenPoint(temp2, temp3);
                     temp2 += gridStep;
                     temp3 -= gridStep;
 
@@ -137,7 +135,7 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 long temp5 = 0;
                 long temp6 = 0;
-                Point tempPoint = DuToDisplayPoint(temp5, temp6);
+                Point tempPoint = DuToScreenPoint(temp5, temp6);
                 while (tempPoint.x >= -3 || tempPoint.y >= -3)
                 {
                     if (tempPoint.x >= -3)
@@ -148,7 +146,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         temp6 += snapStep;
                     }
-                    tempPoint = DuToDisplayPoint(temp5, temp6);
+                    tempPoint = DuToScreenPoint(temp5, temp6);
                 }
                 while (tempPoint.x < -3 || tempPoint.y < -3)
                 {
@@ -160,11 +158,11 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         temp6 -= snapStep;
                     }
-                    tempPoint = DuToDisplayPoint(temp5, temp6);
+                    tempPoint = DuToScreenPoint(temp5, temp6);
                 }
                 do
                 {
-                    tempPoint = DuToDisplayPoint(temp5, temp6);
+                    tempPoint = DuToScreenPoint(temp5, temp6);
                     temp5 += snapStep;
                     temp6 -= snapStep;
                     if (tempPoint.x < r.right + 3)
@@ -296,10 +294,10 @@ namespace Renrano.Drawing.Ex.CSharp
             // example, at Scale 20, d1 = 3 and d2 = 10.
             int d1 = (int)(0.15D * qLevel);
             int d2 = (int)(0.5D * qLevel);
-            Point l = DuToDisplayPoint(obj.PointX, obj.PointY);
+            Point l = DuToScreenPoint(obj.PointX, obj.PointY);
 
-            uint color = any.Colors.PinPointColor;
-            color = colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, color) : color;
+            uint color = environment.Colors.PinPointColor;
+            color = colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, color) : color;
 
             LPRECT rt = GetClipRegion();
 
@@ -323,7 +321,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     color = selectColor;
                     color = Math.HalfBlend(color, highlightColor);
                     break;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     // Temp drawing XORs the colour with highlightColor on the temporary surface,
                     // so drawing the same shape twice erases it.
                     color ^= highlightColor;
@@ -447,7 +445,7 @@ namespace Renrano.Drawing.Ex.CSharp
         public void TempDrawConnectionPoint(ConnectionPoint obj, DrawState state)
         {
             // Always draws in Temp state, whatever state is passed.
-            DrawConnectionPoint(obj, DrawState.Temp);
+            DrawConnectionPoint(obj, DrawState.Temporary);
         }
         /// <summary>
         /// ポリゴンを描画します。
@@ -477,7 +475,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 return;
 
             for (int tmp = 0; tmp < obj.PointX.Count; tmp++) {
-                P.Add(DuToDisplayPoint(obj.PointX[tmp], obj.PointY[tmp]));
+                P.Add(DuToScreenPoint(obj.PointX[tmp], obj.PointY[tmp]));
             }
 
 
@@ -489,7 +487,7 @@ namespace Renrano.Drawing.Ex.CSharp
             uint mFillColor = GetFilledColor(obj);
 
             // フィルタ後の色を設定する
-            mColor = colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, mColor) : mColor;
+            mColor = colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, mColor) : mColor;
 
             // 太さを取得する
             int eThickness = (int)(tLevel * qLevel * obj.Thickness * scaleFactor + .5D);
@@ -538,7 +536,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     mColor = selectColor;
                     mFillColor = Math.HalfBlend(mFillColor, highlightColor);
                     break;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     // When creating in Normal mode, the temporary polygon is drawn as an open
                     // chain. A dotted line then closes it, showing the edge that is not yet
                     // committed.
@@ -597,8 +595,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     for (int count = 0; count < points.Length; count++)
                     {
                         DrawingObjectBuilder.LineSegment tempPoint = points[count];
-                        Point q0 = DuToDisplayPoint(tempPoint.P1.X, tempPoint.P1.Y);
-                        Point q1 = DuToDisplayPoint(tempPoint.P2.X, tempPoint.P2.Y);
+                        Point q0 = DuToScreenPoint(tempPoint.P1.X, tempPoint.P1.Y);
+                        Point q1 = DuToScreenPoint(tempPoint.P2.X, tempPoint.P2.Y);
                         if(obj.SharedThickness <= 100L && obj.SharedLineType!=LineType.Solid)
                             RasterPrimitives.DrawStyledLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom,q0.x, q0.y, q1.x, q1.y, mColor, DrawingDefinitions.String2LineType(obj.SharedLineType.ToString()));
                         else
@@ -647,8 +645,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     for (int count = 0; count < points.Length; count++)
                     {
                         DrawingObjectBuilder.LineSegment tempPoint = points[count];
-                        Point q0 = DuToDisplayPoint(tempPoint.P1.X, tempPoint.P1.Y);
-                        Point q1 = DuToDisplayPoint(tempPoint.P2.X, tempPoint.P2.Y);
+                        Point q0 = DuToScreenPoint(tempPoint.P1.X, tempPoint.P1.Y);
+                        Point q1 = DuToScreenPoint(tempPoint.P2.X, tempPoint.P2.Y);
                         cPen.DrawLine(ptr, q0.x, q0.y, q1.x, q1.y);
                     }
                     break;
@@ -670,7 +668,7 @@ namespace Renrano.Drawing.Ex.CSharp
         public void TempDrawPolygon(Polygon obj, DrawState state)
         {
             // Always draws in Temp state, whatever state is passed.
-            DrawPolygon(obj,DrawState.Temp);
+            DrawPolygon(obj,DrawState.Temporary);
         }
         /// <summary>
         /// 矩形を描画します。
@@ -694,8 +692,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
 
             // 始点と終点を取得する
-            Point p0 = DuToDisplayPoint(obj.StartX, obj.StartY);
-            Point p1 = DuToDisplayPoint(obj.EndX, obj.EndY);
+            Point p0 = DuToScreenPoint(obj.StartX, obj.StartY);
+            Point p1 = DuToScreenPoint(obj.EndX, obj.EndY);
 
             // デフォルトの色を設定する
             uint mColor = GetLineColor(obj);
@@ -703,7 +701,7 @@ namespace Renrano.Drawing.Ex.CSharp
             uint mFillColor = GetFilledColor(obj);
 
             // フィルタ後の色を設定する
-            mColor = colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, mColor) : mColor;
+            mColor = colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, mColor) : mColor;
 
             // 太さを取得する
             int eThickness = (int)(tLevel * qLevel * obj.Thickness * scaleFactor + .5D);
@@ -746,7 +744,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     mColor = selectColor;
                     mFillColor = Math.HalfBlend(mFillColor, highlightColor);
                     break;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     mColor ^= highlightColor;
                     mFillColor ^= highlightColor;
                     ptr = tempSurface.Hdc;
@@ -852,8 +850,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     for (int count = 0; count < points.Length; count++)
                     {
                         DrawingObjectBuilder.LineSegment tempPoint = points[count];
-                        Point q0 = DuToDisplayPoint(tempPoint.P1.X, tempPoint.P1.Y);
-                        Point q1 = DuToDisplayPoint(tempPoint.P2.X, tempPoint.P2.Y);
+                        Point q0 = DuToScreenPoint(tempPoint.P1.X, tempPoint.P1.Y);
+                        Point q1 = DuToScreenPoint(tempPoint.P2.X, tempPoint.P2.Y);
                         if(obj.SharedThickness <= 100L && obj.SharedLineType!=LineType.Solid)
                             RasterPrimitives.DrawStyledLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom,q0.x, q0.y, q1.x, q1.y, mColor,
                             DrawingDefinitions.String2LineType(obj.SharedLineType.ToString()));
@@ -898,8 +896,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     for (int count = 0; count < points.Length; count++)
                     {
                         DrawingObjectBuilder.LineSegment tempPoint = points[count];
-                        Point q0 = DuToDisplayPoint(tempPoint.P1.X, tempPoint.P1.Y);
-                        Point q1 = DuToDisplayPoint(tempPoint.P2.X, tempPoint.P2.Y);
+                        Point q0 = DuToScreenPoint(tempPoint.P1.X, tempPoint.P1.Y);
+                        Point q1 = DuToScreenPoint(tempPoint.P2.X, tempPoint.P2.Y);
                         cPen2.DrawLine(ptr, q0.x, q0.y, q1.x, q1.y);
                     }
                     break;
@@ -915,7 +913,7 @@ namespace Renrano.Drawing.Ex.CSharp
         public void TempDrawRectangle(Renrano.Data.Rectangle obj, DrawState state)
         {
             // Always draws in Temp state, whatever state is passed.
-            DrawRectangle(obj, DrawState.Temp);
+            DrawRectangle(obj, DrawState.Temporary);
         }
     }
     #endregion

@@ -52,7 +52,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         {
             // An unset outline colour falls back to ActiveFrameColor once HasPortPinColors is set,
             // and to the theme text colour before that.
-            outsidecolor = (HasPortPinColors ? ActiveFrameColor : any.Colors.TextColor);
+            outsidecolor = (HasPortPinColors ? ActiveFrameColor : environment.Colors.TextColor);
         }
         uint c = GetDrawColor(obj, outsidecolor, state);
         // Adding 0.5 before the int cast rounds to the nearest pixel, for example 2.6 becomes 3.
@@ -72,7 +72,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         uint insidecolor = obj.InsideColor;
         if (insidecolor.IsDefaultColor())
         {
-            insidecolor = (HasPortPinColors ? ActiveFrameColor : any.Colors.TextColor);
+            insidecolor = (HasPortPinColors ? ActiveFrameColor : environment.Colors.TextColor);
         }
         uint c2 = GetDrawColor(obj, insidecolor, state);
         int num2 = (int)(scaleOut * scaleNow * (double)obj.InsideThickness * scaleFactor + 0.5);
@@ -120,8 +120,8 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         long num = a.Size - 2 * a.Padding;
         long pointX = a.PointX - a.Size / 2 + a.Padding;
         long pointY = a.PointY - a.Size / 2 + a.Padding;
-        Point p = GetPoint(pointX, pointY);
-        Point p2 = GetPoint(pointX + num, pointY + num);
+        Point p = DuToScreenPoint(pointX, pointY);
+        Point p2 = DuToScreenPoint(pointX + num, pointY + num);
         // The Gdi32 mode writes straight into the pixel buffer. The Direct2D mode draws through
         // the HDC with GDI calls. Any other mode draws nothing.
         if (drawMode == RenderMode.Gdi32)
@@ -139,7 +139,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     {
         // The state argument is ignored. Temp drawing always goes to tempSurface and XORs the
         // colour with highlightColor.
-        DrawCheckBox(obj, DrawState.Temp);
+        DrawCheckBox(obj, DrawState.Temporary);
     }
     private void DrawOutsideLines(CheckBox a, DrawState e, uint c, int thick)
     {
@@ -175,8 +175,8 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     private void DrawCrossStyle(CheckBox a, DrawState e, int thick, uint c)
     {
         long num = a.Size - 2 * a.Padding;
-        Point p1 = GetPoint(a.PointX - num / 4, a.PointY - num / 4);
-        Point p2 = GetPoint(a.PointX + num / 4, a.PointY + num / 4);
+        Point p1 = DuToScreenPoint(a.PointX - num / 4, a.PointY - num / 4);
+        Point p2 = DuToScreenPoint(a.PointX + num / 4, a.PointY + num / 4);
         LineSegment[] lines = new LineSegment[4];
         lines[0] = new LineSegment { P1 = new PointL(a.PointX - num / 4, a.PointY - num / 4), P2 = new PointL { X = a.PointX + num / 4, Y = a.PointY - num / 4 } };
         // Each segment starts where the previous one ends, and the last returns to lines[0].P1, so
@@ -205,9 +205,9 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         long pointY = a.PointY - a.Size / 2 + a.Padding;
         // Tick points are at fractions of the inner square: (1/5, 1/2), (2/5, 1/4) and (4/5, 3/4).
         // Integer division truncates, so for inner 80 they are (16,40), (32,20) and (64,60).
-        Point point = GetPoint(pointX + num / 5, pointY + num / 2);
-        Point item = GetPoint(pointX + num / 5 * 2, pointY + num / 4);
-        Point point2 = GetPoint(pointX + num / 5 * 4, pointY + num / 4 * 3);
+        Point point = DuToScreenPoint(pointX + num / 5, pointY + num / 2);
+        Point item = DuToScreenPoint(pointX + num / 5 * 2, pointY + num / 4);
+        Point point2 = DuToScreenPoint(pointX + num / 5 * 4, pointY + num / 4 * 3);
         if (drawMode == RenderMode.Gdi32)
         {
             var (surface, width) = GetPixelBuffer(e);
@@ -255,8 +255,8 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         LPRECT lpRect = GetBaseRect();
         foreach (LineSegment line_segment in line_segments)
         {
-            Point p = GetPoint(line_segment.P1.X, line_segment.P1.Y);
-            Point p2 = GetPoint(line_segment.P2.X, line_segment.P2.Y);
+            Point p = DuToScreenPoint(line_segment.P1.X, line_segment.P1.Y);
+            Point p2 = DuToScreenPoint(line_segment.P2.X, line_segment.P2.Y);
             RasterPrimitives.DrawThickLine(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p2.x, p2.y, color, thickness);
         }
     }
@@ -266,8 +266,8 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         pool.SelectObjectCached(hdc);
         foreach (LineSegment lineSegment in line_segments)
         {
-            Point p = GetPoint(lineSegment.P1.X, lineSegment.P1.Y);
-            Point p2 = GetPoint(lineSegment.P2.X, lineSegment.P2.Y);
+            Point p = DuToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
+            Point p2 = DuToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
             pool.DrawLine(hdc, p.x, p.y, p2.x, p2.y);
         }
     }
@@ -277,7 +277,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     /// </summary>
     private uint GetDrawColor(CheckBox a, uint color, DrawState e)
     {
-        color = colorFilterEnabled ? any.ColorFilter.GetFilterdColor(a, color) : color;
+        color = colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(a, color) : color;
         switch (e)
         {
             case DrawState.Highlight:
@@ -288,7 +288,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
             case DrawState.NoChange:
                 color = selectColor;
                 break;
-            case DrawState.Temp:
+            case DrawState.Temporary:
                 // XOR with highlightColor lets the temp drawing be undone by XORing the same
                 // pixels again.
                 color ^= highlightColor;
@@ -298,7 +298,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     }
     private nint GetDrawHdc(DrawState e)
     {
-        if (e == DrawState.Temp)
+        if (e == DrawState.Temporary)
         {
             return tempSurface.Hdc;
         }
@@ -306,7 +306,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     }
     private (nint, int) GetPixelBuffer(DrawState e)
     {
-        if (e == DrawState.Temp)
+        if (e == DrawState.Temporary)
         {
             return (tempSurface.PtrPixel, tempSurface.Size.Width);
         }

@@ -4,22 +4,17 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using Renrano.Data;
 using Renrano.Data.Manager;
-using Renrano.Data.PCBDirectionConverter;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Type.ID;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Graphic;
-using Renrano.Utility.Ranker;
 using Renrano.Win32;
 using Color = System.Drawing.Color;
 using ItemType = Renrano.Type.ItemType;
 using Pen = System.Drawing.Pen;
-using Point = Renrano.Win32.Point;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -45,15 +40,15 @@ namespace Renrano.Drawing.Ex.CSharp
 
 			double factor = 1E-09;
 			double scale = Scale;
-			Point startPoint = ToScreenPoint(obj.StartX, obj.StartY);
-			Point endPoint = ToScreenPoint(obj.EndX, obj.EndY);
+			Point startPoint = DuToScreenPoint(obj.StartX, obj.StartY);
+			Point endPoint = DuToScreenPoint(obj.EndX, obj.EndY);
 			// Converts stored thickness to device pixels, adding 0.5 before truncating so it
 			// rounds to the nearest pixel. For example, Thickness 1,000,000,000 with Scale 2 and
 			// scaleFactor 1 gives 2.0 + 0.5 = 2.5, which becomes 2.
 			int thickness = (int)(factor * scale * (double)obj.Thickness * (double)scaleFactor + 0.5);
 			// Keeps a thin wire visible when zoomed far out, since rounding can reach 0.
 			thickness = System.Math.Max(thickness, 1);
-			uint color = any.Colors.SignalWireLineColor;
+			uint color = environment.Colors.SignalWireLineColor;
 			ProjectEnvironment projectEnvironment = ((dataCore?.ParentProject == null) ? dataManager.ProjectEnvironments : dataCore.ParentProject.ProjectEnvironment);
 			if (projectEnvironment != null)
 			{
@@ -78,11 +73,11 @@ namespace Renrano.Drawing.Ex.CSharp
 			HasPortPinColors = true;
 			if (obj.ObjectType == ItemType.SignalWireItem || obj.Color.IsDefaultColor())
 			{
-				color = ((!HasPortPinColors) ? any.Colors.DrawLineColor : ActiveFrameColor);
+				color = ((!HasPortPinColors) ? environment.Colors.DrawLineColor : ActiveFrameColor);
 			}
 			// The colour filter runs before the state tints below, so preview and shadow colours
 			// are derived from the filtered colour.
-			color = (colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, color) : color);
+			color = (colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, color) : color);
 			nint hdc = surface_.Hdc;
 			uint* pixel = (uint*)surface_.PtrPixel.ToPointer();
 			LPRECT clipRect = GetClipRect();
@@ -112,7 +107,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				// drawing onto the temporary surface.
 				drawMarkers = false;
 				break;
-			case DrawState.Select:
+			case DrawState.Selected:
 				// In Select, the line is at least the selection thickness plus widthOffset wide,
 				// so a thin wire still has a wide enough hit area.
 				thickness = System.Math.Max(thickness, (int)(factor * scale * (double)selectThickness * (double)scaleFactor + 0.5));
@@ -122,11 +117,11 @@ namespace Renrano.Drawing.Ex.CSharp
 				case RenderMode.Raster:
 					// Paints the wire in a colour derived from its ID. Only the straight
 					// start-to-end line is used here, not the segment list.
-					RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, startPoint.x, startPoint.y, endPoint.x, endPoint.y, GetPickColor(obj.ID), thickness);
+					RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, startPoint.x, startPoint.y, endPoint.x, endPoint.y, GetPicColorById(obj.ID), thickness);
 					break;
 				case RenderMode.Gdi:
 				{
-					Gdi32PenSource pen = Gdi32PenSource.GetPool(thickness, GetPickColor(obj.ID), DrawingDefinitions.LineType.Solid);
+					Gdi32PenSource pen = Gdi32PenSource.GetPool(thickness, GetPicColorById(obj.ID), DrawingDefinitions.LineType.Solid);
 					pen.DrawLine(hdc, startPoint.x, startPoint.y, endPoint.x, endPoint.y);
 					break;
 				}
@@ -148,8 +143,8 @@ namespace Renrano.Drawing.Ex.CSharp
 				for (int i = 0; i < lineSegments.Length; i++)
 				{
 					Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment lineSegment = lineSegments[i];
-					Point segmentStart = ToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
-					Point segmentEnd = ToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
+					Point segmentStart = DuToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
+					Point segmentEnd = DuToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
 					pen.DrawLine(hdc, segmentStart.x, segmentStart.y, segmentEnd.x, segmentEnd.y);
 				}
 				break;
@@ -159,8 +154,8 @@ namespace Renrano.Drawing.Ex.CSharp
 				for (int j = 0; j < lineSegments.Length; j++)
 				{
 					Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment lineSegment = lineSegments[j];
-					Point segmentStart = ToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
-					Point segmentEnd = ToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
+					Point segmentStart = DuToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
+					Point segmentEnd = DuToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
 					RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, segmentStart.x, segmentStart.y, segmentEnd.x, segmentEnd.y, color, thickness);
 				}
 				// Markers are drawn only in Raster mode, because DrawEndpointMarker writes
@@ -206,7 +201,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			uint* pixel = (uint*)surface_.PtrPixel.ToPointer();
 			int width = surface_.Size.Width;
 			uint color = backColor;
-			Point point = ToScreenPoint(x, y);
+			Point point = DuToScreenPoint(x, y);
 			size /= 2;
 			RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, point.x - size, point.y - size, point.x + size, point.y - size, color, 1);
 			RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, point.x + size, point.y - size, point.x + size, point.y + size, color, 1);
@@ -238,9 +233,9 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				// A default-coloured bus takes the colour of the last wire drawn, or the bus
 				// colour from settings if none was recorded.
-				color = ((!HasPortPinColors) ? any.Colors.BusLineColor : ActiveFrameColor);
+				color = ((!HasPortPinColors) ? environment.Colors.BusLineColor : ActiveFrameColor);
 			}
-			color = (colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, color) : color);
+			color = (colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, color) : color);
 			int thickness = (int)(factor * scale * (double)obj.Thickness * (double)scaleFactor + 0.5);
 			thickness = System.Math.Max(thickness, 1);
 			nint hdc = surface_.Hdc;
@@ -281,7 +276,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				hdc = tempSurface.Hdc;
 				drawMarkers = false;
 				break;
-			case DrawState.Select:
+			case DrawState.Selected:
 			{
 				// Objects excluded by the select filter get no pick colour, so they cannot be hit.
 				if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
@@ -296,19 +291,19 @@ namespace Renrano.Drawing.Ex.CSharp
 					for (int j = 0; j < lineSegments.Length; j++)
 					{
 						Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment lineSegment = lineSegments[j];
-						Point segmentStart = ToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
-						Point segmentEnd = ToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
-						RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, segmentStart.x, segmentStart.y, segmentEnd.x, segmentEnd.y, GetPickColor(obj.ID), thickness);
+						Point segmentStart = DuToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
+						Point segmentEnd = DuToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
+						RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, segmentStart.x, segmentStart.y, segmentEnd.x, segmentEnd.y, GetPicColorById(obj.ID), thickness);
 					}
 					break;
 				case RenderMode.Gdi:
 				{
-					Gdi32PenSource pen = Gdi32PenSource.GetPool(thickness, GetPickColor(obj.ID), DrawingDefinitions.LineType.Solid);
+					Gdi32PenSource pen = Gdi32PenSource.GetPool(thickness, GetPicColorById(obj.ID), DrawingDefinitions.LineType.Solid);
 					for (int l = 0; l < lineSegments.Length; l++)
 					{
 						Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment lineSegment = lineSegments[l];
-						Point segmentStart = ToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
-						Point segmentEnd = ToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
+						Point segmentStart = DuToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
+						Point segmentEnd = DuToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
 						pen.DrawLine(hdc, segmentStart.x, segmentStart.y, segmentEnd.x, segmentEnd.y);
 					}
 					break;
@@ -330,8 +325,8 @@ namespace Renrano.Drawing.Ex.CSharp
 				for (int i = 0; i < lineSegments.Length; i++)
 				{
 					Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment lineSegment = lineSegments[i];
-					Point segmentStart = ToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
-					Point segmentEnd = ToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
+					Point segmentStart = DuToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
+					Point segmentEnd = DuToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
 					pen.DrawLine(hdc, segmentStart.x, segmentStart.y, segmentEnd.x, segmentEnd.y);
 				}
 				break;
@@ -341,8 +336,8 @@ namespace Renrano.Drawing.Ex.CSharp
 				for (int k = 0; k < lineSegments.Length; k++)
 				{
 					Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment lineSegment = lineSegments[k];
-					Point segmentStart = ToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
-					Point segmentEnd = ToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
+					Point segmentStart = DuToScreenPoint(lineSegment.P1.X, lineSegment.P1.Y);
+					Point segmentEnd = DuToScreenPoint(lineSegment.P2.X, lineSegment.P2.Y);
 					RasterPrimitives.DrawThickLine(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, segmentStart.x, segmentStart.y, segmentEnd.x, segmentEnd.y, color, thickness);
 				}
 				if (!drawMarkers)
@@ -387,21 +382,21 @@ namespace Renrano.Drawing.Ex.CSharp
 
 			double factor = 1E-09;
 			double scale = Scale;
-			Point center = ToScreenPoint(obj.PointX, obj.PointY);
+			Point center = DuToScreenPoint(obj.PointX, obj.PointY);
 			uint color = frameColor;
 			// The first junction drawn while HasPortPinColors is false stores the junction colour
 			// as ActiveFrameColor. Later junctions use FrameColorCache.
 			if (!HasPortPinColors)
 			{
 				HasPortPinColors = true;
-				color = (ActiveFrameColor = any.Colors.JunctionColor);
+				color = (ActiveFrameColor = environment.Colors.JunctionColor);
 			}
 			else
 			{
 				color = FrameColorCache;
 			}
-			color = (colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, color) : color);
-			long radius = ((obj.SharedRadius != 0L) ? obj.SharedRadius : any.Mode.JunctionMode.Size);
+			color = (colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, color) : color);
+			long radius = ((obj.SharedRadius != 0L) ? obj.SharedRadius : environment.Mode.JunctionMode.Size);
 			// The radius is doubled to get the diameter, then rounded as for wire thickness and
 			// clamped to at least 1 pixel.
 			int diameter = (int)(factor * scale * (double)radius * 2.0 * (double)scaleFactor + 0.5);
@@ -428,14 +423,14 @@ namespace Renrano.Drawing.Ex.CSharp
 				hdc = tempSurface.Hdc;
 				pixel = (uint*)tempSurface.PtrPixel.ToPointer();
 				break;
-			case DrawState.Select:
+			case DrawState.Selected:
 				if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
 				{
 					return;
 				}
 				// In Select, the pick colour is drawn through the same fill code below, so AddPic
 				// runs afterwards instead of returning early.
-				color = GetPickColor(obj.ID);
+				color = GetPicColorById(obj.ID);
 				break;
 			}
 			switch (drawMode)
@@ -457,7 +452,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				break;
 			}
 			}
-			if (state == DrawState.Select)
+			if (state == DrawState.Selected)
 			{
 				AddPic();
 			}
@@ -539,7 +534,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			}
 			pointX += offsetX;
 			pointY += offsetY;
-			Point point = ToScreenPoint(pointX, pointY);
+			Point point = DuToScreenPoint(pointX, pointY);
 			bool strikeout = obj.Strikeout;
 			bool italic = obj.Italic;
 			bool bold = obj.Bold;
@@ -553,10 +548,10 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				// A default-coloured label uses DefaultMemoColor once HasPortPinColors is set, and
 				// LabelColor otherwise.
-				color = ((!HasPortPinColors) ? any.Colors.LabelColor : DefaultMemoColor);
+				color = ((!HasPortPinColors) ? environment.Colors.LabelColor : DefaultMemoColor);
 				HasPortPinColors = true;
 			}
-			color = (colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, color) : color);
+			color = (colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, color) : color);
 			double angle = UnitConverterD.Du2Degree(obj.Angle);
 			string content = obj.Content;
 			string fontName = obj.FontName;
@@ -602,12 +597,12 @@ namespace Renrano.Drawing.Ex.CSharp
 				drawFrame = true;
 				drawHandle = true;
 				goto case DrawState.Draw;
-			case DrawState.Select:
+			case DrawState.Selected:
 				if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
 				{
 					return;
 				}
-				color = GetPickColor(obj.ID);
+				color = GetPicColorById(obj.ID);
 				// Select fills the text's rectangle with the pick colour, so the whole text box
 				// can be hit, not just the glyph pixels.
 				AsmDrawText.FillGDI32Rect(targetSurface.Hdc, (uint*)targetSurface.PtrPixel.ToPointer(), width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, point.x, point.y, content, fontName, fontSize, color, bold, italic, underline, strikeout, angle, alignType);
@@ -626,7 +621,7 @@ namespace Renrano.Drawing.Ex.CSharp
 						{
 							// The handle marks the unshifted anchor point, not the aligned text
 							// position.
-							Point handlePoint = ToScreenPoint(obj.PointX, obj.PointY);
+							Point handlePoint = DuToScreenPoint(obj.PointX, obj.PointY);
 							AsmDrawRectangle.FillRectangle(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, handlePoint.x - handleSize, handlePoint.y - handleSize, handlePoint.x + handleSize, handlePoint.y + handleSize, handleLineColor);
 							// Fills the outer square with the outline colour, then insets it by
 							// one pixel with the fill colour, leaving a 1-pixel border.
@@ -636,8 +631,8 @@ namespace Renrano.Drawing.Ex.CSharp
 						{
 							// The frame is moved by the same alignment offset as the text, so it
 							// surrounds the drawn text.
-							Point frameTopLeft = ToScreenPoint(area.Left + offsetX, area.Top + offsetY);
-							Point frameBottomRight = ToScreenPoint(area.Right + offsetX, area.Bottom + offsetY);
+							Point frameTopLeft = DuToScreenPoint(area.Left + offsetX, area.Top + offsetY);
+							Point frameBottomRight = DuToScreenPoint(area.Right + offsetX, area.Bottom + offsetY);
 							AsmDrawRectangle.DrawDda(pixel, width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, frameTopLeft, frameBottomRight, 0, ImageFillColor, DrawingDefinitions.LineType.Dot);
 						}
 						break;
@@ -647,7 +642,7 @@ namespace Renrano.Drawing.Ex.CSharp
 						nint hdc = targetSurface.Hdc;
 						if (drawHandle)
 						{
-							Point handlePoint = ToScreenPoint(obj.PointX, obj.PointY);
+							Point handlePoint = DuToScreenPoint(obj.PointX, obj.PointY);
 							pen = Gdi32PenSource.GetPool(1, handleLineColor.ToColorScale(colorScale), DrawingDefinitions.LineType.Solid);
 							Gdi32BrushSource brush = Gdi32BrushSource.GetPool(handleFillColor.ToColorScale(colorScale), DrawingDefinitions.FilledType.Fill);
 							pen.SelectObjectCached(hdc);
@@ -656,8 +651,8 @@ namespace Renrano.Drawing.Ex.CSharp
 						}
 						if (drawFrame)
 						{
-							Point frameTopLeft = ToScreenPoint(area.Left + offsetX, area.Top + offsetY);
-							Point frameBottomRight = ToScreenPoint(area.Right + offsetX, area.Bottom + offsetY);
+							Point frameTopLeft = DuToScreenPoint(area.Left + offsetX, area.Top + offsetY);
+							Point frameBottomRight = DuToScreenPoint(area.Right + offsetX, area.Bottom + offsetY);
 							pen = Gdi32PenSource.GetPool(1, ImageFillColor.ToColorScale(colorScale), DrawingDefinitions.LineType.Dot);
 							pen.SelectObjectCached(hdc);
 							// A null brush keeps the frame rectangle hollow, leaving the text

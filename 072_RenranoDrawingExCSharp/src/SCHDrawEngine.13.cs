@@ -20,7 +20,7 @@ namespace Renrano.Drawing.Ex.CSharp
             var offset = pinpointSize;
 
             //座標を取得する
-            var point = _ToPoint(obj.PointX, obj.PointY);
+            var point = DuToScreenPoint(obj.PointX, obj.PointY);
 
             var pinPointR = (int)(0.5 * drawPointR);
             var th = 5;
@@ -31,7 +31,7 @@ namespace Renrano.Drawing.Ex.CSharp
             var pinPointArea = new DrawingRectangleL((obj.PointX - (long)(1e9 * (pinpointR / drawPointR))), obj.PointY - (long)(1e+9 * (pinpointR / drawPointR)), (long)(1e+9 * (pinpointR / drawPointR)) * 2, (long)(1e+9 * (pinpointR / drawPointR)) * 2);
             if (!IntersectsActiveAreaLogical(pinPointArea))
                 return;
-            uint col = schematicEnvironment.Colors.PinPointColor;
+            uint col = environment.Colors.PinPointColor;
             //描画範囲を取得する
             var clip = _ToRect();
             var hdc = surface_.Hdc;
@@ -46,7 +46,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // base, so the base state stays recognisable.
                     col = Math.HalfBlend(col, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.Focus:
                     col = selectColor;
                     goto case DrawState.Normal;
@@ -54,7 +54,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     col = selectColor;
                     col = Math.HalfBlend(col, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Tmp:
+                case DrawState.Temporary:
                     // XOR with the highlight colour lets a second identical draw on the temporary
                     // surface restore it.
                     col ^= highlightColor;
@@ -160,7 +160,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void TempDrawPinPoint(PinPoint obj, DrawState state)
         {
-            DrawPinPoint(obj, DrawState.Tmp);
+            DrawPinPoint(obj, DrawState.Temporary);
         }
 
         /// <summary>
@@ -225,9 +225,9 @@ namespace Renrano.Drawing.Ex.CSharp
             uint lineColor = ActiveFrameColor, areaColor = FrameColorCache, fontColor = DefaultMemoColor;
 
             editTrigger = HasPortPinColors = true;
-            ActiveFrameColor = schematicEnvironment.Colors.PinLineColor;
-            FrameColorCache = schematicEnvironment.Colors.PinFilledColor;
-            DefaultMemoColor = schematicEnvironment.Colors.PinTextColor;
+            ActiveFrameColor = environment.Colors.PinLineColor;
+            FrameColorCache = environment.Colors.PinFilledColor;
+            DefaultMemoColor = environment.Colors.PinTextColor;
 
             // For pin numbers in this set, a pin whose first pin point is not connected is
             // skipped; this return comes after the colours were swapped and leaves them
@@ -252,11 +252,11 @@ namespace Renrano.Drawing.Ex.CSharp
                     if (libraryPin | forcedVisible)
                         state = DrawState.Highlight;
                     goto case DrawState.Highlight;
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.Focus:
                     state = DrawState.Focus;
                     goto case DrawState.Highlight;
-                case DrawState.Tmp:
+                case DrawState.Temporary:
                     hdc = tempSurface.Hdc;
                     dst = (uint*)tempSurface.PtrPixel.ToPointer();
                     goto case DrawState.Highlight;
@@ -273,8 +273,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     // The pick box is the full Area of the pin, not its visible area, so the whole
                     // outline is hit-testable.
                     var area = obj.GetArea(AbstractData.AreaStates.Area);
-                    var p1 = _ToPoint(area.Left, area.Top);
-                    var p2 = _ToPoint(area.Right, area.Bottom);
+                    var p1 = DuToScreenPoint(area.Left, area.Top);
+                    var p2 = DuToScreenPoint(area.Right, area.Bottom);
                     switch (drawMode)
                     {
                         case RenderMode.Asm:
@@ -327,7 +327,7 @@ namespace Renrano.Drawing.Ex.CSharp
         }
         public void TempDrawPin(Pin obj, DrawState state)
         {
-            DrawPin(obj, DrawState.Tmp);
+            DrawPin(obj, DrawState.Temporary);
         }
 
         public unsafe void DrawPowerPin(PowerPin obj, DrawState state)
@@ -346,9 +346,9 @@ namespace Renrano.Drawing.Ex.CSharp
             var fontColor = DefaultMemoColor;
 
             editTrigger = HasPortPinColors = true;
-            ActiveFrameColor = schematicEnvironment.Colors.PowerPinLineColor;
-            FrameColorCache = schematicEnvironment.Colors.PowerPinFilledColor;
-            DefaultMemoColor = schematicEnvironment.Colors.PowerPinTextColor;
+            ActiveFrameColor = environment.Colors.PowerPinLineColor;
+            FrameColorCache = environment.Colors.PowerPinFilledColor;
+            DefaultMemoColor = environment.Colors.PowerPinTextColor;
 
             var dst = (uint*)surface_.PtrPixel.ToPointer();
             var clip = _ToRect();
@@ -357,7 +357,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // Select and Focus are treated as Focus and then drawn as Normal.
             switch (state)
             {
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.Focus:
                     state = DrawState.Focus;
                     goto case DrawState.Normal;
@@ -369,8 +369,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     #region Rect
                     var area = obj.GetArea(AbstractData.AreaStates.Area);
-                    var p1 = _ToPoint(area.Left, area.Top);
-                    var p2 = _ToPoint(area.Right, area.Bottom);
+                    var p1 = DuToScreenPoint(area.Left, area.Top);
+                    var p2 = DuToScreenPoint(area.Right, area.Bottom);
                     // Power pins always use the raster fill for the ID box, whatever drawMode is.
                     AsmDrawRectangle.FillRectangle(dst, dstPitch, clip.left, clip.top, clip.right, clip.bottom, p1.x, p1.y, p2.x, p2.y, ColorDefineToUint(obj.ID));
                     AddPic();
@@ -379,7 +379,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Normal:
                 case DrawState.Highlight:
                 case DrawState.SelectHighlight:
-                case DrawState.Tmp:
+                case DrawState.Temporary:
                     DrawInnerObjects(obj.InnerObjects, state);
                     // The Preview/Rubber return above skips this restore, so the power pin colours
                     // stay set after a pick pass.
@@ -394,7 +394,7 @@ namespace Renrano.Drawing.Ex.CSharp
         }
         public void TempDrawPowerPin(PowerPin obj, DrawState state)
         {
-            DrawPowerPin(obj, DrawState.Tmp);
+            DrawPowerPin(obj, DrawState.Temporary);
         }
 
         public unsafe void DrawPortPin(PortPin obj, DrawState state)
@@ -413,9 +413,9 @@ namespace Renrano.Drawing.Ex.CSharp
             var fontColor = DefaultMemoColor;
 
             editTrigger = HasPortPinColors = true;
-            ActiveFrameColor = schematicEnvironment.Colors.PortPinLineColor;
-            FrameColorCache = schematicEnvironment.Colors.PortPinFilledColor;
-            DefaultMemoColor = schematicEnvironment.Colors.PortPinTextColor;
+            ActiveFrameColor = environment.Colors.PortPinLineColor;
+            FrameColorCache = environment.Colors.PortPinFilledColor;
+            DefaultMemoColor = environment.Colors.PortPinTextColor;
 
             var dst = (uint*)surface_.PtrPixel.ToPointer();
             var clip = _ToRect();
@@ -423,7 +423,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             switch (state)
             {
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.Focus:
                     state = DrawState.Focus;
                     goto case DrawState.Normal;
@@ -435,8 +435,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     #region Rect
                     var area = obj.GetArea(AbstractData.AreaStates.Area);
-                    var p1 = _ToPoint(area.Left, area.Top);
-                    var p2 = _ToPoint(area.Right, area.Bottom);
+                    var p1 = DuToScreenPoint(area.Left, area.Top);
+                    var p2 = DuToScreenPoint(area.Right, area.Bottom);
                     AsmDrawRectangle.FillRectangle(dst, dstPitch, clip.left, clip.top, clip.right, clip.bottom, p1.x, p1.y, p2.x, p2.y, ColorDefineToUint(obj.ID));
                     AddPic();
                     #endregion
@@ -444,7 +444,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Normal:
                 case DrawState.Highlight:
                 case DrawState.SelectHighlight:
-                case DrawState.Tmp:
+                case DrawState.Temporary:
 
                     #region 変更点反映
                     // Net colour is switched on only for this pin's children and switched back
@@ -520,7 +520,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
         public void TempDrawPortPin(PortPin obj, DrawState state)
         {
-            DrawPortPin(obj, DrawState.Tmp);
+            DrawPortPin(obj, DrawState.Temporary);
         }
 
         public unsafe void DrawProbePin(ProbePin obj, DrawState state)
@@ -537,7 +537,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             switch (state)
             {
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.Focus:
                     state = DrawState.Focus;
                     goto case DrawState.Normal;
@@ -549,8 +549,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     #region Rect
                     var area = obj.GetArea(AbstractData.AreaStates.Area);
-                    var p1 = _ToPoint(area.Left, area.Top);
-                    var p2 = _ToPoint(area.Right, area.Bottom);
+                    var p1 = DuToScreenPoint(area.Left, area.Top);
+                    var p2 = DuToScreenPoint(area.Right, area.Bottom);
 
                     AsmDrawRectangle.FillRectangle(dst, dstPitch, clip.left, clip.top, clip.right, clip.bottom, p1.x, p1.y, p2.x, p2.y, ColorDefineToUint(obj.ID));
 
@@ -562,14 +562,14 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Normal:
                 case DrawState.Highlight:
                 case DrawState.SelectHighlight:
-                case DrawState.Tmp:
+                case DrawState.Temporary:
                     DrawInnerObjects(obj.InnerObjects, state);
                     break;
             }
         }
         public void TempDrawProbePin(ProbePin obj, DrawState state)
         {
-            DrawProbePin(obj, DrawState.Tmp);
+            DrawProbePin(obj, DrawState.Temporary);
         }
     }
 }

@@ -6,6 +6,7 @@ using Renrano.Data.Serialize.Config;
 using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp;
 public partial class SCHDrawEngine
@@ -33,17 +34,17 @@ public partial class SCHDrawEngine
         if (!this.HasPortPinColors)
         {
             this.HasPortPinColors = true;
-            this.ActiveFrameColor = this.any.Colors.LibraryLineColor;
-            this.FrameColorCache = this.any.Colors.LibraryFilledColor;
-            this.DefaultMemoColor = this.any.Colors.LibraryTextColor;
+            this.ActiveFrameColor = this.environment.Colors.LibraryLineColor;
+            this.FrameColorCache = this.environment.Colors.LibraryFilledColor;
+            this.DefaultMemoColor = this.environment.Colors.LibraryTextColor;
         }
 
         var area = obj.GetArea(AbstractData.AreaStates.DefaultArea | AbstractData.AreaStates.D_Z);
-        var topLeft = this.apn(area.Left, area.Top);
-        var bottomRight = this.apn(area.Right, area.Bottom);
+        var topLeft = this.DuToScreenPoint(area.Left, area.Top);
+        var bottomRight = this.DuToScreenPoint(area.Right, area.Bottom);
         var hdc = this.surface_.Hdc;
         var pixels = (uint*)this.surface_.PtrPixel.ToPointer();
-        var clip = this.aps();
+        var clip = this.GetClipRect();
         var width = this.surface_.Size.Width;
         var drawOutline = false;
         switch (state)
@@ -74,8 +75,8 @@ public partial class SCHDrawEngine
                 // The pick area also includes the select area, so the clickable region can be
                 // larger than the drawn outline.
                 area = obj.GetArea(AbstractData.AreaStates.SelectArea | AbstractData.AreaStates.DefaultArea | AbstractData.AreaStates.D_Z);
-                topLeft = this.apn(area.Left, area.Top);
-                bottomRight = this.apn(area.Right, area.Bottom);
+                topLeft = this.DuToScreenPoint(area.Left, area.Top);
+                bottomRight = this.DuToScreenPoint(area.Right, area.Bottom);
                 // The pick rectangle is filled with a colour derived from the object ID, so a
                 // pixel read back from this surface maps to the symbol; the rectangle is grown by
                 // widthOffset on every side.
@@ -345,8 +346,8 @@ public partial class SCHDrawEngine
         var frame = area.ToMargin(UnitConverterD.Mm2Du(-1.27));
         var start = new PointL { x = frame.Left, y = frame.Top };
         var end = new PointL { x = frame.Right, y = frame.Bottom };
-        var topLeft = this.apn(frame.Left, frame.Top);
-        var bottomRight = this.apn(frame.Right, frame.Bottom);
+        var topLeft = this.DuToScreenPoint(frame.Left, frame.Top);
+        var bottomRight = this.DuToScreenPoint(frame.Right, frame.Bottom);
         var fillColor = setting.FilledColor;
         var lineColor = setting.LineColor;
         if ((state & DrawState.ObjectSelected) != 0)
@@ -411,8 +412,8 @@ public partial class SCHDrawEngine
                     for (var i = 0; i < segments.Length; ++i)
                     {
                         var segment = segments[i];
-                        var p1 = this.apn(segment.P1.X, segment.P1.Y);
-                        var p2 = this.apn(segment.P2.X, segment.P2.Y);
+                        var p1 = this.DuToScreenPoint(segment.P1.X, segment.P1.Y);
+                        var p2 = this.DuToScreenPoint(segment.P2.X, segment.P2.Y);
                         // Widths up to 100 units with a non-default line type take the styled
                         // single-pixel path, so dash patterns survive; wider or solid lines use
                         // the thick-line rasterizer with the pixel width.
@@ -447,8 +448,8 @@ public partial class SCHDrawEngine
                     for (var k = 0; k < segments.Length; ++k)
                     {
                         var segment = segments[k];
-                        var p1 = this.apn(segment.P1.X, segment.P1.Y);
-                        var p2 = this.apn(segment.P2.X, segment.P2.Y);
+                        var p1 = this.DuToScreenPoint(segment.P1.X, segment.P1.Y);
+                        var p2 = this.DuToScreenPoint(segment.P2.X, segment.P2.Y);
                         pen.DrawLine(hdc, p1.x, p1.y, p2.x, p2.y);
                     }
 
@@ -467,8 +468,8 @@ public partial class SCHDrawEngine
         int width)
     {
         if (!setting.IsActive) return;
-        var topLeft = this.apn(area.Left, area.Top);
-        var bottomRight = this.apn(area.Right, area.Bottom);
+        var topLeft = this.DuToScreenPoint(area.Left, area.Top);
+        var bottomRight = this.DuToScreenPoint(area.Right, area.Bottom);
         var lineColor = setting.LineColor;
         if ((state & DrawState.ObjectSelected) != 0) lineColor ^= this.highlightColor;
         var scaledColor = DrawingDefinitions.ToColorScale(lineColor, this.colorScale);
@@ -560,7 +561,7 @@ public partial class SCHDrawEngine
                 break;
         }
 
-        var point = this.apn(anchor.X, anchor.Y);
+        var point = this.DuToScreenPoint(anchor.X, anchor.Y);
         AsmDrawText.DrawGDI32TextOutUseUpperbar(
             hdc,
             clip.left,

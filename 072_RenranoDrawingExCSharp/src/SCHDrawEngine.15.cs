@@ -6,7 +6,6 @@ using System.Linq;
 using Renrano.Data;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Drawing;
-using Renrano.Utility.Drawing.Image;
 using Renrano.Interface;
 using Renrano.Data.Manager;
 using Renrano.Data.Commands;
@@ -16,6 +15,7 @@ using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
 using Renrano.Win32;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 { 
@@ -29,8 +29,8 @@ namespace Renrano.Drawing.Ex.CSharp
 			if(!IntersectsActiveAreaClass(line)) return;
 
 			double thick = Scale;
-			Point start = GetScreenPoint(line.Left , line.Top);
-			Point end   = GetScreenPoint(line.Right , line.Bottom);
+			Point start = DuToScreenPoint(line.Left , line.Top);
+			Point end   = DuToScreenPoint(line.Right , line.Bottom);
 			// Screen y can run opposite to data y, so both axes are sorted here to keep start at
 			// the top-left and end at the bottom-right. Everything below relies on this order.
 			if(end.x < start.x)
@@ -130,7 +130,7 @@ namespace Renrano.Drawing.Ex.CSharp
 					// Judge states fall through to the normal note drawing. The Temp block below
 					// is not run for them.
 					goto case (DrawState.Normal);
-				case (DrawState.Temp):
+				case (DrawState.Temporary):
 				{
 					// The temp pass draws to its own surface. Both the pixel pointer and the DC
 					// are switched so the two modes stay in step.
@@ -282,15 +282,15 @@ namespace Renrano.Drawing.Ex.CSharp
 							// Three corners of the pointer triangle near the bottom-right of the
 							// note. Each is shifted left and down by half the title height. The
 							// same points are built in the GDI branch, so both must be kept alike.
-							pAlert = GetScreenPoint(baseright-(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
+							pAlert = DuToScreenPoint(baseright-(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
 							pAlert.x -= titleSize.Height/2;
 							pAlert.y += titleSize.Height/2;
 							alertCollection.Add(pAlert);
-							pAlert = GetScreenPoint(baseright+(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
+							pAlert = DuToScreenPoint(baseright+(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
 							pAlert.x -= titleSize.Height/2;
 							pAlert.y += titleSize.Height/2;
 							alertCollection.Add(pAlert);
-							pAlert = GetScreenPoint(baseright+(long)(alert* 0.0), basebottom-(long)(alert*793750000.0));
+							pAlert = DuToScreenPoint(baseright+(long)(alert* 0.0), basebottom-(long)(alert*793750000.0));
 							pAlert.x -= titleSize.Height/2;
 							pAlert.y += titleSize.Height/2;
 							alertCollection.Add(pAlert);
@@ -383,15 +383,15 @@ namespace Renrano.Drawing.Ex.CSharp
 							var alert = 0.8;
 							var baseright = line.Right;
 							var basebottom = line.Bottom;
-							pAlert = GetScreenPoint(baseright-(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
+							pAlert = DuToScreenPoint(baseright-(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
 							pAlert.x -= titleSize.Height/2;
 							pAlert.y += titleSize.Height/2;
 							alertCollection.Add(pAlert);
-							pAlert = GetScreenPoint(baseright+(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
+							pAlert = DuToScreenPoint(baseright+(long)(alert*1428750000.0), basebottom+(long)(alert*793750000.0));
 							pAlert.x -= titleSize.Height/2;
 							pAlert.y += titleSize.Height/2;
 							alertCollection.Add(pAlert);
-							pAlert = GetScreenPoint(baseright+(long)(alert*  0.0), basebottom-(long)(alert*793750000.0));
+							pAlert = DuToScreenPoint(baseright+(long)(alert*  0.0), basebottom-(long)(alert*793750000.0));
 							pAlert.x -= titleSize.Height/2;
 							pAlert.y += titleSize.Height/2;
 							alertCollection.Add(pAlert);
@@ -466,7 +466,7 @@ namespace Renrano.Drawing.Ex.CSharp
 		public void TempDrawNote(Note obj , DrawState state)
 		{
 			// Normal, selection and judge passes never go through here.
-			DrawNote(obj , DrawState.Temp);
+			DrawNote(obj , DrawState.Temporary);
 		}
 
 		public unsafe void DrawFrame(Frame obj , DrawState state)
@@ -485,8 +485,8 @@ namespace Renrano.Drawing.Ex.CSharp
 				// Here start is the bottom-left and end is the top-right on screen. The four
 				// rectangles below are the bands above, right of, below and left of the sheet.
 				// Together they cover everything outside the sheet up to the clip edge.
-				Point start = GetScreenPoint(line.Left , line.Bottom);
-				Point end   = GetScreenPoint(line.Right , line.Top);
+				Point start = DuToScreenPoint(line.Left , line.Bottom);
+				Point end   = DuToScreenPoint(line.Right , line.Top);
 				uint outcolor = 0xcccccc;
 				IntPtr hdc = surface_.Hdc;
 				uint* ptr = (uint*)surface_.PtrPixel.ToPointer();
@@ -519,8 +519,8 @@ namespace Renrano.Drawing.Ex.CSharp
 		public unsafe void DrawSymbolBaloon(Symbol obj , DrawState state)
 		{
 			var line = obj.GetArea((Data.AbstractData.AreaStates)(Data.AbstractData.AreaStates.InnerObject | Data.AbstractData.AreaStates.Body));
-			Point start = GetScreenPoint(line.Left , line.Top);
-			Point end   = GetScreenPoint(line.Right , line.Bottom);
+			Point start = DuToScreenPoint(line.Left , line.Top);
+			Point end   = DuToScreenPoint(line.Right , line.Bottom);
 
 			IntPtr hdc = surface_.Hdc;
 
@@ -602,7 +602,7 @@ namespace Renrano.Drawing.Ex.CSharp
 						// The attribute area is taken at the current Scale, because its position
 						// is held in absolute coordinates.
 						var area = att.GetArea(Data.AbstractData.AreaStates.Title , Scale);
-						um = GetScreenPoint(area.Left , area.Bottom);
+						um = DuToScreenPoint(area.Left , area.Bottom);
 						break;
 					}
 				}

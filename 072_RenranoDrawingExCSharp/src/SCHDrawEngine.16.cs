@@ -2,10 +2,8 @@ using Renrano.Utility.Drawing;
 using Renrano.Data.Manager;
 using static Renrano.Utility.Converter.UnitConverterD;
 using Renrano.Data;
-using LPRECT = Renrano.Drawing.CS.STRUCT.LPRECT;
 using Renrano.Win32;
 using RectangleDouble = System.Drawing.RectangleLClass;
-using Renrano.Shape;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System;
@@ -27,7 +25,10 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             None = 0,
             Custom = 1,
-            Pic = 2
+            Pic = 2,
+            // Names the engine code uses that the enum did not hold (added after its end).
+            EditMode = 100,
+            Printer = 101,
         }
 
         public enum WaterMarks
@@ -71,7 +72,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 // through the device context.
                 uint* pPixel = (uint*)mpPixel.ToPointer();
 
-                LPRECT pRect = aps();
+                LPRECT pRect = GetClipRect();
                 var wk = surface_.Size;
                 int width = wk.Width;
 
@@ -86,12 +87,12 @@ namespace Renrano.Drawing.Ex.CSharp
                 long yMove = 148590000000 - yoffset;
 
                 long outerLadius = 26181720722;
-                apn(xoffset - outerLadius, yoffset - outerLadius);
-                apn(xoffset + outerLadius, yoffset + outerLadius);
+                DuToScreenPoint(xoffset - outerLadius, yoffset - outerLadius);
+                DuToScreenPoint(xoffset + outerLadius, yoffset + outerLadius);
 
                 int innerlineSize = (int)Du2Mm(6000000000 * Scale);
                 Gdi32PenSource.GetPool(innerlineSize, white, DrawingDefinitions.LineType.Solid).SelectObjectCached(_hdc);
-                Point center = apn(xoffset, yoffset);
+                Point center = DuToScreenPoint(xoffset, yoffset);
                 // The arc radius is the same outerLadius used above, converted to the device
                 // scale, so the arcs and the bounds stay the same size.
                 double radius = Du2Mm((double)outerLadius) * Scale;
@@ -115,33 +116,33 @@ namespace Renrano.Drawing.Ex.CSharp
 
                 List<Point> wlist = new List<Point>()
                 {
-                    apn(205486000000 - xMove, 167640000000 - yMove),
-                    apn(215900000000 - xMove, 178308000000 - yMove),
-                    apn(221488000000 - xMove, 162306000000 - yMove)
+                    DuToScreenPoint(205486000000 - xMove, 167640000000 - yMove),
+                    DuToScreenPoint(215900000000 - xMove, 178308000000 - yMove),
+                    DuToScreenPoint(221488000000 - xMove, 162306000000 - yMove)
                 };
                 AsmDrawPolygon.FillPolygon(pPixel, width, pRect.left, pRect.top, pRect.right, pRect.bottom, wlist, white);
 
                 wlist.Clear();
-                wlist.Add(apn(165100000000 - xMove, 148590000000 - yMove));
-                wlist.Add(apn(175514000000 - xMove, 161544000000 - yMove));
-                wlist.Add(apn(179578000000 - xMove, 145542000000 - yMove));
+                wlist.Add(DuToScreenPoint(165100000000 - xMove, 148590000000 - yMove));
+                wlist.Add(DuToScreenPoint(175514000000 - xMove, 161544000000 - yMove));
+                wlist.Add(DuToScreenPoint(179578000000 - xMove, 145542000000 - yMove));
                 AsmDrawPolygon.FillPolygon(pPixel, width, pRect.left, pRect.top, pRect.right, pRect.bottom, wlist, white);
 
                 wlist.Clear();
-                wlist.Add(apn(211328000000 - xMove, 132588000000 - yMove));
-                wlist.Add(apn(214630000000 - xMove, 118364000000 - yMove));
-                wlist.Add(apn(198628000000 - xMove, 121920000000 - yMove));
+                wlist.Add(DuToScreenPoint(211328000000 - xMove, 132588000000 - yMove));
+                wlist.Add(DuToScreenPoint(214630000000 - xMove, 118364000000 - yMove));
+                wlist.Add(DuToScreenPoint(198628000000 - xMove, 121920000000 - yMove));
                 AsmDrawPolygon.FillPolygon(pPixel, width, pRect.left, pRect.top, pRect.right, pRect.bottom, wlist, white);
 
 
-                Point wPoint = apn(180594000000 - xMove, 145542000000 - yMove);
+                Point wPoint = DuToScreenPoint(180594000000 - xMove, 145542000000 - yMove);
                 int a = 96;
                 // This turns points into pixels at 96 per inch: pixels = pt * 96 / 72, so a 12 pt
                 // size gives 16 px.
                 int haba = (int)((Du2Pt(textScale * 93543307086d) * a) / 72);
                 AsmDrawText.DrawGDI32TextOutUseUpperbar(_hdc, pRect.left, pRect.top, pRect.right, pRect.bottom, wPoint.x, wPoint.y, "Device", "meiryo", haba, white, true, true, false, false, 0, DrawingDefinitions.AlignType.LeftBottom);
                 // This label sits below "Device" and uses the same size, so the two lines match.
-                var zz = apn(182880000000 - xMove, 135128000000 - yMove);
+                var zz = DuToScreenPoint(182880000000 - xMove, 135128000000 - yMove);
                 int a2 = 96;
                 int haba2 = (int)((Du2Pt(textScale * 93543307086d) * a2) / 72);
                 AsmDrawText.DrawGDI32TextOutUseUpperbar(_hdc, pRect.left, pRect.top, pRect.right, pRect.bottom, zz.x, zz.y, "Block", "meiryo", haba2, white, true, true, false, false, 0, DrawingDefinitions.AlignType.LeftBottom);
@@ -188,14 +189,37 @@ namespace Renrano.Drawing.Ex.CSharp
             Primary = 1,
             None3 = 0,
             Secondary = 1,
-            Tertiary = 2
+            Tertiary = 2,
+            // Names the engine code uses that the enum did not hold (added after its end).
+            Asm = 100,
+            AsmCache = 101,
+            Bitmap = 102,
+            Color = 103,
+            Direct2D = 104,
+            Gdi = 105,
+            Gdi32 = 106,
+            Line = 107,
+            Net = 108,
+            Pixel = 109,
+            Print = 110,
+            PrinterMode = 111,
+            Raster = 112,
+            Screen = 113,
+            Software = 114,
+            Win32GDI = 115,
+            dda = 116,
+            gdi32 = 117,
         }
 
         private enum LineStyle
         {
             Solid,
             Dashed,
-            Dotted
+            Dotted,
+            // Names the engine code uses that the enum did not hold (added after its end).
+            DRAW = 100,
+            OBJECT_SELECT = 101,
+            PASTE = 102,
         }
 
         /// <summary>

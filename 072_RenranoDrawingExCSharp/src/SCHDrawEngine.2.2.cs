@@ -30,7 +30,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         {
             return;
         }
-        Point p = GetPoint(obj.PointX, obj.PointY);
+        Point p = DuToScreenPoint(obj.PointX, obj.PointY);
         bool flag = obj.Strikeout;
         bool flag2 = obj.Italic;
         bool flag3 = obj.Bold;
@@ -41,12 +41,12 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         uint num3 = obj.Color;
         if (obj.Color.IsDefaultColor())
         {
-            num3 = (HasPortPinColors ? DefaultMemoColor : any.Colors.TextColor);
+            num3 = (HasPortPinColors ? DefaultMemoColor : environment.Colors.TextColor);
             // Once any text has used a default colour, HasPortPinColors is set. Later
             // default-coloured text and check boxes then take the other fallback colour.
             HasPortPinColors = true;
         }
-        num3 = (colorFilterEnabled ? any.ColorFilter.GetFilterdColor(obj, num3) : num3);
+        num3 = (colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, num3) : num3);
         double num4 = Du2Degree((double)obj.Angle);
         string text = obj.Content;
         string fontName = obj.FontName;
@@ -77,7 +77,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
                 num3 = Math.HalfBlend(num3, highlightColor);
                 flag5 = true;
                 break;
-            case DrawState.Temp:
+            case DrawState.Temporary:
                 num3 ^= highlightColor;
                 hdc = tempSurface.Hdc;
                 pixel = tempSurface.PtrPixel;
@@ -116,7 +116,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
             case RenderMode.Gdi32:
                 if (flag6)
                 {
-                    Point p3 = GetPoint(obj.PointX, obj.PointY);
+                    Point p3 = DuToScreenPoint(obj.PointX, obj.PointY);
                     AsmDrawRectangle.FillRectangle(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p3.x - num7, p3.y - num7, p3.x + num7, p3.y + num7, num6);
                     // An outline-coloured square with a fill-coloured square one pixel smaller
                     // inside gives a handle with a 1-pixel border.
@@ -124,8 +124,8 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
                 }
                 if (flag5)
                 {
-                    Point p4 = GetPoint(src.Left, src.Top);
-                    Point p5 = GetPoint(src.Right, src.Bottom);
+                    Point p4 = DuToScreenPoint(src.Left, src.Top);
+                    Point p5 = DuToScreenPoint(src.Right, src.Bottom);
                     // Dotted rectangle around the object's area, marking it as selected.
                     AsmDrawRectangle.DrawDda(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p4, p5, 0, ImageFillColor, DrawingDefinitions.LineType.Dot);
                 }
@@ -133,7 +133,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
             case RenderMode.Direct2D:
                 if (flag6)
                 {
-                    Point p2 = GetPoint(obj.PointX, obj.PointY);
+                    Point p2 = DuToScreenPoint(obj.PointX, obj.PointY);
                     Gdi32PenSource gdi32PenSource = Gdi32PenSource.GetPool(1, num6.ToColorScale(colorScale), DrawingDefinitions.LineType.Solid);
                     Gdi32BrushSource gdi32BrushSource = Gdi32BrushSource.GetPool(num5.ToColorScale(colorScale), DrawingDefinitions.FilledType.Fill);
                     gdi32PenSource.SelectObjectCached(hdc);
@@ -142,8 +142,8 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
                 }
                 if (flag5)
                 {
-                    Point bp = GetPoint(src.Left, src.Top);
-                    Point ep = GetPoint(src.Right, src.Bottom);
+                    Point bp = DuToScreenPoint(src.Left, src.Top);
+                    Point ep = DuToScreenPoint(src.Right, src.Bottom);
                     Gdi32PenSource gdi32PenSource = Gdi32PenSource.GetPool(1, ImageFillColor.ToColorScale(colorScale), DrawingDefinitions.LineType.Dot);
                     // A null brush keeps the selection rectangle hollow so the text stays visible.
                     Gdi32BrushSource gdi32BrushSource = Gdi32BrushSource.NullBrush;
@@ -157,6 +157,6 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     public void TempDrawText(Text obj, DrawState state)
     {
         // The state argument is ignored. Temp drawing is always used.
-        DrawText(obj, DrawState.Temp);
+        DrawText(obj, DrawState.Temporary);
     }
 }

@@ -13,6 +13,8 @@ using Renrano.Utility.Identifier;
 using Renrano.Win32;
 using GDI32 = Renrano.Win32.GDI32;
 using USER32 = Renrano.Win32.USER32;
+using Rectangle = System.Drawing.Rectangle;
+using PointL = Renrano.Drawing.CS.STRUCT.PointL;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -28,47 +30,47 @@ namespace Renrano.Drawing.Ex.CSharp
         #region "内部関数"
         private void InitializeMembers()
         {
-            ami = [];
-            amj = [];
-            amk = [];
-            aml = [];
+            handleCacheByPosition = [];
+            handleCacheList = [];
+            handlesById = [];
+            cachedAreas = [];
 
-            amr = RenderMode.Line;
-            ams = CurrentType.Default;
-            amu = 0;
-            amv = 0;
+            drawMode = RenderMode.Line;
+            currentType = CurrentType.Default;
+            lastTickA = 0;
+            lastTickB = 0;
             // A scale of 1 keeps the Du conversions finite before SetScale is first called.
-            amw = 1d;
-            amm = ClippingModes.None;
+            Scale = 1d;
+            clippingMode = ClippingModes.None;
 
-            amn = new LPRECT();
-            amo = new RectangleL();
-            amp = new Rectangle();
-            amq = new RectangleL();
+            clipRect = new LPRECT();
+            clipAreaL = new RectangleL();
+            activeAreaBounds = new Rectangle();
+            activeAreaLogical = new RectangleL();
             aok.IsVisible = false;
             aol.IsVisible = false;
-            amz = 0x00DDDDDDu;
-            ana = 0xFFFF0000u;
-            anb = 0x00727171u;
-            anc = 0x00BABCBCu;
-            ane = 0x00EFEFEFu;
-            anj = 0xFF666666u;
-            anf = 0x0000FF00u;
-            ank = 0x00FF0000u;
-            anl = 0x0FF00000u;
-            anm = "";
-            ang = 0u;
-            anh = 0x00FFEC00u;
-            ani = 0u;
-            ann = 0x00FF0000u;
-            ano = 0x00FF0000u;
-            anp = 0x00FF0000u;
-            anq = false;
-            anv = 10;
-            anw = UnitConverterD.Mm2Du(0.1);
-            aof = false;
-            aog = ColorScaleType.NetClass;
-            aoh = 1;
+            highlightColor = 0x00DDDDDDu;
+            selectColor = 0xFFFF0000u;
+            ImageFillColor = 0x00727171u;
+            hintColor = 0x00BABCBCu;
+            FillColor = 0x00EFEFEFu;
+            guideColor = 0xFF666666u;
+            fillColor = 0x0000FF00u;
+            backColor = 0x00FF0000u;
+            frameColor = 0x0FF00000u;
+            labelText = "";
+            handleOutlineColor = 0u;
+            errorColor = 0x00FFEC00u;
+            cursorFill = 0u;
+            ActiveFrameColor = 0x00FF0000u;
+            FrameColorCache = 0x00FF0000u;
+            DefaultMemoColor = 0x00FF0000u;
+            HasPortPinColors = false;
+            widthOffset = 10;
+            selectThickness = UnitConverterD.Mm2Du(0.1);
+            isPrinting = false;
+            colorScale = ColorScaleType.NetClass;
+            scaleFactor = 1;
         }
         #endregion
         #region "コンストラクタ/デストラクタ"
@@ -99,24 +101,24 @@ namespace Renrano.Drawing.Ex.CSharp
                 if (layersurface_ != null)
                     layersurface_.Dispose();
                 layersurface_ = null;
-                if (amy != null)
-                    amy.Dispose();
-                amy = null;
+                if (tempSurface != null)
+                    tempSurface.Dispose();
+                tempSurface = null;
 
-                ami?.Clear();
-                amj?.Clear();
-                amk?.Clear();
-                aml?.Clear();
+                handleCacheByPosition?.Clear();
+                handleCacheList?.Clear();
+                handlesById?.Clear();
+                cachedAreas?.Clear();
 
-                ami = null;
-                amj = null;
-                amk = null;
-                aml = null;
+                handleCacheByPosition = null;
+                handleCacheList = null;
+                handlesById = null;
+                cachedAreas = null;
 
-                anx = null;
-                anz = null;
-                any = null;
-                aoa = null;
+                dataCore = null;
+                dataManager = null;
+                environment = null;
+                tempDataManager = null;
             }
             catch
             {
@@ -129,11 +131,11 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="envs">スケマティック環境を設定するスケマティック環境オブジェクト。</param>
         public void SetEnvsColors(SchematicEnvironment envs)
         {
-            amz = envs.Colors.BackColor;
-            ana = envs.Colors.SelectColor;
-            anj = envs.Colors.SelectionAreaColor;
-            ank = envs.Colors.PinPointColor;
-            anl = envs.Colors.JunctionColor;
+            highlightColor = envs.Colors.BackColor;
+            selectColor = envs.Colors.SelectColor;
+            guideColor = envs.Colors.SelectionAreaColor;
+            backColor = envs.Colors.PinPointColor;
+            frameColor = envs.Colors.JunctionColor;
         }
 
         /// <summary>
@@ -150,7 +152,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="color">クリアに使用する色。</param>
         public void Clear(uint color)
         {
-            switch (amm)
+            switch (clippingMode)
             {
                 case ClippingModes.None:
                     surface_.Clear(color);
@@ -183,7 +185,7 @@ namespace Renrano.Drawing.Ex.CSharp
         public void Clear(SchematicEnvironment envs)
         {
             SetEnvsColors(envs);
-            Clear(amz);
+            Clear(highlightColor);
         }
 
         /// <summary>
@@ -192,7 +194,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="mark">ウォーターマークの種類を指定するウォーターマークタイプ列挙型。</param>
         public void SetWaterMark(WaterMarks mark)
         {
-            amt = mark;
+            waterMarks = mark;
         }
 
         /// <summary>
@@ -203,18 +205,18 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // Clipping is reset to None so a pick mode left over from SetPicTarget does not limit
             // this pass.
-            amm = ClippingModes.None;
+            clippingMode = ClippingModes.None;
 
             surface_ ??= new DIBSelectionSurface();
 
             // Visible Du area from the current offset. Example: 800 px wide at amw 2 gives 1e9 *
             // 800 / 2 = 4e11 Du.
-            amo = new RectangleL()
+            clipAreaL = new RectangleL()
             {
-                X = amu,
-                Y = amv,
-                Width = (long)(1e9 * surface_.Size.Width / amw),
-                Height = (long)(1e9 * surface_.Size.Height / amw),
+                X = lastTickA,
+                Y = lastTickB,
+                Width = (long)(1e9 * surface_.Size.Width / Scale),
+                Height = (long)(1e9 * surface_.Size.Height / Scale),
             };
             ObjectPool.BeginUseHdc(surface_.Hdc);
 
@@ -223,9 +225,9 @@ namespace Renrano.Drawing.Ex.CSharp
                 ObjectPool.BeginUseHdc(layersurface_.Hdc);
             }
 
-            if (amy != null)
+            if (tempSurface != null)
             {
-                ObjectPool.BeginUseHdc(amy.Hdc);
+                ObjectPool.BeginUseHdc(tempSurface.Hdc);
             }
         }
 
@@ -236,9 +238,9 @@ namespace Renrano.Drawing.Ex.CSharp
         public void EndPaint()
         {
             // DCs are released in reverse of the order BeginPaint acquired them.
-            if (amy != null)
+            if (tempSurface != null)
             {
-                ObjectPool.EndUseHdc(amy.Hdc);
+                ObjectPool.EndUseHdc(tempSurface.Hdc);
             }
 
             if (layersurface_ != null)
@@ -251,7 +253,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 ObjectPool.EndUseHdc(surface_.Hdc);
             }
 
-            amm = ClippingModes.None;
+            clippingMode = ClippingModes.None;
         }
 
         /// <summary>
@@ -268,10 +270,10 @@ namespace Renrano.Drawing.Ex.CSharp
             surface_ = surface;
 
             // The None-mode clip rectangle follows the new surface's size.
-            amn.left = 0;
-            amn.top = 0;
-            amn.right = surface.Size.Width;
-            amn.bottom = surface.Size.Height;
+            clipRect.left = 0;
+            clipRect.top = 0;
+            clipRect.right = surface.Size.Width;
+            clipRect.bottom = surface.Size.Height;
         }
 
         /// <summary>
@@ -283,12 +285,12 @@ namespace Renrano.Drawing.Ex.CSharp
             // Only references are copied, so both engines draw on the same bitmaps.
             surface_ = self.surface_;
             layersurface_ = self.layersurface_;
-            amy = self.amy;
+            tempSurface = self.tempSurface;
 
-            amn.left = 0;
-            amn.top = 0;
-            amn.right = surface_.Size.Width;
-            amn.bottom = surface_.Size.Height;
+            clipRect.left = 0;
+            clipRect.top = 0;
+            clipRect.right = surface_.Size.Width;
+            clipRect.bottom = surface_.Size.Height;
         }
 
         /// <summary>
@@ -309,8 +311,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     surface_ = null;
                     layersurface_.Dispose();
                     layersurface_ = null;
-                    amy.Dispose();
-                    amy = null;
+                    tempSurface.Dispose();
+                    tempSurface = null;
                 }
                 else
                 {
@@ -329,7 +331,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT
             };
 
-            amy = new DIBSelectionSurface()
+            tempSurface = new DIBSelectionSurface()
             {
                 IsWorldScreen = false,
                 BltRasterOperation = GDI32.TernaryRasterOperations.SRCINVERT
@@ -340,19 +342,19 @@ namespace Renrano.Drawing.Ex.CSharp
             nint h2 = USER32.GetDC(IntPtr.Zero);
             surface_.Create(h2);
             layersurface_.Create(h2);
-            amy.Create(h2);
+            tempSurface.Create(h2);
             USER32.ReleaseDC(IntPtr.Zero, h2);
 
             // The surfaces are sized only after Create has tied them to a DC.
             surface_.ReSize(w, h);
             layersurface_.ReSize(w, h);
-            amy.ReSize(w, h);
+            tempSurface.ReSize(w, h);
 
             // With clipping None, the clip rectangle covers the whole new surface.
-            amn.left = 0;
-            amn.top = 0;
-            amn.right = surface_.Size.Width;
-            amn.bottom = surface_.Size.Height;
+            clipRect.left = 0;
+            clipRect.top = 0;
+            clipRect.right = surface_.Size.Width;
+            clipRect.bottom = surface_.Size.Height;
         }
 
         /// <summary>
@@ -366,43 +368,43 @@ namespace Renrano.Drawing.Ex.CSharp
             // read as having no target.
             if (0 <= x && x < surface_.Size.Width && 0 <= y && y < surface_.Size.Height)
             {
-                aod.x = x;
-                aod.y = y;
+                lastPoint.x = x;
+                lastPoint.y = y;
             }
             else
             {
-                aod.x = -1;
-                aod.y = -1;
+                lastPoint.x = -1;
+                lastPoint.y = -1;
             }
 
-            amm = ClippingModes.Pic;
+            clippingMode = ClippingModes.Pic;
             // Clear runs on the old list before it is replaced, so a list returned earlier by
             // GetPicIDs is emptied as well. The colour map restarts at 1 for the new pick pass.
-            aoc.Clear();
-            aoc = null;
-            aoc = [];
-            aoe.Clear();
-            aoe = null;
-            aoe = [];
+            pendingIds.Clear();
+            pendingIds = null;
+            pendingIds = [];
+            colorById.Clear();
+            colorById = null;
+            colorById = [];
         }
 
         private uint GetPicColorById(int a)
         {
-            if (!aoe.ContainsKey(a))
+            if (!colorById.ContainsKey(a))
             {
                 // Colours are handed out as 1, 2, 3, ... in order of first request. 0 is never
                 // assigned, so a pixel still at the clear colour 0 maps back to id 0.
-                uint b = (uint)(aoe.Count + 1);
-                aoe.Add(a, b);
+                uint b = (uint)(colorById.Count + 1);
+                colorById.Add(a, b);
                 return b;
             }
 
-            return aoe[a];
+            return colorById[a];
         }
 
         private int GetIdByPicColor(uint a)
         {
-            foreach (KeyValuePair<int, uint> b in aoe)
+            foreach (KeyValuePair<int, uint> b in colorById)
             {
                 if (b.Value == a)
                 {
@@ -419,7 +421,7 @@ namespace Renrano.Drawing.Ex.CSharp
         public List<int> GetPicIDs()
         {
             // Returns the live list, not a copy. The next SetPicTarget empties it.
-            return aoc;
+            return pendingIds;
         }
 
         /// <summary>
@@ -427,7 +429,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void AddPic()
         {
-            if (0 <= aod.x + aod.y)
+            if (0 <= lastPoint.x + lastPoint.y)
             {
                 unsafe
                 {
@@ -435,18 +437,18 @@ namespace Renrano.Drawing.Ex.CSharp
                     // The pixel index is x + y * Width, which takes 32-bit pixels and rows exactly
                     // Width pixels apart. Reading here is skipped when the target was stored as
                     // (-1, -1), because their sum is negative.
-                    uint j = *(p + aod.x + (aod.y * surface_.Size.Width));
+                    uint j = *(p + lastPoint.x + (lastPoint.y * surface_.Size.Width));
                     int id = GetIdByPicColor(j);
                     if (IDManager.Instance.ValidateId(id))
                     {
                         // An id already in the list is moved to the end, so the list never holds
                         // duplicates and stays ordered by the latest pick.
-                        if (aoc.Contains(id))
+                        if (pendingIds.Contains(id))
                         {
-                            aoc.Remove(id);
+                            pendingIds.Remove(id);
                         }
 
-                        aoc.Add(id);
+                        pendingIds.Add(id);
                     }
                 }
             }
@@ -561,8 +563,8 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             return new System.Drawing.PointL()
             {
-                X = (long)(1e+009 * dx / amw),
-                Y = (long)(1e+009 * dy / amw)
+                X = (long)(1e+009 * dx / Scale),
+                Y = (long)(1e+009 * dy / Scale)
             };
         }
 
@@ -573,8 +575,8 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             return new System.Drawing.Point()
             {
-                X = (int)(1e-009 * dx * amw),
-                Y = (int)(1e-009 * dy * amw),
+                X = (int)(1e-009 * dx * Scale),
+                Y = (int)(1e-009 * dy * Scale),
             };
         }
         
@@ -613,7 +615,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public double GetScale()
         {
-            return amw;
+            return Scale;
         }
 
         /// <summary>
@@ -621,7 +623,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public double GetScaleOfDisplayPoint()
         {
-            return amx;
+            return textScale;
         }
 
         /// <summary>
@@ -632,11 +634,11 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // The notification is raised only when the value actually changes. The AddOffset
             // methods below raise it always, even for a zero shift.
-            var isChanged = amw != scale;
-            amw = scale;
+            var isChanged = Scale != scale;
+            Scale = scale;
             // Let k = 1 / (Mm2Inch(1) * 100). amx is always amw * k here and in
             // SetScaleOfDisplayPoint, so the two scales stay consistent whichever setter is used.
-            amx = 1.0 / (UnitConverterD.Mm2Inch(1) * 100) * scale;
+            textScale = 1.0 / (UnitConverterD.Mm2Inch(1) * 100) * scale;
             if (isChanged)
                 OnPropertyChanged(PROPERTY_NAME_SCALE);
         }
@@ -649,9 +651,9 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // The inverse of the formula in SetScale: amw = designedScale / k.
             double val = designedScale / (1.0 / (UnitConverterD.Mm2Inch(1) * 100));
-            var isChanged = amw != val;
-            amw = val;
-            amx = designedScale;
+            var isChanged = Scale != val;
+            Scale = val;
+            textScale = designedScale;
             if (isChanged)
                 OnPropertyChanged(PROPERTY_NAME_SCALE);
         }
@@ -661,7 +663,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public long GetOffsetX()
         {
-            return amu;
+            return lastTickA;
         }
 
         /// <summary>
@@ -669,7 +671,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public long GetOffsetY()
         {
-            return amv;
+            return lastTickB;
         }
 
         /// <summary>
@@ -678,8 +680,8 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="x">移動座標。</param>
         public void SetOffsetX(long x)
         {
-            var isChanged = amu != x;
-            amu = x;
+            var isChanged = lastTickA != x;
+            lastTickA = x;
             if (isChanged)
                 OnPropertyChanged(PROPERTY_NAME_OFFSET_X);
         }
@@ -690,8 +692,8 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="y">移動座標。</param>
         public void SetOffsetY(long y)
         {
-            var isChanged = amv != y;
-            amv = y;
+            var isChanged = lastTickB != y;
+            lastTickB = y;
             if (isChanged)
                 OnPropertyChanged(PROPERTY_NAME_OFFSET_Y);
         }
@@ -703,10 +705,10 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="y">移動座標(Y値)。</param>
         public void SetOffset(long x, long y)
         {
-            var isChangedX = amu != x;
-            var isChangedY = amv != y;
-            amu = x;
-            amv = y;
+            var isChangedX = lastTickA != x;
+            var isChangedY = lastTickB != y;
+            lastTickA = x;
+            lastTickB = y;
             if (isChangedX)
                 OnPropertyChanged(PROPERTY_NAME_OFFSET_X);
             if (isChangedY)
@@ -721,7 +723,7 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // The division runs in double because amw is double. Example: amw 2, x 10 moves the
             // offset by 5e9 Du. The cast truncates toward zero.
-            amu += (long)(1e+009 * (x / amw));
+            lastTickA += (long)(1e+009 * (x / Scale));
             OnPropertyChanged(PROPERTY_NAME_OFFSET_X);
         }
 
@@ -731,7 +733,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="y">画面に描画された座標を基本とした座標値。</param>
         public void AddOffsetScreenY(int y)
         {
-            amv += (long)(1e+009 * (y / amw));
+            lastTickB += (long)(1e+009 * (y / Scale));
             OnPropertyChanged(PROPERTY_NAME_OFFSET_Y);
         }
 
@@ -742,8 +744,8 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="y">画面に描画された座標を基本とした座標値。</param>
         public void AddOffsetScreen(int x, int y)
         {
-            amu += (long)(1e+009 * (x / amw));
-            amv += (long)(1e+009 * (y / amw));
+            lastTickA += (long)(1e+009 * (x / Scale));
+            lastTickB += (long)(1e+009 * (y / Scale));
             OnPropertyChanged(PROPERTY_NAME_OFFSET_X);
             OnPropertyChanged(PROPERTY_NAME_OFFSET_Y);
         }
@@ -765,11 +767,11 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // Unlike ScreenPointToDu this does not flip Y. The out values are always written, and
             // the result only reports whether amw was usable.
-            var res = amu + 1E9 * (x / amw);
+            var res = lastTickA + 1E9 * (x / Scale);
             duX = (long)res;
-            res = amv + 1E9 * (y / amw);
+            res = lastTickB + 1E9 * (y / Scale);
             duY = (long)res;
-            return !double.IsInfinity(amw) && !double.IsNaN(amw);
+            return !double.IsInfinity(Scale) && !double.IsNaN(Scale);
         }
 
         private Point FlipPointY(Point a)
@@ -795,9 +797,9 @@ namespace Renrano.Drawing.Ex.CSharp
         private Point DuToWorldPoint(long a, long b)
         {
             double w = 1e-9;
-            double val = amw;
-            double offsetX = w * (val * -amu);
-            double offsetY = w * (val * -amv);
+            double val = Scale;
+            double offsetX = w * (val * -lastTickA);
+            double offsetY = w * (val * -lastTickB);
             double x = w * (val * a);
             double y = w * (val * b);
             // Adding -0.5 or +0.5 to the offset and then ±0.5 to the sum makes the (int) cast
@@ -827,11 +829,11 @@ namespace Renrano.Drawing.Ex.CSharp
         private PointL WorldPointToDu(int a, int b)
         {
             double c = 1e+009;
-            double val = amw;
+            double val = Scale;
             PointL r = new()
             {
-                x = (long)(amu + c * a / val),
-                y = (long)(amv + c * b / val),
+                x = (long)(lastTickA + c * a / val),
+                y = (long)(lastTickB + c * b / val),
             };
             return r;
         }
@@ -856,24 +858,24 @@ namespace Renrano.Drawing.Ex.CSharp
 
         private LPRECT GetClipRect()
         {
-            switch (amm)
+            switch (clippingMode)
             {
                 case ClippingModes.None:
                 default:
-                    return amn;
+                    return clipRect;
                 case ClippingModes.Custom:
-                    return DrawingDefinitions.ToLPRECT(amp);
+                    return DrawingDefinitions.ToLPRECT(activeAreaBounds);
                 case ClippingModes.Pic:
                     // In Pic mode only the 1x1 pixel under the pick target is drawn, so the colour
                     // found at that pixel identifies the object.
-                    if (0 <= aod.x + aod.y)
+                    if (0 <= lastPoint.x + lastPoint.y)
                     {
                         LPRECT r = new()
                         {
-                            left = aod.x,
-                            top = aod.y,
-                            right = aod.x + 1,
-                            bottom = aod.y + 1
+                            left = lastPoint.x,
+                            top = lastPoint.y,
+                            right = lastPoint.x + 1,
+                            bottom = lastPoint.y + 1
                         };
 
                         return r;
@@ -884,20 +886,20 @@ namespace Renrano.Drawing.Ex.CSharp
 
         private RectangleL GetClipRectDu()
         {
-            switch (amm)
+            switch (clippingMode)
             {
                 case ClippingModes.None:
                 default:
-                    return amo;
+                    return clipAreaL;
                 case ClippingModes.Custom:
-                    return amq;
+                    return activeAreaLogical;
                 case ClippingModes.Pic:
                 {
                     // The Du square has a side of Mm2Du(10 / amw) centred on the pick point.
                     // Example: amw 2 gives a side of Mm2Du(5), so it shrinks as the zoom grows.
-                    long r = UnitConverterD.Mm2Du(10.0 / amw);
+                    long r = UnitConverterD.Mm2Du(10.0 / Scale);
 
-                    PointL ptDu = ScreenPointToDu(aod.x, aod.y);
+                    PointL ptDu = ScreenPointToDu(lastPoint.x, lastPoint.y);
                     RectangleL r2 = new()
                     {
                         X = ptDu.x - (r / 2),
@@ -916,7 +918,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void Temporary2Surface()
         {
-            amy.Blt(surface_.Hdc);
+            tempSurface.Blt(surface_.Hdc);
         }
 
         /// <summary>
@@ -928,7 +930,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="h">コピー先高さ。</param>
         public void Temporary2Surface(int x, int y, int w, int h)
         {
-            amy.Blt(surface_.Hdc, x, y, w, h);
+            tempSurface.Blt(surface_.Hdc, x, y, w, h);
         }
 
         /// <summary>
@@ -936,7 +938,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void Temporary2LayerSurface()
         {
-            amy.Blt(layersurface_.Hdc);
+            tempSurface.Blt(layersurface_.Hdc);
         }
 
         /// <summary>
@@ -948,7 +950,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// <param name="h">コピー先高さ。</param>
         public void Temporary2LayerSurface(int x, int y, int w, int h)
         {
-            amy.Blt(layersurface_.Hdc, x, y, w, h);
+            tempSurface.Blt(layersurface_.Hdc, x, y, w, h);
         }
 
         /// <summary>

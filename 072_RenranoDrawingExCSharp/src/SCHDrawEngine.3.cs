@@ -11,6 +11,7 @@ using Renrano.Data.Manager;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Interface.Manager;
+using Rectangle = System.Drawing.Rectangle;
 
 public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 	/// <summary>
@@ -27,7 +28,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 			// first. For 0b1010 this yields 0b0010, then 0b1000.
 			long flag = flags & -flags;
 			var point = obj.GetHandlePoint((ItemHandleType)flag);
-			var iPoint = apn(point.X, point.Y);
+			var iPoint = DuToScreenPoint(point.X, point.Y);
 			areas.Add(new Pair<ItemHandleType, int?, Rectangle>() {
 				Type1 = (ItemHandleType)flag,
 				Type2 = null,
@@ -43,7 +44,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 				while (indexFlags != 0) {
 					long flag = indexFlags & -indexFlags;
 					var point = obj.GetHandlePoint((ItemHandleType)flag, index);
-					var iPoint = apn(point.X, point.Y);
+					var iPoint = DuToScreenPoint(point.X, point.Y);
 					areas.Add(new Pair<ItemHandleType, int?, Rectangle>() {
 						Type1 = (ItemHandleType)flag,
 						Type2 = index,
@@ -58,19 +59,19 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 	}
 
 	private bool IntersectsActiveAreaLogical(RectangleL a) {
-		var lt = apn(a.Left, a.Top);
-		var rb = apn(a.Right, a.Bottom);
+		var lt = DuToScreenPoint(a.Left, a.Top);
+		var rb = DuToScreenPoint(a.Right, a.Bottom);
 		Rectangle rect = new Rectangle(lt.x, lt.y, rb.x, rb.y);
-		_ = aps();
-		return apt().IntersectsWith(a);
+		_ = GetClipRect();
+		return GetClipRectDu().IntersectsWith(a);
 	}
 
 	private bool IntersectsActiveAreaClass(RectangleLClass a) {
-		var lt = apn(a.Left, a.Top);
-		var rb = apn(a.Right, a.Bottom);
-		_ = aps();
+		var lt = DuToScreenPoint(a.Left, a.Top);
+		var rb = DuToScreenPoint(a.Right, a.Bottom);
+		_ = GetClipRect();
 		Rectangle rect = new Rectangle(lt.x, lt.y, rb.x, rb.y);
-		return a.IntersectsWith(apt());
+		return a.IntersectsWith(GetClipRectDu());
 	}
 
 	public void LeaveActiveArea() {
@@ -102,8 +103,8 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 		if (tempSurface != null) Gdi32ClippingSource.EnterClip(tempSurface.Hdc, rect);
 		// The extra pixel on the left and top makes the logical area reach one pixel past the clip
 		// edge.
-		var lt = app(rect.Left - 1, rect.Top - 1);
-		var rb = app(rect.Right, rect.Bottom);
+		var lt = ScreenPointToDu(rect.Left - 1, rect.Top - 1);
+		var rb = ScreenPointToDu(rect.Right, rect.Bottom);
 		// Fields are set only after every surface has received the clip, so clippingMode becomes
 		// Custom last.
 		activeAreaBounds = rect;
@@ -189,7 +190,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 		{
 			// The draw helpers read the call's context from these fields; they are cleared at the
 			// end so no manager stays referenced between frames.
-			this.any = envs;
+			this.environment = envs;
 			this.dataManager = dm;
 			this.tempDataManager = tdm;
 			this.hiddenLayers = hideLayers;
@@ -205,7 +206,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 			}
 
 			IEnumerable<int> moveTargetIds = new int[0];
-			this.colorFilterEnabled = this.any != null && this.any.ColorFilter != null;
+			this.colorFilterEnabled = this.environment != null && this.environment.ColorFilter != null;
 			if (0 < tdm.Objects.SignalWireIDs.Count ||
 				0 < tdm.Objects.BusIDs.Count) {
 				if (this.dataCore.DocConfig.MoveWireInterpolationDatas != null) {
@@ -223,7 +224,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 			// Selected objects are drawn in a second pass after the unselected ones, so they end
 			// up on top.
 			if (hasSelection) {
-				var arCommands = this.any?.DrawPriority;
+				var arCommands = this.environment?.DrawPriority;
 				var arObjs = dm.Objects;
 				// Commands are walked from last to first, so the first command in the priority
 				// list is painted last and appears topmost. A command with several item types
@@ -255,7 +256,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 				}
 			}
 			else {
-				var arCommands = this.any?.DrawPriority;
+				var arCommands = this.environment?.DrawPriority;
 				var arObjs = dm.Objects;
 				for (int i = arCommands.Commands.Count - 1; i > -1; i--) {
 					if (arCommands.Commands[i].Items.Count > 1) {
@@ -280,7 +281,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 						break;
 					default:
 						{
-							LPRECT r = aps();
+							LPRECT r = GetClipRect();
 							var rect = new Rectangle() { X = r.left, Y = r.top, Width = r.right - r.left, Height = r.bottom - r.top };
 							Layer2Surface(rect.X, rect.Y, rect.Width, rect.Height);
 						}
@@ -299,7 +300,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 				}
 			}
 
-			this.any = null;
+			this.environment = null;
 			this.dataManager = null;
 			this.tempDataManager = null;
 			this.dataCore = null;
@@ -411,7 +412,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 			}
 			// Within an active area, only that rectangle of the temporary surface is erased.
 			default: {
-				var r = aps();
+				var r = GetClipRect();
 				var rect = new Rectangle() { X = r.left, Y = r.top, Width = r.right - r.left, Height = r.bottom - r.top };
 				tempSurface.Clear(0, rect);
 				if (layersurface_ != null) layersurface_.Clear(0);
@@ -420,12 +421,12 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 		}
 
 		{
-			this.any = envs;
+			this.environment = envs;
 			this.dataManager = dm;
 			this.tempDataManager = tdm;
 			this.dataCore = dm.BelongDataCore as IDataCore;
 
-			var arCommands = this.any?.DrawPriority;
+			var arCommands = this.environment?.DrawPriority;
 			var arObjs = tdm.Objects;
 			for (int i = arCommands.Commands.Count - 1; i > -1; i--) {
 				if (arCommands.Commands[i].Items.Count > 1) {
@@ -458,7 +459,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 						break;
 					default:
 						{
-							LPRECT r = aps();
+							LPRECT r = GetClipRect();
 							var rect = new Rectangle() { X = r.left, Y = r.top, Width = r.right - r.left, Height = r.bottom - r.top };
 							Layer2TemporarySurface(rect.X, rect.Y, rect.Width, rect.Height);
 						}
@@ -468,7 +469,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 				layersurface_.Clear(0);
 			}
 
-			this.any = null;
+			this.environment = null;
 			this.dataManager = null;
 			this.tempDataManager = null;
 			this.dataCore = null;
@@ -490,7 +491,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 			// objects exist.
 			if (0 < tdm.Objects.Objects.Count()) return;
 
-			this.any = envs;
+			this.environment = envs;
 			this.dataManager = dm;
 			this.tempDataManager = tdm;
 			this.dataCore = dm.BelongDataCore as IDataCore;
@@ -502,7 +503,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 					ItemHandleType arType = (ItemHandleType)arFlag;
 
 					var arPoints = arDict.GetHandlePoint(arType);
-					var arPoint = apn(arPoints.X, arPoints.Y);
+					var arPoint = DuToScreenPoint(arPoints.X, arPoints.Y);
 					// Buckets handles into 8-pixel grid cells. x=20, y=35 gives 2*100000 + 4 =
 					// 200004. Keys stay distinct only while y>>3 is below 100000.
 					var arKey = (arPoint.x >> 3) * 100000 + (arPoint.y >> 3);
@@ -532,7 +533,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 							ItemHandleType arType = (ItemHandleType)arFlag;
 
 							var arPoints = arDict.GetHandlePoint(arType, i);
-							var arPoint = apn(arPoints.X, arPoints.Y);
+							var arPoint = DuToScreenPoint(arPoints.X, arPoints.Y);
 							var arKey = (arPoint.x >> 3) * 100000 + (arPoint.y >> 3);
 							var arCache = new DrawEntry() {
 								ItemHandle = arType,
@@ -548,7 +549,7 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 				}
 			}
 
-			this.any = null;
+			this.environment = null;
 			this.dataManager = null;
 			this.tempDataManager = null;
 			this.dataCore = null;

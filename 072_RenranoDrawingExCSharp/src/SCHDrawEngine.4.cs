@@ -35,7 +35,7 @@ namespace Renrano.Drawing.Ex.CSharp {
 
             // These fields are set for the duration of the draw and cleared at the end; helpers
             // called here read them.
-            any = envs;
+            environment = envs;
             dataManager = dm;
             tempDataManager = tdm;
             dataCore = dm.BelongDataCore as Renrano.Interface.Manager.IDataCore;
@@ -124,7 +124,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                 break;
             }
 
-            any = null;
+            environment = null;
             dataManager = null;
             tempDataManager = null;
             dataCore = null;
@@ -134,7 +134,7 @@ namespace Renrano.Drawing.Ex.CSharp {
         /// 各レイヤの描画
         /// </summary>
         public void DrawPicObjects(Renrano.Data.SchematicEnvironment envs, Renrano.Data.Manager.DataManager dm, Renrano.Data.Manager.TempDataManager tdm, IList<string> hideLayers) {
-            any = envs;
+            environment = envs;
             dataManager = dm;
             tempDataManager = tdm;
             dataCore = dm.BelongDataCore as Renrano.Interface.Manager.IDataCore;
@@ -192,7 +192,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                 }
             }
 
-            any = null;
+            environment = null;
             dataManager = null;
             tempDataManager = null;
             dataCore = null;
@@ -214,7 +214,7 @@ namespace Renrano.Drawing.Ex.CSharp {
         /// Picハンドル描画の最終処理
         /// </summary>
         public unsafe void DrawPicHandleObjects(Renrano.Data.SchematicEnvironment envs, Renrano.Data.Manager.DataManager dm, Renrano.Data.Manager.TempDataManager tdm) {
-            any = envs;
+            environment = envs;
             dataManager = dm;
             tempDataManager = tdm;
             dataCore = dm.BelongDataCore as Renrano.Interface.Manager.IDataCore;
@@ -291,7 +291,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                 break;
             }
 
-            any = null;
+            environment = null;
             dataManager = null;
             tempDataManager = null;
             dataCore = null;
@@ -301,7 +301,7 @@ namespace Renrano.Drawing.Ex.CSharp {
         /// マーキング描画
         /// </summary>
         public void DrawMarkObjects(Renrano.Data.SchematicEnvironment envs, Renrano.Data.Manager.DataManager dm, Renrano.Data.Manager.TempDataManager tdm) {
-            any = envs;
+            environment = envs;
             dataManager = dm;
             tempDataManager = tdm;
             dataCore = dm.BelongDataCore as Renrano.Interface.Manager.IDataCore;
@@ -316,7 +316,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                 }
             }
 
-            any = null;
+            environment = null;
             dataManager = null;
             tempDataManager = null;
             dataCore = null;
@@ -428,10 +428,10 @@ namespace Renrano.Drawing.Ex.CSharp {
             case RenderMode.Software:
                 // Four edges in Software mode: left, top, bottom, right, each drawn dotted through
                 // the pixel buffer clipped to clipRect.
-                PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p.x, p2.y, lineColor, lt);
-                PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p2.x, p.y, lineColor, lt);
-                PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p2.y, p2.x, p2.y, lineColor, lt);
-                PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p.y, p2.x, p2.y, lineColor, lt);
+                RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p.x, p2.y, lineColor, lt);
+                RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p2.x, p.y, lineColor, lt);
+                RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p2.y, p2.x, p2.y, lineColor, lt);
+                RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p.y, p2.x, p2.y, lineColor, lt);
                 // The interior fill also uses XOR, so the whole routine is its own inverse when
                 // called twice with the same arguments.
                 AsmDrawRectangle.XorFillRectangle(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p2.x, p2.y, color);
@@ -439,13 +439,13 @@ namespace Renrano.Drawing.Ex.CSharp {
             case RenderMode.Gdi:
                 // XOR raster mode makes the GDI lines self-erasing; it is set back to Copy
                 // afterwards so later GDI drawing on this DC is not affected.
-                Renrano.Win32.GDI32.SetROP2(hdc, Renrano.Win32.GDI32.DrawMode.Xor);
+                Renrano.Win32.GDI32.SetROP2(hdc, Renrano.Win32.GDI32.DrawMode.R2_XORPEN);
                 Gdi32PenSource ps = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(lineColor, colorScale), DrawingDefinitions.LineType.Dot);
                 ps.DrawLine(hdc, p.x, p.y, p.x, p2.y);
                 ps.DrawLine(hdc, p.x, p.y, p2.x, p.y);
                 ps.DrawLine(hdc, p.x, p2.y, p2.x, p2.y);
                 ps.DrawLine(hdc, p2.x, p.y, p2.x, p2.y);
-                Renrano.Win32.GDI32.SetROP2(hdc, Renrano.Win32.GDI32.DrawMode.Copy);
+                Renrano.Win32.GDI32.SetROP2(hdc, Renrano.Win32.GDI32.DrawMode.R2_COPYPEN);
                 break;
             }
         }
@@ -488,17 +488,17 @@ namespace Renrano.Drawing.Ex.CSharp {
                         // Each corner gets a 16-pixel horizontal arm and a 14-pixel vertical arm
                         // that starts one pixel away from the corner, so the corner pixel is XORed
                         // only once.
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p.x + 15, p.y, lineColor, DrawingDefinitions.LineType.Solid);
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y + 1, p.x, p.y + 14, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, p.x + 15, p.y, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y + 1, p.x, p.y + 14, lineColor, DrawingDefinitions.LineType.Solid);
 
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p.y, p2.x - 15, p.y, lineColor, DrawingDefinitions.LineType.Solid);
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p.y + 1, p2.x, p.y + 14, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p.y, p2.x - 15, p.y, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p.y + 1, p2.x, p.y + 14, lineColor, DrawingDefinitions.LineType.Solid);
 
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p2.y, p.x + 15, p2.y, lineColor, DrawingDefinitions.LineType.Solid);
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p2.y - 1, p.x, p2.y - 14, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p2.y, p.x + 15, p2.y, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p2.y - 1, p.x, p2.y - 14, lineColor, DrawingDefinitions.LineType.Solid);
 
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p2.y, p2.x - 15, p2.y, lineColor, DrawingDefinitions.LineType.Solid);
-                        PixelLineDrawer.aup(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p2.y - 1, p2.x, p2.y - 14, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p2.y, p2.x - 15, p2.y, lineColor, DrawingDefinitions.LineType.Solid);
+                        RasterPrimitives.DrawStyledLine(ptrPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p2.x, p2.y - 1, p2.x, p2.y - 14, lineColor, DrawingDefinitions.LineType.Solid);
                     }
                     break;
                 }

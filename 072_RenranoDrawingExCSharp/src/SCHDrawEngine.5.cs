@@ -12,6 +12,9 @@ using Renrano.Utility.Extension;
 using static Renrano.Type.DefinitionedAttribute;
 using static Renrano.Win32.GDI32;
 using static Renrano.Type.ItemType;
+using BitType = Renrano.Type.ItemType.BitType;
+using PriorityGroup = Renrano.Data.PriorityGroup;
+using PriorityItem = Renrano.Data.PriorityItem;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -32,8 +35,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
             // a is the half-length of the short cross arms and b is the half-size of the small
             // diagonal X, both run through apr, so their screen size follows that scaling.
-            int a = apr(20);
-            int b = apr(6);
+            int a = ScaleByLogPixels(20);
+            int b = ScaleByLogPixels(6);
             // The colour is XORed with the highlight colour first. Because the whole cursor is
             // XOR-drawn, calling this method again at the same point with the same colour erases
             // it and restores the pixels underneath.
@@ -201,7 +204,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 : DrawState.Normal;
             // The null-conditional only covers any being null. If any or its DrawPriority is null,
             // priority is null and the next line throws.
-            SchematicEnvironmentDrawPriority priority = any?.DrawPriority;
+            SchematicEnvironmentDrawPriority priority = environment?.DrawPriority;
             for (int i = priority.Commands.Count - 1; i > -1; i--)
             {
                 PriorityGroup group = priority.Commands[i];
@@ -236,8 +239,8 @@ namespace Renrano.Drawing.Ex.CSharp
                 if (!IntersectsActiveAreaClass(rectF))
                     return false;
 
-                Point tl = apn(rectF.Left, rectF.Top);
-                Point br = apn(rectF.Right, rectF.Bottom);
+                Point tl = DuToScreenPoint(rectF.Left, rectF.Top);
+                Point br = DuToScreenPoint(rectF.Right, rectF.Bottom);
                 // apn can flip an axis, for example a y-up data space mapped to y-down screen, so
                 // the corners are put back in order before the corner math.
                 if (br.x < tl.x)
@@ -263,7 +266,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public Pair<int, ItemHandleType> GetHandleTypeCacheOfScreenPoint(int x, int y)
         {
-            var margin = apr(4);
+            var margin = ScaleByLogPixels(4);
             var area = new System.Drawing.Rectangle(x - margin, y - margin, margin * 2, margin * 2);
             foreach (var entry in handleCacheByPosition.Values)
             {
@@ -304,23 +307,23 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 if (isSpiceAttribute)
                 {
-                    return any.Colors.SpiceAttributeColor;
+                    return environment.Colors.SpiceAttributeColor;
                 }
                 return DefaultMemoColor;
             }
             if (attributeName.Equals(PinName.ToString()))
-                return any.Colors.PinTextColor;
+                return environment.Colors.PinTextColor;
             if (attributeName.Equals(PinNo.ToString()))
-                return any.Colors.PinTextColor;
+                return environment.Colors.PinTextColor;
             if (attributeText.Parent is Frame)
-                return any.Colors.FrameColor;
+                return environment.Colors.FrameColor;
             if (IsFrameAttribute(attributeName))
-                return any.Colors.TextColor;
+                return environment.Colors.TextColor;
             if (isSpiceAttribute)
             {
-                return any.Colors.SpiceAttributeColor;
+                return environment.Colors.SpiceAttributeColor;
             }
-            return any.Colors.LibraryTextColor;
+            return environment.Colors.LibraryTextColor;
         }
 
         /// <summary>
@@ -333,7 +336,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 return data.SharedLineColor;
             if (HasPortPinColors)
                 return ActiveFrameColor;
-            return any.Colors.DrawLineColor;
+            return environment.Colors.DrawLineColor;
 
         }
 
@@ -351,7 +354,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 return data.SharedFilledColor;
             if (HasPortPinColors)
                 return FrameColorCache;
-            return any.Colors.DrawFilledColor;
+            return environment.Colors.DrawFilledColor;
         }
 
         /// <summary>
@@ -366,7 +369,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             switch (ItemType.Dictionary[itemName].ToBitType())
             {
-                case BitType.Arc:
+                case BitType.ArcItem:
                     foreach (var arcid in data.ArcIDs)
                     {
                         // Only Bus, Junction and SignalWire also check excludedIds. Junction and
@@ -379,7 +382,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         // is cleared before every item so a value left by an earlier port/pin draw
                         // does not tint this item.
                         HasPortPinColors = false;
-                        var item = this.apu<Arc>(data[arcid]);
+                        var item = this.Get<Arc>(data[arcid]);
                         DrawArc(item, drawState);
                     }
                     return;
@@ -390,13 +393,13 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (!tempData.SelectedObjects.ContainsKey(attrid) && !tempData.Objects.ContainsKey(attrid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<AttributeText>(data[attrid]);
+                            var item = this.Get<AttributeText>(data[attrid]);
                             DrawAttributeText(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.Bus:
+                case BitType.BusItem:
                     foreach (var busid in data.BusIDs)
                     {
                         // excludedIds.Contains runs once per item. If a caller passes a lazy
@@ -404,55 +407,55 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (!tempData.SelectedObjects.ContainsKey(busid) && !tempData.Objects.ContainsKey(busid) && !excludedIds.Contains(busid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<Bus>(data[busid]);
+                            var item = this.Get<Bus>(data[busid]);
                             DrawBus(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.Circle:
+                case BitType.CircleItem:
                     foreach (int circleid in data.CircleIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(circleid) && !tempData.Objects.ContainsKey(circleid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<Circle>(data[circleid]);
+                            var item = this.Get<Circle>(data[circleid]);
                             DrawCircle(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.DeviceBlock:
+                case BitType.DeviceBlockItem:
                     foreach (int blockid in data.DeviceBlockIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(blockid) && !tempData.Objects.ContainsKey(blockid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<DeviceBlock>(data[blockid]);
+                            var item = this.Get<DeviceBlock>(data[blockid]);
                             DrawDeviceBlock(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.DevicePort:
+                case BitType.DevicePortItem:
                     foreach (int portid in data.DevicePortIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(portid) && !tempData.Objects.ContainsKey(portid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<DevicePort>(data[portid]);
+                            var item = this.Get<DevicePort>(data[portid]);
                             DrawDevicePort(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.Image:
+                case BitType.ImageItem:
                     foreach (int imageid in data.ImageIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(imageid) && !tempData.Objects.ContainsKey(imageid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<Image>(data[imageid]);
+                            var item = this.Get<Image>(data[imageid]);
                             DrawImage(item, drawState);
                         }
                     }
@@ -464,7 +467,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (!tempData.SelectedObjects.ContainsKey(pcbImageId) && !tempData.Objects.ContainsKey(pcbImageId))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<PCBImage>(data[pcbImageId]);
+                            var item = this.Get<PCBImage>(data[pcbImageId]);
                             DrawPCBImage(item, drawState);
                         }
                     }
@@ -476,7 +479,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (!tempData.SelectedObjects.ContainsKey(checkboxId) && !tempData.Objects.ContainsKey(checkboxId))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<CheckBox>(data[checkboxId]);
+                            var item = this.Get<CheckBox>(data[checkboxId]);
                             DrawCheckBox(item, drawState);
                         }
                     }
@@ -488,43 +491,43 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (!tempData.SelectedObjects.ContainsKey(radioButtonId) && !tempData.Objects.ContainsKey(radioButtonId))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<RadioButton>(data[radioButtonId]);
+                            var item = this.Get<RadioButton>(data[radioButtonId]);
                             DrawRadioButton(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.Junction:
+                case BitType.JunctionItem:
                     foreach (int junctionId in data.JunctionIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(junctionId) && !excludedIds.Contains(junctionId))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<Junction>(data[junctionId]);
+                            var item = this.Get<Junction>(data[junctionId]);
                             DrawJunction(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.Label:
+                case BitType.LabelItem:
                     foreach (int labelid in data.LabelIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(labelid) && !tempData.Objects.ContainsKey(labelid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<Label>(data[labelid]);
+                            var item = this.Get<Label>(data[labelid]);
                             DrawLabel(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.Line:
+                case BitType.LineItem:
                     foreach (int lineid in data.LineIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(lineid) && !tempData.Objects.ContainsKey(lineid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<Line>(data[lineid]);
+                            var item = this.Get<Line>(data[lineid]);
                             DrawLine(item, drawState);
                         }
                     }
@@ -536,7 +539,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (!tempData.SelectedObjects.ContainsKey(commentid) && !tempData.Objects.ContainsKey(commentid))
                         {
                             HasPortPinColors = false;
-                            var note = this.apu<Note>(data[commentid]);
+                            var note = this.Get<Note>(data[commentid]);
                             // Notes, arrows and free lines are also skipped when their layer is
                             // hidden. A null hiddenLayers means no layer is hidden.
                             if (this.hiddenLayers == null || !this.hiddenLayers.Contains(note.SharedLayer))
@@ -547,13 +550,13 @@ namespace Renrano.Drawing.Ex.CSharp
                     }
                     return;
 
-                case BitType.Arrow:
+                case BitType.ArrowItem:
                     foreach (int arrowid in data.ArrowIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(arrowid) && !tempData.Objects.ContainsKey(arrowid))
                         {
                             HasPortPinColors = false;
-                            var arrow = this.apu<Arrow>(data[arrowid]);
+                            var arrow = this.Get<Arrow>(data[arrowid]);
                             if (this.hiddenLayers == null || !this.hiddenLayers.Contains(arrow.SharedLayer))
                             {
                                 DrawArrow(arrow, drawState);
@@ -562,13 +565,13 @@ namespace Renrano.Drawing.Ex.CSharp
                     }
                     return;
 
-                case BitType.FreeLine:
+                case BitType.FreeLineItem:
                     foreach (int freeLineId in data.FreeLineIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(freeLineId) && !tempData.Objects.ContainsKey(freeLineId))
                         {
                             this.HasPortPinColors = false;
-                            FreeLine freeLine = this.apu<FreeLine>(data[freeLineId]);
+                            FreeLine freeLine = this.Get<FreeLine>(data[freeLineId]);
                             if (this.hiddenLayers == null || !this.hiddenLayers.Contains(freeLine.SharedLayer))
                             {
                                 this.DrawFreeLine(freeLine, drawState);
@@ -576,115 +579,115 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                     }
                     return;
-                case BitType.Pin:
+                case BitType.PinItem:
                     foreach (int pinId in data.PinIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(pinId) && !tempData.Objects.ContainsKey(pinId))
                         {
                             this.HasPortPinColors = false;
-                            Pin pin = this.apu<Pin>(data[pinId]);
+                            Pin pin = this.Get<Pin>(data[pinId]);
                             this.DrawPin(pin, drawState);
                         }
                     }
                     return;
-                case BitType.PinPoint:
+                case BitType.PinPointItem:
                     foreach (int pinPointId in data.PinPointIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(pinPointId) && !tempData.Objects.ContainsKey(pinPointId))
                         {
                             this.HasPortPinColors = false;
-                            PinPoint pinPoint = this.apu<PinPoint>(data[pinPointId]);
+                            PinPoint pinPoint = this.Get<PinPoint>(data[pinPointId]);
                             this.DrawPinPoint(pinPoint, drawState);
                         }
                     }
                     return;
-                case BitType.Polygon:
+                case BitType.PolygonItem:
                     foreach (int polygonId in data.PolygonIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(polygonId) && !tempData.Objects.ContainsKey(polygonId))
                         {
                             this.HasPortPinColors = false;
-                            Polygon polygon = this.apu<Polygon>(data[polygonId]);
+                            Polygon polygon = this.Get<Polygon>(data[polygonId]);
                             this.DrawPolygon(polygon, drawState);
                         }
                     }
                     return;
-                case BitType.PortPin:
+                case BitType.PortPinItem:
                     foreach (int portPinId in data.PortPinIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(portPinId) && !tempData.Objects.ContainsKey(portPinId))
                         {
                             this.HasPortPinColors = false;
-                            PortPin portPin = this.apu<PortPin>(data[portPinId]);
+                            PortPin portPin = this.Get<PortPin>(data[portPinId]);
                             this.DrawPortPin(portPin, drawState);
                         }
                     }
                     return;
-                case BitType.PowerPin:
+                case BitType.PowerPinItem:
                     foreach (int powerPinId in data.PowerPinIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(powerPinId) && !tempData.Objects.ContainsKey(powerPinId))
                         {
                             this.HasPortPinColors = false;
-                            PowerPin powerPin = this.apu<PowerPin>(data[powerPinId]);
+                            PowerPin powerPin = this.Get<PowerPin>(data[powerPinId]);
                             this.DrawPowerPin(powerPin, drawState);
                         }
                     }
                     return;
-                case BitType.ProbePin:
+                case BitType.ProbePinItem:
                     foreach (int probePinId in data.ProbePinIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(probePinId) && !tempData.Objects.ContainsKey(probePinId))
                         {
                             this.HasPortPinColors = false;
-                            ProbePin probePin = this.apu<ProbePin>(data[probePinId]);
+                            ProbePin probePin = this.Get<ProbePin>(data[probePinId]);
                             this.DrawProbePin(probePin, drawState);
                         }
                     }
                     return;
-                case BitType.Rectangle:
+                case BitType.RectangleItem:
                     foreach (int rectangleId in data.RectangleIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(rectangleId) && !tempData.Objects.ContainsKey(rectangleId))
                         {
                             this.HasPortPinColors = false;
-                            Rectangle rectangle = this.apu<Rectangle>(data[rectangleId]);
+                            Rectangle rectangle = this.Get<Rectangle>(data[rectangleId]);
                             this.DrawRectangle(rectangle, drawState);
                         }
                     }
                     return;
-                case BitType.SignalWire:
+                case BitType.SignalWireItem:
                     foreach (int signalWireId in data.SignalWireIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(signalWireId) && !excludedIds.Contains(signalWireId))
                         {
                             this.HasPortPinColors = false;
-                            SignalWire signalWire = this.apu<SignalWire>(data[signalWireId]);
+                            SignalWire signalWire = this.Get<SignalWire>(data[signalWireId]);
                             this.DrawSignalWire(signalWire, drawState);
                         }
                     }
                     return;
-                case BitType.Symbol:
+                case BitType.SymbolItem:
                     foreach (int symbolId in data.SymbolIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(symbolId) && !tempData.Objects.ContainsKey(symbolId))
                         {
                             // For symbols the item is fetched before the flag is cleared. That is
                             // fine only as long as apu does not read HasPortPinColors.
-                            Symbol item = this.apu<Symbol>(data[symbolId]);
+                            Symbol item = this.Get<Symbol>(data[symbolId]);
                             this.HasPortPinColors = false;
                             this.DrawSymbol(item, drawState);
                         }
                     }
                     return;
 
-                case BitType.Text:
+                case BitType.TextItem:
                     foreach (int textid in data.TextIDs)
                     {
                         if (!tempData.SelectedObjects.ContainsKey(textid) && !tempData.Objects.ContainsKey(textid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<Text>(data[textid]);
+                            var item = this.Get<Text>(data[textid]);
                             DrawText(item, drawState);
                         }
                     }
@@ -696,7 +699,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (!tempData.SelectedObjects.ContainsKey(connectionpointid) && !tempData.Objects.ContainsKey(connectionpointid))
                         {
                             HasPortPinColors = false;
-                            var item = this.apu<ConnectionPoint>(data[connectionpointid]);
+                            var item = this.Get<ConnectionPoint>(data[connectionpointid]);
                             DrawConnectionPoint(item, drawState);
                         }
                     }

@@ -4,14 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using Renrano.Data;
-using Renrano.Data.Extensions;
 using Renrano.Data.Manager;
-using Renrano.Data.Spec;
 using Renrano.Drawing;
-using Renrano.Drawing.Components;
 using Renrano.Interface;
 using Renrano.Type;
-using Renrano.Type.ItemType;
+using static Renrano.Type.ItemType;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
@@ -39,120 +36,120 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				switch (selectedObjects[key].ObjectType.ToBitType())
 				{
-					case BitType.BitArc:
+					case BitType.ArcItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							// Every case clears HasPortPinColors before its draw call, so no item
 							// inherits the port-pin coloring left by an earlier item in the loop.
 							HasPortPinColors = false;
-							Arc arc = apu<Arc>(selectedObjects[key]);
+							Arc arc = Get<Arc>(selectedObjects[key]);
 							DrawArc(arc, pointedState);
 						}
 						break;
-					case BitType.BitAttributeText:
+					case BitType.AttributeItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							AttributeText attributeText = apu<AttributeText>(selectedObjects[key]);
+							AttributeText attributeText = Get<AttributeText>(selectedObjects[key]);
 							DrawAttributeText(attributeText, pointedState);
 						}
 						break;
-					case BitType.BitBus:
+					case BitType.BusItem:
 						// Buses, junctions and signal wires also honor excludedKeys; no other type
 						// here checks it. excludedKeys is searched with Contains for each of these
 						// keys, so a large list makes this a linear scan per item.
 						if (!tempData.Objects.ContainsKey(key) && !excludedKeys.Contains(key))
 						{
 							HasPortPinColors = false;
-							Bus bus = apu<Bus>(selectedObjects[key]);
+							Bus bus = Get<Bus>(selectedObjects[key]);
 							DrawBus(bus, pointedState);
 						}
 						break;
-					case BitType.BitCircle:
+					case BitType.CircleItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Circle circle = apu<Circle>(selectedObjects[key]);
+							Circle circle = Get<Circle>(selectedObjects[key]);
 							DrawCircle(circle, pointedState);
 						}
 						break;
-					case BitType.BitDeviceBlock:
+					case BitType.DeviceBlockItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							DeviceBlock deviceBlock = apu<DeviceBlock>(selectedObjects[key]);
+							DeviceBlock deviceBlock = Get<DeviceBlock>(selectedObjects[key]);
 							DrawDeviceBlock(deviceBlock, selectedState);
 						}
 						break;
-					case BitType.BitDevicePort:
+					case BitType.DevicePortItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							DevicePort devicePort = apu<DevicePort>(selectedObjects[key]);
+							DevicePort devicePort = Get<DevicePort>(selectedObjects[key]);
 							DrawDevicePort(devicePort, selectedState);
 						}
 						break;
-					case BitType.BitImage:
+					case BitType.ImageItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Image image = apu<Image>(selectedObjects[key]);
+							Image image = Get<Image>(selectedObjects[key]);
 							DrawImage(image, pointedState);
 						}
 						break;
-					case BitType.BitPCBImage:
+					case BitType.PCBImage:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							PCBImage pcbImage = apu<PCBImage>(selectedObjects[key]);
+							PCBImage pcbImage = Get<PCBImage>(selectedObjects[key]);
 							DrawPCBImage(pcbImage, pointedState);
 						}
 						break;
-					case BitType.BitCheckBox:
+					case BitType.CheckBox:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							CheckBox checkBox = apu<CheckBox>(selectedObjects[key]);
+							CheckBox checkBox = Get<CheckBox>(selectedObjects[key]);
 							DrawCheckBox(checkBox, pointedState);
 						}
 						break;
-					case BitType.BitRadioButton:
+					case BitType.RadioButton:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							RadioButton radioButton = apu<RadioButton>(selectedObjects[key]);
+							RadioButton radioButton = Get<RadioButton>(selectedObjects[key]);
 							DrawRadioButton(radioButton, pointedState);
 						}
 						break;
-					case BitType.BitJunction:
+					case BitType.JunctionItem:
 						if (!tempData.Objects.ContainsKey(key) && !excludedKeys.Contains(key))
 						{
 							HasPortPinColors = false;
-							Junction junction = apu<Junction>(selectedObjects[key]);
+							Junction junction = Get<Junction>(selectedObjects[key]);
 							DrawJunction(junction, pointedState);
 						}
 						break;
-					case BitType.BitLabel:
+					case BitType.LabelItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Label label = apu<Label>(selectedObjects[key]);
+							Label label = Get<Label>(selectedObjects[key]);
 							DrawLabel(label, pointedState);
 						}
 						break;
-					case BitType.BitLine:
+					case BitType.LineItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Line line = apu<Line>(selectedObjects[key]);
+							Line line = Get<Line>(selectedObjects[key]);
 							DrawLine(line, pointedState);
 						}
 						break;
-					case BitType.BitNote:
+					case BitType.NoteItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Note note = apu<Note>(selectedObjects[key]);
+							Note note = Get<Note>(selectedObjects[key]);
 							// Notes, arrows and free lines are skipped when their SharedLayer is
 							// hidden. A null hiddenLayers means no layer is hidden. In this pass
 							// the item is converted before the layer test, and HasPortPinColors is
@@ -163,113 +160,113 @@ namespace Renrano.Drawing.Ex.CSharp
 							}
 						}
 						break;
-					case BitType.BitArrow:
+					case BitType.ArrowItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Arrow arrow = apu<Arrow>(selectedObjects[key]);
+							Arrow arrow = Get<Arrow>(selectedObjects[key]);
 							if (hiddenLayers == null || !hiddenLayers.Contains(arrow.SharedLayer))
 							{
 								DrawArrow(arrow, pointedState);
 							}
 						}
 						break;
-					case BitType.BitFreeLine:
+					case BitType.FreeLineItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							FreeLine freeLine = apu<FreeLine>(selectedObjects[key]);
+							FreeLine freeLine = Get<FreeLine>(selectedObjects[key]);
 							if (hiddenLayers == null || !hiddenLayers.Contains(freeLine.SharedLayer))
 							{
 								DrawFreeLine(freeLine, pointedState);
 							}
 						}
 						break;
-					case BitType.BitPin:
+					case BitType.PinItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Pin pin = apu<Pin>(selectedObjects[key]);
+							Pin pin = Get<Pin>(selectedObjects[key]);
 							DrawPin(pin, pointedState);
 						}
 						break;
-					case BitType.BitPinPoint:
+					case BitType.PinPointItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							PinPoint pinPoint = apu<PinPoint>(selectedObjects[key]);
+							PinPoint pinPoint = Get<PinPoint>(selectedObjects[key]);
 							DrawPinPoint(pinPoint, pointedState);
 						}
 						break;
-					case BitType.BitPolygon:
+					case BitType.PolygonItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Polygon polygon = apu<Polygon>(selectedObjects[key]);
+							Polygon polygon = Get<Polygon>(selectedObjects[key]);
 							DrawPolygon(polygon, pointedState);
 						}
 						break;
-					case BitType.BitPortPin:
+					case BitType.PortPinItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							PortPin portPin = apu<PortPin>(selectedObjects[key]);
+							PortPin portPin = Get<PortPin>(selectedObjects[key]);
 							DrawPortPin(portPin, pointedState);
 						}
 						break;
-					case BitType.BitPowerPin:
+					case BitType.PowerPinItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							PowerPin powerPin = apu<PowerPin>(selectedObjects[key]);
+							PowerPin powerPin = Get<PowerPin>(selectedObjects[key]);
 							DrawPowerPin(powerPin, pointedState);
 						}
 						break;
-					case BitType.BitProbePin:
+					case BitType.ProbePinItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							ProbePin probePin = apu<ProbePin>(selectedObjects[key]);
+							ProbePin probePin = Get<ProbePin>(selectedObjects[key]);
 							DrawProbePin(probePin, pointedState);
 						}
 						break;
-					case BitType.BitRectangle:
+					case BitType.RectangleItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Rectangle rectangle = apu<Rectangle>(selectedObjects[key]);
+							Rectangle rectangle = Get<Rectangle>(selectedObjects[key]);
 							DrawRectangle(rectangle, pointedState);
 						}
 						break;
-					case BitType.BitSignalWire:
+					case BitType.SignalWireItem:
 						if (!tempData.Objects.ContainsKey(key) && !excludedKeys.Contains(key))
 						{
 							HasPortPinColors = false;
-							SignalWire signalWire = apu<SignalWire>(selectedObjects[key]);
+							SignalWire signalWire = Get<SignalWire>(selectedObjects[key]);
 							DrawSignalWire(signalWire, pointedState);
 						}
 						break;
-					case BitType.BitSymbol:
+					case BitType.SymbolItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Symbol symbol = apu<Symbol>(selectedObjects[key]);
+							Symbol symbol = Get<Symbol>(selectedObjects[key]);
 							DrawSymbol(symbol, pointedState);
 						}
 						break;
-					case BitType.BitText:
+					case BitType.TextItem:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							Text text = apu<Text>(selectedObjects[key]);
+							Text text = Get<Text>(selectedObjects[key]);
 							DrawText(text, pointedState);
 						}
 						break;
-					case BitType.BitConnectionPoint:
+					case BitType.ConnectionPoint:
 						if (!tempData.Objects.ContainsKey(key))
 						{
 							HasPortPinColors = false;
-							ConnectionPoint connectionPoint = apu<ConnectionPoint>(selectedObjects[key]);
+							ConnectionPoint connectionPoint = Get<ConnectionPoint>(selectedObjects[key]);
 							DrawConnectionPoint(connectionPoint, pointedState);
 						}
 						break;
@@ -290,175 +287,175 @@ namespace Renrano.Drawing.Ex.CSharp
 				BitType bitType = data[key].ObjectType.ToBitType();
 				switch (bitType)
 				{
-					case BitType.BitArc:
+					case BitType.ArcItem:
 						HasPortPinColors = false;
-						Arc arc = apu<Arc>(data[key]);
+						Arc arc = Get<Arc>(data[key]);
 						DrawArc(arc, state);
 						break;
-					case BitType.BitAttributeText:
+					case BitType.AttributeItem:
 						HasPortPinColors = false;
-						AttributeText attributeText = apu<AttributeText>(data[key]);
+						AttributeText attributeText = Get<AttributeText>(data[key]);
 						DrawAttributeText(attributeText, state);
 						break;
-					case BitType.BitBus:
+					case BitType.BusItem:
 						HasPortPinColors = false;
-						Bus bus = apu<Bus>(data[key]);
+						Bus bus = Get<Bus>(data[key]);
 						DrawBus(bus, state);
 						break;
-					case BitType.BitCircle:
+					case BitType.CircleItem:
 						HasPortPinColors = false;
-						Circle circle = apu<Circle>(data[key]);
+						Circle circle = Get<Circle>(data[key]);
 						DrawCircle(circle, state);
 						break;
-					case BitType.BitDeviceBlock:
+					case BitType.DeviceBlockItem:
 						HasPortPinColors = false;
-						DeviceBlock deviceBlock = apu<DeviceBlock>(data[key]);
+						DeviceBlock deviceBlock = Get<DeviceBlock>(data[key]);
 						DrawDeviceBlock(deviceBlock, state);
 						break;
-					case BitType.BitDevicePort:
+					case BitType.DevicePortItem:
 						HasPortPinColors = false;
-						DevicePort devicePort = apu<DevicePort>(data[key]);
+						DevicePort devicePort = Get<DevicePort>(data[key]);
 						DrawDevicePort(devicePort, state);
 						break;
-					case BitType.BitImage:
+					case BitType.ImageItem:
 						HasPortPinColors = false;
-						Image image = apu<Image>(data[key]);
+						Image image = Get<Image>(data[key]);
 						DrawImage(image, state);
 						break;
-					case BitType.BitPCBImage:
+					case BitType.PCBImage:
 						HasPortPinColors = false;
-						PCBImage pcbImage = apu<PCBImage>(data[key]);
+						PCBImage pcbImage = Get<PCBImage>(data[key]);
 						DrawPCBImage(pcbImage, state);
 						break;
-					case BitType.BitCheckBox:
+					case BitType.CheckBox:
 						HasPortPinColors = false;
-						CheckBox checkBox = apu<CheckBox>(data[key]);
+						CheckBox checkBox = Get<CheckBox>(data[key]);
 						DrawCheckBox(checkBox, state);
 						break;
-					case BitType.BitRadioButton:
+					case BitType.RadioButton:
 						HasPortPinColors = false;
-						RadioButton radioButton = apu<RadioButton>(data[key]);
+						RadioButton radioButton = Get<RadioButton>(data[key]);
 						DrawRadioButton(radioButton, state);
 						break;
-					case BitType.BitJunction:
+					case BitType.JunctionItem:
 						HasPortPinColors = false;
-						Junction junction = apu<Junction>(data[key]);
+						Junction junction = Get<Junction>(data[key]);
 						DrawJunction(junction, state);
 						break;
-					case BitType.BitLabel:
+					case BitType.LabelItem:
 						HasPortPinColors = false;
-						Label label = apu<Label>(data[key]);
+						Label label = Get<Label>(data[key]);
 						DrawLabel(label, state);
 						break;
-					case BitType.BitLine:
+					case BitType.LineItem:
 						HasPortPinColors = false;
-						Line line = apu<Line>(data[key]);
+						Line line = Get<Line>(data[key]);
 						DrawLine(line, state);
 						break;
-					case BitType.BitNote:
+					case BitType.NoteItem:
 						// Here the layer is read from the raw data entry before conversion.
 						// Nothing is converted, and HasPortPinColors is left as it is, when the
 						// layer is hidden.
 						if (hiddenLayers == null || !hiddenLayers.Contains(data[key].SharedLayer))
 						{
 							HasPortPinColors = false;
-							Note note = apu<Note>(data[key]);
+							Note note = Get<Note>(data[key]);
 							DrawNote(note, state);
 						}
 
 						break;
-					case BitType.BitArrow:
+					case BitType.ArrowItem:
 						if (hiddenLayers == null || !hiddenLayers.Contains(data[key].SharedLayer))
 						{
 							HasPortPinColors = false;
-							Arrow arrow = apu<Arrow>(data[key]);
+							Arrow arrow = Get<Arrow>(data[key]);
 							DrawArrow(arrow, state);
 						}
 
 						break;
-					case BitType.BitFreeLine:
+					case BitType.FreeLineItem:
 						if (hiddenLayers == null || !hiddenLayers.Contains(data[key].SharedLayer))
 						{
 							HasPortPinColors = false;
-							FreeLine freeLine = apu<FreeLine>(data[key]);
+							FreeLine freeLine = Get<FreeLine>(data[key]);
 							DrawFreeLine(freeLine, state);
 						}
 
 						break;
-					case BitType.BitPin:
+					case BitType.PinItem:
 						{
 							HasPortPinColors = false;
-							Pin pin = apu<Pin>(data[key]);
+							Pin pin = Get<Pin>(data[key]);
 							DrawPin(pin, state);
 							break;
 						}
-					case BitType.BitPinPoint:
+					case BitType.PinPointItem:
 						{
 							HasPortPinColors = false;
-							PinPoint pinPoint = apu<PinPoint>(data[key]);
+							PinPoint pinPoint = Get<PinPoint>(data[key]);
 							DrawPinPoint(pinPoint, state);
 							break;
 						}
-					case BitType.BitPolygon:
+					case BitType.PolygonItem:
 						{
 							HasPortPinColors = false;
-							Polygon polygon = apu<Polygon>(data[key]);
+							Polygon polygon = Get<Polygon>(data[key]);
 							DrawPolygon(polygon, state);
 							break;
 						}
-					case BitType.BitPortPin:
+					case BitType.PortPinItem:
 						{
 							HasPortPinColors = false;
-							PortPin portPin = apu<PortPin>(data[key]);
+							PortPin portPin = Get<PortPin>(data[key]);
 							DrawPortPin(portPin, state);
 							break;
 						}
-					case BitType.BitPowerPin:
+					case BitType.PowerPinItem:
 						{
 							HasPortPinColors = false;
-							PowerPin powerPin = apu<PowerPin>(data[key]);
+							PowerPin powerPin = Get<PowerPin>(data[key]);
 							DrawPowerPin(powerPin, state);
 							break;
 						}
-					case BitType.BitProbePin:
+					case BitType.ProbePinItem:
 						{
 							HasPortPinColors = false;
-							ProbePin probePin = apu<ProbePin>(data[key]);
+							ProbePin probePin = Get<ProbePin>(data[key]);
 							DrawProbePin(probePin, state);
 							break;
 						}
-					case BitType.BitRectangle:
+					case BitType.RectangleItem:
 						{
 							HasPortPinColors = false;
-							Rectangle rectangle = apu<Rectangle>(data[key]);
+							Rectangle rectangle = Get<Rectangle>(data[key]);
 							DrawRectangle(rectangle, state);
 							break;
 						}
-					case BitType.BitSignalWire:
+					case BitType.SignalWireItem:
 						{
 							HasPortPinColors = false;
-							SignalWire signalWire = apu<SignalWire>(data[key]);
+							SignalWire signalWire = Get<SignalWire>(data[key]);
 							DrawSignalWire(signalWire, state);
 							break;
 						}
-					case BitType.BitSymbol:
+					case BitType.SymbolItem:
 						{
 							HasPortPinColors = false;
-							Symbol symbol = apu<Symbol>(data[key]);
+							Symbol symbol = Get<Symbol>(data[key]);
 							DrawSymbol(symbol, state);
 							break;
 						}
-					case BitType.BitText:
+					case BitType.TextItem:
 						{
 							HasPortPinColors = false;
-							Text text = apu<Text>(data[key]);
+							Text text = Get<Text>(data[key]);
 							DrawText(text, state);
 							break;
 						}
-					case BitType.BitConnectionPoint:
+					case BitType.ConnectionPoint:
 						{
 							HasPortPinColors = false;
-							ConnectionPoint connectionPoint = apu<ConnectionPoint>(data[key]);
+							ConnectionPoint connectionPoint = Get<ConnectionPoint>(data[key]);
 							DrawConnectionPoint(connectionPoint, state);
 							break;
 						}
@@ -480,139 +477,139 @@ namespace Renrano.Drawing.Ex.CSharp
 				BitType bitType = data[key].ObjectType.ToBitType();
 				switch (bitType)
 				{
-					case BitType.BitArc:
+					case BitType.ArcItem:
 						HasPortPinColors = false;
-						Arc arc = apu<Arc>(data[key]);
+						Arc arc = Get<Arc>(data[key]);
 						TempDrawArc(arc, state);
 						break;
-					case BitType.BitAttributeText:
+					case BitType.AttributeItem:
 						HasPortPinColors = false;
-						AttributeText attributeText = apu<AttributeText>(data[key]);
+						AttributeText attributeText = Get<AttributeText>(data[key]);
 						TempDrawAttributeText(attributeText, state);
 						break;
-					case BitType.BitBus:
+					case BitType.BusItem:
 						HasPortPinColors = false;
-						Bus bus = apu<Bus>(data[key]);
+						Bus bus = Get<Bus>(data[key]);
 						TempDrawBus(bus, state);
 						break;
-					case BitType.BitCircle:
+					case BitType.CircleItem:
 						HasPortPinColors = false;
-						Circle circle = apu<Circle>(data[key]);
+						Circle circle = Get<Circle>(data[key]);
 						TempDrawCircle(circle, state);
 						break;
-					case BitType.BitDeviceBlock:
+					case BitType.DeviceBlockItem:
 						HasPortPinColors = false;
-						DeviceBlock deviceBlock = apu<DeviceBlock>(data[key]);
+						DeviceBlock deviceBlock = Get<DeviceBlock>(data[key]);
 						TempDrawDeviceBlock(deviceBlock, state);
 						break;
-					case BitType.BitDevicePort:
+					case BitType.DevicePortItem:
 						HasPortPinColors = false;
-						DevicePort devicePort = apu<DevicePort>(data[key]);
+						DevicePort devicePort = Get<DevicePort>(data[key]);
 						TempDrawDevicePort(devicePort, state);
 						break;
-					case BitType.BitImage:
+					case BitType.ImageItem:
 						HasPortPinColors = false;
-						Image image = apu<Image>(data[key]);
+						Image image = Get<Image>(data[key]);
 						TempDrawImage(image, state);
 						break;
-					case BitType.BitPCBImage:
+					case BitType.PCBImage:
 						HasPortPinColors = false;
-						PCBImage pcbImage = apu<PCBImage>(data[key]);
+						PCBImage pcbImage = Get<PCBImage>(data[key]);
 						TempDrawPCBImage(pcbImage, state);
 						break;
-					case BitType.BitCheckBox:
+					case BitType.CheckBox:
 						HasPortPinColors = false;
-						CheckBox checkBox = apu<CheckBox>(data[key]);
+						CheckBox checkBox = Get<CheckBox>(data[key]);
 						TempDrawCheckBox(checkBox, state);
 						break;
-					case BitType.BitRadioButton:
+					case BitType.RadioButton:
 						HasPortPinColors = false;
-						RadioButton radioButton = apu<RadioButton>(data[key]);
+						RadioButton radioButton = Get<RadioButton>(data[key]);
 						TempDrawRadioButton(radioButton, state);
 						break;
-					case BitType.BitJunction:
+					case BitType.JunctionItem:
 						HasPortPinColors = false;
-						Junction junction = apu<Junction>(data[key]);
+						Junction junction = Get<Junction>(data[key]);
 						TempDrawJunction(junction, state);
 						break;
-					case BitType.BitLabel:
+					case BitType.LabelItem:
 						HasPortPinColors = false;
-						Label label = apu<Label>(data[key]);
+						Label label = Get<Label>(data[key]);
 						TempDrawLabel(label, state);
 						break;
-					case BitType.BitLine:
+					case BitType.LineItem:
 						HasPortPinColors = false;
-						Line line = apu<Line>(data[key]);
+						Line line = Get<Line>(data[key]);
 						TempDrawLine(line, state);
 						break;
-					case BitType.BitNote:
+					case BitType.NoteItem:
 						HasPortPinColors = false;
-						Note note = apu<Note>(data[key]);
+						Note note = Get<Note>(data[key]);
 						TempDrawNote(note, state);
 						break;
-					case BitType.BitArrow:
+					case BitType.ArrowItem:
 						HasPortPinColors = false;
-						Arrow arrow = apu<Arrow>(data[key]);
+						Arrow arrow = Get<Arrow>(data[key]);
 						TempDrawArrow(arrow, state);
 						break;
-					case BitType.BitFreeLine:
+					case BitType.FreeLineItem:
 						HasPortPinColors = false;
-						FreeLine freeLine = apu<FreeLine>(data[key]);
+						FreeLine freeLine = Get<FreeLine>(data[key]);
 						TempDrawFreeLine(freeLine, state);
 						break;
-					case BitType.BitPin:
+					case BitType.PinItem:
 						HasPortPinColors = false;
-						Pin pin = apu<Pin>(data[key]);
+						Pin pin = Get<Pin>(data[key]);
 						TempDrawPin(pin, state);
 						break;
-					case BitType.BitPinPoint:
+					case BitType.PinPointItem:
 						HasPortPinColors = false;
-						PinPoint pinPoint = apu<PinPoint>(data[key]);
+						PinPoint pinPoint = Get<PinPoint>(data[key]);
 						TempDrawPinPoint(pinPoint, state);
 						break;
-					case BitType.BitPolygon:
+					case BitType.PolygonItem:
 						HasPortPinColors = false;
-						Polygon polygon = apu<Polygon>(data[key]);
+						Polygon polygon = Get<Polygon>(data[key]);
 						TempDrawPolygon(polygon, state);
 						break;
-					case BitType.BitPortPin:
+					case BitType.PortPinItem:
 						HasPortPinColors = false;
-						PortPin portPin = apu<PortPin>(data[key]);
+						PortPin portPin = Get<PortPin>(data[key]);
 						TempDrawPortPin(portPin, state);
 						break;
-					case BitType.BitPowerPin:
+					case BitType.PowerPinItem:
 						HasPortPinColors = false;
-						PowerPin powerPin = apu<PowerPin>(data[key]);
+						PowerPin powerPin = Get<PowerPin>(data[key]);
 						TempDrawPowerPin(powerPin, state);
 						break;
-					case BitType.BitProbePin:
+					case BitType.ProbePinItem:
 						HasPortPinColors = false;
-						ProbePin probePin = apu<ProbePin>(data[key]);
+						ProbePin probePin = Get<ProbePin>(data[key]);
 						TempDrawProbePin(probePin, state);
 						break;
-					case BitType.BitRectangle:
+					case BitType.RectangleItem:
 						HasPortPinColors = false;
-						Rectangle rectangle = apu<Rectangle>(data[key]);
+						Rectangle rectangle = Get<Rectangle>(data[key]);
 						TempDrawRectangle(rectangle, state);
 						break;
-					case BitType.BitSignalWire:
+					case BitType.SignalWireItem:
 						HasPortPinColors = false;
-						SignalWire signalWire = apu<SignalWire>(data[key]);
+						SignalWire signalWire = Get<SignalWire>(data[key]);
 						TempDrawSignalWire(signalWire, state);
 						break;
-					case BitType.BitSymbol:
+					case BitType.SymbolItem:
 						HasPortPinColors = false;
-						Symbol symbol = apu<Symbol>(data[key]);
+						Symbol symbol = Get<Symbol>(data[key]);
 						TempDrawSymbol(symbol, state);
 						break;
-					case BitType.BitText:
+					case BitType.TextItem:
 						HasPortPinColors = false;
-						Text text = apu<Text>(data[key]);
+						Text text = Get<Text>(data[key]);
 						TempDrawText(text, state);
 						break;
-					case BitType.BitConnectionPoint:
+					case BitType.ConnectionPoint:
 						HasPortPinColors = false;
-						ConnectionPoint connectionPoint = apu<ConnectionPoint>(data[key]);
+						ConnectionPoint connectionPoint = Get<ConnectionPoint>(data[key]);
 						TempDrawConnectionPoint(connectionPoint, state);
 						break;
 				}
@@ -632,60 +629,60 @@ namespace Renrano.Drawing.Ex.CSharp
 				BitType bitType = data[key].ObjectType.ToBitType();
 				switch (bitType)
 				{
-					case BitType.BitArc:
-						Arc arc = apu<Arc>(data[key]);
+					case BitType.ArcItem:
+						Arc arc = Get<Arc>(data[key]);
 						DrawArc(arc, state);
 						break;
-					case BitType.BitAttributeText:
-						AttributeText attributeText = apu<AttributeText>(data[key]);
+					case BitType.AttributeItem:
+						AttributeText attributeText = Get<AttributeText>(data[key]);
 						DrawAttributeText(attributeText, state);
 						break;
-					case BitType.BitBus:
-						Bus bus = apu<Bus>(data[key]);
+					case BitType.BusItem:
+						Bus bus = Get<Bus>(data[key]);
 						DrawBus(bus, state);
 						break;
-					case BitType.BitCircle:
-						Circle circle = apu<Circle>(data[key]);
+					case BitType.CircleItem:
+						Circle circle = Get<Circle>(data[key]);
 						DrawCircle(circle, state);
 						break;
-					case BitType.BitDeviceBlock:
-						DeviceBlock deviceBlock = apu<DeviceBlock>(data[key]);
+					case BitType.DeviceBlockItem:
+						DeviceBlock deviceBlock = Get<DeviceBlock>(data[key]);
 						DrawDeviceBlock(deviceBlock, state);
 						break;
-					case BitType.BitDevicePort:
-						DevicePort devicePort = apu<DevicePort>(data[key]);
+					case BitType.DevicePortItem:
+						DevicePort devicePort = Get<DevicePort>(data[key]);
 						DrawDevicePort(devicePort, state);
 						break;
-					case BitType.BitImage:
-						Image image = apu<Image>(data[key]);
+					case BitType.ImageItem:
+						Image image = Get<Image>(data[key]);
 						DrawImage(image, state);
 						break;
-					case BitType.BitPCBImage:
-						PCBImage pcbImage = apu<PCBImage>(data[key]);
+					case BitType.PCBImage:
+						PCBImage pcbImage = Get<PCBImage>(data[key]);
 						DrawPCBImage(pcbImage, state);
 						break;
-					case BitType.BitCheckBox:
-						CheckBox checkBox = apu<CheckBox>(data[key]);
+					case BitType.CheckBox:
+						CheckBox checkBox = Get<CheckBox>(data[key]);
 						DrawCheckBox(checkBox, state);
 						break;
-					case BitType.BitRadioButton:
-						RadioButton radioButton = apu<RadioButton>(data[key]);
+					case BitType.RadioButton:
+						RadioButton radioButton = Get<RadioButton>(data[key]);
 						DrawRadioButton(radioButton, state);
 						break;
-					case BitType.BitJunction:
-						Junction junction = apu<Junction>(data[key]);
+					case BitType.JunctionItem:
+						Junction junction = Get<Junction>(data[key]);
 						DrawJunction(junction, state);
 						break;
-					case BitType.BitLabel:
-						Label label = apu<Label>(data[key]);
+					case BitType.LabelItem:
+						Label label = Get<Label>(data[key]);
 						DrawLabel(label, state);
 						break;
-					case BitType.BitLine:
-						Line line = apu<Line>(data[key]);
+					case BitType.LineItem:
+						Line line = Get<Line>(data[key]);
 						DrawLine(line, state);
 						break;
-					case BitType.BitNote:
-						Note note = apu<Note>(data[key]);
+					case BitType.NoteItem:
+						Note note = Get<Note>(data[key]);
 						// A note, free line or arrow on a hidden layer is converted but not drawn.
 						// The flag is not touched in that case either.
 						if (hiddenLayers == null || !hiddenLayers.Contains(note.SharedLayer))
@@ -695,8 +692,8 @@ namespace Renrano.Drawing.Ex.CSharp
 						}
 
 						break;
-					case BitType.BitFreeLine:
-						FreeLine freeLine = apu<FreeLine>(data[key]);
+					case BitType.FreeLineItem:
+						FreeLine freeLine = Get<FreeLine>(data[key]);
 						if (hiddenLayers == null || !hiddenLayers.Contains(freeLine.SharedLayer))
 						{
 							HasPortPinColors = false;
@@ -704,8 +701,8 @@ namespace Renrano.Drawing.Ex.CSharp
 						}
 
 						break;
-					case BitType.BitArrow:
-						Arrow arrow = apu<Arrow>(data[key]);
+					case BitType.ArrowItem:
+						Arrow arrow = Get<Arrow>(data[key]);
 						if (hiddenLayers == null || !hiddenLayers.Contains(arrow.SharedLayer))
 						{
 							HasPortPinColors = false;
@@ -713,69 +710,69 @@ namespace Renrano.Drawing.Ex.CSharp
 						}
 
 						break;
-					case BitType.BitPin:
+					case BitType.PinItem:
 						{
-							Pin pin = apu<Pin>(data[key]);
+							Pin pin = Get<Pin>(data[key]);
 							DrawPin(pin, state);
 							break;
 						}
-					case BitType.BitPinPoint:
+					case BitType.PinPointItem:
 						{
-							PinPoint pinPoint = apu<PinPoint>(data[key]);
+							PinPoint pinPoint = Get<PinPoint>(data[key]);
 							DrawPinPoint(pinPoint, state);
 							break;
 						}
-					case BitType.BitPolygon:
+					case BitType.PolygonItem:
 						{
-							Polygon polygon = apu<Polygon>(data[key]);
+							Polygon polygon = Get<Polygon>(data[key]);
 							DrawPolygon(polygon, state);
 							break;
 						}
-					case BitType.BitPortPin:
+					case BitType.PortPinItem:
 						{
-							PortPin portPin = apu<PortPin>(data[key]);
+							PortPin portPin = Get<PortPin>(data[key]);
 							DrawPortPin(portPin, state);
 							break;
 						}
-					case BitType.BitPowerPin:
+					case BitType.PowerPinItem:
 						{
-							PowerPin powerPin = apu<PowerPin>(data[key]);
+							PowerPin powerPin = Get<PowerPin>(data[key]);
 							DrawPowerPin(powerPin, state);
 							break;
 						}
-					case BitType.BitProbePin:
+					case BitType.ProbePinItem:
 						{
-							ProbePin probePin = apu<ProbePin>(data[key]);
+							ProbePin probePin = Get<ProbePin>(data[key]);
 							DrawProbePin(probePin, state);
 							break;
 						}
-					case BitType.BitRectangle:
+					case BitType.RectangleItem:
 						{
-							Rectangle rectangle = apu<Rectangle>(data[key]);
+							Rectangle rectangle = Get<Rectangle>(data[key]);
 							DrawRectangle(rectangle, state);
 							break;
 						}
-					case BitType.BitSignalWire:
+					case BitType.SignalWireItem:
 						{
-							SignalWire signalWire = apu<SignalWire>(data[key]);
+							SignalWire signalWire = Get<SignalWire>(data[key]);
 							DrawSignalWire(signalWire, state);
 							break;
 						}
-					case BitType.BitSymbol:
+					case BitType.SymbolItem:
 						{
-							Symbol symbol = apu<Symbol>(data[key]);
+							Symbol symbol = Get<Symbol>(data[key]);
 							DrawSymbol(symbol, state);
 							break;
 						}
-					case BitType.BitText:
+					case BitType.TextItem:
 						{
-							Text text = apu<Text>(data[key]);
+							Text text = Get<Text>(data[key]);
 							DrawText(text, state);
 							break;
 						}
-					case BitType.BitConnectionPoint:
+					case BitType.ConnectionPoint:
 						{
-							ConnectionPoint connectionPoint = apu<ConnectionPoint>(data[key]);
+							ConnectionPoint connectionPoint = Get<ConnectionPoint>(data[key]);
 							DrawConnectionPoint(connectionPoint, state);
 							break;
 						}

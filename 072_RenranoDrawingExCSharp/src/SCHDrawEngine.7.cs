@@ -24,7 +24,7 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 switch (Data[Sn].ObjectType.ToBitType())
                 {
-                    case ItemType.BitType.Arc:
+                    case ItemType.BitType.ArcItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Arc A1 = Get<Arc>(Data[Sn]);
                         DrawArc(A1, StatOriginal);
@@ -34,27 +34,27 @@ namespace Renrano.Drawing.Ex.CSharp
                         AttributeText At1 = Get<AttributeText>(Data[Sn]);
                         DrawAttributeText(At1, TDM.SelectedObjects.ContainsKey(Sn) == true ? StatSelected: StatOriginal);
                         continue;
-                    case ItemType.BitType.Bus:
+                    case ItemType.BitType.BusItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Bus B1 = Get<Bus>(Data[Sn]);
                         DrawBus(B1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Circle:
+                    case ItemType.BitType.CircleItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Circle C1 = Get<Circle>(Data[Sn]);
                         DrawCircle(C1, StatOriginal);
                         continue;
-                    case ItemType.BitType.DeviceBlock:
+                    case ItemType.BitType.DeviceBlockItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         DeviceBlock DB1 = Get<DeviceBlock>(Data[Sn]);
                         DrawDeviceBlock(DB1, StatOriginal);
                         continue;
-                    case ItemType.BitType.DevicePort:
+                    case ItemType.BitType.DevicePortItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         DevicePort DP1 = Get<DevicePort>(Data[Sn]);
                         DrawDevicePort(DP1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Image:
+                    case ItemType.BitType.ImageItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Renrano.Data.Image I1 = Get<Renrano.Data.Image>(Data[Sn]);
                         DrawImage(I1, StatOriginal);
@@ -74,42 +74,42 @@ namespace Renrano.Drawing.Ex.CSharp
                         RadioButton RB1 = Get<RadioButton>(Data[Sn]);
                         DrawRadioButton(RB1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Junction:
+                    case ItemType.BitType.JunctionItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Junction J1 = Get<Junction>(Data[Sn]);
                         DrawJunction(J1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Label:
+                    case ItemType.BitType.LabelItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Label L1 = Get<Label>(Data[Sn]);
                         DrawLabel(L1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Line:
+                    case ItemType.BitType.LineItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Line L2 = Get<Line>(Data[Sn]);
                         DrawLine(L2, StatOriginal);
                         continue;
-                    case ItemType.BitType.Note:
+                    case ItemType.BitType.NoteItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Note N1 = Get<Note>(Data[Sn]);
                         DrawNote(N1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Arrow:
+                    case ItemType.BitType.ArrowItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Arrow AR1 = Get<Arrow>(Data[Sn]);
                         DrawArrow(AR1, StatOriginal);
                         continue;
-                    case ItemType.BitType.FreeLine:
+                    case ItemType.BitType.FreeLineItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         FreeLine FL1 = Get<FreeLine>(Data[Sn]);
                         DrawFreeLine(FL1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Pin:
+                    case ItemType.BitType.PinItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Pin P1 = Get<Pin>(Data[Sn]);
                         DrawPin(P1, TDM.SelectedObjects.ContainsKey(Sn) == true ? StatSelected : StatOriginal);
                         continue;
-                    case ItemType.BitType.PinPoint:
+                    case ItemType.BitType.PinPointItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         PinPoint PP1 = Get<PinPoint>(Data[Sn]);
                         AbstractData AD1 = PP1.GetParentObject();
@@ -119,37 +119,37 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                         DrawPinPoint(PP1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Polygon:
+                    case ItemType.BitType.PolygonItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Polygon PO1 = Get<Polygon>(Data[Sn]);
                         DrawPolygon(PO1, StatOriginal);
                         continue;
-                    case ItemType.BitType.PortPin:
+                    case ItemType.BitType.PortPinItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         PortPin PPI1 = Get<PortPin>(Data[Sn]);
                         DrawPortPin(PPI1, TDM.SelectedObjects.ContainsKey(Sn) == true ? StatSelected : StatOriginal);
                         continue;
-                    case ItemType.BitType.PowerPin:
+                    case ItemType.BitType.PowerPinItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         PowerPin PW1 = Get<PowerPin>(Data[Sn]);
                         DrawPowerPin(PW1, TDM.SelectedObjects.ContainsKey(Sn) == true ? StatSelected : StatOriginal);
                         continue;
-                    case ItemType.BitType.Rectangle:
+                    case ItemType.BitType.RectangleItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Renrano.Data.Rectangle RE1 = Get<Renrano.Data.Rectangle>(Data[Sn]);
                         DrawRectangle(RE1, StatOriginal);
                         continue;
-                    case ItemType.BitType.SignalWire:
+                    case ItemType.BitType.SignalWireItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         SignalWire SW1 = Get<SignalWire>(Data[Sn]);
                         DrawSignalWire(SW1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Symbol:
+                    case ItemType.BitType.SymbolItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Symbol SY1 = Get<Symbol>(Data[Sn]);
                         DrawSymbol(SY1, StatOriginal);
                         continue;
-                    case ItemType.BitType.Text:
+                    case ItemType.BitType.TextItem:
                         if (TDM.Objects.ContainsKey(Sn)) continue;
                         Text T1 = Get<Text>(Data[Sn]);
                         DrawText(T1, StatOriginal);
@@ -183,7 +183,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             uint Color = GetLineColor(obj);
             uint betColor = GetFilledColor(obj);
-            Color = colorFilterEnabled == true ? any.ColorFilter.GetFilterdColor(obj, Color) : Color;
+            Color = colorFilterEnabled == true ? environment.ColorFilter.GetFilterdColor(obj, Color) : Color;
             // Adding 0.5 before the int cast rounds a non-negative value to the nearest pixel, for
             // example 2.4 becomes 2 and 2.6 becomes 3.
             int Thick = (int)(eightBySqrt2 * tmpScreenResolution * obj.Thickness * scaleFactor + 0.5);
@@ -489,7 +489,7 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 if(HasPortPinColors==false)
                 {
-                    Color = any.Colors.MemoColor;
+                    Color = environment.Colors.MemoColor;
                 }
                 else
                 {
@@ -497,7 +497,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
                 HasPortPinColors = true;
             }
-            Color = colorFilterEnabled == true ? any.ColorFilter.GetFilterdColor(obj, Color) : Color;
+            Color = colorFilterEnabled == true ? environment.ColorFilter.GetFilterdColor(obj, Color) : Color;
             int Thick = (int)(eightBySqrt2 * tmpScreenResolution * obj.Thickness * scaleFactor + 0.5);
             if (Thick <= 0) Thick = 1;
             IntPtr HdcPtr = surface_.Hdc;

@@ -74,7 +74,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 return;
             }
 
-            Point pos = convertToScreenPoint(obj.PointX, obj.PointY);
+            Point pos = DuToScreenPoint(obj.PointX, obj.PointY);
 
             bool strikeout = obj.Strikeout;
             bool italic = obj.Italic;
@@ -93,7 +93,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // 9.7 pt becomes 12 px, not 13.
             int fontSize = (int)(UnitConverterD.Du2Pt(textScale * obj.Size) * screenDpi / 72.0);
             uint textColor = GetTextColor(obj, text, isSpiceAttribute);
-            textColor = colorFilterEnabled ? ((AbstractColorFilter)any.ColorFilter).GetFilterdColor(obj, textColor) : textColor;
+            textColor = colorFilterEnabled ? ((AbstractColorFilter)environment.ColorFilter).GetFilterdColor(obj, textColor) : textColor;
             // 不可視の場合は色を薄くして描画する
             if(!obj.Visible && (visible || visiblePinInSymbolEdit))
             {
@@ -214,15 +214,15 @@ namespace Renrano.Drawing.Ex.CSharp
                             {
                                 if(isAddRect)
                                 {
-                                    Point reg = convertToScreenPoint(obj.PointX, obj.PointY);
+                                    Point reg = DuToScreenPoint(obj.PointX, obj.PointY);
                                     AsmDrawRectangle.FillRectangle(screenBuf, width, clip.left, clip.top, clip.right, clip.bottom, reg.x - r, reg.y - r, reg.x + r, reg.y + r, boundingColor);
                                     AsmDrawRectangle.FillRectangle(screenBuf, width, clip.left, clip.top, clip.right, clip.bottom, reg.x - r + 1, reg.y - r + 1, reg.x + r - 1, reg.y + r - 1, selectedColor);
                                 }
 
                                 if(isAddNearLine)
                                 {
-                                    Point leftTop = convertToScreenPoint(buf.Left, buf.Top);
-                                    Point rightBottom = convertToScreenPoint(buf.Right, buf.Bottom);
+                                    Point leftTop = DuToScreenPoint(buf.Left, buf.Top);
+                                    Point rightBottom = DuToScreenPoint(buf.Right, buf.Bottom);
                                     AsmDrawRectangle.DrawDda(screenBuf, width, clip.left, clip.top, clip.right, clip.bottom, leftTop, rightBottom, 0, ImageFillColor, DrawingDefinitions.LineType.Dot);
                                 }
 
@@ -248,10 +248,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                 }
                                 if(parentData == null) break;
                                 RectangleLClass parentRect = parentData.GetArea(AbstractData.AreaStates.Outline | AbstractData.AreaStates.Shape);
-                                Point lt = convertToScreenPoint(parentRect.Left, parentRect.Top);
-                                Point lb = convertToScreenPoint(parentRect.Left, parentRect.Bottom);
-                                Point rt = convertToScreenPoint(parentRect.Right, parentRect.Top);
-                                Point rb = convertToScreenPoint(parentRect.Right, parentRect.Bottom);
+                                Point lt = DuToScreenPoint(parentRect.Left, parentRect.Top);
+                                Point lb = DuToScreenPoint(parentRect.Left, parentRect.Bottom);
+                                Point rt = DuToScreenPoint(parentRect.Right, parentRect.Top);
+                                Point rb = DuToScreenPoint(parentRect.Right, parentRect.Bottom);
                                 // The dotted leader starts at whichever outline corner is closest
                                 // to the text anchor.
                                 Point bufp = Math.GetNearPoint(pos, new Point[] { lt, lb, rt, rb });
@@ -264,7 +264,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             {
                                 if(isAddRect)
                                 {
-                                    Point reg = convertToScreenPoint(obj.PointX, obj.PointY);
+                                    Point reg = DuToScreenPoint(obj.PointX, obj.PointY);
                                     Gdi32PenSource pen = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(boundingColor, colorScale), DrawingDefinitions.LineType.Solid);
                                     Gdi32BrushSource brush = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(selectedColor, colorScale), DrawingDefinitions.FilledType.Fill);
                                     pen.SelectObjectCached(handle);
@@ -274,8 +274,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
                                 if(isAddNearLine)
                                 {
-                                    Point leftTop = convertToScreenPoint(buf.Left, buf.Top);
-                                    Point rightBottom = convertToScreenPoint(buf.Right, buf.Bottom);
+                                    Point leftTop = DuToScreenPoint(buf.Left, buf.Top);
+                                    Point rightBottom = DuToScreenPoint(buf.Right, buf.Bottom);
                                     Gdi32PenSource pen = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(ImageFillColor, colorScale), DrawingDefinitions.LineType.Dot);
                                     Gdi32BrushSource nullBrush = Gdi32BrushSource.NullBrush;
                                     pen.SelectObjectCached(handle);
@@ -289,10 +289,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                 Symbol parentSymbol = obj.Parent as Symbol;
                                 if(parentSymbol == null) break;
                                 RectangleLClass parentRect = parentSymbol.GetArea(AbstractData.AreaStates.Outline | AbstractData.AreaStates.Shape);
-                                Point lt = convertToScreenPoint(parentRect.Left, parentRect.Top);
-                                Point lb = convertToScreenPoint(parentRect.Left, parentRect.Bottom);
-                                Point rt = convertToScreenPoint(parentRect.Right, parentRect.Top);
-                                Point rb = convertToScreenPoint(parentRect.Right, parentRect.Bottom);
+                                Point lt = DuToScreenPoint(parentRect.Left, parentRect.Top);
+                                Point lb = DuToScreenPoint(parentRect.Left, parentRect.Bottom);
+                                Point rt = DuToScreenPoint(parentRect.Right, parentRect.Top);
+                                Point rb = DuToScreenPoint(parentRect.Right, parentRect.Bottom);
                                 Point start = Math.GetNearPoint(pos, new Point[] { lt, lb, rt, rb });
                                 // A null brush keeps the following Rectangle call as an outline
                                 // only, so the parent's shape is not painted over.
@@ -348,12 +348,12 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     double zoomRatio_ = Scale;
 
-                    Point center = convertToScreenPoint(obj.CenterX, obj.CenterY);
+                    Point center = DuToScreenPoint(obj.CenterX, obj.CenterY);
 
                     uint lineColor = GetLineColor(obj);
                     uint fillColor = GetFilledColor(obj);
 
-                    lineColor = colorFilterEnabled ? ((AbstractColorFilter)any.ColorFilter).GetFilterdColor(obj, lineColor) : lineColor;
+                    lineColor = colorFilterEnabled ? ((AbstractColorFilter)environment.ColorFilter).GetFilterdColor(obj, lineColor) : lineColor;
 
                     // LineThicknessMinValue scales raw design units to pixels. The + 0.5 before
                     // the int cast rounds to the nearest pixel, so 2.5 becomes 3 and 2.4 becomes
@@ -437,7 +437,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             // 3点描画では2点目のクリック位置も表示する
                             if(creatingMode == CreatingMode.ThreePointDraw)
                             {
-                                Point beforeFirstPoint = convertToScreenPoint(dataCore.DocConfig.CircleSecondClickPoint.X, dataCore.DocConfig.CircleSecondClickPoint.Y);
+                                Point beforeFirstPoint = DuToScreenPoint(dataCore.DocConfig.CircleSecondClickPoint.X, dataCore.DocConfig.CircleSecondClickPoint.Y);
                                 if(drawMode == RenderMode.Screen || drawMode == RenderMode.Print)
                                 {
                                     Gdi32PenSource markerPen = Gdi32PenSource.GetPool(0, DrawingDefinitions.ToColorScale(lineColor, colorScale), DrawingDefinitions.LineType.Solid);
@@ -447,7 +447,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                     GDI32.Rectangle(handle, beforeFirstPoint.x - penSizeBuf, beforeFirstPoint.y - penSizeBuf, beforeFirstPoint.x + penSizeBuf, beforeFirstPoint.y + penSizeBuf);
                                 }
                             }
-                            Point firstPoint = convertToScreenPoint(dataCore.DocConfig.CircleFirstClickPoint.X, dataCore.DocConfig.CircleFirstClickPoint.Y);
+                            Point firstPoint = DuToScreenPoint(dataCore.DocConfig.CircleFirstClickPoint.X, dataCore.DocConfig.CircleFirstClickPoint.Y);
                             if(drawMode == RenderMode.Screen || drawMode == RenderMode.Print)
                             {
                                 Gdi32PenSource markerPen = Gdi32PenSource.GetPool(0, DrawingDefinitions.ToColorScale(lineColor, colorScale), DrawingDefinitions.LineType.Solid);
@@ -490,8 +490,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     if(drawMode == RenderMode.Screen || drawMode == RenderMode.Print)
                     {
-                        Point centerPoint0 = convertToScreenPoint(obj.CenterX - obj.Radius, obj.CenterY - obj.Radius);
-                        Point centerPoint1 = convertToScreenPoint(obj.CenterX + obj.Radius, obj.CenterY + obj.Radius);
+                        Point centerPoint0 = DuToScreenPoint(obj.CenterX - obj.Radius, obj.CenterY - obj.Radius);
+                        Point centerPoint1 = DuToScreenPoint(obj.CenterX + obj.Radius, obj.CenterY + obj.Radius);
 
                         // In black-and-white mode the fill pass is skipped and only the arcs are
                         // drawn. The null pen keeps the fill ellipse from drawing an outline of
@@ -529,7 +529,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                         pen.SelectObjectCached(handle);
 
-                        Point arcCenter = convertToScreenPoint(obj.CenterX, obj.CenterY);
+                        Point arcCenter = DuToScreenPoint(obj.CenterX, obj.CenterY);
                         // The arc radius is in millimetres times the zoom. This assumes Scale is
                         // expressed in pixels per millimetre here, unlike the
                         // LineThicknessMinValue factor used above.
@@ -593,8 +593,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     break;
                 }
 
-                Point leftTop = convertToScreenPoint(innerRectangle.Left, innerRectangle.Top);
-                Point rightBottom = convertToScreenPoint(innerRectangle.Right, innerRectangle.Bottom);
+                Point leftTop = DuToScreenPoint(innerRectangle.Left, innerRectangle.Top);
+                Point rightBottom = DuToScreenPoint(innerRectangle.Right, innerRectangle.Bottom);
 
                 uint lineColor = obj.SharedLineColor;
                 uint fillColor = obj.SharedFilledColor;
@@ -607,9 +607,9 @@ namespace Renrano.Drawing.Ex.CSharp
                 if(!HasPortPinColors)
                 {
                     HasPortPinColors = true;
-                    ActiveFrameColor = any.Colors.DeviceBlockLineColor;
-                    FrameColorCache = any.Colors.DeviceBlockFilledColor;
-                    DefaultMemoColor = any.Colors.DeviceBlockTextColor;
+                    ActiveFrameColor = environment.Colors.DeviceBlockLineColor;
+                    FrameColorCache = environment.Colors.DeviceBlockFilledColor;
+                    DefaultMemoColor = environment.Colors.DeviceBlockTextColor;
                     lineColor = ActiveFrameColor;
                     fillColor = FrameColorCache;
                 }
@@ -618,7 +618,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     lineColor = ActiveFrameColor;
                     fillColor = FrameColorCache;
                 }
-                lineColor = colorFilterEnabled ? ((AbstractColorFilter)any.ColorFilter).GetFilterdColor(obj, lineColor) : lineColor;
+                lineColor = colorFilterEnabled ? ((AbstractColorFilter)environment.ColorFilter).GetFilterdColor(obj, lineColor) : lineColor;
 
                 IntPtr handle = surface_.Hdc;
                 uint* screenBuf = (uint*)surface_.PtrPixel.ToPointer();

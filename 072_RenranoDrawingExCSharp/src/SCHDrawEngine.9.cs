@@ -32,7 +32,7 @@ namespace Renrano.Drawing.Ex.CSharp
             if (!IntersectsActiveAreaClass(rectangle))
                 return;
             double image_scale = Scale;
-            Point scratch = ToScreenPoint(obj.PointX, obj.PointY);
+            Point scratch = DuToScreenPoint(obj.PointX, obj.PointY);
             uint* temp_row = (uint*)surface_.PtrPixel.ToPointer();
             IntPtr temp_rendering_context_from_panel_host_window = surface_.Hdc;
             LPRECT temp_rect = GetClipRect();
@@ -83,14 +83,14 @@ namespace Renrano.Drawing.Ex.CSharp
             // The corners are reordered to 0, 1, 3, 2 so the polygon runs around the outline.
             // Taken in the order 0, 1, 2, 3 they would cross into a bow-tie.
             List<Point> vertices = new List<Point>() { new Point() { x = pts[0].X, y = pts[0].Y }, new Point() { x = pts[1].X, y = pts[1].Y }, new Point() { x = pts[3].X, y = pts[3].Y }, new Point() { x = pts[2].X, y = pts[2].Y } };
-            scratch = ToScreenPoint(rectangle.Left, rectangle.Top);
-            Point scratch_2 = ToScreenPoint(rectangle.Right, rectangle.Bottom);
+            scratch = DuToScreenPoint(rectangle.Left, rectangle.Top);
+            Point scratch_2 = DuToScreenPoint(rectangle.Right, rectangle.Bottom);
             bool is_temp_row = false;
             Gdi32PenSource rendering_pen;
             Gdi32BrushSource temp_brush;
             switch (state)
             {
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.PreSelect:
                     // Select and PreSelect draw the image like Normal and then set this flag so a
                     // dotted bounding box is drawn on top after the blit.
@@ -98,7 +98,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // The jump to default reuses the blit path. is_temp_row is the only thing that
                     // sets the selected states apart there.
                     goto default;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     temp_row = (uint*)tempSurface.PtrPixel.ToPointer();
                     temp_rendering_context_from_panel_host_window = tempSurface.Hdc;
                     // Temp drawing XORs both colours with highlightColor, so the outline stays
@@ -134,7 +134,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // The pick colour carries the object ID, so the hit-test surface is filled
                     // with the rotated polygon rather than the axis-aligned box. This keeps hits
                     // accurate for rotated images.
-                    uint pick_color = GetPickColor(obj.ID);
+                    uint pick_color = GetPicColorById(obj.ID);
                     temp_drawing_type_of_picture = drawMode;
                     switch (temp_drawing_type_of_picture)
                     {
@@ -201,7 +201,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void TempDrawImage(Renrano.Data.Image obj, DrawState state)
         {
-            DrawImage(obj, DrawState.Temp);
+            DrawImage(obj, DrawState.Temporary);
         }  // end fn TempDrawImage
 
         public void DrawConnectionLines(DrawState state)
@@ -214,7 +214,7 @@ namespace Renrano.Drawing.Ex.CSharp
             DrawState temp_state = state;
             switch (temp_state)
             {
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     // Temp and normal passes are mutually exclusive. While a temp command is
                     // active only temp lines are drawn, and otherwise only the stored lines.
                     if (!IsTempDrawingActive())
@@ -276,7 +276,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 // Only Normal is upgraded to Select for selected lines. Temp, Pick and highlight
                 // states pass through unchanged.
                 if (tempDataManager.SelectedObjects.ContainsKey(temp_line.ID) && state == DrawState.Normal)
-                    temp_state = DrawState.Select;
+                    temp_state = DrawState.Selected;
                 if (temp_line is DrawingConnectionLineForCrossSheet p)
                     DrawConnectionLineForCrossSheet(p, drawing_setting, temp_state);
                 else if (temp_line is DrawingConnectionLineForNonCrossSheet p2)
@@ -291,11 +291,11 @@ namespace Renrano.Drawing.Ex.CSharp
             RectangleLClass rectangle = obj.GetArea(AbstractData.AreaStates.Draw);
             if (!IntersectsActiveAreaClass(rectangle))
                 return;
-            Point scratch = ToScreenPoint(obj.LineStartPoint.X, obj.LineStartPoint.Y);
-            Point scratch_2 = ToScreenPoint(obj.LineEndPoint.X, obj.LineEndPoint.Y);
+            Point scratch = DuToScreenPoint(obj.LineStartPoint.X, obj.LineStartPoint.Y);
+            Point scratch_2 = DuToScreenPoint(obj.LineEndPoint.X, obj.LineEndPoint.Y);
             uint temp_fore_color = drawing_setting.Color;
             if (temp_fore_color.IsDefaultColor())
-                temp_fore_color = schematicEnvironment.Colors.ConnectionLineColor;
+                temp_fore_color = environment.Colors.ConnectionLineColor;
             int pen_width = 1;
             IntPtr temp_rendering_context_from_panel_host_window = surface_.Hdc;
             uint* temp_row = (uint*)surface_.PtrPixel.ToPointer();
@@ -308,7 +308,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // SelectHighlight blends the select colour instead.
                     temp_fore_color = Math.HalfBlend(temp_fore_color, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.PreSelect:
                     temp_fore_color = selectColor;
                     goto case DrawState.Normal;
@@ -316,7 +316,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     temp_fore_color = selectColor;
                     temp_fore_color = Math.HalfBlend(temp_fore_color, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     // XOR with highlightColor lets a second temp draw with the same colour restore
                     // the pixels underneath.
                     temp_fore_color ^= highlightColor;
@@ -333,10 +333,10 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (temp_drawing_type_of_picture)
                     {
                         case RenderMode.dda:
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect_2.left, temp_rect_2.top, temp_rect_2.right, temp_rect_2.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, GetPickColor(obj.ID), pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect_2.left, temp_rect_2.top, temp_rect_2.right, temp_rect_2.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, GetPicColorById(obj.ID), pen_width);
                             break;
                         case RenderMode.gdi32:
-                            Gdi32PenSource temp_pen = Gdi32PenSource.GetPool(pen_width, GetPickColor(obj.ID), DrawingDefinitions.LineType.Solid);
+                            Gdi32PenSource temp_pen = Gdi32PenSource.GetPool(pen_width, GetPicColorById(obj.ID), DrawingDefinitions.LineType.Solid);
                             temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, scratch_2.x, scratch_2.y);
                             break;
                     }
@@ -372,9 +372,9 @@ namespace Renrano.Drawing.Ex.CSharp
             text_for_connect_net_name.UnsafeSetID(id);
             uint temp_fore_color = drawing_setting.Color;
             if (temp_fore_color.IsDefaultColor())
-                temp_fore_color = schematicEnvironment.Colors.ConnectionLineColor;
+                temp_fore_color = environment.Colors.ConnectionLineColor;
             text_for_connect_net_name.Color = temp_fore_color;
-            TextModeSetting text_setting = schematicEnvironment.GetModeSetting(ItemType.TextItem) as TextModeSetting;
+            TextModeSetting text_setting = environment.GetModeSetting(ItemType.TextItem) as TextModeSetting;
             text_for_connect_net_name.Size = text_setting.FontSize;
             text_for_connect_net_name.FontName = text_setting.SharedFont;
             // The text is drawn first with the incoming state, so in Temp and Pick it goes to the
@@ -387,7 +387,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // Left/Bottom and Right/Top are swapped because the y axis flips when mapping to the
             // screen. After mapping, margin_topr is the top-left corner on screen and
             // margin_left_bottom is the bottom-right.
-            Point margin_topr = ToScreenPoint(label_area.Left, label_area.Bottom), margin_left_bottom = ToScreenPoint(label_area.Right, label_area.Top);
+            Point margin_topr = DuToScreenPoint(label_area.Left, label_area.Bottom), margin_left_bottom = DuToScreenPoint(label_area.Right, label_area.Top);
 
             int pen_width = 2;
             IntPtr temp_rendering_context_from_panel_host_window = surface_.Hdc;
@@ -399,7 +399,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Highlight:
                     temp_fore_color = Math.HalfBlend(temp_fore_color, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.PreSelect:
                     temp_fore_color = selectColor;
                     goto case DrawState.Normal;
@@ -407,7 +407,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     temp_fore_color = selectColor;
                     temp_fore_color = Math.HalfBlend(temp_fore_color, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     temp_fore_color ^= highlightColor;
                     temp_row = (uint*)tempSurface.PtrPixel.ToPointer();
                     temp_rendering_context_from_panel_host_window = tempSurface.Hdc;
@@ -488,8 +488,8 @@ namespace Renrano.Drawing.Ex.CSharp
             // Scale 0.01 and scaleFactor 1 gives 2.0, which rounds to 2 px through the +0.5.
             double unit_factor = 0.000000001;
             double scale_mm_per_pixel = Scale;
-            Point scratch = ToScreenPoint(obj.StartX, obj.StartY);
-            Point scratch_2 = ToScreenPoint(obj.EndX, obj.EndY);
+            Point scratch = DuToScreenPoint(obj.StartX, obj.StartY);
+            Point scratch_2 = DuToScreenPoint(obj.EndX, obj.EndY);
             uint temp_fore_color = obj.Color;
             // Signal wires always ignore their own colour and use the frame colour or the
             // environment line colour, as do lines whose colour is the default.
@@ -498,11 +498,11 @@ namespace Renrano.Drawing.Ex.CSharp
                 if (HasPortPinColors)
                     temp_fore_color = ActiveFrameColor;
                 else
-                    temp_fore_color = schematicEnvironment.Colors.DrawLineColor;
+                    temp_fore_color = environment.Colors.DrawLineColor;
             }
             // The colour filter runs after the default colour is resolved, so it sees the real
             // colour.
-            temp_fore_color = colorFilterEnabled ? ((AbstractColorFilter)schematicEnvironment.ColorFilter).GetFilterdColor(obj, temp_fore_color) : temp_fore_color;
+            temp_fore_color = colorFilterEnabled ? ((AbstractColorFilter)environment.ColorFilter).GetFilterdColor(obj, temp_fore_color) : temp_fore_color;
             int pen_width = (int)(unit_factor * scale_mm_per_pixel * obj.Thickness * scaleFactor + 0.5);
             if (!string.IsNullOrEmpty(obj.SharedNetName))
             {
@@ -528,7 +528,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Highlight:
                     temp_fore_color = Math.HalfBlend(temp_fore_color, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Select:
+                case DrawState.Selected:
                 case DrawState.PreSelect:
                     temp_fore_color = selectColor;
                     goto case DrawState.Normal;
@@ -536,7 +536,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     temp_fore_color = selectColor;
                     temp_fore_color = Math.HalfBlend(temp_fore_color, highlightColor);
                     goto case DrawState.Normal;
-                case DrawState.Temp:
+                case DrawState.Temporary:
                     temp_fore_color ^= highlightColor;
                     temp_row = (uint*)tempSurface.PtrPixel.ToPointer();
                     temp_rendering_context_from_panel_host_window = tempSurface.Hdc;
@@ -552,10 +552,10 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (temp_drawing_type_of_picture)
                     {
                         case RenderMode.dda:
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, GetPickColor(obj.ID), pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, GetPicColorById(obj.ID), pen_width);
                             break;
                         case RenderMode.gdi32:
-                            Gdi32PenSource temp_pen = Gdi32PenSource.GetPool(pen_width, GetPickColor(obj.ID), DrawingDefinitions.LineType.Solid);
+                            Gdi32PenSource temp_pen = Gdi32PenSource.GetPool(pen_width, GetPicColorById(obj.ID), DrawingDefinitions.LineType.Solid);
                             temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, scratch_2.x, scratch_2.y);
                             break;
                     }
@@ -582,8 +582,8 @@ namespace Renrano.Drawing.Ex.CSharp
                         for (var i = 0; i < line_segments.Length; i++)
                         {
                             DrawingObjectBuilder.LineSegment line_elm = line_segments[i];
-                            Point segment_start = ToScreenPoint(line_elm.P1.X, line_elm.P1.Y);
-                            Point segment_end = ToScreenPoint(line_elm.P2.X, line_elm.P2.Y);
+                            Point segment_start = DuToScreenPoint(line_elm.P1.X, line_elm.P1.Y);
+                            Point segment_end = DuToScreenPoint(line_elm.P2.X, line_elm.P2.Y);
                             RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, segment_start.x, segment_start.y, segment_end.x, segment_end.y, temp_fore_color, pen_width);
                         }
                     }
@@ -604,8 +604,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     for (var i = 0; i < line_segments.Length; i++)
                     {
                         DrawingObjectBuilder.LineSegment line_elm = line_segments[i];
-                        Point segment_start = ToScreenPoint(line_elm.P1.X, line_elm.P1.Y);
-                        Point segment_end = ToScreenPoint(line_elm.P2.X, line_elm.P2.Y);
+                        Point segment_start = DuToScreenPoint(line_elm.P1.X, line_elm.P1.Y);
+                        Point segment_end = DuToScreenPoint(line_elm.P2.X, line_elm.P2.Y);
                         rendering_pen.DrawLine(temp_rendering_context_from_panel_host_window, segment_start.x, segment_start.y, segment_end.x, segment_end.y);
                     }
                     break;
@@ -617,7 +617,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         public void TempDrawLine(Line obj, DrawState state)
         {
-            DrawLine(obj, DrawState.Temp);
+            DrawLine(obj, DrawState.Temporary);
         }  // end fn TempDrawLine
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace Renrano.Drawing.Ex.CSharp
             uint* temp_row = (uint*)surface_.PtrPixel.ToPointer();
             LPRECT temp_rect = GetClipRect();
             int surface_width = surface_.Size.Width;
-            Point temp_point = ToScreenPoint(x, y);
+            Point temp_point = DuToScreenPoint(x, y);
             // The mark is always drawn by direct pixel writing, whatever drawMode is set to.
             AsmDrawArc.DrawCircleDda(temp_row, surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, temp_point.x, temp_point.y, circle_radius, color, DrawingDefinitions.LineType.Solid);
             RasterPrimitives.DrawStyledLine(temp_row, surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, temp_point.x - cross_half_length, temp_point.y, temp_point.x + cross_half_length, temp_point.y, color, DrawingDefinitions.LineType.Solid);

@@ -12,6 +12,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using LineSegment = Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -200,7 +201,7 @@ namespace Renrano.Drawing.Ex.CSharp
             }
             // The Square and Check styles share a square outline, so any of their bits selects the
             // rectangle fill. Every other style uses the circular fill.
-            if ((a.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Check)) == 0)
+            if ((a.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Checkmark)) == 0)
             {
                 DrawRadioButtonCircle(a, b, g);
             }
@@ -212,7 +213,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
         private void DrawRadioButtonCircle(RadioButton a, DrawState b, uint e)
         {
-            Point f = GetScreenPoint(a.PointX, a.PointY);
+            Point f = DuToScreenPoint(a.PointX, a.PointY);
             // g is the inner radius in design units: half of Size minus padding on both sides. For
             // example, Size 100 and Padding 10 give g = 40.
             long g = (a.Size - a.Padding * 2L) / 2L;
@@ -227,8 +228,8 @@ namespace Renrano.Drawing.Ex.CSharp
             else if (drawMode == RenderMode.Gdi)
             {
                 nint NativeDC = GetHdcForState(b);
-                Point f1 = GetScreenPoint(a.PointX - g, a.PointY - g);
-                Point f2 = GetScreenPoint(a.PointX + g, a.PointY + g);
+                Point f1 = DuToScreenPoint(a.PointX - g, a.PointY - g);
+                Point f2 = DuToScreenPoint(a.PointX + g, a.PointY + g);
                 FillEllipseWithBrush(NativeDC, f1, f2, e);
             }
         }
@@ -240,8 +241,8 @@ namespace Renrano.Drawing.Ex.CSharp
             long Len = a.Size - 2L * a.Padding;
             long g = a.PointX - a.Size / 2L + a.Padding;
             long h = a.PointY - a.Size / 2L + a.Padding;
-            Point n = GetScreenPoint(g, h);
-            Point r = GetScreenPoint(g + Len, h + Len);
+            Point n = DuToScreenPoint(g, h);
+            Point r = DuToScreenPoint(g + Len, h + Len);
             if (drawMode == RenderMode.Software)
             {
                 var buffer = GetPixelBufferForState(b);
@@ -265,7 +266,7 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // Square and Check buttons have a segment outline taken from the object itself. All
             // other styles get a circular stroke.
-            if ((a.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Check)) != 0)
+            if ((a.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Checkmark)) != 0)
             {
                 DrawRadioButtonPolyline(a, b, e, f);
                 return;
@@ -284,15 +285,15 @@ namespace Renrano.Drawing.Ex.CSharp
             }
             if (drawMode == RenderMode.Software)
             {
-                Point n = GetScreenPoint(a.PointX, a.PointY);
+                Point n = DuToScreenPoint(a.PointX, a.PointY);
                 double r = UnitConverterD.Du2Mm((double)g) * this.Scale * 2d;
                 var buffer = GetPixelBufferForState(b);
                 DrawCircleOnSurface(buffer.Item1, buffer.Item2, n, (int)r, f, e);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                Point n1 = GetScreenPoint(a.PointX - g, a.PointY - g);
-                Point n2 = GetScreenPoint(a.PointX + g, a.PointY + g);
+                Point n1 = DuToScreenPoint(a.PointX - g, a.PointY - g);
+                Point n2 = DuToScreenPoint(a.PointX + g, a.PointY + g);
                 nint p = GetHdcForState(b);
                 DrawEllipseWithPen(p, n1, n2, f, e);
             }
@@ -346,13 +347,13 @@ namespace Renrano.Drawing.Ex.CSharp
                         break;
                     }
 
-                case RadioButtonStyle.Check:
+                case RadioButtonStyle.Checkmark:
                     {
                         DrawRadioButtonTriangle(a, b, f, e);
                         break;
                     }
 
-                case RadioButtonStyle.Circle:
+                case RadioButtonStyle.Ring:
                     {
                         DrawRadioButtonFilled(a, b, f, e);
                         break;
@@ -363,8 +364,8 @@ namespace Renrano.Drawing.Ex.CSharp
         private void DrawRadioButtonDiamond(RadioButton a, DrawState b, int e, uint f)
         {
             long Len = a.Size - 2L * a.Padding;
-            Point n = GetScreenPoint(a.PointX - Len / 4L, a.PointY - Len / 4L);
-            Point r = GetScreenPoint(a.PointX + Len / 4L, a.PointY + Len / 4L);
+            Point n = DuToScreenPoint(a.PointX - Len / 4L, a.PointY - Len / 4L);
+            Point r = DuToScreenPoint(a.PointX + Len / 4L, a.PointY + Len / 4L);
             // The four segments run clockwise from the top-left corner and close back on
             // lines[0].P1, so the outline has no gap.
             LineSegment[] lines = new LineSegment[4];
@@ -417,9 +418,9 @@ namespace Renrano.Drawing.Ex.CSharp
             // Three points form a check-mark polyline inside the padded square: (1/5, 1/2) to
             // (2/5, 1/4) to (4/5, 3/4) of Len. Integer division truncates, so for example Len 80
             // gives offsets 16/40, 32/20 and 64/60.
-            Point n = GetScreenPoint(g + Len / 5L, h + Len / 2L);
-            Point r = GetScreenPoint(g + Len / 5L * 2L, h + Len / 4L);
-            Point dx = GetScreenPoint(g + Len / 5L * 4L, h + Len / 4L * 3L);
+            Point n = DuToScreenPoint(g + Len / 5L, h + Len / 2L);
+            Point r = DuToScreenPoint(g + Len / 5L * 2L, h + Len / 4L);
+            Point dx = DuToScreenPoint(g + Len / 5L * 4L, h + Len / 4L * 3L);
             if (drawMode == RenderMode.Software)
             {
                 var buffer = GetPixelBufferForState(b);
@@ -443,7 +444,7 @@ namespace Renrano.Drawing.Ex.CSharp
             }
             if (drawMode == RenderMode.Software)
             {
-                Point n = GetScreenPoint(a.PointX, a.PointY);
+                Point n = DuToScreenPoint(a.PointX, a.PointY);
                 double r = UnitConverterD.Du2Mm((double)g) * this.Scale * 2d;
                 var buffer = GetPixelBufferForState(b);
                 // The fill runs before the outline so the stroke stays on top and the edge stays
@@ -453,8 +454,8 @@ namespace Renrano.Drawing.Ex.CSharp
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                Point n1 = GetScreenPoint(a.PointX - g, a.PointY - g);
-                Point n2 = GetScreenPoint(a.PointX + g, a.PointY + g);
+                Point n1 = DuToScreenPoint(a.PointX - g, a.PointY - g);
+                Point n2 = DuToScreenPoint(a.PointX + g, a.PointY + g);
                 nint p = GetHdcForState(b);
                 FillEllipseWithBrush(p, n1, n2, f);
                 DrawEllipseWithPen(p, n1, n2, e, f);
@@ -542,7 +543,7 @@ namespace Renrano.Drawing.Ex.CSharp
             uint* pixels = (uint*)surface_.PtrPixel.ToPointer();
             int pitch = surface_.Size.Width;
             uint color = selectColor;
-            Point center = GetScreenPoint(obj.PointX, obj.PointY);
+            Point center = DuToScreenPoint(obj.PointX, obj.PointY);
             // A bit test is used here, so any state value that includes the Temporary flag passes.
             if ((state & DrawState.Temporary) == 0 || dataCore == null)
                 return;

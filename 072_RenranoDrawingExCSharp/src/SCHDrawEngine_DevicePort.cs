@@ -34,14 +34,14 @@ namespace Renrano.Drawing.Ex.CSharp
             // This flag stays set after the method returns. DrawFreeLine reads it to pick
             // DefaultMemoColor for lines with a default colour.
             hasBackup = HasPortPinColors = true;
-            ActiveFrameColor = any.Colors.PortPinLineColor; FrameColorCache = any.Colors.PortPinFilledColor; DefaultMemoColor = any.Colors.PortPinTextColor;
+            ActiveFrameColor = environment.Colors.PortPinLineColor; FrameColorCache = environment.Colors.PortPinFilledColor; DefaultMemoColor = environment.Colors.PortPinTextColor;
             var pixels = (uint*)surface_.PtrPixel.ToPointer();
             LPRECT clip = GetClipArea(); int width = surface_.Size.Width; switch (state)
             {
                 // Select and reverse layout are drawn as a normal paste draw with the state
                 // changed to SELECT, so the inner objects get the selection colour.
-                case DrawState.REVERSE_LAYOUT: case DrawState.SELECT:
-                    state = DrawState.SELECT; goto case DrawState.PASTE_DRAW;
+                case DrawState.REVERSE_LAYOUT: case DrawState.Selected:
+                    state = DrawState.Selected; goto case DrawState.PASTE_DRAW;
                 case DrawState.AREA_OBJECT: case DrawState.AREA_OBJECT_DOTTED:
                     // Inner objects are drawn dotted first so that a hit test can still find them
                     // even when the port itself is filtered out.

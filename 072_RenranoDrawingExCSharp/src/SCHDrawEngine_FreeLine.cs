@@ -40,10 +40,10 @@ namespace Renrano.Drawing.Ex.CSharp
                 // then set to true here, so later default-coloured lines also take
                 // DefaultMemoColor.
                 if (HasPortPinColors) color = DefaultMemoColor;
-                else color = any.Colors.MemoColor;
+                else color = environment.Colors.MemoColor;
                 HasPortPinColors = true;
             }
-            color = colorFilterEnabled ? ((AbstractColorFilter)any.ColorFilter).GetFilterdColor(obj, color) : color;
+            color = colorFilterEnabled ? ((AbstractColorFilter)environment.ColorFilter).GetFilterdColor(obj, color) : color;
             int width = (int)(mod * zoomRatio * obj.Thickness * scaleFactor + 0.5);
             // A width of 0 is raised to 1 so that thin lines still show at low zoom.
             width = width <= 0 ? 1 : width; var hdc = surface_.Hdc; var pixelPtr = surface_.PtrPixel; var pixels = (uint*)pixelPtr.ToPointer();
@@ -52,7 +52,7 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 // A paste preview blends the colour halfway toward the highlight colour.
                 case DrawState.PASTE: color = Math.HalfBlend(color, highlightColor); goto case DrawState.PASTE_DRAW;
-                case DrawState.REVERSE_LAYOUT: case DrawState.SELECT: case DrawState.TEMP_PEINT_SELECT: color = selectColor; goto case DrawState.PASTE_DRAW;
+                case DrawState.REVERSE_LAYOUT: case DrawState.Selected: case DrawState.TEMP_PEINT_SELECT: color = selectColor; goto case DrawState.PASTE_DRAW;
                 // The temporary drawing goes onto tempSurface, and the colour is XORed with the
                 // highlight colour.
                 case DrawState.TEMP_PEINT: color ^= highlightColor; hdc = tempSurface.Hdc; pixelPtr = tempSurface.PtrPixel; pixels = (uint*)pixelPtr.ToPointer(); goto case DrawState.PASTE_DRAW;

@@ -405,7 +405,7 @@ internal sealed partial class ApertureMacroDrawer
         if (italic)
         {
             // Italic is written as a fixed thirty-degree oblique angle.
-            ioText.setOblique(this.ToRadians(30));
+            ioText.setOblique(ToRadians(30));
         }
         if (mirrorx)
         {

@@ -32,9 +32,9 @@ internal sealed partial class ApertureMacroDrawer
         // When set, each open end gets a round cap drawn by DrawSlot, on top of the widened path.
         bool routecap = OdWriteParam.routecap;
         #region SetPolyLineShape
-        switch (drawing.ObjectType)
+        switch (drawing.ObjectType.ToBitType())
         {
-            case ItemType.ArcItem:
+            case ItemType.BitType.ArcItem:
                 #region Arc
                 {
                     var arc = drawing as Data.Arc; if (arc == null) return;
@@ -101,7 +101,7 @@ internal sealed partial class ApertureMacroDrawer
                     break;
                 }
             #endregion
-            case ItemType.CircleItem:
+            case ItemType.BitType.CircleItem:
                 #region Circle
                 {
                     var circle = drawing as Data.Circle; if (circle == null) return;
@@ -109,7 +109,7 @@ internal sealed partial class ApertureMacroDrawer
                     break;
                 }
             #endregion
-            case ItemType.RectangleItem:
+            case ItemType.BitType.RectangleItem:
                 #region Rectangle
                 {
                     Data.Rectangle rect = drawing as Data.Rectangle; if (rect == null) return;
@@ -131,7 +131,7 @@ internal sealed partial class ApertureMacroDrawer
                     break;
                 }
             #endregion
-            case ItemType.PolygonItem:
+            case ItemType.BitType.PolygonItem:
                 #region Polygon
                 {
                     Data.Polygon rect = drawing as Data.Polygon; if (rect == null) return;
@@ -151,7 +151,7 @@ internal sealed partial class ApertureMacroDrawer
                     break;
                 }
             #endregion
-            case ItemType.FreeLineItem:
+            case ItemType.BitType.FreeLineItem:
                 #region FreeLine
                 {
                     Data.FreeLine rect = drawing as Data.FreeLine; if (rect == null) return;

@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Numerics;
+using Math = System.Math;
 using System.Windows;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;
@@ -107,7 +109,7 @@ internal sealed partial class ApertureMacroDrawer
 
         if ((disp_data.SharedLineThickness > 0) && (isTH))
         {
-            foreach (Vectors vectors in disp_data.GetClosedClearanceVectors())
+            foreach (Vectors vectors in disp_data.GetClosedClearanceVectors(0, 0L))
             {
                 OdDbPolyline pline = OdDbPolyline.createObject();
                 {
@@ -164,7 +166,7 @@ internal sealed partial class ApertureMacroDrawer
         if (!(disp_data is Renrano.Data.PCB.Circle)) return;
         if ((disp_data.SharedLineThickness > 0) && (isTH))
         {
-            foreach (Vectors vectors in disp_data.GetClosedClearanceVectors())
+            foreach (Vectors vectors in disp_data.GetClosedClearanceVectors(0, 0L))
             {
                 OdDbPolyline pline = OdDbPolyline.createObject();
                 {

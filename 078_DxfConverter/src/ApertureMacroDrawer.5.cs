@@ -1,3 +1,4 @@
+using AbstractData = Renrano.Data.PCB.AbstractData;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using Renrano.Data;
@@ -31,8 +32,8 @@ internal sealed partial class ApertureMacroDrawer
         ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(((object)y.SharedLineType).ToString()));
         // The export options are read once here so that every branch below sees the same mode and
         // cap setting.
-        bool flag = OdWriteParam.routemode == ExportDXFDialog_RouteType.marge;
-        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.center;
+        bool flag = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
+        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.Center;
         bool routecap = OdWriteParam.routecap;
         // A zero or negative thickness has no outline to offset. Such items fall through to the
         // centre-line branches even when marge is chosen.
@@ -132,8 +133,8 @@ internal sealed partial class ApertureMacroDrawer
     /// </summary>
     private void DrawConnectionPoint(OdDbBlockTableRecord m, OdDbObjectId x, AbstractData y)
     {
-        bool flag = OdWriteParam.routemode == ExportDXFDialog_RouteType.marge;
-        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.center;
+        bool flag = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
+        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.Center;
         if (flag)
         {
             // The as-cast assumes the item is a PolyRoute whenever this mode is active.
@@ -233,7 +234,7 @@ internal sealed partial class ApertureMacroDrawer
         // A grid fill is expanded into its fill objects only when the mesh flag is also set.
         // Otherwise the area is treated as solid.
         bool flag = y.SharedPlaneFilledType == PlaneFilledType.Grid && sharedUseMesh;
-        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.marge;
+        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
         if (flag)
         {
             List<AbstractData> list = null;

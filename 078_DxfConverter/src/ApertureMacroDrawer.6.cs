@@ -205,15 +205,15 @@ internal sealed partial class ApertureMacroDrawer
         while (index < drawObjects.Length)
         {
             Renrano.Data.PCB.AbstractData abstractData = drawObjects[index];
-            switch (abstractData.ItemType)
+            switch (abstractData.ItemType.ToBitType())
             {
-                case PCBItemType.Line:
+                case PCBItemType.BitType.Line:
                     WritePcbItem(blockTable, layerId, abstractData);
                     break;
-                case PCBItemType.Arc:
+                case PCBItemType.BitType.Arc:
                     WritePcbItem(blockTable, layerId, abstractData);
                     break;
-                case PCBItemType.Text:
+                case PCBItemType.BitType.Text:
                     WriteAttributeTextData(blockTable, layerId, abstractData);
                     break;
                 default:

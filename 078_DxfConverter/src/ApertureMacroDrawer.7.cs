@@ -59,7 +59,7 @@ sealed partial class ApertureMacroDrawer
 
         switch (aperture.ApertureType)
         {
-            case APERTURE_TYPE.C:
+            case APERTURE_TYPE.CIRCLE:
 
                 if (unit == UNIT.MM)
                 {
@@ -75,7 +75,7 @@ sealed partial class ApertureMacroDrawer
                 }
                 AddQuadVertices(pFlash, 0, x, y, r / 2, r);
                 break;
-            case APERTURE_TYPE.R:
+            case APERTURE_TYPE.RECTANGLE:
                 if (unit == UNIT.MM)
                 {
                     w = UnitConverterD.Mm2Du(aperture.Width);
@@ -94,7 +94,7 @@ sealed partial class ApertureMacroDrawer
 
                 AddLineVertices(pFlash, 0, pt1.X + x, pt1.Y + y, pt2.X + x, pt2.Y + y, h);
                 break;
-            case APERTURE_TYPE.O:
+            case APERTURE_TYPE.OVAL:
                 if (unit == UNIT.MM)
                 {
                     w = UnitConverterD.Mm2Du(aperture.Width);
@@ -138,10 +138,10 @@ sealed partial class ApertureMacroDrawer
                 break;
 
             // The P type adds no vertices, so the appended polyline stays empty.
-            case APERTURE_TYPE.P:
+            case APERTURE_TYPE.POLYGON:
                 break;
 
-            case APERTURE_TYPE.Macro:
+            case APERTURE_TYPE.MACRO:
                 //アパーチャーマクロの解析処理
                 List<ApertrueMacroData> apertureMacroData = apertureMacroDictionary[aperture.MacroName];
                 foreach (var item in apertureMacroData)
@@ -182,7 +182,7 @@ sealed partial class ApertureMacroDrawer
         AbstractAperture aperture = apertureDictionary[element.D_Code];
         switch (aperture.ApertureType)
         {
-            case APERTURE_TYPE.C:
+            case APERTURE_TYPE.CIRCLE:
                 if(element.SetupSetting.Unit == UNIT.MM)
                 {
                     r = UnitConverterD.Mm2Du(aperture.Diameter) / 2;
@@ -197,7 +197,7 @@ sealed partial class ApertureMacroDrawer
                 }
                 AddQuadVertices(pFlash, 0, x, y, r / 2, r);
                 break;
-            case APERTURE_TYPE.R:
+            case APERTURE_TYPE.RECTANGLE:
                 if (element.SetupSetting.Unit == UNIT.MM)
                 {
                     w = UnitConverterD.Mm2Du(aperture.Width);
@@ -216,7 +216,7 @@ sealed partial class ApertureMacroDrawer
 
                 AddLineVertices(pFlash, 0, pt1.X + x, pt1.Y + y, pt2.X + x, pt2.Y + y, h);
                 break;
-            case APERTURE_TYPE.O:
+            case APERTURE_TYPE.OVAL:
                 if (element.SetupSetting.Unit == UNIT.MM)
                 {
                     w = UnitConverterD.Mm2Du(aperture.Width);
@@ -260,10 +260,10 @@ sealed partial class ApertureMacroDrawer
                 break;
 
             // The P type adds no vertices, so the appended polyline stays empty.
-            case APERTURE_TYPE.P:
+            case APERTURE_TYPE.POLYGON:
                 break;
 
-            case APERTURE_TYPE.Macro:
+            case APERTURE_TYPE.MACRO:
                 //アパーチャーマクロの解析処理
                 List<ApertrueMacroData> apertureMacroData = apertureMacroDictionary[aperture.MacroName];
                 foreach (var item in apertureMacroData)

@@ -1,3 +1,4 @@
+using Converter = Renrano.Utility.Converter;
 #region using
 
 using System;
@@ -46,7 +47,7 @@ internal sealed partial class ApertureMacroDrawer
         // Only the entity that will hold geometry is appended: a four-point solid for CENTER_LINE,
         // the polyline for every other type. The entity is appended before its points are set, so
         // a type that sets no points still leaves an empty entity in the layout.
-        if (header.MacroType == APERTURE_MACRO_TYPE.CENTER_LINE)
+        if (header.MacroType == APERTURE_MACRO_TYPE.LINE_CENTER)
         {
             currLayout.appendOdDbEntity(solid);
         }
@@ -74,7 +75,7 @@ internal sealed partial class ApertureMacroDrawer
             case APERTURE_MACRO_TYPE.CIRCLE:
                 var circleHeader = (ApertrueMacroCircleData)header;
 
-                if (unit == UNIT.MILLIMETER)
+                if (unit == UNIT.MM)
                 {
                     dbUnitCenterPointX = Converter.UnitConverterD.Mm2Du(circleHeader.CenterX.Value);
                     dbUnitCenterPointY = Converter.UnitConverterD.Mm2Du(circleHeader.CenterY.Value);
@@ -95,13 +96,13 @@ internal sealed partial class ApertureMacroDrawer
 
                 break;
 
-            case APERTURE_MACRO_TYPE.CENTER_LINE:
+            case APERTURE_MACRO_TYPE.LINE_CENTER:
 
                 var lineHeader = (ApertrueMacroCenterLineData)header;
 
                 var points = new List<PointLClass>();
 
-                if (unit == UNIT.MILLIMETER)
+                if (unit == UNIT.MM)
                 {
                     dbUnitCenterPointX = dbUnitHeaderOffsetX + Converter.UnitConverterD.Mm2Du(lineHeader.CenterX.Value);
                     dbUnitCenterPointY = dbUnitHeaderOffsetY + Converter.UnitConverterD.Mm2Du(lineHeader.CenterY.Value);
@@ -127,7 +128,7 @@ internal sealed partial class ApertureMacroDrawer
                     new PointLClass(dbUnitWidth / 2 , dbUnitHeight / 2)
                 };
 
-                points = this.RotatePoints(points, lineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                points = RotatePoints(points, lineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
 
                 // A solid's four points are stored in bowtie order: the third and fourth points
                 // form the far edge. Passing corners 0, 1, 3, 2 gives a filled rectangle; in plain
@@ -141,11 +142,11 @@ internal sealed partial class ApertureMacroDrawer
 
                 break;
 
-            case APERTURE_MACRO_TYPE.LOWER_LEFT_LINES:
+            case APERTURE_MACRO_TYPE.LINE_LOWER_LEFT:
 
                 var lowerleftlineHeader = (ApertrueMacroLowerLeftLineData)header;
 
-                if (unit == UNIT.MILLIMETER)
+                if (unit == UNIT.MM)
                 {
                     dbUnitCenterPointX = dbUnitHeaderOffsetX + Converter.UnitConverterD.Mm2Du(lowerleftlineHeader.LowerLeftPointX.Value);
                     dbUnitCenterPointY = dbUnitHeaderOffsetY + Converter.UnitConverterD.Mm2Du(lowerleftlineHeader.LowerLeftPointY.Value);
@@ -166,14 +167,14 @@ internal sealed partial class ApertureMacroDrawer
                 PointLClass linepoints = new PointLClass(0, dbUnitHeight / 2);
                 PointLClass linepoints2 = new PointLClass(dbUnitWidth, dbUnitHeight / 2);
 
-                var rlinepoints = this.RotatePoint(linepoints, lowerleftlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
-                var rlinepoints2 = this.RotatePoint(linepoints2, lowerleftlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                var rlinepoints = RotatePoint(linepoints, lowerleftlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                var rlinepoints2 = RotatePoint(linepoints2, lowerleftlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
 
                 this.AddLineVertices(polyline, 0, rlinepoints.X, rlinepoints.Y, rlinepoints2.X, rlinepoints2.Y, dbUnitHeight);
 
                 break;
 
-            case APERTURE_MACRO_TYPE.VECTOR:
+            case APERTURE_MACRO_TYPE.LINE_VECTOR:
 
                 var vectorHeader = (ApertrueMacroVectorLineData)header;
 
@@ -183,7 +184,7 @@ internal sealed partial class ApertureMacroDrawer
                 long dbUnitVEndX = 0;
                 long dbUnitVEndY = 0;
 
-                if (unit == UNIT.MILLIMETER)
+                if (unit == UNIT.MM)
                 {
 
                     // The start point becomes the pivot for the rotation.
@@ -214,8 +215,8 @@ internal sealed partial class ApertureMacroDrawer
                 PointLClass vpoints = new PointLClass(dbUnitVStartX + dbUnitCenterPointX, dbUnitVStartY + dbUnitCenterPointY);
                 PointLClass vpoints2 = new PointLClass(dbUnitVEndX + dbUnitCenterPointX, dbUnitVEndY + dbUnitCenterPointY);
 
-                var rvpoints = this.RotatePoint(vpoints, vectorHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
-                var rvpoints2 = this.RotatePoint(vpoints2, vectorHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                var rvpoints = RotatePoint(vpoints, vectorHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                var rvpoints2 = RotatePoint(vpoints2, vectorHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
 
                 this.AddLineVertices(polyline, 0, rvpoints.X, rvpoints.Y, rvpoints2.X, rvpoints2.Y, dbUnitWidth);
 
@@ -233,7 +234,7 @@ internal sealed partial class ApertureMacroDrawer
 
                 var outlinePoints = new List<PointLClass>();
 
-                if (unit == UNIT.MILLIMETER)
+                if (unit == UNIT.MM)
                 {
                     dbUnitCenterPointX = dbUnitHeaderOffsetX + Converter.UnitConverterD.Mm2Du(outlineHeader.PointsX[0]);
                     dbUnitCenterPointY = dbUnitHeaderOffsetY + Converter.UnitConverterD.Mm2Du(outlineHeader.PointsY[0]);
@@ -254,7 +255,7 @@ internal sealed partial class ApertureMacroDrawer
                     }
                 }
 
-                this.RotatePoints(outlinePoints, outlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                RotatePoints(outlinePoints, outlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
 
                 break;
 
@@ -274,7 +275,7 @@ internal sealed partial class ApertureMacroDrawer
                 long NextAngle = 360000000000 - (NextrotateAngle - LastRotateAngle);
                 long? angleStep = NextAngle / (long?)polygonHeader.NumOfSides;
 
-                if (unit == UNIT.MILLIMETER)
+                if (unit == UNIT.MM)
                 {
                     dbUnitCenterPointX = dbUnitHeaderOffsetX + Converter.UnitConverterD.Mm2Du(polygonHeader.CenterX.Value);
                     dbUnitCenterPointY = dbUnitHeaderOffsetY + Converter.UnitConverterD.Mm2Du(polygonHeader.CenterY.Value);
@@ -304,7 +305,7 @@ internal sealed partial class ApertureMacroDrawer
 
                 // After that, the whole vertex ring is rotated about the polygon centre by the
                 // macro's rotation angle.
-                this.RotatePoints(CurrentPt2, polygonHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                RotatePoints(CurrentPt2, polygonHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
 
 
                 break;

@@ -41,7 +41,7 @@ internal sealed partial class ApertureMacroDrawer
         {
             void registEntity()
             {
-                if (apertrueMacroData.MacroType == APERTURE_MACRO_TYPE.CenterLine)
+                if (apertrueMacroData.MacroType == APERTURE_MACRO_TYPE.LINE_CENTER)
                 {
                     currentRecord.appendOdDbEntity(entity);
                 }
@@ -73,7 +73,7 @@ internal sealed partial class ApertureMacroDrawer
             {
                 switch (rs274XElement.SetupSetting.Unit)
                 {
-                    case UNIT.MILLI:
+                    case UNIT.MM:
                         centerX = UnitConverterD.Mm2Du((double)circleData.CenterX);
                         centerY = UnitConverterD.Mm2Du((double)circleData.CenterY);
                         // The radius is halved after conversion with integer division. A diameter
@@ -119,7 +119,7 @@ internal sealed partial class ApertureMacroDrawer
             {
                 switch (rs274XElement.SetupSetting.Unit)
                 {
-                    case UNIT.MILLI:
+                    case UNIT.MM:
                         centerX = adjX + UnitConverterD.Mm2Du((double)centerLine.CenterX);
                         centerY = adjY + UnitConverterD.Mm2Du((double)centerLine.CenterY);
                         width = UnitConverterD.Mm2Du((double)centerLine.Width);
@@ -167,7 +167,7 @@ internal sealed partial class ApertureMacroDrawer
             {
                 switch (rs274XElement.SetupSetting.Unit)
                 {
-                    case UNIT.MILLI:
+                    case UNIT.MM:
                         lowerLeftX = adjX + UnitConverterD.Mm2Du((double)lowerLeftData.LowerLeftPointX);
                         lowerLeftY = adjY + UnitConverterD.Mm2Du((double)lowerLeftData.LowerLeftPointY);
                         width = UnitConverterD.Mm2Du((double)lowerLeftData.Width);
@@ -211,7 +211,7 @@ internal sealed partial class ApertureMacroDrawer
             {
                 switch (rs274XElement.SetupSetting.Unit)
                 {
-                    case UNIT.MILLI:
+                    case UNIT.MM:
                         lowerLeftX = adjX + UnitConverterD.Mm2Du((double)vectorLine.StartX);
                         lowerLeftY = adjY + UnitConverterD.Mm2Du((double)vectorLine.StartY);
                         startX = UnitConverterD.Mm2Du((double)vectorLine.StartX);
@@ -265,7 +265,7 @@ internal sealed partial class ApertureMacroDrawer
             {
                 switch (rs274XElement.SetupSetting.Unit)
                 {
-                    case UNIT.MILLI:
+                    case UNIT.MM:
                         lowerLeftX = UnitConverterD.Mm2Du((double)outLine.PointsX[0]);
                         lowerLeftY = UnitConverterD.Mm2Du((double)outLine.PointsY[0]);
 
@@ -312,7 +312,7 @@ internal sealed partial class ApertureMacroDrawer
             {
                 switch (rs274XElement.SetupSetting.Unit)
                 {
-                    case UNIT.MILLI:
+                    case UNIT.MM:
                         centerX = adjX + UnitConverterD.Mm2Du((double)polygon.CenterX);
                         centerY = adjY + UnitConverterD.Mm2Du((double)polygon.CenterY);
                         // Despite its name, diameter holds half the converted diameter, which is
@@ -366,51 +366,51 @@ internal sealed partial class ApertureMacroDrawer
 
         switch (apertrueMacroData.MacroType)
         {
-            case APERTURE_MACRO_TYPE.Circle:
+            case APERTURE_MACRO_TYPE.CIRCLE:
                 {
                     var circleData = (ApertrueMacroCircleData)apertrueMacroData;
 
                     drawCircleData(circleData);
                     break;
                 }
-            case APERTURE_MACRO_TYPE.CenterLine:
+            case APERTURE_MACRO_TYPE.LINE_CENTER:
                 {
                     var centerLine = (ApertrueMacroCenterLineData)apertrueMacroData;
                     drawCenterLineData(centerLine);
                     break;
                 }
-            case APERTURE_MACRO_TYPE.LowerLeft:
+            case APERTURE_MACRO_TYPE.LINE_LOWER_LEFT:
                 {
                     var lowerLeftData = (ApertrueMacroLowerLeftLineData)apertrueMacroData;
                     drawLowerLeftData(lowerLeftData);
                     break;
                 }
-            case APERTURE_MACRO_TYPE.Vector:
+            case APERTURE_MACRO_TYPE.LINE_VECTOR:
                 {
                     var vectorLine = (ApertrueMacroVectorLineData)apertrueMacroData;
                     drawVectorData(vectorLine);
                     break;
                 }
-            case APERTURE_MACRO_TYPE.Moire:
+            case APERTURE_MACRO_TYPE.MOIRE:
                 {
                     var moireData = (ApertrueMacroMoireData)apertrueMacroData;
                     drawMoireData(moireData);
                     break;
                 }
-            case APERTURE_MACRO_TYPE.OutLine:
+            case APERTURE_MACRO_TYPE.OUTLINE:
                 {
                     var outLine = (ApertrueMacroOutLineData)apertrueMacroData;
                     drawOutLineData(outLine);
                     break;
                 }
-            case APERTURE_MACRO_TYPE.Polygon:
+            case APERTURE_MACRO_TYPE.POLYGON:
                 {
                     var polygon = (ApertrueMacroPolygonData)apertrueMacroData;
                     drawPolygonData(polygon);
                     break;
 
                 }
-            case APERTURE_MACRO_TYPE.Thermal:
+            case APERTURE_MACRO_TYPE.THERMAL:
                 {
                     var thermalData = (ApertrueMacroThermalData)apertrueMacroData;
                     break;
@@ -502,7 +502,7 @@ internal sealed partial class ApertureMacroDrawer
 
                     // Only Multi interpolation is treated as clockwise. Every other value draws
                     // counter-clockwise.
-                    var isClockWise = currentItem.LineInterp == LINE_INTERPOLATION.Multi;
+                    var isClockWise = currentItem.LineInterp == LINE_INTERPOLATION.CLOCKWISE;
 
                     var angle = ArcMath.GetCenterAngle(circleCenterDuX, circleCenterDuY, prevElem.X_ADJ, prevElem.Y_ADJ, currentItem.X_ADJ, currentItem.Y_ADJ, isClockWise);
                     // An angle of 0 or the full-turn value 360000000000 means the start and end

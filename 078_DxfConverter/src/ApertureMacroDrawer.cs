@@ -1,3 +1,6 @@
+using Math = System.Math;
+using System.Numerics;
+using DataDictionary = Renrano.Data.DataDictionary;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -14,7 +17,6 @@ using Renrano.Data.Gerber.NC;
 using Renrano.Data.PCB;
 using Renrano.QualenixDrawings.DxfConverter;
 using Renrano.QualenixDrawings.DxfConverter.Writer;
-using Renrano.Type.ItemType.Extentions;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.CSharp;
@@ -336,10 +338,10 @@ internal sealed partial class ApertureMacroDrawer
                                 befelem.Y = string.Empty;
                                 befelem.I = string.Empty;
                                 befelem.J = string.Empty;
-                                befelem.ObjType = OBJECT_TYPE.Move;
+                                befelem.ObjType = OBJECT_TYPE.START;
                             }
 
-                            if (elem.ObjType == OBJECT_TYPE.Flash)
+                            if (elem.ObjType == OBJECT_TYPE.FLASH)
                             {
                                 if (blockmode)
                                 {
@@ -351,13 +353,13 @@ internal sealed partial class ApertureMacroDrawer
                                     DrawElement(block, id, elem, dic.ApertureMacroDictionay[fileid], dic.ApertureDic[fileid]);
                                 }
                             }
-                            else if (elem.ObjType == OBJECT_TYPE.Circular)
+                            else if (elem.ObjType == OBJECT_TYPE.ARC)
                             {
                                 // The stroke width comes from the aperture selected by the
                                 // previous element's D code, not the current one.
                                 DrawGerberObject(block, id, befelem, elem, dic.ApertureDic[fileid][befelem.D_Code].Diameter);
                             }
-                            else if (elem.ObjType == OBJECT_TYPE.StraightLine)
+                            else if (elem.ObjType == OBJECT_TYPE.LINE)
                             {
                                 DrawGerberObject(block, id, befelem, elem, dic.ApertureDic[fileid][befelem.D_Code].Diameter);
                             }

@@ -404,7 +404,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
     /// </summary>
     static private FailedMessageList _instance;
 
-    public IQuadceptWindow MainFrame;
+    public Renrano.Interface.UI.Window.IRenranoWindow MainFrame;
 
     private MessageListDialog _failedMessageListDialog;
 

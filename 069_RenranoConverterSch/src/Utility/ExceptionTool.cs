@@ -2,7 +2,7 @@ using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using System;
-using System.LM;
+using static System.LM;
 
 
 namespace Renrano.Converter.Sch.Utility

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Renrano.Type;
 using Renrano.Data;
 using Renrano.Utility;
-using Renrano.Data.Command;
 using Renrano.Utility.Converter;
 using Renrano.Converter.Sch.CR5000.Utility;
 

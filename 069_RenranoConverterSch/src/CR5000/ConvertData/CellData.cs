@@ -6,10 +6,13 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Converter.Sch.CR5000.Utility;
+using Symbol = Renrano.Data.Symbol;
+using Library = Renrano.Data.Library;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Converter.Sch.CR5000.ConvertData
 {

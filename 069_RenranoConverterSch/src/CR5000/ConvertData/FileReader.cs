@@ -27,7 +27,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             {
                 // Only the first top-level bracket is looked at. It must be named "edif" in any
                 // letter case, or a FormatException is thrown. Any later brackets are never read.
-                foreach (BigTextHelper.static_bracket bracket in BigTextHelper.static_bracket.ReadBrackets(new BigTextHelper(BigTextHelper.CADType.CR5000), sr))
+                foreach (BigTextHelper.static_bracket bracket in BigTextHelper.static_bracket.ReadBrackets(new BigTextHelper(BigTextHelper.CADType.CR5000SD), sr))
                 {
                     if (bracket.BracketName.ToLower() == "edif") return ParsecData.Create(bracket);
                     else throw new FormatException("pcf form exception!");

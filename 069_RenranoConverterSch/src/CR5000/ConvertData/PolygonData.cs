@@ -1,7 +1,6 @@
 using Renrano.Converter.Sch.CR5000.Command;
 using Renrano.Converter.Sch.CR5000.Utility;
 using Renrano.Data;
-using Renrano.Resources.Utility;
 using Renrano.Type;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Renrano.Converter.Sch.CR5000.Utility;
 using Renrano.Data;
-using Renrano.Data.Extensions;
 using Renrano.Utility.Converter;
 using System;
 using System.Collections.Generic;

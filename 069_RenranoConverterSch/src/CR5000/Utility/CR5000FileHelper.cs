@@ -1,6 +1,6 @@
 using Renrano.Converter.Sch.CR5000.ConvertData;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Type;
@@ -12,6 +12,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using Header = Renrano.Data.IO.Parts.Header;
+using Project = Renrano.Data.Project;
+using Frame = Renrano.Data.Frame;
 
 namespace Renrano.Converter.Sch.CR5000.Utility
 {

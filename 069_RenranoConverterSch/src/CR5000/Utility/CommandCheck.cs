@@ -1,7 +1,6 @@
 namespace Renrano.Converter.Sch.CR5000.Utility
 {
     using Renrano.Converter.Sch.CR5000.ConvertData;
-    using Renrano.Converter.Sch.CR5000.Parser;
     using Renrano.Utility.Dialog;
     using System;
     using System.Collections.Generic;

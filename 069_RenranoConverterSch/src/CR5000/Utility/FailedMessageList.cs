@@ -3,7 +3,6 @@ namespace Renrano.Converter.Sch.CR5000.Utility
     using Renrano.Data;
     using Renrano.Interface.Manager;
     using Renrano.Type;
-    using Renrano.Type.Manager;
     using Renrano.Utility.CSharp;
     using Renrano.Utility.Dialog;
     using Renrano.Utility.Extension;
@@ -349,7 +348,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
             this.message.AddColumn(global::System.LM.GetResource(global::System.LM.String.Str_Description), 220);
         }
 
-        public Renrano.Interface.UI.Window.IQuadceptWindow MainFrame;
+        public Renrano.Interface.UI.Window.IRenranoWindow MainFrame;
 
         /// <summary>
         /// 失敗メッセージ表示

@@ -16,6 +16,8 @@ using Renrano.Data.Interface;
 using Renrano.Converter.Sch.Utility;
 using Directory = Renrano.Data.Web.Directory;
 using Environment = Renrano.Data.Web.Environment;
+using Project = Renrano.Data.Project;
+using Library = Renrano.Data.Library;
 
 namespace Renrano.Converter.Sch.CR5000.ViewModels
 {
@@ -121,7 +123,7 @@ namespace Renrano.Converter.Sch.CR5000.ViewModels
         /// <summary>
         /// CR5000ファイルの変換処理を行う
         /// </summary>
-        public IProjectManager Convert(Renrano.Interface.UI.Window.IQuadceptWindow mainframe, string filename)
+        public IProjectManager Convert(Renrano.Interface.UI.Window.IRenranoWindow mainframe, string filename)
         {
             // Stays null unless every step succeeds; the catch block also resets it, so callers
             // must treat null as a failed conversion.

@@ -1,6 +1,6 @@
 using Renrano.Converter.Sch.OrCAD.Utility;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Utility.Converter;
@@ -9,6 +9,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.Serialization;
+using Symbol = Renrano.Data.Symbol;
+using Library = Renrano.Data.Library;
+using Header = Renrano.Data.IO.Parts.Header;
+using Frame = Renrano.Data.Frame;
 
 namespace Renrano.Converter.Sch.OrCAD.ConvertData
 {

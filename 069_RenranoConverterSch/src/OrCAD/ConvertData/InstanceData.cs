@@ -7,12 +7,18 @@ using System.Runtime.Serialization;
 using Renrano.Converter.Sch.OrCAD.Utility;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using Symbol = Renrano.Data.Symbol;
+using PortPin = Renrano.Data.PortPin;
+using Pin = Renrano.Data.Pin;
+using Library = Renrano.Data.Library;
+using Header = Renrano.Data.IO.Parts.Header;
+using Frame = Renrano.Data.Frame;
 
 namespace Renrano.Converter.Sch.OrCAD.ConvertData
 {

@@ -64,7 +64,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
             using(var fp = new System.IO.StreamReader(path, sr_encoding)){
                 // Only the first top-level bracket is examined. It must be root, and any other
                 // name raises FormatException. An empty file returns null.
-                foreach(var bracket in Renrano.Utility.IO.BigTextHelper.static_bracket.ReadBrackets(new Renrano.Utility.IO.BigTextHelper(Renrano.Utility.IO.BigTextHelper.CADType.FPARSEC), fp)){
+                foreach(var bracket in Renrano.Utility.IO.BigTextHelper.static_bracket.ReadBrackets(new Renrano.Utility.IO.BigTextHelper(Renrano.Utility.IO.BigTextHelper.CADType.OrCAD), fp)){
                     if(bracket.BracketName.ToLower() == "root"){
                         var root = ParsecData.Create(bracket);
                         return root;

@@ -1,4 +1,3 @@
-using Renrano.Converter.Sch.OrCAD.Commands;
 using Renrano.Converter.Sch.OrCAD.Utility;
 using Renrano.Data;
 using Renrano.Data.Interface;

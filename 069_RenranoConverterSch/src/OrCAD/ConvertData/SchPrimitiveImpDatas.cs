@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Renrano.Converter.Sch.OrCAD.Utility;
-using Renrano.Converter.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Data;
 using Renrano.Type;

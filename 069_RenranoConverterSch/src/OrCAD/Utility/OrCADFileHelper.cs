@@ -1,7 +1,7 @@
 using Renrano.Converter.Sch.OrCAD.ConvertData;
 using Renrano.Data;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Utility;
@@ -14,6 +14,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using Header = Renrano.Data.IO.Parts.Header;
+using Project = Renrano.Data.Project;
+using Frame = Renrano.Data.Frame;
 
 namespace Renrano.Converter.Sch.OrCAD.Utility
 {

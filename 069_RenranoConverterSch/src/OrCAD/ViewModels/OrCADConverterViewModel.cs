@@ -2,7 +2,7 @@ using Renrano.Converter.Sch.OrCAD.ConvertData;
 using Renrano.Converter.Sch.OrCAD.Utility;
 using Renrano.Converter.Sch.Utility;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
@@ -16,6 +16,8 @@ using System.Windows;
 using Environment = Renrano.Data.Web.Environment;
 using M = Renrano.Utility.Extension.String_;
 using Q = System.Renrano_;
+using Project = Renrano.Data.Project;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Converter.Sch.OrCAD.ViewModels
 {
@@ -171,7 +173,7 @@ namespace Renrano.Converter.Sch.OrCAD.ViewModels
         /// <param name="mainframe">QuadceptのUI要素を取得</param>
         /// <param name="filename">プロジェクト名</param>
         /// <returns>登録されたプロジェクトデータを返す</returns>
-        public IProjectManager Convert(IQuadceptWindow mainframe, string filename)
+        public IProjectManager Convert(IRenranoWindow mainframe, string filename)
         {
             IProjectManager projectManager = null;
             try

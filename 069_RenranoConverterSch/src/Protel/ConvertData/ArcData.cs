@@ -2,8 +2,6 @@ using Renrano.Converter.Sch.Protel.Utility;
 using Renrano.Data;
 using Renrano.Type;
 using Renrano.Utility.Converter;
-using Renrano.Utility.GUIHelper;
-using Renrano.Utility.ValueUtility;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -8,13 +8,17 @@ using System.Xml.Serialization;
 using Renrano.Converter.Sch.Protel.Utility;
 using Renrano.Data;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Resources;
 using Renrano.Converter.Sch.OrCAD.Utility;
 using System.IO;
+using Header = Renrano.Data.IO.Parts.Header;
+using CommandCheck = Renrano.Converter.Sch.Protel.Utility.CommandCheck;
+using FailedMessageList = Renrano.Converter.Sch.Protel.Utility.FailedMessageList;
+using DeviceBlock = Renrano.Data.DeviceBlock;
 
 namespace Renrano.Converter.Sch.Protel.ConvertData
 {

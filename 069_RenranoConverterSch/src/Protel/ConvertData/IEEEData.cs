@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.Serialization;
 using Renrano.Converter.Sch.Protel.Utility;
-using Converter.Sch.Utility;
 using Renrano.Data;
 using Renrano.Utility.Converter;
-using Converter.Sch.Protel.ParameterValue;
-using Renrano.Converter.Sch.Converter;
 
 namespace Renrano.Converter.Sch.Protel.ConvertData
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
-using Converter.Sch.Protel.ParameterValue;
 using Renrano.Converter.Sch.Protel.Utility;
 using Renrano.Data;
 using Renrano.Utility.Converter;

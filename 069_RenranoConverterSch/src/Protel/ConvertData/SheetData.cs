@@ -1,10 +1,6 @@
 using Renrano.Converter.Sch.Protel.Utility;
 using Renrano.Data;
 using Renrano.Data.Web;
-using Renrano.DataParts;
-using Renrano.Scr.LanguageParts;
-using Renrano.Scr.LanguageParts.BinaryDataParts;
-using Renrano.Scr.LanguageParts.DataParts;
 using Renrano.Type;
 using Renrano.Utility;
 using System;
@@ -12,6 +8,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.Converter.Sch.Protel.ConvertData
 {

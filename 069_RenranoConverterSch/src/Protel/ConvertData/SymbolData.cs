@@ -6,12 +6,15 @@ using System.Runtime.Serialization;
 using Renrano.Converter.Sch.Protel.Utility;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using Symbol = Renrano.Data.Symbol;
+using Pin = Renrano.Data.Pin;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Converter.Sch.Protel.ConvertData
 {

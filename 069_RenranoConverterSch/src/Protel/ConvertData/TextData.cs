@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Converter.Sch.Protel.Utility;
-using Renrano.Converter.Sch.Protel.Utility.Sch;
 using Renrano.Data;
 
 namespace Renrano.Converter.Sch.Protel.ConvertData

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Runtime.Serialization;
 using Renrano.Converter.Sch.Protel.Utility;
-using Renrano.Converter.Sch.Protel.Utility.Sch;
 using Renrano.Data;
 
 namespace Renrano.Converter.Sch.Protel.ConvertData

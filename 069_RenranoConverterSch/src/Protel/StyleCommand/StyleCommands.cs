@@ -1,6 +1,5 @@
 using Renrano.Converter.Sch.Protel.ConvertData;
 using Renrano.Data;
-using Renrano.Data.Command;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using System.Collections.Generic;

@@ -18,7 +18,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
         /// <summary>
         /// メインフレーム情報
         /// </summary>
-        public IRenranoWindow MainFrame;
+        public Renrano.Interface.UI.Window.IRenranoWindow MainFrame;
         /// <summary>
         /// プロジェクトパス
         /// </summary>

@@ -4,16 +4,17 @@ using System.Linq;
 using Renrano.Converter.Sch.Protel.ConvertData;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
-using Renrano.Data.IO.Structure;
-using Renrano.Data.Structure;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface.Data;
 using Renrano.Interface.Manager;
-using Renrano.Serialize.Manager.ProjectData;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
+using Header = Renrano.Data.IO.Parts.Header;
+using Project = Renrano.Data.Project;
+using Frame = Renrano.Data.Frame;
+using Library = Renrano.Data.Library;
 
 namespace Renrano.Converter.Sch.Protel.Utility
 {

@@ -2,7 +2,7 @@ using Renrano.Converter.Sch.Protel.ConvertData;
 using Renrano.Converter.Sch.Protel.Utility;
 using Renrano.Converter.Sch.Utility;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
@@ -12,11 +12,13 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using System.Windows;
 using Environment = Renrano.Data.Web.Environment;
 using ElementsType = Renrano.Data.Web.Environment.ElementsType;
+using Project = Renrano.Data.Project;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Converter.Sch.Protel.ViewModels
 {

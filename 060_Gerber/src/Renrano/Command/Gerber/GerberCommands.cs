@@ -314,9 +314,9 @@ namespace Renrano.Command.Gerber
             public CommandResponse Exucecute()
             {
                 // Export is refused before any handler lookup whenever the limit state is at or
-                // above DOWNLOAD; the caller then gets UnOperated and nothing reaches the mode
+                // above CannotSaveLimitUnderReview; the caller then gets UnOperated and nothing reaches the mode
                 // handler.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.DOWNLOAD)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }

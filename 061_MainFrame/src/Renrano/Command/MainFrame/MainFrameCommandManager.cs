@@ -221,7 +221,7 @@ namespace Renrano.Command.MainFrame
                                 // The command receives the main window and the shared analyzer, so
                                 // it reads any further arguments from the analyzer's current parse
                                 // state.
-                                core.Execute19(_mainFrame, cm);
+                                core.Execute(_mainFrame, cm);
                             }
                         }
 

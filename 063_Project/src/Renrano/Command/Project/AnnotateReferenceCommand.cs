@@ -9,7 +9,6 @@ using Renrano.Data.Interface;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Project.Operation;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
@@ -19,11 +18,9 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
-using Renrano.Utility.LanguageResource;
 using Renrano.Utility.Reference;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Converter;
-using Renrano.Command.Parameter.Finder;
 using Renrano.Type;
 
 namespace Renrano.Command.Project
@@ -46,7 +43,7 @@ namespace Renrano.Command.Project
 
         public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState => Renrano.Utility.Const.ApplicationRole.LimitStateType.Enable;
 
-        public override ProjectOperationResult Execute(IProjectManager project, CommandAnalyzer command)
+        public override ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer command)
         {
             int parameterCount = command.Parameters.Count;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace Renrano.Command.Project
 {
-	using Bootstrap.QFileCreator;
 	using Command.PCB;
 	using Data;
 	using Interface.Command;

@@ -1,7 +1,7 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Type.Command;

@@ -168,12 +168,12 @@ namespace Renrano.Command.Schematic
                 _project = null;
             }
 
-            public void ShowMessage(string message, MessageDialog_CaptionType message_caption_type = MessageDialog_CaptionType.YesNo)
+            public void ShowMessage(string message, MessageDialog_CaptionType message_caption_type = MessageDialog_CaptionType.Question)
             {
                 this.ShowMessage(message, MessageCaptionType.Information, message_caption_type);
             }
 
-            public void ShowMessageFromCompare(string message, MessageCaptionType message_list_caption_type, MessageDialog_CaptionType message_caption_type = MessageDialog_CaptionType.YesNo)
+            public void ShowMessageFromCompare(string message, MessageCaptionType message_list_caption_type, MessageDialog_CaptionType message_caption_type = MessageDialog_CaptionType.Question)
             {
                 // None is replaced with Information so the list dialog always gets a caption type.
                 if(message_list_caption_type == MessageCaptionType.None)
@@ -187,7 +187,7 @@ namespace Renrano.Command.Schematic
             /// The list dialog opens only when there is at least one row. With no rows, a non-empty
             /// message falls back to a plain message dialog, and an empty one shows nothing.
             /// </summary>
-            private void ShowMessage(string message, MessageCaptionType message_list_caption_type, MessageDialog_CaptionType message_caption_type = MessageDialog_CaptionType.YesNo)
+            private void ShowMessage(string message, MessageCaptionType message_list_caption_type, MessageDialog_CaptionType message_caption_type = MessageDialog_CaptionType.Question)
             {
                 using (var message_dialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OKCancel, message_list_caption_type))
                 {

@@ -1,7 +1,7 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Manager;
 using Renrano.Interface.Manager;
 using Renrano.Type;

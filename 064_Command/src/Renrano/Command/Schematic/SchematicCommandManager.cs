@@ -16,7 +16,6 @@ using Renrano.Command.Schematic.DetailCommandMode;
 using System.Diagnostics;
 using Renrano.Data.SymbolMemberInfo;
 using Renrano.Data.Property;
-using Renrano.Properties;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface.UI;

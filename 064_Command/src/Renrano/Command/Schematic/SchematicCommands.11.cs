@@ -1,17 +1,14 @@
 using Renrano.Data.Memento;
 using Renrano.Data.Interface;
 using Renrano.Interface.Command;
-using Renrano.PCBItem;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
 using Renrano.Command.Schematic.DetailCommandMode;
-using Renrano.PCBItem.Interface;
 using Renrano.Data.Common;
 using Renrano.Utility.CommonGeometric;
-using Renrano.Command.Common;
 
 namespace Renrano.Command.Schematic
 {

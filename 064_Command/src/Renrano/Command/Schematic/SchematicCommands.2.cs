@@ -56,7 +56,7 @@ namespace Renrano.Command.Schematic
         /// name-plus-Command pattern of the other fields. Rename the field and the property
         /// together.
         /// </summary>
-        ISchematicaCommand ISchematicCommands.Schematica => genericCommand ?? (genericCommand = new aCommand(commandManager));
+        ISchematicaCommand ISchematicCommands.a => genericCommand ?? (genericCommand = new aCommand(commandManager));
         /// <summary>
         /// Explicit ISchematicCommands member, built on first read and then reused like the others.
         /// </summary>

@@ -7,7 +7,6 @@ using Renrano.Data.Component.Wire;
 using Renrano.Data.Interface.Functional;
 using Renrano.Interface.Authority;
 using Renrano.Interface.Command;
-using Renrano.Resource.Resources;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -581,7 +580,7 @@ namespace Renrano.Command.Schematic
             }
         }
 
-        public class PolygonCommand : ISchematicPolygonCommand
+        public partial class PolygonCommand : ISchematicPolygonCommand
         {
             SchematicCommandManager commandManager;
             List<int> supportedModes;

@@ -11,12 +11,9 @@ using Renrano.Command.Schematic.DetailCommandMode;
 using System.Windows;
 using System.Windows.Forms;
 using System;
-using Renrano.Command.Common.DetailCommandMode;
 using Renrano.Data.Data;
-using Renrano.Form;
 using Renrano.Data.UndoRedoEntry;
 using Renrano.Soap.Network.Connect;
-using Renrano.Library.Concrete;
 
 namespace Renrano.Command.Schematic
 {

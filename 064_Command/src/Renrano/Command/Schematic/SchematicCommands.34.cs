@@ -4,7 +4,7 @@ using Renrano.Data.Common;
 using Renrano.Data.Const;
 using Renrano.Data.Footprint;
 using Renrano.Data.Interface;
-using Renrano.Data.Library;
+using static Renrano.Data.Library;
 using Renrano.Data.Logical;
 using Renrano.Data.Logical.Design;
 using Renrano.Data.Memento;

@@ -9,10 +9,6 @@ using DetailCommandMode = Renrano.Command.Schematic.DetailCommandMode;
 using Renrano.Utility.Command;
 using Renrano.Command.Schematic;
 using System.Windows.Input;
-using Shape = Renrano.Interface.Data.Shape;
-using Route = Renrano.Interface.Data.Route;
-using Symbol = Renrano.Interface.Data.Symbol;
-using Net = Renrano.Interface.Data.Net;
 
 namespace Renrano.Command.Schematic
 {

@@ -460,7 +460,7 @@ namespace Renrano.Command.Schematic
         /// Unlike the other accessors this one has no doc summary, and its backing field is named
         /// miscCommand rather than after the property.
         /// </summary>
-        ISchematicrCommand ISchematicCommands.RawCommand
+        ISchematicrCommand ISchematicCommands.r
         {
             get
             {

@@ -4,12 +4,10 @@ using System.Text;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
-using Renrano.Process;
 using Renrano.Interface.Command;
 using Renrano.Type;
 using Renrano.Type.MathExpansion;
 using Renrano.Command.Schematic.DetailCommandMode;
-using Renrano.Enum;
 
 namespace Renrano.Command.Schematic
 {

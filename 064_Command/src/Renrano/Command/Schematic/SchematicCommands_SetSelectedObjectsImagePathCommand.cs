@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.DetailCommandMode;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
 using Renrano.Interface.Command;
-using Renrano.Schematic;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;

@@ -1,6 +1,5 @@
 using Renrano.Command.Schematic.DetailCommandMode;
 using Renrano.Interface.Command;
-using Renrano.Schematic;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;

@@ -1,16 +1,16 @@
 using System;
 
-using Teigha.Core;
-using Teigha.TD;
+using QUALENIX.Kernel.TD_RootIntegrated;
+using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using Renrano.Type;
 
-namespace Renrano.Converter.DXF
+namespace Renrano.QualenixDrawings.DxfConverter.Reader.Records
 {
     /// <summary>
     /// Immutable snapshot of one layer record read from a drawing. Every property has a private
     /// setter, so values are fixed once the constructor has run.
     /// </summary>
-    public class OdLayer
+    public class OdLayerRecord
     {
         private int _No;
         private string _Name;
@@ -101,7 +101,7 @@ namespace Renrano.Converter.DXF
         /// Color, linetype and lineweight are converted from toolkit types into plain values here.
         /// The layer name is passed to each converter alongside the value.
         /// </summary>
-        public OdLayer(int no, string name, bool inuse, bool on, bool frozen, bool locked, OdCmColor color, string linetype, LineWeight lineweight, string plotstyle, bool plottable, bool vpfreeze)
+        public OdLayerRecord(int no, string name, bool inuse, bool on, bool frozen, bool locked, OdCmColor color, string linetype, LineWeight lineweight, string plotstyle, bool plottable, bool vpfreeze)
         {
             No = no;
             Name = name;

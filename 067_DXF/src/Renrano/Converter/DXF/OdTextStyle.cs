@@ -1,13 +1,13 @@
-using Teigha.Core;
-using Teigha.TD;
+using QUALENIX.Kernel.TD_RootIntegrated;
+using QUALENIX.Drawings.TD_DbCoreIntegrated;
 
-namespace Renrano.Converter.DXF
+namespace Renrano.QualenixDrawings.DxfConverter.Reader.Records
 {
     /// <summary>
     /// Text style record read from a drawing. Only ID, name and the vertical, bold and italic flags
     /// are set by the constructor.
     /// </summary>
-    public class OdTextStyle
+    public class OdTextStyleRecord
     {
         private string _ID;
         private string _Name;
@@ -84,7 +84,7 @@ namespace Renrano.Converter.DXF
         /// Height, WidthFactor, Angle, UpsideDown and PitchAndFamily have private setters that
         /// nothing here calls, so they keep their default zero or false.
         /// </summary>
-        public OdTextStyle(string id, string name, bool vertical, bool bold, bool italic)
+        public OdTextStyleRecord(string id, string name, bool vertical, bool bold, bool italic)
         {
             ID = id;
             Name = name;

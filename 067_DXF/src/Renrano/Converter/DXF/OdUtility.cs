@@ -4,14 +4,18 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using Teigha.Core;
-using Teigha.TD;
+using QUALENIX.Kernel.TD_RootIntegrated;
+using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using Renrano.Type;
+using System.Numerics;
+using Renrano.QualenixDrawings.DxfConverter.Enums;
+using Renrano.QualenixDrawings.DxfConverter.Reader;
+using Renrano.QualenixDrawings.DxfConverter.Reader.Records;
 using UnitConverter = Renrano.Utility.Converter.UnitConverter;
 using UnitConverterD = Renrano.Utility.Converter.UnitConverterD;
 using UnitConverterF = Renrano.Utility.Converter.UnitConverterF;
 
-namespace Renrano.Converter.DXF
+namespace Renrano.QualenixDrawings.DxfConverter
 {
     /// <summary>
     /// oddb32mgd.dllを使用した機能を集約
@@ -62,16 +66,16 @@ namespace Renrano.Converter.DXF
         static public string GetHappyLayerName(OdDbEntity pEnt)
         {
             string name = pEnt.layer();
-            while (OdReadSwingMgd._isblock)
+            while (QualenixDxfReader.GetApplyBlockTransform())
             {
-                if (OdReadSwingMgd._blocklayer == "0")
-                    return OdReadSwingMgd._layers[name].Name;
+                if (QualenixDxfReader.GetCurrentLayerName() == "0")
+                    return QualenixDxfReader._layers[name].Name;
                 else if (name == "0")
-                    return OdReadSwingMgd._blocklayer;
+                    return QualenixDxfReader.GetCurrentLayerName();
                 else
-                    return OdReadSwingMgd._layers[name].Name;
+                    return QualenixDxfReader._layers[name].Name;
             }
-            return OdReadSwingMgd._layers[name].Name;
+            return QualenixDxfReader._layers[name].Name;
         }
 
         /// <summary>
@@ -363,11 +367,11 @@ namespace Renrano.Converter.DXF
                 // BYLAYER uses the layer's own line type. If the layer table is null or lacks the
                 // layer, the result stays Solid.
                 case "BYLAYER":
-                    if (OdReadSwingMgd._layers != null)
+                    if (QualenixDxfReader._layers != null)
                     {
-                        if (OdReadSwingMgd._layers.ContainsKey(layer))
+                        if (QualenixDxfReader._layers.ContainsKey(layer))
                         {
-                            result = OdReadSwingMgd._layers[layer].Linetype;
+                            result = QualenixDxfReader._layers[layer].Linetype;
                         }
                     }
                     break;
@@ -397,13 +401,13 @@ namespace Renrano.Converter.DXF
                 case LineWeight.kLnWtByBlock: //　線幅設定：ブロックレベルまで設定もしくはブロックレベルの線幅設定のLinetypeを使用。
                     // ByBlock takes the innermost enclosing block's weight, the last entry in
                     // _blockweight. Outside any block it uses 1 so the line keeps a visible width.
-                    return (OdReadSwingMgd._blockweight.Count() > 0) ? OdReadSwingMgd._blockweight.Last() : 1;// 何も設定できない場合は0になるので最低値として1を設定
+                    return (QualenixDxfReader.GetLineWeightStack().Count() > 0) ? QualenixDxfReader.GetLineWeightStack().Last() : 1;// 何も設定できない場合は0になるので最低値として1を設定
                 case LineWeight.kLnWtByLayer: // 線幅設定：レイヤー設定もしくはレイヤーの線幅設定のLinetypeを使用
-                    if ((OdReadSwingMgd._layers != null))
+                    if ((QualenixDxfReader._layers != null))
                     {
-                        if (OdReadSwingMgd._layers.ContainsKey(layer))
+                        if (QualenixDxfReader._layers.ContainsKey(layer))
                         {
-                            OdUtilLayerClass ol = OdReadSwingMgd._layers[layer];
+                            OdLayerRecord ol = QualenixDxfReader._layers[layer];
                             return ol.Lineweight;
                         }
                     }
@@ -501,17 +505,17 @@ namespace Renrano.Converter.DXF
             {
                 // ByBlock uses the innermost block colour, the last entry in _blockcolor.
                 case 0: // ByBlock: ブロックの色設定を使用
-                    if (OdReadSwingMgd._blockcolor.Count() > 0)
+                    if (QualenixDxfReader.GetColorStack().Count() > 0)
                     {
-                        col = OdReadSwingMgd._blockcolor.Last();
+                        col = QualenixDxfReader.GetColorStack().Last();
                     }
                     break;
                 case 256: // ByLayer: レイヤーの色設定を使用
-                    if (OdReadSwingMgd._layers != null)
+                    if (QualenixDxfReader._layers != null)
                     {
-                        if (OdReadSwingMgd._layers.ContainsKey(layer))
+                        if (QualenixDxfReader._layers.ContainsKey(layer))
                         {
-                            OdUtilLayerClass ol = OdReadSwingMgd._layers[layer];
+                            OdLayerRecord ol = QualenixDxfReader._layers[layer];
                             col = ol.Color;
                         }
                     }
@@ -534,9 +538,9 @@ namespace Renrano.Converter.DXF
             return col;
         }
         /// <summary>
-        /// TextHorzMode・TextVertMode情報を基に整列位置情報に変換する。
+        /// OdDb_TextHorzMode・TextVertMode情報を基に整列位置情報に変換する。
         /// </summary>
-        static public Align Mode2Alignment(TextHorzMode horizontal, TextVertMode vertical)
+        static public Align Mode2Alignment(OdDb_TextHorzMode horizontal, OdDb_TextVertMode vertical)
         {
             // Horizontal or vertical modes not handled below keep LeftBottom.
             Align align = Align.LeftBottom;
@@ -544,64 +548,64 @@ namespace Renrano.Converter.DXF
             {
                 // Aligned text maps to LeftCenter, and fitted text maps to LeftBottom. The
                 // vertical mode is ignored for both.
-                case TextHorzMode.kTextAlign:
+                case OdDb_TextHorzMode.kTextAlign:
                     align = Align.LeftCenter;
                     break;
-                case TextHorzMode.kTextFit:
+                case OdDb_TextHorzMode.kTextFit:
                     align = Align.LeftBottom;
                     break;
-                case TextHorzMode.kTextLeft:
+                case OdDb_TextHorzMode.kTextLeft:
                     switch (vertical)
                     {
                         // Baseline is treated the same as bottom, so both produce a Bottom
                         // alignment.
-                        case TextVertMode.kTextBase:
+                        case OdDb_TextVertMode.kTextBase:
                             align = Align.LeftBottom;
                             break;
-                        case TextVertMode.kTextBottom:
+                        case OdDb_TextVertMode.kTextBottom:
                             align = Align.LeftBottom;
                             break;
-                        case TextVertMode.kTextTop:
+                        case OdDb_TextVertMode.kTextTop:
                             align = Align.LeftTop;
                             break;
-                        case TextVertMode.kTextVertMid:
+                        case OdDb_TextVertMode.kTextVertMid:
                             align = Align.LeftCenter;
                             break;
                     }
                     break;
-                case TextHorzMode.kTextCenter:
+                case OdDb_TextHorzMode.kTextCenter:
                 // Center and Mid both map to Middle. The reverse mapping in Alignment2Mode always
                 // yields kTextCenter.
-                case TextHorzMode.kTextMid:
+                case OdDb_TextHorzMode.kTextMid:
                     switch (vertical)
                     {
-                        case TextVertMode.kTextBase:
+                        case OdDb_TextVertMode.kTextBase:
                             align = Align.MiddleBottom;
                             break;
-                        case TextVertMode.kTextBottom:
+                        case OdDb_TextVertMode.kTextBottom:
                             align = Align.MiddleBottom;
                             break;
-                        case TextVertMode.kTextTop:
+                        case OdDb_TextVertMode.kTextTop:
                             align = Align.MiddleTop;
                             break;
-                        case TextVertMode.kTextVertMid:
+                        case OdDb_TextVertMode.kTextVertMid:
                             align = Align.MiddleCenter;
                             break;
                     }
                     break;
-                case TextHorzMode.kTextRight:
+                case OdDb_TextHorzMode.kTextRight:
                     switch (vertical)
                     {
-                        case TextVertMode.kTextBase:
+                        case OdDb_TextVertMode.kTextBase:
                             align = Align.RightBottom;
                             break;
-                        case TextVertMode.kTextBottom:
+                        case OdDb_TextVertMode.kTextBottom:
                             align = Align.RightBottom;
                             break;
-                        case TextVertMode.kTextTop:
+                        case OdDb_TextVertMode.kTextTop:
                             align = Align.RightTop;
                             break;
-                        case TextVertMode.kTextVertMid:
+                        case OdDb_TextVertMode.kTextVertMid:
                             align = Align.RightCenter;
                             break;
                     }
@@ -612,49 +616,49 @@ namespace Renrano.Converter.DXF
         /// <summary>
         /// Align情報を基にTextHorzMode・TextVertMode情報に変換する。
         /// </summary>
-        static public void Alignment2Mode(Align align, out TextHorzMode horizontal, out TextVertMode vertical)
+        static public void Alignment2Mode(Align align, out OdDb_TextHorzMode horizontal, out OdDb_TextVertMode vertical)
         {
             // Any Align outside the nine cases below keeps left/bottom.
-            horizontal = TextHorzMode.kTextLeft;
-            vertical = TextVertMode.kTextBottom;
+            horizontal = OdDb_TextHorzMode.kTextLeft;
+            vertical = OdDb_TextVertMode.kTextBottom;
 
             switch (align.ToBitType())
             {
                 case Align.BitType.LeftBottom: // LeftBottom
-                    horizontal = TextHorzMode.kTextLeft;
-                    vertical = TextVertMode.kTextBottom;
+                    horizontal = OdDb_TextHorzMode.kTextLeft;
+                    vertical = OdDb_TextVertMode.kTextBottom;
                     break;
                 case Align.BitType.LeftCenter: // LeftCenter
-                    horizontal = TextHorzMode.kTextLeft;
-                    vertical = TextVertMode.kTextVertMid;
+                    horizontal = OdDb_TextHorzMode.kTextLeft;
+                    vertical = OdDb_TextVertMode.kTextVertMid;
                     break;
                 case Align.BitType.LeftTop: // LeftTop
-                    horizontal = TextHorzMode.kTextLeft;
-                    vertical = TextVertMode.kTextTop;
+                    horizontal = OdDb_TextHorzMode.kTextLeft;
+                    vertical = OdDb_TextVertMode.kTextTop;
                     break;
                 case Align.BitType.MiddleBottom: // MiddleBottom
-                    horizontal = TextHorzMode.kTextCenter;
-                    vertical = TextVertMode.kTextBottom;
+                    horizontal = OdDb_TextHorzMode.kTextCenter;
+                    vertical = OdDb_TextVertMode.kTextBottom;
                     break;
                 case Align.BitType.MiddleCenter: // MiddleCenter
-                    horizontal = TextHorzMode.kTextCenter;
-                    vertical = TextVertMode.kTextVertMid;
+                    horizontal = OdDb_TextHorzMode.kTextCenter;
+                    vertical = OdDb_TextVertMode.kTextVertMid;
                     break;
                 case Align.BitType.MiddleTop: // MiddleTop
-                    horizontal = TextHorzMode.kTextCenter;
-                    vertical = TextVertMode.kTextTop;
+                    horizontal = OdDb_TextHorzMode.kTextCenter;
+                    vertical = OdDb_TextVertMode.kTextTop;
                     break;
                 case Align.BitType.RightBottom: // RightBottom
-                    horizontal = TextHorzMode.kTextRight;
-                    vertical = TextVertMode.kTextBottom;
+                    horizontal = OdDb_TextHorzMode.kTextRight;
+                    vertical = OdDb_TextVertMode.kTextBottom;
                     break;
                 case Align.BitType.RightCenter: // RightCenter
-                    horizontal = TextHorzMode.kTextRight;
-                    vertical = TextVertMode.kTextVertMid;
+                    horizontal = OdDb_TextHorzMode.kTextRight;
+                    vertical = OdDb_TextVertMode.kTextVertMid;
                     break;
                 case Align.BitType.RightTop: // RightTop
-                    horizontal = TextHorzMode.kTextRight;
-                    vertical = TextVertMode.kTextTop;
+                    horizontal = OdDb_TextHorzMode.kTextRight;
+                    vertical = OdDb_TextVertMode.kTextTop;
                     break;
             }
         }

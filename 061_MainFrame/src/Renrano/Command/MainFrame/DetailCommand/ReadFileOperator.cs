@@ -16,6 +16,7 @@ using Renrano.Data.IO;
 using Renrano.Data.Interface;
 using static Renrano.Data.IO.SQLite;
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using Renrano.Data.Manager;
 using Renrano.Utility.CSharp;
 using Renrano.Interface.UI.Dialog;

@@ -1,5 +1,5 @@
 using Renrano.Command.MainFrame.IDF.Section30;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
@@ -7,7 +7,7 @@ using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using static Renrano.Utility.Const.LineConst.Text;
 using static Renrano.Utility.CSharp.ProgressNavigator;

@@ -1,13 +1,13 @@
 using Renrano.Command.MainFrame.IDF.Section30;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using static Renrano.Utility.Const.LineConst.Text;
 using static Renrano.Utility.ExceptionTool;

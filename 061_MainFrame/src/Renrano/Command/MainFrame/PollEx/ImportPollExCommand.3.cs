@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 using System.Linq;
-using Renrano.Command.MainFrame.PollEx.PollExObjects;
+using static Renrano.Command.MainFrame.PollEx.PollExObjects;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

@@ -10,7 +10,7 @@ using Renrano.Data.Manager;
 using Renrano.Data.Web;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Dialog;
-using System.LM;
+using static System.LM;
 using Renrano.Command.Manager;
 using Renrano.Command.MainFrame.Extension;
 using Renrano.Interface.Manager;
@@ -19,7 +19,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Type;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Command.MainFrame.PollEx.PollExObjects;
+using static Renrano.Command.MainFrame.PollEx.PollExObjects;
 using Renrano.Command.PCB.SubDisplayCommand;
 
 namespace Renrano.Command.MainFrame.PollEx

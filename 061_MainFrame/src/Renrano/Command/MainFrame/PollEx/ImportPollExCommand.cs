@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Data.PCB;
-using Renrano.Command.MainFrame.PollEx.PollExObjects;
+using static Renrano.Command.MainFrame.PollEx.PollExObjects;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;

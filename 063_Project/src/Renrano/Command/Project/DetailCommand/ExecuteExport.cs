@@ -3,7 +3,6 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface;
 using Renrano.Interface.Command;
-using Renrano.Interface.Command.Context;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
@@ -55,13 +54,13 @@ namespace Renrano.Command.Project.DetailCommand
                     }
                     else if (exportFileContext.ExportFileErrorDispacher.ErrorMessages.Any())
                     {
-                        var messageListDialog = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK);
+                        var messageListDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK);
                         messageListDialog.AddRangeMessage(exportFileContext.ExportFileErrorDispacher.ErrorMessages, MessageCaptionType.Error);
                         messageListDialog.ShowDialog();
                     }
                     else if (exportFileContext.ExportFileErrorDispacher.ErrorMessage.IsPresent())
                     {
-                        QuadceptModule.UIDialog.MessageDialog_Show(exportFileContext.ExportFileErrorDispacher.ErrorMessage, MessageDialog_CaptionType.Error);
+                        RenranoModule.UIDialog.MessageDialog_Show(exportFileContext.ExportFileErrorDispacher.ErrorMessage, MessageDialog_CaptionType.Error);
                     }
                 }
 
@@ -99,7 +98,7 @@ namespace Renrano.Command.Project.DetailCommand
             var array = erros.OfType<FailedToECOItem>().ToArray();
             if (array.Any())
             {
-                var iDialog = QuadceptModule.UIDialog.CreateFailedToECODialog(erros.Select((IExportFileError x) => x as FailedToECOItem), (IPanableToProjectCommand)this.projectManager, null);
+                var iDialog = RenranoModule.UIDialog.CreateFailedToECODialog(erros.Select((IExportFileError x) => x as FailedToECOItem), (IPanableToProjectCommand)this.projectManager, null);
                 iDialog.ShowDialog();
             }
         }
@@ -115,7 +114,7 @@ namespace Renrano.Command.Project.DetailCommand
 
         private void ShowOutputCompleteMessage()
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_Export), MessageDialog_CaptionType.Info);
+            RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_Export), MessageDialog_CaptionType.Info);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Renrano.Command.Project.DetailCommand
     /// <summary>
     /// Produces netlist text for a board-layout tool in memory.
     /// </summary>
-    public class ExportNetList : Data.Interface.IExportableFile
+    public partial class ExportNetList : Data.Interface.IExportableFile
     {
         IProjectManager _projectManager;
 

@@ -5,7 +5,6 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
-using Renrano.Interface.Command.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Utility;
 using Renrano.Utility.Builder;

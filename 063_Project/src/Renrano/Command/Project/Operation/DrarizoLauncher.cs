@@ -49,7 +49,7 @@ namespace Renrano.Command.Project.Operation
             return CreateDrarizoUri(projectManager);
         }
 
-        public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+        public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
         {
             switch (analyzer.Parameters.Count)
             {
@@ -85,7 +85,7 @@ namespace Renrano.Command.Project.Operation
             }
 
             if (uri.IsEmpty())
-                QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_LinkError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_LinkError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
             else
                 Utility.IO.Process.Start(uri, null);
 

@@ -24,7 +24,7 @@ namespace Renrano.Command.Project.Operation
             return instance;
         }
 
-        public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+        public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
         {
             switch (analyzer.Parameters.Count)
             {
@@ -53,7 +53,7 @@ namespace Renrano.Command.Project.Operation
                 // is skipped.
                 case nameof (CommandType.CreateNew):
                     {
-                        using (Interface.UI.Dialog.IElefabDialog dialog = QuadceptModule.UIDialog.CreateElefabDialog(projectManager))
+                        using (Interface.UI.Dialog.IElefabDialog dialog = RenranoModule.UIDialog.CreateElefabDialog(projectManager))
                         {
                             dialog.ShowDialog();
                             return ProjectOperationResult.OK;
@@ -61,7 +61,7 @@ namespace Renrano.Command.Project.Operation
                     }
                 case nameof (CommandType.Default):
                     {
-                        Interface.UI.Dialog.IElefabDialoglViewModel viewModel = QuadceptModule.UIDialog.CreateElefabDialoglViewModel(projectManager);
+                        Interface.UI.Dialog.IElefabDialoglViewModel viewModel = RenranoModule.UIDialog.CreateElefabDialoglViewModel(projectManager);
 
                         // If extraction fails, the method returns OK without opening a page or
                         // showing a warning.
@@ -90,7 +90,7 @@ namespace Renrano.Command.Project.Operation
 
             // An empty URI shows a warning instead of starting a process.
             if (uri.IsEmpty())
-                QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_LinkError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_LinkError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
             else
                 Utility.IO.Process.Start(uri, null);
 

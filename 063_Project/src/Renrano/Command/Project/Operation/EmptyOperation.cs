@@ -22,7 +22,7 @@ namespace Renrano.Command.Project.Operation
             return instance;
         }
 
-        public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+        public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
         {
             if(analyzer.Parameters.Count == 0)
                 return DoNothing(projectManager);

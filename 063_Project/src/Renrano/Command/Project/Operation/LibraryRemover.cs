@@ -49,7 +49,7 @@ namespace Renrano.Command.Project.Operation
             }
         }
 
-        public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+        public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
         {
             // No parameters removes every unused library, one parameter removes only that library
             // ID, and any other count is an error.

@@ -24,7 +24,7 @@ namespace Renrano.Command.Project.Operation
             return instance;
         }
 
-        public override ProjectOperationResult Execute(IProjectManager projectManager, CommandAnalyzer analyzer)
+        public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)
         {
             if (analyzer.Parameters.Count == 0)
                 return ApplySpiceAttributes(projectManager);

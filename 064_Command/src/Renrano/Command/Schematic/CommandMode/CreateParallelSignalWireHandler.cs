@@ -47,7 +47,7 @@ namespace Renrano.Command.Schematic.CommandMode
 			}
 		}
 
-		public override OperationResult __n5af0acca57065538ce20fc86(IDataCore data, int screenX, int screenY, DetailCommandModeManager manager)
+		public override OperationResult Handle(IDataCore data, int screenX, int screenY, DetailCommandModeManager manager)
 		{
 			CreatingMode creatingMode = data.DocConfig.CreatingMode;
 			if (creatingMode == CreatingMode.None)

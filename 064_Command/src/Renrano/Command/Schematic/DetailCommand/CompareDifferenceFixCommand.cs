@@ -5,7 +5,7 @@ using Renrano.Command.Helper;
 using Renrano.Data;
 using Renrano.Data.CompareDifference;
 using Renrano.Data.Interface;
-using Renrano.Data.Netlist;
+using static Renrano.Data.Netlist;
 using Renrano.Data.QID;
 using Renrano.Interface;
 using Renrano.Interface.Manager;

@@ -3,7 +3,7 @@ using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Data;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.IO;
 using Renrano.Utility.Calc;
 using System.Windows;
@@ -13,7 +13,7 @@ using System.IO;
 using Renrano.Interface;
 using System.Windows.Forms;
 using static Renrano.Data.AbstractData;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI;
 
 namespace Renrano.Command.Schematic.DetailCommand
@@ -50,7 +50,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                     // again next time.
                     if (!File.Exists(ofd.FileName))
                     {
-                        QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_PathNotFound), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, System.Windows.MessageBoxButton.OK);
+                        RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_PathNotFound), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, System.Windows.MessageBoxButton.OK);
                         return CommandResult.Failed;
                     }
 

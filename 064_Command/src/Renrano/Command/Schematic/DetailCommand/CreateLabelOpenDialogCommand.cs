@@ -7,7 +7,7 @@ using Renrano.Data;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Interface.UI;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Data.Serialize.Config;
 using System.Windows;
 using Renrano.Data.Support.Schematic;

@@ -7,7 +7,7 @@ using Renrano.Type.Command;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using System.Drawing;
-using System.LM;
+using static System.LM;
 using System.Windows;
 
 namespace Renrano.Command.Schematic.DetailCommand
@@ -33,7 +33,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			int num = window.TempDataManager.Objects.NoteIDs.Count;
 			// When notes are already being placed, the last one seeds the dialog; otherwise the
 			// dialog starts with defaults.
-			INoteDialog dialog = ((num <= 0) ? QuadceptModule.UIDialog.CreateNoteDialog(window) : QuadceptModule.UIDialog.CreateNoteDialog(window, window.TempDataManager.Objects[window.TempDataManager.Objects.NoteIDs.GetTailIndex()]?.Clone(isStrictClone: false) as Note));
+			INoteDialog dialog = ((num <= 0) ? RenranoModule.UIDialog.CreateNoteDialog(window) : RenranoModule.UIDialog.CreateNoteDialog(window, window.TempDataManager.Objects[window.TempDataManager.Objects.NoteIDs.GetTailIndex()]?.Clone(isStrictClone: false) as Note));
 			if (dialog.ShowDialog().GetValueOrDefault())
 			{
 				Note previewObject = dialog.PreviewObject;

@@ -5,7 +5,7 @@ using Renrano.Data.SchemaData.Object;
 using Renrano.Data.Serialize.Config;
 using Renrano.Data.Serialize.DxfConvert;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;

@@ -3,7 +3,7 @@ using Renrano.Data.Interface;
 using System;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows;
 using Renrano.Interface.Manager;
 using Renrano.Interface;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Command.Schematic.DetailCommand

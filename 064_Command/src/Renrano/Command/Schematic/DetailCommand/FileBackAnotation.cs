@@ -260,7 +260,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			catch(Exception e)
 			{
 				ExceptionTool.Trap_ShowMessage(e);
-				QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_ImportError), MessageDialog_CaptionType.Exclamation);
+				RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_ImportError), MessageDialog_CaptionType.Exclamation);
 				return null;
 			}
 
@@ -986,7 +986,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 							// export.
 							if (File.Exists(filename))
 							{
-								QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
+								RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
 							}
 						}
 					}

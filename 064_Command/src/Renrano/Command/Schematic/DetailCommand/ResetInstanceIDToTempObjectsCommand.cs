@@ -1,9 +1,7 @@
 using Renrano.Interface.Manager;
 using Renrano.Type.Command;
 using Renrano.Data;
-using Renrano.Command.Base;
 using Renrano.Interface.UI.Document;
-using Renrano.Interoperation.Server.SOAP.DBSync;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Command.Schematic.DetailCommand

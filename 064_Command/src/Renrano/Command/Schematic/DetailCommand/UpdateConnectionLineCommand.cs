@@ -2,7 +2,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Type.DetailCmdExecuteType;
+using static Renrano.Type.DetailCmdExecuteType;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,7 +1,7 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Attributes.CopyAttribute;
-using Renrano.Data.Header;
+using static Renrano.Data.Header;
 using Renrano.Data.Interface;
 using Renrano.Interface.Library.BaseObject;
 using Renrano.Interface.Library.FrameObject;

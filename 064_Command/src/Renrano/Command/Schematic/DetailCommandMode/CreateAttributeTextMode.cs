@@ -1,6 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
-using Renrano.Data.Header;
+using static Renrano.Data.Header;
 using Renrano.Interface.Library.BaseObject;
 using Renrano.Interface.Library.FrameObject;
 using Renrano.Interface.Library.ImageObject;
@@ -54,7 +54,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
         /// <summary>
         /// Gets or sets the state message displayed during attribute text creation.
         /// </summary>
-        public override String State
+        public override string State
         {
             // The click stage is read but ignored; one fixed prompt is shown.
             get

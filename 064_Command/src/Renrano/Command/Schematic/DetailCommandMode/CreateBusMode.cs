@@ -1,6 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
-using Renrano.Data.Header;
+using static Renrano.Data.Header;
 using Renrano.Interface.Library.BaseObject;
 using Renrano.Interface.Library.FrameObject;
 using Renrano.Interface.Library.ImageObject;
@@ -88,7 +88,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
         /// <summary>
         /// Gets or sets the state message displayed during bus creation.
         /// </summary>
-        public override String State
+        public override string State
         {
             get
             {

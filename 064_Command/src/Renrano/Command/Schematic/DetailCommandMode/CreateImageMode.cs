@@ -1,7 +1,7 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Attributes.CopyAttribute;
-using Renrano.Data.Header;
+using static Renrano.Data.Header;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.Manager.Command;
@@ -54,7 +54,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
         /// <summary>
         /// Gets or sets the state message displayed during image creation.
         /// </summary>
-        public override String State
+        public override string State
         {
             get
             {

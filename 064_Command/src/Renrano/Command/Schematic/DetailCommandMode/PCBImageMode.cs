@@ -1,7 +1,7 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Attributes.CopyAttribute;
-using Renrano.Data.Header;
+using static Renrano.Data.Header;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.Manager.Command;
@@ -63,7 +63,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
         /// <summary>
         /// The creating mode is read but not used, so the prompt is the same at every click stage.
         /// </summary>
-        public override String State
+        public override string State
         {
             get
             {

@@ -1,7 +1,7 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Attributes.CopyAttribute;
-using Renrano.Data.Header;
+using static Renrano.Data.Header;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.Manager.Command;
@@ -65,7 +65,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
         /// Gets or sets the status message displayed during radio button creation.
         /// </summary>
         /// <value>A string containing the current state message for the radio button command.</value>
-        public override String State
+        public override string State
         {
             // The prompt does not depend on the click stage; the creating mode read is discarded.
             get

@@ -6,7 +6,6 @@ using Renrano.Data.DataClass.Schematic;
 using Renrano.Data.DataClass.Schematic.Device;
 using Renrano.Data.Helper;
 using Renrano.Data;
-using Renrano.Geometry;
 using Renrano.Interface;
 using Renrano.Type;
 namespace Renrano.Command.Schematic.DetailCommandMode

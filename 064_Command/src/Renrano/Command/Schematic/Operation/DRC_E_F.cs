@@ -2,7 +2,7 @@ using Renrano.Command.Schematic.CommandMode ;
 using Renrano.Data ;
 using Renrano.Data.AbstractDataImplements ;
 using Renrano.Data.Interface ;
-using Renrano.Data.IO.Parts ;
+using static Renrano.Data.IO.Parts ;
 using Renrano.Data.Memento ;
 using Renrano.Data.Serialize ;
 using Renrano.Data.Serialize.Config ;
@@ -78,7 +78,7 @@ namespace Renrano.Command.Schematic.Operation
 			if ( frame == null )
 				return OperationResult.Failed ;
 
-			using ( var sv = QuadceptModule.UIDialog.CreateSavePartsDialog ( Header.EditType2SubType ( Renrano.Type.EditType.Frame ) ) )
+			using ( var sv = RenranoModule.UIDialog.CreateSavePartsDialog ( Header.EditType2SubType ( Renrano.Type.EditType.Frame ) ) )
 			{
 				// The dialog starts at the frame's current header path when that header is a
 				// PartsBase; otherwise the cast yields null.
@@ -335,7 +335,7 @@ namespace Renrano.Command.Schematic.Operation
 		/// </summary>
 		public OperationResult ImportDxf ( IDataCore window , DetailCommandModeManager mgr )
 		{
-			using ( ISchematicImportDXFDialog dialog = QuadceptModule.UIDialog.CreateSchematicImportDXFDialog ( window ) )
+			using ( ISchematicImportDXFDialog dialog = RenranoModule.UIDialog.CreateSchematicImportDXFDialog ( window ) )
 				if ( dialog.ShowDialog ( ).GetValueOrDefault ( ) )
 					if ( dialog.GetFixObjects ( ) != null && dialog.GetFixObjects ( ).Any ( ) )
 					{

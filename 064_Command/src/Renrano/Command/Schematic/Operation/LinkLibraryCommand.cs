@@ -8,7 +8,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.Memento;
 using Renrano.Data.Strategy;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;

@@ -1,5 +1,4 @@
 using System.Linq;
-using Renrano.Command.Schematic.Bind;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Helper;

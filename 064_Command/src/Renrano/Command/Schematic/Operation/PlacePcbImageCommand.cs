@@ -4,7 +4,7 @@ using Renrano.Data.SoapObject;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Drawing.Extensions;

@@ -2,7 +2,6 @@ namespace Renrano.Command.Schematic.Operation
 {
     using Renrano.Command.Schematic.CommandMode;
     using Renrano.Command.Schematic.DetailCommand;
-    using Renrano.Command.Schematic.EntryCommand;
     using Renrano.Data;
     using Renrano.Data.Memento;
     using Renrano.Interface.Manager;

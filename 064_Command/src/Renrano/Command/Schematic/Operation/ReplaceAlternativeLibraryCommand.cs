@@ -2,7 +2,7 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Memento;
 using Renrano.Data.QID;
 using Renrano.Interface.Manager;
@@ -16,7 +16,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using QuadceptModule = Renrano.Interface.QuadceptModule;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.Command.Schematic.Operation
 {
@@ -34,7 +34,7 @@ namespace Renrano.Command.Schematic.Operation
             if (num != 1)
             {
                 var nnnn = System.Renrano_.Message(System.LM.Message._116);
-                QuadceptModule.UIDialog.MessageDialog_Show(nnnn, MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(nnnn, MessageDialog_CaptionType.Warning);
                 return false;
             }
             // Only Ccm2 libraries can be swapped for an alternative. Any other kind gets the same
@@ -43,7 +43,7 @@ namespace Renrano.Command.Schematic.Operation
                 return true;
             {
                 var nnnn = System.Renrano_.Message(System.LM.Message._116);
-                QuadceptModule.UIDialog.MessageDialog_Show(nnnn, MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(nnnn, MessageDialog_CaptionType.Warning);
                 return false;
             }
         }
@@ -81,7 +81,7 @@ namespace Renrano.Command.Schematic.Operation
             // The part needs a CCM ID, because the dialog uses it to list the alternatives.
             if (PartsCcm2IO.ToCCMID(temp.FirstOrDefault().Library.Path.PathToQID()) == null)
             {
-                QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._116), MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._116), MessageDialog_CaptionType.Warning);
                 return OperationResult.Cancel;
             }
 
@@ -94,7 +94,7 @@ namespace Renrano.Command.Schematic.Operation
             })
             .GroupBy(p => p.Item2).ToDictionary(p => p.Key, p => new HashSet<string>(p.Select(p2 => p2.Item1)));
 
-            var dial = QuadceptModule.UIDialog.CreateCcm2ChangeAlternativePartsDialog(PartsCcm2IO.ToCCMID(temp.FirstOrDefault().Library.Path.PathToQID()).Value);
+            var dial = RenranoModule.UIDialog.CreateCcm2ChangeAlternativePartsDialog(PartsCcm2IO.ToCCMID(temp.FirstOrDefault().Library.Path.PathToQID()).Value);
             try
             {
                 if (!dial.ShowDialog().GetValueOrDefault())
@@ -108,7 +108,7 @@ namespace Renrano.Command.Schematic.Operation
                     return OperationResult.Cancel;
                 if (newLibrary == null || newLibrary.InvalidStrict())
                 {
-                    QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._098), MessageDialog_CaptionType.Warning);
+                    RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._098), MessageDialog_CaptionType.Warning);
                     return OperationResult.Cancel;
                 }
 
@@ -120,7 +120,7 @@ namespace Renrano.Command.Schematic.Operation
                 {
                     // Yes adds the matching libraries to the swap, No swaps only the selection,
                     // and Cancel stops with nothing changed.
-                    var result = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._471), MessageDialog_CaptionType.YesNo, MessageBoxButton.YesNoCancel);
+                    var result = RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message._471), MessageDialog_CaptionType.YesNo, MessageBoxButton.YesNoCancel);
                     if (result == MessageBoxResult.Yes)
                     {
                         // The extra libraries take the gate set of the first selected library.
@@ -159,7 +159,7 @@ namespace Renrano.Command.Schematic.Operation
                     }
                     // The conversion count is reported only when more than one item was converted.
                     if (converted > 1)
-                        QuadceptModule.UIDialog.MessageDialog_Show(string.Format(System.LM.GetResource(System.LM.Message._665), converted.ToString()), MessageDialog_CaptionType.Notify, MessageBoxButton.OK);
+                        RenranoModule.UIDialog.MessageDialog_Show(string.Format(System.LM.GetResource(System.LM.Message._665), converted.ToString()), MessageDialog_CaptionType.Notify, MessageBoxButton.OK);
                 }
                 return OperationResult.Success;
             }

@@ -2,7 +2,7 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Command;

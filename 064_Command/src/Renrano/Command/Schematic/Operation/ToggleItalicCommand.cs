@@ -7,7 +7,7 @@ using Renrano.Data.Memento;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Type;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using UTF8LM = System.LM.Schematic;
 

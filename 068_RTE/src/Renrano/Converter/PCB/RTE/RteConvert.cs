@@ -48,7 +48,7 @@ namespace Renrano.Converter.PCB.RTE
             {
                 // Every section title must name a physical layer, because ToRoute indexes
                 // layerDictionary by name without a fallback.
-                var LayerKeyNotLayerName = aaa.Sections.Items.Where(x => !layerDictionary.ContainsKey(x.Title)).Select(t => t.Title).ToList();
+                var LayerKeyNotLayerName = aaa.Sections.Sections.Where(x => !layerDictionary.ContainsKey(x.Title)).Select(t => t.Title).ToList();
                 if (LayerKeyNotLayerName.Any())
                 {
                     errors.Add(System.Renrano_.Message(System.LM.Message.Mes_RteNotfoundLayer).F(string.Join(", ", LayerKeyNotLayerName)));
@@ -63,7 +63,7 @@ namespace Renrano.Converter.PCB.RTE
             // Via stacks are appended, not replaced, so a second call on the same instance keeps
             // the earlier stacks at the front.
             viaStacks.AddRange(routeSetting.ViaStacks);
-            foreach (var t in aaa.Objects.Items)
+            foreach (var t in aaa.Objects.Objects)
                 data.Add(t.ObjectName, ToNetObject(t));
             return data;
         }

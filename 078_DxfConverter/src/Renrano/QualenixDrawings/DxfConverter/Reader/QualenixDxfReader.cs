@@ -715,7 +715,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                             long pxs = 0, pys = 0, pxe = 0, pye = 0, pw = 0;
                             // The PCB arc is defined by its endpoints, so the centre and angles
                             // are turned into start and end points here.
-                            Calc.ArcMath.AngleArcToPointArc(pt.X, pt.Y, r_l, sa_d, ea_d, false, ref pxs, ref pys, ref pxe, ref pye, ref pw, ref isClockwise); //ArcをPcbArc用に変換
+                            Calc.ArcMath.AngleArcToPointArc(pt.X, pt.Y, r_l, sa_d, ea_d, false, out pxs, out pys, out pxe, out pye, out pw, out isClockwise); //ArcをPcbArc用に変換
                             var LPCAD_ARC = new PCB.Arc(pt.X, pt.Y, r_l, pxs, pys, pxe, pye, lineType, (long)lw, isClockwise, _DivideStrokeId, layer);
 
                             if (GetApplyBlockTransform() && _currentr > 0) LPCAD_ARC.Rotate(GetD2DOffset(), _currentr, false);
@@ -822,7 +822,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                         else if(GetDocumentType() == OdDocumentType.PCB)
                         {
                             long pxs = 0, pys = 0, pxe = 0, pye = 0, pw = 0;
-                            Calc.ArcMath.AngleArcToPointArc(pt.X, pt.Y, r_l, sa_d, ea_d, false, ref pxs, ref pys, ref pxe, ref pye, ref pw, ref isClockwise); //ArcをPcbArc用に変換
+                            Calc.ArcMath.AngleArcToPointArc(pt.X, pt.Y, r_l, sa_d, ea_d, false, out pxs, out pys, out pxe, out pye, out pw, out isClockwise); //ArcをPcbArc用に変換
                             var LPCAD_ARC = new PCB.Arc(pt.X, pt.Y, r_l, pxs, pys, pxe, pye,
                                lineType, (long)lw, isClockwise, _DivideStrokeId, layer);
 
@@ -1085,7 +1085,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                 {
                     var layer = OdUtility.GetHappyLayerName(en); //最適化
                     long pxs = 0, pys = 0, pxe = 0, pye = 0, pw = 0;
-                    Calc.ArcMath.AngleArcToPointArc(cod0.X, cod0.Y, r_l, sa_d, ea_d, false, ref pxs, ref pys, ref pxe, ref pye, ref pw, ref isClockwise); //ArcをPcbArc用に変換
+                    Calc.ArcMath.AngleArcToPointArc(cod0.X, cod0.Y, r_l, sa_d, ea_d, false, out pxs, out pys, out pxe, out pye, out pw, out isClockwise); //ArcをPcbArc用に変換
                     var LPCAD_ARC = new PCB.Arc(cod0.X, cod0.Y, r_l, pxs, pys, pxe, pye,
                         lineType, (long)lw, isClockwise, _DivideStrokeId, layer);
 
@@ -2255,7 +2255,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                         else if (GetDocumentType() == OdDocumentType.PCB)
                         {
                             long pxs = 0, pys = 0, pxe = 0, pye = 0, pw = 0;
-                            Calc.ArcMath.AngleArcToPointArc(pt.X, pt.Y, r_l, sa_d, ea_d, false, ref pxs, ref pys, ref pxe, ref pye, ref pw, ref isClockwise); //ArcをPcbArc用に変換
+                            Calc.ArcMath.AngleArcToPointArc(pt.X, pt.Y, r_l, sa_d, ea_d, false, out pxs, out pys, out pxe, out pye, out pw, out isClockwise); //ArcをPcbArc用に変換
                             var LPCAD_Arc = new PCB.Arc(pt.X, pt.Y, r_l, pxs, pys, pxe, pye,
                                 lineType, (long)lw, isClockwise, _DivideStrokeId, layer);
 

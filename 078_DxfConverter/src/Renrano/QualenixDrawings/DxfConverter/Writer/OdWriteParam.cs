@@ -28,7 +28,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Writer{
 
         public static bool routecap { get; set; }
 
-        public static List<NotifyPair<System.BigInteger, string, string, bool, uint>> Objectlist {get; set;}
+        public static List<NotifyPair<System.Numerics.BigInteger, string, string, bool, uint>> Objectlist {get; set;}
 
         public static List<NotifyPair<int, string, string, bool, uint>> Layerlist { get; set;}
 
@@ -39,11 +39,11 @@ namespace Renrano.QualenixDrawings.DxfConverter.Writer{
         public static void Initialize(){
             path = string.Empty;
 
-            type = ExportDXFDialog_SaveType.PCB;
+            type = ExportDXFDialog_SaveType.kDwg;
 
-            version = ExportDXFDialog_DwgVersion.AutoCAD2018;
+            version = ExportDXFDialog_DwgVersion.vAC32;
 
-            measurement = ExportDXFDialog_MeasurementValue.Metric;
+            measurement = ExportDXFDialog_MeasurementValue.kMetric;
 
             blockmode = true;
 
@@ -53,7 +53,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Writer{
 
             textlinemode = true;
 
-            routemode = ExportDXFDialog_RouteType.RoutesAndVias;
+            routemode = ExportDXFDialog_RouteType.Width;
 
             routecap = false;
 

@@ -1,3 +1,4 @@
+using DataDictionary = Renrano.Data.DataDictionary;
 using Renrano.Data;
 using Renrano.Data.Gerber;
 using Renrano.Data.PCB;
@@ -13,7 +14,6 @@ using System.Threading.Tasks;
 using QUALENIX.Drawings;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using static Renrano.Utility.LinqTools;
 using static Renrano.Utility.CSharp.ProgressNavigator;
 
 namespace Renrano.QualenixDrawings.DxfConverter.Writer{

@@ -12,6 +12,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using Renrano.Data.IO.Parts;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 {

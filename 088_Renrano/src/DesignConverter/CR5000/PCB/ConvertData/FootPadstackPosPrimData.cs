@@ -1,6 +1,7 @@
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData {
     using Renrano.Data;
     using Renrano.Data.PCB;
+    using AbstractData = Renrano.Data.PCB.AbstractData;
     using Renrano.DesignConverter.CR5000.ConvertData;
     using Renrano.DesignConverter.Utility;
     using Renrano.Utility.Converter;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Type;
-using Renrano.Utility.Alias;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Command.Project.DetailCommand.Revision

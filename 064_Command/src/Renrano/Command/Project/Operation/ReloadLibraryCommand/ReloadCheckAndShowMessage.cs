@@ -1,6 +1,6 @@
 using System.Linq;
 using Renrano.Data;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;

@@ -1,5 +1,5 @@
 using Renrano.Data;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Converter;

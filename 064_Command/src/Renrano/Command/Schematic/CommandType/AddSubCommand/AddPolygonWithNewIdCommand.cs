@@ -1,7 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
-using Renrano.Generate.MemberFunction.ForSchema.Command;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

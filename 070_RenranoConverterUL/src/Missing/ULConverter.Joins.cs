@@ -1,0 +1,71 @@
+using Renrano.Data.PCB;
+using Renrano.Utility;
+using Renrano.Utility.Collection;
+
+namespace Renrano.Converter.UL
+{
+    /// <summary>
+    /// The converter's parts in ULConverter.2-.7 name the state and unit helpers that ULConverter.cs
+    /// declares under other names (bl, br, bt, bu, bv, cb, cc, Conv, Conv_angle), and MakeQCOM calls
+    /// the steps of those parts under other names (SetupLayer, CreateEnvironment, Convert of a
+    /// footprint and of the symbol's pins and graphics); these hand on to them.
+    /// </summary>
+    public partial class ULConverter
+    {
+        /// <summary>
+        /// Layer map of the document: layer style name to (layer number, layer type, usable).
+        /// </summary>
+        private SafetyDictionary<string, Pair<int, string, bool>> bw = new SafetyDictionary<string, Pair<int, string, bool>>();
+
+        /// <summary>
+        /// Next id of a converted PCB object; ConvertDocument restarts it at 1.
+        /// </summary>
+        private int bx;
+
+        /// <summary>
+        /// Marks of what the footprint being converted holds (1, 4), set while its pads are read.
+        /// </summary>
+        private int bz;
+
+        /// <summary>
+        /// Height of the component's assembly area, from the footprint's height text.
+        /// </summary>
+        private long ca;
+
+        private void SetupLayer(ULXmlDocument document) => ConvertDocument(document);
+
+        private PCBEnvironment CreateEnvironment() => ConvetratingFromUnconfirmedSpecificationToThusMadePCBEnvironment();
+
+        private PCBEnvironment CreateEnvironment(FootPrint footPrint) => HackyConversionFromSchematicEnvironmentToFootPrintEnvironment(footPrint);
+
+        private FootPrint Convert(ULXmlDocument document, ULXmlNode_PCBFootPrint footPrint) => ConvertFootPrint(document, footPrint);
+
+        private Renrano.Data.Pin Convert(ULXmlNode_SCHSymPin pin) => ConvertTupleToPinStruct(pin);
+
+        private Renrano.Data.Line Convert(ULXmlNode_SCHLine line) => ConvertTupleToLineStruct(line);
+
+        private Renrano.Data.Arc Convert(ULXmlNode_SCHArc arc) => ConvertTupleToArcStruct(arc);
+
+        private Renrano.Data.Polygon Convert(ULXmlNode_SCHPolygon polygon) => ConvertTupleToPolygonStruct(polygon);
+
+        private Renrano.Data.Text Convert(ULXmlNode_SCHText text) => ConvertTupleToTextStruct(text);
+
+        private LibraryProviders bl => provider;
+
+        private QMongoIDGen br => symbolIDGen;
+
+        private QMongoIDGen bt => footPrintIDGen;
+
+        private QAttributes bu { get => attributes; set => attributes = value; }
+
+        private QIDGen bv => qidGen;
+
+        private long cb(double p) => ToDU(p);
+
+        private long cc(double p) => ToAngle(p);
+
+        private long Conv(double p) => ToDU(p);
+
+        private long Conv_angle(double p) => ToAngle(p);
+    }
+}

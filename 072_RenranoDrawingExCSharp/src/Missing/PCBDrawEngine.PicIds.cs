@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace Renrano.Drawing.Ex.CSharp
+{
+    public partial class PCBDrawEngine
+    {
+        /// <summary>
+        /// The ids of the board objects found on the pick image at the pick point (AddPic fills it, GetPicIDs hands it out,
+        /// a new pick target empties it).
+        /// </summary>
+        private List<int> picIds = new List<int>();
+    }
+}
