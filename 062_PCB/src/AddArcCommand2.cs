@@ -1,6 +1,5 @@
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.GCode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Interface.Manager;
 using Renrano.Resources;
@@ -10,7 +9,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.Memento;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 //終端、通過点：数値入力（１２～１３パラメータ）
 /// <summary>

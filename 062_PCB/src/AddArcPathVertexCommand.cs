@@ -10,7 +10,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Data.Memento;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 //通過点：数値入力（９パラメータ）
 /// <summary>

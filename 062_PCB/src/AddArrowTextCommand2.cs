@@ -13,7 +13,7 @@ using Renrano.Command.PCB.DetailCommand;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Data.Memento;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 /// <summary>
 /// Command that adds an arrow text, either through the command manager (25 parameters) or directly

@@ -12,7 +12,7 @@ using Renrano.Utility.Extension;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB;
 using Renrano.Data.Memento;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 /// <summary>
 /// Command that adds an assembly area of a given thickness on a layer, either through the command

@@ -1,5 +1,4 @@
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Utility.Util;
 using System;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;

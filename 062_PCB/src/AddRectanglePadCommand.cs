@@ -8,8 +8,6 @@ using Renrano.Utility.Converter;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
-using Renrano.Interface.File;
-using Renrano.Core.PCB;
 using Renrano.Command.PCB.Operation;
 using Renrano.Command.PCB.DetailCommand;
 

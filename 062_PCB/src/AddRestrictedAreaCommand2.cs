@@ -1,6 +1,5 @@
 using Renrano.Command.PCB.CommandMode;
 using System;
-using Renrano.Utility.Util;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Converter;

@@ -9,7 +9,6 @@ using Renrano.Type;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Option = Renrano.Utility.Command.CommandAnalyzer.Option;
 using Renrano.Data.Memento;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.CommandMode;

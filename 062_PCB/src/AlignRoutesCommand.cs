@@ -10,7 +10,6 @@ using Renrano.Type;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Option = Renrano.Utility.Command.CommandAnalyzer.Option;
 using Renrano.Data.Memento;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.CommandMode;
@@ -256,7 +255,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
             }
         }
 
-        var dialog = QuadceptModule.UIDialog.CreateAlignRoutesDialog(data);
+        var dialog = RenranoModule.UIDialog.CreateAlignRoutesDialog(data);
         var b = dialog.ShowDialog();
 
         // A cancelled or closed dialog (null or false) aborts without changes.
@@ -273,8 +272,8 @@ internal sealed class AlignRoutesCommand : OperationCommand
         long pitch = dialog.Pitch;
         var start = data.DataManager.Objects[ids[0]];
 
-        bool isCenterAlign = dialog.Align == Renrano.Data.Serialize.Config.AlignRoutesDialogConfig.AlignType.IS_RIGHT;
-        // For the IS_RIGHT alignment, the order is reversed and the offsets negated, so the
+        bool isCenterAlign = dialog.Align == Renrano.Data.Serialize.Config.AlignRoutesDialogConfig.AlignType.OpposeToOrigin;
+        // For the OpposeToOrigin alignment, the order is reversed and the offsets negated, so the
         // stacking starts from the other end.
         if (isCenterAlign)
         {
@@ -330,8 +329,8 @@ internal sealed class AlignRoutesCommand : OperationCommand
 
         switch (dialog.Align)
         {
-            case Renrano.Data.Serialize.Config.AlignRoutesDialogConfig.AlignType.IS_CENTER:
-                // IS_CENTER shifts every offset so the new group sits centred on the span between
+            case Renrano.Data.Serialize.Config.AlignRoutesDialogConfig.AlignType.Center:
+                // Center shifts every offset so the new group sits centred on the span between
                 // the outermost original traces.
                 var last = GetHeight(start, data.DataManager.Objects[ids[ids.Count - 1]], alignAngle);
                 var offset = Math.Instance.GetPointOfRightAngledTriangle(default,

@@ -5,10 +5,9 @@ using Renrano.Data.Interface;
 using Renrano.Data.IO;
 using Renrano.Data.PCB;
 using Renrano.Data.QID;
-using Renrano.Data.Soap;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
@@ -16,7 +15,6 @@ using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Renrano.Utility.Memento;
 using Renrano.Data.Memento;
 
 /// <summary>

@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using System;
 using System.Collections.Generic;
 using System.Linq;

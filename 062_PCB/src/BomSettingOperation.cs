@@ -3,13 +3,11 @@ using Renrano.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.Memento;
 using Renrano.Bootstrap;
-using Renrano.Command.Interface;
 using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Utility.Data;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Const;
 using Renrano.Interface.UI.Dialog.Type;
@@ -46,7 +44,7 @@ internal sealed class BomSettingOperation : OperationCommand
     public OperationResult ShowPcbSettingDialog(IPCBDataCore window, DetailCommandModeManager mgr)
     {
         // The dialog is modal and is disposed once it closes.
-        using (var bom = QuadceptModule.UIDialog.CreatePCBSettingDialog(window, AbstractSettingDialog_SettingType.BOM))
+        using (var bom = RenranoModule.UIDialog.CreatePCBSettingDialog(window, AbstractSettingDialog_SettingType.BOM))
         {
             bom.ShowDialog();
         }

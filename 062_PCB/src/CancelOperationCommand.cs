@@ -1,13 +1,9 @@
 using System;
-using Renrano.Interface.UI.Dialog.Data;
 using System.Linq;
 using Renrano.Type;
 using Renrano.Interface.Manager;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.DivisionLine;
-using Renrano.Data.PCB.Electrical;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Color;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
@@ -15,17 +11,11 @@ using Renrano.Utility.Command;
 using Renrano.Data.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
-using Renrano.Interface.Operation;
-using Renrano.Interface.UI.Dialog.Base;
-using Renrano.Interface.DesignRule.Group;
-using Renrano.System.Extended;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Document;
-using Renrano.Type.PCB.Command;
 using Renrano.Utility.CSharp;
 
-using Renrano.Mvvm.ViewModel;
 
 /// <summary>
 /// Backs out of the current interaction, choosing what to undo from the zoom flag, the creating

@@ -5,7 +5,7 @@ using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
@@ -87,7 +87,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
             }
             else if (!startPointCondition)
             {
-                using (var dialog = QuadceptModule.UIDialog.CreateSelectViaStackDialog(p, fits, netClassName))
+                using (var dialog = RenranoModule.UIDialog.CreateSelectViaStackDialog(p, fits, netClassName))
                 {
                     // Cancelling the via selection dialog aborts the whole layer change and leaves
                     // the current layer as it was.
@@ -436,7 +436,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
 
         if (!isElectricMode)
         {
-            var dialogNone = QuadceptModule.UIDialog.CreateChangeNoneElectricLayerDialog(p, p.Environment.LayerSetting, p.Environment.CurrentLayer, p.Environment.CurrentLayerType);
+            var dialogNone = RenranoModule.UIDialog.CreateChangeNoneElectricLayerDialog(p, p.Environment.LayerSetting, p.Environment.CurrentLayer, p.Environment.CurrentLayerType);
             var result2 = dialogNone.ShowDialog();
             if (result2 == true)
             {
@@ -447,7 +447,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
         }
         else
         {
-            var dialog = QuadceptModule.UIDialog.CreateChangeLayerDialog(p.Environment.LayerSetting, p.Environment.CurrentLayer, p.CommandManager.CurrentType);
+            var dialog = RenranoModule.UIDialog.CreateChangeLayerDialog(p.Environment.LayerSetting, p.Environment.CurrentLayer, p.CommandManager.CurrentType);
             if (dialog.ShowDialog() == true)
             {
                 var key = dialog.Key;
@@ -553,7 +553,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
 
                                 if (multipleCondition == true)
                                 {
-                                    using (var dialog = QuadceptModule.UIDialog.CreateSelectViaStackDialog(p, netNameViaDictionary))
+                                    using (var dialog = RenranoModule.UIDialog.CreateSelectViaStackDialog(p, netNameViaDictionary))
                                     {
                                         if (dialog.ShowDialog() == true)
                                         {

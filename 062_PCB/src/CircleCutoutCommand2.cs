@@ -1,11 +1,9 @@
-using Renrano.Command.Memento.MachineParameters;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
-using Renrano.Data.Memento.TemporaryMemento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Resources.Text;
+using static Renrano.Resources.Text;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

@@ -1,4 +1,3 @@
-using Renrano.Command.PCB.Database;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Core;
@@ -13,7 +12,6 @@ using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Utility.Database;
 using Renrano.Utility.Extension;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.Database;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Core;
@@ -14,7 +13,6 @@ using Renrano.Utility.Type;
 using System;
 using System.Linq;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Database;
 
 /// <summary>
 /// Clears the net names of one item and then rebuilds net merging and ratsnest lines to match.

@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using System.Collections.Generic;
 using Renrano.Utility.Command;
 using Renrano.Command.PCB.CommandMode;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Renrano.Command.DetailCommand;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.PCB;
 
 /// <summary>

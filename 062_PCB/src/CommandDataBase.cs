@@ -19,7 +19,7 @@ using Renrano.Data.Extension;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 
 internal sealed class TransferPcbDirectionCommand : OperationCommand
@@ -58,7 +58,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
             var current = tmpProject.Sheets.FirstOrDefault();
             if (current != null)
             {
-                list.Add(QuadceptModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.SCHEMATIC, path: tmpProject.ProjectPath, imagePath: "BitmapFile.Sch.S_FILE_PNG"));
+                list.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.SCHEMATIC, path: tmpProject.ProjectPath, imagePath: "BitmapFile.Sch.S_FILE_PNG"));
             }
             foreach (var pcb in tmpProject.PCBs())
             {
@@ -66,7 +66,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
                 // itself would change nothing.
                 if (window.DocumentPath != pcb.DocumentPath)
                 {
-                    list.Add(QuadceptModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.PCB, pcb.PCBID, pcb.DocumentPath, pcb.DoucmentName));
+                    list.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.PCB, pcb.PCBID, pcb.DocumentPath, pcb.DoucmentName));
                 }
             }
             // Projects with no schematic sheet and no other board are left out, so every project
@@ -77,13 +77,13 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
         // with nothing to choose.
         if(values.Count == 0)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)859), MessageDialog_CaptionType.INFORMATION);
+            RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)859), MessageDialog_CaptionType.INFORMATION);
             return OperationResult.Failed;
         }
         // This is only a default. It is replaced by the dialog's choice, and is never used when
         // the dialog is cancelled.
         var selectedFile = values.First().Value.First();
-        ISelectTargetSchOrPCBForTransferDialog refDialog = QuadceptModule.UIDialog.CreateSelectTargetSchOrPCBForTransferDialog(window, values);
+        ISelectTargetSchOrPCBForTransferDialog refDialog = RenranoModule.UIDialog.CreateSelectTargetSchOrPCBForTransferDialog(window, values);
         if (refDialog.ShowDialog() == true)
         {
             var selectedName = refDialog.SelectedProject;
@@ -98,11 +98,11 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
     #region 展開
     private void Transfer(IPCBDataCore window, string selectProject, string selectFilePath)
     {
-        var projectKey = QuadceptModule.CommonServiceFactory.CreateProjectKey(selectProject);
+        var projectKey = RenranoModule.CommonServiceFactory.CreateProjectKey(selectProject);
         var project = window.ParentWindow.Projects.At(projectKey);
         if (project == null)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)534), MessageDialog_CaptionType.INFORMATION);
+            RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)534), MessageDialog_CaptionType.INFORMATION);
             return;
         }
 
@@ -131,7 +131,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
             }
         }
 
-        QuadceptModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)664), MessageDialog_CaptionType.COMPLETE);
+        RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)664), MessageDialog_CaptionType.COMPLETE);
     }
     #endregion
     #endregion
@@ -301,7 +301,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
 
         if (!y.DataManager.Objects.Panels.Any())
         {
-            var result = QuadceptModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)899), MessageDialog_CaptionType.INFORMATION);
+            var result = RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)899), MessageDialog_CaptionType.INFORMATION);
             return OperationResult.Failed;
         }
 
@@ -405,7 +405,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
             Header.Create(y.ParentProject.AddPCBAs(null, name, modifiedAt, arg as IPCBDataCore, action), name).ToProjectNode();
         }
 
-        var listDialog = QuadceptModule.UIDialog.CreateMessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
+        var listDialog = RenranoModule.UIDialog.CreateMessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
         listDialog.TopMessage = Message((LanguageMessages.Message)891);
         // One line is shown per key, in the same order as the extraction loop, giving either the
         // old and new name or a failure.

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Renrano.Interface;
-using Renrano.Interface.BaseType;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 

@@ -89,7 +89,7 @@ internal sealed class CompareCommand : OperationCommand
             IDataCore _first_sheet = _project.Sheets.FirstOrDefault();
             if (_first_sheet != null)
             {
-                names2.Add(QuadceptModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.SCH, null, _project.ProjectPath, StringTable.GetString(57866)));
+                names2.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.SCH, null, _project.ProjectPath, StringTable.GetString(57866)));
             }
 
             if (names2.Count() > 0)
@@ -102,11 +102,11 @@ internal sealed class CompareCommand : OperationCommand
         // is shown and the command stops.
         if (names.Count == 0)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message((LanguageMessages.Message)834), MessageDialog_CaptionType.ERROR);
+            RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message((LanguageMessages.Message)834), MessageDialog_CaptionType.ERROR);
             return OperationResult.FAILED;
         }
 
-        ISelectTargetSchOrPCBForECODialog dialog = QuadceptModule.UIDialog.CreateSelectTargetSchOrPCBForECODialog(window, names, false);
+        ISelectTargetSchOrPCBForECODialog dialog = RenranoModule.UIDialog.CreateSelectTargetSchOrPCBForECODialog(window, names, false);
         if (dialog.ShowDialog() == true)
         {
             string selected_project_name = dialog.SelectedProject;

@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using System;
 
 using Renrano.Utility.Command;

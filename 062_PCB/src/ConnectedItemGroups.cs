@@ -6,7 +6,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using MathClass = Renrano.Utility.MathClass;
 using SystemDrawing = System.Drawing;
 using Type = Renrano.Type;
 

@@ -1,6 +1,5 @@
 using Renrano.Utility.Type;
 using Renrano.Interface.Manager;
-using Renrano.Command.PCB.Base;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;

@@ -3,9 +3,7 @@ using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Command;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Memento;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Resources;
 using Renrano.Utility;
@@ -16,7 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using static System.LanguageMessages;
+using static System.LM;
 
 /// <summary>選択した寸法を非紐付け化する</summary>
 internal sealed class ConvertDimensionsToFreeCommand : OperationCommand

@@ -13,7 +13,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
-using static System.LanguageMessages;
+using static System.LM;
 
 /// <summary>実行コマンド : 選択中の動的ベタ銅箔を静的ベタに置換する</summary>
 internal sealed class ConvertDynamicCopperToStaticCommand : OperationCommand

@@ -6,8 +6,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Resources;
 using Renrano.Utility.Command;
-using Renrano.Utility.Command.Debugger;
-using Renrano.Utility.Command.ModuleInfo;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;

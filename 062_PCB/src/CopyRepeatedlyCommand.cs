@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using Renrano.Utility.Command;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;

@@ -7,7 +7,7 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
-using Renrano.Utility.Dialog.MessageListDialog;
+using static Renrano.Utility.Dialog.MessageListDialog;
 using Renrano.Utility.Extension;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Dialog;

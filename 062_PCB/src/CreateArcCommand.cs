@@ -7,7 +7,6 @@ using Renrano.Utility.Type;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using ICommand = Renrano.Interface.Command.ICommand;
 
 /// <summary>
 /// コマンドを表すクラス

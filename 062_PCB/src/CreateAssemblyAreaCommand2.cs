@@ -1,5 +1,4 @@
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.CommandModes;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

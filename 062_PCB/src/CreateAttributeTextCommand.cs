@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using System;
 using System.Linq;
 using System.Text;

@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using Renrano.Utility.Command;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
@@ -48,7 +49,7 @@ internal sealed class CreateAttributeTextCommand2 : OperationCommand {
             return OperationResult.FAILED;
         }
         // Outside footprint editing the dialog handles the creation and no mode is set.
-        global::Renrano.Interface.QuadceptModule.UIDialog.CreateAttributeTextDialog_DoOpen(window);
+        global::Renrano.Interface.RenranoModule.UIDialog.CreateAttributeTextDialog_DoOpen(window);
         
         return OperationResult.FAILED;
     }

@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using System.Linq;
 using Renrano.Utility.Command;
 using Renrano.Command.PCB.CommandMode;
@@ -33,7 +34,7 @@ internal sealed class CreateBoardDimensionCommand : OperationCommand {
 
     public OperationResult CreateBoardDimensions(IPCBDataCore window, DetailCommandModeManager mgr) {
         ICreateBoardDimensionAutomaticallyDialog dialog
-            = Renrano.Interface.QuadceptModule.UIDialog.CreateCreateBoardDimensionAutomaticallyDialog(window);
+            = Renrano.Interface.RenranoModule.UIDialog.CreateCreateBoardDimensionAutomaticallyDialog(window);
         using (dialog) {
             // All deletions and new dimensions share one multi-entry section, so together they
             // form one history entry.

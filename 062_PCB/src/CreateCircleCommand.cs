@@ -6,7 +6,6 @@ using Renrano.Type;
 using Renrano.Utility.Type;
 using System;
 using System.Windows.Input;
-using ICommand = Renrano.Interface.Command.ICommand;
 
 /// <summary>
 /// コマンドを表すクラス

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using ICommand = Renrano.Interface.Command.ICommand;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommand.DRC2;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ICommand = Renrano.Interface.Command.ICommand;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;

@@ -1,4 +1,4 @@
-using ICommand = Renrano.Interface.Command.ICommand;
+using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Type;

@@ -11,13 +11,12 @@ using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
-using Renrano.Type.FileType;
+using static Renrano.Type.FileType;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Data;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 

@@ -1,5 +1,4 @@
 using System;
-using LanguageMessages;
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;

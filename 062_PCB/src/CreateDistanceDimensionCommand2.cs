@@ -1,6 +1,5 @@
 using System;
 using Renrano.Data.Memento;
-using LanguageMessages;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;

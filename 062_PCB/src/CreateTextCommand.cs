@@ -7,7 +7,6 @@ using Renrano.Interface.Manager;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Type.Command;
-using Renrano.Utility.Arithmetic;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;

@@ -14,7 +14,6 @@ using Document = Renrano.Interface.UI.Document;
 using Type = Renrano.Type;
 using Const = Renrano.Utility.Const;
 using Data =  Renrano.Data.PCB;
-using Setting = Renrano.Interface.Setting;
 using System.Windows;
 using Renrano.Utility.Converter;
 

@@ -7,7 +7,7 @@ using Renrano.Type;
 using Renrano.Utility.Type;
 using System;
 using System.Linq;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog.Type;
 using System.Windows;
 

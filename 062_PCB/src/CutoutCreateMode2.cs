@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Input;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
-using Renrano.Command.PCB.MouseAction;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;

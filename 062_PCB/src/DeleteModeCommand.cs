@@ -2,7 +2,6 @@ using System;
 using Renrano.Data;
 using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Environment;
 using Renrano.Type;
 using Renrano.Type.Command;
 using Renrano.Utility.Extension;

@@ -6,7 +6,6 @@ using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Command;
-using Renrano.Interface.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog.Type;

@@ -15,7 +15,6 @@ using Document = Renrano.Interface.UI.Document;
 using Type = Renrano.Type;
 using Const = Renrano.Utility.Const;
 using Data = Renrano.Data.PCB;
-using Setting = Renrano.Interface.Setting;
 using System.Windows;
 using Renrano.Utility.Converter;
 
@@ -50,7 +49,7 @@ internal sealed class DeleteNetNamesCommand : OperationCommand
     {
         // Nothing is deleted unless the dialog returns OK. Cancel or closing the dialog leaves the
         // nets untouched.
-        if (Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.XP0049), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OKCancel) == System.Windows.MessageBoxResult.OK)
+        if (Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.XP0049), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OKCancel) == System.Windows.MessageBoxResult.OK)
         {
             ((IPCBCommandsExpansion)core.CommandManager.Commands).DeleteNetNames.Exucecute(core.DataManager.Objects.NetObjects.Keys.ToArray());
         }

@@ -1,11 +1,9 @@
 using Renrano.Data.Memento;
 using System;
-using LanguageMessages;
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
-using Renrano.Interface.Data.All.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;

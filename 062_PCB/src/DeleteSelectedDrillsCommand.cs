@@ -7,10 +7,8 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Type;
 using System;
-using LanguageMessages;
 using System.Linq;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.All.Converter;
 using Renrano.Utility.Const;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using Renrano.Data.Memento;
 using System.Linq;
-using LanguageMessages;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
@@ -13,7 +12,6 @@ using Renrano.Utility.Type;
 using Renrano.Type;
 using System.Collections.Generic;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.All.Converter;
 using Renrano.Utility.Const;
 
 /// <summary>

@@ -9,8 +9,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Command.Command;
-using Renrano.Utility.Command.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

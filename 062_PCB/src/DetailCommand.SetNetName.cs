@@ -7,7 +7,7 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Core;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.NetMap;
+using static Renrano.Data.PCB.NetMap;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;

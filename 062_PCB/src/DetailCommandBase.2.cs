@@ -2,7 +2,6 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.QualenixDrawings.BaseImport;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

@@ -3,17 +3,10 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Renrano.Type;
-using Renrano.UIType;
 using Renrano.Resources;
 using Renrano.Interface;
 using Renrano.Utility.Log;
-using Renrano.Data.Component;
-using Renrano.Command.Utility;
-using Renrano.Data.PCB.Jumper;
-using Renrano.Command.Extensions;
-using Renrano.Command.PCB.Jumper;
 using Renrano.Interface.Manager;
-using Renrano.Command.PCB.ICUtility;
 
 using Data = Renrano.Data;
 using Utility = Renrano.Utility;

@@ -1,5 +1,3 @@
-using Renrano.Converter.PCB;
-using Renrano.Data.PCB.ListArray;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;
@@ -8,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Via;
 using Renrano.Command.PCB.DetailCommand;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.DesignRule;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;

@@ -1,5 +1,4 @@
 using Renrano.Command.PCB;
-using Renrano.Converter.PCB;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface;

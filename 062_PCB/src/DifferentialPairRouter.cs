@@ -2,7 +2,7 @@ using Renrano.Command.PCB;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.PCBEnvironment;
+using static Renrano.Data.PCB.PCBEnvironment;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;

@@ -1,6 +1,5 @@
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.CommandMode.Extension;
 using Renrano.Command.PCB.Operation;
 using Renrano.Interface.Manager;
 using Renrano.Type;

@@ -147,7 +147,7 @@ internal sealed class DrarizoOpenCommand : OperationCommand
         // An empty URI shows the message dialog; otherwise the URI is handed to the process
         // launcher.
         if (String_.IsEmpty(c))
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.Message_736), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Message);
+            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.Message_736), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Message);
         else
             Renrano.Utility.IO.Process.Start(c, null);
 

@@ -15,7 +15,6 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Command.RuleCheck;
 using Renrano.Data.Interface.implement.RuleCheck.RuleCheckSetting.PcbMrc;
 /// <summary>
 /// Runs design-rule checks for the PCB window. With no parameters it opens the check flow through

@@ -110,7 +110,7 @@ internal sealed class ElefabOpenCommand : OperationCommand
         // once it closes, and the using block disposes the dialog.
         if (x == DataEnum.Drarizo.ToString())
         {
-            using (var dialog = Renrano.Interface.QuadceptModule.UIDialog.CreateElefabDialog(p))
+            using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateElefabDialog(p))
             {
                 dialog.ShowDialog();
                 return OperationResult.Failure;
@@ -125,7 +125,7 @@ internal sealed class ElefabOpenCommand : OperationCommand
 
             // The view model is created with a null third argument; extraction must succeed before
             // the link call, or the command stops.
-            var l = Renrano.Interface.QuadceptModule.UIDialog.CreateElefabDialoglViewModel(p.ParentProject, p, null);
+            var l = Renrano.Interface.RenranoModule.UIDialog.CreateElefabDialoglViewModel(p.ParentProject, p, null);
             if (!l.ExtractPcb())
                 return OperationResult.Failure;
 
@@ -147,7 +147,7 @@ internal sealed class ElefabOpenCommand : OperationCommand
 
         // An empty URI shows the message dialog; otherwise the URI is launched.
         if (String_.IsEmpty(c))
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.Message_736), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Message);
+            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.Message_736), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Message);
         else
             Renrano.Utility.IO.Process.Start(c, null);
 

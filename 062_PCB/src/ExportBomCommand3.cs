@@ -15,7 +15,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Model;
 using Renrano.Utility.Type;
 
 /// <summary>

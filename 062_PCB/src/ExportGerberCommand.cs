@@ -17,7 +17,6 @@ using System.Windows;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Model;
 
 internal sealed class ExportGerberCommand : OperationCommand
 {

@@ -12,7 +12,6 @@ using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Model;
 
 internal sealed class ExportIdfCommand : OperationCommand
 {

@@ -1,7 +1,5 @@
 using Renrano.Data.Interface;
-using Renrano.Data.Schematic;
 using Renrano.Interface;
-using Renrano.Interface.Utility.Database.Schematic;
 
 /// <summary>
 /// 出力レイヤーの名前から禁止文字を置換した名前を保持する

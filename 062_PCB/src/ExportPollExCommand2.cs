@@ -3,7 +3,6 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data;
-using Renrano.Data.Caretaker;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility;
@@ -12,7 +11,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.RunTimeInformation;
 using Renrano.Utility.Type;
 
 /// <summary>

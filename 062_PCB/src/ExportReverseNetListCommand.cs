@@ -2,7 +2,6 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data;
-using Renrano.Data.Caretaker;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;

@@ -2,7 +2,6 @@ using System;
 using Renrano.Command.Helper;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.Caretaker;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;

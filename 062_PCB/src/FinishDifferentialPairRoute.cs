@@ -1,15 +1,14 @@
-using LM = LanguageMessages;
+using LM = System.LM;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.ExtensionMethod;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
-using Renrano.Command.PCB.MouseAction;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;

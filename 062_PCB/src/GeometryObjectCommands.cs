@@ -7,8 +7,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.UI.Dialog.View;
-using Renrano.Interface.View;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;

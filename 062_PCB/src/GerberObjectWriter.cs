@@ -1,4 +1,4 @@
-using Renrano.Command.PCB.DetailCommand.GerberObjects;
+using static Renrano.Command.PCB.DetailCommand.GerberObjects;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;

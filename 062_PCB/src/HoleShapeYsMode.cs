@@ -8,9 +8,9 @@ using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Type.PCBItemType;
+using static Renrano.Type.PCBItemType;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 

@@ -9,16 +9,12 @@ using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Command.PCB.View;
-using Renrano.Interface.Spell;
-using Renrano.Data.History;
 using Renrano.Utility.Extension;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.PCB.AbstractOperation;
 using Renrano.Type;
 
 /// <summary>

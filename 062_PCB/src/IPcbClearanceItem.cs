@@ -4,7 +4,7 @@ using Renrano.Type;
 
 interface IPcbClearanceItem : IComparable<IPcbClearanceItem>
 {
-	bool CheckClearance(IPcbClearanceItem other, long clearance);
+	bool IsHit(IPcbClearanceItem other, long clearance);
 
 	PCBManufacturingClearanceType GetClearanceType();
 

@@ -7,7 +7,7 @@ interface IPcbSameNetItem
 
 	PCBSameNetClearanceType GetSameNetClearanceType(int index);
 
-	int GetIndex();
+	int GetSharedLayer();
 
 	RectangleLClass GetRegion();
 

@@ -1,3 +1,4 @@
+using Renrano.Converter.PCB.RTE;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -20,9 +21,8 @@ using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Utility.IO;
 using Renrano.Utility.Dialog;
-using Renrano.Converter.PCB.RTE;
 using Type = System.Type;
-using static System.LanguageMessages;
+using static System.LM;
 
 /// <summary>
 /// RTEファイル取込
@@ -158,7 +158,7 @@ sealed class ImportRteCommand : OperationCommand
                     // when the block is disposed.
                     navi.Cancelled = true;
                     string err = rte.Errors.First();
-                    QuadceptModule.UIDialog.MessageDialog_Show(err, MessageDialog_CaptionType.Error);
+                    RenranoModule.UIDialog.MessageDialog_Show(err, MessageDialog_CaptionType.Error);
 
                     return OperationResult.Fail;
                 }
@@ -204,7 +204,7 @@ sealed class ImportRteCommand : OperationCommand
             // collected.
             if (warnings.Any())
             {
-                using (var listDialog = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Warning))
+                using (var listDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Warning))
                 {
                     listDialog.TopMessage = System.Renrano_.Message(Message.RTE_Done);
                     listDialog.ResetColumns(false, false);
@@ -220,14 +220,14 @@ sealed class ImportRteCommand : OperationCommand
             }
             else
             {
-                QuadceptModule.UIDialog.MessageDialog_Show(GetResource(Message.RTE_Done), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(GetResource(Message.RTE_Done), MessageDialog_CaptionType.Information);
             }
 
             return OperationResult.Success;
         }
         catch (FormatException ex)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(GetResource(Message.RTE_Import_FormatException), MessageDialog_CaptionType.Error);
+            RenranoModule.UIDialog.MessageDialog_Show(GetResource(Message.RTE_Import_FormatException), MessageDialog_CaptionType.Error);
         }
         catch (Exception ex)
         {

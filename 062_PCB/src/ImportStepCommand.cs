@@ -16,8 +16,6 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
-using Quadcept.QualenixInitialize.Shared.TokenRedeemer;
-using Quadcept.QualenixInitialize.Shared.Services;
 
 /// <summary>
 /// ステップファイル取込
@@ -55,7 +53,7 @@ sealed class ImportStepCommand : OperationCommand
             // The visualize services scope must stay open for the whole dialog, since the dialog
             // builds the objects to place.
             using (QualenixVisualizeServices.CreateScope())
-            using (var dialog = QuadceptModule.UIDialog.CreatePCBImportStepDialog(window))
+            using (var dialog = RenranoModule.UIDialog.CreatePCBImportStepDialog(window))
             {
                 if (dialog.ShowDialog() != true)
                 {

@@ -85,7 +85,7 @@ sealed class InputPointCommand : OperationCommand
     public OperationResult OpenInputPointDialog(IPCBDataCore window, DetailCommandModeManager mgr)
     {
         // The dialog does the point entry itself; this command only opens it.
-        QuadceptModule.UIDialog.InputPointDialog_DoOpen(window);
+        RenranoModule.UIDialog.InputPointDialog_DoOpen(window);
 
         return OperationResult.Fail;
     }

@@ -7,12 +7,11 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
-using LanguageMessages;
 using Renrano.Data.PCB;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System.Drawing;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
-using Renrano.Command.PCB.MouseAction;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;

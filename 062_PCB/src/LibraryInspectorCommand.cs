@@ -93,7 +93,7 @@ sealed class LibraryInspectorCommand : OperationCommand
     public OperationResult OpenLibraryInspector(IPCBDataCore window, DetailCommandModeManager mgr)
     {
         // The inspector is opened on the parent window, not on the PCB editor itself.
-        QuadceptModule.UIDialog.LibraryInspectorDialog_DoOpen(window.ParentWindow);
+        RenranoModule.UIDialog.LibraryInspectorDialog_DoOpen(window.ParentWindow);
 
         return OperationResult.Success;
     }

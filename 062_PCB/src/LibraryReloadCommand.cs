@@ -1,3 +1,4 @@
+using ReloadLibraryCommand = Renrano.Command.PCB.Operation.ReloadLibraryCommand;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
@@ -5,7 +6,7 @@ using Renrano.Data.Extension;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility;

@@ -4,8 +4,6 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Collections;
-using Renrano.Data.PCB.Command;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
@@ -21,7 +19,7 @@ using System.Collections.Generic;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows;
-using static System.LanguageMessages;
+using static System.LM;
 
 /// <summary>パネル置換</summary>
 internal sealed class LoadPanelFromProjectCommand : OperationCommand

@@ -1,3 +1,4 @@
+using Renrano.Command.RuleCheck.Interface;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;

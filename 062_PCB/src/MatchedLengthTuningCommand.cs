@@ -198,11 +198,11 @@ internal sealed class MatchedLengthTuningCommand : OperationCommand
 
         if (RGCount == 0)
         {
-            var DT = Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.Message_860), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.QuestionDepth2);
+            var DT = Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.Message_860), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.QuestionDepth2);
             return OperationResult.Failure;
         }
 
-        using (IChangeTuningShapeDialog Dialog3 = Renrano.Interface.QuadceptModule.UIDialog.CreateChangeTuningShapeDialog(p))
+        using (IChangeTuningShapeDialog Dialog3 = Renrano.Interface.RenranoModule.UIDialog.CreateChangeTuningShapeDialog(p))
         {
             Nullable<bool> DialogResult = Dialog3.ShowDialog();
 
@@ -246,7 +246,7 @@ internal sealed class MatchedLengthTuningCommand : OperationCommand
 
 
         // The list is shown even when it is empty, which happens when no net's length changed.
-        var qer = Renrano.Interface.QuadceptModule.UIDialog.CreateMessageListDialog();
+        var qer = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog();
         qer.AddRangeMessage(log, MessageCaptionType.None);
         qer.ShowDialog();
 

@@ -74,7 +74,7 @@ internal sealed class MeasureCommand : OperationCommand
             x.SetCommandMode(PCBDetailCmdExecuteType.MEASURE);
 
             // 寸法入力ダイアログを表示(modeless)
-            Renrano.Interface.QuadceptModule.UIDialog.MeasureDialog_DoOpen(p);
+            Renrano.Interface.RenranoModule.UIDialog.MeasureDialog_DoOpen(p);
         }
 
         // Returns Failure whether or not the mode was entered.

@@ -1,7 +1,7 @@
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.TemporaryEnvironment;
+using static Renrano.Data.PCB.TemporaryEnvironment;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type;

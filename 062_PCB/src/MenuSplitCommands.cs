@@ -17,7 +17,6 @@ using Renrano.Utility.Extension;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Builder;
-using Renrano.Extension.PCB;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using System.Drawing;

@@ -1,11 +1,9 @@
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
-using Renrano.Command.PCB.PCB;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Model.Specification;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Command;

@@ -13,7 +13,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

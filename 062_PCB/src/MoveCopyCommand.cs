@@ -14,7 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IDialog = Renrano.Interface.UI.IDialog;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// Moves the selected board items by an offset, or places repeated copies at multiples of that

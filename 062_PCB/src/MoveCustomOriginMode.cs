@@ -3,7 +3,6 @@ using Renrano.Command.PCB;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule.UIDialog;
 using Renrano.Type;
 using Renrano.Utility.Type;
 

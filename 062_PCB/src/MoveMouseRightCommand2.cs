@@ -1,3 +1,4 @@
+using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;

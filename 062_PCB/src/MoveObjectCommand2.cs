@@ -7,7 +7,6 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using Renrano.Data.Memento;
-using Renrano.Data.PCB.Collection;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Data.Extension;

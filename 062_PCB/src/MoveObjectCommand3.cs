@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Renrano.Core.GeometryEx;
-using Renrano.Type.Geometry;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
@@ -14,10 +12,8 @@ using Renrano.Utility.Extension;
 using Renrano.Core;
 using Renrano.Data.PCB;
 using Renrano.Interface;
-using Renrano.Interface.PCB;
 using Renrano.Type;
 using Renrano.Utility.Const;
-using Renrano.Utility.Type.Integer;
 
 /// <summary>
 /// PCBオブジェクト移動モード移行コマンド

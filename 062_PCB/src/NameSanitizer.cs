@@ -1,4 +1,3 @@
-using Renrano.Data.Schematic;
 using Renrano.Interface;
 
 /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface;

@@ -132,7 +132,7 @@ internal sealed class NetlistDifferenceApplier
 							}
 							// Nets left holding objects after their pins were cleared are deleted
 							// only after the user confirms. With no such nets, no dialog is shown.
-							if (hashSet.Count > 0 && Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.LanguageMessages.GetResource(System.LanguageMessages.Message.DeleteNetObjectsConfirm), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.None, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+							if (hashSet.Count > 0 && Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LanguageMessages.GetResource(System.LanguageMessages.Message.DeleteNetObjectsConfirm), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.None, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 							{
 								foreach (string item4 in hashSet)
 								{

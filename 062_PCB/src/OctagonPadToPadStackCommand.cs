@@ -2,25 +2,15 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Data.Const.Style;
-using Renrano.Data.Exception;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Temp;
-using Renrano.Data.ShortcutKey;
-using Renrano.Data.UI;
-using Renrano.Extension.ObjectCache;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule.UI.Controller;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.File;
-using Renrano.Utility.Constants;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Serialize;
 using Renrano.Utility.Type;
 
 /// <summary>

@@ -4,7 +4,6 @@ using Renrano.Interface.Manager;
 
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.Exception;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using Renrano.Utility.Extension;

@@ -7,7 +7,6 @@ using Renrano.Data.PCB;
 
 using Renrano.Type;
 
-using Renrano.Utility.Exception;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

@@ -1,3 +1,4 @@
+using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.DetailCommand.DRC2;

@@ -1,6 +1,5 @@
 using Renrano.Utility.Type;
 using Renrano.Interface.Manager;
-using Renrano.Command.PCB.Base;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
@@ -11,7 +10,6 @@ using Renrano.Utility.Converter;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Const;
-using Renrano.Data.PCB.AddItemData;
 
 /// <summary>
 /// Handles the pad dimension command. A parameter count of 27 places on the board, and 28 places on

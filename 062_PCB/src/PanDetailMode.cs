@@ -4,7 +4,6 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Command;
 using Renrano.Type.Command;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;

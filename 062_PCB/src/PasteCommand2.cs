@@ -7,7 +7,7 @@ using Renrano.Command.PCB.DetailCommand.DRC2;
 using Renrano.Command.PCB.DetailCommand.DummyNet;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;

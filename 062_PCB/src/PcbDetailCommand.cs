@@ -9,7 +9,6 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Command.PCB.Operation;
-using Renrano.Converter.PCB;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

@@ -5,7 +5,7 @@ using Renrano.Type;
 using Renrano.Interface.Manager;
 using Renrano;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Command.PCB.DetailCommand;
 using System.Collections.Generic;
 using Renrano.Utility.Extension;

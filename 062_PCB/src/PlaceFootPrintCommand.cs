@@ -1,27 +1,20 @@
 using System;
 using System.Linq;
-using DataConverter = Renrano.Type.DataConverter;
-using Converter = Quadcept.Tool.Window.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
-using Renrano.Command.PCB.EntryCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface;
-using Renrano.Interface.Draw;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
-using Renrano.UI.PCB.Document;
 using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
-using Renrano.Utility.Validation;
-using Renrano.Utility.Window;
 
 /// <summary>
 /// 作業中コマンド：[Operation] [FootPrint] のコマンドクラス。
@@ -106,7 +99,7 @@ internal sealed class PlaceFootPrintCommand : OperationCommand
                 _ = dataCore.TempDataManager.Objects[dataCore.TempDataManager.Objects.SymbolIDs.First()].SharedAngle;
             }
 
-            using (var dialog = QuadceptModule.UIDialog.CreatePlaceFootPrintDialog(dataCore))
+            using (var dialog = RenranoModule.UIDialog.CreatePlaceFootPrintDialog(dataCore))
             {
                 dialog.ShowDialog();
             }

@@ -60,7 +60,7 @@ sealed class PlaceLibraryCommand : Renrano.Command.PCB.Operation.OperationComman
     {
         try
         {
-            using(var dialog = Renrano.Interface.QuadceptModule.UIDialog.CreatePlacePcbLibraryDialog(window))
+            using(var dialog = Renrano.Interface.RenranoModule.UIDialog.CreatePlacePcbLibraryDialog(window))
             {
                 if(dialog.ShowDialog() == true)                    
                 {

@@ -84,7 +84,7 @@ internal sealed class PlaceViaStackCommand : OperationCommand
 
         //ダイアログ表示
         //ビアスタック作成は通常のビア作成と異なり、標準ビアをしようしない。
-        using (var dialog = QuadceptModule.UIDialog.CreatePCBPlaceViaStackDialog(
+        using (var dialog = RenranoModule.UIDialog.CreatePCBPlaceViaStackDialog(
             p, PCBEditViaStackDialog_ExceptionType.NoUseNowStackVia, false))
         {
 

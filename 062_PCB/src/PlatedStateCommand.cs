@@ -14,7 +14,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
 
 using Renrano.Command.PCB.Operation;
-using Renrano.Command.PCB.TextManager;
 using Renrano.Command.PCB.CommandMode;
 
 /// <summary>

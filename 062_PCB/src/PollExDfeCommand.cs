@@ -11,22 +11,17 @@ using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Menu;
-using Renrano.Interface.Type;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Document;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Command;
-using Renrano.Utility.Config.Initialize;
-using Renrano.Utility.Config.Moment;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Initialize;
 using Renrano.Utility.Type;
 
 /// <summary>

@@ -15,26 +15,20 @@ using Renrano.Interface.UI.Document;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Command;
-using Renrano.Utility.Config.Initialize;
-using Renrano.Utility.Config.Moment;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Initialize;
 using Renrano.Utility.Type;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Data.PCB;
-using Renrano.Data.IO.Parts;
-using Renrano.Utility.Wtf;
+using static Renrano.Data.IO.Parts;
 using Renrano.Interface.Command;
 using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Resources;
-using Renrano.Utility.Soap;
 using System.Text;
-using Renrano.Utility.Converter.Translator;
 
 /// <summary>
 /// Command that exports the open board, converts it and runs a DFM check in the external tool, then

@@ -7,30 +7,18 @@ using Renrano.Data.Memento;
 using Renrano.Type;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Data.PCB.Electrical;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
-using Renrano.Interface.Operation;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.UI.Dialog.Data;
-using Renrano.Interface.UI.Dialog.Base;
-using Renrano.Interface.DesignRule.Group;
-using Renrano.Interface.PCB;
-using Renrano.Type.PCB.Command;
 using System.Collections.Generic;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Analyzer;
-using Renrano.Type.PCB;
-using Renrano.Mvvm.ViewModel;
 
 using Renrano.Utility.CSharp;
-using Renrano.Data.PCB.UndoRedoSystem.Data.CopperShape;
-using Renrano.UndoRedoSystem;
 
 /// <summary>
 /// Pours copper areas either from the current selection (no parameters) or for one id (one integer

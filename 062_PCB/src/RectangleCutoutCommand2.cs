@@ -9,7 +9,6 @@ using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Type;
 using static System.Renrano_;
-using PointL = System.Drawing.PointL;
 using Point = System.Drawing.Point;
 
 /// <summary>

@@ -16,7 +16,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Command;
 
 using Renrano.Command.PCB.Operation;
-using Renrano.Command.PCB.TextManager;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 

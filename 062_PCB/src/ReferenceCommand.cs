@@ -18,10 +18,9 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
 
 using Renrano.Command.PCB.Operation;
-using Renrano.Command.PCB.TextManager;
 using Renrano.Command.PCB.CommandMode;
 
-using Port = LanguageMessages.Message;
+using Port = System.LM.Message;
 
 /// <summary>
 /// Reference.

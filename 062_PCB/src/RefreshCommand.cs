@@ -2,7 +2,6 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.PCBData;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

@@ -21,7 +21,6 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog.Type;
 using System.Windows;
 using Renrano.Data.Extension;
-using Renrano.Interface.UI.Dialog.Option;
 
 /// <summary>
 /// 基板の部品配置を一括で中身ごと差し替えるコマンドのクラス
@@ -119,7 +118,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
         // used.
         if (Renrano.Data.IO.Parts.UseProjectIO)
         {
-            using (var ioDialog = QuadceptModule.UIDialog.CreateSelectIODialog())
+            using (var ioDialog = RenranoModule.UIDialog.CreateSelectIODialog())
             {
                 var ioResult = ioDialog.ShowDialog();
                 if (ioResult != true) return Utility.Type.OperationResult.Cancel;
@@ -147,7 +146,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
             case 0:
                 return Utility.Type.OperationResult.Cancel;
             case 1:
-                using (var selectDialog = QuadceptModule.UIDialog.CreateTargetLibraryScopeOptionDialog(p, TargetLibraryScopeOption.OperationType.EnableLibraryPart, p, null))
+                using (var selectDialog = RenranoModule.UIDialog.CreateTargetLibraryScopeOptionDialog(p, TargetLibraryScopeOption.OperationType.EnableLibraryPart, p, null))
                 {
                     // The scope dialog is shown only when other placements share the library;
                     // otherwise the selected targets are kept.
@@ -164,7 +163,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
                 break;
             default:
                 {
-                    MessageBoxResult result = QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.W_DC00009), MessageDialog_CaptionType.Information, MessageBoxButton.OKCancel);
+                    MessageBoxResult result = RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.W_DC00009), MessageDialog_CaptionType.Information, MessageBoxButton.OKCancel);
                     if (result == MessageBoxResult.Cancel) return Utility.Type.OperationResult.Cancel;
                     break;
                 }
@@ -172,7 +171,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
 
         List<Func<int>> replaceFuncs = new List<Func<int>>();
         //警告表示用
-        IMessageListDialog dialog = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK);
+        IMessageListDialog dialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK);
         Dictionary < string, HashSet<string>> changedReferences = new Dictionary<string, HashSet<string>>();
         var io = Renrano.Data.IO.Parts.DefaultIO;
         if (!sourceIsDatabase) io = Renrano.Data.IO.Parts.CurrentProjectIO;
@@ -236,7 +235,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
         }
 
         p.CommandManager.Commands.Refresh.Exucecute();
-        QuadceptModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.I_DC00001).F(reconnectInfo.Count.ToString()), MessageDialog_CaptionType.Check, MessageBoxButton.OK);
+        RenranoModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.I_DC00001).F(reconnectInfo.Count.ToString()), MessageDialog_CaptionType.Check, MessageBoxButton.OK);
 
         // The reload result is reported through the message dialog above; Cancel is returned even
         // after footprints were replaced, so callers must not treat it as an abort.

@@ -8,7 +8,6 @@ using Renrano.Utility.Command;
 using Renrano.Data.IO;
 using Renrano.Data.PCB;
 using Renrano.Type;
-using Renrano.Interface.UI.Manager;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Utility = Renrano.Utility;

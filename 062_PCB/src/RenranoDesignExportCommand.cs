@@ -8,7 +8,6 @@ using Renrano.Utility.Const;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Utility.Converter;
 using Renrano.Command.PCB.Operation;
-using Renrano.Command.PCB.Helper;
 using Renrano.Utility.Type;
 using Renrano.Data;
 using Renrano.Data.Memento;

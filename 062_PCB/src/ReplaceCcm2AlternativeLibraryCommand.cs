@@ -21,7 +21,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using static System.LanguageMessages;
+using static System.LM;
 
 /// <summary>CCM2代替ライブラリ置換</summary>
 internal sealed class ReplaceCcm2AlternativeLibraryCommand : OperationCommand

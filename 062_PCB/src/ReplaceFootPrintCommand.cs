@@ -15,10 +15,10 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Message = System.LanguageMessages.Message;
+using Message = System.LM.Message;
 
 // Command class of switching to [ReplaceFootPrintsFromLibrary] using [Qv] key
 sealed class ReplaceFootPrintCommand : OperationCommand

@@ -8,7 +8,7 @@ using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.DetailCommand.ValidationAssign;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Const;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
 using Renrano.Data.IO;

@@ -7,11 +7,8 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Implement;
 using Renrano.Utility.Type;
 using System;
-using static Renrano.Utility.IF;
-using static Renrano.Utility.Type.ListToParameterType;
 
 /// <summary>
 /// Command that turns the selected shapes into a DynamicCopper built from the CREATE_COPPER mode

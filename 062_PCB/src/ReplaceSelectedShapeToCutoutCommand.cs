@@ -3,17 +3,14 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;
-using Renrano.Data.PCB.SubTypes;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Implement;
 using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static Renrano.Utility.IF;
 
 /// <summary>
 /// Command that turns each selected shape into cutouts in every existing cutoutable void it

@@ -6,9 +6,7 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Implement;
 using Renrano.Utility.Type;
-using static Renrano.Utility.IF;
 
 /// <summary>
 /// Command that turns the selected shapes into an AssemblyArea; despite the FootPrintArea name, the

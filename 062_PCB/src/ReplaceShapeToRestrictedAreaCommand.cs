@@ -9,7 +9,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 internal sealed class ReplaceShapeToRestrictedAreaCommand : OperationCommand
 {

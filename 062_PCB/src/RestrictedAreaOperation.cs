@@ -13,7 +13,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.Command;
 using Renrano.Type;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 
 sealed class RestrictedAreaOperation : OperationCommand
 {

@@ -5,12 +5,11 @@ using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
-using LanguageMessages;
 using Renrano.Data.PCB;
 
 /// <summary>

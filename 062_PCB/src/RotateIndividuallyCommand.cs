@@ -4,11 +4,10 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
-using LanguageMessages;
 using Renrano.Data.PCB;
 
 /// <summary>

@@ -5,7 +5,7 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using Renrano.Utility.Const;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
 

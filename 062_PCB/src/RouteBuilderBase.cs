@@ -1,22 +1,15 @@
 using Renrano;
 using Renrano.Command;
-using Renrano.Command.Resources;
-using Renrano.Converter;
-using Renrano.Converter.PCB;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Holder;
-using Renrano.Data.PCB.ViewModel;
 using Renrano.Interface;
 
-using Renrano.Interface.CAM;
 using Renrano.Interface.Manager;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility;
 
 using Renrano.Utility.Extension;
-using Renrano.Utility.Helper;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Type.ObjectType;
 using Renrano.Utility;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
@@ -360,7 +359,7 @@ internal sealed class RouteMultipleCommand : OperationCommand
 
         //ピッチの設定確認
         var inputDuDialog =
-            QuadceptModule.UIDialog.CreateInputDuDialog(
+            RenranoModule.UIDialog.CreateInputDuDialog(
                 System.Renrano_.Message((LanguageMessages.Message)943), System.Renrano_.Message((LanguageMessages.String)76), pitch, window.Environment.Unit, false);
         if (!inputDuDialog.ShowDialog().GetValueOrDefault())
             return OperationResult.NG;

@@ -1,13 +1,8 @@
 using Renrano.Command.PCB;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
-using Renrano.Converter.PCB;
-using Renrano.Data.Information;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Core;
-using Renrano.Data.PCB.Grid;
 using Renrano.Interface.Manager;
-using Renrano.Shared.Event;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Calc;

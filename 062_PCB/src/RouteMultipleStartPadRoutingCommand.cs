@@ -1,10 +1,7 @@
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.Property;
-using Renrano.Command.Property;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Utility.Analyzer;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using PCBArg = Renrano.Command.PCB.DetailCommand;

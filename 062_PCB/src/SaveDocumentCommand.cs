@@ -25,7 +25,7 @@ using Renrano.Type;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Soap.CCM;
-using Message = System.LanguageMessages.Message;
+using Message = System.LM.Message;
 
 internal sealed class SaveDocumentCommand : OperationCommand
 {

@@ -4,7 +4,7 @@ using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using FileDialog = Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;

@@ -15,10 +15,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
 
 using Renrano.Command.PCB.Operation;
-using Renrano.Command.PCB.TextManager;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.Execute;
-using Renrano.Command.PCB.IOManager;
 
 /// <summary>
 /// Sets screen offset and scale.

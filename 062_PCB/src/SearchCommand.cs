@@ -7,7 +7,7 @@ using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

@@ -1,3 +1,4 @@
+using Const = Renrano.Utility.Const;
 using System.Linq;
 using System.Collections.Generic;
 using Renrano.Utility.Command;
@@ -6,17 +7,13 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Type;
 using Renrano.Data.Memento;
-using Renrano.Interface.Net;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.Data.PCB;
-using Renrano.Utility.Io;
-using Renrano.Data.Setting;
 using Renrano.Command.PCB.DetailCommand;
-using Renrano.Utility.History;
 using Renrano;
 using Renrano.Utility;
 
@@ -58,7 +55,7 @@ internal sealed class SelectEcoTargetCommand : OperationCommand {
             var files = new List<ISelectTargetSchOrPCBDialogInnerFile>(
                 from pcb in project.PCBs()
                 where window.DocumentPath != pcb.DocumentPath
-                 select Renrano.Interface.QuadceptModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(
+                 select Renrano.Interface.RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(
                   SelectTargetSchOrPCBDialog_FileType.PCB, pcb.PCBID, pcb.DocumentPath, pcb.DoucmentName));
             // Projects with no other board are left out, so the dialog never shows an empty
             // project.
@@ -68,12 +65,12 @@ internal sealed class SelectEcoTargetCommand : OperationCommand {
         }
         // When no other board exists anywhere, a warning is shown instead of an empty dialog.
         if (availableObjects.Count == 0) {
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.NoComparablePCB), MessageDialog_CaptionType.Warning);
+            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.NoComparablePCB), MessageDialog_CaptionType.Warning);
             return OperationResult.FAILED;
         }
 
 
-        ISelectTargetSchOrPCBForECODialog dialog = Renrano.Interface.QuadceptModule.UIDialog.CreateSelectTargetSchOrPCBForECODialog(window, availableObjects, true);
+        ISelectTargetSchOrPCBForECODialog dialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectTargetSchOrPCBForECODialog(window, availableObjects, true);
         // A null dialog result counts as cancel.
         if (dialog.ShowDialog() ?? false) {
             string projectKeytName = dialog.SelectedProject;

@@ -6,7 +6,7 @@ using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

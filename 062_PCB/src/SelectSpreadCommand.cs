@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Type.Geometry;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Renrano.Type.Geometry;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;

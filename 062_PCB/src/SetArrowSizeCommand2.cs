@@ -1,6 +1,5 @@
 #region Using Directives
 
-using Renrano.Utility.Command.IO;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using Renrano.Utility.Const;

@@ -1,3 +1,4 @@
+using Renrano.Data.Memento;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.PCB;

@@ -1,6 +1,6 @@
 using System;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.DetailCommand.CopyObjectRepeatedlyCommand;
+using static Renrano.Command.PCB.DetailCommand.CopyObjectRepeatedlyCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;

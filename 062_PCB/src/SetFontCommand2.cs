@@ -1,9 +1,10 @@
+using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Type.PCBDetailCmdExecuteType;
+using static Renrano.Type.PCBDetailCmdExecuteType;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;

@@ -4,27 +4,17 @@ using System.Text;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.Const;
-using Renrano.Command.PCB.Const.ShortCommand;
 
 using Renrano.Utility.Type;
 using Renrano.Data.PCB;
 using Renrano.Data.Memento;
 using Renrano.Type;
-using Renrano.UI.PCB.Components;
-using Renrano.UI.PCB;
-using Renrano.API.Command;
 using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Converter;
-using Renrano.Interface.UI.PCB;
-using Renrano.API.Frame;
 using Renrano.Utility.Extension;
-using Renrano.Interface.UI.FrameWork;
 using UtilityConst = Renrano.Utility.Const;
 using DataPCB = Renrano.Data.PCB;
-using Renrano.UI.PCB.Document;
 using Renrano.Utility.Const;
-using Quad = Renrano.Utility.Attribute;
 
 /// <summary>
 /// Command that sets the height limit on the current mode setting and on every object being placed.

@@ -1,6 +1,6 @@
+using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
-using Renrano.Command.Section;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

@@ -1,3 +1,4 @@
+using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using System;
 using System.Text;
 using Renrano.Command.PCB.CommandMode;

@@ -1,8 +1,5 @@
-using BasicDrawingUtility.Converter.String;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.DrawingOffObject;
-using Renrano.Data.Library.Text;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;

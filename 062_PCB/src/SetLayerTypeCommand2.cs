@@ -1,6 +1,6 @@
+using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using System;
 using System.Text;
-using Renrano.Command.PCB.Command.ODB;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 

@@ -1,4 +1,3 @@
-using BasicDrawingUtility.Converter.String;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Interface.Manager;

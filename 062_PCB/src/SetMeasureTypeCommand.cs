@@ -1,5 +1,4 @@
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.Manager;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

@@ -1,27 +1,16 @@
 using System;
 using Renrano.Command.PCB.CommandMode;
 
-using Renrano.Data.Const;
 
-using Renrano.Data.Exception;
 using Renrano.Data.Memento;
-using Renrano.Data.Offset;
-using Renrano.Data.Offset.Target;
 using Renrano.Data.PCB;
-using Renrano.Data.ShortcutKey;
-using Renrano.Data.UI;
-using Renrano.Extension;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule.UI.Controller;
-using Renrano.Interface.RenranoModule.UI.Temp;
 using Renrano.Utility.Const;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Command;
-using Renrano.Utility.Constants;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.File;
 using Renrano.Utility.Type;
 using System.Linq;
 

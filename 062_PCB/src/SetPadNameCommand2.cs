@@ -2,34 +2,17 @@ using System;
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
 
-using Renrano.Data.Const;
-using Renrano.Data.Const.Serialize;
-using Renrano.Data.Exception;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Temp;
-using Renrano.Data.ShortcutKey;
-using Renrano.Data.UI;
-using Renrano.Extension;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.PCB;
-using Renrano.Interface.RenranoModule;
-using Renrano.Interface.RenranoModule.UI.Controller;
-using Renrano.Interface.RenranoModule.UI.Temp;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Utility.Const;
 using Renrano.Utility.Command;
-using Renrano.Utility.Constants;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.File;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.UI.ToolBar;
-using Renrano.Extension.ObjectCache;
 using Renrano.Type;
-using Renrano.UI.Controls;
-using Renrano.UI.Manager;
-using Renrano.Utility.Register;
 using Renrano.Utility.Type;
 
 

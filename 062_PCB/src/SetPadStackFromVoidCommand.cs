@@ -17,7 +17,6 @@ using System.Linq;
 using System.Windows;
 
 using Object_ = Renrano.Utility.Extension.Object_;
-using Quadcept_ = System.Renrano_;
 
 /// <summary>
 /// MergeCopperWithPadStackを実行する
@@ -57,7 +56,7 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
         // anything is changed.
         if (Enumerable.Count<int>(window.TempDataManager.SelectedObjects.PadStackIDs) != 1)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)955), MessageDialog_CaptionType.Warning);
+            RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)955), MessageDialog_CaptionType.Warning);
             return OperationResult.Failed;
         }
 
@@ -66,7 +65,7 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
         int[] voidIds = Enumerable.ToArray(Enumerable.Concat(window.TempDataManager.SelectedObjects.CopperIDs, window.TempDataManager.SelectedObjects.PolygonIDs));
         if (voidIds.Length != 1)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)954), MessageDialog_CaptionType.Warning);
+            RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)954), MessageDialog_CaptionType.Warning);
             return OperationResult.Failed;
         }
 
@@ -80,7 +79,7 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
         var pad = padStack.GetPad(layer , layerType);//変更するパッド
         if (pad == null)
         {
-            QuadceptModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)957), MessageDialog_CaptionType.Warning);
+            RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)957), MessageDialog_CaptionType.Warning);
             return OperationResult.Failed;
         }
 
@@ -171,7 +170,7 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
                 bool hasTopPad = topPad != null && topPad.ItemType != PCBItemType.ImitationPad;
                 bool hasBottomPad = bottomPad != null && bottomPad.ItemType != PCBItemType.ImitationPad;
 
-                if ((hasTopPad || hasBottomPad) && MessageBoxResult.Yes == QuadceptModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)478) , MessageDialog_CaptionType.Information , MessageBoxButton.YesNo))
+                if ((hasTopPad || hasBottomPad) && MessageBoxResult.Yes == RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)478) , MessageDialog_CaptionType.Information , MessageBoxButton.YesNo))
                 {
                     if (hasTopPad)
                         window.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(padStack.ID , layer , Constant.TopLayerType , 0 , 0 , 0);

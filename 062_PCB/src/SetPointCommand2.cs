@@ -9,7 +9,6 @@ using Renrano.Utility.Converter;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
-using Renrano.Core.PCB;
 using Renrano.Utility.Const;
 using Renrano.Type;
 using Renrano.Command.PCB.Operation;

@@ -10,7 +10,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using Renrano.Type;
-using Renrano.Data.Core;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 

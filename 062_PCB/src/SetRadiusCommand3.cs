@@ -12,7 +12,6 @@ using Renrano.Utility.Extension;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Converter;
-using Renrano.Data.Core;
 
 /// <summary>
 /// Sets one radius on every selected item as a single undoable step.

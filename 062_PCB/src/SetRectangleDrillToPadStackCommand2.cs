@@ -12,7 +12,6 @@ using Renrano.Utility.Extension;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Converter;
-using Renrano.Data.Core;
 
 /// <summary>
 /// Applies one rectangular drill to every selected item, either from five explicit values or, with

@@ -12,7 +12,6 @@ using Renrano.Utility.Type;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 using Renrano.Type;
-using Renrano.Data.Core;
 
 /// <summary>
 /// Applies one rectangular pad definition to every selected item; the long overloads take internal

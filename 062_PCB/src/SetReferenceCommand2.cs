@@ -1,5 +1,4 @@
 using System;
-using LanguageMessages;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;

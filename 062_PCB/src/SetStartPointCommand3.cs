@@ -1,13 +1,9 @@
-using Renrano.Command.General.Operation;
-using Renrano.Command.PCB.Builder;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.General.PCB;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.PCB;
 using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Command;

@@ -3,8 +3,6 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Data.PCB;
 using Renrano.Data.Memento;
-using Quadcept.IO.Writers;
-using Renrano.Command.Interface;
 using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
@@ -12,7 +10,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Utility.Const;
-using Renrano.Command.ToolTipInfo;
 
 /// <summary>
 /// Sets the shared target layer number on one object, chosen by ID.

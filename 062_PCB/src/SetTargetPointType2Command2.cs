@@ -1,7 +1,6 @@
 using System;
 using Renrano.Command.PCB.Operation;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Resources.Command;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;

@@ -1,6 +1,5 @@
 using System;
 using Renrano.Command.PCB.Operation;
-using Renrano.Resources.Command;
 using Renrano.Utility.Extension;
 using Renrano.Interface.Manager;
 using Renrano.Command.PCB.CommandMode;

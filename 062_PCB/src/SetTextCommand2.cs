@@ -11,7 +11,6 @@ using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using LanguageMessages;
 using System;
 
 /// <summary>

@@ -11,7 +11,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Data.Memento;
 using Renrano.Utility.Type;
-using Renrano.Resources.Command;
 
 /// <summary>
 /// Sets the text of one object by id. Reference designator text goes through the footprint's

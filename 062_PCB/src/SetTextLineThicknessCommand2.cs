@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Renrano.Command.PCB.Operation;
 using BitType = Renrano.Type.PCBDetailCmdExecuteType.BitType;
-using Renrano.Resources.Command;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;

@@ -1,5 +1,3 @@
-using Renrano.Command.General.Operation;
-using Renrano.Command.PCB.Builder;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;

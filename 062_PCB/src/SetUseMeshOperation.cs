@@ -3,8 +3,6 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Data.PCB;
 using Renrano.Data.Memento;
-using Quadcept.IO.Writers;
-using Renrano.Command.Interface;
 using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;

@@ -12,7 +12,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using System.Collections.Generic;
 using Renrano.Type;
-using LanguageMessages;
 using System;
 
 /// <summary>

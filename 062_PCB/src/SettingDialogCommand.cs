@@ -1,5 +1,3 @@
-using Renrano.Command.General.Operation;
-using Renrano.Command.PCB.Builder;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
@@ -12,7 +10,6 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Message;
 using Renrano.Utility.Type;
 using System;
 using System.Windows;

@@ -3,27 +3,15 @@ using System.Linq;
 using System.Windows.Media.Animation;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand.DummyNet;
-using Renrano.Data.Const;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.Offset;
-using Renrano.Data.Offset.Target;
-using Renrano.Data.PCB.Temp;
-using Renrano.Data.ShortcutKey;
-using Renrano.Data.UI;
-using Renrano.Extension.ObjectCache;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule.UI.Controller;
-using Renrano.Interface.RenranoModule.UI.Rules;
-using Renrano.UI.Controls;
-using Renrano.UI.Windows;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.File;
 using Renrano.Utility.Type;
 
 /// <summary>

@@ -1,20 +1,17 @@
-using Renrano.Command.IO.Excel;
+using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.Enum.Systems;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Resources.Utility.UserString;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Notify;
 using Renrano.Utility.Type;
 
 /// <summary>

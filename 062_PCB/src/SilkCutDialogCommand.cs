@@ -1,21 +1,18 @@
+using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using System.Collections.Generic;
-using Renrano.Command.IO.Excel;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
-using Renrano.Data.Enum.Systems;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Resources.Utility.UserString;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Notify;
 using Renrano.Utility.Type;
 
 /// <summary>

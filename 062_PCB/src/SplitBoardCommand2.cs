@@ -1,7 +1,5 @@
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.CommandModes;
-using Renrano.Data.Base.DataDictionaryUtil;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;
 using Renrano.Interface.Manager;

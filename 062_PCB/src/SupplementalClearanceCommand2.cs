@@ -1,7 +1,6 @@
 using System;
 using Renrano.Command.PCB.Operation;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Resources.Command;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;

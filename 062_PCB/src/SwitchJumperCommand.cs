@@ -7,7 +7,7 @@ using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Type;
 using Renrano.Utility.Const;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 
 /// <summary>

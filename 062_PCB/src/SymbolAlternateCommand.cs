@@ -1,5 +1,4 @@
 using System.Linq;
-using Renrano.Bootstrap.Setting;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
@@ -7,9 +6,8 @@ using Renrano.Data.PCB;
 using Renrano.Data.QID;
 using Renrano.Interface.Manager;
 using Renrano.Resources;
-using Renrano.Utility.Array;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

@@ -1,14 +1,13 @@
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
-using Renrano.Utility.Const.ApplicationRole;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Type;
-using Renrano.Data.PCB.Database;
 
 /// <summary>
 /// Console command that sets the shared target layer; only pad dimensions are updated, and only in

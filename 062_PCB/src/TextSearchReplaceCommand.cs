@@ -3,7 +3,7 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Type.Command;
 using Renrano.Utility;
 using Renrano.Utility.Command;

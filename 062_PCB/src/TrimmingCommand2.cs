@@ -5,7 +5,7 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

@@ -75,7 +75,7 @@ internal sealed class UpdatePanelCommand : OperationCommand
         if (p.DataManager.Objects.Panels.Any() == false)
         {
             // An empty panel collection warns the user and stops before a dialog is opened.
-            QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.NoPanel), MessageDialog_CaptionType.Warning);
+            RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(LanguageMessages.Message.NoPanel), MessageDialog_CaptionType.Warning);
             return OperationResult.IncompleteParameters;
         }
 
@@ -87,7 +87,7 @@ internal sealed class UpdatePanelCommand : OperationCommand
             selectPanel.Add(panel);
         }
 
-        using (var dialog = QuadceptModule.UIDialog.CreatePCBUpdatePanelListDialog(p, selectPanel))
+        using (var dialog = RenranoModule.UIDialog.CreatePCBUpdatePanelListDialog(p, selectPanel))
         {
             // Cancelling the dialog skips the update, but the selection refresh below still runs.
             if (dialog.ShowDialog() == true)

@@ -4,7 +4,7 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Data.IO;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.PCBTempDataManager;
+using static Renrano.Data.PCB.PCBTempDataManager;
 using Renrano.Interface.Manager;
 using Renrano.Resources;
 using Renrano.Type;

@@ -23,6 +23,8 @@ internal sealed class VectorPathSegment : IPathSegment
     public Renrano.Data.PCB.AbstractVector Vector2 => vector;
 
     Renrano.Data.PCB.AbstractVector IPathSegment.Vector => Vector2;
+    System.Drawing.PointL IPathSegment.StartPoint => StartPoint2;
+    System.Drawing.PointL IPathSegment.EndPoint => EndPoint2;
 
     public System.Drawing.PointL StartPoint2
     {

@@ -92,7 +92,7 @@ internal sealed class ViaStackMoveCommand : OperationCommand
         // A single via is not a stack, so at least two are needed before offering the split
         // dialog.
         if (viaes.Count < 2) return OperationResult.NG;
-        using (var dialog = QuadceptModule.UIDialog.CreateSelectViaStackDialog(window, viaes))
+        using (var dialog = RenranoModule.UIDialog.CreateSelectViaStackDialog(window, viaes))
         {
             // Cancelling the dialog leaves the selection and move state as they are and returns
             // NG.

@@ -14,8 +14,6 @@ using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Command;
-using Renrano.Utility.Command.Debugger;
-using Renrano.Utility.Command.ModuleInfo;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

@@ -35,7 +35,7 @@ internal sealed class AlertTarget : IFrcTarget
     internal AlertTarget(FootPrint footPrint)
     {
         this.footPrint = footPrint;
-        alerts = footPrint.GetMatchAlerts().ToArray();
+        alerts = footPrint.GetForcedAlert().ToArray();
     }
 
     public IEnumerable<IFrcErrorConfig> GetErros()

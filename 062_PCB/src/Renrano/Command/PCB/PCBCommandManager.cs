@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows;
 using Renrano.Interface.Command;
-using Renrano.Interface.Document;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Type;

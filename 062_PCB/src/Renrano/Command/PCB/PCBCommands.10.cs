@@ -1,5 +1,4 @@
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Action.PCB;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
 using Renrano.Soap;

@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using Renrano.Type;
 
 using Renrano.Interface.Command;
-using Renrano.Interface.Core;
 using Renrano.Interface.Data;
-using Renrano.Interface.Setting;
 using Renrano.Utility.Type;
-using Renrano.Image;
 
 using Renrano.Data.Memento;
 using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Command;
 using Renrano.Data.PCB;
 using Renrano.Utility.Const;
-using Renrano.Data.DataCore.PCB;
 using Renrano.Utility.Command;
 
 namespace Renrano.Command.PCB

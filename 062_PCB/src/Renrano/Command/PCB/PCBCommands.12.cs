@@ -3,32 +3,13 @@ using System.Text;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Utility.Type;
-using Renrano.Data.Parts;
 using Renrano.Utility.Command;
 using Renrano.Interface.Command;
 using Renrano.Data.Memento;
-using Renrano.Interface.Dialog.PCB;
-using Renrano.QSystem.Enums;
-using Renrano.Interface.Progressbar;
 
 using Renrano.Type;
-using Renrano.Data.Base;
 using Renrano.Utility.Const;
 using Renrano.Interface;
-using Renrano.Utility.Method;
-using Renrano.Interface.Chooser;
-using Renrano.UserControls.Chooser;
-using Renrano.Data.Page.Window;
-using Renrano.Undo.PageManagers;
-using Renrano.Interface.CommandMembers;
-using Renrano.Interface.Dialog;
-using Renrano.UserControls.ProgressBar;
-using Renrano.Data.Page;
-using Renrano.Command.IO;
-using Renrano.Interface.Library;
-using Renrano.Dialogs.IO.PCB;
-using Renrano.Main.SubThread;
-using Renrano.Dialogs.PCB;
 
 namespace Renrano.Command.PCB
 {

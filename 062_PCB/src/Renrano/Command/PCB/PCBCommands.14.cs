@@ -1,5 +1,4 @@
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Converter.PCB.PreDefinedCommandManager;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;

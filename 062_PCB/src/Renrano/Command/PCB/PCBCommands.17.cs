@@ -1,30 +1,18 @@
+using Renrano.Converter.Aurora;
 using Renrano.Data;
-using Renrano.Data.Item;
-using Renrano.Data.QualenixDrawings;
 using Renrano.Data.PCB;
 using Renrano.Soap;
 using System;
 using System.Collections.Generic;
 using System.Windows;
 using Renrano.Interface.Command;
-using Renrano.Interface.QualenixData;
-using Renrano.Interface.QualenixData.Users;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Type;
 using Renrano.AutoRouter;
-using Renrano.AutoRouter.Type;
-using Renrano.AutoRouter.Util;
-using Renrano.Converter.Aurora;
-using Renrano.Utility.General;
 using Renrano.Data.Memento;
-using Renrano.Data.Item.Area;
-using Renrano.Data.Item.Cells;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Bootstrap.QFileCreator;
-using Renrano.Converter.PCB;
 using Renrano.Utility.Const;
-using Renrano.Resources.Language.QLanguage;
 
 namespace Renrano.Command.PCB
 {

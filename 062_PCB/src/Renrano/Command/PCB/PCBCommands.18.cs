@@ -1,3 +1,4 @@
+using Renrano.Command.PCB.DetailCommand;
 using System.Collections.Generic;
 using System.Text;
 using Renrano.Interface;
@@ -491,7 +492,7 @@ namespace Renrano.Command.PCB
             /// <summary>
             /// コマンドの実体
             /// </summary>
-            private global::AnnotatePinNumberCommand pinNumberAnnotation;
+            private Renrano.Command.PCB.DetailCommand.AnnotatePinNumberCommand pinNumberAnnotation;
             public AnnotatePinNumberCommand(PCBCommandManager parent)
             {
                 commandManager = parent;
@@ -518,7 +519,7 @@ namespace Renrano.Command.PCB
                     {
                         // The entry must be the global AnnotatePinNumberCommand type. global::
                         // names the top-level class, not this nested one of the same name.
-                        pinNumberAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8381)) as global::AnnotatePinNumberCommand;
+                        pinNumberAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8381)) as Renrano.Command.PCB.DetailCommand.AnnotatePinNumberCommand;
                     }
                     pinNumberAnnotation.AnnotatePinNumberFromSelection(commandManager.Library, commandManager.CurrentMode);
                     // Neither pin-numbering overload writes an undo-history entry here.
@@ -551,7 +552,7 @@ namespace Renrano.Command.PCB
                     // instance resolved with that overload's key is reused.
                     if (pinNumberAnnotation == null)
                     {
-                        pinNumberAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8327)) as global::AnnotatePinNumberCommand;
+                        pinNumberAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8327)) as Renrano.Command.PCB.DetailCommand.AnnotatePinNumberCommand;
                     }
                     // The six options are passed through unchanged. Their ordering and duplicate
                     // rules live in AnnotatePinNumbers.
@@ -581,7 +582,7 @@ namespace Renrano.Command.PCB
             /// <summary>
             /// コマンドの実体
             /// </summary>
-            private global::AnnotateReferenceCommand referenceAnnotation;
+            private Renrano.Command.PCB.DetailCommand.AnnotateReferenceCommand referenceAnnotation;
             public AnnotateReferenceCommand(PCBCommandManager parent)
             {
                 commandManager = parent;
@@ -607,7 +608,7 @@ namespace Renrano.Command.PCB
                     {
                         // The entry must be the global AnnotateReferenceCommand type. global::
                         // names the top-level class, not this nested one.
-                        referenceAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8416)) as global::AnnotateReferenceCommand;
+                        referenceAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8416)) as Renrano.Command.PCB.DetailCommand.AnnotateReferenceCommand;
                     }
                     referenceAnnotation.AnnotateReferenceFromSelection(commandManager.Library, commandManager.CurrentMode);
                     // None of the reference overloads records an undo-history entry here.
@@ -636,7 +637,7 @@ namespace Renrano.Command.PCB
                     // If another overload already resolved the field, this lookup is skipped.
                     if (referenceAnnotation == null)
                     {
-                        referenceAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8394)) as global::AnnotateReferenceCommand;
+                        referenceAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8394)) as Renrano.Command.PCB.DetailCommand.AnnotateReferenceCommand;
                     }
                     // This opens a dialog rather than annotating directly. Operated is returned
                     // once the call returns, whatever the dialog outcome.
@@ -675,7 +676,7 @@ namespace Renrano.Command.PCB
                     // This is skipped when another overload already resolved the shared field.
                     if (referenceAnnotation == null)
                     {
-                        referenceAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8211)) as global::AnnotateReferenceCommand;
+                        referenceAnnotation = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommand(StringTable.GetString(8211)) as Renrano.Command.PCB.DetailCommand.AnnotateReferenceCommand;
                     }
                     // The eight options are forwarded unchanged. divx and divy are passed as long
                     // values without any range check here.

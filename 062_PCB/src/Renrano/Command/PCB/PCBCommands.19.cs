@@ -1,16 +1,7 @@
-using Renrano.Data.Aurora;
-using Renrano.Data.Category;
-using Renrano.Data.Class;
-using Renrano.Data.Enum;
-using Renrano.Data.File;
-using Renrano.Data.Initialize;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.CommandInfo;
-using Renrano.Data.PCB.Versatile;
 using Renrano.Interface;
 using Renrano.Interface.Command;
-using Renrano.Processing.TD.CalcForTD;
 using Renrano.Type;
 using Renrano.Utility.Calc;
 using System.Collections.Generic;
@@ -18,12 +9,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Utility.List;
-using Renrano.Utility.UI;
-using Renrano.Utility.Calc.Adhesion;
 using static Renrano.Utility.Const.ApplicationRole;
-using Renrano.Interface.Event.Task;
-using Renrano.Utility.Common.UI;
 
 namespace Renrano.Command.PCB
 {

@@ -150,7 +150,7 @@ namespace Renrano.Command.PCB
 		/// Explicit interface implementation: reachable only through an IPCBCommands reference, not
 		/// on the class itself. The same applies to every getter below.
 		/// </summary>
-		IPCBaCommand IPCBCommands.GenericCommand
+		IPCBaCommand IPCBCommands.a
 		{
 			get
 			{

@@ -311,7 +311,7 @@ namespace Renrano.Command.PCB
             /// <summary>
             /// global:: selects the top-level handler type of the same name.
             /// </summary>
-            private global::CreateDimensionAutomaticallyCommand createDimensionMode;
+            private Renrano.Command.PCB.Operation.CreateDimensionAutomaticallyCommand createDimensionMode;
 
             public CreateDimensionAutomaticallyCommand(PCBCommandManager parent)
             {
@@ -327,7 +327,7 @@ namespace Renrano.Command.PCB
                     if (dialog == null)
                     {
                         this.createDimensionMode = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[createDimensionCommandManager.EditType].GetCommand(StringTable.GetString(5414))
-                            as global::CreateDimensionAutomaticallyCommand;
+                            as Renrano.Command.PCB.Operation.CreateDimensionAutomaticallyCommand;
                     }
                     // Dimensions are created for the whole active document, unlike the
                     // selected-objects variant below, which uses a different handler type.

@@ -8,8 +8,6 @@ using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Command.PCB.MoveToolMode;
-using Renrano.Utility.ExtensionMethod.Shape;
 using Renrano.Data.Memento;
 
 namespace Renrano.Command.PCB

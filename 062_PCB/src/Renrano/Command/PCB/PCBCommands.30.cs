@@ -1,3 +1,4 @@
+using Renrano.Command.PCB.DetailCommand;
 using System.Collections.Generic;
 using Renrano.Data.Memento;
 using Renrano.Interface.Command;

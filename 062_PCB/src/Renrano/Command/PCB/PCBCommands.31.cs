@@ -1,4 +1,3 @@
-using Renrano.Data.Exceptions;
 using Renrano.Data.Memento;
 using Renrano.Interface.Command;
 using Renrano.Utility.Command;

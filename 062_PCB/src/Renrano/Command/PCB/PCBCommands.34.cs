@@ -1,3 +1,4 @@
+using Renrano.Command.PCB.Operation;
 using System;
 using System.Collections.Generic;
 using Renrano.Data.PCB;

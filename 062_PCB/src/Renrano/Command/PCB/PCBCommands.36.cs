@@ -6,22 +6,13 @@ using System.Data;
 using System.Drawing.Drawing2D;
 using System.Windows.Controls;
 using System.Windows.Media.Media3D;
-using Renrano.Data.Const;
-using Renrano.Utility.Coordinate.Structure;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Constraint;
-using Renrano.Data.PCB.Element;
-using Renrano.Data.PCB.Core;
 using Renrano.Data.Memento;
 using Renrano.Interface.Command;
-using Renrano.Interface.Command.Inside;
 using Renrano.Utility.Type;
 using Renrano.Type;
 using Renrano.Command.PCB.DetailCommandMode;
 using Renrano.Utility.Const;
-using Renrano.Utility.Undo;
-using Renrano.Utility.Command.Type;
-using Renrano.Utility.Coordinate;
 
 namespace Renrano.Command.PCB
 {

@@ -2,28 +2,15 @@ using System.Collections.Generic;
 using System.Text;
 using Renrano.Command.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
 using Renrano.Data.PCB;
 using Renrano.Interface.Data;
 using Renrano.Interface.Command;
 using Renrano.Utility.Type;
 using Renrano.Utility.Const;
 using Renrano.Utility.Command;
-using Renrano.Data.PCB.ObjectID;
-using Renrano.Utility.Figure;
-using Renrano.Data.PCB.Database;
 using Renrano.Data.Memento;
-using Renrano.Utility.EventProcessing;
-using Renrano.Data.Library;
-using Renrano.Data.PCB.Area;
-using Renrano.Data.PCB.Filter;
-using Renrano.Interface.QProPCB;
-using Renrano.Command.Common.ProcessCommonFunction;
-using Renrano.Data.PCB.Grid;
-using Renrano.Data.FileExporter;
+using static Renrano.Data.Library;
 using Renrano.Utility;
-using Renrano.Data.PCB.Database.Collection;
-using Renrano.Utility.ImportExport;
 
 namespace Renrano.Command.PCB
 {

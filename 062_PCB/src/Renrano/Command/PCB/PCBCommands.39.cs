@@ -9,7 +9,6 @@ using Renrano.Interface.Command;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Utility;
 using Renrano.Utility.Const;
-using Renrano.Data.PCB.Device;
 
 namespace Renrano.Command.PCB
 {

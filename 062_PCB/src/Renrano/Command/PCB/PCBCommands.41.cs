@@ -4,13 +4,11 @@ namespace Renrano.Command.PCB
     using System.Text;
 
     using Renrano.Interface.Data;
-    using Renrano.Interface.Data.PCB;
     using Renrano.Command;
     using Renrano.Command.PCB.DetailCommandMode;
     using Renrano.Data.Memento;
     using Renrano.Data.PCB;
     using Renrano.Type;
-    using Renrano.Type.PCB;
     using Renrano.Utility.Command;
     using Renrano.Utility.Type;
     using Renrano.Interface.Command;

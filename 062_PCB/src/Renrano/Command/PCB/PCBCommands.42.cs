@@ -369,7 +369,7 @@ namespace Renrano.Command.PCB
         {
             PCBCommandManager manager = null;
             List<int> parameterIndexes = null;
-            global::SetScaleCommand cachedCommand = null;
+            Renrano.Command.PCB.SetScaleCommand cachedCommand = null;
 
             public SetScaleCommand(PCBCommandManager parent)
             {
@@ -381,7 +381,7 @@ namespace Renrano.Command.PCB
             {
                 if (cachedCommand == null)
                 {
-                    cachedCommand = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetValueOrDefault(StringTable.GetString(20389)) as global::SetScaleCommand;
+                    cachedCommand = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetValueOrDefault(StringTable.GetString(20389)) as Renrano.Command.PCB.SetScaleCommand;
                 }
                 // View scale is not recorded in the design history. checkLimit is passed to the
                 // handler unchanged.
@@ -406,7 +406,7 @@ namespace Renrano.Command.PCB
                     // Looks the handler up by the literal verb name, whereas the other overload
                     // uses a StringTable key. This lookup happens only if this overload is called
                     // first.
-                    cachedCommand = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetValueOrDefault("SetWindowScale") as global::SetScaleCommand;
+                    cachedCommand = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetValueOrDefault("SetWindowScale") as Renrano.Command.PCB.SetScaleCommand;
                 }
                 cachedCommand.ApplyScaleAtPoint(manager.Library, x, y, scale, checkLimit, manager.CurrentMode);
                 return CommandResponse.Operated;

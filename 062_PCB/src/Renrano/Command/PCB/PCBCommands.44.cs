@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using System.Text;
 using Renrano.Utility.Type;
-using Renrano.Data.Shared;
 using Renrano.Utility.Command;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Shared;
 using Renrano.Type;
-using Renrano.Converter.Shared;
 using Renrano.Data.Memento;
 using Renrano.Utility.Const;
-using Renrano.Interface.Shared;
 
 namespace Renrano.Command.PCB
 {

@@ -1,7 +1,6 @@
 using Renrano.Interface.Command;
 using Renrano.Utility.Type;
 using Renrano.Utility.Const;
-using Renrano.Interface.Rendering;
 using Renrano.Command.PCB.DetailCommandMode;
 
 namespace Renrano.Command.PCB {

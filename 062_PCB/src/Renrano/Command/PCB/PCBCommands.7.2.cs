@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Renrano.Interface.Command;
 using Renrano.Utility.Type;
 using Renrano.Utility.Const;
-using Renrano.Interface.Rendering;
 using Renrano.Command.PCB.DetailCommandMode;
 
 namespace Renrano.Command.PCB {

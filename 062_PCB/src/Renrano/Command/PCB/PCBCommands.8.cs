@@ -1,7 +1,6 @@
 using System.Windows;
 using Renrano.Utility;
 using Renrano.Interface.Command;
-using static Renrano.Command.LanguageProcessor;
 namespace Renrano.Command.PCB
 {
     public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion

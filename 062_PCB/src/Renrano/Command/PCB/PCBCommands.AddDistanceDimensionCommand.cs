@@ -1,8 +1,6 @@
-using Renrano.Data.PCB.Interface;
 using Renrano.Data.Memento;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.Ext.Func;
 using Renrano.Type;
 using Renrano.Utility.Type;
 

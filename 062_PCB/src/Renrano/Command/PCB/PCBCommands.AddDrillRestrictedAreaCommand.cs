@@ -1,7 +1,5 @@
-using Renrano.Data.PCB.Interface;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.Ext.Func;
 using Renrano.Type;
 using System.Collections.Generic;
 using Renrano.Utility.Type;

@@ -1,4 +1,3 @@
-using Renrano.Data.PCB.Interface;
 using Renrano.Data.Memento;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;

@@ -1,4 +1,4 @@
-using Renrano.Data.PCB.Interface;
+using Renrano.Command.PCB.DetailCommand;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Type;

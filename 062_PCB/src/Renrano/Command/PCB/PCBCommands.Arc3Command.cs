@@ -8,12 +8,9 @@ using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
-using Renrano.Utility.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Interface;
-using Renrano.Data.PCBProperty;
 
 namespace Renrano.Command.PCB
 {

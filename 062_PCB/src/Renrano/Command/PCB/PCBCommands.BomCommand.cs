@@ -7,12 +7,9 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
-using Renrano.Utility.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Interface;
 using Renrano.Utility.Calc;
-using Renrano.Data.PCBProperty;
 
 namespace Renrano.Command.PCB
 {
@@ -25,7 +22,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> allowedEditTypes;
-            private global::ExportBomCommand cachedBomMode;
+            private Renrano.Command.PCB.Operation.ExportBomCommand cachedBomMode;
             public BomCommand(PCBCommandManager parent)
             {
                 this.commandManager = parent;
@@ -42,7 +39,7 @@ namespace Renrano.Command.PCB
                 }
                 if (this.cachedBomMode == null)
                 {
-                    this.cachedBomMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8887)) as global::ExportBomCommand;
+                    this.cachedBomMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8887)) as Renrano.Command.PCB.Operation.ExportBomCommand;
                 }
                 this.cachedBomMode.ShowExportBomDialog(this.commandManager.Library, this.commandManager.CurrentMode);
                 return CommandResponse.Operated;

@@ -7,12 +7,9 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
-using Renrano.Utility.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Interface;
-using Renrano.Data.PCBProperty;
 
 namespace Renrano.Command.PCB
 {
@@ -25,7 +22,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> allowedEditTypes;
-            private global::PourAllCopperCommand cachedCalcAllClearancesMode;
+            private Renrano.Command.PCB.Operation.PourAllCopperCommand cachedCalcAllClearancesMode;
             public CalcAllClearancesCommand(PCBCommandManager parent)
             {
                 this.commandManager = parent;
@@ -43,7 +40,7 @@ namespace Renrano.Command.PCB
                 }
                 if (this.cachedCalcAllClearancesMode == null)
                 {
-                    this.cachedCalcAllClearancesMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8893)) as global::PourAllCopperCommand;
+                    this.cachedCalcAllClearancesMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8893)) as Renrano.Command.PCB.Operation.PourAllCopperCommand;
                 }
                 this.cachedCalcAllClearancesMode.PourToAllCopper(this.commandManager.Library, this.commandManager.CurrentMode);
                 return CommandResponse.Operated;

@@ -7,12 +7,9 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
-using Renrano.Utility.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Interface;
-using Renrano.Data.PCBProperty;
 
 namespace Renrano.Command.PCB
 {
@@ -26,7 +23,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> allowedEditTypes;
-            private global::CanvasSettingCommand cachedCanvasSettingMode;
+            private Renrano.Command.PCB.Operation.CanvasSettingCommand cachedCanvasSettingMode;
             public CanvasSettingCommand(PCBCommandManager parent)
             {
                 this.commandManager = parent;
@@ -40,7 +37,7 @@ namespace Renrano.Command.PCB
             {
                 if (this.cachedCanvasSettingMode == null)
                 {
-                    this.cachedCanvasSettingMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8906)) as global::CanvasSettingCommand;
+                    this.cachedCanvasSettingMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8906)) as Renrano.Command.PCB.Operation.CanvasSettingCommand;
                 }
                 this.cachedCanvasSettingMode.ShowCanvasSettingDialog(this.commandManager.Library, this.commandManager.CurrentMode);
                 return CommandResponse.Operated;

@@ -7,12 +7,9 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
-using Renrano.Utility.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Interface;
-using Renrano.Data.PCBProperty;
 
 namespace Renrano.Command.PCB
 {
@@ -25,7 +22,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> allowedEditTypes;
-            private global::CaptureModeCommand cachedCaptureMode;
+            private Renrano.Command.PCB.Operation.CaptureModeCommand cachedCaptureMode;
             public CaptureCommand(PCBCommandManager parent)
             {
                 this.commandManager = parent;
@@ -39,7 +36,7 @@ namespace Renrano.Command.PCB
             {
                 if (this.cachedCaptureMode == null)
                 {
-                    this.cachedCaptureMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8748)) as global::CaptureModeCommand;
+                    this.cachedCaptureMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8748)) as Renrano.Command.PCB.Operation.CaptureModeCommand;
                 }
                 this.cachedCaptureMode.StartCaptureMode(this.commandManager.Library, this.commandManager.CurrentMode);
                 return CommandResponse.Operated;

@@ -7,12 +7,9 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
-using Renrano.Utility.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Interface;
-using Renrano.Data.PCBProperty;
 
 namespace Renrano.Command.PCB
 {
@@ -22,7 +19,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> allowedEditTypes;
-            private global::DifferentialPairAxisCommand cachedChangeDifferentialPairAxisMode;
+            private Renrano.Command.PCB.Operation.DifferentialPairAxisCommand cachedChangeDifferentialPairAxisMode;
             public ChangeDifferentailPairAxisCommand(PCBCommandManager parent)
             {
                 this.commandManager = parent;
@@ -40,7 +37,7 @@ namespace Renrano.Command.PCB
                 }
                 if (this.cachedChangeDifferentialPairAxisMode == null)
                 {
-                    this.cachedChangeDifferentialPairAxisMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8826)) as global::DifferentialPairAxisCommand;
+                    this.cachedChangeDifferentialPairAxisMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(8826)) as Renrano.Command.PCB.Operation.DifferentialPairAxisCommand;
                 }
                 // Only the mode is cached, not a line type, so calling this twice advances the
                 // line type twice.

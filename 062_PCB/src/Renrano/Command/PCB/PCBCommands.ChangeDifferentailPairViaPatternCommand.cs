@@ -9,12 +9,9 @@ using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Data.PCB;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Data.Undo;
-using Renrano.Utility.Memento;
 using Renrano.Utility.Const;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Interface;
-using Renrano.Data.PCBProperty;
 
 namespace Renrano.Command.PCB
 {
@@ -24,7 +21,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> allowedEditTypes;
-            private global::DifferentialPairViaPatternCommand cachedChangeDifferentialPairViaPatternMode;
+            private Renrano.Command.PCB.Operation.DifferentialPairViaPatternCommand cachedChangeDifferentialPairViaPatternMode;
             public ChangeDifferentailPairViaPatternCommand(PCBCommandManager parent)
             {
                 this.commandManager = parent;
@@ -42,7 +39,7 @@ namespace Renrano.Command.PCB
                 }
                 if (this.cachedChangeDifferentialPairViaPatternMode == null)
                 {
-                    this.cachedChangeDifferentialPairViaPatternMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(11698)) as global::DifferentialPairViaPatternCommand;
+                    this.cachedChangeDifferentialPairViaPatternMode = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType].GetCommandMode(StringTable.GetString(11698)) as Renrano.Command.PCB.Operation.DifferentialPairViaPatternCommand;
                 }
                 this.cachedChangeDifferentialPairViaPatternMode.SetViaPattern(this.commandManager.Library,newType, this.commandManager.CurrentMode);
                 return CommandResponse.Operated;

@@ -1,20 +1,14 @@
 using System.Collections.Generic;
 using System.Text;
 using Renrano.Command.PCB.DetailCommandMode;
-using Renrano.Command.PCB.Detection;
-using Renrano.Command.PCB.NetShortcut;
-using Renrano.Converter.PCB;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Detection;
-using Renrano.Drawing.PCB;
 using Renrano.Interface.Command;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
-using Renrano.UtilityPCB;
 
 namespace Renrano.Command.PCB
 {

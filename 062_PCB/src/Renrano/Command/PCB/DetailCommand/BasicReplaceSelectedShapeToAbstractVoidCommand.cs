@@ -7,7 +7,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Utility.PCB;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

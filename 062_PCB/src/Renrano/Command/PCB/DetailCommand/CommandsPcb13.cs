@@ -1,3 +1,5 @@
+using Renrano.QualenixDrawings.DxfConverter.Enums;
+using Renrano.QualenixDrawings.DxfConverter.Writer;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
@@ -6,8 +8,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.QualenixDrawings.DxfConverter.Enums;
-using Renrano.QualenixDrawings.DxfConverter.Writer;
 using Renrano.QFileCreator;
 using Renrano.Type;
 using Renrano.Utility;
@@ -19,7 +19,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using Message = LanguageMessages.Message;
+using Message = System.LM.Message;
 using Path = System.IO.Path;
 
 namespace Renrano.Command.PCB.DetailCommand

@@ -1,6 +1,5 @@
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Object;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type;

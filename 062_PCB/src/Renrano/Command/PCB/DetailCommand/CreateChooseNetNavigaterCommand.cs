@@ -1,5 +1,4 @@
 using Renrano.Data;
-using Renrano.Interface.Input;
 using Renrano.Interface.Manager;
 using System;
 

@@ -1,7 +1,6 @@
 using System;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Utility.Helper;
 using Renrano.Type;
 
 namespace Renrano.Command.PCB.DetailCommand

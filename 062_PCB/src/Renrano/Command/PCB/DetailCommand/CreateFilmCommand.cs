@@ -1,4 +1,3 @@
-using Renrano.Core.Manager;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

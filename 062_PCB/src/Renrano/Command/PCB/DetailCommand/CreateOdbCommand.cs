@@ -1,4 +1,4 @@
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;
 using Renrano.Interface;

@@ -8,7 +8,6 @@ using Renrano.Type;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using Renrano.Data.Interface;
-using AbstractData = Renrano.Data.PCB.AbstractData;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

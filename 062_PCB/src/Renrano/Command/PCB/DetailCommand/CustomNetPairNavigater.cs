@@ -1,7 +1,5 @@
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.ShapeProperty;
 using Renrano.Interface.Manager;
-using Renrano.Log.Extension;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 

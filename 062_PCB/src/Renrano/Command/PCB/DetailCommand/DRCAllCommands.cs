@@ -5,7 +5,6 @@ using System.Linq;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Data.Interface.RuleCheck.Setting.PCB;
 using Renrano.Command.RuleCheck.Interface;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
@@ -14,8 +13,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Utility.PCB;
-using Renrano.Data.Cache;
 using Renrano.Data.CompareDifference;
 
 namespace Renrano.Command.PCB.DetailCommand

@@ -5,7 +5,7 @@ using Renrano.Data.Collection;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Helper.GeoCalculator;
+using static Renrano.Data.PCB.Helper.GeoCalculator;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;

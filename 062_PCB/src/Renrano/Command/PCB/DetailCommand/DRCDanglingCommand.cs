@@ -3,7 +3,7 @@ using Renrano.Data;
 using Renrano.Data.Collection;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Helper.GeoCalculator;
+using static Renrano.Data.PCB.Helper.GeoCalculator;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;

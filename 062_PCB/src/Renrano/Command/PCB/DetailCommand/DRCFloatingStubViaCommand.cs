@@ -4,7 +4,7 @@ using Renrano.Data.Collection;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;
-using Renrano.Data.PCB.Helper.GeoCalculator;
+using static Renrano.Data.PCB.Helper.GeoCalculator;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Builder;

@@ -2,8 +2,6 @@ using Renrano.Command.RuleCheck.Interface;
 using Renrano.Data;
 using Renrano.Data.Collection;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Design;
-using Renrano.Data.PCB.Interface;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Interface.Manager;

@@ -1,7 +1,5 @@
 using Renrano.Command.RuleCheck.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Design;
-using Renrano.Data.PCB.Interface;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Interface.Manager;

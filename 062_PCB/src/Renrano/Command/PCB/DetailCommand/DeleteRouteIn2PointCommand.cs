@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using Renrano.Command.Tracks;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;

@@ -2,25 +2,18 @@ using System;
 using System.Drawing;
 using System.Linq;
 
-using Renrano.Interface.Rule;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Property;
 
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 
 using Renrano.Utility.Type;
-using Renrano.Data.PCB.Rule;
 using Renrano.Type;
 using Renrano.Command.PCB.CommandMode;
 
-using Renrano.Render;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Data.PCB.Setting;
-using static Renrano.Data.PCB.FindShapeLogic;
 using static Renrano.Utility.Extension.Array_;
-using static Renrano.Data.PCB.PCBDataManager;
 using static Renrano.Data.PCB.PCBTempDataManager;
 using static Renrano.Data.PCB.PCBEnvironment;
 

@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using Renrano.Command.PCB.DetailCommand.GerberObjects;
+using static Renrano.Command.PCB.DetailCommand.GerberObjects;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface;

@@ -9,7 +9,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility;
 
-using LMID = LanguageMessages.Message;
+using LMID = System.LM.Message;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -111,7 +111,7 @@ namespace Renrano.Command.PCB.DetailCommand
             catch (Exception ex)
             {
                 ExceptionTool.Trap_ShowMessage(ex);
-                QuadceptModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LMID.id0569), MessageDialog_CaptionType.Warning);
+                RenranoModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LMID.id0569), MessageDialog_CaptionType.Warning);
             }
             finally
             {

@@ -17,7 +17,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 
-using LMID = LanguageMessages.Message;
+using LMID = System.LM.Message;
 using Path = System.IO.Path;
 
 namespace Renrano.Command.PCB.DetailCommand

@@ -1,3 +1,4 @@
+using Renrano.Converter.Aurora;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,8 +6,6 @@ using System.Windows;
 
 using static System.Renrano_;
 
-using Renrano.Command.Data.Config;
-using Renrano.Converter.Aurora;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
@@ -21,7 +20,7 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 
-using LMID = LanguageMessages.Message;
+using LMID = System.LM.Message;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -50,12 +49,12 @@ namespace Renrano.Command.PCB.DetailCommand
         public IExportResult ExportFile(IExportOption setting)
         {
             // Both the part list and the Aurora files are reported under this one type.
-            var type = ExportFileType.PcbQuadceptDesign;
+            var type = ExportFileType.PcbRenranoDesign;
 
             // A non-matching option type or a missing setting both end in an invalid result with
             // no message, and no file is written.
-            var opt = setting as ExportPcbQuadceptDesignOption;
-            var opt_setting = opt?.ExportSetting as ExportPcbQuadceptDesignSetting;
+            var opt = setting as ExportPcbRenranoDesignOption;
+            var opt_setting = opt?.ExportSetting as ExportPcbRenranoDesignSetting;
 
             if (opt_setting is null)
                 return new InvalidExportFileResult();
@@ -102,7 +101,7 @@ namespace Renrano.Command.PCB.DetailCommand
 
             // The part list rows come from this dialog's BOMDatas, so building it needs the UI
             // thread checked above.
-            var dlg = QuadceptModule.UIDialog.CreateSelectPartTypeDialog(p, part_name);
+            var dlg = RenranoModule.UIDialog.CreateSelectPartTypeDialog(p, part_name);
             var csv_builder = AbstractConfig.CSVSettingConfig.CreateCSVBuilder();
 
             // 1行目記入

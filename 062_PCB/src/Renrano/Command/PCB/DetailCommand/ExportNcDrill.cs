@@ -1,4 +1,4 @@
-using Renrano.Command.PCB.DetailCommand.GerberObjects;
+using static Renrano.Command.PCB.DetailCommand.GerberObjects;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
@@ -20,7 +20,7 @@ using System.Linq;
 using System.IO;
 using System.Text;
 
-using LM = LanguageMessages.Message;
+using LM = System.LM.Message;
 using Math = Renrano.Utility.Math;
 using static System.Renrano_;
 

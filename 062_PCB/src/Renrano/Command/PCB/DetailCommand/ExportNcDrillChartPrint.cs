@@ -1,7 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.PCB;
-using Renrano.Data.Repair.Direction;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UserControlLibrary;

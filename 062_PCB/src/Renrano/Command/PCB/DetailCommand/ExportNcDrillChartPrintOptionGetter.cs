@@ -6,7 +6,6 @@ using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Type.Extension;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

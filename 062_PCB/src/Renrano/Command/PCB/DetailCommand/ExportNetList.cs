@@ -1,6 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.PcbToNetlist;
+using static Renrano.Data.PcbToNetlist;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.IO;

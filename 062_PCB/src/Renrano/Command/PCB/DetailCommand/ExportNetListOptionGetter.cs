@@ -2,7 +2,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.NetList;
 using Renrano.Data.PCB;
-using Renrano.Data.PcbToNetlist;
+using static Renrano.Data.PcbToNetlist;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;

@@ -13,7 +13,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 
-using LMID = LanguageMessages.Message;
+using LMID = System.LM.Message;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

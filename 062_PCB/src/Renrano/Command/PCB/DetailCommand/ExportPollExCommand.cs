@@ -1,5 +1,5 @@
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;

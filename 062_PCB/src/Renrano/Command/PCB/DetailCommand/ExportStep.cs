@@ -1,7 +1,7 @@
+using Renrano.Qualenix.Infrastructure.Step;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Qualenix.Infrastructure.Step;
 using Renrano.Type;
 using Renrano.Utility;
 using System.IO;

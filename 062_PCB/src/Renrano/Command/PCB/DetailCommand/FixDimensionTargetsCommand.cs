@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Renrano.Data.PCB;
-using Renrano.Data.Shape.DimensionLine;
-using Renrano.Data.Shape.DimensionLine.Argument;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;

@@ -1,7 +1,6 @@
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
-using Renrano.Interface.Document;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;

@@ -1,7 +1,8 @@
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility;

@@ -1,3 +1,4 @@
+using ReloadLibraryCommand = Renrano.Command.PCB.Operation.ReloadLibraryCommand;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Command.PCB.Operation;

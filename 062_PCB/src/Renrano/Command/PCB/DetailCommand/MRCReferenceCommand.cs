@@ -1,6 +1,5 @@
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
-using Renrano.Data.Undo;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility;

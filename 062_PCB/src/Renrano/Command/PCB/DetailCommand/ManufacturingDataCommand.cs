@@ -5,7 +5,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility.Checker;
-using Renrano.Utility.Dialog.MessageListDialog;
+using static Renrano.Utility.Dialog.MessageListDialog;
 using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;

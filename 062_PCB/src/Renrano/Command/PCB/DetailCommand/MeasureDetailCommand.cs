@@ -1,7 +1,6 @@
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.kernel.ValueObjects;
-using Renrano.Kernel.Converter;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Calc;

@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Data;
-using Renrano.Data.Status;
 using Renrano.Utility;
 using Renrano.Interface.Manager;
 using Renrano.Interface;
-using Renrano.Interface.Environment;
 using Renrano.Interface.Command;
 using Renrano.Interface.Data;
-using Renrano.Interface.DRCNet;
 using Renrano.Data.PCB;
 using Renrano.Command;
 using Renrano.Type;
-using Renrano.Type.Utility;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

@@ -3,19 +3,13 @@ using System.Linq;
 using Renrano.Data.Manager;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.InterpolationWire;
-using Renrano.Data.PCB.ViaStack;
-using Renrano.Data.PCB.ViaStack.ViaComparator;
-using Renrano.Data.TransactionModel.Operation;
+using static Renrano.Data.PCB.ViaStack;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Hash;
 using Renrano.Utility.Identifier;
-using RTree;
 using Renrano.AutoRouter;
-using Renrano.AutoRouter.Core.PolyRouteCore;
-using Renrano.AutoRouter.Core.Euclid;
 using System.Drawing;
 
 namespace Renrano.Command.PCB.DetailCommand

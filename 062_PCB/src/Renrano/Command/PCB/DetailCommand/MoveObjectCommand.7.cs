@@ -3,12 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Interface.Manager;
-using Renrano.Command.Manager;
 using Renrano.Utility.Calc;
-using Renrano.Type.PCB.Define;
-using Renrano.Command.Constant;
-using Renrano.Data.PCB.PadStack;
-using Renrano.Type.PCB.Constant;
+using static Renrano.Data.PCB.PadStack;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

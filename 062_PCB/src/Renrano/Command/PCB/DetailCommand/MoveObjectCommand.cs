@@ -1,7 +1,7 @@
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Utility.Math;
+using static Renrano.Utility.Math;
 using Renrano.Data.PCB.InterpolationWire;
 using System;
 using System.Collections.Generic;
@@ -9,8 +9,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using QCDrawing = System.Drawing;
 
-using Renrano.Data.Connection.Info;
-using Renrano.Converter.PCB.Aurora;
 
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Data.Serialize.Config;

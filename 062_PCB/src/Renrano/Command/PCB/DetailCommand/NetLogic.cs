@@ -11,7 +11,6 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
-using static Renrano.Resources.LanguageEngine;
 using static Renrano.Utility.CSharp.ProgressNavigator;
 using Math = Renrano.Utility.Math;
 

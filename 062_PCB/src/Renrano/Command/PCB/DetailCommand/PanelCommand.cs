@@ -10,7 +10,6 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Serialize;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,6 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using System.Drawing;
-using static Renrano.Command.PCB.DetailCommandMode.PasteObjectMode;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

@@ -1,3 +1,4 @@
+using System.Numerics;
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;
 using Renrano.Interface.Manager;

@@ -41,7 +41,7 @@ namespace Renrano.Command.PCB.DetailCommand {
             var deleted_ids = new System.Collections.Generic.List<int>();
             var replaced_footprints = new System.Collections.Generic.List<FootPrint>();
 
-            var message = Renrano.Interface.QuadceptModule.UIDialog.CreateMessageListDialog(Interface.UI.Dialog.Type.MessageListDialog_ButtonType.YesNo);
+            var message = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(Interface.UI.Dialog.Type.MessageListDialog_ButtonType.YesNo);
             // Set once on the template so every clone takes the reference setting of the current
             // mode.
             mReplacedPrint.SetAttributeSetting(Renrano.Type.DefinitionedAttribute.Reference.ToString(), mCore.Environment.GetModeSetting(mReplacedPrint.ItemType));
@@ -100,7 +100,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                 FixTempObjectsCommand.DeleteDimensionWithDeletedTarget(mCore);
                 mCore.CommandManager.Commands.SelectObjects.Exucecute(fixed_objects.ToArray());
 
-                Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(string.Format(System.LanguageMessages.GetResource((System.LanguageMessages.Message)665), fixed_objects.Count.ToString()), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Info, System.Windows.MessageBoxButton.OK);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(string.Format(System.LanguageMessages.GetResource((System.LanguageMessages.Message)665), fixed_objects.Count.ToString()), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Info, System.Windows.MessageBoxButton.OK);
             }
             return true;
         }

@@ -8,8 +8,7 @@ using Renrano.Utility.Command;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Utility.CSharp;
 using Renrano.Command.PCB.Operation;
-using Renrano.Utility.Const.ApplicationRole;
-using Renrano.Utility.Event;
+using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 

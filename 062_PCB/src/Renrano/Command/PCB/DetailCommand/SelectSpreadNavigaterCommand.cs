@@ -5,7 +5,6 @@ using System.Linq;
 
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Utility.Helper;
 using Renrano.Utility.Extension;
 using Renrano.Utility;
 using Renrano.Type;

@@ -1,5 +1,4 @@
 using System;
-using Renrano.Command.Base;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;

@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
-using Renrano.Command.Base;
 using System.Drawing;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.Window;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Data.Serialize.Config;

@@ -7,7 +7,6 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
-using PointL = System.Drawing.PointL;
 using PCBObjectDRAreaType = Renrano.Type.PCBObjectDRAreaType;
 
 namespace Renrano.Command.PCB.DetailCommand;

@@ -1,14 +1,10 @@
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Data.Helpers;
 using Renrano.Data.PCB;
-using Renrano.Geometry.RTree;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type; 
 using  Renrano.Data; 
 using  Renrano.Utility;
-using Renrano.Utility.Functional;
-using Renrano.Utility.Message;
 using Renrano.Utility.Extension;
 
 

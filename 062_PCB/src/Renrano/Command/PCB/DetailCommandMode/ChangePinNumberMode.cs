@@ -1,3 +1,4 @@
+using Renrano.Command.PCB.CommandMode;
 using Renrano.Type;
 
 namespace Renrano.Command.PCB.DetailCommandMode

@@ -1,5 +1,5 @@
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Command.PCB.DetailCommand.CopyObjectRepeatedlyCommand;
+using static Renrano.Command.PCB.DetailCommand.CopyObjectRepeatedlyCommand;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
@@ -114,7 +114,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             // Raised before the dialog call so the prompt matches the new state.
             OnPropertyChanged("State");
 
-            Renrano.Interface.QuadceptModule.UIDialog.CopyObjectRepeatedlyDialog_SetVisibility(m_IPCBDataCore, true);
+            Renrano.Interface.RenranoModule.UIDialog.CopyObjectRepeatedlyDialog_SetVisibility(m_IPCBDataCore, true);
 
             if (state == CopyObjectRepeatedlyState.CopyObjectRepeatedlyStateSelectObject)
             {

@@ -1,7 +1,7 @@
+using Renrano.Command.PCB.CommandMode;
 using System;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Interface.Template.Classes;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;

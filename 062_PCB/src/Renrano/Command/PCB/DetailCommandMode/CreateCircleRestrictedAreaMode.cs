@@ -1,6 +1,4 @@
-using Quadcept.Base;
 using Renrano.Data.PCB;
-using Quadcept.Resource;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;

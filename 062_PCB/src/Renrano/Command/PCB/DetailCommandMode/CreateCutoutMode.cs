@@ -1,6 +1,4 @@
-using Quadcept.Base;
 using Renrano.Data.PCB;
-using Quadcept.Resource;
 using Renrano.Type;
 
 namespace Renrano.Command.PCB.DetailCommandMode

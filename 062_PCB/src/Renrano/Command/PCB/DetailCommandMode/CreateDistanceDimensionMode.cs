@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Quadcept.Resource;
 using Renrano.Type;
 
 namespace Renrano.Command.PCB.DetailCommandMode

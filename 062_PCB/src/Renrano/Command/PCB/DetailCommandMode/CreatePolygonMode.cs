@@ -1,7 +1,7 @@
 namespace Renrano.Command.PCB.DetailCommandMode
 {
     using System;
-    using static System.LanguageMessages;
+    using static System.LM;
     using Renrano.Command.PCB.CommandMode;
     using Renrano.Interface.Manager;
     using Renrano.Utility.Converter;

@@ -1,3 +1,4 @@
+using Renrano.Command.PCB.CommandMode;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;

@@ -1,7 +1,6 @@
 using Renrano.Utility.Extension;
 
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.List;
 using Renrano.Type;
 using Renrano.Command.PCB.CommandMode;
 

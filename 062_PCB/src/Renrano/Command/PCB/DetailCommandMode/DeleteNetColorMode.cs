@@ -3,14 +3,9 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.PCBEvents.NetChange;
 using Renrano.Interface;
-using Renrano.Interface.ExternalModule.Notifier;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Template.Classes;
-using Renrano.Interface.Template.Interfaces;
 using Renrano.Type;
-using Renrano.Interface.RenranoModule.UIDialog;
 
 namespace Renrano.Command.PCB.DetailCommandMode
 {

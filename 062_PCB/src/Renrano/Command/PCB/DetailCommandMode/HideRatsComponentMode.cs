@@ -1,3 +1,4 @@
+using Renrano.Command.PCB.CommandMode;
 using System;
 using Renrano.Data;
 using Renrano.Data.PCB;

@@ -2,12 +2,8 @@ using System;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.PCBEvents.HideRatsChange;
 using Renrano.Interface;
-using Renrano.Interface.ExternalModule.Notifier;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Template.Classes;
-using Renrano.Interface.Template.Interfaces;
 using Renrano.Type;
 
 namespace Renrano.Command.PCB.DetailCommandMode

@@ -4,10 +4,7 @@ using Renrano.Command.PCB.CommandMode;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface;
-using Renrano.Interface.ExternalModule.Notifier;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Template.Classes;
-using Renrano.Interface.Template.Interfaces;
 using Renrano.Type;
 
 namespace Renrano.Command.PCB.DetailCommandMode

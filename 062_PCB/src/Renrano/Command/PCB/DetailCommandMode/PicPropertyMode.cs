@@ -3,17 +3,12 @@ using System.Windows.Input;
 
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.CommandMode;
-using Renrano.Data.Helpers;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Helpers;
-using Renrano.Geometry.RTree;
 using Renrano.Interface;
 using Renrano.Interface.Manager; 
 using Renrano.Type; 
 using  Renrano.Data; 
 using  Renrano.Utility;
-using Renrano.Utility.Functional;
-using Renrano.Utility.Message;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 

@@ -3,15 +3,11 @@ using System;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data;
-using Renrano.Data.Helpers;
 using Renrano.Data.PCB;
-using Renrano.Geometry.RTree;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type; 
 using Renrano.Utility;
-using Renrano.Utility.Functional;
-using Renrano.Utility.Message;
 using Renrano.Utility.Extension;
 
 

@@ -49,7 +49,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
         long route2TotalLength = info.Route2SameNetNotTuningTargetLengths + route2Length;
         // Desired and current lengths for each net are converted from internal units to the
         // environment unit for display.
-        return System.Quadcept.Message((LanguageMessages.Message) 1169, route1NetName, UnitConverterD.Du2SomeUnit(unit, (double) info.Route1DesiredNetLengths), UnitConverterD.Du2SomeUnit(unit, (double) route1TotalLength), route2NetName, UnitConverterD.Du2SomeUnit(unit, (double) info.Route2DesiredNetLengths), UnitConverterD.Du2SomeUnit(unit, (double) route2TotalLength));
+        return System.Renrano_.Message((LanguageMessages.Message) 1169, route1NetName, UnitConverterD.Du2SomeUnit(unit, (double) info.Route1DesiredNetLengths), UnitConverterD.Du2SomeUnit(unit, (double) route1TotalLength), route2NetName, UnitConverterD.Du2SomeUnit(unit, (double) info.Route2DesiredNetLengths), UnitConverterD.Du2SomeUnit(unit, (double) route2TotalLength));
       }
       set => base.State = value;
     }

@@ -37,7 +37,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
         // e.g. 5000 + 800 = 5800 internal units.
         long totalLength = env.SameNetNotTuningTargetLengths + RouteLogic.CalcRouteLength(this._parent.LibraryManager.TempDataManager.Objects);
         // Both values are converted from internal units to the current display unit.
-        return System.Quadcept.Message((LanguageMessages.Message) 1170, UnitConverterD.Du2SomeUnit(unit, (double) env.DesiredNetLengths), UnitConverterD.Du2SomeUnit(unit, (double) totalLength));
+        return System.Renrano_.Message((LanguageMessages.Message) 1170, UnitConverterD.Du2SomeUnit(unit, (double) env.DesiredNetLengths), UnitConverterD.Du2SomeUnit(unit, (double) totalLength));
       }
       set => base.State = value;
     }

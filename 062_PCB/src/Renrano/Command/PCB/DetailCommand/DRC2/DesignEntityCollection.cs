@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.Interface.PCB;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System.Collections;

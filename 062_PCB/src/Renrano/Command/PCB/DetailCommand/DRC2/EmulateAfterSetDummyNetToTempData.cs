@@ -1,6 +1,5 @@
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.ProgressiveData;
 using Renrano.Interface.Manager;
 using System;
 using System.Collections.Generic;

@@ -1,18 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using System;
-using Renrano.Command.Commands.Core;
-using Renrano.Command.Logger;
-using Renrano.Command.Commands.PCB.Renrano;
 using Renrano.Command.PCB.DetailCommand.DummyNet;
-using Renrano.Command.PCB.DetailCommand.Copper;
-using Renrano.Command.PCB.Interactive.DRC2;
 using Renrano.Command.PCB.DetailCommand.DRC2;
-using Renrano.Data.Common;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Utility.Algorithm;
 using Renrano.Utility.CSharp;
 
 namespace Renrano.Command.PCB.DetailCommand.DRC2

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using Renrano.Command.Commands.Core;
-using Renrano.Command.Interface;
 using Renrano.Command.PCB.DetailCommand.DRC2;
-using Renrano.Data.Common;
 using Renrano.Data.PCB;
 
 namespace Renrano.Command.PCB.DetailCommand.DRC2

@@ -1,4 +1,3 @@
-using Renrano.Command.PCB.DetailCommand.DummyNet.ConnectionInfo;
 
 namespace Renrano.Command.PCB.DetailCommand.DummyNet
 {

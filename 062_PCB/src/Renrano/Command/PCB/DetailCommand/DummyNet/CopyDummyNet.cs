@@ -1,4 +1,3 @@
-using Renrano.Bootstrap.QFileCreator;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;

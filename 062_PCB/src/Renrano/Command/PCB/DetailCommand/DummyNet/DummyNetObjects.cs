@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Data.CDB;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;

@@ -1,7 +1,5 @@
 using System.Windows.Controls;
-using Renrano.Command.PCB.FileIO;
 using Renrano.Data;
-using Renrano.Interface.Commands;
 using Renrano.Type;
 using Renrano.Utility;
 

@@ -1,7 +1,7 @@
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.QID;
 using Renrano.Data;
 using Renrano.Interface.Manager;

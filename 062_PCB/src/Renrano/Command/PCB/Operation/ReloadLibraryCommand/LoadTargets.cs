@@ -1,3 +1,4 @@
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +6,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Data;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.PCB;
 using Renrano.Data.QID;
 using Renrano.Data.Interface;

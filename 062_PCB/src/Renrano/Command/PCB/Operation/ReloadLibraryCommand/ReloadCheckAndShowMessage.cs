@@ -1,6 +1,6 @@
 using Renrano.Command.DetailCommand.ValidationAssign;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
@@ -111,7 +111,7 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
         {
             // Each target adds one row with two columns: the value of the attribute named by the
             // first caption, and the footprint reference. Cancel aborts the reload.
-            using (var message = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK_Cancel, MessageCaptionType.Question))
+            using (var message = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK_Cancel, MessageCaptionType.Question))
             {
                 var caption = StringTable.GetString(52178);
                 var displayPinMessage = Message(LanguageMessages.Message.ReloadPartsWarning);
@@ -144,7 +144,7 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
         /// </summary>
         private bool IsHitMessage()
         {
-            var listMessage = QuadceptModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK_Cancel);
+            var listMessage = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK_Cancel);
             foreach (var store in targets)
             {
                 // The library replacement is needed but was not resolved. A duplicate hit is
@@ -234,11 +234,11 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
             {
                 if (ccm2LinkAttribute != null)
                 {
-                    QuadceptModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadTargetEmptyCcm2), MessageDialog_CaptionType.Info);
+                    RenranoModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadTargetEmptyCcm2), MessageDialog_CaptionType.Info);
                 }
                 else
                 {
-                    QuadceptModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadTargetEmpty), MessageDialog_CaptionType.Info);
+                    RenranoModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadTargetEmpty), MessageDialog_CaptionType.Info);
                 }
                 return false;
             }
@@ -264,7 +264,7 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
             }
             if (!empty_replaced)
             {
-                QuadceptModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadReplacedEmpty), MessageDialog_CaptionType.Info);
+                RenranoModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadReplacedEmpty), MessageDialog_CaptionType.Info);
             }
 
             return empty_replaced;

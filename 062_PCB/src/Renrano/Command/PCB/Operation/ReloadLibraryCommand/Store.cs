@@ -3,7 +3,7 @@ using System.Linq;
 
 using Renrano.Command.DetailCommand.ValidationAssign;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

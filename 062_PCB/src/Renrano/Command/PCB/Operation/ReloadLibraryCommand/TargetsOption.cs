@@ -2,11 +2,10 @@ using System;
 using System.Linq;
 
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.EntityParts;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Converter;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 
 namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
 {
