@@ -23,7 +23,7 @@ using Renrano.Command.Gerber.Operation;
 using Renrano.Data.Serialize.Config;
 using Renrano.QualenixDrawings.DxfConverter.Writer;
 using static Renrano.Data.Gerber.GerberDataManager;
-using static Renrano.QualenixDrawings.DxfConverter.Enums;
+using Renrano.QualenixDrawings.DxfConverter.Enums;
 
 sealed class CommandStacker : ICommandStacker
 {
@@ -184,7 +184,7 @@ sealed class ExportDxfCommand : OperationCommand
                 OdWriteParam.Objectlist = dialog.Objectlist.ToList();
                 QualenixDxfWriter._gerberDm = window.DataManager;
                 if (QualenixDxfWriter.Write(OdDocumentType.Gerber))
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.OK);
                 else
                     RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Msg574), MessageDialog_CaptionType.Warning);
                 // Finalize runs whether the write succeeded or failed. If Write throws, it is

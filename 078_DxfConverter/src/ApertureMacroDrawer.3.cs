@@ -385,7 +385,7 @@ internal sealed partial class ApertureMacroDrawer
                 poly.setClosed(true);
                 break;
             #endregion
-            case PCBItemType.BitType.Void:
+            case PCBItemType.BitType.Cutout:
             case PCBItemType.BitType.Polygon:
             case PCBItemType.BitType.InnerRigid:
             case PCBItemType.BitType.InnerFlex:

@@ -160,70 +160,70 @@ internal sealed partial class ApertureMacroDrawer
             // their inner objects written in place through a recursive call.
             switch (data.ObjectType.ToBitType())
             {
-                case Renrano.Type.ItemType.BitType.Track:
+                case Renrano.Type.ItemType.BitType.LineItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Via:
+                case Renrano.Type.ItemType.BitType.RectangleItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Transformer:
+                case Renrano.Type.ItemType.BitType.CircleItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Landmark:
+                case Renrano.Type.ItemType.BitType.ArcItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Teardrop:
+                case Renrano.Type.ItemType.BitType.PolygonItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Land:
+                case Renrano.Type.ItemType.BitType.TextItem:
                     DrawRectangle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Polygon:
+                case Renrano.Type.ItemType.BitType.AttributeItem:
                     WriteAttributeTextData(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Market:
+                case Renrano.Type.ItemType.BitType.PartItem:
                     if (blockmode)
                         WriteEditDataBlock(db, block, id, data);
                     else
                         WriteEntities(db, block, id, data.SharedInnerObjects, true);
                     break;
-                case Renrano.Type.ItemType.BitType.Area:
+                case Renrano.Type.ItemType.BitType.PowerPinItem:
                     WriteEntities(db, block, id, data.SharedInnerObjects, true);
                     break;
-                case Renrano.Type.ItemType.BitType.Triangle:
+                case Renrano.Type.ItemType.BitType.SymbolItem:
                     if (blockmode)
                         WriteEditDataBlock(db, block, id, data);
                     else
                         WriteEntities(db, block, id, data.SharedInnerObjects, true);
                     break;
-                case Renrano.Type.ItemType.BitType.Note:
+                case Renrano.Type.ItemType.BitType.PinItem:
                     if (blockmode)
                         WriteEditDataBlock(db, block, id, data);
                     else
                         WriteEntities(db, block, id, data.SharedInnerObjects, true);
                     break;
-                case Renrano.Type.ItemType.BitType.Frame:
+                case Renrano.Type.ItemType.BitType.FrameItem:
                     if (blockmode)
                         WriteEditDataBlock(db, block, id, data);
                     else
                         WriteEntities(db, block, id, data.SharedInnerObjects, true);
                     break;
-                case Renrano.Type.ItemType.BitType.CreateAreaGroup:
+                case Renrano.Type.ItemType.BitType.FreeLineItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Balloon:
+                case Renrano.Type.ItemType.BitType.JunctionItem:
                     DrawJunction(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Copper:
+                case Renrano.Type.ItemType.BitType.LabelItem:
                     WritePcbItem(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Line:
+                case Renrano.Type.ItemType.BitType.SignalWireItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.DiffPair:
+                case Renrano.Type.ItemType.BitType.NoteItem:
                     DrawDimension(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Surface:
+                case Renrano.Type.ItemType.BitType.DeviceBlockItem:
                     if (blockmode)
                     {
                         // In block mode the boundary rectangle is drawn into the new block, so it
@@ -239,31 +239,31 @@ internal sealed partial class ApertureMacroDrawer
                         DrawRectangleBoundary(block, id, (RectangleL)rect);
                     }
                     break;
-                case Renrano.Type.ItemType.BitType.Group:
+                case Renrano.Type.ItemType.BitType.PortPinItem:
                     WriteEntities(db, block, id, data.SharedInnerObjects, true);
                     break;
-                case Renrano.Type.ItemType.BitType.Arc:
+                case Renrano.Type.ItemType.BitType.ArrowItem:
                     DrawArrow(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Coordinate:
+                case Renrano.Type.ItemType.BitType.BusItem:
                     DrawCircle(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.Distance:
+                case Renrano.Type.ItemType.BitType.ConnectionPoint:
                     DrawConnectionPoint(block, id, data);
                     break;
-                case Renrano.Type.ItemType.BitType.BoardOutline:
+                case Renrano.Type.ItemType.BitType.CheckBox:
                     WriteEntities(db, block, id, new DataDictionary((data as CheckBox).GetDrawingObjects()), true);
                     break;
-                case Renrano.Type.ItemType.BitType.BoardOutlineArea:
+                case Renrano.Type.ItemType.BitType.RadioButton:
                     WriteEntities(db, block, id, new DataDictionary((data as RadioButton).GetDrawingObjects()), true);
                     break;
                 //未実装
-                case Renrano.Type.ItemType.BitType.Teardrop_Group:
-                case Renrano.Type.ItemType.BitType.Separator_Area:
-                case Renrano.Type.ItemType.BitType.Dimension_CommaType:
-                case Renrano.Type.ItemType.BitType.Dimension_PilotType:
-                case Renrano.Type.ItemType.BitType.Image:
-                case Renrano.Type.ItemType.BitType.Symbol:
+                case Renrano.Type.ItemType.BitType.PinPointItem:
+                case Renrano.Type.ItemType.BitType.ObjectMark:
+                case Renrano.Type.ItemType.BitType.Object2ObjectMark:
+                case Renrano.Type.ItemType.BitType.ConnectionLine:
+                case Renrano.Type.ItemType.BitType.ImageItem:
+                case Renrano.Type.ItemType.BitType.PCBImage:
                 case Renrano.Type.ItemType.BitType.Comment:
                     break;
 

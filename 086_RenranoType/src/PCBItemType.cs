@@ -294,6 +294,15 @@ namespace Renrano.Type
             View,
             Z_CIRCLE_RECT,
             Z_LINE,
+            // Kinds that the DXF export (067, 078) names; no entry carries them, so they sit after the end and leave its value as it was.
+            NetViaFanout,
+            Wire,
+            DXF,
+            InnerRigid,
+            InnerFlex,
+            InnerFlex2,
+            InnerRigid2,
+            UnUsedLayer,
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ namespace System.Windows.Controls { public class Button : global::System.Windows
 namespace System.Windows.Controls { public class Canvas : global::System.Windows.Controls.Panel { public Canvas() { } } }
 namespace System.Windows.Controls { public class ComboBox : global::System.Windows.Controls.Primitives.Selector { public ComboBox() { } } }
 namespace System.Windows.Controls { public class ContentControl : global::System.Windows.Controls.Control { public ContentControl() { } } }
+namespace System.Windows.Controls { public class UserControl : global::System.Windows.Controls.ContentControl { public UserControl() { } } }
 namespace System.Windows.Controls { public class Control : global::System.Windows.FrameworkElement { public Control() { } } }
 namespace System.Windows.Controls { public class Decorator : global::System.Windows.FrameworkElement { public Decorator() { } } }
 namespace System.Windows.Controls { public class DockPanel : global::System.Windows.Controls.Panel { public DockPanel() { } } }

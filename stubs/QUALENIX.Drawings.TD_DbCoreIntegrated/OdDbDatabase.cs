@@ -61,5 +61,26 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             return ret;
         }
 
+        public OdDbObjectId getLayerTableId() {
+            IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDatabase_getLayerTableId(swigCPtr);
+            OdDbObjectId ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectId(cPtr, true);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public OdDbObjectId getLinetypeTableId() {
+            IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDatabase_getLinetypeTableId(swigCPtr);
+            OdDbObjectId ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectId(cPtr, true);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public OdDbObjectId getTextStyleTableId() {
+            IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDatabase_getTextStyleTableId(swigCPtr);
+            OdDbObjectId ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectId(cPtr, true);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
     }
 }

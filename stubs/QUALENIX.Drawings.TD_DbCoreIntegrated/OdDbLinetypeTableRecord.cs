@@ -40,5 +40,27 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         }
 
+        public static OdDbLinetypeTableRecord createObject() {
+            OdDbLinetypeTableRecord ret = Helpers.GetRXObject<OdDbLinetypeTableRecord>(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLinetypeTableRecord_createObject(), false, true);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public string getName() {
+            string ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLinetypeTableRecord_getName(swigCPtr);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public void setComments(string arg0) {
+            TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLinetypeTableRecord_setComments(swigCPtr, arg0);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public void setName(string arg0) {
+            TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLinetypeTableRecord_setName(swigCPtr, arg0);
+            if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        }
+
     }
 }

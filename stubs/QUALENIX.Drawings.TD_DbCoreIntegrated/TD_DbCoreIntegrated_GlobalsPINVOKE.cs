@@ -1476,6 +1476,126 @@ internal class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_ExHostAppServices_readFile")]
   public static extern global::System.IntPtr ExHostAppServices_readFile(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, bool jarg4, int jarg5, string jarg6);
 
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTable_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDbLayerTable_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTable_add")]
+  public static extern global::System.IntPtr OdDbLayerTable_add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTable_newIterator")]
+  public static extern global::System.IntPtr OdDbLayerTable_newIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbLayerTable")]
+  public static extern void delete_OdDbLayerTable(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLinetypeTable_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDbLinetypeTable_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLinetypeTable_add")]
+  public static extern global::System.IntPtr OdDbLinetypeTable_add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLinetypeTable_getAt")]
+  public static extern global::System.IntPtr OdDbLinetypeTable_getAt(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbLinetypeTable")]
+  public static extern void delete_OdDbLinetypeTable(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbTextStyleTable_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDbTextStyleTable_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbTextStyleTable_newIterator")]
+  public static extern global::System.IntPtr OdDbTextStyleTable_newIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbTextStyleTable")]
+  public static extern void delete_OdDbTextStyleTable(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDbLayerTableRecord_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_createObject")]
+  public static extern global::System.IntPtr OdDbLayerTableRecord_createObject();
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_getName")]
+  public static extern string OdDbLayerTableRecord_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_setName")]
+  public static extern void OdDbLayerTableRecord_setName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_setColor")]
+  public static extern void OdDbLayerTableRecord_setColor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_setLinetypeObjectId")]
+  public static extern void OdDbLayerTableRecord_setLinetypeObjectId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_color")]
+  public static extern global::System.IntPtr OdDbLayerTableRecord_color(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_linetypeObjectId")]
+  public static extern global::System.IntPtr OdDbLayerTableRecord_linetypeObjectId(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_isInUse")]
+  public static extern bool OdDbLayerTableRecord_isInUse(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_isOff")]
+  public static extern bool OdDbLayerTableRecord_isOff(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_isFrozen")]
+  public static extern bool OdDbLayerTableRecord_isFrozen(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_isLocked")]
+  public static extern bool OdDbLayerTableRecord_isLocked(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_lineWeight")]
+  public static extern int OdDbLayerTableRecord_lineWeight(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_plotStyleName")]
+  public static extern string OdDbLayerTableRecord_plotStyleName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_isPlottable")]
+  public static extern bool OdDbLayerTableRecord_isPlottable(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLayerTableRecord_VPDFLT")]
+  public static extern bool OdDbLayerTableRecord_VPDFLT(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbLayerTableRecord")]
+  public static extern void delete_OdDbLayerTableRecord(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbTextStyleTableRecord_SWIGUpcast")]
+  public static extern global::System.IntPtr OdDbTextStyleTableRecord_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbTextStyleTableRecord_getName")]
+  public static extern string OdDbTextStyleTableRecord_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbTextStyleTableRecord_isVertical")]
+  public static extern bool OdDbTextStyleTableRecord_isVertical(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbTextStyleTableRecord_font")]
+  public static extern void OdDbTextStyleTableRecord_font(global::System.Runtime.InteropServices.HandleRef jarg1, out string jarg2, out bool jarg3, out bool jarg4, out int jarg5, out int jarg6);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_delete_OdDbTextStyleTableRecord")]
+  public static extern void delete_OdDbTextStyleTableRecord(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLinetypeTableRecord_createObject")]
+  public static extern global::System.IntPtr OdDbLinetypeTableRecord_createObject();
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLinetypeTableRecord_getName")]
+  public static extern string OdDbLinetypeTableRecord_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLinetypeTableRecord_setComments")]
+  public static extern void OdDbLinetypeTableRecord_setComments(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbLinetypeTableRecord_setName")]
+  public static extern void OdDbLinetypeTableRecord_setName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDatabase_getLayerTableId")]
+  public static extern global::System.IntPtr OdDbDatabase_getLayerTableId(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDatabase_getLinetypeTableId")]
+  public static extern global::System.IntPtr OdDbDatabase_getLinetypeTableId(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("TD_DbCoreIntegrated_Mgd", EntryPoint="CSharp_QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbDatabase_getTextStyleTableId")]
+  public static extern global::System.IntPtr OdDbDatabase_getTextStyleTableId(global::System.Runtime.InteropServices.HandleRef jarg1);
+
 }
 
 }

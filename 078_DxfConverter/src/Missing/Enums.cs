@@ -9,9 +9,10 @@ namespace Renrano.QualenixDrawings.DxfConverter.Enums
         SCH,
         PCB,
         GERBER,
-        // Names the import dialogs use for the same kinds.
+        // Names the import dialogs and the Gerber export command use for the same kinds.
         Schematic = SCH,
         OdPcb = PCB,
+        Gerber = GERBER,
     }
 }
 

@@ -2702,6 +2702,7 @@ namespace System {
             "URL_CADDBWEB",
             "URL_CADCATALOG",
             "URL_DOWNLOADUSERCONTROL",
+            "_30DD",
         };
 
         static string[] __safety_Message = new string[] {
@@ -4147,6 +4148,20 @@ namespace System {
             "_0006",
             "_0133",
             "_0137",
+            "_37CE",
+            "RenranoStart__SampleProject__LCD40pin_18bit",
+            "RenranoStart__SampleProject__LCD40pin_24bit",
+            "Common__Sample_project_not_creatable",
+            "RenranoStart__SampleProject__ex1_1",
+            "RenranoStart__SampleProject__ex2_1",
+            "RenranoStart__SampleProject__ex3_1",
+            "RenranoStart__SampleProject__ex4_1",
+            "RenranoStart__SampleProject__ADM_AC72U_v3",
+            "RenranoStart__SampleProject__LCD30pin_18bit",
+            "RenranoStart__SampleProject__LCD30pin_24bit",
+            "RenranoStart__SampleProject__LCD30pin_cap_touch",
+            "RenranoStart__SampleProject__LCD30pin_res_touch",
+            "Msg574",
         };
 
         /// <summary>

@@ -1386,6 +1386,7 @@ namespace System
             URL_CADDBWEB,
             URL_CADCATALOG,
             URL_DOWNLOADUSERCONTROL,
+            _30DD,
         }
     }
 }

@@ -31,5 +31,10 @@ namespace Renrano.Utility.Dialog
         /// The dialog that picks a parts database file (*.qdb).
         /// </summary>
         public static OpenFileDialogEx CreateOpenQdbFileDialog() => new OpenFileDialogEx { Filter = "*.qdb|*.qdb" };
+
+        /// <summary>
+        /// The dialog that picks a PDF document (*.pdf).
+        /// </summary>
+        public static OpenFileDialogEx CreateOpenPdfFileDialog() => new OpenFileDialogEx { Filter = "*.pdf|*.pdf" };
     }
 }

@@ -121,5 +121,17 @@ namespace Renrano.Utility.IO
             if (!string.IsNullOrEmpty(arguments)) info.Arguments = arguments;
             return System.Diagnostics.Process.Start(info);
         }
+
+        /// <summary>
+        /// Shows path in the file manager: a folder opened, a file selected in its folder.
+        /// Answers null when neither exists.
+        /// </summary>
+        public static System.Diagnostics.Process StartExplorer(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return null;
+            if (System.IO.Directory.Exists(path)) return Start("explorer.exe", "\"" + path + "\"");
+            if (System.IO.File.Exists(path)) return Start("explorer.exe", "/select,\"" + path + "\"");
+            return null;
+        }
     }
 }

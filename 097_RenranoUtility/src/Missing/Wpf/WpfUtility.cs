@@ -44,6 +44,27 @@ namespace Renrano.Utility.Wpf
         }
 
         /// <summary>
+        /// The data context of element when it is a framework element (or content element); else null.
+        /// </summary>
+        public static object GetDataContext(object element)
+        {
+            return (element as FrameworkElement)?.DataContext ?? (element as FrameworkContentElement)?.DataContext;
+        }
+
+        /// <summary>
+        /// The nearest visual parent of element of type T; null when none is.
+        /// </summary>
+        public static T GetVisualParent<T>(this DependencyObject element) where T : DependencyObject
+        {
+            if (element == null) return null;
+            for (var current = VisualTreeHelper.GetParent(element); current != null; current = VisualTreeHelper.GetParent(current))
+            {
+                if (current is T found) return found;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Ends a double click that lands on the window's own surface (no control of its content under the
         /// pointer), so the window's frame does nothing with it; a double click on a control goes on as usual.
         /// </summary>

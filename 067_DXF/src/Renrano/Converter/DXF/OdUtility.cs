@@ -760,16 +760,16 @@ namespace Renrano.QualenixDrawings.DxfConverter
             switch (obj.ItemType.ToBitType())
             {
                 case Type.PCBItemType.BitType.Copper:
-                case Type.PCBItemType.BitType.GroupCopper:
-                case Type.PCBItemType.BitType.DynamicGroupCopper:
-                case Type.PCBItemType.BitType.CircleCopper:
-                case Type.PCBItemType.BitType.HatchCopper:
-                case Type.PCBItemType.BitType.RectangleCopper:
-                case Type.PCBItemType.BitType.ShapeCopper:
-                case Type.PCBItemType.BitType.ReferenceCopper:
-                case Type.PCBItemType.BitType.Fill:
-                case Type.PCBItemType.BitType.GroupFill:
-                case Type.PCBItemType.BitType.DynamicGroupFill:
+                case Type.PCBItemType.BitType.LengthDimension:
+                case Type.PCBItemType.BitType.RectangleDimension:
+                case Type.PCBItemType.BitType.CircleDimension:
+                case Type.PCBItemType.BitType.PadDimension:
+                case Type.PCBItemType.BitType.DistanceDimension:
+                case Type.PCBItemType.BitType.AngleDimension:
+                case Type.PCBItemType.BitType.CornerCDimension:
+                case Type.PCBItemType.BitType.CornerRDimension:
+                case Type.PCBItemType.BitType.FreeDimension:
+                case Type.PCBItemType.BitType.ArrowText:
                 case Type.PCBItemType.BitType.NetViaFanout:
                     return Type.PCBFilterType.Dimension.ToBit();
                 case Type.PCBItemType.BitType.Line:
@@ -782,15 +782,15 @@ namespace Renrano.QualenixDrawings.DxfConverter
                     return Type.PCBFilterType.Arc.ToBit();
                 case Type.PCBItemType.BitType.Image:
                     return Type.PCBFilterType.Image.ToBit();
-                case Type.PCBItemType.BitType.Arrow:
-                case Type.PCBItemType.BitType.Oval:
-                case Type.PCBItemType.BitType.RoundRectangle:
-                case Type.PCBItemType.BitType.Arrowhead:
+                case Type.PCBItemType.BitType.Route:
+                case Type.PCBItemType.BitType.ArcRoute:
+                case Type.PCBItemType.BitType.PolyRoute:
+                case Type.PCBItemType.BitType.TearDrop:
                 case Type.PCBItemType.BitType.Wire:
                     return Type.PCBFilterType.RouteSegment.ToBit();
                 // Board outlines are split into static and dynamic categories by SharedIsStatic.
-                case Type.PCBItemType.BitType.BoardOutline:
-                case Type.PCBItemType.BitType.BoardOutlineExcludedFromDisplay:
+                case Type.PCBItemType.BitType.StaticCopper:
+                case Type.PCBItemType.BitType.DynamicCopper:
                     bool isStatic = obj.SharedIsStatic;
                     if (isStatic)
                     {
@@ -802,19 +802,19 @@ namespace Renrano.QualenixDrawings.DxfConverter
                     }
                 case Type.PCBItemType.BitType.Cutout:
                     return Type.PCBFilterType.Cutout.ToBit();
-                case Type.PCBItemType.BitType.Footprint:
+                case Type.PCBItemType.BitType.FootPrint:
                     return Type.PCBFilterType.UnfixedFootPrint.ToBit();
-                case Type.PCBItemType.BitType.PadstackPad:
-                case Type.PCBItemType.BitType.PadstackRol:
-                case Type.PCBItemType.BitType.PadstackRom:
-                case Type.PCBItemType.BitType.PadstackCpr:
-                case Type.PCBItemType.BitType.PadstackCpe:
-                case Type.PCBItemType.BitType.PadstackDrw:
-                case Type.PCBItemType.BitType.PadstackHpa:
-                case Type.PCBItemType.BitType.PadstackMsk:
-                case Type.PCBItemType.BitType.PadstackPst:
+                case Type.PCBItemType.BitType.PadStack:
+                case Type.PCBItemType.BitType.RoundPad:
+                case Type.PCBItemType.BitType.SquarePad:
+                case Type.PCBItemType.BitType.OblongPad:
+                case Type.PCBItemType.BitType.RectanglePad:
+                case Type.PCBItemType.BitType.CustomPad:
+                case Type.PCBItemType.BitType.ImitationPad:
+                case Type.PCBItemType.BitType.DonutPad:
+                case Type.PCBItemType.BitType.OctagonPad:
                     return Type.PCBFilterType.PadStack.ToBit();
-                case Type.PCBItemType.BitType.Via:
+                case Type.PCBItemType.BitType.ViaStack:
                     return Type.PCBFilterType.ViaStack.ToBit();
                 case Type.PCBItemType.BitType.Text:
                     return Type.PCBFilterType.Text.ToBit();
@@ -827,14 +827,14 @@ namespace Renrano.QualenixDrawings.DxfConverter
                         return Type.PCBFilterType.AttributeText.ToBit();
                 case Type.PCBItemType.BitType.Rat:
                     return Type.PCBFilterType.Rat.ToBit();
-                case Type.PCBItemType.BitType.PCBMarker:
+                case Type.PCBItemType.BitType.ConnectionPoint:
                     return Type.PCBFilterType.ConnectionPoint.ToBit();
-                case Type.PCBItemType.BitType.PlaceableArea:
+                case Type.PCBItemType.BitType.RestrictedArea:
                     return Type.PCBFilterType.RestrictedArea.ToBit();
-                case Type.PCBItemType.BitType.KeepInArea:
+                case Type.PCBItemType.BitType.RouteRestrictedArea:
                     return Type.PCBFilterType.RestrictedArea.ToBit();
-                case Type.PCBItemType.BitType.KeepOutArea:
-                case Type.PCBItemType.BitType.KeepOutCopperArea:
+                case Type.PCBItemType.BitType.DrillRestrictedArea:
+                case Type.PCBItemType.BitType.ComponentRestrictedArea:
                     return Type.PCBFilterType.RestrictedArea.ToBit();
                 case Type.PCBItemType.BitType.HeightLimitArea:
                     return Type.PCBFilterType.HeightLimitArea.ToBit();
@@ -842,7 +842,7 @@ namespace Renrano.QualenixDrawings.DxfConverter
                     return Type.PCBFilterType.DesignRuleArea.ToBit();
                 case Type.PCBItemType.BitType.AssemblyArea:
                     return Type.PCBFilterType.AssemblyArea.ToBit();
-                case Type.PCBItemType.BitType.BasePolygon:
+                case Type.PCBItemType.BitType.Polygon:
                     return Type.PCBFilterType.Polygon.ToBit();
                 // -1 as a BigInteger has every bit set, so DXF items fall into every filter
                 // category.

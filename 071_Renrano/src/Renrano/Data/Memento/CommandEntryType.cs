@@ -12,6 +12,14 @@ namespace Renrano.Data.Memento
         // Entry kinds the Gerber and 3D commands answer from IsEntryCatetaker.
         Not,
         Mandatory,
-        OnlyState
+        OnlyState,
+        // Another generation's names (the 3D commands, 065), aliases of the members above.
+        Entry = Record,
+        Execute = Record,
+        Memento = Undo,
+        OperationCommand = OnlyState,
+        NonRecord = Not,
+        NotEntry = Not,
+        NOT_ENTRY = Not
     }
 }

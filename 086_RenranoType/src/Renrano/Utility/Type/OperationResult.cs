@@ -23,6 +23,18 @@ namespace Renrano.Utility.Type
         Error,
         SyntaxError,
         Success,
-        None
+        None,
+        // Another generation's names (the 3D commands, 065), aliases of the members above.
+        Failure = Error,
+        Failed = Error,
+        OK = Success,
+        SUCCESS = Success,
+        Done = Success,
+        Break = Normal,
+        CANCEL = Cancel,
+        InvalidArgument = Invalid,
+        OutOfParameterRange = Invalid,
+        PARAMETER_INVALID = Invalid,
+        Input_Retry = Invalid
     }
 }
