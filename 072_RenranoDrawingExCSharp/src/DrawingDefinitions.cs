@@ -85,7 +85,7 @@ namespace Renrano.Drawing.Ex.CSharp
         }
         public static POINT ToWin32(this Point point)
         {
-            return new Win32.Structures.POINT(point.X, point.Y);
+            return new Win32.Structures.POINT(point.x, point.y);
         }
         public static POINT[] ToWin32(this List<Point> points)
         {

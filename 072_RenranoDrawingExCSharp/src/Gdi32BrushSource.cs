@@ -22,7 +22,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			DrawingDefinitions.FilledType filledType)
 		{
 			color_ = color;
-			filledType_ = filledType;
+			filledType_ = (FilledType)filledType;
 		}
 		public void SelectObjectCached(System.IntPtr hdc)
 		{

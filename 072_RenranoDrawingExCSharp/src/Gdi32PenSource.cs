@@ -23,7 +23,7 @@ namespace Renrano.Drawing.Ex.CSharp
 		{
 			thickness_ = thickness;
 			lineColor_ = lineColor & 0xFF_FF_FF;
-			lineType_ = lineType;
+			lineType_ = (LineType)lineType;
 			disableCap_ = disableCap;
 		}
 

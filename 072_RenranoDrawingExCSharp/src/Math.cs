@@ -6,7 +6,7 @@ namespace Renrano.Drawing.Ex.CSharp
     /// <summary>
     /// 計量高速化が可能な場合の高速版の標準メソッドの提供
     /// </summary>
-    public static class Math
+    public static partial class Math
     {
 
         public static int abs(int a)

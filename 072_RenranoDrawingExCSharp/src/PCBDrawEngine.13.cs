@@ -20,7 +20,7 @@ namespace Renrano.Drawing.Ex.CSharp
         private Dictionary<long, long[]> primaryIdMap = new Dictionary<long, long[]>();
         private Dictionary<long, long[]> secondaryIdMap = new Dictionary<long, long[]>();
 
-        private Dictionary<ColorScaleOptions, List<PanelSurfaceSet>> panelSurfaces = new Dictionary<ColorScaleOptions, List<PanelSurfaceSet>>();
+        private Dictionary<ColorScaleOptions, List<PanelSurfaceSet>> panelCaches = new Dictionary<ColorScaleOptions, List<PanelSurfaceSet>>();
 
         private FilledType currentFilledType = FilledType.Null;
 
@@ -34,7 +34,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
         private string statusText = string.Empty;
 
-        private List<Renrano.Utility.Pair<int, int, int, int, uint>> pixelLines = new List<Pair<int, int, int, int, uint>>();
+        private List<Renrano.Utility.Pair<int, int, int, int, uint>> navigationLines = new List<Pair<int, int, int, int, uint>>();
 
         private List<Renrano.Data.PCB.LayerSet> layerSets = new List<Renrano.Data.PCB.LayerSet>();
 
@@ -464,7 +464,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
         private void SetEnvironment(Renrano.Data.PCB.PCBEnvironment environment)
         {
-            environment = environment;
+            this.environment = environment;
         }
 
         private void UpdateTransform()

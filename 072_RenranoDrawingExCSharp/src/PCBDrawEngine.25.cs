@@ -63,7 +63,7 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         /// <param name="obj">サーマルラインプロパティ</param>
         /// <param name="state">描画モード</param>
-        public void DrawThermalLine(ThermalLine obj, DrawState state)
+        private void DrawLineItem(Line obj, DrawState state)
         {
             int w = ToScaledLength(obj.LineThickness);
             // A width that rounds to zero pixels at the current zoom draws nothing at all,

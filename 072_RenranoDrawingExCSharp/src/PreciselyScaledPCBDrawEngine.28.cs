@@ -463,7 +463,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 // skipped.
                                 if (pol_area.Width > anchorY || pol_area.Height > anchorY)
                                 {
-                                    var buffers = new PathBuffers { xValues = pol.PointXs, yValues = pol.PointYs };
+                                    var buffers = new PathBuffers { xValues = pol.PointX, yValues = pol.PointY };
                                     ConvertPolygonPoints(buffers);
 
                                     switch (fill_type)
@@ -578,8 +578,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
                         foreach (var pol in obj.GetPolygonSegments())
                         {
-                            var breakCoors = pol.PointXs;
-                            var result = pol.PointYs;
+                            var breakCoors = pol.PointX;
+                            var result = pol.PointY;
 
                             if (breakCoors.Length == 0)
                                 continue;

@@ -61,7 +61,7 @@ namespace Renrano.Drawing.Ex.CSharp
             }
         }
 
-        public unsafe void DrawThermalLine(ThermalLine obj, DrawState state)
+        private unsafe void DrawLineItem(Line obj, DrawState state)
         {
             // The device width is rounded to the nearest pixel, so 2.4 px becomes 2 and 2.5 px
             // becomes 3. A width that rounds to zero draws nothing.

@@ -4,7 +4,6 @@ using System.Linq;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
-	using Point = Renrano.Win32.GDI32.POINT;
 	using Pen = Renrano.Win32.GDI32.PenCached.Pen;
 
 	public class RenranoLogoWriter

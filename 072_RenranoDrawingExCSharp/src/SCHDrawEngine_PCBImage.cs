@@ -82,7 +82,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 nint memoryDc = CreateCompatibleDC(hdc); SetStretchBltMode(hdc, GDI32.StretchMode.HALFTONE);
                 // PlgBlt takes three points: upper-left, upper-right and lower-left. Corners 3, 2
                 // and 0 map onto those, and the fourth point is ignored.
-                nint oldObject = SelectObject(memoryDc, hBitmap); var destination = new Structures.POINT[] { new Structures.POINT(corners[3].x, corners[3].y), new Structures.POINT(corners[2].x, corners[2].y), new Structures.POINT(corners[0].x, corners[0].y), new Structures.POINT(corners[1].x, corners[1].y) };
+                nint oldObject = SelectObject(memoryDc, hBitmap); var destination = new Renrano.Win32.Structures.POINT[] { new Renrano.Win32.Structures.POINT(corners[3].x, corners[3].y), new Renrano.Win32.Structures.POINT(corners[2].x, corners[2].y), new Renrano.Win32.Structures.POINT(corners[0].x, corners[0].y), new Renrano.Win32.Structures.POINT(corners[1].x, corners[1].y) };
                 PlgBlt(hdc, destination, memoryDc, 0, 0, bitmap.Width, bitmap.Height, System.IntPtr.Zero, 0, 0); SetStretchBltMode(hdc, GDI32.StretchMode.COLORONCOLOR);
                 // The old bitmap is selected back before DeleteDC so the bitmap can be released by
                 // its owner. A side view skips the frame.

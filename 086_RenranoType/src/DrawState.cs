@@ -93,7 +93,6 @@ namespace Renrano.Type
         Clean = 0x00000032,
         Cleaning = 0x00000052,
         CleaningPad = 0x00000092,
-        CleaningState = 0x00000112,
         Clear = 0x00000212,
         Clearance = 0x00000412,
         ClipAction = 0x00000812,

@@ -4162,6 +4162,7 @@ namespace System {
             "RenranoStart__SampleProject__LCD30pin_cap_touch",
             "RenranoStart__SampleProject__LCD30pin_res_touch",
             "Msg574",
+            "OverrideViewCommand",
         };
 
         /// <summary>

@@ -4,16 +4,15 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Data;
 using Renrano.Interface;
-using Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_AlertView;
-using Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_BlogsView;
-using Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_ProjectsView;
-using Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_TopicsView;
+using static Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_AlertView;
+using static Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_BlogsView;
+using static Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_ProjectsView;
+using static Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_TopicsView;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;
 using static Renrano.Resources.Properties.Command;
-using static Renrano.Resources.Properties.DebugMessage;
 using QObservableObject = Renrano.Utility.Wpf.ObservableObject;
 using Window = Renrano.Interface.UI.Window.IRenranoWindow;
 using ItemModel = Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_ProjectsView.ItemModel;
@@ -134,7 +133,7 @@ namespace Renrano.UI.Document.StartupDocument
             {
                 return this._openUriCommand ?? (this._openUriCommand =
                     new RelayCommand<string>(
-                        methodToExecute: (string uri) => Process.Start(uri, null),
+                        execute: (string uri) => Process.Start(uri, null),
                         canExecute: (string uri) => uri.IsPresent()));
             }
         }
@@ -145,7 +144,7 @@ namespace Renrano.UI.Document.StartupDocument
             {
                 return this._selectedBeginnerTabCommand ?? (this._selectedBeginnerTabCommand =
                     new RelayCommand<string>(
-                        methodToExecute: (string arg) =>
+                        execute: (string arg) =>
                         {
                             this.SideMenu = SideMenus._beginer;
 

@@ -1,5 +1,4 @@
 using System;
-using System.LM;
 using System.Threading.Tasks;
 using System.Windows.Controls;
 using Renrano.Utility.Const;
@@ -7,6 +6,7 @@ using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Document.StartupDocument;
+using Message = System.LM.Message;
 
 /// <summary>
 /// Interaction logic for StartUpVisualDocument2.AlertView.xaml

@@ -260,7 +260,7 @@ namespace Renrano.UI.Document.StartupDocument
                         // entries are added and no message is sent.
                         try
                         {
-                            var res = Rest.ApiCall(Rest.APIs.GetTutorialsRSSFeed);
+                            var res = Rest.ApiCall(Rest.APIs.rss_tutorial_blogs_feed);
                             if (res.StatusCode.IsOK())
                                 items = GetItemsFormRssResponse(res).ToArray();
                         }
@@ -314,7 +314,7 @@ namespace Renrano.UI.Document.StartupDocument
                         
                         try
                         {
-                            var res = Rest.ApiCall(Rest.APIs.GetBeginnerBlogsRSSFeed);
+                            var res = Rest.ApiCall(Rest.APIs.rss_beginner_blogs_feed);
                             if (res.StatusCode.IsOK())
                                 items = GetItemsFormRssResponse(res).ToArray();
                         }

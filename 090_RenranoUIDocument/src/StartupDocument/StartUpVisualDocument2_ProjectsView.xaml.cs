@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.LM;
-using Renrano.QFileCreator;
+using QFile = Renrano.QFileCreator.QFile;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
 using Renrano.Interface;
@@ -15,6 +14,7 @@ using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Document.StartupDocument
 {
+    using Message = System.LM.Message;
     public partial class StartUpVisualDocument2_ProjectsView : System.Windows.Controls.UserControl
     {
         public StartUpVisualDocument2_ProjectsView()

@@ -10,12 +10,9 @@ using System.Windows.Documents;
 using System.Xml;
 using System.Xml.XPath;
 
-using Renrano.UserControlLibrary.Wpf;
 
-using Renrano.Resources.Extension;
 using Renrano.Utility;
 using Renrano.Utility.IO;
-using Renrano.Data.Web.Extension;
 
 namespace Renrano.UI.Document.StartupDocument
 {
@@ -26,7 +23,6 @@ namespace Renrano.UI.Document.StartupDocument
 
     using UserControl = System.Windows.Controls.UserControl;
 
-    using Xml;
     using XmlDocument = System.Xml.XmlDocument;
     using XmlNode = System.Xml.XmlNode;
 
@@ -53,7 +49,7 @@ namespace Renrano.UI.Document.StartupDocument
                     {
                         try
                         {
-                            var response = Rest.ApiCall(Rest.APIs.Request_Fault_Xml);
+                            var response = Rest.ApiCall(Rest.APIs.rss_fault_topics_feed);
                             if (response.StatusCode.IsOK())
                             {
                                 elements = GetItemsFormRssResponse(response)
@@ -98,7 +94,7 @@ namespace Renrano.UI.Document.StartupDocument
                     {
                         try
                         {
-                            var response = Rest.ApiCall(Rest.APIs.Request_Release_Xml);
+                            var response = Rest.ApiCall(Rest.APIs.rss_release_topics_feed);
                             if (response.StatusCode.IsOK())
                             {
                                 elements = GetItemsFormRssResponse(response)
@@ -144,7 +140,7 @@ namespace Renrano.UI.Document.StartupDocument
                     {
                         try
                         {
-                            var response = Rest.ApiCall(Rest.APIs.Request_News_Xml);
+                            var response = Rest.ApiCall(Rest.APIs.rss_news_topics_feed);
                             if (response.StatusCode.IsOK())
                             {
                                 elements = GetItemsFormRssResponse(response)

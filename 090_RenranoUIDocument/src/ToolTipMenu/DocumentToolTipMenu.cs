@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Linq;
-using System.LM;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -29,7 +28,7 @@ namespace Renrano.UI.Document.ToolTipMenu
     /// </summary>
     public class DocumentToolTipMenu : ToolTip, IDocumentToolTipMenu
     {
-        private IQuadceptWindow _mainWindow;
+        private IRenranoWindow _mainWindow;
         /// <summary>
         /// Holds one Listener per document. Registering a document again disposes its old Listener
         /// first, so handlers are never attached twice.
@@ -57,7 +56,7 @@ namespace Renrano.UI.Document.ToolTipMenu
             Normal
         }
 
-        public DocumentToolTipMenu(IQuadceptWindow m)
+        public DocumentToolTipMenu(IRenranoWindow m)
         {
             _mainWindow = m;
 

@@ -11,7 +11,6 @@ using Renrano.Interface.Manager;
 using System.ComponentModel;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.IO;
-using Renrano.Utility.Attribute;
 using Renrano.Utility.Dialog;
 using Renrano.Type;
 
