@@ -8,7 +8,7 @@ using Renrano.Command.Solid.Operation;
 /// <summary>
 /// Maps a mode name to a command, and sends registered view modes to one shared override command.
 /// </summary>
-internal sealed class CommandResolver
+internal sealed partial class CommandResolver
 {
     List<string> _OveridedViewModeNames = new List<string>();
 

@@ -20,7 +20,7 @@ using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 /// </summary>
 sealed class ExportStepCommand : OperationCommand
 {
-    public override LimitStateType LimitLevel => LimitStateType.AllClear;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 
     public override OperationResult Execute(ISolidDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
@@ -60,11 +60,11 @@ sealed class ExportStepCommand : OperationCommand
                 var exported = StepDocumentManager.Export(exportDialog.ExportPath, x.DataManager.PcbDataCore, AbstractConfig.ExportStepDialogConfig);
                 if (exported == true)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Asterisk);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.OK);
                 }
                 else if (exported == false)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.OKCancel);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.Error);
                 }
 
                 // The collection is forced only after a confirmed export, whichever way it ended,
@@ -74,7 +74,7 @@ sealed class ExportStepCommand : OperationCommand
         }
         else
         {
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.OKCancel);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.Error);
         }
 
         return OperationResult.InvalidArgument;

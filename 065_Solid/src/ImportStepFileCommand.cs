@@ -1,9 +1,7 @@
 using System;
 using Renrano.Command.Solid.CommandMode;
-using Renrano.Command.Solid.Local;
 using Renrano.Command.Solid.Operation;
 using Renrano.Data.Memento;
-using Renrano.Data.Routing;
 using Renrano.Data.Solid;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
@@ -18,7 +16,7 @@ using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 /// </summary>
 sealed class ImportStepFileCommand : OperationCommand
 {
-    public override LimitStateType LimitLevel => LimitStateType.SelectingOnly;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     public override OperationResult Execute(ISolidDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {

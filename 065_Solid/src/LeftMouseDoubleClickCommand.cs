@@ -131,7 +131,7 @@ internal sealed class LeftMouseDoubleClickCommand : OperationCommand
     }
     #endregion
 
-    public override LimitStateType LimitLevel => LimitStateType.All;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     private void Add(CommandBase command)
     {

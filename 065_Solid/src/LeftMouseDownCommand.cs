@@ -126,7 +126,7 @@ internal sealed class LeftMouseDownCommand : OperationCommand
     }
     #endregion
 
-    public override LimitStateType LimitLevel => LimitStateType.All;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     private void Add(ILeftMouseDownCommandSelection selection)
     {

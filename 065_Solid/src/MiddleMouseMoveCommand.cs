@@ -123,7 +123,7 @@ internal sealed class MiddleMouseMoveCommand : OperationCommand
     }
     #endregion
 
-    public override LimitStateType LimitLevel => LimitStateType.All;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     private void Add(IMiddleMouseMoveCommandSelection selection)
     {

@@ -95,7 +95,7 @@ sealed class MultiMouseMoveCommand : OperationCommand
         return true;
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NonLimit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 
     private void AddState(MultiMouseMoveEntry x)
     {

@@ -92,6 +92,6 @@ internal sealed class PartsVisibilityCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.Limit_Free; }
+        get { return LimitStateType.None; }
     }
 }

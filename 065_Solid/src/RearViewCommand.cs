@@ -86,6 +86,6 @@ internal sealed class RearViewCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.Limit_Free; }
+        get { return LimitStateType.None; }
     }
 }

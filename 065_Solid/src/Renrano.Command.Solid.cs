@@ -1,4 +1,3 @@
-using Renrano.Interface.Command.Solid;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Type;

@@ -1,6 +1,5 @@
 using OpenTK.Graphics.OpenGL;
 using Renrano.Data.Solid.DrawData;
-using Renrano.Interface.Command.Solid;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Type;
@@ -59,7 +58,7 @@ internal sealed class PickModelCoordinatesCommand : PickTransformCommand
     {
         // The current matrix mode is saved and restored so the caller's GL state is left as it
         // was.
-        MatrixMode cm = GLParameters.CurrentMatrixMode;
+        MatrixMode cm = glp.CurrentMatrixMode;
         GL.MatrixMode(MatrixMode.Modelview);
         // Push and pop keep the live modelview stack unchanged; the matrix is only built to be
         // read back.
@@ -71,7 +70,7 @@ internal sealed class PickModelCoordinatesCommand : PickTransformCommand
         // maps model-local space to eye space.
         iSolidCore.DataManager.SolidScene.pickedModel.ApplyParentPosition();
         iSolidCore.DataManager.SolidScene.pickedModel.ApplyPosition();
-        double[] viewMatrix = GLParameters.CurrentModelviewMatrixDouble;
+        double[] viewMatrix = glp.CurrentModelviewMatrixDouble;
         GL.PopMatrix();
         GL.MatrixMode(cm);
         // A fresh array is assigned so earlier holders of the old coordinates keep their values.
@@ -111,13 +110,13 @@ internal sealed class PickObjectCoordinatesCommand : PickTransformCommand
     }
     public override OperationResult UpdatePicking(ISolidDataCore iSolidCore, int w, int h)
     {
-        MatrixMode cm = GLParameters.CurrentMatrixMode;
+        MatrixMode cm = glp.CurrentMatrixMode;
         GL.MatrixMode(MatrixMode.Modelview);
         GL.PushMatrix();
         GL.LoadMatrix(iSolidCore.DataManager.SolidScene.pickedTransformMatrixes.Modelview);
         iSolidCore.DataManager.SolidScene.pickedModel.ApplyParentPosition();
         iSolidCore.DataManager.SolidScene.pickedModel.ApplyPosition();
-        double[] viewMatrix = GLParameters.CurrentModelviewMatrixDouble;
+        double[] viewMatrix = glp.CurrentModelviewMatrixDouble;
         GL.PopMatrix();
         GL.MatrixMode(cm);
         iSolidCore.DataManager.SolidScene.pickedObjectCoord = new double[3];

@@ -1,5 +1,4 @@
 using Renrano.Data.Solid.DrawData;
-using Renrano.Interface.Command.Solid;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Type;

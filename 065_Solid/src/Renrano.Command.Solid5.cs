@@ -1,6 +1,5 @@
 using OpenTK.Graphics.OpenGL;
 using Renrano.Data.Solid.DrawData;
-using Renrano.Interface.Command.Solid;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Type;

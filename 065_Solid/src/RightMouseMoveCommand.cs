@@ -96,10 +96,10 @@ sealed class RightMouseMoveCommand : OperationCommand
         return true;
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NonLimit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 
     private void AddState(CameraDragCommand x)
     {
-        executes.Add(x.CameraExecuteType, new Func<ISolidDataCore, int, int, OperationResult>(x.MoveCamera));
+        executes.Add(x.CameraExecuteType, new Func<ISolidDataCore, int, int, OperationResult>(x.Execute));
     }
 }

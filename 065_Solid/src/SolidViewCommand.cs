@@ -218,12 +218,12 @@ internal sealed class ToggleAxisCommand : OperationCommand
             // after the material so that both describe the same state.
             if (x.DataManager.SolidScene.ShowAxis == false)
             {
-                x.DataManager.AxisModel.SetMaterialWithChildren(on: true, mode: 0);
+                x.DataManager.AxisModel.SetMaterialWithChildren(true, 0);
                 x.DataManager.SolidScene.ShowAxis = true;
             }
             else
             {
-                x.DataManager.AxisModel.SetMaterialWithChildren(on: false, mode: 1);
+                x.DataManager.AxisModel.SetMaterialWithChildren(false, 1);
                 x.DataManager.SolidScene.ShowAxis = false;
             }
             // Refresh is followed by Invalidate so that the control repaints with the changed
@@ -636,7 +636,7 @@ internal sealed class ViewFitCommand : OperationCommand
             return OperationResult.Success;
         }
         x.DataManager.SolidScene.CamAnimation.TargetDistance = modeledDitance;
-        x.DataManager.SolidScene.CamAnimation.AnimationMode = AnimationMode.Normal;
+        x.DataManager.SolidScene.CamAnimation.AnimationMode = AnimationMode.ANIMATION_ZOOM;
         // The zoom direction compares the distance before the top-view switch with the target
         // distance. Equal distances count as ZOOMOUT.
         if (currentFitDistance < modeledDitance)
@@ -835,11 +835,11 @@ internal sealed class ToggleLayerColorCommand : OperationCommand
                         // reverse of the axis toggle's pairing.
                         if (!item.SetShowLayerColor)
                         {
-                            item.SetMaterialWithChildren(on: true, mode: 1);
+                            item.SetMaterialWithChildren(true, 1);
                         }
                         else
                         {
-                            item.SetMaterialWithChildren(on: false, mode: 0);
+                            item.SetMaterialWithChildren(false, 0);
                         }
                     }
                 }

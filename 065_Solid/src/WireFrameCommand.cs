@@ -100,6 +100,6 @@ internal sealed class WireFrameCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.Limit_Free; }
+        get { return LimitStateType.None; }
     }
 }

@@ -107,6 +107,10 @@ namespace OpenTK.Graphics.OpenGL
         [DllImport(Library, EntryPoint = "gluUnProject")]
         public static extern int UnProject(double winX, double winY, double winZ, double[] model, double[] proj, int[] view, out double objX, out double objY, out double objZ);
 
+        // The form that passes each matrix by its first element and writes the point in place (065's pick commands).
+        [DllImport(Library, EntryPoint = "gluUnProject")]
+        public static extern int UnProject(double winX, double winY, double winZ, ref double model, ref double proj, ref int view, ref double objX, ref double objY, ref double objZ);
+
         [DllImport(Library, EntryPoint = "gluErrorString")]
         private static extern IntPtr ErrorStringCore(int errorCode);
 

@@ -20,6 +20,15 @@ namespace Renrano.Interface.Command
         /// Exports the scene as a STEP file.
         /// </summary>
         ISolidExportStepFileCommand ExportStepFile { get; }
+
+        // The import, rendering and view commands the 3D command set implements.
+        ISolidImportFileCommand ImportFile { get; }
+        ISolidImportIdfFileCommand ImportIdfFile { get; }
+        ISolidImportStepFileCommand ImportStepFile { get; }
+        ISolidRenderingPCBDocumentCommand RenderingPCBDocument { get; }
+        ISolidViewContourCommand ViewContour { get; }
+        ISolidViewFaceCommand ViewFace { get; }
+        ISolidViewLayerColorCommand ViewLayerColor { get; }
         /// <summary>
         /// KeyDown。
         /// </summary>

@@ -11,7 +11,7 @@ namespace Renrano.Command.Solid
     /// the handler registered for the manager's current EditType, passing the shared Library and
     /// CurrentMode.
     /// </summary>
-    public class SolidCommands : Interface.Command.ISolidCommands, Interface.Command.ISolidCommandsExpansion
+    public partial class SolidCommands : Interface.Command.ISolidCommands, Interface.Command.ISolidCommandsExpansion
     {
         private SolidCommandManager OwnerCommandManager;
 
@@ -42,7 +42,7 @@ namespace Renrano.Command.Solid
                 // Export runs only when LimitState orders below Viewer. Otherwise nothing is
                 // called and UnOperated is returned, so callers must check the response instead of
                 // assuming the file was written.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The handler comes from DetailModeExecuter keyed by EditType. A missing key
                     // throws from the indexer, and a handler of another type makes the "as" cast
