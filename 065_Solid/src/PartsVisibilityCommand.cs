@@ -45,7 +45,7 @@ internal sealed class PartsVisibilityCommand : OperationCommand
             {
                 // Only component models are touched, and each one flips on its own, so a mix of
                 // shown and hidden components each swap state.
-                if (item.ModelType == Triangulation.RenderingType.Component)
+                if (item.ModelType == Triangulation.RenderingType.RENDERING_PARTS)
                 {
                     if (item.Visible)
                     {

@@ -299,7 +299,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             MeshModel v = new MeshModel()
             {
                 Name = TextResources.Lookup(31930),
-                ModelType = Triangulation.RenderingType.AssemblyArea,
+                ModelType = Triangulation.RenderingType.RENDERING_SILK,
                 baseposition = new float[3]
             };
 
@@ -326,7 +326,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             mainWindow.DataManager.DrawModelManagerList.Add(
                 new DrawModelManager()
                 {
-                    ModelType = Triangulation.RenderingType.AssemblyArea,
+                    ModelType = Triangulation.RenderingType.RENDERING_SILK,
                     DrawOrder = drawOrder++,
                     ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                     DrawPosition = new float[3]
@@ -360,7 +360,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
 
         void AddAssemblyAreaVectors(MeshModel x, AbstractData y, float @as, bool by)
         {
-            Triangulation tg = new Triangulation(SolidRenderingType, Triangulation.RenderingType.AssemblyArea);
+            Triangulation tg = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_SILK);
             foreach (AbstractVector vt in y.GetClearanceVectors(y.SharedLayer))
             {
                 tg.AddLine(vt, y.ID);
@@ -377,7 +377,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 boardManager.Color_Penetration, boardManager.Color_Contour, @as, false, boardManager.THICKNESS_SILK, by);
             if (tri != null)
             {
-                tri.ModelType = Triangulation.RenderingType.AssemblyArea;
+                tri.ModelType = Triangulation.RenderingType.RENDERING_SILK;
                 tri.LayerNo = y.SharedLayer;
                 x.Children.Add(tri);
             }
@@ -385,7 +385,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
 
         void AddAssemblyAreaRectangle(MeshModel x, AbstractData y, float @as, bool by)
         {
-            Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.AssemblyArea);
+            Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_SILK);
             // Each rectangle edge becomes a line with the rectangle's line type and thickness.
             // Each closed clearance outline is triangulated separately into its own child.
             Renrano.Utility.Builder.DrawingObjectBuilder.LineSegment[] ts = (y as Rectangle).GetLineSegments();
@@ -411,7 +411,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                         , boardManager.Color_Penetration, boardManager.Color_Contour, @as, false, boardManager.THICKNESS_SILK, by);
                     if (tri != null)
                     {
-                        tri.ModelType = Triangulation.RenderingType.AssemblyArea;
+                        tri.ModelType = Triangulation.RenderingType.RENDERING_SILK;
                         tri.LayerNo = y.SharedLayer;
                         x.Children.Add(tri);
                     }
@@ -428,7 +428,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             MeshModel y = new MeshModel()
             {
                 Name = TextResources.Lookup(31893),
-                ModelType = Triangulation.RenderingType.Solder,
+                ModelType = Triangulation.RenderingType.RENDERING_RESIST,
                 baseposition = new float[3]
             };
 
@@ -447,7 +447,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             mainWindow.DataManager.DrawModelManagerList.Add(
                 new DrawModelManager()
                 {
-                    ModelType = Triangulation.RenderingType.Solder,
+                    ModelType = Triangulation.RenderingType.RENDERING_RESIST,
                     DrawOrder = drawOrder++,
                     ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                     DrawPosition = new float[3]
@@ -462,11 +462,11 @@ internal sealed partial class SolidRenderCommand : OperationCommand
         /// <returns>ソルダーのモデル</returns>
         MeshModel CreateSolderMesh(Pair<List<AbstractPathVertex>, List<List<AbstractPathVertex>>> x, float y)
         {
-            MeshModel tm = new Triangulation(SolidRenderingType, Triangulation.RenderingType.Outline).ToMesh(x
+            MeshModel tm = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_BORD).ToMesh(x
                 , boardManager.Color_solder, boardManager.Color_solder, boardManager.Color_Penetration, boardManager.Color_Contour, y, false, 0f);
             if (tm != null)
             {
-                tm.ModelType = Triangulation.RenderingType.Solder;
+                tm.ModelType = Triangulation.RenderingType.RENDERING_RESIST;
                 tm.Selectable = false;
             }
             return tm;
@@ -480,7 +480,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             MeshModel x = new MeshModel()
             {
                 Name = TextResources.Lookup(31900),
-                ModelType = Triangulation.RenderingType.DummyModel,
+                ModelType = Triangulation.RenderingType.RENDERING_DUMMYRESIST,
                 baseposition = new float[3]
             };
 
@@ -511,7 +511,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 mainWindow.DataManager.ModelList.Add(x);
                 mainWindow.DataManager.DrawModelManagerList.Add(new DrawModelManager()
                 {
-                    ModelType = Triangulation.RenderingType.DummyModel,
+                    ModelType = Triangulation.RenderingType.RENDERING_DUMMYRESIST,
                     DrawOrder = drawOrder++,
                     ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                     DrawPosition = new float[3]
@@ -525,7 +525,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             // Dummy holes without a parent are skipped, because the parent ID tags their lines.
             if (tdata != null)
             {
-                Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.DummyModel);
+                Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_DUMMYRESIST);
                 foreach (AbstractVector v in y.GetClearanceVectors(y.SharedLayer))
                 {
                     t.AddLine(v, y.ParentData.ID);
@@ -540,7 +540,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                     , boardManager.Color_DummyDrill, pos, false, 0.0f, false);
                 if (tri != null)
                 {
-                    tri.ModelType = Triangulation.RenderingType.DummyModel;
+                    tri.ModelType = Triangulation.RenderingType.RENDERING_DUMMYRESIST;
                     tri.Selectable = false;
                     x.Children.Add(tri);
                 }
@@ -552,7 +552,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             AbstractData tdata = y.ParentData;
             if (tdata != null)
             {
-                Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.DummyModel);
+                Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_DUMMYRESIST);
                 foreach (AbstractVector v in y.GetClearanceVectors(y.SharedLayer))
                 {
                     t.AddLine(v, y.ParentData.ID);
@@ -565,7 +565,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                     , boardManager.Color_DummyDrill, pos, false, 0.0f, true);
                 if (tri != null)
                 {
-                    tri.ModelType = Triangulation.RenderingType.DummyModel;
+                    tri.ModelType = Triangulation.RenderingType.RENDERING_DUMMYRESIST;
                     tri.Selectable = false;
                     x.Children.Add(tri);
                 }
@@ -584,7 +584,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             MeshModel c = new MeshModel()
             {
                 Name = TextResources.Lookup(31859),
-                ModelType = Triangulation.RenderingType.Outline,
+                ModelType = Triangulation.RenderingType.RENDERING_BORD,
                 baseposition = new float[3]
             };
 
@@ -602,7 +602,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             mainWindow.DataManager.ModelList.Add(c);
             mainWindow.DataManager.DrawModelManagerList.Add(new DrawModelManager()
             {
-                ModelType = Triangulation.RenderingType.Outline,
+                ModelType = Triangulation.RenderingType.RENDERING_BORD,
                 DrawOrder = drawOrder++,
                 ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                 DrawPosition = new float[3]
@@ -647,7 +647,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             MeshModel board2AM = new MeshModel()
             {
                 Name = TextResources.Lookup(31861),
-                ModelType = Triangulation.RenderingType.BoardSide,
+                ModelType = Triangulation.RenderingType.RENDERING_BORDSIDE,
                 baseposition = new float[3]
             };
 
@@ -659,7 +659,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             mainWindow.DataManager.ModelList.Add(board2AM);
             mainWindow.DataManager.DrawModelManagerList.Add(new DrawModelManager()
             {
-                ModelType = Triangulation.RenderingType.BoardSide,
+                ModelType = Triangulation.RenderingType.RENDERING_BORDSIDE,
                 DrawOrder = drawOrder++,
                 ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                 DrawPosition = new float[3]
@@ -674,11 +674,11 @@ internal sealed partial class SolidRenderCommand : OperationCommand
         /// <returns>基板面のモデル</returns>
         private MeshModel CreateBoardMesh(Pair<List<AbstractPathVertex>, List<List<AbstractPathVertex>>> x, float y)
         {
-            MeshModel tm = new Triangulation(SolidRenderingType, Triangulation.RenderingType.Outline).ToMesh(x
+            MeshModel tm = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_BORD).ToMesh(x
                 , boardManager.Color_board, boardManager.Color_board, boardManager.Color_Penetration_Board, boardManager.Color_Contour, y, false, 0f);
             if (tm != null)
             {
-                tm.ModelType = Triangulation.RenderingType.Outline;
+                tm.ModelType = Triangulation.RenderingType.RENDERING_BORD;
                 tm.Selectable = false;
             }
             return tm;
@@ -693,12 +693,12 @@ internal sealed partial class SolidRenderCommand : OperationCommand
         {
             // The side wall starts at the top solder position and is extruded by the distance
             // between the top and bottom solder positions.
-            MeshModel tm = new Triangulation(SolidRenderingType, Triangulation.RenderingType.BoardSide).ToMesh(x
+            MeshModel tm = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_BORDSIDE).ToMesh(x
                 , boardManager.Color_boardside, boardManager.Color_boardside, boardManager.Color_Penetration, boardManager.Color_Contour
                 , boardManager.pos_solder_top, true, boardManager.pos_solder_top - boardManager.pos_solder_bottom);
             if (tm != null)
             {
-                tm.ModelType = Triangulation.RenderingType.BoardSide;
+                tm.ModelType = Triangulation.RenderingType.RENDERING_BORDSIDE;
                 tm.Selectable = false;
             }
             return tm;
@@ -759,7 +759,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 pos = boardManager.pos_solder_bottom;
 
             Triangulation t = new Triangulation(SolidRenderingType
-                , Triangulation.RenderingType.Parts);
+                , Triangulation.RenderingType.RENDERING_PARTS);
             foreach (AbstractVector a in ((AbstractVoid)x.GetMaxHeightAssemlbyArea(true)).GetClearanceVectors())
             {
                 t.AddLine(a, x.ID);
@@ -774,7 +774,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             if (tri != null)
             {
                 tri.Name = TextResources.Lookup(31811);
-                tri.ModelType = Triangulation.RenderingType.Parts;
+                tri.ModelType = Triangulation.RenderingType.RENDERING_PARTS;
                 tri.baseposition = new float[3];
                 tri.LayerNo = by;
 
@@ -784,7 +784,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             // whatever model was added last.
             DrawModelManager tDrawModelManager = new DrawModelManager()
             {
-                ModelType = Triangulation.RenderingType.Parts,
+                ModelType = Triangulation.RenderingType.RENDERING_PARTS,
                 DrawOrder = drawOrder++,
                 ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                 DrawPosition = new float[3],
@@ -813,7 +813,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 else
                     pos = boardManager.pos_solder_bottom;
 
-                Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.Parts);
+                Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_PARTS);
 
                 foreach (AbstractVector var in ((AbstractVoid)a).GetClearanceVectors())
                 {
@@ -828,7 +828,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 if (tri != null)
                 {
                     tri.Name = TextResources.Lookup(31813);
-                    tri.ModelType = Triangulation.RenderingType.Parts;
+                    tri.ModelType = Triangulation.RenderingType.RENDERING_PARTS;
                     tri.baseposition = new float[3];
                     tri.LayerNo = x.SharedLayer;
 
@@ -843,7 +843,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 }
                 DrawModelManager tDrawModelManager = new DrawModelManager()
                 {
-                    ModelType = Triangulation.RenderingType.Parts,
+                    ModelType = Triangulation.RenderingType.RENDERING_PARTS,
                     DrawOrder = drawOrder++,
                     ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                     DrawPosition = new float[3],
@@ -869,7 +869,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             for (int j = 0; j < x.DataManager.ModelList.Count; j++)
             {
                 MeshModel m = x.DataManager.ModelList[j];
-                if (m.ModelType == Triangulation.RenderingType.Pad_Drill_Model
+                if (m.ModelType == Triangulation.RenderingType.RENDERING_PAD
                     && @as.ToString() == m.key.ToString())
                 {
                     return j;
@@ -925,7 +925,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             @as = new Dictionary<int, Triangulation>();
             foreach (AbstractPhysicalLayer j in physicalLayers)
             {
-                Triangulation t2 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.Pad_Drill_Model);
+                Triangulation t2 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_PAD);
                 @as.Add(j.SharedNo, t2);
             }
 
@@ -948,7 +948,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 {
                     DrawModelManager dcc = new DrawModelManager()
                     {
-                        ModelType = Triangulation.RenderingType.Pad_Drill_Model,
+                        ModelType = Triangulation.RenderingType.RENDERING_PAD,
                         ParentID = c.ParentData != null ? c.ParentData.ID : -1,
                         ObjectID = c.ID,
                         NetName = c.SharedNetName,
@@ -978,13 +978,13 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                     MeshModel tmes = new MeshModel()
                     {
                         Name = TextResources.Lookup(31758),
-                        ModelType = Triangulation.RenderingType.Pad_Drill_Model,
+                        ModelType = Triangulation.RenderingType.RENDERING_PAD,
                         baseposition = cp,
                         baseangle = cAngle,
                         key = s
                     };
 
-                    Triangulation t2 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.Via);
+                    Triangulation t2 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_DRILL);
                     // Every pad and via ID is searched for in the drill list. A missing drill or
                     // missing drill vectors gives a pad with no hole.
                     PadDrill ddc = x.Find(dsc => dsc.ID == i);
@@ -1019,7 +1019,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                         }
                         if (tri != null)
                         {
-                            tri.ModelType = Triangulation.RenderingType.Via;
+                            tri.ModelType = Triangulation.RenderingType.RENDERING_DRILL;
                             tmes.Children.Add(tri);
                         }
                     }
@@ -1038,7 +1038,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                         AbstractData kg = jj.Find(i1 => i1.ID == i);
                         if (kg != null)
                         {
-                            Triangulation t3 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.Pad_Drill_Model);
+                            Triangulation t3 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_PAD);
                             Vectors c2 = kg.GetClearanceVectors(kg.SharedLayer);
 
                             if (ddc != null && ddc.DrillLayer != null && ddc.Vectors != null)
@@ -1071,7 +1071,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                                                                  true, boardManager.THICKNESS_PAD);
                             if (tri != null)
                             {
-                                tri.ModelType = Triangulation.RenderingType.Pad_Drill_Model;
+                                tri.ModelType = Triangulation.RenderingType.RENDERING_PAD;
                                 tri.LayerNo = kg.SharedLayer;
                                 tmes.Children.Add(tri);
                             }
@@ -1084,7 +1084,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                             if (ic != null && ddc != null)
                             {
                                 Triangulation t3 = new Triangulation(SolidRenderingType,
-                                               Triangulation.RenderingType.Pad_Drill_Model);
+                                               Triangulation.RenderingType.RENDERING_PAD);
                                 Vectors c2 = ic.GetClearanceVectors(ic.SharedLayer);
 
                                 if (ddc.DrillLayer != null)
@@ -1118,7 +1118,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                                                                      true, boardManager.THICKNESS_PAD);
                                 if (tri != null)
                                 {
-                                    tri.ModelType = Triangulation.RenderingType.Pad_Drill_Model;
+                                    tri.ModelType = Triangulation.RenderingType.RENDERING_PAD;
                                     tri.LayerNo = ic.SharedLayer;
                                     tmes.Children.Add(tri);
                                 }
@@ -1131,7 +1131,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                         mainWindow.DataManager.ModelList.Add(tmes);
                         DrawModelManager ab = new DrawModelManager()
                         {
-                            ModelType = Triangulation.RenderingType.Pad_Drill_Model,
+                            ModelType = Triangulation.RenderingType.RENDERING_PAD,
                             ParentID = c.ParentData != null ? c.ParentData.ID : -1,
                             ObjectID = c.ID,
                             NetName = c.SharedNetName,
@@ -1156,14 +1156,14 @@ internal sealed partial class SolidRenderCommand : OperationCommand
             MeshModel tmes2 = new MeshModel()
             {
                 Name = TextResources.Lookup(31762),
-                ModelType = Triangulation.RenderingType.DummyDrill_Model,
+                ModelType = Triangulation.RenderingType.RENDERING_DUMMYDRILL,
                 baseposition = new float[3]
             };
 
             //ダミードリル取得
             foreach (int i in t)
             {
-                Triangulation tmesh = new Triangulation(SolidRenderingType, Triangulation.RenderingType.DummyDrill_Model);
+                Triangulation tmesh = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_DUMMYDRILL);
 
                 PadDrill tx = x.Find(i1 => i1.ID == i);
                 if (tx != null && tx.DrillLayer != null && tx.Vectors != null)
@@ -1194,7 +1194,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                         , boardManager.Color_DummyDrill, y_ax, true, height);
                     if (tri != null)
                     {
-                        tri.ModelType = Triangulation.RenderingType.DummyDrill_Model;
+                        tri.ModelType = Triangulation.RenderingType.RENDERING_DUMMYDRILL;
                         tmes2.Selectable = false;
                         tmes2.Children.Add(tri);
                     }
@@ -1206,7 +1206,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 mainWindow.DataManager.ModelList.Add(tmes2);
                 DrawModelManager kq = new DrawModelManager()
                 {
-                    ModelType = Triangulation.RenderingType.DummyDrill_Model,
+                    ModelType = Triangulation.RenderingType.RENDERING_DUMMYDRILL,
                     DrawOrder = drawOrder++,
                     ModelListIndex = mainWindow.DataManager.ModelList.Count - 1,
                     DrawPosition = new float[3]
@@ -1239,7 +1239,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                 foreach (AbstractData vcc in y)
                 {
                     MeshModel as0 = null;
-                    Triangulation as2 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.MissingLine_Model);
+                    Triangulation as2 = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_ROUTE);
 
                     List<AbstractVector> as3 = vcc.GetClearanceVectors(vcc.SharedLayer);
                     // The vectors are sorted before being added, as for routes.
@@ -1257,13 +1257,13 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                     if (as0 != null)
                     {
                         as0.Name = TextResources.Lookup(31788);
-                        as0.ModelType = Triangulation.RenderingType.MissingLine_Model;
+                        as0.ModelType = Triangulation.RenderingType.RENDERING_ROUTE;
                         as0.baseposition = new float[3];
                         as0.LayerNo = vcc.SharedLayer;
                         mainWindow.DataManager.ModelList.Add(as0);
                         DrawModelManager d = new DrawModelManager()
                         {
-                            ModelType = Triangulation.RenderingType.MissingLine_Model,
+                            ModelType = Triangulation.RenderingType.RENDERING_ROUTE,
                             ParentID = vcc.ParentData != null ? vcc.ParentData.ID : -1,
                             ObjectID = vcc.ID,
                             NetName = vcc.SharedNetName,
@@ -1299,7 +1299,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                     {
                         MeshModel tm;
 
-                        Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.MissingLine_Model);
+                        Triangulation t = new Triangulation(SolidRenderingType, Triangulation.RenderingType.RENDERING_ROUTE);
                         List<AbstractVector> kp = k.GetClearanceVectors(k.SharedLayer);
                         kp.Sort(VectorComparer.Instance);
                         foreach (AbstractVector vub in kp)
@@ -1315,13 +1315,13 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                         if (tm != null)
                         {
                             tm.Name = TextResources.Lookup(31807);
-                            tm.ModelType = Triangulation.RenderingType.MissingLine_Model;
+                            tm.ModelType = Triangulation.RenderingType.RENDERING_ROUTE;
                             tm.baseposition = new float[3];
                             tm.LayerNo = k.SharedLayer;
                             mainWindow.DataManager.ModelList.Add(tm);
                             DrawModelManager m7 = new DrawModelManager()
                             {
-                                ModelType = Triangulation.RenderingType.MissingLine_Model,
+                                ModelType = Triangulation.RenderingType.RENDERING_ROUTE,
                                 ParentID = k.ParentData != null ? k.ParentData.ID : -1,
                                 ObjectID = k.ID,
                                 NetName = k.SharedNetName,

@@ -91,7 +91,7 @@ internal sealed class PickSelectCommand : OperationCommand
         //マウスの3次元位置を求める
         var pickedList = Selection.Pick<MeshModel>(x.DataManager.ModelList, x.DataManager.DrawModelManagerList, x.DataManager.SolidScene.renderingParams,
             new double[] { _WindowPositionX, _WindowPositionY }, new double[] { 0.1, 0.1 }, x.DataManager.SolidScene.cam, glp.CurrentViewport,
-            x.DataManager.SolidScene.pickChild, ref x.DataManager.SolidScene.pickedTransformMatrixes);
+            x.DataManager.SolidScene.pickChild, out x.DataManager.SolidScene.pickedTransformMatrixes);
         // GetNearest yields the draw order of the closest hit, with pickedDepth as its depth; any
         // negative value means nothing lay under the cursor.
         var pickedDrawOrder = Selection.GetNearest(pickedList, out var pickedDepth);
@@ -826,10 +826,10 @@ internal sealed class ToggleLayerColorCommand : OperationCommand
                 {
                     // Only these four rendering types take layer colouring. Models of any other
                     // type are left as they are.
-                    if (item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.ElementWithLayer ||
-                         item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.ElementWithElement ||
-                         item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.NonOperatedhalfedge ||
-                         item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.OperatedHalfedge)
+                    if (item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.RENDERING_PAD ||
+                         item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.RENDERING_ROUTE ||
+                         item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.RENDERING_POUREDCOPPER ||
+                         item.ModelType == Renrano.Data.Solid.DrawData.Triangulation.RenderingType.RENDERING_SILK)
                     {
                         // Colouring on uses material mode 1 and off uses mode 0, which is the
                         // reverse of the axis toggle's pairing.

@@ -23,6 +23,16 @@ namespace Renrano.Utility.Extension
         }
 
         /// <summary>
+        /// obj written as XML by a DataContractSerializer of its own type (XmlDataContractSerializer);
+        /// "" for null.
+        /// </summary>
+        public static string ToXml(object obj)
+        {
+            if (obj == null) return string.Empty;
+            return Renrano.Utility.IO.XmlDataContractSerializer.Create(obj.GetType()).Serialize(obj);
+        }
+
+        /// <summary>
         /// obj.ToString(), or null for null and DBNull.Value.
         /// </summary>
         public static string ToStringOrNull(this object obj)

@@ -7,7 +7,7 @@ namespace Renrano.Data.Solid
     /// <summary>
     /// 立体モデルおよびゲーム用3DCGライブラリのレンダリングの制御を行うオブジェクトです
     /// </summary>
-    public class SolidDataManager : ICloneable
+    public partial class SolidDataManager : ICloneable
     {
         /// <summary>
         /// オブジェクトの初期化

@@ -29,6 +29,28 @@ namespace Renrano.Data.Serialize.Config
                 OnPropertyChanged(StepReferencePathProperty);
             }
         }
+
+        public const string IsSolidSimpleModeProperty = "IsSolidSimpleMode";
+
+        protected bool _IsSolidSimpleMode;
+
+        /// <summary>
+        /// Get, set IsSolidSimpleMode: the 3D model is built without teardrops (default: false)
+        /// </summary>
+        public virtual bool IsSolidSimpleMode
+        {
+            get { return _IsSolidSimpleMode; }
+
+            set
+            {
+                if (value == _IsSolidSimpleMode)
+                    return;
+
+                _IsSolidSimpleMode = value;
+
+                OnPropertyChanged(IsSolidSimpleModeProperty);
+            }
+        }
     }
 
     public partial class AbstractConfig

@@ -40,6 +40,17 @@ namespace Renrano.Data.Solid.DrawData
             }
         }
 
+        /// <summary>The current viewport: x, y, width, height.</summary>
+        public static int[] CurrentViewport
+        {
+            get
+            {
+                int[] viewport = new int[4];
+                GL.GetInteger(GetPName.Viewport, viewport);
+                return viewport;
+            }
+        }
+
         private static double[] GetDoubleMatrix(GetPName name)
         {
             double[] matrix = new double[16];
