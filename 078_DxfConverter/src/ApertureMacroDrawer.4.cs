@@ -8,9 +8,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Utility;
-using Renrano.Data.CompareResourceKey;
 using Renrano.Data.Gerber.RS274X;
-using Renrano.Data.Gerber.RS274X.Sub;
 using UnitConverterD = Renrano.Utility.Converter.UnitConverterD;
 
 /// <summary>

@@ -8,7 +8,6 @@ using Renrano.Type;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Library;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,17 +1,10 @@
-using Renrano.Data.GermCode;
 using Renrano.Data.Gerber;
 using Renrano.Data.Gerber.RS274X;
 using Renrano.Data.Gerber.NC;
-using Renrano.Data.PowerPlane;
-using Renrano.Data.PowerPlane.Segment;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Functions;
 using System.Collections.Generic;
-using QUALENIX.Drawings.TD_RootIntegrated;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using System.Drawing;
-using Renrano.Data.Structs.PadShape;
-using Renrano.Data.Structs;
 
 sealed partial class ApertureMacroDrawer
 {

@@ -11,7 +11,6 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 
 using Renrano.Data;
 using Renrano.Data.Gerber;
-using Renrano.Data.Gerber.Extentions;
 using Renrano.Data.Gerber.RS274X;
 using Renrano.Data.Gerber.NC;
 using Renrano.Data.PCB;
