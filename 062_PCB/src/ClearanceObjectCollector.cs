@@ -6,6 +6,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Command.PCB.DetailCommand;
+using ClearanceCheck = Renrano.Command.PCB.DetailCommand.ClearanceCheck;
 
 internal sealed class ClearanceObjectCollector
 {

@@ -690,7 +690,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> stateIds;
-            private RuleCheckDetailMode ruleCheckDetail;
+            private DrcMrcCommand ruleCheckDetail;
 
             public PcbRuleCheckCommand(PCBCommandManager parent)
             {
@@ -707,9 +707,9 @@ namespace Renrano.Command.PCB
                 }
                 if (ruleCheckDetail == null)
                 {
-                    ruleCheckDetail = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandMode(StringTable.GetString(3415)) as RuleCheckDetailMode;
+                    ruleCheckDetail = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandMode(StringTable.GetString(3415)) as DrcMrcCommand;
                 }
-                ruleCheckDetail.ExecuteRuleCheck(commandManager.Library, commandManager.CurrentMode);
+                ruleCheckDetail.RunDrcMrc(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
 
@@ -723,7 +723,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager commandManager;
             private List<int> stateIds;
-            private SettingRuleCheckDetailMode settingRuleCheckDetail;
+            private DrcSettingCommand settingRuleCheckDetail;
 
             public PcbSettingRuleCheckCommand(PCBCommandManager parent)
             {
@@ -739,9 +739,9 @@ namespace Renrano.Command.PCB
                 }
                 if (settingRuleCheckDetail == null)
                 {
-                    settingRuleCheckDetail = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandMode(StringTable.GetString(3403)) as SettingRuleCheckDetailMode;
+                    settingRuleCheckDetail = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandMode(StringTable.GetString(3403)) as DrcSettingCommand;
                 }
-                settingRuleCheckDetail.ExecuteSettingRuleCheck(commandManager.Library, commandManager.CurrentMode);
+                settingRuleCheckDetail.ShowDefaultSettingDialog(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
 

@@ -7,7 +7,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Extension;
-using SpreadHelper = Renrano.Command.Tracks.SpreadHelper;
+using SpreadHelper = Renrano.Command.PCB.DetailCommand.SpreadHelper;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

@@ -6,6 +6,7 @@ using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Converter;
 using static Renrano.Data.IO.PartsCcm2IO;
+using ArgLayer = Renrano.Data.ArgLayer;
 
 namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
 {
