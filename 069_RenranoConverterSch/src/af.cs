@@ -394,14 +394,14 @@ internal sealed class ParsecDataFactory
     public Renrano.Converter.Sch.CR5000.ConvertData.AbstractParsecData CreateMagnificationData(Renrano.Converter.Sch.CR5000.ParsecData parsecData)
     {
         ConvertData.MagnificationData magnificationData = new ConvertData.MagnificationData();
-        magnificationData.SetMagnificationDatas(parsecData);
+        magnificationData.SetDatas(parsecData);
         return magnificationData;
     }
 
     public Renrano.Converter.Sch.CR5000.ConvertData.AbstractParsecData CreateTransformData(Renrano.Converter.Sch.CR5000.ParsecData parsecData)
     {
         ConvertData.TransformData transformData = new ConvertData.TransformData();
-        transformData.SetTransformDatas(parsecData);
+        transformData.SetDatas(parsecData);
         return transformData;
     }
 }

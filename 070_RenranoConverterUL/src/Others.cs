@@ -75,7 +75,7 @@ namespace Renrano.Converter.UL
         {
             if (this.sqliteqid != null)
             {
-                return this.sqliteqid.GetQID(name, SQLiteQindex.ObjectType.Library);
+                return this.sqliteqid.GetQID(name, SQLiteQindex.ObjectType.library);
             }
 
             // Without an index the same name gets a different ID on each call, so IDs are stable
@@ -87,7 +87,7 @@ namespace Renrano.Converter.UL
         {
             if (this.sqliteqid != null)
             {
-                return this.sqliteqid.GetQID(name, SQLiteQindex.ObjectType.Symbol);
+                return this.sqliteqid.GetQID(name, SQLiteQindex.ObjectType.symbol);
             }
 
             return AbstractHeader.GenerateNewId();
@@ -97,7 +97,7 @@ namespace Renrano.Converter.UL
         {
             if (this.sqliteqid != null)
             {
-                return this.sqliteqid.GetQID(name, SQLiteQindex.ObjectType.Footprint);
+                return this.sqliteqid.GetQID(name, SQLiteQindex.ObjectType.footprint);
             }
 
             return AbstractHeader.GenerateNewId();

@@ -9,6 +9,7 @@ using static Renrano.Resources.UL_TXT;
 using Renrano.Type;
 using Library = Renrano.Data.Library;
 using Symbol = Renrano.Data.Symbol;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Converter.UL
 {
@@ -95,7 +96,7 @@ namespace Renrano.Converter.UL
 			var foot = this.bt.GetID(x.FootPrint, false);
 			if (foot != null)
 			{
-				var f = new Header_objs(Header.Spatials.PCB, Header.SubTypes.Footprint__, foot, null);
+				var f = new Header_objs(Header.Spatials.convert, Header.SubTypes.foot_prints, foot, null);
 				l.TopFootprints.AssignFootprint(f.Path.PathToPath());
 				l.SetActiveFootprintPath(f.Path.PathToPath(), l.BottomFootprints.GetActivePath());
 			}
@@ -105,7 +106,7 @@ namespace Renrano.Converter.UL
 				foot = this.bt.GetID(v.Name, false);
 				if (foot != null)
 				{
-					var f = new Header_objs(Header.Spatials.PCB, Header.SubTypes.Footprint__, foot, null);
+					var f = new Header_objs(Header.Spatials.convert, Header.SubTypes.foot_prints, foot, null);
 					l.TopFootprints.AssignFootprint(f.Path.PathToPath());
 				}
 			}
@@ -114,10 +115,10 @@ namespace Renrano.Converter.UL
 			// NaN or non-positive heights leave the part height unset; cb converts the value
 			// before storing.
 			if (!double.IsNaN(x.TopHeight) && x.TopHeight > 0)
-				lPart.MaxHeightTop = new ComponentHeight(isValid: true, height: cb(x.TopHeight));
+				lPart.MaxHeightTop = new ComponentHeight(is_enable: true, height: cb(x.TopHeight));
 
 			if (!double.IsNaN(x.BottomHeight) && x.BottomHeight > 0)
-				lPart.MaxHeightBottom = new ComponentHeight(isValid: true, height: cb(x.BottomHeight));
+				lPart.MaxHeightBottom = new ComponentHeight(is_enable: true, height: cb(x.BottomHeight));
 
 			return l;
 		}

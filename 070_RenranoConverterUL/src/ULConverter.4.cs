@@ -9,6 +9,8 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
+using Math = System.Math;
+using SpicePinOrder = Renrano.Data.SpicePinOrder;
 
 namespace Renrano.Converter.UL
 {
@@ -44,7 +46,7 @@ namespace Renrano.Converter.UL
                     // A pin whose group has no attached symbols, or whose symbol cannot be found,
                     // defaults to showing everything.
                     var attachedSymbols = groups.ContainsKey(compPin.Group) ? groups[compPin.Group].ToList() : null;
-                    var attachedSymbol = attachedSymbols?.Where(w => w.SymPin == compPin.SymPin).FirstOrDefault();
+                    var attachedSymbol = attachedSymbols?.Where(w => w.Gate == compPin.Gate).FirstOrDefault();
                     var schSymbol = attachedSymbol != null ? document.AtSymbolName(attachedSymbol.Name) : null;
                     if (schSymbol == null)
                     {
@@ -115,7 +117,7 @@ namespace Renrano.Converter.UL
                             InstanceID = Data.Web.AbstractHeader.GenerateNewId(),
                             GateNumber = symbolGroup.Gates.Count.ToGateFooter()
                         };
-                        var header = new Data.IO.Parts.Header_objs(Data.IO.Parts.Header.Spatials._2d, Data.IO.Parts.Header.SubTypes.Symbol, id);
+                        var header = new Data.IO.Parts.Header_objs(Data.IO.Parts.Header.Spatials.convert, Data.IO.Parts.Header.SubTypes.symbols, id, null);
                         gate.SymbolPath = header.Path;
                         gate.SymbolName = attached.Name;
                         symbolGroup.Gates.Add(gate);
@@ -355,7 +357,7 @@ namespace Renrano.Converter.UL
             {
                 foreach (var guide in guides)
                 {
-                    if (CrossTest.Instance.LineToLine(guide.Item1, guide.Item2, line.GetStartPoint(), line.GetEndPoint(), ref crossX, ref crossY))
+                    if (CrossTest.Instance.LineToLine(guide.Item1, guide.Item2, line.GetStartPoint(), line.GetEndPoint(), out crossX, out crossY))
                     {
                         crossing.Add(line);
                         break;
@@ -674,12 +676,12 @@ namespace Renrano.Converter.UL
 
             var values = new Dictionary<LibraryHasSpiceAttribute.SpiceAttributeKey, LibraryHasSpiceValue>()
             {
-                { LibraryHasSpiceAttribute.SpiceAttributeKey.ARGC, cb(argc) },
-                { LibraryHasSpiceAttribute.SpiceAttributeKey.EXCLMODEL, cb(symbol.SpiceModel) },
+                { LibraryHasSpiceAttribute.SpiceAttributeKey.ARGC, CreateSpiceValue(argc) },
+                { LibraryHasSpiceAttribute.SpiceAttributeKey.EXCLMODEL, CreateSpiceValue(symbol.SpiceModel) },
                 { LibraryHasSpiceAttribute.SpiceAttributeKey.MODEL, CreateSpiceValue(model) },
                 { LibraryHasSpiceAttribute.SpiceAttributeKey.MODELPART, CreateSpiceValue(location) },
-                { LibraryHasSpiceAttribute.SpiceAttributeKey.PACKAGE, cb(symbol.SpicePackage) },
-                { LibraryHasSpiceAttribute.SpiceAttributeKey.SIMPINORDER, cb(symbol.SpicePinOrder) },
+                { LibraryHasSpiceAttribute.SpiceAttributeKey.PACKAGE, CreateSpiceValue(symbol.SpicePackage) },
+                { LibraryHasSpiceAttribute.SpiceAttributeKey.SIMPINORDER, CreateSpiceValue(symbol.SpicePinOrder) },
                 { LibraryHasSpiceAttribute.SpiceAttributeKey.TEMPLATE, CreateSpiceValue(symbol.SpiceTemplate) },
                 { LibraryHasSpiceAttribute.SpiceAttributeKey.XTND1, CreateSpiceValue(symbol.SpiceModel) },
                 { LibraryHasSpiceAttribute.SpiceAttributeKey.XTND0, nq(1, symbol.SpicePinOrder) },

@@ -154,7 +154,7 @@ public partial class ULConverter : IDisposable
 		int type = (bw[ulXmlNode_PCBText.Layer] as Pair<int>).Type1;
 		bool format = (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 != "";
 		string layer = (format ? (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBText.Layer);
-		return new Text(bx++, data, text, num6, num7, num3, num2, num8, num5, flipped, copyData: false, adjustmentFlag: false, mirror: false, TextType.Outline, num4, align, type, layer);
+		return new Text(bx++, data, text, num6, num7, num3, num2, num8, num5, flipped, false, false, false, TextType.Outline, num4, align, type, layer);
 	}
 
 	

@@ -38,7 +38,14 @@ namespace Renrano.Converter.UL
             UltraLibrarian,
             SamacSys,
             Toshiba_Electronic_Devices_and_Storage,
-            RenranoConvert
+            RenranoConvert,
+            // Provider names that ULConverter.4, QIDGen and the main frame's import commands (061) name;
+            // no marker of the library file sets them.
+            Z,
+            Board,
+            Pads,
+            BEE,
+            BEE2
         }
 
         /// <summary>
@@ -57,12 +64,14 @@ namespace Renrano.Converter.UL
             Passive,
             OpenCollector,
             Any,
+            TotemPole,
         }
 
         public enum Padtype
         {
             Through,
-            SMD
+            SMD,
+            ThroughHole = Through
         }
     }
 }

@@ -274,7 +274,7 @@ namespace Renrano.Converter.UL
                                 var iD = this.symbolIDGen.GetID(sym.Name, true);
                                 // All three part kinds use Spatials.Symbol; only the subtype
                                 // (Schematic, Library, FootPrint) tells them apart.
-                                var path_ol = new Parts.Header_objs(Parts.Header.Spatials.Symbol, Parts.Header.SubTypes.Schematic, iD, null);
+                                var path_ol = new Parts.Header_objs(Parts.Header.Spatials.convert, Parts.Header.SubTypes.symbols, iD, null);
 
                                 // Each part points at the temporary import directory the package
                                 // was saved into above. The package file itself is written only
@@ -304,7 +304,7 @@ namespace Renrano.Converter.UL
 
                                 var comp = Convert(doc, _comp);
                                 var iD = this.componentIDGen.GetID(comp.Name, true);
-                                var path_ol = new Parts.Header_objs(Parts.Header.Spatials.Symbol, Parts.Header.SubTypes.Library, iD, null);
+                                var path_ol = new Parts.Header_objs(Parts.Header.Spatials.convert, Parts.Header.SubTypes.libraries, iD, null);
 
                                 comp.Header.SharedDirectory = WebDirectory.TemporaryImportDirectory;
                                 comp.Header.Path = path_ol.Path;
@@ -344,7 +344,7 @@ namespace Renrano.Converter.UL
 
                                 var ioFtPrint = new IOFootPrint();
                                 var iD = this.footPrintIDGen.GetID(ft.Name, true);
-                                var path_o = new Parts.Header_objs(Parts.Header.Spatials.Symbol, Parts.Header.SubTypes.FootPrint, iD, null);
+                                var path_o = new Parts.Header_objs(Parts.Header.Spatials.convert, Parts.Header.SubTypes.foot_prints, iD, null);
 
                                 ioFtPrint.Header.SharedDirectory = WebDirectory.TemporaryImportDirectory;
                                 ioFtPrint.Header.Name = ft.Name;
@@ -397,7 +397,7 @@ namespace Renrano.Converter.UL
                         Encoding = Encoding.UTF8
                     };
 
-                    using (var subProgress = progress.CreateSubNavigator(1, in_count: 100))
+                    using (var subProgress = progress.CreateSubNavigator(1, total: 100))
                     using (var writer = XmlWriter.Create(path, setting))
                     {
                         // The root name matches ROOT_ELEMENT_Q.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Converter;

@@ -14,6 +14,7 @@ using Renrano.Interface;
 using Renrano.Type;
 using Renrano.Utility.Converter;
 using System.Xml;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Converter.UL
 {
@@ -229,12 +230,14 @@ namespace Renrano.Converter.UL
                                         }
                                         continue;
                                     case "Setting":
+                                    case "setting":
                                         {
                                             rtn.Setting = ULXmlNode_Setting.Create(xr);
                                             xr.Skip();
                                         }
                                         continue;
                                     case "LayerStyle":
+                                    case "LAYER":
                                         {
                                             rtn.LayerStyles.Add(ULXmlNode_LayerStyle.Create(xr).Required());
                                             xr.Skip();
@@ -247,18 +250,21 @@ namespace Renrano.Converter.UL
                                         }
                                         continue;
                                     case "PadStyle":
+                                    case "padstyle":
                                         {
                                             rtn.PadStyles.Add(ULXmlNode_PCBPadStyle.Create(xr).Required());
                                             xr.Skip();
                                         }
                                         continue;
                                     case "FootPrint":
+                                    case "footprint":
                                         {
                                             rtn.FootPrints.Add(ULXmlNode_PCBFootPrint.Create(xr).Required());
                                             xr.Skip();
                                         }
                                         continue;
                                     case "Symbol":
+                                    case "SchSymbol":
                                         {
                                             rtn.Symbols.Add(ULXmlNode_SCHSymbol.Create(xr).Required());
                                             xr.Skip();
@@ -422,7 +428,7 @@ namespace Renrano.Converter.UL
                 {
                     // The first pad stack with a given hash is kept; later stacks with equal
                     // hashes are treated as the same style.
-                    var hash = ps.CreateHash().v1;
+                    var hash = ps.CreateHash().SortKey;
                     if (z.ContainsKey(hash))
                     {
                         continue;

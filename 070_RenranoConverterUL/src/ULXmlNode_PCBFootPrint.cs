@@ -6,6 +6,7 @@ using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Converter.UL
 {
@@ -120,9 +121,9 @@ namespace Renrano.Converter.UL
                                 context.Childs.Add(ULXmlNode_PCBLine.Create(subReader).Required());
                                 break;
 
-                            // An "arc" element is handed to the arc reader, which accepts only
-                            // "circle", so it throws when it reaches this point.
+                            // Arcs are "circle" elements, the name the arc reader takes and writes.
                             case "arc":
+                            case "circle":
                                 context.Childs.Add(ULXmlNode_PCBArc.Create(subReader).Required());
                                 break;
 
@@ -165,21 +166,21 @@ namespace Renrano.Converter.UL
                     // them out in that same order.
                     foreach(var item in obj.SharedInnerObjects.Objects)
                     {
-                        switch(item.ItemType)
+                        switch(item.ItemTypeBit)
                         {
-                            case PCBItemType.PadStack:
+                            case PCBItemType.BitType.PadStack:
                                 var node = item as PadStack;
                                 footPrintINode.Childs.Add(ULXmlNode_PCBPin.Create(node).Required());
                                 break;
 
-                            case PCBItemType.Line:
+                            case PCBItemType.BitType.Line:
                                 var line = item as Data.PCB.Line;
                                 footPrintINode.Childs.Add(ULXmlNode_PCBLine.Create(line).Required());
                                 break;
 
                             // A rectangle has no element of its own, so its outline is broken into
                             // lines and arcs that share the rectangle's layer and converted width.
-                            case PCBItemType.Rectangle:
+                            case PCBItemType.BitType.Rectangle:
                                 var rectangle = item as Data.PCB.Rectangle;
                                 var layer = ULConverter_Utility.Layer2UL(item);
                                 var width = ULConverter_Utility.Du2UL(rectangle.SharedLineThickness);
@@ -205,17 +206,17 @@ namespace Renrano.Converter.UL
                                 }
                                 break;
 
-                            case PCBItemType.Arc:
+                            case PCBItemType.BitType.Arc:
                                 var arc = item as Data.PCB.Arc;
                                 footPrintINode.Childs.Add(ULXmlNode_PCBArc.Create(arc).Required());
                                 break;
 
-                            case PCBItemType.Circle:
+                            case PCBItemType.BitType.Circle:
                                 var circle = item as Data.PCB.Circle;
                                 footPrintINode.Childs.Add(ULXmlNode_PCBArc.Create(circle).Required());
                                 break;
 
-                            case PCBItemType.Text:
+                            case PCBItemType.BitType.Text:
                                 var text = item as Data.PCB.Text;
                                 var textStyle = ULConverter_Utility.TextStyle2UL(text);
                                 footPrintINode.Childs.Add(ULXmlNode_PCBText.Create(text, textStyle).Required());
@@ -244,19 +245,19 @@ namespace Renrano.Converter.UL
                                 var drawObjects = dimension.GetDrawObjects(true);
                                 foreach (var drawObject in drawObjects)
                                 {
-                                    switch (drawObject.ItemType)
+                                    switch (drawObject.ItemTypeBit)
                                     {
-                                        case PCBItemType.Line:
+                                        case PCBItemType.BitType.Line:
                                             var line1 = drawObject as Data.PCB.Line;
                                             footPrintINode.Childs.Add(ULXmlNode_PCBLine.Create(line1).Required());
                                             break;
 
-                                        case PCBItemType.Arc:
+                                        case PCBItemType.BitType.Arc:
                                             var arc1 = drawObject as Data.PCB.Arc;
                                             footPrintINode.Childs.Add(ULXmlNode_PCBArc.Create(arc1).Required());
                                             break;
 
-                                        case PCBItemType.Text:
+                                        case PCBItemType.BitType.Text:
                                             var text1 = drawObject as Data.PCB.Text;
                                             // Dimension text always uses the fixed style "UR"
                                             // instead of the style derived from the text.
@@ -272,7 +273,7 @@ namespace Renrano.Converter.UL
 
                             // Attribute text is left out of the footprint on purpose, so unlike
                             // unknown types it does not break into the debugger.
-                            case PCBItemType.AttributeText:
+                            case PCBItemType.BitType.AttributeText:
                                 break;
 
                             default:

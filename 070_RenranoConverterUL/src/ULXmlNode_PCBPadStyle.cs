@@ -108,6 +108,7 @@ namespace Renrano.Converter.UL
                                 continue;
 
                             case "hole":
+                            case "HoleShape":
                                 var hole = ULXmlNode_PCBHoleShape.Create(subReader).Required();
                                 // A later hole element replaces an earlier one.
                                 result.HoleShape = hole;

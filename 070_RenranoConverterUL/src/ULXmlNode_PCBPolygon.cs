@@ -69,10 +69,11 @@ namespace Renrano.Converter.UL
                 var muki = obj.ItemTypeBit;
                 switch (muki)
                 {
-                    case PCBItemType.BitType.Void:
+                    case PCBItemType.BitType.Cutout:
                     case PCBItemType.BitType.RectangleVoid:
                     case PCBItemType.BitType.CombinationVoid:
-                    case PCBItemType.BitType.CopperAreaFill:
+                    case PCBItemType.BitType.DynamicCopper:
+                    case PCBItemType.BitType.StaticCopper:
                         result.Type = "DIRECT";
                         break;
                     default:

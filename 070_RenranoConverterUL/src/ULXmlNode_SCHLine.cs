@@ -46,10 +46,9 @@ namespace Renrano.Converter.UL
             {
                 r.MoveToContent();
 
-                // Create accepts Polyline, but the symbol parser passes SchPolyline elements here
-                // and Serialize writes SchPolyline, so that path reaches this check with the other
-                // name.
-                if (r.LocalName != "Polyline")
+                // The element is SchPolyline, the name the symbol parser dispatches here and Serialize
+                // writes.
+                if (r.LocalName != "SchPolyline")
                 {
                     throw new Exception($"不明な要素名 [{r.LocalName}]");
                 }

@@ -79,20 +79,20 @@ namespace Renrano.Converter.UL {
                     // Mirrored and plain orientations map to the same angle, so the mirror state
                     // is dropped and Flipped is always false.
                     switch (obj.GetVirtualMirrorAngleTypeAndPoint().Type1.ToBitType()) {
-                        case MirrorAngleType.BitType.N:
-                        case MirrorAngleType.BitType.Nm:
+                        case MirrorAngleType.BitType.Angle0:
+                        case MirrorAngleType.BitType.MirroredAngle0:
                             r.Rotation = 0;
                             break;
-                        case MirrorAngleType.BitType.E:
-                        case MirrorAngleType.BitType.Em:
+                        case MirrorAngleType.BitType.Angle90:
+                        case MirrorAngleType.BitType.MirroredAngle90:
                             r.Rotation = 90;
                             break;
-                        case MirrorAngleType.BitType.S:
-                        case MirrorAngleType.BitType.Sm:
+                        case MirrorAngleType.BitType.Angle180:
+                        case MirrorAngleType.BitType.MirroredAngle180:
                             r.Rotation = 180;
                             break;
-                        case MirrorAngleType.BitType.W:
-                        case MirrorAngleType.BitType.Wm:
+                        case MirrorAngleType.BitType.Angle270:
+                        case MirrorAngleType.BitType.MirroredAngle270:
                             r.Rotation = 270;
                             break;
                     }

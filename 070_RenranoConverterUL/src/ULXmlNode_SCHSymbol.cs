@@ -12,7 +12,7 @@ namespace Renrano.Converter.UL
     /// <summary>
     /// シンボル．
     /// </summary>
-    public class ULXmlNode_SCHSymbol
+    public partial class ULXmlNode_SCHSymbol
     {
         /// <summary>
         /// 名前のようなもの．可能であればライブラリパスとか．

@@ -481,7 +481,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
                 // A solid fill goes through the faster FillSolidRect. A Null fill draws nothing,
                 // and any other type uses the pattern fill below.
-                if (filledType == DrawingDefinitions.FilledType.Solid)
+                if (filledType == DrawingDefinitions.FilledType.Fill)
                 {
                     double temp_yx1 = mainBinary.HalfInvRadius * (top1 - mainBinary.Center.y);
 

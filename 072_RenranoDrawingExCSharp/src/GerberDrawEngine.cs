@@ -1843,7 +1843,7 @@ namespace Renrano.Drawing.Ex.CSharp
 					return new Pair<int, ItemHandleType>(item.Id, item.HandleType);
 				}
 			}
-			return new Pair<int, ItemHandleType>(-1, ItemHandleType.Default);
+			return new Pair<int, ItemHandleType>(-1, ItemHandleType.None);
 		}
 
 		public unsafe void TestDraw(RectangleL rect, uint color)

@@ -12,6 +12,7 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using Renrano.Win32;
+using CreatingMode = Renrano.Data.PCB.PCBEnvironment.PCBCreatingMode;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

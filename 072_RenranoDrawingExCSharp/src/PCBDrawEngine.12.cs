@@ -461,7 +461,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                         // The quality choice also depends on a debug setting. The
                                         // arc is drawn through the selected GDI pen on hdc, not
                                         // into the pixel buffer.
-                                        if ((renderMode == RenderMode.CSharpManaged) || !Debug.Setting.UseHighQualityArc_withPCB)
+                                        if ((renderMode == RenderMode.CSharpManaged) || !Renrano.Utility.Debug.Setting.UseHighQualityArc_withPCB)
                                         {
                                             GDI32.ArcLowQuality(hdc, aw_x, aw_y, radius, start_ang, end_ang, clockwise);
                                         }

@@ -68,7 +68,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // gives 3.
             long halfWidth = area.Width >> 1;
             long halfHeight = area.Height >> 1;
-            if (halfWidth <= ly || halfHeight <= ly)
+            if (halfWidth <= auxiliaryLongA || halfHeight <= auxiliaryLongA)
             {
                 return;
             }
@@ -80,9 +80,9 @@ namespace Renrano.Drawing.Ex.CSharp
                 lineWidth = 1;
             }
 
-            uint color = (mb ? ((AbstractColorFilter)GetEnvironment().ColorFilter).GetFilterdColor(obj, lf) : lf);
+            uint color = (useColorFilter ? ((AbstractColorFilter)GetEnvironment().ColorFilter).GetFilterdColor(obj, baseColor) : baseColor);
             bool outline = false;
-            Renrano.Utility.Drawing.AbstractHdcSurface surface = this.mx;
+            Renrano.Utility.Drawing.AbstractHdcSurface surface = this.drawSurface;
             IntPtr hdc = surface.Hdc;
             IntPtr ptrPixel = surface.PtrPixel;
             uint* img = (uint*)(void*)ptrPixel;
@@ -108,8 +108,8 @@ namespace Renrano.Drawing.Ex.CSharp
                 // against the background colour.
                 case DrawState.Error:
                     color ^= this.blendColor;
-                    hdc = mz.Hdc;
-                    ptrPixel = mz.PtrPixel;
+                    hdc = overlaySurface2.Hdc;
+                    ptrPixel = overlaySurface2.PtrPixel;
                     img = (uint*)(void*)ptrPixel;
                     break;
                 case DrawState.Temporary:
@@ -383,7 +383,7 @@ namespace Renrano.Drawing.Ex.CSharp
         public void DrawTearDrop(TearDrop obj, DrawState draw_state)
         {
             // When mh is set, IDs marked for deletion are skipped.
-            if (mh && GetEnvironment().IgnoreAndMustBeDeletedIds.Contains(obj.ID))
+            if (fillHandles && GetEnvironment().IgnoreAndMustBeDeletedIds.Contains(obj.ID))
             {
                 return;
             }
@@ -409,7 +409,7 @@ namespace Renrano.Drawing.Ex.CSharp
         private void DrawAreaOutline(System.Drawing.RectangleLClass area)
         {
 #pragma warning disable CA1416
-            PointL[] outlines = Extension.RectangleLClass_.GetOutlines(area);
+            PointL[] outlines = Renrano.Utility.Extension.RectangleLClass_.GetOutlines(area);
             for (int index = 0; index < outlines.Length; index++)
             {
                 // The last point wraps to index 0, which closes the outline: four corners give
@@ -429,7 +429,7 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             get
             {
-                return lq;
+                return skipBrushOrigin;
             }
         }
 
@@ -521,17 +521,17 @@ namespace Renrano.Drawing.Ex.CSharp
             // from the environment.
             blendColor = 14540253u;
             fillColor = 4294901760u;
-            le = 4284900966u;
-            la = 65280u;
-            lb = 0u;
-            lc = 16772096u;
-            ld = 0u;
+            dimColor = 4284900966u;
+            selectedFillColor = 65280u;
+            areaColor = 0u;
+            tempOutlineColor = 16772096u;
+            handleOutlineColor = 0u;
             lineWidth = 10;
-            lq = false;
+            skipBrushOrigin = false;
             colorScale = ColorScaleType.BGR;
-            kx = 7500145u;
-            ky = 12238012u;
-            kz = 15724527u;
+            dotColor = 7500145u;
+            padColor = 12238012u;
+            cursorColor = 15724527u;
             // ReservedHook runs after the defaults are set and before the drawing settings object
             // is created.
             ReservedHook();
@@ -630,7 +630,7 @@ namespace Renrano.Drawing.Ex.CSharp
             blendColor = envs.LayerSetting.BackgroundLayer.Color;
             // The selection colour is used both for kw, the warning and highlight colour, and for
             // le.
-            le = (fillColor = envs.LayerSetting.SelectLayer.Color);
+            dimColor = (fillColor = envs.LayerSetting.SelectLayer.Color);
         }
 
         /// <summary>

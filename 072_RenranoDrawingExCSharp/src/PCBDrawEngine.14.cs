@@ -89,7 +89,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // straight into the camera surface.
             if (transparency_is_enable)
             {
-                ReleaseSurfaces();
+                DisposeSurfaces();
                 int w = surface.Size.Width;
                 int h = surface.Size.Height;
                 Surface = new DIBSelectionSurface

@@ -53,7 +53,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				// 0b1000, so each flag becomes one handle and the loop ends once all bits are
 				// cleared.
 				long lbit = ((long)handles) & (-((long)handles));
-				PointL handle_p = obj.GetHandlePoint((ItemHandleType)lbit);
+				System.Drawing.PointL handle_p = obj.GetHandlePoint((ItemHandleType)lbit);
 				int xx = ToScreenX(handle_p.X);
 				int yy = ToScreenY(handle_p.Y);
 				// Each handle hit box is an 8x8 screen-pixel square centred on the handle point,
@@ -78,7 +78,7 @@ namespace Renrano.Drawing.Ex.CSharp
 						// in Type2 so the handle can be told apart from the single handles, whose
 						// Type2 is null.
 						long lbit = addr & (-addr);
-						PointL handle_p = obj.GetHandlePoint((ItemHandleType)lbit, i);
+						System.Drawing.PointL handle_p = obj.GetHandlePoint((ItemHandleType)lbit, i);
 						int xx = ToScreenX(handle_p.X);
 						int yy = ToScreenY(handle_p.Y);
 						Rectangle rect = new Rectangle(xx - 4, yy - 4, 8, 8);
@@ -121,7 +121,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
 		#region 点
 
-		bool IsPointInActiveArea(PointL a)
+		bool IsPointInActiveArea(System.Drawing.PointL a)
 		{
 			RectangleL r = GetOverlayBounds();
 			// Bottom is passed before Top because in internal units Y grows upward.

@@ -137,7 +137,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
                 HashSet<PadStack> padStacks = this.drawnPadStacks;
                 var currentDimension = DrawingDefinitions.ToDrawing(GetClippingRect());
-                List<LayerSet> orderedAllPcbLayers = BuildLayerSets(false);
+                List<LayerSet> orderedAllPcbLayers = BuildLayerSets(false).ToList();
                 foreach (var layerset in orderedAllPcbLayers)
                 {
                     // A previous layer left highlight output on Surface2. Under the Include and

@@ -56,13 +56,13 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 case PCBDrawEngine.ClippingModes.None:
                 case PCBDrawEngine.ClippingModes.FadeOutWithoutMovement:
-                    this.workSurface.Graphics.Clear(LayerDrawScope.GetShadowColor());
+                    this.workSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
                     break;
                 default:
                     {
                         Rectangle drawing = DrawingDefinitions.ToDrawing(this.GetClippingRect());
                         this.workSurface.Graphics.SetClip(drawing);
-                        this.workSurface.Graphics.Clear(LayerDrawScope.GetShadowColor());
+                        this.workSurface.Graphics.Clear(OpacityBlender.GetShadowColor());
                         // The clip is removed straight after the clear so that later drawing on
                         // this Graphics is not limited to the rectangle.
                         this.workSurface.Graphics.ResetClip();
@@ -111,7 +111,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // Collects every layer number and layer type pair that actually holds temp objects.
             // Only these layers get reduced opacities, and every other layer is drawn at an
             // opacity of 1.0.
-            HashSet<LayerSet> layersToScaleUp = layerObjects.SelectMany<KeyValuePair<int, Dictionary<string, IList<AbstractData>>>, KeyValuePair<string, IList<AbstractData>>, LayerSet>((Func<KeyValuePair<int, Dictionary<string, IList<AbstractData>>>, IEnumerable<KeyValuePair<string, IList<AbstractData>>>>)(pd => (IEnumerable<KeyValuePair<string, IList<AbstractData>>>)pd.Value), (Func<KeyValuePair<int, Dictionary<string, IList<AbstractData>>>, KeyValuePair<string, IList<AbstractData>>, LayerSet>)((pd, osd) => new LayerSet(pd.Key, osd.Key))).ToHashSet<LayerSet>();
+            HashSet<LayerSet> layersToScaleUp = layerObjects.SelectMany<KeyValuePair<int, Dictionary<string, IList<AbstractData>>>, KeyValuePair<string, IList<AbstractData>>, LayerSet>((Func<KeyValuePair<int, Dictionary<string, IList<AbstractData>>>, IEnumerable<KeyValuePair<string, IList<AbstractData>>>>)(pd => (IEnumerable<KeyValuePair<string, IList<AbstractData>>>)pd.Value), (Func<KeyValuePair<int, Dictionary<string, IList<AbstractData>>>, KeyValuePair<string, IList<AbstractData>>, LayerSet>)((pd, osd) => new LayerSet { LayerNo = pd.Key, LayerType = osd.Key })).ToHashSet<LayerSet>();
             // The clipping rectangle is converted once and shared by every layer scope and every
             // surface composition below.
             Rectangle rectangle = DrawingDefinitions.ToDrawing(this.GetClippingRect());
@@ -144,7 +144,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 // The scope supplies the polygon and non-polygon surfaces for this layer and
                 // applies the two opacities. maskSurface and overlaySurface2 point into it only
                 // while it is alive, and they are reset to workSurface after the loop.
-                using (LayerDrawScope scope = new LayerDrawScope(this.workSurface, this.layerSurface, this.auxSurfaceE, rectangle, num1, num2))
+                using (OpacityBlender scope = new OpacityBlender(this.workSurface, this.layerSurface, this.auxSurfaceE, rectangle, num1, num2))
                 {
                     this.maskSurface = scope.GetPolygonSurface();
                     this.overlaySurface2 = scope.GetNonPolygonSurface();
@@ -682,7 +682,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         bool flag = temp4.reference.SharedLayer == this.GetEnvironment().CurrentLayer && temp4.reference.SharedLayerType == this.GetEnvironment().CurrentLayerType;
                         (horizontalOpacity, verticalOpacity) = this.GetDrawOpacities(flag);
                     }
-                    using (LayerDrawScope scope = new LayerDrawScope(this.workSurface, this.layerSurface, this.auxSurfaceE, rectangle, horizontalOpacity, verticalOpacity))
+                    using (OpacityBlender scope = new OpacityBlender(this.workSurface, this.layerSurface, this.auxSurfaceE, rectangle, horizontalOpacity, verticalOpacity))
                     {
                         this.maskSurface = scope.GetPolygonSurface();
                         this.overlaySurface2 = scope.GetNonPolygonSurface();

@@ -24,6 +24,7 @@ using NavigationObject = Renrano.Data.PCB.NavigationObject;
 using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp {
+    using Resources = Renrano.Utility.Const.Resources;
     /// <summary>
     /// PCBの描画エンジン(GDI)
     /// </summary>

@@ -26,9 +26,9 @@ namespace Renrano.Drawing.Ex.CSharp
             if (!obj.IsVisible(this)) { return; }
 
             Renrano.Type.PCBItemType type = obj.ItemType;
-            switch (type)
+            switch (type.ToBitType())
             {
-                case Renrano.Type.PCBItemType.AttributeText: //　属性文字
+                case Renrano.Type.PCBItemType.BitType.AttributeText: //　属性文字
                     if (drawingSetting.VisibleReference is false)
                     {
                         if (obj.SharedAttribute == Renrano.Type.DefinitionedAttribute.Reference.ToString())

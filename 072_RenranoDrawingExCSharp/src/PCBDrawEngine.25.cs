@@ -8,6 +8,7 @@ using Renrano;
 using Renrano.Type;
 using Renrano.Data.Serialize.Config;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using System.Runtime.Versioning;
 
 namespace Renrano.Drawing.Ex.CSharp
@@ -78,7 +79,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 {
                     isOnly = true;
                 }
-                else if (drawingSetting.IsCopperOutline == CopperOutLineVisualType.InBoardAll)
+                else if (drawingSetting.IsCopperOutline == CopperOutLineVisualType.StaticOnly)
                 {
                     if (obj.ParentData != null && obj.ParentData is AbstractCopper copper && copper.SharedIsStatic == false)
                     {
@@ -624,11 +625,11 @@ namespace Renrano.Drawing.Ex.CSharp
                                             brush.SelectObjectCached(hdc, 0, 0);
                                             foreach (var d in datas)
                                             {
-                                                List<Win32.Point> points = [];
+                                                List<Point> points = [];
                                                 for (int i = 0; i < d.PointX.Length; i++)
                                                 {
                                                     int xr = this.ToScreenX(d.PointX[i]), yr = this.ToScreenY(d.PointY[i]);
-                                                    points.Add(new Win32.Point { x = xr, y = yr });
+                                                    points.Add(new Point { x = xr, y = yr });
                                                 }
                                                 GDI32.Polygon(hdc, DrawingDefinitions.ToWin32(points), points.Count());
                                             }

@@ -342,7 +342,7 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
 
             int loop = (int)System.Math.Round(maxLineLength / totalSize);
 
-            var positions = new List<Point>();
+            var positions = new List<System.Drawing.Point>();
             if (loop > 1)
             {
                 int startX = sx;
@@ -361,7 +361,7 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
                     startX = (int)calcEndX;
                     startY = (int)calcEndY;
 
-                    Point point = new Point((int)midX, (int)midY);
+                    System.Drawing.Point point = new System.Drawing.Point((int)midX, (int)midY);
 
                     positions.Add(point);
                 }
@@ -371,7 +371,7 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
                 var midX = (sx + ex) / 2;
                 var midY = (sy + ey) / 2;
 
-                var position = new Point(midX, midY);
+                var position = new System.Drawing.Point(midX, midY);
                 positions.Add(position);
             }
 
@@ -468,7 +468,7 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
         private readonly float angle;
         private readonly float fontSize;
         private readonly Graphics graphics;
-        private readonly IEnumerable<Point> anchorPoints;
+        private readonly IEnumerable<System.Drawing.Point> anchorPoints;
         private readonly string text;
 
         private uint color;
@@ -479,7 +479,7 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
             uint color,
             float fontSize,
             float angle,
-            IEnumerable<Point> anchorPoints)
+            IEnumerable<System.Drawing.Point> anchorPoints)
         {
             graphics = Graphics.FromHdc(hdc);
             graphics.TextRenderingHint = TextRenderingHint.AntiAlias;
@@ -528,14 +528,14 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
 
                 if (angle != 0)
                 {
-                    Point last = anchorPoints.Last();
+                    System.Drawing.Point last = anchorPoints.Last();
 
-                    foreach (Point position in anchorPoints)
+                    foreach (System.Drawing.Point position in anchorPoints)
                     {
                         graphics.TranslateTransform(position.X, position.Y);
                         graphics.RotateTransform(angle);
 
-                        graphics.DrawString(text, font, brush, Point.Empty, format);
+                        graphics.DrawString(text, font, brush, System.Drawing.Point.Empty, format);
 
                         if (position != last)
                             graphics.ResetTransform();
@@ -544,9 +544,9 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
                     return;
                 }
 
-                foreach (Point position in anchorPoints)
+                foreach (System.Drawing.Point position in anchorPoints)
                 {
-                    graphics.DrawString(text, font, brush, (PointF)position, format);
+                    graphics.DrawString(text, font, brush, (System.Drawing.PointF)position, format);
                 }
             }
             finally

@@ -20,6 +20,7 @@ using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
+    using Resources = Renrano.Utility.Const.Resources;
     /// <summary>
     /// PCB用描画処理クラス
     /// </summary>
@@ -112,7 +113,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Making:
                     // In Making state, isCanvasSelecting is false only in Delete creating mode. It
                     // later decides whether the design-region outline is closed.
-                    isCanvasSelecting = dataCore.Environment.CreatingMode != DrawingDefinitions.CreatingMode.Delete;
+                    isCanvasSelecting = dataCore.Environment.CreatingMode != PCBEnvironment.PCBCreatingMode.Delete;
                     isSelecting = true;
                     // Making draws with XOR against blendColor onto overlaySurface2. Cached items
                     // for this state go to workSurface rather than the main surface.

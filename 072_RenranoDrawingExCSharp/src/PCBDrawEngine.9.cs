@@ -455,7 +455,7 @@ namespace Renrano.Drawing.Ex.CSharp
             LPRECTClass bounds = GetClippingRect();
             int framebufferStride = targetSurface.Size.Width;
             bool nocompare = false;
-            AsmDef.FilledType abstractFilledMode = DrawingDefinitions.String2FilledType(fillmode.ToString());
+            DrawingDefinitions.FilledType abstractFilledMode = DrawingDefinitions.String2FilledType(fillmode.ToString());
             bool flip_x = false;
             bool maybePolygonDraw = false;
 
@@ -651,7 +651,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             abstractFilledMode = DrawingDefinitions.FilledType.Null;
                         }
 
-                        AbstractCopper.PointList[] segments = obj.GetPolygonSegments();
+                        AbstractCopper.PointList[] segments = obj.GetPolygonSegments().Select(ring => new AbstractCopper.PointList(ring.PointX, ring.PointY)).ToArray();
                         for (int p = 0; p < segments.Length; p++)
                         {
                             AbstractCopper.PointList buf = segments[p];
@@ -780,7 +780,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         penOutline2temp.SelectObjectCached(hdc);
                         brushtemp.SelectObjectCached(hdc, 0, 0);
 
-                        AbstractCopper.PointList[] segments = obj.GetPolygonSegments();
+                        AbstractCopper.PointList[] segments = obj.GetPolygonSegments().Select(ring => new AbstractCopper.PointList(ring.PointX, ring.PointY)).ToArray();
                         for (int p = 0; p < segments.Length; p++)
                         {
                             AbstractCopper.PointList object_str_arranged = segments[p];

@@ -15,6 +15,7 @@ using System.Linq;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
+    using Resources = Renrano.Utility.Const.Resources;
     public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDrawEngine, IDrawingStateProvider
     {
         #region 部品図形関連
@@ -298,7 +299,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         // Assembly areas that are selected or listed in attributeTexts are left
                         // out, so the icon centres on the rest. What Build returns when no areas
                         // remain is decided by MaximalAreaBuilder.
-                        var alignAreaItems = obj.SharedInnerObjects.AssemblyAreas.Where(x => (!attributeTexts.Contains(x)) && (!tempData.SelectedIDs.Contains(x.ID)));
+                        var alignAreaItems = obj.SharedInnerObjects.AssemblyAreas.Where(x => (!attributeTexts.Any(t => ReferenceEquals(t, x))) && (!tempData.SelectedIDs.Contains(x.ID)));
 
                         var builder = new MaximalAreaBuilder();
                         foreach (var item in alignAreaItems)
@@ -362,7 +363,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     var layer = GetCreatedData().LayerSetting.GetPhysicalLayer(item.SharedLayer);
                     if (layer != null && layer.IsVisible)
                     {
-                        var alignAreaItems = item.SharedInnerObjects.AssemblyAreas.Where(x => (!attributeTexts.Contains(x)) && (!tempData.SelectedIDs.Contains(x.ID)));
+                        var alignAreaItems = item.SharedInnerObjects.AssemblyAreas.Where(x => (!attributeTexts.Any(t => ReferenceEquals(t, x))) && (!tempData.SelectedIDs.Contains(x.ID)));
 
                         var builder = new MaximalAreaBuilder();
                         foreach (var x in alignAreaItems)

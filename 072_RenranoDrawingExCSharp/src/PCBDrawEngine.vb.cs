@@ -71,7 +71,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 fillType = layer.SharedFilledType;
             }
 
-            if (obj.ItemTypeBit == PCBItemType.FootPrintBit)
+            if (obj.ItemTypeBit == PCBItemType.BitType.FootPrint)
             {
                 obj.Draw(this, obj.SharedLayer, st);
 
@@ -84,7 +84,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // Inner objects outside the active area are skipped.
                     if (IntersectsActiveAreaRect(i.GetArea()))
                     {
-                        if (i.ItemTypeBit == PCBItemType.FillingShapeBit)
+                        if (i.ItemTypeBit == PCBItemType.BitType.FillingShape)
                         {
                             dic.Add((Data.PCB.FillingShape)i);
                             continue;
@@ -102,7 +102,7 @@ namespace Renrano.Drawing.Ex.CSharp
             obj.Draw(this, obj.SharedLayer, st);
 
             // Inner objects are drawn only for DRC text and component reference text.
-            if (obj.ItemTypeBit != PCBItemType.DRCTextBit && obj.ItemTypeBit != PCBItemType.ComponentRefTextBit)
+            if (obj.ItemTypeBit != PCBItemType.BitType.DRCText && obj.ItemTypeBit != PCBItemType.BitType.ComponentRefText)
                 return;
 
             var (cx, cy) = GetDrawOpacities(true);
@@ -378,7 +378,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     }
 
                     // Areas whose footprint is locked get no handles at all.
-                    if (o.ItemTypeBit == PCBItemType.AreaBit && ((AbstractData)(o as Data.PCB.FootPrint)).SharedIsLocked == true)
+                    if (o.ItemTypeBit == PCBItemType.BitType.Area && ((AbstractData)(o as Data.PCB.FootPrint)).SharedIsLocked == true)
                         continue;
 
                     // Ordinary items use the single HandleType bit set read above, with no
@@ -429,7 +429,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 return;
 
             // Handles are hidden when the current command resolves to no operation.
-            if (core.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.NoOperationBit)
+            if (core.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.BitType.None)
                 return;
 
             var color1 = selectedFillColor;

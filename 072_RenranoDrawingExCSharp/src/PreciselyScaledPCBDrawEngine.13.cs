@@ -308,7 +308,7 @@ namespace Renrano.Drawing.Ex.CSharp
             if (!drawingSetting.VisibleSelectHandle) return;
             if (!temp_data_manager.SelectedObjects.Objects.Any()) return;
             if (temp_data_manager.Objects.Objects.Any()) return;
-            if (core.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.ScaleCombo_Escape.ToBitType()) return;
+            if (core.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.BitType.ScaleCombo_Escape) return;
 
             uint color_handle = selectedHandleColor;
             uint color_back = netColor;

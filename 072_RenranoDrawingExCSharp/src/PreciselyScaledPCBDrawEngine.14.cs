@@ -319,8 +319,8 @@ namespace Renrano.Drawing.Ex.CSharp
             var customSnap = dataCore != null ? dataCore.Environment.CustomSnap : null;
             if (customSnap != null)
             {
-                VerticalIsSnapping = customSnap.SnappingType.HasFlag(DrawingDefinitions.SnapTarget.VerticalLine);
-                HorizontalIsSnapping = customSnap.SnappingType.HasFlag(DrawingDefinitions.SnapTarget.HorizontalLine);
+                VerticalIsSnapping = customSnap.SnappingType.HasFlag(Renrano.Data.AbstractCustomSnap.SnapType.Vertical);
+                HorizontalIsSnapping = customSnap.SnappingType.HasFlag(Renrano.Data.AbstractCustomSnap.SnapType.Horizontal);
                 if (VerticalIsSnapping)
                 {
                     VerticalSnapPoint.X = ToScreenX(customSnap.VerticalSnapPoint.X); VerticalSnapPoint.Y = ToScreenY(customSnap.VerticalSnapPoint.Y);
@@ -534,7 +534,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 // surface.
                 picSurface.Clear(0u, clear_area);
                 uint color_scale = DrawingDefinitions.ToColorScale(color, colorScale);
-                AsmDrawText.DrawGDI32TextOutUseUpperbar_SingleLine(hdc, clip.left, clip.top, clip.right, clip.bottom, x + offset, y - offset, text, fontName, fontSize, color_scale, isBold: false, isItalic: false, isUnderLine: false, isStrikeOut: false, 0.0, DrawingDefinitions.AlignType.LeftBottom);
+                AsmDrawText.DrawGDI32TextOutUseUpperbar_SingleLine(hdc, clip.left, clip.top, clip.right, clip.bottom, x + offset, y - offset, text, fontName, fontSize, color_scale, bold: false, italic: false, underLine: false, strikeOut: false, 0.0, DrawingDefinitions.AlignType.LeftBottom);
                 PicDrawing2SurfaceXor(textX, textY, textWidth, textHeight, color);
             }
         }

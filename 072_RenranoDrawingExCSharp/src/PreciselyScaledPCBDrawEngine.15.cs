@@ -326,7 +326,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         // restored before returning.
                         var sel = applySelectFilter;
                         applySelectFilter = false;
-                        var drawDataD = obj.GetDrawObjects();
+                        var drawDataD = obj.GetDrawObjects(false);
                         for (int k = 0; k < drawDataD.Length; k++)
                         {
                             drawDataD[k].Draw(this, obj.SharedLayer, draw_state);

@@ -9,6 +9,7 @@ using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
+using CreateMode = Renrano.Data.PCB.PCBEnvironment.PCBCreatingMode;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -16,6 +16,7 @@ using Renrano.Win32;
 using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.Drawing.Ex.CSharp;
+using Resources = Renrano.Utility.Const.Resources;
 
 /// <summary>
 /// PCB描画をするクラス
@@ -100,7 +101,7 @@ public partial class PreciselyScaledPCBDrawEngine : IDisposable, IPCBDrawEngine,
                                 case DrawMode2.CSM_DRAWING:
                                     // In rasterizer mode the first-click point gets a square mark,
                                     // and a dotted line runs from it to the cursor.
-                                    AsmDrawRectangle.Mark(lpDst, imageWidth, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, new() { x = x1, y = y1 }, cr, color);
+                                    AsmDrawRectangle.Mark(lpDst, imageWidth, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, new Point { x = x1, y = y1 }, cr, color);
 
                                     RasterPrimitives.DrawStyledLine(lpDst, imageWidth, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom,
                                         x1, y1, cursor.X, cursor.Y, color, DrawingDefinitions.LineType.Dot);
@@ -161,7 +162,7 @@ public partial class PreciselyScaledPCBDrawEngine : IDisposable, IPCBDrawEngine,
                                         // linePenSize 5 that is 10, against 5 on each side of the
                                         // GDI rectangles.
                                         AsmDrawRectangle.Mark(lpDst, imageWidth, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom,
-                                            new() { x = rx, y = ry },
+                                            new Point { x = rx, y = ry },
                                             radiusThickness * 2, color);
 
                                         RasterPrimitives.DrawStyledLine(lpDst, imageWidth, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom,
@@ -169,7 +170,7 @@ public partial class PreciselyScaledPCBDrawEngine : IDisposable, IPCBDrawEngine,
                                     }
 
                                     AsmDrawRectangle.Mark(lpDst, imageWidth, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom,
-                                        new() { x = rex, y = rey },
+                                        new Point { x = rex, y = rey },
                                         radiusThickness * 2, color);
 
                                     RasterPrimitives.DrawStyledLine(lpDst, imageWidth, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom,

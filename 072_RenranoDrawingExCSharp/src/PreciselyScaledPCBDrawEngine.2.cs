@@ -508,7 +508,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 {
                                                     int px = this.ToScreenX(vertex.SharedStartPointX);
                                                     int py = this.ToScreenY(vertex.SharedStartPointY);
-                                                    points.Add(new Point() { X = px, Y = py });
+                                                    points.Add(new Point() { x = px, y = py });
                                                 }
                                                 // In halftone mode each closed path of the clearance
                                                 // polygon is filled through GDI with the selected

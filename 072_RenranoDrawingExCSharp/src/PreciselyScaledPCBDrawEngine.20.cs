@@ -17,6 +17,7 @@ using System.Linq;
 using static Renrano.Win32.GDI32;
 using AbstractData = Renrano.Data.PCB.AbstractData;
 using Math = Renrano.Utility.Math;
+using CreatingModeType = Renrano.Data.PCB.PCBEnvironment.PCBCreatingMode;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -23,6 +23,7 @@ using TextMarkSetting = Renrano.Data.PCB.TextMarkSetting;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
+    using Resources = Renrano.Utility.Const.Resources;
     public unsafe partial class PreciselyScaledPCBDrawEngine : IDisposable, IPCBDrawEngine, IDrawingStateProvider, INotifyPropertyChanged
     {
         /// <summary>

@@ -7,7 +7,6 @@ using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility;
-using static Renrano.Drawing.Ex.CSharp.DrawingDefinitions;
 using static Renrano.Utility.Const.Resources;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Drawing;
@@ -21,6 +20,7 @@ using AbstractData = Renrano.Data.PCB.AbstractData;
 using Image = Renrano.Data.PCB.Image;
 using LineType = Renrano.Drawing.Ex.CSharp.DrawingDefinitions.LineType;
 using FilledType = Renrano.Drawing.Ex.CSharp.DrawingDefinitions.FilledType;
+using static Renrano.Drawing.Ex.CSharp.DrawingDefinitions;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
@@ -440,7 +440,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         case DrawMode2.GDI32:
                             var line_pen = Gdi32PenSource.GetPool(1, line_color, LineType.Dot);
                             var filled_brush =
-                                Gdi32BrushSource.GetPool(ToColorScale(filled_color, colorScale), FilledType.Fill);
+                                Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(filled_color, colorScale), FilledType.Fill);
 
                             line_pen.SelectObjectCached(screen_hdc);
                             filled_brush.SelectObjectCached(screen_hdc);
@@ -494,7 +494,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             line_pen.SelectObjectCached(screen_hdc);
                             fill_brush.SelectObjectCached(screen_hdc);
 
-                            GDI32.Polygon(screen_hdc, ToWin32(pol), pol.Count());
+                            GDI32.Polygon(screen_hdc, DrawingDefinitions.ToWin32(pol), pol.Count());
 
                             break;
                     }
@@ -548,7 +548,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         return;
                     case DrawMode2.GDI32:
                         var line_pen =
-                            Gdi32PenSource.GetPool(1, ToColorScale(accentColor, colorScale), LineType.Dot);
+                            Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(accentColor, colorScale), LineType.Dot);
                         var null_brush = Gdi32BrushSource.NullBrush;
 
                         line_pen.SelectObjectCached(screen_hdc);

@@ -268,13 +268,13 @@ namespace Renrano.Drawing.Ex.CSharp
                         bool f2 = false;
                         if (this.dataCore != null)
                         {
-                            switch (this.dataCore.CommandManager.CurrentType)
+                            switch (this.dataCore.CommandManager.CurrentType.ToBitType())
                             {
-                                case PCBDetailCmdExecuteType.CREATE_ROUTE:
-                                case PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE:
-                                case PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE:
-                                case PCBDetailCmdExecuteType.MOVE_OBJECT:
-                                case PCBDetailCmdExecuteType.MOVE_ROUTE:
+                                case PCBDetailCmdExecuteType.BitType.CREATE_ROUTE:
+                                case PCBDetailCmdExecuteType.BitType.CREATE_ROUTEMULTIPLE:
+                                case PCBDetailCmdExecuteType.BitType.CREATE_DIFFERENTIALPAIRROUTE:
+                                case PCBDetailCmdExecuteType.BitType.MOVE_OBJECT:
+                                case PCBDetailCmdExecuteType.BitType.MOVE_ROUTE:
                                     f1 = true;
                                     break;
 

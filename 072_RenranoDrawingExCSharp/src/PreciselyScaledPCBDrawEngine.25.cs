@@ -289,7 +289,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 List<Pair<Pair<long[], long[]>, List<PointL[]>>> lineSegments = obj.GetLineSegments();
                                 foreach (Pair<Pair<long[], long[]>, List<PointL[]>> segment in lineSegments)
                                 {
-                                    List<List<Utility.Point>> cutouts = new List<List<Utility.Point>>();
+                                    List<List<Point>> cutouts = new List<List<Point>>();
                                     long[] xValues = segment.Type1.Type1;
                                     long[] yValues = segment.Type1.Type2;
                                     int[] screenXs = new int[xValues.Length];
@@ -305,12 +305,12 @@ namespace Renrano.Drawing.Ex.CSharp
                                     {
                                         foreach (PointL[] cutout in segment.Type2)
                                         {
-                                            List<Utility.Point> points = new List<Utility.Point>();
+                                            List<Point> points = new List<Point>();
                                             foreach (PointL vertex in cutout)
                                             {
                                                 int x = this.ToScreenX(vertex.X);
                                                 int y = this.ToScreenY(vertex.Y);
-                                                points.Add(new Utility.Point
+                                                points.Add(new Point
                                                 {
                                                     x = x,
                                                     y = y
@@ -326,13 +326,13 @@ namespace Renrano.Drawing.Ex.CSharp
                                         // last vertex back to vertex 0.
                                         RasterPrimitives.DrawThickLine(pixels, width, clipArea.left, clipArea.top, clipArea.right, clipArea.bottom, screenXs[l], screenYs[l], screenXs[next], screenYs[next], color, penWidth);
                                     }
-                                    foreach (List<Utility.Point> cutoutPoints in cutouts)
+                                    foreach (List<Point> cutoutPoints in cutouts)
                                     {
                                         for (int m = 0; m < cutoutPoints.Count; m++)
                                         {
                                             int next = m + 1 < cutoutPoints.Count ? m + 1 : 0;
-                                            Utility.Point from = cutoutPoints[m];
-                                            Utility.Point to = cutoutPoints[next];
+                                            Point from = cutoutPoints[m];
+                                            Point to = cutoutPoints[next];
                                             RasterPrimitives.DrawThickLine(pixels, width, clipArea.left, clipArea.top, clipArea.right, clipArea.bottom, from.x, from.y, to.x, to.y, color, penWidth);
                                         }
                                     }
@@ -487,15 +487,15 @@ namespace Renrano.Drawing.Ex.CSharp
                             {
                                 foreach (Pair<Pair<long[], long[]>, List<PointL[]>> segment in obj.GetLineSegments())
                                 {
-                                    List<Utility.Point> outline = new List<Utility.Point>();
-                                    List<List<Utility.Point>> cutouts = new List<List<Utility.Point>>();
+                                    List<Point> outline = new List<Point>();
+                                    List<List<Point>> cutouts = new List<List<Point>>();
                                     long[] xValues = segment.Type1.Type1;
                                     long[] yValues = segment.Type1.Type2;
                                     for (int n = 0; n < segment.Type1.Type1.Length; n++)
                                     {
                                         int x = this.ToScreenX(xValues[n]);
                                         int y = this.ToScreenY(yValues[n]);
-                                        outline.Add(new Utility.Point
+                                        outline.Add(new Point
                                         {
                                             x = x,
                                             y = y
@@ -505,13 +505,13 @@ namespace Renrano.Drawing.Ex.CSharp
                                     // unlike the normal path.
                                     foreach (PointL[] cutout in segment.Type2)
                                     {
-                                        List<Utility.Point> points = new List<Utility.Point>();
+                                        List<Point> points = new List<Point>();
                                         cutouts.Add(points);
                                         foreach (PointL vertex in cutout)
                                         {
                                             int x = this.ToScreenX(vertex.X);
                                             int y = this.ToScreenY(vertex.Y);
-                                            points.Add(new Utility.Point
+                                            points.Add(new Point
                                             {
                                                 x = x,
                                                 y = y
@@ -521,17 +521,17 @@ namespace Renrano.Drawing.Ex.CSharp
                                     for (int i = 0; i < outline.Count; i++)
                                     {
                                         int next = i + 1 < outline.Count ? i + 1 : 0;
-                                        Utility.Point from = outline[i];
-                                        Utility.Point to = outline[next];
+                                        Point from = outline[i];
+                                        Point to = outline[next];
                                         pen.DrawLine(hdc, from.x, from.y, to.x, to.y);
                                     }
-                                    foreach (List<Utility.Point> cutoutPoints in cutouts)
+                                    foreach (List<Point> cutoutPoints in cutouts)
                                     {
                                         for (int i = 0; i < cutoutPoints.Count; i++)
                                         {
                                             int next = i + 1 < cutoutPoints.Count ? i + 1 : 0;
-                                            Utility.Point from = cutoutPoints[i];
-                                            Utility.Point to = cutoutPoints[next];
+                                            Point from = cutoutPoints[i];
+                                            Point to = cutoutPoints[next];
                                             pen.DrawLine(hdc, from.x, from.y, to.x, to.y);
                                         }
                                     }
@@ -542,12 +542,12 @@ namespace Renrano.Drawing.Ex.CSharp
                                 foreach (List<AbstractPathVertex> path in obj.ToLineOnePathes())
                                 {
                                     Gdi32BrushSource brush = Gdi32BrushSource.GetPool(color.ToColorScale(this.colorScale), fillType);
-                                    List<Utility.Point> points = new List<Utility.Point>();
+                                    List<Point> points = new List<Point>();
                                     foreach (AbstractPathVertex vertex in path)
                                     {
                                         int x = this.ToScreenX(vertex.SharedStartPointX);
                                         int y = this.ToScreenY(vertex.SharedStartPointY);
-                                        points.Add(new Utility.Point
+                                        points.Add(new Point
                                         {
                                             x = x,
                                             y = y

@@ -462,7 +462,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                         foreach (var path in lineList)
                                         {
                                             var _brush = Gdi32BrushSource.GetPool(_bpos, DrawingDefinitions.FilledType.Fill);
-                                            var _points = path.Select(q => new PointL(q.X, q.Y)).Select(mapper.MapPointToScreen).ToList();
+                                            var _points = path.Select(q => new PointL(q.SharedStartPointX, q.SharedStartPointY)).Select(mapper.MapPointToScreen).ToList();
 
                                             // Unless the brush origin is kept, it is set to the
                                             // first vertex of each path, so the fill pattern stays

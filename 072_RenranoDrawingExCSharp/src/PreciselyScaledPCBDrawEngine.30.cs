@@ -661,7 +661,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             // The finished aux surface is copied onto the copper surface, limited to the clip
             // rectangle.
-            this.Layer2Surface(this.auxClipSurface, this.copperSurface, clipRect.left, clipRect.top, clipRect.right - clipRect.left, clipRect.bottom - clipRect.top);
+            Layer2Surface(this.auxClipSurface, this.copperSurface, clipRect.left, clipRect.top, clipRect.right - clipRect.left, clipRect.bottom - clipRect.top);
         }
     }
 }

@@ -68,7 +68,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                 double pitch = textSize.Width * 3 + margin;
                 int repeat = (int)Math.Round(mlen / pitch);
 
-                List<Point> points = new List<Point>();
+                List<System.Drawing.Point> points = new List<System.Drawing.Point>();
                 if (repeat > 1) {
                     int prevX = fx, prevY = fy;
                     // Cuts the trace into repeat equal parts and anchors one label at the midpoint
@@ -86,12 +86,12 @@ namespace Renrano.Drawing.Ex.CSharp {
                         prevX = (int)nextX;
                         prevY = (int)nextY;
 
-                        var point = new Point((int)midX, (int)midY);
+                        var point = new System.Drawing.Point((int)midX, (int)midY);
 
                         points.Add(point);
                     }
                 } else {
-                    Point center = new Point((fx + lx) / 2, (fy + ly) / 2);
+                    System.Drawing.Point center = new System.Drawing.Point((fx + lx) / 2, (fy + ly) / 2);
                     points.Add(center);
                 }
 
@@ -234,13 +234,13 @@ namespace Renrano.Drawing.Ex.CSharp {
                 return !(left == right);
             }
             private readonly Graphics graphics;
-            private readonly IEnumerable<Point> anchorPoints;
+            private readonly IEnumerable<System.Drawing.Point> anchorPoints;
             private readonly string text;
             private uint argbColor ;
             private readonly float fontSize;
             private readonly float rotation;
 
-            public RotatedLabel(IntPtr hDC, string text, uint color, float size, float degree, IEnumerable<Point> points) {
+            public RotatedLabel(IntPtr hDC, string text, uint color, float size, float degree, IEnumerable<System.Drawing.Point> points) {
                 graphics = Graphics.FromHdc(hDC);
                 graphics.TextRenderingHint = TextRenderingHint.AntiAlias;
                 this.text = text;
@@ -274,18 +274,18 @@ namespace Renrano.Drawing.Ex.CSharp {
                             using(SolidBrush brush = new SolidBrush(color)) {
                                 graphics.SetClip(clip);
                                 if (rotation == 0) {
-                                    foreach (Point point in anchorPoints)
-                                        graphics.DrawString(text, font, brush, (PointF)point, stringFormat);
+                                    foreach (System.Drawing.Point point in anchorPoints)
+                                        graphics.DrawString(text, font, brush, (System.Drawing.PointF)point, stringFormat);
                                 } else {
                                     // The transform is reset after every anchor except the last,
                                     // so each rotation starts again from the identity. The
                                     // transform left after the last anchor is released when the
                                     // Graphics is disposed.
-                                    Point last = anchorPoints.Last();
-                                    foreach (Point point in anchorPoints) {
+                                    System.Drawing.Point last = anchorPoints.Last();
+                                    foreach (System.Drawing.Point point in anchorPoints) {
                                         graphics.TranslateTransform(point.X, point.Y);
                                         graphics.RotateTransform(rotation);
-                                        graphics.DrawString(text, font, brush, PointF.Empty, stringFormat);
+                                        graphics.DrawString(text, font, brush, System.Drawing.PointF.Empty, stringFormat);
                                         if (point != last)
                                             graphics.ResetTransform();
                                     }
@@ -699,8 +699,8 @@ namespace Renrano.Drawing.Ex.CSharp {
             public static Func<DrawItem, bool> transparentItemFilter;
             public static Func<DrawItem, bool> opaqueItemFilter;
             public static Func<Renrano.Utility.Pair<long, long>, PointL> pairToPointSelector;
-            public static Func<Point, int> pointXSelector;
-            public static Func<Point, int> pointYSelector;
+            public static Func<System.Drawing.Point, int> pointXSelector;
+            public static Func<System.Drawing.Point, int> pointYSelector;
             public static Func<AbstractPathVertex, PointL> vertexToPointSelector;
             public static Func<FillingShape, AbstractData> shapeOwnerSelector;
             public static Func<IGrouping<AbstractData, FillingShape>, AbstractData> groupOwnerSelector;
@@ -755,11 +755,11 @@ namespace Renrano.Drawing.Ex.CSharp {
                 return new PointL(pair.Type1, pair.Type2);
             }
 
-            internal int GetPointX(Point point) {
+            internal int GetPointX(System.Drawing.Point point) {
                 return point.X;
             }
 
-            internal int GetPointY(Point point) {
+            internal int GetPointY(System.Drawing.Point point) {
                 return point.Y;
             }
 

@@ -675,13 +675,13 @@ namespace Renrano.Drawing.Ex.CSharp
 
         public PreciselyScaledPCBDrawEngine()
         {
-            this.acd();
+            this.InitializeFields();
         }
 
         public PreciselyScaledPCBDrawEngine(int w, int h)
         {
             // acd runs before the surface is created, in both constructors.
-            this.acd();
+            this.InitializeFields();
             this.CreateSurface(w, h);
         }
     }

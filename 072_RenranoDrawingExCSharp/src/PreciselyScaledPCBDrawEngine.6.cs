@@ -37,23 +37,23 @@ namespace Renrano.Drawing.Ex.CSharp
 				// abl is screen pixels per board unit and abm is its negation; a flipped axis
 				// takes the negated factor. With abr at 25, one pixel spans 40,000,000 board
 				// units.
-				this.abl = 1e-9 * abr;
-				this.abm = -this.abl;
-				this.abn = (flipX ? this.abm : this.abl) * -offsetX;
+				this.marginLeft = 1e-9 * zoomLevel;
+				this.flippedPixelScale = -this.marginLeft;
+				this.marginRight = (flipX ? this.flippedPixelScale : this.marginLeft) * -offsetX;
 				// Moves the pixel offset half a pixel toward zero. At abr 25, an offset ye of
 				// 1,000,000,000 gives -25, which is stored as -24.5.
-				this.abn += (0.0 <= this.abn) ? -0.5 : +0.5;
-				this.abo = (flipY ? this.abm : this.abl) * -offsetY;
-				this.abo += (0.0 <= this.abo) ? -0.5 : +0.5;
+				this.marginRight += (0.0 <= this.marginRight) ? -0.5 : +0.5;
+				this.marginBottom = (flipY ? this.flippedPixelScale : this.marginLeft) * -offsetY;
+				this.marginBottom += (0.0 <= this.marginBottom) ? -0.5 : +0.5;
 				// abp takes the surface height, or the bottom of xz while no surface exists, so
 				// this must run again whenever either of them changes.
 				if (Surface is null)
 				{
-					abp = xz.bottom;
+					baseScale = clipRect.bottom;
 				}
 				else
 				{
-					abp = Surface.Size.Height;
+					baseScale = Surface.Size.Height;
 				}
 			}
 		}
@@ -81,20 +81,20 @@ namespace Renrano.Drawing.Ex.CSharp
 			this.drawMode = DrawMode2.Normal;
 			this.offsetX = 0;
 			this.offsetY = 0;
-			this.abr = 25;
+			this.zoomLevel = 25;
 			// Must come after abr, ye and yf are assigned, since it reads them.
 			UpdateTransform();
 			this.bounds = new Rectangle();
 			this.scaledActiveArea = new RectangleL(0, 0, 0, 0);
 
-			zs.IsVisible2 = false;
-			zt.IsVisible2 = false;
+			primaryCache.IsVisible3 = false;
+			secondaryCache.IsVisible3 = false;
 			HorizontalIsSnapping = false;
 			VerticalIsSnapping = false;
 
 			this.blendColor = 0xDDDDDDu;
 			this.highlightColor = 0xFFFF0000u;
-			this.za = 0xFF666666u;
+			this.dimColor = 0xFF666666u;
 			this.selectedHandleColor = 0xFF00u;
 			this.netColor = 0u;
 			this.polyHandleColor = 0xFFEC00u;
@@ -102,7 +102,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
 			this.lineWidth = 10;
 
-			this.zm = false;
+			this.keepBrushOrigin = false;
 			this.colorScale = ColorScaleType.Disable;
 
 			this.accentColor = 0x727171u;
@@ -212,7 +212,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			//layout
 			this.blendColor = envs.LayerSetting.BackgroundLayer.Color;
 			// The select layer colour sets both ys and za.
-			this.za = this.highlightColor = envs.LayerSetting.SelectLayer.Color;
+			this.dimColor = this.highlightColor = envs.LayerSetting.SelectLayer.Color;
 		}
 
 		// 描画Surfaceのクリア(色個別設定)
@@ -579,7 +579,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
 			UpdateTransform();
 			// Created last, once all surfaces exist.
-			this.abi = new ElectricLayerDrawer(this);
+			this.netNameDrawer = new ElectricLayerDrawer(this);
 		}
 
 
@@ -808,7 +808,7 @@ namespace Renrano.Drawing.Ex.CSharp
 		// 画面倍率の取得
 		public double GetScale()
 		{
-			return abr;
+			return zoomLevel;
 		}
 
 
@@ -825,8 +825,8 @@ namespace Renrano.Drawing.Ex.CSharp
 			double d1 = UnitConverterD.Mm2Inch(1.0);
 			double d2 = 1.0 / (d1 * 100.0);
 			int d3 = (int)(designed_scale / d2);
-			bool changed = this.abr != d3;
-			this.abr = d3;
+			bool changed = this.zoomLevel != d3;
+			this.zoomLevel = d3;
 			scaleFactor = designed_scale;
 			this.UpdateTransform();
 			// The event fires only when the integer scale changes, not on every change of yg.
@@ -891,22 +891,22 @@ namespace Renrano.Drawing.Ex.CSharp
 		{
 			if (GetActiveFlipX())
 			{
-				this.SetOffsetX(offsetX + (-(long)(1e+9 * (x / abr))));
+				this.SetOffsetX(offsetX + (-(long)(1e+9 * (x / zoomLevel))));
 			}
 			else
 			{
-				this.SetOffsetX(offsetX + (long)(1e9 * (x / abr)));
+				this.SetOffsetX(offsetX + (long)(1e9 * (x / zoomLevel)));
 			}
 		}
 		public void AddOffsetScreenY(int y)
 		{
 			if (GetActiveFlipY())
 			{
-				this.SetOffsetY(offsetY + (-(long)(1e9 * (y / abr))));
+				this.SetOffsetY(offsetY + (-(long)(1e9 * (y / zoomLevel))));
 			}
 			else
 			{
-				this.SetOffsetY(offsetY + (long)(1e9 * (y / abr)));
+				this.SetOffsetY(offsetY + (long)(1e9 * (y / zoomLevel)));
 			}
 		}
 		public void AddOffsetScreen(int x, int y)

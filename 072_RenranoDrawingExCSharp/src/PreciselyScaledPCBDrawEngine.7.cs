@@ -53,7 +53,7 @@ namespace Renrano.Drawing.Ex.CSharp
         }
         private Point ToFlippedPoint(Point p)
         {
-            p.Y = FlipYCoordinate(p.Y);
+            p.y = FlipYCoordinate(p.y);
             return p;
         }
         private int FlipYCoordinate(int y)
@@ -358,7 +358,7 @@ namespace Renrano.Drawing.Ex.CSharp
         private bool IsPointInActiveArea(PointL du_p)
         {
             var area = GetActiveAreaRect();
-            return HitTest.Instance.AreaToPoint(area.Left, area.Bottom, area.Right, area.Top, du_p.X, du_p.Y);
+            return HitTest.Instance.AreaToPoint(area.Left, area.Bottom, area.Right, area.Top, du_p.x, du_p.y);
         }
         /// <summary>
         /// クリッピングエリアを解除する

@@ -216,7 +216,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                         }
                                     }
 
-                                    int modekey = this.ComputeLayerKey(apll.LayerNo, elec_layer.IsVisibleRoute, elec_layer.IsVisibleCopper, elec_layer.IsVisiblePadStack, elec_layer.IsVisibleViaStack);
+                                    int modekey = ComputeLayerKey(apll.LayerNo, elec_layer.IsVisibleRoute, elec_layer.IsVisibleCopper, elec_layer.IsVisiblePadStack, elec_layer.IsVisibleViaStack);
                                     if (data_manager.DoRecalcPrinterMargeObjects || !data_manager.PrinterMargeObjects.ContainsKey(modekey))
                                     {
                                         Dictionary<string, List<IVectors>> MergenNetFilling = new Dictionary<string, List<IVectors>>();

@@ -5,6 +5,7 @@ using Renrano.Utility.Extension;
 using DrawingRectangle = System.Drawing.Rectangle;
 using DrawingRectangleL = System.Drawing.RectangleL;
 using BitType = Renrano.Type.PinVisibleType.BitType;
+using Serialize = Renrano.Data.Serialize;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

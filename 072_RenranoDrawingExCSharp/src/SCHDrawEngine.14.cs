@@ -93,7 +93,7 @@ public partial class SCHDrawEngine
                     pickRect.Top,
                     pickRect.Right,
                     pickRect.Bottom,
-                    this.aph(obj.ID));
+                    this.GetPicColorById(obj.ID));
                 this.AddPic();
                 return;
             case DrawState.ShowTRUE:

@@ -18,7 +18,10 @@ namespace Renrano.Drawing.Ex.CSharp
             Default = 0,
             Normal = 0,
             Preview = 1,
-            Print = 2
+            Print = 2,
+            // The names the document views and the print preview (090, 096) create the engine with.
+            Screen = Normal,
+            Printer = Print
         }
 
         public enum ClippingModes
@@ -70,7 +73,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 // FillPolygon writes straight into the surface's pixel memory through this
                 // pointer, with width as the row length. Unlike the GDI calls, it does not draw
                 // through the device context.
-                uint* pPixel = (uint*)mpPixel.ToPointer();
+                uint* pPixel = (uint*)((IntPtr)mpPixel).ToPointer();
 
                 LPRECT pRect = GetClipRect();
                 var wk = surface_.Size;
@@ -190,25 +193,28 @@ namespace Renrano.Drawing.Ex.CSharp
             None3 = 0,
             Secondary = 1,
             Tertiary = 2,
-            // Names the engine code uses that the enum did not hold (added after its end).
-            Asm = 100,
-            AsmCache = 101,
-            Bitmap = 102,
-            Color = 103,
-            Direct2D = 104,
-            Gdi = 105,
+            // Names the engine code uses that the enum did not hold (added after its end). Each drawer switches between
+            // a pair of them: the pixel path that writes the surface memory (the screen mode InitializeMembers sets,
+            // Line) and the GDI path (the printer mode SetPrinterMode sets, PrinterMode); the names of each path take
+            // that mode's value. Gdi32 stands on either side in different drawers, so it keeps a value of its own.
+            Line = Primary,
+            Asm = Primary,
+            AsmCache = Primary,
+            Color = Primary,
+            Pixel = Primary,
+            Raster = Primary,
+            Screen = Primary,
+            Software = Primary,
+            dda = Primary,
+            PrinterMode = Tertiary,
+            Bitmap = Tertiary,
+            Direct2D = Tertiary,
+            Gdi = Tertiary,
+            Net = Tertiary,
+            Print = Tertiary,
+            Win32GDI = Tertiary,
+            gdi32 = Tertiary,
             Gdi32 = 106,
-            Line = 107,
-            Net = 108,
-            Pixel = 109,
-            Print = 110,
-            PrinterMode = 111,
-            Raster = 112,
-            Screen = 113,
-            Software = 114,
-            Win32GDI = 115,
-            dda = 116,
-            gdi32 = 117,
         }
 
         private enum LineStyle

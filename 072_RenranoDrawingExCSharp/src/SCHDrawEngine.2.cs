@@ -47,8 +47,8 @@ namespace Renrano.Drawing.Ex.CSharp
             clipAreaL = new RectangleL();
             activeAreaBounds = new Rectangle();
             activeAreaLogical = new RectangleL();
-            aok.IsVisible = false;
-            aol.IsVisible = false;
+            primaryPenCache.IsVisible = false;
+            secondaryPenCache.IsVisible = false;
             highlightColor = 0x00DDDDDDu;
             selectColor = 0xFFFF0000u;
             ImageFillColor = 0x00727171u;

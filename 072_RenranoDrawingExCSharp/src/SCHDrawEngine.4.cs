@@ -13,6 +13,7 @@ using Renrano.Utility.Drawing;
 using Renrano.Win32;
 
 using Rectangle = System.Drawing.Rectangle;
+using CustomSnapSettingType = Renrano.Data.AbstractCustomSnap.SnapType;
 
 namespace Renrano.Drawing.Ex.CSharp {
     public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {

@@ -177,7 +177,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             double tmpScreenResolution = Scale;
             Point p0 = Point_(obj.CenterX, obj.CenterY);
-            LineType L = obj.LineType;
+            var L = obj.LineType;
             string filledType = obj.FilledType;
             string circleType = obj.CircleType;
 
@@ -481,7 +481,7 @@ namespace Renrano.Drawing.Ex.CSharp
             double tmpScreenResolution = Scale;
             Point p0 = Point_(obj.StartX, obj.StartY);
             Point p1 = Point_(obj.EndX, obj.EndY);
-            LineType L = obj.Type;
+            var L = obj.Type;
             uint Color = obj.Color;
             // A default-coloured arrow uses the memo colour the first time it is drawn. After that
             // HasPortPinColors stays true, so later default arrows use ActiveFrameColor.

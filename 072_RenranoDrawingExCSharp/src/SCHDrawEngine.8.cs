@@ -10,9 +10,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using Renrano.Data.SchemaData;
 
 namespace Renrano.Drawing.Ex.CSharp
 {
+    using Resources = Renrano.Utility.Const.Resources;
     public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     {
         /// <summary>

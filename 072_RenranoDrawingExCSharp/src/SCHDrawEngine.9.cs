@@ -20,6 +20,7 @@ using Renrano.Win32.Structures;
 using Renrano.Utility.Builder;
 using static Renrano.Data.Serialize.Config.AbstractConfig;
 using Renrano.Interface.Manager;
+using Renrano.Data.SchemaData;
 namespace Renrano.Drawing.Ex.CSharp
 {
     public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
@@ -129,7 +130,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Pick:
                     // Objects rejected by the selection filter draw nothing into the pick buffer,
                     // so they can never be hit.
-                    if (!SchematicSelectFilterConfig.CanSelect(obj))
+                    if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
                         return;
                     // The pick colour carries the object ID, so the hit-test surface is filled
                     // with the rotated polygon rather than the axis-aligned box. This keeps hits
@@ -324,7 +325,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     temp_rendering_context_from_panel_host_window = tempSurface.Hdc;
                     goto case DrawState.Normal;
                 case DrawState.Pick:
-                    if (!SchematicSelectFilterConfig.CanSelect(obj))
+                    if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
                         return;
                     // Pick lines are widened by widthOffset so thin lines stay easy to hit with
                     // the cursor.
@@ -413,7 +414,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     temp_rendering_context_from_panel_host_window = tempSurface.Hdc;
                     goto case DrawState.Normal;
                 case DrawState.Pick:
-                    if (!SchematicSelectFilterConfig.CanSelect(obj))
+                    if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
                         return;
                     pen_width += widthOffset;
                     switch (drawMode)
@@ -542,7 +543,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     temp_rendering_context_from_panel_host_window = tempSurface.Hdc;
                     goto case DrawState.Normal;
                 case DrawState.Pick:
-                    if (!SchematicSelectFilterConfig.CanSelect(obj))
+                    if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
                         return;
                     // The pick width is at least selectThickness, so very thin lines still get a
                     // usable hit band.

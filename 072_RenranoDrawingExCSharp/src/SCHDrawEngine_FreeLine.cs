@@ -8,6 +8,7 @@ using Renrano.Win32;
 using System.ComponentModel;
 using System.Drawing;
 using static Renrano.Win32.GDI32;
+using Renrano.Data.SchemaData;
 
 namespace Renrano.Drawing.Ex.CSharp
 {

@@ -18,7 +18,18 @@ namespace Renrano.Type {
 			Macro,
 			O,
 			OMacro,
-			OctagonMacro
+			OctagonMacro,
+			// Names the PCB commands (062) use.
+			Chamfer,
+			Circle,
+			Hexagon,
+			Long_Oval,
+			Oval,
+			OvalD,
+			Polygon,
+			Rectangle,
+			Round,
+			Triangle
 		}
 		protected BigInteger _bit;
 		protected BitType _bitType;

@@ -31,7 +31,11 @@ namespace Renrano.Type
             AllVisible,
             StaticOnly,
             AllHide,
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            One,
+            Three,
+            Two
         }
 
         /// <summary>

@@ -126,6 +126,10 @@ namespace Renrano.Type {
 			UseCCM,
 			UseCCM2,
 			View,
+			// Names the PCB commands (062) use.
+			BodyHeight,
+			FootPrintType,
+			MaxHeight
 		}
 
 		/// <summary>

@@ -16,7 +16,24 @@ namespace Renrano.Type
 			Linkage,
 			Section,
 			Spread,
-			__END_OF_ENUM
+			__END_OF_ENUM,
+			// Names the PCB commands (062) use.
+			Branch,
+			COPY,
+			Connect,
+			Cutoff,
+			Drag,
+			Err,
+			Net,
+			ONE_STROKE_SPREAD,
+			ONE_STROKE_STAND,
+			ObjectSelection,
+			Pick,
+			PointToPoint,
+			Rectangle,
+			RouteAll,
+			SelectedEntry,
+			Utility_menu_line
 		}
 
 		protected System.Numerics.BigInteger _bit;

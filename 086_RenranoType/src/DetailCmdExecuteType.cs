@@ -313,6 +313,12 @@ namespace Renrano.Type {
 			Move,
 			RotateLeft,
 			Select,
+			// Kinds that the schematic commands (064) name; no entry carries them.
+			CREATE_ELLIPSE,
+			ConstructedInputLibrary,
+			ENTRY,
+			Group,
+			ReservedInputLibrary
 		}
 		/// <summary>
 		/// Both dictionaries must stay below all the instance fields. Static field initializers run

@@ -71,6 +71,17 @@ namespace Renrano.Type
             Port,
             Rotate,
             SubLineWeight,
+            // Kinds that the schematic commands (064) name; no entry carries them.
+            Device,
+            NoteText,
+            Outline,
+            PinText,
+            PowerDevice,
+            SymbolBus,
+            SymbolPattern,
+            // Names the PCB commands (062) use.
+            DRAG,
+            MOVE
         }
 
         /// <summary>

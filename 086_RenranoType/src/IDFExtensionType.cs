@@ -25,7 +25,12 @@ namespace Renrano.Type
             IDF_LIB,
             IDF_PRO,
             IDF_IDF,
-            IDF_IDL
+            IDF_IDL,
+            // Names the PCB commands (062) use.
+            bdf,
+            brd,
+            emn,
+            emp
         }
 
         public static

@@ -98,6 +98,26 @@ namespace Renrano.Type
             Wire,
             // Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
             Comment,
+            // Kinds that the schematic commands (064) name; no entry carries them.
+            BusLine,
+            ConnectPointText,
+            DeviceInformationItem,
+            DevicePinItem,
+            Ellipse,
+            Fan,
+            LogicalFrame,
+            PageText,
+            ParameterText,
+            Polyline,
+            ReferenceImage,
+            ReferenceSketch,
+            ReferenceText,
+            SchematicDocument,
+            SheetPin,
+            SheetSymbol,
+            Sketch,
+            SymbolInformationItem,
+            Unknown
         }
 
         /// <summary>

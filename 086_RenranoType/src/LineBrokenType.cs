@@ -17,7 +17,14 @@ namespace Renrano.Type
             HorizontalVertical,
             VerticalHorizontal,
             SkewStreet,
-            StreetSkew
+            StreetSkew,
+            // Names the PCB commands (062) use.
+            Arc,
+            ArcLinear,
+            ArcLinearClothoid,
+            Linear,
+            Sigmoid,
+            Spiral
         }
 
         public static

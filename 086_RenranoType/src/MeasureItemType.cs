@@ -91,7 +91,13 @@ namespace Renrano.Type
             Distance,
             SegmentsDistance,
             TwoPoints,
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            CIRCLE,
+            Element,
+            LINE,
+            OBJECT_POS,
+            Vectors
         }
 
         private class DistanceType : MeasureItemType

@@ -83,6 +83,9 @@ namespace Renrano.Type
             Center,
             Edge,
             __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            Layer,
+            Spot
         }
 
         private class CenterType : MeasureTargetType

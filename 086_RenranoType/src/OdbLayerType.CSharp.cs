@@ -239,7 +239,12 @@ namespace Renrano.Type
             Component,
             Plancement,
 
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            AnnularRing,
+            Shortage,
+            UnconnectedPad,
+            UnconnectedTakeOff
         }
 
         protected BigInteger _bit;
@@ -733,7 +738,10 @@ namespace Renrano.Type
             Segment,
             TwoPoint,
 
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            POINT_TO_POINT,
+            TRACEABILITY
         }
 
         static RouteLengthType()

@@ -25,7 +25,12 @@ namespace Renrano.Type{
     private string _description;
 
     protected BigInteger _bit;
-    public enum BitType{Line,PolyLine,Polygon,Arc,Padstack,Copper,None,Area,__END_OF_ENUM}
+    public enum BitType{Line,PolyLine,Polygon,Arc,Padstack,Copper,None,Area,__END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            Normal,
+            Path,
+            Rectangle
+}
     protected BitType _bitType;
 
     static PCBObjectDRAreaType(){

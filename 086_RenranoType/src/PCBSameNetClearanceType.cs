@@ -29,7 +29,20 @@ namespace Renrano.Type
             Copper,
             Drill,
             NoneLandVia,
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            Ban,
+            Both,
+            DFixRoute,
+            DRouteObject,
+            FixRouteObject,
+            GND,
+            RouteObject,
+            SMDPad,
+            SameObject,
+            Smd2Arc,
+            Smd2Line,
+            TearDropByPad
         }
 
         protected BigInteger _bit;

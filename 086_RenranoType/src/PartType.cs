@@ -38,7 +38,11 @@ namespace Renrano.Type{
     protected BigInteger _bit;
 
     /// <summary>ビット演算で単一ビットを求める際に使用します。このタイプのインスタンスに特有なビットシフトを行った数値を取得します。</summary>
-    public enum BitType{Resistor,Capacitor,Inductor,Resistor_Array,Other,__END_OF_ENUM}
+    public enum BitType{Resistor,Capacitor,Inductor,Resistor_Array,Other,__END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            Coil,
+            IC
+}
     /// <summary>
     /// Assigned in each derived constructor body, after the base constructor has already run.
     /// </summary>

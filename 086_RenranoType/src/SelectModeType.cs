@@ -14,7 +14,12 @@ namespace Renrano.Type
 		{
 			Item,
 			Linkage,
-			__END_OF_ENUM
+			__END_OF_ENUM,
+			// Names the PCB commands (062) use.
+			NORMAL,
+			ONESTROKE,
+			OneStroke,
+			Single
 		}
 
 		protected System.Numerics.BigInteger _bit;

@@ -96,7 +96,11 @@ namespace Renrano.Type
             Orthogonal,
             Degree45,
             Arc,
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            Chamfer,
+            Diamond,
+            Round
         }
 
         public static Dictionary<string, TrimmingType> Dictionary { get; private set; }

@@ -27,7 +27,10 @@ namespace Renrano.Type
 
         #endregion
         #region --DEFINE--
-        public enum BitType { Corner45, CornerArc, Arc, __END_OF_ENUM }
+        public enum BitType { Corner45, CornerArc, Arc, __END_OF_ENUM,
+            // Names the PCB commands (062) use.
+            RightAngle
+ }
         #endregion
         #region --PROPERTIES-
         public static Dictionary<string, TuningShapeType> Dictionary { get; private set; }

@@ -20,6 +20,9 @@ namespace Renrano.Converter.Sch.OrCAD
 
         public string GetTypeName() => Propertys.Count > 0 ? Propertys[0].Data : Data;
 
+        /// <summary>The type name (see GetTypeName), as the records compare a token with it.</summary>
+        public string TypeName => GetTypeName();
+
         /// <summary>
         /// The conversion command of each keyword, compared without letter case as EDIF keywords are.
         /// </summary>
@@ -28,7 +31,7 @@ namespace Renrano.Converter.Sch.OrCAD
         static Dictionary<string, Command.AbstractCommand> CreateCommands()
         {
             var commands = new Dictionary<string, Command.AbstractCommand>(StringComparer.OrdinalIgnoreCase);
-            foreach (var type in typeof(Command.AbstractCommand).Assembly.GetTypes()
+            foreach (var type in PartTypes.Loadable()
                 .Where(t => !t.IsAbstract && typeof(Command.AbstractCommand).IsAssignableFrom(t) && t.GetConstructor(System.Type.EmptyTypes) != null))
             {
                 var command = (Command.AbstractCommand)Activator.CreateInstance(type);
@@ -99,6 +102,9 @@ namespace Renrano.Converter.Sch.CR5000
 
         public string GetTypeName() => Propertys.Count > 0 ? Propertys[0].Data : Data;
 
+        /// <summary>The type name (see GetTypeName), as the records compare a token with it.</summary>
+        public string TypeName => GetTypeName();
+
         /// <summary>
         /// The conversion command of each keyword, compared without letter case as EDIF keywords are.
         /// </summary>
@@ -107,7 +113,7 @@ namespace Renrano.Converter.Sch.CR5000
         static Dictionary<string, Command.AbstractCommand> CreateCommands()
         {
             var commands = new Dictionary<string, Command.AbstractCommand>(StringComparer.OrdinalIgnoreCase);
-            foreach (var type in typeof(Command.AbstractCommand).Assembly.GetTypes()
+            foreach (var type in PartTypes.Loadable()
                 .Where(t => !t.IsAbstract && typeof(Command.AbstractCommand).IsAssignableFrom(t) && t.GetConstructor(System.Type.EmptyTypes) != null))
             {
                 var command = (Command.AbstractCommand)Activator.CreateInstance(type);

@@ -1,5 +1,6 @@
 // Stand-in for the keyword tables of Renrano.Converter.Sch that the first commit names but does not hold (their data is not in it).
-// Each key answers its own name, as the LM keys the code names do; nothing is decoded.
+// Each key answers its own name, as the LM keys the code names do; nothing is decoded. The few keys with a comment hold the
+// keyword that their reader needs, shown by the command of this part that the reader hands the bracket to.
 
 namespace Renrano.Converter.Sch.CR5000
 {
@@ -19,12 +20,14 @@ namespace Renrano.Converter.Sch.CR5000
         }
         internal static class NumberDefinitionParam
         {
-            public const string TYPE = "TYPE";
+            // The keyword whose command (numberdefinition) yields the NumberDefinitionData that TechnologyData expects.
+            public const string TYPE = "numberDefinition";
         }
         internal static class ScaleDataParam
         {
-            public const string UNIT = "UNIT";
-            public const string ZOOM = "ZOOM";
+            // The keywords ScaleData reads: (e mantissa exponent) for the zoom, (unit name) for the unit.
+            public const string UNIT = "unit";
+            public const string ZOOM = "e";
         }
     }
     internal static class CR5000Sch_V1
@@ -76,9 +79,10 @@ namespace Renrano.Converter.Sch.CR5000
     internal static class ParsecDefine
     {
         public const string Command_Cell = "Command_Cell";
-        public const string Command_Edif_level = "Command_Edif_level";
+        // The keywords of the library settings LibraryData reads itself, spelled as the Constants table spells them.
+        public const string Command_Edif_level = "edifLevel";
         public const string Command_Library = "Command_Library";
-        public const string Command_Technology = "Command_Technology";
+        public const string Command_Technology = "technology";
     }
     internal static class ParsecKeys
     {

@@ -40,7 +40,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         static Dictionary<string, AbstractCommand> CreateCommands()
         {
             var commands = new Dictionary<string, AbstractCommand>(StringComparer.OrdinalIgnoreCase);
-            foreach (var type in typeof(AbstractCommand).Assembly.GetTypes()
+            foreach (var type in PartTypes.Loadable()
                 .Where(t => !t.IsAbstract && typeof(AbstractCommand).IsAssignableFrom(t) && t.GetConstructor(System.Type.EmptyTypes) != null))
             {
                 var command = (AbstractCommand)Activator.CreateInstance(type);

@@ -323,8 +323,16 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
 
     #region メンバ関数
 
-    public void SetErrorCommand(ParsecData value, string parent)
+    public bool SetErrorCommand(ParsecData value, string parent)
     {
+      // Each command that could not be converted is listed once per parent; true when it is new.
+      CommandError = true;
+      var command = value?.GetTypeName() ?? string.Empty;
+      var key = command + "\t" + parent;
+      if (ErrorCommandList.Contains(key)) { return false; }
+      ErrorCommandList.Add(key);
+      ErrorMessageDialog.AddMessage(command, parent);
+      return true;
     }
 
     public string GetErrorMessage()
@@ -356,7 +364,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
       ThroughError = false;
       ErrorCommandList = new List<string>();
       ThroughCommandList = new List<string>();
-      ErrorMessageDialog = new MessageListDialog(MessageListDialog.ButtonType.None, MessageCaptionType.None);
+      ErrorMessageDialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.None);
       ErrorMessageDialog.ResetColumns();
       ErrorMessageDialog.AddColumn(System.LM.GetResource(Const.LMID_CommandName), 410);
       ErrorMessageDialog.AddColumn(System.LM.GetResource(Const.LMID_Parent), 170);
@@ -620,7 +628,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
       MainFrame = null;
       ProjectPath = string.Empty;
       _messageList = new HashSet<string>();
-      _failedMessageListDialog = new MessageListDialog(MessageListDialog.ButtonType.None, MessageCaptionType.Information);
+      _failedMessageListDialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.Information);
       _failedMessageListDialog.TopMessage = System.LM.GetResource(Message.Mes_CQ_Convert_SucceedAndDetailedMessage);
       _failedMessageListDialog.ResetColumns();
       _failedMessageListDialog.AddColumn(System.LM.GetResource(LM.String.Str_Deteil), 410);

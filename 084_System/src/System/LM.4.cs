@@ -767,6 +767,7 @@ namespace System
                 Verification,
                 Display,
                 Settin,
+                Command_Edit,
             }
         }
     }

@@ -1743,6 +1743,8 @@ namespace System
             SchematicSheetTag_Submission = 1457,
             // Keys the code names whose texts are not in this table: GetResource answers the key.
             _149_ = 1458,
+            Via,
+            ConnectionPoint,
         }
     }
 }

@@ -52,6 +52,8 @@ namespace System
 			///検索結果
 			/// </summary>
 			Win_SearchResultWindow,
+			// Keys the code names whose texts are not in this table: GetResource answers the key.
+			Win_Property_SpiceAttribute,
 		}
 	}
 

@@ -39,7 +39,9 @@ namespace Renrano.Utility.Dialog
             Warn,
             Notice,
             // Named by the licence update dialog of 093.
-            Success
+            Success,
+            // Names the PCB commands (062) use.
+            CONFIRMATION
         }
 
         /// <summary>

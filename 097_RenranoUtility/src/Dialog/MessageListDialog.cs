@@ -24,6 +24,8 @@ namespace Renrano.Utility.Dialog
             YesNo,
             YesNoCancel,
             Continuous,
+            // Names the PCB commands (062) use.
+            CloseOnly
         }
 
         private IMessageListDialog _message_list_dialog;

@@ -5,6 +5,8 @@ namespace Renrano.Utility.IO
     /// </summary>
     public enum OutputFormat
     {
-        PollEx, IPC2581
+        PollEx, IPC2581,
+        // Names the PCB commands (062) use.
+        Default
     }
 }

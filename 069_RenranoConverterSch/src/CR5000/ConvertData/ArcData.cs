@@ -9,6 +9,7 @@ using Renrano.Data;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Converter.Sch.CR5000.Utility;
+using Math = System.Math;
 
 namespace Renrano.Converter.Sch.CR5000.ConvertData
 {

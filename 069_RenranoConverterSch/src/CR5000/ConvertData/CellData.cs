@@ -221,12 +221,12 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
             ProjectHasLibrary = new ProjectHasLibrary()
             {
-                Library = new Library("", true)
+                Library = new Library("", true, false)
             };
             var ProjectHasSymbolGroup = new LibraryHasSymbolGroup();
             ProjectHasLibrary.Library.SymbolGroups.Add(ProjectHasSymbolGroup);
             ProjectHasSymbolGroup.InstanceID = SymbolGroupInstanceID;
-            MasHeader = new Header_objs(Header.Spatials.libobj, Header.SubTypes.libcell, AbstractHeader.GenerateNewId(LibraryName), null);
+            MasHeader = new Header_objs(Header.Spatials.convert, Header.SubTypes.libraries, AbstractHeader.GenerateNewId(LibraryName), null);
             ProjectHasLibrary.Library.Path = MasHeader.Path;
             ProjectHasLibrary.Library.SharedLibraryName = LibraryName;
 
@@ -238,7 +238,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     // Symbolの時
                     if (_item.ObjectType == ItemType.SymbolItem)
                     {
-                        Header_objs secHeader = new Header_objs(Header.Spatials.libobj, Header.SubTypes.libdef, AbstractHeader.GenerateNewId(Name.GetNameString()), null);
+                        Header_objs secHeader = new Header_objs(Header.Spatials.convert, Header.SubTypes.symbols, AbstractHeader.GenerateNewId(Name.GetNameString()), null);
 
                         Symbol temp_symbol = (Symbol)_item;
                         temp_symbol.LibraryInstanceID = ProjectHasLibrary.Library.InstanceID;
@@ -273,7 +273,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                             ProjectHasSymbolGroup.Gates.Add(gate);
 
                             gate.InstanceID = gateInstance;
-                            gate.SymbolPath = Header.Create(gate.SymbolLink.Path, null).TouchSpatial(Header.Spatials.prjobj).Path;
+                            gate.SymbolPath = Header.Create(gate.SymbolLink.Path, null).TouchSpatial(Header.Spatials.qproj).Path;
                             // This check stops mid-round once the target is reached, so no extra
                             // gates are added.
                             if (ProjectHasLibrary.Library.GetLibraryHasGates().Count() >= parameter)
@@ -294,7 +294,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                         ProjectHasSymbolGroup.Gates.Add(gate);
 
                         gate.InstanceID = gateInstance;
-                        gate.SymbolPath = Header.Create(gate.SymbolLink.Path, null).TouchSpatial(Header.Spatials.prjobj).Path;
+                        gate.SymbolPath = Header.Create(gate.SymbolLink.Path, null).TouchSpatial(Header.Spatials.qproj).Path;
                     }
                 }
                 // The library is returned only when at least one symbol was found, but it is still

@@ -119,7 +119,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                 if (string.Equals(itemtype, "ALIGN"))
                 {
                     // ALIGN reads its value from the child's own second property.
-                    Align = item.Propertys[1].Data.ItoAlign().ToString();
+                    Align = ConvertUtility.ConvertAlignType(item.Propertys[1].Data).ToString();
                 }
                 else if (string.Equals(itemtype, "FIGURE_GROUP_OVERRIDE"))
                 {
@@ -180,7 +180,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             {
                 add.Name = string.Empty;
             }
-            var align = Align.AlignToQD();
+            var align = ConvertUtility.ConvertAlign(Align);
             Text text = null;
             var visible = true;
             // Visibility defaults to true when the figure lists no visibility entries.
@@ -228,13 +228,13 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             // Mirroring is applied about the text centre before rotation, then the text is moved
             // to the origin. Changing this order would change where mirrored, rotated text ends
             // up.
-            var mirror = Angle.Mirror.ToQDMirror();
+            var mirror = ConvertUtility.ConvertMirrorType(Angle.Mirror);
             switch (mirror)
             {
-                case MirrorType.mx:
+                case ConvertUtility.MirrorType.mx:
                     text.MirrorVertical(text.CenterPoint());
                     break;
-                case MirrorType.my:
+                case ConvertUtility.MirrorType.my:
                     text.Mirror(text.CenterPoint());
                     break;
                 default:

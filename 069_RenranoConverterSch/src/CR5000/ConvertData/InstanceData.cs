@@ -315,7 +315,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
             foreach (var data in result)
             {
-                Transform.aky(data, data.CenterPoint());
+                Transform.StartConvert(data, data.CenterPoint());
             }
 
             return result;
@@ -393,7 +393,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     }
                     else if (propertyName == ao.ase(24364))
                     {
-                        pinInfo.electricType = ac.awf(propertyData.Text.Value);
+                        pinInfo.electricType = Utility.ConvertUtility.ConvertElectricType(propertyData.Text.Value);
                     }
                     else if (propertyName == ao.ase(24367))
                     {
@@ -556,8 +556,8 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     }
                 }
 
-                var symbolHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Schematic, Renrano.Data.IO.Parts.Header.SubTypes.Symbol, Renrano.Data.Web.AbstractHeader.GenerateNewId(description), null);
-                var libraryHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Schematic, Renrano.Data.IO.Parts.Header.SubTypes.Symbol, Renrano.Data.Web.AbstractHeader.GenerateNewId(footer), null);
+                var symbolHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.convert, Renrano.Data.IO.Parts.Header.SubTypes.symbols, Renrano.Data.Web.AbstractHeader.GenerateNewId(description), null);
+                var libraryHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.convert, Renrano.Data.IO.Parts.Header.SubTypes.symbols, Renrano.Data.Web.AbstractHeader.GenerateNewId(footer), null);
 
                 string partsFooter;
                 if (annotateAttribute_ != null)
@@ -678,7 +678,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                                 addedSymbolData.InstanceID = gate.InstanceID;
                                 addedSymbolData.SymbolPath = Renrano.Data.IO.Parts.Header
                                     .Create(addedSymbolData.SymbolLink.Path, null)
-                                    .TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.Assets).Path;
+                                    .TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.qproj).Path;
                                 if (assetItemHeader.Library.GetLibraryHasGates().Count() >= propertyDigest_.GateCount)
                                 {
                                     break;
@@ -753,7 +753,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                                 extraSymbolData.InstanceID = symbolData.InstanceID;
                                 extraSymbolData.SymbolPath = Renrano.Data.IO.Parts.Header
                                     .Create(extraSymbolData.SymbolLink.Path, null)
-                                    .TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.Assets).Path;
+                                    .TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.qproj).Path;
                                 symbolData = extraSymbolData;
                                 gateIndex =
                                     Renrano.Utility.Converter.GateFooterConverter.ToIndex(extraSymbolData
@@ -836,8 +836,8 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
         {
             // The symbol link is changed in place and emitted directly. No symbol is copied.
             var symbol = singleGateData.SymbolLink;
-            var symbolHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Schematic,
-                Renrano.Data.IO.Parts.Header.SubTypes.Footprint,
+            var symbolHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.convert,
+                Renrano.Data.IO.Parts.Header.SubTypes.foot_prints,
                 Renrano.Data.Web.AbstractHeader.GenerateNewId(footer), null);
             // A single-gate symbol is detached from any library or gate, kept out of the netlist
             // and the bill of materials, and flagged as having no annotated reference.
@@ -882,8 +882,8 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             // A null gate produces nothing.
             if (symbolData == null) return;
 
-            var symbolHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Schematic,
-                Renrano.Data.IO.Parts.Header.SubTypes.Footprint,
+            var symbolHeader = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.convert,
+                Renrano.Data.IO.Parts.Header.SubTypes.foot_prints,
                 Renrano.Data.Web.AbstractHeader.GenerateNewId(footer + ao.ase(24402) + symbolData.GateNumber), null);
             var symbols = assetItemHeader.Symbols;
             symbols.Add(symbolData.SymbolLink);
@@ -1155,23 +1155,23 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     var isRotated = false;
                     // Tries, cumulatively, a mirror, then a rotation, then a vertical mirror,
                     // stopping once the pin area fits inside the block.
-                    if (!blockArea.Contains(portPin.GetArea(Renrano.Data.AbstractData.AreaStates.PinNoRotation)))
+                    if (!blockArea.Contains(portPin.GetArea(Renrano.Data.AbstractData.AreaStates.Coordinate)))
                     {
                         portPin.Mirror(portPin.CenterPoint());
                     }
 
-                    if (!blockArea.Contains(portPin.GetArea(Renrano.Data.AbstractData.AreaStates.PinNoRotation)))
+                    if (!blockArea.Contains(portPin.GetArea(Renrano.Data.AbstractData.AreaStates.Coordinate)))
                     {
                         isRotated = true;
                         portPin.Rotate(portPin.CenterPoint());
                     }
 
-                    if (!blockArea.Contains(portPin.GetArea(Renrano.Data.AbstractData.AreaStates.PinNoRotation)))
+                    if (!blockArea.Contains(portPin.GetArea(Renrano.Data.AbstractData.AreaStates.Coordinate)))
                     {
                         portPin.MirrorVertical(portPin.CenterPoint());
                     }
 
-                    var innerRectangleL = portPin.GetArea(Renrano.Data.AbstractData.AreaStates.PinWithoutMenuePinNoWithMenueLine);
+                    var innerRectangleL = portPin.GetArea(Renrano.Data.AbstractData.AreaStates.CoordinateExcludeAttribute);
                     // A rotated pin's length runs along the height of its area rather than the
                     // width.
                     if (isRotated)
@@ -1219,7 +1219,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
             if (foundAttribute)
             {
-                var factoryItem = ac.awa(string.Empty);
+                var factoryItem = Utility.ConvertUtility.ConvertAlign(string.Empty);
                 var fontGroup = Utility.CR5000FileHelper.Instance.GetPinNameFigure();
                 var libraryHasName = string.Empty;
                 foreach (var pair in propertyDigest_.AttributePairs)
@@ -1319,7 +1319,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     rotationPoint = new System.Drawing.PointL(0L, 0L);
                 }
 
-                Transform.aky(abstractData, rotationPoint);
+                Transform.StartConvert(abstractData, rotationPoint);
 
                 if (abstractData.ObjectType == Renrano.Type.ItemType.SymbolItem ||
                     abstractData.ObjectType == Renrano.Type.ItemType.DeviceBlockItem)
@@ -1500,7 +1500,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
         {
             // The mirror state comes from the transform angle. Any non-zero result counts as
             // mirrored.
-            var isMirrorAngle = (int)ac.awd(Transform.Angle.Mirror) != 0;
+            var isMirrorAngle = (int)Utility.ConvertUtility.ConvertMirrorType(Transform.Angle.Mirror) != 0;
             var modelName = string.Empty;
             if (annotateAttribute_ is Renrano.Data.AttributeText text)
             {

@@ -443,7 +443,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     // coordinates. The first X and the first Y are then used independently.
                     if (CrossTest.Instance.LineToArc(lineStart.X, lineStart.Y, lineEnd.X, lineEnd.Y, centerPoint.X,
                         centerPoint.Y, distance, 0,
-                        0, ref getPosX, ref getPosY))
+                        0, out getPosX, out getPosY))
                     {
                         if (getPosX.Length != 0)
                         {
@@ -720,7 +720,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     long[] getPosY = { };
                     if (CrossTest.Instance.LineToArc(lineStart2.X, lineStart2.Y, lineEnd2.X, lineEnd2.Y, centerPoint.X,
                         centerPoint.Y, distance, 0,
-                        0, ref getPosX, ref getPosY))
+                        0, out getPosX, out getPosY))
                     {
                         if (getPosX.Length != 0)
                         {

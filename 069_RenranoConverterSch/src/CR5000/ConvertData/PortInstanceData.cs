@@ -396,7 +396,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             // ミラーの場合
             if (isMirror)
             {
-                RectangleLClass rect = pin.GetArea(AbstractData.AreaStates.Both);
+                RectangleLClass rect = pin.GetArea(AbstractData.AreaStates.Shape);
                 // The pin's area is taken to have its anchor on one edge, and the opposite edge
                 // becomes the mirror line. If PointY equals the bottom, the top is used; otherwise
                 // the bottom.

@@ -174,7 +174,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 			// Only shows a warning; the conversion itself is not stopped here.
 			if (_format != FormatType.MENTER)
 			{
-				Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_Converter_NotMentor), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+				Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Mes_Converter_NotMentor), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
 			}
 		}
 

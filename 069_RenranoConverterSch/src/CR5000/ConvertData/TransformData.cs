@@ -115,35 +115,35 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
         {
             void MirrorTranslate(AbstractData a, PointL b)
             {
-                switch (ToPublicUseUnit.GetMirror(Angle.Mirror))
+                switch (ConvertUtility.ConvertMirrorType(Angle.Mirror))
                 {
-                    case ToPublicUseUnit.MirrorType.mx:
+                    case ConvertUtility.MirrorType.mx:
                         a.MirrorVertical(b);
                         break;
-                    case ToPublicUseUnit.MirrorType.my:
+                    case ConvertUtility.MirrorType.my:
                         a.Mirror(b);
                         break;
                 }
             }
             void AngleTranslate(AbstractData a, PointL b)
             {
-                switch (ToPublicUseUnit.GetAngle(Angle.Angle))
+                switch (ConvertUtility.ConvertAngleType(Angle.Angle))
                 {
                     // Rotate turns a quarter at a time, so 180 and 270 degrees are made of two and
                     // three calls about the same center.
-                    case ToPublicUseUnit.AngleType.r90:
+                    case ConvertUtility.AngleType.r90:
                         a.Rotate(b);
                         break;
-                    case ToPublicUseUnit.AngleType.r180:
-                        a.Rotate(b);
-                        a.Rotate(b);
-                        break;
-                    case ToPublicUseUnit.AngleType.r270:
-                        a.Rotate(b);
+                    case ConvertUtility.AngleType.r180:
                         a.Rotate(b);
                         a.Rotate(b);
                         break;
-                    case ToPublicUseUnit.AngleType.r0:
+                    case ConvertUtility.AngleType.r270:
+                        a.Rotate(b);
+                        a.Rotate(b);
+                        a.Rotate(b);
+                        break;
+                    case ConvertUtility.AngleType.r0:
                         break;
                     // Any unrecognised angle leaves the object unrotated instead of failing.
                     default:
@@ -164,8 +164,8 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             // Reads both magnifications and scales every shared inner object about b.
             void RescaleTransRate(AbstractData a, PointL b)
             {
-                double sx = ScaleX.GetTransRate();
-                double sy = ScaleY.GetTransRate();
+                double sx = ScaleX.GetMagnificationValue();
+                double sy = ScaleY.GetMagnificationValue();
 
                 RescaleData(a, b, sx, sy);
             }

@@ -184,7 +184,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                 var pageName = d.Type3;
                 // The cell name becomes part of the sheet title only when there is more than one
                 // cell; a single cell uses the bare page name.
-                var id = projectManager.AddSheetAs(null, Pages.Count > 1 ? cellName + __RuntimeHelpers.LoadString(10254) + pageName : pageName);
+                var id = projectManager.AddSheetAs(null, Pages.Count > 1 ? cellName + __RuntimeHelpers.LoadString(10254) + pageName : pageName, false);
                 var sheet = projectManager.Sheet(id);
                 if (sheet != null)
                 {
@@ -370,15 +370,15 @@ namespace Renrano.Converter.Sch.CR5000.Utility
         }
         private static string CreateHashFromCurrentLibraryData(AbstractData a)
         {
-            return CreateHashFromCurrentLibraryData(a, Header.SubTypes.cell);
+            return CreateHashFromCurrentLibraryData(a, Header.SubTypes.pins);
         }
         private static string CreateHashFromCurrentDeviceData(AbstractData a)
         {
-            return CreateHashFromCurrentLibraryData(a, Header.SubTypes.device);
+            return CreateHashFromCurrentLibraryData(a, Header.SubTypes.port_pins);
         }
         private static string CreateHashFromCurrentBombData(AbstractData a)
         {
-            return CreateHashFromCurrentLibraryData(a, Header.SubTypes.bomb);
+            return CreateHashFromCurrentLibraryData(a, Header.SubTypes.power_pins);
         }
         /// <summary>
         /// Header path for a pin derived from its geometry hash, so equal shapes share one library
@@ -405,18 +405,18 @@ namespace Renrano.Converter.Sch.CR5000.Utility
         }
         private static string CreateHashFromCurrentLibraryData(string a)
         {
-            return CreateHashFromCurrentLibraryData(Header.SubTypes.device, a);
+            return CreateHashFromCurrentLibraryData(Header.SubTypes.port_pins, a);
         }
         private static string CreateHashFromCurrentBombData(string a)
         { 
-            return CreateHashFromCurrentLibraryData(Header.SubTypes.bomb, a);
+            return CreateHashFromCurrentLibraryData(Header.SubTypes.power_pins, a);
         }
         /// <summary>
         /// Builds a library-space header path whose id is generated from the given string.
         /// </summary>
         private static string CreateHashFromCurrentLibraryData(Header.SubTypes subType, string a)
         {
-            return new Header_objs(Header.Spatials.library, subType, AbstractHeader.GenerateNewId(a), null).Path;
+            return new Header_objs(Header.Spatials.convert, subType, AbstractHeader.GenerateNewId(a), null).Path;
         }
 
         /// <summary>

@@ -72,8 +72,19 @@ namespace Renrano.Converter.Sch.CR5000.Utility
         /// </summary>
         /// <param name="value">コマンドデータ</param>
         /// <param name="parent">failedCommands親キー</param>
-        public void SetErrorCommand(ParsecData value, string parent)
+        public void SetErrorCommand(ParsecData value, string parent = "")
         {
+            // Each command that could not be converted is listed once per parent.
+            this.errFlg = true;
+            var command = value?.GetTypeName() ?? string.Empty;
+            var line = command + "\t" + parent;
+            if (this.errMessage.Contains(line))
+            {
+                return;
+            }
+
+            this.errMessage.Add(line);
+            this.message.AddMessage(command, parent);
         }
 
         /// <summary>
@@ -123,7 +134,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
             this.warningMessage = new List<string>();
             // The dialog is rebuilt on every reset, so rows from an earlier import never carry
             // over.
-            this.message = new Renrano.Utility.Dialog.MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.Close, Renrano.Type.MessageCaptionType.None);
+            this.message = new Renrano.Utility.Dialog.MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.OK, Renrano.Type.MessageCaptionType.None);
 
             this.message.ResetColumns();
             // Column widths are in the dialog's layout units; the two columns are the unsupported

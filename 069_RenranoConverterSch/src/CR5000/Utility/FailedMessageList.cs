@@ -340,7 +340,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
             // warning can show again on the next import.
             this.MainFrame = null;
             this.failedMessageHash = new HashSet<string>();
-            this.message = new Renrano.Utility.Dialog.MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.Close, Renrano.Type.MessageCaptionType.Information);
+            this.message = new Renrano.Utility.Dialog.MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.OK, Renrano.Type.MessageCaptionType.Information);
             this.message.TopMessage = global::System.LM.GetResource(global::System.LM.Message.Mes_CQ_Convert_SucceedAndDetailedMessage);
             this.message.ResetColumns();
             this.message.AddColumn(global::System.LM.GetResource(global::System.LM.String.Str_Deteil), 410);

@@ -7,7 +7,7 @@ using Renrano.Converter.Sch.Utility;
 
 namespace Renrano.Converter.Sch.CR5000.Utility;
 
-public class StringHelper
+public partial class StringHelper
 {
     /// <summary>
     /// Rewrites each delimited decimal code as delimited hexadecimal, recursing on the rest of the

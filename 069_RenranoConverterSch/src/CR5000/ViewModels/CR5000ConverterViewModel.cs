@@ -141,7 +141,7 @@ namespace Renrano.Converter.Sch.CR5000.ViewModels
                     Directory dir = Directory.TemporaryImportDirectory;
                     ProjectBone projectBone = null;
                     // 最大ゲート数
-                    Environment.ElementsType maxGateCount = Environment.ElementsType.maxgatecount;
+                    Environment.ElementsType maxGateCount = Environment.ElementsType.Project;
                     // A missing environment stops the conversion; an environment that is only
                     // flagged IsNotFound produces a warning and the conversion carries on with
                     // defaults.
@@ -158,7 +158,7 @@ namespace Renrano.Converter.Sch.CR5000.ViewModels
                     // Works on the result through an "as" cast, so if CreateNotFoundObject returns
                     // something other than a ProjectBone, the next line throws and the outer catch
                     // handles it.
-                    projectBone = new Data.IO.Parts.Header_projects(Data.IO.Parts.Header.Spatials.World).CreateNotFoundObject() as ProjectBone;
+                    projectBone = new Data.IO.Parts.Header_projects(Data.IO.Parts.Header.Spatials.convert).CreateNotFoundObject() as ProjectBone;
                     projectBone.Name = filename;
                     projectBone.Directory = dir;
 

@@ -307,7 +307,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
             projectHasLibrary.Library.SymbolGroups.Add(symbolGroup);
             symbolGroup.InstanceID = headerId;
             
-            Header_objs headerObjs = new Header_objs(Header.Spatials.空間_シンボル, Header.SubTypes.パーツライブラリ, AbstractHeader.GenerateNewId(libraryName), null);
+            Header_objs headerObjs = new Header_objs(Header.Spatials.convert, Header.SubTypes.libraries, AbstractHeader.GenerateNewId(libraryName), null);
 
             projectHasLibrary.Library.Path = headerObjs.Path;
             projectHasLibrary.Library.SharedLibraryName = libraryName;
@@ -330,7 +330,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                     {
                         // A fresh ID is generated from the view name for each symbol, so symbols
                         // from the same view still get distinct paths.
-                        Header_objs headerSymbol = new Header_objs(Header.Spatials.空間_シンボル, Header.SubTypes.対オブジェクトシンボルグループ, AbstractHeader.GenerateNewId(view.Name.GetNameString()), null);
+                        Header_objs headerSymbol = new Header_objs(Header.Spatials.convert, Header.SubTypes.symbols, AbstractHeader.GenerateNewId(view.Name.GetNameString()), null);
 
                         Symbol symbol = (Symbol)obj;
                         symbol.LibraryInstanceID = projectHasLibrary.Library.InstanceID;
@@ -380,7 +380,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                         // Every clone shares the same InstanceID, the symbol-group link ID that
                         // was already set as GateInstanceID on each symbol.
                         clone.InstanceID = symbolGroupInstanceID;
-                        clone.SymbolPath = Header.Create(clone.SymbolLink.Path, null).TouchSpatial(Header.Spatials.空間_図形).Path;
+                        clone.SymbolPath = Header.Create(clone.SymbolLink.Path, null).TouchSpatial(Header.Spatials.qproj).Path;
 
                         // This check stops the inner loop partway through symbolList once the
                         // count is reached, so no more than the requested number of gates are

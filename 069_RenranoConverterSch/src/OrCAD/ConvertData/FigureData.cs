@@ -165,7 +165,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
             _ = figure.CornerType;
             _ = figure.EndType;
             long lineThickness = UnitConverterD.Mm2DuRound(figure.PathWidth * pointZoom);
-            int textSize = figure.GetTextSize();
+            int textSize = (int)figure.GetTextSize();
             LineType lineType = LineType.Solid;
             // A single-entry pattern stays solid. Otherwise the pattern is split into runs of set
             // entries: a run of 1 to 3 counts as short, 4 or more as long. Example:
@@ -297,7 +297,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
             _ = figure.EndType;
             bool isFilled = false;
             long lineThickness = UnitConverterD.Mm2DuRound(figure.PathWidth * pointZoom);
-            int textSize = figure.GetTextSize();
+            int textSize = (int)figure.GetTextSize();
             LineType lineType = LineType.Solid;
             if (figure.FillPattern.FilledList.Count > 1)
             {

@@ -19,6 +19,7 @@ using Pin = Renrano.Data.Pin;
 using Library = Renrano.Data.Library;
 using Header = Renrano.Data.IO.Parts.Header;
 using Frame = Renrano.Data.Frame;
+using t = Renrano.Converter.Sch.OrCAD.OrCAD_Enums;
 
 namespace Renrano.Converter.Sch.OrCAD.ConvertData
 {
@@ -411,13 +412,13 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                     m_LibraryData.AttributeValues.Sort(Pair<string, string>.ComparerAsType1());
                     string cellPath = String_.Join(m_LibraryData.AttributeValues.Select(i => i.Type1 + ao.ase(9933) + i.Type2), ao.ase(14604));
                     var symbolHeader = new Header_objs
-                        (Header.Spatials.FileLayer3,
-                         Header.SubTypes.PolygonDataType,
+                        (Header.Spatials.convert,
+                         Header.SubTypes.symbols,
                          AbstractHeader.GenerateNewId(cellPath),
                          null);
                     var previewHeader = new Header_objs
-                        (Header.Spatials.FileLayer3,
-                         Header.SubTypes.PolygonDataType,
+                        (Header.Spatials.convert,
+                         Header.SubTypes.symbols,
                          AbstractHeader.GenerateNewId(m_LibraryData.CellName),
                          null);
                     using (OrCADFileHelper.Instance.CreateSection_CurrentViewName(viewData.Name.GetNameString()))
@@ -512,14 +513,14 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                     index = projectHasLibrary.Library.GetLibraryHasGates().Count();
                                     gateData.GateNumber = GateFooterConverter.ToGateFooterWithOutDiagonal(index);
                                     projectHasLibrary.CreateSymbolFromGate(gateData);
-                                    gateData.SymbolPath = Header.Create(gateData.SymbolLink.Path, null).TouchSpatial(Header.Spatials.DrawingXYT2).Path;
+                                    gateData.SymbolPath = Header.Create(gateData.SymbolLink.Path, null).TouchSpatial(Header.Spatials.qproj).Path;
                                 }
                                 if (gateData != null)
                                 {
                                     // ゲート追加
                                     Header_objs gateHeader = new Header_objs
-                                        (Header.Spatials.FileLayer3,
-                                         Header.SubTypes.Geometric,
+                                        (Header.Spatials.convert,
+                                         Header.SubTypes.symbols,
                                          AbstractHeader.GenerateNewId(m_LibraryData.CellName + ao.ase(14594) + gateData.GateNumber),
                                          null);
                                     // シンボルを追加
@@ -590,7 +591,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                     if (symbolLink.GetInnerAttributeText(DefinitionedAttribute.Reference) == null)
                                     {
                                         string Value = symbolLink.GetSymbolHasAttributeValue(DefinitionedAttribute.Reference.ToString());
-                                        var align = t.avm(string.Empty);
+                                        var align = t.ToAlign(string.Empty);
                                         var figure = OrCADFileHelper.Instance.GetReferenceFigure();
                                         var refText = new AttributeText
                                             (DefinitionedAttribute.Reference.ToString(),
@@ -694,7 +695,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                     if (SetText)
                                     {
                                         // From Figure
-                                        var align = t.avm(string.Empty);
+                                        var align = t.ToAlign(string.Empty);
                                         var figure = OrCADFileHelper.Instance.GetPinNameFigure();
                                         var pName = new AttributeText
                                             (DefinitionedAttribute.PinName.ToString(),
@@ -857,7 +858,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                 // Mirroring is applied before rotation and both happen about the object's own
                 // center before the move to the origin. Reordering these steps changes the final
                 // position of asymmetric parts.
-                var mirror = t.avp(Transform.Angle.Mirror);
+                var mirror = t.ParseMirrorType(Transform.Angle.Mirror);
                 if (mirror == t.MirrorType.mx)
                 {
                     result.MirrorVertical(result.CenterPoint());
@@ -868,7 +869,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                 }
                 // Only quarter turns are supported: r180 is two 90-degree rotations and r270 is
                 // three. Any other angle value leaves the object unrotated.
-                switch (t.avn(Transform.Angle.Angle))
+                switch (t.ParseAngleType(Transform.Angle.Angle))
                 {
                 case t.AngleType.r90:
                     result.Rotate(result.CenterPoint());
@@ -983,7 +984,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
             }
             // Any mirror value other than the enum default counts as mirrored, and this flag is
             // passed to every pin conversion below.
-            var visible = t.avp(Transform.Angle.Mirror) != default(t.MirrorType);
+            var visible = t.ParseMirrorType(Transform.Angle.Mirror) != default(t.MirrorType);
             string resultRef = reference is AttributeText ? ((AttributeText)reference).SharedText : string.Empty;
             foreach (var pin in PortInstance)
             {
@@ -1120,7 +1121,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
             }
             foreach (var result in resultData)
             {
-                var mirror = t.avp(Transform.Angle.Mirror);
+                var mirror = t.ParseMirrorType(Transform.Angle.Mirror);
                 if (mirror == t.MirrorType.mx)
                 {
                     result.MirrorVertical(result.CenterPoint());
@@ -1129,7 +1130,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                 {
                     result.Mirror(result.CenterPoint());
                 }
-                switch (t.avn(Transform.Angle.Angle))
+                switch (t.ParseAngleType(Transform.Angle.Angle))
                 {
                 case t.AngleType.r90:
                     result.Rotate(result.CenterPoint());

@@ -269,8 +269,8 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                             // ToObjects is not a Pin.
                             foreach (Pin pin in datas)
                             {
-                                pin.SharedPinElectricType = PinTypeConverter.ConvertPinType(property.Text.Value);
-                                pin.ElectricType = PinTypeConverter.ConvertPinType(property.Text.Value).ToString();
+                                pin.SharedPinElectricType = OrCAD_Enums.ToElectricType(property.Text.Value);
+                                pin.ElectricType = OrCAD_Enums.ToElectricType(property.Text.Value).ToString();
                             }
                         }
                         else if (property.Name.SystemName == Resource1.PortProperty_PinNumber)

@@ -253,7 +253,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
             }
             if (isMirror)
             {
-                RectangleLClass rct = pin.GetArea(AbstractData.AreaStates.Line);
+                RectangleLClass rct = pin.GetArea(AbstractData.AreaStates.Coordinate);
                 // Reflects across the far edge of the pin's line area: a pin point on the bottom
                 // edge mirrors about the top edge, otherwise about the bottom edge. The x axis at
                 // the next line works the same way with left and right.

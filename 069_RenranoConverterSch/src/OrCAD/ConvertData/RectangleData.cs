@@ -36,7 +36,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                             ///引数からコマンドを実行
                             ///
                             var _list = subData.ToConvertData(data.GetTypeName());
-                            foreach (OrCAD.AbstractParsecData _data in _list)
+                            foreach (AbstractParsecData _data in _list)
                             {
                                 if (_data is PointData)
                                 {

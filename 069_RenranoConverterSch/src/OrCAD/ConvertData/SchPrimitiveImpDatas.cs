@@ -6,6 +6,7 @@ using Renrano.Converter.Sch.OrCAD.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Data;
 using Renrano.Type;
+using Tools = Renrano.Converter.Sch.OrCAD.OrCAD_Enums;
 
 namespace Renrano.Converter.Sch.OrCAD.ConvertData
 {
@@ -53,7 +54,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
 				{
 					// Reads the second sub-property with no count check, so an IsoFlag entry with
 					// fewer than two properties throws.
-					Align = Tools.ConvertParsec(pdata.Propertys[1].Data).ToString();
+					Align = Tools.ParseAlignType(pdata.Propertys[1].Data).ToString();
 					continue;
 				}
 				if (string.Equals(type, SchCommandTypeNames.FigureGroupRef))
@@ -119,7 +120,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
 				figureGroupData.Name = string.Empty;
 			}
 
-			Align align = Tools.ConvertStringToAlign(Align);
+			Align align = Tools.ToAlign(Align);
 			bool isVisible = true;
 			// With no visibility entries the label stays visible; otherwise only the first entry
 			// counts.
@@ -137,8 +138,8 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
 			{
 				text = new AttributeText(DefinitionedAttribute.PinName.ToString(), string.Empty, 
 					figureGroupData.GetFont(), UnitConverterD.Pt2Du(figureGroupData.GetTextSize()), figureGroupData.Color,
-					isBorder: false, isX: false, isY: false, isVirPin: false, isVisible: isVisible,
-					precision: 0, significantDigits: 0, exponent: 0, align: align);
+					bold: false, italic: false, underline: false, strikeout: false, visible: isVisible,
+					pointX: 0, pointY: 0, angle: 0, align: align);
 				// Only the pin-name branch registers its figure with the shared OrCADFileHelper;
 				// pin number and reference labels are not registered.
 				OrCADFileHelper.Instance.SetPinNameFigure(figureGroupData);
@@ -147,15 +148,15 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
 			{
 				text = new AttributeText(DefinitionedAttribute.PinNo.ToString(), string.Empty,
 					figureGroupData.GetFont(), UnitConverterD.Pt2Du(figureGroupData.GetTextSize()), figureGroupData.Color,
-					isBorder: false, isX: false, isY: false, isVirPin: false, isVisible: isVisible,
-					precision: 0, significantDigits: 0, exponent: 0, align: align);
+					bold: false, italic: false, underline: false, strikeout: false, visible: isVisible,
+					pointX: 0, pointY: 0, angle: 0, align: align);
 			}
 			else if (figureGroupData.Name.Contains("refdes"))
 			{
 				text = new AttributeText(DefinitionedAttribute.Reference.ToString(), string.Empty,
 					figureGroupData.GetFont(), UnitConverterD.Pt2Du(figureGroupData.GetTextSize()), figureGroupData.Color,
-					isBorder: false, isX: false, isY: false, isVirPin: false, isVisible: isVisible,
-					precision: 0, significantDigits: 0, exponent: 0, align: align);
+					bold: false, italic: false, underline: false, strikeout: false, visible: isVisible,
+					pointX: 0, pointY: 0, angle: 0, align: align);
 			}
 			else
 			{
@@ -168,14 +169,14 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
 				// 種類の判別が不可能
 				text = new Text(string.Empty,
 					figureGroupData.GetFont(), UnitConverterD.Pt2Du(figureGroupData.GetTextSize()), figureGroupData.Color,
-					isBorder: false, isX: false, isY: false, isVirPin: false,
-					precision: 0, significantDigits: 0, exponent: 0, align: align);
+					bold: false, italic: false, underline: false, strikeout: false,
+					pointX: 0, pointY: 0, angle: 0, align: align);
 			}
 
 			// Mirroring is applied about the text centre before rotation, and the move to Origin
 			// comes last. Rotating or moving first would shift the centre that mirror and rotate
 			// use.
-			Tools.MirrorType mirrorType = Tools.ConvertMirrorType(Angle.Mirror);
+			Tools.MirrorType mirrorType = Tools.ParseMirrorType(Angle.Mirror);
 			switch (mirrorType)
 			{
 				case Tools.MirrorType.mx:

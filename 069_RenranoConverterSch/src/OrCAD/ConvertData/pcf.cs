@@ -10,7 +10,7 @@ using Renrano.Converter.Sch.OrCAD.Utility;
 namespace Renrano.Converter.Sch.OrCAD.ConvertData
 {
     [DataContract(Name = "StringData")]
-    public class StringData : AbstractParsecData
+    public partial class StringData : AbstractParsecData
     {
         private string _value;
         private StringDisplayData _display;

@@ -424,7 +424,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
 
                 // When there is more than one cell, the sheet name is prefixed with the cell name,
                 // so pages from different cells that share a page name still get separate sheets.
-                string pageKeyName = projectManager.AddSheetAs(null, (PageDic.Count > 1) ? cellName + "_" + pageName : pageName);
+                string pageKeyName = projectManager.AddSheetAs(null, (PageDic.Count > 1) ? cellName + "_" + pageName : pageName, false);
                 IDataCore core = projectManager.Sheet(pageKeyName);
                 // Pages whose sheet cannot be fetched are skipped and are not placed in idList, so
                 // they get no pins or fixes in the second pass.
@@ -507,7 +507,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
                 }
                 string busName = BusLIst[busId];
                 var bus = dataDictionary[busId];
-                RectangleLClass busArea = bus.GetArea(AbstractData.AreaStates.HasWidth);
+                RectangleLClass busArea = bus.GetArea(AbstractData.AreaStates.Shape);
                 long busAngle = bus.LineAngle();
                 PointL busStart = bus.GetStartPoint();
                 PointL busEnd = bus.GetEndPoint();
@@ -534,7 +534,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
                             PointL cross = new PointL();
                             // The intersection of the bus line and the net line is written into
                             // cross; when it returns false, the net is left as it is.
-                            if (CrossTest.Instance.BisectLineToLineAtRightAngles(busStart, busEnd, netStart, netEnd, ref cross))
+                            if (CrossTest.Instance.BisectLineToLineAtRightAngles(busStart, busEnd, netStart, netEnd, out cross))
                             {
                                 // A net is moved only when the crossing lies strictly inside the
                                 // bus area and is not already one of the net's own endpoints, so a
@@ -670,7 +670,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         /// <returns></returns>
         private static string CreateLibraryPath_IOPin(AbstractData data)
         {
-            return CreateLibraryPath(data, Header.SubTypes.PIN);
+            return CreateLibraryPath(data, Header.SubTypes.pins);
         }
         /// <summary>
         /// Portによる（Input or Output or Bidirectional）ライブラリパス作成
@@ -679,7 +679,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         /// <returns></returns>
         private static string CreateLibraryPath_Port(AbstractData data)
         {
-            return CreateLibraryPath(data, Header.SubTypes.POR);
+            return CreateLibraryPath(data, Header.SubTypes.port_pins);
         }
         /// <summary>
         /// 電源ピンのライブラリパスを作成するメソッド
@@ -688,7 +688,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         /// <returns></returns>
         private static string CreateLibraryPath_Power(AbstractData data)
         {
-            return CreateLibraryPath(data, Header.SubTypes.PPN);
+            return CreateLibraryPath(data, Header.SubTypes.power_pins);
         }
         /// <summary>
         /// ライブラリパスを作る
@@ -718,7 +718,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
 
         private static string CreateLibraryPath_Port(string name)
         {
-            return CreateLibraryPath(Header.SubTypes.POR, name);
+            return CreateLibraryPath(Header.SubTypes.port_pins, name);
         }
         /// <summary>
         /// 電源ポート名のライブラリパスを作る
@@ -727,7 +727,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         /// <returns></returns>
         private static string CreateLibraryPath_Power(string name)
         {
-            return CreateLibraryPath(Header.SubTypes.PPN, name);
+            return CreateLibraryPath(Header.SubTypes.power_pins, name);
         }
 
         /// <summary>
@@ -740,7 +740,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
         {
             // The path is built from an ID generated from the name or hash. The same input is
             // expected to give the same path.
-            return new Header_objs(Header.Spatials.LIB, types, AbstractHeader.GenerateNewId(name)).Path;
+            return new Header_objs(Header.Spatials.convert, types, AbstractHeader.GenerateNewId(name), null).Path;
         }
         #endregion
     }

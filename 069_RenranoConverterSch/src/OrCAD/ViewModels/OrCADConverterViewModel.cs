@@ -188,7 +188,7 @@ namespace Renrano.Converter.Sch.OrCAD.ViewModels
                     Directory temporaryDirectory = Directory.TemporaryImportDirectory;
 
                     ProjectBone bone = null;
-                    var type = Environment.ElementsType.OR3;
+                    var type = Environment.ElementsType.Project;
                     Environment environment = Environment.CreateDefault(type);
                     if (environment == null)
                     {
@@ -206,7 +206,7 @@ namespace Renrano.Converter.Sch.OrCAD.ViewModels
 
                     // The project is created in the temporary import directory under the given
                     // file name; it is not written to a final location here.
-                    bone = new Header_projects(Header.Spatials.Temporary).CreateNotFoundObject() as ProjectBone;
+                    bone = new Header_projects(Header.Spatials.convert).CreateNotFoundObject() as ProjectBone;
 
                     bone.Name = filename;
                     bone.Directory = temporaryDirectory;

@@ -185,7 +185,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
             attributeText.Color = this.Color;
             // Angle is stored as a quarter-turn count, so 0..3 maps to 0, 90, 180 and 270 degrees.
             attributeText.SharedAngle = UnitConverterD.Degree2Du((double)(this.Angle * 90u));
-            attributeText.SharedAlign = (Align)this.Align;
+            attributeText.SharedAlign = AlignTypeHelper.ToAlign(this.Align);
             attributeText.Visible = !this.Hidden;
             font.SetDatasToText(attributeText);
             List<AbstractData> list = new List<AbstractData>();
@@ -207,7 +207,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
             // top byte of Color is zero, or the addition carries and wraps.
             text.Color = this.Color + 4278190080u;
             text.SharedAngle = UnitConverterD.Degree2Du((double)(this.Angle * 90u));
-            text.SharedAlign = (Align)this.Align;
+            text.SharedAlign = AlignTypeHelper.ToAlign(this.Align);
             font.SetDatasToText(text);
             List<AbstractData> list = new List<AbstractData>();
             list.Add(text);

@@ -7,6 +7,7 @@ using Renrano.Data;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
+using Calc = Renrano.Utility.Calc;
 
 namespace Renrano.Converter.Sch.Protel.ConvertData
 {

@@ -384,7 +384,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 
             // The library identifier comes from the file-path attribute. It may be generated from
             // an empty string when no such attribute exists.
-            var header = new Header_objs(Header.Spatials.Device, Header.SubTypes.Device, AbstractHeader.GenerateNewId(filePath), null);
+            var header = new Header_objs(Header.Spatials.convert, Header.SubTypes.deviceblocks, AbstractHeader.GenerateNewId(filePath), null);
 
             var part = new DeviceBlock(header.Path, x, y, w, h);
 

@@ -130,7 +130,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     // The source angle counts quarter turns, so 1 becomes 90 degrees and 3 becomes
                     // 270.
                     label.SharedAngle = UnitConverterD.Degree2Du(this.Angle * 90);
-                    label.SharedAlign = (uint)this.Align;
+                    label.SharedAlign = AlignTypeHelper.ToAlign(this.Align);
                     // The font settings are applied last, after position and content are set.
                     font.SetDatasToText(label);
                     returnList.Add(label);

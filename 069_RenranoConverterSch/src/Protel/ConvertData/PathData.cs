@@ -271,7 +271,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 line.SharedLineColor = color;
                 // The line type must be a numeric string. int.Parse throws on null or non-numeric
                 // text.
-                line.SharedLineType = (uint)int.Parse(this.LineType);
+                line.SharedLineType = int.Parse(this.LineType).ToString().ToEnum();
                 line.SharedThickness = thickness;
                 returnList.Add(line);
             }

@@ -312,7 +312,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 			{
 				// The name goes through AddTopBar before it is used as the label and as the shared
 				// pin name.
-				PinName = StringHelper.AddTopBar(PinName.ToCharArray().ToList());
+				PinName = StringHelper.AddTopBar(PinName.ToCharArray().ToList(), false);
 			}
 			AttributeTextData attributeTextData2 = new AttributeTextData
 			{

@@ -236,9 +236,9 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 				FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.AddReferenceText, Reference);
 			}
 
-			var symbolHeader = new Header_objs(Header.Spatials.Editor,Header.SubTypes.Library,AbstractHeader.GenerateNewId(PartName),null);
-			var hasGateHeader = new Header_objs(Header.Spatials.Editor,Header.SubTypes.Library,AbstractHeader.GenerateNewId(PartName + "_Gate" + gateNumber.ToString()),null);
-			var projectHasLibraryHeaderAnsLIbraryHasGate = new Header_objs(Header.Spatials.Editor,Header.SubTypes.Library,AbstractHeader.GenerateNewId(Reference + "_Gate" + gateNumber.ToString()),null);
+			var symbolHeader = new Header_objs(Header.Spatials.convert,Header.SubTypes.libraries,AbstractHeader.GenerateNewId(PartName),null);
+			var hasGateHeader = new Header_objs(Header.Spatials.convert,Header.SubTypes.libraries,AbstractHeader.GenerateNewId(PartName + "_Gate" + gateNumber.ToString()),null);
+			var projectHasLibraryHeaderAnsLIbraryHasGate = new Header_objs(Header.Spatials.convert,Header.SubTypes.libraries,AbstractHeader.GenerateNewId(Reference + "_Gate" + gateNumber.ToString()),null);
 
 			symbol.InstanceID = projectHasLibraryHeaderAnsLIbraryHasGate.ID;
 			symbol.Path = hasGateHeader.Path;
@@ -308,7 +308,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 
 			foreach(var item in altanativeSymbol.Keys)
 			{
-				var header = new Header_objs(Header.Spatials.Library,Header.SubTypes.Library,AbstractHeader.GenerateNewId(UniqueID + "_Gate" +item.ToString()),null);
+				var header = new Header_objs(Header.Spatials.convert,Header.SubTypes.libraries,AbstractHeader.GenerateNewId(UniqueID + "_Gate" +item.ToString()),null);
 				altanativeSymbol[item].InstanceID = header.ID;
 			}
 
@@ -347,7 +347,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 
 		public static ProjectHasLibrary SetProjectHasLibrary(IEnumerable<LibraryHasAttribute> hasAttributeList,Symbol symbol,string gateNumber,string reference,string partName, bool refLocked, bool useGate)
 		{
-			var hasLibraryHeader = new Header_objs(Header.Spatials.Editor,Header.SubTypes.HasLibrary,AbstractHeader.GenerateNewId(partName+"_"+reference),null);
+			var hasLibraryHeader = new Header_objs(Header.Spatials.convert,Header.SubTypes.libraries,AbstractHeader.GenerateNewId(partName+"_"+reference),null);
 			var projectHasLibrary = ProtelFileHelper.Instance.GetLibrary(hasLibraryHeader.ID,reference);
 			var libraryNumber = 0;
 			var hasSameGate = true;
@@ -370,7 +370,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 				if(hasSameGate)
 				{
 					libraryNumber++;
-					hasLibraryHeader = new Header_objs(Header.Spatials.Editor,Header.SubTypes.HasLibrary,AbstractHeader.GenerateNewId(partName+"_"+reference+"_"+libraryNumber.ToString()),null);
+					hasLibraryHeader = new Header_objs(Header.Spatials.convert,Header.SubTypes.libraries,AbstractHeader.GenerateNewId(partName+"_"+reference+"_"+libraryNumber.ToString()),null);
 					projectHasLibrary = ProtelFileHelper.Instance.GetLibrary(hasLibraryHeader.ID,reference);
 				}
 			}
@@ -441,7 +441,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 				name += "_" + item.Type1 + "-" + item.Type2;
 			}
 
-			var library_footer = new Header_objs(Header.Spatials.Editor,Header.SubTypes.HasLibrary,AbstractHeader.GenerateNewId(name),null);
+			var library_footer = new Header_objs(Header.Spatials.convert,Header.SubTypes.libraries,AbstractHeader.GenerateNewId(name),null);
 
 			projectHasLibrary.Library.Path = library_footer.Path;
 

@@ -351,7 +351,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 temp.SharedAngle = UnitConverterD.Degree2Du((double)(Angle * 90u));
                 // Enum.Parse throws if Align has no matching ALIGN member name or value. After the
                 // title-block rewrite it is always 6, 7 or 8.
-                temp.SharedAlign = (ALIGN)Enum.Parse(typeof(ALIGN), Align.ToString());
+                temp.SharedAlign = AlignTypeHelper.ToAlign((ALIGN)Enum.Parse(typeof(ALIGN), Align.ToString()));
 
                 font.SetDatasToText(temp);
                 list.Add(temp);

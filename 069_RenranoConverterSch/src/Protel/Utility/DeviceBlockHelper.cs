@@ -550,10 +550,10 @@ namespace Renrano.Converter.Sch.Protel.Utility
             // other IO types are kept as they are.
             switch (port.SharedPortIOType)
             {
-              case Type.PortIOType.InputPort:
+              case Type.PortIOType io when io == Type.PortIOType.InputPort:
                 roundTripPort.SharedPortIOType = Type.PortIOType.OutputPort;
                 break;
-              case Type.PortIOType.OutputPort:
+              case Type.PortIOType io when io == Type.PortIOType.OutputPort:
                 roundTripPort.SharedPortIOType = Type.PortIOType.InputPort;
                 break;
               default:

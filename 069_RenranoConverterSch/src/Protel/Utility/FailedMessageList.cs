@@ -229,7 +229,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
             // 出力済みメッセージ
             _addedMessages = new HashSet<string>();
             // 変換失敗一覧用ダイアログ
-            _failedConvertDialog = new MessageListDialog(MessageListDialog.ButtonType.Ok, MessageCaptionType.Information);
+            _failedConvertDialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.Information);
             _failedConvertDialog.TopMessage = LM.GetResource(Message.Mes_CQ_Convert_SucceedAndDetailedMessage);
             _failedConvertDialog.ResetColumns();
             // Column order must match the message order passed to AddMessage: kind, page name,

@@ -547,7 +547,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
         public static string GetPinPath(String pinLibraryName, int length)
         {
             string pinName = string.Format("Pin_{0}_{1}", pinLibraryName, length);
-            return GetPinPath(Header.SubTypes.DefaultPinSymbol, pinName);
+            return GetPinPath(Header.SubTypes.pins, pinName);
         }
         /// <summary>
         /// PortPinのパスを取得する
@@ -556,7 +556,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
         /// <returns></returns>
         public static string GetPortPinPath(string pinLibraryName)
         {
-            return GetPinPath(Header.SubTypes.OffPageLeftPinSymbol, pinLibraryName);
+            return GetPinPath(Header.SubTypes.port_pins, pinLibraryName);
         }
         /// <summary>
         /// PowerPinパスを取得する
@@ -565,7 +565,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
         /// <returns></returns>
         public static string GetPowerPinPath(string pinLibraryName)
         {
-            return GetPinPath(Header.SubTypes.PowerPinSymbol, pinLibraryName);
+            return GetPinPath(Header.SubTypes.power_pins, pinLibraryName);
         }
         /// <summary>
         /// ピンのパスを取得する
@@ -575,7 +575,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
         /// <returns></returns>
         private static string GetPinPath(Header.SubTypes type, string pinLibraryName)
         {
-            Header h = new Header_objs(Header.Spatials.System, type, AbstractHeader.GenerateNewId(pinLibraryName), null);
+            Header h = new Header_objs(Header.Spatials.convert, type, AbstractHeader.GenerateNewId(pinLibraryName), null);
             return h.Path;
         }
     }

@@ -162,7 +162,7 @@ namespace Renrano.Converter.Sch.Protel.ViewModels
           var temporary_directory = Directory.TemporaryImportDirectory;
 
           ProjectBone pb = null;
-          var elems_type = ElementsType.Project | ElementsType.Library | ElementsType.VirtualModel | ElementsType.ModelPin;
+          var elems_type = ElementsType.Project | ElementsType.Library;
           var requester = Environment.CreateDefault(elems_type);
 
           if(requester == null)
@@ -175,7 +175,7 @@ namespace Renrano.Converter.Sch.Protel.ViewModels
             // built locally below.
             MessageDialog.Show(Renrano_.Message((Message)621).F(elems_type));
           }
-          pb = (ProjectBone)new Header_projects(Header.Spatials.User).CreateNotFoundObject();
+          pb = (ProjectBone)new Header_projects(Header.Spatials.convert).CreateNotFoundObject();
           pb.Name = project_name;
           pb.Directory = temporary_directory;
 

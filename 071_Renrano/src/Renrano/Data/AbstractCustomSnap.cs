@@ -24,7 +24,9 @@ namespace Renrano.Data
 			/// Cross equals Horizontal | Vertical (1 | 2 = 3), so OR-ing both flags into None
 			/// yields Cross.
 			/// </summary>
-			Cross
+			Cross,
+			// Names the PCB commands (062) use.
+			Snap
 		}
 
 		public class SnapObjects

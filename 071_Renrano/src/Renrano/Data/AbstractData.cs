@@ -2714,6 +2714,29 @@ namespace Renrano.Data
             Static_Start = 0x00640000,
             // The same for the name the DXF export (078) reads on schematic data.
             NoBorderNoBoardOutline = 0x00A40000,
+            // Area states the schematic commands (064) name, the same way (three bits of their own each); the last two are other names of WithOutPin and Visible.
+            All = 0x01240000,
+            Area_BeforeDeletion = 0x02240000,
+            BOUNDS = 0x04240000,
+            CAN_SELECT_SYMBOL_RANGE = 0x08240000,
+            CurrentStateVisible = 0x10240000,
+            ExcludeLines = 0x20240000,
+            Expansion = 0x40240000,
+            LabelBoth = 0x00C40000,
+            OutlineIncludePin = 0x01440000,
+            OutlineWithoutAttachment = 0x02440000,
+            Paper = 0x04440000,
+            ReducedClampingVisibleArea = 0x08440000,
+            Return = 0x10440000,
+            SELECTABLE = 0x20440000,
+            SELECT_BOUNDS = 0x40440000,
+            Selectable = 0x01840000,
+            Shapes = 0x02840000,
+            Swap = 0x04840000,
+            TEXT = 0x08840000,
+            VisibleLineWidth = 0x10840000,
+            WithoutPin = WithOutPin,
+            VISIBLE = Visible
         }
 
         protected enum EditTargets : int

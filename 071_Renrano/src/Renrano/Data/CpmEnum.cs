@@ -14,7 +14,54 @@ namespace Renrano.Data
 		NoneCreate,
 		FirstClick,
 		SecondClick,
-		MultiClick
+		MultiClick,
+		// The schematic creation methods the draw engine (072) tells apart.
+		Normal,
+		TwoPointDraw,
+		ThreePointDraw,
+		// The schematic commands' creation steps (064); the last ones are other names of the members above.
+		BesideCross,
+		CHOOSE,
+		CIRCLE_DOING1,
+		CIRCLE_DOING2,
+		CIRCLE_NONE,
+		Classical,
+		Confirming,
+		Created,
+		Creating,
+		Defalut,
+		Dragging,
+		FIX_THICKNESS,
+		GoalMode,
+		InProgress,
+		InterpolationCopy,
+		LINE_DOING,
+		LINE_NONE,
+		MODE_PARTS,
+		MULTIPLE_WITHOUT_CLICK,
+		NOW,
+		Objects,
+		OnChangeParallelWidth,
+		OnCreating,
+		PRE,
+		PolygonCreating,
+		Polyline,
+		RECTANGLE,
+		Ready,
+		RectangleCreating,
+		Reset,
+		STEP,
+		Selector,
+		StartMode,
+		Temp2,
+		TempDrag,
+		ThirdClick,
+		WITH_CLICK,
+		ONE_LINE,
+		NoCreating = NoneCreate,
+		None = NoneCreate,
+		NONE = NoneCreate,
+		NOMAL = Normal
 	}
 	public enum ErrorDataDictionaryType
 	{
@@ -57,7 +104,9 @@ namespace Renrano.Data
 	{
 		kDwg,
 		kDxf,
-		kDxb
+		kDxb,
+		// Names the PCB commands (062) use.
+		DXF
 	}
 	public enum ExportSettingType
 	{
@@ -97,6 +146,20 @@ namespace Renrano.Data
 		Free,
 		Snap,
 		SignalSnap,
+		// The schematic commands' snap kinds (064); the last ones are other names of the members above.
+		Dot,
+		GRID,
+		Grid,
+		GridAndPoint,
+		HANDLE,
+		Lattice,
+		Pin,
+		Plus,
+		SnapAll,
+		SnapPoint,
+		None = Free,
+		OFF = Free,
+		Signal = SignalSnap
 	}
 	public enum ViewDirection
 	{

@@ -338,6 +338,22 @@ namespace Renrano.Data {
             SpiceModelFileName,
 
             SpiceAttributeInvalid,
+
+            // Keys of the UL converter's SPICE attributes (070, ULConverter.4), after the end so the
+            // values above stay as they are.
+            DEVICE,
+            TEMPLATE,
+            ARGC,
+            EXCLMODEL,
+            MODEL,
+            MODELPART,
+            PACKAGE,
+            SIMPINORDER,
+            XTND0,
+            XTND1,
+            XTND2,
+            PREFIX,
+            VALUE,
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Renrano.Data {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/2011", IsNullable=true)]
     [System.Runtime.Serialization.DataContractAttribute(Name="LibraryHasSpiceValue", Namespace="http://schemas.vendor.example/2011")]
     [global::ProtoBuf.ProtoContractAttribute()]
-    public class LibraryHasSpiceValue : Renrano.Data.Entity {
+    public partial class LibraryHasSpiceValue : Renrano.Data.Entity {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         private string valueTypeField;

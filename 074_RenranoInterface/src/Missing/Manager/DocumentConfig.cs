@@ -92,7 +92,7 @@ namespace Renrano.Interface.Manager
         private bool _is_auto_route_mode;
         private bool _is_wire_interpolationing;
         private MoveWireInterpolationDatas _move_wire_interpolation_datas = new MoveWireInterpolationDatas();
-        private MoveWireInterpolationDatas _parallel_signal_info;
+        private Renrano.Data.SchemaData.Environment.ParallelSignalInfo _parallel_signal_info;
         private List<MoveWireInterpolationDatas> _create_parallel_signal_wire_datas;
         private string _object_name;
 
@@ -110,8 +110,8 @@ namespace Renrano.Interface.Manager
         public bool IsWireInterpolationing { get => _is_wire_interpolationing; set => _set(ref _is_wire_interpolationing, value); }
         /// <summary>The wires that follow the objects being moved.</summary>
         public MoveWireInterpolationDatas MoveWireInterpolationDatas { get => _move_wire_interpolation_datas; set => _set(ref _move_wire_interpolation_datas, value); }
-        /// <summary>The move data of the parallel signal wires being drawn; null when none.</summary>
-        public MoveWireInterpolationDatas ParallelSignalInfo { get => _parallel_signal_info; set => _set(ref _parallel_signal_info, value); }
+        /// <summary>The parallel signal wires being drawn (their nets, directions and distances); null when none.</summary>
+        public Renrano.Data.SchemaData.Environment.ParallelSignalInfo ParallelSignalInfo { get => _parallel_signal_info; set => _set(ref _parallel_signal_info, value); }
         public List<MoveWireInterpolationDatas> CreateParallelSignalWireDatas { get => _create_parallel_signal_wire_datas; set => _set(ref _create_parallel_signal_wire_datas, value); }
         /// <summary>The name of the object the document edits (a symbol, frame or pin name).</summary>
         public string ObjectName { get => _object_name; set => _set(ref _object_name, value); }

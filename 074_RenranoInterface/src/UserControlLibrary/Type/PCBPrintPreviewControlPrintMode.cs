@@ -8,5 +8,7 @@ namespace Renrano.Interface.UserControlLibrary.Type
     {
         Print,
         DrillChart,
+        // Names the PCB commands (062) use.
+        SingleNcChart
     }
 }

@@ -54,6 +54,10 @@ namespace Renrano.Utility.Calc
             Outer = None,
             Double = None,
             HiAccuracy = None,
+            // Start/End: the ends of the left (first) shape count; LineToLine: both are whole lines.
+            Start = LeftStartLimit,
+            End = LeftEndLimit,
+            LineToLine = None,
         }
 
         /// <summary>

@@ -150,6 +150,26 @@ namespace Renrano.Utility.Const
             return _pixels.GetOrAdd(image, LoadPixels);
         }
 
+        /// <summary>The alpha channel of an image (x, y), for the blitters that tint a mask with one colour.</summary>
+        public static byte[,] GetDrawingAlphas(DrawingImages image)
+        {
+            var pixels = GetDrawingPixels(image);
+            var alphas = new byte[pixels.GetLength(0), pixels.GetLength(1)];
+            for (int x = 0; x < pixels.GetLength(0); x++)
+                for (int y = 0; y < pixels.GetLength(1); y++)
+                    alphas[x, y] = pixels[x, y].A;
+            return alphas;
+        }
+
+        /// <summary>
+        /// The image of a CCM alert by its icon id. The alert icons are not among the drawing images this version
+        /// holds, so every alert shows the alarm image.
+        /// </summary>
+        public static DrawingImages CCMAlert2DrawingImage(int iconId)
+        {
+            return DrawingImages.Alarm;
+        }
+
         private static Color[,] LoadPixels(DrawingImages image)
         {
             var uri = GetUri(image);

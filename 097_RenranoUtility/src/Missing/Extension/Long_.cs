@@ -274,6 +274,16 @@ namespace Renrano.Utility.Extension
         public static bool IsDefaultColor(this uint value) => value == 0;
 
         /// <summary>
+        /// The text colour that reads on a fill of 0x00RRGGBB: black on a light fill, white on a dark one
+        /// (by the fill's luma, 0.299 R + 0.587 G + 0.114 B, against the middle 128); both opaque.
+        /// </summary>
+        public static uint GetContrastTextColor(uint fill)
+        {
+            var luma = 0.299 * (byte)(fill >> 16) + 0.587 * (byte)(fill >> 8) + 0.114 * (byte)fill;
+            return luma >= 128 ? 0xFF000000u : 0xFFFFFFFFu;
+        }
+
+        /// <summary>
         /// The System.Drawing colour of 0xAARRGGBB; a value with no alpha byte is taken as opaque, as ToColor.
         /// </summary>
         public static System.Drawing.Color ToDrawingColor(this uint value)

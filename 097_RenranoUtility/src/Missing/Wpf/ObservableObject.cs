@@ -29,6 +29,14 @@ namespace Renrano.Utility.Wpf
         }
 
         /// <summary>
+        /// The same notice as RaisePropertyChanged, under the name the models of 089 call.
+        /// </summary>
+        protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        {
+            RaisePropertyChanged(propertyName);
+        }
+
+        /// <summary>
         /// Stores newValue in field and raises the change events for propertyName, unless the
         /// value is equal to the one held or RaisePropertyChanging refuses. True when it changed.
         /// </summary>

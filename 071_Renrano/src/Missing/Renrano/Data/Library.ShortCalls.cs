@@ -11,5 +11,9 @@ namespace Renrano.Data
         public LibraryHasAttribute? GetLibraryHasAttributeByViewName(string view_name) => GetLibraryHasAttributeByViewName(view_name, null);
 
         public LibraryHasAttribute SetLibraryHasAttribute(string path_or_name, string? value) => SetLibraryHasAttribute(path_or_name, value, null);
+
+        public LibraryHasAttribute SetLibraryHasAttribute(string path_or_name, string? value, bool visible) => SetLibraryHasAttribute(path_or_name, value, visible, null);
+
+        public LibraryHasAttribute SetLibraryHasAttribute(Renrano.Type.DefinitionedAttribute attr, string? value, bool visible) => SetLibraryHasAttribute(attr, value, visible, null);
     }
 }

@@ -17,6 +17,10 @@ namespace Renrano.Data
 
         public SymbolHasAttribute SetSymbolHasAttribute(string path_or_name, string value) => SetSymbolHasAttribute(path_or_name, value, null);
 
+        public SymbolHasAttribute SetSymbolHasAttribute(DefinitionedAttribute attr, string value, bool visible) => SetSymbolHasAttribute(attr, value, visible, null);
+
+        public SymbolHasAttribute SetSymbolHasAttribute(string path_or_name, string value, bool visible) => SetSymbolHasAttribute(path_or_name, value, visible, null);
+
         public SymbolHasAttribute GetSymbolHasAttribute(string path_or_name) => GetSymbolHasAttribute(path_or_name, null);
 
         public SymbolHasAttribute GetSymbolHasAttributeByViewName(string view_name) => GetSymbolHasAttributeByViewName(view_name, null);

@@ -31,6 +31,9 @@ namespace Renrano.Data.IO
                 ucr,
                 ccm,
                 MAX_NUM,
+                // Names the PCB commands (062) use.
+                Library,
+                Room
             }
 
             public enum Types

@@ -43,6 +43,8 @@ namespace Renrano.Data.PCB {
             Padding = 0x20140000,
             Static_Start = 0x40140000,
             View = 0x00640000,
+            // The outline of the data's shape, as the UL converter's automatic dimensions (070) name it.
+            Outline = Shape,
         }
 
         public IEnumerable<AbstractData> Parents() {

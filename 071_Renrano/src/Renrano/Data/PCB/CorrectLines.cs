@@ -11,7 +11,12 @@ namespace Renrano.Data.PCB
 {
     public class CorrectLines : IDisposable
     {
-        public enum CorrectionType { Split, Overlap, Inclusion }
+        public enum CorrectionType { Split, Overlap, Inclusion,
+            // Names the PCB commands (062) use.
+            NG_ArcCenter,
+            NG_Set,
+            NG_Vertex
+ }
 
         private IPCBDataCoreInfo _core;
         private bool _is_selected, _is_arc_2_segments;

@@ -26,7 +26,12 @@ namespace Renrano.Data.PCB
         /// </summary>
         public enum TargetPointType
         {
-            Center, StartPoint, EndPoint, RectLine1, RectLine2, RectLine3, RectLine4
+            Center, StartPoint, EndPoint, RectLine1, RectLine2, RectLine3, RectLine4,
+            // Names the PCB commands (062) use.
+            LineCenter01,
+            LineCenter12,
+            LineCenter23,
+            LineCenter30
         }
 
         private TargetPointType targetPoint;

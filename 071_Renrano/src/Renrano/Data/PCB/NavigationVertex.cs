@@ -17,7 +17,11 @@ namespace Renrano.Data.PCB
             /// <summary>
             /// 不通
             /// </summary>
-            Failed
+            Failed,
+            // Names the PCB commands (062) use.
+            CuttingTriangle,
+            Route,
+            Terminal
         }
 
         readonly NavigationType type;

@@ -845,6 +845,9 @@ namespace Renrano.Data.PCB {
       }
     }
 
-    public enum MargeType { MaxArea, MinArea, AllArea }
+    public enum MargeType { MaxArea, MinArea, AllArea,
+            // Names the PCB commands (062) use.
+            ALL
+ }
   }
 }

@@ -252,7 +252,11 @@ namespace Renrano.Data.PCB
             /// <summary>
             /// The line
             /// </summary>
-            Line
+            Line,
+            /// <summary>
+            /// Crosses at the grid points (the draw engines (072) draw it)
+            /// </summary>
+            Cross
         }
 
         /// <summary>

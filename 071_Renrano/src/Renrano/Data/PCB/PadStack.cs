@@ -393,7 +393,10 @@ namespace Renrano.Data.PCB
             None,
             Pad,
             Drill,
-            Both
+            Both,
+            // Names the PCB commands (062) use.
+            Hole,
+            Land
         }
 
         public EnableClearanceType CheckEnableClearance(int layer, bool omit_smaller_one = true)

@@ -8,5 +8,7 @@ namespace Renrano.Data.PCB
         PcbClearanceType_DifferentNet,
         PcbClearanceType_SameNet,
         PcbClearanceType_Invalid,
+        // Names the PCB commands (062) use.
+        SameNetObject
     }
 }

@@ -115,6 +115,8 @@ namespace Renrano.Data.Web
             Workspace,
 
             Panel,
+            // Names the PCB commands (062) use.
+            Text
         }
         public enum Model {
 

@@ -23,6 +23,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// <summary>
         /// 使用禁止
         /// </summary>
-        System
+        System,
+        // Names the PCB commands (062) use.
+        USUAL
     }
 }

@@ -152,6 +152,15 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// DataSymbolSOP is 125, the highest value; pages added after it leave all earlier values
         /// unchanged.
         /// </summary>
-        DataSymbolSOP
+        DataSymbolSOP,
+        // Pages that the property panels' edit buttons name; added after the last value so the others keep theirs.
+        Attribute,
+        SymbolAttribute,
+        // Names the PCB commands (062) use.
+        DRCSETTING,
+        Library,
+        SETTING,
+        // Page the project-attribute panel's edit button names.
+        Custom
     }
 }

@@ -23,6 +23,10 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// <summary>
         /// BOMファイル結合属性ファイル
         /// </summary>
-        BOM_PARTNAME
+        BOM_PARTNAME,
+        // Names the PCB commands (062) use.
+        COMPONENT_TYPE,
+        FOOTPRINT,
+        PcbParts
     }
 }

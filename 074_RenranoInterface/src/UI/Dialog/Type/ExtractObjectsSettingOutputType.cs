@@ -10,6 +10,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// </summary>
         DB,
         QCOM,
-        CACHE
+        CACHE,
+        // Names the PCB commands (062) use.
+        File
     }
 }

@@ -13,6 +13,44 @@ namespace Renrano.Interface.UI.Dialog.Type
         Warning,
         None,
         // A finished-notice caption that the dialog callers name (059, 089).
-        OK
+        OK,
+        // The captions that 089's MessageDialog maps to its icons and default caption texts.
+        Information,
+        Information32x32,
+        Waning,
+        // Captions the schematic commands name (064); the last ones are other names of the members above.
+        PartsReplace,
+        RevisedPinNetName,
+        YesNo,
+        ErrorOK,
+        Alert = Warning,
+        Attention = Warning,
+        Exclamation = Warning,
+        WARNING = Warning,
+        ERROR = Error,
+        Stop = Error,
+        Default = None,
+        INFORMATION = Information,
+        Info = Information,
+        Notice = Information,
+        Notify = Information,
+        // Captions the PCB commands name (062), other names of the members above.
+        AbortExecute = Error,
+        COMPLETE = OK,
+        Caution = Warning,
+        Check = Question,
+        Confirm = Question,
+        Confirmation = Question,
+        Done = OK,
+        Establishment = Information,
+        Failed = Error,
+        FinishExecute = OK,
+        INFOMATION = Information,
+        Message = Information,
+        Notification = Information,
+        PleaseSee = Information,
+        QCAD = None,
+        QuestionDepth2 = Question,
+        StandardMessage = None
     }
 }

@@ -9,6 +9,11 @@ namespace Renrano.Interface.UI.Dialog.Type
         OK,
         YesNo,
         YesNoCancel,
-        Continuous
+        Continuous,
+        // Names the PCB commands (062) use.
+        OKCancel,
+        OK_Cancel,
+        OkCancel,
+        Yes_No
     }
 }

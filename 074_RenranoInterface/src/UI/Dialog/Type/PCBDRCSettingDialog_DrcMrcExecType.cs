@@ -11,6 +11,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// </summary>
         DRC,
         MRC,
-        DRC_MRC
+        DRC_MRC,
+        // Names the PCB commands (062) use.
+        Normal
     }
 }

@@ -10,6 +10,9 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// </summary>
         None,
         NetName,
-        Keep
+        Keep,
+        // Names the PCB commands (062) use.
+        NoUseNowStackVia,
+        OnlyCheckExceptionRedundancy
     }
 }

@@ -10,6 +10,10 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// </summary>
         Relative,
         Rotate,
-        Layer
+        Layer,
+        // Names the PCB commands (062) use.
+        LayerMove,
+        Move,
+        PCBMoveRotate
     }
 }

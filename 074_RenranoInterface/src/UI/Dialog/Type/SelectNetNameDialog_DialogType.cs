@@ -9,6 +9,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// ADD is 0, so an unset dialog type reads as the add dialog.
         /// </summary>
         ADD, // 追加ダイアログ
-        DEL // 削除ダイアログ
+        DEL, // 削除ダイアログ
+        // Names the PCB commands (062) use.
+        Simple
     }
 }

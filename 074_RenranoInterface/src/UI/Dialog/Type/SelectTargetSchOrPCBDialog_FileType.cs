@@ -7,6 +7,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// </summary>
         Sch,
         PCB,
-        Panel
+        Panel,
+        // Names the PCB commands (062) use.
+        SCHEMATIC
     }
 }

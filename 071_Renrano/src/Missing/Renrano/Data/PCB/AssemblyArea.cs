@@ -35,6 +35,14 @@ namespace Renrano.Data.PCB
             Layer = layer;
         }
 
+        /// <summary>
+        /// An area of the given height on the layer (the UL converter's footprint step builds one so).
+        /// </summary>
+        public AssemblyArea(int id, long height, int layer) : this(id, layer)
+        {
+            Height = height;
+        }
+
         public AssemblyArea(AbstractVoid baseVoid) : base(baseVoid)
         {
             Layer = baseVoid.SharedLayer;

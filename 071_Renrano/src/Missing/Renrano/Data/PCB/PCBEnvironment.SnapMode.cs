@@ -60,6 +60,9 @@ namespace Renrano.Data.PCB
             Manual,
             AngleAdjust,
             CustomSnapOnly,
+            // Names the PCB commands (062) use.
+            Mode0,
+            Mode1
         }
 
         /// <summary>

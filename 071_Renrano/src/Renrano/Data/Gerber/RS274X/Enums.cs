@@ -59,7 +59,7 @@ namespace Renrano.Data.Gerber.RS274X
 	/// <summary>
 	/// Kind of object produced by a parsed statement.
 	/// </summary>
-	public enum OBJECT_TYPE { NONE, START, LINE, ARC, FLASH, SETTING };
+	public enum OBJECT_TYPE { NONE, START, LINE, ARC, FLASH, SETTING, END };
 
 	/// <summary>
 	/// Pen state for the current draw command: UP moves without drawing, DOWN draws, FLASH stamps

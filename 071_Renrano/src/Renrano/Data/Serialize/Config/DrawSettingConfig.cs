@@ -205,6 +205,10 @@ namespace Renrano.Data.Serialize.Config
             EditTime,
             // The kind the drawing engines (072) name; it follows the stored values.
             Default,
+            // Names the PCB commands (062) use.
+            CROSS,
+            Cross,
+            Dot
         };
         #endregion
 

@@ -9,5 +9,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
     {
         Wire,
         Bus,
+        // The wire mover of the schematic commands (064) also tells apart wires that run on one line.
+        SameLine
     }
 }

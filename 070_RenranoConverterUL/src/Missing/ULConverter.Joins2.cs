@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using Renrano.Data;
+using Renrano.Type;
+using Renrano.Utility;
+using PCB = Renrano.Data.PCB;
+
+namespace Renrano.Converter.UL
+{
+    /// <summary>
+    /// More steps that ULConverter.2, .3, .5 and .7 call under short names and ULConverter.cs and .4
+    /// declare under readable ones. Overloads of cb/cc/Conv follow ULConverter.cs's unit helpers by
+    /// parameter type (double: ToDU, string: ToAlign, long: RoundDown); the template pins follow
+    /// ULConverter.cs's field order (bn: symPin1031, bq: pcbPad).
+    /// </summary>
+    public partial class ULConverter
+    {
+        private Pin bn => symPin1031;
+
+        private Pin bq => pcbPad;
+
+        private Align cb(string p) => ToAlign(p);
+
+        private Align Conv(string p) => ToAlign(p);
+
+        private long cb(long p) => RoundDown(p);
+
+        private PCB.AbstractVoid cb(ULXmlNode_PCBPolygon polygon) => ConvertPolygon(polygon);
+
+        private PCB.Line cb(ULXmlNode_PCBLine line) => CreatePcbLine(line);
+
+        private PCB.Arc cb(ULXmlNode_PCBArc arc) => ConvertArc(arc);
+
+        private PCB.Text cb(ULXmlDocument document, ULXmlNode_PCBText text) => ConvertText(document, text);
+
+        private PCB.AbstractPad cb(ULXmlNode_PCBPadShape padShape, bool isSurface) => ConvertPad(padShape, isSurface);
+
+        private PCB.AbstractDrill cb(ULXmlNode_PCBHoleShape holeShape, bool isSlotHole, PCB.AbstractPad top, PCB.AbstractPad back) => ConvertDrill(holeShape, isSlotHole, top, back);
+
+        private PCB.PadStack cb(ULXmlDocument document, ULXmlNode_PCBPin pin) => ConvertPin(document, pin);
+
+        private void SetupMongoFiles(string path, ULXmlDocument document) => InitAttFile(path, document);
+
+        private SortedDictionary<int, HashSet<ULXmlNode_SCHComponent_AttachedSymbol>> Read_Component2(ULXmlNode_SCHComponent component, Library library) => CreateSymbolGroups(component, library);
+
+        private void on_SCHSymbol(Library library, ULXmlNode_SCHSymbol symbol) => AddSpiceAttributes(library, symbol);
+
+        private void on_SCHComponentPin(ULXmlDocument document, SortedDictionary<int, HashSet<ULXmlNode_SCHComponent_AttachedSymbol>> groups, string symbolName, ULXmlNode_SCHCompPin compPin, LibraryHasPin libraryPin)
+            => SetPinVisibility(document, groups, symbolName, compPin, libraryPin);
+
+        private void on_LibraryPinHasElectricsDefault(LibraryHasPin libraryPin, ULXmlNode_SCHSymbol symbol, ULXmlNode_SCHSymPin symPin) => SetSpicePinOrder(libraryPin, symbol, symPin);
+
+        /// <summary>
+        /// ConvertTupleToPinStruct hands the pin's number text first and its name text second.
+        /// </summary>
+        private void SetupPinTexts(Pin pin, long offsetX, long offsetY, ULXmlNode_SCHText numberText, ULXmlNode_SCHText nameText)
+            => SetPinTextPosition(pin, offsetX, offsetY, nameText, numberText);
+
+        /// <summary>
+        /// The symbol's frame is fitted to its pin names.
+        /// </summary>
+        private void FitPinLabel(Symbol symbol) => FitRectangleToPinNames(symbol);
+    }
+}
+
+namespace Renrano.Converter.UL
+{
+    public partial class ULConverter
+    {
+        /// <summary>
+        /// The SPICE argument count of a symbol with the given number of pins, as its attribute text.
+        /// </summary>
+        private string ga(int pinCount) => pinCount.ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+        /// <summary>
+        /// OPEN: the extended SPICE attributes (XTND0, XTND2) take the symbol's pin order; what the
+        /// first argument selects is not in the first commit, so the pin order is handed on as it is.
+        /// </summary>
+        private Renrano.Data.LibraryHasSpiceValue nq(int index, string pinOrder) => CreateSpiceValue(pinOrder);
+    }
+}
