@@ -81,6 +81,12 @@ namespace Renrano.Converter.Sch.OrCAD.Command
             yield return new FactoryCommand("Orientation", factory.CreateOrientation);
             yield return new FactoryCommand("pt", factory.CreatePoint);
             yield return new FactoryCommand("Transform", factory.CreateTransform);
+            // PropertyData and NetBackAnnotateData tell these records by their data type names and ask the table for them
+            // under those names.
+            yield return new FactoryCommand(nameof(NameData), factory.CreateName);
+            yield return new FactoryCommand(nameof(StringData), factory.CreateString);
+            yield return new FactoryCommand(nameof(IntegerData), factory.CreateInteger);
+            yield return new FactoryCommand(nameof(NetRefData), factory.CreateNetRef);
         }
     }
 

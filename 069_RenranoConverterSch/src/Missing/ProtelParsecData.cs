@@ -20,7 +20,8 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         public List<ParsecData> Propertys { get; set; } = new List<ParsecData>();
 
         /// <summary>
-        /// The kind names of the RECORD numbers of the format, as the commands are keyed.
+        /// The kind names of the RECORD numbers of the format, as the commands are keyed. 31 is the sheet's own settings and
+        /// fonts, which HeaderData reads; the root that holds every record is the SHEET.
         /// </summary>
         static readonly Dictionary<string, string> RecordNames = new Dictionary<string, string>
         {
@@ -28,7 +29,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
             ["7"] = "POLYGON", ["8"] = "CIRCLE", ["9"] = "FILLARC", ["10"] = "ROUNDRECTANGLE", ["11"] = "ELLIPSEARC",
             ["12"] = "ARC", ["13"] = "PATH", ["14"] = "RECTANGLE", ["15"] = "SHEETSYMBOL", ["16"] = "SHEETENTRY",
             ["17"] = "POWERPORT", ["18"] = "PORT", ["22"] = "NOERC", ["25"] = "LABEL", ["26"] = "BUS", ["27"] = "WIRE",
-            ["28"] = "TEXTFRAME", ["29"] = "JUNCTION", ["30"] = "IMAGE", ["31"] = "SHEET", ["32"] = "SHEETNAME",
+            ["28"] = "TEXTFRAME", ["29"] = "JUNCTION", ["30"] = "IMAGE", ["31"] = "HEADER", ["32"] = "SHEETNAME",
             ["33"] = "MODELNAME", ["34"] = "DESIGNATOR", ["37"] = "BUS_ENTRY", ["39"] = "SHEETTEMPLATE", ["209"] = "NOTE",
         };
 

@@ -514,7 +514,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 // These prefix tests run before the exact-name tests below, so any key that starts
                 // with one of these words is read as a font attribute. Keep the exact-name
                 // branches free of names that begin with these prefixes.
-                if (key.IndexOf("FontName", StringComparison.Ordinal) == 0)
+                if (key.IndexOf("FontName", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     // The suffix becomes the font ID. For example, "FontName3" gives the ID "3",
                     // which later matches SystemFontID and the font lookups in ProtelFileHelper.
@@ -524,7 +524,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     if (!fonts.ContainsKey(id)) fonts[id] = new FontData();
                     fonts[id].Name = temp.Data;
                 }
-                else if (key.IndexOf("Size", StringComparison.Ordinal) == 0)
+                else if (key.IndexOf("Size", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     string id = key.Substring("Size".Length);
                     if (!fonts.ContainsKey(id)) fonts[id] = new FontData();
@@ -534,7 +534,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     if (int.TryParse(temp.Data, out size)) fonts[id].Size = size;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetRecord());
                 }
-                else if (key.IndexOf("Rotation", StringComparison.Ordinal) == 0)
+                else if (key.IndexOf("Rotation", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     string id = key.Substring("Rotation".Length);
                     if (!fonts.ContainsKey(id)) fonts[id] = new FontData();
@@ -542,7 +542,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     if (double.TryParse(temp.Data, out rotation)) fonts[id].Rotation = rotation;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetRecord());
                 }
-                else if (key.IndexOf("Underline", StringComparison.Ordinal) == 0)
+                else if (key.IndexOf("Underline", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     string id = key.Substring("Underline".Length);
                     if (!fonts.ContainsKey(id)) fonts[id] = new FontData();
@@ -550,25 +550,25 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     // flag.
                     fonts[id].Underline = temp.Data == "T";
                 }
-                else if (key.IndexOf("Italic", StringComparison.Ordinal) == 0)
+                else if (key.IndexOf("Italic", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     string id = key.Substring("Italic".Length);
                     if (!fonts.ContainsKey(id)) fonts[id] = new FontData();
                     fonts[id].Italic = temp.Data == "T";
                 }
-                else if (key.IndexOf("Bold", StringComparison.Ordinal) == 0)
+                else if (key.IndexOf("Bold", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     string id = key.Substring("Bold".Length);
                     if (!fonts.ContainsKey(id)) fonts[id] = new FontData();
                     fonts[id].Bold = temp.Data == "T";
                 }
-                else if (key.IndexOf("StrikeOut", StringComparison.Ordinal) == 0)
+                else if (key.IndexOf("StrikeOut", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     string id = key.Substring("StrikeOut".Length);
                     if (!fonts.ContainsKey(id)) fonts[id] = new FontData();
                     fonts[id].Strikeout = temp.Data == "T";
                 }
-                else if (key.Equals("AreaColor"))
+                else if (key.Equals("AreaColor", StringComparison.OrdinalIgnoreCase))
                 {
                     uint areaColor;
                     // The raw number is passed through ColorHelper.ToColor before it is stored, so
@@ -576,81 +576,81 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     if (uint.TryParse(temp.Data, out areaColor)) AreaColor = ColorHelper.ToColor(areaColor);
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("SheetNumberSpaceSize"))
+                else if (key.Equals("SheetNumberSpaceSize", StringComparison.OrdinalIgnoreCase))
                 {
                     int sheetNumberSpaceSize;
                     if (int.TryParse(temp.Data, out sheetNumberSpaceSize)) SheetNumberSpaceSize = sheetNumberSpaceSize;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("CustomX"))
+                else if (key.Equals("CustomX", StringComparison.OrdinalIgnoreCase))
                 {
                     // Custom size parts are kept as strings and only combined into numbers when
                     // ToObjects calls GetPointX and GetPointY.
                     Custom.X = temp.Data;
                 }
-                else if (key.Equals("CustomY"))
+                else if (key.Equals("CustomY", StringComparison.OrdinalIgnoreCase))
                 {
                     Custom.Y = temp.Data;
                 }
-                else if (key.Equals("CustomX_Frac"))
+                else if (key.Equals("CustomX_Frac", StringComparison.OrdinalIgnoreCase))
                 {
                     Custom.X_Frac = temp.Data;
                 }
-                else if (key.Equals("CustomY_Frac"))
+                else if (key.Equals("CustomY_Frac", StringComparison.OrdinalIgnoreCase))
                 {
                     Custom.Y_Frac = temp.Data;
                 }
-                else if (key.Equals("CustomXZones"))
+                else if (key.Equals("CustomXZones", StringComparison.OrdinalIgnoreCase))
                 {
                     int x;
                     if (int.TryParse(temp.Data, out x)) CustomXZones = x;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("CustomYZones"))
+                else if (key.Equals("CustomYZones", StringComparison.OrdinalIgnoreCase))
                 {
                     int y;
                     if (int.TryParse(temp.Data, out y)) CustomYZones = y;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("CustomMarginWidth"))
+                else if (key.Equals("CustomMarginWidth", StringComparison.OrdinalIgnoreCase))
                 {
                     CustomMarginWidth = temp.Data;
                 }
-                else if (key.Equals("CustomMarginWidth_Frac"))
+                else if (key.Equals("CustomMarginWidth_Frac", StringComparison.OrdinalIgnoreCase))
                 {
                     CustomMarginWidth_Frac = temp.Data;
                 }
-                else if (key.Equals("SnapGridSize"))
+                else if (key.Equals("SnapGridSize", StringComparison.OrdinalIgnoreCase))
                 {
                     int snapGridSize;
                     if (int.TryParse(temp.Data, out snapGridSize)) SnapGridSize = snapGridSize;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("VisibleGridSize"))
+                else if (key.Equals("VisibleGridSize", StringComparison.OrdinalIgnoreCase))
                 {
                     int visibleGridSize;
                     if (int.TryParse(temp.Data, out visibleGridSize)) VisibleGridSize = visibleGridSize;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("BorderOn"))
+                else if (key.Equals("BorderOn", StringComparison.OrdinalIgnoreCase))
                 {
                     BorderOn = temp.Data == "T";
                 }
-                else if (key.Equals("TitleBlockOn"))
+                else if (key.Equals("TitleBlockOn", StringComparison.OrdinalIgnoreCase))
                 {
                     TitleBlockOn = temp.Data == "T";
                 }
-                else if (key.Equals("UseCustomSheet"))
+                else if (key.Equals("UseCustomSheet", StringComparison.OrdinalIgnoreCase))
                 {
                     // The file key is spelled "UseCustomSheet", while the property is named
                     // UseCustumSheet. Renaming one does not rename the other.
                     UseCustumSheet = temp.Data == "T";
                 }
-                else if (key.Equals("Style"))
+                else if (key.Equals("Style", StringComparison.OrdinalIgnoreCase))
                 {
                     SheetStyle = temp.Data;
                 }
-                else if (key.Equals("Orientation"))
+                else if (key.Equals("Orientation", StringComparison.OrdinalIgnoreCase))
                 {
                     int temp_Orientation;
                     // The orientation is stored as an angle value. ToObjects treats 1 as the
@@ -658,25 +658,25 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     if (int.TryParse(temp.Data, out temp_Orientation)) SheetAngle = temp_Orientation;
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("ShowTemplateGraphics"))
+                else if (key.Equals("ShowTemplateGraphics", StringComparison.OrdinalIgnoreCase))
                 {
                     ShowTemplateGraphics = temp.Data == "T";
                 }
-                else if (key.Equals("ReferenceZones"))
+                else if (key.Equals("ReferenceZones", StringComparison.OrdinalIgnoreCase))
                 {
                     ReferenceZones = temp.Data == "T";
                 }
-                else if (key.Equals("ReferenceZonesStyle"))
+                else if (key.Equals("ReferenceZonesStyle", StringComparison.OrdinalIgnoreCase))
                 {
                     ReferenceZoneStyle = temp.Data;
                 }
-                else if (key.Equals("Color"))
+                else if (key.Equals("Color", StringComparison.OrdinalIgnoreCase))
                 {
                     uint color;
                     if (uint.TryParse(temp.Data, out color)) Color = ColorHelper.ToColor(color);
                     else CommandCheck.Instance.SetErrorCommand(temp, data.GetTypeName());
                 }
-                else if (key.Equals("SystemFont"))
+                else if (key.Equals("SystemFont", StringComparison.OrdinalIgnoreCase))
                 {
                     SystemFontID = temp.Data;
                 }
