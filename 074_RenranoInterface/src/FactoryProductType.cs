@@ -9,5 +9,7 @@ namespace Renrano.Interface
         Dialog,
         // Named by the licence entry of 093 (Renrano.UI.Sign.ViewModels.License).
         Entry,
+        // Named by the board preview control of 096 (PCBPreviewImagePanelEx).
+        USER_CONTROL_LIBRARY,
     }
 }

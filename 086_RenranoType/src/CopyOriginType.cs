@@ -13,7 +13,11 @@ namespace Renrano.Type
         /// <summary>
         /// 列挙値
         /// </summary>
-        public enum BitType { Summit = 0, Point, Central, __END_OF_ENUM }
+        public enum BitType { Summit = 0, Point, Central, __END_OF_ENUM,
+            // Kinds that the PCB commands (062) name; no entry carries them.
+            FirstSelectedPoint,
+            SelectedObjectFiguratedPoint
+ }
         /// <summary>
         /// 値
         /// </summary>

@@ -129,7 +129,9 @@ namespace Renrano.Type {
 			// Names the PCB commands (062) use.
 			BodyHeight,
 			FootPrintType,
-			MaxHeight
+			MaxHeight,
+			// The kind the schematic text command (064) starts from before it knows the attribute; no entry carries it.
+			None
 		}
 
 		/// <summary>

@@ -21,7 +21,9 @@ namespace Renrano.Type
             Excel = 2,
             HTML = 3,
             XML = 4,
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Kinds that the PCB commands (062) name; no entry carries them.
+            Crd
         }
         protected System.Numerics.BigInteger _bit;
         protected BitType _bitType;

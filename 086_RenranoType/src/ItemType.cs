@@ -98,7 +98,8 @@ namespace Renrano.Type
             Wire,
             // Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
             Comment,
-            // Kinds that the schematic commands (064) name; no entry carries them.
+            // Kinds that the schematic commands (064) name; no entry carries them. The selection command also tests
+            // ReferenceImage | PageText as one value, so those two take bits of their own.
             BusLine,
             ConnectPointText,
             DeviceInformationItem,
@@ -106,10 +107,10 @@ namespace Renrano.Type
             Ellipse,
             Fan,
             LogicalFrame,
-            PageText,
+            PageText = 1 << 16,
             ParameterText,
             Polyline,
-            ReferenceImage,
+            ReferenceImage = 1 << 17,
             ReferenceSketch,
             ReferenceText,
             SchematicDocument,

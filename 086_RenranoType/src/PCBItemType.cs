@@ -525,7 +525,9 @@ namespace Renrano.Type
             VoidArc,
             // Text kinds the board draw engine (072) tells apart when it draws inner objects.
             DRCText,
-            ComponentRefText
+            ComponentRefText,
+            // Names the PCB commands (062) use.
+            CURVE
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Renrano.Data.Serialize.Config.AbstractConfig;
+using static Renrano.Data.Serialize.Config.AbstractConfig;
 using Renrano.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
@@ -197,7 +197,7 @@ namespace Renrano.UI.Dialog
         {
             try
             {
-                using (InputDialog dialog = new InputDialog(Renrano_.Message(ResourceLookup.Message.PCB_ADD_CUSTOM_ATTRIBUTE_MODE), Renrano_.Message(ResourceLookup.String.User_ConverterAttributeConfigAddUserDefinedAttributeModeTextBox_DefaultText), InputDialog.CanDoOkType.ExculudeHalfWidthKana))
+                using (InputDialog dialog = new InputDialog(Renrano_.Message(LM.Message.PCB_ADD_CUSTOM_ATTRIBUTE_MODE), Renrano_.Message(LM.String.User_ConverterAttributeConfigAddUserDefinedAttributeModeTextBox_DefaultText), InputDialog.CanDoOkType.ExculudeHalfWidthKana))
                 {
                     if (dialog.ShowDialog() == true)
                     {
@@ -376,11 +376,11 @@ namespace Renrano.UI.Dialog
                     // existing file therefore reports success even if the export failed.
                     if (File.Exists(sfd.FileName))
                     {
-                        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.LM_M9568_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Infomation);
+                        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.LM_M9568_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                     }
                     else
                     {
-                        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.LM_M9570_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.LM_M9570_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                     }
                 }
             }
@@ -418,11 +418,11 @@ namespace Renrano.UI.Dialog
                     builder.ExportCSVFile(sfd.FileName);
                     if (File.Exists(sfd.FileName))
                     {
-                        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.LM_M9568_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Infomation);
+                        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.LM_M9568_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                     }
                     else
                     {
-                        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.LM_M9570_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.LM_M9570_ENGLISH), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                     }
                 }
             }
@@ -534,7 +534,7 @@ namespace Renrano.UI.Dialog
             catch (Exception e)
             {
                 Logger.Default.Out(e.ToString());
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.PCB_ADD_CUSTOM_ATTRIBUTE_FIND_CSV_FAILED), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(LM.Message.PCB_ADD_CUSTOM_ATTRIBUTE_FIND_CSV_FAILED), MessageDialog_CaptionType.Error);
             }
 
             return new List<CSiEDAConvertAttributeItem>();

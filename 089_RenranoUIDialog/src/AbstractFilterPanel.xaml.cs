@@ -218,7 +218,7 @@ namespace Renrano.UI.Dialog
 
         internal void DoAddCustsomFilter()
         {
-            var dialog = new InputDialog(Renrano_.Message(ResourceLookup.Message.IDS_MSG_InputFilterName), Renrano_.Message(ResourceLookup.String.IDS_FilterName));
+            var dialog = new InputDialog(Renrano_.Message(LM.Message.IDS_MSG_InputFilterName), Renrano_.Message(LM.String.IDS_FilterName));
             // Cancelling or entering an empty name adds nothing.
             if (dialog.ShowDialog() == true && string.IsNullOrEmpty(dialog.Text) == false)
             {

@@ -25,19 +25,15 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.Manager;
 using Renrano.Data;
-using Renrano.Extension;
-using Renrano.Interface.UI.NotifyEvent;
+using static Renrano.Interface.UI.NotifyEvent;
 using Renrano.Data.PCB;
 using Renrano.Utility.Const;
-using Renrano.UI.Resources.Resources_;
 using Renrano.Utility.Debug;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.Data.DataSymbol;
-using Renrano.Interface.Command.Command;
 using Renrano.Data.Extension;
 using System.Windows.Documents;
 using Renrano.Utility.Cache;
-using Renrano.Win32.LegacyStg;
 using System.Windows.Threading;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.UserControlLibrary;
@@ -542,7 +538,7 @@ namespace Renrano.UI.Dialog
             // After committing, the view model is rebuilt, which replaces the panel.
             if (panel.ParentSettingItem.IsEdited)
             {
-                if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog143), MessageDialog_CaptionType.Confirm, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                if (MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog143), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                     return;
 
                 if (!panel.CanDoOK())
@@ -583,7 +579,7 @@ namespace Renrano.UI.Dialog
         {
             if (this.IsAnyEdited())
             {
-                if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ConfirmSaveBeforeWrite), MessageDialog_CaptionType.Confirm, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                if (MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ConfirmSaveBeforeWrite), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                     return false;
 
                 if (!SaveDefaultAll())
@@ -663,7 +659,7 @@ namespace Renrano.UI.Dialog
                     if (env.CreateAllElementNames(true).Overlaps(target_elements))
                         return true;
 
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_NoTargetElements), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_NoTargetElements), MessageDialog_CaptionType.Error);
                     return false;
                 });
 
@@ -689,13 +685,13 @@ namespace Renrano.UI.Dialog
                         return;
 
                     if (this._read_envs(dialog.SelectedTargetElements(), envs))
-                        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
+                        MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
                 }
             }
             catch (Exception x)
             {
                 Logger.Default.Out(x.ToString());
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
             }
         }
 
@@ -723,7 +719,7 @@ namespace Renrano.UI.Dialog
                 // read rather than as empty success.
                 if (envs.Count == 0)
                 {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
                     return;
                 }
 
@@ -740,13 +736,13 @@ namespace Renrano.UI.Dialog
                             var header = Data.IO.Parts.Header.Create(path, null);
                             string display_name;
                             if (Data.IO.Parts.DefaultIO.At_byDisplayFullName(header, out display_name, false, false))
-                                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_ReadDefaultCompleted, new object[] { display_name }), MessageDialog_CaptionType.Information);
+                                MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_ReadDefaultCompleted, new object[] { display_name }), MessageDialog_CaptionType.Information);
                             else
-                                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
+                                MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
                         }
                         else
                         {
-                            MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
+                            MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
                         }
                     }
                 }
@@ -754,7 +750,7 @@ namespace Renrano.UI.Dialog
             catch (Exception x)
             {
                 Logger.Default.Out(x.ToString());
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
             }
         }
 
@@ -779,13 +775,13 @@ namespace Renrano.UI.Dialog
                         return;
 
                     if (this._read_envs(dialog.SelectedTargetElements(), envs))
-                        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
+                        MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadCompleted), MessageDialog_CaptionType.Information);
                 }
             }
             catch (Exception x)
             {
                 Logger.Default.Out(x.ToString());
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_ReadFailed), MessageDialog_CaptionType.Error);
             }
         }
 
@@ -806,7 +802,7 @@ namespace Renrano.UI.Dialog
 
             if (!is_default_target)
             {
-                if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_ConfirmRead), MessageDialog_CaptionType.Confirm, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                if (MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_ConfirmRead), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                     return false;
 
                 (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.BackupCancel, new object[] { edit_type });
@@ -915,7 +911,7 @@ namespace Renrano.UI.Dialog
                                         {
                                             if (data_core.DataManager.Objects.LayerObjects[layer_no].ContainsKey(layer_name))
                                             {
-                                                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_LayerInUse), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                                                MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_LayerInUse), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                                                 return false;
                                             }
                                         }
@@ -937,7 +933,7 @@ namespace Renrano.UI.Dialog
                                 {
                                     if (data_core.DataManager.Objects.LayerObjects[layer_no].ContainsKey(layer_name))
                                     {
-                                        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_LayerInUse), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                                        MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_LayerInUse), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                                         return false;
                                     }
                                 }
@@ -995,7 +991,7 @@ namespace Renrano.UI.Dialog
                                 var data = sheet.DataManager.Objects[id];
                                 if (!string.IsNullOrEmpty(data.SharedLayer) && removed_names.Contains(data.SharedLayer))
                                 {
-                                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_LayerInUse), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                                    MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_LayerInUse), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                                     return false;
                                 }
                             }
@@ -1020,7 +1016,7 @@ namespace Renrano.UI.Dialog
                                 && Object_.EqualsAny(edit_type, new object[] { StringTable.GetString(89862), StringTable.GetString(89884) })))
                             break;
 
-                        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_EditTypeMismatch), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_EditTypeMismatch), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                     }
                 }
             }
@@ -1091,7 +1087,7 @@ namespace Renrano.UI.Dialog
                     var all_elements = this._get_all_target_elements();
                     this._write_env(env, all_elements, dialog.SelectedTargetElements(), false);
 
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_WriteCompleted), MessageDialog_CaptionType.Information);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_WriteCompleted), MessageDialog_CaptionType.Information);
                 }
             }
             catch (SerializerException x)
@@ -1101,7 +1097,7 @@ namespace Renrano.UI.Dialog
             catch (Exception x)
             {
                 Logger.Default.Out(x.ToString());
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_WriteFailed), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_WriteFailed), MessageDialog_CaptionType.Error);
             }
         }
 
@@ -1149,7 +1145,7 @@ namespace Renrano.UI.Dialog
                 // Master defaults can be written only when master IO is in use and not read-only.
                 if (header.Spatial == Data.IO.Parts.Header.Spatials.Master && (!Data.IO.Parts.UseQdbMasterIO || Data.IO.Parts.IsMasterReadOnlyMode))
                 {
-                    MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.Dialog_MasterReadOnly), new object[] { StringTable.GetString(89893), Exception_.ToDescriptionString(header.SubType) }), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Dialog_MasterReadOnly), new object[] { StringTable.GetString(89893), Exception_.ToDescriptionString(header.SubType) }), MessageDialog_CaptionType.Warning);
                     return;
                 }
 
@@ -1164,7 +1160,7 @@ namespace Renrano.UI.Dialog
 
                 string display_name;
                 if (Data.IO.Parts.DefaultIO.At_byDisplayFullName(Data.IO.Parts.Header.Create(env), out display_name, false, false))
-                    Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SettingDialog_WriteDefaultCompleted, new object[] { display_name }));
+                    Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_WriteDefaultCompleted, new object[] { display_name }));
             }
             catch (SerializerException x)
             {
@@ -1173,7 +1169,7 @@ namespace Renrano.UI.Dialog
             catch (Exception x)
             {
                 Logger.Default.Out(x.ToString());
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog_WriteFailed), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog_WriteFailed), MessageDialog_CaptionType.Error);
             }
         }
 
@@ -1430,7 +1426,7 @@ namespace Renrano.UI.Dialog
 
             if (this._viewModels != null && this.IsAnyEdited())
             {
-                switch (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDialog01), MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNoCancel))
+                switch (MessageDialog.Show(LM.GetResource(LM.Message.SettingDialog01), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel))
                 {
                     case MessageBoxResult.Cancel:
                         if (temp_removeditem != null)
@@ -1477,7 +1473,7 @@ namespace Renrano.UI.Dialog
             {
                 // A category must always be selected after a change. An empty selection is treated
                 // as an error, not ignored.
-                throw new Exception(Renrano_.Message(ResourceLookup.Message.Dialog_ErrorMessage46));
+                throw new Exception(Renrano_.Message(LM.Message.Dialog_ErrorMessage46));
             }
 
             var is_limit = false;
@@ -1504,7 +1500,7 @@ namespace Renrano.UI.Dialog
 
             if (is_limit)
             {
-                _window.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message.SettingDialog100), false);
+                _window.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.SettingDialog100), false);
 
                 if (temp_removeditem != null)
                 {
@@ -1878,19 +1874,19 @@ namespace Renrano.UI.Dialog
 
                 if (String.IsNullOrEmpty(temp_dlg_title))
                 {
-                    this.Title = String.Format("{0}", Renrano_.Message(ResourceLookup.Menus.Dialog_SettingTitle));
+                    this.Title = String.Format("{0}", Renrano_.Message(LM.Menus.Dialog_SettingTitle));
                 }
                 else
                 {
                     // Argument {1} is never used by the format string, so the title shows only the
                     // base title and the display name.
-                    this.Title = String.Format("{0} [{2}]", Renrano_.Message(ResourceLookup.Menus.Dialog_SettingTitle), Renrano_.Message(ResourceLookup.String.Dialog_SettingTitle2), temp_dlg_title);
+                    this.Title = String.Format("{0} [{2}]", Renrano_.Message(LM.Menus.Dialog_SettingTitle), Renrano_.Message(LM.String.Dialog_SettingTitle2), temp_dlg_title);
                 }
             }
             catch (Exception x)
             {
                 Logger.Default.Out(x.ToString());
-                this.Title = String.Format("{0}", Renrano_.Message(ResourceLookup.Menus.Dialog_SettingTitle));
+                this.Title = String.Format("{0}", Renrano_.Message(LM.Menus.Dialog_SettingTitle));
             }
         }
 
@@ -2015,15 +2011,15 @@ namespace Renrano.UI.Dialog
             {
                 var items = new List<SettingItem>();
 
-                var display = new SettingItem(AbstractSettingDialog_SettingType.Display, ResourceLookup.GetResource(ResourceLookup.String.Display), () => null, null);
-                display.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Draw, ResourceLookup.GetResource(ResourceLookup.String.Draw), () => new DrawSettingPanel(this._window), DrawSettingPanel.TargetElements_static));
-                display.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDraw, ResourceLookup.GetResource(ResourceLookup.String.PCBDraw), () => new PCBDrawSettingPanel(this._window), PCBDrawSettingPanel.TargetElements_static));
+                var display = new SettingItem(AbstractSettingDialog_SettingType.Display, LM.GetResource(LM.String.Display), () => null, null);
+                display.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Draw, LM.GetResource(LM.String.Draw), () => new DrawSettingPanel(this._window), DrawSettingPanel.TargetElements_static));
+                display.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDraw, LM.GetResource(LM.String.PCBDraw), () => new PCBDrawSettingPanel(this._window), PCBDrawSettingPanel.TargetElements_static));
                 items.Add(display);
 
-                items.Add(new SettingItem(AbstractSettingDialog_SettingType.PropertyWindowLibraryAttribute, ResourceLookup.GetResource(ResourceLookup.String.PropertyWindow), () => new PropertyWindowLibraryAttributeSettingPanel(this._window), PropertyWindowLibraryAttributeSettingPanel.TargetElements_static));
-                items.Add(new SettingItem(AbstractSettingDialog_SettingType.AutoBackup, ResourceLookup.GetResource(ResourceLookup.String.AutoBackup), () => new AutoBackupPanel(this._window), AutoBackupPanel.TargetElements_static));
-                items.Add(new SettingItem(AbstractSettingDialog_SettingType.Storage, ResourceLookup.GetResource(ResourceLookup.String.Storage), () => new StrageSettingPanel(this._window), StrageSettingPanel.TargetElements_static, is_community));
-                items.Add(new SettingItem(AbstractSettingDialog_SettingType.DefaultEnvironments, ResourceLookup.GetResource(ResourceLookup.String.Dialog_SettingTitle2), () => new DefaultEnvironmentsSettingPanel(this._window), DefaultEnvironmentsSettingPanel.TargetElements_static));
+                items.Add(new SettingItem(AbstractSettingDialog_SettingType.PropertyWindowLibraryAttribute, LM.GetResource(LM.String.PropertyWindow), () => new PropertyWindowLibraryAttributeSettingPanel(this._window), PropertyWindowLibraryAttributeSettingPanel.TargetElements_static));
+                items.Add(new SettingItem(AbstractSettingDialog_SettingType.AutoBackup, LM.GetResource(LM.String.AutoBackup), () => new AutoBackupPanel(this._window), AutoBackupPanel.TargetElements_static));
+                items.Add(new SettingItem(AbstractSettingDialog_SettingType.Storage, LM.GetResource(LM.String.Storage), () => new StrageSettingPanel(this._window), StrageSettingPanel.TargetElements_static, is_community));
+                items.Add(new SettingItem(AbstractSettingDialog_SettingType.DefaultEnvironments, LM.GetResource(LM.String.Dialog_SettingTitle2), () => new DefaultEnvironmentsSettingPanel(this._window), DefaultEnvironmentsSettingPanel.TargetElements_static));
 
                 return items;
             });
@@ -2037,7 +2033,7 @@ namespace Renrano.UI.Dialog
 
             return new CategoryItem(CategoryItem.CategoryEditType.Library, StringTable.GetString(90098), null, () => new List<SettingItem>()
             {
-                new SettingItem(AbstractSettingDialog_SettingType.LibraryAttribute, ResourceLookup.GetResource(ResourceLookup.String.LibraryAttribute), () => new LibraryAttributeSettingPanel(_libraryEnvironment), LibraryAttributeSettingPanel.TargetElements_static)
+                new SettingItem(AbstractSettingDialog_SettingType.LibraryAttribute, LM.GetResource(LM.String.LibraryAttribute), () => new LibraryAttributeSettingPanel(_libraryEnvironment), LibraryAttributeSettingPanel.TargetElements_static)
             });
         }
 
@@ -2064,7 +2060,7 @@ namespace Renrano.UI.Dialog
                     var header = Data.IO.Parts.Header.Create(env);
                     if (header.Spatial == Data.IO.Parts.Header.Spatials.Master && (!Data.IO.Parts.UseQdbMasterIO || Data.IO.Parts.IsMasterReadOnlyMode))
                     {
-                        MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.Dialog_MasterReadOnly), new object[] { StringTable.GetString(89549), Exception_.ToDescriptionString(header.SubType) }), MessageDialog_CaptionType.Warning);
+                        MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Dialog_MasterReadOnly), new object[] { StringTable.GetString(89549), Exception_.ToDescriptionString(header.SubType) }), MessageDialog_CaptionType.Warning);
                         return false;
                     }
                     break;
@@ -2171,7 +2167,7 @@ namespace Renrano.UI.Dialog
 
             if (IsAnyEdited())
             {
-                switch (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Dialog_ErrorMessage14), MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNo))
+                switch (MessageDialog.Show(Renrano_.Message(LM.Message.Dialog_ErrorMessage14), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo))
                 {
                     // OK is accepted as confirmation here as well as Yes, even though only Yes/No
                     // buttons are shown.

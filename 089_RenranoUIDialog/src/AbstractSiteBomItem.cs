@@ -135,8 +135,8 @@ namespace Renrano.UI.Dialog
                 if (Order == false &&
                     vm.BatchSetToCondition.State == false)
                 {
-                    if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.NotAvailable_For_MultiSite).F(_parent.GetSite(References), _parent.GetManufactrerPartNumbers(References))
-                        , MessageDialog_CaptionType.Confirmation, MessageBoxButton.YesNo) == MessageBoxResult.No)
+                    if (MessageDialog.Show(Renrano_.Message(LM.Message.NotAvailable_For_MultiSite).F(_parent.GetSite(References), _parent.GetManufactrerPartNumbers(References))
+                        , MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.No)
                     {
                         // On No the change is cancelled; the delayed notification makes the bound
                         // checkbox read the unchanged value again after the current click

@@ -60,7 +60,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// Starts with the calculating message until a derived panel replaces it.
     /// </summary>
-    private string _Notice = Renrano_.Message(ResourceLookup.Message.計算中);
+    private string _Notice = Renrano_.Message(LM.Message.計算中);
 
     public const string NOTICE_PROPERTY_NAME = "Notice";
 
@@ -183,7 +183,7 @@ namespace Renrano.UI.Dialog
     {
       Columns.Add(new GridViewColumnHeaderModel()
       {
-        Name       = ResourceLookup.GetResource(nameof(DefinitionedAttribute.FigureNo)),
+        Name       = LM.GetResource(nameof(DefinitionedAttribute.FigureNo)),
         Width      = 45,
         Tag        = nameof(DefinitionedAttribute.FigureNo),
         Visibility = Visibility.Visible
@@ -224,18 +224,18 @@ namespace Renrano.UI.Dialog
       // that attribute.
       Columns.Add(new GridViewColumnHeaderModel() { Name = site_item_name, Width = 175, Tag = site_attr_name, Visibility = Visibility.Visible });
 
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.Part_Number)), Width = 115, Tag = nameof(DefinitionedAttribute.Part_Number),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.Count)),       Width =  60, Tag = nameof(DefinitionedAttribute.Count),                         Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.Reference)),   Width =  65, Tag = nameof(DefinitionedAttribute.Reference),                     Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.MountType)),   Width = 100, Tag = nameof(DefinitionedAttribute.MountType),                     Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.CompanyName)), Width = 160, Tag = nameof(DefinitionedAttribute.CompanyName),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.Remarks)),     Width =  80, Tag = nameof(DefinitionedAttribute.Remarks),                       Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.StockState)),  Width =  80, Tag = nameof(DefinitionedAttribute.StockState),                    Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.OrderStatus)), Width = 100, Tag = nameof(DefinitionedAttribute.OrderStatus),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.Manufacture)), Width =  50, Tag = nameof(DefinitionedAttribute.Manufacture),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.PackageSite)), Width = 120, Tag = nameof(DefinitionedAttribute.PackageSite),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.Package)),     Width =  80, Tag = nameof(DefinitionedAttribute.Package),                       Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = ResourceLookup.GetResource(nameof(DefinitionedAttribute.Price)),       Width =  80, Tag = nameof(DefinitionedAttribute.Price),                         Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Part_Number)), Width = 115, Tag = nameof(DefinitionedAttribute.Part_Number),                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Count)),       Width =  60, Tag = nameof(DefinitionedAttribute.Count),                         Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Reference)),   Width =  65, Tag = nameof(DefinitionedAttribute.Reference),                     Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.MountType)),   Width = 100, Tag = nameof(DefinitionedAttribute.MountType),                     Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.CompanyName)), Width = 160, Tag = nameof(DefinitionedAttribute.CompanyName),                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Remarks)),     Width =  80, Tag = nameof(DefinitionedAttribute.Remarks),                       Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.StockState)),  Width =  80, Tag = nameof(DefinitionedAttribute.StockState),                    Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.OrderStatus)), Width = 100, Tag = nameof(DefinitionedAttribute.OrderStatus),                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Manufacture)), Width =  50, Tag = nameof(DefinitionedAttribute.Manufacture),                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.PackageSite)), Width = 120, Tag = nameof(DefinitionedAttribute.PackageSite),                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Package)),     Width =  80, Tag = nameof(DefinitionedAttribute.Package),                       Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Price)),       Width =  80, Tag = nameof(DefinitionedAttribute.Price),                         Visibility = Visibility.Visible });
     }
   }
 }

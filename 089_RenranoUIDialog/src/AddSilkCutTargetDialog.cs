@@ -7,7 +7,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Extensions;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 
 namespace Renrano.UI.Dialog

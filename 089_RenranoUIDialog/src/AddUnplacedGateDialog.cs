@@ -11,7 +11,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.UserControlLibrary.Base;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.UI.Dialog.PartsObjects;
 using CustomWindow_RenranoWindow = Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow;

@@ -4,9 +4,7 @@ using System.Windows;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.UI.Dialog.Type;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.Utility.Wpf.ConverterExtension;
 
 namespace Renrano.UI.Dialog
 {

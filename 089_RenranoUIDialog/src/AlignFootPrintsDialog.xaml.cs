@@ -2,7 +2,6 @@ using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Resource;
 using Renrano.Type;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Converter;

@@ -5,13 +5,10 @@ using Renrano.Interface;
 using Renrano.Interface.Data;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Resources.UIResources;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
-using Renrano.Utility.Language;
-using Renrano.Win32.UI.Event;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -27,7 +24,6 @@ using Renrano.UI;
 using System.Windows.Markup;
 using System.Windows.Threading;
 using System.Xaml;
-using Renrano.Utility.Converter.Extension;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 
@@ -39,9 +35,9 @@ namespace Renrano.UI.Dialog
       /// The three place labels are compared by text against the place combo's selected value, so
       /// each entry in that combo must come from these same resources.
       /// </summary>
-      string Sheet = ResourceLookup.GetResource(ResourceLookup.String.Sheet);
-      string Library = ResourceLookup.GetResource(ResourceLookup.String.Library);
-      string AssignedLibrary = ResourceLookup.GetResource(ResourceLookup.String.AssignedLibrary);
+      string Sheet = LM.GetResource(LM.String.Sheet);
+      string Library = LM.GetResource(LM.String.Library);
+      string AssignedLibrary = LM.GetResource(LM.String.AssignedLibrary);
 
       private Dictionary<AnnotateReferenceDirection , string> _icons;
 

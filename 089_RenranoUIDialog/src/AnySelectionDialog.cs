@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Renrano.Resources.UIResources;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Interface.UI.Dialog;

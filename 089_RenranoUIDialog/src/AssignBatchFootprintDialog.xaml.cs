@@ -1,4 +1,4 @@
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UI.Dialog.PartsObjects;

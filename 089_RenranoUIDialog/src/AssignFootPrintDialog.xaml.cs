@@ -138,7 +138,7 @@ namespace Renrano.UI.Dialog {
             // Yes returns and leaves the dialog open with its edits. The loop never repeats,
             // because Yes falls through to break.
             while (assign_result.Result == false) {
-                if (assign_result.ShowErrorMessageList(Renrano_.Message(ResourceLookup.Message.CaptionWarning, Renrano_.Message(ResourceLookup.Message.AskToOverwriteLibraryAssign)), Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.YesNo) != MessageBoxResult.Yes) return;
+                if (assign_result.ShowErrorMessageList(Renrano_.Message(LM.Message.CaptionWarning, Renrano_.Message(LM.Message.AskToOverwriteLibraryAssign)), Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.YesNo) != MessageBoxResult.Yes) return;
                 break;
             }
 
@@ -321,7 +321,7 @@ namespace Renrano.UI.Dialog {
 
             // Without edits the dialog closes without asking.
             if (this._is_changed) {
-                var result = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CheckCancelAssignFootprint), MessageDialog.CaptionType.Confirmation, MessageBoxButton.YesNo);
+                var result = MessageDialog.Show(Renrano_.Message(LM.Message.CheckCancelAssignFootprint), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                 // Both No and Cancel keep the dialog open with its edits.
                 if (result == MessageBoxResult.Cancel || result == MessageBoxResult.No) {
                     return;

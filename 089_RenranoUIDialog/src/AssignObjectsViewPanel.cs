@@ -453,7 +453,7 @@ namespace Renrano.UI.Dialog
                 {
                     // Cost-style columns take the shared cost format. Other plain columns show the
                     // raw value.
-                    binding.StringFormat = ResourceLookup.String.CostFormat.Message();
+                    binding.StringFormat = LM.String.CostFormat.Message();
                 }
 
                 //注意新しいCollapsableGridViewColumnを使う場合新しいUI版のリソースを使うように気をつける

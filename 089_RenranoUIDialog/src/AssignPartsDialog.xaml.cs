@@ -11,7 +11,6 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Resources;
 using Renrano.Command;
-using Renrano.Command.System;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
@@ -22,7 +21,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.Utility.Bootstrap;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
@@ -160,7 +158,7 @@ namespace Renrano.UI.Dialog
             {
                 if (viewmodel.Prev != null)
                 {
-                    var result = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.AskDiscardCancel), MessageDialog.CaptionType.Confirmation, MessageBoxButton.YesNo);
+                    var result = MessageDialog.Show(Renrano_.Message(LM.Message.AskDiscardCancel), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                     if (result == MessageBoxResult.Cancel)
                     {
                         return;
@@ -221,7 +219,7 @@ namespace Renrano.UI.Dialog
                     selected.AssignedObjects.Clear();
                     selected.AssignedObjects.Add(new AssignableObject()
                     {
-                        Name = Renrano_.Message(ResourceLookup.Message.DeletedObject),
+                        Name = Renrano_.Message(LM.Message.DeletedObject),
                         SubType = Parts.Header.SubTypes.File.ToString(),
                     });
                     selected.AssignedObject = selected.AssignedObjects.FirstOrDefault();
@@ -308,7 +306,7 @@ namespace Renrano.UI.Dialog
                     });
                     selected.AssignedObjects.Add(new AssignableObject()
                     {
-                        Name = Renrano_.Message(ResourceLookup.Message.DeletedObject),
+                        Name = Renrano_.Message(LM.Message.DeletedObject),
                         SubType = Parts.Header.SubTypes.File.ToString(),
                     });
                     selected.AssignedObject = selected.AssignedObjects.FirstOrDefault();
@@ -435,7 +433,7 @@ namespace Renrano.UI.Dialog
                     });
                     kv.Value.AssignedObjects.Add(new AssignableObject()
                     {
-                        Name = Renrano_.Message(ResourceLookup.Message.DeletedObject),
+                        Name = Renrano_.Message(LM.Message.DeletedObject),
                         SubType = Parts.Header.SubTypes.File.ToString(),
                     });
                     kv.Value.AssignedObject = kv.Value.AssignedObjects.FirstOrDefault();
@@ -451,13 +449,13 @@ namespace Renrano.UI.Dialog
         {
             using (var dialog = new MessageListDialog(Utility.Dialog.MessageListDialog.ButtonType.OK, MessageCaptionType.Information))
             {
-                dialog.TopMessage = Renrano_.Message(ResourceLookup.Message.ImportBatchTargets);
+                dialog.TopMessage = Renrano_.Message(LM.Message.ImportBatchTargets);
                 dialog.ResetColumns();
                 // The column widths are 70, 70 and 356, and they line up with the three strings in
                 // each row below: target, status, message.
-                dialog.AddColumn(Renrano_.Message(ResourceLookup.String.TargetVariable), 70);
-                dialog.AddColumn(Renrano_.Message(ResourceLookup.String.ImportResult), 70);
-                dialog.AddColumn(ResourceLookup.GetResource("Content"), 356);
+                dialog.AddColumn(Renrano_.Message(LM.String.TargetVariable), 70);
+                dialog.AddColumn(Renrano_.Message(LM.String.ImportResult), 70);
+                dialog.AddColumn(LM.GetResource("Content"), 356);
 
                 foreach (var result in messages)
                 {
@@ -484,13 +482,13 @@ namespace Renrano.UI.Dialog
             switch (result)
             {
                 case BatchPartsImporter.ImportMessage.ImportStatus.Success:
-                    return Renrano_.Message(ResourceLookup.String.Completion);
+                    return Renrano_.Message(LM.String.Completion);
                 case BatchPartsImporter.ImportMessage.ImportStatus.Failure:
-                    return Renrano_.Message(ResourceLookup.String.Miss);
+                    return Renrano_.Message(LM.String.Miss);
                 case BatchPartsImporter.ImportMessage.ImportStatus.Conflict:
-                    return Renrano_.Message(ResourceLookup.String.Conflict);
+                    return Renrano_.Message(LM.String.Conflict);
                 default:
-                    return Renrano_.Message(ResourceLookup.String.Miss);
+                    return Renrano_.Message(LM.String.Miss);
             }
         }
 

@@ -296,7 +296,7 @@ internal sealed class AttributeEditorViewModel : ObservableObject
         if (arg == "NA")
         {
             // 属性の新規登録
-            using (var dialog = new InputDialog(Renrano_.Message(ResourceLookup.Message.NewItemWindowSettingAttributeAddName), Renrano_.Message(ResourceLookup.String.MessageBoxTitle), InputDialog.CanDoOkType.TextEmpty))
+            using (var dialog = new InputDialog(Renrano_.Message(LM.Message.NewItemWindowSettingAttributeAddName), Renrano_.Message(LM.String.MessageBoxTitle), InputDialog.CanDoOkType.TextEmpty))
             {
                 if (dialog.ShowDialog() == true)
                 {

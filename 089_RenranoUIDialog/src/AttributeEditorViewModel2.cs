@@ -37,7 +37,7 @@ internal sealed class AttributeEditorViewModel2 : INotifyPropertyChanged, IDispo
                 if (!attribute.IsDeletable)
                 {
                     var attribute_name = DefinitionedAttribute.ToViewName(attribute.Name);
-                    MessageDialog.Show($"{ResourceLookup.Message.Attribute_CanNotDeleteIt.Message()}\n{attribute_name}", MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show($"{LM.Message.Attribute_CanNotDeleteIt.Message()}\n{attribute_name}", MessageDialog_CaptionType.Warning);
                     return;
                 }
             }

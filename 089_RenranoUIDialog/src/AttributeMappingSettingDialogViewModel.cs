@@ -237,7 +237,7 @@ namespace Renrano.UI.Dialog
 				//空の設定の場合は消せない
 				if( SelectedSetting.Value is EmptyAttributeMappingSettingItem ) return;
 
-				if( MessageDialog.Show( ResourceLookup.GetResource( ResourceLookup.Message.Confirm_Delete ), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo ) != MessageBoxResult.Yes )
+				if( MessageDialog.Show( LM.GetResource( LM.Message.Confirm_Delete ), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo ) != MessageBoxResult.Yes )
 					return;
 
 				// The index is read before removal so that the selection can move to a neighbour
@@ -266,7 +266,7 @@ namespace Renrano.UI.Dialog
 				if( model_importer.Import() is AttributeMappingSettingModel model )
 				{
 					_update_view_model_from_model( model );
-					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show( ResourceLookup.GetResource( ResourceLookup.Message.Import_Success ), MessageDialog_CaptionType.Info );
+					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show( LM.GetResource( LM.Message.Import_Success ), MessageDialog_CaptionType.Information );
 				}
 			}
 			catch( Exception e )
@@ -285,7 +285,7 @@ namespace Renrano.UI.Dialog
 				if( !model_exporter.Export( model ) )
 					return;
 
-				Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show( ResourceLookup.GetResource( ResourceLookup.Message.Export_Success ), MessageDialog_CaptionType.Info );
+				Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show( LM.GetResource( LM.Message.Export_Success ), MessageDialog_CaptionType.Information );
 			}
 			catch( Exception e )
 			{

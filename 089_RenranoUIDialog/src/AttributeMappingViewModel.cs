@@ -8,11 +8,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using Renrano.Type;
 using Renrano.Utility.Extension;
-using Renrano.UserControlLibrary.Resources.CustomControl.DragList;
-using Renrano.Utility.Wpf.Extensions;
-using Renrano.Resources.Commands.Project;
-using Renrano.Resources.Commands.MainFrame;
-using Renrano.Bootstrap.QFileCreator.Body.Files.Attributes;
 using Renrano.Utility;
 using Renrano.UI.Dialog;
 

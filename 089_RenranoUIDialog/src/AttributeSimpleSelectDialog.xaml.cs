@@ -10,7 +10,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility.Extension;
-using Renrano.UserControlLibrary.Property;
 using Renrano.Data.Serialize.Config;
 
 using GenericMessenger = Renrano.Utility.Wpf.Messenger;
@@ -117,7 +116,7 @@ namespace Renrano.UI.Dialog
                 // layout.
                 Width = MinWidth = 330.0;
                 Height = MinHeight = 165.0;
-                Title = Renrano_.Message(ResourceLookup.Menus.OtherAttributes);
+                Title = Renrano_.Message(LM.Menus.OtherAttributes);
             }
             else if (type == AttributeSimpleSelectDialog_AttributesType.Parts)
             {
@@ -126,7 +125,7 @@ namespace Renrano.UI.Dialog
                 ctlVCombo.Visibility = Visibility.Collapsed;
                 Width = MinWidth = 330.0;
                 Height = MinHeight = 140.0;
-                Title = Renrano_.Message(ResourceLookup.Menus.OtherAttributes);
+                Title = Renrano_.Message(LM.Menus.OtherAttributes);
             }
             else if (type == AttributeSimpleSelectDialog_AttributesType.Value)
             {
@@ -135,7 +134,7 @@ namespace Renrano.UI.Dialog
                 ctlPCombo.Visibility = Visibility.Collapsed;
                 Width = MinWidth = 330.0;
                 Height = MinHeight = 140.0;
-                Title = Renrano_.Message(ResourceLookup.Menus.OtherAttributes);
+                Title = Renrano_.Message(LM.Menus.OtherAttributes);
             }
             else if (type == AttributeSimpleSelectDialog_AttributesType.Bom)
             {
@@ -147,7 +146,7 @@ namespace Renrano.UI.Dialog
                 ctlPtext.Visibility = Visibility.Collapsed;
                 Width = MinWidth = 330.0;
                 Height = MinHeight = 140.0;
-                Title = Renrano_.Message(ResourceLookup.Menus.BOMSelection);
+                Title = Renrano_.Message(LM.Menus.BOMSelection);
             }
 
             DataContext = this;

@@ -11,13 +11,11 @@ using Renrano.Data.IO;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.UI.Dialog.Frame;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.UI.Dialog;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.Serialize.UI.Definition;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 
@@ -277,7 +275,7 @@ namespace Renrano.UI.Dialog
                 // NetNameが既存の場合
                 if (cnt_result)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SAME_NET_NAME_DETECTED, ataText.SharedText), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.SAME_NET_NAME_DETECTED, ataText.SharedText), MessageDialog_CaptionType.Error);
                     return false;
                 }
             }
@@ -288,7 +286,7 @@ namespace Renrano.UI.Dialog
                 // RefText禁止文字チェック(回路図内)
                 if (Regex.IsMatch(ataText.SharedText, DesignSymbol.RefTextFilterRegex))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.FORBIDDEN_CHARACTER_FOR_TEXT_REF, ataText.SharedText), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.FORBIDDEN_CHARACTER_FOR_TEXT_REF, ataText.SharedText), MessageDialog_CaptionType.Error);
                     return false;
                 }
             }

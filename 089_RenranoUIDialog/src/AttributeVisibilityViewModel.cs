@@ -172,7 +172,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
     EnableSorting.Value = model.EnableSorting;
     // When Ccm2IO parts are in use, the note explaining the display order uses a different
     // message.
-    DisplayOrderMessage.Value = Parts.UseCcm2IO ? System.Renrano_.Message(ResourceLookup.Message.DisplayOrderNoteCcm) : System.Renrano_.Message(ResourceLookup.Message.DisplayOrderNote);
+    DisplayOrderMessage.Value = Parts.UseCcm2IO ? System.Renrano_.Message(LM.Message.DisplayOrderNoteCcm) : System.Renrano_.Message(LM.Message.DisplayOrderNote);
     // The subscriptions are attached only after the initial values are loaded, so loading does not
     // run the change handlers.
     _subscribe();
@@ -356,7 +356,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
   {
     try
     {
-      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(ResourceLookup.Message.InputNewAttributeName), System.Renrano_.Message(ResourceLookup.String.AttributeName), InputDialog.CanDoOkType.Attribute))
+      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(LM.Message.InputNewAttributeName), System.Renrano_.Message(LM.String.AttributeName), InputDialog.CanDoOkType.Attribute))
       {
         if (dialog.ShowDialog() == true)
         {
@@ -365,7 +365,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
           {
             if (PartsCcm2IO.IsCcmAttribute(attribute_name))
             {
-              MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.CcmAttributeCannotBeUsed), MessageDialog_CaptionType.Info);
+              MessageDialog.Show(LM.GetResource(LM.Message.CcmAttributeCannotBeUsed), MessageDialog_CaptionType.Information);
               return;
             }
           }
@@ -440,7 +440,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
   {
     try
     {
-      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(ResourceLookup.Message.InputNewAttributeName), System.Renrano_.Message(ResourceLookup.String.AttributeName), InputDialog.CanDoOkType.Attribute))
+      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(LM.Message.InputNewAttributeName), System.Renrano_.Message(LM.String.AttributeName), InputDialog.CanDoOkType.Attribute))
       {
         if (dialog.ShowDialog() == true)
         {
@@ -449,7 +449,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
           {
             if (PartsCcm2IO.IsCcmAttribute(attribute_name))
             {
-              MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.CcmAttributeCannotBeUsed), MessageDialog_CaptionType.Info);
+              MessageDialog.Show(LM.GetResource(LM.Message.CcmAttributeCannotBeUsed), MessageDialog_CaptionType.Information);
               return;
             }
           }
@@ -624,9 +624,9 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
       {
         using (var dialog = new MessageListDialog(MessageListDialog_ButtonType.YesNo, Renrano.Type.MessageCaptionType.Question))
         {
-          dialog.TopMessage = System.Renrano_.Message(ResourceLookup.Message.ConfirmDeleteUnusedAttributes);
+          dialog.TopMessage = System.Renrano_.Message(LM.Message.ConfirmDeleteUnusedAttributes);
           dialog.ResetColumns();
-          dialog.AddColumn(ResourceLookup.GetResource("属性名"), double.NaN);
+          dialog.AddColumn(LM.GetResource("属性名"), double.NaN);
           dialog.AddRangeMessage(unused_attribute_names, Renrano.Type.MessageCaptionType.None);
           if (dialog.ShowDialog() == System.Windows.MessageBoxResult.Yes)
           {
@@ -637,13 +637,13 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
               .ToArray();
             AttributeDisplayOrder.Value.Clear();
             AttributeDisplayOrder.Value.AddRange(lists);
-            MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.DeleteCompleted), MessageDialog_CaptionType.Void);
+            MessageDialog.Show(LM.GetResource(LM.Message.DeleteCompleted), MessageDialog_CaptionType.Void);
           }
         }
       }
       else
       {
-        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.NoUnusedAttribute), MessageDialog_CaptionType.Info);
+        MessageDialog.Show(LM.GetResource(LM.Message.NoUnusedAttribute), MessageDialog_CaptionType.Information);
       }
     }
     catch (Exception e)

@@ -15,20 +15,14 @@ using Renrano.Data.Web;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Utility;
-using Renrano.Utility.Table;
 using Renrano.Utility.Wpf;
 using Renrano;
 using Renrano.Data.Extension;
-using Renrano.Forms;
-using Renrano.UI.Interface;
-using Renrano.UI.Windows.Interface;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.UI.Dialog;
 using Renrano.Data.IO;
-using Renrano.Resource;
-using Renrano.Data.IO.Caches;
 
 namespace Renrano.UI.Dialog
 {
@@ -191,7 +185,7 @@ namespace Renrano.UI.Dialog
                 this.IsEnabled = false;
 
                 MessageDialog.Show(
-                    Renrano_.Message(ResourceLookup.Message.ReadOnly),
+                    Renrano_.Message(LM.Message.ReadOnly),
                     Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
             }
         }
@@ -1038,14 +1032,14 @@ namespace Renrano.UI.Dialog
 
                     if (!Parts.DefaultIO.AuthImport((IPartsAuthIO)_authPIO))
                     {
-                        Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.B58));
+                        Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.B58));
                         return false;
                     }
 
                     return true;
                 }
 
-                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CantWriteToFile));
+                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.CantWriteToFile));
                 return false;
             }
 

@@ -150,7 +150,7 @@ namespace Renrano.UI.Dialog
             {
                 this.IsEnabled = false;
 
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MESSAGE131), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(LM.Message.MESSAGE131), MessageDialog_CaptionType.Error);
             }
         }
 
@@ -482,7 +482,7 @@ namespace Renrano.UI.Dialog
                 return true;
             } while (false);
 
-            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MESSAGE1030));
+            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.MESSAGE1030));
 
             return false;
         }

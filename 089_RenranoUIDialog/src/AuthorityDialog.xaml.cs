@@ -4,24 +4,17 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Prism.Ioc;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.Dialog.PartsObjects.Converters;
-using Renrano.UI.Dialog.PartsObjects.Extentions;
-using Renrano.UI.Dialog.PartsObjects.Statics;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.Command.Dialog.MemoryLimit;
 using Renrano.Data;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Resources;
-using Renrano.UI.Dialog.PartsObjects.Extentions.ExtensionViews;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
-using Renrano.Utility.Forms;
-using Renrano.Utility.Validation.BindingExtention;
 
 namespace Renrano.UI.Dialog
 {
@@ -123,7 +116,7 @@ namespace Renrano.UI.Dialog
             {
                 if (saveable.IsEdited())
                 {
-                    if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.DiscardEditingData /* 編集中のデータを破棄しますか？ */)) != MessageBoxResult.Yes)
+                    if (MessageDialog.Show(Renrano_.Message(LM.Message.DiscardEditingData /* 編集中のデータを破棄しますか？ */)) != MessageBoxResult.Yes)
                     {
                         return;
                     }
@@ -217,7 +210,7 @@ namespace Renrano.UI.Dialog
             {
                 if (saveable.IsEdited())
                 {
-                    var result = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.DiscardCurrentEdit /* 現在編集されている項目を破棄しますか？ */), default(MessageDialog.CaptionType), MessageBoxButton.YesNoCancel);
+                    var result = MessageDialog.Show(Renrano_.Message(LM.Message.DiscardCurrentEdit /* 現在編集されている項目を破棄しますか？ */), default(MessageDialog.CaptionType), MessageBoxButton.YesNoCancel);
                     switch (result)
                     {
                         case MessageBoxResult.Yes:

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Data;
 using System.Reactive.Linq;
 
-using Renrano.UI.Dialog.ProjectDiffObjects;
 using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog

@@ -4,7 +4,7 @@ using System.Linq;
 
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.Serialize.Config.AbstractConfig;
+using static Renrano.Data.Serialize.Config.AbstractConfig;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
@@ -117,7 +117,7 @@ namespace Renrano.UI.Dialog
 
             //現行版は現在のloadされているプロジェクトの全てのライブラリをロードする
             if (option.VariationName.IsEmpty() ||
-                option.VariationName == System.Renrano_.Message(System.ResourceLookup.String.CURRENT_CONFIGURATION))
+                option.VariationName == System.Renrano_.Message(System.LM.String.CURRENT_CONFIGURATION))
             {
                 librarys = _enable_librarys(project, option);        //現在インスト済み
             }

@@ -6,13 +6,12 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.Commands;
 
 using Reactive.Bindings;
 
 namespace Renrano.UI.Dialog
 {
-	public partial class BatchEditAttributeDialog : QuadceptWindow, IBatchEditAttributeDialog
+	public partial class BatchEditAttributeDialog : RenranoWindow, IBatchEditAttributeDialog
 	{
 		private BatchEditAttributeViewModel ViewModel;
 

@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Commands;
 
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;

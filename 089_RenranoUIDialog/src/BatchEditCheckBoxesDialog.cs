@@ -22,7 +22,6 @@ using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Dialog;
-using Renrano.UI.Dialog.PropertyViews;
 using Renrano.Utility;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
@@ -31,7 +30,6 @@ using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.UserControlLibrary.DockWindow;
 using Prism.Commands;
-using Prism.Mvvm;
 
 using CheckBox = Renrano.Data.CheckBox;
 using Frame = Renrano.Data.Frame;
@@ -41,7 +39,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// BatchEditCheckBoxesDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class BatchEditCheckBoxesDialog : QuadceptWindow, IDisposable,
+    public partial class BatchEditCheckBoxesDialog : RenranoWindow, IDisposable,
         IBatchEditCheckBoxesDialog
     {
         #region fields
@@ -50,7 +48,7 @@ namespace Renrano.UI.Dialog
         private IDataCore _data_core;
         #endregion
 
-        private IQuadceptWindow _parent_window;
+        private IRenranoWindow _parent_window;
 
         #region viewmodel
 
@@ -64,15 +62,15 @@ namespace Renrano.UI.Dialog
 
         #region constructors
 
-        private BatchEditCheckBoxesDialog(IQuadceptWindow parent_window)
+        private BatchEditCheckBoxesDialog(IRenranoWindow parent_window)
         {
             _parent_window = parent_window;
             _data_core = parent_window?.CurrentDataCore;
   
             InitializeComponent();
 
-            string groupHeaderLeft = ResourceLookup.GetResource(StringTable.GetString(60004));
-            string groupHeaderRight = ResourceLookup.GetResource(StringTable.GetString(60026));
+            string groupHeaderLeft = LM.GetResource(StringTable.GetString(60004));
+            string groupHeaderRight = LM.GetResource(StringTable.GetString(60026));
             string groupHeader = StringTable.GetString(60016) + groupHeaderLeft +
                 StringTable.GetString(60046) + groupHeaderRight;
             _group_header.Content = groupHeader;
@@ -90,12 +88,12 @@ namespace Renrano.UI.Dialog
             if (_data_core == null || _data_core.ParentProject == null)
             {
                 // Without a project the plain title is shown, with no file name.
-                Title = ResourceLookup.GetResource(ResourceLookup.Menus.QualcheckedObject);
+                Title = LM.GetResource(LM.Menus.QualcheckedObject);
                 return;
             }
             base.Title =
                 String.Format(
-                    ResourceLookup.GetResource(ResourceLookup.Menus.QualcheckedObject) + StringTable.GetString(60042),
+                    LM.GetResource(LM.Menus.QualcheckedObject) + StringTable.GetString(60042),
                     System.IO.Path.GetFileName(_data_core.ParentProject.ProjectName));
         }
 
@@ -219,7 +217,7 @@ namespace Renrano.UI.Dialog
             _initialize();
         }
 
-        public static void DoOpen(IQuadceptWindow parent_window)
+        public static void DoOpen(IRenranoWindow parent_window)
         {
             // Only one dialog is kept. A visible one is brought to the front, and a hidden or
             // closed one is replaced by a new window.
@@ -440,7 +438,7 @@ namespace Renrano.UI.Dialog
                     if (result == Renrano.Utility.Type.OperationResult.UnMatch)
                     {
                         MessageDialog.Show(
-                            System.Renrano_.Message(System.ResourceLookup.Message.The_designated_name_0_could_not_be_changed_to_name_1_).F(
+                            System.Renrano_.Message(System.LM.Message.The_designated_name_0_could_not_be_changed_to_name_1_).F(
                         value));
                     }
                 }

@@ -54,8 +54,8 @@ namespace Renrano.UI.Dialog
             // document that was active when the window opened.
             _data_core      = parent_window?.CurrentDataCore;
             InitializeComponent();
-            var add_radio = ResourceLookup.GetResource(StringTable.GetString(60747));
-            var edit_radio = ResourceLookup.GetResource(StringTable.GetString(60737));
+            var add_radio = LM.GetResource(StringTable.GetString(60747));
+            var edit_radio = LM.GetResource(StringTable.GetString(60737));
             var attached = StringTable.GetString(60759) + add_radio + StringTable.GetString(60757) + edit_radio;
 
             // The first column has no fixed header text, so its caption is composed here from
@@ -79,10 +79,10 @@ namespace Renrano.UI.Dialog
             // With no owning project the title falls back to the bare menu caption, since there is
             // no file name to add.
             if (_data_core?.ParentProject == null) {
-                Title = ResourceLookup.GetResource(ResourceLookup.Menus.File_View_BatchEditRadioButtons);
+                Title = LM.GetResource(LM.Menus.File_View_BatchEditRadioButtons);
                 return;
             }
-            Title = string.Format(ResourceLookup.GetResource(ResourceLookup.Menus.File_View_BatchEditRadioButtons) + " - {0}", System.IO.Path.GetFileName(_data_core.ParentProject.ProjectName));
+            Title = string.Format(LM.GetResource(LM.Menus.File_View_BatchEditRadioButtons) + " - {0}", System.IO.Path.GetFileName(_data_core.ParentProject.ProjectName));
         }
 
         public void Dispose() {

@@ -931,7 +931,7 @@ namespace Renrano.UI.Dialog
 				BatchSettingDirectoryPackage pack;
 				if ((pack = importer.Import()) != null) {
 					sender.Reload(from dir in pack.Directories select this._to_bread_crumb_node(dir));
-					RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Working_Completed_Message), MessageDialog_CaptionType.Mode2);
+					RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Working_Completed_Message), MessageDialog_CaptionType.Mode2);
 				}
 			} catch (Exception ex) {
 				ExceptionTool.Trap_ShowMessage(ex);
@@ -950,7 +950,7 @@ namespace Renrano.UI.Dialog
 				if (!exporter.Export(pack)) {
 					return;
 				}
-				RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Create_Completed_Message), MessageDialog_CaptionType.Mode2);
+				RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Create_Completed_Message), MessageDialog_CaptionType.Mode2);
 			} catch (Exception ex) {
 				ExceptionTool.Trap_ShowMessage(ex);
 			}

@@ -252,7 +252,7 @@ internal sealed class BatchExportSettingViewModel2 : AbstractReactivePropertyVie
         {
             dlg.ResetColumns();
 
-            dlg.TopMessage = ResourceLookup.Message.BatchSettingValidationError.Message();
+            dlg.TopMessage = LM.Message.BatchSettingValidationError.Message();
 
             dlg.AddColumn("CS3006".GetResource(), double.NaN);
             dlg.AddColumn("CS2866".GetResource(), double.NaN);

@@ -7,8 +7,8 @@ namespace Renrano.UI.Dialog
 	{
 		public BatchFootprintAssignCheckParameter()
 		{
-			base.ShowMessage = System.Renrano_.Message(ResourceLookup.Message.BatchFootprintAssignCheckMessage);
-			base.TitleMessage = System.Renrano_.Message(ResourceLookup.Message.AssignCheckTitle);
+			base.ShowMessage = System.Renrano_.Message(LM.Message.BatchFootprintAssignCheckMessage);
+			base.TitleMessage = System.Renrano_.Message(LM.Message.AssignCheckTitle);
 			base.UseDefaultCcmAttribute = true;
 			base.IsCheckLibraryOnly = true;
 		}

@@ -435,7 +435,7 @@ namespace Renrano.UI.Dialog
                     return;
                 }
                 // 変更があれば、確認
-                if (_is_modified() && MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.C00190), MessageDialog_CaptionType.C000, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                if (_is_modified() && MessageDialog.Show(LM.GetResource(LM.Message.C00190), MessageDialog_CaptionType.C000, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                 {
                     return;
                 }
@@ -467,10 +467,10 @@ namespace Renrano.UI.Dialog
         {
             using var message_dialog = RenranoModule.UIDialog.CreateMessageListDialog();
             message_dialog.ResetColumns();
-            message_dialog.TopMessage = Renrano_.Message(ResourceLookup.Message.C00541);
-            message_dialog.AddColumn(ResourceLookup.GetResource("no"), double.NaN);
-            message_dialog.AddColumn(ResourceLookup.GetResource("setting name"), double.NaN);
-            message_dialog.AddColumn(ResourceLookup.GetResource("message"), double.NaN);
+            message_dialog.TopMessage = Renrano_.Message(LM.Message.C00541);
+            message_dialog.AddColumn(LM.GetResource("no"), double.NaN);
+            message_dialog.AddColumn(LM.GetResource("setting name"), double.NaN);
+            message_dialog.AddColumn(LM.GetResource("message"), double.NaN);
 
             foreach (var (item, report) in reports)
             {
@@ -534,14 +534,14 @@ namespace Renrano.UI.Dialog
                 if (array.Length == 1)
                 {
                     var selected = array.First();
-                    if (MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.C00067), selected.Name.Value), MessageDialog_CaptionType.C000, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+                    if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.C00067), selected.Name.Value), MessageDialog_CaptionType.C000, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                     {
                         return;
                     }
                 }
                 else if (array.Length > 1)
                 {
-                    if (MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.C00192), string.Join(",", array.Select(item => item.Name.Value))), MessageDialog_CaptionType.C000, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+                    if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.C00192), string.Join(",", array.Select(item => item.Name.Value))), MessageDialog_CaptionType.C000, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                     {
                         return;
                     }
@@ -761,7 +761,7 @@ namespace Renrano.UI.Dialog
                 {
                     SelectedItem.Value = add_item;
                 }));
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.I00695), MessageDialog_CaptionType.C003);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.I00695), MessageDialog_CaptionType.C003);
 
             }
             catch (Exception ex)
@@ -781,7 +781,7 @@ namespace Renrano.UI.Dialog
                 {
                     return;
                 }
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.I00567), MessageDialog_CaptionType.C003);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.I00567), MessageDialog_CaptionType.C003);
             }
             catch (Exception ex)
             {

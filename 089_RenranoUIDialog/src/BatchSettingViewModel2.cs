@@ -282,7 +282,7 @@ internal sealed class BatchSettingViewModel2 : AbstractReactivePropertyViewModel
         {
             var names = Items.Value.Select(a => a.SettingName.Value).ToHashSet();
             string name = string.Empty;
-            var item_name = Renrano_.Message(ResourceLookup.Menus.TheAddedItem);
+            var item_name = Renrano_.Message(LM.Menus.TheAddedItem);
             // The loop counts up from 1 and stops at the first candidate name not already in the
             // set. With "…1Obj" and "…2Obj" taken, the new entry gets "…3Obj". It always ends,
             // because the set is finite.
@@ -543,8 +543,8 @@ internal sealed class BatchSettingViewModel2 : AbstractReactivePropertyViewModel
     private void _remove_setting(BatchSettingViewModel3 view_item)
     {
         // Nothing is removed unless the user answers Yes.
-        if (MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.Part_004_Confirm_001), view_item.SettingName.Value)
-                                , MessageDialog_CaptionType.Confirmation
+        if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.Part_004_Confirm_001), view_item.SettingName.Value)
+                                , MessageDialog_CaptionType.Question
                                 , MessageBoxButton.YesNo) != MessageBoxResult.Yes)
         {
             return;

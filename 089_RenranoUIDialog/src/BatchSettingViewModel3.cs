@@ -1,7 +1,4 @@
 using System;
-using Prism.Mvvm;
-using Renrano.Bootstrap.QFileCreator.ViewModel.Definition;
-using Renrano.Bootstrap.QFileCreator.Model;
 using Renrano.Data.Force;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;

@@ -8,8 +8,8 @@ namespace Renrano.UI.Dialog
 	{
 		public BatchSymbolAssignCheckParameter()
 		{
-			base.ShowMessage = System.Renrano_.Message(ResourceLookup.Message.BatchSymbolAssignCheckMessage);
-			base.TitleMessage = System.Renrano_.Message(ResourceLookup.Message.AssignCheckTitle);
+			base.ShowMessage = System.Renrano_.Message(LM.Message.BatchSymbolAssignCheckMessage);
+			base.TitleMessage = System.Renrano_.Message(LM.Message.AssignCheckTitle);
 			base.UseDefaultCcmAttribute = true;
 			base.IsCheckLibraryOnly = true;
 		}

@@ -74,38 +74,38 @@ private void _event_change_is_selected_as_after(bool is_selected_as_after){}
 
 internal sealed class DefaultRevisionItem:RevisionItemBase{
 
-internal DefaultRevisionItem(){RevisionMark=Renrano_.Message((ResourceLookup.String)956);
+internal DefaultRevisionItem(){RevisionMark=Renrano_.Message((LM.String)956);
 
 // Keyed by the empty string, so a lookup by any real column key returns the dictionary's default
 // value.
-RevisionInfoDic.Add(string.Empty,Renrano_.Message((ResourceLookup.String)956));
+RevisionInfoDic.Add(string.Empty,Renrano_.Message((LM.String)956));
 }
 }
 
 internal sealed class ColumnRevisionItem:RevisionItemBase{
 
-internal ColumnRevisionItem(AbstractRevisionColumn.ColumnKey first_column_key){RevisionMark=Renrano_.Message((ResourceLookup.String)957);
+internal ColumnRevisionItem(AbstractRevisionColumn.ColumnKey first_column_key){RevisionMark=Renrano_.Message((LM.String)957);
 
 
 
 // With a null key, no entry is added and only RevisionMark carries the label.
-if(first_column_key!=null){RevisionInfoDic.Add(first_column_key.Key,Renrano_.Message((ResourceLookup.String)957));
+if(first_column_key!=null){RevisionInfoDic.Add(first_column_key.Key,Renrano_.Message((LM.String)957));
 }
 }
 }
 
 internal sealed class BaseRevisionItem:RevisionItemBase{
 
-internal BaseRevisionItem(){RevisionMark=Renrano_.Message((ResourceLookup.String)955);
+internal BaseRevisionItem(){RevisionMark=Renrano_.Message((LM.String)955);
 
-RevisionInfoDic.Add(string.Empty,Renrano_.Message((ResourceLookup.String)955));
+RevisionInfoDic.Add(string.Empty,Renrano_.Message((LM.String)955));
 }
 }
 
 internal sealed class ModifiedRevisionItem:RevisionItemBase{
 
-internal ModifiedRevisionItem(){RevisionMark=Renrano_.Message((ResourceLookup.String)958);
+internal ModifiedRevisionItem(){RevisionMark=Renrano_.Message((LM.String)958);
 
-RevisionInfoDic.Add(string.Empty,Renrano_.Message((ResourceLookup.String)958));
+RevisionInfoDic.Add(string.Empty,Renrano_.Message((LM.String)958));
 }
 }

@@ -130,8 +130,8 @@ internal sealed class BoardInfoViewModel : AbstractReactivePropertyViewModel
 
         // Fallback items keep both fixed attributes present even when the model lacks one, so the
         // list always holds exactly name then weight.
-        var _name = new BoardNameAttributeItem(Renrano_.Message(ResourceLookup.String.File_Name));
-        var _weight = new BoardWeightAttributeItem(Renrano_.Message(ResourceLookup.String.BoardWeight));
+        var _name = new BoardNameAttributeItem(Renrano_.Message(LM.String.File_Name));
+        var _weight = new BoardWeightAttributeItem(Renrano_.Message(LM.String.BoardWeight));
 
         foreach (PcbLinkedBoardAttributeBase item in model.PCBLinkedAttributes)
         {
@@ -399,7 +399,7 @@ internal sealed class BoardInfoViewModel : AbstractReactivePropertyViewModel
     {
         try
         {
-            using (var input = new InputDialog(Renrano_.Message(ResourceLookup.Message.InputAttributeName), Renrano_.Message(ResourceLookup.String.AddAttribute), InputDialog.CanDoOkType.All))
+            using (var input = new InputDialog(Renrano_.Message(LM.Message.InputAttributeName), Renrano_.Message(LM.String.AddAttribute), InputDialog.CanDoOkType.All))
             {
                 if (input.ShowDialog() != true) return;
 

@@ -1,24 +1,17 @@
 using Renrano.Data;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Dialog.FileDialog;
-using Renrano.Interface.ElementEx;
-using Renrano.Interface.ElementEx.Board;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Data.Interface;
-using Renrano.Interface.Development.Drawing.Schematics;
-using Renrano.Interface.Development.Drawing.Pcb;
 using Renrano.UI.Dialog;
-using Renrano.UI.Dialog.Extension;
 using System.Linq;
 using Renrano.Utility;
 using System;
 using System.Collections.Generic;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
-using Renrano.Interface.ElementEx.Board.Extension;
 using System.Reactive.Linq;
 using Renrano.Data.Extension;
-using Renrano.Development.Drawing.Schematics;
 using Renrano.Interface;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Interface.UI.Dialog;
@@ -179,7 +172,7 @@ internal sealed class BomExportViewModel : AbstractReactivePropertyViewModel
             }
 
             if (model is not null)
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successful_Import), MessageDialog_CaptionType.OK);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successful_Import), MessageDialog_CaptionType.OK);
         }
         catch (Exception ex)
         {
@@ -202,7 +195,7 @@ internal sealed class BomExportViewModel : AbstractReactivePropertyViewModel
 
             if (finish)
             {
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successful_Export), MessageDialog_CaptionType.OK);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successful_Export), MessageDialog_CaptionType.OK);
             }
         }
         catch (Exception e)

@@ -16,7 +16,6 @@ using Renrano.Utility;
 using Renrano.Utility.Converter;
 
 using Renrano.Interface.Manager;
-using Renrano.Interface.Config;
 using Renrano.Interface.UI.Dialog;
 
 using Renrano.Data;

@@ -28,7 +28,7 @@ namespace Renrano.UI.Dialog
         /// 説明文
         /// </summary>
         public const string CreateDescriptionPropertyName = "CreateDescription";
-        private string _CreateDescription = Renrano_.Message(ResourceLookup.String.CreateDescription);
+        private string _CreateDescription = Renrano_.Message(LM.String.CreateDescription);
         /// <summary>
         /// 説明文
         /// </summary>
@@ -503,7 +503,7 @@ namespace Renrano.UI.Dialog
             catch (Exception e)
             {
                 Logger.Default.Out(e.ToString());
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SelectCSiLayerMappingFileMassage), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(LM.Message.SelectCSiLayerMappingFileMassage), MessageDialog_CaptionType.Error);
             }
         }
 
@@ -619,7 +619,7 @@ namespace Renrano.UI.Dialog
             // left unassigned.
             if (!renrano_csi_settings.IsEmpty() || !CsiLayers.IsEmpty())
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CSiLayerIsNotDefined), MessageDialog.CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(LM.Message.CSiLayerIsNotDefined), MessageDialog_CaptionType.Information);
             }
         }
 
@@ -744,7 +744,7 @@ namespace Renrano.UI.Dialog
                 var csi_exit = CsiLayers.FirstOrDefault(item => item.CSiLayerID == layer.CSiLayerID && item.AssignType == layer.AssignType);
                 if (csi_exit is null)
                 {
-                    usable_layer_messages.Add(new List<string>() { Renrano_.Message(ResourceLookup.Message.UsedCsiLayerFile), layer.ViewName });
+                    usable_layer_messages.Add(new List<string>() { Renrano_.Message(LM.Message.UsedCsiLayerFile), layer.ViewName });
                     continue;
                 };
                 var physical_number = layer.GetAssignLayerNumber();
@@ -762,7 +762,7 @@ namespace Renrano.UI.Dialog
                     continue;
                 };
                 // The CSV names a board layer that does not exist in the current layer setting.
-                usable_layer_messages.Add(new List<string>() { Renrano_.Message(ResourceLookup.Message.NonMountedLayerSetting), layer.GetAssignLayerText() });
+                usable_layer_messages.Add(new List<string>() { Renrano_.Message(LM.Message.NonMountedLayerSetting), layer.GetAssignLayerText() });
             }
 
             foreach (var (renrano, csi) in renrano_csi_settings)
@@ -775,8 +775,8 @@ namespace Renrano.UI.Dialog
                 using (var dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.None))
                 {
                     dialog.ResetColumns();
-                    dialog.AddColumn(ResourceLookup.GetResource(StringTable.GetString(3625)), 200d);
-                    dialog.AddColumn(ResourceLookup.GetResource(StringTable.GetString(3616)), 300d);
+                    dialog.AddColumn(LM.GetResource(StringTable.GetString(3625)), 200d);
+                    dialog.AddColumn(LM.GetResource(StringTable.GetString(3616)), 300d);
                     foreach (var message in usable_layer_messages)
                     {
                         dialog.AddMessage(MessageCaptionType.Warning, message.ToArray());
@@ -788,7 +788,7 @@ namespace Renrano.UI.Dialog
             {
                 // This information message is shown only when every entry was applied or skipped
                 // without any problem being reported.
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.PhysicalLayerIsNotAssigned), MessageDialog.CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(LM.Message.PhysicalLayerIsNotAssigned), MessageDialog_CaptionType.Information);
             }
         }
 

@@ -1,6 +1,5 @@
-using Renrano.Data.CommonForm.ImportProperty;
 using Renrano.Interface.Converter.CSiEDA;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using Renrano.Win32.Dialog;
 
 namespace Renrano.UI.Dialog
 {

@@ -355,7 +355,7 @@ namespace Renrano.UI.Dialog
             if (contains)
             {
                 LayerMappingFileColor = "Red";
-                return Renrano_.Message(ResourceLookup.String.SelectLayerMappingFile);
+                return Renrano_.Message(LM.String.SelectLayerMappingFile);
             }
 
             LayerMappingFileColor = "White";

@@ -783,7 +783,7 @@ namespace Renrano.UI.Dialog
             if ( this.m_layerMappingFile.IsEmpty() )
             {
                 this.LayerMappingFileColor = "Black";
-                return ( System.Renrano_.Message( System.ResourceLookup.String.LayerMappingFileNotSpecified ) );
+                return ( System.Renrano_.Message( System.LM.String.LayerMappingFileNotSpecified ) );
             }
 
             this.LayerMappingFileColor = "#FF6600";

@@ -531,7 +531,7 @@ namespace Renrano.UI.Dialog
             if (m_LayerMappingFile.IsEmpty())
             {
                 LayerMappingFileColor = "Gray";
-                return System.Renrano_.Message(ResourceLookup.String.View_LayerMappingFile);
+                return System.Renrano_.Message(LM.String.View_LayerMappingFile);
             }
             else
             {

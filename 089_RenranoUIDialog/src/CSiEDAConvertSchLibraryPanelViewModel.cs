@@ -1,7 +1,7 @@
 using Renrano.Data.Web;
 using Renrano.Interface.Converter.CSiEDA;
 using Renrano.Type;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using System;

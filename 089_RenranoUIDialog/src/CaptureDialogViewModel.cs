@@ -225,7 +225,7 @@ namespace Renrano.UI.Dialog {
             // The "hh" format gives a 12-hour clock with no AM/PM marker, so 1 AM and 1 PM produce
             // the same name.
             this._SaveFileName = System.DateTime.Now.ToString("yyMMdd_hhmmss");
-            this.Title = ResourceLookup.Menus.Screen.Message() + "キャプチャ[" + this._SaveFileName + "]";
+            this.Title = LM.Menus.Screen.Message() + "キャプチャ[" + this._SaveFileName + "]";
         }
 
         public void SetImage(AbstractHdcSurface surface, Point sp, Point ep) {

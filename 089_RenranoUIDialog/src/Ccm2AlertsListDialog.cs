@@ -8,15 +8,11 @@ using System.Windows.Threading;
 using System.Reactive.Disposables;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
-using Renrano.Type.PartsObjects.CCM;
 using Renrano.Resources;
-using Renrano.Utility.Image;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Const;
 using Renrano.Utility.Wpf;
 using Renrano.Utility.Extension;
-using Renrano.Interface.UI.CommandManager;
-using Renrano.Interface.App;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using Renrano.Utility.Window;
 using Renrano.Utility.Wpf;
 using Renrano.Data.IO;
 using Renrano.Interface;

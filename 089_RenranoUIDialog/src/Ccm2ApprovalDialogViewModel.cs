@@ -1,7 +1,5 @@
-using Prism.Regions;
 using Renrano.Soap;
 using Renrano.Soap.CCM;
-using Renrano.UI.Dialog.CsarActionUC;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

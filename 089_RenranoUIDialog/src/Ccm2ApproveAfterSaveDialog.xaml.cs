@@ -1,26 +1,14 @@
 using Prism.Commands;
-using Prism.Mvvm;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.Data.IO.Parts.Notice;
-using Renrano.Data.ParameterManage;
-using Renrano.Data.ParameterManage.Converters;
-using Renrano.Data.ParameterManage.Parameters;
 using Renrano.Data.QID;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Resources.Localize;
-using Renrano.Resources.Localize.Primitives;
 using System;
 using Renrano.Interface.UI.Dialog;
 using static Renrano.Data.IO.PartsCcm2IO;
-using Renrano.Data.IO.Parts.Header;
-using Renrano.Data.Renrano;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data;
-using Renrano.Data.IO.Renrano.Footprint;
-using Renrano.Data.Renrano.FootprintManager.PartInformationData;
 using Renrano.Utility.Wpf;
-using Renrano.Data.IO.Parts.Header.Footprints;
-using Renrano.UI.Parts;
 
 namespace Renrano.UI.Dialog
 {

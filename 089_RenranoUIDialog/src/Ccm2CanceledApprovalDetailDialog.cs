@@ -10,16 +10,12 @@ using System.Reactive.Disposables;
 using System.Reactive.Subjects;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
-using Renrano.Type.PartsObjects.CCM;
 using static Renrano.Data.IO.Parts.Header;
 using Renrano.Type;
 using Renrano.Resources;
-using Renrano.Utility.Image;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Const;
-using Renrano.Interface.UI.CommandManager;
 using Renrano.Utility.Wpf;
-using Renrano.Interface.App;
 using static Renrano.UI.Dialog.CCM2.QBrowserRequestCanceledNotifyEvent;
 using Renrano.UI.Dialog.CCM2;
 using Renrano.Utility;
@@ -27,7 +23,7 @@ using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog

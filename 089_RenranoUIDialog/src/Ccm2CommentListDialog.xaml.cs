@@ -6,7 +6,6 @@ using Renrano.Soap.CCM;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.Utility.Window;
 using Renrano.Data.IO;
 using static Renrano.Utility.CSharp.VisitableInteger;
 using Renrano.UI.Dialog.PartsObjects;

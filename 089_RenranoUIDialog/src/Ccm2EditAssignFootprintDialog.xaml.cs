@@ -11,12 +11,10 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility.Extension;
-using Renrano.UserControlLibrary.Controls.ViewModel;
 using System.IO;
 using System.Windows.Interop;
 using Renrano.Interface.UI;
 using Renrano.Data;
-using GlrDataUpdate;
 using Renrano.Data.IO;
 using Renrano.UI.Dialog;
 
@@ -221,7 +219,7 @@ namespace Renrano.UI.Dialog {
             // A confirmation is asked only when vm.Prev is set. Otherwise the dialog closes at
             // once.
             if (vm.Prev != null) {
-                if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.OK), MessageDialog_CaptionType.Attention, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                if (MessageDialog.Show(LM.GetResource(LM.Message.OK), MessageDialog_CaptionType.Warning, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                     return;
             }
             this.Close();

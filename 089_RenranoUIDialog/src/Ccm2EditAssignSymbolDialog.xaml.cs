@@ -1,12 +1,10 @@
 using Renrano.Data;
-using Renrano.Data.Document;
 using Renrano.Data.Extension;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Resources.WPFExtension;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
@@ -259,7 +257,7 @@ namespace Renrano.UI.Dialog
             // dialog open.
             if (vm.Prev != null)
             {
-                if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.Feedback_683), 0, MessageBoxButton.OKCancel) != MessageBoxResult.OK) return;
+                if (MessageDialog.Show(LM.GetResource(LM.Message.Feedback_683), 0, MessageBoxButton.OKCancel) != MessageBoxResult.OK) return;
             }
             Close();
         }

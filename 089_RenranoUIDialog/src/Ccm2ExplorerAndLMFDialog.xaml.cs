@@ -1,10 +1,8 @@
-using Renrano.Data.Document;
 using Renrano.Data.Extension;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UserControlLibrary.Resources.WPFExtension;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using System;

@@ -2,13 +2,11 @@ using Renrano.Data;
 using Renrano.Data.IO;
 using static Renrano.Data.IO.Parts;
 using Renrano.Interface.UI;
-using Renrano.Interface.UI.ComponentModel;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.MessageDialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Const;
@@ -443,7 +441,7 @@ namespace Renrano.UI.Dialog
                             // message before anything is placed.
                             if (projHasLibrary != null && projHasLibrary.InvalidStrict())
                             {
-                                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error_OK);
+                                MessageDialog.Show(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                                 return;
                             }
 
@@ -459,7 +457,7 @@ namespace Renrano.UI.Dialog
 
                             if (aPartspurged is null)
                             {
-                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error_OK);
+                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error_OK);
                                 return;
                             }
 
@@ -493,7 +491,7 @@ namespace Renrano.UI.Dialog
                             var patternParts = Renrano.Data.IO.Parts.LoadPcbBodyToPlace(filename, null, null, false, true, false);
                             if (patternParts is null)
                             {
-                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error_OK);
+                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error_OK);
                                 return;
                             }
                             var pattern_fp = patternParts as Renrano.Data.PCB.FootPrint;
@@ -517,7 +515,7 @@ namespace Renrano.UI.Dialog
                             var v = new Renrano.Command.DetailCommand.ValidationAssign.ValidationFootprintAssignCommand().CheckAssignIncludingLoad(null, _lib, false);
                             if (v.Result == false)
                             {
-                                v.ShowErrorMessage(Renrano_.Message(ResourceLookup.Message.IOFormParsObject_PartsExplorer_ErrorLoad));
+                                v.ShowErrorMessage(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad));
                                 return;
                             }
 
@@ -550,7 +548,7 @@ namespace Renrano.UI.Dialog
             // part count. Each file is then opened in turn with ReadFile.
             if (1 < filenames.Length)
             {
-                string msg = Renrano_.Message(ResourceLookup.Message.PartsExplorerDialog_MultiplePartsOpenConfirm).F(filenames.Length);
+                string msg = Renrano_.Message(LM.Message.PartsExplorerDialog_MultiplePartsOpenConfirm).F(filenames.Length);
                 if (Renrano.UserControlLibrary.MessageDialog.MessageDialog.Show(msg, UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Question_YesNo, MessageBoxButton.YesNo) is not MessageBoxResult.Yes)
                     return;
             }

@@ -1,5 +1,4 @@
-using Renrano.Data.IO.Parts.Header;
-using Renrano.Data.IO.Parts.Notice;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.IO;
 using Renrano.Data.QID;
 using Renrano.Utility.Extension;

@@ -1,10 +1,8 @@
-using Renrano.Utility.Collections;
 using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Dialog
 {
     using Renrano.Utility.Extension;
-    using Renrano.Utility.MISC;
 
     /// <summary>
     /// データベース、qcomからの転写を行うのビューモデル

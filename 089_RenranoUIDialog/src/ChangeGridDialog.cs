@@ -1,9 +1,8 @@
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI.Dialog;
-using Renrano.UI.Dialog.Abstract;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
-using static ResourceLookup;
+using static System.LM;
 
 namespace Renrano.UI.Dialog
 {

@@ -1,19 +1,15 @@
 using Renrano.Command.PCB;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Qualenix.Infrastructure.ApplicationLayer;
-using Renrano.Qualenix.Infrastructure.EntityLayers.Layers;
 using Renrano.QualenixVisualize.Pcb3DAssembler;
-using Renrano.QualenixVisualize.PropertyAssemblers;
 using Renrano.Type;
-using Renrano.UI.Dialog.Abstract;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using static ResourceLookup;
+using static System.LM;
 
 namespace Renrano.UI.Dialog
 {

@@ -2,7 +2,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
-using Renrano.UI.Dialog.Abstract;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
@@ -10,7 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Input;
-using static ResourceLookup;
+using static System.LM;
 
 namespace Renrano.UI.Dialog
 {

@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Renrano.Interface.Manager;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Extension;

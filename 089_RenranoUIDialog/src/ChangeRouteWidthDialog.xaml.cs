@@ -3,7 +3,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UI;
-using Renrano.UI.Dialog.Abstract;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;

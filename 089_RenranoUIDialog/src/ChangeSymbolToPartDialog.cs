@@ -20,7 +20,7 @@ namespace Renrano.UI.Dialog {
     /// <summary>
     /// ChangeSymbolToPartDialog
     /// </summary>
-    public class ChangeSymbolToPartDialog : Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow, Renrano.Interface.UI.Dialog.IChangeSymbolToPartDialog, Renrano.Interface.UI.IDialog, System.IDisposable, Renrano.Interface.UI.IFactoryProduct, INotifyPropertyChanged, global::System.Windows.Markup.IComponentConnector {
+    public class ChangeSymbolToPartDialog : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow, Renrano.Interface.UI.Dialog.IChangeSymbolToPartDialog, Renrano.Interface.UI.IDialog, System.IDisposable, Renrano.Interface.UI.IFactoryProduct, INotifyPropertyChanged, global::System.Windows.Markup.IComponentConnector {
         
         public const string IS_ANY_SELECTED_PROPERTY = "IsAnySelected";
         public const string IS_SELECTED_SYMBOL_ONLY_PROPERTY = "IsSelectedSymbolOnly";
@@ -383,7 +383,7 @@ namespace Renrano.UI.Dialog {
             IEnumerable<string> newPinNos = views.Select(v => v.Object).SelectMany(v => ReplacePinNumberDictionary[v].Values).Distinct();
             Queue<UnuseGateView> sameLibraryGates = _search_same_library_unuse_gates(header, views.Select(v => v.Object), newPinNos);
             if (sameLibraryGates.Count > 0) {
-                MessageBoxResult result = MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.ConfirmUseUnusedGates, new object[] { header.Name }), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNoCancel);
+                MessageBoxResult result = MessageDialog.Show(System.Renrano_.Message(System.LM.Message.ConfirmUseUnusedGates, new object[] { header.Name }), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
                 if (result == MessageBoxResult.Cancel) {
                     return;
                 }
@@ -408,7 +408,7 @@ namespace Renrano.UI.Dialog {
                 while (0 < views.Count) {
                     ProjectHasLibrary projectLibrary = ProjectHasLibrary.Create(header.Path, true);
                     if (projectLibrary == null || System.Exception_.InvalidStrict(projectLibrary)) {
-                        MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.FailedToLoadParts), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                        MessageDialog.Show(System.Renrano_.Message(System.LM.Message.FailedToLoadParts), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                         return;
                     }
                     Library library = projectLibrary.Library;
@@ -435,7 +435,7 @@ namespace Renrano.UI.Dialog {
                     }
                     Pair<LibraryHasSymbolGroup, LibraryHasGate> firstMatch = matchedGates.FirstOrDefault();
                     if (firstMatch == null) {
-                        MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.NoMatchingPinAssignment), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                        MessageDialog.Show(System.Renrano_.Message(System.LM.Message.NoMatchingPinAssignment), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                         return;
                     }
                     NewProjectHasLibraries.Add(library, projectLibrary);
@@ -533,7 +533,7 @@ namespace Renrano.UI.Dialog {
             IEnumerable<string> pinNos = ReplacePinNumberDictionary[symbol].Values.Distinct();
             UnuseGateView gate = ctlUnusedGates.SelectedItem as UnuseGateView;
             if (!_is_same_pin_assign(pinNos, gate.Object)) {
-                MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.PinAssignmentMismatch), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+                MessageDialog.Show(System.Renrano_.Message(System.LM.Message.PinAssignmentMismatch), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                 return;
             }
             Library library = gate.Library;

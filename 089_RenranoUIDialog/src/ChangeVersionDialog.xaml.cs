@@ -1,6 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
@@ -18,16 +18,16 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// Interaction logic for ChangeVersionDialog.xaml
     /// </summary>
-    public partial class ChangeVersionDialog : QuadceptWindow, IChangeVersionDialog
+    public partial class ChangeVersionDialog : RenranoWindow, IChangeVersionDialog
     {
-        private IQuadceptWindow _MainWindow;
+        private IRenranoWindow _MainWindow;
         private RoutedCommand _OKCommand;
         private RoutedCommand _CloseCommand;
 
         /// <summary>
         /// The main window is kept so the release-note buttons can run its ShowReleaseNote command.
         /// </summary>
-        public ChangeVersionDialog(IQuadceptWindow window)
+        public ChangeVersionDialog(IRenranoWindow window)
         {
             this.InitializeComponent();
             _MainWindow = window;

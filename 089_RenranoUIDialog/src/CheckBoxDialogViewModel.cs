@@ -100,7 +100,7 @@ namespace Renrano.UI.Dialog
                 // exact and case-sensitive, and a null value throws on Trim.
                 if(string.IsNullOrEmpty(value.Trim()) || _existing_names.Contains(value))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.AlreadyExistsNameError).F(value));
+                    MessageDialog.Show(Renrano_.Message(LM.Message.AlreadyExistsNameError).F(value));
                     // A rejected name leaves the field unchanged and raises no change
                     // notification, so the bound text box keeps the typed text.
                     return;

@@ -8,7 +8,7 @@ namespace Renrano.UI.Dialog
   /// <summary>
   /// CheckConvertDialog.xaml の相互作用ロジック
   /// </summary>
-  public partial class CheckConvertDialog : QuadceptWindow, ICheckConvertDialog
+  public partial class CheckConvertDialog : RenranoWindow, ICheckConvertDialog
   {
     public string NewVersion;
 
@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog
       InitializeComponent();
       // Restores the stored "do not ask again" choice.
       ctlNotConfirm.IsChecked = _NotConfirm;
-      ctlText.Text = global::System.Renrano_.Message((global::ResourceLookup.Message)1306);
+      ctlText.Text = global::System.Renrano_.Message((global::LM.Message)1306);
       InitializeEvent();
       DataContext = this;
     }

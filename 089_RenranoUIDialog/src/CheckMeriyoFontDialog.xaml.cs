@@ -8,7 +8,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// CheckMeriyoFontDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class CheckMeriyoFontDialog : QuadceptWindow, ICheckMeriyoFontDialog
+    public partial class CheckMeriyoFontDialog : RenranoWindow, ICheckMeriyoFontDialog
     {
         public string NewVersion;
 

@@ -251,8 +251,8 @@ namespace Renrano.UI.Dialog
                         TopMessage = Message(875)
                     };
                     messageDialog.ResetColumns();
-                    messageDialog.AddColumn(ResourceLookup.GetResource(_K.ReferenceNo), 100);
-                    messageDialog.AddColumn(ResourceLookup.GetResource(_K.Message));
+                    messageDialog.AddColumn(LM.GetResource(_K.ReferenceNo), 100);
+                    messageDialog.AddColumn(LM.GetResource(_K.Message));
 
                     foreach (var result in results)
                     {

@@ -215,14 +215,14 @@ namespace Renrano.UI.Dialog
                 // radius is allowed.
                 if (width < corner_radius.Value * 2 || height < corner_radius.Value * 2)
                 {
-                    yield return System.Renrano_.Message(System.ResourceLookup.Message.CoilSizeLessThanTwiceRadius);
+                    yield return System.Renrano_.Message(System.LM.Message.CoilSizeLessThanTwiceRadius);
                 }
             }
             public static IEnumerable<string> ValidateErrors(RequiredParameter arg, typeInsideWidth width, typeInsideHeight height, typeRadius corner_radius, typeTurns turnN)
             {
                 if (width < corner_radius.Value * 2 || height < corner_radius.Value * 2)
                 {
-                    yield return System.Renrano_.Message(System.ResourceLookup.Message.CoilSizeLessThanTwiceRadius);
+                    yield return System.Renrano_.Message(System.LM.Message.CoilSizeLessThanTwiceRadius);
                 }
             }
 
@@ -337,14 +337,14 @@ namespace Renrano.UI.Dialog
             {
                 if (width < corner_radius.Value * 2 || height < corner_radius.Value * 2)
                 {
-                    yield return System.Renrano_.Message(System.ResourceLookup.Message.CoilSizeLessThanTwiceRadius);
+                    yield return System.Renrano_.Message(System.LM.Message.CoilSizeLessThanTwiceRadius);
                 }
             }
             public static IEnumerable<string> ValidateErrors(RequiredParameter arg, typeInsideWidth width, typeInsideHeight height, typeRadius corner_radius, typeTurns turnN)
             {
                 if (width < corner_radius.Value * 2 || height < corner_radius.Value * 2)
                 {
-                    yield return System.Renrano_.Message(System.ResourceLookup.Message.CoilSizeLessThanTwiceRadius);
+                    yield return System.Renrano_.Message(System.LM.Message.CoilSizeLessThanTwiceRadius);
                 }
             }
 

@@ -127,15 +127,15 @@ namespace Renrano.UI.Dialog
                     // edition check.
                     if (Rest.Profile == null || !Rest.Profile.IsCommunity())
                         return true;
-                    _reason = Renrano_.Message(ResourceLookup.Message._599_0000);
-                    _site_url = Renrano_.Message(ResourceLookup.Message._607_0003);
+                    _reason = Renrano_.Message(LM.Message._599_0000);
+                    _site_url = Renrano_.Message(LM.Message._607_0003);
                 }
                 else
                 {
                     if (Rest.Profile == null || Rest.Profile.IsCommunity())
                         return true;
-                    _reason = Renrano_.Message(ResourceLookup.Message._598_0000); ;
-                    _site_url = Renrano_.Message(ResourceLookup.Message._606_0002);
+                    _reason = Renrano_.Message(LM.Message._598_0000); ;
+                    _site_url = Renrano_.Message(LM.Message._606_0002);
                 }
                 // The error area may be absent from the template; the logout and false result
                 // still happen without the message.
@@ -144,7 +144,7 @@ namespace Renrano.UI.Dialog
                 {
                     // Built in code because the reason text and target site depend on which
                     // edition mismatched.
-                    Hyperlink _site = new Hyperlink(new Run(Renrano_.Message(ResourceLookup.String._239)))
+                    Hyperlink _site = new Hyperlink(new Run(Renrano_.Message(LM.String._239)))
                     {
                         // Throws if the looked-up message is not an absolute URI.
                         NavigateUri = new Uri(_site_url),

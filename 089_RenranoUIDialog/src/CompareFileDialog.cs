@@ -146,7 +146,7 @@ namespace Renrano.UI.Dialog
 		{
 			using (FileDialog.OpenFileDialogEx openFileDialogEx = FileDialog.CreateOpenAllFileDialog())
 			{
-				openFileDialogEx.Title = Renrano_.Message(ResourceLookup.String.SelectReferenceAnotationFile);
+				openFileDialogEx.Title = Renrano_.Message(LM.String.SelectReferenceAnotationFile);
 				openFileDialogEx.CheckFileExists = true;
 				openFileDialogEx.Filter = "酎ワ炎 (*.{0})|*.{0}|  (*.{1})|*.{1}|"
 				.F("txt", "txt", "ano", "ano");
@@ -162,7 +162,7 @@ namespace Renrano.UI.Dialog
 		{
 			using (FileDialog.OpenFileDialogEx openFileDialogEx = FileDialog.CreateOpenAllFileDialog())
 			{
-				openFileDialogEx.Title = Renrano_.Message(ResourceLookup.String.SelectPinAnotationFile);
+				openFileDialogEx.Title = Renrano_.Message(LM.String.SelectPinAnotationFile);
 				openFileDialogEx.CheckFileExists = true;
 				openFileDialogEx.Filter = "酎ワ炎 (*.{0})|*.{0}|  (*.{1})|*.{1}|"
 				.F("txt", "ann", "txt", "ano");

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
@@ -51,7 +51,7 @@ namespace Renrano.UI.Dialog
             vm.CurrentID = dst.ID;
             vm.CurrentName = dst.Name;
             vm.CurrentKindName = dst.GetSubType().ToDescriptionString();
-            vm.CurrentModifiedAt = Renrano_.Message(ResourceLookup.String.com_051195, dst.ModifiedAt);
+            vm.CurrentModifiedAt = Renrano_.Message(LM.String.com_051195, dst.ModifiedAt);
             vm.CurrentHistory = dst.Breath;
             vm.CurrentDirectory = dst_dir_helper.GetDirectoryPath(dst.DirectoryID);
             vm.CurrentDirectoryAndName = "{0}/{1}".F(vm.CurrentDirectory, vm.CurrentName);
@@ -60,7 +60,7 @@ namespace Renrano.UI.Dialog
 
             vm.DeleteInsertID = src.ID;
             vm.DeleteInsertName = src.Name;
-            vm.DeleteInsertModifiedAt = Renrano_.Message(ResourceLookup.String.com_051195, src.ModifiedAt);
+            vm.DeleteInsertModifiedAt = Renrano_.Message(LM.String.com_051195, src.ModifiedAt);
             vm.DeleteInsertHistory = src.Breath;
             vm.DeleteInsertDirectory = dst_dir_helper.GetDirectoryPath(after_dir_id);
             vm.DeleteInsertDirectoryAndName = "{0}/{1}".F(vm.DeleteInsertDirectory, vm.DeleteInsertName);
@@ -69,7 +69,7 @@ namespace Renrano.UI.Dialog
 
             vm.OverrideID = src.ID;
             vm.OverrideName = src.Name;
-            vm.OverrideModifiedAt = Renrano_.Message(ResourceLookup.String.com_051195, src.ModifiedAt);
+            vm.OverrideModifiedAt = Renrano_.Message(LM.String.com_051195, src.ModifiedAt);
             vm.OverrideHistory = src.Breath;
             vm.OverrideDirectory = dst_dir_helper.GetDirectoryPath(dst.DirectoryID);
             vm.OverrideDirectoryAndName = "{0}/{1}".F(vm.OverrideDirectory, vm.OverrideName);
@@ -80,13 +80,13 @@ namespace Renrano.UI.Dialog
             // name from a message resource instead of the plain name.
             if (dst.DirectoryID == after_dir_id && src.Name == dst.Name)
             {
-                vm.CopyName = Renrano_.Message(ResourceLookup.String.pcb_secCont_004288, src.Name);
+                vm.CopyName = Renrano_.Message(LM.String.pcb_secCont_004288, src.Name);
             }
             else
             {
                 vm.CopyName = src.Name;
             }
-            vm.CopyModifiedAt = Renrano_.Message(ResourceLookup.String.com_051195, src.ModifiedAt);
+            vm.CopyModifiedAt = Renrano_.Message(LM.String.com_051195, src.ModifiedAt);
             vm.CopyHistory = src.Breath;
             vm.CopyDirectory = dst_dir_helper.GetDirectoryPath(after_dir_id);
             vm.CopyDirectoryAndName = "{0}/{1}".F(vm.CopyDirectory, vm.CopyName);
@@ -96,7 +96,7 @@ namespace Renrano.UI.Dialog
             if (1 < hits)
             {
                 vm.IsContinued = false;
-                vm.ContinueMsg = Renrano_.Message(ResourceLookup.Message.com_051254, hits);
+                vm.ContinueMsg = Renrano_.Message(LM.Message.com_051254, hits);
 
                 obj.ctlContinue.Visibility = System.Windows.Visibility.Visible;
             }

@@ -57,10 +57,10 @@ namespace Renrano.UI.Dialog
 
 
             // Any culture other than exactly "ja" falls back to the English image and canvas.
-            _vm.Current = (ResourceLookup.CurrentCulture == "ja") ? img_ja : img_en;
-            _vm.Link = (ResourceLookup.CurrentCulture == "ja") ? link_ja : link_en;
+            _vm.Current = (LM.CurrentCulture == "ja") ? img_ja : img_en;
+            _vm.Link = (LM.CurrentCulture == "ja") ? link_ja : link_en;
 
-            if (ResourceLookup.CurrentCulture == "ja")
+            if (LM.CurrentCulture == "ja")
             {
                 ctlcanvas_ja.Visibility = Visibility.Visible;
             }

@@ -45,10 +45,10 @@ namespace Renrano.UI.Dialog
             var en_link = "Help/help/selection_footprint.html?org=renrano-release#footprint_of_the_editfootprint";
 
             // Any culture other than exactly "ja" falls back to the English image and canvas.
-            _vm.Current = ResourceLookup.CurrentCulture == "ja" ? ja_image : en_image;
-            _vm.Link = ResourceLookup.CurrentCulture == "ja" ? ja_link : en_link;
+            _vm.Current = LM.CurrentCulture == "ja" ? ja_image : en_image;
+            _vm.Link = LM.CurrentCulture == "ja" ? ja_link : en_link;
 
-            if (ResourceLookup.CurrentCulture != "ja")
+            if (LM.CurrentCulture != "ja")
             {
                 this.cltcanvas_en.Visibility = Visibility.Visible;
             }

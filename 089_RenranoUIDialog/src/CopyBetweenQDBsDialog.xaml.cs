@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog
   /// CopyBetweenQDBsDialog.xaml の相互作用ロジック
   /// </summary>
   public partial class CopyBetweenQDBsDialog
-    : QuadceptWindow
+    : RenranoWindow
     , ICopyBetweenQDBsDialog
     , IDisposable
   {
@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog
       // count as the same path and stop here.
       if (0 == string.Compare(ours_path ?? "", theirs_path ?? "", true))
       {
-        MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.Same_path_in_CopyBetweenQDBsViewModel), MessageDialog.CaptionType.Logistics);
+        MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Same_path_in_CopyBetweenQDBsViewModel), MessageDialog_CaptionType.Logistics);
         return null;
       }
       // Both files are opened here only to check that they load. The constructor opens them again
@@ -381,9 +381,9 @@ namespace Renrano.UI.Dialog
       if (ctlOursSearchImple.SearchObjectsControl.SelectedItem is not ObjectImpl o) return;
       do
       {
-        if (Application.Current is not IQuadceptApplication app)
+        if (Application.Current is not IRenranoApplication app)
           break;
-        app.IQuadceptWindow.Commands.ReadFile.Exucecute(o.Path);
+        app.IRenranoWindow.Commands.ReadFile.Exucecute(o.Path);
         if (!IsVisible) break;
         DialogResult = true;
       } while (false);

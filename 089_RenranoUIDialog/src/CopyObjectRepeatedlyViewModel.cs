@@ -6,7 +6,6 @@ using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using System.ComponentModel;
-using Renrano.Command.PCB.DetailCommandMode.CopyObjectRepeatedlyMode;
 
 namespace Renrano.UI.Dialog
 {

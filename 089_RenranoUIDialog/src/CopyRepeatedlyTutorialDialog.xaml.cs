@@ -44,10 +44,10 @@ namespace Renrano.UI.Dialog
 			var en_link = "Help/help/operation_part-of.html?org=renrano-release#operation_of_the_copy_repeatedly";
 
 			// Only exactly "ja" selects the Japanese assets; every other culture uses English.
-			_vm.Current = ResourceLookup.CurrentCulture == "ja" ? ja_image : en_image;
-			_vm.Link = ResourceLookup.CurrentCulture == "ja" ? ja_link : en_link;
+			_vm.Current = LM.CurrentCulture == "ja" ? ja_image : en_image;
+			_vm.Link = LM.CurrentCulture == "ja" ? ja_link : en_link;
 
-			if (ResourceLookup.CurrentCulture != "ja")
+			if (LM.CurrentCulture != "ja")
 			{
 				this.cltcanvas_en.Visibility = Visibility.Visible;
 			}

@@ -39,12 +39,12 @@ namespace Renrano.UI.Dialog {
 
             // Only Japanese picks the first picture and link. Every other culture, including
             // unknown ones, falls back to the second pair.
-            viewModel.Current = ResourceLookup.CurrentCulture == Locales.Japanese ? current : current2;
-            viewModel.Link = ResourceLookup.CurrentCulture == Locales.Japanese ? link : link2;
+            viewModel.Current = LM.CurrentCulture == Locales.Japanese ? current : current2;
+            viewModel.Link = LM.CurrentCulture == Locales.Japanese ? link : link2;
 
             // Both canvases start collapsed in the XAML, so exactly one becomes visible here,
             // matching the chosen culture.
-            if (ResourceLookup.CurrentCulture == Locales.Japanese) {
+            if (LM.CurrentCulture == Locales.Japanese) {
                 ctlcanvas_ja.Visibility = System.Windows.Visibility.Visible;
             } else {
                 cltcanvas_en.Visibility = System.Windows.Visibility.Visible;

@@ -51,7 +51,7 @@ public class CoreStaffBomPanel : ContentControl, IDisposable, IComponentConnecto
 		}
 		if (!coreStaffBomPanelViewModel.CanOrder() && !coreStaffBomPanelViewModel.IsAllBom)
 		{
-			MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.NoOrderItemSelected), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+			MessageDialog.Show(Renrano_.Message(LM.Message.NoOrderItemSelected), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
 			return;
 		}
 		try
@@ -67,7 +67,7 @@ public class CoreStaffBomPanel : ContentControl, IDisposable, IComponentConnecto
 		catch (Exception e2)
 		{
 			ExceptionTool.Trap_ShowMessage(e2);
-			MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.ExportFailed), MessageDialog_CaptionType.Information);
+			MessageDialog.Show(LM.GetResource(LM.Message.ExportFailed), MessageDialog_CaptionType.Information);
 		}
 	}
 

@@ -239,7 +239,7 @@ namespace Renrano.UI.Dialog
     {
       Header = "core staff";
       Icon = Application.Current.TryFindResource("Icon_Parts_CoreStaff");
-      Description = String_.F(Renrano_.Message(ResourceLookup.Message.OnlineBom_SiteDescription), "Core staff");
+      Description = String_.F(Renrano_.Message(LM.Message.OnlineBom_SiteDescription), "Core staff");
       _setup_columns();
       _setup_boms();
       _setup_online();
@@ -300,7 +300,7 @@ namespace Renrano.UI.Dialog
                 {
                   // The "apply to remaining" count is pre-decremented, so a group of 3 shows 2.
                   // Once the box is checked, the first answer is reused for the rest of the group.
-                  var dm = new MessageCheckDialog(String_.F(Renrano_.Message(ResourceLookup.Message.OnlineBom_ConfirmSiteChange), p.Key, _parent.ManufactrerPartNumbers[bom.References]), String_.F(Renrano_.Message(ResourceLookup.Message.ApplyToRemaining), --reserve_count), MessageDialog_CaptionType.Information, MessageBoxButton.YesNoCancel);
+                  var dm = new MessageCheckDialog(String_.F(Renrano_.Message(LM.Message.OnlineBom_ConfirmSiteChange), p.Key, _parent.ManufactrerPartNumbers[bom.References]), String_.F(Renrano_.Message(LM.Message.ApplyToRemaining), --reserve_count), MessageDialog_CaptionType.Information, MessageBoxButton.YesNoCancel);
                   messageResult = dm.ShowMessageDialog();
                   is_chk = dm.IsChecked;
                 }
@@ -434,7 +434,7 @@ namespace Renrano.UI.Dialog
 
       var cores = new List<string>(targets.Concat(reserves).Type2s());
 
-      LockingMessage = Renrano_.Message(ResourceLookup.Message.Loading);
+      LockingMessage = Renrano_.Message(LM.Message.Loading);
       var callback_seriarizer = 0;
       foreach (var group in cores.Split(3))
       {

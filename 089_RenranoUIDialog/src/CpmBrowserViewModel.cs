@@ -1,9 +1,7 @@
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using Renrano.Data;
-using Renrano.Data.AppEvent;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.CPM;
 using Renrano.UI.Dialog.CPM;
 using Renrano.UI.Dialog.Force;
 using Renrano.UI.Dialog.ProjectObjects.CPM;
@@ -11,8 +9,6 @@ using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.IO;
-using Renrano.Utility.RevisionController;
-using Renrano.Utility.ViewModel;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;
@@ -155,7 +151,7 @@ namespace Renrano.UI.Dialog
                             fs.Write(file.File.Body, 0, file.File.Length);
                         }
 
-                        var result = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CpmDownloadCompleted), MessageDialog.CaptionType.Information, MessageBoxButton.YesNo);
+                        var result = MessageDialog.Show(Renrano_.Message(LM.Message.CpmDownloadCompleted), MessageDialog_CaptionType.Information, MessageBoxButton.YesNo);
 
                         if (result == MessageBoxResult.Yes)
                         {

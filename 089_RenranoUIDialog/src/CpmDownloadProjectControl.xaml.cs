@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.UI.Dialog.ProjectObjects.CPM;

@@ -205,8 +205,8 @@ namespace Renrano.UI.Dialog
                 }
 
                 // メッセージボックス表示
-                if( MessageDialog.Show( Renrano_.Message( ResourceLookup.Message._757 ), // 保存先フォルダを開きますか？
-                                                MessageDialog.CaptionType.Confirm,
+                if( MessageDialog.Show( Renrano_.Message( LM.Message._757 ), // 保存先フォルダを開きますか？
+                                                MessageDialog_CaptionType.Question,
                                                 MessageBoxButton.YesNo ) == MessageBoxResult.Yes )
                 {
                     Utility.IO.Process.Start( export_folder_path );

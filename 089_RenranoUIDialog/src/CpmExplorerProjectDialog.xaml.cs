@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using Reactive.Bindings.Extensions;
-using Renrano.Win32.Enum;
 using Renrano.Interface.UI;
 using System.Windows.Controls;
 using Renrano.Interface.UI.Dialog;
@@ -14,7 +13,7 @@ namespace Renrano.UI.Dialog
 	/// <summary>
 	/// CpmExplorerProjectDialog.xaml の相互作用ロジック
 	/// </summary>
-	public partial class CpmExplorerProjectDialog : QuadceptWindow, ICpmExplorerProjectDialog
+	public partial class CpmExplorerProjectDialog : RenranoWindow, ICpmExplorerProjectDialog
 	{
 		private CpmExplorerProjectDialogViewModel _viewModel = null;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using Reactive.Bindings.Extensions;
-using Renrano.Win32.Enum;
 using Renrano.Interface.UI;
 using System.Windows.Controls;
 using Renrano.Interface.UI.Dialog;
@@ -16,7 +15,7 @@ namespace Renrano.UI.Dialog
 	/// <summary>
 	/// CpmSaveAsProjectDialog.xaml の相互作用ロジック
 	/// </summary>
-	public partial class CpmSaveAsProjectDialog : QuadceptWindow, ICpmSaveAsProjectDialog
+	public partial class CpmSaveAsProjectDialog : RenranoWindow, ICpmSaveAsProjectDialog
 	{
 		private CpmSaveAsProjectDialogViewModel _viewModel = null;
 
@@ -69,7 +68,7 @@ namespace Renrano.UI.Dialog
 				// stays open and SelectedProjectEntity is left unchanged.
 				if(e.SelectType == CpmEntitySelectType.CAD)
 				{
-					IInputDialog input_dialog = QuadceptModule.UIDialog.CreateInputDialog(System.Renrano_.Message(System.ResourceLookup.String.dlg_Quadcept_InputDialog_LimitLengthInput), System.Renrano_.Message(System.ResourceLookup.Menus.NameModify), true);
+					IInputDialog input_dialog = RenranoModule.UIDialog.CreateInputDialog(System.Renrano_.Message(System.LM.String.dlg_Quadcept_InputDialog_LimitLengthInput), System.Renrano_.Message(System.LM.Menus.NameModify), true);
 					input_dialog.Text = initial_cad_project_name;
 
 					var dialogResult = input_dialog.ShowDialog();

@@ -6,8 +6,6 @@ using Renrano.Utility.Extension;
 using Reactive.Bindings.Extensions;
 using System.Windows.Controls;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.UI.Preference;
-using Renrano.Utility.Preference;
 using Renrano.Interface.UI;
 
 namespace Renrano.UI.Dialog

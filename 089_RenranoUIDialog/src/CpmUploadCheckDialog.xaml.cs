@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Renrano.Data.Interface;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;

@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Renrano;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;

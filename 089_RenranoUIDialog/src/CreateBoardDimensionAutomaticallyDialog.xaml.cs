@@ -132,7 +132,7 @@ namespace Renrano.UI.Dialog
         {
             // Dimensions are added only when the user answers Yes. Any other answer leaves the
             // dialog open.
-            if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.CreateBoardDimensionAutomatically), MessageDialog_CaptionType.Caption_Quesion, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+            if (MessageDialog.Show(LM.GetResource(LM.Message.CreateBoardDimensionAutomatically), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
                 DoOk();
             }

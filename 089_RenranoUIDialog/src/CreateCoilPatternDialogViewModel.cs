@@ -6,7 +6,6 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Object;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;
@@ -415,28 +414,28 @@ namespace Renrano.UI.Dialog
             
             CoilRouteThickness = new ListViewItem<double>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListRouteThickness),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListRouteThickness),
                 MinValue = 0.01,
                 MaxValue = 999.99,
                 Value = 0.2
             };
             CoilRouteClearance = new ListViewItem<double>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListRouteSpace),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListRouteSpace),
                 MinValue = 0.01,
                 MaxValue = 999.99,
                 Value = 0.15
             };
             CoilInsideWidth = new ListViewItem<double>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListInsideWidth),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListInsideWidth),
                 MinValue = 0.01,
                 MaxValue = 999.99,
                 Value = 10
             };
             CoilInsideHeight = new ListViewItem<double>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListInsideHeight),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListInsideHeight),
                 MinValue = 0.01,
                 MaxValue = 999.99,
                 Value = 10
@@ -444,7 +443,7 @@ namespace Renrano.UI.Dialog
             // Turns start at 12, so a fresh dialog can calculate in turns mode straight away.
             CoilTurns = new ListViewItem<double?>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListTurns),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListTurns),
                 MinValue = 0.01,
                 MaxValue = 999.99,
                 Value = 12,
@@ -453,14 +452,14 @@ namespace Renrano.UI.Dialog
             // 0.01.
             CoilCornerR = new ListViewItem<double>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListCornerR),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListCornerR),
                 MinValue = 0,
                 MaxValue = 999.99,
                 Value = 0.3
             };
             CoilR = new ListViewItem<double>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListR),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListR),
                 MinValue = 0.01,
                 MaxValue = 999.99,
                 Value = 8
@@ -469,7 +468,7 @@ namespace Renrano.UI.Dialog
             //ReadOnly
             CoilOutsideWidth = new ListViewItem<double?>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListOutsideWidth),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListOutsideWidth),
                 MinValue = 0.01,
                 MaxValue = 99999.99,
                 Value = 0,
@@ -477,7 +476,7 @@ namespace Renrano.UI.Dialog
             };
             CoilOutsideHeight = new ListViewItem<double?>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListOutsideHeight),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListOutsideHeight),
                 MinValue = 0.01,
                 MaxValue = 99999.99,
                 Value = 0,
@@ -485,7 +484,7 @@ namespace Renrano.UI.Dialog
             };
             CoilTotalLength = new ListViewItem<double?>()
             {
-                Name = Renrano_.Message(ResourceLookup.String.CreateCoilPatternDialog_ListRouteLength),
+                Name = Renrano_.Message(LM.String.CreateCoilPatternDialog_ListRouteLength),
                 MinValue = 0.01,
                 MaxValue = 99999.99,
                 Value = null
@@ -566,7 +565,7 @@ namespace Renrano.UI.Dialog
             {
                 MessageDialog.Show(
                     string.Join("\n", errors),
-                    MessageDialog.CaptionType.Error);
+                    MessageDialog_CaptionType.Error);
                 return false;
             } else
             {
@@ -632,7 +631,7 @@ namespace Renrano.UI.Dialog
             }
 
             // Reached only for a coil type that none of the cases handle.
-            return new string[] { Renrano_.Message(ResourceLookup.Message.UnexpectedError) };
+            return new string[] { Renrano_.Message(LM.Message.UnexpectedError) };
         }
 
         // 巻回数ベースでのChecking
@@ -692,7 +691,7 @@ namespace Renrano.UI.Dialog
                         .ToArray();
             }
 
-            return new string[] { Renrano_.Message(ResourceLookup.Message.UnexpectedError) };
+            return new string[] { Renrano_.Message(LM.Message.UnexpectedError) };
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace Renrano.UI.Dialog
             }
             else
             {
-                Title = Renrano_.Message(ResourceLookup.String.CreateTestLandManually_Text);
+                Title = Renrano_.Message(LM.String.CreateTestLandManually_Text);
                 ctlRefPanel.Visibility = Visibility.Collapsed;
                 DataContext = this;
             }
@@ -138,7 +138,7 @@ namespace Renrano.UI.Dialog
             {
                 // Each footprint file is loaded just to read its name; if it cannot be loaded as a
                 // FootPrint, the undefined-test-land message with ict.Name is shown instead.
-                var showName = GetViewFootPrintName(ict.Path, Renrano_.Message(ResourceLookup.String.TestLand_UndefinedTestLand, ict.Name));
+                var showName = GetViewFootPrintName(ict.Path, Renrano_.Message(LM.String.TestLand_UndefinedTestLand, ict.Name));
 
                 // Type1 holds availability (bound to the checkbox), Type2 the display name, Type3
                 // the file path used for previews.

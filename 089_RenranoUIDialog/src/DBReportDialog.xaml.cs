@@ -15,7 +15,7 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 
 namespace Renrano.UI.Dialog
 {
-    public partial class DBReportDialog : QuadceptWindow, IDBReportDialog
+    public partial class DBReportDialog : RenranoWindow, IDBReportDialog
     {
         private DBReportViewModel _viewModel;
 
@@ -29,7 +29,7 @@ namespace Renrano.UI.Dialog
             _viewModel = DBReportViewModel.LoadView();
             _viewModel.DoDBReport(storage_path, isLocal);
             DataContext = _viewModel;
-            Title = System.Renrano_.Message((System.ResourceLookup.String)219, isLocal ? "Local" : "Master");
+            Title = System.Renrano_.Message((System.LM.String)219, isLocal ? "Local" : "Master");
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Renrano.UI.Dialog
             _viewModel = DBReportViewModel.LoadView();
             _viewModel.DoDBReport(local_storage_path, master_storage_path);
             DataContext = _viewModel;
-            Title = System.Renrano_.Message((System.ResourceLookup.String)218);
+            Title = System.Renrano_.Message((System.LM.String)218);
         }
 
         /// <summary>

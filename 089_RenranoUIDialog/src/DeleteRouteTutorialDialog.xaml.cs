@@ -1,7 +1,6 @@
 using Renrano.Data.Web;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Utility.Web.Rest;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using System.Windows;
@@ -46,10 +45,10 @@ namespace Renrano.UI.Dialog
 			var en_link = "Help/help/selection_net.html?org=renrano-release#operation_of_the_route_to_delete";
 
 			// Only exactly "ja" selects the Japanese assets; every other culture uses English.
-			_vm.Current = ResourceLookup.CurrentCulture == "ja" ? ja_image : en_image;
-			_vm.Link = ResourceLookup.CurrentCulture == "ja" ? ja_link : en_link;
+			_vm.Current = LM.CurrentCulture == "ja" ? ja_image : en_image;
+			_vm.Link = LM.CurrentCulture == "ja" ? ja_link : en_link;
 
-			if (ResourceLookup.CurrentCulture != "ja")
+			if (LM.CurrentCulture != "ja")
 			{
 				this.cltcanvas_en.Visibility = Visibility.Visible;
 			}

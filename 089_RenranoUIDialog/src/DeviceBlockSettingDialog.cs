@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using Renrano.Command.Project;
-using Renrano.Data.PCBElement;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.SystemSetting;
@@ -57,25 +56,25 @@ namespace Renrano.UI.Dialog
                 // constructed.
                 var project = _Window.ParentProject;
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.ProjectDesignSettings, ResourceLookup.GetResource(ResourceLookup.String.ProjectDesignSettingView_DialogName),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.ProjectDesignSettings, LM.GetResource(LM.String.ProjectDesignSettingView_DialogName),
                    () => new ProjectDesignSettingPanel(project.ParentWindow, _projectEnvironment), ProjectDesignSettingPanel.TargetElements_static));
 
                 // The false argument is passed through to the colour panel unchanged; the other
                 // schematic panels are given the Schematic edit type.
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicColor, ResourceLookup.GetResource(ResourceLookup.String.Item_Color),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicColor, LM.GetResource(LM.String.Item_Color),
                     () => new ColorSettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic, false), ColorSettingPanel.TargetElements_static));
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicLayerPriority, ResourceLookup.GetResource(ResourceLookup.String.Item_DrawPriority),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicLayerPriority, LM.GetResource(LM.String.Item_DrawPriority),
                   () => new SchematicDrawPrioritySettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic), SchematicDrawPrioritySettingPanel.TargetElements_static));
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicMode, ResourceLookup.GetResource(ResourceLookup.String.Item_EditMode),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicMode, LM.GetResource(LM.String.Item_EditMode),
                  () => new SchematicModeSettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic), SchematicModeSettingPanel.TargetElements_static));
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicGrid, ResourceLookup.GetResource(ResourceLookup.String.Item_GridSetting),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicGrid, LM.GetResource(LM.String.Item_GridSetting),
                 () => new SchematicGridSettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic), SchematicGridSettingPanel.TargetElements_static));
 
                 // The memo panel edits the project environment, not the schematic one.
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditProjectMemo, ResourceLookup.GetResource(ResourceLookup.String.MemoLayer_DialogName),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditProjectMemo, LM.GetResource(LM.String.MemoLayer_DialogName),
                 () => new MemoLayerSettingPanel(project.ParentWindow, _projectEnvironment), MemoLayerSettingPanel.TargetElements_static));
 
                 return result;

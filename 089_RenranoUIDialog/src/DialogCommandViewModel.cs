@@ -3,7 +3,7 @@ using Renrano.Interface;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Data.PCB;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using System.Reactive;

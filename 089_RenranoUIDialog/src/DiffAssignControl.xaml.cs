@@ -139,15 +139,15 @@ namespace Renrano.UI.Dialog
                         // property-changed callback.
                         this.Dispatcher.BeginInvoke(new Action(() =>
                         {
-                            string title = Renrano_.Message(ResourceLookup.Message.IfAssignListMessage).F
+                            string title = Renrano_.Message(LM.Message.IfAssignListMessage).F
                             (
-                                $"{ResourceLookup.GetResource("New")}：{argument.SourceArgument.FileName}",
-                                $"{ResourceLookup.GetResource("Old")}：{argument.TargetArgument.FileName}"
+                                $"{LM.GetResource("New")}：{argument.SourceArgument.FileName}",
+                                $"{LM.GetResource("Old")}：{argument.TargetArgument.FileName}"
                             );
                             using (var win = new MessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Information))
                             {
                                 win.TopMessage = title;
-                                win.Title = Renrano_.Message(ResourceLookup.Message.IfAssignListTitle);
+                                win.Title = Renrano_.Message(LM.Message.IfAssignListTitle);
                                 win.ResetColumns();
                                 win.AddColumn(argument.SourceArgument.Title, double.NaN);
                                 win.AddColumn(argument.TargetArgument.Title, double.NaN);

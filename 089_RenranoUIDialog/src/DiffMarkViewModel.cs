@@ -1,36 +1,22 @@
 using Prism.Events;
 using Renrano.Data.Manager;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.Config.Application;
 using Renrano.Data.Web;
-using Renrano.Interface.Assembly;
-using Renrano.Interface.Data.Creator;
-using Renrano.Interface.Data.Manager;
-using Renrano.Interface.Data.Object;
-using Renrano.Interface.Dialog;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Pad;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Collection;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using System.Reactive.Linq;
 using System.Windows.Controls;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Bootstrap;
 using Renrano.Utility;
 using Renrano.Type;
 using Renrano.Data.PCB;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using Renrano.UserControlLibrary;
-using Renrano.Resources.DataAccess.Serialize;
-using Renrano.Backup;
-using Renrano.Data.Schematic;
 using Renrano.Utility.Log;
-using Renrano.Utility.Bootstrap.QFileCreator;
-using Renrano.Type.Data.Manager.Assembly;
-using Renrano.Data.PCB.Panelization;
 using Renrano.UI.Dialog;
 
 /// <summary>CSV出力選択一覧コントロールのVM</summary>

@@ -401,43 +401,43 @@ namespace Renrano.UI.Dialog
 			switch (DiffMode.Value)
 			{
 			case DiffImageMode.PcbAllAutoAssign:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffFile));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffFile));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbAll, Visibility.Visible, Visibility.Visible);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.PcbAll);
 				break;
 			case DiffImageMode.PcbAutoAssign:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffFile));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffFile));
 				IsSimilarAssign.Value = false;
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbSingle, Visibility.Collapsed, Visibility.Visible);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.PcbSingle);
 				break;
 			case DiffImageMode.PanelSheetAutoAssign:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffCustom));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffCustom));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbAll, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberAll);
 				break;
 			case DiffImageMode.PanelSheetGerberAutoAssign:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffCustom));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffCustom));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbSingle, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberSingle);
 				break;
 			case DiffImageMode.GerberAutoAssign:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffResult));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffResult));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.GerberAll, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberAll);
 				break;
 			case DiffImageMode.GerberFiles:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffResult));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffResult));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.GerberSingle, Visibility.Collapsed, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberSingle);
 				break;
 			case DiffImageMode.PcbWithNcFiles:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffSetting));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffSetting));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbWithDrill, Visibility.Visible);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.DrillSingle);
 				break;
 			case DiffImageMode.SchematicSheets:
-				_active_select_file_tab(Renrano_.Message(ResourceLookup.Message.DiffSchematic));
+				_active_select_file_tab(Renrano_.Message(LM.Message.DiffSchematic));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.SchAll, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.SchAll);
 				break;
@@ -633,7 +633,7 @@ namespace Renrano.UI.Dialog
 				importFile2 = importSchematicsFile2;
 				using (ProgressNavigator.CreateSection_FreshProgress())
 				{
-					using (ProgressNavigator.CreateNavigator(Renrano_.Message(ResourceLookup.Message.Processing), null))
+					using (ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Processing), null))
 					{
 						// The last flag can only be true for the two PCB modes, so for schematics
 						// it is always false here. It is kept in the same form as the PCB call.
@@ -651,7 +651,7 @@ namespace Renrano.UI.Dialog
 				importFile2 = importPcbFile2;
 				using (ProgressNavigator.CreateSection_FreshProgress())
 				{
-					using (ProgressNavigator.CreateNavigator(Renrano_.Message(ResourceLookup.Message.Processing), null))
+					using (ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Processing), null))
 					{
 						array = new PcbDiffCapture(importPcbFile, importPcbFile2, diffCaptureOption, DiffMode.Value == DiffImageMode.PcbAutoAssign || DiffMode.Value == DiffImageMode.PanelSheetAutoAssign).DiffRectangles.ToArray();
 						_update_show_diff_mark(array);
@@ -698,7 +698,7 @@ namespace Renrano.UI.Dialog
 				DiffAssignResult[] assigns = AssignResults.Value.ToArray();
 				using (ProgressNavigator.CreateSection_FreshProgress())
 				{
-					using (ProgressNavigator.IClient client = ProgressNavigator.CreateNavigator(Renrano_.Message(ResourceLookup.Message.Processing), Renrano_.Message(ResourceLookup.Message.Processing)))
+					using (ProgressNavigator.IClient client = ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Processing), Renrano_.Message(LM.Message.Processing)))
 					{
 						ReactiveCollection<IDiffResult> reactiveCollection = new ReactiveCollection<IDiffResult>();
 						foreach (DiffAssignResult assign in AssignResults.Value)
@@ -853,7 +853,7 @@ namespace Renrano.UI.Dialog
 					// control argument receives, so assignments the control adds show up in
 					// AssignResults.
 					AssignResults.Value.Clear();
-					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source, Renrano_.Message(ResourceLookup.Message.Source), importPcbFile.FilePath), new DiffAssignArgument(target, Renrano_.Message(ResourceLookup.Message.Target), importPcbFile2.FilePath), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, _get_output_layer_visibility(), Visibility.Collapsed, importPcbFile.PCBDataCore, importPcbFile2.PCBDataCore);
+					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source, Renrano_.Message(LM.Message.Source), importPcbFile.FilePath), new DiffAssignArgument(target, Renrano_.Message(LM.Message.Target), importPcbFile2.FilePath), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, _get_output_layer_visibility(), Visibility.Collapsed, importPcbFile.PCBDataCore, importPcbFile2.PCBDataCore);
 					break;
 				}
 				case DiffImageMode.PanelSheetGerberAutoAssign:
@@ -875,7 +875,7 @@ namespace Renrano.UI.Dialog
 					// guarantees the array is non-empty here.
 					string folder_path2 = System.IO.Path.GetDirectoryName(ImportPcbFiles2.Value.First().FilePath);
 					AssignResults.Value.Clear();
-					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source2, Renrano_.Message(ResourceLookup.Message.DiffObjectPanelAssemblyDrawing), importPcbFile3.FilePath), new DiffAssignArgument(target2, Renrano_.Message(ResourceLookup.Message.DiffObjectGerber), folder_path2), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, Visibility.Collapsed, Visibility.Visible, importPcbFile3.PCBDataCore, null);
+					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source2, Renrano_.Message(LM.Message.DiffObjectPanelAssemblyDrawing), importPcbFile3.FilePath), new DiffAssignArgument(target2, Renrano_.Message(LM.Message.DiffObjectGerber), folder_path2), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, Visibility.Collapsed, Visibility.Visible, importPcbFile3.PCBDataCore, null);
 					break;
 				}
 				// Modes with a single file on each side skip the assign tab and compare straight
@@ -893,7 +893,7 @@ namespace Renrano.UI.Dialog
 					string folder_path4 = System.IO.Path.GetDirectoryName(ImportPcbFiles1.Value.First().FilePath);
 					string folder_path5 = System.IO.Path.GetDirectoryName(ImportPcbFiles2.Value.First().FilePath);
 					AssignResults.Value.Clear();
-					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source4, Renrano_.Message(ResourceLookup.Message.DiffObjectGerberSource), folder_path4), new DiffAssignArgument(target4, Renrano_.Message(ResourceLookup.Message.DiffObjectGerber), folder_path5), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, Visibility.Collapsed, Visibility.Collapsed, null, null);
+					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source4, Renrano_.Message(LM.Message.DiffObjectGerberSource), folder_path4), new DiffAssignArgument(target4, Renrano_.Message(LM.Message.DiffObjectGerber), folder_path5), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, Visibility.Collapsed, Visibility.Collapsed, null, null);
 					break;
 				}
 				case DiffImageMode.SchematicSheets:
@@ -905,7 +905,7 @@ namespace Renrano.UI.Dialog
 					ISchAssignItem[] source = importSchematicsFile.GetAssignItems().ToArray();
 					ISchAssignItem[] target = importSchematicsFile2.GetAssignItems().ToArray();
 					AssignResults.Value.Clear();
-					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source, Renrano_.Message(ResourceLookup.Message.SourceSchematic), importSchematicsFile.FilePath), new DiffAssignArgument(target, Renrano_.Message(ResourceLookup.Message.TargetSchematic), importSchematicsFile2.FilePath), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, Visibility.Collapsed, Visibility.Collapsed, null, null);
+					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source, Renrano_.Message(LM.Message.SourceSchematic), importSchematicsFile.FilePath), new DiffAssignArgument(target, Renrano_.Message(LM.Message.TargetSchematic), importSchematicsFile2.FilePath), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, Visibility.Collapsed, Visibility.Collapsed, null, null);
 					break;
 				}
 				}
@@ -1121,7 +1121,7 @@ namespace Renrano.UI.Dialog
 				PcbDiffCapture pcbDiffCapture = new PcbDiffCapture(importPcbFile, importPcbFile2, option, DiffMode.Value == DiffImageMode.PcbAutoAssign || DiffMode.Value == DiffImageMode.PanelSheetAutoAssign);
 				return new DiffResult(importPcbFile, importPcbFile2, assign, pcbDiffCapture.DiffRectangles.ToArray());
 			}
-			return new DiffResult(importPcbFile, importPcbFile2, assign, Renrano_.Message(ResourceLookup.Message.CouldNotCaptureDueToEmptyData));
+			return new DiffResult(importPcbFile, importPcbFile2, assign, Renrano_.Message(LM.Message.CouldNotCaptureDueToEmptyData));
 		}
 
 		/// <summary>

@@ -13,11 +13,9 @@ using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
-using Renrano.Utility.Data.Bom;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Log;
-using Renrano.Utility.Net;
 using Renrano.Utility.Wpf;
 using System.IO;
 using Renrano.Soap.DigiKey.DkApiSolutionsv3;
@@ -243,7 +241,7 @@ namespace Renrano.UI.Dialog
         {
             this.Header = "DigiKey";
             this.Icon = Application.Current.TryFindResource("DigikeyIcon");
-            this.Description = Renrano_.Message(ResourceLookup.Message.RenranoBOM_SiteBomDescription).F("DigiKey");
+            this.Description = Renrano_.Message(LM.Message.RenranoBOM_SiteBomDescription).F("DigiKey");
 
             this._setup_columns();
             this._setup_boms();
@@ -353,8 +351,8 @@ namespace Renrano.UI.Dialog
                                     if (!ischecked)
                                     {
                                         var dm = new MessageCheckDialog(
-                                            Renrano_.Message(ResourceLookup.Message.RenranoBOM_ConfirmAddSamePartsToOrderList).F(item.Key, _parent.ManufactrerPartNumbers[b.References]),
-                                            Renrano_.Message(ResourceLookup.Message.RenranoBOM_ConfirmAddSamePartsToOrderListCaption).F(--rests_count),
+                                            Renrano_.Message(LM.Message.RenranoBOM_ConfirmAddSamePartsToOrderList).F(item.Key, _parent.ManufactrerPartNumbers[b.References]),
+                                            Renrano_.Message(LM.Message.RenranoBOM_ConfirmAddSamePartsToOrderListCaption).F(--rests_count),
                                             MessageDialog_CaptionType.Warning,
                                             MessageBoxButton.YesNoCancel);
 
@@ -627,7 +625,7 @@ namespace Renrano.UI.Dialog
             eccs.Sort(Pair<string, string>.ComparerAsType1(ReferenceComparer.Instance));
             var unready_list = new List<string>(unready_pairs.Concat(eccs).Type2s());
 
-            this.LockingMessage = Renrano_.Message(ResourceLookup.Message.RenranoBOM_TryingToGetInformationFromDigiKey);
+            this.LockingMessage = Renrano_.Message(LM.Message.RenranoBOM_TryingToGetInformationFromDigiKey);
             // Counts the running batches. LockingMessage is cleared when the last batch reports
             // that it has finished.
             var count = 0;

@@ -10,7 +10,6 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Data.Interface;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Data.Workspace;
 
 namespace Renrano.UI.Dialog
 {

@@ -223,14 +223,14 @@ internal sealed class DirectoryDialogViewModel2 : AbstractReactivePropertyViewMo
         if (new_dir_name.IsEmpty())
         {
             //空のディレクトリ名は作成できません。
-            MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.COMMON_407));
+            MessageDialog.Show(Renrano_.Message(LM.Message.COMMON_407));
             return false;
         }
 
         if (Path.IsEnableFileName(new_dir_name) == false)
         {
             //ファイル名に使用できない文字種が含まれています。
-            MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.COMMON_407));
+            MessageDialog.Show(Renrano_.Message(LM.Message.COMMON_407));
             return false;
         }
 
@@ -244,7 +244,7 @@ internal sealed class DirectoryDialogViewModel2 : AbstractReactivePropertyViewMo
         {
             if (directory.Name.Value == new_dir_name)
             {
-                MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.COMMON_440),
+                MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.COMMON_440),
                                                         new_dir_name));
                 return false;
             }
@@ -304,8 +304,8 @@ internal sealed class DirectoryDialogViewModel2 : AbstractReactivePropertyViewMo
             return;
 
         string message = "folder";
-        using (var dialog = new InputDialog(Renrano_.Message(ResourceLookup.Message.COMMON_370),
-                                        Renrano_.Message(ResourceLookup.String.グループ名)))
+        using (var dialog = new InputDialog(Renrano_.Message(LM.Message.COMMON_370),
+                                        Renrano_.Message(LM.String.グループ名)))
         {
             dialog.Text = message;
             bool? ok = dialog.ShowDialog();
@@ -355,7 +355,7 @@ internal sealed class DirectoryDialogViewModel2 : AbstractReactivePropertyViewMo
 
         // The prompt names the selected directory, not the directory argument. The two differ when
         // DeleteCommand comes from a row that is not the selected one.
-        if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.COMMON_045, SelectedDirectory.Value.Name.Value),
+        if (MessageDialog.Show(Renrano_.Message(LM.Message.COMMON_045, SelectedDirectory.Value.Name.Value),
                                     caption: MessageDialog.CaptionType.Question,
                                     button: MessageBoxButton.YesNo) != MessageBoxResult.Yes)
         {

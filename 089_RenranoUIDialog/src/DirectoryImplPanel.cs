@@ -360,7 +360,7 @@ namespace Renrano.UI.Dialog
             // text kept in it. It leaves only on cancel or after one folder is created.
             while (true)
             {
-                   using (Renrano.Utility.Dialog.InputDialog dialog = new Renrano.Utility.Dialog.InputDialog(System.Renrano_.Message((System.ResourceLookup.Message)939), System.Renrano_.Message((System.ResourceLookup.String)4)))
+                   using (Renrano.Utility.Dialog.InputDialog dialog = new Renrano.Utility.Dialog.InputDialog(System.Renrano_.Message((System.LM.Message)939), System.Renrano_.Message((System.LM.String)4)))
                    {
                        dialog.Text = name;
 
@@ -375,7 +375,7 @@ namespace Renrano.UI.Dialog
                        // and is rejected.
                        if (name.IsEmpty() || !Renrano.Utility.IO.Path.IsEnableFileName(name))
                        {
-                           Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)523));
+                           Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)523));
                            continue;
                        }
                        else
@@ -395,7 +395,7 @@ namespace Renrano.UI.Dialog
                            foreach (Directory item in directory_ui.Directories)
                                if (item.Name == name)
                                {
-                                   Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)558).F(name));
+                                   Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)558).F(name));
                                    duplicated = true;
                                    break;
                                }
@@ -441,7 +441,7 @@ namespace Renrano.UI.Dialog
                                foreach (Directory item in dir2.Items.Tap().OfType<Directory>())
                                    if (item.Name == name)
                                    {
-                                       Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)558).F(name));
+                                       Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)558).F(name));
                                        duplicated = true;
                                        break;
                                    }
@@ -631,7 +631,7 @@ namespace Renrano.UI.Dialog
                     // before anything is written. A single conflict aborts the whole paste.
                     if (true == is_move && dS.DirectoryID == dst_id)
                     {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)1055), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)1055), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
                         return;
                     }
                     else
@@ -659,7 +659,7 @@ namespace Renrano.UI.Dialog
                     foreach (Directory dir in directory.GetDirectories().Type2s<Directory, Directory>().Concat(new Directory[]{directory}))
                         if (dir.ID == dst_id)
                         {
-                            Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)1026), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
+                            Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)1026), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
                             return;
                         }
                         else
@@ -667,7 +667,7 @@ namespace Renrano.UI.Dialog
 
                     if (directory.ID == dst_id)
                     {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)1055), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)1055), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
                         return;
                     }
                     else
@@ -677,7 +677,7 @@ namespace Renrano.UI.Dialog
                     // moving an object into its own folder.
                     if (true == is_move && directory.ParentID == dst_id)
                     {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)1055), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)1055), (Renrano.Utility.Dialog.MessageDialog.CaptionType)2);
                         return;
                     }
                     else
@@ -946,7 +946,7 @@ namespace Renrano.UI.Dialog
 
                             // Nothing is removed from the tree unless the user confirms and Delete
                             // reports success.
-                            if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)51), (Renrano.Utility.Dialog.MessageDialog.CaptionType)0, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                            if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message((System.LM.Message)51), (Renrano.Utility.Dialog.MessageDialog.CaptionType)0, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                                 return;
                             else
                             {}
@@ -1164,7 +1164,7 @@ namespace Renrano.UI.Dialog
                 // not rejected here.
                 if(!Renrano.Utility.IO.Path.IsEnableFileName(name))
                 {
-                    MessageDialog.Show(System.ResourceLookup.GetResource((System.ResourceLookup.Message)720), (MessageDialog_CaptionType)1);
+                    MessageDialog.Show(System.LM.GetResource((System.LM.Message)720), (MessageDialog_CaptionType)1);
                     return false;
                 }
                 else
@@ -1725,7 +1725,7 @@ namespace Renrano.UI.Dialog
                             break;
 
                         case System.Windows.DragDropEffects.Move:
-                            if (MessageDialog.Show(System.Renrano_.Message((System.ResourceLookup.Message)725, v.Name, adorner.TargetName), (MessageDialog_CaptionType)0, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
+                            if (MessageDialog.Show(System.Renrano_.Message((System.LM.Message)725, v.Name, adorner.TargetName), (MessageDialog_CaptionType)0, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
                             {
                                 Renrano.Data.Extension.IPartsIO_v6_extensions_.Move(io, new Renrano.Data.IO.Parts.Header_directories[]{ header }, dst_directory);
                                 vm.UpdateView(true);

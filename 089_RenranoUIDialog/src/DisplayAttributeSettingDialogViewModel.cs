@@ -214,10 +214,10 @@ namespace Renrano.UI.Dialog{
 						if (arg != null) {
 							foreach (var item in arg.OfType<Attribute>()) {
 								if (!item.IsDeletable) {
-									var caption = Renrano_.Message(ResourceLookup.Message.Attribute)+ 
+									var caption = Renrano_.Message(LM.Message.Attribute)+ 
 									              " (" + DefinitionedAttribute.ToViewName(item.Name) + " ) " +
-									              Renrano_.Message(ResourceLookup.Message.CannotDeleteIt);
-									MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CannotBeDeleted)+"\n"+caption, MessageDialog_CaptionType.Warning);
+									              Renrano_.Message(LM.Message.CannotDeleteIt);
+									MessageDialog.Show(Renrano_.Message(LM.Message.CannotBeDeleted)+"\n"+caption, MessageDialog_CaptionType.Warning);
 									return;
 								}
 

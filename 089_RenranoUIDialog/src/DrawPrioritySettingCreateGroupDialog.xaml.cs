@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.Helper;
 
 namespace Renrano.UI.Dialog
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using static ResourceLookup;
+using static System.LM;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Manager;
@@ -184,7 +184,7 @@ internal sealed class DxfImportViewModel : DxfImportViewModelBase
                 // message.
                 navigator.CurrentStep = 1.0;
 
-                MessageDialog.Show(GetResource(Message.FDS00697), MessageDialog_CaptionType.Warnning);
+                MessageDialog.Show(GetResource(Message.FDS00697), MessageDialog_CaptionType.Warning);
 
             }
         }

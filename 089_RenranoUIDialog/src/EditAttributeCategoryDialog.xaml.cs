@@ -11,14 +11,13 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Data;
-using Renrano.UserControlLibrary.MessageBoxs;
 using Renrano.Utility.Wpf;
 using Renrano.Utility.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 
 namespace Renrano.UI.Dialog
 {
-    public partial class EditAttributeCategoryDialog : QuadceptWindow, IEditAttributeCategoryDialog, IDisposable
+    public partial class EditAttributeCategoryDialog : RenranoWindow, IEditAttributeCategoryDialog, IDisposable
     {
         private EditAttributeCategoryViewModel viewModel;
         public LibraryAttributeSetting Environment { get => environment; private set => environment = value; }
@@ -166,7 +165,7 @@ namespace Renrano.UI.Dialog
 
         private void CommandBinding_DoAdd(object sender, ExecutedRoutedEventArgs e)
         {
-            using (var dlg = new InputDialog(Renrano_.Message(ResourceLookup.Message.EnterCategoryName), Renrano_.Message(ResourceLookup.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
+            using (var dlg = new InputDialog(Renrano_.Message(LM.Message.EnterCategoryName), Renrano_.Message(LM.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
             {
                 if (dlg.ShowDialog() ?? false)
                 {
@@ -229,10 +228,10 @@ namespace Renrano.UI.Dialog
         {
             var parIndex = viewModel.SelectedCategory.Name;
             // The user must confirm with Yes before a name is asked for.
-            if (MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.ConfirmCopyCategory).F(parIndex), MessageDialog_CaptionType.Question,
+            if (MessageDialog.Show(System.Renrano_.Message(LM.Message.ConfirmCopyCategory).F(parIndex), MessageDialog_CaptionType.Question,
               MessageBoxButton.YesNo) != MessageBoxResult.Yes) return;
 
-            using (var dlg = new InputDialog(Renrano_.Message(ResourceLookup.Message.EnterCategoryName), Renrano_.Message(ResourceLookup.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
+            using (var dlg = new InputDialog(Renrano_.Message(LM.Message.EnterCategoryName), Renrano_.Message(LM.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
             {
                 if (dlg.ShowDialog() ?? false)
                 {

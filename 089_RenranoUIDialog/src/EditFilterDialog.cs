@@ -58,7 +58,7 @@ namespace Renrano.UI.Dialog
       // Delete, Copy and Paste reuse the standard application commands, so their usual key
       // gestures reach these bindings.
       this.DeleteCommand = ApplicationCommands.Delete;
-      this.RenameParameterCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.RenameParameter), StringTable.GetString(80431), typeof (EditFilterDialog));
+      this.RenameParameterCommand = new RoutedUICommand(LM.GetResource(LM.Menus.RenameParameter), StringTable.GetString(80431), typeof (EditFilterDialog));
       this.CopyCommand = ApplicationCommands.Copy;
       this.PasteCommand = ApplicationCommands.Paste;
       this.CommandBindings.Add(new CommandBinding((ICommand) this.OkCommand, (ExecutedRoutedEventHandler)((a, b) => this.DoOk())));
@@ -299,7 +299,7 @@ namespace Renrano.UI.Dialog
 
     private void _on_execute_reset(object sender, ExecutedRoutedEventArgs args)
     {
-      MessageBoxResult result = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ConfirmResetFilter), MessageDialog.CaptionType.Confirm, MessageBoxButton.YesNo);
+      MessageBoxResult result = MessageDialog.Show(Renrano_.Message(LM.Message.ConfirmResetFilter), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
       if (result != MessageBoxResult.Yes)
         return;
       // Each context rebuilds its defaults from a fresh config object run through

@@ -53,14 +53,14 @@ namespace Renrano.UI.Dialog
             // Each resource string is a comma-separated list of accepted header names for one CSV
             // column. Copy writes only the first entry, while paste accepts any entry through
             // GetUsedHeader.
-            _copypestedata_pins_head_numbers = Renrano_.Message(ResourceLookup.String._copypestedata_pins_head_numbers).ToStringOrEmpty().Split(',');
-            _copypestedata_pins_head_name = Renrano_.Message(ResourceLookup.String._copypestedata_pins_head_name).ToStringOrEmpty().Split(',');
-            _copypestedata_pins_head_visible = Renrano_.Message(ResourceLookup.String._copypestedata_pins_head_visible).ToStringOrEmpty().Split(',');
-            _copypestedata_pins_head_electrical_type = Renrano_.Message(ResourceLookup.String._copypestedata_pins_head_electrical_type).ToStringOrEmpty().Split(',');
-            _copypestedata_pins_head_swap = Renrano_.Message(ResourceLookup.String._copypestedata_pins_head_swap).ToStringOrEmpty().Split(',');
-            _copypestedata_attributes_head_visible = Renrano_.Message(ResourceLookup.String._copypestedata_attributes_head_visible).ToStringOrEmpty().Split(',');
-            _copypestedata_attributes_head_name = Renrano_.Message(ResourceLookup.String._copypestedata_attributes_head_name).ToStringOrEmpty().Split(',');
-            _copypestedata_attributes_head_value = Renrano_.Message(ResourceLookup.String._copypestedata_attributes_head_value).ToStringOrEmpty().Split(',');
+            _copypestedata_pins_head_numbers = Renrano_.Message(LM.String._copypestedata_pins_head_numbers).ToStringOrEmpty().Split(',');
+            _copypestedata_pins_head_name = Renrano_.Message(LM.String._copypestedata_pins_head_name).ToStringOrEmpty().Split(',');
+            _copypestedata_pins_head_visible = Renrano_.Message(LM.String._copypestedata_pins_head_visible).ToStringOrEmpty().Split(',');
+            _copypestedata_pins_head_electrical_type = Renrano_.Message(LM.String._copypestedata_pins_head_electrical_type).ToStringOrEmpty().Split(',');
+            _copypestedata_pins_head_swap = Renrano_.Message(LM.String._copypestedata_pins_head_swap).ToStringOrEmpty().Split(',');
+            _copypestedata_attributes_head_visible = Renrano_.Message(LM.String._copypestedata_attributes_head_visible).ToStringOrEmpty().Split(',');
+            _copypestedata_attributes_head_name = Renrano_.Message(LM.String._copypestedata_attributes_head_name).ToStringOrEmpty().Split(',');
+            _copypestedata_attributes_head_value = Renrano_.Message(LM.String._copypestedata_attributes_head_value).ToStringOrEmpty().Split(',');
             // The attached property defaults to -1, which GetColumnIndexKey also returns for a
             // null element. So -1 is the single "no column" value across this class.
             ColumnIndexKeyProperty = DependencyProperty.RegisterAttached(
@@ -629,13 +629,13 @@ namespace Renrano.UI.Dialog
                 {
                     if (!ViewModel.Pins.Where(pin => pin.PinNumber == "1").Any())
                     {
-                        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message._IDs_S_U_NO_SHORT_PING_NO), MessageDialog_CaptionType.Caution);
+                        MessageDialog.Show(LM.GetResource(LM.Message._IDs_S_U_NO_SHORT_PING_NO), MessageDialog_CaptionType.Warning);
                         ctlFootPrintType.SelectedFootPrintType = e.OldValue;
                     }
                 }
                 else
                 {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message._Device_AddPins_1), MessageDialog_CaptionType.Caution);
+                    MessageDialog.Show(LM.GetResource(LM.Message._Device_AddPins_1), MessageDialog_CaptionType.Warning);
                     ctlFootPrintType.SelectedFootPrintType = e.OldValue;
                 }
             }
@@ -676,7 +676,7 @@ namespace Renrano.UI.Dialog
             if (dc.Environment.PCBLibrarySetting.EnableBottomFootprint)
                 return;
 
-            var btn = Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.The__Use_reverse_side_vertical_decided_), Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, MessageBoxButton.YesNo);
+            var btn = Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.The__Use_reverse_side_vertical_decided_), Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, MessageBoxButton.YesNo);
             if (btn != MessageBoxResult.Yes)
                 return;
 
@@ -941,7 +941,7 @@ namespace Renrano.UI.Dialog
 
             if (parameter == StringTable.GetString(80566))
             {
-                using (var dialog = new InputDialog(Renrano_.Message(ResourceLookup.Message.Input_new_attribute_name), Renrano_.Message(ResourceLookup.String.Attribute_Name), InputDialog.CanDoOkType.All))
+                using (var dialog = new InputDialog(Renrano_.Message(LM.Message.Input_new_attribute_name), Renrano_.Message(LM.String.Attribute_Name), InputDialog.CanDoOkType.All))
                 {
                     if (!dialog.ShowDialog().GetValueOrDefault())
                         return;
@@ -999,7 +999,7 @@ namespace Renrano.UI.Dialog
                                     string new_value = attribute.Value;
                                     string view_name = DefinitionedAttribute.ToViewName(attribute.Name);
                                     if (old_value != new_value
-                                        && MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.Overwrite_attribute_value), view_name, old_value, new_value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                                        && MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.Overwrite_attribute_value), view_name, old_value, new_value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                                         overwrite = true;
                                 }
 
@@ -1065,7 +1065,7 @@ namespace Renrano.UI.Dialog
                 if (attribute.IsSystemAttribute || attribute.IsUcrOrCcmAttribute)
                 {
                     var name = StringTable.GetString(80585) + DefinitionedAttribute.ToViewName(attribute.Name) + StringTable.GetString(80583);
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Cannot_delete_attribute) + StringTable.GetString(80581) + name, MessageDialog_CaptionType.Caution, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Cannot_delete_attribute) + StringTable.GetString(80581) + name, MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                     return;
                 }
             }
@@ -1696,7 +1696,7 @@ namespace Renrano.UI.Dialog
                         // nothing is pasted.
                         if (!Parts.EditableUcrOrCcmAttribute && ViewModel.IsUcrOrCcmComponent)
                         {
-                            MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Cannot_edit_ucr_or_ccm_attribute), MessageDialog_CaptionType.Caution, MessageBoxButton.OK);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.Cannot_edit_ucr_or_ccm_attribute), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                             return;
                         }
 
@@ -1828,7 +1828,7 @@ namespace Renrano.UI.Dialog
             // Prev is not null once an edit has been made. Only then is confirmation asked, and
             // anything other than OK keeps the dialog open.
             if (ViewModel.Prev != null)//既に何か編集している場合
-            { if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message._ReadWrite), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)//キャンセルボタン
+            { if (MessageDialog.Show(LM.GetResource(LM.Message._ReadWrite), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)//キャンセルボタン
                     return;
             }
 

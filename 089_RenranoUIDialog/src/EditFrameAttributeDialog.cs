@@ -127,7 +127,7 @@ namespace Renrano.UI.Dialog
                 FixBomList();
                 // The title shows only the file name of the project; with no project the suffix
                 // after the dash is empty.
-                Title = $"{ResourceLookup.GetResource(ResourceLookup.String.title_frame_setting_dialog)} - {(_project != null ? System.IO.Path.GetFileName(_project.ProjectName) : "")}";
+                Title = $"{LM.GetResource(LM.String.title_frame_setting_dialog)} - {(_project != null ? System.IO.Path.GetFileName(_project.ProjectName) : "")}";
             };
             this.ctlBomList.MouseDoubleClick += (sender, e) =>
             {

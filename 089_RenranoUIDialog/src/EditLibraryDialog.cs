@@ -7,7 +7,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UserControlLibrary.Extension;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
@@ -24,7 +23,7 @@ using System.Windows.Input;
 
 namespace Renrano.UI.Dialog
 {
-    public partial class EditLibraryDialog : QuadceptWindow, IEditLibraryDialog, IDialog, IDisposable, IFactoryProduct
+    public partial class EditLibraryDialog : RenranoWindow, IEditLibraryDialog, IDialog, IDisposable, IFactoryProduct
     {
         // Fields
         private EditLibraryViewModel _vm;
@@ -422,7 +421,7 @@ namespace Renrano.UI.Dialog
                     {
                         // Changing the reference needs confirmation; Cancel leaves the dialog open
                         // with its edits intact.
-                        if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.Message443), Renrano.Utility.Dialog.MessageDialog.CaptionType.Default, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                        if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Message443), Renrano.Utility.Dialog.MessageDialog.CaptionType.Default, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         {
                             return;
                         }
@@ -475,7 +474,7 @@ namespace Renrano.UI.Dialog
         {
             // Closes at once when nothing has been changed (Prev is null); otherwise closes only
             // if the user answers OK to the discard prompt.
-            if (((this._vm.Prev == null) || (MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message.Message515), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Default, MessageBoxButton.OKCancel) == MessageBoxResult.OK)))
+            if (((this._vm.Prev == null) || (MessageDialog.Show(System.LM.GetResource(System.LM.Message.Message515), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Default, MessageBoxButton.OKCancel) == MessageBoxResult.OK)))
             {
                 base.Close();
             }

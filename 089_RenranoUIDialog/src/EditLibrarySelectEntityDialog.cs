@@ -337,7 +337,7 @@ namespace Renrano.UI.Dialog
                 if (!loadable)
                 {
                     // The error is shown here, so callers only return without closing.
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.M000_0129), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.M000_0129), MessageDialog_CaptionType.Error);
                 }
 
                 return loadable;

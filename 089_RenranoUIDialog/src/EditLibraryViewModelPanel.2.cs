@@ -48,8 +48,8 @@ namespace Renrano.UI.Dialog
             // save is refused after one message box, however many errors there are.
             foreach (var em in verr.GetLibraryErrors())
             {
-                MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.libchk_edit_save_error, em.Message),
-                    MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                MessageDialog.Show(System.Renrano_.Message(LM.Message.libchk_edit_save_error, em.Message),
+                    MessageDialog_CaptionType.Error, MessageBoxButton.OK);
                 return false;
             }
             // Only the first warning is shown. OK allows the save and Cancel refuses it. Any
@@ -57,8 +57,8 @@ namespace Renrano.UI.Dialog
             // no errors and no warnings.
             foreach (var wm in verr.GetLibraryWarnings())
             {
-                return MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.libchk_edit_save_warning, wm.Message),
-                    MessageDialog.CaptionType.Warning, MessageBoxButton.OKCancel) == MessageBoxResult.OK;
+                return MessageDialog.Show(System.Renrano_.Message(LM.Message.libchk_edit_save_warning, wm.Message),
+                    MessageDialog_CaptionType.Warning, MessageBoxButton.OKCancel) == MessageBoxResult.OK;
             }
             return true;
         }
@@ -114,7 +114,7 @@ namespace Renrano.UI.Dialog
                 {
                     if (Parts.UseOverrideEditProjectIO.State)
                     {
-                        this.Option = System.Renrano_.Message(ResourceLookup.Message.ABC_XYZ_Completion);
+                        this.Option = System.Renrano_.Message(LM.Message.ABC_XYZ_Completion);
                     }
                 }
                 // Deferred to the dispatcher at Normal priority, so the model update runs after

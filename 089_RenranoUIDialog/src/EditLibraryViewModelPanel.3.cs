@@ -43,7 +43,7 @@ namespace Renrano.UI.Dialog
 			if (alt_info != default && 1 < alt_info.Type2)
 			{
 				vm.TextAlternate.Visibility = System.Windows.Visibility.Visible;
-				vm.TextAlternate.Text = Renrano_.Message(ResourceLookup.String.AlternateNumber).F((int)alt_info.Type1 + 1, alt_info.Type2);
+				vm.TextAlternate.Text = Renrano_.Message(LM.String.AlternateNumber).F((int)alt_info.Type1 + 1, alt_info.Type2);
 			}
 			// Symbol_
 			Symbol sym;

@@ -7,10 +7,8 @@ using Renrano.CalleNix;
 using Renrano.QualenixVisualize;
 using Renrano.QualenixVisualize.Pcb3DAssembler;
 using Renrano.Resources;
-using Renrano.SelectLibrary;
 using Renrano.Soap;
 using Renrano.Type;
-using Renrano.UI.Dialog.MessageBoxEx;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
@@ -27,19 +25,19 @@ namespace Renrano.UI.Dialog
     {
         static EditLibraryViewModelPanel()
         {
-            AssignKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryAssignKeywords).ToStringOrEmpty().Split(',');
-            AttributeKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryAttributeKeywords).ToStringOrEmpty().Split(',');
-            PinKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryPinKeywords).ToStringOrEmpty().Split(',');
-            PinElecHeaders = Renrano_.Message(ResourceLookup.String.EditLibraryPinElecHeaders).ToStringOrEmpty().Split(',');
-            GateKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryGateKeywords).ToStringOrEmpty().Split(',');
-            FootprintKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryFootprintKeywords).ToStringOrEmpty().Split(',');
-            IpcFootprintKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryIpcFootprintKeywords).ToStringOrEmpty().Split(',');
-            PartKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryPartKeywords).ToStringOrEmpty().Split(',');
-            LibraryKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryLibraryKeywords).ToStringOrEmpty().Split(',');
-            CategoryKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryCategoryKeywords).ToStringOrEmpty().Split(',');
-            AlternateKeywords = Renrano_.Message(ResourceLookup.String.EditLibraryAlternateKeywords).ToStringOrEmpty().Split(',');
-            AttributeNameHeaders = Renrano_.Message(ResourceLookup.String.EditLibraryAttributeNameHeaders).ToStringOrEmpty().Split(',');
-            AttributeValueHeaders = Renrano_.Message(ResourceLookup.String.EditLibraryAttributeValueHeaders).ToStringOrEmpty().Split(',');
+            AssignKeywords = Renrano_.Message(LM.String.EditLibraryAssignKeywords).ToStringOrEmpty().Split(',');
+            AttributeKeywords = Renrano_.Message(LM.String.EditLibraryAttributeKeywords).ToStringOrEmpty().Split(',');
+            PinKeywords = Renrano_.Message(LM.String.EditLibraryPinKeywords).ToStringOrEmpty().Split(',');
+            PinElecHeaders = Renrano_.Message(LM.String.EditLibraryPinElecHeaders).ToStringOrEmpty().Split(',');
+            GateKeywords = Renrano_.Message(LM.String.EditLibraryGateKeywords).ToStringOrEmpty().Split(',');
+            FootprintKeywords = Renrano_.Message(LM.String.EditLibraryFootprintKeywords).ToStringOrEmpty().Split(',');
+            IpcFootprintKeywords = Renrano_.Message(LM.String.EditLibraryIpcFootprintKeywords).ToStringOrEmpty().Split(',');
+            PartKeywords = Renrano_.Message(LM.String.EditLibraryPartKeywords).ToStringOrEmpty().Split(',');
+            LibraryKeywords = Renrano_.Message(LM.String.EditLibraryLibraryKeywords).ToStringOrEmpty().Split(',');
+            CategoryKeywords = Renrano_.Message(LM.String.EditLibraryCategoryKeywords).ToStringOrEmpty().Split(',');
+            AlternateKeywords = Renrano_.Message(LM.String.EditLibraryAlternateKeywords).ToStringOrEmpty().Split(',');
+            AttributeNameHeaders = Renrano_.Message(LM.String.EditLibraryAttributeNameHeaders).ToStringOrEmpty().Split(',');
+            AttributeValueHeaders = Renrano_.Message(LM.String.EditLibraryAttributeValueHeaders).ToStringOrEmpty().Split(',');
             OptionProperty = DependencyProperty.Register(nameof(Option), typeof(string), typeof(EditLibraryViewModelPanel));
         }
 

@@ -1,13 +1,9 @@
 using Renrano.Data;
 using Renrano.Utility.Extension;
-using Renrano.Utility.MessagePack;
 using Renrano.Utility.Wpf;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility.Debug;
-using Renrano.Utility.Project;
-using Renrano.Utility.WinForms;
-using Renrano.Utility.Xaml;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using System;
@@ -80,7 +76,7 @@ namespace Renrano.UI.Dialog
                 if( activate_group == null || activate_gate == null|| target_group == null || target_target_gate  == null )	
                 {															 
                     MessageDialog.Show(
-                        Renrano_.Message((ResourceLookup.Message)641),
+                        Renrano_.Message((LM.Message)641),
                         MessageDialog_CaptionType.Warning,
                         MessageBoxButton.OK
                         );
@@ -95,7 +91,7 @@ namespace Renrano.UI.Dialog
                 if( activate_gate_symbol == null ||  target_gate_symbol == null )	
                 {
                     MessageDialog.Show(
-                        Renrano_.Message((ResourceLookup.Message)640),
+                        Renrano_.Message((LM.Message)640),
                         MessageDialog_CaptionType.Warning,
                         MessageBoxButton.OK
                         );

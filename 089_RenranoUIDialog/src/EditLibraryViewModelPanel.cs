@@ -218,7 +218,7 @@ namespace Renrano.UI.Dialog
 							// nothing changes.
 							if (!Parts.EditableUcrOrCcmAttribute && editLibraryViewModel.IsUcrOrCcmComponent)
 							{
-								MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.UcrOrCcmAttributeNotEditable), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+								MessageDialog.Show(Renrano_.Message(LM.Message.UcrOrCcmAttributeNotEditable), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
 							}
 							else
 							{

@@ -386,7 +386,7 @@ namespace Renrano.UI.Dialog
 
             // Unlike the other tree deletes, this handler does not check for a null selection
             // before asking.
-            if (MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageDialog.Show(System.Renrano_.Message(LM.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                 return;
 
             var lib_hassymbol_group = ctlTree.SelectedItem as LibraryHasSymbolGroup;
@@ -488,7 +488,7 @@ namespace Renrano.UI.Dialog
             if (lib_hasgate == null)
                 return;
 
-            if (MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageDialog.Show(System.Renrano_.Message(LM.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                 return;
 
             // The next focus target is computed before deletion, while the gate is still in the
@@ -513,7 +513,7 @@ namespace Renrano.UI.Dialog
             if (ctlTree.SelectedItem is not LibraryHasGateBundle lib_has_gate_bundle)
                 return;
 
-            if (MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageDialog.Show(System.Renrano_.Message(LM.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                 return;
 
             TreeViewItemModel after_focused = TreeViewItemModel.GetDeleteAfterFocusedObject(library.TreeItems, lib_has_gate_bundle);
@@ -549,7 +549,7 @@ namespace Renrano.UI.Dialog
             if (lib_hasfootprint == null)
                 return;
 
-            if (MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageDialog.Show(System.Renrano_.Message(LM.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                 return;
 
             TreeViewItemModel after_focused = TreeViewItemModel.GetDeleteAfterFocusedObject(library.TreeItems, lib_hasfootprint);
@@ -574,7 +574,7 @@ namespace Renrano.UI.Dialog
             if (lib_hasipcfootprint == null)
                 return;
 
-            if (MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageDialog.Show(System.Renrano_.Message(LM.Message.Delete_Object_Message), MessageDialog_CaptionType.None, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                 return;
 
             TreeViewItemModel after_focused = TreeViewItemModel.GetDeleteAfterFocusedObject(library.TreeItems, lib_hasipcfootprint);

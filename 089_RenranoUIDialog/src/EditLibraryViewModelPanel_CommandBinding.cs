@@ -24,10 +24,8 @@ namespace Renrano.UI.Dialog {
     using System.Windows.Media;
     using System.Windows.Threading;
     using Microsoft.Win32;
-    using Renrano.Drawing.Ex.System.Collections.Generic;
     using Renrano.UI.Dialog.PartsObjects;
     using Renrano.Utility;
-    using Renrano.Utility.Collection.ObjectModel;
     using Renrano.Utility.Extension;
     using Renrano.Utility.Wpf;
     using static System.Renrano_;
@@ -44,7 +42,7 @@ namespace Renrano.UI.Dialog {
             switch (e.Parameter?.ToString()) {
             case nameof(Command.PCB.Library.EditLibraryViewModelStore.doAddAttribute):
                 // 属性追加（直接入力指定）
-                using (var dialog = new Utility.Dialog.InputDialog(Message(ResourceLookup.Message.Label_44), Message(ResourceLookup.String.ATTRIBUTENAME), Utility.Dialog.InputDialog.CanDoOkType.NotLibraryAttribute)) {
+                using (var dialog = new Utility.Dialog.InputDialog(Message(LM.Message.Label_44), Message(LM.String.ATTRIBUTENAME), Utility.Dialog.InputDialog.CanDoOkType.NotLibraryAttribute)) {
                     if (dialog.ShowDialog() == true) {
                         //同名の属性が既に存在する場合はリターン
                         if (viewModel.GetAttributesFromQID().Any(x => x.Name == dialog.Text)) {
@@ -93,7 +91,7 @@ namespace Renrano.UI.Dialog {
                                             string updateValue = attribute.Value;
                                             string attributeName = Type.DefinitionedAttribute.ToViewName(attribute.Name);
                                             if (currentValue != updateValue) {
-                                                if (MessageDialog.Show(string.Format(Message(ResourceLookup.Message.HasOverwrittenLibraryAttribute), attributeName, currentValue, updateValue), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes) {
+                                                if (MessageDialog.Show(string.Format(Message(LM.Message.HasOverwrittenLibraryAttribute), attributeName, currentValue, updateValue), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes) {
                                                     doUpdateValue = true;
                                                 }
                                             }
@@ -171,12 +169,12 @@ namespace Renrano.UI.Dialog {
             foreach (var attribute in ctlTab.GetSelectedItems(EditLibraryTabPanel.TabType.Attribute).OfType<LibraryHasAttribute>()) {
                 if (attribute.IsSystemAttribute) {
                     string attributeName = "「" + Type.DefinitionedAttribute.ToViewName(attribute.Name) + "」";
-                    MessageDialog.Show(Message(ResourceLookup.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+                    MessageDialog.Show(Message(LM.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                     return;
                 }
                 else if (attribute.IsUcrOrCcmAttribute) {
                     string attributeName = "「" + Type.DefinitionedAttribute.ToViewName(attribute.Name) + "」";
-                    MessageDialog.Show(Message(ResourceLookup.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+                    MessageDialog.Show(Message(LM.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                     return;
                 }
             }

@@ -48,13 +48,13 @@ namespace Renrano.UI.Dialog
                     // Row order here is the display order: clearance, reference, text, resist
                     // mask.
                     var item1 = setting.ManufacturingClearance;
-                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item1.Enable, item1.ErrorType.ToErrorType(), Renrano_.Message(ResourceLookup.String.IDS_Clearance), Renrano_.Message(ResourceLookup.Message.IDS_MRC_EditErrorMessage_Clearance), item1));
+                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item1.Enable, item1.ErrorType.ToErrorType(), Renrano_.Message(LM.String.IDS_Clearance), Renrano_.Message(LM.Message.IDS_MRC_EditErrorMessage_Clearance), item1));
                     var item2 = setting.Reference;
-                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item2.Enable, item2.ErrorType.ToErrorType(), Renrano_.Message(ResourceLookup.String.IDS_Reference), Renrano_.Message(ResourceLookup.Message.IDS_MRC_EditErrorMessage_Reference), item2));
+                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item2.Enable, item2.ErrorType.ToErrorType(), Renrano_.Message(LM.String.IDS_Reference), Renrano_.Message(LM.Message.IDS_MRC_EditErrorMessage_Reference), item2));
                     var item3 = setting.Text;
-                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item3.Enable, item3.ErrorType.ToErrorType(), Renrano_.Message(ResourceLookup.String.IDS_Text), Renrano_.Message(ResourceLookup.Message.IDS_MRC_EditErrorMessage_Text), item3));
+                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item3.Enable, item3.ErrorType.ToErrorType(), Renrano_.Message(LM.String.IDS_Text), Renrano_.Message(LM.Message.IDS_MRC_EditErrorMessage_Text), item3));
                     var item4 = setting.ResistMaskExistence;
-                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item4.Enable, item4.ErrorType.ToErrorType(), Renrano_.Message(ResourceLookup.String.IDS_ResistMask), Renrano_.Message(ResourceLookup.Message.IDS_MRC_EditErrorMessage_ResistMask), item4));
+                    this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item4.Enable, item4.ErrorType.ToErrorType(), Renrano_.Message(LM.String.IDS_ResistMask), Renrano_.Message(LM.Message.IDS_MRC_EditErrorMessage_ResistMask), item4));
                 }
                 // Written to the backing fields, not the properties, so loading raises no
                 // PropertyChanged for these two values.

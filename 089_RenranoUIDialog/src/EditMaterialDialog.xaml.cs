@@ -101,7 +101,7 @@ namespace Renrano.UI.Dialog
             AddConductiveMaterialCommand = new RoutedCommand("AddConductiveMaterialCommand", typeof(EditMaterialDialog));
             DeleteConductiveMaterialCommand = new RoutedCommand("DeleteConductiveMaterialCommand", typeof(EditMaterialDialog));
             AddInsulatingMaterialCommand = new RoutedCommand("AddInsulatingMaterialCommand", typeof(EditMaterialDialog));
-            DeleteInsulatingMaterialCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Delete),"DeleteInsulatingMaterialCommand", typeof(EditMaterialDialog));
+            DeleteInsulatingMaterialCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Delete),"DeleteInsulatingMaterialCommand", typeof(EditMaterialDialog));
             OkCommand = new RoutedCommand("OkCommand", typeof(EditMaterialDialog));
             CancelCommand = new RoutedCommand("CancelCommand", typeof(EditMaterialDialog));
 
@@ -155,7 +155,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         private void _do_add_conductive_material()
         {
-            var dialog = new InputDialog(ResourceLookup.GetResource(ResourceLookup.Message.MaterialName), ResourceLookup.GetResource(ResourceLookup.Message.InputTheSettingName))
+            var dialog = new InputDialog(LM.GetResource(LM.Message.MaterialName), LM.GetResource(LM.Message.InputTheSettingName))
             {
                 Width = 310
             };
@@ -196,7 +196,7 @@ namespace Renrano.UI.Dialog
                 {
                     // One match is enough to refuse; the warning is shown and the list stays as it
                     // is.
-                    MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(System.Renrano_.Message(LM.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
                     return;
                 }
             }
@@ -211,7 +211,7 @@ namespace Renrano.UI.Dialog
 
         private void _do_add_insulating_material()
         {
-            var dialog = new InputDialog(ResourceLookup.GetResource(ResourceLookup.Message.MaterialName), ResourceLookup.GetResource(ResourceLookup.Message.InputTheSettingName))
+            var dialog = new InputDialog(LM.GetResource(LM.Message.MaterialName), LM.GetResource(LM.Message.InputTheSettingName))
             {
                 Width = 310
             };
@@ -245,7 +245,7 @@ namespace Renrano.UI.Dialog
             {
                 if(player.Material.Name == wrapper.WrappedObj.Name || player.Name == wrapper.WrappedObj.Name)
                 {
-                    MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(System.Renrano_.Message(LM.Message.RemoveFailed), MessageDialog_CaptionType.Warning);
                     return;
                 }
             }

@@ -20,7 +20,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Input;
-using static System.ResourceLookup;
+using static System.LM;
 using Math = Renrano.Utility.Math;
 
 #endregion
@@ -225,7 +225,7 @@ public partial class EditNetClassControl : INotifyPropertyChanged
                 {
                     if (MessageDialog.Show(
                             Renrano_.Message(Message.NetClass_said_it_is_the_name_of_an_existing_net__Do_you_want_to_move_to_this_net_class_)
-                                .F(net.Type1), MessageDialog_CaptionType.question,
+                                .F(net.Type1), MessageDialog_CaptionType.Question,
                             MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                     {
                         foreach (var cls in _view_model.Classes)

@@ -32,7 +32,7 @@ namespace Renrano.UI.Dialog
                 if (result != null)
                     PreviewName = result.SharedName;
                 else
-                    PreviewName = System.Renrano_.Message(ResourceLookup.String.PinNo, obj.Name);
+                    PreviewName = System.Renrano_.Message(LM.String.PinNo, obj.Name);
             }
 
             this.mPinObj = obj;

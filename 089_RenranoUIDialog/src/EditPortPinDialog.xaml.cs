@@ -1,7 +1,6 @@
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.UI.TextDialog;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System;
@@ -77,7 +76,7 @@ namespace Renrano.UI.Dialog
             if (ctlPreview.DataManager.BelongDataCore.EditType.Equals(EditType.Schematic)
                 && (ctlPreview.DataManager.BelongDataCore as IDataCore).NetNameLogic.CheckSameSigNetName(_vm.PreviewObject.ID, _vm.PreviewObject.SharedNetName))
                 {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SAME_POSITION_HAS_EXSIST__TXT005, _vm.PreviewObject.SharedNetName), MessageDialog_CaptionType.Caution);
+                MessageDialog.Show(Renrano_.Message(LM.Message.SAME_POSITION_HAS_EXSIST__TXT005, _vm.PreviewObject.SharedNetName), MessageDialog_CaptionType.Warning);
                 return false;
             }
 

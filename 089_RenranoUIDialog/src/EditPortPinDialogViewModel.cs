@@ -328,7 +328,7 @@ namespace Renrano.UI.Dialog
                     else
                     {
                         //仮
-                        _previewName = System.Renrano_.Message((System.ResourceLookup.String)630, new object[] { obj.Name });
+                        _previewName = System.Renrano_.Message((System.LM.String)630, new object[] { obj.Name });
                     }
                 }
             }

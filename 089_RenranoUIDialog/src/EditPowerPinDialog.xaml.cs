@@ -3,7 +3,6 @@ using Renrano.Data.IO;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.UI.TextDialog;
 using Renrano.Type;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
@@ -40,7 +39,7 @@ namespace Renrano.UI.Dialog
                 if (dbdata != null)
                     PreviewName = dbdata.SharedName;
                 else
-                    PreviewName = Renrano_.Message(ResourceLookup.String.__10057, obj.Name);
+                    PreviewName = Renrano_.Message(LM.String.__10057, obj.Name);
             }
 
             this._preview_dataObject = obj;
@@ -159,7 +158,7 @@ namespace Renrano.UI.Dialog
             if (ctlPreview.DataManager.BelongDataCore.EditType.Equals(EditType.Schematic)
                 && (ctlPreview.DataManager.BelongDataCore as IDataCore).NetNameLogic.CheckSameSigNetName(_preview_dataObject.ID, _preview_dataObject.SharedNetName) == true)
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SAME_POSITION_HAS_EXSIST__TXT005, _preview_dataObject.SharedNetName), MessageDialog_CaptionType.Caution);
+                MessageDialog.Show(Renrano_.Message(LM.Message.SAME_POSITION_HAS_EXSIST__TXT005, _preview_dataObject.SharedNetName), MessageDialog_CaptionType.Warning);
                 return false;
             }
 

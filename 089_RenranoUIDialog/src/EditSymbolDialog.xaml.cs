@@ -4,10 +4,8 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.Dialog.PartsObjects.EditSymbolElements;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.Tools;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
@@ -162,7 +160,7 @@ namespace Renrano.UI.Dialog
             if (_vm.Prev != null)
             {
                 if (MessageDialog.Show(
-                        ResourceLookup.GetResource(ResourceLookup.Message.WARNING__WARNING001),
+                        LM.GetResource(LM.Message.WARNING__WARNING001),
                         MessageDialog_CaptionType.None,
                         MessageBoxButton.OKCancel
                     ) != MessageBoxResult.OK)

@@ -24,12 +24,12 @@ namespace Renrano.UI.Dialog
         /// writes only the first entry as the CSV header, while paste accepts any entry as a
         /// matching column.
         /// </summary>
-        static readonly string[] pinNumberHeaders = Renrano_.Message(ResourceLookup.String.SvgPinNumberList).ToStringOrEmpty().Split(',');
-        static readonly string[] pinNameHeaders = Renrano_.Message(ResourceLookup.String.SvgPinNameList).ToStringOrEmpty().Split(',');
-        static readonly string[] pinVisibleHeaders = Renrano_.Message(ResourceLookup.String.SvgPinVisibleList).ToStringOrEmpty().Split(',');
-        static readonly string[] attributeVisibleHeaders = Renrano_.Message(ResourceLookup.String.CopyPasteAttributeVisible).ToStringOrEmpty().Split(',');
-        static readonly string[] attributeNameHeaders = Renrano_.Message(ResourceLookup.String.CopyPasteAttributeName).ToStringOrEmpty().Split(',');
-        static readonly string[] attributeValueHeaders = Renrano_.Message(ResourceLookup.String.CopyPasteAttributeValue).ToStringOrEmpty().Split(',');
+        static readonly string[] pinNumberHeaders = Renrano_.Message(LM.String.SvgPinNumberList).ToStringOrEmpty().Split(',');
+        static readonly string[] pinNameHeaders = Renrano_.Message(LM.String.SvgPinNameList).ToStringOrEmpty().Split(',');
+        static readonly string[] pinVisibleHeaders = Renrano_.Message(LM.String.SvgPinVisibleList).ToStringOrEmpty().Split(',');
+        static readonly string[] attributeVisibleHeaders = Renrano_.Message(LM.String.CopyPasteAttributeVisible).ToStringOrEmpty().Split(',');
+        static readonly string[] attributeNameHeaders = Renrano_.Message(LM.String.CopyPasteAttributeName).ToStringOrEmpty().Split(',');
+        static readonly string[] attributeValueHeaders = Renrano_.Message(LM.String.CopyPasteAttributeValue).ToStringOrEmpty().Split(',');
 
         /// <summary>
         /// ListView ソーター
@@ -158,7 +158,7 @@ namespace Renrano.UI.Dialog
             if (mode == StringTable.GetString(157888))
             {
                 // メッセージボックス
-                using (var app = new Renrano.Utility.Dialog.InputDialog(Renrano_.Message(ResourceLookup.Message.InputAttributeNameToAdd), Renrano_.Message(ResourceLookup.String.Add), Renrano.Utility.Dialog.InputDialog.CanDoOkType.All))
+                using (var app = new Renrano.Utility.Dialog.InputDialog(Renrano_.Message(LM.Message.InputAttributeNameToAdd), Renrano_.Message(LM.String.Add), Renrano.Utility.Dialog.InputDialog.CanDoOkType.All))
                 {
                     // Only an explicit OK (true) adds anything; closing the dialog returns false
                     // or null and adds nothing.
@@ -241,7 +241,7 @@ namespace Renrano.UI.Dialog
                                         // equal, because assigning the same value would change
                                         // nothing.
                                         if (v_old != v_new)
-                                            if (MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.OverwriteAttributeValue), attname, v_old, v_new), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Confirmation, MessageBoxButton.YesNo) == MessageBoxResult.Yes) v_update = true;
+                                            if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.OverwriteAttributeValue), attname, v_old, v_new), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes) v_update = true;
                                     }
                                     if (v_update) exist.Value = item.Value;
                                 }
@@ -308,7 +308,7 @@ namespace Renrano.UI.Dialog
                 if (item.IsSystemAttribute)
                 {
                     string v_name = StringTable.GetString(157907) + Renrano.Type.DefinitionedAttribute.ToViewName(item.Name) + StringTable.GetString(157905);
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.AttributeIsSystemAttributes) + StringTable.GetString(157935) + v_name, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.AttributeIsSystemAttributes) + StringTable.GetString(157935) + v_name, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                     return;
                 }
             }

@@ -193,7 +193,7 @@ namespace Renrano.UI.Dialog
         private void _add_attribute()
         {
 
-            using (InputDialog d = new InputDialog(Message(ResourceLookup.Message.Quadcept_ProjectFlow_Manager_ProjectManager_Message_AttributeName), Message(ResourceLookup.String.Quadcept_ProjectFlow_Manager_ProjectManager_Message_Default), InputDialog.CanDoOkType.Especiallythroughcharacter))
+            using (InputDialog d = new InputDialog(Message(LM.Message.Quadcept_ProjectFlow_Manager_ProjectManager_Message_AttributeName), Message(LM.String.Quadcept_ProjectFlow_Manager_ProjectManager_Message_Default), InputDialog.CanDoOkType.Especiallythroughcharacter))
             {
                 if (d.ShowDialog() == true)
                 {

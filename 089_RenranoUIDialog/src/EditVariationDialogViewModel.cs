@@ -8,19 +8,13 @@ using System.Reactive;
 using System.Reactive.Linq;
 using Renrano.Utility.Extension;
 using Renrano.Data;
-using Renrano.UserControlLibrary.Resources.CustomControl.DragList;
-using Renrano.Utility.Wpf.Extensions;
 using Renrano.Drawing;
 using Renrano.Interface;
 using Renrano.Utility;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Interface.Data;
-using Renrano.Data.Reference;
-using Renrano.Resources.Commands.Project;
-using Renrano.UI.Dialog.Type;
+using static Renrano.Data.Reference;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Resources.Commands.MainFrame;
-using Renrano.UserControlLibrary.Resources.CustomWindow.PanableGrid;
 using Renrano.Type;
 
 namespace Renrano.UI.Dialog
@@ -132,7 +126,7 @@ namespace Renrano.UI.Dialog
             {
                 if (!variation.Name.Validate())
                 {
-                    MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)1309), MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message((LM.Message)1309), MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OK);
                     return false;
                 }
             }

@@ -1,4 +1,3 @@
-using Renrano.Data.Structure;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Extension;

@@ -227,19 +227,19 @@ namespace Renrano.UI.Dialog
             {
                 // Only Reference, Value, Footprint and Pos get a tooltip. Any other name returns
                 // an empty string, and no tooltip is set for it.
-                return Renrano_.Message(ResourceLookup.String.EditableBomReferenceToolTip);
+                return Renrano_.Message(LM.String.EditableBomReferenceToolTip);
             }
             else if (attr == DefinitionedAttribute.Value.ToString())
             {
-                return Renrano_.Message(ResourceLookup.String.EditableBomValueToolTip);
+                return Renrano_.Message(LM.String.EditableBomValueToolTip);
             }
             else if (attr == DefinitionedAttribute.Footprint.ToString())
             {
-                return Renrano_.Message(ResourceLookup.String.EditableBomFootprintToolTip);
+                return Renrano_.Message(LM.String.EditableBomFootprintToolTip);
             }
             else if (attr == DefinitionedAttribute.Pos.ToString())
             {
-                return Renrano_.Message(ResourceLookup.String.EditableBomPosToolTip);
+                return Renrano_.Message(LM.String.EditableBomPosToolTip);
             }
             else
             {

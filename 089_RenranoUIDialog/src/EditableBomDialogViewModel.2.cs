@@ -275,7 +275,7 @@ namespace Renrano.UI.Dialog
 						// is false, so the success message only appears after a file was written.
 						if (File.Exists(outFile))
 						{
-							MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+							MessageDialog.Show(LM.GetResource((LM.Message)567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 						}
 					}
 					catch (Exception ex)
@@ -408,7 +408,7 @@ namespace Renrano.UI.Dialog
 				IDataCoreBase dataCoreBase = _dataCore;
 				if (dataCoreBase is IDataCore core && core.ParentProject != null)
 				{
-					Title = String_.F(StringTable.GetString(49014), Renrano_.Message((ResourceLookup.String)332), Renrano_.Message((ResourceLookup.String)984), System.IO.Path.GetFileNameWithoutExtension(core.ProjectName));
+					Title = String_.F(StringTable.GetString(49014), Renrano_.Message((LM.String)332), Renrano_.Message((LM.String)984), System.IO.Path.GetFileNameWithoutExtension(core.ProjectName));
 					IProjectManager project = core.ParentProject;
 					Rows.Clear();
 					// The environment setting is cloned before these steps, so the stored setting
@@ -441,7 +441,7 @@ namespace Renrano.UI.Dialog
 				}
 				else if (dataCoreBase is IPCBDataCore pcbData && pcbData.ParentProject != null)
 				{
-					Title = String_.F(StringTable.GetString(49014), Renrano_.Message((ResourceLookup.String)332), Renrano_.Message((ResourceLookup.String)678), pcbData.DoucmentName);
+					Title = String_.F(StringTable.GetString(49014), Renrano_.Message((LM.String)332), Renrano_.Message((LM.String)678), pcbData.DoucmentName);
 					Rows.Clear();
 					BomSetting bomSetting2 = pcbData.Environment.EditableBomSetting.Clone().Chain(delegate(EditableBomSetting o)
 					{
@@ -569,11 +569,11 @@ namespace Renrano.UI.Dialog
 		{
 			using (MessageListDialog m = new MessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK_Cancel, MessageCaptionType.Information))
 			{
-				m.TopMessage = Renrano_.Message((ResourceLookup.Message)514);
+				m.TopMessage = Renrano_.Message((LM.Message)514);
 				m.ResetColumns();
-				m.AddColumn(ResourceLookup.GetResource(StringTable.GetString(49048)), 100.0);
-				m.AddColumn(ResourceLookup.GetResource(StringTable.GetString(49043)), double.NaN);
-				m.AddColumn(ResourceLookup.GetResource(StringTable.GetString(49066)), 200.0);
+				m.AddColumn(LM.GetResource(StringTable.GetString(49048)), 100.0);
+				m.AddColumn(LM.GetResource(StringTable.GetString(49043)), double.NaN);
+				m.AddColumn(LM.GetResource(StringTable.GetString(49066)), 200.0);
 				Renrano.Utility.CSharp.ProgressNavigator.IClient navigator = Renrano.Utility.CSharp.ProgressNavigator.CreateNavigator(null);
 				try
 				{
@@ -608,13 +608,13 @@ namespace Renrano.UI.Dialog
 					int num = list.IndexOf(DefinitionedAttribute.Reference.ToString());
 					if (num == -1)
 					{
-						MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)513), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+						MessageDialog.Show(LM.GetResource((LM.Message)513), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
 						return;
 					}
 					int num2 = editableBomDialogViewModel.Columns.Select((GridViewColumnHeaderModel o) => o.Name).ToList().IndexOf(DefinitionedAttribute.Reference.ToString());
 					if (num2 == -1)
 					{
-						MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)513), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+						MessageDialog.Show(LM.GetResource((LM.Message)513), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
 						return;
 					}
 					// array maps each column of the model to a CSV column index. It holds -1 for
@@ -708,7 +708,7 @@ namespace Renrano.UI.Dialog
 				}
 				else
 				{
-					MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)512), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
+					MessageDialog.Show(LM.GetResource((LM.Message)512), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
 				}
 			}
 		}

@@ -1,6 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.IO;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;

@@ -129,7 +129,7 @@ namespace Renrano.UI.Dialog
                                     // Empty or identical values are written without asking; a
                                     // differing value is replaced only after the user answers Yes,
                                     // one prompt per attribute.
-                                    if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
+                                    if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
                                 }
                             }
                         }
@@ -190,7 +190,7 @@ namespace Renrano.UI.Dialog
                                                 // Empty or identical values are filled at once; a
                                                 // different existing value needs a Yes before it is
                                                 // replaced.
-                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
+                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
                                             }
                                         }
                                     }
@@ -210,7 +210,7 @@ namespace Renrano.UI.Dialog
                                                     continue;
                                                 }
 
-                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
+                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
                                             }
                                         }
                                     }
@@ -230,7 +230,7 @@ namespace Renrano.UI.Dialog
                                                     continue;
                                                 }
 
-                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
+                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
                                             }
                                         }
                                     }
@@ -250,7 +250,7 @@ namespace Renrano.UI.Dialog
                                                     continue;
                                                 }
 
-                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
+                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
                                             }
                                         }
                                     }
@@ -270,7 +270,7 @@ namespace Renrano.UI.Dialog
                                                     continue;
                                                 }
 
-                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
+                                                if (cell.Value.IsEmpty() || cell.Value == item.Value || MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.DoYouWantToOverwriteTheAttribute), DefinitionedAttribute.ToViewName(item.Key), cell.Value, item.Value), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes) cell.Value = item.Value;
                                             }
                                         }
                                     }

@@ -175,7 +175,7 @@ namespace Renrano.UI.Dialog
                 return _saveAaDefaultCommand ?? (_saveAaDefaultCommand = new RelayCommand(
                     () =>
                     {
-                        var mr = MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)480), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
+                        var mr = MessageDialog.Show(Renrano_.Message((LM.Message)480), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                         if (mr == MessageBoxResult.Yes)
                         {
                             IsDirty = true;
@@ -185,7 +185,7 @@ namespace Renrano.UI.Dialog
                                 // defaults; SaveSetting must run first, and IsDirty is forced
                                 // above so it actually writes the values.
                                 AbstractConfig.ElefabSetting.ShallowCopyFrom(_setting);
-                                MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)765), MessageDialog_CaptionType.Info);
+                                MessageDialog.Show(Renrano_.Message((LM.Message)765), MessageDialog_CaptionType.Information);
                             }
                         }
                     },
@@ -287,7 +287,7 @@ namespace Renrano.UI.Dialog
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.sizeX),
-                Description = Renrano_.Message((ResourceLookup.String)340),
+                Description = Renrano_.Message((LM.String)340),
                 InputType = "Textbox",
                 Value = _setting.sizeX,
                 DependencyDirtyCommand = DirtyCommand,
@@ -296,7 +296,7 @@ namespace Renrano.UI.Dialog
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.sizeY),
-                Description = Renrano_.Message((ResourceLookup.String)341),
+                Description = Renrano_.Message((LM.String)341),
                 InputType = "Textbox",
                 Value = _setting.sizeY,
                 DependencyDirtyCommand = DirtyCommand,
@@ -304,7 +304,7 @@ namespace Renrano.UI.Dialog
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.layer),
-                Description = Renrano_.Message((ResourceLookup.String)363),
+                Description = Renrano_.Message((LM.String)363),
                 InputType = "Numeric",
                 Value = _setting.layer,
                 DependencyDirtyCommand = DirtyCommand,
@@ -313,17 +313,17 @@ namespace Renrano.UI.Dialog
                 var item = new ElefabSettingItem(this)
                 {
                     Name = NameOf(() => _setting.patternSurface),
-                    Description = Renrano_.Message((ResourceLookup.String)394),
+                    Description = Renrano_.Message((LM.String)394),
                     InputType = "Combobox",
                     Value = _setting.patternSurface,
                     DependencyDirtyCommand = DirtyCommand,
                 };
                 var source = new ObservableCollection<string>()
                 {
-                    Renrano_.Message((ResourceLookup.String)360),
-                    Renrano_.Message((ResourceLookup.String)359),
-                    Renrano_.Message((ResourceLookup.String)361),
-                    Renrano_.Message((ResourceLookup.String)362),
+                    Renrano_.Message((LM.String)360),
+                    Renrano_.Message((LM.String)359),
+                    Renrano_.Message((LM.String)361),
+                    Renrano_.Message((LM.String)362),
                 };
                 item.Source = source;
                 item.DoFilter = arg =>
@@ -337,7 +337,7 @@ namespace Renrano.UI.Dialog
                 var item = new ElefabSettingItem(this)
                 {
                     Name = NameOf(() => _setting.material),
-                    Description = Renrano_.Message((ResourceLookup.String)365),
+                    Description = Renrano_.Message((LM.String)365),
                     InputType = "Combobox",
                     Value = _setting.material,
                     DependencyDirtyCommand = DirtyCommand,
@@ -354,41 +354,41 @@ namespace Renrano.UI.Dialog
                     // more four.
                     if (arg < 2)
                     {
-                        source.Add(Renrano_.Message((ResourceLookup.String)370));
-                        source.Add(Renrano_.Message((ResourceLookup.String)367));
-                        source.Add(Renrano_.Message((ResourceLookup.String)368));
-                        source.Add(Renrano_.Message((ResourceLookup.String)373));
-                        source.Add(Renrano_.Message((ResourceLookup.String)371));
-                        source.Add(Renrano_.Message((ResourceLookup.String)366));
-                        source.Add(Renrano_.Message((ResourceLookup.String)372));
-                        source.Add(Renrano_.Message((ResourceLookup.String)369));
-                        source.Add(Renrano_.Message((ResourceLookup.String)374));
+                        source.Add(Renrano_.Message((LM.String)370));
+                        source.Add(Renrano_.Message((LM.String)367));
+                        source.Add(Renrano_.Message((LM.String)368));
+                        source.Add(Renrano_.Message((LM.String)373));
+                        source.Add(Renrano_.Message((LM.String)371));
+                        source.Add(Renrano_.Message((LM.String)366));
+                        source.Add(Renrano_.Message((LM.String)372));
+                        source.Add(Renrano_.Message((LM.String)369));
+                        source.Add(Renrano_.Message((LM.String)374));
                     }
                     else if (arg == 2)
                     {
-                        source.Add(Renrano_.Message((ResourceLookup.String)370));
-                        source.Add(Renrano_.Message((ResourceLookup.String)367));
-                        source.Add(Renrano_.Message((ResourceLookup.String)368));
-                        source.Add(Renrano_.Message((ResourceLookup.String)373));
-                        source.Add(Renrano_.Message((ResourceLookup.String)371));
-                        source.Add(Renrano_.Message((ResourceLookup.String)366));
-                        source.Add(Renrano_.Message((ResourceLookup.String)372));
-                        source.Add(Renrano_.Message((ResourceLookup.String)374));
+                        source.Add(Renrano_.Message((LM.String)370));
+                        source.Add(Renrano_.Message((LM.String)367));
+                        source.Add(Renrano_.Message((LM.String)368));
+                        source.Add(Renrano_.Message((LM.String)373));
+                        source.Add(Renrano_.Message((LM.String)371));
+                        source.Add(Renrano_.Message((LM.String)366));
+                        source.Add(Renrano_.Message((LM.String)372));
+                        source.Add(Renrano_.Message((LM.String)374));
                     }
                     else if (arg < 9)
                     {
-                        source.Add(Renrano_.Message((ResourceLookup.String)370));
-                        source.Add(Renrano_.Message((ResourceLookup.String)373));
-                        source.Add(Renrano_.Message((ResourceLookup.String)371));
-                        source.Add(Renrano_.Message((ResourceLookup.String)372));
-                        source.Add(Renrano_.Message((ResourceLookup.String)374));
+                        source.Add(Renrano_.Message((LM.String)370));
+                        source.Add(Renrano_.Message((LM.String)373));
+                        source.Add(Renrano_.Message((LM.String)371));
+                        source.Add(Renrano_.Message((LM.String)372));
+                        source.Add(Renrano_.Message((LM.String)374));
                     }
                     else
                     {
-                        source.Add(Renrano_.Message((ResourceLookup.String)370));
-                        source.Add(Renrano_.Message((ResourceLookup.String)373));
-                        source.Add(Renrano_.Message((ResourceLookup.String)371));
-                        source.Add(Renrano_.Message((ResourceLookup.String)374));
+                        source.Add(Renrano_.Message((LM.String)370));
+                        source.Add(Renrano_.Message((LM.String)373));
+                        source.Add(Renrano_.Message((LM.String)371));
+                        source.Add(Renrano_.Message((LM.String)374));
                     }
                 };
 
@@ -397,7 +397,7 @@ namespace Renrano.UI.Dialog
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.boardThickness),
-                Description = Renrano_.Message((ResourceLookup.String)342),
+                Description = Renrano_.Message((LM.String)342),
                 InputType = "Textbox",
                 Value = _setting.boardThickness,
                 DependencyDirtyCommand = DirtyCommand,
@@ -406,7 +406,7 @@ namespace Renrano.UI.Dialog
                 var item = new ElefabSettingItem(this)
                 {
                     Name = NameOf(() => _setting.copperFoil),
-                    Description = Renrano_.Message((ResourceLookup.String)347),
+                    Description = Renrano_.Message((LM.String)347),
                     InputType = "Combobox",
                     Value = _setting.copperFoil,
                     DependencyDirtyCommand = DirtyCommand,
@@ -420,162 +420,162 @@ namespace Renrano.UI.Dialog
                     source.Clear();
                     if (arg < 2)
                     {
-                        source.Add(Renrano_.Message((ResourceLookup.String)348));
-                        source.Add(Renrano_.Message((ResourceLookup.String)349));
-                        source.Add(Renrano_.Message((ResourceLookup.String)352));
-                        source.Add(Renrano_.Message((ResourceLookup.String)350));
-                        source.Add(Renrano_.Message((ResourceLookup.String)353));
-                        source.Add(Renrano_.Message((ResourceLookup.String)354));
-                        source.Add(Renrano_.Message((ResourceLookup.String)355));
-                        source.Add(Renrano_.Message((ResourceLookup.String)356));
+                        source.Add(Renrano_.Message((LM.String)348));
+                        source.Add(Renrano_.Message((LM.String)349));
+                        source.Add(Renrano_.Message((LM.String)352));
+                        source.Add(Renrano_.Message((LM.String)350));
+                        source.Add(Renrano_.Message((LM.String)353));
+                        source.Add(Renrano_.Message((LM.String)354));
+                        source.Add(Renrano_.Message((LM.String)355));
+                        source.Add(Renrano_.Message((LM.String)356));
                         return;
                     }
                     if (arg == 2)
                     {
-                        source.Add(Renrano_.Message((ResourceLookup.String)348));
-                        source.Add(Renrano_.Message((ResourceLookup.String)350));
-                        source.Add(Renrano_.Message((ResourceLookup.String)353));
-                        source.Add(Renrano_.Message((ResourceLookup.String)354));
-                        source.Add(Renrano_.Message((ResourceLookup.String)355));
-                        source.Add(Renrano_.Message((ResourceLookup.String)356));
+                        source.Add(Renrano_.Message((LM.String)348));
+                        source.Add(Renrano_.Message((LM.String)350));
+                        source.Add(Renrano_.Message((LM.String)353));
+                        source.Add(Renrano_.Message((LM.String)354));
+                        source.Add(Renrano_.Message((LM.String)355));
+                        source.Add(Renrano_.Message((LM.String)356));
                         return;
                     }
-                    source.Add(Renrano_.Message((ResourceLookup.String)351));
-                    source.Add(Renrano_.Message((ResourceLookup.String)348));
-                    source.Add(Renrano_.Message((ResourceLookup.String)349));
-                    source.Add(Renrano_.Message((ResourceLookup.String)352));
-                    source.Add(Renrano_.Message((ResourceLookup.String)350));
-                    source.Add(Renrano_.Message((ResourceLookup.String)353));
-                    source.Add(Renrano_.Message((ResourceLookup.String)354));
-                    source.Add(Renrano_.Message((ResourceLookup.String)355));
-                    source.Add(Renrano_.Message((ResourceLookup.String)356));
+                    source.Add(Renrano_.Message((LM.String)351));
+                    source.Add(Renrano_.Message((LM.String)348));
+                    source.Add(Renrano_.Message((LM.String)349));
+                    source.Add(Renrano_.Message((LM.String)352));
+                    source.Add(Renrano_.Message((LM.String)350));
+                    source.Add(Renrano_.Message((LM.String)353));
+                    source.Add(Renrano_.Message((LM.String)354));
+                    source.Add(Renrano_.Message((LM.String)355));
+                    source.Add(Renrano_.Message((LM.String)356));
                 };
                 ManufacturingNodes.Add(item);
             }
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.minPattern),
-                Description = Renrano_.Message((ResourceLookup.String)388),
+                Description = Renrano_.Message((LM.String)388),
                 InputType = "Combobox",
                 Value = _setting.minPattern,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)354),
-                    Renrano_.Message((ResourceLookup.String)348),
-                    Renrano_.Message((ResourceLookup.String)349),
-                    Renrano_.Message((ResourceLookup.String)352),
-                    Renrano_.Message((ResourceLookup.String)350),
-                    Renrano_.Message((ResourceLookup.String)353),
-                    Renrano_.Message((ResourceLookup.String)347),
-                    Renrano_.Message((ResourceLookup.String)355),
-                    Renrano_.Message((ResourceLookup.String)356),
+                    Renrano_.Message((LM.String)354),
+                    Renrano_.Message((LM.String)348),
+                    Renrano_.Message((LM.String)349),
+                    Renrano_.Message((LM.String)352),
+                    Renrano_.Message((LM.String)350),
+                    Renrano_.Message((LM.String)353),
+                    Renrano_.Message((LM.String)347),
+                    Renrano_.Message((LM.String)355),
+                    Renrano_.Message((LM.String)356),
                 },
             });
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.minViaLand),
-                Description = Renrano_.Message((ResourceLookup.String)389),
+                Description = Renrano_.Message((LM.String)389),
                 InputType = "Combobox",
                 Value = _setting.minViaLand,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)383),
-                    Renrano_.Message((ResourceLookup.String)382),
-                    Renrano_.Message((ResourceLookup.String)381),
-                    Renrano_.Message((ResourceLookup.String)380),
-                    Renrano_.Message((ResourceLookup.String)379),
-                    Renrano_.Message((ResourceLookup.String)378),
-                    Renrano_.Message((ResourceLookup.String)377),
-                    Renrano_.Message((ResourceLookup.String)384),
-                    Renrano_.Message((ResourceLookup.String)385),
-                    Renrano_.Message((ResourceLookup.String)386),
-                    Renrano_.Message((ResourceLookup.String)387),
+                    Renrano_.Message((LM.String)383),
+                    Renrano_.Message((LM.String)382),
+                    Renrano_.Message((LM.String)381),
+                    Renrano_.Message((LM.String)380),
+                    Renrano_.Message((LM.String)379),
+                    Renrano_.Message((LM.String)378),
+                    Renrano_.Message((LM.String)377),
+                    Renrano_.Message((LM.String)384),
+                    Renrano_.Message((LM.String)385),
+                    Renrano_.Message((LM.String)386),
+                    Renrano_.Message((LM.String)387),
                 },
             });
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.resistPrint),
-                Description = Renrano_.Message((ResourceLookup.String)399),
+                Description = Renrano_.Message((LM.String)399),
                 InputType = "Combobox",
                 Value = _setting.resistPrint,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)392),
-                    Renrano_.Message((ResourceLookup.String)404),
-                    Renrano_.Message((ResourceLookup.String)346),
-                    Renrano_.Message((ResourceLookup.String)344),
+                    Renrano_.Message((LM.String)392),
+                    Renrano_.Message((LM.String)404),
+                    Renrano_.Message((LM.String)346),
+                    Renrano_.Message((LM.String)344),
                 },
             });
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.resistColor),
-                Description = Renrano_.Message((ResourceLookup.String)398),
+                Description = Renrano_.Message((LM.String)398),
                 InputType = "Combobox",
                 Value = _setting.resistColor,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)358),
-                    Renrano_.Message((ResourceLookup.String)397),
-                    Renrano_.Message((ResourceLookup.String)339),
-                    Renrano_.Message((ResourceLookup.String)406),
-                    Renrano_.Message((ResourceLookup.String)405),
-                    Renrano_.Message((ResourceLookup.String)338),
-                    Renrano_.Message((ResourceLookup.String)375),
-                    Renrano_.Message((ResourceLookup.String)396),
+                    Renrano_.Message((LM.String)358),
+                    Renrano_.Message((LM.String)397),
+                    Renrano_.Message((LM.String)339),
+                    Renrano_.Message((LM.String)406),
+                    Renrano_.Message((LM.String)405),
+                    Renrano_.Message((LM.String)338),
+                    Renrano_.Message((LM.String)375),
+                    Renrano_.Message((LM.String)396),
                 },
             });
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.silkPrint),
-                Description = Renrano_.Message((ResourceLookup.String)401),
+                Description = Renrano_.Message((LM.String)401),
                 InputType = "Combobox",
                 Value = _setting.silkPrint,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)391),
-                    Renrano_.Message((ResourceLookup.String)343),
-                    Renrano_.Message((ResourceLookup.String)403),
-                    Renrano_.Message((ResourceLookup.String)345),
+                    Renrano_.Message((LM.String)391),
+                    Renrano_.Message((LM.String)343),
+                    Renrano_.Message((LM.String)403),
+                    Renrano_.Message((LM.String)345),
                 },
             });
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.silkColor),
-                Description = Renrano_.Message((ResourceLookup.String)400),
+                Description = Renrano_.Message((LM.String)400),
                 InputType = "Combobox",
                 Value = _setting.silkColor,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)405),
-                    Renrano_.Message((ResourceLookup.String)338),
-                    Renrano_.Message((ResourceLookup.String)406),
-                    Renrano_.Message((ResourceLookup.String)397),
+                    Renrano_.Message((LM.String)405),
+                    Renrano_.Message((LM.String)338),
+                    Renrano_.Message((LM.String)406),
+                    Renrano_.Message((LM.String)397),
                 },
             });
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.longHole),
-                Description = Renrano_.Message((ResourceLookup.String)364),
+                Description = Renrano_.Message((LM.String)364),
                 InputType = "Combobox",
                 Value = _setting.longHole,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)407),
-                    Renrano_.Message((ResourceLookup.String)390),
+                    Renrano_.Message((LM.String)407),
+                    Renrano_.Message((LM.String)390),
                 },
             });
             {
                 var item = new ElefabSettingItem(this)
                 {
                     Name = NameOf(() => _setting.pins),
-                    Description = Renrano_.Message((ResourceLookup.String)395),
+                    Description = Renrano_.Message((LM.String)395),
                     InputType = "Numeric",
                     Value = _setting.pins,
                     DependencyDirtyCommand = DirtyCommand,
@@ -593,27 +593,27 @@ namespace Renrano.UI.Dialog
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.smdSurface),
-                Description = Renrano_.Message((ResourceLookup.String)402),
+                Description = Renrano_.Message((LM.String)402),
                 InputType = "Combobox",
                 Value = _setting.smdSurface,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)393),
-                    Renrano_.Message((ResourceLookup.String)343),
+                    Renrano_.Message((LM.String)393),
+                    Renrano_.Message((LM.String)343),
                 },
             });
             ManufacturingNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.dipSurface),
-                Description = Renrano_.Message((ResourceLookup.String)357),
+                Description = Renrano_.Message((LM.String)357),
                 InputType = "Combobox",
                 Value = _setting.dipSurface,
                 DependencyDirtyCommand = DirtyCommand,
                 Source = new ObservableCollection<string>
                 {
-                    Renrano_.Message((ResourceLookup.String)393),
-                    Renrano_.Message((ResourceLookup.String)343),
+                    Renrano_.Message((LM.String)393),
+                    Renrano_.Message((LM.String)343),
                 },
             });
             #endregion
@@ -625,7 +625,7 @@ namespace Renrano.UI.Dialog
             BomNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.manufacturerAttr),
-                Description = Renrano_.Message((ResourceLookup.String)543),
+                Description = Renrano_.Message((LM.String)543),
                 InputType = "Combobox",
                 ValueStr = _setting.manufacturerAttr,
                 DependencyDirtyCommand = DirtyCommand,
@@ -634,7 +634,7 @@ namespace Renrano.UI.Dialog
             BomNodes.Add(new ElefabSettingItem(this)
             {
                 Name = NameOf(() => _setting.partNumberAttr),
-                Description = Renrano_.Message((ResourceLookup.String)544),
+                Description = Renrano_.Message((LM.String)544),
                 InputType = "Combobox",
                 ValueStr = _setting.partNumberAttr,
                 DependencyDirtyCommand = DirtyCommand,
@@ -743,7 +743,7 @@ namespace Renrano.UI.Dialog
                             // after a filter shortened the list.
                             if (item.Source.At((int)item.Value) == null)
                             {
-                                MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)1214, item.Description), MessageDialog_CaptionType.Error);
+                                MessageDialog.Show(Renrano_.Message((LM.Message)1214, item.Description), MessageDialog_CaptionType.Error);
                                 return false;
                             }
                         }
@@ -827,7 +827,7 @@ namespace Renrano.UI.Dialog
 
                 if (StringsWriter.Instance.Write(sd.FileName, outputLineList, sd.Encoding))
                 {
-                    MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)567), MessageDialog_CaptionType.Info);
+                    MessageDialog.Show(Renrano_.Message((LM.Message)567), MessageDialog_CaptionType.Information);
                 }
             }
         }
@@ -917,7 +917,7 @@ namespace Renrano.UI.Dialog
                 }
                 IsDirty = true;
 
-                MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)695), MessageDialog_CaptionType.Info);
+                MessageDialog.Show(Renrano_.Message((LM.Message)695), MessageDialog_CaptionType.Information);
             }
         }
         public bool ExtractSch()
@@ -928,7 +928,7 @@ namespace Renrano.UI.Dialog
 
             if (!_project.Sheets.Any())
             {
-                var msg = MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)853), MessageDialog_CaptionType.Error);
+                var msg = MessageDialog.Show(Renrano_.Message((LM.Message)853), MessageDialog_CaptionType.Error);
                 return false;
             }
 
@@ -959,7 +959,7 @@ namespace Renrano.UI.Dialog
             // so later links use it.
             Title = Title.IsEmpty() ? _project.ProjectName : Title.Trim();
 
-            contents.Add(string.Format("{0} : [{1}]\r\n", ResourceLookup.GetResource("Message.ElefabDialog.CheckItem.Title"), Title));
+            contents.Add(string.Format("{0} : [{1}]\r\n", LM.GetResource("Message.ElefabDialog.CheckItem.Title"), Title));
 
             foreach (var nd in ManufacturingNodes)
             {
@@ -986,12 +986,12 @@ namespace Renrano.UI.Dialog
                     contents.Add(string.Format("{0} : [{1}]\r\n", description, nd.Value));
                 }
             }
-            string contentsString = Renrano_.Message((ResourceLookup.Message)522);
+            string contentsString = Renrano_.Message((LM.Message)522);
             foreach (string content in contents)
             {
                 contentsString += content;
             }
-            MessageDialog.Show(contentsString, MessageDialog_CaptionType.Info);
+            MessageDialog.Show(contentsString, MessageDialog_CaptionType.Information);
             return true;
         }
         public bool ExtractPcb()
@@ -1013,7 +1013,7 @@ namespace Renrano.UI.Dialog
             List<string> contents = new List<string>();
             Title = Title.IsEmpty() ? _project.ProjectName : Title.Trim();
 
-            contents.Add(string.Format("{0} : [{1}]\r\n", ResourceLookup.GetResource("Message.Publisher.Template.Gerber.DetectFromPCB"), Title));
+            contents.Add(string.Format("{0} : [{1}]\r\n", LM.GetResource("Message.Publisher.Template.Gerber.DetectFromPCB"), Title));
 
             foreach (var nd in ManufacturingNodes)
             {
@@ -1048,12 +1048,12 @@ namespace Renrano.UI.Dialog
                 }
             }
 
-            string contentsString = Renrano_.Message((ResourceLookup.Message)522);
+            string contentsString = Renrano_.Message((LM.Message)522);
             foreach (string content in contents)
             {
                 contentsString += content;
             }
-            MessageDialog.Show(contentsString, MessageDialog_CaptionType.Info);
+            MessageDialog.Show(contentsString, MessageDialog_CaptionType.Information);
 
             return true;
         }
@@ -1066,7 +1066,7 @@ namespace Renrano.UI.Dialog
             {
                 sourceScreen = "SchematicPublisher",
                 autoExecute = "0",
-                lang = ResourceLookup.CurrentCulture == "ja_jp" ? "ja" : "en",
+                lang = LM.CurrentCulture == "ja_jp" ? "ja" : "en",
                 serviceArtwork = isServiceArtwork.ToString(),
                 servicePcb = "1",
                 serviceAssy = isServiceAssy.ToString(),
@@ -1157,7 +1157,7 @@ namespace Renrano.UI.Dialog
                 sourceScreen = (_project != null) ? "SchematicPublisher" : "PCBPublisher",
                 projectGuid = board_id,
                 projectName = _project.ProjectName,
-                lang = ResourceLookup.CurrentCulture == "ja_jp" ? "ja" : "en",
+                lang = LM.CurrentCulture == "ja_jp" ? "ja" : "en",
                 serviceArtwork = isServiceArtwork.ToString(),
                 servicePcb = isServicePcb.ToString(),
                 serviceAssy = isServiceAssy.ToString(),

@@ -3,7 +3,7 @@ using Renrano.Utility.Wpf;
 using System;
 using System.Collections.ObjectModel;
 using static System.Renrano_;
-using static System.ResourceLookup.String;
+using static System.LM.String;
 using System.Windows.Input;
 
 namespace Renrano.UI.Dialog

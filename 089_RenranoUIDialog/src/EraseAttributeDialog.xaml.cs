@@ -84,14 +84,14 @@ namespace Renrano.UI.Dialog
             switch (msg.Target.ToStringOrEmpty())
             {
                 case "Ok":
-                    var message = Renrano_.Message(ResourceLookup.Message.Q14004);
+                    var message = Renrano_.Message(LM.Message.Q14004);
                     // Lists the checked names after the confirmation text, for example "msg, A,
                     // B". OkCommand can only run when at least one is checked, so the list is not
                     // empty.
                     var eraseAttributes = string.Join(", ", GetEraseAttributes());
                     var showMessage = message + ", " + eraseAttributes;
                     // Any answer but OK keeps the dialog open with the checks as they were.
-                    if (MessageDialog.Show(showMessage, MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                    if (MessageDialog.Show(showMessage, MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                         return;
 
                     // DialogResult is set only after confirmation; the caller then reads

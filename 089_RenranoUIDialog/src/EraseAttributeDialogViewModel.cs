@@ -233,7 +233,7 @@ namespace Renrano.UI.Dialog
                 return _okCommand
                     ?? (_okCommand = new RelayCommand(() =>
                     {
-                        _messenger.Send(new GenericMessage<string>(this, "Ok"));
+                        _messenger.Send(new MessageBase(this, "Ok"));
                     }, () => Attributes.Where(o => o.Delete).Any()));
             }
         }
@@ -249,7 +249,7 @@ namespace Renrano.UI.Dialog
                 return _cancelCommand
                     ?? (_cancelCommand = new RelayCommand(() =>
                     {
-                        _messenger.Send(new GenericMessage<string>(this, "Cancel"));
+                        _messenger.Send(new MessageBase(this, "Cancel"));
                     }, () => true));
             }
         }

@@ -13,7 +13,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// ExceptionMessageDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class ExceptionMessageDialog : QuadceptWindow, Renrano.Utility.Interface.IExceptionMessageDialog, Renrano.Interface.UI.Dialog.IExceptionMessageDialog
+    public partial class ExceptionMessageDialog : RenranoWindow, Renrano.Utility.Interface.IExceptionMessageDialog, Renrano.Interface.UI.Dialog.IExceptionMessageDialog
     {
         /// <summary>
         /// Replaced only by Dispose, which sets it to null; the messenger listener compares against
@@ -161,10 +161,10 @@ namespace Renrano.UI.Dialog
                 // No can-execute delegate is given, unlike OK and Cancel.
                 return _checkUpdateCommand ?? (_checkUpdateCommand = new RelayCommand(() =>
                 {
-                    // When the current application does not implement IQuadceptApplication, the
+                    // When the current application does not implement IRenranoApplication, the
                     // command does nothing.
-                    var app = System.Windows.Application.Current as IQuadceptApplication;
-                    app?.IQuadceptWindow.Commands.CheckUpdate.Exucecute(false);
+                    var app = System.Windows.Application.Current as IRenranoApplication;
+                    app?.IRenranoWindow.Commands.CheckUpdate.Exucecute(false);
                 }));
             }
         }
@@ -172,7 +172,7 @@ namespace Renrano.UI.Dialog
         public ExceptionMessageDialogViewModel(Messenger messenger, Exception exception)
         {
             _messenger = messenger;
-            Message = System.Renrano_.Message(System.ResourceLookup.Message.DataFailureOccurred);
+            Message = System.Renrano_.Message(System.LM.Message.DataFailureOccurred);
             // exception must not be null; only its Message is kept, not the stack trace or inner
             // exceptions.
             ErrorMessage = exception.Message;

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Data.Layer;
-using Renrano.Data.Physical;
 using Renrano.UI.Dialog;
-using Renrano.UI.Dialog.ControllerItem;
 using Renrano.UserControlLibrary;
-using Renrano.UI.Dialog.LayerSetting;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using Reactive.Bindings.TinyLinq;

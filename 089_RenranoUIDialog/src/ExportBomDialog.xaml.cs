@@ -41,7 +41,7 @@ namespace Renrano.UI.Dialog
             this.InitializeComponent();
 
             //このダイアログ固有のメンバーの初期化。
-            ctlSave.Content = Renrano_.Message(ResourceLookup.String.ExportBomDialog_SaveAs_Label);
+            ctlSave.Content = Renrano_.Message(LM.String.ExportBomDialog_SaveAs_Label);
             // The view model must exist before DataContext is set and before subscribing, since
             // _subscribe reads its CtrlBomViewModel.
             _ViewModel_ = new ExportBomDialogViewModel(core , setting);

@@ -914,7 +914,7 @@ namespace Renrano.UI.Dialog
                     if (attribute.IsDeletable.Value == false)
                     {
                         var msg = StringMessage.ExportBomSetting_can_not_delete_attribute + DefinitionedAttribute.ToViewName(attribute.Name.Value) + StringMessage.ExportBomSetting_can_not_delete_attribute2;
-                        MessageDialog.Show(StringMessage.KindAlert_Attention1 + StringMessage.OperationCanceled + StringMessage.Reason + msg, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Alert);
+                        MessageDialog.Show(StringMessage.KindAlert_Attention1 + StringMessage.OperationCanceled + StringMessage.Reason + msg, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                         return;
                     }
                 }

@@ -94,7 +94,7 @@ internal sealed class ExportBomDialogViewModel : AbstractReactivePropertyViewMod
                 {
                     if (oldsavetime != System.IO.File.GetLastWriteTime(vm.ExportPath.Value))
                     {
-                        if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.UiPanel_BomPage_File_Export_MessageOpen_Message), MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                        if (MessageDialog.Show(Renrano_.Message(LM.Message.UiPanel_BomPage_File_Export_MessageOpen_Message), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                         {
                             Renrano.Utility.IO.Process.Start(vm.ExportPath.Value, null);
                         }
@@ -107,16 +107,16 @@ internal sealed class ExportBomDialogViewModel : AbstractReactivePropertyViewMod
             {
                 // Access-denied errors show the system message plus a hint, and offer to pick
                 // another export path.
-                if (MessageDialog.Show(ex.Message + Renrano_.Message(ResourceLookup.Message.ExportBomDialog_PathCauseEditSelect_Note), 
-                           MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                if (MessageDialog.Show(ex.Message + Renrano_.Message(LM.Message.ExportBomDialog_PathCauseEditSelect_Note), 
+                           MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
                     vm.OpenExportPathCommand.Execute();
                 }
             }
             catch (System.IO.DirectoryNotFoundException)
             {
-                if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ExportBomDialog_SelectFile_Note) + "\n" 
-                                       + Renrano_.Message(ResourceLookup.Message.ExportBomDialog_PathCauseEditSelect_Note),MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                if (MessageDialog.Show(Renrano_.Message(LM.Message.ExportBomDialog_SelectFile_Note) + "\n" 
+                                       + Renrano_.Message(LM.Message.ExportBomDialog_PathCauseEditSelect_Note),MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
                     vm.OpenExportPathCommand.Execute();
                 }
@@ -192,13 +192,13 @@ internal sealed class ExportBomDialogViewModel : AbstractReactivePropertyViewMod
     {
         try
         {
-            if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ExportBomDialog_SaveAsDefault_Confirm), MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+            if (MessageDialog.Show(Renrano_.Message(LM.Message.ExportBomDialog_SaveAsDefault_Confirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
                 UpdateSource();
                 // A shallow copy: any reference-typed members, such as the header list, may end up
                 // shared between the default config and this dialog's model.
                 AbstractConfig.BomSetting.ShallowCopyFrom(_model);
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ExportBomDialog_SaveAsDefault_Completed), MessageDialog_CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(LM.Message.ExportBomDialog_SaveAsDefault_Completed), MessageDialog_CaptionType.Information);
             }
         }
         catch (Exception ex)

@@ -1,8 +1,7 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.JSON;
 using Renrano.Data.PCB;
-using Renrano.Data.Project;
+using static Renrano.Data.Project;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;

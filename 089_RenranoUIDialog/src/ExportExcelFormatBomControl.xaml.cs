@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using Renrano.UserControlLibrary.Propertys;
 
 namespace Renrano.UI.Dialog
 {

@@ -3,7 +3,7 @@ using System;
 namespace Renrano.UI.Dialog
 {
     public partial class ExportExcelFormatDiffDialog
-        : Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow,
+        : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow,
             System.IDisposable,
             Renrano.Interface.UI.Dialog.IExportExcelFormatDiffDialog
     {

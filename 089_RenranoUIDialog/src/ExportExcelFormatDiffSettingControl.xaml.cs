@@ -1,5 +1,4 @@
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory;
-using Renrano.UserControlLibrary.Enum;
 using System;
 using System.Linq;
 using System.Windows;
@@ -88,7 +87,7 @@ namespace Renrano.UI.Dialog
                     Header = new GridViewColumnHeader()
                     {
                         Content = System.Renrano_.Message(
-                            System.ResourceLookup.String.key_33804
+                            System.LM.String.key_33804
                         ),
                     },
                     CellTemplate = _create_selected_befored_cell(),
@@ -102,7 +101,7 @@ namespace Renrano.UI.Dialog
                     Header = new GridViewColumnHeader()
                     {
                         Content = System.Renrano_.Message(
-                            System.ResourceLookup.String.key_34085
+                            System.LM.String.key_34085
                         ),
                     },
                     CellTemplate = _create_selected_after_cell(),

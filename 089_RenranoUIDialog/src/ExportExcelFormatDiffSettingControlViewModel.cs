@@ -711,7 +711,7 @@ namespace Renrano.UI.Dialog
                 if (_revisionCompareOption is null) return;
 
                 // ユーザーに実行確認
-                if (MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)571), MessageDialog.CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) return;
+                if (MessageDialog.Show(Renrano_.Message((LM.Message)571), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) return;
 
                 // リビジョン比較設定に設定されている差分抽出対象属性を算出
                 DiffAttributes.Clear();

@@ -19,7 +19,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// ExportObbligatoFileDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class ExportObbligatoFileDialog : QuadceptWindow, IExportObbligatoFileDialog
+    public partial class ExportObbligatoFileDialog : RenranoWindow, IExportObbligatoFileDialog
     {
         private ExportObbligatoFileDialogViewModel _vm;
         private readonly Messenger _messenger;

@@ -179,7 +179,7 @@ namespace Renrano.UI.Dialog
 			// is reported only when a file was written.
 			if ("AllDoc".Equals(e.Parameter) ? _export_v6() : _export_v7())
 			{
-				MessageDialog.Show(Renrano_.Message(ResourceLookup.Message._567), MessageDialog.CaptionType.Information);
+				MessageDialog.Show(Renrano_.Message(LM.Message._567), MessageDialog_CaptionType.Information);
 				DialogResult = true;
 				_vm.SaveUI();
 			}
@@ -230,7 +230,7 @@ namespace Renrano.UI.Dialog
 					{
 						foreach (SSRO item in qIBR.ErrorRows.OfType<SSRO>())
 						{
-							messageListDialog.AddMessage(Renrano_.Message(ResourceLookup.Message._570, item.Type.ToDescriptionString(), item.Name, item.ID));
+							messageListDialog.AddMessage(Renrano_.Message(LM.Message._570, item.Type.ToDescriptionString(), item.Name, item.ID));
 						}
 						messageListDialog.ShowDialog();
 					}
@@ -240,7 +240,7 @@ namespace Renrano.UI.Dialog
 			catch (Exception ex)
 			{
 				Logger.Default.Out("ExportDlg:_execute_export_v6@!Exception! _ex={0}", ex.ToString());
-				MessageDialog.Show(Renrano_.Message(ResourceLookup.Message._569) + $"({ex.Message})", MessageDialog.CaptionType.Warning);
+				MessageDialog.Show(Renrano_.Message(LM.Message._569) + $"({ex.Message})", MessageDialog_CaptionType.Warning);
 			}
 			return false;
 		}
@@ -438,7 +438,7 @@ namespace Renrano.UI.Dialog
 					{
 						foreach (SSRO item7 in list.OfType<SSRO>())
 						{
-							messageListDialog.AddMessage(Renrano_.Message(ResourceLookup.Message._570, item7.Type.ToDescriptionString(), item7.Name, item7.ID));
+							messageListDialog.AddMessage(Renrano_.Message(LM.Message._570, item7.Type.ToDescriptionString(), item7.Name, item7.ID));
 						}
 						messageListDialog.ShowDialog();
 					}
@@ -448,7 +448,7 @@ namespace Renrano.UI.Dialog
 			catch (Exception ex)
 			{
 				Logger.Default.Out("ExportDlg:_execute_export_v7@!Exception! _ex={0}", ex.ToString());
-				MessageDialog.Show(Renrano_.Message(ResourceLookup.Message._569) + $"({ex.Message})", MessageDialog.CaptionType.Warning);
+				MessageDialog.Show(Renrano_.Message(LM.Message._569) + $"({ex.Message})", MessageDialog_CaptionType.Warning);
 			}
 			return false;
 		}
@@ -554,7 +554,7 @@ namespace Renrano.UI.Dialog
 			// The left-side count text is refreshed on every CanExecute query, so it tracks the
 			// selection.
 			int count = ctlSearchImple.SearchObjectsControl.SelectedItems.Count;
-			_vm.DirectoryFileCount = Renrano_.Message(ResourceLookup.String._1002) + "再生対象" + count;
+			_vm.DirectoryFileCount = Renrano_.Message(LM.String._1002) + "再生対象" + count;
 		}
 
 		private void CommandBinding_DoAdd(object sender, ExecutedRoutedEventArgs e)
@@ -632,12 +632,12 @@ namespace Renrano.UI.Dialog
 				{
 					foreach (SSRO item3 in qIBR2.ErrorRows.OfType<SSRO>())
 					{
-						messageListDialog.AddMessage(Renrano_.Message(ResourceLookup.Message._570, item3.Type.ToDescriptionString(), item3.Name, item3.ID));
+						messageListDialog.AddMessage(Renrano_.Message(LM.Message._570, item3.Type.ToDescriptionString(), item3.Name, item3.ID));
 					}
 					messageListDialog.ShowDialog();
 				}
 			}
-			_vm.OutputFileCount = Renrano_.Message(ResourceLookup.String._644) + "再生対象" + _vm.QcomSearchImpl.SelectedSearchImpl.SearchObjects.Count;
+			_vm.OutputFileCount = Renrano_.Message(LM.String._644) + "再生対象" + _vm.QcomSearchImpl.SelectedSearchImpl.SearchObjects.Count;
 		}
 
 		private void CommandBinding_CanDel(object sender, CanExecuteRoutedEventArgs e)
@@ -677,14 +677,14 @@ namespace Renrano.UI.Dialog
 							item.Delete();
 							_vm.QcomSearchImpl.SelectedSearchImpl.SearchObjects.Remove(item);
 							num--;
-							_vm.OutputFileCount = Renrano_.Message(ResourceLookup.String._644) + "削除対象" + num;
+							_vm.OutputFileCount = Renrano_.Message(LM.String._644) + "削除対象" + num;
 						}
 					}
 				}
 			}
 			// Recomputed from the actual count once the loop ends, in case it drifted from the
 			// running counter.
-			_vm.OutputFileCount = Renrano_.Message(ResourceLookup.String._644) + "削除対象" + _vm.QcomSearchImpl.SelectedSearchImpl.SearchObjects.Count;
+			_vm.OutputFileCount = Renrano_.Message(LM.String._644) + "削除対象" + _vm.QcomSearchImpl.SelectedSearchImpl.SearchObjects.Count;
 		}
 
 		private void CommandBinding_CanRename(object sender, CanExecuteRoutedEventArgs e)

@@ -3,7 +3,6 @@ namespace Renrano.UI.Dialog
     using System.Windows;
     using System.Windows.Controls;
     using Utility;
-    using Renrano.ModelFactory;
     using Renrano.QualenixDrawings;
     using Renrano.Bootstrap;
     using Type;

@@ -123,7 +123,7 @@ internal sealed class PcbBomSettingViewModel : AbstractReactivePropertyViewModel
 			// Overwriting the controls is expected to raise change notifications, which sets the
 			// change flag so OK then saves the imported values.
 			_convert_to_viewmodel(setting_model);
-			RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.IDMC_0695), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+			RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IDMC_0695), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 		}
 		catch (Exception exception)
 		{
@@ -148,7 +148,7 @@ internal sealed class PcbBomSettingViewModel : AbstractReactivePropertyViewModel
 			{
 				return;
 			}
-			RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.IDMC_0567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+			RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IDMC_0567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 		}
 		catch( Exception exception )
 		{

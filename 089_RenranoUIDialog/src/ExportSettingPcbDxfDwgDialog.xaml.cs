@@ -5,7 +5,7 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
@@ -103,7 +103,7 @@ namespace Renrano.UI.Dialog
                 m_view_model.UpdateViewModel(setting);
 
                 //成功メッセージ
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.U_lang_IMPORT_SUCCESS), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.U_lang_IMPORT_SUCCESS), MessageDialog_CaptionType.Information);
             }
             catch (Exception ex)
             {
@@ -127,7 +127,7 @@ namespace Renrano.UI.Dialog
                 if (new ModelExporter<ExportPcbDxfDwgSetting>(FileDialog.CreateSaveExportSettingPcbDxfDwgFileDialog).Export(output_setting))
                 {
                     //成功メッセージ
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.U_lang_EXPORT_SUCCESS), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.U_lang_EXPORT_SUCCESS), MessageDialog_CaptionType.Information);
                 }
             }
             catch (Exception ex)

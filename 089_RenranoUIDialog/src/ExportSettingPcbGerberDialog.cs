@@ -8,7 +8,7 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
@@ -109,7 +109,7 @@ namespace Renrano.UI.Dialog
                 ctl_setting_control.SetConfig(setting.GerberSetting);
                 var exporter = new ModelExporter<ExportPcbGerberSetting>(FileDialog.CreateSaveExportSettingPcbGerberFileDialog);
                 if (exporter.Export(setting))
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.DialogMessage_ExportSetting_Finish), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.DialogMessage_ExportSetting_Finish), MessageDialog_CaptionType.Information);
             }
             catch (Exception e)
             {
@@ -129,7 +129,7 @@ namespace Renrano.UI.Dialog
                 // Only the control shows the imported values; they reach the model when OK runs
                 // SetConfig.
                 _refresh_control(setting);
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.DialogMessage_ImportSetting_Finish), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.DialogMessage_ImportSetting_Finish), MessageDialog_CaptionType.Information);
             }
             catch (Exception e)
             {

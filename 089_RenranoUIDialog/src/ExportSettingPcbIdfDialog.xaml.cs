@@ -7,7 +7,7 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.UI.Dialog;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using System;
@@ -151,7 +151,7 @@ namespace Renrano.UI.Dialog
                 m_view_model.UseArcObjects = setting.UseArcObjects;
 
                 //成功メッセージ
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.U_lang_IMPORT_SUCCESS), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.U_lang_IMPORT_SUCCESS), MessageDialog_CaptionType.Information);
             }
             catch (Exception ex)
             {
@@ -175,7 +175,7 @@ namespace Renrano.UI.Dialog
                 if (new ModelExporter<ExportPcbIDFSetting>(FileDialog.CreateSaveExportSettingPcbIdfFileDialog).Export(output_setting))
                 {
                     //成功メッセージ
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.U_lang_EXPORT_SUCCESS), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.U_lang_EXPORT_SUCCESS), MessageDialog_CaptionType.Information);
                 }
             }
             catch (Exception ex)

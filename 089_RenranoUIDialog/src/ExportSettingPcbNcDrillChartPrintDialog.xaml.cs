@@ -9,7 +9,7 @@ using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using System.Windows.Controls;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Interface.UI.Dialog;
 
@@ -166,7 +166,7 @@ namespace Renrano.UI.Dialog
 
         // The completion message is shown only when the export reported success. A cancelled save
         // dialog returns false and shows nothing.
-        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.MSG567), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.MSG567), MessageDialog_CaptionType.Information);
       }
       catch (Exception ex)
       {
@@ -189,7 +189,7 @@ namespace Renrano.UI.Dialog
         // ルートのコントロールを最新に再構築
         this._refresh_control(second_model);
 
-        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.MSG695), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.MSG695), MessageDialog_CaptionType.Information);
       }
       catch (Exception ex)
       {
@@ -219,7 +219,7 @@ namespace Renrano.UI.Dialog
       this.ctl_setting_control2.Initialize(this._unit, this._layer_stack, model.NCDrillChartSetting);
       // A fresh NCDrillChartSettingControl is built on each refresh, so the print tab is added
       // exactly once per control. The shared print control is re-parented into the new tab.
-      this.ctl_setting_control2._tab_control.Items.Add(new TabItem() { Header = ResourceLookup.GetResource("ExportSettingPcbNcDrillChartPrintDialog_TAB_NC_DRILL_INCH_CHART_PRINT_CAPTION"), Content = this._nc_drill_inch_chart_print_control });
+      this.ctl_setting_control2._tab_control.Items.Add(new TabItem() { Header = LM.GetResource("ExportSettingPcbNcDrillChartPrintDialog_TAB_NC_DRILL_INCH_CHART_PRINT_CAPTION"), Content = this._nc_drill_inch_chart_print_control });
       // The print target names depend on both the chart and the drill settings of this model, so
       // they are fetched again on each refresh.
       var assignable_print_target_names = this._assignable_nc_drill_chart_print_target_name_provider.GetAssignablePrintTargetName(model.NCDrillChartSetting, model.NCDrillSetting);

@@ -1,10 +1,9 @@
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.PCB;
-using Renrano.Interface.Controls.ColorSetting;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -121,7 +120,7 @@ namespace Renrano.UI.Dialog
 
         _viewmodel.InitSelected(model.NetListOption);
         _viewmodel.SettingViewModel.ReadConfig(model.NetListSetting);
-        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.MSG695), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.MSG695), MessageDialog_CaptionType.Information);
       }
       catch (Exception ex)
       {
@@ -152,7 +151,7 @@ namespace Renrano.UI.Dialog
 
         // The completion message is shown only when the export reported success, not when it was
         // cancelled.
-        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.MSG567), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.MSG567), MessageDialog_CaptionType.Information);
       }
       catch (Exception ex)
       {

@@ -113,7 +113,7 @@ namespace Renrano.UI.Dialog
                 // False means nothing was written, so no completion message is shown.
                 if(exported == false) return;
 
-                RenranoModule_.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message._567), Type_.MessageDialog_CaptionType.Information);
+                RenranoModule_.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message._567), Type_.MessageDialog_CaptionType.Information);
             }
             catch(Exception ex) {
                 ex.Trap_ShowMessage();
@@ -129,7 +129,7 @@ namespace Renrano.UI.Dialog
                 // on OK.
                 this._refresh_control(imported);
 
-                RenranoModule_.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message._695), Type_.MessageDialog_CaptionType.Information);
+                RenranoModule_.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message._695), Type_.MessageDialog_CaptionType.Information);
             }
             catch(Exception ex) {
                 ex.Trap_ShowMessage();

@@ -98,7 +98,7 @@ namespace Renrano.UI.Dialog
 				// An imported name replaces the selection without being checked against PartNames.
 				_vm.PartName = setting_model.PartName;
 
-				RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.IDMC_0695), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+				RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IDMC_0695), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 			}
 			catch (Exception exception)
 			{
@@ -122,7 +122,7 @@ namespace Renrano.UI.Dialog
 					return;
 				}
 
-				RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.IDMC_0567), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+				RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IDMC_0567), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 			}
 			catch( Exception exception )
 			{

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Windows;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
@@ -121,7 +121,7 @@ namespace Renrano.UI.Dialog
 
         _viewmodel.InitSelected(model.NetListOption);
         _viewmodel.SettingViewModel.ReadConfig(model.NetListSetting);
-        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.MSG695), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.MSG695), MessageDialog_CaptionType.Information);
       }
       catch (Exception ex)
       {
@@ -152,7 +152,7 @@ namespace Renrano.UI.Dialog
 
         // This message appears only after the export reports success. A cancelled or failed save
         // returns early without it.
-        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.MSG567), MessageDialog_CaptionType.Information);
+        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.MSG567), MessageDialog_CaptionType.Information);
       }
       catch (Exception ex)
       {

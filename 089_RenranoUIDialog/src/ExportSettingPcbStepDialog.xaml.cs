@@ -55,7 +55,7 @@ namespace Renrano.UI.Dialog
                 if (_temp == null) return;
 
                 this.dataSource.Update(_temp);
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.XML_import_done), MessageDialog_CaptionType.Information);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.XML_import_done), MessageDialog_CaptionType.Information);
              }
             catch (Exception _exception)
             {
@@ -71,7 +71,7 @@ namespace Renrano.UI.Dialog
 
                 if (new ModelExporter<ExportPcbStepSetting>(FileDialog.CreateSaveExportSettingPcbStepFileDialog).Export(_config) == false) return;
 
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Message218), MessageDialog_CaptionType.Information);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Message218), MessageDialog_CaptionType.Information);
              }
             catch (Exception _exception)
             {

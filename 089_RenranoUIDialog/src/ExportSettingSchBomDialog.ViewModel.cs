@@ -125,7 +125,7 @@ internal sealed class BomExportViewModel : AbstractReactivePropertyViewModel
 			// Overwriting the controls is expected to raise change notifications, which sets the
 			// change flag so OK then saves the imported values.
 			_convert_to_viewmodel(setting_model);
-			RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.IDMC_0695), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+			RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IDMC_0695), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 		}
 		catch (Exception exception)
 		{
@@ -150,7 +150,7 @@ internal sealed class BomExportViewModel : AbstractReactivePropertyViewModel
 			{
 				return;
 			}
-			RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.IDMC_0567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+			RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.IDMC_0567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 		}
 		catch( Exception exception )
 		{

@@ -4,7 +4,7 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
 using System;
@@ -80,7 +80,7 @@ namespace Renrano.UI.Dialog
                 }
 
                 if (model is not null)
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successful_Import), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successful_Import), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
             }
             catch (Exception ex)
             {
@@ -99,7 +99,7 @@ namespace Renrano.UI.Dialog
 
                 if (finish)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successful_Export), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successful_Export), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
                 }
             }
             catch (Exception ex)

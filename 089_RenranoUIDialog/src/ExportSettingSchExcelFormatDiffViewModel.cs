@@ -2,7 +2,6 @@ using Renrano.Data;
 using Renrano.Utility;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Resources;
 using Renrano.UserControlLibrary;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
@@ -170,7 +169,7 @@ namespace Renrano.UI.Dialog
 
                 // The success message is shown only after the view has been updated without an
                 // exception.
-                UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.DialogIcsOkMsg), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Info);
+                UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.DialogIcsOkMsg), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
             }
             catch (Exception ex)
             {
@@ -231,7 +230,7 @@ namespace Renrano.UI.Dialog
                     return;
                 }
                 // 保存完了
-                UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.DialogMcsIoSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Info);
+                UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.DialogMcsIoSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
             }
             catch (Exception ex)
             {

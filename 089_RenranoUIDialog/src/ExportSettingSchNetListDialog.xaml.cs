@@ -90,7 +90,7 @@ namespace Renrano.UI.Dialog
 				if ((exportSchematicsNetListSetting = new ModelImporter<ExportSchematicsNetListSetting>(Renrano.Utility.Dialog.FileDialog.CreateOpenExportSettingSchNetListFileDialog).Import()) != null)
 				{
 					viewModel.InitSelected(exportSchematicsNetListSetting.NetListOption);
-					RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.apply_command_to_schematic_settings), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+					RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.apply_command_to_schematic_settings), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 				}
 			}
 			catch (Exception ex)
@@ -106,7 +106,7 @@ namespace Renrano.UI.Dialog
 				// The exported file holds the current selections even if OK is never pressed.
 				if (new ModelExporter<ExportSchematicsNetListSetting>(Renrano.Utility.Dialog.FileDialog.CreateSaveExportSettingSchNetListFileDialog).Export(new ExportSchematicsNetListSetting(viewModel.ToModel())))
 				{
-					RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.command_to_schematic_settings_file_exported), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+					RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.command_to_schematic_settings_file_exported), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 				}
 			}
 			catch (Exception ex)

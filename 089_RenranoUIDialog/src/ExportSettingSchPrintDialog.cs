@@ -268,7 +268,7 @@ namespace Renrano.UI.Dialog
                 }
 
                 // A cancelled file dialog returns null above and shows no message.
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.msg_sch_load_setting), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notification);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.msg_sch_load_setting), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 
                 // Refresh はこのあとによばれる"_vm_property_changed"で呼ばれるので、ここでは不要
             }
@@ -288,7 +288,7 @@ namespace Renrano.UI.Dialog
                 // shown.
                 if (!exporter.Export(setting)) return;
 
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.msg_sch_export_settings_completion), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notification);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.msg_sch_export_settings_completion), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 
             }
             catch (Exception ex)

@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog
             this.DataContext = this.dataSource = new ExportTemplateBomViewModel(setting);
             if (setting is Renrano.Data.ExportPcbTemplateBomListSetting)
             {
-                this.Title = Renrano_.Message(ResourceLookup.Type.BomSaveDialog_ExportSetting);
+                this.Title = Renrano_.Message(LM.Type.BomSaveDialog_ExportSetting);
             }
         }
 
@@ -70,7 +70,7 @@ namespace Renrano.UI.Dialog
 
                 if (_temp == null) return;
                 this.dataSource.UpdateViewModel(_temp);
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.XML_import_done), MessageDialog_CaptionType.Information);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.XML_import_done), MessageDialog_CaptionType.Information);
              }
             catch (Exception _exception)
             {
@@ -103,7 +103,7 @@ namespace Renrano.UI.Dialog
                     if (new ModelExporter<ExportPcbTemplateBomListSetting>(FileDialog.CreateSaveExportSettingPcbTemplateBomFileDialog).Export(_config) == false) return;
                 }
 
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Message218), MessageDialog_CaptionType.Information);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Message218), MessageDialog_CaptionType.Information);
              }
             catch (Exception _exception)
             {

@@ -1,5 +1,5 @@
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.Dialog.PartsObjects.Commands;
+using static Renrano.UI.Dialog.PartsObjects.Commands;
 using Renrano.Utility.Extension;
 using System;
 using System.CodeDom.Compiler;

@@ -12,7 +12,7 @@ using Renrano.Type;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Utility;
 
 namespace Renrano.UI.Dialog

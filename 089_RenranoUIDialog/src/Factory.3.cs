@@ -1,4 +1,4 @@
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Utility;

@@ -3,7 +3,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
-using Renrano.Type.File;
 using System;
 using System.Windows;
 
@@ -187,7 +186,7 @@ namespace Renrano.UI.Dialog
         /// launch kind and the lookup key map to an instance.
         /// </summary>
         IHowToDialog
-            IFactory.HowToDialog_Create(HowToDialog_Launches launch, ResourceLookup.String needle) => HowToDialog.Create(launch, needle);
+            IFactory.HowToDialog_Create(HowToDialog_Launches launch, LM.String needle) => HowToDialog.Create(launch, needle);
 
         IIconListDialog
             IFactory.CreateIconListDialog(Interface.UI.Window.IRenranoWindow window) => new IconListDialog(window);

@@ -1,5 +1,5 @@
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
@@ -8,8 +8,6 @@ using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Dialog._DebugTools;
-using Renrano.UI.Dialog.Parts;
-using Renrano.UI.Dialog.Schematic;
 using Renrano.UI.Dialog.SystemSetting;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.Utility;

@@ -3,7 +3,7 @@ namespace Renrano.UI.Dialog;
 using System.Collections.Generic;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;

@@ -19,7 +19,7 @@ namespace Renrano.UI.Dialog
                 case "Remote":
                     // The message is wrapped in newlines so it sits on its own line when placed
                     // inside a longer label.
-                    str="\n"+Renrano_.Message(ResourceLookup.String.FileAttribute_Remote)+"\n";
+                    str="\n"+Renrano_.Message(LM.String.FileAttribute_Remote)+"\n";
                     break;
             }
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Renrano.Interface.UI.Dialog;
-using Renrano.UI.Dialog.FilterSettingPanel;
+using static Renrano.UI.Dialog.FilterSettingPanel;
 using Renrano.Interface.UI.Window;
 
 namespace Renrano.UI.Dialog
@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog
         ICreatableFilterItem
     {
         /* pure virtual */
-        protected abstract FilterItem _create_filter_item(IFilter filter, IQuadceptWindow window);
+        protected abstract FilterItem _create_filter_item(IFilter filter, IRenranoWindow window);
 
         /* pure virtual */
         protected abstract void _make_dictionary();
@@ -33,7 +33,7 @@ namespace Renrano.UI.Dialog
             _make_dictionary();
         }
 
-        public FilterItem Create(IFilter filter, IQuadceptWindow window)
+        public FilterItem Create(IFilter filter, IRenranoWindow window)
         {
             // Bits not listed in the derived maps produce null, so callers must skip null results.
             if (!_contains_filter(filter.Bit))

@@ -4,7 +4,7 @@ using Reactive.Bindings.Extensions;
 using System;
 using System.Collections.ObjectModel;
 using System.Reactive.Linq;
-using Renrano.UI.Dialog.FilterSettingPanel;
+using static Renrano.UI.Dialog.FilterSettingPanel;
 
 namespace Renrano.UI.Dialog
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using Renrano.Interface.Manager;
-using LM = ResourceLookup;
 using SystemSetting = Renrano.UI.Dialog.SystemSetting;
 
 namespace Renrano.UI.Dialog

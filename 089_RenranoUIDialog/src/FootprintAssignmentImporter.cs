@@ -197,7 +197,7 @@ internal sealed class FootprintAssignmentImporter
             // A file with only a header, or one whose rows all failed, counts as empty.
             if (!records.Any())
             {
-                this.Errors.Add(0, Renrano_.Message(ResourceLookup.Message.CsvFileEmpty));
+                this.Errors.Add(0, Renrano_.Message(LM.Message.CsvFileEmpty));
                 return false;
             }
 
@@ -259,7 +259,7 @@ internal sealed class FootprintAssignmentImporter
                 // The completion notice is shown only when the file exists after the write.
                 if (System.IO.File.Exists(m_csvPath) == true)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.ExportCompleted), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notice);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ExportCompleted), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                 }
             }
             return true;
@@ -287,22 +287,22 @@ internal sealed class FootprintAssignmentImporter
 
             if (!header_arr.Contains(HEAD_REF))
             {
-                Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(HEAD_REF));
+                Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(HEAD_REF));
                 result = false;
             }
             if (!header_arr.Contains(ComponentFileNameHeader))
             {
-                Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(ComponentFileNameHeader));
+                Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(ComponentFileNameHeader));
                 result = false;
             }
             if (!header_arr.Contains(HEAD_FROOTPRINT))
             {
-                Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(HEAD_FROOTPRINT));
+                Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(HEAD_FROOTPRINT));
                 result = false;
             }
             if (!header_arr.Contains(HEAD_BOTPRINT))
             {
-                Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(HEAD_BOTPRINT));
+                Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(HEAD_BOTPRINT));
                 result = false;
             }
 
@@ -316,12 +316,12 @@ internal sealed class FootprintAssignmentImporter
             {
                 if (top_footprint_count <= 0)
                 {
-                    Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(StringTable.GetString(113726).F(StringTable.GetString(113759))));
+                    Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(StringTable.GetString(113726).F(StringTable.GetString(113759))));
                     result = false;
                 }
                 if (bottom_footprint_count <= 0)
                 {
-                    Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(StringTable.GetString(113757).F(StringTable.GetString(113759))));
+                    Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(StringTable.GetString(113757).F(StringTable.GetString(113759))));
                     result = false;
                 }
             }
@@ -338,7 +338,7 @@ internal sealed class FootprintAssignmentImporter
             {
                 if (!header_arr.Contains(StringTable.GetString(113726).F(i + 1)))
                 {
-                    Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(StringTable.GetString(113726).F(i + 1)));
+                    Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(StringTable.GetString(113726).F(i + 1)));
                     result = false;
                 }
             }
@@ -346,7 +346,7 @@ internal sealed class FootprintAssignmentImporter
             {
                 if (!header_arr.Contains(StringTable.GetString(113757).F(i + 1)))
                 {
-                    Errors.Add(1, Renrano_.Message(ResourceLookup.Message.CsvHeaderMissing).F(StringTable.GetString(113757).F(i + 1)));
+                    Errors.Add(1, Renrano_.Message(LM.Message.CsvHeaderMissing).F(StringTable.GetString(113757).F(i + 1)));
                     result = false;
                 }
             }
@@ -383,24 +383,24 @@ internal sealed class FootprintAssignmentImporter
                 var error_line_number = row + 2;
                 if (references[row] == null)
                 {
-                    Errors.Add(error_line_number, Renrano_.Message(ResourceLookup.Message.CsvValueMissing).F(HEAD_REF));
+                    Errors.Add(error_line_number, Renrano_.Message(LM.Message.CsvValueMissing).F(HEAD_REF));
                     is_raw_has_error = true;
                 }
                 if (parts[row] == null)
                 {
-                    Errors.Add(error_line_number, Renrano_.Message(ResourceLookup.Message.CsvValueMissing).F(ComponentFileNameHeader));
+                    Errors.Add(error_line_number, Renrano_.Message(LM.Message.CsvValueMissing).F(ComponentFileNameHeader));
                     is_raw_has_error = true;
                 }
                 if (top_active_footprints[row] == null)
                 {
-                    Errors.Add(error_line_number, Renrano_.Message(ResourceLookup.Message.CsvValueMissing).F(HEAD_FROOTPRINT));
+                    Errors.Add(error_line_number, Renrano_.Message(LM.Message.CsvValueMissing).F(HEAD_FROOTPRINT));
                     is_raw_has_error = true;
                 }
                 for (int i = 0; i < top_footprints.Count; i++)
                 {
                     if (top_footprints[i][row] == null)
                     {
-                        Errors.Add(error_line_number, Renrano_.Message(ResourceLookup.Message.CsvValueMissing).F($@"{HEAD_FROOTPRINTNAME}{i + 1}"));
+                        Errors.Add(error_line_number, Renrano_.Message(LM.Message.CsvValueMissing).F($@"{HEAD_FROOTPRINTNAME}{i + 1}"));
                         is_raw_has_error = true;
                     }
                 }
@@ -409,7 +409,7 @@ internal sealed class FootprintAssignmentImporter
                 // stored too, so a second empty reference is also reported as a duplicate.
                 if (!row_refs.Add(references[row]))
                 {
-                    Errors.Add(error_line_number, Renrano_.Message(ResourceLookup.Message.ReferenceDuplicated).F(references[row]));
+                    Errors.Add(error_line_number, Renrano_.Message(LM.Message.ReferenceDuplicated).F(references[row]));
                     is_raw_has_error = true;
                 }
 
@@ -660,7 +660,7 @@ internal sealed class FootprintAssignmentImporter
                 {
                     Target = csv_record.Reference,
                     result = ImportMessage.ImportMessageKind.Warning,
-                    Message = Renrano_.Message(ResourceLookup.Message.TopFootprintAssigned)
+                    Message = Renrano_.Message(LM.Message.TopFootprintAssigned)
                 });
             }
             else
@@ -669,7 +669,7 @@ internal sealed class FootprintAssignmentImporter
                 {
                     Target = csv_record.Reference,
                     result = ImportMessage.ImportMessageKind.Warning,
-                    Message = Renrano_.Message(ResourceLookup.Message.TopFootprintNotAssigned)
+                    Message = Renrano_.Message(LM.Message.TopFootprintNotAssigned)
                 });
             }
             if (result_rec?.BottomActiveFootprint != null && result_rec?.BottomFootprints?.Any() == true)
@@ -678,7 +678,7 @@ internal sealed class FootprintAssignmentImporter
                 {
                     Target = csv_record.Reference,
                     result = ImportMessage.ImportMessageKind.Warning,
-                    Message = Renrano_.Message(ResourceLookup.Message.BottomFootprintAssigned)
+                    Message = Renrano_.Message(LM.Message.BottomFootprintAssigned)
                 });
             }
             else
@@ -687,7 +687,7 @@ internal sealed class FootprintAssignmentImporter
                 {
                     Target = csv_record.Reference,
                     result = ImportMessage.ImportMessageKind.Warning,
-                    Message = Renrano_.Message(ResourceLookup.Message.BottomFootprintNotAssigned)
+                    Message = Renrano_.Message(LM.Message.BottomFootprintNotAssigned)
                 });
             }
 
@@ -904,12 +904,12 @@ internal sealed class FootprintAssignmentImporter
         var model = m_components.At(record.Reference);
         if (model == null)
         {
-            messages.Add(Renrano_.Message(ResourceLookup.Message.ReferenceNotFound).F(record.Reference));
+            messages.Add(Renrano_.Message(LM.Message.ReferenceNotFound).F(record.Reference));
             return null;
         }
         if (model.ComponentFileName != record.PartsName)
         {
-            messages.Add(Renrano_.Message(ResourceLookup.Message.ComponentFileNameMismatch).F("コンポーネント", model.ComponentFileName, record.PartsName));
+            messages.Add(Renrano_.Message(LM.Message.ComponentFileNameMismatch).F("コンポーネント", model.ComponentFileName, record.PartsName));
             return null;
         }
         if (!record.TopActiveFootprintName.IsEmpty())
@@ -924,7 +924,7 @@ internal sealed class FootprintAssignmentImporter
             }
             if (!is_raw_has_error)
             {
-                messages.Add(Renrano_.Message(ResourceLookup.Message.ActiveFootprintNotInList).F("表面の使用フットプリント", record.TopActiveFootprintName));
+                messages.Add(Renrano_.Message(LM.Message.ActiveFootprintNotInList).F("表面の使用フットプリント", record.TopActiveFootprintName));
                 return null;
             }
         }
@@ -940,7 +940,7 @@ internal sealed class FootprintAssignmentImporter
             }
             if (!is_raw_has_error)
             {
-                messages.Add(Renrano_.Message(ResourceLookup.Message.ActiveFootprintNotInList).F("裏面の使用フットプリント", record.BottomActiveFootprintName));
+                messages.Add(Renrano_.Message(LM.Message.ActiveFootprintNotInList).F("裏面の使用フットプリント", record.BottomActiveFootprintName));
                 return null;
             }
         }
@@ -956,7 +956,7 @@ internal sealed class FootprintAssignmentImporter
             }
             if (is_raw_has_error)
             {
-                messages.Add(Renrano_.Message(ResourceLookup.Message.ActiveFootprintNotSpecified, "表面"));
+                messages.Add(Renrano_.Message(LM.Message.ActiveFootprintNotSpecified, "表面"));
                 return null;
             }
         }
@@ -972,7 +972,7 @@ internal sealed class FootprintAssignmentImporter
             }
             if (is_raw_has_error)
             {
-                messages.Add(Renrano_.Message(ResourceLookup.Message.ActiveFootprintNotSpecified, "裏面"));
+                messages.Add(Renrano_.Message(LM.Message.ActiveFootprintNotSpecified, "裏面"));
                 return null;
             }
         }
@@ -1056,7 +1056,7 @@ internal sealed class FootprintAssignmentImporter
             {
                 if (!hash.Add(fp.ID))
                 {
-                    used_names.Add(Renrano_.Message(ResourceLookup.Message.FootprintDuplicated).F("表面の使用フットプリント", fp.Name));
+                    used_names.Add(Renrano_.Message(LM.Message.FootprintDuplicated).F("表面の使用フットプリント", fp.Name));
                 }
             }
         }
@@ -1066,7 +1066,7 @@ internal sealed class FootprintAssignmentImporter
             {
                 if (!hash.Add(fp.ID))
                 {
-                    used_names.Add(Renrano_.Message(ResourceLookup.Message.FootprintDuplicated).F("裏面の使用フットプリント", fp.Name));
+                    used_names.Add(Renrano_.Message(LM.Message.FootprintDuplicated).F("裏面の使用フットプリント", fp.Name));
                 }
             }
         }
@@ -1092,7 +1092,7 @@ internal sealed class FootprintAssignmentImporter
 
         if (searched.HitCount == 0 || !searched.Items.Any())
         {
-            message = Renrano_.Message(ResourceLookup.Message.FootprintNotFound).F(footprint_name);
+            message = Renrano_.Message(LM.Message.FootprintNotFound).F(footprint_name);
             return null;
         }
         // An ambiguous name is not resolved to any candidate. The message lists each candidate so
@@ -1117,7 +1117,7 @@ internal sealed class FootprintAssignmentImporter
                     }
                 }
             }
-            message = Renrano_.Message(ResourceLookup.Message.FootprintFoundMultiple).F(paths);
+            message = Renrano_.Message(LM.Message.FootprintFoundMultiple).F(paths);
             return null;
         }
 

@@ -16,14 +16,14 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 
 using static System.Renrano_;
-using static System.ResourceLookup.Message;
-using static System.ResourceLookup.String;
-using static Renrano.Interface.QuadceptModule;
+using static System.LM.Message;
+using static System.LM.String;
+using static Renrano.Interface.RenranoModule;
 using DefinitionedAttribute = Renrano.Type.DefinitionedAttribute;
 
 namespace Renrano.UI.Dialog
 {
-    public partial class FrameAttributeSettingDialog : Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow
+    public partial class FrameAttributeSettingDialog : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow
         , IFrameAttributeSettingDialog
     {
         #region メンバー変数/プロパティ
@@ -307,7 +307,7 @@ namespace Renrano.UI.Dialog
                 // system attribute names.
                 this._vm.Attributes.AddRange(importedModel.Attributes.ToHashSet().Select(name => new FrameAttributeDialogViewModel.AttributeInfo() { Name = name, ToolTip = name, IsSystemAttribute = false }));
 
-                UIDialog.MessageDialog_Show(System.ResourceLookup.GetResource(FN0695IMPORT_FINISHED), MessageDialog_CaptionType.OK);
+                UIDialog.MessageDialog_Show(System.LM.GetResource(FN0695IMPORT_FINISHED), MessageDialog_CaptionType.OK);
             }
             catch (System.Exception x)
             {
@@ -341,7 +341,7 @@ namespace Renrano.UI.Dialog
                 // False means the save was not done, and then no message is shown.
                 if (!canImport) return;
 
-                UIDialog.MessageDialog_Show(System.ResourceLookup.GetResource(FN0567EXPORT_FINISHED), MessageDialog_CaptionType.OK);
+                UIDialog.MessageDialog_Show(System.LM.GetResource(FN0567EXPORT_FINISHED), MessageDialog_CaptionType.OK);
             }
             catch (System.Exception x)
             {

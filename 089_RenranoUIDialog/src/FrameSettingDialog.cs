@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using Renrano.Interface.Manager;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
-using LM = ResourceLookup;
 
 namespace Renrano.UI.Dialog
 {

@@ -15,7 +15,6 @@ using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary;
 using Renrano.Soap;
 using System.Windows.Input;
-using Renrano.Utility.Wpf.UIControl.Parts;
 using Renrano.Data.Serialize.Config;
 using Renrano.Data.Web;
 using Renrano.Type;
@@ -261,13 +260,13 @@ namespace Renrano.UI.Dialog
                 if (attribute.IsSystemAttribute)
                 {
                     var names = $"「{DefinitionedAttribute.ToViewName(attribute.Name)}」";
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.XARTOG_DeleteAttributeFailedMsg) + StringTable.GetString(45221) + names, MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.XARTOG_DeleteAttributeFailedMsg) + StringTable.GetString(45221) + names, MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                     return;
                 }
                 else if (attribute.IsUcrOrCcmAttribute)
                 {
                     var names = $"「{DefinitionedAttribute.ToViewName(attribute.Name)}」";
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.XARTOG_DeleteAttributeFailedMsg) + StringTable.GetString(45221) + names, MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.XARTOG_DeleteAttributeFailedMsg) + StringTable.GetString(45221) + names, MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                     return;
                 }
             }
@@ -462,7 +461,7 @@ namespace Renrano.UI.Dialog
             {
                 case "XARTOG_AddAttribute_New":
                     {
-                        using (var inputDialog = new Renrano.Utility.Dialog.InputDialog(Renrano_.Message(ResourceLookup.Message.XARTOG_PleaseInputNewAttributeName), Renrano_.Message(ResourceLookup.String.XARTOG_NewAttributeName)))
+                        using (var inputDialog = new Renrano.Utility.Dialog.InputDialog(Renrano_.Message(LM.Message.XARTOG_PleaseInputNewAttributeName), Renrano_.Message(LM.String.XARTOG_NewAttributeName)))
                         {
                             if (inputDialog.ShowDialog() == true)
                             {
@@ -524,7 +523,7 @@ namespace Renrano.UI.Dialog
                                                     var viewName = DefinitionedAttribute.ToViewName(attribute.Name);
                                                     if (oldValue != newValue)
                                                     {
-                                                        if (MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.XARTOG_AttributeAddOverWrite), viewName, oldValue, newValue), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                                                        if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.XARTOG_AttributeAddOverWrite), viewName, oldValue, newValue), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                                                         {
                                                             overwrite = true;
                                                         }
@@ -810,7 +809,7 @@ namespace Renrano.UI.Dialog
                         case "XARTOG-Attribute":
                             if (!Renrano.Data.IO.Parts.EditableUcrOrCcmAttribute && editLibraryViewModel.IsUcrOrCcmComponent)
                             {
-                                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.XARTOG_CannotPasteAttributeToUorC), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                                MessageDialog.Show(Renrano_.Message(LM.Message.XARTOG_CannotPasteAttributeToUorC), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                                 break;
                             }
                             string headerAttributeName = csv.GetUsedHeader(KEYS_ATTRIBUTENAME);
@@ -932,9 +931,9 @@ namespace Renrano.UI.Dialog
 
         static GenericLibraryAttributeViewPanel()
         {
-            KEYS_ATTRIBUTENAME = Renrano_.Message(ResourceLookup.String.CheckCsv_Key_AttributeName).ToStringOrEmpty().Split(',');
-            KEYS_VISIBIRITY = Renrano_.Message(ResourceLookup.String.CheckCsv_Key_Visibirity).ToStringOrEmpty().Split(',');
-            KEYS_VALUE = Renrano_.Message(ResourceLookup.String.CheckCsv_Key_Value).ToStringOrEmpty().Split(',');
+            KEYS_ATTRIBUTENAME = Renrano_.Message(LM.String.CheckCsv_Key_AttributeName).ToStringOrEmpty().Split(',');
+            KEYS_VISIBIRITY = Renrano_.Message(LM.String.CheckCsv_Key_Visibirity).ToStringOrEmpty().Split(',');
+            KEYS_VALUE = Renrano_.Message(LM.String.CheckCsv_Key_Value).ToStringOrEmpty().Split(',');
         }
 
     }

@@ -337,7 +337,7 @@ namespace Renrano.UI.Dialog
 					if (libraryHasAttribute.IsSystemAttribute)
 					{
 						string text = StringTable.GetString(45327) + DefinitionedAttribute.ToViewName(libraryHasAttribute.Name) + StringTable.GetString(45325);
-						MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.ToDisableBecauseSystemAttribute) + StringTable.GetString(45323) + text, MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+						MessageDialog.Show(System.Renrano_.Message(System.LM.Message.ToDisableBecauseSystemAttribute) + StringTable.GetString(45323) + text, MessageDialog_CaptionType.Information, MessageBoxButton.OK);
 						return;
 					}
 					if (!libraryHasAttribute.IsUcrOrCcmAttribute)
@@ -345,7 +345,7 @@ namespace Renrano.UI.Dialog
 						continue;
 					}
 					string text2 = StringTable.GetString(45327) + DefinitionedAttribute.ToViewName(libraryHasAttribute.Name) + StringTable.GetString(45325);
-					MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.ToDisableBecauseSystemAttribute) + StringTable.GetString(45323) + text2, MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+					MessageDialog.Show(System.Renrano_.Message(System.LM.Message.ToDisableBecauseSystemAttribute) + StringTable.GetString(45323) + text2, MessageDialog_CaptionType.Information, MessageBoxButton.OK);
 					return;
 				}
 				using (editLibraryViewModel.CreateSection_Breathes())
@@ -558,7 +558,7 @@ namespace Renrano.UI.Dialog
 			string text = e.Parameter.ToString();
 			if (text == StringTable.GetString(45374))
 			{
-				using (InputDialog inputDialog = new InputDialog(System.Renrano_.Message(System.ResourceLookup.Message.PleaseInputAttributeName), System.Renrano_.Message(System.ResourceLookup.String.Attribute), InputDialog.CanDoOkType.Challenging))
+				using (InputDialog inputDialog = new InputDialog(System.Renrano_.Message(System.LM.Message.PleaseInputAttributeName), System.Renrano_.Message(System.LM.String.Attribute), InputDialog.CanDoOkType.Challenging))
 				{
 					if (inputDialog.ShowDialog() == true)
 					{
@@ -630,7 +630,7 @@ namespace Renrano.UI.Dialog
 								string value = existing.Value;
 								string value2 = item.Value;
 								string text2 = DefinitionedAttribute.ToViewName(item.Name);
-								if (value != value2 && MessageDialog.Show(string.Format(System.Renrano_.Message(System.ResourceLookup.Message.ValueIsChange), text2, value, value2), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+								if (value != value2 && MessageDialog.Show(string.Format(System.Renrano_.Message(System.LM.Message.ValueIsChange), text2, value, value2), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 								{
 									overwrite = true;
 								}
@@ -904,7 +904,7 @@ namespace Renrano.UI.Dialog
 					// globally editable.
 					if (!Renrano.Data.IO.Parts.EditableUcrOrCcmAttribute && w.IsUcrOrCcmComponent)
 					{
-						MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.CT_FromCSVAttributeAddCaption_CantAddAttributeBecauseNoEareComponentAndUCRComponent), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+						MessageDialog.Show(System.Renrano_.Message(System.LM.Message.CT_FromCSVAttributeAddCaption_CantAddAttributeBecauseNoEareComponentAndUCRComponent), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
 						return;
 					}
 					string usedHeader = cSVBuilder.GetUsedHeader(nameHeaders);
@@ -1104,9 +1104,9 @@ namespace Renrano.UI.Dialog
 		{
 			// The header arrays are built before anything that uses them. A missing resource gives
 			// an array with one empty string rather than null.
-			visibleHeaders = System.Renrano_.Message(System.ResourceLookup.String.ColumnVisible).ToStringOrEmpty().Split(new char[1] { ',' });
-			nameHeaders = System.Renrano_.Message(System.ResourceLookup.String.ColumnName).ToStringOrEmpty().Split(new char[1] { ',' });
-			valueHeaders = System.Renrano_.Message(System.ResourceLookup.String.ColumnValue).ToStringOrEmpty().Split(new char[1] { ',' });
+			visibleHeaders = System.Renrano_.Message(System.LM.String.ColumnVisible).ToStringOrEmpty().Split(new char[1] { ',' });
+			nameHeaders = System.Renrano_.Message(System.LM.String.ColumnName).ToStringOrEmpty().Split(new char[1] { ',' });
+			valueHeaders = System.Renrano_.Message(System.LM.String.ColumnValue).ToStringOrEmpty().Split(new char[1] { ',' });
 			syncRoot = new object();
 			LibrariesSourceProperty = DependencyProperty.Register(StringTable.GetString(45538), typeof(object), typeof(GenericReadonlyLibraryAttributeViewPanel), new FrameworkPropertyMetadata((object)null, FrameworkPropertyMetadataOptions.None, OnLibrariesSourceChanged));
 			LibrariesSourceChangedEvent = EventManager.RegisterRoutedEvent(StringTable.GetString(45554), RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(GenericReadonlyLibraryAttributeViewPanel));

@@ -20,7 +20,7 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Print;
 using Renrano.Utility.Print.NET20;
-using static System.ResourceLookup;
+using static System.LM;
 
 namespace Renrano.UI.Dialog {
     /// <summary>
@@ -46,7 +46,7 @@ namespace Renrano.UI.Dialog {
             _preview = new GerberPrintPreviewPanel { Environments = _printManager.Environments };
             ctlPreviewWrapper.Content = _preview;
             
-            var printColorEnum = new ObservableCollection<string> { GetResource(ResourceLookup.String.PrintBlack), GetResource(ResourceLookup.String.PrintBlack_White), GetResource(ResourceLookup.String.PrintRgb) };
+            var printColorEnum = new ObservableCollection<string> { GetResource(LM.String.PrintBlack), GetResource(LM.String.PrintBlack_White), GetResource(LM.String.PrintRgb) };
             ctlOutputColor.ItemsSource = printColorEnum;
 
             // The view model is built (from saved settings if any, otherwise defaults) before
@@ -174,11 +174,11 @@ namespace Renrano.UI.Dialog {
                 break;
             case "IsSettingMode":
                 if (viewModel.IsSettingMode) {
-                    Title = GetResource(ResourceLookup.String.PrinterSetting);
-                    ctlOk.Content = GetResource(ResourceLookup.String.Ok);
+                    Title = GetResource(LM.String.PrinterSetting);
+                    ctlOk.Content = GetResource(LM.String.Ok);
                 } else {
-                    Title = GetResource(ResourceLookup.String.DrawingPrint);
-                    ctlOk.Content = GetResource(ResourceLookup.String.DrawingPrint);
+                    Title = GetResource(LM.String.DrawingPrint);
+                    ctlOk.Content = GetResource(LM.String.DrawingPrint);
                 }
                 break;
             }
@@ -316,9 +316,9 @@ namespace Renrano.UI.Dialog {
                     preview.TempDataManager = _core.TempDataManager;
                     preview.Print();
 
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Printed), MessageDialog_CaptionType.Information);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Printed), MessageDialog_CaptionType.Information);
                 } else {
-                    MessageDialog.Show(GetResource(ResourceLookup.Message.NoData), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(GetResource(LM.Message.NoData), MessageDialog_CaptionType.Error);
                 }
 
             }

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Interface.UI.Dialog;
 
 namespace Renrano.UI.Dialog

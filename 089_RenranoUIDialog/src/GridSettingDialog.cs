@@ -1,8 +1,7 @@
 using System;
 using Renrano.Interface.Manager;
 using Renrano.Data;
-using static System.ResourceLookup;
-using Renrano.Data.Attribute;
+using static System.LM;
 using System.Collections.ObjectModel;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI;
@@ -20,7 +19,7 @@ namespace Renrano.UI.Dialog
         /// コンストラクタです。
         /// </summary>
         public GridSettingDialog() {
-            Title = GetResource(ResourceLookup.String.GridSetting);
+            Title = GetResource(LM.String.GridSetting);
             // The dialog edits a copy of the saved ranges, so a cancel leaves the config
             // unchanged.
             _vm.Ranges = new ObservableCollection<Range>(AbstractConfig.GridRange.Ranges);

@@ -115,8 +115,8 @@ internal sealed class GridSettingEditor : ObservableObject
 				() =>
 				{
 					Renrano.UI.Dialog.InputDialog inputDialog = new Renrano.UI.Dialog.InputDialog(
-						Renrano_.Message(ResourceLookup.Message.入力_Gridの名前を入力してください),
-						Renrano_.Message(ResourceLookup.String.Grid名前の入力),
+						Renrano_.Message(LM.Message.入力_Gridの名前を入力してください),
+						Renrano_.Message(LM.String.Grid名前の入力),
 						InputDialog.CanDoOkType.All);
 
 					if (inputDialog.ShowDialog() == true)
@@ -131,7 +131,7 @@ internal sealed class GridSettingEditor : ObservableObject
 							//Windowの命名規則に従って
 							//記号をダメにしました
 							MessageDialog.Show(
-								String_.F(Renrano_.Message(ResourceLookup.Message.エラー_名前が不正です), name),
+								String_.F(Renrano_.Message(LM.Message.エラー_名前が不正です), name),
 								MessageDialog.CaptionType.Error
 							);
 							return;
@@ -303,7 +303,7 @@ internal sealed class GridSettingEditor : ObservableObject
 						if (File.Exists(filename))
 						{
 							Renrano.UI.Dialog.MessageDialog.Show(
-								ResourceLookup.GetResource(ResourceLookup.Message.表示_保存しました),
+								LM.GetResource(LM.Message.表示_保存しました),
 								Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information
 							);
 						}
@@ -585,7 +585,7 @@ internal sealed class GridSettingEditor : ObservableObject
 				// stored snap step in the new unit; preset names are kept as they are.
 				var source_du = _currentGrid.SnapStepX;
 				var converted_value = UnitConverterD.Du2SomeUnit(Unit, source_du);
-				selected_grid_value_name = String_.F(Renrano_.Message(ResourceLookup.String.グリッド_スナップ値表記), converted_value, converted_value);
+				selected_grid_value_name = String_.F(Renrano_.Message(LM.String.グリッド_スナップ値表記), converted_value, converted_value);
 			}
 
 			//同器の文字列があれば、sourceに格納してるリストの値を
@@ -650,7 +650,7 @@ internal sealed class GridSettingEditor : ObservableObject
 			if (csv_headers.IndexOf("Gridname") == -1)
 			{
 				MessageDialog.Show(
-					Renrano_.Message(ResourceLookup.Message.ファイル_読み込みに失敗しました),
+					Renrano_.Message(LM.Message.ファイル_読み込みに失敗しました),
 					MessageDialog.CaptionType.Warning
 				);
 				return;
@@ -666,7 +666,7 @@ internal sealed class GridSettingEditor : ObservableObject
 			else
 			{
 				MessageDialog.Show(
-					Renrano_.Message(ResourceLookup.Message.ファイル_読み込みに失敗しました),
+					Renrano_.Message(LM.Message.ファイル_読み込みに失敗しました),
 					MessageDialog.CaptionType.Warning
 				);
 				return;
@@ -681,7 +681,7 @@ internal sealed class GridSettingEditor : ObservableObject
 			if (headers.Count != 7)
 			{
 				MessageDialog.Show(
-					Renrano_.Message(ResourceLookup.Message.ファイル_読み込みに失敗しました),
+					Renrano_.Message(LM.Message.ファイル_読み込みに失敗しました),
 					MessageDialog.CaptionType.Warning
 				);
 				return;
@@ -700,7 +700,7 @@ internal sealed class GridSettingEditor : ObservableObject
 					if (row.Count < headers.Count)
 					{
 						MessageDialog.Show(
-							Renrano_.Message(ResourceLookup.Message.ファイル_読み込みに失敗しました),
+							Renrano_.Message(LM.Message.ファイル_読み込みに失敗しました),
 							MessageDialog.CaptionType.Warning
 						);
 						return;
@@ -724,7 +724,7 @@ internal sealed class GridSettingEditor : ObservableObject
 							{
 								// 整数以外
 								MessageDialog.Show(
-									Renrano_.Message(ResourceLookup.Message.ファイル_読み込みに失敗しました),
+									Renrano_.Message(LM.Message.ファイル_読み込みに失敗しました),
 									MessageDialog.CaptionType.Warning
 								);
 								return;
@@ -785,7 +785,7 @@ internal sealed class GridSettingEditor : ObservableObject
 								// An unknown column name cancels the whole import.
 								default:
 									MessageDialog.Show(
-										Renrano_.Message(ResourceLookup.Message.ファイル_読み込みに失敗しました),
+										Renrano_.Message(LM.Message.ファイル_読み込みに失敗しました),
 										MessageDialog.CaptionType.Warning
 									);
 									return;

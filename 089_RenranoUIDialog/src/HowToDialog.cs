@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog
     {
         private HowToDialog_Launches mLaunch;
 
-        private ResourceLookup.String mNeedle;
+        private LM.String mNeedle;
 
         private static string[] _howToSheets = {@"resources\howtodata_ja_JP.json"};
 
@@ -34,7 +34,7 @@ namespace Renrano.UI.Dialog
         /// Returns null when the dialog should not be shown. The report-view routing launch always
         /// opens; any launch other than First never opens here.
         /// </summary>
-        public static HowToDialog Create(HowToDialog_Launches launch, ResourceLookup.String needle = ResourceLookup.String.None)
+        public static HowToDialog Create(HowToDialog_Launches launch, LM.String needle = LM.String.None)
         {
             if (launch == HowToDialog_Launches.RoutingFromReportView)
             {
@@ -63,7 +63,7 @@ namespace Renrano.UI.Dialog
             }
 
             // The needle passed by the caller is ignored on a First launch; Never is used instead.
-            return new HowToDialog(launch, ResourceLookup.String.Never);
+            return new HowToDialog(launch, LM.String.Never);
         }
 
         private void CommandBinding_Close(object sender, System.Windows.Input.ExecutedRoutedEventArgs e)

@@ -1,7 +1,6 @@
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.UI.Menu.Result;
 using Renrano.Interface.UI.Window;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;

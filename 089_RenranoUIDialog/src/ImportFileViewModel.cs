@@ -275,7 +275,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 				}
 				if (obj == null)
 				{
-					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(ResourceLookup.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
+					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
 					_clear_importable_file_value();
 				}
 				else
@@ -289,7 +289,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 				IImportPcbFile importPcbFile2 = _create_import_file_for_gerber(importFileSelector.SelectFile);
 				if (importPcbFile2 == null)
 				{
-					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(ResourceLookup.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
+					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
 					_clear_importable_file_value();
 				}
 				else
@@ -308,7 +308,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 					select import_file).ToArray();
 				if (array.Length == 0)
 				{
-					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(ResourceLookup.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
+					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
 					_clear_importable_file_value();
 				}
 				else
@@ -322,7 +322,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 				IImportPcbFile importFile = _create_import_file_for_nc_drill(importFileSelector.SelectFile);
 				if (importFile == null)
 				{
-					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(ResourceLookup.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
+					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
 					_clear_importable_file_value();
 				}
 				else
@@ -358,7 +358,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 				}
 				if (obj2 == null)
 				{
-					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(ResourceLookup.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
+					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
 					_clear_importable_file_value();
 				}
 				else
@@ -513,7 +513,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 		}
 		if (importSchematicsFile == null)
 		{
-			Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(ResourceLookup.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
+			Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.NoImportableFile), MessageDialog_CaptionType.Warning);
 			_clear_importable_file_value();
 		}
 		else

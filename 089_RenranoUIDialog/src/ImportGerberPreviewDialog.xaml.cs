@@ -11,9 +11,7 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Prism.Ioc;
 using static Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType;
-using Renrano.Interface.UI.Bootstrap;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Messenger;
 using Renrano.Interface.UI.Document;
 
 namespace Renrano.UI.Dialog

@@ -69,7 +69,7 @@ namespace Renrano.UI.Dialog
                         base.Height = 180;
                         this.MinWidth = 450;
                         base.MinHeight = 180;
-                        this.Title = Renrano_.Message(ResourceLookup.String.BoardImportTitle);
+                        this.Title = Renrano_.Message(LM.String.BoardImportTitle);
                         this.ctlIdfPanel01.Visibility = Visibility.Collapsed;
                         this.ctlIdfPanel02.Visibility = Visibility.Visible;
                     }
@@ -80,7 +80,7 @@ namespace Renrano.UI.Dialog
                         base.Height = 160;
                         this.MinWidth = 450;
                         this.MinHeight = 160;
-                        this.Title = Renrano_.Message(ResourceLookup.String.MechanicalImportTitle);
+                        this.Title = Renrano_.Message(LM.String.MechanicalImportTitle);
                         this.ctlIdfPanel01.Visibility = Visibility.Visible;
                         this.ctlIdfPanel02.Visibility = Visibility.Collapsed;
                     }

@@ -3,21 +3,14 @@ using Renrano;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.Dialog.PartsObjects.ViewModel;
 using Renrano.UI.Dialog._PartsObjects;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
-using Renrano.Utility.Archive;
 using Renrano.Utility.Const;
 using Renrano.Utility.CSharp;
-using Renrano.Utility.CSharpEx.Observable;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Win32.User32;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Wpf.KeyBinding;
-using Renrano.Utility.Wpf.Markup;
-using Renrano.Utility.Wpf.Observable;
 using System;
 using System.IO;
 using System.Linq;
@@ -29,7 +22,6 @@ using System.Windows.Diagnostics;
 using System.Windows.Documents;
 using System.Windows.Input;
 
-using Renrano.Resources.Drawing;
 using Renrano.Data.IO;
 
 
@@ -139,7 +131,7 @@ namespace Renrano.UI.Dialog
             Task.Run(async () =>
             {
                 await Task.Delay(200);
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message._307));
+                MessageDialog.Show(Renrano_.Message(LM.Message._307));
             });
         }
     
@@ -290,7 +282,7 @@ namespace Renrano.UI.Dialog
                     // Yes copies the folder set allowing existing entries to be overridden, No
                     // copies without override, and Cancel or closing the prompt does nothing. The
                     // local list is refreshed only when the copy reports success.
-                    var Result = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message._701), MessageDialog.CaptionType.Question, MessageBoxButton.YesNoCancel);
+                    var Result = MessageDialog.Show(Renrano_.Message(LM.Message._701), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
                     switch (Result)
                     {
                         case MessageBoxResult.Yes:

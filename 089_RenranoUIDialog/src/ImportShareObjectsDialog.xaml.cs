@@ -512,7 +512,7 @@ namespace Renrano.UI.Dialog
                         // not shown, but the dialog still opens.
                         foreach (var obj in qimport.ErrorRows.OfType<SearchResult.Object>())
                         {
-                            dialog.AddMessage(Renrano_.Message(ResourceLookup.Message.Msg700, obj.Type.ToDescriptionString(), obj.Name, obj.ID));
+                            dialog.AddMessage(Renrano_.Message(LM.Message.Msg700, obj.Type.ToDescriptionString(), obj.Name, obj.ID));
                         }
                         dialog.ShowDialog();
                     }
@@ -535,7 +535,7 @@ namespace Renrano.UI.Dialog
                 // before the exception, so a partial import can still report true.
                 Logger.Default.Out(StringTable.GetString(67768), e.ToString());
                 e.Trap_ShowMessage();
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Msg697), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Msg697), MessageDialog_CaptionType.Error);
             }
             finally
             {

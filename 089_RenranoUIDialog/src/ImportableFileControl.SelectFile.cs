@@ -2,13 +2,10 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.UserControlLibrary;
 using Renrano.UI.UserControlLibrary;
-using Renrano.UserControlLibrary.CpmExplorerForCpmPst;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI;
 using System.Windows.Forms;
 using Renrano.Utility.Extension;
-using Renrano.Interface.Base;
-using Renrano.Interface.Base.Manager;
 using Renrano.UI.Dialog;
 
 /// <summary>

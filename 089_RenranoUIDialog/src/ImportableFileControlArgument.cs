@@ -4,17 +4,11 @@ namespace Renrano.UI.Dialog
 	using Renrano.Interface.Manager;
 	using Renrano.UserControlLibrary;
 	using Renrano.UI.UserControlLibrary;
-	using Renrano.UserControlLibrary.CpmExplorerForCpmPst;
 	using Renrano.Interface.UI.Dialog;
 	using Renrano.Interface.UI;
 	using System.Windows.Forms;
 	using Renrano.Utility.Extension;
-	using Renrano.Interface.Base;
-	using Renrano.Interface.Base.Manager;
 	using Renrano.Utility;
-	using Renrano.Utility.Message;
-	using Renrano.Utility.MessageBox;
-	using Renrano.DofSmd;
 	using System.Windows;
 
 	/// <summary>

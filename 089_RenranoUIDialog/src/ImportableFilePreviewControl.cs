@@ -1,10 +1,7 @@
-using Renrano.Command.Bin;
 using Renrano.Data;
 using Renrano.Data.Manager;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Structure;
 using Renrano.Drawing.Ex.CSharp;
-using Renrano.Logic;
 using Renrano.Utility;
 using Renrano.UserControlLibrary;
 using System;
@@ -16,7 +13,6 @@ using System.Windows.Threading;
 using static Renrano.Utility.Extension.Object_;
 using static Renrano.Utility.Extension.Collection_;
 using static Renrano.Utility.File_;
-using Renrano.Utility.Logging;
 using Renrano.QualenixDrawings;
 using DataObject = Renrano.Data.PCB.AbstractData;
 

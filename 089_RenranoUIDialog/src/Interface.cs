@@ -9,27 +9,20 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.ComponentModel;
 
-using Renrano.Resources.Drawing;//TPointD
 
-using Renrano.QualenixVisualizeControl.Visualization;
-using Renrano.PcbPropertyWindowBase;
 using Renrano.Command.PCB;
 
 using Renrano.Data;
-using Renrano.Data.MainFrame;
-using Renrano.Data.Project;
+using static Renrano.Data.Project;
 using Renrano.Data.PCB;
 
 using Renrano.Utility;
-using Renrano.Utility.Dialog.MessageDialog;
-using Renrano.Utility.ProfessionalModel;
+using static Renrano.Utility.Dialog.MessageDialog;
 using Renrano.Utility.BindingConverter;
-using Renrano.Utility.Component.InteractiveEvent;
 using Renrano.Utility.Collection;
 
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Drawing;
 
 using Renrano.Type;
 using Renrano.Resources;

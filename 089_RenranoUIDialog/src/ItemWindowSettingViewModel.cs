@@ -1,5 +1,5 @@
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
@@ -466,7 +466,7 @@ internal sealed class ItemWindowSettingViewModel : ObservableObject
     private void ClearSetting()
     {
         // Anything but OK, including closing the dialog, leaves the settings untouched.
-        if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ConfirmClearSetting).F(new object[] { Renrano_.Message(ResourceLookup.Window.ItemWindow) + Renrano_.Message(ResourceLookup.Menus.Setting) }), MessageDialog_CaptionType.Warning, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
+        if (MessageDialog.Show(Renrano_.Message(LM.Message.ConfirmClearSetting).F(new object[] { Renrano_.Message(LM.Window.ItemWindow) + Renrano_.Message(LM.Menus.Setting) }), MessageDialog_CaptionType.Warning, System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
         {
             return;
         }
@@ -478,6 +478,6 @@ internal sealed class ItemWindowSettingViewModel : ObservableObject
         m_webcache.SaveCache();
         LoadCache();
         UpdateActionType();
-        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SettingDataSaved), MessageDialog_CaptionType.Information);
+        MessageDialog.Show(LM.GetResource(LM.Message.SettingDataSaved), MessageDialog_CaptionType.Information);
     }
 }

@@ -87,11 +87,11 @@ public class LTspiceDialogViewModel : ObservableObject
 				{
 					MessageListDialog messageList = new(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, MessageCaptionType.Warning)
 					{
-						TopMessage = System.ResourceLookup.GetResource(System.ResourceLookup.Message.MessageListDialog_TopMessage)
+						TopMessage = System.LM.GetResource(System.LM.Message.MessageListDialog_TopMessage)
 					};
 					messageList.ResetColumns();
 					// A NaN width lets the message column size itself.
-					messageList.AddColumn(System.ResourceLookup.GetResource("MessageList_INFO"), double.NaN);
+					messageList.AddColumn(System.LM.GetResource("MessageList_INFO"), double.NaN);
 					foreach (string message in errors)
 					{
 						messageList.AddMessage(MessageCaptionType.Warning, message);
@@ -192,12 +192,12 @@ public class LTspiceDialogViewModel : ObservableObject
 	/// </summary>
 	private void InitializeSpiceSettings()
 	{
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_RunSpice_Option1), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.Transient.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_RunSpice_Option2), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.AcAnalysis.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_RunSpice_Option3), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcSweep.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_RunSpice_Option4), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.Noise.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_RunSpice_Option5), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcTransfer.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_RunSpice_Option6), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcOpPnt.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option1), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.Transient.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option2), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.AcAnalysis.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option3), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcSweep.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option4), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.Noise.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option5), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcTransfer.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option6), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcOpPnt.ToString() });
 		SelectedRunSpice = SpiceSettings.First();
 	}
 
@@ -291,7 +291,7 @@ public class LTspiceDialogViewModel : ObservableObject
 	{
 		if (SimulationCommandSetting.Transient.TStop.IsEmpty())
 		{
-			errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_LinearAnalysis2_TStop)));
+			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_LinearAnalysis2_TStop)));
 			return false;
 		}
 		return true;
@@ -305,7 +305,7 @@ public class LTspiceDialogViewModel : ObservableObject
 		// without looking at the other fields.
 		if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
 		{
-			errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_AcAnalysis2_Type)));
+			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_Type)));
 			return false;
 		}
 		// For List, an error is raised only when start, stop and point count are all empty. Any
@@ -316,7 +316,7 @@ public class LTspiceDialogViewModel : ObservableObject
 			{
 				if (SimulationCommandSetting.AcAnalysis.NPoints.IsEmpty())
 				{
-					errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Message_Dialog_LTspice_Error2), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_AcAnalysis2_Type), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_AcAnalysis2_NumberofPoints), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_AcAnalysis2_StartFreq)));
+					errors.Add(String_.F(Renrano_.Message(System.LM.String.Message_Dialog_LTspice_Error2), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_Type), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_NumberofPoints), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_StartFreq)));
 					isValid = false;
 				}
 			}
@@ -327,17 +327,17 @@ public class LTspiceDialogViewModel : ObservableObject
 			// required. Each one missing adds its own message.
 			if (SimulationCommandSetting.AcAnalysis.NPoints.IsEmpty())
 			{
-				errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_AcAnalysis2_NumberofPoints)));
+				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_NumberofPoints)));
 				isValid = false;
 			}
 			if (SimulationCommandSetting.AcAnalysis.StartFreq.IsEmpty())
 			{
-				errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_AcAnalysis2_StartFreq)));
+				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_StartFreq)));
 				isValid = false;
 			}
 			if (SimulationCommandSetting.AcAnalysis.StopFreq.IsEmpty())
 			{
-				errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_AcAnalysis2_StopFreq)));
+				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_StopFreq)));
 				isValid = false;
 			}
 		}
@@ -354,7 +354,7 @@ public class LTspiceDialogViewModel : ObservableObject
 			// 全てのソースが未選択の場合はアラート
 			if (SimulationCommandSetting.DcSweep.Second.Source.IsEmpty() && SimulationCommandSetting.DcSweep.Third.Source.IsEmpty())
 			{
-				errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Message_Dialog_LTspice_Error2), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep1) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Source), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep2) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Source), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep3) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Source)));
+				errors.Add(String_.F(Renrano_.Message(System.LM.String.Message_Dialog_LTspice_Error2), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Source), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Source), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Source)));
 				return false;
 			}
 		}
@@ -364,7 +364,7 @@ public class LTspiceDialogViewModel : ObservableObject
 			var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.DcSweep.First.Type);
 			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
 			{
-				errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep1) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Type)));
+				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Type)));
 				isValid = false;
 			}
 			else
@@ -378,12 +378,12 @@ public class LTspiceDialogViewModel : ObservableObject
 					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Lin:
 						if (SimulationCommandSetting.DcSweep.First.Start.IsEmpty())
 						{
-							errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep1) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Start)));
+							errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start)));
 							isValid = false;
 						}
 						if (SimulationCommandSetting.DcSweep.First.Stop.IsEmpty())
 						{
-							errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep1) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Stop)));
+							errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Stop)));
 							isValid = false;
 						}
 						break;
@@ -392,7 +392,7 @@ public class LTspiceDialogViewModel : ObservableObject
 						// empty.
 						if (SimulationCommandSetting.DcSweep.First.Start.IsEmpty() && SimulationCommandSetting.DcSweep.First.Stop.IsEmpty() && SimulationCommandSetting.DcSweep.First.Incr.IsEmpty())
 						{
-							errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Message_Dialog_LTspice_Error2), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep1) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Start), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep1) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Stop), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep1) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Incr)));
+							errors.Add(String_.F(Renrano_.Message(System.LM.String.Message_Dialog_LTspice_Error2), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Stop), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Incr)));
 							isValid = false;
 						}
 						break;
@@ -406,7 +406,7 @@ public class LTspiceDialogViewModel : ObservableObject
 			var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.DcSweep.Second.Type);
 			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
 			{
-				errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep2) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Type)));
+				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Type)));
 				isValid = false;
 			}
 			else
@@ -418,19 +418,19 @@ public class LTspiceDialogViewModel : ObservableObject
 					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Lin:
 						if (SimulationCommandSetting.DcSweep.Second.Start.IsEmpty())
 						{
-							errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep2) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Start)));
+							errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start)));
 							isValid = false;
 						}
 						if (SimulationCommandSetting.DcSweep.Second.Stop.IsEmpty())
 						{
-							errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep2) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Stop)));
+							errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Stop)));
 							isValid = false;
 						}
 						break;
 					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.List:
 						if (SimulationCommandSetting.DcSweep.Second.Start.IsEmpty() && SimulationCommandSetting.DcSweep.Second.Stop.IsEmpty() && SimulationCommandSetting.DcSweep.Second.Incr.IsEmpty())
 						{
-							errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Message_Dialog_LTspice_Error2), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep2) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Start), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep2) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Stop), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep2) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Incr)));
+							errors.Add(String_.F(Renrano_.Message(System.LM.String.Message_Dialog_LTspice_Error2), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Stop), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Incr)));
 							isValid = false;
 						}
 						break;
@@ -444,7 +444,7 @@ public class LTspiceDialogViewModel : ObservableObject
 			var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.DcSweep.Third.Type);
 			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
 			{
-				errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep3) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Type)));
+				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Type)));
 				// An unselected type on the third sweep returns immediately. Messages already
 				// collected for the earlier sweeps stay in the list.
 				return false;
@@ -455,7 +455,7 @@ public class LTspiceDialogViewModel : ObservableObject
 				{
 					if (SimulationCommandSetting.DcSweep.Third.Incr.IsEmpty())
 					{
-						errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Message_Dialog_LTspice_Error2), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep3) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Start), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep3) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Stop), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep3) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Incr)));
+						errors.Add(String_.F(Renrano_.Message(System.LM.String.Message_Dialog_LTspice_Error2), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Stop), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Incr)));
 						isValid = false;
 					}
 				}
@@ -464,12 +464,12 @@ public class LTspiceDialogViewModel : ObservableObject
 			{
 				if (SimulationCommandSetting.DcSweep.Third.Start.IsEmpty())
 				{
-					errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep3) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Start)));
+					errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start)));
 					isValid = false;
 				}
 				if (SimulationCommandSetting.DcSweep.Third.Stop.IsEmpty())
 				{
-					errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep3) + System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCsweep_Stop)));
+					errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Stop)));
 					isValid = false;
 				}
 			}
@@ -484,18 +484,18 @@ public class LTspiceDialogViewModel : ObservableObject
 		// type then causes an early return.
 		if (SimulationCommandSetting.Noise.Output.IsEmpty())
 		{
-			errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_Output)));
+			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_Output)));
 			isValid = false;
 		}
 		if (SimulationCommandSetting.Noise.Input.IsEmpty())
 		{
-			errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_Input)));
+			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_Input)));
 			isValid = false;
 		}
 		var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.Noise.Type);
 		if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
 		{
-			errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_Type)));
+			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_Type)));
 			// An unselected type ends the check here, so point and frequency messages are not
 			// added.
 			return false;
@@ -509,17 +509,17 @@ public class LTspiceDialogViewModel : ObservableObject
 				case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Lin:
 					if (SimulationCommandSetting.Noise.Points.IsEmpty())
 					{
-						errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_Points)));
+						errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_Points)));
 						isValid = false;
 					}
 					if (SimulationCommandSetting.Noise.StartFreq.IsEmpty())
 					{
-						errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_StartFreq)));
+						errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_StartFreq)));
 						isValid = false;
 					}
 					if (SimulationCommandSetting.Noise.EndFreq.IsEmpty())
 					{
-						errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_EndFreq)));
+						errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_EndFreq)));
 						isValid = false;
 					}
 					break;
@@ -530,7 +530,7 @@ public class LTspiceDialogViewModel : ObservableObject
 					{
 						if (SimulationCommandSetting.Noise.Points.IsEmpty())
 						{
-							errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Message_Dialog_LTspice_Error2), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_Points), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_StartFreq), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_Noise_EndFreq)));
+							errors.Add(String_.F(Renrano_.Message(System.LM.String.Message_Dialog_LTspice_Error2), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_Points), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_StartFreq), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_EndFreq)));
 							isValid = false;
 						}
 					}
@@ -555,12 +555,12 @@ public class LTspiceDialogViewModel : ObservableObject
 		// Both the output and the source are required. Each one missing adds its own message.
 		if (SimulationCommandSetting.DcTransfer.Out.IsEmpty())
 		{
-			errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCtransfer_Out)));
+			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCtransfer_Out)));
 			isValid = false;
 		}
 		if (SimulationCommandSetting.DcTransfer.Source.IsEmpty())
 		{
-			errors.Add(String_.F(Renrano_.Message(System.ResourceLookup.String.Dialog_LTspice_NoSelectedSetting), System.ResourceLookup.GetResource(System.ResourceLookup.Message.Dialog_LTspice_DCtransfer_Source)));
+			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCtransfer_Source)));
 			isValid = false;
 		}
 		return isValid;

@@ -117,7 +117,7 @@ namespace Renrano.UI.Dialog
                 // lastNetName keeps its old value.
                 var overlap = core.NetNameLogic.CheckSameSigNetName(label.ID, label.SharedNetName);
                 if (overlap) {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SameNetNameExists, label.SharedNetName),
+                    MessageDialog.Show(Renrano_.Message(LM.Message.SameNetNameExists, label.SharedNetName),
                             MessageDialog_CaptionType.Error);
                     return false;
                 }

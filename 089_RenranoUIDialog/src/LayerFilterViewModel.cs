@@ -1,27 +1,15 @@
-using Prism.Mvvm;
 using Prism.Events;
 using ReactiveProperty.WPF;
-using Renrano.Data.Interactivity.Events;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
-using Renrano.Data.Utility.Extension;
-using Renrano.Generic.Extension;
 using Renrano.Interface.Manager;
 using Renrano.QualenixDrawings.DxfConverter;
 using Renrano.QualenixDrawings.DxfConverter.Enums;
 using Renrano.QualenixDrawings.DxfConverter.Reader;
 using Renrano.QualenixDrawings.DxfConverter.Reader.Records;
 using Renrano.UI.Dialog;
-using Renrano.UI.Dialog.Setting;
-using Renrano.UI.View.Outline;
-using Renrano.UI.View.Preview;
-using Renrano.UI.View.ToolHost;
-using Renrano.UI.WPF.Setting;
-using Renrano.UI.WPF.View;
-using Renrano.UI.WPF.View.ToolHost;
-using Renrano.UserControlLibrary.WPF.ViewModel;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
@@ -37,13 +25,11 @@ using System.Windows.Data;
 using Point = System.Drawing.Point;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB;
-using Renrano.Data.Utility;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility.Debug;
-using Renrano.Utility.Exceptions;
 
 // DXF/DWG Convert To PCB
 internal sealed class LayerFilterViewModel : DxfImportViewModelBase
@@ -536,7 +522,7 @@ internal sealed class LayerFilterViewModel : DxfImportViewModelBase
         }
         else
         {
-            MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.AssignLayerWhatNotAssignedLayer), MessageDialog_CaptionType.Error);
+            MessageDialog.Show(LM.GetResource(LM.Message.AssignLayerWhatNotAssignedLayer), MessageDialog_CaptionType.Error);
             return;
         }
         // Settings are persisted only after a successful layer update, never when the assignment
@@ -576,7 +562,7 @@ internal sealed class LayerFilterViewModel : DxfImportViewModelBase
             if (QualenixDxfReader.Read(FilePathText, OdDocumentType.OdPcb) == false)
             {
                 md.CurrentStep = 1;
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.ReadFile_significant_error), MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(LM.GetResource(LM.Message.ReadFile_significant_error), MessageDialog_CaptionType.Warning);
                 return;
             }
 
@@ -1249,7 +1235,7 @@ internal sealed class LayerFilterViewModel : DxfImportViewModelBase
                 return;
             }
             _update_view_model(setting);
-            UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.ImportSetting_have_been_imported), MessageDialog_CaptionType.Information);
+            UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ImportSetting_have_been_imported), MessageDialog_CaptionType.Information);
         }
         catch (Exception ex)
         {
@@ -1268,7 +1254,7 @@ internal sealed class LayerFilterViewModel : DxfImportViewModelBase
             {
                 return;
             }
-            UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.ExportSetting_have_been_exported), MessageDialog_CaptionType.Information);
+            UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.ExportSetting_have_been_exported), MessageDialog_CaptionType.Information);
         }
         catch (Exception ex)
         {

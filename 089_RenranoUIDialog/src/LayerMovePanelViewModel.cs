@@ -97,7 +97,7 @@ namespace Renrano.UI.Dialog
         {
             if (_window.TempDataManager.SelectedObjects.Keys.Count == 0)
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.MessageDialog_Relativemove_nosel), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(LM.GetResource(LM.Message.MessageDialog_Relativemove_nosel), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return;
             }
 

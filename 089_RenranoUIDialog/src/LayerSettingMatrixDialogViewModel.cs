@@ -1,6 +1,5 @@
 using Prism.Commands;
 using Renrano.Data.Interface;
-using Renrano.UserControlLibrary.Schematic.Block;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
@@ -184,8 +183,8 @@ namespace Renrano.UI.Dialog
         /// </summary>
         private string ShowNameInputDialog(string prompt, string defaultValue)
         {
-            var dialog = Renrano.Interface.QuadceptModule.UIDialog.CreateInputDialog(
-                System.Renrano_.Message(ResourceLookup.Message.TheNameToBeRenamed).F(defaultValue), System.Renrano_.Message(ResourceLookup.String.__Layer___name), true);
+            var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateInputDialog(
+                System.Renrano_.Message(LM.Message.TheNameToBeRenamed).F(defaultValue), System.Renrano_.Message(LM.String.__Layer___name), true);
 
             if (dialog.ShowDialog() ?? false)
                 return dialog.Text;

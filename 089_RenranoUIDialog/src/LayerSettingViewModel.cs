@@ -1,7 +1,6 @@
 using Renrano.UI.Dialog;
 using Renrano.UI.Dialog.LayerSettingLight;
 using Renrano.Utility.Wpf;
-using Renrano.UserControlLibrary.Wpf.QCommandHandleInterface;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using System;
@@ -118,8 +117,8 @@ internal sealed class LayerSettingViewModel : Renrano.UserControlLibrary.Abstrac
         {
             // The dialog limits the new count to 2 through 255, starting from the current
             // LayerCount.
-            var d = new NumberTextDialog(System.Renrano_.Message(System.ResourceLookup.Message._row_TitleLayerCountChange), System.Renrano_.Message(System.ResourceLookup.String._row_LayerCount), this.LayerCount.Value, 2, 255, false);
-            d.SetOwnerDialog(this._owner_window_provider?.Invoke() as Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow);
+            var d = new NumberTextDialog(System.Renrano_.Message(System.LM.Message._row_TitleLayerCountChange), System.Renrano_.Message(System.LM.String._row_LayerCount), this.LayerCount.Value, 2, 255, false);
+            d.SetOwnerDialog(this._owner_window_provider?.Invoke() as Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow);
             // A null result from ShowDialog counts as cancel, so nothing changes.
             if (!(d.ShowDialog() ?? false)) return;
 
@@ -144,7 +143,7 @@ internal sealed class LayerSettingViewModel : Renrano.UserControlLibrary.Abstrac
             // CanExecute follow through their collection change subscriptions.
             this._lstvm.ResetItems(vm);
 
-            Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message._2236620));
+            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message._2236620));
         }
         catch (Exception ex)
         {
@@ -164,8 +163,8 @@ internal sealed class LayerSettingViewModel : Renrano.UserControlLibrary.Abstrac
 
             // Unlike change layer count, this invokes the provider without a null check, so it
             // assumes a provider was given.
-            using (MessageDialog.CreateSectionUseOwner(this._owner_window_provider.Invoke() as Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow))
-                Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message._3467844));
+            using (MessageDialog.CreateSectionUseOwner(this._owner_window_provider.Invoke() as Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow))
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message._3467844));
         }
         catch (Exception ex)
         {

@@ -2,7 +2,7 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Serialize.Config;
 using Renrano.Data.Web;
 using Renrano.Interface;
@@ -832,7 +832,7 @@ namespace Renrano.UI.Dialog
 				else
 				{
 					int count = ctlSearchImplPanel.SearchObjectsControl.SelectedItems.Count;
-					if (count > 1 && ControlMessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MessageId_511).F(count), ControlMessageDialog.CaptionType.Warning, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+					if (count > 1 && ControlMessageDialog.Show(Renrano_.Message(LM.Message.MessageId_511).F(count), ControlMessageDialog.CaptionType.Warning, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
 					{
 						return;
 					}
@@ -1218,7 +1218,7 @@ namespace Renrano.UI.Dialog
 					partsExportCompressIO.Save(fileName);
 					if (extractFromLibraryCacheSetting.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.Value)
 					{
-						UtilityMessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MessageId_567), UtilityMessageDialog.CaptionType.Information);
+						UtilityMessageDialog.Show(Renrano_.Message(LM.Message.MessageId_567), UtilityMessageDialog.CaptionType.Information);
 					}
 					else
 					{
@@ -1258,7 +1258,7 @@ namespace Renrano.UI.Dialog
 			{
 				return;
 			}
-			ResourceLookup.GetResource("CONFIG_LIBRARYCACHEDIALOG_CSVNAME_VALUE");
+			LM.GetResource("CONFIG_LIBRARYCACHEDIALOG_CSVNAME_VALUE");
 			try
 			{
 				CSVBuilder cSVBuilder = AbstractConfig.CSVSettingConfig.CreateCSVBuilder();
@@ -1311,7 +1311,7 @@ namespace Renrano.UI.Dialog
 					// Success is reported only if the file really exists after export.
 					if (System.IO.File.Exists(cSVFilePath))
 					{
-						MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.MessageId_567), MessageDialog_CaptionType.Information);
+						MessageDialog.Show(LM.GetResource(LM.Message.MessageId_567), MessageDialog_CaptionType.Information);
 					}
 				}
 			}

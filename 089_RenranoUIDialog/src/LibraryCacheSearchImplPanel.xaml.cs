@@ -2,7 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;
-using Renrano.UI.Dialog.PartsObjects.Commands;
+using static Renrano.UI.Dialog.PartsObjects.Commands;
 using Renrano.UI.Dialog.PartsObjects.CCM2;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

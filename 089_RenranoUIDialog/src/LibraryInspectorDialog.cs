@@ -304,7 +304,7 @@ namespace Renrano.UI.Dialog
                                     // message is shown and nothing changes.
                                     if(pcb_doc.PCBTempDataManager.SelectedObjects.SymbolIDs.Count > 1)
                                     {
-                                        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CannotChangeReferenceWithMultipleSelection));
+                                        MessageDialog.Show(Renrano_.Message(LM.Message.CannotChangeReferenceWithMultipleSelection));
                                     }
                                     else
                                     {
@@ -340,7 +340,7 @@ namespace Renrano.UI.Dialog
                                     if (!res.Result)
                                     {
                                         res.ShowErrorMessageList(
-                                            Renrano_.Message(ResourceLookup.Message.FootprintAssignNotReflectedConfirm),
+                                            Renrano_.Message(LM.Message.FootprintAssignNotReflectedConfirm),
                                             MessageListDialog_ButtonType.YES_NO);
                                     }
                                     else

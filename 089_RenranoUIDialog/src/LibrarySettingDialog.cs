@@ -12,7 +12,7 @@ namespace Renrano.UI.Dialog
         , Renrano.Interface.UI.Dialog.ILibrarySettingDialog
     {
 
-        private Renrano.Interface.UI.Window.IQuadceptWindow _parentWindow = null;
+        private Renrano.Interface.UI.Window.IRenranoWindow _parentWindow = null;
 
         private Renrano.Interface.UI.Document.ILibraryEditerDocument _libraryDocument = null;
 
@@ -27,7 +27,7 @@ namespace Renrano.UI.Dialog
         this(window.ParentWindow, startUpViewType)
             => _libraryDocument = window;
 
-        public LibrarySettingDialog(Renrano.Interface.UI.Window.IQuadceptWindow parent, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType startUpViewType) : 
+        public LibrarySettingDialog(Renrano.Interface.UI.Window.IRenranoWindow parent, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType startUpViewType) : 
         base(parent, startUpViewType) {
 
             _parentWindow = parent;

@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog
     /// LicenceDialog.xaml の相互作用ロジック
     /// </summary>
     public partial class LicenceDialog
-        : Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow
+        : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow
         , Renrano.Interface.UI.Dialog.ILicenceDialog
     {
         System.Windows.Forms.Timer crawlTimer;

@@ -40,12 +40,12 @@ namespace Renrano.UI.Dialog {
                 Setting.Break();
             }
             InitializeComponent();
-            Title = ResourceLookup.GetResource(ResourceLookup.Message.Limit_Message_Title);
+            Title = LM.GetResource(LM.Message.Limit_Message_Title);
             messenger = new Messenger();
             messenger.Register<MessageBase>(this, true, _messenger_listerner);
             vm = new LimitMessageDialogViewModel(messenger) {
                 IsCommunity = ApplicationRole.IsCommunity(),
-                Culture = ResourceLookup.CurrentCulture,
+                Culture = LM.CurrentCulture,
                 Message = message,
             };
             // The community edition gets a larger window. Minimum equals the initial size, so the

@@ -60,7 +60,7 @@ namespace Renrano.UI.Dialog {
             get {
                 return hyperlinkCommand ?? (hyperlinkCommand = new RelayCommand(() => {
                     // The address comes from the resource table, so it can differ by culture.
-                    Process.Start(Renrano_.Message(ResourceLookup.String.URIForRenrano), null);
+                    Process.Start(Renrano_.Message(LM.String.URIForRenrano), null);
                 }));
             }
         }
@@ -68,7 +68,7 @@ namespace Renrano.UI.Dialog {
         public RelayCommand PurchaseCommand {
             get {
                 return purchaseCommand ?? (purchaseCommand = new RelayCommand(() => {
-                    Process.Start(Renrano_.Message(ResourceLookup.String.PURCHASEPage), null);
+                    Process.Start(Renrano_.Message(LM.String.PURCHASEPage), null);
                 }));
             }
         }

@@ -16,7 +16,7 @@ namespace Renrano.UI.Dialog
     /// LinkFootPrintDialog.xaml の相互作用ロジック
     /// </summary>
     public partial class LinkFootPrintDialog
-        : Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow
+        : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow
         , Renrano.Interface.UI.Dialog.ILinkFootPrintDialog
     {
         #region フィールド
@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog
             // is removed from the list.
             if (pcb != null && 0 == pcb.TempDataManager.SelectedObjects.SymbolIDs.Count()) {
 
-                _datacontext.UpdateAreas.Remove(System.Renrano_.Message(System.ResourceLookup.String.LinkFootPrintDialog_4));
+                _datacontext.UpdateAreas.Remove(System.Renrano_.Message(System.LM.String.LinkFootPrintDialog_4));
                 // If the removed entry was the selection, fall back to the first remaining area,
                 // or null if the list is empty.
                 if (!_datacontext.UpdateAreas.Contains(_datacontext.SelectedUpdateArea.Value)) {

@@ -6,12 +6,11 @@ using Reactive.Bindings.Extensions;
 using System.Reactive.Linq;
 using Renrano.Interface.Manager;
 using Renrano.Data.IO;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
 using Renrano.Data.PCB;
 using Renrano.Type;
-using Renrano.Data.PCB.LayoutProcessor;
 using Renrano.Utility.Extension;
 using Renrano.Data;
 using Renrano.Utility;
@@ -214,8 +213,8 @@ namespace Renrano.UI.Dialog
 
 		private void _initialize_collection()
 		{
-			UpdateAreas.Add(System.Renrano_.Message(ResourceLookup.String.KEEP_SYMBOLS_OR_LAYOUTS));
-			UpdateAreas.Add(System.Renrano_.Message(ResourceLookup.String.KEEP_LAYOUTS));
+			UpdateAreas.Add(System.Renrano_.Message(LM.String.KEEP_SYMBOLS_OR_LAYOUTS));
+			UpdateAreas.Add(System.Renrano_.Message(LM.String.KEEP_LAYOUTS));
 
 			// Link keys exist only when the Ccm2 parts IO is in use; otherwise the source stays
 			// empty and the selected key stays null.

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
@@ -93,7 +93,7 @@ namespace Renrano.UI.Dialog
         // to act on, so it is removed from the choices.
         if (window != null && window.TempDataManager.SelectedObjects.SymbolValues.Count() == 0)
         {
-          viewModel.UpdateAreas.Remove(Renrano_.Message(ResourceLookup.String.UpdateSelectedSymbol));
+          viewModel.UpdateAreas.Remove(Renrano_.Message(LM.String.UpdateSelectedSymbol));
           // Removing the entry could leave the bound selection pointing at a value no longer
           // listed; fall back to the first area, or null if the list is empty.
           if (!viewModel.UpdateAreas.Contains(viewModel.SelectedUpdateArea.Value))

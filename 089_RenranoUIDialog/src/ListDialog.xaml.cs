@@ -82,7 +82,7 @@ namespace Renrano.UI.Dialog
       // With a required count, e.g. 2, selecting 1 or 3 items shows a message and keeps the dialog
       // open.
       if (selectCount != null && selectCount != Selecteds.CountOrZero())
-        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.SelectionCountMustBe, selectCount), MessageDialog.CaptionType.Information);
+        MessageDialog.Show(Renrano_.Message(LM.Message.SelectionCountMustBe, selectCount), MessageDialog_CaptionType.Information);
       else
         return base.DoOk();
 

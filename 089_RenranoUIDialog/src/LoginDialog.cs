@@ -115,14 +115,14 @@ namespace Renrano.UI.Dialog
                 {
                     // Community installs accept only community profiles.
                     if (Renrano.Data.Web.Rest.Profile == null || Renrano.Data.Web.Rest.Profile.IsCommunity()) return true;
-                    error_message = System.Renrano_.Message(System.ResourceLookup.Message.NotCommunityAccount);
-                    var url = System.Renrano_.Message(System.ResourceLookup.Message.CommunityPurchaseUrl);
+                    error_message = System.Renrano_.Message(System.LM.Message.NotCommunityAccount);
+                    var url = System.Renrano_.Message(System.LM.Message.CommunityPurchaseUrl);
                     // The message and link are shown only if the error area is found; sign-out
                     // below happens either way.
                     ContentControl ui = _get_error();
                     if (ui != null)
                     {
-                        var hl = new Hyperlink(new Run(System.Renrano_.Message(System.ResourceLookup.String.PurchaseLinkText)))
+                        var hl = new Hyperlink(new Run(System.Renrano_.Message(System.LM.String.PurchaseLinkText)))
                         {
                             NavigateUri = new System.Uri(url)
                         };
@@ -152,12 +152,12 @@ namespace Renrano.UI.Dialog
                         _vm.NotifySuccessLogin();
                         return true;
                     }
-                    error_message = System.Renrano_.Message(System.ResourceLookup.Message.CommunityAccountNotAllowed);
-                    var url = System.Renrano_.Message(System.ResourceLookup.Message.PurchaseUrl);
+                    error_message = System.Renrano_.Message(System.LM.Message.CommunityAccountNotAllowed);
+                    var url = System.Renrano_.Message(System.LM.Message.PurchaseUrl);
                     ContentControl ui = _get_error();
                     if (ui != null)
                     {
-                        var hl = new Hyperlink(new Run(System.Renrano_.Message(System.ResourceLookup.String.PurchaseLinkText)))
+                        var hl = new Hyperlink(new Run(System.Renrano_.Message(System.LM.String.PurchaseLinkText)))
                         {
                             NavigateUri = new System.Uri(url)
                         };

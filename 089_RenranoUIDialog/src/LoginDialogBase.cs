@@ -224,14 +224,14 @@ namespace Renrano.UI.Dialog
         string _load_cultuer(LoginCache cache)
         {
             if (_is_relogin())
-                return ResourceLookup.CurrentCulture;
+                return LM.CurrentCulture;
 
             if (cache.IsValid())
             {
                 (_, var culture, _, _) = cache.Get();
                 return culture;
             }
-            return ResourceLookup.CurrentCulture;
+            return LM.CurrentCulture;
         }
 
         bool? _load_remember(LoginCache cache)
@@ -355,13 +355,13 @@ namespace Renrano.UI.Dialog
                 error.Content = null;
 
             if (culture == "ja-JP" || culture == StringTable.GetString(98160))
-                ResourceLookup.ResetCulture("ja-JP");
+                LM.ResetCulture("ja-JP");
             else if (culture == StringTable.GetString(98179) || culture == StringTable.GetString(98193))
-                ResourceLookup.ResetCulture(StringTable.GetString(98179));
+                LM.ResetCulture(StringTable.GetString(98179));
             else if (culture == "zh-TW" || culture == StringTable.GetString(98234))
-                ResourceLookup.ResetCulture("zh-TW");
+                LM.ResetCulture("zh-TW");
             else
-                ResourceLookup.ResetCulture("en-US");
+                LM.ResetCulture("en-US");
         }
 
         private void _adgrid_mouseenter(object sender, MouseEventArgs e) => ((Grid)sender).Opacity = 0.8;
@@ -375,8 +375,8 @@ namespace Renrano.UI.Dialog
                 return;
 
             uri_string += uri_string.Contains("door")
-                ? "&sysver={0}&{1}&UI={2}&Fallback={3}".F(CurrentApplicationVersion, CurrentProgramEdition, ResourceLookup.CurrentCulture, ResourceLookup.OriginalCulture)
-                : "?sysver={0}&{1}&UI={2}&Fallback={3}".F(CurrentApplicationVersion, CurrentProgramEdition, ResourceLookup.CurrentCulture, ResourceLookup.OriginalCulture);
+                ? "&sysver={0}&{1}&UI={2}&Fallback={3}".F(CurrentApplicationVersion, CurrentProgramEdition, LM.CurrentCulture, LM.OriginalCulture)
+                : "?sysver={0}&{1}&UI={2}&Fallback={3}".F(CurrentApplicationVersion, CurrentProgramEdition, LM.CurrentCulture, LM.OriginalCulture);
 
             Renrano.Utility.IO.Process.Start(new Uri(uri_string));
         }
@@ -401,29 +401,29 @@ namespace Renrano.UI.Dialog
 
             var cause_message = code switch
             {
-                0 => System.Renrano_.Message(ResourceLookup.Message.error_tips_22),
+                0 => System.Renrano_.Message(LM.Message.error_tips_22),
                 System.Net.HttpStatusCode.Unauthorized => message.ToLower().StartsWith("auth code")
-                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_20)
+                                ? System.Renrano_.Message(LM.Message.error_tips_20)
                                 : message.ToLower().StartsWith("captcha code")
-                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_21)
-                                : System.Renrano_.Message(ResourceLookup.Message.error_tips_12),
-                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Renrano_.Message(ResourceLookup.Message.error_tips_06),
-                _ => System.Renrano_.Message(ResourceLookup.Message.error_tips_10, ((int)code)),
+                                ? System.Renrano_.Message(LM.Message.error_tips_21)
+                                : System.Renrano_.Message(LM.Message.error_tips_12),
+                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Renrano_.Message(LM.Message.error_tips_06),
+                _ => System.Renrano_.Message(LM.Message.error_tips_10, ((int)code)),
             };
 
             var location_uri = code switch
             {
-                0 => System.Renrano_.Message(ResourceLookup.Message.error_tips_32),
+                0 => System.Renrano_.Message(LM.Message.error_tips_32),
                 System.Net.HttpStatusCode.Unauthorized => message.ToLower().StartsWith("auth code")
-                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_25)
+                                ? System.Renrano_.Message(LM.Message.error_tips_25)
                                 : message.ToLower().StartsWith("captcha code")
-                                ? System.Renrano_.Message(ResourceLookup.Message.error_tips_23)
-                                : System.Renrano_.Message(ResourceLookup.Message.error_tips_15),
-                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Renrano_.Message(ResourceLookup.Message.error_tips_16),
-                _ => System.Renrano_.Message(ResourceLookup.Message.error_tips_19),
+                                ? System.Renrano_.Message(LM.Message.error_tips_23)
+                                : System.Renrano_.Message(LM.Message.error_tips_15),
+                System.Net.HttpStatusCode.ProxyAuthenticationRequired => System.Renrano_.Message(LM.Message.error_tips_16),
+                _ => System.Renrano_.Message(LM.Message.error_tips_19),
             };
 
-            var hyperlink = new Hyperlink(new Run(System.Renrano_.Message(ResourceLookup.String.situation_tips_51))) { NavigateUri = new Uri(location_uri) };
+            var hyperlink = new Hyperlink(new Run(System.Renrano_.Message(LM.String.situation_tips_51))) { NavigateUri = new Uri(location_uri) };
             hyperlink.RequestNavigate += _hyperlink_requestnavigate;
             hyperlink.Foreground = TextBlock.GetForeground(error);
             hyperlink.FontWeight = TextBlock.GetFontWeight(error);
@@ -474,7 +474,7 @@ namespace Renrano.UI.Dialog
                     }
                 }
                 else
-                    cache.SetCultuer(ResourceLookup.CurrentCulture);
+                    cache.SetCultuer(LM.CurrentCulture);
                 return true;
             }
 
@@ -487,14 +487,14 @@ namespace Renrano.UI.Dialog
                         return true;
                     }
 
-                    error.Content = System.Renrano_.Message(ResourceLookup.Message.error_tips_12);
+                    error.Content = System.Renrano_.Message(LM.Message.error_tips_12);
                     return false;
                 }
 
                 if (Auth(id.Text, pass.Password, !client))
                 {
                     if (!client && QLic is null && !(remember is null))
-                        cache.Set(remember.IsChecked, ResourceLookup.CurrentCulture, id.Text, pass.Password);
+                        cache.Set(remember.IsChecked, LM.CurrentCulture, id.Text, pass.Password);
                     return true;
                 }
             }

@@ -1,4 +1,3 @@
-using Login;
 using Renrano.Utility.Const;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using Renrano.Data.Base;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;

@@ -40,10 +40,10 @@ namespace Renrano.UI.Dialog
         private static readonly Dictionary<MessageDialog_CaptionType, string> _defaultCaption
             = new Dictionary<MessageDialog_CaptionType, string>
               {
-                  {MessageDialog_CaptionType.Question, ResourceLookup.GetResource(ResourceLookup.Message.Question)},
-                  {MessageDialog_CaptionType.Information, ResourceLookup.GetResource(ResourceLookup.Message.Application_Information)},
-                  {MessageDialog_CaptionType.Error, ResourceLookup.GetResource(ResourceLookup.Message.Error)},
-                  {MessageDialog_CaptionType.Waning, ResourceLookup.GetResource(ResourceLookup.Message.Application_Warning)}
+                  {MessageDialog_CaptionType.Question, LM.GetResource(LM.Message.Question)},
+                  {MessageDialog_CaptionType.Information, LM.GetResource(LM.Message.Application_Information)},
+                  {MessageDialog_CaptionType.Error, LM.GetResource(LM.Message.Error)},
+                  {MessageDialog_CaptionType.Waning, LM.GetResource(LM.Message.Application_Warning)}
               };
 
         private MessageBoxResult _result;
@@ -54,10 +54,10 @@ namespace Renrano.UI.Dialog
         /// </summary>
         static MessageDialog()
         {
-            OK = new RoutedUICommand(Renrano_.Message(ResourceLookup.String.OK_ShortAccessKey), nameof(OK), typeof(MessageDialog));
-            Cancel = new RoutedUICommand(Renrano_.Message(ResourceLookup.String.Cancel), nameof(Cancel), typeof(MessageDialog));
-            Yes = new RoutedUICommand(Renrano_.Message(ResourceLookup.String.Yes_AccessKey), nameof(Yes), typeof(MessageDialog));
-            No = new RoutedUICommand(Renrano_.Message(ResourceLookup.String.No_Accesskey), nameof(No), typeof(MessageDialog));
+            OK = new RoutedUICommand(Renrano_.Message(LM.String.OK_ShortAccessKey), nameof(OK), typeof(MessageDialog));
+            Cancel = new RoutedUICommand(Renrano_.Message(LM.String.Cancel), nameof(Cancel), typeof(MessageDialog));
+            Yes = new RoutedUICommand(Renrano_.Message(LM.String.Yes_AccessKey), nameof(Yes), typeof(MessageDialog));
+            No = new RoutedUICommand(Renrano_.Message(LM.String.No_Accesskey), nameof(No), typeof(MessageDialog));
         }
 
         public override bool DoCancel()
@@ -211,7 +211,7 @@ namespace Renrano.UI.Dialog
         {
 
             dialog.ctlText.Text = messageBoxText;
-            dialog.Title = ResourceLookup.GetResource(ResourceLookup.Message.Renrano_);
+            dialog.Title = LM.GetResource(LM.Message.Renrano_);
             // The default KeyValuePair has a null Key, which means no link is shown.
             if (linkMessage.Key != null) {
                 dialog.ctlLinkContent.Visibility = Visibility.Visible;

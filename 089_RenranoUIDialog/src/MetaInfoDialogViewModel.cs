@@ -26,9 +26,9 @@ namespace Renrano.UI.Dialog
             // path is the expected object type; a null document or header falls back to the empty
             // path.
             if (Parts.CachedDbAt(_doc?.Header?.Path ?? string.Empty) is Renrano.Data.IO.SQLite.SearchResult.Object headerInfo) {
-                ModifiedAt = Renrano_.Message(ResourceLookup.String.開始で実行, headerInfo.ModifiedAt);
+                ModifiedAt = Renrano_.Message(LM.String.開始で実行, headerInfo.ModifiedAt);
                 ModifiedID = headerInfo.ModifiedID;
-                CreatedAt = Renrano_.Message(ResourceLookup.String.開始で実行, headerInfo.CreatedAt);
+                CreatedAt = Renrano_.Message(LM.String.開始で実行, headerInfo.CreatedAt);
                 CreatedID = headerInfo.OwnedID;
 
                 // An empty stored revision leaves the default "0", which OK then rejects as out of
@@ -52,7 +52,7 @@ namespace Renrano.UI.Dialog
                 // Valid revisions are 1 to 9999 inclusive; for example "0", "10000" and "abc" all
                 // show the caution message.
                 if (revision < 1 || 9999 < revision) {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.置換コンバートコードローダ), MessageDialog_CaptionType.Caution);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.置換コンバートコードローダ), MessageDialog_CaptionType.Warning);
                     // After an invalid entry the dialog stays open: the view answers this message
                     // by refocusing the revision box instead of closing.
                     _messenger?.Send(new MessageBase(this, nameof(CancelCommand)));

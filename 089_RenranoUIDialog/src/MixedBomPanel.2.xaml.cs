@@ -1,13 +1,11 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Renrano.Converter.Package;
 using Renrano.Data;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Wpf.Converter;
 
 namespace Renrano.UI.Dialog
 {

@@ -13,7 +13,7 @@ using Renrano.Soap.RS;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Utility.CSharp;
 using Renrano.UI.Dialog.PartsObjects;
 
@@ -358,7 +358,7 @@ namespace Renrano.UI.Dialog
 
         public MixedBomPanelViewModel(OnlineBomViewModel parent) : base(parent)
         {
-            Header = Renrano_.Message(ResourceLookup.String.Mixed);
+            Header = Renrano_.Message(LM.String.Mixed);
             Icon = null;
             _setup_columns();
         }
@@ -437,15 +437,15 @@ namespace Renrano.UI.Dialog
 
         private void _setup_columns()
         {
-            this.Columns.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource("Item"), Width = 100, Tag = "Item", Visibility = Visibility.Visible });
-            this.Columns.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource("Reference"), Width = 110, Tag = "Reference", Visibility = Visibility.Visible });
-            this.Columns.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource("QTY"), Width = 60, Tag = "QTY", Visibility = Visibility.Visible });
-            this.Columns.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource("NoMount"), Width = 55, Tag = "NoMount", Visibility = Visibility.Visible });
-            this.Columns.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(272), Width = 160, Tag = "ManufacturerPartNumber", Visibility = Visibility.Visible });
+            this.Columns.Add(new GridViewColumnHeaderModel { Name = LM.GetResource("Item"), Width = 100, Tag = "Item", Visibility = Visibility.Visible });
+            this.Columns.Add(new GridViewColumnHeaderModel { Name = LM.GetResource("Reference"), Width = 110, Tag = "Reference", Visibility = Visibility.Visible });
+            this.Columns.Add(new GridViewColumnHeaderModel { Name = LM.GetResource("QTY"), Width = 60, Tag = "QTY", Visibility = Visibility.Visible });
+            this.Columns.Add(new GridViewColumnHeaderModel { Name = LM.GetResource("NoMount"), Width = 55, Tag = "NoMount", Visibility = Visibility.Visible });
+            this.Columns.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(272), Width = 160, Tag = "ManufacturerPartNumber", Visibility = Visibility.Visible });
             // A denied distributor's column is Hidden rather than Collapsed, so it keeps its place
             // in the grid.
-            this.Columns.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(259), Width = 155, Tag = "ChipOneNumber", Visibility = Profile.IsDenyFunc("2_3_2_2_1") ? Visibility.Hidden : Visibility.Visible });
-            this.Columns.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(261), Width = 155, Tag = "DigiKeyNumber", Visibility = Profile.IsDenyFunc("2_3_2_2_5") ? Visibility.Hidden : Visibility.Visible });
+            this.Columns.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(259), Width = 155, Tag = "ChipOneNumber", Visibility = Profile.IsDenyFunc("2_3_2_2_1") ? Visibility.Hidden : Visibility.Visible });
+            this.Columns.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(261), Width = 155, Tag = "DigiKeyNumber", Visibility = Profile.IsDenyFunc("2_3_2_2_5") ? Visibility.Hidden : Visibility.Visible });
             this.Columns.Add(new GridViewColumnHeaderModel { Name = AboutRS.HeaderMessage, Width = 175, Tag = "RSNumber", Visibility = Profile.IsDenyFunc(AboutRS.FunctionKey) ? Visibility.Hidden : Visibility.Visible });
             this.Columns.Add(new GridViewColumnHeaderModel { Name = AboutMouser.HeaderMessage, Width = 155, Tag = "MouserNumber", Visibility = Profile.IsDenyFunc(AboutMouser.FunctionKey) ? Visibility.Hidden : Visibility.Visible });
             this.Columns.Add(new GridViewColumnHeaderModel { Name = AboutCoreStaff.HeaderMessage, Width = 155, Tag = "CoreStaffNumber", Visibility = Profile.IsDenyFunc(AboutCoreStaff.FunctionKey) ? Visibility.Hidden : Visibility.Visible });

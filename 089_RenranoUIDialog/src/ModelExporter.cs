@@ -2,7 +2,7 @@ using System;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 
 
 namespace Renrano.UI.Dialog

@@ -5,7 +5,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 
 
 namespace Renrano.UI.Dialog
@@ -39,7 +39,7 @@ namespace Renrano.UI.Dialog
                     // A file that parses but is not OK shows a warning rather than an exception
                     // message.
                     if (result != AnalyzeResult.OK) {
-                        RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.QCAD_Message_Common_Error_DataError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.QCAD_Message_Common_Error_DataError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                         return null;
                     }
 

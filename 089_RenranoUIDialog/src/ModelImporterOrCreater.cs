@@ -3,7 +3,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface;
 using Renrano.Utility;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 
 
 namespace Renrano.UI.Dialog
@@ -47,7 +47,7 @@ namespace Renrano.UI.Dialog
                     try {
                         (AnalyzeResult result, IModel model) = FenvoDexile.Create(file).CreateModel();
                         if (result != AnalyzeResult.OK) {
-                            RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.QCAD_Message_Common_Error_DataError)
+                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.QCAD_Message_Common_Error_DataError)
                                 , Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                             return (null, string.Empty);
                         }

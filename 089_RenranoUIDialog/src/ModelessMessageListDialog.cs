@@ -6,9 +6,7 @@ namespace Renrano.UI.Dialog
     using System.Windows;
     using Renrano.Type;
     using Renrano.Data.Interface;
-    using Renrano.Utility.Assembler;
     using Renrano.Utility.Interface;
-    using Renrano.Utility.Interface.Parameter.Collection;
     using Renrano.Interface.UI;
     using Renrano.Interface.UI.Dialog;
     using Renrano.Interface.UI.Dialog.Type;

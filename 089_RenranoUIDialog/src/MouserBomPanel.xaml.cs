@@ -40,7 +40,7 @@ namespace Renrano.UI.Dialog
             if (vm.CanOrder() == false
                 && vm.IsAllBom == false)
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message._Bom__CheckedNoBom), MessageDialog_CaptionType.Info, System.Windows.MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message._Bom__CheckedNoBom), MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OK);
                 return;
             }
             try
@@ -59,7 +59,7 @@ namespace Renrano.UI.Dialog
             catch (Exception err)
             {
                 Renrano.Utility.ExceptionTool.Trap_ShowMessage(err);
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.common_ErrorFileSaved), MessageDialog_CaptionType.Info);
+                MessageDialog.Show(LM.GetResource(LM.Message.common_ErrorFileSaved), MessageDialog_CaptionType.Information);
             }
         }
 

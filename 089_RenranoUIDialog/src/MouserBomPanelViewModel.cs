@@ -9,7 +9,6 @@ using System.Text.RegularExpressions;
 using System.Windows;
 
 using Renrano.Soap;
-using Renrano.Soap.Gateway;
 using Renrano.Soap.Interface;
 using Renrano.Soap.Mouser;
 using Renrano.Soap.Mouser.SearchAPI;
@@ -170,7 +169,7 @@ namespace Renrano.UI.Dialog
                                     // shows how many parts remain after this one. For a group of
                                     // 3, the dialogs show 2, 1 and 0.
                                     var dialog = new MessageCheckDialog(Message(@"Confirm to replace with the registered part number {1}.
-Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.ManufactrerPartNumbers[item.References]), Message(@"Confirm to replace ({0}) These manufacturer to the registered one.").F(--count_to_confirm), MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNoCancel);
+Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.ManufactrerPartNumbers[item.References]), Message(@"Confirm to replace ({0}) These manufacturer to the registered one.").F(--count_to_confirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
                                     result = dialog.ShowMessageDialog();
                                     ask_again = dialog.IsChecked;
                                 }

@@ -9,7 +9,6 @@ namespace Renrano.UI.Dialog
     using Renrano.Interface.UI;
     using Renrano.Interface.UI.Dialog;
     using Renrano.Type;
-    using Renrano.UI.Dialog.Properties;
     using Renrano.Utility.Extension;
     using Renrano.UserControlLibrary.Resources.CustomWindow;
 

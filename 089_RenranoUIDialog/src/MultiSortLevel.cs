@@ -56,9 +56,9 @@ namespace Renrano.UI.Dialog
         private void _update_message()
         {
             if (IsTop.Value)
-                Message.Value = Renrano_.Message(ResourceLookup.String.MEMSG_COMMON_SORTMSG);
+                Message.Value = Renrano_.Message(LM.String.MEMSG_COMMON_SORTMSG);
             else
-                Message.Value = Renrano_.Message(ResourceLookup.String.MEMSG_COMMON_THENSORTMSG);
+                Message.Value = Renrano_.Message(LM.String.MEMSG_COMMON_THENSORTMSG);
         }
         #endregion
 

@@ -4,24 +4,24 @@ using Renrano.Utility.IO;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 
 namespace Renrano.UI.Dialog {
-    public partial class NetChangerMsgDialog : QuadceptWindow, INetChangerMsgDialog {
+    public partial class NetChangerMsgDialog : RenranoWindow, INetChangerMsgDialog {
         public NetChangerMsgDialog(string message, MessageDialog_CaptionType captionType) {
             InitializeComponent();
 
             // The title comes from a fixed resource. The caption type affects only the icon.
-            this.Title = ResourceLookup.GetResource((ResourceLookup.Message)200);
+            this.Title = LM.GetResource((LM.Message)200);
             string rsrcName = "";
             switch(captionType) {
-                case MessageDialog_CaptionType.MESSAGE_INFO:
+                case MessageDialog_CaptionType.Information:
                     rsrcName = "ContentInformation";
                     break;
-                case MessageDialog_CaptionType.MESSAGE_ALERT:
+                case MessageDialog_CaptionType.Warning:
                     rsrcName = "ContentWarnning";
                     break;
-                case MessageDialog_CaptionType.MESSAGE_ERROR:
+                case MessageDialog_CaptionType.Error:
                     rsrcName = "ContentError";
                     break;
-                case MessageDialog_CaptionType.MESSAGE_QUESTION:
+                case MessageDialog_CaptionType.Question:
                     rsrcName = "ContentQuestion";
                     break;
             }
@@ -49,7 +49,7 @@ namespace Renrano.UI.Dialog {
         }
 
         private void Hyperlink_Click(object sender, System.Windows.RoutedEventArgs e) {
-            Renrano.Utility.IO.Process.Start(System.Renrano_.Message((ResourceLookup.String)1184));
+            Renrano.Utility.IO.Process.Start(System.Renrano_.Message((LM.String)1184));
         }
 
         #endregion

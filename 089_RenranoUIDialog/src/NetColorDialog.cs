@@ -52,10 +52,10 @@ namespace Renrano.UI.Dialog
             _vm.CancelCommand = new RoutedUICommand("CancelCommand", "CancelCommand", typeof(NetColorDialog));
             _vm.ApplyCommand = new RoutedUICommand("ApplyCommand", "ApplyCommand", typeof(NetColorDialog));
             _vm.ResetCommand = new RoutedUICommand("ResetCommand", "ResetCommand", typeof(NetColorDialog));
-            _vm.ShowRatsCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.@ShowRats), "ShowRatsCommand", typeof(NetColorDialog));
-            _vm.HideRatsCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.@HideRats), "HideRatsCommand", typeof(NetColorDialog));
-            _vm.SetColorCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.@SetColor), "SetColorCommand", typeof(NetColorDialog));
-            _vm.DeleteColorCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.@Delete), "DeleteColorCommand", typeof(NetColorDialog));
+            _vm.ShowRatsCommand = new RoutedUICommand(LM.GetResource(LM.Menus.@ShowRats), "ShowRatsCommand", typeof(NetColorDialog));
+            _vm.HideRatsCommand = new RoutedUICommand(LM.GetResource(LM.Menus.@HideRats), "HideRatsCommand", typeof(NetColorDialog));
+            _vm.SetColorCommand = new RoutedUICommand(LM.GetResource(LM.Menus.@SetColor), "SetColorCommand", typeof(NetColorDialog));
+            _vm.DeleteColorCommand = new RoutedUICommand(LM.GetResource(LM.Menus.@Delete), "DeleteColorCommand", typeof(NetColorDialog));
 
             // OK has no CanExecute handler, so it is always enabled even when nothing has changed.
             CommandBindings.Add(new CommandBinding(_vm.OKCommand, (_, __) => DoApplyOk()));

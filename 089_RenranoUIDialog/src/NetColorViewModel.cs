@@ -5,7 +5,7 @@ namespace Renrano.UI.Dialog
     using Renrano.Utility.Extension;
     using System.Collections.ObjectModel;
     using System.ComponentModel;
-    using static global::System.ResourceLookup;
+    using static global::System.LM;
     using Resource = global::System.Quadcept;
     using System.Windows;
     using System.Windows.Input;

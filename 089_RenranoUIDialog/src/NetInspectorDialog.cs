@@ -1,13 +1,10 @@
-using ALE.WPF.UserControl.Statusbar;
 using Prism.Commands;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.UndoData;
 using Renrano.Data.Web;
 using Renrano.Drawing.Ex.CSharp;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Structure;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
@@ -16,20 +13,13 @@ using Renrano.Resources;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
-using Renrano.UI.ExDesignPattern;
-using Renrano.UI.PartsGenerate;
-using Renrano.UI.Project.Operate.MainPanel;
-using Renrano.UserControlLibrary.Controls;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.Resources.CustomWindow.Docking;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Dialog.OpenDialog;
-using Renrano.Utility.Dialog.SaveDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Math;
+using static Renrano.Utility.Math;
 using Renrano.Utility.Wpf;
 using ReactiveProperty.WPF;
 using System;
@@ -315,12 +305,12 @@ namespace Renrano.UI.Dialog
                         }
 
                         builder.WriteLine(
-                               Renrano_.Message(ResourceLookup.String.NetName  /*NET名*/ ),
-                               Renrano_.Message(ResourceLookup.String.Reference  /*リファレンス*/),
-                               Renrano_.Message(ResourceLookup.String.PinNo  /*ピン番号*/),
-                               Renrano_.Message(ResourceLookup.String.PinName  /*ピン名称*/),
-                               Renrano_.Message(ResourceLookup.String.ElectricType  /*電気的Type*/),
-                               Renrano_.Message(ResourceLookup.String.Remarks  /*備考*/)
+                               Renrano_.Message(LM.String.NetName  /*NET名*/ ),
+                               Renrano_.Message(LM.String.Reference  /*リファレンス*/),
+                               Renrano_.Message(LM.String.PinNo  /*ピン番号*/),
+                               Renrano_.Message(LM.String.PinName  /*ピン名称*/),
+                               Renrano_.Message(LM.String.ElectricType  /*電気的Type*/),
+                               Renrano_.Message(LM.String.Remarks  /*備考*/)
                                );
 
                         foreach (NetInspectorNode n in nodes)
@@ -366,12 +356,12 @@ namespace Renrano.UI.Dialog
                 CSVBuilder builder = new CSVBuilder(",", @"""", "\r\n");
 
                 builder.WriteLine(
-                           Renrano_.Message(ResourceLookup.String.NetName  /*NET名*/ ),
-                           Renrano_.Message(ResourceLookup.String.Reference  /*リファレンス*/),
-                           Renrano_.Message(ResourceLookup.String.PinNo  /*ピン番号*/),
-                           Renrano_.Message(ResourceLookup.String.PinName  /*ピン名称*/),
-                           Renrano_.Message(ResourceLookup.String.ElectricType  /*電気的Type*/),
-                           Renrano_.Message(ResourceLookup.String.Remarks  /*備考*/)
+                           Renrano_.Message(LM.String.NetName  /*NET名*/ ),
+                           Renrano_.Message(LM.String.Reference  /*リファレンス*/),
+                           Renrano_.Message(LM.String.PinNo  /*ピン番号*/),
+                           Renrano_.Message(LM.String.PinName  /*ピン名称*/),
+                           Renrano_.Message(LM.String.ElectricType  /*電気的Type*/),
+                           Renrano_.Message(LM.String.Remarks  /*備考*/)
                            );
 
                 // Copies only the selected rows, in the order the collection view gives, so the
@@ -415,12 +405,12 @@ namespace Renrano.UI.Dialog
                     builder.FS = dialog.FS;
 
                     builder.WriteLine(
-                               Renrano_.Message(ResourceLookup.String.NetName  /*NET名*/ ),
-                               Renrano_.Message(ResourceLookup.String.Reference  /*リファレンス*/),
-                               Renrano_.Message(ResourceLookup.String.PinNo  /*ピン番号*/),
-                               Renrano_.Message(ResourceLookup.String.PinName  /*ピン名称*/),
-                               Renrano_.Message(ResourceLookup.String.ElectricType  /*電気的Type*/),
-                               Renrano_.Message(ResourceLookup.String.Remarks  /*備考*/)
+                               Renrano_.Message(LM.String.NetName  /*NET名*/ ),
+                               Renrano_.Message(LM.String.Reference  /*リファレンス*/),
+                               Renrano_.Message(LM.String.PinNo  /*ピン番号*/),
+                               Renrano_.Message(LM.String.PinName  /*ピン名称*/),
+                               Renrano_.Message(LM.String.ElectricType  /*電気的Type*/),
+                               Renrano_.Message(LM.String.Remarks  /*備考*/)
                                );
                     // Saves the rows through their default collection view, so the file follows
                     // the sort shown in the list. Unlike the all-project export, this handler has

@@ -1,6 +1,5 @@
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Structure;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
@@ -22,26 +21,12 @@ using Renrano.Data.Web;
 using Prism.Commands;
 using Renrano.Data;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
-using Renrano.Utility.Dialog.SaveDialog;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Dialog.OpenDialog;
-using Renrano.UserControlLibrary.Resources.CustomWindow.Docking;
-using Renrano.Utility.Math;
-using ALE.WPF.UserControl.Statusbar;
-using Renrano.Data.UndoData;
+using static Renrano.Utility.Math;
 using Renrano.Drawing.Ex.CSharp;
-using Renrano.UI.PartsGenerate;
 using Renrano.Interface.UI.Dialog;
-using Renrano.UI.Project.Operate.MainPanel;
-using Renrano.UI.ExDesignPattern;
 using Renrano.Data.Interface;
-using Renrano.Utility.Wpf.File;
 using System.Windows.Threading;
-using Renrano.Interface.UI.Document.Util;
-using Renrano.Interface.UI.Edit.ControlPanel;
-using Renrano.Utility.Dialog.MessageBox;
-using Renrano.UserControlLibrary.Controls;
-using Renrano.Utility.Math.UI;
 
 namespace Renrano.UI.Dialog
 {

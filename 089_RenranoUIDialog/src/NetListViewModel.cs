@@ -15,9 +15,7 @@ using System.Reactive.Linq;
 using System.Windows;
 using Renrano.Utility.Extension;
 using Renrano.Type;
-using Prism.Mvvm;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Command.Project.DataCommand;
 using Renrano.Interface.Manager;
 using Renrano.Command.Project.DetailCommand;
 using Renrano.Data.Interface;
@@ -537,7 +535,7 @@ internal sealed class NetListViewModel : AbstractReactivePropertyViewModel, INot
     {
         var selected_items = SelectedConnectionInfos.Value;
         if (selected_items.Any() == false) { return; }
-        if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.PleaseConfirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) { return; }
+        if (MessageDialog.Show(Renrano_.Message(LM.Message.PleaseConfirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) { return; }
 
         // Both guards are set so that selection changes caused by removing rows return early in
         // _selected_item_change, which skips only when both guards are set.
@@ -564,7 +562,7 @@ internal sealed class NetListViewModel : AbstractReactivePropertyViewModel, INot
     {
         var selected_items = SelectedPartInfos.Value;
         if (selected_items.Any() == false) { return; }
-        if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.PleaseConfirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) { return; }
+        if (MessageDialog.Show(Renrano_.Message(LM.Message.PleaseConfirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) { return; }
 
         using (connectionChangeGuard.CreateSection_Change(true))
         using (partChangeGuard.CreateSection_Change(true))
@@ -586,7 +584,7 @@ internal sealed class NetListViewModel : AbstractReactivePropertyViewModel, INot
     {
         // Nothing is changed unless the user answers Yes. Model entries are deleted before the
         // grid lists are cleared, because the names are read from those lists.
-        if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.PleaseConfirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) { return; }
+        if (MessageDialog.Show(Renrano_.Message(LM.Message.PleaseConfirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes) { return; }
         this._model.DeleteConnectionInfo(this.ConnectionInfos.Value.Select(item => item.ConnectedGroupName.Value));
         this._model.DeletePartInfo(this.PartInfos.Value.Select(item => item.Reference));
         ConnectionInfos.Value.Clear();

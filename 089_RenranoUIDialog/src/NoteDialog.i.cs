@@ -10,10 +10,8 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.Utility.Component;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Win32;
 
 namespace Renrano.UI.Dialog
 {

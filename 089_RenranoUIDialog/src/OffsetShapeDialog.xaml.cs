@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog
     using Renrano.Interface.UI.Dialog;
 
     /// <summary>OffsetShapeDialog.xaml の相互作用ロジック</summary>
-    public partial class OffsetShapeDialog : QuadceptWindow, IDisposable, IOffsetShapeDialog, IDialog, IFactoryProduct
+    public partial class OffsetShapeDialog : RenranoWindow, IDisposable, IOffsetShapeDialog, IDialog, IFactoryProduct
     {
         private OffsetShapeViewModel mViewModel;
 

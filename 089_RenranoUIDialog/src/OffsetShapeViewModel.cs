@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Input;
-using Renrano.Data.Master.Common;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;

@@ -26,7 +26,7 @@ namespace Renrano.UI.Dialog
 			get
 			{
 				return _cancel_command ?? (_cancel_command = new RelayCommand(
-								() => { _messenger.Send(new MessageBase(this, QuadceptWindow.CancelMessageTarget)); },
+								() => { _messenger.Send(new MessageBase(this, RenranoWindow.CancelMessageTarget)); },
 								() => true
 							));
 			}
@@ -50,7 +50,7 @@ namespace Renrano.UI.Dialog
 				// Image comparing closes the window through the Ok target, so the caller treats an
 				// OK result as the request to compare.
 				return _image_comparing_command ?? (_image_comparing_command = new RelayCommand(
-								() => { _messenger.Send(new MessageBase(this, QuadceptWindow.OkMessageTarget)); }
+								() => { _messenger.Send(new MessageBase(this, RenranoWindow.OkMessageTarget)); }
 							));
 			}
 		}

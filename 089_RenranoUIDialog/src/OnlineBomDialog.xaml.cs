@@ -4,13 +4,10 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Json.Parser;
-using Renrano.Utility.Json.Serializer;
 using Renrano.Type;
 using System.IO;
 using Path=Renrano.Utility.CSharp.Path;
 using Renrano.Utility.Debug;
-using Renrano.UserControlLibrary.Control.DataGrids;
 using Renrano.Resources;
 using System.Windows;
 using System.Windows.Controls;
@@ -156,7 +153,7 @@ namespace Renrano.UI.Dialog
               vm.CoreStaffBomPanelViewModel.IsEnabled = false;
             }
             {
-              var msg = Renrano_.Message(ResourceLookup.Message.OnlineBom_PartNumberNotSet);
+              var msg = Renrano_.Message(LM.Message.OnlineBom_PartNumberNotSet);
               // The warning lists the part-number attribute of each visible supplier only.
               if (vm.ChipOneBomPanelViewModel.IsVisible)
               {

@@ -10,12 +10,10 @@ using System.Windows.Input;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
-using Renrano.Data.IO.SQLite.Query.Objects;
-using Renrano.Data.Serialize.Config.AbstractConfig;
+using static Renrano.Data.IO.SQLite;
+using static Renrano.Data.Serialize.Config.AbstractConfig;
 using Renrano.Data.Web;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UserControlLibrary.MessageDialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
@@ -28,7 +26,7 @@ using ListView = System.Windows.Controls.ListView;
 using Path = System.IO.Path;
 using UclMessageDialog = Renrano.UserControlLibrary.MessageDialog.MessageDialog;
 using UtilityMessageDialog = Renrano.Utility.Dialog.MessageDialog;
-using static System.ResourceLookup;
+using static System.LM;
 using static System.Renrano_;
 using static System.Exception_;
 using static Renrano.Data.IO.Parts;
@@ -37,7 +35,7 @@ using static Renrano.Utility.Extension.String_;
 
 namespace Renrano.UI.Dialog
 {
-    public partial class OpenPartsDialog : QuadceptWindow, Renrano.Interface.UI.Dialog.IOpenPartsDialog, Renrano.Interface.UI.IDialog, IDisposable, Renrano.Interface.UI.IFactoryProduct
+    public partial class OpenPartsDialog : RenranoWindow, Renrano.Interface.UI.Dialog.IOpenPartsDialog, Renrano.Interface.UI.IDialog, IDisposable, Renrano.Interface.UI.IFactoryProduct
     {
         protected Renrano.Data.IO.Parts.Header _ioheader = null;
         protected OpenPartsViewModel _vm = null;
@@ -552,7 +550,7 @@ namespace Renrano.UI.Dialog
                             return;
                     }
                 }
-                catch (QuadceptException ex) when (ex is Renrano.Utility.UnsupportedOperationException || ex is Renrano.Utility.InvalidUnknownModelException)
+                catch (RenranoException ex) when (ex is Renrano.Utility.UnsupportedOperationException || ex is Renrano.Utility.InvalidUnknownModelException)
                 {
                     ex.Trap_ShowMessage();
                     return;
@@ -747,7 +745,7 @@ namespace Renrano.UI.Dialog
                             // The success notice is shown only if the file exists after export.
                             if (System.IO.File.Exists(File_path))
                             {
-                                MessageDialog.Show(ResourceLookup.GetResource(567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Notice);
+                                MessageDialog.Show(LM.GetResource(567), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                             }
                         }
                     }

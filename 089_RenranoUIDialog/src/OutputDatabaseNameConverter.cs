@@ -15,9 +15,9 @@ namespace Renrano.UI.Dialog
         {
             return str switch
             {
-                "CCM" => ResourceLookup.GetResource("QDB_Database_Edition_DialogBox_Text_DownloadCCMLibrary"),
-                "Master" => ResourceLookup.GetResource("QDB_Database_Edition_DialogBox_Text_InstalledLibrary"),
-                _ => ResourceLookup.GetResource("QDB_Database_Edition_DialogBox_Text_LocalLibrary")
+                "CCM" => LM.GetResource("QDB_Database_Edition_DialogBox_Text_DownloadCCMLibrary"),
+                "Master" => LM.GetResource("QDB_Database_Edition_DialogBox_Text_InstalledLibrary"),
+                _ => LM.GetResource("QDB_Database_Edition_DialogBox_Text_LocalLibrary")
             };
         }
 
@@ -30,8 +30,8 @@ namespace Renrano.UI.Dialog
         {
             // The reverse mapping turns user name labels, not library labels, back into stored
             // values; the no-user label becomes an empty string.
-            if (value.ToStringOrNull() == ResourceLookup.GetResource("QDB_UserName_Setting_DialogBox_Text_NoUser")) return "";
-            if (value.ToStringOrNull() == ResourceLookup.GetResource("QDB_UserName_Setting_DialogBox_Text_Administrator")) return "Administrator";
+            if (value.ToStringOrNull() == LM.GetResource("QDB_UserName_Setting_DialogBox_Text_NoUser")) return "";
+            if (value.ToStringOrNull() == LM.GetResource("QDB_UserName_Setting_DialogBox_Text_Administrator")) return "Administrator";
             // Any other text is passed back unchanged.
             return value;
         }

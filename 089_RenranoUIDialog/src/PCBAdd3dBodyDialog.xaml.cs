@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using Renrano.Data.Color;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.UserControlLibrary.Resources.CustomWindow;

@@ -70,7 +70,7 @@ namespace Renrano.UI.Dialog
             IEnumerable<LibraryDataPare> enable_librarys;
             // An empty variation name and the default variation name both mean no variant, so only
             // the footprint's own flags decide inclusion.
-            if (option.VariationName.IsEmpty() || option.VariationName == Renrano_.Message(ResourceLookup.String.BomDefaultVariationName))
+            if (option.VariationName.IsEmpty() || option.VariationName == Renrano_.Message(LM.String.BomDefaultVariationName))
                 enable_librarys = _enable_librarys(pcb, option);
             else
                 enable_librarys = _enable_librarys_variation(pcb, option);
@@ -151,7 +151,7 @@ namespace Renrano.UI.Dialog
                             // An alternate state with no substitute part aborts the whole build;
                             // the message starts with the designator.
                             if (alternate_symbol == null)
-                                throw new Exception($"{ref_des}{Renrano_.Message(ResourceLookup.Message.BomAlernateSymbolNull)}");
+                                throw new Exception($"{ref_des}{Renrano_.Message(LM.Message.BomAlernateSymbolNull)}");
                             
                             // The substitute takes the placed footprint's designator so the row
                             // reports where it is mounted.

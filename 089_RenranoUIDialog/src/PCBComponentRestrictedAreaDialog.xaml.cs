@@ -12,7 +12,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// PCBComponentRestrictedAreaDialog
     /// </summary>
-    public partial class PCBComponentRestrictedAreaDialog : UserControlLibrary.Resources.CustomWindow.QuadceptWindow, IPCBComponentRestrictedAreaDialog
+    public partial class PCBComponentRestrictedAreaDialog : UserControlLibrary.Resources.CustomWindow.RenranoWindow, IPCBComponentRestrictedAreaDialog
     {
         #region Members
 

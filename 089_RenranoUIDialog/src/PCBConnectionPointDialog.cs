@@ -1,5 +1,4 @@
 using System.Linq;
-using Renrano.Data.Control;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;

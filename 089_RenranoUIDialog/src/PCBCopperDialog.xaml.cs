@@ -15,7 +15,6 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.Validation;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 
@@ -760,14 +759,14 @@ namespace Renrano.UI.Dialog
                 {
                     if (PatternDiameter >= PatternPitch)
                     {
-                        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.S0000912), MessageDialog_CaptionType.Error);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.S0000912), MessageDialog_CaptionType.Error);
                         return false;
                     }
                 }
             }
             else if (InnerlineThickness > OutlineThickness)
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.S0000911), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(LM.Message.S0000911), MessageDialog_CaptionType.Error);
                 return false;
             }
 

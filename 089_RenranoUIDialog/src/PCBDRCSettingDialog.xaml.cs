@@ -1,7 +1,5 @@
 using Renrano.Command.PCB;
-using Renrano.Command.PCB.Parameter.Placement;
 using Renrano.Data.PCB;
-using Renrano.Interface.Factory.Product;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
@@ -10,7 +8,6 @@ using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Extension.Method;
 using Renrano.Utility.Wpf;
 using System;
 using System.Text;

@@ -1,14 +1,8 @@
 using Renrano.Data;
-using Renrano.Data.Extension.PCBDataHolder;
-using Renrano.Data.Operator.Operator;
-using Renrano.Data.Operator.Operator.Command.PcbCommand.Builder;
 using Renrano.Data.PCB;
-using Renrano.Interface.Factory.Product;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.UI.Dialog.Parameter;
-using Renrano.Resources.Extension;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;

@@ -5,7 +5,7 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Math;
+using static Renrano.Utility.Math;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;

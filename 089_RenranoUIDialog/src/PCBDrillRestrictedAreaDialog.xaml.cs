@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// Interaction logic for PCBDrillRestrictedAreaDialog.xaml
     /// </summary>
-    public partial class PCBDrillRestrictedAreaDialog : UserControlLibrary.Resources.CustomWindow.QuadceptWindow, IPCBDrillRestrictedAreaDialog
+    public partial class PCBDrillRestrictedAreaDialog : UserControlLibrary.Resources.CustomWindow.RenranoWindow, IPCBDrillRestrictedAreaDialog
     {
         #region Private field
         private IPCBDataCore mParent = null;
@@ -40,7 +40,7 @@ namespace Renrano.UI.Dialog
             RestrictedNets = new ObservableCollection<string>();
             // Placeholder entry standing for "no net", which lets the AllowNoneNet flag be moved
             // between the two lists like a net name.
-            this.mNoneNet = System.Renrano_.Message((ResourceLookup.String)625);
+            this.mNoneNet = System.Renrano_.Message((LM.String)625);
             //ダミー文字列が作成したNoneNetとかぶっていた場合
             while (parent.DataManager.Objects.NetNames.Contains(this.mNoneNet))
             {
@@ -111,7 +111,7 @@ namespace Renrano.UI.Dialog
             // Commands are created here and reached by the buttons through their bindings to these
             // properties.
             AllowNetNameCommand = new RoutedCommand("AllowNetName", typeof(PCBDrillRestrictedAreaDialog));
-            RestrictNameCommand = new RoutedUICommand(ResourceLookup.GetResource((ResourceLookup.Menus)131), "RestrictNetName", typeof(PCBDrillRestrictedAreaDialog));
+            RestrictNameCommand = new RoutedUICommand(LM.GetResource((LM.Menus)131), "RestrictNetName", typeof(PCBDrillRestrictedAreaDialog));
             this.CommandBindings.Add(new CommandBinding(AllowNetNameCommand, (s, e) => { DoAllowNetName(); }, OnCanExecuteAllowNetName));
             this.CommandBindings.Add(new CommandBinding(RestrictNameCommand, (s, e) => { DoRestrictName(); }, OnCanExecuteRestrictName));
             this.Loaded += (sender, e) =>

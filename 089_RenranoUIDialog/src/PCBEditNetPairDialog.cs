@@ -11,7 +11,7 @@ namespace Renrano.UI.Dialog
 	/// <summary>
 	/// PCBEditNetPairDialog.xaml の相互作用ロジック
 	/// </summary>
-	public partial class PCBEditNetPairDialog : QuadceptWindow, IDisposable, IPCBEditNetPairDialog
+	public partial class PCBEditNetPairDialog : RenranoWindow, IDisposable, IPCBEditNetPairDialog
 	{
 		#region Private Fields
 
@@ -40,11 +40,11 @@ namespace Renrano.UI.Dialog
 			// A null target becomes an empty string, so it matches no case and is ignored.
 			switch (msg.Target.ToStringOrEmpty())
 			{
-				case QuadceptWindow.OkMessageTarget:
+				case RenranoWindow.OkMessageTarget:
 					DoOk();
 					break;
 
-				case QuadceptWindow.CancelMessageTarget:
+				case RenranoWindow.CancelMessageTarget:
 					DoCancel();
 					break;
 			}

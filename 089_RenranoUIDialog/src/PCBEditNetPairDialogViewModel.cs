@@ -324,7 +324,7 @@ namespace Renrano.UI.Dialog
 			}
 			else
 			{
-				MessageDialog.Show(_alert, MessageDialog.CaptionType.Alert, System.Windows.MessageBoxButton.OK);
+				MessageDialog.Show(_alert, MessageDialog_CaptionType.Warning, System.Windows.MessageBoxButton.OK);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Renrano.UI.Dialog
 
 			if (NetPairName.IsEmpty() == true)
 			{
-				_alert = System.Renrano_.Message(System.ResourceLookup.Message.InputNetPairName);
+				_alert = System.Renrano_.Message(System.LM.Message.InputNetPairName);
 				return false;
 			}
 			else
@@ -357,19 +357,19 @@ namespace Renrano.UI.Dialog
 				// Three checks are gathered together so one alert lists every conflict: the pair
 				// name is taken, or net 1 or net 2 already belongs to some pair on either side.
 				if (_rule.Pair.Any(item => { return item.Name == NetPairName; }) == true)
-					bad_conditions.Add(System.ResourceLookup.GetResource(StringTable.GetString(4211)));
+					bad_conditions.Add(System.LM.GetResource(StringTable.GetString(4211)));
 
 				if (_rule.Pair.Any(item => { return item.NetName1 == NetName1 || item.NetName2 == NetName1; }) == true)
-					bad_conditions.Add(System.ResourceLookup.GetResource(StringTable.GetString(4227)));
+					bad_conditions.Add(System.LM.GetResource(StringTable.GetString(4227)));
 
 				if (_rule.Pair.Any(item => { return item.NetName1 == NetName2 || item.NetName2 == NetName2; }) == true)
-					bad_conditions.Add(System.ResourceLookup.GetResource(StringTable.GetString(4245)));
+					bad_conditions.Add(System.LM.GetResource(StringTable.GetString(4245)));
 
 				if (bad_conditions.Any() == true)
 				{
 					// Each reason goes into the CanNotAdd message joined by " , ".
 					string reason = bad_conditions.Join(" , ");
-					_alert = System.Renrano_.Message(System.ResourceLookup.Message.CanNotAdd, reason);
+					_alert = System.Renrano_.Message(System.LM.Message.CanNotAdd, reason);
 					return false;
 				}
 			}

@@ -18,8 +18,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
-using Renrano.UI.Dialog.SystemSetting.Type;
-using ResourceLookup;
+using static System.LM;
 
 namespace Renrano.UI.Dialog
 {

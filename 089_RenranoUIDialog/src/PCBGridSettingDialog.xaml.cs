@@ -18,7 +18,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// Interaction logic for PCBGridSettingDialog.xaml
     /// </summary>
-    public partial class PCBGridSettingDialog : QuadceptWindow, IPCBGridSettingDialog
+    public partial class PCBGridSettingDialog : RenranoWindow, IPCBGridSettingDialog
     {
         /// <summary>
         /// One dialog per document, keyed by the data core's Shadow; a null core maps to the
@@ -588,7 +588,7 @@ namespace Renrano.UI.Dialog
                     return setting;
                 }
             }
-            setting.Name = System.Renrano_.Message((ResourceLookup.String)143).F(setting.SnapStepX.Conversion(Unit), setting.SnapStepY.Conversion(Unit));
+            setting.Name = System.Renrano_.Message((LM.String)143).F(setting.SnapStepX.Conversion(Unit), setting.SnapStepY.Conversion(Unit));
             return setting;
         }
 

@@ -12,7 +12,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// Interaction logic for PCBHeightLimitAreaDialog.xaml
     /// </summary>
-    public partial class PCBHeightLimitAreaDialog : UserControlLibrary.Resources.CustomWindow.QuadceptWindow, IPCBHeightLimitAreaDialog
+    public partial class PCBHeightLimitAreaDialog : UserControlLibrary.Resources.CustomWindow.RenranoWindow, IPCBHeightLimitAreaDialog
     {
         #region Private field
         private IPCBDataCore mParent = null;

@@ -48,7 +48,7 @@ namespace Renrano.UI.Dialog
             this.InitializeComponent();
             // A null image is rejected before any control is wired, so the null branch below is
             // never reached.
-            if (obj == null) throw new Exception(ResourceLookup.GetResource(ResourceLookup.Message.InvalidOperation));
+            if (obj == null) throw new Exception(LM.GetResource(LM.Message.InvalidOperation));
 
             this.CurrentUnit = core.Environment.Unit;
             if (obj != null)

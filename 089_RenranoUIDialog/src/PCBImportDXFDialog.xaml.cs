@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
-using Renrano.Bootstrap.QFileCreator;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;

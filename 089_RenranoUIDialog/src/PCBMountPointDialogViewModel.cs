@@ -1,6 +1,5 @@
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.UI.Properties;
 using System;
 using System.ComponentModel;
 

@@ -10,7 +10,6 @@ namespace Renrano.UI.Dialog
     using Renrano.Interface.UI.Dialog;
     using Renrano.Interface.UI.Dialog.Type;
     using Renrano.UserControlLibrary.Resources.CustomWindow;
-    using Renrano.UI.Dialog.Properties;
     using Renrano.Utility.Extension;
     using Renrano.Utility.Wpf;
 

@@ -1,7 +1,5 @@
 using Renrano.Data.Interface;
-using Renrano.Drawing.Common;
 using Renrano.Drawing.Ex.CSharp;
-using Renrano.Drawing.Ex.CSharp.Extensions;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
@@ -10,8 +8,6 @@ using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.Utility.Base;
-using Renrano.Utility.DB;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.Win32;

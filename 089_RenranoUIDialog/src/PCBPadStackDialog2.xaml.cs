@@ -548,7 +548,7 @@ namespace Renrano.UI.Dialog
                     case PCBItemType.BitType.RoundPad:
                         if (pad.SharedWidth <= 0)
                         {
-                            MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.中心座標の確認), MessageDialog_CaptionType.Warning);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.中心座標の確認), MessageDialog_CaptionType.Warning);
                             return false;
                         }
                         multi_pad++;
@@ -557,7 +557,7 @@ namespace Renrano.UI.Dialog
                     case PCBItemType.BitType.RoundRectanglePad:
                         if (pad.SharedWidth <= 0 || pad.SharedHeight <= 0)
                         {
-                            MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.中心座標の確認), MessageDialog_CaptionType.Warning);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.中心座標の確認), MessageDialog_CaptionType.Warning);
                             return false;
                         }
                         multi_pad++;
@@ -575,7 +575,7 @@ namespace Renrano.UI.Dialog
             {
                 if (multi_pad < 1)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.チップで使用できる有効な形状がありません), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.チップで使用できる有効な形状がありません), MessageDialog_CaptionType.Warning);
                     return false;
                 }
             }
@@ -583,7 +583,7 @@ namespace Renrano.UI.Dialog
             {
                 if (targetPadStack.SharedPlated && !(hasTOP && hasBOTTOM))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.両面が使われていないめっきにはできません), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.両面が使われていないめっきにはできません), MessageDialog_CaptionType.Warning);
                     return false;
                 }
             }
@@ -592,14 +592,14 @@ namespace Renrano.UI.Dialog
             {
                 if (DrillDiameter <= 0)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ディメンションの確認), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.ディメンションの確認), MessageDialog_CaptionType.Warning);
                     return false;
                 }
                 // Slot and rectangle drills also need a positive Y size. Round and square drills
                 // use only the first size.
                 if (((DrillType == PCBItemType.SlotDrill && DrillDiameterY <= 0) || (DrillType == PCBItemType.RectangleDrill && DrillDiameterY <= 0)))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ディメンションの確認), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.ディメンションの確認), MessageDialog_CaptionType.Warning);
                     return false;
                 }
             }
@@ -607,7 +607,7 @@ namespace Renrano.UI.Dialog
             if ((!targetPadStack.SharedNetName.IsDummyNetOrEmptyNet())
                 && ((!hasTOP || !hasBOTTOM) && (!targetPadStack.SharedPlated)))
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ネット名が入力されたパッドを作る場合表面裏面どちらも使用していることが必要です), MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(LM.Message.ネット名が入力されたパッドを作る場合表面裏面どちらも使用していることが必要です), MessageDialog_CaptionType.Warning);
                 return false;
             }
 
@@ -652,7 +652,7 @@ namespace Renrano.UI.Dialog
                 if (initialNetName.IsPresent() && nonTouchNetName != initialNetName)
                 {
                     string infomation = $"部品 {footprint.ParentData.SharedReference}：ピン {footprint.SharedPinNo}";
-                    if (MessageDialog.Show(string.Format(ResourceLookup.GetResource(ResourceLookup.Message.が継承関係が壊れます_よろしいですか), infomation), MessageDialog_CaptionType.Confirm, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                    if (MessageDialog.Show(string.Format(LM.GetResource(LM.Message.が継承関係が壊れます_よろしいですか), infomation), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                         return false;
                 }
             }

@@ -12,7 +12,6 @@ using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
-using Renrano.Interface.PDT;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
@@ -30,7 +29,7 @@ namespace Renrano.UI.Dialog
 	/// <summary>
 	/// PCBPlaceViaStackDialog.xaml の相互作用ロジック
 	/// </summary>
-	public partial class PCBPlaceViaStackDialog : QuadceptWindow, IPCBPlaceViaStackDialog, INotifyPropertyChanged
+	public partial class PCBPlaceViaStackDialog : RenranoWindow, IPCBPlaceViaStackDialog, INotifyPropertyChanged
 	{
 		#region INotifyPropertyChanged
 
@@ -442,7 +441,7 @@ namespace Renrano.UI.Dialog
 		{
 			if (DrillDiameter <= 0)
 			{
-				var result = MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.InvalidDrillDiameter), MessageDialog_CaptionType.Alert);
+				var result = MessageDialog.Show(System.Renrano_.Message(LM.Message.InvalidDrillDiameter), MessageDialog_CaptionType.Warning);
 				return false;
 			}
 
@@ -450,13 +449,13 @@ namespace Renrano.UI.Dialog
 			// required on an end layer that the via actually reaches.
 			if (StartLayer == 1 && TopDiameter <= 0)
 			{
-				MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.InvalidPadDiameter), MessageDialog_CaptionType.Alert);
+				MessageDialog.Show(System.Renrano_.Message(LM.Message.InvalidPadDiameter), MessageDialog_CaptionType.Warning);
 				return false;
 			}
 
 			if (EndLayer == 255 && BottomDiameter <= 0)
 			{
-				MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.InvalidPadDiameter), MessageDialog_CaptionType.Alert);
+				MessageDialog.Show(System.Renrano_.Message(LM.Message.InvalidPadDiameter), MessageDialog_CaptionType.Warning);
 				return false;
 			}
 			return true;

@@ -25,15 +25,15 @@ namespace Renrano.UI.Dialog
     using System.Windows.Threading;
     using Renrano.Utility.Builder;
     using Renrano.Data.Serialize.Config;
-    using Renrano.Interface.QuadceptModule;
+    using static Renrano.Interface.RenranoModule;
     using Renrano.Utility.Print;
     using Renrano.Utility.Extension;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
 
     /// <summary>
     /// PcbPrintDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class PCBPrintDialog : QuadceptWindow, Interface.UI.Dialog.IPCBPrintDialog
+    public partial class PCBPrintDialog : RenranoWindow, Interface.UI.Dialog.IPCBPrintDialog
     {
         #region フィールド
 
@@ -109,7 +109,7 @@ namespace Renrano.UI.Dialog
         {
             _printManager.ClearSheet();
             QuickCheckBox.Dispose(StringTable.GetString(124190));
-            QuickCheckBox.Dispose("QuadceptWindow._load_print_setting");
+            QuickCheckBox.Dispose("RenranoWindow._load_print_setting");
 
             var settings = new List<ExportLayerSetting>();
 
@@ -202,13 +202,13 @@ namespace Renrano.UI.Dialog
                 case "IsSettingMode":
                     if (_viewModel.IsSettingMode)
                     {
-                        this.Title = ResourceLookup.GetResource((ResourceLookup.String)917);
-                        this.ctlOk.Content = ResourceLookup.GetResource((ResourceLookup.String)293);
+                        this.Title = LM.GetResource((LM.String)917);
+                        this.ctlOk.Content = LM.GetResource((LM.String)293);
                     }
                     else
                     {
-                        this.Title = ResourceLookup.GetResource((ResourceLookup.String)744);
-                        this.ctlOk.Content = ResourceLookup.GetResource((ResourceLookup.String)744);
+                        this.Title = LM.GetResource((LM.String)744);
+                        this.ctlOk.Content = LM.GetResource((LM.String)744);
                     }
                     return;
                 default:
@@ -330,8 +330,8 @@ namespace Renrano.UI.Dialog
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            QuickCheckBox.Dispose("QuadceptWindow.PrintDialog_UnLoaded");
-            QuickCheckBox.Dispose("QuadceptWindow.OnProcess");
+            QuickCheckBox.Dispose("RenranoWindow.PrintDialog_UnLoaded");
+            QuickCheckBox.Dispose("RenranoWindow.OnProcess");
 
             // Banner disposal comes after the base closing handler has run.
             base.OnClosing(e);
@@ -346,7 +346,7 @@ namespace Renrano.UI.Dialog
 
             if (sheet == null)
             {
-                MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)8), MessageDialog_CaptionType.Info);
+                MessageDialog.Show(LM.GetResource((LM.Message)8), MessageDialog_CaptionType.Information);
                 return;
             }
             using (var preview_control = new PCBPrintPreviewControl(Mode))
@@ -395,11 +395,11 @@ namespace Renrano.UI.Dialog
                     // Raised only after Print() returns, which lets listeners commit the settings
                     // that were actually used.
                     _viewModel.OnPropertyChanged("CommitUsingSetting");
-                    MessageDialog.Show(Message((ResourceLookup.Message)445), MessageDialog_CaptionType.OK);
+                    MessageDialog.Show(Message((LM.Message)445), MessageDialog_CaptionType.OK);
                 }
                 else
                 {
-                    MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)8), MessageDialog_CaptionType.Info);
+                    MessageDialog.Show(LM.GetResource((LM.Message)8), MessageDialog_CaptionType.Information);
                 }
             }
         }
@@ -440,7 +440,7 @@ namespace Renrano.UI.Dialog
             // happens.
             if (AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_Print) == false)
             {
-                MessageDialog.Show(Message((ResourceLookup.Message)63), MessageDialog_CaptionType.Info);
+                MessageDialog.Show(Message((LM.Message)63), MessageDialog_CaptionType.Information);
             }
             else
             {
@@ -453,7 +453,7 @@ namespace Renrano.UI.Dialog
                 }
                 else
                 {
-                    if (MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)18), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
+                    if (MessageDialog.Show(LM.GetResource((LM.Message)18), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
                     {
                         SerializeViewModel();
                         OnPrint();
@@ -510,7 +510,7 @@ namespace Renrano.UI.Dialog
                         // The new model is bound only after its sheets and flags are set, so the
                         // view never shows a half-filled import.
                         this.DataContext = this._viewModel;
-                        UIDialog.MessageDialog_Show(ResourceLookup.GetResource((ResourceLookup.Message)695), MessageDialog_CaptionType.OK);
+                        UIDialog.MessageDialog_Show(LM.GetResource((LM.Message)695), MessageDialog_CaptionType.OK);
                         break;
                 }
             }
@@ -538,7 +538,7 @@ namespace Renrano.UI.Dialog
                 switch (exp.Export(qes))
                 {
                     default:
-                        UIDialog.MessageDialog_Show(ResourceLookup.GetResource((ResourceLookup.Message)567), MessageDialog_CaptionType.OK);
+                        UIDialog.MessageDialog_Show(LM.GetResource((LM.Message)567), MessageDialog_CaptionType.OK);
                         break;
                     // Export returning false, for example after a cancel, shows no message; any
                     // other result confirms the save.

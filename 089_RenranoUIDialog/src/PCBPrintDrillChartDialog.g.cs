@@ -1,6 +1,6 @@
 namespace Renrano.UI.Dialog {
     using Renrano.Data;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
     using Renrano.Data.PCB;
     using Renrano.Data.Serialize.Config;
     using Renrano.Interface.Manager;
@@ -155,12 +155,12 @@ namespace Renrano.UI.Dialog {
             }
             else if (name == StringTable.GetString(125513)) {
                 if (this.vm.IsSettingMode) {
-                    this.Title = ResourceLookup.GetResource(ResourceLookup.String.PrintSettings);
-                    this.ctlOk.Content = ResourceLookup.GetResource(ResourceLookup.String.Save);
+                    this.Title = LM.GetResource(LM.String.PrintSettings);
+                    this.ctlOk.Content = LM.GetResource(LM.String.Save);
                 }
                 else {
-                    this.Title = ResourceLookup.GetResource(ResourceLookup.String.Print);
-                    this.ctlOk.Content = ResourceLookup.GetResource(ResourceLookup.String.Print);
+                    this.Title = LM.GetResource(LM.String.Print);
+                    this.ctlOk.Content = LM.GetResource(LM.String.Print);
                 }
             }
         }
@@ -246,12 +246,12 @@ namespace Renrano.UI.Dialog {
                 }
 
                 if (dialog.DataManager.Count<KeyValuePair<int, Pair<string, PCBObjects, ExportLayerSetting, IPCBDataCore>>>() == 0) {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.NoPrintTarget), MessageDialog_CaptionType.Information);
+                    MessageDialog.Show(LM.GetResource(LM.Message.NoPrintTarget), MessageDialog_CaptionType.Information);
                     return;
                 }
 
                 dialog.Print();
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.PrintCompleted), MessageDialog_CaptionType.Complete);
+                MessageDialog.Show(Renrano_.Message(LM.Message.PrintCompleted), MessageDialog_CaptionType.Information);
             }
 
             return;
@@ -279,7 +279,7 @@ namespace Renrano.UI.Dialog {
         private void _print_button_click(object sender, RoutedEventArgs e) {
             bool? auth = AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_Print);
             if (auth == false) {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.NoPermission), MessageDialog_CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(LM.Message.NoPermission), MessageDialog_CaptionType.Information);
                 return;
             }
 
@@ -288,7 +288,7 @@ namespace Renrano.UI.Dialog {
                 return;
             }
 
-            if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.ConfirmPrint), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) == MessageBoxResult.OK) {
+            if (MessageDialog.Show(LM.GetResource(LM.Message.ConfirmPrint), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) == MessageBoxResult.OK) {
                 this.OnPrint();
                 this.SerializeViewModel();
             }

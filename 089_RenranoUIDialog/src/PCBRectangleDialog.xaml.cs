@@ -7,11 +7,7 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Item;
-using Renrano.UserControlLibrary.Parameters;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.Resources.FindSource;
-using Renrano.UserControlLibrary.Resources.SortList;
 
 namespace Renrano.UI.Dialog
 {

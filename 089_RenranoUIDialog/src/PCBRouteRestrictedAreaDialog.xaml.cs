@@ -112,7 +112,7 @@ namespace Renrano.UI.Dialog
             this.AllowedNets = new ObservableCollection<string>();
             this.RestrictedNets = new ObservableCollection<string>();
 
-            none_net = Renrano_.Message(ResourceLookup.String.SOLDAFEN_EMPTY_NET);
+            none_net = Renrano_.Message(LM.String.SOLDAFEN_EMPTY_NET);
 
             // Appends "$" until the label matches no real net, so the placeholder never collides
             // with an actual net name in either list; e.g. if a net is already called by the
@@ -212,7 +212,7 @@ namespace Renrano.UI.Dialog
         {
             AllowNetNameCommand = new RoutedCommand("AllowNetNameCommand", typeof(PCBRouteRestrictedAreaDialog));
 
-            RestrictNameCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.DIALOG_SHEET_SETTING_CMD_RESTRICT_NET_NAME), "RestrictNetNameCommand", typeof(PCBRouteRestrictedAreaDialog));
+            RestrictNameCommand = new RoutedUICommand(LM.GetResource(LM.Menus.DIALOG_SHEET_SETTING_CMD_RESTRICT_NET_NAME), "RestrictNetNameCommand", typeof(PCBRouteRestrictedAreaDialog));
 
             this.CommandBindings.Add(new CommandBinding(AllowNetNameCommand, (sender, e) => DoAllowNetName(), this.OnCanExecuteAllowNetName));
 

@@ -13,7 +13,7 @@ namespace Renrano.UI.Dialog
 	{
 		public PCBSnapSettingDialog() : base()
 		{
-			this.Title = ResourceLookup.GetResource(ResourceLookup.String.PCB_SnapRange_DialogTitle);
+			this.Title = LM.GetResource(LM.String.PCB_SnapRange_DialogTitle);
 			// A copy, so edits stay local until DoOk writes them back.
 			_vm.Ranges = new ObservableCollection<Range>(AbstractConfig.PCBSnapRange.Ranges);
 		}

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Interface.Messages;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;

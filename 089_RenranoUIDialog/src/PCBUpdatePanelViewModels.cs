@@ -15,14 +15,13 @@ using System;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Data.IO;
-using Renrano.Data.Soap.Entity;
 using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
 using System.Windows.Threading;
-using static System.ResourceLookup;
+using static System.LM;
 using Renrano.Data.Interface;
 using Reactive.Bindings;
 
@@ -101,7 +100,7 @@ namespace Renrano.UI.Dialog
 			set => this.Set(ref listPanelPCBItem, value);
 		}
 
-		private void SetTopIconAndMessage(bool is_not_found_panel) => (TopIconUri, TopMessage) = is_not_found_panel ? (GetUri(DrawingImages.Warning), ResourceLookup.GetResource(ResourceLookup.Message.pcb_update_panel_top_message_warning)) : (GetUri(DrawingImages.Suggest), ResourceLookup.GetResource(ResourceLookup.Message.pcb_update_panel_top_message_suggest));
+		private void SetTopIconAndMessage(bool is_not_found_panel) => (TopIconUri, TopMessage) = is_not_found_panel ? (GetUri(DrawingImages.Warning), LM.GetResource(LM.Message.pcb_update_panel_top_message_warning)) : (GetUri(DrawingImages.Suggest), LM.GetResource(LM.Message.pcb_update_panel_top_message_suggest));
 
 		private (bool viewName_is_exist, string viewName) ExistReferencePCB(Panel panel, string project_path, string pcb_id)
 		{
@@ -114,7 +113,7 @@ namespace Renrano.UI.Dialog
 					// shown name; the cloud store is queried only when that lookup returns null.
 					if (viewName != null) return (true, viewName.Value.Item2);
 
-					var projectKey = QuadceptModule.CommonServiceFactory.CreateProjectKey(panel.ProjectPath);
+					var projectKey = RenranoModule.CommonServiceFactory.CreateProjectKey(panel.ProjectPath);
 					// A local project that was not found in the data core counts as missing; only
 					// cloud projects get the remote lookup.
 					if (projectKey.IsLocalProject) return (false,string.Empty);
@@ -158,8 +157,8 @@ namespace Renrano.UI.Dialog
                 // skipped instead of failing the whole project.
                 if (result != AnalyzeResult.Success) continue;
 
-                var dto = QuadceptModule.StrategyFactory.Create(fileInfo).Deserialize(fileInfo);
-                var model = QuadceptModule.ModelFactory.Create(dto) as SchemaPcbFileModel;
+                var dto = RenranoModule.StrategyFactory.Create(fileInfo).Deserialize(fileInfo);
+                var model = RenranoModule.ModelFactory.Create(dto) as SchemaPcbFileModel;
                 if (model == null) continue;
                 file_models.Add(model);
             }
@@ -285,7 +284,7 @@ namespace Renrano.UI.Dialog
 
 			public List<int> PanelIDs;
 
-			IQuadceptWindow QuadceptWindow;
+			IRenranoWindow RenranoWindow;
 			IPCBDataCore core;
 			Messenger messenger;
 
@@ -397,7 +396,7 @@ namespace Renrano.UI.Dialog
 			/// </summary>
 			private void _replace_path()
 			{
-				var list = QuadceptWindow.Projects.Select(a => a.Value).ToList();
+				var list = RenranoWindow.Projects.Select(a => a.Value).ToList();
 
 				//自身のプロジェクトをリストの一番最初に配置する
 				if (list == null) return;
@@ -406,7 +405,7 @@ namespace Renrano.UI.Dialog
 				list.Remove(core.ParentProject);
 				list.Insert(0, core.ParentProject);
 
-				using (var dialog = QuadceptModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.PCB, list))
+				using (var dialog = RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.PCB, list))
 				{
                     if (!(dialog.ShowDialog() ?? false)) return;
 
@@ -446,7 +445,7 @@ namespace Renrano.UI.Dialog
 
                     if (Project.UseCpmIO)
                     {
-                        using (var cpm_dialog = QuadceptModule.UIDialog.CreateCpmExplorerProjectDialog(false))
+                        using (var cpm_dialog = RenranoModule.UIDialog.CreateCpmExplorerProjectDialog(false))
                         {
                             if (!(cpm_dialog.ShowDialog() ?? false)) return;
                             // When the cloud dialog returns something other than a cloud project,
@@ -472,7 +471,7 @@ namespace Renrano.UI.Dialog
 				// nothing changes.
 				if (project == null)
 				{
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.file_already_deleted), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.file_already_deleted), MessageDialog_CaptionType.Warning);
                     return;
 				}
 
@@ -481,7 +480,7 @@ namespace Renrano.UI.Dialog
                 // A project without PCBs shows a warning and leaves the row's values unchanged.
                 if (pcbIdentifiers.Length == 0)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
                     return;
                 }
 
@@ -508,12 +507,12 @@ namespace Renrano.UI.Dialog
 						{
 							// The first selected file that reads as a project is used, and the
 							// remaining selected files are ignored.
-							project = QuadceptWindow.ReadProject(filename, true);
+							project = RenranoWindow.ReadProject(filename, true);
 							if (project != null)
 							{
 								// The parent window is set here because the project was read
 								// outside the window's list of open projects.
-								project.ParentWindow = QuadceptWindow;
+								project.ParentWindow = RenranoWindow;
 								break;
 							}
 						}
@@ -531,7 +530,7 @@ namespace Renrano.UI.Dialog
 
 				if (list.Count == 0)
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
+					MessageDialog.Show(Renrano_.Message(LM.Message.did_not_show_need_container), MessageDialog_CaptionType.Warning);
 					return;
 				}
 
@@ -570,7 +569,7 @@ namespace Renrano.UI.Dialog
 				Contents = ReplacePath;
 				ContentsPCB = ReplaceName;
 
-				this.QuadceptWindow = core.ParentWindow;
+				this.RenranoWindow = core.ParentWindow;
 				this.core = core;
 				this.messenger = messenger;
 			}

@@ -7,7 +7,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.Resources.DialogProperty;
 using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog;

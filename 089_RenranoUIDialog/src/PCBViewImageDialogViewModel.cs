@@ -751,7 +751,7 @@ namespace Renrano.UI.Dialog
 				//ダイアログを開く
 				using SelectReferenceDialog dlg = new SelectReferenceDialog(pcb_core, exclude_refs,
 					SideViewForceDrawingSelectReferenceHead.Value);
-				dlg.Title = ResourceLookup.GetResource("ReferenceInput");
+				dlg.Title = LM.GetResource("ReferenceInput");
 				if (dlg.ShowDialog() != true) return;
 
 				//除外リストの情報を実データに書き戻し

@@ -5,7 +5,7 @@ using System.Linq;
 using PCB = Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 using Renrano.Data.CompareDifference;
-using Renrano.Data.Netlist;
+using static Renrano.Data.Netlist;
 
 /// <summary>
 /// 差分ダイアログで使用する便利関数の提供クラスです。

@@ -4,8 +4,6 @@ using System.Linq;
 using Renrano.Type;
 using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
-using Renrano.Drawing.Ex.CSharp.Items;
-using Renrano.Drawing.Ex.CSharp.Bridge;
 using Renrano.Interface.Manager;
 using Renrano.Data.Interface;
 using Renrano.Interface.Command;

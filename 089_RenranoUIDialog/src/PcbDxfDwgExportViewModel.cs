@@ -1,13 +1,11 @@
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Extensions;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.QualenixDrawings.DxfConverter;
 using Renrano.QualenixDrawings.DxfConverter.Writer;
 using Renrano.QualenixVisualize;
 using Renrano.QualenixVisualize.Pcb3DAssembler;
-using Renrano.QualenixVisualize.Pcb3DAssembler.Data;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

@@ -59,15 +59,15 @@ internal sealed class UpdateTypeItem
         if (this._is_edited == false)
         {
             if (this._type.ToBitType() == UpdateType.BitType.Update)
-                return Renrano_.Message(ResourceLookup.Message.Dialog1031);
+                return Renrano_.Message(LM.Message.Dialog1031);
 
-            return Renrano_.Message(ResourceLookup.Message.Dialog1032);
+            return Renrano_.Message(LM.Message.Dialog1032);
         }
 
         if (this._type.ToBitType() == UpdateType.BitType.Update)
-            return Renrano_.Message(ResourceLookup.Message.Dialog1033);
+            return Renrano_.Message(LM.Message.Dialog1033);
 
-        return Renrano_.Message(ResourceLookup.Message.Dialog1032);
+        return Renrano_.Message(LM.Message.Dialog1032);
 
     }
 

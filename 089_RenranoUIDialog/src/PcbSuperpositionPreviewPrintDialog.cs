@@ -7,14 +7,12 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows;
 using Renrano.Data;
-using Renrano.Data.Container;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Finalize;
 using Renrano.Utility.Print;
 using Renrano.Utility.Print.NET20;
 using Renrano.Utility.Wpf;
@@ -88,16 +86,16 @@ internal sealed class PrintPreviewViewModel : PrinterSettingData, IDisposable
 	{
 		try
 		{
-			MessageBoxResult messageBoxResult = Renrano.UI.Dialog.MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.confirm_print), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.QUESTION, MessageBoxButton.OKCancel);
+			MessageBoxResult messageBoxResult = Renrano.UI.Dialog.MessageDialog.Show(LM.GetResource(LM.Message.confirm_print), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel);
 			if (messageBoxResult == MessageBoxResult.OK)
 			{
 				_superposition.Print();
 			}
-			Renrano.UI.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.printing), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.INFORMATION);
+			Renrano.UI.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.printing), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 		}
 		catch (Exception ex)
 		{
-			MessageBox.Show(string.Format(ResourceLookup.GetResource(ResourceLookup.Message.messagebox_exception) + "\n\n{0}", ex.Message), ResourceLookup.GetResource(ResourceLookup.Message.messagebox_title_warning));
+			MessageBox.Show(string.Format(LM.GetResource(LM.Message.messagebox_exception) + "\n\n{0}", ex.Message), LM.GetResource(LM.Message.messagebox_title_warning));
 		}
 	}
 
@@ -185,7 +183,7 @@ namespace Renrano.UI.Dialog
 			base.DataContext = (_view_model = new DialogViewModel());
 			_addable_show_layer = addable_show_layer;
 			InitializeComponent();
-			ctlTreeView.ctlHideEmptyLayer.Content = ResourceLookup.GetResource(ResourceLookup.Message.hide_empty_layer);
+			ctlTreeView.ctlHideEmptyLayer.Content = LM.GetResource(LM.Message.hide_empty_layer);
 			ctlTreeView.ctlApplyCurrentLayer.Visibility = Visibility.Collapsed;
 			// ECO layers are left out of the tree for this dialog.
 			ctlTreeView.Initalize(layer_setting, isShowECO_CND: false, isShowECO_LIB: false, isShowECO_LND: false);

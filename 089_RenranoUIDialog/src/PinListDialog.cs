@@ -21,7 +21,6 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Wpf.Converter;
 using Renrano.Utility.Debug;
 using System.Text;
 
@@ -50,48 +49,42 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface;
 using Renrano.Interface.Command;
-using Renrano.Interface.Items;
-using Renrano.Interface.Items.Symbol;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.Resources;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UserControlLibrary.UserControls.Wpf;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
-using Renrano.Utility.DesignPattern;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Wpf.Converter;
 
 namespace Renrano.UI.Dialog
 {
 	/// <summary>
 	/// PinListDialog.xaml の相互作用ロジック
 	/// </summary>
-	public partial class PinListDialog: QuadceptWindow, IPinListDialog
+	public partial class PinListDialog: RenranoWindow, IPinListDialog
 	{
 		/// <summary>
 		/// Each resource string is a comma-separated list of accepted header names; the first entry
 		/// is written when copying, and any entry is matched when pasting.
 		/// </summary>
-		private static readonly string[] PinNoHeaders = System.Renrano_.Message(ResourceLookup.String._138).ToStringOrEmpty().Split(',');
-		private static readonly string[] PinNameHeaders = System.Renrano_.Message(ResourceLookup.String._137).ToStringOrEmpty().Split(',');
-		private static readonly string[] PinTypeHeaders = System.Renrano_.Message(ResourceLookup.String._141).ToStringOrEmpty().Split(',');
+		private static readonly string[] PinNoHeaders = System.Renrano_.Message(LM.String._138).ToStringOrEmpty().Split(',');
+		private static readonly string[] PinNameHeaders = System.Renrano_.Message(LM.String._137).ToStringOrEmpty().Split(',');
+		private static readonly string[] PinTypeHeaders = System.Renrano_.Message(LM.String._141).ToStringOrEmpty().Split(',');
 
 		#region Static Members 
 
 		/// <summary>
 		/// Open PinListDialog.
 		/// </summary>
-		public static void DoOpen( IQuadceptWindow parentWindow, IDataCore window )
+		public static void DoOpen( IRenranoWindow parentWindow, IDataCore window )
 		{
 			// A null core opens nothing; the dialog is modal and blocks until closed.
 			if( window == null )
@@ -105,7 +98,7 @@ namespace Renrano.UI.Dialog
 
 		// Parent class.
 
-		private IQuadceptWindow						parent;
+		private IRenranoWindow						parent;
 
 		private GridViewSortHelper					sortHelper;
 
@@ -121,7 +114,7 @@ namespace Renrano.UI.Dialog
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		private PinListDialog( IQuadceptWindow parentWindow, IDataCore core )
+		private PinListDialog( IRenranoWindow parentWindow, IDataCore core )
 		{
 			// Owner is set before InitializeComponent so the window is owned by the main window
 			// from its creation.
@@ -157,7 +150,7 @@ namespace Renrano.UI.Dialog
 			this.Activated += (sender, e) =>
 			{
 				FixBomList();
-				this.Title = ResourceLookup.GetResource( ResourceLookup.String._712 ) + " - " + ( drawDataCore != null ? Path.GetFileName( drawDataCore.DocumentName ) : string.Empty );
+				this.Title = LM.GetResource( LM.String._712 ) + " - " + ( drawDataCore != null ? Path.GetFileName( drawDataCore.DocumentName ) : string.Empty );
 			};
 			this.Deactivated += (sender, e) =>
 			{

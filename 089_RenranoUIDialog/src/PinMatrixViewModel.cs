@@ -119,9 +119,9 @@ internal sealed class PinMatrixViewModel : ViewModelBase
 
             // Pin descriptions get the localized suffix; in languages other than Japanese a space
             // separates it from the name, and port descriptions get no suffix.
-            string suffix = Renrano_.Message(ResourceLookup.String.ELECTRIC);
+            string suffix = Renrano_.Message(LM.String.ELECTRIC);
 
-            if (ResourceLookup.CurrentCulture != Language.ja)
+            if (LM.CurrentCulture != Language.ja)
             {
                 suffix = " " + suffix;
             }

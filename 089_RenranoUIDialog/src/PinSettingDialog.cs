@@ -5,7 +5,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Data.DataStorage;
 using Renrano.Type;
 using Renrano.UI.Dialog.SystemSetting;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
@@ -40,10 +39,10 @@ namespace Renrano.UI.Dialog{
 			// Panels are built lazily through factories, so only the pages the user opens get
 			// constructed.
 			return new CategoryItem(CategoryItem.CategoryEditType.Pin,EditType.ToString(),null,()=>new List<SettingItem> {
-				new SettingItem(AbstractSettingDialog_SettingType.Color,ResourceLookup.GetResource(ResourceLookup.String.Color),()=>new ColorSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType,false),ColorSettingPanel.TargetElements_static),
-				new SettingItem(AbstractSettingDialog_SettingType.DrawPriority,ResourceLookup.GetResource(ResourceLookup.String.DrawPriority),()=>new SchematicDrawPrioritySettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicDrawPrioritySettingPanel.TargetElements_static),
-				new SettingItem(AbstractSettingDialog_SettingType.Mode,ResourceLookup.GetResource(ResourceLookup.String.Mode),()=>new SchematicModeSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicModeSettingPanel.TargetElements_static),
-				new SettingItem(AbstractSettingDialog_SettingType.Grid,ResourceLookup.GetResource(ResourceLookup.String.Grid),()=>new SchematicGridSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicGridSettingPanel.TargetElements_static)
+				new SettingItem(AbstractSettingDialog_SettingType.Color,LM.GetResource(LM.String.Color),()=>new ColorSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType,false),ColorSettingPanel.TargetElements_static),
+				new SettingItem(AbstractSettingDialog_SettingType.DrawPriority,LM.GetResource(LM.String.DrawPriority),()=>new SchematicDrawPrioritySettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicDrawPrioritySettingPanel.TargetElements_static),
+				new SettingItem(AbstractSettingDialog_SettingType.Mode,LM.GetResource(LM.String.Mode),()=>new SchematicModeSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicModeSettingPanel.TargetElements_static),
+				new SettingItem(AbstractSettingDialog_SettingType.Grid,LM.GetResource(LM.String.Grid),()=>new SchematicGridSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicGridSettingPanel.TargetElements_static)
 			});
 		}
 		/// <summary>

@@ -20,7 +20,7 @@ namespace Renrano.UI.Dialog {
         /// Libraries are opened read-only because placing a block only reads the part.
         /// </summary>
         public PlaceDeviceBlockDialog(Parts.Header.SubTypes subType) : base(subType, System.IO.FileAccess.Read) {
-            base.Title = System.Renrano_.Message(ResourceLookup.String.PlaceDeviceBlock);
+            base.Title = System.Renrano_.Message(LM.String.PlaceDeviceBlock);
         }
         protected override void _check_if_conflict_found_and_confirm(System.String path) {
             // The conflict check and confirmation run only when master, cached or library-cache

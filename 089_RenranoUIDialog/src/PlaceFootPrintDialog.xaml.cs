@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog {
     using System.Windows;
     using System.Windows.Input;
     using System.Windows.Threading;
-    using System.ResourceLookup;
+    using static System.LM;
 
     /// <summary>
     /// PlaceFootPrintDialog xaml 相互作用ロジック
@@ -328,7 +328,7 @@ namespace Renrano.UI.Dialog {
                 if(data == null) {
                     MessageDialog.Show(
                           Renrano_.Message(Message.CouldNotPlaced),
-                          MessageDialog.CaptionType.Error
+                          MessageDialog_CaptionType.Error
                           );
                     return;
                 }

@@ -17,7 +17,6 @@ using Renrano.Data.Interface;
 using Renrano.Data.Web;
 using System.Windows.Data;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Dialog.SelectDesign;
 using System.ComponentModel;
 using Renrano.Utility.Extension;
 using Renrano.Type;
@@ -283,7 +282,7 @@ namespace Renrano.UI.Dialog
             // check.
             if (project == null)
             {
-                MessageDialog.Show(Renrano_.Message(System.ResourceLookup.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return false;
             }
 
@@ -291,7 +290,7 @@ namespace Renrano.UI.Dialog
 
             if (pcb_file_identifier == null)
             {
-                MessageDialog.Show(Renrano_.Message(System.ResourceLookup.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return false;
             }
 
@@ -310,7 +309,7 @@ namespace Renrano.UI.Dialog
             {
                 // A project that has never been saved, or whose file is gone, is reported as not
                 // finished loading and fails the check.
-                MessageDialog.Show(Renrano_.Message(System.ResourceLookup.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return false;
             }
 
@@ -339,7 +338,7 @@ namespace Renrano.UI.Dialog
             // and Config is left unchanged.
             if (_project == null || _identifiers == null)
             {
-                MessageDialog.Show(Renrano_.Message(System.ResourceLookup.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.確認_読み込みが完了していません_読み込み), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return;
             }
 
@@ -349,7 +348,7 @@ namespace Renrano.UI.Dialog
             //PCBファイルの抽出結果を見て、選択ダイアログを表示するか決める。
             if (_select_files.Length == 0)
             {
-                MessageDialog.Show(Renrano_.Message(System.ResourceLookup.Message.確認_デザインが内部に存在しません_読み込みが終了されます), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.確認_デザインが内部に存在しません_読み込みが終了されます), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
             }
             else
             {
@@ -376,7 +375,7 @@ namespace Renrano.UI.Dialog
 
             if (project.ParentWindow.LimitObserver.IsLimit(pcb, LimitType.Save, true))
             {
-                project.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(System.ResourceLookup.Message.確認_商品の保存数の上限数を超えています), false);
+                project.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(System.LM.Message.確認_商品の保存数の上限数を超えています), false);
                 return false;
             }
 
@@ -384,7 +383,7 @@ namespace Renrano.UI.Dialog
             // this comparison null rather than false.
             if (pcb?.DataManager.Objects.ExistAnyObject == false)
             {
-                MessageDialog.Show(Renrano_.Message(System.ResourceLookup.Message.デザインの読み込みが出来ていません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(System.LM.Message.デザインの読み込みが出来ていません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return false;
             }
 
@@ -483,7 +482,7 @@ namespace Renrano.UI.Dialog
                         // unchanged.
                         if (_files.Count == 0)
                         {
-                            MessageDialog.Show(Renrano_.Message(System.ResourceLookup.Message.確認_デザインが内部に存在しません_読み込みが終了されます), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                            MessageDialog.Show(Renrano_.Message(System.LM.Message.確認_デザインが内部に存在しません_読み込みが終了されます), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                         }
                         else
                         {

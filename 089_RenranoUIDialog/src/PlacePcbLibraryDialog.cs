@@ -3,7 +3,6 @@ using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Web;
 using Renrano.Type;
 using System;
 using System.Windows;
@@ -318,7 +317,7 @@ namespace Renrano.UI.Dialog
                            var result = new ValidationFootprintAssignCommand().CheckAssignIncludingLoad(null, y, false);
                            if (!result.Result)
                            {
-                               result.ShowErrorMessage(Renrano_.Message(ResourceLookup.Message.FootprintAssignError));
+                               result.ShowErrorMessage(Renrano_.Message(LM.Message.FootprintAssignError));
                                return true;
                            }
 

@@ -1,4 +1,3 @@
-using Prism.Mvvm.Extension;
 using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Data.Web;

@@ -2,7 +2,7 @@ using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
-using static Renrano.Interface.QuadceptModule.UIDialog;
+using static Renrano.Interface.RenranoModule.UIDialog;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
@@ -255,7 +255,7 @@ namespace Renrano.UI.Dialog
                     }
                 }
             }
-            catch (Renrano.Utility.QuadceptException e1) when (e1 is UnsupportedOperationException || e1 is InvalidUnknownModelException)
+            catch (Renrano.Utility.RenranoException e1) when (e1 is UnsupportedOperationException || e1 is InvalidUnknownModelException)
             {
             }
         }
@@ -534,7 +534,7 @@ namespace Renrano.UI.Dialog
                 // it runs.
                 if (_vm.PinName.IsEmpty())
                 {
-                    MessageDialog_Show(Message(ResourceLookup.Message.PinNameRequired), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                    MessageDialog_Show(Message(LM.Message.PinNameRequired), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                 }
             }
 
@@ -640,7 +640,7 @@ namespace Renrano.UI.Dialog
 
         private void _update_watermark()
         {
-            ctlWatermark_msg1.Text = Message(ResourceLookup.Message.PinNameRequired);
+            ctlWatermark_msg1.Text = Message(LM.Message.PinNameRequired);
             // The hint shows only when the box is empty and unfocused, so it never overlaps typed
             // text.
             if (ctlPinName.IsKeyboardFocusWithin || !ctlPinName.Text.IsEmpty())

@@ -3,9 +3,8 @@ using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.QuadceptModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI;
-using Renrano.Interface.UI.SearchImpls;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
@@ -26,7 +25,7 @@ namespace Renrano.UI.Dialog
 	/// <summary>
 	/// PlacePowerPinDialog.xaml の相互作用ロジック
 	/// </summary>
-	public partial class PlacePowerPinDialog : Renrano.UserControlLibrary.Resources.CustomWindow.QuadceptWindow , Renrano.Interface.UI.Dialog.IPlacePowerPinDialog, Renrano.UI.Dialog.PartsObjects.ISearchPreviewProvider
+	public partial class PlacePowerPinDialog : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow , Renrano.Interface.UI.Dialog.IPlacePowerPinDialog, Renrano.UI.Dialog.PartsObjects.ISearchPreviewProvider
 	{
 		#region ### フィールド
 
@@ -372,7 +371,7 @@ namespace Renrano.UI.Dialog
 				//PinNameが空白の時はエラー表示
 				if (m_vm.PinName.IsEmpty())
 				{
-					Renrano.Interface.QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message((System.ResourceLookup.Message)972),
+					Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message((System.LM.Message)972),
 Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, MessageBoxButton.OK);
 				}
 			}
@@ -415,7 +414,7 @@ Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error, MessageBoxButt
 		{
 			// The watermark shows only when the box is empty and has no keyboard focus; it is
 			// updated after each key, focus change and text change.
-			ctlWatermark_msg1.Text = System.Renrano_.Message((System.ResourceLookup.Message)972);
+			ctlWatermark_msg1.Text = System.Renrano_.Message((System.LM.Message)972);
 			//書かれているのがプレースホルダのか
 			if (this.ctlPinName.IsKeyboardFocusWithin)
 			{

@@ -318,7 +318,7 @@ namespace Renrano.UI.Dialog
 					//何らかの理由でシンボル生成に失敗したとき
 					if (this._c.TempDataManager.Objects.Objects.At(0) == null)
 					{
-						MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.VolatileObjectNotExist), MessageDialog.CaptionType.Error);
+						MessageDialog.Show(Renrano_.Message(LM.Message.VolatileObjectNotExist), MessageDialog_CaptionType.Error);
 					}
 					else
 					{

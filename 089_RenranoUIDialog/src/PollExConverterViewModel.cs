@@ -15,14 +15,12 @@ using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.UI;
 using Renrano.UI.Dialog;
-using Renrano.UI.IO;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Linq;
 using Renrano.Utility.Wpf;
 using Renrano.Data.Serialize.Config;
 using FileDialog = Renrano.Utility.Dialog.FileDialog;
@@ -207,12 +205,12 @@ public class PollExConverterViewModel : ObservableObject
 				}
 				csv.ExportCSVFile(saveOFD.FileName);
 			}
-			MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.EXPORTED_THE_SETTING));
+			MessageDialog.Show(System.Renrano_.Message(LM.Message.EXPORTED_THE_SETTING));
 		}
 		catch (Exception ex)
 		{
 			Logger.Default.Out(ex.ToString());
-			MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.FAILED_TO_EXPORT_THE_SETTING), MessageDialog.CaptionType.Caution);
+			MessageDialog.Show(System.Renrano_.Message(LM.Message.FAILED_TO_EXPORT_THE_SETTING), MessageDialog_CaptionType.Warning);
 		}
 	}, () => 0 < PollExLayerNames.Count + AssignLayers.Count));
 
@@ -240,8 +238,8 @@ public class PollExConverterViewModel : ObservableObject
 			using (MessageListDialog dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.None))
 			{
 				dialog.ResetColumns();
-				dialog.AddColumn(ResourceLookup.GetResource(Resource.CAPTION), 200);
-				dialog.AddColumn(ResourceLookup.GetResource(Resource.MESSAGE), 300);
+				dialog.AddColumn(LM.GetResource(Resource.CAPTION), 200);
+				dialog.AddColumn(LM.GetResource(Resource.MESSAGE), 300);
 				foreach (LayerAssignItem layer in AssignLayers)
 				{
 					layer.ClearAssignLayer();
@@ -256,7 +254,7 @@ public class PollExConverterViewModel : ObservableObject
 				{
 					if (!pollex_layer.Contains(record.AssignName))
 					{
-						dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(ResourceLookup.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
+						dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(LM.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
 							record.AssignName);
 						continue;
 					}
@@ -265,7 +263,7 @@ public class PollExConverterViewModel : ObservableObject
 					// skipped.
 					if (!temp_assing_setting.Add(record.AssignName))
 					{
-						dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(ResourceLookup.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
+						dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(LM.Message.NOT_EXISTED_POLLEX_LAYERNAME_CONVERT_SETTING_IGNORED),
 							record.AssignName);
 						continue;
 					}
@@ -323,7 +321,7 @@ public class PollExConverterViewModel : ObservableObject
 						}
 						if (!check_add_layer)
 						{
-							dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(ResourceLookup.Message.INPUT_LAYER_NOT_EXIST_SETTING_IGNORED), nameof(Resource.INPUTTED_LAYER_0_LAYERTYPE_IS_NOT_EXISTED_SETTING_IGNORED).F(record.LayerName, record.LayerTypeName));
+							dialog.AddMessage(MessageCaptionType.Error, System.Renrano_.Message(LM.Message.INPUT_LAYER_NOT_EXIST_SETTING_IGNORED), nameof(Resource.INPUTTED_LAYER_0_LAYERTYPE_IS_NOT_EXISTED_SETTING_IGNORED).F(record.LayerName, record.LayerTypeName));
 						}
 					}
 				}
@@ -331,13 +329,13 @@ public class PollExConverterViewModel : ObservableObject
 				if (0 < dialog.Count)
 					dialog.ShowDialog();
 				else
-					MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.IMPORTED_THE_SETTING), MessageDialog.CaptionType.Information);
+					MessageDialog.Show(System.Renrano_.Message(LM.Message.IMPORTED_THE_SETTING), MessageDialog_CaptionType.Information);
 			}
 		}
 		catch (Exception ex)
 		{
 			Logger.Default.Out(ex.ToString());
-			MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.FAILED_TO_IMPORT), MessageDialog.CaptionType.Caution);
+			MessageDialog.Show(System.Renrano_.Message(LM.Message.FAILED_TO_IMPORT), MessageDialog_CaptionType.Warning);
 		}
 	}
 

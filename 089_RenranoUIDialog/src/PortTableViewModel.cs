@@ -12,7 +12,6 @@ using Renrano.Data;
 using System.ComponentModel;
 using Renrano.Interface.UI.Window;
 using System.Windows;
-using Renrano.Command.Project.Sheet;
 
 /// <summary>
 /// Lists every port across the project's sheets that matches one port name, and selects and shows a

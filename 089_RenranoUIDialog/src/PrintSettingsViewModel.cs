@@ -1,5 +1,5 @@
 using Renrano.Data;
-using Renrano.Data.PrinterSettingData;
+using static Renrano.Data.PrinterSettingData;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Const;
@@ -95,14 +95,14 @@ internal class PrintSettingsViewModel : ExportPrintSettings
         // switch is left as it was.
         if (variationSetting.VariationNames.Any<VariationName>() && !ApplicationRole.IsCommunity())
         {
-            list.Add(Renrano_.Message((ResourceLookup.String) 1253));
+            list.Add(Renrano_.Message((LM.String) 1253));
             list.AddRange(variationSetting.VariationNames.Select<VariationName, string>(o => o.Value));
             base.IsEnableVariation = true;
             // A saved variant name not in the list falls back to the first entry, the resource
             // message.
             if (!list.Contains(base.VariationName))
             {
-                base.VariationName = Renrano_.Message((ResourceLookup.String) 1253);
+                base.VariationName = Renrano_.Message((LM.String) 1253);
             }
         }
         this.VariationNames = list.ToArray();

@@ -54,9 +54,9 @@ namespace Renrano.UI.Dialog
 
             var quts = new ObservableCollection<string>()
             {
-                ResourceLookup.GetResource(ResourceLookup.String.Black_and_White),
-                ResourceLookup.GetResource(ResourceLookup.String.Gray),
-                ResourceLookup.GetResource(ResourceLookup.String.Color),
+                LM.GetResource(LM.String.Black_and_White),
+                LM.GetResource(LM.String.Gray),
+                LM.GetResource(LM.String.Color),
             };
             ctlOutputColor.ItemsSource = quts;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using Renrano.Type;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.Type;
 using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog

@@ -11,10 +11,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Renrano.Data.Ex.CSharp.Form;
-using Renrano.Data.Ex.CSharp.RS;
-using Renrano.Data.Types;
-using Renrano.Data.Ex.CSharp;
 
 namespace Renrano.UI.Dialog
 {

@@ -2,7 +2,6 @@ using Renrano.Data.Web;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Const;
-using Renrano.Utility.Web.Rest;
 using Renrano.Utility.Wpf;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
@@ -165,8 +164,8 @@ namespace Renrano.UI.Dialog
 					}
 					else
 					{
-						message = Renrano_.Message(ResourceLookup.Message.message1205);
-						var link = Renrano_.Message(ResourceLookup.Message.message1218);
+						message = Renrano_.Message(LM.Message.message1205);
+						var link = Renrano_.Message(LM.Message.message1218);
 
 						// If the error control cannot be found, the mismatch is rejected silently
 						// without a message.
@@ -175,7 +174,7 @@ namespace Renrano.UI.Dialog
 						{
 							// The link text comes from a resource; new Uri throws if the message
 							// resource is not an absolute URI.
-							var hyperlink = new Hyperlink(new Run(Renrano_.Message(ResourceLookup.String.hyperlink))) { NavigateUri = new Uri(link) };
+							var hyperlink = new Hyperlink(new Run(Renrano_.Message(LM.String.hyperlink))) { NavigateUri = new Uri(link) };
 							hyperlink.RequestNavigate += this._hyperlink_requestnavigate;
 							// Copying the error control's brush and weight keeps the message and
 							// link styled like other login errors.
@@ -205,13 +204,13 @@ namespace Renrano.UI.Dialog
 					}
 					else
 					{
-						message = Renrano_.Message(ResourceLookup.Message.message1316);
-						var link = Renrano_.Message(ResourceLookup.Message.message1219);
+						message = Renrano_.Message(LM.Message.message1316);
+						var link = Renrano_.Message(LM.Message.message1219);
 
 						var error = _get_error();
 						if (error != null)
 						{
-							var hyperlink = new Hyperlink(new Run(Renrano_.Message(ResourceLookup.String.hyperlink))) { NavigateUri = new Uri(link) };
+							var hyperlink = new Hyperlink(new Run(Renrano_.Message(LM.String.hyperlink))) { NavigateUri = new Uri(link) };
 							hyperlink.RequestNavigate += this._hyperlink_requestnavigate;
 							hyperlink.Foreground = TextBlock.GetForeground(error);
 							hyperlink.FontWeight = TextBlock.GetFontWeight(error);

@@ -1,6 +1,6 @@
 using Renrano.Data.Interface;
 using Renrano.Interface.UI;
-using Renrano.Utility.CSharp.ProgressNavigator;
+using static Renrano.Utility.CSharp.ProgressNavigator;
 using Renrano.Utility.Extension;
 using System;
 using System.Threading;

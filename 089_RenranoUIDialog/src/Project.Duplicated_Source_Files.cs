@@ -4,7 +4,6 @@ using System.Linq;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using Renrano.QFileCreator;
-using Renrano.Type.UUID;
 using Renrano.UserControlLibrary;
 using Renrano.Data.Interface;
 

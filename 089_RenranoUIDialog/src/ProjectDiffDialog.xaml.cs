@@ -337,7 +337,7 @@ namespace Renrano.UI.Dialog
             }
             else
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ProjectMergeFailed), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.ProjectMergeFailed), MessageDialog_CaptionType.Error, MessageBoxButton.OK);
             }
         }
 

@@ -11,7 +11,6 @@ using Renrano.Type;
 using Renrano.UI.Dialog.SystemSetting;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel;
-using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.SCHRuleSetting;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
@@ -199,14 +198,14 @@ namespace Renrano.UI.Dialog
 
             var items = new List<SettingItem>()
             {
-                new SettingItem(AbstractSettingDialog_SettingType.FrameSetting, ResourceLookup.GetResource(ResourceLookup.String.Need1057This_SystemSettingDialog_SettingItem_EditElementSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.FrameSetting, LM.GetResource(LM.String.Need1057This_SystemSettingDialog_SettingItem_EditElementSetting),
                                 () => new FrameSettingPanel(_project),
                                 FrameSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.Batch, ResourceLookup.GetResource(ResourceLookup.String.Need50_SystemSettingDialog_SettingItem_SystemSetting_Batch),
+                new SettingItem(AbstractSettingDialog_SettingType.Batch, LM.GetResource(LM.String.Need50_SystemSettingDialog_SettingItem_SystemSetting_Batch),
                                 () => new BatchSettingV2(this, _project, fit_batch_print_v2),
                                 BatchSettingV2.TargetElements_static,
                                 fit_batch_print_v2),
-                new SettingItem(AbstractSettingDialog_SettingType.BatchPrint, ResourceLookup.GetResource(ResourceLookup.String.Need49_SystemSettingDialog_SettingItem_SystemSetting_BatchPrintSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.BatchPrint, LM.GetResource(LM.String.Need49_SystemSettingDialog_SettingItem_SystemSetting_BatchPrintSetting),
                                 () => new BatchPrintSettingPanel2(this, _project),
                                 BatchPrintSettingPanel2.TargetElements_static,
                                 is_community),
@@ -218,13 +217,13 @@ namespace Renrano.UI.Dialog
             var use_ccm2_io = Parts.UseCcm2IO;
 
             // A group node whose builder returns null, holding child pages only.
-            var useParts = new SettingItem(AbstractSettingDialog_SettingType.ColorSetting, ResourceLookup.GetResource(ResourceLookup.String.Need460),
+            var useParts = new SettingItem(AbstractSettingDialog_SettingType.ColorSetting, LM.GetResource(LM.String.Need460),
                                            () => null,
                                            null, !use_ccm2_io);
 
             // The child page gets the same last-argument flag as its group, so the two always
             // agree.
-            useParts.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.UseParts, ResourceLookup.GetResource(ResourceLookup.String.Need461),
+            useParts.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.UseParts, LM.GetResource(LM.String.Need461),
                                                () => new UseOFUnauthorizedPartsPanel(_projectEnvironment),
                                                UseOFUnauthorizedPartsPanel.FRCCheckTypesStatic.Formats("audit-setting-partly"),
                                                !use_ccm2_io));
@@ -238,31 +237,31 @@ namespace Renrano.UI.Dialog
         {
             var items = new List<SettingItem>()
             {
-                new SettingItem(AbstractSettingDialog_SettingType.ProjectDesign, ResourceLookup.GetResource(ResourceLookup.String.Need1089This_SystemSettingDialog_SettingItem_ProjectSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.ProjectDesign, LM.GetResource(LM.String.Need1089This_SystemSettingDialog_SettingItem_ProjectSetting),
                                 () => new ProjectDesignSettingPanel(_project.ParentWindow, _project.ProjectEnvironment),
                                 ProjectDesignSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.Color, ResourceLookup.GetResource(ResourceLookup.String.Need89This_SystemSettingDialog_SettingItem_ColorSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.Color, LM.GetResource(LM.String.Need89This_SystemSettingDialog_SettingItem_ColorSetting),
                                 () => new ColorSettingPanel(_project.ParentWindow, _project.SchematicEnvironment, EditType.Schematic, false),
                                 ColorSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.MemoLayer, ResourceLookup.GetResource(ResourceLookup.String.Need554This_SystemSettingDialog_SettingItem_MemoLayerSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.MemoLayer, LM.GetResource(LM.String.Need554This_SystemSettingDialog_SettingItem_MemoLayerSetting),
                                 () => new MemoLayerSettingPanel(_project.ParentWindow, _project),
                                 MemoLayerSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.SchematicDrawPriority, ResourceLookup.GetResource(ResourceLookup.String.Need1047_SystemSettingDialog_SettingItem_SchematicDrawPriority_SettingPanel_SetTitle),
+                new SettingItem(AbstractSettingDialog_SettingType.SchematicDrawPriority, LM.GetResource(LM.String.Need1047_SystemSettingDialog_SettingItem_SchematicDrawPriority_SettingPanel_SetTitle),
                                 () => new SchematicDrawPrioritySettingPanel(_project.ParentWindow, _project.SchematicEnvironment, EditType.Schematic),
                                 SchematicDrawPrioritySettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.Mode, ResourceLookup.GetResource(ResourceLookup.String.Need585This_SystemSettingDialog_SettingItem_ModeSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.Mode, LM.GetResource(LM.String.Need585This_SystemSettingDialog_SettingItem_ModeSetting),
                                 () => new SchematicModeSettingPanel(_project.ParentWindow, _project.SchematicEnvironment, EditType.Schematic),
                                 SchematicModeSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.Grid, ResourceLookup.GetResource(ResourceLookup.String.Need467This_SystemSettingDialog_SettingItem_GridSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.Grid, LM.GetResource(LM.String.Need467This_SystemSettingDialog_SettingItem_GridSetting),
                                 () => new SchematicGridSettingPanel(_project.ParentWindow, _project.SchematicEnvironment, EditType.Schematic),
                                 SchematicGridSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.EditableBom, ResourceLookup.GetResource(ResourceLookup.String.Need332_SystemSettingDialog_SettingItem_EditableBomSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.EditableBom, LM.GetResource(LM.String.Need332_SystemSettingDialog_SettingItem_EditableBomSetting),
                                 () => new EditableBomSettingPanel(_project.ParentWindow, _project.ProjectEnvironment.EditableBomSetting, _project.ProjectPath, Renrano.Type.EditType.Bom),
                                 EditableBomSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.DisplayAttribute, ResourceLookup.GetResource(ResourceLookup.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.DisplayAttribute, LM.GetResource(LM.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
                                 () => new DisplayAttributeSettingPanel(_project.ProjectEnvironment.DisplayAttributeSetting, true, _project.ProjectPath),
                                 DisplayAttributeSettingPanel.TargetElements_static, is_community),
-                new SettingItem(AbstractSettingDialog_SettingType.ConditionalAttributeUpdate, ResourceLookup.GetResource(ResourceLookup.String.Need96This_SystemSettingDialog_SettingItem_Text_ConditionalAttributeUpdateSettingPanel),
+                new SettingItem(AbstractSettingDialog_SettingType.ConditionalAttributeUpdate, LM.GetResource(LM.String.Need96This_SystemSettingDialog_SettingItem_Text_ConditionalAttributeUpdateSettingPanel),
                                 () => new ConditionalAttributeUpdateSettingPanel(_project.ProjectEnvironment.ConditionalAttributeUpdateSetting),
                                 ConditionalAttributeUpdateSettingPanel.TargetElements_static, is_community)
             };
@@ -274,19 +273,19 @@ namespace Renrano.UI.Dialog
                 var visible = !GlobalFlag.Instance.EnableExcelBom;
 
                 // Grouping node with no page of its own; its builder returns null.
-                var excel_bom_node = new SettingItem(AbstractSettingDialog_SettingType.ExcelBom, ResourceLookup.GetResource(ResourceLookup.String.Need1040),
+                var excel_bom_node = new SettingItem(AbstractSettingDialog_SettingType.ExcelBom, LM.GetResource(LM.String.Need1040),
                                                      () => null,
                                                      null, visible);
 
                 // Each page loads its model through SafetyGetModel with its own setting key, so a
                 // child page never shares a model with another.
-                excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.RevisionHistory, ResourceLookup.GetResource(ResourceLookup.String.Need1078),
+                excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.RevisionHistory, LM.GetResource(LM.String.Need1078),
                                                          () => new RevisionHistoryPanel(_project, _project.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(SettingModelKey.RevisionHistorySetting)),
                                                          RevisionHistoryPanel.TargetElements_static, visible));
-                excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.BoardInfo, ResourceLookup.GetResource(ResourceLookup.String.Need1038),
+                excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.BoardInfo, LM.GetResource(LM.String.Need1038),
                                                          () => new BoardInfoPanel(_project, _project.ProjectEnvironment.SafetyGetModel<BoardInfoSettingModel>(SettingModelKey.BoardInfoSetting)),
                                                          BoardInfoPanel.TargetElements_static, visible));
-                excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.KeywordAttributeMapping, ResourceLookup.GetResource(ResourceLookup.String.Need1060),
+                excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.KeywordAttributeMapping, LM.GetResource(LM.String.Need1060),
                                                          () => new KeywordAttributeMappingPanel(_project, _project.ProjectEnvironment.SafetyGetModel<KeywordAttributeMappingSettingModel>(SettingModelKey.KeywordAttributeMappingSetting)),
                                                          KeywordAttributeMappingPanel.TargetElements_static, visible));
 
@@ -295,50 +294,50 @@ namespace Renrano.UI.Dialog
 
             // The schematic rule check page sits directly under the schematic node, not inside the
             // DRC group.
-            var scheamticRuleSetting = new SettingItem(AbstractSettingDialog_SettingType.SCHRuleSetting, ResourceLookup.GetResource(ResourceLookup.String.Need987This_SystemSettingDialog_SettingItemText_SCH_RULECHECK_SETTING),
+            var scheamticRuleSetting = new SettingItem(AbstractSettingDialog_SettingType.SCHRuleSetting, LM.GetResource(LM.String.Need987This_SystemSettingDialog_SettingItemText_SCH_RULECHECK_SETTING),
                                                        () => new SCHRuleCheckSettingPanel(_project),
                                                        SCHRuleCheckSettingPanel.TargetElements_static);
             items.Add(scheamticRuleSetting);
 
             // Grouping node only; all DRC pages are its children.
-            var rule = new SettingItem(AbstractSettingDialog_SettingType.RuleDRCSetting, ResourceLookup.GetResource(ResourceLookup.String.Need425This_SystemSettingDialog_SettingItem_DRCCheckSetting),
+            var rule = new SettingItem(AbstractSettingDialog_SettingType.RuleDRCSetting, LM.GetResource(LM.String.Need425This_SystemSettingDialog_SettingItem_DRCCheckSetting),
                                        () => null,
                                        null);
             // The first three DRC children build their target list from the string at table entry
             // 129320, not from TargetElements_static.
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Duplication, ResourceLookup.GetResource(ResourceLookup.String.Need422This_SystemSettingDialog_SettingItem_GeneralErrorSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Duplication, LM.GetResource(LM.String.Need422This_SystemSettingDialog_SettingItem_GeneralErrorSetting),
                                            () => new DuplicationSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), DuplicationSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320))));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Inconsistent, ResourceLookup.GetResource(ResourceLookup.String.Need419This_SystemSettingDialog_SettingItem_InconsistentSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Inconsistent, LM.GetResource(LM.String.Need419This_SystemSettingDialog_SettingItem_InconsistentSetting),
                                            () => new InconsistentSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), InconsistentSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320))));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Undefined, ResourceLookup.GetResource(ResourceLookup.String.Need421This_SystemSettingDialog_SettingItem_UndefinedSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Undefined, LM.GetResource(LM.String.Need421This_SystemSettingDialog_SettingItem_UndefinedSetting),
                                            () => new UndefinedSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), UndefinedSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320))));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PIN_MATRIX_SETTING, ResourceLookup.GetResource(ResourceLookup.String.Need423This_SystemSettingDialog_SettingItem_PinMatrixSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PIN_MATRIX_SETTING, LM.GetResource(LM.String.Need423This_SystemSettingDialog_SettingItem_PinMatrixSetting),
                                            () => new PinMatrixSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), PinMatrixSettingPanel.TargetElements_static));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ALLOWABLE_VOLTAGE_SETTING, ResourceLookup.GetResource(ResourceLookup.String.Need416This_SystemSettingDialog_SettingItem_AllowableVoltageSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ALLOWABLE_VOLTAGE_SETTING, LM.GetResource(LM.String.Need416This_SystemSettingDialog_SettingItem_AllowableVoltageSetting),
                                            () => new AllowableVoltageSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), AllowableVoltageSettingPanel.TargetElements_static));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.BUS_RULE_SETTING, ResourceLookup.GetResource(ResourceLookup.String.Need418This_SystemSettingDialog_SettingItem_BusRuleSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.BUS_RULE_SETTING, LM.GetResource(LM.String.Need418This_SystemSettingDialog_SettingItem_BusRuleSetting),
                                            () => new BusRuleSettingPanel(_project.ParentWindow, _project, _project.ProjectEnvironment), BusRuleSettingPanel.TargetElements_static));
             items.Add(rule);
 
             // The group and each of its four children get is_community as their last argument, so
             // they always agree with each other.
-            var schematicRuleDrcPcb = new SettingItem(AbstractSettingDialog_SettingType.RuleDRCPCBSetting, ResourceLookup.GetResource(ResourceLookup.String.Need296This_SystemSettingDialog_SettingItem_PCBDRCCheckSetting),
+            var schematicRuleDrcPcb = new SettingItem(AbstractSettingDialog_SettingType.RuleDRCPCBSetting, LM.GetResource(LM.String.Need296This_SystemSettingDialog_SettingItem_PCBDRCCheckSetting),
                                                       () => null,
                                                       null, is_community);
 
             //享日笈
-            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Library, ResourceLookup.GetResource(ResourceLookup.String.Need514This_SystemSettingDialog_SettingItem_LibrarySetting),
+            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Library, LM.GetResource(LM.String.Need514This_SystemSettingDialog_SettingItem_LibrarySetting),
                                                           () => new LibrarySettingPanel(_project.ParentWindow, _project.ProjectEnvironment, _project.SchematicEnvironment.Unit), LibrarySettingPanel.RCNameTypes_static.Formats("drcpcb"), is_community));
-            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Clearance, ResourceLookup.GetResource(ResourceLookup.String.Need83),
+            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Clearance, LM.GetResource(LM.String.Need83),
                                                           () => new ClearanceSettingPanel(_project.ParentWindow, _project.ProjectEnvironment, _project.SchematicEnvironment.Unit), ClearanceSettingPanel.RCNameTypes_static.Formats("drcpcb"), is_community));
-            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Distance, ResourceLookup.GetResource(ResourceLookup.String.Need291This_SystemSettingDialog_SbuSettingItem_SensitivitySetting),
+            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Distance, LM.GetResource(LM.String.Need291This_SystemSettingDialog_SbuSettingItem_SensitivitySetting),
                                                           () => new DistanceSettingPanel(_project.ParentWindow, _project.ProjectEnvironment, _project.SchematicEnvironment.Unit), DistanceSettingPanel.RCNameTypes_static.Formats("drcpcb"), is_community));
-            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DrcPcbDirection, ResourceLookup.GetResource(ResourceLookup.String.Need680),
+            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DrcPcbDirection, LM.GetResource(LM.String.Need680),
                                                           () => new DRCPCBDirectionSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), DRCPCBDirectionSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320)), is_community));
             items.Add(schematicRuleDrcPcb);
 
             //PCB源報
-            items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDefineInfo, ResourceLookup.GetResource(ResourceLookup.String.Need1069This_SystemSetting_SettingItme_PCBProfileInfo),
+            items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDefineInfo, LM.GetResource(LM.String.Need1069This_SystemSetting_SettingItme_PCBProfileInfo),
                                       () => new PCBDirectionSettingPanel(_project), PCBDirectionSettingPanel.TargetElements_static));
             return items;
         }
@@ -363,31 +362,31 @@ namespace Renrano.UI.Dialog
         {
             var items = new List<SettingItem>()
             {
-                new SettingItem(AbstractSettingDialog_SettingType.PCBDesign, ResourceLookup.GetResource(ResourceLookup.String.Need1089This_SystemSettingDialog_SettingItem_ProjectSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBDesign, LM.GetResource(LM.String.Need1089This_SystemSettingDialog_SettingItem_ProjectSetting),
                                 () => new PCBDesignSettingPanel(pcb, pcb.Environment, EditType.PCB),
                                 PCBDesignSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.PCBOpacity, ResourceLookup.GetResource(ResourceLookup.String.Need1074),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBOpacity, LM.GetResource(LM.String.Need1074),
                                 () => new PCBOpacitySettingPanel(pcb),
                                 PCBOpacitySettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.PCBCanvas, ResourceLookup.GetResource(ResourceLookup.String.Need679),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBCanvas, LM.GetResource(LM.String.Need679),
                                 () => new PCBCanvasSettingPanel(pcb, pcb.Environment),
                                 PCBCanvasSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.PCBLayer, ResourceLookup.GetResource(ResourceLookup.String.Need701),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBLayer, LM.GetResource(LM.String.Need701),
                                 () => new PCBLayerSettingPanel(pcb, pcb.Environment, true),
                                 PCBLayerSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.PCBVisibleLayer, ResourceLookup.GetResource(ResourceLookup.String.Need705),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBVisibleLayer, LM.GetResource(LM.String.Need705),
                                 () => new PCBVisibleLayerSettingPanel(pcb, pcb.Environment),
                                 PCBVisibleLayerSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.PCBLibrary, ResourceLookup.GetResource(ResourceLookup.String.Need1070),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBLibrary, LM.GetResource(LM.String.Need1070),
                                 () => new PCBLibrarySettingPanel(pcb.Environment.PCBLibrarySetting, pcb),
                                 PCBLibrarySettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.PCBRouting, ResourceLookup.GetResource(ResourceLookup.String.Need1072),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBRouting, LM.GetResource(LM.String.Need1072),
                                 () => new PCBRoutingSettingPanel(pcb),
                                 PCBRoutingSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.Mode, ResourceLookup.GetResource(ResourceLookup.String.Need585This_SystemSettingDialog_SettingItem_ModeSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.Mode, LM.GetResource(LM.String.Need585This_SystemSettingDialog_SettingItem_ModeSetting),
                                 () => new PCBModeSettingPanel(((IDataCoreBase)pcb).ParentWindow, pcb.Environment, EditType.PCB),
                                 PCBModeSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.PCBGrid, ResourceLookup.GetResource(ResourceLookup.String.Need467This_SystemSettingDialog_SettingItem_GridSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.PCBGrid, LM.GetResource(LM.String.Need467This_SystemSettingDialog_SettingItem_GridSetting),
                                 () => new PCBGridSettingPanel(pcb, pcb.Environment),
                                 PCBGridSettingPanel.TargetElements_static),
             };
@@ -395,22 +394,22 @@ namespace Renrano.UI.Dialog
             // The editable BOM page is for boards only; panels skip it.
             if (category == CategoryItem.CategoryEditType.PCB)
             {
-                items.Add(new SettingItem(AbstractSettingDialog_SettingType.EditableBom, ResourceLookup.GetResource(ResourceLookup.String.Need332_SystemSettingDialog_SettingItem_EditableBomSetting),
+                items.Add(new SettingItem(AbstractSettingDialog_SettingType.EditableBom, LM.GetResource(LM.String.Need332_SystemSettingDialog_SettingItem_EditableBomSetting),
                                           () => new EditableBomSettingPanel(((IDataCoreBase)pcb).ParentWindow, pcb.Environment.EditableBomSetting, pcb.DocumentPath, EditType.PCBBOM),
                                           EditableBomSettingPanel.TargetElements_static));
             }
 
-            items.Add(new SettingItem(AbstractSettingDialog_SettingType.DisplayAttribute, ResourceLookup.GetResource(ResourceLookup.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
+            items.Add(new SettingItem(AbstractSettingDialog_SettingType.DisplayAttribute, LM.GetResource(LM.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
                                       () => new DisplayAttributeSettingPanel(pcb.Environment.DisplayAttributeSetting, false, pcb.DocumentPath),
                                       DisplayAttributeSettingPanel.TargetElements_static, is_community));
 
             // The Output node is a group only; its builder returns null and the export pages are
             // its children.
-            var output = new SettingItem(AbstractSettingDialog_SettingType.Output, ResourceLookup.GetResource(ResourceLookup.String.Need431),
+            var output = new SettingItem(AbstractSettingDialog_SettingType.Output, LM.GetResource(LM.String.Need431),
                                          () => null,
                                          null);
 
-            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBPrint, ResourceLookup.GetResource(ResourceLookup.String.Need1071),
+            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBPrint, LM.GetResource(LM.String.Need1071),
                                              () => new PCBPrintSettingPanel(pcb),
                                              PCBPrintSettingPanel.TargetElements_static));
 
@@ -421,7 +420,7 @@ namespace Renrano.UI.Dialog
                 // while the list is built, and its TargetElements is read from the built instance.
                 var netlist = new PCBNetlistSettingPanel();
                 netlist.Initialize(pcb.Environment.NetlistSetting);
-                output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBNetlist, ResourceLookup.GetResource(ResourceLookup.String.Need613),
+                output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBNetlist, LM.GetResource(LM.String.Need613),
                                                  () => netlist,
                                                  netlist.TargetElements));
 
@@ -429,29 +428,29 @@ namespace Renrano.UI.Dialog
                 // same single instance each time.
                 var reverse_netlist = new ReverseNetlistSettingPanel();
                 reverse_netlist.Initialize(pcb.Environment.ReverseNetlistSetting);
-                output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ReverseNetlist, ResourceLookup.GetResource(ResourceLookup.String.Need949),
+                output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ReverseNetlist, LM.GetResource(LM.String.Need949),
                                                  () => reverse_netlist,
                                                  reverse_netlist.TargetElements, is_community));
             }
 
             // The ODB, IPC, Gerber, NC drill, drill chart and part coordinate pages are added for
             // boards and panels alike.
-            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Odb, ResourceLookup.GetResource(ResourceLookup.String.Need634),
+            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Odb, LM.GetResource(LM.String.Need634),
                                              () => new OdbSettingPanel(pcb),
                                              OdbSettingPanel.TargetElements_static));
-            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.IPC, ResourceLookup.GetResource(ResourceLookup.String.Need490),
+            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.IPC, LM.GetResource(LM.String.Need490),
                                              () => new IPCSettingPanel(pcb),
                                              IPCSettingPanel.TargetElements_static));
-            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Gerber, ResourceLookup.GetResource(ResourceLookup.String.Need1058),
+            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Gerber, LM.GetResource(LM.String.Need1058),
                                              () => new GerberSettingPanel(pcb),
                                              GerberSettingPanel.TargetElements_static));
-            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.NCDrill, ResourceLookup.GetResource(ResourceLookup.String.Need1064),
+            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.NCDrill, LM.GetResource(LM.String.Need1064),
                                              () => new NCDrillSettingPanel(pcb),
                                              NCDrillSettingPanel.TargetElements_static));
-            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.NCDrillChart, ResourceLookup.GetResource(ResourceLookup.String.Need1065),
+            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.NCDrillChart, LM.GetResource(LM.String.Need1065),
                                              () => new NCDrillChartSettingPanel(pcb),
                                              NCDrillChartSettingPanel.TargetElements_static));
-            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PartCoordinate, ResourceLookup.GetResource(ResourceLookup.String.Need1068),
+            output.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PartCoordinate, LM.GetResource(LM.String.Need1068),
                                              () => new PartCoordinateSettingPanel(pcb),
                                              PartCoordinateSettingPanel.TargetElements_static));
 

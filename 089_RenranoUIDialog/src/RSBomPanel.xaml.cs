@@ -4,19 +4,14 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Renrano.Converter.Package;
 using Renrano.Data;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.UI.Dialog.Base;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Node;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Wpf.Converter;
-using Renrano.Data.Util;
 using System.Security.Policy;
 
 namespace Renrano.UI.Dialog
@@ -62,7 +57,7 @@ namespace Renrano.UI.Dialog
             // a warning is shown instead and nothing is written.
             if (!(vm.CanOrder() == true || vm.IsAllBom == true))
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.TheOrderOfTheHighlyEvaluatedBillOfBuildingMaterialsPleaseVerifyTheSiteDataOfCandidateComponentsOfMixedBomAndSet), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message.TheOrderOfTheHighlyEvaluatedBillOfBuildingMaterialsPleaseVerifyTheSiteDataOfCandidateComponentsOfMixedBomAndSet), MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                 return;
             }
 
@@ -79,7 +74,7 @@ namespace Renrano.UI.Dialog
             catch (Exception ex)
             {
                 ExceptionTool.Trap_ShowMessage(ex);
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.UnableToOutputExcelCheckWhetherExcelFileIsInUse), MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(LM.GetResource(LM.Message.UnableToOutputExcelCheckWhetherExcelFileIsInUse), MessageDialog_CaptionType.Warning);
                 return;
             }
         }

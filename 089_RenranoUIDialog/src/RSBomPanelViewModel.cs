@@ -67,7 +67,7 @@ namespace Renrano.UI.Dialog
         {
             this.Header = "RS";
             this.Icon = System.Windows.Application.Current.TryFindResource("BomDialogIcon_group_rs");
-            this.Description = System.Renrano_.Message(ResourceLookup.Message._871).F("ＲＳ");
+            this.Description = System.Renrano_.Message(LM.Message._871).F("ＲＳ");
 
             _setup_columns();
             _setup_boms();
@@ -129,9 +129,9 @@ namespace Renrano.UI.Dialog
                                         // message shows how many other parts remain after this
                                         // one. For a group of 4, the first prompt shows 3.
                                         var dialog = new MessageCheckDialog(
-                                            System.Renrano_.Message(ResourceLookup.Message._456).F(
+                                            System.Renrano_.Message(LM.Message._456).F(
                                                 kv.Key, this._parent.ManufactrerPartNumbers[bom.References]),
-                                            System.Renrano_.Message(ResourceLookup.Message._226).F(--count), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
+                                            System.Renrano_.Message(LM.Message._226).F(--count), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
                                         res = dialog.ShowMessageDialog();
                                         is_checked = dialog.IsChecked;
                                     }
@@ -194,7 +194,7 @@ namespace Renrano.UI.Dialog
             }
             // The currency total is refreshed only when the running application exposes the RS
             // locale. Otherwise it keeps its previous value.
-            if ((System.Windows.Application.Current as IQuadceptApplication) is { } app)
+            if ((System.Windows.Application.Current as IRenranoApplication) is { } app)
             {
                 app.GetRSLocal(out _, out _, out var rs_language, out _);
                 TotalPaymentCurrency = ConvertHelper.ChangeCurrency(this.TotalPayment, rs_language, true);
@@ -267,7 +267,7 @@ namespace Renrano.UI.Dialog
             queue_with_manufacturer.Sort(Pair<string, string>.ComparerAsType1(ReferenceComparer.Instance));
             queue_without_manufacturer.Sort(Pair<string, string>.ComparerAsType1(ReferenceComparer.Instance));
             var references = new List<string>(queue_with_manufacturer.Concat(queue_without_manufacturer).Type2s());
-            this.LockingMessage = System.Renrano_.Message(ResourceLookup.Message._436);
+            this.LockingMessage = System.Renrano_.Message(LM.Message._436);
             var split = 0;
             // Catalogue numbers are split into three batches, each fetched by its own task. The
             // split counter tracks unfinished batches; the locking message clears only when the

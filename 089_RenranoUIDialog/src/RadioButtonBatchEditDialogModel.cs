@@ -91,7 +91,7 @@ namespace Renrano.UI.Dialog
                     // A failed rename is reported as a name already in use, with the rejected name
                     // shown in the message.
                     if (state == OperationResult.Failed) {
-                        MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.Schematic_NameUsed), value));
+                        MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Schematic_NameUsed), value));
                     }
                 }
             }

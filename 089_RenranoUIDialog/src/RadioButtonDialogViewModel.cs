@@ -177,13 +177,13 @@ namespace Renrano.UI.Dialog
                                 // change notification is raised.
                                 if (string.IsNullOrEmpty(value.Trim()))
                                 {
-                                        MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.RadioButtonDialogViewModel_003).F(value));
+                                        MessageDialog.Show(System.Renrano_.Message(LM.Message.RadioButtonDialogViewModel_003).F(value));
                                         return;
 
                                 }
                                 else if (_ExistingNames.Contains(value))
                                 {
-                                        MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.RadioButtonDialogViewModel_003).F(value));
+                                        MessageDialog.Show(System.Renrano_.Message(LM.Message.RadioButtonDialogViewModel_003).F(value));
                                         return;
                                 }
                                 else

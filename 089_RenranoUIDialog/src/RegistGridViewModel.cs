@@ -116,13 +116,13 @@ namespace Renrano.UI.Dialog{
         public RelayCommand AddCommand {
             get {
                 return _addCommand ?? (_addCommand = new RelayCommand(() => {
-                    var dialog = new InputDialog(Renrano_.Message(ResourceLookup.Message.GridSetting_Description_Inputbox), Renrano_.Message(ResourceLookup.String.String_Setting_Name), Renrano.Utility.Dialog.InputDialog.CanDoOkType.All);
+                    var dialog = new InputDialog(Renrano_.Message(LM.Message.GridSetting_Description_Inputbox), Renrano_.Message(LM.String.String_Setting_Name), Renrano.Utility.Dialog.InputDialog.CanDoOkType.All);
                     if (dialog.ShowDialog() == true) {
                         var text = dialog.Text;
                         // The name must match the file-name pattern. A rejected name shows a
                         // warning and adds nothing. Duplicate names are not checked here.
                         if (!Regex.Match(text, Const.Regex.FileNameWinDirectry).Success) {
-                            Renrano.Utility.Dialog.MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.Validation_File_Name), text), Renrano.Utility.Dialog.MessageDialog.CaptionType.WARNING);
+                            Renrano.Utility.Dialog.MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Validation_File_Name), text), Renrano.Utility.Dialog.MessageDialog.CaptionType.WARNING);
                         } else {
                             var item = new GridSetting() { Name = text };
                             GridSettingList.Add(item);
@@ -232,7 +232,7 @@ namespace Renrano.UI.Dialog{
                         // second row the seven column headers, then one row per preset.
                         // _import_csv expects exactly this layout.
                         CSVBuilder csvBuilder = AbstractConfig.CSVSettingConfig.CreateCSVBuilder();
-                        csvBuilder.Write(Renrano_.Message(ResourceLookup.String.Header_Name));
+                        csvBuilder.Write(Renrano_.Message(LM.String.Header_Name));
                         csvBuilder.Write(CurrentUnit);
                         csvBuilder.NewLine();
                         csvBuilder.Write(Const.String_Setting_Name);
@@ -263,7 +263,7 @@ namespace Renrano.UI.Dialog{
                         // The save dialog starts with the builder's separator and encoding. The
                         // user's choice is copied back before the file is written.
                         using (var sfd =  FileDialog.CreateSaveCsvFileDialog(csvBuilder.FS, csvBuilder.Encoding)) {
-                            sfd.FileName = Renrano_.Message(ResourceLookup.String.String_GridSetting_DefaultFileName);
+                            sfd.FileName = Renrano_.Message(LM.String.String_GridSetting_DefaultFileName);
                             if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                                 path = sfd.FileName;
                                 csvBuilder.FS = sfd.FS;
@@ -274,7 +274,7 @@ namespace Renrano.UI.Dialog{
                         // path stays null when the dialog is cancelled. File.Exists(null) is
                         // false, so no completion message is shown.
                         if (File.Exists(path)) {
-                            MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.Message_Export_Completed), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.WARNING);
+                            MessageDialog.Show(LM.GetResource(LM.Message.Message_Export_Completed), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                         }
                     } catch (Exception ex) {
                         ExceptionTool.Trap_ShowMessage(ex);
@@ -296,15 +296,15 @@ namespace Renrano.UI.Dialog{
                 var headers = csvBuilder.GetHeaders();
                 // If the name header is missing after parsing with the default separator, the file
                 // is parsed again with the secondary separator before it is rejected.
-                if (!headers.Contains(Renrano_.Message(ResourceLookup.String.Header_Name))) {
+                if (!headers.Contains(Renrano_.Message(LM.String.Header_Name))) {
                     csvBuilder.FS = Const.CSV_FS_Secondary;
                     if (!csvBuilder.ImportCSVFile(path, out ex)) {
                         throw ex;
                     }
                     headers = csvBuilder.GetHeaders();
                 }
-                if (headers.IndexOf(Renrano_.Message(ResourceLookup.String.Header_Name)) == -1) {
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                if (headers.IndexOf(Renrano_.Message(LM.String.Header_Name)) == -1) {
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
                     return;
                 }
                 Renrano.Type.UnitType unit = null;
@@ -313,7 +313,7 @@ namespace Renrano.UI.Dialog{
                 if (headers.Count > 1 && Renrano.Type.UnitType.Dictionary.ContainsKey(headers[1])) {
                     unit = Renrano.Type.UnitType.Dictionary[headers[1]];
                 } else {
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
                     return;
                 }
                 // The unit row is dropped so the next row becomes the header row. It must have
@@ -321,7 +321,7 @@ namespace Renrano.UI.Dialog{
                 csvBuilder.List.RemoveAt(0);
                 var unitlessHeaders = csvBuilder.GetHeaders();
                 if (unitlessHeaders.Count != 7) {
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
                     return;
                 }
                 client.CurrentStep = 0.3;
@@ -333,7 +333,7 @@ namespace Renrano.UI.Dialog{
                         // A short row aborts the import. Nothing is applied, because
                         // GridSettingList is only replaced after every row has been read.
                         if (record.Count < unitlessHeaders.Count) {
-                            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
                             return;
                         }
 
@@ -350,7 +350,7 @@ namespace Renrano.UI.Dialog{
                                 // Every cell, numeric ones included, must match the file-name
                                 // pattern. One failing cell aborts the whole import.
                                 if (!Regex.Match(record[i], Const.Regex.FileNameWinDirectry).Success) {
-                                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
                                     return;
                                 }
                                 // Columns are matched by header text, not by position, so a file
@@ -381,7 +381,7 @@ namespace Renrano.UI.Dialog{
                                         if (double.TryParse(record[i], out d)) divY = d;
                                         break;
                                     default:
-                                        Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                                        Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
                                         return;
                                 }
                             }

@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 using static System.Renrano_;
-using static System.ResourceLookup.Message;
+using static System.LM.Message;
 
 using Renrano.Interface.UI.Dialog;
 
@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog
 	using Renrano.Interface.UI;
 	using Renrano.UserControlLibrary.Resources.CustomWindow;
 
-	public partial class RegistPCBGridSettingDialog : QuadceptWindow, IRegistPCBGridSettingDialog
+	public partial class RegistPCBGridSettingDialog : RenranoWindow, IRegistPCBGridSettingDialog
 	{
 		private RegistGridViewModel gridModel;
 
@@ -62,7 +62,7 @@ namespace Renrano.UI.Dialog
 					// message is shown and it stays open.
 					if(gridModel.DuplicateNameCheck()) this.DialogResult = true;
 					else
-						MessageDialog.Show(Message(TOSAMETHETARGETGRIDNUMBER), MessageDialog.CaptionType.OK);
+						MessageDialog.Show(Message(TOSAMETHETARGETGRIDNUMBER), MessageDialog_CaptionType.OK);
 
 					break;
 				case nameof(RegistGridViewModel.CancelClick):

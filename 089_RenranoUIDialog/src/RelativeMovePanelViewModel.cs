@@ -1,5 +1,3 @@
-using Renrano.Data.Record;
-using Renrano.Data.Record.Util;
 using Renrano.Interface;
 using Renrano.Type;
 using Renrano.Utility.Extension;
@@ -458,7 +456,7 @@ namespace Renrano.UI.Dialog {
 
         public void DoMove() {
             if (this._window.TempDataManager.SelectedObjects.Keys.Count == 0) {
-                MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)953), Interface.UI.Dialog.Type.MessageDialog_CaptionType.MESSAGE_ALERT);
+                MessageDialog.Show(LM.GetResource((LM.Message)953), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return;
             }
             // In line mode, X/Y are refreshed from the angle and distance just before moving,

@@ -1,5 +1,4 @@
 using Prism.Commands;
-using Renrano.Command.PCB.Operation.ReloadLibraryCommand.TargetsOption;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;

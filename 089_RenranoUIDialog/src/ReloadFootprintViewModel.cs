@@ -526,9 +526,9 @@ internal sealed class ReloadFootprintViewModel : AbstractReactivePropertyViewMod
     private void _initialize_collection(bool is_any_selected_library)
     {
         //最新情報更新区分
-        UpdateAreas.Add(Renrano_.Message(ResourceLookup.String.M120600));
+        UpdateAreas.Add(Renrano_.Message(LM.String.M120600));
         // The second update area is offered only when at least one library is selected.
-        if (is_any_selected_library) UpdateAreas.Add(Renrano_.Message(ResourceLookup.String.M120604));
+        if (is_any_selected_library) UpdateAreas.Add(Renrano_.Message(LM.String.M120604));
 
         //部品情報参照先
         SelectableSourceDBs.Add(DBType.All);

@@ -4,7 +4,7 @@ using Renrano.Data.IO;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.Dialog.PartsObjects.SourceDBType;
+using static Renrano.UI.Dialog.PartsObjects.SourceDBType;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.Const;
@@ -403,11 +403,11 @@ namespace Renrano.UI.Dialog
 
         private void _initialize_collection(bool is_any_selected_library)
         {
-            UpdateAreas.Add(Renrano_.Message(ResourceLookup.String.UpdateAreaAll));
+            UpdateAreas.Add(Renrano_.Message(LM.String.UpdateAreaAll));
 
             if (is_any_selected_library)
             {
-                UpdateAreas.Add(Renrano_.Message(ResourceLookup.String.UpdateAreaSelectedLibrary));           
+                UpdateAreas.Add(Renrano_.Message(LM.String.UpdateAreaSelectedLibrary));           
             }
 
             SelectableSourceDBs.Add(DBType.All);

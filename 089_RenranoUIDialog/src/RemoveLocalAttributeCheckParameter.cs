@@ -7,8 +7,8 @@ namespace Renrano.UI.Dialog
 	{
 		public RemoveLocalAttributeCheckParameter()
 		{
-			base.ShowMessage = System.Renrano_.Message(ResourceLookup.Message.RemoveLocalAttributeCheckMessage);
-			base.TitleMessage = System.Renrano_.Message(ResourceLookup.Message.RemoveLocalAttributeTitle);
+			base.ShowMessage = System.Renrano_.Message(LM.Message.RemoveLocalAttributeCheckMessage);
+			base.TitleMessage = System.Renrano_.Message(LM.Message.RemoveLocalAttributeTitle);
 			base.UseDefaultCcmAttribute = true;
 			base.IsCheckLibraryOnly = true;
 		}

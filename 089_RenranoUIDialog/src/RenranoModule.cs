@@ -9,7 +9,7 @@ namespace Renrano.UI.Dialog
 	/// interface to its concrete class, so callers resolve by interface and never reference this
 	/// assembly's types directly.
 	/// </summary>
-	public class RenranoModule : IModule
+	public partial class RenranoModule : IModule
 	{
 		/// <summary>
 		/// Intentionally empty. Every mapping is made in RegisterTypes, and nothing here needs a

@@ -7,7 +7,6 @@ using Renrano.Utility.Wpf;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Resources.CultureResource;
 
 namespace Renrano.UI.Dialog
 {

@@ -14,7 +14,6 @@ using Color = Renrano.Utility.Type.Drawing.Color;
 using Drawing = Renrano.Utility.Type.Drawing;
 using TextBox = System.Windows.Controls.TextBox;
 using Interop = Renrano.Utility.Interop;
-using Renrano.UI.Dialog.SystemSetting.SettingPanel.CategoryEditor;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Dialog;
 
@@ -23,7 +22,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// 履歴の列の設定ダイアログ
     /// </summary>
-    public partial class RevisionColumnSettingDialog : QuadceptWindow, IDisposable,IRevisionColumnSettingDialog
+    public partial class RevisionColumnSettingDialog : RenranoWindow, IDisposable,IRevisionColumnSettingDialog
     {
         /// <summary>
         /// Owned by this dialog and released in Dispose. It is null after disposal, so Columns and

@@ -250,7 +250,7 @@ internal sealed class ColumnEditViewModel : AbstractReactivePropertyViewModel
             // The flag is set before the warning is shown. A warning appears each time an invalid
             // pattern is set, for example while typing.
             IsRegexError.Value = true;
-            Renrano.UI.Dialog.MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.InvalidRegularExpression), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+            Renrano.UI.Dialog.MessageDialog.Show(System.Renrano_.Message(System.LM.Message.InvalidRegularExpression), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
         }
     }
 

@@ -11,7 +11,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.UI.Dialog;
-using Renrano.UI.Dialog.Menu.Ver1.Common;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory;
 using Renrano.UserControlLibrary;
@@ -801,8 +800,8 @@ internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewMod
             // opened.
             if (_is_property_changed)
             {
-                if (RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.TEXT_0190),
-                        MessageDialog_CaptionType.ModeInfo, System.Windows.MessageBoxButton.OKCancel) !=
+                if (RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.TEXT_0190),
+                        MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OKCancel) !=
                     System.Windows.MessageBoxResult.OK)
                 {
                     return;
@@ -934,12 +933,12 @@ internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewMod
         var result = _project
             .ProjectEnvironment.VariationSetting
             .VariationNames
-            .Select(name => string.Format(FORMATE, ResourceLookup.GetResource(ResourceLookup.Message.TEXT_2020), name.Value)).ToHashSet();
+            .Select(name => string.Format(FORMATE, LM.GetResource(LM.Message.TEXT_2020), name.Value)).ToHashSet();
 
         var fix = new HashSet<string>
         {
             DefinitionedAttribute.IsLocked.ViewName,
-            ResourceLookup.GetResource(ResourceLookup.Message.TEXT_2029)
+            LM.GetResource(LM.Message.TEXT_2029)
         };
         fix.AddRange(result);
 

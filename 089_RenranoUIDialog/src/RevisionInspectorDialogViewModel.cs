@@ -13,17 +13,14 @@ using Renrano.Data.Interface;
 
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
-using Renrano.Utility.Platform;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Collection;
-using Renrano.Utility.DesignPattern;
 using Renrano.Utility.Extension;
 
 using Renrano.Type;
 
 using Renrano.Interface;
 using Renrano.Interface.UI;
-using Renrano.Interface.Etc;
 using Renrano.Interface.Manager;
 
 
@@ -241,7 +238,7 @@ namespace Renrano.UI.Dialog
 			// An empty difference list becomes a message rather than an empty string, and that
 			// message is what gets cached.
 			if (!list.Any())
-				return Renrano_.Message(ResourceLookup.Message.NoDifference);
+				return Renrano_.Message(LM.Message.NoDifference);
 
 			list.Sort(ReferenceComparer.Instance);
 

@@ -1,6 +1,4 @@
 using System;
-using Renrano.Data.Record;
-using Renrano.Data.Record.Util;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
@@ -233,7 +231,7 @@ namespace Renrano.UI.Dialog {
         public void DoMove() {
             // With no selection, an alert is shown and no rotate command is issued.
             if (this._window.TempDataManager.SelectedObjects.Keys.Count == 0) {
-                MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)953), Interface.UI.Dialog.Type.MessageDialog_CaptionType.MESSAGE_ALERT);
+                MessageDialog.Show(LM.GetResource((LM.Message)953), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return;
             }
             // The copy count is passed through as is. Its meaning, such as whether 0 rotates the

@@ -23,7 +23,7 @@ namespace Renrano.UI.Dialog
                 {
                     if (uri == Resources.GetUri(Resources.DrawingImages.Check))
                     {
-                        return Renrano_.Message(ResourceLookup.Message.RuleCheckError_Checked);
+                        return Renrano_.Message(LM.Message.RuleCheckError_Checked);
                     }
                 }
             }
@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog
             {
             }
             // Reached for null, non-Uri values and any Uri other than the check image.
-            return Renrano_.Message(ResourceLookup.Message.RuleCheckError_Unchecked);
+            return Renrano_.Message(LM.Message.RuleCheckError_Unchecked);
         }
         object IValueConverter.ConvertBack(object value, System.Type target_type, object parameter, CultureInfo culture)
         {
@@ -40,7 +40,7 @@ namespace Renrano.UI.Dialog
                 var str = value as string;
                 if (str != null)
                 {
-                    if (str == Renrano_.Message(ResourceLookup.Message.RuleCheckError_Checked))
+                    if (str == Renrano_.Message(LM.Message.RuleCheckError_Checked))
                     {
                         return Resources.GetUri(Resources.DrawingImages.Check);
                     }

@@ -15,8 +15,8 @@ using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Data.Web;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
-using Renrano.Data.IO.PartsCcm2IO;
+using static Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using static Renrano.Data.IO.Parts;
 using Environment = Renrano.Data.Web.Environment;
@@ -108,50 +108,50 @@ namespace Renrano.UI.Dialog
             {
                 // This first title is replaced in every branch of the switch below, including the
                 // default.
-                Title = String_.F(Renrano_.Message(ResourceLookup.String.Format1), _object.EnvType);
+                Title = String_.F(Renrano_.Message(LM.String.Format1), _object.EnvType);
                 switch (_object.EnvType)
                 {
                     case Environment.ElementsType.Capacitor:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Capacitor)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Capacitor)));
                         break;
                     case Environment.ElementsType.Coil:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Coil)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Coil)));
                         break;
                     case Environment.ElementsType.Diode:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Diode)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Diode)));
                         break;
                     case Environment.ElementsType.IC:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_IC)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_IC)));
                         break;
                     case Environment.ElementsType.Inductor:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Inductor)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Inductor)));
                         break;
                     case Environment.ElementsType.Jumper:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Jumper)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Jumper)));
                         break;
                     case Environment.ElementsType.LED:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_LED)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_LED)));
                         break;
                     case Environment.ElementsType.Lock:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Lock)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Lock)));
                         break;
                     case Environment.ElementsType.Resistance:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Resistance)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Resistance)));
                         break;
                     case Environment.ElementsType.Transistor:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Transistor)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Transistor)));
                         break;
                     case Environment.ElementsType.Terminator:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Terminator)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Terminator)));
                         break;
                     case Environment.ElementsType.Plate:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Plate)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Plate)));
                         break;
                     case Environment.ElementsType.Project:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(ResourceLookup.String.EnvElement_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Project)));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), String_.F(Renrano_.Message(LM.String.EnvElement_Format1), Renrano_.Message(LM.String.EnvElement_Project)));
                         break;
                     default:
-                        Title = Renrano_.Message(ResourceLookup.String.console_savepartsdialog);
+                        Title = Renrano_.Message(LM.String.console_savepartsdialog);
                         break;
                 }
             }
@@ -160,37 +160,37 @@ namespace Renrano.UI.Dialog
                 switch (_ioheader.SubType)
                 {
                     case Header.SubTypes.Projects:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Project));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Project));
                         break;
                     case Header.SubTypes.ICs:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_IC));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_IC));
                         break;
                     case Header.SubTypes.Coils:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Coil));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Coil));
                         break;
                     case Header.SubTypes.Resistances:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Resistance));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Resistance));
                         break;
                     case Header.SubTypes.Diodes:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Diode));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Diode));
                         break;
                     case Header.SubTypes.Inductors:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Inductor));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Inductor));
                         break;
                     case Header.SubTypes.LEDs:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_LED));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_LED));
                         break;
                     case Header.SubTypes.Jumpers:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Jumper));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Jumper));
                         break;
                     case Header.SubTypes.Transistors:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Transistor));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Transistor));
                         break;
                     case Header.SubTypes.Terminators:
-                        Title = String_.F(Renrano_.Message(ResourceLookup.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(ResourceLookup.String.EnvElement_Terminator));
+                        Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Terminator));
                         break;
                     default:
-                        Title = Renrano_.Message(ResourceLookup.String.console_savepartsdialog);
+                        Title = Renrano_.Message(LM.String.console_savepartsdialog);
                         break;
                 }
             }
@@ -414,7 +414,7 @@ namespace Renrano.UI.Dialog
         {
             // The user is asked first, so declining never runs the editor, permission or lock
             // checks.
-            var obj = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.choose_file_exists_overwrite), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Confirm, MessageBoxButton.YesNo);
+            var obj = MessageDialog.Show(Renrano_.Message(LM.Message.choose_file_exists_overwrite), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
             if (obj != MessageBoxResult.Yes)
             {
                 return false;
@@ -430,7 +430,7 @@ namespace Renrano.UI.Dialog
                         // here.
                         if (app.IRenranoWindow.DocumentManager.IsExists(over_write_selected_object.Path))
                         {
-                            MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.file_open_withing_editor), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+                            MessageDialog.Show(LM.GetResource(LM.Message.file_open_withing_editor), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                             return false;
                         }
                     }
@@ -441,7 +441,7 @@ namespace Renrano.UI.Dialog
             {
                 if (over_write_selected_object.Editable == false)
                 {
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.no_edit_permission_message), Renrano.Utility.Dialog.MessageDialog.CaptionType.Information, MessageBoxButton.OK);
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.no_edit_permission_message), Renrano.Utility.Dialog.MessageDialog.CaptionType.Information, MessageBoxButton.OK);
                     return false;
                 }
                 // need_touch is passed as true; the result also updates the object's IsLocked flag
@@ -458,7 +458,7 @@ namespace Renrano.UI.Dialog
                     // held by someone else stops it.
                     if (!locked.IsLockedWithCurrentSignature())
                     {
-                        var message = Renrano_.Message(ResourceLookup.Message.parts_locked, over_write_selected_object.SubType.ToDescriptionString(), over_write_selected_object.Name);
+                        var message = Renrano_.Message(LM.Message.parts_locked, over_write_selected_object.SubType.ToDescriptionString(), over_write_selected_object.Name);
                         // Any extra text supplied by the lock owner is appended on its own line.
                         if (locked.locked_footer_message.IsPresent())
                         {
@@ -732,7 +732,7 @@ namespace Renrano.UI.Dialog
                 {
                     if (path != null)
                     {
-                        if (Renrano_.Message(ResourceLookup.String.path_invalid) != path.Name)
+                        if (Renrano_.Message(LM.String.path_invalid) != path.Name)
                         {
                             _vm.Name = path.Name;
                         }

@@ -9,7 +9,7 @@ namespace Renrano.UI.Dialog
     using Renrano.Interface.UI;
     using Renrano.Interface.UI.Dialog;
     using Renrano.UserControlLibrary.Resources.CustomWindow;
-    using Message = System.ResourceLookup.Message;
+    using Message = System.LM.Message;
     using Type_Win = Renrano.Interface.UI.Dialog.Type;
 
     #endregion
@@ -19,7 +19,7 @@ namespace Renrano.UI.Dialog
     /// ワークスペース保存ダイアログ
     /// </summary>
     public partial class SaveWorkSpaceDialog :
-        QuadceptWindow, ISaveWorkSpaceDialog, INotifyPropertyChanged
+        RenranoWindow, ISaveWorkSpaceDialog, INotifyPropertyChanged
     {
         private RoutedCommand _ok;
         private RoutedCommand _cancel;
@@ -98,7 +98,7 @@ namespace Renrano.UI.Dialog
                 {
                     if (item == InputText)
                     {
-                        if (MessageDialog.Show(System.ResourceLookup.GetResource(Message.RGT_OVERWRITE),
+                        if (MessageDialog.Show(System.LM.GetResource(Message.RGT_OVERWRITE),
                             Type_Win.MessageDialog_CaptionType.Information,
                             MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                         {

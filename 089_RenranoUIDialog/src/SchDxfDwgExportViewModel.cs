@@ -1,5 +1,4 @@
 using Renrano.Data;
-using Renrano.UI.Dialog.Extension;
 using Renrano.Utility;
 using Reactive.Bindings;
 using System.Collections.ObjectModel;

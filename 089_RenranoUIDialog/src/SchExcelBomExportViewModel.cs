@@ -151,7 +151,7 @@ internal sealed class SchExcelBomExportViewModel : AbstractReactivePropertyViewM
             }
 
             if (model is not null )
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successful_Import), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successful_Import), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
         }
         catch (Exception ex)
         {
@@ -194,7 +194,7 @@ internal sealed class SchExcelBomExportViewModel : AbstractReactivePropertyViewM
 
             if (finish)
             {
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successful_Export), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successful_Export), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
             }
         }
         catch (Exception e)

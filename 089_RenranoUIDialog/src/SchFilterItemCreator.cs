@@ -1,5 +1,5 @@
 using Renrano.Type;
-using Renrano.UI.Dialog.FilterSettingPanel;
+using static Renrano.UI.Dialog.FilterSettingPanel;
 using Renrano.Interface.UI.Window;
 using Renrano;
 
@@ -21,7 +21,7 @@ namespace Renrano.UI.Dialog
         }
 
         /* protected override */
-        protected override FilterSettingPanel.FilterItem _create_filter_item(IFilter filter, IQuadceptWindow window)
+        protected override FilterSettingPanel.FilterItem _create_filter_item(IFilter filter, IRenranoWindow window)
         {
             var order_index = _get_filter_item_order_index(filter.Bit);
             var filter_index = _get_f_ilter_item_index(filter.Bit);

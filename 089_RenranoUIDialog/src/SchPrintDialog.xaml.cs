@@ -18,12 +18,11 @@ using System.Windows.Documents;
 using System.Runtime.CompilerServices;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Type;
 using Renrano.Utility.Print.NET20;
 using Renrano.Utility.Extension;
 using System.Printing;
-using Renrano.Resources.Localize.QLibrary0;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 
 namespace Renrano.UI.Dialog
@@ -265,13 +264,13 @@ namespace Renrano.UI.Dialog
                     // The title and the OK caption switch between settings mode and print mode.
                     if (m_Data.IsSettingMode)
                     {
-                        Title = ResourceLookup.GetResource(ResourceLookup.String.PrintDialog_SettingTitle);
-                        ctlOk.Content = ResourceLookup.GetResource(ResourceLookup.String.Ok);
+                        Title = LM.GetResource(LM.String.PrintDialog_SettingTitle);
+                        ctlOk.Content = LM.GetResource(LM.String.Ok);
                     }
                     else
                     {
-                        Title = ResourceLookup.GetResource(ResourceLookup.String.PrintDialog_PrintTitle);
-                        ctlOk.Content = ResourceLookup.GetResource(ResourceLookup.String.PrintDialog_PrintTitle);
+                        Title = LM.GetResource(LM.String.PrintDialog_PrintTitle);
+                        ctlOk.Content = LM.GetResource(LM.String.PrintDialog_PrintTitle);
                     }
                     break;
             }
@@ -382,7 +381,7 @@ namespace Renrano.UI.Dialog
                                         // moment it is set.
                                         if (att.Attribute == DefinitionedAttribute.Frame_PrintDate.ToString())
                                         {
-                                            String date = Renrano_.Message(ResourceLookup.String.PrintDialog_PrintDate, DateTime.Now);
+                                            String date = Renrano_.Message(LM.String.PrintDialog_PrintDate, DateTime.Now);
                                             sheet.CommandManager.Commands.SetText.Exucecute(att.ID, date);
                                         }
                                     }
@@ -435,11 +434,11 @@ namespace Renrano.UI.Dialog
                 if(ctl.DataManager.Count() > 0)
                 {
                     ((PrintPreviewControl)ctl).Print();
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CDInfo_PrintSuccess), MessageDialog_CaptionType.Info);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.CDInfo_PrintSuccess), MessageDialog_CaptionType.Information);
                 }
                 else
                 {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.CDInfo_PrintSettingIsNotValid), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(LM.GetResource(LM.Message.CDInfo_PrintSettingIsNotValid), MessageDialog_CaptionType.Error);
                 }
             }
         }
@@ -484,7 +483,7 @@ namespace Renrano.UI.Dialog
             // Only an explicit false blocks printing; a null result lets it go ahead.
             if (auth_result == false)
             {
-                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CDInfo_AuthIsNull), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.CDInfo_AuthIsNull), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
             }
             else
             {
@@ -492,7 +491,7 @@ namespace Renrano.UI.Dialog
                 // printing, so they are kept even if printing fails.
                 if (m_Data.IsSettingMode == false)
                 {
-                    if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.PrintDialog_NoFrameConfirm), MessageDialog_CaptionType.Warn, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
+                    if (MessageDialog.Show(LM.GetResource(LM.Message.PrintDialog_NoFrameConfirm), MessageDialog_CaptionType.Warning, MessageBoxButton.OKCancel) == MessageBoxResult.OK)
                     {
                         SerializeViewModel();
                         OnPrint();

@@ -5,7 +5,6 @@ using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Mathematics;
 using Renrano.Utility.Wpf;
 using System;
 using System.Windows.Input;
@@ -290,7 +289,7 @@ namespace Renrano.UI.Dialog
             int cnt = _env.TempDataManager.SelectedObjects.Keys.Count;
             if (cnt == 0)
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.MessageDialog_Relativemove_nosel), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(LM.GetResource(LM.Message.MessageDialog_Relativemove_nosel), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return;
             }
 

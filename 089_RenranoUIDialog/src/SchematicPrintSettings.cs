@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Type.SchematicSheetTag;
+using static Renrano.Type.SchematicSheetTag;
 using Renrano.Utility;
 
 /// <summary>
@@ -230,7 +230,7 @@ internal class SchematicPrintSettings : PrinterSettingData
                     // The "no variation" entry always comes first, ahead of the project's
                     // variation names. In the community role nothing is added, and
                     // IsEnableVariation is left unchanged.
-                    variationNames.Add(Renrano_.Message(ResourceLookup.String.Schematic2019));
+                    variationNames.Add(Renrano_.Message(LM.String.Schematic2019));
                     variationNames.AddRange(variation.VariationNames.Select(o => o.Value));
                     IsEnableVariation = true;
 
@@ -238,7 +238,7 @@ internal class SchematicPrintSettings : PrinterSettingData
                     // "no variation" entry.
                     if (!variationNames.Contains(VariationName))
                     {
-                        VariationName = Renrano_.Message(ResourceLookup.String.Schematic2019);
+                        VariationName = Renrano_.Message(LM.String.Schematic2019);
                     }
                 }
             }
@@ -408,32 +408,32 @@ internal class SchematicPrintSettings : PrinterSettingData
         // In manual mode the text always reports all, whichever sheets are ticked.
         if (!IsConditionMode)
         {
-            SchPrintSelectionStatusText = Renrano_.Message(ResourceLookup.Message.ReportAll);
+            SchPrintSelectionStatusText = Renrano_.Message(LM.Message.ReportAll);
             return;
         }
 
          var type_parts = new List<string>();
         var typesText = new List<string>();
 
-        if (SchPrintTargetTypeSchematic) typesText.Add(Renrano_.Message(ResourceLookup.Type.SchematicAbb));
-        if (SchPrintTargetTypeBlockDiagram) typesText.Add(Renrano_.Message(ResourceLookup.Type.BlockDiagramAbb));
-        if (SchPrintTargetTypeReport) typesText.Add(Renrano_.Message(ResourceLookup.Type.Report));
+        if (SchPrintTargetTypeSchematic) typesText.Add(Renrano_.Message(LM.Type.SchematicAbb));
+        if (SchPrintTargetTypeBlockDiagram) typesText.Add(Renrano_.Message(LM.Type.BlockDiagramAbb));
+        if (SchPrintTargetTypeReport) typesText.Add(Renrano_.Message(LM.Type.Report));
         if (typesText.Count > 0)
         {
             // Each part is a heading followed by its items joined by the delimiter. The type part
             // and the exclusion part are then joined by a semicolon.
-            type_parts.Add(Renrano_.Message(ResourceLookup.Message.ReportType) + string.Join(Const.String.Delimiter, typesText));
+            type_parts.Add(Renrano_.Message(LM.Message.ReportType) + string.Join(Const.String.Delimiter, typesText));
         }
 
         // 除外タグ
         var exclude_parts = new List<string>();
-        if (SchPrintExcludeTagVerification) exclude_parts.Add(Renrano_.Message(ResourceLookup.Type.Verification));
-        if (SchPrintExcludeTagNote) exclude_parts.Add(Renrano_.Message(ResourceLookup.Type.Memo));
-        if (SchPrintExcludeTagSubmission) exclude_parts.Add(Renrano_.Message(ResourceLookup.Type.Submission));
+        if (SchPrintExcludeTagVerification) exclude_parts.Add(Renrano_.Message(LM.Type.Verification));
+        if (SchPrintExcludeTagNote) exclude_parts.Add(Renrano_.Message(LM.Type.Memo));
+        if (SchPrintExcludeTagSubmission) exclude_parts.Add(Renrano_.Message(LM.Type.Submission));
 
         if (exclude_parts.Count > 0)
         {
-            type_parts.Add(Renrano_.Message(ResourceLookup.Message.ReportExclusion) + string.Join(Const.String.Delimiter, exclude_parts));
+            type_parts.Add(Renrano_.Message(LM.Message.ReportExclusion) + string.Join(Const.String.Delimiter, exclude_parts));
         }
 
 
@@ -445,10 +445,10 @@ internal class SchematicPrintSettings : PrinterSettingData
         {
             // Condition mode with no type and no exclusion selected gets the "nothing" message
             // instead of an empty string.
-            text = Renrano_.Message(ResourceLookup.Message.ReportNothing);
+            text = Renrano_.Message(LM.Message.ReportNothing);
         }
 
         // The full text is the "selected" prefix, the parts, then a period.
-        SchPrintSelectionStatusText = Renrano_.Message(ResourceLookup.Message.ReportSelected) + text + Const.String.Period;                          
+        SchPrintSelectionStatusText = Renrano_.Message(LM.Message.ReportSelected) + text + Const.String.Period;                          
     }
 }

@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;

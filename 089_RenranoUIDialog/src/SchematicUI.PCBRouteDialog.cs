@@ -568,7 +568,7 @@ namespace Renrano.UI.Dialog
 
 			if (changedPins.Any())
 			{
-				string message = string.Format(ResourceLookup.GetResource(ResourceLookup.Message.PadNetChangeConfirm), string.Join(StringTable.GetString(125036), changedPins));
+				string message = string.Format(LM.GetResource(LM.Message.PadNetChangeConfirm), string.Join(StringTable.GetString(125036), changedPins));
 				if (RenranoModule.UIDialog.MessageDialog_Show(message, MessageDialog_CaptionType.Information, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
 				{
 					return false;
@@ -588,19 +588,19 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return;
 				}
 			}
 
-			NumberTextDialog dialog = new NumberTextDialog(Renrano_.Message(ResourceLookup.Message.InputImpedance), Renrano_.Message(ResourceLookup.String.Impedance), (long)SingleImpedance, 1L, 999L, true);
+			NumberTextDialog dialog = new NumberTextDialog(Renrano_.Message(LM.Message.InputImpedance), Renrano_.Message(LM.String.Impedance), (long)SingleImpedance, 1L, 999L, true);
 			if (dialog.ShowDialog() != true)
 			{
 				return;
 			}
 			if (dialog.Value <= 0L)
 			{
-				MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.InvalidValue), MessageDialog_CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(LM.Message.InvalidValue), MessageDialog_CaptionType.Error);
 				return;
 			}
 
@@ -614,7 +614,7 @@ namespace Renrano.UI.Dialog
 				long thickness = Long_.Floor(UnitConverterD.Mm2Du(CalcSingleWidthFromImpedance(pcbParent, track, dialog.Value)));
 				if (thickness < 0L)
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CalcWidthFailed), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.CalcWidthFailed), MessageDialog_CaptionType.Error);
 					return;
 				}
 				int digits = thickness.ToString().Length;
@@ -626,8 +626,8 @@ namespace Renrano.UI.Dialog
 			layerNos.Sort();
 			List<string> lines = new List<string>
 			{
-				Renrano_.Message(ResourceLookup.Message.CalcThicknessResult) + System.Environment.NewLine,
-				Renrano_.Message(ResourceLookup.String.RouteThickness)
+				Renrano_.Message(LM.Message.CalcThicknessResult) + System.Environment.NewLine,
+				Renrano_.Message(LM.String.RouteThickness)
 			};
 			foreach (int layerNo in layerNos)
 			{
@@ -636,7 +636,7 @@ namespace Renrano.UI.Dialog
 				{
 					if (layer.SharedNo.Equals(layerNo))
 					{
-						lines.Add(Renrano_.Message(ResourceLookup.String.LayerValueFormat, new object[] { layer.SharedName, value }));
+						lines.Add(Renrano_.Message(LM.String.LayerValueFormat, new object[] { layer.SharedName, value }));
 						break;
 					}
 				}
@@ -661,19 +661,19 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return;
 				}
 			}
 
-			NumberTextDialog dialog = new NumberTextDialog(Renrano_.Message(ResourceLookup.Message.InputImpedance), Renrano_.Message(ResourceLookup.String.Impedance), (long)DifferentialImpedance, 1L, 999L, true);
+			NumberTextDialog dialog = new NumberTextDialog(Renrano_.Message(LM.Message.InputImpedance), Renrano_.Message(LM.String.Impedance), (long)DifferentialImpedance, 1L, 999L, true);
 			if (dialog.ShowDialog() != true)
 			{
 				return;
 			}
 			if (dialog.Value <= 0L)
 			{
-				MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.InvalidValue), MessageDialog_CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(LM.Message.InvalidValue), MessageDialog_CaptionType.Error);
 				return;
 			}
 
@@ -687,7 +687,7 @@ namespace Renrano.UI.Dialog
 				long thickness = Long_.Floor(UnitConverterD.Mm2Du(CalcDifferentialWidthFromImpedance(pcbParent, track, dialog.Value)));
 				if (thickness < 0L)
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.CalcWidthFailed), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.CalcWidthFailed), MessageDialog_CaptionType.Error);
 					return;
 				}
 				int digits = thickness.ToString().Length;
@@ -699,8 +699,8 @@ namespace Renrano.UI.Dialog
 			layerNos.Sort();
 			List<string> lines = new List<string>
 			{
-				Renrano_.Message(ResourceLookup.Message.CalcThicknessResult) + System.Environment.NewLine,
-				Renrano_.Message(ResourceLookup.String.RouteThickness)
+				Renrano_.Message(LM.Message.CalcThicknessResult) + System.Environment.NewLine,
+				Renrano_.Message(LM.String.RouteThickness)
 			};
 			foreach (int layerNo in layerNos)
 			{
@@ -709,7 +709,7 @@ namespace Renrano.UI.Dialog
 				{
 					if (layer.SharedNo.Equals(layerNo))
 					{
-						lines.Add(Renrano_.Message(ResourceLookup.String.LayerValueFormat, new object[] { layer.SharedName, value }));
+						lines.Add(Renrano_.Message(LM.String.LayerValueFormat, new object[] { layer.SharedName, value }));
 						break;
 					}
 				}
@@ -734,19 +734,19 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return;
 				}
 			}
 
-			NumberTextDialog dialog = new NumberTextDialog(Renrano_.Message(ResourceLookup.Message.InputImpedance), Renrano_.Message(ResourceLookup.String.Impedance), (long)DifferentialImpedance, 1L, 999L, true);
+			NumberTextDialog dialog = new NumberTextDialog(Renrano_.Message(LM.Message.InputImpedance), Renrano_.Message(LM.String.Impedance), (long)DifferentialImpedance, 1L, 999L, true);
 			if (dialog.ShowDialog() != true)
 			{
 				return;
 			}
 			if (dialog.Value <= 0L)
 			{
-				MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.InvalidValue), MessageDialog_CaptionType.Error);
+				MessageDialog.Show(Renrano_.Message(LM.Message.InvalidValue), MessageDialog_CaptionType.Error);
 				return;
 			}
 
@@ -760,7 +760,7 @@ namespace Renrano.UI.Dialog
 				long spacing = Long_.Floor(UnitConverterD.Mm2Du(CalcDifferentialSpaceFromImpedance(pcbParent, track, dialog.Value)));
 				if (spacing < 0L)
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.InvalidValue), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.InvalidValue), MessageDialog_CaptionType.Error);
 					return;
 				}
 				int digits = spacing.ToString().Length;
@@ -772,8 +772,8 @@ namespace Renrano.UI.Dialog
 			layerNos.Sort();
 			List<string> lines = new List<string>
 			{
-				Renrano_.Message(ResourceLookup.Message.CalcSpacingResult) + System.Environment.NewLine,
-				Renrano_.Message(ResourceLookup.String.RouteSpacing)
+				Renrano_.Message(LM.Message.CalcSpacingResult) + System.Environment.NewLine,
+				Renrano_.Message(LM.String.RouteSpacing)
 			};
 			foreach (int layerNo in layerNos)
 			{
@@ -782,7 +782,7 @@ namespace Renrano.UI.Dialog
 				{
 					if (layer.SharedNo.Equals(layerNo))
 					{
-						lines.Add(Renrano_.Message(ResourceLookup.String.LayerValueFormat, new object[] { layer.SharedName, value }));
+						lines.Add(Renrano_.Message(LM.String.LayerValueFormat, new object[] { layer.SharedName, value }));
 						break;
 					}
 				}
@@ -1088,7 +1088,7 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return double.NaN;
 				}
 			}
@@ -1145,7 +1145,7 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return double.NaN;
 				}
 			}
@@ -1204,7 +1204,7 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return double.NaN;
 				}
 			}
@@ -1259,7 +1259,7 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return double.NaN;
 				}
 			}
@@ -1315,7 +1315,7 @@ namespace Renrano.UI.Dialog
 			{
 				if (string.IsNullOrEmpty(layer.SharedMaterialName))
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
+					MessageDialog.Show(Renrano_.Message(LM.Message.MaterialNotSet), MessageDialog_CaptionType.Error);
 					return double.NaN;
 				}
 			}

@@ -6,7 +6,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using Renrano.Win32;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
@@ -490,8 +490,8 @@ namespace Renrano.UI.Dialog
             // while the box and button lack focus and the query is empty.
             if (vm.IO is Parts4ceptShareIO oyaParts)
             {
-                this.ctlWatermark_msg1.Text = System.Renrano_.Message(ResourceLookup.Message.wpf_SearchActionPanel_Col_PIOInternetNotSupport);
-                this.ctlWatermark_msg2.Text = System.Renrano_.Message(ResourceLookup.Message.wpf_SearchActionPanel_Col_PIOLogin);
+                this.ctlWatermark_msg1.Text = System.Renrano_.Message(LM.Message.wpf_SearchActionPanel_Col_PIOInternetNotSupport);
+                this.ctlWatermark_msg2.Text = System.Renrano_.Message(LM.Message.wpf_SearchActionPanel_Col_PIOLogin);
 
                 if (this.ctlQuery.IsKeyboardFocusWithin)
                 {

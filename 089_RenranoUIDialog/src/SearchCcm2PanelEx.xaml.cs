@@ -1,12 +1,11 @@
-using Prism.Common;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Interface.UI;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UI.Dialog.PartsObjects.CCM2;
-using Renrano.UI.Dialog.PartsObjects.Commands;
+using static Renrano.UI.Dialog.PartsObjects.Commands;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

@@ -181,13 +181,13 @@ namespace Renrano.UI.Dialog
 			}
 		}
 
-		private string _sheet_1 = ResourceLookup.GetResource((ResourceLookup.String)142);
+		private string _sheet_1 = LM.GetResource((LM.String)142);
 
-		private string _project_2 = ResourceLookup.GetResource((ResourceLookup.String)27);
+		private string _project_2 = LM.GetResource((LM.String)27);
 
-		private string _pcb_1 = ResourceLookup.GetResource((ResourceLookup.String)26);
+		private string _pcb_1 = LM.GetResource((LM.String)26);
 
-		private string _pcb_3 = ResourceLookup.GetResource((ResourceLookup.String)923);
+		private string _pcb_3 = LM.GetResource((LM.String)923);
 
 		private ObservableCollection<SearchTarget> _sch_targets = new ObservableCollection<SearchTarget>();
 
@@ -281,7 +281,7 @@ namespace Renrano.UI.Dialog
 				Config.SelectedReplaceScale = _sheet_1;
 			}
 			_initialize();
-			base.Title = Renrano_.Message((ResourceLookup.String)988);
+			base.Title = Renrano_.Message((LM.String)988);
 			ctlReplaceTab.IsEnabled = false;
 			ctlReplaceTab.Visibility = Visibility.Collapsed;
 			_set_search_targets();
@@ -315,8 +315,8 @@ namespace Renrano.UI.Dialog
 			// Must run before anything touches ctlTab, ctlReplaceTab or ctlSearchText. The
 			// constructors call this before setting the tab.
 			InitializeComponent();
-			_kinds.Add(Renrano_.Message((ResourceLookup.String)994));
-			_kinds.Add(Renrano_.Message((ResourceLookup.String)995));
+			_kinds.Add(Renrano_.Message((LM.String)994));
+			_kinds.Add(Renrano_.Message((LM.String)995));
 			// A stored kind that is no longer offered falls back to the first kind.
 			if (!_kinds.Contains(Config.SelectedKind))
 			{
@@ -335,15 +335,15 @@ namespace Renrano.UI.Dialog
 			// SearchTargets, which must exist first.
 			_sch_targets = new ObservableCollection<SearchTarget>
 			{
-				new SearchTarget(Renrano_.Message((ResourceLookup.String)514), Config, "SearchTargetSchlibrary"),
-				new SearchTarget(Renrano_.Message((ResourceLookup.String)1149), Config, "SearchTargetSchTextFrame"),
-				new SearchTarget(Renrano_.Message((ResourceLookup.String)1016), Config, "SearchTargetSchLabel"),
-				new SearchTarget(Renrano_.Message((ResourceLookup.String)709), Config, "SearchTargetSchPin")
+				new SearchTarget(Renrano_.Message((LM.String)514), Config, "SearchTargetSchlibrary"),
+				new SearchTarget(Renrano_.Message((LM.String)1149), Config, "SearchTargetSchTextFrame"),
+				new SearchTarget(Renrano_.Message((LM.String)1016), Config, "SearchTargetSchLabel"),
+				new SearchTarget(Renrano_.Message((LM.String)709), Config, "SearchTargetSchPin")
 			};
 			_pcb_targets = new ObservableCollection<SearchTarget>
 			{
-				new SearchTarget(Renrano_.Message((ResourceLookup.String)514), Config, "SearchTargetSchlibrary"),
-				new SearchTarget(Renrano_.Message((ResourceLookup.String)1149), Config, "SearchTargetSchTextFrame")
+				new SearchTarget(Renrano_.Message((LM.String)514), Config, "SearchTargetSchlibrary"),
+				new SearchTarget(Renrano_.Message((LM.String)1149), Config, "SearchTargetSchTextFrame")
 			};
 			base.DataContext = this;
 		}
@@ -561,13 +561,13 @@ namespace Renrano.UI.Dialog
 				case 0:
 					if (Config.SearchText.IsEmpty())
 					{
-						MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)716));
+						MessageDialog.Show(Renrano_.Message((LM.Message)716));
 						return false;
 					}
 					// Zero means no target kind is checked, so the search would match nothing.
 					if (_get_search_filter() == 0)
 					{
-						MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)717));
+						MessageDialog.Show(Renrano_.Message((LM.Message)717));
 						return false;
 					}
 					if (Config.Regex)
@@ -585,7 +585,7 @@ namespace Renrano.UI.Dialog
 						}
 						catch (Exception ex)
 						{
-							MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)622, ex.Message));
+							MessageDialog.Show(Renrano_.Message((LM.Message)622, ex.Message));
 							return false;
 						}
 					}
@@ -593,7 +593,7 @@ namespace Renrano.UI.Dialog
 				case 1:
 					if (Config.SearchText.IsEmpty())
 					{
-						MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)715));
+						MessageDialog.Show(Renrano_.Message((LM.Message)715));
 						return false;
 					}
 					string text = Config.ReplaceText;
@@ -614,7 +614,7 @@ namespace Renrano.UI.Dialog
 						}
 						catch (Exception ex2)
 						{
-							MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)620, ex2.Message));
+							MessageDialog.Show(Renrano_.Message((LM.Message)620, ex2.Message));
 							return false;
 						}
 					}
@@ -622,7 +622,7 @@ namespace Renrano.UI.Dialog
 					// unescaping.
 					if (text.IsEmpty())
 					{
-						MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)1036));
+						MessageDialog.Show(Renrano_.Message((LM.Message)1036));
 						return false;
 					}
 					break;
@@ -725,7 +725,7 @@ namespace Renrano.UI.Dialog
 			}
 			if (_main_window.SearchResultWindow.Count == 0)
 			{
-				MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)833), MessageDialog_CaptionType.Information);
+				MessageDialog.Show(LM.GetResource((LM.Message)833), MessageDialog_CaptionType.Information);
 				return;
 			}
 			// Selects and pans to the first hit so the user lands on a match right away.
@@ -821,7 +821,7 @@ namespace Renrano.UI.Dialog
 			}
 			if (_main_window.SearchResultWindow.Count == 0)
 			{
-				MessageDialog.Show(ResourceLookup.GetResource((ResourceLookup.Message)833), MessageDialog_CaptionType.Information);
+				MessageDialog.Show(LM.GetResource((LM.Message)833), MessageDialog_CaptionType.Information);
 				return;
 			}
 			_main_window.Commands.Pan.Exucecute(_main_window.SearchResultWindow.FirstRowProjectName, _main_window.SearchResultWindow.FirstRowSheetPath, _main_window.SearchResultWindow.FirstRowObjectID);

@@ -10,7 +10,7 @@ using System.Windows.Input;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Interface;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
@@ -426,7 +426,7 @@ namespace Renrano.UI.Dialog {
                     // Moving an entry into the folder it already sits in is rejected, and nothing
                     // is pasted.
                     if(isMove && impl.DirectoryID == directory_id) {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                         return;
                     }
                 } else if(entity is PartsObjects.Directory) {
@@ -439,16 +439,16 @@ namespace Renrano.UI.Dialog {
                     // A folder cannot be pasted into itself or into any of its subfolders.
                     foreach(var dir in dir_of_entity.GetDirectories().Type2s<PartsObjects.Directory, PartsObjects.Directory>().Concat(new[] { dir_of_entity })) {
                         if(dir.ID == directory_id) {
-                            Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1026), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                            Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E1026), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                             return;
                         }
                     }
                     //ここはコピーだと要らない可能性が出るかもだけど、比較したら遅くなるのが目に見えてるので確認しない。
                     if(dir_of_entity.ID == directory_id) {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                         return;
                     } else if(isMove && dir_of_entity.ParentID == directory_id) {
-                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                        Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E1055), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                         return;
                     }
                 }
@@ -652,11 +652,11 @@ namespace Renrano.UI.Dialog {
                     return;
                 case 1:
                     var selected_impl = selected_items.First();
-                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E47).F(selected_impl.Name), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E47).F(selected_impl.Name), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         return;
                     break;
                 default:
-                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E50).F(selected_items.Length), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E50).F(selected_items.Length), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         return;
                     break;
             }
@@ -913,7 +913,7 @@ namespace Renrano.UI.Dialog {
 
                 var newString = ChangeName.ToTrimOrEmpty();
                 if(Renrano.Utility.IO.Path.IsEnableFileName(newString) == false) {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.E720), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(LM.GetResource(LM.Message.E720), MessageDialog_CaptionType.Error);
                     return false;
                 }
 
@@ -923,11 +923,11 @@ namespace Renrano.UI.Dialog {
                     vm.OnPropertyChanged(nameof(vm.Reincarnation));
 
                     //オープン状態なら変更する
-                    var application = System.Windows.Application.Current as IQuadceptApplication;
-                    if(application != null && application.IQuadceptWindow != null) {
+                    var application = System.Windows.Application.Current as IRenranoApplication;
+                    if(application != null && application.IRenranoWindow != null) {
                         // When the entry is open as a document, the open document takes the new
                         // header and name.
-                        var document = application.IQuadceptWindow.DocumentManager.GetDocument(model_entity.Path);
+                        var document = application.IRenranoWindow.DocumentManager.GetDocument(model_entity.Path);
                         if(document != null) {
                             document.Header = model_entity.ToPartsHeader();
                             document.Rename(model_entity.Path, model_entity.Name);
@@ -1011,11 +1011,11 @@ namespace Renrano.UI.Dialog {
                 }
             }
 
-            var application = System.Windows.Application.Current as Renrano.Interface.UI.IQuadceptApplication;
-            if(application == null || application.IQuadceptWindow == null)
+            var application = System.Windows.Application.Current as Renrano.Interface.UI.IRenranoApplication;
+            if(application == null || application.IRenranoWindow == null)
                 return;
 
-            var diffDialog = new ProjectDiffDialog(application.IQuadceptWindow, org_diff_path, new_diff_path);
+            var diffDialog = new ProjectDiffDialog(application.IRenranoWindow, org_diff_path, new_diff_path);
             diffDialog.ShowDialog();
         }
 
@@ -1302,7 +1302,7 @@ namespace Renrano.UI.Dialog {
 	xmlns:rsdialog=""clr-namespace:Quadcept.UI.Dialog;assembly=Quadcept.UI""
 	xmlns:rs=""clr-namespace:Quadcept.UI.Dialog.Theme;assembly=Quadcept.UI""
 	xmlns:rstype=""clr-namespace:Quadcept.Type;assembly=Quadcept.Type""
-	xmlns:uc=""clr-namespace:Quadcept.UserControlLibrary;assembly=Quadcept.UserControlLibrary""
+	xmlns:uc=""clr-namespace:Quadcept.UserControlLibrary;assembly=Renrano.UserControlLibrary""
 	xmlns:b=""http://schemas.microsoft.com/expression/2010/interactions""
 	xmlns:i=""http://schemas.microsoft.com/expression/2010/behaviors""
 	xmlns:ei=""http://schemas.microsoft.com/expression/2010/interactions"">
@@ -1355,7 +1355,7 @@ namespace Renrano.UI.Dialog {
                                 } else {
                                     var b = new Binding(tag);
                                     if(col.Type2.Tag.EqualsAny("TimeStamp_Modified", "TimeStamp_Update")) {
-                                        b.StringFormat = System.Renrano_.Message(ResourceLookup.String.S1135);
+                                        b.StringFormat = System.Renrano_.Message(LM.String.S1135);
                                     }
                                     column.DisplayMemberBinding = b;
                                     if(col.Type2.Tag != null) {
@@ -1748,7 +1748,7 @@ namespace Renrano.UI.Dialog {
                                     if(directory == null)
                                         break;
 
-                                    if(MessageDialog.Show(System.Renrano_.Message(ResourceLookup.Message.E726, targetDirectory.Name), MessageDialog_CaptionType.Confirmation, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                                    if(MessageDialog.Show(System.Renrano_.Message(LM.Message.E726, targetDirectory.Name), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                                         break;
 
                                     var headers = new List<Parts.Header>();

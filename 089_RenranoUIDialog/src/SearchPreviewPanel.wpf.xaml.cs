@@ -17,7 +17,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.UserControlLibrary;
 using Renrano.Data.Extension;
-using Renrano.Utility.Collection.E2PriorityQueue;
+using static Renrano.Utility.Collection.E2PriorityQueue;
 
 namespace Renrano.UI.Dialog
 {
@@ -306,7 +306,7 @@ namespace Renrano.UI.Dialog
                 Interlocked.Increment(ref this.SigBegin);
                 this.Dispatcher.BeginInvoke(new Action<long>(this.dispatchee), System.Windows.Threading.DispatcherPriority.Normal, this.SigBegin);
             }
-            catch (QuadceptException ex) when (ex is UnsupportedOperationException || ex is InvalidUnknownModelException)
+            catch (RenranoException ex) when (ex is UnsupportedOperationException || ex is InvalidUnknownModelException)
             {
                 lock (lock_to_search)
                 {
@@ -389,7 +389,7 @@ namespace Renrano.UI.Dialog
                 {
                     // The label always starts at position 1 because a new load always shows list
                     // entry 0.
-                    this.ctlAltText.Text = System.Renrano_.Message(System.ResourceLookup.String.AlternateIndex, 1, cachedAlternates.Count());
+                    this.ctlAltText.Text = System.Renrano_.Message(System.LM.String.AlternateIndex, 1, cachedAlternates.Count());
                     this.ctlAltText.Visibility = Visibility.Visible;
                     this.alt_grid.Visibility = Visibility.Visible;
                 }
@@ -548,7 +548,7 @@ namespace Renrano.UI.Dialog
                     this.ctl2D3DButtonPanel.Visibility = Visibility.Collapsed;
                 }
             }
-            catch (QuadceptException ex) when (ex is UnsupportedOperationException || ex is InvalidUnknownModelException)
+            catch (RenranoException ex) when (ex is UnsupportedOperationException || ex is InvalidUnknownModelException)
             {
                 this.ctlPreview.Sch.isNotFound = true;
                 this.ctlPreview.Pcb.isNotFound = true;
@@ -712,7 +712,7 @@ namespace Renrano.UI.Dialog
                     this.ctlPreview.ShowNotFoundPreview();
                 }
 
-                this.ctlAltText.Text = System.Renrano_.Message(System.ResourceLookup.String.AlternateIndex, index + 1, this.requestAlternates.Count);
+                this.ctlAltText.Text = System.Renrano_.Message(System.LM.String.AlternateIndex, index + 1, this.requestAlternates.Count);
                 break;
             }
         }
@@ -807,7 +807,7 @@ namespace Renrano.UI.Dialog
                     this.ctlPreview.ShowNotFoundPreview();
                 }
 
-                this.ctlAltText.Text = System.Renrano_.Message(System.ResourceLookup.String.AlternateIndex, index + 1, this.requestAlternates.Count);
+                this.ctlAltText.Text = System.Renrano_.Message(System.LM.String.AlternateIndex, index + 1, this.requestAlternates.Count);
                 break;
             }
         }

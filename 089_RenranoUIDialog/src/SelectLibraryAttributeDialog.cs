@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using RenranoUI = Renrano.UI.Dialog.PartsObjects;
 using System;
 using Renrano.Interface.UI.Dialog;
@@ -340,8 +340,8 @@ namespace Renrano.UI.Dialog {
 				// Attributes in CanNotOkAttributes block OK with a notice, and nothing is saved.
 				if(_view_model.CanNotOkAttributes.Contains(_view_model.SelectedAttribute.Name)) {
 
-					MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.SelectAttribute_StandardAttribute),
-						MessageDialog_CaptionType.Notice);
+					MessageDialog.Show(LM.GetResource(LM.Message.SelectAttribute_StandardAttribute),
+						MessageDialog_CaptionType.Information);
 					return;
 				}
 			}

@@ -16,7 +16,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// SelectNetNameDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class SelectNetNameDialog : QuadceptWindow, ISelectNetNameDialog
+    public partial class SelectNetNameDialog : RenranoWindow, ISelectNetNameDialog
     {
         public SelectNetNameDialog(IPCBDataCore core, bool multiSelect = false) : this((core.DataManager.Objects as DataDictionary).GetSortedNetNames(), SelectNetNameDialog_DialogType.NetMessage, multiSelect)
         {
@@ -39,13 +39,13 @@ namespace Renrano.UI.Dialog
 
             if (type == SelectNetNameDialog_DialogType.TopologyCreate)
             {
-                Title = System.ResourceLookup.GetResource(System.ResourceLookup.String._12_title__topology_create);
-                ctlMsg.Text = System.ResourceLookup.GetResource(System.ResourceLookup.Message._191_Please_specify_net_topology);
+                Title = System.LM.GetResource(System.LM.String._12_title__topology_create);
+                ctlMsg.Text = System.LM.GetResource(System.LM.Message._191_Please_specify_net_topology);
             }
             else
             {
-                Title = System.ResourceLookup.GetResource(System.ResourceLookup.String.Choose_Net);
-                ctlMsg.Text = System.ResourceLookup.GetResource(System.ResourceLookup.Message._193_Please_specify_a_net);
+                Title = System.LM.GetResource(System.LM.String.Choose_Net);
+                ctlMsg.Text = System.LM.GetResource(System.LM.Message._193_Please_specify_a_net);
             }
         }
         private void InitializeEvent()

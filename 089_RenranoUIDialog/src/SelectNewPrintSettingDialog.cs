@@ -11,7 +11,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// SelectNewPrintSettingDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class SelectNewPrintSettingDialog : QuadceptWindow, ISelectNewPrintSettingDialog
+    public partial class SelectNewPrintSettingDialog : RenranoWindow, ISelectNewPrintSettingDialog
     {
 
         private IProjectManager pm;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Input;
 using Renrano.UI.Document;
 using Renrano.Utility;
-using Renrano.Utility.Document;
 using Renrano.Utility.Extension;
 using Renrano.UI.Dialog;
 using Renrano.Interface.UI.Dialog;

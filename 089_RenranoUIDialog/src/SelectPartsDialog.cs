@@ -30,7 +30,7 @@ namespace Renrano.UI.Dialog
 
         public SelectPartsDialog(Header.SubTypes sub_type) : base(sub_type, FileAccess.Read)
         {
-            Title = System.Renrano_.Message(System.ResourceLookup.String._999_Select_parts);            
+            Title = System.Renrano_.Message(System.LM.String._999_Select_parts);            
 
             // The validator rejects a file whose object kind does not match the dialog's sub type.
             AddCustomValidator(() => _is_loadable_object());
@@ -38,7 +38,7 @@ namespace Renrano.UI.Dialog
 
         public SelectPartsDialog(Header ioheader) : base(ioheader, FileAccess.Read)
         {
-            Title = System.Renrano_.Message(System.ResourceLookup.String._999_Select_parts);
+            Title = System.Renrano_.Message(System.LM.String._999_Select_parts);
 
             AddCustomValidator(() => _is_loadable_object());
         }
@@ -127,7 +127,7 @@ namespace Renrano.UI.Dialog
 
             // The error message is shown here, so callers need only act on the false result.
             if (!loadable)
-                MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message._130_cannot_open_the_specified_file_), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(System.Renrano_.Message(System.LM.Message._130_cannot_open_the_specified_file_), MessageDialog_CaptionType.Error);
 
             return loadable;
         }

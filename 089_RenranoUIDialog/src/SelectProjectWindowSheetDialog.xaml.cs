@@ -70,7 +70,7 @@ namespace Renrano.UI.Dialog
 
             if (need_node_type == ProjectNodeType.Netlist)
             {
-                Title = ResourceLookup.GetResource("select_parent_netlist");
+                Title = LM.GetResource("select_parent_netlist");
             }
             else
             {
@@ -80,11 +80,11 @@ namespace Renrano.UI.Dialog
                     // Removes the last column only for Project, so that column count is one less
                     // than for other node types.
                     nodeGridView.Columns.Remove(nodeGridView.Columns.Last());
-                    Title = ResourceLookup.GetResource("select_schematic_sheet");
+                    Title = LM.GetResource("select_schematic_sheet");
                 }
                 else
                 {
-                    Title = ResourceLookup.GetResource("select_schematic_sheet");
+                    Title = LM.GetResource("select_schematic_sheet");
                 }
             }
         }

@@ -1,5 +1,4 @@
 using Prism.Commands;
-using Prism.Regions;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;

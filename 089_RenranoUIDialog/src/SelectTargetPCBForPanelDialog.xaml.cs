@@ -107,7 +107,7 @@ namespace Renrano.UI.Dialog
                 // limit message rather than the empty one.
                 if (_project.ParentWindow.LimitObserver.IsLimit(pcb, 0, true))
                 {
-                    _project.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message.LimitOver), false);
+                    _project.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.LimitOver), false);
                     return false;
                 }
 
@@ -118,7 +118,7 @@ namespace Renrano.UI.Dialog
                 {
                     if (_check_object)
                     {
-                        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.NoObjectInTarget), MessageDialog_CaptionType.Notification);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.NoObjectInTarget), MessageDialog_CaptionType.Information);
                         return false;
                     }
                 }

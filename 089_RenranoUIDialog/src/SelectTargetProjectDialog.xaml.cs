@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Collections.Generic;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

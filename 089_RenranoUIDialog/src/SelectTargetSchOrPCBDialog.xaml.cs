@@ -99,7 +99,7 @@ namespace Renrano.UI.Dialog
                             // path.
                             if (mProject.ParentWindow.LimitObserver.IsLimit(mProject, 0, true))
                             {
-                                mProject.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message.LimitOver), false);
+                                mProject.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.LimitOver), false);
                                 return false;
                             }
                             break;
@@ -107,7 +107,7 @@ namespace Renrano.UI.Dialog
                             var pcb = mProject.PCB(this.SelectedFile.Path);
                             if (mProject.ParentWindow.LimitObserver.IsLimit(pcb, 0, true))
                             {
-                                mProject.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message.LimitOver), false);
+                                mProject.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.LimitOver), false);
                                 return false;
                             }
                             break;
@@ -115,7 +115,7 @@ namespace Renrano.UI.Dialog
                             var panel = mProject.Panel(this.SelectedFile.Path);
                             if (mProject.ParentWindow.LimitObserver.IsLimit(panel, 0, true))
                             {
-                                mProject.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message.LimitOver), false);
+                                mProject.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.LimitOver), false);
                                 return false;
                             }
                             break;

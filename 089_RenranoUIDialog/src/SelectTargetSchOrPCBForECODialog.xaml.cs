@@ -374,8 +374,8 @@ namespace Renrano.UI.Dialog {
         IsLatest = !PartsCcm2IO.SelectedApprovedLatestDefaultValue;
       }
 
-      ApprovedLatestMessage = Renrano_.Message(ResourceLookup.Message.SelectPartsApprovedLatestForPartsCcm2IO);
-      LatestMessage = Renrano_.Message(ResourceLookup.Message.SelectPartsLatestForPartsCcm2IO);
+      ApprovedLatestMessage = Renrano_.Message(LM.Message.SelectPartsApprovedLatestForPartsCcm2IO);
+      LatestMessage = Renrano_.Message(LM.Message.SelectPartsLatestForPartsCcm2IO);
 
       DataContext = this;
     }
@@ -451,8 +451,8 @@ namespace Renrano.UI.Dialog {
       }
 
       // The board constructor uses the second variant of the approved-latest and latest messages.
-      ApprovedLatestMessage = Renrano_.Message(ResourceLookup.Message.SelectPartsApprovedLatestForPartsCcm2IO2);
-      LatestMessage = Renrano_.Message(ResourceLookup.Message.SelectPartsLatestForPartsCcm2IO2);
+      ApprovedLatestMessage = Renrano_.Message(LM.Message.SelectPartsApprovedLatestForPartsCcm2IO2);
+      LatestMessage = Renrano_.Message(LM.Message.SelectPartsLatestForPartsCcm2IO2);
 
       DataContext = this;
     }
@@ -542,7 +542,7 @@ namespace Renrano.UI.Dialog {
           bool is_same = _core != null;
 
           if (manager.ParentWindow.LimitObserver.IsLimit(manager, 0, is_same)) {
-            manager.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message.SchematicLimitMessage), false);
+            manager.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.SchematicLimitMessage), false);
             return false;
           }
         }
@@ -556,7 +556,7 @@ namespace Renrano.UI.Dialog {
 
           if (manager.ParentWindow.LimitObserver.IsLimit(pcb, 0, is_same)) {
             // The board branch shows the same schematic limit message as the schematic branch.
-            manager.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message.SchematicLimitMessage), false);
+            manager.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message.SchematicLimitMessage), false);
             return false;
           }
         }
@@ -566,13 +566,13 @@ namespace Renrano.UI.Dialog {
   }
 
     private void _set_is_old_and_new() {
-      TargetString = Renrano_.Message(ResourceLookup.String.TargetStringNew);
-      DestString = Renrano_.Message(ResourceLookup.String.DestStringNew);
+      TargetString = Renrano_.Message(LM.String.TargetStringNew);
+      DestString = Renrano_.Message(LM.String.DestStringNew);
     }
 
     private void _set_is_compare() {
-      TargetString = Renrano_.Message(ResourceLookup.String.TargetString);
-      DestString = Renrano_.Message(ResourceLookup.String.DestString);
+      TargetString = Renrano_.Message(LM.String.TargetString);
+      DestString = Renrano_.Message(LM.String.DestString);
     }
 
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Renrano.Bind.Base.Infra;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
@@ -13,7 +12,6 @@ using Renrano.UserControlLibrary.Resources;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Resources;
 
 namespace Renrano.UI.Dialog {
     /// <summary>
@@ -192,7 +190,7 @@ namespace Renrano.UI.Dialog {
                 case Renrano.Interface.UI.Dialog.Type.SelectTargetSchOrPCBDialog_FileType.Sch:
                     //SCHのオプションを取得して、チェックする
                     if (proj.ParentWindow.LimitObserver.IsLimit(proj, 0, true)) {
-                        proj.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message._885), false);
+                        proj.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message._885), false);
                         // Returning false keeps the dialog open after the limit message is shown.
                         return false;
                     }
@@ -200,7 +198,7 @@ namespace Renrano.UI.Dialog {
                 case Renrano.Interface.UI.Dialog.Type.SelectTargetSchOrPCBDialog_FileType.Pcb:
                      IPCBDataCore data = proj.PCB(this.SelectedFile.Path);
                     if (proj.ParentWindow.LimitObserver.IsLimit(data, 0, true)) {
-                        proj.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(ResourceLookup.Message._885), false);
+                        proj.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message._885), false);
                         return false;
                     }
                     break;

@@ -6,7 +6,6 @@ using Microsoft.Win32;
 using Renrano.Data;
 using Renrano.Data.Collection;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Takedata;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
@@ -190,7 +189,7 @@ namespace Renrano.UI.Dialog
                 if (this._netName != this.PreviewObject.SharedNetName && (this.ctlPreview.DataManager.BelongDataCore as IDataCore).NetNameLogic.CheckSameSigNetName(this.PreviewObject.ID, this.PreviewObject.SharedNetName))
                 {
                     // Leaving DoOk with false keeps the dialog open so the name can be corrected.
-                    MessageDialog.Show(String_net.M_1056(this.PreviewObject.SharedNetName), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.question);
+                    MessageDialog.Show(String_net.M_1056(this.PreviewObject.SharedNetName), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question);
                     return false;
                 }
 

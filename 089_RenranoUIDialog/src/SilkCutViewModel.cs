@@ -9,13 +9,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using Renrano.Bootstrap.QFileCreator;
 using System.Data;
 using System.Linq;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
 using Renrano.Type;
-using Renrano.Data.PCB.ManufacturingClearanceRule;
+using static Renrano.Data.PCB.ManufacturingClearanceRule;
 using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog{
@@ -711,7 +710,7 @@ namespace Renrano.UI.Dialog{
 			// and callers skip the layer.
 			if(output_name_text.IsEmpty())
             {
-				if (output_name == AddSilkCutTargetViewModel.defaultOutputLayerType) output_name_text = System.Renrano_.Message(System.ResourceLookup.String.SilkCutCommonOutputLayerText, new object[] { output_name, layer.SharedName });
+				if (output_name == AddSilkCutTargetViewModel.defaultOutputLayerType) output_name_text = System.Renrano_.Message(System.LM.String.SilkCutCommonOutputLayerText, new object[] { output_name, layer.SharedName });
 				else return null;
             }
 

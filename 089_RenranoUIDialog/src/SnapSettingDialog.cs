@@ -5,7 +5,6 @@ using System.Windows.Controls.Primitives;
 using Microsoft.Win32;
 using Renrano.Data.Collection;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.Config.PCB;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Newtonsoft.Json;

@@ -1,6 +1,5 @@
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
-using Renrano.QualenixVisualizeControl.Controls;
 using System;
 using System.Windows.Controls;
 

@@ -27,13 +27,13 @@ namespace Renrano.UI.Dialog
             {
                 // All is a selectable filter label alongside the three real sources.
                 case SourceDBType.DBType.All:
-                    return Renrano_.Message(ResourceLookup.String.SourceDB_All);
+                    return Renrano_.Message(LM.String.SourceDB_All);
                 case SourceDBType.DBType.CCM:
-                    return Renrano_.Message(ResourceLookup.String.SourceDB_CCM);
+                    return Renrano_.Message(LM.String.SourceDB_CCM);
                 case SourceDBType.DBType.Master:
-                    return Renrano_.Message(ResourceLookup.String.SourceDB_Master);
+                    return Renrano_.Message(LM.String.SourceDB_Master);
                 case SourceDBType.DBType.Local:
-                    return Renrano_.Message(ResourceLookup.String.SourceDB_Local);
+                    return Renrano_.Message(LM.String.SourceDB_Local);
             }
 
             // Reached only for enum values outside the four handled cases.

@@ -12,7 +12,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.QualenixVisualize.Pcb3DAssembler;
-using Renrano.UI.Dialog.Assets;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
@@ -23,7 +22,6 @@ using Renrano.UI.Dialog;
 using Renrano.QualenixKernel.Shared.Scopes;
 using System.IO;
 using Renrano.Data;
-using Renrano.Data.Type;
 using System.Reactive;
 using Renrano.Qualenix.Infrastructure.Converters;
 using Renrano.CalleNix.Shared.Merge;
@@ -114,7 +112,7 @@ namespace Renrano.UI.Dialog
         {
             // A context that fails to initialise cancels the whole dialog instead of leaving an
             // empty preview.
-            QuadceptModule.UIDialog.MessageDialog_Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message.xaml172_導入エディタの初期化に失敗しました), CaptionType.Information);
+            RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.xaml172_導入エディタの初期化に失敗しました), CaptionType.Information);
             CancelRequested?.Invoke();
         }
 
@@ -321,12 +319,12 @@ namespace Renrano.UI.Dialog
                 }
                 else
                 {
-                    MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message.xaml157_ファイルの読み込みに失敗しました), CaptionType.Information);
+                    MessageDialog.Show(System.LM.GetResource(System.LM.Message.xaml157_ファイルの読み込みに失敗しました), CaptionType.Information);
                 }
             }
             catch (OdError)
             {
-                MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message.xaml157_ファイルの読み込みに失敗しました), CaptionType.Information);
+                MessageDialog.Show(System.LM.GetResource(System.LM.Message.xaml157_ファイルの読み込みに失敗しました), CaptionType.Information);
             }
             catch (Exception ex)
             {
@@ -343,7 +341,7 @@ namespace Renrano.UI.Dialog
             // The transaction scope spans both background tasks and is disposed only after they
             // finish.
             using var _ = new MemoryTransactionScope();
-            using var progress = ProgressNavigator.CreateProcessingDialog(System.Renrano_.Message(System.ResourceLookup.Message.Processing));
+            using var progress = ProgressNavigator.CreateProcessingDialog(System.Renrano_.Message(System.LM.Message.Processing));
             progress.ProgressShow();
 
             // DWG conversion and unit reading run in parallel, each reading the input file
@@ -421,7 +419,7 @@ namespace Renrano.UI.Dialog
                 var lower = Layers.FirstOrDefault(x => x.AssignLayers.Any(y => y.ViewName == LayerAssignItem.LOWER));
                 if (upper == null && lower == null)
                 {
-                    MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message.xaml165_レイヤ追加できる3D外形層がありません_externalLayerStackを確認してください), CaptionType.Error);
+                    MessageDialog.Show(System.LM.GetResource(System.LM.Message.xaml165_レイヤ追加できる3D外形層がありません_externalLayerStackを確認してください), CaptionType.Error);
                     return;
                 }
                 // The layer carrying UPPER receives the visible lines and the layer carrying LOWER
@@ -429,7 +427,7 @@ namespace Renrano.UI.Dialog
                 var extract_result = await _extract_async(upper, lower);
                 if(!extract_result)
                 {
-                    MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message.xaml163_DWGから外形に変換出来ませんでした), CaptionType.Information);
+                    MessageDialog.Show(System.LM.GetResource(System.LM.Message.xaml163_DWGから外形に変換出来ませんでした), CaptionType.Information);
                     return;
                 }
 
@@ -449,7 +447,7 @@ namespace Renrano.UI.Dialog
         }
         private async Task<bool> _extract_async(LayerAssignItem visible_layer_assign_item, LayerAssignItem hidden_layer_assign_item)
         {
-            using var progress = ProgressNavigator.CreateProcessingDialog(System.Renrano_.Message(System.ResourceLookup.Message.Processing));
+            using var progress = ProgressNavigator.CreateProcessingDialog(System.Renrano_.Message(System.LM.Message.Processing));
             progress.ProgressShow();
             return await Task.Run(() =>
             {

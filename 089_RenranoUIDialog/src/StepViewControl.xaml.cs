@@ -19,7 +19,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using WF = System.Windows.Forms;
 using Renrano.Data.Web;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Dialog
 {
@@ -167,7 +167,7 @@ namespace Renrano.UI.Dialog
             // Detaches itself, so one context reports a failure only once before Released tells
             // the owner to close.
             _context.InitializationFailed       -= _visualize_context_initializationfailed;
-            UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.FAILED_TO_INITIALIZE_RENDERER), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
+            UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.FAILED_TO_INITIALIZE_RENDERER), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
 
             Released?.Invoke();
         }
@@ -354,7 +354,7 @@ namespace Renrano.UI.Dialog
         {
             Loading     = true;
 
-            using (var processing_dialog = ProgressNavigator.CreateProcessingDialog(Renrano_.Message(ResourceLookup.Message.LOADING_2D_3D)))
+            using (var processing_dialog = ProgressNavigator.CreateProcessingDialog(Renrano_.Message(LM.Message.LOADING_2D_3D)))
             {
                 processing_dialog.ProgressShow();
 
@@ -371,7 +371,7 @@ namespace Renrano.UI.Dialog
             // part of FileName.
             if (_body.MissingStepFile3dBodies.Any())
             {
-                MessageDialog.Show(string.Format(ResourceLookup.GetResource(ResourceLookup.Message.RECALCULATED_MODEL_3D_COORDINATE_CANTNOT_BE_SEARCH_HAS_BEEN_CHANGED_TO_UPDATE_MODEL_BASED_ON_FOOTPRINT_DEFINITION1), Path.GetFileName(FileName)),
+                MessageDialog.Show(string.Format(LM.GetResource(LM.Message.RECALCULATED_MODEL_3D_COORDINATE_CANTNOT_BE_SEARCH_HAS_BEEN_CHANGED_TO_UPDATE_MODEL_BASED_ON_FOOTPRINT_DEFINITION1), Path.GetFileName(FileName)),
                                    Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
             }
 
@@ -418,7 +418,7 @@ namespace Renrano.UI.Dialog
 
             if (!file_path.IsPresent())
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.FILE_PATH_IS_INVALID), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
+                MessageDialog.Show(LM.GetResource(LM.Message.FILE_PATH_IS_INVALID), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
                 return;
             }
 
@@ -426,7 +426,7 @@ namespace Renrano.UI.Dialog
 
             Body3D active;
 
-            using (var processing_dialog = ProgressNavigator.CreateProcessingDialog(Renrano_.Message(ResourceLookup.Message.LOADING_2D_3D)))
+            using (var processing_dialog = ProgressNavigator.CreateProcessingDialog(Renrano_.Message(LM.Message.LOADING_2D_3D)))
             {
                 processing_dialog.ProgressShow();
 
@@ -447,7 +447,7 @@ namespace Renrano.UI.Dialog
             }
             else
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.FILE_PATH_IS_INVALID), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
+                MessageDialog.Show(LM.GetResource(LM.Message.FILE_PATH_IS_INVALID), Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
             }
 
             // Runs on both outcomes, so the dragger matches whether an active entity now exists.

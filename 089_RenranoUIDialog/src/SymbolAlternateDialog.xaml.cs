@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.Interface.UI;
@@ -131,7 +131,7 @@ namespace Renrano.UI.Dialog
 			// discarding changes.
 			if (_vm.Prev != null)
 			{
-				MessageBoxResult result = MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.変更内容は設定されません), MessageDialog.CaptionType.QUERY, MessageBoxButton.YesNo);
+				MessageBoxResult result = MessageDialog.Show(Renrano_.Message(LM.Message.変更内容は設定されません), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
 				if (result != MessageBoxResult.Yes)
 					return;
 			}
@@ -362,7 +362,7 @@ namespace Renrano.UI.Dialog
 				// 親チェック
 				if (_symbol != null && _symbol.Path == dialog.ObjectHeader.Path)
 				{
-					MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.親部品は選択できません_設定できません));
+					MessageDialog.Show(Renrano_.Message(LM.Message.親部品は選択できません_設定できません));
 					return false;
 				}
 
@@ -371,7 +371,7 @@ namespace Renrano.UI.Dialog
 				{
 					if (obj.Path == dialog.ObjectHeader.Path)
 					{
-						MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.既に代替に登録済みです));
+						MessageDialog.Show(Renrano_.Message(LM.Message.既に代替に登録済みです));
 						return false;
 					}
 				}

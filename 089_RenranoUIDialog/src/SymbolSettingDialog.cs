@@ -52,22 +52,22 @@ namespace Renrano.UI.Dialog
 			{
 				new SettingItem(
 					AbstractSettingDialog_SettingType.Symbol_Color,
-					ResourceLookup.GetResource(ResourceLookup.String.色の設定),
+					LM.GetResource(LM.String.色の設定),
 					() => new SystemSetting.SettingPanel.ColorSettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType, false),
 					ColorSettingPanel.TargetElements_static),
 				new SettingItem(
 					AbstractSettingDialog_SettingType.Symbol_Priority,
-					ResourceLookup.GetResource(ResourceLookup.String.オブジェクト優先順位の設定),
+					LM.GetResource(LM.String.オブジェクト優先順位の設定),
 					() => new SystemSetting.SettingPanel.SchematicDrawPrioritySettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType),
 					SchematicDrawPrioritySettingPanel.TargetElements_static),
 				new SettingItem(
 					AbstractSettingDialog_SettingType.Symbol_Mode,
-					ResourceLookup.GetResource(ResourceLookup.String.表示モードの設定),
+					LM.GetResource(LM.String.表示モードの設定),
 					() => new SystemSetting.SettingPanel.SchematicModeSettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType),
 					SchematicModeSettingPanel.TargetElements_static),
 				new SettingItem(
 					AbstractSettingDialog_SettingType.Symbol_Grid,
-					ResourceLookup.GetResource(ResourceLookup.String.グリッド表示の設定),
+					LM.GetResource(LM.String.グリッド表示の設定),
 					() => new SystemSetting.SettingPanel.SchematicGridSettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType),
 					SchematicGridSettingPanel.TargetElements_static),
 			});

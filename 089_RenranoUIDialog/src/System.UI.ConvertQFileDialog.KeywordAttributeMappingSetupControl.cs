@@ -122,7 +122,7 @@ internal sealed class KeywordAttributeMappingViewModel : AbstractReactivePropert
         {
             // The first argument lists keywords duplicated as OUTLINE entries and the second those
             // duplicated as OBL_IF_1_9 entries, each joined with commas, for example "A,B".
-            string message = Renrano_.Message(ResourceLookup.Message.メッセージ2241, string.Join(",", outline_dup), string.Join(",", variation_obl_dup));
+            string message = Renrano_.Message(LM.Message.メッセージ2241, string.Join(",", outline_dup), string.Join(",", variation_obl_dup));
             RenranoModule.UIDialog.MessageDialog_Show(message, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.属性対応表設定画面);
             return false;
         }
@@ -279,7 +279,7 @@ internal sealed class KeywordAttributeMappingViewModel : AbstractReactivePropert
     {
         try
         {
-            using (var dialog = new InputDialog(Renrano_.Message(ResourceLookup.Message.メッセージ707), Renrano_.Message(ResourceLookup.String.入力), InputDialog.CanDoOkType.文字列未入力))
+            using (var dialog = new InputDialog(Renrano_.Message(LM.Message.メッセージ707), Renrano_.Message(LM.String.入力), InputDialog.CanDoOkType.文字列未入力))
             {
                 if (dialog.ShowDialog() is true)
                 {

@@ -1,16 +1,8 @@
-using Renrano.ColorTheme;
 using Renrano.Data.Interface;
-using Renrano.Data.ReactiveProp;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Setting;
-using Renrano.Data.Setting.Coms;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.IO;
-using Renrano.Lang;
-using Renrano.UI.Dialog.Model;
-using Renrano.UI.Dialog.Setting;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
 using System.Reactive.Linq;

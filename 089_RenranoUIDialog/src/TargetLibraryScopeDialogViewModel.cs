@@ -21,7 +21,6 @@ using static Renrano.UI.Dialog.DisplayAttributeSettingDialogViewModel;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Type;
-using Prism.Services.Dialogs;
 
 namespace Renrano.UI.Dialog
 {
@@ -522,20 +521,20 @@ namespace Renrano.UI.Dialog
             {
                 case TargetLibraryScopeOption.OperationType.UpdateAll:
                 case TargetLibraryScopeOption.OperationType.UpdateFromAll:
-                    Title.Value = Renrano_.Message(ResourceLookup.Menus.DialogATLSoptAll);
+                    Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptAll);
                     break;
                 case TargetLibraryScopeOption.OperationType.MultipleSelection:
                 case TargetLibraryScopeOption.OperationType.MultipleSelectionFromAll:
-                    Title.Value = Renrano_.Message(ResourceLookup.Menus.DialogATLSoptMultipleSelection);
+                    Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptMultipleSelection);
                     break;
                 case TargetLibraryScopeOption.OperationType.SingleSelection:
-                    Title.Value = Renrano_.Message(ResourceLookup.Menus.DialogATLSoptSingleSelection);
+                    Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptSingleSelection);
                     break;
                 case TargetLibraryScopeOption.OperationType.EditDisplayColumn:
-                    Title.Value = Renrano_.Message(ResourceLookup.Menus.DialogATLSoptEditColumn);
+                    Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptEditColumn);
                     break;
                 case TargetLibraryScopeOption.OperationType.CheckUseGates:
-                    Title.Value = Renrano_.Message(ResourceLookup.Menus.DialogATLSoptUseGate);
+                    Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptUseGate);
                     break;
                 default:
                     // An unhandled operation type stops under a debugger and leaves Title unset.
@@ -554,42 +553,42 @@ namespace Renrano.UI.Dialog
                 case TargetLibraryScopeOption.OperationType.UpdateAll:
                     {
                         var text = string.Join(",", new string[]{
-                                Renrano_.Message(ResourceLookup.String.UpdateTarget),
-                                Renrano_.Message(ResourceLookup.String.LibraryWillBeUpdated)});
+                                Renrano_.Message(LM.String.UpdateTarget),
+                                Renrano_.Message(LM.String.LibraryWillBeUpdated)});
 
                         target_text = text;
-                        sector_text = Renrano_.Message(ResourceLookup.String.All);
+                        sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
                 case TargetLibraryScopeOption.OperationType.UpdateFromAll:
                     {
-                        target_text = Renrano_.Message(ResourceLookup.String.UpdateTarget);
-                        sector_text = Renrano_.Message(ResourceLookup.String.All);
+                        target_text = Renrano_.Message(LM.String.UpdateTarget);
+                        sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
                 case TargetLibraryScopeOption.OperationType.MultipleSelection:
                 case TargetLibraryScopeOption.OperationType.MultipleSelectionFromAll:
                     {
-                        target_text = Renrano_.Message(ResourceLookup.String.UpdateTarget);
-                        sector_text = Renrano_.Message(ResourceLookup.String.Others);
+                        target_text = Renrano_.Message(LM.String.UpdateTarget);
+                        sector_text = Renrano_.Message(LM.String.Others);
                         break;
                     }
                 case TargetLibraryScopeOption.OperationType.SingleSelection:
                     {
-                        target_text = Renrano_.Message(ResourceLookup.String.UpdateSelectedTarget);
-                        sector_text = Renrano_.Message(ResourceLookup.String.All);
+                        target_text = Renrano_.Message(LM.String.UpdateSelectedTarget);
+                        sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
                 case TargetLibraryScopeOption.OperationType.EditDisplayColumn:
                     {
-                        target_text = Renrano_.Message(ResourceLookup.String.DisplayColumn);
-                        sector_text = Renrano_.Message(ResourceLookup.String.All);
+                        target_text = Renrano_.Message(LM.String.DisplayColumn);
+                        sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
                 case TargetLibraryScopeOption.OperationType.CheckUseGates:
                     {
-                        target_text = Renrano_.Message(ResourceLookup.String.DisplayColumn);
-                        sector_text = Renrano_.Message(ResourceLookup.String.Others);
+                        target_text = Renrano_.Message(LM.String.DisplayColumn);
+                        sector_text = Renrano_.Message(LM.String.Others);
                         break;
                     }
                 default:
@@ -599,7 +598,7 @@ namespace Renrano.UI.Dialog
             }
 
             // The resolved target and sector texts are inserted into the UsedInSameTarget message.
-            SameObjectText.Value = Renrano_.Message(ResourceLookup.String.UsedInSameTarget, target_text, sector_text);
+            SameObjectText.Value = Renrano_.Message(LM.String.UsedInSameTarget, target_text, sector_text);
         }
 
         private bool _is_use_gate_reference(TargetLibraryScopeOption.OperationType type)

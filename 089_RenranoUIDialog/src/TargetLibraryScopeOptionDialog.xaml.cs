@@ -1,5 +1,4 @@
 using Renrano.Interface.Command;
-using Renrano.Interface.Property;
 using Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 using Renrano.Resources;
 using Renrano.UI.Dialog.TargetLibraryScopeOption;

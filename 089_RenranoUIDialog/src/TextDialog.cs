@@ -4,7 +4,6 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Extension;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

@@ -1,13 +1,7 @@
-using Renrano.ColorTheme;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.Type;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.QualenixDrawings.Event.Property;
-using Renrano.CalleNix.PCB.STEP;
-using Renrano.QualenixVisualize.Renderer.PCB;
-using Renrano.UI.Lang;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
 using System;

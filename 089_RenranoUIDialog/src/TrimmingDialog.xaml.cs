@@ -5,7 +5,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Resources;
 using Renrano.Type;
-using Renrano.UI.Dialog.Model;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
 using System;

@@ -10,12 +10,9 @@ using Renrano.Data.Web;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
-using Renrano.UI.WindowControl;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.Utility.Browser.WebView2;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Xml.Serialize;
 using Prism.Commands;
 
 namespace Renrano.UI.Dialog
@@ -122,8 +119,8 @@ namespace Renrano.UI.Dialog
             int new_ulpanel_cnt = 0;
             if (command == "UP_UI_TUTORIAL1" || command == "UP_STARTUP_TUTORIAL1")
             {
-                _viewModel.Panels = new List<string>(ResourceLookup.CurrentCulture == LanguageCode.JA ? ulpaneljas : ulpaneluss);
-                _viewModel.Links = new List<string>(ResourceLookup.CurrentCulture == LanguageCode.JA ? ulpanelsLink : ulpanelsLinkUS);
+                _viewModel.Panels = new List<string>(LM.CurrentCulture == LanguageCode.JA ? ulpaneljas : ulpaneluss);
+                _viewModel.Links = new List<string>(LM.CurrentCulture == LanguageCode.JA ? ulpanelsLink : ulpanelsLinkUS);
                 // Index 0 needs both arrays to be non-empty, and Panels and Links must have the
                 // same length so that each panel pairs with its link.
                 _viewModel.Current = _viewModel.Panels[new_ulpanel_cnt];
@@ -132,7 +129,7 @@ namespace Renrano.UI.Dialog
 
                 // Only the canvas for the current culture is made visible; every culture other
                 // than Japanese gets the English one.
-                if (ResourceLookup.CurrentCulture != LanguageCode.JA)
+                if (LM.CurrentCulture != LanguageCode.JA)
                 {
                     cltcanvas_en.Visibility = Visibility.Visible;
                 }

@@ -8,7 +8,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
-using Renrano.Utility.Browser.WebView2;
 using Renrano.Utility.Dialog;
 using System.IO;
 using System.IO.Compression;
@@ -62,7 +61,7 @@ namespace Renrano.UI.Dialog
             }
             catch (System.Resources.MissingManifestResourceException)
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.UI_DLG_ULDIALOG_FAIL_CALLING_IL), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(LM.Message.UI_DLG_ULDIALOG_FAIL_CALLING_IL), MessageDialog_CaptionType.Warning);
             }
             catch (Exception exception)
             {
@@ -124,7 +123,7 @@ namespace Renrano.UI.Dialog
             base.DefaultWidth = 1050;
             base.MinHeight = 565;
             base.MinWidth = 635;
-            URL = ResourceLookup.GetResource(ResourceLookup.String.AddInUrl);
+            URL = LM.GetResource(LM.String.AddInUrl);
         }
 
         /// <summary>
@@ -176,13 +175,13 @@ namespace Renrano.UI.Dialog
                             // extracted.
                             if (doc.DocumentType.ToBitType() == EditType.BitType.SCHCADDOC && doc.ParentProject != null && doc.ParentProject.IsGhost)
                             {
-                                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.UI_DLG_ULDIALOG_FAIL_ON_GHOSTFILE), MessageDialog.CaptionType.Warning);
+                                MessageDialog.Show(Renrano_.Message(LM.Message.UI_DLG_ULDIALOG_FAIL_ON_GHOSTFILE), MessageDialog_CaptionType.Warning);
                                 return;
                             }
                         }
                         if (string.IsNullOrEmpty(json_file_dir))
                         {
-                            MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.UI_DLG_ULDIALOG_FAIL_ON_NOSCHCADC), MessageDialog.CaptionType.Warning);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.UI_DLG_ULDIALOG_FAIL_ON_NOSCHCADC), MessageDialog_CaptionType.Warning);
                             return;
                         }
                     }

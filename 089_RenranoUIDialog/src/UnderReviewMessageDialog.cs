@@ -1,4 +1,3 @@
-using Renrano.Command.Extension;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
@@ -101,7 +100,7 @@ namespace Renrano.UI.Dialog
         /// <summary>
         /// Uses a default resource string as the link text.
         /// </summary>
-        public UnderReviewMessageDialog(string message, MessageDialog_CaptionType caption_type) : this(message, Renrano_.Message(ResourceLookup.String.LM40064), caption_type) { }
+        public UnderReviewMessageDialog(string message, MessageDialog_CaptionType caption_type) : this(message, Renrano_.Message(LM.String.LM40064), caption_type) { }
 
         /// <summary> 審査中ダイアログ </summary>
         public UnderReviewMessageDialog(string message, string hyperlink_text, MessageDialog_CaptionType caption_type)

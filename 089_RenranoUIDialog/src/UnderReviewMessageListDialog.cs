@@ -1,5 +1,4 @@
-using Renrano.Command.Extension;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;

@@ -1,10 +1,6 @@
-using Renrano.Data.Graphics.DataContainer.Grouping;
-using Renrano.Data.IO.Parts.Header;
-using Renrano.Data.Serialize.Internet;
-using Renrano.Data.Serialize.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
-using Renrano.Utility.Serialize.Json;
 using Renrano.Utility.Wpf;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
@@ -81,9 +77,9 @@ namespace Renrano.UI.Dialog
             switch (type)
             {
                 // Types not listed here fall back to a generic label.
-                case SubTypes.Traces: return Renrano_.Message(ResourceLookup.String.LM40514);
-                case SubTypes.PadStacks: return Renrano_.Message(ResourceLookup.String.LM41140);
-                default: return Renrano_.Message(ResourceLookup.String.LM40453);
+                case SubTypes.Traces: return Renrano_.Message(LM.String.LM40514);
+                case SubTypes.PadStacks: return Renrano_.Message(LM.String.LM41140);
+                default: return Renrano_.Message(LM.String.LM40453);
             }
         }
 
@@ -204,7 +200,7 @@ namespace Renrano.UI.Dialog
             foreach (var message in getable_under_review_message_colomuns.Select((colomun, index) => new UnderReviewMessage(colomun, index + 1, document)))
                 UnderReviewMessages.Value.Add(message);
 
-            TopMessage.Value = Renrano_.Message(ResourceLookup.Message.LM20161);
+            TopMessage.Value = Renrano_.Message(LM.Message.LM20161);
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using Renrano.Data.CSharp.PCB;
-using Renrano.Data.CSharp.SQLite;
 using Renrano.Data.IO;
 using Renrano.Data.QID;
 using Renrano.Interface.UI;

@@ -2,12 +2,11 @@ namespace Renrano.UI.Dialog
 {
     using Renrano.Data.Interface;
     using Renrano.Data.IO;
-    using Renrano.Data.IO.SQLite;
+    using static Renrano.Data.IO.SQLite;
     using Renrano.Data.Web;
     using Renrano.Interface.UI;
     using Renrano.Interface.UI.Dialog;
     using Renrano.UI.Dialog.PartsObjects;
-    using Renrano.UserControlLibrary.MessageDialog;
     using Renrano.UserControlLibrary.Resources.CustomWindow;
     using Renrano.Utility;
     using Renrano.Utility.Extension;
@@ -27,7 +26,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// ライブラリアップロード系ダイアログ
     /// </summary>
-    public partial class UploadPartsDialog : QuadceptWindow, IUploadPartsDialog, IDialog, IDisposable, IFactoryProduct
+    public partial class UploadPartsDialog : RenranoWindow, IUploadPartsDialog, IDialog, IDisposable, IFactoryProduct
     {
         #region field and property
         private Header ioHeader;
@@ -100,9 +99,9 @@ namespace Renrano.UI.Dialog
             InitializeComponent();
             switch (ioHeader.SubType)
             {
-                case Header.SubTypes.Pattern: Title = System.Renrano_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.ResourceLookup.String.FootPrint)); break;
-                case Header.SubTypes.BreakOut: Title = System.Renrano_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.ResourceLookup.String.ILB)); break;
-                case Header.SubTypes.Socket: Title = System.Renrano_.Message(System.ResourceLookup.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.ResourceLookup.String.Socket)); break;
+                case Header.SubTypes.Pattern: Title = System.Renrano_.Message(System.LM.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.LM.String.FootPrint)); break;
+                case Header.SubTypes.BreakOut: Title = System.Renrano_.Message(System.LM.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.LM.String.ILB)); break;
+                case Header.SubTypes.Socket: Title = System.Renrano_.Message(System.LM.String.PartsDialogTitleFormat).F(System.Renrano_.Message(System.LM.String.Socket)); break;
             }
             //
             _vm = UploadPartsViewModel.LoadView(ioheader);
@@ -239,7 +238,7 @@ namespace Renrano.UI.Dialog
                 // asked when more than one would change; "No" leaves the dialog open.
                 if (length > 1)
                 {
-                    var messageBoxResult = MessageDialog.Show(System.Renrano_.Message(System.ResourceLookup.Message.ConfirmChangeAllShownItems).F(length), MessageDialog.CaptionType.Confirmation, MessageBoxButton.YesNo);
+                    var messageBoxResult = MessageDialog.Show(System.Renrano_.Message(System.LM.Message.ConfirmChangeAllShownItems).F(length), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                     if (messageBoxResult != MessageBoxResult.Yes)
                     {
                         return;
@@ -294,7 +293,7 @@ namespace Renrano.UI.Dialog
                 ObjectHeader = hs.FirstOrDefault();
                 ObjectHeaders = hs.ToArray();
             }
-            catch (QuadceptException ist) when (ist is UnsupportedOperationException || ist is Renrano.Utility.InvalidUnknownModelException)
+            catch (RenranoException ist) when (ist is UnsupportedOperationException || ist is Renrano.Utility.InvalidUnknownModelException)
             {
                 // Only these two exception types are shown to the user and keep the dialog open;
                 // any other exception propagates.

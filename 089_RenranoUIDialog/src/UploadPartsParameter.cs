@@ -10,14 +10,14 @@ namespace Renrano.UI.Dialog
 			// warning is also set, otherwise the warning stays empty.
 			if (PartsCcm2IO.AllowLocalOverwrites())
 			{
-				base.ShowMessage = System.Renrano_.Message(ResourceLookup.Message.UploadCheckMessage);
+				base.ShowMessage = System.Renrano_.Message(LM.Message.UploadCheckMessage);
 			}
 			else
 			{
-				base.ShowMessage = System.Renrano_.Message(ResourceLookup.Message.UploadCheckNoOverwriteMessage);
-				base.WarningMessage = System.Renrano_.Message(ResourceLookup.Message.UploadCheckNoOverwriteWarning);
+				base.ShowMessage = System.Renrano_.Message(LM.Message.UploadCheckNoOverwriteMessage);
+				base.WarningMessage = System.Renrano_.Message(LM.Message.UploadCheckNoOverwriteWarning);
 			}
-			base.TitleMessage = System.Renrano_.Message(ResourceLookup.Message.UploadCheckTitle);
+			base.TitleMessage = System.Renrano_.Message(LM.Message.UploadCheckTitle);
 			base.UseRegistCheck = true;
 			// Set explicitly although false is already the default.
 			base.UseDefaultCcmAttribute = false;

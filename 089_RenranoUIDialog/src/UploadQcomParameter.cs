@@ -8,8 +8,8 @@ namespace Renrano.UI.Dialog
 	{
 		public UploadQcomParameter()
 		{
-			base.ShowMessage = System.Renrano_.Message(ResourceLookup.Message.UploadCheckMessage);
-			base.TitleMessage = System.Renrano_.Message(ResourceLookup.Message.UploadCheckTitle);
+			base.ShowMessage = System.Renrano_.Message(LM.Message.UploadCheckMessage);
+			base.TitleMessage = System.Renrano_.Message(LM.Message.UploadCheckTitle);
 			base.UseRegistCheck = true;
 			base.UseDefaultCcmAttribute = false;
 			base.UseLocalPreview = true;

@@ -1,6 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.VariationSetting;
+using static Renrano.Data.VariationSetting;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;

@@ -10,7 +10,7 @@ namespace Renrano.UI.Dialog
     using System.Windows.Controls;
     using System.Windows.Media;
 
-    public partial class VersionInfoDialog : QuadceptWindow, IVersionInfoDialog, IDialog, IFactoryProduct
+    public partial class VersionInfoDialog : RenranoWindow, IVersionInfoDialog, IDialog, IFactoryProduct
     {
         /// <summary>
         /// データコンテキストとして使用するビューモデル
@@ -76,7 +76,7 @@ namespace Renrano.UI.Dialog
         private void Hyperlink_Click(object sender, RoutedEventArgs e)
         {
             // The product site address comes from the localized resources, not from the code.
-            Renrano.Utility.IO.Process.Start(System.Renrano_.Message(System.ResourceLookup.String.ProductSiteUrl), null);
+            Renrano.Utility.IO.Process.Start(System.Renrano_.Message(System.LM.String.ProductSiteUrl), null);
         }
 
         bool? IDialog.DialogResult

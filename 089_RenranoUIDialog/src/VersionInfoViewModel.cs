@@ -1,4 +1,3 @@
-using Renrano.Properties;
 using Renrano.Utility;
 using Renrano.Utility.Const;
 using Renrano.Utility.Debug;
@@ -232,7 +231,7 @@ namespace Renrano.UI.Dialog
                 ProductName = Resources.Renrano_TITLE;
             }
 
-            ProductVersion = Renrano_.Message(ResourceLookup.String.Version) + " " + ApplicationPath.CurrentApplicationVersion;
+            ProductVersion = Renrano_.Message(LM.String.Version) + " " + ApplicationPath.CurrentApplicationVersion;
             // GetProcessBit reports the bitness of the running process, not of the operating
             // system. A 32-bit process on a 64-bit system shows 32.
             ProcessBit = ApplicationPath.GetProcessBit().ToString() + Resources.VersionInfoDialog_Value_Bit;

@@ -1,6 +1,5 @@
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.Utility;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility;
@@ -124,10 +123,10 @@ namespace Renrano.UI.Dialog
 
         private void _watch_pcb()
         {
-            var app = Application.Current as IQuadceptApplication;
+            var app = Application.Current as IRenranoApplication;
             if (app == null) return;
-            IQuadceptWindow w = null;
-            w = app.IQuadceptWindow;
+            IRenranoWindow w = null;
+            w = app.IRenranoWindow;
             if (w == null) return;            
             var dict = new Dictionary<IPCBDataCoreInfo, PanelUpdateInfoCollection>();
             

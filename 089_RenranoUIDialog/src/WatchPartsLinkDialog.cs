@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// ダイアログ
     /// </summary>
-    public partial class WatchPartsLinkDialog : QuadceptWindow, IWatchPartsLinkDialog, IDialog, IDisposable, IFactoryProduct
+    public partial class WatchPartsLinkDialog : RenranoWindow, IWatchPartsLinkDialog, IDialog, IDisposable, IFactoryProduct
     {
         /// <summary>
         /// This dialog never saves or restores its size or position.

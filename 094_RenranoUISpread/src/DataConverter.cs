@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 using GrapeCity.Windows.SpreadGrid;
 
 using Renrano.UI.Spread.RuleCheck.SpreadGrid;
-using Renrano.UI.Dialog.PartsObjects;
 using static Renrano.Utility.Extension.IEnumerable_;
 using static Renrano.Utility.Extension.IList_;
-using Renrano.Utility.Error;
 using Renrano.Utility.Extension;
 using static Renrano.Utility.Debug.Setting;
 

@@ -48,27 +48,27 @@ namespace Renrano.UI.Spread
             switch (CompareType)
             {
                 case TextCompareType.EqualsTo:
-                    return new SearchEngine(string.Format("{0}", ExpectedValue), IgnoreCase, true, false).IsHit(target);
+                    return new SearchEngine(string.Format("{0}", ExpectedValue), !IgnoreCase, true, false).IsHit(target);
                 case TextCompareType.NotEqualsTo:
                     // Each Not case is the exact negation of its positive case, built with the
                     // same pattern and flags.
-                    return !new SearchEngine(string.Format("{0}", ExpectedValue), IgnoreCase, true, false).IsHit(target);
+                    return !new SearchEngine(string.Format("{0}", ExpectedValue), !IgnoreCase, true, false).IsHit(target);
                 case TextCompareType.BeginsWith:
                     // The pattern is built from the expected value; for example, "ab" becomes
                     // "ab*" to match text that begins with "ab".
-                    return new SearchEngine(string.Format("{0}*", ExpectedValue), IgnoreCase, true, false).IsHit(target);
+                    return new SearchEngine(string.Format("{0}*", ExpectedValue), !IgnoreCase, true, false).IsHit(target);
                 case TextCompareType.NotBeginsWith:
-                    return !new SearchEngine(string.Format("{0}*", ExpectedValue), IgnoreCase, true, false).IsHit(target);
+                    return !new SearchEngine(string.Format("{0}*", ExpectedValue), !IgnoreCase, true, false).IsHit(target);
                 case TextCompareType.EndsWith:
-                    return new SearchEngine(string.Format("*{0}", ExpectedValue), IgnoreCase, true, false).IsHit(target);
+                    return new SearchEngine(string.Format("*{0}", ExpectedValue), !IgnoreCase, true, false).IsHit(target);
                 case TextCompareType.NotEndsWith:
-                    return !new SearchEngine(string.Format("*{0}", ExpectedValue), IgnoreCase, true, false).IsHit(target);
+                    return !new SearchEngine(string.Format("*{0}", ExpectedValue), !IgnoreCase, true, false).IsHit(target);
                 case TextCompareType.Contains:
                     // Contains passes the bare value and false as the third argument, unlike the
                     // equality and prefix/suffix cases.
-                    return new SearchEngine(string.Format("{0}", ExpectedValue), IgnoreCase, false, false).IsHit(target);
+                    return new SearchEngine(string.Format("{0}", ExpectedValue), !IgnoreCase, false, false).IsHit(target);
                 case TextCompareType.NotContains:
-                    return !new SearchEngine(string.Format("{0}", ExpectedValue), IgnoreCase, false, false).IsHit(target);
+                    return !new SearchEngine(string.Format("{0}", ExpectedValue), !IgnoreCase, false, false).IsHit(target);
                 // Unknown compare types never match.
                 default:
                     return false;

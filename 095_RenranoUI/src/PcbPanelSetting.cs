@@ -62,9 +62,9 @@ internal class PcbPanelSetting : IRuleCheckPanelSetting
     {
         get
         {
-            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.PcbDRC, _pcb_sheet.PcbErrorData.DrcNotice));
-            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.MRC, _pcb_sheet.PcbErrorData.MrcNotice));
-            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.PcbFRC, _pcb_sheet.PcbErrorData.FrcNotice));
+            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.PCB_DRC, _pcb_sheet.PcbErrorData.DrcNotice));
+            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.PCB_MRC, _pcb_sheet.PcbErrorData.MrcNotice));
+            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.PCB_FRC, _pcb_sheet.PcbErrorData.FrcNotice));
         }
     }
 
@@ -81,15 +81,15 @@ internal class PcbPanelSetting : IRuleCheckPanelSetting
         ShowMRC = false;
         ShowFRC = false;
 
-            if ((type & RuleCheckPanelRowType.PcbDRC) != 0)
+            if ((type & RuleCheckPanelRowType.PCB_DRC) != 0)
             {
                 ShowDRC = true;
             }
-            if ((type & RuleCheckPanelRowType.MRC) != 0)
+            if ((type & RuleCheckPanelRowType.PCB_MRC) != 0)
             {
                 ShowMRC = true;
             }
-            if ((type & RuleCheckPanelRowType.PcbFRC) != 0)
+            if ((type & RuleCheckPanelRowType.PCB_FRC) != 0)
             {
                 ShowFRC = true;
             }

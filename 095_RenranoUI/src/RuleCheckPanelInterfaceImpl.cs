@@ -47,7 +47,7 @@ internal sealed class SoldafenVisibleErrorData : RcVisibleErrorDataBase
     {
     }
 
-    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.Soldafen;
+    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.SCH_SOLDAFEN;
 
     public override string Label => StringResources.LookupString(5925);
 
@@ -68,7 +68,7 @@ internal sealed class SchDrcVisibleErrorData : RcVisibleErrorDataBase
     {
     }
 
-    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.SchDrc;
+    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.SCH_DRC;
 
     public override string Label => StringResources.LookupString(5921);
 
@@ -89,7 +89,7 @@ internal sealed class SchFrcVisibleErrorData : RcVisibleErrorDataBase
     {
     }
 
-    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.SchFittingRc;
+    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.SCH_FRC;
 
     public override string Label => StringResources.LookupString(5949);
 
@@ -110,7 +110,7 @@ internal sealed class PcbDrcVisibleErrorData : RcVisibleErrorDataBase
     {
     }
 
-    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.Drc;
+    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.PCB_DRC;
 
     public override string Label => StringResources.LookupString(5945);
     public override bool IsVisibleUnsupported { get => targetSheet.PcbErrorData.DrcIsVisibleUnsupported; set => targetSheet.PcbErrorData.DrcIsVisibleUnsupported = value; }
@@ -130,7 +130,7 @@ internal sealed class PcbMrcVisibleErrorData : RcVisibleErrorDataBase
     {
     }
 
-    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.Mrc;
+    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.PCB_MRC;
 
     public override string Label => StringResources.LookupString(5941);
 
@@ -151,7 +151,7 @@ internal sealed class PcbFrcVisibleErrorData : RcVisibleErrorDataBase
     {
     }
 
-    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.FittingRc;
+    public override RuleCheckPanelRowType RowType => RuleCheckPanelRowType.PCB_FRC;
 
     public override string Label => StringResources.LookupString(5937);
 
@@ -181,19 +181,19 @@ internal sealed class RuleCheckDeleteCount : IRuleCheckPanelDeleteCount
     {
         switch (check_type)
         {
-            case RuleCheckPanelRowType.Drc:
+            case RuleCheckPanelRowType.PCB_DRC:
                 {
                     this.panel_sheet.PcbErrorData.DrcDeletedCount = count;
                     return;
                 }
 
-            case RuleCheckPanelRowType.Mrc:
+            case RuleCheckPanelRowType.PCB_MRC:
                 {
                     this.panel_sheet.PcbErrorData.MrcDeletedCount = count;
                     return;
                 }
 
-            case RuleCheckPanelRowType.FittingRc:
+            case RuleCheckPanelRowType.PCB_FRC:
                 {
                     this.panel_sheet.PcbErrorData.FrcDeletedCount = count;
                     return;
@@ -205,9 +205,9 @@ internal sealed class RuleCheckDeleteCount : IRuleCheckPanelDeleteCount
 
     public IEnumerable<(RuleCheckPanelRowType type, int count)> GetCounts()
     {
-        yield return (RuleCheckPanelRowType.Drc, this.panel_sheet.PcbErrorData.DrcDeletedCount);
-        yield return (RuleCheckPanelRowType.Mrc, this.panel_sheet.PcbErrorData.MrcDeletedCount);
-        yield return (RuleCheckPanelRowType.FittingRc, this.panel_sheet.PcbErrorData.FrcDeletedCount);
+        yield return (RuleCheckPanelRowType.PCB_DRC, this.panel_sheet.PcbErrorData.DrcDeletedCount);
+        yield return (RuleCheckPanelRowType.PCB_MRC, this.panel_sheet.PcbErrorData.MrcDeletedCount);
+        yield return (RuleCheckPanelRowType.PCB_FRC, this.panel_sheet.PcbErrorData.FrcDeletedCount);
     }
 }
 

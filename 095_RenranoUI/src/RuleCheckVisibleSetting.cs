@@ -81,23 +81,23 @@ internal sealed class SchematicRowPanelSetting : SchematicPanelSetting
         _rcrow = type;
         // The row order here matches the order of the Notice list: SOLDAFEN, DRC, FRC.
         _rc_visible_setting = new RcVisibleErrorList(new[] {
-            (RuleCheckPanelRowType.SOLDAFEN, LR.LowerCharacterSOLDAFEN),
-            (RuleCheckPanelRowType.DRC, LR.LowerCharacterDRC),
-            (RuleCheckPanelRowType.FRC, LR.LowerCharacterFRC)});
+            (RuleCheckPanelRowType.SCH_SOLDAFEN, LR.LowerCharacterSOLDAFEN),
+            (RuleCheckPanelRowType.SCH_DRC, LR.LowerCharacterDRC),
+            (RuleCheckPanelRowType.SCH_FRC, LR.LowerCharacterFRC)});
     }
     public override bool ShowSOLDAFEN
     {
-        get => (_rcrow & RuleCheckRowType.SOLDAFEN) != 0;
+        get => (_rcrow & RuleCheckRowType.SCH_SOLDAFEN) != 0;
         set { }
     }
     public override bool ShowDRC
     {
-        get => (_rcrow & RuleCheckRowType.DRC) != 0;
+        get => (_rcrow & RuleCheckRowType.SCH_DRC) != 0;
         set { }
     }
     public override bool ShowFRC
     {
-        get => (_rcrow & RuleCheckRowType.FRC) != 0;
+        get => (_rcrow & RuleCheckRowType.SCH_FRC) != 0;
         set { }
     }
     public override bool ShowMRC
@@ -122,9 +122,9 @@ internal sealed class PcbRowPanelSetting : PcbPanelSetting
         // The DRC row is labelled with LowerCharacterSilhouette, not a DRC label. The order
         // matches the board Notice list.
         _rc_visible_setting = new RcVisibleErrorList(new[] {
-            (RuleCheckPanelRowType.PcbDRC, LR.LowerCharacterSilhouette),
-            (RuleCheckPanelRowType.MRC, LR.LowerCharacterMRC),
-            (RuleCheckPanelRowType.PcbFRC, LR.LowerCharacterFRC)});
+            (RuleCheckPanelRowType.PCB_DRC, LR.LowerCharacterSilhouette),
+            (RuleCheckPanelRowType.PCB_MRC, LR.LowerCharacterMRC),
+            (RuleCheckPanelRowType.PCB_FRC, LR.LowerCharacterFRC)});
     }
     public override bool ShowSOLDAFEN
     {
@@ -133,17 +133,17 @@ internal sealed class PcbRowPanelSetting : PcbPanelSetting
     }
     public override bool ShowDRC
     {
-        get => (_rcrow & RuleCheckRowType.PcbDRC) != 0;
+        get => (_rcrow & RuleCheckRowType.PCB_DRC) != 0;
         set { }
     }
     public override bool ShowMRC
     {
-        get => (_rcrow & RuleCheckRowType.MRC) != 0;
+        get => (_rcrow & RuleCheckRowType.PCB_MRC) != 0;
         set { }
     }
     public override bool ShowFRC
     {
-        get => (_rcrow & RuleCheckRowType.PcbFRC) != 0;
+        get => (_rcrow & RuleCheckRowType.PCB_FRC) != 0;
         set { }
     }
     public override IRcVisibleSetting RcVisibleSetting => _rc_visible_setting;

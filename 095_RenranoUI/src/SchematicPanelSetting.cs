@@ -62,9 +62,9 @@ internal class SchematicPanelSetting : IRuleCheckPanelSetting
     {
         get
         {
-            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.SOLDAFEN, _sch_sheet.SchErrorData.SoldafenNotice));
-            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.DRC, _sch_sheet.SchErrorData.DrcNotice));
-            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.FRC, _sch_sheet.SchErrorData.FrcNotice));
+            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.SCH_SOLDAFEN, _sch_sheet.SchErrorData.SoldafenNotice));
+            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.SCH_DRC, _sch_sheet.SchErrorData.DrcNotice));
+            yield return (new RuleCheckPanelNotice(RuleCheckPanelRowType.SCH_FRC, _sch_sheet.SchErrorData.FrcNotice));
         }
     }
 
@@ -81,15 +81,15 @@ internal class SchematicPanelSetting : IRuleCheckPanelSetting
         ShowMRC = false;
         ShowFRC = false;
 
-            if ((type & RuleCheckPanelRowType.SOLDAFEN) != 0)
+            if ((type & RuleCheckPanelRowType.SCH_SOLDAFEN) != 0)
             {
                 ShowSOLDAFEN = true;
             }
-            if ((type & RuleCheckPanelRowType.DRC) != 0)
+            if ((type & RuleCheckPanelRowType.SCH_DRC) != 0)
             {
                 ShowDRC = true;
             }
-            if ((type & RuleCheckPanelRowType.FRC) != 0)
+            if ((type & RuleCheckPanelRowType.SCH_FRC) != 0)
             {
                 ShowFRC = true;
             }

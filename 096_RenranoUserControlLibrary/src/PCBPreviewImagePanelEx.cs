@@ -3,9 +3,8 @@ using Renrano.Core;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.PrinterSettingData;
+using static Renrano.Data.PrinterSettingData;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.Method;
 using Renrano.Drawing.Ex.CSharp;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
@@ -28,6 +27,8 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using FColor = System.Drawing.Color;
 using FPoint = System.Drawing.Point;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.UserControlLibrary
 {
@@ -360,7 +361,7 @@ namespace Renrano.UserControlLibrary
             this.SetScale(1);
             this.SetOffset(0, 0);
 
-            this.DataManager.Objects = null;
+            this.DataManager.DataDictionary = null;
             this.DataManager.TaperObjects.Clear();
             PreviewIcon.Source = null;
 
@@ -506,7 +507,7 @@ namespace Renrano.UserControlLibrary
                     // changed.
                     switch (Mode)
                     {
-                        case PCBPrintPreviewControlPrintMode.INSIDE_PRINT:
+                        case PCBPrintPreviewControlPrintMode.Print:
                             // Drill and pad flags are passed on only when outlines are merged;
                             // otherwise their previous values in the shared settings are left as
                             // they were.
@@ -548,7 +549,7 @@ namespace Renrano.UserControlLibrary
                             AbstractConfig.PrintDialog.PCBPrinterSettingData.VariationName = VariationName;
 
                             break;
-                        case PCBPrintPreviewControlPrintMode.NC_DRILL_DIALOG_PRINT:
+                        case PCBPrintPreviewControlPrintMode.DrillChart:
                             //タイトル
                             drillFrag = true;
                             AbstractConfig.PrintDialog.PCBNCDrillPrinterSettingData.IsDrawTitle = IsDrawTitle;
@@ -566,7 +567,7 @@ namespace Renrano.UserControlLibrary
                     {
                         // A one-unit red pen with a null brush draws just the frame of the
                         // drawable rectangle without filling over the board.
-                        Gdi32PenSource dummyPen = Gdi32PenSource.GetPool(1, System.Windows.Media.Colors.Red.ToUint(), AsmDef.LineType.Interior);
+                        Gdi32PenSource dummyPen = Gdi32PenSource.GetPool(1, System.Windows.Media.Colors.Red.ToUint(), DrawingDefinitions.LineType.Solid);
                         Gdi32BrushSource hNullBrush = Gdi32BrushSource.NullBrush;
                         // "Rectangle"の引数は左開始、終了
                         dummyPen.SelectObjectCached(hDCSurface);

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using Math = System.Math;
 using System.Linq;
 using System.Windows.Media.Imaging;
 using Renrano.Drawing.Ex;

@@ -4,6 +4,7 @@ using Renrano.Utility.Converter;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using Math = System.Math;
 
 namespace Renrano.UserControlLibrary
 {

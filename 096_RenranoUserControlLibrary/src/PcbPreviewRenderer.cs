@@ -27,7 +27,7 @@ namespace Renrano.UserControlLibrary {
         private PCBTempDataManager _temp_data_manager;
         private PCBEnvironment     _environment;
 
-        private readonly ColorFilter            _highlights_filter = new ColorFilter();
+        private readonly HighlightColorFilter   _highlights_filter = new HighlightColorFilter();
         private readonly List<AbstractData>      _highlight_objs    = new List<AbstractData>();
         private PointL                            _origin_point;
 
@@ -141,8 +141,8 @@ namespace Renrano.UserControlLibrary {
         protected void _fit_to_specified_area_size(RectangleL area) {
             // Area sizes are in design units; dividing pixels by millimetres gives the scale in
             // pixels per millimetre.
-            double areaW = ((double)area.Width).Du2Mm();
-            double areaH = ((double)area.Height).Du2Mm();
+            double areaW = _du_2_mm(area.Width);
+            double areaH = _du_2_mm(area.Height);
 
             long   DO, DU;
             double SC;
@@ -379,7 +379,7 @@ namespace Renrano.UserControlLibrary {
             if (IsDrawGrid) {
                 _draw_engine.DrawGrid(env);
             }
-            _draw_engine.DrawObjects(null, env, data_manager, TempDataManager);
+            _draw_engine.DrawObjects(null, env, data_manager, TempDataManager, null, false);
             foreach (var obj in _highlight_objs) {
                 _draw_engine.DrawHightLights(obj, env);
             }

@@ -23,7 +23,7 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         public SchCaptureDrawing(DataManager data_manager, SchematicEnvironment environment, ReadFilePreviewImage image)
         {
-            this._environment = environment.Clone() as SchematicEnvironment;
+            this._environment = environment.Clone<SchematicEnvironment>();
             this._setting_for_capture_drawing();
             this._manager = data_manager.Clone();
             this._image = image;

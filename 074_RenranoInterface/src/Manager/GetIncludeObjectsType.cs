@@ -8,5 +8,11 @@ namespace Renrano.Interface.Manager
         Footprint = 0,
         DipFootprint = 1,
         ThroughPad = 2,
+        // Kinds the PCB commands (062) name.
+        All = 3,
+        Board = 4,
+        CopperPour = 5,
+        Normal = 6,
+        SubBoard = 7
     }
 }

@@ -236,6 +236,12 @@ namespace Renrano.Interface.Manager
         /// object.
         /// </summary>
         object test(string option = null);
+
+        // The net-name members that the schematic commands (064) call through IDataCore.NetNameLogic; NetNameLogic holds them.
+        System.Collections.Generic.List<System.Collections.Generic.HashSet<Renrano.Data.AbstractData>> GroupNetObjectsByNetName(System.Collections.Generic.IEnumerable<Renrano.Data.AbstractData> objs);
+        IDisposable CreateSection_CachedNetPoints();
+        Renrano.Data.Pin GetPinFromSymbol(Renrano.Data.Symbol sym, string no);
+        void ResetTempObjectsNetNames();
     }
 
     /// <summary>

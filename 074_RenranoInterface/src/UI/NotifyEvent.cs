@@ -44,6 +44,8 @@ namespace Renrano.Interface.UI
             document_closed,
             project_opened,
             project_closed,
+            // The PCB direction transfer (064) tells that it brought its window to the front.
+            WindowActivated
         }
     }
 }

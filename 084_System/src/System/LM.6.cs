@@ -1745,6 +1745,13 @@ namespace System
             _149_ = 1458,
             Via,
             ConnectionPoint,
+            BomSaveDialog_ExportSetting,
+            SchematicAbb,
+            BlockDiagramAbb,
+            Report,
+            Verification,
+            Memo,
+            Submission,
         }
     }
 }

@@ -54,6 +54,7 @@ namespace System
 			Win_SearchResultWindow,
 			// Keys the code names whose texts are not in this table: GetResource answers the key.
 			Win_Property_SpiceAttribute,
+			ItemWindow,
 		}
 	}
 

@@ -649,6 +649,10 @@ namespace System
             WorkspaceProjectExplore,
             WorkspaceContentExplore,
             WorkspaceStandard,
+            // Keys the code names whose texts are not in this table: GetResource answers the key.
+            Net_RC_ControlPoint_15,
+            ManufacturingClearanceCheckShape,
+            IsCheckShape,
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Renrano.Type.Command
         Continue = OK,
         Create = OK,
         DenyExecution = Error,
-        EXECUTE = OK,
+        EXECUTE = Done,
         EXECUTE_END = Done,
         EXECUTE_FAIL = Error,
         EXECUTE_SUCCEEDED = OK,
@@ -98,7 +98,8 @@ namespace Renrano.Type.Command
         Execute = OK,
         CRUCIALI = Error,
         BySelectedCommandResult = SelectObject,
-        ADDORDELETEITEM = OK
+        ADDORDELETEITEM = OK,
+        General = OK
     }
 
 }

@@ -320,7 +320,7 @@ namespace Renrano.UI.Dialog.AssignFootprint
             // The not-found text wraps the footprint name through a resource message. The plain
             // name is used otherwise.
             ViewName.Value = IsNotFound.Value
-                ? Renrano_.Message(ResourceLookup.String.Ts_FootPrint_NotFound, FootprintName.Value)
+                ? Renrano_.Message(LM.String.Ts_FootPrint_NotFound, FootprintName.Value)
                 : FootprintName.Value;
         }
 

@@ -174,7 +174,7 @@ namespace Renrano.UI.Dialog.AssignFootprint
 				case DefinitionedAttribute.BitType.Name:
 					{
 						//編集中のものが取得対象だった場合は、lockis{0}のようにテキストを変えている
-						if (_is_editing) return Renrano_.Message(ResourceLookup.String.NameLockIs, LibraryName);
+						if (_is_editing) return Renrano_.Message(LM.String.NameLockIs, LibraryName);
 						else return LibraryName;
 					}
 				case DefinitionedAttribute.BitType.DB_URI:
@@ -236,7 +236,7 @@ namespace Renrano.UI.Dialog.AssignFootprint
 			string bottom = "4Dɀ < xԁɉШ̾ѦѢխ<";
 			if (BottomFootprints.Value.IsPinMatched.Value) bottom = "5Dɞ < xԁၙШ˗ѦѫԻ<";
 
-			IsPinMatchedStr.Value = Renrano_.Message(ResourceLookup.String.PinMatchedFormat, top, bottom);
+			IsPinMatchedStr.Value = Renrano_.Message(LM.String.PinMatchedFormat, top, bottom);
 		}
 
 		LogicalLibrary _library_model;

@@ -1,7 +1,5 @@
-using Json.Define;
 using Newtonsoft.Json.Linq;
 using Renrano.UI.Dialog.ProjectObjects.CPM;
-using Renrano.UserControlLibrary.Wpf.QCommandHandleInterface;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;

@@ -5,24 +5,12 @@ using System.Windows;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Microsoft.Win32;
 using Renrano.Data;
-using Renrano.Interface.ExceptionEx.Dialog;
 using Renrano.Type;
-using Renrano.Utility.IO.Serialization.DirectoryHolder;
-using Renrano.Utility.IO.Serialization.Type;
 using System.Linq;
-using Renrano.Command.Symbol_;
-using Renrano.Interface.UI.UndoRedo.Setting;
 using System.Collections.Generic;
 using Renrano.Utility.Extension;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Undo.Group.Stock3;
-using Renrano.Interface.UI.Command;
-using Renrano.Interface.Undo.Executee.Stock3;
-using Renrano.Utility.Operation;
 using Renrano.Utility.Debug;
-using Renrano.UserControlLibrary.Resources.Window;
-using Renrano.Command.PropertyFilter;
-using Renrano.Interface.UI.Dialog.Filter;
 
 namespace Renrano.UI.Dialog.ChangeSymbolToPart
 {

@@ -38,13 +38,13 @@ namespace Renrano.UI.Dialog.CsvSettingDialogViewModel
         public ViewModel()
         {
             // 全オプションを登録
-            FieldSeparators.Add(new FieldSeparatorViewModel(this) { Name = ResourceLookup.GetResource(ResourceLookup.Message.QCAD_Information_Common_CSVFormat_Comma), Value = "," });
-            FieldSeparators.Add(new FieldSeparatorViewModel(this) { Name = ResourceLookup.GetResource(ResourceLookup.Message.QCAD_Information_Common_CSVFormat_Tab), Value = "\t" });
+            FieldSeparators.Add(new FieldSeparatorViewModel(this) { Name = LM.GetResource(LM.Message.QCAD_Information_Common_CSVFormat_Comma), Value = "," });
+            FieldSeparators.Add(new FieldSeparatorViewModel(this) { Name = LM.GetResource(LM.Message.QCAD_Information_Common_CSVFormat_Tab), Value = "\t" });
 
             // The three record separators are LF, CR and CRLF; the first, LF, is the default.
-            LineFieldSeparators.Add(new LineFieldSeparatorViewModel(this) { Name = ResourceLookup.GetResource(ResourceLookup.Message.QCAD_Information_Common_CSVFormat_NEWLINE), Value = "\n" });
-            LineFieldSeparators.Add(new LineFieldSeparatorViewModel(this) { Name = ResourceLookup.GetResource(ResourceLookup.Message.QCAD_Information_Common_CSVFormat_CR), Value = "\r" });
-            LineFieldSeparators.Add(new LineFieldSeparatorViewModel(this) { Name = ResourceLookup.GetResource(ResourceLookup.Message.QCAD_Information_Common_CSVFormat_CRNEWLINE), Value = "\r\n" });
+            LineFieldSeparators.Add(new LineFieldSeparatorViewModel(this) { Name = LM.GetResource(LM.Message.QCAD_Information_Common_CSVFormat_NEWLINE), Value = "\n" });
+            LineFieldSeparators.Add(new LineFieldSeparatorViewModel(this) { Name = LM.GetResource(LM.Message.QCAD_Information_Common_CSVFormat_CR), Value = "\r" });
+            LineFieldSeparators.Add(new LineFieldSeparatorViewModel(this) { Name = LM.GetResource(LM.Message.QCAD_Information_Common_CSVFormat_CRNEWLINE), Value = "\r\n" });
 
 
             // For encodings, the display name and the stored value are the same description text.

@@ -9,7 +9,6 @@ using System.Windows;
 using System.Windows.Input;
 using Renrano.Data;
 using Renrano.Data.Gerber;
-using Renrano.General;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
@@ -458,27 +457,27 @@ namespace Renrano.UI.Dialog.GerberPrintDialogViewModel
             RoutedUICommand[] commands =
             {
                 cmdSettingProperty = new RoutedUICommand(
-                    ResourceLookup.GetResource(ResourceLookup.String.プロパティ),
+                    LM.GetResource(LM.String.プロパティ),
                     "cmdSettingProperty",
                     typeof(ViewModel)),
 
                 cmdPrint = new RoutedUICommand(
-                    ResourceLookup.GetResource(ResourceLookup.String.印刷),
+                    LM.GetResource(LM.String.印刷),
                     "cmdPrint",
                     typeof(ViewModel)),
 
                 cmdCancel = new RoutedUICommand(
-                    ResourceLookup.GetResource(ResourceLookup.String.キャンセル),
+                    LM.GetResource(LM.String.キャンセル),
                     "cmdCancel",
                     typeof(ViewModel)),
 
                 cmdPreviewSelectSheet = new RoutedUICommand(
-                    ResourceLookup.GetResource(ResourceLookup.String.前へ),
+                    LM.GetResource(LM.String.前へ),
                     "cmdPreviewSelectSheet",
                     typeof(ViewModel)),
 
                 cmdNextSelectSheet = new RoutedUICommand(
-                    ResourceLookup.GetResource(ResourceLookup.String.次へ),
+                    LM.GetResource(LM.String.次へ),
                     "cmdNextSelectSheet",
                     typeof(ViewModel))
             };
@@ -530,7 +529,7 @@ namespace Renrano.UI.Dialog.GerberPrintDialogViewModel
                         printDialog.SerializeViewModel(this);
                         printDialog.OnPrint();
                     }
-                    else if (MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.プリントを実行しますか),
+                    else if (MessageDialog.Show(LM.GetResource(LM.Message.プリントを実行しますか),
                                                 default(MessageDialog_CaptionType),
                                                 MessageBoxButton.OKCancel)
                              ==

@@ -7,7 +7,7 @@ using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using ResourceLookup;
+using static System.LM;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -87,7 +87,7 @@ namespace Renrano.UI.Dialog.ImportDialog
                         {
                             if (skippedFileNameList.Any())
                             {
-                                MessageDialog.Show(string.Format(StringTable.GetString(162200), Renrano_.Message(Message._947), string.Join(StringTable.GetString(162193), skippedFileNameList.ToArray())), MessageDialog_CaptionType.Notice, MessageBoxButton.OK);
+                                MessageDialog.Show(string.Format(StringTable.GetString(162200), Renrano_.Message(Message._947), string.Join(StringTable.GetString(162193), skippedFileNameList.ToArray())), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                                 return;
                             }
                             this.messenger!.Send(new MessageBase(this, StringTable.GetString(162220)));
@@ -95,7 +95,7 @@ namespace Renrano.UI.Dialog.ImportDialog
                         }
 
                         // Reached only when no item is marked for import.
-                        MessageDialog.Show(Renrano_.Message(Message._946), MessageDialog_CaptionType.Notice, MessageBoxButton.OK);
+                        MessageDialog.Show(Renrano_.Message(Message._946), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                     },
                     () =>
                     {

@@ -1,4 +1,3 @@
-using Renrano.Data.Page;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using System.Reactive.Linq;

@@ -2,10 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Renrano.Data.Layer;
-using Renrano.Data.Physical;
-using Renrano.UI.Dialog.ControllerItem;
-using Renrano.UI.Dialog.LayerSetting;
 
 namespace Renrano.UI.Dialog.LayerSettingLight {
   using QFileCreator;

@@ -6,7 +6,7 @@ using System.Reactive.Linq;
 using System.Windows;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.LayerStack;
+using static Renrano.Data.PCB.LayerStack;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
@@ -315,12 +315,12 @@ namespace Renrano.UI.Dialog.LayerSettingLight
         {
             if (new_item_name.IsEmpty())
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.LayerType_e02));
+                MessageDialog.Show(Renrano_.Message(LM.Message.LayerType_e02));
                 return false;
             }
             else if (!Path.IsEnableFileName(new_item_name))
             {
-                MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.LayerType_e02));
+                MessageDialog.Show(Renrano_.Message(LM.Message.LayerType_e02));
                 return false;
             }
 
@@ -337,7 +337,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             {
                 if (item.Name.Value == new_item_name)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.NetDialog_e04).F(new_item_name));
+                    MessageDialog.Show(Renrano_.Message(LM.Message.NetDialog_e04).F(new_item_name));
                     return false;
                 }
             }
@@ -427,7 +427,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
                 return;
             }
 
-            if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.LayerType_m01, item.Name.Value), MessageDialog.CaptionType.Confirm, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageDialog.Show(Renrano_.Message(LM.Message.LayerType_m01, item.Name.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
             {
                 return;
             }
@@ -515,7 +515,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
 
             string? input = string.Empty;
 
-            using (var userInput = new InputDialog(Renrano_.Message(ResourceLookup.Message.LayerType_m02), Renrano_.Message(ResourceLookup.String.LayerType)))
+            using (var userInput = new InputDialog(Renrano_.Message(LM.Message.LayerType_m02), Renrano_.Message(LM.String.LayerType)))
             {
                 userInput.Text = input;
 

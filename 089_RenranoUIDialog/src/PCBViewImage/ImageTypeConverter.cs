@@ -22,27 +22,27 @@ namespace Renrano.UI.Dialog.PCBViewImage
             }
             // Comparison is exact and case-sensitive; a label that differs from the resource text
             // in any way ends at the top view fallback.
-            if (str == Renrano_.Message(ResourceLookup.String.PlaneViewTop))
+            if (str == Renrano_.Message(LM.String.PlaneViewTop))
             {
                 return Renrano.Data.ViewDirection.TopView;
             }
-            if (str == Renrano_.Message(ResourceLookup.String.PlaneViewBottom))
+            if (str == Renrano_.Message(LM.String.PlaneViewBottom))
             {
                 return Renrano.Data.ViewDirection.BottomView;
             }
-            if (str == Renrano_.Message(ResourceLookup.String.PlaneViewLeft))
+            if (str == Renrano_.Message(LM.String.PlaneViewLeft))
             {
                 return Renrano.Data.ViewDirection.LeftView;
             }
-            if (str == Renrano_.Message(ResourceLookup.String.PlaneViewRight))
+            if (str == Renrano_.Message(LM.String.PlaneViewRight))
             {
                 return Renrano.Data.ViewDirection.RightView;
             }
-            if (str == Renrano_.Message(ResourceLookup.String.PlaneViewFront))
+            if (str == Renrano_.Message(LM.String.PlaneViewFront))
             {
                 return Renrano.Data.ViewDirection.FrontView;
             }
-            if (str == Renrano_.Message(ResourceLookup.String.PlaneViewBack))
+            if (str == Renrano_.Message(LM.String.PlaneViewBack))
             {
                 return Renrano.Data.ViewDirection.BackView;
             }

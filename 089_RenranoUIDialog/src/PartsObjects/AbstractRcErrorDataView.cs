@@ -352,7 +352,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             // DateTime.MinValue is taken to mean no date and shows as an empty string.
             if (date_time == DateTime.MinValue) return "";
-            return Renrano_.Message(ResourceLookup.String.DateTime, date_time);
+            return Renrano_.Message(LM.String.DateTime, date_time);
         }
         private void _create_approved_and_date()
         {
@@ -400,7 +400,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // status, which returns at once, so this does not recurse.
                 if (StatusType == ApprovedStatusType.Approved.ToString())
                 {
-                    String approver = String.Format(APPROVED_FORMAT, ApplicationPath.CurrentUserID, Renrano_.Message(ResourceLookup.String.DateTime, DateTime.Now));
+                    String approver = String.Format(APPROVED_FORMAT, ApplicationPath.CurrentUserID, Renrano_.Message(LM.String.DateTime, DateTime.Now));
                     Approved(approver);
                 }
                 else NotApproved(ApprovedStatusType.StringToParse(StatusType));

@@ -759,7 +759,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // With no rows in the shown categories, a fixed resource message replaces the count
             // text.
             if (error_source.Length == 0)
-                return System.Renrano_.Message(System.ResourceLookup.Message.Please_run_the_following_command_);
+                return System.Renrano_.Message(System.LM.Message.Please_run_the_following_command_);
 
             int error_num = 0;
             int not_approved_error_num = 0;
@@ -792,7 +792,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // The six arguments are: errors, unapproved errors, approved errors, warnings,
             // unapproved warnings, approved warnings. For example, 4 errors with 1 Unsupported
             // give 4, 1, 3.
-            return string.Format(System.Renrano_.Message(System.ResourceLookup.Message.Errors__0____Warnings__1__are_detected_),
+            return string.Format(System.Renrano_.Message(System.LM.Message.Errors__0____Warnings__1__are_detected_),
                         error_num,
                         not_approved_error_num,
                         error_num - not_approved_error_num,

@@ -1199,13 +1199,13 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             using (MessageListDialog dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.Information)
             {
-                TopMessage = Renrano_.Message(ResourceLookup.Message.AssignFootprintImportSucceeded)
+                TopMessage = Renrano_.Message(LM.Message.AssignFootprintImportSucceeded)
             })
             {
                 dialog.ResetColumns();
-                dialog.AddColumn(Renrano_.Message(ResourceLookup.String.Target), 70.0);
-                dialog.AddColumn(Renrano_.Message(ResourceLookup.String.Result), 70.0);
-                dialog.AddColumn(ResourceLookup.GetResource(StringTable.GetString(183775)), 356.0);
+                dialog.AddColumn(Renrano_.Message(LM.String.Target), 70.0);
+                dialog.AddColumn(Renrano_.Message(LM.String.Result), 70.0);
+                dialog.AddColumn(LM.GetResource(StringTable.GetString(183775)), 356.0);
                 foreach (FootprintAssignmentImporter.ImportMessage message in messages)
                 {
                     dialog.AddMessage(new MessageListDialog.RowArgs
@@ -1226,12 +1226,12 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             using (MessageListDialog dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.Error)
             {
-                TopMessage = Renrano_.Message(ResourceLookup.Message.AssignFootprintImportFailed)
+                TopMessage = Renrano_.Message(LM.Message.AssignFootprintImportFailed)
             })
             {
                 dialog.ResetColumns();
-                dialog.AddColumn(Renrano_.Message(ResourceLookup.String.LineNumber), 70.0);
-                dialog.AddColumn(ResourceLookup.GetResource(StringTable.GetString(183766)), 428.0);
+                dialog.AddColumn(Renrano_.Message(LM.String.LineNumber), 70.0);
+                dialog.AddColumn(LM.GetResource(StringTable.GetString(183766)), 428.0);
                 foreach (FootprintAssignmentImporter.ImportMessage message in messages)
                 {
                     dialog.AddMessage(new MessageListDialog.RowArgs
@@ -1255,11 +1255,11 @@ namespace Renrano.UI.Dialog.PartsObjects
             switch (result)
             {
                 case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Overwrited:
-                    return Renrano_.Message(ResourceLookup.String.Overwrited);
+                    return Renrano_.Message(LM.String.Overwrited);
                 case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Invalid:
-                    return Renrano_.Message(ResourceLookup.String.Invalid);
+                    return Renrano_.Message(LM.String.Invalid);
                 default:
-                    return Renrano_.Message(ResourceLookup.String.Failed);
+                    return Renrano_.Message(LM.String.Failed);
             }
         }
         /// <summary>

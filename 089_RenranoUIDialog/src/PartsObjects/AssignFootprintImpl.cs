@@ -58,10 +58,10 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         protected override void _load_impl()
         {
-            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel() { Name = System.ResourceLookup.GetResource("LOCATION_TEXT"), Width = 150, Tag = PdeCommon.KEY_FOOTPRINT_NAME });
-            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel_inCustomAttributes() { Name = System.ResourceLookup.GetResource(PdeCommon.KEY_PART_NAME), Width = 80, Tag = PdeCommon.KEY_PART_NAME });
-            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel() { Name = System.ResourceLookup.GetResource(PdeCommon.KEY_INSTANCE_NAME), Width = 170, Tag = PdeCommon.KEY_INSTANCE_NAME });
-            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel() { Name = System.ResourceLookup.GetResource("COMPONENT_INSTANCE_NAME_TEXT"), Width = 170, Tag = PdeCommon.KEY_COMPONENT_NAME });
+            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel() { Name = System.LM.GetResource("LOCATION_TEXT"), Width = 150, Tag = PdeCommon.KEY_FOOTPRINT_NAME });
+            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel_inCustomAttributes() { Name = System.LM.GetResource(PdeCommon.KEY_PART_NAME), Width = 80, Tag = PdeCommon.KEY_PART_NAME });
+            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel() { Name = System.LM.GetResource(PdeCommon.KEY_INSTANCE_NAME), Width = 170, Tag = PdeCommon.KEY_INSTANCE_NAME });
+            this.CustomAttributes.Add(new global::Renrano.UI.Dialog.PartsObjects.GridViewColumnHeaderModel() { Name = System.LM.GetResource("COMPONENT_INSTANCE_NAME_TEXT"), Width = 170, Tag = PdeCommon.KEY_COMPONENT_NAME });
             
             // The ordered column list starts as the same header instances in the same order, so
             // edits to a header show in both lists.

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using System.Windows.Data;
 
 namespace Renrano.UI.Dialog.PartsObjects
@@ -97,7 +97,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             base.EntityBaseInitialized();
             // The display name is a resource message, set after base initialisation.
-            AuthorityContentName = Renrano_.Message((ResourceLookup.String)47);
+            AuthorityContentName = Renrano_.Message((LM.String)47);
         }
 
         protected override void OnBeforePropertyChanged(string propertyName, EntityBase sender)
@@ -116,8 +116,8 @@ namespace Renrano.UI.Dialog.PartsObjects
             // Object permissions are the fixed kinds "use" and "ccm", both requiring authority.
             // Their names come from resource messages.
             foreach (var kind in new[]{
-                new AuthKind{ ID = "use", Name = Renrano_.Message((ResourceLookup.String)928),AuthRequired = true },
-                new AuthKind{ ID = "ccm", Name = Renrano_.Message((ResourceLookup.String)1219), AuthRequired = true }
+                new AuthKind{ ID = "use", Name = Renrano_.Message((LM.String)928),AuthRequired = true },
+                new AuthKind{ ID = "ccm", Name = Renrano_.Message((LM.String)1219), AuthRequired = true }
             })
             {
                 model.Kinds.Add(kind);

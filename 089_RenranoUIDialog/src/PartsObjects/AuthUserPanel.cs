@@ -1,7 +1,7 @@
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System;
@@ -107,7 +107,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             base.EntityBaseInitialized();
             // The display name is a resource message, set once the base initialisation has run.
-            this.AuthorityContentName = Renrano_.Message((ResourceLookup.String)48);
+            this.AuthorityContentName = Renrano_.Message((LM.String)48);
         }
 
         protected override void OnBeforePropertyChanged(string propertyName, EntityBase sender)

@@ -1,5 +1,5 @@
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Type;
 using Renrano.UserControlLibrary;

@@ -1,8 +1,6 @@
 using Renrano.Core;
 using Renrano.Soap.CCM;
-using Renrano.Soap.Grp;
 using Renrano.Utility;
-using Renrano.Utility.Attribute;
 using Renrano.Utility.Extension;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Soap.CBM.CbmBomFormat;
+using static Renrano.Soap.CBM.CbmBomFormat;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

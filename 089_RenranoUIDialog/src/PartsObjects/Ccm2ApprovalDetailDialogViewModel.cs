@@ -5,8 +5,8 @@ using System.Windows;
 using System.Windows.Input;
 
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.SQLite;
 
 using Renrano.Type;
 using Renrano.Utility;

@@ -2,7 +2,7 @@ using System;
 using Renrano.Soap.CCM;
 using Renrano.Interface.UI.Document;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

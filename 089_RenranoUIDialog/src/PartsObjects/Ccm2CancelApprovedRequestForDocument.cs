@@ -34,7 +34,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             var underReviewMessages = requests.Select(request => new GetableUnderReviewMssageColomun(request.ApprovedRequestID, request.Name, request.Type));
 
             // The dialog is disposed when ShowDialog returns, including when it throws.
-            using (IUnderReviewMessageListDialog dialog = QuadceptModule.UIDialog.CreateUnderReviewMessageListDialog(underReviewMessages, _Document))
+            using (IUnderReviewMessageListDialog dialog = RenranoModule.UIDialog.CreateUnderReviewMessageListDialog(underReviewMessages, _Document))
             {
                 dialog.ShowDialog();
             }

@@ -1,5 +1,4 @@
 using Renrano.Interface.Manager;
-using Renrano.Type.Ccm;
 using Renrano.Utility.Wpf;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,7 @@ using System.Windows.Input;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

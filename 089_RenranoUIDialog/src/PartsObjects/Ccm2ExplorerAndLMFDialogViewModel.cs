@@ -2,7 +2,7 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.UI.Window;
@@ -184,7 +184,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                               },
                               () => QBrowserSelectedItems is { } && QBrowserSelectedItems.Count > 0));
 
-        public Ccm2ExplorerAndLMFDialogViewModel(IQuadceptWindow mainframe) : base(mainframe) { }
+        public Ccm2ExplorerAndLMFDialogViewModel(IRenranoWindow mainframe) : base(mainframe) { }
 
         private void _import_csv()
         {
@@ -197,7 +197,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // The import is asked to preserve status. A cancelled dialog returns before any
                 // API call.
                 API.ImportCSV(dialog.FileName, new CcmImportCsvRequest.Option { IsPreserveStatus = true });
-                QuadceptModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Import_Completed), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.情報);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Import_Completed), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
             }
             catch(Exception e) { _trap_exception(e); }
         }
@@ -218,7 +218,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             try
             {
                 API.ExportCSV(dialog.FileName, qids);
-                MessageDialog.Show(Message(ResourceLookup.Message.Ach_Insert_6), MessageDialog.CaptionType.情報);
+                MessageDialog.Show(Message(LM.Message.Ach_Insert_6), MessageDialog_CaptionType.Information);
             }
             catch(Exception e) { _trap_exception(e); }
         }
@@ -234,7 +234,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // shown in the message.
             if(ioheaders.Length > 1)
             {
-                if(ControlMessageDialog.Show(Message(ResourceLookup.Message.Upper_Limit_Warning_7).F(ioheaders.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
+                if(ControlMessageDialog.Show(Message(LM.Message.Upper_Limit_Warning_7).F(ioheaders.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
                 != MessageBoxResult.Yes)
                     return;
             }
@@ -249,7 +249,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             Ccm2Entity selected_item = QBrowserSelectedItems.OfType<Ccm2Entity>().FirstOrDefault();
 
             var ioheader = Header.Create(new ObjectKey(selected_item.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, selected_item.Name);
-            var dialog   = QuadceptModule.UIDialog.CreateCcm2DuplicateDialog(Message(ResourceLookup.Message.Duplicate_Title_8).F(selected_item.Name), Message(ResourceLookup.String.Auto_name_empty_pad_9).F(selected_item.Name));
+            var dialog   = RenranoModule.UIDialog.CreateCcm2DuplicateDialog(Message(LM.Message.Duplicate_Title_8).F(selected_item.Name), Message(LM.String.Auto_name_empty_pad_9).F(selected_item.Name));
 
             if(dialog.ShowDialog() == true)
             {
@@ -270,7 +270,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         // The duplicate keeps the category of the source part's latest revision.
                         // If that lookup is not a Ccm2PartLatest, it falls back to the root
                         // package category.
-                        string          default_category_id = API.GetCategoryID(Message(ResourceLookup.Message.Root_Package_10));
+                        string          default_category_id = API.GetCategoryID(Message(LM.Message.Root_Package_10));
                         Ccm2PartLatest  latest              = API.AtLatestObject(Header.Path2ID(source_library.Path), true) as Ccm2PartLatest;
                         string          category_id         = latest?.CategoryID.ToString() ?? default_category_id;
                         source_library.SetLibraryHasAttribute(PartsCcm2IO.GetCategoryIDName(), category_id);
@@ -320,7 +320,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if(!_validate_under_review(new QID[] {new QID(entity.Qid)}, () => _rename_parts(entity))) return;
 
             var ioheader = Header.Create(new ObjectKey(entity.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, entity.Name);
-            var dialog   = QuadceptModule.UIDialog.CreateInputDialog(Message(ResourceLookup.Message.Rename_11).F(entity.Name), Message(ResourceLookup.String.Parts_Name_40), true);
+            var dialog   = RenranoModule.UIDialog.CreateInputDialog(Message(LM.Message.Rename_11).F(entity.Name), Message(LM.String.Parts_Name_40), true);
             dialog.Text = entity.Name;
             // An unchanged name, or a cancelled dialog, skips both the API call and the list
             // refresh.
@@ -373,7 +373,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // A confirmation appears only for more than 9 targets. For 10 selected parts, the
             // alert is formatted with 10.
-            if(headers.Length > 9 && ControlMessageDialog.Show(Message(ResourceLookup.Message.Symbol_assign_count_alert_41).F(headers.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
+            if(headers.Length > 9 && ControlMessageDialog.Show(Message(LM.Message.Symbol_assign_count_alert_41).F(headers.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
             != MessageBoxResult.Yes)
                 return;
 
@@ -502,7 +502,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                          != null)
                         {
                             progress.SafeDispose();
-                            MessageDialog.Show(Message(ResourceLookup.Message.Uploaded_acceptance_1216), MessageDialog.CaptionType.情報);
+                            MessageDialog.Show(Message(LM.Message.Uploaded_acceptance_1216), MessageDialog_CaptionType.Information);
                         }
                     }
                     catch(Exception e)
@@ -600,7 +600,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                          != null)
                         {
                             progress.SafeDispose();
-                            MessageDialog.Show(Message(ResourceLookup.Message.Uploaded_acceptance_1216), MessageDialog.CaptionType.情報);
+                            MessageDialog.Show(Message(LM.Message.Uploaded_acceptance_1216), MessageDialog_CaptionType.Information);
                         }
                     }
                     catch(Exception e)
@@ -618,7 +618,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             var ioheader = Header.Create(new ObjectKey(selected_item.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, selected_item.Name);
             // Only Cancel aborts, so closing the dialog any other way continues with the delete.
-            if(MessageDialog.Show(Message(ResourceLookup.Message.Upload_check_49).F(ioheader.Name), MessageDialog.CaptionType.はい, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+            if(MessageDialog.Show(Message(LM.Message.Upload_check_49).F(ioheader.Name), MessageDialog_CaptionType.はい, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                 return;
 
             try
@@ -652,7 +652,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // selected Qids. Only this header's SubType is used here.
             var ioheader       = Header.Create(new ObjectKey(selected_items.First().Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, selected_items.First().Name);
 
-            if(MessageDialog.Show(Message(ResourceLookup.Message.Bulk_upload_check_dialog_message_50), MessageDialog.CaptionType.警告, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+            if(MessageDialog.Show(Message(LM.Message.Bulk_upload_check_dialog_message_50), MessageDialog_CaptionType.Warning, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                 return;
 
             try
@@ -679,7 +679,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         private void _update_symbol_for_lib(IEnumerable<Library> target_libraries, Library source_library)
         {
-            string default_category = API.GetCategoryID(Message(ResourceLookup.Message.Root_Symbol_1221));
+            string default_category = API.GetCategoryID(Message(LM.Message.Root_Symbol_1221));
 
             foreach(Library fix_lib in target_libraries)
             {
@@ -703,7 +703,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         private void _update_footprint_for_lib(IEnumerable<Library> target_libraries, Library source_library)
         {
-            string default_category = API.GetCategoryID(Message(ResourceLookup.Message.Root_Footprint_1222));
+            string default_category = API.GetCategoryID(Message(LM.Message.Root_Footprint_1222));
 
             foreach(Library lib in target_libraries)
             {

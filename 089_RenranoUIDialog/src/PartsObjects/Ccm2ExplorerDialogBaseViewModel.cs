@@ -7,7 +7,7 @@ using System.ComponentModel;
 
 using Renrano.Type;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Extension;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

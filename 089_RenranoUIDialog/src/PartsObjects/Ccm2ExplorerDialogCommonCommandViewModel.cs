@@ -298,7 +298,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 //全て解除できない場合は
                 if (cant_r.Any())
                 {
-                    using (var dialog = new UnderReviewMessageDialog(Renrano_.Message((ResourceLookup.Message) 151),
+                    using (var dialog = new UnderReviewMessageDialog(Renrano_.Message((LM.Message) 151),
                                MessageDialog_CaptionType.Warning))
                     {
                         dialog.HyperLinkAction = () =>
@@ -450,7 +450,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     if (keys.Length > 9)
                     {
                         if (MessageBoxResult.Yes != Renrano.UserControlLibrary.MessageDialog.MessageDialog.Show(
-                                String_.F(Renrano_.Message((ResourceLookup.Message) 1192), new object[] { keys.Length }),
+                                String_.F(Renrano_.Message((LM.Message) 1192), new object[] { keys.Length }),
                                 Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Question, MessageBoxButton.YesNo))
                         {
                             return;
@@ -537,11 +537,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         if (is_success)
                         {
-                            MessageDialog.Show(Renrano_.Message((ResourceLookup.Message) 567), MessageDialog.CaptionType.Information);
+                            MessageDialog.Show(Renrano_.Message((LM.Message) 567), MessageDialog_CaptionType.Information);
                             return;
                         }
 
-                        MessageDialog.Show(Renrano_.Message((ResourceLookup.Message) 139), MessageDialog.CaptionType.Warning);
+                        MessageDialog.Show(Renrano_.Message((LM.Message) 139), MessageDialog_CaptionType.Warning);
                         return;
                     }
 
@@ -553,7 +553,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             return;
                         }
 
-                        MessageDialog.Show(Renrano_.Message((ResourceLookup.Message) 139), MessageDialog.CaptionType.Warning);
+                        MessageDialog.Show(Renrano_.Message((LM.Message) 139), MessageDialog_CaptionType.Warning);
                         return;
                     }
                 }
@@ -599,8 +599,8 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                     if (targets.Length == 0)
                     {
-                        MessageDialog.Show(Renrano_.Message((ResourceLookup.Message) 138),
-                            MessageDialog.CaptionType.Warning);
+                        MessageDialog.Show(Renrano_.Message((LM.Message) 138),
+                            MessageDialog_CaptionType.Warning);
                         return;
                     }
 
@@ -724,7 +724,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     var import = ccm.Import(param);
                     if (import != null)
                     {
-                        MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)1291), MessageDialog.CaptionType.Information);
+                        MessageDialog.Show(Renrano_.Message((LM.Message)1291), MessageDialog_CaptionType.Information);
 
                         //申請する
                         using (ProgressNavigator.CreateSection_FreshProgress())
@@ -743,7 +743,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                         if (latests.Length == 0) return true;
 
-                        if (Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((ResourceLookup.Message) 392),
+                        if (Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LM.Message) 392),
                                 MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) !=
                             MessageBoxResult.Yes)
                         {
@@ -773,7 +773,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 if (!first)
                 {
-                    if (Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((ResourceLookup.Message)393), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) !=
+                    if (Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LM.Message)393), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) !=
                         MessageBoxResult.Yes)
                     {
                         return;
@@ -938,7 +938,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // The local-attribute question is asked only when at least one library is being
             // uploaded. Otherwise removal is always off.
             if (libs.Any()
-                && MessageDialog.Show(Renrano_.Message((ResourceLookup.Message)685), MessageDialog.CaptionType.Question,
+                && MessageDialog.Show(Renrano_.Message((LM.Message)685), MessageDialog_CaptionType.Question,
                     MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
                 is_remove = true;
@@ -1145,12 +1145,12 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 this._list_dlg = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(
                     MessageListDialog_ButtonType.OK, MessageCaptionType.Error);
-                this._list_dlg.TopMessage = Renrano_.Message((ResourceLookup.Message) 1293);
+                this._list_dlg.TopMessage = Renrano_.Message((LM.Message) 1293);
 
                 this._list_dlg.ResetColumns();
-                this._list_dlg.AddColumn(Renrano_.Message((ResourceLookup.String) 533), 100);
-                this._list_dlg.AddColumn(ResourceLookup.GetResource("lblIOCommonHeaderType"), Double.NaN);
-                this._list_dlg.AddColumn(Renrano_.Message((ResourceLookup.String) 33), 120);
+                this._list_dlg.AddColumn(Renrano_.Message((LM.String) 533), 100);
+                this._list_dlg.AddColumn(LM.GetResource("lblIOCommonHeaderType"), Double.NaN);
+                this._list_dlg.AddColumn(Renrano_.Message((LM.String) 33), 120);
                 this._list_dlg.AddColumn("ハンパス", Double.NaN);
             }
 
@@ -1166,12 +1166,12 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 foreach (var symbol in share_link.Symbols)
                 {
-                    this._add_message(share_link.Lib, Renrano_.Message((ResourceLookup.String)1140), symbol.SymbolName, Parts.Header.Path2ID(symbol.SymbolPath));
+                    this._add_message(share_link.Lib, Renrano_.Message((LM.String)1140), symbol.SymbolName, Parts.Header.Path2ID(symbol.SymbolPath));
                 }
 
                 foreach (var footprint in share_link.Footprints)
                 {
-                    this._add_message(share_link.Lib, Renrano_.Message((ResourceLookup.String)453), footprint.GetFootPrintName(true), Parts.Header.Path2ID(footprint.Path));
+                    this._add_message(share_link.Lib, Renrano_.Message((LM.String)453), footprint.GetFootPrintName(true), Parts.Header.Path2ID(footprint.Path));
                 }
             }
 

@@ -1,12 +1,11 @@
 using Renrano.Bootstrap;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Soap;
 using Renrano.Soap.ChipOne;
 using Renrano.Soap.ChipOne.SearchByPartsInfo;
 using Renrano.Soap.Interface;
 using Renrano.Type;
-using Renrano.UserControlLibrary.Wpf.SchematicPins;
-using Renrano.Utility.CSharp.ObservableDelayer;
+using static Renrano.Utility.CSharp.ObservableDelayer;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;
@@ -323,7 +322,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (chipone_id.IsEmpty())
             {
-                ErrorMessage = Renrano_.Message(ResourceLookup.Message._435_invalid_chipone_id);
+                ErrorMessage = Renrano_.Message(LM.Message._435_invalid_chipone_id);
             }
             else
             {
@@ -344,7 +343,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     return;
                 }
 
-                LockingMessage = Renrano_.Message(ResourceLookup.Message._433_searching);
+                LockingMessage = Renrano_.Message(LM.Message._433_searching);
                 // The search runs through the shared delayer. search_observee does the work, and
                 // search_dispatchee applies the result back.
                 OnlineBomApiHelper.ObservableDelayer.SetCallback(search_observee, search_dispatchee, new Args());
@@ -381,7 +380,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (!(e.returnvalue is SearchByPartsInfoResponse m1))
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message._432_search_error);
+                LockingMessage = Renrano_.Message(LM.Message._432_search_error);
                 return;
             }
             else
@@ -400,12 +399,12 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             MainItems.Clear();
             MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano.Type.DefinitionedAttribute.Chip1Stop_Part_Number.ViewName, Value = id });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.stock), Value = "" });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.manufacturer), Value = "" });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.manufacturer_part), Value = "" });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.lead_free), Value = "" });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.roHS), Value = "" });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.quantity), Value = "" });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.stock), Value = "" });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.manufacturer), Value = "" });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.manufacturer_part), Value = "" });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.lead_free), Value = "" });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.roHS), Value = "" });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.quantity), Value = "" });
         }
 
         /// <summary>
@@ -417,7 +416,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             if (model?.c1SPartNumber == null || string.IsNullOrEmpty(model.c1SPartNumber))
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message._432_search_error);
+                LockingMessage = Renrano_.Message(LM.Message._432_search_error);
                 return;
             }
 
@@ -427,12 +426,12 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             ChipOneID = model.c1SPartNumber;
             MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano.Type.DefinitionedAttribute.Chip1Stop_Part_Number.ViewName, Value = model.c1SPartNumber });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.stock), Value = model.stockArea });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.manufacturer), Value = model.manufacturer });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.manufacturer_part), Value = model.manufacturerPartNumber });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.lead_free), Value = model.leadFree });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.roHS), Value = model.roHS });
-            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.quantity), Value = String_.F("{0}", model.stock) });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.stock), Value = model.stockArea });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.manufacturer), Value = model.manufacturer });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.manufacturer_part), Value = model.manufacturerPartNumber });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.lead_free), Value = model.leadFree });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.roHS), Value = model.roHS });
+            MainItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.quantity), Value = String_.F("{0}", model.stock) });
 
             // DetailItems starts with the same instances as MainItems, so an import selection made
             // on a main field is shared by both lists.
@@ -441,18 +440,18 @@ namespace Renrano.UI.Dialog.PartsObjects
                 DetailItems.Add(i);
             }
 
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.package), Value = model.package });
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.e_category1), Value = model.category1 });
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.e_category2), Value = model.category2 });
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.e_category3), Value = model.category3 });
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.leadTime), Value = model.leadTime.ToStringOrEmpty() });
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.moq), Value = model.MOQ.ToStringOrEmpty() });
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.spq), Value = model.SPQ.ToStringOrEmpty() });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.package), Value = model.package });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.e_category1), Value = model.category1 });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.e_category2), Value = model.category2 });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.e_category3), Value = model.category3 });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.leadTime), Value = model.leadTime.ToStringOrEmpty() });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.moq), Value = model.MOQ.ToStringOrEmpty() });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.spq), Value = model.SPQ.ToStringOrEmpty() });
 
             // Value and Navi carry the same string. OpenUrlCommand later accepts it only as an
             // absolute http or https URI.
             var navi = model.dataSheet.Sed("http");
-            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.datasheet), Value = navi, Navi = navi });
+            DetailItems.Add(new ProductDetailChipOneViewModel_Item(this) { Name = Renrano_.Message(LM.String.datasheet), Value = navi, Navi = navi });
 
             // Null entries and entries without a break quantity are skipped. Prices[0] is then the
             // first valid break, which drives UnitPrice and MinimumQuantity.

@@ -339,7 +339,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // The minimum order quantity always comes first in Parameters, as a row with only a
             // name and a value, so its ID is 0 and ValueID is null.
-            Parameters.Add(new DigikeyParameter() { Name = Renrano_.Message((ResourceLookup.String)559), Value = $"{MinimumOrderQuantity}" });
+            Parameters.Add(new DigikeyParameter() { Name = Renrano_.Message((LM.String)559), Value = $"{MinimumOrderQuantity}" });
 
             foreach (var p in record.Parameters.Tap())
                 Parameters.Add(new DigikeyParameter(p));

@@ -1,5 +1,4 @@
 using System.Windows;
-using Renrano.UserControlLibrary.Shared;
 using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Dialog.PartsObjects

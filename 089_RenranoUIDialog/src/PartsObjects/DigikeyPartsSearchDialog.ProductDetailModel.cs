@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Soap;
 using Renrano.Soap.DigiKey.DkApiSolutionsv3;
 using Renrano.Soap.Interface;
@@ -293,7 +293,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (digikey_id.IsEmpty())
             {
-                ErrorMessage = Renrano_.Message(ResourceLookup.Message.None_specify);
+                ErrorMessage = Renrano_.Message(LM.Message.None_specify);
                 return;
             }
 
@@ -309,7 +309,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (!err)
                 return;
 
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.Fetching_data);
+            LockingMessage = Renrano_.Message(LM.Message.Fetching_data);
             // The cache lookup reported an error (err), so a live fetch is queued. search_observee
             // runs the request and search_dispatchee applies the result. LockingMessage stays set
             // until the dispatchee clears or replaces it.
@@ -362,7 +362,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // place and shows the no-data message.
             if (m == null)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.No_data);
+                LockingMessage = Renrano_.Message(LM.Message.No_data);
                 return;
             }
             
@@ -384,43 +384,43 @@ namespace Renrano.UI.Dialog.PartsObjects
             MainItems.Add(
                 new ProductDetailDigikeyViewModel_Item(this)
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.Make_maker),
+                    Name = Renrano_.Message(LM.String.Make_maker),
                     Value = "",
                 });
             MainItems.Add(
                 new ProductDetailDigikeyViewModel_Item(this)
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.Product_name),
+                    Name = Renrano_.Message(LM.String.Product_name),
                     Value = "",
                 });
             MainItems.Add(
                 new ProductDetailDigikeyViewModel_Item(this)
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.Product_description),
+                    Name = Renrano_.Message(LM.String.Product_description),
                     Value = "",
                 });
             MainItems.Add(
                 new ProductDetailDigikeyViewModel_Item(this)
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.Lead_status),
+                    Name = Renrano_.Message(LM.String.Lead_status),
                     Value = "",
                 });
             MainItems.Add(
                 new ProductDetailDigikeyViewModel_Item(this)
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.RoHS_status),
+                    Name = Renrano_.Message(LM.String.RoHS_status),
                     Value = "",
                 });
             MainItems.Add(
                 new ProductDetailDigikeyViewModel_Item(this)
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.Packaging),
+                    Name = Renrano_.Message(LM.String.Packaging),
                     Value = "",
                 });
             MainItems.Add(
                 new ProductDetailDigikeyViewModel_Item(this)
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.Stock_qty),
+                    Name = Renrano_.Message(LM.String.Stock_qty),
                     Value = "",
                 });
         }
@@ -433,7 +433,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             if (model == null)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.No_data);
+                LockingMessage = Renrano_.Message(LM.Message.No_data);
                 return;
             }
 
@@ -458,7 +458,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 MainItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Make_maker),
+                        Name = Renrano_.Message(LM.String.Make_maker),
                         Value = model.Manufacturer.Value,
                         Navi = model.ManufacturerPageUrl,
                         UseNaviIcon = true,
@@ -467,31 +467,31 @@ namespace Renrano.UI.Dialog.PartsObjects
                 MainItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Product_name),
+                        Name = Renrano_.Message(LM.String.Product_name),
                         Value = model.ManufacturerPartNumber,
                     });
                 MainItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Product_description),
+                        Name = Renrano_.Message(LM.String.Product_description),
                         Value = model.ProductDescription,
                     });
                 MainItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Lead_status),
+                        Name = Renrano_.Message(LM.String.Lead_status),
                         Value = model.LeadStatus,
                     });
                 MainItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.RoHS_status),
+                        Name = Renrano_.Message(LM.String.RoHS_status),
                         Value = model.RoHSStatus,
                     });
                 MainItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Packaging),
+                        Name = Renrano_.Message(LM.String.Packaging),
                         Value = model.ProductStatus,
                     });
                 // " db" is the quantity unit suffix shown next to the stock count, and the same
@@ -499,7 +499,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 MainItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Stock_qty),
+                        Name = Renrano_.Message(LM.String.Stock_qty),
                         Value = $"{model.QuantityAvailable} db",
                     });
 
@@ -518,13 +518,13 @@ namespace Renrano.UI.Dialog.PartsObjects
                 DetailItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Classfication),
+                        Name = Renrano_.Message(LM.String.Classfication),
                         Value = model.LimitedTaxonomy.GetCategoryString("/"),
                     });
                 DetailItems.Add(
                     new ProductDetailDigikeyViewModel_Item(this)
                     {
-                        Name = Renrano_.Message(ResourceLookup.String.Series),
+                        Name = Renrano_.Message(LM.String.Series),
                         Value = model.Series.Value,
                     });
                 foreach (PidVid pv in model.Parameters)
@@ -573,7 +573,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
             catch (Exception)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.No_data);
+                LockingMessage = Renrano_.Message(LM.Message.No_data);
             }
         }
 

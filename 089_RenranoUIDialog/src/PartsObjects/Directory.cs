@@ -1,4 +1,3 @@
-using Renrano.Data.IO.Database.LayoutData.Base;
 using Renrano.Data.Extension;
 using Renrano.Data.Serialize;
 using Renrano.Data.Web;

@@ -3,8 +3,6 @@ using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
-using Renrano.UI.Prism;
-using Renrano.UI.Properties;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;

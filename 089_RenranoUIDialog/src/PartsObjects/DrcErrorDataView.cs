@@ -124,7 +124,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         // A To value is joined to the From text with a space; with no From value it follows an
         // empty start.
         if (erorr_data.SettingValueTo.HasValue)
-          local.SettingValueStr += Renrano_.Message(ResourceLookup.String.Space) + erorr_data.SettingValueTo.Value.Conversion(unit_string).ToString();
+          local.SettingValueStr += Renrano_.Message(LM.String.Space) + erorr_data.SettingValueTo.Value.Conversion(unit_string).ToString();
       }
       else
       {
@@ -133,7 +133,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         if (erorr_data.SettingValueFrom.HasValue)
           local.SettingValueStr = erorr_data.SettingValueFrom.ToString();
         if (erorr_data.SettingValueTo.HasValue)
-          local.SettingValueStr += Renrano_.Message(ResourceLookup.String.Space) + erorr_data.SettingValueTo.ToString();
+          local.SettingValueStr += Renrano_.Message(LM.String.Space) + erorr_data.SettingValueTo.ToString();
       }
 
       if (string.IsNullOrEmpty(erorr_data.SettingName) == false)

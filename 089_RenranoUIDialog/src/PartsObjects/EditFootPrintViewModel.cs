@@ -2,25 +2,17 @@ using Microsoft.Win32;
 using Newtonsoft.Json;
 using Renrano.Command;
 using Renrano.Data;
-using Renrano.Data.DrawingConverter;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.IO.CSharp;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Resources;
-using Renrano.Scheme.Ex.CSharp;
 using Renrano.Soap;
-using Renrano.Soap.SoapException;
 using Renrano.Type;
-using Renrano.UI.Dialog.Interface;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
-using Renrano.UserControlLibrary.Controls;
-using Renrano.UserControlLibrary.Controls.Browser;
-using Renrano.Win32.Command;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -34,11 +26,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using Renrano.Interface.Provider;
-using Renrano.Type.CommandLine;
-using Renrano.UI.Dialog.Commands;
 using Renrano.Data.Interface;
-using Renrano.Qualenix.DrawingWindowModel.Utility;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
@@ -868,7 +856,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 catch (RenranoException ex)
                 {
                     footprint.Tree.ForegroundColor = ex.ForegroundColor;
-                    footprint.Tree.LibraryNameView = Renrano_.Message(ResourceLookup.String.FootPrint_NotFound, fp.Name);
+                    footprint.Tree.LibraryNameView = Renrano_.Message(LM.String.FootPrint_NotFound, fp.Name);
                     footprint.Tree.IsNotFound = true;
                 }
 
@@ -876,11 +864,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // name. One that has a library head path gets the "New" title instead.
                 if (footprint.LibHeadPath.IsEmpty())
                 {
-                    footprint.Title = ("{0} {1}").F(Renrano_.Message(ResourceLookup.String.FootPrintProperty), footprint.Tree.LibraryNameView);
+                    footprint.Title = ("{0} {1}").F(Renrano_.Message(LM.String.FootPrintProperty), footprint.Tree.LibraryNameView);
                 }
                 else
                 {
-                    footprint.Title = ("{0}").F(Renrano_.Message(ResourceLookup.String.New));
+                    footprint.Title = ("{0}").F(Renrano_.Message(LM.String.New));
                 }
 
                 // Pins are added in GetPins() order. Serialize relies on this order to pair them

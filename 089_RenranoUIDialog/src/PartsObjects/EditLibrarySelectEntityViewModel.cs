@@ -52,9 +52,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case nameof(SelectedSubject2):
                     // Only the Carton, Shape and Footprint kinds turn on UseCount; every other
                     // choice turns it off.
-                    if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton)
-                        || SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeShape)
-                        || SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint))
+                    if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeCarton)
+                        || SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeShape)
+                        || SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeFootprint))
                     {
                         UseCount = true;
                     }
@@ -68,31 +68,31 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // branch, so it leaves each source's current type unchanged.
                     foreach (SearchImpl search_impl in SearchImpls)
                     {
-                        if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol))
+                        if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeSymbol))
                         {
                             search_impl.SelectedSearchType = SubTypes.ElectronicSymbol.ToString();
                         }
-                        else if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton))
+                        else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeCarton))
                         {
                             search_impl.SelectedSearchType = SubTypes.Carton.ToString();
                         }
-                        else if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeShape))
+                        else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeShape))
                         {
                             search_impl.SelectedSearchType = SubTypes.Carton.ToString();
                         }
-                        else if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint))
+                        else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeFootprint))
                         {
                             search_impl.SelectedSearchType = SubTypes.Carton.ToString();
                         }
-                        else if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary))
+                        else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeLibrary))
                         {
                             search_impl.SelectedSearchType = SubTypes.Thermal.ToString();
                         }
-                        else if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFabrication))
+                        else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeFabrication))
                         {
                             search_impl.SelectedSearchType = SubTypes.Manufacture.ToString();
                         }
-                        else if (SelectedSubject2 == System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSpecification))
+                        else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeSpecification))
                         {
                             search_impl.SelectedSearchType = SubTypes.Environment.ToString();
                         }
@@ -102,7 +102,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case nameof(SelectedSearchImpl):
                     // Only the Fabrication kind forces a reset to the first source; for any other
                     // kind the user's choice stands.
-                    if (SelectedSubject2 != System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFabrication))
+                    if (SelectedSubject2 != System.Renrano_.Message(System.LM.String.ObjectTypeFabrication))
                         break;
 
                     // Assigning SelectedSearchImpl here can re-enter this handler under the same
@@ -124,13 +124,13 @@ namespace Renrano.UI.Dialog.PartsObjects
             // Kill runs before the lists are filled.
             view_model.Kill();
             // The order of these adds is the order the kinds appear in the list.
-            view_model.Subject2s.Add(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-            view_model.Subject2s.Add(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton));
-            view_model.Subject2s.Add(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeShape));
-            view_model.Subject2s.Add(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint));
-            view_model.Subject2s.Add(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary));
-            view_model.Subject2s.Add(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFabrication));
-            view_model.Subject2s.Add(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
+            view_model.Subject2s.Add(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+            view_model.Subject2s.Add(System.Renrano_.Message(System.LM.String.ObjectTypeCarton));
+            view_model.Subject2s.Add(System.Renrano_.Message(System.LM.String.ObjectTypeShape));
+            view_model.Subject2s.Add(System.Renrano_.Message(System.LM.String.ObjectTypeFootprint));
+            view_model.Subject2s.Add(System.Renrano_.Message(System.LM.String.ObjectTypeLibrary));
+            view_model.Subject2s.Add(System.Renrano_.Message(System.LM.String.ObjectTypeFabrication));
+            view_model.Subject2s.Add(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
 
             try
             {
@@ -273,10 +273,10 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
             else if (option == StringTable.GetString(174609))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFootprint));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeCarton);
             }
             else if (option == StringTable.GetString(174629))
             {
@@ -286,64 +286,64 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
             else if (option == StringTable.GetString(174649))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFabrication));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFootprint));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeLibrary));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFabrication));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeCarton);
             }
             else if (option == StringTable.GetString(174681))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeShape));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFabrication));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeCarton));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeShape));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeLibrary));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFabrication));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeFootprint);
             }
             else if (option == StringTable.GetString(174688) || option == StringTable.GetString(174717))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeFootprint);
             }
             else if (option == StringTable.GetString(174702))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeShape));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFabrication));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeCarton));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeShape));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFootprint));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFabrication));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeLibrary);
             }
             else if (option == StringTable.GetString(174619) || option == StringTable.GetString(174665) || option == StringTable.GetString(174704))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFootprint));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeLibrary);
             }
             else if (option == StringTable.GetString(174725))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeSymbol));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeKind));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFabrication);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeSymbol));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeKind));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFootprint));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeFabrication);
             }
             else if (option == StringTable.GetString(174742))
             {
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeFootprint));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeCarton));
-                Subject2s.Remove(System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeShape));
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary);
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeFootprint));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeCarton));
+                Subject2s.Remove(System.Renrano_.Message(System.LM.String.ObjectTypeShape));
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeLibrary);
             }
             else
             {
                 // Any option that is not recognised keeps every kind and starts on Library.
-                SelectedSubject2 = System.Renrano_.Message(System.ResourceLookup.String.ObjectTypeLibrary);
+                SelectedSubject2 = System.Renrano_.Message(System.LM.String.ObjectTypeLibrary);
             }
         }
 

@@ -1,4 +1,3 @@
-using Prism.Interactivity.InteractionRequest;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -10,7 +9,6 @@ using System.Windows.Controls;
 
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.UI.Interactivity.InteractionRequest;
 using Renrano.Utility;
 
 using Reactive.Bindings;

@@ -3,11 +3,8 @@ namespace Renrano.UI.Dialog.PartsObjects
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
-	using MyQualenix.IO.Serialization;
-	using NR.Mvvm;
 	using Renrano.Data;
 	using Renrano.Data.Interface;
-	using Renrano.Data.SQLite;
 	using Renrano.Interface;
 	using SpiceAttributeKey = Renrano.Data.LibraryHasSpiceAttribute.SpiceAttributeKey;
 	

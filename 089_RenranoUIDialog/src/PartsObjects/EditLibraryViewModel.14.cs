@@ -1,13 +1,8 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Renrano.UserControls.DataTable;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.UI.Dialog.DialogCommon;
-using Renrano.UI.DialogClosers;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Mvvm;
-using Renrano.Interface.BlockFlags.Bootstrap;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

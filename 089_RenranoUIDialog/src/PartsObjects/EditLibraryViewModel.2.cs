@@ -8,7 +8,7 @@ using Renrano.Data.Web;
 using Renrano.Soap.CCM;
 using Renrano.Soap.CCM.PartExtension;
 using Renrano.Type;
-using Renrano.Utility.Debug.Logger;
+using static Renrano.Utility.Debug.Logger;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Utility.Extension.String_;
 

@@ -49,7 +49,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     Utility.Debug.Setting.Break();
 
                 //クラス関連
-                self.Title = $"PCB{Environment.NewLine}{Renrano_.Message(ResourceLookup.String.PartsInformation)}";
+                self.Title = $"PCB{Environment.NewLine}{Renrano_.Message(LM.String.PartsInformation)}";
 
                 //コードベースの標準アトリビュート
                 if (newstar)

@@ -1,13 +1,9 @@
 using Prism.Events;
-using Renrano.Bootstrap.QFileCreator;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Spice;
 using Renrano.Interface.Manager;
-using Renrano.Qualenix.Controls.PCB.Parts;
 using Renrano.Resources;
-using Renrano.UI.UserControls;
-using Renrano.Utility.Dialog.DraggableMessage.Event;
 using Interface = Renrano.Data.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
@@ -19,7 +15,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Data;
-using Renrano.Utility.Wpf.SearchTextBox;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

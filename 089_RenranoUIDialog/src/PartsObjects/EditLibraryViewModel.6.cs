@@ -495,7 +495,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                 // with the same path therefore hits this warning.
                                 if (Target.FootPrintPath == new_footPrint.Path)
                                 {
-                                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.EditLibrary_SameFootPrintExists), MessageDialog.CaptionType.Warning);
+                                    MessageDialog.Show(Renrano_.Message(LM.Message.EditLibrary_SameFootPrintExists), MessageDialog_CaptionType.Warning);
                                     return;
                                 }
                             }
@@ -575,7 +575,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // The kind of object to add is chosen by comparing the selected subject with
                 // localized resource strings. The comparisons only work if both come from the same
                 // lookup.
-                if (vm.SelectedSubject2 == Renrano_.Message(ResourceLookup.String.EditLibrary_NormalSymbol))
+                if (vm.SelectedSubject2 == Renrano_.Message(LM.String.EditLibrary_NormalSymbol))
                 {
                     var sym = replaceItem.SelectedSearchObject.Path.At() as Symbol;
                     if (sym != null)
@@ -605,7 +605,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         }
                     }
                 }
-                else if (vm.SelectedSubject2 == Renrano_.Message(ResourceLookup.String.EditLibrary_GateBundle))
+                else if (vm.SelectedSubject2 == Renrano_.Message(LM.String.EditLibrary_GateBundle))
                 {
                     var sym = replaceItem.SelectedSearchObject.Path.At() as Symbol;
                     if (sym != null)
@@ -622,7 +622,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         AddObject(group);
                     }
                 }
-                else if (vm.SelectedSubject2 == Renrano_.Message(ResourceLookup.String.LibraryHasSymbolGroup))
+                else if (vm.SelectedSubject2 == Renrano_.Message(LM.String.LibraryHasSymbolGroup))
                 {
                     if (SelectedSymbolGroup != null)
                     {
@@ -693,7 +693,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         }
                     }
                 }
-                else if (vm.SelectedSubject2 == Renrano_.Message(ResourceLookup.String.EditLibrary_NormalFootPrint))
+                else if (vm.SelectedSubject2 == Renrano_.Message(LM.String.EditLibrary_NormalFootPrint))
                 {
                     var normal_footprint_head = Header.Create(replaceItem.SelectedSearchObject.Path, replaceItem.SelectedSearchObject.Name);
                     // Called on the new header before the tree entry is built, the same as on the
@@ -709,7 +709,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // for it in this method.
                     AddObject(normalFootPrint);
                 }
-                else if (vm.SelectedSubject2 == Renrano_.Message(ResourceLookup.String.EditLibrary_IPCFootPrint))
+                else if (vm.SelectedSubject2 == Renrano_.Message(LM.String.EditLibrary_IPCFootPrint))
                 {
                     var ipc_footprint_head = Header.Create(replaceItem.SelectedSearchObject.Path, replaceItem.SelectedSearchObject.Name);
                     ipc_footprint_head.TouchSpatialUnknown();

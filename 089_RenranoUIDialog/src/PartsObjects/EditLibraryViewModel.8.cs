@@ -1,11 +1,9 @@
 namespace Renrano.UI.Dialog.PartsObjects
 {
-    using Prism.Mvvm;
     using Renrano.Data.Interface;
     using Renrano.Type;
     using Renrano.UI.Dialog;
     using Renrano.Utility.CSharp;
-    using Renrano.UserControlLibrary.Models;
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

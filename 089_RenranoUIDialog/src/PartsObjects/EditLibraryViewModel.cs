@@ -10,8 +10,7 @@ using System.Windows.Input;
 using System.Xml.Serialization;
 using Renrano.Data;
 using Renrano.Data.Web;
-using Renrano.Data.Exception;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.Command;
@@ -470,19 +469,19 @@ namespace Renrano.UI.Dialog.PartsObjects
 			{
 				base.EntityBaseInitialized();
 
-				TabAttribute.Header = ResourceLookup.GetResource(ResourceLookup.String.Attribute);
+				TabAttribute.Header = LM.GetResource(LM.String.Attribute);
 				TabAttribute.IsSelected = true;
 				TabAttribute.IsEnabled = true;
 
-				TabPin.Header = ResourceLookup.GetResource(ResourceLookup.String.Pin);
+				TabPin.Header = LM.GetResource(LM.String.Pin);
 				TabPin.IsEnabled = true;
-				TabPinSwap.Header = ResourceLookup.GetResource(ResourceLookup.String.PinSwap);
+				TabPinSwap.Header = LM.GetResource(LM.String.PinSwap);
 				TabPinSwap.IsEnabled = true;
-				TabPinAssign.Header = ResourceLookup.GetResource(ResourceLookup.String.PinAssign);
+				TabPinAssign.Header = LM.GetResource(LM.String.PinAssign);
 				TabPinAssign.IsEnabled = false;
-				TabSpice.Header = ResourceLookup.GetResource(ResourceLookup.String.Spice);
+				TabSpice.Header = LM.GetResource(LM.String.Spice);
 				TabSpice.IsEnabled = true;
-				TabVariation.Header = ResourceLookup.GetResource(ResourceLookup.String.Variation);
+				TabVariation.Header = LM.GetResource(LM.String.Variation);
 				TabVariation.IsEnabled = true;
 
 				// The handlers are hooked before the default attributes are added below, so each

@@ -216,10 +216,10 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // タブの設定
                 {
                     // 名称の設定
-                    TabAttribute.Header = ResourceLookup.GetResource(ResourceLookup.String.AttributeTab);
+                    TabAttribute.Header = LM.GetResource(LM.String.AttributeTab);
                     TabAttribute.IsSelected = true;
                     TabAttribute.IsEnabled = true;
-                    TabPin.Header = ResourceLookup.GetResource(ResourceLookup.String.PinTab);
+                    TabPin.Header = LM.GetResource(LM.String.PinTab);
                     TabPin.IsEnabled = true;
                 }
 
@@ -1913,13 +1913,13 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             if (sym == null)
             {
-                throw new Exception(ResourceLookup.GetResource(ResourceLookup.Message.NoSymbol));
+                throw new Exception(LM.GetResource(LM.Message.NoSymbol));
             }
 
             sym = sym.Clone(false) as Renrano.Data.Symbol;
             if (sym == null)
             {
-                throw new Exception(ResourceLookup.GetResource(ResourceLookup.Message.NoSymbol));
+                throw new Exception(LM.GetResource(LM.Message.NoSymbol));
             }
 
             var header = sym.Header as Renrano.Data.Web.Symbol;
@@ -1955,11 +1955,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                 catch (RenranoException se)
                 {
                     updateData.Symbol.ForegroundColor = se.ForegroundColor;
-                    updateData.Symbol.SymbolNameView = Renrano_.Message(ResourceLookup.String.DeleteSymbol, sym.Name);
+                    updateData.Symbol.SymbolNameView = Renrano_.Message(LM.String.DeleteSymbol, sym.Name);
                     updateData.Symbol.IsNotFound = true;
                 }
 
-                updateData.Title = StringTable.GetString(184660).F(Renrano_.Message(ResourceLookup.String.Title), updateData.Symbol.SymbolNameView);
+                updateData.Title = StringTable.GetString(184660).F(Renrano_.Message(LM.String.Title), updateData.Symbol.SymbolNameView);
 
                 var x_a = header;
                 try

@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using Prism.Commands;
-using Prism.Mvvm;
 using System.Runtime.Serialization;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -303,10 +302,10 @@ namespace Renrano.UI.Dialog.PartsObjects
                 item.ActivateSearch();
             }
 
-            view_model.DirectoryFileCount = System.Renrano_.Message((System.ResourceLookup.String)1002) + StringTable.GetString(216364) + 0.ToString();
+            view_model.DirectoryFileCount = System.Renrano_.Message((System.LM.String)1002) + StringTable.GetString(216364) + 0.ToString();
             // The output count is taken from the export package's object list right after
             // activation; DirectoryFileCount starts at zero until a directory is chosen.
-            view_model.OutputFileCount = System.Renrano_.Message((System.ResourceLookup.String)644) + StringTable.GetString(216364) + view_model.QcomSearchImpl.SelectedSearchImpl.SearchObjects.Count.ToString();
+            view_model.OutputFileCount = System.Renrano_.Message((System.LM.String)644) + StringTable.GetString(216364) + view_model.QcomSearchImpl.SelectedSearchImpl.SearchObjects.Count.ToString();
 
             return view_model;
         }

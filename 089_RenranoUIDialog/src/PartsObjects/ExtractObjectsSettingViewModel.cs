@@ -746,7 +746,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         public void Setup(IProjectManager project, Data.AbstractDataIdentifier identifier ,bool use_schematics)
         {
-            Title = Renrano_.Message(ResourceLookup.Menus.ExtractNetAndPartsFromProject);
+            Title = Renrano_.Message(LM.Menus.ExtractNetAndPartsFromProject);
             // This keeps Target empty rather than null when the identifier matches no case. Such
             // an identifier shares keys prefixed with "ExtractObjectsSettingViewModel..".
             Target = string.Empty;
@@ -826,9 +826,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         public void Setup(IDataCore window)
         {
-            Title = Renrano_.Message(ResourceLookup.Menus.ExtractObjectsFromSchematic);
+            Title = Renrano_.Message(LM.Menus.ExtractObjectsFromSchematic);
             Target = "st";
-            TargetTitle = Renrano_.Message(ResourceLookup.String.Schematic);
+            TargetTitle = Renrano_.Message(LM.String.Schematic);
 
             IsEnabledComponentFromQdb = false;
             IsEnabledComponentFromSheet = false;
@@ -855,9 +855,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         public void Setup(IPCBDataCore window)
         {
-            Title = Renrano_.Message(ResourceLookup.Menus.ExtractObjectsFromPCB);
+            Title = Renrano_.Message(LM.Menus.ExtractObjectsFromPCB);
             Target = "pcb";
-            TargetTitle = Renrano_.Message(ResourceLookup.String.PCB);
+            TargetTitle = Renrano_.Message(LM.String.PCB);
 
             IsEnabledComponentFromQdb = false;
             IsEnabledComponentFromSheet = false;

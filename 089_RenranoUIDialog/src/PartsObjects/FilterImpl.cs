@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using System.Xml.Serialization;
 
 using Renrano.Data;
-using Renrano.Data.IO.SQLite.SearchResult;
+using static Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
@@ -181,18 +181,18 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 case Data.IO.Parts.Header.SubTypes.SYMBOL:
                 case Data.IO.Parts.Header.SubTypes.GATE:
-                    Subjects.Add(Renrano_.Message(ResourceLookup.String.MaxRank));
-                    Subjects.Add(Renrano_.Message(ResourceLookup.String.MaxRankAndTopNumber));
-                    Subjects.Add(Renrano_.Message(ResourceLookup.String.AverageRank));
+                    Subjects.Add(Renrano_.Message(LM.String.MaxRank));
+                    Subjects.Add(Renrano_.Message(LM.String.MaxRankAndTopNumber));
+                    Subjects.Add(Renrano_.Message(LM.String.AverageRank));
                     break;
                 case Data.IO.Parts.Header.SubTypes.PACKAGE:
                 case Data.IO.Parts.Header.SubTypes.FOOTPRINT:
-                    Subjects.Add(Renrano_.Message(ResourceLookup.String.MaxRankAndTopNumber));
+                    Subjects.Add(Renrano_.Message(LM.String.MaxRankAndTopNumber));
                     break;
                 default:
-                    Subjects.Add(Renrano_.Message(ResourceLookup.String.MaxRank));
-                    Subjects.Add(Renrano_.Message(ResourceLookup.String.MaxRankAndTopNumber));
-                    Subjects.Add(Renrano_.Message(ResourceLookup.String.AverageRank));
+                    Subjects.Add(Renrano_.Message(LM.String.MaxRank));
+                    Subjects.Add(Renrano_.Message(LM.String.MaxRankAndTopNumber));
+                    Subjects.Add(Renrano_.Message(LM.String.AverageRank));
                     break;
             }
             // The subject is set to null first, so re-selecting the old value is a real change and
@@ -275,10 +275,10 @@ namespace Renrano.UI.Dialog.PartsObjects
             // The subject is matched against localized display strings, so the comparison relies
             // on the same culture that filled Subjects in UpdateSubject. Any other subject falls
             // through to plain max-rank grouping.
-            if (SelectedSubject == Renrano_.Message(ResourceLookup.String.MaxRank))
+            if (SelectedSubject == Renrano_.Message(LM.String.MaxRank))
             {
                 allItem = new FilterItem();
-                allItem.Name = Renrano_.Message(ResourceLookup.String.All);
+                allItem.Name = Renrano_.Message(LM.String.All);
                 allItem.Count = 0;
                 allItem.Type = "max_rank_10_bins";
                 sr = Data.IO.Parts.ShareIO.Search(new Data.Interface.IPartsIO_SearchArgs()
@@ -287,11 +287,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                     cache_key = cache_key
                 });
             }
-            else if (SelectedSubject == Renrano_.Message(ResourceLookup.String.AverageRank))
+            else if (SelectedSubject == Renrano_.Message(LM.String.AverageRank))
             {
                 allItem = new FilterItem()
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.All),
+                    Name = Renrano_.Message(LM.String.All),
                     Count = 0,
                     Type = "avg_rank_10_bins"
                 };
@@ -305,7 +305,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 allItem = new FilterItem()
                 {
-                    Name = Renrano_.Message(ResourceLookup.String.All),
+                    Name = Renrano_.Message(LM.String.All),
                     Count = 0,
                     Type = "max_rank_10_bins_non_count"
                 };

@@ -3,13 +3,12 @@ using System.Linq;
 using System.Windows;
 using Renrano;
 using Renrano.Data.Interface;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.UI.Control.Windows;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
@@ -335,7 +334,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                             {
                                                 // The message gets three arguments: the display
                                                 // name, the current value and the incoming value.
-                                                var result = MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.YesNoQuestion, MessageBoxButton.YesNo);
+                                                var result = MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                                                 if (result == MessageBoxResult.Yes)
                                                 {
                                                     attribute.Value = kvp.Value;
@@ -401,7 +400,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                 {
                                                     if (bef_value != aft_val)
                                                     {
-                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.YesNoQuestion, MessageBoxButton.YesNo);
+                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                                                         if (result == MessageBoxResult.Yes)
                                                         {
                                                             attribute.Value = kvp.Value;
@@ -440,7 +439,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                 {
                                                     if (bef_value != aft_val)
                                                     {
-                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.YesNoQuestion, MessageBoxButton.YesNo);
+                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                                                         if (result == MessageBoxResult.Yes)
                                                         {
                                                             attribute.Value = kvp.Value;
@@ -478,7 +477,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                 {
                                                     if (bef_value != aft_val)
                                                     {
-                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.YesNoQuestion, MessageBoxButton.YesNo);
+                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                                                         if (result == MessageBoxResult.Yes)
                                                         {
                                                             attribute.Value = kvp.Value;
@@ -516,7 +515,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                 {
                                                     if (bef_value != aft_val)
                                                     {
-                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.YesNoQuestion, MessageBoxButton.YesNo);
+                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                                                         if (result == MessageBoxResult.Yes)
                                                         {
                                                             attribute.Value = kvp.Value;
@@ -554,7 +553,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                 {
                                                     if (bef_value != aft_val)
                                                     {
-                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.YesNoQuestion, MessageBoxButton.YesNo);
+                                                        var result = MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.ConfirmOverwriteAttributeValue), att_name, bef_value, aft_val), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo);
                                                         if (result == MessageBoxResult.Yes)
                                                         {
                                                             attribute.Value = kvp.Value;

@@ -41,7 +41,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // The first entry is always the not-assigned placeholder, and it becomes the initial
             // selection; calling Initialize twice appends a second placeholder and more custom
             // values.
-            AssignedObjects.Add(new AssignableObject() { Name = System.Renrano_.Message(ResourceLookup.Message.fp_not_assigned), SubType = Renrano.Data.IO.Parts.Header.SubTypes.Part.ToString() });
+            AssignedObjects.Add(new AssignableObject() { Name = System.Renrano_.Message(LM.Message.fp_not_assigned), SubType = Renrano.Data.IO.Parts.Header.SubTypes.Part.ToString() });
             AssignedObject = AssignedObjects.FirstOrDefault();
         }
 
@@ -51,7 +51,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return _footprint.Reference;
             if (name == StringTable.GetString(227326))
                 return ID;
-            if (name == ResourceLookup.GetResource(StringTable.GetString(227325)))
+            if (name == LM.GetResource(StringTable.GetString(227325)))
                 return Name;
 
             // Any other name falls through to the footprint's own attribute lookup; calling this

@@ -6,7 +6,6 @@ namespace Renrano.UI.Dialog.PartsObjects
   using Renrano.Data;
   using Renrano.Utility.Wpf;
   using Renrano.Resources;
-  using Renrano.Data.Web.Api.Library.Response;
   using Renrano.Utility.Extension;
   using Renrano.Data.Web;
 

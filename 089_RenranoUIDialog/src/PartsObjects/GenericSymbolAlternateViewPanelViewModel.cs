@@ -286,7 +286,7 @@ namespace Renrano.UI.Dialog.PartsObjects
       // The counter starts at one, e.g. a symbol with two gates shows 1 of 3.
       this.AlternateEnable = true;
 
-      this.AlternateText = Renrano_.Message(ResourceLookup.String.SwitchNum, 1, _alternate_list.Count());
+      this.AlternateText = Renrano_.Message(LM.String.SwitchNum, 1, _alternate_list.Count());
     }
 
     private bool _can_prev_alternate()
@@ -320,7 +320,7 @@ namespace Renrano.UI.Dialog.PartsObjects
       this._current_symbol = obj;
 
       // The index is zero-based and the label one-based: the second entry shows 2.
-      this.AlternateText = Renrano_.Message(ResourceLookup.String.SwitchNum, _alternate_list.GetCurrentIndex() + 1, _alternate_list.Count());
+      this.AlternateText = Renrano_.Message(LM.String.SwitchNum, _alternate_list.GetCurrentIndex() + 1, _alternate_list.Count());
 
       // Sent only after the position really moves and the entry is non-null.
       _local_messenger.Send(new MessageBase(this, Review.Const.Message.AlternateChangedPart));
@@ -355,7 +355,7 @@ namespace Renrano.UI.Dialog.PartsObjects
       this._current_symbol = obj;
 
       // The index is zero-based and the label one-based: the second entry shows 2.
-      this.AlternateText = Renrano_.Message(ResourceLookup.String.SwitchNum, _alternate_list.GetCurrentIndex() + 1, _alternate_list.Count());
+      this.AlternateText = Renrano_.Message(LM.String.SwitchNum, _alternate_list.GetCurrentIndex() + 1, _alternate_list.Count());
 
       _local_messenger.Send(new MessageBase(this, Review.Const.Message.AlternateChangedPart));
     }

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Renrano.Data.Base;
 using Renrano.Type;
 using Renrano.Soap;
 #pragma warning disable 0414

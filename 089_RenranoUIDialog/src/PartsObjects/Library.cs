@@ -247,7 +247,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     // The loading placeholder is added only when bodies are loaded. The view
                     // filter decides when it is shown.
-                    result_lib.Items.Add(new LibraryHasShadow { Icon = "book_open_variant_white", Header = Renrano_.Message(ResourceLookup.String.LoadingWait, StringTable.GetString(185843)), });
+                    result_lib.Items.Add(new LibraryHasShadow { Icon = "book_open_variant_white", Header = Renrano_.Message(LM.String.LoadingWait, StringTable.GetString(185843)), });
                 }
 
                 // Every symbol and gate lookup inside this loop shares one cache section.
@@ -283,7 +283,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // Preview trees get no loading placeholder under the footprint groups.
                 if (!is_preview)
                 {
-                    top.Items.Add(new LibraryHasShadow {Icon = "file_move", Header = Renrano_.Message(ResourceLookup.String.LoadingWait, StringTable.GetString(185843))});
+                    top.Items.Add(new LibraryHasShadow {Icon = "file_move", Header = Renrano_.Message(LM.String.LoadingWait, StringTable.GetString(185843))});
                 }
                 result_lib.Items.Add(top);
 
@@ -295,7 +295,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     bottom.Items.Add(new LibraryHasShadow {
                         Icon = "content_copy",
-                        Header = Renrano_.Message(ResourceLookup.String.LoadingWait, StringTable.GetString(185843))
+                        Header = Renrano_.Message(LM.String.LoadingWait, StringTable.GetString(185843))
                     });
                 }
 
@@ -323,7 +323,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 result.Icon = "layers";
                 if (need_shadow)
                 {
-                    result.Items.Add(new LibraryHasShadow { Icon= "file_move", Header = Renrano_.Message(ResourceLookup.String.LoadingWait, StringTable.GetString(185396)) });
+                    result.Items.Add(new LibraryHasShadow { Icon= "file_move", Header = Renrano_.Message(LM.String.LoadingWait, StringTable.GetString(185396)) });
                 }
             }
             else
@@ -333,7 +333,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     result.Items.Add(new LibraryHasShadow {
                         Icon = "content_copy",
-                        Header = Renrano_.Message(ResourceLookup.String.LoadingWait, StringTable.GetString(185396))
+                        Header = Renrano_.Message(LM.String.LoadingWait, StringTable.GetString(185396))
                     });
                 }
             }
@@ -492,7 +492,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 catch (RenranoException ql)
                 {
                     result_lib.ForegroundColor = ql.ForegroundColor;
-                    result_lib.LibraryNameView = Renrano_.Message(ResourceLookup.String.NotFound, lib.Name);
+                    result_lib.LibraryNameView = Renrano_.Message(LM.String.NotFound, lib.Name);
                     result_lib.IsNotFound = true;
                 }
             }
@@ -571,7 +571,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 catch (RenranoException ql)
                 {
                     fp.ForegroundColor = ql.ForegroundColor;
-                    fp.FootPrintNameView = Renrano_.Message(ResourceLookup.String.NotFound, footprint_name);
+                    fp.FootPrintNameView = Renrano_.Message(LM.String.NotFound, footprint_name);
                     fp.IsNotFound = true;
                 }
             }
@@ -603,7 +603,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 catch (RenranoException ql)
                 {
                     fp.ForegroundColor = ql.ForegroundColor;
-                    fp.FootPrintNameView = Renrano_.Message(ResourceLookup.String.NotFound, footprint_name);
+                    fp.FootPrintNameView = Renrano_.Message(LM.String.NotFound, footprint_name);
                     fp.IsNotFound = true;
                 }
             }
@@ -632,7 +632,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 catch (RenranoException ql)
                 {
                     fp.ForegroundColor = ql.ForegroundColor;
-                    fp.FootPrintNameView = Renrano_.Message(ResourceLookup.String.NotFound, footprint_name);
+                    fp.FootPrintNameView = Renrano_.Message(LM.String.NotFound, footprint_name);
                     fp.IsNotFound = true;
                 }
             }
@@ -701,7 +701,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // since only that path loads the body.
                 if (use_alternates)
                 {
-                    result.SymbolNameView = Renrano_.Message(ResourceLookup.String.NotFound, gate.SymbolName);
+                    result.SymbolNameView = Renrano_.Message(LM.String.NotFound, gate.SymbolName);
                     result.IsNotFound = true;
                     result.ForegroundColor = ql.ForegroundColor;
                 }
@@ -730,7 +730,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // undoes any change from the alternate pass.
                     result.SymbolPath = header.Path;
                     result.SymbolName = gate.SymbolName;
-                    result.SymbolNameView = Renrano_.Message(ResourceLookup.String.NotFound, gate.SymbolName);
+                    result.SymbolNameView = Renrano_.Message(LM.String.NotFound, gate.SymbolName);
                     result.IsNotFound = true;
                     result.ForegroundColor = ql.ForegroundColor;
                 }
@@ -794,7 +794,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 if (use_alternates)
                 {
-                    result.SymbolNameView = Renrano_.Message(ResourceLookup.String.NotFound, bundle.SymbolName);
+                    result.SymbolNameView = Renrano_.Message(LM.String.NotFound, bundle.SymbolName);
                     result.IsNotFound = true;
                     result.ForegroundColor = ql.ForegroundColor;
                 }
@@ -821,7 +821,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     result.SymbolPath = header.Path;
                     result.SymbolName = bundle.SymbolName;
-                    result.SymbolNameView = Renrano_.Message(ResourceLookup.String.NotFound, bundle.SymbolName);
+                    result.SymbolNameView = Renrano_.Message(LM.String.NotFound, bundle.SymbolName);
                     result.IsNotFound = true;
                     result.ForegroundColor = ql.ForegroundColor;
                 }
@@ -860,7 +860,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 if (use_alternates)
                 {
-                    result.SymbolNameView = Renrano_.Message(ResourceLookup.String.NotFound, gate_bundle.SymbolName);
+                    result.SymbolNameView = Renrano_.Message(LM.String.NotFound, gate_bundle.SymbolName);
                     result.IsNotFound = true;
                     result.ForegroundColor = ql.ForegroundColor;
                 }
@@ -892,7 +892,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     result.SymbolPath = header.Path;
                     result.SymbolName = gate_bundle.SymbolName;
-                    result.SymbolNameView = Renrano_.Message(ResourceLookup.String.NotFound, gate_bundle.SymbolName);
+                    result.SymbolNameView = Renrano_.Message(LM.String.NotFound, gate_bundle.SymbolName);
                     result.IsNotFound = true;
                     result.ForegroundColor = ql.ForegroundColor;
                 }
@@ -1085,23 +1085,23 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 case null: return string.Empty;
                 case string str: return str;
-                case Library library: return library.LibraryName.IsEmpty() ? Renrano_.Message(ResourceLookup.String.Undefined) : library.LibraryNameView;
+                case Library library: return library.LibraryName.IsEmpty() ? Renrano_.Message(LM.String.Undefined) : library.LibraryNameView;
                 // The bundle case must come before the plain symbol-group case because a bundle
                 // group is also a symbol group.
-                case LibraryHasGateBundleSymbolGroup bundle: { var index = bundle.GetParent<Library>(false).Items.OfType<LibraryHasGateBundleSymbolGroup>().ToList().IndexOf(bundle); if (index >= 0) return Renrano_.Message(ResourceLookup.String.SymbolGroupNameGateSwap, index + 1); break; }
-                case LibraryHasSymbolGroup symgrp: { var index = symgrp.GetParent<Library>(false).Items.OfType<LibraryHasSymbolGroup>().Where(grp => !(grp is LibraryHasGateBundleSymbolGroup)).ToList().IndexOf(symgrp); if (index >= 0) return Renrano_.Message(ResourceLookup.String.SymbolGroupName, index + 1); break; }
-                case LibraryHasGate gate: return "{0}{1}".F(Renrano_.Message(ResourceLookup.String.SymbolGroupGateLabel), gate.GateNumber);
+                case LibraryHasGateBundleSymbolGroup bundle: { var index = bundle.GetParent<Library>(false).Items.OfType<LibraryHasGateBundleSymbolGroup>().ToList().IndexOf(bundle); if (index >= 0) return Renrano_.Message(LM.String.SymbolGroupNameGateSwap, index + 1); break; }
+                case LibraryHasSymbolGroup symgrp: { var index = symgrp.GetParent<Library>(false).Items.OfType<LibraryHasSymbolGroup>().Where(grp => !(grp is LibraryHasGateBundleSymbolGroup)).ToList().IndexOf(symgrp); if (index >= 0) return Renrano_.Message(LM.String.SymbolGroupName, index + 1); break; }
+                case LibraryHasGate gate: return "{0}{1}".F(Renrano_.Message(LM.String.SymbolGroupGateLabel), gate.GateNumber);
                 case LibraryHasGateBundle bundle: return bundle.SymbolNameView;
-                case FootPrint fp: return fp.LibraryNameView.IsEmpty() ? Renrano_.Message(ResourceLookup.String.Undefined) : fp.LibraryNameView;
+                case FootPrint fp: return fp.LibraryNameView.IsEmpty() ? Renrano_.Message(LM.String.Undefined) : fp.LibraryNameView;
                 // Footprint groups are told apart only by icon. Any other icon gives an empty
                 // label.
                 case LibraryHasFootprintGroup grp:
                     switch (grp.Icon)
                     {
                         case "layers":
-                            return Renrano_.Message(ResourceLookup.String.PatternTop);
+                            return Renrano_.Message(LM.String.PatternTop);
                         case "layers_outline":
-                            return Renrano_.Message(ResourceLookup.String.PatternBottom);
+                            return Renrano_.Message(LM.String.PatternBottom);
                         default:
                             break;
                     }

@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Runtime.Serialization;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Utility;

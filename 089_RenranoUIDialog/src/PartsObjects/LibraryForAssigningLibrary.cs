@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility;
@@ -61,7 +61,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 #pragma warning disable LM1000
             // The row always starts with exactly one "new" component entry, and it becomes the
             // selection below.
-            AssignedObjects.Add(new AssignableObject() { Name = Renrano_.Message(ResourceLookup.Message.Objects_NewAssigned), SubType = Header.SubTypes.Component.ToString() });
+            AssignedObjects.Add(new AssignableObject() { Name = Renrano_.Message(LM.Message.Objects_NewAssigned), SubType = Header.SubTypes.Component.ToString() });
 #pragma warning restore LM1000
 
             AssignedObject = AssignedObjects.FirstOrDefault();
@@ -93,7 +93,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             _tool_tip_field = Resources.ObjectForAssigningObject_ToolTipFormat.F(_name_field, _id_field);
 
 #pragma warning disable LM1000
-            AssignedObjects.Add(new AssignableObject() { Name = Renrano_.Message(ResourceLookup.Message.Objects_NewAssigned), SubType = Header.SubTypes.Component.ToString() });
+            AssignedObjects.Add(new AssignableObject() { Name = Renrano_.Message(LM.Message.Objects_NewAssigned), SubType = Header.SubTypes.Component.ToString() });
 #pragma warning restore LM1000
 
             AssignedObject = AssignedObjects.FirstOrDefault();
@@ -122,7 +122,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 #pragma warning disable LM1000
             // The part number key is a localized resource string, so it is compared after the
             // fixed keys.
-            if (name == ResourceLookup.GetResource("Objects_RePartNumber"))
+            if (name == LM.GetResource("Objects_RePartNumber"))
                 return Name;
 #pragma warning restore LM1000
 

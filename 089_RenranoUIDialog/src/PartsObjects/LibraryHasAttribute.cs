@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Data;
 using Renrano.Utility.Wpf;
 using Renrano.Utility;
@@ -12,7 +12,6 @@ using Renrano.Type;
 using Renrano.Data.IO;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Data.Interface;
-using Renrano.Data.Enum.UnionCircuit;
 using System.Windows;
 
 namespace Renrano.UI.Dialog.PartsObjects
@@ -107,7 +106,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										// The callback runs with the existing value of the
 										// attribute. The import replaces that value only if the
 										// user answers Yes.
-										parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+										parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 									}
 								}
 							}
@@ -153,7 +152,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -170,7 +169,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -187,7 +186,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -204,7 +203,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -221,7 +220,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(ResourceLookup.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}

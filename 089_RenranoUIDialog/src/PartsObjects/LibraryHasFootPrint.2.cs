@@ -3,11 +3,8 @@ namespace Renrano.UI.Dialog.PartsObjects
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using FileBoot;
-    using Data.IO.Parts;
+    using static Data.IO.Parts;
     using Data.PCB;
-    using UI.Dialog.Flags;
-    using Utility.Attribute;
     using Utility.Extension;
     using Interface.UI.Dialog.Type;
 

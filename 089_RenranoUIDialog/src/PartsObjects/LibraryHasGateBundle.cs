@@ -5,11 +5,10 @@ namespace Renrano.UI.Dialog.PartsObjects
     using System.Reactive.Linq;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using Data.IO.Parts;
+    using static Data.IO.Parts;
     using Data.Web;
     using Utility.Extension;
     using Utility.Converter;
-    using Schematic.Views;
 
     [DataContract(Name = "LibraryHasGateBundle", Namespace = "http://schema.4cept.com/2011")]
     public partial class LibraryHasGateBundle : LibraryTreeViewItemModel

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 using Renrano.Data;
-using Renrano.Type.Object;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 

@@ -1,7 +1,5 @@
 using Renrano.Data;
 using Renrano.Data.Extension;
-using Renrano.UI.Extention;
-using Renrano.UI.UtilityExtension;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;

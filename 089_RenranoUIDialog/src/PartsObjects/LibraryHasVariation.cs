@@ -1,8 +1,5 @@
 using System.Runtime.Serialization;
-using DbClient.EntityState;
 using System.Xml.Serialization;
-using Renrano.UC;//UCコンテキストメニューヘルパー
-using Renrano.UC.Interface.Context;//UCコンテキストメニューヘルパー
 using MessageBox = System.Windows.MessageBox;
 
 namespace Renrano.UI.Dialog.PartsObjects

@@ -9,7 +9,6 @@ using System.Windows.Threading;
 
 using Renrano.Utility;
 using Renrano.Data.Web;
-using Renrano.Data.Memorial;
 using Renrano.UserControlLibrary;
 
 namespace Renrano.UI.Dialog.PartsObjects

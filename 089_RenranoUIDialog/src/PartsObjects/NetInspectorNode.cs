@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Runtime.Serialization;
 
-using Renrano.Data.Memorial;
 using System.Windows;
 
 namespace Renrano.UI.Dialog.PartsObjects

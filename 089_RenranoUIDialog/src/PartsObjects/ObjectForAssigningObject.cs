@@ -1,6 +1,6 @@
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Wpf.GridViewSortHelper;
+using static Renrano.Utility.Wpf.GridViewSortHelper;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

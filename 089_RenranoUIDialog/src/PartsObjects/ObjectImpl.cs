@@ -17,7 +17,7 @@ using Renrano.Data.PCB;
 using Renrano.Data.QID;
 using Renrano.Data.Web;
 using Renrano.Type;
-using Renrano.Type.EditType;
+using static Renrano.Type.EditType;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;

@@ -1,7 +1,7 @@
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts.Header;
-using Renrano.Data.IO.SQLite;
-using Renrano.Data.IO.SQLite.SearchResult;
+using static Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite.SearchResult;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
@@ -325,7 +325,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 this.filter = null;
                 return;
             }
-            if (filter.Name == Renrano_.Message(ResourceLookup.String.Unused))
+            if (filter.Name == Renrano_.Message(LM.String.Unused))
             {
                 this.filter = GroupBy.CreateFromParams(null, filter.Count, filter.Type);
             }

@@ -318,7 +318,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			// The list is locked and shows the searching message until search_dispatchee or
 			// validate_search_out releases it.
 			LockingParts = true;
-			LockingMessage = Renrano_.Message(ResourceLookup.Message.Searching);
+			LockingMessage = Renrano_.Message(LM.Message.Searching);
 
 			// search_observee performs the request after the delay, and search_dispatchee applies
 			// its result. Both receive this same args object.
@@ -416,7 +416,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			// caller to handle.
 			if (result == null)
 			{
-				LockingMessage = Renrano_.Message(ResourceLookup.Message.SearchFailed);
+				LockingMessage = Renrano_.Message(LM.Message.SearchFailed);
 				return false;
 			}
 
@@ -428,7 +428,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			{
 				if (result.parts == null || result.parts.Length == 0 || result.parts[0] == null)
 				{
-					ErrorMessage = Renrano_.Message(ResourceLookup.Message.NoPartsFound);
+					ErrorMessage = Renrano_.Message(LM.Message.NoPartsFound);
 					return false;
 				}
 			}
@@ -438,7 +438,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			}
 			else
 			{
-				ErrorMessage = Renrano_.Message(ResourceLookup.Message.MoreResultsAvailable);
+				ErrorMessage = Renrano_.Message(LM.Message.MoreResultsAvailable);
 			}
 
 			return true;

@@ -9,7 +9,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Net;
 using System.Windows.Data;
-using Message = System.ResourceLookup.Message;
+using Message = System.LM.Message;
 
 namespace Renrano.UI.Dialog.PartsObjects {
     public partial class OpenCoreStaffViewModel : ObservableObject, IDisposable {

@@ -4,19 +4,17 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Net;
 using System.Windows;
-using Renrano.Services.Advanced.Interface;
 using Renrano.Soap;
 using Renrano.Soap.DigiKey;
 using Renrano.Soap.DigiKey.DkApiSolutionsv3;
 using Renrano.Soap.Interface;
-using Renrano.UI.Dialog.Dialog;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Log;
 using Renrano.Utility.Wpf;
-using ResourceLookup;
+using static System.LM;
 
 namespace Renrano.UI.Dialog.PartsObjects {
     public partial class OpenDigikeyViewModel : ObservableObject {
@@ -349,7 +347,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                 LockingCategory = true;
                 LockingFilter = true;
                 LockingParts = true;
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.searching);
+                LockingMessage = Renrano_.Message(LM.Message.searching);
                 OnlineBomApiHelper.ObservableDelayer.SetCallback(search_observee, search_dispatchee, args);
             }
             else {
@@ -435,7 +433,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             LockingCategory = true;
             LockingFilter = true;
             LockingParts = true;
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.searching);
+            LockingMessage = Renrano_.Message(LM.Message.searching);
             OnlineBomApiHelper.ObservableDelayer.SetCallback(search_categories_observee, search_categories_dispatchee, args);
 
             Renrano.Utility.Log.Logger.DigiKeySearchByKeyword(
@@ -535,7 +533,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             LockingCategory = false;
             LockingFilter = true;
             LockingParts = true;
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.searching);
+            LockingMessage = Renrano_.Message(LM.Message.searching);
             OnlineBomApiHelper.ObservableDelayer.SetCallback(apply_category_observee, apply_category_dispatchee, args);
 
             Renrano.Utility.Log.Logger.DigiKeySearchByKeyword(
@@ -688,7 +686,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             LockingCategory = true;
             LockingFilter = true;
             LockingParts = true;
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.searching);
+            LockingMessage = Renrano_.Message(LM.Message.searching);
             OnlineBomApiHelper.ObservableDelayer.SetCallback(apply_filter_observee, apply_filter_dispatchee, args);
 
             Renrano.Utility.Log.Logger.DigiKeySearchByKeyword(
@@ -747,7 +745,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             this.Categories.Clear();
             this.Parts.Clear();
             this.Filters.Clear();
-            this.BreadcrumbList = Renrano_.Message(ResourceLookup.String.all_categories);
+            this.BreadcrumbList = Renrano_.Message(LM.String.all_categories);
             this.FiltersVisibility = Visibility.Collapsed;
             if (categories == null) {
                 return;
@@ -769,7 +767,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             this.Categories.Clear();
             this.Parts.Clear();
             this.Filters.Clear();
-            this.BreadcrumbList = Renrano_.Message(ResourceLookup.String.all_categories);
+            this.BreadcrumbList = Renrano_.Message(LM.String.all_categories);
             this.FiltersVisibility = Visibility.Collapsed;
             if (categories == null) {
                 return count;
@@ -796,7 +794,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                 if (current_level == level_limit) {
                     first_category = result.LimitedTaxonomy.Children[0].GetCategoryString(" > ");
                 }
-                this.BreadcrumbList = $"{Renrano_.Message(ResourceLookup.String.all_categories)} > {first_category}";
+                this.BreadcrumbList = $"{Renrano_.Message(LM.String.all_categories)} > {first_category}";
             }
             this.ResultCount = result.ProductsCount;
 
@@ -869,7 +867,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
         /// </summary>
         private bool validate_search_out(object result) {
             if (result == null) {
-                this.LockingMessage = Renrano_.Message(ResourceLookup.Message.error_connecting);
+                this.LockingMessage = Renrano_.Message(LM.Message.error_connecting);
                 return false;
             }
             this.LockingMessage = null;
@@ -880,7 +878,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             switch (result) {
                 case KeywordSearchResponse search:
                 if (search.Products == null || search.Products.Count == 0) {
-                    this.ErrorMessage = Renrano_.Message(ResourceLookup.Message.no_result);
+                    this.ErrorMessage = Renrano_.Message(LM.Message.no_result);
                     return false;
                 }
                 else {
@@ -892,7 +890,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                     this.ErrorMessage = null;
                 }
                 else {
-                    this.ErrorMessage = Renrano_.Message(ResourceLookup.Message.no_result);
+                    this.ErrorMessage = Renrano_.Message(LM.Message.no_result);
                     return false;
                 }
                 break;

@@ -231,7 +231,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             LockingParts = true;
 
-            LockingMessage = Renrano_.Message(ResourceLookup.Message._436);
+            LockingMessage = Renrano_.Message(LM.Message._436);
 
             // The search runs in search_observee and its result is handled in search_dispatchee.
             OnlineBomApiHelper.ObservableDelayer.SetCallback(search_observee, search_dispatchee, args);
@@ -322,7 +322,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             if (_result == null)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message._434);
+                LockingMessage = Renrano_.Message(LM.Message._434);
                 return false;
             }
 
@@ -333,7 +333,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // parts already loaded.
             if (Parts.Count == 0 && (_result.Parts == null || _result.Parts.Count == 0 || _result.Parts[0] == null))
             {
-                ErrorMessage = Renrano_.Message(ResourceLookup.Message._196);
+                ErrorMessage = Renrano_.Message(LM.Message._196);
                 return false;
             }
 
@@ -342,7 +342,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // clears.
             if (_result.NumberOfResult > (ViewCount + _result.Parts.CountOrZero()))
             {
-                ErrorMessage = Renrano_.Message(ResourceLookup.Message._195);
+                ErrorMessage = Renrano_.Message(LM.Message._195);
             }
             else
             {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Xml.Serialization;
-using Renrano.UI.UserControl.PartsObjects;
 using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog.PartsObjects

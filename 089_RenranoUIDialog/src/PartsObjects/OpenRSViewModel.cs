@@ -135,7 +135,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             // The reset request clears the keyword, so do_search empties the list instead of
             // searching.
-            if (arg == Renrano_.Message(ResourceLookup.Message.RS_ALL_RESULTVIEW_RESET_REQUEST))
+            if (arg == Renrano_.Message(LM.Message.RS_ALL_RESULTVIEW_RESET_REQUEST))
             {
                 this.Search = string.Empty;
             }
@@ -217,7 +217,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // The list stays locked with a searching message until search_dispatchee handles the
             // response.
             this.LockingParts = true;
-            this.LockingMessage = Renrano_.Message(ResourceLookup.Message.SEARCHING);
+            this.LockingMessage = Renrano_.Message(LM.Message.SEARCHING);
             
             OnlineBomApiHelper.ObservableDelayer.SetCallback(this.search_observee, this.search_dispatchee, args);
         }
@@ -288,7 +288,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             if (result == null)
             {
-                this.LockingMessage = Renrano_.Message(ResourceLookup.Message.RS_ALL_RESULT_READ_FAILED);
+                this.LockingMessage = Renrano_.Message(LM.Message.RS_ALL_RESULT_READ_FAILED);
                 return false;
             }
 
@@ -302,7 +302,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (this.Parts.Count == 0
                 && (result.Paging == null || result.Paging.TotalRows == 0 || result.ProductSummaryRecordCollection == null))
             {
-                this.ErrorMessage = Renrano_.Message(ResourceLookup.Message.RS_ALL_RESULT_NOT_FOUND);
+                this.ErrorMessage = Renrano_.Message(LM.Message.RS_ALL_RESULT_NOT_FOUND);
                 return false;
             }
 
@@ -310,7 +310,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // 120, so the split-result message is shown.
             if (result.Paging.TotalRows > this.ViewCount + result.ProductSummaryRecordCollection.CountOrZero())
             {
-                this.ErrorMessage = Renrano_.Message(ResourceLookup.Message.RS_ALL_RESULT_SPLITTED);
+                this.ErrorMessage = Renrano_.Message(LM.Message.RS_ALL_RESULT_SPLITTED);
                 return true;
             }
 

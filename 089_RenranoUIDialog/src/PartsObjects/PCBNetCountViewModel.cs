@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Renrano.Data;
 using Renrano.Interface.Manager;
-using Renrano.Utility.Style;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

@@ -3,7 +3,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
 
-using Renrano.Data.Memorial;
 using System.Windows;
 
 namespace Renrano.UI.Dialog.PartsObjects

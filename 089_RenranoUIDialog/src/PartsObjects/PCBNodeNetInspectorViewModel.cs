@@ -11,22 +11,20 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Renrano.Command.PCB;
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
-using Renrano.UserControlLibrary.Style.Color;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Dialog.FileDialog;
+using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Style;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
@@ -705,7 +703,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case true:
                     break;
                 default:
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.You_do_not_have_permission_to_export_the_BOM), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.You_do_not_have_permission_to_export_the_BOM), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                     return false; //権限がないならreturn
             }
 
@@ -740,7 +738,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
             else
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.Unsupported_file_format), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.Unsupported_file_format), MessageDialog_CaptionType.Error);
                 return false;
             }
 

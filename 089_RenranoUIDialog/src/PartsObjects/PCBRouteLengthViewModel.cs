@@ -239,7 +239,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             var buf_text = string.Empty;
             var netname_text_dic = new Dictionary<string, StringBuilder>();
-            var result_tab = MathText.SetTab(new List<string> { Renrano_.Message(ResourceLookup.String.Net), Renrano_.Message(ResourceLookup.String.PinCount_Net), Renrano_.Message(ResourceLookup.String.Via_Net), Renrano_.Message(ResourceLookup.String.NodeLengthSpace), Renrano_.Message(ResourceLookup.String.ManhattanLengthSpace), Renrano_.Message(ResourceLookup.String.ManhattanPercentage), Renrano_.Message(ResourceLookup.String.PinPairCountSpace), Renrano_.Message(ResourceLookup.String.UnConnectPadStackCountSpace), Renrano_.Message(ResourceLookup.String.NodeCountSpace), Renrano_.Message(ResourceLookup.String.ShownNetName) }.ToArray());
+            var result_tab = MathText.SetTab(new List<string> { Renrano_.Message(LM.String.Net), Renrano_.Message(LM.String.PinCount_Net), Renrano_.Message(LM.String.Via_Net), Renrano_.Message(LM.String.NodeLengthSpace), Renrano_.Message(LM.String.ManhattanLengthSpace), Renrano_.Message(LM.String.ManhattanPercentage), Renrano_.Message(LM.String.PinPairCountSpace), Renrano_.Message(LM.String.UnConnectPadStackCountSpace), Renrano_.Message(LM.String.NodeCountSpace), Renrano_.Message(LM.String.ShownNetName) }.ToArray());
             var netname_chunk_dic = new Dictionary<string, NetChunk>();
             foreach (var data_obj in pcb.TempDataManager.SelectedObjects.Objects)
             {
@@ -268,22 +268,22 @@ namespace Renrano.UI.Dialog.PartsObjects
                     var buf_rename = netname.IsDummyNetOrEmptyNet() ? string.Empty : netname;
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.Net)]} : {buf_rename}");
+                        $"{result_tab[Renrano_.Message(LM.String.Net)]} : {buf_rename}");
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.PinCount_Net)]} : {pin_count}");
+                        $"{result_tab[Renrano_.Message(LM.String.PinCount_Net)]} : {pin_count}");
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.Via_Net)]} : {via_count}");
+                        $"{result_tab[Renrano_.Message(LM.String.Via_Net)]} : {via_count}");
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.NodeLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, length)}");
+                        $"{result_tab[Renrano_.Message(LM.String.NodeLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, length)}");
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.ManhattanLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, manhattan_length)}");
+                        $"{result_tab[Renrano_.Message(LM.String.ManhattanLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, manhattan_length)}");
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.ManhattanPercentage)]} : {manhattan_percentage} %");
+                        $"{result_tab[Renrano_.Message(LM.String.ManhattanPercentage)]} : {manhattan_percentage} %");
                     sb.AppendLine($"{SEPARATE_LINE_FIRST}");
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.PinPairCountSpace)]} : {pin_pair_count_no_un_connect}");
+                        $"{result_tab[Renrano_.Message(LM.String.PinPairCountSpace)]} : {pin_pair_count_no_un_connect}");
                     sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.UnConnectPadStackCountSpace)]} : {un_connect_pad_stack_count}");
+                        $"{result_tab[Renrano_.Message(LM.String.UnConnectPadStackCountSpace)]} : {un_connect_pad_stack_count}");
                     netname_text_dic[netname] = sb;
 
                     //ハイライトする対象のID登録
@@ -302,7 +302,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder header = new StringBuilder();
                 header.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.NodeCountSpace)]} : {netname_text_dic.Count}");
+                    $"{result_tab[Renrano_.Message(LM.String.NodeCountSpace)]} : {netname_text_dic.Count}");
                 buf_text += header.ToStringOrEmpty();
 
                 int count = 0;
@@ -312,7 +312,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                     header.Clear();
                     header.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
-                    header.AppendLine($"{result_tab[Renrano_.Message(ResourceLookup.String.ShownNetName)]} {count} / {netname_text_dic.Count}");
+                    header.AppendLine($"{result_tab[Renrano_.Message(LM.String.ShownNetName)]} {count} / {netname_text_dic.Count}");
                     header.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                     buf_text += header.ToStringOrEmpty();
 
@@ -323,7 +323,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder header = new StringBuilder();
                 header.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
-                header.AppendLine(Renrano_.Message(ResourceLookup.String.ShownNetName));
+                header.AppendLine(Renrano_.Message(LM.String.ShownNetName));
                 header.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                 buf_text += header.ToStringOrEmpty();
 
@@ -411,7 +411,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                 spread_route_dic[data_obj.ID].Add(net_spread_id);
                 }
             }
-            var result_tab = MathText.SetTab(new List<string> { Renrano_.Message(ResourceLookup.String.Net), Renrano_.Message(ResourceLookup.String.Layer), Renrano_.Message(ResourceLookup.String.NodeLengthSpace), Renrano_.Message(ResourceLookup.String.ManhattanLengthSpace), Renrano_.Message(ResourceLookup.String.ManhattanPercentage), Renrano_.Message(ResourceLookup.String.SegCountSpace), Renrano_.Message(ResourceLookup.String.NodeCountSpace), Renrano_.Message(ResourceLookup.String.ShownRouteName) }.ToArray());
+            var result_tab = MathText.SetTab(new List<string> { Renrano_.Message(LM.String.Net), Renrano_.Message(LM.String.Layer), Renrano_.Message(LM.String.NodeLengthSpace), Renrano_.Message(LM.String.ManhattanLengthSpace), Renrano_.Message(LM.String.ManhattanPercentage), Renrano_.Message(LM.String.SegCountSpace), Renrano_.Message(LM.String.NodeCountSpace), Renrano_.Message(LM.String.ShownRouteName) }.ToArray());
             var buf_text = string.Empty;
             var buf_text_dic = new Dictionary<int, StringBuilder>();
             var show_id_has = new HashSet<int>();
@@ -437,18 +437,18 @@ namespace Renrano.UI.Dialog.PartsObjects
                 var buf_rename = netname.IsDummyNetOrEmptyNet() ? string.Empty : netname;
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.Net)]} : {buf_rename}");
+                    $"{result_tab[Renrano_.Message(LM.String.Net)]} : {buf_rename}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.Layer)]} : {buf_layer}");
+                    $"{result_tab[Renrano_.Message(LM.String.Layer)]} : {buf_layer}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.NodeLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, buf_length)}");
+                    $"{result_tab[Renrano_.Message(LM.String.NodeLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, buf_length)}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.ManhattanLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, manhattan_length)}");
+                    $"{result_tab[Renrano_.Message(LM.String.ManhattanLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, manhattan_length)}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.ManhattanPercentage)]} : {manhattan_percentage} %");
+                    $"{result_tab[Renrano_.Message(LM.String.ManhattanPercentage)]} : {manhattan_percentage} %");
                 sb.AppendLine($"{SEPARATE_LINE_FIRST}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.SegCountSpace)]} : {segment_list.Count}");
+                    $"{result_tab[Renrano_.Message(LM.String.SegCountSpace)]} : {segment_list.Count}");
                 sb.AppendLine($"{SEPARATE_LINE_FIRST}");
                 var segment_count = 0;
                 foreach (var seg in segment_list)
@@ -468,7 +468,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder buf_sb = new StringBuilder();
                 buf_sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.NodeCountSpace)]} : {buf_text_dic.Count}");
+                    $"{result_tab[Renrano_.Message(LM.String.NodeCountSpace)]} : {buf_text_dic.Count}");
                 buf_text += buf_sb.ToStringOrEmpty();
                 int count = 0;
                 foreach (var key in buf_text_dic.Keys)
@@ -478,7 +478,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     buf_sb.Clear();
                     buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                     buf_sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.ShownRouteName)]} {count} / {buf_text_dic.Count}");
+                        $"{result_tab[Renrano_.Message(LM.String.ShownRouteName)]} {count} / {buf_text_dic.Count}");
                     buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                     buf_text += buf_sb.ToStringOrEmpty();
 
@@ -489,7 +489,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder buf_sb = new StringBuilder();
                 buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
-                buf_sb.AppendLine(Renrano_.Message(ResourceLookup.String.ShownRouteName));
+                buf_sb.AppendLine(Renrano_.Message(LM.String.ShownRouteName));
                 buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                 buf_text += buf_sb.ToStringOrEmpty();
 
@@ -518,7 +518,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
             var result_tab = MathText.SetTab(new List<string>
             {
-                Renrano_.Message(ResourceLookup.String.Net),Renrano_.Message(ResourceLookup.String.Layer),Renrano_.Message(ResourceLookup.String.SegLengthSpace),Renrano_.Message(ResourceLookup.String.SegCountSpace),Renrano_.Message(ResourceLookup.String.NodeCountSpace),Renrano_.Message(ResourceLookup.String.ShownSegmentName)
+                Renrano_.Message(LM.String.Net),Renrano_.Message(LM.String.Layer),Renrano_.Message(LM.String.SegLengthSpace),Renrano_.Message(LM.String.SegCountSpace),Renrano_.Message(LM.String.NodeCountSpace),Renrano_.Message(LM.String.ShownSegmentName)
             }.ToArray());
             var buf_text = string.Empty;
             
@@ -535,14 +535,14 @@ namespace Renrano.UI.Dialog.PartsObjects
                 var buf_rename = netname.IsDummyNetOrEmptyNet() ? string.Empty : netname;
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.Net)]} : {buf_rename}");
+                    $"{result_tab[Renrano_.Message(LM.String.Net)]} : {buf_rename}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.Layer)]} : {buf_layer}");
+                    $"{result_tab[Renrano_.Message(LM.String.Layer)]} : {buf_layer}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.SegLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, buf_length)}");
+                    $"{result_tab[Renrano_.Message(LM.String.SegLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, buf_length)}");
                 sb.AppendLine($"{SEPARATE_LINE_FIRST}");
                 sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.SegCountSpace)]} : {segment_list.Count}");
+                    $"{result_tab[Renrano_.Message(LM.String.SegCountSpace)]} : {segment_list.Count}");
                 sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_FIRST}");
                 var segment_count = 0;
                 foreach (var seg in segment_list)
@@ -561,7 +561,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder buf_sb = new StringBuilder();
                 buf_sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.NodeCountSpace)]} : {buf_text_dic.Count}");
+                    $"{result_tab[Renrano_.Message(LM.String.NodeCountSpace)]} : {buf_text_dic.Count}");
                 buf_text += buf_sb.ToStringOrEmpty();
                 int count = 0;
                 foreach (var key in buf_text_dic.Keys)
@@ -571,7 +571,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     buf_sb.Clear();
                     buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                     buf_sb.AppendLine(
-                        $"{result_tab[Renrano_.Message(ResourceLookup.String.ShownSegmentName)]} {count} / {buf_text_dic.Count}");
+                        $"{result_tab[Renrano_.Message(LM.String.ShownSegmentName)]} {count} / {buf_text_dic.Count}");
                     buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                     buf_text += buf_sb.ToStringOrEmpty();
 
@@ -582,7 +582,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder buf_sb = new StringBuilder();
                 buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
-                buf_sb.AppendLine(Renrano_.Message(ResourceLookup.String.ShownSegmentName));
+                buf_sb.AppendLine(Renrano_.Message(LM.String.ShownSegmentName));
                 buf_sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_SECOND}");
                 buf_text += buf_sb.ToStringOrEmpty();
 
@@ -608,7 +608,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_FIRST}");
-                sb.AppendLine(Renrano_.Message(ResourceLookup.String.Choice_2points));
+                sb.AppendLine(Renrano_.Message(LM.String.Choice_2points));
                 sb.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_FIRST}");
                 buf_text += sb.ToStringOrEmpty();
                 RouteLengthText = buf_text;
@@ -625,7 +625,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 routes = _get_routes_from_2_point(p1.Type2, p2.Type2);
 
             var result_tab = MathText.SetTab(new List<string>
-            { Renrano_.Message(ResourceLookup.String.Net), Renrano_.Message(ResourceLookup.String.NodeLengthSpace) }.ToArray());
+            { Renrano_.Message(LM.String.Net), Renrano_.Message(LM.String.NodeLengthSpace) }.ToArray());
             // Navigation objects are cleared before any highlighting is collected, so
             // HightLightTargetList only falls back to navigation objects created after this point.
             pcb.TempDataManager.NavigationObjects.Clear();
@@ -634,15 +634,15 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 StringBuilder separator_line = new StringBuilder();
                 separator_line.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_FIRST}");
-                separator_line.AppendLine(Renrano_.Message(ResourceLookup.String.Choice_2points));
+                separator_line.AppendLine(Renrano_.Message(LM.String.Choice_2points));
                 separator_line.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_FIRST}");
                 var netname = p1.Type2.SharedNetName;
                 long length = _get_selected_length(routes, p1.Type2, p1.Type1, p2.Type2, p2.Type1);
                 buf_rename = netname.IsDummyNetOrEmptyNet() ? string.Empty : netname;
                 buf_sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.Net)]} : {buf_rename}");
+                    $"{result_tab[Renrano_.Message(LM.String.Net)]} : {buf_rename}");
                 buf_sb.AppendLine(
-                    $"{result_tab[Renrano_.Message(ResourceLookup.String.NodeLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, length)}");
+                    $"{result_tab[Renrano_.Message(LM.String.NodeLengthSpace)]} : {UnitConverterD.Du2SomeUnit(pcb.Environment.Unit, length)}");
 
                 buf_text += separator_line.ToStringOrEmpty();
                 buf_text += buf_sb.ToStringOrEmpty();
@@ -679,10 +679,10 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                 StringBuilder separator_line = new StringBuilder();
                 separator_line.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_FIRST}");
-                separator_line.AppendLine(Renrano_.Message(ResourceLookup.String.Choice_2points));
+                separator_line.AppendLine(Renrano_.Message(LM.String.Choice_2points));
                 separator_line.AppendLine($"{PCBRouteLengthViewModel.SEPARATE_LINE_FIRST}");
                 buf_text += separator_line.ToStringOrEmpty();
-                buf_sb.AppendLine(Renrano_.Message(ResourceLookup.String.Route_None));
+                buf_sb.AppendLine(Renrano_.Message(LM.String.Route_None));
             }
 
             buf_text += buf_sb.ToStringOrEmpty();

@@ -259,7 +259,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 			if(mouser_id.IsEmpty())
 			{
-				ErrorMessage = Renrano_.Message(ResourceLookup.Message.inputId);
+				ErrorMessage = Renrano_.Message(LM.Message.inputId);
 				return;
 			}
 			MouserID = mouser_id;
@@ -272,7 +272,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 				setup(result);
 			if(!has_cached)
 			{
-				LockingMessage = Renrano_.Message(ResourceLookup.Message.waitingReply);
+				LockingMessage = Renrano_.Message(LM.Message.waitingReply);
 				// The lookup runs through the delayer: search_observee fetches and
 				// search_dispatchee applies the result, with the same Args object passed between
 				// them.
@@ -331,7 +331,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			{
 				// A null reply, or any return value that is not a MouserPart, leaves the locking
 				// message showing "no reply" and keeps the current rows.
-				LockingMessage = Renrano_.Message(ResourceLookup.Message.replyNothing);
+				LockingMessage = Renrano_.Message(LM.Message.replyNothing);
 				return;
 			}
 
@@ -355,27 +355,27 @@ namespace Renrano.UI.Dialog.PartsObjects
 			});
 			MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 			{
-				Name = Renrano_.Message(ResourceLookup.String.productManufacture),
+				Name = Renrano_.Message(LM.String.productManufacture),
 				Value = "",
 			});
 			MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 			{
-				Name = Renrano_.Message(ResourceLookup.String.productManufactureNumber),
+				Name = Renrano_.Message(LM.String.productManufactureNumber),
 				Value = "",
 			});
 			MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 			{
-				Name = Renrano_.Message(ResourceLookup.String.description),
+				Name = Renrano_.Message(LM.String.description),
 				Value = "",
 			});
 			MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 			{
-				Name = Renrano_.Message(ResourceLookup.String.complianceStatus),
+				Name = Renrano_.Message(LM.String.complianceStatus),
 				Value = "",
 			});
 			MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 			{
-				Name = Renrano_.Message(ResourceLookup.String.lifecycle),
+				Name = Renrano_.Message(LM.String.lifecycle),
 				Value = "",
 			});
 		}
@@ -389,7 +389,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			switch(model)
 			{
 			case null:
-				LockingMessage = Renrano_.Message(ResourceLookup.Message.replyNothing);
+				LockingMessage = Renrano_.Message(LM.Message.replyNothing);
 				return;
 			default:
 				MainItems.Clear();
@@ -406,27 +406,27 @@ namespace Renrano.UI.Dialog.PartsObjects
 				});
 				MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.productManufacture),
+					Name = Renrano_.Message(LM.String.productManufacture),
 					Value = model.Manufacturer,
 				});
 				MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.productManufactureNumber),
+					Name = Renrano_.Message(LM.String.productManufactureNumber),
 					Value = model.ManufacturerPartNumber,
 				});
 				MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.description),
+					Name = Renrano_.Message(LM.String.description),
 					Value = model.Description,
 				});
 				MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.complianceStatus),
+					Name = Renrano_.Message(LM.String.complianceStatus),
 					Value = model.ROHSStatus,
 				});
 				MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.lifecycle),
+					Name = Renrano_.Message(LM.String.lifecycle),
 					Value = model.LifecycleStatus,
 				});
 				{
@@ -437,7 +437,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 						int.TryParse(Regex.Replace(model.Availability, StringTable.GetString(211973), ""), out stock);
 					MainItems.Add(new ProductDetailMouserViewModel_Item(this)
 					{
-						Name = Renrano_.Message(ResourceLookup.String.arrival),
+						Name = Renrano_.Message(LM.String.arrival),
 						Value = StringTable.GetString(211996).F(stock),
 					});
 				}
@@ -451,27 +451,27 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.leadTime),
+					Name = Renrano_.Message(LM.String.leadTime),
 					Value = model.LeadTime.ToStringOrEmpty(),
 				});
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.packing),
+					Name = Renrano_.Message(LM.String.packing),
 					Value = model.Reeling.ToStringOrEmpty(),
 				});
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.productMinimumQuantity),
+					Name = Renrano_.Message(LM.String.productMinimumQuantity),
 					Value = model.Min.ToStringOrEmpty(),
 				});
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.productQuantityMultiples),
+					Name = Renrano_.Message(LM.String.productQuantityMultiples),
 					Value = model.Mult.ToStringOrEmpty(),
 				});
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.category),
+					Name = Renrano_.Message(LM.String.category),
 					Value = model.Category,
 				});
 				// ProductAttributes may be null. Each attribute becomes its own row between the
@@ -487,18 +487,18 @@ namespace Renrano.UI.Dialog.PartsObjects
 					}
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.supperSeding),
+					Name = Renrano_.Message(LM.String.supperSeding),
 					Value = model.SuggestedReplacement,
 				});
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.mouserUrl),
+					Name = Renrano_.Message(LM.String.mouserUrl),
 					Value = model.ProductDetailUrl,
 					Navi = model.ProductDetailUrl,
 				});
 				DetailItems.Add(new ProductDetailMouserViewModel_Item(this)
 				{
-					Name = Renrano_.Message(ResourceLookup.String.dataSheetUrl),
+					Name = Renrano_.Message(LM.String.dataSheetUrl),
 					Value = model.DataSheetUrl,
 					Navi = model.DataSheetUrl,
 				});

@@ -1,6 +1,5 @@
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
-using Renrano.Data.SCH;
 using Renrano.Type;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
@@ -112,7 +111,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 if (e.SettingValueFrom.HasValue) pcb_mrc_data_view.SettingValueStr = e.SettingValueFrom.Value.Conversion(unit).ToString();
                 // When both limits exist the result is "from" + the localized TO text + "to"; when
                 // only "to" exists it is appended to whatever SettingValueStr already holds.
-                if (e.SettingValueTo.HasValue) pcb_mrc_data_view.SettingValueStr = pcb_mrc_data_view.SettingValueStr + Renrano_.Message(ResourceLookup.String.TO) + e.SettingValueTo.Value.Conversion(unit);
+                if (e.SettingValueTo.HasValue) pcb_mrc_data_view.SettingValueStr = pcb_mrc_data_view.SettingValueStr + Renrano_.Message(LM.String.TO) + e.SettingValueTo.Value.Conversion(unit);
                 // An angle setting replaces the numeric range entirely.
                 if (!String.IsNullOrEmpty(e.SettingValueAngle)) pcb_mrc_data_view.SettingValueStr = e.SettingValueAngle;
             }
@@ -120,7 +119,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 pcb_mrc_data_view.MeasuredValueStr = e.MeasuredValue.HasValue ? e.MeasuredValue.ToString() : String.Empty;
                 if (e.SettingValueFrom.HasValue) pcb_mrc_data_view.SettingValueStr = e.SettingValueFrom.ToString();
-                if (e.SettingValueTo.HasValue) pcb_mrc_data_view.SettingValueStr = pcb_mrc_data_view.SettingValueStr + Renrano_.Message(ResourceLookup.String.TO) + e.SettingValueTo;
+                if (e.SettingValueTo.HasValue) pcb_mrc_data_view.SettingValueStr = pcb_mrc_data_view.SettingValueStr + Renrano_.Message(LM.String.TO) + e.SettingValueTo;
             }
 
             // A setting name is appended after a comma, e.g. "0.1,Name".

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Renrano.QFileCreator;
-using Renrano.Utility.Wpf.GridViewSortHelper;
+using static Renrano.Utility.Wpf.GridViewSortHelper;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

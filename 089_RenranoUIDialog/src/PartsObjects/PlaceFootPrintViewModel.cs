@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using Renrano.Data.IO.Parts;
-using Renrano.Type.EditType;
+using static Renrano.Data.IO.Parts;
+using static Renrano.Type.EditType;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 

@@ -13,8 +13,6 @@ using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
-using Renrano.TypeManager;
-using Renrano.UserControlLibrary.Parts.DataModel;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 
@@ -433,7 +431,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     var projectHasLibrary = ProjectHasLibrary.Create(objectImpl.Path, true);
                     if (projectHasLibrary == null || projectHasLibrary.InvalidStrict())
                     {
-                        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.S0110), MessageDialog_CaptionType.Error);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.S0110), MessageDialog_CaptionType.Error);
                         return false;
                     }
                     //Reference の取得
@@ -490,7 +488,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             // for footers beyond the last gate.
                             if(_symbol_group.Gates.Count < StartGateNumber)
                             {
-                                string message = Renrano_.Message(ResourceLookup.Message.S1098);
+                                string message = Renrano_.Message(LM.Message.S1098);
                                 Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(message, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                                 return false;
                             }

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 
 using Renrano.Data;
 using Renrano.Data.Web;
-using Renrano.Data.IO.Parts;
-using Renrano.Data.IO.Parts.EntityType;
+using static Renrano.Data.IO.Parts;
 
 using Renrano.Win32;
 using Renrano.Utility.Extension;

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

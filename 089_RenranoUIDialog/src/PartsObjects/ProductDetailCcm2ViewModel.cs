@@ -19,7 +19,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			// view shows the error instead of a product.
 			if (id.IsEmpty())
 			{
-				ErrorMessage = System.Renrano_.Message(ResourceLookup.Message.PartsLibraryCcm2SelectProductMessage);
+				ErrorMessage = System.Renrano_.Message(LM.Message.PartsLibraryCcm2SelectProductMessage);
 				return;
 			}
 

@@ -1,4 +1,4 @@
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Soap.CoreStaff;
 using Renrano.Soap.CoreStaff.SearchAPI;
 using Renrano.Type;
@@ -288,7 +288,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             setup_skelton(CoreStaff_id);
             if (CoreStaff_id.IsEmpty())
             {
-                ErrorMessage = Renrano_.Message(ResourceLookup.Message.PartNumberIsEmpty);
+                ErrorMessage = Renrano_.Message(LM.Message.PartNumberIsEmpty);
                 return;
             }  // End if
 
@@ -304,7 +304,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (is_outdated)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.Searching);
+                LockingMessage = Renrano_.Message(LM.Message.Searching);
                 // The background search runs only when the cache is outdated, and the locking
                 // message stays up until the dispatch callback clears or replaces it.
                 OnlineBomApiHelper.ObservableDelayer.SetCallback(search_observee, search_dispatchee, new ObservableDelayer.Args());
@@ -360,7 +360,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // could not be fetched, so stale cached values stay visible underneath it.
             if (model == null)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.FailedToGetPart);
+                LockingMessage = Renrano_.Message(LM.Message.FailedToGetPart);
                 return;
             }
 
@@ -374,11 +374,11 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             MainItems.Clear();
             MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = DefinitionedAttribute.CoreStaff_Part_Number.ViewName, Value = id });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Maker), Value = "" });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.ProductName), Value = "" });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Description), Value = "" });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.RoHS), Value = "" });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Stock), Value = "" });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Maker), Value = "" });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.ProductName), Value = "" });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Description), Value = "" });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.RoHS), Value = "" });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Stock), Value = "" });
         }  // End of Method
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             if (model == null)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.FailedToGetPart);
+                LockingMessage = Renrano_.Message(LM.Message.FailedToGetPart);
                 return;
             }
 
@@ -400,12 +400,12 @@ namespace Renrano.UI.Dialog.PartsObjects
             CoreStaffID = model.stockId;
             ImageUrl = model.img3;
             MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = DefinitionedAttribute.CoreStaff_Part_Number.ViewName, Value = model.stockId });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Maker), Value = model.makerName });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.ProductName), Value = model.productName });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.RoHS), Value = model.rohs_label });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = ResourceLookup.GetResource(StringTable.GetString(221399)), Value = model.packageType_label });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = ResourceLookup.GetResource(StringTable.GetString(221416)), Value = model.typeStock_label });
-            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.StockQuantity), Value = StringTable.GetString(221432).F(model.qty)});
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Maker), Value = model.makerName });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.ProductName), Value = model.productName });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.RoHS), Value = model.rohs_label });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = LM.GetResource(StringTable.GetString(221399)), Value = model.packageType_label });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = LM.GetResource(StringTable.GetString(221416)), Value = model.typeStock_label });
+            MainItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.StockQuantity), Value = StringTable.GetString(221432).F(model.qty)});
             // Each price break runs from the previous range bound to its own, with the first
             // starting at zero; for example range1 = 10 and range2 = 50 give breaks 0 to 10 and 10
             // to 50. A null price skips its break but later breaks still read their own ranges.
@@ -456,14 +456,14 @@ namespace Renrano.UI.Dialog.PartsObjects
                 DetailItems.Add(item);
             }  // End loop
 
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Category), Value = create_category(model.category1_label, model.category2_label, model.category3_label) });
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.MinimumOrderQuantity), Value = StringTable.GetString(221432).F(model.moq)});
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = ResourceLookup.GetResource(StringTable.GetString(221424)), Value = model.location_label });
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Reeling), Value = model.reeling_label });
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Datasheet), Value = model.dataSheet, Navi = model.dataSheet });
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = ResourceLookup.GetResource(StringTable.GetString(222976)), Value = model.warrantyType_label });
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.Remarks), Value = model.explt_label });
-            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.DetailUrl), Value = model.detailUrl, Navi = model.detailUrl });
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Category), Value = create_category(model.category1_label, model.category2_label, model.category3_label) });
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.MinimumOrderQuantity), Value = StringTable.GetString(221432).F(model.moq)});
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = LM.GetResource(StringTable.GetString(221424)), Value = model.location_label });
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Reeling), Value = model.reeling_label });
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Datasheet), Value = model.dataSheet, Navi = model.dataSheet });
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = LM.GetResource(StringTable.GetString(222976)), Value = model.warrantyType_label });
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.Remarks), Value = model.explt_label });
+            DetailItems.Add(new ProductDetailCoreStaffViewModel_Item(this) { Name = Renrano_.Message(LM.String.DetailUrl), Value = model.detailUrl, Navi = model.detailUrl });
             // A missing image falls back to a fixed image and background so the image area is
             // never blank.
             if (ImageUrl.IsEmpty())

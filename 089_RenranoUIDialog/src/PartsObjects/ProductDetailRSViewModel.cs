@@ -3,7 +3,6 @@ namespace Renrano.UI.Dialog.PartsObjects
     using Renrano.Data.Web.Teams;
     using Renrano.Soap.RS;
     using Renrano.Type;
-    using Renrano.UserControlLibrary.Wpf.ProductDetailRS;
     using Renrano.Utility;
     using Renrano.Utility.Converter;
     using Renrano.Utility.CSharp;
@@ -304,7 +303,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // search.
             if (rs_id.IsEmpty())
             {
-                ErrorMessage = Renrano_.Message(ResourceLookup.Message.RS_NO_INFO);
+                ErrorMessage = Renrano_.Message(LM.Message.RS_NO_INFO);
                 return;
             }
 
@@ -319,7 +318,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (!locking)
                 return;
 
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.RS_SEARCHING);
+            LockingMessage = Renrano_.Message(LM.Message.RS_SEARCHING);
             OnlineBomApiHelper.ObservableDelayer.SetCallback(search_observee, search_dispatchee, new ObservableDelayer.Args());
         }
 
@@ -353,7 +352,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             var _model = e.returnvalue as ProductResponseChunk;
             if (_model == null || !_model.IsSuccessfullyLoaded)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.RS_SEARCH_FAILURE);
+                LockingMessage = Renrano_.Message(LM.Message.RS_SEARCH_FAILURE);
                 return;
             }
 
@@ -373,18 +372,18 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             MainItems.Clear();
             MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = DefinitionedAttribute.RS_Components_Part_Number.ViewName, Value = id });
-            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.BRAND), Value = "" });
-            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.MANUFACTURE_PARTNO), Value = "" });
-            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.DESCRIPTION), Value = "" });
-            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.ROHS), Value = "" });
-            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.STOCK), Value = "" });
+            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.BRAND), Value = "" });
+            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.MANUFACTURE_PARTNO), Value = "" });
+            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.DESCRIPTION), Value = "" });
+            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.ROHS), Value = "" });
+            MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.STOCK), Value = "" });
         }
 
         private void setup(ProductResponseChunk model)
         {
             if (model == null)
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.RS_SEARCH_FAILURE);
+                LockingMessage = Renrano_.Message(LM.Message.RS_SEARCH_FAILURE);
                 return;
             }
 
@@ -410,11 +409,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                     _stock = _stock_info.Quantity;
                 }
 
-                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.BRAND), Value = model.Summary.Brand });
-                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.MANUFACTURE_PARTNO), Value = model.Summary.MPN });
-                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.DESCRIPTION), Value = model.Summary.LongDescription });
-                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.ROHS), Value = model.RoHS.ToStringOrEmpty() });
-                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.STOCK), Value = $"{_stock}" });
+                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.BRAND), Value = model.Summary.Brand });
+                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.MANUFACTURE_PARTNO), Value = model.Summary.MPN });
+                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.DESCRIPTION), Value = model.Summary.LongDescription });
+                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.ROHS), Value = model.RoHS.ToStringOrEmpty() });
+                MainItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.STOCK), Value = $"{_stock}" });
 
                 // Detail rows reuse the same item objects as the main rows, so an import choice
                 // made on one shows on the other.
@@ -422,7 +421,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 foreach (ProductDetailRSViewModel_Item item in MainItems)
                     DetailItems.Add(item);
 
-                DetailItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(ResourceLookup.String.AVAILABILITY), Value = _availability });
+                DetailItems.Add(new ProductDetailRSViewModel_Item(this) { Name = Renrano_.Message(LM.String.AVAILABILITY), Value = _availability });
 
                 foreach (ProductAttribute attr in model.Attributes)
                     DetailItems.Add(new ProductDetailRSViewModel_Item(this) { Name = attr.Name, Value = attr.Value });

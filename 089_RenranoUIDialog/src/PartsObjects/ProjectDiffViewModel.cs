@@ -1,7 +1,7 @@
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.UserControlLibrary;

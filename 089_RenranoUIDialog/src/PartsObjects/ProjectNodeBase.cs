@@ -15,7 +15,6 @@ namespace Renrano.UI.Dialog.PartsObjects
   using Renrano.Utility;
   using Renrano.Utility.Extension;
   using Renrano.UI.Dialog._PartsObjects;
-  using Renrano.UserControlLibrary.Parts;
   using SubTypes = Renrano.Data.IO.Parts.Header.SubTypes;
 
   /// <summary>
@@ -357,8 +356,8 @@ namespace Renrano.UI.Dialog.PartsObjects
           // If LockedUser is null, both names become empty and the text ends in " : " plus a
           // space.
           if (lock_state.IsSelfLock)
-            return (FileEditingState.EditingSelf, Renrano_.Message(ResourceLookup.Message.編集中_地の文に表示する) + " : " + lock_state.LockedUser?.LastName + " " + lock_state.LockedUser?.FirstName);
-          return (FileEditingState.EditingOthers, Renrano_.Message(ResourceLookup.Message.編集中_地の文に表示する) + " : " + lock_state.LockedUser?.LastName + " " + lock_state.LockedUser?.FirstName);
+            return (FileEditingState.EditingSelf, Renrano_.Message(LM.Message.編集中_地の文に表示する) + " : " + lock_state.LockedUser?.LastName + " " + lock_state.LockedUser?.FirstName);
+          return (FileEditingState.EditingOthers, Renrano_.Message(LM.Message.編集中_地の文に表示する) + " : " + lock_state.LockedUser?.LastName + " " + lock_state.LockedUser?.FirstName);
         }
       }
       return (FileEditingState.UnEdit, string.Empty);
@@ -508,7 +507,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         if (identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName) != null && identifier.ElefabEnvironment.BoardID != null && identifier.Header is ProjectBone header1 && identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName).Header is Renrano.Data.Web.ProjectNode header2)
           node1.ItemsAdd((ProjectNodeBase) new ElefabNode()
           {
-            Name = Renrano_.Message(ResourceLookup.Menus.Elefab接続情報),
+            Name = Renrano_.Message(LM.Menus.Elefab接続情報),
             IsDirty = identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName).IsUpdated,
             IsNew = header2.IsNew,
             ModifiedAt = header2.SharedModifiedAt,
@@ -522,7 +521,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         if (settingIdentifier != null && identifier.Header is ProjectBone header3 && settingIdentifier.Header is Renrano.Data.Web.ProjectNode header4)
           node1.ItemsAdd((ProjectNodeBase) new DrarizoNode()
           {
-            Name = Renrano_.Message(ResourceLookup.Menus.DrarizoCSVデータ出力詳細設定),
+            Name = Renrano_.Message(LM.Menus.DrarizoCSVデータ出力詳細設定),
             IsDirty = settingIdentifier.IsUpdated,
             IsNew = header4.IsNew,
             ModifiedAt = header4.SharedModifiedAt,

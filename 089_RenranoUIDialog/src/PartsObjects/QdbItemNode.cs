@@ -1,4 +1,4 @@
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Resources;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

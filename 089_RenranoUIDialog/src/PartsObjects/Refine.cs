@@ -1,4 +1,3 @@
-using Renrano.Utility.Infrastructure;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.ObjectModel;

@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Data.PCB;

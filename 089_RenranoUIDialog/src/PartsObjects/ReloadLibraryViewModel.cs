@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Renrano.Utility;
 using System;
 using System.Collections.Generic;

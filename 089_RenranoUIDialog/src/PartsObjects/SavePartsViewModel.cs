@@ -12,9 +12,6 @@ using Logger = Renrano.Utility.Debug.Logger;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
-    using Renrano.Data.IO.Drawing;
-    using Renrano.Data.IO.Drawing.Schematic;
-    using Renrano.UI.Dialog.XmlControl;
     using System.Windows;
 
     [DataContract(Name = "SavePartsViewModel", Namespace = "http://schema.example/2011")]

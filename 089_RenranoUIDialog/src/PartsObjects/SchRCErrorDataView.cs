@@ -1,6 +1,5 @@
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.PCB;
-using Renrano.Data.SCH;
 using Renrano.Type;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;

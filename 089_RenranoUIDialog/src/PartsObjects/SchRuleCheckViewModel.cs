@@ -9,8 +9,6 @@ using QCL = Renrano.UserControlLibrary;
 using RcUtil = Renrano.QFileCreator.Utilitiy_;
 using Wpf = Renrano.Utility.Wpf;
 using Renrano.Drawing;
-using Renrano.UI.Common;
-using Renrano.Drawing.UI;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

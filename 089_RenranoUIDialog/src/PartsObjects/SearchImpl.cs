@@ -2,7 +2,7 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite.SearchResult;
+using static Renrano.Data.IO.SQLite.SearchResult;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Soap.CCM;
@@ -11,7 +11,7 @@ using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Wpf.GridViewSortHelper;
+using static Renrano.Utility.Wpf.GridViewSortHelper;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -115,14 +115,14 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.SubType = ioheader.SubType;
         impl.IsSelected = true;
         impl.Directory = DirectoryType.LoadView(ioheader, impl, null);
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168789)), Width = 25d, Tag = StringTable.GetString(168785) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168806)), Width = 150d, Tag = StringTable.GetString(168801) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168826)), Width = 113d, Tag = StringTable.GetString(168816) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168839)), Width = 113d, Tag = StringTable.GetString(168861) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168848)), Width = 113d, Tag = StringTable.GetString(168870) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168892)), Width = 113d, Tag = StringTable.GetString(168882) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168906)), Width = 80d, Tag = StringTable.GetString(168922) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168940)), Width = 170d, Tag = StringTable.GetString(168940) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168789)), Width = 25d, Tag = StringTable.GetString(168785) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168806)), Width = 150d, Tag = StringTable.GetString(168801) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168826)), Width = 113d, Tag = StringTable.GetString(168816) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168839)), Width = 113d, Tag = StringTable.GetString(168861) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168848)), Width = 113d, Tag = StringTable.GetString(168870) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168892)), Width = 113d, Tag = StringTable.GetString(168882) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168906)), Width = 80d, Tag = StringTable.GetString(168922) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168940)), Width = 170d, Tag = StringTable.GetString(168940) });
         impl.AddrangeCustomAttributes(_load_qcom_attributes(impl.IO));
         impl.SearchTypes.Add(Header.SubTypes.Component.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Project.ToString());
@@ -180,11 +180,11 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.Directory = DirectoryType.LoadView(ioheader, impl, null);
         if (use_ccm2_regist)
         {
-            impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168952)), Width = 25d, Tag = StringTable.GetString(168947) });
-            impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168450)), Width = 110d, Tag = StringTable.GetString(168471) });
+            impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168952)), Width = 25d, Tag = StringTable.GetString(168947) });
+            impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168450)), Width = 110d, Tag = StringTable.GetString(168471) });
         }
 
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168493)), Width = 150d, Tag = StringTable.GetString(168484) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168493)), Width = 150d, Tag = StringTable.GetString(168484) });
         if (use_default_ccm_attribute)
         {
             impl.AddrangeCustomAttributes(_load_ccm_2_attributes());
@@ -227,11 +227,11 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.SubType = subtype;
         impl.Filter = FilterImpl.LoadView(impl, subtype);
         impl.IO = ShareIO;
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168524)), Width = 25d, Tag = StringTable.GetString(168520) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168513)), Width = 180d, Tag = StringTable.GetString(168536) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168533)), Width = 113d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168555) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168574)), Width = 80d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168590) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168576)), Width = 170d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168576) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168524)), Width = 25d, Tag = StringTable.GetString(168520) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168513)), Width = 180d, Tag = StringTable.GetString(168536) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168533)), Width = 113d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168555) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168574)), Width = 80d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168590) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168576)), Width = 170d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168576) });
         impl.CustomAttributes.Add(new GridViewColumnHeaderModel_inCustomAttributes { Name = StringTable.GetString(168607), Width = 100d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168607) });
         impl.CustomAttributes.Add(new GridViewColumnHeaderModel_inCustomAttributes { Name = StringTable.GetString(168596), Width = 120d, Visibility = System.Windows.Visibility.Visible, Tag = StringTable.GetString(168596) });
         impl.CustomAttributes.Add(new GridViewColumnHeaderModel_inCustomAttributes { Name = StringTable.GetString(168617), Width = 120d, Visibility = System.Windows.Visibility.Visible, Tag = StringTable.GetString(168617) });
@@ -258,14 +258,14 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.IsSelected = true;
         impl.Directory = DirectoryType.LoadView(ioheader, impl, null);
         impl.CustomAttributes.Clear();
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168677)), Width = 41d, Tag = StringTable.GetString(168699) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168207)), Width = 150d, Tag = StringTable.GetString(168198) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168195)), Width = 113d, Tag = StringTable.GetString(168217) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168236)), Width = 113d, Tag = StringTable.GetString(168226) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168249)), Width = 113d, Tag = StringTable.GetString(168271) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168261)), Width = 113d, Tag = StringTable.GetString(168283) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168275)), Width = 80d, Tag = StringTable.GetString(168291) });
-        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(168309)), Width = 170d, Tag = StringTable.GetString(168309) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168677)), Width = 41d, Tag = StringTable.GetString(168699) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168207)), Width = 150d, Tag = StringTable.GetString(168198) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168195)), Width = 113d, Tag = StringTable.GetString(168217) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168236)), Width = 113d, Tag = StringTable.GetString(168226) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168249)), Width = 113d, Tag = StringTable.GetString(168271) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168261)), Width = 113d, Tag = StringTable.GetString(168283) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168275)), Width = 80d, Tag = StringTable.GetString(168291) });
+        impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168309)), Width = 170d, Tag = StringTable.GetString(168309) });
         impl.AddrangeCustomAttributes(_load_qcom_attributes(impl.IO));
         impl.SearchTypes.Clear();
         impl.SearchTypes.Add(Header.SubTypes.Component.ToString());
@@ -302,10 +302,10 @@ public partial class SearchImpl : MementoBase, ISortable
             yield break;
         }
 
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170942)), Width = 180d, Tag = StringTable.GetString(170937) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170677)), Width = 180d, Tag = StringTable.GetString(170673) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170700)), Width = 150d, Tag = StringTable.GetString(170690) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170664)), Width = 150d, Tag = StringTable.GetString(170712) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170942)), Width = 180d, Tag = StringTable.GetString(170937) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170677)), Width = 180d, Tag = StringTable.GetString(170673) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170700)), Width = 150d, Tag = StringTable.GetString(170690) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170664)), Width = 150d, Tag = StringTable.GetString(170712) };
     }
 
     /// <summary>
@@ -369,12 +369,12 @@ public partial class SearchImpl : MementoBase, ISortable
 
     private static IEnumerable<GridViewColumnHeaderModel> _load_upload_check_default_attributes()
     {
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170735)), Width = 113d, Tag = StringTable.GetString(170725) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170744)), Width = 113d, Tag = StringTable.GetString(170254) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170245)), Width = 113d, Tag = StringTable.GetString(170267) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170257)), Width = 113d, Tag = StringTable.GetString(170279) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170303)), Width = 80d, Tag = StringTable.GetString(170319) };
-        yield return new GridViewColumnHeaderModel { Name = ResourceLookup.GetResource(StringTable.GetString(170305)), Width = 170d, Tag = StringTable.GetString(170305) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170735)), Width = 113d, Tag = StringTable.GetString(170725) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170744)), Width = 113d, Tag = StringTable.GetString(170254) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170245)), Width = 113d, Tag = StringTable.GetString(170267) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170257)), Width = 113d, Tag = StringTable.GetString(170279) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170303)), Width = 80d, Tag = StringTable.GetString(170319) };
+        yield return new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(170305)), Width = 170d, Tag = StringTable.GetString(170305) };
     }
 
     public SearchImpl()
@@ -1769,7 +1769,7 @@ public partial class SearchImpl : MementoBase, ISortable
                 {
                     app.Dispatcher.BeginInvoke(new Action(() =>
                     {
-                        LockingMessage = Renrano_.Message(ResourceLookup.Message.version_check_error);
+                        LockingMessage = Renrano_.Message(LM.Message.version_check_error);
                     }));
                     e.terminated = true;
                 }
@@ -1800,7 +1800,7 @@ public partial class SearchImpl : MementoBase, ISortable
 
                 ap.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    LockingMessage = Renrano_.Message(ResourceLookup.Message.version_check_error);
+                    LockingMessage = Renrano_.Message(LM.Message.version_check_error);
                     DoSearch();
                 }));
                 break;
@@ -2058,7 +2058,7 @@ public partial class SearchImpl : MementoBase, ISortable
         }
         catch (Exception e)
         {
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.invalid_condition);
+            LockingMessage = Renrano_.Message(LM.Message.invalid_condition);
             Logger.Default.Out(e.ToString());
             _pager_begun = false;
         }
@@ -2129,7 +2129,7 @@ public partial class SearchImpl : MementoBase, ISortable
         {
             if (share_io.AccsessFailed())
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.version_check_error);
+                LockingMessage = Renrano_.Message(LM.Message.version_check_error);
                 return false;
             }
 
@@ -2137,7 +2137,7 @@ public partial class SearchImpl : MementoBase, ISortable
             // observer callback is registered. That callback runs DoSearch once access becomes OK.
             if (!share_io.AccsessOK())
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.version_check_error_init);
+                LockingMessage = Renrano_.Message(LM.Message.version_check_error_init);
                 Observer.Current.SetCallback(_initialize_waiting_observee, milliseconds: 1000);
                 return false;
             }
@@ -2147,13 +2147,13 @@ public partial class SearchImpl : MementoBase, ISortable
         {
             if (ccm2_io.UnInitilized())
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.version_check_error_init);
+                LockingMessage = Renrano_.Message(LM.Message.version_check_error_init);
                 return false;
             }
 
             if (!ccm2_io.AccsessOK())
             {
-                LockingMessage = Renrano_.Message(ResourceLookup.Message.version_check_error);
+                LockingMessage = Renrano_.Message(LM.Message.version_check_error);
                 return false;
             }
         }
@@ -2230,7 +2230,7 @@ public partial class SearchImpl : MementoBase, ISortable
 
         if (io is PartsCcm2IO ccm2_io && ccm2_io.UnInitilized())
         {
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.version_check_error);
+            LockingMessage = Renrano_.Message(LM.Message.version_check_error);
             return;
         }
 
@@ -2393,7 +2393,7 @@ public partial class SearchImpl : MementoBase, ISortable
             if (Category != null)
             {
                 var searchedCategoryList
-                  = new List<string>() { Renrano_.Message(ResourceLookup.String.all) };
+                  = new List<string>() { Renrano_.Message(LM.String.all) };
 
                 var selected_category = Category.SelectedCategoryItem;
                 if (selected_category != null)
@@ -2424,12 +2424,12 @@ public partial class SearchImpl : MementoBase, ISortable
                     if (Pager.Limit == 300)
                     {
                         RefineSearch.ErrorMessage
-                            = Renrano_.Message(ResourceLookup.Message.too_many_searches_try_flters_message);
+                            = Renrano_.Message(LM.Message.too_many_searches_try_flters_message);
                     }
                     else
                     {
                         RefineSearch.ErrorMessage
-                            = Renrano_.Message(ResourceLookup.Message.parts_display_limit);
+                            = Renrano_.Message(LM.Message.parts_display_limit);
                     }
 
                     RefineSearch.ResultLimit = Pager.Limit;
@@ -2438,7 +2438,7 @@ public partial class SearchImpl : MementoBase, ISortable
         }
         catch (Exception e)
         {
-            LockingMessage = Renrano_.Message(ResourceLookup.Message.invalid_condition);
+            LockingMessage = Renrano_.Message(LM.Message.invalid_condition);
             Logger.Default.Out(e.ToString());
         }
     }

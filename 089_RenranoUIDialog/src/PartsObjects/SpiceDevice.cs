@@ -57,7 +57,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                 if (!new DirectoryInfo(AbstractConfig.DrawSettingConfig.LTspiceModelReferencePath).Exists)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message._0532));
+                    MessageDialog.Show(Renrano_.Message(LM.Message._0532));
                     return;
                 }
 

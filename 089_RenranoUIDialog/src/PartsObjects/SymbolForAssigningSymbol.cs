@@ -39,7 +39,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             _tool_tip_field = StringTable.GetString(226826).F(_name_field, _id_field);
             // As with footprints, the placeholder is added first and selected, so AssignedObject
             // is never null straight after Initialize.
-            AssignedObjects.Add(new AssignableObject() { Name = System.Renrano_.Message(ResourceLookup.Message.fp_not_assigned), SubType = Renrano.Data.IO.Parts.Header.SubTypes.Part.ToString() });
+            AssignedObjects.Add(new AssignableObject() { Name = System.Renrano_.Message(LM.Message.fp_not_assigned), SubType = Renrano.Data.IO.Parts.Header.SubTypes.Part.ToString() });
             AssignedObject = AssignedObjects.FirstOrDefault();
         }
 
@@ -49,7 +49,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return _symbol.ReferenceWithGateFooter;
             if (name == StringTable.GetString(226838))
                 return ID;
-            if (name == ResourceLookup.GetResource(StringTable.GetString(226837)))
+            if (name == LM.GetResource(StringTable.GetString(226837)))
                 return Name;
 
             var att = _symbol.GetSymbolHasAttribute(name);

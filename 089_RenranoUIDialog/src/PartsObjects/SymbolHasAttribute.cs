@@ -6,10 +6,9 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System.Windows;
-using Renrano.UI.Dialog.Utility;
 using Renrano.Resources;
 using Renrano.Utility.Wpf;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Data.Interface;
 using Renrano.Interface.UI.Dialog.Type;
 
@@ -157,7 +156,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										// prompt.
 										if (!cur_val.IsEmpty())
 										{
-											if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((ResourceLookup.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+											if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((LM.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 											{
 												sran.Value = kv.Value;
 											}
@@ -210,7 +209,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 													if (!cur_val.IsEmpty())
 													{
-														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((ResourceLookup.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((LM.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 														{
 															sran.Value = kv.Value;
 														}
@@ -243,7 +242,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 													if (!cur_val.IsEmpty())
 													{
-														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((ResourceLookup.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((LM.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 														{
 															sran.Value = kv.Value;
 														}
@@ -276,7 +275,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 													if (!cur_val.IsEmpty())
 													{
-														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((ResourceLookup.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((LM.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 														{
 															sran.Value = kv.Value;
 														}
@@ -309,7 +308,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 													if (!cur_val.IsEmpty())
 													{
-														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((ResourceLookup.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((LM.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 														{
 															sran.Value = kv.Value;
 														}
@@ -342,7 +341,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 													if (!cur_val.IsEmpty())
 													{
-														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((ResourceLookup.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+														if (cur_val != new_val && MessageDialog.Show(string.Format(Renrano_.Message((LM.Message)479), attr_name, cur_val, new_val), MessageDialog_CaptionType.Warning, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 														{
 															sran.Value = kv.Value;
 														}

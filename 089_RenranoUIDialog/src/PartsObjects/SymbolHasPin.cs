@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using DbClient.EntityState;
 using System.Xml.Serialization;
-using Renrano.UC;//UCコンテキストメニューヘルパー
-using Renrano.UC.Interface.Context;//UCコンテキストメニューヘルパー
 using MessageBox = System.Windows.MessageBox;
 using System.Windows;
 using Renrano.Type;

@@ -1,7 +1,5 @@
 using Renrano.Soap.CCM;
-using Renrano.Soap.Grp;
 using Renrano.Utility;
-using Renrano.Utility.Attribute;
 using Renrano.Utility.Extension;
 using System.Reactive.Linq;
 using System.Runtime.Serialization;

@@ -1,6 +1,5 @@
 using Renrano.Data;
-using Renrano.Data.IO.Parts;
-using Renrano.Data.Web.SQLQueryCommand.ForUI;
+using static Renrano.Data.IO.Parts;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

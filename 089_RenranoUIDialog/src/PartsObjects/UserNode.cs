@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Renrano.Data.Base;
 using Renrano.Type;
 using Renrano.Soap;
 #pragma warning disable 0414

@@ -397,7 +397,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                     {
                         ValidateError複数ピンの変更 validateError = new ValidateError複数ピンの変更()
                         {
-                            Message = ResourceLookup.GetResource(ResourceLookup.Message.P7005),
+                            Message = LM.GetResource(LM.Message.P7005),
                             PinNumber = libraryHasPin.PinNumber
                         };
                         validateError1.複数ピンの変更.Add(validateError);
@@ -422,7 +422,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                 {
                     ValidateErrorPinNoの重複 validateError = new ValidateErrorPinNoの重複()
                     {
-                        Message = ResourceLookup.GetResource(ResourceLookup.Message.P2185),
+                        Message = LM.GetResource(LM.Message.P2185),
                         PinNumber = str
                     };
                     validateError1.PinNoの重複.Add(validateError);
@@ -439,7 +439,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                 {
                     ValidateError不正な許容電圧設定 validateError = new ValidateError不正な許容電圧設定()
                     {
-                        Message = ResourceLookup.GetResource(ResourceLookup.Message.P6204),
+                        Message = LM.GetResource(LM.Message.P6204),
                         PinNumber = pin.PinNumber,
                         PinName = pin.PinName
                     };
@@ -480,7 +480,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                     {
                         ValidateError多重登録されたAssign validateError = new ValidateError多重登録されたAssign()
                         {
-                            Message = ResourceLookup.GetResource(ResourceLookup.Message.P2165),
+                            Message = LM.GetResource(LM.Message.P2165),
                             CurrentSymbolGroup = libraryHasSymbolGroup
                         };
                         foreach (LibraryHasPinAssign keyValuePair2 in keyValuePair1.Value)
@@ -507,7 +507,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                         {
                             CurrentGate = libraryHasGate,
                             CurrentSymbolGroup = libraryHasSymbolGroup,
-                            Message = ResourceLookup.GetResource(ResourceLookup.Message.P5005)
+                            Message = LM.GetResource(LM.Message.P5005)
                         };
                         validateError1.Symbolの取得に失敗.Add(validateError);
                     }
@@ -531,7 +531,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                             {
                                 CurrentGate = libraryHasGate,
                                 CurrentSymbolGroup = libraryHasSymbolGroup,
-                                Message = ResourceLookup.GetResource(ResourceLookup.Message.P5171).F((object) libraryHasGate.SymbolName, (object) string.Join(",", stringList.ToArray()))
+                                Message = LM.GetResource(LM.Message.P5171).F((object) libraryHasGate.SymbolName, (object) string.Join(",", stringList.ToArray()))
                             };
                             foreach (string pinNo in stringList)
                                 assignされてないPin.Pins.Add(pinNo);
@@ -551,7 +551,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                             {
                                 CurrentGate = libraryHasGate,
                                 CurrentSymbolGroup = libraryHasSymbolGroup,
-                                Message = ResourceLookup.GetResource(ResourceLookup.Message.P5170).F((object) libraryHasGate.SymbolName, (object) string.Join(",", stringList1.ToArray()))
+                                Message = LM.GetResource(LM.Message.P5170).F((object) libraryHasGate.SymbolName, (object) string.Join(",", stringList1.ToArray()))
                             };
                             foreach (string str in stringList1)
                                 oErrorSymbol内に同一のPinNo.Pins.Add(str);
@@ -566,7 +566,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                     ValidateError未設定のAssign validateError = new ValidateError未設定のAssign()
                     {
                         CurrentSymbolGroup = libraryHasSymbolGroup,
-                        Message = ResourceLookup.GetResource(ResourceLookup.Message.P2160)
+                        Message = LM.GetResource(LM.Message.P2160)
                     };
                     foreach (KeyValuePair<string, List<LibraryHasPinAssign>> keyValuePair1 in dictionary)
                     {
@@ -587,7 +587,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                         ValidateError未設定のAssign validateError = new ValidateError未設定のAssign()
                         {
                             CurrentSymbolGroup = libraryHasSymbolGroup,
-                            Message = ResourceLookup.GetResource(ResourceLookup.Message.P2160)
+                            Message = LM.GetResource(LM.Message.P2160)
                         };
                         validateError.Assigns.Add(libraryHasPinAssign);
                         validateError1.未設定のAssign.Add(validateError);
@@ -615,7 +615,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                 {
                     ValidateErrorシンボルPinNoのエラー validateError = new ValidateErrorシンボルPinNoのエラー()
                     {
-                        Message = Renrano_.Message(ResourceLookup.Message.P7004)
+                        Message = Renrano_.Message(LM.Message.P7004)
                     };
                     validateError1.シンボルPinNoのエラー.Add(validateError);
                 }

@@ -220,7 +220,7 @@ namespace Renrano.UI.Dialog.ViewModels
         {
             new RoutedUICommand[]
             {
-                ADDLAYER = new RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.String._32_Add_Layers), CMD_ADDLAYER, typeof(PhysicalLayerForPCBLayarSettingPanel))
+                ADDLAYER = new RoutedUICommand(System.LM.GetResource(System.LM.String._32_Add_Layers), CMD_ADDLAYER, typeof(PhysicalLayerForPCBLayarSettingPanel))
             }.ToList().ForEach(cmd =>
             {
                 CommandManager.RegisterClassCommandBinding(typeof(MenuItem), new CommandBinding(cmd,
@@ -229,8 +229,8 @@ namespace Renrano.UI.Dialog.ViewModels
             });
             new RoutedUICommand[]
             {
-                DELETELAYER = new RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.String._233_DeleteLayer), CMD_DELETELAYER, typeof(Layer)),
-                RENAME = new RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.LayerParamCtl_ContextMenu_Rename), CMD_RENAME, typeof(Layer))
+                DELETELAYER = new RoutedUICommand(System.LM.GetResource(System.LM.String._233_DeleteLayer), CMD_DELETELAYER, typeof(Layer)),
+                RENAME = new RoutedUICommand(System.LM.GetResource(System.LM.Menus.LayerParamCtl_ContextMenu_Rename), CMD_RENAME, typeof(Layer))
             }.ToList().ForEach(cmd =>
             {
                 CommandManager.RegisterClassCommandBinding(typeof(MenuItem), new CommandBinding(cmd,
@@ -239,8 +239,8 @@ namespace Renrano.UI.Dialog.ViewModels
             });
             new RoutedUICommand[]
             {
-                MOVETOTOP = new RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.LayerParamCtl_ContextMenu_MoveToOnTop), CMD_MOVETOTOP, typeof(Layer)),
-                MOVETOBOTTOM = new RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.LayerParamCtl_ContextMenu_MoveToBottom), CMD_MOVETOBOTTOM, typeof(Layer))
+                MOVETOTOP = new RoutedUICommand(System.LM.GetResource(System.LM.Menus.LayerParamCtl_ContextMenu_MoveToOnTop), CMD_MOVETOTOP, typeof(Layer)),
+                MOVETOBOTTOM = new RoutedUICommand(System.LM.GetResource(System.LM.Menus.LayerParamCtl_ContextMenu_MoveToBottom), CMD_MOVETOBOTTOM, typeof(Layer))
             }.ToList().ForEach(cmd =>
             {
                 CommandManager.RegisterClassCommandBinding(typeof(MenuItem), new CommandBinding(cmd,
@@ -354,7 +354,7 @@ namespace Renrano.UI.Dialog.ViewModels
         {
             if (Data.PCB.AbstractLayer.IsSystemLayerTypeOrSystemLayerViewName(name))
             {
-                MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message._73_of_PHY_Layer_Name_isn_t_use_it), Interface.UI.Dialog.Type.MessageDialog_CaptionType.WARNING);
+                MessageDialog.Show(System.LM.GetResource(System.LM.Message._73_of_PHY_Layer_Name_isn_t_use_it), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return;
             }
             foreach (var layer in InnerLayers)
@@ -401,14 +401,14 @@ namespace Renrano.UI.Dialog.ViewModels
         {
             if (Data.PCB.AbstractLayer.IsSystemLayerTypeOrSystemLayerViewName(Traits.Name))
             {
-                var result = MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message._82_UnableToDeleteElectronicLayer), Interface.UI.Dialog.Type.MessageDialog_CaptionType.WARNING);
+                var result = MessageDialog.Show(System.LM.GetResource(System.LM.Message._82_UnableToDeleteElectronicLayer), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                 return false;
             }
             if (undeletable_layers.ContainsKey(no))
             {
                 if (undeletable_layers[no].Contains(Traits.Name))
                 {
-                    MessageDialog.Show(System.ResourceLookup.GetResource(System.ResourceLookup.Message._79_ThisLayerIsUsedAndCannotBeDeleted), Interface.UI.Dialog.Type.MessageDialog_CaptionType.WARNING);
+                    MessageDialog.Show(System.LM.GetResource(System.LM.Message._79_ThisLayerIsUsedAndCannotBeDeleted), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                     return false;
                 }
             }

@@ -1,5 +1,4 @@
 using Prism.Commands;
-using Prism.Mvvm;
 using Renrano.Data.PCB;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
@@ -640,7 +639,7 @@ namespace Renrano.UI.Dialog.ViewModels
         {
             if (AbstractLayer.IsSystemLayerTypeOrSystemLayerViewName(name))
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.e115_システムで使用予約されているレイヤー名のため指定できません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+                MessageDialog.Show(LM.GetResource(LM.Message.e115_システムで使用予約されているレイヤー名のため指定できません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                 return false;
             }
             // Resolves the parent from SelectedLayer, not from oldname, so the caller must keep
@@ -651,7 +650,7 @@ namespace Renrano.UI.Dialog.ViewModels
 
                 if (this.CanNotDeleteLayer[layer.Traits.SharedNo].Contains(oldname))
                 {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.e110_CIS参照のため変更できません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+                    MessageDialog.Show(LM.GetResource(LM.Message.e110_CIS参照のため変更できません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                     return false;
                 }
 
@@ -662,7 +661,7 @@ namespace Renrano.UI.Dialog.ViewModels
                 {
                     if (child.Traits.Name == name)
                     {
-                        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.e560_指定したレイヤー名は既に存在しています), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+                        MessageDialog.Show(LM.GetResource(LM.Message.e560_指定したレイヤー名は既に存在しています), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                         return false;
                     }
                 }
@@ -702,7 +701,7 @@ namespace Renrano.UI.Dialog.ViewModels
             {
                 return;
             }
-            var inputform = new InputDialog(ResourceLookup.GetResource(ResourceLookup.Message.m712_Message), ResourceLookup.GetResource(ResourceLookup.String.s121_ダイアログ));
+            var inputform = new InputDialog(LM.GetResource(LM.Message.m712_Message), LM.GetResource(LM.String.s121_ダイアログ));
             inputform.Width = 310;
             if (inputform.ShowDialog() == true)
             {
@@ -819,7 +818,7 @@ namespace Renrano.UI.Dialog.ViewModels
             {
                 using (var dialog = new MessageListDialog(Interface.UI.Dialog.Type.MessageListDialog_ButtonType.YesNo, Type.MessageCaptionType.Question))
                 {
-                    dialog.TopMessage = Renrano_.Message(ResourceLookup.Message.m457_使用していない電気レイヤー既定値削除の確認);
+                    dialog.TopMessage = Renrano_.Message(LM.Message.m457_使用していない電気レイヤー既定値削除の確認);
                     dialog.AddRangeMessage(messages);
                     if (dialog.ShowDialog() == System.Windows.MessageBoxResult.Yes)
                     {
@@ -850,13 +849,13 @@ namespace Renrano.UI.Dialog.ViewModels
                                 }
                             }
                         }
-                        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.i402_電気レイヤー層の定義の不要な項目を削除しました), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Done);
+                        MessageDialog.Show(LM.GetResource(LM.Message.i402_電気レイヤー層の定義の不要な項目を削除しました), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                     }
                 }
             }
             else
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.i84_削除可能なレイヤーはありません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+                MessageDialog.Show(LM.GetResource(LM.Message.i84_削除可能なレイヤーはありません), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
             }
         }
         /// <summary>

@@ -1,4 +1,4 @@
-using Renrano.Data.PCB.LayerStack;
+using static Renrano.Data.PCB.LayerStack;
 using Renrano.Utility.Wpf;
 using System;
 

@@ -7,9 +7,8 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UserControlLibrary._CSharp.Extension.Type;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
@@ -145,7 +144,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                     using (var msgListdlg = new MessageListDialog())
                     {
                         foreach (var row in import_result.ErrorRows.OfType<SearchResult.Object>())
-                            msgListdlg.AddMessage(Renrano_.Message(ResourceLookup.Message.S00700, row.Type.ToDescriptionString(), row.Name, row.ID));
+                            msgListdlg.AddMessage(Renrano_.Message(LM.Message.S00700, row.Type.ToDescriptionString(), row.Name, row.ID));
                         msgListdlg.ShowDialog();
                     }
                 }
@@ -390,7 +389,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                 // fall through to return false without any message.
                 if (sqlex.ResultCode == SQLiteErrorCode.CantOpen)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.S00056), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.S00056), MessageDialog_CaptionType.Error, MessageBoxButton.OK);
                 }
             }
             catch (Exception ex)
@@ -455,7 +454,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                     using (var msgListdlg = new MessageListDialog())
                     {
                         foreach (var row in import_result.ErrorRows.OfType<SearchResult.Object>())
-                            msgListdlg.AddMessage(Renrano_.Message(ResourceLookup.Message.S00700, row.Type.ToDescriptionString(), row.Name, row.ID));
+                            msgListdlg.AddMessage(Renrano_.Message(LM.Message.S00700, row.Type.ToDescriptionString(), row.Name, row.ID));
                         msgListdlg.ShowDialog();
                     }
                 }
@@ -679,7 +678,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                     using (var msgListdlg = new MessageListDialog())
                     {
                         foreach (var row in result.ErrorRows.OfType<SearchResult.Object>())
-                            msgListdlg.AddMessage(Renrano_.Message(ResourceLookup.Message.S00700, row.Type.ToDescriptionString(), row.Name, row.ID));
+                            msgListdlg.AddMessage(Renrano_.Message(LM.Message.S00700, row.Type.ToDescriptionString(), row.Name, row.ID));
                         msgListdlg.ShowDialog();
                     }
                 }

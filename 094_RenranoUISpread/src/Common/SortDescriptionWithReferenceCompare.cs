@@ -46,6 +46,6 @@ namespace Renrano.UI.Spread.Common
         }
 
         /// <summary> ソート方向をListSortDirectionに変換する </summary>
-        static System.ComponentModel.ListSortDirection _to_sort_direction(SortDirectionType type) { switch (type.ToBitType()) { case SortDirectionType.BitType.Asc: return System.ComponentModel.ListSortDirection.Ascending; case SortDirectionType.BitType.Dsc: return System.ComponentModel.ListSortDirection.Descending; default: return System.ComponentModel.ListSortDirection.Ascending; } }
+        static System.ComponentModel.ListSortDirection _to_sort_direction(SortDirectionType type) { switch (type.ToBitType()) { case SortDirectionType.BitType.Ascending: return System.ComponentModel.ListSortDirection.Ascending; case SortDirectionType.BitType.Descending: return System.ComponentModel.ListSortDirection.Descending; default: return System.ComponentModel.ListSortDirection.Ascending; } }
     }
 }

@@ -25,7 +25,7 @@ namespace Renrano.UI.RuleCheck
     {
         private long _time;
 
-        protected IQuadceptWindow _parent_window;
+        protected IRenranoWindow _parent_window;
 
         public StateCondition<bool> DisablePan { get; private set; }
 
@@ -128,7 +128,7 @@ namespace Renrano.UI.RuleCheck
             _remove_listener_after_create_viewmodel();
         }
 
-        public virtual void SetParentWindow(IQuadceptWindow window)
+        public virtual void SetParentWindow(IRenranoWindow window)
         {
             _parent_window = window;
             ModelAccesser.SetParentWindow(window);

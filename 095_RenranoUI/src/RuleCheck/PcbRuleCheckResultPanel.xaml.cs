@@ -4,7 +4,6 @@ using System.Windows.Controls.Primitives;
 using Renrano.UI.Dialog;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
-using Renrano.Utility.Language;
 
 namespace Renrano.UI.RuleCheck {
 	public partial class PcbRuleCheckResultPanel : AbstractRuleCheckListResultPanel {

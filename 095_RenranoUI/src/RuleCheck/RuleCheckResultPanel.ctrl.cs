@@ -1,5 +1,4 @@
 using Renrano.UI;
-using Renrano.UI.Command;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility.Dialog;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using System.Windows.Threading;
 using System.Windows;
 using Renrano.Interface.UI.Window;
 using System.Windows.Controls;
-using Renrano.UI.Dialog.PartsClasses;
 using Renrano.Utility.CSharp;
 using PointL = System.Drawing.PointL;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Renrano.Data.PCB.LayerStack;
+using static Renrano.Data.PCB.LayerStack;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;

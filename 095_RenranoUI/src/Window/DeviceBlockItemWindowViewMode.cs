@@ -1,5 +1,4 @@
 using Renrano.Interface.Command;
-using Renrano.Interface.Command.Item;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;

@@ -7,9 +7,7 @@ using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Document;
-using Renrano.UI.Process;
 using Renrano.UserControlLibrary;
-using Renrano.Utility.File;
 using Renrano.Utility.Wpf;
 using Cursors = System.Windows.Input.Cursors;
 

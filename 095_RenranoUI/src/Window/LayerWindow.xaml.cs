@@ -19,12 +19,6 @@ using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;
-using Renrano.Data.Interface.Command;
-using Renrano.Graphic.Type;
-using Renrano.Utility.Model;
-using Renrano.Data.Rule.Model;
-using Renrano.UI.Dialog.Drill;
-using Renrano.UI.Dialog.Drill.Model;
 using Renrano.UserControlLibrary;
 
 namespace Renrano.UI.Window

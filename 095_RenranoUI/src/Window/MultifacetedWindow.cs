@@ -186,10 +186,10 @@ namespace Renrano.UI.Window
                 _ when type.IsPCBType() => PcbFace,
                 _ => type.ToBitType() switch
                 {
-                    EditType.BitType.SOLID2D => SolidFace,
-                    EditType.BitType.SOLID3D => SolidFace,
-                    EditType.BitType.DATA_SYMBOL => DataSymbolFace,
-                    EditType.BitType.GERBER => GerberFace,
+                    EditType.BitType.Solid => SolidFace,
+                    EditType.BitType.PcbSolid => SolidFace,
+                    EditType.BitType.IPCFootPrint => DataSymbolFace,
+                    EditType.BitType.Gerber => GerberFace,
                     _ => null,
                 }
             };

@@ -15,7 +15,7 @@ namespace Renrano.UI.Window
     using Renrano.Data.IO;
     using static Renrano.Data.IO.Parts;
     using Renrano.Data.Web;
-    using Renrano.Data.Web.Teams.Authentication;
+    using static Renrano.Data.Web.Teams.Authentication;
     using Renrano.Interface;
     using Renrano.Interface.Manager;
     using Renrano.Interface.UI.Dialog;
@@ -24,7 +24,6 @@ namespace Renrano.UI.Window
     using Renrano.Resources;
     using Renrano.Type;
     using Renrano.UI.Dialog.PartsObjects;
-    using Renrano.UI.Dialog.SystemSetting.SettingPanel.StrageSettingPanel;
     using Renrano.Data.Manager;
     using Renrano.UI.Dialog;
     using Renrano.Utility;

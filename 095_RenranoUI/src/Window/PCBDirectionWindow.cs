@@ -19,7 +19,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
@@ -33,7 +33,7 @@ namespace Renrano.UI.Window
   public partial class PCBDirectionWindow : IPCBDirectionWindow, IDisposable
   {
     // 親ウィンドウ
-    private IQuadceptWindow parentWindow_;
+    private IRenranoWindow parentWindow_;
 
     // VMデータ
     private PCBDirectionViewModel viewModel;
@@ -54,14 +54,14 @@ namespace Renrano.UI.Window
     /// コンストラクタ
     /// </summary>
     /// <param name="parentWindow">親</param>
-    public PCBDirectionWindow(IQuadceptWindow parentWindow)
+    public PCBDirectionWindow(IRenranoWindow parentWindow)
     {
       InitializeComponent();
       parentWindow_ = parentWindow;
 
       // ページが切り替わったらすぐファイル情報を更新
-      ((IQuadceptService)parentWindow_).DocumentManager.DocumentService.ActiveDocumentChanged -= DockManager_ActiveDocumentChanged;
-      ((IQuadceptService)parentWindow_).DocumentManager.DocumentService.ActiveDocumentChanged += DockManager_ActiveDocumentChanged;
+      ((IRenranoService)parentWindow_).DocumentManager.DocumentService.ActiveDocumentChanged -= DockManager_ActiveDocumentChanged;
+      ((IRenranoService)parentWindow_).DocumentManager.DocumentService.ActiveDocumentChanged += DockManager_ActiveDocumentChanged;
       ApplicationRole.LimitStateChanged -= ApplicationRole_LimitStateChanged;
       ApplicationRole.LimitStateChanged += ApplicationRole_LimitStateChanged;
 
@@ -154,7 +154,7 @@ namespace Renrano.UI.Window
           var pcbDirectionNet = viewData.GetNet(net.NetName);
           if (pcbDirectionNet == null) return;
           pcbDirectionNet.Color = net.Color;
-          (Application.Current as IQuadceptApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.PCBDirectionNetChanged, viewData, pcbDirectionNet));
+          (Application.Current as IRenranoApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.PCBDirectionNetChanged, viewData, pcbDirectionNet));
           return;
       }
     }
@@ -222,7 +222,7 @@ namespace Renrano.UI.Window
           viewModel.Update(viewData);
         }
       }
-      (Application.Current as IQuadceptApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.PCBDirectionNetChanged, viewData));
+      (Application.Current as IRenranoApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.PCBDirectionNetChanged, viewData));
     }
 
     #endregion
@@ -387,7 +387,7 @@ namespace Renrano.UI.Window
 
         if (items.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -402,10 +402,10 @@ namespace Renrano.UI.Window
           var dialogItems = new List<ISelectTargetSchOrPCBDialogInnerFile>();
           foreach (var core in items.Keys)
           {
-            dialogItems.Add(QuadceptModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Schematic, default, core.DocumentPath, core.DocumentName));
+            dialogItems.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Schematic, default, core.DocumentPath, core.DocumentName));
           }
 
-          var dialog = QuadceptModule.UIDialog.CreateSelectTargetSchOrPCBDialog(dialogItems);
+          var dialog = RenranoModule.UIDialog.CreateSelectTargetSchOrPCBDialog(dialogItems);
 
           // キャンセルなら終わり
           var res = dialog.ShowDialog();
@@ -462,7 +462,7 @@ namespace Renrano.UI.Window
 
         if (selectedIds.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -521,7 +521,7 @@ namespace Renrano.UI.Window
 
         if (items.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -532,10 +532,10 @@ namespace Renrano.UI.Window
           var dialogItems = new List<ISelectTargetSchOrPCBDialogInnerFile>();
           foreach (var core in items.Keys)
           {
-            dialogItems.Add(QuadceptModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Schematic, default, core.DocumentPath, core.DocumentName));
+            dialogItems.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Schematic, default, core.DocumentPath, core.DocumentName));
           }
 
-          var dialog = QuadceptModule.UIDialog.CreateSelectTargetSchOrPCBDialog(dialogItems);
+          var dialog = RenranoModule.UIDialog.CreateSelectTargetSchOrPCBDialog(dialogItems);
 
           // キャンセルなら終わり
           var res = dialog.ShowDialog();
@@ -596,7 +596,7 @@ namespace Renrano.UI.Window
         // もし選択されたネットに接続部分がない場合
         if (selectedIds.Count == 0)
         {
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
+          RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.ObjectNotFound), MessageDialog_CaptionType.Warning);
           return;
         }
 
@@ -668,7 +668,7 @@ namespace Renrano.UI.Window
           // the board is then refreshed and marked modified.
           pCBDataCore.Environment.NetColorSettings.ApplyDirectionNet(pCBDataCore.Environment.PCBDirection.Net.ToList());
           pCBDataCore.CommandManager.Commands.Refresh.Exucecute();
-          QuadceptModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.NetColorApplied), MessageDialog_CaptionType.Information);
+          RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(Message.NetColorApplied), MessageDialog_CaptionType.Information);
           if (!pCBDataCore.IsDirty) pCBDataCore.IsDirty = true;
         }
         return;

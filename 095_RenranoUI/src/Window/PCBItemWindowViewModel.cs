@@ -1,7 +1,7 @@
 using System.Collections.Generic;using System.Collections.ObjectModel;
 using System.ComponentModel;using System.Drawing;using System.Linq;
 using Renrano.Interface.Manager;using Renrano.Interface.UI.Document;using Renrano.Interface.UI.Window;
-using Renrano.Data.PCB;using Renrano.Data.PCB.TemporaryEnvironment;using Renrano.Data.Serialize.Config;
+using Renrano.Data.PCB;using static Renrano.Data.PCB.TemporaryEnvironment;using Renrano.Data.Serialize.Config;
 using Renrano.Type;using Renrano.Utility.Builder;
 using Renrano.Utility.Extension;using Renrano.Utility.Wpf;using Renrano.UserControlLibrary;
 using Const = Renrano.Utility.Const;

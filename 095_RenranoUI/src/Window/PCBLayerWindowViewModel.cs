@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.LayerStack;
+using static Renrano.Data.PCB.LayerStack;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;

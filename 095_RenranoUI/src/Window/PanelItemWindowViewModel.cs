@@ -1,10 +1,9 @@
 using System;
 
-using Renrano.Interface.Temporal;
 using Renrano.UI.Window;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
-using Renrano.Type.EditType;
+using static Renrano.Type.EditType;
 using Renrano.Interface.UI.Window;
 
 namespace Renrano.UI.Window

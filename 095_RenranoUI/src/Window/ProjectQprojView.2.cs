@@ -1,6 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;

@@ -11,11 +11,6 @@ using Renrano.Type;
 using Renrano.UI.Dialog._PartsObjects;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
-using Renrano.Utility.Command.File;
-using Renrano.Utility.Command.Project;
-using Renrano.Utility.Delegate;
-using Renrano.Utility.Linq;
-using Renrano.Utility.Method;
 
 namespace Renrano.UI.Window
 {

@@ -8,14 +8,14 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Interface.Messages;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary;
-using Renrano.Utility.CSharp.Observer;
+using static Renrano.Utility.CSharp.Observer;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Controls;
 using Renrano.Data;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Unit;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.UI.Document;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.Serialize.Config;
-using Renrano.UI.Dialog.PartsClasses;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Debug;

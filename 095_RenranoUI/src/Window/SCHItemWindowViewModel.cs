@@ -3,7 +3,6 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface;
 using Renrano.Interface.Command;
-using Renrano.Interface.Command.Item;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;

@@ -11,6 +11,8 @@ namespace Renrano.Utility
     {
         private readonly string _text;
         private readonly Regex _matcher;
+        private readonly string _replacement;
+        private readonly bool _regex;
 
         public SearchEngine(string text, bool case_sensitive, bool complete, bool regex)
         {
@@ -19,6 +21,24 @@ namespace Renrano.Utility
             if (complete) pattern = "^(?:" + pattern + ")$";
             var options = RegexOptions.CultureInvariant | (case_sensitive ? RegexOptions.None : RegexOptions.IgnoreCase);
             _matcher = new Regex(pattern, options);
+        }
+
+        /// <summary>
+        /// The search and replace of the schematic commands: replacement takes the place of each match (with regex, $1
+        /// and the like name the groups; else it is put in as written); whole_word asks the whole text to match.
+        /// </summary>
+        public SearchEngine(string text, string replacement, bool case_sensitive, bool whole_word, bool regex)
+            : this(text, case_sensitive, whole_word, regex)
+        {
+            _replacement = replacement ?? string.Empty;
+            _regex = regex;
+        }
+
+        /// <summary>The target (null reads as empty text) with every match replaced.</summary>
+        public string Replace(string target)
+        {
+            string replacement = _regex ? (_replacement ?? string.Empty) : (_replacement ?? string.Empty).Replace("$", "$$");
+            return _matcher.Replace(target ?? string.Empty, replacement);
         }
 
         /// <summary>True when there is no search text.</summary>

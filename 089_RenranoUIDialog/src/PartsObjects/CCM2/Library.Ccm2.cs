@@ -1,5 +1,5 @@
 using System.Diagnostics;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Renrano.Interface.UI.Dialog;
-using Json.Define;
 using Renrano.UI.Dialog.ProjectObjects.CPM;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;

@@ -14,9 +14,8 @@ using Renrano.Data.Gerber;
 using Renrano.Data.Interface;
 using Renrano.Data.Manager;
 using Renrano.Data.PCB;
-using Renrano.Data.Config;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
@@ -36,7 +35,7 @@ namespace Renrano.UI
 
     namespace Dialog
     {
-        using static global::System.ResourceLookup;
+        using static global::System.LM;
 
         /// <summary>
         /// This is a singleton factory product. Its members are static and keep no state between
@@ -168,7 +167,7 @@ namespace Renrano.UI
                                         continue;
 
                                     //Edit Print Date
-                                    string text = Renrano_.Message(ResourceLookup.String.P1108, printDate);
+                                    string text = Renrano_.Message(LM.String.P1108, printDate);
                                     sheet.CommandManager.Commands.SetText.Exucecute(attributeText.ID, text);
 
                                     editedDocuments.Add(sheet);
@@ -1129,7 +1128,7 @@ namespace Renrano.UI
                             Renrano.Type.MessageCaptionType.Error))
                     {
                         dialog.TopMessage =
-                            global::System.ResourceLookup.GetResource(global::System.ResourceLookup.Message.E810);
+                            global::System.LM.GetResource(global::System.LM.Message.E810);
 
                         dialog.ResetColumns();
                         dialog.AddColumn(GetResource("0008"), 76);//File Type
@@ -1167,7 +1166,7 @@ namespace Renrano.UI
                             Renrano.Type.MessageCaptionType.Information))
                     {
                         dialog.TopMessage =
-                            global::System.ResourceLookup.GetResource(global::System.ResourceLookup.Message.P1100);
+                            global::System.LM.GetResource(global::System.LM.Message.P1100);
 
                         dialog.ResetColumns();
                         dialog.AddColumn(GetResource("001E"), 76);//MessageType

@@ -6,7 +6,6 @@ using System.Windows.Input;
 using System.Windows.Controls;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI.Window;
-using Renrano.UI.Dialog.SystemSetting.Model;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.RCSetting;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
@@ -78,7 +77,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.EngineeringRule) + " - " + Name;
+                return LM.GetResource(LM.String.EngineeringRule) + " - " + Name;
             }
         }
         public DRCViewModel ViewModel

@@ -1,7 +1,6 @@
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel;
-using Renrano.UI.UserControl.Design_Rule;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

@@ -6,7 +6,6 @@ using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Utilities;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;
@@ -76,7 +75,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.G_String01086); }
+            get { return LM.GetResource(LM.String.G_String01086); }
         }
 
         #endregion
@@ -102,11 +101,11 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
 			Initialize();
 
-			this.MoveToTopCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Menu00314), StringTable.GetString(188684), typeof(AbstractDrawPrioritySettingPanel));
-			this.MoveToBottomCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Menu00305), StringTable.GetString(188674), typeof(AbstractDrawPrioritySettingPanel));
-			this.GroupingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.String.G_String00472), StringTable.GetString(188697), typeof(AbstractDrawPrioritySettingPanel));
-			this.ReleaseCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.String.G_String00942), StringTable.GetString(188718), typeof(AbstractDrawPrioritySettingPanel));
-			this.ContextRenameCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.String.G_String00945), StringTable.GetString(188710), typeof(AbstractDrawPrioritySettingPanel));
+			this.MoveToTopCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Menu00314), StringTable.GetString(188684), typeof(AbstractDrawPrioritySettingPanel));
+			this.MoveToBottomCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Menu00305), StringTable.GetString(188674), typeof(AbstractDrawPrioritySettingPanel));
+			this.GroupingCommand = new RoutedUICommand(LM.GetResource(LM.String.G_String00472), StringTable.GetString(188697), typeof(AbstractDrawPrioritySettingPanel));
+			this.ReleaseCommand = new RoutedUICommand(LM.GetResource(LM.String.G_String00942), StringTable.GetString(188718), typeof(AbstractDrawPrioritySettingPanel));
+			this.ContextRenameCommand = new RoutedUICommand(LM.GetResource(LM.String.G_String00945), StringTable.GetString(188710), typeof(AbstractDrawPrioritySettingPanel));
 
 			this.CommandBindings.Add(new CommandBinding(this.MoveToTopCommand, (s2, e) => OnMoveToTop(), OnIsEnabledTop));
 			this.CommandBindings.Add(new CommandBinding(this.MoveToBottomCommand, (s2, e) => OnMoveToDown(), OnIsEnabledDown));

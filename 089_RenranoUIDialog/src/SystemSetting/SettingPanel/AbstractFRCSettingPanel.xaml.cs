@@ -198,7 +198,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             };
         }
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.UnauthorizedComponentUse);
+        public override string Name => LM.GetResource(LM.String.UnauthorizedComponentUse);
 
         public static IEnumerable<string> TargetElementsStatic => FRCCheckTypesStatic.Formats(TARGETELEMENTS_FORMAT);
 

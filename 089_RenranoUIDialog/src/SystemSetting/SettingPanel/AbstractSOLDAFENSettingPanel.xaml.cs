@@ -13,7 +13,6 @@ using Renrano.UI.Dialog.SystemSetting.SettingPanel.RCSetting;
 using Renrano.Data;
 using Renrano.Type;
 using Renrano.Data.Serialize.Config;
-using Renrano.Command.Project.RCSetting;
 using Renrano.Interface.UI.Window;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
@@ -79,7 +78,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Dialog_SystemConfigDialog_SOLDAFEN) + " : " + Name;
+                return LM.GetResource(LM.String.Dialog_SystemConfigDialog_SOLDAFEN) + " : " + Name;
             }
         }
 

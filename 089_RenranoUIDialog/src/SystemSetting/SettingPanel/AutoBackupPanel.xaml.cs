@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reactive.Disposables;
 using System.Windows.Controls;
-using Renrano.Command.Project.Window;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI.Window;
-using Renrano.UI.Dialog.SystemSetting.Model;
 using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Wpf;
@@ -71,7 +69,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         }
 
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.AutoBackUpSetting);
+        public override string Name => LM.GetResource(LM.String.AutoBackUpSetting);
 
         public int AutoBackupFileCount
         {

@@ -4,7 +4,6 @@ using Renrano.Data.Force;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.UI.Dialog;
-using Renrano.UI.Dialog.Manager;
 using Renrano.UserControlLibrary;
 using System;
 using System.Collections.Generic;
@@ -118,7 +117,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.SETTING_PANEL_GROUP_NAME_BATCH_SETTING_V2);
+                return LM.GetResource(LM.String.SETTING_PANEL_GROUP_NAME_BATCH_SETTING_V2);
             }
         }
 

@@ -23,7 +23,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         public override ExtensionType FileExtension => ExtensionType.config;
         public override List<string> TargetElements =>  TargetElements_static;
         public static List<string> TargetElements_static => new List<string> { "BoardInfo" };
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.SETTING_PANEL_GROUP_NAME_BOARD_INFO);
+        public override string Name => LM.GetResource(LM.String.SETTING_PANEL_GROUP_NAME_BOARD_INFO);
 
         /// <summary>
         /// Shows board and user attributes through a view model built from the given settings model

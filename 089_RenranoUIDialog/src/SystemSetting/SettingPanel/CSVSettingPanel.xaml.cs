@@ -135,7 +135,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             Encode = config.DefaultEncoding;
         }
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.CSVSetting);
+        public override string Name => LM.GetResource(LM.String.CSVSetting);
 
         /// <summary>
         /// Writes into the shared AbstractConfig.CSVSettingConfig instance field by field.

@@ -43,7 +43,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Clearance);
+                return LM.GetResource(LM.String.Clearance);
             }
         }
 
@@ -51,7 +51,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Clearance);
+                return LM.GetResource(LM.String.Clearance);
             }
         }
     }

@@ -162,6 +162,6 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             ProjectElementKeyInfo.ConditionalAttributeUpdate.Name
         };
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.SettingPanel_ConditionalAttributeUpdate);
+        public override string Name => LM.GetResource(LM.String.SettingPanel_ConditionalAttributeUpdate);
     }
 }

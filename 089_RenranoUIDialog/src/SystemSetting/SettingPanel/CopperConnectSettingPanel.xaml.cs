@@ -199,7 +199,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.DESIGN_RULE_DIALOG_TAB_COPPER_CONNECT);
+                return LM.GetResource(LM.String.DESIGN_RULE_DIALOG_TAB_COPPER_CONNECT);
             }
         }
         #endregion

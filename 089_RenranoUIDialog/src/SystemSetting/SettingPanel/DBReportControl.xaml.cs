@@ -1,5 +1,5 @@
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts.Header;
+using static Renrano.Data.IO.Parts.Header;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
@@ -55,17 +55,17 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			string local_storage_path,
 			string master_storage_path)
 		{
-			string ln0 = Renrano_.Message(ResourceLookup.String.Name);
+			string ln0 = Renrano_.Message(LM.String.Name);
 
 			string tanlc02 = "  ";
 			string tanlc13 = "   ";
-			string l1Na_dot = tanlc02 + Renrano_.Message(ResourceLookup.String.Name);
-			string l1Na_col = tanlc13 + Renrano_.Message(ResourceLookup.String.Name);
-			string l1Dir_dot = tanlc02 + Renrano_.Message(ResourceLookup.String.Directory);
-			string l1Dir_col = tanlc13 + Renrano_.Message(ResourceLookup.String.Directory);
-			string o1Id = Renrano_.Message(ResourceLookup.String.ID);
-			string l1Id_dot = tanlc02 + Renrano_.Message(ResourceLookup.String.ID);
-			string l1Id_col = tanlc13 + Renrano_.Message(ResourceLookup.String.ID);
+			string l1Na_dot = tanlc02 + Renrano_.Message(LM.String.Name);
+			string l1Na_col = tanlc13 + Renrano_.Message(LM.String.Name);
+			string l1Dir_dot = tanlc02 + Renrano_.Message(LM.String.Directory);
+			string l1Dir_col = tanlc13 + Renrano_.Message(LM.String.Directory);
+			string o1Id = Renrano_.Message(LM.String.ID);
+			string l1Id_dot = tanlc02 + Renrano_.Message(LM.String.ID);
+			string l1Id_col = tanlc13 + Renrano_.Message(LM.String.ID);
 
 			// The two and three space prefixes keep the local and master labels apart as
 			// dictionary keys while they still read the same.
@@ -82,9 +82,9 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
 			List<string> tab_2 = new List<string>()
 			{
-				Renrano_.Message(ResourceLookup.String.FilePath),
-				Renrano_.Message(ResourceLookup.String.CreationDate),
-				Renrano_.Message(ResourceLookup.String.UpdateDate),
+				Renrano_.Message(LM.String.FilePath),
+				Renrano_.Message(LM.String.CreationDate),
+				Renrano_.Message(LM.String.UpdateDate),
 			};
 
 			// SetTab returns the labels padded to a common width, keyed by their original text.
@@ -95,16 +95,16 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			var a02 = MathText.SetTab(tab_2.ToArray());
 
 			var subtypesData = new Dictionary<SubTypes, SubtypesData>() {
-				{ SubTypes.Symbol,    new SubtypesData(Renrano_.Message(ResourceLookup.String.Symbol)) },
-				{ SubTypes.Foot,      new SubtypesData(Renrano_.Message(ResourceLookup.String.Footprint)) },
-				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(ResourceLookup.String.Parts)) },
+				{ SubTypes.Symbol,    new SubtypesData(Renrano_.Message(LM.String.Symbol)) },
+				{ SubTypes.Foot,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
+				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(LM.String.Parts)) },
 
-				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(ResourceLookup.String.Route)) },
-				{ SubTypes.Via,       new SubtypesData(Renrano_.Message(ResourceLookup.String.Via)) },
-				{ SubTypes.Cutout,    new SubtypesData(Renrano_.Message(ResourceLookup.String.Cutout)) },
-				{ SubTypes.PowerPlane,new SubtypesData(Renrano_.Message(ResourceLookup.String.PowerPlane)) },
-				{ SubTypes.Component, new SubtypesData(Renrano_.Message(ResourceLookup.String.Component)) },
-				{ SubTypes.Shape2D,   new SubtypesData(Renrano_.Message(ResourceLookup.String.Shape2D)) },
+				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(LM.String.Route)) },
+				{ SubTypes.Via,       new SubtypesData(Renrano_.Message(LM.String.Via)) },
+				{ SubTypes.Cutout,    new SubtypesData(Renrano_.Message(LM.String.Cutout)) },
+				{ SubTypes.PowerPlane,new SubtypesData(Renrano_.Message(LM.String.PowerPlane)) },
+				{ SubTypes.Component, new SubtypesData(Renrano_.Message(LM.String.Component)) },
+				{ SubTypes.Shape2D,   new SubtypesData(Renrano_.Message(LM.String.Shape2D)) },
 			};
 
 			// Both databases are opened read-only and are disposed before any text is built.
@@ -227,19 +227,19 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
 			s = new StringBuilder();
 			s.AppendLine(Line_First);
-			s.AppendLine(string.Format(StringTable.GetString(144917), Renrano_.Message(ResourceLookup.String.DBCompareReport)));
+			s.AppendLine(string.Format(StringTable.GetString(144917), Renrano_.Message(LM.String.DBCompareReport)));
 			s.AppendLine(Line_First);
 			s.AppendLine(StringTable.GetString(144942));
 			s.AppendLine(Line_Mid);
-			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(ResourceLookup.String.FilePath)], local_storage_path));
-			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(ResourceLookup.String.CreationDate)], storageFileInfo_local.CreationTime.ToString("yyyy/MM/dd hh:mm")));
-			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(ResourceLookup.String.UpdateDate)], storageFileInfo_local.LastWriteTime.ToString("yyyy/MM/dd hh:mm")));
+			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(LM.String.FilePath)], local_storage_path));
+			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(LM.String.CreationDate)], storageFileInfo_local.CreationTime.ToString("yyyy/MM/dd hh:mm")));
+			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(LM.String.UpdateDate)], storageFileInfo_local.LastWriteTime.ToString("yyyy/MM/dd hh:mm")));
 			s.AppendLine(Line_Last);
 			s.AppendLine(StringTable.GetString(145085));
 			s.AppendLine(Line_Mid);
-			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(ResourceLookup.String.FilePath)], master_storage_path));
-			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(ResourceLookup.String.CreationDate)], storageFileInfo_master.CreationTime.ToString("yyyy/MM/dd hh:mm")));
-			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(ResourceLookup.String.UpdateDate)], storageFileInfo_master.LastWriteTime.ToString("yyyy/MM/dd hh:mm")));
+			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(LM.String.FilePath)], master_storage_path));
+			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(LM.String.CreationDate)], storageFileInfo_master.CreationTime.ToString("yyyy/MM/dd hh:mm")));
+			s.AppendLine(string.Format("{0}: {1}", a02[Renrano_.Message(LM.String.UpdateDate)], storageFileInfo_master.LastWriteTime.ToString("yyyy/MM/dd hh:mm")));
 			s.AppendLine(Line_Last);
 			s.AppendLine();
 
@@ -252,7 +252,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				if (overlapIDDatas.Any())
 				{
 					s.AppendLine(Line_First);
-					s.AppendLine(string.Format(StringTable.GetString(145075), Renrano_.Message(ResourceLookup.String.DuplicateID), subtypesData[subtype].SubtypeName, overlapIDDatas.Count));
+					s.AppendLine(string.Format(StringTable.GetString(145075), Renrano_.Message(LM.String.DuplicateID), subtypesData[subtype].SubtypeName, overlapIDDatas.Count));
 					s.AppendLine(StringTable.GetString(145091));
 					s.AppendLine(Line_First);
 					foreach (var id in overlapIDDatas.Keys)
@@ -289,7 +289,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				if (overlapNameLocalDatas.Any() && overlapNameMasterDatas.Any())
 				{
 					s.AppendLine(Line_First);
-					s.AppendLine(string.Format(StringTable.GetString(145075), Renrano_.Message(ResourceLookup.String.DuplicateName), subtypesData[subtype].SubtypeName, overlapNameLocalDatas.Count));
+					s.AppendLine(string.Format(StringTable.GetString(145075), Renrano_.Message(LM.String.DuplicateName), subtypesData[subtype].SubtypeName, overlapNameLocalDatas.Count));
 					s.AppendLine(StringTable.GetString(144652));
 					s.AppendLine(Line_First);
 					foreach (var name in overlapNameLocalDatas.Keys)
@@ -332,7 +332,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				if (overlapIDNameDatas.Any())
 				{
 					s.AppendLine(Line_First);
-					s.AppendLine(string.Format(StringTable.GetString(144697), o1Id, Renrano_.Message(ResourceLookup.String.DuplicateName), subtypesData[subtype].SubtypeName, overlapIDNameDatas.Count));
+					s.AppendLine(string.Format(StringTable.GetString(144697), o1Id, Renrano_.Message(LM.String.DuplicateName), subtypesData[subtype].SubtypeName, overlapIDNameDatas.Count));
 					s.AppendLine(StringTable.GetString(144708));
 					s.AppendLine(Line_First);
 					foreach (var id in overlapIDNameDatas.Keys)
@@ -364,16 +364,16 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			// The order of entries here sets the order of the count lines and the duplicate-name
 			// sections in the report.
 			var subtypesData = new Dictionary<SubTypes, SubtypesData>() {
-				{ SubTypes.Symbol,    new SubtypesData(Renrano_.Message(ResourceLookup.String.Symbol)) },
-				{ SubTypes.Foot,      new SubtypesData(Renrano_.Message(ResourceLookup.String.Footprint)) },
-				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(ResourceLookup.String.Parts)) },
+				{ SubTypes.Symbol,    new SubtypesData(Renrano_.Message(LM.String.Symbol)) },
+				{ SubTypes.Foot,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
+				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(LM.String.Parts)) },
 
-				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(ResourceLookup.String.Route)) },
-				{ SubTypes.Via,       new SubtypesData(Renrano_.Message(ResourceLookup.String.Via)) },
-				{ SubTypes.Cutout,    new SubtypesData(Renrano_.Message(ResourceLookup.String.Cutout)) },
-				{ SubTypes.PowerPlane,new SubtypesData(Renrano_.Message(ResourceLookup.String.PowerPlane)) },
-				{ SubTypes.Component, new SubtypesData(Renrano_.Message(ResourceLookup.String.Component)) },
-				{ SubTypes.Shape2D,   new SubtypesData(Renrano_.Message(ResourceLookup.String.Shape2D)) },
+				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(LM.String.Route)) },
+				{ SubTypes.Via,       new SubtypesData(Renrano_.Message(LM.String.Via)) },
+				{ SubTypes.Cutout,    new SubtypesData(Renrano_.Message(LM.String.Cutout)) },
+				{ SubTypes.PowerPlane,new SubtypesData(Renrano_.Message(LM.String.PowerPlane)) },
+				{ SubTypes.Component, new SubtypesData(Renrano_.Message(LM.String.Component)) },
+				{ SubTypes.Shape2D,   new SubtypesData(Renrano_.Message(LM.String.Shape2D)) },
 			};
 			string tanlc02 = "  ";
 			string tanlc05 = "     : ";
@@ -382,19 +382,19 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			// padded label by SubtypeName.
 			var l1SmPs = new List<string>()
 			{
-				Renrano_.Message(ResourceLookup.String.Symbol), Renrano_.Message(ResourceLookup.String.Footprint), Renrano_.Message(ResourceLookup.String.Parts),
-				Renrano_.Message(ResourceLookup.String.Route), Renrano_.Message(ResourceLookup.String.Via), Renrano_.Message(ResourceLookup.String.Cutout), Renrano_.Message(ResourceLookup.String.PowerPlane),
-				Renrano_.Message(ResourceLookup.String.Component), Renrano_.Message(ResourceLookup.String.Shape2D)
+				Renrano_.Message(LM.String.Symbol), Renrano_.Message(LM.String.Footprint), Renrano_.Message(LM.String.Parts),
+				Renrano_.Message(LM.String.Route), Renrano_.Message(LM.String.Via), Renrano_.Message(LM.String.Cutout), Renrano_.Message(LM.String.PowerPlane),
+				Renrano_.Message(LM.String.Component), Renrano_.Message(LM.String.Shape2D)
 			};
 			var l2SmPs = new List<string>()
 			{
-				Renrano_.Message(ResourceLookup.String.Name), Renrano_.Message(ResourceLookup.String.Directory), Renrano_.Message(ResourceLookup.String.ID), Renrano_.Message(ResourceLookup.String.Path)
+				Renrano_.Message(LM.String.Name), Renrano_.Message(LM.String.Directory), Renrano_.Message(LM.String.ID), Renrano_.Message(LM.String.Path)
 			};
 			var l3SmPs = new List<string>()
 			{
-				Renrano_.Message(ResourceLookup.String.FilePath),
-				Renrano_.Message(ResourceLookup.String.CreationDate),
-				Renrano_.Message(ResourceLookup.String.UpdateDate),
+				Renrano_.Message(LM.String.FilePath),
+				Renrano_.Message(LM.String.CreationDate),
+				Renrano_.Message(LM.String.UpdateDate),
 			};
 
 			var e0L1SmPs = MathText.SetTab(l1SmPs.ToArray());
@@ -465,15 +465,15 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			var searchType = isLocal ? StringTable.GetString(144796) : StringTable.GetString(144773);
 			var s = new StringBuilder();
 			s.AppendLine(Line_First);
-			s.AppendLine(tanlc02 + Renrano_.Message(ResourceLookup.String.SearchResultOf, searchType));
+			s.AppendLine(tanlc02 + Renrano_.Message(LM.String.SearchResultOf, searchType));
 			s.AppendLine(Line_First);
-			s.AppendLine(e0L3SmPs[Renrano_.Message(ResourceLookup.String.FilePath)] + ": " + storage_path);
-			s.AppendLine(e0L3SmPs[Renrano_.Message(ResourceLookup.String.CreationDate)] + ": " + createDateTime.ToString("yyyy/MM/dd hh:mm"));
-			s.AppendLine(e0L3SmPs[Renrano_.Message(ResourceLookup.String.UpdateDate)] + ": " + lastWriteTime.ToString("yyyy/MM/dd hh:mm"));
+			s.AppendLine(e0L3SmPs[Renrano_.Message(LM.String.FilePath)] + ": " + storage_path);
+			s.AppendLine(e0L3SmPs[Renrano_.Message(LM.String.CreationDate)] + ": " + createDateTime.ToString("yyyy/MM/dd hh:mm"));
+			s.AppendLine(e0L3SmPs[Renrano_.Message(LM.String.UpdateDate)] + ": " + lastWriteTime.ToString("yyyy/MM/dd hh:mm"));
 			s.AppendLine(Line_Last);
 			s.AppendLine();
 			s.AppendLine(Line_First);
-			s.AppendLine(tanlc02 + Renrano_.Message(ResourceLookup.String.ObjectCount));
+			s.AppendLine(tanlc02 + Renrano_.Message(LM.String.ObjectCount));
 			s.AppendLine(Line_First);
 			foreach (var subtype in subtypesData.Keys)
 			{
@@ -487,7 +487,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			if (directory != null)
 			{
 				s.AppendLine(Line_First);
-				s.AppendLine(tanlc02 + Renrano_.Message(ResourceLookup.String.Directory));
+				s.AppendLine(tanlc02 + Renrano_.Message(LM.String.Directory));
 				s.AppendLine(Line_First);
 				var strings = directory.ToTreeString();
 				foreach (var item in strings)
@@ -504,18 +504,18 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				{
 					s.AppendLine();
 					s.AppendLine(Line_First);
-					s.AppendLine(string.Format(StringTable.GetString(144442), Renrano_.Message(ResourceLookup.String.DuplicateName), subtypesData[subtype].SubtypeName, overlapNameLocalDatas.Count));
+					s.AppendLine(string.Format(StringTable.GetString(144442), Renrano_.Message(LM.String.DuplicateName), subtypesData[subtype].SubtypeName, overlapNameLocalDatas.Count));
 					s.AppendLine(Line_First);
 					foreach (var name in overlapNameLocalDatas.Keys)
 					{
-						s.AppendLine(string.Format("{0}: {1}", e0L2SmPs[Renrano_.Message(ResourceLookup.String.Name)], name));
+						s.AppendLine(string.Format("{0}: {1}", e0L2SmPs[Renrano_.Message(LM.String.Name)], name));
 						foreach (var data in overlapNameLocalDatas[name])
 						{
 							var dirpath = data.Value.Type1;
 							var id = data.Value.Type2;
 							s.AppendLine(tanlc05);
-							s.AppendLine(string.Format("{0}: {1}", e0L2SmPs[Renrano_.Message(ResourceLookup.String.Directory)], dirpath));
-							s.AppendLine(string.Format("{0}: {1}", e0L2SmPs[Renrano_.Message(ResourceLookup.String.ID)], id));
+							s.AppendLine(string.Format("{0}: {1}", e0L2SmPs[Renrano_.Message(LM.String.Directory)], dirpath));
+							s.AppendLine(string.Format("{0}: {1}", e0L2SmPs[Renrano_.Message(LM.String.ID)], id));
 						}
 						s.AppendLine(Line_Last);
 					}

@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.DESIGN_RULE_DIALOG_TAB_DRC);
+                return LM.GetResource(LM.String.DESIGN_RULE_DIALOG_TAB_DRC);
             }
         }
         #endregion

@@ -23,7 +23,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             DataContext = this;
         }
 
-        public override string Name => System.ResourceLookup.GetResource(System.ResourceLookup.String.TabDataSymbolPTHSetting);
+        public override string Name => System.LM.GetResource(System.LM.String.TabDataSymbolPTHSetting);
 
         /// <summary>
         /// Always reports success without writing anything.

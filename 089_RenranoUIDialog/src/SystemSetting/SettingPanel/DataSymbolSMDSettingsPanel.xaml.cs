@@ -11,8 +11,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using static System.ResourceLookup;
-using Res = System.ResourceLookup.String;
+using static System.LM;
+using Res = System.LM.String;
 
 #endregion
 

@@ -35,7 +35,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.IDS_SettingItemNameAttributeSetting); }
+            get { return LM.GetResource(LM.String.IDS_SettingItemNameAttributeSetting); }
         }
 
         /// <summary>

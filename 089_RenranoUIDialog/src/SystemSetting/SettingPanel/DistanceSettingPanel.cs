@@ -38,7 +38,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Distance);
+                return LM.GetResource(LM.String.Distance);
             }
         }
 
@@ -46,7 +46,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Distance);
+                return LM.GetResource(LM.String.Distance);
             }
         }
     }

@@ -66,7 +66,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         #region Override Implementation
 
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String.G_String01047); } }
+        public override string Name { get { return LM.GetResource(LM.String.G_String01047); } }
 
         public override bool SaveDefault()
         {

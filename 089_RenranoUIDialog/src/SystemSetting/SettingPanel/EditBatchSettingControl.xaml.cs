@@ -43,13 +43,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// </summary>
         private void AddEventlisner()
         {
-            ViewModel.AddSettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.CREATE_NEW), "AddSettingCommand", typeof(EditBatchSettingControl));
-            ViewModel.DeleteSettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.DELETE), "DeleteSettingCommand", typeof(EditBatchSettingControl));
-            ViewModel.RenameSettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.RENAME), "RenameSettingCommand", typeof(EditBatchSettingControl));
-            ViewModel.CopySettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.COPY), "CopySettingCommand", typeof(EditBatchSettingControl));
-            ViewModel.PasteSettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.PASTE), "PasteSettingCommand", typeof(EditBatchSettingControl));
-            ViewModel.MoveUpSettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MOVE_UP), "MoveUpSettingCommand", typeof(EditBatchSettingControl));
-            ViewModel.MoveDownSettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MOVE_DOWN), "MoveDownSettingCommand", typeof(EditBatchSettingControl));
+            ViewModel.AddSettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.CREATE_NEW), "AddSettingCommand", typeof(EditBatchSettingControl));
+            ViewModel.DeleteSettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.DELETE), "DeleteSettingCommand", typeof(EditBatchSettingControl));
+            ViewModel.RenameSettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.RENAME), "RenameSettingCommand", typeof(EditBatchSettingControl));
+            ViewModel.CopySettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.COPY), "CopySettingCommand", typeof(EditBatchSettingControl));
+            ViewModel.PasteSettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.PASTE), "PasteSettingCommand", typeof(EditBatchSettingControl));
+            ViewModel.MoveUpSettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MOVE_UP), "MoveUpSettingCommand", typeof(EditBatchSettingControl));
+            ViewModel.MoveDownSettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MOVE_DOWN), "MoveDownSettingCommand", typeof(EditBatchSettingControl));
             base.CommandBindings.Add(new CommandBinding(ViewModel.AddSettingCommand, delegate
             {
                 DoAddSetting();

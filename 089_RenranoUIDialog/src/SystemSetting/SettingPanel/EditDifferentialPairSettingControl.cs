@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.Utility.Serialization;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -39,13 +39,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             InitializeComponent();
 
             // 内部コマンドの設定
-            AddCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Add), nameof(AddCommand), typeof(EditExportLayer));
-            DeleteCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Delete), nameof(DeleteCommand), typeof(EditExportLayer));
-            RenameCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Rename), nameof(RenameCommand), typeof(EditExportLayer));
-            MoveUpCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveUp), nameof(MoveUpCommand), typeof(EditExportLayer));
-            MoveDownCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveDown), nameof(MoveDownCommand), typeof(EditExportLayer));
-            CopyCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Copy), nameof(CopyCommand), typeof(EditExportLayer));
-            PasteCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Paste), nameof(PasteCommand), typeof(EditExportLayer));
+            AddCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Add), nameof(AddCommand), typeof(EditExportLayer));
+            DeleteCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Delete), nameof(DeleteCommand), typeof(EditExportLayer));
+            RenameCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Rename), nameof(RenameCommand), typeof(EditExportLayer));
+            MoveUpCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MoveUp), nameof(MoveUpCommand), typeof(EditExportLayer));
+            MoveDownCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MoveDown), nameof(MoveDownCommand), typeof(EditExportLayer));
+            CopyCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Copy), nameof(CopyCommand), typeof(EditExportLayer));
+            PasteCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Paste), nameof(PasteCommand), typeof(EditExportLayer));
             CommandBindings.Add(new CommandBinding(AddCommand, (a, b) => DoAdd()));
             CommandBindings.Add(new CommandBinding(DeleteCommand, (a, b) => DoDelete(), CanDelete));
             CommandBindings.Add(new CommandBinding(RenameCommand, (a, b) => DoRename()));
@@ -327,7 +327,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             var export = new ExportLayerSetting();
             // The default name is made unique against every current name, so repeated adds never
             // produce duplicate names.
-            export.Name = GetUniqeParameterName(ResourceLookup.GetResource(ResourceLookup.Menus.New));
+            export.Name = GetUniqeParameterName(LM.GetResource(LM.Menus.New));
             var wrap = CreateWrapper(export);
             ExportLayerSettings.Add(wrap);
             ctlGerberList.SelectedIndex = ctlGerberList.Items.Count - 1;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using Renrano.Data.PCB;
-using Renrano.Utility.Serialization;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {

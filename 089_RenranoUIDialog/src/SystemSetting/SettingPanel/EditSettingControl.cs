@@ -2,7 +2,7 @@ using Renrano.Data.PCB;
 using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Wpf;
-using static System.ResourceLookup;
+using static System.LM;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

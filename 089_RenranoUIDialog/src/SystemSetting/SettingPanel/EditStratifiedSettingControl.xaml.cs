@@ -53,7 +53,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             SettingLayerNames = new ObservableCollection<string>();
             // The -1 entry exists before Initalize runs, so the list is never empty at startup and
             // GetSelectedLayerNo can map the placeholder back to -1.
-            _settingLayerLib[-1] = ResourceLookup.GetResource(2);
+            _settingLayerLib[-1] = LM.GetResource(2);
             SettingLayerNames.Add(_settingLayerLib[-1]);
             _add_eventlisner();
 
@@ -154,7 +154,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void _add_eventlisner()
         {
             AddLayerSettingCommand = new RoutedCommand(nameof(AddLayerSettingCommand), typeof(EditStratifiedSettingControl));
-            DeleteLayerSettingCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.分割表示DEL), "DeleteLayerSetting", typeof(EditStratifiedSettingControl));
+            DeleteLayerSettingCommand = new RoutedUICommand(LM.GetResource(LM.Menus.分割表示DEL), "DeleteLayerSetting", typeof(EditStratifiedSettingControl));
             CommandBindings.Add(new CommandBinding(AddLayerSettingCommand, (a, b) => { _do_add_layer_setting(); }));
             CommandBindings.Add(new CommandBinding(DeleteLayerSettingCommand, (a, b) => { _do_delete_layer_setting(); }, this.OnCanExecuteDeleteLayerSetting));
         }

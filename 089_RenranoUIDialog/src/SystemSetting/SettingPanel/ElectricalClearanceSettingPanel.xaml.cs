@@ -59,7 +59,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Electrical_Clearance);
+                return LM.GetResource(LM.String.Electrical_Clearance);
             }
         }
 
@@ -322,7 +322,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         ctlMatrix.SetValue(clearance.ObjectType1, clearance.ObjectType2, clearance.Clearance, false);
                     }
 
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successfully_completed_importing), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successfully_completed_importing), MessageDialog_CaptionType.Information);
                 }
             }
             catch (Exception value)
@@ -363,7 +363,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
                 if (new ModelExporter<DrcClearanceModel>(FileDialog.CreateSaveDrcSettingPcbClearanceFileDialog).Export(drcClearanceModel))
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.Successfully_completed_exporting), MessageDialog_CaptionType.Information);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Successfully_completed_exporting), MessageDialog_CaptionType.Information);
                 }
             }
             catch (Exception value2)
@@ -434,12 +434,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         private void _add_eventlisner()
         {
-            AddPairCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Add), StringTable.GetString(196345), typeof(ElectricalClearanceSettingPanel));
+            AddPairCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Add), StringTable.GetString(196345), typeof(ElectricalClearanceSettingPanel));
             CommandBindings.Add(new CommandBinding(AddPairCommand, delegate
             {
                 _do_add_pair();
             }, _on_can_execute_add_pair));
-            DeletePairCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Delete), StringTable.GetString(196337), typeof(ElectricalClearanceSettingPanel));
+            DeletePairCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Delete), StringTable.GetString(196337), typeof(ElectricalClearanceSettingPanel));
             CommandBindings.Add(new CommandBinding(DeletePairCommand, delegate
             {
                 _do_delete_pair();

@@ -40,7 +40,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             DataContext = viewModel;
         }
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.PCB_Routing);
+        public override string Name => LM.GetResource(LM.String.PCB_Routing);
 
         public override bool SaveDefault()
         {
@@ -103,6 +103,6 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             RCNameType.UnCheckedPCBDirection,
         };
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.DRC_PCB_Direction);
+        public override string Name => LM.GetResource(LM.String.DRC_PCB_Direction);
     }
 }

@@ -39,7 +39,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.SettingPanel_Gerber);
+                return LM.GetResource(LM.String.SettingPanel_Gerber);
             }
         }
 
@@ -92,12 +92,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             {
                 if (string.IsNullOrEmpty(this.ctlSettingControl.ReportExtension) || !Renrano.Utility.IO.Path.IsEnableFileName(this.ctlSettingControl.ReportExtension))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Validation_InvalidValue), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Validation_InvalidValue), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 else if (this.ctlSettingControl.ReportExtension == ".")
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Validation_InvalidValue_Tip).F("."), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Validation_InvalidValue_Tip).F("."), MessageDialog_CaptionType.Error);
                     return false;
                 }
 
@@ -114,29 +114,29 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 ApertureKey key = table.ToKey();
                 if (keys.ContainsValue(key))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Validation_GerberApertureDuplicated).F(table.DCode), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Validation_GerberApertureDuplicated).F(table.DCode), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 else if (keys.ContainsKey(table.DCode))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Validation_GerberApertureDuplicated).F(table.DCode), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Validation_GerberApertureDuplicated).F(table.DCode), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 else if (table.DCode < 10)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Validation_GerberAperture_DCode).F(table.DCode), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Validation_GerberAperture_DCode).F(table.DCode), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 else if (key.Diameter == 0)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Validation_GerberAperture_Size).F(table.DCode), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.Validation_GerberAperture_Size).F(table.DCode), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 else if (key.Type.Equals(ApertureType.Macro) || key.Type.Equals(ApertureType.OMacro))
                 {
                     if (key.Height == 0)
                     {
-                        MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Validation_GerberAperture_Size).F(table.DCode), MessageDialog_CaptionType.Error);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.Validation_GerberAperture_Size).F(table.DCode), MessageDialog_CaptionType.Error);
                         return false;
                     }
                 }

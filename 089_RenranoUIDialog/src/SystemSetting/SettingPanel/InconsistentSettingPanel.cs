@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Dialog_SOLDAFEN_Content_Inconsistent);
+                return LM.GetResource(LM.String.Dialog_SOLDAFEN_Content_Inconsistent);
             }
         }
 

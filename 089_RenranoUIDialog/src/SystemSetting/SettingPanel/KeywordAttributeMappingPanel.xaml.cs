@@ -37,7 +37,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			"keyword_mappings"
 		};
 
-		public override string Name => ResourceLookup.GetResource(ResourceLookup.String.IDS_KEYWORD_ATTR_MAPPING);
+		public override string Name => LM.GetResource(LM.String.IDS_KEYWORD_ATTR_MAPPING);
 
 		public KeywordAttributeMappingPanel(IProjectManager project, Renrano.Data.KeywordAttributeMappingSettingModel model)
 		{

@@ -61,7 +61,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// </summary>
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.LanguageSetting); }
+            get { return LM.GetResource(LM.String.LanguageSetting); }
         }
 
         #region Public Property
@@ -148,7 +148,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             // The saved message appears only when saving reports success; this SaveDefault always
             // returns true.
             if (result)
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Menus.eConfigurationSettingSavedValue), MessageDialog_CaptionType.eInformation);
+                MessageDialog.Show(LM.GetResource(LM.Menus.eConfigurationSettingSavedValue), MessageDialog_CaptionType.Information);
 
             return result;
         }

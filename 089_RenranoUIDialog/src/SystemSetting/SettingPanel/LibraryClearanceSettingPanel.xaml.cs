@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         #region プロパティ
 
         /// <summary>設定ウインドウのタブ名</summary>
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String.LibraryClearance_Name_LibraryClearance); } }
+        public override string Name { get { return LM.GetResource(LM.String.LibraryClearance_Name_LibraryClearance); } }
 
         /// <summary>チェックの対象</summary>
         public override List<string> TargetElements

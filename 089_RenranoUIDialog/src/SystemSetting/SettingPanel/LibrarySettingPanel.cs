@@ -39,7 +39,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.IDS_RCLibrarySettingItemName); }
+            get { return LM.GetResource(LM.String.IDS_RCLibrarySettingItemName); }
         }
         
         /// <summary>

@@ -44,7 +44,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.TXT_NC_DRILL_CHART); }
+            get { return LM.GetResource(LM.String.TXT_NC_DRILL_CHART); }
         }
 
         /// <summary>
@@ -65,31 +65,31 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 // quadratic over the whole table.
                 if (dic.ContainsValue(toolKey))
                 {
-                    MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.WRN_TOOL_ID_NOT_UNIQUE), table.Tool), MessageDialog_CaptionType.ERROR);
+                    MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.WRN_TOOL_ID_NOT_UNIQUE), table.Tool), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 if (dic.ContainsKey(table.Tool))
                 {
-                    MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.WRN_TOOL_ID_NOT_UNIQUE), table.Tool), MessageDialog_CaptionType.ERROR);
+                    MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.WRN_TOOL_ID_NOT_UNIQUE), table.Tool), MessageDialog_CaptionType.Error);
                     return false;
                 }
 
                 if (table.Tool < 1)
                 {
-                    MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.WRN_TOOL_ID_MUST_BE_POSITIVE), table.Tool), MessageDialog_CaptionType.ERROR);
+                    MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.WRN_TOOL_ID_MUST_BE_POSITIVE), table.Tool), MessageDialog_CaptionType.Error);
                     return false;
                 }
 
                 if (toolKey.Diameter == 0)
                 {
-                    MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.WRN_DRILL_ILLEGAL_VALUE), table.Tool), MessageDialog_CaptionType.ERROR);
+                    MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.WRN_DRILL_ILLEGAL_VALUE), table.Tool), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 if (toolKey.Type.Equals(PCBItemType.RectangleDrill) || toolKey.Type.Equals(PCBItemType.SlotDrill))
                 {
                     if (toolKey.Length == 0)
                     {
-                        MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.WRN_DRILL_ILLEGAL_VALUE), table.Tool), MessageDialog_CaptionType.ERROR);
+                        MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.WRN_DRILL_ILLEGAL_VALUE), table.Tool), MessageDialog_CaptionType.Error);
                         return false;
                     }
                 }

@@ -44,7 +44,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.TXT_NC_DRILL); }
+            get { return LM.GetResource(LM.String.TXT_NC_DRILL); }
         }
 
 
@@ -101,12 +101,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 }
                 if (!Renrano.Utility.IO.Path.IsEnableFileName(this.ctlSettingControl.ReportExtension))
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.ERR_CANT_USE_FILE_NAME), MessageDialog_CaptionType.ERROR);
+                    MessageDialog.Show(Renrano_.Message(LM.Message.ERR_CANT_USE_FILE_NAME), MessageDialog_CaptionType.Error);
                     return false;
                 }
                 if (this.ctlSettingControl.ReportExtension == ".")
                 {
-                    MessageDialog.Show(String_.F(Renrano_.Message(ResourceLookup.Message.WRN_CANT_USE_TO_EXTENSION_OF_FORMAT), "."), MessageDialog_CaptionType.ERROR);
+                    MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.WRN_CANT_USE_TO_EXTENSION_OF_FORMAT), "."), MessageDialog_CaptionType.Error);
                     return false;
                 }
             }

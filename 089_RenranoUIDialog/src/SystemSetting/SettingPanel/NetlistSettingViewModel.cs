@@ -186,7 +186,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             {
                 if (Rest.Account == Account.Guest)
                 {
-                    MessageDialog.Show(StringResources.Message((ResourceLookup.Message)796), MessageDialog.CaptionType.Error);
+                    MessageDialog.Show(StringResources.Message((LM.Message)796), MessageDialog_CaptionType.Error);
                     return;
                 }
 

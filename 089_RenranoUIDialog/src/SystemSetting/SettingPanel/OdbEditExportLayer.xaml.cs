@@ -19,8 +19,6 @@ using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Undo;
-using Renrano.UserControlLibrary.Validation;
 
 #endregion
 
@@ -57,25 +55,25 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             InitializeComponent();
 
-            AddCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Add), "AddCommand", typeof(OdbEditExportLayer));
+            AddCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Add), "AddCommand", typeof(OdbEditExportLayer));
 
             DeleteCommand =
-                new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Delete), "DeleteCommand", typeof(OdbEditExportLayer));
+                new RoutedUICommand(LM.GetResource(LM.Menus.Delete), "DeleteCommand", typeof(OdbEditExportLayer));
 
             RenameCommand =
-                new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Rename), "RenameCommand", typeof(OdbEditExportLayer));
+                new RoutedUICommand(LM.GetResource(LM.Menus.Rename), "RenameCommand", typeof(OdbEditExportLayer));
 
-            MoveUpCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveUp), "MoveUpCommand",
+            MoveUpCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MoveUp), "MoveUpCommand",
                 typeof(OdbEditExportLayer));
 
-            MoveDownCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveDown), "MoveDownCommand",
+            MoveDownCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MoveDown), "MoveDownCommand",
                 typeof(OdbEditExportLayer));
 
             CopyCommand =
-                new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Copy), "CopyCommand", typeof(OdbEditExportLayer));
+                new RoutedUICommand(LM.GetResource(LM.Menus.Copy), "CopyCommand", typeof(OdbEditExportLayer));
 
             PasteCommand =
-                new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Paste), "PasteCommand", typeof(OdbEditExportLayer));
+                new RoutedUICommand(LM.GetResource(LM.Menus.Paste), "PasteCommand", typeof(OdbEditExportLayer));
 
             CommandBindings.Add(new CommandBinding(AddCommand, (sender, args) => DoAdd()));
 

@@ -100,7 +100,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// </summary>
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.PCB設定); }
+            get { return LM.GetResource(LM.String.PCB設定); }
         }
 
         /// <summary>

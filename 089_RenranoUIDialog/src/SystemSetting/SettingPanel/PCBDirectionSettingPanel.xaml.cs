@@ -106,12 +106,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel {
             this.NetDirections = new System.Collections.ObjectModel.ObservableCollection<Renrano.Utility.Wpf.BindWrapper<Renrano.Data.PCBDirectionNet>>();
             this.OtherDirections = new System.Collections.ObjectModel.ObservableCollection<Renrano.Utility.Wpf.BindWrapper<Renrano.Data.PCBDirectionOther>>();
             this.ReadDefault();
-            this.AddComponentCommand = new System.Windows.Input.RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.MenuID_000a), StringTable.GetString(133758), typeof(PCBDirectionSettingPanel));
-            this.DeleteComponentCommand = new System.Windows.Input.RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.MenuID_008d), StringTable.GetString(133770), typeof(PCBDirectionSettingPanel));
-            this.AddNetCommand = new System.Windows.Input.RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.MenuID_000a), StringTable.GetString(133781), typeof(PCBDirectionSettingPanel));
-            this.DeleteNetCommand = new System.Windows.Input.RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.MenuID_008d), StringTable.GetString(133799), typeof(PCBDirectionSettingPanel));
-            this.AddOtherCommand = new System.Windows.Input.RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.MenuID_000a), StringTable.GetString(133812), typeof(PCBDirectionSettingPanel));
-            this.DeleteOtherCommand = new System.Windows.Input.RoutedUICommand(System.ResourceLookup.GetResource(System.ResourceLookup.Menus.MenuID_008d), StringTable.GetString(133828), typeof(PCBDirectionSettingPanel));
+            this.AddComponentCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.Menus.MenuID_000a), StringTable.GetString(133758), typeof(PCBDirectionSettingPanel));
+            this.DeleteComponentCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.Menus.MenuID_008d), StringTable.GetString(133770), typeof(PCBDirectionSettingPanel));
+            this.AddNetCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.Menus.MenuID_000a), StringTable.GetString(133781), typeof(PCBDirectionSettingPanel));
+            this.DeleteNetCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.Menus.MenuID_008d), StringTable.GetString(133799), typeof(PCBDirectionSettingPanel));
+            this.AddOtherCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.Menus.MenuID_000a), StringTable.GetString(133812), typeof(PCBDirectionSettingPanel));
+            this.DeleteOtherCommand = new System.Windows.Input.RoutedUICommand(System.LM.GetResource(System.LM.Menus.MenuID_008d), StringTable.GetString(133828), typeof(PCBDirectionSettingPanel));
             this.CommandBindings.Add(new System.Windows.Input.CommandBinding(this.AddComponentCommand, ((System.Windows.Input.ExecutedRoutedEventHandler)(delegate (object sender, System.Windows.Input.ExecutedRoutedEventArgs args) {
                         this.DoAddComponent();
                     }))));
@@ -164,7 +164,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel {
         
         public override string Name {
             get {
-                return System.ResourceLookup.GetResource(System.ResourceLookup.String.String_0855);
+                return System.LM.GetResource(System.LM.String.String_0855);
             }
         }
         

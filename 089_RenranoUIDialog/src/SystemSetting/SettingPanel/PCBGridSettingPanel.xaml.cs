@@ -63,7 +63,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             }
         }
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.SS_DesignTools);
+        public override string Name => LM.GetResource(LM.String.SS_DesignTools);
         public override List<string> TargetElements => TargetElements_static;
         /// <summary>
         /// A fresh list is built on each read, so callers may change it without affecting other
@@ -97,7 +97,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
             if (!_viewmodel.DuplicateNameCheck())
             {
-                Utility.Dialog.MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.PCBGridTabName), Utility.Dialog.MessageDialog.CaptionType.Warning);
+                Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.PCBGridTabName), Utility.Dialog.MessageDialog.CaptionType.Warning);
                 return false;
             }
             else

@@ -23,7 +23,6 @@ using System.Data;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.Utility.Converter;
-using Renrano.UserControlLibrary.AlienStandardControl;
 using quad = Renrano;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
@@ -334,7 +333,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 		/// <summary>
 		/// 名称.
 		/// </summary>
-		public override string Name => ResourceLookup.GetResource(ResourceLookup.String.PhysicalLayerInformation);
+		public override string Name => LM.GetResource(LM.String.PhysicalLayerInformation);
 
 		///<summary>
 		/// 利用目的定義.
@@ -452,10 +451,10 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 		private void _add_eventlisner()
 		{
 			EditMaterialCommand = new RoutedCommand("EditMaterial", typeof(PCBLayerSettingPanel));
-			AddConductiveLayerCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Menu_NewLine), "Add_Physical_Layer_B", typeof(PCBLayerSettingPanel));
-			DeletePhysicalLayerCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Menu_Delete), "Delete_Physical_Layer_B", typeof(PCBLayerSettingPanel));
-			SetPhysicalLayerCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Menu_Delete), "Set_Physical_Layer_B", typeof(PCBLayerSettingPanel));
-			RenameParameterCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Menu_Rename), "Rename_Param_B", typeof(PCBLayerSettingPanel));
+			AddConductiveLayerCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Menu_NewLine), "Add_Physical_Layer_B", typeof(PCBLayerSettingPanel));
+			DeletePhysicalLayerCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Menu_Delete), "Delete_Physical_Layer_B", typeof(PCBLayerSettingPanel));
+			SetPhysicalLayerCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Menu_Delete), "Set_Physical_Layer_B", typeof(PCBLayerSettingPanel));
+			RenameParameterCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Menu_Rename), "Rename_Param_B", typeof(PCBLayerSettingPanel));
 			CommandBindings.Add(new CommandBinding(EditMaterialCommand, (a, b) => _do_edit_material()));
 
 			CommandBindings.Add(new CommandBinding(AddConductiveLayerCommand, (a, b) => _do_add_conductive_layer(), _on_can_execute_add_physical_layer));
@@ -464,8 +463,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			CommandBindings.Add(new CommandBinding(RenameParameterCommand, (a, b) => _do_rename_physical_layer(), _on_can_execute_rename_physical_layer));
 
 			AddLayerTypeCommand = new RoutedCommand("Add_Layer_Type_B", typeof(PCBLayerSettingPanel));
-			DeleteLayerTypeCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.Menu_Delete), "Delete_Layer_Type_B", typeof(PCBLayerSettingPanel));
-			DeleteUnusedLayerTypeCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.String.DeleteLayerType_DeleteUnusedLayerType), "Delete_Unused_Layer_Type_B", typeof(PCBLayerSettingPanel));
+			DeleteLayerTypeCommand = new RoutedUICommand(LM.GetResource(LM.Menus.Menu_Delete), "Delete_Layer_Type_B", typeof(PCBLayerSettingPanel));
+			DeleteUnusedLayerTypeCommand = new RoutedUICommand(LM.GetResource(LM.String.DeleteLayerType_DeleteUnusedLayerType), "Delete_Unused_Layer_Type_B", typeof(PCBLayerSettingPanel));
 			MoveToTopCommand = new RoutedCommand("Move_Layer_Type_Top", typeof(PCBLayerSettingPanel));
 			MoveToBottomCommand = new RoutedCommand("Move_Layer_Type_Bottom", typeof(PCBLayerSettingPanel));
 
@@ -606,7 +605,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			{
 				if (obj != pl && pl.Name.ToStringOrEmpty() == name)
 				{
-					MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.Same_Name_Is_Not_Available), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+					MessageDialog.Show(LM.GetResource(LM.Message.Same_Name_Is_Not_Available), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
 					return false;
 				}
 			}
@@ -628,7 +627,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 		{
 			// The dialog limits the count to between 2 and 255, starting from the current
 			// LayerCount.
-			NumberTextDialog dlg = new NumberTextDialog(Renrano_.Message(ResourceLookup.Message.Specify_Layer_Count), Renrano_.Message(ResourceLookup.String.SetPhysicalLayer_Msg), LayerCount, 2, 255, false);
+			NumberTextDialog dlg = new NumberTextDialog(Renrano_.Message(LM.Message.Specify_Layer_Count), Renrano_.Message(LM.String.SetPhysicalLayer_Msg), LayerCount, 2, 255, false);
 			var result = dlg.ShowDialog();
 			if (result != null && result.Value)
 			{
@@ -911,7 +910,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				// warning.
 				if (CannotDeleteLayers.ContainsKey(conductive_layer.No))
 				{
-					MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.CannotDelete), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+					MessageDialog.Show(LM.GetResource(LM.Message.CannotDelete), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
 					return;
 				}
 				PhysicalLayers.Remove(dielectric_layer);
@@ -991,19 +990,19 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				if (_pcb.EditType == Type.EditType.FootPrint)
 				{
 					setting_names = string.Format(StringTable.GetString(139717),
-						Renrano_.Message(ResourceLookup.String.VisibleLayerSetting),
-						Renrano_.Message(ResourceLookup.String.ExportLayerSetting));
+						Renrano_.Message(LM.String.VisibleLayerSetting),
+						Renrano_.Message(LM.String.ExportLayerSetting));
 				}
 				else
 				{
 					setting_names = string.Format(StringTable.GetString(139739),
-						Renrano_.Message(ResourceLookup.String.VisibleLayerSetting),
-						Renrano_.Message(ResourceLookup.String.ExportLayerSetting),
-						Renrano_.Message(ResourceLookup.String.OdbLayerSetting),
-						Renrano_.Message(ResourceLookup.String.IpcLayerSetting),
-						Renrano_.Message(ResourceLookup.String.GerberLayerSetting));
+						Renrano_.Message(LM.String.VisibleLayerSetting),
+						Renrano_.Message(LM.String.ExportLayerSetting),
+						Renrano_.Message(LM.String.OdbLayerSetting),
+						Renrano_.Message(LM.String.IpcLayerSetting),
+						Renrano_.Message(LM.String.GerberLayerSetting));
 				}
-				if (MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.Confirm_Add_Layer_Setting).F(setting_names), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+				if (MessageDialog.Show(Renrano_.Message(LM.Message.Confirm_Add_Layer_Setting).F(setting_names), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 				{
 					foreach (int no in _target_add_pl)
 					{

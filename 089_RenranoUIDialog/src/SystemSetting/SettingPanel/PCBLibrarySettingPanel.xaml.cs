@@ -23,7 +23,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public static List<string> TargetElements_static => new List<string> { StringTable.GetString(152113) };
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.Libraries);
+        public override string Name => LM.GetResource(LM.String.Libraries);
 
         public PCBLibrarySettingPanel(PCBLibrarySetting model, Interface.Manager.IPCBDataCore pcb)
         {
@@ -118,9 +118,9 @@ internal sealed class PCBLibrarySettingViewModel : AbstractReactivePropertyViewM
             {
                 using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(default(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType), MessageCaptionType.Information))
                 {
-                    dialog.TopMessage = Renrano_.Message(ResourceLookup.Message.result_changed_bottom_footprint_of_libraries);
+                    dialog.TopMessage = Renrano_.Message(LM.Message.result_changed_bottom_footprint_of_libraries);
                     dialog.ResetColumns();
-                    dialog.AddColumn(Renrano_.Message(ResourceLookup.String.Library_file), 100d);
+                    dialog.AddColumn(Renrano_.Message(LM.String.Library_file), 100d);
                     dialog.AddRangeMessage(nameHash, MessageCaptionType.None);
                     dialog.ShowDialog();
                 }

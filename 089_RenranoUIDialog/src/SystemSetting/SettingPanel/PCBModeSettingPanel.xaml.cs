@@ -80,11 +80,11 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     // paired to its own setting.
                     if (item == PCBItemType.FootPrint ||
                         item.ToDescription().Equals(PCBItemType.AttributeText.ToDescription()))
-                        Types.Add(ResourceLookup.GetResource(ResourceLookup.String.FootPrint));
+                        Types.Add(LM.GetResource(LM.String.FootPrint));
                     else if (item == PCBItemType.CornerCDimension ||
                              item == PCBItemType.CornerRDimension)
                     {
-                        var cornerStr = ResourceLookup.GetResource(ResourceLookup.Menus.Corner);
+                        var cornerStr = LM.GetResource(LM.Menus.Corner);
                         // The C and R corner dimensions share one "Corner" row. Only the first one
                         // met adds a row and a setting; the second is skipped whole, so its
                         // setting is not shown here.
@@ -1322,7 +1322,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         */
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.PCBMode); }
+            get { return LM.GetResource(LM.String.PCBMode); }
         }
 
         /** <summary>
@@ -1391,7 +1391,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             if (attr_t_th > attr_o_th)
             {
                 MessageDialog.Show(
-                    Renrano_.Message(ResourceLookup.Message.LetterTurn),
+                    Renrano_.Message(LM.Message.LetterTurn),
                     MessageDialog_CaptionType.Error);
                 return false;
             }
@@ -1406,7 +1406,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             if (attr_i_th >= attr_th)
             {
                 MessageDialog.Show(
-                    Renrano_.Message(ResourceLookup.Message.Copper),
+                    Renrano_.Message(LM.Message.Copper),
                     MessageDialog_CaptionType.Error);
                 return false;
             }

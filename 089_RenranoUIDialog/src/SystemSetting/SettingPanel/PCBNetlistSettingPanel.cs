@@ -22,7 +22,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         #region properties
 
         public override ExtensionType FileExtension => ExtensionType.config;
-        public override string Name => ResourceLookup.GetResource((ResourceLookup.String)613);
+        public override string Name => LM.GetResource((LM.String)613);
 
         #endregion
 

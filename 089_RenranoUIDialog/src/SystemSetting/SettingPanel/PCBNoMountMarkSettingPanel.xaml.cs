@@ -1,9 +1,3 @@
-using Prism.Mvvm;
-using Renrano.Data.Dependency;
-using Renrano.UI.Command;
-using Renrano.UI.PCBVisualizeControl;
-using Renrano.UI.SystemSetting.Setting;
-using Renrano.Utility.BaseClass;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,16 +1,12 @@
-using Prism.Services.Dialogs;
 using Renrano.Type;
 using System;
 using System.Collections.Generic;
 using Reactive.Bindings;
 using Renrano.UserControlLibrary;
 using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.FRCSetting;
-using Renrano.Data.Overview;
 using Reactive.Bindings.Extensions;
 using Renrano.Data;
 using Prism.Events;
-using Renrano.Interface.Status;
-using Renrano.Data.Schematic;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 
@@ -50,7 +46,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override ExtensionType FileExtension { get { return ExtensionType.config; } }
 
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String.PCBOpacitySetting); } }
+        public override string Name { get { return LM.GetResource(LM.String.PCBOpacitySetting); } }
 
         public override List<string> TargetElements { get { return TargetElements_static; } }
 

@@ -2,12 +2,9 @@ using Microsoft.Win32;
 using Renrano.Data;
 using Renrano.Data.Manager;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Operation;
-using Renrano.QualenixDrawings.Entity;
 using Renrano.Qualenix.Infrastructure;
 using Renrano.Resources;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Wpf;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
@@ -93,31 +90,31 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             InitializeComponent();
 
             AddCommand = new RoutedUICommand(
-                ResourceLookup.GetResource(ResourceLookup.Menus.Add),
+                LM.GetResource(LM.Menus.Add),
                 "AddCommand",
                 typeof(PCBPrintEditExportLayer));
             DeleteCommand = new RoutedUICommand(
-                ResourceLookup.GetResource(ResourceLookup.Menus.Delete),
+                LM.GetResource(LM.Menus.Delete),
                 "DeleteCommand",
                 typeof(PCBPrintEditExportLayer));
             RenameCommand = new RoutedUICommand(
-                ResourceLookup.GetResource(ResourceLookup.Menus.Rename),
+                LM.GetResource(LM.Menus.Rename),
                 "RenameCommand",
                 typeof(PCBPrintEditExportLayer));
             MoveUpCommand = new RoutedUICommand(
-                ResourceLookup.GetResource(ResourceLookup.Menus.MoveUp),
+                LM.GetResource(LM.Menus.MoveUp),
                 "MoveUpCommand",
                 typeof(PCBPrintEditExportLayer));
             MoveDownCommand = new RoutedUICommand(
-                ResourceLookup.GetResource(ResourceLookup.Menus.MoveDown),
+                LM.GetResource(LM.Menus.MoveDown),
                 "MoveDownCommand",
                 typeof(PCBPrintEditExportLayer));
             CopyCommand = new RoutedUICommand(
-                ResourceLookup.GetResource(ResourceLookup.Menus.Copy),
+                LM.GetResource(LM.Menus.Copy),
                 "CopyCommand",
                 typeof(PCBPrintEditExportLayer));
             PasteCommand = new RoutedUICommand(
-                ResourceLookup.GetResource(ResourceLookup.Menus.Paste),
+                LM.GetResource(LM.Menus.Paste),
                 "PasteCommand",
                 typeof(PCBPrintEditExportLayer));
 

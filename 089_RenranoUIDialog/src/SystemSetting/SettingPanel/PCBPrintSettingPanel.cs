@@ -107,7 +107,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.PCB_Print);
+                return LM.GetResource(LM.String.PCB_Print);
             }
         }
         public override List<string> TargetElements

@@ -1,6 +1,5 @@
 using Renrano.Command;
 using Renrano.Data.PCB;
-using Renrano.UI.Dialog.Menu;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
@@ -94,13 +93,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             InitializeComponent();
 
-            AddCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.ADD), "AddCommand", typeof(PCBVisibleLayerSettingPanel));
-            DeleteCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.DELETE), "DeleteCommand", typeof(PCBVisibleLayerSettingPanel));
-            RenameCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.RENAME), "RenameCommand", typeof(PCBVisibleLayerSettingPanel));
-            MoveUpCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveUp), "MoveUpCommand", typeof(PCBVisibleLayerSettingPanel));
-            MoveDownCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveDown), "MoveDownCommand", typeof(PCBVisibleLayerSettingPanel));
-            CopyCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.COPY), "CopyCommand", typeof(PCBVisibleLayerSettingPanel));
-            PasteCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.PASTE), "PasteCommand", typeof(PCBVisibleLayerSettingPanel));
+            AddCommand = new RoutedUICommand(LM.GetResource(LM.Menus.ADD), "AddCommand", typeof(PCBVisibleLayerSettingPanel));
+            DeleteCommand = new RoutedUICommand(LM.GetResource(LM.Menus.DELETE), "DeleteCommand", typeof(PCBVisibleLayerSettingPanel));
+            RenameCommand = new RoutedUICommand(LM.GetResource(LM.Menus.RENAME), "RenameCommand", typeof(PCBVisibleLayerSettingPanel));
+            MoveUpCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MoveUp), "MoveUpCommand", typeof(PCBVisibleLayerSettingPanel));
+            MoveDownCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MoveDown), "MoveDownCommand", typeof(PCBVisibleLayerSettingPanel));
+            CopyCommand = new RoutedUICommand(LM.GetResource(LM.Menus.COPY), "CopyCommand", typeof(PCBVisibleLayerSettingPanel));
+            PasteCommand = new RoutedUICommand(LM.GetResource(LM.Menus.PASTE), "PasteCommand", typeof(PCBVisibleLayerSettingPanel));
 
             this.CommandBindings.Add(new CommandBinding(AddCommand, (sender, e) => DoAdd()));
             this.CommandBindings.Add(new CommandBinding(DeleteCommand, (sender, e) => DoDelete(), CanDelete));
@@ -327,7 +326,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             // 初期化
             this.WorkingLayers = new ObservableCollection<WorkingLayerSet>()
             {
-                new WorkingLayerSet(){ ViewName = Renrano_.Message(ResourceLookup.String.PCB_ALLLAYER) },
+                new WorkingLayerSet(){ ViewName = Renrano_.Message(LM.String.PCB_ALLLAYER) },
             };
 
             // 表面、裏面、内部層
@@ -755,7 +754,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         #region ISettingPanel メンバ
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.OPT_VISIBLELAYER); }
+            get { return LM.GetResource(LM.String.OPT_VISIBLELAYER); }
         }
 
         public override List<string> TargetElements

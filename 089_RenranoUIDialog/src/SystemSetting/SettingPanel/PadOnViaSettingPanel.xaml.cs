@@ -56,7 +56,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Item1067);
+                return LM.GetResource(LM.String.Item1067);
             }
         }
 

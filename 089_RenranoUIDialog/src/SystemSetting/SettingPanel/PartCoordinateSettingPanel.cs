@@ -36,7 +36,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             this.OnPropertyChanged(e.PropertyName);
         }
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.SETTING_PC_PARTCOORDINATE);
+        public override string Name => LM.GetResource(LM.String.SETTING_PC_PARTCOORDINATE);
 
         public override bool CanDoPrint => true;
 

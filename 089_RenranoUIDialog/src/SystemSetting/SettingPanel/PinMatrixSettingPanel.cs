@@ -223,7 +223,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Dialog_SystemConfigDialog_SOLDAFEN_PinMatrixSetting);
+                return LM.GetResource(LM.String.Dialog_SystemConfigDialog_SOLDAFEN_PinMatrixSetting);
             }
         }
         #endregion

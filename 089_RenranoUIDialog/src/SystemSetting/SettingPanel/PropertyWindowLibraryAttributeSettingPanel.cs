@@ -69,7 +69,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// <summary>
         /// Title of the panel, taken from the localized resources.
         /// </summary>
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String.PropertyWindow); } }
+        public override string Name { get { return LM.GetResource(LM.String.PropertyWindow); } }
 
         public override List<string> TargetElements
         {

@@ -71,7 +71,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.Item1077);
+                return LM.GetResource(LM.String.Item1077);
             }
         }
 

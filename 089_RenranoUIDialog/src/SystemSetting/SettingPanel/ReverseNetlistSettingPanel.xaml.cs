@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.Data.Schematic;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Const;
@@ -29,7 +28,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public static List<string> TargetElements_static { get { return new List<string> { "ReverseNetlistSetting" }; } }
 
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String.ReverseNetlistSetting); } }
+        public override string Name { get { return LM.GetResource(LM.String.ReverseNetlistSetting); } }
 
         #endregion
 

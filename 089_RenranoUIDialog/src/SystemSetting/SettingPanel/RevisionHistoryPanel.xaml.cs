@@ -311,7 +311,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 //Max Length制限
                 if (restricted_type == RestrictedColumnsType.UsableCharacters && text.Length > length)
                 {
-                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MsgRevHis004).F(length)
+                    MessageDialog.Show(Renrano_.Message(LM.Message.MsgRevHis004).F(length)
                         , MessageDialog_CaptionType.Error);
                     isValid = false;
                 }
@@ -332,7 +332,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                                 }
                                 else
                                 {
-                                    MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MsgRevHis005), MessageDialog_CaptionType.Error);
+                                    MessageDialog.Show(Renrano_.Message(LM.Message.MsgRevHis005), MessageDialog_CaptionType.Error);
                                 }
 
                                 isValid = false;
@@ -342,7 +342,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         {
                             // When the regex throws, an error is shown, but isValid stays true, so
                             // the text is still committed below.
-                            MessageDialog.Show(Renrano_.Message(ResourceLookup.Message.MsgRevHis006), MessageDialog_CaptionType.Error);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.MsgRevHis006), MessageDialog_CaptionType.Error);
                         }
                         break;
                 }
@@ -386,6 +386,6 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             ProjectElementKeyInfo.RevisionHistory.Name
         };
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.SettingPanel_RevisionHistory);
+        public override string Name => LM.GetResource(LM.String.SettingPanel_RevisionHistory);
     }
 }

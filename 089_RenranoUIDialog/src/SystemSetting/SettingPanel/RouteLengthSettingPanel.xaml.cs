@@ -1,7 +1,6 @@
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel;
-using Renrano.UI.UserControl.Design_Rule;
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -44,7 +43,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// </summary>
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.DRC_Route_Length); }
+            get { return LM.GetResource(LM.String.DRC_Route_Length); }
         }
 
         public override List<string> TargetElements

@@ -42,7 +42,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             }
         }
 
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String._PanelName_Route);} }
+        public override string Name { get { return LM.GetResource(LM.String._PanelName_Route);} }
         public override List<string> TargetElements { get { return TargetElements_static; } }
         public static List<string> TargetElements_static { get { return new List<string>() { "" };} }
 
@@ -86,13 +86,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             // The commands are created after InitializeComponent, and the properties raise no
             // change notice, so the buttons pick them up only because DataContext is set at the
             // end of the constructor.
-            AddViaCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus._MainFrame_AddVia), "AddVia", typeof(RouteSettingPanel));
-            DeleteViaCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus._MainFrame_DeleteVia), "DeleteVia", typeof(RouteSettingPanel));
-            EditViaCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus._MainFrame_EditVia), "EditVia", typeof(RouteSettingPanel));
-            CopyViaCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus._MainFrame_CopyVia), "CopyVia", typeof(RouteSettingPanel));
-            PasteViaCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus._MainFrame_PasteVia), "PasteVia", typeof(RouteSettingPanel));
-            MoveUpViaCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus._MainFrame_MoveUpVia), "MoveUpVia", typeof(RouteSettingPanel));
-            MoveDownViaCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus._MainFrame_MoveDownVia), "MoveDownVia", typeof(RouteSettingPanel));
+            AddViaCommand = new RoutedUICommand(LM.GetResource(LM.Menus._MainFrame_AddVia), "AddVia", typeof(RouteSettingPanel));
+            DeleteViaCommand = new RoutedUICommand(LM.GetResource(LM.Menus._MainFrame_DeleteVia), "DeleteVia", typeof(RouteSettingPanel));
+            EditViaCommand = new RoutedUICommand(LM.GetResource(LM.Menus._MainFrame_EditVia), "EditVia", typeof(RouteSettingPanel));
+            CopyViaCommand = new RoutedUICommand(LM.GetResource(LM.Menus._MainFrame_CopyVia), "CopyVia", typeof(RouteSettingPanel));
+            PasteViaCommand = new RoutedUICommand(LM.GetResource(LM.Menus._MainFrame_PasteVia), "PasteVia", typeof(RouteSettingPanel));
+            MoveUpViaCommand = new RoutedUICommand(LM.GetResource(LM.Menus._MainFrame_MoveUpVia), "MoveUpVia", typeof(RouteSettingPanel));
+            MoveDownViaCommand = new RoutedUICommand(LM.GetResource(LM.Menus._MainFrame_MoveDownVia), "MoveDownVia", typeof(RouteSettingPanel));
 
             this.CommandBindings.Add(new CommandBinding(AddViaCommand, (sender, args) => { this.DoAddVia(); }, OnCanExecuteAddVia));
             this.CommandBindings.Add(new CommandBinding(DeleteViaCommand, (sender, args) => { this.DoDeleteVia(); }, OnCanExecuteDeleteVia));
@@ -245,7 +245,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 }
                 else
                 {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.AlreadyExistViaStack), MessageDialog_CaptionType.Error);
+                    MessageDialog.Show(LM.GetResource(LM.Message.AlreadyExistViaStack), MessageDialog_CaptionType.Error);
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     // real duplicate.
                     if (ctlViaStackList.SelectedIndex != sameAttributeIndex)
                     {
-                        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.AlreadyExistViaStack), MessageDialog_CaptionType.Error);
+                        MessageDialog.Show(LM.GetResource(LM.Message.AlreadyExistViaStack), MessageDialog_CaptionType.Error);
                     }
                 }
             }
@@ -594,12 +594,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             // while a Default of 0.05 with a Min of 0.1 is rejected.
             if (ViewModel.DefaultThickness < ViewModel.MinThickness)
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.Invalid_Value), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.Invalid_Value), MessageDialog_CaptionType.Error);
                 return false;
             }
             if (ViewModel.MaxThickness < ViewModel.DefaultThickness)
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.Invalid_Value), MessageDialog_CaptionType.Error);
+                MessageDialog.Show(LM.GetResource(LM.Message.Invalid_Value), MessageDialog_CaptionType.Error);
                 return false;
             }
             return true;

@@ -1,7 +1,6 @@
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.UI.Control.UserControlLibrary;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel;
@@ -108,7 +107,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         #region AbstractDRSettingPanel Members
 
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String.ClearanceSetting_SameNet); } }
+        public override string Name { get { return LM.GetResource(LM.String.ClearanceSetting_SameNet); } }
         public override List<string> TargetElements { get { return TargetElements_static; } }
         static public List<string> TargetElements_static { get { return new List<string>() { Types.XML.Tag.ClearanceDRCSetting }; } }
 
@@ -207,7 +206,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     ctlMatrix.SetValue(clearance.ObjectType1, clearance.ObjectType2, clearance.Clearance, false);
                 }
 
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.CompleteImport), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.CompleteImport), MessageDialog_CaptionType.Information);
             }
             catch (Exception exc)
             {
@@ -248,7 +247,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 // completion message.
                 if (new ModelExporter<DrcClearanceModel>(FileDialog.CreateSaveDrcSettingPcbClearanceFileDialog).Export(output) == false) return;
 
-                RenranoModule.UIDialog.MessageDialog_Show(ResourceLookup.GetResource(ResourceLookup.Message.CompleteExport), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.CompleteExport), MessageDialog_CaptionType.Information);
             }
             catch (Exception exc)
             {

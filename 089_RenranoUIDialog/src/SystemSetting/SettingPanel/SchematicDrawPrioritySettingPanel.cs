@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
     /// </summary>
     public class SchematicDrawPrioritySettingPanel : AbstractDrawPrioritySettingPanel
     {
-        public SchematicDrawPrioritySettingPanel(IRenranoWindow window, SchematicEnvironment config, EditType type) : base(window, config, ResourceLookup.GetResource(ResourceLookup.String.G_String00985))
+        public SchematicDrawPrioritySettingPanel(IRenranoWindow window, SchematicEnvironment config, EditType type) : base(window, config, LM.GetResource(LM.String.G_String00985))
         {
         }
 
@@ -35,6 +35,6 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             }
         }
 
-        public override string Name { get { return ResourceLookup.GetResource(ResourceLookup.String.G_String00985); } }
+        public override string Name { get { return LM.GetResource(LM.String.G_String00985); } }
     }
 }

@@ -46,7 +46,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             }
         }
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.SS_DesignTools);
+        public override string Name => LM.GetResource(LM.String.SS_DesignTools);
         public override List<string> TargetElements => TargetElements_static;
         /// <summary>
         /// A new list on each read; the names must match SchematicGridSettingViewModel properties,

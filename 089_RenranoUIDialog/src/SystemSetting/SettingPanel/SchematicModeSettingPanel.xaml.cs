@@ -12,7 +12,6 @@ using Renrano.Data;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Resources.Scheme;
 using Renrano.Interface.UI.Window;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
@@ -1191,7 +1190,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.SchematicModeSetting); }
+            get { return LM.GetResource(LM.String.SchematicModeSetting); }
         }
 
         public override List<string> TargetElements

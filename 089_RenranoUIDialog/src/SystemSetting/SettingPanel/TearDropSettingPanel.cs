@@ -107,7 +107,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return ResourceLookup.GetResource(ResourceLookup.String.DR_TearDrop);
+                return LM.GetResource(LM.String.DR_TearDrop);
             }
         }
         #endregion

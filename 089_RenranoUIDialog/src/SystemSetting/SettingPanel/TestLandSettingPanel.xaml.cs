@@ -37,8 +37,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         private void AddEventlisner()
         {
-            AddCommand =new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MainFrameMenu_Add), "Add", typeof(TestLandSettingPanel));
-            DeleteCommand = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MainFrameMenu_Delete), "Delete", typeof(TestLandSettingPanel));
+            AddCommand =new RoutedUICommand(LM.GetResource(LM.Menus.MainFrameMenu_Add), "Add", typeof(TestLandSettingPanel));
+            DeleteCommand = new RoutedUICommand(LM.GetResource(LM.Menus.MainFrameMenu_Delete), "Delete", typeof(TestLandSettingPanel));
             CommandBindings.Add(new CommandBinding(AddCommand, (a, b) => DoAdd(), OnCanExecuteAdd));
             CommandBindings.Add(new CommandBinding(DeleteCommand, (a, b) => DoDelete(), OnCanExecuteDelete));
             ctlTestLandList.SelectionChanged += ctlTestLandList_SelectionChanged;
@@ -76,7 +76,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             {
                 // The shown name comes from loading the footprint at the stored path; if it loads
                 // nothing or has no name, the formatted stored name is used instead.
-                var footPrintName = GetViewFootPrintName(i.Path, Renrano_.Message(ResourceLookup.String.Message_FootPrintName, i.Name));
+                var footPrintName = GetViewFootPrintName(i.Path, Renrano_.Message(LM.String.Message_FootPrintName, i.Name));
                 IctList.Add(new NotifyPair<bool, string, string>(i.IsAvailable, footPrintName, i.Path));
             }
         }
@@ -196,7 +196,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     }
                     else
                     {
-                        MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.MessageIsAlreadyExist), MessageDialog_CaptionType.Warning);
+                        MessageDialog.Show(LM.GetResource(LM.Message.MessageIsAlreadyExist), MessageDialog_CaptionType.Warning);
                     }
                 }
             }
@@ -233,7 +233,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             args.CanExecute = IctList == null ? false : ctlTestLandList.SelectedItem==null?false:true;
         }
 
-        public override string Name => ResourceLookup.GetResource(ResourceLookup.String.TestLandSetting);
+        public override string Name => LM.GetResource(LM.String.TestLandSetting);
 
         public override bool SaveDefault() => true;
         public override bool ReadDefault() => true;

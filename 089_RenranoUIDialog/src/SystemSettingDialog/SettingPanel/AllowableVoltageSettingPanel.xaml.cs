@@ -11,7 +11,7 @@ using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.AllowableVoltageSetting;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using static System.ResourceLookup;
+using static System.LM;
 using static System.Renrano_;
 
 namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
@@ -25,7 +25,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
 
         public static List<string> TargetElements_static => new List<string> { "許容電圧" };
 
-        private readonly IQuadceptWindow _window;
+        private readonly IRenranoWindow _window;
         private readonly Messenger _messenger;
         private readonly ProjectEnvironment _tempProjectEnvironment;
         private AllowableVoltageSettingPanelViewModel vm;
@@ -39,7 +39,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
         /// </summary>
         /// <param name="window"></param>
         /// <param name="config"></param>
-        public AllowableVoltageSettingPanel(IQuadceptWindow window, ProjectEnvironment config)
+        public AllowableVoltageSettingPanel(IRenranoWindow window, ProjectEnvironment config)
         {
             InitializeComponent();
 
@@ -142,7 +142,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
         /// <summary>
         /// Name
         /// </summary>
-        public override string Name => GetResource(ResourceLookup.String.AllowableVoltageSetting);
+        public override string Name => GetResource(LM.String.AllowableVoltageSetting);
 
         /// <summary>
         /// config

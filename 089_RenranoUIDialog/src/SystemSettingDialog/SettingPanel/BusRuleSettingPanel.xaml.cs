@@ -10,7 +10,7 @@ using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.BusRuleSetting;
 using Renrano.Utility.Extension;
-using static System.ResourceLookup;
+using static System.LM;
 using static System.Renrano_;
 using MessageBase = Renrano.Utility.Wpf.MessageBase;
 using Messenger = Renrano.Utility.Wpf.Messenger;
@@ -34,7 +34,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
 
         private bool _contentLoaded;
 
-        public BusRuleSettingPanel(IQuadceptWindow window, IProjectManager project, ProjectEnvironment config)
+        public BusRuleSettingPanel(IRenranoWindow window, IProjectManager project, ProjectEnvironment config)
         {
             InitializeComponent();
 
@@ -114,7 +114,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
         /// <summary>
         /// Nameデータの宣言
         /// </summary>
-        public override string Name => GetResource(ResourceLookup.String.BusRuleSetting);
+        public override string Name => GetResource(LM.String.BusRuleSetting);
 
         /// <summary>
         /// config

@@ -121,7 +121,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
                .ToReactiveCommand(this.BoardLayerTypes.Value.Count > 0)
                .AddTo(this._cd);
 
-            this.IsCheckShape_ToolTip = Renrano_.Message(ResourceLookup.ToolTip.ManufacturingClearanceCheckShape);
+            this.IsCheckShape_ToolTip = Renrano_.Message(LM.ToolTip.ManufacturingClearanceCheckShape);
             #endregion
         }
 

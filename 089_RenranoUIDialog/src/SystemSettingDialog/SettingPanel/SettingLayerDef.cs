@@ -75,7 +75,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
             InnerType = new ReactiveProperty<string>(inner_type).AddTo(Disposables);
             IsCheckShape = new ReactiveProperty<bool>(is_check_shape).AddTo(Disposables);
 
-            IsCheckShape_ToolTip = Renrano_.Message(ResourceLookup.ToolTip.IsCheckShape);
+            IsCheckShape_ToolTip = Renrano_.Message(LM.ToolTip.IsCheckShape);
         }
 
         /// <summary>

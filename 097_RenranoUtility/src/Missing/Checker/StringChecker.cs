@@ -51,5 +51,18 @@ namespace Renrano.Utility.Checker
                 return fonts.Families.Any(f => string.Equals(f.Name, param, StringComparison.OrdinalIgnoreCase));
             }
         }
+
+        /// <summary>
+        /// The names of the font families installed on this machine, read once and kept (the start reads it on
+        /// a worker thread so that later font checks find it ready).
+        /// </summary>
+        public static System.Collections.Generic.IReadOnlyList<string> DotNetDrawingFonts => _dot_net_drawing_fonts.Value;
+
+        static readonly Lazy<System.Collections.Generic.IReadOnlyList<string>> _dot_net_drawing_fonts =
+            new Lazy<System.Collections.Generic.IReadOnlyList<string>>(() =>
+            {
+                using (var fonts = new InstalledFontCollection())
+                    return fonts.Families.Select(f => f.Name).ToList();
+            });
     }
 }

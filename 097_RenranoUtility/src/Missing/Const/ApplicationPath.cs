@@ -362,5 +362,13 @@ namespace Renrano.Utility.Const
         /// </summary>
         public const string SYSLOGFileName = "system.log";
         public const string PRESYSLOGFileName = "system.pre.log";
+
+        /// <summary>
+        /// Whether rendering is forced to software (the start sets the process render mode from it): the
+        /// "DisableHardwareAcceleration" entry of this class's section in the application config ini, as
+        /// Request keeps its own settings there; off when the file, the section or the entry is missing.
+        /// </summary>
+        public static bool DisableHardwareAcceleration =>
+            Extension.String_.OrDefault(IO.INI.Load(IO.INI.Consts.application_zaldarel_config)?.at(typeof(ApplicationPath).FullName)?.at("DisableHardwareAcceleration"), false);
     }
 }

@@ -6,14 +6,14 @@ namespace Renrano.Utility
     public partial class Math
     {
         /// <summary>
-        /// The circle whose diameter runs from (x1, y1) to (x2, y2): its center and radius (the first stage of the
-        /// schematic circle and arc tools, before the third point is known).
+        /// The circle about (x1, y1) through (x2, y2): its center and radius (the first stage of the schematic circle and arc
+        /// tools, which show a full circle about the first click before the next point is known).
         /// </summary>
         public void GetCirclePoint(long x1, long y1, long x2, long y2, out long centerX, out long centerY, out long radius)
         {
-            centerX = (x1 + x2) / 2;
-            centerY = (y1 + y2) / 2;
-            radius = Diagonal(x1, y1, x2, y2, true) / 2;
+            centerX = x1;
+            centerY = y1;
+            radius = Diagonal(x1, y1, x2, y2, true);
         }
 
         /// <summary>

@@ -28,6 +28,9 @@ namespace Renrano.Data.Manager
             IncludeDanglingHiddenAttribute = Default,
             IncludeHiddenPin = 2,
             IncludeOrigin = 4,
+            // Flags the schematic commands (064) add: the area also takes in the wires and the buses.
+            WITH_SYMBOL_WIRE = 8,
+            WITH_BUS = 16
         }
         private IDataCoreInfo _belongDataCore;
 

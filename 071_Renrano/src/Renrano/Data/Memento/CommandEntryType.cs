@@ -401,6 +401,9 @@ namespace Renrano.Data.Memento
         Wait = None,
         WithCatetaker = Undo,
         Yurusii = Undo,
-        kNone = None
+        kNone = None,
+        // More names of the schematic commands (064).
+        END = Undo,
+        NO_THING = None
     }
 }

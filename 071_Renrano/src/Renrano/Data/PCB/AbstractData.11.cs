@@ -45,6 +45,21 @@ namespace Renrano.Data.PCB {
             View = 0x00640000,
             // The outline of the data's shape, as the UL converter's automatic dimensions (070) name it.
             Outline = Shape,
+            // Area states the PCB commands (062) name, in the same way: three bits of their own each.
+            Copper = 0x00A40000,
+            Clearance = 0x01240000,
+            NONLAND = 0x02240000,
+            SHAPE = 0x04240000,
+            ATTR_ENABLED = 0x08240000,
+            UnassignedPinContained = 0x10240000,
+            ThickLine = 0x20240000,
+            StandardArea = 0x40240000,
+            PinContained = 0x00C40000,
+            PIN_ENABLED = 0x01440000,
+            IncludingCutout = 0x02440000,
+            IncludeThroughNameDraw = 0x04440000,
+            IGNORE_DENSITY = 0x08440000,
+            EXCLUDE_FRAME = 0x10440000,
         }
 
         public IEnumerable<AbstractData> Parents() {

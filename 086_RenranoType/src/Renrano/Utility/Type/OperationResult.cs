@@ -209,6 +209,8 @@ namespace Renrano.Utility.Type
         WC = Normal,
         WrongOperation = Invalid,
         _SUCCESS = Success,
-        cancelled = Cancel
+        cancelled = Cancel,
+        // More names of the schematic commands (064).
+        FAILED_BY_SYSTEM = Error
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Renrano.Utility.Wpf;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface;
-using Renrano.UI.Dialog.Messaging;
 using Renrano.Drawing;
 using Renrano.Type;
 

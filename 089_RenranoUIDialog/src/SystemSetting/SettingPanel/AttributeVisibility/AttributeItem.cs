@@ -4,7 +4,6 @@ using Renrano.UserControlLibrary;
 
 using Reactive.Bindings.Extensions;
 using System;
-using Renrano.UI.Dialog.SystemSetting.SettingPanel.ViewModel;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.AttributeVisibility
 {

@@ -2,7 +2,6 @@ using System;
 
 using System.Globalization;
 using System.Windows.Data;
-using Renrano.UI.Dialog.SystemSetting.SettingPanel.ViewModel;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.BoardInfo
 {

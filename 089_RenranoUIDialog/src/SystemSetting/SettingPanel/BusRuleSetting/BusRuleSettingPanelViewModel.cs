@@ -3,9 +3,7 @@ using Renrano.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
 using Renrano.Type;
-using Renrano.Command.Project.Setting;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.UI.Dialog.Messaging;
 
 
 using RM = Renrano.Resources.Message;

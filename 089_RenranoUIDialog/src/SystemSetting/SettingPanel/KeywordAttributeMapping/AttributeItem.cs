@@ -1,7 +1,6 @@
 using Renrano.UI;
 using Renrano.Utility.Extension;
 using System;
-using Renrano.UI.Dialog.SystemSetting.SettingPanel.ViewModel;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.KeywordAttributeMapping
 {

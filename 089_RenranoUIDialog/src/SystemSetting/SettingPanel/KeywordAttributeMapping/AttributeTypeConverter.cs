@@ -4,7 +4,6 @@ using Renrano.UI;
 using System.Globalization;
 using System.Windows.Data;
 using Renrano.Data;
-using Renrano.UI.Dialog.SystemSetting.SettingPanel.ViewModel;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.KeywordAttributeMapping
 {
@@ -20,13 +19,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.KeywordAttributeMapping
 				switch ( enum_value )
 				{
 					case KeywordAttributePair.AttributeType.Reference:
-						return System.Renrano_.Message ( ResourceLookup.String.KeywordAttributeMapping_AddDialog_AttributeType_Reference );
+						return System.Renrano_.Message ( LM.String.KeywordAttributeMapping_AddDialog_AttributeType_Reference );
 
 					case KeywordAttributePair.AttributeType.User:
-						return System.Renrano_.Message ( ResourceLookup.String.KeywordAttributeMapping_AddDialog_AttributeType_User );
+						return System.Renrano_.Message ( LM.String.KeywordAttributeMapping_AddDialog_AttributeType_User );
 
 					case KeywordAttributePair.AttributeType.Obl:
-						return System.Renrano_.Message ( ResourceLookup.String.KeywordAttributeMapping_AddDialog_AttributeType_Obl );
+						return System.Renrano_.Message ( LM.String.KeywordAttributeMapping_AddDialog_AttributeType_Obl );
 
 					// An enum value with no text breaks into the debugger and shows as empty.
 					default:

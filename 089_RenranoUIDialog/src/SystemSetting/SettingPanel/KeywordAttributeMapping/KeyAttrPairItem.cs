@@ -7,7 +7,6 @@ using Renrano.UserControlLibrary;
 using System.Reactive.Linq;
 using Renrano.Data;
 using Renrano.UI;
-using Renrano.UI.Dialog.SystemSetting.SettingPanel.ViewModel;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.KeywordAttributeMapping
 {

@@ -45,8 +45,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
 			// adds another pair of handlers for these commands, each closing over its own
 			// instance.
 			new RoutedUICommand[] {
-			DELETELAYER =new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.String.DeleteLayer), DELETELAYER_NAME, typeof(LayerViewModel)),
-			RENAME = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.RenameMenu), RENAME_NAME, typeof(LayerViewModel))
+			DELETELAYER =new RoutedUICommand(LM.GetResource(LM.String.DeleteLayer), DELETELAYER_NAME, typeof(LayerViewModel)),
+			RENAME = new RoutedUICommand(LM.GetResource(LM.Menus.RenameMenu), RENAME_NAME, typeof(LayerViewModel))
             }.ToList().ForEach(cmd =>
             {
                 // Delete and rename share one CanExecute check, which only tests for a system
@@ -56,8 +56,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             });
 
             new RoutedUICommand[] {
-			MOVETOTOP =new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveToTopMenu), MOVETOTOP_NAME, typeof(LayerViewModel)),
-			MOVETOBOTTOM = new RoutedUICommand(ResourceLookup.GetResource(ResourceLookup.Menus.MoveToBottomMenu), MOVETOBOTTOM_NAME, typeof(LayerViewModel))
+			MOVETOTOP =new RoutedUICommand(LM.GetResource(LM.Menus.MoveToTopMenu), MOVETOTOP_NAME, typeof(LayerViewModel)),
+			MOVETOBOTTOM = new RoutedUICommand(LM.GetResource(LM.Menus.MoveToBottomMenu), MOVETOBOTTOM_NAME, typeof(LayerViewModel))
             }.ToList().ForEach(cmd =>
             {
                 // The move commands get their own CanExecute because the outcome also depends on
@@ -99,7 +99,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             // even when no panel is attached.
             if (AbstractLayer.IsSystemLayerType(this.LayerType))
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.NoCurrentLayer), MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(LM.GetResource(LM.Message.NoCurrentLayer), MessageDialog_CaptionType.Warning);
                 return;
             }
 
@@ -113,7 +113,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             if (this.Parent.Panel.CannotDeleteLayers.ContainsKey(this.No) &&
                 this.Parent.Panel.CannotDeleteLayers[this.No].Contains(this.LayerType))
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.CannotDeleteResistLayer), MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(LM.GetResource(LM.Message.CannotDeleteResistLayer), MessageDialog_CaptionType.Warning);
                 return;
             }
 
@@ -137,14 +137,14 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         {
             if (AbstractLayer.IsSystemLayerType(name))
             {
-                var result = MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.DuplicateLayerName), MessageDialog_CaptionType.Warning);
+                var result = MessageDialog.Show(LM.GetResource(LM.Message.DuplicateLayerName), MessageDialog_CaptionType.Warning);
                 return false;
             }
 
             if (this.Parent.Panel != null && this.Parent.Panel.CannotDeleteLayers.ContainsKey(this.No) &&
                 this.Parent.Panel.CannotDeleteLayers[this.No].Contains(oldName))
             {
-                MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.CannotRenameResistLayer), MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(LM.GetResource(LM.Message.CannotRenameResistLayer), MessageDialog_CaptionType.Warning);
                 return false;
             }
 
@@ -154,7 +154,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
                 // different physical layers.
                 if (this != item && name == item.LayerType)
                 {
-                    MessageDialog.Show(ResourceLookup.GetResource(ResourceLookup.Message.LM_Message_560), MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(LM.GetResource(LM.Message.LM_Message_560), MessageDialog_CaptionType.Warning);
                     return false;
                 }
             }

@@ -1,5 +1,4 @@
 using Prism.Commands;
-using Prism.Mvvm;
 using Renrano.Data;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;

@@ -60,7 +60,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.PCBRuleSetting
         /// </summary>
         public override string Name
         {
-            get { return ResourceLookup.GetResource(ResourceLookup.String.LibRule_RuleCheck); }
+            get { return LM.GetResource(LM.String.LibRule_RuleCheck); }
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
+using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Window.Property.Control
 {

@@ -1,4 +1,3 @@
-using Renrano.UI.Window.Property.Control.Configuration;
 using Renrano.Data;
 using Renrano.Utility.Extension;
 using System.Windows;

@@ -1,13 +1,8 @@
 using Renrano.Command;
-using Renrano.Command.PCB;
-using Renrano.Command.Project;
-using Renrano.Command.Schematic;
 using Renrano.Data;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 using Renrano.Data.Web;
-using Renrano.Interface.Connector;
-using Renrano.Interface.Device;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
 using Renrano.UI.Dialog;

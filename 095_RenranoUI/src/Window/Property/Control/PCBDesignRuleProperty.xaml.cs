@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.Data.Schematic;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface;
 using Renrano.Interface.Command;
@@ -9,7 +8,6 @@ using Renrano.Type;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
-using Renrano.Utility.ReactiveProperty;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

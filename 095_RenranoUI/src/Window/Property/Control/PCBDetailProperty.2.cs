@@ -2,7 +2,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.UI.Window.Property.Control.PCBRow;
-using Renrano.UI.Dialog.PlacePanelDialog;
 using System;
 using System.Linq;
 using Renrano; using Renrano.Utility; using Renrano.Resources; using System.Windows;

@@ -7,7 +7,6 @@ using System.Linq;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Window.Property.Control.PCBRow;
-using Renrano.Win32.Native;
 
 namespace Renrano.UI.Window.Property.Control
 {

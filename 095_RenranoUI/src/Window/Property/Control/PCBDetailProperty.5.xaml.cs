@@ -9,7 +9,6 @@ using Renrano.Type;
 using UserControlLibrary = Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
-using Renrano.UI.Window.Property.Row;
 using Renrano.UI.Window.Property.Control.PCBRow;
 
 namespace Renrano.UI.Window.Property.Control

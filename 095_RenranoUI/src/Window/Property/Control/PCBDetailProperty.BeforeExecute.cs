@@ -190,7 +190,7 @@ namespace Renrano.UI.Window.Property.Control
             private System.Func<IEnumerable<AbstractData>, bool> readOnlyCheck;
 
             private string rowName;
-            private System.BigInteger enabledItemBits;
+            private System.Numerics.BigInteger enabledItemBits;
 
             public TypeAndVisibleRowInfo(
                 PCBPropertyControl parent,
@@ -198,7 +198,7 @@ namespace Renrano.UI.Window.Property.Control
                 System.Func<T> readControlFunc,
                 System.Action<T> setControlFunc,
                 string name,
-                System.BigInteger enableItemBit,
+                System.Numerics.BigInteger enableItemBit,
                 System.Func<IPCBDataCore, AbstractData, T> readStringFunc,
                 System.Action<IPCBDataCore, T, bool> setStringFunc,
                 System.Func<IPCBDataCore, AbstractData, bool> readBoolFunc,
@@ -310,7 +310,7 @@ namespace Renrano.UI.Window.Property.Control
                 _title.IsEnabled = !tempReadOnlyType2;
                 _input.IsEnabled = !tempReadOnlyType2;
             }
-            protected override System.BigInteger EnableItemBit
+            protected override System.Numerics.BigInteger EnableItemBit
             {
                 get => this.enabledItemBits;
             }

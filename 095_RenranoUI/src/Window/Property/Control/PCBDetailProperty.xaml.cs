@@ -1,17 +1,9 @@
-using Renrano.Data.Command;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.Schematic.ReferenceProjects;
-using Renrano.Data.Schematic.Sheet.Base;
-using Renrano.Data.Schematic.Sheet.Base.Items;
-using Renrano.Data.Schematic.Sheet.Instance;
-using Renrano.Data.Schematic.Sheet.Normal;
-using Renrano.Documents.Commands.Manager;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
-using Renrano.Interface.UI.Window.PCBObjectEditor;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.UI.Window.Property.Control.PCBRow;

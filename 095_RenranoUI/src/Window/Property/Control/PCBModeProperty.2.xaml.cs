@@ -13,7 +13,6 @@ using System.Reactive.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using Renrano.Utility;
-using Renrano.UI.Window.Property.Control.PCBRow.PCBObject;
 
 
 

@@ -7,7 +7,6 @@ using Renrano.Type;
 using Renrano.UI.Window.Property;
 using Renrano.UI.Window.Property.Control.PCBRow;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Extension;
 using System;
 using System.Collections;
 using System.Collections.Generic;

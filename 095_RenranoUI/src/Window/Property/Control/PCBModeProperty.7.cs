@@ -1,4 +1,3 @@
-using Renrano.Command.PCB.Detail.FootPrint;
 using Renrano.Command.Project;
 using Renrano.Data;
 using Renrano.Data.Interface;
@@ -12,7 +11,6 @@ using Renrano.Type;
 using Renrano.UI.Dialog;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Manager;
 using Renrano.UserControlLibrary;
 using System;
 using System.Collections.Generic;
@@ -128,7 +126,7 @@ namespace Renrano.UI.Window.Property.Control
             /// <summary>
             /// This row is enabled only in the library-creation mode.
             /// </summary>
-            protected override System.BigInteger EnableModeBit => PCBDetailCmdExecuteType.CREATE_LIBRARY.ToBit();
+            protected override System.Numerics.BigInteger EnableModeBit => PCBDetailCmdExecuteType.CREATE_LIBRARY.ToBit();
 
 
 
@@ -212,11 +210,11 @@ namespace Renrano.UI.Window.Property.Control
 
             public override string Name => System.LM.GetResource(System.LM.String.Str_NetName);
 
-            protected override System.BigInteger EnableModeBit => CopperModeBit;
+            protected override System.Numerics.BigInteger EnableModeBit => CopperModeBit;
             /// <summary>
             /// The net row can be edited in both the PCB and the Panel edit modes.
             /// </summary>
-            public override System.BigInteger EnableEditModeBit => EditType.PCB.ToBit() | EditType.Panel.ToBit();
+            public override System.Numerics.BigInteger EnableEditModeBit => EditType.PCB.ToBit() | EditType.Panel.ToBit();
 
             protected override void OnVisible()
             {
@@ -239,7 +237,7 @@ namespace Renrano.UI.Window.Property.Control
             private string labelName;
             private string displayName;
 
-            private System.BigInteger enableBit;
+            private System.Numerics.BigInteger enableBit;
             /// <summary>
             /// The minimum is applied to the combo box when it is created, not checked again on
             /// write.
@@ -252,7 +250,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
 
-            public DifferentialGapRow(PCBPropertyControl parent, string name, System.BigInteger enable_mode_bit, long minvalue, Func<IPCBDataCore, long?> read_func, Action<IPCBDataCore, long> set_func, Func<IPCBDataCore, bool> readonly_func) : base(parent)
+            public DifferentialGapRow(PCBPropertyControl parent, string name, System.Numerics.BigInteger enable_mode_bit, long minvalue, Func<IPCBDataCore, long?> read_func, Action<IPCBDataCore, long> set_func, Func<IPCBDataCore, bool> readonly_func) : base(parent)
             {
                 // The label and the shown name both start out as the name passed in.
                 labelName = displayName = name;
@@ -392,7 +390,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
             public override string Name => displayName;
-            protected override System.BigInteger EnableModeBit => enableBit;
+            protected override System.Numerics.BigInteger EnableModeBit => enableBit;
         }
 
         private class DisplayDigitRow : Property.Control.PCBRow.AbstractTempRowInfo
@@ -407,7 +405,7 @@ namespace Renrano.UI.Window.Property.Control
             private Action<IPCBDataCore, int> writeIntValue;
 
             private string rowName;
-            private System.BigInteger enableBit;
+            private System.Numerics.BigInteger enableBit;
 
             private bool isSyncing = false;
 
@@ -415,7 +413,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
 
-            public DisplayDigitRow(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, Func<IPCBDataCore, int> readFunc, Action<IPCBDataCore, int> setFunc) : base(parent)
+            public DisplayDigitRow(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, Func<IPCBDataCore, int> readFunc, Action<IPCBDataCore, int> setFunc) : base(parent)
             {
                 rowName = name;
                 enableBit = enableModeBit;
@@ -473,7 +471,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
             public override string Name => rowName;
-            protected override System.BigInteger EnableModeBit => enableBit;
+            protected override System.Numerics.BigInteger EnableModeBit => enableBit;
         }
 
         private class DoubleRowInfo : Property.Control.PCBRow.AbstractTempRowInfo
@@ -488,7 +486,7 @@ namespace Renrano.UI.Window.Property.Control
             private Action<IPCBDataCore, double> writeDoubleValue;
 
             private string rowName;
-            private System.BigInteger enableBit;
+            private System.Numerics.BigInteger enableBit;
 
             private bool isSyncing = false;
 
@@ -496,7 +494,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
 
-            public DoubleRowInfo(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, Func<IPCBDataCore, double> readFunc, Action<IPCBDataCore, double> setFunc) : base(parent)
+            public DoubleRowInfo(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, Func<IPCBDataCore, double> readFunc, Action<IPCBDataCore, double> setFunc) : base(parent)
             {
                 rowName = name;
                 enableBit = enableModeBit;
@@ -556,7 +554,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
             public override string Name => rowName;
-            protected override System.BigInteger EnableModeBit => enableBit;
+            protected override System.Numerics.BigInteger EnableModeBit => enableBit;
         }
 
         private class ViaStackRowInfo : Property.Control.PCBRow.AbstractTempRowInfo
@@ -571,13 +569,13 @@ namespace Renrano.UI.Window.Property.Control
             private Action<IPCBDataCore, long> writeViaStack;
 
             private string rowName;
-            private System.BigInteger enableBit;
+            private System.Numerics.BigInteger enableBit;
 
             private IRenranoWindow owningWindow;
 
 
 
-            public ViaStackRowInfo(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, Func<IPCBDataCore, long> readFunc, Action<IPCBDataCore, long> setFunc, IRenranoWindow window) : base(parent)
+            public ViaStackRowInfo(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, Func<IPCBDataCore, long> readFunc, Action<IPCBDataCore, long> setFunc, IRenranoWindow window) : base(parent)
             {
                 rowName = name;
                 enableBit = enableModeBit;
@@ -620,7 +618,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
             public override string Name => rowName;
-            protected override System.BigInteger EnableModeBit => enableBit;
+            protected override System.Numerics.BigInteger EnableModeBit => enableBit;
         }
 
         private class BoolRowInfo3 : Property.Control.PCBRow.AbstractTempRowInfo
@@ -638,13 +636,13 @@ namespace Renrano.UI.Window.Property.Control
             private string trueText, falseText;
 
             private string rowName;
-            private System.BigInteger enableBit;
+            private System.Numerics.BigInteger enableBit;
 
 
 
 
 
-            public BoolRowInfo3(PCBPropertyControl parent, string name, System.BigInteger enable_mode_bit, Func<IPCBDataCore, bool> read_func, Action<IPCBDataCore, bool> set_func, string true_string, string false_string) : base(parent)
+            public BoolRowInfo3(PCBPropertyControl parent, string name, System.Numerics.BigInteger enable_mode_bit, Func<IPCBDataCore, bool> read_func, Action<IPCBDataCore, bool> set_func, string true_string, string false_string) : base(parent)
             {
                 rowName = name;
                 enableBit = enable_mode_bit;
@@ -654,10 +652,10 @@ namespace Renrano.UI.Window.Property.Control
                 falseText = false_string;
 
                 // MaxValue sets every bit, so this row is enabled in every edit mode.
-                EnableEditModeBit = System.BigInteger.MaxValue;
+                EnableEditModeBit = System.Numerics.BigInteger.MaxValue;
             }
 
-            public BoolRowInfo3(PCBPropertyControl parent, string name, System.BigInteger enable_mode_bit, Func<IPCBDataCore, bool> read_func, Action<IPCBDataCore, bool> set_func, Func<IEnumerable<AbstractData>, bool> readonly_func, string true_string, string false_string) : base(parent)
+            public BoolRowInfo3(PCBPropertyControl parent, string name, System.Numerics.BigInteger enable_mode_bit, Func<IPCBDataCore, bool> read_func, Action<IPCBDataCore, bool> set_func, Func<IEnumerable<AbstractData>, bool> readonly_func, string true_string, string false_string) : base(parent)
             {
                 rowName = name;
                 enableBit = enable_mode_bit;
@@ -667,7 +665,7 @@ namespace Renrano.UI.Window.Property.Control
                 trueText = true_string;
                 falseText = false_string;
 
-                EnableEditModeBit = System.BigInteger.MaxValue;
+                EnableEditModeBit = System.Numerics.BigInteger.MaxValue;
             }
 
 
@@ -719,12 +717,12 @@ namespace Renrano.UI.Window.Property.Control
 
 
 
-            public override System.BigInteger EnableEditModeBit { get; set; }
+            public override System.Numerics.BigInteger EnableEditModeBit { get; set; }
 
 
 
             public override string Name => rowName;
-            protected override System.BigInteger EnableModeBit => enableBit;
+            protected override System.Numerics.BigInteger EnableModeBit => enableBit;
         }
 
         /// <summary>
@@ -746,7 +744,7 @@ namespace Renrano.UI.Window.Property.Control
             private string falseText;
 
             private string rowName;
-            private System.BigInteger enableBit;
+            private System.Numerics.BigInteger enableBit;
 
 
 
@@ -755,7 +753,7 @@ namespace Renrano.UI.Window.Property.Control
             /// The read-only delegate here receives the data core. The base class's read-only check
             /// receives the object list instead, and this constructor leaves that check unset.
             /// </summary>
-            public PatternFillBoolRowInfo(PCBPropertyControl parent, Property.Control.PCBRow.AbstractTempRowInfo relative, string name, System.BigInteger enable_mode_bit, Func<IPCBDataCore, bool> read_only_func, Func<IPCBDataCore, bool> read_func, Action<IPCBDataCore, bool> set_func, string true_string, string false_string) : base(parent, name, enable_mode_bit, read_func, set_func, true_string, false_string)
+            public PatternFillBoolRowInfo(PCBPropertyControl parent, Property.Control.PCBRow.AbstractTempRowInfo relative, string name, System.Numerics.BigInteger enable_mode_bit, Func<IPCBDataCore, bool> read_only_func, Func<IPCBDataCore, bool> read_func, Action<IPCBDataCore, bool> set_func, string true_string, string false_string) : base(parent, name, enable_mode_bit, read_func, set_func, true_string, false_string)
             {
                 relativeRow = relative;
                 rowName = name;
@@ -892,9 +890,9 @@ namespace Renrano.UI.Window.Property.Control
             private Action<IPCBDataCore, double> writeDecimalValue;
 
             private string rowName;
-            private System.BigInteger enableBit;
+            private System.Numerics.BigInteger enableBit;
 
-            public DecimalRowInfo(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, Func<IPCBDataCore, double> readFunc, Action<IPCBDataCore, double> setFunc) : base(parent)
+            public DecimalRowInfo(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, Func<IPCBDataCore, double> readFunc, Action<IPCBDataCore, double> setFunc) : base(parent)
             {
                 rowName = name;
                 enableBit = enableModeBit;
@@ -946,7 +944,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
             public override string Name => rowName;
-            protected override System.BigInteger EnableModeBit => enableBit;
+            protected override System.Numerics.BigInteger EnableModeBit => enableBit;
         }
 
     }

@@ -14,7 +14,6 @@ namespace Renrano.UI.Window.Property.Control
     using Renrano.Utility;
     using Renrano.Utility.Extension;
     using Renrano.UI.Window.Property.Control.PCBRow;
-    using Renrano.UI.Window.Property.Control.SchematicRow;
     using Renrano.UserControlLibrary;
     
     public partial class PCBModeProperty : PCBPropertyControl

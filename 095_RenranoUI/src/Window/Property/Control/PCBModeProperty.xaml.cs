@@ -14,7 +14,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableModeBit;
+			private System.Numerics.BigInteger enableModeBit;
 
 			private string lastFixedText;
 
@@ -22,7 +22,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string textValue;
 
-			public StringRowInfo(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, string> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, string> setFunc) : base(parent)
+			public StringRowInfo(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, string> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, string> setFunc) : base(parent)
 			{
 				rowName = name;
 				this.enableModeBit = enableModeBit;
@@ -97,7 +97,7 @@ namespace Renrano.UI.Window.Property.Control
 				((System.Windows.FrameworkElement)textBoxInput).GetBindingExpression(System.Windows.Controls.TextBox.TextProperty).UpdateTarget();
 			}
 
-			protected override System.BigInteger EnableModeBit
+			protected override System.Numerics.BigInteger EnableModeBit
 			{
 				get
 				{
@@ -124,7 +124,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableModeBit;
+			private System.Numerics.BigInteger enableModeBit;
 
 			private string lastFixedText;
 
@@ -132,7 +132,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string textValue;
 
-			public ToleranceRowInfo(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, string> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, string> setFunc) : base(parent)
+			public ToleranceRowInfo(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, string> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, string> setFunc) : base(parent)
 			{
 				rowName = name;
 				this.enableModeBit = enableModeBit;
@@ -204,7 +204,7 @@ namespace Renrano.UI.Window.Property.Control
 				((System.Windows.FrameworkElement)toleranceInput).GetBindingExpression(System.Windows.Controls.TextBox.TextProperty).UpdateTarget();
 			}
 
-			protected override System.BigInteger EnableModeBit
+			protected override System.Numerics.BigInteger EnableModeBit
 			{
 				get
 				{
@@ -231,13 +231,13 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableModeBit;
+			private System.Numerics.BigInteger enableModeBit;
 
 			private long minValue;
 
 			private bool isLoading;
 
-			public ThicknessRowInfo2(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, long minvalue, System.Func<Renrano.Interface.Manager.IPCBDataCore, System.Nullable<long>> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, long> setFunc) : base(parent)
+			public ThicknessRowInfo2(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, long minvalue, System.Func<Renrano.Interface.Manager.IPCBDataCore, System.Nullable<long>> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, long> setFunc) : base(parent)
 			{
 				rowName = name;
 				this.enableModeBit = enableModeBit;
@@ -298,7 +298,7 @@ namespace Renrano.UI.Window.Property.Control
 				isLoading = false;
 			}
 
-			protected override System.BigInteger EnableModeBit
+			protected override System.Numerics.BigInteger EnableModeBit
 			{
 				get
 				{
@@ -327,13 +327,13 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableModeBit;
+			private System.Numerics.BigInteger enableModeBit;
 
 			private long minValue;
 
 			private bool isLoading;
 
-			public LineThicknessRowInfo(PCBPropertyControl parent, string name, System.BigInteger enableModeBit, long minvalue, System.Func<Renrano.Interface.Manager.IPCBDataCore, System.Nullable<long>> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, long> setFunc) : base(parent)
+			public LineThicknessRowInfo(PCBPropertyControl parent, string name, System.Numerics.BigInteger enableModeBit, long minvalue, System.Func<Renrano.Interface.Manager.IPCBDataCore, System.Nullable<long>> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, long> setFunc) : base(parent)
 			{
 				titleName = (rowName = name);
 				this.enableModeBit = enableModeBit;
@@ -422,7 +422,7 @@ namespace Renrano.UI.Window.Property.Control
 				isLoading = false;
 			}
 
-			protected override System.BigInteger EnableModeBit
+			protected override System.Numerics.BigInteger EnableModeBit
 			{
 				get
 				{
@@ -453,29 +453,29 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableModeBit;
+			private System.Numerics.BigInteger enableModeBit;
 
 			private bool isLoading;
 
-			private System.BigInteger enableEditBit;
+			private System.Numerics.BigInteger enableEditBit;
 
 			/// <summary>
 			/// This overload sets the edit bit to BigInteger.MaxValue, so no edit-mode bit
 			/// restricts editing. The other overload lets the caller choose the bit.
 			/// </summary>
-			public TypeRowInfo(PCBPropertyControl parent, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.BigInteger enableModeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent)
+			public TypeRowInfo(PCBPropertyControl parent, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.Numerics.BigInteger enableModeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent)
 			{
 				rowName = name;
 				_input = input;
 				this.setControlFunc = setControlFunc;
 				this.readControlFunc = readControlFunc;
-				EnableEditModeBit = System.BigInteger.MaxValue;
+				EnableEditModeBit = System.Numerics.BigInteger.MaxValue;
 				this.enableModeBit = enableModeBit;
 				readValueFunc = readFunc;
 				writeValueFunc = setFunc;
 			}
 
-			public TypeRowInfo(PCBPropertyControl parent, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.BigInteger enableModeBit, System.BigInteger enableEditTypeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent)
+			public TypeRowInfo(PCBPropertyControl parent, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.Numerics.BigInteger enableModeBit, System.Numerics.BigInteger enableEditTypeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent)
 			{
 				rowName = name;
 				_input = input;
@@ -521,7 +521,7 @@ namespace Renrano.UI.Window.Property.Control
 				isLoading = false;
 			}
 
-			protected override System.BigInteger EnableModeBit
+			protected override System.Numerics.BigInteger EnableModeBit
 			{
 				get
 				{
@@ -529,7 +529,7 @@ namespace Renrano.UI.Window.Property.Control
 				}
 			}
 
-			public override System.BigInteger EnableEditModeBit
+			public override System.Numerics.BigInteger EnableEditModeBit
 			{
 				get
 				{
@@ -564,7 +564,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableItemBit;
+			private System.Numerics.BigInteger enableItemBit;
 
 			private bool isLoading;
 
@@ -572,7 +572,7 @@ namespace Renrano.UI.Window.Property.Control
 			/// The row is passed to the base constructor and then repeated in its own fields. Its
 			/// own _fixValue and _readValue use these fields.
 			/// </summary>
-			public DimensionTextAlignTypeRowInfo(PCBPropertyControl parent, Renrano.UI.Window.Property.Control.PCBRow.AbstractTempRowInfo relative, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.BigInteger enableItemBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent, input, readControlFunc, setControlFunc, name, enableItemBit, readFunc, setFunc)
+			public DimensionTextAlignTypeRowInfo(PCBPropertyControl parent, Renrano.UI.Window.Property.Control.PCBRow.AbstractTempRowInfo relative, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.Numerics.BigInteger enableItemBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent, input, readControlFunc, setControlFunc, name, enableItemBit, readFunc, setFunc)
 			{
 				relativeRow = relative;
 				rowName = name;
@@ -665,7 +665,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableItemBit;
+			private System.Numerics.BigInteger enableItemBit;
 
 			private bool isLoading;
 
@@ -673,7 +673,7 @@ namespace Renrano.UI.Window.Property.Control
 			/// null is passed to the base as the setter, but this class writes through its own
 			/// writeValueFunc in _fixValue.
 			/// </summary>
-			public GridTypeRowInfo(PCBPropertyControl parent, Renrano.UI.Window.Property.Control.PCBRow.AbstractTempRowInfo relative, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.BigInteger enableItemBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, bool> readOnlyFunc, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent, input, readControlFunc, setControlFunc, name, enableItemBit, readFunc, null)
+			public GridTypeRowInfo(PCBPropertyControl parent, Renrano.UI.Window.Property.Control.PCBRow.AbstractTempRowInfo relative, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.Numerics.BigInteger enableItemBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, bool> readOnlyFunc, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent, input, readControlFunc, setControlFunc, name, enableItemBit, readFunc, null)
 			{
 				relativeRow = relative;
 				rowName = name;
@@ -768,7 +768,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			private string rowName;
 
-			private System.BigInteger enableItemBit;
+			private System.Numerics.BigInteger enableItemBit;
 
 			private bool isLoading;
 
@@ -776,7 +776,7 @@ namespace Renrano.UI.Window.Property.Control
 			/// As with the grid row, the base gets a null setter and writes go through this class's
 			/// own writeValueFunc. The row is shown only for the Pattern fill type.
 			/// </summary>
-			public PatternTypeRowInfo(PCBPropertyControl parent, Renrano.UI.Window.Property.Control.PCBRow.AbstractTempRowInfo relative, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.BigInteger enableItemBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, bool> readOnlyFunc, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent, input, readControlFunc, setControlFunc, name, enableItemBit, readFunc, null)
+			public PatternTypeRowInfo(PCBPropertyControl parent, Renrano.UI.Window.Property.Control.PCBRow.AbstractTempRowInfo relative, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.Numerics.BigInteger enableItemBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, bool> readOnlyFunc, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent, input, readControlFunc, setControlFunc, name, enableItemBit, readFunc, null)
 			{
 				relativeRow = relative;
 				rowName = name;

@@ -16,7 +16,6 @@ using Renrano.UserControlLibrary;
 using System.Runtime.CompilerServices;
 using System.Linq;
 using Renrano.Type;
-using Renrano.Data.PCB.Trait.Object;
 using Renrano.Data.Manager;
 using System.Numerics;
 

@@ -11,7 +11,6 @@ using Renrano.Utility.Extension;
 using Renrano.UserControlLibrary;
 using System.Runtime.CompilerServices;
 using Renrano.Type;
-using Renrano.Data.PCB.Trait.Object;
 using Renrano.Data.Manager;
 using System.Numerics;
 

@@ -1,4 +1,3 @@
-using Renrano.Command.ReactivePropertyCommand;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;

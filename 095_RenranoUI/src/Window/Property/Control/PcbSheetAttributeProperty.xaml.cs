@@ -147,7 +147,7 @@ namespace Renrano.UI.Window.Property.Control
 			// The edit button lives inside the toggle's own template, so that template must be
 			// applied before the button can be found by name.
 			System.Windows.Controls.ControlTemplate template = toggle.Template;
-			template.ApplyTemplate();
+			toggle.ApplyTemplate();
 
 			btnEditAttribute = template.FindName("btnEditAttribute", toggle) as Button;
 			btnEditAttribute.Visibility = Visibility.Visible;

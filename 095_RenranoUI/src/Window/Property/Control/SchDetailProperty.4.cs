@@ -6,7 +6,7 @@ namespace Renrano.UI.Window.Property.Control
     using System.Windows;
     using System.Windows.Controls;
     using Renrano.Command.Schematic.DetailCommand;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
     using Renrano.Interface.Command;
     using Renrano.Interface.UI.Document;
     using Renrano.Interface.UI.Window;

@@ -10,8 +10,6 @@ using Renrano.UI.Dialog;
 using Renrano.UI.Window.Property.Control.SchRow;
 
 using Renrano.Data;
-using Renrano.Data.Pins;
-using Renrano.Data.Schematic;
 
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
@@ -22,7 +20,6 @@ using Renrano.Type;
 using Renrano.Command;
 using Renrano.Command.Schematic;
 using Renrano.Utility.Extension;
-using Renrano.Interface.Services;
 
 namespace Renrano.UI.Window.Property.Control
 {

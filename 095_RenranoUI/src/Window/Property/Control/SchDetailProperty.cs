@@ -4,10 +4,6 @@ using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
-using Renrano.UI.ToolUserControl;
-using Renrano.UI.Window.Property.Control.Parameter;
-using Renrano.UI.Window.Property.Control.PCB;
-using Renrano.UI.Window.Property.Control.Schematic;
 using Renrano.UI.Window.Property.Control.SchRow;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Const;
@@ -29,7 +25,7 @@ namespace Renrano.UI.Window.Property.Control
         /// BusItem is in the text, library, point and SE point sets, so one bus selection can get
         /// rows from all of them.
         /// </summary>
-        protected static System.BigInteger TextItemBit = ItemType.SymbolItem.ToBit()
+        protected static System.Numerics.BigInteger TextItemBit = ItemType.SymbolItem.ToBit()
                                                                                       | ItemType.TextItem.ToBit()
                                                                                       | ItemType.AttributeItem.ToBit()
                                                                                       | ItemType.WireLabelItem.ToBit()
@@ -44,20 +40,20 @@ namespace Renrano.UI.Window.Property.Control
         /// HarnessConnectorItem is in both the memo and the net sets, so a harness connector
         /// receives rows from both.
         /// </summary>
-        protected static System.BigInteger MemoItemBit = ItemType.LibMemoItem.ToBit() | ItemType.HarnessConnectorItem.ToBit();
-        protected static System.BigInteger PinItemBit = ItemType.UnitTitlePinItem.ToBit() | ItemType.PinItem.ToBit();
-        protected static System.BigInteger NetItemBit = ItemType.NetItem.ToBit() | ItemType.HarnessConnectorItem.ToBit();
-        protected static System.BigInteger LibraryItemBit = ItemType.LibrarySymbolItem.ToBit()
+        protected static System.Numerics.BigInteger MemoItemBit = ItemType.LibMemoItem.ToBit() | ItemType.HarnessConnectorItem.ToBit();
+        protected static System.Numerics.BigInteger PinItemBit = ItemType.UnitTitlePinItem.ToBit() | ItemType.PinItem.ToBit();
+        protected static System.Numerics.BigInteger NetItemBit = ItemType.NetItem.ToBit() | ItemType.HarnessConnectorItem.ToBit();
+        protected static System.Numerics.BigInteger LibraryItemBit = ItemType.LibrarySymbolItem.ToBit()
                                                                                 | ItemType.DeviceBlockItem.ToBit()
                                                                                 | ItemType.TitlePinNumberItem.ToBit()
                                                                                 | ItemType.GateNumberItem.ToBit()
 		                                                                        | ItemType.BusItem.ToBit();
 
-        protected static System.BigInteger PartsItemBit = ItemType.PartsItem.ToBit()
+        protected static System.Numerics.BigInteger PartsItemBit = ItemType.PartsItem.ToBit()
                                                                                 | ItemType.ConnectorItem.ToBit()
 		                                                                        | ItemType.HarnessItem.ToBit();
 
-        protected static System.BigInteger PointItemBit = ItemType.LineItem.ToBit()
+        protected static System.Numerics.BigInteger PointItemBit = ItemType.LineItem.ToBit()
                                                                                 | ItemType.OriginLineItem.ToBit()
                                                                                 | ItemType.SignalWireItem.ToBit()
                                                                                 | ItemType.BusItem.ToBit()
@@ -65,7 +61,7 @@ namespace Renrano.UI.Window.Property.Control
                                                                                 | ItemType.NetWireItem.ToBit()
                                                                                 | ItemType.HarnessItem.ToBit();
 
-        protected static System.BigInteger LineItemBit = ItemType.RectangleItem.ToBit()
+        protected static System.Numerics.BigInteger LineItemBit = ItemType.RectangleItem.ToBit()
                                                                                 | ItemType.OriginRectangleItem.ToBit()
                                                                                 | ItemType.PolygonItem.ToBit()
                                                                                 | ItemType.ArcItem.ToBit()
@@ -73,14 +69,14 @@ namespace Renrano.UI.Window.Property.Control
                                                                                 | ItemType.CircleItem.ToBit()
                                                                                 | ItemType.TextItem.ToBit();
 
-        protected static System.BigInteger FilledItemBit = ItemType.RectangleItem.ToBit()
+        protected static System.Numerics.BigInteger FilledItemBit = ItemType.RectangleItem.ToBit()
                                                                                 | ItemType.CircleItem.ToBit()
                                                                                 | ItemType.PolygonItem.ToBit();
 
         /// <summary>
         /// SE point items are the wire-like subset: signal wire, net wire, bus and harness.
         /// </summary>
-        protected static System.BigInteger SEPointItemBit = ItemType.SignalWireItem.ToBit()
+        protected static System.Numerics.BigInteger SEPointItemBit = ItemType.SignalWireItem.ToBit()
                                                                                 | ItemType.NetWireItem.ToBit()
                                                                                 | ItemType.BusItem.ToBit()
 		                                                                        | ItemType.HarnessItem.ToBit();
@@ -89,7 +85,7 @@ namespace Renrano.UI.Window.Property.Control
         /// Types whose objects are read as ICheckableObject by the checked row. A type added here
         /// must implement that interface, or the getter's cast yields null.
         /// </summary>
-        protected static System.BigInteger CheckableItemBit = ItemType.DeviceBlockItem.ToBit()
+        protected static System.Numerics.BigInteger CheckableItemBit = ItemType.DeviceBlockItem.ToBit()
                                                                                 | ItemType.AttributeItem.ToBit()
                                                                                 | ItemType.RadioButton.ToBit();
         

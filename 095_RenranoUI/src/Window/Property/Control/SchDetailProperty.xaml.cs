@@ -6,7 +6,7 @@ using Renrano.Utility;
 using System;
 using System.Linq;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Command.Schematic.DetailCommand;
 using System.Windows.Controls;
 using Renrano.Interface.Command;
@@ -274,7 +274,7 @@ namespace Renrano.UI.Window.Property.Control
                                 if (CachedDbAt(header) is SearchResult result)
                                     return result.SharedName;
                             }
-                            catch (QuadceptException)
+                            catch (RenranoException)
                             {
                             }
 

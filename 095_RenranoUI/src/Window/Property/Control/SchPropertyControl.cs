@@ -1,7 +1,6 @@
 using Renrano.Core;
 using Renrano.Data;
 using Renrano.Data.Manager;
-using Renrano.Data.Type;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;

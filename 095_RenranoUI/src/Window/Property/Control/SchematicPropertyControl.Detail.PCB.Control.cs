@@ -1,7 +1,4 @@
-using Renrano.Command.PCB.Interface.CommandManager;
-using Renrano.Command.Project.Interface.CommandManager;
 using Renrano.Interface.Manager;
-using Renrano.QualenixVisualizeControl.Committee;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Command;

@@ -4,7 +4,6 @@ using Renrano.Data.Manager;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Resources;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
@@ -23,10 +22,6 @@ using Renrano.UI.Dialog;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.UI.Dialog.Type;
-using Renrano.UI.Dialog.Sheet;
-using Renrano.Interface.UI.Window.RenranoMenu.RenranoMenuManager;
-using Renrano.Interface.UI.Window.RenranoMenu;
 namespace Renrano.UI.Window.Property.Control
 {
     /// 
@@ -126,7 +121,7 @@ namespace Renrano.UI.Window.Property.Control
 
         private void EditAttributeHandler()
         {
-            using (var dialog = RenranoModule.UIDialog.CreateSystemSettingDialog2(MainFrame, AbstractSettingDialog.SettingType.SymbolAttribute))
+            using (var dialog = RenranoModule.UIDialog.CreateSystemSettingDialog2(MainFrame, AbstractSettingDialog_SettingType.SymbolAttribute))
             {
                 dialog.ShowDialog();
             }

@@ -1,6 +1,5 @@
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Resources;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;

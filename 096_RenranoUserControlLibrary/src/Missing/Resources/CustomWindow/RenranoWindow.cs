@@ -8,7 +8,7 @@ namespace Renrano.UserControlLibrary.Resources.CustomWindow
     /// It is the application window of QuidWindow.cs, with the window style the dialogs pick and the
     /// main-window activation that closing a dialog gives back.
     /// </summary>
-    public class RenranoWindow : ApplicationWindow, Renrano.Utility.Interface.IRenranoWindow
+    public partial class RenranoWindow : ApplicationWindow, Renrano.Utility.Interface.IRenranoWindow
     {
         public static readonly DependencyProperty RenranoWindowStyleProperty = DependencyProperty.Register(
             nameof(RenranoWindowStyle), typeof(RenranoWindowStyle), typeof(RenranoWindow),

@@ -78,7 +78,7 @@ namespace Renrano.Data.PCB
         /// <summary>The points and pads of the routed net, the route may snap to.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember] public List<PointL> SameNetPoints { get; set; } = new List<PointL>();
         [ProtoIgnore, XmlIgnore, IgnoreDataMember] public TwoTree<PadStack> SameNetPadPoints { get; set; }
-        [ProtoIgnore, XmlIgnore, IgnoreDataMember] public List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo> MoveRouteInterpolationInfoGroup { get; } = new List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo>();
+        [ProtoIgnore, XmlIgnore, IgnoreDataMember] public List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo> MoveRouteInterpolationInfoGroup { get; set; } = new List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo>();
 
         /// <summary>The rats by net, and their end points.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember] public Dictionary<string, List<Rat>> Rats { get; set; } = new Dictionary<string, List<Rat>>();

@@ -10,6 +10,8 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
         Wire,
         Bus,
         // The wire mover of the schematic commands (064) also tells apart wires that run on one line.
-        SameLine
+        SameLine,
+        // And wires drawn straight from point to point (064).
+        Beeline
     }
 }

@@ -1,0 +1,107 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+using Renrano.Utility.CSharp;
+
+namespace Renrano.UI.Dialog.PartsObjects
+{
+    /// <summary>
+    /// Base of the dialog models (the parts, library and search nodes): announces each property change to its
+    /// parent chain and then to its own listeners, and hands the undo calls on to the nearest MementoBase ancestor.
+    /// Written after the entity base of the same generated models in 092 (Renrano.UI.Maintenance.ViewModels.Entity).
+    /// </summary>
+    [DataContract(Name = "Entity", Namespace = "http://schema.example/2011")]
+    [KnownType(typeof(ClonableEntity))]
+    [XmlInclude(typeof(ClonableEntity))]
+    public class Entity : EntityBase, INotifyPropertyChanged
+    {
+        [NonSerialized]
+        private PropertyChangedEventHandler _propertyChanged;
+
+        [NonSerialized]
+        private object _parentEntity;
+
+        private static Action _onBreathe;
+
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add { _propertyChanged += value; }
+            remove { _propertyChanged -= value; }
+        }
+
+        protected override void OnBeforePropertyChanged(string propertyName, EntityBase sender)
+        {
+            (_parentEntity as Entity)?.OnBeforePropertyChanged(propertyName, sender);
+        }
+
+        protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
+        {
+            (_parentEntity as Entity)?.OnAfterPropertyChanged(propertyName, sender);
+            _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        public void UnHookPropertyChanged()
+        {
+            _propertyChanged = null;
+        }
+
+        /// <summary>Sets the owner: another model, or the view model or view that holds this one.</summary>
+        public void SetParent(object parent)
+        {
+            _parentEntity = parent;
+        }
+
+        public object GetParent()
+        {
+            return _parentEntity;
+        }
+
+        /// <summary>
+        /// The nearest ancestor of type T, starting at the parent (never this instance); with recursive false only
+        /// the parent itself is looked at. Null when none matches.
+        /// </summary>
+        public T GetParent<T>(bool recursive = true) where T : class
+        {
+            for (var parent = _parentEntity; parent != null; parent = (parent as Entity)?._parentEntity)
+            {
+                if (parent is T target)
+                {
+                    return target;
+                }
+                if (!recursive)
+                {
+                    break;
+                }
+            }
+            return null;
+        }
+
+        public virtual void Reincarnation()
+        {
+            GetParent<MementoBase>()?.Reincarnation();
+        }
+
+        public virtual void Breath()
+        {
+            GetParent<MementoBase>()?.Breath();
+        }
+
+        public virtual IDisposable CreateSection_Breathes()
+        {
+            var root = GetParent<MementoBase>();
+            if (root != null)
+            {
+                return root.CreateSection_Breathes();
+            }
+            var callback = _onBreathe;
+            if (callback == null)
+            {
+                callback = () => { };
+                _onBreathe = callback;
+            }
+            return new CallbackSection(callback);
+        }
+    }
+}
