@@ -112,7 +112,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     ptrPixel = overlaySurface2.PtrPixel;
                     img = (uint*)(void*)ptrPixel;
                     break;
-                case DrawState.Temporary:
+                case DrawState.Temp:
                 case DrawState.SelectedTemp:
                     {
                         if (!GetEnvironment().LayerSetting.CanSelect(obj))

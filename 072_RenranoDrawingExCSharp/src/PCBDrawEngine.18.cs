@@ -22,14 +22,14 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         private void DrawLayers(IPCBDataCore pcbDataCore, PCBEnvironment environment, PCBObjects objects, PCBTempDataManager tempData, RectangleL clipArea, List<int> connectedLayers)
         {
-            // When highlighting, normal items are drawn with the Error state and selected items
+            // When highlighting, normal items are drawn in half colour and selected items
             // with Selected. The all-objects-outline setting is checked second, so it overrides
             // both.
             DrawState normalState = DrawState.None;
             DrawState selectedState = DrawState.HighlightLayer;
             if (IsHighlightDrawing)
             {
-                normalState = DrawState.Error;
+                normalState = DrawState.NormalColorHalf;
                 selectedState = DrawState.None | DrawState.Selected;
             }
 

@@ -164,14 +164,14 @@ namespace Renrano.Drawing.Ex.CSharp
 
             // Outline mode overrides highlight. Commit replaces Normal outright but is OR'd onto
             // any other state, so Highlight or Outline keeps its own bit as well.
-            DrawState drawState = DrawState.Draw_Normal;
+            DrawState drawState = DrawState.Normal;
             if (IsHighlightDrawing)
-                drawState = DrawState.Draw_Highlight;
+                drawState = DrawState.NormalColorHalf;
             if (drawingSetting.IsAllObjectsOutline)
                 drawState = DrawState.Draw_ByOutlineMode;
             if (isCommit)
             {
-                if (drawState == DrawState.Draw_Normal)
+                if (drawState == DrawState.Normal)
                     drawState = DrawState.Draw_Commit;
                 else
                     drawState |= DrawState.Draw_Commit;

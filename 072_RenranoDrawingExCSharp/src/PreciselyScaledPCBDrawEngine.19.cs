@@ -74,7 +74,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     break;
                 case DrawState.Original:
                     break;
-                case DrawState.Pick:
+                case DrawState.Selected:
                     drawcolor = highlightColor;
                     break;
                 case DrawState.Error:
@@ -452,7 +452,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawState.Tentative:
                     circlecolor = Math.HalfBlend(circlecolor, blendColor);
                     break;
-                case DrawState.Pick:
+                case DrawState.Selected:
                 case DrawState.PickOnSelected:
                     circlecolor = highlightColor;
                     break;

@@ -107,7 +107,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				// drawing onto the temporary surface.
 				drawMarkers = false;
 				break;
-			case DrawState.Selected:
+			case DrawState.Select:
 				// In Select, the line is at least the selection thickness plus widthOffset wide,
 				// so a thin wire still has a wide enough hit area.
 				thickness = System.Math.Max(thickness, (int)(factor * scale * (double)selectThickness * (double)scaleFactor + 0.5));
@@ -276,7 +276,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				hdc = tempSurface.Hdc;
 				drawMarkers = false;
 				break;
-			case DrawState.Selected:
+			case DrawState.Select:
 			{
 				// Objects excluded by the select filter get no pick colour, so they cannot be hit.
 				if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
@@ -423,7 +423,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				hdc = tempSurface.Hdc;
 				pixel = (uint*)tempSurface.PtrPixel.ToPointer();
 				break;
-			case DrawState.Selected:
+			case DrawState.Select:
 				if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
 				{
 					return;
@@ -452,7 +452,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				break;
 			}
 			}
-			if (state == DrawState.Selected)
+			if (state == DrawState.Select)
 			{
 				AddPic();
 			}
@@ -597,7 +597,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				drawFrame = true;
 				drawHandle = true;
 				goto case DrawState.Draw;
-			case DrawState.Selected:
+			case DrawState.Select:
 				if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj))
 				{
 					return;

@@ -275,13 +275,13 @@ namespace Renrano.Drawing.Ex.CSharp
 		}
 
 		/// <summary>
-		/// Draws every key from data in the Selected state. Unlike DrawSelectedItems, it never
+		/// Draws every key from data in the Normal state. Unlike DrawSelectedItems, it never
 		/// consults tempData or excludedKeys, so the caller must leave out keys it does not want
 		/// drawn. Each key must exist in data.
 		/// </summary>
 		private void DrawDataObjects(TempDataManager tempData, DataDictionary data, IEnumerable<int> excludedKeys, List<int> keys)
 		{
-			DrawState state = DrawState.Selected;
+			DrawState state = DrawState.Normal;
 			foreach (int key in keys)
 			{
 				BitType bitType = data[key].ObjectType.ToBitType();

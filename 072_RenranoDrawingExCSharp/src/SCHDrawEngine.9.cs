@@ -564,7 +564,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     return;
                 case DrawState.Normal:
                     break;
-                // States not listed, such as None, draw nothing.
+                // States not listed draw nothing.
                 default:
                     return;
             }

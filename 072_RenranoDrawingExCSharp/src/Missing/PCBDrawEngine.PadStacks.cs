@@ -90,7 +90,9 @@ namespace Renrano.Drawing.Ex.CSharp
                     // Labels show from scale 20 up; below that they would cover the pads.
                     if (drawScale < 20)
                         continue;
-                    var color = DrawingDefinitions.ToColorScale(selected ? fillColor : dotColor, colorScale);
+                    // White labels; over a selection the inverse of the highlight colour, so they stay readable.
+                    var labelColor = selected ? 0xFF000000u | (~(fillColor & 0x00FFFFFFu) & 0x00FFFFFFu) : uint.MaxValue;
+                    var color = DrawingDefinitions.ToColorScale(labelColor, colorScale);
                     if (!drawingSetting.IsHidePinNumber && !string.IsNullOrEmpty(obj.PadNumber))
                     {
                         AddDrawItem(new PadNumberItem(hdc, obj, color, clip, selected));

@@ -45,7 +45,12 @@ namespace Renrano.Interface.UI
             project_opened,
             project_closed,
             // The PCB direction transfer (064) tells that it brought its window to the front.
-            WindowActivated
+            WindowActivated,
+            // The design application (087) also handles these: the auto-backup settings, the parts and the layout
+            // of an open project changed.
+            EnvironmentChanged,
+            PartsChanged,
+            LayoutChanged
         }
     }
 }

@@ -5889,6 +5889,7 @@ namespace System {
             "PCBCmdSignImportGerber",
             "CmdSign_ImportPlaceInfo",
             "PCBCmdSignHideRatsAll",
+            "Saving",
         };
 
         /// <summary>

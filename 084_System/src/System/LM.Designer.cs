@@ -2371,6 +2371,7 @@ namespace System {
             PCBCmdSignImportGerber,
             CmdSign_ImportPlaceInfo,
             PCBCmdSignHideRatsAll,
+            Saving,
         }
     }
 }

@@ -8,5 +8,16 @@ namespace Renrano.UserControlLibrary
     /// </summary>
     public class ListViewEx : ListView
     {
+        // Its rows are ListViewItemEx, which the dialogs' styles and code name.
+        protected override System.Windows.DependencyObject GetContainerForItemOverride() => new ListViewItemEx();
+
+        protected override bool IsItemItsOwnContainerOverride(object item) => item is ListViewItemEx;
+    }
+
+    /// <summary>
+    /// A row of ListViewEx.
+    /// </summary>
+    public class ListViewItemEx : ListViewItem
+    {
     }
 }

@@ -1,6 +1,7 @@
 using Renrano.Data;
 using Renrano.Data.Manager;
 using Renrano.Drawing.Ex.CSharp;
+using Renrano.Type;
 using Renrano.Utility.Extension;
 using System.Linq;
 
@@ -27,6 +28,15 @@ namespace Renrano.UserControlLibrary
         public DataManager DataManager { get; set; }
         public TempDataManager TempDataManager { get; set; }
         public SchematicEnvironment Environments { get; set; }
+
+        /// <summary>
+        /// Shows the objects in the colours and draw order of the given kind of sheet (symbol, pin, frame, library ...):
+        /// the environment that kind's documents open with (system setting with the user's defaults laid over it).
+        /// </summary>
+        public void SetEnvironmentMode(EditType type)
+        {
+            Environments = SchematicEnvironment.GetDefaultSetting(type);
+        }
 
         #region ViewEngine
         protected override void AddOffsetScreen(int dx, int dy) => _drawEngine.AddOffsetScreen(dx, dy);

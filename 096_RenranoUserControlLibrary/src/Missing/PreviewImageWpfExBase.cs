@@ -65,7 +65,7 @@ namespace Renrano.UserControlLibrary
         /// <summary>A Refresh asked for while another one ran.</summary>
         protected bool _refresh_ready;
         /// <summary>True when the data to show was not found (the preview shows the not-found state).</summary>
-        protected internal bool? isNotFound;
+        public bool? isNotFound;
 
         private Point? _pan_point;
 
@@ -134,7 +134,7 @@ namespace Renrano.UserControlLibrary
         /// <summary>
         /// Creates the surface in the control's present size; false while the control has no size.
         /// </summary>
-        protected bool Create()
+        public bool Create()
         {
             int w = (int)ActualWidth;
             int h = (int)ActualHeight;
@@ -146,6 +146,17 @@ namespace Renrano.UserControlLibrary
             if (w <= 0 || h <= 0) return false;
             CreateSurface(w, h);
             _bitmapRect = new System.Drawing.Rectangle(0, 0, w, h);
+            return true;
+        }
+
+        /// <summary>
+        /// Creates the surface in the given size (off-screen images such as thumbnails); false for an empty size.
+        /// </summary>
+        public bool Create(int width, int height)
+        {
+            if (width <= 0 || height <= 0) return false;
+            CreateSurface(width, height);
+            _bitmapRect = new System.Drawing.Rectangle(0, 0, width, height);
             return true;
         }
 
@@ -194,13 +205,31 @@ namespace Renrano.UserControlLibrary
         }
 
         /// <summary>
-        /// Zooms so that the object with this id fills the control, and draws.
+        /// Zooms so that the object with this id fills the control, and draws (pins, pads the dialogs point at).
         /// </summary>
-        public void FitToObject(int objectId)
+        public void Pan(int objectId)
         {
-            if (!CreateIgnoreSize() || !AllObjectsContainsKey(objectId)) return;
+            if (!CreateIgnoreSize() || IsCanRefresh() || !AllObjectsContainsKey(objectId)) return;
             _fit_to_spacified_area_size(GetObjectArea(objectId));
             Refresh();
+        }
+
+        /// <summary>
+        /// A section in which the preview is filled: Refresh calls inside it only mark a redraw, which runs once
+        /// when the section ends.
+        /// </summary>
+        public IDisposable CreateSection_RefreshEntry()
+        {
+            var section = _refresh_entry.CreateSection_Change(true);
+            return System.Reactive.Disposables.Disposable.Create(() =>
+            {
+                section.Dispose();
+                if (_refresh_ready && !_refresh_entry.State)
+                {
+                    _refresh_ready = false;
+                    Refresh();
+                }
+            });
         }
 
         /// <summary>

@@ -114,6 +114,11 @@ namespace Renrano.Data
             Orders,
             Setting,
             Files,
+            // Kinds the PCB commands (062) name.
+            BoardImport,
+            Drarizo,
+            Elefab,
+            EntryPoint
         }
         /// <summary>
         /// Only projectGuid and projectName are filled. For the Files type this always returns an

@@ -56,6 +56,7 @@ namespace Renrano.Utility.Dialog
         public static OperationFileDialog CreateSaveIpc2581XmlFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.xml|*.xml" });
         public static OperationFileDialog CreateSavePngFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.png|*.png" });
         public static OperationFileDialog CreateSavePollexAsciiFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.txt|*.txt" });
+        public static OperationFileDialog CreateSaveTxtFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.txt|*.txt" });
         public static OperationFileDialog CreateSaveQcomFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.qcom|*.qcom" });
     }
 }

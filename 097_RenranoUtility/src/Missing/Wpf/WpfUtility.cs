@@ -7,7 +7,7 @@ namespace Renrano.Utility.Wpf
     /// <summary>
     /// Walks of the WPF element tree.
     /// </summary>
-    public static class WpfUtility
+    public static partial class WpfUtility
     {
         /// <summary>
         /// element and then its visual parents, up to the root.

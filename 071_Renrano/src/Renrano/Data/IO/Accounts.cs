@@ -47,7 +47,7 @@ namespace Renrano.Data.IO {
         /// Quadcept起動時もろもろ
         /// Getターゲットとかをv7ベースのアカウントに
         /// </summary>
-        public static bool InitializeAccountIO_v7_start_quadcept() {
+        public static bool InitializeAccountIO_v7_start_renrano() {
             try {
                 // The Community role never switches IO and reports false.
                 if(Const.ApplicationRole.IsCommunity())

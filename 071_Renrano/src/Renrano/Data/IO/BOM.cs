@@ -33,7 +33,7 @@ namespace Renrano.Data.IO
             UseCbmIO = io != null && !(io is BomEmptyIO);
         }
 
-        public static bool InitializeCbm2IO_v7_start_quadcept()
+        public static bool InitializeCbm2IO_v7_start_renrano()
         {
             Logger.Default.TraceFunctionEntry();
             try

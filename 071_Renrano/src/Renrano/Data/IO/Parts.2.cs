@@ -122,7 +122,7 @@ namespace Renrano.Data.IO
 
 		/* start methods */
 
-		public static bool InitializeQdbLocalIO_v7_start_quadcept(string force_qdb_path = null)
+		public static bool InitializeQdbLocalIO_v7_start_renrano(string force_qdb_path = null)
 		{
 			Logger.Default.TraceFunctionEntry();
 			try
@@ -221,7 +221,7 @@ namespace Renrano.Data.IO
 		/// before the settings are read, and "readonly-master-storage" defaults to true when
 		/// missing.
 		/// </summary>
-		public static bool InitializeQdbMasterIO_v7_start_quadcept(string force_qdb_path = null)
+		public static bool InitializeQdbMasterIO_v7_start_renrano(string force_qdb_path = null)
 		{
 			Logger.Default.TraceFunctionEntry();
 			try
@@ -280,7 +280,7 @@ namespace Renrano.Data.IO
 			return false;
 		}
 
-		public static bool InitializeCcm2IO_v7_start_quadcept()
+		public static bool InitializeCcm2IO_v7_start_renrano()
 		{
 			Logger.Default.TraceFunctionEntry();
 			try
@@ -340,7 +340,7 @@ namespace Renrano.Data.IO
 		/// returns false. CancelException is swallowed silently, and only unexpected exceptions
 		/// send an error report.
 		/// </summary>
-		public static bool InitializeShareIO_v7_start_quadcept()
+		public static bool InitializeShareIO_v7_start_renrano()
 		{
 			Logger.Default.TraceFunctionEntry();
 			try
@@ -467,7 +467,7 @@ namespace Renrano.Data.IO
 		/// Project storage is always off when CCM2 is used; otherwise "use-project-strage" decides,
 		/// defaulting to false. Any exception returns false with UseProjectIO left false.
 		/// </summary>
-		public static bool InitializeProjectIO_v7_start_quadcept(bool use_ccm2)
+		public static bool InitializeProjectIO_v7_start_renrano(bool use_ccm2)
 		{
 			Logger.Default.TraceFunctionEntry();
 			try

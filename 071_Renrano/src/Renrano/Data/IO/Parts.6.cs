@@ -33,7 +33,9 @@ namespace Renrano.Data.IO
                 MAX_NUM,
                 // Names the PCB commands (062) use.
                 Library,
-                Room
+                Room,
+                DUMMY,
+                Shadow
             }
 
             public enum Types
@@ -113,6 +115,11 @@ namespace Renrano.Data.IO
                 deviceblocks,
 
                 MAX_NUM,
+                // Names the PCB commands (062) use.
+                COMP,
+                CONT,
+                PCB,
+                UCON
             }
 
             /// <summary>

@@ -43,7 +43,7 @@ namespace Renrano.Data.IO
         /// Returns false without touching CpmIO when the flag is off or the role is community; any
         /// exception is reported to the user and as an error report, and also yields false.
         /// </summary>
-        public static bool InitializeCpmIO_v7_start_quadcept()
+        public static bool InitializeCpmIO_v7_start_renrano()
         {
             Logger.Default.TraceFunctionEntry();
             try

@@ -9,9 +9,9 @@ namespace Renrano.Data.Memento
         Undo,
         Record
         ,
-        // Entry kinds the Gerber and 3D commands answer from IsEntryCatetaker.
-        Not,
-        Mandatory,
+        // Entry kinds the Gerber and 3D commands answer from IsEntryCatetaker ("not entered" is no entry at all).
+        Not = None,
+        Mandatory = 4,
         OnlyState,
         // Another generation's names (the 3D commands, 065), aliases of the members above.
         Entry = Record,

@@ -11,6 +11,9 @@ namespace Renrano.Data.PCB
         public string Name;
         public string SortKey;
 
+        /// <summary>The hash text under the name the PCB commands read it by (the first part of Renrano.Data.EntityHash).</summary>
+        public string v1 => Name;
+
         public int CompareTo(EntityHash other) => string.Compare(SortKey, other.SortKey);
     }
 

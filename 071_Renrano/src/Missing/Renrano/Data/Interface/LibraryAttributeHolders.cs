@@ -10,9 +10,10 @@ namespace Renrano.Data.Interface
     }
 
     /// <summary>
-    /// Object that holds the system attributes of a library (mount, BOM, footprint, ...).
+    /// Object that holds the system attributes of a library (mount, BOM, footprint, ...): the commands read and set them
+    /// through the holder (its implementers, Symbol and FootPrint, are readers and writers of them).
     /// </summary>
-    public interface ILibrarySystemAttributeHolder
+    public interface ILibrarySystemAttributeHolder : ILibrarySystemAttributeReader, ILibrarySystemAttributeWriter
     {
     }
 
