@@ -2,13 +2,12 @@ using System;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
-using System.LM;
+using static System.LM;
 
 using System.Security.Principal;
 
 using Renrano.Data;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.MessageDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Const;
 using Renrano.Utility.IO;
@@ -18,6 +17,7 @@ using static Renrano.Utility.CSharp.ProgressNavigator;
 using Renrano.Utility.Dialog;
 using Renrano.UI.Maintenance.ViewModels;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
+using RadioButton = System.Windows.Controls.RadioButton;
 
 namespace Renrano.UI.Maintenance
 {
@@ -444,7 +444,7 @@ namespace Renrano.UI.Maintenance
 
             // 圧縮ファイル先のパスが正常かを確認する
             if (launge == null) return;
-            MessageDialog.Show(Renrano_.Message(Message.system_maintenance_output_complete), MessageDialog.CaptionType.Query, MessageBoxButton.OK);
+            MessageDialog.Show(Renrano_.Message(Message.system_maintenance_output_complete), MessageDialog.CaptionType.Question, MessageBoxButton.OK);
         }
 
         // 転送コマンドが実行できるかを確認する

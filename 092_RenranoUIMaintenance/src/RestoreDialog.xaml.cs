@@ -1,7 +1,6 @@
 using Microsoft.Win32;
 using Renrano.UI.Maintenance.ViewModels;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.MessageDialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Debug;

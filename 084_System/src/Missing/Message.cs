@@ -43,5 +43,14 @@ namespace Renrano.Resources
 		public static string AVSP_AllowableVoltageSettingDescription { get { return "ピンごとに許容電圧を設定します。ERCで範囲外の電圧を確認します。"; } }
 		public static string BRSP_ShowMessageChange { get { return LM.GetResource(LM.Message.Mes_Soldafen_Warning_ChangeBusRuleType); } }
 		public static string Search_Result_Part_Content { get { return LM.GetResource("Search_Result_Part_Content"); } }
+		// Keys the PCB export and reference commands (062) name.
+		public static string MsgExOut_Warning { get { return LM.GetResource("MsgExOut_Warning"); } }
+		public static string MsgExOut_VisualizationCheck { get { return LM.GetResource("MsgExOut_VisualizationCheck"); } }
+		public static string FAB_MSG24 { get { return LM.GetResource("FAB_MSG24"); } }
+		public static string Message0005PleaseSelectJustOneItem { get { return LM.GetResource("Message0005PleaseSelectJustOneItem"); } }
+		public static string ProgressNav_Completion_Of_Pour { get { return LM.GetResource("ProgressNav_Completion_Of_Pour"); } }
+		public static string MessageDialog_Caption_ConfirmAsk { get { return LM.GetResource("MessageDialog_Caption_ConfirmAsk"); } }
+		public static string MessageDialog_Data_AskSolveOverlapPourArea { get { return LM.GetResource("MessageDialog_Data_AskSolveOverlapPourArea"); } }
+		public static string MessageDialog_Data_PourCompletion { get { return LM.GetResource("MessageDialog_Data_PourCompletion"); } }
 	}
 }

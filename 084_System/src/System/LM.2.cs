@@ -3516,6 +3516,9 @@ namespace System {
             "s121_ダイアログ",
             "PlaceResult",
             "Content",
+            "J03240",
+            "J03241",
+            "J03247",
         };
 
         static string[] __safety_Message = new string[] {
@@ -5890,6 +5893,20 @@ namespace System {
             "CmdSign_ImportPlaceInfo",
             "PCBCmdSignHideRatsAll",
             "Saving",
+            "system_maintenance_source_no_exists",
+            "system_maintenance_output_complete",
+            "system_maintenance_wrong",
+            "system_maintenance_write_config",
+            "system_maintenance_abend_config",
+            "system_maintenance_no_restraration",
+            "system_maintenance_license_restoration_conform",
+            "system_maintenance_license_restoration_fail",
+            "system_maintenance_license_restoration_complete",
+            "J03347",
+            "J03360",
+            "J03325",
+            "J03248",
+            "J03346",
         };
 
         /// <summary>

@@ -2067,6 +2067,9 @@ namespace System
             s121_ダイアログ,
             PlaceResult,
             Content,
+            J03240,
+            J03241,
+            J03247,
         }
     }
 }

@@ -7,10 +7,9 @@ using System.Windows.Controls;
 using Renrano;
 using Renrano.Data;
 using Renrano.Data.Web.Teams;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Resources;
 using Renrano.UI.Dialog;
-using Renrano.Utility.EntryAssembly;
 using Renrano.Utility.Const;
 using Ionic.Zip;
 using Renrano.Utility;
@@ -20,7 +19,7 @@ using System.Windows.Forms;
 using Renrano.Type;
 
 using System.Management;
-using Quadcept.Sign;
+using Renrano.Sign;
 using System.Text.RegularExpressions;
 using Renrano.Utility.Debug;
 
@@ -259,7 +258,7 @@ namespace Renrano.UI.Maintenance.ViewModels
             Utility.exePathGet();
             if (Utility.cadProcess)
             {
-                Renrano.UserControlLibrary.MessageDialog.MessageDialog.Show(String_.F(System.Renrano_.Message(System.LM.Message.Mes_Mnt_FailedBackupStart), "QCAdmin.exe"), Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                Renrano.Utility.Dialog.MessageDialog.Show(String_.F(System.Renrano_.Message(System.LM.Message.Mes_Mnt_FailedBackupStart), "QCAdmin.exe"), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error, MessageBoxButton.OK);
                 return null;
             }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Windows;
 using RENRANO_LM = System.LM;
 using Renrano.Data.Extension;
@@ -74,7 +75,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 
         private void ExecuteValidation(string cmstPath)
         {
-            if (MessageDialog.Show(Renrano_.Message(RENRANO_LM.Message.J03346), MessageDialog.CaptionType.Confirm, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+            if (MessageDialog.Show(Renrano_.Message(RENRANO_LM.Message.J03346), MessageDialog.CaptionType.Comfirm, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
             {
                 return;
             }

@@ -3,7 +3,7 @@ namespace Renrano.UI.Maintenance.ViewModels
     using Ionic.Zip;
 
     using IO = System.IO;
-    using JPForms = Renrano.UserControlLibrary.MessageDialog;
+    using JPForms = Renrano.Utility.Dialog;
     using Message = System.LM.Message;
 
     using System;
@@ -17,7 +17,6 @@ namespace Renrano.UI.Maintenance.ViewModels
 
     using System.Diagnostics;
     using Renrano.Utility.CSharp;
-    using Renrano.Data.ViewModels;
     using Renrano.Utility.Dialog;
     using Renrano.Utility.Debug;
     using Renrano.Utility.Cache;

@@ -1,11 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Renrano.Resources.String.Common;
-using Renrano.Resources.String.Maintenance;
-using Renrano.UI.Dialog.Ini;
-using Renrano.UI.Dialog.Common;
-using Renrano.Utility.Business;
-using Renrano.Utility.BusinessView;
 
 namespace Renrano.UI.Maintenance.ViewModels
 {

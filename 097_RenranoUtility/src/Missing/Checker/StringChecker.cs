@@ -9,7 +9,7 @@ namespace Renrano.Utility.Checker
     /// <summary>
     /// Whether a saved text names a known value, letter case ignored.
     /// </summary>
-    public static class StringChecker
+    public static partial class StringChecker
     {
         /// <summary>
         /// text without the characters that XML cannot hold (control characters other than tab and line breaks,

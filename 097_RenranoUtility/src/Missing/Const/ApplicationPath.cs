@@ -81,6 +81,12 @@ namespace Renrano.Utility.Const
         /// </summary>
         public static string CurrentApplicationVersion => (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(ApplicationPath).Assembly).GetName().Version.ToString();
 
+        /// <summary>Major number of CurrentApplicationVersion.</summary>
+        public static string CurrentApplicationMajorVersion => (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(ApplicationPath).Assembly).GetName().Version.Major.ToString();
+
+        /// <summary>Minor number of CurrentApplicationVersion.</summary>
+        public static string CurrentApplicationMinorVersion => (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(ApplicationPath).Assembly).GetName().Version.Minor.ToString();
+
         /// <summary>
         /// User agent of the program's web requests.
         /// </summary>
@@ -370,5 +376,17 @@ namespace Renrano.Utility.Const
         /// </summary>
         public static bool DisableHardwareAcceleration =>
             Extension.String_.OrDefault(IO.INI.Load(IO.INI.Consts.application_zaldarel_config)?.at(typeof(ApplicationPath).FullName)?.at("DisableHardwareAcceleration"), false);
+
+        /// <summary>
+        /// The temporary folders of every run of the program that has one: each run's folder under "process" holds
+        /// its own "Temp", as GetTemporaryPath makes it for the running one (the force log view lists them all).
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<string> GetAllTemporaryPath()
+        {
+            var process = Path.Combine(Root, "process");
+            if (!Directory.Exists(process))
+                return Enumerable.Empty<string>();
+            return Directory.GetDirectories(process).Select(run => Path.Combine(run, "Temp")).Where(Directory.Exists).ToList();
+        }
     }
 }

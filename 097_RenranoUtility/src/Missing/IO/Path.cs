@@ -8,6 +8,17 @@ namespace Renrano.Utility.IO
     public static class Path
     {
         /// <summary>
+        /// The directory path ending in one directory separator (added when missing), so that a file name can follow it.
+        /// </summary>
+        public static string AddEndsSeparator(string directory)
+        {
+            if (string.IsNullOrEmpty(directory)) return directory;
+            char last = directory[directory.Length - 1];
+            return last == System.IO.Path.DirectorySeparatorChar || last == System.IO.Path.AltDirectorySeparatorChar
+                ? directory : directory + System.IO.Path.DirectorySeparatorChar;
+        }
+
+        /// <summary>
         /// The parts joined as System.IO.Path.Combine does, with null and empty parts skipped.
         /// </summary>
         public static string Combine(params string[] paths) => System.IO.Path.Combine(paths.Where(p => !string.IsNullOrEmpty(p)).ToArray());

@@ -29,6 +29,14 @@ namespace Renrano.Utility.Print
         static extern IntPtr GlobalFree(IntPtr handle);
 
         /// <summary>
+        /// Called before a print dialog is built so that it starts from the printers' current state. The settings are
+        /// read from the printer on each call here (no printer state is kept between calls), so there is nothing to drop.
+        /// </summary>
+        public static void CacheClearKeepAlive()
+        {
+        }
+
+        /// <summary>
         /// The DEVMODE of printer, with the page settings of page applied when page is given.
         /// </summary>
         public static byte[] GetDevModeFromPrinterSetting(PrinterSettings printer, PageSettings page)

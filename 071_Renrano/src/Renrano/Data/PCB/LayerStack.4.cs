@@ -155,7 +155,11 @@ namespace Renrano.Data.PCB
             /// <remarks/>
             Thickness = 2,
             /// <remarks/>
-            CopperLayerName = 4
+            CopperLayerName = 4,
+            // Kinds the panel command names; the comparison above does not report them.
+            LayerType = 8,
+            LayerMode = 16,
+            DielectConstant = 32
         }
         /// <remarks/>
         public (bool match, DifferentPhysicalLayerAttribute attr) IsMatchPhysiclLayerAttribute(LayerStack other)

@@ -211,6 +211,8 @@ namespace Renrano.Utility.Type
         _SUCCESS = Success,
         cancelled = Cancel,
         // More names of the schematic commands (064).
-        FAILED_BY_SYSTEM = Error
+        FAILED_BY_SYSTEM = Error,
+        // The PCB mouse-move modes (062): an ordinary end.
+        WINDOW_IS_CLOSED = Normal
     }
 }

@@ -43,6 +43,15 @@ namespace Renrano.Data.PCB
             Height = height;
         }
 
+        /// <summary>
+        /// A new area of the given height on the layer (the PCB area commands make one so).
+        /// </summary>
+        public AssemblyArea(long height, int layer) : this()
+        {
+            Layer = layer;
+            Height = height;
+        }
+
         public AssemblyArea(AbstractVoid baseVoid) : base(baseVoid)
         {
             Layer = baseVoid.SharedLayer;

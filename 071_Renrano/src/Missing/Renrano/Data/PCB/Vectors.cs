@@ -436,6 +436,16 @@ namespace Renrano.Data.PCB
         }
 
         /// <summary>
+        /// The same for a list of shapes: the second and later copies of equal paths are dropped.
+        /// </summary>
+        public static void RemoveDuplicationVectors(List<IVectors> vectors)
+        {
+            for (int i = vectors.Count - 1; i > 0; i--)
+                for (int j = 0; j < i; j++)
+                    if (vectors[i] is Vectors a && vectors[j] is Vectors b && a.IsEquals(b)) { vectors.RemoveAt(i); break; }
+        }
+
+        /// <summary>
         /// The outline of a geometry (its shell ring) as a path.
         /// </summary>
         public static Vectors CreateGeometoryToVectors(Geometry geometry)

@@ -1,0 +1,127 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Renrano.Data.CompareDifference;
+
+/// <summary>
+/// Compares two netlists and lists what differs as netlist differences: CurrentNetlist is the state before, OtherNetlist
+/// the state after (a part only in the other one is an AddComponent, as the difference kinds say). Parts are matched by
+/// instance ID, else by reference. For a matched part: its reference, its library (name or path), its active footprints
+/// (the bottom one unless ForceUnuseBottomFootprint), the net of each pin (added, deleted or changed) and, with
+/// ConsiderPinSwap, the swap ID of each pin. A difference equal to one in NotApplys (the ones the user turned off) is
+/// left out. The comparer asks nothing (IsSilence is kept for its callers).
+/// </summary>
+public class CompareDifference
+{
+    public Netlist CurrentNetlist { get; set; }
+
+    public Netlist OtherNetlist { get; set; }
+
+    public bool IsSilence { get; set; }
+
+    public bool ConsiderPinSwap { get; set; }
+
+    public bool ForceUnuseBottomFootprint { get; set; }
+
+    public List<AbstractNetlistDifference> NotApplys { get; set; } = new List<AbstractNetlistDifference>();
+
+    /// <summary>Parts the caller adds on its own; their AddComponent entries are not listed again.</summary>
+    public HashSet<AddComponent> AddComps { get; set; } = new HashSet<AddComponent>();
+
+    public List<AbstractNetlistDifference> Compare()
+    {
+        var result = new List<AbstractNetlistDifference>();
+        if (CurrentNetlist == null || OtherNetlist == null)
+            return result;
+        var current = CurrentNetlist.Components.Values.ToList();
+        var other = OtherNetlist.Components.Values.ToList();
+        var matched = new HashSet<Netlist.Component>();
+        foreach (var before in current)
+        {
+            var after = Find(other, before);
+            if (after == null)
+            {
+                result.Add(new DeleteComponent(before));
+                continue;
+            }
+            matched.Add(after);
+            CompareComponent(before, after, result);
+        }
+        var added = new HashSet<string>(AddComps?.Select(a => a.TargetRef) ?? Enumerable.Empty<string>());
+        foreach (var after in other.Where(a => !matched.Contains(a)))
+        {
+            if (!added.Contains(after.Reference))
+                result.Add(new AddComponent(after));
+        }
+        return result.Where(IsApplied).ToList();
+    }
+
+    /// <summary>Only the pin nets of the parts both netlists hold (matched by reference).</summary>
+    public List<AbstractNetlistDifference> CompareNet(Netlist current, Netlist other, bool considerPinSwap)
+    {
+        var result = new List<AbstractNetlistDifference>();
+        if (current == null || other == null)
+            return result;
+        foreach (var before in current.Components.Values)
+        {
+            var after = other.Components.Values.FirstOrDefault(a => a.Reference == before.Reference);
+            if (after != null)
+                ComparePins(before, after, considerPinSwap, result);
+        }
+        return result.Where(IsApplied).ToList();
+    }
+
+    private static Netlist.Component Find(IEnumerable<Netlist.Component> components, Netlist.Component target)
+    {
+        if (!string.IsNullOrEmpty(target.InstanceID))
+        {
+            var byInstance = components.FirstOrDefault(c => c.InstanceID == target.InstanceID);
+            if (byInstance != null)
+                return byInstance;
+        }
+        return components.FirstOrDefault(c => c.Reference == target.Reference);
+    }
+
+    private void CompareComponent(Netlist.Component before, Netlist.Component after, List<AbstractNetlistDifference> result)
+    {
+        var instanceId = before.InstanceID;
+        if (before.Reference != after.Reference)
+            result.Add(new ChangeReference(instanceId, before.Reference, after.Reference));
+        if (before.Name != after.Name || before.Path != after.Path)
+            result.Add(new ChangeComponent(instanceId, before, after));
+        if (before.TopActiveFootPrintPath != after.TopActiveFootPrintPath)
+            result.Add(new ChangeTopActiveFootPrint(instanceId, before.Reference, before.TopActiveFootPrintPath, after.TopActiveFootPrintPath));
+        if (!ForceUnuseBottomFootprint && before.BottomActiveFootPrintPath != after.BottomActiveFootPrintPath)
+            result.Add(new ChangeBottomActiveFootPrint(instanceId, before.Reference, before.BottomActiveFootPrintPath, after.BottomActiveFootPrintPath));
+        ComparePins(before, after, ConsiderPinSwap, result);
+    }
+
+    private static void ComparePins(Netlist.Component before, Netlist.Component after, bool considerPinSwap, List<AbstractNetlistDifference> result)
+    {
+        var instanceId = before.InstanceID;
+        foreach (var pin in before.Pins.Values)
+        {
+            after.Pins.TryGetValue(pin.No, out var afterPin);
+            var fromNet = pin.NetName ?? string.Empty;
+            var toNet = afterPin?.NetName ?? string.Empty;
+            if (fromNet != toNet)
+            {
+                if (toNet.Length == 0)
+                    result.Add(new DeletePinNetName(instanceId, pin.ToPinNet(), pin.No, fromNet));
+                else if (fromNet.Length == 0)
+                    result.Add(new AddPinNetName(instanceId, pin.ToPinNet(), pin.No, toNet));
+                else
+                    result.Add(new ChangePinNetName(instanceId, pin.ToPinNet(), pin.No, fromNet, toNet));
+            }
+            if (considerPinSwap && afterPin != null && (pin.SwapID ?? string.Empty) != (afterPin.SwapID ?? string.Empty))
+                result.Add(new SetPinSwapID(instanceId, pin.ToPinNet(), pin.No, pin.SwapID, afterPin.SwapID));
+        }
+        foreach (var afterPin in after.Pins.Values.Where(p => !before.Pins.ContainsKey(p.No) && !string.IsNullOrEmpty(p.NetName)))
+            result.Add(new AddPinNetName(instanceId, afterPin.ToPinNet(), afterPin.No, afterPin.NetName));
+    }
+
+    /// <summary>False for a difference the user turned off: one of NotApplys with the same kind, part, from and to.</summary>
+    private bool IsApplied(AbstractNetlistDifference difference)
+        => NotApplys == null || !NotApplys.Any(n => n.GetType() == difference.GetType() && n.TargetRef == difference.TargetRef
+            && n.From == difference.From && n.To == difference.To);
+}
