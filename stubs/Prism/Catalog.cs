@@ -8,6 +8,14 @@ namespace Prism.Modularity
     public interface IModuleCatalog
     {
         IModuleCatalog AddModule<T>(string moduleName) where T : IModule, new();
+        IModuleCatalog AddModule<T>(InitializationMode mode) where T : IModule, new();
+    }
+
+    /// <summary>When a module is initialized: as soon as the catalog is read, or when asked for.</summary>
+    public enum InitializationMode
+    {
+        WhenAvailable,
+        OnDemand,
     }
 
     public class ModuleCatalog : IModuleCatalog
@@ -18,6 +26,12 @@ namespace Prism.Modularity
         {
             _modules.Add(new KeyValuePair<string, IModule>(moduleName, new T()));
             return this;
+        }
+
+        /// <summary>Adds the module under its type's full name (this stand-in initializes every module when available).</summary>
+        public IModuleCatalog AddModule<T>(InitializationMode mode) where T : IModule, new()
+        {
+            return AddModule<T>(typeof(T).FullName);
         }
 
         /// <summary>The module instances, in the order added.</summary>

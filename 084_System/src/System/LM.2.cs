@@ -5907,6 +5907,7 @@ namespace System {
             "J03325",
             "J03248",
             "J03346",
+            "BottomFootprintNotAllowed",
         };
 
         /// <summary>

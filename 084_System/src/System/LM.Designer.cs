@@ -2386,6 +2386,7 @@ namespace System {
             J03325,
             J03248,
             J03346,
+            BottomFootprintNotAllowed,
         }
     }
 }

@@ -22,12 +22,12 @@ namespace Renrano.UI {
   /// <summary>
   /// ユーザカスタムメニューダイアログ
   /// </summary>
-  public partial class CustomMenu : QuadceptWindow, INotifyPropertyChanged {
+  public partial class CustomMenu : RenranoWindow, INotifyPropertyChanged {
 
     #region ***** フィールド ***********************************************************
 
     /// <summary>Mainフレーム</summary>
-    private QuadceptWindow mainFrame;
+    private RenranoWindow mainFrame;
 
     /// <summary>保存用メニュー階層</summary>
     private CommandMenu saveRibbonMenu;
@@ -115,7 +115,7 @@ namespace Renrano.UI {
     /// コンストラクタ
     /// </summary>
     /// <param name="_mainFrame"></param>
-    public CustomMenu(QuadceptWindow _mainFrame) {
+    public CustomMenu(RenranoWindow _mainFrame) {
       this.mainFrame = _mainFrame;
       if(this.Owner != null)
         this.Owner.Cursor = Cursors.Wait;
@@ -336,14 +336,14 @@ namespace Renrano.UI {
       var caption = String_.F(
                       System.Renrano_.Message(LM.Message.Mes_ReadMenuDefault),
                       System.Renrano_.Message(LM.Menus.Menu_CustomizeMenu));
-      if (Interface.QuadceptModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+      if (Interface.RenranoModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
         return;
       var ribbonConf = Data.Serialize.Config.AbstractConfig.RibbonMenu;
       var ribbonCommands = ribbonConf.GetDefaultCommands();
       this.mainFrame.Ribbon.Commands = ribbonCommands;
       ribbonConf.Commands = this.mainFrame.Ribbon.Commands;
 
-      Interface.QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SuccessSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+      Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SuccessSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 
 
       // Resetting to defaults counts as an accepted change. okFlag makes OnClosed serialize the
@@ -385,7 +385,7 @@ namespace Renrano.UI {
       var item = (ToolBarLocation)this.ctlToolBarList.SelectedItem;
       if(item != null) {
         var caption = item.Header + ToolBarContext.SEPARATOR + LM.GetResource(LM.String.Str_Delete);
-        if(Interface.QuadceptModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+        if(Interface.RenranoModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
           return;
 
         // When the last row is deleted, the previous row is selected; otherwise the same index now
@@ -404,10 +404,10 @@ namespace Renrano.UI {
       var caption = String_.F(
                       System.Renrano_.Message(LM.Message.Mes_ReadMenuDefault),
                       System.Renrano_.Message(LM.Type.RibbonType_ToolBar));
-      if (Interface.QuadceptModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) == MessageBoxResult.OK) {
+      if (Interface.RenranoModule.UIDialog.MessageDialog_Show(caption, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Caution, MessageBoxButton.OKCancel) == MessageBoxResult.OK) {
         this.mainFrame.quadceptToolBarManager.DefaultToolBar();
 
-        Interface.QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SuccessSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
+        Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SuccessSave), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
 
         // As with the ribbon reset, the default toolbars are persisted through the OK path in
         // OnClosed.

@@ -16,14 +16,13 @@ using Renrano.Data.DataSymbol;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.Message;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.NotifyEvent;
+using static Renrano.Interface.UI.NotifyEvent;
 using Renrano.Interface.UI.Window;
 using Renrano.Soap.Extension;
 using Renrano.Type;
@@ -32,6 +31,10 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Log;
+using Logger = Renrano.Utility.Debug.Logger;
+using Symbol = Renrano.Data.Symbol;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using AbstractData = Renrano.Data.AbstractData;
 using Renrano.Utility.Wpf;
 using Prism.Unity;
 using Prism.Ioc;
@@ -43,22 +46,22 @@ using Renrano.UI.DesignRuleBar;
 
 namespace Renrano.UI
 {
-    public partial class QuadceptApplication : PrismApplication,
-        Renrano.Interface.UI.IQuadceptApplication,
-        Renrano.Utility.Interface.IQuadceptApplication,
-        Renrano.Data.Interface.IQuadceptApplication,
-        Renrano.Interface.IQuadceptService,
-        Renrano.Data.Interface.IQuadceptService,
-        Renrano.UserControlLibrary.Interface.IQuadceptService
+    public partial class RenranoApplication : PrismApplication,
+        Renrano.Interface.UI.IRenranoApplication,
+        Renrano.Utility.Interface.IRenranoApplication,
+        Renrano.Data.Interface.IRenranoApplication,
+        Renrano.Interface.IRenranoService,
+        Renrano.Data.Interface.IRenranoService,
+        Renrano.UserControlLibrary.Interface.IRenranoService
     {
         #region Private Fields
 
         /// <summary>
-        /// Owns the panels and managers that the IQuadceptService members below hand out; it is
+        /// Owns the panels and managers that the IRenranoService members below hand out; it is
         /// created in the constructor, so those members work before the shell window exists.
         /// </summary>
-        private QuadceptService service;
-        private IQuadceptWindow quadceptWindow;
+        private RenranoService service;
+        private IRenranoWindow quadceptWindow;
         private System.Windows.Window shellWindow;
         /// <summary>
         /// Set whenever startup calls Shutdown, so that OnInitialized can tell a cancelled start
@@ -76,9 +79,9 @@ namespace Renrano.UI
 
         #region Constructor
 
-        public QuadceptApplication()
+        public RenranoApplication()
         {
-            service = new QuadceptService();
+            service = new RenranoService();
 
             // The extra true argument is passed only for the MessageBase registration, not for the
             // three typed ones below; the catch-all listener depends on that flag to see every
@@ -93,17 +96,17 @@ namespace Renrano.UI
 
         #endregion Constructor
 
-        #region IQuadceptApplication
+        #region IRenranoApplication
 
-        IQuadceptWindow Renrano.Interface.UI.IQuadceptApplication.IQuadceptWindow => quadceptWindow;
+        IRenranoWindow Renrano.Interface.UI.IRenranoApplication.IRenranoWindow => quadceptWindow;
 
-        #endregion  IQuadceptApplication
+        #endregion  IRenranoApplication
 
         #region Protected Methods
 
         protected override System.Windows.Window CreateShell()
         {
-            return (new ApplicationWindow { Title = ResourceStrings.GetResourceString(7295) }).SetupQuadceptSettings();
+            return (new ApplicationWindow { Title = ResourceStrings.GetResourceString(7295) }).SetupRenranoSettings();
         }
 
         protected override void RegisterTypes(IContainerRegistry containerRegistry)
@@ -116,13 +119,13 @@ namespace Renrano.UI
             base.ConfigureModuleCatalog(moduleCatalog);
 
             var catalog = moduleCatalog;
-            catalog.AddModule<Renrano.Converter.UL.QuadceptModule>(InitializationMode.WhenAvailable);
-            catalog.AddModule<UserControlLibrary.QuadceptModule>(typeof(UserControlLibrary.QuadceptModule).FullName);
-            catalog.AddModule<Sign.QuadceptModule>(typeof(Sign.QuadceptModule).FullName);
-            catalog.AddModule<Dialog.QuadceptModule>(typeof(Dialog.QuadceptModule).FullName);
-            catalog.AddModule<Dialog.QuadceptCommonModule>(typeof(Dialog.QuadceptCommonModule).FullName);
-            catalog.AddModule<QuadceptCommonModule>(typeof(QuadceptCommonModule).FullName);
-            catalog.AddModule<Renrano.Interface.QuadceptModule>(typeof(Renrano.Interface.QuadceptModule).FullName);
+            catalog.AddModule<Renrano.Converter.UL.RenranoModule>(InitializationMode.WhenAvailable);
+            catalog.AddModule<UserControlLibrary.RenranoModule>(typeof(UserControlLibrary.RenranoModule).FullName);
+            catalog.AddModule<Sign.RenranoModule>(typeof(Sign.RenranoModule).FullName);
+            catalog.AddModule<Dialog.RenranoModule>(typeof(Dialog.RenranoModule).FullName);
+            catalog.AddModule<Dialog.RenranoCommonModule>(typeof(Dialog.RenranoCommonModule).FullName);
+            catalog.AddModule<RenranoCommonModule>(typeof(RenranoCommonModule).FullName);
+            catalog.AddModule<Renrano.Interface.RenranoModule>(typeof(Renrano.Interface.RenranoModule).FullName);
         }
 
         #endregion Protected Methods
@@ -262,7 +265,7 @@ namespace Renrano.UI
                 }
             }
 
-            quadceptWindow = new QuadceptWindow(service);
+            quadceptWindow = new RenranoWindow(service);
 
             this.DoEvents();
 
@@ -294,7 +297,7 @@ namespace Renrano.UI
 
             SystemEvents.SessionEnding     += MainWindow_SessionEnding;
             SystemEvents.PowerModeChanged  += MainWindow_PowerModeChanged;
-            ((QuadceptWindow)quadceptWindow).ApplicationStarted();
+            ((RenranoWindow)quadceptWindow).ApplicationStarted();
 
             // Element 0 of the command-line args is the executable path, so it is skipped and only
             // the user's arguments are handled, the same way as arguments received later.
@@ -311,7 +314,7 @@ namespace Renrano.UI
         {
             // Cancelling the session end keeps Windows from logging off while projects could not
             // be saved; a true result from OverwriteAllProject lets the session end.
-            e.Cancel = !((Renrano.Interface.IQuadceptService)quadceptWindow).DocumentManager.OverwriteAllProject();
+            e.Cancel = !((Renrano.Interface.IRenranoService)quadceptWindow).DocumentManager.OverwriteAllProject();
         }
 
         private void MainWindow_PowerModeChanged(object sender, PowerModeChangedEventArgs e)
@@ -323,10 +326,10 @@ namespace Renrano.UI
             // Resume is reported as a licence state change and Suspend as a loss of licence, so
             // licence checks are redone after sleep.
             case PowerModes.Resume:
-                    ((Renrano.Interface.UI.IQuadceptApplication)this).OnNotifyEvent(sender, new Args(Types.LicenceStateChanged, e));
+                    ((Renrano.Interface.UI.IRenranoApplication)this).OnNotifyEvent(sender, new Args(Types.power_resume, e));
                     break;
             case PowerModes.Suspend:
-                    ((Renrano.Interface.UI.IQuadceptApplication)this).OnNotifyEvent(sender, new Args(Types.UnLicence, e));
+                    ((Renrano.Interface.UI.IRenranoApplication)this).OnNotifyEvent(sender, new Args(Types.power_suspend, e));
                     break;
             }
 
@@ -343,7 +346,7 @@ namespace Renrano.UI
             {
                 if (ComponentDispatcher.IsThreadModal) return null;
 
-                if (!ApplicationTask.CanEntry(ApplicationTask.TaskTypes.PRE_QUADCEPT_EXECUTE)) return null;
+                if (!ApplicationTask.CanEntry(ApplicationTask.TaskTypes.PRE_RENRANO_EXECUTE)) return null;
 
                 return (e.Data?.GetData(DataFormats.FileDrop) as string[])?.FirstOrDefault();
             }
@@ -364,7 +367,7 @@ namespace Renrano.UI
                 switch (error)
                 {
                 case CcmUriParser.ParseResultType.Matched:
-                    Renrano.Interface.QuadceptModule.UIDialog.Ccm2ApprovalDetailDialog_DoOpen((int)value);
+                    Renrano.Interface.RenranoModule.UIDialog.Ccm2ApprovalDetailDialog_DoOpen((int)value);
                     break;
                 case CcmUriParser.ParseResultType.WorkspaceMismatch:
                     // Thrown only to jump to the empty handler below, so a link from another
@@ -422,10 +425,10 @@ namespace Renrano.UI
             {
                 // The gate is checked before it is entered so that a second open request made
                 // while one is running returns at once instead of nesting.
-                if (!ApplicationTask.CanEntry(ApplicationTask.TaskTypes.PRE_QUADCEPT_EXECUTE)) return;
+                if (!ApplicationTask.CanEntry(ApplicationTask.TaskTypes.PRE_RENRANO_EXECUTE)) return;
                 if (quadceptWindow == null) return;
 
-                using (ApplicationTask.Entry(ApplicationTask.TaskTypes.PRE_QUADCEPT_EXECUTE))
+                using (ApplicationTask.Entry(ApplicationTask.TaskTypes.PRE_RENRANO_EXECUTE))
                 {
                     // Checked again inside the gate, because a modal dialog may have opened after
                     // the drop was accepted.
@@ -488,14 +491,14 @@ namespace Renrano.UI
 
         #endregion Private Methods
 
-        #region IQuadceptApplication
+        #region IRenranoApplication
 
         /// <summary>
         /// Returns true only after the user agrees in the session-timeout dialog and a re-login has
         /// been started. Guests, and sessions that hold a licence without a forced-login state,
         /// return false without a prompt.
         /// </summary>
-        bool Renrano.Utility.Interface.IQuadceptApplication.OnAuthorized()
+        bool Renrano.Utility.Interface.IRenranoApplication.OnAuthorized()
         {
             if (Rest.Account == Account.Guest) return false;
 
@@ -507,7 +510,7 @@ namespace Renrano.UI
             // arrive from a network thread.
             System.Windows.Application.Current.Dispatcher.Invoke(() =>
             {
-                var dia = Login.Create_QuadceptSesstionTimeout();
+                var dia = Login.Create_RenranoSesstionTimeout();
                 dia.Owner = MainWindow;
 
                 if (dia.ShowDialog() == true) is_need__force_login = true;
@@ -522,79 +525,79 @@ namespace Renrano.UI
             return false;
         }
 
-        bool Renrano.Utility.Interface.IQuadceptApplication.OnUnAuthorized()
+        bool Renrano.Utility.Interface.IRenranoApplication.OnUnAuthorized()
         {
             // Authorisation is turned off only for the duration of the reload, so the open-panels
             // list is rebuilt as seen by a signed-out user.
             using (Renrano.Data.Web.Teams.Authentication.TryAuthorized.CreateSection_Change(false))
             {
-                ((Window.OpenPanelsWindow)((Renrano.Interface.IQuadceptService)quadceptWindow).OpenPanelsWindow).ReLoad();
+                ((Window.OpenPanelsWindow)((Renrano.Interface.IRenranoService)quadceptWindow).OpenPanelsWindow).ReLoad();
             }
 
             return true;
         }
 
-        void Renrano.Utility.Interface.IQuadceptApplication.SendErrorReport(Exception ex)
+        void Renrano.Utility.Interface.IRenranoApplication.SendErrorReport(Exception ex)
         {
             Rest.Helper.SendErrorReport(ex);
         }
 
-        #endregion IQuadceptApplication
+        #endregion IRenranoApplication
 
-        #region IQuadceptService
+        #region IRenranoService
 
-        ISearchResultWindow Renrano.Interface.IQuadceptService.SearchResultWindow => service.SearchResultWindow;
+        ISearchResultWindow Renrano.Interface.IRenranoService.SearchResultWindow => service.SearchResultWindow;
 
-        IRuleCheckResultWindow Renrano.Interface.IQuadceptService.RuleCheckResultWindow => service.RuleCheckResultWindow;
+        IRuleCheckResultWindow Renrano.Interface.IRenranoService.RuleCheckResultWindow => service.RuleCheckResultWindow;
 
-        IOpenPanelsWindow Renrano.Interface.IQuadceptService.OpenPanelsWindow => service.OpenPanelsWindow;
+        IOpenPanelsWindow Renrano.Interface.IRenranoService.OpenPanelsWindow => service.OpenPanelsWindow;
 
-        IPropertyWindow Renrano.Interface.IQuadceptService.PropertyWindow => service.PropertyWindow;
+        IPropertyWindow Renrano.Interface.IRenranoService.PropertyWindow => service.PropertyWindow;
 
-        IProjectWindow Renrano.Interface.IQuadceptService.ProjectWindow => service.ProjectWindow;
+        IProjectWindow Renrano.Interface.IRenranoService.ProjectWindow => service.ProjectWindow;
 
-        IPreviewWindow Renrano.Interface.IQuadceptService.PreviewWindow => service.PreviewWindow;
+        IPreviewWindow Renrano.Interface.IRenranoService.PreviewWindow => service.PreviewWindow;
 
-        IStatusBar Renrano.Interface.IQuadceptService.StatusBar => service.StatusBar;
+        IStatusBar Renrano.Interface.IRenranoService.StatusBar => service.StatusBar;
 
-        IDesignRuleBar Renrano.Interface.IQuadceptService.DesignRuleBar => service.DesignRuleBar;
+        IDesignRuleBar Renrano.Interface.IRenranoService.DesignRuleBar => service.DesignRuleBar;
 
-        IPopupMenuStateManager Renrano.Interface.IQuadceptService.PopupMenuStateManager => service.PopupMenuStateManager;
+        IPopupMenuStateManager Renrano.Interface.IRenranoService.PopupMenuStateManager => service.PopupMenuStateManager;
 
-        IDocumentPopupMenu Renrano.Interface.IQuadceptService.DocumentPopupMenu => service.DocumentPopupMenu;
+        IDocumentPopupMenu Renrano.Interface.IRenranoService.DocumentPopupMenu => service.DocumentPopupMenu;
 
-        IDocumentToolTipMenu Renrano.Interface.IQuadceptService.DocumentToolTipMenu => service.DocumentToolTipMenu;
+        IDocumentToolTipMenu Renrano.Interface.IRenranoService.DocumentToolTipMenu => service.DocumentToolTipMenu;
 
-        IDocumentIconPopupMenu Renrano.Interface.IQuadceptService.DocumentIconPopupMenu => service.DocumentIconPopupMenu;
+        IDocumentIconPopupMenu Renrano.Interface.IRenranoService.DocumentIconPopupMenu => service.DocumentIconPopupMenu;
 
-        IDocumentManager Renrano.Interface.IQuadceptService.DocumentManager => service.DocumentManager;
+        IDocumentManager Renrano.Interface.IRenranoService.DocumentManager => service.DocumentManager;
 
-        IShortcutKeyManager Renrano.Interface.IQuadceptService.ShortcutKeyManager => service.ShortcutKeyManager;
+        IShortcutKeyManager Renrano.Interface.IRenranoService.ShortcutKeyManager => service.ShortcutKeyManager;
 
-        IPCBDirectionWindow Renrano.Interface.IQuadceptService.PCBDirectionWindow => service.PCBDirectionWindow;
+        IPCBDirectionWindow Renrano.Interface.IRenranoService.PCBDirectionWindow => service.PCBDirectionWindow;
 
-        IMultiLayerWindow Renrano.Interface.IQuadceptService.MultiLayerWindow => service.MultiLayerWindow;
+        IMultiLayerWindow Renrano.Interface.IRenranoService.MultiLayerWindow => service.MultiLayerWindow;
 
-        IProjectEden Renrano.Interface.IQuadceptService.ProjectEden => service.ProjectEden;
+        IProjectEden Renrano.Interface.IRenranoService.ProjectEden => service.ProjectEden;
 
-        IAutoBackUpSystem Renrano.Interface.IQuadceptService.AutoBackUpSystem => service.AutoBackUpSystem;
+        IAutoBackUpSystem Renrano.Interface.IRenranoService.AutoBackUpSystem => service.AutoBackUpSystem;
 
-        ICommandAttributeManager Renrano.Data.Interface.IQuadceptService.CommandAttributeManager => service.CommandAttributeManager;
+        ICommandAttributeManager Renrano.Data.Interface.IRenranoService.CommandAttributeManager => service.CommandAttributeManager;
 
-        Renrano.UserControlLibrary.DockWindow.IWorkspaceManager Renrano.UserControlLibrary.Interface.IQuadceptService.WorkspaceManager => service.WorkspaceManager;
+        Renrano.UserControlLibrary.DockWindow.IWorkspaceManager Renrano.UserControlLibrary.Interface.IRenranoService.WorkspaceManager => service.WorkspaceManager;
 
-        IDocumentService Renrano.UserControlLibrary.Interface.IQuadceptService.DocumentService => service.DocumentService;
+        IDocumentService Renrano.UserControlLibrary.Interface.IRenranoService.DocumentService => service.DocumentService;
 
-        #endregion IQuadceptService
+        #endregion IRenranoService
 
-        #region IQuadceptService
+        #region IRenranoService
 
-        void Renrano.Interface.UI.IQuadceptApplication.GC(string option)
+        void Renrano.Interface.UI.IRenranoApplication.GC(string option)
         {
             _GC(option);
         }
 
-        void Renrano.Utility.Interface.IQuadceptApplication.GC(string option)
+        void Renrano.Utility.Interface.IRenranoApplication.GC(string option)
         {
             _GC(option);
         }
@@ -615,13 +618,13 @@ namespace Renrano.UI
             }
         }
 
-        #endregion IQuadceptService
+        #endregion IRenranoService
 
-        #region IQuadceptApplication
+        #region IRenranoApplication
 
-        void Renrano.Interface.UI.IQuadceptApplication.OnNotifyEvent(Types type, params object[] args)
+        void Renrano.Interface.UI.IRenranoApplication.OnNotifyEvent(Types type, params object[] args)
         {
-            ((Renrano.Interface.UI.IQuadceptApplication)this).OnNotifyEvent(this, new Args(type, args));
+            ((Renrano.Interface.UI.IRenranoApplication)this).OnNotifyEvent(this, new Args(type, args));
         }
 
         /// <summary>
@@ -629,7 +632,7 @@ namespace Renrano.UI
         /// the code that raised the event; subscribers to NotifyEvent are then skipped for that
         /// event.
         /// </summary>
-        void Renrano.Interface.UI.IQuadceptApplication.OnNotifyEvent(object sender, Args e)
+        void Renrano.Interface.UI.IRenranoApplication.OnNotifyEvent(object sender, Args e)
         {
             try
             {
@@ -656,7 +659,7 @@ namespace Renrano.UI
                 ApplicationPath.SetBackupFileCount(AbstractConfig.AutoBackUpSettingConfig.AutoBackupFileCount);
                 break;
 
-            case Types.SystemSettingChanging:
+            case Types.setting_changing:
                 if (tags_0_2.ToStringOrEmpty() == ResourceStrings.GetResourceString(7761))
                 {
                     // Saved in the same order as the array built on SystemSettingChanged, so Zip
@@ -668,7 +671,7 @@ namespace Renrano.UI
                 }
                 break;
 
-            case Types.SystemSettingChanged:
+            case Types.setting_changed:
                 {
                     var type = tags_0_2.ToStringOrEmpty();
 
@@ -694,14 +697,14 @@ namespace Renrano.UI
                         // documents refreshed, so the refresh sees the new layers.
                         DataSymbolEnvironment.Share = DataSymbolEnvironment.GetCurrent();
 
-                        foreach (var i in ((Renrano.Interface.IQuadceptService)quadceptWindow).DocumentManager.Documents.OfType<DataSymbolDrawingDocument>())
+                        foreach (var i in ((Renrano.Interface.IRenranoService)quadceptWindow).DocumentManager.Documents.OfType<DataSymbolDrawingDocument>())
                         {
                             if (i.DocumentType.ToStringOrEmpty() == type)
                                 i.DataSymbolDataCore.DataManager.DataSymbolEnvironment = DataSymbolEnvironment.GetCurrent();
                         }
                         Dialog.SystemSetting.SettingPanel.DataSymbolLayersPanel.OnNotifyLayerEditedEvent();
 
-                        foreach (var i in ((Renrano.Interface.IQuadceptService)quadceptWindow).DocumentManager.Documents.OfType<DataSymbolDrawingDocument>())
+                        foreach (var i in ((Renrano.Interface.IRenranoService)quadceptWindow).DocumentManager.Documents.OfType<DataSymbolDrawingDocument>())
                         {
                             if (i.DocumentType.ToStringOrEmpty() == type)
                                 i.RefreshCommand();
@@ -763,7 +766,7 @@ namespace Renrano.UI
                                 env.Type = headerSYSM_ENV.EnvType.ToStringOrEmpty();
                                 env.Path = headerSYSM_ENV.Path;
 
-                                using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.RESOURCE_ENV))
+                                using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.access_qdb, Parts.SettingIO.GetSQLitePath()))
                                     Parts.SettingIO.Save(env, null, null);
                             }
                         }
@@ -775,7 +778,7 @@ namespace Renrano.UI
                             AbstractConfig.DefaultEnvironmentsSettingConfig.DefaultLibraryPath,
                         }.Zip(previousDefaultPaths as string[]).ToArray();
 
-                        foreach (var v in ((Renrano.Interface.IQuadceptService)quadceptWindow).DocumentManager.Documents.OfType<AbstractDrawingDocument>())
+                        foreach (var v in ((Renrano.Interface.IRenranoService)quadceptWindow).DocumentManager.Documents.OfType<AbstractDrawingDocument>())
                         {
                             // Say the library path changes from A to B: only Library documents see
                             // Type1 A differ from Type2 B and reload their default environment;
@@ -806,10 +809,10 @@ namespace Renrano.UI
                     // from a document type other than the active one, because the active document
                     // has already been refreshed above.
                     if (tags_0_2.ToString().EqualsAny(ResourceStrings.GetResourceString(8189), ResourceStrings.GetResourceString(8115), ResourceStrings.GetResourceString(7761))
-                        && ((Renrano.Interface.IQuadceptService)quadceptWindow).DocumentManager.ActiveDocument != null
-                        && ((Renrano.Interface.IQuadceptService)quadceptWindow).DocumentManager.ActiveDocument.DocumentType.ToString() != tags_0_2.ToString())
+                        && ((Renrano.Interface.IRenranoService)quadceptWindow).DocumentManager.ActiveDocument != null
+                        && ((Renrano.Interface.IRenranoService)quadceptWindow).DocumentManager.ActiveDocument.DocumentType.ToString() != tags_0_2.ToString())
                     {
-                        foreach (var doc in ((Renrano.Interface.IQuadceptService)quadceptWindow).DocumentManager.Documents)
+                        foreach (var doc in ((Renrano.Interface.IRenranoService)quadceptWindow).DocumentManager.Documents)
                         {
                             if (doc is ISchDrawingDocument)
                                 (doc as ISchDrawingDocument).CommandManager.Commands.Refresh.Exucecute();
@@ -836,7 +839,7 @@ namespace Renrano.UI
                 }
                 break;
 
-            case Types.PCBDirectionChanged:
+            case Types.pcbdirection_changed:
                 {
                     foreach (var project in service.ProjectEden.Projects)
                     {
@@ -886,7 +889,7 @@ namespace Renrano.UI
                 }
                 break;
 
-            case Types.SchematicDetailCmd:
+            case Types.sch_detail_cmd_changed:
                 {
                     SchematicCommandManager commandManager = sender as SchematicCommandManager;
                     // These early returns leave the method, so NotifyEvent subscribers do not get
@@ -900,7 +903,7 @@ namespace Renrano.UI
                 }
                 break;
 
-            case Types.PCBDetailCmd:
+            case Types.pcb_detail_cmd_changed:
                 {
                     PCBCommandManager commandManager = sender as PCBCommandManager;
                     if (commandManager == null) return;
@@ -912,8 +915,8 @@ namespace Renrano.UI
                 }
                 break;
 
-            case Types.MyAreaStatus:
-                ((Renrano.Interface.IQuadceptService)quadceptWindow).StatusBar.MyAreaStatusChanged((object[])e.Tags);
+            case Types.myarea_notify_evt:
+                ((Renrano.Interface.IRenranoService)quadceptWindow).StatusBar.MyAreaStatusChanged((object[])e.Tags);
                 break;
 
             case Types.PartsChanged:
@@ -922,8 +925,8 @@ namespace Renrano.UI
                 service.AutoBackUpSystem.DoDirtyIfAutoBackupOpened(tags_0_2); // 0 for project-sender-object
                 break;
 
-            case Types.LicenceStateChanged:
-                LicenceStateManager.Instance._();
+            case Types.power_resume:
+                LicenceStateManager.Instance.MarkResumed();
                 break;
             }
 
@@ -932,7 +935,7 @@ namespace Renrano.UI
             notifyEvent?.Invoke(sender, e);
         }
 
-        Handler Renrano.Interface.UI.IQuadceptApplication.NotifyEvent
+        Handler Renrano.Interface.UI.IRenranoApplication.NotifyEvent
         {
             get { return notifyEvent; }
             set { notifyEvent = value; }
@@ -1049,12 +1052,12 @@ namespace Renrano.UI
                 {
                     // Library
                     foreach (var c in pcd.Libraries)
-                        foreach (var f in c.GetAttributesFromQID())
+                        foreach (var f in c.GetAttributesFromQID(null))
                             atts.Add(f.Name);
 
                     // Sym. Attributes.
                     foreach (var f in pcd.GetSymbolsFromAllSheets().Type2s<IDataCoreInfo, Symbol>())
-                        foreach (var e in f.GetAttributesFromQID())
+                        foreach (var e in f.GetAttributesFromQID(null))
                             atts.Add(e.Attribute);
 
                     // Fixed-Attributes
@@ -1074,7 +1077,7 @@ namespace Renrano.UI
                 {
                     // Foot print att
                     foreach (var f in ld_pcb.DataManager.Objects.FootPrints.OfType<FootPrint>())
-                        foreach (var e in f.GetAttributesFromQID())
+                        foreach (var e in f.GetAttributesFromQID(null))
                             att_fixeds.Add(e.Name);
 
                     // Fixed-Attributes
@@ -1155,12 +1158,12 @@ namespace Renrano.UI
                 {
                     // Library
                     foreach (var c in pcd.Libraries)
-                        foreach (var f in c.GetAttributesFromQID())
+                        foreach (var f in c.GetAttributesFromQID(null))
                             atts.Add(f.Name);
 
                     // Sym. Attributes.
                     foreach (var f in pcd.GetSymbolsFromAllSheets().Type2s<IDataCoreInfo, Symbol>())
-                        foreach (var e in f.GetAttributesFromQID())
+                        foreach (var e in f.GetAttributesFromQID(null))
                             atts.Add(e.Attribute);
 
                     // Fixed-Attributes
@@ -1181,7 +1184,7 @@ namespace Renrano.UI
                 {
                     // Foot print att
                     foreach (var f in ld_pcb.DataManager.Objects.FootPrints.OfType<FootPrint>())
-                        foreach (var e in f.GetAttributesFromQID())
+                        foreach (var e in f.GetAttributesFromQID(null))
                             att_fixeds.Add(e.Name);
 
                     // Fixed-Attributes
@@ -1217,9 +1220,9 @@ namespace Renrano.UI
 
                 // The get endpoint is the default; only one of the two keys selects push. API
                 // failures are rethrown to the caller, unlike the branch below.
-                var t = Rest.PartsResAPIs.DigiKey_Auth_get;
-                if (what == ResourceStrings.GetResourceString(202)) t = Rest.PartsResAPIs.DigiKey_Auth_get;
-                else if (what == ResourceStrings.GetResourceString(59)) t = Rest.PartsResAPIs.DigiKey_Auth_push;
+                var t = Rest.PartsResAPIs.auth_digikey_get;
+                if (what == ResourceStrings.GetResourceString(202)) t = Rest.PartsResAPIs.auth_digikey_get;
+                else if (what == ResourceStrings.GetResourceString(59)) t = Rest.PartsResAPIs.auth_digikey_put;
 
                 try
                 {
@@ -1250,7 +1253,7 @@ namespace Renrano.UI
 
                 try
                 {
-                    using (var r = Rest.ApiCall(Rest.APIs.DigiKey_Client_Authorize_L))
+                    using (var r = Rest.ApiCall(Rest.APIs.auth_digikey_key))
                     {
                         if (r == null || !r.IsStatusOk()) throw new Exception();
 
@@ -1261,19 +1264,19 @@ namespace Renrano.UI
             }
             else if (what.EqualsAny(ResourceStrings.GetResourceString(21), ResourceStrings.GetResourceString(0)))
             {
-                var panel = (((Renrano.Interface.IQuadceptService)quadceptWindow).DesignRuleBar as DesignRuleBar.DesignRuleBar).GetActivePanel();
+                var panel = (((Renrano.Interface.IRenranoService)quadceptWindow).DesignRuleBar as DesignRuleBar.DesignRuleBar).GetActivePanel();
                 if (panel is PCBDesignRulePanel)
                     (panel as PCBDesignRulePanel).UpdateLayerComboBoxVisibility(what != ResourceStrings.GetResourceString(0));
             }
         }
         #endregion
 
-        void Renrano.Utility.Interface.IQuadceptApplication.OnMyAreaNotifyEvent(params object[] args)
+        void Renrano.Utility.Interface.IRenranoApplication.OnMyAreaNotifyEvent(params object[] args)
         {
-            ((Renrano.Interface.UI.IQuadceptApplication)this).OnNotifyEvent(Types.MyAreaStatus, args);
+            ((Renrano.Interface.UI.IRenranoApplication)this).OnNotifyEvent(Types.myarea_notify_evt, args);
         }
 
-        Renrano.Utility.Interface.ICache Renrano.Utility.Interface.IQuadceptApplication.LoadCache(string key)
+        Renrano.Utility.Interface.ICache Renrano.Utility.Interface.IRenranoApplication.LoadCache(string key)
         {
             return Cache.SafeLoad(key);
         }
@@ -1282,7 +1285,7 @@ namespace Renrano.UI
         /// Matches by reference against each open project's Project object; returns null when the
         /// window has not been built yet.
         /// </summary>
-        IProjectManagerData Renrano.Data.Interface.IQuadceptApplication.FindProjectManager(object needle)
+        IProjectManagerData Renrano.Data.Interface.IRenranoApplication.FindProjectManager(object needle)
         {
             if (needle == null) return null;
             if (quadceptWindow == null) return null;
@@ -1292,13 +1295,13 @@ namespace Renrano.UI
             return null;
         }
 
-        bool Renrano.Utility.Interface.IQuadceptApplication.UploadApplicationLog(FileInfo info)
+        bool Renrano.Utility.Interface.IRenranoApplication.UploadApplicationLog(FileInfo info)
         {
             try
             {
                 // A missing file gives false without a call; network errors are logged and also
                 // give false.
-                if (info.Exists && Rest.ApiCall(Rest.APIs.ApplicationLog_set, info).IsStatusOk()) return true;
+                if (info.Exists && Rest.ApiCall(Rest.APIs.maintenance_report, info).IsStatusOk()) return true;
             }
             catch (Exception ex)
             {

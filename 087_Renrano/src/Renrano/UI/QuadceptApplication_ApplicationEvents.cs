@@ -12,7 +12,7 @@ using Renrano.Utility.Interface;
 
 namespace Renrano.UI
 {
-    public partial class QuadceptApplication : IMessageListDialogFactory,
+    public partial class RenranoApplication : IMessageListDialogFactory,
         Start.IGetableApplicationFont,
         Start.ISetableReadyResource,
         Dialog.Login.IProcessableAfterLogin,
@@ -21,7 +21,7 @@ namespace Renrano.UI
         IInputDialogFactory,
         IInputDuDialogFactory,
         IColorPickerDialogFactory,
-        Renrano.Soap.Interface.IQuadceptApplication,
+        Renrano.Soap.Interface.IRenranoApplication,
         ILimitMessageDialog,
         IExtUnderReviewMessageDialogFactory,
         IExceptionMessageDialogFactory,
@@ -156,7 +156,7 @@ namespace Renrano.UI
 
         bool ILimitMessageDialog.Show(string message)
         {
-            return Renrano.Interface.QuadceptModule.UIDialog.CreateLimitMessageDialog(message, ResourceStrings.GetResourceString(404)).ShowDialog() == true;
+            return Renrano.Interface.RenranoModule.UIDialog.CreateLimitMessageDialog(message, ResourceStrings.GetResourceString(404)).ShowDialog() == true;
         }
 
         #endregion ILimitMessageDialog
@@ -287,58 +287,58 @@ namespace Renrano.UI
 
         #endregion ICcm2ReadonlyUnderReviewDocumentMessageDialog
 
-        #region IQuadceptApplication
+        #region IRenranoApplication
 
-        string Soap.Interface.IQuadceptApplication.GetDigikeyCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetDigikeyCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("Digikey");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetRSCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetRSCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("Rs");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetChipOneCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetChipOneCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("ChipOne");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetMouserCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetMouserCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("Mouser");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetCoreStaffCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetCoreStaffCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("CoreStaff");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetCcmCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetCcmCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("CCM");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetCbmCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetCbmCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("CBM");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetCpmCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetCpmCachedDirectory()
         {
             // The CPM and account caches are kept per account ID, so users of one machine do not
             // share them.
@@ -347,36 +347,36 @@ namespace Renrano.UI
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetAccountCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetAccountCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("Accounts", Rest.Account.ID);
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetProcessTemporaryDicrectory()
+        string Soap.Interface.IRenranoApplication.GetProcessTemporaryDicrectory()
         {
             return ApplicationPath.GetTemporaryPath();
         }
 
-        System.Collections.Generic.IEnumerable<string> Soap.Interface.IQuadceptApplication.GetAllTemporaryPath()
+        System.Collections.Generic.IEnumerable<string> Soap.Interface.IRenranoApplication.GetAllTemporaryPath()
         {
             return ApplicationPath.GetAllTemporaryPath();
         }
 
-        string Soap.Interface.IQuadceptApplication.GetULCachedDirectory()
+        string Soap.Interface.IRenranoApplication.GetULCachedDirectory()
         {
             var dir = ApplicationPath.GetApplicationDocumentsPath("UL");
             ApplicationPath.CreateSafeDirectory(dir);
             return dir;
         }
 
-        string Soap.Interface.IQuadceptApplication.GetApplicationCulture()
+        string Soap.Interface.IRenranoApplication.GetApplicationCulture()
         {
             return System.LM.CurrentCulture;
         }
 
-        System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Soap.Interface.IQuadceptApplication.GetRequestHeaders()
+        System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Soap.Interface.IRenranoApplication.GetRequestHeaders()
         {
             // Every value is sanitised before it is sent as an HTTP header, since it may come from
             // user or session data.
@@ -395,7 +395,7 @@ namespace Renrano.UI
         /// <summary>
         /// Unknown keys return null.
         /// </summary>
-        string Soap.Interface.IQuadceptApplication.GetChipOneConnectInfo(string key)
+        string Soap.Interface.IRenranoApplication.GetChipOneConnectInfo(string key)
         {
             if(key == "useSearchType") return Renrano.Data.Web.Rest.Profile.C1sSettings.IdentifyKey;
             if(key == "useSearchTypeForValue") return Renrano.Data.Web.Rest.Profile.C1sSettings.IdentifyValue;
@@ -406,7 +406,7 @@ namespace Renrano.UI
             return null;
         }
 
-            #endregion IQuadceptApplication
+            #endregion IRenranoApplication
 
         #region IQuadcept/Soap/Dk_____
 
@@ -414,7 +414,7 @@ namespace Renrano.UI
         /// The in-memory values are set before the cache is saved, so they stay in effect for this
         /// run even if saving fails; false is returned only because the cache could not be written.
         /// </summary>
-        bool Soap.Interface.IQuadceptApplication.SetDigikeyLocal(string language, string country, string currency, string tag)
+        bool Soap.Interface.IRenranoApplication.SetDigikeyLocal(string language, string country, string currency, string tag)
         {
             var cache = Cache.Load(DigikeyLocalCacheKey); // digikey.api.localization
             if (cache == null) return false;
@@ -445,7 +445,7 @@ namespace Renrano.UI
         /// are always set; false means "use these defaults", true means the values came from memory
         /// or the cache.
         /// </summary>
-        bool Soap.Interface.IQuadceptApplication.GetDigikeyLocal(out string language, out string country, out string currency, out string tag)
+        bool Soap.Interface.IRenranoApplication.GetDigikeyLocal(out string language, out string country, out string currency, out string tag)
         {
             if(this.digikeyTag != null)
             {
@@ -459,7 +459,7 @@ namespace Renrano.UI
 
             // For example, zh-CN gives language en, country cn, currency cny and tag zh; any
             // culture not listed gets the en-us set.
-            var appCul = ((Soap.Interface.IQuadceptApplication) this).GetApplicationCulture();
+            var appCul = ((Soap.Interface.IRenranoApplication) this).GetApplicationCulture();
             switch(appCul.ToLower())
             {
                 case "ja-jp":
@@ -515,7 +515,7 @@ namespace Renrano.UI
 
         #region cc________
 
-        bool Soap.Interface.IQuadceptApplication.SetChipOneLocal(string language, string country, string currency, string tag)
+        bool Soap.Interface.IRenranoApplication.SetChipOneLocal(string language, string country, string currency, string tag)
         {
             var cache = Cache.Load(ChipOneLocalCacheKey);
             if (cache == null) return false;
@@ -542,7 +542,7 @@ namespace Renrano.UI
             return false;
         }
 
-        bool Soap.Interface.IQuadceptApplication.GetChipOneLocal(out string language, out string country, out string currency, out string tag)
+        bool Soap.Interface.IRenranoApplication.GetChipOneLocal(out string language, out string country, out string currency, out string tag)
         {
             if(this.chipOneTag != null)
             {
@@ -555,7 +555,7 @@ namespace Renrano.UI
 
             // Every culture falls to the default case, so ChipOne always uses the ja/jp/jpy
             // defaults until a choice has been saved.
-            var appCul = ((Soap.Interface.IQuadceptApplication) this).GetApplicationCulture();
+            var appCul = ((Soap.Interface.IRenranoApplication) this).GetApplicationCulture();
             switch(appCul.ToLower())
             {
                 default:
@@ -590,7 +590,7 @@ namespace Renrano.UI
 
         #region rs________
 
-        bool Soap.Interface.IQuadceptApplication.SetRSLocal(string country, string code, string currency, string tag)
+        bool Soap.Interface.IRenranoApplication.SetRSLocal(string country, string code, string currency, string tag)
         {
             var cache = Cache.Load(RSLocalCacheKey); // rs.api.localization
             if (cache == null) return false;
@@ -621,7 +621,7 @@ namespace Renrano.UI
         /// Same pattern as GetDigikeyLocal, but the fields are country, code, currency and tag;
         /// zh-CN gets an empty code.
         /// </summary>
-        bool Soap.Interface.IQuadceptApplication.GetRSLocal(out string country, out string code, out string currency, out string tag)
+        bool Soap.Interface.IRenranoApplication.GetRSLocal(out string country, out string code, out string currency, out string tag)
         {
             if(this.rsTag != null)
             {
@@ -631,7 +631,7 @@ namespace Renrano.UI
                 tag      = this.rsTag;
                 return true;
             }
-            var appCul = ((Soap.Interface.IQuadceptApplication) this).GetApplicationCulture();
+            var appCul = ((Soap.Interface.IRenranoApplication) this).GetApplicationCulture();
             switch(appCul.ToLower())
             {
                 case "ja-jp":
@@ -685,7 +685,7 @@ namespace Renrano.UI
 
         #region mo________
 
-        bool Soap.Interface.IQuadceptApplication.SetMouserLocal(string country, string code, string currency, string tag)
+        bool Soap.Interface.IRenranoApplication.SetMouserLocal(string country, string code, string currency, string tag)
         {
             var cache = Cache.Load(MouserLocalCacheKey);
             if (cache == null) return false;
@@ -716,7 +716,7 @@ namespace Renrano.UI
         /// Same pattern; the default values are specific to this distributor and must be kept as
         /// they are.
         /// </summary>
-        bool Soap.Interface.IQuadceptApplication.GetMouserLocal(out string country, out string code, out string currency, out string tag)
+        bool Soap.Interface.IRenranoApplication.GetMouserLocal(out string country, out string code, out string currency, out string tag)
         {
             if(this.mouserTag != null)
             {
@@ -727,7 +727,7 @@ namespace Renrano.UI
                 return true;
             }
 
-            var appCul = ((Soap.Interface.IQuadceptApplication) this).GetApplicationCulture();
+            var appCul = ((Soap.Interface.IRenranoApplication) this).GetApplicationCulture();
             switch(appCul.ToLower())
             {
                 case "ja-jp":
@@ -781,7 +781,7 @@ namespace Renrano.UI
 
         #region Core Staff.
 
-        bool Soap.Interface.IQuadceptApplication.SetCoreStaffLocal(string language, string country, string currency, string tag)
+        bool Soap.Interface.IRenranoApplication.SetCoreStaffLocal(string language, string country, string currency, string tag)
         {
             var cache = Cache.Load(CoreStaffLocalCacheKey);
             if (cache == null) return false;
@@ -811,7 +811,7 @@ namespace Renrano.UI
         /// <summary>
         /// Same pattern as GetDigikeyLocal; zh-CN here pairs country cn with currency usd.
         /// </summary>
-        bool Soap.Interface.IQuadceptApplication.GetCoreStaffLocal(out string language, out string country, out string currency, out string tag)
+        bool Soap.Interface.IRenranoApplication.GetCoreStaffLocal(out string language, out string country, out string currency, out string tag)
         {
             if(this.coreStaffTag != null)
             {
@@ -822,7 +822,7 @@ namespace Renrano.UI
                 return true;
             }
 
-            var appCul = ((Soap.Interface.IQuadceptApplication) this).GetApplicationCulture();
+            var appCul = ((Soap.Interface.IRenranoApplication) this).GetApplicationCulture();
             switch(appCul.ToLower())
             {
                 case "ja-jp":

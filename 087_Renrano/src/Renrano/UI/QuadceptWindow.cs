@@ -45,7 +45,7 @@ using Renrano.Data.Extension;
 
 namespace Renrano.UI
 {    
-    public class QuadceptWindow : IQuadceptWindow, ICommandDriven, IQuadceptService, Renrano.Data.Interface.IQuadceptService, IDisposable
+    public class RenranoWindow : IRenranoWindow, ICommandDriven, IRenranoService, Renrano.Data.Interface.IRenranoService, IDisposable
     {
         public Renrano.UI.TitleBar.TitleBar _titlebar;
         PopupMenuControl popup = null;
@@ -59,11 +59,11 @@ namespace Renrano.UI
         private MultiLayerWindow multiLayerWindow;
         private PopupWindow popupWindow;
         private LimitObserver limitOberver;
-        private QuadceptService service;
+        private RenranoService service;
         private double forgivenMilliTime;
         private StateCondition<bool> disableFocusPanningState = null;
         private ToolBarManager toolbarManager_;
-        private QuadceptToolBarManager toolbarManager;
+        private RenranoToolBarManager toolbarManager;
         private MainFrameCommandManager commandManager;
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Renrano.UI
         /// RegisterPalette needs every panel to exist already. The window events are hooked only
         /// after the main content is loaded.
         /// </summary>
-        public QuadceptWindow(QuadceptService service)
+        public RenranoWindow(RenranoService service)
         {
             this.service = service;
 
@@ -96,7 +96,7 @@ namespace Renrano.UI
 
             RegisterPalette();
 
-            QuadceptPreLoad.Load();
+            RenranoPreLoad.Load();
             Application.Current.DoEvents();
 
             MainWindow.Closed += MainWindow_Closed;
@@ -425,7 +425,7 @@ namespace Renrano.UI
             }
         }
 
-        public QuadceptToolBarManager quadceptToolBarManager
+        public RenranoToolBarManager quadceptToolBarManager
         {
             get
             {
@@ -524,7 +524,7 @@ namespace Renrano.UI
 
             window.Content = mainContent;
 
-            toolbarManager = QuadceptToolBarManager.Create(this);
+            toolbarManager = RenranoToolBarManager.Create(this);
             toolbarManager.AddRegist();
 
             this.WorkspaceManager.Regist("Ribbon", System.LM.GetResource(System.LM.Window._11), string.Empty, this.ribbon, DockDirection.Fix, null, false, true, false);
@@ -661,7 +661,7 @@ namespace Renrano.UI
 
             if (showDialog)
             {
-                ICheckConvertDialog dialog = QuadceptModule.UIDialog.CreateCheckConvertDialog(false);
+                ICheckConvertDialog dialog = RenranoModule.UIDialog.CreateCheckConvertDialog(false);
                 // Accepting the dialog resets shortcut keys and ribbon commands to their defaults
                 // and refreshes the active document. Accepting it, or declining with "not
                 // confirm", both mark the dialog as displayed. Cancelling leaves the flag so the
@@ -784,7 +784,7 @@ namespace Renrano.UI
         public void SaveWorkSpace()
         {
             string key = null;
-            ISaveWorkSpaceDialog dialog = QuadceptModule.UIDialog.CreateSaveWorkSpaceDialog();
+            ISaveWorkSpaceDialog dialog = RenranoModule.UIDialog.CreateSaveWorkSpaceDialog();
 
             // 現状の全キーリストを作る
             List<string> keylist = WorkspaceManager.GetUserWorkSpaceKeyList();
@@ -810,7 +810,7 @@ namespace Renrano.UI
         public void DeleteWorkSpace()
         {
             string key = null;
-            IDeleteWorkSpaceDialog dialog = QuadceptModule.UIDialog.CreateDeleteWorkSpaceDialog();
+            IDeleteWorkSpaceDialog dialog = RenranoModule.UIDialog.CreateDeleteWorkSpaceDialog();
 
             List<string> keys = WorkspaceManager.GetUserWorkSpaceKeyList();
 
@@ -1165,7 +1165,7 @@ namespace Renrano.UI
             return name;
         }
 
-        ISearchResultWindow IQuadceptService.SearchResultWindow
+        ISearchResultWindow IRenranoService.SearchResultWindow
         {
             get
             {
@@ -1173,7 +1173,7 @@ namespace Renrano.UI
             }
         }
 
-        IRuleCheckResultWindow IQuadceptService.RuleCheckResultWindow
+        IRuleCheckResultWindow IRenranoService.RuleCheckResultWindow
         {
             get
             {
@@ -1181,7 +1181,7 @@ namespace Renrano.UI
             }
         }
 
-        IOpenPanelsWindow IQuadceptService.OpenPanelsWindow
+        IOpenPanelsWindow IRenranoService.OpenPanelsWindow
         {
             get
             {
@@ -1189,7 +1189,7 @@ namespace Renrano.UI
             }
         }
 
-        IPropertyWindow IQuadceptService.PropertyWindow
+        IPropertyWindow IRenranoService.PropertyWindow
         {
             get
             {
@@ -1197,7 +1197,7 @@ namespace Renrano.UI
             }
         }
 
-        IProjectWindow IQuadceptService.ProjectWindow
+        IProjectWindow IRenranoService.ProjectWindow
         {
             get
             {
@@ -1205,7 +1205,7 @@ namespace Renrano.UI
             }
         }
 
-        IPreviewWindow IQuadceptService.PreviewWindow
+        IPreviewWindow IRenranoService.PreviewWindow
         {
             get
             {
@@ -1213,7 +1213,7 @@ namespace Renrano.UI
             }
         }
 
-        IStatusBar IQuadceptService.StatusBar
+        IStatusBar IRenranoService.StatusBar
         {
             get
             {
@@ -1221,7 +1221,7 @@ namespace Renrano.UI
             }
         }
 
-        IPopupMenuStateManager IQuadceptService.PopupMenuStateManager
+        IPopupMenuStateManager IRenranoService.PopupMenuStateManager
         {
             get
             {
@@ -1229,7 +1229,7 @@ namespace Renrano.UI
             }
         }
 
-        IDocumentPopupMenu IQuadceptService.DocumentPopupMenu
+        IDocumentPopupMenu IRenranoService.DocumentPopupMenu
         {
             get
             {
@@ -1237,7 +1237,7 @@ namespace Renrano.UI
             }
         }
 
-        IDocumentToolTipMenu IQuadceptService.DocumentToolTipMenu
+        IDocumentToolTipMenu IRenranoService.DocumentToolTipMenu
         {
             get
             {
@@ -1245,7 +1245,7 @@ namespace Renrano.UI
             }
         }
 
-        IDocumentIconPopupMenu IQuadceptService.DocumentIconPopupMenu
+        IDocumentIconPopupMenu IRenranoService.DocumentIconPopupMenu
         {
             get
             {
@@ -1253,7 +1253,7 @@ namespace Renrano.UI
             }
         }
 
-        IDocumentManager IQuadceptService.DocumentManager
+        IDocumentManager IRenranoService.DocumentManager
         {
             get
             {
@@ -1261,7 +1261,7 @@ namespace Renrano.UI
             }
         }
 
-        IShortcutKeyManager IQuadceptService.ShortcutKeyManager
+        IShortcutKeyManager IRenranoService.ShortcutKeyManager
         {
             get
             {
@@ -1269,7 +1269,7 @@ namespace Renrano.UI
             }
         }
 
-        IPCBDirectionWindow IQuadceptService.PCBDirectionWindow
+        IPCBDirectionWindow IRenranoService.PCBDirectionWindow
         {
             get
             {
@@ -1277,7 +1277,7 @@ namespace Renrano.UI
             }
         }
 
-        IMultiLayerWindow IQuadceptService.MultiLayerWindow
+        IMultiLayerWindow IRenranoService.MultiLayerWindow
         {
             get
             {
@@ -1285,7 +1285,7 @@ namespace Renrano.UI
             }
         }
 
-        IProjectEden IQuadceptService.ProjectEden
+        IProjectEden IRenranoService.ProjectEden
         {
             get
             {
@@ -1293,7 +1293,7 @@ namespace Renrano.UI
             }
         }
 
-        IAutoBackUpSystem IQuadceptService.AutoBackUpSystem
+        IAutoBackUpSystem IRenranoService.AutoBackUpSystem
         {
             get
             {
@@ -1301,7 +1301,7 @@ namespace Renrano.UI
             }
         }
 
-        Renrano.Data.Interface.ICommandAttributeManager Renrano.Data.Interface.IQuadceptService.CommandAttributeManager
+        Renrano.Data.Interface.ICommandAttributeManager Renrano.Data.Interface.IRenranoService.CommandAttributeManager
         {
             get
             {

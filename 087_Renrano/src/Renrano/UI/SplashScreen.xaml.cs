@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.LM;
+using static System.LM;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Timers;
@@ -20,19 +20,19 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 
 namespace Renrano.UI
 {
     /* splash */
 
-    public partial class SplashScreen : Window, ProgressNavigator.IServer
+    public partial class SplashScreen : System.Windows.Window, ProgressNavigator.IServer
     {
         /// <summary>
         /// These fields are static, so all splash state is shared across the process and reset only
         /// by Dispose.
         /// </summary>
-        private static        Window                  _splash;
+        private static        System.Windows.Window                  _splash;
         private static        FrameworkElement        _outmost;
         private static        FrameworkElement        _def_loading;
         private static        FrameworkElement        _def_image;
@@ -62,7 +62,7 @@ namespace Renrano.UI
 
             if (Helper.EnqueteSplash() is HtmlHelper helper)
             {
-                _splash                             = helper.Root as Window ?? new SplashScreen();
+                _splash                             = helper.Root as System.Windows.Window ?? new SplashScreen();
 
                 _attach(_splash);
                 _splash.Show();
@@ -114,7 +114,7 @@ namespace Renrano.UI
 
         /* internal */
 
-        private static void _attach(Window window)
+        private static void _attach(System.Windows.Window window)
         {
             if (window == null) { return ; }
 

@@ -40,6 +40,11 @@ using Renrano.Utility.Http;
 using Renrano.Utility.IO;
 using Renrano.Utility.Interface;
 using Renrano.Win32;
+using Process = System.Diagnostics.Process;
+using Request = Renrano.Utility.Http.Request;
+using InvalidOperationException = System.InvalidOperationException;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
+using Project = Renrano.Data.IO.Project;
 
 namespace Renrano.UI
 {
@@ -109,7 +114,7 @@ namespace Renrano.UI
                         // constructor takes (is_error, is_error_to_auth), so the first tuple
                         // element feeds the save and log-truncation skip, and the second feeds the
                         // sign-out skip.
-                        new AppFinalizationRunner(is_error_to_auth, is_success).Execute();
+                        new AppFinalizationRunner(is_success, is_error_to_auth).Execute();
                     }
                 }
             }
@@ -480,7 +485,7 @@ namespace Renrano.UI
                     // A non-short-circuit OR. When try_auth is true, the call is made even if the
                     // client is not yet authenticated.
                     if (Rest.IsAuthenticated | try_auth)
-                        response = Rest.ApiCall(Rest.APIs.SIGNIN_TOKEN);
+                        response = Rest.ApiCall(Rest.APIs.force_token);
 
                     if (response != null)
                     {
@@ -508,7 +513,7 @@ namespace Renrano.UI
                 {
                     HttpTemporaryResponse response = null;
                     if (Rest.IsAuthenticated | try_auth)
-                        response = Rest.ApiCall(Rest.APIs.RENRANO_TOKEN);
+                        response = Rest.ApiCall(Rest.APIs.renrano_token);
 
                     if (response != null)
                     {
@@ -728,7 +733,7 @@ namespace Renrano.UI
                     // Pumps pending UI messages so the splash and dialogs can repaint before the
                     // user-setting notification is sent.
                     Application_.DoEvents(Application.Current);
-                    _application.OnNotifyEvent(NotifyEvent.Types.USER_SETTING);
+                    _application.OnNotifyEvent(NotifyEvent.Types.setting_initialized);
                     // A failure to apply system settings is reported but does not stop startup.
                     try
                     {
@@ -933,7 +938,7 @@ namespace Renrano.UI
                 {
                     // While another process holds the application lock, startup fails without an
                     // exception, so only a log line is written.
-                    if (ApplicationLock.IsLock(ApplicationLock.LockTypes.APPLICATION))
+                    if (ApplicationLock.IsLock(ApplicationLock.LockTypes.finalizing))
                     {
                         Logger.Default.Out(ResourceStrings.GetResourceString(6631));
                         return (false, null);
@@ -1063,7 +1068,7 @@ namespace Renrano.UI
                     ini.root.set(ResourceStrings.GetResourceString(6220), ApplicationPath.CurrentUserSignature);
                     ini.root.set(ResourceStrings.GetResourceString(6210), DateTime.Now.ToString());
                     ini.root.set(ResourceStrings.GetResourceString(6587), DateTime.UtcNow.ToString());
-                    ini.Write();
+                    ini.Write(INI.Consts.current_process_info);
                 }
                 catch (Exception ex)
                 {
@@ -1139,7 +1144,7 @@ namespace Renrano.UI
                     INI.Section section;
                     // A loop that runs at most once, so that break can skip the overrides when the
                     // section is missing.
-                    for (var ini = INI.Load(INI.Consts.ENVIRONMENT); ini != null; ini = null)
+                    for (var ini = INI.Load(INI.Consts.application_zaldarel_config); ini != null; ini = null)
                     {
                         if ((section = ini.at(ResourceStrings.GetResourceString(6157)))== null)
                             break;
@@ -1221,9 +1226,9 @@ namespace Renrano.UI
                     {
                         // Waits for the configuration lock so that concurrent instances do not
                         // overwrite each other's layout file.
-                        using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.CONFIGURATION))
+                        using (ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.rewrite_inifile))
                         {
-                            var ini = INI.Load(INI.Consts.LAYOUT_TEMP) ?? new INI();
+                            var ini = INI.Load(INI.Consts.root_process_info) ?? new INI();
                             var sign = ApplicationPath.CurrentUserSignature;
                             var workspace = ini.at(sign) ?? INI.Section.Create(sign);
                             workspace.set(ResourceStrings.GetResourceString(4599), ApplicationPath.CurrentUserID);
@@ -1233,7 +1238,7 @@ namespace Renrano.UI
                             workspace.set(ResourceStrings.GetResourceString(4572), DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo));
                             workspace.set(ResourceStrings.GetResourceString(4404), DateTime.UtcNow.ToString("yyyy/MM/dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo));
                             ini.set(workspace);
-                            ini.Write(INI.Consts.LAYOUT_TEMP);
+                            ini.Write(INI.Consts.root_process_info);
                         }
                     }
                     Logger.Default.Out("state finalized -completed-");
@@ -1475,7 +1480,7 @@ namespace Renrano.UI
                         try
                         {
                             WebRequest.DefaultWebProxy = null;
-                            using (var response = Rest.ApiCall(Rest.APIs.STATE))
+                            using (var response = Rest.ApiCall(Rest.APIs.page))
                             {
                                 // A null response is also treated as a working direct connection.
                                 if (response == null || Int_.ValidateRange((int)response.StatusCode, 200, 299))

@@ -58,5 +58,28 @@ namespace Renrano.Utility
             var right = new PointL((long)System.Math.Round(bx + uy * h), (long)System.Math.Round(by - ux * h));
             return new Pair<PointL, PointL>(left, right);
         }
+
+        /// <summary>
+        /// For each reference prefix among the given references ("R1", "R2", "C5"), the number the next new reference
+        /// of that prefix takes (Type1: one above the highest number in use, 1 when none has a number) and how many
+        /// references carry the prefix (Type2); "R" and "C" give (3, 2) and (6, 1).
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, Pair<int, int>> InitializeNewReferences(System.Collections.Generic.List<string> references)
+        {
+            var result = new System.Collections.Generic.Dictionary<string, Pair<int, int>>();
+            foreach (var reference in references)
+            {
+                if (string.IsNullOrEmpty(reference)) continue;
+                string prefix = GetReferenceString(reference);
+                int number = 0;
+                if (prefix.Length < reference.Length)
+                    int.TryParse(reference.Substring(prefix.Length), out number);
+                if (result.TryGetValue(prefix, out var entry))
+                    result[prefix] = new Pair<int, int>(System.Math.Max(entry.Type1, number + 1), entry.Type2 + 1);
+                else
+                    result[prefix] = new Pair<int, int>(number + 1, 1);
+            }
+            return result;
+        }
     }
 }

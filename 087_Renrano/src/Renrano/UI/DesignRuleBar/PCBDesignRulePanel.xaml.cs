@@ -5,7 +5,7 @@ namespace Renrano.UI.DesignRuleBar
     using Interface.UI.Dialog;
     using Interface.UI.Document;
     using Interface.UI.Window;
-    using QuadceptModule = Interface.QuadceptModule;
+    using RenranoModule = Interface.RenranoModule;
     using Mode;
     using MVVM.Control;
     using Renrano.UI.Window;
@@ -44,7 +44,7 @@ namespace Renrano.UI.DesignRuleBar
         /// <summary>
         /// プロパティパネル表示コントローラ
         /// </summary>
-        private IQuadceptWindow _window;
+        private IRenranoWindow _window;
 
         /// <summary>
         /// プロパティパネルの表示
@@ -121,7 +121,7 @@ namespace Renrano.UI.DesignRuleBar
         /// 初期化処理
         /// </summary>
         /// <param name="window">親ウィンドウ</param>
-        public PCBDesignRulePanel(IQuadceptWindow window)
+        public PCBDesignRulePanel(IRenranoWindow window)
         {
             this.InitializeComponent();
             _window = window;
@@ -903,7 +903,7 @@ namespace Renrano.UI.DesignRuleBar
             var doc = this._window.CurrentPCBDataCore;
             if (doc == null) return;
 
-            QuadceptModule.UIDialog.PCBGridSettingDialog_DoOpen(doc, doc.Environment.GridSetting, doc.Environment.Unit);
+            RenranoModule.UIDialog.PCBGridSettingDialog_DoOpen(doc, doc.Environment.GridSetting, doc.Environment.Unit);
         }
 
         /// <summary>
@@ -921,11 +921,11 @@ namespace Renrano.UI.DesignRuleBar
                 // All other edit types get the foot print setting dialog.
                 if (core.EditType == EditType.PCB || core.EditType == EditType.Panel)
                 {
-                    dialog = QuadceptModule.UIDialog.CreatePCBSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog.SettingType.VisibleLayer, 1);
+                    dialog = RenranoModule.UIDialog.CreatePCBSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog.SettingType.VisibleLayer, 1);
                 }
                 else
                 {
-                    dialog = QuadceptModule.UIDialog.CreateFootPrintSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog.SettingType.VisibleLayer);
+                    dialog = RenranoModule.UIDialog.CreateFootPrintSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog.SettingType.VisibleLayer);
                 }
                 using (dialog)
                 {

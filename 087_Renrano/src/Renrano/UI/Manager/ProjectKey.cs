@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 using Renrano.Data.IO;
 using Renrano.Interface.Manager;
 using Renrano.QFileCreator;
-using Renrano.Soap.CPM.Helper;
+using static Renrano.Soap.CPM.Helper;
 
 namespace Renrano.UI.Manager
 {

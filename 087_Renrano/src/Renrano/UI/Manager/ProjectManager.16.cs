@@ -398,9 +398,9 @@ namespace Renrano.UI.Manager
             /// <summary>
             /// Disposeでメインフレームで実行するのでメインフレームウィンドウを記憶しておく。
             /// </summary>
-            private IQuadceptWindow window;
+            private IRenranoWindow window;
             public Dictionary<Project, List<string>> projectsToRemove = new Dictionary<Project, List<string>>();
-            public ClosedProjectsReporter( IQuadceptWindow mainframe )
+            public ClosedProjectsReporter( IRenranoWindow mainframe )
             {
                 this.window = mainframe;
             }
@@ -415,7 +415,7 @@ namespace Renrano.UI.Manager
                 lazyErrorMessages = null;
                 if( 0 < projectsToRemove.Count )
                 {
-                    Renrano.Interface.UI.Dialog.IMessageListDialog messageList = QuadceptModule.UIDialog.CreateMessageListDialog( MessageListDialog_ButtonType.OnlyClose, MessageCaptionType.Information );
+                    Renrano.Interface.UI.Dialog.IMessageListDialog messageList = RenranoModule.UIDialog.CreateMessageListDialog( MessageListDialog_ButtonType.OnlyClose, MessageCaptionType.Information );
                     {
                         messageList.TopMessage = System.Renrano_.Message( System.LM.Message.UnavailableProjectsClosed )/*過去に保存したプロジェクトが使用できなくなったため自動的に閉じられました。*/;
 
@@ -428,7 +428,7 @@ namespace Renrano.UI.Manager
                     }
                     foreach( Project project in projectsToRemove.Keys )
                     {
-                        window.Projects.Remove( QuadceptModule.CommonServiceFactory.CreateProjectKey( project.Header.Path ) );
+                        window.Projects.Remove( RenranoModule.CommonServiceFactory.CreateProjectKey( project.Header.Path ) );
                     }
                     window.ProjectWindow.Refresh();
                     messageList.ShowDialog();

@@ -396,7 +396,7 @@ namespace Renrano.UI.Manager
                     caption = MessageCaptionType.Error;
                 }
 
-                DialogState mld = new DialogState { MessageDialog = QuadceptModule.UIDialog.CreateMessageListDialog(button, caption) };
+                DialogState mld = new DialogState { MessageDialog = RenranoModule.UIDialog.CreateMessageListDialog(button, caption) };
                 try
                 {
                     mld.MessageDialog.TopMessage = message;

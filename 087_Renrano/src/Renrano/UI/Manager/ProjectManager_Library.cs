@@ -379,9 +379,9 @@ namespace Renrano.UI.Manager
                         return false;
                     if (Helper.Change(this, identifier, newId) != true)
                         return false;
-                    // A window that is not an IQuadceptService makes this cast throw, which the
+                    // A window that is not an IRenranoService makes this cast throw, which the
                     // catch turns into false.
-                    var sevice = (IQuadceptService)this.quadceptWindow;
+                    var sevice = (IRenranoService)this.quadceptWindow;
                     if (sevice != null)
                         sevice.ProjectWindow.Refresh();
                     return true;

@@ -31,6 +31,14 @@ namespace Renrano.Data.PCB
         {
         }
 
+        /// <summary>
+        /// An area on the layer with no supplemental clearance (as RouteRestrictedArea(int layer); the PCB menu split
+        /// command makes one so).
+        /// </summary>
+        public ComponentRestrictedArea(int layer) : base(0, layer)
+        {
+        }
+
         public ComponentRestrictedArea(long supplementalClearance, int layer) : base(supplementalClearance, layer)
         {
         }
