@@ -29,7 +29,7 @@ using Renrano.Win32;
 
 namespace Renrano.UI.Dialog
 {
-    public partial class MessageDialog : RenranoWindow, IMessageDialog
+    public partial class MessageDialog : RenranoWindow, Renrano.Interface.UI.Dialog.IMessageDialog
     {
         public static readonly RoutedUICommand OK,
                                                Yes,

@@ -8,6 +8,7 @@ using System.Reactive.Linq;
 using System.Collections.Specialized;
 using Renrano.UserControlLibrary;
 using RenranoViewModel = Renrano.UserControlLibrary.AbstractReactivePropertyViewModel;
+using Renrano.Utility.Extension;
 
 internal sealed class ReferenceSelectionViewModel : RenranoViewModel
 {

@@ -11,6 +11,7 @@ using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using Reactive.Bindings.Notifiers;
 using Schema = Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory.Column;
+using Renrano.Utility.Extension;
 
 internal sealed class RevisionColumnListViewModel : AbstractReactivePropertyViewModel {
     #region ReactiveProperty

@@ -112,6 +112,9 @@ namespace Renrano.Utility.Extension
         /// The du value in the unit named (mm, mil, inch, ...), as UnitConverterD.Du2SomeUnit.
         /// </summary>
         public static double Conversion(this long value, string unit) => Converter.UnitConverterD.Du2SomeUnit(unit, value);
+
+        /// <summary>The value in du converted to the given unit.</summary>
+        public static double Conversion(this long value, Renrano.Type.UnitType unit) => Converter.UnitConverterD.Du2SomeUnit(unit, value);
     }
 
     /// <summary>

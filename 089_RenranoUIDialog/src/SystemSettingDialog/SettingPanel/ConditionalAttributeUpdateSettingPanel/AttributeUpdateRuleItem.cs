@@ -4,6 +4,7 @@ using Renrano.Data;
 using Renrano.UserControlLibrary;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
+using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.ConditionalAttributeUpdateSettingPanel {
     public class AttributeUpdateRuleItem : AbstractReactivePropertyViewItem {

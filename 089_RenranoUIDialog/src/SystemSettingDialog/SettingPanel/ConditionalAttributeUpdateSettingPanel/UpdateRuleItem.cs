@@ -6,6 +6,7 @@ using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using Renrano.Data;
 using Renrano.UserControlLibrary;
+using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.ConditionalAttributeUpdateSettingPanel
 {

@@ -137,5 +137,25 @@ namespace Renrano.Data.PCB
         /// Sets the grid line step of the current grid in Y.
         /// </summary>
         public void SetGridStepY(long step) => GridSetting.CurrentGrid.GridStepY = step;
+
+        /// <summary>
+        /// Stores a named grid setting in the list of grid settings, in place of one of the same name (the grid setting
+        /// command defines one so).
+        /// </summary>
+        public void SetGridSetting(string name, GridSetting gridSetting)
+        {
+            gridSetting.Name = name;
+            var list = GridSetting.GridSettingList;
+            var index = list.IndexOf(list.FirstOrDefault(g => g.Name == name));
+            if (index >= 0)
+                list[index] = gridSetting;
+            else
+                list.Add(gridSetting);
+        }
+
+        /// <summary>
+        /// The net-choosing mode follows the Alt key (the system key the PCB key commands report on press and release).
+        /// </summary>
+        public void UpdateChoosingNetMode() => IsChoosingNetMode = Renrano.Utility.KeyState.Instance.IsAltKeyDown;
     }
 }
