@@ -78,7 +78,7 @@ internal sealed class AddAlternateCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditMode;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

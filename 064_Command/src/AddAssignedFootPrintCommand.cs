@@ -30,7 +30,7 @@ internal sealed class AddAssignedFootPrintCommand : OperationCommand
         // Loads the footprint as placed attributes without tracks or areas. If the result is not a
         // FootPrint, the library's attributes stay untouched, but the footprint assignment made
         // earlier is kept.
-        if (Parts.LoadPcbBodyToPlace(footprintPath, null, null, loadTrackAndArea: false, convertToPlacedAttribute: true, isCopy: false) is FootPrint footPrint)
+        if (Parts.LoadPcbBodyToPlace(footprintPath, null, null) is FootPrint footPrint)
         {
             var qID = footprintPath.PathToPath().ToQID();
             // Existing attributes for this footprint are removed before the new ones are added, so
@@ -194,7 +194,7 @@ internal sealed class AddAssignedFootPrintCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditMode;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

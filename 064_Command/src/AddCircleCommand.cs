@@ -3,7 +3,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resources.String;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -103,5 +102,5 @@ internal sealed class AddCircleCommand : OperationCommand
     /// <summary>
     /// 配置コマンドの許可状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NonLimited;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

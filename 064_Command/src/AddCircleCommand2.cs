@@ -2,14 +2,12 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
-using Renrano.Utility.Camera;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Log;
-using Renrano.Utility.Parser;
 using Renrano.Utility.Type;
 using Renrano.Interface.Manager;
 using Renrano.Type;
@@ -156,7 +154,7 @@ internal sealed class AddCircleCommand2 : OperationCommand
     #region LimitedBehavior
 
     public override ApplicationRole.LimitStateType LimitLevel => 
-        ApplicationRole.LimitStateType.CreateObject;//条件を満たしていなければ使用できない
+        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;//条件を満たしていなければ使用できない
 
     #endregion
 }

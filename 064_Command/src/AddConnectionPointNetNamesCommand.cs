@@ -11,7 +11,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Data.Interface.Utility;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Type;
 using Renrano.Utility.Type;
@@ -88,9 +87,9 @@ internal sealed class AddConnectionPointNetNamesCommand : OperationCommand
         var obj = window.DataManager.Objects[oid];
         // Objects other than connection points fall through and still report Success without
         // change.
-        switch (obj.ObjectType)
+        switch (obj.ObjectType.ToBitType())
         {
-            case ItemType.ConnectionPoint:
+            case ItemType.BitType.ConnectionPoint:
                 var cp = obj as ConnectionPoint;
                 cp.BeginMemorizing(window, window.History);
                 // Names already shared by the point are collected first so they are not added

@@ -85,7 +85,7 @@ sealed class AddConnectorPinCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditSchematic;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

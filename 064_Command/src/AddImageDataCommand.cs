@@ -4,7 +4,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resources.String;
 using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -102,5 +101,5 @@ internal sealed class AddImageDataCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NonLimited;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resources.String;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -47,7 +46,7 @@ internal sealed class AddLabelCommand : OperationCommand
             // Units differ by argument: LocationX is converted from pixels, Distance and
             // Obliqueness from the document unit, and Inclination from degrees; Angle is passed
             // through unchanged.
-            window.CommandManager.Commands.AddLabel.Exucecute(target, Rid, contents, UnitConverterD.SomeUnit2Du(UnitConst.Pixel, LocationX), Angle, textType, Color, Flip, HighLightWire, UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, Distance), UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, Obliqueness), UnitConverterD.SomeUnit2Du(UnitConst.Degree, Inclination), Align);
+            window.CommandManager.Commands.AddLabel.Exucecute(target, Rid, contents, UnitConverterD.SomeUnit2Du("du", LocationX), Angle, textType, Color, Flip, HighLightWire, UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, Distance), UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, Obliqueness), UnitConverterD.SomeUnit2Du("deg", Inclination), Align);
             return true;
         }
         return false;
@@ -97,5 +96,5 @@ internal sealed class AddLabelCommand : OperationCommand
     /// <summary>
     /// 配置コマンドの許可状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NonLimited;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

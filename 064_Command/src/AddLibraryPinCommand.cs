@@ -4,7 +4,6 @@ using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Utility.Calc.Optimization;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
@@ -13,8 +12,8 @@ using Renrano.Core;
 using Renrano.Type;
 using System.Linq;
 using Renrano.Utility.Debug;
-using Renrano.Data.Interface.Utility;
 using Renrano.Utility.Type;
+using SpicePinOrder = Renrano.Data.SpicePinOrder;
 
 /// <summary>
 /// ピンをライブラリに追加するコマンドです。
@@ -151,5 +150,5 @@ internal sealed class AddLibraryPinCommand : OperationCommand
         !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 
     /// <inheritdoc/>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Free;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -11,7 +11,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using System.Linq;
 using Renrano.Utility.Debug;
-using Renrano.Data.Interface.Utility;
 using Renrano.Utility.Type;
 
 /// <summary>
@@ -112,5 +111,5 @@ internal sealed class AddLibrarySymbolGroupCommand : OperationCommand
         !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 
     /// <inheritdoc/>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Free;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

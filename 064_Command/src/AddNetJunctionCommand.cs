@@ -7,7 +7,6 @@ using Renrano.Data.Helper;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resources.String;
 using Renrano.Type;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
@@ -184,5 +183,5 @@ internal sealed class AddNetJunctionCommand : OperationCommand
     /// <summary>
     /// ジャンクションの配置許可状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NonLimited;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

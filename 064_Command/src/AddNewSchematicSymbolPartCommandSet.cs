@@ -3,7 +3,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resources.Localize;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -101,7 +100,7 @@ internal sealed class AddPortPinCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ChangeSchematic;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -197,7 +196,7 @@ internal sealed class AddPortPinWithIdCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ChangeSchematic;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -275,7 +274,7 @@ internal sealed class AddPowerPinCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ChangeSchematic;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -355,7 +354,7 @@ internal sealed class AddPowerPinWithIdCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ChangeSchematic;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -495,5 +494,5 @@ internal sealed class AddSymbolCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ChangeSchematic;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

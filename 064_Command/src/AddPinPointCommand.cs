@@ -10,6 +10,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Commands = SchematicCommandTable;
 
 /// <summary>
 /// Command that adds a pin point with a caller-chosen ID at the given coordinates, recorded in the
@@ -86,5 +87,5 @@ class AddPinPointCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Global;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

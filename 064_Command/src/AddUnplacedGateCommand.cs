@@ -169,7 +169,7 @@ internal sealed class AddUnplacedGateCommand : OperationCommand
         }
         if (failures.Any())
         {
-            using (var messageListDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OkButton, MessageCaptionType.Information))
+            using (var messageListDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information))
             {
                 messageListDialog.TopMessage = topMessage;
                 messageListDialog.ResetColumns();
@@ -203,5 +203,5 @@ internal sealed class AddUnplacedGateCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NoLogin;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -99,7 +99,7 @@ internal sealed class AlignRightCommand : OperationCommand
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.AllUnAuthorized;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

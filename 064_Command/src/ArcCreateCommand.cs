@@ -26,7 +26,7 @@ internal sealed partial class ArcCreateCommand : DetailCommandHandler
     /// </summary>
     public override OperationResult Handle(IDataCore dataCore, int x, int y, DetailCommandModeManager modeManager)
     {
-        CommandResult commandResult = ArcDrawHandler.GetInstance().Execute(dataCore, x, y);
+        CommandResult commandResult = ArcLeftClickAction.GetInstance().Execute(dataCore, x, y);
         if (commandResult != CommandResult.Complete)
         {
             return OperationResult.Cancel;

@@ -36,7 +36,7 @@ sealed class ArcHandler : PointCommandBase
 
         PanViewCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
-        ArcModeOrientationCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
+        ArcMouseMoveAction.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         StoreMouseOriginCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 

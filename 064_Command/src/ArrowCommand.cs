@@ -6,7 +6,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Type;
-using Renrano.Utility.Language;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Converter;
 using Renrano.Data;
@@ -106,5 +105,5 @@ sealed class ArrowCommand : OperationCommand
             EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Gray;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

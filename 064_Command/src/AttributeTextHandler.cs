@@ -35,7 +35,7 @@ sealed class AttributeTextHandler : PointCommandBase
         PanViewCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         // 属性テキスト生成
-        AttributeTextCreateCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
+        AttributeTextMouseMoveAction.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         StoreMouseOriginCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 

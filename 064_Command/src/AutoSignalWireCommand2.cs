@@ -4,12 +4,10 @@ using System.Linq;
 using Renrano.Command.Schematic;
 using Renrano.Data;
 using Renrano.Interface.Manager;
-using Renrano.Interface.UI.Panel;
 using Renrano.Utility.Command;
 
 using Renrano.Type;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Utility.Language;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility.Extension;
 using Renrano.Command.Schematic.Operation;
@@ -80,5 +78,5 @@ sealed class AutoSignalWireCommand2 : OperationCommand
             EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Gray;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

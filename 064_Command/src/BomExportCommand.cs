@@ -81,7 +81,7 @@ sealed class BomExportCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditSchematic;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

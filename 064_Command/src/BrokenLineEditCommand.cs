@@ -9,7 +9,6 @@ using Renrano.Data;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
 using Renrano.Type.Command;
-using Renrano.Type.Commands.Shape.Schematic;
 using Renrano.Utility.Calc;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

@@ -35,7 +35,7 @@ sealed class BusHandler : PointCommandBase
         PanViewCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         //バス生成モード
-        BusModeOrientationCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
+        BusMouseMoveAction.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         StoreMouseOriginCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 

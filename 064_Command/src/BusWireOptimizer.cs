@@ -693,10 +693,10 @@ internal sealed class BusWireOptimizer
 				{
 					switch (VectorHelper.Instance.CheckLineVector(line.SharedStartPointX, line.SharedStartPointY, line.SharedEndPointX, line.SharedEndPointY))
 					{
-					case VectorHelper.LineVector.X:
+					case VectorHelper.LineVector.Horizontal:
 						xLines[line.SharedStartPointX].Add(line);
 						break;
-					case VectorHelper.LineVector.Y:
+					case VectorHelper.LineVector.Vertical:
 						yLines[line.SharedStartPointY].Add(line);
 						break;
 					}

@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Type.Schema;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -67,6 +66,6 @@ sealed class CancelSelectCommand : OperationCommand
     /// <summary>
     /// Unlike its neighbours, this one is open to AllPersons rather than the junior license level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.AllPersons;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
     #endregion
 }

@@ -7,7 +7,6 @@ using Renrano.Utility.Calc;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Converter.Objects;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
@@ -42,9 +41,8 @@ internal sealed class CenterViewCommand : OperationCommand
             case 2:
                 if (ParameterConverter.Instance.ConvertArgs<double, double>(anal.Parameters, out var param1, out var param2))
                 {
-                    // Coordinates are converted from the schematic's display unit before
-                    // SetMouseLeaveSafety runs, instead of centring the view.
-                    window.CommandManager.Commands.SetMouseLeaveSafety.Exucecute(UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, param1), UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, param2));
+                    // Coordinates are converted from the schematic's display unit before the view is centred.
+                    CenterView(window, UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, param1), UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, param2), mgr);
                     return true;
                 }
                 break;
@@ -120,5 +118,5 @@ internal sealed class CenterViewCommand : OperationCommand
         !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 
     /// <inheritdoc/>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Free;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -35,7 +35,7 @@ sealed class Circle3Handler : PointCommandBase
     {
         PanViewCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
-        Circle3ModeOrientationCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
+        ThreePointCircleMouseMoveAction.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         StoreMouseOriginCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 

@@ -105,7 +105,7 @@ internal sealed class CircleCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CommandEntryWithChange_Issue | ApplicationRole.LimitStateType.YES_NEW | ApplicationRole.LimitStateType.YES_DEPTH | ApplicationRole.LimitStateType.YES_unit;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

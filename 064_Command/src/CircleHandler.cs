@@ -36,7 +36,7 @@ sealed class CircleHandler : PointCommandBase
         PanViewCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         //円生成(中心と半径で定義)
-        CircleModeOrientationCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
+        CircleMouseMoveAction.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 
         StoreMouseOriginCommand.GetInstance().Execute(ioDataCore, iScreenX, iScreenY);
 

@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
-using Renrano.Data.Assemble;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
@@ -17,7 +16,6 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.String;
 using Renrano.Utility.Type;
 using System;
 using System.Collections;
@@ -249,5 +247,5 @@ internal sealed class ClearDeviceBlocksCommand : OperationCommand
     {
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>()));
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Assemble;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

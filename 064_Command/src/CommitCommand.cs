@@ -19,7 +19,7 @@ using Math = System.Math;
 /// Singleton handling the pointer-move step of the commit command; the shared instance holds no
 /// state of its own, so repeated calls depend only on the arguments.
 /// </summary>
-internal sealed class CommitCommand
+internal sealed partial class CommitCommand
 {
     private static CommitCommand? _instance;
 
@@ -45,13 +45,13 @@ internal sealed class CommitCommand
         var currentCursorPosition = core.GetOldPoint();
         var pos = core.GetLogicPoint(new Point(x, y));
 
-            if(AbstractConfig.DrawSettingConfig.CursorType == DrawSettingConfig.CursorTypes.All)
+            if(AbstractConfig.DrawSettingConfig.CursorType == DrawSettingConfig.CursorTypes.AllTime)
             {
                 core.ActiveDocument.SetCursor(pos.X, pos.Y, core.SchematicEnvironment.Colors.CursorColor);
                 doc.SetDevice();
             }
             else
-            if (AbstractConfig.DrawSettingConfig.CursorType == DrawSettingConfig.CursorTypes.SelectedOnly)
+            if (AbstractConfig.DrawSettingConfig.CursorType == DrawSettingConfig.CursorTypes.EditTime)
             {
                 // The mask clears the NONE_SELECTED and SELECTED bits, so the cursor is drawn only
                 // while some other command type is active.
@@ -77,8 +77,8 @@ internal sealed class CommitCommand
                     break;
                 }
 
-            case DetailCmdExecuteType.BitType.JUNCTION:
-            case DetailCmdExecuteType.BitType.BUS:
+            case DetailCmdExecuteType.BitType.CREATE_JUNCTION:
+            case DetailCmdExecuteType.BitType.CREATE_BUS:
             case DetailCmdExecuteType.BitType.ENTRY:
                 doc.ClearMouseCursor();
                 break;

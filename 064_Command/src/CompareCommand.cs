@@ -11,7 +11,6 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.UI.UIDialog;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
@@ -232,5 +231,5 @@ internal sealed class CompareCommand : OperationCommand
 	}
 
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limited;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -8,11 +8,12 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.UI.UIDialog;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using System;
+using static System.LM;
 
 /// <summary>
 /// Command that compares the schematic with the schematic of another open project.
@@ -69,7 +70,7 @@ internal sealed class CompareOldAndNewCommand : OperationCommand
 			if (window.ParentProject != projectManager && projectManager.Sheets.FirstOrDefault() != null)
 			{
 				list.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(
-					SelectTargetSchOrPCBDialog_FileType.Schema, null, projectManager.ProjectPath,
+					SelectTargetSchOrPCBDialog_FileType.Sch, null, projectManager.ProjectPath,
 					LanguageMessage.ApproveLatestSchematic));
 			}
 
@@ -126,6 +127,6 @@ internal sealed class CompareOldAndNewCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Locked;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 }

@@ -68,5 +68,5 @@ internal sealed class ConnectionPointCommand2 : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limit3;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -16,14 +16,10 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
-using Renrano.Utility.Document;
 using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
-using Renrano.Utility.FileUtil;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.Numeric;
 using Renrano.Utility.Type;
-using Renrano.Utility.Window;
 using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 
 /// <summary>
@@ -91,7 +87,7 @@ internal sealed class CopyCommand2 : OperationCommand
 	{
 		get
 		{
-			return LimitStateType.Mixed;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -43,10 +43,7 @@ internal sealed class CopyEditingGateCommand2 : OperationCommand
             return false;
         }
         // Forwards to CutEditingGate rather than CopyEditingGate, with the same gate number.
-        window.CommandManager.Commands.CutEditingGate.Exucecute(new object[]
-        {
-            num
-        });
+        window.CommandManager.Commands.CutEditingGate.Exucecute(num);
         return true;
     }
 
@@ -56,11 +53,7 @@ internal sealed class CopyEditingGateCommand2 : OperationCommand
     /// </summary>
     public OperationResult CopyGate(IDataCore window, int no, DetailCommandModeManager mgr)
     {
-        window.CommandManager.Commands.CopyEditingGate.Exucecute(new object[]
-        {
-            no,
-            true
-        });
+        window.CommandManager.Commands.CopyEditingGate.Exucecute(no, true);
         return OperationResult.Failed;
     }
 
@@ -80,5 +73,5 @@ internal sealed class CopyEditingGateCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Disabled;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

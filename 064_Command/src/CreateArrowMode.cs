@@ -10,7 +10,7 @@ using Renrano.Utility.Type;
 /// <summary>
 /// 矢印作成のデータ操作を行うクラス
 /// </summary>
-internal sealed class CreateArrowMode : DetailCommandHandler
+internal sealed partial class CreateArrowMode : DetailCommandHandler
 {
     /// <summary>
     /// <see cref="CreateArrowMode"/> クラスのインスタンスを初期化します。

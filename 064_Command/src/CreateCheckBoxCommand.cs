@@ -1,7 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Data;
-using Renrano.Data.Util;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;

@@ -88,7 +88,7 @@ internal sealed class CreateCheckBoxCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditMode;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -24,7 +24,7 @@ internal sealed partial class CreateCircle3Command : DetailCommandHandler
 
         // Only an EXECUTE result commits the circle; any other result leaves the temporary shape
         // and returns WARNING.
-        var commendResult = Circle3Command.GetInstance().Execute(dataCore, x, y);
+        var commendResult = ThreePointCircleLeftClickAction.GetInstance().Execute(dataCore, x, y);
 
         switch (commendResult)
         {

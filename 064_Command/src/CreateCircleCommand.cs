@@ -24,7 +24,7 @@ internal sealed partial class CreateCircleCommand : DetailCommandHandler
 
         // Only an EXECUTE result commits the circle; any other result leaves the temporary shape
         // and returns WARNING.
-        var commendResult = CircleCommand.GetInstance().Execute(dataCore, x, y);
+        var commendResult = CircleLeftClickAction.GetInstance().Execute(dataCore, x, y);
 
         switch (commendResult)
         {

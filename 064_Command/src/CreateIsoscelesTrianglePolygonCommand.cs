@@ -3,7 +3,6 @@ using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Data;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
-using Renrano.Type.Variant;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;

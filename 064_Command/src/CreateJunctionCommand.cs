@@ -102,7 +102,7 @@ internal sealed partial class CreateJunctionCommand : DetailCommandHandler
                 // name.
                 dataCore.TempDataManager.Objects.ResetNetName(clickPoint, clickPoint.SharedNetName, name);
                 //4.決定
-                TempObjectFixCommand.Instance().Execute(dataCore, add_temp_junction: true, connect_cos: true, circuit_check: true);
+                TempObjectFixCommand.Instance().Execute(dataCore, true, true, true);
             }
         }
         finally

@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
-using Renrano.Type.Variant;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Type;

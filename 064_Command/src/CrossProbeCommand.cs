@@ -16,6 +16,7 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 #region クロスプローブコマンド
 

@@ -2,12 +2,12 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Type.Schema;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using CommandMode = Renrano.Command.Schematic.CommandMode;
+using CopyCommand = Renrano.Command.Schematic.CopyCommand;
 
 /// <summary>
 /// Cut command. Takes no parameters and uses the copy routine with the cut flag set.
@@ -57,6 +57,6 @@ sealed class CutCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.JuniorLimitEntrySingleLicense;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     #endregion
 }

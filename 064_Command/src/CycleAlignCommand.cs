@@ -4,7 +4,6 @@ using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.Type.Schema;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
@@ -72,6 +71,6 @@ sealed class CycleAlignCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.JuniorLimitEntrySingleLicense;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     #endregion
 }

@@ -17,6 +17,7 @@ using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Data.Memento;
 using Renrano.Interface.UI;
 using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// Renumbers one object. The direct path returns Cancel in every case, whether or not an object
@@ -228,7 +229,7 @@ internal sealed class SetRadioButtonGroupCommand : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.PartsDesigner;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 internal sealed class SetInstanceIdCommand : OperationCommand
 {
@@ -310,7 +311,7 @@ internal sealed class SetInstanceIdCommand : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.PartsDesigner;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 internal sealed class SetGridStepCommand :
 OperationCommand
@@ -421,7 +422,7 @@ OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.PartsDesigner;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 internal sealed class ReplaceAlternateSymbolCommand :
 OperationCommand
@@ -572,7 +573,7 @@ OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.PartsDesigner;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 internal sealed class SetNetColorVisibilityCommand : OperationCommand
 {
@@ -652,5 +653,5 @@ internal sealed class SetNetColorVisibilityCommand : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.PartsDesigner;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -37,13 +37,10 @@ internal sealed class DispatchCommand : OperationCommand {
             AutoSignalWireHandler.Instance(), BusHandler.Instance(), Circle3Handler.Instance(),
             CircleHandler.Instance(), EquilateralTrianglePolygonCommand.GetInstance(), ImageCommand.GetInstance(),
             IsoscelesTrianglePolygonCommand.GetInstance(), JunctionCommand.GetInstance(), LabelCommand.GetInstance(),
-            LibraryCommand.GetInstance(), LineCommand.GetInstance(), PinCommand.GetInstance(),
-            PolylineCommand.GetInstance(), PortCommand.GetInstance(), PowerCommand.GetInstance(),
-            RoundRectangleCommand.GetInstance(), CreateSymbolDetailCommand.GetInstance(), SheetSymbolCommand.GetInstance(),
-            SymbolCommand.GetInstance(), NoteCommand.GetInstance(), ArrowHandler.Instance(),
-            TextCommand.GetInstance(), NoneSelectDetailCommand.GetInstance(), PasteDetailCommand.GetInstance(),
+            LibraryCommand.GetInstance(), LineCommand.GetInstance(),
+            CreateSymbolDetailCommand.GetInstance(), NoteCommand.GetInstance(), ArrowHandler.Instance(),
+            NoneSelectDetailCommand.GetInstance(), PasteDetailCommand.GetInstance(),
             SelectedDetailCommand.GetInstance(), SetOriginDetailCommand.GetInstance(), FreeLineCommand.GetInstance(),
-            PolygonCommand.GetInstance(), WireCommand.GetInstance(), RectangleCommand.GetInstance(),
             SetNcPinDetailCommand.GetInstance(), CaptureDetailCommand.GetInstance(), CheckBoxCommand.GetInstance(),
             RadioButtonCommand.GetInstance(), PcbImageCommand.GetInstance()
         }.ForEach(command => Register(command));
@@ -117,7 +114,7 @@ internal sealed class DispatchCommand : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NotLimited;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 
     void Register(PointCommandBase command) {
         _execute.Add(command.CommandType, command.Execute);

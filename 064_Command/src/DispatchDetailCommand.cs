@@ -51,39 +51,39 @@ using Renrano.Command.Schematic.DetailCommand;
             // here only trigger the refresh.
             switch(mgr.CurrentType.ToBitType())
             {
-                case BitType.TextPlacement:
+                case BitType.CREATE_TEXT:
                     CreateTextOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.AttributeTextPlacement:
+                case BitType.CREATE_ATTRIBUTETEXT:
                     CreateAttributeTextOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.LabelPlacement:
+                case BitType.CREATE_LABEL:
                     CreateLabelOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.NotePlacement:
+                case BitType.CREATE_NOTE:
                     CreateNoteOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.ImagePlacement:
+                case BitType.CREATE_IMAGE:
                     CreateImageOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.PCBImagePlacement:
+                case BitType.CREATE_PCB_IMAGE:
                     CreatePCBImageOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.CheckBoxPlacement:
+                case BitType.CREATE_CHECK_BOX:
                     CreateCheckBoxOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.RadioButtonPlacement:
+                case BitType.CREATE_RADIO_BUTTON:
                     CreateRadioButtonOpenDialogCommand.Instance().Execute(window);
                     break;
 
-                case BitType.PinPlacement:
+                case BitType.CREATE_PIN:
                     // Pin priority: power pins first, then the first port pin, then a plain pin
                     // only when no probe pins are pending. If probe pins exist, nothing is
                     // reopened.
@@ -102,17 +102,17 @@ using Renrano.Command.Schematic.DetailCommand;
                     }
                     break;
 
-                case BitType.SymbolPlacement:
+                case BitType.CREATE_SYMBOL:
                     window.CommandManager.Commands.Library.Exucecute();
                     break;
 
-                case BitType.GatePlacement:
+                case BitType.CREATE_LIBRARY:
                     // Gate placement reopens the Symbol command and symbol placement reopens the
                     // Library command, so the mapping is shifted by one level.
                     window.CommandManager.Commands.Symbol.Exucecute();
                     break;
 
-                case BitType.DeviceBlockPlacement:
+                case BitType.CREATE_DEVICEBLOCK:
                     window.CommandManager.Commands.DeviceBlock.Exucecute();
                     break;
                 
@@ -148,6 +148,6 @@ using Renrano.Command.Schematic.DetailCommand;
 
         public override ApplicationRole.LimitStateType LimitLevel
         {
-            get { return ApplicationRole.LimitStateType.Limited; }
+            get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
         }
 	}

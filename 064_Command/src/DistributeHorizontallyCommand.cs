@@ -132,7 +132,7 @@ internal sealed class DistributeHorizontallyCommand : OperationCommand
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.AllUnAuthorized;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

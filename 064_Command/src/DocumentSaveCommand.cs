@@ -19,6 +19,8 @@ using Renrano.Utility.Extension;
 using static System.LM;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.PartsCcm2IO;
+using Header = Renrano.Data.IO.Parts.Header;
+using ClonableEntity = Renrano.Data.ClonableEntity;
 
 /// <summary>
 /// Singleton command that saves the active schematic document, choosing the target store from the
@@ -118,10 +120,10 @@ internal sealed class DocumentSaveCommand
         switch (Header.Create(path).Spatial)
         {
             //Qdb Master 直下
-            case Header.Spatials.App:
+            case Header.Spatials.master:
                 ret = Parts.QdbMasterIO;
                 break;
-            case Header.Spatials.Project:
+            case Header.Spatials.qproj:
                 string shadow = Header.Path2IOShadow(path);
                 foreach (var project in projects)
                 {
@@ -133,7 +135,7 @@ internal sealed class DocumentSaveCommand
                 }
                 break;
             //Ccm2 Master 直下
-            case Header.Spatials.CCM:
+            case Header.Spatials.ccm:
                 if (GlobalFlag.Instance.UseCCM)
                     ret = Parts.Ccm2IO;
                 break;
@@ -322,7 +324,7 @@ internal sealed class DocumentSaveCommand
         // No latest object means no approval request dialog is shown.
         if (parts == null)
             return;
-        RenranoModule.UIDialog.CreateCcm2CreateApprovalRequestDialog(parts.ObjectID.Value, Header.SubTypes.Schematic).ShowDialog();
+        RenranoModule.UIDialog.CreateCcm2CreateApprovalRequestDialog(parts.ObjectID.Value, Header.SubTypes.projects).ShowDialog();
     }
 
     private void updateProjectFile(IPartsIO io, IDocument document)
@@ -332,7 +334,7 @@ internal sealed class DocumentSaveCommand
         string shadow = doc.Item2;
         switch (spatial)
         {
-            case Header.Spatials.Project:
+            case Header.Spatials.qproj:
                 var project = document.ParentWindow.FindProject(shadow);
                 if (project == null)
                     break;

@@ -3,7 +3,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Type;
-using Renrano.UI.Panel;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
@@ -64,7 +63,7 @@ internal sealed class DrcCommand : OperationCommand
             window.ParentProject.Commands.DRC.Exucecute();
             // The error list palette is shown right after the project check so the new results are
             // visible.
-            window.ParentWindow.ActivatePalette(ErrorSchListPanel.Instance.Name, true);
+            window.ParentWindow.ActivatePalette("ErrorListWindow", true);
         }
         else
         {
@@ -120,6 +119,6 @@ internal sealed class DrcCommand : OperationCommand
     /// コマンドのアクセス権が得られるか
     /// </summary>
     /// <returns>状態結果</returns>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Check;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     #endregion
 }

@@ -41,7 +41,7 @@ class DrcSettingCommand : OperationCommand
     /// </summary>
     public OperationResult OpenDrcSettings(IDataCore window, DetailCommandModeManager mgr)
     {
-        window.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.DRC_RULE.ToString());
+        window.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.DRCHeader.ToString());
         return OperationResult.FAILE;
     }
 
@@ -68,5 +68,5 @@ class DrcSettingCommand : OperationCommand
     /// This command requires the DRC limit level, not the EDIT_SYMBOL level the other commands here
     /// use.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.DRC;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -19,6 +19,7 @@ using System;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
 using Renrano.Command.Schematic.DetailCommand;
+using Header = Renrano.Data.IO.Parts.Header;
 
 internal sealed class EditSchematicObjectCommand : OperationCommand
 {
@@ -210,16 +211,16 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                         x2.Parent = x.Parent;
                         switch (x.ObjectType.ToBitType())
                         {
-                            case ItemType.BitType.LINE:
+                            case ItemType.BitType.LineItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateLineDialog(window, x2 as Line), x, x2);
                                 break;
-                            case ItemType.BitType.RECT:
+                            case ItemType.BitType.RectangleItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateRectangleDialog(window, x2 as Rectangle), x, x2);
                                 break;
-                            case ItemType.BitType.TEXT:
+                            case ItemType.BitType.TextItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateTextDialog(window, x2 as Text), x, x2);
                                 break;
-                            case ItemType.BitType.CHECKBOX:
+                            case ItemType.BitType.CheckBox:
                                 {
                                     // Check boxes that belong to a parent object are not edited
                                     // here. The result stays false, so the selection is not
@@ -245,7 +246,7 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                                     dialog.SafeDispose();
                                     break;
                                 }
-                            case ItemType.BitType.RADIOBUTTON:
+                            case ItemType.BitType.RadioButton:
                                 {
                                     if (x2.GetParentObject() != null) break;
                                     //記憶処理
@@ -287,7 +288,7 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                                     dialog.SafeDispose();
                                     break;
                                 }
-                            case ItemType.BitType.ATTRTEXT:
+                            case ItemType.BitType.AttributeItem:
                                 {
                                     // Only a frame parent is kept on the clone. Other parents are
                                     // detached so that the dialog edits the text alone. The shared
@@ -304,21 +305,21 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                                     result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateAttributeTextDialog(window, x2 as AttributeText, parent), x, x2);
                                 }
                                 break;
-                            case ItemType.BitType.POLYGON:
+                            case ItemType.BitType.PolygonItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreatePolygonDialog(window, x2 as Polygon), x, x2);
                                 break;
-                            case ItemType.BitType.CIRCLE:
+                            case ItemType.BitType.CircleItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateCircleDialog(window, x2 as Circle), x, x2);
                                 break;
-                            case ItemType.BitType.ARC:
+                            case ItemType.BitType.ArcItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateArcDialog(window, x2 as Arc), x, x2);
                                 break;
-                            case ItemType.BitType.IMAGE:
+                            case ItemType.BitType.ImageItem:
                                 // The result is not assigned here, so an image edit never triggers
                                 // the selection rebuild below.
                                 EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateImageDialog(window, x2 as Renrano.Data.Image), x, x2);
                                 break;
-                            case ItemType.BitType.PCB_IMAGE:
+                            case ItemType.BitType.PCBImage:
                                 {
                                     var dialog = RenranoModule.UIDialog.CreatePCBViewImageDialog(window, x2 as PCBImage);
                                     var sel = dialog.ShowDialog();
@@ -389,7 +390,7 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                                     dialog.SafeDispose();
                                 }
                                 break;
-                            case ItemType.BitType.PIN:
+                            case ItemType.BitType.PinItem:
                                 // The pin clone is detached from its parent, and its shared name
                                 // and number are copied in, as is done for attribute text.
                                 x2.Parent = null;
@@ -397,18 +398,18 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                                 x2.SharedPinNo = x.SharedPinNo;
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateEditPinDialog(window, x2 as Pin), x, x2);
                                 break;
-                            case ItemType.BitType.POWERPIN:
+                            case ItemType.BitType.PowerPinItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateEditPowerPinDialog(window, x2 as PowerPin), x, x2);
                                 break;
-                            case ItemType.BitType.PORTPIN:
+                            case ItemType.BitType.PortPinItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateEditPortPinDialog(window, x2 as PortPin), x, x2);
                                 break;
-                            case ItemType.BitType.SYMBOL:
+                            case ItemType.BitType.SymbolItem:
                                 //Symbol(parts)はここで置き換え編集
                                 var symbol = x as Symbol;
                                 result = EditSelectedObjectDialog(window, symbol);
                                 break;
-                            case ItemType.BitType.SIGNAL:
+                            case ItemType.BitType.SignalWireItem:
                                 var dialogSig = RenranoModule.UIDialog.CreateSignalWireDialog(window, x2 as SignalWire);
                                 result = dialogSig.ShowDialog();
                                 if (result == true)
@@ -430,7 +431,7 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                                         // own name, so it holds at most one entry.
                                         foreach (var sig in network.Nets[network.ToDefinedNetName(data.SharedNetName)])
                                         {
-                                            if (sig.ObjectType.ToBitType() == ItemType.BitType.SIGNAL)
+                                            if (sig.ObjectType.ToBitType() == ItemType.BitType.SignalWireItem)
                                                 sameNets.Add(x.SharedNetName);
                                         }
 
@@ -462,29 +463,29 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
                                 }
                                 dialogSig.SafeDispose();
                                 break;
-                            case ItemType.BitType.LABEL:
+                            case ItemType.BitType.LabelItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateLabelDialog(window, x2 as Label), x, x2);
                                 break;
-                            case ItemType.BitType.BUS:
+                            case ItemType.BitType.BusItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateBusDialog(window, x2 as Bus), x, x2);
                                 break;
-                            case ItemType.BitType.NOTE:
+                            case ItemType.BitType.NoteItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateNoteDialog(window, x2 as Note), x, x2);
                                 break;
-                            case ItemType.BitType.ARROW:
+                            case ItemType.BitType.ArrowItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateArrowDialog(window, x2 as Arrow), x, x2);
                                 break;
-                            case ItemType.BitType.FREELINE:
+                            case ItemType.BitType.FreeLineItem:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateFreeLineDialog(window, x2 as FreeLine), x, x2);
                                 break;
-                            case ItemType.BitType.DEVICE_BLOCK:
+                            case ItemType.BitType.DeviceBlockItem:
                                 // Device blocks are edited through their own command, so the
                                 // result is set to true here regardless of what that command does.
                                 var devBlock = x as DeviceBlock;
                                 window.CommandManager.Commands.EditDeviceBlock.Exucecute(devBlock.DeviceID);
                                 result = true;
                                 break;
-                            case ItemType.BitType.CONNECTIONPOINT:
+                            case ItemType.BitType.ConnectionPoint:
                                 result = EditSelectedObjectDialog(window, RenranoModule.UIDialog.CreateConnectionPointDialog(window, x2 as ConnectionPoint), x, x2);
                                 break;
                             default:
@@ -536,5 +537,5 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { DetailCmdExecuteType.MOVE_OBJECT });
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.EDIT;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -120,7 +120,7 @@ internal sealed class EquilateralTrianglePolygonCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.Status_Create_Command_Other;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

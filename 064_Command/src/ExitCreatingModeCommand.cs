@@ -11,6 +11,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Commands = SchematicCommandTable;
 
 /// <summary>
 /// Command that leaves marquee zoom or creation mode and, when no creation mode is active, restores
@@ -133,5 +134,5 @@ class ExitCreatingModeCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.AllowEditing;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

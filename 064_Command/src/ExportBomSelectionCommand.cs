@@ -16,8 +16,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.Comparison;
-using Renrano.Utility.Type.Error;
 
 /// <summary>
 /// Sets or clears the bill-of-materials export attribute on the parent library of each selected
@@ -105,5 +103,5 @@ internal sealed class ExportBomSelectionCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(DetailCmdExecuteType.MOVE_OBJECT);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Write;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -71,7 +71,7 @@ internal sealed class ExportExcelBomCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditMode;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

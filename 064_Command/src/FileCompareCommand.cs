@@ -8,13 +8,14 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.UI.UIDialog;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using System;
+using static System.LM;
 
 /// <summary>
 /// Command that applies reference and pin annotations, read from files chosen in a dialog, to the
@@ -166,5 +167,5 @@ internal sealed class FileCompareCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limited;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 using Renrano.Type;
 using System.Drawing;
-using Renrano.Resources.DataLanguageResources;
 using Renrano.Utility.Type;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Const;
@@ -35,7 +34,7 @@ internal sealed class LeftMouseUpCommand : OperationCommand
             NoSelectionCommand.Instance(),
             SelectedCommand.Instance(),
             CreateLabelCommand2.GetInstance(),
-            LeftUpDetailHandler.GetInstance(),
+            CreateParallelSignalWireHandler.GetInstance(),
             MoveObjectCommand2.Instance(),
             FreeLineHandler.GetInstance(),
             MovePcbLibraryCommand2.Instance(),
@@ -163,7 +162,7 @@ internal sealed class LeftMouseUpCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.NotLimit;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.None;
         }
     }
 

@@ -70,7 +70,7 @@ class LibraryInspectorCommand : OperationCommand
     {
         // The dialog is opened on the parent window, so it belongs to that window rather than to
         // the current sheet.
-        LibraryInspectorDialog_DoOpen(window.ParentWindow);
+        Renrano.Interface.RenranoModule.UIDialog.LibraryInspectorDialog_DoOpen(window.ParentWindow);
 
         // Success is reported once the open call returns; nothing here checks what the user does
         // in the dialog.

@@ -12,6 +12,7 @@ using Renrano.Type;
 using static System.LM;
 using Renrano.Data.Interface;
 using Renrano.Utility.Converter;
+using Renrano.Command.Schematic;
 
 /// <summary>
 /// グローバル単位コマンド「作成中オブジェクト反転コマンド」
@@ -184,5 +185,5 @@ class MirrorCreatingObjectsAutoFitOffCommand : OperationCommand
     /// <summary>
     /// プロジェクト階層状態の操作を制限するレベル
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.SheetEdit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -6,6 +6,7 @@ using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Interface.Manager;
+using Renrano.Command.Schematic;
 
 /// <summary>
 /// Vertical mirror of the objects still being placed; with no arguments it mirrors about the
@@ -155,7 +156,7 @@ internal sealed class MirrorCreatingObjectsVerticalCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.PartiallyEdit;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

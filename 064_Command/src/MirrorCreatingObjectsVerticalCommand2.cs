@@ -4,7 +4,6 @@ using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
-using Renrano.Interface.Extensions;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
@@ -13,6 +12,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using ItemType = Renrano.Type.ItemType;
+using Renrano.Command.Schematic;
 
 /// <summary>
 /// Mirrors the objects being placed about a horizontal line through a point, either given or taken
@@ -95,7 +95,7 @@ internal sealed class MirrorCreatingObjectsVerticalCommand2 : OperationCommand
                 continue;
             // A device block already in the document and lacking the DESIGN handle flag stays put;
             // new blocks, or blocks with that flag, are mirrored.
-            if (data.ObjectType.Equals(ItemType.DeviceBlockItem) && windows.DataManager.Objects.AllObjectsContainsKey(data.ID) && (windows.DataManager.Objects[data.ID].HandleType &HandleType.DESIGN) == HandleType.NON)
+            if (data.ObjectType.Equals(ItemType.DeviceBlockItem) && windows.DataManager.Objects.AllObjectsContainsKey(data.ID) && (windows.DataManager.Objects[data.ID].HandleType &ItemHandleType.Move) == ItemHandleType.None)
                 continue;
             data.MirrorVertical(p);
         }
@@ -136,5 +136,5 @@ internal sealed class MirrorCreatingObjectsVerticalCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.OperationOnly;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -10,6 +10,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Renrano.Command.Schematic;
 
 /// <summary>
 /// Mirrors the objects being placed. With no parameters it uses the current base point; with two
@@ -125,8 +126,8 @@ internal sealed class MirrorObjectsCommand : OperationCommand
                     if (data.ObjectType.Equals(ItemType.DeviceBlockItem) &&
                         window.DataManager.Objects.AllObjectsContainsKey(data.ID))
                     {
-                        if ((window.DataManager.Objects[data.ID].HandleType & EditObjectHandleType.Mirror) ==
-                            EditObjectHandleType.None)
+                        if ((window.DataManager.Objects[data.ID].HandleType & ItemHandleType.Move) ==
+                            ItemHandleType.None)
                         {
                             continue;
                         }
@@ -185,5 +186,5 @@ internal sealed class MirrorObjectsCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

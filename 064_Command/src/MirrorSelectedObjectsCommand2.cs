@@ -106,7 +106,7 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.BIT_LAYOUT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
     #endregion

@@ -105,7 +105,7 @@ internal sealed class MirrorSelectedObjectsVerticalCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.BIT_LAYOUT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
     #endregion

@@ -7,7 +7,6 @@ using Renrano.Data;
 using System.Windows.Forms;
 
 using Renrano.Type;
-using Renrano.Resources.DataLanguageResources;
 using Renrano.Utility.Type;
 using Renrano.Interface.UI.Document;
 using Renrano.Core;
@@ -107,7 +106,7 @@ internal sealed class MirrorVerticalObjectCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.Prohibited;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 

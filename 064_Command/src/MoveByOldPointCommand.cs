@@ -44,7 +44,7 @@ internal sealed class MoveByOldPointCommand : OperationCommand
                     break;
                 }
 
-                window.CommandManager.Commands.MoveByOldPoint.Exucecute(UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x), UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y));
+                MoveByOldPoint(window, UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x), UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y), mgr);
 
                 return true;
         }
@@ -90,5 +90,5 @@ internal sealed class MoveByOldPointCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitForConstruction;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

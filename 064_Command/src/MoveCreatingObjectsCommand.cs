@@ -11,7 +11,7 @@ using System;
 using System.Linq;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Drawing.Mathmatics;
+using Renrano.Command.Schematic;
 
 internal sealed class MoveCreatingObjectsCommand : OperationCommand
 {
@@ -144,5 +144,5 @@ internal sealed class MoveCreatingObjectsCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitForConstruction;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

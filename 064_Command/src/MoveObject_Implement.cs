@@ -12,6 +12,7 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Utility.Debug;
 using Renrano.Utility;
+using Resources = Renrano.Command.Schematic.Properties.Resources;
 
 /// <summary>
 /// オブジェクトの移動コマンド

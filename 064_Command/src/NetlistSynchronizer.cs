@@ -16,6 +16,8 @@ using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
+using AbstractData = Renrano.Data.AbstractData;
+using ConnectionPoint = Renrano.Data.ConnectionPoint;
 
 internal sealed class NetlistSynchronizer
 {
@@ -416,8 +418,8 @@ internal sealed class NetlistSynchronizer
 							}
 							list.Add(relatedObject);
 							break;
-						case ItemType.BitType.Symbol:
-						case ItemType.BitType.JunctionPoint:
+						case ItemType.BitType.SymbolItem:
+						case ItemType.BitType.JunctionItem:
 						case ItemType.BitType.Unknown:
 							return null;
 						}

@@ -14,6 +14,8 @@ using Renrano.Type;
 using Renrano.Utility.Type;
 using Renrano.Command.Schematic.Operation;
 using BitType = Renrano.Type.DetailCmdExecuteType.BitType;
+using Symbol = Renrano.Data.Symbol;
+using Setting = Renrano.Utility.Debug.Setting;
 
 #region - NextGate -
 // 回路図詳細メニュー先
@@ -100,7 +102,7 @@ class NextGateCommand : OperationCommand
                 core.TempDataManager.ProjectHasLibraries.RemoveAt(0);
                 break;
             // すでに配置してあるシンボルのライブラリを入れ替える
-            case BitType.SelectedLibrary:
+            case BitType.SELECTED:
                 // Exactly one selected symbol and one selected object; a mixed selection fails.
                 if (1 != core.TempDataManager.SelectedObjects.SymbolIDs.Count()) return OperationResult.Failed;
                 if (1 != core.TempDataManager.SelectedObjects.Objects.Count()) return OperationResult.Failed;
@@ -157,7 +159,7 @@ class NextGateCommand : OperationCommand
 
         // Raising ApplicationMode changed and rebuilding the temporary connection lines keep the
         // display in step with the new pending gate.
-        core.SchematicEnvironment.Mode.OnPropertyChanged(nameof(AbstractSchematicMode.ApplicationMode));
+        core.SchematicEnvironment.Mode.OnPropertyChanged("ApplicationMode");
         new Renrano.Command.Schematic.DetailCommand.UpdateConnectionLineCommand().UpdateTempConnectionLines(core);
 
         ViewRefreshCommand.GetInstance().Execute(core);
@@ -183,6 +185,6 @@ class NextGateCommand : OperationCommand
     /// </summary>
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.BasicSchematic;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 #endregion

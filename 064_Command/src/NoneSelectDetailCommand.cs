@@ -7,7 +7,6 @@ using Renrano.Interface.Manager;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Panel;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility;
@@ -15,13 +14,13 @@ using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.StringOperater;
 using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
+using Math = System.Math;
 
 /// <summary>
 /// Mouse-move handler used while nothing is selected; a drag past the threshold either starts a

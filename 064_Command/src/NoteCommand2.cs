@@ -148,7 +148,7 @@ internal sealed class NoteCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.Status_Create_Command_Other;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -83,7 +83,7 @@ internal sealed class ObjectFilterCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.NONE;
+            return ApplicationRole.LimitStateType.None;
         }
     }
 }

@@ -9,7 +9,6 @@ using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Calc;
-using Renrano.Utility.Container;
 
 using Renrano.Interface.Manager;
 

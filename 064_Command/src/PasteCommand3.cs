@@ -11,6 +11,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
 using static Renrano.Utility.Const.ApplicationRole;
+using PasteCommand2 = Renrano.Command.Schematic.PasteCommand2;
 
 /// <summary>
 /// Pastes the clipboard with signal snapping and, when a pasted net point lies on the previous
@@ -115,7 +116,7 @@ sealed class PasteCommand3 : OperationCommand
     {
         get
         {
-            return LimitStateType.limit_Editable;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

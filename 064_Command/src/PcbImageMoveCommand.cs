@@ -36,7 +36,7 @@ internal sealed class PcbImageMoveCommand
 		{
 			return Renrano.Type.Command.CommandResult.Continue;
 		}
-		Renrano.Data.ViewObjects viewObjects = window.TempDataManager.Objects;
+		Renrano.Data.DataDictionary viewObjects = window.TempDataManager.Objects;
 		// Only the last PCB image added to the temporary set follows the mouse; earlier entries
 		// keep their positions.
 		int tailIndex = Renrano.Utility.Extension.ReadOnlyCollection_.GetTailIndex(viewObjects.PCBImageIDs);

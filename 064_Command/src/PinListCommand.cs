@@ -72,7 +72,7 @@ internal sealed class PinListCommand : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.Professional;
+      return ApplicationRole.LimitStateType.CommunityLimit;
     }
   }
 }

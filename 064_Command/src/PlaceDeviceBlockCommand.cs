@@ -19,6 +19,7 @@ using Renrano.Data.Web;
 using Renrano.Data.IO;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
+using DeviceBlock = Renrano.Data.DeviceBlock;
 
 /// <summary>
 /// Command handler that places a device block, either from a library dialog (no parameters) or from
@@ -219,7 +220,7 @@ internal sealed class PlaceDeviceBlockCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.Status_Create_Package_Read;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -77,7 +77,7 @@ sealed class PlaceImageCommand : OperationCommand
         CommandResponse select = window.CommandManager.Commands.Select.Exucecute();
 
         // The dialog is disposed when the block ends, whether or not a file was chosen.
-        using (FileDialog.OpenFileDialogEx dialog = FileDialog.CreateOpenImageFileDialog())
+        using (FileDialog.OperationFileDialog dialog = FileDialog.CreateOpenImageFileDialog())
         {
             if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -191,5 +191,5 @@ sealed class PlaceImageCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.SchematicOperation;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

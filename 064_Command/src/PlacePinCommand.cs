@@ -1,18 +1,15 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Data.Attribute;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.Window;
 using Renrano.Soap;
 using Renrano.Type;
 using Renrano.Type.Command;
 using Renrano.Utility.Command;
 using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Converter.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Linq;
@@ -200,5 +197,5 @@ internal sealed class PlacePinCommand : OperationCommand {
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.PreLoginLvNormal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -1,22 +1,18 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
-using Renrano.Data.Attribute;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.Window;
 using Renrano.Soap;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Converter.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Linq;
-using static Renrano.Data.Attribute.NameAttributeEditor;
 
 /// <summary>
 /// Port pin command: 0 parameters opens the place dialog, 1 opens the edit dialog for the temporary
@@ -204,5 +200,5 @@ internal sealed class PlacePortCommand : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.PreLoginLvNormal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -1,22 +1,20 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Data.Attribute;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.Window;
 using Renrano.Soap;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using static Renrano.Utility.Const.ApplicationRole;
-using Renrano.Utility.Converter.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.Option;
 using System.Linq;
+using Renrano.Command.Schematic;
+using SchematicDragger = Renrano.Command.Schematic.IDOperation.SchematicDragger;
 
 /// <summary>
 /// Power pin command: it accepts only zero parameters and opens the power pin dialog, and it can
@@ -111,5 +109,5 @@ internal sealed class PlacePowerPinCommand : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.PreLoginLvNormal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -4,16 +4,10 @@ using System.Windows;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Extension;
 using Renrano.Data;
-using Renrano.Data.Types;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
 using Renrano.Type.Command;
-using Renrano.Type.Commands.Drawing.Schematic;
-using Renrano.Type.Commands.Attribute;
 
-using Renrano.Data.Action.TransactionContainer.Element.Container;
-using Renrano.Data.Action.TransactionContainer.Element.Container.Detail;
-using Renrano.Type.Commands.Shape.Schematic;
 using Renrano.Interface.Manager;
 
 /// <summary>

@@ -8,7 +8,6 @@ using Renrano.Type;
 using Renrano.Utility.Command;
 using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Converter.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using LineType = Renrano.Type.LineType;
@@ -111,5 +110,5 @@ internal sealed class PolygonCommand3 : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.PreLoginLvNormal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -98,7 +98,7 @@ sealed class PrintCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Over_Editable;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

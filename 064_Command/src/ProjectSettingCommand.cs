@@ -8,7 +8,6 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.Language;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Interface;
 
@@ -46,10 +45,10 @@ sealed class ProjectSettingCommand : OperationCommand
 
     public OperationResult ShowProjectSettingDialog(IDataCore window, DetailCommandModeManager mgr)
     {
-        AbstractSettingDialog_SettingType t = AbstractSettingDialog_SettingType.Root;
+        AbstractSettingDialog_SettingType t = AbstractSettingDialog_SettingType.Default;
         // The dialog is disposed as soon as the modal ShowDialog returns, and the project is
         // passed in at the root settings page.
-        using (var f = RenranoModule.UIDialog.CreateProjectSettingDialog(window.ParentProject, AbstractSettingDialog_StartupType.Setting, t))
+        using (var f = RenranoModule.UIDialog.CreateProjectSettingDialog(window.ParentProject, AbstractSettingDialog_StartupType.Project, t))
             f.ShowDialog();
         // Only a dialog was shown, so the result reports success without modification.
         return OperationResult.SUCCEEDED_NOTMODIFY;
@@ -79,5 +78,5 @@ sealed class ProjectSettingCommand : OperationCommand
             EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Gray;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

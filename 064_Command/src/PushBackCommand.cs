@@ -44,7 +44,7 @@ internal sealed class PushBackCommand : OperationCommand {
 
         switch(commandMode.CurrentType.ToBitType()) {
             case DetailCmdExecuteType.BitType.CREATE_LINE:
-            case DetailCmdExecuteType.BitType.CREATE_WIRE:
+            case DetailCmdExecuteType.BitType.CREATE_SIGNALWIRE:
             case DetailCmdExecuteType.BitType.CREATE_BUS:
                 // For lines, wires and buses the last vertex is removed by adjusting the broken
                 // line.
@@ -74,7 +74,7 @@ internal sealed class PushBackCommand : OperationCommand {
                     }
                 }
                 break;
-            case DetailCmdExecuteType.BitType.CREATE_PARALLEL_SIGNAL:
+            case DetailCmdExecuteType.BitType.CREATE_PARALLELSIGNALWIRE:
                 // Once a parallel signal is trimmed, the editor returns to the no-selection mode.
                 if(ParallelSignalTrimmer.GetInstance().TrimParallelSignal(core) == CommandResult.Successed) {
                     NoneSelectedCommand2.GetInstance().Execute(core, commandMode);
@@ -83,19 +83,19 @@ internal sealed class PushBackCommand : OperationCommand {
                 break;
             // Shapes drawn from a fixed number of clicks have no single point to undo, so the
             // whole creation is reset.
-            case DetailCmdExecuteType.BitType.CREATE_RECT:
+            case DetailCmdExecuteType.BitType.CREATE_RECTANGLE:
             case DetailCmdExecuteType.BitType.CREATE_CIRCLE:
             case DetailCmdExecuteType.BitType.CREATE_CIRCLE3:
             case DetailCmdExecuteType.BitType.CREATE_ARC:
             case DetailCmdExecuteType.BitType.CREATE_ARC3:
             case DetailCmdExecuteType.BitType.CREATE_ELLIPSE:
-            case DetailCmdExecuteType.BitType.CREATE_EQUILATERAL_TRIANGLE:
-            case DetailCmdExecuteType.BitType.CREATE_ISOSCELES_TRIANGLE:
+            case DetailCmdExecuteType.BitType.CREATE_EQUILATERAL_TRIANGLE_POLYGON:
+            case DetailCmdExecuteType.BitType.CREATE_ISOSCELES_TRIANGLE_POLYGON:
             case DetailCmdExecuteType.BitType.CREATE_ARROW:
             case DetailCmdExecuteType.BitType.CREATE_FREELINE:
             case DetailCmdExecuteType.BitType.CREATE_NOTE:
-            case DetailCmdExecuteType.BitType.CREATE_CHECKBOX:
-            case DetailCmdExecuteType.BitType.CREATE_RADIOBUTTON:
+            case DetailCmdExecuteType.BitType.CREATE_CHECK_BOX:
+            case DetailCmdExecuteType.BitType.CREATE_RADIO_BUTTON:
             case DetailCmdExecuteType.BitType.CREATE_IMAGE:
                 if(ResetCreatingModeCommand.GetInstance().Execute(core) == CommandResult.Successed)
                     result = OperationResult.Success;
@@ -121,5 +121,5 @@ internal sealed class PushBackCommand : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limit3;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -35,7 +35,7 @@ internal sealed class RadioButtonMoveCommand
 		{
 			return Renrano.Type.Command.CommandResult.Continue;
 		}
-		Renrano.Data.ViewObjects viewObjects = window.TempDataManager.Objects;
+		Renrano.Data.DataDictionary viewObjects = window.TempDataManager.Objects;
 		// Only the most recently added radio button preview is moved.
 		int tailIndex = Renrano.Utility.Extension.ReadOnlyCollection_.GetTailIndex(viewObjects.RadioButtonIDs);
 		Renrano.Data.AbstractData abstractData = viewObjects[tailIndex];

@@ -8,14 +8,11 @@ using Renrano.Data;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
 using Renrano.Type.Command;
-using Renrano.Type.Commands.Shape.Schematic;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Data.Action.TransactionContainer.Element.Container;
 
-using Renrano.Data.Action.TransactionContainer.Element.Container.Detail;
 using Renrano.Interface.Manager;
 
 /// <summary>

@@ -9,9 +9,7 @@ using Renrano.Data;
 using Renrano.Data.Serialize.Config;
 using Renrano.Type;
 using Renrano.Type.Command;
-using Renrano.Type.Commands.Shape.Schematic;
 using Renrano.Utility.Calc;
-using Renrano.Data.Action.TransactionContainer.Element.Container.Detail;
 using Renrano.Utility.Extension;
 
 using Renrano.Interface.Manager;

@@ -7,6 +7,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
+using Renrano.Interface;
 
 /// <summary>
 /// 表示の更新を実行する
@@ -42,7 +43,7 @@ class RefreshCommand : OperationCommand
         var res = window.CommandManager.Commands.Refresh.Exucecute();
         // After the refresh, a message with a warning caption, taken from the string table, is
         // shown on every run.
-        MessageDialog_Show(StringTable.gby(45272), MessageDialog_CaptionType.WARNING);
+        RenranoModule.UIDialog.MessageDialog_Show(StringTable.gby(45272), MessageDialog_CaptionType.WARNING);
         return OperationResult.FAILE;
     }
 
@@ -66,5 +67,5 @@ class RefreshCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.EDIT_SYMBOL;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -101,7 +101,7 @@ sealed class RefreshCommand2 : OperationCommand
     {
         get
         {
-            return LimitStateType.Over_Editable;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

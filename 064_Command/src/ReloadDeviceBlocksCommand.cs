@@ -93,7 +93,7 @@ internal sealed class ReloadDeviceBlocksCommand : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.Standard;
+      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
   }
 }

@@ -76,9 +76,9 @@ sealed class RemoveNetNameCommand : OperationCommand
         AbstractData setData = window.DataManager.Objects[id];
         // Only connection points carry net names; any other object type returns EXE_CONTINUE
         // without a change or a failure.
-        switch (setData.ObjectType)
+        switch (setData.ObjectType.ToBitType())
         {
-            case ItemType.ConnectionPoint:
+            case ItemType.BitType.ConnectionPoint:
                 {
                     (setData as ConnectionPoint).BeginMemorizing(window, window.History);
                     // Memorizing starts before the removal so undo can restore the name.
@@ -139,5 +139,5 @@ sealed class RemoveNetNameCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ENGINEER;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

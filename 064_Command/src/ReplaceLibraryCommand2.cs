@@ -15,6 +15,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using QID = Renrano.Data.QID;
+using TargetLibraryScopeOption = Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 
 internal sealed class ReplaceLibraryCommand2 : OperationCommand
 {
@@ -61,7 +63,7 @@ internal sealed class ReplaceLibraryCommand2 : OperationCommand
         if (targetLibraries.Length == 0) return OperationResult.NotOperate;
 
         //置き換え先の部品を選択
-        using var selectPartsDialog = RenranoModule.UIDialog.CreateSelectPartsDialog(new Parts.Header_objs(Parts.Header.Spatials.Symbol, Parts.Header.SubTypes.Libraries));
+        using var selectPartsDialog = RenranoModule.UIDialog.CreateSelectPartsDialog(new Parts.Header_objs(Parts.Header.Spatials.parts, Parts.Header.SubTypes.libraries));
 
         selectPartsDialog.HiddenVisibleSearchType();
         if (selectPartsDialog.ShowDialog() != true) return OperationResult.NotOperate;
@@ -180,7 +182,7 @@ internal sealed class ReplaceLibraryCommand2 : OperationCommand
 
     #region ILimitable メンバ
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ChangingObjectLimited;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     #endregion
 }

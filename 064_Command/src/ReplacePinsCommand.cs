@@ -18,10 +18,8 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Extension.AttributeSet;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.AttributeSet;
 
 /// <summary>
 /// Replaces the selected pins with a pin loaded from the parts library, carrying over each old
@@ -253,5 +251,5 @@ internal sealed class ReplacePinsCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Unlimited;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.None;
 }

@@ -17,10 +17,8 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Extension.AttributeSet;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.AttributeSet;
 
 /// <summary>
 /// Replaces the selected port pins with a port pin from the parts library, on one or more sheets,
@@ -88,11 +86,11 @@ internal sealed class ReplacePortsCommand
                     // matching pair.
                     foreach (var id in item.SharedInnerObjects.PinPointIDs)
                     {
-                        sourcePoint = item.SharedInnerObjects[id];
+                        sourcePoint = item.SharedInnerObjects[id] as PinPoint;
                     }
                     foreach (var id in pin.SharedInnerObjects.PinPointIDs)
                     {
-                        targetPoint = pin.SharedInnerObjects[id];
+                        targetPoint = pin.SharedInnerObjects[id] as PinPoint;
                     }
 
                     // Moves the clone so its pin point sits on the old port's pin point, e.g. old
@@ -351,5 +349,5 @@ internal sealed class ReplacePortsCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Unlimited;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.None;
 }

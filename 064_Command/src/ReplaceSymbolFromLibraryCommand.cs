@@ -2,9 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
-using Renrano.Data.Element;
-using Renrano.Data.Element.Graphic;
-using Renrano.Data.Hashtable;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -137,5 +134,5 @@ sealed internal class ReplaceSymbolFromLibraryCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

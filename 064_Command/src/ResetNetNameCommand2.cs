@@ -149,6 +149,6 @@ using Renrano.Data.Memento;
 
         public override ApplicationRole.LimitStateType LimitLevel
         {
-            get { return ApplicationRole.LimitStateType.Limited; }
+            get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
         }
 	}

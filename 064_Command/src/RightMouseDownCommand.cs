@@ -8,7 +8,6 @@ using Renrano.Data;
 using System.Windows.Forms;
 
 using Renrano.Type;
-using Renrano.Resources.DataLanguageResources;
 using Renrano.Utility.Type;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Const;
@@ -165,7 +164,7 @@ internal sealed class RightMouseDownCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.NotLimit;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.None;
         }
     }
 

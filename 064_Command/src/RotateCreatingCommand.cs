@@ -5,12 +5,12 @@ using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.Controller;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Linq;
+using Renrano.Command.Schematic;
 
 #region Class
 
@@ -110,7 +110,7 @@ internal sealed class RotateCreatingCommand : OperationCommand
 				{
 					// Do not rotate unmain module
 					if ((window.DataManager.Objects.AllObjectsContainsKey(data.ID)) &&
-						(!window.DataManager.Objects[data.ID].HandleType.HasFlag(DataHandleType.MAIN)))
+						(!window.DataManager.Objects[data.ID].HandleType.HasFlag(ItemHandleType.Move)))
 						continue;
 				}
 				else if (data.ObjectType.Equals(ItemType.LabelItem))
@@ -170,7 +170,7 @@ internal sealed class RotateCreatingCommand : OperationCommand
 	/// <summary>
 	/// Rotating changes placement data, so WRITE permission is needed.
 	/// </summary>
-	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.WRITE;
+	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 	#endregion PropertyMethod
 }

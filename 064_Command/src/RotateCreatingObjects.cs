@@ -12,6 +12,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
 using System.Linq;
+using Renrano.Command.Schematic;
 
 /// <summary>
 /// Rotates the parts being placed a quarter turn clockwise, each about its own center, without
@@ -96,7 +97,7 @@ internal sealed class RotateCreatingClockwiseAutoFitOffIndividuallyCommand : Ope
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -215,7 +216,7 @@ internal sealed class RotateCreatingClockwiseAutoFitOffCommand : OperationComman
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -253,7 +254,7 @@ internal sealed class RotateCreatingClockwiseIndividuallyCommand : OperationComm
                 if (obj.ObjectType.Equals(ItemType.DevicePortItem)
                     || obj.ObjectType.Equals(ItemType.DeviceBlockItem)
                     && window.DataManager.Objects.AllObjectsContainsKey(obj.ID)
-                    && (window.DataManager.Objects[obj.ID].HandleType & HandleTypes.FIXED) == 0)
+                    && (window.DataManager.Objects[obj.ID].HandleType & ItemHandleType.Move) == 0)
                 {
                     continue;
                 }
@@ -296,7 +297,7 @@ internal sealed class RotateCreatingClockwiseIndividuallyCommand : OperationComm
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 internal sealed class RotateCreatingIndividuallyCommand : OperationCommand
@@ -334,7 +335,7 @@ internal sealed class RotateCreatingIndividuallyCommand : OperationCommand
             if (obj.ObjectType.Equals(ItemType.DevicePortItem)) continue;
             if (obj.ObjectType.Equals(ItemType.DeviceBlockItem))
             {
-                if (window.DataManager.Objects.AllObjectsContainsKey(obj.ID) && (window.DataManager.Objects[obj.ID].HandleType & HandleTypes.FIXED) == 0)
+                if (window.DataManager.Objects.AllObjectsContainsKey(obj.ID) && (window.DataManager.Objects[obj.ID].HandleType & ItemHandleType.Move) == 0)
                 {
                     continue;
                 }
@@ -378,7 +379,7 @@ internal sealed class RotateCreatingIndividuallyCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -422,7 +423,7 @@ internal sealed class RotateSelectedAutoFitOffIndividuallyCommand : OperationCom
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -464,7 +465,7 @@ internal sealed class RotateSelectedAutoFitOffCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -506,7 +507,7 @@ internal sealed class RotateSelectedClockwiseAutoFitOffIndividuallyCommand : Ope
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -550,7 +551,7 @@ internal sealed class RotateSelectedClockwiseAutoFitOffCommand : OperationComman
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -593,5 +594,5 @@ internal sealed class RotateSelectedClockwiseIndividuallyCommand : OperationComm
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.MANUAL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

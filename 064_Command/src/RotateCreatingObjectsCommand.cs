@@ -16,6 +16,7 @@ using System.Linq;
 using System.Windows;
 using Renrano.Utility.Const;
 using Renrano.Data;
+using Renrano.Command.Schematic;
 
 /// <summary>
 /// Rotates the objects still being placed about a base point, together with any wires being
@@ -126,7 +127,7 @@ internal sealed class RotateCreatingObjectsCommand : OperationCommand
                 else if (item.ObjectType == ItemType.DevicePortItem) continue;
                 else if (item.ObjectType == ItemType.DeviceBlockItem &&
                     doc.DataManager.Objects.AllObjectsContainsKey(item.ID) &&
-                    !doc.DataManager.Objects[item.ID].HandleType.HasFlag(DataHandleType.Public)) continue;
+                    !doc.DataManager.Objects[item.ID].HandleType.HasFlag(ItemHandleType.Move)) continue;
 
                 // Three Rotate calls per item, matching the three RotateAngle calls on the wire
                 // data, so parts and rerouted wires stay aligned.
@@ -202,7 +203,7 @@ internal sealed class RotateCreatingObjectsCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.BIT_LAYOUT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
     #endregion

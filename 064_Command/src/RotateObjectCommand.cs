@@ -138,7 +138,7 @@ internal sealed class RotateObjectCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.BIT_LAYOUT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
     #endregion

@@ -106,7 +106,7 @@ internal sealed class RotateSelectedObjectsClockwiseCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.BIT_LAYOUT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
     #endregion

@@ -107,7 +107,7 @@ internal sealed class RotateSelectedObjectsCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.BIT_LAYOUT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
     #endregion

@@ -5,9 +5,9 @@ using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.Drawing.Mathmatics;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Renrano.Command.Schematic;
 
 internal sealed class RotateTempObjectsCommand : OperationCommand
 {
@@ -88,5 +88,5 @@ internal sealed class RotateTempObjectsCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitForConstruction;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

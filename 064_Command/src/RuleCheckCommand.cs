@@ -12,7 +12,6 @@ using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Utility.ObjectSupport.Constructor;
 using Object = Renrano.Utility.Extension.Object_;
 using Message = System.LM.Message;
 using Const = Renrano.Utility.Const.ApplicationRole;
@@ -90,7 +89,7 @@ internal sealed class RuleCheckCommand : OperationCommand
                 using (errorDataSource.CreateSection_AddingData())
                 {
                     window.ParentProject.Commands.SOLDAFEN.Exucecute(true);
-                    rowType |= RuleCheckRowType.SOLDAFEN;
+                    rowType |= RuleCheckRowType.SCH_SOLDAFEN;
                     strSoldafen = errorDataSource.CreateRuleCheckedMessage();
                 }
             }
@@ -102,7 +101,7 @@ internal sealed class RuleCheckCommand : OperationCommand
                 using (errorDataSource.CreateSection_AddingData())
                 {
                     window.ParentProject.Commands.DRC.Exucecute(true);
-                    rowType |= RuleCheckRowType.DRC;
+                    rowType |= RuleCheckRowType.SCH_DRC;
                     strDrc = errorDataSource.CreateRuleCheckedMessage();
                 }
             }
@@ -117,7 +116,7 @@ internal sealed class RuleCheckCommand : OperationCommand
                     using (errorDataSource.CreateSection_AddingData())
                     {
                         window.ParentProject.Commands.FRC.Exucecute(true);
-                        rowType |= RuleCheckRowType.FRC;
+                        rowType |= RuleCheckRowType.SCH_FRC;
                         strFrc = errorDataSource.CreateRuleCheckedMessage();
                     }
                 }
@@ -171,5 +170,5 @@ internal sealed class RuleCheckCommand : OperationCommand
     } ;
     public override string ToString() => "RuleCheck";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.PhysicalDesigner;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.CannotSaveLimitUnderReview;
 }

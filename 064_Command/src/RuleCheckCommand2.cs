@@ -1,5 +1,3 @@
-using DxfConverter.QualenixDrawings.DxfConverter.Const;
-using DxfConverter.QualenixDrawings.DxfConverter.Core;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
@@ -7,7 +5,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Type;
 using Renrano.Utility.Extension;
 
-using Renrano.Utility.Language;
 using Renrano.Interface;
 
 
@@ -78,5 +75,5 @@ sealed class RuleCheckCommand2 : OperationCommand
             EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Gray;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

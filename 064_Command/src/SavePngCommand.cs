@@ -41,7 +41,7 @@ internal sealed class SavePngCommand : OperationCommand
             return ResultType.Nope;
         }
 
-        FileDialog.SaveFileDialogEx saveFileDialogEx = FileDialog.CreateSavePngFileDialog();
+        FileDialog.OperationFileDialog saveFileDialogEx = FileDialog.CreateSavePngFileDialog();
         try
         {
             // The default name is the current local time. The "hh" pattern is 12-hour, so a
@@ -81,5 +81,5 @@ internal sealed class SavePngCommand : OperationCommand
     } ;
     public override string ToString() => "SaveBitmap";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.Reader;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.ViewerLimit;
 }

@@ -23,6 +23,8 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using static Renrano.Interface.RenranoModule;
 using static Renrano.Utility.Checker.StringChecker;
+using Header = Renrano.Data.IO.Parts.Header;
+using Entity = Renrano.Data.Entity;
 
 /// <summary>
 /// Saves a symbol or part: with no parameters it asks for a library location through a dialog, with
@@ -303,7 +305,7 @@ internal sealed class SaveSymbolCommand : OperationCommand
                                     args.parentDocument.Header.Path = vm.ObjectHeader.Path;
                                     args.parentDocument.Header.ID = vm.ObjectHeader.ID;
                                     args.parentDocument.Header.Name = vm.ObjectHeader.Name;
-                                    Entity.SetIsNew(args.parentDocument.Header, vm.ObjectHeader.IsNew);
+                                    Renrano.Data.Web.Entity.SetIsNew(args.parentDocument.Header, vm.ObjectHeader.IsNew);
                                     if (args.parentDocument.Header is PartsBase partsBase)
                                     {
                                         partsBase.Directory = vm.ObjectHeader.Directory;

@@ -10,9 +10,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Trigonometry;
 using Renrano.Utility.Type;
-using Renrano.Utility.Wrapper;
 using System;
 using System.Linq;
 
@@ -250,5 +248,5 @@ internal sealed class ScaleSchematicCommand : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitForConstruction;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -94,7 +94,7 @@ sealed class ScaleSelectedObjectsByFactorCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditSchematic;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -132,7 +132,7 @@ sealed class ScaleSelectedObjectsByStepCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditSchematic;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

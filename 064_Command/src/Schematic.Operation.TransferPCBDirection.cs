@@ -29,7 +29,7 @@ internal sealed class PcbDirectionTransferCommand : OperationCommand
         /// </summary>
         private bool ApplyPCBDirection(IDataCore window, string srcPath, string destinationPath)
         {
-            var projectKey = CommonServiceFactory.CreateProjectKey(srcPath);
+            var projectKey = Renrano.Interface.RenranoModule.CommonServiceFactory.CreateProjectKey(srcPath);
             var targetProj = window.ParentWindow.Projects.At(projectKey);
             if (targetProj == null)
             {
@@ -172,7 +172,7 @@ internal sealed class PcbDirectionTransferCommand : OperationCommand
                 if (window.ParentProject != inProj && inProj.Sheets.FirstOrDefault() != null)
                 {
                     pathList.Add(UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(
-                        SelectTargetSchOrPCBDialog_FileType.Schematic, null, inProj.ProjectPath,
+                        SelectTargetSchOrPCBDialog_FileType.Sch, null, inProj.ProjectPath,
                         Constant.TransferPCBDirection + Constant.Project));
                 }
                 // 含まれるPCBを読む。
@@ -239,5 +239,5 @@ internal sealed class PcbDirectionTransferCommand : OperationCommand
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
             !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Unmanipulable;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }

@@ -68,12 +68,12 @@ internal sealed class UndoRedoCommand : OperationCommand
             //選択物なしならば
             switch (type)
             {
-                case DetailCmdExecuteType.BitType.Non:
+                case DetailCmdExecuteType.BitType.NONE_SELECTED:
                     // Nothing is selected, so undo runs at once and the view is redrawn.
                     if (UndoOrRedo(window, true) == false) return OperationResult.Failed;
                     ViewRefreshCommand.GetInstance().Execute(window);
                     break;
-                case DetailCmdExecuteType.BitType.Temp:
+                case DetailCmdExecuteType.BitType.temp1:
                     // A temporary selection is only passed back to the select command; history is
                     // left untouched.
                     window.CommandManager.Commands.Select.Exucecute();
@@ -117,5 +117,5 @@ internal sealed class UndoRedoCommand : OperationCommand
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
             !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Unmanipulable;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }

@@ -514,19 +514,19 @@ sealed class SchematicSelector
             if ( hit || CrossTest.Instance.LineToArc( topLeft.X, topLeft.Y, topRight.X, topRight.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) ||
+                out crossXs, out crossYs ) ||
                 CrossTest.Instance.LineToArc( topRight.X, topRight.Y, bottomRight.X, bottomRight.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) ||
+                out crossXs, out crossYs ) ||
                 CrossTest.Instance.LineToArc( bottomRight.X, bottomRight.Y, bottomLeft.X, bottomLeft.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) ||
+                out crossXs, out crossYs ) ||
                 CrossTest.Instance.LineToArc( bottomLeft.X, bottomLeft.Y, topLeft.X, topLeft.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) )
+                out crossXs, out crossYs ) )
                 hit = true;
 
             if ( !hit )
@@ -564,19 +564,19 @@ sealed class SchematicSelector
             if ( hit || CrossTest.Instance.LineToArc( topLeft.X, topLeft.Y, topRight.X, topRight.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) ||
+                out crossXs, out crossYs ) ||
                 CrossTest.Instance.LineToArc( topRight.X, topRight.Y, bottomRight.X, bottomRight.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) ||
+                out crossXs, out crossYs ) ||
                 CrossTest.Instance.LineToArc( bottomRight.X, bottomRight.Y, bottomLeft.X, bottomLeft.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) ||
+                out crossXs, out crossYs ) ||
                 CrossTest.Instance.LineToArc( bottomLeft.X, bottomLeft.Y, topLeft.X, topLeft.Y,
                 data.SharedPointX, data.SharedPointY, data.SharedRadius,
                 0L, 0L,
-                ref crossXs, ref crossYs ) )
+                out crossXs, out crossYs ) )
                 hit = true;
 
             if ( !hit )
@@ -619,10 +619,10 @@ sealed class SchematicSelector
                 endAngle = data.SharedStartAngle;
             }
 
-            if ( hit || CrossTest.Instance.LineToArc( topLeft.X, topLeft.Y, topRight.X, topRight.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, ref crossXs, ref crossYs ) ||
-                CrossTest.Instance.LineToArc( topRight.X, topRight.Y, bottomRight.X, bottomRight.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, ref crossXs, ref crossYs ) ||
-                CrossTest.Instance.LineToArc( bottomRight.X, bottomRight.Y, bottomLeft.X, bottomLeft.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, ref crossXs, ref crossYs ) ||
-                CrossTest.Instance.LineToArc( bottomLeft.X, bottomLeft.Y, topLeft.X, topLeft.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, ref crossXs, ref crossYs ) )
+            if ( hit || CrossTest.Instance.LineToArc( topLeft.X, topLeft.Y, topRight.X, topRight.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, out crossXs, out crossYs ) ||
+                CrossTest.Instance.LineToArc( topRight.X, topRight.Y, bottomRight.X, bottomRight.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, out crossXs, out crossYs ) ||
+                CrossTest.Instance.LineToArc( bottomRight.X, bottomRight.Y, bottomLeft.X, bottomLeft.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, out crossXs, out crossYs ) ||
+                CrossTest.Instance.LineToArc( bottomLeft.X, bottomLeft.Y, topLeft.X, topLeft.Y, data.SharedPointX, data.SharedPointY, data.SharedRadius, startAngle, endAngle, out crossXs, out crossYs ) )
                 hit = true;
 
             // A chord-type arc can also be selected by an area that crosses its straight closing

@@ -168,7 +168,7 @@ internal sealed class SelectAllSameNetObjectsCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.ALL;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
     #endregion

@@ -42,5 +42,5 @@ internal sealed class SelectInverseCommand : OperationCommand
     /// </summary>
     public override string ToString() => "SelectConnectedComponents";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.Reader;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.ViewerLimit;
 }

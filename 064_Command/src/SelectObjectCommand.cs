@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Renrano.Utility;
-using Renrano.Utility.Container;
 using Renrano.Data;
 using Renrano.Data.Manager;
-using Renrano.Data.Graph;
-using Renrano.Data.Attribute;
 using Renrano.Data.Helper;
 using Renrano.Type;
-using Renrano.Type.ItemHandle;
 using Renrano.Type.Command;
-using Renrano.Utility.Window;
 using Renrano.Utility.Extension;
 using System.Drawing;
 
@@ -85,12 +80,12 @@ internal sealed class SelectObjectCommand
             switch (abstractData.ObjectType.ToBitType())
             {
                 case ItemType.BitType.Polyline:
-                case ItemType.BitType.Arc:
+                case ItemType.BitType.ArcItem:
                 case ItemType.BitType.Fan:
                     item.TempDataManager.AddHandle(abstractData, ItemHandleType.PropertyHandle | ItemHandleType.StartPointHandle | ItemHandleType.EndPointHandle | ItemHandleType.OrientationHandle | ItemHandleType.LineMoveHandle);
                     break;
                 // Polygons get a handle for every vertex, identified by indexes 0 to N-1.
-                case ItemType.BitType.Polygon:
+                case ItemType.BitType.PolygonItem:
                     {
                         Renrano.Data.AbstractData obj = abstractData;
                         System.Collections.ObjectModel.Collection<long> sharedPointXs = obj.SharedPointXs;
@@ -102,18 +97,18 @@ internal sealed class SelectObjectCommand
                         item.TempDataManager.AddPolygonHandle(abstractData, array);
                         break;
                     }
-                case ItemType.BitType.Circle:
+                case ItemType.BitType.CircleItem:
                 case ItemType.BitType.Ellipse:
                     item.TempDataManager.AddHandle(abstractData, ItemHandleType.PropertyHandle | ItemHandleType.RoundMoveHandle);
                     break;
-                case ItemType.BitType.Text:
+                case ItemType.BitType.TextItem:
                 case ItemType.BitType.ParameterText:
                 case ItemType.BitType.ConnectPointText:
                 case ItemType.BitType.PageText:
                     item.TempDataManager.AddHandle(abstractData, ItemHandleType.PropertyHandle);
                     break;
-                case ItemType.BitType.Rectangle:
-                case ItemType.BitType.Image:
+                case ItemType.BitType.RectangleItem:
+                case ItemType.BitType.ImageItem:
                 case ItemType.BitType.Sketch:
                     item.TempDataManager.AddHandle(abstractData, ItemHandleType.PropertyHandle | ItemHandleType.Vertex);
                     break;
@@ -159,7 +154,7 @@ internal sealed class SelectObjectCommand
                                 break;
                             }
                         }
-                        if (abstractData.ObjectType.EqualsAny(ItemType.MemoItem, ItemType.SketchItem, ItemType.ArrowItem))
+                        if (abstractData.ObjectType.EqualsAny(ItemType.NoteItem, ItemType.FreeLineItem, ItemType.ArrowItem))
                         {
                             item.TempDataManager.AddHandle(abstractData, ItemHandleType.PropertyHandle | ItemHandleType.Vertex);
                             break;

@@ -5,11 +5,9 @@ using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Type.Command;
-using Renrano.Utility.Cast;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Controller;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System.Linq;
@@ -127,7 +125,7 @@ internal sealed class SelectObjectCommand2 : OperationCommand
     /// <summary>
     /// Selecting does not edit the document, so READ permission is enough.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.READ;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion PropertyMethod
 }

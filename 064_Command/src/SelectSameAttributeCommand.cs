@@ -92,5 +92,5 @@ internal sealed class SelectSameAttributeCommand : OperationCommand
     } ;
     public override string ToString() => "SelectAttributeIsSameProjectSheet";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.Reader;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.ViewerLimit;
 }

@@ -73,5 +73,5 @@ internal sealed class SelectSameLibraryCommand : OperationCommand
     } ;
     public override string ToString() => "SelectLibraryIsSameProjectSheet";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.Reader;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.ViewerLimit;
 }

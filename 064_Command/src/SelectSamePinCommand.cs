@@ -83,5 +83,5 @@ internal sealed class SelectSamePinCommand : OperationCommand
     } ;
     public override string ToString() => "SelectPinSameProjectSheet";
     public override bool IsEnable(Renrano.Interface.Manager.IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.Reader;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.ViewerLimit;
 }

@@ -7,7 +7,6 @@ using Renrano.Interface.Manager;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Panel;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility;
@@ -15,7 +14,6 @@ using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.StringOperater;
 using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
@@ -157,7 +155,7 @@ internal sealed class SelectedDetailCommand : PointCommandBase
                                     // An attribute that has a parent redirects the target to that
                                     // parent, and the last such match wins. A later pick that is
                                     // already selected still returns early.
-                                    if (data.ObjectType.ToBitType() == ItemType.BitType.Attribute && data.Parent != null)
+                                    if (data.ObjectType.ToBitType() == ItemType.BitType.AttributeItem && data.Parent != null)
                                     {
                                         targetId = ((AbstractData)data.Parent).ID;
                                     }

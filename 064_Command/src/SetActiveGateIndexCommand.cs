@@ -14,6 +14,8 @@ using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
 using System.Collections.Generic;
+using Symbol = Renrano.Data.Symbol;
+using Library = Renrano.Data.Library;
 
 /// <summary>
 /// SetActiveGateIndexToLibraryオペレーションを実行するコマンド。
@@ -114,7 +116,7 @@ sealed class SetActiveGateIndexCommand : OperationCommand
             {
                 return OperationResult.EXE_FAILED;
             }
-            io = rs.Clone(copyChild: false) as Symbol;
+            io = rs.Clone(false) as Symbol;
             io.InstanceID = AbstractHeader.GenerateNewId();
             io.SetParentLibrary(ng, true);
         }
@@ -181,5 +183,5 @@ sealed class SetActiveGateIndexCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ENGINEER;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

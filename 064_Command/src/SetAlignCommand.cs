@@ -1,7 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Data.Element;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
@@ -88,5 +87,5 @@ sealed class SetAlignCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

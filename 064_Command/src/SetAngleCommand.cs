@@ -2,10 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
-using Renrano.Data.Element;
-using Renrano.Data.Element.Graphic;
-using Renrano.Data.Hashtable;
-using Renrano.Data.Hashtable.Grouping;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
@@ -15,7 +11,6 @@ using Renrano.Utility.Type;
 using System;
 using System.Linq;
 
-using Renrano.Data.Element.SpecialPurpose;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 using Renrano.Data.Interface;
@@ -96,5 +91,5 @@ sealed class SetAngleCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -143,7 +143,7 @@ sealed class SetCreatingLineBrokenTypeCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EditingBuilder;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
-using Renrano.Interface.Extensions;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
@@ -109,5 +108,5 @@ internal sealed class SetCreatingObjectsTextColorCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.OperationOnly;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

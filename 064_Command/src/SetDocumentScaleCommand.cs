@@ -145,7 +145,7 @@ internal sealed class SetDocumentScaleCommand : OperationCommand
     /// <summary>
     /// Uses NoLimit, whereas the other commands here use UnLimit.
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.NoLimit;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 
     #endregion
 }

@@ -2,13 +2,13 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Type.Schema;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using CommandMode = Renrano.Command.Schematic.CommandMode;
+using ModeSettingText = Renrano.Data.TextModeSetting;
 
 /// <summary>
 /// Font size command. Only works when the current mode setting is a text mode.
@@ -99,6 +99,6 @@ sealed class SetFontSizeCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.JuniorLimitEntrySingleLicense;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     #endregion
 }

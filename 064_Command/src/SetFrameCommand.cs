@@ -182,7 +182,7 @@ sealed class SetFrameCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override LimitStateType LimitLevel => LimitStateType.EditAndSimulate;
+	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
 	/// <summary>フレームを作成する(ユーザー操作モード)</summary>
 	public OperationResult ImportFrameFromDialog(IDataCore data, DetailCommandModeManager mgr)
@@ -334,7 +334,7 @@ sealed class SetFrameCommand : OperationCommand
 						}
 
 						foreach (string path in reflectSheetPath)
-							SetFrame(data.ParentProject.Sheet(path), (Frame)dataFromFile.Clone(), attributeTextList[path]); //フレームの設置
+							SetFrame(data.ParentProject.Sheet(path), dataFromFile.Clone<Frame>(), attributeTextList[path]); //フレームの設置
 
 						foreach (string path in reflectSheetPath)
 							data.ParentProject.Sheet(path).SetModel<LayerStackModel>(dataFromFile.SafetyGetModel<LayerStackModel>(SettingModelKey.LayerStack)); //レイヤー内外処理を更新
@@ -470,7 +470,7 @@ sealed class SetFrameCommand : OperationCommand
 			}
 
 			// A clone is passed to SetFrame, so the loaded frame itself is never modified.
-			SetFrame(window, (Frame)((Entity)frame).Clone(), attributeTextList);
+			SetFrame(window, ((Entity)frame).Clone<Frame>(), attributeTextList);
 			break;
 		}
 

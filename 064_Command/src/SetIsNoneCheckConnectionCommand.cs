@@ -1,9 +1,7 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Core.Space2D;
 using Renrano.Data;
 using Renrano.Data.Memento;
-using Renrano.Data.Space2D;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -107,5 +105,5 @@ sealed class SetIsNoneCheckConnectionCommand:OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.Free;
+        => ApplicationRole.LimitStateType.None;
 }

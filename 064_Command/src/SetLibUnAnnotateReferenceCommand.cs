@@ -1,10 +1,7 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Core.Algorithm.Functions;
-using Renrano.Core.Space2D;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
-using Renrano.Data.Space2D;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -122,5 +119,5 @@ sealed class SetLibUnAnnotateReferenceCommand:OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.Free;
+        => ApplicationRole.LimitStateType.None;
 }

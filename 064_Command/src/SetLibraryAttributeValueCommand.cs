@@ -11,6 +11,8 @@ using Renrano.Data.Memento;
 using Renrano.Data.Interface;
 using Renrano.Command.Schematic.Operation;
 using CommandMode = Renrano.Command.Schematic.CommandMode;
+using System;
+using static System.LM;
 
 /// <summary>
 /// Writes an attribute value into the library of every selected symbol.
@@ -110,5 +112,5 @@ sealed class SetLibraryAttributeValueCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(DetailCmdExecuteType.MOVE_OBJECT);
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Schematic_EditSchematic;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

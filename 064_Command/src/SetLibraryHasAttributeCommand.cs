@@ -1,11 +1,9 @@
 using Renrano.Command.Schematic;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Core.Algorithm.Functions;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
-using Renrano.Data.Space2D;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Command;
@@ -223,5 +221,5 @@ sealed class SetLibraryHasAttributeCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.Free;
+        => ApplicationRole.LimitStateType.None;
 }

@@ -1,6 +1,5 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Core.Algorithm.Functions;
 using Renrano.Data.Memento;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
@@ -89,5 +88,5 @@ sealed class SetLibraryPinFilterCommand:OperationCommand
     /// Unlike the other commands here, this one has the Entry limit level instead of Free.
     /// </summary>
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.Entry;
+        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -1,8 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
-using Renrano.Core.Space2D;
 using Renrano.Data.Memento;
-using Renrano.Data.Space2D;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -108,5 +106,5 @@ sealed class SetMirrorAngleTypeCommand:OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.Free;
+        => ApplicationRole.LimitStateType.None;
 }

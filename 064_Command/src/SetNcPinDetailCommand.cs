@@ -9,14 +9,12 @@ using Renrano.Interface.Manager;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Panel;
 using Renrano.Resources;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.StringOperater;
 using System.Windows;
 using System.Windows.Forms;
 

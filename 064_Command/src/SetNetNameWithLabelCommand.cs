@@ -12,10 +12,10 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.UI.Common;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using Renrano.Interface;
 
 /// <summary>
 /// Editor command that renames the net of an object and writes the name to a connected label,
@@ -71,7 +71,7 @@ sealed class SetNetNameWithLabelCommand : OperationCommand
             // An empty name is rejected with a message before any change is made.
             if (value.IsEmpty())
             {
-                MessageDialog_Show(System.Renrano_.Message(623), MessageDialog_CaptionType.Error);
+                RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(623), MessageDialog_CaptionType.Error);
 
                 return OperationResult.Error;
             }
@@ -82,7 +82,7 @@ sealed class SetNetNameWithLabelCommand : OperationCommand
             // by accident.
             if (window.NetNameLogic.CheckSameSigNetName(objectID, value))
             {
-                MessageDialog_Show(System.Renrano_.Message(1056, value), MessageDialog_CaptionType.Error);
+                RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(1056, value), MessageDialog_CaptionType.Error);
 
                 return OperationResult.Error;
             }
@@ -110,7 +110,7 @@ sealed class SetNetNameWithLabelCommand : OperationCommand
             // they are.
             foreach (AbstractData nets in objs)
             {
-                if (nets.ObjectType.ToBitType() == ItemType.BitType.Label)
+                if (nets.ObjectType.ToBitType() == ItemType.BitType.LabelItem)
                 {
                     label = nets;
 
@@ -170,5 +170,5 @@ sealed class SetNetNameWithLabelCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -16,8 +16,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.Comparison;
-using Renrano.Utility.Type.Error;
 
 /// <summary>
 /// Turns connection checking off or on for every selected object, taking one bool parameter.
@@ -96,5 +94,5 @@ internal sealed class SetNoneCheckConnectionCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Write;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -100,7 +100,7 @@ internal sealed class SetOriginCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EDIT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -76,7 +76,7 @@ internal sealed class SetOriginModeCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.EDIT;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -97,7 +97,7 @@ internal sealed class SetPcbImageScaleCommand : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.UnLimit;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 
     #endregion
 }

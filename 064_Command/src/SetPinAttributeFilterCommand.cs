@@ -82,5 +82,5 @@ internal sealed class SetPinAttributeFilterCommand : OperationCommand
     /// <summary>
     /// Viewer level lets users with read-only access switch pin-name editing too.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Viewer;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -16,8 +16,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.Comparison;
-using Renrano.Utility.Type.Error;
 
 /// <summary>
 /// One string parameter sets the shared pin name of each selected object; with no parameter the
@@ -131,5 +129,5 @@ internal sealed class SetPinNameCommand2 : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(DetailCmdExecuteType.MOVE_OBJECT);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Write;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

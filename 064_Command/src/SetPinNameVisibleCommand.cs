@@ -16,8 +16,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.Comparison;
-using Renrano.Utility.Type.Error;
 
 /// <summary>
 /// Shows or hides the shared pin name text of each selected object, taking one bool parameter.
@@ -114,5 +112,5 @@ internal sealed class SetPinNameVisibleCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Write;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -124,7 +124,7 @@ internal sealed class SetPinNumberCommand : OperationCommand
 	{
 		get
 		{
-			return LimitStateType.EDIT;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

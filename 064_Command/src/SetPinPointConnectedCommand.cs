@@ -101,5 +101,5 @@ internal sealed class SetPinPointConnectedCommand : OperationCommand
     /// <summary>
     /// Viewer level lets read-only users change connection marks.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Viewer;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -2,7 +2,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Interface.StandaloneUI.Section;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
 using Renrano.Utility.Command;
@@ -117,7 +116,7 @@ internal sealed class SetPortPinAutoFitAlignCommand : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.UnLimit;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 
     #endregion
 }

@@ -39,7 +39,7 @@ sealed class SetStartAngleCommand : OperationCommand
                 if (!ParameterConverter.Instance.ConvertArgs(anal.Parameters, out double r))
                     return false;
                 window.CommandManager.Commands.SetSelectedObjectsStartAngle.Exucecute(
-                    UnitConverterD.SomeUnit2Du(Renrano.Utility.Const.ApplicationRole.Unit.Degree, r));
+                    UnitConverterD.SomeUnit2Du("deg", r));
                 return true;
 
             default:
@@ -88,6 +88,6 @@ sealed class SetStartAngleCommand : OperationCommand
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.INDIVISUAL; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

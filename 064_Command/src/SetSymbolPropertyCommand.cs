@@ -7,19 +7,13 @@ using Renrano.Core;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
-using Renrano.Data.PendingMergeData;
 using Renrano.Interface.Manager;
-using Renrano.Resources.Const;
-using Renrano.Resources.ManagerHolder;
-using Renrano.Soap.Context;
 using Renrano.Type;
-using Renrano.Type.Model;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.GeometryUtility;
 using Renrano.Utility.Type;
 
 /// <summary>
@@ -127,7 +121,7 @@ internal sealed class SetThicknessCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.WhenNoNodesSelected;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -181,7 +175,7 @@ internal sealed class SetUnderlineCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.WhenNoNodesSelected;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -229,7 +223,7 @@ internal sealed class SetVisibleCommand : OperationCommand {
             // The undo state is taken from the owning symbol and its library when they exist, so
             // that undo brings back the shared library data as well as the attribute.
             switch(parentData.ObjectType.ToBitType()) {
-            case ItemType.BitType.Symbol: //親がシンボルであればライブラリの情報に添付と保存
+            case ItemType.BitType.SymbolItem: //親がシンボルであればライブラリの情報に添付と保存
                 var midLayerSymbol = parentData.Parent as Symbol;
                 if(midLayerSymbol?.ParentLibrary is not null) {
                     midLayerSymbol.ParentLibrary.BeginMemorizing(window, window.History);
@@ -255,7 +249,7 @@ internal sealed class SetVisibleCommand : OperationCommand {
         } else { //親無しの属性，または属性以外
             // A symbol-type item is memorized through its parent symbol and library for the same
             // reason.
-            if(currentObject.ObjectType.ToBitType() is ItemType.BitType.Symbol) //シンボルであれば親のシンボルと保存
+            if(currentObject.ObjectType.ToBitType() is ItemType.BitType.SymbolItem) //シンボルであれば親のシンボルと保存
             {
                 var parentSymbol = currentObject.Parent as Symbol;
                 if(parentSymbol?.ParentLibrary is not null) {
@@ -369,5 +363,5 @@ internal sealed class SetVisibleCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.WhenNoNodesSelected;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

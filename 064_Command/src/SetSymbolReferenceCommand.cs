@@ -15,6 +15,9 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Header = Renrano.Data.IO.Parts.Header;
+using DeviceBlock = Renrano.Data.DeviceBlock;
+using Library = Renrano.Data.Library;
 
 /// <summary>
 /// Sets a symbol's reference designator, either directly on the symbol or on its project library
@@ -328,6 +331,6 @@ internal sealed class SetSymbolReferenceCommand : OperationCommand {
   //:Security.
   //:Invalid.
   public override ApplicationRole.LimitStateType LimitLevel {
-    get { return ApplicationRole.LimitStateType.Security; }
+    get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
   }
 }

@@ -103,7 +103,7 @@ internal sealed class SetTextCommand : OperationCommand
                         // Port and sheet pin names act as net names, so they must be non-empty and
                         // not duplicated on another signal. A sheet pin that passes both checks
                         // falls through and writes SharedText directly.
-                        if (pinType == ItemType.BitType.PortPin || pinType == ItemType.BitType.SheetPin)
+                        if (pinType == ItemType.BitType.PortPinItem || pinType == ItemType.BitType.SheetPin)
                         {
                             if (sText.IsEmpty())
                             {
@@ -227,6 +227,6 @@ internal sealed class SetTextCommand : OperationCommand
     }
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Level3; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

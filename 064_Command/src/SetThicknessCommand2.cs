@@ -3,13 +3,13 @@ using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Type.Schema;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using CommandMode = Renrano.Command.Schematic.CommandMode;
+using ModeSettingAbstractShape = Renrano.Data.LineModeSetting;
 
 /// <summary>
 /// Thickness command. With one parameter it applies the value directly; with none it asks for the
@@ -140,6 +140,6 @@ sealed class SetThicknessCommand2 : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.JuniorLimitEntrySingleLicense;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     #endregion
 }

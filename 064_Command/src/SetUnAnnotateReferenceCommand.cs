@@ -16,8 +16,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
-using Renrano.Utility.Type.Comparison;
-using Renrano.Utility.Type.Error;
 
 /// <summary>
 /// Keeps selected symbols out of automatic reference numbering, or lets them back in, taking one
@@ -94,5 +92,5 @@ internal sealed class SetUnAnnotateReferenceCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Write;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

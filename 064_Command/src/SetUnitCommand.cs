@@ -2,14 +2,12 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Type;
-using Renrano.Utility.Language;
 using Renrano.Utility.Extension;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Utility.Converter;
 using Renrano.Type;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Panel;
 using Renrano.Interface.UI.Window;
 using Renrano.Data;
 
@@ -87,5 +85,5 @@ sealed class SetUnitCommand : OperationCommand
 			EqualsAny();
 	}
 
-	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Gray;
+	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -5,7 +5,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Core;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
-using Renrano.Data.PendingMergeData;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -74,5 +73,5 @@ internal sealed class SetWidthCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.WhenNoNodesSelected;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -50,7 +50,7 @@ internal sealed class SettingDialogCommand : OperationCommand
     {
         // Opens the general settings dialog on its BOM page, selected by the enum name string. The
         // result is always Illegal.
-        window.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.BOM.ToString());
+        window.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.Bom.ToString());
         return OperationResult.Illegal;
     }
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -67,6 +67,6 @@ internal sealed class SettingDialogCommand : OperationCommand
     }
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Level3; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -13,6 +13,8 @@ using Renrano.Interface;
 using Renrano.Data.IO;
 using System.Collections.Generic;
 using System.Linq;
+using System;
+using static System.LM;
 
 /// <summary>
 /// CCON表示
@@ -116,5 +118,5 @@ internal sealed class ShowCcm2CommentListCommand : OperationCommand
 	}
 
 	//最上位のコマンドは常に無効
-	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Disabled;
+	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -3,7 +3,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
-using Renrano.Resources.DataLanguageResources;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
@@ -79,7 +78,7 @@ internal sealed class ShowPopupMenuCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.Prohibited;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -4,8 +4,6 @@ using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.Drawing.Extension;
-using Renrano.Utility.Drawing.Mathmatics;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 
@@ -78,5 +76,5 @@ internal sealed class ShowRevisionInspectorCommand : OperationCommand
     /// <summary>
     /// Unlike the editing commands, this is allowed at every limit level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.OnAll;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -12,6 +12,7 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using MultiTimerSection = Renrano.Utility.Debug.MeasureProcessingTime;
 
 
 /// <summary>

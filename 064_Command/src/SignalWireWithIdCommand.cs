@@ -8,7 +8,6 @@ using Renrano.Type;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
-using Renrano.Utility.History;
 using Renrano.Utility.Type;
 
 /// <summary>
@@ -148,6 +147,6 @@ sealed class SignalWireWithIdCommand : OperationCommand
     public override ApplicationRole.LimitStateType LimitLevel
     {
         // This command is limited to the Schematic_Implement role level.
-        get { return ApplicationRole.LimitStateType.Schematic_Implement; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -41,7 +41,7 @@ class SoldafenSettingCommand : OperationCommand
     /// </summary>
     public OperationResult OpenSoldafenSettings(IDataCore window, DetailCommandModeManager mgr)
     {
-        window.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.SOLDAFEN_RULE.ToString());
+        window.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.SOLDAFENHeader.ToString());
         return OperationResult.FAILE;
     }
 
@@ -67,5 +67,5 @@ class SoldafenSettingCommand : OperationCommand
     /// <summary>
     /// Unlike the DRC command, this one requires the EDIT_SYMBOL level.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.EDIT_SYMBOL;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -334,8 +334,8 @@ sealed class SplitAtIntersectionsCommand : OperationCommand {
 
 				if(!CrossTest.Instance.ArcToArc(target.SharedPointX, target.SharedPointY, target.SharedRadius,
 					target.SharedStartAngle, target.SharedEndAngle, target.SharedIsClockwise, one.SharedPointX, one.SharedPointY, one.SharedRadius,
-					one.SharedStartAngle, one.SharedEndAngle, one.SharedIsClockwise, HiAccuracyCrossTest.CheckOnLineType.ALL,
-					ref points_x, ref points_y)) continue;
+					one.SharedStartAngle, one.SharedEndAngle, one.SharedIsClockwise, HiAccuracyCrossTest.CheckOnLineType.All,
+					out points_x, out points_y)) continue;
 
 				for(int checkonlyline_i = 0; checkonlyline_i < points_x.Length; checkonlyline_i++) {
 					PointL cross = new PointL(points_x[checkonlyline_i], points_y[checkonlyline_i]);
@@ -367,7 +367,7 @@ sealed class SplitAtIntersectionsCommand : OperationCommand {
 
 			if(!CrossTest.Instance.LineToArc(start.X, start.Y, end.X, end.Y,
 					T, U, V, W, X, clockwise,
-					true, ref lc_x, ref lc_y)) continue;
+					true, out lc_x, out lc_y)) continue;
 
 			switch(targetCrossType) {
 				case ItemShape.Line:
@@ -442,5 +442,5 @@ sealed class SplitAtIntersectionsCommand : OperationCommand {
 	/// <summary>
 	/// Restricted to the land-pattern role. Disabled while an object move is in progress.
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ONLY_LANDPATTERN;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -54,7 +54,7 @@ internal sealed class SwitchClockwiseCommand : OperationCommand
 
         // Raises change notification on the environment Mode so bound UI reflects the new
         // direction.
-        window.SchematicEnvironment.Mode.OnPropertyChanged(nameof(SchematicEnvironment.Mode.SharedIsClockwise));
+        window.SchematicEnvironment.Mode.OnPropertyChanged(SchematicEnvironmentMode.IsClockwiseProperty);
 
         // Returns Failed even after the direction was flipped.
         return OperationResult.Failed;
@@ -76,5 +76,5 @@ internal sealed class SwitchClockwiseCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Disabled;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

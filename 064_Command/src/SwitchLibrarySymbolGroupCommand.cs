@@ -9,6 +9,7 @@ using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Command.Schematic.DetailCommand;
 using System.Linq;
+using System;
 
 /// <summary>
 /// 配置するシンボルのシンボルグループ切り替え
@@ -50,7 +51,7 @@ internal sealed class SwitchLibrarySymbolGroupCommand : OperationCommand
         {
             // When placing parts, exactly one temporary object must exist and it must be a symbol
             // with a parent library.
-            case DetailCmdExecuteType.BitType.PlaceLibraryParts:
+            case DetailCmdExecuteType.BitType.CREATE_LIBRARY:
                 {
                     if (window.TempDataManager.Objects.Objects.Count != 1)
                     {
@@ -64,7 +65,7 @@ internal sealed class SwitchLibrarySymbolGroupCommand : OperationCommand
                     break;
                 }
             // Creating a library symbol needs no further check; every other mode fails.
-            case DetailCmdExecuteType.BitType.CreateLibrarySymbol:
+            case DetailCmdExecuteType.BitType.CREATE_SYMBOL:
                 break;
             default:
                 return OperationResult.Failed;
@@ -150,5 +151,5 @@ internal sealed class SwitchLibrarySymbolGroupCommand : OperationCommand
 	}
 
     //最上位のコマンドは常に無効
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Disabled;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -14,6 +14,7 @@ using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// Cycles a symbol to its alternate form. In placing or moving it hands the first alternate to the
@@ -55,7 +56,7 @@ sealed class SwitchSymbolAlternateCommand : OperationCommand
         var bitType = mgr.CurrentType.ToBitType();
         // Only the place and move states act on the symbols still being created. Select is handled
         // below, and every other state falls through to the final reject.
-        if (bitType == BitType.Move || bitType == BitType.PlaceSymbol || bitType == BitType.PlacePart)
+        if (bitType == BitType.Move || bitType == BitType.CREATE_SYMBOL || bitType == BitType.CREATE_LIBRARY)
         {
             // While moving, the temporary objects must all be symbols. A mix of symbols and other
             // objects leaves everything unchanged.
@@ -163,5 +164,5 @@ sealed class SwitchSymbolAlternateCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Normal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -4,7 +4,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
-using Renrano.Data.Parts.Area;
 using Renrano.Interface.Manager;
 using static Renrano.Type.DetailCmdExecuteType;
 using Renrano.Utility;
@@ -76,5 +75,5 @@ sealed class SwitchVisibleLabelCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Windows;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

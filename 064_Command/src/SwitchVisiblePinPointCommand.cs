@@ -4,10 +4,6 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Memento;
-using Renrano.Data.Parts.Area;
-using Renrano.Data.Parts.Area.Line;
-using Renrano.Data.Parts.Area.Line.Bus;
-using Renrano.Data.Parts.Area.Point.MountPin;
 using Renrano.Interface.Manager;
 using static Renrano.Type.DetailCmdExecuteType;
 using Renrano.Utility;
@@ -79,5 +75,5 @@ sealed class SwitchVisiblePinPointCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Windows;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -11,6 +11,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
 using System.Linq;
+using Renrano.Interface;
 
 /// <summary>
 /// 編集中の回路記号に対する、異なる図記号候補の設定
@@ -80,7 +81,7 @@ class SymbolAlternateCommand : OperationCommand
             }
             else
             {
-                MessageDialog_Show(Renrano_.Message(LM.Message.Mes_CannotSelectObject), MessageDialog_CaptionType.WARNING);
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_CannotSelectObject), MessageDialog_CaptionType.WARNING);
             }
         }
         return OperationResult.FAILE;
@@ -117,5 +118,5 @@ class SymbolAlternateCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.EDIT_SYMBOL;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -21,7 +21,7 @@ class SymbolAttributeCommand : OperationCommand
     /// <summary>
     /// オブジェクトを編集するための属性
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.EDIT_SYMBOL;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     #endregion
 
     /// <summary>

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Linq;
 using static System.LM;
 using System.Windows;
+using Math = Renrano.Utility.Math;
 
 /// <summary>
 /// When a symbol is moved with Ctrl held, labels are moved off wires that run between its own pins.
@@ -107,7 +108,7 @@ internal sealed class SymbolLabelAligner
 						{
 							continue;
 						}
-						AbstractData item3 = item2.Clone(isStrictClone: true);
+						AbstractData item3 = item2.Clone(false);
 						// The label is placed at the end of that wire nearest the old centre, then
 						// moved one snap step away from the symbol. If this moves it off the wire,
 						// it goes back to the end.

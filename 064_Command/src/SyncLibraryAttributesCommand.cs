@@ -18,6 +18,7 @@ using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
+using Parts = Renrano.Data.IO.Parts;
 
 /// <summary>
 /// Copies alert-target attribute values from the latest component server parts into the project's
@@ -215,7 +216,7 @@ internal sealed class SyncLibraryAttributesCommand : OperationCommand
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.EditingLocked; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     /// <summary>

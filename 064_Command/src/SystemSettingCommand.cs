@@ -3,9 +3,7 @@ using System.Linq;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
-using Renrano.Data.IO.Plain;
 using Renrano.Data.Memento;
-using Renrano.Data.Parts.Area;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
@@ -138,5 +136,5 @@ sealed class SystemSettingCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Normal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -4,7 +4,6 @@ using Renrano.Data;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using static Renrano.Interface.RenranoModule;
-using Renrano.Interface.UI.ProgressBar;
 using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -74,6 +73,6 @@ internal sealed class UpdateCcm2StatusCommand : OperationCommand
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.EditingLocked; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

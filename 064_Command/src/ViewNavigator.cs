@@ -81,7 +81,7 @@ internal sealed class ViewNavigator
         }
 
         // The column and row are joined into one label, for example "C" + "4" gives "C4".
-        if (!frame.GetFramePoint(column + row, ref framePoint))
+        if (!frame.GetFramePoint(column + row, out framePoint))
         {
             return CommandResult.Failed;
         }

@@ -64,7 +64,7 @@ internal sealed class WireBusAligner
 		// The end point is tried before the start point; only one end is joined.
 		if (sheet.DataManager.CheckOnBus(wire.SharedEndPointX, wire.SharedEndPointY, out var bus))
 		{
-			signalWire = CreateBusConnectionWire(sheet, wire.GetEndPoint(), wire, bus, new Renrano.Data.Bus.BusChunk(sheet.DataManager.Objects), isDelete);
+			signalWire = CreateBusConnectionWire(sheet, wire.GetEndPoint(), wire, bus, new Renrano.Data.Bus.BusChunk(sheet.DataManager.Objects.GetObjects<Renrano.Data.Bus>()), isDelete);
 		}
 		else
 		{
@@ -72,7 +72,7 @@ internal sealed class WireBusAligner
 			{
 				return false;
 			}
-			signalWire = CreateBusConnectionWire(sheet, wire.GetStartPoint(), wire, bus, new Renrano.Data.Bus.BusChunk(sheet.DataManager.Objects), isDelete);
+			signalWire = CreateBusConnectionWire(sheet, wire.GetStartPoint(), wire, bus, new Renrano.Data.Bus.BusChunk(sheet.DataManager.Objects.GetObjects<Renrano.Data.Bus>()), isDelete);
 		}
 		if (signalWire != null)
 		{

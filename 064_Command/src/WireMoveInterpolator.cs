@@ -1,7 +1,6 @@
 using Renrano.Data.Interface;
 using Renrano.Data.SchemaData.Environment;
 using Renrano.Type;
-using Renrano.Type.Extension;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Collection;
@@ -1377,7 +1376,7 @@ internal sealed class WireMoveInterpolator
             AdjustMoveWireInterpolationPoints(
                     group.Points,
                     VectorHelper.Instance.ToVectorType(
-                    Renrano.Utility.Math.Instance.NormalizeAngle( group.StartVector.ToValue() ) ) );
+                    Renrano.Utility.Math.Instance.NormalizeAngle( VectorHelper.Instance.ToVector( group.StartVector ) ) ) );
             #endregion
         }
 
@@ -1579,7 +1578,7 @@ internal sealed class WireMoveInterpolator
                         subseted.Add( ad.SharedInnerObjects[ devicePortId ] );
                     }
                     break;
-                case ItemType.BitType.Symbol:
+                case ItemType.BitType.SymbolItem:
 
                     foreach ( AbstractPin ap in ( ad as Symbol ).GetPins() )
                     {
@@ -1901,8 +1900,8 @@ internal sealed class WireMoveInterpolator
 
             switch(vr.ToBitType( ))
             {
-                case VectorType.BitType.左:
-                case VectorType.BitType.右:
+                case VectorType.BitType.ToLeft:
+                case VectorType.BitType.ToRight:
 
                     Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>> t = new Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>>( );
 
@@ -1946,8 +1945,8 @@ internal sealed class WireMoveInterpolator
                         }
                     }
                     break;
-                case VectorType.BitType.下:
-                case VectorType.BitType.上:
+                case VectorType.BitType.ToBottom:
+                case VectorType.BitType.ToTop:
 
                     Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>> t2 = new Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>>( );
 
@@ -2029,8 +2028,8 @@ internal sealed class WireMoveInterpolator
 
             switch ( vt.ToBitType())
             {
-                case VectorType.BitType.左:
-                case VectorType.BitType.右:
+                case VectorType.BitType.ToLeft:
+                case VectorType.BitType.ToRight:
 
                     Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>> t = new Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>>( );
 
@@ -2071,8 +2070,8 @@ internal sealed class WireMoveInterpolator
                         }
                     }
                     break;
-                case VectorType.BitType.下:
-                case VectorType.BitType.上:
+                case VectorType.BitType.ToBottom:
+                case VectorType.BitType.ToTop:
 
                     Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>> t2 = new Dictionary<long, Dictionary<long, List<MoveWireInterpolationGroup>>>( );
 

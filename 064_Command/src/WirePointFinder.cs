@@ -1,10 +1,10 @@
-using Renrano.Soap.Structure;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Data;
 using System.Collections.Generic;
 using System.Windows;
+using Math = Renrano.Utility.Math;
 
 
 /// <summary>
@@ -76,19 +76,19 @@ sealed class WirePointFinder
             // (0,0)-(10,0) and point (15,4) give (10,0).
             switch( thisVecType.ToBitType() )
             {
-                case VectorType.BitType.RIGHT:
+                case VectorType.BitType.ToRight:
                     tarX = Clamp(tarX, first.X, second.X);
                     tarY = first.Y;
                     break;
-                case VectorType.BitType.LEFT:
+                case VectorType.BitType.ToLeft:
                     tarX = Clamp(tarX, first.X, second.X);
                     tarY = first.Y;
                     break;
-                case VectorType.BitType.UP:
+                case VectorType.BitType.ToTop:
                     tarY = Clamp(tarY, first.Y, second.Y);
                     tarX = first.X;
                     break;
-                case VectorType.BitType.DOWN:
+                case VectorType.BitType.ToBottom:
                     tarY = Clamp(tarY, first.Y, second.Y);
                     tarX = first.X;
                     break;

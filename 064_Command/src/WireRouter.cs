@@ -230,27 +230,27 @@ internal sealed class WireRouter
 			VectorType.BitType tailBit = CalcOptimizeVector(datas, direction).ToBitType();
 			switch (tailBit)
 			{
-			case VectorType.BitType.Top:
-			case VectorType.BitType.Down:
+			case VectorType.BitType.ToTop:
+			case VectorType.BitType.ToBottom:
 			{
 				// With EndParallelIndex 3 and EndPointBrokenLebel 1 the level is 1 on one side and
 				// 3 on the other. After the decrement that is 0 or 2 steps, so wire 1 keeps the
 				// tail point.
 				int level = ((datas.InterpolationStartPoint.X <= startPoint.X) ? group.EndPointBrokenLebel : (group.EndParallelIndex - group.EndPointBrokenLebel + 1));
 				level--;
-				if (tailBit == VectorType.BitType.Down)
+				if (tailBit == VectorType.BitType.ToBottom)
 				{
 					level *= -1;
 				}
 				leadPoint = new PointL(tailPoint.X, tailPoint.Y + step * level);
 				break;
 			}
-			case VectorType.BitType.Right:
-			case VectorType.BitType.Left:
+			case VectorType.BitType.ToRight:
+			case VectorType.BitType.ToLeft:
 			{
 				int level = ((datas.InterpolationStartPoint.Y <= startPoint.Y) ? group.EndPointBrokenLebel : (group.EndParallelIndex - group.EndPointBrokenLebel + 1));
 				level--;
-				if (tailBit == VectorType.BitType.Right)
+				if (tailBit == VectorType.BitType.ToRight)
 				{
 					level *= -1;
 				}
@@ -284,24 +284,24 @@ internal sealed class WireRouter
 			PointL shiftedStartPoint;
 			switch (startBit)
 			{
-			case VectorType.BitType.Top:
-			case VectorType.BitType.Down:
+			case VectorType.BitType.ToTop:
+			case VectorType.BitType.ToBottom:
 			{
 				int level = ((group.Points[0].X >= tailPoint.X) ? group.StartPointBrokenLebel : (group.StartParallelIndex - group.StartPointBrokenLebel + 1));
 				level--;
-				if (startBit == VectorType.BitType.Down)
+				if (startBit == VectorType.BitType.ToBottom)
 				{
 					level *= -1;
 				}
 				shiftedStartPoint = new PointL(group.Points[0].X, group.Points[0].Y + step * level);
 				break;
 			}
-			case VectorType.BitType.Right:
-			case VectorType.BitType.Left:
+			case VectorType.BitType.ToRight:
+			case VectorType.BitType.ToLeft:
 			{
 				int level = ((group.Points[0].Y >= tailPoint.Y) ? group.StartPointBrokenLebel : (group.StartParallelIndex - group.StartPointBrokenLebel + 1));
 				level--;
-				if (startBit == VectorType.BitType.Right)
+				if (startBit == VectorType.BitType.ToRight)
 				{
 					level *= -1;
 				}
@@ -416,7 +416,7 @@ internal sealed class WireRouter
 			break;
 		}
 		// A wire leaving a bus segment has its bend order flipped.
-		if (group.StartObject.ObjectType.ToBitType() == ItemType.BitType.BusLineSegment)
+		if (group.StartObject.ObjectType.ToBitType() == ItemType.BitType.BusItem)
 		{
 			isVerticalFirst = !isVerticalFirst;
 		}
@@ -555,7 +555,7 @@ internal sealed class WireRouter
 		long y;
 		switch (vectorType.ToBitType())
 		{
-		case VectorType.BitType.Left:
+		case VectorType.BitType.ToLeft:
 			if (value1.X >= state.referencePoint.X)
 			{
 				x = value1.X;
@@ -571,7 +571,7 @@ internal sealed class WireRouter
 			}
 			y = value1.Y;
 			break;
-		case VectorType.BitType.Right:
+		case VectorType.BitType.ToRight:
 			if (value1.X <= state.referencePoint.X)
 			{
 				x = value1.X;
@@ -587,7 +587,7 @@ internal sealed class WireRouter
 			}
 			y = value1.Y;
 			break;
-		case VectorType.BitType.Top:
+		case VectorType.BitType.ToTop:
 			if (value1.Y >= state.referencePoint.Y)
 			{
 				y = value1.Y;
@@ -603,7 +603,7 @@ internal sealed class WireRouter
 			}
 			x = value1.X;
 			break;
-		case VectorType.BitType.Down:
+		case VectorType.BitType.ToBottom:
 			if (value1.Y <= state.referencePoint.Y)
 			{
 				y = value1.Y;

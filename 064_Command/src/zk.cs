@@ -74,7 +74,7 @@ internal sealed class DeleteSelectedObjectsCommand : OperationCommand
 				{
 					using (parentProject.CreateSection_LazyLibrariesGC())
 					{
-						schematicCommandsExpansion.DeleteObjects.Exucecute(primary: true, secondary: true, ids);
+						schematicCommandsExpansion.DeleteObjects.Exucecute(true, true, ids);
 						// The selection is cleared after the delete so it holds no IDs of removed
 						// objects.
 						NoneSelectedCommand2.GetInstance().Execute(window, mgr);
@@ -82,7 +82,7 @@ internal sealed class DeleteSelectedObjectsCommand : OperationCommand
 				}
 				else
 				{
-					schematicCommandsExpansion.DeleteObjects.Exucecute(primary: true, secondary: true, ids);
+					schematicCommandsExpansion.DeleteObjects.Exucecute(true, true, ids);
 					NoneSelectedCommand2.GetInstance().Execute(window, mgr);
 				}
 			}
@@ -118,7 +118,7 @@ internal sealed class DeleteSelectedObjectsCommand : OperationCommand
 	{
 		get
 		{
-			return Renrano.Utility.Const.ApplicationRole.LimitStateType.EDIT;
+			return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }
@@ -288,7 +288,7 @@ internal sealed class MoveObjectsCommand : OperationCommand
 		}
 			
 		// The composite cursor is redrawn only when the move actually started.
-		if (AbstractConfig.DrawSettingConfig.CursorType == DrawSettingConfig.CursorTypes._COMPOSITE_CURSOR && result == OperationResult.OK)
+		if (AbstractConfig.DrawSettingConfig.CursorType == DrawSettingConfig.CursorTypes.AllTime && result == OperationResult.OK)
 		{
 			PointL point = window.GetOldPoint();
 			window.ActiveDocument.SetCursor(point.X, point.Y, window.SchematicEnvironment.Colors.CursorColor);
@@ -327,7 +327,7 @@ internal sealed class MoveObjectsCommand : OperationCommand
 	{
 		get
 		{
-			return Renrano.Utility.Const.ApplicationRole.LimitStateType.EDIT;
+			return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

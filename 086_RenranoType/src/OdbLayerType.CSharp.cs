@@ -741,7 +741,8 @@ namespace Renrano.Type
             __END_OF_ENUM,
             // Names the PCB commands (062) use.
             POINT_TO_POINT,
-            TRACEABILITY
+            TRACEABILITY,
+            ThreePoint
         }
 
         static RouteLengthType()

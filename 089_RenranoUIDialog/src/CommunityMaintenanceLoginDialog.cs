@@ -6,7 +6,6 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Wpf;
 
-using QANet = Renrano.Data.Web.Rest.Api.RenranoAccount.Community;
 
 namespace Renrano.UI.Dialog
 {

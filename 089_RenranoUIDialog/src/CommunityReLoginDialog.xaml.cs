@@ -11,7 +11,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Const;
 using Renrano.Utility.Wpf;
 
-using QANet = Renrano.Data.Web.Rest.Api.RenranoAccount.Community;
 
 namespace Renrano.UI.Dialog
 {

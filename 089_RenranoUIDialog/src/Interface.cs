@@ -10,7 +10,6 @@ using System.Windows.Media;
 using System.ComponentModel;
 
 
-using Renrano.Command.PCB;
 
 using Renrano.Data;
 using static Renrano.Data.Project;

@@ -20,7 +20,7 @@ namespace Renrano.UI.Dialog
         {
             try {
                 var presenter = content.GetDescendantByType<ContentPresenter>();
-                return content.ContentTemplate.FindName(nameof(_id), presenter) as TextBox;
+                return content.ContentTemplate.FindName("_id", presenter) as TextBox;
             }
             catch {}
             return null;
@@ -32,7 +32,7 @@ namespace Renrano.UI.Dialog
                 var presenter = content.GetDescendantByType<ContentPresenter>();
                 // The template holds a LoginPasswordBox; the actual PasswordBox is its inner
                 // element named "pass".
-                return (content.ContentTemplate.FindName(nameof(_pass), presenter) as LoginPasswordBox).FindName("pass") as PasswordBox;
+                return (content.ContentTemplate.FindName("_pass", presenter) as LoginPasswordBox).FindName("pass") as PasswordBox;
             }
             catch {}
             return null;
@@ -45,7 +45,7 @@ namespace Renrano.UI.Dialog
                 // callers must treat null as "do not remember".
                 if (ApplicationPath.DisableRememberIdPassword) return null;
                 var presenter = content.GetDescendantByType<ContentPresenter>();
-                return content.ContentTemplate.FindName(nameof(_remember), presenter) as CheckBox;
+                return content.ContentTemplate.FindName("_remember", presenter) as CheckBox;
             }
             catch {}
             return null;
@@ -55,7 +55,7 @@ namespace Renrano.UI.Dialog
         {
             try {
                 var presenter = content.GetDescendantByType<ContentPresenter>();
-                return content.ContentTemplate.FindName(nameof(_error), presenter) as ContentControl;
+                return content.ContentTemplate.FindName("_error", presenter) as ContentControl;
             }
             catch {}
             return null;
@@ -65,7 +65,7 @@ namespace Renrano.UI.Dialog
         {
             try {
                 var presenter = content.GetDescendantByType<ContentPresenter>();
-                return content.ContentTemplate.FindName(nameof(_standalone), presenter) as TextBlock;
+                return content.ContentTemplate.FindName("_standalone", presenter) as TextBlock;
             }
             catch {}
             return null;
@@ -75,7 +75,7 @@ namespace Renrano.UI.Dialog
         {
             try {
                 var presenter = content.GetDescendantByType<ContentPresenter>();
-                return content.ContentTemplate.FindName(nameof(_culture), presenter) as ComboBox;
+                return content.ContentTemplate.FindName("_culture", presenter) as ComboBox;
             }
             catch {}
             return null;

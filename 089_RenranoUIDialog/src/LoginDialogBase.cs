@@ -542,7 +542,7 @@ namespace Renrano.UI.Dialog
 
         protected LoginDialogBase()
         {
-            this.SetupQuadceptSettings();
+            this.SetupRenranoSettings();
             Loaded += _logindialogbase_loaded;
         }
 

@@ -2,6 +2,7 @@ using Renrano.Utility.Const;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using System.Windows;
+using static Renrano.UI.Dialog.Login;
 
 namespace Renrano.UI.Dialog
 {

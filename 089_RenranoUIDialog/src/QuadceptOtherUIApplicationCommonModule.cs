@@ -7,7 +7,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// Prism module whose only job is the factory registration below.
     /// </summary>
-    public class QuadceptOtherUIApplicationCommonModule : IModule
+    public class RenranoOtherUIApplicationCommonModule : IModule
     {
         public void OnInitialized(IContainerProvider container_provider)
         {

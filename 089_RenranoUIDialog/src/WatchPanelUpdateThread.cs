@@ -5,6 +5,7 @@ using Renrano.Interface.UI.Window;
 using Renrano.Utility;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -23,6 +23,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Entity = Renrano.UI.Sign.ViewModels.Entity;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
 
 namespace Renrano.UI.Sign
 {

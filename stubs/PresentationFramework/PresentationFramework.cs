@@ -2,7 +2,7 @@
 // with their base types, so that classes naming them load under Mono. The types are empty shells: nothing here
 // draws, prints, reads input or opens a window. On Windows the framework's own assembly is bound instead.
 
-namespace System.Windows { public class Application : global::System.Windows.Threading.DispatcherObject { public Application() { } } }
+namespace System.Windows { public class Application : global::System.Windows.Threading.DispatcherObject { public Application() { } /* no WPF application runs under Mono */ public static Application Current => null; } }
 namespace System.Windows.Controls { public class Border : global::System.Windows.Controls.Decorator { public Border() { } } }
 namespace System.Windows.Controls { public class Button : global::System.Windows.Controls.Primitives.ButtonBase { public Button() { } } }
 namespace System.Windows.Controls { public class Canvas : global::System.Windows.Controls.Panel { public Canvas() { } } }

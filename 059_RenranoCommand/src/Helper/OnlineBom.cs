@@ -23,6 +23,7 @@ using Renrano.Interface.UI.Dialog.Type;
 using static System.LM;
 
 using Dialog = Renrano.Utility.Dialog.FileDialog;
+using Exception = System.Exception;
 using Renrano.Soap.ChipOne;
 
 using Quadcept_ = System.Renrano_;
@@ -99,7 +100,7 @@ namespace Renrano.Command.Helper
                 try
                 {
                     // 発注実行
-                    SearchByBomResponse response = ChipOneAPI.SearchByBom(ut, ut, ChipOneAPI.NormalizeSearchByBomPartsToExecute(pp, ref res));
+                    SearchByBomResponse response = ChipOneAPI.SearchByBom(ut, ut, ChipOneAPI.NormalizeSearchByBomPartsToExecute(pp, out res));
 
                     // 正常終了
                     if (response.redirectURL != null)

@@ -55,5 +55,11 @@ namespace Renrano.Command.Schematic.Properties
         internal static string デテールエデイトスキマチック => System.LM.GetResource("デテールエデイトスキマチック");
         internal static string ヲ作成シマシタ => System.LM.GetResource("ヲ作成シマシタ");
         internal static string ヲ引数トシテコマンドヲ作成シマシタ => System.LM.GetResource("ヲ引数トシテコマンドヲ作成シマシタ");
+        internal static string AssignFootPrint => System.LM.GetResource("AssignFootPrint");
+        internal static string Capture => System.LM.GetResource("Capture");
+        internal static string Ccm2AlertsList => System.LM.GetResource("Ccm2AlertsList");
+        internal static string ModifyParallelPitch => System.LM.GetResource("ModifyParallelPitch");
+        internal static string RefreshLibDesign_LinkLib => System.LM.GetResource("RefreshLibDesign_LinkLib");
+        internal static string String => System.LM.GetResource("String");
     }
 }

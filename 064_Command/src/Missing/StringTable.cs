@@ -2,13 +2,114 @@
 // is not in the first commit. Decodes nothing: every id answers with a fixed mark made of the id ("#<id>"), so
 // distinct ids stay distinct and the same id always gives the same text (command names and their registrations
 // in CommandFactory still meet).
+//
+// A command is registered in CommandFactory under one id of the table and looked up by SchematicCommands under another
+// (GetCommand(StringTable.Get(13451)) as AddSymbolCommand2, registered as _RegisterCreator(37388, () => new
+// AddSymbolCommand2())): in the table both ids hold the same name. SameName joins such ids, lookup id to registration
+// id, by the class the lookup casts to and the class the registration creates, so both answer the same mark.
+// Where SchematicCommands looks a command up by a name of another table (CommandStrings, ProgramString,
+// CommandIdentifier, SchematicCommands' *CommandBase names) or by its plain name ("PropertyEditCommand"), the registration id holds that name: LookedUpAs gives
+// it, joined the same way (names that two classes are looked up by, or classes looked up by two names, are left out).
+using System.Collections.Generic;
 using System.Globalization;
 
 internal static class StringTable
 {
+    private static readonly Dictionary<int, int> SameName = new Dictionary<int, int>
+    {
+        { 166, 39740 }, { 187, 39680 }, { 229, 39696 }, { 251, 39782 }, { 3086, 39533 }, { 3146, 39490 }, { 3197, 39544 }, { 3215, 39591 },
+        { 3245, 39511 }, { 3277, 39610 }, { 3309, 39605 }, { 3354, 39879 }, { 3380, 39913 }, { 3482, 39429 }, { 3492, 39463 }, { 3608, 39858 },
+        { 3754, 39858 }, { 3793, 39834 }, { 3870, 39804 }, { 3881, 39782 }, { 3928, 39804 }, { 4059, 39772 }, { 4069, 39772 }, { 4138, 59217 },
+        { 4213, 59309 }, { 4256, 59309 }, { 4309, 59278 }, { 4324, 59312 }, { 4381, 59193 }, { 4423, 59157 }, { 4523, 59232 }, { 4581, 59256 },
+        { 4754, 39162 }, { 5533, 39036 }, { 7199, 59008 }, { 7477, 59000 }, { 7541, 59000 }, { 7604, 58969 }, { 7616, 58969 }, { 7700, 58932 },
+        { 7719, 59358 }, { 7766, 58932 }, { 7827, 58900 }, { 7952, 59287 }, { 7973, 59287 }, { 8021, 59368 }, { 8061, 59367 }, { 8082, 59339 },
+        { 8115, 59386 }, { 8177, 59358 }, { 8254, 38570 }, { 8281, 38538 }, { 8291, 38534 }, { 8326, 38628 }, { 8399, 38652 }, { 8532, 38520 },
+        { 8551, 38498 }, { 8599, 38473 }, { 8698, 38564 }, { 8792, 38446 }, { 8807, 38878 }, { 8924, 38418 }, { 8929, 38459 }, { 9177, 38849 },
+        { 9474, 38708 }, { 9793, 35054 }, { 9848, 35052 }, { 9860, 35021 }, { 9879, 35018 }, { 9935, 35032 }, { 10249, 38097 }, { 10356, 37664 },
+        { 10389, 37636 }, { 10414, 37685 }, { 10440, 37640 }, { 10510, 38021 }, { 10618, 38024 }, { 10659, 38042 }, { 10682, 38127 }, { 10694, 38137 },
+        { 13110, 37404 }, { 13352, 37430 }, { 13381, 37430 }, { 13451, 37388 }, { 13525, 37388 }, { 13592, 37886 }, { 13623, 37858 }, { 13723, 37420 },
+        { 13730, 37834 }, { 13808, 37420 }, { 13873, 37725 }, { 13947, 37801 }, { 13960, 37763 }, { 14067, 37788 }, { 14099, 37658 }, { 14268, 37658 },
+        { 14290, 37710 }, { 14323, 37753 }, { 14851, 40831 }, { 14894, 40811 }, { 14922, 40790 }, { 14959, 40782 }, { 14969, 40782 }, { 15030, 40865 },
+        { 15116, 40756 }, { 15165, 40751 }, { 15196, 40764 }, { 15213, 40756 }, { 15262, 40725 }, { 15359, 40731 }, { 15474, 37017 }, { 15497, 37056 },
+        { 15565, 40740 }, { 15577, 40751 }, { 15615, 37086 }, { 15736, 36939 }, { 15859, 37046 }, { 16067, 36972 }, { 26652, 61263 }, { 26657, 61252 },
+        { 26684, 61252 }, { 26711, 61271 }, { 26729, 61263 }, { 26811, 61274 }, { 26822, 61354 }, { 26853, 61356 }, { 29994, 60997 }, { 30067, 61095 },
+        { 30230, 60988 }, { 30352, 61037 }, { 30373, 60938 }, { 30481, 61327 }, { 30512, 61369 }, { 30544, 61413 }, { 30614, 61433 }, { 30647, 61416 },
+        { 30673, 61406 },
+    };
+
+    private static readonly Dictionary<int, string> LookedUpAs = new Dictionary<int, string>
+    {
+        { 36871, "ChangeLibraryScale" }, { 36880, "ChangeParallelPitch" }, { 36897, "Ccm2AlertsList" },
+        { 36918, "CCMLinkLibrary" }, { 37206, "Edit3PointArc" }, { 37211, "AssignFootPrint" },
+        { 37213, "EditArrow" }, { 37262, "BatchEditCheckBoxes" }, { 37274, "BatchEditRadioButtons" },
+        { 37291, "EditAttributeText" }, { 37305, "EditAutoSignalWire" }, { 37313, "EditBus" },
+        { 37317, "Bom" }, { 37322, "CancelSelect" }, { 37325, "Cancel" },
+        { 37337, "Capture" }, { 37360, "BatchPrint" }, { 37896, "AddNote" },
+        { 37904, "AddNoteWithID" }, { 37935, "AddLineToGroupWithID" }, { 37946, "AddLineWithID" },
+        { 37959, "AddPinPointToGroup" }, { 37968, "AddPinPointToGroupWithID" }, { 37990, "AddPCBImage" },
+        { 37994, "AddPin" }, { 38003, "AddPinPoint" }, { 38059, "AddPinPointWithID" },
+        { 38149, "AddJunctionToGroupWithID" }, { 38172, "AddJunctionWithID" }, { 38180, "AddJunctionCommand" },
+        { 38184, "AddJunctionToGroup" }, { 38209, "AddLabelToGroupWithID" }, { 38239, "AddLabelWithID" },
+        { 38254, "AddLabel" }, { 38257, "AddLabelToGroup" }, { 38277, "AddLibraryHasGate" },
+        { 38295, "AddLibraryHasPin" }, { 38316, "AddLibraryHasAttribute" }, { 38358, "AddLine" },
+        { 38366, "AddLineToGroup" }, { 38374, "AddLibraryHasPinAssign" }, { 38399, "AddLibraryHasSymbolGroup" },
+        { 38604, "AddImage" }, { 38615, "AddImageWithID" }, { 38934, "RemoveLibraryst" },
+        { 39022, "InitializeFootPrint" }, { 39069, "RemoveNetName" }, { 39106, "ReplaceCCMAlternativeLibrary" },
+        { 39162, "Replace" }, { 39723, "#ProgramString.LinkElefabCommand.0" }, { 39940, "#CommandStrings.FileCompareCommand" },
+        { 39944, "#CommandStrings.FilterCommand" }, { 39953, "#CommandStrings.FitCommand" }, { 39965, "#CommandStrings.FitPartsCommand" },
+        { 39974, "#CommandStrings.ExtractSelectedLibrarysToFileCommand" }, { 40005, "#ProgramString.FRCCommand.0" }, { 40008, "#ProgramString.HideConnectionLineCommand.0" },
+        { 40036, "#CommandStrings.FitPartsAllCommand" }, { 40040, "#CommandStrings.FixCreatingObjectsCommand" }, { 40076, "#ProgramString.JumpPortAddressCommand.0" },
+        { 40092, "#ProgramString.JunctionCommand.0" }, { 40099, "#ProgramString.ImportDXFCommand.0" }, { 40129, "#ProgramString.LeftMouseUpCommand.0" },
+        { 40157, "#ProgramString.LibInspCommand.0" }, { 40167, "#ProgramString.KeyDownCommand.0" }, { 40175, "#ProgramString.KeyUpCommand.0" },
+        { 40179, "#ProgramString.LeftMouseDownCommand.0" }, { 40206, "#CommandStrings.ExportChipOneBomCommand" }, { 40217, "#CommandStrings.ExportCoreStaffBomCommand" },
+        { 40248, "#CommandStrings.ExecuteSoldafenDrcCommand" }, { 40252, "#CommandStrings.SOLDAFENCommand" }, { 40261, "#CommandStrings.ExportDXFCommand" },
+        { 40271, "#CommandStrings.ExportExcelBomCommand" }, { 40284, "#CommandStrings.ExportFrameCommand" }, { 40298, "#CommandStrings.ExportDigikeyBomCommand" },
+        { 40329, "#CommandStrings.ExportReferenceAnotationFileCommand" }, { 40352, "#CommandStrings.ExportMouserBomCommand" }, { 40368, "#CommandStrings.ExportPinAnotationFileCommand" },
+        { 40428, "#CommandStrings.ExportRSBomCommand" }, { 40432, "#CommandStrings.ExtractSelectedInstanceObjectsToMasterObjectsCommand" }, { 40460, "ECAD" },
+        { 40480, "Cx" }, { 40492, "ECGx" }, { 40509, "ECSx" },
+        { 40525, "OD" }, { 40528, "OSD" }, { 40558, "ECGD" },
+        { 40590, "DC" }, { 40594, "DRC" }, { 40606, "EB" },
+        { 40626, "DCS" }, { 40654, "#CommandStrings.EditSelectedObjectCommand" }, { 40667, "#CommandStrings.EquilateralTrianglePolygonCommand" },
+        { 40674, "DvBl" }, { 40690, "#CommandStrings.EditPcbImageSnapPcbCommand" }, { 40840, "CPi" },
+        { 40863, "CPia" }, { 40888, "CP" }, { 40900, "ECSc" },
+        { 40918, "CrP" }, { 40923, "CB" }, { 40937, "Cp" },
+        { 40948, "ECGc" }, { 57426, "BaseEditCommand" }, { 57482, "CreateCommand" },
+        { 57564, "ArcEditCommand" }, { 58147, "#CommandIdentifier.SelectSamePin" }, { 58161, "#CommandIdentifier.SelectSpreadObjects" },
+        { 58395, "#CommandIdentifier.RotateSelectedObjectsIndividually" }, { 58422, "#CommandIdentifier.RotateSelectedObjectsClockwiseIndividually" }, { 58437, "#CommandIdentifier.RuleCheck" },
+        { 58447, "#CommandIdentifier.Save" }, { 58451, "#CommandIdentifier.SaveBMP" }, { 58459, "#CommandIdentifier.Search" },
+        { 58513, "#CommandIdentifier.SelectCycle" }, { 58528, "#CommandIdentifier.SelectCommand" }, { 58537, "#CommandIdentifier.SelectAllObjects" },
+        { 58552, "#CommandIdentifier.SelectAllSameNetObject" }, { 58565, "#CommandIdentifier.SelectSameAttribute" }, { 58577, "#CommandIdentifier.SelectSameLibrary" },
+        { 58597, "#CommandIdentifier.SelectInverseCycle" }, { 58626, "#CommandIdentifier.RotateObject" }, { 58641, "#CommandIdentifier.RotateSelectedObjectsCommand" },
+        { 58656, "#CommandIdentifier.RotateCreatingObjectsIndividually" }, { 58703, "#CommandIdentifier.RotateSelectedObjectsAutoFitOffIndividually" }, { 58735, "#CommandIdentifier.RotateSelectedObjectsAutoFitOff" },
+        { 58768, "#CommandIdentifier.RotateSelectedObjectsClockwiseAutoFitOff" }, { 58803, "#CommandIdentifier.RotateSelectedObjectsClockwiseCommand" }, { 58875, "#CommandIdentifier.RotateSelectedObjectsClockwiseAutoFitOffIndividually" },
+        { 59135, "#CommandIdentifier.RotateCreatingObjectsClockwiseIndividually" }, { 59169, "ReplaceSelectedLibrary" }, { 59923, "SetSelectedObjectEndAngle" },
+        { 59960, "SetSelectedObjectEnable" }, { 60188, "SetSelectedObjectAttributeToLibrary" }, { 60192, "SetSelectedObjectAngle" },
+        { 60216, "SetSelectedObjectAttribute" }, { 60283, "SetSelectedObjectAttributeVisibleToLibrary" }, { 60292, "SetSelectedObjectBusRuleVisible" },
+        { 60335, "SetSelectedObjectBold" }, { 60379, "SetSelectedObjectElectricType" }, { 60391, "SetSelectedObjectCircleType" },
+        { 60410, "SetSelectedObjectDrawingOrder" }, { 60554, "SetPortLength" }, { 60568, "SetRadius" },
+        { 60589, "SetPortIsAutoFit" }, { 60604, "SetPortIsAutoFitAlign" }, { 60616, "SetSelectedObjectAlign" },
+        { 60642, "SetReference" }, { 60657, "SetScale" }, { 60664, "SetScreenOffset" },
+        { 61214, "MoveEditCommand" }, { 61216, "ResizeCommand" }, { 61252, "FrameCommand" },
+        { 61441, "ProductivityCheck" }, { 61486, "SelectEdit" }, { 61973, "SchematicSwitchCreatingObjectsIsClockwiseCommand" },
+        { 61994, "SchematicSwitchCreatingLibrarySymbolGroupCommand" }, { 62028, "SchematicSwitchItalicCommand" }, { 62035, "SchematicSwitchLineBrokenTypeCommand" },
+        { 62068, "SchematicSwitchDoBoldDirectedNetCommand" }, { 62126, "SchematicSwitchLineTypeCommand" }, { 62143, "SchematicSwitchObjectFilterEnableCommand" },
+        { 62223, "SchematicVisibleSnapCommand" }, { 62236, "SchematicWidthCommand" }, { 62261, "SchematicVisibleCommand" },
+        { 62270, "SchematicVisibleGridCommand" }, { 62275, "SchematicSignalWireCommand" }, { 62292, "Split " },
+        { 62311, "SchematicShowCcm2CommentListCommand" }, { 62323, "SchematicShowPortAddressCommand" }, { 62364, "SchematicSwapLineBrokenTypeCommand" },
+        { 62371, "SchematicSumCreatingObjectsAngleCommand" }, { 62395, "SchematicSumCreatingObjectsTextSizeCommand" }, { 62416, "SchematicSwitchCreatingLibraryGateCommand" },
+        { 62441, "SchematicSwitchAlignCommand" }, { 62461, "SchematicSwitchCreatingGroupSnapPointCommand" }, { 62676, "SchematicUseBottomFootprintToLibraryCommand" },
+        { 62517, "#SchematicCommands.SetSymbolHasAttributeCommandBase" }, { 62751, "#SchematicCommands.SetSelectedObjectsTitleCommandBase" }, { 62758, "#SchematicCommands.SetSelectedObjectsTextSizeCommandBase" },
+        { 62779, "#SchematicCommands.SetSelectedObjectsThicknessCommandBase" }, { 62795, "#SchematicCommands.SetSelectedObjectsUseBottomFootprintCommandBase" }, { 62839, "#SchematicCommands.SetSelectedObjectsUnderlineCommandBase" },
+        { 62856, "#SchematicCommands.SetSelectedObjectsWidthCommandBase" }, { 62902, "#SchematicCommands.SetSelectedObjectsVisibleCommandBase" }, { 62924, "#SchematicCommands.SetStrikeoutCommandBase" },
+        { 62931, "#SchematicCommands.SetSwapDuplicateReferenceCommandBase" }, { 62944, "#SchematicCommands.SetSnapCommandBase" }, { 62952, "#SchematicCommands.SetStartAngleCommandBase" },
+        { 62974, "#SchematicCommands.SetStartPointCommandBase" }, { 63126, "#SchematicCommands.SetSelectedObjectsStartPointCommandBase" }, { 63170, "#SchematicCommands.SetSelectedObjectsTextColorCommandBase" },
+        { 63221, "#SchematicCommands.SetSelectedObjectsTextCommandBase" },
+    };
+
     internal static string gby(int id)
     {
-        return "#" + id.ToString(CultureInfo.InvariantCulture);
+        var key = SameName.TryGetValue(id, out var same) ? same : id;
+        return LookedUpAs.TryGetValue(key, out var name) ? name : "#" + key.ToString(CultureInfo.InvariantCulture);
     }
 
     internal static string Get(int id) => gby(id);

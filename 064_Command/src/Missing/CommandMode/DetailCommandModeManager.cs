@@ -171,6 +171,15 @@ namespace Renrano.Command.Schematic.CommandMode
             return _currentMode.Execute(anal, true);
         }
 
+        /// <summary>
+        /// Tells the listeners that the current mode changed its state (the symbol or library it places), though the mode
+        /// itself stays: the event carries the current mode as old and new value.
+        /// </summary>
+        public void OnDetailCommandModeChanged()
+        {
+            DetailCommandModeChanged?.Invoke(this, new System.Windows.RoutedPropertyChangedEventArgs<AbstractDetailCommandMode>(_currentMode, _currentMode));
+        }
+
         protected virtual void OnDetailCommandModeChanged(AbstractDetailCommandMode oldType, AbstractDetailCommandMode newType)
         {
             if (DetailCommandModeChanged == null || oldType == newType)

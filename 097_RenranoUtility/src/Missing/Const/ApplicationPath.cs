@@ -388,5 +388,17 @@ namespace Renrano.Utility.Const
                 return Enumerable.Empty<string>();
             return Directory.GetDirectories(process).Select(run => Path.Combine(run, "Temp")).Where(Directory.Exists).ToList();
         }
+
+        /// <summary>
+        /// Switch that hides "remember ID and password" on the sign-in dialogs (no remembered
+        /// password is then kept). Off unless the program sets it.
+        /// </summary>
+        public static bool DisableRememberIdPassword { get; set; }
+
+        /// <summary>
+        /// Check of the guest sign-in key. The key scheme is not among the files of this program:
+        /// no key is made here and every key is refused, so the guest sign-in stays closed.
+        /// </summary>
+        public static bool verify_guest_key(this string key) => false;
     }
 }

@@ -22,6 +22,8 @@ namespace Renrano.Utility.Dialog
 
             public string FileName { get => _dialog.FileName; set => _dialog.FileName = value; }
 
+            public bool OverwritePrompt { get => _dialog.OverwritePrompt; set => _dialog.OverwritePrompt = value; }
+
             public string FS { get; set; }
 
             public Encoding Encoding { get; set; }
@@ -33,5 +35,9 @@ namespace Renrano.Utility.Dialog
 
         /// <summary>The dialog that saves a CSV file (schematic back-annotation lists).</summary>
         public static SaveCsvFileDialog CreateSaveCsvFileDialog(string fs, Encoding encoding) => new SaveCsvFileDialog(fs, encoding);
+
+        /// <summary>The dialog that saves a CSV file with the separator and encoding a CSVBuilder starts with ("," and UTF-8)
+        /// (the online BOM exports).</summary>
+        public static SaveCsvFileDialog CreateSaveCsvFileDialog() => new SaveCsvFileDialog(",", Encoding.UTF8);
     }
 }

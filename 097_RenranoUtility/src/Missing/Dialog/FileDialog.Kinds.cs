@@ -58,5 +58,7 @@ namespace Renrano.Utility.Dialog
         public static OperationFileDialog CreateSavePollexAsciiFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.txt|*.txt" });
         public static OperationFileDialog CreateSaveTxtFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.txt|*.txt" });
         public static OperationFileDialog CreateSaveQcomFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.qcom|*.qcom" });
+        // The spreadsheet the BOM writers make (XLSBuilder, Excel 2007 form): the online BOM exports of 059.
+        public static OperationFileDialog CreateSaveExcelFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.xlsx|*.xlsx" });
     }
 }

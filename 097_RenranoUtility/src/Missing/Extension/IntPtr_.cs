@@ -23,7 +23,7 @@ namespace Renrano.Utility.Extension
         /// Brings the window to the front, restoring it first when it is minimized. False for no
         /// window (a zero handle) or when the system refuses.
         /// </summary>
-        public static bool SetForceForegroundWindow(IntPtr hWnd)
+        public static bool SetForceForegroundWindow(this IntPtr hWnd)
         {
             if (hWnd == IntPtr.Zero) return false;
             if (IsIconic(hWnd)) ShowWindow(hWnd, SW_RESTORE);

@@ -134,6 +134,11 @@ namespace Renrano.Utility.IO
         }
 
         /// <summary>
+        /// Opens a web address (or other absolute address) the way the shell opens it.
+        /// </summary>
+        public static System.Diagnostics.Process Start(System.Uri uri) => Start(uri.AbsoluteUri);
+
+        /// <summary>
         /// Shows path in the file manager: a folder opened, a file selected in its folder.
         /// Answers null when neither exists.
         /// </summary>

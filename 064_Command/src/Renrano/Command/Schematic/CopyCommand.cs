@@ -12,6 +12,7 @@ using Renrano.Utility.Extension;
 using System.Linq;
 using System.Windows.Forms;
 using static Renrano.Command.Schematic.CommandMode.DetailCommandModeManager;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Command.Schematic
 {

@@ -271,7 +271,7 @@ namespace Renrano.Command.Schematic
 
                     switch (group.InterpolationType)
                     {
-                        case InterpolationType.SignalWire:
+                        case InterpolationType.Wire:
                             wire = CreateSignalWire(group, route[i].X, route[i].Y, route[next].X, route[next].Y);
                             if (wire != null)
                             {

@@ -341,10 +341,10 @@ namespace Renrano.Command.Schematic
                         case VectorHelper.LineVector.Horizontal:
                             horizontalDatas.Add(obj);
                             break;
-                        case VectorHelper.LineVector.Verical:
+                        case VectorHelper.LineVector.Vertical:
                             verticalDatas.Add(obj);
                             break;
-                        case VectorHelper.LineVector.Diagonal:
+                        case VectorHelper.LineVector.Skew:
                             diagonalDatas.Add(obj);
                             break;
                         default:
@@ -402,7 +402,7 @@ namespace Renrano.Command.Schematic
                         checkObj1.SharedEndPointX != checkObj2.SharedStartPointX ||
                         checkObj1.SharedEndPointY != checkObj2.SharedStartPointY)
                         {
-                            if (CrossTest.Instance.VerticalToHorizontalLine(checkObj1.SharedStartPointX, checkObj1.SharedStartPointY, checkObj1.SharedEndPointX, checkObj1.SharedEndPointY, checkObj2.SharedStartPointX, checkObj2.SharedStartPointY, checkObj2.SharedEndPointX, checkObj2.SharedEndPointY, ref x, ref y)) 
+                            if (CrossTest.Instance.VerticalToHorizontalLine(checkObj1.SharedStartPointX, checkObj1.SharedStartPointY, checkObj1.SharedEndPointX, checkObj1.SharedEndPointY, checkObj2.SharedStartPointX, checkObj2.SharedStartPointY, checkObj2.SharedEndPointX, checkObj2.SharedEndPointY, out x, out y)) 
                             {
                                 // Only a crossing that falls on an end of one of the two wires
                                 // counts as a connection. Two wires that just pass over each other
@@ -469,7 +469,7 @@ namespace Renrano.Command.Schematic
                         checkObj1.SharedEndPointX != checkObj2.SharedStartPointX ||
                         checkObj1.SharedEndPointY != checkObj2.SharedStartPointY)
                         {
-                            if (CrossTest.Instance.HorizontalToVerticalLine(checkObj1.SharedStartPointX, checkObj1.SharedStartPointY, checkObj1.SharedEndPointX, checkObj1.SharedEndPointY, checkObj2.SharedStartPointX, checkObj2.SharedStartPointY, checkObj2.SharedEndPointX, checkObj2.SharedEndPointY, ref x, ref y))
+                            if (CrossTest.Instance.HorizontalToVerticalLine(checkObj1.SharedStartPointX, checkObj1.SharedStartPointY, checkObj1.SharedEndPointX, checkObj1.SharedEndPointY, checkObj2.SharedStartPointX, checkObj2.SharedStartPointY, checkObj2.SharedEndPointX, checkObj2.SharedEndPointY, out x, out y))
                             {
                                 if ((checkObj1.SharedStartPointX == x && checkObj1.SharedStartPointY == y) ||
                                      (checkObj1.SharedEndPointX == x && checkObj1.SharedEndPointY == y) ||

@@ -10,6 +10,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows;
+using Math = System.Math;
+using Rectangle = Renrano.Data.Rectangle;
 
 namespace Renrano.Command.Schematic
 {

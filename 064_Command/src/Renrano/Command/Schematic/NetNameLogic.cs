@@ -754,7 +754,7 @@ namespace Renrano.Command.Schematic
                 HashSet<AbstractData> data = new HashSet<AbstractData>();
                 data.Add(obj);
                 foreach (var point in obj.NetPoints)
-                    foreach (var q in NetLogic.Instance.GetNetObjectsConnectedPoint(list, point, true))
+                    foreach (var q in NetLogic.Instance.GetNetObjectsConnectedPoint(list, point, true, false))
                         data.Add(q);
                 foreach (var q in data)
                     list.Remove(q);

@@ -15,6 +15,9 @@ using System.Collections.Generic;
 using System.Linq;
 using static Renrano.Command.Schematic.CommandMode.DetailCommandModeManager;
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
+using Debug = Renrano.Utility.Debug;
+using System.Numerics;
 
 namespace Renrano.Command.Schematic
 {

@@ -14,11 +14,10 @@ using Renrano.Utility.Type;
 using System.Windows;
 using Renrano.Command.Schematic.DetailCommandMode;
 using System.Diagnostics;
-using Renrano.Data.SymbolMemberInfo;
-using Renrano.Data.Property;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface.UI;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
 
 namespace Renrano.Command.Schematic
 {
@@ -310,7 +309,7 @@ namespace Renrano.Command.Schematic
                 var app = Application.Current as IRenranoApplication;
                 if (app != null)
                 {
-                    app.OnNotifyEvent(this, new Interface.UI.NotifyEvent.Args(Interface.UI.NotifyEvent.Types.CommandModeChanged, beforeType, newType));
+                    app.OnNotifyEvent(this, new Interface.UI.NotifyEvent.Args(Interface.UI.NotifyEvent.Types.sch_detail_cmd_changed, beforeType, newType));
                 }
             }
         }

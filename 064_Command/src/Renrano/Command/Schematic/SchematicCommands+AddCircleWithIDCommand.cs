@@ -7,7 +7,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using Renrano.Interface.Command;
 using Renrano.Type;
-using Renrano.Type.MathExpansion;
 using Renrano.Command.Schematic.DetailCommandMode;
 
 namespace Renrano.Command.Schematic
@@ -34,7 +33,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, LineType lineType, FilledType filledType, uint lineColor, uint filledColor, long thickness, long pointX, long pointY, long r)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -49,7 +48,7 @@ namespace Renrano.Command.Schematic
                 // id-carrying commands.
                 commandManager.Library.Catetaker.EntryCommand(commandString, Data.Memento.CommandEntryType.DoubleEntry);
                 (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(8807))
-                    as AddCircleCommand)
+                    as global::AddCircleCommand)
                     .AddCircleData(
                     commandManager.Library, id, lineType, filledType, lineColor, filledColor, thickness, pointX, pointY, r, commandManager.CurrentMode);
                 #endregion

@@ -6,7 +6,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using Renrano.Interface.Command;
 using Renrano.Type;
-using Renrano.Type.MathExpansion;
 using Renrano.Command.Schematic.DetailCommandMode;
 
 namespace Renrano.Command.Schematic
@@ -28,7 +27,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, string sheetName, long startX, long startY, long endX, long endY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Lite)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }

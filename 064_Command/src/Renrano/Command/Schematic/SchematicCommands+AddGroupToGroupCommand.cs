@@ -6,7 +6,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using Renrano.Interface.Command;
 using Renrano.Type;
-using Renrano.Type.MathExpansion;
 using Renrano.Command.Schematic.DetailCommandMode;
 
 namespace Renrano.Command.Schematic
@@ -29,7 +28,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int toGroupID,int fromGroupID)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -5,7 +5,6 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using Renrano.Interface.Command;
 using Renrano.Type;
-using Renrano.Type.MathExpansion;
 using Renrano.Command.Schematic.DetailCommandMode;
 
 namespace Renrano.Command.Schematic

@@ -6,6 +6,7 @@ using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
+using AddLabelToGroupWithIdCommand = Renrano.Command.Schematic.Operation.AddLabelToGroupWithIdCommand;
 
 namespace Renrano.Command.Schematic
 {
@@ -22,7 +23,7 @@ namespace Renrano.Command.Schematic
 				// Work runs only while the role's limit is below Modify. Otherwise nothing is
 				// logged or changed and UnOperated is returned, so callers must check the response
 				// rather than assume the edit happened.
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddImage") as global::AddImageCommand).AddImageAutoId(this.commandManager.Library, path, imageName, width, height, pointX, pointY, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -70,7 +71,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, string path, string imageName, long width, long height, long pointX, long pointY)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					// The history text is built as key=value pairs, not with Escape, so its format
 					// differs from GetCommandString. Keep the key names in step with whatever
@@ -146,7 +147,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionCommand") as AddJunctionCommand2).AddJunctionAutoId(this.commandManager.Library, pointX, pointY, netName, size, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -188,9 +189,9 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(int groupId, long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
-					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionToGroup") as global::AddJunctionToGroupCommand).CreateJunctionInGroup(this.commandManager.Library, groupId, pointX, pointY, netName, size, this.commandManager.CurrentMode);
+					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionToGroup") as global::Renrano.Command.Schematic.Operation.AddJunctionToGroupCommand).CreateJunctionInGroup(this.commandManager.Library, groupId, pointX, pointY, netName, size, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
 				}
 				return CommandResponse.UnOperated;
@@ -227,7 +228,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, int groupId, long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					// Long values are tagged ::int in this text, even though pointX, pointY and
 					// size are long.
@@ -256,7 +257,7 @@ namespace Renrano.Command.Schematic
 					// The history entry comes first, then the add, then After, following the same
 					// order as the other WithID commands.
 					this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Command);
-					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionToGroupWithID") as global::AddJunctionCommand).AddJunction(this.commandManager.Library, id, groupId, pointX, pointY, netName, size, this.commandManager.CurrentMode);
+					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionToGroupWithID") as global::Renrano.Command.Schematic.Operation.AddJunctionCommand).AddJunction(this.commandManager.Library, id, groupId, pointX, pointY, netName, size, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;
 				}
@@ -295,7 +296,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					string text = string.Concat(new string[]
 					{
@@ -354,7 +355,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabel") as global::AddLabelCommand).AddLabelAutoId(this.commandManager.Library, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -401,9 +402,9 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int groupId, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
-					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabelToGroup") as global::AddLabelToGroupCommand).CreateLabel(this.commandManager.Library, groupId, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
+					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabelToGroup") as global::Renrano.Command.Schematic.Operation.AddLabelToGroupCommand).CreateLabel(this.commandManager.Library, groupId, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
 				}
 				return CommandResponse.UnOperated;
@@ -449,7 +450,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, int groupId, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					// Bool values render as "True" or "False" through ToString. The align value is
 					// written as its enum name inside double quotes, and its type key names
@@ -545,7 +546,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(int id, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabelWithID") as AddLabelCommand2).AddLabel(this.commandManager.Library, id, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -580,7 +581,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(int id, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align, bool isInnerNetConnectionCheck)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					// The closing quote of align and the isInnerNetConnectionCheck key are joined
 					// into a single array element, so the flag follows the quoted align name.
@@ -677,7 +678,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(string libraryInstanceID, string name, string value, bool visible, bool is_secret)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					string text = string.Concat(new string[]
 					{
@@ -719,7 +720,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(string libraryInstanceID, string name, string value, bool visible, bool is_secret, string qid)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					string text = string.Concat(new string[]
 					{
@@ -780,7 +781,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(string libraryInstanceID, string symbolGroupInstanceID, string gateInstanceID, string gateNumber, string path, string name)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Modify)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					// All values are strings and are written without type tags. gateNumber is kept
 					// as text here.

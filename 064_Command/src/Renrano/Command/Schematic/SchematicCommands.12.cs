@@ -118,7 +118,7 @@ namespace Renrano.Command.Schematic
                     return CommandResponse.UnOperated;
                 }
 
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13873)) as global::AddRectangleWithNewIdCommand).AddRectangleWithNewId(commandManager.Library, groupId, lineType, filledType, lineColor, filledColor, thickness, startX, startY, endX, endY, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13873)) as global::Renrano.Command.Schematic.CommandType.AddSubCommand.AddRectangleWithNewIdCommand).AddRectangleWithNewId(commandManager.Library, groupId, lineType, filledType, lineColor, filledColor, thickness, startX, startY, endX, endY, commandManager.CurrentMode);
 
 
                 // Operated is returned without checking what the edit did.
@@ -204,7 +204,7 @@ namespace Renrano.Command.Schematic
                 //次に入れるべきメモ
                 commandManager.Library.Catetaker.EntryCommand(command, Renrano.Data.Memento.CommandEntryType.Primitive);
                 //編集
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13947)) as global::AddRectangleCommand).AddRectangle(commandManager.Library, id, groupId, lineType, filledType, lineColor, filledColor, thickness, startX, startY, endX, endY, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13947)) as global::Renrano.Command.Schematic.CommandType.AddSubCommand.AddRectangleCommand).AddRectangle(commandManager.Library, id, groupId, lineType, filledType, lineColor, filledColor, thickness, startX, startY, endX, endY, commandManager.CurrentMode);
                 //以降のすべてのメモはこのメモとともに
                 commandManager.CurrentMode.CurrentMode.After();
 
@@ -511,7 +511,7 @@ namespace Renrano.Command.Schematic
                     return CommandResponse.UnOperated;
                 }
 
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13592)) as global::AddSnapPointWithNewIdCommand).AddSnapPointWithNewId(commandManager.Library, groupId, pointX, pointY, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13592)) as global::Renrano.Command.Schematic.CommandType.AddSubCommand.AddSnapPointWithNewIdCommand).AddSnapPointWithNewId(commandManager.Library, groupId, pointX, pointY, commandManager.CurrentMode);
 
 
                 // Operated is returned without checking whether the group exists.
@@ -892,7 +892,7 @@ namespace Renrano.Command.Schematic
                 //次に入れるべきメモ
                 commandManager.Library.Catetaker.EntryCommand(command, Renrano.Data.Memento.CommandEntryType.Primitive);
                 //編集
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13451)) as global::AddSymbolCommand2).CreateSymbol(commandManager.Library, id, path, name, instanceID, pointX, pointY, visible, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13451)) as global::Renrano.Command.Schematic.Operation.AddSymbolCommand2).CreateSymbol(commandManager.Library, id, path, name, instanceID, pointX, pointY, visible, commandManager.CurrentMode);
                 //以降のすべてのメモはこのメモとともに
                 commandManager.CurrentMode.CurrentMode.After();
 
@@ -949,7 +949,7 @@ namespace Renrano.Command.Schematic
                 //次に入れるべきメモ
                 commandManager.Library.Catetaker.EntryCommand(command, Renrano.Data.Memento.CommandEntryType.Primitive);
                 //編集
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13525)) as global::AddSymbolCommand2).CreateSymbol(commandManager.Library, id, path, name, instanceID, libraryInstanceID, symbolGroupInstanceID, gateInstanceID, pointX,
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.Get(13525)) as global::Renrano.Command.Schematic.Operation.AddSymbolCommand2).CreateSymbol(commandManager.Library, id, path, name, instanceID, libraryInstanceID, symbolGroupInstanceID, gateInstanceID, pointX,
                     pointY, visible, commandManager.CurrentMode);
                 //以降のすべてのメモはこのメモとともに
                 commandManager.CurrentMode.CurrentMode.After();

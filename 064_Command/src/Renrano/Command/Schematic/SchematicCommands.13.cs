@@ -7,11 +7,8 @@ using Renrano.Interface.Command;
 using Renrano.Utility.Type;
 using Renrano.Utility.Const;
 using Renrano.Type;
-using Renrano.Data.Collections;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
-using Renrano.Data.Edit;
-using Renrano.Utility.Attribute;
 
 namespace Renrano.Command.Schematic
 {
@@ -546,7 +543,7 @@ namespace Renrano.Command.Schematic
 			{
 				if ((int)ApplicationRole.LimitState < 3)
 				{
-					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailCommandMode("AnnotateReference") as global::AnnotateReferenceCommand).AnnotateReferenceAuto(commandManager.Library, commandManager.CurrentMode);
+					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailCommandMode("AnnotateReference") as global::Renrano.Command.Schematic.Command.Annotate.AnnotateReferenceCommand).AnnotateReferenceAuto(commandManager.Library, commandManager.CurrentMode);
 					return CommandResponse.Operated;
 				}
 				return CommandResponse.UnOperated;
@@ -565,7 +562,7 @@ namespace Renrano.Command.Schematic
 			{
 				if ((int)ApplicationRole.LimitState < 3)
 				{
-					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailCommandMode("AnnotateReference(bool,IDataLibrary,CommandGenerateMode)") as global::AnnotateReferenceCommand).AnnotateReferenceWithDialog(commandManager.Library, isSelectedLibrary, commandManager.CurrentMode);
+					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailCommandMode("AnnotateReference(bool,IDataLibrary,CommandGenerateMode)") as global::Renrano.Command.Schematic.Command.Annotate.AnnotateReferenceCommand).AnnotateReferenceWithDialog(commandManager.Library, isSelectedLibrary, commandManager.CurrentMode);
 					return CommandResponse.Operated;
 				}
 				return CommandResponse.UnOperated;
@@ -584,7 +581,7 @@ namespace Renrano.Command.Schematic
 			{
 				if ((int)ApplicationRole.LimitState < 3)
 				{
-					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailCommandMode("AnnotateReference(Boolean,String,Int32,Int32,AnnotateReferenceDirection,String,Int64,Int64,CommandGenerateMode)") as global::AnnotateReferenceCommand).AnnotateReferenceDirect(commandManager.Library, isSelectedLibrary, path, startIndex, incrementValue, direction, assignedReference, rangeX, rangeY, commandManager.CurrentMode);
+					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailCommandMode("AnnotateReference(Boolean,String,Int32,Int32,AnnotateReferenceDirection,String,Int64,Int64,CommandGenerateMode)") as global::Renrano.Command.Schematic.Command.Annotate.AnnotateReferenceCommand).AnnotateReferenceDirect(commandManager.Library, isSelectedLibrary, path, startIndex, incrementValue, direction, assignedReference, rangeX, rangeY, commandManager.CurrentMode);
 					return CommandResponse.Operated;
 				}
 				return CommandResponse.UnOperated;

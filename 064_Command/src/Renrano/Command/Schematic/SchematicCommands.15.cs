@@ -14,6 +14,7 @@ using Renrano.Data.Interface;
 using Renrano.Command.Schematic.DetailCommandMode;
 
 using Renrano.Type;
+using ClearPlacedComponentsCommand = Renrano.Command.Schematic.Operation.ClearPlacedComponentsCommand;
 
 namespace Renrano.Command.Schematic
 {

@@ -29,11 +29,11 @@ namespace Renrano.Command.Schematic
                 // The >= comparison relies on the order of LimitStateType: ViewOnly and every
                 // state declared after it are blocked. Reordering the enum changes which roles can
                 // run this command.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandStrings.EditPcbImageSnapPcbCommand) as global::PlacePcbImageCommand).PlaceSelectedPcbImage(commandManager.Library, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandStrings.EditPcbImageSnapPcbCommand) as global::Renrano.Command.Schematic.Operation.PlacePcbImageCommand).PlaceSelectedPcbImage(commandManager.Library, commandManager.CurrentMode);
                 // Operated is returned once the mode command has been called. The call returns
                 // nothing, so this does not report whether the snap changed anything.
                 return CommandResponse.Operated;
@@ -72,7 +72,7 @@ namespace Renrano.Command.Schematic
             {
                 // Same ViewOnly gate as the other editing commands; a blocked call returns
                 // UnOperated without looking up the mode command.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -106,7 +106,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -124,7 +124,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(FilledType filledType, LineType lineType, uint filledColor, uint lineColor, long thickness)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -161,11 +161,11 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
-                (AbstractDetailCommandMode.GetCommandSets()[soldafenManager.EditType].GetCommand(CommandStrings.SOLDAFENCommand) as global::SoldafenCommand).RunSoldafen(soldafenManager.Library, soldafenManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[soldafenManager.EditType].GetCommand(CommandStrings.SOLDAFENCommand) as global::Renrano.Command.Schematic.Operation.SoldafenCommand).RunSoldafen(soldafenManager.Library, soldafenManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString()
@@ -193,7 +193,7 @@ namespace Renrano.Command.Schematic
                 // This gate compares against Restricted instead of ViewOnly, so whether this
                 // command runs depends on where Restricted sits relative to ViewOnly in
                 // LimitStateType.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Restricted)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -223,7 +223,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -249,7 +249,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -275,7 +275,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -305,7 +305,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -331,7 +331,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -360,11 +360,11 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
-                (AbstractDetailCommandMode.GetCommandSets()[frameExportManager.EditType].GetCommand(CommandStrings.ExportFrameCommand) as global::SaveFrameCommand).SaveFrameParts(frameExportManager.Library, frameExportManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[frameExportManager.EditType].GetCommand(CommandStrings.ExportFrameCommand) as global::Renrano.Command.Schematic.Operation.SaveFrameCommand).SaveFrameParts(frameExportManager.Library, frameExportManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString()
@@ -386,7 +386,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -419,7 +419,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string file_name, bool is_gate_only)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -456,7 +456,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string file_name)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -482,7 +482,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -512,7 +512,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -541,11 +541,11 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
-                (AbstractDetailCommandMode.GetCommandSets()[extractLibraryManager.EditType].GetCommand(CommandStrings.ExtractSelectedLibrarysToFileCommand) as global::ExtractLibraryCommand).ExtractLibrary(extractLibraryManager.Library, extractLibraryManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[extractLibraryManager.EditType].GetCommand(CommandStrings.ExtractSelectedLibrarysToFileCommand) as global::Renrano.Command.Schematic.Operation.ExtractLibraryCommand).ExtractLibrary(extractLibraryManager.Library, extractLibraryManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString()
@@ -558,11 +558,11 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
-                (AbstractDetailCommandMode.GetCommandSets()[extractLibraryManager.EditType].GetCommand(CommandStrings.ExtractSelectedLibrarysToFileCommandArgument.Title) as global::ExtractLibraryCommand).ExtractLibrary(extractLibraryManager.Library, path, extractLibraryManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[extractLibraryManager.EditType].GetCommand(CommandStrings.ExtractSelectedLibrarysToFileCommandArgument.Title) as global::Renrano.Command.Schematic.Operation.ExtractLibraryCommand).ExtractLibrary(extractLibraryManager.Library, path, extractLibraryManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             /// <summary>
@@ -590,7 +590,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -767,7 +767,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -775,7 +775,7 @@ namespace Renrano.Command.Schematic
                 // arguments.
                 string command = CommandStrings.FixCreatingObjectsCommand;
                 ((IDataCoreInfo)fixCreatingManager.Library).Catetaker.EntryCommand(command, CommandEntryType.EntryWithoutExecution);
-                (AbstractDetailCommandMode.GetCommandSets()[fixCreatingManager.EditType].GetCommand(CommandStrings.FixCreatingObjectsCommand) as global::FixCreatingObjectsCommand).FixTempObjects(fixCreatingManager.Library, fixCreatingManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[fixCreatingManager.EditType].GetCommand(CommandStrings.FixCreatingObjectsCommand) as global::Renrano.Command.Schematic.Operation.FixCreatingObjectsCommand).FixTempObjects(fixCreatingManager.Library, fixCreatingManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString()

@@ -9,6 +9,8 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
+using ImportDxfCommand = Renrano.Command.Schematic.Operation.ImportDxfCommand;
+using ShortcutKeyDownCommand = Renrano.Command.Schematic.Operation.ShortcutKeyDownCommand;
 
 namespace Renrano.Command.Schematic
 {
@@ -40,7 +42,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path, string libraryName, string reference, bool referenceVisible, string symbolGroupInstanceID, string activeGateInstanceId)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -64,7 +66,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LibCommand[9]) as PlaceLibraryCommand).PlaceLibraryFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -124,7 +126,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string operationKey)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LinkElefabCommand[0]) as global::LinkElefabCommand).ExecuteLinkElefab(commandManager.Library, operationKey, commandManager.CurrentMode);
@@ -154,7 +156,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.FreeLineCommand[0]) as FreeLineCommand2).SetFreeLineMode(commandManager.Library, commandManager.CurrentMode);
@@ -168,7 +170,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(LineType lineType, uint lineColor, long thickness,string layer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -204,7 +206,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LineCommand[0]) as PlaceLineCommand).BeginLineMode(commandManager.Library, commandManager.CurrentMode);
@@ -218,7 +220,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(LineType lineType, uint lineColor, long thickness, LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -249,7 +251,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LabelCommand[0]) as PlaceLabelCommand).PlaceLabelFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -263,7 +265,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string text, string fontName, long size, uint color, bool strikeout, bool italic, bool bold, bool underline, long angle, Align align)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -327,7 +329,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string key)
             {
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.KeyUpCommand[0]) as global::KeyUpCommand).DispatchKeyUp(commandManager.Library, key, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.KeyUpCommand[0]) as global::Renrano.Command.Schematic.Operation.KeyUpCommand).DispatchKeyUp(commandManager.Library, key, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString(string key)
@@ -351,7 +353,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.ImageCommand[0]) as PlaceImageCommand).PlaceImageFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -365,7 +367,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -399,7 +401,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -460,7 +462,7 @@ namespace Renrano.Command.Schematic
                 // This command uses the ReadWriteEdit threshold rather than AddRemoveEdit. Hiding
                 // lines is therefore refused only at ReadWriteEdit or higher, not at
                 // AddRemoveEdit.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadWriteEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.HideConnectionLineCommand[0]) as global::HideConnectionLineCommand).HideSelectedConnectionLines(commandManager.Library, commandManager.CurrentMode);
@@ -491,7 +493,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int x, int y)
             {
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LeftMouseDownCommand[0]) as RightMouseDownCommand).ExecuteDetailCommand(commandManager.Library, x, y, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LeftMouseDownCommand[0]) as global::RightMouseDownCommand).ExecuteDetailCommand(commandManager.Library, x, y, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             /// <summary>
@@ -549,7 +551,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.IsoscelesTrianglePolygonCommand[0]) as IsoscelesTrianglePolygonCommand2).CreateIsoscelesTrianglePolygon(commandManager.Library, commandManager.CurrentMode);
@@ -562,7 +564,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(FilledType filledType, LineType lineType, uint filledColor, uint lineColor, long thickness)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -596,7 +598,7 @@ namespace Renrano.Command.Schematic
             {
                 // Refresh is gated by the ReadWriteEdit threshold, like hiding lines, and is not
                 // written to the replay log.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadWriteEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.FRCCommand[0]) as RefreshProjectCommand).RunRefreshProject(commandManager.Library, commandManager.CurrentMode);
@@ -623,7 +625,7 @@ namespace Renrano.Command.Schematic
             {
                 // DXF import is gated like other additions, at AddRemoveEdit or higher. The file
                 // choice happens inside the detail mode, so nothing is logged here.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.AddRemoveEdit)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.ImportDXFCommand[0]) as ImportDxfCommand).ImportDxf(commandManager.Library, commandManager.CurrentMode);

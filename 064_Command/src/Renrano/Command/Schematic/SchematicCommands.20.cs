@@ -1,17 +1,12 @@
 using System.Collections.Generic;
 using Renrano.Command.Schematic.DetailCommandMode;
-using Renrano.Data.Component;
 using Renrano.Data.Interface;
-using Renrano.Data.Component.Symbol;
-using Renrano.Data.Component.Wire;
-using Renrano.Data.Interface.Functional;
-using Renrano.Interface.Authority;
 using Renrano.Interface.Command;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.String;
 using Renrano.Utility.Type;
+using MoveObjectCommand3 = Renrano.Command.Schematic.Command.AxisSymbolic.MoveObjectCommand3;
 
 namespace Renrano.Command.Schematic
 {
@@ -27,7 +22,7 @@ namespace Renrano.Command.Schematic
             {
                 // Edits run only while the role limit is below ReadOnly; at ReadOnly or stricter
                 // nothing is recorded or changed and UnOperated is returned.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The recorded text joins the raw values with commas and no escaping, unlike
                     // GetCommandString, which escapes its arguments.
@@ -79,7 +74,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, int groupId)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var command = "MoveObjectToGroup(" + id.ToString() + "," + groupId.ToString() + ")";
                     commandManager.Library.Catetaker.EntryCommand(command, Data.Memento.CommandEntryType.Edit);
@@ -112,7 +107,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("MoveToPCB") as MovePcbLibraryCommand3).ExecuteMovePcbLibrary(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -138,7 +133,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("MoveSelected") as MoveObjectsCommand).ExecuteMove(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -157,7 +152,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(bool isCut)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var command = "MoveSelectedObjects(" + isCut.ToString() + ")";
                     // The cut flag is recorded under the ClipBoard entry type, because this
@@ -215,7 +210,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("AddNote") as NoteCommand2).PlaceNote(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -233,7 +228,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string title, string text, string fontName, long size, uint color, string layer, long startX, long startY, long endX, long endY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Title, text, font name and layer go in unescaped, so a comma inside any of
                     // them shifts the apparent field boundaries in the recorded text.
@@ -265,7 +260,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("DisplayOnlineBOM") as global::OnlineBomCommand).ExecuteOnlineBom(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -290,9 +285,9 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("OptimizeWire") as global::OptimizeSignalWireCommand).ExecuteOptimize(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("OptimizeWire") as global::Renrano.Command.Schematic.Operation.OptimizeSignalWireCommand).ExecuteOptimize(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -386,7 +381,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("ParallelWire") as ParallelSignalWireCommand2).ApplyParallelSignalWireMode(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -400,7 +395,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(LineType lineType, uint lineColor, long thickness, LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The null-conditional operators leave an empty field in the recorded text
                     // when lineType or lineBrokenType is null, while the commas still keep four
@@ -434,7 +429,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The paste is recorded as the bare name "Paste", which is the same text
                     // GetCommandString returns.
@@ -467,7 +462,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("InputPCB") as CreatePcbImageCommand2).ExecuteCreatePcbImage(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -497,7 +492,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("IOPin") as PlacePinCommand).OpenPlacePinDialog(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -515,7 +510,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path, string libraryName, string pinName, bool pinNameVisible, string PinNo, bool PinNoVisible, ElectricType electricType, bool isNoneCheckConnection)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("IOPin") as PlacePinCommand).CommitPlacePin(commandManager.Library, path, libraryName, pinName, pinNameVisible, PinNo, PinNoVisible, electricType, isNoneCheckConnection, commandManager.CurrentMode);
                 }
@@ -537,7 +532,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path, string libraryName, string pinName, bool pinNameVisible, string PinNo, bool PinNoVisible, ElectricType electricType, bool isNoneCheckConnection, int index, long dx, long dy, int increment)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("IOPin") as PlacePinCommand).CommitSizedPlacePin(commandManager.Library, path, libraryName, pinName, pinNameVisible, PinNo, PinNoVisible, electricType, isNoneCheckConnection, index, dx, dy, increment, commandManager.CurrentMode);
                 }
@@ -566,7 +561,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("InputPinList") as global::PinListCommand).ExecuteOpenPinList(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -596,7 +591,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("Graphic") as PolygonCommand3).EnterPolygonMode(commandManager.Library, commandManager.CurrentMode);
                 }

@@ -11,13 +11,13 @@ using Renrano.Command.Schematic.DetailCommandMode;
 using System.Windows;
 using System.Windows.Forms;
 using System;
-using Renrano.Data.Data;
-using Renrano.Data.UndoRedoEntry;
-using Renrano.Soap.Network.Connect;
 
 namespace Renrano.Command.Schematic
 {
     using Type = Renrano.Utility.Type;
+using Renrano.Command.Schematic.CommandMode;
+using ProjectSettingCommand2 = Renrano.Command.Schematic.Operation.ProjectSettingCommand2;
+using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionOperationCommand;
 
     /// <summary>
     /// 回路エディタにおける、各コマンドの実装群です。
@@ -47,7 +47,7 @@ namespace Renrano.Command.Schematic
                 // The permission check relies on the order of LimitStateType: any level ranked
                 // above Editor is refused, so only Editor and the levels before it may start a
                 // polygon.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     // A refused command returns UnOperated before anything is logged, so the undo
                     // and replay log never holds a command that did not run.
@@ -142,7 +142,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Opening the placement dialog has the same Editor limit as committing a pin.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -188,7 +188,7 @@ namespace Renrano.Command.Schematic
             {
                 // Committing a pin is checked again even though opening the dialog was already
                 // checked, because this overload can also be called directly through replay text.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -241,7 +241,7 @@ namespace Renrano.Command.Schematic
             {
                 // Editing from a previous pin has the same Editor limit as the other pin
                 // operations.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -306,7 +306,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Power pin placement has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -424,7 +424,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Project settings have the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -485,7 +485,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Push back has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     // A refused push back is not logged.
                     return Type.CommandResponse.UnOperated;
@@ -554,7 +554,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute(long x, long y)
             {
                 // Moving the start point has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     // A refused move leaves the start point unchanged.
                     return Type.CommandResponse.UnOperated;
@@ -620,7 +620,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Showing radio buttons has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -748,7 +748,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Starting rectangle placement has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -785,7 +785,7 @@ namespace Renrano.Command.Schematic
                 uint filledColor, uint lineColor, long thickness)
             {
                 // Rectangle placement with values has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -867,7 +867,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Redo has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1017,7 +1017,7 @@ namespace Renrano.Command.Schematic
             {
                 // This check uses PcbShow instead of Editor as the limit, so which levels are
                 // allowed depends on where PcbShow sits in LimitStateType.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.PcbShow)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1078,7 +1078,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // This uses the same PcbShow limit as the command that refreshes all PCB images.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.PcbShow)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1141,12 +1141,12 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Opening the relative move dialog has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
 
-                (GetCommandSets()[commandManager.EditType].GetCommandMode(SchematicCommandMode.RelativeMove) as global::RelativeMoveCommand).OpenRelativeMoveDialog(
+                (GetCommandSets()[commandManager.EditType].GetCommandMode(SchematicCommandMode.RelativeMove) as global::Renrano.Command.Schematic.Operation.RelativeMoveCommand).OpenRelativeMoveDialog(
                     commandManager.Library,
                     commandManager.CurrentMode);
 
@@ -1174,7 +1174,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute(long relativeX, long relativeY, int copyCount)
             {
                 // Running the relative move has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1183,7 +1183,7 @@ namespace Renrano.Command.Schematic
                 // example, 100, -50 and 3 give "RelativeMove&&100,-50,3||". The entry is written
                 // before the move runs.
                 commandManager.Library.Catetaker.EntryCommand("RelativeMove&&" + relativeX.ToString() + "," + relativeY.ToString() + "," + copyCount.ToString() + "||", CommandEntryType.UI);
-                (GetCommandSets()[commandManager.EditType].GetCommandMode(SchematicCommandMode.RelativeMove) as global::RelativeMoveCommand).ExecuteRelativeMove(
+                (GetCommandSets()[commandManager.EditType].GetCommandMode(SchematicCommandMode.RelativeMove) as global::Renrano.Command.Schematic.Operation.RelativeMoveCommand).ExecuteRelativeMove(
                     commandManager.Library,
                     relativeX, relativeY,
                     copyCount,
@@ -1246,7 +1246,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // Reloading all device blocks uses the PcbShow limit, not Editor.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.PcbShow)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1308,7 +1308,7 @@ namespace Renrano.Command.Schematic
             {
                 // Reloading the library uses the Editor limit, which is stricter than the PcbShow
                 // limit used for device block reloads.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.Editor)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1369,7 +1369,7 @@ namespace Renrano.Command.Schematic
             public Type.CommandResponse Exucecute()
             {
                 // This uses the same PcbShow limit as reloading all device blocks.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.PcbShow)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }

@@ -8,6 +8,7 @@ using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
+using ReplaceAlternativeLibraryCommand = Renrano.Command.Schematic.Operation.ReplaceAlternativeLibraryCommand;
 
 namespace Renrano.Command.Schematic
 {

@@ -4,6 +4,8 @@ using Renrano.Interface.Command;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
+using PowerPinReplaceCommand = Renrano.Command.Schematic.DetailCommand.PowerPinReplaceCommand;
+using SymbolReplaceCommand = Renrano.Command.Schematic.DetailCommand.SymbolReplaceCommand;
 
 namespace Renrano.Command.Schematic
 {   
@@ -26,7 +28,7 @@ namespace Renrano.Command.Schematic
             {
                 // Editing is allowed only while the licence limit is below ViewerOnly; at
                 // ViewerOnly or above nothing runs and UnOperated is returned.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(4381)) as ReplacePinsCommand).ReplacePins(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -134,7 +136,7 @@ namespace Renrano.Command.Schematic
             {
                 // The same licence gate as the other replace commands: below ViewerOnly runs the
                 // port replacement, otherwise UnOperated is returned.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(4423)) as ReplacePortsCommand).ReplacePorts(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -239,7 +241,7 @@ namespace Renrano.Command.Schematic
                 // The lookup result is cast with "as". If the registered command is not a
                 // PowerPinReplaceCommand, the call throws a NullReferenceException instead of
                 // returning UnOperated.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(4523)) as PowerPinReplaceCommand).PlacePowerPinReplacement(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -343,7 +345,7 @@ namespace Renrano.Command.Schematic
             {
                 // Below ViewerOnly the symbol replacement runs; otherwise nothing changes and
                 // UnOperated is returned.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(4581)) as SymbolReplaceCommand).PlaceSymbolReplacement(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -453,7 +455,7 @@ namespace Renrano.Command.Schematic
             {
                 // The licence gate comes before journaling, so a refused call leaves no entry in
                 // the undo history.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The journal entry is built by plain concatenation of the id and the three
                     // instance IDs with fixed separators, in the same order as the parameters.
@@ -575,7 +577,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(string beforeNetName, string afterNetName)
             {
                 // Refused licences return UnOperated before anything is journaled or renamed.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Journal text is the old and new net names joined with fixed separators, old
                     // name first.
@@ -637,7 +639,7 @@ namespace Renrano.Command.Schematic
             {
                 // This overload targets one object by id; it uses the same licence gate as the
                 // name-only form.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // This journal text carries the object id ahead of the two names, so it is
                     // distinct from the name-only entry.
@@ -758,7 +760,7 @@ namespace Renrano.Command.Schematic
             {
                 // Below ViewerOnly the rename is journaled and applied; otherwise UnOperated with
                 // no side effects.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Journal text uses its own separators, so these entries are not confused with
                     // those of ResetNetNameCommand.
@@ -975,7 +977,7 @@ namespace Renrano.Command.Schematic
             {
                 // The parameterless form only opens the scale dialog, so it writes nothing to the
                 // undo history here.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7973)) as ScaleSchematicCommand).ShowScaleDialog(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -1016,7 +1018,7 @@ namespace Renrano.Command.Schematic
             {
                 // The rate form performs the scaling itself; refused licences return UnOperated
                 // before anything is journaled.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The rate is written with double.ToString(), which uses the current culture's
                     // number format. For example, 1.5 may be written as "1,5".
@@ -1131,7 +1133,7 @@ namespace Renrano.Command.Schematic
             {
                 // The retype is delegated to DispatchByCurrentType, which decides from the current
                 // mode what to retype. It is gated like the other edits.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(8061)) as DispatchDetailCommand).DispatchByCurrentType(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -1558,7 +1560,7 @@ namespace Renrano.Command.Schematic
             {
                 // The parameterless form rotates at a point chosen by the detail command; the
                 // coordinate overload supplies the point explicitly.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(8177)) as RotateCreatingCommand).RotateCreatingAtPoint(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -1600,7 +1602,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(long pointX, long pointY)
             {
                 // The coordinates are passed through unchanged as long values.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7719)) as RotateCreatingCommand).RotateCreatingAtCoordinates(this.commandManager.Library, pointX, pointY, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -1711,7 +1713,7 @@ namespace Renrano.Command.Schematic
             {
                 // This command is wired to MoveCreatingObjectsCommand.MoveToCursorPoint, not to a
                 // rotation method; changing the lookup changes what the command does.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7700)) as MoveCreatingObjectsCommand).MoveToCursorPoint(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -1752,7 +1754,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(long pointX, long pointY)
             {
                 // The explicit-point form calls MoveToPoint with the given coordinates.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7766)) as MoveCreatingObjectsCommand).MoveToPoint(this.commandManager.Library, pointX, pointY, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -1863,7 +1865,7 @@ namespace Renrano.Command.Schematic
             {
                 // Each temporary object is rotated through RotateTempObjects; the call is gated
                 // like the other edits.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7827)) as RotateTempObjectsCommand).RotateTempObjects(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -1972,7 +1974,7 @@ namespace Renrano.Command.Schematic
             {
                 // "global::" is needed because this nested class has the same name as the detail
                 // command it casts to; without it the cast would resolve to the nested class.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7477)) as global::RotateCreatingObjectsCommand).RotateCreatingObjects(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -2014,7 +2016,7 @@ namespace Renrano.Command.Schematic
             {
                 // The same global:: qualification applies; this form rotates about the given
                 // coordinates.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7541)) as global::RotateCreatingObjectsCommand).RotateCreatingObjects(this.commandManager.Library, pointX, pointY, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -2124,7 +2126,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // The parameterless form rotates about the centre through RotateAtCenter.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7604)) as RotateCreatingClockwiseAutoFitOffCommand).RotateAtCenter(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -2165,7 +2167,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(long pointX, long pointY)
             {
                 // The explicit-point form calls RotateAtPoint with the given coordinates.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7616)) as RotateCreatingClockwiseAutoFitOffCommand).RotateAtPoint(this.commandManager.Library, pointX, pointY, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;
@@ -2276,7 +2278,7 @@ namespace Renrano.Command.Schematic
             {
                 // Below ViewerOnly the clockwise individual rotation of temporary objects runs;
                 // otherwise UnOperated is returned.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand(StringTable.GetString(7199)) as RotateCreatingClockwiseAutoFitOffIndividuallyCommand).RotateTempObjects(this.commandManager.Library, this.commandManager.CurrentMode);
                 else
                     return CommandResponse.UnOperated;

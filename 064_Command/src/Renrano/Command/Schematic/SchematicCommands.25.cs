@@ -8,6 +8,8 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
+using SetActiveSymbolGroupCommand = Renrano.Command.Schematic.DetailCommand.SetActiveSymbolGroupCommand;
+using ToggleAutoRouteModeCommand = Renrano.Command.Schematic.Operation.ToggleAutoRouteModeCommand;
 namespace Renrano.Command.Schematic
 {
 	public partial class SchematicCommands : ISchematicCommands, ISchematicCommandsExpansion
@@ -221,7 +223,7 @@ namespace Renrano.Command.Schematic
 				// name, or the number if the value is not a defined member.
 				string cachedCommand = StringTable.gby(25965) + id + StringTable.gby(25975) + align + StringTable.gby(25969);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25971)) as SetAlignCommand).ApplyAlign(commandManager.Library, id, align, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25971)) as global::SetAlignCommand).ApplyAlign(commandManager.Library, id, align, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -264,7 +266,7 @@ namespace Renrano.Command.Schematic
 				// recorded line.
 				string cachedCommand = StringTable.gby(25934) + id + StringTable.gby(26018) + path + StringTable.gby(26031);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26024)) as global::SetAlternateAxisSymbolPathCommand).SetAlternateAxisSymbolPath(commandManager.Library, id, path, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26024)) as global::Renrano.Command.Schematic.DetailCommand.SetAlternateAxisSymbolPathCommand).SetAlternateAxisSymbolPath(commandManager.Library, id, path, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -523,7 +525,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25383) + id + StringTable.gby(25390) + bold + StringTable.gby(25384);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25386)) as global::SetBoldCommand).ApplyBold(commandManager.Library, id, bold, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25386)) as global::Renrano.Command.Schematic.Operation.SetBoldCommand).ApplyBold(commandManager.Library, id, bold, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -567,7 +569,7 @@ namespace Renrano.Command.Schematic
 				// follows, unlike the object edits.
 				string cachedCommand = StringTable.gby(25351) + isToBottom + StringTable.gby(25372);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Flash);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25374)) as global::SetBusLipperDirectionCommand).SetBusLipperDirection(commandManager.Library, isToBottom, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25374)) as global::Renrano.Command.Schematic.DetailCommand.SetBusLipperDirectionCommand).SetBusLipperDirection(commandManager.Library, isToBottom, commandManager.CurrentMode);
 				return CommandResponse.Operated;
 			}
 
@@ -610,7 +612,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25423) + step + StringTable.gby(25433);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Flash);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25435)) as global::SetBusLipperStepCommand).SetBusLipperStep(commandManager.Library, step, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25435)) as global::Renrano.Command.Schematic.DetailCommand.SetBusLipperStepCommand).SetBusLipperStep(commandManager.Library, step, commandManager.CurrentMode);
 				return CommandResponse.Operated;
 			}
 
@@ -649,7 +651,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25478) + id + StringTable.gby(25491) + visible + StringTable.gby(25501);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25503)) as global::SetBusRuleVisibleCommand).ApplyBusRuleVisible(commandManager.Library, id, visible, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25503)) as global::Renrano.Command.Schematic.Operation.SetBusRuleVisibleCommand).ApplyBusRuleVisible(commandManager.Library, id, visible, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -690,7 +692,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25540) + id + StringTable.gby(25557) + circleType + StringTable.gby(25559);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25553)) as global::SetCircleTypeCommand).ApplyCircleType(commandManager.Library, id, circleType, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25553)) as global::Renrano.Command.Schematic.Operation.SetCircleTypeCommand).ApplyCircleType(commandManager.Library, id, circleType, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}

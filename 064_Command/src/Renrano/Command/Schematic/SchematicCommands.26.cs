@@ -10,6 +10,8 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Interface;
 using Renrano.Utility.Type;
+using SetAlignCommand2 = Renrano.Command.Schematic.Operation.SetAlignCommand2;
+using SetAngleCommand2 = Renrano.Command.Schematic.Operation.SetAngleCommand2;
 
 namespace Renrano.Command.Schematic
 {
@@ -23,11 +25,11 @@ namespace Renrano.Command.Schematic
                     public CommandResponse Exucecute(Align align)
                     {
                         // Every Exucecute in these commands runs only while
-                        // ApplicationRole.LimitState is below LimitStateType.Window. At Window or
+                        // ApplicationRole.LimitState is below LimitStateType.CannotSaveLimitUnderReview. At Window or
                         // above nothing is logged or applied, and UnOperated is returned, so
                         // callers must check the result rather than assume the setting took
                         // effect.
-                        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                         {
                             //履歴に保存するコマンドを生成し、保存する
                             var commandString = Properties.Resources.クリエイティングオブジェクトズアラインヲ引数トシテコマンドヲ作成 + align + Properties.Resources.ヲ作成シマシタ;
@@ -97,7 +99,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long angle)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトアングルヲ引数トシテコマンドヲ作成 + angle + Properties.Resources.ヲ作成シマシタ;
@@ -153,7 +155,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(bool bold)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトボールドヲ引数トシテコマンドヲ作成 + bold + Properties.Resources.ヲ作成シマシタ;
@@ -198,7 +200,7 @@ namespace Renrano.Command.Schematic
             {
                 // Only the role check guards this call. Because no history entry is written, this
                 // change leaves no trace in the Catetaker log.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -243,7 +245,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(uint filledColor)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘフイルドカラーヲ引数トシテコマンドヲ作成 + filledColor + Properties.Resources.ヲ作成シマシタ;
@@ -274,7 +276,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘフイルドカラーコマンドヲ作成;
@@ -319,7 +321,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(FilledType filledType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトフイルドタイプヲ引数トシテコマンドヲ作成 + filledType + Properties.Resources.ヲ作成シマシタ;
@@ -365,7 +367,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string fontName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトフォント + fontName + Properties.Resources.ヲ引数トシテコマンドヲ作成シマシタ;
@@ -408,7 +410,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(bool isClockwise)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -448,7 +450,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(bool italic)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトイタリックヲ引数トシテコマンドヲ作成 + italic + Properties.Resources.ヲ作成シマシタ;
@@ -495,7 +497,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトレイヤーヲ引数トシテコマンドヲ作成 + layer + Properties.Resources.ヲ作成シマシタ;
@@ -537,7 +539,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトラインブロークンヲ引数トシテコマンドヲ作成 + lineBrokenType + Properties.Resources.ヲ作成シマシタ;
@@ -583,7 +585,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(uint lineColor)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘラインカラーヲ引数トシテコマンドヲ作成 + lineColor + Properties.Resources.ヲ作成シマシタ;
@@ -610,7 +612,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘラインカラーコマンドヲ作成;
@@ -662,7 +664,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -684,7 +686,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long thickness)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -722,7 +724,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(LineType lineType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトライタイプヲ引数トシテコマンドヲ作成 + lineType + Properties.Resources.ヲ作成シマシタ;
@@ -770,7 +772,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string reference)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -813,7 +815,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string text)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Window)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトテキスト + text + Properties.Resources.ヲ引数トシテコマンドヲ作成シマシタ;

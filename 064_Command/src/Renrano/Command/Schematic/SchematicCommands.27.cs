@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Renrano.Data.Interface;
 using Renrano.Interface.Command;
-using Renrano.Resources.ViewModel;
 using Renrano.Type;
 using Renrano.Utility.Command;
 using Renrano.Utility.Type;
@@ -19,10 +18,10 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(uint color)
             {
-                // Only limit states below LimitStateType.limit let the command run. At limit or
+                // Only limit states below LimitStateType.CannotSaveLimitUnderReview let the command run. At limit or
                 // above it returns UnOperated without touching the library, the history or the
                 // edit mode.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("TextEditCommand") as global::SetCreatingObjectsTextColorCommand).ApplyTextColor(commandManager.Library, color, commandManager.CurrentMode);
                 }
@@ -44,7 +43,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("TextEditCommand") as global::SetCreatingObjectsTextColorCommand).PickTextColor(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -79,7 +78,7 @@ namespace Renrano.Command.Schematic
             {
                 // The handler is looked up again on each call from the command set of the current
                 // EditType, so it follows whichever edit type is active when the command runs.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     // The history text joins the raw value with a space, for example size 12 gives
                     // "SchematicSetCreatingObjectsTextSizeCommand 12". GetCommandString passes the
@@ -120,7 +119,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long thickness)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetCreatingObjectsThicknessCommand " + thickness + @"";
 
@@ -144,7 +143,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetCreatingObjectsThicknessCommand";
 
@@ -181,7 +180,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(bool underline)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetCreatingObjectsUnderlineCommand " + underline + @"";
 
@@ -218,7 +217,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string activeSymbolPath)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
 
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("CreateCommand") as ReplaceAlternateSymbolCommand).ReplaceAlternateSymbol(commandManager.Library, activeSymbolPath, commandManager.CurrentMode);
@@ -253,7 +252,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, string deviceID)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     // The id and deviceID are separated by a single space. The deviceID is written
                     // as given, without escaping.
@@ -296,7 +295,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, string sheetName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetDeviceSheetNameCommand " + id + @" " + sheetName + @"";
 
@@ -334,7 +333,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, ElectricType electricType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetElectricTypeCommand " + id + @" " + electricType + @"";
 
@@ -373,13 +372,13 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, long endAngle)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetEndAngleCommand " + id + @" " + endAngle + @"";
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("ArcEditCommand") as global::SetEndAngleCommand).ApplyEndAngle(commandManager.Library, id, endAngle, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("ArcEditCommand") as global::Renrano.Command.Schematic.Operation.SetEndAngleCommand).ApplyEndAngle(commandManager.Library, id, endAngle, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
@@ -412,13 +411,13 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, long endX, long endY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetEndPointCommand " + id + @" " + endX + @" " + endY + @"";
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("ResizeCommand") as global::SetEndPointCommand).ApplyEndPoint(commandManager.Library, id, endX, endY, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("ResizeCommand") as global::Renrano.Command.Schematic.Operation.SetEndPointCommand).ApplyEndPoint(commandManager.Library, id, endX, endY, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
@@ -451,7 +450,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, bool isExpansion)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetExpansionCommand " + id + @" " + isExpansion + @"";
 
@@ -489,13 +488,13 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, uint filledColor)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetFilledColorCommand " + id + @" " + filledColor.ToString() + @"";
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::SetFilledColorCommand).ApplyFilledColor(commandManager.Library, id, filledColor, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::Renrano.Command.Schematic.Operation.SetFilledColorCommand).ApplyFilledColor(commandManager.Library, id, filledColor, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
@@ -528,13 +527,13 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, FilledType filledType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetFilledTypeCommand " + id + @" " + filledType + @"";
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::SetFilledTypeCommand).ApplyFilledType(commandManager.Library, id, filledType, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::Renrano.Command.Schematic.Operation.SetFilledTypeCommand).ApplyFilledType(commandManager.Library, id, filledType, commandManager.CurrentMode);
                     commandManager.CurrentMode.CurrentMode.After();
                 }
                 else
@@ -566,10 +565,10 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("MoveEditCommand") as global::SetFlexibleSignalWireMoveModeCommand).ClearLockMoveMode(commandManager.Library, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("MoveEditCommand") as global::Renrano.Command.Schematic.Operation.SetFlexibleSignalWireMoveModeCommand).ClearLockMoveMode(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                 {
@@ -600,7 +599,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, string fontName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     var logInfo = @"SchematicSetFontCommand " + id + @" " + fontName + @"";
 
@@ -639,7 +638,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
 
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("FrameCommand") as global::SetFrameCommand).ImportFrameFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -662,7 +661,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.limit)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
 
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("FrameCommand") as global::SetFrameCommand).ApplyTemporaryFrame(commandManager.Library, path, commandManager.CurrentMode);

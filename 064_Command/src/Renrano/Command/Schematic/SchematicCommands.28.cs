@@ -22,7 +22,7 @@ namespace Renrano.Command.Schematic
                 // Only a limit state strictly below ReadOnly may edit; at ReadOnly or any higher
                 // level nothing runs and UnOperated is returned, so the caller can tell a refused
                 // edit from a done one.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(26657)) as global::SetFrameCommand).CreateFrameWithFont(commandManager.Library, width, height, row, column, rowZoningSymbolType, columnZoningSymbolType, margin, color, thickness, fontName, size, commandManager.CurrentMode);
                 }
@@ -44,7 +44,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute(string path, string libraryName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(26684)) as global::SetFrameCommand).LoadFrameFromPath(commandManager.Library, path, libraryName, commandManager.CurrentMode);
                 }
@@ -84,7 +84,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute(long grid)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The undo entry is built from grid.ToString(), not from
                     // CommandAnalyzer.Escape, so it can differ in form from the line
@@ -112,7 +112,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(26729)) as SetGridStepCommand).PromptGridStep(schematicManager.Library, schematicManager.CurrentMode);
                 }
@@ -153,7 +153,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, string group_name)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The group name is joined in raw, without escaping; a name holding spaces or
                     // a newline is written into the undo entry as it stands, while
@@ -198,7 +198,7 @@ namespace Renrano.Command.Schematic
 
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, long height)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Example: id 12 and height 500 give the entry "setHeight 12 500" followed by
                     // a newline.
@@ -281,7 +281,7 @@ namespace Renrano.Command.Schematic
 
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, string path)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The path is joined unescaped, so a path with spaces becomes several tokens
                     // in this entry; GetCommandString escapes it instead.
@@ -320,7 +320,7 @@ namespace Renrano.Command.Schematic
 
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, string instanceID)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The instance ID string is joined unescaped, the same as the group name and
                     // image path entries.
@@ -361,7 +361,7 @@ namespace Renrano.Command.Schematic
             {
                 // The net-colour flag applies to the whole library, not to one element, so it
                 // takes no id and records no undo entry.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(30481)) as SetNetColorVisibilityCommand).SetNetColorVisibility(schematicManager.Library, is_applying_net_color, schematicManager.CurrentMode);
                 }
@@ -395,7 +395,7 @@ namespace Renrano.Command.Schematic
 
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool is_checked)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // bool.ToString() writes "True" or "False"; this entry may therefore differ
                     // from the form CommandAnalyzer.Escape gives for the same flag.
@@ -436,7 +436,7 @@ namespace Renrano.Command.Schematic
             {
                 // This flag is applied without an undo entry and without a follow-up After() call,
                 // unlike setIsChecked and setIsNoneCheckConnection.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(30647)) as ClockwiseCommand).ApplyClockwise(schematicManager.Library, id, isClockwise, schematicManager.CurrentMode);
                 }
@@ -473,7 +473,7 @@ namespace Renrano.Command.Schematic
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool is_hidden_gate_number)
             {
                 // Applied directly, with no caretaker entry and no After() notification.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(30614)) as HiddenGateNumberCommand).ApplyHiddenGateNumber(schematicManager.Library, id, is_hidden_gate_number, schematicManager.CurrentMode);
                 }
@@ -508,7 +508,7 @@ namespace Renrano.Command.Schematic
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool is_mecanism_element)
             {
                 // Applied directly, with no caretaker entry and no After() notification.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(30673)) as MecanismElementCommand).ApplyMecanismElement(schematicManager.Library, id, is_mecanism_element, schematicManager.CurrentMode);
                 }
@@ -543,7 +543,7 @@ namespace Renrano.Command.Schematic
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool is_nomount)
             {
                 // Applied directly, with no caretaker entry and no After() notification.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(30230)) as NoMountCommand).ApplyNoMount(schematicManager.Library, id, is_nomount, schematicManager.CurrentMode);
                 }
@@ -577,7 +577,7 @@ namespace Renrano.Command.Schematic
 
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool isNoneCheckConnection)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Example: id 7 with true gives "setIsNoneCheckConnection 7 True" followed by
                     // a newline.
@@ -617,7 +617,7 @@ namespace Renrano.Command.Schematic
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool output_bom)
             {
                 // Applied directly, with no caretaker entry and no After() notification.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(30352)) as OutputBomCommand).ApplyOutputBom(schematicManager.Library, id, output_bom, schematicManager.CurrentMode);
                 }
@@ -651,7 +651,7 @@ namespace Renrano.Command.Schematic
 
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool isUnAnnotateReference)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The entry is written before ApplyUnAnnotateReference runs, and After()
                     // follows so the mode sees the new state.
@@ -691,7 +691,7 @@ namespace Renrano.Command.Schematic
             public Renrano.Utility.Type.CommandResponse Exucecute(int id, bool is_variation_component)
             {
                 // Applied directly, with no caretaker entry and no After() notification.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[schematicManager.EditType].GetCommand(StringTable.GetString(30067)) as SetVariationComponentCommand).ApplyVariationComponent(schematicManager.Library, id, is_variation_component, schematicManager.CurrentMode);
                 }

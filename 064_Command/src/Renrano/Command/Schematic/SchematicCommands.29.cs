@@ -451,7 +451,7 @@ namespace Renrano.Command.Schematic
                     return CommandResponse.UnOperated;
 
                 (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType]["SetLockSignalWireMoveModeCommand"]
-                    as global::SetLockSignalWireMoveModeCommand).SetLockMoveMode(commandManager.Library, commandManager.CurrentMode);
+                    as global::Renrano.Command.Schematic.Operation.SetLockSignalWireMoveModeCommand).SetLockMoveMode(commandManager.Library, commandManager.CurrentMode);
 
                 return CommandResponse.Operated;
             }
@@ -572,7 +572,7 @@ namespace Renrano.Command.Schematic
                 commandManager.Library.Catetaker.EntryCommand(commandstring, CommandEntryType.Command);
 
                 (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType]["SetNetNameCommand"]
-                    as global::SetNetNameCommand).ApplyNetName(commandManager.Library, id, netName, commandManager.CurrentMode);
+                    as global::Renrano.Command.Schematic.Operation.SetNetNameCommand).ApplyNetName(commandManager.Library, id, netName, commandManager.CurrentMode);
 
                 commandManager.CurrentMode.CurrentMode.After();
 

@@ -12,7 +12,7 @@ namespace Renrano.Command.Schematic {
 			public Utility.Type.CommandResponse Exucecute( int id, long pointX, long pointY ) {
 				// Editing is allowed only while the licence level is below ViewOnly. At ViewOnly
 				// or above, nothing is recorded or applied and UnOperated is returned.
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// Example: id 5 at (100, -200) records "SetObjectOriginCommand 5 100 -200\n".
 					var commandString = "SetObjectOriginCommand " + id.ToString() + " " + pointX.ToString() + " " + pointY.ToString() + "\n";
 					// The command line is recorded before the change is applied, so the recorded
@@ -55,7 +55,7 @@ namespace Renrano.Command.Schematic {
 			/// toggle snapping.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( bool enable ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// bool.ToString() writes "True" or "False", so the line reads, for example,
 					// "SetObjectSnapEnableCommand True\n".
 					var commandString = "SetObjectSnapEnableCommand " + enable.ToString() + "\n";
@@ -91,7 +91,7 @@ namespace Renrano.Command.Schematic {
 			/// the objects.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( long pointX, long pointY ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// Example: (300, 0) records "SetOriginCommand 300 0\n".
 					var commandString = "SetOriginCommand " + pointX.ToString() + " " + pointY.ToString() + "\n";
 					manager.Library.Catetaker.EntryCommand( commandString, QD.Memento.CommandEntryType.ParameterCommand ); // カンニングペーパー
@@ -126,7 +126,7 @@ namespace Renrano.Command.Schematic {
 			/// newline.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute() {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					var commandString = "SetOriginModeCommand" + "\n";
 					// This is recorded as a VisibleCommand; entering the mode is a visible step
 					// rather than a parameter edit.
@@ -160,7 +160,7 @@ namespace Renrano.Command.Schematic {
 			/// check of its own.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( long pitch ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					( DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommandMode( "SetParallelPitchCommandMode" ) as global::SetParallelPitchCommand2 ).
 						SetSharedParallelPitch( manager.Library, pitch, manager.CurrentMode );
 				} else {
@@ -189,7 +189,7 @@ namespace Renrano.Command.Schematic {
 			/// the library.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( int symbolId, string libraryInstanceId, int gateIndex ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// libraryInstanceId is inserted without quoting, so the recorded line has
 					// exactly three space-separated arguments only when the id contains no spaces.
 					var commandString = "SetParentLibraryCommand " + symbolId.ToString() + " " + libraryInstanceId + " " + gateIndex.ToString() + "\n";
@@ -214,7 +214,7 @@ namespace Renrano.Command.Schematic {
 			/// place.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( int symbolId, string libraryInstanceId, string groupInstanceId, string gateInstanceId ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// The four arguments are written in the same order the method takes them:
 					// symbol, library, group, gate.
 					var commandString = "SetParentLibraryCommand " + symbolId.ToString() + " " + libraryInstanceId + " " + groupInstanceId + " " + gateInstanceId + "\n";
@@ -249,7 +249,7 @@ namespace Renrano.Command.Schematic {
 			/// example, 1 and 2 mean half size.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( int id, double numerator, double denominator ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// double.ToString() follows the current culture, so the decimal separator in
 					// the recorded line depends on the machine's settings.
 					var commandString = "SetPCBImageScaleCommand " + id.ToString() + " " + numerator.ToString() + " " + denominator.ToString() + "\n";
@@ -284,7 +284,7 @@ namespace Renrano.Command.Schematic {
 			/// the view direction.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( int id, string pcb_image_type ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					( DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommandMode( "SetPCBImageTypeCommandMode" ) as global::SetPcbImageViewDirectionCommand ).
 						SetPcbImageViewDirection( manager.Library, id, pcb_image_type, manager.CurrentMode );
 				} else {
@@ -334,7 +334,7 @@ namespace Renrano.Command.Schematic {
 			}
 
 			public Utility.Type.CommandResponse Exucecute( int id, string pinName ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// pinName is appended as is. A name that contains spaces or a newline changes
 					// how the recorded line splits.
 					var commandString = "SetPinNameCommand " + id.ToString() + " " + pinName + "\n";
@@ -366,7 +366,7 @@ namespace Renrano.Command.Schematic {
 			}
 
 			public Utility.Type.CommandResponse Exucecute( int id, string PinNo ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// The pin number is a string, so values that are not numeric are recorded
 					// unchanged.
 					var commandString = "SetPinNoCommand " + id.ToString() + " " + PinNo + "\n";
@@ -429,7 +429,7 @@ namespace Renrano.Command.Schematic {
 			}
 
 			public Utility.Type.CommandResponse Exucecute( int id, string pinSwapId ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// The swap id is recorded as text, exactly as given.
 					var commandString = "SetPinSwapIDCommand " + id.ToString() + " " + pinSwapId + "\n";
 					manager.Library.Catetaker.EntryCommand( commandString, QD.Memento.CommandEntryType.ParameterCommand ); // カンニングペーパー
@@ -462,11 +462,11 @@ namespace Renrano.Command.Schematic {
 			/// This overload moves the whole object so that it sits at (pointX, pointY).
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( int id, long pointX, long pointY ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					var commandString = "SetPointCommand " + id.ToString() + " " + pointX.ToString() + " " + pointY.ToString() + "\n";
 					manager.Library.Catetaker.EntryCommand( commandString, QD.Memento.CommandEntryType.ParameterCommand ); // カンニングペーパー
 
-					( DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommandMode( "SetPointCommandMode" ) as global::MoveObjectCommand4 ).
+					( DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommandMode( "SetPointCommandMode" ) as global::Renrano.Command.Schematic.Operation.MoveObjectCommand4 ).
 						MoveObjectTo( manager.Library, id, pointX, pointY, manager.CurrentMode );
 					manager.CurrentMode.CurrentMode.After();
 				} else {
@@ -486,13 +486,13 @@ namespace Renrano.Command.Schematic {
 			/// SetObjectPointAt.
 			/// </summary>
 			public Utility.Type.CommandResponse Exucecute( int id, int index, long pointX, long pointY ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// Example: id 3, index 1, (10, 20) records "SetPointCommand 3 1 10 20\n". The
 					// extra argument is what tells this form apart from the three-argument one.
 					var commandString = "SetPointCommand " + id.ToString() + " " + index.ToString() + " " + pointX.ToString() + " " + pointY.ToString() + "\n";
 					manager.Library.Catetaker.EntryCommand( commandString, QD.Memento.CommandEntryType.ParameterCommand ); // カンニングペーパー
 
-					( DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommandMode( "SetPointCommandMode" ) as global::MoveObjectCommand4 ).
+					( DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommandMode( "SetPointCommandMode" ) as global::Renrano.Command.Schematic.Operation.MoveObjectCommand4 ).
 						SetObjectPointAt( manager.Library, id, index, pointX, pointY, manager.CurrentMode );
 					manager.CurrentMode.CurrentMode.After();
 				} else {
@@ -517,7 +517,7 @@ namespace Renrano.Command.Schematic {
 			}
 
 			public Utility.Type.CommandResponse Exucecute( int id, QT.PortAlignType portAlign ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// Concatenating an enum writes its member name, not its numeric value.
 					var commandString = "SetPortAlignCommand " + id.ToString() + " " + portAlign + "\n";
 					manager.Library.Catetaker.EntryCommand( commandString, QD.Memento.CommandEntryType.ParameterCommand ); // カンニングペーパー
@@ -548,7 +548,7 @@ namespace Renrano.Command.Schematic {
 			}
 
 			public Utility.Type.CommandResponse Exucecute( int id, QT.PortIOType portIOType ) {
-				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewOnly ) {
+				if ( QU.Const.ApplicationRole.LimitState < Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ) {
 					// As with port alignment, the IO type is recorded by its enum member name.
 					var commandString = "SetPortIOTypeCommand " + id.ToString() + " " + portIOType + "\n";
 					manager.Library.Catetaker.EntryCommand( commandString, QD.Memento.CommandEntryType.ParameterCommand ); // カンニングペーパー

@@ -6,6 +6,14 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using Renrano.Command.Schematic.DetailCommandMode;
 using Renrano.Type;
+using AlignObjectsCommand = Renrano.Command.Schematic.Operation.AlignObjectsCommand;
+using BoldCommand = Renrano.Command.Schematic.Operation.BoldCommand;
+using BusRuleVisibleCommand = Renrano.Command.Schematic.Operation.BusRuleVisibleCommand;
+using CircleTypeCommand = Renrano.Command.Schematic.Operation.CircleTypeCommand;
+using EndAngleCommand = Renrano.Command.Schematic.Operation.EndAngleCommand;
+using SetObjectAngleCommand = Renrano.Command.Schematic.Operation.SetObjectAngleCommand;
+using SetObjectAttributeCommand = Renrano.Command.Schematic.Operation.SetObjectAttributeCommand;
+using SetObjectRadiusCommand = Renrano.Command.Schematic.Operation.SetObjectRadiusCommand;
 
 namespace Renrano.Command.Schematic
 {

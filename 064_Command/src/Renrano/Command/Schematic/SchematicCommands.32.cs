@@ -23,7 +23,7 @@ namespace Renrano.Command.Schematic
                 // Editing is allowed only when LimitState orders strictly before Viewer. Viewer,
                 // and any state ordered after it, gets UnOperated and changes nothing. The same
                 // check guards every Exucecute in this file.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The history text is built with plain concatenation, not
                     // CommandAnalyzer.Escape. A null line type adds nothing between the
@@ -70,7 +70,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string pcb_image_type)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(17120)) as PcbImageTypeCommand).ApplyPcbImageType(commandManager.Library, pcb_image_type, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -101,7 +101,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(string name)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The name is inserted raw, without quotes or escaping. A name "ABC" gives
                     // "SetSelectedObjectsPCBLibraryName(ABC)". A name that contains a comma or
@@ -141,7 +141,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(double numerator,double denominator)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16724)) as PcbImageScaleCommand).ApplyPcbImageScale(commandManager.Library, numerator, denominator, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -175,7 +175,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(string pinName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16783)) as SetPinNameCommand2).ApplyPinName(commandManager.Library, pinName, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -197,7 +197,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16836)) as SetPinNameCommand2).ClearPinName(commandManager.Library, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -225,7 +225,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(bool visible)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // bool.ToString gives "True" or "False", so the entry reads
                     // "SetSelectedObjectsPinNameVisible(True)". The script text from
@@ -261,7 +261,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(string pinNo)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16549)) as SetPinNumberCommand).ApplyPinNumber(commandManager.Library, pinNo, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -282,7 +282,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16534)) as SetPinNumberCommand).ApplyPinNumber(commandManager.Library, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -308,7 +308,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(bool visible)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // For visible = false the entry reads "SetSelectedObjectsPinNoVisible(False)".
                     // The entry is written before the visibility change is applied.
@@ -343,7 +343,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long pointX,long pointY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // For pointX = 10 and pointY = 20 the entry is
                     // "SetSelectedObjectsPoint(10,20)". The index overload writes the same name
@@ -370,7 +370,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int index,long pointX,long pointY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // For index 2 at (10, 20) the entry is "SetSelectedObjectsPoint(2,10,20)",
                     // with the index always first.
@@ -404,7 +404,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(PortAlignType portAlign)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20429)) as PortAlignCommand).ApplyPortAlign(commandManager.Library, portAlign, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -435,7 +435,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(PortIOType portIOType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // A null I/O type adds nothing inside the parentheses, giving
                     // "SetSelectedObjectsPortIOType()". A non-null value is written through its
@@ -470,7 +470,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(bool isAutoFit)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20133)) as PortAutoFitCommand).ApplyPortAutoFit(commandManager.Library, isAutoFit, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -501,7 +501,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(bool isAutoFitAlign)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20198)) as PortAutoFitAlignCommand).ApplyPortAutoFitAlign(commandManager.Library, isAutoFitAlign, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -532,7 +532,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long portLength)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19765)) as PortLengthCommand).ApplyPortLength(commandManager.Library, portLength, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -563,12 +563,12 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long r)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // For r = 500 the entry is "SetSelectedObjectsRadius(500)".
                     string buf = @"SetSelectedObjectsRadius(" + r.ToString() + @")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19788)) as SetRadiusCommand).ApplyRadius(commandManager.Library, r, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19788)) as global::SetRadiusCommand).ApplyRadius(commandManager.Library, r, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -596,7 +596,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(string reference)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The reference is inserted raw, so "R1" gives
                     // "SetSelectedObjectsReference(R1)". A null reference gives
@@ -631,12 +631,12 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long startAngle)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // For startAngle = 90 the entry is "SetSelectedObjectsStartAngle(90)".
                     string buf = @"SetSelectedObjectsStartAngle(" + startAngle.ToString() + @")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19519)) as SetStartAngleCommand).ApplyStartAngle(commandManager.Library, startAngle, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19519)) as global::SetStartAngleCommand).ApplyStartAngle(commandManager.Library, startAngle, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else

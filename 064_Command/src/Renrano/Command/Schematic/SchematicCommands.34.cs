@@ -1,22 +1,14 @@
 using Renrano.Command.Schematic.DetailCommandMode;
-using Renrano.Data.Block;
-using Renrano.Data.Common;
-using Renrano.Data.Const;
-using Renrano.Data.Footprint;
 using Renrano.Data.Interface;
 using static Renrano.Data.Library;
-using Renrano.Data.Logical;
-using Renrano.Data.Logical.Design;
 using Renrano.Data.Memento;
-using Renrano.Data.Schematic;
-using Renrano.Data.Schematic.Property;
-using Renrano.Data.Setting;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Resources;
 using System;
 using System.Collections.Generic;
 using Renrano.Utility.Const;
+using OpenSettingCommand = Renrano.Command.Schematic.Operation.OpenSettingCommand;
 
 namespace Renrano.Command.Schematic
 {
@@ -34,7 +26,7 @@ namespace Renrano.Command.Schematic
                 // The check is an ordinal comparison, so LockProject and every limit state ordered
                 // after it block the edit. Moving a state's position in LimitStateType changes
                 // which roles get through here.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -91,7 +83,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -99,7 +91,7 @@ namespace Renrano.Command.Schematic
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetSystemColorToAllObjects"] + Resources.StringCommand.StringCommandResource.commandsEnd;
                 manager.Library.Catetaker.EntryCommand(commandString);
                 var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetSystemColorToAllObjects");
-                (obj as RefreshCommand).RunRefresh(manager.Library, manager.CurrentMode);
+                (obj as global::RefreshCommand).RunRefresh(manager.Library, manager.CurrentMode);
 
 
                 manager.CurrentMode.CurrentMode.After();
@@ -129,7 +121,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, string text)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -151,7 +143,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -188,7 +180,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, uint color)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -230,7 +222,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, string text)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -269,7 +261,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, long size)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -310,7 +302,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, long thickness)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -333,7 +325,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, long thickness, bool isSameNetScale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -371,7 +363,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -393,7 +385,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(string settingKey)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -423,7 +415,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -445,7 +437,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -475,7 +467,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -509,7 +501,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.SetContext)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -540,7 +532,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -570,13 +562,13 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
                 var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingFRC");
-                (obj as ProjectSettingCommand).ShowProjectSettingDialog(manager.Library, manager.CurrentMode);
+                (obj as global::ProjectSettingCommand).ShowProjectSettingDialog(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -600,7 +592,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -632,7 +624,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, string title)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -660,7 +652,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -698,7 +690,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, bool underline)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -732,7 +724,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute(Type.UnitType unitType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LockProject)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }

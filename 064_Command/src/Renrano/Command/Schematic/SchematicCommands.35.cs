@@ -1,6 +1,5 @@
 using Renrano.Data.Interface;
 using Renrano.Utility.Type;
-using Renrano.Data.Const;
 using Renrano.Utility.Command;
 using Renrano.Command.Schematic.DetailCommandMode;
 using Renrano.Interface.Command;
@@ -9,6 +8,10 @@ using System.Collections.Generic;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Type;
+using AdjustObjectAngleCommand = Renrano.Command.Schematic.Operation.AdjustObjectAngleCommand;
+using AdjustTextSizeCommand = Renrano.Command.Schematic.Operation.AdjustTextSizeCommand;
+using SwitchGroupSnapPointCommand = Renrano.Command.Schematic.Operation.SwitchGroupSnapPointCommand;
+using ToggleItalicCommand = Renrano.Command.Schematic.Operation.ToggleItalicCommand;
 
 namespace Renrano.Command.Schematic
 {

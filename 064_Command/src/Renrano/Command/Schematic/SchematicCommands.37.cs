@@ -26,18 +26,18 @@ namespace Renrano.Command.Schematic
                 // callers can tell nothing changed.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.General:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             return CommandResponse.UnOperated;
                         }
                     // Limited and Eject run the same port update; a new LimitStateType value lands
                     // in default and is refused until it is listed here.
-                    case ApplicationRole.LimitStateType.Limited:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("SelectEdit") as UpdateDeviceBlocksCommand).UpdateSelectedDeviceBlocks(commandManager.Library, commandManager.CurrentMode);
                             break;
                         }
-                    case ApplicationRole.LimitStateType.Eject:
+                    case ApplicationRole.LimitStateType.None:
                         {
                             (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("SelectEdit") as UpdateDeviceBlocksCommand).UpdateSelectedDeviceBlocks(commandManager.Library, commandManager.CurrentMode);
                             break;
@@ -74,7 +74,7 @@ namespace Renrano.Command.Schematic
                 // Limited and Eject.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.General:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             return CommandResponse.UnOperated;
                         }
@@ -143,7 +143,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("Scroll") as global::ZoomOutCommand).ZoomOutFromCenter(commandManager.Library, commandManager.CurrentMode);
+                (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("Scroll") as global::Renrano.Command.Schematic.Operation.ZoomOutCommand).ZoomOutFromCenter(commandManager.Library, commandManager.CurrentMode);
 
                 return CommandResponse.Operated;
             }
@@ -156,7 +156,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(bool focusingCursor)
             {
-                (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("Scroll") as global::ZoomOutCommand).ZoomOutFromCenter(commandManager.Library, focusingCursor, commandManager.CurrentMode);
+                (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("Scroll") as global::Renrano.Command.Schematic.Operation.ZoomOutCommand).ZoomOutFromCenter(commandManager.Library, focusingCursor, commandManager.CurrentMode);
 
                 return CommandResponse.Operated;
             }

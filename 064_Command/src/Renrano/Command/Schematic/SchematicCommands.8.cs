@@ -1,5 +1,10 @@
 using System;
 using System.Collections.Generic;
+using CreateAttributeTextCommand = Renrano.Command.Schematic.Command.CreateAttributeTextCommand;
+using CreateAttributeTextWithIdCommand = Renrano.Command.Schematic.Command.CreateAttributeTextWithIdCommand;
+using CreateBusCommand2 = Renrano.Command.Schematic.Command.CreateBusCommand2;
+using CreateBusWithIdCommand = Renrano.Command.Schematic.Command.CreateBusWithIdCommand;
+using CreateCircleCommand2 = Renrano.Command.Schematic.Command.CreateCircleCommand2;
 
 namespace Renrano.Command.Schematic
 {
@@ -94,7 +99,7 @@ namespace Renrano.Command.Schematic
             {
                 // Commands are refused at or above the Advance limit level. The check comes first,
                 // so a refused call records no history entry and touches no mode.
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // UnOperated tells the caller nothing was drawn or recorded.
                     return Utility.Type.CommandResponse.UnOperated;
@@ -162,7 +167,7 @@ namespace Renrano.Command.Schematic
             {
                 // The limit check runs before the history entry is written, so a refused call
                 // leaves the undo history unchanged.
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -256,7 +261,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(string library_instance_id, string path,  bool is_top)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -292,7 +297,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(string library_instance_id, string path, string footprint_name, bool is_top)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -301,7 +306,7 @@ namespace Renrano.Command.Schematic
                     // This records under AddAssignedFootPrint2, not AddAssignedFootPrint, so the
                     // two overloads stay distinct in the history.
                     string commandString =
-                    nameof(Interface.Command.ISchematicCommands.AddAssignedFootPrint2) +
+                    "AddAssignedFootPrint2" +
                     $" {library_instance_id}" +
                     $" {path}" +
                     $" {footprint_name}" +
@@ -379,7 +384,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -455,7 +460,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int groupId, string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -533,7 +538,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int id, int groupId, string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -637,7 +642,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int id, string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -722,7 +727,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(Type.LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -783,7 +788,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int id, Type.LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -872,12 +877,12 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int unique_id, string name, bool is_checked, string style, long outside_thickness, uint outside_color, long inside_thickness, uint inside_color, long size, long padding, long point_x, long point_y)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                ((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("AddCheckBox")) as global::AddCheckBoxCommand).AddCheckBox
+                ((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("AddCheckBox")) as global::Renrano.Command.Schematic.Operation.AddCheckBoxCommand).AddCheckBox
                     (commandManager.Library, unique_id, name, is_checked, style, outside_thickness, outside_color, inside_thickness, inside_color, size, padding, point_x, point_y, commandManager.CurrentMode);
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -933,7 +938,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(Type.LineType lineType, Type.FilledType filledType, uint lineColor, uint filledColor, long thickness, long pointX, long pointY, long r)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -996,7 +1001,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int groupId, Type.LineType lineType, Type.FilledType filledType, uint lineColor, uint filledColor, long thickness, long pointX, long pointY, long r)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.Advance)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }

@@ -37,7 +37,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -100,7 +100,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -152,7 +152,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10659)) as global::AddPolygonCommand)
@@ -191,10 +191,10 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10682)) as global::AddPolygonWithNewIdCommand)
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10682)) as global::Renrano.Command.Schematic.CommandType.AddSubCommand.AddPolygonWithNewIdCommand)
                     .AddPolygonWithNewId(commandManager.Library, groupId, lineType, filledType, lineColor, filledColor, thickness, x1, y1, x2, y2, x3, y3, commandManager.CurrentMode);
 
                 return CommandResponse.Operated;
@@ -229,7 +229,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -245,7 +245,7 @@ namespace Renrano.Command.Schematic
                 commandManager.Library.Catetaker.
                     EntryCommand(commandStr, CommandEntryType.Model);
 
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10694)) as global::AddPolygonCommand2)
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10694)) as global::Renrano.Command.Schematic.CommandType.AddSubCommand.AddPolygonCommand2)
                     .AddPolygon(commandManager.Library, id, groupId, lineType, filledType, lineColor, filledColor, thickness, x1, y1, x2, y2, x3, y3, commandManager.CurrentMode);
 
                 commandManager.CurrentMode.CurrentMode.After();
@@ -286,7 +286,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -342,7 +342,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10356)) as global::AddPortPinCommand)
@@ -380,7 +380,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -433,7 +433,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10389)) as global::AddPowerPinCommand)
@@ -475,7 +475,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -527,7 +527,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -567,7 +567,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -618,10 +618,10 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.LibraryEdit)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(14323)) as global::AddRadioButtonCommand)
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(14323)) as global::Renrano.Command.Schematic.Operation.AddRadioButtonCommand)
                     .AddRadioButton(commandManager.Library, unique_id, group_name, name, is_checked, style, outside_thickness, outside_color, inside_thickness, inside_color, size, padding, point_x, point_y, commandManager.CurrentMode);
 
                 return CommandResponse.Operated;

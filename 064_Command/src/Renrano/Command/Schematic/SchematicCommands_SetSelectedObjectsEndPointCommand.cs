@@ -6,6 +6,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
+using EndPointCommand = Renrano.Command.Schematic.Operation.EndPointCommand;
 
 namespace Renrano.Command.Schematic
 {
@@ -29,7 +30,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer端点編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(long endX, long endY)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LimitEdit2)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
     return CommandResponse.UnOperated;
     // Both coordinates go into one text, separated by a comma and a space, for example end (120,
     // -40) gives "(120, -40)" after the command name.

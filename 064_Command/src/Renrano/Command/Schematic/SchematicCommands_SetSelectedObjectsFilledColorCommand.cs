@@ -6,6 +6,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
+using FilledColorCommand = Renrano.Command.Schematic.Operation.FilledColorCommand;
 
 namespace Renrano.Command.Schematic
 {
@@ -30,7 +31,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer枠内塗色編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(uint filledColor)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LimitEdit2)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
     return CommandResponse.UnOperated;
     // The colour is written as its unsigned decimal value, so a colour stored as 0xFF0000 appears
     // as 16711680.

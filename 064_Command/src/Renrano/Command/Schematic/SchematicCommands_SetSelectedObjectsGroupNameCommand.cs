@@ -27,9 +27,9 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerグループ名編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(string group_name)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LimitEdit2)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
     return CommandResponse.UnOperated;
-    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_GROUPCHANGE) as SetGroupNameCommand ). ApplyGroupName( commandManager.Library, group_name, commandManager.CurrentMode);
+    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_GROUPCHANGE) as global::SetGroupNameCommand ). ApplyGroupName( commandManager.Library, group_name, commandManager.CurrentMode);
     return CommandResponse.Operated;
 }
 

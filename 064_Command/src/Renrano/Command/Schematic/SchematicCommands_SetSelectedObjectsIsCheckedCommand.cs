@@ -27,9 +27,9 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsChecked編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool is_chekced)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LimitEdit2)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
     return CommandResponse.UnOperated;
-    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_ISCHECKEDCHANGE) as SetIsCheckedCommand ). ApplyIsChecked( commandManager.Library, is_chekced, commandManager.CurrentMode);
+    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_ISCHECKEDCHANGE) as global::SetIsCheckedCommand ). ApplyIsChecked( commandManager.Library, is_chekced, commandManager.CurrentMode);
     return CommandResponse.Operated;
 }
 

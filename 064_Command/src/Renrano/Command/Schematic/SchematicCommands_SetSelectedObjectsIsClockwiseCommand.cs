@@ -27,9 +27,9 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer回転方向編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool isClockwise)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LimitEdit2)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
     return CommandResponse.UnOperated;
-    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_CLOCKWISE) as SetIsClockwiseCommand ). ApplyIsClockwise( commandManager.Library, isClockwise, commandManager.CurrentMode);
+    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_CLOCKWISE) as global::SetIsClockwiseCommand ). ApplyIsClockwise( commandManager.Library, isClockwise, commandManager.CurrentMode);
     return CommandResponse.Operated;
 }
 

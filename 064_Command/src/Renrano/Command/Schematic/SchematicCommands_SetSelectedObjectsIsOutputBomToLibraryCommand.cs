@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsBom出力編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool output_bom)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.LimitEdit2)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_OUTPUT_BOM) as OutputBomToLibraryCommand ). ApplyOutputBomToLibrary( commandManager.Library, output_bom, commandManager.CurrentMode);
     return CommandResponse.Operated;

@@ -574,7 +574,7 @@ namespace Renrano.Command.Schematic
                     // offsets are 1, 3, 6 steps.
                     cpPoint.X -= window.SchematicEnvironment.SnapStep * i;
                     cpPoint = ToSnapPoint(window, cpPoint);
-                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, ref id);
+                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, out id);
                     if (!window.DataManager.Objects.SignalWireIDs.Contains(id) && !area.Contains(cpPoint))
                     {
                         break;
@@ -610,7 +610,7 @@ namespace Renrano.Command.Schematic
                 {
                     cpPoint.X += window.SchematicEnvironment.SnapStep * i;
                     cpPoint = ToSnapPoint(window, cpPoint);
-                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, ref id);
+                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, out id);
                     if (!window.DataManager.Objects.SignalWireIDs.Contains(id) && !area.Contains(cpPoint))
                     {
                         break;
@@ -645,7 +645,7 @@ namespace Renrano.Command.Schematic
                 {
                     cpPoint.Y -= window.SchematicEnvironment.SnapStep * i;
                     cpPoint = ToSnapPoint(window, cpPoint);
-                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, ref id);
+                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, out id);
                     if (!window.DataManager.Objects.SignalWireIDs.Contains(id) && !area.Contains(cpPoint))
                     {
                         break;
@@ -680,7 +680,7 @@ namespace Renrano.Command.Schematic
                 {
                     cpPoint.Y += window.SchematicEnvironment.SnapStep * i;
                     cpPoint = ToSnapPoint(window, cpPoint);
-                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, ref id);
+                    window.ActiveDocument.GetLogicPointObject(cpPoint.X, cpPoint.Y, out id);
 
                     // Snapping again here changes nothing, since the point is already snapped
                     // above.

@@ -27,6 +27,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         // Names the PCB commands (062) use.
         COMPONENT_TYPE,
         FOOTPRINT,
-        PcbParts
+        PcbParts,
+        // The online BOM exports (059 OnlineBom): one parts attribute is chosen, nothing edited.
+        NoEdit
     }
 }

@@ -16,6 +16,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using PinDirection = Renrano.Type.VectorType;
 
 namespace Renrano.Command.Schematic.CommandMode
 {
@@ -206,7 +207,7 @@ namespace Renrano.Command.Schematic.CommandMode
 			bool flag10 = pair != null;
 			if (flag10)
 			{
-				data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().BuildMoveData(data, pair.Type1, pair.Type2, pair.Type3);
+				data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().GetParallelSignalInfo(data, pair.Type1, pair.Type2, pair.Type3);
 				return true;
 			}
 			return false;
@@ -370,7 +371,7 @@ namespace Renrano.Command.Schematic.CommandMode
 			{
 				return false;
 			}
-			data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().BuildMoveData(data, pair.Type1, pair.Type2, pair.Type3);
+			data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().GetParallelSignalInfo(data, pair.Type1, pair.Type2, pair.Type3);
 			return true;
 		}
 
@@ -395,16 +396,16 @@ namespace Renrano.Command.Schematic.CommandMode
 					VectorType.BitType bitType = pinDirection.ToBitType();
 					switch (bitType)
 					{
-					case VectorType.BitType.Right:
+					case VectorType.BitType.ToRight:
 						list2.Add(new Pair<PointL, AbstractData>(pointL, abstractPin));
 						break;
-					case VectorType.BitType.Left:
+					case VectorType.BitType.ToLeft:
 						list3.Add(new Pair<PointL, AbstractData>(pointL, abstractPin));
 						break;
-					case VectorType.BitType.Top:
+					case VectorType.BitType.ToTop:
 						list4.Add(new Pair<PointL, AbstractData>(pointL, abstractPin));
 						break;
-					case VectorType.BitType.Bottom:
+					case VectorType.BitType.ToBottom:
 						list5.Add(new Pair<PointL, AbstractData>(pointL, abstractPin));
 						break;
 					}

@@ -17,6 +17,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using ResourceMessage = Renrano.Resources.Message_ja_JP;
+using Pin = Renrano.Data.Pin;
 
 namespace Renrano.Command.Schematic.DetailCommand;
 
@@ -273,7 +274,7 @@ public class CompareDifferenceFixCommand
         }
         foreach (Pair<IDataCore, Symbol> item in librarySymbols[symbolID])
         {
-            item.Type1.CommandManager.Commands.DeleteObject.Exucecute(item.Type2.ID, auto_delete_if_attribute_placer_has_no_symbols: false, called_from_cadinterpreter: false);
+            item.Type1.CommandManager.Commands.DeleteObject.Exucecute(item.Type2.ID, false, false);
         }
         // The entry is removed so later differences for the same instance report it as not found
         // instead of deleting it again.
@@ -376,7 +377,7 @@ public class CompareDifferenceFixCommand
         // Symbol IDs are saved before committing so that the difference afterwards gives exactly
         // the symbols this add created.
         int[] array2 = newSheet.DataManager.Objects.SymbolIDs.ToArray();
-        TempObjectFixCommand.Instance().Execute(newSheet, set_assign_footprint: false, create_or_update_and_open_scheme_symbol: false, is_dataload: false);
+        TempObjectFixCommand.Instance().Execute(newSheet, false, false, false);
         newSheet.TempDataManager.Clear();
         addedSymbolIDs.AddRange(newSheet.DataManager.Objects.SymbolIDs.Except(array2));
     }
@@ -406,7 +407,7 @@ public class CompareDifferenceFixCommand
         ProjectHasLibrary projectHasLibrary2 = window.ParentProject.GetProjectHasLibrary(instanceID);
         if (projectHasLibrary2 != null)
         {
-            ReplaceLibraryCommand.Instance.ReplaceLibrary(window.ParentProject, projectHasLibrary2, projectHasLibrary, overwrite_library_note: true, use_new_library: true);
+            ReplaceLibraryCommand.Instance.ReplaceLibrary(window.ParentProject, projectHasLibrary2, projectHasLibrary, true, true, false, null);
         }
     }
 

@@ -7,7 +7,6 @@ using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.IO;
 using Renrano.Utility.Calc;
 using System.Windows;
-using Renrano.Type.PageSize;
 using Renrano.Type.Command;
 using System.IO;
 using Renrano.Interface;
@@ -37,7 +36,7 @@ namespace Renrano.Command.Schematic.DetailCommand
         /// </summary>
         public CommandResult Execute(IDataCore window)
         {
-            using (OpenFileDialogEx ofd = FileDialog.CreateOpenImageFileDialog())
+            using (var ofd = Renrano.Utility.Dialog.FileDialog.CreateOpenImageFileDialog())
             {
                 // Opens the dialog at the file used last; only an OK result stores a new path.
                 ofd.FileName = window.DocConfig.SharedTempFilePath;

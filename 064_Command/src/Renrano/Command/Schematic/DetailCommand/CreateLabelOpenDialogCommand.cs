@@ -1,8 +1,6 @@
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Type.Command;
-using Renrano.Interface.Environment;
-using Renrano.Data.Support;
 using Renrano.Data;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Extension;
@@ -10,7 +8,6 @@ using Renrano.Interface.UI;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Data.Serialize.Config;
 using System.Windows;
-using Renrano.Data.Support.Schematic;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {

@@ -11,6 +11,7 @@ using Renrano.Type.Command;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Renrano.Utility.Extension;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {

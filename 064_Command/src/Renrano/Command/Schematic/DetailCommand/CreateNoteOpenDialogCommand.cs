@@ -33,7 +33,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			int num = window.TempDataManager.Objects.NoteIDs.Count;
 			// When notes are already being placed, the last one seeds the dialog; otherwise the
 			// dialog starts with defaults.
-			INoteDialog dialog = ((num <= 0) ? RenranoModule.UIDialog.CreateNoteDialog(window) : RenranoModule.UIDialog.CreateNoteDialog(window, window.TempDataManager.Objects[window.TempDataManager.Objects.NoteIDs.GetTailIndex()]?.Clone(isStrictClone: false) as Note));
+			INoteDialog dialog = ((num <= 0) ? RenranoModule.UIDialog.CreateNoteDialog(window) : RenranoModule.UIDialog.CreateNoteDialog(window, window.TempDataManager.Objects[window.TempDataManager.Objects.NoteIDs.GetTailIndex()]?.Clone(false) as Note));
 			if (dialog.ShowDialog().GetValueOrDefault())
 			{
 				Note previewObject = dialog.PreviewObject;
@@ -48,7 +48,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 				modeSetting.SharedAlign = previewObject.Align.ToAlignType();
 				window.SchematicEnvironment.Layer = previewObject.Layer;
 				PointL oldPoint = ((IDataCoreBase)window).GetOldPoint();
-				Note note = (previewObject.Clone(isStrictClone: true) as Note) ?? new Note();
+				Note note = (previewObject.Clone(false) as Note) ?? new Note();
 				// Only the note's size is kept from the preview; it is moved to the last cursor
 				// point. For example, a size of 200 by 50 moved to the point (1000, 500) ends at
 				// (1200, 550).

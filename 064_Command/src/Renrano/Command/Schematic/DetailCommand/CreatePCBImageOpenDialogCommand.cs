@@ -1,9 +1,7 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.SchemaData;
-using Renrano.Data.SchemaData.Object;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.DxfConvert;
 using Renrano.Interface.Manager;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
@@ -14,7 +12,6 @@ using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.StringOperater;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {
@@ -92,7 +89,7 @@ namespace Renrano.Command.Schematic.DetailCommand
             var abstractModeSettingSchematic = window.SchematicEnvironment.GetModeSetting(ItemType.PCBImage);
             var oPCBImage = new PCBImage(IDManager.Instance.GetUniqueID(), 0, 0)
             {
-                PcbViewDirectionType = abstractModeSettingSchematic.SharedPcbViewDirectionType,
+                PcbViewDirectionType = (Renrano.Data.ViewDirection)abstractModeSettingSchematic.SharedPcbViewDirectionType,
                 Scale = abstractModeSettingSchematic.SharedScale,
                 Width = abstractModeSettingSchematic.SharedWidth,
                 Depth = abstractModeSettingSchematic.SharedDepth,

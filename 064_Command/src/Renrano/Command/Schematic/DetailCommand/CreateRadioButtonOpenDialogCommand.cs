@@ -33,7 +33,7 @@ public class CreateRadioButtonOpenDialogCommand
 		{
 			// A brush-unique clone keeps the placed button from sharing brushes with the dialog's
 			// copy; with no result, a default button is used.
-			RadioButton radioButton = radioButtonDialog.RadioButton?.Clone(brushUnique: true) as RadioButton ?? new RadioButton();
+			RadioButton radioButton = radioButtonDialog.RadioButton?.Clone(false) as RadioButton ?? new RadioButton();
 			window.SchematicEnvironment.GetModeSetting(radioButton.ObjectType);
 			PointL oldPoint = window.GetOldPoint();
 			((CheckableObject)radioButton).PointX = oldPoint.X;
@@ -60,6 +60,6 @@ public class CreateRadioButtonOpenDialogCommand
 			return RenranoModule.UIDialog.CreateRadioButtonDialog(window);
 		}
 		int tailIndex = window.TempDataManager.Objects.RadioButtonIDs.GetTailIndex();
-		return RenranoModule.UIDialog.CreateRadioButtonDialog(window, window.TempDataManager.Objects[tailIndex]?.Clone(brushUnique: false) as RadioButton);
+		return RenranoModule.UIDialog.CreateRadioButtonDialog(window, window.TempDataManager.Objects[tailIndex]?.Clone(false) as RadioButton);
 	}
 }

@@ -42,7 +42,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                     {
                         // Each error is cast with "as", so an error that is not a FailedToECOItem
                         // reaches the dialog as null.
-                        IDialog result_dialog = UIDialog.CreateFailedToECODialog(export_result.ExportFileErrorDispacher.Erros.Select(error => error as FailedToECOItem), sch.ParentProject, null);
+                        IDialog result_dialog = UIDialog.CreateFailedToECODialog(export_result.ExportFileErrorDispacher.Erros.Select(error => error as FailedToECOItem), sch.ParentProject, (IPanableCommand)null);
 
                         result_dialog.ShowDialog();
                     }

@@ -9,9 +9,6 @@ using Renrano.Interface.Manager;
 using Renrano.QualenixDrawings.DxfConverter.Writer;
 using Renrano.Type;
 using Renrano.Utility.Calc;
-using Renrano.Utility.Serialize;
-using Renrano.Type.Resource;
-using Interface.Util.Schematic.ComponentOperation;
 using Renrano.QualenixDrawings.DxfConverter.Enums;
 
 namespace Renrano.Command.Schematic.DetailCommand

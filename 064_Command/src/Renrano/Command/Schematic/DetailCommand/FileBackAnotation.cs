@@ -17,6 +17,7 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
+using Math = System.Math;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {

@@ -8,9 +8,7 @@ using Renrano.Data.IO;
 using Renrano.Data.Memento;
 using Renrano.Data.QID;
 using Renrano.Interface;
-using Renrano.Interface.Material;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Quaser;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.Utility;
@@ -20,6 +18,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Type;
+using IO = Renrano.Data.IO;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {
@@ -253,6 +252,6 @@ namespace Renrano.Command.Schematic.DetailCommand
             return !mgr_.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.EditData;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

@@ -2,20 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.AutoRouter;
-using Renrano.AutoRouter.Extension;
 using Renrano.Command;
-using Renrano.Core.MemoryService.Extension;
-using Renrano.Core.Service.Extension;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.Link;
 using Renrano.Data.PCB;
 using Renrano.Data.QID;
-using Renrano.Data.WayPointData;
-using Renrano.Data.WayPointData.Queries;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Service.Extension;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
@@ -23,6 +16,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Reference;
 using static Renrano.Data.IO.Parts;
 using Symbol = Renrano.Data.Symbol;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {
@@ -115,7 +109,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 
                 foreach (var attribute in _after_l.Attributes)
                 {
-                    var from = _before_l.GetLibraryHasAttributeByViewName(attribute.Name.ToViewName(), attribute.QID);
+                    var from = _before_l.GetLibraryHasAttributeByViewName(Renrano.Type.DefinitionedAttribute.ToViewName(attribute.Name), attribute.QID);
                     if (from is null) continue;
 
                     attribute.Visible = from.Visible;
@@ -138,7 +132,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                 // they are re-added from the old library.
                 foreach (var attributeName in backupAttributeNames)
                 {
-                    foreach (var fromAttribute in _before_l.GetAllAttributesByViewName(attributeName.ToViewName()))
+                    foreach (var fromAttribute in _before_l.GetAllAttributesByViewName(Renrano.Type.DefinitionedAttribute.ToViewName(attributeName)))
                     {
                         _after_l.SetLibraryHasAttribute(fromAttribute.Name, fromAttribute.Value, fromAttribute.Visible,
                             fromAttribute.QID);
@@ -765,7 +759,7 @@ namespace Renrano.Command.Schematic.DetailCommand
         {
             var pinSymbolPathSet = new HashSet<string>();
             var symbols = pl.Symbols.ToList();
-            symbols.AddRange(pl.IgnoreSaveSymbols ?? new List<Symbol>());
+            symbols.AddRange(pl.IgnoreSaveSymbols ?? new RaiseEventList<Symbol>());
             foreach (var symbol in symbols.Where(s => s != null))
             { 
                 var altSymbol = symbol.GetAlternateAxisSymbolPath();
@@ -917,7 +911,7 @@ namespace Renrano.Command.Schematic.DetailCommand
         {
             var symbols = pl.Symbols;
             // This adds to the list returned by pl.Symbols.
-            symbols.AddRange(pl.IgnoreSaveSymbols ?? new List<Symbol>());
+            symbols.AddRange(pl.IgnoreSaveSymbols ?? new RaiseEventList<Symbol>());
 
             var attributeInfos = new Dictionary<QID, List<AttributeInfo>>();
 

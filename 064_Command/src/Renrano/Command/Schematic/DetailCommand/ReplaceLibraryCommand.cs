@@ -6,14 +6,10 @@ using System.Linq;
 using System.Windows;
 using Renrano.Command;
 using Renrano.Data;
-using Renrano.Data.Attributes;
-using Renrano.Data.Extensions;
-using Renrano.Data.General;
 using Renrano.Data.Interface;
 using Renrano.Data.Manager;
 using Renrano.Data.QID;
 using Renrano.Interface.Command;
-using Renrano.Interface.Extensions;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Type.Command;
@@ -23,7 +19,7 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 namespace Renrano.Command.Schematic.DetailCommand
 {
-    public class ReplaceLibraryCommand
+    public partial class ReplaceLibraryCommand
     {
         private static ReplaceLibraryCommand instance;
 

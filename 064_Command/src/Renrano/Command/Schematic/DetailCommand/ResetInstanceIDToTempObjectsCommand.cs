@@ -3,6 +3,7 @@ using Renrano.Type.Command;
 using Renrano.Data;
 using Renrano.Interface.UI.Document;
 using Renrano.Utility.Extension;
+using Web = Renrano.Data.Web;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {

@@ -4,7 +4,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Component;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
@@ -53,7 +52,7 @@ sealed class SelectConnectedNetCommand : OperationCommand
     // an isolated bus is walked further; otherwise its whole connected set goes straight into the
     // result.
     if (window.TempDataManager.SelectedObjects.BusValues.Any ()) {
-      Bus.BusChunk chunk = new Bus.BusChunk (window.DataManager.Objects);
+      Bus.BusChunk chunk = new Bus.BusChunk (window.DataManager.Objects.GetObjects<Bus>());
 
       foreach (Bus bus in window.TempDataManager.SelectedObjects.BusValues) {
         bool isolated = true;
@@ -83,8 +82,8 @@ sealed class SelectConnectedNetCommand : OperationCommand
       pending.Remove (current);
 
       switch (current.ObjectType.ToBitType ()) {
-        case ItemType.BitType.LINE:
-        case ItemType.BitType.BUS:
+        case ItemType.BitType.LineItem:
+        case ItemType.BitType.BusItem:
           // Lines and buses are followed only from their start point, so an item joined only at
           // its end point is not reached from here.
           foreach (AbstractData ad in NetLogic.Instance.GetLineObjectsConnectedPoint (window.DataManager.Objects, current.GetStartPoint ())) {
@@ -92,7 +91,7 @@ sealed class SelectConnectedNetCommand : OperationCommand
             pending.Remove (ad);
           }
           break;
-        case ItemType.BitType.SIGNAL_WIRE:
+        case ItemType.BitType.SignalWireItem:
           // A signal wire is traced by its shared net name as well as by position, so a wire can
           // pull in items of the same net that do not touch it.
           foreach (AbstractData ad in NetLogic.Instance.GetNetObjectsConnectedPoint (window.DataManager.Objects, current.SharedNetName, current.GetStartPoint (), false, false)) {
@@ -100,7 +99,7 @@ sealed class SelectConnectedNetCommand : OperationCommand
             pending.Remove (ad);
           }
           break;
-        case ItemType.BitType.ARC:
+        case ItemType.BitType.ArcItem:
           foreach (AbstractData ad in NetLogic.Instance.GetLineObjectsConnectedPoint (window.DataManager.Objects, ((Arc) current).GetStartAnglePoint ())) {
             found.Add (ad);
             pending.Remove (ad);
@@ -142,7 +141,7 @@ sealed class SelectConnectedNetCommand : OperationCommand
   }
   public override ApplicationRole.LimitStateType LimitLevel {
     get {
-      return ApplicationRole.LimitStateType.NONE;
+      return ApplicationRole.LimitStateType.None;
     }
   }
 }

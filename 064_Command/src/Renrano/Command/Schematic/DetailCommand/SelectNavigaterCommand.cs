@@ -1,20 +1,16 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.SchemaData;
-using Renrano.Data.SchemaData.Object;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Serialize.DxfConvert;
 using Renrano.Interface.Manager;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Panel;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
-using Renrano.Utility.StringOperater;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {

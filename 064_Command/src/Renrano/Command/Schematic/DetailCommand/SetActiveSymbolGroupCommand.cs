@@ -4,7 +4,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Component;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
@@ -202,7 +201,7 @@ sealed class SetActiveSymbolGroupCommand : OperationCommand
   }
   public override ApplicationRole.LimitStateType LimitLevel {
     get {
-      return ApplicationRole.LimitStateType.CIRCUIT;
+      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
   }
 }

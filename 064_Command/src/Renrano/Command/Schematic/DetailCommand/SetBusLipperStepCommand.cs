@@ -3,7 +3,6 @@ using Renrano.Command.Schematic.Operation;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Component;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Const;
@@ -98,7 +97,7 @@ sealed class SetBusLipperStepCommand : OperationCommand
   }
   public override ApplicationRole.LimitStateType LimitLevel {
     get {
-      return ApplicationRole.LimitStateType.CIRCUIT;
+      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
   }
 }

@@ -9,6 +9,8 @@ using Renrano.Type.Command;
 using System.Linq;
 using static System.LM;
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
+using System;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {
@@ -42,7 +44,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 
 			// The library is loaded once when the command is built; Execute checks its validity
 			// before use.
-			this.library = ProjectHasLibrary.Create( path: option.Path, force: true );
+			this.library = ProjectHasLibrary.Create( option.Path );
 		}
 
 		public CommandResult Execute()
@@ -65,7 +67,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 			if (!isShowTutorial)
 				return;
 
-			using( ITutorialDialog dialog = RenranoModule.UIDialog.TutorialDialog_Create( Header.SubTypes.Symbol.ToString() ) )
+			using( ITutorialDialog dialog = RenranoModule.UIDialog.TutorialDialog_Create( Header.SubTypes.symbols.ToString() ) )
 			{
 				if (dialog == null)
 				{

@@ -9,7 +9,6 @@ using Renrano.Data.Memento;
 using Renrano.Data.QID;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Quaser;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
@@ -19,6 +18,8 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Identifier;
 using Renrano.Utility.Type;
+using IO = Renrano.Data.IO;
+using TargetLibraryScopeOption = Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 
 namespace Renrano.Command.Schematic.DetailCommand
 {
@@ -38,7 +39,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                 foreach (var target in Symbols_)
                 {
                     // Each target gets its own clone so no two placed symbols share one instance.
-                    var changedSymbol = (Symbol)replaceTarget_.Clone();
+                    var changedSymbol = replaceTarget_.Clone<Symbol>();
 
                     //角度等を戻す
                     changedSymbol.RepairAngle(PointL.Empty, target.SharedMirrorAngleType);
@@ -137,7 +138,7 @@ namespace Renrano.Command.Schematic.DetailCommand
                     {
                         var DefaultScopeOption = TargetLibraryScopeOption.OperationType.SameGroup;
 
-                        using (var scopeDialog = RenranoModule.UIDialog.CreateTargetLibraryScopeOptionDialog(core, DefaultScopeOption, core.ParentProject))
+                        using (var scopeDialog = RenranoModule.UIDialog.CreateTargetLibraryScopeOptionDialog(core, DefaultScopeOption, core.ParentProject, null))
                         {
                             if (scopeDialog.HasSameLibrary)
                             {
@@ -197,6 +198,6 @@ namespace Renrano.Command.Schematic.DetailCommand
             return !mgr_.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.EditData;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

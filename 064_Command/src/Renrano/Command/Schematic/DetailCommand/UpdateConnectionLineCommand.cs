@@ -68,7 +68,7 @@ namespace Renrano.Command.Schematic.DetailCommand
 				// empty list.
 				switch (sheet.CommandManager.CurrentType.ToBitType())
 				{
-				case BitType.CreateSignalWires:
+				case BitType.CREATE_SIGNALWIRE:
 				{
 					SignalWire signalWire = sheet.TempDataManager.Objects.GetObjects<SignalWire>().FirstOrDefault();
 					if (signalWire == null)
@@ -88,8 +88,8 @@ namespace Renrano.Command.Schematic.DetailCommand
 					}
 					break;
 				}
-				case BitType.CreateBus:
-				case BitType.CreateNetName:
+				case BitType.CREATE_BUS:
+				case BitType.CREATE_LABEL:
 				{
 					// Pins on every net name being placed are gathered, so one net can add its
 					// pins more than once.

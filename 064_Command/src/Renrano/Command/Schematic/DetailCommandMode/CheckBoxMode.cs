@@ -8,6 +8,7 @@ using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Command.Schematic.CommandMode;
+using static System.LM;
 
 namespace Renrano.Command.Schematic.DetailCommandMode
 {

@@ -3,6 +3,28 @@ using System.Collections.Generic;
 using System.Text;
 
 using Renrano.Command.Schematic.Operation;
+using AddPinPointCommand4 = Renrano.Command.Schematic.CommandType.AddSubCommand.AddPinPointCommand4;
+using AddPolygonCommand2 = Renrano.Command.Schematic.CommandType.AddSubCommand.AddPolygonCommand2;
+using AddPolygonWithNewIdCommand = Renrano.Command.Schematic.CommandType.AddSubCommand.AddPolygonWithNewIdCommand;
+using AddRectangleCommand = Renrano.Command.Schematic.CommandType.AddSubCommand.AddRectangleCommand;
+using AddRectangleWithNewIdCommand = Renrano.Command.Schematic.CommandType.AddSubCommand.AddRectangleWithNewIdCommand;
+using AddSnapPointWithNewIdCommand = Renrano.Command.Schematic.CommandType.AddSubCommand.AddSnapPointWithNewIdCommand;
+using AnnotateReferenceCommand = Renrano.Command.Schematic.Command.Annotate.AnnotateReferenceCommand;
+using CreateArcCommand = Renrano.Command.Schematic.Command.CreateArcCommand;
+using CreateAttributeTextCommand = Renrano.Command.Schematic.Command.CreateAttributeTextCommand;
+using CreateAttributeTextWithIdCommand = Renrano.Command.Schematic.Command.CreateAttributeTextWithIdCommand;
+using CreateBusCommand2 = Renrano.Command.Schematic.Command.CreateBusCommand2;
+using CreateBusWithIdCommand = Renrano.Command.Schematic.Command.CreateBusWithIdCommand;
+using CreateCircleCommand2 = Renrano.Command.Schematic.Command.CreateCircleCommand2;
+using MoveObjectCommand3 = Renrano.Command.Schematic.Command.AxisSymbolic.MoveObjectCommand3;
+using PowerPinReplaceCommand = Renrano.Command.Schematic.DetailCommand.PowerPinReplaceCommand;
+using SearchCommand = Renrano.Command.Schematic.Command.Search.SearchCommand;
+using SelectConnectedNetCommand = Renrano.Command.Schematic.DetailCommand.SelectConnectedNetCommand;
+using SetActiveSymbolGroupCommand = Renrano.Command.Schematic.DetailCommand.SetActiveSymbolGroupCommand;
+using SetAlternateAxisSymbolPathCommand = Renrano.Command.Schematic.DetailCommand.SetAlternateAxisSymbolPathCommand;
+using SetBusLipperDirectionCommand = Renrano.Command.Schematic.DetailCommand.SetBusLipperDirectionCommand;
+using SetBusLipperStepCommand = Renrano.Command.Schematic.DetailCommand.SetBusLipperStepCommand;
+using SymbolReplaceCommand = Renrano.Command.Schematic.DetailCommand.SymbolReplaceCommand;
 
 namespace Renrano.Command.Schematic.DetailCommandMode
 {

@@ -1,15 +1,6 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using static Renrano.Data.Header;
-using Renrano.Interface.Library.BaseObject;
-using Renrano.Interface.Library.FrameObject;
-using Renrano.Interface.Library.ImageObject;
-using Renrano.Interface.Library.MotorParts;
-using Renrano.Interface.Library.RadioButtonParts;
-using Renrano.Interface.Library.ShapeObject;
-using Renrano.Interface.Library.SymbolObject;
-using Renrano.Interface.Library.TextObject;
-using Renrano.Interface.Library.TextParts;
 using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;

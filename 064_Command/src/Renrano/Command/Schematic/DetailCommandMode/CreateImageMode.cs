@@ -1,23 +1,12 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
-using Renrano.Data.Attributes.CopyAttribute;
 using static Renrano.Data.Header;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Command;
 using Renrano.Type;
 using System;
 using System.Xml.Serialization;
 using static System.LM;
-using Renrano.Interface.Library.BaseObject;
-using Renrano.Interface.Library.FrameObject;
-using Renrano.Interface.Library.ImageObject;
-using Renrano.Interface.Library.MotorParts;
-using Renrano.Interface.Library.RadioButtonParts;
-using Renrano.Interface.Library.ShapeObject;
-using Renrano.Interface.Library.SymbolObject;
-using Renrano.Interface.Library.TextObject;
-using Renrano.Interface.Library.TextParts;
 using Renrano.Utility.Extension;
 
 namespace Renrano.Command.Schematic.DetailCommandMode

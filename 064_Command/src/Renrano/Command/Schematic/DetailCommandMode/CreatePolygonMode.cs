@@ -5,6 +5,8 @@ using Renrano.Data;
 using Renrano.Type;
 using Renrano.Utility.Converter;
 using Renrano.Utility;
+using System;
+using static System.LM;
 
 namespace Renrano.Command.Schematic.DetailCommandMode
 {

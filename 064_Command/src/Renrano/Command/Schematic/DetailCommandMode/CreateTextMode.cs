@@ -3,6 +3,8 @@ using Renrano.Command;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
 using Renrano.Type;
+using System;
+using static System.LM;
 
 namespace Renrano.Command.Schematic.DetailCommandMode
 {

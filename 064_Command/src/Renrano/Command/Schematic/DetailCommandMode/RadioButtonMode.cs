@@ -1,10 +1,8 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
-using Renrano.Data.Attributes.CopyAttribute;
 using static Renrano.Data.Header;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Command;
 using Renrano.Type;
 using System;
 using System.Xml.Serialization;

@@ -1,9 +1,5 @@
 using System.Windows;
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Data.DataClass.Common;
-using Renrano.Data.DataClass.Others;
-using Renrano.Data.DataClass.Schematic;
-using Renrano.Data.DataClass.Schematic.Device;
 using Renrano.Data.Helper;
 using Renrano.Data;
 using Renrano.Interface;

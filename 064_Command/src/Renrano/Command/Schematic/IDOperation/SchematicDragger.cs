@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using Math = Renrano.Utility.Math;
+using System.Numerics;
 
 namespace Renrano.Command.Schematic.IDOperation
 {
@@ -85,7 +86,7 @@ namespace Renrano.Command.Schematic.IDOperation
                     case ItemType.BitType.SheetSymbol:
                         MoveSheetSymbol(dataCore, selected, target, point, delta);
                         continue;
-                    case ItemType.BitType.Image:
+                    case ItemType.BitType.ImageItem:
                         MoveImage(dataCore, selected, target, point, delta);
                         continue;
                     case ItemType.BitType.SheetPin:

@@ -7,7 +7,6 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Utility.Identifier;
 using Renrano.Interface.Manager;
-using Renrano.Interface.UI.Drawing;
 using Renrano.Interface.UI.Document;
 using Renrano.Utility.Log;
 using Renrano.Command.Schematic.Operation;
@@ -172,7 +171,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Adding arcs requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.Purchased;
+                return ApplicationRole.LimitStateType.CommunityLimit;
             }
         }
         #endregion

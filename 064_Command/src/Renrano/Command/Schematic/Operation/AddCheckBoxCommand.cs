@@ -1,29 +1,16 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
-using Renrano.Data.Interface.Identifier;
-using Renrano.Data.Interface.Manager;
-using Renrano.Data.Interface.Type;
 using Renrano.Data.Memento;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
-using Renrano.Interface.UI.Adorner.ElementAdorner.FindObject;
-using Renrano.Interface.UI.Adorner.ElementAdorner.FindProperty;
 using Renrano.Interface.UI.Dialog.Type;
-using Renrano.Interface.UI.ViewModel;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Data.Enum;
 using Renrano.Utility.Debug;
-using Renrano.Utility.Drawing.Structs;
-using Renrano.Utility.Linq;
-using Renrano.Utility.UndoRedo;
 using Renrano.Utility.Type;
-using Renrano.Utility.Geometry.Structs;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Data.Enum.Direction;
 using System.Linq;
-using Renrano.Utility.UI.Dialog.Type;
 using System;
 using System.Windows.Input;
 using Renrano.Resources.Properties;
@@ -124,6 +111,6 @@ namespace Renrano.Command.Schematic.Operation
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
             !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.UserSchemaLibraryPcb;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

@@ -50,11 +50,11 @@ namespace Renrano.Command.Schematic.Operation
                         return false;
                     }
                     window.CommandManager.Commands.AddJunctionToGroup.Exucecute(
-                        id: id,
-                        x: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
-                        y: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
-                        gid: gid,
-                        layerID: layerID);
+                        id,
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
+                        gid,
+                        layerID);
                     return true;
                 default:
                     return false;
@@ -94,7 +94,7 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.AppEdit; } }
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 
     }
 }

@@ -50,20 +50,20 @@ namespace Renrano.Command.Schematic.Operation
                     // x and y use the schematic's current unit, so changing the display unit
                     // affects only the position.
                     window.CommandManager.Commands.AddLabelToGroup.Exucecute(
-                        id: id,
-                        text: t2,
-                        value: value,
-                        layerid: layerid,
-                        gp: UnitConverterD.SomeUnit2Du(StringTable.Value(42661), gp),
-                        colorARGB: colorARGB,
-                        font: font,
-                        bItalic: bItalic,
-                        bbold: bbold,
-                        underline: underline,
-                        x: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
-                        y: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
-                        strike: UnitConverterD.SomeUnit2Du(StringTable.Value(42662), strike),
-                        align: align);
+                        id,
+                        t2,
+                        value,
+                        layerid,
+                        UnitConverterD.SomeUnit2Du(StringTable.Value(42661), gp),
+                        colorARGB,
+                        font,
+                        bItalic,
+                        bbold,
+                        underline,
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
+                        UnitConverterD.SomeUnit2Du(StringTable.Value(42662), strike),
+                        align);
                     return true;
                 default:
                     return false;
@@ -124,7 +124,7 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.AppEdit; } }
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 
     }
 }

@@ -51,21 +51,21 @@ namespace Renrano.Command.Schematic.Operation
                     // which are different from the entries used by AddLabelToGroupCommand; x and y
                     // follow the schematic's current unit.
                     window.CommandManager.Commands.AddLabelToGroupWithID.Exucecute(
-                        id: id,
-                        layerTableID: layerTableID,
-                        text: text,
-                        value: value,
-                        layerid: layerid,
-                        gp: UnitConverterD.SomeUnit2Du(StringTable.Value(42687), gp),
-                        colorARGB: colorARGB,
-                        font: font,
-                        bItalic: bItalic,
-                        bbold: bbold,
-                        underline: underline,
-                        x: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
-                        y: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
-                        strike: UnitConverterD.SomeUnit2Du(StringTable.Value(42680), strike),
-                        align: align);
+                        id,
+                        layerTableID,
+                        text,
+                        value,
+                        layerid,
+                        UnitConverterD.SomeUnit2Du(StringTable.Value(42687), gp),
+                        colorARGB,
+                        font,
+                        bItalic,
+                        bbold,
+                        underline,
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
+                        UnitConverterD.SomeUnit2Du(StringTable.Value(42680), strike),
+                        align);
                     return true;
                 default:
                     return false;
@@ -137,7 +137,7 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.AppEdit; } }
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 
     }
 }

@@ -1,11 +1,9 @@
 using Renrano.Command.Schematic.CommandMode;
-using Renrano.Data.Interface.Manager;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
-using Renrano.Utility.Data.Enum;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
@@ -104,6 +102,6 @@ namespace Renrano.Command.Schematic.Operation
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
             !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.UserSchemaLibraryPcb;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

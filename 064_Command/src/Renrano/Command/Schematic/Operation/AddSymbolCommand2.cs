@@ -65,13 +65,13 @@ namespace Renrano.Command.Schematic.Operation
                     }
 
                     window.CommandManager.Commands.AddSymbolWithID.Exucecute(
-                        id: id,
-                        lib: libName,
-                        gate: gateName,
-                        instance: instanceID,
-                        x: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
-                        y: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
-                        mirror: mirror);
+                        id,
+                        libName,
+                        gateName,
+                        instanceID,
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
+                        mirror);
                     return true;
                 case 10:
                     if (!ParameterConverter.Instance.ConvertArgs(anal.Parameters, out id, out libName, out gateName, out instanceID, out string refName, out string refPackageName, out string refValue, out x, out y, out mirror)) {
@@ -79,16 +79,16 @@ namespace Renrano.Command.Schematic.Operation
                     }
 
                     window.CommandManager.Commands.AddSymbolWithID.Exucecute(
-                        id: id,
-                        lib: libName,
-                        gate: gateName,
-                        instance: instanceID,
-                        refName: refName,
-                        refPackageName: refPackageName,
-                        refValue: refValue,
-                        x: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
-                        y: UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
-                        mirror: mirror);
+                        id,
+                        libName,
+                        gateName,
+                        instanceID,
+                        refName,
+                        refPackageName,
+                        refValue,
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, x),
+                        UnitConverterD.SomeUnit2Du(window.SchematicEnvironment.Unit, y),
+                        mirror);
                     return true;
                 default:
                     return false;
@@ -215,7 +215,7 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.AppEdit; } }
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 
     }
 }

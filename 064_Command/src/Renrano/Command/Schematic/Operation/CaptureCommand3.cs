@@ -66,13 +66,13 @@ namespace Renrano.Command.Schematic.Operation
         
         public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => CommandEntryType.NoEntry;
 
-        public override string ToString() => Resources.Capture;
+        public override string ToString() => Properties.Resources.Capture;
 
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         
         /// <summary>
         /// Unlike the other commands here, capture needs no edit permission level.
         /// </summary>
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.NONE;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
     }
 }

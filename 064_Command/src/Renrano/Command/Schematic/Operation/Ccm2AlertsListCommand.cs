@@ -11,6 +11,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
 using System.Linq;
+using Renrano.Interface;
 
 namespace Renrano.Command.Schematic.Operation
 {
@@ -63,10 +64,10 @@ namespace Renrano.Command.Schematic.Operation
         
         public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => CommandEntryType.NoEntry;
 
-        public override string ToString() => Resources.Ccm2AlertsList;
+        public override string ToString() => Properties.Resources.Ccm2AlertsList;
 
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.EDIT_START;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

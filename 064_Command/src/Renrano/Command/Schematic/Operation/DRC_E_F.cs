@@ -1,6 +1,5 @@
 using Renrano.Command.Schematic.CommandMode ;
 using Renrano.Data ;
-using Renrano.Data.AbstractDataImplements ;
 using Renrano.Data.Interface ;
 using static Renrano.Data.IO.Parts ;
 using Renrano.Data.Memento ;
@@ -8,13 +7,9 @@ using Renrano.Data.Serialize ;
 using Renrano.Data.Serialize.Config ;
 using Renrano.Interface ;
 using Renrano.Interface.Manager ;
-using Renrano.Interface.Module ;
 using Renrano.Interface.UI ;
-using Renrano.Interface.UI.AutoAnnotation ;
-using Renrano.Interface.UI.ColoringConfig ;
 using Renrano.Interface.UI.Dialog ;
 using Renrano.Interface.UI.Document ;
-using Renrano.Interface.UI.LayerPresentationControl ;
 using Renrano.Utility.Calc ;
 using Renrano.Utility.Command ;
 using Renrano.Utility.Const ;
@@ -25,7 +20,6 @@ using Renrano.Utility.Extension ;
 using Renrano.Utility.Type ;
 
 using System ;
-using System.AML ;
 using System.Collections.Generic ;
 using System.Linq ;
 using System.Windows.Media ;
@@ -35,6 +29,7 @@ using System.Runtime.CompilerServices ;
 
 using CommandEntryType = Renrano.Data.Memento.CommandEntryType ;
 using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType ;
+using Header = Renrano.Data.IO.Parts.Header;
 
 
 namespace Renrano.Command.Schematic.Operation
@@ -117,7 +112,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override LimitStateType LimitLevel
 		{
-			get { return LimitStateType.ReadMode ; }
+			get { return LimitStateType.ViewerLimit ; }
 		}
 	}
 	#endregion
@@ -177,7 +172,7 @@ namespace Renrano.Command.Schematic.Operation
 		public OperationResult ExtractLibrary ( IDataCore window , string path , DetailCommandModeManager mgr )
 		{
 			Renrano.Utility.Debug.Setting.Break ( ) ;
-			MessageDialog.Show ( System.Renrano_.Message ( System.LM.Message.Mes_0032 ) , MessageDialog.CaptionType.ERROR ) ;
+			MessageDialog.Show ( System.Renrano_.Message ( System.LM.Message.Mes_0032 ) , MessageDialog.CaptionType.Error ) ;
 			return OperationResult.Failed ;
 		}
 		#endregion
@@ -212,7 +207,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override LimitStateType LimitLevel
 		{
-			get { return LimitStateType.ReadMode ; }
+			get { return LimitStateType.ViewerLimit ; }
 		}
 	}
 	#endregion
@@ -280,7 +275,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override LimitStateType LimitLevel
 		{
-			get { return LimitStateType.ReadMode ; }
+			get { return LimitStateType.ViewerLimit ; }
 		}
 	}
 	#endregion
@@ -403,7 +398,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override LimitStateType LimitLevel
 		{
-			get { return LimitStateType.ReadMode ; }
+			get { return LimitStateType.ViewerLimit ; }
 		}
 	}
 	#endregion
@@ -521,7 +516,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override LimitStateType LimitLevel
 		{
-			get { return LimitStateType.ViewMode ; }
+			get { return LimitStateType.ViewerLimit ; }
 		}
 	}
 	#endregion
@@ -612,7 +607,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override LimitStateType LimitLevel
 		{
-			get { return LimitStateType.ViewMode ; }
+			get { return LimitStateType.ViewerLimit ; }
 		}
 	}
 	#endregion

@@ -35,23 +35,23 @@ namespace Renrano.Command.Schematic.Operation
 			{
 				switch (objectBase.ObjectType.ToBitType())
 				{
-					case ItemType.BitType.Pin:
+					case ItemType.BitType.PinItem:
 						hasTransform = true;
 						break;
-					case ItemType.BitType.NetPinPoint:
+					case ItemType.BitType.PinPointItem:
 						netNames.Add(objectBase.SharedNetName);
 						hasTransform = true;
 						break;
-					case ItemType.BitType.Bus:
+					case ItemType.BitType.BusItem:
 						hasTransform = true;
 						AdjustWiresAtBusEnds(dataCore, objectBase as Bus);
 						break;
-					case ItemType.BitType.SignalWire:
+					case ItemType.BitType.SignalWireItem:
 						netNames.Add(objectBase.SharedNetName);
 						hasTransform = true;
 						break;
 					case ItemType.BitType.BusLine:
-					case ItemType.BitType.Junction:
+					case ItemType.BitType.JunctionItem:
 						netNames.Add(objectBase.SharedNetName);
 						break;
 					default:
@@ -433,6 +433,6 @@ namespace Renrano.Command.Schematic.Operation
 			return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
 		}
 
-		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ModuleSymbol;
+		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 	}
 }

@@ -6,7 +6,6 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
-using Renrano.Data.Strategy;
 using Renrano.Interface.Manager;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog;
@@ -23,6 +22,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ReloadLibraryCommand = Renrano.Command.Project.Operation.ReloadLibraryCommand;
+using Renrano.Interface;
 
 namespace Renrano.Command.Schematic.Operation
 {
@@ -50,7 +50,7 @@ namespace Renrano.Command.Schematic.Operation
 
             // The workspace is cloned so the project library does not share the replacement's
             // instance; if the clone is not a Ccm2Workspace the cast yields null.
-            store.PL.Library.CcmWorkspace = store.PLReplaced.Library.CcmWorkspace.Clone() as Ccm2Workspace;
+            store.PL.Library.CcmWorkspace = store.PLReplaced.Library.CcmWorkspace.Clone<Ccm2Workspace>();
         }
 
         /// <summary>
@@ -199,10 +199,10 @@ namespace Renrano.Command.Schematic.Operation
         
         public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => CommandEntryType.NoEntry;
 
-        public override string ToString() => Resources.RefreshLibDesign_LinkLib;
+        public override string ToString() => Properties.Resources.RefreshLibDesign_LinkLib;
 
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.EDIT_START;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

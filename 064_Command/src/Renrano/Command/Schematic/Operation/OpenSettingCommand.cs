@@ -63,14 +63,14 @@ namespace Renrano.Command.Schematic.Operation {
         /// so the licence check in ShowSettingDialog is not part of this path.
         /// </summary>
         public OperationResult ShowSettingDialogDefault(IDataCore core, DetailCommandModeManager mgr) {
-            core.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.KeyBind.ToString());
+            core.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.ShortCutKey.ToString());
             return OperationResult.Failed;
         }
 
         public OperationResult ShowSettingDialog(IDataCore core, string @enum, DetailCommandModeManager mgr) {
             // The licence limit is checked first. When the limit is reached a message is shown and
             // no dialog is created.
-            if(core.ParentWindow.LimitObserver.IsLimit(core.ParentProject)) {
+            if(core.ParentWindow.LimitObserver.IsLimit(core.ParentProject, 0, false)) {
                 core.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(System.LM.Message.STR885), false);
                 return OperationResult.Failed;
             }
@@ -103,6 +103,6 @@ namespace Renrano.Command.Schematic.Operation {
         }
         public override string ToString()=>UTF8LM.STR33493;
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)=>!mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-        public override LimitStateType LimitLevel => LimitStateType.Unlimited;
+        public override LimitStateType LimitLevel => LimitStateType.None;
     }
 }

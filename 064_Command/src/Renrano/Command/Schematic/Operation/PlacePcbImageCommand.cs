@@ -1,13 +1,11 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
-using Renrano.Data.SoapObject;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Dialog.Type;
 using static Renrano.Interface.RenranoModule;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
-using Renrano.Utility.Drawing.Extensions;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
@@ -159,13 +157,13 @@ namespace Renrano.Command.Schematic.Operation
 
                     // Renders the image from the snapshot library captured when the command ran,
                     // not from whichever document is active now.
-                    var snapImage = UI.CreateBoardViewExportWrapper(pcbImage, dataCore).Execute(targetDocumentLibraryManager);
+                    var snapImage = Renrano.Interface.RenranoModule.UI.CreateBoardViewExportWrapper(pcbImage, dataCore).Execute(targetDocumentLibraryManager);
                     // Both the bytes and the data model are needed; if either is missing the image
                     // is cleared so it never points at a partial snapshot.
-                    if (snapImage.ImageBinaryData != null && snapImage.DataModel != null)
+                    if (snapImage.image_bytes != null && snapImage.pcb_image_snap_image != null)
                     {
-                        dataCore.ParentProject.ProjectEnvironment.SafetyGetModel<PcbImageSnapModel>(Data.Interface.SettingModelKey.PcbImageSnap).Add(snapImage.DataModel);
-                        pcbImage.UseSnapImage = snapImage.DataModel;
+                        dataCore.ParentProject.ProjectEnvironment.SafetyGetModel<PcbImageSnapModel>(Data.Interface.SettingModelKey.PcbImageSnap).Add(snapImage.pcb_image_snap_image);
+                        pcbImage.UseSnapImage = snapImage.pcb_image_snap_image;
                     }
                     else
                     {
@@ -199,6 +197,6 @@ namespace Renrano.Command.Schematic.Operation
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
             !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.UserSchemaLibraryPcb;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

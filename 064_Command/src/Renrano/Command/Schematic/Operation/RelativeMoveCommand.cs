@@ -155,7 +155,7 @@ namespace Renrano.Command.Schematic.Operation
                         // The count accumulates over all batches, so the limit is checked against
                         // the running total. The first copy that exceeds it aborts the whole copy
                         // before anything is inserted.
-                        if (window.ParentWindow.LimitObserver.FixTempObjectsCheck(window, addPartsCount))
+                        if (window.ParentWindow.LimitObserver.FixTempObjectsCheck(window, addPartsCount, true))
                             return false;
                     }
                     if (i != repeatcount)
@@ -172,7 +172,7 @@ namespace Renrano.Command.Schematic.Operation
             // TempDataにはキーで判定するindexListがある
             // TempDataをクリアしてしまうので上のforeachでは判定してはならない
             window.TempDataManager.Clear();
-            var netNameLogic = ((Command.Schematic.NetNameLogic)window.NetNameLogic);
+            var netNameLogic = ((global::Renrano.Command.Schematic.NetNameLogic)window.NetNameLogic);
             using (netNameLogic.CreateSection_CachedNetPoints())
             {
                 foreach (var netname in window.TempDataManager.Objects.NetNames)
@@ -201,7 +201,7 @@ namespace Renrano.Command.Schematic.Operation
                 // Instance ids and net names are renumbered before connection points are collected
                 // and the objects are fixed into the document.
                 ResetInstanceIDToTempObjectsCommand.Instance.Execute(window.TempDataManager);
-                ((Command.Schematic.NetNameLogic)window.NetNameLogic).ResetTempObjectsNetNames();
+                ((global::Renrano.Command.Schematic.NetNameLogic)window.NetNameLogic).ResetTempObjectsNetNames();
                 var netPin = PasteCommand.CollectConnectionPoints(window);
 
                 IDManager.Instance.GetUniqueID();
@@ -333,6 +333,6 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ProjectView; } }
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     }
 }

@@ -1,5 +1,4 @@
 using Renrano.Data;
-using Renrano.Data.SchemaData.Management;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
@@ -58,7 +57,7 @@ namespace Renrano.Command.Schematic.Operation
 				// uses a replaced library is selected.
 				for (var index = 0; index < Core.ParentProject.Sheets.Count(); index++)
 				{
-					var sheet = Core.ParentProject.Sheets[index];
+					var sheet = Core.ParentProject.Sheets.ElementAt(index);
 					foreach (var symbol in sheet.DataManager.Objects.GetObjects<Symbol>())
 					{
 						if (symbol.LibraryInstanceID.IsEmpty() == false && replaced_librarys.Contains(symbol.LibraryInstanceID))

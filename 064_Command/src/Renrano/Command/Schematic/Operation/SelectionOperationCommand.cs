@@ -99,6 +99,6 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ProjectView; } }
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     }
 }

@@ -2,17 +2,13 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Data.Interface;
 using Renrano.Data;
-using Renrano.Data.Base;
 using Renrano.Data.Memento;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Data.List;
-using Renrano.Data.Builder;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
 using Renrano.Utility.Extension;
-using Renrano.Resources.Resource;
 using Renrano.Command.Schematic.Operation;
 
 namespace Renrano.Command.Schematic.Operation
@@ -77,6 +73,6 @@ namespace Renrano.Command.Schematic.Operation
             // The command is disabled during detail command modes.
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limited;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

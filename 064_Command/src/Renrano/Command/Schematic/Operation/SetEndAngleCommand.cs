@@ -2,12 +2,9 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Data.Interface;
 using Renrano.Data;
-using Renrano.Data.Base;
 using Renrano.Data.Memento;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Data.List;
-using Renrano.Data.Builder;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
@@ -35,7 +32,7 @@ namespace Renrano.Command.Schematic.Operation
             // schematic's length unit.
             if (ParameterConverter.Instance.ConvertArgs(anal.Parameters, out int val, out double val1))
             {
-                window.CommandManager.Commands.SetEndAngle.Exucecute(val, UnitConverterD.SomeUnit2Du(Data.Builder.CustomBuilder.Angle.ReferenceUAngle, val1));
+                window.CommandManager.Commands.SetEndAngle.Exucecute(val, UnitConverterD.SomeUnit2Du("deg", val1));
                 return true;
             }
             return false;
@@ -77,6 +74,6 @@ namespace Renrano.Command.Schematic.Operation
             // The command is disabled during detail command modes.
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limited;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

@@ -1,5 +1,4 @@
 using Renrano.Command.Schematic.Operation;
-using Renrano.Data.Base;
 using Renrano.Data.Memento;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
@@ -73,6 +72,6 @@ namespace Renrano.Command.Schematic.Operation
             // Blocked while a detail command mode is active.
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limited;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

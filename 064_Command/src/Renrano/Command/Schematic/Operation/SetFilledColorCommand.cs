@@ -2,12 +2,9 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Data.Interface;
 using Renrano.Data;
-using Renrano.Data.Base;
 using Renrano.Data.Memento;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Data.List;
-using Renrano.Data.Builder;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
@@ -78,6 +75,6 @@ namespace Renrano.Command.Schematic.Operation
             // The command is disabled during detail command modes.
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limited;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

@@ -2,12 +2,9 @@ using Renrano.Command.Schematic.CommandMode;
 using Renrano.Interface.Manager;
 using Renrano.Data.Interface;
 using Renrano.Data;
-using Renrano.Data.Base;
 using Renrano.Data.Memento;
 using Renrano.Type;
 using Renrano.Utility.Command;
-using Renrano.Data.List;
-using Renrano.Data.Builder;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
@@ -76,6 +73,6 @@ namespace Renrano.Command.Schematic.Operation
             // Blocked while a detail command mode is active.
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limited;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

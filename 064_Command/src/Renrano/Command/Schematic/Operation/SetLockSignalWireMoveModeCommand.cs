@@ -131,7 +131,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Changing the move mode requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.Purchased;
+                return ApplicationRole.LimitStateType.CommunityLimit;
             }
         }
         #endregion

@@ -191,7 +191,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Assigning net names requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.Purchased;
+                return ApplicationRole.LimitStateType.CommunityLimit;
             }
         }
         #endregion

@@ -1,21 +1,16 @@
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Data;
-using Renrano.Data.AbstractDataImplements;
 using Renrano.Data.Interface;
 using Renrano.Data.Memento;
-using Renrano.Data.Util;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Module;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.SchematicControl;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 
 using System;
-using System.AML;
 using System.Linq;
 
 using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
@@ -89,7 +84,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override LimitStateType LimitLevel
 		{
-			get { return LimitStateType.ReadMode ; }
+			get { return LimitStateType.ViewerLimit ; }
 		}
 	}
 }

@@ -149,7 +149,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Toggling auto routing requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.Purchased;
+                return ApplicationRole.LimitStateType.CommunityLimit;
             }
         }
         #endregion

@@ -1,4 +1,3 @@
-using Renrano.Soap.Structure;
 using Renrano.Type;
 using Renrano.Data;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Renrano.Data;
 using static Renrano.Data.IO.PartsCcm2IO;

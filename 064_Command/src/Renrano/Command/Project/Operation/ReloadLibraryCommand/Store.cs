@@ -4,6 +4,7 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Utility;
 using System;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
 {

@@ -6,7 +6,7 @@ namespace Renrano.Data.Serialize.Config
     /// The PCB editor's display and edit settings: the drawing settings of DrawSettingConfig and the
     /// folder where the 3D (STEP) model files of parts and board bodies are looked up.
     /// </summary>
-    public class PCBDrawSettingConfig : DrawSettingConfig
+    public partial class PCBDrawSettingConfig : DrawSettingConfig
     {
         public const string StepReferencePathProperty = "StepReferencePath";
 
