@@ -6,6 +6,7 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.QualenixInitialize.Shared;
 using Renrano.QualenixInitialize.Shared.Services;
+using TokenRedeemer = Renrano.QualenixInitialize.Shared.TokenRedeemer;
 using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
@@ -87,7 +88,7 @@ sealed class Add3dBodyCommand : OperationCommand
         finally
         {
             // The garbage collection runs on every path, including after an exception.
-            _ = GCs.RunGC();
+            GCs.RunGC();
         }
         return OperationResult.Failed;
     }
@@ -123,7 +124,7 @@ sealed class Add3dBodyCommand : OperationCommand
     /// <summary>
     /// ApplicationRoleで使用する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ReadOnly;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 

@@ -263,7 +263,7 @@ sealed class AddAngleDimensionCommand2 : OperationCommand
     {
         //寸法を行う場合は、新たに寸法データのコレクションも渡してあげないと、古いコレクションに追加されてしまっていて厄介
         //そのためにAbstractDataDictionary型で取得できるならそれを使い、出来ないなら生成して名前で登録して使う
-        AbstractDataDictionary dic = GetTargetDataDictionaryCommand.Instance.Execute(pcb, layerName);
+        AbstractDataDictionary dic = GetTargetDataDictionaryCommand.Instance.Execute(pcb, id);
 
         //指定された辞書が取得できたら、これに追加すればよい
         if (dic != null)
@@ -337,5 +337,5 @@ sealed class AddAngleDimensionCommand2 : OperationCommand
     /// <summary>
     /// ApplicationRoleで使用する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ReadOnly;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

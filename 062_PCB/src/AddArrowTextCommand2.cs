@@ -201,5 +201,5 @@ internal sealed class AddArrowTextCommand2 : OperationCommand
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.DataChangeAble;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

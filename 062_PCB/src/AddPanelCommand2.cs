@@ -76,7 +76,7 @@ sealed class AddPanelCommand2 : OperationCommand
                     {
                         // Only x and y follow window.Environment.Unit; changing the display unit
                         // must not change how value is scaled.
-                        window.CommandManager.Commands.AddPanel.Exucecute(text1, text2, Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, x), Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, y), Utility.Converter.UnitConverterD.SomeUnit2Du(Const.Unit.GlobalUnitUnit.Deci1umUnit, value), flag);
+                        window.CommandManager.Commands.AddPanel.Exucecute(text1, text2, Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, x), Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, y), Utility.Converter.UnitConverterD.SomeUnit2Du(Renrano.Type.UnitType.mm, value / 10000.0), flag);
                          return true ;
                     }
                     else
@@ -90,7 +90,7 @@ sealed class AddPanelCommand2 : OperationCommand
                     bool flag;
                     if (Renrano.Utility.Converter.ParameterConverter.Instance.ConvertArgs(anal.Parameters, out ID, out text1, out text2, out x, out y, out value, out flag))
                     {
-                        window.CommandManager.Commands.AddPanel.Exucecute(ID, text1, text2, Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, x), Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, y), Utility.Converter.UnitConverterD.SomeUnit2Du(Const.Unit.GlobalUnitUnit.Deci1umUnit, value), flag);
+                        window.CommandManager.Commands.AddPanel.Exucecute(ID, text1, text2, Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, x), Utility.Converter.UnitConverterD.SomeUnit2Du(window.Environment.Unit, y), Utility.Converter.UnitConverterD.SomeUnit2Du(Renrano.Type.UnitType.mm, value / 10000.0), flag);
                         return true ;
                     }
                     else
@@ -160,5 +160,5 @@ sealed class AddPanelCommand2 : OperationCommand
     /// Unlike the other add commands here, which require Edit, panels are allowed at the LayerView
     /// level.
     /// </summary>
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.LayerView; }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }

@@ -72,13 +72,13 @@ sealed class AddRectangleCommand2 : OperationCommand
                     return false;
                 }
                 // Position, size and dash values are read in the window's current unit. The line
-                // width is always read in UnitType.L, whatever that setting is.
+                // width is always read in UnitType.mm, whatever that setting is.
                 window.CommandManager.Commands.AddRectangle.Exucecute(
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, canvasLBX),
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, canvasLBY),
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, canvasWidth),
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, canvasHeight),
-                    UnitConverterD.SomeUnit2Du(UnitType.L, lineWidth),
+                    UnitConverterD.SomeUnit2Du(UnitType.mm, lineWidth),
                     contour,
                     lineType,
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, dashStep),
@@ -101,7 +101,7 @@ sealed class AddRectangleCommand2 : OperationCommand
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, canvasLBY),
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, canvasWidth),
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, canvasHeight),
-                    UnitConverterD.SomeUnit2Du(UnitType.L, lineWidth),
+                    UnitConverterD.SomeUnit2Du(UnitType.mm, lineWidth),
                     contour,
                     lineType,
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, dashStep),
@@ -182,7 +182,7 @@ sealed class AddRectangleCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Draw; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     public override Boolean IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

@@ -124,6 +124,6 @@ sealed class AddRectanglePadCommand : OperationCommand
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ABLE_TO_EDIT; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

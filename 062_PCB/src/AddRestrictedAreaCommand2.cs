@@ -81,7 +81,7 @@ sealed class AddRestrictedAreaCommand2 : OperationCommand
                     patternAreaEnable,
                     viaAreaEnable,
                     prohibitionAreaEnable,
-                    UnitConverterD.SomeUnit2Du(UnitType.L, draw2LXCanvas),
+                    UnitConverterD.SomeUnit2Du(UnitType.mm, draw2LXCanvas),
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, draw2LYCanvas),
                     Collision,
                     Priority,
@@ -143,7 +143,7 @@ sealed class AddRestrictedAreaCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Draw; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     public override Boolean IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

@@ -35,7 +35,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
 
         switch (ad.ItemTypeBit)
         {
-            case PCBItemType.BitType.POLYROUTE:
+            case PCBItemType.BitType.PolyRoute:
 
                 var mem = GetPinPoint(ad as PolyRoute);
                 var ret1 = Math.Instance.GetAngleOfRightAngledTriangle(mem.Type1, mem.Type2, mem.Type3, mem.Type4);
@@ -45,7 +45,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
                     ret1 -= 180000000000;
                 }
 
-                return ret1.AsAngle().EnhancedRound();
+                return ret1.CorrectError();
             default:
                 break;
         }
@@ -55,7 +55,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
             ret -= 180000000000;
         }
 
-        return ret.AsAngle().EnhancedRound();
+        return ret.CorrectError();
     }
 
     /// <summary>
@@ -70,7 +70,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
             1000000000, targetAngle.AsAngle().Add90(), false);
 
         Renrano.Utility.Calc.CrossTest.Instance.LineToLine(fa.Type1, fa.Type2, fa.Type3, fa.Type4,
-            sa.Type1, sa.Type2, center.X, center.Y, Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.CheckIfBothLineIsOnLine,
+            sa.Type1, sa.Type2, center.X, center.Y, Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.All,
             out long mix, out long miy);
 
         return Math.Instance.Diagonal(sa.Type1, sa.Type2, mix, miy, true);
@@ -84,7 +84,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
     {
         switch (data.ItemTypeBit)
         {
-            case PCBItemType.BitType.POLYROUTE:
+            case PCBItemType.BitType.PolyRoute:
                 var index = CalcFirstPointIndex(data as PolyRoute);
                 if (index != null)
                 {
@@ -157,7 +157,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
     {
         switch (data.ItemTypeBit)
         {
-            case PCBItemType.BitType.POLYROUTE:
+            case PCBItemType.BitType.PolyRoute:
                 var mem = GetPinPoint(data as PolyRoute);
                 return Intercept(mem.Type1, mem.Type2, mem.Type3, mem.Type4);
             default:
@@ -188,9 +188,9 @@ internal sealed class AlignRoutesCommand : OperationCommand
             }
             else
             {
-                var fa = fdata.ItemTypeBit == PCBItemType.BitType.POLYROUTE ?
+                var fa = fdata.ItemTypeBit == PCBItemType.BitType.PolyRoute ?
                     GetPinPoint(fdata as PolyRoute).Type1 : fdata.SharedStartPointX;
-                var sa = sdata.ItemTypeBit == PCBItemType.BitType.POLYROUTE ?
+                var sa = sdata.ItemTypeBit == PCBItemType.BitType.PolyRoute ?
                     GetPinPoint(sdata as PolyRoute).Type1 : sdata.SharedStartPointX;
                 return fa.CompareTo(sa);
             }
@@ -314,7 +314,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
                 target.SharedStartPointX, target.SharedStartPointY + 1000000000,
                 target.SharedStartPointX + x.X, target.SharedStartPointY + x.Y,
                 target.SharedEndPointX + x.X, target.SharedEndPointY + x.Y,
-                Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.CheckIfBothLineIsOnLine,
+                Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.All,
                 out long mix, out long miy);
 
                 x.X = 0;
@@ -355,7 +355,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
         foreach (int key in ids)
         {
             var hoge = data.DataManager.Objects[key];
-            if (hoge.ItemTypeBit == PCBItemType.BitType.POLYROUTE)
+            if (hoge.ItemTypeBit == PCBItemType.BitType.PolyRoute)
             {
                 handleds[key] = CalcFirstPointIndex(hoge as PolyRoute).Value;
             }
@@ -428,5 +428,5 @@ internal sealed class AlignRoutesCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.EDIT;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

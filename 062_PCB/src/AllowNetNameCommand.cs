@@ -179,7 +179,7 @@ sealed class AllowNetNameCommand : OperationCommand
     /// <summary>
     /// ApplicationRoleで使用する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ReadOnly;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 }

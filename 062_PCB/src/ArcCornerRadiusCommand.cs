@@ -23,7 +23,7 @@ sealed class ArcCornerRadiusCommand : OperationCommand
     /// <summary>
     /// 最大レベルを取得する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Customizing;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     /// <summary>
     /// パラメータの数を判定して、管理コマンドならtrueを返す

@@ -42,7 +42,7 @@ internal sealed class AssemblyAreaCreateMode : CreateModeBase
         AssemblyArea obj;
         {
             AbstractData min_length = p.TempDataManager.Objects[p.TempDataManager.Objects.AssemblyAreaIDs.First()];
-            List<AbstractData> TempDataobject = p.TempDataManager.NavigationObjects;
+            var TempDataobject = p.TempDataManager.NavigationObjects;
             AbstractModeSetting mode = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
 
             // Applies the mode's path correction to the drawn shape. A null result means no valid

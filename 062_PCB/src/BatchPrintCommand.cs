@@ -132,7 +132,7 @@ internal sealed class BatchPrintCommand : OperationCommand
 	{
 		get
 		{
-			return Const.ApplicationRole.LimitStateType.Min;
+			return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -15,6 +15,9 @@ using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using PourToCopperCommand = Renrano.Command.PCB.DetailCommand.PourToCopperCommand;
+using Renrano.Data;
+using NavigationObject = Renrano.Data.PCB.NavigationObject;
 
 internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.OperationCommand
 {
@@ -663,7 +666,7 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get; } = LimitStateType.Standard;
+    public override LimitStateType LimitLevel { get; } = LimitStateType.CannotSaveLimitUnderReview;
 
     /// <summary>
     /// This key holds the layer, the layer type and the point. Objects at the same coordinates on

@@ -44,7 +44,7 @@ internal sealed class BomSettingOperation : OperationCommand
     public OperationResult ShowPcbSettingDialog(IPCBDataCore window, DetailCommandModeManager mgr)
     {
         // The dialog is modal and is disposed once it closes.
-        using (var bom = RenranoModule.UIDialog.CreatePCBSettingDialog(window, AbstractSettingDialog_SettingType.BOM))
+        using (var bom = RenranoModule.UIDialog.CreatePCBSettingDialog(window, AbstractSettingDialog_SettingType.Bom))
         {
             bom.ShowDialog();
         }
@@ -68,7 +68,7 @@ internal sealed class BomSettingOperation : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     #endregion
 }

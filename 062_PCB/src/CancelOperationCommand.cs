@@ -127,7 +127,7 @@ internal class CancelOperationCommand : OperationCommand
 
     public override string ToString()
     {
-        return PCBCommand.ExecuteCancel;
+        return "ExecuteCancel";
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

@@ -729,7 +729,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
                 case (Type.PCBDetailCmdExecuteType.BitType.HandGesture):
                 case (Type.PCBDetailCmdExecuteType.BitType.DifferentialPairManualTune):
                 case (Type.PCBDetailCmdExecuteType.BitType.Dimension):
-                case (Type.PCBDetailCmdExecuteType.BitType.Measure):
+                case (Type.PCBDetailCmdExecuteType.BitType.MEASURE):
                 {
                     p.Environment.LayerSetting.PreviewLayer = p.Environment.LayerSetting.CurrentLayerNo;
                     break;
@@ -839,7 +839,7 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
                 Data.PCB.AbstractPad ap = padStack.GetPad(layer, netName);
                 if (ap == null)
                 {
-                    netName = Message.NoNet;
+                    netName = System.Renrano_.Message(LanguageMessages.String.NoNet);
                     ap = padStack.GetPad(layer, netName);
                 }
 
@@ -911,6 +911,6 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public sealed override LimitStateType LimitLevel => LimitStateType.EditDesign;
+    public sealed override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
 }

@@ -126,7 +126,7 @@ internal class ChangeViaStackCommand : OperationCommand
     }
     public override string ToString()
     {
-        return PCBCommand.ChangeUseViaStack;
+        return nameof(PCBCommand.ChangeUseViaStack);
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -134,5 +134,5 @@ internal class ChangeViaStackCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Tool;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

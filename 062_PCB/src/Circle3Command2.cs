@@ -106,7 +106,7 @@ internal sealed class Circle3Command2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Limited2;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 

@@ -104,7 +104,7 @@ internal sealed class CircleCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Limited2;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 

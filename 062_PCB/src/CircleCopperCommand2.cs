@@ -82,7 +82,7 @@ internal sealed class CircleCopperCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Limited2;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 

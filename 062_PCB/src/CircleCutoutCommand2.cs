@@ -113,7 +113,7 @@ internal sealed class CircleCutoutCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Limited2;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 

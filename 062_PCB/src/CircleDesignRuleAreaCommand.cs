@@ -81,7 +81,7 @@ internal sealed class CircleDesignRuleAreaCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Limited1;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 

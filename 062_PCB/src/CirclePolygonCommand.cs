@@ -81,7 +81,7 @@ internal sealed class CirclePolygonCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Limited2;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 

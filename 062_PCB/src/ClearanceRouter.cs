@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Math = Renrano.Utility.Math;
+using SegmentMode = SegmentRequest.SegmentMode;
 using UnitConverterD = Renrano.Utility.Converter.UnitConverterD;
 
 /// <summary>
@@ -39,7 +40,7 @@ internal sealed class ClearanceRouter : RouteBuilderBase
 
         // Two arcs or circles meeting are reported as ArcToArc rather than filleted.
         if (BothAreNonLines(firstVertic, secondVertic))
-            return new SegmentRequest(SegmentMode.ArcToArc, new Vertex[] { new NonPolygonVertex(firstData, secondData) });
+            return new SegmentRequest(SegmentMode.BothArc, new Vertex[] { new NonPolygonVertex(firstData, secondData) });
 
         if (ExceedsAngleTolerance(firstVertic, secondVertic, replacedFirstVertic, replacedSecondVertic, point))
             return new SegmentRequest(SegmentMode.AngleOver, new Vertex[] { new NonPolygonVertex(firstData, secondData) });
@@ -124,7 +125,7 @@ internal sealed class ClearanceRouter : RouteBuilderBase
             return new SegmentRequest(SegmentMode.None, new Vertex[] { new PolygonVertex(first, second, target) });
 
         if (BothAreNonLines(first, second))
-            return new SegmentRequest(SegmentMode.ArcToArc, new Vertex[] { new PolygonVertex(first, second, target) });
+            return new SegmentRequest(SegmentMode.BothArc, new Vertex[] { new PolygonVertex(first, second, target) });
 
         if (ExceedsAngleTolerance(first, second, replacedFirst, replacedSecond, crossPoint))
             return new SegmentRequest(SegmentMode.AngleOver, new Vertex[] { new PolygonVertex(first, second, target) });

@@ -382,8 +382,8 @@ internal sealed class CreateCornerDimensionCommand : PressModeBase
                         // source.
                         var layer = (modeSetting as Renrano.Data.Interface.ICreateLayerSetting)?.GetCreateLayer(p.Environment.LayerSetting);
 
-                        var layerId = layer != null ? layer.Value.Id : p.Environment.CurrentLayer;
-                        var layerType = layer != null ? layer.Value.Type : p.Environment.CurrentLayerType;
+                        var layerId = layer != null ? layer.Value.Item1 : p.Environment.CurrentLayer;
+                        var layerType = layer != null ? layer.Value.Item2 : p.Environment.CurrentLayerType;
 
                         var unitType = p.Environment.Unit.ToUnitType();
                         // The anchor is the previous point from GetOldPoint, not the point that
@@ -405,8 +405,8 @@ internal sealed class CreateCornerDimensionCommand : PressModeBase
 
                         var layer = (modeSetting as Renrano.Data.Interface.ICreateLayerSetting)?.GetCreateLayer(p.Environment.LayerSetting);
 
-                        var layerId = layer != null ? layer.Value.Id : p.Environment.CurrentLayer;
-                        var layerType = layer != null ? layer.Value.Type : p.Environment.CurrentLayerType;
+                        var layerId = layer != null ? layer.Value.Item1 : p.Environment.CurrentLayer;
+                        var layerType = layer != null ? layer.Value.Item2 : p.Environment.CurrentLayerType;
 
                         var unitType = p.Environment.Unit.ToUnitType();
                         Renrano.Data.PCB.AbstractDimension.AbstractDimensionArguments ad = Renrano.Data.PCB.AbstractDimension.CreateArguments(modeSetting, unitType, op.X, op.Y, layerId, layerType);

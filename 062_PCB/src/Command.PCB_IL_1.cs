@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Renrano.Command.DetailCommand;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
+using System;
 
 /// <summary>
 /// Flags a footprint whose IsCcm2LocalLibrary is set, reporting at its centre on its layer.

@@ -3,6 +3,7 @@ using Renrano.Command.DetailCommand;
 using Renrano.Data.Interface;
 using static Renrano.Data.IO.Parts.Header;
 using Renrano.Data.PCB;
+using System;
 
 /// <summary>
 /// Flags a non-shared Ccm2 footprint whose placed path on its layer resolves to somewhere other

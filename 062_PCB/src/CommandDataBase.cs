@@ -21,6 +21,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using static Renrano.Data.IO.Parts;
 using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
+using Header = Renrano.Data.IO.Parts.Header;
 
 internal sealed class TransferPcbDirectionCommand : OperationCommand
 {
@@ -58,7 +59,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
             var current = tmpProject.Sheets.FirstOrDefault();
             if (current != null)
             {
-                list.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.SCHEMATIC, path: tmpProject.ProjectPath, imagePath: "BitmapFile.Sch.S_FILE_PNG"));
+                list.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.SCHEMATIC, id: null, path: tmpProject.ProjectPath, viewName: "BitmapFile.Sch.S_FILE_PNG"));
             }
             foreach (var pcb in tmpProject.PCBs())
             {
@@ -77,7 +78,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
         // with nothing to choose.
         if(values.Count == 0)
         {
-            RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)859), MessageDialog_CaptionType.INFORMATION);
+            RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)859), MessageDialog_CaptionType.INFORMATION);
             return OperationResult.Failed;
         }
         // This is only a default. It is replaced by the dialog's choice, and is never used when
@@ -102,7 +103,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
         var project = window.ParentWindow.Projects.At(projectKey);
         if (project == null)
         {
-            RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)534), MessageDialog_CaptionType.INFORMATION);
+            RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)534), MessageDialog_CaptionType.INFORMATION);
             return;
         }
 
@@ -131,7 +132,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
             }
         }
 
-        RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)664), MessageDialog_CaptionType.COMPLETE);
+        RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)664), MessageDialog_CaptionType.COMPLETE);
     }
     #endregion
     #endregion
@@ -154,7 +155,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.kGvarnment;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 
 internal sealed class TuningDifferentialPairNetLengthsCommand: OperationCommand
@@ -210,7 +211,7 @@ internal sealed class TuningDifferentialPairNetLengthsCommand: OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.kPro;
+    public override LimitStateType LimitLevel => LimitStateType.CommunityLimit;
 }
 
 internal sealed class TuningNetLengthsCommand: OperationCommand
@@ -268,7 +269,7 @@ internal sealed class TuningNetLengthsCommand: OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.kPro;
+    public override LimitStateType LimitLevel => LimitStateType.CommunityLimit;
 }
 
 internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
@@ -301,7 +302,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
 
         if (!y.DataManager.Objects.Panels.Any())
         {
-            var result = RenranoModule.UIDialog.MessageDialog_Show(Message((LanguageMessages.Message)899), MessageDialog_CaptionType.INFORMATION);
+            var result = RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)899), MessageDialog_CaptionType.INFORMATION);
             return OperationResult.Failed;
         }
 
@@ -406,7 +407,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
         }
 
         var listDialog = RenranoModule.UIDialog.CreateMessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
-        listDialog.TopMessage = Message((LanguageMessages.Message)891);
+        listDialog.TopMessage = Renrano_.Message((LanguageMessages.Message)891);
         // One line is shown per key, in the same order as the extraction loop, giving either the
         // old and new name or a failure.
         foreach (var key in pcbContentNames.Keys)
@@ -415,11 +416,11 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
             var newName = pcbContentNamesTable[key];
             if (result2.Contains(key))
             {
-                listDialog.AddMessage(MessageCaptionType.Information, Message((LanguageMessages.Message)893, oldName, newName));
+                listDialog.AddMessage(MessageCaptionType.Information, Renrano_.Message((LanguageMessages.Message)893, oldName, newName));
             }
             else
             {
-                listDialog.AddMessage(MessageCaptionType.Error, Message((LanguageMessages.Message)892, oldName));
+                listDialog.AddMessage(MessageCaptionType.Error, Renrano_.Message((LanguageMessages.Message)892, oldName));
             }
         }
         listDialog.ShowDialog();
@@ -450,7 +451,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.kPro;
+    public override LimitStateType LimitLevel => LimitStateType.CommunityLimit;
 }
 internal sealed class ReloadLibraryCommand2: OperationCommand
 {
@@ -482,7 +483,7 @@ internal sealed class ReloadLibraryCommand2: OperationCommand
         #region 展開
         // The flag limits the reload to refreshing library status, not reloading the libraries
         // themselves.
-        p.CommandManager.Commands.ReloadLibrary.Exucecute(isOnlyCcm2Status:true);
+        p.CommandManager.Commands.ReloadLibrary.Exucecute();
 
 
         return OperationResult.Completed;
@@ -507,5 +508,5 @@ internal sealed class ReloadLibraryCommand2: OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.kGvarnment;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

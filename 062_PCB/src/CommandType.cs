@@ -20,6 +20,8 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Message = System.LM.Message;
+using MultiTimerSection = Renrano.Utility.Debug.MeasureProcessingTime;
 
 internal sealed class CreateNetCommand : CreateModeBase
 {
@@ -228,7 +230,7 @@ internal sealed class CreatePolygonCommand : CreateModeBase
             foreach (Vectors removedShadowVector in polygon.GetClearanceVectors().ToOptimizedVectors())
             {
                 Polygon item = new Polygon(polygon.SharedLayer, polygon.SharedLayerType);
-                item.SharedPathVertexes.AddRange(removedShadowVector.ToPathVertex(isRouteMode: true));
+                item.SharedPathVertexes.AddRange(removedShadowVector.ToPathVertex());
                 // The new object id is used to add an edit handle to the fixed object.
                 int objectId = FixTempObjectsCommand.Instance.FixObject(p, -1, item);
                 p.TempDataManager.AddHandle(p.DataManager.Objects[objectId]);
@@ -278,8 +280,8 @@ internal sealed class CreateLineCommand : CreateModeBase
         }
         // Temporary line segments are merged through CombineRoute. The merged list then replaces
         // the raw lines in the temporary store, so that the merged lines are what gets fixed.
-        List<AbstractData> list = p.TempDataManager.Objects.Lines.ToList();
-        NetLogic.Instance.CombineRoute(p, list, new List<AbstractData>(), IsCopper: false);
+        List<AbstractData> list = p.TempDataManager.Objects.Lines.ToList<AbstractData>();
+        NetLogic.Instance.CombineRoute(p, list, new List<AbstractData>(), false);
         p.TempDataManager.Objects.RemoveRange(p.TempDataManager.Objects.Lines.ToArray());
         p.TempDataManager.Objects.AddRange(list);
         using (new MultiTimerSection())
@@ -336,7 +338,7 @@ internal sealed class CreateCopperCommand : CreateModeBase
         p.GetOldPoint();
         // A clone is edited here so that the temporary object keeps its state if the command stops
         // early. A copper area without a net receives a fresh dummy net so it can still be fixed.
-        AbstractData abstractData = p.TempDataManager.Objects[p.TempDataManager.Objects.DynamicCopperIDs.First()].Clone();
+        AbstractData abstractData = p.TempDataManager.Objects[p.TempDataManager.Objects.DynamicCopperIDs.First()].Clone(false);
         if (abstractData.SharedNetName.IsEmpty())
         {
             abstractData.SharedNetName = OptimizeDummyNetCommand.GetNewDummyNet(p);
@@ -355,7 +357,7 @@ internal sealed class CreateCopperCommand : CreateModeBase
         {
             DynamicCopper dynamicCopper = new DynamicCopper(sharedNetName, modeSetting.SharedOuterThickness, modeSetting.SharedInnerThickness, 0L, modeSetting.SharedIsStatic, modeSetting.SharedUseMesh, modeSetting.SharedPlaneFilledType, modeSetting.SharedPlaneGridType, modeSetting.SharedGridPitch, modeSetting.SharedPlanePatternType, modeSetting.SharedPatternDiameter, modeSetting.SharedIsHoundstoothCheckPattern, modeSetting.SharedPatternPitch, modeSetting.SharedPatternOffsetX, modeSetting.SharedPatternOffsetY, p.Environment.CurrentLayer);
             dynamicCopper.AssingPad = p.Environment.SelectedPinNumber;
-            dynamicCopper.SharedPathVertexes.AddRange(removedShadowVector.ToPathVertex(isRouteMode: true));
+            dynamicCopper.SharedPathVertexes.AddRange(removedShadowVector.ToPathVertex());
             fixedObjects.Add(dynamicCopper);
         }
         // The design-rule check runs on the pieces to be fixed, not on the drawn outline, so a
@@ -478,7 +480,7 @@ internal sealed class CreateRouteCommand2 : CreateModeBase
             {
                 if (obj.IsHaveLengthLine())
                 {
-                    list.Add(obj.Clone());
+                    list.Add(obj.Clone(false));
                 }
             }
             if (list.IsEmpty())
@@ -584,7 +586,7 @@ internal sealed class CreateRouteCommand2 : CreateModeBase
             {
                 PCBTempDataManager.RouteNode node = new PCBTempDataManager.RouteNode(abstractData.SharedLayer);
                 AbstractModeSetting modeSetting = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
-                RouteLogic.UpdateTempNodePoint(p, abstractData, ref pointL, ref node, modeSetting.SharedLineCapType);
+                RouteLogic.UpdateTempNodePoint(p, abstractData, ref pointL, ref node, modeSetting.SharedLineCapType, false);
             }
             if (new OnlineDRC(p).EnableEmulateTeadorop().Check())
             {
@@ -650,7 +652,7 @@ internal sealed class SelectCommand : CreateModeBase
         // click and edits the selected object instead.
         if (SelectCommand2.IsMouseDragBeyondThreshold(p, point.X, point.Y))
         {
-            MouseUpSelectCommand.Instance.Execute(p, point.X, point.Y, clickSelectOnSelectedArea: true);
+            MouseUpSelectCommand.Instance.Execute(p, point.X, point.Y);
         }
         else
         {

@@ -51,10 +51,10 @@ internal sealed class UndoCommand2 : OperationCommand
 					// to the teardrop set.
 					case PCBItemType.BitType.TEXT:
 					case PCBItemType.BitType.LINE:
-					case PCBItemType.BitType.ARC:
-					case PCBItemType.BitType.DIMENSION:
+					case PCBItemType.BitType.Arc:
+					case PCBItemType.BitType.Dimension:
 						continue;
-					case PCBItemType.BitType.COPPER:
+					case PCBItemType.BitType.Copper:
 						// For copper, shared inner objects that are not themselves targets are
 						// taken out of the recalculation set as well. The copper's own net name is
 						// recorded once one such object is found.
@@ -95,10 +95,10 @@ internal sealed class UndoCommand2 : OperationCommand
 					{
 					case PCBItemType.BitType.TEXT:
 					case PCBItemType.BitType.LINE:
-					case PCBItemType.BitType.ARC:
-					case PCBItemType.BitType.DIMENSION:
+					case PCBItemType.BitType.Arc:
+					case PCBItemType.BitType.Dimension:
 						continue;
-					case PCBItemType.BitType.COPPER:
+					case PCBItemType.BitType.Copper:
 						foreach (AbstractData object2 in abstractData2.SharedInnerObjects.Objects)
 						{
 							if (!array.Contains(object2.ID))
@@ -135,10 +135,10 @@ internal sealed class UndoCommand2 : OperationCommand
 					{
 					case PCBItemType.BitType.TEXT:
 					case PCBItemType.BitType.LINE:
-					case PCBItemType.BitType.ARC:
-					case PCBItemType.BitType.DIMENSION:
+					case PCBItemType.BitType.Arc:
+					case PCBItemType.BitType.Dimension:
 						continue;
-					case PCBItemType.BitType.COPPER:
+					case PCBItemType.BitType.Copper:
 						foreach (AbstractData object3 in abstractData3.SharedInnerObjects.Objects)
 						{
 							if (!array4.Contains(object3.ID))
@@ -169,12 +169,12 @@ internal sealed class UndoCommand2 : OperationCommand
 					window.NetMap.RecalcNetName.Add(abstractData4);
 					switch (abstractData4.ItemType.ToBitType())
 					{
-					case PCBItemType.BitType.DIMENSION:
+					case PCBItemType.BitType.Dimension:
 					case PCBItemType.BitType.TEXT:
 					case PCBItemType.BitType.LINE:
-					case PCBItemType.BitType.ARC:
+					case PCBItemType.BitType.Arc:
 						break;
-					case PCBItemType.BitType.COPPER:
+					case PCBItemType.BitType.Copper:
 						foreach (AbstractData object4 in abstractData4.SharedInnerObjects.Objects)
 						{
 							if (!array4.Contains(object4.ID))
@@ -264,7 +264,7 @@ internal sealed class UndoCommand2 : OperationCommand
 		PCBDetailCmdExecuteType.BitType bitType = mgr.CurrentType.ToBitType();
 		// Undo runs only outside move mode, only while creating a board, and only when history has
 		// something to undo.
-		if (bitType != PCBDetailCmdExecuteType.BitType.MOVE && window.Environment.CreatingMode == PCBEnvironment.PCBCreatingMode.PCB && window.History.CanUndo)
+		if (bitType != PCBDetailCmdExecuteType.BitType.Move && window.Environment.CreatingMode == PCBEnvironment.PCBCreatingMode.PCB && window.History.CanUndo)
 		{
 			RefreshNetHistory(window, true, true);
 		}
@@ -294,7 +294,7 @@ internal sealed class UndoCommand2 : OperationCommand
 		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Free;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 /// <summary>
 /// ソリッド描画ドキュメントを表示するためのコマンドです。
@@ -354,5 +354,5 @@ internal sealed class SolidDrawingCommand : OperationCommand
 		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Free;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

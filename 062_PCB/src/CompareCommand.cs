@@ -89,7 +89,7 @@ internal sealed class CompareCommand : OperationCommand
             IDataCore _first_sheet = _project.Sheets.FirstOrDefault();
             if (_first_sheet != null)
             {
-                names2.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.SCH, null, _project.ProjectPath, StringTable.GetString(57866)));
+                names2.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Sch, null, _project.ProjectPath, StringTable.GetString(57866)));
             }
 
             if (names2.Count() > 0)
@@ -166,5 +166,5 @@ internal sealed class CompareCommand : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.SCH_PCB_PROJECT;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

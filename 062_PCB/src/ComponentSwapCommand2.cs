@@ -68,6 +68,6 @@ internal sealed class ComponentSwapCommand2 : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.Viewable; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using static System.LM;
+using Message = System.LM.Message;
 
 /// <summary>選択した寸法を非紐付け化する</summary>
 internal sealed class ConvertDimensionsToFreeCommand : OperationCommand
@@ -97,5 +98,5 @@ internal sealed class ConvertDimensionsToFreeCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.SldagLimit; } }
+    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
 }

@@ -14,6 +14,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using System;
 using static System.LM;
+using Message = System.LM.Message;
 
 /// <summary>実行コマンド : 選択中の動的ベタ銅箔を静的ベタに置換する</summary>
 internal sealed class ConvertDynamicCopperToStaticCommand : OperationCommand
@@ -47,7 +48,7 @@ internal sealed class ConvertDynamicCopperToStaticCommand : OperationCommand
                 ReplaceSelectedDynamicToStaticCopper Execute = new ReplaceSelectedDynamicToStaticCopper(window);  // Execute Object.
                 // The work runs through a progress worker whose progress display reads from the
                 // same Execute object.
-                using (var worker = RenranoModule.UI.CreateProgressWorker(delegate { Execute.Execute(); }, new DynamicToStaticCopperProgress(Execute)))
+                using (var worker = RenranoModule.UI.CreateProgressWorker(delegate { Execute.Execute(); }, Execute))
                 {
                     worker.Run();
                 }
@@ -80,5 +81,5 @@ internal sealed class ConvertDynamicCopperToStaticCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.SldagLimit; } }
+    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
 }

@@ -58,7 +58,7 @@ sealed class CoordinateInputCommand : OperationCommand
             case 3:
                 if (ParameterConverter.Instance.ConvertArgs<double, double, bool>(anal.Parameters, out x, out y, out var isRelativePos))
                 {
-                    window.CommandManager.Commands.SetOrigin.Exucecute(UnitConverterD.SomeUnit2Du(window.Environment.Unit, x), UnitConverterD.SomeUnit2Du(window.Environment.Unit, y), isRelativePos);
+                    window.CommandManager.Commands.SetOrigin.Exucecute(UnitConverterD.SomeUnit2Du(window.Environment.Unit, x), UnitConverterD.SomeUnit2Du(window.Environment.Unit, y));
                     return true;
                 }
                 break;
@@ -70,7 +70,7 @@ sealed class CoordinateInputCommand : OperationCommand
     {
         // This overload always passes true as the third argument, so two-argument input is treated
         // the same as a call with that flag set.
-        window.CommandManager.Commands.SetOrigin.Exucecute(x, y, true);
+        window.CommandManager.Commands.SetOrigin.Exucecute(x, y);
         return OperationResult.UseGUI;
     }
 
@@ -102,7 +102,7 @@ sealed class CoordinateInputCommand : OperationCommand
 
     public override string ToString()
     {
-        return PCBCommand.SetOrigin;
+        return nameof(PCBCommand.SetOrigin);
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -110,5 +110,5 @@ sealed class CoordinateInputCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitResize;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -17,6 +17,7 @@ using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.PCB.Operation;
 using Renrano.Type;
 using Renrano.Utility.Const;
+using PourToCopperCommand = Renrano.Data.PCB.PourToCopperCommand;
 
 internal sealed class CopperRegionMergeCommand : OperationCommand
 {
@@ -156,7 +157,7 @@ internal sealed class CopperRegionMergeCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Copper;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     private class NetGroupCollection : IEnumerable<NetGroup2>
     {

@@ -29,7 +29,7 @@ internal sealed class CopyObjectRepeatedlyHandler2 : DetailCommandBase
 			CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState state = copyObjectRepeatedlyMode.GetState();
 			// In the none and starting states the move command drives the preview; DONE is
 			// returned only when it reports success.
-			if (state == CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState.CopyObjectRepeatedlyStateNone || state == CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState.CopyObjectRepeatedlyStaing)
+			if (state == CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState.CopyObjectRepeatedlyStateSelectObject || state == CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState.CopyObjectRepeatedlyStateSelectOrigin)
 			{
 				if (new Renrano.Command.PCB.DetailCommand.CopyObjectRepeatedlyCommand.CopyObjectRepeatedlyMove(p, modeManager).Execute(x, y))
 				{

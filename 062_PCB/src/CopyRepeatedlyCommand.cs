@@ -58,6 +58,6 @@ internal sealed class CopyRepeatedlyCommand : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.Editable; }
+        get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -55,6 +55,6 @@ internal sealed class CorrectLineConnectCommand : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.Viewable; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

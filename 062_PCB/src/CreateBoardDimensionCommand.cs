@@ -81,6 +81,6 @@ internal sealed class CreateBoardDimensionCommand : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.Viewable; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

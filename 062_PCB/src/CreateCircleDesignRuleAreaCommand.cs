@@ -78,7 +78,7 @@ internal sealed class CreateCircleDesignRuleAreaCommand : PressModeBase
 				p.TempDataManager.Objects.Add(newVoid);
 				// The one arc vertex starts at radius 0 with every point on the center; mouse
 				// moves set the radius.
-				newVoid.SharedPathVertexes.Add(new ArcPathVertex(point.X, point.Y, 0, point.X, point.Y, point.X, point.Y));
+				newVoid.SharedPathVertexes.Add(new ArcPathVertex(point.X, point.Y, 0, point.X, point.Y, point.X, point.Y, false));
 
 				p.Environment.CircleFirstClickPoint = point;//開始点を設定する
 				p.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.Circle;

@@ -88,8 +88,8 @@ internal sealed class CreateCircleDimensionCommand : PressModeBase
 				var createLayerInfo = (setting as ICreateLayerSetting)?.GetCreateLayer(p.Environment.LayerSetting);
 				// The layer from the mode setting is used when it gives one; otherwise the current
 				// layer.
-				int layer = createLayerInfo.HasValue ? createLayerInfo.Value.Layer : p.Environment.CurrentLayer;
-				string layerType = createLayerInfo.HasValue ? createLayerInfo.Value.LayerType : p.Environment.CurrentLayerType;
+				int layer = createLayerInfo.HasValue ? createLayerInfo.Value.Item1 : p.Environment.CurrentLayer;
+				string layerType = createLayerInfo.HasValue ? createLayerInfo.Value.Item2 : p.Environment.CurrentLayerType;
 				var p1 = p.GetOldPoint();
 
 				//寸法線データを作成、格納

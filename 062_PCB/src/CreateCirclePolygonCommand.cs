@@ -72,7 +72,7 @@ internal sealed class CreateCirclePolygonCommand : PressModeBase
 
 				p.TempDataManager.Objects.Add(newPolygon);
 				// One arc vertex at radius 0 on the center; mouse moves set the radius.
-				newPolygon.SharedPathVertexes.Add(new ArcPathVertex(point.X, point.Y, 0, point.X, point.Y, point.X, point.Y));
+				newPolygon.SharedPathVertexes.Add(new ArcPathVertex(point.X, point.Y, 0, point.X, point.Y, point.X, point.Y, false));
 
 				p.Environment.CircleFirstClickPoint = point;//開始点を設定する
 				p.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.Circle;

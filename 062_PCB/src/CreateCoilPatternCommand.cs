@@ -116,7 +116,7 @@ internal sealed class CreateCoilPatternCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.PCBDESIGNER;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

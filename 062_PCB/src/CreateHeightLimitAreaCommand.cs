@@ -20,6 +20,8 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using static CommandResources;
+using Message = System.LM.Message;
 
 #pragma warning restore 1591
 
@@ -98,5 +100,5 @@ internal sealed class CreateHeightLimitAreaCommand : OperationCommand
     }
 
     /// <inheritdoc />
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.PCB;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

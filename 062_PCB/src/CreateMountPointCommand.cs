@@ -91,7 +91,7 @@ internal sealed class CreateMountPointCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.RestrictedServiceLevel ;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ;
 		}
 	}
 }

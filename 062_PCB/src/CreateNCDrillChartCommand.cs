@@ -220,7 +220,7 @@ internal sealed class CreateNCDrillChartCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.PCBDESIGNER;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -23,7 +23,7 @@ internal sealed class CreateRectanglePolygonCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.Professional;
+			return ApplicationRole.LimitStateType.CommunityLimit;
 		}
 	}
 

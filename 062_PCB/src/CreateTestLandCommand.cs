@@ -120,7 +120,7 @@ internal sealed class CreateTestLandCommand : OperationCommand
                     // Where the net already has a test land, its footprint is changed to the new
                     // type instead of adding a second land. Either a null function or a null Type1
                     // skips the change.
-                    Func<int> changeFootPrintFunc = EditFootPrintCommand.Instance.CreateChangeFootPrintFunc(window, fptTestLand, type, null)?.Type1;
+                    Func<int> changeFootPrintFunc = EditFootPrintCommand.Instance.CreateChangeFootPrintFunc(window, fptTestLand, type)?.Type1;
                     changeFootPrintFunc?.Invoke();
                     continue;
                 }
@@ -233,7 +233,7 @@ internal sealed class CreateTestLandCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.PCBDESIGNER;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

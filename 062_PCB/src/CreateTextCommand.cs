@@ -15,6 +15,7 @@ using Renrano.Utility.Type;
 using System;
 using System.Text;
 using System.Windows;
+using Text = Renrano.Data.PCB.Text;
 
 /// <summary>
 /// Starts text placement, either through a dialog (no arguments) or from exactly 15 typed
@@ -152,5 +153,5 @@ internal sealed class CreateTextCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ALL;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

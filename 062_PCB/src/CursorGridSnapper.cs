@@ -30,8 +30,8 @@ internal sealed class CursorGridSnapper
 	{
 		// The snap step is converted to screen pixels at the current scale; at a high zoom-out it
 		// can round below one pixel.
-		int num = Renrano.Utility.Math.ToScaledValue((double)p.Environment.GridSetting.CurrentSnapStep.X, (double)((int)p.Environment.Scale));
-		int num2 = Renrano.Utility.Math.ToScaledValue((double)p.Environment.GridSetting.CurrentSnapStep.Y, (double)((int)p.Environment.Scale));
+		int num = Renrano.Utility.Math.ToScaledValue(p.Environment.GridSetting.CurrentSnapStep.X, (double)((int)p.Environment.Scale));
+		int num2 = Renrano.Utility.Math.ToScaledValue(p.Environment.GridSetting.CurrentSnapStep.Y, (double)((int)p.Environment.Scale));
 		int num3 = num;
 		// Clamped to one pixel so a key press always moves the cursor, e.g. a step that scales to
 		// 0 still moves 1 pixel.

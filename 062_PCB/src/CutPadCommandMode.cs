@@ -53,7 +53,7 @@ internal sealed class CutPadCommandMode : CreateModeBase
 
         if (targetpad == null)
         {
-            targetLayerType = InternalDefaultLayerType.DEFAULTPAD;
+            targetLayerType = PCBLayerType.Electric;
             targetpad = dst.GetPad(targetLayer, targetLayerType);
         }
 
@@ -169,10 +169,10 @@ internal sealed class CutPadCommandMode : CreateModeBase
             FixTempObjectsCommand.Instance.FixVoidVertexs(id, commmandResultObjId, cutVertexes);
             // Only a cut default pad prompts the user. Top and bottom pads that are not already
             // placeholder pads can then be replaced.
-            if (targetLayerType == InternalDefaultLayerType.DEFAULTPAD)
+            if (targetLayerType == PCBLayerType.Electric)
             {
-                AbstractPad popup_pad = dst.GetPad(targetLayer, InternalLayerType.TOPPAD);
-                AbstractPad popup_pad1 = dst.GetPad(targetLayer, InternalLayerType.BOTTOMPAD);
+                AbstractPad popup_pad = dst.GetPad(targetLayer, PCBLayerType.Solder);
+                AbstractPad popup_pad1 = dst.GetPad(targetLayer, PCBLayerType.Paste);
 
                 // 端子どちらかがImitation端子でない場合
                 bool topPopedUp = popup_pad != null && popup_pad.ItemType != PCBItemType.ImitationPad;
@@ -181,11 +181,11 @@ internal sealed class CutPadCommandMode : CreateModeBase
                 {
                     if (topPopedUp)
                     {
-                        id.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(dst.ID, targetLayer, InternalLayerType.TOPPAD, 0, 0, 0);
+                        id.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(dst.ID, targetLayer, PCBLayerType.Solder, 0, 0, 0);
                     }
                     if (bottomPopedUp)
                     {
-                        id.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(dst.ID, targetLayer, InternalLayerType.BOTTOMPAD, 0, 0, 0);
+                        id.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(dst.ID, targetLayer, PCBLayerType.Paste, 0, 0, 0);
                     }
                 }
             }

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Utility.Extension;
+using PourToCopperCommand = Renrano.Command.PCB.DetailCommand.PourToCopperCommand;
 
 /// <summary>
 /// くりぬきエリア作成の確定
@@ -44,7 +45,7 @@ internal sealed class CutoutCreateMode : CreateModeBase
             Cutout obj;
             {
                 AbstractData min_length = p.TempDataManager.Objects[p.TempDataManager.Objects.CutoutIDs.First()];
-                List<AbstractData> TempDataobject = p.TempDataManager.NavigationObjects;
+                var TempDataobject = p.TempDataManager.NavigationObjects;
                 AbstractModeSetting mode = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
 
                 obj = PathVertexLogic.ToRevisionedPath(p, min_length, mode, TempDataobject) as Cutout;

@@ -111,5 +111,5 @@ internal sealed class DeleteDrillFromPadStackCommand2 : OperationCommand
 
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.Level3; } }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 }

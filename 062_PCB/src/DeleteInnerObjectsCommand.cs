@@ -101,5 +101,5 @@ internal sealed class DeleteInnerObjectsCommand : OperationCommand
 
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.Level3; } }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 }

@@ -139,6 +139,6 @@ internal sealed class DeleteNetNameCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get{ return ApplicationRole.LimitStateType.Detail_2; }
+        get{ return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -427,7 +427,7 @@ sealed class DeleteObjectsCommand : OperationCommand
             //削除
             if (l.Any())
             {
-                p.DataManager.Objects.RemoveRange(l, p.History);
+                p.DataManager.Objects.RemoveRange(p.DataManager.Objects.For(l), p.History);
             }
             foreach (var v in m)
             {
@@ -492,6 +492,6 @@ sealed class DeleteObjectsCommand : OperationCommand
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Design; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -55,7 +55,7 @@ internal sealed class DeleteRouteDetailCommand : DetailCommandBase
         switch (deleteModeBitType)
         {
             // 経路削除 アイテム
-            case DeleteModeType.BitType.ITEM:
+            case DeleteModeType.BitType.Item:
                 return this.ExecuteCoupleRouteDeleting(p, x, y, m);
 
             // 経路削除 1 ストローク

@@ -42,7 +42,7 @@ internal sealed class DesignRuleAreaCreateMode : CreateModeBase
         DesignRuleArea obj;
         {
             AbstractData min_length = p.TempDataManager.Objects[p.TempDataManager.Objects.DesignRuleAreaIDs.First()];
-            List<AbstractData> TempDataobject = p.TempDataManager.NavigationObjects;
+            var TempDataobject = p.TempDataManager.NavigationObjects;
             AbstractModeSetting mode = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
 
             // A null corrected path means no valid area; the temporary object is kept and the view

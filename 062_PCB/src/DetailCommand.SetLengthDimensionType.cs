@@ -20,7 +20,7 @@ internal sealed class SetLengthDimensionTypeCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.Edit;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 

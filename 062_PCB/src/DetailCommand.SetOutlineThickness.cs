@@ -20,7 +20,7 @@ internal sealed class SetOutlineThicknessCommand3 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.Edit;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 

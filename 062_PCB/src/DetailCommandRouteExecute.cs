@@ -178,7 +178,7 @@ internal abstract class RestrictedAreaCreationCommand : CreateModeBase
 					case PCBItemType.BitType.DRILL_RESTRICTEDAREA:
 						restrictedArea = new DrillRestrictedArea(baseRestrictedArea.SharedSupplementalClearance, baseRestrictedArea.SharedAllowNoneNet, baseRestrictedArea.Layer);
 						break;
-					case PCBItemType.BitType.HEIGHTLIMITAREA:
+					case PCBItemType.BitType.HeightLimitArea:
 						restrictedArea = new HeightLimitArea(baseRestrictedArea.SharedHeightLimit, baseRestrictedArea.SharedSupplementalClearance, baseRestrictedArea.Layer);
 						break;
 				}

@@ -13,6 +13,7 @@ using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Renrano.Command.PCB.DetailCommand;
 
 /// <summary>
 /// Routes a pointer move to the handler registered for the active detail command mode. Each mode

@@ -15,6 +15,8 @@ using Renrano.Utility.Calc;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Utility.Wpf;
+using Renrano.Command.PCB.DetailCommand;
+using TemporaryEnvironment = Renrano.Data.PCB.TemporaryEnvironment;
 
 /// <summary>
 /// Singleton press mode that routes two nets as one differential pair: the first press in Wait

@@ -6,6 +6,7 @@ using Renrano.Utility;
 using drawing = System.Drawing;
 using Renrano.Utility.Calc;
 using System.Collections.Concurrent;
+using Math = Renrano.Utility.Math;
 
 /// <summary>
 /// RouteDifferential

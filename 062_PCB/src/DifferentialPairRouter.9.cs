@@ -86,8 +86,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                     // centre end point. The centre segment itself is not moved.
                     if (pairInfo.ReferenceLine == DifferentialPairReferenceLineType.Center)
                     {
-                        PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(centerEndPoint, pairOffsets.Type1 * distance, offsetAngle, facingRight: false);
-                        PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(centerEndPoint, pairOffsets.Type2 * distance, offsetAngle, facingRight: false);
+                        PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(centerEndPoint, pairOffsets.Type1 * distance, offsetAngle, isCorrectError: false);
+                        PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(centerEndPoint, pairOffsets.Type2 * distance, offsetAngle, isCorrectError: false);
                         var normalEndPoint = this.ComputeOffsetPoints(pairInfo, quadrantSide, angle, leftData.GetEndPoint(), rightData.GetEndPoint(), startPoint, endPoint);
                         leftData.SharedEndPointX = normalEndPoint.Type1.X;
                         leftData.SharedEndPointY = normalEndPoint.Type1.Y;
@@ -104,8 +104,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                             // Integer division truncates here. For example, an offset difference
                             // of 3 gives 1.
                             int halfOffset = (pairOffsets.Type2 - pairOffsets.Type1) / 2;
-                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, halfOffset * distance, offsetAngle - angle180, facingRight: false);
-                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairOffsets.Type2 * distance, offsetAngle - angle180, facingRight: false);
+                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, halfOffset * distance, offsetAngle - angle180, isCorrectError: false);
+                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairOffsets.Type2 * distance, offsetAngle - angle180, isCorrectError: false);
                             var normalEndPoint = this.ComputeOffsetPoints(pairInfo, quadrantSide, angle, centerData.GetEndPoint(), leftData.GetEndPoint(), startPoint, endPoint);
                             centerData.SharedEndPointX = normalEndPoint.Type1.X;
                             centerData.SharedEndPointY = normalEndPoint.Type1.Y;
@@ -115,8 +115,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                         else
                         {
                             int halfOffset = (pairOffsets.Type2 - pairOffsets.Type1) / 2;
-                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, halfOffset * distance, offsetAngle, facingRight: false);
-                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairOffsets.Type2 * distance, offsetAngle, facingRight: false);
+                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, halfOffset * distance, offsetAngle, isCorrectError: false);
+                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairOffsets.Type2 * distance, offsetAngle, isCorrectError: false);
                             var normalEndPoint = this.ComputeOffsetPoints(pairInfo, quadrantSide, angle, centerData.GetEndPoint(), rightData.GetEndPoint(), startPoint, endPoint);
                             centerData.SharedEndPointX = normalEndPoint.Type1.X;
                             centerData.SharedEndPointY = normalEndPoint.Type1.Y;
@@ -133,8 +133,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                             // Integer division truncates toward zero. For example, offsets of -1
                             // and 2 give a middle offset of 0.
                             int middleOffset = (pairOffsets.Type1 + pairOffsets.Type2) / 2;
-                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairOffsets.Type1 * distance, offsetAngle - angle180, facingRight: false);
-                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, middleOffset * distance, offsetAngle - angle180, facingRight: false);
+                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairOffsets.Type1 * distance, offsetAngle - angle180, isCorrectError: false);
+                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, middleOffset * distance, offsetAngle - angle180, isCorrectError: false);
                             var normalEndPoint = this.ComputeOffsetPoints(pairInfo, quadrantSide, angle, rightData.GetEndPoint(), centerData.GetEndPoint(), startPoint, endPoint);
                             rightData.SharedEndPointX = normalEndPoint.Type1.X;
                             rightData.SharedEndPointY = normalEndPoint.Type1.Y;
@@ -144,8 +144,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                         else
                         {
                             int middleOffset = (pairOffsets.Type1 + pairOffsets.Type2) / 2;
-                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairOffsets.Type1 * distance, offsetAngle, facingRight: false);
-                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, middleOffset * distance, offsetAngle, facingRight: false);
+                            PointL startPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairOffsets.Type1 * distance, offsetAngle, isCorrectError: false);
+                            PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, middleOffset * distance, offsetAngle, isCorrectError: false);
                             var normalEndPoint = this.ComputeOffsetPoints(pairInfo, quadrantSide, angle, leftData.GetEndPoint(), centerData.GetEndPoint(), startPoint, endPoint);
                             leftData.SharedEndPointX = normalEndPoint.Type1.X;
                             leftData.SharedEndPointY = normalEndPoint.Type1.Y;
@@ -164,7 +164,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                     // extended.
                     if (isLeftTurn)
                     {
-                        PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, (long)extension * 2L, angle, facingRight: true);
+                        PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, (long)extension * 2L, angle, isCorrectError: true);
                         Route rightRoute = new Route(pairInfo.NetNameR, rightPoint.X, rightPoint.Y, endPoint.X, endPoint.Y,
                             pairInfo.LineThicknessR,
                             LineCapType.Circle, dataCore.Environment.CurrentLayer);
@@ -172,7 +172,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                     }
                     else
                     {
-                        PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, (long)extension * 2L, angle, facingRight: true);
+                        PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, (long)extension * 2L, angle, isCorrectError: true);
                         Route leftRoute = new Route(pairInfo.NetNameL, leftPoint.X, leftPoint.Y, endPoint.X, endPoint.Y,
                             pairInfo.LineThicknessL,
                             LineCapType.Circle, dataCore.Environment.CurrentLayer);
@@ -188,7 +188,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 if (isLeftTurn)
                 {
                     long arcAngle = UtilityMath.Instance.NormalizeAngle(angle - angle45);
-                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairInfo.AxisRoutes.Distance, arcAngle, facingRight: false);
+                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairInfo.AxisRoutes.Distance, arcAngle, isCorrectError: false);
                     ArcRoute arc = new ArcRoute(pairInfo.NetNameL,
                         leftPoint.X, leftPoint.Y, pairInfo.AxisRoutes.Distance, rightPoint.X, rightPoint.Y,
                         centerPoint.X, centerPoint.Y,
@@ -198,7 +198,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 else
                 {
                     long arcAngle = UtilityMath.Instance.NormalizeAngle(angle + angle45);
-                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairInfo.AxisRoutes.Distance, arcAngle, facingRight: false);
+                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairInfo.AxisRoutes.Distance, arcAngle, isCorrectError: false);
                     ArcRoute arc = new ArcRoute(pairInfo.NetNameR,
                         rightPoint.X, rightPoint.Y, pairInfo.AxisRoutes.Distance, leftPoint.X, leftPoint.Y,
                         centerPoint.X, centerPoint.Y,
@@ -217,19 +217,19 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             {
                 // Both new segments start at the current shared end points, so they join the
                 // existing traces without a gap.
-                var point = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightData.GetEndPoint(), pairInfo.AxisRoutes.Distance + (long)diagonal * 2L, nextAngle, facingRight: true);
+                var point = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightData.GetEndPoint(), pairInfo.AxisRoutes.Distance + (long)diagonal * 2L, nextAngle, isCorrectError: true);
                 Route newRoute = new Route(pairInfo.NetNameR, rightData.SharedEndPointX, rightData.SharedEndPointY, point.X, point.Y, pairInfo.LineThicknessR, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                 rightSegments.Add(newRoute);
-                var leftEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftData.GetEndPoint(), distance, nextAngle, facingRight: false);
+                var leftEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftData.GetEndPoint(), distance, nextAngle, isCorrectError: false);
                 Route leftRoute = new Route(pairInfo.NetNameL, leftData.SharedEndPointX, leftData.SharedEndPointY, leftEndPoint.X, leftEndPoint.Y, pairInfo.LineThicknessL, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                 leftSegments.Add(leftRoute);
             }
             else
             {
-                var leftEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftData.GetEndPoint(), pairInfo.AxisRoutes.Distance + (long)diagonal * 2L, nextAngle, facingRight: true);
+                var leftEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftData.GetEndPoint(), pairInfo.AxisRoutes.Distance + (long)diagonal * 2L, nextAngle, isCorrectError: true);
                 Route leftRoute = new Route(pairInfo.NetNameL, leftData.SharedEndPointX, leftData.SharedEndPointY, leftEndPoint.X, leftEndPoint.Y, pairInfo.LineThicknessL, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                 leftSegments.Add(leftRoute);
-                var rightEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightData.GetEndPoint(), distance, nextAngle, facingRight: false);
+                var rightEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightData.GetEndPoint(), distance, nextAngle, isCorrectError: false);
                 Route newRoute2 = new Route(pairInfo.NetNameR, rightData.SharedEndPointX, rightData.SharedEndPointY, rightEndPoint.X, rightEndPoint.Y, pairInfo.LineThicknessR, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                 rightSegments.Add(newRoute2);
             }
@@ -291,7 +291,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 {
                     if (pairInfo.ReferenceLine == DifferentialPairReferenceLineType.Left)
                     {
-                        var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftEnd, (long)miterLength, turnAngle, facingRight: true);
+                        var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftEnd, (long)miterLength, turnAngle, isCorrectError: true);
                         Route leftRoute = new Route(pairInfo.NetNameL, leftEnd.X, leftEnd.Y, cornerPoint.X, cornerPoint.Y, pairInfo.LineThicknessL, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                         leftSegments.Add(leftRoute);
                         // If the leg is diagonal, the other trace breaks diagonal-first
@@ -300,7 +300,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                         LineBrokenType lineBrokenType = RouteMultipleCommand2.GetInstance().IsDiagonalAngle(normalizedTurnAngle) ? LineBrokenType.SkewStreet : LineBrokenType.StreetSkew;
                         // The target is one full pair spacing from the reference corner, so the
                         // other trace ends alongside it.
-                        var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, facingRight: false);
+                        var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, isCorrectError: false);
                         var brokenPoint = UtilityMath.Instance.GetBrokenPoint(rightEnd.X, rightEnd.Y, targetPoint.X, targetPoint.Y, lineBrokenType.ToString());
 
                         // The other trace gets two segments, to the broken point and then to the
@@ -312,11 +312,11 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                     }
                     else
                     {
-                        var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftEnd, (long)miterLength, angle + angle45, facingRight: true);
+                        var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftEnd, (long)miterLength, angle + angle45, isCorrectError: true);
                         Route leftRoute = new Route(pairInfo.NetNameL, leftEnd.X, leftEnd.Y, cornerPoint.X, cornerPoint.Y, pairInfo.LineThicknessL, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                         leftSegments.Add(leftRoute);
                         LineBrokenType lineBrokenType = RouteMultipleCommand2.GetInstance().IsDiagonalAngle(normalizedTurnAngle) ? LineBrokenType.SkewStreet : LineBrokenType.StreetSkew;
-                        var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, facingRight: false);
+                        var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, isCorrectError: false);
                         var brokenPoint = UtilityMath.Instance.GetBrokenPoint(rightEnd.X, rightEnd.Y, targetPoint.X, targetPoint.Y, lineBrokenType.ToString());
                         rightSegments.Add(new Route(pairInfo.NetNameR, rightEnd.X, rightEnd.Y, brokenPoint.X, brokenPoint.Y,
                             pairInfo.LineThicknessR,
@@ -326,11 +326,11 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 }
                 else if (pairInfo.ReferenceLine == DifferentialPairReferenceLineType.Right)
                 {
-                    var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightEnd, (long)miterLength, turnAngle, facingRight: true);
+                    var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightEnd, (long)miterLength, turnAngle, isCorrectError: true);
                     Route rightRoute = new Route(pairInfo.NetNameR, rightEnd.X, rightEnd.Y, cornerPoint.X, cornerPoint.Y, pairInfo.LineThicknessR, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                     rightSegments.Add(rightRoute);
                     LineBrokenType lineBrokenType = RouteMultipleCommand2.GetInstance().IsDiagonalAngle(normalizedTurnAngle) ? LineBrokenType.SkewStreet : LineBrokenType.StreetSkew;
-                    var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, facingRight: false);
+                    var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, isCorrectError: false);
                     var brokenPoint = UtilityMath.Instance.GetBrokenPoint(leftEnd.X, leftEnd.Y, targetPoint.X, targetPoint.Y, lineBrokenType.ToString());
                     leftSegments.Add(new Route(pairInfo.NetNameL, leftEnd.X, leftEnd.Y, brokenPoint.X, brokenPoint.Y,
                         pairInfo.LineThicknessL,
@@ -341,11 +341,11 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 }
                 else
                 {
-                    var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightEnd, (long)miterLength, angle - angle45, facingRight: true);
+                    var cornerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightEnd, (long)miterLength, angle - angle45, isCorrectError: true);
                     Route rightRoute = new Route(pairInfo.NetNameR, rightEnd.X, rightEnd.Y, cornerPoint.X, cornerPoint.Y, pairInfo.LineThicknessR, LineCapType.Circle, dataCore.Environment.CurrentLayer);
                     rightSegments.Add(rightRoute);
                     LineBrokenType lineBrokenType = RouteMultipleCommand2.GetInstance().IsDiagonalAngle(normalizedTurnAngle) ? LineBrokenType.SkewStreet : LineBrokenType.StreetSkew;
-                    var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, facingRight: false);
+                    var targetPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(cornerPoint, pairInfo.AxisRoutes.Distance, angle, isCorrectError: false);
                     var brokenPoint = UtilityMath.Instance.GetBrokenPoint(leftEnd.X, leftEnd.Y, targetPoint.X, targetPoint.Y, lineBrokenType.ToString());
                     leftSegments.Add(new Route(pairInfo.NetNameL, leftEnd.X, leftEnd.Y, brokenPoint.X, brokenPoint.Y,
                         pairInfo.LineThicknessL,
@@ -361,14 +361,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 // empty, because Last throws InvalidOperationException on an empty list.
                 if (isLeftTurn)
                 {
-                    PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairInfo.AxisRoutes.Distance, angle, facingRight: false);
+                    PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairInfo.AxisRoutes.Distance, angle, isCorrectError: false);
                     AbstractData lastRight = rightSegments.Last();
                     lastRight.SharedEndPointX = endPoint.X;
                     lastRight.SharedEndPointY = endPoint.Y;
                 }
                 else
                 {
-                    PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairInfo.AxisRoutes.Distance, angle, facingRight: false);
+                    PointL endPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairInfo.AxisRoutes.Distance, angle, isCorrectError: false);
                     AbstractData lastLeft = leftSegments.Last();
                     lastLeft.SharedEndPointX = endPoint.X;
                     lastLeft.SharedEndPointY = endPoint.Y;
@@ -405,7 +405,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                     rightShift = (isLeftTurn ? pairInfo.AxisRoutes.Distance : 0L);
                 }
 
-                var leftEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, leftShift, angle, facingRight: false);
+                var leftEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, leftShift, angle, isCorrectError: false);
                 // An existing piece has its end moved. When there is no piece, a new segment is
                 // created from the point instead.
                 if (leftData != null)
@@ -420,10 +420,10 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 }
 
                 // The centre is always shifted, so centerData must not be null in this style.
-                var centerEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(centerData.GetEndPoint(), centerShift, angle, facingRight: false);
+                var centerEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(centerData.GetEndPoint(), centerShift, angle, isCorrectError: false);
                 centerData.SharedEndPointX = centerEndPoint.X;
                 centerData.SharedEndPointY = centerEndPoint.Y;
-                var rightEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, rightShift, angle, facingRight: false);
+                var rightEndPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, rightShift, angle, isCorrectError: false);
                 if (rightData != null)
                 {
                     rightData.SharedEndPointX = rightEndPoint.X;
@@ -442,7 +442,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 long arcAngle = UtilityMath.Instance.NormalizeAngle(angle);
                 if (isLeftTurn)
                 {
-                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairInfo.AxisRoutes.Distance, arcAngle, facingRight: false);
+                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(leftPoint, pairInfo.AxisRoutes.Distance, arcAngle, isCorrectError: false);
                     ArcRoute arc = new ArcRoute(pairInfo.NetNameR,
                         leftPoint.X, leftPoint.Y,
                         pairInfo.AxisRoutes.Distance, rightPoint.X, rightPoint.Y,
@@ -455,7 +455,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 }
                 else
                 {
-                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairInfo.AxisRoutes.Distance, arcAngle, facingRight: false);
+                    var centerPoint = UtilityMath.Instance.GetPointOfRightAngledTriangle(rightPoint, pairInfo.AxisRoutes.Distance, arcAngle, isCorrectError: false);
                     ArcRoute arc = new ArcRoute(pairInfo.NetNameL, rightPoint.X, rightPoint.Y, pairInfo.AxisRoutes.Distance, leftPoint.X, leftPoint.Y, centerPoint.X, centerPoint.Y, pairInfo.LineThicknessL, isClockwise: true, dataCore.Environment.CurrentLayer);
                     leftSegments.Add(arc);
                 }

@@ -96,6 +96,6 @@ internal sealed class DimensionZeroSuppressionCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.OPERATE_WORK_ON; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

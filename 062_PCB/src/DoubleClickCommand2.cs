@@ -130,7 +130,7 @@ sealed class DoubleClickCommand2 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.Public; }
+        get { return LimitStateType.CannotSaveLimitUnderReview; }
     }
 
 }

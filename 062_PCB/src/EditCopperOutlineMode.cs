@@ -76,7 +76,7 @@ sealed class EditCopperOutlineMode : DetailCommandBase
 
                         if(setting == null)
                         {
-                            return PCBCommand.WINDOW_IS_CLOSED;
+                            return OperationResult.WINDOW_IS_CLOSED;
                         }
 
                         // The cast assumes the custom snap is an EditCopperOutlineSnap while
@@ -230,7 +230,7 @@ sealed class EditCopperOutlineMode : DetailCommandBase
         }
 
         SetScreenPointCommand.Instance.Execute(data, x, y);
-        return PCBCommand.WINDOW_IS_CLOSED;
+        return OperationResult.WINDOW_IS_CLOSED;
     }
 
     #endregion

@@ -20,6 +20,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using PourToCopperCommand = Renrano.Command.PCB.DetailCommand.PourToCopperCommand;
 
 /// <summary>
 /// プロパティの編集を実行するクラス
@@ -64,7 +65,7 @@ internal sealed class EditObjectCommand : OperationCommand
                     if (commandList.Count > 0) d0.Add(window.CommandManager.Commands.Select.GetCommandString());
                     d0.Add(window.CommandManager.Commands.SelectObjects.GetCommandString(obj.ID));
                     commandList.Add(d0);
-                    commandList.Add(generator.GenerateEditObjectCommand(obj, element));
+                    commandList.Add(generator.GetPropertyCommand(obj, element));
                 }
             }
 
@@ -75,7 +76,7 @@ internal sealed class EditObjectCommand : OperationCommand
             commands.Add(window.CommandManager.Commands.SelectObjects.GetCommandString(editObject.ID));
             commandList.Add(commands);
         }
-        else commandList.Add(generator.GenerateEditObjectCommand(editObject, previewObject));
+        else commandList.Add(generator.GetPropertyCommand(editObject, previewObject));
 
 
         // This flag is cleared before any command runs, the same as on every other edit path that
@@ -119,7 +120,7 @@ internal sealed class EditObjectCommand : OperationCommand
                     {
                         using (window.CreateSection_SheetMultiEntryCommand())
                         {
-                            ICommandStacker command = new ReplaceCommandBuilder(window).GenerateEditObjectCommand(selectedObject, obj);
+                            ICommandStacker command = new ReplaceCommandBuilder(window).GetPropertyCommand(selectedObject, obj);
 
                             // Copper is recalculated when the dialog asks for it or when any
                             // property actually changed, since a changed outline or setting can
@@ -248,7 +249,7 @@ internal sealed class EditObjectCommand : OperationCommand
                         else
                         {
                             var com = new ReplaceCommandBuilder(window);
-                            ICommandStacker command = com.GenerateEditObjectCommand(selectedObject, object_);
+                            ICommandStacker command = com.GetPropertyCommand(selectedObject, object_);
 
                             window.Environment.IsUnCheck_StartArea2MoveObject = false;
 
@@ -296,7 +297,7 @@ internal sealed class EditObjectCommand : OperationCommand
                                             // Edit commands for each matching copy are added to
                                             // the same stacker, so the selected stack and all
                                             // accepted copies change in one Do call.
-                                            command.Commands.AddRange(com.GenerateEditObjectCommand(target, object_).Commands);
+                                            command.Commands.AddRange(com.GetPropertyCommand(target, object_).Commands);
                                         }
 
                                         // Here the count is the copies only and leaves out the
@@ -334,7 +335,7 @@ internal sealed class EditObjectCommand : OperationCommand
                             (selectedObject as ViaStack).LastBottom = object_.LastBottom;
                             (selectedObject as ViaStack).LastBottomSolder = object_.LastBottomSolder;
 
-                            ICommandStacker command = aodgen.GenerateEditObjectCommand(selectedObject, object_);
+                            ICommandStacker command = aodgen.GetPropertyCommand(selectedObject, object_);
 
                             window.Environment.IsUnCheck_StartArea2MoveObject = false;
 
@@ -382,7 +383,7 @@ internal sealed class EditObjectCommand : OperationCommand
                                             // For each copy, only commands other than SHTLR, SRL,
                                             // SRTL and SR are taken over, so the copies get the
                                             // shared edits without those four kinds of change.
-                                            foreach (var cmd in aodgen.GenerateEditObjectCommand(target as PadStack, object_ as PadStack).Commands)
+                                            foreach (var cmd in aodgen.GetPropertyCommand(target as PadStack, object_ as PadStack).Commands)
                                             {
                                                 if (!cmd.Contains(PDCommand.SHTLR) && !cmd.Contains(PDCommand.SRL) && !cmd.Contains(PDCommand.SRTL)
                                                     && !cmd.Contains(PDCommand.SR))
@@ -410,7 +411,7 @@ internal sealed class EditObjectCommand : OperationCommand
 
                                 // Distance and pad dimensions that measure any changed via stack
                                 // are redrawn, because their measured geometry may have changed.
-                                foreach (var dim in window.DataManager.Objects.DistanceDimensions.Concat(window.DataManager.Objects.PadDimensions))
+                                foreach (var dim in window.DataManager.Objects.DistanceDimensions.Concat<AbstractDimension>(window.DataManager.Objects.PadDimensions))
                                 {
                                     if (ids.Contains(dim.SharedTargetID) || ids.Contains(dim.SharedTargetID2))
                                     {
@@ -721,17 +722,17 @@ internal sealed class EditObjectCommand : OperationCommand
                 // mark types do nothing.
                 switch (((ErrorMark)selectedObject).MarkType)
                 {
-                    case ErrorDataDictionaryType.DrcError:
+                    case ErrorDataDictionaryType.DRC:
                         window.ParentWindow.ActivatePalette(PCBPaletteName.RuleCheckResult, true);
                         new OneTimer().SetAndStart(() => ((IRenranoService)window.ParentWindow).RuleCheckResultWindow.SelectRowsOfSelectedMarks());
                         break;
 
-                    case ErrorDataDictionaryType.LstError:
+                    case ErrorDataDictionaryType.MRC:
                         window.ParentWindow.ActivatePalette(PCBPaletteName.RuleCheckResult, true);
                         new OneTimer().SetAndStart(() => ((IRenranoService)window.ParentWindow).RuleCheckResultWindow.SelectRowsOfSelectedMarks());
                         break;
 
-                    case ErrorDataDictionaryType.UserError:
+                    case ErrorDataDictionaryType.FRC:
                         window.ParentWindow.ActivatePalette(PCBPaletteName.RuleCheckResult, true);
                         new OneTimer().SetAndStart(() => ((IRenranoService)window.ParentWindow).RuleCheckResultWindow.SelectRowsOfSelectedMarks());
                         break;
@@ -753,7 +754,7 @@ internal sealed class EditObjectCommand : OperationCommand
                                 // rebuilt from the replaced data.
                                 var result = dialog.GetSymbol();
 
-                                a0.GenerateEditObjectCommand(selectedObject, result.FootPrint).Do();
+                                a0.GetPropertyCommand(selectedObject, result.FootPrint).Do();
                                 selectedObject.ClearCache();
 
                                 return true;
@@ -772,7 +773,7 @@ internal sealed class EditObjectCommand : OperationCommand
                 {
                     var a0 = new ReplaceCommandBuilder(window);
                     var commandList = new List<ICommandStacker>();
-                    commandList.Add(a0.GenerateEditObjectCommand(selectedObject, panelDialog.GetClonePanel()));
+                    commandList.Add(a0.GetPropertyCommand(selectedObject, panelDialog.GetClonePanel()));
 
                     window.Environment.IsUnCheck_StartArea2MoveObject = false;
 
@@ -890,7 +891,7 @@ internal sealed class EditObjectCommand : OperationCommand
     }
     #region ライセンス
 
-    public override ApplicationRole.LimitStateType LimitLevel { get => ApplicationRole.LimitStateType.CommandMode; }
+    public override ApplicationRole.LimitStateType LimitLevel { get => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
 
     #endregion
 

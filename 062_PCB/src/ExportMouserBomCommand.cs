@@ -88,5 +88,5 @@ internal sealed class ExportMouserBomCommand : OperationCommand
     }
 
     /// <inheritdoc/>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.OEM;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -22,6 +22,7 @@ using System.Windows;
 using System.Windows.Forms;
 using FileDialog = Renrano.Utility.Dialog.FileDialog;
 using OperationCommand = Renrano.Command.PCB.Operation.OperationCommand;
+using Path = System.IO.Path;
 
 /// <summary>
 /// Extracts instance objects into a parts library, either by saving it to a chosen file or by
@@ -131,7 +132,7 @@ sealed class ExtractObjectsCommand : OperationCommand
 
     public override string ToString()
     {
-        return PCBCommand.ExtractSelectedInstanceObjectsToMasterObjects;
+        return nameof(PCBCommand.ExtractSelectedInstanceObjectsToMasterObjects);
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -139,5 +140,5 @@ sealed class ExtractObjectsCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitResize;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -97,7 +97,7 @@ internal sealed class FixCreatingRoutesCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CanUseDeluxe;
+            return ApplicationRole.LimitStateType.CommunityLimit;
         }
     }
 }

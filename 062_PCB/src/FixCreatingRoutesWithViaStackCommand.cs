@@ -188,7 +188,7 @@ internal sealed class FixCreatingRoutesWithViaStackCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CanUseDeluxe;
+            return ApplicationRole.LimitStateType.CommunityLimit;
         }
     }
 }

@@ -20,6 +20,8 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using static CommandResources;
+using Message = System.LM.Message;
 
 #pragma warning restore 1591
 

@@ -104,7 +104,7 @@ internal sealed class HighlightCycler
                                         // SelectObjects.
                                         switch (shiftItem.ItemTypeBit)
                                         {
-                                            case PCBItemType.BitType.RAT:
+                                            case PCBItemType.BitType.Rat:
                                                 p.CommandManager.Commands.SelectRat.Exucecute(shiftItem.ID);
                                                 break;
                                             case PCBItemType.BitType.ERROR_MARK://-----#509エラーマークの直接選択追加-----

@@ -26,6 +26,8 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using static CommandResources;
+using Message = System.LM.Message;
 
 #pragma warning restore 1591
 
@@ -169,5 +171,5 @@ internal sealed class ImportGerberCommand : OperationCommand
     }
 
     /// <inheritdoc />
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.PCB;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

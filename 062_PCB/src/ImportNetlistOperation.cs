@@ -84,7 +84,7 @@ internal sealed class ImportNetlistOperation : OperationCommand {
 	/// <param name="mgr">マネージャー</param>
 	public OperationResult ImportNetlist(IPCBDataCore window, CadType type, DetailCommandModeManager mgr) {
 		// The dialog is disposed by the using block even on the early Bypass returns.
-		using (FileDialog.OpenFileDialogEx dialog = FileDialog.CreateOpenNetlistFileDialog()) {
+		using (var dialog = FileDialog.CreateOpenNetlistFileDialog()) {
 			if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
 				return OperationResult.Bypass;
 			// A path rejected by IsEnablePath ends the command silently with no message.
@@ -167,7 +167,7 @@ internal sealed class ImportNetlistOperation : OperationCommand {
 	/// <summary>
 	/// 制限レベル
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Fix;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 	#endregion
 }

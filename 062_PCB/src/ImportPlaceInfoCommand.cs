@@ -25,6 +25,9 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using static CommandResources;
+using Message = System.LM.Message;
+using StringResource = System.LM.String;
 
 #pragma warning restore 1591
 
@@ -190,5 +193,5 @@ internal sealed class ImportPlaceInfoCommand : OperationCommand
     }
 
     /// <inheritdoc />
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.PCB;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

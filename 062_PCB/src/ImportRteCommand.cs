@@ -32,7 +32,7 @@ sealed class ImportRteCommand : OperationCommand
     /// <summary>
     /// 最大レベルを取得する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Customizing;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     /// <summary>
     /// パラメータの数を判定して、管理コマンドならtrueを返す
@@ -123,7 +123,7 @@ sealed class ImportRteCommand : OperationCommand
             List<string> warnings = new List<string>();
 
             // ファイル選択ダイアログ表示
-            using (FileDialog.OpenFileDialogEx dialog = FileDialog.CreateOpenRteFileDialog())
+            using (var dialog = FileDialog.CreateOpenRteFileDialog())
             {
                 // Cancelling the file dialog is reported as a failure, not as a no-op success.
                 if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)

@@ -16,6 +16,7 @@ using Renrano.Command.PCB.Operation;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 using Renrano.Utility.Command;
+using Renrano.QualenixInitialize.Shared.Services;
 
 /// <summary>
 /// ステップファイル取込
@@ -25,7 +26,7 @@ sealed class ImportStepCommand : OperationCommand
     /// <summary>
     /// 最大レベルを取得する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Layout;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     /// <summary>
     /// パラメータの数を判定して、管理コマンドならtrueを返す

@@ -13,6 +13,8 @@ using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using Renrano.Data.PCB;
+using Message = System.LM.Message;
+using Menus = System.LM.Menus;
 
 /// <summary>
 /// Creating...中の指定値回転処理。
@@ -127,18 +129,18 @@ internal sealed class InputRotateCommand : OperationCommand
                     {
                         if (mgr.CurrentType != PCBDetailCmdExecuteType.PASTE)
                         {
-                            obj.Rotate(nowVertex, angle, isUseLongCoordinate: false);
+                            obj.Rotate(nowVertex, angle);
                             // breaked causes MovingObjectsAngle to be updated after the loop.
                             breaked = true;
                         }
                         else
                         {
-                            obj.Rotate(nowVertex, angle, isUseLongCoordinate: false);
+                            obj.Rotate(nowVertex, angle);
                         }
                     }
                     else
                     {
-                        obj.Rotate(nowVertex, angle, isUseLongCoordinate: false);
+                        obj.Rotate(nowVertex, angle);
 
                     }
                 }
@@ -217,7 +219,7 @@ internal sealed class InputRotateCommand : OperationCommand
     /// <summary>
     /// 制限レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.ADMIN;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     #endregion
 

@@ -12,6 +12,8 @@ using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using Renrano.Data.PCB;
+using Message = System.LM.Message;
+using Menus = System.LM.Menus;
 
 /// <summary>
 /// Creating...中の個別指定値回転処理。
@@ -121,7 +123,7 @@ internal sealed class InputRotateIndividuallyCommand : OperationCommand
                     RotateCreatingObjectsCommand.Instance.CanRotateObject(window, obj))
                {
                     PointL centerPoint = obj.CenterPoint();
-                    obj.Rotate(centerPoint, angle, isUseLongCoordinate: false);
+                    obj.Rotate(centerPoint, angle);
                 }
             }
 
@@ -177,7 +179,7 @@ internal sealed class InputRotateIndividuallyCommand : OperationCommand
     /// <summary>
     /// 制限レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.ADMIN;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     #endregion
 

@@ -23,6 +23,11 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
+using Arc = Renrano.Data.PCB.Arc;
+using Circle = Renrano.Data.PCB.Circle;
+using Polygon = Renrano.Data.PCB.Polygon;
+using Rectangle = Renrano.Data.PCB.Rectangle;
+using Text = Renrano.Data.PCB.Text;
 
 internal sealed class Ipc2581Exporter : IDisposable
 {
@@ -130,7 +135,7 @@ internal sealed class Ipc2581Exporter : IDisposable
             {
                 using (var navigator = ProgressNavigator.CreateNavigator()) //進捗バーナビゲーターを生成する
                 {
-                    SexpsParserNode sexpsRootNode = new SexpsParserNode("");
+                    SexpsParserNode sexpsRootNode = new SexpsParserNode("", null);
                     heiarchyNode = sexpsRootNode.AddChild("IPC-2581"); //階層構造のノードを作成
                     heiarchyNode.AddAttribute("DoubleLetter", "MM", false); //属性を設定
                     heiarchyNode.AddAttribute("OriginationDate", StringTable.GetString(73923), false); //属性を設定
@@ -530,7 +535,7 @@ internal sealed class Ipc2581Exporter : IDisposable
                     directory,
                     System.IO.Path.GetFileNameWithoutExtension(filePath),
                     "zip");
-                using (QFile qFile = new QFile(nextFileName, QFile.CompressMode.WriteZip))
+                using (QFile qFile = new QFile(nextFileName, QFile.CompressMode.CompressMode_IPC2581B))
                 {
                     qFile.CompressFile(filePath);
                 }
@@ -685,7 +690,7 @@ internal sealed class Ipc2581Exporter : IDisposable
                         var netList = Netlist.FromPCB(pcb, errorList);
                         if (errorList.Count > 0)
                         {
-                            RenranoModule.UIDialog.CreateFailedToECODialog(errorList).ShowDialog();
+                            RenranoModule.UIDialog.CreateFailedToECODialog(errorList, (Renrano.Interface.Command.IPanableCommand)null, (Renrano.Interface.Command.IPanableCommand)null).ShowDialog();
                             continue;
                         }
                         // The net table is replaced for each board. Every later stage in this loop

@@ -7,6 +7,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Type;
+using Math = Renrano.Utility.Math;
 
 /// <summary>
 /// ジャンパーユニット配置コマンドモードクラス

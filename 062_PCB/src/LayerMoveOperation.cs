@@ -168,7 +168,7 @@ internal sealed class LayerMoveOperation : OperationCommand {
 	/// <summary>
 	/// 制限レベル
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Fix;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 	#endregion
 }

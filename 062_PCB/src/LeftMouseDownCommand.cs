@@ -12,6 +12,22 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Renrano.Command.PCB;
+using Renrano.Command.PCB.DetailCommand;
+using Renrano.Command.PCB.DetailCommandMode;
+using CreateAngleDimensionMode = Renrano.Command.PCB.DetailCommand.CreateAngleDimensionMode;
+using CreateArc3Mode = Renrano.Command.PCB.DetailCommand.CreateArc3Mode;
+using CreateCircleAssemblyAreaMode = Renrano.Command.PCB.DetailCommand.CreateCircleAssemblyAreaMode;
+using CreateCircleCopperMode = Renrano.Command.PCB.DetailCommand.CreateCircleCopperMode;
+using CreateCircleCutoutMode = Renrano.Command.PCB.DetailCommand.CreateCircleCutoutMode;
+using CreateCutoutMode = Renrano.Command.PCB.DetailCommand.CreateCutoutMode;
+using CreateDesignRuleAreaMode = Renrano.Command.PCB.DetailCommand.CreateDesignRuleAreaMode;
+using CreateDistanceDimensionMode = Renrano.Command.PCB.DetailCommand.CreateDistanceDimensionMode;
+using CreateFreeDimensionMode = Renrano.Command.PCB.DetailCommand.CreateFreeDimensionMode;
+using CreateImageMode = Renrano.Command.PCB.DetailCommand.CreateImageMode;
+using GroupSwapMode = Renrano.Command.PCB.DetailCommand.GroupSwapMode;
+using MoveObjectMode = Renrano.Command.PCB.DetailCommand.MoveObjectMode;
+using OffsetShapeMode = Renrano.Command.PCB.DetailCommand.OffsetShapeMode;
 
 /// <summary>
 /// Routes a left-button press to the handler registered for the active detail command mode, then
@@ -104,7 +120,7 @@ internal sealed class LeftMouseDownCommand : OperationCommand
             HideRatsCommand.GetInstance(),
             ShowRatsComponentCommand2.GetInstance(),
             HideRatsComponentCommand.GetInstance(),
-            ChooseNetMode.GetInstance(),
+            ChooseNetPressMode.GetInstance(),
             AuxiliaryPressMode1.GetInstance(),
             AuxiliaryPressMode2.GetInstance(),
             AuxiliaryPressMode3.GetInstance(),
@@ -330,7 +346,7 @@ internal sealed class LeftMouseDownCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Admin;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

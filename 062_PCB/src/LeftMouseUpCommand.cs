@@ -13,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using Renrano.Command.PCB.DetailCommand;
 
 /// <summary>
 /// Routes a left-button release to the handler for the active mode, or finishes a marquee zoom
@@ -194,13 +195,13 @@ internal sealed class LeftMouseUpCommand : OperationCommand
                             {
                                 case PCBItemType.BitType.NETCLASS_REFERENCE_POINT:
                                 case PCBItemType.BitType.PAD:
-                                case PCBItemType.BitType.ARC:
+                                case PCBItemType.BitType.Arc:
                                 case PCBItemType.BitType.ROUTE:
                                 case PCBItemType.BitType.SPACE:
                                 case PCBItemType.BitType.VIA_WORD:
                                 case PCBItemType.BitType.VIA:
-                                case PCBItemType.BitType.COMPONENT:
-                                case PCBItemType.BitType.DIMENSION:
+                                case PCBItemType.BitType.Component:
+                                case PCBItemType.BitType.Dimension:
                                 case PCBItemType.BitType.JUMPER:
                                     p.Environment.LastEditedPoint = last.CenterPoint();
                                     break;
@@ -274,7 +275,7 @@ internal sealed class LeftMouseUpCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Admin;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -494,5 +494,5 @@ internal sealed class LengthDimensionCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get => LimitStateType.UNALTERABLE; }
+    public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview; }
 }

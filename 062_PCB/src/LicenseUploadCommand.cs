@@ -58,7 +58,7 @@ internal sealed class LicenseUploadCommand : OperationCommand
 		try
 		{
 			// A null response and any status other than OK both show the error dialog and stop.
-			using (HttpTemporaryResponse httpResponse = Rest.ApiCall(Renrano.Data.Web.Rest.APIs.GET_DEMITASNXLICENSEALL))
+			using (HttpTemporaryResponse httpResponse = Rest.ApiCall(Renrano.Data.Web.Rest.APIs.demitasnx_auth))
 			{
 				if (httpResponse?.StatusCode == HttpStatusCode.OK)
 				{
@@ -145,7 +145,7 @@ internal sealed class LicenseUploadCommand : OperationCommand
 				});
 				using (CreateOdbCommand createOdbCommand = new CreateOdbCommand())
 				{
-					if (!createOdbCommand.Create(iWindow, odbFileName, iWindow.Environment.OdbSetting, isRouteOutside: true, isTemporary: true))
+					if (!createOdbCommand.Create(iWindow, odbFileName, iWindow.Environment.OdbSetting, true, true))
 					{
 						RenranoModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.AjaxModulError), MessageDialog_CaptionType.Error);
 						return OperationResult.INVALID;
@@ -158,7 +158,7 @@ internal sealed class LicenseUploadCommand : OperationCommand
 				parameter.Add(StringTable.GetString(35455), error_str);
 				parameter.Add(StringTable.GetString(62896), selected_env_name);
 				parameter.Add(StringTable.GetString(62885), new System.IO.FileInfo(fileRhino));
-				using (HttpTemporaryResponse httpResponse3 = Rest.ApiCall(Renrano.Data.Web.Rest.APIs.POST_DEMITASNXLICENSE, parameter))
+				using (HttpTemporaryResponse httpResponse3 = Rest.ApiCall(Renrano.Data.Web.Rest.APIs.demitasnx_post, parameter))
 				{
 					if (httpResponse3?.StatusCode == HttpStatusCode.OK)
 					{
@@ -216,5 +216,5 @@ internal sealed class LicenseUploadCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override LimitStateType LimitLevel => LimitStateType.PRIVATE;
+	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -146,7 +146,7 @@ internal sealed class LineTypeCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Edit;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -20,6 +20,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Windows;
 using static System.LM;
+using Message = System.LM.Message;
 
 /// <summary>パネル置換</summary>
 internal sealed class LoadPanelFromProjectCommand : OperationCommand
@@ -83,7 +84,7 @@ internal sealed class LoadPanelFromProjectCommand : OperationCommand
                         {
                             // The first project among the chosen files that reads successfully is
                             // used, and the remaining files are ignored.
-                            project = window.ParentWindow.ReadProject(filePath);
+                            project = window.ParentWindow.ReadProject(filePath, true);
                             if (project != null)
                             {
                                 project.ParentWindow = window.ParentWindow;
@@ -197,5 +198,5 @@ internal sealed class LoadPanelFromProjectCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.SldloLimit; } }
+    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
 }

@@ -72,7 +72,7 @@ internal sealed class PadClearanceItem : IPcbClearanceItem, System.IComparable<I
     }
     public VectorsSet GetClearanceSetWithCutouts()
     {
-        return _data.GetClearanceVectorsSetIncludingCutouts();
+        return _data.GetClearanceVectorsSetIncludingCutouts(0);
     }
 
     bool IPcbClearanceItem.IsHit(IPcbClearanceItem w, long space)

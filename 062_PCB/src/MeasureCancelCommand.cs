@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
@@ -43,8 +44,8 @@ internal sealed class MeasureCancelCommand
             case PCBEnvironment.PCBCreatingMode.Third:
                 data.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.First;
                 //確定済みの最後の測定を作成中に戻す
-                Measure measure = data.DataManager.Measures.FindLast(m => m != null);
-                data.DataManager.Measures.Remove(measure);
+                Measure measure = data.DataManager.Measures.LastOrDefault(m => m != null);
+                data.DataManager.Objects.Remove(measure);
                 data.TempDataManager.Measures.Add(measure);
                 measure.SharedMeasureType = data.Environment.Mode.MeasureMode.SharedMeasureType;
                 data.Environment.TempEnv.SecondMeasureTargetStump = null;

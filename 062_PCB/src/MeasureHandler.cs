@@ -91,7 +91,7 @@ internal sealed class MeasureHandler : PressModeBase
                         // Results are copied into the permanent list and shown in the dialog
                         // before the temporary list is cleared. SetResult reads the temporary
                         // list, so it must run before Clear.
-                        p.DataManager.Measures.AddRange(p.TempDataManager.Measures);
+                        p.TempDataManager.Measures.ForEach(m => p.DataManager.Objects.Add(m));
                         SetResult(p);
 
                         p.TempDataManager.Measures.Clear();
@@ -100,7 +100,7 @@ internal sealed class MeasureHandler : PressModeBase
                     // An object-position measure needs no second point; the second click only
                     // commits the measure created by the first click.
                     case BitType.OBJECT_POS:
-                        p.DataManager.Measures.AddRange(p.TempDataManager.Measures);
+                        p.TempDataManager.Measures.ForEach(m => p.DataManager.Objects.Add(m));
                         SetResult(p);
 
                         p.TempDataManager.Measures.Clear();

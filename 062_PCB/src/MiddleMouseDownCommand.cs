@@ -88,5 +88,5 @@ internal sealed class MiddleMouseDownCommand : OperationCommand
     }
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.View;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

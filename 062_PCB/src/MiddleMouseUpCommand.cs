@@ -79,5 +79,5 @@ internal sealed class MiddleMouseUpCommand : OperationCommand
     }
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.View;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -146,7 +146,7 @@ internal sealed class MinusToleranceCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Edit;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -220,5 +220,5 @@ internal sealed class MirrorCreatingObjectsCommand2 : OperationCommand
     }
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.View;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -211,5 +211,5 @@ internal sealed class MirrorCreatingObjectsVerticalCommand2 : OperationCommand
 
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.View;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -152,5 +152,5 @@ internal sealed class MirrorObjectCommand2 : OperationCommand
     }
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.View;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

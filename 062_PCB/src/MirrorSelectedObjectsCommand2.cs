@@ -67,7 +67,7 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
                     {
                         switch (data.ItemType.ToBitType())
                         {
-                            case PCBItemType.BitType.LAND:
+                            case PCBItemType.BitType.Land:
                                 // A land is mirrored about its own point first. With more than one
                                 // object it is then shifted by twice its distance to the group
                                 // axis. Example: axis Y=200, land at Y=50, move dy=300.
@@ -93,7 +93,7 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
                                     core.CommandManager.Commands.MirrorVerticalObject.Exucecute(data.ID, mirroPoint.X, mirroPoint.Y);
 
                                 break;
-                            case PCBItemType.BitType.NET:
+                            case PCBItemType.BitType.Net:
                             case PCBItemType.BitType.VIAS:
                             case PCBItemType.BitType.VIAS_SMD:
                             case PCBItemType.BitType.VIAS_STRAY:
@@ -102,10 +102,10 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
                             case PCBItemType.BitType.TEXT:
                             case PCBItemType.BitType.TEXT_ATTR:
                             case PCBItemType.BitType.EXTEND_PAD:
-                            case PCBItemType.BitType.IMAGE:
+                            case PCBItemType.BitType.Image:
                                 core.CommandManager.Commands.MirrorVerticalObject.Exucecute(data.ID, mirroPoint.X, mirroPoint.Y);
                                 break;
-                            case PCBItemType.BitType.FOOTPRINT:
+                            case PCBItemType.BitType.FootPrint:
                                 // The library instance ID is read before mirroring because it is
                                 // what locates the footprint afterwards.
                                 var cmp = (data as FootPrint).LibraryInstanceID;
@@ -137,7 +137,7 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
                         // in place of Y.
                         switch (data.ItemType.ToBitType())
                         {
-                            case PCBItemType.BitType.LAND:
+                            case PCBItemType.BitType.Land:
                                 core.CommandManager.Commands.MirrorObject.Exucecute(data.ID, data.SharedPointX, data.SharedPointY);
                                 
                                 if (originalDatas.Count > 1)
@@ -155,7 +155,7 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
                                     core.CommandManager.Commands.MirrorObject.Exucecute(data.ID, mirroPoint.X, mirroPoint.Y);
 
                                 break;
-                            case PCBItemType.BitType.NET:
+                            case PCBItemType.BitType.Net:
                             case PCBItemType.BitType.VIAS:
                             case PCBItemType.BitType.VIAS_SMD:
                             case PCBItemType.BitType.VIAS_STRAY:
@@ -164,10 +164,10 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
                             case PCBItemType.BitType.TEXT:
                             case PCBItemType.BitType.TEXT_ATTR:
                             case PCBItemType.BitType.EXTEND_PAD:
-                            case PCBItemType.BitType.IMAGE:
+                            case PCBItemType.BitType.Image:
                                 core.CommandManager.Commands.MirrorObject.Exucecute(data.ID, mirroPoint.X, mirroPoint.Y);
                                 break;
-                            case PCBItemType.BitType.FOOTPRINT:
+                            case PCBItemType.BitType.FootPrint:
                                 var cmp = (data as FootPrint).LibraryInstanceID;
                                 
                                 if (originalDatas.Count > 1)
@@ -285,6 +285,6 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.Public; }
+        get { return LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

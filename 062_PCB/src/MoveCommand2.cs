@@ -15,6 +15,7 @@ using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using DummyNet = Renrano.Command.PCB.DetailCommand.DummyNet;
 
 /// <summary>
 /// 全体回転コマンド
@@ -327,7 +328,7 @@ sealed class MoveCommand2 : OperationCommand
                             dataCore.TempDataManager.Objects.Add(obj);
                         }
                         {
-                            var ret = FixTempObjectsCommand.Instance.Execute(dataCore, noDefaultNet:true);
+                            var ret = FixTempObjectsCommand.Instance.Execute(dataCore);
                             dataCore.TempDataManager.Clear();
                             // Only the ids fixed from the last copy set are kept, so the selection
                             // afterwards holds the furthest copy.
@@ -398,5 +399,5 @@ sealed class MoveCommand2 : OperationCommand
     /// <summary>
     /// LimitLevel(ライセンス時用の初期化メソッド)
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.Limit_3;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

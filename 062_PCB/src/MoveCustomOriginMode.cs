@@ -42,7 +42,7 @@ internal sealed class MoveCustomOriginMode : DetailCommandBase
             data.Environment.CustomMoveOriginY = point.Y;
 
             //移動原点ダイアログ表示
-            PCBMoveDialog_ setDlg = PCBMoveDialog_.GetInstance(data);
+            Renrano.Interface.UI.Dialog.IPCBMoveDialog setDlg = Renrano.Interface.RenranoModule.UIDialog.PCBMoveDialog_GetInstance(data);
             // The dialog may not exist, so syncing is skipped when GetInstance returns null.
             setDlg?.SyncViewmodel(point.X, point.Y);
 
@@ -56,7 +56,7 @@ internal sealed class MoveCustomOriginMode : DetailCommandBase
 
         SetScreenPointCommand.Instance.Execute(data, x, y);
 
-        return PCBCommand.WINDOW_IS_CLOSED;
+        return OperationResult.WINDOW_IS_CLOSED;
     }
 
     /// <summary>

@@ -85,7 +85,7 @@ sealed class MoveObjectCommand3 : OperationCommand
   }
   public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ReadOnly; }
+    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
   }
   #endregion
 }

@@ -118,7 +118,7 @@ internal sealed class MoveObjectHelper
 		// snapped press point is used.
 		if (mode.CurrentType == PCBDetailCmdExecuteType.MOVE_ROUTE)
 		{
-			list = CommandSettingsHelper.ntu().ntr.ToList<int>();
+			list = CommandSettingsHelper.GetInstance().TargetIDs.ToList<int>();
 			if (list.Count == 1)
 			{
 				abstractData = p.TempDataManager.SelectedObjects[list.First<int>()];
@@ -138,7 +138,7 @@ internal sealed class MoveObjectHelper
 					{
 						if (abstractData3.ItemType == PCBItemType.ViaStack)
 						{
-							p.TempDataManager.AddHandle(abstractData3, ItemHandleType.AREA);
+							p.TempDataManager.AddHandle(abstractData3, ItemHandleType.Area);
 							abstractData = abstractData3;
 							break;
 						}
@@ -205,7 +205,7 @@ internal sealed class MoveObjectHelper
 				// are candidates; the one whose midpoint is nearest the press point is taken.
 				for (int i = 0; i < abstractData.HandleTypes.Length; i++)
 				{
-					if (!abstractData.HandleTypes[i].EqualsAny(ItemHandleType.START, ItemHandleType.END, ItemHandleType.AREA, ItemHandleType.NONE))
+					if (!abstractData.HandleTypes[i].EqualsAny(ItemHandleType.START, ItemHandleType.END, ItemHandleType.Area, ItemHandleType.NONE))
 					{
 						PointL pointL2 = new PointL((list2[i].Type1.X + list2[i].Type2.X) / 2L, (list2[i].Type1.Y + list2[i].Type2.Y) / 2L);
 						long point = GetDistance.PointToPoint(oldPoint.X, oldPoint.Y, pointL2.X, pointL2.Y);
@@ -236,7 +236,7 @@ internal sealed class MoveObjectHelper
 							break;
 						case HitResult.AREA:
 							p.Environment.MoveStartPoint = new PointL(list2[num4].Type2.X, list2[num4].Type2.Y);
-							abstractData.HandleTypes[num4] = ItemHandleType.AREA;
+							abstractData.HandleTypes[num4] = ItemHandleType.Area;
 							break;
 						default:
 						{
@@ -258,7 +258,7 @@ internal sealed class MoveObjectHelper
 					// the start point.
 					for (int j = 0; j < abstractData.HandleTypes.Length; j++)
 					{
-						if (abstractData.HandleTypes[j].EqualsAny(ItemHandleType.START, ItemHandleType.END, ItemHandleType.AREA))
+						if (abstractData.HandleTypes[j].EqualsAny(ItemHandleType.START, ItemHandleType.END, ItemHandleType.Area))
 						{
 							p.Environment.MoveStartPoint = abstractData.GetHandlePoint(abstractData.HandleTypes[j], j);
 							num4 = j;
@@ -374,7 +374,7 @@ internal sealed class MoveObjectHelper
 				int? type2 = handleTypeOfScreenPoint.Type2;
 				if (flag)
 				{
-					type = ItemHandleType.AREA;
+					type = ItemHandleType.Area;
 				}
 				// A hit with no handle ends the scan of this picked object and moves on to the
 				// next one.

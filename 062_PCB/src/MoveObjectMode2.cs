@@ -64,7 +64,7 @@ sealed class MoveObjectMode2 : DetailCommandBase
 
         SetScreenPointCommand.Instance.Execute(data, x, y);
 
-        return PCBCommand.WINDOW_IS_CLOSED;
+        return OperationResult.WINDOW_IS_CLOSED;
     }
     #endregion
 }

@@ -166,6 +166,6 @@ internal sealed class MoveObjectRepeatedlyMode2 : DetailCommandBase
 
         SetScreenPointCommand.Instance.Execute(data, x, y);
 
-        return PCBCommand.WINDOW_IS_CLOSED;
+        return OperationResult.WINDOW_IS_CLOSED;
     }
 }

@@ -68,7 +68,7 @@ internal sealed class NetColorCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.ACCESSIBLE;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

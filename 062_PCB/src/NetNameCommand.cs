@@ -195,7 +195,7 @@ internal sealed class NetNameCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Edit;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

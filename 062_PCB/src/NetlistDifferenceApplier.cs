@@ -93,7 +93,7 @@ internal sealed class NetlistDifferenceApplier
 				{
 					// Via stack optimization stays off while parts are replaced. It returns to its
 					// prior state when this section closes.
-					using (pcb.DisableOptimizeViaStackState.CreateSection_Change(value: true))
+					using (pcb.DisableOptimizeViaStackState.CreateSection_Change(true))
 					{
 						using (Renrano.Utility.CSharp.ProgressNavigator.ISubClient subClient = client.CreateSubNavigator(0.6, p.Count))
 						{
@@ -166,7 +166,7 @@ internal sealed class NetlistDifferenceApplier
 								}
 							}
 							AlignFootPrintDialogConfig alignFootPrintDialogConfig = AbstractConfig.AlignFootPrintDialogConfig;
-							pcb.CommandManager.Commands.AlignFootPrints.Exucecute(alignFootPrintDialogConfig.Align.ToAlignType(), alignFootPrintDialogConfig.ColIndex, alignFootPrintDialogConfig.IsClassify, IsSharedNet: true);
+							pcb.CommandManager.Commands.AlignFootPrints.Exucecute(alignFootPrintDialogConfig.Align.ToAlignType(), alignFootPrintDialogConfig.ColIndex, alignFootPrintDialogConfig.IsClassify, true);
 						}
 					}
 				}
@@ -310,7 +310,7 @@ internal sealed class NetlistDifferenceApplier
 		else
 		{
 			FootPrint footPrint = footPrintDictionary[text];
-			pcb.CommandManager.Commands.DeleteObjects.Exucecute(IsAddCommandDic: true, footPrint.ID);
+			pcb.CommandManager.Commands.DeleteObjects.Exucecute(true, footPrint.ID);
 		}
 	}
 
@@ -345,7 +345,7 @@ internal sealed class NetlistDifferenceApplier
 				string sharedText = innerAttributeText2.SharedText;
 				int sharedLayer = innerAttributeText2.SharedLayer;
 				string sharedLayerType = innerAttributeText2.SharedLayerType;
-				innerAttributeText2.ShallowCopyFrom(innerAttributeText, IsClearID: false);
+				innerAttributeText2.ShallowCopyFrom(innerAttributeText);
 				innerAttributeText2.SharedText = sharedText;
 				if (layerStack.GetLayer(innerAttributeText.SharedLayer, innerAttributeText.SharedLayerType) == null)
 				{
@@ -590,7 +590,7 @@ internal sealed class NetlistDifferenceApplier
 			return;
 		}
 		ConnectionPoint connectionPoint = connectionPointDictionary[text];
-		pcb.CommandManager.Commands.DeleteObjects.Exucecute(IsAddCommandDic: false, connectionPoint.ID);
+		pcb.CommandManager.Commands.DeleteObjects.Exucecute(false, connectionPoint.ID);
 	}
 
 	private void Execute(ChangeConnectionPoint p)
@@ -764,14 +764,14 @@ internal sealed class NetlistDifferenceApplier
 	private int Execute(FootPrint p, FootPrint q)
 	{
 		int iD = p.ID;
-		FootPrint footPrint = q.Clone(createNewID: true) as FootPrint;
+		FootPrint footPrint = q.Clone(true) as FootPrint;
 		footPrint.LibraryInstanceID = p.LibraryInstanceID;
 		footPrint.SharedReference = p.Reference;
 		footPrint.SharedPointX = p.SharedPointX;
 		footPrint.SharedPointY = p.SharedPointY;
 		// The copy is rotated by the difference between the two angles. For example, old 90 and
 		// new 0 rotate the copy by 90 about its center.
-		footPrint.Rotate(footPrint.CenterPoint(), p.SharedAngle - footPrint.SharedAngle, IsDsp: false);
+		footPrint.Rotate(footPrint.CenterPoint(), p.SharedAngle - footPrint.SharedAngle);
 		footPrint.SetPlaceLayer(p.SharedLayer);
 		footPrint.CopyReferenceTextFrom(p);
 		footPrint.IsExportNetlist = p.IsExportNetlist;
@@ -789,7 +789,7 @@ internal sealed class NetlistDifferenceApplier
 		// read from it afterwards.
 		Dictionary<string, string> dictionary = p.ExtractNetlist();
 		footPrint.ImportNetlist(dictionary);
-		pcb.CommandManager.Commands.DeleteObjects.Exucecute(IsAddCommandDic: false, IsLogOut: false, iD);
+		pcb.CommandManager.Commands.DeleteObjects.Exucecute(false, false, iD);
 		int num = FixTempObjectsCommand.Instance.FixObject(pcb, -1, footPrint);
 		if (pcb.DataManager.Objects[num] is FootPrint footPrint3)
 		{

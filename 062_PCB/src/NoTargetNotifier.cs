@@ -27,7 +27,7 @@ internal sealed class NoTargetNotifier : OperationCommand
         {
             p.Environment.ColorFilter = new MultiColorFilter(new ObjectHighLightFilter(p));
         }
-        p.Environment.Mode.CreatingMode = PCBEnvironment.PCBCreatingMode.None;
+        p.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.None;
         p.Environment.TempEnv.PointToPointTargetObjects = null;
         p.TempDataManager.NavigationObjects.Clear();
         p.TempDataManager.SelectedObjects.Clear();
@@ -132,7 +132,7 @@ internal sealed class NoTargetNotifier : OperationCommand
     {
         get
         {
-            return LimitStateType.Edit;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -199,7 +199,7 @@ internal sealed class SetEndPointCommand2 : OperationCommand
             {
                 // The arc is built from the vertex after the move, so its end point is the
                 // requested one, not the stored one.
-                Arc arc = new Arc(arcPathVertex.SharedPointX, arcPathVertex.SharedPointY, arcPathVertex.SharedRadius, arcPathVertex.SharedStartPointX, arcPathVertex.SharedStartPointY, arcPathVertex.SharedEndPointX, arcPathVertex.SharedEndPointY, LineType.Solid, 0L, arcPathVertex.SharedIsClockwise);
+                Arc arc = new Arc(arcPathVertex.SharedPointX, arcPathVertex.SharedPointY, arcPathVertex.SharedRadius, arcPathVertex.SharedStartPointX, arcPathVertex.SharedStartPointY, arcPathVertex.SharedEndPointX, arcPathVertex.SharedEndPointY, LineType.Solid, 0L, arcPathVertex.SharedIsClockwise, 0, null);
                 navigationObjects.Add(new NavigationObject(arc));
             }
 
@@ -209,7 +209,7 @@ internal sealed class SetEndPointCommand2 : OperationCommand
             AbstractPathVertex nextVertex = abstractData.SharedPathVertexes[nextIndex];
             // This segment joins the new end point to the next vertex's start point, the same edge
             // whose crossing caused the rejection.
-            Line line = new Line(abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, nextVertex.SharedStartPointX, nextVertex.SharedStartPointY, LineType.Solid, 0L);
+            Line line = new Line(abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, nextVertex.SharedStartPointX, nextVertex.SharedStartPointY, LineType.Solid, 0L, 0, null);
             navigationObjects.Add(new NavigationObject(line));
             // The old end point, saved before the move, is put back here. This has to come after
             // the preview objects are built, because they read the moved coordinates.
@@ -267,7 +267,7 @@ internal sealed class SetEndPointCommand2 : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.ele03PcbEditor;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 /// <summary>
 /// オブジェクトをコマンドで変更するコマンド
@@ -400,7 +400,7 @@ internal sealed class SetGridCommand2 : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.ele03PcbEditor;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 /// <summary>
 /// オブジェクトをコマンドで変更するコマンド
@@ -495,7 +495,7 @@ internal sealed class SetInnerlineThicknessCommand2 : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.ele03PcbEditor;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 /// <summary>
 /// オブジェクトをコマンドで変更するコマンド
@@ -588,7 +588,7 @@ internal sealed class SetInstanceIdCommand : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.ele03PcbEditor;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }
 internal sealed class SetMirrorCommand : OperationCommand
 {
@@ -712,5 +712,5 @@ internal sealed class SetMirrorCommand : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.ele03PcbEditor;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

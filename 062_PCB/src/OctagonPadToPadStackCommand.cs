@@ -113,5 +113,5 @@ internal sealed class OctagonPadToPadStackCommand : Renrano.Command.PCB.Operatio
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Writer;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -40,9 +40,9 @@ internal class OpenChangePinNumberCommand : OperationCommand
         // When already in CHANGE_PINNUMBER this does nothing, so running it again does not reopen
         // the dialog or set the mode a second time.
         PCBDetailCmdExecuteType b = mgr.CurrentType;
-        switch (b)
+        switch (b.ToBitType())
         {
-            case PCBDetailCmdExecuteType.CHANGE_PINNUMBER:
+            case PCBDetailCmdExecuteType.BitType.CHANGE_PINNUMBER:
                 break;
             default:
                 // The mode is set before the dialog opens, so the dialog starts while the mode is
@@ -64,7 +64,7 @@ internal class OpenChangePinNumberCommand : OperationCommand
     }
     public override string ToString()
     {
-        return PCBCommand.ChangePinNumber;
+        return nameof(PCBCommand.ChangePinNumber);
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -72,5 +72,5 @@ internal class OpenChangePinNumberCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Tool;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -147,7 +147,7 @@ internal sealed class OutlineThicknessCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.Edit;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

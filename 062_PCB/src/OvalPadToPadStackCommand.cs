@@ -127,7 +127,7 @@ sealed class OvalPadToPadStackCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ADVANCED_OPEN;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -147,7 +147,7 @@ internal sealed class DecreaseCopperOutlineArcRadiusCommand : OperationCommand
     /// <summary>
     /// Permission level required to run this command.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Lv3;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -230,7 +230,7 @@ internal sealed class DeleteNetColorCommand3 : OperationCommand
     /// <summary>
     /// Lowest permission level. Entering the mode changes no board data.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Lv0;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -298,9 +298,9 @@ internal sealed class DeleteNetObjectsCommand : OperationCommand
             {
                 if (data.ItemType == PCBItemType.PadStack && data.ParentData != null)
                 {
-                    switch (data.ParentData.SharedFootPrintType)
+                    switch (data.ParentData.SharedFootPrintType.ToBitType())
                     {
-                        case FootPrintType.FootPrint:
+                        case FootPrintType.BitType.FootPrint:
                             delIDs.Clear();
                             break;
                         // For a pad whose parent is not a footprint, the parent is queued instead
@@ -314,13 +314,13 @@ internal sealed class DeleteNetObjectsCommand : OperationCommand
 
                 // Pads without a parent, dynamic copper and filling shapes are left in place.
                 // Every other item type on the net is deleted by its own ID.
-                switch (data.ItemType)
+                switch (data.ItemType.ToBitType())
                 {
-                    case PCBItemType.PadStack:
+                    case PCBItemType.BitType.PadStack:
                         continue;
-                    case PCBItemType.DynamicCopper:
+                    case PCBItemType.BitType.DynamicCopper:
                         continue;
-                    case PCBItemType.FillingShape:
+                    case PCBItemType.BitType.FillingShape:
                         continue;
                 }
                 delIDs.Add(data.ID);
@@ -357,7 +357,7 @@ internal sealed class DeleteNetObjectsCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Lv3;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -463,7 +463,7 @@ internal sealed class DeletePointCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Lv3;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -512,7 +512,7 @@ internal sealed class ClearMeasuresCommand : OperationCommand
     {
         var dataCore = window;
         // Stored measures are cleared first, regardless of the current mode.
-        dataCore.DataManager.Measures.Clear();
+        dataCore.DataManager.Measures.ToList().ForEach(m => dataCore.DataManager.Objects.Remove(m));
         // Picked targets are only reset when the environment is in measure selection and the
         // active mode really is a MeasureMode. Otherwise there are no targets to reset.
         if (dataCore.Environment.CreatingMode == PCBEnvironment.PCBCreatingMode.SELECT_MEASURE)
@@ -557,7 +557,7 @@ internal sealed class ClearMeasuresCommand : OperationCommand
     /// <summary>
     /// Lowest permission level. Only measurement results are cleared, not board objects.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Lv0;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 /// <summary>
@@ -604,9 +604,8 @@ internal sealed class DeleteRouteCommand2 : OperationCommand
     public OperationResult EnterDeleteRouteMode(IPCBDataCore window,DetailCommandModeManager mgr)
     {
         var dataCore = window; 
-        // The route is deleted before the mode switch. The refresh then shows both the removal and
-        // the new mode.
-        DeleteRouteCommands.DeleteRoute(dataCore);
+        // The tutorial is shown before the mode switch, as EnterCopyRepeatedlyMode does.
+        DeleteRouteCommands.ShowDeleteRouteTutorial(dataCore);
         mgr.SetCommandMode(PCBDetailCmdExecuteType.DELETE_ROUTE);
         
         window.CommandManager.Commands.Refresh.Exucecute();
@@ -640,5 +639,5 @@ internal sealed class DeleteRouteCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Lv3;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -4,6 +4,7 @@ using Renrano.Interface.Manager;
 using Renrano.Utility;
 using System.Collections.Generic;
 using System.Linq;
+using Debug = Renrano.Utility.Debug;
 
 /// <summary>
 /// IVectorsShapeを持たないデータ間のクリアランス検出クラス

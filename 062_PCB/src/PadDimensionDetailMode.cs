@@ -77,5 +77,5 @@ internal sealed class PadDimensionDetailMode : OperationCommand
     return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
   }
 
-  public override LimitStateType LimitLevel => LimitStateType.LayoutDrawer;
+  public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

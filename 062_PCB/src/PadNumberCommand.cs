@@ -127,7 +127,7 @@ sealed class PadNumberCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ADVANCED_OPEN;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

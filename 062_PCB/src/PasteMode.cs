@@ -84,7 +84,7 @@ internal sealed class PasteMode : DetailCommandBase
 
         SetScreenPointCommand.Instance.Execute(data, x, y);
 
-        return PCBCommand.WINDOW_IS_CLOSED;
+        return OperationResult.WINDOW_IS_CLOSED;
     }
 
     /// <summary>

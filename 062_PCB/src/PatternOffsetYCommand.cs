@@ -107,5 +107,5 @@ internal sealed class PatternOffsetYCommand : OperationCommand
             (
             );
     }
-    public override LimitStateType LimitLevel => LimitStateType.Normal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -141,7 +141,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 			}
 			else
 			{
-				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, forceEntry: true);
+				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y);
 			}
 		}
 		else if (((object)manager.CurrentType).Equals((object)PCBDetailCmdExecuteType.EDIT_COPPEROUTLINE))
@@ -214,7 +214,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 			}
 			else
 			{
-				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, forceEntry: true);
+				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y);
 			}
 		}
 		else if (((object)manager.CurrentType).EqualsAny(PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE))
@@ -225,7 +225,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 			}
 			else
 			{
-				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, forceEntry: true);
+				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y);
 			}
 		}
 		else if (((object)manager.CurrentType).Equals((object)PCBDetailCmdExecuteType.CREATE_COPPER))
@@ -275,7 +275,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 				}
 				else
 				{
-					dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, forceEntry: true);
+					dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y);
 				}
 			}
 		}
@@ -415,7 +415,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 				}
 				// Moves the objects back by inverting the drag, without adding an undo entry. The
 				// cursor is then put at the matching screen point.
-				MoveObjectCommand.Instance.MoveMovingObjects(dataCore, dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, isEffectUndo: false, doInvert: true);
+				MoveObjectCommand.Instance.MoveMovingObjects(dataCore, dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, false, true);
 				PointL logicPoint = dataCore.GetLogicPoint(dataCore.Environment.OldMousePoint);
 				Cursor.Position = dataCore.ActiveDocument.GetDu2WorldPoint(logicPoint);
 			}
@@ -471,7 +471,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 						}
 					}
 				}
-				MoveObjectCommand.Instance.MoveMovingObjects(dataCore, dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, isEffectUndo: false, doInvert: true);
+				MoveObjectCommand.Instance.MoveMovingObjects(dataCore, dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, false, true);
 				PointL logicPoint2 = dataCore.GetLogicPoint(dataCore.Environment.OldMousePoint);
 				Cursor.Position = dataCore.ActiveDocument.GetDu2WorldPoint(logicPoint2);
 			}
@@ -515,7 +515,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 			}
 			else
 			{
-				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, forceEntry: true);
+				dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y);
 			}
 			dataCore.CommandManager.Commands.Refresh.Exucecute();
 			return OperationResult.Failure;
@@ -541,7 +541,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 				}
 				else
 				{
-					dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, forceEntry: true);
+					dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y);
 				}
 				dataCore.CommandManager.Commands.Refresh.Exucecute();
 				return OperationResult.Failure;
@@ -579,7 +579,7 @@ internal sealed class PcbDetailCommand : OperationCommand
 		}
 		// Always ends by forcing a mouse move at the last cursor position, so previews match the
 		// new state.
-		dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y, forceEntry: true);
+		dataCore.CommandManager.Commands.MouseMove.Exucecute(dataCore.Environment.OldMousePoint.X, dataCore.Environment.OldMousePoint.Y);
 		return OperationResult.Failure;
 	}
 
@@ -607,5 +607,5 @@ internal sealed class PcbDetailCommand : OperationCommand
 	/// <summary>
 	/// Available at every limit level.
 	/// </summary>
-	public override LimitStateType LimitLevel => LimitStateType.Unlimited;
+	public override LimitStateType LimitLevel => LimitStateType.None;
 }

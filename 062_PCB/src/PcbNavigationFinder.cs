@@ -12,6 +12,7 @@ using Renrano.Type;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Extension;
+using NavigationObject = Renrano.Data.PCB.NavigationObject;
 
 /// <summary>
 /// Lazily created singleton with no locking, so the first call from two threads at once could build
@@ -122,7 +123,7 @@ internal sealed class PcbNavigationFinder
         // edge.
         if (this.GetDistanceToVector(p1, abstractVector2) > this.GetDistanceToVector(p1, abstractVector3))
           abstractVector4 = abstractVector3;
-        PolygonVertex data = new PolygonVertex(abstractVector1, abstractVector4, (AbstractData) abstractVoid);
+        PolygonVertex data = new PolygonVertex(abstractVector1, abstractVector4, abstractVoid);
         pcbCore.Environment.NavigationVertices.Add(new NavigationVertex((NavigationVertex.NavigationType) 0, (Vertex) data));
         MaximalAreaBuilder maximalAreaBuilder = new MaximalAreaBuilder();
         foreach (AbstractData hilightObject in ((Vertex) data).HilightObjects)

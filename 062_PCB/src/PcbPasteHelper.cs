@@ -10,6 +10,8 @@ using Renrano.Command.PCB.DetailCommand;
 using System.Collections.Generic;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Collection;
+using Renrano.Utility.BindingConverter;
+using LayerType = Renrano.Command.PCB.LayerType;
 
 internal sealed class PcbPasteHelper
 {
@@ -173,7 +175,7 @@ internal sealed class PcbPasteHelper
 				return false;
 			}
 			SetUniqeReferenceToTempObjectsCommand.Instance.SetUniqReferenceForPreview(dataCore);
-			FixTempObjectsCommand.Instance.mbw(dataCore);
+			FixTempObjectsCommand.Instance.RenumberTempPadStacks(dataCore);
 			var point = dataCore.GetLogicPoint(dataCore.Environment.OldMousePoint);
 			dataCore.SetCursorToSnapPoint(point);
 			point = dataCore.Environment.LeftMouseDownDuPoint;

@@ -44,7 +44,7 @@ sealed class PicPropertyMode : DetailCommandBase
         while(true)
         {
             //起点ナビゲート
-            if(PicPropertyNavigaterCommand.Instance.Execute(data, x, y))
+            if(PicPropertyNavigaterCommand.Instance.Execute(data, x, y, -1))
             {
                 data.CommandManager.Commands.Refresh.Exucecute();
             }
@@ -54,7 +54,7 @@ sealed class PicPropertyMode : DetailCommandBase
 
         SetScreenPointCommand.Instance.Execute(data, x, y);
 
-        return PCBCommand.WINDOW_IS_CLOSED;
+        return OperationResult.WINDOW_IS_CLOSED;
     }
     #endregion
 }

@@ -131,7 +131,7 @@ sealed class PinSwapCommand : PressModeBase
             commonCommand.Add(DataCore.CommandManager.Commands.SetNetName.GetCommandString(pad2.ID, pad1.SharedNetName));
             // The section is held while the stack runs. It is created from
             // DisableDeleteSinglePinNetState.
-            using (DataCore.DisableDeleteSinglePinNetState.CreateSection_Change())
+            using (DataCore.DisableDeleteSinglePinNetState.CreateSection_Change(true))
                 commonCommand.Do();
         }
     }

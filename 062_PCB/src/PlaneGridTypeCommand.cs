@@ -101,5 +101,5 @@ internal sealed class PlaneGridTypeCommand : OperationCommand
             (
             );
     }
-    public override LimitStateType LimitLevel => LimitStateType.Normal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

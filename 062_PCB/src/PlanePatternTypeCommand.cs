@@ -100,5 +100,5 @@ internal sealed class PlanePatternTypeCommand : OperationCommand
             (
             );
     }
-    public override LimitStateType LimitLevel => LimitStateType.Normal;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

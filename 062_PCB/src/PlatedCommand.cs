@@ -113,7 +113,7 @@ sealed class PlatedCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ADVANCED_OPEN;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

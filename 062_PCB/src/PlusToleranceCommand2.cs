@@ -118,7 +118,7 @@ sealed class PlusToleranceCommand2 : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ADVANCED_OPEN;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

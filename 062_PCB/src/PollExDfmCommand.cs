@@ -29,6 +29,7 @@ using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Resources;
 using System.Text;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// Command that exports the open board, converts it and runs a DFM check in the external tool, then
@@ -225,5 +226,5 @@ sealed class PollExDfmCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.基本制限有;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

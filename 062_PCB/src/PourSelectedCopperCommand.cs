@@ -1,6 +1,7 @@
 using Renrano.Utility.Extension;
 using System;
 using System.Linq;
+using Renrano.Resources;
 using System.Security.Principal;
 using Renrano.Utility.Command;
 using Renrano.Data.Memento;
@@ -19,6 +20,7 @@ using System.Collections.Generic;
 using Renrano.Data.PCB;
 
 using Renrano.Utility.CSharp;
+using PourToCopperCommand = Renrano.Command.PCB.DetailCommand.PourToCopperCommand;
 
 /// <summary>
 /// Pours copper areas either from the current selection (no parameters) or for one id (one integer
@@ -183,12 +185,12 @@ internal class PourSelectedCopperCommand : OperationCommand
     }
     public override string ToString()
     {
-        return PCBCommand.PourCopper;
+        return "PourCopper";
     }
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Tool;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

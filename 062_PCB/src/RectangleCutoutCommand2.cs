@@ -10,6 +10,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Type;
 using static System.Renrano_;
 using Point = System.Drawing.Point;
+using PourToCopperCommand = Renrano.Command.PCB.DetailCommand.PourToCopperCommand;
 
 /// <summary>
 /// Singleton click handler for rectangular cutouts. The first click picks the target void, the
@@ -37,7 +38,7 @@ sealed class RectangleCutoutCommand2 : PressModeBase
         {
             // A temp path-polygon is checked as a cutout against its parent void. When the temp
             // copy has no parent, the parent is taken from the committed object with the same ID.
-            if (pObject.ItemTypeBit == (PCBItemType.BitType.PATH | PCBItemType.BitType.POLYGON))
+            if (pObject.ItemTypeBit == (PCBItemType.BitType.PATH | PCBItemType.BitType.Polygon))
             {
                 AbstractVoid p = null;
                 if (pObject.ParentData != null) p = pObject.ParentData as AbstractVoid;
@@ -85,7 +86,7 @@ sealed class RectangleCutoutCommand2 : PressModeBase
 
         var cVectors = c.GetClearanceVectors();
 
-        var hitInterval = cVectors.GetHitOrContainsAny(cutout_vectors);
+        var hitInterval = cVectors.GetHitOrContainsAny(cutout_vectors, (RectangleLClass)null);
         if (hitInterval == null)
         {
             isBreak = true;
@@ -110,7 +111,7 @@ sealed class RectangleCutoutCommand2 : PressModeBase
             if (isSuppressingErrorMessage == false)
             {
                 ObjectHighLightFilter.AddAndGetCleanFilter(DataCore).AddFilter(c);
-                DataCore.RaiseGeneralNotifyEvent(Message(LanguageMessages.Message._1280));
+                DataCore.RaiseGeneralNotifyEvent(Renrano_.Message(LanguageMessages.Message._1280));
             }
         }
         return isBreak;
@@ -142,7 +143,7 @@ sealed class RectangleCutoutCommand2 : PressModeBase
                 if (isSuppressingErrorMessage == false)
                 {
                     ObjectHighLightFilter.AddAndGetCleanFilter(DataCore).AddFilter(c);
-                    DataCore.RaiseGeneralNotifyEvent(Message(LanguageMessages.Message._3270));
+                    DataCore.RaiseGeneralNotifyEvent(Renrano_.Message(LanguageMessages.Message._3270));
                 }
                 return true;
             }
@@ -178,7 +179,7 @@ sealed class RectangleCutoutCommand2 : PressModeBase
                 if (isSuppressingErrorMessage == false)
                 {
                     ObjectHighLightFilter.AddAndGetCleanFilter(DataCore).AddFilter(c);
-                    DataCore.RaiseGeneralNotifyEvent(Message(LanguageMessages.Message._3280));
+                    DataCore.RaiseGeneralNotifyEvent(Renrano_.Message(LanguageMessages.Message._3280));
                 }
 
                 return true;

@@ -1,3 +1,4 @@
+using Renrano.Command.PCB;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
@@ -132,5 +133,5 @@ internal sealed class RefreshCommand : OperationCommand
     /// <summary>
     /// Refresh is allowed at every role level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Unlimit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -21,6 +21,7 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog.Type;
 using System.Windows;
 using Renrano.Data.Extension;
+using TargetLibraryScopeOption = Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 
 /// <summary>
 /// 基板の部品配置を一括で中身ごと差し替えるコマンドのクラス
@@ -77,7 +78,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
     public override Utility.Type.OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
         if (anal.Parameters.Count == 0) return ReloadFootPrints(window, mgr);
-        else return CommandFail;
+        else return Utility.Type.OperationResult.Failure;
     }
 
     /// <summary>
@@ -266,7 +267,7 @@ sealed class ReloadFootPrintsCommand : OperationCommand
     /// <returns>コマンド名</returns>
     public override string ToString()
     {
-        return Renrano.Command.PCB.Const.CommandList.ReloadSelectedFootPrints;
+        return "ReloadSelectedFootPrints";
     }
 
     /// <summary>
@@ -284,5 +285,5 @@ sealed class ReloadFootPrintsCommand : OperationCommand
     /// <summary>
     /// コマンドのライセンスレベルを返します
     /// </summary>
-    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.Detail;
+    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -29,7 +29,7 @@ sealed class RemakeRatsAndTearDropsCommand : OperationCommand
     public override Utility.Type.OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
         if (anal.Parameters.Count == 0) return RemakeRatsAndTearDrops(window, mgr);
-        else return CommandFail;
+        else return Utility.Type.OperationResult.Failure;
     }
 
     /// <summary>
@@ -101,7 +101,7 @@ sealed class RemakeRatsAndTearDropsCommand : OperationCommand
     /// <returns>コマンド名</returns>
     public override string ToString()
     {
-        return Renrano.Command.PCB.Const.CommandList.Renew;
+        return "Renew";
     }
 
     /// <summary>
@@ -119,5 +119,5 @@ sealed class RemakeRatsAndTearDropsCommand : OperationCommand
     /// <summary>
     /// コマンドのライセンスレベルを返します
     /// </summary>
-    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.Manual;
+    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

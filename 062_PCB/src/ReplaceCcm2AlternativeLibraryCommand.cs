@@ -22,6 +22,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using static System.LM;
+using Library = Renrano.Data.Web.Library;
+using Message = System.LM.Message;
 
 /// <summary>CCM2代替ライブラリ置換</summary>
 internal sealed class ReplaceCcm2AlternativeLibraryCommand : OperationCommand
@@ -94,7 +96,7 @@ internal sealed class ReplaceCcm2AlternativeLibraryCommand : OperationCommand
                 Library lib = null;
                 // The library is loaded inside the section returned for the chosen path and
                 // approval flag, so that section is active only while Parts.At runs.
-                using (PartsCcm2IO.CreateSectionIfConflictFoundForPlace(dialog.SelectedPath, dialog.IsApprovedLatest))
+                using (Parts.CreateSectionIfConflictFoundForPlace(dialog.SelectedPath, dialog.IsApprovedLatest))
                 {
                     lib = Parts.At(dialog.SelectedPath, null) as Library;
                 }
@@ -162,5 +164,5 @@ internal sealed class ReplaceCcm2AlternativeLibraryCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.SldagLimit; } }
+    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
 }

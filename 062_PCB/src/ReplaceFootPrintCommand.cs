@@ -149,8 +149,8 @@ sealed class ReplaceFootPrintCommand : OperationCommand
         var ignoreBottom = !window.Environment.PCBLibrarySetting.EnableBottomFootprint;
         var topCount = (Parts.LoadPcbBodyToPlace((string)path, null, null, true, true, ignoreBottom) as FootPrint).SharedInnerObjects.PadStackIDs.Count();
         var bottomCount = (Parts.LoadPcbBodyToPlace((string)path, null, null, true, false, ignoreBottom) as FootPrint).SharedInnerObjects.PadStackIDs.Count();
-        var topPlaced = selectedObjs.Where(p => p.Layer == TopBottomLayer_.Top).Count();
-        var bottomPlaced = selectedObjs.Where(p => p.Layer == TopBottomLayer_.Bottom).Count();
+        var topPlaced = selectedObjs.Where(p => p.Layer == PCBLayer.Front).Count();
+        var bottomPlaced = selectedObjs.Where(p => p.Layer == PCBLayer.Back).Count();
         // Only the net change in pad count is passed to the limit observer, so replacing with a
         // smaller part can yield a negative value.
         return window.ParentWindow.LimitObserver.IsLimit(window, topCount * topPlaced + bottomCount * bottomPlaced - oldCount);
@@ -255,5 +255,5 @@ sealed class ReplaceFootPrintCommand : OperationCommand
         // types.
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.SecondaryVariable;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -22,6 +22,7 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.Command;
 using Renrano.Type;
 using static Renrano.Utility.Const.ApplicationRole;
+using TargetLibraryScopeOption = Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 
 /// <summary>
 /// 部品図形置換クラスです
@@ -103,7 +104,7 @@ sealed class ReplaceFootPrintOperation : OperationCommand
                     FootPrint[] sameObjects = new GroupingSameObject<FootPrint>(footPrints).GetSameObjects(window.DataManager.Objects.For<FootPrint>(window.DataManager.Objects.SymbolIDs).Where(p => p.IsLibrary || p.SharedFootPrintType == FootPrintType.FootPrint)).ToArray();
                     if (sameObjects.Length != 0)
                     {
-                        using (var targetLibraryScopeOptionDialog = RenranoModule.UIDialog.CreateTargetLibraryScopeOptionDialog(window, TargetLibraryScopeOption.OperationType.PlaceSymbols, window))
+                        using (var targetLibraryScopeOptionDialog = RenranoModule.UIDialog.CreateTargetLibraryScopeOptionDialog(window, TargetLibraryScopeOption.OperationType.PlaceSymbols, window, null))
                         {
                             if (targetLibraryScopeOptionDialog.HasSameLibrary)
                             {
@@ -209,5 +210,5 @@ sealed class ReplaceFootPrintOperation : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { });
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Advance;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -23,6 +23,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.Command;
 using Renrano.Type;
+using TargetLibraryScopeOption = Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 
 /// <summary>
 /// 外形置換クラスです
@@ -87,7 +88,7 @@ sealed class ReplaceSelectedLibraryOperation : OperationCommand
                 HashSet<ObjectBaseKey> selectObjectKeys = new HashSet<ObjectBaseKey>(footPrints.Select(p => new ObjectBaseKey(p, p.IsLibrary)));
                 if (selectObjectKeys.Count == 1)
                 {
-                    using (var targetLibraryScopeOptionDialog = RenranoModule.UIDialog.CreateTargetLibraryScopeOptionDialog(window, TargetLibraryScopeOption.OperationType.LARGE_SCALE_REPLACE_SYMBOLS, window))
+                    using (var targetLibraryScopeOptionDialog = RenranoModule.UIDialog.CreateTargetLibraryScopeOptionDialog(window, TargetLibraryScopeOption.OperationType.LARGE_SCALE_REPLACE_SYMBOLS, window, null))
                     {
                         if (targetLibraryScopeOptionDialog.HasSameLibrary)
                         {
@@ -140,5 +141,5 @@ sealed class ReplaceSelectedLibraryOperation : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { });
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Advance;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

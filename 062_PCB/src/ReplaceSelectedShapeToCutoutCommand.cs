@@ -11,6 +11,7 @@ using Renrano.Utility.Type;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using PourToCopperCommand = Renrano.Command.PCB.DetailCommand.PourToCopperCommand;
 
 /// <summary>
 /// Command that turns each selected shape into cutouts in every existing cutoutable void it
@@ -144,7 +145,7 @@ internal sealed class ReplaceSelectedShapeToCutoutCommand : OperationCommand
             ));
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Limit2;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 
 }

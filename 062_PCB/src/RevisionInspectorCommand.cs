@@ -63,7 +63,7 @@ sealed class RevisionInspectorCommand : OperationCommand
 
     public override string ToString()
     {
-        return PCBCommand.RevisionInspector;
+        return nameof(PCBCommand.RevisionInspector);
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -71,5 +71,5 @@ sealed class RevisionInspectorCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitReadOnly;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -84,5 +84,5 @@ internal sealed class RightMouseUpCommand : OperationCommand
     /// <summary>
     /// Mouse commands are allowed at every role level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Unlimit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

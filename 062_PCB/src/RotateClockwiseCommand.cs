@@ -179,22 +179,19 @@ internal sealed class RotateClockwiseCommand : OperationCommand
                         // Rotate turns counter-clockwise, so a clockwise turn by angle is passed
                         // as FULL_ANGLE - angle. For example, 90 degrees clockwise becomes 270 ×
                         // 10^9.
-                        obj.Rotate(nowVertex, FULL_ANGLE - angle,
-                                    isUseLongCoordinate: false);
+                        obj.Rotate(nowVertex, FULL_ANGLE - angle);
                         // breaked is set only for a void outside PASTE mode. It triggers the
                         // update of the tracked moving angle below.
                         breaked = true;
                     }
                     else
                     {
-                        obj.Rotate(nowVertex, FULL_ANGLE - angle,
-                                    isUseLongCoordinate: false);
+                        obj.Rotate(nowVertex, FULL_ANGLE - angle);
                     }
                 }
                 else
                 {
-                    obj.Rotate(nowVertex, FULL_ANGLE - angle, 
-                                    isUseLongCoordinate: false);
+                    obj.Rotate(nowVertex, FULL_ANGLE - angle);
                 }
             }
         }
@@ -273,7 +270,7 @@ internal sealed class RotateClockwiseCommand : OperationCommand
     /// <summary>
     /// 制限レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.ADMIN;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     #endregion
 

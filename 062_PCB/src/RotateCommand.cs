@@ -13,8 +13,10 @@ using Renrano.Utility.Command;
 using static Renrano.Utility.Const.ApplicationRole;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Type;
+using Renrano.Utility.Extension;
 
 using Math = Renrano.Utility.Math;
+using Renrano.Data.Gerber;
 
 internal sealed class RotateCommand : OperationCommand
 {
@@ -98,7 +100,7 @@ internal sealed class RotateCommand : OperationCommand
             // The user enters degrees as a double; they are converted to internal units before
             // being passed to the long-valued Execute.
             case 2 when ParameterConverter.Instance.ConvertArgs(anal.Parameters, out int id, out double value):
-                window.CommandManager.Commands.SetAngle.Exucecute(id, UnitConverterD.SomeUnit2Du(UNIT.Deg, value));
+                window.CommandManager.Commands.SetAngle.Exucecute(id, UnitConverterD.SomeUnit2Du("deg", value));
                 return true;
         }
 
@@ -126,5 +128,5 @@ internal sealed class RotateCommand : OperationCommand
         return mgr.CurrentMode.DetailCmdExecuteType.EqualsAny() is false;
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.ON;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -106,7 +106,7 @@ internal sealed class RotateIndividuallyCommand : OperationCommand
                 RotateCreatingObjectsCommand.Instance.CanRotateObject(window, obj))
             {
                 PointL centerPoint = obj.CenterPoint();
-                obj.Rotate(centerPoint, isUseLongCoordinate: false);
+                obj.Rotate(centerPoint);
             }
         }
 
@@ -163,7 +163,7 @@ internal sealed class RotateIndividuallyCommand : OperationCommand
     /// <summary>
     /// 制限レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.ADMIN;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 
     #endregion
 

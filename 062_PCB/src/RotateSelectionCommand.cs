@@ -40,7 +40,7 @@ internal sealed class RotateSelectionCommand : OperationCommand
                     // The unit path sums the angle through a registered command instead of
                     // changing SharedAngle directly.
                     window.CommandManager.Commands.SumCreatingObjectsAngle.Exucecute(
-                        UnitConverterD.SomeUnit2Du(DetailCommand_SType.RotateObject, n));
+                        UnitConverterD.SomeUnit2Du("deg", n));
                     return true;
                 }
                 return false;
@@ -89,5 +89,5 @@ internal sealed class RotateSelectionCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.NotNecessary;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 }

@@ -280,8 +280,8 @@ internal sealed class RouteCalculator : RouteBuilderBase
         long distance = Anchor;
         var (firstLength, firstAngle) = GetLengthAndAngle(Anchor, first, crossPoint, firstIsStart);
         var (secondLength, secondAngle) = GetLengthAndAngle(Anchor, second, crossPoint, secondIsStart);
-        distance = Math.Min(distance, firstLength);
-        distance = Math.Min(distance, secondLength);
+        distance = System.Math.Min(distance, firstLength);
+        distance = System.Math.Min(distance, secondLength);
 
         var firstPoint = GetOffsetPoint(first, crossPoint, distance, firstAngle, firstIsStart);
         var secondPoint = GetOffsetPoint(second, crossPoint, distance, secondAngle, secondIsStart);
@@ -390,7 +390,7 @@ internal sealed class RouteCalculator : RouteBuilderBase
             var center = new PointL(vector.SharedPointX, vector.SharedPointY);
             // For an arc the length is taken along the curve, as radius times the swept angle
             // between the crossing and the far end, not as the straight chord.
-            length = Math.Abs((long)(vector.SharedRadius * UnitConverterD.Du2Radian((double)CrossTest.AngleBetween(center, crossPoint, center, endPoint))));
+            length = System.Math.Abs((long)(vector.SharedRadius * UnitConverterD.Du2Radian((double)CrossTest.AngleBetween(center, crossPoint, center, endPoint))));
         }
 
         // The returned length never exceeds limit, which caps how far the trim can reach along
@@ -527,8 +527,8 @@ internal sealed class RouteCalculator : RouteBuilderBase
     /// </summary>
     private bool AreSeparated(int first, int second, int count)
     {
-        int max = Math.Max(first, second);
-        int min = Math.Min(first, second);
+        int max = System.Math.Max(first, second);
+        int min = System.Math.Min(first, second);
         // Indexes at most two apart are near enough to join.
         if (max - min <= 2) return false;
 

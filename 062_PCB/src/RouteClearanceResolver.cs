@@ -120,6 +120,14 @@ sealed class RouteClearanceResolver : RouteBuilderBase
     /// Returns every clearance edge of the void paired with the next one, wrapping round, so the
     /// last edge pairs with the first.
     /// </summary>
+    /// <summary>
+    /// The overlap resolver joins no outline corners: the picked polygon is handed back unchanged.
+    /// </summary>
+    internal override CommandDataBase BuildPolygon(IEnumerable<PolygonVertex> vertices, AbstractVoid target)
+    {
+        return new SegmentRequest(SegmentRequest.SegmentMode.NoChange, vertices.ToArray<Vertex>());
+    }
+
     internal override CommandDataBase ProcessVoid(AbstractVoid voidData)
     {
         Debugger.Break();

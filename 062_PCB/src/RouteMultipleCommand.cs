@@ -16,6 +16,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
+using Math = Renrano.Utility.Math;
 
 /// <summary>
 /// PCB Data Start RouteMultiple Command
@@ -68,7 +69,7 @@ internal sealed class RouteMultipleCommand : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.Middle;
+        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     /// <summary>
     /// Wheter it can catch Memento or not
@@ -126,12 +127,12 @@ internal sealed class RouteMultipleCommand : OperationCommand
             }
             else
             {
-                if (data.HandleType == PCBHandleType.RouteShape)
+                if (data.HandleType == ItemHandleType.RouteShape)
                 {
                     p = data.GetStartPoint();
 
                 }
-                else if (data.HandleType == PCBHandleType.RouteRatShared)
+                else if (data.HandleType == ItemHandleType.RouteRatShared)
                 {
                     p = data.GetEndPoint();
                 }

@@ -747,7 +747,7 @@ internal sealed class RouteMultipleCommand2 : DetailCommandBase
                             // group is shifted along the creation direction by the distance to it.
                             var raa1 = Math.Instance.GetPointOfRightAngledTriangle(source, 1000000000, firstLegAngle);
                             var raa2 = Math.Instance.GetPointOfRightAngledTriangle(destination, 1000000000, Math.Instance.NormalizeAngle(lastLegAngle + 180000000000L));
-                            CrossTest.Instance.LineToLine(destination, raa2, source, raa1, HiAccuracyCrossTest.CheckOnLineType.None, ref crossX, ref crossY);
+                            CrossTest.Instance.LineToLine(destination, raa2, source, raa1, HiAccuracyCrossTest.CheckOnLineType.None, out crossX, out crossY);
                             if (source == crossed)
                                 crossed = destination;
                             if (!CrossTest.Instance.CheckOnLine(source, crossed, new PointL(crossX, crossY)))

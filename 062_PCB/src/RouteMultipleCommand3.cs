@@ -86,7 +86,7 @@ sealed class RouteMultipleCommand3 : OperationCommand
 
     public override string ToString()
     {
-        return PCBCommand.RouteMultiple;
+        return nameof(PCBCommand.RouteMultiple);
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -94,5 +94,5 @@ sealed class RouteMultipleCommand3 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitResize;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -45,8 +45,8 @@ internal sealed class RouteMultipleUndoCommand
 
             // Each step forward adds two segments per child route, so two are undone, together
             // with one pitch entry.
-            if (RouteUndoCommand.GetInstance().UndoLastSegment(data, child_info.Nodes) == RouteUndoCommand.UndoResult.ChangeLayer) { isLayerChanged = true; }
-            if (RouteUndoCommand.GetInstance().UndoLastSegment(data, child_info.Nodes) == RouteUndoCommand.UndoResult.ChangeLayer) { isLayerChanged = true; }
+            if (RouteUndoCommand.GetInstance().UndoLastSegment(data, child_info.Nodes) == RouteUndoCommand.UndoResult.LayerChanged) { isLayerChanged = true; }
+            if (RouteUndoCommand.GetInstance().UndoLastSegment(data, child_info.Nodes) == RouteUndoCommand.UndoResult.LayerChanged) { isLayerChanged = true; }
             child_info.PitchStacks.RemoveAt(child_info.PitchStacks.Count - 1);
 
             // Node count falls when an undo removes a via, which also pops the via pattern and

@@ -30,7 +30,7 @@ internal sealed class RouteSpreadHelper
                 mab.AddArea(n.Nodes.GetArea2());
             // The clearance index is sized to the union of all group areas. Each group is stored
             // under its index in all, so a hit maps straight back to all[i].
-            PCBDivisionedSpaceClearance rt = new PCBDivisionedSpaceClearance(true, mab.BuildClass());
+            PCBDivisionedSpaceClearance rt = new PCBDivisionedSpaceClearance(true, mab.BuildClass(), 0);
             for (int i = 0; i < all.Count; i++)
             {
                 RouteNode2 n = all[i];
@@ -195,7 +195,7 @@ internal sealed class RouteSpreadHelper
             foreach (List<int> n in ids.ToArray())
                 if (n.IsEmpty()) { ids.Remove(n); }
             if (ids.IsEmpty()) { return; }
-            LoopDeleter.kua(core, ids);
+            LoopDeleter.Execute(core, ids);
         }
         core.TempDataManager.Clear(true);
         core.CommandManager.Commands.Refresh.Exucecute();

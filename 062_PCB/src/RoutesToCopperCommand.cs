@@ -1,6 +1,7 @@
 using Const = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 using CES = Renrano.Data.Memento.CommandEntryType;
 using Renrano.Command.PCB.Operation;
+using Renrano.Command.PCB;
 
 /// <summary>
 /// 選択した配線をベタに変換するコマンドです。
@@ -75,5 +76,5 @@ sealed class RoutesToCopperCommand : OperationCommand
     {
         return !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Const LimitLevel => Const.Pro;
+    public override Const LimitLevel => Const.CommunityLimit;
 }

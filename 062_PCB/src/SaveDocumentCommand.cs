@@ -7,6 +7,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.IO;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
+using Renrano.Data;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Utility;
@@ -26,6 +27,8 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Soap.CCM;
 using Message = System.LM.Message;
+using IRenranoService = Renrano.Interface.IRenranoService;
+using Parts = Renrano.Data.IO.Parts;
 
 internal sealed class SaveDocumentCommand : OperationCommand
 {
@@ -110,7 +113,7 @@ internal sealed class SaveDocumentCommand : OperationCommand
 			arr.Add((obj.SharedText,obj.GetAttributeVisible()));
 		}
 		
-		if(StringChecker.IsWrongAttributes(attrs,ref msg))
+		if(StringChecker.IsWrongAttributes(attrs.Keys,ref msg))
 		{
 			RenranoModule.UIDialog.MessageDialog_Show(msg,Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.ERROR);
 			return false;
@@ -294,7 +297,7 @@ internal sealed class SaveDocumentCommand : OperationCommand
 		if(latest == null)
 			return;
 
-		RenranoModule.UIDialog.CreateCcm2CreateApprovalRequestDialog(latest.ObjectID.Value,Parts.Header.SubTypes.FootPrint).ShowDialog();
+		RenranoModule.UIDialog.CreateCcm2CreateApprovalRequestDialog(latest.ObjectID.Value,Parts.Header.SubTypes.foot_prints).ShowDialog();
 	}
 
 	OperationResult SaveAsPCBOrPanel(IPCBDataCore p, string path, string name)
@@ -374,7 +377,7 @@ internal sealed class SaveDocumentCommand : OperationCommand
 
 		switch(hder.Spatial)
 		{
-		case Parts.Header.Spatials.Master:
+		case Parts.Header.Spatials.master:
 			io = Parts.QdbMasterIO;
 			break;
 
@@ -394,7 +397,7 @@ internal sealed class SaveDocumentCommand : OperationCommand
 			}
 			break;
 
-		case Parts.Header.Spatials.Ccm2:
+		case Parts.Header.Spatials.ccm:
 			// With CCM turned off, a Ccm2 path falls back to local storage.
 			if(GlobalFlag.Instance.UseCCM == false)
 				break;
@@ -608,7 +611,7 @@ internal sealed class SaveDocumentCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Open;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 	#endregion
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
@@ -120,7 +121,7 @@ internal sealed class SavePngCaptureCommand : OperationCommand
         get
         {
             // FREE level, unlike the WARNING used by the rotate commands.
-            return LimitStateType.FREE;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

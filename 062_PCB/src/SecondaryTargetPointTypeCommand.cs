@@ -119,7 +119,7 @@ internal sealed class SecondaryTargetPointTypeCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.SuperUserOnly;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -18,6 +18,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Type;
 
 using BitType = Renrano.Type.PCBItemType.BitType;
+using Renrano.Utility.BindingConverter;
 
 internal sealed class SelectAllObjectsCommand : OperationCommand
 {
@@ -131,9 +132,9 @@ internal sealed class SelectAllObjectsCommand : OperationCommand
                 }
 
                 //不可視レイヤの電気オブジェクト選択対象からの除外
-                if (data.SharedLayerType == LayerType.Electric)
+                if (data.SharedLayerType == Renrano.Command.PCB.LayerType.Electric)
                 {
-                    if (p.Environment.LayerSetting.GetLayer(data.SharedLayer, LayerType.Electric) is ElectricLayer electric)
+                    if (p.Environment.LayerSetting.GetLayer(data.SharedLayer, Renrano.Command.PCB.LayerType.Electric) is ElectricLayer electric)
                     {
                         if (electric.CheckIsVisible(data) is false)
                         {
@@ -203,5 +204,5 @@ internal sealed class SelectAllObjectsCommand : OperationCommand
         return mgr.CurrentMode.DetailCmdExecuteType.EqualsAny() is false;
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.NONE;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 }

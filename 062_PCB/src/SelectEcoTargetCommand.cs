@@ -100,6 +100,6 @@ internal sealed class SelectEcoTargetCommand : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.Viewable; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -68,5 +68,5 @@ sealed class SelectInverseCycleCommand : OperationCommand
     /// <summary>
     /// Read-only level, since only the highlight order changes and no board data is edited.
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.ReadOnly;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

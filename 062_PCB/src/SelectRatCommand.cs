@@ -86,5 +86,5 @@ sealed class SelectRatCommand : OperationCommand
     /// <summary>
     /// Read-only level: selecting a rat changes only temporary handle state, not board data.
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.ReadOnly;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -93,7 +93,7 @@ sealed class SetAlignCommand2 : OperationCommand
   }
   public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ReadOnly; }
+    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
   }
   #endregion
 }

@@ -90,7 +90,7 @@ sealed class SetAreaNameCommand2 : OperationCommand
   }
   public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ReadOnly; }
+    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
   }
   #endregion
 }

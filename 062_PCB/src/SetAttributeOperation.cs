@@ -62,7 +62,7 @@ internal sealed class SetAttributeOperation : OperationCommand
         // returned and updated.
         if (result_id.Any(t => !sc.TempDataManager.SelectedIDs.Contains(t)))
         {
-            sc.RaiseGeneralNormalEvent(Renrano_.Message((Message)1182));
+            sc.RaiseGeneralNormalEvent(Renrano_.Message((LanguageMessages.Message)1182));
         }
 
         return result_id.Distinct()
@@ -186,5 +186,5 @@ internal sealed class SetAttributeOperation : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.Freedom;
+    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -86,7 +86,7 @@ internal sealed class SetCopperOnlyCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.User;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

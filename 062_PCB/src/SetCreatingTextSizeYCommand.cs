@@ -91,7 +91,7 @@ internal sealed class SetCreatingTextSizeYCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Premium;
+            return LimitStateType.CommunityLimit;
         }
     }
 }

@@ -86,7 +86,7 @@ internal sealed class SetDimensionZeroSuppressionCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.GUI;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -88,7 +88,7 @@ internal sealed class SetElectricRestrictionCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.GUI;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -144,7 +144,7 @@ internal sealed class SetFootPrintTypeCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.User;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

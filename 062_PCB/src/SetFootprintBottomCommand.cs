@@ -158,7 +158,7 @@ internal sealed class SetFootprintBottomCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.GUI;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -71,7 +71,7 @@ internal sealed class SetNetColorCommand2 : OperationCommand
         // Queues a deferred refresh tagged with a fresh counter value. Several color changes in
         // one burst each queue a callback, but only the one carrying the latest counter value
         // repaints, so a run of N changes costs one refresh instead of N.
-        System.Windows.Threading.Dispatcher.CurrentDispatcher.BeginInvoke(FnBind.Bind<long, IPCBDataCore>(DoNothing, ++increment, execWindow));
+        System.Windows.Threading.Dispatcher.CurrentDispatcher.BeginInvoke(FnBind.ab<long, IPCBDataCore>(DoNothing, ++increment, execWindow));
         if (!execWindow.IsDirty)
         {
             execWindow.IsDirty = true;
@@ -140,7 +140,7 @@ internal sealed class SetCreatingAngleCommand : OperationCommand
                 // before being re-dispatched as the long-valued command, which then reaches
                 // Execute and RotateTempObjects.
                 if (ParameterConverter.Instance.ConvertArgs(anal.Parameters, out double angle))
-                    window.CommandManager.Commands.SetCreatingObjectsAngle.Exucecute(UnitConverterD.SomeUnit2Du(Message_.ANGLEDEGREE, angle));
+                    window.CommandManager.Commands.SetCreatingObjectsAngle.Exucecute(UnitConverterD.SomeUnit2Du("deg", angle));
                 else
                     return false;
                 break;
@@ -192,7 +192,7 @@ internal sealed class SetCreatingAngleCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Pattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 
@@ -405,7 +405,7 @@ internal sealed class SetLineThicknessCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Pattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 
@@ -484,7 +484,7 @@ internal sealed class SetOutlineThicknessCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Pattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 
@@ -561,6 +561,6 @@ internal sealed class SetTextSizeXCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.Pattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -88,7 +88,7 @@ internal sealed class SetGridPitchCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.User;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

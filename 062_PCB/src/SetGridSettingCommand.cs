@@ -164,7 +164,7 @@ internal sealed class SetGridSettingCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.User;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -109,7 +109,7 @@ internal sealed class SetImitationPadCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.User;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

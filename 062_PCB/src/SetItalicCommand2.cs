@@ -101,6 +101,6 @@ internal sealed class SetItalicCommand2 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.LayerView; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -99,6 +99,6 @@ internal sealed class SetKeepAliveUnderUnconnectionCommand2 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.LayerView; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -87,6 +87,6 @@ internal sealed class SetLayerTypeCommand2 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.LayerView; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -97,6 +97,6 @@ internal sealed class SetLibraryIdCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.LayerView; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -93,6 +93,6 @@ internal sealed class SetLibraryInstanceIdCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.LayerView; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -96,7 +96,7 @@ internal sealed class SetLineTypeCommand2 : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 	#endregion
 }

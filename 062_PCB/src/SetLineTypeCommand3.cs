@@ -98,6 +98,6 @@ internal sealed class SetLineTypeCommand3 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.LayerView; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

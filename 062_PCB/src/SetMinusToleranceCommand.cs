@@ -97,6 +97,6 @@ internal sealed class SetMinusToleranceCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.LayerView; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -102,5 +102,5 @@ internal sealed class SetOriginModeCommand2 : Renrano.Command.PCB.Operation.Oper
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Writer;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -102,5 +102,5 @@ internal sealed class SetPadNameCommand2 : Renrano.Command.PCB.Operation.Operati
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Writer;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

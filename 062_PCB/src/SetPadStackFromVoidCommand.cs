@@ -17,6 +17,9 @@ using System.Linq;
 using System.Windows;
 
 using Object_ = Renrano.Utility.Extension.Object_;
+using PourToCopperCommand = Renrano.Data.PCB.PourToCopperCommand;
+using System;
+using Math = Renrano.Utility.Math;
 
 /// <summary>
 /// MergeCopperWithPadStackを実行する
@@ -161,11 +164,11 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
 
             // For sheet-layer pads, existing real top and bottom pads can be replaced with
             // imitation pads, but only if the user answers Yes.
-            if (layerType == Constant.SheetLayerType)
+            if (layerType == PCBLayerType.Electric)
             {
                 //イメージパッド表示非表示設定
-                var topPad = padStack.GetPad(layer , Constant.TopLayerType);
-                var bottomPad = padStack.GetPad(layer , Constant.BottomLayerType);
+                var topPad = padStack.GetPad(layer , PCBLayerType.Solder);
+                var bottomPad = padStack.GetPad(layer , PCBLayerType.Paste);
 
                 bool hasTopPad = topPad != null && topPad.ItemType != PCBItemType.ImitationPad;
                 bool hasBottomPad = bottomPad != null && bottomPad.ItemType != PCBItemType.ImitationPad;
@@ -173,10 +176,10 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
                 if ((hasTopPad || hasBottomPad) && MessageBoxResult.Yes == RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)478) , MessageDialog_CaptionType.Information , MessageBoxButton.YesNo))
                 {
                     if (hasTopPad)
-                        window.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(padStack.ID , layer , Constant.TopLayerType , 0 , 0 , 0);
+                        window.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(padStack.ID , layer , PCBLayerType.Solder , 0 , 0 , 0);
 
                     if (hasBottomPad)
-                        window.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(padStack.ID , layer , Constant.BottomLayerType , 0 , 0 , 0);
+                        window.CommandManager.Commands.SetImitationPadToPadStack.Exucecute(padStack.ID , layer , PCBLayerType.Paste , 0 , 0 , 0);
                 }
             }
 
@@ -219,7 +222,7 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.RestrictedServiceLevel ;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ;
 		}
 	}
 }

@@ -196,7 +196,7 @@ sealed class SetPointCommand2 : OperationCommand
                         vertex.SharedEndPointX,
                         vertex.SharedEndPointY,
                         LineType.Solid, 0,
-                        vertex.SharedIsClockwise);
+                        vertex.SharedIsClockwise, 0, null);
                     newNav.Add(new NavigationObject(oldline));
                 }
 
@@ -212,7 +212,7 @@ sealed class SetPointCommand2 : OperationCommand
                             vertex.SharedEndPointY,
                             backvertex.SharedStartPointX,
                             backvertex.SharedStartPointY,
-                            LineType.Solid, 0);
+                            LineType.Solid, 0, 0, null);
                 newNav.Add(new NavigationObject(newline));
 
                 var prevVertex = od.SharedPathVertexes[preindex];
@@ -222,7 +222,7 @@ sealed class SetPointCommand2 : OperationCommand
                             prevVertex.SharedEndPointY,
                             vertex.SharedStartPointX,
                             vertex.SharedStartPointY,
-                            LineType.Solid, 0);
+                            LineType.Solid, 0, 0, null);
                 newNav.Add(new NavigationObject(newline2));
 
                 // The vertex goes back to its old position, so in this case only the guides
@@ -282,6 +282,6 @@ sealed class SetPointCommand2 : OperationCommand
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ABLE_TO_EDIT; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

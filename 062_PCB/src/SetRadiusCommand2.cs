@@ -160,6 +160,6 @@ sealed class SetRadiusCommand2 : OperationCommand
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ABLE_TO_EDIT; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -142,7 +142,7 @@ internal sealed class SetStartPointCommand3 : OperationCommand
                     if (target is ArcPathVertex)
                     {
                         var ar = new Arc(target.SharedPointX, target.SharedPointY, target.SharedRadius,
-                            target.SharedStartPointX, target.SharedStartPointY, target.SharedEndPointX, target.SharedEndPointY, LineType.Solid, 0, target.SharedIsClockwise);
+                            target.SharedStartPointX, target.SharedStartPointY, target.SharedEndPointX, target.SharedEndPointY, LineType.Solid, 0, target.SharedIsClockwise, 0, null);
                         addNavigationObjects.Add(new NavigationObject(ar));
                     }
                     //接線用ナビゲーションオブジェクトを追加
@@ -151,7 +151,7 @@ internal sealed class SetStartPointCommand3 : OperationCommand
                     // The guide line runs from the previous vertex's end point to the proposed
                     // start point.
                     var ln = new Line(beforeVertex.SharedEndPointX, beforeVertex.SharedEndPointY,
-                        target.SharedStartPointX, target.SharedStartPointY, LineType.Solid, 0);
+                        target.SharedStartPointX, target.SharedStartPointY, LineType.Solid, 0, 0, null);
                     addNavigationObjects.Add(new NavigationObject(ln));
 
                     //本来の始点に戻しておく
@@ -197,5 +197,5 @@ internal sealed class SetStartPointCommand3 : OperationCommand
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.PermitAfterLicense;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

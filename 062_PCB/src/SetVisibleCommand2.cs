@@ -13,6 +13,7 @@ using Renrano.Interface.Manager;
 using System.Collections.Generic;
 using Renrano.Type;
 using System;
+using Message = System.LM.Message;
 
 /// <summary>
 /// 表示・非表示をまとめて設定するコマンド
@@ -136,5 +137,5 @@ internal sealed class SetVisibleCommand2 : OperationCommand
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)=> !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Write;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -81,7 +81,7 @@ internal sealed class RouteNetNameVisibilityCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Normal;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -140,7 +140,7 @@ internal sealed class ViaNetNameVisibilityCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Normal;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -199,7 +199,7 @@ internal sealed class PadViaNetColorCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Normal;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -258,7 +258,7 @@ internal sealed class NetColorVisibilityCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Normal;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -319,7 +319,7 @@ internal sealed class AutoConnectRouteCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Standard;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -398,7 +398,7 @@ internal sealed class LineBrokenTypeCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Standard;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -470,7 +470,7 @@ internal sealed class LineTypeCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Standard;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -529,7 +529,7 @@ internal sealed class ObjectFilterCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Normal;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -588,7 +588,7 @@ internal sealed class ObjectSnapCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Standard;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -625,9 +625,9 @@ internal sealed class OffsetShapeDirectionCommand : OperationCommand
         // Only the two-point selection does any work here; the three-point and any other selection
         // type fall through and leave every setting untouched.
         PCBEnvironmentModeOffsetShapeMode s = data.Environment.Mode.OffsetShapeMode;
-        switch (s.GetSelectType())
+        switch (s.GetSelectType().ToBitType())
         {
-            case RouteLengthType.TwoPoint:
+            case RouteLengthType.BitType.TwoPoint:
                 // The highlight filter is created on demand, so a first use with no color filter
                 // installed still has an ObjectHighLightFilter to clear.
                 var filters = data.Environment.ColorFilter;
@@ -681,7 +681,7 @@ internal sealed class OffsetShapeDirectionCommand : OperationCommand
                 // highlight always shows.
                 data.CommandManager.Commands.Refresh.Exucecute();
                 break;
-            case RouteLengthType.ThreePoint:
+            case RouteLengthType.BitType.ThreePoint:
                 break;
             default:
                 break;
@@ -710,7 +710,7 @@ internal sealed class OffsetShapeDirectionCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.Standard;
+            return LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

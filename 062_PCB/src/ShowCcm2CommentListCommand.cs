@@ -1,4 +1,5 @@
 using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
@@ -142,6 +143,6 @@ internal sealed class ShowCcm2CommentListCommand : OperationCommand
     /// <summary>
     /// このコマンドを実行するために最低必要となるライセンスグレードを返す関数
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.Viewing;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 }

@@ -663,7 +663,7 @@ internal sealed class SplitAtIntersectionsCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.NotNecessary;
+    public override LimitStateType LimitLevel => LimitStateType.None;
 
     private enum ShapeKind
     {

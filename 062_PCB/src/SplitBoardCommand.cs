@@ -105,6 +105,6 @@ internal sealed class SplitBoardCommand : OperationCommand
     /// <summary>
     /// このコマンドを実行するために最低必要となるライセンスグレードを返す関数
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.Viewing;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 }

@@ -134,6 +134,6 @@ internal sealed class SplitCopperCommand : OperationCommand
     /// <summary>
     /// このコマンドを実行するために最低必要となるライセンスグレードを返す関数
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.Viewing;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 }

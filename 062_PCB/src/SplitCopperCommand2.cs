@@ -173,7 +173,7 @@ sealed class SplitCopperCommand2 : CreateModeBase
                     Vectors cutoutArea = pv.GetClearanceVectors();
                     if (vs.Outlines.IsHit(cutoutArea) || vs.Outlines.ContainsOrOnlineAllVector(cutoutArea))
                     {
-                        temp.SharedInnerObjects.Add(ac.SharedInnerObjects[i].Clone());
+                        temp.SharedInnerObjects.Add(ac.SharedInnerObjects[i].Clone(false));
                     }
                 }
 

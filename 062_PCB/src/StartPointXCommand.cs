@@ -126,7 +126,7 @@ internal sealed class StartPointXCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.SuperUserOnly;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -16,9 +16,9 @@ sealed class StaticCopperCreator : ICreatableIsStaticDynamicCopper
         { 
             // All polygons in a group are generated at zero offset and merged into a single
             // geometry.
-            var geom=item2.Value.Select(p=>p as IGeometryPolygonGenerator).Select(p=>p.GenerateGeometryPolygon(0L)).Merge(true);
+            var geom=GeoCalculator.Merge(item2.Value.Select(p=>p as IGeometryPolygonGenerator).Select(p=>p.GenerateGeometryPolygon(0L)), true);
 
-            foreach (var item in geom.EnumAllGeometry(false))
+            foreach (var item in GeoCalculator.EnumAllGeometry(geom, false))
             {
                 yield return new DynamicCopper(geom,base_copper){ IsStatic=true };
             }

@@ -113,7 +113,7 @@ internal sealed class SupplementalClearanceCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.SuperUserOnly;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

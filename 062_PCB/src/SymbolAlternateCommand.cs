@@ -58,14 +58,14 @@ internal sealed class SymbolAlternateCommand: OperationCommand
 
             var value = ft.GetSymbolAlternatedPathPair();
             // Sets the alternate pair used for creation. No existing footprint is changed here.
-            window.CommandManager.Commands.SetCreatingSymbolAlternate.Exucecute((string)value.outFootprint, (string)value.alternateFootprint);
+            window.CommandManager.Commands.SetCreatingSymbolAlternate.Exucecute((string)value.Item1, (string)value.Item2);
         }
         else if (window.TempDataManager.SelectedObjects.SymbolIDs.Count == 1 &&
             window.TempDataManager.SelectedObjects[window.TempDataManager.SelectedObjects.SymbolIDs.First()] is FootPrint ft2)
         {
             var value = ft2.GetSymbolAlternatedPathPair();
             // Applies the pair to the existing footprint, addressed by its ID.
-            window.CommandManager.Commands.SetActiveFootprintToLibrary.Exucecute(ft2.ID, (string)value.outFootprint, (string)value.alternateFootprint);
+            window.CommandManager.Commands.SetActiveFootprintToLibrary.Exucecute(ft2.ID, (string)value.Item1, (string)value.Item2);
         }
 
         // Cancel comes back whether or not a pair was applied. Zero symbols, or several in both
@@ -97,6 +97,6 @@ internal sealed class SymbolAlternateCommand: OperationCommand
     {
         // Arbitrary, unlike the display toggles, which use None.
         get
-            => LimitStateType.Arbitrary;
+            => LimitStateType.CannotSaveLimitUnderReview;
     }
 }

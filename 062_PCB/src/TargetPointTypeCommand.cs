@@ -119,7 +119,7 @@ internal sealed class TargetPointTypeCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.SuperUserOnly;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

@@ -121,7 +121,7 @@ internal sealed class TextHeightCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.SuperUserOnly;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

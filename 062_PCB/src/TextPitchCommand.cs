@@ -19,7 +19,7 @@ using Renrano.Utility.Type;
 /// </summary>
 internal sealed class TextPitchCommand : OperationCommand
 {
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.AL_PLACE_ROUTE;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 	/// <summary>
 	/// A count of 2 (ID and pitch) registers the command as an entry. Other counts, including the
@@ -123,7 +123,7 @@ internal sealed class TextPitchCommand : OperationCommand
 		PCBDetailCmdExecuteType.BitType bitType = window.CommandManager.CurrentType.ToBitType();
 		switch (bitType)
 		{
-		case PCBDetailCmdExecuteType.BitType.MOVE:
+		case PCBDetailCmdExecuteType.BitType.Move:
 		case PCBDetailCmdExecuteType.BitType.COPY:
 		case PCBDetailCmdExecuteType.BitType.CREATE_VIA:
 		case PCBDetailCmdExecuteType.BitType.CREATE_PAD:

@@ -70,5 +70,5 @@ sealed class ToggleHeightLimitCommand : OperationCommand
         return true;
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.FreeLimit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -18,6 +18,7 @@ using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
+using Renrano.Utility.BindingConverter;
 
 internal sealed class TrimmingCommands
 {
@@ -271,7 +272,7 @@ internal sealed class TrimmingCommands
                                 // Child objects are only picked while editing a footprint.
                                 if (innerData.ParentData is null || data.Environment.IsEditableFootPrintMode)
                                 {
-                                    if (innerData.SharedLayerType == LayerType.Electric && data.Environment.LayerSetting.GetLayer(innerData.SharedLayer, LayerType.Electric) is ElectricLayer layer && !layer.CheckIsVisible(innerData))
+                                    if (innerData.SharedLayerType == Renrano.Command.PCB.LayerType.Electric && data.Environment.LayerSetting.GetLayer(innerData.SharedLayer, Renrano.Command.PCB.LayerType.Electric) is ElectricLayer layer && !layer.CheckIsVisible(innerData))
                                     {
                                         continue;
                                     }

@@ -68,7 +68,7 @@ internal sealed class TrimmingNextCandidateCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.AUTHORIZATION_ACCESSIBLE;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -28,7 +28,7 @@ sealed class UnassignFootPrintCommand : OperationCommand
         // side.
         if (anal.Parameters.Count == 3 && ParameterConverter.Instance.ConvertArgs(anal.Parameters, out int id, out string path, out bool top))
             return UnassignFootPrint(window, id, path, top, mgr);
-        else return CommandFail;
+        else return Utility.Type.OperationResult.Failure;
     }
 
     /// <summary>
@@ -114,7 +114,7 @@ sealed class UnassignFootPrintCommand : OperationCommand
     /// <returns>コマンド名</returns>
     public override string ToString()
     {
-        return Renrano.Command.PCB.Const.CommandList.RemoveAssignedFootPrint;
+        return "RemoveAssignedFootPrint";
     }
 
     /// <summary>
@@ -132,5 +132,5 @@ sealed class UnassignFootPrintCommand : OperationCommand
     /// <summary>
     /// コマンドのライセンスレベルを返します
     /// </summary>
-    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.Detail;
+    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

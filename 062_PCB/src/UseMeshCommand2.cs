@@ -78,7 +78,7 @@ sealed class UseMeshCommand2 : OperationCommand
 
             // The notice names DimensionMode, not the mode setting found above. It is raised after
             // the refresh, unlike the anchor point commands.
-            p.Environment.Mode.OnPropertyChanged(nameof(p.Environment.Mode.DimensionMode));
+            p.Environment.Mode.OnPropertyChanged("DimensionMode");
         }
         return OperationResult.Failed;
     }
@@ -98,5 +98,5 @@ sealed class UseMeshCommand2 : OperationCommand
     {
         return !((mgr.CurrentMode.DetailCmdExecuteType as object).EqualsAny(Array.Empty<object>()));
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.PCBData;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -134,7 +134,7 @@ internal sealed class ViaStackMoveCommand : OperationCommand
                 var startP = window.Environment.MoveStartPoint;
                 var oldPoint = window.Environment.OldMousePoint;
                 var left = window.Environment.LeftMouseDownPoint;
-                var stackDict = ((IPCBDataCoreInfo) window).StackViaMap.GetStackViaTempRoute(splitViaStacks);
+                ((IPCBDataCoreInfo) window).StackViaMap.GetStackViaTempRoute(splitViaStacks);
 
                 // Both move commands are reset before restarting the route move so no state from
                 // the earlier move carries over.
@@ -185,7 +185,7 @@ internal sealed class ViaStackMoveCommand : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override ApplicationRole.LimitStateType LimitLevel 
-        => ApplicationRole.LimitStateType.Middle;
+        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     /// <summary>
     /// Wheter it can catch Memento or not

@@ -311,7 +311,7 @@ sealed class ViaStackPlaceCommand : OperationCommand
 
     public override string ToString()
     {
-        return PCBCommand.ReplaceSelectedViaStack;
+        return nameof(PCBCommand.ReplaceSelectedViaStack);
     }
 
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -319,5 +319,5 @@ sealed class ViaStackPlaceCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.LimitResize;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -111,7 +111,7 @@ internal sealed class ZoomInCommand : OperationCommand
         var inpStep = AbstractConfig.PCBDrawSettingConfig.ScaleStep;
         // The current scale is converted to a scale value and multiplied by the configured step;
         // for example a scale of 2 with step 1.5 becomes 3.
-        var nextScale = p.Environment.Scale.ScaleOfDisplayPoint2Scale();
+        var nextScale = Renrano.Utility.Math.ScaleOfDisplayPoint2Scale(p.Environment.Scale);
 
         //センタリング拡大の場合
         if (x == false)
@@ -177,7 +177,7 @@ internal sealed class ZoomInCommand : OperationCommand
     /// <summary>
     /// コマンドに必要なレベルを取得します。
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Read;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 

@@ -113,7 +113,7 @@ internal sealed class ZoomOutCommand : OperationCommand
         var inpStep = AbstractConfig.PCBDrawSettingConfig.ScaleStep;
         // The current scale is divided by the configured step, the inverse of ZoomIn; for example
         // a scale of 3 with step 1.5 becomes 2. A zero step would make this division invalid.
-        var nextScale = p.Environment.Scale.ScaleOfDisplayPoint2Scale();
+        var nextScale = Renrano.Utility.Math.ScaleOfDisplayPoint2Scale(p.Environment.Scale);
 
         //センタリング縮小の場合
         if (x == false)
@@ -178,7 +178,7 @@ internal sealed class ZoomOutCommand : OperationCommand
     /// <summary>
     /// コマンドに必要なレベルを取得します。
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.Read;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 

@@ -267,6 +267,9 @@ namespace Renrano.Type
         _P6 = 0x0001UL << 63 | 112UL,
         _P7 = 0x0001UL << 63 | 113UL,
         _P8 = 0x0001UL << 63 | 114UL,
-        _P9 = 0x0001UL << 63 | 115UL
+        _P9 = 0x0001UL << 63 | 115UL,
+        // Route handles the multiple-route command (062 RouteMultipleCommand) tests on picked tracks.
+        RouteShape = 0x0001UL << 63 | 116UL,
+        RouteRatShared = 0x0001UL << 63 | 117UL
     }
 }

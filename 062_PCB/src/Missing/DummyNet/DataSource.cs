@@ -6,13 +6,14 @@ using System.Linq;
 namespace Renrano.Command.PCB.DetailCommand.DummyNet
 {
     /// <summary>
-    /// The store the dummy net jobs read objects from: by ID, and by net name.
+    /// The store the dummy net jobs read objects from: by ID, and by net name. This one reads the board's objects;
+    /// DataSourceTemp reads the temporary ones.
     /// </summary>
-    public abstract class DataSource
+    public class DataSource
     {
         protected IPCBDataCore Window;
 
-        protected DataSource(IPCBDataCore window)
+        public DataSource(IPCBDataCore window)
         {
             Window = window;
         }
@@ -20,12 +21,18 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
         /// <summary>
         /// The object of the ID, or null when the store does not hold it.
         /// </summary>
-        public abstract AbstractData At(int id);
+        public virtual AbstractData At(int id)
+        {
+            return Window.DataManager.Objects[id];
+        }
 
         /// <summary>
         /// The objects of the net, or null when the store holds none.
         /// </summary>
-        public abstract IEnumerable<AbstractData> AtNetObjects(string net_name);
+        public virtual IEnumerable<AbstractData> AtNetObjects(string net_name)
+        {
+            return Window.DataManager.Objects.NetObjects.TryGetValue(net_name, out var list) ? list : null;
+        }
     }
 
     /// <summary>

@@ -3,7 +3,7 @@ namespace Renrano.Utility.Debug
     /// <summary>
     /// Debugging hooks.
     /// </summary>
-    public static class Setting
+    public static partial class Setting
     {
         /// <summary>
         /// Does nothing; a place to set a breakpoint on paths that should not be reached.

@@ -107,6 +107,6 @@ namespace Renrano.Command.PCB
 			return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 		}
 
-		public override LimitStateType LimitLevel => LimitStateType.Edit;
+		public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
 	}
 }

@@ -11,6 +11,7 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.CSharp;
 using static Renrano.Utility.CSharp.ProgressNavigator;
 using Renrano.Utility.Extension;
+using PourToCopperCommand = Renrano.Data.PCB.PourToCopperCommand;
 #nullable enable
 namespace Renrano.Command.PCB
 {

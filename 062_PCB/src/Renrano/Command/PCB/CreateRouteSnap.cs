@@ -10,6 +10,8 @@ using Renrano.Utility;
 using Renrano.Utility.Calc;
 using Renrano.Utility.Extension;
 using Renrano.Interface.Manager;
+using Renrano.Command.PCB.DetailCommand;
+using InvalidOperationException = System.InvalidOperationException;
 
 namespace Renrano.Command.PCB
 {

@@ -37,7 +37,7 @@ namespace Renrano.Command.PCB
                     // Fetched once for the first edit type and kept.
                     if (exporter == null)
                         exporter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetValue(PCBDetailCommandModeType.ExportIdfFile) as ExportIdfCommand;
-                    exporter.ExportIdf(commandManager.Library, commandManager.CurrentMode);
+                    exporter.Execute(commandManager.Library, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
 

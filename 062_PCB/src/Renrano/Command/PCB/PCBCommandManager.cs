@@ -15,6 +15,7 @@ using Renrano.Utility.Debug;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
 
 namespace Renrano.Command.PCB
 {
@@ -577,7 +578,7 @@ namespace Renrano.Command.PCB
                 if (System.Windows.Application.Current is IRenranoApplication)
                 {
                     var App = (System.Windows.Application.Current as IRenranoApplication);
-                    App.OnNotifyEvent(this, new Renrano.Interface.UI.NotifyEvent.Args(Renrano.Interface.UI.NotifyEvent.Types.DetailCommandTypeChanged, pre_type, cur_type));
+                    App.OnNotifyEvent(this, new Renrano.Interface.UI.NotifyEvent.Args(Renrano.Interface.UI.NotifyEvent.Types.pcb_detail_cmd_changed, pre_type, cur_type));
                 }
             }
         }

@@ -207,7 +207,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 		{
 			// Licence gate: this runs only when LimitState ranks below Viewer. Otherwise nothing
 			// happens and UnOperated is returned, so callers can tell the action was refused.
-			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer))
+			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit))
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -232,7 +232,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 		/// </summary>
 		public CommandResponse Exucecute(long x, long y, bool isPan)
 		{
-			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer))
+			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit))
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -270,7 +270,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 		/// </summary>
 		public CommandResponse Exucecute()
 		{
-			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer))
+			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit))
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -308,7 +308,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 		/// </summary>
 		public CommandResponse Exucecute(int id, string netName)
 		{
-			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer))
+			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit))
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -351,7 +351,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 		/// </summary>
 		public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, int targetInstanceId1, TargetPointType targetPointType1, int targetInstanceId2, TargetPointType targetPointType2, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
 		{
-			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer))
+			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit))
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -376,7 +376,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 		/// </summary>
 		public CommandResponse Exucecute(int targetID, string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, int targetInstanceId1, TargetPointType targetPointType1, int targetInstanceId2, TargetPointType targetPointType2, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
 		{
-			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer))
+			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit))
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -423,7 +423,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 		/// </summary>
 		public CommandResponse Exucecute(long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, LineType lineType, long thickness, bool isClockwise, int layer, string layerType)
 		{
-			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer))
+			if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit))
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -433,7 +433,7 @@ public partial class PCBCommands: IPCBCommands, IPCBCommandsExpansion
 			}
 			// The arc is handed to the mode together with CurrentMode, so any later recording or
 			// refresh happens inside AddArcToDictionary.
-			arcMode.AddArcToDictionary(commandManager.Library, pointX, pointY, radius, startX, startY, endX, endY, lineType, thickness, isClockwise, layer, layerType, commandManager.CurrentMode);
+			arcMode.ExecuteAddArc(commandManager.Library, pointX, pointY, radius, startX, startY, endX, endY, lineType, thickness, isClockwise, layer, layerType, commandManager.CurrentMode);
 			return CommandResponse.Operated;
 		}
 

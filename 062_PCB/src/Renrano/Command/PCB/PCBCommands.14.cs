@@ -7,6 +7,7 @@ using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Type;
 using System.Collections.Generic;
+using Renrano.Command.PCB.DetailCommand;
 
 namespace Renrano.Command.PCB
 {
@@ -24,7 +25,7 @@ namespace Renrano.Command.PCB
             {
                 // The role check comes before the lazy lookup below, so a limited user never
                 // triggers the table lookup or any change to the library.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // The detail command is resolved once per instance, from the edit type that is
@@ -85,7 +86,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long heightLimit, long supplementalClearance, int layer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 // The lazy lookup here and the one in the targeted overload share one cached
@@ -109,7 +110,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, long heightLimit, long supplementalClearance, int layer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 if (heightLimitAreaCommand == null)
@@ -146,7 +147,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 if (holeShapeCommand == null)
@@ -171,7 +172,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, bool isMesh)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 if (holeShapeCommand == null)
@@ -210,7 +211,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string path, string imageName, long width, long height, int layer, string layerType, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 if (imageCommand == null)
@@ -255,7 +256,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, LengthDimensionType lengthDimensionType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 if (lengthDimensionCommand == null)
@@ -276,7 +277,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, LengthDimensionType lengthDimensionType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 if (lengthDimensionCommand == null)
@@ -321,7 +322,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long startX, long startY, long endX, long endY, LineType lineType, long thickness, int layer, string layerType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Role)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                     return CommandResponse.UnOperated;
 
                 if (lineCommand == null)

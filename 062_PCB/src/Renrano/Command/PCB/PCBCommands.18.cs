@@ -33,7 +33,7 @@ namespace Renrano.Command.PCB
                 // is >= on the enum order. A level placed after ReadOnly in the enum is therefore
                 // refused too. The refusal returns before the document or the undo history is
                 // touched.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -88,7 +88,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -135,7 +135,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -181,7 +181,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -227,7 +227,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -274,7 +274,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -320,7 +320,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -368,7 +368,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -414,7 +414,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -458,7 +458,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -506,7 +506,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -542,7 +542,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string padNumber, int increment, bool isXFirst, bool isXminFront, bool isYminFront, bool allowDeplicative)
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -596,7 +596,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -628,7 +628,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(bool isSelectedLibrary)
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -667,7 +667,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(bool isSelectedLibrary, int startIndex, int incrementValue, AnnotateReferenceDirection direction, string assignedReference, AnnotateReferenceLayerDirection layerDirection, long divx, long divy)
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -722,7 +722,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -756,7 +756,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(LineType lineType, long thickness)
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -810,7 +810,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -841,7 +841,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(LineType lineType, long thickness)
             {
 
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

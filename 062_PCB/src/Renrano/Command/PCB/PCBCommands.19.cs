@@ -31,9 +31,9 @@ namespace Renrano.Command.PCB
                 // UnOperated before the mode is looked up or touched.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // The mode object is looked up once per command instance and reused on
                         // later calls, so the lookup cost is paid only on the first permitted
                         // call.
@@ -98,9 +98,9 @@ namespace Renrano.Command.PCB
                 // other states return UnOperated.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // The cached mode is kept after the first lookup, so a later change of the
                         // manager's edit type does not pick a different mode object for this
                         // command.
@@ -152,9 +152,9 @@ namespace Renrano.Command.PCB
                 // The prompt path and the apply path are gated by the same three limit states.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // This overload and the pitch overload fill the same field, each with its
                         // own lookup key; whichever overload runs first decides which entry is
                         // cached, and the other overload then reuses it.
@@ -190,9 +190,9 @@ namespace Renrano.Command.PCB
                 // also blocks a direct pitch value.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // If the prompt overload ran first, its cached mode is used here and this
                         // lookup is skipped.
                         if (routePitchMode == null)
@@ -243,8 +243,8 @@ namespace Renrano.Command.PCB
                 // other commands in this file accept, returns UnOperated for this conversion.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // The mode is looked up only after the limit check passes, so a refused
                         // call never touches the edit type settings.
                         if (copperRouteMode == null)
@@ -293,8 +293,8 @@ namespace Renrano.Command.PCB
                 // accepted; the auto-route state is refused.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (polygonRouteMode == null)
                         {
                             polygonRouteMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11328)) as RoutesToPolygonCommand;
@@ -340,9 +340,9 @@ namespace Renrano.Command.PCB
                 // The finish call and the path overload are gated by the same three states.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // This overload and the path overload share this field, each with its own
                         // lookup key; the first one run decides the cached instance.
                         if (jumperMode == null)
@@ -375,9 +375,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // If the finish overload ran first, its cached mode is reused and this
                         // lookup is skipped.
                         if (jumperMode == null)
@@ -428,9 +428,9 @@ namespace Renrano.Command.PCB
                 // same three states.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // This field is shared with the indexed overload; the first overload run
                         // decides which settings entry is cached.
                         if (viaStackMode == null)
@@ -462,9 +462,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (viaStackMode == null)
                         {
                             viaStackMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12055)) as ChangeViaStackCommand;
@@ -515,9 +515,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // This field is shared by the interactive choice and the named-net
                         // overload; the first of them to run decides the cached entry.
                         if (netChooseMode == null)
@@ -550,9 +550,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (netChooseMode == null)
                         {
                             netChooseMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12138)) as global::ChooseNetCommand;
@@ -603,9 +603,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (circleMode == null)
                         {
                             circleMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12099)) as CircleCommand2;
@@ -637,9 +637,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (circleMode == null)
                         {
                             circleMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11955)) as CircleCommand2;
@@ -697,9 +697,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (circle3Mode == null)
                         {
                             circle3Mode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11926)) as Circle3Command2;
@@ -731,9 +731,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (circle3Mode == null)
                         {
                             circle3Mode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11908)) as Circle3Command2;
@@ -789,9 +789,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (assemblyAreaMode == null)
                         {
                             assemblyAreaMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12004)) as global::CircleAssemblyAreaCommand;
@@ -836,9 +836,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (copperAreaMode == null)
                         {
                             copperAreaMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11980)) as CircleCopperCommand2;
@@ -887,9 +887,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (cutoutMode == null)
                         {
                             // The lookup key and the caretaker entry text below come from the same
@@ -941,8 +941,8 @@ namespace Renrano.Command.PCB
                 // and accepts only two states.
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (designRuleAreaMode == null)
                         {
                             designRuleAreaMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11780)) as global::CircleDesignRuleAreaCommand;
@@ -986,9 +986,9 @@ namespace Renrano.Command.PCB
             {
                 switch (LimitState)
                 {
-                    case LimitStateType.Unlimit:
-                    case LimitStateType.OnlyCurrentRecordLib:
-                    case LimitStateType.OnlyCurrentRecordForAutoRoute:
+                    case LimitStateType.None:
+                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (dimensionMode == null)
                         {
                             dimensionMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11880)) as CircleDimensionCommand2;

@@ -28,8 +28,8 @@ namespace Renrano.Command.PCB
                 // stays off under the standard limit state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // The detail mode is looked up once and cached. If the lookup returns
                             // a different type, the "as" cast leaves the field null and the next
@@ -99,9 +99,9 @@ namespace Renrano.Command.PCB
                 // PCBStandardLimitState.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // The lookup key here differs from the one in the parameterised
                             // overload. Both must resolve to a CreateDistanceDimensionCommand2,
@@ -155,9 +155,9 @@ namespace Renrano.Command.PCB
                 // or refuse together.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (distanceDimensionDetail == null)
                                 distanceDimensionDetail = AbstractDetailCommandMode.GetEditTypeSettings()[dimensionCommandManager.EditType].GetCommandMode(StringTable.GetString(4740)) as CreateDistanceDimensionCommand2;
@@ -307,9 +307,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // Cached after the first successful lookup. The same string key is
                             // later used as the history entry.
@@ -366,9 +366,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // Uses a different lookup key from the isSilent overload; both keys
                             // must map to a DrcMrcCommand.
@@ -398,9 +398,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (drcDetail == null)
                                 drcDetail = AbstractDetailCommandMode.GetEditTypeSettings()[drcCommandManager.EditType].GetCommandMode(StringTable.GetString(4631)) as DrcMrcCommand;
@@ -438,9 +438,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // The cast to DrcSettingCommand2 yields null on a type mismatch, which
                             // makes the following call throw.
@@ -478,9 +478,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // The same table string serves as the lookup key and as the history
                             // text below.
@@ -522,9 +522,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // The BOM view is opened under all three permitted states and records
                             // no history.
@@ -561,9 +561,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // The lookup key is reused as the history text after the edit.
                             if (copperOutlineDetail == null)
@@ -603,9 +603,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (selectedObjectDetail == null)
                                 selectedObjectDetail = AbstractDetailCommandMode.GetEditTypeSettings()[selectedObjectCommandManager.EditType].GetCommandMode(StringTable.GetString(7592)) as EditObjectCommand;
@@ -647,8 +647,8 @@ namespace Renrano.Command.PCB
                 // even though DRCCommand's parameterless run allows that state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // The cast targets the global type; a cast to the nested class would
                             // always produce null.
@@ -691,9 +691,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (auroraDetail == null)
                                 auroraDetail = AbstractDetailCommandMode.GetEditTypeSettings()[auroraCommandManager.EditType].GetCommandMode(StringTable.GetString(7634)) as RenranoDesignExportCommand;
@@ -720,9 +720,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (auroraDetail == null)
                                 auroraDetail = AbstractDetailCommandMode.GetEditTypeSettings()[auroraCommandManager.EditType].GetCommandMode(StringTable.GetString(7478)) as RenranoDesignExportCommand;
@@ -754,9 +754,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (auroraDetail == null)
                                 auroraDetail = AbstractDetailCommandMode.GetEditTypeSettings()[auroraCommandManager.EditType].GetCommandMode(StringTable.GetString(7465)) as RenranoDesignExportCommand;
@@ -802,9 +802,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // Each overload uses its own lookup key; all of them must yield an
                             // ExportBomCommand3 or the call throws.
@@ -831,9 +831,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (bomListDetail == null)
                                 bomListDetail = AbstractDetailCommandMode.GetEditTypeSettings()[bomListCommandManager.EditType].GetCommandMode(StringTable.GetString(7533)) as ExportBomCommand3;
@@ -860,9 +860,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (bomListDetail == null)
                                 bomListDetail = AbstractDetailCommandMode.GetEditTypeSettings()[bomListCommandManager.EditType].GetCommandMode(StringTable.GetString(7502)) as ExportBomCommand3;
@@ -901,9 +901,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.NoLimit:
-                    case ApplicationRole.LimitStateType.PCBTrialLimitState:
-                    case ApplicationRole.LimitStateType.PCBStandardLimitState:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             if (chipOneBomDetail == null)
                                 chipOneBomDetail = AbstractDetailCommandMode.GetEditTypeSettings()[chipOneBomCommandManager.EditType].GetCommandMode(StringTable.GetString(7343)) as ChipOneBomCommand;

@@ -142,7 +142,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -165,7 +165,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -214,7 +214,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -253,7 +253,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -291,7 +291,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -330,7 +330,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(CadType cadType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -357,7 +357,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(CadType cadType, string path)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -395,7 +395,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -433,7 +433,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -471,7 +471,7 @@ namespace Renrano.Command.PCB
                 // The threshold here is Limited, not ReadOnly as in the other import commands. Any
                 // LimitState at or beyond Limited returns UnOperated before the handler is looked
                 // up.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -507,7 +507,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -542,7 +542,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -582,7 +582,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, int index, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -620,7 +620,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -655,7 +655,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -726,7 +726,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -749,7 +749,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int layer, string layerType, bool isCopy)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -856,7 +856,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

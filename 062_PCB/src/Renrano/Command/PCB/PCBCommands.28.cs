@@ -27,7 +27,7 @@ namespace Renrano.Command.PCB
                 // Placement is allowed only when the licence state is below ViewOnly. Otherwise
                 // the command does nothing and reports UnOperated, so callers must check the
                 // response.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The mode is looked up on the first run and then reused for the lifetime of
                     // this command object. A later change of EditType does not refresh it.
@@ -64,7 +64,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (viaMode == null)
                     {
@@ -98,7 +98,7 @@ namespace Renrano.Command.PCB
                 // at Limited as well as ViewOnly. The editing commands only compare against
                 // ViewOnly. This depends on the enum values being ordered from least to most
                 // restricted.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (dfeRunMode == null)
                     {
@@ -122,7 +122,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string DFESIFilePath, bool isSilent)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (dfeRunMode == null)
                     {
@@ -157,7 +157,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (dfmRunMode == null)
                     {
@@ -180,7 +180,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string DFMIFilePath, bool isSilent)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (dfmRunMode == null)
                     {
@@ -210,7 +210,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (panPollMode == null)
                     {
@@ -234,7 +234,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int layer, int objectID, List<int> routesID, long minX, long maxX, long minY, long maxY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (panPollMode == null)
                     {
@@ -268,7 +268,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (polygonMode == null)
                     {
@@ -291,7 +291,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(LineType lineType, long thickness, LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (polygonMode == null)
                     {
@@ -325,7 +325,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (prevCandidateMode == null)
                     {
@@ -385,7 +385,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (ncDrillChartMode == null)
                     {
@@ -414,7 +414,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (propertyPaletteMode == null)
                     {
@@ -445,7 +445,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (pushBackMode == null)
                     {
@@ -481,7 +481,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long x, long y)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (coordinateInputMode == null)
                     {
@@ -504,7 +504,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long x, long y, bool isPan)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (coordinateInputMode == null)
                     {
@@ -535,7 +535,7 @@ namespace Renrano.Command.PCB
             {
                 // The teardrop recalculation is refused at ViewOnly and above, so a view-only
                 // session can never change teardrop geometry.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (tearDropMode == null)
                     {
@@ -571,7 +571,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (rectangleMode == null)
                     {
@@ -600,7 +600,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (assemblyAreaMode == null)
                     {
@@ -629,7 +629,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewOnly)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (copperMode == null)
                     {

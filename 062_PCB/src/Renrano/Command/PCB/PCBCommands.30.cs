@@ -37,7 +37,7 @@ namespace Renrano.Command.PCB
                 // Runs only below Lite; every other command here stops at Viewer, so this one and
                 // the design-rule-area command need a lower licence level to be refused. On
                 // refusal nothing is looked up or changed and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Lite) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
                 if (panelReplacer == null)
                 {
                     // The handler is fetched once from the settings of the edit type the manager
@@ -88,7 +88,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
                 // Refused from Viewer upward; below that, the handler is looked up and run.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (freeDimensionReplacer == null)
                 {
                     // The key 2772 that is passed to GetCommand differs from the key 2620 that
@@ -124,7 +124,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (staticCopperReplacer == null)
                 {
                     staticCopperReplacer = DetailCommandMode.
@@ -159,7 +159,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (footPrintReplacer == null)
                 {
                     footPrintReplacer = DetailCommandMode.
@@ -193,7 +193,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (footPrintLibraryReplacer == null)
                 {
                     footPrintLibraryReplacer = DetailCommandMode.
@@ -226,7 +226,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (jumperReplacer == null)
                 {
                     jumperReplacer = DetailCommandMode.
@@ -259,7 +259,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (libraryReplacer == null)
                 {
                     libraryReplacer = DetailCommandMode.
@@ -292,7 +292,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (polygonShapeReplacer == null)
                 {
                     polygonShapeReplacer = DetailCommandMode.
@@ -327,7 +327,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (componentRestrictedAreaReplacer == null)
                 {
                     componentRestrictedAreaReplacer = DetailCommandMode.
@@ -366,7 +366,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (copperShapeReplacer == null)
                 {
                     copperShapeReplacer = DetailCommandMode.
@@ -399,7 +399,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (cutoutReplacer == null)
                 {
                     cutoutReplacer = DetailCommandMode.
@@ -434,7 +434,7 @@ namespace Renrano.Command.PCB
             {
                 // Like the panel command, this one is refused from Lite upward, a stricter bar
                 // than the Viewer bar used by the other shape conversions.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Lite) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
                 if (designRuleAreaReplacer == null)
                 {
                     designRuleAreaReplacer = DetailCommandMode.
@@ -467,7 +467,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (drillRestrictedAreaReplacer == null)
                 {
                     drillRestrictedAreaReplacer = DetailCommandMode.
@@ -500,7 +500,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (dynamicCopperReplacer == null)
                 {
                     dynamicCopperReplacer = DetailCommandMode.
@@ -534,7 +534,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (footPrintAreaReplacer == null)
                 {
                     footPrintAreaReplacer = DetailCommandMode.
@@ -567,7 +567,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (heightLimitAreaReplacer == null)
                 {
                     heightLimitAreaReplacer = DetailCommandMode.
@@ -600,7 +600,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (polygonReplacer == null)
                 {
                     polygonReplacer = DetailCommandMode.
@@ -634,7 +634,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (restrictedAreaReplacer == null)
                 {
                     restrictedAreaReplacer = DetailCommandMode.
@@ -667,7 +667,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (routeReplacer == null)
                 {
                     routeReplacer = DetailCommandMode.
@@ -700,7 +700,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (routeRestrictedAreaReplacer == null)
                 {
                     routeRestrictedAreaReplacer = DetailCommandMode.
@@ -733,7 +733,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (testLandReplacer == null)
                 {
                     testLandReplacer = DetailCommandMode.

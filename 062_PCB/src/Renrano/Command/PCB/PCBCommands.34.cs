@@ -35,7 +35,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer blocks the command before anything is
                 // touched, so nothing is applied and nothing is written to the history.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is looked up once, by the key "CreatingObjectsDimensionArrowType", in
                 // the settings for the manager's EditType at the time of the first call. After
                 // that the cached instance is reused, so a later change of EditType does not pick
@@ -103,7 +103,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer makes the command return UnOperated
                 // with no change and no history entry.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved lazily under the key
                 // "CreatingObjectsDimensionTextAlignType" for the EditType current at the first
                 // call, then cached for the life of this object.
@@ -159,7 +159,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer stops the command before anything is
                 // applied.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved once under "CreatingObjectsDimensionTextAngleType" for
                 // the EditType of the first call. Later calls reuse it whatever the EditType is
                 // then.
@@ -218,7 +218,7 @@ namespace Renrano.Command.PCB
             {
                 // Restricted limit states, meaning Viewer or any state ordered after it, return
                 // UnOperated with no effect.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The cached target comes from the key
                 // "CreatingObjectsDimensionTextHorizontalType" for the EditType at the first call.
                 if(textHorizontalTarget == null) textHorizontalTarget = AbstractDetailCommandMode.GetEditTypeSettings()[textHorizontalCommandManager.EditType].Commander("CreatingObjectsDimensionTextHorizontalType") as DimensionTextHorizontalCommand;
@@ -265,7 +265,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(Renrano.Type.DimensionZeroSuppressionType zeroSuppression)
             {
                 // Any limit state ordered at or after Viewer blocks the zero suppression change.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved once, under "CreatingObjectsDimensionZeroSuppression",
                 // for the EditType current at the first call.
                 if(zeroSuppressionTarget == null) zeroSuppressionTarget = AbstractDetailCommandMode.GetEditTypeSettings()[zeroSuppressionCommandManager.EditType].Commander("CreatingObjectsDimensionZeroSuppression") as DimensionZeroSuppressionCommand;
@@ -314,7 +314,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer returns UnOperated before the digit
                 // count is applied.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is cached after the first lookup under "CreatingObjectsDisplayDigit"
                 // for the EditType at that time.
                 if(displayDigitTarget == null) displayDigitTarget = AbstractDetailCommandMode.GetEditTypeSettings()[displayDigitCommandManager.EditType].Commander("CreatingObjectsDisplayDigit") as DisplayDigitCommand;
@@ -363,7 +363,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer returns UnOperated and leaves the
                 // fill type as it was.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is looked up once under "CreatingObjectsFilledType" and then reused.
                 if(filledTarget == null) filledTarget = AbstractDetailCommandMode.GetEditTypeSettings()[filledCommandManager.EditType].Commander("CreatingObjectsFilledType") as FilledTypeCommand;
                 filledTarget.ApplyFilledType(filledCommandManager.Library, filledType, filledCommandManager.CurrentMode);
@@ -408,7 +408,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string footer)
             {
                 // Any limit state ordered at or after Viewer stops the footer change.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved once under "CreatingObjectsFooter" for the EditType of
                 // the first call.
                 if(footerTarget == null) footerTarget = AbstractDetailCommandMode.GetEditTypeSettings()[footerCommandManager.EditType].Commander("CreatingObjectsFooter") as FooterCommand;
@@ -458,7 +458,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer returns UnOperated before the pitch
                 // is applied or recorded.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is cached after the first lookup under "CreatingObjectsGridPitch".
                 if(gridPitchTarget == null) gridPitchTarget = AbstractDetailCommandMode.GetEditTypeSettings()[gridPitchCommandManager.EditType].Commander("CreatingObjectsGridPitch") as GridPitchCommand;
                 // The long pitch is applied as given, with no range or sign check here.
@@ -513,7 +513,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string header)
             {
                 // Any limit state ordered at or after Viewer stops the header change.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved once under "CreatingObjectsHeader".
                 if(headerTarget == null) headerTarget = AbstractDetailCommandMode.GetEditTypeSettings()[headerCommandManager.EditType].Commander("CreatingObjectsHeader") as HeaderCommand;
                 // The header string is passed on unchanged, with null or empty text not checked
@@ -562,7 +562,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer returns UnOperated before the height
                 // is applied.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is cached after the first lookup under "CreatingObjectsHeight".
                 if(heightTarget == null) heightTarget = AbstractDetailCommandMode.GetEditTypeSettings()[heightCommandManager.EditType].Commander("CreatingObjectsHeight") as SetHeightCommand2;
                 // The height is applied as given, without a range check here, and no history entry
@@ -608,7 +608,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(long heightLimit)
             {
                 // Any limit state ordered at or after Viewer blocks the height limit change.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved once under "CreatingObjectsHeightLimit" for the EditType
                 // of the first call.
                 if(heightLimitTarget == null) heightLimitTarget = AbstractDetailCommandMode.GetEditTypeSettings()[heightLimitCommandManager.EditType].Commander("CreatingObjectsHeightLimit") as SetHeightLimitCommand2;
@@ -656,7 +656,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer returns UnOperated before the
                 // thickness is applied or recorded.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is cached after the first lookup under
                 // "CreatingObjectsInnerlineThickness".
                 if(innerlineTarget == null) innerlineTarget = AbstractDetailCommandMode.GetEditTypeSettings()[innerlineCommandManager.EditType].Commander("CreatingObjectsInnerlineThickness") as SetInnerlineThicknessCommand3;
@@ -710,7 +710,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(bool IsClockwise)
             {
                 // Any limit state ordered at or after Viewer stops the direction change.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved once under "CreatingObjectsIsClockwise".
                 if(clockwiseTarget == null) clockwiseTarget = AbstractDetailCommandMode.GetEditTypeSettings()[clockwiseCommandManager.EditType].Commander("CreatingObjectsIsClockwise") as SetClockwiseCommand;
                 // The bool is applied with no history entry.
@@ -756,7 +756,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state ordered at or after Viewer returns UnOperated with nothing
                 // applied or recorded.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is cached after the first lookup under
                 // "CreatingObjectsIsHoundstoothCheckPattern".
                 if(houndstoothTarget == null) houndstoothTarget = AbstractDetailCommandMode.GetEditTypeSettings()[houndstoothCommandManager.EditType].Commander("CreatingObjectsIsHoundstoothCheckPattern") as SetHoundstoothCheckPatternCommand;
@@ -808,7 +808,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(bool fillingIsFixed)
             {
                 // Any limit state ordered at or after Viewer stops the change.
-                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer) return CommandResponse.UnOperated;
+                if(ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The target is resolved once under "CreatingObjectsIsStatic".
                 if(staticTarget == null) staticTarget = AbstractDetailCommandMode.GetEditTypeSettings()[staticCommandManager.EditType].Commander("CreatingObjectsIsStatic") as SetIsStaticCommand2;
                 // The parameter is named fillingIsFixed but is applied as the IsStatic value, and

@@ -34,9 +34,9 @@ namespace Renrano.Command.PCB
                 // entry.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lengthDimensionCommand == null)
                             {
@@ -111,9 +111,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineBrokenCommand == null)
                             {
@@ -167,9 +167,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineCapCommand == null)
                             {
@@ -218,9 +218,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineThicknessCommand == null)
                             {
@@ -259,9 +259,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineThicknessCommand == null)
                             {
@@ -311,9 +311,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineTypeCommand == null)
                             {
@@ -347,7 +347,7 @@ namespace Renrano.Command.PCB
 
             private List<int> defaultIndexes;
 
-            private SetLowerToleranceCommand lowerToleranceCommand;
+            private global::SetLowerToleranceCommand lowerToleranceCommand;
 
             public SetCreatingObjectsLowerToleranceCommand(PCBCommandManager parent)
             {
@@ -364,13 +364,13 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lowerToleranceCommand == null)
                             {
-                                lowerToleranceCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetEditCommandOf(StringTable.GetString(27126)) as SetLowerToleranceCommand;
+                                lowerToleranceCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetEditCommandOf(StringTable.GetString(27126)) as global::SetLowerToleranceCommand;
                             }
                             // Any check on an empty or null string is left to ApplyLowerTolerance,
                             // because this method passes the string straight through.
@@ -418,9 +418,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (measureTypeCommand == null)
                             {
@@ -466,9 +466,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (outlineThicknessCommand == null)
                             {
@@ -519,9 +519,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (padDimensionCommand == null)
                             {
@@ -572,9 +572,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternDiameterCommand == null)
                             {
@@ -625,9 +625,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternOffsetXCommand == null)
                             {
@@ -676,9 +676,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternOffsetYCommand == null)
                             {
@@ -729,9 +729,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternPitchCommand == null)
                             {
@@ -780,9 +780,9 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.Expansion:
-                    case ApplicationRole.LimitStateType.NormalEditing:
-                    case ApplicationRole.LimitStateType.ReadOnly:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (planeFilledTypeCommand == null)
                             {

@@ -1,4 +1,3 @@
-using Renrano.Converter.Aurora.Type;
 using Renrano.Utility.Command;
 using System;
 using System.Collections.Generic;
@@ -25,7 +24,7 @@ namespace Renrano.Command.PCB
                 // The comparison is strict, so Limited and every state above it refuse the
                 // command. On refusal the method returns UnOperated before the executor lookup, so
                 // nothing is cached, applied or logged.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     // The executor is looked up once and then kept for the life of this command
                     // object. A later change of commandManager.EditType does not trigger a new
@@ -66,7 +65,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(PlanePatternType type)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (planePatternTypeSetter == null)
                         planePatternTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as PlanePatternTypeCommand;
@@ -101,7 +100,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string reference)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (referenceSetter == null)
                         referenceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetReferenceCommand3;
@@ -133,7 +132,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetLayer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (targetLayerSetter == null)
                         targetLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TargetLayerCommand;
@@ -165,7 +164,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string targetLayerType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (targetLayerTypeSetter == null)
                         targetLayerTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TargetLayerTypeCommand;
@@ -197,7 +196,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(TargetPointType targetPointType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (targetPointType1Setter == null)
                         targetPointType1Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as DimensionTargetPointTypeCommand;
@@ -225,7 +224,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(TargetPointType targetPointType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (targetPointType2Setter == null)
                         targetPointType2Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as DimensionTargetPointType2Command;
@@ -258,7 +257,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long textSizeX)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (textSizeXSetter == null)
                         textSizeXSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetTextSizeXCommand;
@@ -292,7 +291,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long textSizeY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (textSizeYSetter == null)
                         textSizeYSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetCreatingTextSizeYCommand;
@@ -325,7 +324,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (toleranceTextScaleSetter == null)
                         toleranceTextScaleSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ToleranceTextScaleCommand2;
@@ -356,7 +355,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(TuningShapeType tuningShapeType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (tuningShapeTypeSetter == null)
                         tuningShapeTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TuningShapeTypeCommand;
@@ -388,7 +387,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string upper_tolerance)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (upperToleranceSetter == null)
                         upperToleranceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as UpperToleranceCommand2;
@@ -420,7 +419,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(bool use_bottom_footprint)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (useBottomFootprintSetter == null)
                         useBottomFootprintSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetFootprintBottomCommand;
@@ -451,7 +450,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(bool useMesh)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (useMeshSetter == null)
                         useMeshSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as UseMeshCommand2;
@@ -485,7 +484,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string top_active_path, string bottom_active_path)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Limited)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     if (symbolAlternateSetter == null)
                         symbolAlternateSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ReplaceFootprintCommand;

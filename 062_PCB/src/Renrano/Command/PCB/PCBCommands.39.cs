@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, bool visible)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -82,7 +82,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, bool italic)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -121,7 +121,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, bool KeepAliveUnderUnconnection)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -163,7 +163,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, int layer, bool notKeepLayerTypeStrictly)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -195,7 +195,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -235,7 +235,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, string layerType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -273,7 +273,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, LengthDimensionType lengthDimensionType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -318,7 +318,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, string libraryId)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -360,7 +360,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string instanceID, string newInstanceID)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -402,7 +402,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, long thickness)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -440,7 +440,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, LineType lineType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -484,7 +484,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, string lower_tolerance)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -526,7 +526,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, long minusTolrerance)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -601,7 +601,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, string netName)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

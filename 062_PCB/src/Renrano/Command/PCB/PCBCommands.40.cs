@@ -18,7 +18,7 @@ namespace Renrano.Command.PCB
 				// Editing runs only while the limit state ranks below Viewer. At Viewer or any
 				// higher level the call returns UnOperated without touching the library, adding a
 				// history entry or calling After().
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (netNameEditor == null)
 					{
@@ -78,7 +78,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int id, string netName)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (connectionPointEditor == null)
 					{
@@ -202,7 +202,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(bool enable)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (objectSnapEnableEditor == null)
 					{
@@ -246,7 +246,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int padstackId, int layerNo, string layerType, long width, long height, long chamferLength, long offsetX, long offsetY)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (octagonPadToPadStackEditor == null)
 					{
@@ -290,7 +290,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(long pointX, long pointY)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (originEditor == null)
 					{
@@ -329,7 +329,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute()
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (originModeEditor == null)
 					{
@@ -372,7 +372,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute()
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (originToCenterEditor == null)
 					{
@@ -419,7 +419,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int id, long outlineThickness)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (outlineThicknessEditor == null)
 					{
@@ -466,7 +466,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int padstackId, long width, long height, long plusTolrerance, long minusTolrerance, bool isPlated)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (ovalDrillToPadStackEditor == null)
 					{
@@ -511,7 +511,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int padstackId, int layerNo, string layerType, long width, long height, long offsetX, long offsetY)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (ovalPadToPadStackEditor == null)
 					{
@@ -555,7 +555,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int id, Renrano.Type.PadDimensionType padDimensionType)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (padDimensionTypeEditor == null)
 					{
@@ -600,7 +600,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int id, string padName)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (padNameEditor == null)
 					{
@@ -643,7 +643,7 @@ namespace Renrano.Command.PCB
 			}
 			public CommandResponse Exucecute(int id, string padNumber)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.Viewer)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					if (padNumberEditor == null)
 					{

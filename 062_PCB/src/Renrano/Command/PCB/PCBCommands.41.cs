@@ -33,7 +33,7 @@ namespace Renrano.Command.PCB
                         // by the manager's EditType at the time of the first call, a later change
                         // of edit type does not replace the cached helper.
                         this.padSwapIdEditor = AbstractDetailCommandMode.GetEditTypeSettings()[this.commandManager.EditType]
-                            .GetCommand(StringTable.GetString(16553)) as IPadSwapIdEditor;
+                            .GetCommand(StringTable.GetString(16553)) as SetPadSwapIdCommand;
                     }
                     // The change is applied first and recorded afterwards. The history entry is
                     // written only when ApplyPadSwapId returns normally, so an exception here

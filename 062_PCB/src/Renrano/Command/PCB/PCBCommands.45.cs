@@ -17,7 +17,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		private List<int> defaultSelection;
 
-		private SetIsCopperOnlyCommand copperOnlyDetail;
+		private global::SetIsCopperOnlyCommand copperOnlyDetail;
 
 		public SetSelectedObjectsIsCopperOnlyCommand(PCBCommandManager parent)
 		{
@@ -31,7 +31,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 			// Any role at or above ViewOnly in the enum order is refused before anything is
 			// resolved or changed, so a refused call leaves the detail mode unset and logs
 			// nothing.
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -39,7 +39,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 			// The detail mode is looked up once, on the first allowed call, using the EditType
 			// current at that moment. Later calls reuse the cached instance even if
 			// commandManager.EditType has changed since.
-			copperOnlyDetail ??= AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommandMode("IsCopperOnly") as SetIsCopperOnlyCommand;
+			copperOnlyDetail ??= AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommandMode("IsCopperOnly") as global::SetIsCopperOnlyCommand;
 			// The key "IsCopperOnly" must be registered with a SetIsCopperOnlyCommand for this
 			// edit type. With any other type, the "as" cast gives null and this call throws.
 			copperOnlyDetail.ApplyIsCopperOnly(commandManager.Library, is_copper_only, commandManager.CurrentMode);
@@ -68,7 +68,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool isCheck)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -109,7 +109,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool isLocked)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -148,7 +148,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool is_mecanism_element)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -182,7 +182,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool is_nomount)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -216,7 +216,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool output_bom)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -250,7 +250,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool Reversal)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -284,7 +284,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool fillingIsFixed)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -318,7 +318,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool isUnAnnotateReference)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -354,7 +354,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool visible)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -388,7 +388,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool italic)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -426,7 +426,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool KeepAliveUnderUnconnection)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -460,7 +460,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(int layer)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -498,7 +498,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(string layerType)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -542,7 +542,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 	{
 		public CommandResponse Exucecute(int layerNo, string layerType, long additionalSize, long offsetX, long offsetY)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -581,7 +581,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(long thickness)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}
@@ -617,7 +617,7 @@ public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
 
 		public CommandResponse Exucecute(bool isClockwise)
 		{
-			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewOnly)
+			if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				return CommandResponse.UnOperated;
 			}

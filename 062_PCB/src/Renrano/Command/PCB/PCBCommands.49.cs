@@ -33,7 +33,7 @@ namespace Renrano.Command.PCB
             {
                 // The licence check comes before the lazy lookup, so a blocked call never touches
                 // the edit type settings. Any LimitState at or above Command blocks the call.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -102,7 +102,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long height)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -160,7 +160,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long thickness)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -215,7 +215,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long textPitch)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -272,7 +272,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long width)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -315,7 +315,7 @@ namespace Renrano.Command.PCB
             List<int> modeIds;
 
             //Command
-            SetToleranceTextScaleCommand toleranceTextScaleTarget;
+            global::SetToleranceTextScaleCommand toleranceTextScaleTarget;
 
             public SetSelectedObjectsToleranceTextScaleCommand(PCBCommandManager parent)
             {
@@ -329,7 +329,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -338,7 +338,7 @@ namespace Renrano.Command.PCB
                     // Resolved once, using the EditType at the first call. A type other than
                     // SetToleranceTextScaleCommand leaves the field null.
                     toleranceTextScaleTarget = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType]
-                        .GetCommand("SetSelectedObjectsToleranceTextScale") as SetToleranceTextScaleCommand;
+                        .GetCommand("SetSelectedObjectsToleranceTextScale") as global::SetToleranceTextScaleCommand;
                 }
 
                 toleranceTextScaleTarget.ApplyToleranceTextScale(commandManager.Library, tolerance_text_scale, commandManager.CurrentMode);
@@ -372,7 +372,7 @@ namespace Renrano.Command.PCB
             List<int> modeIds;
 
             //Command
-            SetUpperToleranceCommand upperToleranceTarget;
+            global::SetUpperToleranceCommand upperToleranceTarget;
 
             public SetSelectedObjectsUpperToleranceCommand(PCBCommandManager parent)
             {
@@ -383,14 +383,14 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string upper_tolerance)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
                 else if (upperToleranceTarget == null)
                 {
                     upperToleranceTarget = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType]
-                        .GetCommand("SetSelectedObjectsUpperTolerance") as SetUpperToleranceCommand;
+                        .GetCommand("SetSelectedObjectsUpperTolerance") as global::SetUpperToleranceCommand;
                 }
 
                 // The string goes to ApplyUpperTolerance unchanged. Any parsing or checking of it
@@ -436,7 +436,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(bool use_bottom_footprint)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -487,7 +487,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(bool useMesh)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -537,7 +537,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(bool visible)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -592,7 +592,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long width)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -651,7 +651,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long snap)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -682,7 +682,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -733,7 +733,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int padstackId, long diameter, long plusTolrerance, long minusTolrerance, bool isPlated)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -796,7 +796,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int padstackId, int layerNo, string layerType, long diameter, long offsetX, long offsetY, long radius)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -859,7 +859,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, long startAngle)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Command)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }

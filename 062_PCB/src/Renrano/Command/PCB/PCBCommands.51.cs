@@ -211,7 +211,7 @@ namespace Renrano.Command.PCB
         {
             private PCBCommandManager startRouteMultipleManager;
             private List<int> startRouteMultipleArguments;
-            private RouteMultipleCommand startRouteMultipleDetailMode;
+            private global::RouteMultipleCommand startRouteMultipleDetailMode;
 
             public StartRouteMultipleCommand(PCBCommandManager parent)
             {
@@ -223,7 +223,7 @@ namespace Renrano.Command.PCB
             {
                 while ((int)ApplicationRole.LimitState < 3)
                 {
-                    if (startRouteMultipleDetailMode == null) startRouteMultipleDetailMode = AbstractDetailCommandMode.GetEditTypeSettings()[startRouteMultipleManager.EditType].GetCommandMode(StringTable.GetString(40308)) as RouteMultipleCommand;
+                    if (startRouteMultipleDetailMode == null) startRouteMultipleDetailMode = AbstractDetailCommandMode.GetEditTypeSettings()[startRouteMultipleManager.EditType].GetCommandMode(StringTable.GetString(40308)) as global::RouteMultipleCommand;
                     startRouteMultipleDetailMode.CreateRouteMultiple(startRouteMultipleManager.Library, startRouteMultipleManager.CurrentMode);
                     return CommandResponse.Operated;
                 }

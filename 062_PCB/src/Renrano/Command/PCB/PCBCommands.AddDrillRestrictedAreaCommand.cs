@@ -47,9 +47,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             // Both overloads share one cached executor. Whichever overload runs
                             // first decides which string-table key chooses the mode.
                             if (drillRestrictedAreaExecutor == null)
@@ -81,9 +81,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             if (drillRestrictedAreaExecutor == null)
                             {
                                 // This key differs from the one in the other overload. It is only

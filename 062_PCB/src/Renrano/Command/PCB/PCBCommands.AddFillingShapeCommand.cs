@@ -47,9 +47,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             // The executor cache is shared with the targeted overload, so the
                             // first caller's string-table key picks the mode.
                             if (fillingShapeExecutor == null)
@@ -77,9 +77,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             if (fillingShapeExecutor == null)
                             {
                                 fillingShapeExecutor = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[pcbCommandManager.EditType].GetCommandMode(StringTable.GetString(16278)) as FillingShapeCommand;

@@ -45,9 +45,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             // The executor is resolved and cached on the first call, so later
                             // edit-type changes do not affect it.
                             if (footPrintExecutor == null)

@@ -48,9 +48,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             // Both overloads share one cached executor. The string-table key of
                             // whichever overload runs first picks it.
                             if (footPrintAttributeExecutor == null)
@@ -82,9 +82,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             if (footPrintAttributeExecutor == null)
                             {
                                 footPrintAttributeExecutor = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[pcbCommandManager.EditType].GetCommandMode(StringTable.GetString(16219)) as SetFootPrintAttributeCommand;

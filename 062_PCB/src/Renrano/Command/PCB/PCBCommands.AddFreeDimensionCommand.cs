@@ -49,9 +49,9 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.MinimumUserControl:
-                        case ApplicationRole.LimitStateType.OutputOnly:
-                        case ApplicationRole.LimitStateType.InputOutput:
+                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.None:
+                        case ApplicationRole.LimitStateType.CommunityLimit:
                             // The executor is resolved once from the edit type current at the
                             // first call and then reused.
                             if (freeDimensionCommand == null)

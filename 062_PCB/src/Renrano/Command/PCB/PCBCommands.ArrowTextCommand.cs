@@ -39,7 +39,7 @@ namespace Renrano.Command.PCB
             {
                 // Any licence level at or above Viewer refuses the command before the mode is
                 // looked up, so nothing is cached for a viewer.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -58,7 +58,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY, long textPitch, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, int layer, string layerType, string text, string header, string footer, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

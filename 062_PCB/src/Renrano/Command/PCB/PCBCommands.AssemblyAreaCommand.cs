@@ -36,7 +36,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
                 // Viewer level and above get UnOperated with no lookup and no change to the cache.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

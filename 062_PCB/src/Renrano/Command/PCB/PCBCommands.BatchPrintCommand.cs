@@ -33,7 +33,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -54,7 +54,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string folderName, int settingIndex)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -32,7 +32,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -56,7 +56,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(Int32 id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

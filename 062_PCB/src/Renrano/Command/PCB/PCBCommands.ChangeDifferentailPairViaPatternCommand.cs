@@ -33,7 +33,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(DifferentialPairViaPatternType newType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Viewer)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -33,7 +33,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Standard)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -55,7 +55,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(Int64 gap)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Standard)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
                 {
                     return CommandResponse.UnOperated;
                 }

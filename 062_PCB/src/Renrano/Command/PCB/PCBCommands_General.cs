@@ -31,7 +31,7 @@ namespace Renrano.Command.PCB
             {
                 // Every handler except SetColorToNetCommand starts with this check, and a blocked
                 // call never reaches the editor or the history.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 //コマンドにより呼ばれたModeの確認・Afterメソッドの実行
                 if (circleDrillEditor == null)
@@ -87,7 +87,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int padstackId, int layerNo, string layerType, long diameter, long offsetX, long offsetY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 //コマンドにより呼ばれたModeの確認・Afterメソッドの実行
                 if (padToPadStackEditor == null)
@@ -172,7 +172,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, bool componentRestriction)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 //コマンドにより呼ばれたModeの確認・Afterメソッドの実行
                 if (componentRestrictionEditor == null)
@@ -212,7 +212,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, int layer, CopperConnectionSettingType connectType, CopperConductorType conductorType, long conductorThickness, long airGap, bool isSkew)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 //コマンドにより呼ばれたModeの確認・Afterメソッドの実行
                 if (copperConnectSettingEditor == null)
@@ -269,7 +269,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (copyOriginEditor == null)
                     copyOriginEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCopyOriginCommandExecutor") as global::SetCopyOriginCommand;
@@ -300,7 +300,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long angle)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (angleEditor == null)
                     angleEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsAngleCommandExecutor") as SetCreatingAngleCommand;
@@ -339,7 +339,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long radius)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 // Both overloads share one cached editor. Whichever call runs first does the
                 // lookup, and the other reuses it.
@@ -358,7 +358,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (arcCornerRadiusEditor == null)
                     arcCornerRadiusEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsArcCornerRadiusCommandExecutor") as SetArcCornerRadiusCommand;
@@ -391,7 +391,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long arrowSize)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (arrowSizeEditor == null)
                     arrowSizeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsArrowSizeCommandExecutor") as SetCreatingObjectsArrowSizeCommand2;
@@ -423,7 +423,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(CircleDimensionType circleDimensionType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (circleDimensionTypeEditor == null)
                     circleDimensionTypeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsCircleDimensionTypeCommandExecutor") as SetCreatingObjectsCircleDimensionTypeCommand2;
@@ -457,7 +457,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(CornerShapeType cornerShapeType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (cornerShapeTypeEditor == null)
                     cornerShapeTypeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsCornerShapeTypeCommandExecutor") as SetCornerShapeTypeCommand;
@@ -491,7 +491,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int create_layer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (createLayerEditor == null)
                     createLayerEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsCreateLayerCommandExecutor") as SetCreateLayerCommand;
@@ -521,7 +521,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string create_layer_type)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (createLayerTypeEditor == null)
                     createLayerTypeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsCreateLayerTypeCommandExecutor") as SetCreateLayerTypeCommand;
@@ -551,7 +551,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(DimensionArrowAlignType dimensionArrowAlignType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ReadOnly)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (dimensionArrowAlignTypeEditor == null)
                     dimensionArrowAlignTypeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindMode("DSetCreatingObjectsDimensionArrowAlignTypeCommandExecutor") as SetCreatingObjectsDimensionArrowAlignTypeCommand2;

@@ -56,7 +56,7 @@ namespace Renrano.Command.PCB
 			{
 				// The same limit applies as for middle-mouse-down, so a popup can only exist when
 				// hiding it is also allowed.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.Working)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return CommandResponse.UnOperated;
 				}

@@ -51,7 +51,7 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CanOnlySelectObject:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         return CommandResponse.UnOperated;
                     default:
                         // The handler is cached from the first lookup.

@@ -5,6 +5,7 @@ using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Interface.Manager;
+using Renrano.Command.PCB.DetailCommand;
 
 // ReSharper disable once CheckNamespace
 namespace Renrano.Command.PCB;

@@ -11,6 +11,7 @@ using Renrano.Utility.Extension;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Math = Renrano.Utility.Math;
+using Rectangle = Renrano.Data.PCB.Rectangle;
 
 namespace Renrano.Command.PCB
 {
@@ -177,7 +178,7 @@ namespace Renrano.Command.PCB
             {
                 if (i.GetArea().IsHit(area))
                 {
-                    CrossTest.Instance.LineToLine(line.StartPointX, line.StartPointY, line.EndPointX, line.EndPointY, i.SharedStartPointX, i.SharedStartPointY, i.SharedEndPointX, i.SharedEndPointY, HiAccuracyCrossTest.CheckOnLineType.Line, out long rx, out long ry);
+                    CrossTest.Instance.LineToLine(line.StartPointX, line.StartPointY, line.EndPointX, line.EndPointY, i.SharedStartPointX, i.SharedStartPointY, i.SharedEndPointX, i.SharedEndPointY, HiAccuracyCrossTest.CheckOnLineType.LineToLine, out long rx, out long ry);
                     if (CrossTest.Instance.CheckOnLine(line.StartPointX, line.StartPointY, line.EndPointX, line.EndPointY, rx, ry))
                     {
                         points.Add(new PointL(rx - vec.X, ry - vec.Y));
@@ -539,7 +540,7 @@ namespace Renrano.Command.PCB
                 // along the normal from sp.
                 long GRID_Y_Fixed = PCBCoordinatesConverter.Instance.SlashPoint(sp.Y, snap.Y, snapOffset.Y);
 
-                CrossTest.Instance.LineToLine(sp.X, sp.Y, ep.X, ep.Y, 0, GRID_Y_Fixed, 1000000000, GRID_Y_Fixed, HiAccuracyCrossTest.CheckOnLineType.Line, out long Grid_X_Fixed_Hi, out long Grid_Y_Fixed_Hi);
+                CrossTest.Instance.LineToLine(sp.X, sp.Y, ep.X, ep.Y, 0, GRID_Y_Fixed, 1000000000, GRID_Y_Fixed, HiAccuracyCrossTest.CheckOnLineType.LineToLine, out long Grid_X_Fixed_Hi, out long Grid_Y_Fixed_Hi);
 
                 Grid_X_Fixed = PCBCoordinatesConverter.Instance.SlashPoint(Grid_X_Fixed_Hi, snap.X, snapOffset.X);
 
@@ -556,7 +557,7 @@ namespace Renrano.Command.PCB
                 PointL ss = Math.Instance.GetPointOfRightAngledTriangle(sp, 1000000000, n2, false);
 
                 long reY = 0;
-                HiAccuracyCrossTest.LineToLine(sp3_2.X, sp3_2.Y, ep3_2.X, ep3_2.Y, sp.X, sp.Y, ss.X, ss.Y, HiAccuracyCrossTest.CheckOnLineType.Line, ref Grid_X_Fixed_Hi, ref reY);
+                HiAccuracyCrossTest.LineToLine(sp3_2.X, sp3_2.Y, ep3_2.X, ep3_2.Y, sp.X, sp.Y, ss.X, ss.Y, HiAccuracyCrossTest.CheckOnLineType.LineToLine, out Grid_X_Fixed_Hi, out reY);
 
                 return new PointL(Grid_X_Fixed_Hi - sp.X, reY - sp.Y);
 
@@ -677,7 +678,7 @@ namespace Renrano.Command.PCB
                 {
                     addedIDs.Add(item.ID);
                 }
-                foreach (var item3 in window.DataManager.TaperObjects.Values)
+                foreach (var item3 in window.DataManager.TaperObjects.Values.OfType<TearDrop>())
                 {
                     if (addedIDs.Contains(item3.TargetId1) || addedIDs.Contains(item3.TargetId2))
                     {
@@ -688,7 +689,7 @@ namespace Renrano.Command.PCB
         }
         public static PointL? SnapToAxis(long x1, long y1, long x2, long y2, VectorLine axis)
         {
-            if (CrossTest.Instance.LineToLine(x1, y1, x2, y2, axis.StartPointX, axis.StartPointY, axis.EndPointX, axis.EndPointY, HiAccuracyCrossTest.CheckOnLineType.Line, out long p, out long x))
+            if (CrossTest.Instance.LineToLine(x1, y1, x2, y2, axis.StartPointX, axis.StartPointY, axis.EndPointX, axis.EndPointY, HiAccuracyCrossTest.CheckOnLineType.LineToLine, out long p, out long x))
                 return new PointL(p, x);
             return null;
         }
@@ -1848,7 +1849,7 @@ namespace Renrano.Command.PCB
                 PointL s = Math.Instance.GetPointOfRightAngledTriangle(p, radius, angle, false);
                 PointL s2 = Math.Instance.GetPointOfRightAngledTriangle(p, -radius, angle, false);
 
-                if (HiAccuracyCrossTest.LineToArc(s.X, s.Y, s2.X, s2.Y, ad.SharedPointX, ad.SharedPointY, ad.SharedRadius, gap.X, gap.Y, get.X, get.Y, ad.SharedIsClockwise, HiAccuracyCrossTest.CheckOnLineType.SegmentSegment, out long[] rx, out long[] ry) &&
+                if (HiAccuracyCrossTest.LineToArc(s.X, s.Y, s2.X, s2.Y, ad.SharedPointX, ad.SharedPointY, ad.SharedRadius, gap.X, gap.Y, get.X, get.Y, ad.SharedIsClockwise, HiAccuracyCrossTest.CheckOnLineType.All, out long[] rx, out long[] ry) &&
                     rx.Any() && ry.Any())
                 {
                     point1.X = rx.FirstOrDefault();

@@ -1140,7 +1140,7 @@ namespace Renrano.Command.PCB
                     {
                         PointL line_from = new PointL(grid_from.X, grid_from.Y + shift.Y);
                         PointL line_to = new PointL(grid_to.X, grid_to.Y + shift.Y);
-                        if (CrossTest.Instance.LineToLine(prev, before, line_from, line_to, default(HiAccuracyCrossTest.CheckOnLineType), ref cross_x, ref cross_y))
+                        if (CrossTest.Instance.LineToLine(prev, before, line_from, line_to, default(HiAccuracyCrossTest.CheckOnLineType), out cross_x, out cross_y))
                         {
                             PointL cross = new PointL(cross_x, cross_y);
                             // The crossing must lie on the previous segment, and it must differ

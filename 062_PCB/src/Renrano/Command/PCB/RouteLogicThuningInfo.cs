@@ -11,6 +11,7 @@ using Renrano.Interface.Manager;
 using Renrano.Type;
 using static Renrano.Command.PCB.DetailCommand.SpreadHelper;
 using Math = Renrano.Utility.Math;
+using System.Numerics;
 
 namespace Renrano.Command.PCB
 {
@@ -425,7 +426,7 @@ namespace Renrano.Command.PCB
         {
             if (obj is PadStack pad)
             {
-                var usePad = pad.GetPad(layer, PCBItemType.Pad);
+                var usePad = pad.GetPad(layer, LayerType.Electric);
 
                 if (usePad == null)
                 {
@@ -1387,7 +1388,7 @@ namespace Renrano.Command.PCB
                     long outPutNewX = 0;
                     long outPutNewY = 0;
                     CrossTest.Instance.LineToLine(routeDileta1.GetStartPoint(), routeDileta1.GetEndPoint(),
-                        newRadiusPoint, tmpP, HiAccuracyCrossTest.CheckOnLineType.NoCheckTypeOver, ref outPutNewX, ref outPutNewY);
+                        newRadiusPoint, tmpP, HiAccuracyCrossTest.CheckOnLineType.None, out outPutNewX, out outPutNewY);
 
                     //Point終点を新しく作る
                     var newEndPoint = new PointL(outPutNewX, outPutNewY);
@@ -1489,7 +1490,7 @@ namespace Renrano.Command.PCB
                     long outPutNewX = 0;
                     long outPutNewY = 0;
                     CrossTest.Instance.LineToLine(routeDileta1.GetStartPoint(), routeDileta1.GetEndPoint(),
-                        newRadiusPoint, tmpP, HiAccuracyCrossTest.CheckOnLineType.NoCheckTypeOver, ref outPutNewX, ref outPutNewY);
+                        newRadiusPoint, tmpP, HiAccuracyCrossTest.CheckOnLineType.None, out outPutNewX, out outPutNewY);
 
                     //Point終点を新しく作る
                     var newEndPoint = new PointL(outPutNewX, outPutNewY);

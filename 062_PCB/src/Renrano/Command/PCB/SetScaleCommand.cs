@@ -105,8 +105,7 @@ namespace Renrano.Command.PCB
 			{
 				return OperationResult.Cancel;
 			}
-			// This value is overwritten by the out parameter of the following call, so only that
-			// call's result reaches the environment.
+			// The new display scale; the call below keeps it and gives the offsets for it.
 			double scaleOfDisplayPoint = Renrano.Utility.Math.Scale2ScaleOfDisplayPoint(scale);
 			Renrano.Utility.Math instance = Renrano.Utility.Math.Instance;
 			int drawWidth = window.ActiveDocument.DrawWidth;
@@ -117,7 +116,8 @@ namespace Renrano.Command.PCB
 			long offsetY = window.Environment.OffsetY;
 			// Computes the new scale and the offsets that keep the given point fixed on screen,
 			// from the current scale and offsets.
-			instance.GetOffsetXYAfterChangePCBScale(drawWidth, drawHeight, newpointx, newpointy, offsetX, offsetY, window.Environment.Scale, out scaleOfDisplayPoint, out long newoffsetx, out long newoffsety, scaleFlag);
+			long newoffsetx = 0, newoffsety = 0;
+			instance.GetOffsetXYAfterChangeScale(drawWidth, drawHeight, newpointx, newpointy, offsetX, offsetY, window.Environment.Scale, ref scaleOfDisplayPoint, ref newoffsetx, ref newoffsety, scaleFlag);
 			// Environment and document must receive the same scale and offsets, or drawing and
 			// hit-testing would disagree.
 			window.Environment.Scale = scaleOfDisplayPoint;

@@ -142,7 +142,7 @@ namespace Renrano.Command.PCB
         /// <summary>
         /// The command is allowed in the Normal, Media and Micro limit states.
         /// </summary>
-        public override LimitStateType LimitLevel { get => LimitStateType.Normal | LimitStateType.Media | LimitStateType.Micro; }
+        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
     }
 
 
@@ -265,7 +265,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.Normal | LimitStateType.Media | LimitStateType.Micro; }
+        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
     }
 
 
@@ -384,7 +384,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.Normal | LimitStateType.Media | LimitStateType.Micro; }
+        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     /// <summary>
@@ -506,7 +506,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.Normal | LimitStateType.Media | LimitStateType.Micro; }
+        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
     }
 
 
@@ -632,7 +632,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.Normal | LimitStateType.Media | LimitStateType.Micro; }
+        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
     }
 
 
@@ -753,7 +753,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.Normal | LimitStateType.Media | LimitStateType.Micro; }
+        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
     }
 
 
@@ -874,6 +874,6 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.Normal | LimitStateType.Media | LimitStateType.Micro; }
+        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

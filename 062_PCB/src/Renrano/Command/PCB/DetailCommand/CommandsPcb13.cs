@@ -332,7 +332,7 @@ namespace Renrano.Command.PCB.DetailCommand
 			}
 
 			QualenixDxfWriter._pcbdic = _pcb.GetPanelIncludeObjects(dictionary2);
-			bool num = QualenixDxfWriter.Write(OdDocumentType.Pcb);
+			bool num = QualenixDxfWriter.Write(OdDocumentType.PCB);
 			// Finalize runs before the result is checked, so the writer is released whether or not
 			// Write succeeded.
 			QualenixDxfWriter.Finalize();
@@ -381,13 +381,13 @@ namespace Renrano.Command.PCB.DetailCommand
 
 			List<FailedToECOItem> failedToECOItems = new List<FailedToECOItem>();
 			Netlist loadedNetlist = null;
-			ReverseNetList reverseNetList = new ReverseNetList(_pcb, outputStatus: true, netListOption.PartName, nPnL_ReverseNetlist, writeProgress: true);
+			ReverseNetList reverseNetList = new ReverseNetList(_pcb, true, netListOption.PartName, nPnL_ReverseNetlist, true);
 			// Run blocks until Create finishes, so loadedNetlist and failedToECOItems are filled
 			// before they are read below.
 			using (IProgressWorker progressWorker = RenranoModule.UI.CreateProgressWorker(delegate
 			{
 				loadedNetlist = reverseNetList.Create(failedToECOItems);
-			}, new DynamicToStaticCopperProgress(reverseNetList)))
+			}, reverseNetList))
 			{
 				progressWorker.Run();
 			}

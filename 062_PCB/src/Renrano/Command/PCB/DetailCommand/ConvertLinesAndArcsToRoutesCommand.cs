@@ -23,6 +23,8 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using Renrano.Type;
 using Renrano.Utility.Type;
+using Arc = Renrano.Data.PCB.Arc;
+using Line = Renrano.Data.PCB.Line;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -81,7 +83,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 
                 // One dummy net is created up front and shared by every route from this selection,
                 // so all the converted pieces share one net.
-                string dummy_ex = OptimizeDummyNetCommand.GetNewDummyNet(p, createFootPrint: false);
+                string dummy_ex = OptimizeDummyNetCommand.GetNewDummyNet(p);
                 foreach (AbstractData item in p.TempDataManager.SelectedObjects.Objects)
                 {
                     switch ((PCBItemType.BitType)item.ItemType.ToBitType())
@@ -171,6 +173,6 @@ namespace Renrano.Command.PCB.DetailCommand
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel => LimitStateType.DesignModeOnly;
+        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
     }
 }

@@ -78,7 +78,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             if(data.ParentData is not null && !window.TempDataManager.SelectedObjects.ContainsKey(data.ParentData.ID))
                             {
                                 PCBClipboardObjectWithAttributes p = new PCBClipboardObjectWithAttributes() { Object = dataCloned };
-                                p.Attributes.Add(new PCBClipboardObjectWithAttributesAttributes() { Key = PCBClipboardObjectWithAttributesAttributes.AttributeType.ParentDataID.ToString(), Value = data.ParentData.ID.ToString() });
+                                p.Attributes.Add(new PCBClipboardObjectWithAttributesAttributes() { Key = PCBClipboardObjectWithAttributesAttributes.AttributeType.ParentID.ToString(), Value = data.ParentData.ID.ToString() });
                                 c.ObjectWithAttributes.Add(p);
                             }
                         }
@@ -169,7 +169,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             if(data.ParentData is not null && !window.TempDataManager.SelectedObjects.ContainsKey(data.ParentData.ID))
                             {
                                 PCBClipboardObjectWithAttributes p = new PCBClipboardObjectWithAttributes() { Object = dataCloned }; //フットプリントの親ID
-                                p.Attributes.Add(new PCBClipboardObjectWithAttributesAttributes() { Key = PCBClipboardObjectWithAttributesAttributes.AttributeType.ParentDataID.ToString(), Value = data.ParentData.ID.ToString() });
+                                p.Attributes.Add(new PCBClipboardObjectWithAttributesAttributes() { Key = PCBClipboardObjectWithAttributesAttributes.AttributeType.ParentID.ToString(), Value = data.ParentData.ID.ToString() });
                                 c.ObjectWithAttributes.Add(p);
                             }
                         }
@@ -281,7 +281,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             if(data.ParentData is not null && !window.TempDataManager.SelectedObjects.ContainsKey(data.ParentData.ID))
                             {
                                 PCBClipboardObjectWithAttributes p = new PCBClipboardObjectWithAttributes() { Object = dataCloned }; //フットプリントの親ID
-                                p.Attributes.Add(new PCBClipboardObjectWithAttributesAttributes() { Key = PCBClipboardObjectWithAttributesAttributes.AttributeType.ParentDataID.ToString(), Value = data.ParentData.ID.ToString() });
+                                p.Attributes.Add(new PCBClipboardObjectWithAttributesAttributes() { Key = PCBClipboardObjectWithAttributesAttributes.AttributeType.ParentID.ToString(), Value = data.ParentData.ID.ToString() });
                                 c.ObjectWithAttributes.Add(p);
                             }
                         }

@@ -38,7 +38,7 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 case PCBEnvironment.PCBCreatingMode.Command:
                     data.TempDataManager.SelectedObjects.Clear();
-                    var DixHandle = new AssemblyArea(modeSetting.SharedHeight, data.Environment.CurrentLayer);
+                    var DixHandle = new AssemblyArea(Renrano.Utility.Identifier.IDManagerPCB.Instance.GetUniqueID(), modeSetting.SharedHeight, data.Environment.CurrentLayer);
                     data.TempDataManager.Objects.Add(DixHandle);
                     DixHandle.SharedPathVertexes.Add(new ArcPathVertex(screen_point.X, screen_point.Y, 0, screen_point.X, screen_point.Y, screen_point.X, screen_point.Y, false));
                     data.Environment.CircleFirstClickPoint = screen_point;

@@ -69,7 +69,13 @@ namespace Renrano.Command.PCB.DetailCommand
             /// <summary>
             /// ラットと線の中心点以外全部
             /// </summary>
-            AllButRat = Center | Distance | PadStackCenter | RadiusCenter | NetObject | RectAngleCenter
+            AllButRat = Center | Distance | PadStackCenter | RadiusCenter | NetObject | RectAngleCenter,
+            // Modes the navigators name, bits of their own; AllButRatAndRoute is AllButRat (which holds no route).
+            AllButRatAndRoute = AllButRat,
+            AllButRatShiftCutout = 2048,
+            Route = 256,
+            RoutesInStampAndDubbedBoard = 1024,
+            SplitBoard = 512
         }
 
         /// <summary>

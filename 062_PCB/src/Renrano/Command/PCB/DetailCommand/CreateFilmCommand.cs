@@ -189,10 +189,10 @@ public class CreateFilmCommand
 		{
 			if (VectorsSet == null)
 			{
-				return PLSystem.Current.String.GetString("ToStringNotSelect");
+				return LM.GetResource("ToStringNotSelect");
 			}
 
-			return string.Format(PLSystem.Current.String.GetString("ToStringFilm"), Layer, VectorsSet.ToString());
+			return string.Format(LM.GetResource("ToStringFilm"), Layer, VectorsSet.ToString());
 		}
 
 		#region IGetArea
@@ -309,7 +309,7 @@ public class CreateFilmCommand
 
 		public override string ToString()
 		{
-			return string.Format(PLSystem.Current.String.GetString("ToStringFilmCollection"), films.Count, films.FirstOrDefault()?.ToString());
+			return string.Format(LM.GetResource("ToStringFilmCollection"), films.Count, films.FirstOrDefault()?.ToString());
 		}
 	}
 

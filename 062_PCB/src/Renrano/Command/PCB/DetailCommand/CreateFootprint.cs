@@ -11,6 +11,7 @@ using Renrano.Utility.Extension;
 using Environment = Renrano.Data.Web.Environment;
 using System;
 using System.Linq;
+using Header = Renrano.Data.IO.Parts.Header;
 
 
 namespace Renrano.Command.PCB.DetailCommand
@@ -38,7 +39,7 @@ namespace Renrano.Command.PCB.DetailCommand
         {
             try
             {
-                Environment.ElementsType type = Environment.ElementsType.FOOTPRINT;
+                Environment.ElementsType type = Environment.ElementsType.FootPrint;
                 Environment env = Environment.CreateDefault(type);
                 if (env == null) return false;
 
@@ -46,10 +47,10 @@ namespace Renrano.Command.PCB.DetailCommand
                 // that was returned.
                 if (env.IsNotFound)
                 {
-                    MessageDialog.Show(Renrano_.Message(LanguageMessages.Message.EnvironmentNotFound).F(type), MessageDialog.CaptionType.ERROR);
+                    MessageDialog.Show(Renrano_.Message(LanguageMessages.Message.EnvironmentNotFound).F(type), MessageDialog.CaptionType.Error);
                 }
 
-                Header_objs objheader = new Header_objs(Header.Spatials.DUMMY, Header.SubTypes.FOOTPRINT, AbstractHeader.GenerateNewId(), null);
+                Header_objs objheader = new Header_objs(Header.Spatials.DUMMY, Header.SubTypes.foot_prints, AbstractHeader.GenerateNewId(), null);
 
                 string title = _frame.GetTitleName(StringTable.GetString(80330));
                 IPCBDataCore pcb = _frame.ManagerFactory.CreatePCBDataCore(_frame, null, title, objheader.Path, null, null);
@@ -79,7 +80,7 @@ namespace Renrano.Command.PCB.DetailCommand
             return false;
         }
 
-        public bool ExecuteFromIPCFootprint(IPCFootPrint ipc)
+        public bool ExecuteFromIPCFootprint(Renrano.Data.Web.IPCFootPrint ipc)
         {
             return Execute(p =>
             {

@@ -24,6 +24,9 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using Entity = Renrano.Data.PCB.Entity;
+using System.Numerics;
+using PadShape = Renrano.Command.PCB.DetailCommand.OdbPadShape;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -87,7 +90,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 return false;
             }
 
-            var dialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Information);
+            var dialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
             try
             {
                 dialog.TopMessage = LanguageMessages.GetResource(LanguageMessages.Message._567_Output_DetailData);
@@ -489,7 +492,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     return false;
 
                 string zipPath = path + StringTable.GetString(71337);
-                using (QFile qfile = new QFile(zipPath, QFile.CompressMode.Zip))
+                using (QFile qfile = new QFile(zipPath, QFile.CompressMode.CompressMode_ODB))
                 {
                     qfile.Compress(path);
                 }

@@ -23,6 +23,7 @@ using Renrano.Data.Helper;
 using Renrano.Utility.Builder;
 using Renrano.Command.PCB.DetailCommand.DummyNet;
 using UtilityMath = Renrano.Utility.Math;
+using ConnectionPoint = Renrano.Data.PCB.ConnectionPoint;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -150,7 +151,7 @@ namespace Renrano.Command.PCB.DetailCommand
             }
             else if (obj.ItemType == PCBItemType.ArcRoute)
             {
-                point = Calc(p, selectedPoint, obj, 0L, true, x, y);
+                point = GetRouteSnapPoint(p, selectedPoint, obj, 0L, true, x, y);
             }
             else if (obj.ItemType == PCBItemType.PolyRoute)
             {
@@ -1554,7 +1555,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             }
                             var tail = routeNodes.TailSegment.LastOrDefault();
                             previousPoint =
-                                Calc(
+                                GetRouteSnapPoint(
                                     p, previousPoint, obj,
                                     tail.GetLineAngle(), useSkewBroken, x, y);
 

@@ -14,6 +14,7 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Data.CompareDifference;
+using DrcErrorConfig = Renrano.Data.PCB.DrcErrorConfig;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -220,7 +221,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     else
                     {
                         //新しいフィル情報を持っている
-                        foreach (var floatingCopperGroup in PourToCopperCommand.Instance.FindUnConnectedCopper(window, fillingCopper.ID))
+                        foreach (var floatingCopperGroup in PourToCopperCommand.Instance.FindIsolatedCopperGroups(window, fillingCopper.ID))
                         {
                             // The marker goes at the center of the first shape of the group, so a
                             // group made of several shapes gets one error, not one for each shape.
@@ -496,14 +497,14 @@ namespace Renrano.Command.PCB.DetailCommand
                 //チェックを実行
                 switch (dialog.ExecType)
                 {
-                    case PCBDRCSettingDialog_DrcMrcExecType.Drc:
+                    case PCBDRCSettingDialog_DrcMrcExecType.DRC:
                         // This counter is reset before each DRC run, but not before an MRC run.
                         PCBTester.COUNT = 0;
                         window.CommandManager.Commands.DRC.Exucecute(false);
                         // The result palette is brought forward after either kind of run.
                         window.ParentWindow.ActivatePalette(StringTable.GetString(74131), true);
                         break;
-                    case PCBDRCSettingDialog_DrcMrcExecType.Mrc:
+                    case PCBDRCSettingDialog_DrcMrcExecType.MRC:
                         window.CommandManager.Commands.MRC.Exucecute(false);
                         window.ParentWindow.ActivatePalette(StringTable.GetString(74131), true);
                         break;

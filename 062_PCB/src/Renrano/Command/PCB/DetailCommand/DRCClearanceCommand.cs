@@ -18,6 +18,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using DrcErrorConfig = Renrano.Data.PCB.DrcErrorConfig;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -245,7 +246,7 @@ namespace Renrano.Command.PCB.DetailCommand
 
                         // For VectorsCopper a non-zero clearance caches an empty list, and only
                         // clearance 0 yields the shapes.
-                        if (clearance == 0) data.AddRange(copper.Shapes); //クリアランスが0なら図形を返す.
+                        if (clearance == 0) data.Add(copper.Shapes); //クリアランスが0なら図形を返す.
 
                         this.cachedCoppers[key] = data;
                     }

@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Math = Renrano.Utility.Math;
+using DrcErrorConfig = Renrano.Data.PCB.DrcErrorConfig;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -165,7 +166,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 int firstId = remainingIds[0];
                 var group = new HashSet<AbstractData>() { window.DataManager.Objects[firstId] };
                 groups.Add(group);
-                foreach (int spreadId in SpreadHelper.SelectRouteSpread_stopBeforeViaStack_includeViaStackIdEvenStopBeforeViaStack(window, window.DataManager.Objects[firstId]))
+                foreach (int spreadId in SpreadHelper.SelectRouteSpread_stopBeforeViaStack_includeViaStackIdEvenStopBeforeViaStack(window, new[] { window.DataManager.Objects[firstId] }))
                 {
                     var obj = window.DataManager.Objects[spreadId];
                     group.Add(obj);

@@ -69,7 +69,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         .SetType(x, DRCCheckType.DifferentialPairLength)
                         .SetTarget(error.DefaultNetName, errorName)
                         .Setmeasuredvalue(errorLength)
-                        .SetSettingValue(min: (long)(defValue - error.Tolerance), max: (long)(defValue + error.Tolerance));
+                        .SetSettingValue(from: (long)(defValue - error.Tolerance), to: (long)(defValue + error.Tolerance));
 
                     var dataList = p.DataManager.Objects.NetObjects.At(error.DefaultNetName);
                     // The first object of each net gives a rough marker position. If either net

@@ -13,6 +13,8 @@ using Renrano.Utility.Extension;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DrcErrorConfig = Renrano.Data.PCB.DrcErrorConfig;
+using Renrano.Utility;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -93,7 +95,7 @@ namespace Renrano.Command.PCB.DetailCommand
             }
             // Drills are added to the index while they are scanned, so each drill is only compared
             // with drills before it and each pair is reported once.
-            var divSpace = new PCBDivisionedSpaceClearance(false, builder.Build());
+            var divSpace = new PCBDivisionedSpaceClearance(false, builder.Build(), 0);
 
 
             for (int i = 0; i < drills.Count; i++)
@@ -196,8 +198,8 @@ namespace Renrano.Command.PCB.DetailCommand
                     foreach (ViaStack vs in stack)
                     {
                         var ll = vs.GetLayerLength();
-                        type1 = Math.Min(type1, ll.Type1);
-                        type2 = Math.Max(type2, ll.Type2);
+                        type1 = System.Math.Min(type1, ll.Type1);
+                        type2 = System.Math.Max(type2, ll.Type2);
                         checkedId.Add(vs.ID);
                     }
                     couples[via.ID] = new LayerLength(type1, type2);
@@ -231,7 +233,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                 {
                                     bool PickupCS(AbstractData data)
                                     {
-                                        if (data.ItemTypeBit == PCBItemType.FillingShapeBit)
+                                        if (data.ItemTypeBit == PCBItemType.BitType.FillingShape)
                                         {
                                             foreach (var cs in spliter.Split((FillingShape)data))
                                             {
@@ -239,7 +241,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                             }
                                             return true;
                                         }
-                                        if (data.ItemTypeBit == PCBItemType.StaticCopperBit)
+                                        if (data.ItemTypeBit == PCBItemType.BitType.StaticCopper)
                                         {
                                             foreach (var cs in spliter.Split((StaticCopper)data))
                                             {
@@ -247,7 +249,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                             }
                                             return true;
                                         }
-                                        if (data.ItemTypeBit == PCBItemType.ThermalLineBit)
+                                        if (data.ItemTypeBit == PCBItemType.BitType.ThermalLine)
                                         {
                                             var tline = data as ThermalLine;
                                             if (tline == null)
@@ -267,10 +269,10 @@ namespace Renrano.Command.PCB.DetailCommand
                                     }
                                 }
                             }
-                            divisionedSpace = new PCBDivisionedSpaceClearance(true, innerBuilder.Build());
+                            divisionedSpace = new PCBDivisionedSpaceClearance(true, innerBuilder.Build(), 0);
                             // Both indexes start from the same bounding area; one holds copper
                             // pieces, the other thermal lines, each keyed by its list index.
-                            threDivisionedSpace = new PCBDivisionedSpaceClearance(true,innerBuilder.Build());
+                            threDivisionedSpace = new PCBDivisionedSpaceClearance(true,innerBuilder.Build(), 0);
                             for (int i = 0; i < copperObjs.Count; i++)
                             {
                                 divisionedSpace.Add(i, copperObjs[i].GetArea());
@@ -409,9 +411,9 @@ namespace Renrano.Command.PCB.DetailCommand
                             {
                                 vDic[cs.SharedLayer] = via.GetClearanceVectors(cs.SharedLayer);
                             }
-                            foreach (var shape in cs.Shapes)
+                            foreach (var shape in new[] { cs.Shapes })
                             {
-                                if (shape.IsHitOrContains(vDic[cs.SharedLayer], po, dist))
+                                if (shape.IsHitOrContains(vDic[cs.SharedLayer], po, dist, true))
                                 {
                                     if (cs.SharedLayer == 1)
                                     {

@@ -12,6 +12,7 @@ using Renrano.Utility.Builder;
 using Renrano.Utility.Extension;
 using System.Collections.Generic;
 using System.Linq;
+using DrcErrorConfig = Renrano.Data.PCB.DrcErrorConfig;
 namespace Renrano.Command.PCB.DetailCommand
 {
     /// <summary>
@@ -110,7 +111,7 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 // Containment is tested from the wider outline toward the narrower one, because
                 // only the wider can hold the other.
-                contained = ((clearanceVectors.GetArea().Width < clearanceVectors2.GetArea().Width) ? clearanceVectors2.ContainsOrOnlineAllVector(clearanceVectors, physics: false) : clearanceVectors.ContainsOrOnlineAllVector(clearanceVectors2, physics: false));
+                contained = ((clearanceVectors.GetArea().Width < clearanceVectors2.GetArea().Width) ? clearanceVectors2.ContainsOrOnlineAllVector(clearanceVectors, exact: false) : clearanceVectors.ContainsOrOnlineAllVector(clearanceVectors2, exact: false));
                 length = 0L;
                 clearance = -100000L;
             }

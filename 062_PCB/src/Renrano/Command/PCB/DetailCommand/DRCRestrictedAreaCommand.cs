@@ -14,6 +14,8 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.Data;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
+using DrcErrorConfig = Renrano.Data.PCB.DrcErrorConfig;
+using Polygon = Renrano.Data.PCB.Polygon;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -519,7 +521,7 @@ namespace Renrano.Command.PCB.DetailCommand
 
 						// Without contain mode the first area piece not inside a cutout decides
 						// the result for this object, hit or not; later pieces are not tried.
-						return Vectors.GetHitOrContainsAny2(y, x);
+						return Vectors.GetHitOrContainsAny(y, x, true);
 					}
 				}
 			}

@@ -308,7 +308,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 return null;
             }
 
-            if (((PadStack)x).CheckEnableClearance(y).HasFlag(EnableClearance.Copper))
+            if (((PadStack)x).CheckEnableClearance(y).HasFlag(PadStack.EnableClearanceType.Pad))
             {
                 var padStackVectors = x.GetClearanceVectors(y);
                 var restrictAreas =

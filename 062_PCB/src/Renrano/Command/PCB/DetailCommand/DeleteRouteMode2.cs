@@ -58,25 +58,25 @@ namespace Renrano.Command.PCB.DetailCommand
         private OperationResult ExecuteOverride_deleteItem(IPCBDataCore p, int x, int y,
             DetailCommandModeManager ab)
         {
-            new DeleteRouteCommands.DeleteRouteSingleCommand(p, x, y, ab).Execute();
+            new DeleteRouteCommands.DeleteRouteSingleCommand(p, x, y, ab).Run();
             return OperationResult.Success;
         }
         private OperationResult ExecuteOverride_deleteBranch(IPCBDataCore p, int x, int y,
             DetailCommandModeManager ab)
         {
-            new DeleteRouteCommands.DeleteRouteBySegmentCommand(p, x, y, ab).Execute();
+            new DeleteRouteCommands.DeleteRouteBySegmentCommand(p, x, y, ab).Run();
             return OperationResult.Success;
         }
         private OperationResult ExecuteOverride_deleteCutoff(IPCBDataCore p, int x, int y,
             DetailCommandModeManager ab)
         {
-            new DeleteRouteCommands.DeleteRouteByNetCommand(p, x, y, ab).Execute();
+            new DeleteRouteCommands.DeleteRouteByNetCommand(p, x, y, ab).Run();
             return OperationResult.Success;
         }
         private OperationResult ExecuteOverride_selectedEntry(IPCBDataCore p, int x, int y,
             DetailCommandModeManager ab)
         {
-            new DeleteRouteCommands.DeleteRouteAllCommand(p, x, y, ab).Execute();
+            new DeleteRouteCommands.DeleteRouteAllCommand(p, x, y, ab).Run();
             return OperationResult.Success;
         }
     }

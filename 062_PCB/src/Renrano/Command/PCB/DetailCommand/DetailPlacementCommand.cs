@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Security.Policy;
+using Renrano.Utility.BindingConverter;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

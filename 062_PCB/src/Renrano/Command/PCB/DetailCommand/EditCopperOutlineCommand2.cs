@@ -17,6 +17,10 @@ using System.Windows.Forms;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.Command.PCB.DetailCommand.DRC2;
+using Arc = Renrano.Data.PCB.Arc;
+using ControlPoint = Renrano.Data.PCB.ControlPoint;
+using Line = Renrano.Data.PCB.Line;
+using NavigationObject = Renrano.Data.PCB.NavigationObject;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

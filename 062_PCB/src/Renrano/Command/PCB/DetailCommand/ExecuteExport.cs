@@ -64,7 +64,7 @@ public class ExecuteExport
                 }
                 else if(result.ExportFileErrorDispacher.ErrorMessage.IsPresent())
                 {
-                    Interface.RenranoModule.UIDialog.MessageDialog_Show(result.ExportFileErrorDispacher.ErrorMessage);
+                    Interface.RenranoModule.UIDialog.MessageDialog_Show(result.ExportFileErrorDispacher.ErrorMessage, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                 }
             }
 
@@ -106,7 +106,7 @@ public class ExecuteExport
         var fted = erros.OfType<Data.FailedToECOItem>().ToArray();
         if (fted.Any())
         {
-            var dialog = Interface.RenranoModule.UIDialog.CreateFailedToECODialog(fted, this._pcb);
+            var dialog = Interface.RenranoModule.UIDialog.CreateFailedToECODialog(fted, this._pcb, null);
             dialog.ShowDialog();
         }
     }

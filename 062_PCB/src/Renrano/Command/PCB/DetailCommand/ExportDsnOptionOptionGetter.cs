@@ -32,7 +32,7 @@ namespace Renrano.Command.PCB.DetailCommand
         #region 方法
         public ExportPcbDsnOption GetOptionByDialog()
         {
-            using (Utility.Dialog.FileDialog.SaveFileDialogEx file_dialog = Utility.Dialog.FileDialog.CreateSaveDsnFileDialog())
+            using (var file_dialog = Utility.Dialog.FileDialog.CreateSaveDsnFileDialog())
             {
                 file_dialog.FileName = _PCB.DoucmentName;
                 // The dialog result alone is not enough; the chosen path must also pass the path

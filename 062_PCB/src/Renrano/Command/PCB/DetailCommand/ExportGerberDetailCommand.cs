@@ -21,6 +21,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Path = Renrano.Utility.IO.Path;
+using Directory = System.IO.Directory;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -371,7 +372,7 @@ namespace Renrano.Command.PCB.DetailCommand
 									// copper is split into fill objects at the float digit count.
 									if (data.SharedUseMesh && data.SharedPlaneFilledType == PlaneFilledType.Pattern)
 									{
-										List<FillingShape> fillingShapes = FillingShape.ToCopperMergedFillingShapes(data as DynamicCopper, isUse45StepFilling: false);
+										List<FillingShape> fillingShapes = FillingShape.ToCopperMergedFillingShapes(data as DynamicCopper);
 										if (fillingShapes.Any())
 										{
 											foreach (FillingShape fillingShape in fillingShapes)
@@ -473,7 +474,7 @@ namespace Renrano.Command.PCB.DetailCommand
 									paths.Add(target);
 									continue;
 								}
-								ApertureKey objectKey = new ApertureKey(target, isRotate: false);
+								ApertureKey objectKey = new ApertureKey(target);
 								if (!apertures.ContainsKey(objectKey))
 								{
 									apertures.Add(objectKey, new GerberLayer(StringTable.GetString(80608) + nextDCode++));
@@ -621,7 +622,7 @@ namespace Renrano.Command.PCB.DetailCommand
 												}
 											}
 										}
-										ApertureKey padKey = new ApertureKey(pad, isRotate: false);
+										ApertureKey padKey = new ApertureKey(pad);
 										if (!apertures.ContainsKey(padKey))
 										{
 											apertures.Add(padKey, new GerberLayer(StringTable.GetString(80608) + nextDCode++));
@@ -650,7 +651,7 @@ namespace Renrano.Command.PCB.DetailCommand
 										paths.Add(voidObject);
 										continue;
 									}
-									ApertureKey innerKey = new ApertureKey(innerObject, isRotate: false);
+									ApertureKey innerKey = new ApertureKey(innerObject);
 									if (!apertures.ContainsKey(innerKey))
 									{
 										apertures.Add(innerKey, new GerberLayer(StringTable.GetString(80608) + nextDCode++));
@@ -801,18 +802,18 @@ namespace Renrano.Command.PCB.DetailCommand
 												}
 											}
 											streamWriter.WriteLine(string.Format(StringTable.GetString(75137), usedApertures[aperture].GetName().Replace(StringTable.GetString(80608), ""), UnitConverterD.Du2Degree(angle), UnitConverterD.Du2SomeUnit(unit, aperture.Diameter), UnitConverterD.Du2SomeUnit(unit, aperture.Height)));
-											double width = UnitConverterD.Du2SomeUnit(unit, Math.Min(aperture.Height, aperture.Diameter));
-											double cos = Math.Cos(UnitConverterD.Du2Radian(angle));
-											double sin = Math.Sin(UnitConverterD.Du2Radian(angle));
+											double width = UnitConverterD.Du2SomeUnit(unit, System.Math.Min(aperture.Height, aperture.Diameter));
+											double cos = System.Math.Cos(UnitConverterD.Du2Radian(angle));
+											double sin = System.Math.Sin(UnitConverterD.Du2Radian(angle));
 											string format = StringTable.GetString(75258);
 											double x1 = UnitConverterD.Du2SomeUnit(unit, cos * offset1);
 											double y1 = UnitConverterD.Du2SomeUnit(unit, sin * offset1);
 											streamWriter.WriteLine(string.Format(StringTable.GetString(75247), width.ToString(format), x1.ToString(format), y1.ToString(format)));
 											string rectFormat = StringTable.GetString(75230);
 											object[] args = new object[4];
-											double rectLength = UnitConverterD.Du2SomeUnit(unit, Math.Abs(length));
+											double rectLength = UnitConverterD.Du2SomeUnit(unit, System.Math.Abs(length));
 											args[0] = rectLength.ToString(format);
-											double rectWidth = Math.Abs(width);
+											double rectWidth = System.Math.Abs(width);
 											args[1] = rectWidth.ToString(format);
 											args[2] = 0;
 											double rectAngle = UnitConverterD.Du2Degree(angle);

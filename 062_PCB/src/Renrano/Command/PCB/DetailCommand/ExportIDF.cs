@@ -6,6 +6,7 @@ using System.IO;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.Utility.Extension;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -35,7 +36,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 // Reached only when the export fails, just before the failure message is returned.
                 ++status_.CurrentStep;
             }
-            return new InvalidExportFileResult(System.LanguageMessages.Message.MessageTypeProcess12.Message());
+            return new InvalidExportFileResult(System.Renrano_.Message(System.LanguageMessages.Message.MessageTypeProcess12));
         }
     }
 }

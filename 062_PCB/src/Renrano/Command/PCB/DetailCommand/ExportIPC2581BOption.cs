@@ -209,7 +209,7 @@ namespace Renrano.Command.PCB.DetailCommand
             if (result.IsSucceeded)
                 return new ValidExportFileResult(new ValidExportFile(type, opt, new(result.file_path)));
 
-            return new InvalidExportFileResult(Message(LMID.id0569));
+            return new InvalidExportFileResult(Renrano_.Message(LMID.id0569));
         }
 
         /// <summary>

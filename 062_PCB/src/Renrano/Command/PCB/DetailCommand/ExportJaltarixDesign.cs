@@ -77,7 +77,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 ExceptionTool.Trap_ShowMessage(ex);
             }
 
-            return new InvalidExportFileResult(Message(LMID.id0569));
+            return new InvalidExportFileResult(Renrano_.Message(LMID.id0569));
         }
 
         /// <summary>

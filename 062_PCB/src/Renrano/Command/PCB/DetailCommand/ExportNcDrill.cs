@@ -139,26 +139,26 @@ namespace Renrano.Command.PCB.DetailCommand
                     // This check comes before the tool-number check, so two rows with equal keys
                     // report the duplicate error even when one of them has an invalid number.
                     if (listDefineTool.ContainsValue(toolKey))
-                        return (Message(LM.Drilltoolduplicated).F(t.Tool),
+                        return (Renrano_.Message(LM.Drilltoolduplicated).F(t.Tool),
                             new string[0]);
 
                     if (listDefineTool.ContainsKey(t.Tool))
-                        return (Message(LM.Drilltoolduplicated).F(t.Tool),
+                        return (Renrano_.Message(LM.Drilltoolduplicated).F(t.Tool),
                             new string[0]);//NCチャートにおいて重複したツールが定義されています。ツール:{0}
 
                     // Tool numbers must be 1 or greater. The Gerber writer names apertures D(10 +
                     // tool), so tool 1 becomes D11.
                     if (t.Tool < 1)
-                        return (Message(LM.Toolnumberspecifiedincorrect).F(t.Tool),
+                        return (Renrano_.Message(LM.Toolnumberspecifiedincorrect).F(t.Tool),
                             new string[0]);//NCチャートにおいて指定されているツール{0}は不正なツール番号です。
                     if (toolKey.Diameter == 0)
-                        return (Message(LM.Toolhasnohole).F(t.Tool), new string[0]);//NCチャートにおいて穴径の定義されていないツールがあります。ツール:{0}
+                        return (Renrano_.Message(LM.Toolhasnohole).F(t.Tool), new string[0]);//NCチャートにおいて穴径の定義されていないツールがあります。ツール:{0}
                     // Rectangle and slot drills also need a length. A zero length gives the same
                     // "no hole" message as a zero diameter.
                     if (toolKey.Type.Equals(PCBItemType.RectangleDrill) || toolKey.Type.Equals(PCBItemType.SlotDrill))
                     {
                         if (toolKey.Length == 0)
-                            return (Message(LM.Toolhasnohole).F(
+                            return (Renrano_.Message(LM.Toolhasnohole).F(
                                 t.Tool), new string[0]);
                     }
                     listDefineTool[t.Tool] = toolKey;

@@ -8,6 +8,7 @@ using Path = Renrano.Utility.IO.Path;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

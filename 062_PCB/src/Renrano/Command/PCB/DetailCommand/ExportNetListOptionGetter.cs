@@ -13,6 +13,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using System;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

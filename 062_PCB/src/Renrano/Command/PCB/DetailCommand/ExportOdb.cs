@@ -219,7 +219,7 @@ namespace Renrano.Command.PCB.DetailCommand
 
             // This is reached when the export fails, or when it succeeds but reports neither a
             // file nor a directory.
-            return new InvalidExportFileResult(Message(LMID.id0569));
+            return new InvalidExportFileResult(Renrano_.Message(LMID.id0569));
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Renrano.Command.PCB.DetailCommand
 		{
 			// Panel data is brought up to date first; if that fails or the design cannot be
 			// exported, no option is returned.
-			if (!_pcb.CheckUpdateInPanel(isUpdate: true))
+			if (!_pcb.CheckUpdateInPanel(checkOnly: false))
 				return null;
 
 			if (!_pcb.IsCanExport())

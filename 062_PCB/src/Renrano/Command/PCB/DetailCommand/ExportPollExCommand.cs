@@ -21,6 +21,11 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Rectangle = Renrano.Data.PCB.Rectangle;
+using Arc = Renrano.Data.PCB.Arc;
+using Circle = Renrano.Data.PCB.Circle;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
+using Polygon = Renrano.Data.PCB.Polygon;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Command.PCB.DetailCommand {
 
@@ -143,7 +148,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                                 // Boards written before this point are discarded with the tree.
                                 Netlist netlist = Netlist.FromPCB(_core, failedToECOItems);
                                 if (failedToECOItems.Count > 0) {
-                                    RenranoModule.UIDialog.CreateFailedToECODialog(failedToECOItems, null, null).ShowDialog();
+                                    RenranoModule.UIDialog.CreateFailedToECODialog(failedToECOItems, (Renrano.Interface.Command.IPanableCommand)null, (Renrano.Interface.Command.IPanableCommand)null).ShowDialog();
                                     return false;
                                 }
                                 // _netChunks is replaced for every board. WriteComponents,

@@ -29,7 +29,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 // False returns the failure message; null falls through to the result with no
                 // message.
                 if (exported == false)
-                    return new InvalidExportFileResult(System.LanguageMessages.Message.MessageTypeProcess12.Message());
+                    return new InvalidExportFileResult(System.Renrano_.Message(System.LanguageMessages.Message.MessageTypeProcess12));
             }
             finally
             {

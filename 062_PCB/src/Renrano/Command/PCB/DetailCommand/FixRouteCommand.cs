@@ -337,7 +337,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         var ids = FixTempObjectsCommand.Instance.Execute(window, true, false);
                         if (!window.Environment.PCBRouteSetting.IsAllowLoopRoute)
                         {
-                            LoopDeleter.DeleteTargetLayerRoute(window, loopDeleteTargetObjectIDsWhichLayerDifferent);
+                            LoopDeleter.Execute(window, loopDeleteTargetObjectIDsWhichLayerDifferent);
                             if(Split1HitFlag == false)
                                 RouteSpreadHelper.ApplyRouteSpread(window, NetName_, ids, firstPoint, cursorPoint, startLayerLen);
                         }

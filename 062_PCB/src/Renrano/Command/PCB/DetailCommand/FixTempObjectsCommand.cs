@@ -15,6 +15,7 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Collection;
 using Renrano.Resources;
+using Image = Renrano.Data.PCB.Image;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

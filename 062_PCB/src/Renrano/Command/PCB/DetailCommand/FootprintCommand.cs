@@ -5,6 +5,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using System;
 using Math = Renrano.Utility.Math;
+using Identifier = Renrano.Utility.Identifier;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

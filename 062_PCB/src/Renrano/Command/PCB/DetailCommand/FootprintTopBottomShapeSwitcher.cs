@@ -5,6 +5,7 @@ using Renrano.Interface.Manager;
 using Renrano.Data.QID;
 using System.Linq;
 using Renrano.Data.IO;
+using System;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -137,7 +138,7 @@ namespace Renrano.Command.PCB.DetailCommand
         /// <summary>
         /// 配置レイヤーに対応するアクティブなフットプリントが現在の形状と異なるか
         /// </summary>
-        private bool ExchangeShape(FootPrint footprint, int newLayer)
+        internal bool ExchangeShape(FootPrint footprint, int newLayer)
         {
             // Footprints that do not use a bottom footprint are compared only against the active
             // top path, whatever the target layer.

@@ -38,7 +38,7 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 case CopyOriginType.BitType.FirstSelectedPoint:
                     return Execute_FirstSelectedPoint();
-                case CopyOriginType.BitType.MousePoint:
+                case CopyOriginType.BitType.Point:
                     return Execute_MousePoint();
                 case CopyOriginType.BitType.SelectedObjectFiguratedPoint:
                     return Execute_SelectedObjectFiguratedPoint();
@@ -53,7 +53,7 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 case MoveOriginType.BitType.FirstSelectedPoint:
                     return Execute_FirstSelectedPoint();
-                case MoveOriginType.BitType.MousePoint:
+                case MoveOriginType.BitType.Point:
                     return Execute_MousePoint();
                 case MoveOriginType.BitType.SelectedObjectFiguratedPoint:
                     return Execute_SelectedObjectFiguratedPoint();

@@ -852,7 +852,7 @@ namespace Renrano.Command.PCB.DetailCommand
             long posEndE = GetDistance.PointToPoint(end_path.SharedEndPointX, end_path.SharedEndPointY, e.X, e.Y);
 
             // Ties resolve in the order end-to-start, end-to-end, first-to-start, first-to-end.
-            long minLength = Math.Min(Math.Min(posStart, posE), Math.Min(posEnd, posEndE));
+            long minLength = System.Math.Min(System.Math.Min(posStart, posE), System.Math.Min(posEnd, posEndE));
             if (minLength == posEnd)
             {
                 if (is_push_start_point)
@@ -970,7 +970,7 @@ namespace Renrano.Command.PCB.DetailCommand
             long posEnd = GetDistance.PointToPoint(end_path.SharedEndPointX, end_path.SharedEndPointY, s.X, s.Y);
             long posEndE = GetDistance.PointToPoint(end_path.SharedEndPointX, end_path.SharedEndPointY, e.X, e.Y);
 
-            long minLength = Math.Min(Math.Min(posStart, posE), Math.Min(posEnd, posEndE));
+            long minLength = System.Math.Min(System.Math.Min(posStart, posE), System.Math.Min(posEnd, posEndE));
             // A distance of zero means the arc touches the path, so the path point is reused for
             // the join instead of the arc's own point.
             bool is_connected = minLength.IsSame(0L);

@@ -228,7 +228,7 @@ internal sealed class GroupSwapMode : PressModeBase
 		}
 		// Single-pin nets are kept while the swap runs, since a pad can briefly hold a net alone
 		// between the two commands.
-		using (view_.DisableDeleteSinglePinNetState.CreateSection_Change(enabled: true))
+		using (view_.DisableDeleteSinglePinNetState.CreateSection_Change(true))
 		{
 			commandStack.Do();
 		}

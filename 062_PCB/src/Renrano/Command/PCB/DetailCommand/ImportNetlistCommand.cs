@@ -16,6 +16,7 @@ using Renrano.Utility.Collection;
 using Renrano.Interface.Command;
 using Renrano.Command.DetailCommand.ValidationAssign;
 using CompareDifference = Renrano.Data.CompareDifference;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -362,7 +363,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 if (!setting_dialog.IsPlaceComp)
                 {
                     fp.TopFootprints.AssignFootprint(Exception_.PathToPath(fp.Path));
-                    fp.SetActiveFootprintPath(Exception_.PathToPath(fp.Path));
+                    fp.SetActiveFootprintPath(Exception_.PathToPath(fp.Path), fp.BottomFootprints.GetActivePath());
                 }
 
                 fp.SetAttributeSetting(DefinitionedAttribute.Reference.ToString(), pcb.Environment.GetModeSetting(fp.ItemType));

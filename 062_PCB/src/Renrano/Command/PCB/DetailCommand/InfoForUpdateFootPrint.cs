@@ -3,6 +3,8 @@ using Renrano.Data.QID;
 using Renrano.Data.Interface;
 using System.Linq;
 using Renrano.Utility.Extension;
+using Renrano.Data;
+using System;
 
 namespace Renrano.Command.PCB.DetailCommand {
     /// <summary>

@@ -325,7 +325,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     PointL pr = Math.Instance.GetRotatedPoint(endPoint, endPoint.X + 1000000000, endPoint.Y, info.MoveRoute.SharedEndAngle);
                     long cx = 0;
                     long cy = 0;
-                    if (!CrossTest.Instance.LineToLine(startPoint, pl, endPoint, pr, default(HiAccuracyCrossTest.CheckOnLineType), ref cx, ref cy))
+                    if (!CrossTest.Instance.LineToLine(startPoint, pl, endPoint, pr, default(HiAccuracyCrossTest.CheckOnLineType), out cx, out cy))
                     {
                         PointL center = startPoint.GetCenter(endPoint);
                         cx = center.X;

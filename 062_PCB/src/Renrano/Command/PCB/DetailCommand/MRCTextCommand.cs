@@ -9,6 +9,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Command.RuleCheck.Interface;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

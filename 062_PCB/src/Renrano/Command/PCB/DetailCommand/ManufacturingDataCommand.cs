@@ -274,7 +274,7 @@ namespace Renrano.Command.PCB.DetailCommand
         public bool CheckFatalError(IPCBDataCore window, List<IPCBDataCoreInfo> cores, int export)
         {
             // The dialog is disposed when this block ends, whether or not it was shown.
-            using (var ms = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Error))
+            using (var ms = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Error))
             {
                 ms.TopMessage = LanguageMessages.GetResource(LanguageMessages.Message._569);
 

@@ -188,8 +188,8 @@ namespace Renrano.Command.PCB.DetailCommand
         {
             if (target == null) { return; }
             // Cutouts and measures are handled through their parent void, not on their own.
-            if (target.ItemTypeBit == PCBItemType.BitType.CUTOUT) { return; }
-            if (target.ItemTypeBit == PCBItemType.BitType.MEASURE) { return; }
+            if (target.ItemTypeBit == PCBItemType.BitType.Cutout) { return; }
+            if (target.ItemTypeBit == PCBItemType.BitType.Measure) { return; }
             if (target.SharedInnerObjects == null) { return; }
 
             if (target.ItemTypeBit != PCBItemType.BitType.FOOTPRINT3_VOID)

@@ -2103,9 +2103,9 @@ namespace Renrano.Command.PCB.DetailCommand
 
 			// Only pad layers the layer setting lets you select take part. With none, the stack
 			// cannot be hit at all.
-			for (int loop = 0; loop < stackAbstract.SharedInnerObjects.Objects.Count; loop++)
+			for (int loop = 0; loop < stackAbstract.SharedInnerObjects.Objects.Count(); loop++)
 			{
-				var targetData = stackAbstract.SharedInnerObjects.Objects[loop];
+				var targetData = stackAbstract.SharedInnerObjects.Objects.ElementAt(loop);
 				if (d.Environment.LayerSetting.CanSelect(targetData))
 				{
 					canSelectLayers.Add(targetData);

@@ -720,7 +720,7 @@ namespace Renrano.Command.PCB.DetailCommand
 
                       // The new centre is where the lines from the new ends at the original end
                       // angles meet. Parallel lines fall back to the midpoint of the two ends.
-                      if (!CrossTest.Instance.LineToLine(start, sn, end, en, default(HiAccuracyCrossTest.CheckOnLineType), ref ox, ref oy))
+                      if (!CrossTest.Instance.LineToLine(start, sn, end, en, default(HiAccuracyCrossTest.CheckOnLineType), out ox, out oy))
                       {
                         var cp = start.GetCenter(end);
                         ox = cp.X;

@@ -377,12 +377,12 @@ namespace Renrano.Command.PCB.DetailCommand {
                 }
                 if (StartChain != null) {
                     //始点側のルート
-                    StartChain.AddNormalRouteCommand(p);
+                    StartChain.RegisterRoutes(p);
                 }
 
                 if (EndChain != null) {
                     //終点側のルート
-                    EndChain.AddNormalRouteCommand(p);
+                    EndChain.RegisterRoutes(p);
                 }
             }
 
@@ -572,7 +572,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                         p.Environment.IgnoreAndMustBeDeletedIds.Add(route.ID);
                     } else {
                         //対象が線分(Route)の場合
-                        RouteChain nResize = new RouteChain(p.GetSeriesRoute(ad as Route, ref isSeries, true), TargetViaStack);
+                        RouteChain nResize = new RouteChain(p.GetSeriesRoute(ad as Route, out isSeries, true), TargetViaStack);
                         if (nResize.GetPointCount() > 1) {
                             MoveSegments.Add(nResize);
                         }

@@ -73,7 +73,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     var second = routes[1];
                     // The series is taken from the first route only; the second is located in it
                     // below, or appended and reordered if absent.
-                    var series = pcbData.GetSeriesRoute(first, ref seriesFlag, false);
+                    var series = pcbData.GetSeriesRoute(first, out seriesFlag, false);
                     //端点がスクエアの場合はPolyRouteから経路を取り直す
                     if (first.SharedLineCap == Renrano.Type.LineCapType.Square)
                     {
@@ -244,7 +244,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     for (int i = 0; i < routeCount; i++)
                     {
                         var route = routes[i];
-                        var seriesRoutes = pcbData.GetSeriesRoute(route, ref seriesFlag, false);
+                        var seriesRoutes = pcbData.GetSeriesRoute(route, out seriesFlag, false);
                         var chain = new MoveObjectCommand.RouteChain(seriesRoutes, this.startPoint);
                         if (chain.GetPointCount() < 2)
                         {
@@ -310,7 +310,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 for (int i = 0; i < this.MoveSegments.Count; i++)
                 {
                     MoveObjectCommand.RouteChain segment = this.MoveSegments[i];
-                    segment.ApplyMove(pcbData);
+                    segment.RegisterRoutes(pcbData);
                 }
             }
             //メンバ変数に経路の情報を追加

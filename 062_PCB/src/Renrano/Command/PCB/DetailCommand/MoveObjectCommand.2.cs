@@ -69,11 +69,11 @@ namespace Renrano.Command.PCB.DetailCommand
                 if (data.ItemType == PCBItemType.Route)
                 {
                     var route = data as Route;
-                    if (route.HandleType == ItemHandleType.STARTPOINT)
+                    if (route.HandleType == ItemHandleType.StartPoint)
                     {
                         handlePoint = route.GetStartPoint();
                     }
-                    else if (route.HandleType == ItemHandleType.ENDPOINT)
+                    else if (route.HandleType == ItemHandleType.EndPoint)
                     {
                         handlePoint = route.GetEndPoint();
                     }
@@ -128,11 +128,11 @@ namespace Renrano.Command.PCB.DetailCommand
                     var segments = polyRouteSegments[polyRoute.ID];
                     for (var i = 0; i < polyRoute.HandleTypes.Length; i++)
                     {
-                        if (polyRoute.HandleTypes[i] == ItemHandleType.STARTPOINT)
+                        if (polyRoute.HandleTypes[i] == ItemHandleType.StartPoint)
                         {
                             handlePoint = segments[i].GetStartPoint();
                         }
-                        else if (polyRoute.HandleTypes[i] == ItemHandleType.ENDPOINT)
+                        else if (polyRoute.HandleTypes[i] == ItemHandleType.EndPoint)
                         {
                             handlePoint = segments[i].GetEndPoint();
                         }
@@ -373,7 +373,7 @@ namespace Renrano.Command.PCB.DetailCommand
             // The second segment runs from the crossing point back to the original end, so the two
             // pieces together still link start to end.
             var ifFurther2Route = CloneRouteWithPoints(p, ifFurther1Route, new PointL(ifVar, ifVar2),
-                ifFurther1Route.GetEndPoint(), ItemHandleType.ENDPOINT);
+                ifFurther1Route.GetEndPoint(), ItemHandleType.EndPoint);
             p.TempDataManager.Objects.Add(ifFurther2Route);
 
             // x now points at the temp route. Callers passing by ref get the adjusted segment
@@ -530,7 +530,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     }
                 }
 
-                foreach (var parentVia in GetAdjacentViaStacks(y, via))
+                foreach (var parentVia in GetAdjacentViaStacks(p, y, via))
                 {
                     if (!dict.ContainsKey(parentVia.ID)) dict[parentVia.ID] = new List<int>();
                     // Lines found for this via are passed on to adjacent vias so those vias skip
@@ -542,17 +542,17 @@ namespace Renrano.Command.PCB.DetailCommand
             }
             // The same route can be reached from several vias, so duplicates are removed before
             // returning.
-            return result.ToList().GetDistinct().ToList();
+            return result.ToList().Distinct().ToList();
         }
 
-        private IEnumerable<ViaStack> GetAdjacentViaStacks(IEnumerable<ViaStack> y, ViaStack x)
+        private IEnumerable<ViaStack> GetAdjacentViaStacks(IPCBDataCore p, IEnumerable<ViaStack> y, ViaStack x)
         {
             foreach (var via in y)
             {
                 if(via==x)continue;
-                foreach (var lineList in GetParentViaLineList(y, via))
+                foreach (var lineList in GetParentViaLineList(p, y, via))
                 {
-                    foreach (var line in GetParentViaLineList(y, x))
+                    foreach (var line in GetParentViaLineList(p, y, x))
                     {
                         if(lineList!=line)continue;
                         yield return via;
@@ -562,20 +562,20 @@ namespace Renrano.Command.PCB.DetailCommand
             }
         }
 
-        private IEnumerable<AbstractData> GetParentViaLineList(IEnumerable<ViaStack> y, ViaStack x)
+        private IEnumerable<AbstractData> GetParentViaLineList(IPCBDataCore p, IEnumerable<ViaStack> y, ViaStack x)
         {
             foreach (var data in y)
             {
-                foreach (var line in GetViaBranchedLineList(y, data))
+                foreach (var line in GetViaBranchedLineList(p, y, data))
                 {
                     yield return line;
                 }
             }
         }
 
-        private IEnumerable<AbstractData> GetViaBranchedLineList(IEnumerable<ViaStack> y, ViaStack x)
+        private IEnumerable<AbstractData> GetViaBranchedLineList(IPCBDataCore p, IEnumerable<ViaStack> y, ViaStack x)
         {
-            foreach (var d in x.ConnectedObjects)
+            foreach (var d in CollectViaConnectedRoutes(p, x))
             {
                 if (!d.ItemType.EqualsAny(PCBItemType.Route, PCBItemType.ArcRoute)) continue;
                 // ビアごとに

@@ -616,7 +616,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 }
             }
             //ユーザ選択中：選択されている親フットプリントを集める
-            foreach (var id in window.TempDataManager.SelectedObjects.Objects.Where(d => d.ItemType == PCBItemType.Footprint))
+            foreach (var id in window.TempDataManager.SelectedObjects.Objects.Where(d => d.ItemType == PCBItemType.FootPrint))
             {
                 if ((id as FootPrint) is FootPrint foot)
                 {
@@ -673,7 +673,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     var segIndex = (line as PolyRoute).GetClosestSegmentIndex(logPoint);
                     if (segIndex == -1) continue;
 
-                    window.TempDataManager.AddPolygonHandle(line, new int[] { segIndex });
+                    window.TempDataManager.AddPolygonHandle(line, new int[] { segIndex }, false);
                     continue;
                 }
 

@@ -308,7 +308,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     {
                         var notUseDataList = new List<AbstractData>();
                         var PointList = new List<PointL>();
-                        if (tmpData.ItemTypeBit == PCBItemType.PolyRoutePointBit)
+                        if (tmpData.ItemTypeBit == PCBItemType.BitType.PolyRoute)
                         {
                             // A poly route with no handle types has no flagged vertices, so it
                             // adds nothing here.
@@ -476,7 +476,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                     // Poly routes get a zero-length two-point poly route at the
                                     // end point on the found net. Its end is flagged to keep
                                     // distance, which pins the joint.
-                                    if (tmpData.ItemTypeBit == PCBItemType.PolyRoutePointBit)//折れ線には背後ネットが見つかれば折れ線を配置
+                                    if (tmpData.ItemTypeBit == PCBItemType.BitType.PolyRoute)//折れ線には背後ネットが見つかれば折れ線を配置
                                     {
                                         var pr = new PolyRoute(IDManagerPCB.Instance.GetUniqueID(), netname, tmpData.SharedLineThickness, tmpData.SharedLineCap, tmpData.SharedLayer)
                                         {

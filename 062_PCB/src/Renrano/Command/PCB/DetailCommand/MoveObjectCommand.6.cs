@@ -444,7 +444,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             PointL a = new PointL(startX, startY);
                             PointL b = new PointL(endX, endY);
 
-                            CrossTest.Instance.GetShortestCrossPointInc135Line(a, b, point.X, point.Y, ref shortestPoint);
+                            CrossTest.Instance.GetShortestCrossPointInc135Line(a, b, point.X, point.Y, out shortestPoint);
 
                             pointIndex = i - 1;
                             basePoint = point;
@@ -518,7 +518,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             PointL a = new PointL(startX, startY);
                             PointL b = new PointL(endX, endY);
 
-                            CrossTest.Instance.GetShortestCrossPointInc135Line(a, b, point.X, point.Y, ref shortestPoint);
+                            CrossTest.Instance.GetShortestCrossPointInc135Line(a, b, point.X, point.Y, out shortestPoint);
 
                             pointIndex = i;
                             basePoint = point;
@@ -644,10 +644,10 @@ namespace Renrano.Command.PCB.DetailCommand
                         // A negative result means no projection in that direction, so it retries
                         // with the line reversed.
                         if (CrossTest.Instance.GetShortestCrossPointInc135Line(pnt1, pnt2, nearestPoint.X,
-                            nearestPoint.Y, ref nearestCrossPoint) < 0)
+                            nearestPoint.Y, out nearestCrossPoint) < 0)
                         {
                             CrossTest.Instance.GetShortestCrossPointInc135Line(pnt2, pnt1, nearestPoint.X,
-                                nearestPoint.Y, ref nearestCrossPoint);
+                                nearestPoint.Y, out nearestCrossPoint);
                         }
 
                         pointIndex = nearestIndex;

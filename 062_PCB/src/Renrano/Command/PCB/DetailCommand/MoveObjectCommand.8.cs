@@ -205,7 +205,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     fixBeginFlag = HasAdjacentObject(dataCore, movedRoute, start);
                     if (!fixBeginFlag)
                     {
-                        sorc = dataCore.GetSeriesRoute(beginobj, ref isEnd, true);
+                        sorc = dataCore.GetSeriesRoute(beginobj, out isEnd, true);
                     }
 
                     if (sorc.Count > 0)
@@ -312,7 +312,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     moveEndFlag = HasAdjacentObject(dataCore, movedRoute, end);
                     if (!moveEndFlag)
                     {
-                        sorc = dataCore.GetSeriesRoute(endobj, ref isEnd, true);
+                        sorc = dataCore.GetSeriesRoute(endobj, out isEnd, true);
                     }
 
                     if (sorc.Count > 0)

@@ -564,13 +564,13 @@ namespace Renrano.Command.PCB.DetailCommand
 
                 PointL d = default(PointL);
 
-                CrossTest.Instance.GetShortestCrossPointInc135Line(a, b, x1, y1, ref d);
+                CrossTest.Instance.GetShortestCrossPointInc135Line(a, b, x1, y1, out d);
 
                 // If the first crossing points back toward b, the search runs again from the other
                 // end of the line.
                 if (CrossTest.IsAcute(d.X, d.Y, x1, y1, b.X, b.Y, true))
                 {
-                    CrossTest.Instance.GetShortestCrossPointInc135Line(b, a, x1, y1, ref d);
+                    CrossTest.Instance.GetShortestCrossPointInc135Line(b, a, x1, y1, out d);
                     CrossTest.IsAcute(d.X, d.Y, x1, y1, b.X, b.Y, true);
                 }
                 // Extends the found offset 100 times so the search segment surely reaches the
@@ -720,7 +720,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 if (StartChain != null)
                 {
                     Route t = StartChain.GetFirstRoute();
-                    if (CrossTest.Instance.BisectLineToLineAtRightAngles(t.GetStartPoint(), t.GetEndPoint(), r, s, ref set))
+                    if (CrossTest.Instance.BisectLineToLineAtRightAngles(t.GetStartPoint(), t.GetEndPoint(), r, s, out set))
                     {
                         if (t.GetStartPoint() == r)
                             return true;
@@ -731,7 +731,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     return true;
 
                 Route u = EndChain.GetFirstRoute();
-                if (CrossTest.Instance.BisectLineToLineAtRightAngles(u.GetStartPoint(), u.GetEndPoint(), r, s, ref set))
+                if (CrossTest.Instance.BisectLineToLineAtRightAngles(u.GetStartPoint(), u.GetEndPoint(), r, s, out set))
                 {
                     if (u.GetStartPoint() == r)
                         return true;

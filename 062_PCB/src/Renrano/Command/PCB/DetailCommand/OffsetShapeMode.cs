@@ -328,7 +328,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                 AbstractData pad = null;
                                 // The target layer type is compared with the text of the Drill
                                 // value, so the drill is picked instead of a layer pad.
-                                if (p_off.TargetPadLayerType == $"{PadLayerType.Drill}")
+                                if (p_off.TargetPadLayerType == LayerType.DrillHole)
                                     pad = ps.SharedDrill;
                                 else pad = ps.GetPad(p_off.TargetPadLayer, p_off.TargetPadLayerType, true);
                                 // A pad stack with no pad on the chosen layer cannot be offset, so

@@ -15,6 +15,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Command.PCB.DetailCommand {
 	public class PanelCommand {
@@ -135,7 +137,7 @@ namespace Renrano.Command.PCB.DetailCommand {
 			long width = UnitConverterD.Mm2Du(1.5);
 			long height = UnitConverterD.Mm2Du(1.5);
 			long fontWidth = UnitConverterD.Mm2Du(0.2);
-			const Align align = Align.LeftTop;
+			Align align = Align.LeftTop;
 			string strValue = StringTable.GetString(86885);
 			bool isReverse = false, isMirror = false;
 			// Default text environment elements override the built-in values above. Numeric values
@@ -308,7 +310,7 @@ namespace Renrano.Command.PCB.DetailCommand {
 		/// レイヤー構成を更新する
 		/// </summary>
 		public static void Update(IPCBDataCore window, List<Panel> updatePanels, List<Pair<Panel, string, string, string>> replacePanels) {
-			IMessageListDialog messageDialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok);
+			IMessageListDialog messageDialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK);
 
 			var projectPath = window.ParentProject.ProjectPath;
 			var panelProject = window as IPanelDataCore;
@@ -493,7 +495,7 @@ namespace Renrano.Command.PCB.DetailCommand {
 		/// パネル相対パスを頁は更新させるメソッド
 		/// </summary>
 		public static void UpdateProjectPath(IPCBDataCore window, IEnumerable<Pair<Panel, string>> updatePanels) {
-			IMessageListDialog messageDialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok);
+			IMessageListDialog messageDialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK);
 			foreach (Pair<Panel, string> pair in updatePanels) {
 				Panel pcbInfo = pair.Type1;
 				string newProjectPath = pair.Type2;

@@ -321,7 +321,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 {
                     if (!HiAccuracyCrossTest.ArcToArc(arc.CenterX, arc.CenterY, arc.Radius, arc.StartPointX, arc.StartPointY, arc.EndPointX, arc.EndPointY, arc.IsClockwise,
                             arc_v.SharedPointX, arc_v.SharedPointY, arc_v.SharedRadius, arc_v.SharedStartPointX, arc_v.SharedStartPointY, arc_v.SharedEndPointX, arc_v.SharedEndPointY, arc_v.SharedIsClockwise,
-                            HiAccuracyCrossTest.CheckOnLineType.All, ref xInterscets, ref yInterscets))
+                            HiAccuracyCrossTest.CheckOnLineType.All, out xInterscets, out yInterscets))
                     {
                         continue;
                     }
@@ -426,7 +426,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 // it. An angle difference of exactly 180000000000 is reported as a hit by itself.
                 int add = vectors.IndexOf(hit_vector) - 1;
                 var hit_target = vectors.At(add);
-                if (hit_target != null && Math.Abs(hit_vector.GetLineAngle() - hit_target.GetLineAngle()) == 180000000000)
+                if (hit_target != null && System.Math.Abs(hit_vector.GetLineAngle() - hit_target.GetLineAngle()) == 180000000000)
                 {
                     var vector = new Vectors();
                     vector.Add(hit_vector);
@@ -531,7 +531,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             var preVec = new VectorLine(preData.GetStartPoint(), preData.GetEndPoint());
                             // A piece at exactly 180000000000 from the previous straight piece is
                             // reported on its own, before any crossing test.
-                            if (preVec != null && Math.Abs(crossvec.GetLineAngle() - preVec.GetLineAngle()) == 180000000000)
+                            if (preVec != null && System.Math.Abs(crossvec.GetLineAngle() - preVec.GetLineAngle()) == 180000000000)
                             {
                                 target_vectors.Add(crossvec);
                                 return ConvertToNavigationObject(target_vectors);

@@ -16,6 +16,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Type;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
 using CopperFillingShapes = System.ValueTuple<System.Collections.Generic.IEnumerable<Renrano.Data.PCB.GeometryPolygon>, Renrano.Data.PCB.GeometryPolygon>;
 using ClearanceInfo = System.ValueTuple<Renrano.Data.PCB.AbstractData, long>;
 #endregion
@@ -26,7 +27,7 @@ namespace Renrano.Command.PCB.DetailCommand
     /// Singleton that builds clearance shapes, thermals and filling shapes for a copper pour, and
     /// finds isolated islands.
     /// </summary>
-    public class PourToCopperCommand
+    public partial class PourToCopperCommand
     {
         static PourToCopperCommand instance;
 
@@ -1498,15 +1499,15 @@ namespace Renrano.Command.PCB.DetailCommand
                 // get the same flag and write to the hole shape added last, so they must follow
                 // this add directly.
                 p.CommandManager.Commands.AddHoleShape.Exucecute(fillingShapeId, false);
-                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointXsToLastAddedHoleShape.Exucecute(fillingShapeId, false, points.XS);
-                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointYsToLastAddedHoleShape.Exucecute(fillingShapeId, false, points.YS);
+                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointXsToLastAddedHoleShape.Exucecute(fillingShapeId, false, points.XCoordinates);
+                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointYsToLastAddedHoleShape.Exucecute(fillingShapeId, false, points.YCoordinates);
             }
 
             void AddMeshHoleShape(IPCBDataCore p, int fillingShapeId, Points points)
             {
                 p.CommandManager.Commands.AddHoleShape.Exucecute(fillingShapeId, true);
-                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointXsToLastAddedHoleShape.Exucecute(fillingShapeId, true, points.XS);
-                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointYsToLastAddedHoleShape.Exucecute(fillingShapeId, true, points.YS);
+                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointXsToLastAddedHoleShape.Exucecute(fillingShapeId, true, points.XCoordinates);
+                ((IPCBCommandsExpansion)p.CommandManager.Commands).SetPointYsToLastAddedHoleShape.Exucecute(fillingShapeId, true, points.YCoordinates);
             }
         }
     }

@@ -12,6 +12,7 @@ using Renrano.Utility.Extension;
 using Renrano.Data.Interface;
 using Renrano.Core;
 using Renrano.Type;
+using System;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -208,7 +209,9 @@ namespace Renrano.Command.PCB.DetailCommand
         /// </summary>
         private void UpdateOfLibraryInfo()
         {
-            beforeFootPrint.CcmWorkspace.UpdateLibraryRevision(infoForUpdateAttribute.Ccm2Workspace);
+            var libraryWorkspace = new Renrano.Data.Ccm2Workspace();
+            libraryWorkspace.Update(infoForUpdateAttribute.Ccm2Workspace);
+            beforeFootPrint.CcmWorkspace.UpdateLibraryRevision(libraryWorkspace);
         }
     }
 

@@ -80,6 +80,6 @@ namespace Renrano.Command.PCB.DetailCommand
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel => LimitStateType.DesignModeOnly;
+        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
     }
 }

@@ -36,7 +36,7 @@ namespace Renrano.Command.PCB.DetailCommand
 				// The fifth parameter is a visibility flag in the fourth position, before the
 				// location. Order matters because conversion is positional.
 				case 5
-					when ParameterConverter.Instance.ConvertArgs<int, string, string, bool, string>(anal.Parameters,out funcid,out attrname,out attrValue, out bool isVisible, out location):
+					when ParameterConverter.Instance.ConvertArgs<int, string, string, bool, string>(anal.Parameters,out int funcid,out string attrname,out string attrValue, out bool isVisible, out string location):
 					return ExecuteAttribute(window, funcid, attrname, attrValue, isVisible, location, mgr);
 
 				default://argument error
@@ -58,7 +58,7 @@ namespace Renrano.Command.PCB.DetailCommand
 					return true;
 
 				case 5
-					when ParameterConverter.Instance.ConvertArgs<int, string, string,bool , string>(anal.Parameters, out funcid, out attrname, out attrValue, out bool isVisible, out location):
+					when ParameterConverter.Instance.ConvertArgs<int, string, string,bool , string>(anal.Parameters, out int funcid, out string attrname, out string attrValue, out bool isVisible, out string location):
 					window.CommandManager.Commands.AddFootPrintHasAttribute.Exucecute(funcid, attrname, attrValue, isVisible, location);
 
 					return true;
@@ -137,6 +137,6 @@ namespace Renrano.Command.PCB.DetailCommand
 
 		public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager iPCBDetailCommandManager) => !iPCBDetailCommandManager.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.Edit;
+		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
     }
 }

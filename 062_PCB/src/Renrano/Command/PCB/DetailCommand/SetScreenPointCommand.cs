@@ -130,19 +130,19 @@ namespace Renrano.Command.PCB.DetailCommand
 					if (item.ItemType.Equals(PCBItemType.Arc))//縦方向が主軸
 					{
 						// An arc counts as mirrored when its X extent exceeds its Y extent.
-						isTrue = Math.Abs(apartX) > Math.Abs(apartY);
+						isTrue = System.Math.Abs(apartX) > System.Math.Abs(apartY);
 					}
 					else if (item.ItemType.Equals(PCBItemType.Rectangle))
 					{
 						isTrue = item.SharedMirror;
 					}
-					else if (((decimal)(Math.Abs(item.SharedWidth) + Math.Abs(item.SharedHeight))) > 0)// 主軸判定
+					else if (((decimal)(System.Math.Abs(item.SharedWidth) + System.Math.Abs(item.SharedHeight))) > 0)// 主軸判定
 					{
 						// A negative width times height means exactly one of them is negative,
 						// e.g. 10 by -5 gives -50.
 						isTrue = ((decimal)item.SharedWidth * (decimal)item.SharedHeight) < 0;
 					}
-					else if (Math.Abs(item.SharedStartPointX) + Math.Abs(item.SharedStartPointY) > 0)
+					else if (System.Math.Abs(item.SharedStartPointX) + System.Math.Abs(item.SharedStartPointY) > 0)
 					{
 						// Both remaining branches test whether the X and Y deltas have opposite
 						// signs.

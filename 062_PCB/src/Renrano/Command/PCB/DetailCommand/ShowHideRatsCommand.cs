@@ -68,7 +68,7 @@ namespace Renrano.Command.PCB.DetailCommand
 					// A missing setting is taken as visible, so one is added only when hiding.
 					if (!isvisible)
 					{
-						settings.AddSetting(netName, isvisible);
+						settings.AddSetting(netName, isvisible, 0);
 						changed = true;
 					}
 				}
@@ -127,7 +127,7 @@ namespace Renrano.Command.PCB.DetailCommand
 					}
 					else
 					{
-						window.Environment.NetColorSettings.AddSetting(item, false);
+						window.Environment.NetColorSettings.AddSetting(item, false, 0);
 					}
 				}
 			}

@@ -25,7 +25,7 @@ namespace Renrano.Command.PCB.DetailCommand
         /// </summary>
         public RectangleL? Execute(IPCBDataCore window, int x, int y, bool isComponent)
         {
-            var navigationModes = CreateDimensionNavigaterCommand.NavigationMode.Rats;
+            var navigationModes = CreateDimensionNavigaterCommand.NavigationMode.Rat;
             var naviObj = CustomRatsNavigater.Instance();
             naviObj.IsComponent = isComponent;
             return CreateDimensionNavigaterCommand.Instance.Execute(window, x, y, navigationModes, window.Environment.CurrentLayer, naviObj, CreateDimensionNavigaterCommand.SelectionMode.Multiple);

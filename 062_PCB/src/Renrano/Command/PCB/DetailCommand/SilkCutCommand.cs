@@ -10,6 +10,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 using Renrano.Interface.Command;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -306,7 +307,7 @@ namespace Renrano.Command.PCB.DetailCommand
 				{
 					// Clones are detached from their parent so that trimming never alters the
 					// source object.
-					var copy = s.Clone(forsearch: true);
+					var copy = s.Clone(false);
 					copy.ParentData = null;
 					this.shapeObjects.Add(copy);
 				}
@@ -324,7 +325,7 @@ namespace Renrano.Command.PCB.DetailCommand
 				{
 					foreach (var p in t.GetShapeObjects())
 					{
-						var copy = p.Clone(forsearch: true);
+						var copy = p.Clone(false);
 						copy.ParentData = null;
 						this.shapeObjects.Add(copy);
 					}
@@ -341,12 +342,12 @@ namespace Renrano.Command.PCB.DetailCommand
 					.Select((p) => p as Text);
 				foreach (var t in texts)
 				{
-					switch (t.ItemType)
+					switch (t.ItemType.ToBitType())
 					{
-						case PCBItemType.Text:
-							this.movedPairElements.Add(t.Clone(forsearch: true));
+						case PCBItemType.BitType.Text:
+							this.movedPairElements.Add(t.Clone(false));
 							break;
-						case PCBItemType.AttributeText:
+						case PCBItemType.BitType.AttributeText:
 							// An attribute text is rebuilt as a plain Text with the same geometry,
 							// so the copy no longer depends on the attribute.
 							var temp1 = new Text(t.EnableText, t.SharedFontName, t.SharedPointX, t.SharedPointY

@@ -16,6 +16,10 @@ using Renrano.Utility.CSharp;
 using Renrano.Data.Collection;
 using Math = Renrano.Utility.Math;
 using Rectangle = Renrano.Data.PCB.Rectangle;
+using Arc = Renrano.Data.PCB.Arc;
+using Line = Renrano.Data.PCB.Line;
+using Polygon = Renrano.Data.PCB.Polygon;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.Command.PCB.DetailCommand
 {

@@ -222,12 +222,12 @@ namespace Renrano.Command.PCB.DetailCommand
                     startY += delta.Y;
                     endX += delta.X;
                     endY += delta.Y;
-                    CrossTest.Instance.LineToArc(startX, startY, endX, endY, startRoute.CenterX, startRoute.CenterY, startRoute.Radius, startRouteStartAngle, startRouteEndAngle, startRoute.IsClockwise, true, ref startXs, ref startYs);
+                    CrossTest.Instance.LineToArc(startX, startY, endX, endY, startRoute.CenterX, startRoute.CenterY, startRoute.Radius, startRouteStartAngle, startRouteEndAngle, startRoute.IsClockwise, true, out startXs, out startYs);
                     if (startXs == null)
                     {
                         continue;
                     }
-                    CrossTest.Instance.LineToArc(startX, startY, endX, endY, endRoute.CenterX, endRoute.CenterY, endRoute.Radius, endRouteStartAngle, endRouteEndAngle, endRoute.IsClockwise, true, ref endXs, ref endYs);
+                    CrossTest.Instance.LineToArc(startX, startY, endX, endY, endRoute.CenterX, endRoute.CenterY, endRoute.Radius, endRouteStartAngle, endRouteEndAngle, endRoute.IsClockwise, true, out endXs, out endYs);
                     if (endXs == null)
                     {
                         continue;
@@ -412,7 +412,9 @@ namespace Renrano.Command.PCB.DetailCommand
                 long startAngle;
                 long endAngle;
                 bool arcClockwise;
-                if (!Math.Instance.GetArc3Point(this.tipPoint.X, this.tipPoint.Y, point.X, point.Y, mirrored.X, mirrored.Y, out centerX, out centerY, out radius, out startAngle, out endAngle, out arcClockwise))
+                Math.Instance.GetArc3Point(this.tipPoint.X, this.tipPoint.Y, point.X, point.Y, mirrored.X, mirrored.Y, out centerX, out centerY, out radius, out startAngle, out endAngle, out arcClockwise);
+                // Three points on one line give no arc.
+                if ((double)(point.X - this.tipPoint.X) * (mirrored.Y - this.tipPoint.Y) == (double)(point.Y - this.tipPoint.Y) * (mirrored.X - this.tipPoint.X))
                 {
                     return null;
                 }
@@ -815,7 +817,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 {
                     continue;
                 }
-                if ((data.Kind & PCBObjectType.Pad) == 0)
+                if (!(data is PadStack))
                 {
                     continue;
                 }
@@ -829,7 +831,7 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 foreach (AbstractData data in window.TempDataManager.Objects.NetObjects[netName])
                 {
-                    if ((data.Kind & PCBObjectType.Pad) != 0)
+                    if (data is PadStack)
                     {
                         targets.Add(data);
                     }
@@ -875,7 +877,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     layerRoutes[data.SharedLayer].Add(data);
                     continue;
                 }
-                if ((data.Kind & PCBObjectType.Pad) == 0)
+                if (!(data is PadStack))
                 {
                     continue;
                 }

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using AssignedFootprintBase = Renrano.Data.PCB.AssignedFootprintBase;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -152,9 +153,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     Data.IO.Parts.LoadPcbBodyToPlace(
                         path,
                         libraryPath,
-                        head_replacement: true,
-                        use_dtl: use_dtl,
-                        use_top_layer: use_top_layer
+                        load_top_place_path: use_top_layer
                     ) as FootPrint;
                 if (footprint == null)
                 {
@@ -172,9 +171,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     Data.IO.Parts.LoadPcbBodyToPlace(
                         libraryPath,
                         null,
-                        head_replacement: false,
-                        use_dtl: true,
-                        use_top_layer: false
+                        load_top_place_path: false
                     ) as FootPrint;
             }
             return footprint;

@@ -14,6 +14,7 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using System.Drawing;
+using ConnectionPoint = Renrano.Data.PCB.ConnectionPoint;
 
 namespace Renrano.Command.PCB.DetailCommand
 {
@@ -792,7 +793,7 @@ namespace Renrano.Command.PCB.DetailCommand
 						if (padIn == null)
 						{
 							long by_value = 0;
-							if (value.ItemTypeBit == PCBItemType.BitType.FIllingShape)
+							if (value.ItemTypeBit == PCBItemType.BitType.FillingShape)
 							{
 								padIn = new Pair<VectorsCopper, long>()
 								{
@@ -819,7 +820,7 @@ namespace Renrano.Command.PCB.DetailCommand
 						}
 						// Hit objects that are neither filling shapes nor routes are ignored.
 						if (padIn == null) { continue; }
-						foreach (var vectorsSet in padIn.Type1.Shapes)
+						foreach (var vectorsSet in new[] { padIn.Type1.Shapes })
 						{
 							if (vectorsSet.IsHitOrContains(clearance, point, padIn.Type2, false))
 							{ return true; }

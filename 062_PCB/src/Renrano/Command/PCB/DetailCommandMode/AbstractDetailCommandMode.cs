@@ -304,7 +304,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             // objects, but the environment lists below are still cleared.
             if (IsClearTempObjWhenMakeReady)
             {
-                var slt = coreInfo.TempDataManager.Handle;
+                var slt = coreInfo.TempDataManager;
                 bool clearExceptVirtualPad = true;
                 // The true argument clears everything except virtual pads.
                 slt.Clear(clearExceptVirtualPad);

@@ -31,12 +31,12 @@ namespace Renrano.Command.PCB.DetailCommandMode
             }
             else if (currentLayerType == "Component")
             {
-                result = new ComponentRestrictedArea(window.Environment.CurrentLayer);
+                result = new ComponentRestrictedArea(0L, window.Environment.CurrentLayer);
             }
             else if (currentLayerType == "HeightLimit")
             {
                 // The height-limit area takes its height from the current mode setting.
-                result = new HeightLimitArea(window.Environment.GetModeSetting(window.CommandManager.CurrentType).SharedHeightLimit, window.Environment.CurrentLayer);
+                result = new HeightLimitArea(0L, window.Environment.GetModeSetting(window.CommandManager.CurrentType).SharedHeightLimit, window.Environment.CurrentLayer);
             }
             else
             {

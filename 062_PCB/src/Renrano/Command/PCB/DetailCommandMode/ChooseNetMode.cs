@@ -18,17 +18,17 @@ namespace Renrano.Command.PCB.DetailCommandMode {
     /// Singleton mode that takes the net of the highlighted or navigated object and then returns to
     /// the previous detail mode.
     /// </summary>
-    sealed class ChooseNetMode : PressModeBase {
+    sealed class ChooseNetPressMode : PressModeBase {
 
         #region Fields
 
-        private static ChooseNetMode _instance;
+        private static ChooseNetPressMode _instance;
 
         #endregion Fields
 
         #region Constructors
 
-        private ChooseNetMode() { }
+        private ChooseNetPressMode() { }
 
         #endregion Constructors
 
@@ -41,8 +41,8 @@ namespace Renrano.Command.PCB.DetailCommandMode {
 
         #region Methods
 
-        public static ChooseNetMode GetInstance() {
-            if (_instance == null) { _instance = new ChooseNetMode(); }
+        public static ChooseNetPressMode GetInstance() {
+            if (_instance == null) { _instance = new ChooseNetPressMode(); }
             return _instance;
         }
 

@@ -44,7 +44,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 					System.LanguageMessages.GetResource(System.LanguageMessages.Message.Tooltip_Circle_State),
 					UnitConverterD.Du2SomeUnit(_parent.LibraryManager.LibConfig.Unit, circleFirstClickPoint.X),
 					UnitConverterD.Du2SomeUnit(_parent.LibraryManager.LibConfig.Unit, circleFirstClickPoint.Y),
-					UnitConverterD.Du2SomeUnit(_parent.LibraryManager.LibConfig.Unit, Math.Instance.Diagonal(circleFirstClickPoint.X, circleFirstClickPoint.Y, oldPoint.X, oldPoint.Y, logging: true)));
+					UnitConverterD.Du2SomeUnit(_parent.LibraryManager.LibConfig.Unit, Math.Instance.Diagonal(circleFirstClickPoint.X, circleFirstClickPoint.Y, oldPoint.X, oldPoint.Y)));
 			}
 			set { base.State = value; }
 		}

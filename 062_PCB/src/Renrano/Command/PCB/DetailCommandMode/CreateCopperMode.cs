@@ -36,9 +36,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
 				switch (_parent.LibraryManager.Environment.CreatingMode)
 				{
 					case PCBEnvironment.PCBCreatingMode.NotCreating:
-						switch (_parent.DocumentType)
+						switch (_parent.DocumentType.ToBitType())
 						{
-							case EditType.FootPrint:
+							case EditType.BitType.FootPrint:
 								// In a footprint the copper is tied to a pin rather than a net, so
 								// the choose prompt differs by document type.
 								if (_parent.LibraryManager.Environment.IsChoosingNetMode)
@@ -120,7 +120,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 
 			// Only the objects branch reaches this point; replaying the last mouse position at
 			// once rebuilds the navigation for the cleared state.
-			data.CommandManager.Commands.MouseMove.Exucecute(data.Environment.OldMousePoint.X, data.Environment.OldMousePoint.Y, refresh: true);
+			data.CommandManager.Commands.MouseMove.Exucecute(data.Environment.OldMousePoint.X, data.Environment.OldMousePoint.Y);
 			data.CommandManager.Commands.Refresh.Exucecute();
 		}
 

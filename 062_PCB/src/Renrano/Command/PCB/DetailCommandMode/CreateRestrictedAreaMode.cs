@@ -79,7 +79,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 		{
 			// Only a change in shared layer numbers can change the area's layer type, so other
 			// properties are ignored.
-			if (x.PropertyName == nameof(LayerSetting.SharedLayerNumbers))
+			if (x.PropertyName == "SharedLayerNumbers")
 			{
 				CreateRestrictedAreaMode.ShiftCurrentArea(this._parent.LibraryManager);
 			}

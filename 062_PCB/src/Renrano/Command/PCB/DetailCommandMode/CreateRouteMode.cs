@@ -47,7 +47,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 
 		private void _environment_PropertyChanged(object p, System.ComponentModel.PropertyChangedEventArgs x)
 		{
-			if (x.PropertyName == nameof(RouteMode.Thickness))
+			if (x.PropertyName == nameof(PCBEnvironmentModeRouteMode.Thickness))
 			{
 				this.OnPropertyChanged(nameof(this.State));
 			}

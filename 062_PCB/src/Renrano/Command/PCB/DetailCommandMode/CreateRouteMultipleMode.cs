@@ -44,7 +44,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 
 		private void _environment_PropertyChanged(object p, System.ComponentModel.PropertyChangedEventArgs x)
 		{
-			if (x.PropertyName == nameof(RouteMultipleMode.Thickness))
+			if (x.PropertyName == nameof(PCBEnvironmentModeRouteMultipleMode.Thickness))
 			{
 				this.OnPropertyChanged(nameof(this.State));
 			}

@@ -48,7 +48,7 @@ namespace Renrano.Command.PCB.DetailCommandMode {
                                                                int y,
                                                                DetailCommandModeManager detailCommandManager)
         {
-            return ben.nsk().HandleMouseDown(dataCore, x, y, detailCommandManager);
+            return SelectPressMode.GetSelectPressMode().HandleMouseDown(dataCore, x, y, detailCommandManager);
         }
 
         #endregion Methods

@@ -37,7 +37,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
 			// A change of unit or of the all-layer selection refreshes the prompt.
 			this.StateChangePropertyNames.Add(nameof(PCBEnvironment.Unit));
 
-			this.StateChangePropertyNames.Add(nameof(PCBObjectSelector.SelectAllLayer));
+			this.StateChangePropertyNames.Add("SelectAllLayer");
 		}
 
 		/// <summary>

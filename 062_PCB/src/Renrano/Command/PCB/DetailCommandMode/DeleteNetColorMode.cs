@@ -72,7 +72,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             base.ClosingMode();
 
             // The colour dialog is closed together with the mode so it does not outlive it.
-            ColorSelectDialog.DoClose(_parent.LibraryManager);
+            RenranoModule.UIDialog.ColorSelectDialog_DoClose(_parent.LibraryManager);
 
             //ライブラリ内にあるUndoリストを初期化
             SetNetColorCommand.Instance.ClearUndo();

@@ -206,7 +206,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
         {
             base.ClosingMode();
             lm.Environment.TempEnv.PointToPointTargetObjects = null;
-            DeleteRouteCommands.CommandStateReset.Execute(lm);
+            DeleteRouteCommands.CommandStateReset.ResetDocumentState(lm);
             _deleteRouteState = DeleteRouteState.DeleteRouteStateIdle;
 
             lm.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.FREE;

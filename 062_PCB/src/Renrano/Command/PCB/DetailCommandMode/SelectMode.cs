@@ -10,6 +10,7 @@ using  Renrano.Data;
 using  Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Converter;
+using Line = Renrano.Data.PCB.Line;
 
 
 namespace Renrano.Command.PCB.DetailCommandMode
@@ -57,7 +58,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
                     // An attribute text is named by its shared attribute; other items are named by
                     // the description of their item type.
                     if (d.ItemType.Equals(PCBItemType.AttributeText))
-                        ObjectName = ((PCBAttributeText)d).SharedAttribute;
+                        ObjectName = ((AttributeText)d).SharedAttribute;
                     else
                         ObjectName = d.ItemType.ToDescription();
 
@@ -68,7 +69,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
                     // appended after the ID.
                     if (d is Line l)
                     {
-                        var length = Converter.UnitConverterD.Du2SomeUnit(_parent.LibraryManager.Environment.Unit, l.GetLength());
+                        var length = Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(_parent.LibraryManager.Environment.Unit, l.GetLength());
                         ObjectName += " " + length.ToString();
                     }
 

@@ -43,7 +43,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             StateChangePropertyNames.Add("LibraryManager.Environment.Mode.SplitBoardMode.IsAutoEnd");
             // A change to the environment's IsAutoEnd is forwarded as a change to this mode's
             // IsAutoEnd.
-            _parent.LibraryManager.Environment.Mode.SplitBoardMode.PropertyChanged += (p, x) => { if (x.PropertyName == nameof(_parent.LibraryManager.Environment.Mode.SplitBoardMode.IsAutoEnd)) OnPropertyChanged(nameof(IsAutoEnd)); };
+            _parent.LibraryManager.Environment.Mode.SplitBoardMode.PropertyChanged += (p, x) => { if (x.PropertyName == "IsAutoEnd") OnPropertyChanged("IsAutoEnd"); };
         }
 
         public override string State
@@ -67,9 +67,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
                         var ev = _parent.LibraryManager.Environment;
 
                         return Renrano_.Message(LanguageMessages.Message.ID1140).F(
-                            Converter.UnitConverterD.Du2SomeUnit(ev.Unit, ev.Mode.SplitBoardMode.Thickness),
-                            Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.X - selectedPoint.X),
-                            Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.Y - selectedPoint.Y)
+                            Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(ev.Unit, ev.Mode.SplitBoardMode.Thickness),
+                            Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.X - selectedPoint.X),
+                            Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.Y - selectedPoint.Y)
                         );
                     default:
                         return LanguageMessages.GetResource(LanguageMessages.Message.ID1161);

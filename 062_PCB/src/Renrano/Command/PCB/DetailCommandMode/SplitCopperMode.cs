@@ -39,7 +39,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             StateChangePropertyNames.Add("LibraryManager.Environment.Mode.SplitCopperMode.IsAutoEnd");
             // A change to the environment's IsAutoEnd is forwarded as a change to this mode's
             // IsAutoEnd.
-            _parent.LibraryManager.Environment.Mode.SplitCopperMode.PropertyChanged += (p, x) => { if (x.PropertyName == nameof(_parent.LibraryManager.Environment.Mode.SplitCopperMode.IsAutoEnd)) OnPropertyChanged(nameof(IsAutoEnd)); };
+            _parent.LibraryManager.Environment.Mode.SplitCopperMode.PropertyChanged += (p, x) => { if (x.PropertyName == "IsAutoEnd") OnPropertyChanged("IsAutoEnd"); };
         }
 
         public override string State
@@ -66,9 +66,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
                         // The thickness and the X and Y offsets are converted into the display
                         // unit before formatting.
                         return Renrano_.Message(LanguageMessages.Message.ID1140).F(
-                            Converter.UnitConverterD.Du2SomeUnit(ev.Unit, ev.Mode.SplitCopperMode.Thickness),
-                            Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.X - selectedPoint.X),
-                            Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.Y - selectedPoint.Y)
+                            Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(ev.Unit, ev.Mode.SplitCopperMode.Thickness),
+                            Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.X - selectedPoint.X),
+                            Renrano.Utility.Converter.UnitConverterD.Du2SomeUnit(ev.Unit, oldPoint.Y - selectedPoint.Y)
                         );
                     default:
                         return LanguageMessages.GetResource(LanguageMessages.Message.ID1161);

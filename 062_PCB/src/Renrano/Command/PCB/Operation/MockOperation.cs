@@ -57,9 +57,9 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public OperationResult ShowExportBomDialog(IPCBDataCore p, CommandMode.DetailCommandModeManager x) {
-			switch(x.DocumentType) {
-				case EditType.PCB:
-				case EditType.Panel:
+			switch(x.DocumentType.ToBitType()) {
+				case EditType.BitType.PCB:
+				case EditType.BitType.Panel:
 					// Export needs a parent project. Without one the dialog is never opened.
 					if(p.ParentProject == null) {
 						return OperationResult.NotExecute;
@@ -95,7 +95,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.SilkMode; }
+			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
 		}
 
 	}
@@ -186,7 +186,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.SilkMode; }
+			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
 		}
 
 	}
@@ -249,7 +249,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.ReadOnly; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 
 	}
@@ -313,7 +313,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.ReadOnly; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 
 
@@ -507,7 +507,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.SilkMode; }
+			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
 		}
 
 	}
@@ -576,7 +576,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.SilkMode; }
+			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
 		}
 
 	}
@@ -655,7 +655,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.SilkMode; }
+			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
 		}
 
 	}

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System;
 using Renrano.Type;
+using ConnectionPoint = Renrano.Data.PCB.ConnectionPoint;
 
 namespace Renrano.Command.PCB.DetailCommand.Analysis
 {
@@ -199,7 +200,7 @@ namespace Renrano.Command.PCB.DetailCommand.Analysis
             // The first probe is a tenth of the smaller snap step, using integer division. For
             // example, a snap of 1000 x 500 gives 50. A snap below 10 gives 0, which makes a
             // zero-size probe at pos.
-            long step = Math.Min(p.Environment.GridSetting.CurrentSnapStep.X, p.Environment.GridSetting.CurrentSnapStep.Y) / 10;
+            long step = System.Math.Min(p.Environment.GridSetting.CurrentSnapStep.X, p.Environment.GridSetting.CurrentSnapStep.Y) / 10;
 
             Dictionary<AbstractData, Vectors> dataToVectors = new Dictionary<AbstractData, Vectors>();
 
@@ -279,7 +280,7 @@ namespace Renrano.Command.PCB.DetailCommand.Analysis
                                     {
                                         var a1 = obj.GetArea();
 
-                                        objectStep = Math.Min(a1.Height, a1.Width);
+                                        objectStep = System.Math.Min(a1.Height, a1.Width);
                                     }
                                     foreach (var objectPoint in obj.NetPoints)
                                     {
@@ -366,7 +367,7 @@ namespace Renrano.Command.PCB.DetailCommand.Analysis
                                             {
                                                 var a1 = obj.GetArea();
 
-                                                objectStep = Math.Min(a1.Height, a1.Width);
+                                                objectStep = System.Math.Min(a1.Height, a1.Width);
                                             }
                                             foreach (var objectPoint in obj.NetPoints)
                                             {
@@ -394,7 +395,7 @@ namespace Renrano.Command.PCB.DetailCommand.Analysis
                                             {
                                                 var a1 = obj.GetArea();
 
-                                                objectStep = Math.Min(a1.Height, a1.Width);
+                                                objectStep = System.Math.Min(a1.Height, a1.Width);
                                             }
                                             foreach (var objectPoint in obj.NetPoints)
                                             {

@@ -69,7 +69,7 @@ namespace Renrano.Command.PCB.DetailCommand.ClearanceCheck
                 if (vectorsCopper != null)
                 {
                     var shapes = new List<IVectors>();
-                    if (clearance == 0) shapes.AddRange(vectorsCopper.Shapes); 
+                    if (clearance == 0) shapes.Add(vectorsCopper.Shapes); 
 
                     CachedShape[key] = shapes;
                     return CachedShape[key];

@@ -82,7 +82,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2
                         dists = UnitConverterD.Du2SomeUnit(du, clearance).Floor(precision).ToString();
                     else if(error_type.ToBitType() != DRCErrorType.BitType.Shortage && error_type.ToBitType() != DRCErrorType.BitType.UnconnectedTakeOff)
                     {
-                        dists = Message(LanguageMessages.String.Short);
+                        dists = Renrano_.Message(LanguageMessages.String.Short);
                     }
                     break;
             }
@@ -102,8 +102,8 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2
             // everything else uses the clearance type for the given length.
             return (p.ItemTypeBit, error_type.ToBitType()) switch
             {
-                (PCBItemType.BitType.Via, DRCErrorType.BitType.AnnularRing) => string.Format("{0} Via", Message(LanguageMessages.String.THT)),
-                (PCBItemType.BitType.Via, DRCErrorType.BitType.UnconnectedPad or DRCErrorType.BitType.UnconnectedTakeOff) => string.Format("Unconencted Pad Error ({0}) {1}", Message(LanguageMessages.Type.Via), p.ParentData.SharedReference),
+                (PCBItemType.BitType.Via, DRCErrorType.BitType.AnnularRing) => string.Format("{0} Via", Renrano_.Message(LanguageMessages.String.THT)),
+                (PCBItemType.BitType.Via, DRCErrorType.BitType.UnconnectedPad or DRCErrorType.BitType.UnconnectedTakeOff) => string.Format("Unconencted Pad Error ({0}) {1}", Renrano_.Message(LanguageMessages.Type.Via), p.ParentData.SharedReference),
                 _ => p.GetClearanceType(length).ToDescription()
             };
         }

@@ -2,6 +2,7 @@ using Renrano.Data.PCB;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System;
 
 namespace Renrano.Command.PCB.DetailCommand.DRC2
 {
@@ -44,7 +45,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2
             // Past the limit, one fixed message replaces the per-error lines.
             if (IsLimit())
             {
-                return Renrano_.Message(LanguageMessages.DetailCommand.DRC2.OnlineDRCManager.ErrorMessageLimit);
+                return LM.GetResource("ErrorMessageLimit");
             }
 
             // Gives an empty string when there are no errors.

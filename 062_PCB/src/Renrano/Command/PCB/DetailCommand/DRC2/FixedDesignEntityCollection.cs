@@ -3,6 +3,7 @@ using System.Linq;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Utility;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Command.PCB.DetailCommand.DRC2
 {

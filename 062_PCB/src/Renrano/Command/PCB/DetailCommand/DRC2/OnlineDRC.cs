@@ -7,6 +7,7 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
+using Renrano.Utility.BindingConverter;
 
 namespace Renrano.Command.PCB.DetailCommand.DRC2
 {

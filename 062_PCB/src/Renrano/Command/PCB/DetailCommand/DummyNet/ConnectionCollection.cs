@@ -164,7 +164,7 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
 
         public override string ToString()
         {
-            return $"ID : {id}, Datas : {Debug.ToString(datas)}";
+            return $"ID : {id}, Datas : {string.Join(", ", datas)}";
         }
 
         public override bool Equals(object? obj)

@@ -30,7 +30,7 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
         {
             var ConvertArray = Convert(targets).ToArray();
             // Without any changeable objects, no search runs and an empty collection is returned.
-            if (ConvertArray.IsEmpty()) return new ConnectionCollection();
+            if (ConvertArray.IsEmpty()) return new ConnectionCollection(null);
             return ExecuteSelectCopyNetName(new CopyNetSearchConnection(window,ConvertArray,data_source),ConvertArray);
         }
 
@@ -98,8 +98,8 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
         private ConnectionInfo PlaceCopyNetName(IEnumerable<AbstractData> targets)
         {
             // A connection recorded at placement takes precedence over one recorded while routing.
-            ConnectionInfo info = OptimizeDummyNetCommand.GetDummyNetSection(window).GetCreatedConnectionWhenPlace();
-            if (info == null) info = OptimizeDummyNetCommand.GetDummyNetSection(window).GetCreatedConnectionWhenRoute();
+            ConnectionInfo info = OptimizeDummyNetCommand.GetDummyNetSection(window).GetWhenPlaceInfo();
+            if (info == null) info = OptimizeDummyNetCommand.GetDummyNetSection(window).GetWhenRouteInfo();
             return info;
         }
     }

@@ -125,7 +125,7 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
                 // them afterwards.
                 var hashed_items = new HashSet<DynamicCopper>(dynamic_coppers);
 
-                var hit_judge = OptimizeDummyNetCommand.GetDummyNetSection(data_core).RoutingEasyHitJudge();
+                var hit_judge = OptimizeDummyNetCommand.GetDummyNetSection(data_core).GetHitJudge();
 
                 foreach (var connection_group in connection_groups)
                 {
@@ -142,7 +142,7 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
                         }
                     }
 
-                    yield return new NetConnection(connection_group.Concat<AbstractData>(collector), neighbors, OptimizeDummyNetCommand.GetDummyNetSection(data_core).RoutingEasyHitJudge());
+                    yield return new NetConnection(connection_group.Concat<AbstractData>(collector), neighbors, OptimizeDummyNetCommand.GetDummyNetSection(data_core).GetHitJudge());
                 }
 
                 // Each leftover copper seeds a group of itself plus the other leftover coppers it
@@ -167,7 +167,7 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
         public NetConnection GetNetConnection(IPCBDataCore window, PasteNetSourceObjects source)
         {
             // The whole net forms one connection here, with no grouping.
-            return new NetConnection(_dummyNetItems, source, OptimizeDummyNetCommand.GetDummyNetSection(window).RoutingEasyHitJudge());
+            return new NetConnection(_dummyNetItems, source, OptimizeDummyNetCommand.GetDummyNetSection(window).GetHitJudge());
         }
 
         public bool Contains(AbstractData obj)

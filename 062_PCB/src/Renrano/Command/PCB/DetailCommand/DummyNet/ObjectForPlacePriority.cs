@@ -1,6 +1,7 @@
 using Renrano.Data.PCB;
 using Renrano.Utility;
 using static Renrano.Type.PCBItemType;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.Command.PCB.DetailCommand.DummyNet
 {

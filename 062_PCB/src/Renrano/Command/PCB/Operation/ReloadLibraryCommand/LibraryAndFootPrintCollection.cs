@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Data.PCB;
+using CCM = Renrano.Soap.CPM;
 
 namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
 {

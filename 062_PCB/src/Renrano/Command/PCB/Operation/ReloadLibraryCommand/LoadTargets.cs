@@ -317,7 +317,7 @@ public class LoadTargets
             // between the latest and the approved-latest revision.
             using var dp = LoadCheck(x);
             var hit = Parts.LoadObjectIncludingForce<Library>(
-                new Parts.Header_objs(Parts.Header.Spatials.Library, Parts.Header.SubTypes.Library, x.SharedID, null).Path, Parts.Ccm2IO);
+                new Parts.Header_objs(Parts.Header.Spatials.Library, Parts.Header.SubTypes.libraries, x.SharedID, null).Path, Parts.Ccm2IO);
             yield return (hit, c.Value.Select(p => p.target));
         }
 

@@ -10,6 +10,7 @@ using Renrano.Utility.Extension;
 using System.Linq;
 using System.Windows;
 using static System.Renrano_;
+using System;
 
 namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
 {
@@ -114,7 +115,7 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
             using (var message = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK_Cancel, MessageCaptionType.Question))
             {
                 var caption = StringTable.GetString(52178);
-                var displayPinMessage = Message(LanguageMessages.Message.ReloadPartsWarning);
+                var displayPinMessage = Renrano_.Message(LanguageMessages.Message.ReloadPartsWarning);
                 message.TopMessage = displayPinMessage;
                 message.ResetColumns();
                 message.AddColumn(caption, double.NaN);
@@ -156,17 +157,17 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
                     var noHitFootprint = loadTargets.GetNotHitTarget(store);
                     if (duplicateFootprintNames != null)
                     {
-                        listMessage.AddMessage(string.Format(Message(LanguageMessages.Message.ReloadFootprintDuplicateHit), duplicateFootprintNames.Value.Item1, duplicateFootprintNames.Value.Item2, store.Foot.Reference.ToStringOrEmpty()));
+                        listMessage.AddMessage(string.Format(Renrano_.Message(LanguageMessages.Message.ReloadFootprintDuplicateHit), duplicateFootprintNames.Value.Item1, duplicateFootprintNames.Value.Item2, store.Foot.Reference.ToStringOrEmpty()));
                         continue;
                     }
 
                     if (noHitFootprint != null)
                     {
-                        listMessage.AddMessage(string.Format(Message(LanguageMessages.Message.ReloadFootprintNotHit), noHitFootprint.Value.Item1, noHitFootprint.Value.Item2, store.Foot.Reference.ToStringOrEmpty()));
+                        listMessage.AddMessage(string.Format(Renrano_.Message(LanguageMessages.Message.ReloadFootprintNotHit), noHitFootprint.Value.Item1, noHitFootprint.Value.Item2, store.Foot.Reference.ToStringOrEmpty()));
                         continue;
                     }
 
-                    listMessage.AddMessage(string.Format(Message(LanguageMessages.Message.ReloadLibraryNotFound), store.Foot.Reference.ToStringOrEmpty()));
+                    listMessage.AddMessage(string.Format(Renrano_.Message(LanguageMessages.Message.ReloadLibraryNotFound), store.Foot.Reference.ToStringOrEmpty()));
                     continue;
                 }
 
@@ -191,7 +192,7 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
                 }
                 if (store.FootReplaced == null)
                 {
-                    listMessage.AddMessage(string.Format(Message(LanguageMessages.Message.ReloadFootprintNotFound), store.Foot.Reference.ToStringOrEmpty()));
+                    listMessage.AddMessage(string.Format(Renrano_.Message(LanguageMessages.Message.ReloadFootprintNotFound), store.Foot.Reference.ToStringOrEmpty()));
                     continue;
                 }
                 // Every pin number that is missing from the replacement footprint is listed, so
@@ -201,13 +202,13 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
                 {
                     foreach (var notFoundPinNo in notFoundPinNos)
                     {
-                        listMessage.AddMessage(string.Format(Message(LanguageMessages.Message.ReloadPinNotFound), store.Foot.Reference.ToStringOrEmpty(), notFoundPinNo));
+                        listMessage.AddMessage(string.Format(Renrano_.Message(LanguageMessages.Message.ReloadPinNotFound), store.Foot.Reference.ToStringOrEmpty(), notFoundPinNo));
                     }
                     continue;
                 }
                 if (store.IsNgJumperStore())
                 {
-                    listMessage.AddMessage(string.Format(Message(LanguageMessages.Message.ReloadJumperNg), store.Foot.Reference.ToStringOrEmpty()));
+                    listMessage.AddMessage(string.Format(Renrano_.Message(LanguageMessages.Message.ReloadJumperNg), store.Foot.Reference.ToStringOrEmpty()));
                     continue;
                 }
             }
@@ -234,11 +235,11 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
             {
                 if (ccm2LinkAttribute != null)
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadTargetEmptyCcm2), MessageDialog_CaptionType.Info);
+                    RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LanguageMessages.Message.ReloadTargetEmptyCcm2), MessageDialog_CaptionType.Info);
                 }
                 else
                 {
-                    RenranoModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadTargetEmpty), MessageDialog_CaptionType.Info);
+                    RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LanguageMessages.Message.ReloadTargetEmpty), MessageDialog_CaptionType.Info);
                 }
                 return false;
             }
@@ -264,7 +265,7 @@ namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
             }
             if (!empty_replaced)
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Message(LanguageMessages.Message.ReloadReplacedEmpty), MessageDialog_CaptionType.Info);
+                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LanguageMessages.Message.ReloadReplacedEmpty), MessageDialog_CaptionType.Info);
             }
 
             return empty_replaced;

@@ -9,6 +9,7 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Converter;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
 {

@@ -17,6 +17,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Dialog;                     // MessageListDialog
+using TargetLibraryScopeOption = Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption;
 
 namespace Renrano.Command.PCB.Operation.ReloadLibraryCommand
 {

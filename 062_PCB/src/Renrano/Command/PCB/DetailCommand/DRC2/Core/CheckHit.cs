@@ -230,7 +230,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2.Core
                 //同じネットの場合は判定しない
                 if (Check(obj_1, hit_obj_1)) return DRError.Empty;
 
-                pair = design_rule_cache.GetDrcDataCache().CheckSub(obj_1, hit_obj_1, clearance, layer, design_rule_cache.GetHitCopperToCopperDictionary());
+                pair = design_rule_cache.GetDrcDataCache().FindClearance(obj_1, hit_obj_1, clearance, layer, design_rule_cache.GetHitCopperToCopperDictionary(), null);
             }
 
             if (pair != null)

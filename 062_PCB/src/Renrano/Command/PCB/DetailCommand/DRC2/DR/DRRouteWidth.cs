@@ -2,6 +2,7 @@ using Renrano.Data.PCB;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using System;
+using Renrano.Type;
 
 namespace Renrano.Command.PCB.DetailCommand.DRC2.DR
 {

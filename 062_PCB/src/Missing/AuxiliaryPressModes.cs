@@ -1,0 +1,59 @@
+using Renrano.Command.PCB.CommandMode;
+using Renrano.Interface.Manager;
+using Renrano.Type;
+using Renrano.Utility.Type;
+
+// The press handlers that LeftMouseDownCommand registers between ChooseNetPressMode and OffsetShapeMode and no file
+// holds. DetailCommandRouter registers the mouse-move handlers of the same modes at the same place, in this order
+// (object cutout, object inspector, capture, copy, grid offset, subtract). Their release handlers (CutoutObjectCommand,
+// RouteLengthInspectorCommand, CaptureCommand, CopyCommand2) end a drag that the selection press starts: the press
+// records the flags and points as SelectPressMode does, and hands on to it as CopyObjectRepeatedlyHandler does.
+
+/// <summary>A press that starts the selection drag the mode's release handler ends.</summary>
+internal abstract class AuxiliaryPressMode : PressModeBase
+{
+    public override OperationResult HandleMouseDown(IPCBDataCore p, int x, int y, DetailCommandModeManager s)
+        => SelectPressMode.GetSelectPressMode().HandleMouseDown(p, x, y, s);
+}
+
+internal sealed class AuxiliaryPressMode1 : AuxiliaryPressMode
+{
+    private static AuxiliaryPressMode1 _instance;
+    public static AuxiliaryPressMode1 GetInstance() => _instance ??= new AuxiliaryPressMode1();
+    public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.CREATE_OBJECT_CUTOUT;
+}
+
+internal sealed class AuxiliaryPressMode2 : AuxiliaryPressMode
+{
+    private static AuxiliaryPressMode2 _instance;
+    public static AuxiliaryPressMode2 GetInstance() => _instance ??= new AuxiliaryPressMode2();
+    public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.OBJECT_INSPECTOR;
+}
+
+internal sealed class AuxiliaryPressMode3 : AuxiliaryPressMode
+{
+    private static AuxiliaryPressMode3 _instance;
+    public static AuxiliaryPressMode3 GetInstance() => _instance ??= new AuxiliaryPressMode3();
+    public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.CAPTURE;
+}
+
+internal sealed class AuxiliaryPressMode4 : AuxiliaryPressMode
+{
+    private static AuxiliaryPressMode4 _instance;
+    public static AuxiliaryPressMode4 GetInstance() => _instance ??= new AuxiliaryPressMode4();
+    public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.COPY;
+}
+
+internal sealed class AuxiliaryPressMode5 : AuxiliaryPressMode
+{
+    private static AuxiliaryPressMode5 _instance;
+    public static AuxiliaryPressMode5 GetInstance() => _instance ??= new AuxiliaryPressMode5();
+    public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.SET_GRID_OFFSET;
+}
+
+internal sealed class AuxiliaryPressMode6 : AuxiliaryPressMode
+{
+    private static AuxiliaryPressMode6 _instance;
+    public static AuxiliaryPressMode6 GetInstance() => _instance ??= new AuxiliaryPressMode6();
+    public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.SUBTRACT;
+}
