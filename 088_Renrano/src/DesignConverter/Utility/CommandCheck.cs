@@ -42,7 +42,7 @@ namespace Renrano.DesignConverter.Utility
 
     public void SetErrorCommand(
       Renrano.DesignConverter.CR5000.PCB.Utility.ParsecData value,
-      string parent)
+      string parent = "")
     {
     }
 

@@ -13,7 +13,7 @@ namespace Renrano.DesignConverter.Utility
     /// dialog. The Current* states fill in footprint, pad and layer names that a caller passes as
     /// null.
     /// </summary>
-    public class FailedMessageList
+    public partial class FailedMessageList
     {
         #region メンバ変数
         MessageListDialog FailedMessage;
@@ -431,7 +431,7 @@ namespace Renrano.DesignConverter.Utility
             // Replaces both the duplicate set and the dialog, so the next conversion starts with
             // an empty list and no suppressed keys.
             AlreadyOutPutMessages = new HashSet<string>();
-            FailedMessage = new MessageListDialog(MessageListDialog.ButtonType.Close);
+            FailedMessage = new MessageListDialog(MessageListDialog.ButtonType.OK);
             Action act1 = () =>
                             {
                                 FailedMessage.AddColumn(LM.GetResource(bn.bef(32901)), 410);
@@ -472,7 +472,7 @@ namespace Renrano.DesignConverter.Utility
         {
             return CurrentPadNo.CreateSection_Change(padNo);
         }
-        public IDisposable CreateSection_CurrentQuadceptLayerName(string plName,string layerType)
+        public IDisposable CreateSection_CurrentRenranoLayerName(string plName,string layerType)
         {
             // The stored layer label joins the layer name and the layer type into one string, and
             // the KeepoutSharp and SplitPadLand cases show that combined string.

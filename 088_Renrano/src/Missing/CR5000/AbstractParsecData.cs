@@ -12,12 +12,12 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         // Some records announce a change with the sender typed as object.
         protected void OnBeforePropertyChanged(string propertyName, object sender)
         {
-            OnBeforePropertyChanged(propertyName, sender as Renrano.Data.PCB.EntityBase);
+            base.OnBeforePropertyChanged(propertyName, sender as Renrano.Data.PCB.EntityBase);
         }
 
         protected void OnAfterPropertyChanged(string propertyName, object sender)
         {
-            OnAfterPropertyChanged(propertyName, sender as Renrano.Data.PCB.EntityBase);
+            base.OnAfterPropertyChanged(propertyName, sender as Renrano.Data.PCB.EntityBase);
         }
 
         /// <summary>

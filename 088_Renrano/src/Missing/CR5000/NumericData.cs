@@ -29,6 +29,10 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             }
         }
 
+        /// <summary>The number as the file writes it.</summary>
+        [DataMember]
+        public string Data { get; set; }
+
         public int GetInt() => (int)System.Math.Round(Value);
 
         public long GetLong() => (long)System.Math.Round(Value);
@@ -44,6 +48,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 && double.TryParse(data.Propertys[1].Data, NumberStyles.Float, CultureInfo.InvariantCulture, out var number))
             {
                 Value = number;
+                Data = data.Propertys[1].Data;
             }
             else
             {

@@ -20,8 +20,13 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
 
         public string GetTypeName() => Propertys.Count > 0 ? Propertys[0].Data : Data;
 
+        /// <summary>Keywords of the arrow shape and arrow length settings of a dimension arrow.</summary>
+        public const string KEY_DSAS = "DSAS";
+        public const string KEY_DSAL = "DSAL";
+
         /// <summary>
-        /// The conversion command of each keyword (keys are lower case, see AbstractCommand.Key).
+        /// The conversion command of each keyword (keys are lower case, see AbstractCommand.Key): the command classes,
+        /// then the records that convert alike under any parent (ParsecDataConvertor.RecordFactories).
         /// </summary>
         public static Dictionary<string, Command.AbstractCommand> Commands { get; } = CreateCommands();
 
@@ -33,6 +38,10 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
             {
                 var command = (Command.AbstractCommand)Activator.CreateInstance(type);
                 if (!commands.ContainsKey(command.Key)) commands.Add(command.Key, command);
+            }
+            foreach (var record in ConvertData.ParsecDataConvertor.RecordFactories())
+            {
+                if (!commands.ContainsKey(record.Key)) commands.Add(record.Key, new Command.RecordCommand(record.Key, record.Value));
             }
             return commands;
         }

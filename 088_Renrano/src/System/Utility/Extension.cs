@@ -445,7 +445,7 @@ namespace System.Utility
 
 			// Matches that start inside the previous kept match are skipped, so for {FF,FF,FF,FF}
 			// with oldValue {FF,FF} only positions 0 and 2 are replaced, not 1 and 3.
-			foreach (long index in haystack.indexes_of(oldValue))
+			foreach (long index in Renrano.Utility.IO.BigTextHelper.indexes_of(haystack, oldValue))
 			{
 				//検索対象と置換え対象のバイナリが重複する場合は、次のindexまで進める
 				//例：{0xFF,0xFF} -> {0xFF} = {0xFF,0xFF,0xFF,FF}

@@ -56,7 +56,7 @@ namespace Renrano.DesignConverter.CR5000.ConvertData
 
 			using (StreamReader sr = new StreamReader(path, encode))
 			{
-				foreach (var block in BigTextHelper.static_bracket.ReadBrackets(new BigTextHelper(BigTextHelper.CADType.pack_001), sr))
+				foreach (var block in BigTextHelper.static_bracket.ReadBrackets(new BigTextHelper(BigTextHelper.CADType.CR5000BD), sr))
 				{
 					string name = block.BracketName.ToLower();
 

@@ -317,7 +317,7 @@ namespace Renrano.DesignConverter.CR5000.ConvertData
                 {
                     using (FileStream fs = File.OpenRead(path))
                     {
-                        BigTextHelper bth = new BigTextHelper(BigTextHelper.CADType.ParsecData2);
+                        BigTextHelper bth = new BigTextHelper(BigTextHelper.CADType.CR5000BD);
                         HashSet<string> names = new HashSet<string>();
 
                         foreach (var item in coordinates)
@@ -345,7 +345,7 @@ namespace Renrano.DesignConverter.CR5000.ConvertData
         {
             using (FileStream fs = File.OpenRead(path))
             {
-                BigTextHelper bth = new BigTextHelper(BigTextHelper.CADType.ParsecData2);
+                BigTextHelper bth = new BigTextHelper(BigTextHelper.CADType.CR5000BD);
                 foreach (var item in BigTextHelper.search_tokens(path, ClonableClass.bef.get(34764), encode, true))
                 {
                     // Reading starts just past the token, so the next string read is the net name;

@@ -32,7 +32,7 @@ namespace Renrano.DesignConverter.CR5000.ConvertData
 			// constructor.
 			useLayers = new HashSet<string>(ReadUseLayers(Path, Encoding));
 			this.LoadParsecData();
-			Utility.GCs.RunGC();
+			Renrano.Utility.GCs.RunGC();
 		}
 
 		private void LoadParsecData()
@@ -52,7 +52,7 @@ namespace Renrano.DesignConverter.CR5000.ConvertData
 			using (ProgressNavigator.IClient navigator = ProgressNavigator.CreateNavigator(null))
 			using (FileStream stream = File.OpenRead(path))
 			{
-				BigTextHelper helper = new BigTextHelper(BigTextHelper.CADType.pack_001);
+				BigTextHelper helper = new BigTextHelper(BigTextHelper.CADType.CR5000BD);
 				{
 					using (ProgressNavigator.ISubClient sub = navigator.CreateSubNavigator(0.1, 100L))
 					{
@@ -96,7 +96,7 @@ namespace Renrano.DesignConverter.CR5000.ConvertData
 							string name = helper.ReadString(reader);
 							// Padstack system layers are left out, and these names are lowercased
 							// to match case-insensitively.
-							if (name != null && az.bjz(name) != az.SystemLayerType.padstack)
+							if (name != null && RenranoDataIO._2010c.BinEnumConverter.SystemLayerType(name) != RenranoDataIO._2010c.SystemLayerType.padstack)
 							{
 								yield return name.ToLower();
 							}

@@ -12,7 +12,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Command
         /// The parent argument is the enclosing element's keyword; handlers compare it with exact
         /// string matches.
         /// </summary>
-        abstract public Renrano.DesignConverter.CR5000.PCB.ConvertData.AbstractParsecData Excecute(ParsecData data,string parent);
+        abstract public Renrano.DesignConverter.CR5000.PCB.ConvertData.AbstractParsecData Excecute(ParsecData data,string parent = "");
 
         /// <summary>
         /// パレントが取れない場合があるので、どこでも使える色々スペックのキーで判別する

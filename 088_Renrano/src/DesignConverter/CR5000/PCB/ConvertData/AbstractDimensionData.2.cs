@@ -4,7 +4,7 @@ using Renrano.Data.PCB;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;
 using Renrano.Type;
-using PCBEnviroment = Renrano.DesignConverter.CR5000.PCB.Utility.EnvDatas.PCBEnviroment;
+using static Renrano.DesignConverter.CR5000.PCB.Utility.EnvDatas;
 
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 {
@@ -177,7 +177,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             AbstractModeSetting setting = PCBEnviroment.GetModeSetting(PCBDetailCmdExecuteType.CREATE_FREEDIMENSION);
             // Every converted dimension uses id 0.
             int id = 0;
-            string headerGuid = AbstractDimension.DimensionHeaderItemId;
+            string headerGuid = "Root";
 
             // If the environment unit has no UnitType entry, the value falls back to mm.
             UnitType unitType = UnitType.Dictionary.ContainsKey(PCBEnviroment.Unit) ? UnitType.Dictionary[PCBEnviroment.Unit] : UnitType.mm;
@@ -189,7 +189,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             // A diameter is output as a linear dimension between the two arrow points, whatever
             // their orientation.
             LengthDimensionType dimensionType = LengthDimensionType.Linear;
-            DimensionArrowAlignType arrowType = ConvertUtility.ConvertDimArrowType(this.ArrowDirection);
+            DimensionArrowAlignType arrowType = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptArrowAlignType(this.ArrowDirection);
             DimensionTextAlignType textalignType = this.DimInfoText.TextAlign;
             DimensionTextAngleType textangleType = this.DimInfoText.TextAngle;
             Renrano.Data.PCB.Text text = this.DimInfoText.TextObject;
@@ -197,8 +197,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             string footer = this.DimInfoText.GetFooter();
             //Dimensionオブジェクトへの変換
 #pragma warning disable CS0618 // 型またはメンバーが旧型式です
-            if (ConvertUtility.GetDimArrowShape(this.DiameterDimStartPoint.ArrowShape) != ConvertUtility.DimArrowShape.jis_arrow
-                || ConvertUtility.GetDimArrowShape(this.DiameterDimEndPoint.ArrowShape) != ConvertUtility.DimArrowShape.jis_arrow)
+            if (RenranoDataIO._2010c.BinEnumConverter.DimArrowShape(this.DiameterDimStartPoint.ArrowShape) != RenranoDataIO._2010c.DimArrowShape.jis_arrow
+                || RenranoDataIO._2010c.BinEnumConverter.DimArrowShape(this.DiameterDimEndPoint.ArrowShape) != RenranoDataIO._2010c.DimArrowShape.jis_arrow)
             {
                 // Any arrow shape other than jis_arrow cannot be carried over. It is recorded as a
                 // failed conversion, and the dimension is still created with the target's default
@@ -207,7 +207,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             }
 
 #pragma warning disable CS0618 // 型またはメンバーが旧型式です
-            if (ConvertUtility.GetDimTextDirection(this.DimInfoText.DimTextDirection) == ConvertUtility.DimTextDirectionType.vertical)
+            if (RenranoDataIO._2010c.BinEnumConverter.DimTextDirectionType(this.DimInfoText.DimTextDirection) == RenranoDataIO._2010c.DimTextDirectionType.vertical)
             {
                 // Vertical text direction is also only recorded as a failed conversion. The text
                 // keeps the angle taken from DimInfoText.
@@ -420,7 +420,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             // Dimensionの設定
             AbstractModeSetting setting = PCBEnviroment.GetModeSetting(PCBDetailCmdExecuteType.CREATE_FREEDIMENSION);
             int id = 0;
-            string headerGuid = AbstractDimension.DimensionHeaderItemId;
+            string headerGuid = "Root";
 
             // If the environment unit is not in the dictionary, the value falls back to mm.
             UnitType unitType = UnitType.Dictionary.ContainsKey(PCBEnviroment.Unit) ? UnitType.Dictionary[PCBEnviroment.Unit] : UnitType.mm;
@@ -430,7 +430,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             long x2 = this.RadiusDimArcPoint.PointX;
             long y2 = this.RadiusDimArcPoint.PointY;
             LengthDimensionType dimensionType = LengthDimensionType.Linear;
-            DimensionArrowAlignType arrowType = ConvertUtility.ConvertDimArrowType(this.ArrowDirection);
+            DimensionArrowAlignType arrowType = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptArrowAlignType(this.ArrowDirection);
             DimensionTextAlignType textalignType = this.DimInfoText.TextAlign;
             DimensionTextAngleType textangleType = this.DimInfoText.TextAngle;
             Renrano.Data.PCB.Text text = this.DimInfoText.TextObject;
@@ -478,8 +478,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 #pragma warning disable CS0618 // 型またはメンバーが旧型式です
             // These checks run after the dimension is built, so an unsupported arrow shape is
             // recorded but the object is still returned.
-            if (ConvertUtility.GetDimArrowShape(this.RadiusDimArcPoint.ArrowShape) != ConvertUtility.DimArrowShape.jis_arrow
-                || ConvertUtility.GetDimArrowShape(this.RadiusDimCenterPoint.ArrowShape) != ConvertUtility.DimArrowShape.jis_arrow)
+            if (RenranoDataIO._2010c.BinEnumConverter.DimArrowShape(this.RadiusDimArcPoint.ArrowShape) != RenranoDataIO._2010c.DimArrowShape.jis_arrow
+                || RenranoDataIO._2010c.BinEnumConverter.DimArrowShape(this.RadiusDimCenterPoint.ArrowShape) != RenranoDataIO._2010c.DimArrowShape.jis_arrow)
             {
                 FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.DimensionArrow);
             }
@@ -487,7 +487,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 #pragma warning disable CS0618 // 型またはメンバーが旧型式です
             // Vertical text cannot be carried over. It is recorded as a failed conversion, and the
             // output keeps the angle read from DimInfoText.
-            if (ConvertUtility.GetDimTextDirection(this.DimInfoText.DimTextDirection) == ConvertUtility.DimTextDirectionType.vertical)
+            if (RenranoDataIO._2010c.BinEnumConverter.DimTextDirectionType(this.DimInfoText.DimTextDirection) == RenranoDataIO._2010c.DimTextDirectionType.vertical)
             {
                 FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.DimensionTextAngle);
             }

@@ -199,7 +199,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 					if (string.Equals(p_name, "ARW_DIR")) {
 						// This reads the second entry of the property, so ARW_DIR must have at
 						// least two entries. The converted result is stored as its string form.
-						this.ArrowDirection = Utility.InternalConverter.IsArrowInside(item.Propertys[1].Data).ToString();
+						this.ArrowDirection = RenranoDataIO._2010c.BinEnumConverter.ArrowDirection(item.Propertys[1].Data).ToString();
 					} else if (string.Equals(p_name, "DIM_LINE_OMIT")) {
 						// If the boolean command does not yield a BooleanData, the property is
 						// reported against the parent type and LineOmit keeps its previous value.

@@ -32,7 +32,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 		/// </summary>
 		public virtual string GetCondLayerType()
 		{
-			return LayerType.CondLayerType.posi.ToString();
+			return RenranoDataIO._2010c.CondLayerType.posi.ToString();
 		}
 
 		public virtual string GetName()

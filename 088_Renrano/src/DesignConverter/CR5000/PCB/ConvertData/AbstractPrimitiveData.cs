@@ -375,7 +375,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             // Reads the second child's Data directly, so an element with fewer
                             // than two children throws IndexOutOfRange rather than being reported.
                             // The enum name, not the raw text, is stored.
-                            CastToEnumUtil.DrcModeType drcType = CastToEnumUtil.ValueType(prop.Propertys[1].Data);
+                            RenranoDataIO._2010c.DrcModeType drcType = RenranoDataIO._2010c.BinEnumConverter.DrcModeType(prop.Propertys[1].Data);
                             PrimDrcMode = drcType.ToString();
                         }
                         else if (string.Equals(typeName, Literal.LocationCommand.PrimDeletelockCmd))

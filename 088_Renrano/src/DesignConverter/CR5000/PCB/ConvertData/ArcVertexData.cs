@@ -281,8 +281,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             long num = EnvDatas.UnitConverter(this.ArcRadius);
             // The center is rebuilt from the begin point: this takes the angle from the begin
             // point toward the parsed center, then steps the converted radius along that angle.
-            long angleOfRightAngledTriangle = Math.Instance.GetAngleOfRightAngledTriangle(arcBeginPoint.PointX, arcBeginPoint.PointY, arcCenterPoint.PointX, arcCenterPoint.PointY);
-            PointL pointOfRightAngledTriangle = Math.Instance.GetPointOfRightAngledTriangle(arcBeginPoint.PointX, arcBeginPoint.PointY, num, angleOfRightAngledTriangle);
+            long angleOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(arcBeginPoint.PointX, arcBeginPoint.PointY, arcCenterPoint.PointX, arcCenterPoint.PointY);
+            PointL pointOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(arcBeginPoint.PointX, arcBeginPoint.PointY, num, angleOfRightAngledTriangle);
             // Circles of the same radius around the begin point and the end point cross where a
             // true center must lie. When they do cross, the crossing nearest the estimated center
             // is used instead of the estimate.
@@ -323,8 +323,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 // unchanged.
                 if (num > 0)
                 {
-                    angleOfRightAngledTriangle = Math.Instance.GetAngleOfRightAngledTriangle(0, 0, arcCenterPoint.PointX, arcCenterPoint.PointY);
-                    pointOfRightAngledTriangle = Math.Instance.GetPointOfRightAngledTriangle(arcBeginPoint.PointX, arcBeginPoint.PointY, num, angleOfRightAngledTriangle);
+                    angleOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(0, 0, arcCenterPoint.PointX, arcCenterPoint.PointY);
+                    pointOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(arcBeginPoint.PointX, arcBeginPoint.PointY, num, angleOfRightAngledTriangle);
                 }
             }
             var arc = new Arc(

@@ -199,7 +199,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             if (data2 != null)
                                 this.BasePointProgId = data2.GetInt();
                             else
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                         else if (type.Equals("BPGN"))
                         {
@@ -207,7 +207,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             if (data2 != null)
                                 this.BasePointMachineName = data2.Data;
                             else
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                         else if (type.Equals("BPNO"))
                         {
@@ -217,7 +217,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             if (data2 != null)
                                 this.BasePointProgId = data2.GetInt();
                             else
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                         else if (type.Equals("SBPN"))
                         {
@@ -225,7 +225,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             if (data2 != null)
                                 this.BasePointProgId = data2.GetInt();
                             else
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                         else
                         {
@@ -247,7 +247,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                     // Items that are neither a property nor a point are reported,
                                     // while the remaining items in the same record are still
                                     // processed.
-                                    Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                    DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                                 }
                             }
                         }
@@ -257,7 +257,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             else
             {
                 // A record with no child list is reported with an empty parent type name.
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
 

@@ -196,7 +196,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                         else
                         {
-                            Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                     }
                     else if (typename.Equals(ParsecPCB.PlacementAngle))
@@ -208,14 +208,14 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                         else
                         {
-                            Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                     }
                     else if (typename.Equals(ParsecPCB.BoardAssyFlip))
                     {
                         // Propertys[1] assumes the flip node has at least two entries; the parsed
                         // flip value is kept as its string form.
-                        BoardAssyFlip = ParsecValueParser.ProgressBoardAssyFlip(d.Propertys[1].Data).ToString();
+                        BoardAssyFlip = RenranoDataIO._2010c.BinEnumConverter.IsOn(d.Propertys[1].Data).ToString();
                     }
                     else if (typename.Equals(ParsecPCB.SurfeceGeometry))
                     {
@@ -233,7 +233,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                 }
                                 else
                                 {
-                                    Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                    DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                                 }
                             }
 
@@ -256,7 +256,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             }
                             else
                             {
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                             }
 
                         }
@@ -265,7 +265,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             }
             else
             {
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
     }

@@ -7,7 +7,8 @@ using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
 using Renrano.Data.PCB;
 using Renrano.DesignConverter.Utility;
-using Renrano.Utility.CSharp.ProgressNavigator;
+using static Renrano.Utility.CSharp.ProgressNavigator;
+using ProgressNavigator = Renrano.Utility.CSharp.ProgressNavigator;
 using Renrano.Type;
 using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
@@ -554,7 +555,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     break;
                   }
                   if (CrossTest.Instance.LineToArc(vertex.SharedStartPointX, vertex.SharedStartPointY, vertex.SharedEndPointX, vertex.SharedEndPointY,
-                    clear.SharedPointX, clear.SharedPointY, clear.SharedRadius, clear.SharedStartAngle, clear.SharedEndAngle, ref lineLineCross1, ref lineLineCross2))
+                    clear.SharedPointX, clear.SharedPointY, clear.SharedRadius, clear.SharedStartAngle, clear.SharedEndAngle, out lineLineCross1, out lineLineCross2))
                   {
                     b = true;
                     break;
@@ -579,13 +580,13 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                   if (clear.VectorType == AbstractVector.EnumVectorType.Line)
                   {
                     if (!CrossTest.Instance.LineToArc(clear.SharedStartPointX, clear.SharedStartPointY, clear.SharedEndPointX, clear.SharedEndPointY,
-                      vertex.SharedPointX, vertex.SharedPointY, vertex.SharedRadius, vertex.SharedStartAngle, vertex.SharedEndAngle, ref lineArcCross1, ref lineArcCross2))
+                      vertex.SharedPointX, vertex.SharedPointY, vertex.SharedRadius, vertex.SharedStartAngle, vertex.SharedEndAngle, out lineArcCross1, out lineArcCross2))
                       continue;
                     a = b = true;
                     break;
                   }
                   if (CrossTest.Instance.ArcToArc(clear.SharedPointX, clear.SharedPointY, clear.SharedRadius, clear.SharedStartAngle, clear.SharedEndAngle,
-                    vertex.SharedPointX, vertex.SharedPointY, vertex.SharedRadius, vertex.SharedStartAngle, vertex.SharedEndAngle, ref arcArcCross1, ref arcArcCross2))
+                    vertex.SharedPointX, vertex.SharedPointY, vertex.SharedRadius, vertex.SharedStartAngle, vertex.SharedEndAngle, out arcArcCross1, out arcArcCross2))
                   {
                     a = b = true;
                     break;
@@ -643,7 +644,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
               // ToArray is used so the cutouts can be removed while they are being walked.
               cutout.SharedInnerObjects.Remove(deleteCutout);
             }
-            Vectors polygon = PadList.MergeVectors(vectorsList.ToList());
+            var polygon = PadList.MergeVectors(vectorsList.ToList());
             foreach (Vectors.HierarchalVectors_old merges in Vectors.CreateHierarchy(polygon, false))
             {
               AbstractData addData = baseData.Clone(true);

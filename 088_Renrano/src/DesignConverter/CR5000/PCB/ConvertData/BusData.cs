@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using Renrano.Data;
-using Renrano.Command.PCB;
 using Renrano.DesignConverter.CR5000.PCB;
 using Renrano.DesignConverter.CR5000.PCB.ConvertData;
 using Renrano.DesignConverter.Utility;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using Renrano.Data;
-using Renrano.Command.PCB;
 using Renrano.DesignConverter.CR5000.PCB;
 using Renrano.DesignConverter.CR5000.PCB.ConvertData;
 using Renrano.DesignConverter.Utility;
@@ -210,7 +209,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 {
                     // Reads the side from the child's second entry, so a COMPGROUPSIDE child with
                     // fewer than two entries throws.
-                    CompGroupSide = ConvertEnum.GetSide(propertyData.Propertys[1].Data).ToString();
+                    CompGroupSide = RenranoDataIO._2010c.BinEnumConverter.GroupSideType(propertyData.Propertys[1].Data).ToString();
                 }
                 else if (propertyType.Equals("COMPGROUPPENNUMBER"))
                 {

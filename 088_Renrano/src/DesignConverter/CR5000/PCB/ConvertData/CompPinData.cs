@@ -272,8 +272,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     if (obj.ItemType.EqualsAny(PCBItemType.PadStack, PCBItemType.ViaStack))
                     {
                         if (obj.SharedNetName == null) obj.SharedNetName = string.Empty;
-                        if (obj.SharedPinNo != Values.WirebondType.wirebond.ToString()) obj.SharedPinNo = PinNumber;
-                        pad.AddRange(new PCBDataCreateHandler().createCopyAndCopyedRotatedPad(obj));
+                        if (obj.SharedPinNo != RenranoDataIO._2010c.WirebondType.wirebond.ToString()) obj.SharedPinNo = PinNumber;
+                        pad.AddRange(Renrano.FormatData.DividePadStack(obj));
                     }
                     else if (obj.ItemType.EqualsAny(PCBItemType.Cutout))
                     {
@@ -296,7 +296,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                         if (createVia)
                         {
-                            var padstack = new PCBDataCreateHandler().createCopyAndCopyedRotatedPad(obj, foot_x, foot_y);
+                            var padstack = Renrano.FormatData.ConvertToCustomPadLocal(obj, foot_x, foot_y);
                             vias.Add((padstack, foot_x, foot_y,obj.SharedNetName));
                         }
                         else
@@ -305,7 +305,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                     }
                 }
-                objects.AddRange(new PCBDataCreateHandler().createCopyAndCopyedRotatedPad(pad, vias).ToArray());
+                objects.AddRange(Renrano.FormatData.CreatePadStack(pad, vias).ToArray());
             }
             return objects;
         }
@@ -314,9 +314,9 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             if (string.IsNullOrEmpty(placement_side))
             {
-                placement_side = Values.SideType.A.ToString();
+                placement_side = RenranoDataIO._2010c.SideType.a.ToString();
             }
-            var reverse = placement_side == Values.SideType.B.ToString();
+            var reverse = placement_side == RenranoDataIO._2010c.SideType.b.ToString();
             System.Drawing.PointL ptl = Renrano.Utility.Math.Instance.GetRotatedPoint(foot_x,foot_y,Point.PointX,Point.PointY,-angle,reverse,true);
             this.referX = ptl.X - foot_x;
             this.referY = ptl.Y - foot_y;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Renrano.Data;
-using Renrano.Command.PCB;
 using Renrano.DesignConverter.CR5000.PCB;
 using Renrano.DesignConverter.CR5000.PCB.ConvertData;
 using Renrano.DesignConverter.Utility;

@@ -2,8 +2,6 @@ using Renrano.Data.PCB;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System;
-using Renrano.Utility.PCB;
-using Renrano.Data.PCB.BaseType;
 using Renrano.DesignConverter.Utility;
 
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
@@ -321,11 +319,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 								// Side, function type and component type are stored as the enum's
 								// text form, not checked through the command table, so no error is
 								// reported here.
-								this.PlacementSide = CoordUtility.GetSide(current.Data).ToString();
+								this.PlacementSide = RenranoDataIO._2010c.BinEnumConverter.PlacementSide(current.Data).ToString();
 							}
 							else if (string.Equals(typeName, "CompFunctionType"))
 							{
-								this.CompFuncType = CoordUtility.GetCompFuncType(current.Data).ToString();
+								this.CompFuncType = RenranoDataIO._2010c.BinEnumConverter.CompFuncType(current.Data).ToString();
 							}
 							else if (string.Equals(typeName, "Reference"))
 							{
@@ -389,7 +387,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 							}
 							else if (string.Equals(typeName, "CompType"))
 							{
-								this.CompType = CoordUtility.GetCompType(current.Data).ToString();
+								this.CompType = RenranoDataIO._2010c.BinEnumConverter.CompType(current.Data).ToString();
 							}
 							else
 							{

@@ -11,7 +11,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.Serialization;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
@@ -801,7 +802,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     else if (key1.Equals(StringType.PlacementSide))
                     {
                         // PlaceSide属性の第2引数を取得する
-                        PlacementSide = PcbKeywords.ToSideType(d.Propertys[1].Data).ToString();
+                        PlacementSide = RenranoDataIO._2010c.BinEnumConverter.SideType(d.Propertys[1].Data).ToString();
                     }
                     else if (key1.Equals(StringType.LocationLock))
                     {
@@ -1117,7 +1118,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             var bSideFootprintName = referenceBSideFootPrintName;
             // Any placement side other than "a", including null when the record had no placement
             // side, is treated as the back side on layer 255.
-            if (PlacementSide == PcbKeywords.SideType.a.ToString())
+            if (PlacementSide == RenranoDataIO._2010c.SideType.a.ToString())
             {
                 footprint.SetPlaceLayer(1);
                 footprint.Name = assignedFootprintName;
@@ -1155,7 +1156,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             // This must be read before Name is changed to PartNameRef below, because it uses the
             // footprint name resolved from the side.
             var idSource = PartNameRef + "_" + footprint.Name;
-            var header = new Header_objs(Header.Spatials._3D, Header.SubTypes.Footprint, AbstractHeader.GenerateNewId(idSource), null);
+            var header = new Header_objs(Header.Spatials.parts, Header.SubTypes.foot_prints, AbstractHeader.GenerateNewId(idSource), null);
             footprint.LibraryPath = header.Path;
             footprint.Name = PartNameRef;
             footprint.AddNecessaryAttributes();
@@ -1420,7 +1421,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         // Wire bondはフットプリントから除く
                         // SharedPinNoで判別しているため
                         // wirebondを定義している処理と常に同期をとらないといけない
-                        if (obj.SharedPinNo == PcbKeywords.WirebondType.wirebond.ToString())
+                        if (obj.SharedPinNo == RenranoDataIO._2010c.WirebondType.wirebond.ToString())
                         {
                             obj.SharedPinNo = string.Empty;
                             footprint.AddObject(obj);
@@ -1444,7 +1445,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             foreach (var obj in footPrint.SharedInnerObjects.PadStacks.ToArray())
             {
                 // 裏面配置の場合、裏面SMD以外のパッドスタックを反転する
-                if (PlacementSide == PcbKeywords.SideType.b.ToString())
+                if (PlacementSide == RenranoDataIO._2010c.SideType.b.ToString())
                 {
                     var layerLength = obj.GetLayerLength();
                     // On the back side, every pad stack is flipped unless it is an SMD that sits
@@ -1570,7 +1571,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 ReferenceDesignator, cx, cy);
 
             footPrint.Reference = ReferenceDesignator;
-            if (PlacementSide == PcbKeywords.SideType.b.ToString())
+            if (PlacementSide == RenranoDataIO._2010c.SideType.b.ToString())
             {
                 // On the back side the default text goes on layer 255 and is mirrored; matching
                 // layout text replaces these with its own layer and mirror flag.

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Renrano.Command.PCB;
 using Renrano.Data.PCB;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Renrano.DesignConverter.PCB;
 using Renrano.DesignConverter;
 
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData

@@ -211,7 +211,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             }
                             else
                             {
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                             }
                         }
                         else if(typeName.Equals(ParsecPCB.Error))
@@ -219,11 +219,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             // Error and Warning both write ErrorLevel, so whichever appears last
                             // decides the level. Indexing Propertys[1] assumes the node carries at
                             // least two entries.
-                            ErrorLevel = ParsecValueParser.ProgressError(d.Propertys[1].Data).ToString();
+                            ErrorLevel = RenranoDataIO._2010c.BinEnumConverter.ErrorLevel(d.Propertys[1].Data).ToString();
                         }
                         else if (typeName.Equals(ParsecPCB.Warning))
                         {
-                            ErrorLevel = ParsecValueParser.ProgressWarning(d.Propertys[1].Data).ToString();
+                            ErrorLevel = RenranoDataIO._2010c.BinEnumConverter.ErrorLevel(d.Propertys[1].Data).ToString();
                         }
                         else if (typeName.Equals(ParsecPCB.CheckTime))
                         {
@@ -234,7 +234,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             }
                             else
                             {
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                             }
                         }
                         else if (typeName.Equals(ParsecPCB.CheckUser))
@@ -246,7 +246,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             }
                             else
                             {
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                             }
                         }
                         else if (typeName.Equals(ParsecPCB.Comment))
@@ -258,7 +258,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             }
                             else
                             {
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                             }
                         }
                         else if (typeName.Equals(ParsecPCB.ErrorMark))
@@ -281,7 +281,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                     }
                                     else
                                     {
-                                        Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                        DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                                     }
                                 }
                                 
@@ -289,7 +289,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                         else
                         {
-                            Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                     }
                     
@@ -297,7 +297,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             }
             else
             {
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
 

@@ -130,7 +130,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         {
                             // The second child record holds the shape code; fewer than two
                             // children throws.
-                            var data2 = Type.ParsecDimensionTypeConvert.GetArrowShape(d.Propertys[1].Data);
+                            var data2 = RenranoDataIO._2010c.BinEnumConverter.DimArrowShape(d.Propertys[1].Data);
                             this.ArrowShape = data2.ToString();
                         }
                         //点のとき
@@ -146,7 +146,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                 }
                                 else
                                 {
-                                    Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                    DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                                 }
                             }
                         }
@@ -158,14 +158,14 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             if (data2 != null)
                                 this.ArrowLineLength = data2.GetInt();
                             else
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                     }
                 }
             }
             else
             {
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
 

@@ -107,7 +107,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                 }
                                 else
                                 {
-                                    Utility.CommandCheck.Instance.SetErrorCommand(s, data.GetTypeName());
+                                    DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(s, data.GetTypeName());
                                 }
                             }
                         }
@@ -119,18 +119,18 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             if (data2 != null)
                                 this.AssistOmit = data2.Value;
                             else
-                                Utility.CommandCheck.Instance.SetErrorCommand(s, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(s, data.GetTypeName());
                         }
                         else
                         {
-                            Utility.CommandCheck.Instance.SetErrorCommand(s, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(s, data.GetTypeName());
                         }
                     }
                 }
             }
             else
             {
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
         /// <summary>

@@ -158,7 +158,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         {
                             // DSHP and DSDT read the second child record directly, so each must
                             // carry at least two children or an index exception is thrown.
-                            var data2 = Type.ParsecDimensionTypeConvert.GetArrowDirection(d.Propertys[1].Data);
+                            var data2 = RenranoDataIO._2010c.BinEnumConverter.ArrowDirection(d.Propertys[1].Data);
                             // The direction is stored as its enum name and turned back into an
                             // alignment by GetDimensionAlign in ToObjects.
                             this.ArrowDirection = data2.ToString();
@@ -172,11 +172,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             if (data2 != null)
                                 this.DimArrow = data2;
                             else
-                                Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                         else if (String.Equals(type, "DSDT"))
                         {
-                            var data2 = Type.ParsecDimensionTypeConvert.GetParsecDimensionFieldType(d.Propertys[1].Data);
+                            var data2 = RenranoDataIO._2010c.BinEnumConverter.DimLeaderType(d.Propertys[1].Data);
                             this.DimLeaderType = data2.ToString();
                         }
                         else if (String.Equals(type, "DSPA"))
@@ -192,7 +192,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                 }
                                 else
                                 {
-                                    Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                    DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                                 }
                             }
                         }
@@ -208,7 +208,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                 }
                                 else
                                 {
-                                    Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                                    DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                                 }
                             }
                         }
@@ -216,14 +216,14 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         {
                             // Unlike the base-point reader, unknown record types are reported here
                             // instead of being expanded.
-                            Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                     }
                 }
             }
             else
             {
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
 
@@ -261,7 +261,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 flexible_args.DimensionTextAngleType = this.TextAngle;
                 flexible_args.DimensionTextAlignType = this.TextAlign;
 
-                flexible_args.DimensionArrowAlignType = Type.ParsecDimensionTypeConvert.GetDimensionAlign(this.ArrowDirection);
+                flexible_args.DimensionArrowAlignType = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptArrowAlignType(this.ArrowDirection);
 
                 // Both thicknesses are forced to zero regardless of the mode setting.
                 flexible_args.DimensionLineThickness = (long)0;
@@ -269,7 +269,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 var text = this.TextObject;
                 // Every leader converted by this method is recorded as a DimLeader-to-ArrowText
                 // conversion, before either branch runs.
-                Utility.FailedMessageList.Instance.SetFailedConvert(Utility.FailedMessageList.FailedType.DimLeader2ArrowText);
+                DesignConverter.Utility.FailedMessageList.Instance.SetFailedConvert(DesignConverter.Utility.FailedMessageList.FailedType.DimLeader2ArrowText);
                 // Without a text object, the default font settings stay and the string comes from
                 // DimTextString, or is empty when that is null.
                 if (text == null)

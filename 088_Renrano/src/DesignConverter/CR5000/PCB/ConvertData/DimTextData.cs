@@ -399,7 +399,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 							// This reads the second entry, so the property needs at least two
 							// entries. The converted result is stored as a string and parsed back
 							// by TextAngle.
-							this.DimTextDirection = Utility.InternalConverter.GetCvtTorr(item.Propertys[1].Data).ToString();
+							this.DimTextDirection = RenranoDataIO._2010c.BinEnumConverter.DimTextDirectionType(item.Propertys[1].Data).ToString();
 							break;
 						case "DIM_TEXT_REAL_VALUE_FLAG":
 							BooleanData realValueFlag = ParsecData.Commands[BooleanData.Key].Excecute(item, string.Empty) as BooleanData;
@@ -421,12 +421,12 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 							break;
 						case "DIM_TEXT_TOLERANCE_ALIGN":
 							// This is stored as the string form of the converter's result.
-							this.DimTextToleranceAlign = Utility.InternalConverter.IsCtaHrtr(item.Propertys[1].Data).ToString();
+							this.DimTextToleranceAlign = RenranoDataIO._2010c.BinEnumConverter.DimTextToleranceAlign(item.Propertys[1].Data).ToString();
 							break;
 						case "TEXT_JUSTIFY":
 							// The result is stored as a string. TextAlign turns it back into
 							// DimensionTextAlignType.
-							this.TextJustify = Utility.InternalConverter.IsTextJustifyType(item.Propertys[1].Data).ToString();
+							this.TextJustify = RenranoDataIO._2010c.BinEnumConverter.TextJustifyType(item.Propertys[1].Data).ToString();
 							break;
 						case "DIM_TEXT_SUB_UNIT":
 							BooleanData subUnit = ParsecData.Commands[BooleanData.Key].Excecute(item, string.Empty) as BooleanData;
@@ -507,7 +507,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 		{
 			// This is the reverse of the TEXT_JUSTIFY conversion in SetDatas. It depends on
 			// TextJustify holding the string form produced there.
-			get { return Utility.InternalConverter.StrToTextJustifyType(this.TextJustify); }
+			get { return RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptTextAlignType(this.TextJustify); }
 		}
 
 		/// <summary>
@@ -517,7 +517,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 		{
 			// This is the reverse of the DIM_TEXT_DIRECTION conversion. It depends on
 			// DimTextDirection holding the string form produced there.
-			get { return Utility.InternalConverter.StrToCvtTorr(this.DimTextDirection); }
+			get { return RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptTipe(this.DimTextDirection); }
 		}
 
 		/// <summary>

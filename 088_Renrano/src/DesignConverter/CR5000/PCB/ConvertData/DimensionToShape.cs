@@ -1,5 +1,4 @@
 using Renrano.Data.PCB;
-using Renrano.DesignConverter.CR5000.PCB.Convert.Sharp;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;
 using Renrano.Type;
@@ -262,7 +261,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         // Only the second child entry is read as the measure type. An entry with
                         // fewer than two children throws here.
-                        var type = RadialDimension.GetLinearDimMeasureType(temp.Propertys[1].Data);
+                        var type = RenranoDataIO._2010c.BinEnumConverter.LinearDimMeasureType(temp.Propertys[1].Data);
                         this.LinearDimMeasureType = type.ToString();
                         continue;
                     }
@@ -271,7 +270,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         // The arrow direction is stored as an enum name string so it can be mapped
                         // back later with GetArrowAlignType.
-                        var type = RadialDimension.GetArrowDirection(temp.Propertys[1].Data);
+                        var type = RenranoDataIO._2010c.BinEnumConverter.ArrowDirection(temp.Propertys[1].Data);
                         this.ArrowDirection = type.ToString();
                         continue;
                     }
@@ -352,9 +351,9 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             long pointX2 = LinearDimEndPoint.ArrowPoint.PointX + offsetX;
             long pointY2 = LinearDimEndPoint.ArrowPoint.PointY + offsetY;
 
-            LengthDimensionType measure = RadialDimension.GetLengthDimensionType(this.LinearDimMeasureType);
+            LengthDimensionType measure = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptLengthDimensionType(this.LinearDimMeasureType);
 
-            DimensionArrowAlignType align = RadialDimension.GetArrowAlignType(this.ArrowDirection);
+            DimensionArrowAlignType align = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptArrowAlignType(this.ArrowDirection);
 
             DimensionTextAlignType textAlign = this.DimInfoText.TextAlign;
 
@@ -368,7 +367,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             var dirType = this.DimInfoText.DimTextDirection;
             // Vertical text direction cannot be carried over, so it is reported as a conversion
             // warning and the dimension is still produced.
-            if (RadialDimension.GetDimTextDirection(dirType) == RadialDimension.DimTextDirectionType.vertical)
+            if (RenranoDataIO._2010c.BinEnumConverter.DimTextDirectionType(dirType) == RenranoDataIO._2010c.DimTextDirectionType.vertical)
             {
                 FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.DimensionTextAngle);
             }
@@ -412,7 +411,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 data.Add(new FreeDimension(arg, measure, pointX1, pointY1, pointX2, pointY2));
             }
 
-            if (RadialDimension.GetDimTextDirection(dirType) == RadialDimension.DimTextDirectionType.vertical)
+            if (RenranoDataIO._2010c.BinEnumConverter.DimTextDirectionType(dirType) == RenranoDataIO._2010c.DimTextDirectionType.vertical)
             {
                 FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.DimensionTextAngle);
             }
@@ -591,7 +590,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         // As with the linear measure type, only the second child entry is used,
                         // and it is stored as an enum name string.
-                        var type = RadialDimension.GetAngleDimMeasureType(temp.Propertys[1].Data);
+                        var type = RenranoDataIO._2010c.BinEnumConverter.AngleDimMeasureType(temp.Propertys[1].Data);
                         this.AngleDimMeasureType = type.ToString();
                         continue;
                     }
@@ -611,7 +610,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             List<AbstractData> data = new List<AbstractData>();
 
-            var isInner = RadialDimension.GetArrowAlignType(this.ArrowDirection)
+            var isInner = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptArrowAlignType(this.ArrowDirection)
                 .Equals(DimensionArrowAlignType.Inner);
 
             int thick = 0;
@@ -657,7 +656,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 long dimRadius = GetDistance.PointToPoint(crossPointX, crossPointY, pointX2, pointY2);
 
                 // 寸法補助線
-                double circumference = dimRadius * 2 * Math.PI;
+                double circumference = dimRadius * 2 * System.Math.PI;
 
                 // A non-positive arrow line length means no outer extension is drawn on that side.
                 if (this.AngleDimStartPoint.ArrowLineLength > 0)
@@ -749,7 +748,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.AngleDimension2Sharp);
 
             var dirType = this.DimInfoText.DimTextDirection;
-            if (RadialDimension.GetDimTextDirection(dirType) == RadialDimension.DimTextDirectionType.vertical)
+            if (RenranoDataIO._2010c.BinEnumConverter.DimTextDirectionType(dirType) == RenranoDataIO._2010c.DimTextDirectionType.vertical)
             {
                 FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.DimensionTextAngle);
             }

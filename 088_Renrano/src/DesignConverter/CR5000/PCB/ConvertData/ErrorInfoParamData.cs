@@ -99,7 +99,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                         else
                         {
-                            Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                         // The value is the third entry of the child; with two or fewer entries
                         // ParamValue keeps its earlier value.
@@ -113,7 +113,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             }
             else
             {
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
     }

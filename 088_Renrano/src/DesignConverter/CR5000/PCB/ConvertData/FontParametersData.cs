@@ -2,8 +2,6 @@ using Renrano.Data.PCB;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System;
-using Renrano.Utility.PCB;
-using Renrano.Data.PCB.BaseType;
 using Renrano.DesignConverter.Utility;
 
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData

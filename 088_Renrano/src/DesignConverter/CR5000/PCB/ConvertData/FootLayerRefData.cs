@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using Renrano.Command.PCB;
 using Renrano.Data.PCB;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;

@@ -657,7 +657,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         // an empty string stands in, and the comparison below is skipped because
                         // changed is already true.
                         string hashSubstance
-                            = changed ? string.Empty : pad.CreateHash().v1;
+                            = changed ? string.Empty : pad.CreateHash().Name;
                         pad.SharedInnerObjects.Clear();
                         foreach (var bPad in bPadStacks[pad.SharedPinNo])
                         {
@@ -671,7 +671,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         // stack's hash. If every swap gives the same content, the variant would
                         // duplicate the base footprint and is dropped.
                         if (!changed
-                            && hashSubstance != pad.CreateHash().v1)
+                            && hashSubstance != pad.CreateHash().Name)
                         {
                             changed = true;
                         }
@@ -716,7 +716,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             // The stored point is y + height, which moves the text up by one character height from
             // the point it was given. Its remaining style comes from the environment's
             // AttributeText mode settings.
-            var attr = new AttributeText(name, value, font, true, x, y + height, width, height, 0, thickness, false, false, false, TextType.Outline, pitch, align);
+            var attr = new AttributeText(name, value, font, true, x, y + height, width, height, 0, thickness, false, false, false, TextType.Outline, pitch, align, 1, AddObjectManager.LayerName);
 
 
             return attr;

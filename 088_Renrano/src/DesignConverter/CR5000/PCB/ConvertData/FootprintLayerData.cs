@@ -172,7 +172,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             // A Type entry without a value is ignored, and nothing is reported.
                             if (value.Propertys.Count > 1)
                             {
-                                this.FootprintLayerType = CRUtility.ToFootprintLayerType(value.Propertys[1].Data).ToString();
+                                this.FootprintLayerType = RenranoDataIO._2010c.BinEnumConverter.FootprintLayerType(value.Propertys[1].Data).ToString();
                             }
                         }
                         else if (ParsecData.Commands.ContainsKey(typeName))

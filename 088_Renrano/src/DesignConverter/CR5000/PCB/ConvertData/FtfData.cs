@@ -98,7 +98,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             this.FootprintContainer.FtfHeader = this.FtfHeader;
             // The container is handed the header before it is built. Any unit other than database
             // units stops the conversion with NotBDUnitException.
-            if (UnitConverter.GetUnitType(this.FtfHeader.Unit) != UnitConverter.UnitType.dbunit)
+            if (RenranoDataIO._2010c.BinEnumConverter.UnitType(this.FtfHeader.Unit) != RenranoDataIO._2010c.UnitType.dbunit)
                 throw new NotBDUnitException();
             return this.FootprintContainer.ToObjects();
         }
@@ -107,7 +107,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             // The same unit check runs here, so a file in other units is rejected before the layer
             // settings are changed.
-            if (UnitConverter.GetUnitType(this.FtfHeader.Unit) != UnitConverter.UnitType.dbunit)
+            if (RenranoDataIO._2010c.BinEnumConverter.UnitType(this.FtfHeader.Unit) != RenranoDataIO._2010c.UnitType.dbunit)
                 throw new NotBDUnitException();
             // The flags are set before Clear is called; this order assumes Clear leaves these two
             // flags as they are.

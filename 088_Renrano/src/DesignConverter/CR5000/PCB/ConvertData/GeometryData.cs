@@ -359,7 +359,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
     }
 
     [DataContract(Name = "CircleData", Namespace = "http://schema.example/2011/qconv")]
-    public class CircleData : AbstractGeometryData, IPad
+    public partial class CircleData : AbstractGeometryData, IPad
     {
         // 半径
         private int _Radius;

@@ -51,7 +51,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         {
                             // Assumes @Unit has at least two properties; a shorter tag fails with
                             // an index exception instead of being logged.
-                            Unit = UnitConverter.GetUnitType(item.Propertys[1].Data).ToString();
+                            Unit = RenranoDataIO._2010c.BinEnumConverter.UnitType(item.Propertys[1].Data).ToString();
                         }
                         else if (ParsecData.Commands.ContainsKey(item.GetTypeName()))
                         {
@@ -92,7 +92,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             {
                 // Unit holds an enum name from GetUnitType, which ToPCBUnit turns into the board's
                 // unit setting.
-                Renrano.DesignConverter.CR5000.PCB.Utility.EnvDatas.PCBEnviroment.Unit = UnitConverter.ToPCBUnit(Unit).ToString();
+                Renrano.DesignConverter.CR5000.PCB.Utility.EnvDatas.PCBEnviroment.Unit = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCept(Unit).ToString();
             }
             // A header produces no board objects; its only effect is the unit setting above.
             return new System.Collections.Generic.List<AbstractData>();

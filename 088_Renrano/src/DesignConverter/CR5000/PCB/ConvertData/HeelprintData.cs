@@ -85,7 +85,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         polygon.SharedPathVertexes.AddRange(vectors.ToPathVertex(true));
                         // A plane with layer -1 belongs to no single layer; it is held back and
                         // copied onto every inner layer below instead of being added directly.
-                        if (polygon.SharedLayer == -1 && polygon.SharedLayerType == PCBItemType.BitType.Plane)
+                        if (polygon.SharedLayer == -1 && polygon.SharedLayerType == PCBItemType.BitType.Plane.ToString())
                         {
                             planes.Add(polygon);
                         }

@@ -1,4 +1,3 @@
-using Renrano.Data.Command;
 using Renrano.Data.PCB;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;
@@ -162,7 +161,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         // Index 1 must exist; a drill-type child with fewer elements throws. The
                         // parsed enum is stored as its name string, which ToObjects compares
                         // against later.
-                        DrillTypeParser.DrillType type = DrillTypeParser.ConvertType(parsec.Propertys[1].Data);
+                        RenranoDataIO._2010c.DrillType type = RenranoDataIO._2010c.BinEnumConverter.DrillType(parsec.Propertys[1].Data);
                         DrillType = type.ToString();
                     }
                     else if (typeName.Equals(NumericData.Key))
@@ -244,7 +243,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 }
                 // A "check" drill type marks the result as unplated. This happens after the via
                 // conversion so that it applies to either object.
-                if (DrillType == DrillTypeParser.DrillType.check.ToString())
+                if (DrillType == RenranoDataIO._2010c.DrillType.check.ToString())
                     pad.SharedPlated = false;
                 values.Add(pad);
             }

@@ -193,7 +193,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             CommandCheck.Instance.SetErrorCommand(innerData, data.GetTypeName());
                     }
                     else if (String.Equals(className, "Gap") || String.Equals(className, "Shape"))
-                        SymbolType = DataConverter.GetSymbolType(innerData.Data).ToString();
+                        SymbolType = RenranoDataIO._2010c.BinEnumConverter.SymbolType(innerData.Data).ToString();
                     else
                         CommandCheck.Instance.SetErrorCommand(innerData, data.GetTypeName());
                 }

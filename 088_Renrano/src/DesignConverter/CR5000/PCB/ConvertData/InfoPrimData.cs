@@ -128,7 +128,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                         else
                         {
-                            Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                     }
                     else if (typename.Equals(ParsecPCB.InfoTagRef))
@@ -140,7 +140,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                         else
                         {
-                            Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
+                            DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
                     }
                     else
@@ -166,7 +166,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             }
             else
             {
-                Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(data, string.Empty);
             }
         }
     }

@@ -90,13 +90,13 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData {
                                 // Assumes the nested entry has at least two children and uses the
                                 // second as the type value. If it has fewer, indexing throws
                                 // instead of reporting an error.
-                                CondLayerType = TypeEnumConverter.ToCondLayerType(item.Propertys[1].Data).ToString();
+                                CondLayerType = RenranoDataIO._2010c.BinEnumConverter.CondLayerType(item.Propertys[1].Data).ToString();
                             } else if (type.Equals("SignalName")) {
                                 StringData str = ParsecData.Commands[StringData.Key].Excecute(item) as StringData;
                                 if (str != null) SignalName = str.Data;
                                 else CommandCheck.Instance.SetErrorCommand(item, data.GetTypeName());
                             } else if (type.Equals("SolderingMethod")) {
-                                SolderingMethod = TypeEnumConverter.ToSolderingMethod(item.Propertys[1].Data).ToString();
+                                SolderingMethod = RenranoDataIO._2010c.BinEnumConverter.SolderingMethod(item.Propertys[1].Data).ToString();
                             } else {
                                 // Any other nested entry is converted generically. Only relation
                                 // and property results are kept, and every other result type is
@@ -166,7 +166,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData {
                         if (type != data.GetTypeName()) {
 
                             if (type.Equals("NonCondLayerRelationType")) {
-                                NonCondLayerRelationType = TypeEnumConverter.ToNonCondLayerRelationType(all.Propertys[1].Data).ToString();
+                                NonCondLayerRelationType = RenranoDataIO._2010c.BinEnumConverter.NonCondLayerRelationType(all.Propertys[1].Data).ToString();
                             } else if (type.Equals("NonCondLayerRelationUserDefType")) {
                                 // The numeric type is parsed from the child entry. If it fails,
                                 // the error is reported with the parent's type name and the
@@ -363,7 +363,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData {
                     if (type.Equals("SystemLayerType")) {
                         // The type is stored as the converter's enum name string. ToLayers turns
                         // that string back into a display name.
-                        SystemLayerType = TypeEnumConverter.ToSystemLayerType(item.Propertys[1].Data).ToString();
+                        SystemLayerType = RenranoDataIO._2010c.BinEnumConverter.SystemLayerType(item.Propertys[1].Data).ToString();
                     } else {
                         List<AbstractParsecData> pdata = item.ToConvertData(data.GetTypeName());
                         foreach (var p in pdata) {
@@ -382,7 +382,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData {
             // The type is mapped to a localized name and compared against localized labels. As a
             // result, the mapping depends on the converter and the message table producing
             // identical text.
-            string name = TypeEnumConverter.ToSystemLayerName(systemLayerType);
+            string name = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptSystemLayerName(systemLayerType);
             if (name == Renrano_.Message(LM.String.L__561_0)) //"ボード" 
                 return new BoardLayer();
             if (name == Renrano_.Message(LM.String.L__105_6)) //"電気"

@@ -344,7 +344,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             // a DisplayMode entry with fewer than two children makes the index
                             // throw rather than being reported. The converted value is stored as
                             // its ToString form, not as the raw text.
-                            this.DisplayMode = ParameterConverter.ToDisplayMode(property.Propertys[1].Data).ToString();
+                            this.DisplayMode = RenranoDataIO._2010c.BinEnumConverter.DisplayMode(property.Propertys[1].Data).ToString();
                         }
                         else if (type.Equals("MrcMode"))
                         {

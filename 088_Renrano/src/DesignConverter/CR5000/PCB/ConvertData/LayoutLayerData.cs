@@ -7,7 +7,6 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
-using Renrano.DesignConverter.CR5000.PCB.Script;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;
 
@@ -278,7 +277,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                         // A pad with a net on a layer that is not posinega stays a
                                         // padstack. Every other pad is replaced by a cutout or a
                                         // polygon.
-                                        if (LayerRef.GetCondLayerType() != AbstractLayerRefData.CondLayerType.posinega.ToString() && !string.IsNullOrEmpty(vv.SharedNetName))
+                                        if (LayerRef.GetCondLayerType() != RenranoDataIO._2010c.CondLayerType.posinega.ToString() && !string.IsNullOrEmpty(vv.SharedNetName))
                                         {
                                             if (vv.SharedDrill == null)
                                             {
@@ -296,7 +295,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                             {
                                                 foreach (AbstractPad pad in vv.SharedInnerObjects.Pads)
                                                 {
-                                                    if(LayerRef.GetCondLayerType() == AbstractLayerRefData.CondLayerType.posinega.ToString())
+                                                    if(LayerRef.GetCondLayerType() == RenranoDataIO._2010c.CondLayerType.posinega.ToString())
                                                     {
                                                         var cutout = new Cutout() { SharedLayer = pad.SharedLayer, SharedLayerType = pad.SharedLayerType };
                                                         cutout.SharedPathVertexes = new RaiseEventList<AbstractPathVertex>();

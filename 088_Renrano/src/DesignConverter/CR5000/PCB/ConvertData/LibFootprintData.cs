@@ -136,7 +136,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         // Process data goes through the shared string command; a null result is
                         // reported and leaves the old value in place.
-                        var str = ConvertData.ParsecData.Commands[StringData.Key].Excecute(p, string.Empty) as StringData;
+                        var str = ParsecData.Commands[StringData.Key].Excecute(p, string.Empty) as StringData;
                         if (str != null)
                         {
                             LibFootprintTechnology = str.Data;
@@ -147,7 +147,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                     }
                     else if (string.Equals(typeName, LibData.PATH_SIDE))
-                        this.LibEntitySide = ParsecUtility.EnumUtility.Convert(p.Propertys[1].Data).ToString();
+                        this.LibEntitySide = RenranoDataIO._2010c.BinEnumConverter.SideType(p.Propertys[1].Data).ToString();
                     else
                         CommandCheck.Instance.SetErrorCommand(p, data.GetTypeName());
                 }

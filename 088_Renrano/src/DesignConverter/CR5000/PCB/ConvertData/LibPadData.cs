@@ -139,10 +139,10 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     if (typeName == data.GetTypeName())
                         continue;
                     else if (string.Equals(typeName, LibData.PATH_SIDE))
-                        this.LibEntitySide = ParsecUtility.EnumUtility.Convert(p.Propertys[1].Data).ToString();
+                        this.LibEntitySide = RenranoDataIO._2010c.BinEnumConverter.SideType(p.Propertys[1].Data).ToString();
 
                     else if (string.Equals(typeName, LibData.ENTITY_FLIP))
-                        this.LibEntityFlip = ParsecUtility.EnumUtility.Convert(p.Propertys[1].Data).ToString();
+                        this.LibEntityFlip = RenranoDataIO._2010c.BinEnumConverter.IsOn(p.Propertys[1].Data).ToString();
 
                     else
                         CommandCheck.Instance.SetErrorCommand(p, data.GetTypeName());

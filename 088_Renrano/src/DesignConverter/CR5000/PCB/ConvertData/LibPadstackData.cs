@@ -172,7 +172,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         // Process data is read through the shared string command; when that yields
                         // no StringData the property is reported as an error and the previous
                         // value is kept.
-                        var str = ConvertData.ParsecData.Commands[StringData.Key].Excecute(p, string.Empty) as StringData;
+                        var str = ParsecData.Commands[StringData.Key].Excecute(p, string.Empty) as StringData;
                         if (str != null)
                         {
                             LibFootprintTechnology = str.Data;
@@ -183,10 +183,10 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                     }
                     else if (string.Equals(typeName, LibData.PATH_SIDE))
-                        this.LibEntitySide = ParsecUtility.EnumUtility.Convert(p.Propertys[1].Data).ToString();
+                        this.LibEntitySide = RenranoDataIO._2010c.BinEnumConverter.SideType(p.Propertys[1].Data).ToString();
 
                     else if (string.Equals(typeName, LibData.ENTITY_FLIP))
-                        this.LibEntityFlip = ParsecUtility.EnumUtility.Convert(p.Propertys[1].Data).ToString();
+                        this.LibEntityFlip = RenranoDataIO._2010c.BinEnumConverter.IsOn(p.Propertys[1].Data).ToString();
 
                     else
                         CommandCheck.Instance.SetErrorCommand(p, data.GetTypeName());

@@ -64,7 +64,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             if (data.Propertys != null)
             {
                 // The string command is looked up by StringData.Key in the shared command table.
-                var str = ConvertData.ParsecData.Commands[StringData.Key].Excecute(data, string.Empty) as StringData;
+                var str = ParsecData.Commands[StringData.Key].Excecute(data, string.Empty) as StringData;
                 if (str != null)
                 {
                     this.Name = str.Data;

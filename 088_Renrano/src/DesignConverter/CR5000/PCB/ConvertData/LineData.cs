@@ -22,7 +22,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData;
 /// list, and converts it into lines, arcs, polygons or routes.
 /// </summary>
 [DataContract(Name = "LineData", Namespace = "http://schema.zaldarel.com/2011/qconv")]
-public class LineData : AbstractGeometryData
+public partial class LineData : AbstractGeometryData
 {
   #region フィールド
 
@@ -174,7 +174,7 @@ public class LineData : AbstractGeometryData
           LineType = ConvertUtils.ToLineTypeCode(property.Propertys[1].Data).ToString();
           break;
         case ParamCode.PEN_SHAPE:
-          PenShape = ConvertUtils.ToPenShape(property.Propertys[1].Data).ToString();
+          PenShape = RenranoDataIO._2010c.BinEnumConverter.PenShepeType(property.Propertys[1].Data).ToString();
           break;
         default:
           // Every other parameter is converted in the context of this record's type. Only vertices
@@ -347,7 +347,7 @@ public class LineData : AbstractGeometryData
       FailedMessageList.Instance.SetFailedConvert(
         FailedMessageList.FailedType.LineType2SplitLine);
     }
-    var type = ConvertUtils.ToLineType(LineType);
+    var type = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptType(LineType);
     // 点を調整後、折れ線をセグメント単位で結ぶ
     if (EnvDatas.IsFootprint || EnvDatas.IsComponent)
     {
@@ -360,7 +360,7 @@ public class LineData : AbstractGeometryData
         // Only lines and arcs are split. Any other object is passed through unchanged.
         if (item.ItemType.Equals(PCBItemType.Line))
         {
-          if (PenShape == ConvertUtils.PenShepeType.square.ToString())
+          if (PenShape == RenranoDataIO._2010c.PenShepeType.square.ToString())
           {
             // Only axis-aligned lines can become square-capped rectangles. Diagonal lines stay as
             // ordinary lines.
@@ -453,8 +453,8 @@ public class LineData : AbstractGeometryData
           var arcR = item.SharedRadius;
           // The segmenting methods work in degrees, so the angles are converted out of drawing
           // units here and back again at the end.
-          var arcSa = Drawing.Du2Degree(item.SharedStartAngle);
-          var arcEa = Drawing.Du2Degree(item.SharedEndAngle);
+          var arcSa = Renrano.Utility.Converter.UnitConverterD.Du2Degree(item.SharedStartAngle);
+          var arcEa = Renrano.Utility.Converter.UnitConverterD.Du2Degree(item.SharedEndAngle);
           var segments = item.SharedIsClockwise ?
             ArcCW2Segments_(
               arcXY,
@@ -493,8 +493,8 @@ public class LineData : AbstractGeometryData
                   item.SharedLayer,
                   item.SharedLayerType)
                 {
-                  SharedStartAngle = Drawing.Degree2Du(segment.StartAngle),
-                  SharedEndAngle = Drawing.Degree2Du(segment.EndAngle)
+                  SharedStartAngle = Renrano.Utility.Converter.UnitConverterD.Degree2Du(segment.StartAngle),
+                  SharedEndAngle = Renrano.Utility.Converter.UnitConverterD.Degree2Du(segment.EndAngle)
                 };
                 return l;
               }).ToArray();
@@ -523,7 +523,7 @@ public class LineData : AbstractGeometryData
     }
     // Square pens turn axis-aligned lines into rectangles using the unsplit endpoints. The
     // half-thickness padding is the same as in the footprint branch above.
-    if (PenShape == ConvertUtils.PenShepeType.square.ToString())
+    if (PenShape == RenranoDataIO._2010c.PenShepeType.square.ToString())
     {
       // 線の形状
       var squareLines = new List<AbstractData>();
@@ -631,7 +631,7 @@ public class LineData : AbstractGeometryData
     }
     // Square pens become polyroutes split at each arc. Any other pen gives one circle-capped route
     // per straight piece.
-    if (ConvertUtils.ToLineCapType(PenShape).Equals(LineCapType.Square))
+    if (RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptShape(PenShape).Equals(LineCapType.Square))
     {
       var route = new PolyRoute(
             string.Empty,

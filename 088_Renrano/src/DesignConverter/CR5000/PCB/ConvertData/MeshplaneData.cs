@@ -477,7 +477,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 CommandCheck.Instance.SetErrorCommand(propertys, data.GetTypeName());
             }
             else if (string.Equals(typeName, bn.bef(55361)))
-              Shape = az.bkk(propertys.Propertys[1].Data).ToString();
+              Shape = RenranoDataIO._2010c.BinEnumConverter.MeshShape(propertys.Propertys[1].Data).ToString();
             else if (string.Equals(typeName, bn.bef(55483)))
             {
               if (ParsecData.Commands[NumericData.Key].Excecute(propertys, string.Empty) is NumericData numericData)
@@ -620,8 +620,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
       List<AbstractData> first = new List<AbstractData>();
       // The arrangement string and the shape string map to the pattern kind and the staggering
       // flag. Each is passed to the copper below.
-      bool isHoundstoothCheckPattern = az.bkx(ArrangeType);
-      PlanePatternType planePatternType = az.bkl(Shape);
+      bool isHoundstoothCheckPattern = RenranoDataIO._2010c.BinEnumConverter.IsOn(ArrangeType);
+      PlanePatternType planePatternType = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptPlanePatternType(Shape);
       // Source lengths are converted to target units before use. This local shadows the Pitch
       // field within this method.
       long pitch = EnvDatas.UnitConverter(Pitch);

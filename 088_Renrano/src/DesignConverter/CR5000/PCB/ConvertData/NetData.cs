@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using Renrano.Data;
-using Renrano.Command.PCB;
 using Renrano.DesignConverter.CR5000.PCB;
 using Renrano.DesignConverter.CR5000.PCB.ConvertData;
 using Renrano.DesignConverter.Utility;
@@ -222,11 +221,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 {
                     // Type and lock mode are read from the child's second entry, so a child with
                     // fewer than two entries throws rather than being reported.
-                    NetType = ConvertEnum.GetMode(propertyData.Propertys[1].Data).ToString();
+                    NetType = RenranoDataIO._2010c.BinEnumConverter.NetType(propertyData.Propertys[1].Data).ToString();
                 }
                 else if (propertyType.Equals("LOCKMODE"))
                 {
-                    NetLockMode = ConvertEnum.GetLock(propertyData.Propertys[1].Data).ToString();
+                    NetLockMode = RenranoDataIO._2010c.BinEnumConverter.LockModeType(propertyData.Propertys[1].Data).ToString();
                 }
                 else if (propertyType.Equals("NETPENNUMBER"))
                 {

@@ -167,7 +167,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             {
                                 // The raw type string is normalised through CRUtility and stored
                                 // as the enum's name, not as the source text.
-                                this.NonCondLayerType = CRUtility.ToNonCondLayerType(value.Propertys[1].Data).ToString();
+                                this.NonCondLayerType = RenranoDataIO._2010c.BinEnumConverter.NonCondLayerType(value.Propertys[1].Data).ToString();
                             }
                             else
                             {
@@ -214,7 +214,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             // This maps the stored type name onto a system layer type, which is compared below
             // against the known system types.
-            var ncType = CRUtility.ToSystemLayerType(this.NonCondLayerType);
+            var ncType = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptNonCondLayerType(this.NonCondLayerType);
             // By default, the layer keeps the name defined in the technology section.
             var retNCB = new CustomLayer { Name = this.Name };
 

@@ -1,4 +1,3 @@
-using Renrano.DesignConverter.CR5000.PCB.ConvertData.NetSetting;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;
 using Renrano.Data.PCB;
@@ -14,7 +13,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
     [DataContract(
     Name = "OvalData",
     Namespace = "http://schema.vendor.example/2011/qconv")]
-    public class OvalData : AbstractGeometryData, IDrilledShape
+    public partial class OvalData : AbstractGeometryData, IDrilledShape
     {
         #region Variables
         private PointVertexData point;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Renrano.Core;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.DataConverter;
 using Renrano.Type;
 
 #pragma warning disable 1591
@@ -236,7 +235,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             StringData status = ParsecData.Commands[StringData.Key].Excecute(line) as StringData;
                             if (status != null)
                             {
-                                this.PlatingType = CondPadstackNameData.GetPlatingType(status.Data).ToString();
+                                this.PlatingType = RenranoDataIO._2010c.BinEnumConverter.PlatingType(status.Data).ToString();
                             }
                             else
                             {
@@ -248,7 +247,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             StringData status = ParsecData.Commands[StringData.Key].Excecute(line) as StringData;
                             if (status != null)
                             {
-                                this.ThroughMode = CondPadstackNameData.GetThroughMode(status.Data).ToString();
+                                this.ThroughMode = RenranoDataIO._2010c.BinEnumConverter.ThroughMode(status.Data).ToString();
                             }
                             else
                             {
@@ -426,10 +425,10 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             {
                 // Plating is applied after all sets and holes are merged, so it also governs the
                 // zero-size drill created below.
-                ret.SharedPlated = CondPadstackNameData.GetPlated(this.PlatingType);
+                ret.SharedPlated = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptPlatingType(this.PlatingType);
                 // A via-type through mode needs a drill even when no hole was given; a 0,0,0 round
                 // drill marks the stack as drilled so the pad fill-in below runs.
-                if (CondPadstackNameData.GetViaType(this.ThroughMode))
+                if (RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptThroughMode(this.ThroughMode))
                 {
                     if (!ret.IsEnableDrill)
                     {
@@ -541,7 +540,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         lname = usePadStatus[layerNo];
                     }
-                    if (CondPadstackNameData.GetPadstackPadStatusType(lname).Equals(CondPadstackNameData.CondPadstackPadStatusType.connect))
+                    if (RenranoDataIO._2010c.BinEnumConverter.CondPadstackPadStatusType(lname).Equals(RenranoDataIO._2010c.CondPadstackPadStatusType.connect))
                     {
                         List<AbstractData> addObjs = set.GetConnectPad(layerNo);
                         if (addObjs != null)
@@ -549,7 +548,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             padlist.AddRange(addObjs);
                         }
                     }
-                    else if (CondPadstackNameData.GetPadstackPadStatusType(lname).Equals(CondPadstackNameData.CondPadstackPadStatusType.noconnect))
+                    else if (RenranoDataIO._2010c.BinEnumConverter.CondPadstackPadStatusType(lname).Equals(RenranoDataIO._2010c.CondPadstackPadStatusType.noconnect))
                     {
                         List<AbstractData> addObjs = set.GetNoConnectPad(layerNo);
                         if (addObjs != null)
@@ -607,7 +606,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         lname = usePadStatus[layerNo];
                     }
-                    if (CondPadstackNameData.GetPadstackPadStatusType(lname).Equals(CondPadstackNameData.CondPadstackPadStatusType.thermal))
+                    if (RenranoDataIO._2010c.BinEnumConverter.CondPadstackPadStatusType(lname).Equals(RenranoDataIO._2010c.CondPadstackPadStatusType.thermal))
                     {
                         List<AbstractData> addObjs = set.GetThermalPad(layerNo);
                         if (addObjs != null)
@@ -625,7 +624,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             usePad[layerNo].Add(set.ThermalPad.Name);
                         }
                     }
-                    else if (CondPadstackNameData.GetPadstackPadStatusType(lname).Equals(CondPadstackNameData.CondPadstackPadStatusType.clearance))
+                    else if (RenranoDataIO._2010c.BinEnumConverter.CondPadstackPadStatusType(lname).Equals(RenranoDataIO._2010c.CondPadstackPadStatusType.clearance))
                     {
                         List<AbstractData> addObjs = set.GetClearancePad(layerNo);
                         if (addObjs != null)

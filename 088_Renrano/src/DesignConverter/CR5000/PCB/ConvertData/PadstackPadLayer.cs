@@ -165,7 +165,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 									// BoardSide enum name. A number with no matching member is
 									// stored as its digits, and a property with fewer than two
 									// entries throws here.
-									TestPadSide = ((BoardSide)DefConverter.ToInt32(property.Propertys[1].Data)).ToString();
+									TestPadSide = ((RenranoDataIO._2010c.SideType)DefConverter.ToInt32(property.Propertys[1].Data)).ToString();
 								}
 								else if (id.Equals("TestPadId"))
 								{
@@ -195,7 +195,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 									// point. Each converted item that is a PointVertexData
 									// replaces TestPoint, so the last one wins, and every other
 									// item is reported as an error.
-									AbstractParsecData[] array = property.ToConvertData(data.GetTypeName());
+									AbstractParsecData[] array = property.ToConvertData(data.GetTypeName()).ToArray();
 									foreach (AbstractParsecData item in array)
 									{
 										if (item is PointVertexData)
@@ -342,7 +342,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 					{
 						// The status integer is stored as the PadstackPadStatus enum name, or as
 						// plain digits when no member matches.
-						CondPadstackPadStatus = ((PadstackPadStatus)DefConverter.ToInt32(property.Propertys[1].Data)).ToString();
+						CondPadstackPadStatus = ((RenranoDataIO._2010c.CondPadstackPadStatusType)DefConverter.ToInt32(property.Propertys[1].Data)).ToString();
 					}
 					else if (id.Equals("PadstackPadGeometry"))
 					{

@@ -1,7 +1,7 @@
 using Renrano.Data.PCB;
 using Renrano.Data.PCB.Helper;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
-using Renrano.DesignConverter.CR5000.PCB.Utility.EnvDatas;
+using static Renrano.DesignConverter.CR5000.PCB.Utility.EnvDatas;
 using Renrano.DesignConverter.Utility;
 using Renrano.Type;
 using Renrano.Utility.Converter;
@@ -461,7 +461,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     // The drill type is read from the child's second property, so a drill-type
                     // entry with fewer than two properties throws here instead of reporting an
                     // error.
-                    var value = DrillTypeData.GetDrillType(data2.Propertys[1].Data);
+                    var value = RenranoDataIO._2010c.BinEnumConverter.DrillType(data2.Propertys[1].Data);
                     this.DrillType = value.ToString();
                 }
                 else if (key.Equals(HoletypeData.Key))
@@ -744,14 +744,14 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                 padStack.SharedNetName = this.PrimNet;
 
-                if (DrillType == DrillTypeData.DrillType.@check.ToString())
+                if (DrillType == RenranoDataIO._2010c.DrillType.@check.ToString())
                 {
                     padStack.SharedPlated = false;
                 }
 
                 // Rotation about the stack's own point must come before the move, otherwise the
                 // stack would turn about its final board position.
-                padStack.Rotate(new Drawing.PointL(padStack.SharedPointX, padStack.SharedPointY), this.PadstackAngle.Degree2Du(), false);
+                padStack.Rotate(new System.Drawing.PointL(padStack.SharedPointX, padStack.SharedPointY), this.PadstackAngle.Degree2Du(), false);
                 padStack.Move(Point.PointX, Point.PointY);
 
                 (new PlacePadstackConverter()).CheckAndCenter(padStack);
@@ -767,7 +767,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
             if (padStack != null && this.WirebondPad)
             {
-                padStack.SharedPinNo = DrillTypeData.WirebondType.wirebond.ToString();
+                padStack.SharedPinNo = RenranoDataIO._2010c.WirebondType.wirebond.ToString();
             }
 
             // A stack with no drill is split by layer; when splitting yields any part, the parts
@@ -826,7 +826,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         // Polygons turn about the origin because definition shapes are relative to
                         // the padstack origin before the move to the board point.
-                        data.Rotate(new Drawing.PointL(0, 0), PadstackAngle.Degree2Du(), false);
+                        data.Rotate(new System.Drawing.PointL(0, 0), PadstackAngle.Degree2Du(), false);
                         data.Move(Point.PointX, Point.PointY);
                     }
 
@@ -953,7 +953,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                             if(data is CustomPad)
                             {
-                                vectors = DataCalculator.GetClearanceVectorsAsCustomPad(pad);
+                                vectors = DataCalculator.GetClearanceVectorsAsCustomPad(pad, 0);
                             }
 
                             if (vectors != null)
@@ -973,7 +973,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                                         if (PadstackAngle != 0)
                                         {
-                                            pv.Rotate(new Drawing.PointL(0, 0), PadstackAngle.Degree2Du());
+                                            pv.Rotate(new System.Drawing.PointL(0, 0), PadstackAngle.Degree2Du());
                                         }
                                         poly.SharedPathVertexes.Add(pv);
                                     }
@@ -1118,7 +1118,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     data.SharedNetName = this.PrimNet;
                     // Each cutout turns about its own point and then moves by the padstack point,
                     // the same order as the stack itself.
-                    data.Rotate(new Drawing.PointL(data.SharedPointX, data.SharedPointY), PadstackAngle.Degree2Du(), false);
+                    data.Rotate(new System.Drawing.PointL(data.SharedPointX, data.SharedPointY), PadstackAngle.Degree2Du(), false);
                     data.Move(Point.PointX, Point.PointY);
                     result.Add(data);
                 }

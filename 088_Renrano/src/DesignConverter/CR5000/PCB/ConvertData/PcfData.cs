@@ -208,7 +208,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             // Only files in database units are accepted; any other unit aborts the whole
             // conversion with NotBDUnitException.
-            if (PcfHeader.Unit.ToUnitType() != ConvertExtension.UnitType.dbunit)
+            if (PcfHeader.Unit.ToUnitType() != RenranoDataIO._2010c.UnitType.dbunit)
             {
                 throw new Utility.NotBDUnitException();
             }
@@ -227,7 +227,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         /// </summary>
         public override void CreateLayerList()
         {
-            if (PcfHeader.Unit.ToUnitType() != ConvertExtension.UnitType.dbunit)
+            if (PcfHeader.Unit.ToUnitType() != RenranoDataIO._2010c.UnitType.dbunit)
             {
                 throw new Utility.NotBDUnitException();
             }

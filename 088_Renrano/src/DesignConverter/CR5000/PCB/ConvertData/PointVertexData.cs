@@ -207,7 +207,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                     // Each vertex with a fillet records its converted position in
                                     // the shared teardrop point list; parsing the same record
                                     // twice adds it twice.
-                                    Renrano.DesignConverter.Utility.TearDropPointList.Instance.List.Add(new System.Drawing.PointL(this.PointX, this.PointY));
+                                    Renrano.DesignConverter.CR5000.PCB.Utility.TearDropPointList.Instance.List.Add(new System.Drawing.PointL(this.PointX, this.PointY));
                                 }
                                 else
                                 {
@@ -328,7 +328,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             }
             // Each segment is shifted sideways by the radius; where the two shifted lines cross is
             // the arc centre, equally far from both segments.
-            Renrano.Utility.Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(this.x + dx, this.y + dy, preX + dx, preY + dy, this.x + ex, this.y + ey, nextX + ex, nextY + ey, ref cx, ref cy);
+            Renrano.Utility.Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(this.x + dx, this.y + dy, preX + dx, preY + dy, this.x + ex, this.y + ey, nextX + ex, nextY + ey, out cx, out cy);
 
             // Begin and end are the centre moved back by the offsets, i.e. the tangent points on
             // the original segments; the corner settings are copied onto them.

@@ -27,7 +27,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     this.PropertyValue = data.Propertys[2].Data;
                     // The raw type text is mapped through Bounds.Attribute and stored in its
                     // ToString form, not as read.
-                    this.PropertyType = Bounds.Attribute.GetType(data.Propertys[0].Data).ToString();
+                    this.PropertyType = RenranoDataIO._2010c.BinEnumConverter.PropertyType(data.Propertys[0].Data).ToString();
                 }
                 else
                 {

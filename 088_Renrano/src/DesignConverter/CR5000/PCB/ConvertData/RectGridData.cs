@@ -177,8 +177,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             // Each pitch is scaled into target units, e.g. a pitch of 50 at a rate of 10 gives
             // 500; an unset pitch stays 0.
-            long x = PitchX*EnvDatas.UnitConverter_CR5000toQuad_Rate;
-            long y = PitchY*EnvDatas.UnitConverter_CR5000toQuad_Rate;
+            long x = PitchX*EnvDatas.UnitConverter_CR5000toRenrano_Rate;
+            long y = PitchY*EnvDatas.UnitConverter_CR5000toRenrano_Rate;
             return new PointL(x, y);
         }
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Renrano.DesignConverter.CR5000.PCB.ConvertData.NetSetting;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;
 using Renrano.Data.PCB;

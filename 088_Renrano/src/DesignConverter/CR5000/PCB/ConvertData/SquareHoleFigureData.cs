@@ -14,7 +14,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
   /// kept in source units until ToObjects or ToHoleObject converts it.
   /// </summary>
   [DataContract(Name = "SquareHoleFigureData", Namespace = "http://schema.vendor.example/2011/qconv")]
-  public class SquareHoleFigureData : AbstractGeometryData, IConvertData
+  public partial class SquareHoleFigureData : AbstractGeometryData, IConvertData
 	{
 		private PointVertexData center;
 		private double angle;

@@ -10,7 +10,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 	/// 面情報の定義
 	/// </summary>
 	[DataContract(Name = "SurfaceData", Namespace = "http://schema.vendor.example/2011/qconv")]
-	public class SurfaceData : AbstractGeometryData
+	public partial class SurfaceData : AbstractGeometryData
 	{
 		#region プロパティメンバ
 		/// <summary>
@@ -541,7 +541,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 						{
 							// A hatch object that overlaps several pieces is added to each, so one
 							// object may be shared by several polygons.
-							if (divide.IsHitOrContainsAnyVectorWithoutOnline(vectors))
+							if (Vectors.GetHitOrContainsAny(divide, vectors, false) != null)
 							{
 								dividePoly.SharedInnerObjects.Add(dictionaties[vectors]);
 							}

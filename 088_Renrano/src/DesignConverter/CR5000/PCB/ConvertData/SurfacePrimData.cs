@@ -162,7 +162,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             // The width is scaled by a fixed rate into the target unit, e.g. a width of 10 at a
             // rate of 100 gives 1000.
-            return SurfaceGeometry.OutlineWidth * Utility.EnvDatas.UnitConverter_CR5000toQuad_Rate;
+            return SurfaceGeometry.OutlineWidth * Utility.EnvDatas.UnitConverter_CR5000toRenrano_Rate;
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         /// <returns></returns>
         public long FillWidth()
         {
-            return SurfaceGeometry.FillWidth * Utility.EnvDatas.UnitConverter_CR5000toQuad_Rate;
+            return SurfaceGeometry.FillWidth * Utility.EnvDatas.UnitConverter_CR5000toRenrano_Rate;
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using Renrano.Command.PCB;
 using Renrano.Data.PCB;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.DesignConverter.Utility;
@@ -64,7 +63,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 							// If several SYSTEM_LAYER_TYPE children appear, the last one wins. The
 							// value is normalised through LayerType.GetType, so the name used for
 							// lookup is that type's string form.
-							this.SystemLayerType = LayerType.GetType(parsecData.Propertys[1].Data).ToString();
+							this.SystemLayerType = RenranoDataIO._2010c.BinEnumConverter.SystemLayerType(parsecData.Propertys[1].Data).ToString();
 						}
 					}
 				}

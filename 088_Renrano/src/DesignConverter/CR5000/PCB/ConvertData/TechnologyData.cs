@@ -493,15 +493,15 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 {
                     // Only the listed relation kinds are recorded as keep-out or area types. Every
                     // other relation is still registered as a layer below, just without a type.
-                    switch (CRUtility.ToNonCondLayerRelationType(relation.NonCondLayerRelationType))
+                    switch (RenranoDataIO._2010c.BinEnumConverter.NonCondLayerRelationType(relation.NonCondLayerRelationType))
                     {
-                        case CRUtility.NonCondLayerRelationType.heightlimit:
-                        case CRUtility.NonCondLayerRelationType.wire_prohibit:
-                        case CRUtility.NonCondLayerRelationType.placement_prohibit:
-                        case CRUtility.NonCondLayerRelationType.via_prohibit:
-                        case CRUtility.NonCondLayerRelationType.viahole_prohibit:
-                        case CRUtility.NonCondLayerRelationType.onlywire_prohibit:
-                        case CRUtility.NonCondLayerRelationType.dielectricarea:
+                        case RenranoDataIO._2010c.NonCondLayerRelationType.heightlimit:
+                        case RenranoDataIO._2010c.NonCondLayerRelationType.wire_prohibit:
+                        case RenranoDataIO._2010c.NonCondLayerRelationType.placement_prohibit:
+                        case RenranoDataIO._2010c.NonCondLayerRelationType.via_prohibit:
+                        case RenranoDataIO._2010c.NonCondLayerRelationType.viahole_prohibit:
+                        case RenranoDataIO._2010c.NonCondLayerRelationType.onlywire_prohibit:
+                        case RenranoDataIO._2010c.NonCondLayerRelationType.dielectricarea:
                             // This is keyed by layer name, so if several conductor layers name the
                             // same layer, the last relation processed wins.
                             ProhibitLayerTypeList.Instance[relation.LayerName] = relation.NonCondLayerRelationType;
@@ -516,7 +516,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                 // This is keyed by conductor number, so a duplicate number overwrites the earlier
                 // conductor's type.
-                CondLayerTypeList.Instance[cond.Number] = CRUtility.ToCondLayerType(cond.CondLayerType).ToString();
+                CondLayerTypeList.Instance[cond.Number] = RenranoDataIO._2010c.BinEnumConverter.CondLayerType(cond.CondLayerType).ToString();
             }
             // The number is reset so the sub-layer registrations below are not tagged with the
             // last conductor's number.

@@ -3,20 +3,18 @@ using Renrano.Data.PCB;
 using Renrano.DesignConverter.Utility;
 using Renrano.DesignConverter.CR5000.PCB.Utility;
 using Renrano.Type;
-using Renrano.Utility.Lib;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Text;
 using Renrano.Resources;
-using Renrano.Data.PCB.Properties;
-using Renrano.UI.Dialog.Message;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 {
     [DataContract(Name = nameof(TextData), Namespace = "http://schema.designtool.example/2011/qconv")]
-    public class TextData : AbstractGeometryData
+    public partial class TextData : AbstractGeometryData
     {
         #region フィールド
 
@@ -544,15 +542,15 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         // Direction, justification and mirroring take the second token of the
                         // property as their raw value, with no null check on the result, and keep
                         // it as the name of the converted enum value.
-                        TextDirection = CR5000TypeConverter.ToTextDirection(line.Propertys[1].Data).ToString();
+                        TextDirection = RenranoDataIO._2010c.BinEnumConverter.TextDirectionType(line.Propertys[1].Data).ToString();
                     }
                     else if (String.Equals(name, "TextCenterMode"))
                     {
-                        TextJustify = CR5000TypeConverter.ToTextJustify(line.Propertys[1].Data).ToString();
+                        TextJustify = RenranoDataIO._2010c.BinEnumConverter.TextJustifyType(line.Propertys[1].Data).ToString();
                     }
                     else if (String.Equals(name, "TextMirror"))
                     {
-                        TextFlip = CR5000TypeConverter.ToTextFlip(line.Propertys[1].Data).ToString();
+                        TextFlip = RenranoDataIO._2010c.BinEnumConverter.TextFlipType(line.Propertys[1].Data).ToString();
                     }
                     else if (String.Equals(name, "TextString"))
                     {
@@ -646,7 +644,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             // before the unit conversion. For example CharSpace 30 with StrokeWidth 10 gives a
             // spacing of 20 source units.
             long cSpace = EnvDatas.UnitConverter(CharSpace - StrokeWidth);
-            Align justify = CR5000TypeConverter.ConvertAlign(TextJustify);
+            Align justify = RenranoDataIO._2010c.BinEnumConverter.ConvBinToCeptAlign(TextJustify);
 
             StringBuilder text = new StringBuilder();
             // When the stroke is wider than the spacing the subtraction goes negative, and the
@@ -692,18 +690,18 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             // Mirroring is done about the text's own anchor, so the anchor stays put and only the
             // glyphs flip. A flip value that matches none of the known kinds leaves the text
             // unmirrored.
-            if (TextFlip != CR5000TypeConverter.TextFlipType.none.ToString())
+            if (TextFlip != RenranoDataIO._2010c.TextFlipType.none.ToString())
             {
                 var point = new System.Drawing.PointL(txtObj.PointX, txtObj.PointY);
-                if (TextFlip == CR5000TypeConverter.TextFlipType.x.ToString())
+                if (TextFlip == RenranoDataIO._2010c.TextFlipType.x.ToString())
                 {
                     txtObj.Mirror(point, false, false);
                 }
-                else if (TextFlip == CR5000TypeConverter.TextFlipType.y.ToString())
+                else if (TextFlip == RenranoDataIO._2010c.TextFlipType.y.ToString())
                 {
                     txtObj.MirrorVertical(point, false);
                 }
-                else if (TextFlip == CR5000TypeConverter.TextFlipType.xy.ToString())
+                else if (TextFlip == RenranoDataIO._2010c.TextFlipType.xy.ToString())
                 {
                     // For a flip on both axes the vertical mirror comes first and the horizontal
                     // one second.
@@ -724,7 +722,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                 // The area is grown by the frame offset on every side. For example an area at
                 // (100, 200) of size 50 by 20 with offset 5 becomes (95, 195) of size 60 by 30.
-                var txtArea = txtObj.GetArea() as System.Drawing.RectangleL?;
+                var txtArea = (System.Drawing.RectangleL?)txtObj.GetArea();
                 txtArea = new System.Drawing.RectangleL(txtArea.Value.X - frameOffset, txtArea.Value.Y - frameOffset, txtArea.Value.Width + frameOffset * 2, txtArea.Value.Height + frameOffset * 2);
 
                 // The rectangle takes the text's angle, mirroring and layer so that it lies over

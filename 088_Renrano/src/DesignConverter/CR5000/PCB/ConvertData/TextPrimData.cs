@@ -1,4 +1,3 @@
-using Renrano.Data.Command;
 using Renrano.Data.PCB;
 using Renrano.DesignConverter.Utility;
 using System.Collections.Generic;

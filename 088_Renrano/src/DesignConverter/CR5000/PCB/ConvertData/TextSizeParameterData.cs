@@ -1,8 +1,6 @@
 using Renrano.Data.PCB;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Renrano.Utility.PCB;
-using Renrano.Data.PCB.BaseType;
 using System;
 using Renrano.DesignConverter.Utility;
 

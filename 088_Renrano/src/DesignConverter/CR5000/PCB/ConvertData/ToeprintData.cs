@@ -101,11 +101,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     // this pin rather than to a net.
                     padStack.SharedNetName = string.Empty;
                     padStack.SharedPinNo = PinNumber;
-                    padStacks.AddRange(new PadConverter().Convert(padStack));
+                    padStacks.AddRange(Renrano.FormatData.DividePadStack(padStack));
                 }
                 else if (item.GetClearanceVectors(item.SharedLayer).Contains(Point.PointX, Point.PointY))
                 {
-                    var cp = new PadConverter().Convert(item, Point.PointX, Point.PointY);
+                    var cp = Renrano.FormatData.ConvertToCustomPadLocal(item, Point.PointX, Point.PointY);
                     // The item's net name is kept with the custom pad, unlike pad stacks, whose
                     // net is cleared.
                     customPads.Add((cp, Point.PointX, Point.PointY, item.SharedNetName));
@@ -118,7 +118,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
             // Pad stacks and custom pads are converted together once every layout item has been
             // sorted.
-            result.AddRange(new PadConverter().Convert(padStacks, customPads));
+            result.AddRange(Renrano.FormatData.CreatePadStack(padStacks, customPads));
 
             return result;
         }

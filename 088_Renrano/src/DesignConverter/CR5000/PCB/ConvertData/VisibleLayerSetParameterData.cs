@@ -165,7 +165,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 
                 // Converting null or unrecognised text passes through ParameterConverter unchanged
                 // in the flow here, and the result is stored only through ToString.
-                this.WindowType = ParameterConverter.ToWindowType(this.WindowType).ToString();
+                this.WindowType = RenranoDataIO._2010c.BinEnumConverter.WindowType(this.WindowType).ToString();
             }
             else
             {

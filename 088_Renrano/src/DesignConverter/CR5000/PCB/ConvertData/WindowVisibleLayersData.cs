@@ -219,7 +219,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                 // DisplayPriorityPolicy property's own content; it must run before
                                 // the window type is converted at the end, which this order
                                 // guarantees.
-                                this.DisplayPriorityPolicy = ParameterConverter.ToDisplayPriorityPolicy(this.WindowType).ToString();
+                                this.DisplayPriorityPolicy = RenranoDataIO._2010c.BinEnumConverter.DisplayPriorityPolicy(this.WindowType).ToString();
                             }
                             else if (type.Equals("DisplayFlip"))
                             {
@@ -254,7 +254,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 
                 // Replaced only after the loop: converting earlier would break the text match
                 // above and would feed the converted form into the policy and flip conversions.
-                this.WindowType = ParameterConverter.ToWindowType(this.WindowType).ToString();
+                this.WindowType = RenranoDataIO._2010c.BinEnumConverter.WindowType(this.WindowType).ToString();
             }
             else
             {

@@ -1,8 +1,6 @@
-using Renrano.Command.Command.PCB;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Collection;
-using Renrano.Data.Command.Operater;
 using Renrano.DesignConverter.Utility;
 using System.Linq;
 

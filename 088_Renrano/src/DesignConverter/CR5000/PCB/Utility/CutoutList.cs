@@ -211,7 +211,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
             long innerSize = EnvDatas.UnitConverter(thermal.InnerSize);
             // Bridge width is scaled by the rate directly, while the two sizes go through
             // UnitConverter.
-            long bridgeWidth = thermal.BridgeWidth * EnvDatas.UnitConverter_CR5000toQuad_Rate;
+            long bridgeWidth = thermal.BridgeWidth * EnvDatas.UnitConverter_CR5000toRenrano_Rate;
 
             long arg = Renrano.Utility.Converter.UnitConverterD.Degree2Du(thermal.BridgeAngle);
 
@@ -220,7 +220,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
             // The first bridge runs from the inner radius outward. Square shapes get twice the
             // outer size so the bridge passes the rectangle corners, whose distance from the
             // center is outerSize times the square root of 2.
-            Line referenceLine = new Line(thermal.Point.PointX + innerSize / 2, thermal.Point.PointY, thermal.Point.PointX + (thermal.IsSquare ? outerSize * 2 : outerSize), thermal.Point.PointY, LineType.Solid, bridgeWidth, 1);
+            Line referenceLine = new Line(thermal.Point.PointX + innerSize / 2, thermal.Point.PointY, thermal.Point.PointX + (thermal.IsSquare ? outerSize * 2 : outerSize), thermal.Point.PointY, LineType.Solid, bridgeWidth, 1, ConvertData.AddObjectManager.LayerName);
             referenceLine.Rotate(new PointL(thermal.Point.PointX, thermal.Point.PointY), arg);
             thermalDataList.Add(referenceLine);
 
@@ -600,7 +600,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                     }
                     
                 }
-                return OutlineToCopperCommand.Instance.CreateCoppers(vectors.ToList(), OutlineToCopperCommand.MargeType.Up, true, false);
+                return OutlineToCopperCommand.Instance.CreateCoppers(vectors.ToList(), OutlineToCopperCommand.MargeType.MaxArea, true, false);
             }
         }
 

@@ -1,4 +1,4 @@
-using System.LM;
+using static System.LM;
 using System.Linq;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Command.PCB.Library;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
 using Renrano.DesignConverter.Utility;
@@ -94,7 +93,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
             var font = layerHierarchy.SharedFont;
             var isMirror = false;
             var isAngled = false;
-            var attributeText = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.AttributeText);
+            var attributeText = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.FootPrint);
             foreach (var element in attributeText.Elements)
             {
                 var name = element.Name;

@@ -65,7 +65,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
 
                 // The stored value is not a path itself; the header built as a footprint sub type
                 // produces the path that is returned.
-                Data.IO.Parts.Header result = new Data.IO.Parts.Header(Data.IO.Parts.Header.Spatials.WithSub, Data.IO.Parts.Header.SubTypes.Footprint, footPath, null);
+                Data.IO.Parts.Header result = new Data.IO.Parts.Header_objs(Data.IO.Parts.Header.Spatials.parts, Data.IO.Parts.Header.SubTypes.foot_prints, footPath, null);
                 
                 return result.Path;
             }

@@ -149,7 +149,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
 
             // Shape names are matched against the enum names with a case-sensitive, exact Equals.
             // An unknown name adds nothing for that end, and a null sShape or eShape throws.
-            if (sShape.Equals(PcbKeywords.DimArrowShape.arrow.ToString()))
+            if (sShape.Equals(RenranoDataIO._2010c.DimArrowShape.arrow.ToString()))
             {
                 angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(slAssistX, slAssistY, slArrowX, slArrowY);
                 // The start arrow turns the extension-line angle by -90° for inside and +90° for
@@ -165,7 +165,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 }
                 arrowShapeList.AddRange(GetBasicArrowShape(slArrowX, slArrowY, angle));
             }
-            else if (sShape.Equals(PcbKeywords.DimArrowShape.jis_arrow.ToString()))
+            else if (sShape.Equals(RenranoDataIO._2010c.DimArrowShape.jis_arrow.ToString()))
             {
                 angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(slAssistX, slAssistY, slArrowX, slArrowY);
                 if (isInside)
@@ -178,14 +178,14 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 }
                 arrowShapeList.AddRange(GetJisArrowShape(slArrowX, slArrowY, angle));
             }
-            else if (sShape.Equals(PcbKeywords.DimArrowShape.ball.ToString()))
+            else if (sShape.Equals(RenranoDataIO._2010c.DimArrowShape.ball.ToString()))
             {
                 arrowShapeList.AddRange(GetDotArrowShape(slArrowX, slArrowY));
             }
 
             // The end arrow is handled independently of the start arrow, so the list can hold 0, 1
             // or 2 shapes, or up to 4 lines when both ends are JIS arrows.
-            if (eShape.Equals(PcbKeywords.DimArrowShape.arrow.ToString()))
+            if (eShape.Equals(RenranoDataIO._2010c.DimArrowShape.arrow.ToString()))
             {
                 angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(elAssistX, elAssistY, elArrowX, elArrowY);
                 if (isInside)
@@ -198,7 +198,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 }
                 arrowShapeList.AddRange(GetBasicArrowShape(elArrowX, elArrowY, angle));
             }
-            else if (eShape.Equals(PcbKeywords.DimArrowShape.jis_arrow.ToString()))
+            else if (eShape.Equals(RenranoDataIO._2010c.DimArrowShape.jis_arrow.ToString()))
             {
                 angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(elAssistX, elAssistY, elArrowX, elArrowY);
                 if (isInside)
@@ -211,7 +211,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 }
                 arrowShapeList.AddRange(GetJisArrowShape(elArrowX, elArrowY, angle));
             }
-            else if (eShape.Equals(PcbKeywords.DimArrowShape.ball.ToString()))
+            else if (eShape.Equals(RenranoDataIO._2010c.DimArrowShape.ball.ToString()))
             {
                 arrowShapeList.AddRange(GetDotArrowShape(elArrowX, elArrowY));
             }
@@ -358,9 +358,9 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 // Line 1 uses +arrowAngle and line 2 uses -arrowAngle. This is the reverse of the
                 // polygon's vertex order, but the two wings end up at the same points.
                 Calc.DisAngle2Point(arrowLength, angle + arrowAngle, out long px, out long py);
-                Renrano.Data.PCB.Line line1 = new Renrano.Data.PCB.Line(x, y, x + px, y + py, Type.LineType.Solid, thick);
+                Renrano.Data.PCB.Line line1 = new Renrano.Data.PCB.Line(x, y, x + px, y + py, Type.LineType.Solid, thick, 1, AddObjectManager.LayerName);
                 Calc.DisAngle2Point(arrowLength, angle - arrowAngle, out px, out py);
-                Renrano.Data.PCB.Line line2 = new Renrano.Data.PCB.Line(x, y, x + px, y + py, Type.LineType.Solid, thick);
+                Renrano.Data.PCB.Line line2 = new Renrano.Data.PCB.Line(x, y, x + px, y + py, Type.LineType.Solid, thick, 1, AddObjectManager.LayerName);
                 list.Add(line1);
                 list.Add(line2);
             }

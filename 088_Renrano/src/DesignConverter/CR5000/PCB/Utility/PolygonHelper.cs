@@ -1,5 +1,3 @@
-using Renrano.CR5000.Utility;
-using Renrano.CR5000.Vector;
 using Renrano.Data.PCB;
 using Renrano.Utility;
 using Renrano.Utility.Collection;

@@ -1,10 +1,7 @@
-using Renrano.App;
-using Renrano.Com;
 using Renrano.Data;
 using Renrano.UI;
 using System.Collections.Generic;
 using System.Windows.Media.Media3D;
-using static Renrano.DesignConverter.CR5000.PCB.Utility.LayerTypes;
 
 namespace Renrano.DesignConverter.CR5000.PCB.Utility
 {
@@ -47,7 +44,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 }
                 else
                 {
-                    return NonCondLayerRelationType.dielectricarea.ToString();
+                    return RenranoDataIO._2010c.NonCondLayerRelationType.dielectricarea.ToString();
                 }
             }
             set
@@ -100,7 +97,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 }
                 else
                 {
-                    return CondLayerType.posi.ToString();
+                    return RenranoDataIO._2010c.CondLayerType.posi.ToString();
                 }
             }
             set
