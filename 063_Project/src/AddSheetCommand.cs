@@ -13,6 +13,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Environment = Renrano.Data.Web.Environment;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 /// <summary>
 /// シートを追加するコマンドの処理です
@@ -103,5 +104,5 @@ internal sealed class AddSheetCommand : ProjectCommandBase
         return StringTable.LoadString(35542);
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Administrator;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

@@ -9,6 +9,7 @@ using Renrano.Soap.Interface;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
+using Parts = Renrano.Data.IO.Parts;
 
 using AttrValue = System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<int, string>>;
 // key: 属性名, value: (ccm2 属性ID, 属性名)

@@ -22,7 +22,7 @@ internal sealed class CcmLocalPathTarget : IFrcTarget
 	public IEnumerable<IFrcErrorConfig> GetErros()
 	{
 		// Reports the symbol reference with message M677 at the symbol centre on its sheet.
-		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(Renrano_.Message(Message.M677)).SetPoint(new PointL[1]
+		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(System.Renrano_.Message(Message.M677)).SetPoint(new PointL[1]
 		{
 			m_Symbol.CenterPoint()
 		}).SetSheet(m_Sheet);
@@ -43,7 +43,7 @@ internal sealed class CcmLocalPathTarget : IFrcTarget
 		}
 		// The library path is converted with PathToPath before being compared, unlike the
 		// shared-library check, which reads the symbol's own path directly.
-		if (Exception_.PathToPath(m_Symbol.ParentLibrary.Path).ToSpatials() == Spatials.Ccm2)
+		if (System.Exception_.PathToPath(m_Symbol.ParentLibrary.Path).ToSpatials() == Spatials.ccm)
 		{
 			return false;
 		}

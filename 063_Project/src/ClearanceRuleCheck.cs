@@ -73,7 +73,7 @@ internal sealed class ClearanceRuleCheck : RuleCheckCommandBase2, IRuleCheckComm
                             // 枠約で当たってなければ弾く
                             if (!data.ID.Equals(id))
                             {
-                                var objRect = obj.GetArea(AbstractData.AreaStates.Outline | AbstractData.AreaStates.Inner);
+                                var objRect = obj.GetArea(AbstractData.AreaStates.Outline | AbstractData.AreaStates.InnerObject);
                                 // Only a cheap rectangle overlap gate; the exact shortest distance
                                 // is computed just for objects that pass.
                                 if (dataRect.IsHitWithoutOnline(objRect))

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using Renrano.Interface;
 using Renrano.Command.Project.Operation;
+using ReloadLibraryCommand = Renrano.Command.Project.Operation.ReloadLibraryCommand;
 using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
@@ -16,6 +17,8 @@ using Renrano.Utility;
 using Renrano.Utility.Command;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
 
 sealed class SaveProjectCommand : ProjectCommandBase
 {
@@ -176,7 +179,7 @@ sealed class SaveProjectCommand : ProjectCommandBase
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.Normal;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }
@@ -245,7 +248,7 @@ sealed class SetNetColorCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.PCBDirection;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }
@@ -297,7 +300,7 @@ sealed class PrioritizeNetCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.PCBDirection;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }
@@ -373,7 +376,7 @@ sealed class ShowSpiceAttributesCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.PCBDirection;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }
@@ -420,7 +423,7 @@ sealed class ToggleSpiceAttributesCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.Normal;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }
@@ -607,7 +610,7 @@ sealed class CreatePcbFromSchematicCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.PCBDirection;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }
@@ -714,7 +717,7 @@ sealed class ReloadLibrariesCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.PCBDirection;
+			return LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

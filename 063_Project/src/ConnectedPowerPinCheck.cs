@@ -45,12 +45,12 @@ internal sealed class ConnectedPowerPinCheck : RuleCheckBase, IRuleCheckCommand,
             // enough to report.
             foreach (var item in netCalculator.Nets[key])
             {
-                if (item.ObjectType.ToBitType() == ItemType.BitType.PortPin)
+                if (item.ObjectType.ToBitType() == ItemType.BitType.PortPinItem)
                 {
                     portPin = item;
                 }
 
-                if (item.ObjectType.ToBitType() == ItemType.BitType.PowerPort)
+                if (item.ObjectType.ToBitType() == ItemType.BitType.PowerPinItem)
                 {
                     powerPort = item;
                 }

@@ -46,6 +46,6 @@ internal sealed class CopyPlainSheetCommand : ProjectCommandBase
         return "SheetDuplicate";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ProjectEdit;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 #endregion

@@ -133,7 +133,7 @@ internal sealed class ReloadSheetCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Disable; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -211,7 +211,7 @@ internal sealed class SaveFileCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Disable; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -285,7 +285,7 @@ internal sealed class SaveUpdatedFilesCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Disable; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -350,7 +350,7 @@ internal sealed class ExportBomCommand2 : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Update; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -406,7 +406,7 @@ internal sealed class ConnectionInfoCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Update; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -475,7 +475,7 @@ internal sealed class ValidateUpdateCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Order; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -581,7 +581,7 @@ internal sealed class AddLinkCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Order; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -677,7 +677,7 @@ internal sealed class AddPanelCommand : ProjectCommandBase
     }
     #endregion
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Update; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion
@@ -844,7 +844,7 @@ internal sealed class AddPcbPanelCommand : ProjectCommandBase
     }
     #endregion
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Update; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     #endregion
 }
 #endregion

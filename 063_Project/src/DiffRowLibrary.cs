@@ -86,6 +86,6 @@ internal sealed class DiffRowLibrary : DiffLibraryBase
 
             values.Add(item: attrValue);
         }
-        return string.Join(separator: StringTable.cbx(33321), values: values.ToArray());
+        return string.Join(separator: StringTable.cbx(33321), value: values.ToArray());
     }
 }

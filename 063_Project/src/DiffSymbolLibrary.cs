@@ -72,6 +72,6 @@ internal sealed class DiffSymbolLibrary : ITemplateBomLibrary, IBomAttributeRead
 
             values.Add(item: attrValue);
         }
-        return string.Join(separator: StringTable.cbx(33486), values: values.ToArray());
+        return string.Join(separator: StringTable.cbx(33486), value: values.ToArray());
     }
 }

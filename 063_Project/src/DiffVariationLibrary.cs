@@ -75,6 +75,6 @@ internal sealed class DiffVariationLibrary : ITemplateBomLibrary, IBomAttributeR
 
             values.Add(item: attrValue);
         }
-        return string.Join(separator: StringTable.cbx(33280), values: values.ToArray());
+        return string.Join(separator: StringTable.cbx(33280), value: values.ToArray());
     }
 }

@@ -65,10 +65,10 @@ internal sealed class DuplicateNetNameCheck2 : RuleCheckBase, IRuleCheckCommand,
                 {
                     switch (netObject.ObjectType.ToBitType())
                     {
-                        case ItemType.BitType.Joint:
+                        case ItemType.BitType.JunctionItem:
                             jointCount++;
                             break;
-                        case ItemType.BitType.SignalWire:
+                        case ItemType.BitType.SignalWireItem:
                             // Once one wire is found open or touching a bus, the remaining wires
                             // are not examined.
                             if (!isOpenOrBus)
@@ -85,8 +85,8 @@ internal sealed class DuplicateNetNameCheck2 : RuleCheckBase, IRuleCheckCommand,
                             }
 
                             break;
-                        case ItemType.BitType.PowerPort:
-                        case ItemType.BitType.PortPin:
+                        case ItemType.BitType.PowerPinItem:
+                        case ItemType.BitType.PortPinItem:
                             hasPort = true;
                             break;
                         case ItemType.BitType.TerminalPin:

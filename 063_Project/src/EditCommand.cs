@@ -132,9 +132,9 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
         // symbol stays on its own. The null filter runs after Select, so it drops empty groups.
         var symbols = x.GetNetLibraryCalculator(false)
                                 .GetAllSymbols()
-                                .GroupBy(e => string.Join(".", e.LibReference, e.LibraryInstanceID ?? e.InstanceID))
+                                .GroupBy(e => string.Join(".", e.Reference, e.LibraryInstanceID ?? e.InstanceID))
                                 .Select(e => e.FirstOrDefault())
-                                .OrderBy(e => e.LibReference, ReferenceComparer.Instance)
+                                .OrderBy(e => e.Reference, ReferenceComparer.Instance)
                                 .Where(e => e != null)
                                 .ToArray();
 
@@ -277,7 +277,7 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1580);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Sheet;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 }
 
@@ -315,7 +315,7 @@ sealed class VariationSettingCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1587);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Sheet;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 }
 
@@ -427,7 +427,7 @@ sealed class AddFileCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1470);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Component;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 }
 sealed class AddUniqueFolderCommand : ProjectCommandBase
@@ -485,7 +485,7 @@ sealed class AddUniqueFolderCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1658);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Component;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 }
 sealed class AddFolderCommand : ProjectCommandBase
@@ -528,7 +528,7 @@ sealed class AddFolderCommand : ProjectCommandBase
     }
 
     public override string ToString() => StringTable.GetString(1650);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Component;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 }
 
@@ -591,6 +591,6 @@ sealed class CreatePcbCommand : ProjectCommandBase
         return CreatePcb(x, string.Empty);
     }
     public override string ToString() => LM.GetReference(1543);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Component;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 }

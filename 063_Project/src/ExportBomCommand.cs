@@ -73,7 +73,7 @@ internal sealed class ExportBomCommand : ProjectCommandBase
             // path.
             exporter.Execute(true, (pathList, serializeResult) =>
             {
-                if (Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_ExportedFileAndAskIfOpen), Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, System.Windows.MessageBoxButton.YesNo) == System.Windows.MessageBoxResult.Yes)
+                if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_ExportedFileAndAskIfOpen), Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, System.Windows.MessageBoxButton.YesNo) == System.Windows.MessageBoxResult.Yes)
                 {
                     Renrano.Utility.IO.Process.Start(option.ExportPath);
                 }
@@ -96,5 +96,5 @@ internal sealed class ExportBomCommand : ProjectCommandBase
     /// <summary>
     /// 作成と命名の防止
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.IsNotPreventCreationAndNaming; } }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 }

@@ -139,7 +139,7 @@ sealed class ExportPdfCommand : ProjectCommandBase
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.Editable;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

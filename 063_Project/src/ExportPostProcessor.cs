@@ -7,6 +7,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Directory = System.IO.Directory;
+using Path = System.IO.Path;
 
 /// <summary>
 /// Optional steps run after an export; each returns false only when its step was wanted and failed.

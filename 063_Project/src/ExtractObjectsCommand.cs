@@ -150,7 +150,7 @@ internal sealed class ExtractObjectsCommand : ProjectCommandBase
 
 	public override string ToString() => CommandLibrary.ExtractInstanceObject;
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.All;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
 	#endregion ProjectCommandBase override
 }

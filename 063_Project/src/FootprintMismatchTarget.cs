@@ -26,7 +26,7 @@ internal sealed class FootprintMismatchTarget : IFrcTarget
 
 	public IEnumerable<IFrcErrorConfig> GetErros()
 	{
-		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(Renrano_.Message(Message.M683)).SetPoint(new PointL[1]
+		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(System.Renrano_.Message(Message.M683)).SetPoint(new PointL[1]
 		{
 			m_Symbol.CenterPoint()
 		}).SetSheet(m_Sheet);
@@ -53,14 +53,14 @@ internal sealed class FootprintMismatchTarget : IFrcTarget
 		// top passes or is absent.
 		if (activePath != null)
 		{
-			if (activePath.ToSpatials() != Spatials.Ccm2)
+			if (activePath.ToSpatials() != Spatials.ccm)
 			{
 				return true;
 			}
 		}
 		if (activePath2 != null)
 		{
-			return activePath2.ToSpatials() != Spatials.Ccm2;
+			return activePath2.ToSpatials() != Spatials.ccm;
 		}
 		return false;
 	}

@@ -40,7 +40,7 @@ internal sealed class LTspiceNetListExporter : IExportableFile
 
         // The file is written as UTF-16 (Encoding.Unicode).
         if (StringsWriter.Instance.Write(option.ExportPath, netList, System.Text.Encoding.Unicode) == false) {
-            return new InvalidExportFileResult(Renrano_.Message(LM.Message.Mes_ExportError));
+            return new InvalidExportFileResult(System.Renrano_.Message(System.LM.Message.Mes_ExportError));
         }
 
         return new ValidExportFileResult(new ValidExportFile(type, setting, new FileInfo(option.ExportPath)));

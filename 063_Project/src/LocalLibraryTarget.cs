@@ -25,7 +25,7 @@ internal sealed class LocalLibraryTarget : IFrcTarget
 
 	public IEnumerable<IFrcErrorConfig> GetErros()
 	{
-		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(Renrano_.Message(Message.M679)).SetPoint(new PointL[1]
+		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(System.Renrano_.Message(Message.M679)).SetPoint(new PointL[1]
 		{
 			m_Symbol.CenterPoint()
 		}).SetSheet(m_Sheet);

@@ -312,7 +312,7 @@ sealed class MoveSheetCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Unlockedproject;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 	#endregion

@@ -17,6 +17,7 @@ using Renrano.Type;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
+using AbstractData = Renrano.Data.AbstractData;
 
 /// <summary>
 /// Checks the project before its netlist is used, collecting problems and, unless silent, listing

@@ -108,7 +108,7 @@ sealed class OpenExplorerCommand : ProjectCommandBase
 
         get
         {
-            return ApplicationRole.LimitStateType.Unlockedproject;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 	#endregion

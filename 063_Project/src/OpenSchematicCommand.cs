@@ -18,6 +18,8 @@ using Renrano.Utility.Const;
 using Environment = Renrano.Data.Web.Environment;
 using FileDialog = Renrano.Utility.Dialog.FileDialog;
 using Renrano.Data.Interface;
+using Frame = Renrano.Data.Frame;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 /// <summary>
 /// 回路図ファイルを開いてプロジェクトに追加するコマンドの処理です
@@ -236,5 +238,5 @@ internal sealed class OpenSchematicCommand : ProjectCommandBase
 		return StringTable.LoadString(35552);
 	}
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Administrator;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

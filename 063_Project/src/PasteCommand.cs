@@ -12,6 +12,7 @@ using Renrano.Data;
 using static Renrano.Data.IO.Parts;
 using Renrano.Utility.Dialog;
 using System.Windows;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// Singleton command that pastes a copied or cut item from the clipboard into the current project.
@@ -178,7 +179,7 @@ sealed class PasteCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Unlockedproject;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 	#endregion

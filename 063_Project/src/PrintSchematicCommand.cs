@@ -86,7 +86,7 @@ sealed class PrintSchematicCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Unlockedproject;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 	#endregion

@@ -8,7 +8,7 @@ using Renrano.Interface;
 /// Base class for project commands. The default Execute8 does nothing and reports OK, and the
 /// default LimitState is LockProject.
 /// </summary>
-class ProjectCommandBase
+partial class ProjectCommandBase
 {
 	#region [プロジェクトコマンドの終了状態取得メソッド]
 	/// <summary>
@@ -46,7 +46,7 @@ class ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.LockProject;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 	#endregion

@@ -47,6 +47,6 @@ internal sealed class ProjectSettingCommand : ProjectCommandBase
         return "ProjectPreferences";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ProjectEdit;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 #endregion

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Renrano.Command.Project.Operation;
+using ReloadLibraryCommand = Renrano.Command.Project.Operation.ReloadLibraryCommand;
 using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Data;
 using Renrano.Interface;
@@ -168,6 +169,6 @@ internal sealed class ReloadLibraryOperation
 	public override string ToString() { return "-- QUADCEPTPROJECT ReloadLibrary --" ; }
 	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
 	{
-		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Edit ; }
+		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ; }
 	}
 }

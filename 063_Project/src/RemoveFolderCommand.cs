@@ -75,5 +75,5 @@ internal sealed class RemoveFolderCommand : ProjectCommandBase
 
     public override string ToString() { return Messages.P63_218; }
 
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Browse; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

@@ -71,6 +71,6 @@ internal sealed class RemovePortAddressCommand : ProjectCommandBase
         return "RemoveAttributeMapping";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ProjectEdit;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 #endregion

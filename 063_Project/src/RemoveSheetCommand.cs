@@ -113,5 +113,5 @@ internal sealed class RemoveSheetCommand : ProjectCommandBase
 
     public override string ToString() { return Messages.P63_219; }
 
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Browse; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

@@ -185,7 +185,7 @@ sealed class ReorderProjectCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Unlockedproject;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 	#endregion

@@ -54,5 +54,5 @@ internal sealed class ResetNetNameCommand : ProjectCommandBase
 
     public override string ToString() { return Messages.P63_209; }
 
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.Browse; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

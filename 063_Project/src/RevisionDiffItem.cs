@@ -15,6 +15,8 @@ internal class RevisionDiffItem
         Added,
         Removed,
         Modified,
+        // Named by ExecuteRevisionCommand; no item is created with it.
+        NoChange,
     }
 
     private DiffKind kind;

@@ -47,14 +47,14 @@ sealed class RevisionInspectorCommand : ProjectCommandBase
 
 	public override string ToString()
 	{
-		return LM.GetResource(LM.Message.CommandTransrateText_L15);
+		return System.LM.GetResource(System.LM.Message.CommandTransrateText_L15);
 	}
 
 	public override ApplicationRole.LimitStateType LimitState
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.NotLocked;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

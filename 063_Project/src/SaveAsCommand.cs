@@ -24,6 +24,9 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Converter;
 using Path = System.IO.Path;
+using Entity = Renrano.Data.Entity;
+using Environment = System.Environment;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 /// <summary>
 /// Singleton command that saves the project under a new name or path, either locally or to the
@@ -392,7 +395,7 @@ sealed class SaveAsCommand : ProjectCommandBase
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.NotLocked;
+			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 		}
 	}
 }

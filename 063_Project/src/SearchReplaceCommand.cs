@@ -7,6 +7,7 @@ using Renrano.Interface.Manager;
 using Renrano.Utility.Command;
 using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 /// <summary>
 /// Singleton command that opens the search dialog or runs a replace-all over every schematic sheet
@@ -109,7 +110,7 @@ sealed class SearchReplaceCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Editable;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -22,7 +22,7 @@ internal sealed class ShareCheckTarget : IFrcTarget
 
 	public IEnumerable<IFrcErrorConfig> GetErros()
 	{
-		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(Renrano_.Message(Message.M680)).SetPoint(new PointL[1]
+		yield return new FrcErrorConfig().SetTarget1(m_Symbol.Reference).SetTarget2(System.Renrano_.Message(Message.M680)).SetPoint(new PointL[1]
 		{
 			m_Symbol.CenterPoint()
 		}).SetSheet(m_Sheet);
@@ -43,6 +43,6 @@ internal sealed class ShareCheckTarget : IFrcTarget
 		{
 			return false;
 		}
-		return Exception_.PathToPath(m_Symbol.Path).ToSpatials() != Spatials.Ccm2;
+		return System.Exception_.PathToPath(m_Symbol.Path).ToSpatials() != Spatials.ccm;
 	}
 }

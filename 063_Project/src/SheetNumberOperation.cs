@@ -117,7 +117,7 @@ internal sealed class SheetNumberOperation
 	public override string ToString() { return StringTable.cbx(36345) ; }
 	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
 	{
-		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Edit ; }
+		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ; }
 	}
 
 	private class AttributeTextUpdater
@@ -160,7 +160,7 @@ internal sealed class SheetNumberOperation
 			var project = _DataCore.ParentProject ;
 			RevisionHistorySettingModel model = null ;
 			if(project != null)
-				model = project.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(Renrano.Data.Interface.SettingModelKey.RevisionHistory) ;
+				model = project.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelRevisionHistory) ;
 			if(model == null)
 				return string.Empty ;
 

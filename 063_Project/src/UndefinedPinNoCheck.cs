@@ -38,7 +38,7 @@ internal sealed class UndefinedPinNoCheck : RuleCheckBase, IRuleCheckCommand, IR
                 // Every ID in AllPinIDs is assumed to map to a Pin; any other object type makes
                 // the cast yield null and the next line throws.
                 var pin = sheet.DataManager.Objects[id] as Pin;
-                if (!string.IsNullOrEmpty(pin.PinNo))
+                if (!string.IsNullOrEmpty(pin.SharedPinNo))
                 {
                     continue;
                 }

@@ -125,7 +125,7 @@ internal sealed class ExcelBomExporter : IExportableFile
                     // the export still goes ahead.
                     if (iPCBDataCore != null)
                     {
-                        foreach (PcbLinkedBoardAttributeBase pCBLinkedAttribute in _projectManager.ProjectEnvironment.SafetyGetModel<BoardInfoSettingModel>(SettingModelKey.BoardInfoSetting).PCBLinkedAttributes)
+                        foreach (PcbLinkedBoardAttributeBase pCBLinkedAttribute in _projectManager.ProjectEnvironment.SafetyGetModel<BoardInfoSettingModel>(SettingModelKey.SettingModelBoardInfo).PCBLinkedAttributes)
                         {
                             switch (pCBLinkedAttribute)
                             {
@@ -256,8 +256,8 @@ internal sealed class ExcelBomExporter : IExportableFile
     private IEnumerable<Symbol> GetSymbols()
     {
         return from s in (from s in _projectManager.GetNetLibraryCalculator(false).GetAllSymbols()
-                          group s by string.Join(StringTable.cbx(33264), new string[] { s.LibReference, s.LibraryInstanceID ?? s.InstanceID }) into g
-                          select g.FirstOrDefault()).OrderBy(s => s.LibReference, Collection.ReferenceComparer.Instance)
+                          group s by string.Join(StringTable.cbx(33264), new string[] { s.Reference, s.LibraryInstanceID ?? s.InstanceID }) into g
+                          select g.FirstOrDefault()).OrderBy(s => s.Reference, Renrano.Utility.Collection.ReferenceComparer.Instance)
                where s != null
                select s;
     }
@@ -290,7 +290,7 @@ internal sealed class PrintFileNameProvider : IExportFileFileNameProvider
         // The default print option fits to paper and turns on all three flags with no memo layers.
         // The setting-based option below takes those values from the given setting instead.
         string text = _projectManager.GetProjectName() + StringTable.cbx(33159);
-        return new ExportSchematicsPrintOption(Path.Combine(_outputDirectory, text + StringTable.cbx(33152)), text, PrinterSettingData.PrintFitType.Paper, true, true, true, new List<ExportScheaticsMemoLayer>());
+        return new ExportSchematicsPrintOption(Path.Combine(_outputDirectory, text + StringTable.cbx(33152)), text, PrinterSettingData.PrintFitType.PaperFit, true, true, true, new List<ExportScheaticsMemoLayer>());
     }
     public ExportSchematicsPrintOption CreatePrintOptionForSetting(string directory, IExportSetting setting)
     {

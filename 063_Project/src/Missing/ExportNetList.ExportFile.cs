@@ -6,6 +6,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Type;
 using Renrano.Utility.IO;
+using Path = Renrano.Utility.IO.Path;
 
 namespace Renrano.Command.Project.DetailCommand
 {

@@ -3519,6 +3519,7 @@ namespace System {
             "J03240",
             "J03241",
             "J03247",
+            "GIGAMetroPolisAndProjectsLocalLocal71",
         };
 
         static string[] __safety_Message = new string[] {
@@ -5908,6 +5909,25 @@ namespace System {
             "J03248",
             "J03346",
             "BottomFootprintNotAllowed",
+            "AND_Check_Error_14",
+            "M677",
+            "CommandTransrateText_L15",
+            "CommandTransrateText_569",
+            "M683",
+            "M679",
+            "M678",
+            "CommandTransrateText_2",
+            "CommandTransrateText_42",
+            "M680",
+            "Updated",
+            "Deleted",
+            "Type",
+            "Reference",
+            "Library",
+            "LibraryNotFound",
+            "FailureToPlaceLibrary",
+            "MultipleComponents",
+            "UnUse",
         };
 
         /// <summary>

@@ -2070,6 +2070,7 @@ namespace System
             J03240,
             J03241,
             J03247,
+            GIGAMetroPolisAndProjectsLocalLocal71,
         }
     }
 }

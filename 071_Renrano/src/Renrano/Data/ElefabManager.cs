@@ -118,7 +118,12 @@ namespace Renrano.Data
             BoardImport,
             Drarizo,
             Elefab,
-            EntryPoint
+            EntryPoint,
+            // Command names the project launchers (063 ElefabLauncher, DrarizoLauncher) match by nameof.
+            CreateNew,
+            Default,
+            Open,
+            WebApi
         }
         /// <summary>
         /// Only projectGuid and projectName are filled. For the Files type this always returns an

@@ -41,7 +41,7 @@ namespace Renrano.Command.Project
             return instance;
         }
 
-        public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState => Renrano.Utility.Const.ApplicationRole.LimitStateType.Enable;
+        public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
         public override ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer command)
         {
@@ -180,7 +180,7 @@ namespace Renrano.Command.Project
             foreach (var item in project.Sheets)
                 item.CommandManager.Commands.Refresh.Exucecute();
 
-            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SyncAnnotatingReferenceToSch), MessageDialog_CaptionType.INFO, System.Windows.MessageBoxButton.OK);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_SyncAnnotatingReferenceToSch), MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OK);
 
             return ProjectOperationResult.OK;
         }

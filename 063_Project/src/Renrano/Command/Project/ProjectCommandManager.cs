@@ -251,7 +251,7 @@ internal sealed class AddDirectoryLinkCommand : ProjectCommandBase
 
   public override string ToString() => "2";
 
-  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Edit;
+  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 internal sealed class BatchExportSettingCommand : ProjectCommandBase
@@ -311,7 +311,7 @@ internal sealed class BatchExportSettingCommand : ProjectCommandBase
 
   public override string ToString() => "F0";
 
-  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Export;
+  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
   public class BatchExportHandler
   {
@@ -430,7 +430,7 @@ internal sealed class ProjectSettingCommand2 : ProjectCommandBase
 
   public ProjectOperationResult ShowSettingDialog(IProjectManager projectManager)
   {
-    using (IProjectSettingDialog projectSettingDialog = RenranoModule.UIDialog.CreateProjectSettingDialog(projectManager, AbstractSettingDialog_StartupType.ProjectSetting, AbstractSettingDialog_SettingType.Project))
+    using (IProjectSettingDialog projectSettingDialog = RenranoModule.UIDialog.CreateProjectSettingDialog(projectManager, AbstractSettingDialog_StartupType.Project, AbstractSettingDialog_SettingType.ProjectHeader))
     {
       // ShowDialog returns a nullable result, and null counts the same as a cancel, which gives
       // Error.
@@ -442,7 +442,7 @@ internal sealed class ProjectSettingCommand2 : ProjectCommandBase
 
   public override string ToString() => "98";
 
-  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.Edit;
+  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 internal sealed class DeleteFileCommand : ProjectCommandBase

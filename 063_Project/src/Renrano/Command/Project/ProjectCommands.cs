@@ -1235,9 +1235,9 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				// The action is refused when LimitState is Lite or any role ordered after Lite in
-				// ApplicationRole.Role. Every tier ordered before Lite is allowed.
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				// The action is refused when LimitState is CannotSaveLimitUnderReview or any state ordered
+				// after it in ApplicationRole.LimitStateType; only None is allowed.
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1253,7 +1253,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1269,7 +1269,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1301,7 +1301,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string nodeId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1315,7 +1315,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string nodeId, string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1329,7 +1329,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string nodeId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1347,7 +1347,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1376,7 +1376,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1405,7 +1405,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1423,7 +1423,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute(string directory)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1452,7 +1452,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1466,7 +1466,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1480,7 +1480,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1509,10 +1509,9 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				// This class checks Role.Normal, not Role.Lite, so it is refused at Normal and at
-				// every role ordered after Normal. This differs from the add-PCB and add-sheet
-				// commands. Changing one of these checks changes which tiers may use the action.
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				// The other version checked Role.Normal here; with the four limit states it is refused, like the
+				// add-PCB and add-sheet commands, in every state but None.
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1526,7 +1525,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1540,7 +1539,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1569,7 +1568,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1583,7 +1582,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1612,7 +1611,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1626,7 +1625,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1640,7 +1639,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1669,7 +1668,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1683,7 +1682,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1712,7 +1711,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string tempKey)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1726,7 +1725,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string tempKey, string libraryInstanceID)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1755,7 +1754,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1769,7 +1768,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1783,7 +1782,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1812,7 +1811,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1826,7 +1825,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1855,7 +1854,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1869,7 +1868,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1898,7 +1897,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1912,7 +1911,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1943,7 +1942,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1957,7 +1956,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSelectedLibrary)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -1971,7 +1970,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSelectedLibrary, string sheetPath, int startIndex, int incrementValue, AnnotateReferenceDirection direction, string assignedReference, long rangeX, long rangeY)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2005,7 +2004,7 @@ namespace Renrano.Command.Project
 				// Batch printing itself is gated at Normal, while BatchPrintSettingCommand is
 				// gated at Lite. A tier can therefore be allowed one of the two and refused the
 				// other.
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2019,7 +2018,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName, int settingIndex)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2048,7 +2047,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2077,7 +2076,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2107,7 +2106,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2136,7 +2135,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2165,7 +2164,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2194,7 +2193,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string parentNodePath, int index)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2223,7 +2222,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2252,7 +2251,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2281,7 +2280,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2481,7 +2480,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2510,7 +2509,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2539,7 +2538,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2554,7 +2553,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSilence)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2583,7 +2582,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2666,7 +2665,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute(bool is_silence, bool is_for_pcb_drc)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2695,7 +2694,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2709,7 +2708,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSilence)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2739,7 +2738,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string filePath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2753,7 +2752,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string filePath, bool excludeHeader)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2767,7 +2766,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string filePath, bool excludeHeader, bool isSilent)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2796,7 +2795,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2825,7 +2824,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2856,7 +2855,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string cadType)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2870,7 +2869,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string cadType, string path, string partNameAttribute, string valueNameAttribute, bool bEditerOpen, string excludeSheets, int encodingCodePage)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2899,7 +2898,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2928,7 +2927,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2942,7 +2941,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -2971,7 +2970,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath, bool isProjectNode)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3024,7 +3023,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3038,7 +3037,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool is_silent)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3067,7 +3066,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3081,7 +3080,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string instanceID)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3134,7 +3133,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3163,7 +3162,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string operationKey)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3192,7 +3191,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string operationKey)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3221,7 +3220,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string parentNodePath, int index)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3250,7 +3249,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3264,7 +3263,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3293,7 +3292,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3307,7 +3306,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3336,7 +3335,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3350,7 +3349,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3417,7 +3416,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3431,7 +3430,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3460,7 +3459,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3489,7 +3488,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3518,7 +3517,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3547,7 +3546,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3576,7 +3575,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3605,7 +3604,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3634,7 +3633,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath, bool isDelete)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3665,7 +3664,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3679,7 +3678,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3693,7 +3692,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderPath, string searchText, string replaceText, bool caseSensitive, bool complete, bool regex, string kind)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3722,7 +3721,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string beforeNetName, string afterNetName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3775,7 +3774,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3789,7 +3788,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string dir)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3920,7 +3919,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute(string netName, uint color)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3949,7 +3948,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string originalNetName, string netName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -3978,7 +3977,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -4031,7 +4030,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -4060,7 +4059,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -4089,7 +4088,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -4103,7 +4102,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool is_silent)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -4132,7 +4131,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Lite)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}
@@ -4161,7 +4160,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.Role.Normal)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 				{
 					return false;
 				}

@@ -82,7 +82,7 @@ namespace Renrano.Command.Project.DetailCommand
 
                     // The folder is checked before anything is computed or written, so an invalid
                     // choice leaves no partial files.
-                    if (outDir.IsEnablePath() == false)
+                    if (Renrano.Utility.IO.Path.IsEnablePath(outDir) == false)
                     {
                         MessageDialog.Show(Renrano_.Message(LM.Message.Mes_PathNotFound));
                         return;
@@ -285,7 +285,7 @@ namespace Renrano.Command.Project.DetailCommand
 
                         row.AddRange(headers.Select(name => group.GetBomAttribute(name, cache)).Select(value => new ExcelCellData(value, this.deleteColor)));
                     }
-                    else if (kind == RevisionDiffItem.DiffKind.Changed)
+                    else if (kind == RevisionDiffItem.DiffKind.Modified)
                     {
                         row.Add(new ExcelCellData(diff.ToString(), this.standardColor));
 
@@ -390,7 +390,7 @@ namespace Renrano.Command.Project.DetailCommand
 
                         row.AddRange(headers.Select(name => group.GetBomAttribute(name, cache)).Select(value => new ExcelCellData(value, this.addColor)));
                     }
-                    else if (kind == RevisionDiffItem.DiffKind.Changed)
+                    else if (kind == RevisionDiffItem.DiffKind.Modified)
                     {
                         row.Add(new ExcelCellData(diff.ToString(), this.standardColor));
 

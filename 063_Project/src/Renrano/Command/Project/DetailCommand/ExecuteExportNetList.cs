@@ -15,7 +15,7 @@ namespace Renrano.Command.Project.DetailCommand {
             // Only ExportWarning instances are listed; any other IExportFileWarning
             // implementations are silently dropped.
             var export_warnings = warnings.OfType<ExportWarning>().ToArray();
-            IMessageListDialog dlg = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok);
+            IMessageListDialog dlg = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK);
             // Every warning is shown under the Error caption, regardless of its own severity.
             dlg.AddRangeMessage(export_warnings.Select(x => x.GetMessage()), MessageCaptionType.Error);
             dlg.ShowDialog();

@@ -32,7 +32,7 @@ namespace Renrano.Command.Project.DetailCommand
         {
             // Works on a deep clone and writes it back only at the end, so an exception part way
             // leaves the stored history untouched.
-            var revisionHistory = this.m_Project.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>( Renrano.Data.Interface.SettingModelKey.RevisionHistorySetting ).DeepClone();
+            var revisionHistory = this.m_Project.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>( Renrano.Data.Interface.SettingModelKey.SettingModelRevisionHistory ).DeepClone();
             // The second-to-last record is the baseline for the new comparison, and the last
             // record supplies the mark text written onto changed parts.
             var lastRecord = revisionHistory.Records.At( revisionHistory.Records.Count - 2 );
@@ -52,7 +52,7 @@ namespace Renrano.Command.Project.DetailCommand
                 this.AddRevisionSource( latestRecord );
             }
 
-            this.m_Project.ProjectEnvironment.SettingModels[ Renrano.Data.Interface.SettingModelKey.RevisionHistorySetting ] = revisionHistory;
+            this.m_Project.ProjectEnvironment.SettingModels[ Renrano.Data.Interface.SettingModelKey.SettingModelRevisionHistory ] = revisionHistory;
         }
 
         /// <summary>
@@ -259,9 +259,9 @@ namespace Renrano.Command.Project.DetailCommand
             var allSymbols = this.m_Project.GetNetLibraryCalculator( true ).GetAllSymbols();
 
             var groupSymbols = allSymbols
-                    .GroupBy( x => string.Join( "_" , new[] { x.LibReference , x.LibraryInstanceID ?? x.InstanceID } ) )
+                    .GroupBy( x => string.Join( "_" , new[] { x.Reference , x.LibraryInstanceID ?? x.InstanceID } ) )
                     .Select( x => x.FirstOrDefault() )
-                    .OrderBy( x => x.LibReference , ReferenceComparer.Instance )
+                    .OrderBy( x => x.Reference , ReferenceComparer.Instance )
                     .Where( x => x != null )
                     .ToArray();
 
@@ -282,7 +282,7 @@ namespace Renrano.Command.Project.DetailCommand
                         );
                 }
 
-                var libRef = symbol.LibReference;
+                var libRef = symbol.Reference;
 
                 if( symbol.ParentLibrary != null )
                 {

@@ -107,7 +107,7 @@ namespace Renrano.Command.Project.DetailCommand
                         {
                             flag = true;
                             SchematicSheetPropertyModel schematicSheetPropertyModel
-                                = sheet.SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SchematicSheetProperty);
+                                = sheet.SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SettingModelSchematicSheetProperty);
                             if (schPrintTargetSheetTypeFlags != 0)
                             {
                                 // Each SheetType value maps to one bit. For example, type 3 is

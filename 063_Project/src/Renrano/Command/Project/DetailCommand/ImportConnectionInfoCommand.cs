@@ -68,7 +68,7 @@ namespace Renrano.Command.Project.DetailCommand
         {
             if (Flag_Imported)
             {
-                RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_Import), MessageDialog_CaptionType.Information);
+                RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(System.LM.Message.Mes_Import), MessageDialog_CaptionType.Information);
             }
         }
 

@@ -32,7 +32,7 @@ namespace Renrano.Command.Project.DetailCommand
             if (ProjectManager == null) return;
             switch (pan_info.PanTargetType)
             {
-                case Datas.PanInfomationProvider.PanType.Target:
+                case Datas.PanInfomationProvider.PanType.ObjectID:
                     // With several IDs, the view is fitted to the union of their areas. Without
                     // them, the project pans to the single target ID.
                     if (!pan_info.TargetIDs.IsEmpty())
@@ -76,7 +76,7 @@ namespace Renrano.Command.Project.DetailCommand
                     }
                     break;
                 // Flow-frame targets pan to the frame cell given as a row and column pair.
-                case Datas.PanInfomationProvider.PanType.FlowFrame:
+                case Datas.PanInfomationProvider.PanType.FrameRowColumn:
                     (string, string) index = pan_info.PanFrameRowColumnPair;
                     ProjectManager.Commands.Pan.Exucecute(pan_info.SheetPath, index.Item1, index.Item2);
                     break;
@@ -84,8 +84,8 @@ namespace Renrano.Command.Project.DetailCommand
         }
 
         /// <summary>
-        /// Replaces the current selection with the pan target on the matching sheet and board. Page
-        /// and flow-frame targets select nothing.
+        /// Replaces the current selection with the pan target on the matching sheet and board. Location
+        /// and frame-cell targets select nothing.
         /// </summary>
         public void Select(IPanInfomationProvider pan_info)
         {
@@ -93,9 +93,9 @@ namespace Renrano.Command.Project.DetailCommand
             if (ProjectManager == null) return;
             switch (pan_info.PanTargetType)
             {
-                case Datas.PanInfomationProvider.PanType.Page:
+                case Datas.PanInfomationProvider.PanType.Location:
                     break;
-                case Datas.PanInfomationProvider.PanType.Target:
+                case Datas.PanInfomationProvider.PanType.ObjectID:
                     // With no ID list, the single target ID is selected.
                     if (pan_info.TargetIDs.IsEmpty())
                     {
@@ -133,7 +133,7 @@ namespace Renrano.Command.Project.DetailCommand
                         }
                     }
                     break;
-                case Datas.PanInfomationProvider.PanType.FlowFrame:
+                case Datas.PanInfomationProvider.PanType.FrameRowColumn:
                     break;
             }
         }

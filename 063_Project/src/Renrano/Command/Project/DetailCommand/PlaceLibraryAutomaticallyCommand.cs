@@ -4,8 +4,6 @@ using System.Linq;
 using Renrano.Command.Helper;
 using Renrano.Data.Extension;
 using Renrano.Utility.Extension;
-using Renrano_.System.Extension;
-using Renrano_.System.LM;
 
 
 
@@ -72,11 +70,11 @@ public class PlaceLibraryAutomaticallyCommand
 				switch (kind)
 				{
 				case ErrorKind.NotRegistered:
-					return global::Renrano_.System.LM.Message.LibraryNotFound.GetResource();
+					return global::System.LM.GetResource(global::System.LM.Message.LibraryNotFound);
 				case ErrorKind.LoadFailed:
-					return global::Renrano_.System.LM.Message.FailureToPlaceLibrary.GetResource();
+					return global::System.LM.GetResource(global::System.LM.Message.FailureToPlaceLibrary);
 				case ErrorKind.AmbiguousHits:
-					return global::Renrano_.System.LM.Message.MultipleComponents.GetResource();
+					return global::System.LM.GetResource(global::System.LM.Message.MultipleComponents);
 				default:
 					// An unhandled kind breaks in debug settings and shows an empty message.
 					global::Renrano.Utility.Debug.Setting.Break();
@@ -96,7 +94,7 @@ public class PlaceLibraryAutomaticallyCommand
 
 	private class UnusedReferenceMessage : MessageBase
 	{
-		public override string Message => global::Renrano_.System.LM.Message.UnUse.GetResource();
+		public override string Message => global::System.LM.GetResource(global::System.LM.Message.UnUse);
 
 		public override global::Renrano.Type.MessageCaptionType CaptionType => global::Renrano.Type.MessageCaptionType.Information;
 
@@ -123,9 +121,9 @@ public class PlaceLibraryAutomaticallyCommand
 				switch (kind)
 				{
 				case ResultKind.Placed:
-					return global::Renrano_.System.LM.Message.Updated.GetResource();
+					return global::System.LM.GetResource(global::System.LM.Message.Updated);
 				case ResultKind.Deleted:
-					return global::Renrano_.System.LM.Message.Deleted.GetResource();
+					return global::System.LM.GetResource(global::System.LM.Message.Deleted);
 				default:
 					global::Renrano.Utility.Debug.Setting.Break();
 					return string.Empty;
@@ -376,7 +374,7 @@ public class PlaceLibraryAutomaticallyCommand
 		// ComponentPathID, and the checkboxes only decide which of the two are used.
 		string local = ((!dialog.IsLocalDBTarget) ? string.Empty : dialog.ComponentPathID);
 		string master = ((!dialog.IsMasterDBTarget) ? string.Empty : dialog.ComponentPathID);
-		return (from result in SearchLibraries(partInfos.Select((global::Renrano.Data.PartInfo j) => j.ComponentName), global::Renrano.Data.IO.Parts.Header.SubTypes.Symbol | global::Renrano.Data.IO.Parts.Header.SubTypes.Library, dialog.IsUseLibraryCache, local, master, iSubClient).ToArray()
+		return (from result in SearchLibraries(partInfos.Select((global::Renrano.Data.PartInfo j) => j.ComponentName), global::Renrano.Data.IO.Parts.Header.SubTypes.symbols | global::Renrano.Data.IO.Parts.Header.SubTypes.libraries, dialog.IsUseLibraryCache, local, master, iSubClient).ToArray()
 			group result by result.ComponentName()).ToDictionary((IGrouping<string, SearchResultGroup> g) => g.Key, (IGrouping<string, SearchResultGroup> g) => g.Last());
 	}
 
@@ -477,9 +475,9 @@ public class PlaceLibraryAutomaticallyCommand
 		using (global::Renrano.Interface.UI.Dialog.IMessageListDialog iMessageListDialog = Interface.RenranoModule.UIDialog.CreateMessageListDialog())
 		{
 			iMessageListDialog.ResetColumns();
-			iMessageListDialog.AddColumn(global::Renrano_.System.LM.Message.Type.GetResource(), double.NaN);
-			iMessageListDialog.AddColumn(global::Renrano_.System.LM.Message.Reference.GetResource(), double.NaN);
-			iMessageListDialog.AddColumn(global::Renrano_.System.LM.Message.Library.GetResource(), double.NaN);
+			iMessageListDialog.AddColumn(global::System.LM.GetResource(global::System.LM.Message.Type), double.NaN);
+			iMessageListDialog.AddColumn(global::System.LM.GetResource(global::System.LM.Message.Reference), double.NaN);
+			iMessageListDialog.AddColumn(global::System.LM.GetResource(global::System.LM.Message.Library), double.NaN);
 			foreach (PlacedMessage item in placedMessages)
 			{
 				iMessageListDialog.AddMessage(item.CaptionType, item.Reference(), item.ComponentName(), item.Message);

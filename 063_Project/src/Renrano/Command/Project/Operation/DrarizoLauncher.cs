@@ -41,7 +41,7 @@ namespace Renrano.Command.Project.Operation
                 // The returned setting string is not used.
                 if (projectManager.Project.DrarizoEnvironment.BoardID.IsEmpty())
                 {
-                    Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                     return string.Empty;
                 }
             }
@@ -94,6 +94,6 @@ namespace Renrano.Command.Project.Operation
 
         public override string ToString(){return StringTable.cbx(35694);}
 
-        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.OperationalLibraryProject; } }
+        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     }
 }

@@ -75,7 +75,7 @@ namespace Renrano.Command.Project.Operation
             if (ignoreList != null)
                 ignoredIDs.AddRange(ignoreList.AllEach());
 
-            HashSet<string> usedIDs = new HashSet<string>(EnumerateUsedLibraryIDs(projectManager).NotEmpties());
+            HashSet<string> usedIDs = new HashSet<string>(EnumerateUsedLibraryIDs(projectManager).Tap());
             Library[] libraries = projectManager.Libraries.ToArray();
 
             foreach (Library library in libraries)
@@ -118,7 +118,7 @@ namespace Renrano.Command.Project.Operation
             }
 
             if (missing)
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
 
             // Iterates a copy so that removing entries from PlacedComponentInstanceIDs does not
             // disturb the loop.
@@ -143,7 +143,7 @@ namespace Renrano.Command.Project.Operation
         /// </summary>
         public ProjectOperationResult RemoveLibrary(IProjectManager projectManager, string libraryID)
         {
-            HashSet<string> usedIDs = new HashSet<string>(EnumerateUsedLibraryIDs(projectManager).NotEmpties());
+            HashSet<string> usedIDs = new HashSet<string>(EnumerateUsedLibraryIDs(projectManager).Tap());
 
             if (usedIDs.Contains(libraryID))
                 return ProjectOperationResult.OK;
@@ -176,6 +176,6 @@ namespace Renrano.Command.Project.Operation
             return StringTable.cbx(34991);
         }
 
-        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.OperationalLibraryProject; } }
+        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
     }
 }

@@ -91,7 +91,7 @@ namespace Renrano.Command.Project.DetailCommand.TemplateExcel.Diff
 
                 values.Add(item: attrValue);
             }
-            return string.Join(separator: StringTable.cbx(33286), values: values.ToArray());
+            return string.Join(separator: StringTable.cbx(33286), value: values.ToArray());
         }
     }
 }
