@@ -99,7 +99,7 @@ sealed class CheckUpdateCommand : CommandBase
             //通信エラー
             if (res == null)
             {
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_ServerError));
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message(LM.Message.Mes_ServerError), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                 return MainFrameOprationResult.Error;
             }
 

@@ -56,7 +56,7 @@ internal sealed class CloseProjectCommand : CommandBase {
 		}
 		foreach (var item in targetManager.PCBs().Tap()) {
 			if (item.IsDirty) {
-				targetPCBDataCores.Add(item);
+				targetPCBDataCores.Add((IPCBDataCore)item);
 			}
 		}
 		foreach (var item in targetManager.Panels().Tap()) {
@@ -414,6 +414,6 @@ internal sealed class CloseProjectCommand : CommandBase {
 
 
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.AlwaysAvailable; }
+		get { return ApplicationRole.LimitStateType.None; }
 	}
 }

@@ -31,7 +31,7 @@ internal sealed class CreateDataSymbolCommand : CommandBase
 
     public MainFrameOprationResult CreateDataSymbol(IRenranoWindow qcWindow)
     {
-        var elementsType = Environment.ElementsType.NormalLibrary;
+        var elementsType = Environment.ElementsType.Library;
         var environment = Environment.CreateDefault(elementsType);
         // A null environment stops the command with Error, but a URL that cannot be found only
         // shows a warning and creation goes on.
@@ -39,7 +39,7 @@ internal sealed class CreateDataSymbolCommand : CommandBase
             return MainFrameOprationResult.Error;
         if (environment.IsNotFound)
         {
-            MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment).F(elementsType), MessageDialog.CaptionType.OK);
+            MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment).F(elementsType), MessageDialog.CaptionType.Warning);
         }
 
         ICreateDataSymbolDialog dialog = RenranoModule.UIDialog.CreateCreateDataSymbolDialog();
@@ -50,7 +50,7 @@ internal sealed class CreateDataSymbolCommand : CommandBase
             string title = qcWindow.GetTitleName(System.LM.CanNotEditNameTitle);
             // A new id gives each data symbol its own header path, which also serves as the
             // document key.
-            var header = (new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Parts, Renrano.Data.IO.Parts.Header.SubTypes.DataSymbol, AbstractHeader.GenerateNewId(), null));
+            var header = (new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.parts, Renrano.Data.IO.Parts.Header.SubTypes.DataSymbol, AbstractHeader.GenerateNewId(), null));
 
             // The data core must hold the selected data before the document is created from it.
             IDataSymbolDataCore dataCore = qcWindow.ManagerFactory.CreateDataSymbolDataCore(qcWindow, null, title, header.Path, null);
@@ -75,5 +75,5 @@ internal sealed class CreateDataSymbolCommand : CommandBase
         return "CreateDataSinmbol";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.IncludeProjectEditRole;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

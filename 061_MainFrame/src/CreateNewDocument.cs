@@ -20,6 +20,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Data.Web;
 using Environment = Renrano.Data.Web.Environment;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// デバイスブロックを新規作成する
@@ -53,7 +54,7 @@ internal sealed class DeviceBlockCommand : CommandBase
     {
         try
         {
-            var type = Environment.ElementsType.Nine;
+            var type = Environment.ElementsType.DeviceBlock;
             // If no default settings can be created, the command fails before any document is
             // made.
             var dic = Environment.CreateDefault(type);
@@ -67,7 +68,7 @@ internal sealed class DeviceBlockCommand : CommandBase
             {
                 MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment)), type)), MessageDialog.CaptionType.Warning);
             }
-            var header = new Header_objs(Header.Spatials.SchematicSheet, Header.SubTypes.DeviceBlock, Header.GenerateNewId());
+            var header = new Header_objs(Header.Spatials.unknown, Header.SubTypes.deviceblocks, AbstractHeader.GenerateNewId(), null);
             var title = quadceptWindow.GetTitleName(ResourceStrings.LookupString(20014));
             // ドキュメントDataの生成
             var dataCore = quadceptWindow.ManagerFactory.CreateDeviceDataCore(quadceptWindow, null, title, header.Path, null);
@@ -109,7 +110,7 @@ internal sealed class DeviceBlockCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.Enable_Schematic; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 /// <summary>
@@ -133,14 +134,14 @@ internal sealed class FrameWizardCommand : CommandBase
     /// </summary>
     private void CreateDocument(IRenranoWindow quadceptWindow, SchematicFrameWizardConfig config)
     {
-        var header = new Header_objs(Header.Spatials.SchematicSheet, Header.SubTypes.SchematicFrame, Header.GenerateNewId());
+        var header = new Header_objs(Header.Spatials.unknown, Header.SubTypes.frames, AbstractHeader.GenerateNewId(), null);
         var title = quadceptWindow.GetTitleName(ResourceStrings.LookupString(19980));
         // ドキュメントDataの生成
         var dataCore = quadceptWindow.ManagerFactory.CreateDataCore(quadceptWindow, null, title, header.Path, null, null);
         // 実際に配置するDocumentの生成
         var document = quadceptWindow.DocumentFactory.CreateFrameDocument(quadceptWindow, dataCore, null);
         var envs = SchematicEnvironment.GetDefaultSetting(EditType.Frame);
-        document.CommandManager.Commands.SetFrame.Exucecute(config.PaperWidth, config.PaperHeight, config.ZoningRow, config.ZoningCol, config.RowZoningType, config.ColZoningType, config.ZoningMargin, 0, config.ZoningThickness, config.ZoningFont.ToString(), config.ZoningFontSize);
+        document.CommandManager.Commands.SetFrame.Exucecute(config.PaperWidth, config.PaperHeight, config.ZoningRow, config.ZoningCol, config.RowZoningType, config.ColZoningType, config.ZoningMargin, 0, (long)config.ZoningThickness, config.ZoningFont.ToString(), config.ZoningFontSize);
         document.CommandManager.Send(ResourceStrings.LookupString(19965));
         quadceptWindow.DocumentManager.AddDocument(document, header.Path);
     }
@@ -168,14 +169,14 @@ internal sealed class FrameWizardCommand : CommandBase
         // 区画
         for (int col = 0; col < config.TitleCol + 1; col++)
         {
-            document.CommandManager.Commands.AddLine.Exucecute(LineType.Solid, 0, config.TitleLineThickness,
+            document.CommandManager.Commands.AddLine.Exucecute(LineType.Solid, 0, (long)config.TitleLineThickness,
                 origin.X + width * col, origin.Y,
                 origin.X + width * col, origin.Y + config.TitleHeight);
         }
 
         for (int row = 0; row < config.TitleRow + 1; row++)
         {
-            document.CommandManager.Commands.AddLine.Exucecute(LineType.Solid, 0, config.TitleLineThickness,
+            document.CommandManager.Commands.AddLine.Exucecute(LineType.Solid, 0, (long)config.TitleLineThickness,
                 origin.X, origin.Y + height * row,
                 origin.X + config.TitleWidth, origin.Y + height * row);
         }
@@ -282,7 +283,7 @@ internal sealed class FrameWizardCommand : CommandBase
     {
         try
         {
-            var type = Environment.ElementsType.Two;
+            var type = Environment.ElementsType.Frame;
             var dic = Environment.CreateDefault(type);
             if (dic == null)
             {
@@ -330,7 +331,7 @@ internal sealed class FrameWizardCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.Enable_CablePattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 /// <summary>
@@ -383,7 +384,7 @@ internal sealed class GerberDocumentCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.Enable_Gerber; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 /// <summary>
@@ -414,7 +415,7 @@ internal sealed class LibraryDocumentCommand : CommandBase
 
         try
         {
-            var type = Environment.ElementsType.Seven;
+            var type = Environment.ElementsType.Library;
             var dic = Environment.CreateDefault(type);
             if (dic == null)
             {
@@ -447,7 +448,7 @@ internal sealed class LibraryDocumentCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.Enable_CablePattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 /// <summary>
@@ -490,7 +491,7 @@ internal sealed class FootprintCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.Enable_CablePattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }
 /// <summary>
@@ -520,7 +521,7 @@ internal sealed class PinDocumentCommand : CommandBase
     {
         try
         {
-            var type = Environment.ElementsType.Three;
+            var type = Environment.ElementsType.Pin;
             var dic = Environment.CreateDefault(type);
             if (dic == null)
             {
@@ -531,7 +532,7 @@ internal sealed class PinDocumentCommand : CommandBase
                 MessageDialog.Show((Renrano.Utility.Extension.String_.F((System.Renrano_.Message(System.LM.Message.Mes_FailedToReadDefaultEnvironment)), type)), MessageDialog.CaptionType.Warning);
             }
 
-            var header = new Header_objs(Header.Spatials.SchematicSheet, Header.SubTypes.Pin, Header.GenerateNewId());
+            var header = new Header_objs(Header.Spatials.unknown, Header.SubTypes.pins, AbstractHeader.GenerateNewId(), null);
             var title = quadceptWindow.GetTitleName(ResourceStrings.LookupString(19903));
             var document = quadceptWindow.DocumentFactory.CreatePinDocument(quadceptWindow, quadceptWindow.ManagerFactory.CreateDataCore(quadceptWindow, null, title, header.Path, null, null), null);
             // The attributes are placed only if the document was added. Otherwise OK is returned
@@ -566,6 +567,6 @@ internal sealed class PinDocumentCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.Enable_CablePattern; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

@@ -12,6 +12,7 @@ using Renrano.Interface;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// Portピンドキュメント作成 (Singleton) のクラスです。
@@ -107,8 +108,8 @@ class CreatePinDocumentCommand : CommandBase
             }
 
             Header_objs pinHeader
-                = new Header_objs( Header.Spatials.NoSpecify,
-                                   Header.SubTypes.PortPin,
+                = new Header_objs( Header.Spatials.unknown,
+                                   Header.SubTypes.port_pins,
                                    AbstractHeader.GenerateNewId(), null );
 
             string titleName
@@ -117,7 +118,7 @@ class CreatePinDocumentCommand : CommandBase
             // The data core is keyed by the header path, which is also the key used when
             // registering the document.
             IDataCore dataCore
-                = window.ManagerFactory.CreateDataCore( window, null, titleName, pinHeader.Path );
+                = window.ManagerFactory.CreateDataCore( window, null, titleName, pinHeader.Path, null, null );
 
             ISchDrawingDocument pinDocument
                 = window.DocumentFactory.CreatePortPinDocument( window, dataCore, null );
@@ -177,7 +178,7 @@ class CreatePinDocumentCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Valid; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     #endregion プロパティ

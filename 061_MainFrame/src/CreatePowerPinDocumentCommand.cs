@@ -12,6 +12,7 @@ using Renrano.Interface;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// Singleton command that opens a new, unsaved power-pin library document with a default
@@ -111,8 +112,8 @@ class CreatePowerPinDocumentCommand : CommandBase
             }
 
             Renrano.Data.IO.Parts.Header_objs header
-                = new Header_objs( Header.Spatials.NoSpecify,
-                                   Header.SubTypes.PowerPin,
+                = new Header_objs( Header.Spatials.unknown,
+                                   Header.SubTypes.power_pins,
                                    AbstractHeader.GenerateNewId(), null );
 
             string projectName
@@ -122,7 +123,7 @@ class CreatePowerPinDocumentCommand : CommandBase
                 window.DocumentFactory.CreatePowerPinDocument(
                     window,
                     window.ManagerFactory.CreateDataCore(
-                        window, null, projectName, header.Path ),
+                        window, null, projectName, header.Path, null, null ),
                     null );
 
             // When the manager refuses the document, the result is still OK, so the caller sees no
@@ -180,7 +181,7 @@ class CreatePowerPinDocumentCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Valid; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     #endregion プロパティ

@@ -14,6 +14,7 @@ using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Utility.CSharp;
 using Renrano.Interface.UI.Window;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// クラス プロジェクト新規作成 (Singleton) です。
@@ -137,9 +138,9 @@ class CreateProjectCommand : CommandBase
                                         = new Renrano.Data.IO.PartsIOForCpmProject();
 
                                     Renrano.Data.IO.Parts.Header_projects headerProject
-                                        = new Renrano.Data.IO.Parts.Header_projects( Header.Spatials.Network );
+                                        = new Renrano.Data.IO.Parts.Header_projects( Header.Spatials.ccm );
 
-                                    Renrano.Data.Form.IShadow shadow
+                                    string shadow
                                         = cpmIO.Shadow;
                                     // The network header is bound to the CPM IO shadow before the
                                     // placeholder project object is made from it.
@@ -155,7 +156,7 @@ class CreateProjectCommand : CommandBase
                                 {
                                     // cpmプロジェクト以外のプロジェクト
                                     Renrano.Data.IO.Parts.Header_projects headerProject
-                                        = new Renrano.Data.IO.Parts.Header_projects( Header.Spatials.File );
+                                        = new Renrano.Data.IO.Parts.Header_projects( Header.Spatials.qproj );
                                     prjHeader = ( headerProject.CreateNotFoundObject() ) as Renrano.Data.Web.ProjectBone;
 
                                     Renrano.Data.Project project = new Renrano.Data.Project();
@@ -268,7 +269,7 @@ class CreateProjectCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Valid; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     #endregion プロパティ

@@ -12,6 +12,7 @@ using Renrano.Interface;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
+using Header = Renrano.Data.IO.Parts.Header;
 
 /// <summary>
 /// クラス シンボルドキュメントデータ作成 (Singleton) です。
@@ -87,7 +88,7 @@ class CreateSymbolDocumentCommand : CommandBase
         try
         {
             Renrano.Data.Web.Environment.ElementsType type
-                = Renrano.Data.Web.Environment.ElementsType.Symbol_Schematic;
+                = Renrano.Data.Web.Environment.ElementsType.Symbol;
             Renrano.Data.Web.Environment environment;
 
             environment = Renrano.Data.Web.Environment.CreateDefault( type );
@@ -104,8 +105,8 @@ class CreateSymbolDocumentCommand : CommandBase
             }
 
             Renrano.Data.IO.Parts.Header_objs header
-                = new Header_objs( Header.Spatials.NoSpecify,
-                                   Header.SubTypes.Symbol,
+                = new Header_objs( Header.Spatials.unknown,
+                                   Header.SubTypes.symbols,
                                    AbstractHeader.GenerateNewId(), null );
 
             string projectName
@@ -115,7 +116,7 @@ class CreateSymbolDocumentCommand : CommandBase
                 window.DocumentFactory.CreateSymbolDocument(
                     window,
                     window.ManagerFactory.CreateDataCore(
-                        window, null, projectName, header.Path ),
+                        window, null, projectName, header.Path, null, null ),
                     null );
 
             // Only a registered symbol gets the unsaved-document title; a refused one returns OK
@@ -185,7 +186,7 @@ class CreateSymbolDocumentCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Valid; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     #endregion プロパティ

@@ -39,7 +39,7 @@ internal sealed class DiffDialogMode1Command : CommandBase
     {
         try
         {
-            Renrano.Interface.RenranoModule.UIDialog.DiffDialog_DoOpen(Renrano.Interface.UI.Dialog.Type.DiffImageMode.Reset);
+            Renrano.Interface.RenranoModule.UIDialog.DiffDialog_DoOpen(Renrano.Interface.UI.Dialog.Type.DiffImageMode.DiffModePcbToPcbAll);
         }
         catch (Exception x) { Renrano.Utility.ExceptionTool.Trap_ShowMessage(x); }
         // A collection is forced after the dialog closes or fails, so that image memory from the
@@ -51,6 +51,6 @@ internal sealed class DiffDialogMode1Command : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(19627); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.IsManagedSystemFile2;
+    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
 }
 #endregion

@@ -35,14 +35,14 @@ internal sealed class DiffDialogMode5Command : CommandBase
     }
 
     /// <summary>
-    /// Opens the diff viewer in Layer mode. Exceptions are shown to the user instead of
+    /// Opens the diff viewer in Gerber-to-Gerber mode. Exceptions are shown to the user instead of
     /// propagating, so the result is always OK.
     /// </summary>
     public MainFrameOprationResult OpenDiffDialogMode5(IRenranoWindow renranoWindow)
     {
         try
         {
-            Renrano.Interface.RenranoModule.UIDialog.DiffDialog_DoOpen(Renrano.Interface.UI.Dialog.Type.DiffImageMode.Layer);
+            Renrano.Interface.RenranoModule.UIDialog.DiffDialog_DoOpen(Renrano.Interface.UI.Dialog.Type.DiffImageMode.DiffModeGerberToGerberAll);
         }
         catch (Exception x) { Renrano.Utility.ExceptionTool.Trap_ShowMessage(x); }
         // A collection is forced after the dialog closes, even when it failed, so that diff images
@@ -54,6 +54,6 @@ internal sealed class DiffDialogMode5Command : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(19702); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.IsManagedSystemFile2;
+    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
 }
 #endregion

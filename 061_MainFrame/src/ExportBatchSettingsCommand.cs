@@ -65,5 +65,5 @@ internal sealed class ExportBatchSettingsCommand : CommandBase
         return "CpmSetBatchSetting";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.IncludeProjectEditRole;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }

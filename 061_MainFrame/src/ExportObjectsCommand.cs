@@ -118,7 +118,7 @@ internal sealed class ExportObjectsCommand : CommandBase
                 var dh = sq.CreateDirectoryHelper();
 
                 // データ
-                var r = sq.Search(SQLite.Ops.Child).OfType<SQLite.SearchResult.Object>();
+                var r = sq.Search(SQLite.Ops.all_objects).OfType<SQLite.SearchResult.Object>();
 
                 // The null-conditional check handles a null result from OfType as no objects. In
                 // that case no progress is shown and the done message still appears.
@@ -147,7 +147,7 @@ internal sealed class ExportObjectsCommand : CommandBase
 
                                     pio.Import(new IPartsIO_ImportArgs
                                     {
-                                        Ope = IPartsIO_ImportArgs.ImportOpes.ToTemporary,
+                                        Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                         io = qdbLocalIO,
                                         TargetObjectIDs = new[] { a.GetObjectKey() },
                                         ImportPWD = SQLite.ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
@@ -181,6 +181,6 @@ internal sealed class ExportObjectsCommand : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(29353); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.IsManagedSystemFile1;
+    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
 }
 #endregion

@@ -94,7 +94,7 @@ class ExportQcomCommand : CommandBase
     {
         // ファイルオープンのダイアログを開く
         string[] paths = null;
-        using (FileDialog.OpenFileDialogEx openQprjFileDialogEx = FileDialog.CreateOpenQprjFileDialog())
+        using (var openQprjFileDialogEx = FileDialog.CreateOpenQprjFileDialog())
         {
             openQprjFileDialogEx.Multiselect = true;
             if (openQprjFileDialogEx.ShowDialog() != System.Windows.Forms.DialogResult.OK)
@@ -223,7 +223,7 @@ class ExportQcomCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Valid; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     #endregion プロパティ

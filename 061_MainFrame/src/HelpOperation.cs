@@ -8,6 +8,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using System;
+using Renrano.Utility;
 using static System.LM;
 using System.Net;
 using static Renrano.Utility.ExceptionTool;
@@ -60,7 +61,7 @@ internal sealed class PreviousDocumentCommand : CommandBase
     public MainFrameOprationResult SwitchToPreviousDocument(IRenranoWindow window)
     {
         // The window decides which document is previous; this command only passes the direction.
-        window.SwitchDocument(SwitchDirection.Previous);
+        window.SwitchDocument(SwitchDirection.Prev);
 
         return MainFrameOprationResult.OK;
     }
@@ -83,7 +84,7 @@ internal sealed class PreviousDocumentCommand : CommandBase
         get
         {
             // Switching documents is costly, so it is limited to this permission level.
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.PermissionLevel4;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -156,7 +157,7 @@ internal sealed class NextDocumentCommand : CommandBase
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.PermissionLevel4;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -231,7 +232,7 @@ internal sealed class SystemInfoCommand : CommandBase
         get
         {
             // Showing information needs no connection, so it stays available while disconnected.
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.Disconnected;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }
@@ -337,7 +338,7 @@ internal sealed class VersionInfoCommand : CommandBase
         {
             // The dialog itself can open while disconnected; a connection is checked only when an
             // update runs.
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.Disconnected;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

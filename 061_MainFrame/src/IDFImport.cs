@@ -1,4 +1,5 @@
 using System;
+using DummyNet = Renrano.Command.PCB.DetailCommand.DummyNet;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -143,7 +144,7 @@ internal sealed class ImportPcbIdfCommand : CommandBase
     /// <summary>
     /// Unlike the viewer command, PCB import is subject to the application's limit state.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.LimitState;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 }
 
 sealed class ImportViewerIdfCommand : CommandBase

@@ -20,6 +20,9 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Type;
+using Directory = Renrano.Data.Web.Directory;
+using Project = Renrano.Data.Project;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// Pollexインポート
@@ -124,7 +127,7 @@ internal sealed class ImportPcbSheetCommand : CommandBase
         string projFile = "";
         string documentname = "";
 
-        var header = new Parts.Header_projects(Parts.Header.Spatials.Design);
+        var header = new Parts.Header_projects(Parts.Header.Spatials.qproj);
         Project project = new Project();
         IPCBDataCore core = null;
         IProjectManager manager = null;
@@ -297,9 +300,10 @@ internal sealed class ImportPcbSheetCommand : CommandBase
     }
     public override string ToString()
     {
-        return "ImportPollExFromMainFrame";
+        // The key MainFrameCommands sends (ImportPollEx), as the manager looks keys up: upper-cased by the analyzer.
+        return "IMPORTPOLLEX";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.OpeningRequired; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 }
 
 /// <summary>
@@ -438,7 +442,7 @@ internal sealed class ImportUlLibraryCommand : CommandBase
     {
         return "ImportCSiEDABrdDataFile";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ProjectOnly; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 
 
 }
@@ -519,7 +523,7 @@ internal sealed class ImportUlProviderCommand : CommandBase
             {
                 string outputfilePath;
                 outputfilePath = System.IO.Path.Combine(tmpdir.BaseDir, System.IO.Path.GetFileNameWithoutExtension(inputfilePath) + ".hgc");
-                if (ultool.GetLibraryProviderName(inputfilePath) != ULConverter.LibraryProviders.PADS)
+                if (ultool.GetLibraryProviderName(inputfilePath) != ULConverter.LibraryProviders.Pads)
                     throw new Exception($"The Input File is Not Supported. ({ultool.GetLibraryProviderName(inputfilePath)})");
 
                 var list = ultool.MakeQCOM(inputfilePath, outputfilePath, tmpdir.BaseDir, int.MaxValue);
@@ -564,7 +568,7 @@ internal sealed class ImportUlProviderCommand : CommandBase
     {
         return "ImportULBrdDataFile";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ProjectOnly; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 
 
 }
@@ -632,7 +636,7 @@ internal sealed class ImportShareObjectsCommand : CommandBase
     {
         return "ImportShare";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ProjectOnly; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
 
 }
 

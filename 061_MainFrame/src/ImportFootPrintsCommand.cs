@@ -104,7 +104,7 @@ sealed class ImportFootPrintsCommand : CommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Hidden;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

@@ -273,7 +273,7 @@ internal sealed class ImportPartsOperation : CommandBase
 
 	private SQLite.SearchResult[] SearchAll(SQLite sqlite)
 	{
-		return sqlite.Search(SQLite.Ops.LIKE).ToArray();
+		return sqlite.Search(SQLite.Ops.all_objects).ToArray();
 	}
 
 	private SQLite.SearchResult[] SearchPartsObjects(SQLite sqlite)
@@ -282,7 +282,7 @@ internal sealed class ImportPartsOperation : CommandBase
 			.Search(
 				new IPartsIO_SearchArgs()
 				{
-					ope = IPartsIO_SearchArgs.operations.STARTWITH,
+					ope = IPartsIO_SearchArgs.operations.use_query,
 					subtypes = Parts.Header.Subtypes_ALL_ignore_project,
 				}
 			)
@@ -303,7 +303,7 @@ internal sealed class ImportPartsOperation : CommandBase
 		{
 			// Entries that parse as neither model type are ignored.
 			if (ProjectNode.Models_PCBFileIdentifier.Parse(str) ==
-			    ProjectNode.PCBFileIdentifier_Model.Unknown)
+			    ProjectNode.PCBFileIdentifier_Model._Unknown)
 			{
 				continue;
 			}
@@ -317,7 +317,7 @@ internal sealed class ImportPartsOperation : CommandBase
 
 		foreach (var str in s_list)
 		{
-			if (FootPrint.Models.Parse(str) == FootPrint.Model.Unknown)
+			if (FootPrint.Models.Parse(str) == FootPrint.Model._Unknown)
 			{
 				continue;
 			}
@@ -452,7 +452,7 @@ internal sealed class ImportPartsOperation : CommandBase
 			IO.Save(tempDirectory, null, null);
 			IPartsIO_ImportArgs args = new IPartsIO_ImportArgs();
 			args.io = sourceIO;
-			args.Ope = IPartsIO_ImportArgs.ImportOpes.Overwrite;
+			args.Ope = IPartsIO_ImportArgs.ImportOpes.overrides;
 			args.IsAllObjectImport = false;
 			args.TargetObjectIDs = new SQLite.ObjectKey[] { key };
 			args.ImportPWD = SQLite.ObjectKey.Create(tempDirectory.Path);
@@ -523,6 +523,6 @@ internal sealed class ImportPartsOperation : CommandBase
 
 	public override ApplicationRole.LimitStateType LimitState
 	{
-		get { return ApplicationRole.LimitStateType.Pro; }
+		get { return ApplicationRole.LimitStateType.CommunityLimit; }
 	}
 }

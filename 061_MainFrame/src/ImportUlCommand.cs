@@ -12,6 +12,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.IO;
 using Renrano.Utility.Command;
 using System;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// import ul | Imports a UL format library file
@@ -106,7 +107,7 @@ internal sealed class ImportUlCommand : CommandBase
 
                     switch (converter.GetLibraryProviderName(sourcePath))
                     {
-                        case ULConverter.LibraryProviders.Ul:
+                        case ULConverter.LibraryProviders.UltraLibrarian:
                             {
                                 // int.MaxValue is handed to the converter as a limit that ordinary
                                 // input should not reach.
@@ -179,6 +180,6 @@ internal sealed class ImportUlCommand : CommandBase
     /// </summary>
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.PROJECT; }
+        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 }

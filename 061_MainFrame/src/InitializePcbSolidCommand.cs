@@ -83,7 +83,7 @@ class InitializePcbSolidCommand : CommandBase
     public MainFrameOprationResult InitializePcbSolid( IRenranoWindow window )
     {
         // A PCB data core must be current; without one nothing is created.
-        IProjectManager current
+        IPCBDataCore current
             = window.CurrentPCBDataCore;
 
         if( current == null )
@@ -150,8 +150,8 @@ class InitializePcbSolidCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        // Unlike the other creation commands here, this one reports the Never limit state.
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.Never; }
+        // Like the other creation commands here, it is refused from CannotSaveLimitUnderReview on.
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
     }
 
     #endregion プロパティ

@@ -29,6 +29,8 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using DefinitionedAttribute = Renrano.Type.DefinitionedAttribute;
 using Path = System.IO.Path;
+using RenranoModule = Renrano.Interface.RenranoModule;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 /// <summary>
 /// Menu command that converts an external library file into a temporary parts file, imports its top
@@ -117,7 +119,7 @@ sealed class LibraryImportCommand : CommandBase
             // nothing happens.
             switch (header.SubType)
             {
-                case Parts.Header.SubTypes.Library:
+                case Parts.Header.SubTypes.libraries:
                     if (dataCore != null)
                     {
                         dataCore.CommandManager.Commands.Library.Exucecute(header.Path, header.Name, reference, visible, null, null);
@@ -127,19 +129,19 @@ sealed class LibraryImportCommand : CommandBase
                         pcbDataCore.CommandManager.Commands.Library.Exucecute(header.Path, header.Name, reference, visible, 0, 0L);
                     }
                     break;
-                case Parts.Header.SubTypes.Symbol:
+                case Parts.Header.SubTypes.symbols:
                     if (dataCore != null)
                     {
                         dataCore.CommandManager.Commands.Symbol.Exucecute(header.Path, header.Name, reference, visible);
                     }
                     break;
-                case Parts.Header.SubTypes.FootPrint:
+                case Parts.Header.SubTypes.foot_prints:
                     if (pcbDataCore != null)
                     {
                         pcbDataCore.CommandManager.Commands.FootPrint.Exucecute(header.Path, reference, visible, 0L);
                     }
                     break;
-                case Parts.Header.SubTypes.IPCFootPrint:
+                case Parts.Header.SubTypes.ipc_foot_prints:
                     if (pcbDataCore != null)
                     {
                         // IPC footprints are refused under the community role, after that role's
@@ -272,13 +274,13 @@ sealed class LibraryImportCommand : CommandBase
                     using (tempLib as IDisposable)
                     {
                         QueryParser query = new QueryParser();
-                        query.AddSubtype(Parts.Header.SubTypes.Library);
+                        query.AddSubtype(Parts.Header.SubTypes.libraries);
                         // Only the first library hit is taken as the top entry. If there is none,
                         // the import counts as failed.
                         SearchResult result = tempLib.Search(new Renrano.Data.Interface.IPartsIO_SearchArgs()
                         {
-                            ope = Renrano.Data.Interface.IPartsIO_SearchArgs.operations.or,
-                            subtypes = Parts.Header.SubTypes.Library.ToSubTypes(),
+                            ope = Renrano.Data.Interface.IPartsIO_SearchArgs.operations.use_query,
+                            subtypes = Parts.Header.SubTypes.libraries.ToSubTypes(),
                             query = query
                         }).results.FirstOrDefault();
                         if (result != null)
@@ -300,11 +302,11 @@ sealed class LibraryImportCommand : CommandBase
                         }
 
                         QueryParser querys = new QueryParser();
-                        querys.AddSubtype(Parts.Header.SubTypes.Library);
+                        querys.AddSubtype(Parts.Header.SubTypes.libraries);
                         Renrano.Data.Interface.IPartsIO_SearchResult results = io.Search(new Renrano.Data.Interface.IPartsIO_SearchArgs()
                         {
-                            ope = Renrano.Data.Interface.IPartsIO_SearchArgs.operations.or,
-                            subtypes = Parts.Header.SubTypes.Library.ToSubTypes(),
+                            ope = Renrano.Data.Interface.IPartsIO_SearchArgs.operations.use_query,
+                            subtypes = Parts.Header.SubTypes.libraries.ToSubTypes(),
                             query = querys
                         });
                         // Groups the project's existing libraries by shared name. Duplicate names
@@ -343,7 +345,7 @@ sealed class LibraryImportCommand : CommandBase
                             io.Import(new Renrano.Data.Interface.IPartsIO_ImportArgs()
                             {
                                 io = tempLib,
-                                Ope = Renrano.Data.Interface.IPartsIO_ImportArgs.ImportOpes.imports,
+                                Ope = Renrano.Data.Interface.IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                 IsAllObjectImport = true,
                                 ImportPWD = new ObjectKey(Renrano.Data.Web.Directory.TemporaryImportDirectory.ID, null)
                             });
@@ -386,7 +388,7 @@ sealed class LibraryImportCommand : CommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Hidden;
+            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
         }
     }
 }

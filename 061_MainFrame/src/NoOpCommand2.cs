@@ -34,10 +34,10 @@ internal sealed class NoOpCommand2 : CommandBase {
 
 
 	/// <summary>
-	/// Unlike the other commands here, this one reports Disabled as its limit state.
+	/// It runs only where no limit applies (CannotSaveLimitUnderReview and above refuse it).
 	/// </summary>
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.Disabled; }
+		get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
 	}
 
 }

@@ -59,7 +59,7 @@ sealed class OpenApplicationFolderCommand : CommandBase
         return ResourceStrings.LookupString(29187);
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.RollEditorRunning;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 
     #endregion
 }

@@ -201,7 +201,7 @@ internal sealed class OpenDocumentOperation : CommandBase
         return MainFrameOprationResult.OK;
       if (toBeAdded1 is IDrawingDocument drawingDocument)
       {
-        drawingDocument.DrawingState = DrawingStates.Drawing;
+        drawingDocument.DrawingState = DrawingStates.Default;
         // The pan runs only after the new document finishes creation, because the view does not
         // exist yet; PanAndActivate is used for an already open document.
         drawingDocument.ActionAfterDocumentCreation = new Action<IDrawingDocument>(documentSearchArgs.PanAndActivate);
@@ -280,7 +280,7 @@ internal sealed class OpenDocumentOperation : CommandBase
         return MainFrameOprationResult.OK;
       if (toBeAdded1 is IDrawingDocument drawingDocument)
       {
-        drawingDocument.DrawingState = DrawingStates.Drawing;
+        drawingDocument.DrawingState = DrawingStates.Default;
         drawingDocument.ActionAfterDocumentCreation = new Action<IDrawingDocument>(documentArgs.PanToDistance);
       }
     }

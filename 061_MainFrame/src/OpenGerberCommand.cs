@@ -44,7 +44,7 @@ internal sealed class OpenGerberCommand : CommandBase
 
 	public MainFrameOprationResult Execute(IRenranoWindow window)
 	{
-		FileDialog.OpenFileDialogEx dialog = FileDialog.CreateOpenGerberFileDialog();
+		var dialog = FileDialog.CreateOpenGerberFileDialog();
 		DialogResult dialogResult = dialog.ShowDialog();
 		// Cancelling the file dialog counts as OK, not as an error.
 		if (dialogResult != DialogResult.OK)

@@ -49,7 +49,7 @@ sealed class OpenHelpCommand : CommandBase
     public MainFrameOprationResult LaunchHelpFile(IRenranoWindow window)
     {
         string basedir = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-        Process.Start(Renrano.Utility.IO.Path.Combine(basedir, "explorer.exe"), "/select".F(LM.CurrentCulture));
+        Process.Start(Renrano.Utility.IO.Path.Combine(basedir, "explorer.exe"), "/select".F(System.LM.CurrentCulture));
         return MainFrameOprationResult.OK;
     }
 
@@ -62,7 +62,7 @@ sealed class OpenHelpCommand : CommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.Normal;
+            return ApplicationRole.LimitStateType.None;
         }
     }
 }

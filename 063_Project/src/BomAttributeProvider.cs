@@ -151,7 +151,7 @@ internal sealed class BomAttributeProvider : IBomAttributeProvider
 		// column_index is 1-based here and the history's column keys are 0-based. For example,
 		// column 3 reads key 2.
 		Renrano.Data.AbstractRevisionColumn.ColumnKey key = this._history.GetColumnKey(column_index - 1);
-		return this._history.GetRevisionInfo(key, offset_index).ToList();
+		return this._history.GetRevisionInfo(key, offset_index, null).ToList();
 	}
 
 	public IList<string> GetColumnVariationOrderValues(int offset_index, int column_index)

@@ -250,7 +250,7 @@ internal sealed class BomExporter2 : IBomAttributeProvider, IBomGroupingMatchIdH
 
 	public string GetAttributeValue(string keyword)
 	{
-		return projectInfo.KeywordAttributeMapping.GetAttribute(new Keyword(keyword));
+		return projectInfo.KeywordAttributeMapping.GetAttibute(keyword);
 	}
 
 	/// <summary>
@@ -448,7 +448,7 @@ internal sealed class BomExporter2 : IBomAttributeProvider, IBomGroupingMatchIdH
 			var instruction = instructions.FirstOrDefault(item => item.InstructionKey == instructionKey);
 			return instruction?.Value ?? string.Empty;
 		}
-		return projectInfo.KeywordAttributeMapping.GetAttribute(key);
+		return projectInfo.KeywordAttributeMapping.GetAttibute(keyword);
 	}
 
 	private bool IsAlternativeColumn(string attributeName)

@@ -235,7 +235,7 @@ sealed class SetNetColorCommand : ProjectCommandBase
 		}
 		// The notification is sent only when the running application is an IRenranoApplication.
 		if (System.Windows.Application.Current is global::Renrano.Interface.UI.IRenranoApplication app)
-			app.OnNotifyEvent(global::Renrano.Interface.UI.NotifyEvent.Types.ModifyedPCBDirection, core.ProjectEnvironment.PCBDirection, net);
+			app.OnNotifyEvent(global::Renrano.Interface.UI.NotifyEvent.Types.pcbdirection_changed, core.ProjectEnvironment.PCBDirection, net);
 		return ProjectOperationResult.OK;
 	}
 

@@ -62,9 +62,9 @@ internal class CompositeBomAttributeReader : IBomAttributeReader
         {
             switch (definitionedAttribute.ToBitType())
             {
-                case DefinitionedAttribute.BitType.StringQuantity:
+                case DefinitionedAttribute.BitType.Quantity:
                     return this.CountExportedReaders().ToString();
-                case DefinitionedAttribute.BitType.ArrayReference:
+                case DefinitionedAttribute.BitType.Reference:
                     if (this.isJoinReference)
                     {
                         return this.JoinValues(this.readers.Select(x => x.GetBomAttribute(DefinitionedAttribute.Reference.ToString(), link_cache)));

@@ -1,3 +1,4 @@
+using DetailCommand = Renrano.Command.Project.DetailCommand;
 using Renrano.Command.Project;
 using Renrano.Data;
 using Renrano.Data.PCB;
@@ -755,7 +756,7 @@ internal sealed class AddPcbPanelCommand : ProjectCommandBase
         {
             // Every new panel starts from the default PCB unit settings; if none can be created
             // nothing is added.
-            var environment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.UnitConfigPCB);
+            var environment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.Panel);
             if (environment is null)
                 return Operation.ProjectOperationResult.Error;
             // Runs on the new panel's data before it is added: applies the default settings, then
@@ -787,7 +788,7 @@ internal sealed class AddPcbPanelCommand : ProjectCommandBase
     {
         try
         {
-            var environment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.UnitConfigPCB);
+            var environment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.Panel);
             if (environment is null)
                 return Operation.ProjectOperationResult.Error;
             Action<IPCBDataCoreInfo> initialize = PCB =>

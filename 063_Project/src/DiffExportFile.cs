@@ -1,3 +1,4 @@
+using SchematicProjectInfoItem = Renrano.Data.SchematicProjectInfoItem;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -69,7 +70,7 @@ internal sealed class DiffExportFile : IExportableFile
                     // not to which side is being resolved.
                     var after = BeforeTarget(diffSetting.AfterTarget, schematicInfo.RevisionHistory, diffSetting.AfterIndex);
 
-                    var revisionCompare = new RevisionComparer(before, after, new TempRevisionCompareOption(diffAttribute));
+                    var revisionCompare = new RevisionComparer(before, after, new RevisionCompareOption(diffAttribute, null));
                     var bomBeforeToAfterMatche = revisionCompare.BuildResult();
                     var variationAttributes = diffAttribute.Where(_ => _.Type == DiffAttribute.AttributeType.Variation).Select<DiffAttribute, string>(_ => _.AttributeName);
 

@@ -33,7 +33,7 @@ internal sealed class DiffSymbolLibrary : ITemplateBomLibrary, IBomAttributeRead
 
     public string GetBomAttribute(string name, IDictionary<string, string> link_cache)
     {
-        return Symbol_.GetBomAttribute(name: name, link_cache: link_cache);
+        return ((IBomAttributeReader)Symbol_).GetBomAttribute(name, link_cache);
     }
 
     public BomCompareKey GetBomCompareKey(IEnumerable<string> unique_keys)

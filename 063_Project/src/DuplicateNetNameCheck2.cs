@@ -89,7 +89,7 @@ internal sealed class DuplicateNetNameCheck2 : RuleCheckBase, IRuleCheckCommand,
                         case ItemType.BitType.PortPinItem:
                             hasPort = true;
                             break;
-                        case ItemType.BitType.TerminalPin:
+                        case ItemType.BitType.PinItem:
                             terminalPin = netObject;
                             break;
                     }

@@ -166,7 +166,7 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
                                     break;
                                 // A missing or non-export attribute counts as an empty old value.
                                 // Setting an empty new value is then treated as "no change".
-                                var oldValue = (symbol.GetAttribute(recordingAttributeName) as IExportAttribute)?.DisplayValue ?? string.Empty;
+                                var oldValue = (((ILibraryAttributeReader)symbol).GetAttribute(recordingAttributeName) as IExportAttribute)?.DisplayValue ?? string.Empty;
                                 string newValue;
                                 // A library-backed symbol is changed at library level, so every
                                 // placed instance of that library picks up the value.
@@ -238,7 +238,7 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
                 }
                 else
                 {
-                    var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Close, MessageCaptionType.Information);
+                    var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
                     try
                     {
                         dialog.TopMessage = Renrano_.Message(LM.Message.Mes_UpdateConditionAttribute_Success);
@@ -392,7 +392,7 @@ sealed class AddFileCommand : ProjectCommandBase
             fileName = System.IO.Path.GetFileName(fileName);
             if (!fileName.IsEmpty())
             {
-                if (!projectManager.AddFileAs(orgPath, fileName).IsEmpty())
+                if (!projectManager.AddFileAs(orgPath, fileName, true).IsEmpty())
                 {
                     // The project window is refreshed only after a successful add.
                     projectManager.ParentWindow.ProjectWindow.Refresh();
@@ -409,7 +409,7 @@ sealed class AddFileCommand : ProjectCommandBase
         // An empty target name fails straight away, without calling AddFileAs.
         if (!addName.IsEmpty())
         {
-            if (!projectManager.AddFileAs(orgPath, addName).IsEmpty())
+            if (!projectManager.AddFileAs(orgPath, addName, true).IsEmpty())
             {
                 projectManager.ParentWindow.ProjectWindow.Refresh();
                 return ProjectOperationResult.OK;

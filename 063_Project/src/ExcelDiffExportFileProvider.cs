@@ -43,7 +43,7 @@ internal sealed class ExcelDiffExportFileProvider : IExportFileFileNameProvider
     {
         // Returns null when the dialog is cancelled; on acceptance the project environment is
         // marked dirty, since the dialog works on the stored setting.
-        var model = this.projectManager.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(RevisionHistorySettingModel.SettingIdentifier);
+        var model = this.projectManager.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelRevisionHistory);
         var excelDiffSetting = this.projectManager.ProjectEnvironment.ExcelDiffSetting;
         using var iExportExcelFormatDiffDialog = RenranoModule.UIDialog.CreateExportExcelFormatDiffDialog(excelDiffSetting, model);
         if (!iExportExcelFormatDiffDialog.ShowDialog().GetValueOrDefault())
@@ -129,6 +129,6 @@ internal sealed class ExcelDiffExportFileProvider : IExportFileFileNameProvider
     {
         // Attributes flagged as unique keys identify rows to match; all others are compared as
         // values.
-        return attributes.Select((DiffTargetAttribute x) => new DiffAttribute(x.AttributeName, x.IsUniqueKey ? DiffAttribute.AttributeType.UniqueKey : DiffAttribute.AttributeType.Value)).ToArray();
+        return attributes.Select((DiffTargetAttribute x) => new DiffAttribute(x.AttributeName, x.IsUniqueKey ? DiffAttribute.AttributeType.UniqueKey : DiffAttribute.AttributeType.DifferenceDetector)).ToArray();
     }
 }

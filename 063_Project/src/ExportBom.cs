@@ -1,3 +1,4 @@
+using SchematicProjectInfoItem = Renrano.Data.SchematicProjectInfoItem;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;
@@ -78,12 +79,12 @@ internal sealed class BomFileNameProvider : IExportFileFileNameProvider
     /// </summary>
     internal ExportSchematicsBomListOption CreateEmptyBomOption()
     {
-        return new ExportSchematicsBomListOption(CreateDefaultAttributeHeaders(), isCountNoMountParts: false, isGroupingSameAttribute: false, isGroupingViewFormatListing: false, isViewNoneBomExportLibrary: true, string.Empty, string.Empty, isSelectedExportOnly: true);
+        return new ExportSchematicsBomListOption(CreateDefaultAttributeHeaders(), false, false, false, true, string.Empty, string.Empty, true);
     }
 
     internal ExportSchematicsBomListOption CreateRevisionBomOption(IRevisionCompareOption option)
     {
-        return new ExportSchematicsBomListOption(CreateDiffAttributeHeaders(option), isCountNoMountParts: false, isGroupingSameAttribute: false, isGroupingViewFormatListing: false, isViewNoneBomExportLibrary: true, string.Empty, string.Empty, isSelectedExportOnly: true);
+        return new ExportSchematicsBomListOption(CreateDiffAttributeHeaders(option), false, false, false, true, string.Empty, string.Empty, true);
     }
 
     private BomSettingAttributeHeader[] CreateDiffAttributeHeaders(IRevisionCompareOption option)
@@ -198,7 +199,7 @@ internal sealed class BomExporter : IExportableFile
         // The export-BOM filter is turned off on the shared calculator so that every symbol is
         // considered. The flag is left false afterwards.
         netLibraryCalculator.FillterExportBom = false;
-        netLibraryCalculator.MakeCacheLibrary(INetCalculatorHasGOD.GetSymbolLib);
+        netLibraryCalculator.MakeCacheLibrary(INetCalculatorHasGOD.MergeDeviceBlocks);
         // Symbols are collapsed to one per reference plus instance pair. InstanceID stands in when
         // LibraryInstanceID is null. The null filter runs after ordering, so the comparer must
         // accept a null symbol.

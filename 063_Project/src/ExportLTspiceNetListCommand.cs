@@ -85,7 +85,7 @@ internal sealed class ExportLTspiceNetListCommand : ProjectCommandBase
 		// simulator.
 		var done = setting.Execute(true, (path, warnings) =>
 		{
-			if (RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(RenranoRes.Message.Mes_ExportedSpiceNetListAndAskIfBoot), MessageDialog_CaptionType.Collect, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+			if (RenranoModule.UIDialog.MessageDialog_Show(System.Renrano_.Message(RenranoRes.Message.Mes_ExportedSpiceNetListAndAskIfBoot), MessageDialog_CaptionType.OK, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
 			{
 				// Uses the path from the chosen options, not the callback's path argument.
 				new SpiceExe().StartNetList(ltspiceOption.ExportPath);

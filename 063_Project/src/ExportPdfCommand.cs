@@ -132,7 +132,9 @@ sealed class ExportPdfCommand : ProjectCommandBase
 
 	public override string ToString()
 	{
-		return LM.GetResource(LM.Message.CommandTransrateText_L15);
+		// Its own key: the three commands that named CommandTransrateText_L15 (with SaveAsCommand) made the command
+		// manager's registration fail on the repeated key.
+		return LM.GetResource(nameof(ExportPdfCommand));
 	}
 
 	public override ApplicationRole.LimitStateType LimitState

@@ -148,7 +148,7 @@ internal sealed class ExportPostProcessor {
                         file.MoveTo(temp_file_path);
                     }
                     string export_file_name = Path.GetFileNameWithoutExtension(export_excel.FileName);
-                    using (QFile zip = new QFile(Path.Combine(base_directory.FullName, export_file_name) + ".zip", QFile.CompressMode.Ultra)) {
+                    using (QFile zip = new QFile(Path.Combine(base_directory.FullName, export_file_name) + ".zip", QFile.CompressMode.CompressMode_BatchPrint)) {
                         zip.Compress(folder.BaseDir);
                     }
                     // Runs inside the using block, after the zip is closed, so the temporary

@@ -88,7 +88,7 @@ internal sealed class ExtractObjectsCommand : ProjectCommandBase
 
 			// A new library is written to a user-chosen file; cancelling the save dialog or a
 			// failed extraction both return Error.
-			if (dialog.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.NewTab)
+			if (dialog.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.QCOM)
 			{
 				using (var saveFileDialog = Renrano.Utility.Dialog.FileDialog.CreateSaveQcomFileDialog())
 				{

@@ -147,7 +147,7 @@ internal sealed class MoveDataCommand : ProjectCommandBase
                 else if (sourceId is PCBFileIdentifier)
                 {
                     //新規基板として作成する..
-                    if (project.ParentWindow.LimitObserver.IsLimit(to, (sourceId as PCBFileIdentifier).Core))
+                    if (project.ParentWindow.LimitObserver.IsLimit(to, (sourceId as PCBFileIdentifier).Core as IPCBDataCore))
                     {
                         //to以下のLimitData数に基板を追加するとLimitを超えるのでCancelする
                         return ProjectOperationResult.OK;

@@ -77,7 +77,7 @@ internal sealed class NetListOptionProvider : IExportFileFileNameProvider
                 case NetListKind.Pads2008: {
                         // The break sits inside the using block, so the dialog is disposed before
                         // leaving the switch.
-                        using (IAttributeSimpleSelectDialog dialog = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.FootprintAndReference)) {
+                        using (IAttributeSimpleSelectDialog dialog = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NET_BOTH)) {
                             if (dialog.ShowDialog() != true) {
                                 return null;
                             }
@@ -87,7 +87,7 @@ internal sealed class NetListOptionProvider : IExportFileFileNameProvider
                         }
                     }
                 case NetListKind.PadsPlus: {
-                        using (IAttributeSimpleSelectDialog dialog = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.FootprintAndValue)) {
+                        using (IAttributeSimpleSelectDialog dialog = RenranoModule.UIDialog.CreateAttributeSimpleSelectDialog(AttributeSimpleSelectDialog_AttributesType.NET_BOTH)) {
                             if (dialog.ShowDialog() != true) {
                                 return null;
                             }

@@ -91,7 +91,7 @@ internal sealed class OpenPcbCommand : ProjectCommandBase
         {
             // A fresh general-purpose environment is built for every added board, so each board
             // starts from default settings, not from the project's current ones.
-            Environment environment = Environment.CreateDefault(Environment.ElementsType.General);
+            Environment environment = Environment.CreateDefault(Environment.ElementsType.PCB);
             if (environment == null)
             {
                 return ProjectOperationResult.Error;
@@ -129,7 +129,7 @@ internal sealed class OpenPcbCommand : ProjectCommandBase
     {
         try
         {
-            Environment environment = Environment.CreateDefault(Environment.ElementsType.General);
+            Environment environment = Environment.CreateDefault(Environment.ElementsType.PCB);
             if (environment == null)
             {
                 return ProjectOperationResult.Error;

@@ -29,7 +29,7 @@ internal sealed class ProjectSettingCommand : ProjectCommandBase
     public ProjectOperationResult ExecuteProjectSetting(IProjectManager manager)
     {
         using (var dialog = RenranoModule.UIDialog.CreateProjectSettingDialog
-            (manager, AbstractSettingDialog_StartupType.Show, AbstractSettingDialog_SettingType.EnvironmentSetting))
+            (manager, AbstractSettingDialog_StartupType.Project, AbstractSettingDialog_SettingType.ProjectHeader))
         {
             // A cancelled or closed dialog gives Error, so callers see only a confirmed dialog as
             // success.

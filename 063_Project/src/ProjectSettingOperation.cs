@@ -31,7 +31,7 @@ internal sealed class ProjectSettingOperation
 	}
 	public ProjectOperationResult ShowSettingDialog(Renrano.Interface.Manager.IProjectManager x)
 	{
-		using(var mainDialog = RenranoModule.UIDialog.CreateProjectSettingDialog(x, AbstractSettingDialog_StartupType.Default))
+		using(var mainDialog = RenranoModule.UIDialog.CreateProjectSettingDialog(x, AbstractSettingDialog_StartupType.Project))
 		{
 			var r = mainDialog.ShowDialog() ;
 			// Open sheets and boards are refreshed only when the dialog is confirmed; a cancelled

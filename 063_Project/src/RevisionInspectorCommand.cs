@@ -47,7 +47,9 @@ sealed class RevisionInspectorCommand : ProjectCommandBase
 
 	public override string ToString()
 	{
-		return System.LM.GetResource(System.LM.Message.CommandTransrateText_L15);
+		// Its own key: the three commands that named CommandTransrateText_L15 (with SaveAsCommand) made the command
+		// manager's registration fail on the repeated key.
+		return System.LM.GetResource(nameof(RevisionInspectorCommand));
 	}
 
 	public override ApplicationRole.LimitStateType LimitState

@@ -44,7 +44,7 @@ internal sealed partial class RuleCheckRunner
                     // The summary dialog is shown only when the caller is not closing.
                     if( close == false )
                     {
-                        Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show( result_data_source.CreateErrorCheckedMessage() , Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.RuleCheck );
+                        Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show( result_data_source.CreateErrorCheckedMessage() , Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information );
                     }
                 }
             }

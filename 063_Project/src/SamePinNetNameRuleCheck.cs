@@ -62,7 +62,7 @@ internal sealed class SamePinNetNameRuleCheck : RuleCheckBase, IRuleCheckCommand
                         // both B pins are reported against A.
                         if ( dicInOut.ContainsKey(pin.SharedNetListName) == false )
                         {
-                            dicInOut[pin.SharedNetListName] = new Pair<IDataCoreInfo, AbstractPin, string>(type1: core, type2: pin, type3: net);
+                            dicInOut[pin.SharedNetListName] = new Pair<IDataCoreInfo, AbstractPin, string>(core, pin, net);
                         }
                         else if ( dicInOut[pin.SharedNetListName].Type3 != net )
                         {

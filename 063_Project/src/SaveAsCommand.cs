@@ -24,7 +24,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Converter;
 using Path = System.IO.Path;
-using Entity = Renrano.Data.Entity;
+using Entity = Renrano.Data.Web.Entity;
 using Environment = System.Environment;
 using IRenranoService = Renrano.Interface.IRenranoService;
 
@@ -103,7 +103,7 @@ sealed class SaveAsCommand : ProjectCommandBase
 						IProjectManager projectManager = ExportFile(pProject, text1, reOverwrite: true);
 						if (cpmSaveAsProjectDialog.SelectedProjectEntity != null)
 						{
-							if (cpmSaveAsProjectDialog.SelectedProjectEntity.SelectType == CpmEntitySelectType.ExistProject)
+							if (cpmSaveAsProjectDialog.SelectedProjectEntity.SelectType == CpmEntitySelectType.CAD_PROJECT)
 							{
 								CpmCadProjectId projectId = new CpmCadProjectId(cpmSaveAsProjectDialog.SelectedProjectEntity.Id);
 								projectManager.Project.FixName = cpmSaveAsProjectDialog.SelectedProjectEntity.Name;
@@ -158,7 +158,7 @@ sealed class SaveAsCommand : ProjectCommandBase
 									projectManager.Project.FixName = cpmSaveAsProjectDialog.SaveAsCadProjectName;
 									ICpmFile[] files2 = projectManager.CreateCpmFiles(null);
 									// First() throws if the upload returns no CAD file.
-									ICpmFile cpmFile = cpmIO.UploadFile(new CpmCpmProjectId(cpmSaveAsProjectDialog.SelectedProjectEntity.Id), files2, false).Where((ICpmFile x) => x.Info.FileId.Type == CpmFileType.CAD).First();
+									ICpmFile cpmFile = cpmIO.UploadFile(new CpmCpmProjectId(cpmSaveAsProjectDialog.SelectedProjectEntity.Id), files2, false).Where((ICpmFile x) => x.Info.FileId.Type == CpmFileType.CpmFileTypeProjectFile).First();
 									projectManager = pProject.ParentWindow.ReadCpmProject(cpmFile.Info.FileId.Id);
 								}
 							}
@@ -327,7 +327,7 @@ sealed class SaveAsCommand : ProjectCommandBase
 			}
 			switch (value.DocumentType)
 			{
-				case EditType.Schematic:
+				case var schematic when schematic == EditType.Schematic:
 					{
 						IDataCore dataCore = exportedProject.Sheet(value.DocumentReference.Name);
 						IDataCore dataCore2 = pProject.Sheet(value.DocumentReference.Name);

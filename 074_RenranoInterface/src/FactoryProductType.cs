@@ -11,5 +11,10 @@ namespace Renrano.Interface
         Entry,
         // Named by the board preview control of 096 (PCBPreviewImagePanelEx).
         USER_CONTROL_LIBRARY,
+        // Named by the dialog rows of 089 that are made with new (MargeNetGroup) and by its web cache (ItemWindowWebCache).
+        CreateInstance,
+        Managed,
+        // Named by the colour palettes of 096 (DefaultSimpleColorPalette.cs, SimpleColorPalette).
+        Common,
     }
 }

@@ -86,7 +86,14 @@ namespace Renrano.Type {
             /// <summary>
             /// Sentinel with no instance; its value, 2, equals the number of options.
             /// </summary>
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Kinds the project bus checks (063) tell apart; no rule carries them, so they sit after the end mark and
+            // leave its value as it was.
+            ThreeBit,
+            Match,
+            Include,
+            個別ビット,
+            一括ビット
 
             };
 

@@ -153,6 +153,8 @@ namespace Renrano.Type
             Unconnected,
             ViaIsInCopperPourHole,
             ViaIsInPadHole,
+            BitCheck,
+            BitChangeCheck,
         };
 
         /// <summary>

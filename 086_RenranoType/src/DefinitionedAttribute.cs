@@ -131,7 +131,10 @@ namespace Renrano.Type {
 			FootPrintType,
 			MaxHeight,
 			// The kind the schematic text command (064) starts from before it knows the attribute; no entry carries it.
-			None
+			None,
+			// Kinds the project BOM export (063) leaves out of its grouping key; no entry carries them.
+			ColladaNameString,
+			LibraryPathName
 		}
 
 		/// <summary>

@@ -81,7 +81,15 @@ namespace Renrano.Type
             SymbolPattern,
             // Names the PCB commands (062) use.
             DRAG,
-            MOVE
+            MOVE,
+            // Kinds that the main frame commands (061) name; no entry carries them.
+            OhmSymbol,
+            Label,
+            EllipseProbe,
+            Packaging,
+            DrillGuidPatternView,
+            ArtWork3D,
+            DataSymbol
         }
 
         /// <summary>

@@ -527,7 +527,9 @@ namespace Renrano.Type
             DRCText,
             ComponentRefText,
             // Names the PCB commands (062) use.
-            CURVE
+            CURVE,
+            // Name the board document (090) reads when it orders picked objects.
+            BoardAndPart
         }
 
         /// <summary>

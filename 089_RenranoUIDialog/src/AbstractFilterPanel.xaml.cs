@@ -12,6 +12,7 @@ using System.Security.Policy;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using InputDialog = Renrano.Utility.Dialog.InputDialog;
 
 namespace Renrano.UI.Dialog
 {

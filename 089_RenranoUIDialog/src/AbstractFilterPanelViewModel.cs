@@ -2,7 +2,7 @@ using System;
 
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
-using Reactive.Bindings.Disposables;
+using System.Reactive.Disposables;
 
 using Renrano.QFileCreator;
 namespace Renrano.UI.Dialog

@@ -12,7 +12,7 @@ using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Reactive.Bindings;
-using Reactive.Bindings.Disposables;
+using System.Reactive.Disposables;
 using Reactive.Bindings.Extensions;
 
 internal sealed class AttributeEditorViewModel2 : INotifyPropertyChanged, IDisposable

@@ -6,6 +6,7 @@ using Renrano.Data.CcmAttributeMapping;
 using Renrano.UserControlLibrary;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
+using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog;
 

@@ -10,6 +10,7 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 #nullable enable
 

@@ -17,6 +17,7 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Interface.UI.Dialog.Type;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// View model behind the bill-of-materials list settings. It writes edits back to the bound setting

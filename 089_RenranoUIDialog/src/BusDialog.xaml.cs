@@ -20,7 +20,6 @@ using Renrano.Interface.UI.Dialog;
 
 using Renrano.Data;
 
-using CDI = Renrano.Data.DataFactory;
 
 using DPoint = System.Drawing.Point;
 using DPointL = System.Drawing.PointL;

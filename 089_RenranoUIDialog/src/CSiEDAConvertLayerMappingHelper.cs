@@ -1,4 +1,5 @@
 using static Renrano.Utility.Dialog.FileDialog;
+using FileDialog = Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using System;

@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog
       InitializeComponent();
       // Restores the stored "do not ask again" choice.
       ctlNotConfirm.IsChecked = _NotConfirm;
-      ctlText.Text = global::System.Renrano_.Message((global::LM.Message)1306);
+      ctlText.Text = global::System.Renrano_.Message((LM.Message)1306);
       InitializeEvent();
       DataContext = this;
     }

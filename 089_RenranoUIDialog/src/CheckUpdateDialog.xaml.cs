@@ -34,8 +34,8 @@ namespace Renrano.UI.Dialog
             this.Loaded += (sender, e) => {
                 // Filled on Loaded, by which point NewVersion has been set by the constructor. The
                 // message takes it as a format argument.
-                ctlText.Text = global::System.Renrano_.Message((global::LM.Message)193, NewVersion);
-                ctlNotConfirm.Content = global::System.Renrano_.Message((global::LM.Message)1204);
+                ctlText.Text = global::System.Renrano_.Message((LM.Message)193, NewVersion);
+                ctlNotConfirm.Content = global::System.Renrano_.Message((LM.Message)1204);
             };
             ctlYes.Click += (sender, e) => DoOk();
             ctlNo.Click += (sender, e) => DoCancel();
@@ -44,7 +44,7 @@ namespace Renrano.UI.Dialog
         private void Hyperlink_Click(object sender, RoutedEventArgs e)
         {
             // The link target comes from a resource string rather than being written here.
-            global::Renrano.Utility.IO.Process.Start(global::System.Renrano_.Message((global::LM.String)1205), null);
+            global::Renrano.Utility.IO.Process.Start(global::System.Renrano_.Message((LM.String)1205), null);
         }
 
         /// <summary>

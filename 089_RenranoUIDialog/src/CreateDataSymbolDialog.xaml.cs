@@ -63,7 +63,7 @@ namespace Renrano.UI.Dialog
                 {
                     case EnumCategory.SMD: TypeList_SMD.Add(header); break;
                     case EnumCategory.PTH: TypeList_PTH.Add(header); break;
-                    case EnumCategory.Connector: TypeList_CON.Add(header); break;
+                    case EnumCategory.CONNECTOR: TypeList_CON.Add(header); break;
                     default: break;
                 }
             }

@@ -22,6 +22,7 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// SchematicImportDXFDialog のビューモデル

@@ -306,7 +306,7 @@ namespace Renrano.UI.Dialog
       // AfterDeserialize. Any value other than Schematic, Pcb or SchRuleCheck falls through to the
       // board rule-check defaults. The reset replaces every user preset, which is why it asks
       // first.
-      if (this.FilterInitType == AbstractFilterPanel_FilterInitType.Schematic)
+      if (this.FilterInitType == AbstractFilterPanel_FilterInitType.SCH)
       {
         SchematicSelectFilterConfig schematicSelectFilterConfig = new SchematicSelectFilterConfig();
         schematicSelectFilterConfig.AfterDeserialize();
@@ -318,7 +318,7 @@ namespace Renrano.UI.Dialog
             Type2 = customFilter.Type2
           });
       }
-      else if (this.FilterInitType == AbstractFilterPanel_FilterInitType.Pcb)
+      else if (this.FilterInitType == AbstractFilterPanel_FilterInitType.PCB)
       {
         PCBSelectFilterConfig pcbSelectFilterConfig = new PCBSelectFilterConfig();
         pcbSelectFilterConfig.AfterDeserialize();
@@ -330,7 +330,7 @@ namespace Renrano.UI.Dialog
             Type2 = customFilter.Type2
           });
       }
-      else if (this.FilterInitType == AbstractFilterPanel_FilterInitType.SchRuleCheck)
+      else if (this.FilterInitType == AbstractFilterPanel_FilterInitType.SCH_RC)
       {
         SchRuleCheckFilterConfig ruleCheckFilterConfig = new SchRuleCheckFilterConfig();
         ruleCheckFilterConfig.AfterDeserialize();

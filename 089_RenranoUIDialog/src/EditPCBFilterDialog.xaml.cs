@@ -19,7 +19,7 @@ namespace Renrano.UI.Dialog
     public class EditPCBFilterDialog : EditFilterDialog, IEditPCBFilterDialog
     {
         #region constructor
-        public EditPCBFilterDialog() : base(Interface.UI.Dialog.Type.AbstractFilterPanel_FilterInitType.Filter)
+        public EditPCBFilterDialog() : base(Interface.UI.Dialog.Type.AbstractFilterPanel_FilterInitType.PCB)
         {
             
         }
@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog
         /// Returns the live config collection, so changes made through the dialog go straight into
         /// PCBSelectFilterConfig.
         /// </summary>
-        protected override ObservableCollection<PairS<string, System.BigInteger>> CustomFilters
+        protected override ObservableCollection<PairS<string, BigInteger>> CustomFilters
         {
             get
             {
@@ -39,7 +39,7 @@ namespace Renrano.UI.Dialog
             }
         }
 
-        protected override List<PairS<string, System.BigInteger>> _get_filter_items()
+        protected override List<PairS<string, BigInteger>> _get_filter_items()
         {
             return AbstractConfig.PCBSelectFilterConfig.GetFilterItems();
         }

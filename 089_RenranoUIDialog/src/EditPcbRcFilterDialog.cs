@@ -21,7 +21,7 @@ namespace Renrano.UI.Dialog
         /// The init type passed to the base selects the PCB rule-check filter set; it must match
         /// the config used by CustomFilters and _get_filter_items below.
         /// </summary>
-        public EditPcbRcFilterDialog() : base(AbstractFilterPanel_FilterInitType.PcbRuleCheckFilter) { }
+        public EditPcbRcFilterDialog() : base(AbstractFilterPanel_FilterInitType.PCB_RC) { }
 
         #endregion
 

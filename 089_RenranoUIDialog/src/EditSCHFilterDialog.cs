@@ -16,7 +16,7 @@ namespace Renrano.UI.Dialog
         /// schematic select configuration.
         /// </summary>
         public EditSCHFilterDialog()
-            : base(Interface.UI.Dialog.Type.AbstractFilterPanel_FilterInitType.SchematicSelect)
+            : base(Interface.UI.Dialog.Type.AbstractFilterPanel_FilterInitType.SCH)
         {
         }
 
@@ -24,12 +24,12 @@ namespace Renrano.UI.Dialog
         /// Returns the configuration's collection itself, so changes made in the dialog go into
         /// that shared configuration.
         /// </summary>
-        protected override System.Collections.ObjectModel.ObservableCollection<Renrano.Utility.PairS<string, System.BigInteger>> CustomFilters
+        protected override System.Collections.ObjectModel.ObservableCollection<Renrano.Utility.PairS<string, BigInteger>> CustomFilters
         {
             get => Data.Serialize.Config.AbstractConfig.SchematicSelectFilterConfig.CustomFilters;
         }
 
-        protected override List<Utility.PairS<string, System.BigInteger>> _get_filter_items()
+        protected override List<Utility.PairS<string, BigInteger>> _get_filter_items()
         {
             return Data.Serialize.Config.AbstractConfig.SchematicSelectFilterConfig.GetFilterItems();
         }

@@ -21,7 +21,7 @@ namespace Renrano.UI.Dialog
         /// The init type passed to the base selects the schematic rule-check filter set; it must
         /// match the config used by CustomFilters and _get_filter_items below.
         /// </summary>
-        public EditSchRcFilterDialog() : base(AbstractFilterPanel_FilterInitType.SchRuleCheckFilter) { }
+        public EditSchRcFilterDialog() : base(AbstractFilterPanel_FilterInitType.SCH_RC) { }
 
         #endregion
 

@@ -66,12 +66,12 @@ public partial class EditVariationAttributeDialog : RenranoWindow, IDisposable, 
 
         switch (msg.Target.ToStringOrEmpty())
         {
-            case nameof(EditVariationAttributeDialogViewModel.Save):
+            case "AttributeOk":
                 // Setting DialogResult on a modal window also closes it.
                 DialogResult = true;
                 return;
 
-            case nameof(EditVariationAttributeDialogViewModel.Close):
+            case "AttributeCancel":
                 Close();
                 return;
         }

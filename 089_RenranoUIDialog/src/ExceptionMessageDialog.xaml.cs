@@ -7,6 +7,7 @@ using Renrano.Utility.Interface;
 using Renrano.Utility.Wpf;
 using System;
 using System.Windows;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
 
 namespace Renrano.UI.Dialog
 {

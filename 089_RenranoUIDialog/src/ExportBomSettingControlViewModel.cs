@@ -17,6 +17,7 @@ using System.Linq;
 using System.Windows;
 using FileDialog = Renrano.Utility.Dialog.FileDialog;
 using Path = System.IO.Path;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 internal sealed class ExportBomDialogViewModel : AbstractReactivePropertyViewModel
 {

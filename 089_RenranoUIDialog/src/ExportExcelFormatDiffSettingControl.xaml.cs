@@ -69,7 +69,7 @@ namespace Renrano.UI.Dialog
                 _set_select_cell();
                 _set_revision_info_cell(vm);
 
-                GC.Collect();
+                System.GC.Collect();
             }
             catch (Exception exception)
             {

@@ -74,7 +74,7 @@ internal sealed class ExportExcelFormatDiffViewModel
                     {
                         AttributeName = attr.AttributeName,
                         IsUniqueKey =
-                            attr.Type == Renrano.Data.DiffAttribute.AttributeType.ID,
+                            attr.Type == Renrano.Data.DiffAttribute.AttributeType.UniqueKey,
                     })
             );
         }

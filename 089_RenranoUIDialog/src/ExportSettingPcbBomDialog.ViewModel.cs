@@ -13,6 +13,7 @@ using Renrano.Utility.Wpf;
 using Renrano.Data;
 using Renrano.Interface;
 using Renrano.UI.Dialog;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// 基板部品表設定ダイアログ View Model

@@ -14,6 +14,7 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog.Type;
+using FileDialog = Renrano.Utility.Dialog.FileDialog;
 
 namespace Renrano.UI.Dialog
 {

@@ -12,6 +12,7 @@ using Renrano.Interface.UI.Dialog.Type;
 using static Renrano.Utility.Dialog.FileDialog;
 using Renrano.Utility.Extension;
 using Renrano.Interface.UI.Dialog;
+using FileDialog = Renrano.Utility.Dialog.FileDialog;
 
 namespace Renrano.UI.Dialog
 {

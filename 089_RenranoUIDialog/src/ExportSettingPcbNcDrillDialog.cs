@@ -14,7 +14,6 @@ namespace Renrano.UI.Dialog
     using Type_ =Renrano.Interface.UI.Dialog.Type;
     using Data.Extension;
     using Reactive.Bindings;
-    using SystemSetting.ControlBase.Interface;
     using Utility.Dialog;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Xml.Serialization;

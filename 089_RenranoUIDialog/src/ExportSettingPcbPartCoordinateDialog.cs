@@ -13,7 +13,6 @@ namespace Renrano.UI.Dialog
     using System.Linq;
     using Visual_ =Renrano.Utility.Extension.Visual_;
     using Type_ =Renrano.Interface.UI.Dialog.Type;
-    using SystemSetting.ControlBase.Interface;
     using Utility.Dialog;
     using Data.Extension;
     using LayerStack_ =Renrano.Data.PCB.LayerStack;

@@ -11,6 +11,7 @@ using Renrano.Utility.Extension;
 using System;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog.Type;
+using FileDialog = Renrano.Utility.Dialog.FileDialog;
 
 namespace Renrano.UI.Dialog
 {

@@ -13,6 +13,7 @@ using Renrano.Data;
 
 using Renrano.Interface;
 using Renrano.UI.Dialog;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// 回路図部品表設定ダイアログ View Model

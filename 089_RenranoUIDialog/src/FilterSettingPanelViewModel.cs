@@ -20,8 +20,8 @@ namespace Renrano.UI.Dialog
         // protected field 
         //=====================================================================
 
-        protected readonly Reactive.Bindings.Disposables.CompositeDisposable Disposables =
-            new Reactive.Bindings.Disposables.CompositeDisposable();
+        protected readonly System.Reactive.Disposables.CompositeDisposable Disposables =
+            new System.Reactive.Disposables.CompositeDisposable();
 
         //=====================================================================
         // private field for property

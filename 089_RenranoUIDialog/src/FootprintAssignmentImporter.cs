@@ -18,6 +18,7 @@ using Renrano.Data.Serialize.Config;
 using Renrano.UI.Dialog;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.SQLite;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 internal sealed class FootprintAssignmentImporter
 {

@@ -86,7 +86,7 @@ namespace Renrano.UI.Dialog {
 
 						ColumnGridView.Columns.Add(column_obj);
 					}
-					GC.Collect();
+					System.GC.Collect();
 				}catch (Exception exception) {
 					ExceptionTool.Trap_ShowMessage(exception);
 				}

@@ -5,7 +5,7 @@ namespace Renrano.UI.Dialog
         /// <summary>
         /// Bit is a BigInteger, so the number of filter flags is not bounded by a 64-bit mask.
         /// </summary>
-        System.BigInteger Bit { get; }
+        BigInteger Bit { get; }
 
         string Name { get; }
     }

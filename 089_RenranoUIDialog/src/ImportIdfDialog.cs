@@ -63,7 +63,7 @@ namespace Renrano.UI.Dialog
                 // Board mode is 20 pixels taller than the other modes (180 versus 160) and shows
                 // the second panel. Every other mode falls to default with the mechanical title
                 // and the first panel.
-                case IDFImportType.IMPORT_PCB_MODE:
+                case IDFImportType t when t == IDFImportType.IMPORT_PCB_MODE:
                     {
                         base.Width = 450;
                         base.Height = 180;

@@ -7,6 +7,7 @@ using Renrano.Interface.UI;
 using System.Windows.Forms;
 using Renrano.Utility.Extension;
 using Renrano.UI.Dialog;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// This opens the dialog for the given mode as soon as it is constructed; results are read from the

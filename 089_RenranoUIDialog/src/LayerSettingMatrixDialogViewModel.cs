@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using static Renrano.UI.Dialog.LayerSettingMatrix;
+using Renrano.UI.Dialog.LayerSettingMatrix;
 
 namespace Renrano.UI.Dialog
 {

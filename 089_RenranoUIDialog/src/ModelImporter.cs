@@ -38,7 +38,7 @@ namespace Renrano.UI.Dialog
                     (AnalyzeResult result, IModel model) = FenvoDexile.Create(file).CreateModel();
                     // A file that parses but is not OK shows a warning rather than an exception
                     // message.
-                    if (result != AnalyzeResult.OK) {
+                    if (result != AnalyzeResult.Success) {
                         RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.QCAD_Message_Common_Error_DataError), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                         return null;
                     }

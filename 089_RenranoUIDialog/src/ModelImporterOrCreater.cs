@@ -46,7 +46,7 @@ namespace Renrano.UI.Dialog
                 if (file.Exists) {
                     try {
                         (AnalyzeResult result, IModel model) = FenvoDexile.Create(file).CreateModel();
-                        if (result != AnalyzeResult.OK) {
+                        if (result != AnalyzeResult.Success) {
                             RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.QCAD_Message_Common_Error_DataError)
                                 , Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                             return (null, string.Empty);

@@ -79,7 +79,7 @@ namespace Renrano.UI.Dialog
         {
             if (MultiSortLevels.Where(level => level.Key.IsEmpty()).Any())
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.MEMSG_COMMON_NOTHLIST), Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(LM.Message.MEMSG_COMMON_NOTHLIST), MessageDialog_CaptionType.Warning);
                 return false;
             }
             // HashSet.Add returns false on a repeated name, so a second level using the same
@@ -89,7 +89,7 @@ namespace Renrano.UI.Dialog
             {
                 if (keys.Add(level.Key))
                     continue;
-                MessageDialog.Show(Renrano_.Message(LM.Message.MEMSG_COMMON_EXISTHLIST, level.Key), Type.MessageDialog_CaptionType.Warning);
+                MessageDialog.Show(Renrano_.Message(LM.Message.MEMSG_COMMON_EXISTHLIST, level.Key), MessageDialog_CaptionType.Warning);
                 return false;
             }
             return true;

@@ -6,7 +6,7 @@ namespace Renrano.UI.Dialog
     using System.Collections.ObjectModel;
     using System.ComponentModel;
     using static global::System.LM;
-    using Resource = global::System.Quadcept;
+    using Resource = global::System.Renrano_;
     using System.Windows;
     using System.Windows.Input;
 

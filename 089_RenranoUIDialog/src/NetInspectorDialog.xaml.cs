@@ -16,7 +16,6 @@ using Renrano.Utility.Wpf;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using ReactiveProperty.WPF;
 using Renrano.Data.Web;
 using Prism.Commands;
 using Renrano.Data;

@@ -21,7 +21,6 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using static Renrano.Utility.Math;
 using Renrano.Utility.Wpf;
-using ReactiveProperty.WPF;
 using System;
 using System.Text;
 using System.Windows;

@@ -376,7 +376,7 @@ namespace Renrano.UI.Dialog
                 _pcb.CommandManager.Commands.Select.Exucecute();
 
             // The Closer message asks the view to close the dialog.
-            _messenger.Send(new MessageBase(this, MessengerKey.Closer));
+            _messenger.Send(new MessageBase(this, Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow.CancelMessageTarget));
         }
 
         private void _vm_PropertyChanged(object sender,
@@ -450,9 +450,9 @@ namespace Renrano.UI.Dialog
             var editType = _pcb.EditType;
             // The offered object types depend on the edit type. The board offers route, the
             // footprint offers assembly area, and any other mode offers only line and polygon.
-            switch (editType)
+            switch (editType.ToBitType())
             {
-                case EditType.PCB:
+                case EditType.BitType.PCB:
                     _typeList.Add(PCBItemType.Line);
                     _typeList.Add(PCBItemType.Polygon);
                     _typeList.Add(PCBItemType.Route);

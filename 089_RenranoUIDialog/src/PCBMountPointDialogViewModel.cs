@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog
                 if (mountPointData == value) return;
 
                 mountPointData = value;
-                OnPropertyChanged(KeyNames.MountPointData);
+                OnPropertyChanged(MountPointPropertyName);
             }
         }
 

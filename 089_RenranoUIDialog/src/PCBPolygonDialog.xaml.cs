@@ -12,6 +12,7 @@ using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
+using Polygon = Renrano.Data.PCB.Polygon;
 
 namespace Renrano.UI.Dialog
 {

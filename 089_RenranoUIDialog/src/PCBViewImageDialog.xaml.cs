@@ -61,7 +61,7 @@ public partial class PCBViewImageDialog : RenranoWindow, IPCBViewImageDialog, ID
         // frame. With no frame nothing is stored, yet the dialog still closes.
         vm.OKCommand.Subscribe(o =>
         {
-            if (core.EditType.ToBitType() == EditType.BitType.pcb)
+            if (core.EditType.ToBitType() == EditType.BitType.PCB)
             {
                 core.SetModel(_pcbViewImageDialogViewModel.LayerSetting);
             }

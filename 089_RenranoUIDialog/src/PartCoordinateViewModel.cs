@@ -2,7 +2,7 @@ using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
-using Reactive.Bindings.Disposables;
+using System.Reactive.Disposables;
 using Reactive.Bindings.Extensions;
 using System;
 using System.ComponentModel;

@@ -62,7 +62,7 @@ namespace Renrano.UI.Dialog
             // Check
             switch (msg.Target.ToStringOrEmpty())
             {
-                case QDRM.Dialog.ExecuteOk:
+                case OkMessageTarget:
 
                     // OK
                     DialogResult = true;
@@ -74,7 +74,7 @@ namespace Renrano.UI.Dialog
                     break;
                 // Cancel closes without setting DialogResult, so a modal caller sees false rather
                 // than true.
-                case QDRM.Dialog.ExecuteCancel:
+                case CancelMessageTarget:
 
                     // Close
                     Close();

@@ -121,7 +121,7 @@ internal sealed class PinMatrixViewModel : ViewModelBase
             // separates it from the name, and port descriptions get no suffix.
             string suffix = Renrano_.Message(LM.String.ELECTRIC);
 
-            if (LM.CurrentCulture != Language.ja)
+            if (LM.CurrentCulture != LanguageType.Japanese.ToCulture())
             {
                 suffix = " " + suffix;
             }

@@ -78,7 +78,7 @@ namespace Renrano.UI.Dialog
 				p = size / 2;
 			}
 			return new RadioButton(group_name,name, mode_setting.SharedIsChecked, mode_setting.SharedRadioButtonStyle,
-				o_t, mode_setting.SharedOutsideColor, i_t, mode_setting.SharedInsideColor, size, p);
+				o_t, mode_setting.SharedOutsideColor, i_t, mode_setting.SharedInsideColor, size, p, 0, 0);
 		}
 		public override bool DoOk()
 		{

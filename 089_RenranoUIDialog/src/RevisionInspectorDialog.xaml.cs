@@ -102,11 +102,11 @@ namespace Renrano.UI.Dialog
 
             switch (msg.Target.ToStringOrEmpty())
             {
-                case TokenContstants.Ok_Token:
+                case OkMessageTarget:
                     // Setting DialogResult closes a modal dialog, so Ok needs no explicit Close.
                     this.DialogResult = true;
                     break;
-                case TokenContstants.Close_Token:
+                case CancelMessageTarget:
                     this.Close();
                     break;
             }

@@ -22,6 +22,9 @@ using Renrano.Type;
 using Renrano.Interface;
 using Renrano.Interface.UI;
 using Renrano.Interface.Manager;
+using Symbol = Renrano.Data.Symbol;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Library = Renrano.Data.Library;
 
 
 namespace Renrano.UI.Dialog
@@ -93,7 +96,7 @@ namespace Renrano.UI.Dialog
 			{
 				return m_cancel ?? (m_cancel = new RelayCommand(() =>
 				{
-					m_messenger.Send(new MessageBase(this, Keys.Cancel));
+					m_messenger.Send(new MessageBase(this, Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow.CancelMessageTarget));
 				},
 				() =>
 				{

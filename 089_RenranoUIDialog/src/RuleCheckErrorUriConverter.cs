@@ -5,6 +5,7 @@ using System.Windows.Data;
 
 namespace Renrano.UI.Dialog
 {
+    using Resources = Renrano.Utility.Const.Resources;
     /// <summary>
     /// Shows the check image as the checked message and anything else as unchecked, and maps those
     /// messages back to images.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Renrano.QFileCreator;
+using Renrano.UI.Dialog;
 
 /// <summary>
 /// 回路図用ネットリスト設定とその設定画面 ViewModel を保持する。

@@ -13,6 +13,7 @@ using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Dialog
 {
+    using Type = System.Type;
 	/// <summary>
 	/// SearchImplPanel.xaml の相互作用ロジック
 	/// </summary>

@@ -33,7 +33,7 @@ namespace Renrano.UI.Dialog {
 
 			set.Add(DA.Value.ToString());
 
-			_view_model = new NetListFormatViewModel(this, set) {
+			_view_model = new SelectNetListFormatViewModel(this, set) {
 
 				Formats = strings.ToArray(),
 			};

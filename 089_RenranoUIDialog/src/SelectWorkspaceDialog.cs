@@ -11,6 +11,7 @@ namespace Renrano.UI.Dialog
     using Renrano.UserControlLibrary.Resources.CustomWindow;
     using Renrano.Interface.Manager;
     using Renrano.Data.Web;
+    using Account = Renrano.Soap.Account;
 
     public partial class SelectWorkspaceDialog : RenranoWindow, IDisposable, ISelectWorkspaceDialog
     {

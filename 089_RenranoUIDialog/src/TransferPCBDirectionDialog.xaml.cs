@@ -9,7 +9,6 @@ using System.Media;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
-using Unit = Renrano.Data.Type.Unit;
 using WrapperClipBoard = Renrano.Data.WrapperClipBoard;
 
 namespace Renrano.UI.Dialog

@@ -6,6 +6,7 @@ using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Dialog
 {
+    using Type = System.Type;
     /// <summary>
     /// Multi-binding converter. values[0] is the message item and values[1] is the index of a
     /// content part. It returns a command that runs that part's link action.

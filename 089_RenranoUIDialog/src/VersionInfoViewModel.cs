@@ -11,6 +11,7 @@ using Path = Renrano.Utility.IO.Path;
 
 namespace Renrano.UI.Dialog
 {
+    using Resources = Renrano.UI.Dialog.Properties.Resources;
     /// <summary>
     /// View model for the About window. All values are filled once in the constructor, so what is
     /// shown is fixed when the window opens.

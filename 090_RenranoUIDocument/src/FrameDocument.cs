@@ -2,10 +2,9 @@ using System.ComponentModel;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Serializer;
+using Frame = Renrano.Data.Frame;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
-using Renrano.UI.Document.IO;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 

@@ -14,8 +14,6 @@ using static Renrano.Utility.Extension.String_;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Drawing;
-using Renrano.Utility.EditTools;
-using Renrano.Utility.Generic;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.DockWindow.Documents;
@@ -37,8 +35,6 @@ using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 using PaintEventArgs = System.Windows.Forms.PaintEventArgs;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
-using PointL = System.Drawing.PointL;
-using SizeL = System.Drawing.SizeL;
 
 namespace Renrano.UI.Document
 {

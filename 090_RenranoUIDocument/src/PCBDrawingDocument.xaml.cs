@@ -20,6 +20,9 @@ using System.Windows.Automation;
 using System.Windows.Controls;
 using System.Windows.Input;
 using DRAW = Renrano.Drawing.Ex.CSharp;
+using PCBEventHandler = Renrano.Data.Web.ApplicationRoleState.InformationRelated;
+using Rectangle = System.Drawing.Rectangle;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 using EDIT = Renrano.Type.EditType;
 using Manager = Renrano.Interface.Manager;
 using WPF = System.Windows.Input;
@@ -40,7 +43,7 @@ namespace Renrano.UI.Document
         /// <summary>
         /// 描画エンジン
         /// </summary>
-        protected DRAW::PCBDrawEngine _draw_engine = null;
+        protected DRAW::PreciselyScaledPCBDrawEngine _draw_engine = null;
 
         /// <summary>
         /// 親ウインドウ
@@ -207,7 +210,7 @@ namespace Renrano.UI.Document
             InitializeComponent();
 
             _parent = parent;
-            _draw_engine = new DRAW::PCBDrawEngine();
+            _draw_engine = new DRAW::PreciselyScaledPCBDrawEngine();
             DrawingState = DrawingStates.OpenFitting;
 
             ResetCore(lm);
@@ -1128,7 +1131,7 @@ namespace Renrano.UI.Document
         /// <summary>
         /// 描画エンジン
         /// </summary>
-        public Drawing.Ex.CSharp.PCBDrawEngine DrawEngine
+        public Drawing.Ex.CSharp.PreciselyScaledPCBDrawEngine DrawEngine
         {
             get { return _draw_engine; }
         }

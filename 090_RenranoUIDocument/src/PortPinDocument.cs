@@ -1,9 +1,9 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
+using PortPin = Renrano.Data.PortPin;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
-using Renrano.UI.Document.IO;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 

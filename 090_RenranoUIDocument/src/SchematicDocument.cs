@@ -3,26 +3,17 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Manager;
-using Renrano.Data.SCH;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Tools.Window;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
-using Renrano.Interface.Window;
 using Renrano.Type;
-using Renrano.UI.Standard.ObserverHubProvider;
 using Renrano.UI.Window;
-using Renrano.UI.Window.PCB;
-using Renrano.UI.Window.Tools;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.Window;
-using Renrano.UI.Window.Tools.Parts;
-using ITools = Renrano.Interface.Window.ITools;
 
 namespace Renrano.UI.Document
 {

@@ -107,6 +107,14 @@ namespace Renrano.Command.PCB.DetailCommand
             return null;
         }
 
+        /// <summary>Under the given folder from a given (batch) setting, as the other board option getters; the name is the
+        /// project name, an underscore and the board's name.</summary>
+        public ExportPcbTemplateBomListOption GetOption(string save_dir, IExportSetting setting)
+        {
+            var context = new PcbDocumentContext(_pcb);
+            return new ExportPcbTemplateBomListOption(Path.Combine(save_dir, context.GetProjectName() + "_" + context.GetDocumentName() + ".csv"), setting);
+        }
+
         /// <summary>The dialog's file name under the given folder; a given setting path overrides the dialog's.</summary>
         public ExportPcbTemplateBomListOption GetOption(string settingpath = null)
         {

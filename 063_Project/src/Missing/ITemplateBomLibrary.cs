@@ -11,6 +11,9 @@ namespace Renrano.Command.Project.DetailCommand.TemplateExcel
     /// </summary>
     public interface ITemplateBomLibrary : IBomAttributeReader
     {
+        /// <summary>The reference of the row's part (empty for the board-info row).</summary>
+        string Reference { get; }
+
         string GetGroupingKey(IEnumerable<string> grouping_attributes, IDictionary<string, string> link_cache);
 
         string GetGroupingBaseKey(IEnumerable<string> grouping_attributes, IDictionary<string, string> link_cache);

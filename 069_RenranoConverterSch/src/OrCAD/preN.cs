@@ -578,6 +578,16 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
             break;
           }
 
+        // Page, part reference, pin number, the net the pin had before, and the pin's ID.
+        case FailedType.FailedDinNotMatchOnOverwriteDocument:
+          if (args.Length != 5)
+          { throw new InvalidProgramException(); }
+          messageType = System.Renrano_.Message(Message.Mes_Converter_FailedDinNotMatchOnOverwriteDocument);
+          pageName = args[0];
+          message = string.Format("name:{0} no:{1} {2}", args[1], args[2], args[3]);
+          existsPin = int.TryParse(args[4], out pin);
+          break;
+
         default:
           throw new InvalidProgramException();
       }
@@ -733,6 +743,9 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
       /// 重複したリファレンスを修正した時のメッセージ
       /// </summary>
       CorrectDuplicateReference,
+
+      // Named by the main frame's schematic import (061): a part pin that an overwritten document puts on another net.
+      FailedDinNotMatchOnOverwriteDocument,
     }
 
     #endregion private

@@ -9,6 +9,11 @@ namespace Renrano.Drawing.Ex.CSharp
         /// radius 11 with a cross of half-length 10, scaled for DPI, at (x, y) in drawing units; as the
         /// schematic and Gerber engines draw it, screen only (never printed).
         /// </summary>
+        public void DrawOrigin(uint color)
+        {
+            DrawOrigin(color, 0L, 0L);
+        }
+
         public unsafe void DrawOrigin(uint color, long x, long y)
         {
             if (keepBrushOrigin) return;

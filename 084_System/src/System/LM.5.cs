@@ -2071,6 +2071,8 @@ namespace System
             J03241,
             J03247,
             GIGAMetroPolisAndProjectsLocalLocal71,
+            _984,
+            String1148,
         }
     }
 }

@@ -3,6 +3,7 @@ using Renrano.Utility.Extension;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
+using Web = Renrano.Data.Web;
 
 namespace Renrano.UI.Dialog.ImportDialog
 {

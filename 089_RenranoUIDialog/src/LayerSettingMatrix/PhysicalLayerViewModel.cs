@@ -83,7 +83,7 @@ namespace Renrano.UI.Dialog.LayerSettingMatrix
             // and its state.
             if (!Cells.ContainsKey(colVm))
             {
-                var cell = new LayerSettingCell(isExist: false);
+                var cell = new LayerSettingCell(initial: false);
                 Cells[colVm] = cell;
                 // Both dictionaries share the same cell object, so a change through either is seen
                 // by the other. Two columns with equal LayerName overwrite each other here,

@@ -13,6 +13,7 @@ using Renrano;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
+    using Resources = Renrano.Utility.Const.Resources;
     /// <summary>
     /// Base row model for one rule-check error in the error list; subclasses supply the check
     /// content, row type and the conversion back to a stored error record.
@@ -305,17 +306,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             switch (error_mark.GetRuleCheckPanelRowType())
             {
-                case RuleCheckPanelRowType.SoldafenError:
+                case RuleCheckPanelRowType.SCH_SOLDAFEN:
                     return SoldafenErrorDataView.Create(error_mark, taret_sheet);
-                case RuleCheckPanelRowType.DrcError:
+                case RuleCheckPanelRowType.PCB_DRC:
                     return DrcErrorDataView.Create(error_mark, taret_sheet);
-                case RuleCheckPanelRowType.SchDrcError:
+                case RuleCheckPanelRowType.SCH_DRC:
                     return SchDrcErrorDataView.Create(error_mark, taret_sheet);
-                case RuleCheckPanelRowType.MrcError:
+                case RuleCheckPanelRowType.PCB_MRC:
                     return MrcErrorDataView.Create(error_mark, taret_sheet);
-                case RuleCheckPanelRowType.SchFrcError:
+                case RuleCheckPanelRowType.SCH_FRC:
                     return SchFrcErrorDataView.Create(error_mark, taret_sheet);
-                case RuleCheckPanelRowType.PcbFrcError:
+                case RuleCheckPanelRowType.PCB_FRC:
                     return PCBFrcErrorDataView.Create(error_mark, taret_sheet);
                 default:
                     Setting.Break();
@@ -331,18 +332,18 @@ namespace Renrano.UI.Dialog.PartsObjects
             String code = String.Empty;
             switch (GetRuleCheckPanelRowType())
             {
-                case RuleCheckPanelRowType.MrcError:
+                case RuleCheckPanelRowType.PCB_MRC:
                     code = String.Format("D{0}", Index);
                     break;
-                case RuleCheckPanelRowType.SoldafenError:
+                case RuleCheckPanelRowType.SCH_SOLDAFEN:
                     code = String.Format("E{0}", Index);
                     break;
-                case RuleCheckPanelRowType.DrcError:
-                case RuleCheckPanelRowType.SchDrcError:
+                case RuleCheckPanelRowType.PCB_DRC:
+                case RuleCheckPanelRowType.SCH_DRC:
                     code = String.Format("S{0}", Index);
                     break;
-                case RuleCheckPanelRowType.PcbFrcError:
-                case RuleCheckPanelRowType.SchFrcError:
+                case RuleCheckPanelRowType.PCB_FRC:
+                case RuleCheckPanelRowType.SCH_FRC:
                     code = String.Format("C{0}", Index);
                     break;
             }

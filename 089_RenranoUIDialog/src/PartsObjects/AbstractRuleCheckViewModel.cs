@@ -406,7 +406,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return null;
 
             // Lookup is by key. A missing row gives null, not an exception.
-            var key = new RuleCheckErrorKey(rule_check_panel_error_row);
+            var key = new RuleCheckErrorDataCollectionKey(rule_check_panel_error_row);
 
             if (!ErrorDatas.ContainsKey(key))
                 return null;
@@ -609,15 +609,15 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (!RcVisibleSettings.Value.GetVisibleErrroData(view.GetRuleCheckPanelRowType(), view.RuleCheckApprovedStatusType))
                 return false;
 
-            // This grouping must match the one in _count_error_and_warning. Board rows go with
-            // DRC, Schematic rows with MRC, and CrossSectionSetting and LayerGroup rows with FRC.
+            // This grouping must match the one in _count_error_and_warning. Schematic and board DRC
+            // rows go with DRC, MRC rows with MRC, and schematic and board FRC rows with FRC.
             // Any other row type is always shown.
             var is_show = view.GetRuleCheckPanelRowType() switch
             {
-                RuleCheckPanelRowType.SOLDAFEN => ShowSOLDAFEN.Value,
-                RuleCheckPanelRowType.DRC or RuleCheckPanelRowType.Board => ShowDRC.Value,
-                RuleCheckPanelRowType.Schematic => ShowMRC.Value,
-                RuleCheckPanelRowType.CrossSectionSetting or RuleCheckPanelRowType.LayerGroup => ShowFRC.Value,
+                RuleCheckPanelRowType.SCH_SOLDAFEN => ShowSOLDAFEN.Value,
+                RuleCheckPanelRowType.SCH_DRC or RuleCheckPanelRowType.PCB_DRC => ShowDRC.Value,
+                RuleCheckPanelRowType.PCB_MRC => ShowMRC.Value,
+                RuleCheckPanelRowType.SCH_FRC or RuleCheckPanelRowType.PCB_FRC => ShowFRC.Value,
                 _ => true
             };
 
@@ -630,8 +630,8 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// <returns></returns>
         protected virtual RuleCheckPanelRowType _get_raw_type()
         {
-            // This defaults to Board. Subclasses for other row types override it.
-            return RuleCheckPanelRowType.Board;
+            // This defaults to board DRC. Subclasses for other row types override it.
+            return RuleCheckPanelRowType.PCB_DRC;
         }
 
         /// <summary>
@@ -700,16 +700,16 @@ namespace Renrano.UI.Dialog.PartsObjects
             var filter_result = ErrorDatas.Select(e => (error: e, is_filter: _any_ex_filter(e))).ToArray();
 
             var soldafen = filter_result
-                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.SOLDAFEN))
+                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.SCH_SOLDAFEN))
                 .ToArray();
             var drc_all = filter_result
-                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.DRC, RuleCheckPanelRowType.Board))
+                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.SCH_DRC, RuleCheckPanelRowType.PCB_DRC))
                 .ToArray();
             var mrc = filter_result
-                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.Schematic))
+                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.PCB_MRC))
                 .ToArray();
             var frc = filter_result
-                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.CrossSectionSetting, RuleCheckPanelRowType.LayerGroup))
+                .Where(e => e.error.GetRuleCheckPanelRowType().EqualsAny(RuleCheckPanelRowType.SCH_FRC, RuleCheckPanelRowType.PCB_FRC))
                 .ToArray();
 
             var soldafen_show = soldafen
@@ -880,16 +880,16 @@ namespace Renrano.UI.Dialog.PartsObjects
                 if (!cache.IsEmpty())
                     cache += " ";
 
-                // LayerGroup, Schematic and CrossSectionSetting notices carry the MRC label, and
-                // Board notices carry the DRC label. Types not listed add empty text.
+                // Board FRC, MRC and schematic FRC notices carry the MRC label, and board DRC
+                // notices carry the DRC label. Types not listed add empty text.
                 cache += notice.Type switch
                 {
-                    RuleCheckPanelRowType.SOLDAFEN => $"[{I18N.SOLDAFEN}]{notice.Value}",
-                    RuleCheckPanelRowType.DRC => $"[{I18N.DRC}]{notice.Value}",
-                    RuleCheckPanelRowType.LayerGroup => $"[{I18N.MRC}]{notice.Value}",
-                    RuleCheckPanelRowType.Board => $"[{I18N.DRC}]{notice.Value}",
-                    RuleCheckPanelRowType.Schematic => $"[{I18N.MRC}]{notice.Value}",
-                    RuleCheckPanelRowType.CrossSectionSetting => $"[{I18N.MRC}]{notice.Value}",
+                    RuleCheckPanelRowType.SCH_SOLDAFEN => $"[{I18N.SOLDAFEN}]{notice.Value}",
+                    RuleCheckPanelRowType.SCH_DRC => $"[{I18N.DRC}]{notice.Value}",
+                    RuleCheckPanelRowType.PCB_FRC => $"[{I18N.MRC}]{notice.Value}",
+                    RuleCheckPanelRowType.PCB_DRC => $"[{I18N.DRC}]{notice.Value}",
+                    RuleCheckPanelRowType.PCB_MRC => $"[{I18N.MRC}]{notice.Value}",
+                    RuleCheckPanelRowType.SCH_FRC => $"[{I18N.MRC}]{notice.Value}",
                     _ => string.Empty
                 };
             }

@@ -12,6 +12,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

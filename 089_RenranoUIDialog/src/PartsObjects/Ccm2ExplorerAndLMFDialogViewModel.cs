@@ -26,6 +26,7 @@ using static Renrano.Data.IO.Parts;
 using static System.Renrano_;
 using ControlMessageDialog = Renrano.UserControlLibrary.MessageDialog.MessageDialog;
 using QID = Renrano.Data.QID.QID;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

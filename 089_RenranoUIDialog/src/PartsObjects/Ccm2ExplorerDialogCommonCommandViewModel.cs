@@ -29,6 +29,7 @@ using Renrano.Utility.Wpf;
 using static Renrano.Data.IO.SQLite;
 using CCM = Renrano.Soap.CCM;
 using Library = Renrano.Data.Library;
+using Parts = Renrano.Data.IO.Parts;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

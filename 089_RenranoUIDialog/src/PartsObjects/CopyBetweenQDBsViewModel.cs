@@ -22,6 +22,7 @@ using Renrano.Data.Web;
 using Renrano.Data.Interface;
 using System.Windows.Controls;
 using FileDialog = Renrano.Utility.Dialog.FileDialog;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

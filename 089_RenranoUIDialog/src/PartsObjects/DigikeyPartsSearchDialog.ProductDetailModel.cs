@@ -13,6 +13,7 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

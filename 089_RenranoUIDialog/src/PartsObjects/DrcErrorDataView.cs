@@ -71,7 +71,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// </summary>
     public static DrcErrorDataView Create(IRuleCheckErrorData error_mark, IRuleCheckTargetSheet target_sheet)
     {
-      var erorr_data = error_mark as DrcErrorData;
+      var erorr_data = error_mark as Renrano.Data.PCB.DrcErrorData;
 
       bool fs = true;
 
@@ -167,12 +167,12 @@ namespace Renrano.UI.Dialog.PartsObjects
       // Any bit-check type is written back as Clearance, while ExtraInfo is still passed through.
       DRCCheckType drc_check_type = this.DRCCheckType.ToBitType() == DRCCheckType.BitType.BitCheck ? DRCCheckType.Clearance : this.DRCCheckType;
 
-      return new DrcErrorData(ErrorType, Index, drc_check_type, Layers, OrgTarget1, OrgTarget2, MeasuredValue, SettingValueFrom, SettingValueTo, SettingName, StatusType, Comment, ErrorDataApprover, ExtraInfo, ErrorPoints, IsPast, OrgErrorDateTime, visible);
+      return new Renrano.Data.PCB.DrcErrorData(ErrorType, Index, drc_check_type, Layers, OrgTarget1, OrgTarget2, MeasuredValue, SettingValueFrom, SettingValueTo, SettingName, StatusType, Comment, ErrorDataApprover, ExtraInfo, ErrorPoints, IsPast, OrgErrorDateTime, visible);
     }
 
     public override RuleCheckPanelRowType GetRuleCheckPanelRowType()
     {
-      return RuleCheckPanelRowType.PCB_RC_ERROR_DATA;
+      return RuleCheckPanelRowType.PCB_DRC;
     }
 
     public override bool IsActiveFilter()

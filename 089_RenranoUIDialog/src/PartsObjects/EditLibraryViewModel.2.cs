@@ -11,6 +11,7 @@ using Renrano.Type;
 using static Renrano.Utility.Debug.Logger;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Utility.Extension.String_;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

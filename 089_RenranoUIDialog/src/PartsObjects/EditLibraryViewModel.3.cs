@@ -9,6 +9,7 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
+using Parts = Renrano.Data.IO.Parts;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

@@ -20,6 +20,7 @@ using Renrano.Type;
 using Renrano.Utility.Wpf;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

@@ -17,6 +17,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     using System.Runtime.Serialization;
     using System.Windows;
     using System.Xml.Serialization;
+    using Project = Renrano.Data.Project;
 
     [XmlInclude(typeof(ExtractToLibraryCacheSettingViewModel))]
     [KnownType(typeof(ExtractToLibraryCacheSettingViewModel))]

@@ -6,6 +6,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
     using global::Renrano.Data.IO;
     using static global::Renrano.Data.IO.Parts;
+    using Header = Renrano.Data.IO.Parts.Header;
     using global::Renrano.Data.Interface;
     using global::Renrano.Data.Web;
     using global::Renrano.Utility;

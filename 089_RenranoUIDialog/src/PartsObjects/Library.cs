@@ -16,6 +16,7 @@ using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
+using Setting = Renrano.Utility.Debug.Setting;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

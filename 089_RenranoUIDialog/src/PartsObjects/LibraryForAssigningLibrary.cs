@@ -9,6 +9,7 @@ using Renrano.Data.PCB;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

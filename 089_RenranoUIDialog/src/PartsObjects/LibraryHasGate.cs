@@ -8,6 +8,7 @@ using static Renrano.Data.IO.Parts;
 using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
+using Header = Renrano.Data.IO.Parts.Header;
 namespace Renrano.UI.Dialog.PartsObjects
 {
 	[DataContract(Name = "LibraryHasGate", Namespace = "http://schema.example/2011")]

@@ -8,7 +8,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// or stored data stops matching.
     /// </summary>
     [DataContractAttribute(Name="LibraryHasPinColumnBase", Namespace="http://schema.vendor.example/2011")]
-    public class LibraryHasPinColumnBase : Renrano.Data.ORMapping.Entity
+    public class LibraryHasPinColumnBase : Renrano.Data.Entity
     {
         
         private bool _IsSelected;

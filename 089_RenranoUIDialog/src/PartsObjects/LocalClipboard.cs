@@ -17,6 +17,7 @@ using Renrano.Utility.Debug;
 using System.Windows;
 using System.Windows.Input;
 using Renrano.Utility.IO;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

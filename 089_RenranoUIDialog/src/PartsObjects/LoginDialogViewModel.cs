@@ -9,7 +9,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// serialized data to match.
     /// </summary>
     [DataContractAttribute(Name="LoginDialogViewModel", Namespace="http://schema.vendor.example/2011")]
-    public class LoginDialogViewModel : Renrano.Data.ORMapping.EntityBase
+    public class LoginDialogViewModel : Renrano.Data.EntityBase
     {
         
         private string _ID;

@@ -8,7 +8,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// Serializable route node whose Segments list is created on first access.
     /// </summary>
     [DataContractAttribute(Name="LoopRouteNode", Namespace="http://schema.vendor.example/2011")]
-    public class LoopRouteNode : Renrano.Data.ORMapping.Entity
+    public class LoopRouteNode : Renrano.Data.Entity
     {
         
         private System.Collections.ObjectModel.ObservableCollection<Int32> _Segments;

@@ -22,6 +22,8 @@ using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using Header = Renrano.Data.IO.Parts.Header;
+using Setting = Renrano.Utility.Debug.Setting;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

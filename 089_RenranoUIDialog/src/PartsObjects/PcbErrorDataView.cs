@@ -10,6 +10,7 @@ using System.Linq;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
+    using Resources = Renrano.Utility.Const.Resources;
     /// <summary>
     /// Board rule-check row; adds layers, a check-type icon and a numeric measured value.
     /// </summary>
@@ -77,7 +78,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                 ErrorPoints, IsPast, OrgErrorDateTime, visible);
 
         }
-        public override RuleCheckPanelRowType GetRuleCheckPanelRowType() => RuleCheckPanelRowType.MrcError;
+        public override RuleCheckPanelRowType GetRuleCheckPanelRowType() => RuleCheckPanelRowType.PCB_MRC;
         public override Boolean IsActiveFilter()
         {
             return true;
@@ -174,7 +175,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                 this.ErrorPoints, this.IsPast, this.OrgErrorDateTime, visible);
         }
 
-        public override RuleCheckPanelRowType GetRuleCheckPanelRowType() => RuleCheckPanelRowType.PcbFrcError;
+        public override RuleCheckPanelRowType GetRuleCheckPanelRowType() => RuleCheckPanelRowType.PCB_FRC;
 
         public override Boolean IsActiveFilter()
         {

@@ -10,6 +10,7 @@ using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using static Renrano.UI.Dialog.PartsObjects.OpenPartsViewModel;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

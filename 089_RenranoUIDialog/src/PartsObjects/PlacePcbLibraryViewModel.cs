@@ -8,6 +8,7 @@ using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

@@ -11,6 +11,7 @@ using Renrano.Win32;
 using Renrano.Utility.Extension;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects {
 	/// <summary>

@@ -4,6 +4,7 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System.Linq;
 using System.Runtime.Serialization;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

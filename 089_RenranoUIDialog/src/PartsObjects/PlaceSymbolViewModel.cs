@@ -5,6 +5,7 @@ using Renrano.Utility.Extension;
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

@@ -16,6 +16,7 @@ namespace Renrano.UI.Dialog.PartsObjects
   using Renrano.Utility.Extension;
   using Renrano.UI.Dialog._PartsObjects;
   using SubTypes = Renrano.Data.IO.Parts.Header.SubTypes;
+  using Project = Renrano.Data.Project;
 
   /// <summary>
   /// Every concrete node type is listed here. XML and data-contract serializers can only round-trip

@@ -89,7 +89,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             // This row type selects the DrcSch visibility settings and forms part of the
             // collection key.
-            return RuleCheckPanelRowType.DrcSch;
+            return RuleCheckPanelRowType.SCH_DRC;
         }
 
         public override bool IsActiveFilter()
@@ -115,13 +115,13 @@ namespace Renrano.UI.Dialog.PartsObjects
             my_ins.SettingValue         = copy.SettingValue;
             my_ins.Sheet                = copy.Sheet;
             my_ins.Address              = copy.Address;
-            switch(copy.DRCCheckType)
+            switch(copy.DRCCheckType.ToBitType())
             {
                 // For the unchecked-direction checks the values are written as plain integers with
                 // no unit conversion.
-                case DRCSchCheckType.UnCheckedDirectionLibrary:
-                case DRCSchCheckType.UnCheckedDirectionNet:
-                case DRCSchCheckType.UnCheckedDirectionOther:
+                case DRCSchCheckType.BitType.UnCheckedDirectionLibrary:
+                case DRCSchCheckType.BitType.UnCheckedDirectionNet:
+                case DRCSchCheckType.BitType.UnCheckedDirectionOther:
                     // A missing measured value shows as an empty string; a missing setting value
                     // leaves SettingValueStr unassigned.
                     my_ins.MeasuredValueStr    = copy.MeasuredValue.HasValue

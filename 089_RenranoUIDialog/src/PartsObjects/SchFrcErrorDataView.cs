@@ -85,7 +85,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             // This row type selects the FrcSch visibility settings and forms part of the
             // collection key.
-            return RuleCheckPanelRowType.FrcSch;
+            return RuleCheckPanelRowType.SCH_FRC;
         }
 
         public override bool IsActiveFilter()

@@ -31,6 +31,9 @@ using System.Windows.Threading;
 using System.Xml.Serialization;
 using static Renrano.Data.IO.Parts;
 using Application = System.Windows.Application;
+using Header = Renrano.Data.IO.Parts.Header;
+using Parts = Renrano.Data.IO.Parts;
+using Setting = Renrano.Utility.Debug.Setting;
 
 namespace Renrano.UI.Dialog.PartsObjects;
 

@@ -111,7 +111,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
     public override RuleCheckPanelRowType GetRuleCheckPanelRowType()
     {
-      return RuleCheckPanelRowType.SCH_RC_ERROR_DATA;
+      return RuleCheckPanelRowType.SCH_SOLDAFEN;
     }
 
     public override bool IsActiveFilter()

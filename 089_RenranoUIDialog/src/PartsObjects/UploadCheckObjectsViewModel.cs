@@ -20,6 +20,8 @@ using static Renrano.Data.Interface.IPartsIO_SearchArgs;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.Parts.Header;
 using static Renrano.Data.IO.SQLite;
+using Header = Renrano.Data.IO.Parts.Header;
+using Parts = Renrano.Data.IO.Parts;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

@@ -7,6 +7,7 @@ using Renrano.Data;
 
 namespace Renrano.UI.Dialog.PrintDialogConverters
 {
+    using Type = System.Type;
     public partial class OutputColorToIndexConverter : IValueConverter
     {
         /// <summary>

@@ -8,6 +8,7 @@ using System.Windows.Data;
 
 namespace Renrano.UI.Dialog.PrintDialogConverters
 {
+    using Type = System.Type;
     /// <summary>
     /// This converter turns a printer paper size into the text shown in the print dialog. A
     /// PageMediaSize gets its localized name from the table plus its size in millimetres. A

@@ -5,6 +5,7 @@ using System.Windows.Data;
 
 namespace Renrano.UI.Dialog.PrintDialogConverters
 {
+    using Type = System.Type;
     public partial class PageOrientationToIndexConverter : IValueConverter
     {
         /// <summary>

@@ -4,6 +4,7 @@ using System.Windows.Data;
 
 namespace Renrano.UI.Dialog.TargetLibraryScopeOption
 {
+    using Type = System.Type;
     /// <summary>
     /// Shows one attribute cell of a target library row; the column key comes in through the
     /// binding's ConverterParameter.

@@ -19,6 +19,7 @@ using Library = Renrano.Data.Library;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using Renrano.Type;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.UI.Dialog._PartsObjects
 {

@@ -28,6 +28,7 @@ using Renrano.Utility.Drawing;
 using Renrano.Utility.Extension;
 using ItemType = Renrano.Type.ItemType;
 using Point = System.Drawing.Point;
+using Rectangle = System.Drawing.Rectangle;
 using Size = System.Drawing.Size;
 
 namespace Renrano.UI.Document.SCHDocuments
@@ -82,7 +83,7 @@ namespace Renrano.UI.Document.SCHDocuments
 
             if (lm is IDeviceDataCore)
             {
-                _drawEngine.SetWaterMark(SCHDrawEngine.WaterMarks.DEVICE);
+                _drawEngine.SetWaterMark(SCHDrawEngine.WaterMarks.deviceblock);
             }
 
             ResetCore(lm);

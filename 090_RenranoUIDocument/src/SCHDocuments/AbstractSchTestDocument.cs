@@ -14,7 +14,6 @@ using Control = System.Windows.Forms.Control;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 
 using Renrano.Data;
-using Renrano.Data.Collections;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;
 using Renrano.Drawing.Ex.CSharp;
@@ -23,7 +22,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Data;
-using Renrano.Soap.CshardAssemblyLoader;
 using Renrano.Type;
 using Renrano.UI.Document.PopupMenu;
 using Renrano.UserControlLibrary.Forms;
@@ -31,13 +29,10 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
-using Renrano.Utility.FileIO;
 using Renrano.Win32;
 using Renrano.Utility;
 
-using ExceptionMessage = Renrano.Resources.Text.ExceptionMessage;
-using StringResource = Renrano.Resources.Text.StringResource.UI.DocumentSchematic;
-using UnitUtility = Renrano.Utility.Unit;
+using SchematicDrawingState = Renrano.Interface.UI.Document.DrawingStates;
 
 namespace Renrano.UI.Document.SCHDocuments
 {

@@ -14,11 +14,11 @@ using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;
 using static Renrano.Resources.Properties.Command;
 using QObservableObject = Renrano.Utility.Wpf.ObservableObject;
-using Window = Renrano.Interface.UI.Window.IRenranoWindow;
 using ItemModel = Renrano.UI.Document.StartupDocument.StartUpVisualDocument2_ProjectsView.ItemModel;
 
 namespace Renrano.UI.Document.StartupDocument
 {
+    using Window = Renrano.Interface.UI.Window.IRenranoWindow;
     /// <summary>
     /// This is the start page view model. It owns a private messenger that is shared only with its
     /// topic and blog child view models.

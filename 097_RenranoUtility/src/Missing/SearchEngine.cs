@@ -7,7 +7,7 @@ namespace Renrano.Utility
     /// a regular expression when regex is set, else plain text in which '*' stands for any run of characters;
     /// complete asks the whole text to match, else any part of it; case_sensitive tells whether letter case counts.
     /// </summary>
-    public class SearchEngine
+    public class SearchEngine : Interface.ITextMatchable
     {
         private readonly string _text;
         private readonly Regex _matcher;
@@ -45,6 +45,24 @@ namespace Renrano.Utility
         public bool IsEmpty()
         {
             return _text.Length == 0;
+        }
+
+        /// <summary>
+        /// The search of the project's objects (063 Search; each object reads its text through it): whether the text
+        /// matches, and the position of the first match in it (-1 when none).
+        /// </summary>
+        public (bool, int) IsMatch(string text)
+        {
+            var match = _matcher.Match(text ?? string.Empty);
+            return match.Success ? (true, match.Index) : (false, -1);
+        }
+
+        /// <summary>Whether the whole text (null reads as empty text) is one match; the position is then 0.</summary>
+        public (bool, int) IsCompleteMatch(string text)
+        {
+            var target = text ?? string.Empty;
+            var match = _matcher.Match(target);
+            return match.Success && match.Index == 0 && match.Length == target.Length ? (true, 0) : (false, -1);
         }
 
         /// <summary>True when the target (null reads as empty text) matches the search.</summary>

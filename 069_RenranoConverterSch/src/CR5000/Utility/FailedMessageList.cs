@@ -284,6 +284,19 @@ namespace Renrano.Converter.Sch.CR5000.Utility
                     state = IList_.At(args, 0);
                     break;
 
+                case FailedType.FailedDinNotMatchOnOverwriteDocument:
+                    // Page, part reference, pin number, the net the pin had before, and the pin's ID.
+                    if (args.Length != 5)
+                    {
+                        throw new System.InvalidProgramException();
+                    }
+
+                    convertError = global::System.Renrano_.Message(global::System.LM.Message.Mes_Converter_FailedDinNotMatchOnOverwriteDocument);
+                    state = IList_.At(args, 0);
+                    convertDetail = String_.F("Reference={0}.PinNumber={1}.Net={2}", IList_.At(args, 1), IList_.At(args, 2), IList_.At(args, 3));
+                    canPan = int.TryParse(IList_.At(args, 4), out pan);
+                    break;
+
                 default:
                     // Types without a case throw, so a new FailedType member needs a case here.
                     throw new System.InvalidProgramException();
@@ -392,6 +405,8 @@ namespace Renrano.Converter.Sch.CR5000.Utility
             BusNetName = 13,
             LibraryPinNoOverlap = 14,
             CorrectDuplicateReference = 15,
+            // Named by the main frame's schematic import (061): a part pin that an overwritten document puts on another net.
+            FailedDinNotMatchOnOverwriteDocument = 16,
         }
 
         public string ProjectPath = string.Empty;

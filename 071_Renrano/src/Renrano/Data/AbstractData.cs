@@ -2736,7 +2736,14 @@ namespace Renrano.Data
             TEXT = 0x08840000,
             VisibleLineWidth = 0x10840000,
             WithoutPin = WithOutPin,
-            VISIBLE = Visible
+            VISIBLE = Visible,
+            // Area states the project rule checks and annotation (063) name, the same way (three bits of their own each).
+            SegmentFillAndAttribute = 0x20840000,
+            SymbolSegmentFillAndAttribute = 0x40840000,
+            AttributeLink = 0x03040000,
+            // Names the documents (090) read for the drawn extent of an object: its shape area.
+            Physic = Shape,
+            RenderingArea = Shape
         }
 
         protected enum EditTargets : int

@@ -68,6 +68,8 @@ namespace Renrano.Data
     {
       UniqueKey,                //同一キーとして扱う属性
       DifferenceDetector,       //変更点検知属性
+      // The kind the project's difference export (063) picks the variation attributes by; no setting above carries it.
+      Variation,
     }
 
     public DiffAttribute(string attribute, AttributeType type)

@@ -874,6 +874,8 @@ namespace Renrano.Interface.UI.Dialog
 	    /// form keeps the earlier parameters in place.
 	    /// </summary>
 	    System.Windows.MessageBoxResult MessageDialog_Show(string messageBoxText, MessageDialog_CaptionType captionType, System.Windows.MessageBoxButton button, string option, KeyValuePair<string, string> linkMessage);
+	    // The form the applications' IMessageDialog hands on to (055, 088): the caption of the Renrano.Utility message box.
+	    System.Windows.MessageBoxResult MessageDialog_Show(string messageBoxText, Renrano.Utility.Dialog.MessageDialog.CaptionType captionType, System.Windows.MessageBoxButton button, string option, KeyValuePair<string, string> linkMessage);
 	    IMessageListDialog CreateMessageListDialog();
 	    IMessageListDialog CreateMessageListDialog(MessageListDialog_ButtonType buttontype);
 	    IMessageListDialog CreateMessageListDialog(MessageListDialog_ButtonType buttontype, Renrano.Type.MessageCaptionType captiontype);

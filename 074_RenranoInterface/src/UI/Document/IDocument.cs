@@ -47,7 +47,22 @@ namespace Renrano.Interface.UI.Document
         /// <summary>
         /// Declared last but valued 2; when a value is given, declaration order does not set it.
         /// </summary>
-        UseGdi32Engine = 2
+        UseGdi32Engine = 2,
+        // Names the documents (090) read (added after the end): the open state of another generation.
+        Current = Default,
+        ToFit = CreateDocumentWithFit,
+        OpenFitting = CreateDocumentWithFit,
+        // The bit CreateDocumentWithAction adds to the fit: run ActionAfterDocumentCreation after the first sizing.
+        OpenNotFitting = CreateDocumentWithAction & ~CreateDocumentWithFit,
+        TransitionModeSetting = OpenNotFitting,
+        SchToSketcher = OpenNotFitting,
+        // Print states (no caller sets them yet): the document draws in printer mode.
+        Printing = 0x100,
+        LandScape = 0x200,
+        // The Gerber and 3D documents' names: the editing state fits the view and runs the creation action.
+        Editor = CreateDocumentWithFit,
+        Normal = Default,
+        PrintMode = Printing
     }
 
     /// <summary>

@@ -45,6 +45,7 @@ using Request = Renrano.Utility.Http.Request;
 using InvalidOperationException = System.InvalidOperationException;
 using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
 using Project = Renrano.Data.IO.Project;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
 
 namespace Renrano.UI
 {

@@ -9,12 +9,11 @@ namespace Renrano.UI.Dialog.PartsObjects
 {
     /// <summary>
     /// Base of the dialog models (the parts, library and search nodes): announces each property change to its
-    /// parent chain and then to its own listeners, and hands the undo calls on to the nearest MementoBase ancestor.
+    /// parent chain and then to its own listeners, and hands the undo calls on up the parent chain to the nearest
+    /// ancestor that records them (MementoBase overrides the three calls).
     /// Written after the entity base of the same generated models in 092 (Renrano.UI.Maintenance.ViewModels.Entity).
     /// </summary>
     [DataContract(Name = "Entity", Namespace = "http://schema.example/2011")]
-    [KnownType(typeof(ClonableEntity))]
-    [XmlInclude(typeof(ClonableEntity))]
     public class Entity : EntityBase, INotifyPropertyChanged
     {
         [NonSerialized]
@@ -80,20 +79,19 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         public virtual void Reincarnation()
         {
-            GetParent<MementoBase>()?.Reincarnation();
+            (_parentEntity as Entity)?.Reincarnation();
         }
 
         public virtual void Breath()
         {
-            GetParent<MementoBase>()?.Breath();
+            (_parentEntity as Entity)?.Breath();
         }
 
         public virtual IDisposable CreateSection_Breathes()
         {
-            var root = GetParent<MementoBase>();
-            if (root != null)
+            if (_parentEntity is Entity parent)
             {
-                return root.CreateSection_Breathes();
+                return parent.CreateSection_Breathes();
             }
             var callback = _onBreathe;
             if (callback == null)

@@ -13,6 +13,7 @@ using Math = Renrano.Utility.Math;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Threading;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {

@@ -54,7 +54,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 // others.
                 return new List<string>()
                 {
-                    Renrano.Resources.String.ElementsName_System
+                    LM.String.ElementsName_System
                 };
             }
         }

@@ -19,6 +19,7 @@ using Renrano.Data.PCB;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 
 #endregion
 

@@ -478,7 +478,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             EditType.BitType type = this._editType.ToBitType();
             switch (type)
             {
-                case EditType.BitType.PCBMaster:
+                case EditType.BitType.FootPrint:
                     FootprintSettingVisibility = Visibility.Visible;
                     PCBSettingVisibility = Visibility.Collapsed;
                     break;

@@ -18,6 +18,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {

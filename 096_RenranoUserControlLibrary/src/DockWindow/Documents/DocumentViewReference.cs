@@ -74,7 +74,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Documents
         public void Dispose()
         {
             this.Dispose(disposing: true);
-            GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(this);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Renrano.Utility.Const
     /// of the program gets its own folder under "process", named by ProcessShadow
     /// ("start.yyyy-MM-dd HHmm.ffff", the name the finalizer looks for when it removes leftovers).
     /// </summary>
-    public static class ApplicationPath
+    public static partial class ApplicationPath
     {
         /// <summary>
         /// Base of the team web service. The address of the original service is not among the

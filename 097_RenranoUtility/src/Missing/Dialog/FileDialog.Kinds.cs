@@ -9,7 +9,7 @@ namespace Renrano.Utility.Dialog
         /// A file or folder dialog that is disposed with a using block: an open or save dialog of WinForms, or a folder
         /// browser (FileName is then the chosen folder).
         /// </summary>
-        public class OperationFileDialog : IDisposable
+        public partial class OperationFileDialog : IDisposable
         {
             private readonly System.Windows.Forms.FileDialog _file;
             private readonly FolderBrowserDialog _folder;

@@ -8,7 +8,7 @@ namespace Renrano.Utility.Dialog
         /// <summary>
         /// A save-file dialog that is disposed with a using block.
         /// </summary>
-        public class SaveFileDialogEx : IDisposable
+        public partial class SaveFileDialogEx : IDisposable
         {
             private readonly SaveFileDialog _dialog = new SaveFileDialog();
 

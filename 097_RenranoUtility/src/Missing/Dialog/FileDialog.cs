@@ -12,7 +12,7 @@ namespace Renrano.Utility.Dialog
         /// <summary>
         /// An open-file dialog (one file, which must exist) that is disposed with a using block.
         /// </summary>
-        public class OpenFileDialogEx : IDisposable
+        public partial class OpenFileDialogEx : IDisposable
         {
             private readonly OpenFileDialog _dialog = new OpenFileDialog { CheckFileExists = true, Multiselect = false };
 

@@ -159,6 +159,12 @@ namespace Renrano.Utility.Extension
         public static double Floor(this double value) => System.Math.Floor(value);
 
         /// <summary>
+        /// A unit value computed from du or read from a file with its floating-point error removed (rounded at the
+        /// sixth decimal), as the UL converter does.
+        /// </summary>
+        public static double CorrectError(this double value) => System.Math.Round(value, 6);
+
+        /// <summary>
         /// |a - b|.
         /// </summary>
         public static double Difference(this double a, double b) => System.Math.Abs(a - b);

@@ -75,6 +75,16 @@ namespace Renrano.Utility.IO
         }
 
         /// <summary>
+        /// name with every character a file name may not hold replaced by replacement (null gives "").
+        /// </summary>
+        public static string SanitizeFileName(string name, string replacement)
+        {
+            if (string.IsNullOrEmpty(name)) return string.Empty;
+            var invalid = System.IO.Path.GetInvalidFileNameChars();
+            return string.Concat(name.Select(c => invalid.Contains(c) ? replacement : c.ToString()));
+        }
+
+        /// <summary>
         /// True when path lies on a fixed local drive (not a network share, not a removable or
         /// network-mapped drive). A path whose drive can't be told is not local.
         /// </summary>

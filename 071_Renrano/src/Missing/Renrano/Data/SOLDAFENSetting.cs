@@ -7,7 +7,7 @@ namespace Renrano.Data {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/2011")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SOLDAFENSetting", Namespace="http://schemas.vendor.example/2011")]
-    public class SOLDAFENSetting : Renrano.Data.Entity {
+    public class SOLDAFENSetting : Renrano.Data.Entity, Renrano.Data.Interface.RuleCheck.IRuleCheckActiveSetting {
         
         private string errorTypeField;
         
@@ -44,6 +44,16 @@ namespace Renrano.Data {
                     this.OnAfterPropertyChanged("IsEnabled", this);
                 }
             }
+        }
+
+        // Read as a rule check's setting (the project rule check of 063 hands it to RuleCheckSetting), as DRCSetting is.
+        public bool Active() {
+            if (!IsEnabled || ErrorType.Equals(Renrano.Type.ErrorType.NoReport.ToString()))
+                return false;
+            return true;
+        }
+        public Renrano.Type.ErrorType ToErrorType() {
+            return Renrano.Utility.Extension.String_.ToErrorType(ErrorType);
         }
     }
 }

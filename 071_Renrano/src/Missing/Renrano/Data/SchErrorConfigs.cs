@@ -85,10 +85,10 @@ namespace Renrano.Data
             return this;
         }
 
-        public SoldafenErrorConfig SetTarget(string targetString, string targetString2 = null)
+        public SoldafenErrorConfig SetTarget(string targetString, string targetName = null)
         {
             _target1 = targetString;
-            _target2 = targetString2;
+            _target2 = targetName;
             return this;
         }
 

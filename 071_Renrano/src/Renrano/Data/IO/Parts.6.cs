@@ -35,7 +35,10 @@ namespace Renrano.Data.IO
                 Library,
                 Room,
                 DUMMY,
-                Shadow
+                Shadow,
+                // Names the main frame commands (061) use.
+                Web,
+                AllObjectsCollection
             }
 
             public enum Types
@@ -119,7 +122,11 @@ namespace Renrano.Data.IO
                 COMP,
                 CONT,
                 PCB,
-                UCON
+                UCON,
+                // Names the main frame commands (061) use.
+                DataSymbol,
+                Board,
+                Parts
             }
 
             /// <summary>

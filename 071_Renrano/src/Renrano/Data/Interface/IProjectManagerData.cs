@@ -65,7 +65,7 @@ namespace Renrano.Data.Interface
         /// Sends a command string and reports whether it succeeded.
         /// </summary>
         bool Send(string command);
-        ErrorDataDictionary ErrorDataDictionary { get; set; }
+        Data.ErrorDataDictionary ErrorDataDictionary { get; set; }
         SchematicEnvironment SchematicEnvironment { get; set; }
         event RoutedEventHandler ProjectEdited;
 

@@ -847,7 +847,9 @@ namespace Renrano.Data.PCB {
 
     public enum MargeType { MaxArea, MinArea, AllArea,
             // Names the PCB commands (062) use.
-            ALL
+            ALL,
+            // Named by the main frame's PollEx import (061).
+            GetArc
  }
   }
 }

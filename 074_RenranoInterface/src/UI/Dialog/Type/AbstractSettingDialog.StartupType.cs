@@ -25,6 +25,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// </summary>
         System,
         // Names the PCB commands (062) use.
-        USUAL
+        USUAL,
+        // Named by the main frame commands (061).
+        DrawingDrawing
     }
 }

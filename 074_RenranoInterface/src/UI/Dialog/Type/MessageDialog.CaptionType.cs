@@ -51,6 +51,11 @@ namespace Renrano.Interface.UI.Dialog.Type
         PleaseSee = Information,
         QCAD = None,
         QuestionDepth2 = Question,
-        StandardMessage = None
+        StandardMessage = None,
+        // The one-letter captions the under-review message dialog of 089 names (message, warning, error, debug).
+        M = Information,
+        W = Warning,
+        E = Error,
+        D = ErrorOK + 1
     }
 }

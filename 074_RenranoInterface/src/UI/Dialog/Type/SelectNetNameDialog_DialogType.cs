@@ -11,6 +11,9 @@ namespace Renrano.Interface.UI.Dialog.Type
         ADD, // 追加ダイアログ
         DEL, // 削除ダイアログ
         // Names the PCB commands (062) use.
-        Simple
+        Simple,
+        // Names the net-name dialog of 089 uses.
+        NetMessage,
+        TopologyCreate
     }
 }

@@ -32,7 +32,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.BusRuleSetting
         /// Defaults to the Bit rule's name; LoadSetting overwrites it with the stored value
         /// straight away.
         /// </summary>
-        private string _UsingBusRule = BusRuleType.BitType.Bit.ToString();
+        private string _UsingBusRule = BusRuleType.BitType.Format.ToString();
         public string UsingBusRule
         {
             get { return _UsingBusRule; }

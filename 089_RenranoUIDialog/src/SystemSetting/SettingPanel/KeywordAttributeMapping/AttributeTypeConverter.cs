@@ -7,6 +7,7 @@ using Renrano.Data;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.KeywordAttributeMapping
 {
+    using Type = System.Type;
 	/// <summary>
 	/// Turns a keyword attribute type into its localized display text for the list.
 	/// </summary>

@@ -44,7 +44,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.KeywordAttributeMapping
 			// Obl rows can only be edited while the global Obl 3D CAD connector link flag is on;
 			// the flag is read whenever the type changes.
 			this.IsAttributeEnabled = this.Type
-				.Select ( t => ( t != Data.KeywordAttributePair.AttributeType.Obl ) || Data.Web.GlobalFlag.Instance.EnableObl3DCadConnectorLink )
+				.Select ( t => ( t != Data.KeywordAttributePair.AttributeType.OBL_IFAttribute ) || Data.Web.GlobalFlag.Instance.EnableObl3DCadConnectorLink )
 				.ToReadOnlyReactiveProperty ()
 				.AddTo ( _cd );
 		}

@@ -6,7 +6,7 @@ using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
-using Renrano.LM;
+using static System.LM;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.CSharp;
@@ -39,7 +39,7 @@ namespace Renrano.Command.MainFrame.DetailCommand
                             // Asks only when unsaved changes exist; anything but OK cancels and
                             // leaves the project untouched.
                             if (MessageDialog.Show(Renrano_.Message(Message.NM0516, old.ProjectName),
-                            MessageDialog.CaptionType.Confirm, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                            MessageDialog.CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                             {
                                 return MainFrameOprationResult.Error;
                             }
@@ -97,7 +97,7 @@ namespace Renrano.Command.MainFrame.DetailCommand
                 // Error.
                 if (e is RenranoException qe && qe.Message == "CpmProjectInvalid")
                 {
-                    MessageDialog.Show(LM.LM.GetResource(Message.NM0850), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
+                    MessageDialog.Show(LM.GetResource(Message.NM0850), MessageDialog.CaptionType.Error, MessageBoxButton.OK);
                     return MainFrameOprationResult.Error;
                 }
                 else

@@ -28,7 +28,7 @@ namespace Renrano.Command.MainFrame.DetailCommand
             if (_window == null) { return; }
             switch (pan_info.PanTargetType)
             {
-                case PanInfomationProvider.PanType.Objects:
+                case PanInfomationProvider.PanType.ObjectID:
                     // A non-empty TargetIDs list pans to the combined outline of every listed
                     // object; an empty list falls back to panning to the single TargetID.
                     if (!pan_info.TargetIDs.IsEmpty())
@@ -65,7 +65,7 @@ namespace Renrano.Command.MainFrame.DetailCommand
                         _window.Commands.Pan.Exucecute(pan_info.ProjectPath, pan_info.SheetPath, pan_info.TargetID, pan_info.IsVisibleMark);
                     }
                     break;
-                case PanInfomationProvider.PanType.Area:
+                case PanInfomationProvider.PanType.Location:
                     var start = pan_info.TargetLocation.Start;
                     var end = pan_info.TargetLocation.End;
                     _window.Commands.Pan.Exucecute(pan_info.ProjectPath, pan_info.SheetPath, start.X, start.Y, end.X, end.Y, pan_info.IsVisibleMark);
@@ -83,7 +83,7 @@ namespace Renrano.Command.MainFrame.DetailCommand
             if (_window == null) { return; }
             switch (pan_info.PanTargetType)
             {
-                case PanInfomationProvider.PanType.Objects:
+                case PanInfomationProvider.PanType.ObjectID:
                     if (pan_info.TargetIDs.IsEmpty())
                     {
                         IDataCore? schem_core = GetSchematicCore(pan_info);

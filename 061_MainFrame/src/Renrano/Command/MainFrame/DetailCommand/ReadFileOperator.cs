@@ -30,6 +30,8 @@ using Renrano.Data.PCB;
 using Renrano.Data.DataSymbol;
 using Renrano.Type;
 using Message = System.LM.Message;
+using IPCFootPrint = Renrano.Data.Web.IPCFootPrint;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.Command.MainFrame.DetailCommand {
 	/// <summary>
@@ -85,7 +87,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 				Window.DocumentManager.ActivatedDocument(header.Path);
 				return true;
 			}
-			if(header.SubType != Header.SubTypes.Project) return false;
+			if(header.SubType != Header.SubTypes.projects) return false;
 
 			using(ProgressNavigator.CreateNavigator(Renrano_.Message(Message.DES1039)))
 			using(SetupURLForEachExceptionCircuitIndicate(header.Path)) {
@@ -106,7 +108,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 				if(header == null) return false;
 				// Any space other than Project switches off the edit-project override while
 				// loading; the section is released by the using block below.
-				if(header.Spatial != Header.Spatials.Project) {
+				if(header.Spatial != Header.Spatials.qproj) {
 					dis_change = UseOverrideEditProjectIO.CreateSection_Change(false);
 				}
 				if(Parts.IfDisEditableIOAndShowMessage(header)) return false;
@@ -187,7 +189,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 				var io = compress.Setup();
 				io.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory, null, null);
 				io.Import(new IPartsIO_ImportArgs {
-					Ope = IPartsIO_ImportArgs.ImportOpes.Copy,
+					Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
 					io = DefaultIO,
 					TargetObjectIDs = new ObjectKey[] { object_key },
 					ImportPWD = ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
@@ -288,7 +290,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 				} //progressnavigator using_
 				using(var sub = navigator.CreateSubNavigator(0.7))
 				using(var readonlySQLite = io.CreateReadonlySQLite()) {
-					result = readonlySQLite.Search(Ops.With);
+					result = readonlySQLite.Search(Ops.all_projects);
 				}
 
 				var searchResult = (SearchResult)null;
@@ -385,7 +387,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 				load.SharedInnerObjects.Frame = null;
 
 				//InnerObjectはデータマネージャで使い回すため新しくする。
-				var manager = new DataManager();
+				var manager = new DataManager(null);
 				manager.Objects.AddRange(load.SharedInnerObjects.Objects);
 
 				core = Window.ManagerFactory.CreateDataCore(
@@ -399,31 +401,31 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 
 			var document = default(IDocument);
 			switch(load.ObjectType.ToBitType()) {
-			case ItemType.BitType.Symbol:
+			case ItemType.BitType.SymbolItem:
 				document = Window.DocumentFactory.CreateSymbolDocument(Window, core, load.Header);
 				var symbolEnvironment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.Symbol);
 				if(symbolEnvironment == null) return null;
 				Renrano.Data.Web.Environment.SetValue((document as ISchDrawingDocument).LibraryManager.SchematicEnvironment, symbolEnvironment);
 				break;
-			case ItemType.BitType.PortPin:
+			case ItemType.BitType.PortPinItem:
 				document = Window.DocumentFactory.CreatePortPinDocument(Window, core, load.Header);
 				var portPinEnvironment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.PortPin);
 				if(portPinEnvironment == null) return null;
 				Renrano.Data.Web.Environment.SetValue((document as ISchDrawingDocument).LibraryManager.SchematicEnvironment, portPinEnvironment);
 				break;
-			case ItemType.BitType.Pin:
+			case ItemType.BitType.PinItem:
 				document = Window.DocumentFactory.CreatePinDocument(Window, core, load.Header);
 				var pinEnvironment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.Pin);
 				if(pinEnvironment == null) return null;
 				Renrano.Data.Web.Environment.SetValue((document as ISchDrawingDocument).LibraryManager.SchematicEnvironment, pinEnvironment);
 				break;
-			case ItemType.BitType.PowerPin:
+			case ItemType.BitType.PowerPinItem:
 				document = Window.DocumentFactory.CreatePowerPinDocument(Window, core, load.Header);
 				var powerPinEnvironment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.PowerPin);
 				if(powerPinEnvironment == null) return null;
 				Renrano.Data.Web.Environment.SetValue((document as ISchDrawingDocument).LibraryManager.SchematicEnvironment, powerPinEnvironment);
 				break;
-			case ItemType.BitType.Frame:
+			case ItemType.BitType.FrameItem:
 				document = Window.DocumentFactory.CreateFrameDocument(Window, core, load.Header);
 				var frameEnvironment = Renrano.Data.Web.Environment.CreateDefault(Renrano.Data.Web.Environment.ElementsType.Frame);
 				if(frameEnvironment == null) return null;
@@ -535,7 +537,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 			// With the Ccm2 store in use, Local and Ccm2 headers are offered only in their own
 			// space and no other stores are searched.
 			bool flag_ccm = Parts.UseCcm2IO;
-			if(flag_ccm && (header.Spatial == Header.Spatials.Local || header.Spatial == Header.Spatials.Ccm2)) {
+			if(flag_ccm && (header.Spatial == Header.Spatials.local || header.Spatial == Header.Spatials.ccm)) {
 				names.Add(header.Spatial.ToViewName());
 				return names;
 			}
@@ -548,7 +550,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 
 				// All-objects, Ccm2 and Path stores are checked with Exists, because they are
 				// in-memory and the SQLite At lookup does not work for them.
-				if(spatial.EqualsAny(Header.Spatials.AllObjectsCollection, Header.Spatials.Ccm2, Header.Spatials.Path) == false) {
+				if(spatial.EqualsAny(Header.Spatials.AllObjectsCollection, Header.Spatials.ccm, Header.Spatials.share) == false) {
 					using(var sqlite = io.CreateReadonlySQLite()) {
 						var at = sqlite?.At(header);
 						if(at != null) {
@@ -613,10 +615,10 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 					doc = OpenCircuit(path);
 					break;
 				// Projects are opened by OpenProject, so this method returns null for them.
-				case Header.SubTypes.Project:
+				case Header.SubTypes.projects:
 					break;
-				case Header.SubTypes.Symbol:
-				case Header.SubTypes.Library:
+				case Header.SubTypes.symbols:
+				case Header.SubTypes.libraries:
 				// Unknown sub types fall through to the symbol loader together with Symbol and
 				// Library.
 				default:
@@ -639,7 +641,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 			var change_current = (IDisposable)null;
 			// High priority on conflicts is switched off only for paths whose space is neither
 			// None nor Web.
-			if(spatial.EqualsAny(Header.Spatials.None, Header.Spatials.Web) == false) {
+			if(spatial.EqualsAny(Header.Spatials.unknown, Header.Spatials.Web) == false) {
 				change_flag = DefaultIO.UseHighPriorityIfConflictFound_Change(false);
 			}
 			change_current = DefaultIO.UseCurrentProjectIfConflictFound_Change(false);
@@ -663,7 +665,7 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 		/// <returns>最新版を使用するセクション。不要な場合はnull。</returns>
 		private IDisposable SetCcm2LatestPathState(string path) {
 			var value = (IDisposable)null;
-			if(Parts.UseCcm2IO && Header.Path2Spaitial(path) == Header.Spatials.Ccm2) {
+			if(Parts.UseCcm2IO && Header.Path2Spaitial(path) == Header.Spatials.ccm) {
 				var id = Header.Path2ID(path);
 				// The warning only tells the user; when a latest version exists, it is still used.
 				if(PartsCcm2IO.ExistLatestBeingEdited(id)) {
@@ -701,21 +703,21 @@ namespace Renrano.Command.MainFrame.DetailCommand {
 		/// </summary>
 		private IEnumerable<Tuple<IPartsIO, Header.Spatials>> ExistsDocuments() {
 			if(Parts.UseQdbLocalIO) {
-				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.QdbLocalIO, Header.Spatials.Local);
+				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.QdbLocalIO, Header.Spatials.local);
 			}
 			if(Parts.UseQdbMasterIO) {
-				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.QdbMasterIO, Header.Spatials.Master);
+				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.QdbMasterIO, Header.Spatials.master);
 			}
 			if(Parts.UseCcm2IO) {
-				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.Ccm2IO, Header.Spatials.Ccm2);
+				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.Ccm2IO, Header.Spatials.ccm);
 			}
 			// The edit-project store is listed only while the override is active, which matches
 			// the space chosen in SelectHeadersUI.
 			if(Parts.UseProjectIO && Parts.UseOverrideEditProjectIO.State) {
-				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.EditProjectIO, Header.Spatials.Project);
+				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.EditProjectIO, Header.Spatials.qproj);
 			}
 			if(Parts.UseShareIO) {
-				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.ShareIO, Header.Spatials.Path);
+				yield return new Tuple<IPartsIO, Header.Spatials>(Parts.ShareIO, Header.Spatials.share);
 			}
 		}
 

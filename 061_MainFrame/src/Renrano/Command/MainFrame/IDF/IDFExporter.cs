@@ -12,6 +12,7 @@ using System.Linq;
 using static Renrano.Utility.Const.LineConst.Text;
 using static Renrano.Utility.CSharp.ProgressNavigator;
 using static Renrano.Utility.ExceptionTool;
+using Renrano.Utility;
 using static Renrano.Utility.GCs;
 
 namespace Renrano.Command.MainFrame.IDF
@@ -154,7 +155,7 @@ namespace Renrano.Command.MainFrame.IDF
 
             // The file is already created or truncated before this check, so a version other than
             // IDF 3.0 leaves an empty board file.
-            if (IDFParam.Version is not IDFVersionType.IDF_30)
+            if (IDFParam.Version != IDFVersionType.IDF_30)
             {
                 return;
             }
@@ -192,7 +193,7 @@ namespace Renrano.Command.MainFrame.IDF
             // empty library file.
             using var writer = new StreamWriter(lib_file_path, false);
 
-            if (IDFParam.Version is not IDFVersionType.IDF_30)
+            if (IDFParam.Version != IDFVersionType.IDF_30)
             {
                 return;
             }

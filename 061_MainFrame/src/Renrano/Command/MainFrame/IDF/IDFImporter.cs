@@ -5,6 +5,7 @@ using static Renrano.Interface.RenranoModule;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System;
+using Renrano.Utility;
 using System.Collections.Generic;
 using System.IO;
 using static System.LM;
@@ -141,7 +142,7 @@ namespace Renrano.Command.MainFrame.IDF
 
             // For any version other than IDF 3.0 the file is opened and closed unread, and the
             // import still counts as a success.
-            if (IDFParam.Version is IDFVersionType.IDF_30)
+            if (IDFParam.Version == IDFVersionType.IDF_30)
             {
                 while (reader.Peek() > -1)
                 {
@@ -158,7 +159,7 @@ namespace Renrano.Command.MainFrame.IDF
 
                     // The section reader continues from the same reader, consuming lines up to its
                     // own end, so the outer loop resumes after that section.
-                    var ret = IDFParam.Mode is IDFImportType.IMPORT_PCB_MODE ?
+                    var ret = IDFParam.Mode == IDFImportType.IMPORT_PCB_MODE ?
                         Section30Dict[headrhs].Read(m_Window, reader, IDFParam) :
                         Section30Dict[headrhs].ViewerRead(m_Window, reader, IDFParam, foot_print_list);
 
@@ -183,7 +184,7 @@ namespace Renrano.Command.MainFrame.IDF
         {
             using var reader = new StreamReader(lib_file_path);
 
-            if (IDFParam.Version is IDFVersionType.IDF_30)
+            if (IDFParam.Version == IDFVersionType.IDF_30)
             {
                 while (reader.Peek() > -1)
                 {
@@ -195,7 +196,7 @@ namespace Renrano.Command.MainFrame.IDF
                     {
                         MechanicalSection=> GetAndReadMechanicalSection(),
                         _ when Section30Dict.ContainsKey(headrhs) is false => true,
-                        _ => IDFParam.Mode is IDFImportType.IMPORT_PCB_MODE ?
+                        _ => IDFParam.Mode == IDFImportType.IMPORT_PCB_MODE ?
                              Section30Dict[headrhs].Read(m_Window, reader, IDFParam) :
                              Section30Dict[headrhs].ViewerRead(m_Window, reader, IDFParam, foot_print_list),
                     };
@@ -209,7 +210,7 @@ namespace Renrano.Command.MainFrame.IDF
                         return Section30Dict.ContainsKey(key) switch
                         {
                             false => true,
-                            _ when IDFParam.Mode is IDFImportType.IMPORT_PCB_MODE
+                            _ when IDFParam.Mode == IDFImportType.IMPORT_PCB_MODE
                                 => Section30Dict[key].Read(m_Window, reader, IDFParam),
                             _ => Section30Dict[key].ViewerRead(m_Window, reader, IDFParam, foot_print_list),
                         };

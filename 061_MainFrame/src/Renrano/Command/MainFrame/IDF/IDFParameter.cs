@@ -282,8 +282,8 @@ namespace Renrano.Command.MainFrame.IDF
             // two values.
             Units = type switch
             {
-                UnitType.mm => "MM",
-                UnitType.mil => "THOU",
+                _ when type == UnitType.mm => "MM",
+                _ when type == UnitType.mil => "THOU",
                 _ => "MM"
             };
         }

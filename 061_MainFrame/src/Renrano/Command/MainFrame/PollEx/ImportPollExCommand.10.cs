@@ -1,4 +1,4 @@
-using PollExObjects;
+using static Renrano.Command.MainFrame.PollEx.PollExObjects;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Type;
@@ -41,26 +41,26 @@ namespace Renrano.Command.MainFrame.PollEx
                         // size, or just the outer size when the span is zero. For example, START_X
                         // 0, END_X 10 and outer size 4 give a width of 14, while equal X values
                         // give 4.
-                        var width = Math.Abs(x2 - x1) == 0 ? turretid1.outer_size : Math.Abs(x2 - x1) + turretid1.outer_size;
-                        var height = Math.Abs(y2 - y1) == 0 ? turretid1.outer_size : Math.Abs(y2 - y1) + turretid1.outer_size;
+                        var width = System.Math.Abs(x2 - x1) == 0 ? turretid1.outer_size : System.Math.Abs(x2 - x1) + turretid1.outer_size;
+                        var height = System.Math.Abs(y2 - y1) == 0 ? turretid1.outer_size : System.Math.Abs(y2 - y1) + turretid1.outer_size;
                         switch (turretid1.type)
                         {
-                            case TURRETTYPE.TURRETTYPE_RND:
+                            case TURRETTYPE.TURRETTYPE_CIR:
                                 // Equal width and height give a full circle made of two half arcs.
                                 // Otherwise the outline is two arcs at the left and right ends
                                 // joined by straight edges.
                                 if(width == height)
                                 {
-                                    var v1 = new ArcPathVertex(0, 0, width / 2, -width / 2, 0, width / 2);
-                                    var v2 = new ArcPathVertex(0, 0, width / 2, width / 2, 0, -width / 2);
+                                    var v1 = new ArcPathVertex(0, 0, width / 2, -width / 2, 0, width / 2, 0, false);
+                                    var v2 = new ArcPathVertex(0, 0, width / 2, width / 2, 0, -width / 2, 0, false);
                                     aa.PathVertexes.Add(v1);
                                     aa.PathVertexes.Add(v2);
                                 }
                                 else
                                 {
-                                    var v1 = new ArcPathVertex(-width / 2, 0, height / 2, -width / 2, height / 2, -width / 2, -height / 2);
+                                    var v1 = new ArcPathVertex(-width / 2, 0, height / 2, -width / 2, height / 2, -width / 2, -height / 2, false);
                                     var v2 = new LinePathVertex(-width / 2, -height / 2);
-                                    var v3 = new ArcPathVertex(width / 2, 0, height / 2, width / 2, -height / 2, width / 2, height / 2);
+                                    var v3 = new ArcPathVertex(width / 2, 0, height / 2, width / 2, -height / 2, width / 2, height / 2, false);
                                     var v4 = new LinePathVertex(width / 2, height / 2);
                                     aa.PathVertexes.Add(v1);
                                     aa.PathVertexes.Add(v2);
@@ -95,8 +95,8 @@ namespace Renrano.Command.MainFrame.PollEx
                         // A zero outer size would give a degenerate circle, so the item is
                         // skipped.
                         if (size == 0) continue;
-                        var v12 = new ArcPathVertex(0, 0, size, -size, 0, size);
-                        var v22 = new ArcPathVertex(0, 0, size, size, 0, -size);
+                        var v12 = new ArcPathVertex(0, 0, size, -size, 0, size, 0, false);
+                        var v22 = new ArcPathVertex(0, 0, size, size, 0, -size, 0, false);
                         aa.PathVertexes.Add(v12);
                         aa.PathVertexes.Add(v22);
                         break;
@@ -108,9 +108,9 @@ namespace Renrano.Command.MainFrame.PollEx
                         if (size1 == 0) continue;
                         switch (turretid22.type)
                         {
-                            case TURRETTYPE.TURRETTYPE_RND:
-                                var v13 = new ArcPathVertex(0, 0, size1, -size1, 0, size1);
-                                var v23 = new ArcPathVertex(0, 0, size1, size1, 0, -size1);
+                            case TURRETTYPE.TURRETTYPE_CIR:
+                                var v13 = new ArcPathVertex(0, 0, size1, -size1, 0, size1, 0, false);
+                                var v23 = new ArcPathVertex(0, 0, size1, size1, 0, -size1, 0, false);
                                 aa.PathVertexes.Add(v13);
                                 aa.PathVertexes.Add(v23);
                                 break;
@@ -132,8 +132,8 @@ namespace Renrano.Command.MainFrame.PollEx
                         // A zero outer size would give a degenerate circle, so the item is
                         // skipped.
                         if (size2 == 0) continue;
-                        var v11a = new ArcPathVertex(0, 0, size2, -size2, 0, size2);
-                        var v21a = new ArcPathVertex(0, 0, size2, size2, 0, -size2);
+                        var v11a = new ArcPathVertex(0, 0, size2, -size2, 0, size2, 0, false);
+                        var v21a = new ArcPathVertex(0, 0, size2, size2, 0, -size2, 0, false);
                         aa.PathVertexes.Add(v11a);
                         aa.PathVertexes.Add(v21a);
                         break;
@@ -345,8 +345,8 @@ namespace Renrano.Command.MainFrame.PollEx
                 if (set.OuterSize > 0)
                 {
                     var p = new Polygon();
-                    p.PathVertexes.Add(new ArcPathVertex(0, 0, set.OuterSize / 2, -set.OuterSize / 2, 0, set.OuterSize / 2));
-                    p.PathVertexes.Add(new ArcPathVertex(0, 0, set.OuterSize / 2, set.OuterSize / 2, 0, -set.OuterSize / 2));
+                    p.PathVertexes.Add(new ArcPathVertex(0, 0, set.OuterSize / 2, -set.OuterSize / 2, 0, set.OuterSize / 2, 0, false));
+                    p.PathVertexes.Add(new ArcPathVertex(0, 0, set.OuterSize / 2, set.OuterSize / 2, 0, -set.OuterSize / 2, 0, false));
                     p.SharedLayer = layer;
                     p.Move(pst.SharedPointX, pst.SharedPointY);
                     AntiPadOwners.Add(p, new Pair<RoundPad, PadConnectionInfo>(pad1, set));

@@ -51,7 +51,7 @@ namespace Renrano.Command.MainFrame.PollEx
                 ClearanceAccesser clearanceAccesser = dataCore.Environment.DesignRule.GetClearanceAccesser(dataCore.DesignRuleMap);
                 var layerObjects = dataCore.DataManager.Objects.GetLayerObjects(copper.SharedLayer, copper.SharedLayerType).ToList();
                 var tree = new TwoTree<AbstractData>(copper.GetArea(), layerObjects);
-                Pair<Vectors, List<Vectors>> shapeSet = copper.GetThicknessVectorsSet();
+                Pair<Vectors, List<Vectors>> shapeSet = copper.GetThicknessVectorsSet(false);
                 List<IVectors> cutouts = new List<IVectors>();
 
                 foreach (AbstractData innerObj in copper.SharedInnerObjects.ObjectTypeObjects(PCBItemType.Cutout))
@@ -108,7 +108,7 @@ namespace Renrano.Command.MainFrame.PollEx
                         foreach (var cutout in cutouts)
                         {
                             // The break only leaves the cutout loop. isAdd is not changed here.
-                            if (cutout.GetHitOrContainsAny(original) != null) break;
+                            if (cutout.GetHitOrContainsAny(original, true) != null) break;
                         }
                     }
 
@@ -158,7 +158,7 @@ namespace Renrano.Command.MainFrame.PollEx
 
                 Vectors testObjArea = testObj.GetClearanceVectors(testObj.SharedLayer, (long)clearance);
                 Vectors innerObjsArea = testTargetObj.GetClearanceVectors(testTargetObj.SharedLayer);
-                if (testObjArea.GetHitOrContainsAny(innerObjsArea) != null)
+                if (testObjArea.GetHitOrContainsAny(innerObjsArea, true) != null)
                 {
                     isValid = false;
                 }

@@ -5,9 +5,7 @@ using System.Windows.Controls;
 
 //Original Module
 using Renrano.Interface.Manager;
-using Renrano.Interface.Shape;
 using Renrano.Converter.PollEx.Constants;
-using Renrano.Type.PollEx;
 using Renrano.Utility.Converter;
 namespace Renrano.Command.MainFrame.PollEx
 {
@@ -307,7 +305,7 @@ namespace Renrano.Command.MainFrame.PollEx
                     // Without a wing node the wing fields keep their defaults.
                     item.wing_count = wing.GetAttributeNb() == 6 ? 4 : 2;
                 }
-                turretDb.Items.Add(item);
+                turretDb.db.Add(item);
             }
         }
 
@@ -330,7 +328,7 @@ namespace Renrano.Command.MainFrame.PollEx
                 item.width = PollExUtility.UnitConv(Convert.ToDouble(node.getAttributeValue(ResourceStrings.LookupString(18171))));
                 item.space = PollExUtility.UnitConv(Convert.ToDouble(node.getAttributeValue(ResourceStrings.LookupString(18165))));
                 item.thickness = PollExUtility.UnitConv(Convert.ToDouble(node.getAttributeValue(ResourceStrings.LookupString(18159))));
-                textStyleDb.Items.Add(item);
+                textStyleDb.db.Add(item);
             }
         }
 

@@ -14,8 +14,6 @@ using Renrano.Utility.Converter;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.Parameters;
-using Renrano.Utility.SingleData;
 
 namespace Renrano.Command.MainFrame.PollEx
 {
@@ -225,7 +223,7 @@ namespace Renrano.Command.MainFrame.PollEx
                                 path_vertexes.Add(arc);
                                 // An arc contributes its swept area, not just its endpoints, so
                                 // curved edges count toward the extent.
-                                max_area.AddArea(ArcGeometry.GetArea(arc));
+                                max_area.AddArea(Renrano.Data.Interface.ArcExtensions.GetArea(arc));
                                 break;
                         }
                     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Interface.Command;
-using Renrano.Interface.CtrlPoints;
 using Renrano.Utility.CSharp;
 
 namespace Renrano.Command.MainFrame.PollEx
@@ -32,9 +31,9 @@ namespace Renrano.Command.MainFrame.PollEx
 						// is built from length and width.
 						if (length == width)
 						{
-							if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_DRDILL)
+							if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_CIR)
 							{
-								Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(length)
+								Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(length, 0, 0, true)
 								{
 									SharedLayer = layerNumber,
 									SharedLayerType = layerType,
@@ -44,7 +43,7 @@ namespace Renrano.Command.MainFrame.PollEx
 							}
 							else if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_SQR)
 							{
-								Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(length)
+								Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(length, 0, 0, true)
 								{
 									SharedLayer = layerNumber,
 									SharedLayerType = layerType,
@@ -55,9 +54,9 @@ namespace Renrano.Command.MainFrame.PollEx
 						}
 						else
 						{
-							if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_DRDILL)
+							if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_CIR)
 							{
-								Renrano.Data.PCB.SlotDrill drillHole = new Renrano.Data.PCB.SlotDrill(length, width)
+								Renrano.Data.PCB.SlotDrill drillHole = new Renrano.Data.PCB.SlotDrill(length, width, 0, 0, true)
 								{
 									SharedLayer = layerNumber,
 									SharedLayerType = layerType,
@@ -67,7 +66,7 @@ namespace Renrano.Command.MainFrame.PollEx
 							}
 							else if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_SQR)
 							{
-								Renrano.Data.PCB.RectangleDrill drillHole = new Renrano.Data.PCB.RectangleDrill(length, width)
+								Renrano.Data.PCB.RectangleDrill drillHole = new Renrano.Data.PCB.RectangleDrill(length, width, 0, 0, true)
 								{
 									SharedLayer = layerNumber,
 									SharedLayerType = layerType,
@@ -90,7 +89,7 @@ namespace Renrano.Command.MainFrame.PollEx
 						if (startAngle == endAngle)
 						{
 							int turretIndex = Convert.ToInt32(tmpSexpsParserNode.getAttributeValue("ttx"));
-							Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(this.turretDb.getItemAtId(turretIndex).outer_size)
+							Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(this.turretDb.getItemAtId(turretIndex).outer_size, 0, 0, true)
 							{
 								SharedLayer = layerNumber,
 								SharedLayerType = layerType,
@@ -110,9 +109,9 @@ namespace Renrano.Command.MainFrame.PollEx
 						var turret = this.turretDb.getItemAtId(turretIndex);
 						long startPointX = PollExUtility.UnitConv(Convert.ToDouble(tmpSexpsParserNode.getAttributeValue("ax")));
 						long startPointY = PollExUtility.UnitConv(Convert.ToDouble(tmpSexpsParserNode.getAttributeValue("ay")));
-						if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_DRDILL)
+						if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_CIR)
 						{
-							Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(turret.outer_size)
+							Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(turret.outer_size, 0, 0, true)
 							{
 								SharedLayer = layerNumber,
 								SharedLayerType = layerType,
@@ -124,7 +123,7 @@ namespace Renrano.Command.MainFrame.PollEx
 						}
 						else if (turret.type == PollExObjects.TURRETTYPE.TURRETTYPE_SQR)
 						{
-							Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(turret.outer_size)
+							Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(turret.outer_size, 0, 0, true)
 							{
 								SharedLayer = layerNumber,
 								SharedLayerType = layerType,
@@ -142,7 +141,7 @@ namespace Renrano.Command.MainFrame.PollEx
 						var turret = this.turretDb.getItemAtId(turretIndex);
 						long startPointX = PollExUtility.UnitConv(Convert.ToDouble(tmpSexpsParserNode.getAttributeValue("ax")));
 						long startPointY = PollExUtility.UnitConv(Convert.ToDouble(tmpSexpsParserNode.getAttributeValue("ay")));
-						Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(turret.outer_size)
+						Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(turret.outer_size, 0, 0, true)
 						{
 							SharedLayer = layerNumber,
 							SharedLayerType = layerType,
@@ -224,7 +223,7 @@ namespace Renrano.Command.MainFrame.PollEx
 							// from the bounding box.
 							if (tmpSexpsParserNode.GetChildNb() > 4)
 							{
-								Renrano.Data.PCB.SlotDrill drillHole = new Renrano.Data.PCB.SlotDrill(Math.Abs(endPointX - startPointX), Math.Abs(endPointY - startPointY))
+								Renrano.Data.PCB.SlotDrill drillHole = new Renrano.Data.PCB.SlotDrill(Math.Abs(endPointX - startPointX), Math.Abs(endPointY - startPointY), 0, 0, true)
 								{
 									SharedLayer = layerNumber,
 									SharedLayerType = layerType,
@@ -238,7 +237,7 @@ namespace Renrano.Command.MainFrame.PollEx
 								// to (80,50) gives an 80 by 50 rectangle.
 								if (Math.Abs(endPointX - startPointX) == Math.Abs(endPointY - startPointY))
 								{
-									Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(Math.Abs(endPointX - startPointX))
+									Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(Math.Abs(endPointX - startPointX), 0, 0, true)
 									{
 										SharedLayer = layerNumber,
 										SharedLayerType = layerType,
@@ -248,7 +247,7 @@ namespace Renrano.Command.MainFrame.PollEx
 								}
 								else
 								{
-									Renrano.Data.PCB.RectangleDrill drillHole = new Renrano.Data.PCB.RectangleDrill(Math.Abs(endPointX - startPointX), Math.Abs(endPointY - startPointY))
+									Renrano.Data.PCB.RectangleDrill drillHole = new Renrano.Data.PCB.RectangleDrill(Math.Abs(endPointX - startPointX), Math.Abs(endPointY - startPointY), 0, 0, true)
 									{
 										SharedLayer = layerNumber,
 										SharedLayerType = layerType,
@@ -516,9 +515,9 @@ namespace Renrano.Command.MainFrame.PollEx
 						{
 							var tmpTurretItem = this.turretDb.getItemAtId(turretTag);
 							var tmpPadStack = new Renrano.Data.PCB.PadStack(0, 0);
-							if (tmpTurretItem.type == PollExObjects.TURRETTYPE.TURRETTYPE_DRDILL)
+							if (tmpTurretItem.type == PollExObjects.TURRETTYPE.TURRETTYPE_CIR)
 							{
-								Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(tmpTurretItem.outer_size)
+								Renrano.Data.PCB.RoundDrill drillHole = new Renrano.Data.PCB.RoundDrill(tmpTurretItem.outer_size, 0, 0, true)
 								{
 									SharedLayer = 0,
 									SharedLayerType = "Via",
@@ -528,7 +527,7 @@ namespace Renrano.Command.MainFrame.PollEx
 							}
 							else if (tmpTurretItem.type == PollExObjects.TURRETTYPE.TURRETTYPE_SQR)
 							{
-								Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(tmpTurretItem.outer_size)
+								Renrano.Data.PCB.SquareDrill drillHole = new Renrano.Data.PCB.SquareDrill(tmpTurretItem.outer_size, 0, 0, true)
 								{
 									SharedLayer = 0,
 									SharedLayerType = "Via",

@@ -247,7 +247,7 @@ namespace Renrano.Command.MainFrame.PollEx
                     else
                     {
                         var head_item = turretDb.getItemAtId(tid);
-                        if(head_item.type==PollExObjects.TURRETTYPE.TURRETTYPE_O)
+                        if(head_item.type==PollExObjects.TURRETTYPE.TURRETTYPE_CIR)
                         {
                             RoundDrill via_standard_drill = new RoundDrill(stack.ID, head_item.outer_size,
                                 0, 0, false)
@@ -350,8 +350,8 @@ namespace Renrano.Command.MainFrame.PollEx
             foreach(var comp in comps)
             {
                 sb.IncStep(1);
-                Header_objs header = new Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Spatial2D,
-                    Renrano.Data.IO.Parts.Header.SubTypes.FootPrint, Renrano.Data.Web.AbstractHeader.GenerateNewId(), null);
+                Header_objs header = new Header_objs(Renrano.Data.IO.Parts.Header.Spatials.unknown,
+                    Renrano.Data.IO.Parts.Header.SubTypes.foot_prints, Renrano.Data.Web.AbstractHeader.GenerateNewId(), null);
                 FootPrint foot_print = new FootPrint() { Path = header.Path};
 
                 // The height is converted once here and applied later to every non-text assembly

@@ -4,23 +4,19 @@ using System.Linq;
 using System.Windows;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Utility.CSharp.Extension;
 using Renrano.Utility.IO;
 using Renrano.Data.Manager;
 using Renrano.Data.Web;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Dialog;
 using static System.LM;
-using Renrano.Command.Manager;
-using Renrano.Command.MainFrame.Extension;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Application;
 using Renrano.Utility.CSharp;
 using Renrano.Type;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Dialog;
 using static Renrano.Command.MainFrame.PollEx.PollExObjects;
-using Renrano.Command.PCB.SubDisplayCommand;
+using FootPrint = Renrano.Data.PCB.FootPrint;
 
 namespace Renrano.Command.MainFrame.PollEx
 {
@@ -456,8 +452,8 @@ namespace Renrano.Command.MainFrame.PollEx
                                                 if (funcPinInfo.OuterSize > 0)
                                                 {
                                                     Polygon clrPoly = new Polygon();
-                                                    clrPoly.PathVertexes.Add(new ArcPathVertex(0, 0, funcPinInfo.OuterSize / 2, -funcPinInfo.OuterSize / 2, 0, funcPinInfo.OuterSize / 2));
-                                                    clrPoly.PathVertexes.Add(new ArcPathVertex(0, 0, funcPinInfo.OuterSize / 2, funcPinInfo.OuterSize / 2, 0, -funcPinInfo.OuterSize / 2));
+                                                    clrPoly.PathVertexes.Add(new ArcPathVertex(0, 0, funcPinInfo.OuterSize / 2, -funcPinInfo.OuterSize / 2, 0, funcPinInfo.OuterSize / 2, 0, false));
+                                                    clrPoly.PathVertexes.Add(new ArcPathVertex(0, 0, funcPinInfo.OuterSize / 2, funcPinInfo.OuterSize / 2, 0, -funcPinInfo.OuterSize / 2, 0, false));
                                                     clrPoly.SharedLayer = layer;
                                                     clrPoly.Move(target.SharedPointX, target.SharedPointY);
 

@@ -6,42 +6,27 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows;
 
-using QD = Renrano.Data.Common;
 using QT = Renrano.Type;
-using QU = Renrano.Utility.Common;
 
-using Renrano.Command.Common;
-using Renrano.Command.MainFrame.Converter;
 using Renrano.Command.PCB.DetailCommand;
-using Renrano.Command.PCB.DisplayCommand;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Resource.Special;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using ResourceManager = Renrano.Resources.ResourceManager;
-using DialogResx = Renrano.Resources.Message.Dialog;
-using Renrano.Command.PCB.InteractiveEditing.DragAbsolute;
-using Renrano.Command.PCB.InteractiveEditing.BaseCommand;
-using Renrano.Command.ExternalFile.ExternalFileCommand;
+using ResourceManager = System.Renrano_;
+using Message = System.LM.Message;
 using System.Reflection.Emit;
-using Renrano.Data.Setting;
-using Renrano.Utility.Binary_;
-using Renrano.Command.Schematic.InteractiveEditing.Coordinate;
 using System.CodeDom;
-using Renrano.Type.Utility;
-using Renrano.Core.Converter;
-using Renrano.Command.Common.ElectricalCheck;
 using Renrano.Utility.Dialog;
-using Renrano.Command.Common.Extention;
 using System.Xml.Linq;
 using Renrano.Data;
-using Renrano.Type.Text;
 using System.Windows.Interop;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Polygon = Renrano.Data.PCB.Polygon;
 
 #endregion
 
@@ -162,7 +147,7 @@ namespace Renrano.Command.MainFrame.PollEx
                                     // type becomes a square cap.
                                     QT::LineCapType lineCap =
                                         turretItem.type ==
-                                            PollExObjects.TurretItem.Type.CIRCLE ?
+                                            PollExObjects.TURRETTYPE.TURRETTYPE_CIR ?
                                         LineCapType.Circle : LineCapType.Square;
 
                                     // Coordinates are read as doubles and converted to internal

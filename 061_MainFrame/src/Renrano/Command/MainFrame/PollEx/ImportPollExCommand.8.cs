@@ -445,10 +445,10 @@ namespace Renrano.Command.MainFrame.PollEx
 			padNames.Clear();
 			padNames = null;
 
-			turretDb.Items.Clear();
+			turretDb.db.Clear();
 			turretDb = null;
 
-			textStyleDb.Items.Clear();
+			textStyleDb.db.Clear();
 			textStyleDb = null;
 
 			fontNames.Clear();

@@ -11,7 +11,7 @@ namespace Renrano.Command.MainFrame.PollEx
 {
 	public partial class ImportPollExCommand : IDisposable
 	{
-		private List<Polygon> polygons;
+		// polygons: declared with the rest of the import state in ImportPollExCommand.cs.
 
 		private void ConsolidatePadStacks(Dictionary<Pair<int, string>, List<PadStack>> padStacks, List<PadStack> newCopperData)
 		{
@@ -171,7 +171,7 @@ namespace Renrano.Command.MainFrame.PollEx
 
 			SplitDataCommand.Instance.DeleteVectorInOtherVectors(area, clearances, splitedCoppers);
 
-			return OutlineToCopperCommand.Instance.CreateCoppers(splitedCoppers);
+			return OutlineToCopperCommand.Instance.CreateCoppers(splitedCoppers, OutlineToCopperCommand.MargeType.MaxArea);
 		}
 
 		private AbstractPad CreateCustomPad(Vectors variableVectors)
@@ -427,7 +427,7 @@ namespace Renrano.Command.MainFrame.PollEx
 				}
 				else if (vectors is VectorArc)
 				{
-					point = ArcGeometry.GetThirdPoint(vectors as VectorArc);
+					point = (vectors as VectorArc).GetThirdPoint();
 				}
 				else
 				{
@@ -480,7 +480,7 @@ namespace Renrano.Command.MainFrame.PollEx
 
 			List<Vectors> result =
 				OutlineToCopperCommand.
-				Instance.CreateCoppers(usingVectors.ToList(), OutlineToCopperCommand.MargeType.GetArc);
+				Instance.CreateCoppers(usingVectors.ToList(), OutlineToCopperCommand.MargeType.GetArc, true, false);
 
 			out_hitCutouts = hitCutouts;
 

@@ -85,7 +85,7 @@ namespace Renrano.Command.MainFrame.PollEx {
 
             // Every conversion problem found during the import is added as a row to this dialog.
             // It has three columns, and the last two are fixed at 76 units wide.
-            MsDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Information);
+            MsDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
 
             MsDialog.TopMessage = LM.GetResource(LM.Message.Mes_PollExImportWarnings);
             MsDialog.ResetColumns();
@@ -167,7 +167,7 @@ namespace Renrano.Command.MainFrame.PollEx {
 
                     return true;
                 } else {
-                    MsDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Error);
+                    MsDialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Error);
                     MsDialog.AddMessage(new string[] { Renrano_.Message(LM.Message.Mes_PollExImportUnrecognizedUnit) });
                 }
             }

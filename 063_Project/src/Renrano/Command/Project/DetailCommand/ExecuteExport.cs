@@ -98,7 +98,7 @@ namespace Renrano.Command.Project.DetailCommand
             var array = erros.OfType<FailedToECOItem>().ToArray();
             if (array.Any())
             {
-                var iDialog = RenranoModule.UIDialog.CreateFailedToECODialog(erros.Select((IExportFileError x) => x as FailedToECOItem), (IPanableToProjectCommand)this.projectManager, null);
+                var iDialog = RenranoModule.UIDialog.CreateFailedToECODialog(erros.Select((IExportFileError x) => x as FailedToECOItem), (IPanableToProjectCommand)this.projectManager, (IPanableCommand)null);
                 iDialog.ShowDialog();
             }
         }

@@ -30,7 +30,7 @@ namespace Renrano.Command.Project.DetailCommand
         /// </summary>
         public void Execute(IProjectManager project_manager, CadType cad_type)
         {
-            using (FileDialog.OpenFileDialogEx dialog = FileDialog.CreateOpenNetlistFileDialog())
+            using (var dialog = FileDialog.CreateOpenNetlistFileDialog())
             {
                 if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;

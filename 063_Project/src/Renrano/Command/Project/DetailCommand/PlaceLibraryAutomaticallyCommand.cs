@@ -437,7 +437,7 @@ public class PlaceLibraryAutomaticallyCommand
 					errorMessages.Add(new ErrorMessage(ErrorMessage.ErrorKind.LoadFailed, reference, compName));
 					continue;
 				}
-				symbol.SetParentLibrary(gate, fullItem: false);
+				symbol.SetParentLibrary(gate, false);
 				symbol.SetParentLibraryToInnerAttributes(modeSetting);
 				projectHasLibrary.Library.ActiveSymbolGroupInstanceID = libraryHasSymbolGroup.InstanceID;
 				dataCore.TempDataManager.Objects.Add(symbol);
@@ -518,7 +518,7 @@ public class PlaceLibraryAutomaticallyCommand
 					placedMessages.Add(new PlacedMessage(PlacedMessage.ResultKind.Deleted, symbol.Reference, item));
 				}
 			}
-			((global::Renrano.Interface.Command.ISchematicCommandsExpansion)sheet.CommandManager.Commands).DeleteObjects.Exucecute(isWaitFixOutline: false, hashSet.ToArray());
+			((global::Renrano.Interface.Command.ISchematicCommandsExpansion)sheet.CommandManager.Commands).DeleteObjects.Exucecute(false, hashSet.ToArray());
 		}
 	}
 
@@ -548,7 +548,7 @@ public class PlaceLibraryAutomaticallyCommand
 					}
 				}
 			}
-			((global::Renrano.Interface.Command.ISchematicCommandsExpansion)sheet.CommandManager.Commands).DeleteObjects.Exucecute(isWaitFixOutline: false, hashSet.ToArray());
+			((global::Renrano.Interface.Command.ISchematicCommandsExpansion)sheet.CommandManager.Commands).DeleteObjects.Exucecute(false, hashSet.ToArray());
 		}
 	}
 }

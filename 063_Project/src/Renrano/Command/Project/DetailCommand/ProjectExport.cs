@@ -61,7 +61,7 @@ namespace Renrano.Command.Project.DetailCommand
                 // empty result for that item.
                 switch (target.ExportFileType.Scope.ToBitType())
                 {
-                    case ExportFileTypeScope.BitType.Schematic:
+                    case ExportFileTypeScope.BitType.SCH:
                         foreach(var item in assignProvider.GetTargetSchs(target.TargetSheet).Select(a => a as IDataCore))
                         {
                             // The directory is resolved and created again for every target, but
@@ -98,7 +98,7 @@ namespace Renrano.Command.Project.DetailCommand
                             successes.Add((exportResult, opt));
                         }
                         break;
-                    case ExportFileTypeScope.BitType.BoardGroup:
+                    case ExportFileTypeScope.BitType.Schematics:
                         {
                             var tuple = new ExportPathBuilder(_tempDirectory, _time, setting).ResolveDirectory(target.ExportDirectory);
                             var outPath = tuple.outPath;

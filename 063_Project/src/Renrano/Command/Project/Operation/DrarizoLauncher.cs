@@ -46,7 +46,7 @@ namespace Renrano.Command.Project.Operation
                 }
             }
 
-            return CreateDrarizoUri(projectManager);
+            return CreateDrarizoUri(projectManager, CommandType.CreateQuote);
         }
 
         public override ProjectOperationResult Execute8(IProjectManager projectManager, CommandAnalyzer analyzer)

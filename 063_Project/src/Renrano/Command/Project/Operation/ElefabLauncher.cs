@@ -61,7 +61,7 @@ namespace Renrano.Command.Project.Operation
                     }
                 case nameof (CommandType.Default):
                     {
-                        Interface.UI.Dialog.IElefabDialoglViewModel viewModel = RenranoModule.UIDialog.CreateElefabDialoglViewModel(projectManager);
+                        Interface.UI.Dialog.IElefabDialoglViewModel viewModel = RenranoModule.UIDialog.CreateElefabDialoglViewModel(projectManager, null, null);
 
                         // If extraction fails, the method returns OK without opening a page or
                         // showing a warning.

@@ -86,7 +86,7 @@ namespace Renrano.Command.Project.Operation
                     // Walks the project-library list in reverse, from a snapshot array, so each
                     // RemoveAt leaves the indices still to be visited valid. For example, removing
                     // index 5 before index 2 keeps index 2 pointing at the same entry.
-                    foreach (var pair in projectManager.ProjectHasLibraries.ToIndexPair().Reverse().ToArray())
+                    foreach (var pair in System.Linq.Enumerable.Reverse(projectManager.ProjectHasLibraries.ToIndexPair()).ToArray())
                     {
                         Library projectLibrary = pair.Type2.Library;
 

@@ -42,7 +42,7 @@ namespace Renrano.Command.Project.Operation
             // untouched.
             if (projectManager.Project.IsUpdated && !(projectManager is ICpmProjectManager))
             {
-                MessageBoxResult result = MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_EditCancelFile, projectManager.ProjectName), MessageDialog.CaptionType.QuestionWithCancel, MessageBoxButton.OKCancel);
+                MessageBoxResult result = MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_EditCancelFile, projectManager.ProjectName), MessageDialog.CaptionType.Question, MessageBoxButton.OKCancel);
 
                 if (result != MessageBoxResult.OK)
                     return ProjectOperationResult.Error;

@@ -7,7 +7,7 @@ namespace Renrano.Data
     /// <summary>
     /// 回路図の部品表(Excelフォーマット)出力の設定です。
     /// </summary>
-    public class ExportSchematicsExcelBomSetting : IExportSetting, IModel
+    public class ExportSchematicsExcelBomSetting : IExportSetting, IModel, IExportTemplateExcelOption
     {
         private readonly IExportSettingOption _exportSettingOption = new ExportSettingOption();
 

@@ -7,7 +7,7 @@ namespace Renrano.Data
     /// <summary>
     /// 回路図の改訂差分(Excelフォーマット)出力の設定です。
     /// </summary>
-    public class ExportSchematicsExcelDiffSetting : IExportSetting, IModel
+    public class ExportSchematicsExcelDiffSetting : IExportSetting, IModel, IExportTemplateExcelOption
     {
         /// <summary>
         /// 比較する改訂記録の選び方です(保存は名前で行われます)。

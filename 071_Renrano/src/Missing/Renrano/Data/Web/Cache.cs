@@ -21,7 +21,7 @@ namespace Renrano.Data.Web {
     [DataContract(Name = "Cache", Namespace = "http://schemas.vendor.example/2011/api")]
     [XmlType(Namespace = "http://schemas.vendor.example/2011/api")]
     [XmlRoot(Namespace = "http://schemas.vendor.example/2011/api", IsNullable = true)]
-    public class Cache : AbstractHeader {
+    public partial class Cache : AbstractHeader {
 
         /// <summary>
         /// Keys of caches that more than one screen shares.

@@ -29,6 +29,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
             instance ?? (instance = new BoardOutlineSection());
 
         private string _sectionKey = ".BOARD_OUTLINE";
+        private string _sectionEndKey = ".END_BOARD_OUTLINE";
 
         public override string SectionKey => _sectionKey;
 

@@ -24,6 +24,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
             instance ?? (instance = new ComponentPlacementSection());
 
         private string _sectionKey = ".COMPONENT_PLACEMENT";
+        private string _sectionEndKey = ".END_COMPONENT_PLACEMENT";
 
         public override string SectionKey => _sectionKey;
         private ComponentPlacementSection()

@@ -44,7 +44,7 @@ namespace Renrano.Command.Project.DetailCommand.Revision
             var headers = builder.GetHeaders();
             var ret = new List<BomRecord>();
 
-            var available_attributes = option.ExtractionAttributes.Select(i => i.ToViewName().ConvertAttributeNameToExport()).ToArray();
+            var available_attributes = option.ExtractionAttributes.Select(i => DefinitionedAttribute.ConvertAttributeNameToExport(DefinitionedAttribute.ToViewName(i))).ToArray();
 
             // The first row is skipped as the header line; headers are read separately through
             // GetHeaders.
