@@ -118,7 +118,9 @@ namespace Renrano.Type
             SheetSymbol,
             Sketch,
             SymbolInformationItem,
-            Unknown
+            Unknown,
+            // Kind the document tooltip (090) names; no entry carries it.
+            SCH_NOCONNECTION
         }
 
         /// <summary>

@@ -529,7 +529,13 @@ namespace Renrano.Type
             // Names the PCB commands (062) use.
             CURVE,
             // Name the board document (090) reads when it orders picked objects.
-            BoardAndPart
+            BoardAndPart,
+            // Pin kinds the document tooltip (090) names besides the pad stack; no entry carries them.
+            SMD_PIN,
+            COMPONENT_PIN,
+            GUARDRING,
+            METAL,
+            HEATSINK
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using Renrano.Utility.Extension;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using System.Windows;
+using System;
 
 namespace Renrano.UI.Dialog
 {

@@ -85,7 +85,7 @@ namespace Renrano.UI.Dialog
             InitializeComponent();
 
             // Picks a direction from the dragged area along whichever axis has the larger extent.
-            var arrangeType = PinDialogConfig.ArrangeType.Right;
+            var arrangeType = PinDialogConfig.ArrangeType.LeftToRight;
             var width = areaEnd.X - areaStart.X;
             // Height is start minus end, so height >= 0 gives ToBottom, e.g. start Y 50 and end Y
             // 20 give 30.
@@ -94,11 +94,11 @@ namespace Renrano.UI.Dialog
             // On a tie, e.g. width 10 and height -10, the vertical branch wins, here giving ToTop.
             if (Math.Abs(width) > Math.Abs(height))
             {
-                arrangeType = width >= 0 ? PinDialogConfig.ArrangeType.Right : PinDialogConfig.ArrangeType.Left;
+                arrangeType = width >= 0 ? PinDialogConfig.ArrangeType.LeftToRight : PinDialogConfig.ArrangeType.RightToLeft;
             }
             else
             {
-                arrangeType = height >= 0 ? PinDialogConfig.ArrangeType.ToBottom : PinDialogConfig.ArrangeType.ToTop;
+                arrangeType = height >= 0 ? PinDialogConfig.ArrangeType.TopToBottom : PinDialogConfig.ArrangeType.BottomToTop;
             }
 
             // Written to the shared config that the combo box binds to, so it replaces the last

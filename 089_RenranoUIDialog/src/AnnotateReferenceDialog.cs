@@ -26,6 +26,7 @@ using System.Windows.Threading;
 using System.Xaml;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 
 namespace Renrano.UI.Dialog
 {

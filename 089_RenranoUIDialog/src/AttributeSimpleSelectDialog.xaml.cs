@@ -39,7 +39,7 @@ namespace Renrano.UI.Dialog
             // name wins.
             foreach (var attribute in attributeNames.ToList())
             {
-                var viewAttribute = attribute.ToViewName();
+                var viewAttribute = DefinitionedAttribute.ToViewName(attribute);
                 if (alreadyAttributeExists.Add(viewAttribute))
                 {
                     viewAttributeNames.Add(attribute);
@@ -109,7 +109,7 @@ namespace Renrano.UI.Dialog
 
             // Each mode hides the fields it does not use and sets a fixed size; Net shows both
             // combos and needs the taller window.
-            if (type == AttributeSimpleSelectDialog_AttributesType.Net)
+            if (type == AttributeSimpleSelectDialog_AttributesType.NET_BOTH)
             {
                 ctlTxtBom.Visibility = Visibility.Collapsed;
                 // Width and MinWidth share one value so the dialog cannot be shrunk below its
@@ -118,7 +118,7 @@ namespace Renrano.UI.Dialog
                 Height = MinHeight = 165.0;
                 Title = Renrano_.Message(LM.Menus.OtherAttributes);
             }
-            else if (type == AttributeSimpleSelectDialog_AttributesType.Parts)
+            else if (type == AttributeSimpleSelectDialog_AttributesType.NET_PARTNAME)
             {
                 ctlTxtBom.Visibility = Visibility.Collapsed;
                 ctlVtext.Visibility = Visibility.Collapsed;
@@ -127,7 +127,7 @@ namespace Renrano.UI.Dialog
                 Height = MinHeight = 140.0;
                 Title = Renrano_.Message(LM.Menus.OtherAttributes);
             }
-            else if (type == AttributeSimpleSelectDialog_AttributesType.Value)
+            else if (type == AttributeSimpleSelectDialog_AttributesType.NET_VALUENAME)
             {
                 ctlTxtBom.Visibility = Visibility.Collapsed;
                 ctlPtext.Visibility = Visibility.Collapsed;
@@ -136,7 +136,7 @@ namespace Renrano.UI.Dialog
                 Height = MinHeight = 140.0;
                 Title = Renrano_.Message(LM.Menus.OtherAttributes);
             }
-            else if (type == AttributeSimpleSelectDialog_AttributesType.Bom)
+            else if (type == AttributeSimpleSelectDialog_AttributesType.BOM_PARTNAME)
             {
                 // Bom hides the part label but keeps the part combo visible, so only the part
                 // attribute is chosen in this mode.

@@ -14,6 +14,7 @@ using Renrano.Utility.Extension;
 using Renrano.Interface.Manager;
 using Renrano.UI.Dialog;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.BoardInfo;
+using Debug = Renrano.Utility.Debug;
 
 #pragma warning disable 0628
 

@@ -253,9 +253,9 @@ namespace Renrano.UI.Dialog
 
             switch (_vmodel.ConnectionFilterType.Value.ToBitType())
             {
-                case ConnectionInfoFilterType.BitType.Connection:
+                case ConnectionInfoFilterType.BitType.ConnectedGroupName:
                     return _search_engine.IsHit(info.ConnectedGroupName.Value);
-                case ConnectionInfoFilterType.BitType.Net:
+                case ConnectionInfoFilterType.BitType.ConnectedPins:
                     // A row is kept when any connected pin's text matches. A row with no pins is
                     // hidden whenever the text is not "*".
                     var pins = info.ConnectedPins.Value.ToArray();
@@ -286,7 +286,7 @@ namespace Renrano.UI.Dialog
             {
                 case PartInfoFilterType.BitType.Reference:
                     return _search_engine.IsHit(info.Reference);
-                case PartInfoFilterType.BitType.Component:
+                case PartInfoFilterType.BitType.ComponentName:
                     return _search_engine.IsHit(info.ComponentName);
                 case PartInfoFilterType.BitType.Value:
                     return _search_engine.IsHit(info.Value);

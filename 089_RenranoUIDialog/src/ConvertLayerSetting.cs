@@ -8,6 +8,8 @@ using Renrano.Utility.Collection;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
+using Debug = Renrano.Utility.Debug;
+using IntExtensions = Renrano.Utility.Extension.Int_;
 
 
 #nullable disable

@@ -16,6 +16,7 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using CheckBox = System.Windows.Controls.CheckBox;
 
 namespace Renrano.UI.Dialog
 {

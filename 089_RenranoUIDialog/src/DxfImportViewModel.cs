@@ -23,6 +23,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using RenranoModule = Renrano.Interface.RenranoModule;
+using MessageDialog = Renrano.UI.Dialog.MessageDialog;
 
 /// <summary>
 /// SchematicImportDXFDialog のビューモデル
@@ -284,13 +285,13 @@ internal sealed class DxfImportViewModel : DxfImportViewModelBase
     {
         // Only these types are scaled; any other type triggers a debug break and is left unscaled,
         // and its inner objects are not scaled either.
-        switch (obj.ObjectType)
+        switch (obj.ObjectType.ToBitType())
         {
-            case ItemType.LineItem:
-            case ItemType.ArcItem:
-            case ItemType.CircleItem:
-            case ItemType.PolygonItem:
-            case ItemType.TextItem:
+            case ItemType.BitType.LineItem:
+            case ItemType.BitType.ArcItem:
+            case ItemType.BitType.CircleItem:
+            case ItemType.BitType.PolygonItem:
+            case ItemType.BitType.TextItem:
                 break;
 
             default:

@@ -1,4 +1,6 @@
 using Renrano.Data;
+using System;
+using Renrano.Data.CcmAttributeMapping;
 
 namespace Renrano.UI.Dialog;
 

@@ -5,7 +5,6 @@ using Renrano.UI.Dialog;
 using Renrano.UserControlLibrary;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
-using Reactive.Bindings.TinyLinq;
 using System.Windows;
 using System.Windows.Controls;
 using Renrano.Data;

@@ -1,7 +1,6 @@
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.UserControlLibrary;
-using Renrano.UI.UserControlLibrary;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI;
 using System.Windows.Forms;

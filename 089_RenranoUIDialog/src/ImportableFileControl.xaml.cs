@@ -7,7 +7,6 @@ namespace Renrano.UI.Dialog
 	using System.Windows.Data;
 	using System.Windows.Input;
 	using System.Linq;
-	using Renrano.UI.UserControlLibrary;
 	using Renrano.UserControlLibrary;
 	using Renrano.Interface.Manager;
 	using Renrano.Utility.BindingConverter;

@@ -3,7 +3,6 @@ namespace Renrano.UI.Dialog
 	using System;
 	using Renrano.Interface.Manager;
 	using Renrano.UserControlLibrary;
-	using Renrano.UI.UserControlLibrary;
 	using Renrano.Interface.UI.Dialog;
 	using Renrano.Interface.UI;
 	using System.Windows.Forms;

@@ -2,6 +2,7 @@ using Reactive.Bindings;
 using Renrano.Data;
 using System.Collections.Generic;
 using System.Linq;
+using Renrano.Utility.Extension;
 
 /// <summary>
 /// Each item is subscribed to the notify action when it is added and unsubscribed when it is

@@ -6,6 +6,7 @@ using System.Globalization;
 
 namespace Renrano.UI.Dialog
 {
+    using Type = System.Type;
     /// <summary>
     /// Highlight follows the mouse alone: with no mouse over, the result is false whether or not
     /// focus is inside.

@@ -173,10 +173,10 @@ namespace Renrano.UI.Dialog
             if (this.StartTarget == null)
                 return;
 
-            switch (this.StartTarget.ItemType)
+            switch (this.StartTarget.ItemType.ToBitType())
             {
-                case PCBItemType.PadStack:
-                case PCBItemType.ViaStack:
+                case PCBItemType.BitType.PadStack:
+                case PCBItemType.BitType.ViaStack:
                     RectangleLClass rect = this.StartTarget.GetArea();
                     // The arguments go in the order Left, Bottom, Right, Top.
                     this.window.CommandManager.Commands.Pan.Exucecute(rect.Left, rect.Bottom, rect.Right, rect.Top);
@@ -189,10 +189,10 @@ namespace Renrano.UI.Dialog
             if (this.EndTarget == null)
                 return;
 
-            switch (this.EndTarget.ItemType)
+            switch (this.EndTarget.ItemType.ToBitType())
             {
-                case PCBItemType.PadStack:
-                case PCBItemType.ViaStack:
+                case PCBItemType.BitType.PadStack:
+                case PCBItemType.BitType.ViaStack:
                     RectangleLClass rect = this.EndTarget.GetArea();
                     this.window.CommandManager.Commands.Pan.Exucecute(rect.Left, rect.Bottom, rect.Right, rect.Top);
                     break;

@@ -1,4 +1,3 @@
-using Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.FRCSetting;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Reactive.Bindings;

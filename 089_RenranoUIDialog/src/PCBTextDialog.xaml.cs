@@ -11,6 +11,7 @@ using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
+using Text = Renrano.Data.PCB.Text;
 
 namespace Renrano.UI.Dialog
 {

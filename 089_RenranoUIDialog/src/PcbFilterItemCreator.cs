@@ -33,7 +33,7 @@ namespace Renrano.UI.Dialog
         {
             // Group 0 holds footprints, stacks, routing, copper and area items; group 1 holds
             // drawing and annotation items.
-            _group_divide_dic = new System.Collections.Generic.Dictionary<System.BigInteger, int>
+            _group_divide_dic = new System.Collections.Generic.Dictionary<BigInteger, int>
                 {
                     {PCBFilterType.UnfixedFootPrint.ToBit(), 0},
                     {PCBFilterType.FixedFootPrint.ToBit(), 0},
@@ -70,7 +70,7 @@ namespace Renrano.UI.Dialog
             // RestrictedArea and HeightLimitArea share order 10, so their relative position
             // depends on how the consumer sorts ties. Polygon is 104 here but listed last in the
             // group map, so order does not follow the group map's listing.
-            _order_index_dic = new System.Collections.Generic.Dictionary<System.BigInteger, int>
+            _order_index_dic = new System.Collections.Generic.Dictionary<BigInteger, int>
                 {
                     {PCBFilterType.UnfixedFootPrint.ToBit(), 0},
                     {PCBFilterType.FixedFootPrint.ToBit(), 1},

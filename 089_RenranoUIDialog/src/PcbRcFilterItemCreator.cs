@@ -47,7 +47,7 @@ namespace Renrano.UI.Dialog
             {
                 _group_divide_dic.Add(PcbRuleCheckFilterConfig.ToFilterType(type), 1);
             }
-            _order_index_dic = new System.Collections.Generic.Dictionary<System.BigInteger, int>();
+            _order_index_dic = new System.Collections.Generic.Dictionary<BigInteger, int>();
             int cnt = 0;
             // Order indices follow insertion order, so group 0 entries get the lowest numbers;
             // unlike the fixed maps there is no gap between groups.

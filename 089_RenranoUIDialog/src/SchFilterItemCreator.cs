@@ -34,7 +34,7 @@ namespace Renrano.UI.Dialog
             // Group 0 holds pins, symbols, wiring and connection items; group 1 holds drawing
             // primitives and form controls. A FilterType added elsewhere but not here is dropped
             // by Create.
-            _group_divide_dic = new System.Collections.Generic.Dictionary<System.BigInteger, int>
+            _group_divide_dic = new System.Collections.Generic.Dictionary<BigInteger, int>
                 {
                     {FilterType.Pin.ToBit(), 0},
                     {FilterType.PinPoint.ToBit(), 0},
@@ -71,7 +71,7 @@ namespace Renrano.UI.Dialog
                 };
             // Group 0 orders run 0 to 16 and group 1 starts at 100, so sorting on order alone
             // still keeps group 0 first. Order 4 is unused: PortPin is 3 and Symbol is 5.
-            _order_index_dic = new System.Collections.Generic.Dictionary<System.BigInteger, int>
+            _order_index_dic = new System.Collections.Generic.Dictionary<BigInteger, int>
                 {
                     {FilterType.Pin.ToBit(), 0},
                     {FilterType.PinPoint.ToBit(), 1},

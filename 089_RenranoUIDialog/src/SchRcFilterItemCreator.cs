@@ -49,7 +49,7 @@ namespace Renrano.UI.Dialog
             {
                 _group_divide_dic.Add(SchRuleCheckFilterConfig.ToFilterType(type), 1);
             }
-            _order_index_dic = new System.Collections.Generic.Dictionary<System.BigInteger, int>();
+            _order_index_dic = new System.Collections.Generic.Dictionary<BigInteger, int>();
             int cnt = 0;
             // Order is the insertion sequence across all three tables, numbered 0, 1, 2 and so on;
             // reordering the loops changes the displayed order.

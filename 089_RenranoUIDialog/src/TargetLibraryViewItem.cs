@@ -4,6 +4,7 @@ using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using System.Collections.Generic;
 using System.Reactive.Linq;
+using System;
 
 /// <summary>
 /// One row of the target library table. IsTarget starts as true for every row whatever

@@ -119,8 +119,8 @@ namespace Renrano.UI.Dialog
             int new_ulpanel_cnt = 0;
             if (command == "UP_UI_TUTORIAL1" || command == "UP_STARTUP_TUTORIAL1")
             {
-                _viewModel.Panels = new List<string>(LM.CurrentCulture == LanguageCode.JA ? ulpaneljas : ulpaneluss);
-                _viewModel.Links = new List<string>(LM.CurrentCulture == LanguageCode.JA ? ulpanelsLink : ulpanelsLinkUS);
+                _viewModel.Panels = new List<string>(LM.CurrentCulture == Renrano.Type.LanguageType.Japanese.ToCulture() ? ulpaneljas : ulpaneluss);
+                _viewModel.Links = new List<string>(LM.CurrentCulture == Renrano.Type.LanguageType.Japanese.ToCulture() ? ulpanelsLink : ulpanelsLinkUS);
                 // Index 0 needs both arrays to be non-empty, and Panels and Links must have the
                 // same length so that each panel pairs with its link.
                 _viewModel.Current = _viewModel.Panels[new_ulpanel_cnt];
@@ -129,7 +129,7 @@ namespace Renrano.UI.Dialog
 
                 // Only the canvas for the current culture is made visible; every culture other
                 // than Japanese gets the English one.
-                if (LM.CurrentCulture != LanguageCode.JA)
+                if (LM.CurrentCulture != Renrano.Type.LanguageType.Japanese.ToCulture())
                 {
                     cltcanvas_en.Visibility = Visibility.Visible;
                 }

@@ -2,21 +2,17 @@ using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Serializer;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Soap.CCM;
 using Renrano.Soap.CCM.PartExtension;
 using Renrano.Type;
-using Renrano.UI.Document.IO;
 using Renrano.UI.Document.Message;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.PartsManageForm;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Wpf;
-using Renrano.Window.Command.PCB;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +21,9 @@ using System.Windows.Media.Media3D;
 using System.Windows.Shapes;
 using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
+using AttributeText = Renrano.Data.PCB.AttributeText;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Parts = Renrano.Data.IO.Parts;
 
 namespace Renrano.UI.Document
 {

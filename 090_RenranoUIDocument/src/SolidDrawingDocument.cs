@@ -20,7 +20,6 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Interface.UI.Dialog.Type;
 using System.ComponentModel;
-using Renrano.UI.Window.StartPage;
 using OV = Renrano.QualenixVisualize.Pcb3DAssembler;
 using System.IO;
 using DrawType = Renrano.Interface.UI.Document.DrawingStates;
@@ -40,7 +39,7 @@ namespace Renrano.UI.Document
         /// <summary>
         /// 親ウィンドウ
         /// </summary>
-        protected Interface.UI.Window.IQuadceptWindow _parent;
+        protected Interface.UI.Window.IRenranoWindow _parent;
 
         /// <summary>
         /// Solid情報
@@ -98,7 +97,7 @@ namespace Renrano.UI.Document
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public SolidDrawingDocument(Interface.UI.Window.IQuadceptWindow parent, ISolidDataCore solid_data_core)
+        public SolidDrawingDocument(Interface.UI.Window.IRenranoWindow parent, ISolidDataCore solid_data_core)
         {
             InitializeComponent();
             _parent = parent;
@@ -199,7 +198,7 @@ namespace Renrano.UI.Document
             // Closing is done before the warning dialog, so the broken tab is already gone when
             // the user reads the message.
             _parent.DocumentManager.CloseDocument(this);
-            QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ProcessingFailed), MessageDialog_CaptionType.Warning);
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ProcessingFailed), MessageDialog_CaptionType.Warning);
         }
 
         /// <summary>
@@ -268,8 +267,8 @@ namespace Renrano.UI.Document
             // change notification. A mode outside these four cases changes no flag.
             switch (render_mode)
             {
-                case RenderMode.Wireframe:
-                case RenderMode.WireframeWithLabel:
+                case RenderMode.Wireframe2D:
+                case RenderMode.Wireframe3D:
                     Solid3DViewerSeting.WireframeMode = true;
                     Solid3DViewerSeting.OnPropertyChanged(nameof(Solid3DViewerSeting.WireframeMode));
                     Solid3DViewerSeting.ShadedMode = false;
@@ -290,7 +289,7 @@ namespace Renrano.UI.Document
                     Solid3DViewerSeting.OnPropertyChanged(nameof(Solid3DViewerSeting.ShadedWithEdgesMode));
                     Solid3DViewerSeting.X_RayMode = false;
                     break;
-                case RenderMode.XRay:
+                case RenderMode.X_Ray:
                     Solid3DViewerSeting.WireframeMode = false;
                     Solid3DViewerSeting.ShadedMode = false;
                     Solid3DViewerSeting.ShadedWithEdgesMode = false;
@@ -354,7 +353,7 @@ namespace Renrano.UI.Document
         /// <summary>
         /// 親ウィンドウを取得します
         /// </summary>
-        public Interface.UI.Window.IQuadceptWindow ParentWindow => _parent;
+        public Interface.UI.Window.IRenranoWindow ParentWindow => _parent;
 
         /// <summary>
         /// ドキュメントのサービスを取得する
@@ -607,7 +606,7 @@ namespace Renrano.UI.Document
                 switch (loaded_callback)
                 {
                     case false:
-                        QuadceptModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ProcessingFailed), MessageDialog_CaptionType.Warning);
+                        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ProcessingFailed), MessageDialog_CaptionType.Warning);
                         return;
                     case null:
                         return;
@@ -652,7 +651,7 @@ namespace Renrano.UI.Document
                         _update_display_settings();
                         client.CurrentStep = 0.5;
                         _viewer.Regen();
-                        Set3DView(ViewType.Isometric);
+                        Set3DView(ViewType.kSW);
                     }
                 });
             }

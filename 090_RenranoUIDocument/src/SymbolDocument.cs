@@ -15,8 +15,9 @@ using Renrano.UI.Document.Message;
 using Renrano.Utility.Wpf;
 using Renrano.Data.Interface;
 using Renrano.Data.Manager;
-using Renrano.Interface.Soap;
 using Renrano.Utility.Extension;
+using Parts = Renrano.Data.IO.Parts;
+using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.UI.Document
 {

@@ -12,7 +12,7 @@ using Renrano.Data.Interface;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
 using Header = Renrano.Data.IO.Parts.Header;
-using Renrano.Data.Polygon;
+using static Renrano.Data.Polygon;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
 using Renrano.Drawing.Ex.CSharp;
@@ -24,7 +24,14 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Task;
-using RectangleL = System.Drawing.RectangleL;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
+using Library = Renrano.Data.Library;
+using ClonableEntity = Renrano.Data.ClonableEntity;
+using Setting = Renrano.Utility.Debug.Setting;
+using IPCFootPrint = Renrano.Data.Web.IPCFootPrint;
+using Symbol = Renrano.Data.Symbol;
+using AttributeText = Renrano.Data.AttributeText;
+using Entity = Renrano.Data.Entity;
 
 namespace Renrano.UserControlLibrary
 {
@@ -253,12 +260,12 @@ namespace Renrano.UserControlLibrary
         {
             if (dm == null)
             {
-                this.Pcb.DataManager.Objects = null;
+                this.Pcb.DataManager.DataDictionary = null;
             }
             else
             {
                 this.Pcb.DataManager.Environments = dm.Environments;
-                this.Pcb.DataManager.Objects = dm.Objects;
+                this.Pcb.DataManager.DataDictionary = dm.DataDictionary;
             }
 
             CurrentViewing = ViewType.Pcb;
@@ -275,7 +282,7 @@ namespace Renrano.UserControlLibrary
         {
             if (dm == null)
             {
-                this.Pcb.DataManager.Objects = null;
+                this.Pcb.DataManager.DataDictionary = null;
             }
             else
             {

@@ -84,3 +84,5 @@ namespace System.Windows { public class Window : global::System.Windows.Controls
 namespace System.Windows { public class WindowCollection { public WindowCollection() { } } }
 namespace System.Windows { public class RoutedPropertyChangedEventArgs<T> : global::System.Windows.RoutedEventArgs { public RoutedPropertyChangedEventArgs(T oldValue, T newValue) { OldValue = oldValue; NewValue = newValue; } public T OldValue { get; } public T NewValue { get; } } }
 namespace System.Windows { public delegate void RoutedPropertyChangedEventHandler<T>(object sender, global::System.Windows.RoutedPropertyChangedEventArgs<T> e); }
+namespace System.Windows { public class SizeChangedEventArgs : global::System.Windows.RoutedEventArgs { internal SizeChangedEventArgs() { } } }
+namespace System.Windows { public delegate void SizeChangedEventHandler(object sender, global::System.Windows.SizeChangedEventArgs e); }

@@ -129,6 +129,8 @@ namespace Renrano.QualenixVisualize.Shared
         {
             if (TvDatabaseId.IsNullOrInvalid())
                 return;
+            try
+            {
             using (new MemoryTransactionScope())
             {
                 var rect = new OdTvDCRect(0, width, height, 0);
@@ -147,6 +149,13 @@ namespace Renrano.QualenixVisualize.Shared
 
                 device.setActive(true);
                 device.onSize(rect);
+            }
+            }
+            catch (Exception ex)
+            {
+                // The device could not be made on this window: the document is told and shows its message.
+                InitializationFailed?.Invoke(ex);
+                return;
             }
 
             BackgroundColor = _background_color;

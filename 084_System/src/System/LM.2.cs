@@ -3522,6 +3522,7 @@ namespace System {
             "GIGAMetroPolisAndProjectsLocalLocal71",
             "_984",
             "String1148",
+            "ElementsName_System",
         };
 
         static string[] __safety_Message = new string[] {
@@ -5960,6 +5961,12 @@ namespace System {
             "PT_THROUGH_SMD",
             "PMT_NOTHINGNAMEDPART",
             "PE_COPPERAREA_FILLED",
+            "ShowDetailOfFP_Object_PadID_Control",
+            "ShowDetailOfFP_Object_PadID",
+            "ShowDetailOfPCB_Object_Netname_Control",
+            "ShowDetailOfPCB_Object_Netname",
+            "ShowDetailOfFP_Object_PadID_Copper",
+            "ShowDetailOfPCB_Object_NetName_Copper",
         };
 
         /// <summary>

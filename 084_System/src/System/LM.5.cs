@@ -2073,6 +2073,7 @@ namespace System
             GIGAMetroPolisAndProjectsLocalLocal71,
             _984,
             String1148,
+            ElementsName_System,
         }
     }
 }

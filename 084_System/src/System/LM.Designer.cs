@@ -2436,6 +2436,12 @@ namespace System {
             PT_THROUGH_SMD,
             PMT_NOTHINGNAMEDPART,
             PE_COPPERAREA_FILLED,
+            ShowDetailOfFP_Object_PadID_Control,
+            ShowDetailOfFP_Object_PadID,
+            ShowDetailOfPCB_Object_Netname_Control,
+            ShowDetailOfPCB_Object_Netname,
+            ShowDetailOfFP_Object_PadID_Copper,
+            ShowDetailOfPCB_Object_NetName_Copper,
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// Columns must be loaded before items are built, because each item is initialised with the
         /// column tags present at that moment.
         /// </summary>
-        public void Initialize(IEnumerable<FootPrint> footprints)
+        public void Initialize(IEnumerable<Renrano.Data.PCB.FootPrint> footprints)
         {
             this._load_impl();
             // Footprints sharing an InstanceID collapse to one entry, the last one in input order;
@@ -38,7 +38,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             this.Initialize();
         }
 
-        private FootprintForAssigningFootprint _to_assigning_footprint(FootPrint foot)
+        private FootprintForAssigningFootprint _to_assigning_footprint(Renrano.Data.PCB.FootPrint foot)
         {
             var assigning = new FootprintForAssigningFootprint()
             {

@@ -539,7 +539,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 if (column.Tag == PdeCommon.KEY_PART_NAME ||
                     column.Tag == PdeCommon.KEY_INSTANCE_NAME ||
                     column.Tag == PdeCommon.KEY_COMPONENT_NAME ||
-                    column.Visibility != EnumVisibility.Show)
+                    column.Visibility != System.Windows.Visibility.Visible)
                 {
                     continue;
                 }

@@ -527,7 +527,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 // Every source starts from the PCB footprint header, so each begins in footprint
                 // mode.
-                Parts.Header_objs header = new Parts.Header_objs(Parts.Header.Spatials.PCB, Parts.Header.SubTypes.FOOTPRINT);
+                Parts.Header_objs header = new Parts.Header_objs(Parts.Header.Spatials.PCB, Parts.Header.SubTypes.foot_prints);
 
                 // 基準パーツ
                 SearchImpl default_search = new SearchImpl()
@@ -555,9 +555,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                         // The first entry, FOOTPRINT, becomes the selected type. The ccm2 and
                         // share sources omit SUITE.
                         target_search.SearchTypes.Clear();
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.FOOTPRINT.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.PACKAGE.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.SYMBOL.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.foot_prints.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.libraries.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.symbols.ToString());
                         target_search.SearchTypes.Add(Parts.Header.SubTypes.SUITE.ToString());
                         target_search.SelectedSearchType = target_search.SearchTypes.FirstOrDefault();
                         // Extended selection allows several results to be picked at once.
@@ -586,9 +586,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                         SearchImpl.LoadImpl_master(target_search, header, false);
 
                         target_search.SearchTypes.Clear();
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.FOOTPRINT.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.PACKAGE.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.SYMBOL.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.foot_prints.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.libraries.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.symbols.ToString());
                         target_search.SearchTypes.Add(Parts.Header.SubTypes.SUITE.ToString());
                         target_search.SelectedSearchType = target_search.SearchTypes.FirstOrDefault();
                         target_search.SelectionMode = System.Windows.Controls.SelectionMode.Extended;
@@ -616,9 +616,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                         SearchImpl.LoadImpl_ccm2(target_search, header);
 
                         target_search.SearchTypes.Clear();
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.FOOTPRINT.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.PACKAGE.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.SYMBOL.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.foot_prints.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.libraries.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.symbols.ToString());
                         target_search.SelectedSearchType = target_search.SearchTypes.FirstOrDefault();
                         target_search.SelectionMode = System.Windows.Controls.SelectionMode.Extended;
                         target_search.SetParent(ret);
@@ -645,9 +645,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                         SearchImpl.LoadImpl_share(target_search, header.SubType);
 
                         target_search.SearchTypes.Clear();
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.FOOTPRINT.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.PACKAGE.ToString());
-                        target_search.SearchTypes.Add(Parts.Header.SubTypes.SYMBOL.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.foot_prints.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.libraries.ToString());
+                        target_search.SearchTypes.Add(Parts.Header.SubTypes.symbols.ToString());
                         target_search.SelectedSearchType = target_search.SearchTypes.FirstOrDefault();
                         ret.SearchImpls.Add(target_search);
                         target_search.SetParent(ret);
@@ -940,7 +940,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         FootPrint = footprint,
                         Name = footprint.Name,
                         Header = default,
-                        Path = Parts.Header.Create(footprint.Path, default).TouchSpatial(Parts.Header.Spatials.UNKNOWN).Path,
+                        Path = Parts.Header.Create(footprint.Path, default).TouchSpatial(Parts.Header.Spatials.unknown).Path,
                     };
                     PCBEnvironment pcb_env = this._shared_footprint_environment;
                     // With no shared environment the container is still shown, but without an
@@ -974,7 +974,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 if (symbol != null)
                 {
                     symbol = this._create_preview_symbol(symbol);
-                    symbol.Path = Parts.Header.Create(symbol.Path, default).TouchSpatial(Parts.Header.Spatials.UNKNOWN).Path;
+                    symbol.Path = Parts.Header.Create(symbol.Path, default).TouchSpatial(Parts.Header.Spatials.unknown).Path;
 
                     this.CurrentPreviewSCHObject = symbol;
                 }

@@ -230,7 +230,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// [EntityBase] Occurs before a property is changed on this Entity.
 		/// </summary>
         /// <param name="propertyName">Name of the property.</param>
-        protected override void OnBeforePropertyChanged(string propertyName, Renrano.Data.Base.EntityBase sender)
+        protected override void OnBeforePropertyChanged(string propertyName, EntityBase sender)
         {
             base.OnBeforePropertyChanged(propertyName, sender);
 
@@ -249,7 +249,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// [EntityBase] Occurs when a property is changed on this Entity.
 		/// </summary>
         /// <param name="propertyName">Name of the property.</param>
-        protected override void OnAfterPropertyChanged(string propertyName, Renrano.Data.Base.EntityBase sender)
+        protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
         {
             if (propertyName == "Name" ||
                 propertyName == "Name_Base" ||

@@ -108,7 +108,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         public static AuthObjectPanel LoadView()
         {
             AuthObjectPanel model = new AuthObjectPanel();
-            var view = new Header_objs(Header.Spatials.Unknown, Header.SubTypes.Editor);
+            var view = new Header_objs(Header.Spatials.unknown, Header.SubTypes.Editor);
             var openView = OpenPartsViewModel.LoadView(view, false);
             // LoadImpl fills the search part of the model from the same header passed to
             // OpenPartsViewModel.

@@ -123,7 +123,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         public static AuthUserPanel LoadView()
         {
             AuthUserPanel model = new AuthUserPanel();
-            OpenPartsViewModel.LoadView(new Header_objs(Header.Spatials.Unknown, Header.SubTypes.Editor), false);
+            OpenPartsViewModel.LoadView(new Header_objs(Header.Spatials.unknown, Header.SubTypes.Editor), false);
             foreach (var user in Helper.GetUsers())
             {
                 var item = new UserImpl(user);

@@ -214,8 +214,8 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // Always builds a Footprint path in the CCM2 spatial, whatever subtype the pushed
                 // item has.
                 this.SelectedPath = new ObjectKey(uuid, null)
-                    .ToIOHeader(Renrano.Data.IO.Parts.Header.SubTypes.Footprint)
-                    .TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.CCM2)
+                    .ToIOHeader(Renrano.Data.IO.Parts.Header.SubTypes.foot_prints)
+                    .TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.ccm)
                     .Path;
                 return;
             }
@@ -286,7 +286,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case Ccm2Entity ccm2_entity:
                     // Uses TouchSpatial with CCM2 instead of the IO shadow used for SelectedPath,
                     // so this path can differ from SelectedPath for the same entity.
-                    return Header.Create(new ObjectKey(ccm2_entity.Qid).ToIOHeader(ccm2_entity.SubType).TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.CCM2).Path, ccm2_entity.Name);
+                    return Header.Create(new ObjectKey(ccm2_entity.Qid).ToIOHeader(ccm2_entity.SubType).TouchSpatial(Renrano.Data.IO.Parts.Header.Spatials.ccm).Path, ccm2_entity.Name);
             }
 
             return null;

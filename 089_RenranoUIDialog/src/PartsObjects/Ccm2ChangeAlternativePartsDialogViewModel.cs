@@ -263,7 +263,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             this.RequestPartsID = request_id;
             
             // Footprint is the default subtype until a browser selection replaces it.
-            this.SelectedItemSubType = Renrano.Data.IO.Parts.Header.SubTypes.Footprint.ToString();
+            this.SelectedItemSubType = Renrano.Data.IO.Parts.Header.SubTypes.foot_prints.ToString();
         }
 
 

@@ -50,7 +50,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                    }
                                    catch(Exception e) { e.Trap_ShowMessage(); }
                                },
-                               () => _selected_type_to_subtype() == Header.SubTypes.Package));
+                               () => _selected_type_to_subtype() == Header.SubTypes.libraries));
 
         public const string CsvExportCommandPropertyName = nameof(CsvExportCommand);
         private ICommand _csv_export_command = null;
@@ -66,7 +66,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                    }
                                    catch(Exception e) { e.Trap_ShowMessage(); }
                                },
-                               () => QBrowserSelectedItems?.Count > 0 && _selected_type_to_subtype() == Header.SubTypes.Package));
+                               () => QBrowserSelectedItems?.Count > 0 && _selected_type_to_subtype() == Header.SubTypes.libraries));
 
         public const string EditCommandPropertyName = nameof(EditCommand);
         private ICommand _edit_command = null;
@@ -141,7 +141,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                              }
                                              catch(Exception e) { e.Trap_ShowMessage(); }
                                          },
-                                         (string arg) => QBrowserSelectedItems?.Count > 0 && _selected_type_to_subtype() == Header.SubTypes.Package
+                                         (string arg) => QBrowserSelectedItems?.Count > 0 && _selected_type_to_subtype() == Header.SubTypes.libraries
                                      ));
             }
         }
@@ -161,7 +161,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                    }
                                    catch(Exception e) { e.Trap_ShowMessage(); }
                                },
-                               () => QBrowserSelectedItems?.Count > 0 && _selected_type_to_subtype() == Header.SubTypes.Package));
+                               () => QBrowserSelectedItems?.Count > 0 && _selected_type_to_subtype() == Header.SubTypes.libraries));
 
         public const string RemoveCommandPropertyName = nameof(RemoveCommand);
         private ICommand _remove_command = null;
@@ -219,7 +219,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             try
             {
                 API.ExportCSV(dialog.FileName, qids);
-                MessageDialog.Show(Message(LM.Message.Ach_Insert_6), MessageDialog_CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message(LM.Message.Ach_Insert_6), MessageDialog_CaptionType.Information);
             }
             catch(Exception e) { _trap_exception(e); }
         }
@@ -235,7 +235,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // shown in the message.
             if(ioheaders.Length > 1)
             {
-                if(ControlMessageDialog.Show(Message(LM.Message.Upper_Limit_Warning_7).F(ioheaders.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
+                if(ControlMessageDialog.Show(Renrano_.Message(LM.Message.Upper_Limit_Warning_7).F(ioheaders.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
                 != MessageBoxResult.Yes)
                     return;
             }
@@ -250,7 +250,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             Ccm2Entity selected_item = QBrowserSelectedItems.OfType<Ccm2Entity>().FirstOrDefault();
 
             var ioheader = Header.Create(new ObjectKey(selected_item.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, selected_item.Name);
-            var dialog   = RenranoModule.UIDialog.CreateCcm2DuplicateDialog(Message(LM.Message.Duplicate_Title_8).F(selected_item.Name), Message(LM.String.Auto_name_empty_pad_9).F(selected_item.Name));
+            var dialog   = RenranoModule.UIDialog.CreateCcm2DuplicateDialog(Renrano_.Message(LM.Message.Duplicate_Title_8).F(selected_item.Name), Renrano_.Message(LM.String.Auto_name_empty_pad_9).F(selected_item.Name));
 
             if(dialog.ShowDialog() == true)
             {
@@ -263,7 +263,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         // The copy gets a fresh not-found Package header, so saving writes a new
                         // object rather than overwriting the source.
-                        source_library.Header = Header.Create(Header.SubTypes.Package).TouchSpatialAndIOShadow(Ccm2IO).CreateNotFoundObject() as PartsBase;
+                        source_library.Header = Header.Create(Header.SubTypes.libraries).TouchSpatialAndIOShadow(Ccm2IO).CreateNotFoundObject() as PartsBase;
                         source_library.Header.Name
                             = dialog
                              .InputText; // header.Name ではなくて dialog.InputText の値を Name プロパティに設定しています。header は読み込んだデータではない可能性があるためです。
@@ -271,7 +271,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         // The duplicate keeps the category of the source part's latest revision.
                         // If that lookup is not a Ccm2PartLatest, it falls back to the root
                         // package category.
-                        string          default_category_id = API.GetCategoryID(Message(LM.Message.Root_Package_10));
+                        string          default_category_id = API.GetCategoryID(Renrano_.Message(LM.Message.Root_Package_10));
                         Ccm2PartLatest  latest              = API.AtLatestObject(Header.Path2ID(source_library.Path), true) as Ccm2PartLatest;
                         string          category_id         = latest?.CategoryID.ToString() ?? default_category_id;
                         source_library.SetLibraryHasAttribute(PartsCcm2IO.GetCategoryIDName(), category_id);
@@ -282,7 +282,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     }
                     case Symbol source_symbol:
                     {
-                        source_symbol.Header = Header.Create(Header.SubTypes.Symbol).TouchSpatialAndIOShadow(Ccm2IO).CreateNotFoundObject() as PartsBase;
+                        source_symbol.Header = Header.Create(Header.SubTypes.symbols).TouchSpatialAndIOShadow(Ccm2IO).CreateNotFoundObject() as PartsBase;
                         source_symbol.Header.Name
                             = dialog
                              .InputText; // header.Name ではなくて dialog.InputText の値を Name プロパティに設定しています。header は読み込んだデータではない可能性があるためです。
@@ -293,7 +293,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     }
                     case Renrano.Data.PCB.IOFootPrint source_footprint:
                     {
-                        source_footprint.Header = Header.Create(Header.SubTypes.FootPrint).TouchSpatialAndIOShadow(Ccm2IO).CreateNotFoundObject() as PartsBase;
+                        source_footprint.Header = Header.Create(Header.SubTypes.foot_prints).TouchSpatialAndIOShadow(Ccm2IO).CreateNotFoundObject() as PartsBase;
                         source_footprint.Header.Name
                             = dialog
                              .InputText; // header.Name ではなくて dialog.InputText の値を Name プロパティに設定しています。header は読み込んだデータではない可能性があるためです。
@@ -321,7 +321,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if(!_validate_under_review(new QID[] {new QID(entity.Qid)}, () => _rename_parts(entity))) return;
 
             var ioheader = Header.Create(new ObjectKey(entity.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, entity.Name);
-            var dialog   = RenranoModule.UIDialog.CreateInputDialog(Message(LM.Message.Rename_11).F(entity.Name), Message(LM.String.Parts_Name_40), true);
+            var dialog   = RenranoModule.UIDialog.CreateInputDialog(Renrano_.Message(LM.Message.Rename_11).F(entity.Name), Renrano_.Message(LM.String.Parts_Name_40), true);
             dialog.Text = entity.Name;
             // An unchanged name, or a cancelled dialog, skips both the API call and the list
             // refresh.
@@ -374,7 +374,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // A confirmation appears only for more than 9 targets. For 10 selected parts, the
             // alert is formatted with 10.
-            if(headers.Length > 9 && ControlMessageDialog.Show(Message(LM.Message.Symbol_assign_count_alert_41).F(headers.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
+            if(headers.Length > 9 && ControlMessageDialog.Show(Renrano_.Message(LM.Message.Symbol_assign_count_alert_41).F(headers.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
             != MessageBoxResult.Yes)
                 return;
 
@@ -451,11 +451,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // The import directory must be saved before the libraries, because each library
                 // below is pointed at it as its shared directory before being saved into the same
                 // io.
-                io.Save(Directory.TemporaryImportDirectory);
+                io.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
 
                 foreach(Library lib in target_libraries)
                 {
-                    lib.Header.SharedDirectory = Directory.TemporaryImportDirectory;
+                    lib.Header.SharedDirectory = Renrano.Data.Web.Directory.TemporaryImportDirectory;
 
                     lib.Save(io);
                 }
@@ -466,7 +466,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                   Ope              = IPartsIO_ImportArgs.ImportOpes.Upload,
                                   io               = QdbLocalIO,
                                   TargetObjectIDs  = ids,
-                                  ImportPWD        = ObjectKey.Create(Directory.TemporaryImportDirectory.Path),
+                                  ImportPWD        = ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
                               });
 
                 // The compressed package has to be written to the temporary path before the check
@@ -498,12 +498,12 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                  io  = io,
 
                                                  IsAllObjectImport   = true,
-                                                 ImportPWD           = ObjectKey.Create(Directory.TemporaryImportDirectory.Path),
+                                                 ImportPWD           = ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
                                              })
                          != null)
                         {
                             progress.SafeDispose();
-                            MessageDialog.Show(Message(LM.Message.Uploaded_acceptance_1216), MessageDialog_CaptionType.Information);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.Uploaded_acceptance_1216), MessageDialog_CaptionType.Information);
                         }
                     }
                     catch(Exception e)
@@ -564,7 +564,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             using(var csvio = PartsExportCompressIO.CreateNew())
             {
                 var io = csvio.Setup();
-                io.Save(Directory.TemporaryImportDirectory);
+                io.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
 
                 // The review check runs after the import directory is saved but before any library
                 // is written, and the retry callback repeats the upload for the same libraries. On
@@ -573,7 +573,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                 foreach(Library lib in all_libs)
                 {
-                    lib.Header.SharedDirectory = Directory.TemporaryImportDirectory;
+                    lib.Header.SharedDirectory = Renrano.Data.Web.Directory.TemporaryImportDirectory;
 
                     lib.Save(io);
                 }
@@ -596,12 +596,12 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                  io  = io,
 
                                                  IsAllObjectImport   = true,
-                                                 ImportPWD           = ObjectKey.Create(Directory.TemporaryImportDirectory.Path),
+                                                 ImportPWD           = ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
                                              })
                          != null)
                         {
                             progress.SafeDispose();
-                            MessageDialog.Show(Message(LM.Message.Uploaded_acceptance_1216), MessageDialog_CaptionType.Information);
+                            MessageDialog.Show(Renrano_.Message(LM.Message.Uploaded_acceptance_1216), MessageDialog_CaptionType.Information);
                         }
                     }
                     catch(Exception e)
@@ -619,7 +619,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             var ioheader = Header.Create(new ObjectKey(selected_item.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, selected_item.Name);
             // Only Cancel aborts, so closing the dialog any other way continues with the delete.
-            if(MessageDialog.Show(Message(LM.Message.Upload_check_49).F(ioheader.Name), MessageDialog_CaptionType.はい, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+            if(MessageDialog.Show(Renrano_.Message(LM.Message.Upload_check_49).F(ioheader.Name), MessageDialog_CaptionType.はい, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                 return;
 
             try
@@ -628,15 +628,15 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // is still refreshed.
                 switch(ioheader.SubType)
                 {
-                    case Header.SubTypes.Package:
+                    case Header.SubTypes.libraries:
                         API.DeleteParts(ioheader.ID);
                         break;
 
-                    case Header.SubTypes.Symbol:
+                    case Header.SubTypes.symbols:
                         API.DeleteSymbols(ioheader.ID);
                         break;
 
-                    case Header.SubTypes.FootPrint:
+                    case Header.SubTypes.foot_prints:
                         API.DeleteFootprints(ioheader.ID);
                         break;
                 }
@@ -653,22 +653,22 @@ namespace Renrano.UI.Dialog.PartsObjects
             // selected Qids. Only this header's SubType is used here.
             var ioheader       = Header.Create(new ObjectKey(selected_items.First().Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, selected_items.First().Name);
 
-            if(MessageDialog.Show(Message(LM.Message.Bulk_upload_check_dialog_message_50), MessageDialog_CaptionType.Warning, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+            if(MessageDialog.Show(Renrano_.Message(LM.Message.Bulk_upload_check_dialog_message_50), MessageDialog_CaptionType.Warning, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                 return;
 
             try
             {
                 switch(ioheader.SubType)
                 {
-                    case Header.SubTypes.Package:
+                    case Header.SubTypes.libraries:
                         API.BulkDeleteParts(selected_items.Select(entity => entity.Qid));
                         break;
 
-                    case Header.SubTypes.Symbol:
+                    case Header.SubTypes.symbols:
                         API.BulkDeleteSymbols(selected_items.Select(entity => entity.Qid));
                         break;
 
-                    case Header.SubTypes.FootPrint:
+                    case Header.SubTypes.foot_prints:
                         API.BulkDeleteFootprints(selected_items.Select(entity => entity.Qid));
                         break;
                 }
@@ -680,7 +680,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         private void _update_symbol_for_lib(IEnumerable<Library> target_libraries, Library source_library)
         {
-            string default_category = API.GetCategoryID(Message(LM.Message.Root_Symbol_1221));
+            string default_category = API.GetCategoryID(Renrano_.Message(LM.Message.Root_Symbol_1221));
 
             foreach(Library fix_lib in target_libraries)
             {
@@ -704,7 +704,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         private void _update_footprint_for_lib(IEnumerable<Library> target_libraries, Library source_library)
         {
-            string default_category = API.GetCategoryID(Message(LM.Message.Root_Footprint_1222));
+            string default_category = API.GetCategoryID(Renrano_.Message(LM.Message.Root_Footprint_1222));
 
             foreach(Library lib in target_libraries)
             {

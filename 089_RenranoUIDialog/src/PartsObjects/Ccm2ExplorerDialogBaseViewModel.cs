@@ -182,9 +182,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         public void InitializeItemSource() {
             this.Ccm2SelectTypeSource = new string[] {
-                        Renrano.Data.IO.Parts.Header.SubTypes.Symbol.ToString(),
+                        Renrano.Data.IO.Parts.Header.SubTypes.symbols.ToString(),
                         Renrano.Data.IO.Parts.Header.SubTypes.Gate.ToString(),
-                        Renrano.Data.IO.Parts.Header.SubTypes.Footprint.ToString(),
+                        Renrano.Data.IO.Parts.Header.SubTypes.foot_prints.ToString(),
                     };
         }
 
@@ -211,7 +211,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// a null Ccm2SelectedType makes Enum.IsDefined throw.
         /// </summary>
         protected Renrano.Data.IO.Parts.Header.SubTypes _selected_type_to_subtype() {
-            var spattype = Renrano.Data.IO.Parts.Header.SubTypes.Footprint;
+            var spattype = Renrano.Data.IO.Parts.Header.SubTypes.foot_prints;
 
             if (Enum.IsDefined(typeof(Renrano.Data.IO.Parts.Header.SubTypes), this.Ccm2SelectedType))
             {

@@ -818,12 +818,12 @@ namespace Renrano.UI.Dialog.PartsObjects
                     return false;
                 case PartsCcm2IO ccm2:
                 {
-                    var ImportPWD = new ObjectKey(Directory.TemporaryImportDirectory.ID, null);
+                    var ImportPWD = new ObjectKey(Renrano.Data.Web.Directory.TemporaryImportDirectory.ID, null);
 
                     using (var qcom_io = PartsExportCompressIO.CreateNew())
                     {
                         IPartsIO import_io = qcom_io.Setup();
-                        import_io.Save(Directory.TemporaryImportDirectory);
+                        import_io.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
 
                         ccm2.ToImport(new PartsBaseUcrIO.ToImportArgs()
                         {
@@ -887,7 +887,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         private Library[] _header_to_libraries(IEnumerable<PartsBase> headers)
         {
             //get objects
-            return headers.Where(header => header.SubType == Parts.Header.SubTypes.LIBRARY)
+            return headers.Where(header => header.SubType == Parts.Header.SubTypes.libraries)
                 .Select(ioheader =>
                     Parts.LoadObjectIncludingForce<Library>(ioheader.Path, Parts.QdbLocalIO)).ToArray();
         }
@@ -999,7 +999,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 using (var sub = nav.CreateSubNavigator(0.6, headers.Length))
                 {
                     var dir_header = new Parts.Header_directories(Parts.Header.Spatials.TEMPORARY,
-                        Directory.TemporaryImportDirectory.ID, null);
+                        Renrano.Data.Web.Directory.TemporaryImportDirectory.ID, null);
                     var directory = io.At(dir_header) as Directory;
                     // Every header advances the sub-navigator by one step, matching the step count
                     // it was created with.
@@ -1235,13 +1235,13 @@ namespace Renrano.UI.Dialog.PartsObjects
                 this._io = io.Setup();
                 // The temporary import directory is saved before importing because ImportPWD
                 // points at it.
-                this._io.Save(Directory.TemporaryImportDirectory);
+                this._io.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
                 this._io.Import(new IPartsIO_ImportArgs()
                 {
                     Ope = IPartsIO_ImportArgs.ImportOpes.KeepID | IPartsIO_ImportArgs.ImportOpes.Add,
                     io = src,
                     TargetObjectIDs = this.Targets,
-                    ImportPWD = ObjectKey.Create(Directory.TemporaryImportDirectory.Path),
+                    ImportPWD = ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
                 });
 
                 this._path = file.Path;

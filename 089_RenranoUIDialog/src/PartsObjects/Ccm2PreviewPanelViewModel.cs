@@ -1265,7 +1265,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     // When an alternate has no stored path, one is built from its SymbolID as a
                     // symbol header path.
-                    string alter_path = alters.Path ?? new Renrano.Data.IO.Parts.Header_objs(default(Renrano.Data.IO.Parts.Header.Spatials), Renrano.Data.IO.Parts.Header.SubTypes.Symbol, alters.SymbolID).Path;
+                    string alter_path = alters.Path ?? new Renrano.Data.IO.Parts.Header_objs(default(Renrano.Data.IO.Parts.Header.Spatials), Renrano.Data.IO.Parts.Header.SubTypes.symbols, alters.SymbolID, null).Path;
                     cur_sym.Alternates.Add(alter_path);
                     // Each alternate is loaded through the same io inside the caller's
                     // latest/approved section. A missing alternate is still listed, with a null

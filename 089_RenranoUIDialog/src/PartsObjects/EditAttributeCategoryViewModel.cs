@@ -15,7 +15,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 	/// its own beyond the base memento.
 	/// </summary>
 	[DataContract(Name = "EditAttributeCategoryViewModel", Namespace = "http://schema.example/2011")]
-	public class EditAttributeCategoryViewModel : Renrano.UI.Dialog.MementoBase
+	public class EditAttributeCategoryViewModel : MementoBase
 	{
 
 		ObservableCollection<LibrarySettingHasCategory> _Categories;

@@ -1397,7 +1397,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             case Parts.Header.Spatials.Reference:
                                 break;
 
-                            case Parts.Header.Spatials.Local:
+                            case Parts.Header.Spatials.local:
                                 if (Parts.Ccm2IO.Exists(footprint.FootPrintPath) is false)
                                 {
                                     Latest_Visible = false;

@@ -94,7 +94,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         }
                         else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeSpecification))
                         {
-                            search_impl.SelectedSearchType = SubTypes.Environment.ToString();
+                            search_impl.SelectedSearchType = SubTypes.envs.ToString();
                         }
                     }
 

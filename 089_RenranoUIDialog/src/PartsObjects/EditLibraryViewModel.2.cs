@@ -321,15 +321,15 @@ namespace Renrano.UI.Dialog.PartsObjects
             // The five fixed attributes are held in their own properties rather than in
             // Attributes. They are copied first, then the general attributes, which are looked up
             // by both name and QID.
-            refAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(refAttr.Name));
+            refAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(refAttr.Name, null));
             var isMecAttr = Attribute_IsMechanismElement;
-            isMecAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isMecAttr.Name));
+            isMecAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isMecAttr.Name, null));
             var isNomAttr = Attribute_IsNoMount;
-            isNomAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isNomAttr.Name));
+            isNomAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isNomAttr.Name, null));
             var isUraAttr = Attribute_IsUnAnnotateReference;
-            isUraAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isUraAttr.Name));
+            isUraAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isUraAttr.Name, null));
             var isHginAttr = Attribute_IsHiddenGateNumber;
-            isHginAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isHginAttr.Name));
+            isHginAttr.CopyTo(newLib.GetLibraryHasAttributeOrCreate(isHginAttr.Name, null));
 
             foreach (var libraryHasAttribute in Attributes)
             {
@@ -558,7 +558,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (!Renrano.Data.IO.Parts.UseCcm2IO) return;
 
             // ライブラリ以外は検知しない
-            if (lib.Path.PathToPath().ToSpatials() != Header.Spatials.LIBRARY) return;
+            if (lib.Path.PathToPath().ToSpatials() != Header.Spatials.Library) return;
 
             var id = Header.Path2ID(lib.Path);
             Ccm2PartLatest part = null;

@@ -476,7 +476,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
 
-        public LibraryHasAttribute GetAttribute(string name, string qid)
+        public LibraryHasAttribute GetAttribute(string name, string qid = null)
         {
             foreach (var item in GetAttributesFromQID(qid))
             {

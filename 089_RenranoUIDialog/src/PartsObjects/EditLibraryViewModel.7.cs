@@ -47,11 +47,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                                 // The bundle's symbol is loaded once, and each gate gets its own
                                 // non-shared clone of it so that gates don't share one symbol
                                 // body.
-                                var symbol = Parts.LoadObjectIncludingForce<Symbol>(bundle.SymbolPath);
+                                var symbol = Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(bundle.SymbolPath);
                                 foreach (var gate in bundle.Gates)
                                 {
                                     gate.InstanceID = AbstractHeader.GenerateNewId();
-                                    gate.SymbolBody = symbol.Clone(false) as Symbol;
+                                    gate.SymbolBody = symbol.Clone(false) as Renrano.Data.Symbol;
                                     AutoAssign(bundle, gate);
                                     _extraction_symbol_attributes(gate);
                                 }
@@ -76,7 +76,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             {
                                 var gate = indexed_gate.Type2;
                                 gate.InstanceID = AbstractHeader.GenerateNewId();
-                                gate.SymbolBody = Parts.LoadObjectIncludingForce<Symbol>(gate.SymbolPath);
+                                gate.SymbolBody = Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(gate.SymbolPath);
                                 gate.GateNumber = GateFooterConverter.ToGateFooterWithOutDiagonal(indexed_gate.Type1);
                             }
                             Tree.Items.Add(clone);
@@ -101,7 +101,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             var clone = gate.Clone<LibraryHasGate>();
                             if (clone is null) return;
                             clone.InstanceID = AbstractHeader.GenerateNewId();
-                            clone.SymbolBody = Parts.LoadObjectIncludingForce<Symbol>(gate.SymbolPath);
+                            clone.SymbolBody = Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(gate.SymbolPath);
                             // The gate number is taken from the item count of SelectedSymbolGroup,
                             // not from 'group'. The two can differ when the gate's own parent was
                             // used.
@@ -127,11 +127,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                             if (clone is not null)
                             {
                                 group.Items.Add(clone);
-                                var symbol = Parts.LoadObjectIncludingForce<Symbol>(clone.SymbolPath);
+                                var symbol = Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(clone.SymbolPath);
                                 foreach (var gate in clone.Gates)
                                 {
                                     gate.InstanceID = AbstractHeader.GenerateNewId();
-                                    gate.SymbolBody = symbol.Clone(false) as Symbol;
+                                    gate.SymbolBody = symbol.Clone(false) as Renrano.Data.Symbol;
                                     AutoAssign(clone, gate);
                                     _extraction_symbol_attributes(gate);
                                 }
@@ -540,7 +540,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             int need_pin_count;
             var gate_count = symbol_group.GetAllGates().Count();
-            var pin_count = Parts.LoadObjectIncludingForce<Symbol>(symbol_header.Path).GetPinCount();
+            var pin_count = Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(symbol_header.Path).GetPinCount();
 
             if (vm.UseCount)
             {

@@ -17,6 +17,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Xml.Serialization;
+using Pin = Renrano.Data.Pin;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
@@ -1743,7 +1744,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 var additional = Parts.Header.Create(symbol.Path);
                 if (additional != null)
                 {
-                    if (Parts.At(new Parts.Header_directories(additional.Spatial, Symbol.Directory.ID)) is Renrano.Data.Web.Directory dir)
+                    if (Parts.At(new Parts.Header_directories(additional.Spatial, Symbol.Directory.ID, null)) is Renrano.Data.Web.Directory dir)
                     {
                         header.Directory = dir;
                     }

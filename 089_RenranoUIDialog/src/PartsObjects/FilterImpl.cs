@@ -179,14 +179,14 @@ namespace Renrano.UI.Dialog.PartsObjects
             Subjects.Clear();
             switch (subtype)
             {
-                case Data.IO.Parts.Header.SubTypes.SYMBOL:
+                case Data.IO.Parts.Header.SubTypes.symbols:
                 case Data.IO.Parts.Header.SubTypes.GATE:
                     Subjects.Add(Renrano_.Message(LM.String.MaxRank));
                     Subjects.Add(Renrano_.Message(LM.String.MaxRankAndTopNumber));
                     Subjects.Add(Renrano_.Message(LM.String.AverageRank));
                     break;
-                case Data.IO.Parts.Header.SubTypes.PACKAGE:
-                case Data.IO.Parts.Header.SubTypes.FOOTPRINT:
+                case Data.IO.Parts.Header.SubTypes.libraries:
+                case Data.IO.Parts.Header.SubTypes.foot_prints:
                     Subjects.Add(Renrano_.Message(LM.String.MaxRankAndTopNumber));
                     break;
                 default:

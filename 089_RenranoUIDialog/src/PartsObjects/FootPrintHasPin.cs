@@ -188,7 +188,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// [EntityBase] Occurs before a property is changed on this Entity.
 		/// </summary>
         /// <param name="property_name">Name of the property.</param>
-        protected override void OnBeforePropertyChanged(string property_name, Renrano.Data.Base.EntityBase sender)
+        protected override void OnBeforePropertyChanged(string property_name, EntityBase sender)
         {
             // The base handler runs first, then Breath, and both happen before the backing field
             // is written.
@@ -211,7 +211,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// [EntityBase] Occurs when a property is changed on this Entity.
 		/// </summary>
         /// <param name="property_name">Name of the property.</param>
-        protected override void OnAfterPropertyChanged(string property_name, Renrano.Data.Base.EntityBase sender)
+        protected override void OnAfterPropertyChanged(string property_name, EntityBase sender)
         {
             // PinElecType and PinElecDescription are computed from the PinElec string and have no
             // field of their own, so bindings to them only refresh from these extra notifications.

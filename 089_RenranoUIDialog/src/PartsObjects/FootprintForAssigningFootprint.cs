@@ -11,9 +11,9 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataContract(Name = "FootprintForAssigningFootprint", Namespace = "http://schema.vendor.example/2011")]
     public class FootprintForAssigningFootprint : ObjectForAssigningObject
     {
-        private FootPrint _footprint;
+        private Renrano.Data.PCB.FootPrint _footprint;
 
-        public void Initialize(FootPrint footprint, IEnumerable<string> custom_attributes)
+        public void Initialize(Renrano.Data.PCB.FootPrint footprint, IEnumerable<string> custom_attributes)
         {
             _footprint = footprint;
 
@@ -65,9 +65,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                 yield return DefinitionedAttribute.ToViewName(att.Name);
         }
 
-        public FootPrint GetCloneBody()
+        public Renrano.Data.PCB.FootPrint GetCloneBody()
         {
-            return _footprint.Clone() as FootPrint;
+            return _footprint.Clone() as Renrano.Data.PCB.FootPrint;
         }
 
         public Renrano.Data.PCB.PCBEnvironment GetEnv()

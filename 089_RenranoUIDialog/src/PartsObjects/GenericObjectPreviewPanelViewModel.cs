@@ -562,7 +562,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         // An alternate without a path gets one built from its SymbolID, with an
                         // unknown spatial type.
-                        path = new Header_objs(Header.Spatials.Unknown, Header.SubTypes.Symbol, item.SymbolID, null).Path;
+                        path = new Header_objs(Header.Spatials.unknown, Header.SubTypes.symbols, item.SymbolID, null).Path;
                     }
                     destination_symbol.Alternates.Add(path);
 

@@ -338,7 +338,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         // Any entry outside the temporary import directory means the file carries
                         // its own folders. The scan stops at the first one found, and an empty
                         // file leaves HasDirectories false.
-                        if (p.SharedID != Directory.TemporaryImportDirectory.ID)
+                        if (p.SharedID != Renrano.Data.Web.Directory.TemporaryImportDirectory.ID)
                         {
                             view.HasDirectories = true;
                             break;

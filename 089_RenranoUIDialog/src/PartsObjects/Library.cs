@@ -546,7 +546,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 try
                 {
-                    var ipc = io.At(header) as IPCFootPrint;
+                    var ipc = io.At(header) as Renrano.Data.Web.IPCFootPrint;
                     if (ipc == null) throw new InvalidObjectException();
                     DataSymbolHeader header_info = new DataSymbolHeader(ipc.DataSymbolType);
                     DataSymbolDataManager data_manager = new DataSymbolDataManager(null);
@@ -1047,13 +1047,13 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         public bool IsAssignCCM2()
         {
-            var bool_0 = Items.OfType<LibraryHasFootprintGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasFootPrint>().Where(foot => Exception_.PathToPath(foot.FootPrintPath).ToSpatials() == Parts.Header.Spatials.CCM2)
+            var bool_0 = Items.OfType<LibraryHasFootprintGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasFootPrint>().Where(foot => Exception_.PathToPath(foot.FootPrintPath).ToSpatials() == Parts.Header.Spatials.ccm)
                                 .Any();
             // Bundle groups are excluded here because their children are bundles, which the next
             // query covers.
-            var bool_1 = Items.OfType<LibraryHasSymbolGroup>().Where(grp => !(grp is LibraryHasGateBundleSymbolGroup)).SelectMany(grp => grp.Items).OfType<LibraryHasGate>().Where(sym => Exception_.PathToPath(sym.SymbolPath).ToSpatials() == Parts.Header.Spatials.CCM2)
+            var bool_1 = Items.OfType<LibraryHasSymbolGroup>().Where(grp => !(grp is LibraryHasGateBundleSymbolGroup)).SelectMany(grp => grp.Items).OfType<LibraryHasGate>().Where(sym => Exception_.PathToPath(sym.SymbolPath).ToSpatials() == Parts.Header.Spatials.ccm)
                                 .Any();
-            var bool_2 = Items.OfType<LibraryHasGateBundleSymbolGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasGateBundle>().Where(bundle => Exception_.PathToPath(bundle.SymbolPath).ToSpatials() == Parts.Header.Spatials.CCM2)
+            var bool_2 = Items.OfType<LibraryHasGateBundleSymbolGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasGateBundle>().Where(bundle => Exception_.PathToPath(bundle.SymbolPath).ToSpatials() == Parts.Header.Spatials.ccm)
                                 .Any();
                       
             return bool_0 | bool_1 | bool_2;
@@ -1066,9 +1066,9 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         public IEnumerable<Parts.Header> GetAssignCCM2Header()
         {
-            var footprints = Items.OfType<LibraryHasFootprintGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasFootPrint>().Where(foot => Exception_.PathToPath(foot.FootPrintPath).ToSpatials() == Parts.Header.Spatials.CCM2);
-            var symbols = Items.OfType<LibraryHasSymbolGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasGate>().Where(sym => Exception_.PathToPath(sym.SymbolPath).ToSpatials() == Parts.Header.Spatials.CCM2);
-            var bundles = Items.OfType<LibraryHasGateBundleSymbolGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasGateBundle>().Where(bundle => Exception_.PathToPath(bundle.SymbolPath).ToSpatials() == Parts.Header.Spatials.CCM2);
+            var footprints = Items.OfType<LibraryHasFootprintGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasFootPrint>().Where(foot => Exception_.PathToPath(foot.FootPrintPath).ToSpatials() == Parts.Header.Spatials.ccm);
+            var symbols = Items.OfType<LibraryHasSymbolGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasGate>().Where(sym => Exception_.PathToPath(sym.SymbolPath).ToSpatials() == Parts.Header.Spatials.ccm);
+            var bundles = Items.OfType<LibraryHasGateBundleSymbolGroup>().SelectMany(grp => grp.Items).OfType<LibraryHasGateBundle>().Where(bundle => Exception_.PathToPath(bundle.SymbolPath).ToSpatials() == Parts.Header.Spatials.ccm);
             return footprints.Select(foot => Parts.Header.Create(foot.FootPrintPath, foot.FootPrintNameView))
                               .Concat(symbols.Select(sym => Parts.Header.Create(sym.SymbolPath, sym.SymbolName)))
                               .Concat(bundles.Select(bundle => Parts.Header.Create(bundle.SymbolPath, bundle.SymbolName))).ToArray();

@@ -33,11 +33,11 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         /// <param name="library">Libraryクラス</param>
         /// <param name="custom_attributes">カスタム属性</param>
-        public void Initialize(Library library, IEnumerable<string> custom_attributes)
+        public void Initialize(Renrano.Data.Library library, IEnumerable<string> custom_attributes)
         {
             // The clone keeps later edits here, such as Mearge copying footprints, off the library
             // passed in.
-            _body = library.Clone(false) as Library;
+            _body = library.Clone(false) as Renrano.Data.Library;
 
             var attributes = new Dictionary<string, string>();
             // Keys are view names, so a later name mapping to the same view name overwrites the
@@ -56,7 +56,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             _name_field = library.Name;
             _id_field = Header.Path2ID(library.Path);
             // The sub type is Footprint even when the source is a library.
-            _sub_type_field = Header.SubTypes.Footprint;
+            _sub_type_field = Header.SubTypes.foot_prints;
             _tool_tip_field = Resources.ObjectForAssigningObject_ToolTipFormat.F(_name_field, _id_field);
 
 #pragma warning disable LM1000
@@ -73,10 +73,10 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         /// <param name="footprint">FootPrintクラス</param>
         /// <param name="custom_attributes">カスタム属性</param>
-        public void Initialize(FootPrint footprint, IEnumerable<string> custom_attributes)
+        public void Initialize(Renrano.Data.PCB.FootPrint footprint, IEnumerable<string> custom_attributes)
         {
             // Same steps as the Library overload; both must be kept in step when one changes.
-            _body = footprint.Clone(false) as FootPrint;
+            _body = footprint.Clone(false) as Renrano.Data.PCB.FootPrint;
 
             var attributes = new Dictionary<string, string>();
             foreach (var attribute in footprint.Attributes)
@@ -90,7 +90,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             _name_field = footprint.Name;
             _id_field = Header.Path2ID(footprint.Path);
-            _sub_type_field = Header.SubTypes.Footprint;
+            _sub_type_field = Header.SubTypes.foot_prints;
             _tool_tip_field = Resources.ObjectForAssigningObject_ToolTipFormat.F(_name_field, _id_field);
 
 #pragma warning disable LM1000
@@ -150,18 +150,18 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// 本体の取得
         /// </summary>
         /// <returns>本体</returns>
-        public Library GetBody()
+        public Renrano.Data.Library GetBody()
         {
             // A footprint is turned into a new library that points back at it by path; any other
             // body type gives null.
             switch (_body)
             {
-                case Library library:
+                case Renrano.Data.Library library:
                     return library;
 
-                case FootPrint footprint:
+                case Renrano.Data.PCB.FootPrint footprint:
                     {
-                        var converted_lib = new Library();
+                        var converted_lib = new Renrano.Data.Library();
                         converted_lib.TopFootprints.AssignFootprint(footprint.Path.PathToPath());
                         converted_lib.Name = footprint.Name;
                         converted_lib.Path = footprint.LibraryPath;
@@ -186,10 +186,10 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             // Only a library on one side and a footprint on the other does anything; two libraries
             // or two footprints leave both unchanged.
-            var left = this._body as Library;
-            var right = other._body as Library;
+            var left = this._body as Renrano.Data.Library;
+            var right = other._body as Renrano.Data.Library;
 
-            var footprint = other._body as FootPrint;
+            var footprint = other._body as Renrano.Data.PCB.FootPrint;
             // When this row holds the library, the other row's footprint sides are copied in and
             // the method stops.
             if (footprint != null && left != null)
@@ -199,7 +199,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return;
             }
 
-            var own_footprint = this._body as FootPrint;
+            var own_footprint = this._body as Renrano.Data.PCB.FootPrint;
             // Otherwise the copy goes the other way, into the other row's library.
             if (own_footprint != null && right != null)
             {

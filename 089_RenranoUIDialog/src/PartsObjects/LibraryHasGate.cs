@@ -16,11 +16,11 @@ namespace Renrano.UI.Dialog.PartsObjects
 	{
 		public const string SymbolBodyProperty = "SymbolBody";
 
-		protected Symbol _symbol_body;
+		protected Renrano.Data.Symbol _symbol_body;
 
 		public const string SymbolBodyTmpProperty = "SymbolBodyTmp";
 
-		protected Symbol _symbol_body_tmp;
+		protected Renrano.Data.Symbol _symbol_body_tmp;
 
 		public const string IsNotFoundProperty = "IsNotFound";
 
@@ -50,7 +50,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.Runtime.Serialization.IgnoreDataMember]
-		public virtual Symbol SymbolBody
+		public virtual Renrano.Data.Symbol SymbolBody
 		{
 			get
 			{
@@ -69,7 +69,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 		[System.Xml.Serialization.XmlIgnore]
 		[System.Runtime.Serialization.IgnoreDataMember]
-		public virtual Symbol SymbolBodyTmp
+		public virtual Renrano.Data.Symbol SymbolBodyTmp
 		{
 			get
 			{
@@ -283,14 +283,14 @@ namespace Renrano.UI.Dialog.PartsObjects
 			}
 		}
 
-		public Symbol GetSymbol()
+		public Renrano.Data.Symbol GetSymbol()
 		{
 			// The temporary body takes precedence over the committed one, and the caller gets a
 			// clone, so edits to the result leave this gate's symbols unchanged.
-			Symbol symbol = SymbolBodyTmp ?? SymbolBody;
+			Renrano.Data.Symbol symbol = SymbolBodyTmp ?? SymbolBody;
 			if (symbol != null)
 			{
-				return ((AbstractData)symbol).Clone(false) as Symbol;
+				return ((AbstractData)symbol).Clone(false) as Renrano.Data.Symbol;
 			}
 			return null;
 		}
@@ -326,7 +326,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		public Pair<int, int> GetAlternatesInfo()
 		{
 			int count = Alternates.Count;
-			Symbol symbol = SymbolBodyTmp ?? SymbolBody;
+			Renrano.Data.Symbol symbol = SymbolBodyTmp ?? SymbolBody;
 			if (symbol != null)
 			{
 				Header header = Header.Create(((AbstractEditData)symbol).Path, null);

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Xml.Serialization;
-using static Renrano.Data.IO.Parts.ComponentUtils;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {

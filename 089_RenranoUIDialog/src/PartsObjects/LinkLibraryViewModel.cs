@@ -15,7 +15,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
   /// ViewModel of the LinkLibrary.
   /// </summary>
   [System.Runtime.Serialization.DataContract(Namespace = "http://schema.example/2011", Name = "LinkLibraryViewModel")]
-  public class LinkLibraryViewModel : global::WpfAssist.MementoBase {
+  public class LinkLibraryViewModel : MementoBase {
 
     #region LinkLibraryViewModel.UpdateAreas
 

@@ -365,7 +365,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // a section, so callers that dispose the result need to handle null.
             if (memento == null)
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
                 this.isDeserializing = false;
                 return null;
             }

@@ -95,7 +95,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             Path = parts_base.Path;
             Version = parts_base.Version;
 
-            SubType = Header.SubTypes.Symbol;
+            SubType = Header.SubTypes.symbols;
 
             ModifiedCount = parts_base.Breath;
             ModifiedAt = parts_base.ModifiedAt;
@@ -382,7 +382,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // The directory is looked up again from DirectoryID, so a stale directory object on
             // the header is replaced.
-            object_header.Directory = io.At(new Header_directories(header.Spatial, DirectoryID)) as Directory;
+            object_header.Directory = io.At(new Header_directories(header.Spatial, DirectoryID, null)) as Directory;
 
             return object_header;
         }
@@ -460,9 +460,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // Only devices and libraries are checked. The other sub types keep their current
             // flags.
-            if (header.SubType == Header.SubTypes.Device || header.SubType == Header.SubTypes.Library)
+            if (header.SubType == Header.SubTypes.Device || header.SubType == Header.SubTypes.libraries)
             {
-                if (!(CachedHeader() is Library library)) return;
+                if (!(CachedHeader() is Renrano.Data.Web.Library library)) return;
 
                 Header symbol_header = null;
                 var symbol_group = library.AssignedSymbolGroups.FirstOrDefault();
@@ -474,7 +474,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         // When the gate has no path, the symbol header is built from the gate's
                         // symbol ID and version within the same space and IO shadow.
-                        symbol_header = Header.Create(gate.Path) ?? new Header_objs(header.Spatial, Header.SubTypes.Symbol, gate.SymbolID, gate.SymbolVersion).TouchIOShadow(header.IOShadow);
+                        symbol_header = Header.Create(gate.Path) ?? new Header_objs(header.Spatial, Header.SubTypes.symbols, gate.SymbolID, gate.SymbolVersion).TouchIOShadow(header.IOShadow);
                     }
                 }
                 else if (symbol_group is GateBundleSymbolGroup bndl_sybm_group_)
@@ -482,7 +482,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     var gate_bundle = bndl_sybm_group_.Bundles.FirstOrDefault();
                     if (gate_bundle != null)
                     {
-                        symbol_header = Header.Create(gate_bundle.Path) ?? new Header_objs(header.Spatial, Header.SubTypes.Symbol, gate_bundle.SymbolID, gate_bundle.SymbolVersion).TouchIOShadow(header.IOShadow);
+                        symbol_header = Header.Create(gate_bundle.Path) ?? new Header_objs(header.Spatial, Header.SubTypes.symbols, gate_bundle.SymbolID, gate_bundle.SymbolVersion).TouchIOShadow(header.IOShadow);
                     }
                 }
 
@@ -491,8 +491,8 @@ namespace Renrano.UI.Dialog.PartsObjects
                 var link = true;
                 foreach (var foot in library.TopFootprints.AssignedFootprints.Tap())
                 {
-                    var type = foot.IsIPC ? Header.SubTypes.IPC : Header.SubTypes.FootPrint;
-                    if ((Parts.LoadPcbBodyToPlace((Header.Create(foot.Path) ?? new Header_objs(header.Spatial, type, foot.QID).TouchIOShadow(header.IOShadow)).Path, null, null, false, true, false)) != null)
+                    var type = foot.IsIPC ? Header.SubTypes.ipc_foot_prints : Header.SubTypes.foot_prints;
+                    if ((Parts.LoadPcbBodyToPlace((Header.Create(foot.Path) ?? new Header_objs(header.Spatial, type, foot.QID, null).TouchIOShadow(header.IOShadow)).Path, null, null, false, true, false)) != null)
                     {
                         link = false;
                         break;
@@ -502,8 +502,8 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // That cannot change the result, because link is only ever set to false.
                 foreach (var foot in library.BottomFootprints.AssignedFootprints.Tap())
                 {
-                    var type = foot.IsIPC ? Header.SubTypes.IPC : Header.SubTypes.FootPrint;
-                    if ((Parts.LoadPcbBodyToPlace((Header.Create(foot.Path) ?? new Header_objs(header.Spatial, type, foot.QID).TouchIOShadow(header.IOShadow)).Path, null, null, false, true, false)) != null)
+                    var type = foot.IsIPC ? Header.SubTypes.ipc_foot_prints : Header.SubTypes.foot_prints;
+                    if ((Parts.LoadPcbBodyToPlace((Header.Create(foot.Path) ?? new Header_objs(header.Spatial, type, foot.QID, null).TouchIOShadow(header.IOShadow)).Path, null, null, false, true, false)) != null)
                     {
                         link = false;
                         break;
@@ -519,7 +519,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     return;
                 }
 
-                if (Parts.LoadObjectIncludingForce<Symbol>(symbol_header.Path) == null)
+                if (Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(symbol_header.Path) == null)
                 {
                     IsUnlinkedSymbol = true;
                     return;
@@ -538,10 +538,10 @@ namespace Renrano.UI.Dialog.PartsObjects
             var sub_type = Header.Path2SubType(Path);
             switch (sub_type)
             {
-                case Header.SubTypes.FootPrint:
-                case Header.SubTypes.Library:
-                case Header.SubTypes.IPC:
-                case Header.SubTypes.Symbol:
+                case Header.SubTypes.foot_prints:
+                case Header.SubTypes.libraries:
+                case Header.SubTypes.ipc_foot_prints:
+                case Header.SubTypes.symbols:
                     IsDisablePlace = true;
                     break;
             }

@@ -298,7 +298,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             PlaceLibraryViewModel view = new PlaceLibraryViewModel();
             try
             {
-                var headerObjs = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.All, Renrano.Data.IO.Parts.Header.SubTypes.Library);
+                var headerObjs = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.All, Renrano.Data.IO.Parts.Header.SubTypes.libraries);
                 var baseSearchImpl = new SearchImpl
                 {
                     SubType = ((Renrano.Data.IO.Parts.Header)headerObjs).SubType,
@@ -306,7 +306,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     CurrentDocumentType = EditType.BitType.All,
                     VisibleSearchType = Visibility.Hidden
                 };
-                var subTypeNames = new string[] { Renrano.Data.IO.Parts.Header.SubTypes.Library.ToString() };
+                var subTypeNames = new string[] { Renrano.Data.IO.Parts.Header.SubTypes.libraries.ToString() };
                 var loader = new OpenPartsViewModel.SearchImplLoader(
                     new OpenPartsViewModel.SearchLoadContext(baseSearchImpl, headerObjs, view, subTypeNames),
                     new OpenPartsViewModel.LoadOptions(false, true, true, true));

@@ -327,7 +327,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 selected_search_impl.SubType = header.SubType;
                 string[] strArray = new string[4]
                 {
-          Header.SubTypes.Symbol.ToString(),
+          Header.SubTypes.symbols.ToString(),
           Header.SubTypes.Fixed_Pattern.ToString(),
           Header.SubTypes.Namestamp.ToString(),
           Header.SubTypes.Tombstone.ToString()

@@ -324,7 +324,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             var view_mdl = new PlacePinViewModel();
             // The pin subtype and the pin edit document type restrict the search to pin parts
             // only.
-            var header_objs = new Header_objs(Header.Spatials._2D, Header.SubTypes.ピン);
+            var header_objs = new Header_objs(Header.Spatials._2D, Header.SubTypes.pins);
             var loader = new OpenPartsViewModel.SearchImplLoader(
                 new OpenPartsViewModel.SearchLoadContext(
                     new SearchImpl()
@@ -336,7 +336,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     },
                     header_objs,
                     view_mdl,
-                    new[] { Header.SubTypes.ピン.ToString() }),
+                    new[] { Header.SubTypes.pins.ToString() }),
                 new OpenPartsViewModel.LoadOptions(false, true, true, true));
             foreach (var search in loader.Load())
                 view_mdl.SearchImpls.Add(search);

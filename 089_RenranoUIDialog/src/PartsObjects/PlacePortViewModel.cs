@@ -300,7 +300,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
 			PlacePortViewModel vm = new PlacePortViewModel();
 			try {
 				// Sources are restricted to port parts inside a drawing frame.
-				Header_objs header = new Header_objs(Header.Spatials.@DrawingFrame, Header.SubTypes.@Port);
+				Header_objs header = new Header_objs(Header.Spatials.@DrawingFrame, Header.SubTypes.port_pins);
 				SearchImpl source = new SearchImpl() {
 							SubType = header.SubType,
 							IsSelected = true,
@@ -309,7 +309,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
 				};
 				// The port subtype name is passed as the only filter string.
 				OpenPartsViewModel.SearchImplLoader loader = new OpenPartsViewModel.SearchImplLoader(new OpenPartsViewModel.SearchLoadContext(source, header, vm, new string[] {
-							System.Enum.GetName(typeof(Header.SubTypes), Header.SubTypes.@Port),
+							System.Enum.GetName(typeof(Header.SubTypes), Header.SubTypes.port_pins),
 						}), new OpenPartsViewModel.LoadOptions(false, true, true, true));
 				foreach (SearchImpl search in loader.Load()) {
 					vm.SearchImpls.Add(search);

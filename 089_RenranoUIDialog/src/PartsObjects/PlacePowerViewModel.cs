@@ -98,7 +98,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             var view_mdl = new PlacePowerViewModel();
             // The power-symbol subtype and the power edit document type limit the search to power
             // parts.
-            var header_objs = new Header_objs(Header.Spatials._2D, Header.SubTypes.パワーシンボル);
+            var header_objs = new Header_objs(Header.Spatials._2D, Header.SubTypes.power_pins);
             var loader = new OpenPartsViewModel.SearchImplLoader(
                 new OpenPartsViewModel.SearchLoadContext(
                     new SearchImpl()
@@ -110,7 +110,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     },
                     header_objs,
                     view_mdl,
-                    new[] { Header.SubTypes.パワーシンボル.ToString() }),
+                    new[] { Header.SubTypes.power_pins.ToString() }),
                 new OpenPartsViewModel.LoadOptions(false, true, true, true));
             foreach (var search in loader.Load())
                 view_mdl.SearchImpls.Add(search);

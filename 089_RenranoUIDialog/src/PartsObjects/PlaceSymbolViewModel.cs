@@ -146,7 +146,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             var view_mdl = new PlaceSymbolViewModel();
             // The symbol subtype both filters the search and is the only subtype passed to the
             // context, so other part types never appear.
-            var header_objs = new Header_objs(Header.Spatials._2D, Header.SubTypes.シンボル);
+            var header_objs = new Header_objs(Header.Spatials._2D, Header.SubTypes.symbols);
             var loader = new OpenPartsViewModel.SearchImplLoader(
                 new OpenPartsViewModel.SearchLoadContext(
                     new SearchImpl()
@@ -157,7 +157,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     },
                     header_objs,
                     view_mdl,
-                    new[] { Header.SubTypes.シンボル.ToString() }),
+                    new[] { Header.SubTypes.symbols.ToString() }),
                 new OpenPartsViewModel.LoadOptions(false, true, true, true));
             foreach (var search in loader.Load())
                 view_mdl.SearchImpls.Add(search);

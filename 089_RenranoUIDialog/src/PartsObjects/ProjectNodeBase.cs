@@ -429,7 +429,7 @@ namespace Renrano.UI.Dialog.PartsObjects
           {
             // An unknown parent ID breaks into the debugger when that setting is on. The child is
             // then attached at root level so it still appears in the tree.
-            Debug.Setting.Break();
+            Renrano.Utility.Debug.Setting.Break();
             projectNode1.ItemsAdd(projectNodeBase3, false);
             dictionary[projectNodeBase3.ID] = projectNodeBase3;
           }
@@ -557,7 +557,7 @@ namespace Renrano.UI.Dialog.PartsObjects
       if (identifier is Project)
       {
         Project project = identifier as Project;
-        projectNodeBase = project == null || project.CpmFileIdMapper == null ? (!Const.ApplicationPath.IsTemporaryPath(identifier.GetIO(true).GetOriginalPath(), new string[0]) ? (ProjectNodeBase) new ProjectNode() : (ProjectNodeBase) new ProjectNode_v9()) : (ProjectNodeBase) new ProjectNode_CPM(project);
+        projectNodeBase = project == null || project.CpmFileIdMapper == null ? (!Renrano.Utility.Const.ApplicationPath.IsTemporaryPath(identifier.GetIO(true).GetOriginalPath(), new string[0]) ? (ProjectNodeBase) new ProjectNode() : (ProjectNodeBase) new ProjectNode_v9()) : (ProjectNodeBase) new ProjectNode_CPM(project);
       }
       else if (identifier is SchematicFileIdentifier)
         projectNodeBase = identifier.ParentProject.CpmFileIdMapper == null ? (ProjectNodeBase) new SchNode(identifier as SchematicFileIdentifier) : (ProjectNodeBase) new SchNode_CPM(identifier as SchematicFileIdentifier);
@@ -646,7 +646,7 @@ namespace Renrano.UI.Dialog.PartsObjects
               Dictionary<SubTypes, List<SQLite.SearchResult.Object>> dictionary = new Dictionary<SubTypes, List<SQLite.SearchResult.Object>>()
               {
                 {
-                  SubTypes.Symbol,
+                  SubTypes.symbols,
                   new List<SQLite.SearchResult.Object>()
                 },
                 {
@@ -654,7 +654,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                   new List<SQLite.SearchResult.Object>()
                 },
                 {
-                  SubTypes.DeviceBlock,
+                  SubTypes.deviceblocks,
                   new List<SQLite.SearchResult.Object>()
                 },
                 {
@@ -670,9 +670,9 @@ namespace Renrano.UI.Dialog.PartsObjects
               }
               // Each label embeds the count, for example 12 symbols give a label containing "12".
               // The sub-type name is passed as the tag.
-              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.Symbol, $"シンボル長「{dictionary[SubTypes.Symbol].Count}個」", SubTypes.Symbol.ToString()));
+              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.symbols, $"シンボル長「{dictionary[SubTypes.symbols].Count}個」", SubTypes.symbols.ToString()));
               projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.Decal, $"フットプリント長「{dictionary[SubTypes.Decal].Count}個」", SubTypes.Decal.ToString()));
-              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.DeviceBlock, $"ブロック図長「{dictionary[SubTypes.DeviceBlock].Count}個」", SubTypes.DeviceBlock.ToString()));
+              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.deviceblocks, $"ブロック図長「{dictionary[SubTypes.deviceblocks].Count}個」", SubTypes.deviceblocks.ToString()));
               projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.Pad, $"パッド長「{dictionary[SubTypes.Pad].Count}個」", SubTypes.Pad.ToString()));
               // The caches folder is cleared before the four count entries are added, so only
               // those entries remain in it.
@@ -784,7 +784,7 @@ namespace Renrano.UI.Dialog.PartsObjects
           return $"{parent2.UniqKeyForProjectWindow}/{this.ProjectVersion}/{this.ID}/{this.GetType().Name}";
         // A node outside any project breaks into the debugger when that setting is on. It then
         // falls back to a "#root#" prefix that includes ProjectID.
-        Debug.Setting.Break();
+        Renrano.Utility.Debug.Setting.Break();
         return $"#root#/{this.ProjectID}/{this.ProjectVersion}/{this.ID}/{this.GetType().Name}";
       }
     }

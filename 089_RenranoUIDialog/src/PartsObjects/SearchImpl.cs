@@ -128,14 +128,14 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.CustomAttributes.Add(new GridViewColumnHeaderModel { Name = LM.GetResource(StringTable.GetString(168940)), Width = 170d, Tag = StringTable.GetString(168940) });
         impl.AddrangeCustomAttributes(_load_qcom_attributes(impl.IO));
         impl.SearchTypes.Add(Header.SubTypes.Component.ToString());
-        impl.SearchTypes.Add(Header.SubTypes.Project.ToString());
-        impl.SearchTypes.Add(Header.SubTypes.Symbol.ToString());
-        impl.SearchTypes.Add(Header.SubTypes.Package.ToString());
+        impl.SearchTypes.Add(Header.SubTypes.projects.ToString());
+        impl.SearchTypes.Add(Header.SubTypes.symbols.ToString());
+        impl.SearchTypes.Add(Header.SubTypes.libraries.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Pattern.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Module.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Model3D.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Drawing.ToString());
-        impl.SearchTypes.Add(Header.SubTypes.Frame.ToString());
+        impl.SearchTypes.Add(Header.SubTypes.frames.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Template.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Padstack.ToString());
         impl.SearchTypes.Add(Header.SubTypes.DesignBlock.ToString());
@@ -149,7 +149,7 @@ public partial class SearchImpl : MementoBase, ISortable
     /// </summary>
     public static void LoadImpl_master(SearchImpl impl, Header ioheader, bool ignore_project = false)
     {
-        var header = new Header_objs(Header.Spatials.Master, ioheader.SubType);
+        var header = new Header_objs(Header.Spatials.master, ioheader.SubType);
         impl.IO = QdbMasterIO;
         LoadImpl(impl, header);
         impl.Name = StringTable.GetString(168939);
@@ -162,7 +162,7 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.SearchTypes = new ObservableCollection<string>();
         foreach (var search_type in search_types)
         {
-            if (search_type != Header.SubTypes.Project.ToString())
+            if (search_type != Header.SubTypes.projects.ToString())
             {
                 impl.SearchTypes.Add(search_type);
             }
@@ -212,12 +212,12 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.OnPropertyChanged(StringTable.GetString(168506));
         impl.CustomAttributes.Clear();
         impl.AddrangeCustomAttributes(_load_fix_cutom_attributes_ccm2(impl.SubType));
-        impl.SearchTypes.Add(Header.SubTypes.Symbol.ToString());
+        impl.SearchTypes.Add(Header.SubTypes.symbols.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Pattern.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Module.ToString());
         if (!impl.SearchTypes.Contains(impl.SubType.ToString()))
         {
-            impl.SubType = Header.SubTypes.Symbol;
+            impl.SubType = Header.SubTypes.symbols;
         }
 
         impl.SelectedSearchType = impl.SubType.ToString();
@@ -246,7 +246,7 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.CustomAttributes.Add(new GridViewColumnHeaderModel_inCustomAttributes { Name = StringTable.GetString(168668), Width = 100d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168668) });
         impl.CustomAttributes.Add(new GridViewColumnHeaderModel_inCustomAttributes { Name = StringTable.GetString(168658), Width = 60d, Visibility = System.Windows.Visibility.Collapsed, Tag = StringTable.GetString(168658) });
         impl.SearchTypes.Add(Header.SubTypes.Component.ToString());
-        impl.SearchTypes.Add(Header.SubTypes.Symbol.ToString());
+        impl.SearchTypes.Add(Header.SubTypes.symbols.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Pattern.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Module.ToString());
         impl.SelectedSearchType = subtype.ToString();
@@ -272,7 +272,7 @@ public partial class SearchImpl : MementoBase, ISortable
         impl.AddrangeCustomAttributes(_load_qcom_attributes(impl.IO));
         impl.SearchTypes.Clear();
         impl.SearchTypes.Add(Header.SubTypes.Component.ToString());
-        impl.SearchTypes.Add(Header.SubTypes.Symbol.ToString());
+        impl.SearchTypes.Add(Header.SubTypes.symbols.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Pattern.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Module.ToString());
         impl.SearchTypes.Add(Header.SubTypes.Model3D.ToString());
@@ -281,7 +281,7 @@ public partial class SearchImpl : MementoBase, ISortable
 
     private static IEnumerable<GridViewColumnHeaderModel> _load_fix_cutom_attributes_ccm2(Header.SubTypes subtype)
     {
-        if (subtype == Header.SubTypes.Symbol || subtype == Header.SubTypes.Component)
+        if (subtype == Header.SubTypes.symbols || subtype == Header.SubTypes.Component)
         {
             yield return new GridViewColumnHeaderModel_inCustomAttributes { Name = StringTable.GetString(170924), Width = 80d, Tag = StringTable.GetString(170919) };
             yield return new GridViewColumnHeaderModel { Name = StringTable.GetString(170942), Width = 180d, Tag = StringTable.GetString(170937) };
@@ -317,7 +317,7 @@ public partial class SearchImpl : MementoBase, ISortable
     /// </summary>
     private static IEnumerable<GridViewColumnHeaderModel> _load_qcom_attributes(IPartsIO io)
     {
-        var header = new Header_library_attribtes(Header.Spatials.Local);
+        var header = new Header_library_attribtes(Header.Spatials.local);
         foreach (var attribute in io.Search(header, null).OfType<AttributeName>())
         {
             yield return new GridViewColumnHeaderModel_inCustomAttributes
@@ -892,7 +892,7 @@ public partial class SearchImpl : MementoBase, ISortable
     public virtual bool UseIncludeAssign
     {
         // Derived from SubType. Assignments are ignored.
-        get => SubType == Header.SubTypes.Symbol;
+        get => SubType == Header.SubTypes.symbols;
         set
         {
 
@@ -947,7 +947,7 @@ public partial class SearchImpl : MementoBase, ISortable
     public virtual bool UsePreview
     {
         // Without an explicit value, preview is on for every subtype except Project.
-        get => _use_preview ?? SubType != Header.SubTypes.Project;
+        get => _use_preview ?? SubType != Header.SubTypes.projects;
         set => _use_preview = value;
     }
 
@@ -1198,7 +1198,7 @@ public partial class SearchImpl : MementoBase, ISortable
                 Filter?.UpdateSubject(SubType);
                 if (IsUcrOcCcm)
                 {
-                    UseUcrOrCcmDetailSearch = SubType == Header.SubTypes.Symbol;
+                    UseUcrOrCcmDetailSearch = SubType == Header.SubTypes.symbols;
                     GridLength_column1 = UseUcrOrCcmDetailSearch ? null : "Auto";
                     // For the UCR/CCM panel, a subtype change rebuilds the column set from
                     // scratch. Saved layout is not reapplied here.
@@ -1463,12 +1463,12 @@ public partial class SearchImpl : MementoBase, ISortable
                     string.Join(",", packagesCategors));
             }
 
-            if (RefineSearch.SearchOption_Eol != BoolValue.All)
+            if (RefineSearch.SearchOption_Eol != RefineSearchImpl.SearchOption_EolType.None)
             {
                 processed_search = StringTable.GetString(169252).F(processed_search, (int)RefineSearch.SearchOption_Eol);
             }
 
-            if (RefineSearch.SearchOption_Standard != BoolValue.All)
+            if (RefineSearch.SearchOption_Standard != RefineSearchImpl.SearchOption_StandardType.None)
             {
                 processed_search = StringTable.GetString(169270).F(processed_search, (int)RefineSearch.SearchOption_Standard);
             }
@@ -1679,7 +1679,7 @@ public partial class SearchImpl : MementoBase, ISortable
                 var p = new ReferenceComparers();
                 p.SortDescriptions.Add(new(column_name, direction));
                 lcv.CustomSort = p;
-                GC.Collect();
+                System.GC.Collect();
 
                 return true;
             }
@@ -1709,7 +1709,7 @@ public partial class SearchImpl : MementoBase, ISortable
                 var p = new ReferenceComparers();
                 p.SortDescriptions.Add(new(column_name, direction));
                 lcv.CustomSort = p;
-                GC.Collect();
+                System.GC.Collect();
 
                 return true;
             }
@@ -1728,7 +1728,7 @@ public partial class SearchImpl : MementoBase, ISortable
         switch (subtype)
         {
             case Header.SubTypes.Component:
-            case Header.SubTypes.Symbol:
+            case Header.SubTypes.symbols:
             case Header.SubTypes.Pattern:
             case Header.SubTypes.Module:
             {
@@ -1744,7 +1744,7 @@ public partial class SearchImpl : MementoBase, ISortable
         switch (subtype)
         {
             case Header.SubTypes.Component:
-            case Header.SubTypes.Symbol:
+            case Header.SubTypes.symbols:
             case Header.SubTypes.Pattern:
             case Header.SubTypes.Module:
             {

@@ -13,7 +13,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 	/// keeping the cleanup flag across sessions.
 	/// </summary>
 	[DataContract(Name = "SelectAttributeCategoryViewModel", Namespace = "http://schema.example/2011")]
-	public class SelectAttributeCategoryViewModel : Renrano.UI.Dialog.MementoBase
+	public class SelectAttributeCategoryViewModel : MementoBase
 	{
 
 		ObservableCollection<LibrarySettingHasCategory> _Categories;

@@ -114,8 +114,8 @@ namespace Renrano.UI.Dialog.PartsObjects {
         /// SPICEデバイスタイプに変換
         /// </summary>
         public SpiceDeviceType.BitType ToSpiceDeviceType() {
-            // Anything not resolvable maps to BitType.X.
-            return SpiceDeviceType.GetDeviceType(Value)?.ToBitType() ?? SpiceDeviceType.BitType.X;
+            // Anything not resolvable maps to BitType.X_SubCircuit.
+            return SpiceDeviceType.GetDeviceType(Value)?.ToBitType() ?? SpiceDeviceType.BitType.X_SubCircuit;
         }
 
         /// <summary>

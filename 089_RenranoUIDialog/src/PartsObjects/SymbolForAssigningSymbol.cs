@@ -10,9 +10,9 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataContract(Name = "SymbolForAssigningSymbol", Namespace = "http://schema.vendor.example/2011")]
     public class SymbolForAssigningSymbol : ObjectForAssigningObject
     {
-        private Symbol _symbol;
+        private Renrano.Data.Symbol _symbol;
 
-        public void Initialize(Symbol symbol, IEnumerable<string> custom_attributes)
+        public void Initialize(Renrano.Data.Symbol symbol, IEnumerable<string> custom_attributes)
         {
             _symbol = symbol;
 
@@ -35,7 +35,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             _name_field = _symbol.Name;
             _id_field = Renrano.Data.IO.Parts.Header.Path2ID(_symbol.Path);
-            _sub_type_field = Renrano.Data.IO.Parts.Header.SubTypes.Symbol;
+            _sub_type_field = Renrano.Data.IO.Parts.Header.SubTypes.symbols;
             _tool_tip_field = StringTable.GetString(226826).F(_name_field, _id_field);
             // As with footprints, the placeholder is added first and selected, so AssignedObject
             // is never null straight after Initialize.
@@ -68,7 +68,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// Returns a copy, so edits to it do not change the symbol this row shows; the cast yields
         /// null if Clone returns another type.
         /// </summary>
-        public Symbol GetCloneBody()
+        public Renrano.Data.Symbol GetCloneBody()
         {
             return _symbol.Clone() as Symbol;
         }

@@ -19,7 +19,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 	/// breaks reading data written under the old contract.
 	/// </summary>
 	[DataContract(Name = "SymbolHasAttribute", Namespace = "http://schema.product.example/2011")]
-	public class SymbolHasAttribute : ListViewItemModel, IDisplayableAttribute
+	public partial class SymbolHasAttribute : ListViewItemModel, IDisplayableAttribute
 	{
 		/// <summary>
 		/// Chains to the parameterless constructor first so the default input type, visibility and
@@ -390,7 +390,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// Name, InputType and Local are the properties that trigger Breath before the change is
 		/// stored.
 		/// </summary>
-		protected override void OnBeforePropertyChanged(string property_name, Utility.EntityBase sender)
+		protected override void OnBeforePropertyChanged(string property_name, EntityBase sender)
 		{
 			base.OnBeforePropertyChanged(property_name, this);
 			switch (property_name)
@@ -403,7 +403,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			}
 		}
 
-		protected override void OnAfterPropertyChanged(string property_name, Utility.EntityBase sender)
+		protected override void OnAfterPropertyChanged(string property_name, EntityBase sender)
 		{
 			// After Name, InputType or Local changes, a name found in the definition dictionary
 			// forces InputType back to the defined control type, so a manual InputType change on a

@@ -22,6 +22,9 @@ using Object = System.Object;
 
 namespace Renrano.UI.Document.ToolTipMenu
 {
+    using Debug = Renrano.Utility.Debug;
+    using Message = System.LM.Message;
+
     /// <summary>
     /// Floating tip shared by every open schematic and board view. Each view gets one Listener, and
     /// only the active document's events change what is shown.
@@ -157,7 +160,7 @@ namespace Renrano.UI.Document.ToolTipMenu
                     {
                         switch (data.ObjectType.ToBitType())
                         {
-                            case ItemType.BitType.SCH_COMPONENT:
+                            case ItemType.BitType.SymbolItem:
                                 {
                                     var sharedReference = data.SharedReference;
                                     var components = direction.ComponentProvider.GetComponentDirections(sharedReference)?.ToArray();
@@ -172,10 +175,10 @@ namespace Renrano.UI.Document.ToolTipMenu
                                     visited_component.Add(sharedReference);
                                 }
                                 break;
-                            case ItemType.BitType.SCH_NET_LABEL:
-                            case ItemType.BitType.SCH_PIN:
-                            case ItemType.BitType.SCH_POWER_PIN:
-                            case ItemType.BitType.SCH_PIN_CONNECTION:
+                            case ItemType.BitType.LabelItem:
+                            case ItemType.BitType.PinItem:
+                            case ItemType.BitType.PowerPinItem:
+                            case ItemType.BitType.ConnectionPoint:
                             case ItemType.BitType.SCH_NOCONNECTION:
                                 {
                                     var nodename = data.SharedNetLabelName;
@@ -289,7 +292,7 @@ namespace Renrano.UI.Document.ToolTipMenu
                 {
                     switch (data.ItemType.ToBitType())
                     {
-                        case PCBItemType.BitType.HOLE_PIN:
+                        case PCBItemType.BitType.PadStack:
                         case PCBItemType.BitType.SMD_PIN:
                         case PCBItemType.BitType.COMPONENT_PIN:
                         case PCBItemType.BitType.GUARDRING:
@@ -305,7 +308,7 @@ namespace Renrano.UI.Document.ToolTipMenu
                                 }
                             }
                             break;
-                        case PCBItemType.BitType.COMPONENT:
+                        case PCBItemType.BitType.FootPrint:
                             {
                                 var sharedReference = data.SharedReference;
                                 var components = direction.ComponentProvider.GetComponentDirections(sharedReference)?.ToArray();

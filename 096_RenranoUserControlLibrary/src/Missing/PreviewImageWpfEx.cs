@@ -38,6 +38,25 @@ namespace Renrano.UserControlLibrary
             Environments = SchematicEnvironment.GetDefaultSetting(type);
         }
 
+        /// <summary>
+        /// The same for the kind of an object shown alone (the file preview passes a library part's kind): the sheet
+        /// kind that edits such objects (pin, power pin, port pin, frame, symbol, device block; a part is shown as its
+        /// library; anything else as a schematic).
+        /// </summary>
+        public void SetEnvironmentMode(ItemType type)
+        {
+            EditType edit =
+                type == ItemType.PinItem ? EditType.Pin :
+                type == ItemType.PowerPinItem ? EditType.PowerPin :
+                type == ItemType.PortPinItem ? EditType.PortPin :
+                type == ItemType.FrameItem ? EditType.Frame :
+                type == ItemType.SymbolItem ? EditType.Symbol :
+                type == ItemType.DeviceBlockItem ? EditType.DeviceBlock :
+                type == ItemType.PartItem ? EditType.Library :
+                EditType.Schematic;
+            SetEnvironmentMode(edit);
+        }
+
         #region ViewEngine
         protected override void AddOffsetScreen(int dx, int dy) => _drawEngine.AddOffsetScreen(dx, dy);
         protected override long GetOffsetX() => _drawEngine.GetOffsetX();

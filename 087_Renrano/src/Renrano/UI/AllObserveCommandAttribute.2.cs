@@ -1,10 +1,9 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.Block;
 using Renrano.Interface.Command;
-using Renrano.Interface.Data.PCB.Block;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;

@@ -4,12 +4,11 @@ using Microsoft.Win32;
 using Renrano.Type;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Command;
-using Renrano.Interface.UI.CommandHandler;
 using Renrano.Interface.UI.Window;
 
 using Renrano.Data;
 using Renrano.Data.PCB;
+using DataDictionary = Renrano.Data.DataDictionary;
 
 using Renrano.Utility.Extension;
 
@@ -140,7 +139,7 @@ namespace Renrano.UI
             {
                 // Selection changes only matter in these schematic states. In any other state the
                 // selection does not affect this command, so nothing is recomputed.
-                if (_sch_type.EqualsAny(DetailCmdExecuteType.NONE_SELECTED, DetailCmdExecuteType.SELECTED))
+                if (_sch_type.EqualsAny(Renrano.Type.DetailCmdExecuteType.NONE_SELECTED, Renrano.Type.DetailCmdExecuteType.SELECTED))
                 {
                     _is_visible_enabled();
                     return;

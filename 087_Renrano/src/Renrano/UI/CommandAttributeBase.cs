@@ -4,7 +4,6 @@ namespace Renrano.UI
     using Renrano.Data.IO;
     using Renrano.Data.Serialize.Config;
     using Renrano.Data.Web;
-    using Renrano.Data.Web.Rest;
     using Renrano.Interface;
     using Renrano.Interface.Command;
     using Renrano.Interface.Manager;
@@ -14,6 +13,7 @@ namespace Renrano.UI
     using Renrano.Utility;
     using Renrano.Utility.Const;
     using Renrano.Utility.Debug;
+    using Renrano.Utility.Extension;
     using Reactive.Bindings;
     using System;
     using System.ComponentModel;
@@ -118,23 +118,23 @@ namespace Renrano.UI
                 switch (this.Identify)
                 {
                     case CommandIdentify.Setting_USER_ROOM:
-                        if (Profile.IsDenyFunc("(33418)")) return false;
+                        if (Rest.Profile.IsDenyFunc("(33418)")) return false;
                         break;
 
                     case CommandIdentify.Setting_USER_ROOM_C1:
-                        if (Profile.IsDenyFunc("(33434)")) return false;
+                        if (Rest.Profile.IsDenyFunc("(33434)")) return false;
                         break;
 
                     case CommandIdentify.Setting_USER_ROOM_C2:
-                        if (Profile.IsDenyFunc(ResourceStrings.GetResourceString(1783))) return false;
+                        if (Rest.Profile.IsDenyFunc(ResourceStrings.GetResourceString(1783))) return false;
                         break;
 
                     case CommandIdentify.Tool_Download_ExportParts:
-                        if (Profile.IsDenyFunc("(33204)")) return false;
+                        if (Rest.Profile.IsDenyFunc("(33204)")) return false;
                         break;
 
                     case CommandIdentify.Tool_Download_ExportDocument:
-                        if (Profile.IsDenyFunc("(33186)")) return false;
+                        if (Rest.Profile.IsDenyFunc("(33186)")) return false;
                         break;
 
                     case CommandIdentify.Tool_ExportForCCM:

@@ -21,7 +21,7 @@ namespace Renrano.UI
         {
             switch (_sch_type)
             {
-                case DetailCmdExecuteType cmd when cmd.ToBit().Equals(DetailCmdExecuteType.MOVE_OBJECT.ToBit()):
+                case DetailCmdExecuteType cmd when cmd.ToBit().Equals(Renrano.Type.DetailCmdExecuteType.MOVE_OBJECT.ToBit()):
                     return SelectedSCHObjects.Keys.Any(); // 何か一つでも選べていれば
             }
             return true;

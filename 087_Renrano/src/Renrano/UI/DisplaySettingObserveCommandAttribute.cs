@@ -73,7 +73,7 @@ namespace Renrano.UI
 			// change this command's check state.
 			this._unsubscribe(ref this.m_source);
 			var schematicDocument = e.NewDocument as ISchDrawingDocument;
-			if (schematicDocument != null && ((EditType.Allow & EditType.Schematic.ToBit()) == EditType.Schematic.ToBit()))
+			if (schematicDocument != null && ((EditType.Allow & Renrano.Type.EditType.Schematic.ToBit()) == Renrano.Type.EditType.Schematic.ToBit()))
 			{
 				if ((this.SettingDataSource & DataSource.ProjectDesignSetting) == DataSource.ProjectDesignSetting)
 				{
@@ -83,7 +83,7 @@ namespace Renrano.UI
 			else
 			{
 				var pcbDocument = e.NewDocument as IPCBDrawingDocument;
-				if (pcbDocument != null && ((EditType.Allow & EditType.PCB.ToBit()) == EditType.PCB.ToBit()))
+				if (pcbDocument != null && ((EditType.Allow & Renrano.Type.EditType.PCB.ToBit()) == Renrano.Type.EditType.PCB.ToBit()))
 				{
 					// The PCB sources are tried in order, so if several flags are set, only the
 					// first match is used: design setting, then opacity, then draw config.

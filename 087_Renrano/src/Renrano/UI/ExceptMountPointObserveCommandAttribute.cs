@@ -1,6 +1,5 @@
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
-using Renrano.UI.Attribute;
 using System.Linq;
 
 namespace Renrano.UI

@@ -31,7 +31,7 @@ namespace Renrano.UI
 
             var editType = current.EditType.ToBitType();
 
-            if (editType == EditType.BitType.SchematicDeviceLibrary) //DeviceLibraryだったら属しているかどうかを返す
+            if (editType == Renrano.Type.EditType.BitType.DeviceBlock) //DeviceLibraryだったら属しているかどうかを返す
             {
                 // A manager that is not an IDeviceDataCore counts as outside any project.
                 if (current is Interface.Manager.IDeviceDataCore device && device.BelongsToProject)
@@ -44,7 +44,7 @@ namespace Renrano.UI
                 }
             }
 
-            if (editType == EditType.BitType.SchematicSheet) //Sheetだったら常に属している
+            if (editType == Renrano.Type.EditType.BitType.Schematic) //Sheetだったら常に属している
             {
                 return base._get_is_visible_sch();
             }
@@ -60,7 +60,7 @@ namespace Renrano.UI
             if (current == null) return false;
 
             // Footprint libraries hide; every other board edit type defers to the base rule.
-            if (current.EditType.ToBitType() == EditType.BitType.FootPrintLibrary)
+            if (current.EditType.ToBitType() == Renrano.Type.EditType.BitType.FootPrint)
             {
                 return false;
             }

@@ -18,7 +18,7 @@ namespace Renrano.UI
         /// </summary>
         protected override bool _get_is_visible_pcb()
         {
-            return _pcb_preview != null && _pcb_preview.CommandManager.EditType == EditType.PCB;
+            return _pcb_preview != null && _pcb_preview.CommandManager.EditType == Renrano.Type.EditType.PCB;
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Renrano.UI
 
             var editType = current.EditType.ToBitType();
 
-            if (editType == EditType.BitType.SchematicDeviceLibrary) //DeviceLibraryだったら属しているかどうかを返す
+            if (editType == Renrano.Type.EditType.BitType.DeviceBlock) //DeviceLibraryだったら属しているかどうかを返す
             {
                 if (current is Interface.Manager.IDeviceDataCore device)
                 {
@@ -40,7 +40,7 @@ namespace Renrano.UI
                 }
             }
 
-            if (editType == EditType.BitType.SchematicSheet) //Sheetだったら常に属している
+            if (editType == Renrano.Type.EditType.BitType.Schematic) //Sheetだったら常に属している
             {
                 return false;
             }
@@ -61,12 +61,12 @@ namespace Renrano.UI
 
             var editType = current.EditType.ToBitType();
 
-            if (editType == EditType.BitType.PCB)
+            if (editType == Renrano.Type.EditType.BitType.PCB)
             {
                 return false;
             }
 
-            if (editType == EditType.BitType.Panel)
+            if (editType == Renrano.Type.EditType.BitType.Panel)
             {
                 return false;
             }

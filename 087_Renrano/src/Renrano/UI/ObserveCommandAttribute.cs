@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Type;
+using Renrano.Utility.Extension;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Window;
@@ -175,8 +176,8 @@ namespace Renrano.UI
                 // editing, or device editing inside a project, shows it.
                 var type = data_core.ParentWindow.CurrentDataCore?.EditType.ToBitType();
                 if (type == null) return false;
-                if (type == EditType.BitType.Schematic) return true;
-                if (type == EditType.BitType.Device)
+                if (type == Renrano.Type.EditType.BitType.Schematic) return true;
+                if (type == Renrano.Type.EditType.BitType.Device)
                 {
                     if (data_core.ParentWindow.CurrentDataCore is IDeviceDataCore data)
                     {
@@ -301,11 +302,11 @@ namespace Renrano.UI
 
             // Board editing needs at least one selected symbol, while footprint editing is always
             // enabled. Any other edit type is disabled.
-            if (dataCore.EditType.Equals(EditType.PCB)) {
+            if (dataCore.EditType.Equals(Renrano.Type.EditType.PCB)) {
                 return SelectedObjects.SymbolIDs.Any();
             }
 
-            if (dataCore.EditType.Equals(EditType.FootPrint)) return true;
+            if (dataCore.EditType.Equals(Renrano.Type.EditType.FootPrint)) return true;
 
             return false;
         }

@@ -5,8 +5,6 @@ using Renrano.Type;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Command;
-using Renrano.Interface.UI.CommandHandler;
 using Renrano.Interface.UI.Window;
 
 using Renrano.Data;

@@ -4,7 +4,6 @@ using System.Linq;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.Data.PCB;
-using Renrano.Data.PCB.ObjectType;
 
 namespace Renrano.UI
 {

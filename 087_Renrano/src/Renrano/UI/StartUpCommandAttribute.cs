@@ -3,8 +3,6 @@ using Microsoft.Win32;
 using Renrano.Type;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Command;
-using Renrano.Interface.UI.CommandHandler;
 using Renrano.Interface.UI.Window;
 
 

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Renrano.Utility.CSharp;
+using Renrano.Utility.IO;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
@@ -59,9 +60,10 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         /// <summary>
         /// The nearest ancestor of type T, starting at the parent (never this instance); with recursive false only
-        /// the parent itself is looked at. Null when none matches.
+        /// the parent itself is looked at. Null when none matches, unless the caller asks for an exception instead
+        /// (throwException true, or nullable false: callers of both namings).
         /// </summary>
-        public T GetParent<T>(bool recursive = true) where T : class
+        public T GetParent<T>(bool recursive = true, bool throwException = false, bool nullable = true) where T : class
         {
             for (var parent = _parentEntity; parent != null; parent = (parent as Entity)?._parentEntity)
             {
@@ -74,7 +76,30 @@ namespace Renrano.UI.Dialog.PartsObjects
                     break;
                 }
             }
+            if (throwException || !nullable)
+            {
+                throw new InvalidOperationException(typeof(T).Name + " parent not found");
+            }
             return null;
+        }
+
+        /// <summary>
+        /// A copy of this model made through the data contract of its own type (the tree editors copy nodes this way);
+        /// null when the copy is not a T.
+        /// </summary>
+        public T Clone<T>() where T : Entity
+        {
+            var serializer = XmlDataContractSerializer.Create(GetType());
+            return serializer.Deserialize(serializer.Serialize(this)) as T;
+        }
+
+        /// <summary>
+        /// The parts storage this model reads and writes when it is not the default one (a search over another
+        /// database hands its own down to the nodes it finds): asked up the parent chain; null means the default.
+        /// </summary>
+        public virtual Renrano.Data.Interface.IPartsIO GetCustomIO()
+        {
+            return (_parentEntity as Entity)?.GetCustomIO();
         }
 
         public virtual void Reincarnation()

@@ -56,5 +56,14 @@ namespace Renrano.Utility.Wpf
         {
             return Set(propertyName, ref field, newValue);
         }
+
+        /// <summary>
+        /// As Set(propertyName, ref field, newValue), the property named by an expression (() => this.Name).
+        /// </summary>
+        protected bool Set<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, ref T field, T newValue)
+        {
+            var member = propertyExpression.Body as System.Linq.Expressions.MemberExpression;
+            return Set(member?.Member.Name, ref field, newValue);
+        }
     }
 }

@@ -38,7 +38,10 @@ namespace Renrano.Data.IO
                 Shadow,
                 // Names the main frame commands (061) use.
                 Web,
-                AllObjectsCollection
+                AllObjectsCollection,
+                // Names the symbol and footprint documents (090) compare a component-server part's path with: the CCM storage.
+                RealSymbol = ccm,
+                Footprint = ccm
             }
 
             public enum Types
@@ -126,7 +129,9 @@ namespace Renrano.Data.IO
                 // Names the main frame commands (061) use.
                 DataSymbol,
                 Board,
-                Parts
+                Parts,
+                // Named by the file preview of 096 (ReadFilePreviewImage), which skips folders.
+                Folder
             }
 
             /// <summary>

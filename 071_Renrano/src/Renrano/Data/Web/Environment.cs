@@ -116,7 +116,9 @@ namespace Renrano.Data.Web
 
             Panel,
             // Names the PCB commands (062) use.
-            Text
+            Text,
+            // Name the footprint document (090) reads its default attribute text settings by.
+            AttributeText
         }
         public enum Model {
 

@@ -9,6 +9,7 @@ using Renrano.Utility.Extension;
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Window.Property.Control
 {

@@ -22,6 +22,7 @@ using Renrano.UI.Dialog;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog.Type;
+using RenranoModule = Renrano.Interface.RenranoModule;
 namespace Renrano.UI.Window.Property.Control
 {
     /// 
