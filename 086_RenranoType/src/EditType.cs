@@ -89,7 +89,11 @@ namespace Renrano.Type
             Packaging,
             DrillGuidPatternView,
             ArtWork3D,
-            DataSymbol
+            DataSymbol,
+            // Kinds that the design application's limit observer (087) names; no entry carries them.
+            BLOCK_DIAGRAM,
+            FLOW_CHART,
+            SPREAD_SHEET
         }
 
         /// <summary>

@@ -38,6 +38,7 @@ using System.Windows.Threading;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.UserControlLibrary;
 using System.Xml.Linq;
+using Setting = Renrano.Utility.Debug.Setting;
 
 namespace Renrano.UI.Dialog
 {
@@ -432,7 +433,7 @@ namespace Renrano.UI.Dialog
             // Before committing, listeners are told to cancel backups for this edit type. They are
             // told a backup occurred only if the commit succeeds.
             var xml_message = this.GetSelectedEditType();
-            (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.BackupCancel, new object[] { xml_message });
+            (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.setting_changing, new object[] { xml_message });
 
             // Validation runs before any save. A panel that fails validation is selected so the
             // user can see it.
@@ -450,7 +451,7 @@ namespace Renrano.UI.Dialog
             var res = base.DoOk();
 
             if (res)
-                (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.BackupOccurred, new object[] { this.GetSelectedEditType() });
+                (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.setting_changed, new object[] { this.GetSelectedEditType() });
 
             return res;
         }
@@ -461,7 +462,7 @@ namespace Renrano.UI.Dialog
         public void DoApplay(Boolean selected_only)
         {
             var xml_message = this.GetSelectedEditType();
-            (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.BackupCancel, new object[] { xml_message });
+            (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.setting_changing, new object[] { xml_message });
 
             if (!CanSaveDefaultAll())
                 return;
@@ -499,7 +500,7 @@ namespace Renrano.UI.Dialog
             this.OnSelectionChanged(panel, false);
 
             var edit_type = this.GetSelectedEditType();
-            (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.BackupOccurred, new object[] { edit_type });
+            (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.setting_changed, new object[] { edit_type });
         }
 
         /// <summary>
@@ -624,7 +625,7 @@ namespace Renrano.UI.Dialog
             var def_config = AbstractConfig.DefaultEnvironmentsSettingConfig;
             var edit_type = this.GetSelectedEditType();
 
-            using (var dialog = new SavePartsDialog(new Data.IO.Parts.Header_environments(Data.IO.Parts.Header.Spatials.Local, Data.Web.Environment.ToElementsType(edit_type), null, null)))
+            using (var dialog = new SavePartsDialog(new Data.IO.Parts.Header_environments(Data.IO.Parts.Header.Spatials.local, Data.Web.Environment.ToElementsType(edit_type), null, null)))
             {
                 if (save_as_default)
                     dialog.SetSelectedPath(def_config.GetPath(edit_type));
@@ -645,7 +646,7 @@ namespace Renrano.UI.Dialog
             var target_elements = this._get_target_elements();
             var edit_type = this.GetSelectedEditType();
 
-            var header = new Data.IO.Parts.Header_environments(Data.IO.Parts.Header.Spatials.Local, Data.Web.Environment.ToElementsType(edit_type), null, null);
+            var header = new Data.IO.Parts.Header_environments(Data.IO.Parts.Header.Spatials.local, Data.Web.Environment.ToElementsType(edit_type), null, null);
             using (var dialog = new SelectPartsDialog(header))
             {
                 dialog.AddCustomValidator(() =>
@@ -805,7 +806,7 @@ namespace Renrano.UI.Dialog
                 if (MessageDialog.Show(Renrano_.Message(LM.Message.SettingDialog_ConfirmRead), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                     return false;
 
-                (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.BackupCancel, new object[] { edit_type });
+                (Application.Current as IRenranoApplication)?.OnNotifyEvent(Types.setting_changing, new object[] { edit_type });
             }
 
             // Only the first branch whose property name appears in property_names runs its in-use
@@ -1059,10 +1060,10 @@ namespace Renrano.UI.Dialog
             if (app == null)
                 return true;
 
-            app.OnNotifyEvent(Types.BackupOccurred, new object[] { edit_type });
+            app.OnNotifyEvent(Types.setting_changed, new object[] { edit_type });
 
             if (property_names.Contains(StringTable.GetString(89872)))
-                app.OnNotifyEvent(Types.SettingReloaded, Array.Empty<object>());
+                app.OnNotifyEvent(Types.setting_initialized, Array.Empty<object>());
 
             return true;
         }
@@ -1143,7 +1144,7 @@ namespace Renrano.UI.Dialog
 
                 var header = Data.IO.Parts.Header.Create(env);
                 // Master defaults can be written only when master IO is in use and not read-only.
-                if (header.Spatial == Data.IO.Parts.Header.Spatials.Master && (!Data.IO.Parts.UseQdbMasterIO || Data.IO.Parts.IsMasterReadOnlyMode))
+                if (header.Spatial == Data.IO.Parts.Header.Spatials.master && (!Data.IO.Parts.UseQdbMasterIO || Data.IO.Parts.IsMasterReadOnlyMode))
                 {
                     MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Dialog_MasterReadOnly), new object[] { StringTable.GetString(89893), Exception_.ToDescriptionString(header.SubType) }), MessageDialog_CaptionType.Warning);
                     return;
@@ -2018,7 +2019,7 @@ namespace Renrano.UI.Dialog
 
                 items.Add(new SettingItem(AbstractSettingDialog_SettingType.PropertyWindowLibraryAttribute, LM.GetResource(LM.String.PropertyWindow), () => new PropertyWindowLibraryAttributeSettingPanel(this._window), PropertyWindowLibraryAttributeSettingPanel.TargetElements_static));
                 items.Add(new SettingItem(AbstractSettingDialog_SettingType.AutoBackup, LM.GetResource(LM.String.AutoBackup), () => new AutoBackupPanel(this._window), AutoBackupPanel.TargetElements_static));
-                items.Add(new SettingItem(AbstractSettingDialog_SettingType.Storage, LM.GetResource(LM.String.Storage), () => new StrageSettingPanel(this._window), StrageSettingPanel.TargetElements_static, is_community));
+                items.Add(new SettingItem(AbstractSettingDialog_SettingType.Strage, LM.GetResource(LM.String.Storage), () => new StrageSettingPanel(this._window), StrageSettingPanel.TargetElements_static, is_community));
                 items.Add(new SettingItem(AbstractSettingDialog_SettingType.DefaultEnvironments, LM.GetResource(LM.String.Dialog_SettingTitle2), () => new DefaultEnvironmentsSettingPanel(this._window), DefaultEnvironmentsSettingPanel.TargetElements_static));
 
                 return items;
@@ -2058,7 +2059,7 @@ namespace Renrano.UI.Dialog
                         return false;
 
                     var header = Data.IO.Parts.Header.Create(env);
-                    if (header.Spatial == Data.IO.Parts.Header.Spatials.Master && (!Data.IO.Parts.UseQdbMasterIO || Data.IO.Parts.IsMasterReadOnlyMode))
+                    if (header.Spatial == Data.IO.Parts.Header.Spatials.master && (!Data.IO.Parts.UseQdbMasterIO || Data.IO.Parts.IsMasterReadOnlyMode))
                     {
                         MessageDialog.Show(String_.F(Renrano_.Message(LM.Message.Dialog_MasterReadOnly), new object[] { StringTable.GetString(89549), Exception_.ToDescriptionString(header.SubType) }), MessageDialog_CaptionType.Warning);
                         return false;
@@ -2268,12 +2269,12 @@ namespace Renrano.UI.Dialog
             else if (type == EditType.Schematic)
             {
                 if (window.ParentProject != null)
-                    rett = new ProjectSettingDialog(window.ParentProject, AbstractSettingDialog_StartupType.Schematic, startUpType);
+                    rett = new ProjectSettingDialog(window.ParentProject, AbstractSettingDialog_StartupType.Circuit, startUpType);
             }
             else if (type == EditType.DeviceBlock)
             {
                 if ((window as IDeviceDataCore).BelongsToProject)
-                    rett = new ProjectSettingDialog(window.ParentProject, AbstractSettingDialog_StartupType.Schematic, startUpType);
+                    rett = new ProjectSettingDialog(window.ParentProject, AbstractSettingDialog_StartupType.Circuit, startUpType);
                 else
                     rett = new DeviceBlockSettingDialog(window, startUpType);
             }

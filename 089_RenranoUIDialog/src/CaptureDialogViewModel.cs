@@ -1,3 +1,4 @@
+using Renrano.Win32.Extension;
 namespace Renrano.UI.Dialog {
     using System;
     using System.Linq;

@@ -175,19 +175,19 @@ namespace Renrano.UI.Dialog
             double height = 0;
             switch(type)
             {
-                case ColorSelectDialog_PaletteType.PCBNORMAL:
+                case ColorSelectDialog_PaletteType.PCBNormal:
                     this.ctlPCBNormalPalette.Visibility = Visibility.Visible;
                     this.ctlNetPalette.Visibility = Visibility.Collapsed;
                     this.ctlSchNormalPalette.Visibility = Visibility.Collapsed;
                     height = this.isModal ? 295d : 262d;
                     break;
-                case ColorSelectDialog_PaletteType.NET:
+                case ColorSelectDialog_PaletteType.NetColor:
                     this.ctlPCBNormalPalette.Visibility = Visibility.Collapsed;
                     this.ctlNetPalette.Visibility = Visibility.Visible;
                     this.ctlSchNormalPalette.Visibility = Visibility.Collapsed;
                     height = this.isModal ? 320d : 287d;
                     break;
-                case ColorSelectDialog_PaletteType.SCHNORMAL:
+                case ColorSelectDialog_PaletteType.SchematicNormal:
                     this.ctlPCBNormalPalette.Visibility = Visibility.Collapsed;
                     this.ctlNetPalette.Visibility = Visibility.Collapsed;
                     this.ctlSchNormalPalette.Visibility = Visibility.Visible;

@@ -48,9 +48,9 @@ namespace Renrano.UI.Dialog
             {
                 var result = new List<SettingItem>()
                  {
-                    new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_Layer, LM.GetResource( LM.String.Item_Layer), ()=>new DataSymbolLayersPanel(_ipcEnvironment),DataSymbolLayersPanel.TargetElements_static),
-                    new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_GlobalSettings, LM.GetResource( LM.String.GlobalSettingsPanel_Header), ()=>new DataSymbolGlobalSettingsPanel(_ipcEnvironment),DataSymbolGlobalSettingsPanel.TargetElements_static),
-                    new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_Fiducials, LM.GetResource( LM.String.FiducialsPanel_Header),()=>new DataSymbolFiducialsPanel(_ipcEnvironment),DataSymbolFiducialsPanel.TargetElements_static),
+                    new SettingItem(AbstractSettingDialog_SettingType.DataSymbolLayers, LM.GetResource( LM.String.Item_Layer), ()=>new DataSymbolLayersPanel(_ipcEnvironment),DataSymbolLayersPanel.TargetElements_static),
+                    new SettingItem(AbstractSettingDialog_SettingType.DataSymbolGlobalSettings, LM.GetResource( LM.String.GlobalSettingsPanel_Header), ()=>new DataSymbolGlobalSettingsPanel(_ipcEnvironment),DataSymbolGlobalSettingsPanel.TargetElements_static),
+                    new SettingItem(AbstractSettingDialog_SettingType.DataSymbolFiducials, LM.GetResource( LM.String.FiducialsPanel_Header),()=>new DataSymbolFiducialsPanel(_ipcEnvironment),DataSymbolFiducialsPanel.TargetElements_static),
                  };
                 { //シンボルの種類に伴う固定の入力個所
                     // This group item has no panel of its own; its factory returns null and only
@@ -58,8 +58,8 @@ namespace Renrano.UI.Dialog
                     var symbol = new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_Symbol, LM.GetResource( LM.String.SymbolPanel_Symbol_Header), () => null);
                     // The four package types share one panel class and differ only in the resource
                     // key passed in, which selects the symbol type being edited.
-                    symbol.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_SMD, LM.GetResource( LM.String.MJ_SMD), () => new DataSymbolSMDSettingsPanel(_ipcEnvironment, LM.String.MJ_SMD), DataSymbolSMDSettingsPanel.TargetElements_static_type(LM.String.MJ_SMD)));
-                    symbol.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_BGA, LM.GetResource( LM.String.MJ_BGA), () => new DataSymbolSMDSettingsPanel(_ipcEnvironment, LM.String.MJ_BGA), DataSymbolSMDSettingsPanel.TargetElements_static_type(LM.String.MJ_BGA)));
+                    symbol.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DataSymbolSMDSettings, LM.GetResource( LM.String.MJ_SMD), () => new DataSymbolSMDSettingsPanel(_ipcEnvironment, LM.String.MJ_SMD), DataSymbolSMDSettingsPanel.TargetElements_static_type(LM.String.MJ_SMD)));
+                    symbol.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DataSymbolBGA, LM.GetResource( LM.String.MJ_BGA), () => new DataSymbolSMDSettingsPanel(_ipcEnvironment, LM.String.MJ_BGA), DataSymbolSMDSettingsPanel.TargetElements_static_type(LM.String.MJ_BGA)));
                     symbol.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_LGA, LM.GetResource( LM.String.MJ_LGA), () => new DataSymbolSMDSettingsPanel(_ipcEnvironment, LM.String.MJ_LGA), DataSymbolSMDSettingsPanel.TargetElements_static_type(LM.String.MJ_LGA)));
                     symbol.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.EditDataSymbolEnvironment_CGA, LM.GetResource( LM.String.MJ_CGA), () => new DataSymbolSMDSettingsPanel(_ipcEnvironment, LM.String.MJ_CGA), DataSymbolSMDSettingsPanel.TargetElements_static_type(LM.String.MJ_CGA)));
 

@@ -23,7 +23,7 @@ namespace Renrano.UI.Dialog
         /// <summary>
         /// Opens on the schematic colour page by default.
         /// </summary>
-        public DeviceBlockSettingDialog(IDataCore window) : this(window, AbstractSettingDialog_SettingType.EditSchematicColor)
+        public DeviceBlockSettingDialog(IDataCore window) : this(window, AbstractSettingDialog_SettingType.DefaultColor)
         {
 
         }
@@ -56,25 +56,25 @@ namespace Renrano.UI.Dialog
                 // constructed.
                 var project = _Window.ParentProject;
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.ProjectDesignSettings, LM.GetResource(LM.String.ProjectDesignSettingView_DialogName),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.ProjectDesign, LM.GetResource(LM.String.ProjectDesignSettingView_DialogName),
                    () => new ProjectDesignSettingPanel(project.ParentWindow, _projectEnvironment), ProjectDesignSettingPanel.TargetElements_static));
 
                 // The false argument is passed through to the colour panel unchanged; the other
                 // schematic panels are given the Schematic edit type.
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicColor, LM.GetResource(LM.String.Item_Color),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.DefaultColor, LM.GetResource(LM.String.Item_Color),
                     () => new ColorSettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic, false), ColorSettingPanel.TargetElements_static));
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicLayerPriority, LM.GetResource(LM.String.Item_DrawPriority),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.SchematicDrawPriority, LM.GetResource(LM.String.Item_DrawPriority),
                   () => new SchematicDrawPrioritySettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic), SchematicDrawPrioritySettingPanel.TargetElements_static));
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicMode, LM.GetResource(LM.String.Item_EditMode),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.Mode, LM.GetResource(LM.String.Item_EditMode),
                  () => new SchematicModeSettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic), SchematicModeSettingPanel.TargetElements_static));
 
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditSchematicGrid, LM.GetResource(LM.String.Item_GridSetting),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.Grid, LM.GetResource(LM.String.Item_GridSetting),
                 () => new SchematicGridSettingPanel(project.ParentWindow, _schEnvironment, Type.EditType.Schematic), SchematicGridSettingPanel.TargetElements_static));
 
                 // The memo panel edits the project environment, not the schematic one.
-                result.Add(new SettingItem(AbstractSettingDialog_SettingType.EditProjectMemo, LM.GetResource(LM.String.MemoLayer_DialogName),
+                result.Add(new SettingItem(AbstractSettingDialog_SettingType.Memo, LM.GetResource(LM.String.MemoLayer_DialogName),
                 () => new MemoLayerSettingPanel(project.ParentWindow, _projectEnvironment), MemoLayerSettingPanel.TargetElements_static));
 
                 return result;

@@ -33,7 +33,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public void SelectedNetClass()
         {
-            SelectPanel(AbstractSettingDialog_SettingType.NetClassRule);
+            SelectPanel(AbstractSettingDialog_SettingType.NetClass);
         }
 
         #endregion
@@ -196,7 +196,7 @@ namespace Renrano.UI.Dialog
                 // no page of their own.
                 SettingItem netClassItem = new SettingItem(AbstractSettingDialog_SettingType.NetClassSetting, LM.GetResource(LM.String.NetClass), () => null);
 
-                netClassItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.NetClassRule, LM.GetResource(LM.String.NetClassRule), () =>
+                netClassItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.NetClass, LM.GetResource(LM.String.NetClassRule), () =>
                 {
                     // The factory captures the "items" list that is still being filled below; by
                     // the time the panel is created, the list holds the whole tree for this board,
@@ -204,8 +204,8 @@ namespace Renrano.UI.Dialog
                     return new NetClassSettingPanel(pcb, _netClassViewModel, items);
                 }, NetClassSettingPanel.TargetElements_static));
 
-                netClassItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.JumperSetting, LM.GetResource(LM.String.Jumper), () => { return new JumperSettingPanel(pcb); }, JumperSettingPanel.TargetElements_static));
-                netClassItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.TestLandSetting, LM.GetResource(LM.String.TestLand), () => { return new TestLandSettingPanel(pcb); }, TestLandSettingPanel.TargetElements_static));
+                netClassItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Jumper, LM.GetResource(LM.String.Jumper), () => { return new JumperSettingPanel(pcb); }, JumperSettingPanel.TargetElements_static));
+                netClassItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.TestLand, LM.GetResource(LM.String.TestLand), () => { return new TestLandSettingPanel(pcb); }, TestLandSettingPanel.TargetElements_static));
 
                 items.Add(netClassItem);
 
@@ -213,51 +213,51 @@ namespace Renrano.UI.Dialog
 
                 SettingItem pcbDesignItem = new SettingItem(AbstractSettingDialog_SettingType.PCBDesignRuleSetting, LM.GetResource(LM.String.PcbDesignRule), () => null);
                 items.Add(pcbDesignItem);
-                pcbDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DRCRuleSetting, LM.GetResource(LM.String.Drc), () =>
+                pcbDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRC, LM.GetResource(LM.String.Drc), () =>
                  {
                      return new DRCSettingPanel(pcb);
                  }, DRCSettingPanel.TargetElements_static));
 
                 SettingItem routeItem = new SettingItem(AbstractSettingDialog_SettingType.PCBRouteRuleSetting, LM.GetResource(LM.String.RouteRule), () => null);
                 pcbDesignItem.Items.Add(routeItem);
-                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.RouteSetting, LM.GetResource(LM.String.Route), () => new RouteSettingPanel(pcb, _routeViewModel), RouteSettingPanel.TargetElements_static));//route
+                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBRoute, LM.GetResource(LM.String.Route), () => new RouteSettingPanel(pcb, _routeViewModel), RouteSettingPanel.TargetElements_static));//route
                 // The trailing "isCommunity" argument marks pages limited in the community
                 // edition; here route length and differential pair.
-                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.RouteLengthSetting, LM.GetResource(LM.String.RouteLength), () => new RouteLengthSettingPanel(pcb, _routeLengthViewModel), RouteLengthSettingPanel.TargetElements_static, isCommunity));
-                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DifferentialPairSetting, LM.GetResource(LM.String.DifferentialPair), () => new DifferentialPairSettingPanel(pcb), DifferentialPairSettingPanel.TargetElements_static, isCommunity));
-                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.TearDropSetting, LM.GetResource(LM.String.TearDrop), () => new TearDropSettingPanel(pcb, _tearDropViewModel), TearDropSettingPanel.TargetElements_static));
+                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBRouteLength, LM.GetResource(LM.String.RouteLength), () => new RouteLengthSettingPanel(pcb, _routeLengthViewModel), RouteLengthSettingPanel.TargetElements_static, isCommunity));
+                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDifferentialPair, LM.GetResource(LM.String.DifferentialPair), () => new DifferentialPairSettingPanel(pcb), DifferentialPairSettingPanel.TargetElements_static, isCommunity));
+                routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCTearDrop, LM.GetResource(LM.String.TearDrop), () => new TearDropSettingPanel(pcb, _tearDropViewModel), TearDropSettingPanel.TargetElements_static));
 
                 SettingItem electricItem = new SettingItem(AbstractSettingDialog_SettingType.PCBElectricRuleSetting, LM.GetResource(LM.String.ElectricRule), () => null);
                 pcbDesignItem.Items.Add(electricItem);
-                electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ElectricalClearanceSetting, LM.GetResource(LM.String.ElectricalClearance), () => new ElectricalClearanceSettingPanel(pcb, _electricViewModel), ElectricalClearanceSettingPanel.TargetElements_static));
-                electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.SameNetClearanceSetting, LM.GetResource(LM.String.SameNetClearance), () => new SameNetClearanceSettingPanel(pcb), SameNetClearanceSettingPanel.TargetElements_static));
-                electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.LibraryClearanceSetting, LM.GetResource(LM.String.LibraryClearance), () => new LibraryClearanceSettingPanel(pcb), LibraryClearanceSettingPanel.TargetElements_static));
+                electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDiffrentNetClearance, LM.GetResource(LM.String.ElectricalClearance), () => new ElectricalClearanceSettingPanel(pcb, _electricViewModel), ElectricalClearanceSettingPanel.TargetElements_static));
+                electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBSameNetClearance, LM.GetResource(LM.String.SameNetClearance), () => new SameNetClearanceSettingPanel(pcb), SameNetClearanceSettingPanel.TargetElements_static));
+                electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCLibraryClearance, LM.GetResource(LM.String.LibraryClearance), () => new LibraryClearanceSettingPanel(pcb), LibraryClearanceSettingPanel.TargetElements_static));
 
                 SettingItem topologyItem = new SettingItem(AbstractSettingDialog_SettingType.PCBTopologyRuleSetting, LM.GetResource(LM.String.TopologyRule), () => null);
                 pcbDesignItem.Items.Add(topologyItem);
-                topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PadOnViaClearanceSetting, LM.GetResource(LM.String.PadOnVia), () => new PadOnViaSettingPanel(pcb), PadOnViaSettingPanel.TargetElements_static));
-                topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.CopperConnectSetting, LM.GetResource(LM.String.CopperConnect), () => new CopperConnectSettingPanel(pcb, _copperViewModel), CopperConnectSettingPanel.TargetElements_static));
-                topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.OtherDrcSetting, LM.GetResource(LM.String.OtherDrc), () => new OtherDrcSettingPanel(pcb), OtherDrcSettingPanel.TargetElements_static));
+                topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCPadOnVia, LM.GetResource(LM.String.PadOnVia), () => new PadOnViaSettingPanel(pcb), PadOnViaSettingPanel.TargetElements_static));
+                topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCCopperConnect, LM.GetResource(LM.String.CopperConnect), () => new CopperConnectSettingPanel(pcb, _copperViewModel), CopperConnectSettingPanel.TargetElements_static));
+                topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCOther, LM.GetResource(LM.String.OtherDrc), () => new OtherDrcSettingPanel(pcb), OtherDrcSettingPanel.TargetElements_static));
 
                 SettingItem otherItem = new SettingItem(AbstractSettingDialog_SettingType.PCBOtherRuleSetting, LM.GetResource(LM.String.OtherRule), () => null);
                 pcbDesignItem.Items.Add(otherItem);
-                otherItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.RouteRestrictedAreaSetting, LM.GetResource(LM.String.RouteRestrictedArea), () => new RouteRestrictedAreaSettingPanel(pcb), RouteRestrictedAreaSettingPanel.TargetElements_static));
+                otherItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCRestrictedArea, LM.GetResource(LM.String.RouteRestrictedArea), () => new RouteRestrictedAreaSettingPanel(pcb), RouteRestrictedAreaSettingPanel.TargetElements_static));
 
                 // The output-design group passes no target elements and is itself limited in the
                 // community edition, as are all five of its child pages.
                 SettingItem outputDesignItem = new SettingItem(AbstractSettingDialog_SettingType.PCBOutputDesignRuleSetting, LM.GetResource(LM.String.OutputDesignRule), () => null, null, isCommunity);
-                outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.MRCSetting, LM.GetResource(LM.String.Mrc), () => new MRCSettingPanel(pcb), MRCSettingPanel.TargetElements_static, isCommunity));
-                outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ManufacturingClearanceSetting, LM.GetResource(LM.String.ManufacturingClearance), () => new ManufacturingClearanceSettingPanel(pcb), ManufacturingClearanceSettingPanel.TargetElements_static, isCommunity));
+                outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBMRC, LM.GetResource(LM.String.Mrc), () => new MRCSettingPanel(pcb), MRCSettingPanel.TargetElements_static, isCommunity));
+                outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBMRCClearance, LM.GetResource(LM.String.ManufacturingClearance), () => new ManufacturingClearanceSettingPanel(pcb), ManufacturingClearanceSettingPanel.TargetElements_static, isCommunity));
                 outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ReferenceSetting, LM.GetResource(LM.String.Reference), () => new ReferenceSettingPanel(pcb), ReferenceSettingPanel.TargetElements_static, isCommunity));
                 outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.TextSetting, LM.GetResource(LM.String.Text), () => new TextSettingPanel(pcb), TextSettingPanel.TargetElements_static, isCommunity));
-                outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ResistMaskSetting, LM.GetResource(LM.String.ResistMask), () => new ResistMaskSettingPanel(pcb), ResistMaskSettingPanel.TargetElements_static, isCommunity));
+                outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBMRCResistMaskExistence, LM.GetResource(LM.String.ResistMask), () => new ResistMaskSettingPanel(pcb), ResistMaskSettingPanel.TargetElements_static, isCommunity));
 
                 items.Add(outputDesignItem);
 
                 //PCBのみ方向設定
                 if (category == CategoryEditType.PCB)
                 {
-                    items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDirectionSetting, LM.GetResource(LM.String.PcbDirection), () => new PCBDirectionSettingPanel(pcb), PCBDirectionSettingPanel.TargetElements_static));
+                    items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDirection, LM.GetResource(LM.String.PcbDirection), () => new PCBDirectionSettingPanel(pcb), PCBDirectionSettingPanel.TargetElements_static));
                 }
                 return items;
             });

@@ -61,42 +61,42 @@ namespace Renrano.UI.Dialog
                 {
                     new SystemSetting.SettingItem
                         (
-                            Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PartsDesignSetting,
+                            Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBDesign,
                             LM.GetResource(1089/*'部品デザイン'*/),
                             () => new SystemSetting.SettingPanel.PCBDesignSettingPanel(this._pcbDataCore, this._pcbDataCore.Environment, EditType),
                             SystemSetting.SettingPanel.PCBDesignSettingPanel.TargetElements_static
                         ),
                     new SystemSetting.SettingItem
                     (
-                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBLayerSetting,
+                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBLayer,
                        LM.GetResource(701/*'レイヤカラー'*/),
                        () => new SystemSetting.SettingPanel.PCBLayerSettingPanel(this._pcbDataCore, this._pcbDataCore.Environment, true),
                        SystemSetting.SettingPanel.PCBLayerSettingPanel.TargetElements_static
                     ),
                     new SystemSetting.SettingItem
                     (
-                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBOpacitySetting,
+                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBOpacity,
                        LM.GetResource(1074/*'不透明度'*/),
                        () => new SystemSetting.SettingPanel.PCBOpacitySettingPanel(this._pcbDataCore),
                        SystemSetting.SettingPanel.PCBOpacitySettingPanel.TargetElements_static
                     ),
                     new SystemSetting.SettingItem
                     (
-                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBVisibleLayerSetting,
+                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBVisibleLayer,
                        LM.GetResource(705/*'レイヤ表示'*/),
                        () => new SystemSetting.SettingPanel.PCBVisibleLayerSettingPanel(this._pcbDataCore, this._pcbDataCore.Environment),
                        SystemSetting.SettingPanel.PCBVisibleLayerSettingPanel.TargetElements_static
                     ),
                     new SystemSetting.SettingItem
                     (
-                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.ModeSetting,
+                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Mode,
                        LM.GetResource(585/*'モード'*/),
                        () => new SystemSetting.SettingPanel.PCBModeSettingPanel(this._pcbDataCore.ParentWindow, this._pcbDataCore.Environment, EditType),
                        SystemSetting.SettingPanel.PCBModeSettingPanel.TargetElements_static
                     ),
                     new SystemSetting.SettingItem
                     (
-                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBGridSetting,
+                       Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBGrid,
                        LM.GetResource(467/*'グリッド'*/),
                        () => new SystemSetting.SettingPanel.PCBGridSettingPanel(this._pcbDataCore, this._pcbDataCore.Environment),
                        SystemSetting.SettingPanel.PCBGridSettingPanel.TargetElements_static
@@ -113,7 +113,7 @@ namespace Renrano.UI.Dialog
                        {
                           new SystemSetting.SettingItem
                           (
-                             Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBPrintSetting,
+                             Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBPrint,
                              LM.GetResource(1071/*'印刷設定'*/),
                              () => new SystemSetting.SettingPanel.PCBPrintSettingPanel(this._pcbDataCore),
                              SystemSetting.SettingPanel.PCBPrintSettingPanel.TargetElements_static

@@ -57,28 +57,28 @@ namespace Renrano.UI.Dialog
                 {
                     new SystemSetting.SettingItem
                        (
-                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.SchematicColorSetting,
+                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.DefaultColor,
                           LM.GetResource(89/*'カラー'*/),
                           () => new SystemSetting.SettingPanel.ColorSettingPanel(this._dataCore.ParentWindow, this._schEnvironment, EditType, false),
                           ColorSettingPanel.TargetElements_static
                        ),
                     new SystemSetting.SettingItem
                        (
-                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.SchematicDrawPrioritySetting,
+                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.SchematicDrawPriority,
                           LM.GetResource(1047/*'描画プライオリティ'*/),
                           () => new SystemSetting.SettingPanel.SchematicDrawPrioritySettingPanel(this._dataCore.ParentWindow, this._schEnvironment, EditType),
                           SystemSetting.SettingPanel.SchematicDrawPrioritySettingPanel.TargetElements_static
                        ),
                     new SystemSetting.SettingItem
                        (
-                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.ModeSetting,
+                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Mode,
                           LM.GetResource(585/*'モード'*/),
                           () => new SystemSetting.SettingPanel.SchematicModeSettingPanel(this._dataCore.ParentWindow, this._schEnvironment, EditType),
                           SystemSetting.SettingPanel.SchematicModeSettingPanel.TargetElements_static
                        ),
                     new SystemSetting.SettingItem
                        (
-                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.SchematicGridSetting,
+                          Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Grid,
                           LM.GetResource(467/*'グリッド'*/),
                           () => new SystemSetting.SettingPanel.SchematicGridSettingPanel(this._dataCore.ParentWindow, this._schEnvironment, EditType),
                           SystemSetting.SettingPanel.SchematicGridSettingPanel.TargetElements_static

@@ -299,7 +299,7 @@ namespace Renrano.UI.Dialog
                 }
                 // The selected colour is read from the shared dialog instance only after the
                 // dialog returns true; a cancelled dialog leaves every item unchanged.
-                if (ColorSelectDialog.DoShowDialog(_core, Interface.UI.Dialog.Type.ColorSelectDialog_PaletteType.Net) == true)
+                if (ColorSelectDialog.DoShowDialog(_core, Interface.UI.Dialog.Type.ColorSelectDialog_PaletteType.NetColor) == true)
                 {
                     var col = ColorSelectDialog.GetInstance(_core).GetSelectedColor();
                     foreach (NetNodeViewModel item in ctlNetList.SelectedItems.OfType<NetNodeViewModel>())
@@ -317,7 +317,7 @@ namespace Renrano.UI.Dialog
                     return;
                 }
 
-                if (ColorSelectDialog.DoShowDialog(_core, Interface.UI.Dialog.Type.ColorSelectDialog_PaletteType.Net) != true)
+                if (ColorSelectDialog.DoShowDialog(_core, Interface.UI.Dialog.Type.ColorSelectDialog_PaletteType.NetColor) != true)
                 {
                     return;
                 }

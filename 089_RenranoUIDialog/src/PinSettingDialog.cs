@@ -39,8 +39,8 @@ namespace Renrano.UI.Dialog{
 			// Panels are built lazily through factories, so only the pages the user opens get
 			// constructed.
 			return new CategoryItem(CategoryItem.CategoryEditType.Pin,EditType.ToString(),null,()=>new List<SettingItem> {
-				new SettingItem(AbstractSettingDialog_SettingType.Color,LM.GetResource(LM.String.Color),()=>new ColorSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType,false),ColorSettingPanel.TargetElements_static),
-				new SettingItem(AbstractSettingDialog_SettingType.DrawPriority,LM.GetResource(LM.String.DrawPriority),()=>new SchematicDrawPrioritySettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicDrawPrioritySettingPanel.TargetElements_static),
+				new SettingItem(AbstractSettingDialog_SettingType.DefaultColor,LM.GetResource(LM.String.Color),()=>new ColorSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType,false),ColorSettingPanel.TargetElements_static),
+				new SettingItem(AbstractSettingDialog_SettingType.SchematicDrawPriority,LM.GetResource(LM.String.DrawPriority),()=>new SchematicDrawPrioritySettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicDrawPrioritySettingPanel.TargetElements_static),
 				new SettingItem(AbstractSettingDialog_SettingType.Mode,LM.GetResource(LM.String.Mode),()=>new SchematicModeSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicModeSettingPanel.TargetElements_static),
 				new SettingItem(AbstractSettingDialog_SettingType.Grid,LM.GetResource(LM.String.Grid),()=>new SchematicGridSettingPanel(_dataCore.ParentWindow,_schEnvironment,EditType),SchematicGridSettingPanel.TargetElements_static)
 			});

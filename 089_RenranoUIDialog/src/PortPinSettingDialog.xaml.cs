@@ -59,11 +59,11 @@ namespace Renrano.UI.Dialog
             return new(CategoryItem.CategoryEditType.PortPin, this.EditType.ToString(), null,
                 () => new()
                 {
-                    new SettingItem(AbstractSettingDialog_SettingType.BackgroundSetting, LM.GetResource(LM.String.Common_Settings_Setting033), 
+                    new SettingItem(AbstractSettingDialog_SettingType.DefaultColor, LM.GetResource(LM.String.Common_Settings_Setting033), 
                         () =>  new ColorSettingPanel(this._window.ParentWindow, this._schEnvironment, this.EditType, false), ColorSettingPanel.TargetElements_static),
-                    new SettingItem(AbstractSettingDialog_SettingType.DrawOrder, LM.GetResource(LM.String.Common_Settings_Setting001), 
+                    new SettingItem(AbstractSettingDialog_SettingType.SchematicDrawPriority, LM.GetResource(LM.String.Common_Settings_Setting001), 
                         () => new SchematicDrawPrioritySettingPanel(this._window.ParentWindow, this._schEnvironment, this.EditType), SchematicDrawPrioritySettingPanel.TargetElements_static),
-                    new SettingItem(AbstractSettingDialog_SettingType.SchematicMode, LM.GetResource(LM.String.Common_String0544),
+                    new SettingItem(AbstractSettingDialog_SettingType.Mode, LM.GetResource(LM.String.Common_String0544),
                         () => new SchematicModeSettingPanel(this._window.ParentWindow, this._schEnvironment, this.EditType), SchematicModeSettingPanel.TargetElements_static),
                     new SettingItem(AbstractSettingDialog_SettingType.Grid, LM.GetResource(LM.String.Common_String0287),
                         () =>  new SchematicGridSettingPanel(this._window.ParentWindow, this._schEnvironment, this.EditType), SchematicGridSettingPanel.TargetElements_static),

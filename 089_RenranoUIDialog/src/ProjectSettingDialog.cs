@@ -198,14 +198,14 @@ namespace Renrano.UI.Dialog
 
             var items = new List<SettingItem>()
             {
-                new SettingItem(AbstractSettingDialog_SettingType.FrameSetting, LM.GetResource(LM.String.Need1057This_SystemSettingDialog_SettingItem_EditElementSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.Frame, LM.GetResource(LM.String.Need1057This_SystemSettingDialog_SettingItem_EditElementSetting),
                                 () => new FrameSettingPanel(_project),
                                 FrameSettingPanel.TargetElements_static),
                 new SettingItem(AbstractSettingDialog_SettingType.Batch, LM.GetResource(LM.String.Need50_SystemSettingDialog_SettingItem_SystemSetting_Batch),
                                 () => new BatchSettingV2(this, _project, fit_batch_print_v2),
                                 BatchSettingV2.TargetElements_static,
                                 fit_batch_print_v2),
-                new SettingItem(AbstractSettingDialog_SettingType.BatchPrint, LM.GetResource(LM.String.Need49_SystemSettingDialog_SettingItem_SystemSetting_BatchPrintSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.PrintBatch, LM.GetResource(LM.String.Need49_SystemSettingDialog_SettingItem_SystemSetting_BatchPrintSetting),
                                 () => new BatchPrintSettingPanel2(this, _project),
                                 BatchPrintSettingPanel2.TargetElements_static,
                                 is_community),
@@ -223,7 +223,7 @@ namespace Renrano.UI.Dialog
 
             // The child page gets the same last-argument flag as its group, so the two always
             // agree.
-            useParts.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.UseParts, LM.GetResource(LM.String.Need461),
+            useParts.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.FRCUseOFUnauthorizedParts, LM.GetResource(LM.String.Need461),
                                                () => new UseOFUnauthorizedPartsPanel(_projectEnvironment),
                                                UseOFUnauthorizedPartsPanel.FRCCheckTypesStatic.Formats("audit-setting-partly"),
                                                !use_ccm2_io));
@@ -240,10 +240,10 @@ namespace Renrano.UI.Dialog
                 new SettingItem(AbstractSettingDialog_SettingType.ProjectDesign, LM.GetResource(LM.String.Need1089This_SystemSettingDialog_SettingItem_ProjectSetting),
                                 () => new ProjectDesignSettingPanel(_project.ParentWindow, _project.ProjectEnvironment),
                                 ProjectDesignSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.Color, LM.GetResource(LM.String.Need89This_SystemSettingDialog_SettingItem_ColorSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.DefaultColor, LM.GetResource(LM.String.Need89This_SystemSettingDialog_SettingItem_ColorSetting),
                                 () => new ColorSettingPanel(_project.ParentWindow, _project.SchematicEnvironment, EditType.Schematic, false),
                                 ColorSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.MemoLayer, LM.GetResource(LM.String.Need554This_SystemSettingDialog_SettingItem_MemoLayerSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.Memo, LM.GetResource(LM.String.Need554This_SystemSettingDialog_SettingItem_MemoLayerSetting),
                                 () => new MemoLayerSettingPanel(_project.ParentWindow, _project),
                                 MemoLayerSettingPanel.TargetElements_static),
                 new SettingItem(AbstractSettingDialog_SettingType.SchematicDrawPriority, LM.GetResource(LM.String.Need1047_SystemSettingDialog_SettingItem_SchematicDrawPriority_SettingPanel_SetTitle),
@@ -258,10 +258,10 @@ namespace Renrano.UI.Dialog
                 new SettingItem(AbstractSettingDialog_SettingType.EditableBom, LM.GetResource(LM.String.Need332_SystemSettingDialog_SettingItem_EditableBomSetting),
                                 () => new EditableBomSettingPanel(_project.ParentWindow, _project.ProjectEnvironment.EditableBomSetting, _project.ProjectPath, Renrano.Type.EditType.Bom),
                                 EditableBomSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.DisplayAttribute, LM.GetResource(LM.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
+                new SettingItem(AbstractSettingDialog_SettingType.DisplayAttributeSetting, LM.GetResource(LM.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
                                 () => new DisplayAttributeSettingPanel(_project.ProjectEnvironment.DisplayAttributeSetting, true, _project.ProjectPath),
                                 DisplayAttributeSettingPanel.TargetElements_static, is_community),
-                new SettingItem(AbstractSettingDialog_SettingType.ConditionalAttributeUpdate, LM.GetResource(LM.String.Need96This_SystemSettingDialog_SettingItem_Text_ConditionalAttributeUpdateSettingPanel),
+                new SettingItem(AbstractSettingDialog_SettingType.ConditionalAttributeUpdateSetting, LM.GetResource(LM.String.Need96This_SystemSettingDialog_SettingItem_Text_ConditionalAttributeUpdateSettingPanel),
                                 () => new ConditionalAttributeUpdateSettingPanel(_project.ProjectEnvironment.ConditionalAttributeUpdateSetting),
                                 ConditionalAttributeUpdateSettingPanel.TargetElements_static, is_community)
             };
@@ -305,17 +305,17 @@ namespace Renrano.UI.Dialog
                                        null);
             // The first three DRC children build their target list from the string at table entry
             // 129320, not from TargetElements_static.
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Duplication, LM.GetResource(LM.String.Need422This_SystemSettingDialog_SettingItem_GeneralErrorSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.SOLDAFENDuplication, LM.GetResource(LM.String.Need422This_SystemSettingDialog_SettingItem_GeneralErrorSetting),
                                            () => new DuplicationSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), DuplicationSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320))));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Inconsistent, LM.GetResource(LM.String.Need419This_SystemSettingDialog_SettingItem_InconsistentSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.SOLDAFENInconsistent, LM.GetResource(LM.String.Need419This_SystemSettingDialog_SettingItem_InconsistentSetting),
                                            () => new InconsistentSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), InconsistentSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320))));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Undefined, LM.GetResource(LM.String.Need421This_SystemSettingDialog_SettingItem_UndefinedSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.SOLDAFENUndefined, LM.GetResource(LM.String.Need421This_SystemSettingDialog_SettingItem_UndefinedSetting),
                                            () => new UndefinedSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), UndefinedSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320))));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PIN_MATRIX_SETTING, LM.GetResource(LM.String.Need423This_SystemSettingDialog_SettingItem_PinMatrixSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PinMatrix, LM.GetResource(LM.String.Need423This_SystemSettingDialog_SettingItem_PinMatrixSetting),
                                            () => new PinMatrixSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), PinMatrixSettingPanel.TargetElements_static));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ALLOWABLE_VOLTAGE_SETTING, LM.GetResource(LM.String.Need416This_SystemSettingDialog_SettingItem_AllowableVoltageSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.AllowableVoltage, LM.GetResource(LM.String.Need416This_SystemSettingDialog_SettingItem_AllowableVoltageSetting),
                                            () => new AllowableVoltageSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), AllowableVoltageSettingPanel.TargetElements_static));
-            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.BUS_RULE_SETTING, LM.GetResource(LM.String.Need418This_SystemSettingDialog_SettingItem_BusRuleSetting),
+            rule.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.BusRuleSetting, LM.GetResource(LM.String.Need418This_SystemSettingDialog_SettingItem_BusRuleSetting),
                                            () => new BusRuleSettingPanel(_project.ParentWindow, _project, _project.ProjectEnvironment), BusRuleSettingPanel.TargetElements_static));
             items.Add(rule);
 
@@ -328,16 +328,16 @@ namespace Renrano.UI.Dialog
             //享日笈
             schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Library, LM.GetResource(LM.String.Need514This_SystemSettingDialog_SettingItem_LibrarySetting),
                                                           () => new LibrarySettingPanel(_project.ParentWindow, _project.ProjectEnvironment, _project.SchematicEnvironment.Unit), LibrarySettingPanel.RCNameTypes_static.Formats("drcpcb"), is_community));
-            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Clearance, LM.GetResource(LM.String.Need83),
+            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DRCClearance, LM.GetResource(LM.String.Need83),
                                                           () => new ClearanceSettingPanel(_project.ParentWindow, _project.ProjectEnvironment, _project.SchematicEnvironment.Unit), ClearanceSettingPanel.RCNameTypes_static.Formats("drcpcb"), is_community));
-            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.Distance, LM.GetResource(LM.String.Need291This_SystemSettingDialog_SbuSettingItem_SensitivitySetting),
+            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DRCDistance, LM.GetResource(LM.String.Need291This_SystemSettingDialog_SbuSettingItem_SensitivitySetting),
                                                           () => new DistanceSettingPanel(_project.ParentWindow, _project.ProjectEnvironment, _project.SchematicEnvironment.Unit), DistanceSettingPanel.RCNameTypes_static.Formats("drcpcb"), is_community));
-            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DrcPcbDirection, LM.GetResource(LM.String.Need680),
+            schematicRuleDrcPcb.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.DRCPCBDirection, LM.GetResource(LM.String.Need680),
                                                           () => new DRCPCBDirectionSettingPanel(_project.ParentWindow, _project.ProjectEnvironment), DRCPCBDirectionSettingPanel.RCNameTypes_static.Formats(StringTable.GetString(129320)), is_community));
             items.Add(schematicRuleDrcPcb);
 
             //PCB源報
-            items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDefineInfo, LM.GetResource(LM.String.Need1069This_SystemSetting_SettingItme_PCBProfileInfo),
+            items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDirection, LM.GetResource(LM.String.Need1069This_SystemSetting_SettingItme_PCBProfileInfo),
                                       () => new PCBDirectionSettingPanel(_project), PCBDirectionSettingPanel.TargetElements_static));
             return items;
         }
@@ -399,7 +399,7 @@ namespace Renrano.UI.Dialog
                                           EditableBomSettingPanel.TargetElements_static));
             }
 
-            items.Add(new SettingItem(AbstractSettingDialog_SettingType.DisplayAttribute, LM.GetResource(LM.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
+            items.Add(new SettingItem(AbstractSettingDialog_SettingType.DisplayAttributeSetting, LM.GetResource(LM.String.Need45This_SystemSettingDialog_SettingItem_DisplayAttributeSetting),
                                       () => new DisplayAttributeSettingPanel(pcb.Environment.DisplayAttributeSetting, false, pcb.DocumentPath),
                                       DisplayAttributeSettingPanel.TargetElements_static, is_community));
 

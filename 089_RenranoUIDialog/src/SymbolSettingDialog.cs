@@ -21,7 +21,7 @@ namespace Renrano.UI.Dialog
 		/// <summary>
 		/// Opens on the colour page unless the caller asks for another.
 		/// </summary>
-		public SymbolSettingDialog(IDataCore window) : this(window, AbstractSettingDialog_SettingType.Symbol_Color)
+		public SymbolSettingDialog(IDataCore window) : this(window, AbstractSettingDialog_SettingType.DefaultColor)
 		{
 		}
 
@@ -51,22 +51,22 @@ namespace Renrano.UI.Dialog
 			return new CategoryItem(CategoryItem.CategoryEditType.Symbol, EditType.ToString(), null, () => new List<SettingItem>()
 			{
 				new SettingItem(
-					AbstractSettingDialog_SettingType.Symbol_Color,
+					AbstractSettingDialog_SettingType.DefaultColor,
 					LM.GetResource(LM.String.色の設定),
 					() => new SystemSetting.SettingPanel.ColorSettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType, false),
 					ColorSettingPanel.TargetElements_static),
 				new SettingItem(
-					AbstractSettingDialog_SettingType.Symbol_Priority,
+					AbstractSettingDialog_SettingType.SchematicDrawPriority,
 					LM.GetResource(LM.String.オブジェクト優先順位の設定),
 					() => new SystemSetting.SettingPanel.SchematicDrawPrioritySettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType),
 					SchematicDrawPrioritySettingPanel.TargetElements_static),
 				new SettingItem(
-					AbstractSettingDialog_SettingType.Symbol_Mode,
+					AbstractSettingDialog_SettingType.Mode,
 					LM.GetResource(LM.String.表示モードの設定),
 					() => new SystemSetting.SettingPanel.SchematicModeSettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType),
 					SchematicModeSettingPanel.TargetElements_static),
 				new SettingItem(
-					AbstractSettingDialog_SettingType.Symbol_Grid,
+					AbstractSettingDialog_SettingType.Grid,
 					LM.GetResource(LM.String.グリッド表示の設定),
 					() => new SystemSetting.SettingPanel.SchematicGridSettingPanel(this.window.ParentWindow, _schEnvironment, this.EditType),
 					SchematicGridSettingPanel.TargetElements_static),

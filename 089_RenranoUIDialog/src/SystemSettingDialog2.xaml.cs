@@ -8,7 +8,6 @@ using Renrano.Utility.Extension;
 using System.Reactive.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using ToolTip = Renrano.Resources.ToolTip;
 
 namespace Renrano.UI.Dialog
 {
@@ -25,6 +24,6 @@ namespace Renrano.UI.Dialog
         /// <summary>
         //     インスタンスの初期化
         /// </summary>
-        public SystemSettingDialog2(Interface.UI.Window.IRenranoWindow window, AbstractSettingDialog_SettingType startUpViewType) : base(window, AbstractSettingDialog_StartupType.SystemSetting.ToString(), startUpViewType) { }
+        public SystemSettingDialog2(Interface.UI.Window.IRenranoWindow window, AbstractSettingDialog_SettingType startUpViewType) : base(window, AbstractSettingDialog_StartupType.System.ToString(), startUpViewType) { }
     }
 }

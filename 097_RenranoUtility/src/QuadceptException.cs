@@ -15,7 +15,7 @@ namespace Renrano.Utility
         /// <summary>
         /// The base returns null. Some subclasses override this with a color name.
         /// </summary>
-        public virtual string ForegroundColor { get { return null; } }
+        public override string ForegroundColor { get { return null; } }
         public virtual string BackgroundColor { get { return null; } }
 
         public QuadceptException()

@@ -86,3 +86,5 @@ namespace System.Windows { public class RoutedPropertyChangedEventArgs<T> : glob
 namespace System.Windows { public delegate void RoutedPropertyChangedEventHandler<T>(object sender, global::System.Windows.RoutedPropertyChangedEventArgs<T> e); }
 namespace System.Windows { public class SizeChangedEventArgs : global::System.Windows.RoutedEventArgs { internal SizeChangedEventArgs() { } } }
 namespace System.Windows { public delegate void SizeChangedEventHandler(object sender, global::System.Windows.SizeChangedEventArgs e); }
+namespace System.Windows.Controls { public class CheckBox : global::System.Windows.Controls.Primitives.ToggleButton { public CheckBox() { } } }
+namespace System.Windows.Markup { public interface IStyleConnector { void Connect(int connectionId, object target); } }

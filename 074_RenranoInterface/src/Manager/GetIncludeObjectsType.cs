@@ -13,6 +13,8 @@ namespace Renrano.Interface.Manager
         Board = 4,
         CopperPour = 5,
         Normal = 6,
-        SubBoard = 7
+        SubBoard = 7,
+        // The vias a board's drill chart takes in (087 PCBDataCore).
+        ViaStack = 8
     }
 }

@@ -50,7 +50,12 @@ namespace Renrano.Interface.UI
             // of an open project changed.
             EnvironmentChanged,
             PartsChanged,
-            LayoutChanged
+            LayoutChanged,
+            // The design application (087) raises and handles these too: a project starts opening; the project list
+            // (ProjectEden) connected or lost its store.
+            BEGIN_OPENING_PROJECT,
+            ProjectEdenConnected,
+            ProjectEdenUnConnected
         }
     }
 }

@@ -26,13 +26,14 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Http;
 using Renrano.Utility;
 using Renrano.UI.Dialog;
+using Request = Renrano.Utility.Http.Request;
 
 namespace Renrano.DesignConverter
 {
     /// <summary>
     /// Interaction logic for App.xaml
     /// </summary>
-    public class App : Application, IMessageDialog, ISetableReadyForMessageDialog, IInputDialogFactory, IInputDuDialogFactory, Utility.Interface.IColorPickerDialogFactory, IMessageListDialogFactory
+    public class App : Application, IMessageDialog, ISetableReadyForMessageDialog, IInputDialogFactory, IInputDuDialogFactory, Renrano.Utility.Interface.IColorPickerDialogFactory, IMessageListDialogFactory
     {
         [STAThread]
         public static void Main()
@@ -134,7 +135,7 @@ namespace Renrano.DesignConverter
             try
             {
                 WebRequest.DefaultWebProxy = null;
-                using (var response = Rest.ApiCall(Rest.APIs.Ping))
+                using (var response = Rest.ApiCall(Rest.APIs.token_short))
                 {
                     // A null response or a 2xx status keeps the direct connection (DefaultWebProxy
                     // stays null). Any other status or an exception falls through and restores the
@@ -310,7 +311,7 @@ namespace Renrano.DesignConverter
 
         #region "IMessageDialog の実装を隠蔽"
 
-        MessageBoxResult IMessageDialog.Show(string messageBoxText, Utility.Dialog.MessageDialog.CaptionType caption, MessageBoxButton button, string option, KeyValuePair<string, string> linkMessage)
+        MessageBoxResult IMessageDialog.Show(string messageBoxText, Renrano.Utility.Dialog.MessageDialog.CaptionType caption, MessageBoxButton button, string option, KeyValuePair<string, string> linkMessage)
         {
             return Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(messageBoxText, caption, button, option, linkMessage);
         }
@@ -343,10 +344,10 @@ namespace Renrano.DesignConverter
 
         IInputDuDialog IInputDuDialogFactory.Create(string messageBoxText, string caption, long value, string unit, bool isMinusable)
         {
-            return new InputDuDialog(messageBoxText, caption, value, unit, isMinusable);
+            return new UI.Dialog.InputDuDialog(messageBoxText, caption, value, unit, isMinusable);
         }
 
-        IInputDialog IInputDialogFactory.Create(string messageBoxText, string caption, Utility.Dialog.InputDialog.CanDoOkType type){
+        IInputDialog IInputDialogFactory.Create(string messageBoxText, string caption, Renrano.Utility.Dialog.InputDialog.CanDoOkType type){
             return new UI.Dialog.InputDialog(messageBoxText, caption, type);
         }
 
@@ -355,11 +356,11 @@ namespace Renrano.DesignConverter
             return new UI.Dialog.InputDialog(messageBoxText, caption, input_validation);
         }
 
-        Utility.Interface.IColorPickerDialog Utility.Interface.IColorPickerDialogFactory.Create() {
+        Renrano.Utility.Interface.IColorPickerDialog Renrano.Utility.Interface.IColorPickerDialogFactory.Create() {
             return new Renrano.UI.Dialog.ColorPickerDialog();
         }
 
-        Utility.Interface.IColorPickerDialog Utility.Interface.IColorPickerDialogFactory.Create(int selectedIndex, uint defaultColor)
+        Renrano.Utility.Interface.IColorPickerDialog Renrano.Utility.Interface.IColorPickerDialogFactory.Create(int selectedIndex, uint defaultColor)
         {
             return new Renrano.UI.Dialog.ColorPickerDialog(selectedIndex, defaultColor);
         }
@@ -370,12 +371,12 @@ namespace Renrano.DesignConverter
             return new UI.Dialog.MessageListDialog();
         }
 
-        IMessageListDialog IMessageListDialogFactory.Create(Utility.Dialog.MessageListDialog.ButtonType buttontype)
+        IMessageListDialog IMessageListDialogFactory.Create(Renrano.Utility.Dialog.MessageListDialog.ButtonType buttontype)
         {
             return new UI.Dialog.MessageListDialog(buttontype);
         }
 
-        IMessageListDialog IMessageListDialogFactory.Create(Utility.Dialog.MessageListDialog.ButtonType buttontype, Renrano.Type.MessageCaptionType captiontype)
+        IMessageListDialog IMessageListDialogFactory.Create(Renrano.Utility.Dialog.MessageListDialog.ButtonType buttontype, Renrano.Type.MessageCaptionType captiontype)
         {
             return new UI.Dialog.MessageListDialog(buttontype, captiontype);
         }

@@ -255,7 +255,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         return;
                     }
                     break;
-                case Parts.Header.Spatials.CCM2_Parts:
+                case Parts.Header.Spatials.ccm:
                     break;
                 default:
                     return;

@@ -950,7 +950,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         private (IPartsIO io, PartsBase[] headers) _get_upload_parts_headers()
         {
-            using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateUploadPartsDialog(Parts.Header.SubTypes.PARTS))
+            using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateUploadPartsDialog(Parts.Header.SubTypes.Parts))
             {
                 dialog.SelectionMode = System.Windows.Controls.SelectionMode.Extended;
                 if (dialog.ShowDialog().GetValueOrDefault())

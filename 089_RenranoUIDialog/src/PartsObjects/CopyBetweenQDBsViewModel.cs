@@ -174,7 +174,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 // Both panes share one header, so they start with the same spatial type and
                 // subtype.
-                var header_objs = new Header_objs(Header.Spatials.二次元, Header.SubTypes.部品データ);
+                var header_objs = new Header_objs(Header.Spatials._2D, Header.SubTypes.libraries);
                 {
                     var searchimpl = new SearchImpl()
                     {
@@ -206,7 +206,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     searchimpl.UsePreview = true;
                     // The subtype is forced back to parts data after LoadImpl, so the theirs pane
                     // only targets two-dimensional parts.
-                    searchimpl.SubType = Header.SubTypes.部品データ; //2次元部品のみ対象とする
+                    searchimpl.SubType = Header.SubTypes.libraries; //2次元部品のみ対象とする
                     searchimpl.SelectionMode = System.Windows.Controls.SelectionMode.Extended; //ツリーパーツのアイテム複数選択可
                     searchimpl.SetParent(vm);
                     vm.TheirsSearchImpl.SearchImpls.Add(searchimpl);
@@ -282,9 +282,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // back to the ours pane's value.
                 our_selected_search_impl.SelectedSearchType = cache.GetMetaValue(StringTable.GetString(228511)).OrDefault(OursSearchImpl.SelectedSearchImpl.SelectedSearchType);
                 // A missing or unreadable subtype falls back to two-dimensional parts data.
-                OursSearchImpl.SelectedSearchImpl.SubType = cache.GetMetaValue(StringTable.GetString(228519)).OrDefault(Header.SubTypes.部品データ);
+                OursSearchImpl.SelectedSearchImpl.SubType = cache.GetMetaValue(StringTable.GetString(228519)).OrDefault(Header.SubTypes.libraries);
                 TheirsSearchImpl.SelectedSearchImpl.SelectedSearchType = cache.GetMetaValue(StringTable.GetString(228536)).OrDefault(OursSearchImpl.SelectedSearchImpl.SelectedSearchType);
-                TheirsSearchImpl.SelectedSearchImpl.SubType = cache.GetMetaValue(StringTable.GetString(228574)).OrDefault(Header.SubTypes.部品データ);
+                TheirsSearchImpl.SelectedSearchImpl.SubType = cache.GetMetaValue(StringTable.GetString(228574)).OrDefault(Header.SubTypes.libraries);
                 OursSearchImpl.SelectedSearchImpl.Directory.RestoreUI(cache, StringTable.GetString(228561));
                 TheirsSearchImpl.SelectedSearchImpl.Directory.RestoreUI(cache, StringTable.GetString(228587));
                 OursSearchImpl.LoadUI();

@@ -70,7 +70,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeSymbol))
                         {
-                            search_impl.SelectedSearchType = SubTypes.ElectronicSymbol.ToString();
+                            search_impl.SelectedSearchType = SubTypes.symbols.ToString();
                         }
                         else if (SelectedSubject2 == System.Renrano_.Message(System.LM.String.ObjectTypeCarton))
                         {

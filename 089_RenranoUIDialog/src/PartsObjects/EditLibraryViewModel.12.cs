@@ -23,32 +23,32 @@ namespace Renrano.UI.Dialog.PartsObjects
 				{
 					case 0:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSffmDcOffset, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.DCOffset));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSffmDcOffset, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.DCOffset));
 						state = 1;
 						return true;
 					case 1:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSffmAmplitude, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.Amplitude));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSffmAmplitude, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.Amplitude));
 						state = 2;
 						return true;
 					case 2:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSffmCarrierFreq, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.CarrierFreq));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSffmCarrierFreq, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.CarrierFreq));
 						state = 3;
 						return true;
 					case 3:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSffmModulationIndex, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.ModulationIndex));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSffmModulationIndex, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.ModulationIndex));
 						state = 4;
 						return true;
 					case 4:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSffmSignalFreq, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.SignalFreq));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSffmSignalFreq, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.SignalFreq));
 						state = 5;
 						return true;
 					case 5:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSffmVisible, _to_spice_bool_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.Visible));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceVisibleCsSffm, _to_spice_bool_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSFFM.Visible));
 						state = 6;
 						return true;
 					case 6:
@@ -132,42 +132,42 @@ namespace Renrano.UI.Dialog.PartsObjects
 				{
 					case 0:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSineDcOffset, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.DCOffset));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSineDcOffset, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.DCOffset));
 						state = 1;
 						return true;
 					case 1:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSineAmplitude, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Amplitude));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSineAmplitude, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Amplitude));
 						state = 2;
 						return true;
 					case 2:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSineFreq, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Freq));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSineFreq, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Freq));
 						state = 3;
 						return true;
 					case 3:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSineTdelay, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Tdelay));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSineTdelay, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Tdelay));
 						state = 4;
 						return true;
 					case 4:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSineTheta, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Theta));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSineTheta, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Theta));
 						state = 5;
 						return true;
 					case 5:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSinePhi, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Phi));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSinePhi, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Phi));
 						state = 6;
 						return true;
 					case 6:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSineNcycles, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Ncycles));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsSineNcycles, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Ncycles));
 						state = 7;
 						return true;
 					case 7:
 						state = -1;
-						current = _to_spice_attribute(SpiceAttributeKey.CsSineVisible, _to_spice_bool_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Visible));
+						current = _to_spice_attribute(SpiceAttributeKey.SpiceVisibleCsSine, _to_spice_bool_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsSINE.Visible));
 						state = 8;
 						return true;
 					case 8:
@@ -273,7 +273,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 							state = -3;
 							// The Value attribute reuses the entry and index saved with its
 							// Voltage, so each pair stays adjacent and shares one index.
-							current = _to_spice_variable_attribute(SpiceAttributeKey.CsTableValue, _to_spice_string_value(currentTableValue.Value), index);
+							current = _to_spice_variable_attribute(SpiceAttributeKey.SpiceAttributeCsTableValue, _to_spice_string_value(currentTableValue.Value), index);
 							state = 2;
 							return true;
 						case 2:
@@ -294,7 +294,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 					if (tableEnumerator.MoveNext())
 					{
 						currentTableValue = tableEnumerator.Current;
-						current = _to_spice_variable_attribute(SpiceAttributeKey.CsTableVoltage, _to_spice_string_value(currentTableValue.Voltage), index);
+						current = _to_spice_variable_attribute(SpiceAttributeKey.SpiceAttributeCsTableVoltage, _to_spice_string_value(currentTableValue.Voltage), index);
 						state = 1;
 						return true;
 					}
@@ -302,7 +302,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 					// stops right after Visible holds no open enumerator.
 					DisposeTableEnumerator();
 					tableEnumerator = null;
-					current = _to_spice_attribute(SpiceAttributeKey.CsTableVisible, _to_spice_bool_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsTable.Visible));
+					current = _to_spice_attribute(SpiceAttributeKey.SpiceVisibleCsTable, _to_spice_bool_value(viewModel.SpiceItem.PowerSupply.CurrentSource.CsTable.Visible));
 					state = 3;
 					return true;
 				}
@@ -484,7 +484,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 					{
 						case 0:
 							state = -1;
-							current = _to_spice_attribute(SpiceAttributeKey.CsType, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.Type.Value));
+							current = _to_spice_attribute(SpiceAttributeKey.SpiceAttributeCsType, _to_spice_string_value(viewModel.SpiceItem.PowerSupply.CurrentSource.Type.Value));
 							state = 1;
 							return true;
 						case 1:

@@ -15,20 +15,20 @@ namespace Renrano.UI.Dialog.PartsObjects
 		{
 			// Each device attribute is yielded on every enumeration whatever the simulation type,
 			// so the stored list always holds all twelve device keys.
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceIdentify, _to_spice_string_value(SpiceItem.Device.Identify.Value));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceModel, _to_spice_string_value(SpiceItem.Device.Model.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeDeviceIdentify, _to_spice_string_value(SpiceItem.Device.Identify.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModel, _to_spice_string_value(SpiceItem.Device.Model.Value));
 			// Flags go through _to_spice_bool_value and text through _to_spice_string_value. Keep
 			// each key paired with the converter that matches its property type.
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceModelIsSelectedAscii, _to_spice_bool_value(SpiceItem.Device.Model.IsSelectedAscii));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceModelIsPartNumberKey, _to_spice_bool_value(SpiceItem.Device.Model.IsPartNumberKey));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceModelSelectedKey, _to_spice_string_value(SpiceItem.Device.Model.SelectedKey));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceModelFileName, _to_spice_string_value(SpiceItem.Device.Model.ModelFileName));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceModelSpiceOrder, _to_spice_string_value(SpiceItem.Device.Model.ModelSpiceOrder));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceValue, _to_spice_string_value(SpiceItem.Device.Value.Value));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceParameter, _to_spice_string_value(SpiceItem.Device.Parameter.Value));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceModelVisible, _to_spice_bool_value(SpiceItem.Device.Model.Visible));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceValueVisible, _to_spice_bool_value(SpiceItem.Device.Value.Visible));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceParameterVisible, _to_spice_bool_value(SpiceItem.Device.Parameter.Visible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModelIsSelectedAscii, _to_spice_bool_value(SpiceItem.Device.Model.IsSelectedAscii));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModelIsPartNumberKey, _to_spice_bool_value(SpiceItem.Device.Model.IsPartNumberKey));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModelSelectedKey, _to_spice_string_value(SpiceItem.Device.Model.SelectedKey));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceModelFileName, _to_spice_string_value(SpiceItem.Device.Model.ModelFileName));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceModelSpiceOrder, _to_spice_string_value(SpiceItem.Device.Model.ModelSpiceOrder));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceValue, _to_spice_string_value(SpiceItem.Device.Value.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceParameter, _to_spice_string_value(SpiceItem.Device.Parameter.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleSpiceModel, _to_spice_bool_value(SpiceItem.Device.Model.Visible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleSpiceValue, _to_spice_bool_value(SpiceItem.Device.Value.Visible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleSpiceParameter, _to_spice_bool_value(SpiceItem.Device.Parameter.Visible));
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// </summary>
 		private IEnumerable<LibraryHasSpiceAttribute> _spice_type_to_library_has_attribute()
 		{
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.Type, _to_spice_string_value(SpiceItem.Type.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeItemType, _to_spice_string_value(SpiceItem.Type.Value));
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// </summary>
 		private IEnumerable<LibraryHasSpiceAttribute> _spice_power_supply_to_library_has_attribute()
 		{
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.PowerSupplyType, _to_spice_string_value(SpiceItem.PowerSupply.Type.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributePowType, _to_spice_string_value(SpiceItem.PowerSupply.Type.Value));
 			foreach (LibraryHasSpiceAttribute attribute in _spice_voltage_source_to_library_has_attribute())
 			{
 				yield return attribute;
@@ -65,7 +65,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		private IEnumerable<LibraryHasSpiceAttribute> _spice_voltage_source_to_library_has_attribute()
 		{
 			// The voltage source type comes first, ahead of the waveform values it selects among.
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VoltageSourceType, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.Type.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsType, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.Type.Value));
 			foreach (LibraryHasSpiceAttribute attribute in _spice_vs_common_value_to_has_attribute())
 			{
 				yield return attribute;
@@ -102,12 +102,12 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// </summary>
 		private IEnumerable<LibraryHasSpiceAttribute> _spice_vs_common_value_to_has_attribute()
 		{
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VsAcAmplitude, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.AcAmplitude));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VsAcPhase, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.AcPhase));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VsSeriesResistance, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.SeriesResistance));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VsParallelCapacitance, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.ParallelCapacitance));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VsAcAnalysisVisible, _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.AcAnalysisVisible));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VsParasiticPropertyVisible, _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.ParasiticPrpertyVisible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonAcAmplitude, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.AcAmplitude));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonAcPhase, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.AcPhase));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonSeriesResistance, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.SeriesResistance));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonParallelCapacitance, _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.ParallelCapacitance));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsCommonAcAnalysis, _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.AcAnalysisVisible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsCommonParallelProperty, _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.CommonValue.ParasiticPrpertyVisible));
 		}
 	}
 }

@@ -18,33 +18,33 @@ namespace Renrano.UI.Dialog.PartsObjects
             get
             {
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.vInitial,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpVinitial,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsExp.Vinitial));
 
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.vPulsed,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpVpulsed,
                    _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsExp.Vpulsed));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Rise_Delay,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpRiseDelay,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsExp.RiseDelay));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Rise_Tau,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpRiseTau,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsExp.RiseTau));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Fall_Delay,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpFallDelay,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsExp.FallDelay));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Fall_Tau,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpFallTau,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsExp.FallTau));
 
                     // The visibility flag goes through the bool converter while the waveform
                     // values above use the string converter.
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Exp_Visible,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsExp,
                     _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.VsExp.Visible));
             }
         }
@@ -58,11 +58,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // Unlike the other waveforms, the DC voltage is read through an extra Value
                     // member of VsDcValue.
                     yield return _to_spice_attribute(
-                     LibraryHasSpiceAttribute.SpiceAttributeKey.Voltage,
+                     LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsNormalDCValue,
                      _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsNormal.VsDcValue.Value));
 
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.Normal_Visible,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsNormal,
                    _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.VsNormal.Visible));
             }
         }
@@ -76,39 +76,39 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // This key is Vinitial, a different key from the vInitial used for the
                     // exponential initial value, so the two waveforms keep separate records.
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.Vinitial,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseVinitial,
                    _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Vinitial));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.Von,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseVon,
                   _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Von));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.Tdelay,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTdelay,
                   _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Tdelay));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.Trise,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTrise,
                   _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Trise));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.Tfall,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTfall,
                   _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Tfall));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.Ton,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTon,
                   _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Ton));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.Tperiod,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTperiod,
                   _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Tperiod));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.Ncycles,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseNcycles,
                   _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Ncycles));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Pulse_Visible,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsPulse,
                   _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.VsPULSE.Visible));
             }
         }
@@ -142,7 +142,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // The visibility flag comes after all points and carries no index, so with an
                     // empty point list this is the only record produced.
                     yield return _to_spice_attribute(
-                 LibraryHasSpiceAttribute.SpiceAttributeKey.VSPWL_Visible,
+                 LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsPwl,
                   _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.VsPWL.Visible));
             }
         }
@@ -157,27 +157,27 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // keys used for the sine waveform, although both read properties with the same
                     // names.
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.SFFM_DcOffset,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSffmDcOffset,
                    _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSFFM.DCOffset));
 
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.SFFM_Amplitude,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSffmAmplitude,
                    _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSFFM.Amplitude));
 
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.CarrierFreq,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSffmCarrierFreq,
                    _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSFFM.CarrierFreq));
 
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.ModulationIndex,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSffmModulationIndex,
                    _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSFFM.ModulationIndex));
 
                     yield return _to_spice_attribute(
-                   LibraryHasSpiceAttribute.SpiceAttributeKey.SignalFreq,
+                   LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSffmSignalFreq,
                    _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSFFM.SignalFreq));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SFFM_Visible,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsSffm,
                   _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.VsSFFM.Visible));
             }
 
@@ -191,37 +191,37 @@ namespace Renrano.UI.Dialog.PartsObjects
             get
             {
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.DcOffset,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineDcOffset,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.DCOffset));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Amplitude,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineAmplitude,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.Amplitude));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Freq,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineFreq,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.Freq));
 
                     // Sine_Tdelay and Sine_Ncycles are separate keys from the pulse Tdelay and
                     // Ncycles, so the two waveforms do not overwrite each other's stored values.
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Sine_Tdelay,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineTdelay,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.Tdelay));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Theta,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineTheta,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.Theta));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Phi,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSinePhi,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.Phi));
 
                     yield return _to_spice_attribute(
-                    LibraryHasSpiceAttribute.SpiceAttributeKey.Sine_Ncycles,
+                    LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineNcycles,
                     _to_spice_string_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.Ncycles));
 
                     yield return _to_spice_attribute(
-                  LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Visible,
+                  LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsSine,
                   _to_spice_bool_value(SpiceItem.PowerSupply.VoltageSource.VsSINE.Visible));
             }
         }

@@ -29,7 +29,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         private Library _serialize_spice_in_library(Library ret)
         {
             ret.SpiceItem.Attributes.Clear();
-            ret.SpiceItem.Attributes.AddRange(_spice_item_type_to_library_has_attribute());
+            ret.SpiceItem.Attributes.AddRange(_spice_type_to_library_has_attribute());
             ret.SpiceItem.Attributes.AddRange(_spice_device_to_library_has_attribute());
             ret.SpiceItem.Attributes.AddRange(_spice_power_supply_to_library_has_attribute());
             return ret;
@@ -241,7 +241,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceItemType _to_spice_item_type(LibraryHasSpiceItem item)
         {
-            var type = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.Type)?.Value.GetValue() as string;
+            var type = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeItemType)?.Value.GetValue() as string;
             return new SpiceItemType()
             {
                 Value = type ?? SpiceItemType.SpiceItemTypeIdentify.device.ToString()
@@ -253,7 +253,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceDeviceIdentify _to_spice_identify(LibraryHasSpiceItem item)
         {
-            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.DeviceIdentify)?.Value.GetValue() as string;
+            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeDeviceIdentify)?.Value.GetValue() as string;
             return new SpiceDeviceIdentify()
             {
                 Value = value,
@@ -265,13 +265,13 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceModel _to_spice_model(LibraryHasSpiceItem item)
         {
-            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.Model)?.Value.GetValue() as string;
-            bool isSelectedAscii = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.IsSelectedAscii)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
-            bool isPartNumberKey = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.IsPartNumberKey)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
-            string selectedKey = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SelectedKey)?.Value.GetValue() as string;
-            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceModelVisible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
-            string filename = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.ModelFileName)?.Value.GetValue() as string;
-            string Spiceorder = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.ModelSpiceOrder)?.Value.GetValue() as string;
+            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModel)?.Value.GetValue() as string;
+            bool isSelectedAscii = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModelIsSelectedAscii)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            bool isPartNumberKey = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModelIsPartNumberKey)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string selectedKey = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceModelSelectedKey)?.Value.GetValue() as string;
+            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleSpiceModel)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string filename = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceModelFileName)?.Value.GetValue() as string;
+            string Spiceorder = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceModelSpiceOrder)?.Value.GetValue() as string;
             return new SpiceModel()
             {
                 Value = value,
@@ -289,8 +289,8 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceValue _to_spice_value(LibraryHasSpiceItem item)
         {
-            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.Value)?.Value.GetValue() as string;
-            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.ValueVisible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceValue)?.Value.GetValue() as string;
+            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleSpiceValue)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
 
             return new SpiceValue()
             {
@@ -301,8 +301,8 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         private static SpiceParameter _to_spice_parameter(LibraryHasSpiceItem item)
         {
-            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.Parameter)?.Value.GetValue() as string;
-            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.ParameterVisible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string value = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeSpiceParameter)?.Value.GetValue() as string;
+            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleSpiceParameter)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
 
             return new SpiceParameter()
             {
@@ -330,7 +330,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpicePowType _to_spice_pow_type(LibraryHasSpiceItem item)
         {
-            var type = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.Power_Type)?.Value.GetValue() as string;
+            var type = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributePowType)?.Value.GetValue() as string;
 
             return new SpicePowType()
             {
@@ -382,7 +382,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceVsType _to_spice_vs_type(LibraryHasSpiceItem item)
         {
-            var type = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Type)?.Value.GetValue() as string;
+            var type = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsType)?.Value.GetValue() as string;
 
             return new SpiceVsType()
             {
@@ -396,12 +396,12 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceVsCommonValue _to_spice_vs_common(LibraryHasSpiceItem item)
         {
-            string acamplitude = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Common_Ac_Amplitude)?.Value.GetValue() as string;
-            string acphase = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Common_Ac_Phase)?.Value.GetValue() as string;
-            string seriesresistance = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Common_Series_Resistance)?.Value.GetValue() as string;
-            string parallelcapacitance = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Common_Parallel_Capacitance)?.Value.GetValue() as string;
-            bool acanalysisvisible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Common_AcAnalysisVisible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
-            bool parasiticprpertyvisible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_Common_ParasiticPrpertyVisible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string acamplitude = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonAcAmplitude)?.Value.GetValue() as string;
+            string acphase = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonAcPhase)?.Value.GetValue() as string;
+            string seriesresistance = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonSeriesResistance)?.Value.GetValue() as string;
+            string parallelcapacitance = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsCommonParallelCapacitance)?.Value.GetValue() as string;
+            bool acanalysisvisible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsCommonAcAnalysis)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            bool parasiticprpertyvisible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsCommonParallelProperty)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
 
             return new SpiceVsCommonValue()
             {
@@ -420,8 +420,8 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceVsNormal _to_spice_vs_normal(LibraryHasSpiceItem item)
         {
-            string dcvalue = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_DcValue)?.Value.GetValue() as string;
-            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_VisibleNormal)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string dcvalue = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsNormalDCValue)?.Value.GetValue() as string;
+            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsNormal)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
 
             return new SpiceVsNormal()
             {
@@ -436,15 +436,15 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceVsPULSE _to_spice_vs_pulse(LibraryHasSpiceItem item)
         {
-            string vinitial = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Vinitial)?.Value.GetValue() as string;
-            string Von = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Von)?.Value.GetValue() as string;
-            string tdelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Tdelay)?.Value.GetValue() as string;
-            string trise = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Trise)?.Value.GetValue() as string;
-            string tfall = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Tfall)?.Value.GetValue() as string;
-            string ton = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Ton)?.Value.GetValue() as string;
-            string tperiod = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Tperiod)?.Value.GetValue() as string;
-            string ncycles = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Ncycles)?.Value.GetValue() as string;
-            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_PULSE_Visible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string vinitial = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseVinitial)?.Value.GetValue() as string;
+            string Von = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseVon)?.Value.GetValue() as string;
+            string tdelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTdelay)?.Value.GetValue() as string;
+            string trise = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTrise)?.Value.GetValue() as string;
+            string tfall = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTfall)?.Value.GetValue() as string;
+            string ton = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTon)?.Value.GetValue() as string;
+            string tperiod = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseTperiod)?.Value.GetValue() as string;
+            string ncycles = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPulseNcycles)?.Value.GetValue() as string;
+            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsPulse)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
 
             return new SpiceVsPULSE()
             {
@@ -466,14 +466,14 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceVsSINE _to_spice_vs_sine(LibraryHasSpiceItem item)
         {
-            string dcoffset = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Dc_Offset)?.Value.GetValue() as string;
-            string amplitude = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Amplitude)?.Value.GetValue() as string;
-            string freq = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Freq)?.Value.GetValue() as string;
-            string tdelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Tdelay)?.Value.GetValue() as string;
-            string theta = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Theta)?.Value.GetValue() as string;
-            string phi = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Phi)?.Value.GetValue() as string;
-            string ncycles = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Ncycles)?.Value.GetValue() as string;
-            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_SINE_Visible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string dcoffset = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineDcOffset)?.Value.GetValue() as string;
+            string amplitude = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineAmplitude)?.Value.GetValue() as string;
+            string freq = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineFreq)?.Value.GetValue() as string;
+            string tdelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineTdelay)?.Value.GetValue() as string;
+            string theta = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineTheta)?.Value.GetValue() as string;
+            string phi = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSinePhi)?.Value.GetValue() as string;
+            string ncycles = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsSineNcycles)?.Value.GetValue() as string;
+            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsSine)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
 
 
             return new SpiceVsSINE()
@@ -494,13 +494,13 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private static SpiceVsEXP _to_spice_vs_exp(LibraryHasSpiceItem item)
         {
-            string vinitial = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_EXP_Vinitial)?.Value.GetValue() as string;
-            string vpulsed = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_EXP_Vpulsed)?.Value.GetValue() as string;
-           string  riseDelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_EXP_RiseDelay)?.Value.GetValue() as string;
-            string  riseTau = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_EXP_RiseTau)?.Value.GetValue() as string; 
-            string  fallDelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_EXP_FallDelay)?.Value.GetValue() as string;
-            string  fallTau = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_EXP_FallTau)?.Value.GetValue() as string;
-            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.VS_EXP_Visible)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
+            string vinitial = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpVinitial)?.Value.GetValue() as string;
+            string vpulsed = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpVpulsed)?.Value.GetValue() as string;
+           string  riseDelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpRiseDelay)?.Value.GetValue() as string;
+            string  riseTau = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpRiseTau)?.Value.GetValue() as string; 
+            string  fallDelay = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpFallDelay)?.Value.GetValue() as string;
+            string  fallTau = item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsExpFallTau)?.Value.GetValue() as string;
+            bool visible = (item.GetSpiceAttribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleVsExp)?.Value.GetValue() as string).ToBool3().GetValueOrDefault();
 
             return new SpiceVsEXP()
             {

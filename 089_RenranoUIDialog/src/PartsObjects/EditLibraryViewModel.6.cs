@@ -577,7 +577,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // lookup.
                 if (vm.SelectedSubject2 == Renrano_.Message(LM.String.EditLibrary_NormalSymbol))
                 {
-                    var sym = replaceItem.SelectedSearchObject.Path.At() as Symbol;
+                    var sym = replaceItem.SelectedSearchObject.Path.At() as Renrano.Data.Web.Symbol;
                     if (sym != null)
                     {
                         var group = new LibraryHasSymbolGroup();
@@ -607,7 +607,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 }
                 else if (vm.SelectedSubject2 == Renrano_.Message(LM.String.EditLibrary_GateBundle))
                 {
-                    var sym = replaceItem.SelectedSearchObject.Path.At() as Symbol;
+                    var sym = replaceItem.SelectedSearchObject.Path.At() as Renrano.Data.Web.Symbol;
                     if (sym != null)
                     {
                         var group = new LibraryHasGateBundleSymbolGroup();
@@ -626,7 +626,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     if (SelectedSymbolGroup != null)
                     {
-                        var sym = replaceItem.SelectedSearchObject.Path.At() as Symbol;
+                        var sym = replaceItem.SelectedSearchObject.Path.At() as Renrano.Data.Web.Symbol;
                         if (sym != null)
                         {
                             if (_is_over_limit(vm, sym, SelectedSymbolGroup))
@@ -671,7 +671,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         // With no symbol group selected, this behaves like adding a normal symbol
                         // and creates a fresh group.
-                        var sym = replaceItem.SelectedSearchObject.Path.At() as Symbol;
+                        var sym = replaceItem.SelectedSearchObject.Path.At() as Renrano.Data.Web.Symbol;
                         if (sym != null)
                         {
                             var newSg = new LibraryHasSymbolGroup();

@@ -180,7 +180,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             switch (subtype)
             {
                 case Data.IO.Parts.Header.SubTypes.symbols:
-                case Data.IO.Parts.Header.SubTypes.GATE:
+                case Data.IO.Parts.Header.SubTypes.Gate:
                     Subjects.Add(Renrano_.Message(LM.String.MaxRank));
                     Subjects.Add(Renrano_.Message(LM.String.MaxRankAndTopNumber));
                     Subjects.Add(Renrano_.Message(LM.String.AverageRank));

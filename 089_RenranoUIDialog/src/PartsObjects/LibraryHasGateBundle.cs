@@ -108,7 +108,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
         }
 
-        public LibraryHasGateBundle(Symbol sym_header, int count, int start_gate_number) : this()
+        public LibraryHasGateBundle(Renrano.Data.Web.Symbol sym_header, int count, int start_gate_number) : this()
         {
             var header = Renrano.Data.IO.Parts.Header.Create(sym_header);
             //全方向分のヘッダを作る

@@ -659,7 +659,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 string[] _edit_installed_subtypes = new[]
                 {
-                    Data.IO.Parts.Header.SubTypes.PadStack.ToString(),
+                    Data.IO.Parts.Header.SubTypes.Padstack.ToString(),
                     Data.IO.Parts.Header.SubTypes.foot_prints.ToString(),
                     Data.IO.Parts.Header.SubTypes.CircuitBlock.ToString(),
                     Data.IO.Parts.Header.SubTypes.port_pins.ToString()

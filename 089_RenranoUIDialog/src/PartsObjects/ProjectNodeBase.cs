@@ -650,7 +650,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                   new List<SQLite.SearchResult.Object>()
                 },
                 {
-                  SubTypes.Decal,
+                  SubTypes.foot_prints,
                   new List<SQLite.SearchResult.Object>()
                 },
                 {
@@ -671,7 +671,7 @@ namespace Renrano.UI.Dialog.PartsObjects
               // Each label embeds the count, for example 12 symbols give a label containing "12".
               // The sub-type name is passed as the tag.
               projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.symbols, $"シンボル長「{dictionary[SubTypes.symbols].Count}個」", SubTypes.symbols.ToString()));
-              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.Decal, $"フットプリント長「{dictionary[SubTypes.Decal].Count}個」", SubTypes.Decal.ToString()));
+              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.foot_prints, $"フットプリント長「{dictionary[SubTypes.foot_prints].Count}個」", SubTypes.foot_prints.ToString()));
               projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.deviceblocks, $"ブロック図長「{dictionary[SubTypes.deviceblocks].Count}個」", SubTypes.deviceblocks.ToString()));
               projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.Pad, $"パッド長「{dictionary[SubTypes.Pad].Count}個」", SubTypes.Pad.ToString()));
               // The caches folder is cleared before the four count entries are added, so only

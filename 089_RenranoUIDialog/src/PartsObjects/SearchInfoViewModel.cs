@@ -598,7 +598,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // would leave them out.
                 switch (header.SubType)
                 {
-                    case Header.SubTypes.parts:
+                    case Header.SubTypes.Parts:
                     case Header.SubTypes.net:
                     case Header.SubTypes.block:
                         m.AttributeVisibility = Visibility.Visible;

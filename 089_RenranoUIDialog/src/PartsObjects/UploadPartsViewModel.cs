@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // order of the tabs.
                 var search_subtypes = new string[]
                 {
-                    Header.SubTypes.部品データ.ToString(),
+                    Header.SubTypes.libraries.ToString(),
                     Header.SubTypes.自由図形.ToString(),
                     Header.SubTypes.テキスト.ToString(),
                     Header.SubTypes.ロゴ.ToString()

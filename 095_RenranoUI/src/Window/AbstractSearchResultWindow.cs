@@ -15,7 +15,6 @@ using System.Windows;
 using Renrano.Interface.UI.Window;
 using System.Windows.Controls;
 using Renrano.Utility.CSharp;
-using PointL = System.Drawing.PointL;
 
 namespace Renrano.UI.Window
 {

@@ -402,7 +402,7 @@ namespace Renrano.UI.Window
 
             // Posted to the dispatcher so callers off the UI thread, such as a web fetch, can set
             // the preview; the update runs later, not before this method returns.
-            this.Dispatcher.BeginInvoke((Action)(() => ctlPreview.SetPreview(obj)));
+            this.Dispatcher.BeginInvoke((Action)(() => ctlPreview.SetPreview(obj, true)));
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace Renrano.UI.Window
         {
             // Unlike the PartsBase overload, a null header is not filtered out here and is passed
             // on to the control.
-            this.Dispatcher.BeginInvoke((Action)(() => ctlPreview.SetPreview(ioheader)));
+            this.Dispatcher.BeginInvoke((Action)(() => ctlPreview.SetPreview(ioheader, true)));
         }
 
         /// <summary>

@@ -46,5 +46,28 @@ namespace Renrano.Utility
             double ratio = size * scale / MeasureEmPixels;
             return new SizeL((long)System.Math.Ceiling(measured.Width * ratio), (long)System.Math.Ceiling(measured.Height * ratio));
         }
+
+        /// <summary>
+        /// Each label padded with spaces to the width of the widest, for the column-aligned text reports (board summary,
+        /// route lengths): label -> padded label. Widths count in fixed-pitch columns, a full-width character taking two.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, string> SetTab(string[] labels)
+        {
+            var result = new System.Collections.Generic.Dictionary<string, string>();
+            int width = 0;
+            foreach (var label in labels)
+                width = System.Math.Max(width, ColumnWidth(label));
+            foreach (var label in labels)
+                result[label ?? string.Empty] = (label ?? string.Empty) + new string(' ', width - ColumnWidth(label));
+            return result;
+        }
+
+        static int ColumnWidth(string text)
+        {
+            int width = 0;
+            foreach (var c in text ?? string.Empty)
+                width += (c <= '\u00FF' || (c >= '\uFF61' && c <= '\uFF9F')) ? 1 : 2;
+            return width;
+        }
     }
 }

@@ -17,6 +17,11 @@ namespace Renrano.Utility
         /// An exception whose message names the described failure.
         /// </summary>
         public RenranoException(RenranoExceptionDescription description) : base(description.ToString()) { }
+
+        /// <summary>
+        /// Colour name of the message text when the exception is shown; null leaves the default.
+        /// </summary>
+        public virtual string ForegroundColor { get { return null; } }
     }
 
     /// <summary>

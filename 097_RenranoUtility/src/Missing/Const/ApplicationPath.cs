@@ -275,11 +275,11 @@ namespace Renrano.Utility.Const
         public static string GetApplicationPath(params string[] nodes) => Combine(AppDomain.CurrentDomain.BaseDirectory, nodes);
 
         /// <summary>
-        /// A path in the backup folder. The folder itself is created.
+        /// A path in the backup folder (the one SetBackupPath set, else the root's). The folder itself is created.
         /// </summary>
         public static string GetBackupPath(params string[] nodes)
         {
-            var root = Path.Combine(Root, "backup");
+            var root = _backup_root ?? Path.Combine(Root, "backup");
             CreateSafeDirectory(root);
             return Combine(root, nodes);
         }

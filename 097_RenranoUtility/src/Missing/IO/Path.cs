@@ -19,6 +19,15 @@ namespace Renrano.Utility.IO
         }
 
         /// <summary>
+        /// path (absolute) written relative to baseDirectory (absolute, ending in a separator), with this system's separators.
+        /// </summary>
+        public static string PathAbsoluteRelative(string baseDirectory, string path)
+        {
+            var relative = new System.Uri(baseDirectory).MakeRelativeUri(new System.Uri(path));
+            return System.Uri.UnescapeDataString(relative.ToString()).Replace('/', System.IO.Path.DirectorySeparatorChar);
+        }
+
+        /// <summary>
         /// The parts joined as System.IO.Path.Combine does, with null and empty parts skipped.
         /// </summary>
         public static string Combine(params string[] paths) => System.IO.Path.Combine(paths.Where(p => !string.IsNullOrEmpty(p)).ToArray());
@@ -124,6 +133,46 @@ namespace Renrano.Utility.IO
             catch (System.Exception)
             {
                 return false;
+            }
+        }
+
+        /// <summary>What IsAccessDirectoryPath(path, mode) asks of a folder.</summary>
+        public enum ModeIsAccessDirectory
+        {
+            Read,
+            ReadWrite,
+        }
+
+        /// <summary>
+        /// True when the folder of path (or path itself, when it is a folder) exists and, for ReadWrite, a file can be
+        /// created in it; for Read its entries can be listed.
+        /// </summary>
+        public static bool IsAccessDirectoryPath(string path, ModeIsAccessDirectory mode)
+        {
+            if (mode == ModeIsAccessDirectory.ReadWrite) return IsAccessDirectoryPath(path);
+            if (string.IsNullOrEmpty(path)) return false;
+            try
+            {
+                var dir = System.IO.Directory.Exists(path) ? path : System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path));
+                if (string.IsNullOrEmpty(dir) || !System.IO.Directory.Exists(dir)) return false;
+                System.IO.Directory.EnumerateFileSystemEntries(dir).FirstOrDefault();
+                return true;
+            }
+            catch (System.Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Marks the file as used now (its last access time); a file that can't be touched is left as it is.</summary>
+        public static void UpdateAccessTime(string path)
+        {
+            try
+            {
+                if (System.IO.File.Exists(path)) System.IO.File.SetLastAccessTime(path, System.DateTime.Now);
+            }
+            catch (System.Exception)
+            {
             }
         }
     }

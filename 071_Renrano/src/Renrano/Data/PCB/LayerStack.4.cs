@@ -228,7 +228,9 @@ namespace Renrano.Data.PCB
             /// <remarks/>
             DrawingSettings = 8,
             /// <remarks/>
-            DrawingSettingsForIPC = 16
+            DrawingSettingsForIPC = 16,
+            // Named by the previews of the design converter (088): every category.
+            All = DraftingItemsForFootprint | DrawingItems | DrawingItemsForPackageSearch | DrawingSettings | DrawingSettingsForIPC
         }
         /// <remarks/>
         public IEnumerable<AbstractLayer> GetSyetemLayersByCategory(SystemLayerCategory categories)

@@ -247,7 +247,11 @@ namespace Renrano.Data.Web
             pbancoms,
             pbancom_board_id,
             pbancom_tag,
-            module
+            module,
+            // Meta keys the design application's project manager (087) reads and writes (folder link, parts id).
+            ExculativePartsID,
+            ProjectHasFolder_ID,
+            ProjectHasFolder_InstanceID
         }
 
         #region Private Fields

@@ -161,6 +161,46 @@ namespace Renrano.Interface.UI.Dialog.Type
         Library,
         SETTING,
         // Page the project-attribute panel's edit button names.
-        Custom
+        Custom,
+        // Named by the setting dialog of 089 (AbstractSettingDialog): the display group, the PCB draw and default-environment pages of
+        // the system category, and LastShowed, which asks for the page last shown in the category.
+        Display,
+        PCBDraw,
+        DefaultEnvironments,
+        LastShowed,
+        // Pages, group headers and start pages the dialogs deriving from it (089) name, with no member of the same meaning above:
+        // the edit-mode page of the schematic and footprint editors, each dialog's own start page, the data-symbol kinds, and the
+        // group headers of the project, schematic-rule and PCB-rule categories.
+        Mode,
+        AppearanceSetting,
+        TargetElements,
+        PartsAllSetting,
+        PCBDesignSetting,
+        PCB,
+        ProjectSetting,
+        PrintSetting,
+        PCBDesign,
+        EditDataSymbolEnvironment,
+        EditDataSymbolEnvironment_Symbol,
+        EditDataSymbolEnvironment_LGA,
+        EditDataSymbolEnvironment_CGA,
+        DRCSetting,
+        NetClassSetting,
+        PCBDesignRuleSetting,
+        PCBElectricRuleSetting,
+        PCBOtherRuleSetting,
+        PCBOutputDesignRuleSetting,
+        PCBRouteRuleSetting,
+        PCBRuleSetting,
+        PCBTopologyRuleSetting,
+        ReferenceSetting,
+        TextSetting,
+        Output,
+        ColorSetting,
+        Batch,
+        ExcelBom,
+        RuleDRCPCBSetting,
+        RuleDRCSetting,
+        SCHRuleSetting
     }
 }

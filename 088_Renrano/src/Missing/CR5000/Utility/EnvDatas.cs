@@ -38,6 +38,23 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
             public static int ConvertedFootprintCount { get; set; }
         }
 
+        /// <summary>The names a layer number has in a saved layer assignment table (footprint file): 1, -1 (system mask), 0 and 255;
+        /// the other numbers are "d" and the number.</summary>
+        public const string ADR = "ADR";
+        public const string SysMarks = "SysMarks";
+        public const string Other = "Other";
+        public const string Outline = "Outline";
+
+        /// <summary>The same names for a board file: 1, -1 (system layout) and 255 (0 is Other).</summary>
+        public const string MASKER = "MASKER";
+        public const string SysLayout = "SysLayout";
+        public const string Ancillary = "Ancillary";
+
+        /// <summary>The layout layer of the component side of a board file, and the prefix of the conductor layer names its
+        /// numbered default assignment is made of.</summary>
+        public const string MCOMPLAYOUT_UPSIDE = "MCOMPLAYOUT_UPSIDE";
+        public const string ADER = "ADER";
+
         /// <summary>The words an on/off setting is true with (compared in lower case).</summary>
         public static class ParseWords
         {

@@ -25,15 +25,19 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
     }
 }
 
-namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
+namespace Renrano.DesignConverter.CR5000.PCB.Utility
 {
-    /// <summary>The grid pitch of each converted footprint, by footprint name.</summary>
-    public class GridPitchList : Dictionary<string, object>
+    /// <summary>The grid pitch (x, y) of each converted footprint, by footprint name.</summary>
+    public class GridPitchList : Dictionary<string, PointL>
     {
         static GridPitchList instance;
 
         public static GridPitchList Instance => instance ?? (instance = new GridPitchList());
     }
+}
+
+namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
+{
 
     /// <summary>The layer type name the shape records give the objects they make (as GeometryData does).</summary>
     internal static class AddObjectManager

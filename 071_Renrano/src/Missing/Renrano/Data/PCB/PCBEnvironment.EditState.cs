@@ -6,7 +6,22 @@ namespace Renrano.Data.PCB
         /// Step of the running edit command (not stored with the design).
         /// </summary>
         [System.Xml.Serialization.XmlIgnore, System.Runtime.Serialization.IgnoreDataMember, ProtoBuf.ProtoIgnore]
-        public PCBCreatingMode CreatingMode { get; set; }
+        public PCBCreatingMode CreatingMode
+        {
+            get { return _creatingMode; }
+            set
+            {
+                if (_creatingMode == value) return;
+                _creatingMode = value;
+                CreatingModeChanged?.Invoke(this, System.EventArgs.Empty);
+            }
+        }
+        private PCBCreatingMode _creatingMode;
+
+        /// <summary>
+        /// Raised when CreatingMode changes (the PCB command states listen).
+        /// </summary>
+        public event System.EventHandler CreatingModeChanged;
 
         /// <summary>
         /// True while the parts of footprints are edited on their own (not stored with the design).

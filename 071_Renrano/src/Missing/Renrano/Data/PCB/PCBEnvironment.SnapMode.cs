@@ -62,7 +62,9 @@ namespace Renrano.Data.PCB
             CustomSnapOnly,
             // Names the PCB commands (062) use.
             Mode0,
-            Mode1
+            Mode1,
+            // The name the PCB point calculator (087) compares to decide grid snapping.
+            External
         }
 
         /// <summary>

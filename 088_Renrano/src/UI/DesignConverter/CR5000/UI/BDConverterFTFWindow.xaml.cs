@@ -9,7 +9,6 @@ using Renrano.Utility;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Serialize;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;
@@ -20,6 +19,7 @@ using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows.Input;
 using static Renrano.Utility.CSharp.ProgressNavigator;
+using Const = Renrano.Utility.Const;
 
 namespace Renrano.UI.DesignConverter.CR5000.UI
 {
@@ -132,7 +132,7 @@ namespace Renrano.UI.DesignConverter.CR5000.UI
 							CheckFileExists = true,
 						})
 						{
-							if (dialog.ShowDialog() == DialogResult.OK)
+							if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 								path = dialog.FileName;
 						}
 

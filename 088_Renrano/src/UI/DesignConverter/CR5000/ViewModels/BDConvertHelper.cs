@@ -40,7 +40,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 if (records == null)
                     return;
 
-                using (var logs = new MessageListDialog(MessageListDialog.ButtonType.OkOnly, Type.MessageCaptionType.None))
+                using (var logs = new MessageListDialog(MessageListDialog.ButtonType.OK, Type.MessageCaptionType.None))
                 {
                     logs.ResetColumns();
                     logs.AddColumn(LM.GetResource("Message10011"), 200);
@@ -72,10 +72,10 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                         if (registered.Contains(record.AssignName) == false)
                         {
                             if (valid_layer_names.Contains(record.AssignName) == false)
-                                logs.AddMessage(MessageCaptionType.Error, Message(LM.Message.DesignConvertE0015), record.AssignName);
+                                logs.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.DesignConvertE0015), record.AssignName);
 
                             else if (assigned.Add(record.AssignName) == false)
-                                logs.AddMessage(MessageCaptionType.Error, Message(LM.Message.DesignConvertE0024), record.AssignName);
+                                logs.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.DesignConvertE0024), record.AssignName);
 
                             else
                                 valid_records.Add(record);
@@ -162,7 +162,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                         // layer types and excluded layers never create items, so they always end
                         // here unless an existing item matched.
                         if (!done)
-                            logs.AddMessage(MessageCaptionType.Error, Message(LM.Message.DesignConvertE0016), String_.F(Message(LM.Message.DesignConvertE0023), record.LayerName, record.LayerTypeName));
+                            logs.AddMessage(MessageCaptionType.Error, Renrano_.Message(LM.Message.DesignConvertE0016), String_.F(Renrano_.Message(LM.Message.DesignConvertE0023), record.LayerName, record.LayerTypeName));
                     }//for_each
                     #endregion
 
@@ -177,7 +177,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                         logs.ShowDialog();
                     else
                     {
-                        MessageDialog.Show(Message(LM.Message.DesignConvertI0001), MessageDialog.CaptionType.Information);
+                        MessageDialog.Show(Renrano_.Message(LM.Message.DesignConvertI0001), MessageDialog.CaptionType.Information);
                     }
                     #endregion
                 }//using
@@ -187,7 +187,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 // Any exception stops the import where it is; items already cleared or changed
                 // stay that way.
                 Logger.Default.Out(e.ToString());
-                MessageDialog.Show(Message(LM.Message.DesignConvertE0012), MessageDialog.CaptionType.Error);
+                MessageDialog.Show(Renrano_.Message(LM.Message.DesignConvertE0012), MessageDialog.CaptionType.Error);
             }
         }
 

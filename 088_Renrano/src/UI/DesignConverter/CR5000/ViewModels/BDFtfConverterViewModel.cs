@@ -17,6 +17,7 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using PCB = Renrano.DesignConverter.CR5000.PCB;
+using Renrano.Data;
 
 namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 {
@@ -59,7 +60,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                     break;
                 // nameof gives only "SelectedLayer", so any property of that name raised through
                 // this object triggers the refresh, not only the preview pane's.
-                case nameof(PreviewPane.SelectedLayer):
+                case "SelectedLayer":
                     // セレクテッドレイヤーの選択状態が変更されたら強制的にフィルタしなおす
                     this.CR5000LayerNames_view?.Refresh();
                     break;
@@ -78,7 +79,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 return false;
             }
 
-            var convert_layer = new Renrano.DesignConverter.CR5000.PCB.ConvertData.LayerAssign(name);
+            var convert_layer = new ConvertAssignLayerSample(name);
             foreach (var item in AssignLayers)
             {
                 if (item.ContainsAssignLayer(convert_layer))
@@ -541,7 +542,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
         {
             foreach (var layer in parameter.OfType<string>())
             {
-                SelectedAssignLayer.AddAssignLayer(new Renrano.DesignConverter.CR5000.PCB.ConvertData.LayerAssign(layer));
+                SelectedAssignLayer.AddAssignLayer(new ConvertAssignLayerSample(layer));
             }
             this.CR5000LayerNames_view?.Refresh();
         }
@@ -881,8 +882,8 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                                                 // path, so a fresh footprint header is made from the
                                                 // ID the reader gives for this footprint name.
                                                 check_header = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Footprint,
-                                                                                                       Renrano.Data.IO.Parts.Header.SubTypes.FootprintPartName,
-                                                                                                                    this.reader_ftf.GetQuadceptID(footprint_name));
+                                                                                                       Renrano.Data.IO.Parts.Header.SubTypes.foot_prints,
+                                                                                                                    this.reader_ftf.GetRenranoID(footprint_name), null);
                                             }
 
                                             var header = check_header;
@@ -1130,7 +1131,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 EnvDatas.LayerList.FootprintLayer.SetLayerNumber = items.LayerNo;
                 foreach (var target in items.AssignLayers)
                 {
-                    EnvDatas.LayerList.FootprintLayer[target.ViewName] = layer;
+                    EnvDatas.LayerList.FootprintLayer[target.ViewName] = (Renrano.Data.PCB.EditableLayer)layer;
                 }
 
             }

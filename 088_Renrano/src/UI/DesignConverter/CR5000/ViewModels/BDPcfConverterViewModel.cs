@@ -27,6 +27,10 @@ using Renrano.Data.Serialize.Config;
 using Renrano.Type;
 using Renrano.UI.Dialog;
 using Renrano.Utility.Extension;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
+using ExceptionTool = Renrano.DesignConverter.CR5000.PCB.Utility.ExceptionTool;
+using ClonableEntity = Renrano.Data.PCB.ClonableEntity;
+using Library = Renrano.Data.Library;
 
 namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 {
@@ -328,7 +332,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 
             foreach (LayerAssignItem dat in AssignLayers)
             {
-                if (dat.ContainsAssignLayer(new AssignedLayerConvertClass(str)))
+                if (dat.ContainsAssignLayer(new ConvertAssignLayerSample(str)))
                 {
                     return false;
                 }
@@ -437,7 +441,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
             // selected assignment row.
             foreach (string str in parameter.OfType<string>())
             {
-                this.SelectedAssignLayer.AddAssignLayer(new AssignedLayerConvertClass(str));
+                this.SelectedAssignLayer.AddAssignLayer(new ConvertAssignLayerSample(str));
             }
             // Refreshed so the newly assigned source layers disappear from the unassigned list.
             this.oCollectionView?.Refresh();
@@ -626,7 +630,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 
                             #region QPRJ側のPCBEnvironment
 
-                            var languageType = Renrano.Data.Web.Environment.ElementsType.CR5000_8;
+                            var languageType = Renrano.Data.Web.Environment.ElementsType.Project;
                             var defaultEnvironment = Renrano.Data.Web.Environment.CreateDefault(languageType);
                             if (defaultEnvironment == null) throw new Exception("デフォルト環境ファイルが見つかりません。");
                             // A missing default environment is reported, but the save continues.
@@ -635,7 +639,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                                 MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.Mes_FailedToReadDefaultEnvironment), languageType),
                                     MessageDialog.CaptionType.Error);
                             }
-                            item = new Parts.Header_projects(Parts.Header.Spatials.All).CreateNotFoundObject() as ProjectBone;
+                            item = new Parts.Header_projects(Parts.Header.Spatials.convert).CreateNotFoundObject() as ProjectBone;
                             // The project name is the sanitized source base name, with the given
                             // text used as the fallback.
                             item.Name = Renrano.Utility.IO.Path.SanitizeFileName(System.IO.Path.GetFileNameWithoutExtension(this.Path),
@@ -649,7 +653,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                             {
                                 obj.Objects.AddRange(this.pcfReader.ParsecData.ToObjects());
                             }
-                            var page = new Parts.Header_project_nodes(Parts.Header.Spatials.All, item.ID, item.Version, AbstractHeader.GenerateNewId())
+                            var page = new Parts.Header_project_nodes(Parts.Header.Spatials.convert, item.ID, item.Version, AbstractHeader.GenerateNewId())
                                 .CreateNotFoundObject() as ProjectNode;
                             page.Name = System.IO.Path.GetFileNameWithoutExtension(this.Path);
                             var pageStore = TemporaryMemoryStore.Create(TemporaryMemoryStore.StoredType.File);
@@ -682,7 +686,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                                 // that flag when Next is pressed, so the Next step must run before
                                 // Save.
                                 var clese = obj.Objects.Objects.OfType<Renrano.Data.PCB.FootPrint>().ToArray();
-                                var env = PCBEnvironment.GetDefaultFootprintEnvironment();
+                                var env = PCBEnvironment.GetDefaultSetting(EditType.FootPrint);
                                 var iofootprints = this.SaveIOFootPrints(clese, env).ToArray();
 
                                 // Footprints and library parts go into one transaction. Commit is
@@ -856,7 +860,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                         if (varfootprint != null)
                         {
                             var id = varfootprint?.SerializedName;
-                            var iofootprint = footprint.ToIOFootprint(id, env, false);
+                            var iofootprint = footprint.ToIOFootprint(id, env, false, null);
                             if (iofootprint != null)
                             {
                                 iofootprints.Add(iofootprint);
@@ -871,7 +875,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                         if (varfootprint != null)
                         {
                             var id = varfootprint?.SerializedName;
-                            var iofootprint = footprint.ToIOFootprint(id, env, false);
+                            var iofootprint = footprint.ToIOFootprint(id, env, false, null);
                             if (iofootprint != null)
                             {
                                 iofootprints.Add(iofootprint);

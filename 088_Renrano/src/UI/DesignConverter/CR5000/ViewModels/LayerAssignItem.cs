@@ -90,7 +90,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 // An empty name means no default applies, so nothing is added.
                 if (Renrano.Utility.Extension.String_.IsEmpty(assignLayerName) == false)
                 {
-                    this.AddAssignLayer(new ConvertAssignLayer(assignLayerName));
+                    this.AddAssignLayer(new ConvertAssignLayerSample(assignLayerName));
                 }
             }
             // This also returns true for assign layers added before this call, even when the

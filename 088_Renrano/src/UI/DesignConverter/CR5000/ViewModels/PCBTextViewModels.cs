@@ -4,7 +4,7 @@ using Renrano.Resources;
 using Renrano.Type;
 using Renrano.Utility.Wpf;
 using Renrano.Data;
-using Renrano.UserControlLibrary.Helper;
+using static Renrano.UserControlLibrary.Helper;
 
 namespace Renrano.UI.DesignConverter.CR5000.ViewModels
 {

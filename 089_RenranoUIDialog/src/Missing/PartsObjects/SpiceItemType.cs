@@ -1,0 +1,27 @@
+using System.Runtime.Serialization;
+
+namespace Renrano.UI.Dialog.PartsObjects
+{
+    /// <summary>
+    /// Kind of a part's SPICE item (a device, or a library part) as stored text.
+    /// Each value is announced through the entity's change notice; parts read before they are set are made empty.
+    /// </summary>
+    [DataContract(Name = "SpiceItemType", Namespace = "http://schema.example/2011")]
+    public partial class SpiceItemType : VisualBase
+    {
+        public enum SpiceItemTypeIdentify
+        {
+            device,
+            Library,
+        }
+
+        private string _value;
+
+        [DataMember]
+        public virtual string Value
+        {
+            get { return _value; }
+            set { Set(nameof(Value), ref _value, value); }
+        }
+    }
+}
