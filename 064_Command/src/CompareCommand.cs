@@ -132,7 +132,7 @@ internal sealed class CompareCommand : OperationCommand
 				window.CommandManager.Commands.Compare.Exucecute(projectName, filePath, false);
 			}
 
-			var settingModel = window.ParentProject.ProjectEnvironment.SafetyGetModel<BoardInfoSettingModel>(SettingModelKey.BoardInfoSettingModel);
+			var settingModel = window.ParentProject.ProjectEnvironment.SafetyGetModel<BoardInfoSettingModel>(SettingModelKey.SettingModelBoardInfo);
 
 			// Linked board attributes are updated only when the project setting allows updates on
 			// compare.

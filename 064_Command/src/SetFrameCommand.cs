@@ -337,7 +337,7 @@ sealed class SetFrameCommand : OperationCommand
 							SetFrame(data.ParentProject.Sheet(path), dataFromFile.Clone<Frame>(), attributeTextList[path]); //フレームの設置
 
 						foreach (string path in reflectSheetPath)
-							data.ParentProject.Sheet(path).SetModel<LayerStackModel>(dataFromFile.SafetyGetModel<LayerStackModel>(SettingModelKey.LayerStack)); //レイヤー内外処理を更新
+							data.ParentProject.Sheet(path).SetModel<LayerStackModel>(dataFromFile.SafetyGetModel<LayerStackModel>(SettingModelKey.SettingModelLayerStackModel)); //レイヤー内外処理を更新
 
 						//画面更新
 						data.CommandManager.Commands.Refresh.Exucecute();

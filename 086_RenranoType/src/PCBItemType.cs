@@ -535,7 +535,10 @@ namespace Renrano.Type
             COMPONENT_PIN,
             GUARDRING,
             METAL,
-            HEATSINK
+            HEATSINK,
+            // Kinds the panel core (087 PanelDataCore) compares when it mirrors a board's layers; no entry carries them.
+            Layer,
+            NetPin
         }
 
         /// <summary>

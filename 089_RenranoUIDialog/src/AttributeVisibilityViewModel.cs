@@ -16,6 +16,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
+using InputDialog = Renrano.Utility.Dialog.InputDialog;
+using MessageDialog = Renrano.UI.Dialog.MessageDialog;
+using MessageListDialog = Renrano.UI.Dialog.MessageListDialog;
 
 internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyViewModel
 {
@@ -637,7 +640,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
               .ToArray();
             AttributeDisplayOrder.Value.Clear();
             AttributeDisplayOrder.Value.AddRange(lists);
-            MessageDialog.Show(LM.GetResource(LM.Message.DeleteCompleted), MessageDialog_CaptionType.Void);
+            MessageDialog.Show(LM.GetResource(LM.Message.DeleteCompleted), MessageDialog_CaptionType.None);
           }
         }
       }

@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using Renrano.Command.Project;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.SystemSetting;

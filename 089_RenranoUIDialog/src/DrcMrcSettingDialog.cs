@@ -41,12 +41,12 @@ namespace Renrano.UI.Dialog
         /// <summary>
         /// Without a start page, the dialog opens on the DRC settings page.
         /// </summary>
-        public DrcMrcSettingDialog(IPCBDataCore window) : this(window, AbstractSettingDialog_SettingType.DRCSetting)
+        public DrcMrcSettingDialog(IPCBDataCore window) : this(window, AbstractSettingDialog_SettingType.DRCSETTING)
         {
 
         }
 
-        public DrcMrcSettingDialog(IPCBDataCore window, AbstractSettingDialog_SettingType startUpViewType) : base(window.ParentWindow, string.Format(Resources.LM.GetResource(857), window.DocumentPath), startUpViewType)
+        public DrcMrcSettingDialog(IPCBDataCore window, AbstractSettingDialog_SettingType startUpViewType) : base(window.ParentWindow, string.Format(StringTable.GetString(857), window.DocumentPath), startUpViewType)
         {
             Initialize(window);
         }
@@ -55,7 +55,7 @@ namespace Renrano.UI.Dialog
         /// This overload also keeps a net name, which is handed to net-related pages as they are
         /// created.
         /// </summary>
-        public DrcMrcSettingDialog(IPCBDataCore window, AbstractSettingDialog_SettingType startUpViewType, string netName) : base(window.ParentWindow, string.Format(Resources.LM.GetResource(853), window.DocumentPath), startUpViewType)
+        public DrcMrcSettingDialog(IPCBDataCore window, AbstractSettingDialog_SettingType startUpViewType, string netName) : base(window.ParentWindow, string.Format(StringTable.GetString(853), window.DocumentPath), startUpViewType)
         {
             Initialize(window);
             // Set after "Initialize", and before any page is selected by the user, so the first
@@ -209,16 +209,16 @@ namespace Renrano.UI.Dialog
 
                 items.Add(netClassItem);
 
-                items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBRuleSetting, LM.GetResource(LM.String.PcbRuleCheck), () => { return new PCBRuleCheckSettingPanel(pcb); }, PCBRuleCheckSettingPanel.TargetElements_static));
+                items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBRuleCheckHeader, LM.GetResource(LM.String.PcbRuleCheck), () => { return new PCBRuleCheckSettingPanel(pcb); }, PCBRuleCheckSettingPanel.TargetElements_static));
 
-                SettingItem pcbDesignItem = new SettingItem(AbstractSettingDialog_SettingType.PCBDesignRuleSetting, LM.GetResource(LM.String.PcbDesignRule), () => null);
+                SettingItem pcbDesignItem = new SettingItem(AbstractSettingDialog_SettingType.PCBDRCHeader, LM.GetResource(LM.String.PcbDesignRule), () => null);
                 items.Add(pcbDesignItem);
                 pcbDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRC, LM.GetResource(LM.String.Drc), () =>
                  {
                      return new DRCSettingPanel(pcb);
                  }, DRCSettingPanel.TargetElements_static));
 
-                SettingItem routeItem = new SettingItem(AbstractSettingDialog_SettingType.PCBRouteRuleSetting, LM.GetResource(LM.String.RouteRule), () => null);
+                SettingItem routeItem = new SettingItem(AbstractSettingDialog_SettingType.PCBDRCSubHeaderRoute, LM.GetResource(LM.String.RouteRule), () => null);
                 pcbDesignItem.Items.Add(routeItem);
                 routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBRoute, LM.GetResource(LM.String.Route), () => new RouteSettingPanel(pcb, _routeViewModel), RouteSettingPanel.TargetElements_static));//route
                 // The trailing "isCommunity" argument marks pages limited in the community
@@ -227,25 +227,25 @@ namespace Renrano.UI.Dialog
                 routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDifferentialPair, LM.GetResource(LM.String.DifferentialPair), () => new DifferentialPairSettingPanel(pcb), DifferentialPairSettingPanel.TargetElements_static, isCommunity));
                 routeItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCTearDrop, LM.GetResource(LM.String.TearDrop), () => new TearDropSettingPanel(pcb, _tearDropViewModel), TearDropSettingPanel.TargetElements_static));
 
-                SettingItem electricItem = new SettingItem(AbstractSettingDialog_SettingType.PCBElectricRuleSetting, LM.GetResource(LM.String.ElectricRule), () => null);
+                SettingItem electricItem = new SettingItem(AbstractSettingDialog_SettingType.PCBDRCSubHeaderClearance, LM.GetResource(LM.String.ElectricRule), () => null);
                 pcbDesignItem.Items.Add(electricItem);
                 electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDiffrentNetClearance, LM.GetResource(LM.String.ElectricalClearance), () => new ElectricalClearanceSettingPanel(pcb, _electricViewModel), ElectricalClearanceSettingPanel.TargetElements_static));
                 electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBSameNetClearance, LM.GetResource(LM.String.SameNetClearance), () => new SameNetClearanceSettingPanel(pcb), SameNetClearanceSettingPanel.TargetElements_static));
                 electricItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCLibraryClearance, LM.GetResource(LM.String.LibraryClearance), () => new LibraryClearanceSettingPanel(pcb), LibraryClearanceSettingPanel.TargetElements_static));
 
-                SettingItem topologyItem = new SettingItem(AbstractSettingDialog_SettingType.PCBTopologyRuleSetting, LM.GetResource(LM.String.TopologyRule), () => null);
+                SettingItem topologyItem = new SettingItem(AbstractSettingDialog_SettingType.PCBDRCSubHeaderPadAndVia, LM.GetResource(LM.String.TopologyRule), () => null);
                 pcbDesignItem.Items.Add(topologyItem);
                 topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCPadOnVia, LM.GetResource(LM.String.PadOnVia), () => new PadOnViaSettingPanel(pcb), PadOnViaSettingPanel.TargetElements_static));
                 topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCCopperConnect, LM.GetResource(LM.String.CopperConnect), () => new CopperConnectSettingPanel(pcb, _copperViewModel), CopperConnectSettingPanel.TargetElements_static));
                 topologyItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCOther, LM.GetResource(LM.String.OtherDrc), () => new OtherDrcSettingPanel(pcb), OtherDrcSettingPanel.TargetElements_static));
 
-                SettingItem otherItem = new SettingItem(AbstractSettingDialog_SettingType.PCBOtherRuleSetting, LM.GetResource(LM.String.OtherRule), () => null);
+                SettingItem otherItem = new SettingItem(AbstractSettingDialog_SettingType.PCBDRCSubHeaderRestrictedArea, LM.GetResource(LM.String.OtherRule), () => null);
                 pcbDesignItem.Items.Add(otherItem);
                 otherItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBDRCRestrictedArea, LM.GetResource(LM.String.RouteRestrictedArea), () => new RouteRestrictedAreaSettingPanel(pcb), RouteRestrictedAreaSettingPanel.TargetElements_static));
 
                 // The output-design group passes no target elements and is itself limited in the
                 // community edition, as are all five of its child pages.
-                SettingItem outputDesignItem = new SettingItem(AbstractSettingDialog_SettingType.PCBOutputDesignRuleSetting, LM.GetResource(LM.String.OutputDesignRule), () => null, null, isCommunity);
+                SettingItem outputDesignItem = new SettingItem(AbstractSettingDialog_SettingType.PCBMRCHeader, LM.GetResource(LM.String.OutputDesignRule), () => null, null, isCommunity);
                 outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBMRC, LM.GetResource(LM.String.Mrc), () => new MRCSettingPanel(pcb), MRCSettingPanel.TargetElements_static, isCommunity));
                 outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.PCBMRCClearance, LM.GetResource(LM.String.ManufacturingClearance), () => new ManufacturingClearanceSettingPanel(pcb), ManufacturingClearanceSettingPanel.TargetElements_static, isCommunity));
                 outputDesignItem.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.ReferenceSetting, LM.GetResource(LM.String.Reference), () => new ReferenceSettingPanel(pcb), ReferenceSettingPanel.TargetElements_static, isCommunity));

@@ -19,6 +19,8 @@ using Renrano.UI.Dialog;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.SQLite;
 using RenranoModule = Renrano.Interface.RenranoModule;
+using Header = Renrano.Data.IO.Parts.Header;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 internal sealed class FootprintAssignmentImporter
 {
@@ -741,7 +743,7 @@ internal sealed class FootprintAssignmentImporter
     {
         CSVBuilder param = AbstractConfig.CSVSettingConfig.CreateCSVBuilder();
 
-        using (FileDialog.OperationFileDialog dialog = FileDialog.CreateSaveCsvFileDialog(param.FS, param.Encoding))
+        using (FileDialog.SaveCsvFileDialog dialog = FileDialog.CreateSaveCsvFileDialog(param.FS, param.Encoding))
         {
             string filename = System.IO.Path.GetFileNameWithoutExtension(m_project.ProjectName);
 
@@ -1230,7 +1232,7 @@ internal sealed class FootprintAssignmentImporter
 
         //検索器の生成
         _footprint_search
-            = new SearchForNameFromIO(arr, Header.SubTypes.FootPrint)
+            = new SearchForNameFromIO(arr, Header.SubTypes.foot_prints)
             {
                 IsUseLibraryCache = is_use_projectcache,
                 LocalDirPath = local_dir_path_id,

@@ -43,7 +43,7 @@ public partial class PCBViewImageDialog : RenranoWindow, IPCBViewImageDialog, ID
         }
 
         LayerStackModel layerStackModel = null;
-        layerStackModel = core.SafetyGetModel<LayerStackModel>(SettingModelKey.LayerStack);
+        layerStackModel = core.SafetyGetModel<LayerStackModel>(SettingModelKey.SettingModelLayerStackModel);
 
         _pcbViewImageDialogViewModel = new PCBViewImageDialogViewModel(obj, provider, assignSheetNameProvider, layerStackModel, core.ParentProject?.AssignSheetProvider, core.SchematicEnvironment.Unit);
 

@@ -290,7 +290,7 @@ internal sealed class PcbImageUpdateViewModel : AbstractReactivePropertyViewMode
         try
         {
 
-            var pcb_layer_stack_model = _search_sch_core.SafetyGetModel<LayerStackModel>(SettingModelKey.LayerStack);
+            var pcb_layer_stack_model = _search_sch_core.SafetyGetModel<LayerStackModel>(SettingModelKey.SettingModelLayerStackModel);
             var export_layers_model = _search_sch_core.SafetyGetModel<ExportLayersModel>(SettingModelKey.ExportLayer);
 
             // The same export setting is passed as both arguments. The sheet is only marked dirty

@@ -201,7 +201,7 @@ namespace Renrano.UI.Dialog
                 new SettingItem(AbstractSettingDialog_SettingType.Frame, LM.GetResource(LM.String.Need1057This_SystemSettingDialog_SettingItem_EditElementSetting),
                                 () => new FrameSettingPanel(_project),
                                 FrameSettingPanel.TargetElements_static),
-                new SettingItem(AbstractSettingDialog_SettingType.Batch, LM.GetResource(LM.String.Need50_SystemSettingDialog_SettingItem_SystemSetting_Batch),
+                new SettingItem(AbstractSettingDialog_SettingType.BatchSettingV2, LM.GetResource(LM.String.Need50_SystemSettingDialog_SettingItem_SystemSetting_Batch),
                                 () => new BatchSettingV2(this, _project, fit_batch_print_v2),
                                 BatchSettingV2.TargetElements_static,
                                 fit_batch_print_v2),
@@ -217,7 +217,7 @@ namespace Renrano.UI.Dialog
             var use_ccm2_io = Parts.UseCcm2IO;
 
             // A group node whose builder returns null, holding child pages only.
-            var useParts = new SettingItem(AbstractSettingDialog_SettingType.ColorSetting, LM.GetResource(LM.String.Need460),
+            var useParts = new SettingItem(AbstractSettingDialog_SettingType.FRCHeader, LM.GetResource(LM.String.Need460),
                                            () => null,
                                            null, !use_ccm2_io);
 
@@ -273,20 +273,20 @@ namespace Renrano.UI.Dialog
                 var visible = !GlobalFlag.Instance.EnableExcelBom;
 
                 // Grouping node with no page of its own; its builder returns null.
-                var excel_bom_node = new SettingItem(AbstractSettingDialog_SettingType.ExcelBom, LM.GetResource(LM.String.Need1040),
+                var excel_bom_node = new SettingItem(AbstractSettingDialog_SettingType.CustomReportHeader, LM.GetResource(LM.String.Need1040),
                                                      () => null,
                                                      null, visible);
 
                 // Each page loads its model through SafetyGetModel with its own setting key, so a
                 // child page never shares a model with another.
                 excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.RevisionHistory, LM.GetResource(LM.String.Need1078),
-                                                         () => new RevisionHistoryPanel(_project, _project.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(SettingModelKey.RevisionHistorySetting)),
+                                                         () => new RevisionHistoryPanel(_project, _project.ProjectEnvironment.SafetyGetModel<RevisionHistorySettingModel>(SettingModelKey.SettingModelRevisionHistory)),
                                                          RevisionHistoryPanel.TargetElements_static, visible));
                 excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.BoardInfo, LM.GetResource(LM.String.Need1038),
-                                                         () => new BoardInfoPanel(_project, _project.ProjectEnvironment.SafetyGetModel<BoardInfoSettingModel>(SettingModelKey.BoardInfoSetting)),
+                                                         () => new BoardInfoPanel(_project, _project.ProjectEnvironment.SafetyGetModel<BoardInfoSettingModel>(SettingModelKey.SettingModelBoardInfo)),
                                                          BoardInfoPanel.TargetElements_static, visible));
                 excel_bom_node.Items.Add(new SettingItem(AbstractSettingDialog_SettingType.KeywordAttributeMapping, LM.GetResource(LM.String.Need1060),
-                                                         () => new KeywordAttributeMappingPanel(_project, _project.ProjectEnvironment.SafetyGetModel<KeywordAttributeMappingSettingModel>(SettingModelKey.KeywordAttributeMappingSetting)),
+                                                         () => new KeywordAttributeMappingPanel(_project, _project.ProjectEnvironment.SafetyGetModel<KeywordAttributeMappingSettingModel>(SettingModelKey.SettingModelKeywordAttributeMapping)),
                                                          KeywordAttributeMappingPanel.TargetElements_static, visible));
 
                 items.Add(excel_bom_node);
@@ -294,13 +294,13 @@ namespace Renrano.UI.Dialog
 
             // The schematic rule check page sits directly under the schematic node, not inside the
             // DRC group.
-            var scheamticRuleSetting = new SettingItem(AbstractSettingDialog_SettingType.SCHRuleSetting, LM.GetResource(LM.String.Need987This_SystemSettingDialog_SettingItemText_SCH_RULECHECK_SETTING),
+            var scheamticRuleSetting = new SettingItem(AbstractSettingDialog_SettingType.SCHRuleCheckHeader, LM.GetResource(LM.String.Need987This_SystemSettingDialog_SettingItemText_SCH_RULECHECK_SETTING),
                                                        () => new SCHRuleCheckSettingPanel(_project),
                                                        SCHRuleCheckSettingPanel.TargetElements_static);
             items.Add(scheamticRuleSetting);
 
             // Grouping node only; all DRC pages are its children.
-            var rule = new SettingItem(AbstractSettingDialog_SettingType.RuleDRCSetting, LM.GetResource(LM.String.Need425This_SystemSettingDialog_SettingItem_DRCCheckSetting),
+            var rule = new SettingItem(AbstractSettingDialog_SettingType.SOLDAFENHeader, LM.GetResource(LM.String.Need425This_SystemSettingDialog_SettingItem_DRCCheckSetting),
                                        () => null,
                                        null);
             // The first three DRC children build their target list from the string at table entry
@@ -321,7 +321,7 @@ namespace Renrano.UI.Dialog
 
             // The group and each of its four children get is_community as their last argument, so
             // they always agree with each other.
-            var schematicRuleDrcPcb = new SettingItem(AbstractSettingDialog_SettingType.RuleDRCPCBSetting, LM.GetResource(LM.String.Need296This_SystemSettingDialog_SettingItem_PCBDRCCheckSetting),
+            var schematicRuleDrcPcb = new SettingItem(AbstractSettingDialog_SettingType.DRCHeader, LM.GetResource(LM.String.Need296This_SystemSettingDialog_SettingItem_PCBDRCCheckSetting),
                                                       () => null,
                                                       null, is_community);
 
@@ -405,7 +405,7 @@ namespace Renrano.UI.Dialog
 
             // The Output node is a group only; its builder returns null and the export pages are
             // its children.
-            var output = new SettingItem(AbstractSettingDialog_SettingType.Output, LM.GetResource(LM.String.Need431),
+            var output = new SettingItem(AbstractSettingDialog_SettingType.PCBExportHeader, LM.GetResource(LM.String.Need431),
                                          () => null,
                                          null);
 

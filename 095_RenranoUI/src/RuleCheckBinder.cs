@@ -103,7 +103,7 @@ internal sealed class RuleCheckBinder : IDisposable {
     internal void SetForceIsVisibleTrue() {
         if (_result_panel_model_reader is null) return;
         // Writes only IsVisible; the last argument differs from the debounced save.
-        _result_panel_vm.SerializeData(_result_panel_model_reader, new[] { nameof(AbstractRuleCheckViewModel.IsVisible) }, false);
+        _result_panel_vm.SerializeData(_result_panel_model_reader, new[] { "IsVisible" }, false);
     }
 
     internal void ClearViewFilter() {

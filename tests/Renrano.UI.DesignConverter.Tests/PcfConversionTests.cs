@@ -16,6 +16,7 @@ namespace Renrano.UI.DesignConverter.Tests
     /// assignment. (Making the board objects, ToObjects, reports through the App's message list dialog, so it runs
     /// only inside the program; its unit rule is checked before that.)
     /// </summary>
+    [Collection("EnvDatas")]
     public class PcfConversionTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "cr5000-" + Guid.NewGuid().ToString("N"));

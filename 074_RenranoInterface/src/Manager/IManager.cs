@@ -1025,6 +1025,31 @@ namespace Renrano.Interface.Manager
         /// </summary>
         bool? ExtractAllInstanceObjectsToMasterObjects(string option, string output_path);
 
+        // Added (lead's decision, s4): members 087's ProjectManager implements explicitly.
+        /// <summary>The board cores of the project's loaded boards.</summary>
+        IEnumerable<IPCBDataCore> CompileParallelly();
+
+        /// <summary>The panel cores of the project's loaded panels.</summary>
+        IEnumerable<IPanelDataCore> GetParallelly();
+
+        /// <summary>The sheet cores of the project's loaded sheets.</summary>
+        IEnumerable<IDataCore> GetOrCompileParallelly();
+
+        /// <summary>The cores of all loaded sheets.</summary>
+        IEnumerable<IDataCore> CompileAll();
+
+        /// <summary>Every board file of the open project.</summary>
+        IEnumerable<ICpmFile> AllPcbFile { get; }
+
+        /// <summary>Every panel file of the open project.</summary>
+        IEnumerable<ICpmFile> AllPanelFile { get; }
+
+        /// <summary>Every sheet, each followed by its device cores.</summary>
+        IEnumerable<IDataCoreInfo> AllSheet();
+
+        /// <summary>The symbols of all sheets whose library instance is the given one, with their sheet.</summary>
+        IEnumerable<Pair<IDataCoreInfo, Renrano.Data.Symbol>> GetAllSymbolByInstanceID(string instanceID);
+
         /// <summary>
         /// IDs of all objects in the project.
         /// </summary>

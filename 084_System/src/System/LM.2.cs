@@ -1488,6 +1488,7 @@ namespace System {
             "Net_RC_ControlPoint_15",
             "ManufacturingClearanceCheckShape",
             "IsCheckShape",
+            "TabQdb",
         };
 
         /// <summary>
@@ -3523,6 +3524,8 @@ namespace System {
             "_984",
             "String1148",
             "ElementsName_System",
+            "Deselect",
+            "Select_All",
         };
 
         static string[] __safety_Message = new string[] {
@@ -5987,6 +5990,8 @@ namespace System {
             "M573",
             "M741",
             "M846",
+            "all",
+            "any_selected_library",
         };
 
         /// <summary>

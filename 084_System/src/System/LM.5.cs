@@ -2074,6 +2074,8 @@ namespace System
             _984,
             String1148,
             ElementsName_System,
+            Deselect,
+            Select_All,
         }
     }
 }

@@ -2462,6 +2462,8 @@ namespace System {
             M573,
             M741,
             M846,
+            all,
+            any_selected_library,
         }
     }
 }

@@ -653,6 +653,7 @@ namespace System
             Net_RC_ControlPoint_15,
             ManufacturingClearanceCheckShape,
             IsCheckShape,
+            TabQdb,
         }
     }
 }

@@ -19,6 +19,7 @@ using Renrano;
 using Renrano.UI.Dialog.PartsObjects;
 using Newtonsoft.Json;
 using Header = Renrano.Data.IO.Parts.Header;
+using FootPrint = Renrano.Data.PCB.FootPrint;
 
 namespace Renrano.UI.Dialog.AssignFootprint
 {
@@ -206,7 +207,7 @@ namespace Renrano.UI.Dialog.AssignFootprint
                 if (head != null)
                 {
                     // IsIPC stays false when no parts header can be created from this header.
-                    IsIPC.Value = head.SubType == Header.SubTypes.SUB_PCB_FOOT_PRINT_IPC;
+                    IsIPC.Value = head.SubType == Header.SubTypes.ipc_foot_prints;
                 }
             }
             catch (RenranoException)

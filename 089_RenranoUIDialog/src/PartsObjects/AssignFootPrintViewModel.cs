@@ -27,6 +27,7 @@ using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Threading;
 using System.Xml.Serialization;
+using System.Reactive.Linq;
 namespace Renrano.UI.Dialog.PartsObjects
 {
     [DataContract(Name = "AssignFootPrintViewModel", Namespace = "http://schema.example/2011")]
@@ -47,7 +48,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// replaces it with an empty dictionary, so a second open dialog discards the first one's
         /// entries.
         /// </summary>
-        public static Dictionary<Renrano.Data.QID.Path, FootPrint> CachedFootPrints;
+        public static Dictionary<Renrano.Data.QID.Path, Renrano.Data.PCB.FootPrint> CachedFootPrints;
         #region property
         [IgnoreDataMember]
         [XmlIgnore]
@@ -212,7 +213,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         public AssignFootPrintViewModel(IProjectManager project)
         {
             // Resets the shared static cache for this dialog session.
-            CachedFootPrints = new Dictionary<Renrano.Data.QID.Path, FootPrint>();
+            CachedFootPrints = new Dictionary<Renrano.Data.QID.Path, Renrano.Data.PCB.FootPrint>();
             _create_property();
             _create_command();
             this.project = project;
@@ -760,7 +761,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     return;
                 }
-                FootPrint footPrint = null;
+                Renrano.Data.PCB.FootPrint footPrint = null;
                 AssignedFootprintGroup[] array = SelectedFootprintGroups.Value;
                 for (int i = 0; i < array.Length; i++)
                 {
@@ -769,7 +770,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // replaces the search path, so later groups compare against the resolved path.
                     using (Renrano.Data.IO.PartsCcm2IO.CreateSectionUseLatest())
                     {
-                        footPrint = Parts.LoadPcbBodyToPreview(path) as FootPrint;
+                        footPrint = Parts.LoadPcbBodyToPreview(path) as Renrano.Data.PCB.FootPrint;
                     }
                     if (footPrint != null)
                     {
@@ -781,7 +782,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // entry still holds the unresolved search path.
                     foreach (AssignedFootprintInfo item in assignedFootprintGroup)
                     {
-                        FootPrint footPrint2 = item.CachedBody();
+                        Renrano.Data.PCB.FootPrint footPrint2 = item.CachedBody();
                         if (footPrint2 != null)
                         {
                             if (footPrint2.Path == path)
@@ -939,7 +940,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     return;
                 }
-                Pair<IDataCoreInfo, Symbol> pair = project.GetSymbolsFromAllSheets(value.GetLibraryInstanceId()).FirstOrDefault();
+                Pair<IDataCoreInfo, Renrano.Data.Symbol> pair = project.GetSymbolsFromAllSheets(value.GetLibraryInstanceId()).FirstOrDefault();
                 if (pair == null)
                 {
                     return;
@@ -1254,9 +1255,9 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             switch (result)
             {
-                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Overwrited:
+                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Warning:
                     return Renrano_.Message(LM.String.Overwrited);
-                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Invalid:
+                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Error:
                     return Renrano_.Message(LM.String.Invalid);
                 default:
                     return Renrano_.Message(LM.String.Failed);
@@ -1269,9 +1270,9 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             switch (result)
             {
-                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Overwrited:
+                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Warning:
                     return MessageCaptionType.Information;
-                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Invalid:
+                case FootprintAssignmentImporter.ImportMessage.ImportMessageKind.Error:
                     return MessageCaptionType.Warning;
                 default:
                     return MessageCaptionType.Error;

@@ -196,7 +196,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         protected Dictionary<string, Data.Symbol> _symbol_dictionary;
         protected Dictionary<string, Data.LibraryHasGate> _gate_dictionary;
-        protected Dictionary<string, Dictionary<string, FootPrint>> _footprint_dictionary_by_qid;
+        protected Dictionary<string, Dictionary<string, Renrano.Data.PCB.FootPrint>> _footprint_dictionary_by_qid;
 
         #endregion
 
@@ -392,14 +392,14 @@ namespace Renrano.UI.Dialog.PartsObjects
                         Data.LibraryHasGate gate = library?.SymbolGroups?.FirstOrDefault()?.Gates?.FirstOrDefault();
                         // Symbols are cloned so that the preview adjustments below do not alter
                         // the library's own symbol.
-                        Data.Symbol symbol = gate?.SymbolLink?.Clone() as Data.Symbol;
+                        Data.Symbol symbol = gate?.SymbolLink?.Clone(false) as Data.Symbol;
                         if (symbol == null && gate != null)
                         {
                             // When the library gate has no linked symbol, the project symbol with
                             // the same gate InstanceID stands in, and it is reattached to this
                             // library.
                             gate = this._gate_dictionary.At(gate.InstanceID);
-                            symbol = gate?.SymbolLink?.Clone() as Data.Symbol;
+                            symbol = gate?.SymbolLink?.Clone(false) as Data.Symbol;
                             if (symbol != null)
                             {
                                 symbol.ParentLibrary = library;
@@ -407,17 +407,17 @@ namespace Renrano.UI.Dialog.PartsObjects
                         }
 
                         LibraryHasFootPrint fp = lib.Items.OfType<LibraryHasFootprintGroup>().FirstOrDefault()?.Items.FirstOrDefault() as LibraryHasFootPrint;
-                        FootPrint footprint = fp?.GetFootPrint();
+                        Renrano.Data.PCB.FootPrint footprint = fp?.GetFootPrint();
                         if (footprint == null)
                         {
-                            IDictionary<string, FootPrint> foots;
+                            IDictionary<string, Renrano.Data.PCB.FootPrint> foots;
                             // The fallback lookup is two-level. It first matches the library
                             // InstanceID, then the ID derived from the footprint path. Both keys
                             // must match how _footprint_dictionary_by_qid was built.
                             if ((foots = this._footprint_dictionary_by_qid.At(lib.InstanceID)) != null)
                             {
                                 footprint = foots.At(Parts.Header.Path2ID(fp.FootPrintPath));
-                                footprint = footprint?.Clone() as FootPrint;
+                                footprint = footprint?.Clone() as Renrano.Data.PCB.FootPrint;
                             }
                         }
                         footprint = this._create_preview_footprint(footprint);
@@ -464,11 +464,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                 if (selected_item is LibraryHasSymbolGroup)
                 {
                     Data.LibraryHasGate gate = library?.SymbolGroups?.FirstOrDefault()?.Gates?.FirstOrDefault();
-                    Data.Symbol symbol = gate?.SymbolLink?.Clone() as Data.Symbol;
+                    Data.Symbol symbol = gate?.SymbolLink?.Clone(false) as Data.Symbol;
                     if (symbol == null && gate != null)
                     {
                         gate = this._gate_dictionary.At(gate.InstanceID);
-                        symbol = gate?.SymbolLink?.Clone() as Data.Symbol;
+                        symbol = gate?.SymbolLink?.Clone(false) as Data.Symbol;
                     }
                     symbol = _create_preview_symbol(symbol);
 
@@ -482,7 +482,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         // Same fallback as above. A missing gate symbol is taken, as a clone, from
                         // the project gate with the same InstanceID.
-                        symbol = this._gate_dictionary.At(gg.InstanceID)?.SymbolLink?.Clone() as Data.Symbol;
+                        symbol = this._gate_dictionary.At(gg.InstanceID)?.SymbolLink?.Clone(false) as Data.Symbol;
                     }
                     symbol = _create_preview_symbol(symbol);
 
@@ -492,10 +492,10 @@ namespace Renrano.UI.Dialog.PartsObjects
                 LibraryHasFootPrint lib_fp = selected_item as LibraryHasFootPrint;
                 if (lib_fp != null && library_assignable_library != null)
                 {
-                    FootPrint footprint = lib_fp?.GetFootPrint();
+                    Renrano.Data.PCB.FootPrint footprint = lib_fp?.GetFootPrint();
                     if (footprint == null)
                     {
-                        IDictionary<string, FootPrint> foots;
+                        IDictionary<string, Renrano.Data.PCB.FootPrint> foots;
                         if ((foots = this._footprint_dictionary_by_qid.At(library_assignable_library.InstanceId)) != null)
                         {
                             footprint = foots.At(Parts.Header.Path2ID(lib_fp.FootPrintPath));
@@ -825,7 +825,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             this.AssignLibraries.Initialize(
                 project.Libraries,
                 project.PCBs().Concat(project.Panels())
-                    .Select(sheet => sheet.DataManager.Objects.Objects.OfType<FootPrint>())
+                    .Select(sheet => sheet.DataManager.Objects.Objects.OfType<Renrano.Data.PCB.FootPrint>())
                     .SelectMany(items => items)
                     .Where(footprint => !footprint.LibraryPath.IsEmpty())
                 );
@@ -840,8 +840,8 @@ namespace Renrano.UI.Dialog.PartsObjects
             this.AssignSymbols.SetParent(this);
             this.AssignSymbols.Initialize(symbols);
 
-            FootPrint[] footprints = project.PCBs().Concat(project.Panels())
-                .Select(sheet => sheet.DataManager.Objects.Objects.OfType<FootPrint>())
+            Renrano.Data.PCB.FootPrint[] footprints = project.PCBs().Concat(project.Panels())
+                .Select(sheet => sheet.DataManager.Objects.Objects.OfType<Renrano.Data.PCB.FootPrint>())
                 .SelectMany(items => items)
                 .ToArray();
             this.AssignFootprints = new AssignFootprintImpl();
@@ -882,7 +882,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// Mutates the footprint it is given. It sets flags for a plain, unlocked, visible preview,
         /// drops assignments and pad swap IDs, and resets its position.
         /// </summary>
-        private FootPrint _create_preview_footprint(FootPrint foot)
+        private Renrano.Data.PCB.FootPrint _create_preview_footprint(Renrano.Data.PCB.FootPrint foot)
         {
             if (foot == null) return default;
             foot.IsExportNetlist = true;
@@ -930,7 +930,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             try
             {
                 // The body is cloned, so preview changes never reach the project footprint.
-                FootPrint footprint = footprint_assignable_footprint.GetCloneBody();
+                Renrano.Data.PCB.FootPrint footprint = footprint_assignable_footprint.GetCloneBody();
                 if (footprint != null)
                 {
                     footprint = this._create_preview_footprint(footprint);

@@ -4,7 +4,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 {
 	public class Ccm2EditAssignFootprintViewModel : EditLibraryViewModel
 	{
-		public static Ccm2EditAssignFootprintViewModel DeserializeLibrary(Library lib)
+		public static Ccm2EditAssignFootprintViewModel DeserializeLibrary(Renrano.Data.Library lib)
 		{
 			Ccm2EditAssignFootprintViewModel vm = new Ccm2EditAssignFootprintViewModel();
 

@@ -11,7 +11,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// <summary>ライブラリ情報を読み込みます</summary>
         /// <param name="lib">パーツライブラリ</param>
         /// <returns>ビューモデル</returns>
-        public static new Ccm2EditAssignSymbolViewModel DeserializeLibrary(Library lib)
+        public static new Ccm2EditAssignSymbolViewModel DeserializeLibrary(Renrano.Data.Library lib)
         {
             Ccm2EditAssignSymbolViewModel model = new Ccm2EditAssignSymbolViewModel();
 

@@ -209,7 +209,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // least one item is selected in the Package view.
             string[] qids = QBrowserSelectedItems.OfType<Ccm2Entity>().Select(entitiy => entitiy.Qid).ToArray();
 
-            using FileDialog.OperationFileDialog dialog = FileDialog.CreateSaveCsvFileDialog("", System.Text.Encoding.UTF8);
+            using FileDialog.SaveCsvFileDialog dialog = FileDialog.CreateSaveCsvFileDialog("", System.Text.Encoding.UTF8);
             // The default file name gets a timestamp down to seconds, for example
             // ccm2_parts_list_2024-01-31_142530, so successive exports do not collide.
             dialog.FileName = "ccm2_parts_list_" + System.DateTime.Now.ToString("yyyy-MM-dd_HHmmss");
@@ -259,7 +259,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                 switch(source)
                 {
-                    case Library source_library:
+                    case Renrano.Data.Library source_library:
                     {
                         // The copy gets a fresh not-found Package header, so saving writes a new
                         // object rather than overwriting the source.
@@ -280,7 +280,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                         break;
                     }
-                    case Symbol source_symbol:
+                    case Renrano.Data.Symbol source_symbol:
                     {
                         source_symbol.Header = Header.Create(Header.SubTypes.symbols).TouchSpatialAndIOShadow(Ccm2IO).CreateNotFoundObject() as PartsBase;
                         source_symbol.Header.Name
@@ -347,7 +347,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if(!_validate_under_review(headers.Select(header => header.Path.PathToQID()), () => _assign_parts(assigntype, entity))) return;
 
             bool   is_symbolassign = assigntype == "symbol";
-            Library first_lib      = null;
+            Renrano.Data.Library first_lib      = null;
             // Project-conflict switching is turned off and the latest revisions are used only
             // while the assign dialog picks the source library. Both sections end before the
             // targets are loaded.
@@ -378,7 +378,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             != MessageBoxResult.Yes)
                 return;
 
-            Library[] target_libraries;
+            Renrano.Data.Library[] target_libraries;
             using(var progress = ProgressNavigator.CreateNavigator())
             {
                 using(var subnavi = progress.CreateSubNavigator(0.8, headers.Length))
@@ -453,7 +453,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // io.
                 io.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
 
-                foreach(Library lib in target_libraries)
+                foreach(Renrano.Data.Library lib in target_libraries)
                 {
                     lib.Header.SharedDirectory = Renrano.Data.Web.Directory.TemporaryImportDirectory;
 
@@ -463,7 +463,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 io.Import(
                           new IPartsIO_ImportArgs
                           {
-                                  Ope              = IPartsIO_ImportArgs.ImportOpes.Upload,
+                                  Ope              = IPartsIO_ImportArgs.ImportOpes.overrides,
                                   io               = QdbLocalIO,
                                   TargetObjectIDs  = ids,
                                   ImportPWD        = ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
@@ -494,7 +494,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         if(Ccm2IO.Import(
                                          new IPartsIO_ImportArgs
                                          {
-                                                 Ope = IPartsIO_ImportArgs.ImportOpes.Upload,
+                                                 Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                                                  io  = io,
 
                                                  IsAllObjectImport   = true,
@@ -520,7 +520,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if(!(Ccm2IO is PartsCcm2IO)) return;
 
             var      library_np = QBrowserSelectedItems.OfType<Ccm2Entity>().Select(entitiy => Header.Create(new ObjectKey(entitiy.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, entitiy.Name)).ToArray();
-            Library[] libs       = null;
+            Renrano.Data.Library[] libs       = null;
 
             using(var progress = ProgressNavigator.CreateNavigator())
             {
@@ -552,13 +552,13 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // Local attributes are removed only from the in-memory libraries here. They reach the
             // server only if the upload check dialog is accepted in the method below.
-            foreach(Library lib in libs) { lib.RemoveLocalAttributes(); }
+            foreach(Renrano.Data.Library lib in libs) { lib.RemoveLocalAttributes(); }
 
             // アップロードチェックダイアログからやる
             _upload_deleted_parts_local_attributes(libs);
         }
 
-        private void _upload_deleted_parts_local_attributes(IEnumerable<Library> all_libs)
+        private void _upload_deleted_parts_local_attributes(IEnumerable<Renrano.Data.Library> all_libs)
         {
             using var temporary = new TemporaryFile(false);
             using(var csvio = PartsExportCompressIO.CreateNew())
@@ -571,7 +571,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // return the temporary file and export IO are still disposed.
                 if(!_validate_under_review(all_libs.Select(lib => lib.Path.PathToQID()), () => _upload_deleted_parts_local_attributes(all_libs))) return;
 
-                foreach(Library lib in all_libs)
+                foreach(Renrano.Data.Library lib in all_libs)
                 {
                     lib.Header.SharedDirectory = Renrano.Data.Web.Directory.TemporaryImportDirectory;
 
@@ -592,7 +592,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         if(Ccm2IO.Import(
                                          new IPartsIO_ImportArgs
                                          {
-                                                 Ope = IPartsIO_ImportArgs.ImportOpes.Upload,
+                                                 Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                                                  io  = io,
 
                                                  IsAllObjectImport   = true,
@@ -619,7 +619,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             var ioheader = Header.Create(new ObjectKey(selected_item.Qid).ToIOHeader(_selected_type_to_subtype()).TouchSpatial(Header.Spatials.Invisible).Path, selected_item.Name);
             // Only Cancel aborts, so closing the dialog any other way continues with the delete.
-            if(MessageDialog.Show(Renrano_.Message(LM.Message.Upload_check_49).F(ioheader.Name), MessageDialog_CaptionType.はい, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+            if(MessageDialog.Show(Renrano_.Message(LM.Message.Upload_check_49).F(ioheader.Name), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                 return;
 
             try
@@ -678,11 +678,11 @@ namespace Renrano.UI.Dialog.PartsObjects
             catch(Exception e) { _trap_exception(e); }
         }
 
-        private void _update_symbol_for_lib(IEnumerable<Library> target_libraries, Library source_library)
+        private void _update_symbol_for_lib(IEnumerable<Renrano.Data.Library> target_libraries, Renrano.Data.Library source_library)
         {
             string default_category = API.GetCategoryID(Renrano_.Message(LM.Message.Root_Symbol_1221));
 
-            foreach(Library fix_lib in target_libraries)
+            foreach(Renrano.Data.Library fix_lib in target_libraries)
             {
                 // Pins and symbol groups are cleared before copying, so each target ends up with
                 // exactly the source's groups, pins and active group. The added items come from
@@ -702,11 +702,11 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
 
-        private void _update_footprint_for_lib(IEnumerable<Library> target_libraries, Library source_library)
+        private void _update_footprint_for_lib(IEnumerable<Renrano.Data.Library> target_libraries, Renrano.Data.Library source_library)
         {
             string default_category = API.GetCategoryID(Renrano_.Message(LM.Message.Root_Footprint_1222));
 
-            foreach(Library lib in target_libraries)
+            foreach(Renrano.Data.Library lib in target_libraries)
             {
                 // Top and bottom assignments are cleared and then copied from the source, along
                 // with the flag for using the bottom side. A target never keeps its previous
@@ -726,11 +726,11 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
 
-        private Library _load_and_subnavigater_step(Header ioheader, ProgressNavigator.ISubClient sub_client)
+        private Renrano.Data.Library _load_and_subnavigater_step(Header ioheader, ProgressNavigator.ISubClient sub_client)
         {
             // The step advances even when the load yields no Library, so the sub-navigator still
             // reaches its full step count.
-            var library = Ccm2IO.LoadObjectIncludingForce<IForceObject>(ioheader) as Library;
+            var library = Ccm2IO.LoadObjectIncludingForce<IForceObject>(ioheader) as Renrano.Data.Library;
             sub_client.IncStep();
             return library;
         }

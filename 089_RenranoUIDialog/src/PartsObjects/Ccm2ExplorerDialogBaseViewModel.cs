@@ -220,7 +220,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
             else
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
 
             return spattype;

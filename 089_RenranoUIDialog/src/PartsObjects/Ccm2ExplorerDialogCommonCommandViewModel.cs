@@ -374,7 +374,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             switch (edit_item)
             {
-                case LibraryHasGate gate:
+                case Renrano.Data.LibraryHasGate gate:
                     path = gate.SymbolPath;
                     break;
                 case LibraryHasGateBundle bundle:
@@ -383,8 +383,8 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case LibraryHasFootPrint foot:
                     path = foot.FootPrintPath;
                     break;
-                case Library lib:
-                    path = lib.LibraryPath;
+                case Renrano.Data.Library lib:
+                    path = lib.Path;
                     break;
             }
 
@@ -628,7 +628,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // With assignments included, the key list is replaced, not extended, by every path
                 // linked from each selected library. Selected items that do not load as a Library
                 // drop out, and empty paths are skipped.
-                all_keys = all_keys.Select(key => ccm.LoadObjectIncludingForce<Library>(key))
+                all_keys = all_keys.Select(key => ccm.LoadObjectIncludingForce<Renrano.Data.Library>(key))
                     .Where(lib => lib != null)
                     .SelectMany(lib => lib.GetLinkedObjectPaths(true, true, true))
                     .Select(path => path) 
@@ -682,7 +682,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             Func<(IPartsIO io, PartsBase[] headers)> get_upload_objects_headers,
             PartsBase[] upload_objects_headers,
             IPartsIO upload_objects_io,
-            Library[] libs)
+            Renrano.Data.Library[] libs)
         {
             //manage under review
             var qids = upload_objects_headers.Select(header =>
@@ -871,28 +871,28 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         #region ライブラリアッチに対象オブジェクトが紐付いていないか調べるメソッド群
 
-        private IEnumerable<LibraryHasGate> _extract_share_symbol(Library lib)
+        private IEnumerable<Renrano.Data.LibraryHasGate> _extract_share_symbol(Renrano.Data.Library lib)
         {
             return lib.SymbolGroups.Select(symgrp => symgrp.Gates)
                 .SelectMany(gates => gates).Where(gate => Parts.Header.IsSharePath(gate.SymbolPath));
         }
 
-        private IEnumerable<IAssignedFootprint> _extract_share_footprint(Library lib)
+        private IEnumerable<IAssignedFootprint> _extract_share_footprint(Renrano.Data.Library lib)
         {
             return lib.TopFootprints.AssignedFootprints
                 .Concat(lib.BottomFootprints.AssignedFootprints)
                 .Where(foot => Parts.Header.IsSharePath(foot.Path));
         }
 
-        private Library[] _header_to_libraries(IEnumerable<PartsBase> headers)
+        private Renrano.Data.Library[] _header_to_libraries(IEnumerable<PartsBase> headers)
         {
             //get objects
             return headers.Where(header => header.SubType == Parts.Header.SubTypes.libraries)
                 .Select(ioheader =>
-                    Parts.LoadObjectIncludingForce<Library>(ioheader.Path, Parts.QdbLocalIO)).ToArray();
+                    Parts.LoadObjectIncludingForce<Renrano.Data.Library>(ioheader.Path, Parts.QdbLocalIO)).ToArray();
         }
 
-        private ShareLink[] _lib_to_sharelinks(IEnumerable<Library> libs)
+        private ShareLink[] _lib_to_sharelinks(IEnumerable<Renrano.Data.Library> libs)
         {
             return libs.Select(lib => new ShareLink(lib, this._extract_share_symbol(lib), this._extract_share_footprint(lib)))
                 .Where(link => link.ExistShareLink())
@@ -908,7 +908,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
 
-        private bool _is_share_link_warning(Library[] libs)
+        private bool _is_share_link_warning(Renrano.Data.Library[] libs)
         {
             var share_links = this._lib_to_sharelinks(libs);
             if (!share_links.Any())
@@ -922,7 +922,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         #endregion
 
-        private IEnumerable<ObjectKey> _header_to_objectkeys(IEnumerable<QID> qids, Library[] libs)
+        private IEnumerable<ObjectKey> _header_to_objectkeys(IEnumerable<QID> qids, Renrano.Data.Library[] libs)
         {
             // A HashSet removes duplicates when a linked path maps to an ID that is already
             // selected or shared by several libraries.
@@ -933,7 +933,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             return ids.Select(id => new ObjectKey(id, null));
         }
 
-        private bool _is_remove_local_attribute(Library[] libs)
+        private bool _is_remove_local_attribute(Renrano.Data.Library[] libs)
         {
             bool is_remove = false;
             // The local-attribute question is asked only when at least one library is being
@@ -984,7 +984,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             using (var db = io.CreateReadonlySQLite())
             {
-                var results = db.Search(Ops.ALL).ToArray();
+                var results = db.Search(Ops.all_objects).ToArray();
                 // ToArray never returns null, so this guard never fires. An empty search instead
                 // gives an empty header array.
                 if (results == null)
@@ -992,7 +992,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     return new PartsBase[0];
                 }
 
-                var headers = results.Select(result => result as SearchResult.Object)
+                var headers = results.Select(result => result as Renrano.Data.IO.SQLite.SearchResult.Object)
                     .Select(result => result.GetIOHeader(null))
                     .ToArray();
 
@@ -1000,7 +1000,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     var dir_header = new Parts.Header_directories(Parts.Header.Spatials.TEMPORARY,
                         Renrano.Data.Web.Directory.TemporaryImportDirectory.ID, null);
-                    var directory = io.At(dir_header) as Directory;
+                    var directory = io.At(dir_header) as Renrano.Data.Web.Directory;
                     // Every header advances the sub-navigator by one step, matching the step count
                     // it was created with.
                     return headers.Select(parts_header => this._to_parts_base(io, parts_header, directory, sub)).ToArray();
@@ -1008,7 +1008,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
 
-        private PartsBase _to_parts_base(IPartsIO io, Parts.Header parts_header, Directory dir,
+        private PartsBase _to_parts_base(IPartsIO io, Parts.Header parts_header, Renrano.Data.Web.Directory dir,
             ProgressNavigator.ISubClient sub)
         {
             var header = Parts.Header.Create(parts_header.Path, parts_header.Name);
@@ -1038,7 +1038,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         }
 
         private (ObjectKey[] keys, bool is_remove_local_attribute) _get_target_and_option(QID[] qids,
-            Library[] libs)
+            Renrano.Data.Library[] libs)
         {
             return (this._header_to_objectkeys(qids, libs).ToArray(), this._is_remove_local_attribute(libs));
         }
@@ -1109,7 +1109,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
         private class ShareLink
         {
-            public ShareLink(Library lib, IEnumerable<LibraryHasGate> symbols,
+            public ShareLink(Renrano.Data.Library lib, IEnumerable<Renrano.Data.LibraryHasGate> symbols,
                 IEnumerable<IAssignedFootprint> footprints)
             {
                 this.Lib = lib;
@@ -1117,9 +1117,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                 this.Footprints = footprints.ToArray();
             }
 
-            public Library Lib { get; set; }
+            public Renrano.Data.Library Lib { get; set; }
 
-            public LibraryHasGate[] Symbols { get; set; }
+            public Renrano.Data.LibraryHasGate[] Symbols { get; set; }
 
             public IAssignedFootprint[] Footprints { get; set; }
 
@@ -1181,7 +1181,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return this._list_dlg.ShowDialog();
             }
 
-            void _add_message(Library lib, string type, string name, string id)
+            void _add_message(Renrano.Data.Library lib, string type, string name, string id)
             {
                 this._list_dlg.AddMessage(
                     MessageCaptionType.Error,

@@ -1058,7 +1058,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                                 // wrapper. Alternates loaded in _deserialize_symbol
                                                 // get the same parent through lib_has_gate.
                                                 gate.SymbolBody?.SetParentLibrary(library_data.GetLibraryHasGate(symbol_group.InstanceID, gate.InstanceID), false);
-                                                gate.SymbolBody?.SetParentLibraryToInnerAttributes();
+                                                gate.SymbolBody?.SetParentLibraryToInnerAttributes(null);
                                             }
                                         }
                                         else
@@ -1067,7 +1067,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                             {
                                                 gate.SymbolBody = io.LoadObjectIncludingForce<Renrano.Data.Symbol>(Renrano.Data.IO.Parts.Header.Create(gate.SymbolPath));
                                                 gate.SymbolBody?.SetParentLibrary(library_data.GetLibraryHasGate(symbol_group.InstanceID, gate.InstanceID), false);
-                                                gate.SymbolBody?.SetParentLibraryToInnerAttributes();
+                                                gate.SymbolBody?.SetParentLibraryToInnerAttributes(null);
                                             }
                                         }
                                     }
@@ -1277,7 +1277,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     if (alt_sym != null && sym_parent_gate != null)
                     {
                         alt_sym.SetParentLibrary(sym_parent_gate, false);
-                        alt_sym.SetParentLibraryToInnerAttributes();
+                        alt_sym.SetParentLibraryToInnerAttributes(null);
                     }
                     cur_sym.Items.Add(new SymbolHasGate()
                     {

@@ -306,10 +306,10 @@ namespace Renrano.UI.Dialog.PartsObjects
             try
             {
                 var is_ours = true;
-                if (!IPartsIOExtensions.InitializeOtherIO(path, is_ours, out var other_io)) { return; }
+                if (!Renrano.Data.IO.Parts.InitializeOtherIO(path, is_ours, out var other_io)) { return; }
                 // The second call overwrites other_io, so only the IO from the opposite flag is
                 // used. Either call failing leaves the pane unchanged.
-                if (!IPartsIOExtensions.InitializeOtherIO(path, !is_ours, out other_io)) { return; }
+                if (!Renrano.Data.IO.Parts.InitializeOtherIO(path, !is_ours, out other_io)) { return; }
                 // The old IO is kept until the new one is searching, so the pane is never left
                 // without a database if something fails midway.
                 var old_io = OursSearchImpl.SelectedSearchImpl.IO;
@@ -345,8 +345,8 @@ namespace Renrano.UI.Dialog.PartsObjects
             try
             {
                 var is_theirs = true;
-                if (!IPartsIOExtensions.InitializeOtherIO(path, is_theirs, out var other_io)) { return; }
-                if (!IPartsIOExtensions.InitializeOtherIO(path, !is_theirs, out other_io)) { return; }
+                if (!Renrano.Data.IO.Parts.InitializeOtherIO(path, is_theirs, out var other_io)) { return; }
+                if (!Renrano.Data.IO.Parts.InitializeOtherIO(path, !is_theirs, out other_io)) { return; }
                 var old_io = TheirsSearchImpl.SelectedSearchImpl.IO;
                 // clear last search-result
                 TheirsSearchImpl.SelectedSearchImpl.DeactivateSearch();

@@ -364,7 +364,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 e.returnvalue = ChipOneAPI.SearchByPartsInfo(ChipOneID, false);
                 e.callback = true;
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 Renrano.Utility.Debug.Logger.Default.Out(ex.ToString());
                 e.returnvalue = null;

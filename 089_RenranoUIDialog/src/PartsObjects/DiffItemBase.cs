@@ -24,7 +24,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 	[XmlInclude(typeof(ProjectViewItem))]
 	[KnownType(typeof(ProjectViewItem))]
 	[DataContract(Name = "DiffItemBase", Namespace = "http://schema.vendor.example/2011")]
-	[FactoryProductClass(FactoryProductType.NONE)]
+	[FactoryProductClass(FactoryProductType.Unknown)]
 	public class DiffItemBase : ListViewItemModel, IDiffItemBase
 	{
 		private int _no;

@@ -799,7 +799,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 				return;
 			}
 			HashSet<string> hashSet = new HashSet<string>();
-			foreach (Meta metaValueRegex in history.GetMetaValueRegex(Renrano.Utility.Extension.String_.F(StringTable.GetString(227944), prefix)))
+			foreach (Renrano.Data.Web.Meta metaValueRegex in history.GetMetaValueRegex(Renrano.Utility.Extension.String_.F(StringTable.GetString(227944), prefix)))
 			{
 				hashSet.Add(metaValueRegex.Value);
 			}

@@ -21,9 +21,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// </summary>
 		public class InitializeContainer
 		{
-			public Symbol Symbol { get; set; }
+			public Renrano.Data.Symbol Symbol { get; set; }
 
-			public Library Library { get; set; }
+			public Renrano.Data.Library Library { get; set; }
 
 			public ProjectHasLibrary ProjectHasLibrary { get; set; }
 
@@ -37,7 +37,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 			public bool ForceUcrOrCcmComponent { get; set; }
 
-			public InitializeContainer(Library lib, ProjectHasLibrary pl, DisplayAttributeSetting display_setting)
+			public InitializeContainer(Renrano.Data.Library lib, ProjectHasLibrary pl, DisplayAttributeSetting display_setting)
 			{
 				Library = lib;
 				ProjectHasLibrary = pl;

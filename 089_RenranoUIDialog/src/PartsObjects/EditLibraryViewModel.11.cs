@@ -37,7 +37,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			int num = 0;
 			// Each point yields two records, time before value, so n points give 2n indexed
 			// records plus one visibility record, e.g. three points give seven records.
-			foreach (SpicePWLValue item in base.SpiceItem.PowerSupply.CurrentSource.CsPWL.PWLValue)
+			foreach (SpicePWLValue item in SpiceItem.PowerSupply.CurrentSource.CsPWL.PWLValue)
 			{
 				yield return _to_spice_variable_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPwlValueTime, _to_spice_string_value(item.Time), num);
 				yield return _to_spice_variable_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPwlValueValue, _to_spice_string_value(item.Value), num);
@@ -47,35 +47,35 @@ namespace Renrano.UI.Dialog.PartsObjects
 			}
 			// The visibility flag is emitted even when the list is empty, so an empty waveform
 			// still produces exactly one record.
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsPwl, _to_spice_bool_value(base.SpiceItem.PowerSupply.CurrentSource.CsPWL.Visible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsPwl, _to_spice_bool_value(SpiceItem.PowerSupply.CurrentSource.CsPWL.Visible));
         }
         private IEnumerable<Renrano.Data.LibraryHasSpiceAttribute> Extract_rAtom_spice_attribute_cs_pulse()
 		{
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseL1, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.L1));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseL2, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.L2));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTdelay, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.Tdelay));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTrise, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.Trise));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTfall, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.Tfall));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTon, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.Ton));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTperiod, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.Tperiod));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseNcycles, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.Ncycles));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsPulse, _to_spice_bool_value(base.SpiceItem.PowerSupply.CurrentSource.CsPulse.Visible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseL1, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.L1));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseL2, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.L2));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTdelay, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.Tdelay));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTrise, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.Trise));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTfall, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.Tfall));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTon, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.Ton));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseTperiod, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.Tperiod));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPulseNcycles, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.Ncycles));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsPulse, _to_spice_bool_value(SpiceItem.PowerSupply.CurrentSource.CsPulse.Visible));
         }
         private IEnumerable<Renrano.Data.LibraryHasSpiceAttribute> Extract_rAtom_spice_attribute_cs_normal()
 		{
 			// Unlike the other groups, the DC level is read through its Value property.
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsNormalDCValue, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsNormal.CsDcValue.Value));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsNormal, _to_spice_bool_value(base.SpiceItem.PowerSupply.CurrentSource.CsNormal.Visible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsNormalDCValue, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsNormal.CsDcValue.Value));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsNormal, _to_spice_bool_value(SpiceItem.PowerSupply.CurrentSource.CsNormal.Visible));
 		}
         private IEnumerable<Renrano.Data.LibraryHasSpiceAttribute> Extract_rAtom_spice_attribute_cs_exp()
 		{
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpVinitial, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsExp.Vinitial));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpVpulsed, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsExp.Vpulsed));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpRiseDelay, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsExp.RiseDelay));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpRiseTau, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsExp.RiseTau));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpFallDelay, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsExp.FallDelay));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpFallTau, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CsExp.FallTau));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsExp, _to_spice_bool_value(base.SpiceItem.PowerSupply.CurrentSource.CsExp.Visible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpVinitial, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsExp.Vinitial));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpVpulsed, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsExp.Vpulsed));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpRiseDelay, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsExp.RiseDelay));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpRiseTau, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsExp.RiseTau));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpFallDelay, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsExp.FallDelay));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsExpFallTau, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CsExp.FallTau));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsExp, _to_spice_bool_value(SpiceItem.PowerSupply.CurrentSource.CsExp.Visible));
         }
         /// <summary>
         /// Covers the AC values shared by every current source waveform, along with the active-load
@@ -83,11 +83,11 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private IEnumerable<Renrano.Data.LibraryHasSpiceAttribute> Extract_rAtom_spice_attribute_cs_ac()
 		{
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsCommonAcAmplitude, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CommonValue.AcAmplitude));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsCommonAcPhase, _to_spice_string_value(base.SpiceItem.PowerSupply.CurrentSource.CommonValue.AcPhase));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsCommonAnActiveLoad, _to_spice_bool_value(base.SpiceItem.PowerSupply.CurrentSource.CommonValue.AnActiveLoad));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsCommonAcAnalysis, _to_spice_bool_value(base.SpiceItem.PowerSupply.CurrentSource.CommonValue.AcAnalysisVisible));
-			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsCommonAnActiveLoad, _to_spice_bool_value(base.SpiceItem.PowerSupply.CurrentSource.CommonValue.AnActiveLoadVisible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsCommonAcAmplitude, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CommonValue.AcAmplitude));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsCommonAcPhase, _to_spice_string_value(SpiceItem.PowerSupply.CurrentSource.CommonValue.AcPhase));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsCommonAnActiveLoad, _to_spice_bool_value(SpiceItem.PowerSupply.CurrentSource.CommonValue.AnActiveLoad));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsCommonAcAnalysis, _to_spice_bool_value(SpiceItem.PowerSupply.CurrentSource.CommonValue.AcAnalysisVisible));
+			yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleCsCommonAnActiveLoad, _to_spice_bool_value(SpiceItem.PowerSupply.CurrentSource.CommonValue.AnActiveLoadVisible));
 		}
 
         #endregion

@@ -130,10 +130,10 @@ namespace Renrano.UI.Dialog.PartsObjects
                         // that reads the records in order sees alternating time and voltage
                         // entries.
                         yield return _to_spice_variable_attribute(
-                            LibraryHasSpiceAttribute.SpiceAttributeKey.PWL_Time,
+                            LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPwlValueTime,
                             _to_spice_string_value(value.Time), count);
                         yield return _to_spice_variable_attribute(
-                       LibraryHasSpiceAttribute.SpiceAttributeKey.PWL_Voltage,
+                       LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeVsPwlValueValue,
                        _to_spice_string_value(value.Value), count);
                         // The index moves on only after both records of a point are out, which
                         // keeps a point's pair together on one index.

@@ -11,6 +11,7 @@ using Renrano.Type;
 using static Renrano.Utility.Debug.Logger;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Utility.Extension.String_;
+using Renrano.Utility.Extension;
 using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
@@ -312,7 +313,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     Connect = pin.PinConnect,
                     Remarks = pin.PinRemarks,
                     AllowableVoltage = pin.PinAllowableVoltage,
-                    SpiceOrder = new SpicePinOrder { Value = pin.PinSpiceOrder },
+                    SpiceOrder = new Renrano.Data.SpicePinOrder { Value = pin.PinSpiceOrder },
                 });
             }
 

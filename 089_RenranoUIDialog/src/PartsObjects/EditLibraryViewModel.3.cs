@@ -50,7 +50,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     Utility.Debug.Setting.Break();
 
                 //クラス関連
-                self.Title = $"PCB{Environment.NewLine}{Renrano_.Message(LM.String.PartsInformation)}";
+                self.Title = $"PCB{System.Environment.NewLine}{Renrano_.Message(LM.String.PartsInformation)}";
 
                 //コードベースの標準アトリビュート
                 if (newstar)

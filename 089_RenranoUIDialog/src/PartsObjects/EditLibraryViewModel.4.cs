@@ -19,14 +19,14 @@ using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
-    public partial class EditLibraryViewModel : MementoBase, Interface.ICcm2UpdatedAt
+    public partial class EditLibraryViewModel : MementoBase, Data.Interface.ICcm2UpdatedAt
     {
         /// <summary>
         /// Rebuilds the SPICE attribute list from the current editor state. It is cleared first so
         /// that saving twice does not add each attribute twice; the order is item type, device,
         /// then power supply.
         /// </summary>
-        private Library _serialize_spice_in_library(Library ret)
+        private Renrano.Data.Library _serialize_spice_in_library(Renrano.Data.Library ret)
         {
             ret.SpiceItem.Attributes.Clear();
             ret.SpiceItem.Attributes.AddRange(_spice_type_to_library_has_attribute());
@@ -38,7 +38,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// Loads SPICE settings from a library entry into the view model and resets the model
         /// filter to "AND" with empty text.
         /// </summary>
-        private static EditLibraryViewModel _deserialize_spice_in_library(EditLibraryViewModel ret, Library lib)
+        private static EditLibraryViewModel _deserialize_spice_in_library(EditLibraryViewModel ret, Renrano.Data.Library lib)
         {
             ret.SpiceItem.Type = _to_spice_item_type(lib.SpiceItem);
             ret.SpiceItem.SetDevice(_to_spice_device(lib.SpiceItem));
@@ -48,25 +48,25 @@ namespace Renrano.UI.Dialog.PartsObjects
             ret.SpiceItem.SetParent(ret);
             // The displayed model name is the netlist text built from the stored library item, not
             // from the editor state set above.
-            ret.SpiceModelName = new SpiceModel(lib.SpiceItem).ToSpiceNetListString().ToString();
+            ret.SpiceModelName = new Renrano.Data.Spice.SpiceModel(lib.SpiceItem).ToSpiceNetListString().ToString();
             ret.LTspiceModelFilterTypes = new ObservableCollection<string>() { "AND", "OR" };
             ret.LTspiceModelFilterType = ret.LTspiceModelFilterTypes.First();
             ret.LTspiceModelFilterText = string.Empty;
             return ret;
         }
-        private Library _serialize_variation_in_library(Library ret)
+        private Renrano.Data.Library _serialize_variation_in_library(Renrano.Data.Library ret)
         {
             // Only the variation-component flag is saved; nothing else about the variation is
             // written back.
             ret.Variation.IsVariationComponent = Variation.IsVariationComponent;
             return ret;
         }
-        private Library _serialize_footprints_in_library(Library ret)
+        private Renrano.Data.Library _serialize_footprints_in_library(Renrano.Data.Library ret)
         {
             new FootprintAssignSerializer(ret, Tree).Serialize();
             return ret;
         }
-        private static EditLibraryViewModel _deserialize_variation_in_library(EditLibraryViewModel ret, Library lib)
+        private static EditLibraryViewModel _deserialize_variation_in_library(EditLibraryViewModel ret, Renrano.Data.Library lib)
         {
             ret.Variation.IsVariationComponent = lib.Variation.IsVariationComponent;
             // The parent link is restored on load so that changes to the variation can reach this
@@ -190,7 +190,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// instance id whose path maps to the same ID as path. Returns null when the manager or
         /// library is not set, or when nothing matches; the first match wins.
         /// </summary>
-        public Symbol GetSymbolFromAlSheets(string instance_id, string path)
+        public Renrano.Data.Symbol GetSymbolFromAlSheets(string instance_id, string path)
         {
             if (ArgIProjectManager != null)
             {
@@ -216,7 +216,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// When IsZeus is set, the symbol goes to SymbolBodyTmp and SymbolBody is left as it was.
         /// Breath runs after either assignment.
         /// </summary>
-        public void UpdateCurrentGate(LibraryHasGate current_gate, Symbol symbol)
+        public void UpdateCurrentGate(LibraryHasGate current_gate, Renrano.Data.Symbol symbol)
         {
             if (IsZeus)
             {

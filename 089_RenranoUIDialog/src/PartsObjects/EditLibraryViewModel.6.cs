@@ -324,7 +324,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         }
                     }
 
-                    var symbol = replace as Symbol;
+                    var symbol = replace as Renrano.Data.Web.Symbol;
                     if (symbol != null)
                     {
                         if (has_bundle != null)
@@ -336,7 +336,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                 // only. All gates in a bundle are expected to share one symbol
                                 // body.
                                 var equals = sym.IsEqualsPinAssign(has_bundle.Gates.FirstOrDefault()?.SymbolBody);
-                                var new_gate = new LibraryHasGate((Symbol)sym.Header);
+                                var new_gate = new LibraryHasGate((Renrano.Data.Web.Symbol)sym.Header);
                                 // Attributes of the old symbol are dropped only when the QID
                                 // really changes. Replacing a symbol with itself would otherwise
                                 // remove attributes that are still in use.
@@ -412,7 +412,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             var sym = symbol.LoadObjectIncludingForce<Data.Symbol>();
                             if (sym != null)
                             {
-                                var new_gate = new LibraryHasGate((Symbol)sym.Header);
+                                var new_gate = new LibraryHasGate((Renrano.Data.Web.Symbol)sym.Header);
                                 if (new_gate == null)
                                 {
                                     Utility.Debug.Setting.Break();
@@ -473,7 +473,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     var target_has_footPrint = target as LibraryHasFootPrint;
                     if (target_has_footPrint != null)
                     {
-                        var footPrint = replace as FootPrint;
+                        var footPrint = replace as Renrano.Data.Web.FootPrint;
                         if (footPrint != null)
                         {
                             var new_footPrint = Header.Create(footPrint);
@@ -525,7 +525,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     var target_has_ipc_footPrint = target as LibraryHasIPCFootPrint;
                     if (target_has_ipc_footPrint != null)
                     {
-                        var ipcFootPrint = replace as IPCFootPrint;
+                        var ipcFootPrint = replace as Renrano.Data.Web.IPCFootPrint;
                         if (ipcFootPrint != null)
                         {
                             var new_ipcFootPrint = Header.Create(ipcFootPrint);

@@ -208,7 +208,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                     // A drawing error is shown to the user, but the footprint is
                                     // still added.
                                     if (status is false)
-                                        MessageDialog.Show(errString, MessageDialog_CaptionType.OKOnly);
+                                        MessageDialog.Show(errString, MessageDialog_CaptionType.OK);
 
                                     clone.IPCFootPrint = footprintdata;
                                     clone.DataManager = clone_manager;
@@ -555,13 +555,13 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (need_pin_count > 1000)
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.IncludeSymbolOverOccipationPin, 1000), MessageDialog_CaptionType.OKOnly);
+                MessageDialog.Show(Renrano_.Message(LM.Message.IncludeSymbolOverOccipationPin, 1000), MessageDialog_CaptionType.OK);
                 return true;
             }
 
             if (gate_count >= 1000)
             {
-                MessageDialog.Show(Renrano_.Message(LM.Message.IncludeSymbolOverOccipationGate, 1000), MessageDialog_CaptionType.OKOnly);
+                MessageDialog.Show(Renrano_.Message(LM.Message.IncludeSymbolOverOccipationGate, 1000), MessageDialog_CaptionType.OK);
                 return true;
             }
             return false;

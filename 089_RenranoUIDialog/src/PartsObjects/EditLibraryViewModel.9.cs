@@ -7,7 +7,7 @@ using System.Text;
 namespace Renrano.UI.Dialog.PartsObjects
 {
     /// <summary>コンポーネントライブラリ編集を行うタスクペインのViewModel</summary>
-    public partial class EditLibraryViewModel : Renrano.UI.Command.MementoBase, ICcm2UpdatedAt
+    public partial class EditLibraryViewModel : MementoBase, ICcm2UpdatedAt
     {
         /// <summary>ピンアサインのタブ</summary>
         [DataMember]

@@ -94,7 +94,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 		[XmlIgnore]
 		[IgnoreDataMember]
-		public virtual Symbol ArgSymbol
+		public virtual Renrano.Data.Symbol ArgSymbol
 		{
 			get { return symbol; }
 			set { symbol = value; }
@@ -403,7 +403,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 				// The hide-attribute set passed in depends on IsZeus being false, so IsZeus must
 				// already hold its loaded value here.
 				var additionalHideAttributes = _get_additional_hide_attributes(!IsZeus);
-				displayAttributeProvider = new DisplayAttributeProvider(new DisplayAttributeOption(null, additionalHideAttributes: additionalHideAttributes));
+				displayAttributeProvider = new DisplayAttributeProvider(new DisplayAttributeOption(null, force_hidden_attributes: additionalHideAttributes));
 			}
 
 			// The filter is set on the shared default view of Pins, so every control bound to Pins
@@ -510,7 +510,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 				if (null == displayAttributeProvider)
 				{
 					var additionalHideAttributes = _get_additional_hide_attributes(!IsZeus);
-					displayAttributeProvider = new DisplayAttributeProvider(new DisplayAttributeOption(null, additionalHideAttributes: additionalHideAttributes));
+					displayAttributeProvider = new DisplayAttributeProvider(new DisplayAttributeOption(null, force_hidden_attributes: additionalHideAttributes));
 				}
 
 				// Six fixed attributes are created, and only Reference is visible. None can be
@@ -686,7 +686,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 		private ProjectHasLibrary projectHasLibrary;
 
-		private Symbol symbol;
+		private Renrano.Data.Symbol symbol;
 
 		[XmlIgnore]
 		[IgnoreDataMember]

@@ -941,9 +941,9 @@ namespace Renrano.UI.Dialog.PartsObjects
             switch (this.Output)
             {
                 case "ファイル出力":
-                    return ExtractObjectsSettingOutputType.Output;
+                    return ExtractObjectsSettingOutputType.File;
                 case "キャッシュ保存":
-                    return ExtractObjectsSettingOutputType.Cache;
+                    return ExtractObjectsSettingOutputType.CACHE;
                 default:
                     return ExtractObjectsSettingOutputType.Both;
 

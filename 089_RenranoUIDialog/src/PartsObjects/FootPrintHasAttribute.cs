@@ -220,7 +220,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             : this()
         {
             Name = attribute;
-            InputType = DefinitionedAttribute.ControlType.Text.ToString();
+            InputType = DefinitionedAttribute.ControlType.TextBox.ToString();
             if (DefinitionedAttribute.Dictionary.ContainsKey(attribute))
             {
                 IsSystemAttribute = true;

@@ -409,7 +409,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                     // group and gate instance IDs, so attributes inside the symbol
                                     // resolve against that library.
                                     item3.SymbolBody?.SetParentLibrary(library.GetLibraryHasGate(item.InstanceID, item3.InstanceID), false);
-                                    item3.SymbolBody?.SetParentLibraryToInnerAttributes();
+                                    item3.SymbolBody?.SetParentLibraryToInnerAttributes(null);
                                 }
                             }
                             continue;
@@ -419,7 +419,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         {
                             item2.SymbolBody = io.LoadObjectIncludingForce<Data.Symbol>(Header.Create(item2.SymbolPath));
                             item2.SymbolBody?.SetParentLibrary(library.GetLibraryHasGate(item.InstanceID, item2.InstanceID), false);
-                            item2.SymbolBody?.SetParentLibraryToInnerAttributes();
+                            item2.SymbolBody?.SetParentLibraryToInnerAttributes(null);
                         }
                     }
 
@@ -573,7 +573,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     if (sym_body != null && sym_parent_gate != null)
                     {
                         sym_body.SetParentLibrary(sym_parent_gate, false);
-                        sym_body.SetParentLibraryToInnerAttributes();
+                        sym_body.SetParentLibraryToInnerAttributes(null);
                     }
                     destination_symbol.Items.Add(new SymbolHasGate { SymbolPath = path, SymbolBody = sym_body });
                 }

@@ -106,7 +106,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										// The callback runs with the existing value of the
 										// attribute. The import replaces that value only if the
 										// user answers Yes.
-										parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+										parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 									}
 								}
 							}
@@ -152,7 +152,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -169,7 +169,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -186,7 +186,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -203,7 +203,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -220,7 +220,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										foreach (var kv in sd.GetImportingAttributes())
 										{
 											var name = DefinitionedAttribute.ToViewName(kv.Key);
-											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Extension, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
+											parent.OverrideImportAttribute(kv.Key, kv.Value, exist_value => MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.WxPart_MixedDialog_ImportAttributeMessage), name, exist_value, kv.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes);
 										}
 									}
 								}
@@ -251,7 +251,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			// Text is the default input type. A name found in the definition dictionary marks the
 			// row as a system attribute and takes the defined control type instead.
 			Name = attribute;
-			InputType = DefinitionedAttribute.ControlType.Text.ToString();
+			InputType = DefinitionedAttribute.ControlType.TextBox.ToString();
 			if (DefinitionedAttribute.Dictionary.ContainsKey(attribute))
 			{
 				IsSystemAttribute = true;
@@ -358,7 +358,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// </summary>
 		public LibraryHasAttribute()
 		{
-            _inputType = DefinitionedAttribute.ControlType.Text.ToString();
+            _inputType = DefinitionedAttribute.ControlType.TextBox.ToString();
 			_visible = false;
             _QID = "";
 		}

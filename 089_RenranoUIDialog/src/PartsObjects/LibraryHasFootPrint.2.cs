@@ -105,7 +105,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// <summary>
         /// 表示用のフットプリントを返す.
         /// </summary>
-        public FootPrint GetFootPrint()
+        public Renrano.Data.PCB.FootPrint GetFootPrint()
         {
             // A reload is only attempted when the cached object refers to the same ID as
             // FootPrintPath, and only for web-sourced headers.
@@ -123,13 +123,13 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 // A shallow clone is returned so callers do not hold the cached instance itself,
                 // though nested parts may still be shared.
-                return this.IOFootPrint.FootPrint.Clone(deepCopy: false) as Data.PCB.FootPrint;
+                return this.IOFootPrint.FootPrint.Clone(false) as Data.PCB.FootPrint;
             }
 
             return null;
         }
 
-        public FootPrint GetFootPrint(bool is_update = true)
+        public Renrano.Data.PCB.FootPrint GetFootPrint(bool is_update = true)
         {
             //UIを遅くなるのであまり更新しない方向がよさそう
             if(null == this.IOFootPrint) return null;
@@ -138,14 +138,14 @@ namespace Renrano.UI.Dialog.PartsObjects
             // used without any file access.
             IOFootPrint io_footprint = (is_update && Renrano.Data.IO.Parts.Header.Path2ID(this.IOFootPrint.Path) == Renrano.Data.IO.Parts.Header.Path2ID(this.FootPrintPath) && this.IOFootPrint.Header is Renrano.Data.Web.FootPrint)
                 ? Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(
-                      Data.IO.Parts.Header.Create(this.FootPrintPath).Path, header:null) 
+                      Data.IO.Parts.Header.Create(this.FootPrintPath).Path, null) 
                 : this.IOFootPrint;
 
             // io_footprint is non-null here: the cached object was checked above. A load returning
             // null is not guarded.
             if(null != io_footprint.FootPrint)
             {
-                return io_footprint.FootPrint.Clone(deepCopy:false) as Data.PCB.FootPrint;
+                return io_footprint.FootPrint.Clone(false) as Data.PCB.FootPrint;
             }
 
             return null;
@@ -162,7 +162,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             return Exception_.PathToQID(FootPrintPath);
         }
 
-        public FootPrint GetPreviewObject()
+        public Renrano.Data.PCB.FootPrint GetPreviewObject()
         {
             // Preview skips reloading to keep the UI responsive.
             return this.GetFootPrint(is_update: false);

@@ -139,10 +139,10 @@ namespace Renrano.UI.Dialog.PartsObjects {
                 // An empty Attributes list counts as all selected, so the button then shows the
                 // deselect text.
                 if (IsSelectedAllAttributes()) {
-                    return System.Renrano_.Message((System.LM.String)System.Quadcept_.Deselect);
+                    return System.Renrano_.Message(System.LM.String.Deselect);
                 }
                 else {
-                    return System.Renrano_.Message((System.LM.String)System.Quadcept_.Select_All);
+                    return System.Renrano_.Message(System.LM.String.Select_All);
                 }
             }
             // The assigned value is discarded and only a change notice is raised. Callers pass any

@@ -382,7 +382,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // The directory is looked up again from DirectoryID, so a stale directory object on
             // the header is replaced.
-            object_header.Directory = io.At(new Header_directories(header.Spatial, DirectoryID, null)) as Directory;
+            object_header.Directory = io.At(new Header_directories(header.Spatial, DirectoryID, null)) as Renrano.Data.Web.Directory;
 
             return object_header;
         }

@@ -356,7 +356,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 				// 戻り値へデータをセットします。
 				e.callback = true;
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Renrano.Utility.Debug.Logger.Default.Out(ex.ToString());
 				e.returnvalue = null;

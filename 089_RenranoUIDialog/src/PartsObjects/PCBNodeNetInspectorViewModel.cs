@@ -350,7 +350,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         if (current_netclass != netclass)
                             continue;
 
-                    var datas = this.pcb.DataManager.Objects.NetObjects.At(net_name) ?? new List<AbstractData>();
+                    var datas = this.pcb.DataManager.Objects.NetObjects.At(net_name) ?? new List<Renrano.Data.PCB.AbstractData>();
                     if (!datas.Any())
                         continue;
 
@@ -526,7 +526,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                                 total_net_length += (current.GetLength());
 
-                                if (current.ItemTypeBit == PCBItemType.BitType.PADSTACK)
+                                if (current.ItemTypeBit == PCBItemType.BitType.PadStack)
                                 {
                                     // The first pad met names the start and the last pad met names
                                     // the end. A web with a single pad gets only a start.
@@ -711,7 +711,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // The dialog opens with the builder's current separator and encoding. The user's
             // choices are copied back before writing.
-            using (var dialog = OperationFileDialog.CreateSaveCsvFileDialog(csv_builder.FS, csv_builder.Encoding))
+            using (var dialog = Renrano.Utility.Dialog.FileDialog.CreateSaveCsvFileDialog(csv_builder.FS, csv_builder.Encoding))
             {
                 if (IsNodeModel == false)
                 { dialog.FileName = document_name + "_NetList"; }

@@ -216,7 +216,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case RouteLengthType.BitType.Segment:
                     _get_segment_data();
                     break;
-                case RouteLengthType.BitType.Points:
+                case RouteLengthType.BitType.TwoPoint:
                     _get_2_point_data();
                     break;
                 default:

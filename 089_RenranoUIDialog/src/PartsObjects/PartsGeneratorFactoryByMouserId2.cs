@@ -326,7 +326,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			while(!validate_status_code(e.returnvalue))
 				return;
 
-			var result = e.returnvalue as MouserPart;
+			var result = e.returnvalue as Soap.Mouser.SearchAPI.MouserPart;
 			if(result == null)
 			{
 				// A null reply, or any return value that is not a MouserPart, leaves the locking
@@ -384,7 +384,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		/// Rebuilds every list from the part, so calling this again, as happens after a cached hit
 		/// followed by an online reply, replaces the rows instead of adding to them.
 		/// </summary>
-		void setup(MouserPart model)
+		void setup(Soap.Mouser.SearchAPI.MouserPart model)
 		{
 			switch(model)
 			{

@@ -132,7 +132,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// <summary>
         /// プロパティ変更通知
         /// </summary>
-        protected override void OnBeforePropertyChanged(string property_name, global::Renrano.Utility.EntityBase sender)
+        protected override void OnBeforePropertyChanged(string property_name, EntityBase sender)
         {
             base.OnBeforePropertyChanged(property_name, sender);
             // A change of search type calls Breath before the change is applied.

@@ -439,7 +439,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         // The library's Reference attribute is used only when the user gave no
                         // reference. An empty string counts as given and is kept.
-                        LibraryHasAttribute libraryHasAttribute = projectHasLibrary.Library.GetLibraryHasAttribute(DefinitionedAttribute.Reference.ToString(), null);
+                        Renrano.Data.LibraryHasAttribute libraryHasAttribute = projectHasLibrary.Library.GetLibraryHasAttribute(DefinitionedAttribute.Reference.ToString(), null);
                         if(libraryHasAttribute != null)
                         {
                             this.Reference = libraryHasAttribute.Value;
@@ -561,7 +561,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             return false;
         }
 
-        private LibraryHasSymbolGroup _symbol_group;
+        private Renrano.Data.LibraryHasSymbolGroup _symbol_group;
         private void _calc_select_symbol_group()
         {
             // Reset first, so that every early return leaves the group null and multi-placement
@@ -579,7 +579,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                 // If the selected group instance is not found, the library's first symbol group is
                 // used.
-                LibraryHasSymbolGroup symbolGroup = projectHasLibrary.Library.GetLibraryHasSymbolGroup(objectImpl.SymbolGroupInstance)
+                Renrano.Data.LibraryHasSymbolGroup symbolGroup = projectHasLibrary.Library.GetLibraryHasSymbolGroup(objectImpl.SymbolGroupInstance)
                     ?? projectHasLibrary.Library.SymbolGroups.FirstOrDefault();
                 if (symbolGroup == null) return;
                 this._symbol_group = symbolGroup;

@@ -115,7 +115,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         SearchImpl searchImpl = new SearchImpl();
         searchImpl.SubType = dbCondition.SubType;
         searchImpl.IsSelected = true;
-        searchImpl.CurrentDocumentType = EditType.BitType.Pcb;
+        searchImpl.CurrentDocumentType = EditType.BitType.PCB;
         searchImpl.VisibleSearchType = System.Windows.Visibility.Hidden;
         Header_objs dbCondition1 = dbCondition;
         PlacePcbLibraryViewModel pcbLibraryViewModel = placePcbLibraryViewModel;

@@ -293,7 +293,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
         }
 
-        protected override void OnBeforePropertyChanged(string property_name, Data.EntityBase sender)
+        protected override void OnBeforePropertyChanged(string property_name, EntityBase sender)
         {
             base.OnBeforePropertyChanged(property_name, sender);
 
@@ -331,7 +331,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         SubType = ((Header)header_objs).SubType,
                         IsSelected = true,
-                        CurrentDocumentType = Type.EditType.BitType.ピン編集,
+                        CurrentDocumentType = Type.EditType.BitType.Pin,
                         VisibleSearchType = System.Windows.Visibility.Hidden
                     },
                     header_objs,

@@ -67,7 +67,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
         }
 
-        protected override void OnBeforePropertyChanged(string property_name, Data.EntityBase sender)
+        protected override void OnBeforePropertyChanged(string property_name, EntityBase sender)
         {
             base.OnBeforePropertyChanged(property_name, sender);
 
@@ -105,7 +105,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     {
                         SubType = ((Header)header_objs).SubType,
                         IsSelected = true,
-                        CurrentDocumentType = Type.EditType.BitType.パワー編集,
+                        CurrentDocumentType = Type.EditType.BitType.PowerPin,
                         VisibleSearchType = System.Windows.Visibility.Hidden
                     },
                     header_objs,

@@ -110,7 +110,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
         }
 
-        protected override void OnBeforePropertyChanged(string property_name, Data.EntityBase sender)
+        protected override void OnBeforePropertyChanged(string property_name, EntityBase sender)
         {
             // The base handler runs first, and the filter refresh below only adds to it.
             base.OnBeforePropertyChanged(property_name, sender);

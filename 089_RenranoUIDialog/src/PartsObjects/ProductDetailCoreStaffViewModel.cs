@@ -296,7 +296,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             bool is_outdated;
             // Reads only the cache here; a null model leaves the skeleton in place until the
             // background search answers.
-            CoreStaffPart model = CoreStaffAPI.At_CacheOnly(CoreStaff_id, out is_outdated);
+            Soap.CoreStaff.SearchAPI.CoreStaffPart model = CoreStaffAPI.At_CacheOnly(CoreStaff_id, out is_outdated);
             if (model != null)
             {
                 setup(model);
@@ -355,7 +355,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return;
             }
 
-            CoreStaffPart model = e.returnvalue as CoreStaffPart;
+            Soap.CoreStaff.SearchAPI.CoreStaffPart model = e.returnvalue as Soap.CoreStaff.SearchAPI.CoreStaffPart;
             // A null result from the failed search keeps the locking message, now saying the part
             // could not be fetched, so stale cached values stay visible underneath it.
             if (model == null)
@@ -385,7 +385,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// Rebuilds all rows from scratch, so it can run twice, once from cache and once from the
         /// refreshed search, without duplicating entries.
         /// </summary>
-        private void setup(CoreStaffPart model)
+        private void setup(Soap.CoreStaff.SearchAPI.CoreStaffPart model)
         {
             if (model == null)
             {

@@ -557,7 +557,7 @@ namespace Renrano.UI.Dialog.PartsObjects
       if (identifier is Project)
       {
         Project project = identifier as Project;
-        projectNodeBase = project == null || project.CpmFileIdMapper == null ? (!Renrano.Utility.Const.ApplicationPath.IsTemporaryPath(identifier.GetIO(true).GetOriginalPath(), new string[0]) ? (ProjectNodeBase) new ProjectNode() : (ProjectNodeBase) new ProjectNode_v9()) : (ProjectNodeBase) new ProjectNode_CPM(project);
+        projectNodeBase = project == null || project.CpmFileIdMapper == null ? (!Renrano.Utility.Const.ApplicationPath.IsTemporaryPath(identifier.GetIO(true).GetOriginalPath()) ? (ProjectNodeBase) new ProjectNode() : (ProjectNodeBase) new ProjectNode_v9()) : (ProjectNodeBase) new ProjectNode_CPM(project);
       }
       else if (identifier is SchematicFileIdentifier)
         projectNodeBase = identifier.ParentProject.CpmFileIdMapper == null ? (ProjectNodeBase) new SchNode(identifier as SchematicFileIdentifier) : (ProjectNodeBase) new SchNode_CPM(identifier as SchematicFileIdentifier);
@@ -662,7 +662,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                   new List<SQLite.SearchResult.Object>()
                 }
               };
-              foreach (SQLite.SearchResult.Object @object in sqLite.Search(SQLite.Ops.All).OfType<SQLite.SearchResult.Object>())
+              foreach (SQLite.SearchResult.Object @object in sqLite.Search(SQLite.Ops.all_objects).OfType<SQLite.SearchResult.Object>())
               {
                 SubTypes subType = @object.GetSubType();
                 if (dictionary.ContainsKey(subType))
@@ -683,7 +683,7 @@ namespace Renrano.UI.Dialog.PartsObjects
           }
           finally
           {
-            sqLite?.Dispose();
+            (sqLite as System.IDisposable)?.Dispose();
           }
         }
       }

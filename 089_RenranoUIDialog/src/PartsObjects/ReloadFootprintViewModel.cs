@@ -17,7 +17,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using static Renrano.Resources.LocalizedMessages;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
@@ -471,9 +470,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
 			// The first entry is always the localized "all" label, and SelectedUpdateArea is later
 			// set from FirstOrDefault, so inserting anything ahead of it changes the default area.
-			ret.UpdateAreas.Add(Message(LM.all));
+			ret.UpdateAreas.Add(Renrano_.Message(LM.Message.all));
 			if (is_any_selected_library)
-				ret.UpdateAreas.Add(Message(LM.any_selected_library));
+				ret.UpdateAreas.Add(Renrano_.Message(LM.Message.any_selected_library));
 
 			// The list is All, then at most one of CCM or Master (CCM wins when both flags are
 			// set), then Local; FirstOrDefault below therefore always selects All.
@@ -649,7 +648,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			// Current layers are passed to the picker as already chosen; the third pair element is
 			// unused here and left null.
 			var layers = this.SilkLayers.Select(layer => new Pair<int, string, string, string>(layer.LayerNo, layer.LayerType, null, layer.ViewName)).ToArray();
-			using (var dialog = new SelectLayerTypeViewDialog(layerStack, layers, SelectLayerType_FilterLayer.CurrentProjectAllLayer, SelectLayerType_FilterLayerType.Silk))
+			using (var dialog = new SelectLayerTypeViewDialog(layerStack, layers, SelectLayerType_FilterLayer.Include_All, SelectLayerType_FilterLayerType.Include_Silk))
 			{
 				if (dialog.ShowDialog() == true && dialog.SelectedItems != null)
 				{

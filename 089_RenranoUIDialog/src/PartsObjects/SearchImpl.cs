@@ -2141,7 +2141,7 @@ public partial class SearchImpl : MementoBase, ISortable
             if (!share_io.AccsessOK())
             {
                 LockingMessage = Renrano_.Message(LM.Message.version_check_error_init);
-                Observer.Current.SetCallback(_initialize_waiting_observee, milliseconds: 1000);
+                Observer.Current.SetCallback(_initialize_waiting_observee, interval: 1000);
                 return false;
             }
         }

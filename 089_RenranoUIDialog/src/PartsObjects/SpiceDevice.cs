@@ -275,7 +275,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             // Only subcircuits take pin order from the chosen model. Every other type takes it
             // from the device type.
-            if (Identify.ToSpiceDeviceType() == SpiceDeviceType.BitType.SubCircuit)
+            if (Identify.ToSpiceDeviceType() == SpiceDeviceType.BitType.X_SubCircuit)
             {
                 foreach (var node in Model.ToSpicePinOrder(pin_count).PinNodes)
                 {

@@ -70,7 +70,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         public Renrano.Data.Symbol GetCloneBody()
         {
-            return _symbol.Clone() as Symbol;
+            return _symbol.Clone(false) as Renrano.Data.Symbol;
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		public SymbolHasAttribute(string attribute) : this()
 		{
 			Name = attribute;
-			InputType = DefinitionedAttribute.ControlType._string.ToString();
+			InputType = DefinitionedAttribute.ControlType.TextBox.ToString();
 			// Only names found in DefinitionedAttribute.Dictionary are marked as system attributes
 			// and take their edit control type from the definition; any other name keeps the plain
 			// string input type.
@@ -141,7 +141,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 							{
 								foreach (var kv in dialog.ImportingAttributes())
 								{
-									var sran = symbol.GetAttribute(kv.Key);
+									var sran = symbol.GetAttribute(kv.Key, null);
 									// Keys with no matching attribute on the symbol are skipped;
 									// nothing new is added.
 									if (sran != null && sran.Name != null)

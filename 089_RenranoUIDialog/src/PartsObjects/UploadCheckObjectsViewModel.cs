@@ -213,12 +213,12 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// latest entry for the id, so that object would be overwritten. It is true when the object
         /// would be newly registered.
         /// </summary>
-        private IEnumerable<(QID.QID id, string fullname, SubTypes subtypes, bool regist)> _to_ccm2_regist_object_parameters(IEnumerable<SearchResult> resuts)
+        private IEnumerable<(Renrano.Data.QID.QID id, string fullname, SubTypes subtypes, bool regist)> _to_ccm2_regist_object_parameters(IEnumerable<Renrano.Data.IO.SQLite.SearchResult> resuts)
         {
             var existLatests = resuts
-                .Select(r => r as SearchResult.Object)
+                .Select(r => r as Renrano.Data.IO.SQLite.SearchResult.Object)
                 .Where(r => r != null)
-                .Select(r => (new QID.QID(r.ID), r.Name, r.GetSubType()))
+                .Select(r => (new Renrano.Data.QID.QID(r.ID), r.Name, r.GetSubType()))
                 .ToArray();
 
             // The ids are collected with ToArray first so that every id is passed to Touches in
@@ -227,7 +227,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // This is an iterator, so these checks run only when the caller enumerates the
             // sequence, not when the method is called.
-            foreach ((QID.QID qid, string name, SubTypes subtype) in existLatests)
+            foreach ((Renrano.Data.QID.QID qid, string name, SubTypes subtype) in existLatests)
             {
                 if (PartsCcm2IO.ExistLatest((string)qid))
                 {

@@ -39,6 +39,12 @@ namespace Renrano.UI.Dialog.SystemSetting
         /// </summary>
         public static IDisposable CreateSectionDisableChangeEdited() => _editstate.CreateSection_Change(false);
 
+        // Group headers (no page of their own) are made without target elements.
+        public SettingItem(AbstractSettingDialog_SettingType type, string name, Func<AbstractSettingPanel> panel_creater)
+            : this(type, name, panel_creater, null)
+        {
+        }
+
         public SettingItem(AbstractSettingDialog_SettingType type, string name, Func<AbstractSettingPanel> panel_creater, IEnumerable<string> target_elements)
             :this(type,name,panel_creater, target_elements, false)
         {

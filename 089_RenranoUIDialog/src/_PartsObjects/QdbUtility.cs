@@ -96,7 +96,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                           new IPartsIO_ImportArgs
                           {
                               io = copy_froms_io,
-                              Ope = IPartsIO_ImportArgs.ImportOpes.Copy,
+                              Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                               TargetObjectIDs = copy_from_dict.Keys,
                               IsAllObjectImport = false,
                               IsAllDirectoryImport = false,
@@ -226,7 +226,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                                                 new IPartsIO_ImportArgs
                                                 {
                                                     io = copy_froms_io,
-                                                    Ope = IPartsIO_ImportArgs.ImportOpes.Override,
+                                                    Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                                                     TargetObjectIDs = needKeys,
                                                     IsAllObjectImport = false,
                                                     IsAllDirectoryImport = false,
@@ -251,7 +251,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                                                     new IPartsIO_ImportArgs
                                                     {
                                                         io = copy_froms_io,
-                                                        Ope = IPartsIO_ImportArgs.ImportOpes.New,
+                                                        Ope = IPartsIO_ImportArgs.ImportOpes.copies_and_renumber_with_conflicts,
                                                         TargetObjectIDs = needKeys,
                                                         IsAllObjectImport = false,
                                                         IsAllDirectoryImport = false,
@@ -406,7 +406,7 @@ namespace Renrano.UI.Dialog._PartsObjects
         /// <param name="src_io">複製元IO   </param>
         /// <param name="dst_io">複製先IO   </param>
         /// <param name="directory_id">複製先ディレクトリID   </param>
-        public static bool CopyAll(IPartsIO src_io, IPartsIO dst_io, string directory_id, Header.SubTypes[] subtypes = null)
+        public static bool CopyAll(IPartsIO src_io, IPartsIO dst_io, string directory_id, Renrano.Data.IO.Parts.Header.SubTypes[] subtypes = null)
         {
             var success = false;
             try
@@ -438,7 +438,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                           new IPartsIO_ImportArgs
                           {
                               io = src_io,
-                              Ope = IPartsIO_ImportArgs.ImportOpes.Copy,
+                              Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                               subtypes = subtypes,
                               IsAllObjectImport = true,
                               IsAllDirectoryImport = false,
@@ -525,7 +525,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                                                 new IPartsIO_ImportArgs
                                                 {
                                                     io = src_io,
-                                                    Ope = IPartsIO_ImportArgs.ImportOpes.Override,
+                                                    Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                                                     TargetObjectIDs = needKeys,
                                                     IsAllObjectImport = false,
                                                     IsAllDirectoryImport = false,
@@ -546,7 +546,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                                                     new IPartsIO_ImportArgs
                                                     {
                                                         io = src_io,
-                                                        Ope = IPartsIO_ImportArgs.ImportOpes.New,
+                                                        Ope = IPartsIO_ImportArgs.ImportOpes.copies_and_renumber_with_conflicts,
                                                         TargetObjectIDs = needKeys,
                                                         IsAllObjectImport = false,
                                                         IsAllDirectoryImport = false,
@@ -644,7 +644,7 @@ namespace Renrano.UI.Dialog._PartsObjects
                 {
                     var ope =
                         //圧縮の場合初期化
-                        allow_override ? IPartsIO_ImportArgs.ImportOpes.Override : IPartsIO_ImportArgs.ImportOpes.Copy
+                        allow_override ? IPartsIO_ImportArgs.ImportOpes.overrides : IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict
 
                         ;
                     // A compressed destination is extracted before import. Extraction takes the

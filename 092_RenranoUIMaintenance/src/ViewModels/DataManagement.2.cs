@@ -291,7 +291,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                 Authentication.AuthSign(qlic);
             }
 
-            this.UserID = Profile.Signature;
+            this.UserID = Renrano.Data.Web.Rest.Profile.Signature;
             this.UserName = Account.ID;
 
             return true;

@@ -5,6 +5,7 @@ namespace Renrano.UI.Maintenance.ViewModels
     using IO = System.IO;
     using JPForms = Renrano.Utility.Dialog;
     using Message = System.LM.Message;
+    using ToolTip = System.LM.ToolTip;
 
     using System;
     using System.IO;

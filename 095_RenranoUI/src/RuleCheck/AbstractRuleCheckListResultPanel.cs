@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Application = System.Windows.Application;
 using MessageBox = System.Windows.MessageBox;

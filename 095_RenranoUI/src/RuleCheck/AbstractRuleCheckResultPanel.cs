@@ -379,7 +379,7 @@ namespace Renrano.UI.RuleCheck
 
                 switch (_get_double_click_action())
                 {
-                case RcResultPanelActionType.BitType.Highlight: _select(); break;
+                case RcResultPanelActionType.BitType.HighLight: _select(); break;
                 case RcResultPanelActionType.BitType.Pan: _pan(); break;
                 default: break;
                 }
@@ -394,7 +394,7 @@ namespace Renrano.UI.RuleCheck
         {
             if (AbstractConfig.RcResultPanelActionType.SingleClickActionType
                 == RcResultPanelActionType.HighLight.ToString())
-                return RcResultPanelActionType.BitType.Highlight;
+                return RcResultPanelActionType.BitType.HighLight;
             else if (AbstractConfig.RcResultPanelActionType.SingleClickActionType
                 == RcResultPanelActionType.Pan.ToString())
                 return RcResultPanelActionType.BitType.Pan;
@@ -406,7 +406,7 @@ namespace Renrano.UI.RuleCheck
         {
             if (AbstractConfig.RcResultPanelActionType.DoubleClickActionType
                 == RcResultPanelActionType.HighLight.ToString())
-                return RcResultPanelActionType.BitType.Highlight;
+                return RcResultPanelActionType.BitType.HighLight;
             else if (AbstractConfig.RcResultPanelActionType.DoubleClickActionType
                 == RcResultPanelActionType.Pan.ToString())
                 return RcResultPanelActionType.BitType.Pan;
@@ -538,7 +538,7 @@ namespace Renrano.UI.RuleCheck
 
             switch (action_type)
             {
-            case RcResultPanelActionType.BitType.Highlight: _select(); break;
+            case RcResultPanelActionType.BitType.HighLight: _select(); break;
             case RcResultPanelActionType.BitType.Pan: _pan(); break;
             default: break;
             }
@@ -554,7 +554,7 @@ namespace Renrano.UI.RuleCheck
 
             switch (action_type)
             {
-            case RcResultPanelActionType.BitType.Highlight: _select(); break;
+            case RcResultPanelActionType.BitType.HighLight: _select(); break;
             case RcResultPanelActionType.BitType.Pan: _pan(); break;
             default: break;
             }
@@ -572,7 +572,7 @@ namespace Renrano.UI.RuleCheck
 
             switch (action_type)
             {
-            case RcResultPanelActionType.BitType.Highlight: _select(); break;
+            case RcResultPanelActionType.BitType.HighLight: _select(); break;
             case RcResultPanelActionType.BitType.Pan: _pan(); break;
             default: break;
             }

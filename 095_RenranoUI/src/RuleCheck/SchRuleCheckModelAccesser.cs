@@ -15,6 +15,7 @@ using Renrano.Utility;
 
 namespace Renrano.UI.RuleCheck
 {
+    using IRenranoService = Renrano.Interface.IRenranoService;
     /// <summary>
     /// Schematic side of the rule-check panel: routes pan and select requests to the sheet named by
     /// each error view and marks the error location there.

@@ -18,6 +18,10 @@ namespace Renrano.Utility.Const
 			rewrite_inifile,
 			access_qdb,
 			migrate_qdb,
+			// Names the maintenance clean-up takes around the commit of a database (DataManagement): the shared
+			// access lock of that database, then its exclusive lock.
+			TransactionDatebaseLock = access_qdb,
+			CacheFixAndNotifyLock = migrate_qdb,
 		}
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace Renrano.Data
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2code.run", "1.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ProjectSettingIdentifier", Namespace="http://schemas.vendor.example/2011")]
-    public class ProjectSettingIdentifier : AbstractDataIdentifier
+    public partial class ProjectSettingIdentifier : AbstractDataIdentifier
     {
         [IgnoreDataMember]
         [XmlIgnore]

@@ -78,6 +78,17 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
 
+        /// <summary>
+        /// The settings of a new part: a device item (the kind the library reader falls back to) with an empty
+        /// device and power supply.
+        /// </summary>
+        public void Initialize()
+        {
+            Type = new SpiceItemType() { Value = SpiceItemType.SpiceItemTypeIdentify.device.ToString() };
+            Device = new SpiceDevice();
+            PowerSupply = new SpicePowerSupply();
+        }
+
         public void SetDevice(SpiceDevice device)
         {
             Device = device;

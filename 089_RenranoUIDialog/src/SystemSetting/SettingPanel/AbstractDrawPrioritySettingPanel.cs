@@ -6,6 +6,7 @@ using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Extension;
 using Renrano.UserControlLibrary;
+using Renrano.UserControlLibrary.Utilities;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections.Generic;
@@ -14,6 +15,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using PriorityGroup = Renrano.Data.PriorityGroup;
+using PriorityItem = Renrano.Data.PriorityItem;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {

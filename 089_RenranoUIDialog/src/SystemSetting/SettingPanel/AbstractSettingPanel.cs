@@ -107,7 +107,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             }
         }
 
-        public virtual void OnPropertyChanged(string info)
+        public virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string info = null)
         {
             if (this._noneRaisePropertyChanged.State)
                 return;

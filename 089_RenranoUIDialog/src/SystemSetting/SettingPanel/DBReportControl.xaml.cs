@@ -95,8 +95,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			var a02 = MathText.SetTab(tab_2.ToArray());
 
 			var subtypesData = new Dictionary<SubTypes, SubtypesData>() {
-				{ SubTypes.Symbol,    new SubtypesData(Renrano_.Message(LM.String.Symbol)) },
-				{ SubTypes.Foot,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
+				{ SubTypes.symbols,    new SubtypesData(Renrano_.Message(LM.String.Symbol)) },
+				{ SubTypes.foot_prints,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
 				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(LM.String.Parts)) },
 
 				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(LM.String.Route)) },
@@ -364,8 +364,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			// The order of entries here sets the order of the count lines and the duplicate-name
 			// sections in the report.
 			var subtypesData = new Dictionary<SubTypes, SubtypesData>() {
-				{ SubTypes.Symbol,    new SubtypesData(Renrano_.Message(LM.String.Symbol)) },
-				{ SubTypes.Foot,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
+				{ SubTypes.symbols,    new SubtypesData(Renrano_.Message(LM.String.Symbol)) },
+				{ SubTypes.foot_prints,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
 				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(LM.String.Parts)) },
 
 				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(LM.String.Route)) },

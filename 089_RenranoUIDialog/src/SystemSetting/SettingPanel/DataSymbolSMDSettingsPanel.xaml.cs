@@ -615,12 +615,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 					ctlFormatTab.Visibility = Visibility.Visible;
 					ctlFormatList.Visibility = Visibility.Hidden;
 					break;
-				case DataSymbolType.BitType.SMD_QFP:
+				case DataSymbolType.BitType.SMD_QuadFlatPack:
 					BindForSMD_QFP(dataSymbol, UpdatePanel);
 					ctlFormatTab.Visibility = Visibility.Visible;
 					ctlFormatList.Visibility = Visibility.Hidden;
 					break;
-				case DataSymbolType.BitType.SMD_BGA:
+				case DataSymbolType.BitType.SMD_BallGridArray:
 					BindForSMD_BGA(dataSymbol, UpdatePanel);
 					ctlFormatTab.Visibility = Visibility.Hidden;
 					ctlFormatList.Visibility = Visibility.Visible;
@@ -636,7 +636,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 						ctlListView_IPC.Visibility = Visibility.Visible;
 					}
 					break;
-				case DataSymbolType.BitType.SMD_SOP:
+				case DataSymbolType.BitType.SMD_SmallOutlinePackage:
 					BindForSMD_SOP(dataSymbol, UpdatePanel);
 					ctlFormatTab.Visibility = Visibility.Visible;
 					ctlFormatList.Visibility = Visibility.Hidden;
@@ -989,13 +989,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			{
 				switch (item.SettingTypeWrap.ToBitType())
 				{
-					case DensityLevel.BitType.USR:
+					case DensityLevel.BitType.User_USR:
 						Env_Usr = item; break;
-					case DensityLevel.BitType.LEA:
+					case DensityLevel.BitType.Least_C:
 						Env_Lea = item; break;
-					case DensityLevel.BitType.NOM:
+					case DensityLevel.BitType.Nominal_B:
 						Env_Nom = item; break;
-					case DensityLevel.BitType.MOS:
+					case DensityLevel.BitType.Most_A:
 						Env_Mos = item; break;
 				}
 			}

@@ -17,6 +17,7 @@ using System.Windows.Input;
 using Renrano.Type;
 using System.Windows.Threading;
 using Renrano.Interface.Manager;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {

@@ -22,6 +22,7 @@ using Renrano.UI.Dialog.SystemSetting.SettingPanel.PinMatrixSetting;
 
 using Renrano.Interface.UI.Window;
 
+using CheckBox = System.Windows.Controls.CheckBox;
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {
     /// <summary>

@@ -14,6 +14,7 @@ using Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using RestrictedRevisionInfo = Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory.RestrictedRevisionInfo;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {
@@ -184,7 +185,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     }
 
                     // メモリ開放
-                    GC.Collect();
+                    System.GC.Collect();
                 }
                 catch (Exception ex)
                 {
@@ -309,7 +310,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 bool isValid = true;
 
                 //Max Length制限
-                if (restricted_type == RestrictedColumnsType.UsableCharacters && text.Length > length)
+                if (restricted_type == RestrictedColumnsType.RestrictedColumnsMaxTextLengthLimit && text.Length > length)
                 {
                     MessageDialog.Show(Renrano_.Message(LM.Message.MsgRevHis004).F(length)
                         , MessageDialog_CaptionType.Error);
@@ -319,7 +320,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 switch (restricted_type)
                 {
                     //文字制限（指定文字しか使えない）
-                    case RestrictedColumnsType.CharactersUsableOnly:
+                    case RestrictedColumnsType.RestrictedColumnsRegexLimit:
                         try
                         {
                             // An empty or missing pattern lets any text through. The whole text

@@ -7,6 +7,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
+using Renrano.UserControlLibrary.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -204,5 +204,8 @@ namespace Renrano.Utility.Const
         public static string Command_Name_Align_Objects_Center => System.LM.GetResource("Command_Name_Align_Objects_Center");
         public static string Command_Name_Delete_Objects => System.LM.GetResource("Command_Name_Delete_Objects");
         public static string Command_Name_Stop_Move => System.LM.GetResource("Command_Name_Stop_Move");
+
+        // The tool-tip format of the library rows of 089's assign dialog ({0} name, {1} id); opaque key, answered through LM.
+        public static string ObjectForAssigningObject_ToolTipFormat => System.LM.GetResource("ObjectForAssigningObject_ToolTipFormat");
     }
 }

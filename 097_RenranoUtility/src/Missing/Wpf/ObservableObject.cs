@@ -29,9 +29,10 @@ namespace Renrano.Utility.Wpf
         }
 
         /// <summary>
-        /// The same notice as RaisePropertyChanged, under the name the models of 089 call.
+        /// The same notice as RaisePropertyChanged, under the name the models of 089 call (their part rows also raise it
+        /// on the search view model that lists them).
         /// </summary>
-        protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        public void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             RaisePropertyChanged(propertyName);
         }

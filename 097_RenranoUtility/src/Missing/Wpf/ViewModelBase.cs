@@ -12,6 +12,13 @@ namespace Renrano.Utility.Wpf
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
+        /// <summary>
+        /// Set-up hook the setting tree's node view model overrides (SystemSetting.NodeViewModel); nothing to do here.
+        /// </summary>
+        protected virtual void Initialize()
+        {
+        }
+
         public virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             OnPropertyChanged(this, new PropertyChangedEventArgs(propertyName));

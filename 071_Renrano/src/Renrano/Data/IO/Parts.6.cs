@@ -65,7 +65,9 @@ namespace Renrano.Data.IO
                 TEMPORARY,
                 ThreeDimensions,
                 model,
-                with_PCB
+                with_PCB,
+                // Named by the board's 3D view (087 PcbSolidDataCore) for the header that gives its document a path of its own; no header path parses to it.
+                Positive
             }
 
             public enum Types

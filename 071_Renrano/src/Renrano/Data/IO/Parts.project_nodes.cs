@@ -8,7 +8,7 @@ namespace Renrano.Data.IO
         /// <summary>
         /// projectのnodesヘッダ
         /// </summary>
-        public class Header_project_nodes
+        public partial class Header_project_nodes
             : Parts.Header_projects
         {
             #region Constructor

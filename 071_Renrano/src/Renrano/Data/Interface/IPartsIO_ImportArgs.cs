@@ -26,6 +26,8 @@ public class IPartsIO_ImportArgs {
     copies_and_renumber_with_all,
     overrides,
     overrides_at_not_change_directory,
+    // The name the library export uses for its import into an empty temporary store (no conflicts): the plain copy.
+    ToTemporary = copies_ignore_conflict,
   }
 
   /// <summary>

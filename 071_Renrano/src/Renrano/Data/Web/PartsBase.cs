@@ -58,7 +58,7 @@ namespace Renrano.Data.Web
     [KnownType(typeof(PortPin))]
     [XmlInclude(typeof(Pin))]
     [KnownType(typeof(Pin))]
-    public class PartsBase : AbstractHeader, IPartsVersioning, IPartsBreathable, IPartsHeaderTypeable, IPartsHeaderSubTypeable
+    public partial class PartsBase : AbstractHeader, IPartsVersioning, IPartsBreathable, IPartsHeaderTypeable, IPartsHeaderSubTypeable
     {
         string IPartsVersioning.Version
         {

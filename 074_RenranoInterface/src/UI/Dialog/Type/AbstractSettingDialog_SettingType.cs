@@ -169,8 +169,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         DefaultEnvironments,
         LastShowed,
         // Pages, group headers and start pages the dialogs deriving from it (089) name, with no member of the same meaning above:
-        // the edit-mode page of the schematic and footprint editors, each dialog's own start page, the data-symbol kinds, and the
-        // group headers of the project, schematic-rule and PCB-rule categories.
+        // the edit-mode page of the schematic and footprint editors, each dialog's own start page, the data-symbol kinds, the
+        // net-class group and the PCB design, reference and text pages.
         Mode,
         AppearanceSetting,
         TargetElements,
@@ -184,23 +184,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         EditDataSymbolEnvironment_Symbol,
         EditDataSymbolEnvironment_LGA,
         EditDataSymbolEnvironment_CGA,
-        DRCSetting,
         NetClassSetting,
-        PCBDesignRuleSetting,
-        PCBElectricRuleSetting,
-        PCBOtherRuleSetting,
-        PCBOutputDesignRuleSetting,
-        PCBRouteRuleSetting,
-        PCBRuleSetting,
-        PCBTopologyRuleSetting,
         ReferenceSetting,
-        TextSetting,
-        Output,
-        ColorSetting,
-        Batch,
-        ExcelBom,
-        RuleDRCPCBSetting,
-        RuleDRCSetting,
-        SCHRuleSetting
+        TextSetting
     }
 }

@@ -3,9 +3,7 @@ using Renrano.Data.Web;
 using Renrano.Interface.Factory;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Menu;
 using Renrano.Interface.UI.Window;
-using Renrano.Type.Projects.Mode;
 using Renrano.UI.Document;
 using Renrano.UI.Ribbon;
 

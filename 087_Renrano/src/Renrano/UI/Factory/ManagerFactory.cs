@@ -5,11 +5,12 @@ using Renrano.Data.Web;
 using Renrano.Interface.Factory;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
-using Renrano.Type.Projects.Mode;
 using Renrano.UI.Manager;
 using Renrano.Utility.IO;
 using System.Collections.Generic;
 using Renrano.UI.Document;
+using Entity = Renrano.Data.Entity;
+using Project = Renrano.Data.Project;
 
 namespace Renrano.UI.Factory
 {
@@ -131,7 +132,7 @@ namespace Renrano.UI.Factory
         }
         public IPCBPrintManager CreatePCBPrintManager(bool isDrillChart)
         {
-            return new PCBPrintManager(isDrillChart?Renrano.Interface.UserControlLibrary.Type.PCBPrintPreviewControlPrintMode.DrillChart: Renrano.Interface.UserControlLibrary.Type.PCBPrintPreviewControlPrintMode.Original);
+            return new PCBPrintManager(isDrillChart?Renrano.Interface.UserControlLibrary.Type.PCBPrintPreviewControlPrintMode.DrillChart: Renrano.Interface.UserControlLibrary.Type.PCBPrintPreviewControlPrintMode.Print);
         }
         public IGerberPrintManager CreateGerberPrintManger()
         {

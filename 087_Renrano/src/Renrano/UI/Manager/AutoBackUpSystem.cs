@@ -12,7 +12,7 @@ namespace Renrano.UI.Manager
     using Renrano.Data;
     using Renrano.Data.Extension;
     using Renrano.Data.IO;
-    using Renrano.Data.IO.Parts;
+    using static Renrano.Data.IO.Parts;
     using Renrano.Data.Interface;
     using Renrano.Data.PCB;
     using Renrano.Data.Serialize.Config;
@@ -29,11 +29,16 @@ namespace Renrano.UI.Manager
     using Renrano.Utility.Cache;
     using Renrano.Utility.Const;
     using Renrano.Utility.Debug;
-    using Renrano.Utility.Debug.TestUtil;
+    using static Renrano.Utility.Debug.TestUtil;
     using Renrano.Utility.Extension;
     using Renrano.Utility.Http;
     using Directory = Renrano.Data.Web.Directory;
     using Path = Renrano.Utility.IO.Path;
+    using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
+    using Entity = Renrano.Data.Web.Entity;
+    using Request = Renrano.Utility.Http.Request;
+    using Project = Renrano.Data.Project;
+    using Header = Renrano.Data.IO.Parts.Header;
 
     /// <summary>
     /// 自動バックアップ
@@ -116,7 +121,7 @@ namespace Renrano.UI.Manager
                                     {
                                         io = pm.IO,
                                         ImportPWD = importPwd,
-                                        Ope = IPartsIO_ImportArgs.ImportOpes.Overwrite,
+                                        Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                                         IsAllObjectImport = true,
                                     });
                                     // The imported project header is deleted so that the clone
@@ -288,7 +293,7 @@ namespace Renrano.UI.Manager
                     // Skips documents of other kinds, and also skips saved documents that are
                     // clean. A document with no header, or with a header that is still new, is
                     // always backed up even if it is not dirty.
-                    if ((EditType.BitType.DEVICE != tmp.DocumentType.ToBitType()) || (!tmp.IsDirty && null != tmp.Header && !((Entity)tmp.Header).IsNew))
+                    if ((EditType.BitType.DeviceBlock != tmp.DocumentType.ToBitType()) || (!tmp.IsDirty && null != tmp.Header && !((Entity)tmp.Header).IsNew))
                         continue;
 
                     // Saved documents keep their own header ID, so repeated backups of one
@@ -393,7 +398,7 @@ namespace Renrano.UI.Manager
                 {
                     // Same selection rule as the component job, but here any non-null header
                     // counts as saved in the branch below.
-                    if ((EditType.BitType.SYMBOL != tmp.DocumentType.ToBitType()) || (!tmp.IsDirty && null != tmp.Header && !((Entity)tmp.Header).IsNew))
+                    if ((EditType.BitType.Symbol != tmp.DocumentType.ToBitType()) || (!tmp.IsDirty && null != tmp.Header && !((Entity)tmp.Header).IsNew))
                         continue;
 
                     if (null != tmp.Header)
@@ -659,7 +664,7 @@ namespace Renrano.UI.Manager
                         // The counter advances only for dirty sub-devices, so their meta keys are
                         // numbered 0, 1, 2 … with no gaps.
                         int i = 0;
-                        foreach (var subDevice in sfi.Core.GetSubDeviceCores())
+                        foreach (var subDevice in sfi.Core.GetSubDeviceCores(false))
                         {
                             if (subDevice.IsDirty)
                                 pn.SetMetaValue(String_.F(ResourceStrings.GetResourceString(42745), i++), subDevice.DocumentName);
@@ -813,7 +818,7 @@ namespace Renrano.UI.Manager
                     break;
                 // Clocks are reset again once opening finishes, so the first backup comes a full
                 // interval after the project is loaded. Only then is the stop lifted.
-                case Renrano.Interface.UI.NotifyEvent.Types.OPENED_PROJECTION:
+                case Renrano.Interface.UI.NotifyEvent.Types.project_opened:
                     this.componentJob.reset();
                     this.symbolJob.reset();
                     this.footPrintJob.reset();
@@ -867,7 +872,7 @@ namespace Renrano.UI.Manager
                             switch (c.DocumentType.ToBitType())
                             {
                                 default: break;
-                                case EditType.BitType.SYMBOL:
+                                case EditType.BitType.Symbol:
                                     (c as ISchDrawingDocument).SafeCall(ldm => ldm.LibraryManager.IsDirty = true);
                                     break;
                                 case EditType.BitType.PCB:
@@ -987,7 +992,7 @@ namespace Renrano.UI.Manager
             {
                 var app = System.Windows.Application.Current as IRenranoApplication;
                 Project pro = new Project();
-                pro.SetHeader((AbstractHeader)new Header_projects(Header.Spatials.Project).CreateNotFoundObject());
+                pro.SetHeader((AbstractHeader)new Header_projects(Header.Spatials.qproj).CreateNotFoundObject());
                 pm1 = new ProjectManager_byQdb(app.IRenranoWindow, pro, true);
 
                 ((DataCore)((SchematicFileIdentifier)pm1.GetIdentifier(pm1.AddSheetAs(null, "testsheet", true))).Core).CommandManager.Commands.AddLine.Exucecute(LineType.Dash, 0, 1L, 0L, 0L, 100L, 100L);

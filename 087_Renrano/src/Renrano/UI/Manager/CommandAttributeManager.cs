@@ -21,28 +21,28 @@ namespace Renrano.UI.Manager
         /// These masks are static, so every CommandAttributeManager instance shares one set and the
         /// last assignment wins.
         /// </summary>
-        private static System.BigInteger AllEditTypeBits;
-        private static System.BigInteger AttributeKeyTwo;
-        private static System.BigInteger AttributeKeyThree;
-        private static System.BigInteger AllowedEditTypeBits;
-        private static System.BigInteger AttributeKeyFive;
-        private static System.BigInteger AttributeKeySix;
-        private static System.BigInteger AttributeKeySeven;
-        private static System.BigInteger AttributeKeyEight;
-        private static System.BigInteger AttributeKeyNine;
-        private static System.BigInteger AttributeKeyTen;
-        private static System.BigInteger AttributeKeyEleven;
-        private static System.BigInteger AttributeKeyTwelve;
-        private static System.BigInteger AttributeKeyThirteen;
-        private static System.BigInteger AttributeKeyFourteen;
-        private static System.BigInteger AttributeKeyFifteen;
-        private static System.BigInteger AttributeKeySixteen;
-        private static System.BigInteger AttributeKeySeventeen;
-        private static System.BigInteger AttributeKeyEighteen;
-        private static System.BigInteger AreaCommandTypeBits;
-        private static System.BigInteger AttributeKeyTwenty;
-        private static System.BigInteger AttributeKeyTwentyOne;
-        private static System.BigInteger AttributeKeyTwentyTwo;
+        private static BigInteger AllEditTypeBits;
+        private static BigInteger AttributeKeyTwo;
+        private static BigInteger AttributeKeyThree;
+        private static BigInteger AllowedEditTypeBits;
+        private static BigInteger AttributeKeyFive;
+        private static BigInteger AttributeKeySix;
+        private static BigInteger AttributeKeySeven;
+        private static BigInteger AttributeKeyEight;
+        private static BigInteger AttributeKeyNine;
+        private static BigInteger AttributeKeyTen;
+        private static BigInteger AttributeKeyEleven;
+        private static BigInteger AttributeKeyTwelve;
+        private static BigInteger AttributeKeyThirteen;
+        private static BigInteger AttributeKeyFourteen;
+        private static BigInteger AttributeKeyFifteen;
+        private static BigInteger AttributeKeySixteen;
+        private static BigInteger AttributeKeySeventeen;
+        private static BigInteger AttributeKeyEighteen;
+        private static BigInteger AreaCommandTypeBits;
+        private static BigInteger AttributeKeyTwenty;
+        private static BigInteger AttributeKeyTwentyOne;
+        private static BigInteger AttributeKeyTwentyTwo;
 
         /// <summary>
         /// A Windows Forms timer raises Tick on the UI thread, so its handler may touch controls

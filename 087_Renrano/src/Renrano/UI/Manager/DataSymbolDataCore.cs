@@ -14,7 +14,7 @@ namespace Renrano.UI.Manager
     /// Document core for a symbol-data document. It tracks whether there are unsaved changes and
     /// passes point lookups on to a PCBPointCalculator.
     /// </summary>
-    public class DataSymbolDataCore : IDataSymbolDataCore
+    public partial class DataSymbolDataCore : IDataSymbolDataCore
     {
         private IProjectManager parentProject;
         private PCBPointCalculator pointCalculator;

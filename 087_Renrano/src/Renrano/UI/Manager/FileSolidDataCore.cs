@@ -19,7 +19,7 @@ namespace Renrano.UI.Manager
 	/// Stands in as a data core for a single 3D model file. There is no parent project or PCB core,
 	/// and the pointer and section members only return defaults.
 	/// </summary>
-	public class FileSolidDataCore : ISolidDataCore, ISolidDataCoreInfo
+	public partial class FileSolidDataCore : ISolidDataCore, ISolidDataCoreInfo
 	{
 		/// <summary>
 		/// A fresh GUID for each instance, exposed through Shadow.
@@ -88,7 +88,7 @@ namespace Renrano.UI.Manager
 
 				// Assigned before the event so that handlers read the new controller.
 				this.SceneController = controller;
-				this.SceneControllerUpdated?.Invoke(SceneControllerUpdateType.PcbUpdated);
+				this.SceneControllerUpdated?.Invoke(SceneControllerUpdateType.Update);
 				loaded_callback.Invoke(true);
 			});
 

@@ -12,7 +12,6 @@ using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.EditArea;
 
 namespace Renrano.UI.Manager
 {

@@ -8,7 +8,7 @@ using Renrano.Core;
 using Renrano.Command.Project;
 using Renrano.Data;
 using Renrano.Data.Web;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
@@ -20,8 +20,8 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using QNetCalculator = Renrano.Command.Schematic.NetNameLogic;
 using Renrano.Utility.Interface;
-using QElefabIF.ForSoup;
-using Renrano.Interface.Manager.Print;
+using IRenranoWindow = Renrano.Interface.UI.Window.IRenranoWindow;
+using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.UI.Manager
 {
@@ -254,7 +254,7 @@ namespace Renrano.UI.Manager
             // the same instance is returned until RefreshNetCaluculatorCache clears it.
             if (null == _netCalculator || force)
             {
-                _netCalculator = NetCalculator.CreateNetCalculator(this, INetCalculatorHasGOD.Use_GOD);
+                _netCalculator = NetCalculator.CreateNetCalculator(this, INetCalculatorHasGOD.MergeDeviceBlocks);
             }
 
             return _netCalculator;
@@ -264,7 +264,7 @@ namespace Renrano.UI.Manager
         {
             if (null == _netLibraryCalculator || force)
             {
-                _netLibraryCalculator = NetCalculator.CreateNetLibraryCalculator(this, INetCalculatorHasGOD.Use_GOD);
+                _netLibraryCalculator = NetCalculator.CreateNetLibraryCalculator(this, INetCalculatorHasGOD.MergeDeviceBlocks);
             }
 
             return _netLibraryCalculator;

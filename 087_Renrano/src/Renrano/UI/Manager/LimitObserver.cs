@@ -2,20 +2,15 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
 using Renrano.Data.PCB;
-using Renrano.Data.Query.Response;
 using Renrano.Data.Web;
-using Renrano.Help;
 using Renrano.Interface.Manager;
-using Renrano.Interface.UI.Authority;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.UI.Panel;
 using Renrano.Sign;
 using Renrano.Type;
 using Renrano.UI.Dialog;
 using Renrano.UI.Document;
-using Renrano.UI.Setting;
 using Renrano.UI.Sign;
-using Renrano.UI.Sign.Factory;
+using static Renrano.UI.Sign.Factory;
 using Renrano.UI.Window;
 using Renrano.Utility;
 using Renrano.Utility.Const;
@@ -25,10 +20,14 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Interface;
 using Renrano.Win32;
 using System;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using System.Windows;
 using System.Windows.Interop;
+using Symbol = Renrano.Data.Symbol;
+using Library = Renrano.Data.Library;
+using DeviceBlock = Renrano.Data.DeviceBlock;
+using FootPrint = Renrano.Data.PCB.FootPrint;
 
 namespace Renrano.UI.Manager
 {
@@ -562,12 +561,12 @@ namespace Renrano.UI.Manager
 			}
 			switch (doc.DocumentType.ToBitType())
 			{
-				case EditType.BitType.SCHEMATIC:
-				case EditType.BitType.SYMBOL:
+				case EditType.BitType.Schematic:
+				case EditType.BitType.Symbol:
 					return _is_over_limit_in_sch();
 
 				case EditType.BitType.PCB:
-				case EditType.BitType.FOOT_PRINT:
+				case EditType.BitType.FootPrint:
 					return _is_over_limit_in_pcb();
 
 				case EditType.BitType.BLOCK_DIAGRAM:
@@ -589,21 +588,21 @@ namespace Renrano.UI.Manager
 				switch (_window.DocumentManager.ActiveDocument?.DocumentType.ToBitType())
 				{
 					// Schematic
-					case EditType.BitType.SCHEMATIC:
+					case EditType.BitType.Schematic:
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.OverLimit)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 							{
 								// ピン数上限を超えた場合はSelectionモードに戻る
 								_window.CurrentDataCore.CommandManager.Commands.Select.Exucecute();
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.OverLimit;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 								ShowMessage(Renrano_.Message((Message)884).F(ApplicationRole.PinsLimitCount), true);
 							}
 						}
 						// 上限未満
 						else
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.Limited;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CommunityLimit;
 						}
 						return;
 
@@ -611,34 +610,34 @@ namespace Renrano.UI.Manager
 					case EditType.BitType.PCB:
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.OverLimit)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 							{
 								// 上限を超えた場合は編集中のデータを破棄し、Selectionモードに戻る
 								_window.CurrentPCBDataCore.TempDataManager.Clear(true);
 								_window.CurrentPCBDataCore.CommandManager.Commands.Select.Exucecute();
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.OverLimit;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 								ShowMessage(Renrano_.Message((Message)883).F(ApplicationRole.PinsLimitCount, ApplicationRole.LayerLimitCount), true);
 							}
 						}
 						// 上限未満
 						else
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.Limited;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CommunityLimit;
 						}
 						return;
 
 					// Symbol, Foot Print
-					case EditType.BitType.SYMBOL:
-					case EditType.BitType.FOOT_PRINT:
-						if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.OverLimit)
+					case EditType.BitType.Symbol:
+					case EditType.BitType.FootPrint:
+						if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.OverLimit;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 							ShowMessage(Renrano_.Message((Message)735));
 						}
 						return;
 
 					default:
-						ApplicationRole.LimitState = ApplicationRole.LimitStateType.Limited;
+						ApplicationRole.LimitState = ApplicationRole.LimitStateType.CommunityLimit;
 						return;
 				}
 			}
@@ -648,55 +647,55 @@ namespace Renrano.UI.Manager
 			switch (_window.DocumentManager.ActiveDocument?.DocumentType.ToBitType())
 			{
 				// Schematic, Symbol
-				case EditType.BitType.SYMBOL:
-				case EditType.BitType.SCHEMATIC:
+				case EditType.BitType.Symbol:
+				case EditType.BitType.Schematic:
 					// ライセンスありならばチェックなし
 					if (LicenceStateManager.Instance.PossessingSchematicLicence)
 					{
-						ApplicationRole.LimitState = ApplicationRole.LimitStateType.Permission;
+						ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 						return;
 					}
 					else
 					{
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.OverLimit)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 							{
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.OverLimit;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 								ShowMessage(Renrano_.Message((Message)889).F(ApplicationRole.PinsLimitCount), true);
 							}
 						}
 						// 上限未満
 						else
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.Permission;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 						}
 						return;
 					}
 
 				// PCB, Foot Print
 				case EditType.BitType.PCB:
-				case EditType.BitType.FOOT_PRINT:
+				case EditType.BitType.FootPrint:
 					// ライセンスありならばチェックなし
 					if (LicenceStateManager.Instance.PossessingPCBLicence)
 					{
-						ApplicationRole.LimitState = ApplicationRole.LimitStateType.Permission;
+						ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 						return;
 					}
 					else
 					{
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.OverLimit)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
 							{
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.OverLimit;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 								ShowMessage(Renrano_.Message((Message)888).F(ApplicationRole.PinsLimitCount, ApplicationRole.LayerLimitCount), true);
 							}
 						}
 						// 上限未満
 						else
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.Permission;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 						}
 						return;
 					}
@@ -709,21 +708,21 @@ namespace Renrano.UI.Manager
 					// dialog is shown only when the state changes to ReadOnly.
 					if (this._is_under_review())
 					{
-						if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.ReadOnly)
+						if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.ViewerLimit)
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.ReadOnly;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
 							(System.Windows.Application.Current as ICcm2ReadonlyUnderReviewDocumentMessageDialog)?.Show();
 						}
 					}
 					else
 					{
-						ApplicationRole.LimitState = ApplicationRole.LimitStateType.Permission;
+						ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 					}
 					return;
 
 				// アクティブドキュメント無し、その他
 				default:
-					ApplicationRole.LimitState = ApplicationRole.LimitStateType.Permission;
+					ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
 					return;
 			}
 		}

@@ -16,9 +16,9 @@ using Renrano.Data.Interface.NetList;
 using Renrano.Data.Interface.RuleCheck;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
-using Renrano.Data.PcbToNetlist;
+using static Renrano.Data.PcbToNetlist;
 using Renrano.Data.QID;
 using Renrano.Interface;
 using Renrano.Interface.Command;
@@ -37,6 +37,13 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Type;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
+using Entity = Renrano.Data.PCB.Entity;
+using ClonableEntity = Renrano.Data.PCB.ClonableEntity;
+using ConnectionPoint = Renrano.Data.PCB.ConnectionPoint;
+using RenranoModule = Renrano.Interface.RenranoModule;
+using Header = Renrano.Data.IO.Parts.Header;
 
 
 namespace Renrano.UI.Manager {
@@ -444,7 +451,7 @@ namespace Renrano.UI.Manager {
 		/// Layers 0 and -1 are skipped. Each remaining physical layer yields the document-layer
 		/// geometry, the electric pads and the plated drills that reach that layer.
 		/// </summary>
-		IEnumerable<(int id, IEnumerable<IFilmGenerator> geometrys)> IGetableReverseNetListTarget.GetAllCreatableFilms() {
+		IEnumerable<(int index, IEnumerable<IFilmGenerator> films)> IGetableReverseNetListTarget.GetAllCreatableFilms() {
 			var geometry_films_by_pad = _create_creatable_geometry_film_by_pad();
 			var geometry_films_by_plated_drill = _create_creatable_geometry_film_by_plated_drill();
 
@@ -972,9 +979,9 @@ namespace Renrano.UI.Manager {
 				if (foot.Reference != reference)
 					continue;
 
-				var placement = foot.Layer == 1 ? PlacementSideAttribute.PlacementSideType.TopMount : PlacementSideAttribute.PlacementSideType.BottomMount;
+				var placement = foot.Layer == 1 ? PlacementSideAttribute.PlacementSideType.Top : PlacementSideAttribute.PlacementSideType.Bottom;
 				if (!foot.IsExportBom)
-					placement = PlacementSideAttribute.PlacementSideType.DoNotExport;
+					placement = PlacementSideAttribute.PlacementSideType.NoMount;
 
 				return new PlacementSideAttribute(placement);
 
@@ -1577,7 +1584,7 @@ namespace Renrano.UI.Manager {
 			foreach (var pair in GetPanelIncludeObjects(layer_dic)) {
 				objects_list.Add(pair.Type2.DataManager);
 			}
-			foreach (var pair in GetPanelIncludeObjects(new GetIncludeObjectsType[] { GetIncludeObjectsType.PadStack, GetIncludeObjectsType.ViaStack })) {
+			foreach (var pair in GetPanelIncludeObjects(new GetIncludeObjectsType[] { GetIncludeObjectsType.ThroughPad, GetIncludeObjectsType.ViaStack })) {
 				objects_list.Add(pair.Type2.DataManager);
 			}
 
@@ -1612,7 +1619,7 @@ namespace Renrano.UI.Manager {
 			foreach (var pair in GetPanelIncludeObjects(layer_dic)) {
 				chart_cores.Add(pair.Type2);
 			}
-			foreach (var pair in GetPanelIncludeObjects(new GetIncludeObjectsType[] { GetIncludeObjectsType.PadStack, GetIncludeObjectsType.ViaStack })) {
+			foreach (var pair in GetPanelIncludeObjects(new GetIncludeObjectsType[] { GetIncludeObjectsType.ThroughPad, GetIncludeObjectsType.ViaStack })) {
 				drill_cores.Add(pair.Type2);
 				drill_objects.Add(pair.Type2.DataManager);
 			}
@@ -1689,7 +1696,7 @@ namespace Renrano.UI.Manager {
 							draw_objects.Add(outline);
 						}
 						foreach (var point in points) {
-							var mark_objects = chart.ToObject(chart.ToDrillMark.To(mark.ToToolKey()).Type1, true, false);
+							var mark_objects = chart.ToObject(chart.ToDrillMark.GetOrAssign(mark.ToToolKey()).Type1, true, false);
 							foreach (var mark_object in mark_objects) {
 								mark_object.Move(point.X - half_mark_size, point.Y - half_mark_size);
 							}

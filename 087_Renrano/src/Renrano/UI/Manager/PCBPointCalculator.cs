@@ -4,14 +4,13 @@ using System.Drawing;
 using System.Linq;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Component;
-using Renrano.Interface.UI.Commands.Dialog;
 using Renrano.Data.PCB;
 using Renrano.Data;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Calc;
+using SnapMode = Renrano.Data.PCB.PCBEnvironment.PCBSnapMode;
 
 namespace Renrano.UI.Manager
 {
@@ -237,7 +236,7 @@ namespace Renrano.UI.Manager
                         _Parent.Environment.OldMousePoint,
                         _Parent.Environment.OldOffset,
                         _Parent.Environment.OldScale,
-                        _Parent.Environment.Height,
+                        ActiveDocument.DrawHeight,
                         new PointL(x, y),
                         new PointL(snapX, snapY),
                         screenArea,

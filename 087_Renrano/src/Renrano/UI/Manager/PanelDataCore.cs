@@ -1,7 +1,7 @@
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.IO;
@@ -16,10 +16,12 @@ using System.Collections.Generic;
 using Renrano.Interface.Command;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Utility.Collection;
-using Renrano.Data.PCB.Schema;
 using Renrano.Utility.Extension;
 using Renrano.Data.Extension;
 using Renrano.UI.Manager.PanelDataCoreExtension;
+using PCBFileIdentifier = Renrano.Data.PCBFileIdentifier;
+using ArgLayer = Renrano.Data.ArgLayer;
+using Path = System.IO.Path;
 
 namespace Renrano.UI.Manager {
 	public class PanelDataCore : PCBDataCore, IPanelDataCoreInfo, Interface.Manager.IPanelDataCore {
@@ -86,7 +88,7 @@ namespace Renrano.UI.Manager {
 				}
 				else if (Renrano.Utility.IO.SafeFile.ExistsBounded(projectPath, TimeSpan.FromSeconds(3), out bool timeout_occur)) {
 					//パネルデータが増えた際の保存処理の待機を見込む+高速化でExistsの速度を求めて3秒
-					_project = ParentWindow.ReadProject(projectPath, is_extract_document_paths: true, is_rethrow_exception: is_rethrow_exception);
+					_project = ParentWindow.ReadProject(projectPath, true, is_rethrow_exception);
 				}
 
 				if (_project != null) {
@@ -128,7 +130,7 @@ namespace Renrano.UI.Manager {
 		/// directly, and both read only the modified time and name of one board node.
 		/// </summary>
 		public (DateTime?, string)? GetOriginalModifiedAtFromProject(string project_path, string pcb_id) {
-			var pkey = CommonServiceFactory.CreateProjectKey(project_path);
+			var pkey = Renrano.Interface.RenranoModule.CommonServiceFactory.CreateProjectKey(project_path);
 			if (pkey.IsCpmProject) {
 				return _get_original_modified_at_from_cpm(project_path, pcb_id);
 			}
@@ -138,7 +140,7 @@ namespace Renrano.UI.Manager {
 		}
 
 		private (DateTime?, string)? _get_original_modified_at_from_cpm(string project_path, string pcb_id) {
-			var pkey = CommonServiceFactory.CreateProjectKey(project_path);
+			var pkey = Renrano.Interface.RenranoModule.CommonServiceFactory.CreateProjectKey(project_path);
 			// Every failure, except a database version mismatch, is swallowed and reported as no
 			// value, so callers treat an unreadable source the same as a missing one.
 			if (pkey.IsCpmProject == false) return default;
@@ -185,7 +187,7 @@ namespace Renrano.UI.Manager {
 		/// of them can be detected by comparing against the panel's copy.
 		/// </summary>
 		public ClonableEntity? GetPanelUpdateDetectClonableEntity(string project_path, string pcb_id) {
-			var pkey = CommonServiceFactory.CreateProjectKey(project_path);
+			var pkey = Renrano.Interface.RenranoModule.CommonServiceFactory.CreateProjectKey(project_path);
 			if (pkey.IsCpmProject) {
 				return _get_panel_update_detect_clonable_entity_from_cpm(project_path, pcb_id);
 			}
@@ -211,7 +213,7 @@ namespace Renrano.UI.Manager {
 		}
 
 		private ClonableEntity? _get_panel_update_detect_clonable_entity_from_cpm(string project_path, string pcb_id) {
-			var project_key = CommonServiceFactory.CreateProjectKey(project_path);
+			var project_key = Renrano.Interface.RenranoModule.CommonServiceFactory.CreateProjectKey(project_path);
 			if (project_key.IsCpmProject == false) return null;
 			try {
 				var converter = ProjectManager_byCPM.CreateSchemaModelToProjectConverter(project_key.CpmCadProjectId.Value);
@@ -224,11 +226,11 @@ namespace Renrano.UI.Manager {
 					loaded_project = PartsExportCompressIO.CreateAndExtract(local_file.Path);
 					if (loaded_project == null) return null;
 
-					var projectHeader = Data.IO.Parts.Header.Create(Data.IO.Parts.Header.SubTypes.Project);
+					var projectHeader = Data.IO.Parts.Header.Create(Data.IO.Parts.Header.SubTypes.projects);
 					using (var db = loaded_project.CreateReadonlySQLite()) {
 						// The first search result is taken as the project object; the board is
 						// then addressed as a sub ID of it.
-						var project_sr = db.Search(SQLite.Ops.Search, null).FirstOrDefault();
+						var project_sr = db.Search(SQLite.Ops.all_projects, null).FirstOrDefault();
 						if (project_sr is not SQLite.SearchResult.Object project_obj) return null;
 						var object_key = new SQLite.ObjectKey(project_obj.ID) {
 							SubID = pcb_id
@@ -530,15 +532,15 @@ namespace Renrano.UI.Manager {
 
 			private bool _filter(AbstractData data, GetIncludeObjectsType type) {
 				switch (type) {
-					case GetIncludeObjectsType.Object: {
+					case GetIncludeObjectsType.Footprint: {
 						return data is FootPrint;
 					}
-					case GetIncludeObjectsType.NoEleFootPrint: {
+					case GetIncludeObjectsType.DipFootprint: {
 						var fp = data as FootPrint;
 						if (fp == null) return false;
 						else return data.FilterType<AbstractDrill>(true);
 					}
-					case GetIncludeObjectsType.ScrugPad: {
+					case GetIncludeObjectsType.ThroughPad: {
 						// Only pad stacks qualify; the filter then keeps them when they hold a
 						// drill.
 						if (data is PadStack is false) break;
@@ -608,7 +610,7 @@ namespace Renrano.UI.Manager {
 			#region Objectの取得(参照しか持たない)
 			//////////// Object
 			var commandManager = core.CommandManager;
-			const EditType editType = EditType.Panel;
+			EditType editType = EditType.Panel;
 			commandManager.SetCommandExecuteMode(editType);
 			PanelObjectSet? container = null;
 

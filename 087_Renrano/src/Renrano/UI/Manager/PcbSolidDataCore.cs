@@ -1,6 +1,6 @@
 using Renrano.Command.Solid;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Solid;
 using Renrano.Interface;
 using Renrano.Interface.Command;
@@ -23,6 +23,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using MessageDialog = Renrano.UI.Dialog.MessageDialog;
+using MessageListDialog = Renrano.Utility.Dialog.MessageListDialog;
 
 namespace Renrano.UI.Manager
 {
@@ -107,7 +109,7 @@ namespace Renrano.UI.Manager
             }
             else
             {
-                var header = new Header_objs(Header.Spatials.Positive, Header.SubTypes.ParentPCB, Header.GenerateNewId());
+                var header = new Header_objs(Header.Spatials.Positive, Header.SubTypes.PCB, Renrano.Data.Web.AbstractHeader.GenerateNewId(), null);
 
                 _doucment_name = _parent_pcb_data_core.DoucmentName;
 
@@ -188,7 +190,7 @@ namespace Renrano.UI.Manager
 
                     // Subscribers are notified only after the callback has run, and only on
                     // success.
-                    _scene_controller_updated?.Invoke(SceneControllerUpdateType.RunInitialization);
+                    _scene_controller_updated?.Invoke(SceneControllerUpdateType.Update);
                 }
                 catch (Exception)
                 {

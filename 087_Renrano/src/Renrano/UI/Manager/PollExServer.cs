@@ -8,10 +8,9 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Remoting.Channels.Ipc;
-using Renrano.PollExRemotingClient;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Data.PCB;
 using Renrano.Data.Extension;
@@ -147,7 +146,7 @@ namespace Renrano.UI.Manager
                         {
                             if (document is IDrawingDocument doc)
                             {
-                                doc.DrawingState = DrawingStates.PanNormal;
+                                doc.DrawingState = DrawingStates.Normal;
                                 doc.ActionAfterDocumentCreation = (self) =>
                                 {
                                     try

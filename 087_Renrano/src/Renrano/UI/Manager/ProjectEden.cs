@@ -256,7 +256,7 @@ namespace Renrano.UI.Manager
             }
             Utility.Wpf.Messenger.Default.Send(new Interface.UI.ProjectEdenMessage()
             {
-                Type = Interface.UI.ProjectEdenMessage.Types.ProjectRemoved
+                Type = Interface.UI.ProjectEdenMessage.Types.project_closed
             });
         }
         private void _projects_addvalue(Interface.Manager.IProjectKey key, Interface.Manager.IProjectManager value)
@@ -275,14 +275,14 @@ namespace Renrano.UI.Manager
             }
             Utility.Wpf.Messenger.Default.Send(new Interface.UI.ProjectEdenMessage()
             {
-                Type = Interface.UI.ProjectEdenMessage.Types.ProjectAppended
+                Type = Interface.UI.ProjectEdenMessage.Types.project_opened
             });
         }
         private void _value_projectedited(object sender, System.Windows.RoutedEventArgs e)
         {
             Utility.Wpf.Messenger.Default.Send(new Interface.UI.ProjectEdenMessage()
             {
-                Type = Interface.UI.ProjectEdenMessage.Types.Edited
+                Type = Interface.UI.ProjectEdenMessage.Types.project_edited
             });
         }
 
@@ -396,7 +396,7 @@ namespace Renrano.UI.Manager
                     if (pm is not Interface.Manager.ICpmProjectManager
                         && Utility.Const.ApplicationPath.IsTemporaryPath(pm.ProjectPath))
                     {
-                        if (Utility.Const.ApplicationPath.IsTemporaryPath(pm.ProjectPath, Data.IO.Parts.Header.Spatials.sys.ToString()))
+                        if (Utility.Const.ApplicationPath.IsTemporaryPath(pm.ProjectPath, Data.IO.Parts.Header.Spatials.setting.ToString()))
                         {
                             this._project_workspaces.Add(new_project);
                         }
@@ -531,7 +531,7 @@ namespace Renrano.UI.Manager
                             this._backup_projects();
                             Utility.Wpf.Messenger.Default.Send(new Interface.UI.ProjectEdenMessage()
                             {
-                                Type = Interface.UI.ProjectEdenMessage.Types.HistoryRemoved
+                                Type = Interface.UI.ProjectEdenMessage.Types.history_changed
                             });
                             return true;
                         }
@@ -560,7 +560,7 @@ namespace Renrano.UI.Manager
                         {
                             Utility.Wpf.Messenger.Default.Send(new Interface.UI.ProjectEdenMessage()
                             {
-                                Type = Interface.UI.ProjectEdenMessage.Types.HistoryRemoved
+                                Type = Interface.UI.ProjectEdenMessage.Types.history_changed
                             });
                             return true;
                         }
@@ -668,7 +668,7 @@ namespace Renrano.UI.Manager
 
                 // The header is moved to the top spatial before the cached lookup, so the entry
                 // points at the project record.
-                header.TouchSpatial(Data.IO.Parts.Header.Spatials.top);
+                header.TouchSpatial(Data.IO.Parts.Header.Spatials.qproj);
                 if (Data.Extension.IPartsIO_v6_extensions_.At_Cached<Data.IO.SQLite.SearchResult.Object>(io, header) is not { } prj)
                 {
                     return null;
@@ -807,7 +807,7 @@ namespace Renrano.UI.Manager
                 this.Name = name;
                 this.ProjectKey = new ProjectKey(path);
             }
-            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.Local;
+            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.LocalProject;
 
 
             #region interface
@@ -913,7 +913,7 @@ namespace Renrano.UI.Manager
                 }
                 this._setup_path(path);
             }
-            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.CPM;
+            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.CpmProject;
 
 
             #region interface
@@ -1142,9 +1142,9 @@ namespace Renrano.UI.Manager
 
                     switch (type)
                     {
-                        case Interface.UI.ProjectEdenTypes.Local:
+                        case Interface.UI.ProjectEdenTypes.LocalProject:
                             return Directory._create_local_directory(path, pinned_);
-                        case Interface.UI.ProjectEdenTypes.CPM:
+                        case Interface.UI.ProjectEdenTypes.CpmProject:
                             var cpm_project_name = path;
                             // A missing or bad id gives -1.
                             if (!int.TryParse(separated.Skip(3).FirstOrDefault().OrDefault(""), out var cpm_project_id))
@@ -1229,7 +1229,7 @@ namespace Renrano.UI.Manager
                 this.Path = path;
             }
 
-            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.Local;
+            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.LocalProject;
 
             /// <summary>ディレクトリパスを取得します。</summary>
             public string Path { get; private set; }
@@ -1286,7 +1286,7 @@ namespace Renrano.UI.Manager
             }
             /// <inheritdoc/>
             public int CpmProjectId => this._cpm_project_id;
-            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.CPM;
+            public override Interface.UI.ProjectEdenTypes Type => Interface.UI.ProjectEdenTypes.CpmProject;
 
             /// <inheritdoc />
             public override string ToCacheValue()

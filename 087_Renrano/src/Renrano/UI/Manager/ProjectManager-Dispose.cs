@@ -6,7 +6,7 @@ using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Utility.Extension;
 using System.Linq;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 
 namespace Renrano.UI.Manager
 {

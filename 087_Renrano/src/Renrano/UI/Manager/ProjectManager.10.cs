@@ -27,6 +27,8 @@ using Renrano.Type;
 using Renrano.Interface.Command;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.Manager;
+using Project = Renrano.Data.Project;
+using MultiTimerSection = Renrano.Utility.Task.MultiTimerSection;
 
 namespace Renrano.UI.Manager
 {
@@ -106,7 +108,7 @@ namespace Renrano.UI.Manager
 
             using (var sq = partsIO.CreateReadonlySQLite())
             {
-                var results = sq.Search(Data.IO.SQLite.Ops.projects);
+                var results = sq.Search(Data.IO.SQLite.Ops.all_projects);
                 // The file must hold exactly one project record; zero and several records both end
                 // in a RenranoException.
                 switch (results.CountOrZero())
@@ -120,7 +122,7 @@ namespace Renrano.UI.Manager
                         // returns null rather than throwing.
                         if (prj == null) return null;
 
-                        if (!(partsIO.At(prj).Dips(Renrano.Data.IO.Parts.Header.Spatials.Dips, partsIO.Shadow) is Data.Web.ProjectBone surrogate))
+                        if (!(partsIO.At(prj).Dips(Renrano.Data.IO.Parts.Header.Spatials.qproj, partsIO.Shadow) is Data.Web.ProjectBone surrogate))
                             return null;
 
                         var project = surrogate.LoadProject(partsIO);
@@ -166,10 +168,10 @@ namespace Renrano.UI.Manager
 
                         prjm_cpm = new ProjectManager_byCPM(null, project);
 
-                        (prjm_cpm.ProjectEnvironment.SettingModels.At(SettingModelKey.PcbImageSnap) as PcbImageSnapModel)
+                        (prjm_cpm.ProjectEnvironment.SettingModels.At(SettingModelKey.SettingModelPcbImageSnap) as PcbImageSnapModel)
                             ?.CleanSnapModel(prjm_cpm);
 
-                        (prjm_cpm.ProjectEnvironment.SettingModels.At(SettingModelKey.PcbImageRefPcb) as PcbImageRefPcbModel)
+                        (prjm_cpm.ProjectEnvironment.SettingModels.At(SettingModelKey.SettingModelPcbImageRefPcb) as PcbImageRefPcbModel)
                             ?.Clean(prjm_cpm);
                     }
                     else

@@ -17,6 +17,11 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Symbol = Renrano.Data.Symbol;
+using Library = Renrano.Data.Library;
+using MultiTimerSection = Renrano.Utility.Task.MultiTimerSection;
 
 namespace Renrano.UI.Manager
 {
@@ -431,13 +436,13 @@ namespace Renrano.UI.Manager
                 {
                     foreach(var lib in vpm.Project.Libraries)
                     {
-                        yield return lib;
+                        yield return lib.Library;
                     }
                 }
                 else
                     foreach (var lib in ProjectHasLibraries)
                     {
-                        yield return lib;
+                        yield return lib.Library;
                     }
             }
         }
@@ -581,7 +586,7 @@ namespace Renrano.UI.Manager
             foreach (var pair in _get_sorted_symbols_from_all_sheets())
             {
                 var symbol = pair.Item2;
-                var lib_id = symbol.Definition.LibraryInstanceID;
+                var lib_id = symbol.LibraryInstanceID;
                 // A symbol matches when either its raw library instance ID or the hash of that ID
                 // equals the argument, ignoring case.
                 if (lib_id.Equals(library_instance_id, StringComparison.CurrentCultureIgnoreCase) == false

@@ -1,5 +1,4 @@
 using Renrano.Converter.PCB;
-using Renrano.Converter.Schematic;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
@@ -12,15 +11,11 @@ using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.File__;
 using Renrano.Utility.Interface;
-using Renrano.Utility.Optimize;
-using Renrano.Utility.Optimize.ListUp;
-using Renrano.Utility.PCB;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.LM;
+using static System.LM;
 using System.Windows;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
@@ -29,15 +24,20 @@ using Renrano.UI.Document;
 using System.ComponentModel;
 using System.Reactive.Linq;
 using System.Reactive;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
+using AbstractData = Renrano.Data.AbstractData;
 
 namespace Renrano.UI.Manager
 {
     public abstract partial class ProjectManager : IProjectManager
     {
-        public abstract IEnumerable<IDataCore> SheetsExcludingDeviceBlocks { get; }
+        // The sheets, boards and panels are the cores of the project's file identifiers at any folder depth.
+        public virtual IEnumerable<IDataCore> SheetsExcludingDeviceBlocks => Project.GetIdentifiersAtType<SchematicFileIdentifier>().Select(o => o.Core as IDataCore).Where(o => o != null);
         public virtual IEnumerable<IDataCore> Sheets { get => SheetsExcludingDeviceBlocks; }
-        public abstract IEnumerable<IPCBDataCore> PCBs { get; }
-        public abstract IEnumerable<IPanelDataCore> Panels { get; }
+        public virtual IEnumerable<IPCBDataCore> PCBs => Project.GetIdentifiersAtType<PCBFileIdentifier>().Select(o => o.Core as IPCBDataCore).Where(o => o != null);
+        public virtual IEnumerable<IPanelDataCore> Panels => Project.GetIdentifiersAtType<PanelFileIdentifier>().Select(o => o.Core as IPanelDataCore).Where(o => o != null);
         /// <summary>
         /// Returns null for a null symbol or when no sheet holds a matching symbol.
         /// </summary>
@@ -96,7 +96,7 @@ namespace Renrano.UI.Manager
         {
             foreach (var sheet in this.Sheets)
             {
-                var dataManager = sheet.DataManager as AbstractDataManager;
+                var dataManager = sheet.DataManager as Renrano.Data.Manager.DataManager;
                 foreach (var placedSymbol in dataManager.Objects.GetObjects<Symbol>())
                 {
                     if (placedSymbol.Reference == reference)
@@ -237,7 +237,7 @@ namespace Renrano.UI.Manager
 
         IDataCoreInfo IProjectManagerData.GetSchematicDataCoreInfo(string id)
         {
-            var datacore_identifier = Project.InnerIdentifiers.Where(it => it.ID == id).FirstOrDefault() as SchematicFileIdentifier;
+            var datacore_identifier = Project.GetIdentifierAtID(id) as SchematicFileIdentifier;
             if (datacore_identifier != null)
             {
                 return datacore_identifier.Core;
@@ -246,7 +246,7 @@ namespace Renrano.UI.Manager
         }
         IPCBDataCoreInfo IProjectManagerData.GetPCBDataCoreInfo(string id)
         {
-            var datacore_identifier = Project.InnerIdentifiers.Where(it => it.ID == id).FirstOrDefault();
+            var datacore_identifier = Project.GetIdentifierAtID(id);
             var pcb_datacore_identifier = datacore_identifier as PCBFileIdentifier;
             if (pcb_datacore_identifier != null)
             {
@@ -335,7 +335,7 @@ namespace Renrano.UI.Manager
             // hold on to it across an edit mode change, as the summary above notes.
             if (this.netCalculator == null || force)
             {
-                this.netCalculator = NetCalculator.CreateNetCalculator(this as IProjectManagerData);
+                this.netCalculator = NetCalculator.CreateNetCalculator(this as IProjectManagerData, INetCalculatorHasGOD.MergeDeviceBlocks);
             }
             return this.netCalculator;
         }
@@ -344,7 +344,7 @@ namespace Renrano.UI.Manager
         {
             if (this.netLibraryCalculator == null || force)
             {
-                this.netLibraryCalculator = NetCalculator.CreateNetLibraryCalculator(this as IProjectManagerData);
+                this.netLibraryCalculator = NetCalculator.CreateNetLibraryCalculator(this as IProjectManagerData, INetCalculatorHasGOD.MergeDeviceBlocks);
             }
             return this.netLibraryCalculator;
         }
@@ -514,7 +514,7 @@ namespace Renrano.UI.Manager
                     // the lock and swap.
                     using (var sub = progress.CreateSubNavigator(0.5, 100))
                     {
-                        old_pm = this.ReadProjectManager((this.ProjectPath));
+                        old_pm = ReadProjectManager((this.ProjectPath));
                         if (old_pm == null)
                         {
                             MessageDialog.Show(Renrano_.Message(Message.LOADING_DATA__O__ERROR_OCCURRED), MessageDialog.CaptionType.Error, MessageBoxButton.OK);

@@ -6,24 +6,25 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.SQLite;
 using Renrano.Data.PCB;
-using Renrano.Data.PrintPDF;
 using Renrano.Data.Web;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.UI.Dialog;
 using Renrano.Converter.UL;
-using Renrano.UI.Dialog.Setting;
 using Renrano.Utility.Converter;
-using Renrano.Extension;
 using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Extension;
-using Renrano.PrintPDFManager;
 using Renrano.UI.Manager;
-using Renrano.UI.IO;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Header = Renrano.Data.IO.Parts.Header;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
+using ConnectionPoint = Renrano.Data.ConnectionPoint;
+using PortPin = Renrano.Data.PortPin;
 
 namespace Renrano.UI.Manager
 {
@@ -47,7 +48,7 @@ namespace Renrano.UI.Manager
 					// Stored objects are loaded one at a time and saved only when the removal
 					// reported a change. The "== true" check also skips objects that failed to
 					// load.
-					var objects = readonlySQLite.Search(Ops.TouchedFilterTable).OfType<SQLite.SearchResult.Object>();
+					var objects = readonlySQLite.Search(Ops.all_objects).OfType<SQLite.SearchResult.Object>();
 
 					foreach (var obj in objects)
 					{
@@ -62,7 +63,7 @@ namespace Renrano.UI.Manager
 									ioFP.Save(IO);
 								}
 							} break;
-							case Header.SubTypes.Part:
+							case Header.SubTypes.Parts:
 							{
 								var lib = IO.LoadObjectIncludingForce<Library>(obj.GetObjectKey());
 								if (lib?.RemoveAttributeValues(removes) == true)
@@ -70,7 +71,7 @@ namespace Renrano.UI.Manager
 									lib.Save(IO);
 								}
 							}break;
-							case Header.SubTypes.Symbol:
+							case Header.SubTypes.symbols:
 							{
 								var sym = IO.LoadObjectIncludingForce<Symbol>(obj.GetObjectKey());
 								if (sym?.RemoveAttributeValues(removes) == true)
@@ -138,14 +139,14 @@ namespace Renrano.UI.Manager
 				using (readonlySQLite)
 				{
 					{
-						var attributeNames = readonlySQLite.Search(Ops.AttributeName).OfType<SQLite.SearchResult.AttributeName>();
+						var attributeNames = readonlySQLite.Search(Ops.all_library_attributes).OfType<SQLite.SearchResult.AttributeName>();
 						foreach (var attribute in attributeNames)
 						{
 							names.Add(attribute.Name);
 						}
 					}
 
-					var objects = readonlySQLite.Search(Ops.TouchedFilterTable).OfType<SQLite.SearchResult.Object>();
+					var objects = readonlySQLite.Search(Ops.all_objects).OfType<SQLite.SearchResult.Object>();
 					foreach (var obj in objects)
 					{
 						var type = obj.Type;
@@ -159,7 +160,7 @@ namespace Renrano.UI.Manager
 									names.AddRange(ioFP.FootPrint.GetAttributeNames());
 								}
 							} break;
-							case Header.SubTypes.Part:
+							case Header.SubTypes.Parts:
 							{
 								var lib = IO.LoadObjectIncludingForce<Library>(obj.GetObjectKey());
 								if (lib != null)
@@ -167,7 +168,7 @@ namespace Renrano.UI.Manager
 									names.AddRange(lib.GetAttributeNames());
 								}
 							}break;
-							case Header.SubTypes.Symbol:
+							case Header.SubTypes.symbols:
 							{
 								var sym = IO.LoadObjectIncludingForce<Symbol>(obj.GetObjectKey());
 								if (sym != null)
@@ -257,19 +258,19 @@ namespace Renrano.UI.Manager
                 // File.Exists runs each time.
                 var pinKeys =
 					from key in Sheets.Select(o => o.DataManager.Objects.GetObjects<SymbolCore>()).SelectMany(identity)
-					where (!string.IsNullOrEmpty(key.ReferenceSymbolKey) && !File.Exists(Path.Combine(key.ModelPath, $"{key.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Symbol)}")))
-					|| (!string.IsNullOrEmpty(key.LaunchSymbolKey) && !File.Exists(Path.Combine(key.ModelPath, $"{key.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Symbol)}")))
+					where (!string.IsNullOrEmpty(key.ReferenceSymbolKey) && !File.Exists(Path.Combine(key.ModelPath, $"{key.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}")))
+					|| (!string.IsNullOrEmpty(key.LaunchSymbolKey) && !File.Exists(Path.Combine(key.ModelPath, $"{key.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}")))
 					select key;
 
 				foreach (var core in Sheets.Select(o => o.DataManager.Objects.GetObjects<SymbolCore>()).SelectMany(identity))
 				{
 					if (!string.IsNullOrEmpty(core.ReferenceSymbolKey))
 					{
-						yield return Path.Combine(core.ModelPath, $"{core.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Symbol)}");
+						yield return Path.Combine(core.ModelPath, $"{core.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
 					}
 					if (!string.IsNullOrEmpty(core.LaunchSymbolKey))
 					{
-						yield return Path.Combine(core.ModelPath, $"{core.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Symbol)}");
+						yield return Path.Combine(core.ModelPath, $"{core.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
 					}
 				}
 
@@ -283,11 +284,11 @@ namespace Renrano.UI.Manager
 						var link = sqlite.Search(Ops.Link | Ops.SearchFileName, search.ReferenceSymbolKey)
 							.OfType<SQLite.SearchResult.Object>()
 							.Select(_ => _.Type)
-							.Where(t => t == Header.SubTypes.Symbol || t == Header.SubTypes.Board)
+							.Where(t => t == Header.SubTypes.symbols || t == Header.SubTypes.Board)
 							.FirstOrDefault();
-						if (link == Header.SubTypes.Symbol)
+						if (link == Header.SubTypes.symbols)
 						{
-							yield return Path.Combine(search.ModelPath, $"{search.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Symbol)}");
+							yield return Path.Combine(search.ModelPath, $"{search.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
 						}
 						else if (link == Header.SubTypes.Board)
 						{
@@ -297,11 +298,11 @@ namespace Renrano.UI.Manager
 						link = sqlite.Search(Ops.Link | Ops.SearchFileName, search.LaunchSymbolKey)
 							.OfType<SQLite.SearchResult.Object>()
 							.Select(_ => _.Type)
-							.Where(t => t == Header.SubTypes.Symbol || t == Header.SubTypes.Board)
+							.Where(t => t == Header.SubTypes.symbols || t == Header.SubTypes.Board)
 							.FirstOrDefault();
-						if (link == Header.SubTypes.Symbol)
+						if (link == Header.SubTypes.symbols)
 						{
-							yield return Path.Combine(search.ModelPath, $"{search.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Symbol)}");
+							yield return Path.Combine(search.ModelPath, $"{search.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
 						}
 						else if (link == Header.SubTypes.Board)
 						{
@@ -487,7 +488,7 @@ namespace Renrano.UI.Manager
 			{
 				if( library.GetAttribute(DefinitionedAttribute.OutputBom.ToString()) == null )
 				{
-					library.SetAttribute(DefinitionedAttribute.OutputBom.ToString(), true_str);
+					library.SetAttribute(DefinitionedAttribute.OutputBom.ToString(), true_str, null);
 				}
 			}
 		}
@@ -529,11 +530,11 @@ namespace Renrano.UI.Manager
 
 				// FirstOrDefault leaves current or fourthFile null when no downloaded file has
 				// that type. The array groups are empty in that case, not null.
-				cpm_files.current = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.ProjectInfo).FirstOrDefault();
-				cpm_files.fourthFile = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.ProjectModule).FirstOrDefault();
-				cpm_files.firstFiles = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.SchematicLoad).ToArray();
-				cpm_files.secondFiles = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.PcbLoad).ToArray();
-				cpm_files.thirdFiles = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.PanelLoad).ToArray();
+				cpm_files.current = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.CpmFileTypeProjectFile).FirstOrDefault();
+				cpm_files.fourthFile = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.CpmFileTypeSettingsFile).FirstOrDefault();
+				cpm_files.firstFiles = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.CpmFileTypeSchematicsFile).ToArray();
+				cpm_files.secondFiles = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.CpmFileTypePcbFile).ToArray();
+				cpm_files.thirdFiles = downloaded_files.Where(f => f.Info.FileId.Type == CpmFileType.CpmFileTypePanelFile).ToArray();
 			}
 
 			return cpm_files.EnumerateCpmFiles().ToArray();

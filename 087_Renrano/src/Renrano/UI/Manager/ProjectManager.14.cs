@@ -1,14 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.UI.Manager
 {
@@ -193,7 +194,7 @@ namespace Renrano.UI.Manager
             /// Pairs the identifiers of the two projects. SchematicFilter is passed through
             /// unchanged, null included.
             /// </summary>
-            public static IEnumerable<Pair<AbstractDataIdentifier, AbstractDataIdentifier>> Zip_project(Project p1, Project p2, bool? sch_collection)
+            public static IEnumerable<Pair<AbstractDataIdentifier, AbstractDataIdentifier>> Zip_project(Project p1, Project p2, bool? sch_collection = null)
             {
                 return new IdentifierPairEnumerator(-2)
                 {

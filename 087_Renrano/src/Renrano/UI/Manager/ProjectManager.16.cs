@@ -13,17 +13,24 @@ using Renrano.Interface.UI.Window;
 using Renrano.Utility.Extension;
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Data.QID;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Meta;
+using static Renrano.Data.Web.Meta;
 using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Interface;
-using Renrano.Utility.CSharp.ProgressNavigator;
+using static Renrano.Utility.CSharp.ProgressNavigator;
 using Renrano.Utility.Debug;
+using Header = Renrano.Data.IO.Parts.Header;
+using Project = Renrano.Data.Project;
+using Frame = Renrano.Data.Frame;
+using AttributeText = Renrano.Data.AttributeText;
+using IRenranoWindow = Renrano.Interface.UI.Window.IRenranoWindow;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.UI.Manager
 {
@@ -178,7 +185,7 @@ namespace Renrano.UI.Manager
             /// </summary>
             public static MessageListDialog CreateSchematicErrorHandler()
             {
-                MessageListDialog handler = new MessageListDialog( MessageListDialog.ButtonType.OnlyClose, MessageCaptionType.Warning );
+                MessageListDialog handler = new MessageListDialog( MessageListDialog.ButtonType.CloseOnly, MessageCaptionType.Warning );
                 handler.ResetColumns();
                 handler.AddColumn( System.LM.GetResource( "1025109" )/*リファレンス*/,      80 );
                 handler.AddColumn( System.LM.GetResource( "1025100" )/*ドキュメント名*/,    80 );
@@ -271,7 +278,7 @@ namespace Renrano.UI.Manager
                 {
                     // The current sheet is always stamped even when it is not dirty, so the
                     // visible frame shows the new date.
-                    bool current = (self.quadceptWindow?.CurrentIDataCoreBase as IDataCore) == core;
+                    bool current = (self.renranoWindow?.CurrentIDataCoreBase as IDataCore) == core;
                     if( !( core.IsDirty || force || current ) )
                         continue;
                     Frame frame = core.DataManager.Objects.Frame;
@@ -390,6 +397,8 @@ namespace Renrano.UI.Manager
             {
                 Unknown,
                 Found,
+                NotFound,
+                InvalidName,
             }
         }
 
@@ -415,7 +424,7 @@ namespace Renrano.UI.Manager
                 lazyErrorMessages = null;
                 if( 0 < projectsToRemove.Count )
                 {
-                    Renrano.Interface.UI.Dialog.IMessageListDialog messageList = RenranoModule.UIDialog.CreateMessageListDialog( MessageListDialog_ButtonType.OnlyClose, MessageCaptionType.Information );
+                    Renrano.Interface.UI.Dialog.IMessageListDialog messageList = RenranoModule.UIDialog.CreateMessageListDialog( MessageListDialog_ButtonType.OK, MessageCaptionType.Information );
                     {
                         messageList.TopMessage = System.Renrano_.Message( System.LM.Message.UnavailableProjectsClosed )/*過去に保存したプロジェクトが使用できなくなったため自動的に閉じられました。*/;
 
@@ -484,7 +493,7 @@ namespace Renrano.UI.Manager
                 // migration again does not replace it.
                 if( !guid.IsEmpty() )
                     return;
-                guid = Const.ApplicationPath.MakeUniqueString( 11, bone.ID );
+                guid = Utility.Const.ApplicationPath.MakeUniqueString( 11, bone.ID );
                 bone.SetMetaValue( Meta.Types.ProjectHasFolder_InstanceID, guid );
                 bone.SetMetaValue( Meta.Types.ProjectHasFolder_ID, id );
             }

@@ -12,7 +12,6 @@ using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;
-using Renrano.Resource;
 using Renrano.Type;
 using Renrano.Utility.Builder;
 using Renrano.Utility.Extension;
@@ -32,7 +31,7 @@ namespace Renrano.UI.Manager
                 // The second argument is true only when no deferred message collector exists. In
                 // that case the checker may ask the user, and it records the user's answer in
                 // result.
-                var errors = NetChecker.InspectInconsistentNet(box, lazyErrorMessages == null, ref result);
+                var errors = NetChecker.InspectInconsistentNet(box, lazyErrorMessages == null, out result);
 
                 if (!errors.Any()) return;
 
@@ -42,7 +41,7 @@ namespace Renrano.UI.Manager
                     // answer, including None, produces a warning instead.
                     bool user_is_fixed = result == MessageBoxResult.Yes;
 
-                    var dialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.Small_Back, user_is_fixed ? MessageCaptionType.Information : MessageCaptionType.Warning);
+                    var dialog = RenranoModule.UIDialog.CreateMessageListDialog(MessageListDialog_ButtonType.OK, user_is_fixed ? MessageCaptionType.Information : MessageCaptionType.Warning);
                     dialog.TopMessage = user_is_fixed ? Resource.Message.MESSAGE0862 : Resource.Message.MESSAGE1224;
 
                     foreach (var error in errors)

@@ -1,6 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Command;
@@ -11,6 +11,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using IRenranoService = Renrano.Interface.IRenranoService;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Manager
 {
@@ -46,7 +48,7 @@ namespace Renrano.UI.Manager
                             // together with the project file.
                             case 1:
                                 state = -1;
-                                enumerator = bundle.owner._create_schematic_cpm_files(bundle.firstFiles).GetEnumerator();
+                                enumerator = bundle.owner._schematic_cpm_files(bundle.firstFiles).GetEnumerator();
                                 state = -3;
                                 break;
                             // Resuming after a schematic file: the code below checks for the next
@@ -83,7 +85,7 @@ namespace Renrano.UI.Manager
                             // The finished inner enumerator must be disposed before the field is
                             // overwritten, or it could never be disposed.
                             DisposeSchematicFiles();
-                            enumerator = bundle.owner._create_pcb_cpm_files(bundle.secondFiles).GetEnumerator();
+                            enumerator = bundle.owner._pcb_cpm_files(bundle.secondFiles).GetEnumerator();
                             state = -4;
                         }
 
@@ -96,7 +98,7 @@ namespace Renrano.UI.Manager
                                 return true;
                             }
                             DisposePcbFiles();
-                            enumerator = bundle.owner._create_panel_cpm_files(bundle.thirdFiles).GetEnumerator();
+                            enumerator = bundle.owner._all_panel_files(bundle.thirdFiles).GetEnumerator();
                             state = -5;
                         }
 

@@ -22,13 +22,13 @@ namespace Renrano.UI.Manager
         {
             get
             {
-                return _all_pcb_files(PcbInformationMemory.AllPcbInfo?.ToArray());
+                return _all_pcb_files(null /* no board info cache in this version: every file is read fresh */);
             }
         }
 
         /// <summary>
-        /// Cached entries are keyed by the target's InstanceID and looked up by the identifier's
-        /// Name, so a file is matched only when the two agree; when several entries share an ID,
+        /// Cached entries are keyed by the file name and looked up by the identifier's
+        /// Name (as the listings of ProjectManager.20.cs), so a file is matched only when the two agree; when several entries share a name,
         /// the first one wins.
         /// </summary>
         private IEnumerable<ICpmFile> _all_pcb_files(ICpmFile[] cpmFiles)
@@ -37,11 +37,11 @@ namespace Renrano.UI.Manager
             // _select_or_update_cpmfile_info with null info.
             var cpminfos = cpmFiles == null
                 ? null
-                : cpmFiles.GroupBy(info => info.Target.InstanceID).ToDictionary(group => group.Key, group => group.Select(grp => grp.Info).First());
+                : cpmFiles.GroupBy(info => info.Info.FileName).ToDictionary(group => group.Key, group => group.Select(grp => grp.Info).First());
 
             // Results are deferred, so the project's identifiers are read only when the caller
             // enumerates.
-            foreach (var id in ((FolderIdentifier)Project).InnerIdentifiers.NullableOfType<PCBFileIdentifier>())
+            foreach (var id in ((FolderIdentifier)Project).InnerIdentifiers.OfType<PCBFileIdentifier>())
                 yield return _create_file_identifier_cpm_file(id, _select_or_update_cpmfile_info(cpminfos?.At(id.Name), id));
         }
 
@@ -52,7 +52,7 @@ namespace Renrano.UI.Manager
         {
             get
             {
-                return _all_panel_files(PcbInformationMemory.AllPanelInfo?.ToArray());
+                return _all_panel_files(null /* no panel info cache in this version */);
             }
         }
 
@@ -60,7 +60,7 @@ namespace Renrano.UI.Manager
         {
             var cpminfos = cpmFiles == null
                 ? null
-                : cpmFiles.GroupBy(info => info.Target.InstanceID).ToDictionary(group => group.Key, group => group.Select(grp => grp.Info).First());
+                : cpmFiles.GroupBy(info => info.Info.FileName).ToDictionary(group => group.Key, group => group.Select(grp => grp.Info).First());
 
             foreach (var id in ((FolderIdentifier)Project).InnerIdentifiers.OfType<PanelFileIdentifier>())
                 yield return _create_file_identifier_cpm_file(id, _select_or_update_cpmfile_info(cpminfos?.At(id.Name), id));

@@ -19,7 +19,6 @@ using Header = Renrano.Data.IO.Parts.Header;
 using ObjectKey = Renrano.Data.IO.SQLite.ObjectKey;
 using PCBEnvironment = Renrano.Data.PCB.PCBEnvironment;
 using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
-using ShareIO = Renrano.Data.IO.Parts.ShareIO;
 
 namespace Renrano.UI.Manager {
 	/// <summary>
@@ -88,7 +87,7 @@ namespace Renrano.UI.Manager {
 					}
 
 					// share読み取り専用でそのIDが存在するかどうかを検索
-					using SQLite? destsql = ShareIO.CreateReadonlySQLite();
+					using SQLite? destsql = Renrano.Data.IO.Parts.ShareIO.CreateReadonlySQLite();
 					// A share key with no cached entry for its path is left out of the result.
 					if (Parts.CachedDbAt(itempath) is SearchResult.Object resultSQLite) {
 						ans.Add(key, resultSQLite);
@@ -182,7 +181,7 @@ namespace Renrano.UI.Manager {
 			// The default footprint environment is fetched once and shared by every footprint
 			// extraction. It stays null when no footprint body is extracted.
 			if (symbolswithalldata) {
-				pcbenv = PCBEnvironment.GetDefaultFootprintEnvironment();
+				pcbenv = PCBEnvironment.GetDefaultSetting(Renrano.Type.EditType.FootPrint);
 			}
 
 			foreach (object o in _extract_finds_source(source)) {
@@ -268,7 +267,7 @@ namespace Renrano.UI.Manager {
 						// The first object seen for a key fixes its name and type. Later objects
 						// with the same key only add their reference to the set.
 						if (refs.At(key) == null) {
-							names[key] = (library.Name, Header.SubTypes.Library);
+							names[key] = (library.Name, Header.SubTypes.libraries);
 							refs[key] = new HashSet<string>();
 						}
 						refs.At(key).Add(library.Reference);
@@ -279,7 +278,7 @@ namespace Renrano.UI.Manager {
 					ObjectKey key = ObjectKey.Create(symbol.Path);
 					if (!key.IsEmpty()) {
 						if (refs.At(key) == null) {
-							names[key] = (symbol.Name, Header.SubTypes.Symbol);
+							names[key] = (symbol.Name, Header.SubTypes.symbols);
 							refs[key] = new HashSet<string>();
 						}
 						refs.At(key).Add(symbol.Reference);
@@ -290,7 +289,7 @@ namespace Renrano.UI.Manager {
 					ObjectKey key = ObjectKey.Create(footprint.Path);
 					if (!key.IsEmpty()) {
 						if (refs.At(key) == null) {
-							names[key] = (footprint.GetFootPrintName(false), Header.SubTypes.FootPrint);
+							names[key] = (footprint.GetFootPrintName(false), Header.SubTypes.foot_prints);
 							refs[key] = new HashSet<string>();
 						}
 						refs.At(key).Add(footprint.Reference);

@@ -19,7 +19,7 @@ namespace Renrano.UI.Manager
         {
             // Duplicate names collapse to one entry, the last one in the array winning. A null
             // array leaves the map null, so every lookup below passes null instead of throwing.
-            var cpmFileInfos = cpmFiles?.GroupBy(file => file.Name).ToDictionary(group => group.Key, group => group.Last().Info);
+            var cpmFileInfos = cpmFiles?.GroupBy(file => file.Info.FileName).ToDictionary(group => group.Key, group => group.Last().Info);
 
             IEnumerable<PCBFileIdentifier> pcbIdentifierFiles = ((FolderIdentifier)Project).InnerIdentifiers.OfType<PCBFileIdentifier>();
             foreach (var file in pcbIdentifierFiles)
@@ -29,7 +29,7 @@ namespace Renrano.UI.Manager
         private IEnumerable<ICpmFile> _schematic_cpm_files(ICpmFile[] cpmFiles)
         {
             // Same rules as the PCB list: last duplicate wins, null input gives null lookups.
-            var cpmFileInfos = cpmFiles?.GroupBy(file => file.Name).ToDictionary(group => group.Key, group => group.Last().Info);
+            var cpmFileInfos = cpmFiles?.GroupBy(file => file.Info.FileName).ToDictionary(group => group.Key, group => group.Last().Info);
 
             var schematicIdentifierFiles = ((FolderIdentifier)Project).InnerIdentifiers.OfType<SchematicFileIdentifier>();
             foreach (var file in schematicIdentifierFiles)

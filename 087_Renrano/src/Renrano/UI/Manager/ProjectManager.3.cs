@@ -10,12 +10,10 @@ namespace Renrano.UI.Manager
     using System.Reactive.Subjects;
 
     using Renrano.Data;
-    using Renrano.Data.Document;
     using Renrano.Data.Extension;
     using Renrano.Data.Interface;
     using Renrano.Data.IO;
     using Renrano.Data.PCB;
-    using Renrano.Data.PCB.TypeObjects;
     using Renrano.Interface;
     using Renrano.Interface.Manager;
     using Renrano.Utility;
@@ -25,13 +23,14 @@ namespace Renrano.UI.Manager
     using Renrano.Utility.Extension;
     using Renrano.Utility.IO;
     using Renrano.Type;
-    using Renrano.Type.Exception;
 
     using static Renrano.Data.IO.Parts;
 
     using Path = System.IO.Path;
 
     using SystemPath = Renrano.Utility.IO.Path;
+    using Header = Renrano.Data.IO.Parts.Header;
+    using Directory = System.IO.Directory;
 
     public abstract partial class ProjectManager
     {
@@ -289,7 +288,7 @@ namespace Renrano.UI.Manager
                     var qids = new HashSet<Data.IO.SQLite.ObjectKey>();
                     // Every cached object is a candidate except archived ones, which are never
                     // deleted here.
-                    foreach (var hit_obj in sqlite.Search(Data.IO.SQLite.Ops.Has, [])
+                    foreach (var hit_obj in sqlite.Search(Data.IO.SQLite.Ops.all_objects, [])
                         .OfType<Data.IO.SQLite.SearchResult.Object>())
                     {
                         // archivedは除外
@@ -335,7 +334,7 @@ namespace Renrano.UI.Manager
                 var sqlite = _io.CreateSQLite();
                 using (sqlite)
                 {
-                    foreach (var hit_obj in sqlite.Search(Data.IO.SQLite.Ops.Has, [])
+                    foreach (var hit_obj in sqlite.Search(Data.IO.SQLite.Ops.all_objects, [])
                         .OfType<Data.IO.SQLite.SearchResult.Object>())
                     {
                         // archivedは除外

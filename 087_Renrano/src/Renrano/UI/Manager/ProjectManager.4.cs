@@ -2,10 +2,8 @@ using Renrano.Core;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
-using Renrano.Data.IO.Parts;
-using Renrano.Data.IO.SQLite;
-using Renrano.Data.Operations;
-using Renrano.Data.Operations.Extension;
+using static Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
 using Renrano.Interface;
@@ -19,6 +17,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using ErrorDataDictionary = Renrano.Data.ErrorDataDictionary;
+using Header = Renrano.Data.IO.Parts.Header;
+using IRenranoService = Renrano.Interface.IRenranoService;
+using ClonableEntity = Renrano.Data.PCB.ClonableEntity;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
 
 namespace Renrano.UI.Manager
 {
@@ -99,12 +102,12 @@ namespace Renrano.UI.Manager
 					ProjectNode projectNode5 = theirs.GetNodesAtType(typeof(DrarizoEnvironment).FullName).FirstOrDefault();
 					ProjectNode projectNode6 = theirs.GetNodesAtType(typeof(ElefabEnvironment).FullName).FirstOrDefault();
 					ProjectNode projectNode7 = theirs.GetNodesAtType(typeof(ProjectAttributesEnvironment).FullName).FirstOrDefault();
-					AbstractDataIdentifier abstractDataIdentifier3 = Project.GetIdentifiersAtType(typeof(ProjectEnvironment).FullName).FirstOrDefault();
-					AbstractDataIdentifier abstractDataIdentifier4 = Project.GetIdentifiersAtType(typeof(SchematicEnvironment).FullName).FirstOrDefault();
-					AbstractDataIdentifier abstractDataIdentifier5 = Project.GetIdentifiersAtType(typeof(ErrorDataDictionary).FullName).FirstOrDefault();
-					AbstractDataIdentifier abstractDataIdentifier6 = Project.GetIdentifiersAtType(typeof(DrarizoEnvironment).FullName).FirstOrDefault();
-					AbstractDataIdentifier abstractDataIdentifier7 = Project.GetIdentifiersAtType(typeof(ElefabEnvironment).FullName).FirstOrDefault();
-					AbstractDataIdentifier abstractDataIdentifier8 = Project.GetIdentifiersAtType(typeof(ProjectAttributesEnvironment).FullName).FirstOrDefault();
+					AbstractDataIdentifier abstractDataIdentifier3 = Project.GetSettingIdentifier(typeof(ProjectEnvironment).FullName);
+					AbstractDataIdentifier abstractDataIdentifier4 = Project.GetSettingIdentifier(typeof(SchematicEnvironment).FullName);
+					AbstractDataIdentifier abstractDataIdentifier5 = Project.GetSettingIdentifier(typeof(ErrorDataDictionary).FullName);
+					AbstractDataIdentifier abstractDataIdentifier6 = Project.GetSettingIdentifier(typeof(DrarizoEnvironment).FullName);
+					AbstractDataIdentifier abstractDataIdentifier7 = Project.GetSettingIdentifier(typeof(ElefabEnvironment).FullName);
+					AbstractDataIdentifier abstractDataIdentifier8 = Project.GetSettingIdentifier(typeof(ProjectAttributesEnvironment).FullName);
 					AbstractDataIdentifier id = AbstractDataIdentifier.Create(projectNode2);
 					AbstractDataIdentifier id2 = AbstractDataIdentifier.Create(projectNode3);
 					AbstractDataIdentifier id3 = AbstractDataIdentifier.Create(projectNode4);
@@ -212,7 +215,7 @@ namespace Renrano.UI.Manager
 		{
 			ObjectKey objectKey = null;
 			Header header = Header.Create(sheet_path);
-			if (header != null && header.Spatial == Header.Spatials.Write)
+			if (header != null && header.Spatial == Header.Spatials.local)
 			{
 				objectKey = ObjectKey.Create(header);
 			}
@@ -235,79 +238,81 @@ namespace Renrano.UI.Manager
 			return null;
 		}
 
-		/// <summary>
-		/// The schematic window always comes first, then the sheet-block sheets. The window is
-		/// assumed to implement the service interface.
-		/// </summary>
-		public IEnumerable<IDataCore> SheetsExcludingDeviceBlocks
-		{
-			get
-			{
-				IRenranoService window = renranoWindow as IRenranoService;
-				yield return window.SchematicWindow;
-				foreach (IProject sheet in window.SheetBlockWindow.Sheets)
-				{
-					yield return sheet;
-				}
-			}
-		}
-
-		/// <summary>
-		/// Lazily adds device-block sheets after the others, so each enumeration reflects the
-		/// windows' current contents.
-		/// </summary>
-		public IEnumerable<IDataCore> Sheets
-		{
-			get
-			{
-				IRenranoService window = renranoWindow as IRenranoService;
-				foreach (IDataCore item in SheetsExcludingDeviceBlocks)
-				{
-					yield return item;
-				}
-				foreach (IDataCore item2 in window.DeviceBlockWindow.GetAllSheets())
-				{
-					yield return item2;
-				}
-			}
-		}
-
-		/// <summary>
-		/// Filters by interface, so a core that is both a board and a panel appears in both lists.
-		/// </summary>
-		public IEnumerable<IPCBDataCore> PCBs
-		{
-			get
-			{
-				foreach (IDataCore sheet in Sheets)
-				{
-					if (sheet is IPCBDataCore value)
-					{
-						yield return value;
-					}
-				}
-			}
-		}
-
-		public IEnumerable<IPanelDataCore> Panels
-		{
-			get
-			{
-				foreach (IDataCore sheet in Sheets)
-				{
-					if (sheet is IPanelDataCore value)
-					{
-						yield return value;
-					}
-				}
-			}
-		}
+		// Another generation's copy of SheetsExcludingDeviceBlocks/Sheets/PCBs/Panels (one project window per sheet kind);
+		// ProjectManager.12.cs declares them and each project kind implements them, so this copy stays as a comment.
+//		/// <summary>
+//		/// The schematic window always comes first, then the sheet-block sheets. The window is
+//		/// assumed to implement the service interface.
+//		/// </summary>
+//		public IEnumerable<IDataCore> SheetsExcludingDeviceBlocks
+//		{
+//			get
+//			{
+//				IRenranoService window = renranoWindow as IRenranoService;
+//				yield return window.SchematicWindow;
+//				foreach (IProject sheet in window.SheetBlockWindow.Sheets)
+//				{
+//					yield return sheet;
+//				}
+//			}
+//		}
+//
+//		/// <summary>
+//		/// Lazily adds device-block sheets after the others, so each enumeration reflects the
+//		/// windows' current contents.
+//		/// </summary>
+//		public IEnumerable<IDataCore> Sheets
+//		{
+//			get
+//			{
+//				IRenranoService window = renranoWindow as IRenranoService;
+//				foreach (IDataCore item in SheetsExcludingDeviceBlocks)
+//				{
+//					yield return item;
+//				}
+//				foreach (IDataCore item2 in window.DeviceBlockWindow.GetAllSheets())
+//				{
+//					yield return item2;
+//				}
+//			}
+//		}
+//
+//		/// <summary>
+//		/// Filters by interface, so a core that is both a board and a panel appears in both lists.
+//		/// </summary>
+//		public IEnumerable<IPCBDataCore> PCBs
+//		{
+//			get
+//			{
+//				foreach (IDataCore sheet in Sheets)
+//				{
+//					if (sheet is IPCBDataCore value)
+//					{
+//						yield return value;
+//					}
+//				}
+//			}
+//		}
+//
+//		public IEnumerable<IPanelDataCore> Panels
+//		{
+//			get
+//			{
+//				foreach (IDataCore sheet in Sheets)
+//				{
+//					if (sheet is IPanelDataCore value)
+//					{
+//						yield return value;
+//					}
+//				}
+//			}
+//		}
 
 		public IEnumerable<string> Files
 		{
 			get
 			{
-				foreach (FileIdentifier sheet in this.GetSheets().Cast<FileIdentifier>())
+				foreach (FileIdentifier sheet in this.GetProjectIdentifiers<SchematicFileIdentifier>().Cast<FileIdentifier>())
 				{
 					yield return sheet.FixPath;
 				}
@@ -381,10 +386,10 @@ namespace Renrano.UI.Manager
 			// not reach the source core.
 			if (core != null)
 			{
-				LinkFootPrintSettingModel linkFootPrintSettingModel = core.Environment.SafetyGetModel<LinkFootPrintSettingModel>(SettingModelKey.LinkFootPrintSettingModel);
-				(pCBFileIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.LinkFootPrintSettingModel] = linkFootPrintSettingModel.DeepClone();
-				ReloadFootprintSettingModel reloadFootprintSettingModel = core.Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.ReloadFootprintSettingModel);
-				(pCBFileIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.ReloadFootprintSettingModel] = reloadFootprintSettingModel.DeepClone();
+				LinkFootPrintSettingModel linkFootPrintSettingModel = core.Environment.SafetyGetModel<LinkFootPrintSettingModel>(SettingModelKey.SettingModelLinkFootPrint);
+				(pCBFileIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelLinkFootPrint] = linkFootPrintSettingModel.DeepClone();
+				ReloadFootprintSettingModel reloadFootprintSettingModel = core.Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.SettingModelReloadFootprint);
+				(pCBFileIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelReloadFootprint] = reloadFootprintSettingModel.DeepClone();
 			}
 			// Added before the sheet file is registered so the registration sees it. On failure it
 			// is removed again to keep the list and the store consistent.
@@ -512,10 +517,10 @@ namespace Renrano.UI.Manager
 					edit_action?.Invoke(pCBFileIdentifier3.Core);
 					if (pCBFileIdentifier2?.Core != null)
 					{
-						LinkFootPrintSettingModel linkFootPrintSettingModel = (pCBFileIdentifier2.Core as IPCBDataCore).Environment.SafetyGetModel<LinkFootPrintSettingModel>(SettingModelKey.LinkFootPrintSettingModel);
-						(pCBFileIdentifier3.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.LinkFootPrintSettingModel] = linkFootPrintSettingModel.DeepClone();
-						ReloadFootprintSettingModel reloadFootprintSettingModel = (pCBFileIdentifier2.Core as IPCBDataCore).Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.ReloadFootprintSettingModel);
-						(pCBFileIdentifier3.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.ReloadFootprintSettingModel] = reloadFootprintSettingModel.DeepClone();
+						LinkFootPrintSettingModel linkFootPrintSettingModel = (pCBFileIdentifier2.Core as IPCBDataCore).Environment.SafetyGetModel<LinkFootPrintSettingModel>(SettingModelKey.SettingModelLinkFootPrint);
+						(pCBFileIdentifier3.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelLinkFootPrint] = linkFootPrintSettingModel.DeepClone();
+						ReloadFootprintSettingModel reloadFootprintSettingModel = (pCBFileIdentifier2.Core as IPCBDataCore).Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.SettingModelReloadFootprint);
+						(pCBFileIdentifier3.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelReloadFootprint] = reloadFootprintSettingModel.DeepClone();
 					}
 					fileIdentifier = pCBFileIdentifier3;
 				}

@@ -8,12 +8,14 @@ using Renrano.Data.PCB;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.Web;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.UI.Document;
+using ClonableEntity = Renrano.Data.PCB.ClonableEntity;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Manager
 {
@@ -249,12 +251,12 @@ namespace Renrano.UI.Manager
 				{
 					var name = GetUniqeName(save_name);
 
-					var identifier = file_identifier = new PanelFileIdentifier()
+					var identifier = new PanelFileIdentifier()
 					{
 						Name = name,
 						FixName = name,
 						ParentProject = this.Project
-					};
+					}; file_identifier = identifier;
 
 					identifier.FixPath = identifier.Header.Path;
 
@@ -308,12 +310,12 @@ namespace Renrano.UI.Manager
 
 					var name = save_name ?? header.Name;
 
-					var identifier = file_identifier =  new PanelFileIdentifier
+					var identifier = new PanelFileIdentifier
 					{
 						Name = name,
 						FixName = name,
 						ParentProject = this.Project
-					};
+					}; file_identifier = identifier;
 
 					Renrano.Data.PCB.DataDictionary.UseHightPerformanceCollection(entity);
 
@@ -368,13 +370,13 @@ namespace Renrano.UI.Manager
 					{
                         //基板の設定値コピー(リンク更新、再読み込み設定)
 
-						var link = (ntt.Core as IPanelDataCore).Environment.SafetyGetModel<Renrano.Data.PCB.LinkFootPrintSettingModel>(Renrano.Data.Interface.SettingModelKey.BordActionOption5);
+						var link = (ntt.Core as IPanelDataCore).Environment.SafetyGetModel<Renrano.Data.PCB.LinkFootPrintSettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelLinkFootPrint);
 						
-						(identifier.Core as IPanelDataCore).Environment.SettingModels[Renrano.Data.Interface.SettingModelKey.BordActionOption5] = link.DeepClone();
+						(identifier.Core as IPanelDataCore).Environment.SettingModels[Renrano.Data.Interface.SettingModelKey.SettingModelLinkFootPrint] = link.DeepClone();
 
-						var reload = (ntt.Core as IPanelDataCore).Environment.SafetyGetModel<Renrano.Data.PCB.ReloadFootprintSettingModel>(Renrano.Data.Interface.SettingModelKey.BordActionOption4);
+						var reload = (ntt.Core as IPanelDataCore).Environment.SafetyGetModel<Renrano.Data.PCB.ReloadFootprintSettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelReloadFootprint);
 
-                        (identifier.Core as IPanelDataCore).Environment.SettingModels[Renrano.Data.Interface.SettingModelKey.BordActionOption4] = reload.DeepClone();
+                        (identifier.Core as IPanelDataCore).Environment.SettingModels[Renrano.Data.Interface.SettingModelKey.SettingModelReloadFootprint] = reload.DeepClone();
                     }
 				}
 

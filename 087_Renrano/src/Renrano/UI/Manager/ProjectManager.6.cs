@@ -9,9 +9,6 @@ using Renrano.Interface.Command;
 using Renrano.Data.Web;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Xml.SymbolLibrary;
-using Renrano.Data.IO.Xml.Project;
-using Renrano.Data.IO.Web;
 using Renrano.Command.Gerber;
 using Renrano.Command.Solid;
 using Renrano.Command.Schematic.DetailCommand;
@@ -20,50 +17,23 @@ using System.Linq;
 using System.IO;
 using SYS = System;
 using Renrano.Utility;
-using MLog = Renrano.Utility.MultiTaskDebugLogger;
+using Renrano.Utility.Extension;
+using Renrano.Data.Extension;
 using Renrano.Soap;
 using Renrano.Type;
-using Renrano.Unit;
 using Renrano.Converter.UL;
 using Renrano.UI.Document;
-using Renrano.Logging;
-using Renrano.Command.Share;
-using Renrano.Generator.UL;
-using Renrano.Rename;
-using Renrano.Math;
-using Renrano.Unit.UL;
 using Renrano.Sign;
-using Renrano.Dialog;
 using Renrano.UI.Dialog;
-using Renrano.Model;
-using Renrano.Backup;
-using Renrano.ExecFileControl;
 using Renrano.Command.PCB;
-using Renrano.Command.Schematic.Region;
-using Renrano.Attachment;
-using Renrano.Sign.Helper;
-using Renrano.Spread;
-using Renrano.Workflow;
-using Renrano.Workflow.Attribute;
-using Renrano.Wizard;
-using Renrano.Wizard.Launcher;
-using Renrano.Data.IO.Parts;
-using Renrano.Management;
-using Renrano.Data.IO.Xml.Project.V1;
+using static Renrano.Data.IO.Parts;
 using Renrano.UI.Window;
 using Renrano.Command.Project;
-using Renrano.ImportFromCSV;
-using Renrano.Command.Project.ModifyCommand;
-using Renrano.ImportFromCSV.UL.Csv;
-using Renrano.RemotingClient;
-using Renrano.UI.Manager.Sequence;
-using Renrano.UI.Demo;
-using Renrano.KiCad;
-using Renrano.KiCad.IO;
-using Renrano.AnalogNotation;
-using Renrano.Data.Attribute;
-using Renrano.Math.Geometric;
-using Renrano.Generator;
+using Header = Renrano.Data.IO.Parts.Header;
+using Symbol = Renrano.Data.Symbol;
+using DeviceBlock = Renrano.Data.DeviceBlock;
+using RenranoModule = Renrano.Interface.RenranoModule;
+using Debug = Renrano.Utility.Debug;
 
 
 namespace Renrano.UI.Manager
@@ -115,10 +85,10 @@ namespace Renrano.UI.Manager
                 node = Header.Create(path, identifierSource.Name).ToProjectNode();
                 // The source sheet is cloned, so the ID rewrites below never touch the open source
                 // project.
-                preset = identifierSource.Core.DataManager.Objects.Clone() as DataDictionary;
+                preset = identifierSource.Core.DataManager.Objects.Clone(false) as DataDictionary;
                 foreach (var item in ((IProjectManagerData)check).ProjectHasLibraries)
                 {
-                    preset_libraries.Add(item.Clone(false));
+                    preset_libraries.Add(item.Clone<ProjectHasLibrary>());
                 }
                 foreach (var dev_pair in ((DataCore)identifierSource.Core).Devices)
                 {
@@ -207,9 +177,9 @@ namespace Renrano.UI.Manager
                 // nothing uses. Those are then dropped from preset_libraries.
                 HashSet<ProjectHasLibrary> preset_used_libraries = new HashSet<ProjectHasLibrary>(preset_libraries);
                 HashSet<string> used_libs = new HashSet<string>();
-                foreach (var core in identifierSource.Core.GetSubDeviceCores(false))
+                foreach (var device_core in identifierSource.Core.GetSubDeviceCores(false))
                 {
-                    foreach (var symbol in core.DataManager.Objects.GetObjects<Symbol>())
+                    foreach (var symbol in device_core.DataManager.Objects.GetObjects<Symbol>())
                     {
                         used_libs.Add(symbol.LibraryInstanceID);
                     }
@@ -471,7 +441,7 @@ namespace Renrano.UI.Manager
             }
             else
             {
-                identifier.WriteToNode(identifier.Header, true);
+                identifier.WriteToNode(identifier.Header as ProjectNode, true);
             }
             // 一度保存しているので、フレーム属性の取得を行う
             var frame = preset.Frame;
@@ -513,8 +483,8 @@ namespace Renrano.UI.Manager
 
             // The source sheet settings are deep-cloned, so the two sheets do not share one
             // settings model.
-            SchematicSheetPropertyModel srcProps = (identifierSource.Core as IDataCore)?.SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SchematicSheetPropertyModel);
-            (identifier.Core as IDataCore).SettingModels[SettingModelKey.SchematicSheetPropertyModel] = srcProps.DeepClone();
+            SchematicSheetPropertyModel srcProps = (identifierSource.Core as IDataCore)?.SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SettingModelSchematicSheetProperty);
+            (identifier.Core as IDataCore).SettingModels[SettingModelKey.SettingModelSchematicSheetProperty] = srcProps.DeepClone();
 
             var projectManager = this as ICpmProjectManager;
             if (projectManager != null)

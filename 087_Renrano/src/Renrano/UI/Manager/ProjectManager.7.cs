@@ -2,9 +2,7 @@ using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
-using Renrano.Data.Sign;
-using Renrano.Data.Tool;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.Command;
@@ -14,16 +12,7 @@ using Renrano.Interface.UI.Window;
 using Renrano.QualenixInitialize;
 using Renrano.QualenixInitialize.Shared;
 using Renrano.UI.Dialog;
-using Renrano.UI.Document.SchematicDocument;
-using Renrano.UI.Document.ViewModel.Parts_Common;
-using Renrano.UI.Extension;
-using Renrano.UI.Frame;
-using Renrano.UI.Sign.Page.ViewModel;
-using Renrano.UI.Spread.Section.Document;
 using Renrano.UI.Window;
-using Renrano.UI.Window.ProjectWindow;
-using Renrano.UI.Window.ViewModel;
-using Renrano.UI.Window.ViewModel.FileSelect;
 using Renrano.Utility;
 using Renrano.Utility.COM;
 using Renrano.Utility.Const;
@@ -37,7 +26,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows;
-using Claims = Renrano.Data.IO.Parts.Claims;
+using Directory = System.IO.Directory;
+using Path = System.IO.Path;
+using Header = Renrano.Data.IO.Parts.Header;
+using Project = Renrano.Data.Project;
 
 namespace Renrano.UI.Manager
 {
@@ -84,7 +76,7 @@ namespace Renrano.UI.Manager
                     // FixPath is taken from the header only after Rename, so it reflects the final
                     // name.
                     file.FixPath = file.Header.Path;
-                    file.WriteToNode(file.Header, true);
+                    file.WriteToNode(file.Header as ProjectNode, true);
                     // The project is flagged as updated before the item is added to
                     // InnerIdentifiers, and the item itself is flagged after, matching the order
                     // used by the other Add methods.
@@ -136,7 +128,7 @@ namespace Renrano.UI.Manager
                     file.Rename(new_name);
                     file.ParentProject = Project;
                     file.FixPath = file.Header.Path;
-                    file.WriteToNode(file.Header, true);
+                    file.WriteToNode(file.Header as ProjectNode, true);
                     Project.IsUpdated = true;
                     ((FolderIdentifier)Project).InnerIdentifiers.Add(file);
                     file.IsUpdated = true;
@@ -351,10 +343,10 @@ namespace Renrano.UI.Manager
 
                                 // The source's content is written into the target's header before
                                 // the board IDs are read from it.
-                                target.WriteToNode(newcomer.Header, true);
+                                target.WriteToNode(newcomer.Header as ProjectNode, true);
                                 if (type == ProjectSettingIdentifier.EXCULTIVE)
                                 {
-                                    string drarizo_id = newcomer.Header.GetMetaValue(Meta.Types.ExculativePartsID);
+                                    string drarizo_id = (newcomer.Header as ProjectNode)?.GetMetaValue(Meta.Types.ExculativePartsID);
                                     // When the imported metadata has no parts ID, a fresh
                                     // 11-character ID is made.
                                     if (string.IsNullOrEmpty(drarizo_id)) drarizo_id = ApplicationPath.MakeUniqueString(11, null);
@@ -371,7 +363,7 @@ namespace Renrano.UI.Manager
                                     Project.ElefabEnvironment.BoardID = board_id;
                                 }
                             }
-                            newcomer.WriteToNode(newcomer.Header, true);
+                            newcomer.WriteToNode(newcomer.Header as ProjectNode, true);
                             // Projects whose manager is ICpmProjectManager track environment
                             // changes through a separate dirty flag and hook the setting for UI
                             // updates; others only mark the whole project updated.
@@ -529,7 +521,7 @@ namespace Renrano.UI.Manager
                         LibrariesGcCall();//プロジェクトに残ってる図面ファイルの更新
                         _ui_untouch_identifier(i.Type2);
                         // Only schematic sheets affect the net calculation cache.
-                        if (i.Type2.Header?.Type == ProjectNode.SCHEMATIC_SHEET) RefreshNetCaluculatorCache();
+                        if (i.Type2 is SchematicFileIdentifier) RefreshNetCaluculatorCache();
                         // Disposal comes last, after the hook is removed and caches are refreshed,
                         // so nothing is left touching a disposed item.
                         i.Type2.SafeDispose(false);

@@ -7,19 +7,18 @@ using Renrano.Data.IO;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Manager;
-using Renrano.Interface.SolidBridge;
 using Renrano.Interface.UI.Document;
 using Renrano.Utility.Cache;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Data.Web;
 using System.Xml.XPath;
-using Renrano.Data.ULConverter;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Window;
 using Renrano.Utility;
 using Renrano.Type;
 using Renrano.Utility.Dialog;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
 
 namespace Renrano.UI.Manager
 {
@@ -35,7 +34,7 @@ namespace Renrano.UI.Manager
             using (var _sl = IO.CreateSQLite())
             using (var _v = _sl.CreateValidater(IO))
             {
-                if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Change_Insert)
+                if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Conflict)
                     _conflicted = true;
                 else
                 {
@@ -75,7 +74,7 @@ namespace Renrano.UI.Manager
             }
             if (_conflicted)
             {
-                if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                     Commands.SaveAsProject.Exucecute();
                 return false;
             }
@@ -113,7 +112,7 @@ namespace Renrano.UI.Manager
                             // A target newly added inside the project already exists in the
                             // database. Nothing is staged or written in that case; the user is
                             // offered Save As once the validator and connection are disposed.
-                            if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Change_Insert)//プロジェクトファイルの中で、新規追加されているターゲットがすでに存在する
+                            if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Conflict)//プロジェクトファイルの中で、新規追加されているターゲットがすでに存在する
                                 _conflicted = true;
                             else
                             {
@@ -243,13 +242,13 @@ namespace Renrano.UI.Manager
             // two cannot both be set.
             if (_conflicted)
             {
-                if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                     Commands.SaveAsProject.Exucecute();
                 return false;
             }
             if (_failed)
             {
-                MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.Attention, MessageBoxButton.OK);
             }
             else
             {
@@ -291,7 +290,7 @@ namespace Renrano.UI.Manager
                 return;
             }
 
-            MessageDialog.Show(Renrano_.Message((System.LM.Message)766), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.OK);
+            MessageDialog.Show(Renrano_.Message((System.LM.Message)766), MessageDialog.CaptionType.Attention, MessageBoxButton.OK);
         }
 
         public bool OverWriteAllFiles()
@@ -312,7 +311,7 @@ namespace Renrano.UI.Manager
                         using (var _sl = IO.CreateSQLite())
                         using (var _v = _sl.CreateValidater(IO))
                         {
-                            if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Change_Insert)
+                            if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Conflict)
                                 _conflicted = true;
                             else
                             {
@@ -381,13 +380,13 @@ namespace Renrano.UI.Manager
             }
             if (_conflicted)
             {
-                if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                     Commands.SaveAsProject.Exucecute();
                 return false;
             }
             if (_failed)
             {
-                MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.Attention, MessageBoxButton.OK);
             }
             else
             {
@@ -426,7 +425,7 @@ namespace Renrano.UI.Manager
                             using (var _sl = IO.CreateSQLite())
                             using (var _v = _sl.CreateValidater(IO))
                             {
-                                if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Change_Insert)
+                                if (_v.CheckProjectSate(Project) == SQLite.Validater.Conflicts.Conflict)
                                     _conflicted = true;
                                 else
                                 {
@@ -481,7 +480,7 @@ namespace Renrano.UI.Manager
                 }
                 if (_conflicted)
                 {
-                    if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                    if (MessageDialog.Show(Renrano_.Message((System.LM.Message)128), MessageDialog.CaptionType.Attention, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                         Commands.SaveAsProject.Exucecute();
                     return false;
                 }
@@ -490,7 +489,7 @@ namespace Renrano.UI.Manager
                     // After a failed pre-commit check, the item is marked updated again without
                     // the true flag used before the attempt.
                     _f.OnUpdated();
-                    MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.OK);
+                    MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.Attention, MessageBoxButton.OK);
                 }
                 else
                 {
@@ -589,7 +588,7 @@ namespace Renrano.UI.Manager
                                 // Change_Insert for them.
                                 if (_file.FixType == typeof(ProjectHasLibrary).FullName)
                                 {
-                                    var _is_ch = _must_others || _v.Check(_file) == SQLite.Validater.Conflicts.Change_Insert;
+                                    var _is_ch = _must_others || _v.Check(_file) == SQLite.Validater.Conflicts.Conflict;
                                     if (_is_ch)
                                         _file.OnCreated();
                                     _t.Add(_file.Header.CreateTransaction(), Renrano.Utility.Cache.TransactionChain.Priorities.Starting);
@@ -597,7 +596,7 @@ namespace Renrano.UI.Manager
                                 }
                                 else
                                 {
-                                    var _is_ch = _should_add_header || _v.Check(_file) == SQLite.Validater.Conflicts.Change_Insert;
+                                    var _is_ch = _should_add_header || _v.Check(_file) == SQLite.Validater.Conflicts.Conflict;
                                     if (_is_ch)
                                         _file.OnCreated();
                                     _t.Add(_file.Header.CreateTransaction(), Renrano.Utility.Cache.TransactionChain.Priorities.Starting);
@@ -612,7 +611,7 @@ namespace Renrano.UI.Manager
                                 // above.
                                 if (_file is SchematicFileIdentifier)
                                 {
-                                    var _is_ch = _must_others || _v.Check(_file) == SQLite.Validater.Conflicts.Change_Insert;
+                                    var _is_ch = _must_others || _v.Check(_file) == SQLite.Validater.Conflicts.Conflict;
                                     if (_is_ch)
                                         _file.OnCreated();
                                     _t.Add(_file.Header.CreateTransaction(), Renrano.Utility.Cache.TransactionChain.Priorities.Starting);
@@ -620,7 +619,7 @@ namespace Renrano.UI.Manager
                                 }
                                 else
                                 {
-                                    var _is_ch = _should_add_header || _v.Check(_file) == SQLite.Validater.Conflicts.Change_Insert;
+                                    var _is_ch = _should_add_header || _v.Check(_file) == SQLite.Validater.Conflicts.Conflict;
                                     if (_is_ch)
                                         _file.OnCreated();
                                     _t.Add(_file.Header.CreateTransaction(), Renrano.Utility.Cache.TransactionChain.Priorities.Starting);
@@ -657,7 +656,7 @@ namespace Renrano.UI.Manager
             }
             if (_failed)
             {
-                MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.AttentionAsk, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message((System.LM.Message)127), MessageDialog.CaptionType.Attention, MessageBoxButton.OK);
             }
             else
             {

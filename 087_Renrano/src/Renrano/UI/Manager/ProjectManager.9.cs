@@ -1,8 +1,7 @@
-using Renrano.Bootstrap.QFileCreator;
 using Renrano.Data;
 using Renrano.Data.Extension;
 using Renrano.Data.IO;
-using Renrano.Data.IO.SQLite;
+using static Renrano.Data.IO.SQLite;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
 using Renrano.Data.Web;
@@ -24,6 +23,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Directory = Renrano.Data.Web.Directory;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Symbol = Renrano.Data.Symbol;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Project = Renrano.Data.Project;
+using Library = Renrano.Data.Library;
 
 namespace Renrano.UI.Manager
 {
@@ -71,7 +75,7 @@ namespace Renrano.UI.Manager
                     {
                         io = IO,
                         ImportPWD = objectKey,
-                        Ope = (IPartsIO_ImportArgs.ImportOpes.Item | IPartsIO_ImportArgs.ImportOpes.Header),
+                        Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                         IsAllObjectImport = true
                     });
                     // Removes this project's own header from the export IO after the import, so
@@ -104,7 +108,7 @@ namespace Renrano.UI.Manager
         {
             if (option == ResourceStrings.GetResourceString(48840))
             {
-                quadceptWindow?.ProjectWindow.NotifyPropertyChanged(this, new PropertyChangedEventArgs(ResourceStrings.GetResourceString(48840)));
+                renranoWindow?.ProjectWindow.NotifyPropertyChanged(this, new PropertyChangedEventArgs(ResourceStrings.GetResourceString(48840)));
             }
             // A comparison is made only when both the stored header at ProjectPath and the
             // in-memory header are ProjectBone.
@@ -119,7 +123,7 @@ namespace Renrano.UI.Manager
                 // and there are no differences.
                 if (vm.Diffs.Count == 0 && option == ResourceStrings.GetResourceString(48840))
                 {
-                    quadceptWindow?.ProjectWindow.NotifyPropertyChanged(this, new PropertyChangedEventArgs(ResourceStrings.GetResourceString(48835)));
+                    renranoWindow?.ProjectWindow.NotifyPropertyChanged(this, new PropertyChangedEventArgs(ResourceStrings.GetResourceString(48835)));
                     return null;
                 }
             }
@@ -138,7 +142,7 @@ namespace Renrano.UI.Manager
                 Parts.Header header = Parts.Header.Create(path, null);
                 // Only headers whose Spatial is None produce a key. For any other header, matching
                 // is by path or name alone.
-                if (header != null && header.Spatial == Parts.Header.Spatials.None)
+                if (header != null && header.Spatial == Parts.Header.Spatials.unknown)
                 {
                     objectKey = ObjectKey.Create(header);
                 }
@@ -233,7 +237,7 @@ namespace Renrano.UI.Manager
                 Parts.Header header = Parts.Header.Create(path, null);
                 objectKey = header switch
                 {
-                    Parts.Header h when h.Spatial == Parts.Header.Spatials.None => ObjectKey.Create(h),
+                    Parts.Header h when h.Spatial == Parts.Header.Spatials.unknown => ObjectKey.Create(h),
                     _ => null,
                 };
             }
@@ -529,7 +533,7 @@ namespace Renrano.UI.Manager
         /// </summary>
         protected static int? _get_variation_ccm_id(VariationLibrary library, Variation variation, VariationSetting.ImplementationStatus impl_status, Dictionary<string, int> reference_dict)
         {
-            if (impl_status == VariationSetting.ImplementationStatus.DnpUnimplemented)
+            if (impl_status == VariationSetting.ImplementationStatus.NoMount)
             {
                 if (!string.IsNullOrEmpty(library.Reference) && reference_dict.TryGetValue(library.Reference, out var value))
                 {
@@ -537,7 +541,7 @@ namespace Renrano.UI.Manager
                 }
                 return null;
             }
-            if (impl_status == VariationSetting.ImplementationStatus.Altvariations && !string.IsNullOrEmpty(variation.ImplementValue.AlternateQID))
+            if (impl_status == VariationSetting.ImplementationStatus.Alternate && !string.IsNullOrEmpty(variation.ImplementValue.AlternateQID))
             {
                 Library alternateLibrary = library.GetVariationState(variation.Name.Value)?.GetAlternateLibrary();
                 if (alternateLibrary != null && alternateLibrary.IsCcm2)

@@ -118,7 +118,7 @@ namespace Renrano.UI.Manager
                                 {
                                     io = Parts.QdbLocalIO,
                                     ImportPWD = pwd,
-                                    Ope = IPartsIO_ImportArgs.ImportOpes.ALL,
+                                    Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                     TargetObjectIDs = state.VisitedKeys,
                                 });
                             }
@@ -154,7 +154,7 @@ namespace Renrano.UI.Manager
                                             // whose string form is null are dropped before the set
                                             // is built.
                                             var keys = new HashSet<string>(state.VisitedKeys.Where(key => key != null).Select(key => key.ToStringOrNull()).Where(key => key != null));
-                                            var results = pm.FindObjects(keys);
+                                            var results = pm.FindObjects(keys, null);
                                             if (results != null)
                                                 foreach (var r in results) if (state.VisitedKeys.Remove(r.GetObjectKey())) state.ResultObjects.Add(r);
                                         }
@@ -165,7 +165,7 @@ namespace Renrano.UI.Manager
                                 {
                                     io = Parts.QdbLocalIO,
                                     ImportPWD = pwd,
-                                    Ope = IPartsIO_ImportArgs.ImportOpes.ALL,
+                                    Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                     TargetObjectIDs = state.VisitedKeys,
                                 });
 
@@ -185,7 +185,7 @@ namespace Renrano.UI.Manager
                                 {
                                     io = Parts.QdbMasterIO,
                                     ImportPWD = pwd,
-                                    Ope = IPartsIO_ImportArgs.ImportOpes.ALL,
+                                    Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                     TargetObjectIDs = state.VisitedKeys,
                                 });
                             }
@@ -209,7 +209,7 @@ namespace Renrano.UI.Manager
                                 {
                                         io = Parts.QdbMasterIO,
                                         ImportPWD = pwd,
-                                        Ope = IPartsIO_ImportArgs.ImportOpes.ALL,
+                                        Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                         TargetObjectIDs = state.VisitedKeys,
                                     });
 
@@ -217,7 +217,7 @@ namespace Renrano.UI.Manager
                                 {
                                     io = Parts.QdbLocalIO,
                                     ImportPWD = pwd,
-                                    Ope = IPartsIO_ImportArgs.ImportOpes.None,
+                                    Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                     TargetObjectIDs = state.VisitedKeys,
                                 });
                             }
@@ -244,7 +244,7 @@ namespace Renrano.UI.Manager
                                         ImportArgs = new IPartsIO_ImportArgs
                                         {
                                             ImportPWD = pwd,
-                                            Ope = IPartsIO_ImportArgs.ImportOpes.ALL,
+                                            Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                             TargetObjectIDs = state.VisitedKeys,
                                         }
                                     });
@@ -278,7 +278,7 @@ namespace Renrano.UI.Manager
                                     // leaves out.
                                     switch (Parts.Header.Path2Spaitial(key))
                                     {
-                                        case Parts.Header.Spatials.CCM2:
+                                        case Parts.Header.Spatials.ccm:
                                             ccm2_keys.Add(objectKey);
                                             break;
                                         default:
@@ -302,7 +302,7 @@ namespace Renrano.UI.Manager
                                             ImportArgs = new IPartsIO_ImportArgs
                                             {
                                                 ImportPWD = pwd,
-                                                Ope = IPartsIO_ImportArgs.ImportOpes.ALL,
+                                                Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                                 TargetObjectIDs = ccm2_keys,
                                             }
                                         });
@@ -316,7 +316,7 @@ namespace Renrano.UI.Manager
                                 {
                                     io = Parts.QdbLocalIO,
                                     ImportPWD = pwd,
-                                    Ope = IPartsIO_ImportArgs.ImportOpes.ALL,
+                                    Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                     TargetObjectIDs = qdb_keys,
                                 });
                             }
@@ -338,7 +338,7 @@ namespace Renrano.UI.Manager
                                 {
                                     io = IO,
                                     ImportPWD = pwd,
-                                    Ope = IPartsIO_ImportArgs.ImportOpes.None,
+                                    Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                     TargetObjectIDs = state.VisitedKeys,
                                 });
                             }
@@ -352,7 +352,7 @@ namespace Renrano.UI.Manager
                     // ObjectsByKey is filled from what actually landed in the file, not from the
                     // requested keys. The success return value and the dialog both depend on this.
                     using (Renrano.Data.IO.SQLite sqlite = pmf_io.CreateReadonlySQLite())
-                        foreach (var obj in sqlite.Search(Ops.Is | Ops.Current).OfType<SearchResult.Object>())
+                        foreach (var obj in sqlite.Search(Ops.all_objects).OfType<SearchResult.Object>())
                             state.ObjectsByKey[obj.GetObjectKey()] = obj;
                     #endregion
 

@@ -18,7 +18,7 @@ namespace Renrano.UI.Manager
         {
             var model = SchemaProjectFileModel.Create(_get_project_inner_identifier_file_name());
             // A file id of -1 is used when there is no overwrite target.
-            ICpmFileId file_id = new CpmFileId(CpmFileType.Project, -1);
+            ICpmFileId file_id = new CpmFileId(CpmFileType.CpmFileTypeProjectFile, -1);
             if (overwrite_file != null)
                 file_id = overwrite_file.Info.FileId;
 
@@ -43,7 +43,7 @@ namespace Renrano.UI.Manager
         private ICpmFile _create_settings_cpm_file(ICpmFile overwrite_file = null)
         {
             var model = SchemaSettingsFileModel.Create(Project);
-            ICpmFileId file_id = new CpmFileId(CpmFileType.Settings, -1);
+            ICpmFileId file_id = new CpmFileId(CpmFileType.CpmFileTypeSettingsFile, -1);
             if (overwrite_file != null)
                 file_id = overwrite_file.Info.FileId;
 
@@ -87,7 +87,7 @@ namespace Renrano.UI.Manager
             return result;
         }
 
-        protected ICpmFile _create_file_identifier_cpm_file(AbstractDataIdentifier identifier, ICpmFileInfo info)
+        protected ICpmFile _create_file_identifier_cpm_file(AbstractDataIdentifier identifier, ICpmFileInfo info = null)
         {
             identifier.Header.Name = identifier.Name;
 
@@ -95,27 +95,27 @@ namespace Renrano.UI.Manager
             IModel model;
             if (identifier is Renrano.Data.Project)
             {
-                file_type = CpmFileType.Project;
+                file_type = CpmFileType.CpmFileTypeProjectFile;
                 model = SchemaProjectFileModel.Create(_get_project_inner_identifier_file_name());
             }
             else if (identifier is PCBFileIdentifier pcb)
             {
-                file_type = CpmFileType.PCB;
+                file_type = CpmFileType.CpmFileTypePcbFile;
                 model = SchemaPcbFileModel.Create(pcb);
             }
             else if (identifier is PanelFileIdentifier panel)
             {
-                file_type = CpmFileType.Panel;
+                file_type = CpmFileType.CpmFileTypePanelFile;
                 model = SchemaPanelFileModel.Create(panel);
             }
             else if (identifier is SchematicFileIdentifier schematic)
             {
-                file_type = CpmFileType.Schematic;
+                file_type = CpmFileType.CpmFileTypeSchematicsFile;
                 model = SchemaSchematicFileModel.Create(schematic);
             }
             else if (identifier is ProjectSettingIdentifier)
             {
-                file_type = CpmFileType.Settings;
+                file_type = CpmFileType.CpmFileTypeSettingsFile;
                 model = SchemaSettingsFileModel.Create(Project);
             }
             else

@@ -20,18 +20,14 @@ using Renrano.Interface.UI.Window;
 using Renrano.UI.Document;
 using Renrano.UI.Window;
 using Renrano.Utility.CSharp;
-using Renrano.Utility.Extension.Quadcept.Data;
-using Renrano.Utility.Datum;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
-using Renrano.Utility.GeometryType;
 using Renrano.UI.Manager;
-using Renrano.Utility.Uid;
-using Renrano.Utility.Undoable;
-using Renrano.Utility.UndoableO;
 using Renrano.Interface.UI.Dialog;
+using Header = Renrano.Data.IO.Parts.Header;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 namespace Renrano.UI.Manager
 {
@@ -112,7 +108,7 @@ namespace Renrano.UI.Manager
                         {
                             io = src,
                             ImportPWD = new ObjectKey(Renrano.Data.Web.Directory.TemporaryImportDirectory.ID),
-                            Ope = IPartsIO_ImportArgs.ImportOpes.Overwrite,
+                            Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                             TargetObjectIDs = keys,
                         });
                     else
@@ -127,7 +123,7 @@ namespace Renrano.UI.Manager
                             ImportArgs = new IPartsIO_ImportArgs()
                             {
                                 ImportPWD = new ObjectKey(Renrano.Data.Web.Directory.TemporaryImportDirectory.ID),
-                                Ope = IPartsIO_ImportArgs.ImportOpes.Overwrite,
+                                Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                                 TargetObjectIDs = keys,
                             },
                         });
@@ -151,7 +147,7 @@ namespace Renrano.UI.Manager
             {
                 subtypes = is_all_object ? LibraryCacheSubTypes : null,
                 io = IO,
-                Ope = IPartsIO_ImportArgs.ImportOpes.Overwrite,
+                Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                 IsAllObjectImport = is_all_object,
                 ImportPWD = new ObjectKey(Renrano.Data.Web.Directory.TemporaryImportDirectory.ID),
                 TargetObjectIDs = keys,
@@ -358,7 +354,7 @@ namespace Renrano.UI.Manager
                     if (identifier.IsUpdated){
                         var yn = global::Renrano.Utility.Dialog.MessageDialog.Show(
                             global::System.Renrano_.Message((global::System.LM.Message)654).F(identifier.Name),
-                            MessageDialog.CaptionType.YesNoDialog,
+                            MessageDialog.CaptionType.Question,
                             MessageBoxButton.YesNoCancel
                         );
                         switch (yn) {
@@ -381,7 +377,7 @@ namespace Renrano.UI.Manager
                         return false;
                     // A window that is not an IRenranoService makes this cast throw, which the
                     // catch turns into false.
-                    var sevice = (IRenranoService)this.quadceptWindow;
+                    var sevice = (IRenranoService)this.renranoWindow;
                     if (sevice != null)
                         sevice.ProjectWindow.Refresh();
                     return true;

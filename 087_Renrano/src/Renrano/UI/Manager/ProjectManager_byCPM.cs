@@ -10,11 +10,9 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.IO;
 using Renrano.Data.Serialize.Config;
-using Renrano.Data.Shared;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
-using Renrano.Interface.UI.Dialog.Progress;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Runtime.Serialization.Extension;
@@ -26,15 +24,21 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Dialog;
-using Renrano.Utility.Dialog.Progress;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Interface;
 using Renrano.Utility.IO;
 using Renrano.Utility.Reference;
+using IRenranoWindow = Renrano.Interface.UI.Window.IRenranoWindow;
+using Symbol = Renrano.Data.Symbol;
+using Entity = Renrano.Data.Web.Entity;
+using Library = Renrano.Data.Library;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
+using Project = Renrano.Data.Project;
+using Debug = Renrano.Utility.Debug;
 
 namespace Renrano.UI.Manager
 {
-    public class ProjectManager_byCPM : ProjectManager_byQcomFile, ICpmProjectManager
+    public partial class ProjectManager_byCPM : ProjectManager_byQcomFile, ICpmProjectManager
     {
         private ProjectCpmIO project_cpm_io;
         private Dictionary<string, UsageCache> usage_caches = new Dictionary<string, UsageCache>();
@@ -44,7 +48,7 @@ namespace Renrano.UI.Manager
 
         internal ProjectManager_byCPM(IRenranoWindow parent_window, Project project) : base(parent_window, project, false)
         {
-            this.project_cpm_io = (ProjectCpmIO)Project.CpmIO;
+            this.project_cpm_io = (ProjectCpmIO)Renrano.Data.IO.Project.CpmIO;
         }
 
         #endregion
@@ -66,7 +70,7 @@ namespace Renrano.UI.Manager
 
         public static SchemaModelToProjectConverter CreateSchemaModelToProjectConverter(int cad_project_id)
         {
-            var cpm_io = Project.CpmIO as ProjectCpmIO;
+            var cpm_io = Renrano.Data.IO.Project.CpmIO as ProjectCpmIO;
             if (cpm_io == null)
                 return null;
 
@@ -110,7 +114,7 @@ namespace Renrano.UI.Manager
         {
             using (var navigator = ProgressNavigator.CreateNavigator(Message.CpmQPrjDownloadReadComplete))
             {
-                var cpm_io = Project.CpmIO as ProjectCpmIO;
+                var cpm_io = Renrano.Data.IO.Project.CpmIO as ProjectCpmIO;
                 if (cpm_io == null)
                 {
                     Renrano.Utility.Debug.Setting.Break();
@@ -642,27 +646,27 @@ namespace Renrano.UI.Manager
                 ICpmFileInfo file_info;
                 if (identifier is Project)
                 {
-                    type = CpmFileType.Project;
+                    type = CpmFileType.CpmFileTypeProjectFile;
                     file_info = Project.CpmFileIdMapper.ProjectCpmFileInfo;
                 }
                 else if (identifier is SchematicFileIdentifier)
                 {
-                    type = CpmFileType.Sheet;
+                    type = CpmFileType.CpmFileTypeSchematicsFile;
                     file_info = Project.CpmFileIdMapper[identifier.Header.ID];
                 }
                 else if (identifier is PCBFileIdentifier)
                 {
-                    type = CpmFileType.Pcb;
+                    type = CpmFileType.CpmFileTypePcbFile;
                     file_info = Project.CpmFileIdMapper[identifier.Header.ID];
                 }
                 else if (identifier is PanelFileIdentifier)
                 {
-                    type = CpmFileType.Panel;
+                    type = CpmFileType.CpmFileTypePanelFile;
                     file_info = Project.CpmFileIdMapper[identifier.Header.ID];
                 }
                 else if (identifier is ProjectSettingIdentifier)
                 {
-                    type = CpmFileType.Settings;
+                    type = CpmFileType.CpmFileTypeSettingsFile;
                     file_info = Project.CpmFileIdMapper.SettingCpmFileInfo;
                 }
                 else
@@ -738,7 +742,7 @@ namespace Renrano.UI.Manager
             }, identifier);
 
             var info = Project.CpmFileIdMapper.Get(identifier);
-            if (info.FileId.Type == CpmFileType.Project || info.FileId.Type == CpmFileType.Settings)
+            if (info.FileId.Type == CpmFileType.CpmFileTypeProjectFile || info.FileId.Type == CpmFileType.CpmFileTypeSettingsFile)
                 return;
             //notify_self -> unlock_file
             switch (identifier)
@@ -806,12 +810,12 @@ namespace Renrano.UI.Manager
                 navigator.CurrentStep = 1;
                 // One settings file holds all setting identifiers, so all of them are marked saved
                 // together.
-                if (updated_info.FileId.Type == CpmFileType.Settings)
+                if (updated_info.FileId.Type == CpmFileType.CpmFileTypeSettingsFile)
                 {
                     foreach (var target in Project.SettingIdentifiers)
                         target.IsUpdated = false;
                 }
-                else if (updated_info.FileId.Type != CpmFileType.AutoProperty)
+                else if (updated_info.FileId.Type != CpmFileType.CpmFileTypeInvalid)
                 {
                     this._set_identifier_name(identifier, updated_info.FileName);
                     identifier.OnCommited();
@@ -989,7 +993,7 @@ namespace Renrano.UI.Manager
             /// </summary>
             private bool _pre_commit()
             {
-                try { var _ = Project.CpmIO; }
+                try { var _ = Renrano.Data.IO.Project.CpmIO; }
                 catch (CpmUploadConflictException)
                 {
                     if (MessageDialog.Show(Message.CpmUploadFailMessage, MessageDialog.CaptionType.Information, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
@@ -1177,7 +1181,7 @@ namespace Renrano.UI.Manager
         {
             var cad_project_id = new CpmCadProjectId(this.Project.CpmFileIdMapper.ProjectCpmFileInfo.FileId.Id);
             var cpm_file_id = new CpmFileId(cpm_file_type, file_id);
-            var result = this.project_cpm_io.DownloadFile(cad_project_id, cpm_file_id).Single();
+            var result = this.project_cpm_io.DownloadFile(cad_project_id, new ICpmFileId[] { cpm_file_id }).Single();
             return result;
         }
 
@@ -1279,13 +1283,13 @@ namespace Renrano.UI.Manager
             switch (identifier)
             {
                 case SchematicFileIdentifier _:
-                    type = CpmFileType.Sheet;
+                    type = CpmFileType.CpmFileTypeSchematicsFile;
                     break;
                 case PCBFileIdentifier _:
-                    type = CpmFileType.Pcb;
+                    type = CpmFileType.CpmFileTypePcbFile;
                     break;
                 case PanelFileIdentifier _:
-                    type = CpmFileType.Panel;
+                    type = CpmFileType.CpmFileTypePanelFile;
                     break;
                 default:
                     throw new NotSupportedException();
@@ -1578,7 +1582,7 @@ namespace Renrano.UI.Manager
         /// </summary>
         private void _update_updated_at(params ICpmFile[] cpm_files)
         {
-            var setting_cpm_file = cpm_files.Where(a => a.Info.FileId.Type == CpmFileType.Settings).FirstOrDefault();
+            var setting_cpm_file = cpm_files.Where(a => a.Info.FileId.Type == CpmFileType.CpmFileTypeSettingsFile).FirstOrDefault();
             if (setting_cpm_file is null)
                 return;
             foreach (var identifier in Project.SettingIdentifiers)
@@ -1641,7 +1645,7 @@ namespace Renrano.UI.Manager
             var update = this._upload_project_file(current_file_names, excluded_identifier_id: identifier_id);
             if (update is null)
                 return false;
-            if (update.FileId.Type != CpmFileType.Project)
+            if (update.FileId.Type != CpmFileType.CpmFileTypeProjectFile)
                 return true;
             this.Project.CpmFileIdMapper.ProjectCpmFileInfo = update;
             this._set_identifier_name(Project, update.FileName);
@@ -1663,7 +1667,7 @@ namespace Renrano.UI.Manager
             var update = this._upload_project_file(current_file_names);
             if (update is null)
                 return false;
-            if (update.FileId.Type != CpmFileType.Project)
+            if (update.FileId.Type != CpmFileType.CpmFileTypeProjectFile)
                 return true;
             this.Project.CpmFileIdMapper.ProjectCpmFileInfo = update;
             this._set_identifier_name(Project, update.FileName);
@@ -2039,7 +2043,7 @@ namespace Renrano.UI.Manager
         {
             var cad_project_id = new CpmCadProjectId(Project.CpmFileIdMapper.ProjectCpmFileInfo.FileId.Id);
             CcmLink link = null;
-            if (cpm_file.Info.FileId.Id == Project.CpmFileIdMapper.ProjectCpmFileInfo.FileId.Id || cpm_file.Info.FileId.Type == CpmFileType.Sheet || cpm_file.Info.FileId.Type == CpmFileType.Pcb || cpm_file.Info.FileId.Type == CpmFileType.Panel || cpm_file.Info.FileId.Type == CpmFileType.Settings)//only SHEET, PCB, PANEL, PROJECT, SETTING:ccm_link
+            if (cpm_file.Info.FileId.Id == Project.CpmFileIdMapper.ProjectCpmFileInfo.FileId.Id || cpm_file.Info.FileId.Type == CpmFileType.CpmFileTypeSchematicsFile || cpm_file.Info.FileId.Type == CpmFileType.CpmFileTypePcbFile || cpm_file.Info.FileId.Type == CpmFileType.CpmFileTypePanelFile || cpm_file.Info.FileId.Type == CpmFileType.CpmFileTypeSettingsFile)//only SHEET, PCB, PANEL, PROJECT, SETTING:ccm_link
                 link = this._build_ccm_link(saving_identifier_id, excluded_identifier_id);
 
             var updated_cpm_files = _retry_save_on_conflict(arg => this.project_cpm_io.UploadFile(cad_project_id, new ICpmFile[] { cpm_file }, arg, link), need_conflict_check);

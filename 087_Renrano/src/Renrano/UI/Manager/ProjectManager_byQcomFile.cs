@@ -6,11 +6,9 @@ using System.Linq;
 using System.IO;
 using System.Windows;
 using Renrano.Data;
-using Renrano.Data.Checker;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
-using Renrano.Interface.UI.Document.Spread.Sheet;
 using Renrano.Utility;
 using Renrano.Utility.Cache;
 using Renrano.Utility.Const;
@@ -18,20 +16,13 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.IO;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface;
-using Renrano.Interface.Manager.Component;
 using Renrano.Utility.Interface;
 using Renrano.Data.Interface;
-using Renrano.Data.Manager.LayerNetList.History;
-using Renrano.Data.Manager.MoveComponent.History;
-using Renrano.Data.Manager.PhysicsNetList.History;
-using Renrano.Interface.Manager.PhysicsNetList.History;
-using Renrano.Interface.Manager.MoveComponent.History;
 using Renrano.UI.Sign;
-using Renrano.UI.Spread.Sheet;
-using Renrano.Data.Manager.Clipboard.History;
-using Renrano.Interface.Manager.Clipboard.History;
-using Renrano.Data.Manager.OwnNetList.History;
-using Renrano.Interface.Manager.OwnNetList.History;
+using IRenranoWindow = Renrano.Interface.UI.Window.IRenranoWindow;
+using Project = Renrano.Data.Project;
+using Directory = System.IO.Directory;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Manager
 {

@@ -5,12 +5,14 @@ using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
-using Renrano.Interface.Manager.Component;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
-using Renrano.Utility.CSharp.ProgressNavigator;
+using static Renrano.Utility.CSharp.ProgressNavigator;
 using Renrano.Utility.Debug;
 using Renrano.Interface.UI.Window;
+using Project = Renrano.Data.Project;
+using SerializableObject = Renrano.Data.SerializableObject;
+using ProgressNavigator = Renrano.Utility.CSharp.ProgressNavigator;
 
 namespace Renrano.UI.Manager
 {

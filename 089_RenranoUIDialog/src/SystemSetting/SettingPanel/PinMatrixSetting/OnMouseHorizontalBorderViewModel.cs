@@ -20,7 +20,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PinMatrixSetting
             // finalizer does not unsubscribe it.
             this.DialogConfig.PropertyChanged += (object sender, PropertyChangedEventArgs e) =>
             {
-                if (e.PropertyName.Equals(Data.Serialize.Config.SystemSettingDialogConfig.PinMatrixRowColProperty))
+                if (e.PropertyName.Equals(Data.Serialize.Config.SystemSettingDialogConfig.SelectedPinMatrixRowIndexProperty))
                 {
                     this.Visibility = this.Row == this.DialogConfig.SelectedPinMatrixRowIndex ? Visibility.Visible : Visibility.Hidden;
                 }

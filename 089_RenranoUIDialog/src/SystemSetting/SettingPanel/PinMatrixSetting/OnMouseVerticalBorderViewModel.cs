@@ -16,7 +16,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PinMatrixSetting
         {
             this.DialogConfig.PropertyChanged += (object sender, PropertyChangedEventArgs e) =>
             {
-                if (e.PropertyName.Equals(Data.Serialize.Config.SystemSettingDialogConfig.PinMatrixRowColProperty))
+                if (e.PropertyName.Equals(Data.Serialize.Config.SystemSettingDialogConfig.SelectedPinMatrixColIndexProperty))
                 {
                     this.Visibility = this.Col == this.DialogConfig.SelectedPinMatrixColIndex ? Visibility.Visible : Visibility.Hidden;
                 }

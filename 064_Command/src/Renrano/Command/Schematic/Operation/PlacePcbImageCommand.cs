@@ -62,7 +62,7 @@ namespace Renrano.Command.Schematic.Operation
 
             var pcbImageIdentifier = pcbImage.ImageKey;
             var snap_schemadir = dataCore.ParentProject;
-            var snap_pcbImageRefPcbModel = snap_schemadir.ProjectEnvironment.SafetyGetModel<PcbImageRefPcbModel>(Data.Interface.SettingModelKey.SnapPcbRef);
+            var snap_pcbImageRefPcbModel = snap_schemadir.ProjectEnvironment.SafetyGetModel<PcbImageRefPcbModel>(Data.Interface.SettingModelKey.SettingModelPcbImageRefPcb);
             var snap_pcbImageFileModel = snap_pcbImageRefPcbModel.Get(pcbImageIdentifier);
             // With no stored link for this image, look for a project file whose header ID matches
             // the image's RefPcbID and record it as the link.
@@ -162,7 +162,7 @@ namespace Renrano.Command.Schematic.Operation
                     // is cleared so it never points at a partial snapshot.
                     if (snapImage.image_bytes != null && snapImage.pcb_image_snap_image != null)
                     {
-                        dataCore.ParentProject.ProjectEnvironment.SafetyGetModel<PcbImageSnapModel>(Data.Interface.SettingModelKey.PcbImageSnap).Add(snapImage.pcb_image_snap_image);
+                        dataCore.ParentProject.ProjectEnvironment.SafetyGetModel<PcbImageSnapModel>(Data.Interface.SettingModelKey.SettingModelPcbImageSnap).Add(snapImage.pcb_image_snap_image);
                         pcbImage.UseSnapImage = snapImage.pcb_image_snap_image;
                     }
                     else
