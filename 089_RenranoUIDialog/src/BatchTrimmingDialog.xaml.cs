@@ -9,7 +9,7 @@ using Renrano.Type;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
-using Reactive.Bindings.Disposables;
+using System.Reactive.Disposables;
 using Reactive.Bindings.Extensions;
 using System;
 using System.Collections.Generic;
@@ -219,7 +219,7 @@ namespace Renrano.UI.Dialog
             _env.TrimmingType = this._viewModel.TrimmingType.Value;
             switch ( this._viewModel.TrimmingType.Value.ToBitType() )
             {
-            case TrimmingType.BitType.Skew:
+            case TrimmingType.BitType.Degree45:
                 this._dataCore.Environment.TrimmingValue = this._viewModel.SkewLength.Value;
                 break;
 
@@ -253,7 +253,7 @@ namespace Renrano.UI.Dialog
             _env.TrimmingType = this._viewModel.TrimmingType.Value;
             switch ( this._viewModel.TrimmingType.Value.ToBitType() )
             {
-            case TrimmingType.BitType.Skew:
+            case TrimmingType.BitType.Degree45:
                 this._dataCore.Environment.TrimmingValue = this._viewModel.SkewLength.Value;
                 break;
 
@@ -306,7 +306,7 @@ namespace Renrano.UI.Dialog
         {
             switch ( this._viewModel.TrimmingType.Value.ToBitType() )
             {
-            case TrimmingType.BitType.Skew:
+            case TrimmingType.BitType.Degree45:
                 this.ctlImage.Content = Application.Current.TryFindResource("BatchTrimming45Degree");
                 break;
 
@@ -324,7 +324,7 @@ namespace Renrano.UI.Dialog
         {
             switch ( this._viewModel.TrimmingType.Value.ToBitType() )
             {
-            case TrimmingType.BitType.Skew:
+            case TrimmingType.BitType.Degree45:
                 this.ctlType45Degree.IsChecked = true;
                 break;
 

@@ -9,7 +9,7 @@ namespace Renrano.UI.Dialog
     public class IDFExportWrapper : IExpotableIDF
     {
 
-        public (bool executed, string log, string error) Execute(IPCBDataCore pcb, IGetableIDFExportParameter parameter, string export_path)
+        public (bool result, string out_file_path, string out_err_message) Execute(IPCBDataCore pcb, IGetableIDFExportParameter parameter, string export_path)
         {
             IDFExporter exporter;
             {

@@ -638,7 +638,7 @@ internal sealed class NetListViewModel : AbstractReactivePropertyViewModel, INot
 
         using (_change_flag.CreateSection_Change(true))
         {
-            var result = ColorSelectDialog.DoShowDialog(_project.ParentWindow.CurrentDataCore, ColorSelectDialog_PaletteType.Connect, DefaultColor.Value);
+            var result = ColorSelectDialog.DoShowDialog(_project.ParentWindow.CurrentDataCore, ColorSelectDialog_PaletteType.NetColor, DefaultColor.Value);
             // Returning here still leaves the change section through the using block, but it skips
             // the refresh below.
             if (result != true) { return; }

@@ -27,7 +27,7 @@ namespace Renrano.UI.Dialog
             ViewModel.ConnectionPointData.RefreshDrawData();
             // Joined with the dialog's newline string so each name sits on its own line in the
             // text box.
-            ViewModel.ConnectionPointNetName = string.Join(Renrano.Strings.IDS_PCBConnectPoint_DialogNewLine, ViewModel.ConnectionPointData.SharedNetNames.ToArray());
+            ViewModel.ConnectionPointNetName = string.Join(System.Environment.NewLine, ViewModel.ConnectionPointData.SharedNetNames.ToArray());
             this.DataContext = ViewModel;
             InitializeEvent();
         }

@@ -9,6 +9,7 @@ namespace Renrano.UI.Dialog
     using Interface.UI.Dialog;
     using Interface.UI.Window;
     using Soap.Interface;
+    using IRenranoApplication = Soap.Interface.IRenranoApplication;
     using System;
     using System.ComponentModel;
     using System.Windows.Input;

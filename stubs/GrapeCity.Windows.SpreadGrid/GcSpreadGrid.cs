@@ -54,6 +54,7 @@ namespace GrapeCity.Windows.SpreadGrid
         public int ActiveColumnIndex { get; private set; } = -1;
         public Row ActiveRow => ActiveRowIndex >= 0 && ActiveRowIndex < Rows.Count ? Rows[ActiveRowIndex] : null;
         public CellPosition ActiveCellPosition => new CellPosition(ActiveRowIndex, ActiveColumnIndex);
+        public Cell ActiveCell => ActiveRow is Row row && ActiveColumnIndex >= 0 ? row.Cells[ActiveColumnIndex] : null;
 
         public IEnumerable ItemsSource
         {

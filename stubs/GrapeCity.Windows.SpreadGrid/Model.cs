@@ -85,6 +85,10 @@ namespace GrapeCity.Windows.SpreadGrid
         public bool Locked { get; set; }
         public bool Focusable { get; set; } = true;
         public Brush Background { get; set; }
+        /// <summary>
+        /// This stand-in edits no cell in place.
+        /// </summary>
+        public bool IsEditing => false;
     }
 
     public class CellCollection : IEnumerable<Cell>
@@ -186,7 +190,19 @@ namespace GrapeCity.Windows.SpreadGrid
         public bool Handled { get; set; }
     }
 
-    public class FilteredEventArgs : System.EventArgs { }
+    public class FilteredEventArgs : System.EventArgs
+    {
+        public FilteredEventArgs() { }
+
+        public FilteredEventArgs(FilterAction action) { Action = action; }
+
+        /// <summary>
+        /// Whether the rows were filtered or a filter was cleared.
+        /// </summary>
+        public FilterAction Action { get; } = FilterAction.Filter;
+    }
+
+    public enum FilterAction { Filter, Clear }
 }
 
 namespace GrapeCity.Windows.SpreadGrid.Data.Foundation

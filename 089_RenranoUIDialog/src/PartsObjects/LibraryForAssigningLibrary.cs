@@ -13,6 +13,8 @@ using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog.PartsObjects
 {
+    using Resources = Renrano.Utility.Const.Resources;
+
     /// <summary>
     /// Dialog row wrapping one library or footprint offered for assignment; _body holds whichever
     /// of the two was passed to Initialize.

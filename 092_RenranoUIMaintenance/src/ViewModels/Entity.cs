@@ -16,13 +16,13 @@ namespace Renrano.UI.Maintenance.ViewModels
 	/// 子コンポーネントのリソースの寿命を管理いたします。
 	/// </summary>
 	[DataContract(Name = "Entity", Namespace = "http://schema.acme.example/2011/maintenance")]
-	// [KnownType(typeof(MaintenanceToolViewModel))] (out of the build: see Renrano.UI.Maintenance.csproj)
+	[KnownType(typeof(MaintenanceToolViewModel))]
 	[KnownType(typeof(SystemInformation))]
 	[KnownType(typeof(PCInformation))]
 	[KnownType(typeof(MemoryInformation))]
 	[KnownType(typeof(SoftwareInformation))]
 	[KnownType(typeof(ConfigInformation))]
-	// [KnownType(typeof(DataManagement))] (out of the build: see Renrano.UI.Maintenance.csproj)
+	[KnownType(typeof(DataManagement))]
 	[KnownType(typeof(LogGet))]
 	[KnownType(typeof(LicenseDelete))]
 	[KnownType(typeof(Restore))]
@@ -33,13 +33,13 @@ namespace Renrano.UI.Maintenance.ViewModels
 	[KnownType(typeof(MementoBase))]
 	[KnownType(typeof(_SkeletonViewModel))]
 	[KnownType(typeof(ClonableEntity))]
-	// [XmlInclude(typeof(MaintenanceToolViewModel))] (out of the build: see Renrano.UI.Maintenance.csproj)
+	[XmlInclude(typeof(MaintenanceToolViewModel))]
 	[XmlInclude(typeof(SystemInformation))]
 	[XmlInclude(typeof(PCInformation))]
 	[XmlInclude(typeof(MemoryInformation))]
 	[XmlInclude(typeof(SoftwareInformation))] 
 	[XmlInclude(typeof(ConfigInformation))]
-	// [XmlInclude(typeof(DataManagement))] (out of the build: see Renrano.UI.Maintenance.csproj)
+	[XmlInclude(typeof(DataManagement))]
 	[XmlInclude(typeof(LogGet))]
 	[XmlInclude(typeof(LicenseDelete))]
 	[XmlInclude(typeof(Restore))]

@@ -198,6 +198,22 @@ namespace Renrano.Utility.IO
         public static System.Diagnostics.Process Start(System.Uri uri) => Start(uri.AbsoluteUri);
 
         /// <summary>
+        /// Opens a web address as Start does, but answers null instead of throwing when nothing can open it
+        /// (the browser pages hand on the links their pages open in a new window).
+        /// </summary>
+        public static System.Diagnostics.Process StartSafe(System.Uri uri) => StartSafe(uri?.AbsoluteUri);
+
+        /// <summary>
+        /// Opens fileName as Start does, but answers null instead of throwing when it is empty or cannot be opened.
+        /// </summary>
+        public static System.Diagnostics.Process StartSafe(string fileName)
+        {
+            if (string.IsNullOrEmpty(fileName)) return null;
+            try { return Start(fileName); }
+            catch (System.Exception) { return null; }
+        }
+
+        /// <summary>
         /// Shows path in the file manager: a folder opened, a file selected in its folder.
         /// Answers null when neither exists.
         /// </summary>
