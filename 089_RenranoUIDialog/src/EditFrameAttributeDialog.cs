@@ -390,7 +390,7 @@ namespace Renrano.UI.Dialog
         }
         #endregion
 
-        [FactoryProductClass(FactoryProductType.IFactoryProduct)]
+        [FactoryProductClass(FactoryProductType.CreateInstance)]
         public class InnerRow : IEditFrameAttributeDialogInnerRow, IFactoryProduct, INotifyPropertyChanged
         {
             #region fields

@@ -12,6 +12,9 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Command;
 using System.ComponentModel;
+using AttributeText = Renrano.Data.PCB.AttributeText;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using AbstractModeSetting = Renrano.Data.PCB.AbstractModeSetting;
 
 namespace Renrano.UI.Dialog
 {

@@ -82,7 +82,7 @@ namespace Renrano.UI.Dialog
                         // The choices are stored before the OK message goes out, so the next
                         // dialog opens with them even if the receiver closes this one at once.
                         save_ui();
-                        messenger?.Send(new MessageBase(this, Resources.CultureResource.Key.ms_ok));
+                        messenger?.Send(new MessageBase(this, Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow.OkMessageTarget));
                     },
                     () => true
                 ));
@@ -100,7 +100,7 @@ namespace Renrano.UI.Dialog
                 return cancelCommand ?? (cancelCommand = new RelayCommand(
                     () =>
                     {
-                        messenger?.Send(new MessageBase(this, Resources.CultureResource.Key.ms_cancel));
+                        messenger?.Send(new MessageBase(this, Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow.CancelMessageTarget));
                     },
                     () => true
                 ));
@@ -141,7 +141,7 @@ namespace Renrano.UI.Dialog
             // Entries with no library are skipped so the comparison below never sees a null
             // Library.
             var libs = core.ParentProject.ProjectHasLibraries.Where(pl => pl != null && pl.Library != null);
-            var same_libs = new QID.GroupingSameObject<ProjectHasLibrary>(selected_objects).GetSameObjects(libs);
+            var same_libs = new Renrano.Data.QID.GroupingSameObject<ProjectHasLibrary>(selected_objects).GetSameObjects(libs);
             IsEnabledSameLibrarys = same_libs.Any();
             // Only libraries with more than one gate can switch gate, so the option is enabled
             // only if a selected part has one. Unlike the list above, selected_objects is not

@@ -6,6 +6,7 @@ using Renrano.Interface.UI.Dialog.Type;
 
 namespace Renrano.UI.Dialog
 {
+    using Project = Renrano.Data.IO.Project;
     /// <summary>
     /// A fixed snapshot of the two sides to compare. All fields are filled once in the constructor;
     /// only the diff result and FixModel are set later.

@@ -96,5 +96,30 @@ namespace Renrano.UI.Window.Tests
             Assert.Null(PcbRuleCheckModelAccesser.GetErrorMark(store, row));
             Assert.NotNull(store.GetObject(ErrorDataDictionaryType.MRC, 7));
         }
+
+        [Fact]
+        public void A_row_deleted_in_the_board_panel_leaves_the_board_store_and_its_mark()
+        {
+            var board = new Board();
+            var store = board.Store;
+            store.DrcErrorDatas.Add(Drc(5));
+            store.DrcErrorDatas.Add(Drc(6));
+            store.MrcErrorDatas.Add(Mrc(5));
+            // The board panel's view model reads and saves the board through the window's reader.
+            var reader = new PcbModelReader(board, new PcbPanelSetting(board));
+            var vm = new PcbRuleCheckViewModel(_ => true);
+            vm.DerializeData(reader);
+            Assert.Equal(3, vm.ErrorDatas.Count);
+
+            vm.Remove(new[] { "S6" });
+            vm.SerializeData(reader, new[] { nameof(vm.DRCCountStr) }, false);
+
+            // Each saved row goes back to the list of its own kind, and the board's marks follow the lists.
+            Assert.Equal(new[] { 5 }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(store.DrcErrorDatas, e => e.Index)));
+            Assert.Equal(new[] { 5 }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(store.MrcErrorDatas, e => e.Index)));
+            Assert.Null(store.GetObject(ErrorDataDictionaryType.DRC, 6));
+            Assert.NotNull(store.GetObject(ErrorDataDictionaryType.DRC, 5));
+            Assert.NotNull(store.GetObject(ErrorDataDictionaryType.MRC, 5));
+        }
     }
 }

@@ -952,7 +952,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                 {
                                     a.InputType = DefinitionedAttribute.CcmAttributeTypeToControlType(attrTypes.Type.ToString()).ToString();
 
-                                    if (attrTypes.Type == Renrano.Soap.CCM.Ccm2AttributeType.CustomAttributeType.ListType)
+                                    if (attrTypes.Type == Renrano.Soap.CCM.Ccm2AttributeType.CustomAttributeType.List)
                                     {
                                         foreach (Renrano.Soap.CCM.Ccm2AttributeListValue ccmItem in attrTypes.GetListSource())
                                         {

@@ -416,7 +416,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 attrtemp.Visible = category.GetAttributeVisible(attr_stat.Id);
                 attrtemp.InputType = type.ToString();
 
-                if (attr_stat.Type == Ccm2AttributeType.CustomAttributeType.Boolean)
+                if (attr_stat.Type == Ccm2AttributeType.CustomAttributeType.Bool)
                 {
                     // Boolean attributes default to "False". A value the user entered for the same
                     // name still replaces this below.

@@ -6,7 +6,6 @@ namespace Renrano.UI.Dialog.PartsObjects
   using Reactive.Bindings.Extensions;
   using Renrano.Resources;
   using SI = Renrano.Data.Interface;
-  using SwitchLib = Renrano.Data.Ex.Switch.Library;
 
   /// <summary>
   /// Tree of selected libraries; the collection is disposed along with the model.

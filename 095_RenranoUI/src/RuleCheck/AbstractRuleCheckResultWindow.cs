@@ -161,13 +161,16 @@ namespace Renrano.UI.RuleCheck {
             => this._dont_refresh_by_me.CreateSection_Change(true);
 
         private RuleCheckPanelRowType _to_row_type(RuleCheckRowType type) {
-            // Maps each flag by name, so the two enums may differ in values. Example: SOLDAFEN|DRC
-            // gives RuleCheckPanelRowType.SOLDAFEN|DRC.
+            // Maps each flag by name, so the two enums may differ in values. Example: SCH_SOLDAFEN|SCH_DRC
+            // gives RuleCheckPanelRowType.SCH_SOLDAFEN|SCH_DRC. A DRC or FRC flag keeps its side (schematic
+            // or board); each side's ChangeSetting reads only its own kinds.
             var ret = (RuleCheckPanelRowType)0;
-            if (((int)type & (int)RuleCheckRowType.SOLDAFEN) != 0) ret |= RuleCheckPanelRowType.SOLDAFEN;
-            if (((int)type & (int)RuleCheckRowType.DRC) != 0) ret |= RuleCheckPanelRowType.DRC;
-            if (((int)type & (int)RuleCheckRowType.MRC) != 0) ret |= RuleCheckPanelRowType.MRC;
-            if (((int)type & (int)RuleCheckRowType.FRC) != 0) ret |= RuleCheckPanelRowType.FRC;
+            if (((int)type & (int)RuleCheckRowType.SCH_SOLDAFEN) != 0) ret |= RuleCheckPanelRowType.SCH_SOLDAFEN;
+            if (((int)type & (int)RuleCheckRowType.SCH_DRC) != 0) ret |= RuleCheckPanelRowType.SCH_DRC;
+            if (((int)type & (int)RuleCheckRowType.PCB_DRC) != 0) ret |= RuleCheckPanelRowType.PCB_DRC;
+            if (((int)type & (int)RuleCheckRowType.PCB_MRC) != 0) ret |= RuleCheckPanelRowType.PCB_MRC;
+            if (((int)type & (int)RuleCheckRowType.SCH_FRC) != 0) ret |= RuleCheckPanelRowType.SCH_FRC;
+            if (((int)type & (int)RuleCheckRowType.PCB_FRC) != 0) ret |= RuleCheckPanelRowType.PCB_FRC;
             if (((int)type & (int)RuleCheckRowType.DISABLED) != 0) ret |= RuleCheckPanelRowType.DISABLED;
             return ret;
         }

@@ -20,5 +20,8 @@ namespace Renrano.Interface.UI.Window
 	    PCB_MRC  = 1 << 4
 		,
 	    PCB_FRC  = 1 << 5
+		,
+		// Named by the rule-check result window's row-type mapping; no kind above means "disabled".
+	    DISABLED = 1 << 6
 	}
 }

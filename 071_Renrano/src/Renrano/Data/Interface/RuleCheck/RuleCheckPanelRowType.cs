@@ -18,5 +18,7 @@ namespace Renrano.Data.Interface.RuleCheck
 		PCB_DRC = 0x0008,
 		PCB_MRC = 0x0010,
 		PCB_FRC = 0x0020,
+		// Named by the rule-check result window's row-type mapping; no kind above means "disabled".
+		DISABLED = 0x0040,
 	}
 }
