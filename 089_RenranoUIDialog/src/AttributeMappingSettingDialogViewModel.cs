@@ -210,7 +210,7 @@ namespace Renrano.UI.Dialog
 			{
 				// The default name is made unique against every current name, the empty entry's
 				// included.
-				var new_setting = new AttributeMappingSettingItem( _get_unique_setting_name(), new List<AttributeMappingPairItem>(), isDefault: false );
+				var new_setting = new AttributeMappingSettingItem( _get_unique_setting_name(), new List<AttributeMappingPairItem>(), is_selected: false );
 				SettingList.Add( new_setting );
 				SelectedSetting.Value = new_setting;
 

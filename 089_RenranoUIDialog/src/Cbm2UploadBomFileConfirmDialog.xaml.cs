@@ -89,7 +89,7 @@ public class Cbm2UploadBomFileConfirmDialog : RenranoWindow, IDisposable, ICbm2U
 	}
 
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	internal Delegate _CreateDelegate(Type delegateType, string handler)
+	internal Delegate _CreateDelegate(System.Type delegateType, string handler)
 	{
 		return Delegate.CreateDelegate(delegateType, this, handler);
 	}

@@ -22,11 +22,6 @@ namespace Renrano.Data.Interface
         SettingModelReloadFootprint,
         SettingModelLinkFootPrint,
         SettingModelSchematicSheetProperty,
-        // Model keys the schematic commands (064) read and write.
-        BoardInfoSettingModel,
-        PcbImageSnap,
-        SnapPcbRef,
-        LayerStack
     }
 
     /// <summary>
