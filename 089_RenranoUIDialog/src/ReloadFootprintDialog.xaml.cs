@@ -42,7 +42,7 @@ namespace Renrano.UI.Dialog
         public string SourceDBType => this._convert_source_db_type().ToString();
         public bool SelectedIsKeepSilkShape => this._vm.SelectedIsKeepSilkShape.Value;
 
-        public IEnumerable<(int LayerNo, string LayerType)> SilkLayers => this._vm.SilkLayers.Select(layer => (layer.LayerNo, layer.LayerType));
+        public IEnumerable<(int layer, string name)> SilkLayers => this._vm.SilkLayers.Select(layer => (layer.LayerNo, layer.LayerType));
         public string[] UpdateAreas => this._vm.UpdateAreas.ToArray();
 
         public ReloadFootprintDialog(IPCBDataCore pcb)
@@ -135,9 +135,9 @@ namespace Renrano.UI.Dialog
                     return TargetSourceDBType.Master;
                 case SourceDB.DBType.Local:
                     return TargetSourceDBType.Local;
-                // Any dialog source value other than CCM, Master or Local maps to ALL.
+                // Any dialog source value other than CCM, Master or Local maps to All.
                 default:
-                    return TargetSourceDBType.ALL;
+                    return TargetSourceDBType.All;
             }
         }
     }

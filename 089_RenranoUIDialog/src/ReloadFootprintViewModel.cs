@@ -637,7 +637,7 @@ internal sealed class ReloadFootprintViewModel : AbstractReactivePropertyViewMod
     /// </summary>
     private void _load_ui()
     {
-        var reload_setting = _pcb.Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.ReloadFootprintSettingModel);
+        var reload_setting = _pcb.Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.SettingModelReloadFootprint);
         if (reload_setting != null)
         {
             var setting = reload_setting;

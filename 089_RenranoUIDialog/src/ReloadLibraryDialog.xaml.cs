@@ -10,6 +10,7 @@ namespace Renrano.UI.Dialog
     using System.Windows;
     using System.Windows.Controls;
     using Renrano.Command.PCB.Operation;
+    using ReloadLibraryCommand = Renrano.Command.PCB.Operation.ReloadLibraryCommand;
     using Renrano.Data;
     using Renrano.Interface;
     using Renrano.Interface.Manager;

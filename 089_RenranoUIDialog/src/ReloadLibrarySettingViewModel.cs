@@ -180,13 +180,13 @@ namespace Renrano.UI.Dialog
             AddReferenceCommand = new ReactiveCommand()
                 .AddTo(_cd);
 
-            DeleteReferenceCommand = SelectedReferences.Select(a => a != null && a.Length > 0).ToReactiveCommand(startsWithValue: true)
+            DeleteReferenceCommand = SelectedReferences.Select(a => a != null && a.Length > 0).ToReactiveCommand(initialValue: true)
                 .AddTo(_cd);
 
             AddAttributeCommand = new ReactiveCommand()
                 .AddTo(_cd);
 
-            DeleteAttributeCommand = SelectedAttributes.Select(a => a != null && a.Length > 0).ToReactiveCommand(startsWithValue: true)
+            DeleteAttributeCommand = SelectedAttributes.Select(a => a != null && a.Length > 0).ToReactiveCommand(initialValue: true)
                 .AddTo(_cd);
 
             OKCommand = SelectedUpdateAttribute
@@ -201,7 +201,7 @@ namespace Renrano.UI.Dialog
                     }
 
                     return true;
-                }).ToReactiveCommand(startsWithValue: true)
+                }).ToReactiveCommand(initialValue: true)
                 .AddTo(_cd);
 
             CancelCommand = new ReactiveCommand()
@@ -523,7 +523,7 @@ namespace Renrano.UI.Dialog
         private void _load_ui()
         {
             // UI表示設定
-            ReloadLibrarySettingModel? model = Project?.ProjectEnvironment?.SafetyGetModel<ReloadLibrarySettingModel>(Renrano.Data.Interface.SettingModelKey.ReloadLibrarySettingModel);
+            ReloadLibrarySettingModel? model = Project?.ProjectEnvironment?.SafetyGetModel<ReloadLibrarySettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelReloadLibrary);
             if (model is not null)
             {
                 string update_area = model.SelectedUpdateArea.OrDefault(SelectedUpdateArea.Value);

@@ -5,6 +5,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Dialog;
+using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;
 using Reactive.Bindings;
@@ -87,7 +88,7 @@ namespace Renrano.UI.Dialog
             var config = AbstractConfig.CSVSettingConfig.CreateCSVBuilder();
             CSVBuilder csv_builder = config;
 
-            using (FileDialog.OperationFileDialog inputCsvFileDialog = Utility.Dialog.FileDialog.CreateSaveCsvFileDialog(csv_builder.FS, csv_builder.Encoding))
+            using (FileDialog.SaveCsvFileDialog inputCsvFileDialog = Utility.Dialog.FileDialog.CreateSaveCsvFileDialog(csv_builder.FS, csv_builder.Encoding))
             {
                 // Default file name offered in the save dialog.
                 inputCsvFileDialog.FileName = "UnderReviews";

@@ -78,7 +78,7 @@ namespace Renrano.UI.Dialog
             {
                 // Types not listed here fall back to a generic label.
                 case SubTypes.Traces: return Renrano_.Message(LM.String.LM40514);
-                case SubTypes.PadStacks: return Renrano_.Message(LM.String.LM41140);
+                case SubTypes.Padstack: return Renrano_.Message(LM.String.LM41140);
                 default: return Renrano_.Message(LM.String.LM40453);
             }
         }

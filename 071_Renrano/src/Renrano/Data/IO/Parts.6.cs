@@ -207,7 +207,9 @@ namespace Renrano.Data.IO
                 rc,
                 テキスト,
                 ロゴ,
-                自由図形
+                自由図形,
+                // Named by the under-review list of 089 (a kind of the objects under review); no header carries it.
+                Traces
             }
 
             /// <summary>
