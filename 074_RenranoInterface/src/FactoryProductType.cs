@@ -16,5 +16,9 @@ namespace Renrano.Interface
         Managed,
         // Named by the colour palettes of 096 (DefaultSimpleColorPalette.cs, SimpleColorPalette).
         Common,
+        // Named by the sheet print preview of 096 (SchPrintPreviewControl) and 089's batch print.
+        Singleton,
+        // Named by the extract-objects setting model of 089 (ExtractObjectsSettingViewModel).
+        ViewModel,
     }
 }

@@ -1,12 +1,8 @@
 using System.IO;
 using Renrano;
-using Renrano.Data.Interface.PCB;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Data.SchematicCheckResult;
-using Renrano.Interface.Base;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
-using Renrano.Resource.Value;
 using Renrano.Type;
 using Renrano.UI.Manager;
 using Renrano.UI.Window;
@@ -63,7 +59,7 @@ internal sealed class DrcExporter
             // Must run before ExportCSV, which reads whatever the result window currently holds.
             project.Commands.DRC.Exucecute(true);
             //  DRC結果ファイルウィンドウからCSV出力
-            project.ParentWindow.RuleCheckResultWindow.ExportCSV(schematic, RuleCheckRowType.SCHEMATIC, Path.Combine(result_base_dir, s));
+            project.ParentWindow.RuleCheckResultWindow.ExportCSV(schematic, RuleCheckRowType.SCH_DRC, Path.Combine(result_base_dir, s));
         }
         // This is a separate if, not else-if; a core that is a schematic is still tested as PCB
         // and panel.
@@ -80,7 +76,7 @@ internal sealed class DrcExporter
             pcb.CommandManager.Commands.DRC.Exucecute(true);
 
             //  DRC結果ファイルウィンドウからCSV出力
-            pcb.ParentWindow.RuleCheckResultWindow.ExportCSV(pcb, RuleCheckRowType.IMPLEMENTATION, Path.Combine(result_base_dir, s));
+            pcb.ParentWindow.RuleCheckResultWindow.ExportCSV(pcb, RuleCheckRowType.PCB_DRC, Path.Combine(result_base_dir, s));
         }
         else if (current is PanelDataCore panel && panel.EditType == EditType.Panel)
         {
@@ -93,7 +89,7 @@ internal sealed class DrcExporter
             panel.CommandManager.Commands.DRC.Exucecute(true);
 
             //  DRC結果ファイルウィンドウからCSV出力
-            panel.ParentWindow.RuleCheckResultWindow.ExportCSV(panel, RuleCheckRowType.IMPLEMENTATION, Path.Combine(result_base_dir, s));
+            panel.ParentWindow.RuleCheckResultWindow.ExportCSV(panel, RuleCheckRowType.PCB_DRC, Path.Combine(result_base_dir, s));
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 
-using Renrano.Data.Interface.Common.Gerber;
-using Renrano.Interface.Base;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.UI.Manager;

@@ -1,7 +1,5 @@
 using System.IO;
 using Renrano;
-using Renrano.Data.Interface.PCB;
-using Renrano.Interface.Base;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;

@@ -1,8 +1,6 @@
 using System.IO;
 using Renrano;
-using Renrano.Data.Interface.PCB;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Interface.Base;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
@@ -62,7 +60,7 @@ internal sealed class MrcExporter
             pcb.CommandManager.Commands.MRC.Exucecute(true);
 
             //  MRC結果ファイルウィンドウからCSV出力
-            pcb.ParentWindow.RuleCheckResultWindow.ExportCSV(pcb, RuleCheckRowType.MRC, Path.Combine(result_base_dir, s));
+            pcb.ParentWindow.RuleCheckResultWindow.ExportCSV(pcb, RuleCheckRowType.PCB_MRC, Path.Combine(result_base_dir, s));
         }
         else if (current is PanelDataCore panel && panel.EditType == EditType.Panel)
         {
@@ -76,7 +74,7 @@ internal sealed class MrcExporter
             panel.CommandManager.Commands.MRC.Exucecute(true);
 
             //  MRC結果ファイルウィンドウからCSV出力
-            panel.ParentWindow.RuleCheckResultWindow.ExportCSV(panel, RuleCheckRowType.MRC, Path.Combine(result_base_dir, s));
+            panel.ParentWindow.RuleCheckResultWindow.ExportCSV(panel, RuleCheckRowType.PCB_MRC, Path.Combine(result_base_dir, s));
         }
     }
 }

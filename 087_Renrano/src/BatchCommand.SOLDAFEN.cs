@@ -1,12 +1,8 @@
 using System.IO;
 using Renrano;
-using Renrano.Data.Interface.PCB;
 using Renrano.Data.Interface.RuleCheck;
-using Renrano.Data.SchematicCheckResult;
-using Renrano.Interface.Base;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
-using Renrano.Resource.Value;
 using Renrano.Type;
 using Renrano.UI.Manager;
 using Renrano.UI.Window;
@@ -64,7 +60,7 @@ internal sealed class SoldafenExporter
             // SOLDAFEN must complete before the export, which reads its rows from the result window.
             project.Commands.SOLDAFEN.Exucecute(true);
             //  ERC結果ファイルウィンドウからCSV出力
-            project.ParentWindow.RuleCheckResultWindow.ExportCSV(schematic, RuleCheckRowType.SOLDAFEN, Path.Combine(result_base_dir, s));
+            project.ParentWindow.RuleCheckResultWindow.ExportCSV(schematic, RuleCheckRowType.SCH_SOLDAFEN, Path.Combine(result_base_dir, s));
         }
     }
 }

@@ -90,7 +90,7 @@ internal sealed class BomExporter
                     if (_export_all_attribute_from_bom_setting_electorics)
                         _set_export_bom_attribute_sch();
 
-                    _project.Commands.ExportBomList.Exucecute(System.IO.Path.Combine(_result_base_dir, bomName), exportTemp: false); 
+                    _project.Commands.ExportBomList.Exucecute(System.IO.Path.Combine(_result_base_dir, bomName)); 
                 }                    
                 else if (_current is Manager.PCBDataCore pcb && pcb.EditType == Type.EditType.PCB)
                 {
@@ -109,7 +109,7 @@ internal sealed class BomExporter
                     if (_export_all_attribute_from_bom_setting_electorics)
                         _set_export_bom_attribute_pcb(pcb);
 
-                    pcb.CommandManager.Commands.ExportBomList.Exucecute(System.IO.Path.Combine(_result_base_dir, bomName), exportTemp: false);
+                    pcb.CommandManager.Commands.ExportBomList.Exucecute(System.IO.Path.Combine(_result_base_dir, bomName));
                 }
 
 

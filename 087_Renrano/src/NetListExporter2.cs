@@ -193,7 +193,7 @@ internal sealed class NetListExporter2
 
             fileName = Path.SanitizeFileName(fileName);
             var sch_net_list = new ExportSchematicsNetListOption(System.IO.Path.Combine(_result_base_dir, fileName), option);
-            new Renrano.Command.Project.DetailCommand.ExecuteExportNetList(_project, new Renrano.Command.Project.DetailCommand.ExportNetList(_project), sch_net_list).Execute(exportTemp: false);
+            new Renrano.Command.Project.DetailCommand.ExecuteExportNetList(_project, new Renrano.Command.Project.DetailCommand.ExportNetList(_project), sch_net_list).Execute();
 
             // Success means a file exists at the path, so a file already there from before also
             // counts.
@@ -211,7 +211,7 @@ internal sealed class NetListExporter2
 
             fileName = Path.SanitizeFileName(fileName);
             var pcb_net_list = new ExportPcbNetListOption(System.IO.Path.Combine(_result_base_dir, fileName), option, pcb.Environment.NetlistSetting);
-            new Renrano.Command.PCB.DetailCommand.ExecuteExportNetList(pcb, new Renrano.Command.PCB.DetailCommand.ExportNetList(pcb), pcb_net_list).Execute(exportTemp: false);
+            new Renrano.Command.PCB.DetailCommand.ExecuteExportNetList(pcb, new Renrano.Command.PCB.DetailCommand.ExportNetList(pcb), pcb_net_list).Execute();
 
             if (!File.Exists(System.IO.Path.Combine(_result_base_dir, fileName)))
                 return false;

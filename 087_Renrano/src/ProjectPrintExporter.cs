@@ -39,7 +39,7 @@ internal sealed class ProjectPrintExporter
         // Defaults used when the command line omits the options: outlines not merged and full
         // color output.
         is_marge_outline_ = false;
-        color_type_ = PrinterSettingData.PrintColorType.Full;
+        color_type_ = PrinterSettingData.PrintColorType.Color;
         // Options are parsed last, so values given on the command line override the defaults set
         // above.
         _init_option(words);
@@ -135,11 +135,11 @@ internal sealed class ProjectPrintExporter
             if (option_name == ResourceStrings.GetResourceString(26453))
             {
                 if (option_value == ResourceStrings.GetResourceString(26808))
-                    color_type_ = PrinterSettingData.PrintColorType.Full;
+                    color_type_ = PrinterSettingData.PrintColorType.Color;
                 else if (option_value == ResourceStrings.GetResourceString(26806))
-                    color_type_ = PrinterSettingData.PrintColorType.GrayScale;
+                    color_type_ = PrinterSettingData.PrintColorType.Grayscale;
                 else if (option_value == ResourceStrings.GetResourceString(26792))
-                    color_type_ = PrinterSettingData.PrintColorType.BlackWhite;
+                    color_type_ = PrinterSettingData.PrintColorType.Monochrome;
                 else
                     Renrano.Utility.Debug.Setting.Break();
             }

@@ -43,7 +43,7 @@ internal sealed class ProjectReader
         using (Renrano.Data.IO.SQLite sqlite = partsIO.CreateSQLite())
         {
             int index = 0;
-            foreach (Renrano.Data.IO.SQLite.SearchResult.Object result in sqlite.Search(Renrano.Data.IO.SQLite.Ops.ProjectObject).OfType<Renrano.Data.IO.SQLite.SearchResult.Object>())
+            foreach (Renrano.Data.IO.SQLite.SearchResult.Object result in sqlite.Search(Renrano.Data.IO.SQLite.Ops.all_projects).OfType<Renrano.Data.IO.SQLite.SearchResult.Object>())
             {
                 string sharedName = System.IO.Path.GetFileNameWithoutExtension(result.SharedName);
                 // The first match wins; index counts only the search results that were Object

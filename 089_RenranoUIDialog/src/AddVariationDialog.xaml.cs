@@ -62,11 +62,11 @@ namespace Renrano.UI.Dialog
 
             switch (msg.Target.ToStringOrEmpty())
             {
-                case Message.OK:
+                case MessageNames.OK:
                     // Assigning DialogResult ends ShowDialog and closes the window.
                     DialogResult = true;
                     break;
-                case Message.Cancel:
+                case MessageNames.Cancel:
                     Close();
                     break;
             }

@@ -127,7 +127,7 @@ namespace Renrano.UI.Dialog
 					// generation throws.
 					SaveUI();
 					_create_variation_names();
-					messenger.Send(new MessageBase(this, ctlOk));
+					messenger.Send(new MessageBase(this, MessageNames.OK));
 				}, () => Name.IsPresent())); }
 		}
 		#endregion OkCommand の定義
@@ -141,7 +141,7 @@ namespace Renrano.UI.Dialog
 		{
 			get { return _CancelCommand ?? (_CancelCommand = new RelayCommand(() =>
 				{
-					messenger.Send(new MessageBase(this, ctlCancel));
+					messenger.Send(new MessageBase(this, MessageNames.Cancel));
 				}, () => true)); }	// Cancelは常に有効
 		}
 		#endregion CancelCommand の定義

@@ -74,9 +74,9 @@ internal sealed class BatchEditRadioButtonsViewModel : ViewModelBase, IDisposabl
                 item.Group = (item.CanEdit ? EditType.BitType.Symbol : EditType.BitType.Schematic).ToString();
             }
 
-        } else if (data_core.EditType.ToBitType() == EditType.BitType.Block) {
+        } else if (data_core.EditType.ToBitType() == EditType.BitType.DeviceBlock) {
             foreach (var item in RadioButtons) {
-                item.Group = (item.CanEdit ? EditType.BitType.Block : EditType.BitType.Schematic).ToString();
+                item.Group = (item.CanEdit ? EditType.BitType.DeviceBlock : EditType.BitType.Schematic).ToString();
             }
         } else if(data_core.EditType.ToBitType() == EditType.BitType.Schematic) {
             foreach (var item in RadioButtons) {

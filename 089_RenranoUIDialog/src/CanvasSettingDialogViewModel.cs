@@ -136,16 +136,25 @@ namespace Renrano.UI.Dialog
         {
             bool isDirty = false;
 
-            // Each setter's result counts as a change when true. All three setters run even after
-            // the first reports a change, so none is skipped.
-            if (_pcbDataCore.Environment.SetFlipX(FlipX))
+            // Each flag that differs from the environment's is written and counts as a change. All three
+            // are compared, so none is skipped.
+            if (_pcbDataCore.Environment.FlipX != FlipX)
+            {
+                _pcbDataCore.Environment.FlipX = FlipX;
                 isDirty = true;
+            }
 
-            if (_pcbDataCore.Environment.SetFlipY(FlipY))
+            if (_pcbDataCore.Environment.FlipY != FlipY)
+            {
+                _pcbDataCore.Environment.FlipY = FlipY;
                 isDirty = true;
+            }
 
-            if (_pcbDataCore.Environment.SetFlipLayer(FlipLayer))
+            if (_pcbDataCore.Environment.FlipLayer != FlipLayer)
+            {
+                _pcbDataCore.Environment.FlipLayer = FlipLayer;
                 isDirty = true;
+            }
 
             // The dirty flag is only ever raised here, never cleared, so an unchanged save does
             // not wipe changes made elsewhere.

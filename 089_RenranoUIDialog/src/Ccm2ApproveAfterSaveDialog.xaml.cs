@@ -63,7 +63,7 @@ namespace Renrano.UI.Dialog
       public override bool DoOk()
       {
          // Returning false keeps the base window from handling OK itself; closing with a result is
-         // driven by the view model's MESSENGER_OK message instead.
+         // driven by the view model's "OK" message instead.
          return false;
       }
 
@@ -80,12 +80,12 @@ namespace Renrano.UI.Dialog
 
          switch ( msg.Target.ToStringOrEmpty() )
          {
-            case Ccm2ApproveAfterSaveDialogViewModel.MESSENGER_OK:
+            case "OK":
                // Setting DialogResult on a window shown with ShowDialog also closes it, so no
                // explicit Close is needed here.
                DialogResult = true;
                break;
-            case Ccm2ApproveAfterSaveDialogViewModel.MESSENGER_NG:
+            case "CANCEL":
                // Closes without setting DialogResult, so the caller sees a non-true result.
                Close();
                break;

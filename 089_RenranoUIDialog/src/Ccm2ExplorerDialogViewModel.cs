@@ -1,4 +1,5 @@
 using Renrano.Soap;
+using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using System;

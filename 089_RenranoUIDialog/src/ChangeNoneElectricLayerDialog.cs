@@ -22,7 +22,7 @@ namespace Renrano.UI.Dialog
         /// <summary>
         /// Maps each listed key back to its physical layer number and layer type for SelectedLayer.
         /// </summary>
-        private List<Pair<int, String, string>> pairLayer = new List<Pair<int, String, string>>();
+        private List<Pair<int, string, string>> pairLayer = new List<Pair<int, string, string>>();
         /// <summary>
         /// Full unfiltered entries; Ranges is refiltered from this as the user types.
         /// </summary>
@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog
                 {
                     list.Add(pair);
                     Ranges.Add(pair);
-                    pairLayer.Add(new Pair<int, String, string>(physicalLayerNo, layerType, (pair).Type1));
+                    pairLayer.Add(new Pair<int, string, string>(physicalLayerNo, layerType, (pair).Type1));
                 }
                 // Incremented even for filtered-out items, so keys stay stable regardless of
                 // filtering.

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 namespace Renrano.UI.Dialog
 {

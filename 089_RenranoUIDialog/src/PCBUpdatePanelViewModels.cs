@@ -24,10 +24,11 @@ using System.Windows.Threading;
 using static System.LM;
 using Renrano.Data.Interface;
 using Reactive.Bindings;
+using Project = Renrano.Data.IO.Project;
 
 namespace Renrano.UI.Dialog
 {
-	public class PCBUpdatePanelViewModels : ObservableObject
+	public partial class PCBUpdatePanelViewModels : ObservableObject
 	{
 		Dictionary<int, Panel> dic;
 		IPCBDataCore core;
@@ -148,7 +149,7 @@ namespace Renrano.UI.Dialog
                 return true;
 			}
 
-            var files_ = files.Where(x => x.Info.FileId.Type == CpmFileType.PCBFile);
+            var files_ = files.Where(x => x.Info.FileId.Type == CpmFileType.CpmFileTypePcbFile);
             var file_models = new List<SchemaPcbFileModel>();
             foreach (var file in files_)
             {
@@ -405,7 +406,7 @@ namespace Renrano.UI.Dialog
 				list.Remove(core.ParentProject);
 				list.Insert(0, core.ParentProject);
 
-				using (var dialog = RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.PCB, list))
+				using (var dialog = RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.ProjectNodePcb, list))
 				{
                     if (!(dialog.ShowDialog() ?? false)) return;
 
@@ -414,7 +415,7 @@ namespace Renrano.UI.Dialog
                     {
                         // Only PCB nodes are accepted; any other selection leaves the current
                         // replace values unchanged.
-                        if (node.NodeType != ProjectNodeType.PCB) return;
+                        if (node.NodeType != ProjectNodeType.ProjectNodePcb) return;
 
                         if (!(node.ParentGetableProjectNode is IProjectManager parent)) return;
                         var identifier = parent.GetIdentifier(node.Path);

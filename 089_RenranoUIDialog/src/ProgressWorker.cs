@@ -1,6 +1,6 @@
 using Renrano.Data.Interface;
 using Renrano.Interface.UI;
-using static Renrano.Utility.CSharp.ProgressNavigator;
+using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using System;
 using System.Threading;
@@ -9,8 +9,10 @@ using System.Windows;
 
 namespace Renrano.UI.Dialog
 {
-    public class ProgressWorker : IProgressObserver, IProgressWorker
+    public class ProgressWorker : IProgressObserver, IObserver<double>, IProgressWorker
     {
+        public IObserver<double> Progress => this;
+
         public ProgressWorker(Action work, IProgressObservable progress_observle)
         {
             _work = work;

@@ -194,12 +194,18 @@ namespace Renrano.UI.Dialog {
 		}
 
 		/// <summary>
+		/// Shows the dialog after its before-show step (the window base has no such hook).
+		/// </summary>
+		public new bool? ShowDialog() {
+			BeforeShowDialog();
+			return base.ShowDialog();
+		}
+
+		/// <summary>
 		/// With the category panel shown, the view model is rebuilt here so the categories reflect
 		/// the library state at show time, not at construction.
 		/// </summary>
-		protected override void BeforeShowDialog() {
-
-			base.BeforeShowDialog();
+		protected void BeforeShowDialog() {
 
 			if(_option.HideCategory) {
 

@@ -1,3 +1,4 @@
+using System;
 using Renrano.Data;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
@@ -47,6 +48,7 @@ namespace Renrano.UI.Dialog
             // on this class.
             this.DataContext = this;
             InitializeEvent();
+            SetOverrideKey();
         }
         /// <summary>
         /// OK, double click and Enter all pass through CheckLimit before confirming; Cancel and
@@ -80,7 +82,7 @@ namespace Renrano.UI.Dialog
             };
 
         }
-        protected override void SetOverrideKey()
+        private void SetOverrideKey()
         {
             Utility.Wpf.WpfUtility.SetOverrideEnter(this, new DelegateCommand<bool>(() => { return CheckLimit() ? this.DoOk() : false; }, () => { return this.CanExecuteOk; }));
             Utility.Wpf.WpfUtility.SetOverrideEscape(this, new DelegateCommand<bool>(this.DoCancel));
@@ -162,7 +164,7 @@ namespace Renrano.UI.Dialog
         /// <summary>
         /// 画面表示時に渡したリスト情報と、INotifyPropertyChangedを継承する実装クラスです。
         /// </summary>
-        [FactoryProductClass(FactoryProductType.OnlyInstance)]
+        [FactoryProductClass(FactoryProductType.CreateInstance)]
         public class InnerFile : ISelectTargetPCBForPanelDialogInnerFile
         {
             public InnerFile(string id, string path, string viewName)

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
@@ -93,7 +94,7 @@ namespace Renrano.UI.Dialog
                 {
                     switch (this.SelectedFile.FileType)
                     {
-                        case SelectTargetSchOrPCBDialog_FileType.Schematic:
+                        case SelectTargetSchOrPCBDialog_FileType.Sch:
                             // A schematic is checked against the whole project, while boards and
                             // panels are checked against the object looked up by the selected
                             // path.
@@ -162,7 +163,7 @@ namespace Renrano.UI.Dialog
         /// <summary>
         /// 選択対象ファイル
         /// </summary>
-        [FactoryProductClass(FactoryProductType.Default)]
+        [FactoryProductClass(FactoryProductType.Unknown)]
         public class InnerFile : ISelectTargetSchOrPCBDialogInnerFile, INotifyPropertyChanged
         {
             public InnerFile(SelectTargetSchOrPCBDialog_FileType fileType, string id, string path, string viewName)

@@ -536,7 +536,7 @@ namespace Renrano.UI.Dialog {
       var manager = project?.Type1;
 
       if (SelectedFile != null && manager != null) {
-        if (SelectedFile.FileType == SelectTargetSchOrPCBDialog_FileType.Schematic) {
+        if (SelectedFile.FileType == SelectTargetSchOrPCBDialog_FileType.Sch) {
           // is_same is true when the dialog was opened from a schematic core and the target is a
           // schematic; the limit observer gets this flag together with a zero count.
           bool is_same = _core != null;
@@ -547,7 +547,7 @@ namespace Renrano.UI.Dialog {
           }
         }
 
-        if (SelectedFile.FileType == SelectTargetSchOrPCBDialog_FileType.Pcb) {
+        if (SelectedFile.FileType == SelectTargetSchOrPCBDialog_FileType.PCB) {
           // For a board target the check runs on the board looked up by the selected file's path,
           // with is_same true when the dialog was opened from a board core.
           bool is_same = _pcb != null;

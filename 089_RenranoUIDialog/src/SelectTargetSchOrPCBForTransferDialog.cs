@@ -142,11 +142,11 @@ namespace Renrano.UI.Dialog {
             //パーツレジストリ呼び出し
             ctlEdit.Click += (s, e) => {
                 if (_dataCore != null) {
-                    _dataCore.CommandManager.Commands.Setting.Exucecute(ScenarioConstant.settingParts);
+                    _dataCore.CommandManager.Commands.Setting.Exucecute(Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Library.ToString());
                 } else {
                     // With no schematic core the PCB core opens the same parts page through its
                     // DRC settings command.
-                    _pcbDataCore?.CommandManager.Commands.SettingDRC.Exucecute(ScenarioConstant.settingParts);
+                    _pcbDataCore?.CommandManager.Commands.SettingDRC.Exucecute(Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Library.ToString());
                 }
             };
             ctlListView.MouseDoubleClick += (s, e) => {
@@ -195,7 +195,7 @@ namespace Renrano.UI.Dialog {
                         return false;
                     }
                     break;
-                case Renrano.Interface.UI.Dialog.Type.SelectTargetSchOrPCBDialog_FileType.Pcb:
+                case Renrano.Interface.UI.Dialog.Type.SelectTargetSchOrPCBDialog_FileType.PCB:
                      IPCBDataCore data = proj.PCB(this.SelectedFile.Path);
                     if (proj.ParentWindow.LimitObserver.IsLimit(data, 0, true)) {
                         proj.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(LM.Message._885), false);

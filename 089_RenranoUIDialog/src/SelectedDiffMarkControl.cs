@@ -188,7 +188,7 @@ namespace Renrano.UI.Dialog
         {
             // The dialog starts with the builder's current separator and encoding, so the user's
             // last choice is offered again.
-            using (var dialog = FileDialog.CreateSaveCsvFileDialog(builder.FS, builder.Encoding))
+            using (var dialog = Renrano.Utility.Dialog.FileDialog.CreateSaveCsvFileDialog(builder.FS, builder.Encoding))
             {
                 dialog.FileName = default_file_name;
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)

@@ -32,6 +32,7 @@ using Renrano.QualenixKernel.Shared.Enums;
 using Renrano.Qualenix.Infrastructure;
 using Renrano.Data.Web;
 using CaptionType = Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 namespace Renrano.UI.Dialog
 {

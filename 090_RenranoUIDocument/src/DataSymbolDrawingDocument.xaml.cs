@@ -14,11 +14,10 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Resources;
-using Renrano.UI.Dialog.PartsObjects.Commands;
+using static Renrano.UI.Dialog.PartsObjects.Commands;
 using Renrano.UI.Document.DataSymbolDocuments.TabPanel;
 using Renrano.UserControlLibrary.DockWindow.Documents;
 using Renrano.UserControlLibrary;
-using Renrano.UserControlLibrary.Symbol.Types;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
@@ -32,13 +31,14 @@ using System.Windows.Media;
 using System.Windows.Input;
 using System.Windows.Shapes;
 using Type = Renrano.Type;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Document
 {
     /// <summary>
     /// データシンボルを編集するドキュメントクラス。
     /// </summary>
-    public partial class DataSymbolDrawingDocument : Grid, IDataSymbolDrawingDocument
+    public partial class DataSymbolDrawingDocument : Grid, IDataSymbolDrawingDocument, IDocument, ICommandDriven, IDisposable
     {
         protected IRenranoWindow? _parent;
         protected IDataSymbolDataCore _lm = default!;
@@ -143,7 +143,7 @@ namespace Renrano.UI.Document
         /// <summary>
         /// ライブラリのパスを取得する。
         /// </summary>
-        public string LibraryPath => StringConverter.Instance.SplitDataCoreName("")[0];
+        public string LibraryPath => Renrano.Utility.Converter.StringConverter.Instance.SplitDataCoreName("")[0];
 
         /// <summary>
         /// ヘッダーを取得または設定する。
@@ -439,7 +439,7 @@ namespace Renrano.UI.Document
                 case "MenuBase_OpenSetting":
                     // A null dialog is tolerated. The using block and the null-conditional call
                     // simply skip it.
-                    using (var settingDialog = RenranoModule.UIDialog.AbstractSettingDialog_Create(DataSymbolDataCore, AbstractSettingDialog_SettingType.DataSymbol))
+                    using (var settingDialog = RenranoModule.UIDialog.AbstractSettingDialog_Create(DataSymbolDataCore, AbstractSettingDialog_SettingType.DataSymbolHeader))
                     {
                         settingDialog?.ShowDialog();
                     }
@@ -561,7 +561,7 @@ namespace Renrano.UI.Document
             }
 
             // 保存
-            var window = (Application.Current as IRenranoApplication)!.IRenranoWindow;
+            var window = (Application.Current as Renrano.Interface.UI.IRenranoApplication)!.IRenranoWindow;
             // A new PCB data core is created only to obtain a default Environment to save
             // alongside the converted footprint.
             var env = window.ManagerFactory.CreatePCBDataCore(window, null, footprint.Name, footprint.Path, null, null).Environment;
@@ -580,7 +580,7 @@ namespace Renrano.UI.Document
         private void CreateFootprint()
         {
             // 一時保存
-            var env = Data.Web.Environment.CreateDefault(Data.Web.Environment.ElementsType.IPCFootprint);
+            var env = Data.Web.Environment.CreateDefault(Data.Web.Environment.ElementsType.IPCFootPrint);
             // Nothing is created if no default IPC footprint environment is available.
             if (env is null) { return; }
             var result = WizardTabPanel.DataCore.DataManager.Data.SaveEnv(env);
@@ -592,7 +592,7 @@ namespace Renrano.UI.Document
             {
                 // With no IPC footprint header yet, a not-found placeholder object from the local
                 // QDB is used as the carrier. It is named after this control's Name.
-                var notFound = new Data.IO.Parts.Header_objs(IO.Header.Spatials.QDB_Local, IO.Header.SubTypes.IPCFootPrint).CreateNotFoundObject() as PartsBase;
+                var notFound = new Data.IO.Parts.Header_objs(IO.Header.Spatials.local, IO.Header.SubTypes.ipc_foot_prints).CreateNotFoundObject() as PartsBase;
                 notFound!.Name = this.Name;
                 ipc = notFound as Data.Web.IPCFootPrint;
             }
@@ -683,7 +683,7 @@ namespace Renrano.UI.Document
             }
 
             // The transaction is committed only after the object is saved successfully.
-            save_io.Save(obj);
+            Renrano.Data.IPartsIO_SaveHeader_.Save(save_io, obj);
             tran.Commit();
             return true;
         }
@@ -710,15 +710,15 @@ namespace Renrano.UI.Document
             IProjectManager? projectManager = null; Data.Interface.IPartsIO io = IO.QdbLocalIO;
             switch (IO.Header.Create(document_path, null).Spatial)
             {
-                case IO.Header.Spatials.QDB_Master:
+                case IO.Header.Spatials.master:
                     io = IO.QdbMasterIO;
                     break;
 
-                case IO.Header.Spatials.CCM2:
+                case IO.Header.Spatials.ccm:
                     if (IO.UseCcm2IO) { io = IO.Ccm2IO; }
                     break;
 
-                case IO.Header.Spatials.MASTERFILE:
+                case IO.Header.Spatials.qproj:
                     // A master-file path is matched to an open project by its IO shadow. With no
                     // match, the local IO is used and no project is returned.
                     string shadow = IO.Header.Path2IOShadow(document_path);
@@ -745,7 +745,7 @@ namespace Renrano.UI.Document
             // The save check is repeated here, so conversion never starts from data that fails the
             // check or from a user without edit rights.
             if (CheckSave() is false) { return null; }
-            var IPCFootprint_env = Data.Web.Environment.CreateDefault(Data.Web.Environment.ElementsType.IPCFootprint);
+            var IPCFootprint_env = Data.Web.Environment.CreateDefault(Data.Web.Environment.ElementsType.IPCFootPrint);
             if (IPCFootprint_env is null) { return null; }
             if (WizardTabPanel.DataCore.DataManager.Data.SaveEnv(IPCFootprint_env) is false) { return null; }
             // The wizard data is converted to a regular footprint through a temporary IPCFootPrint

@@ -30,7 +30,7 @@ namespace Renrano.UserControlLibrary
             }
             //アイテム
             Renrano.Data.Symbol sym =
-                Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(target.Path, Renrano.Data.IO.Parts.DefaultIO as Renrano.Data.IO.Parts.IOSettingBase);
+                Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(target.Path, Renrano.Data.IO.Parts.DefaultIO);
             // A file that fails to load yields null, and no image is written.
             if (sym != null)
             {
@@ -71,7 +71,7 @@ namespace Renrano.UserControlLibrary
             }
             //アイテム
             Renrano.Data.Symbol sym =
-                Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(target.Path, Renrano.Data.IO.Parts.DefaultIO as Renrano.Data.IO.Parts.IOSettingBase);
+                Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(target.Path, Renrano.Data.IO.Parts.DefaultIO);
             if (sym != null)
             {
                 renderer.SetEnvironmentMode(Renrano.Type.EditType.Symbol);
@@ -101,7 +101,7 @@ namespace Renrano.UserControlLibrary
             }
             //アイテム
             Renrano.Data.PCB.IOFootPrint iofoot =
-                Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(target.Path, Renrano.Data.IO.Parts.DefaultIO as Renrano.Data.IO.Parts.IOSettingBase);
+                Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(target.Path, Renrano.Data.IO.Parts.DefaultIO);
             if (iofoot != null)
             {
                 // The footprint's own environment is applied before its objects are loaded into

@@ -1,7 +1,7 @@
 using Renrano.Data.Gerber;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
-using Renrano.Data.RenderContext;
+using ArgLayer = Renrano.Data.ArgLayer;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 using System;

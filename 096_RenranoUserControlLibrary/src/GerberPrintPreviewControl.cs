@@ -175,7 +175,7 @@ namespace Renrano.UserControlLibrary
                     continue;
                 }
 
-                var title = MathText.Instance.GetTextDrawSizeL(gerber_file_name, Properties.Resources.Drawing_PrintInfo_Name, false, false, false, false, MathText.PrintInfoTextPoint);
+                var title = MathText.Instance.GetTextDrawSizeL(gerber_file_name, PrinterSettingData.TitleFontName, false, false, false, false, PrinterSettingData.TitleSize);
                 info_builder.AddArea(new RectangleL(0, 0, title.Width, title.Height));
             }
 

@@ -274,7 +274,7 @@ public class GerberPrintPreviewPanel : AbstractPrintPreviewPanel
                 // overlap into one line instead of two.
                 border.Margin = new Thickness(-1.0);
                 border.BorderThickness = new Thickness(1.0);
-                border.BorderBrush = new SolidColorBrush(Extension.Uint_.ToColor(4285558896u));
+                border.BorderBrush = new SolidColorBrush(Renrano.Utility.Extension.Uint_.ToColor(4285558896u));
                 border.Background = new SolidColorBrush(System.Windows.Media.Colors.White);
                 stretchBox.Child = border;
                 stretchBox.Margin = new Thickness(0.0);
@@ -293,7 +293,7 @@ public class GerberPrintPreviewPanel : AbstractPrintPreviewPanel
     /// </summary>
     protected override void RefreshCanvas()
     {
-        base.Background = new SolidColorBrush(Extension.Uint_.ToColor(4293848814u));
+        base.Background = new SolidColorBrush(Renrano.Utility.Extension.Uint_.ToColor(4293848814u));
         if (20 < RowsCount * ColumnsCount)
         {
             _grid.Children.Clear();
@@ -303,7 +303,7 @@ public class GerberPrintPreviewPanel : AbstractPrintPreviewPanel
             {
                 Margin = new Thickness(20.0),
                 BorderThickness = new Thickness(1.0),
-                BorderBrush = new SolidColorBrush(Extension.Uint_.ToColor(4285558896u)),
+                BorderBrush = new SolidColorBrush(Renrano.Utility.Extension.Uint_.ToColor(4285558896u)),
                 Background = new SolidColorBrush(System.Windows.Media.Colors.White),
                 Child = new Viewbox
                 {
@@ -375,7 +375,7 @@ public class GerberPrintPreviewPanel : AbstractPrintPreviewPanel
     /// </summary>
     protected override void PrintPreviewPanel_MouseMove(object sender, MouseEventArgs e)
     {
-        if (DataManager == null || PrinterSettingData == null || PrinterSettingData.FitType != PrinterSettingData.PrintFitType.NoFit || PrinterSettingData.PaperOffsetXIsCenter || PrinterSettingData.PaperOffsetYIsCenter || e.RightButton != MouseButtonState.Pressed)
+        if (DataManager == null || PrinterSettingData == null || PrinterSettingData.FitType != PrinterSettingData.PrintFitType.PaperSpecifiedFit || PrinterSettingData.PaperOffsetXIsCenter || PrinterSettingData.PaperOffsetYIsCenter || e.RightButton != MouseButtonState.Pressed)
         {
             return;
         }
@@ -429,7 +429,7 @@ public class GerberPrintPreviewPanel : AbstractPrintPreviewPanel
             // Layers with empty names are skipped so they add no height for a title.
             if (!text.IsEmpty())
             {
-                SizeL textDrawSizeL = MathText.Instance.GetTextDrawSizeL(text, "Consolas", italic: false, bold: false, underline: false, strikeline: false, MathText.PrintInfoTextPoint, 1.0);
+                SizeL textDrawSizeL = MathText.Instance.GetTextDrawSizeL(text, "Consolas", bold: false, italic: false, underline: false, strikeline: false, PrinterSettingData.TitleSize, 1.0);
                 maximalAreaBuilder.AddArea(new RectangleL(0L, 0L, textDrawSizeL.Width, textDrawSizeL.Height));
             }
         }

@@ -15,17 +15,18 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using Graphics = System.Drawing.Graphics;
-using Renrano.Win32.DrawEngine;
+using Rectangle = System.Drawing.Rectangle;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 using Renrano.Data;
 
 namespace Renrano.UserControlLibrary
 {
-    using Type = Interface.UserControlLibrary.Type.PCBPrintPreviewControlPrintMode;
+    using Type = global::Renrano.Interface.UserControlLibrary.Type.PCBPrintPreviewControlPrintMode;
 
     /// <summary>
     /// PCB印刷プレビュー コントロール
     /// </summary>
-    [FactoryProductClass(Interface.FactoryProductType.Control)]
+    [FactoryProductClass(global::Renrano.Interface.FactoryProductType.USER_CONTROL_LIBRARY)]
     public class PCBPrintPreviewControl : PrintPreviewControl, IPCBPrintPreviewControl
     {
         /// <summary>
@@ -77,10 +78,10 @@ namespace Renrano.UserControlLibrary
 
             switch (mode)
             {
-                case Type.PCB:
+                case Type.Print:
                     _draw_engine.SetPrinterMode(true);
                     break;
-                case Type.ViewNCDrill:
+                case Type.DrillChart:
                     _draw_engine.SetIsDrawNCDRillChart(true);
                     break;
             }
@@ -229,8 +230,8 @@ namespace Renrano.UserControlLibrary
             // so that set is changed as well.
             if (pcb.EditType == EditType.Panel)
             {
-                export_layers.Add(new LayerSet { LayerNo = -1, LayerType = LayerType.Panel });
-                visible_layers.Add(new LayerSet { LayerNo = -1, LayerType = LayerType.Panel });
+                export_layers.Add(new LayerSet { LayerNo = -1, LayerType = AbstractLayer.LT_PANEL });
+                visible_layers.Add(new LayerSet { LayerNo = -1, LayerType = AbstractLayer.LT_PANEL });
             }
 
             foreach (var v in export_layers)
@@ -247,7 +248,7 @@ namespace Renrano.UserControlLibrary
                         continue;
                     }
                     // パネル子基板のシルク禁止チェック
-                    if (obj.ParentData != null && !obj.ParentData.SharedVisibleSilk && v.LayerType == LayerType.Silk)
+                    if (obj.ParentData != null && !obj.ParentData.SharedVisibleSilk && v.LayerType == AbstractLayer.LT_SILK)
                     {
                         continue;
                     }
@@ -360,8 +361,8 @@ namespace Renrano.UserControlLibrary
                 var flip_x = Environments.GetFlipX();
                 var flip_y = Environments.GetFlipY();
 
-                Environments.SetFlipX(export_setting.GetFlipX());
-                Environments.SetFlipY(export_setting.GetFlipY());
+                Environments.FlipX = export_setting.GetFlipX();
+                Environments.FlipY = export_setting.GetFlipY();
 
                 _draw_engine.SetDependentSurface(print_hdc, allow_flush);
                 _draw_engine.SetScale(scale);
@@ -435,7 +436,7 @@ namespace Renrano.UserControlLibrary
                 // 表示する層を設定（プリントと同じ）
                 Environments.LayerSetting.SetVisibleLayers(export_setting.ExportLayers);
 
-                if(_print_mode == Type.PCB)
+                if(_print_mode == Type.Print)
                 {
                     var pcb2 = pcb;
                     // The unfolded core is built only once and then reused for every page and
@@ -460,7 +461,7 @@ namespace Renrano.UserControlLibrary
 
                 // 文字列
                 _draw_engine.DrawTempObjects(pcb, Environments, target, TempDataManager, view_map);
-                _draw_engine.DrawInfo(Info, _print_mode == Type.ViewNCDrill);
+                _draw_engine.DrawInfo(Info, _print_mode == Type.DrillChart);
 
                 if (ApplicationRole.IsCommunity())
                 {
@@ -484,8 +485,8 @@ namespace Renrano.UserControlLibrary
                 }
 
                 _draw_engine.EndPaint();
-                Environments.SetFlipX(flip_x);
-                Environments.SetFlipY(flip_y);
+                Environments.FlipX = flip_x;
+                Environments.FlipY = flip_y;
             }
             g.ReleaseHdc(hdc);
         }
@@ -500,7 +501,7 @@ namespace Renrano.UserControlLibrary
             // A null envs stops in debug builds and then falls back to a fresh environment.
             if(envs == null)
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
 
             _allow_mouse_event = allow_mouse_event;
@@ -538,7 +539,7 @@ namespace Renrano.UserControlLibrary
             {
                 // When the set comes from layer_setting, this adds the panel layer to the caller's
                 // own collection.
-                visible_layer.Add(new LayerSet { LayerNo = -1, LayerType = LayerType.Panel });
+                visible_layer.Add(new LayerSet { LayerNo = -1, LayerType = AbstractLayer.LT_PANEL });
             }
             foreach (var v in visible_layer)
             {
@@ -551,7 +552,7 @@ namespace Renrano.UserControlLibrary
                         {
                             // パネル子基板のシルク禁止チェック
                             var parent_visible = obj.ParentData == null || obj.ParentData.SharedVisibleSilk;
-                            if (!((obj.ParentData != null && v.LayerType == LayerType.Silk && !parent_visible)))
+                            if (!((obj.ParentData != null && v.LayerType == AbstractLayer.LT_SILK && !parent_visible)))
                             {
                                 if (
                                     is_visible_reference
@@ -593,7 +594,7 @@ namespace Renrano.UserControlLibrary
 
                 if (data != null)
                 {
-                    if (_print_mode == Type.ViewNCDrill)
+                    if (_print_mode == Type.DrillChart)
                     {
                         area = data.Type2.GetMaximalVisibleObjectsAreaExcludeAttributeText();
 
@@ -626,7 +627,7 @@ namespace Renrano.UserControlLibrary
                         {
                             continue;
                         }
-                        var title_size = Renrano.Utility.MathText.Instance.GetTextDrawSizeL(title, MathText.FONT_MSPGｺﾞｼｯｸ, false, false, false, false, setting.TitleSize, 1);
+                        var title_size = Renrano.Utility.MathText.Instance.GetTextDrawSizeL(title, setting.TitleFontName, false, false, false, false, setting.TitleSize, 1);
                         title_area_builder.AddArea(new RectangleL(0, 0, title_size.Width, title_size.Height));
                     }
                 }

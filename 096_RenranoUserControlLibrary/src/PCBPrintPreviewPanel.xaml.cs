@@ -267,7 +267,7 @@ public class PCBPrintPreviewPanel : AbstractPrintPreviewPanel
                 // one line.
                 border.Margin = new Thickness(-1.0);
                 border.BorderThickness = new Thickness(1.0);
-                border.BorderBrush = new SolidColorBrush(Extension.Uint_.ToColor(4285558896u));
+                border.BorderBrush = new SolidColorBrush(Renrano.Utility.Extension.Uint_.ToColor(4285558896u));
                 border.Background = new SolidColorBrush(System.Windows.Media.Colors.White);
                 stretchBox.Child = border;
                 stretchBox.Margin = new Thickness(0.0);
@@ -286,7 +286,7 @@ public class PCBPrintPreviewPanel : AbstractPrintPreviewPanel
     /// </summary>
     protected override void RefreshCanvas()
     {
-        base.Background = new SolidColorBrush(Extension.Uint_.ToColor(4293848814u));
+        base.Background = new SolidColorBrush(Renrano.Utility.Extension.Uint_.ToColor(4293848814u));
         if (20 < RowsCount * ColumnsCount)
         {
             _grid.Children.Clear();
@@ -296,7 +296,7 @@ public class PCBPrintPreviewPanel : AbstractPrintPreviewPanel
             {
                 Margin = new Thickness(20.0),
                 BorderThickness = new Thickness(1.0),
-                BorderBrush = new SolidColorBrush(Extension.Uint_.ToColor(4285558896u)),
+                BorderBrush = new SolidColorBrush(Renrano.Utility.Extension.Uint_.ToColor(4285558896u)),
                 Background = new SolidColorBrush(System.Windows.Media.Colors.White),
                 Child = new Viewbox
                 {
@@ -349,7 +349,7 @@ public class PCBPrintPreviewPanel : AbstractPrintPreviewPanel
                     case PCBPrintPreviewControlPrintMode.Print:
                         pCBPreviewImagePanelEx.DrawEngine.SetPrinterMode(true);
                         break;
-                    case PCBPrintPreviewControlPrintMode.NCDrill:
+                    case PCBPrintPreviewControlPrintMode.DrillChart:
                         pCBPreviewImagePanelEx.DrawEngine.SetIsDrawNCDRillChart(true);
                         break;
                     }
@@ -386,7 +386,7 @@ public class PCBPrintPreviewPanel : AbstractPrintPreviewPanel
     /// </summary>
     protected override void PrintPreviewPanel_MouseMove(object sender, MouseEventArgs e)
     {
-        if (DataManager == null || PrinterSettingData == null || PrinterSettingData.FitType != PrinterSettingData.PrintFitType.NoFit || PrinterSettingData.PaperOffsetXIsCenter || PrinterSettingData.PaperOffsetYIsCenter || e.RightButton != MouseButtonState.Pressed)
+        if (DataManager == null || PrinterSettingData == null || PrinterSettingData.FitType != PrinterSettingData.PrintFitType.PaperSpecifiedFit || PrinterSettingData.PaperOffsetXIsCenter || PrinterSettingData.PaperOffsetYIsCenter || e.RightButton != MouseButtonState.Pressed)
         {
             return;
         }
@@ -448,7 +448,7 @@ public class PCBPrintPreviewPanel : AbstractPrintPreviewPanel
                     {
                         // Titles are measured at the title size from the print settings, so the
                         // extra height follows that setting.
-                        SizeL textDrawSizeL = MathText.Instance.GetTextDrawSizeL(text, "Consolas", italic: false, bold: false, underline: false, strikeline: false, printerSettingData.TitleSize, 1.0);
+                        SizeL textDrawSizeL = MathText.Instance.GetTextDrawSizeL(text, "Consolas", bold: false, italic: false, underline: false, strikeline: false, printerSettingData.TitleSize, 1.0);
                         maximalAreaBuilder.AddArea(new RectangleL(0L, 0L, textDrawSizeL.Width, textDrawSizeL.Height));
                     }
                 }

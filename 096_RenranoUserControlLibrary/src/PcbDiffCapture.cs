@@ -1,6 +1,5 @@
 using OpenCvSharp;
 using Renrano.Data.PCB;
-using Renrano.Data.RenderContext;
 using Renrano.Interface;
 using Renrano.Type;
 using Renrano.Utility.Extension;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using Renrano.Data;
-using Renrano.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Debug;

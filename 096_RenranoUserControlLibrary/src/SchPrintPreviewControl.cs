@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows;
 using Renrano.Data;
-using Renrano.Data.Schematic;
 using Renrano.Drawing;
 using Renrano.Drawing.Ex.CSharp;
 using Renrano.Interface;
@@ -19,6 +18,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Print;
 using Renrano.Data.Manager;
 using Setting = Renrano.Utility.Debug.Setting;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renrano.UserControlLibrary
 {

@@ -11,8 +11,6 @@ using Renrano.Data;
 using Renrano.Data.Manager;
 using Renrano.Drawing.Ex.CSharp;
 using Renrano.Type;
-using Renrano.Type.DrawingTools;
-using Renrano.Utility.Action;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using System.Windows.Ink;
 using Renrano.Utility.Converter;
@@ -300,7 +298,7 @@ namespace Renrano.UserControlLibrary
                             Stretch = System.Windows.Media.Stretch.Uniform,
                             Child = new TextBlock
                             {
-                                Text = LM.GetResource(LM.Message.Str_20028)
+                                Text = LM.GetResource(LM.Message.PrintPreviewPageLimitOver)
                             }
                         }
                     });
@@ -363,7 +361,7 @@ namespace Renrano.UserControlLibrary
         protected override void PrintPreviewPanel_MouseMove(object sender, MouseEventArgs e)
         {
             if (DataManager == null || PrinterSettingData == null) return;
-            if (PrinterSettingData.FitType != Renrano.Data.PrinterSettingData.PrintFitType.Jam) return;
+            if (PrinterSettingData.FitType != Renrano.Data.PrinterSettingData.PrintFitType.PaperSpecifiedFit) return;
 
             if (e.RightButton == MouseButtonState.Pressed)
             {
@@ -460,11 +458,11 @@ namespace Renrano.UserControlLibrary
             var frame = DataManager.Objects.Frame;
             if (frame != null && framefit)
             {
-                GraphicsMaximalArea = frame.GetArea(Data.AbstractData.AreaStates.OriginAreaWitoutLine);
+                GraphicsMaximalArea = frame.GetArea(Data.AbstractData.AreaStates.LeaveTitleArea);
             }
             else
             {
-                GraphicsMaximalArea = DataManager.GetMaximalArea(Data.Manager.DataManager.GetMaximalAreaState.Original);
+                GraphicsMaximalArea = DataManager.GetMaximalArea(Data.Manager.DataManager.GetMaximalAreaState.Default);
             }
 
             //印刷ビューア用のマージン

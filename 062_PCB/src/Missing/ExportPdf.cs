@@ -130,10 +130,21 @@ namespace Renrano.Command.PCB.DetailCommand
             base_dir = save_dir;
         }
 
+        private readonly PCBExportSetting export_setting;
+        private readonly PrinterSettingData printer_setting;
+
+        /// <summary>The batch form (087 ProjectPrintExporter): the given layer set and printer setting are printed.</summary>
+        public ExportPdfOptionGetter(IPCBDataCore pcb, string save_dir, PCBExportSetting export_setting, PrinterSettingData printer_setting)
+            : this(pcb, save_dir)
+        {
+            this.export_setting = export_setting;
+            this.printer_setting = printer_setting;
+        }
+
         public ExportPcbPrintOption GetOption()
         {
-            var printer = AbstractConfig.PrintDialog.PCBPrinterSettingData.Clone<PrinterSettingData>();
-            var setting = new ExportPcbPrintSetting(pcb.Environment.PCBExportSetting, new ExportPcbPrinterSettingData
+            var printer = printer_setting ?? AbstractConfig.PrintDialog.PCBPrinterSettingData.Clone<PrinterSettingData>();
+            var setting = new ExportPcbPrintSetting(export_setting ?? pcb.Environment.PCBExportSetting, new ExportPcbPrinterSettingData
             {
                 PrinterSettingData = printer,
                 SelectedPageMediaSizeName = printer.SelectedPageMediaSize?.Name,

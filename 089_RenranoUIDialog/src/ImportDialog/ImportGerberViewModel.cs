@@ -528,8 +528,8 @@ namespace Renrano.UI.Dialog.ImportDialog
                 var man = new GerberDataManager();
                 // data is replaced before parsing, so a failed read leaves it empty and not stale.
                 data = new List<AbstractData>();
-                var unit = UNIT.NONE;
-                var zeroOmit = ZERO_OMIT.NONE;
+                var unit = UNIT.UNKNOWN;
+                var zeroOmit = ZERO_OMIT.UNKNOWN;
 
                 var layerNo = Layer;
                 if (forTemp)
@@ -544,7 +544,7 @@ namespace Renrano.UI.Dialog.ImportDialog
                 // detection from the file path.
                 switch (FileType == null ? GerberDataManager.GetFileType(FilePath!) : GerberDataManager.ToFileType(FileType))
                 {
-                    case GerberDataManager.FileType.RS274X:
+                    case GerberDataManager.FileType.Gerber:
                         try
                         {
                             // Null input values let the parser detect them; values set by
@@ -566,7 +566,7 @@ namespace Renrano.UI.Dialog.ImportDialog
                         }
                         break;
 
-                    case GerberDataManager.FileType.NC:
+                    case GerberDataManager.FileType.Drill:
                         try
                         {
                             man.AddNC(FilePath!, inputGerberUnit, inputIntDigit, inputDecDigit, inputZeroOmit);
@@ -585,13 +585,13 @@ namespace Renrano.UI.Dialog.ImportDialog
                         }
                         break;
 
-                    case GerberDataManager.FileType.NONE:
+                    case GerberDataManager.FileType.UnKnown:
                         FileType = StringTable.GetString(162261);
                         Succeeded = false;
                         break;
                 }
 
-                // Maps the parser's unit enum to the UI type; NONE shows no unit.
+                // Maps the parser's unit enum to the UI type; UNKNOWN shows no unit.
                 switch (unit)
                 {
                     case UNIT.INCH:
@@ -602,21 +602,21 @@ namespace Renrano.UI.Dialog.ImportDialog
                         Unit = UnitType.mm;
                         break;
 
-                    case UNIT.NONE:
+                    case UNIT.UNKNOWN:
                         Unit = null;
                         break;
                 }
                 switch (zeroOmit)
                 {
-                    case ZERO_OMIT.BEFORE:
+                    case ZERO_OMIT.LEADING_ZERO_OMIT:
                         ZeroSurppress = ZeroSuppressionType.Leading;
                         break;
 
-                    case ZERO_OMIT.AFTER:
+                    case ZERO_OMIT.TRAILING_ZERO_OMIT:
                         ZeroSurppress = ZeroSuppressionType.Trailing;
                         break;
 
-                    case ZERO_OMIT.NONE:
+                    case ZERO_OMIT.UNKNOWN:
                         ZeroSurppress = ZeroSuppressionType.None;
                         break;
                 }
@@ -645,15 +645,15 @@ namespace Renrano.UI.Dialog.ImportDialog
                 switch (zeroSuppress.ToBitType())
                 {
                     case ZeroSuppressionType.BitType.Leading:
-                        inputZeroOmit = ZERO_OMIT.BEFORE;
+                        inputZeroOmit = ZERO_OMIT.LEADING_ZERO_OMIT;
                         break;
 
                     case ZeroSuppressionType.BitType.Trailing:
-                        inputZeroOmit = ZERO_OMIT.AFTER;
+                        inputZeroOmit = ZERO_OMIT.TRAILING_ZERO_OMIT;
                         break;
 
                     case ZeroSuppressionType.BitType.None:
-                        inputZeroOmit = ZERO_OMIT.NONE;
+                        inputZeroOmit = ZERO_OMIT.UNKNOWN;
                         break;
                 }
 

@@ -24,7 +24,7 @@ using System.Windows;
 using System.Windows.Input;
 using static Renrano.Data.IO.Parts;
 using static System.Renrano_;
-using ControlMessageDialog = Renrano.UserControlLibrary.MessageDialog.MessageDialog;
+using ControlMessageDialog = Renrano.Utility.Dialog.MessageDialog;
 using QID = Renrano.Data.QID.QID;
 using Header = Renrano.Data.IO.Parts.Header;
 
@@ -235,7 +235,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // shown in the message.
             if(ioheaders.Length > 1)
             {
-                if(ControlMessageDialog.Show(Renrano_.Message(LM.Message.Upper_Limit_Warning_7).F(ioheaders.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
+                if(ControlMessageDialog.Show(Renrano_.Message(LM.Message.Upper_Limit_Warning_7).F(ioheaders.Length), ControlMessageDialog.CaptionType.Question, MessageBoxButton.YesNo)
                 != MessageBoxResult.Yes)
                     return;
             }
@@ -374,7 +374,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // A confirmation appears only for more than 9 targets. For 10 selected parts, the
             // alert is formatted with 10.
-            if(headers.Length > 9 && ControlMessageDialog.Show(Renrano_.Message(LM.Message.Symbol_assign_count_alert_41).F(headers.Length), ControlMessageDialog.CaptionType.YesNo, MessageBoxButton.YesNo)
+            if(headers.Length > 9 && ControlMessageDialog.Show(Renrano_.Message(LM.Message.Symbol_assign_count_alert_41).F(headers.Length), ControlMessageDialog.CaptionType.Question, MessageBoxButton.YesNo)
             != MessageBoxResult.Yes)
                 return;
 

@@ -450,9 +450,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // before a file is chosen.
                     if (keys.Length > 9)
                     {
-                        if (MessageBoxResult.Yes != Renrano.UserControlLibrary.MessageDialog.MessageDialog.Show(
+                        if (MessageBoxResult.Yes != Renrano.Utility.Dialog.MessageDialog.Show(
                                 String_.F(Renrano_.Message((LM.Message) 1192), new object[] { keys.Length }),
-                                Renrano.UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Question, MessageBoxButton.YesNo))
+                                Renrano.Utility.Dialog.MessageDialog.CaptionType.Question, MessageBoxButton.YesNo))
                         {
                             return;
                         }

@@ -949,6 +949,11 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             }
         }
+
+        void IDisposable.Dispose()
+        {
+            Dispose();
+        }
     }
 
 

@@ -149,7 +149,7 @@ namespace Renrano.UI.Dialog.ViewModels
             throw new NotImplementedException();
         }
 
-        protected virtual (ExportLayerKey, ExportLayerKey, ExportLayerKey) _create_export_key()
+        protected virtual (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key()
         {
             throw new NotImplementedException();
         }

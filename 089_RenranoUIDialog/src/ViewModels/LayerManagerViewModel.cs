@@ -61,7 +61,7 @@ namespace Renrano.UI.Dialog.ViewModels
         /// Only the parent's first key is carried over; this layer's own key fills the middle slot
         /// and the inner slot stays null.
         /// </summary>
-        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey()?.Item1, _create_current_export_key(), null);
+        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey().Item1, _create_current_export_key(), null);
 
         #endregion
     }
@@ -135,7 +135,7 @@ namespace Renrano.UI.Dialog.ViewModels
 
         protected override ExportLayerKey _create_current_export_key() => new(_model.SharedName);
 
-        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey()?.Item1, _create_current_export_key(), null);
+        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey().Item1, _create_current_export_key(), null);
 
         #endregion
     }
@@ -287,7 +287,7 @@ namespace Renrano.UI.Dialog.ViewModels
         /// A top-level layer with no parent gets a null parent key; its own SharedName key fills
         /// the middle slot.
         /// </summary>
-        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey()?.Item1, _create_current_export_key(), null);
+        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey().Item1, _create_current_export_key(), null);
 
         #endregion
     }
@@ -345,7 +345,7 @@ namespace Renrano.UI.Dialog.ViewModels
         /// Three-part key: the parent's parent key and current key, then this inner layer's name.
         /// For example, parent (null, A, null) with inner name B gives (null, A, B).
         /// </summary>
-        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey()?.Item1, _parent?.GetExportLayerKey()?.Item2, _create_current_export_key());
+        protected override (ExportLayerKey parent_key, ExportLayerKey current_key, ExportLayerKey inner_key) _create_export_key() => new(_parent?.GetExportLayerKey().Item1, _parent?.GetExportLayerKey().Item2, _create_current_export_key());
 
 
         #endregion

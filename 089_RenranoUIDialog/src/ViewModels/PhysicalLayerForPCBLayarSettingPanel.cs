@@ -14,13 +14,9 @@ namespace Renrano.UI.Dialog.ViewModels
         private AbstractMaterial _material;
         private LayerStack _layer_stack;
 
-        public int No => SafetyGet<int>(nameof(AbstractPhysicalLayer.No));
+        public int No => SafetyGet<int>(nameof(AbstractPhysicalLayer.SharedNo));
 
-        /// <summary>
-        /// The name is read by the VMLayerInfomation.Name key, not by a member of
-        /// AbstractPhysicalLayer.
-        /// </summary>
-        public string Name => SafetyGet<string>(nameof(VMLayerInfomation.Name));
+        public string Name => SafetyGet<string>(nameof(AbstractPhysicalLayer.SharedName));
 
         public AbstractMaterial Material
         {
@@ -52,7 +48,7 @@ namespace Renrano.UI.Dialog.ViewModels
         /// </summary>
         private void _refresh()
         {
-            var material_name = base[nameof(AbstractPhysicalLayer.MaterialName)].ToStringOrEmpty();
+            var material_name = base[nameof(AbstractPhysicalLayer.SharedMaterialName)].ToStringOrEmpty();
             foreach (var item in _layer_stack.ConductiveMaterials)
             {
                 if (item.Name == material_name)

@@ -16,7 +16,6 @@ using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Resources;
 using Renrano.Type;
-using Renrano.UI.Document;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

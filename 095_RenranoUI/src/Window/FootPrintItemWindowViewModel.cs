@@ -6,7 +6,6 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
-using Renrano.UI.Document;
 using Renrano.UserControlLibrary;
 using Renrano.Utility.Wpf;
 using Cursors = System.Windows.Input.Cursors;

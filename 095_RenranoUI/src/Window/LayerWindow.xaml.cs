@@ -85,7 +85,7 @@ namespace Renrano.UI.Window
         #endregion
         private void DoSetting()
         {
-            renranoWindow.CurrentDataCore?.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.MemoLayers.ToString());
+            renranoWindow.CurrentDataCore?.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.Memo.ToString());
         }
 
         private void CanDoSetting(object sender, CanExecuteRoutedEventArgs args)

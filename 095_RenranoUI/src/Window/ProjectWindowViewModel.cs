@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Windows;
 using Renrano.Data.IO;
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using Renrano.Data.Extension;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;

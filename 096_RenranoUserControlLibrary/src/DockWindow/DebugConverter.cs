@@ -6,10 +6,10 @@ namespace Renrano.UserControlLibrary.DockWindow {
     /// Passes values through unchanged both ways, so a binding behaves as if it had no converter.
     /// </summary>
     public class DebugConverter : IValueConverter {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture) {
             return value;
         }
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture) {
             return value;
         }
     }

@@ -19,7 +19,7 @@ namespace Renrano.UserControlLibrary.DockWindow
     /// <summary>
     /// ワークスペース管理クラス
     /// </summary>
-    sealed internal class WorkspaceManager : IWorkspaceManager, Interface.Manager.IWorkspaceManager
+    sealed internal class WorkspaceManager : IWorkspaceManager, global::Renrano.Interface.Manager.IWorkspaceManager
     {
         /// <summary>
         /// 本インスタンス

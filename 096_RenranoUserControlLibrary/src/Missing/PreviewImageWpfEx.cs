@@ -30,6 +30,20 @@ namespace Renrano.UserControlLibrary
         public SchematicEnvironment Environments { get; set; }
 
         /// <summary>
+        /// Layers left out of the drawing (the print preview's hidden layers).
+        /// </summary>
+        public System.Collections.Generic.List<string> HideLayers { get; set; }
+
+        /// <summary>
+        /// The print options of a print preview's page, kept with the page (in printer mode the schematic engine reads
+        /// these options from the print dialog's setting, AbstractConfig.PrintDialog).
+        /// </summary>
+        public bool IsHideGateNo { get; set; }
+        public bool IsDrawVariationMark { get; set; }
+        public bool IsDrawNoMountMark { get; set; }
+        public string VariationName { get; set; }
+
+        /// <summary>
         /// Shows the objects in the colours and draw order of the given kind of sheet (symbol, pin, frame, library ...):
         /// the environment that kind's documents open with (system setting with the user's defaults laid over it).
         /// </summary>
@@ -118,7 +132,7 @@ namespace Renrano.UserControlLibrary
                 _drawEngine.BeginPaint();
                 _drawEngine.Clear(envs);
                 _drawEngine.DrawGrid(color.GridColor, color.SnapColor, envs.GridStep, envs.SnapStep, envs.GridEnabled, envs.SnapEnabled, envs.GetGridTypeClass());
-                _drawEngine.DrawObjects(envs, DataManager, TempDataManager, false);
+                _drawEngine.DrawObjects(envs, DataManager, TempDataManager, false, HideLayers);
                 _drawEngine.DrawOrigin(color.OriginColor, OriginPoint.X, OriginPoint.Y);
                 _drawEngine.DrawTempObjects(envs, DataManager, TempDataManager);
                 if (0 < TempDataManager.Objects.Objects.Count())

@@ -191,15 +191,23 @@ namespace Renrano.UserControlLibrary
         }
 
         /// <summary>
-        /// Fits all the data into the control and draws it.
+        /// Fits all the data into the control and draws it; a page of a print preview (a drawable rectangle set) shows
+        /// its page.
         /// </summary>
         public void Fit()
         {
             if (!CreateIgnoreSize()) return;
             if (!IsCanRefresh())
             {
-                // 7% round the data so it does not touch the edges.
-                _fit_to_spacified_area_size(GetMaximalArea().ToScaleTransform(1.07f));
+                if ((PreviewMode & (PreviewModes.UseDrawableRect | PreviewModes.HgPapers)) != PreviewModes.None && !DrawableDuRect.IsEmpty)
+                {
+                    _fit_to_spacified_area_size(DrawableDuRect);
+                }
+                else
+                {
+                    // 7% round the data so it does not touch the edges.
+                    _fit_to_spacified_area_size(GetMaximalArea().ToScaleTransform(1.07f));
+                }
             }
             Refresh();
         }
@@ -230,6 +238,14 @@ namespace Renrano.UserControlLibrary
                     Refresh();
                 }
             });
+        }
+
+        /// <summary>
+        /// How many design units one pixel of the surface shows at the current scale.
+        /// </summary>
+        public long GetDistanceOf1pixel()
+        {
+            return (long)(1E+09 / GetScale());
         }
 
         /// <summary>

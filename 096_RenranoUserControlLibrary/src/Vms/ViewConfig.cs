@@ -593,11 +593,11 @@ namespace Renrano.UserControlLibrary.Vms
         /// <summary>
         /// ビュータイプ
         /// </summary>
-        public Type GetViewType()
+        public System.Type GetViewType()
         {
             // Returns null when the stored name cannot be resolved, including when ViewType is
             // null.
-            return Type.GetType(this.ViewType);
+            return System.Type.GetType(this.ViewType);
         }
         /// <summary>
         /// 子ビュー追加

@@ -41,6 +41,26 @@ namespace Renrano.Command.Schematic.DetailCommand
             }
             return added;
         }
+        /// <summary>
+        /// Gives the device blocks, free symbols and libraries references that clash with none the calculator knows nor
+        /// with each other (087's project manager, before it copies a sheet in), as SetUniqeReferenceToTempObjectsCommand
+        /// does for the temporary objects of a sheet.
+        /// </summary>
+        public void SetUniqueReference(Renrano.Data.Interface.INetLibraryCalculator calculator, IEnumerable<DeviceBlock> device_blocks, IEnumerable<Symbol> symbols, IEnumerable<ProjectHasLibrary> libraries)
+        {
+            var references = calculator.GetReferences().ToHashSet();
+            var targets = device_blocks.Select(a => a as Renrano.Data.Interface.ILibraryReference)
+                .Concat(symbols.Select(a => a as Renrano.Data.Interface.ILibraryReference))
+                .Concat(libraries.Where(a => a.Library != null).Select(a => a.Library as Renrano.Data.Interface.ILibraryReference))
+                .ToArray();
+            foreach (var target in targets)
+            {
+                var unique = new Renrano.Utility.Reference.UniqueReferenceGenerator(references).GetUniqueReference(target.LibReference);
+                target.LibReference = unique;
+                references.Add(unique);
+            }
+        }
+
         /// <summary>Adds one object to the sheet through its history (when the sheet does not hold it yet) and answers its id.</summary>
         private static int Fix(IDataCore core, AbstractData obj)
         {

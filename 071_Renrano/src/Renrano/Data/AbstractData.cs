@@ -2743,7 +2743,9 @@ namespace Renrano.Data
             AttributeLink = 0x03040000,
             // Names the documents (090) read for the drawn extent of an object: its shape area.
             Physic = Shape,
-            RenderingArea = Shape
+            RenderingArea = Shape,
+            // Names the sheet print preview (096) reads on a frame when the print fits the frame, the same way as above.
+            LeaveTitleArea = 0x05040000
         }
 
         protected enum EditTargets : int

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Renrano.Command.MainFrame.DetailCommand;
 using Renrano.Data;
+using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using Renrano.Interface.Manager;
 using Renrano.UI.Window.Obl3DCadConnector;
@@ -55,6 +56,34 @@ namespace Renrano.UI.Manager
         #region IProjectManager: the extraction entries (the private extraction does the work)
         public bool? ExtractAllInstanceObjectsToMasterObjects(string option, string output_path)
             => _extract_all_instance_objects_to_master_objects(option, output_path);
+
+        /// <summary>
+        /// Extracts into the project's library cache (the library-cache dialog's extract command): the objects are
+        /// extracted to a temporary file, as the extract command does before an import, and that file's objects are
+        /// imported into the cache.
+        /// </summary>
+        public bool? ExtractAllInstanceObjectsToCache(string option)
+        {
+            using (var temp_file = new Renrano.Utility.IO.TemporaryFile(false))
+            {
+                var ret = _extract_all_instance_objects_to_master_objects(option, temp_file.Path);
+                if (ret != true)
+                    return ret;
+                var io = Renrano.Data.IO.Parts.CreatePartsIO(temp_file.Path, false, true);
+                if (io == null)
+                    return false;
+                using (io as System.IDisposable)
+                {
+                    List<Renrano.Data.IO.SQLite.ObjectKey> keys;
+                    using (var sqlite = io.CreateReadonlySQLite())
+                        keys = sqlite.Search(Renrano.Data.IO.SQLite.Ops.all_objects).OfType<Renrano.Data.IO.SQLite.SearchResult.Object>().Select(o => o.GetObjectKey()).ToList();
+                    return ImportCache(io, keys);
+                }
+            }
+        }
+
+        /// <summary>Nothing calls it (the library-cache dialog extracts by option); it gives no result.</summary>
+        bool? IProjectManager.ExtractFullOptionFromProjectToCache() => null;
         #endregion
     }
 }

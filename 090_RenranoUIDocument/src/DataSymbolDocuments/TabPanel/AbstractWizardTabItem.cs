@@ -1,4 +1,3 @@
-using Renrano.Component.PCBComponent;
 using Renrano.Drawing.Ex;
 using System.ComponentModel;
 using System.Windows;

@@ -1,6 +1,6 @@
 using Renrano.Data;
 using Renrano.Data.DataSymbol;
-using Renrano.Data.PatternFigure;
+using AbstractData = Renrano.Data.DataSymbol.AbstractData;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
 using Renrano.Type;
@@ -184,7 +184,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
         {
             // Other symbol types keep the controls built in the constructor; their settings do not
             // depend on a component dimension.
-            if (this.Data.Calc.SymbolTypeWrap.ToBitType() == DataSymbolType.BitType.BGA)
+            if (this.Data.Calc.SymbolTypeWrap.ToBitType() == DataSymbolType.BitType.SMD_BallGridArray)
             {
                 this.UpdateBinding();
             }
@@ -373,22 +373,22 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
         {
             switch (this.Data.Calc.SymbolTypeWrap.ToBitType())
             {
-                case DataSymbolType.BitType.CHIP:
+                case DataSymbolType.BitType.SMD_Chip:
                     this.BindForSMD_CHIP(this.Data.Calc);
                     this.ctlFormatGrid.Visibility = System.Windows.Visibility.Visible;
                     this.ctlFormatGrid_BGA.Visibility = System.Windows.Visibility.Hidden;
                     break;
-                case DataSymbolType.BitType.QFP:
+                case DataSymbolType.BitType.SMD_QuadFlatPack:
                     this.BindForSMD_QFP(this.Data.Calc);
                     this.ctlFormatGrid.Visibility = System.Windows.Visibility.Visible;
                     this.ctlFormatGrid_BGA.Visibility = System.Windows.Visibility.Hidden;
                     break;
-                case DataSymbolType.BitType.SOP:
+                case DataSymbolType.BitType.SMD_SmallOutlinePackage:
                     this.BindForSMD_SOP(this.Data.Calc);
                     this.ctlFormatGrid.Visibility = System.Windows.Visibility.Visible;
                     this.ctlFormatGrid_BGA.Visibility = System.Windows.Visibility.Hidden;
                     break;
-                case DataSymbolType.BitType.BGA:
+                case DataSymbolType.BitType.SMD_BallGridArray:
                     this.BindForSMD_BGA(this.Data.Calc);
                     this.ctlFormatGrid.Visibility = System.Windows.Visibility.Hidden;
                     this.ctlFormatGrid_BGA.Visibility = System.Windows.Visibility.Visible;

@@ -128,7 +128,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             // bound call; Set compares it later against the field, so newer edits make this queued
             // call a no-op. Deferring through BeginInvoke lets the bound source property take the
             // new value before DoSet reads the data.
-            this.Dispatcher.BeginInvoke(FnBind.Bind(new Action<long,string,bool>(this.Set), this._updateID += 1, ((SettingControl)(sender)).KeyName, false));
+            this.Dispatcher.BeginInvoke(FnBind.abc(new Action<long,string,bool>(this.Set), this._updateID += 1, ((SettingControl)(sender)).KeyName, false));
         }
         
         /// <summary>
@@ -183,7 +183,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             // parent runs DoSetClear(true) instead of DoSet and no single dimension is
             // highlighted. It shares the _updateID counter with value edits, so a later edit
             // cancels a still-pending family refresh and the reverse.
-            this.Dispatcher.BeginInvoke(FnBind.Bind(new Action<long,string,bool>(this.Set), this._updateID += 1, string.Empty, true));
+            this.Dispatcher.BeginInvoke(FnBind.abc(new Action<long,string,bool>(this.Set), this._updateID += 1, string.Empty, true));
         }
         
         /// <summary>

@@ -78,16 +78,16 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             // Only the four SMD families get fields; any other type leaves the panel empty, and
             // UpdateBinding then leaves it empty too.
             switch (this.Data.SymbolType.ToBitType()) {
-                case DataSymbolType.BitType.SMD_BGA:
+                case DataSymbolType.BitType.SMD_BallGridArray:
                     this.BindForSMD_BGA();
                     break;
                 case DataSymbolType.BitType.SMD_Chip:
                     this.BindForSMD_CHIP();
                     break;
-                case DataSymbolType.BitType.SMD_QFP:
+                case DataSymbolType.BitType.SMD_QuadFlatPack:
                     this.BindForSMD_QFP();
                     break;
-                case DataSymbolType.BitType.SMD_SOP:
+                case DataSymbolType.BitType.SMD_SmallOutlinePackage:
                     this.BindForSMD_SOP();
                     break;
                 default:

@@ -10,7 +10,6 @@ using Renrano.UserControlLibrary;
 using Renrano.Data.DataSymbol.DrawData;
 using Renrano.Utility.Converter;
 using Renrano.Utility;
-using Renrano.Data.DataSymbol.SettingData;
 using Renrano.Data.DataSymbol;
 
 namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel

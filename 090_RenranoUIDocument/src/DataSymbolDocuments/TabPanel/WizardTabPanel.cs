@@ -1,5 +1,4 @@
 using Renrano.Command.PCB;
-using Renrano.Command.PCB.DataSymbol;
 using Renrano.Interface.Manager;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using System.Windows.Input;
 using System.Collections.ObjectModel;
 using Renrano.Data.DataSymbol;
 using Renrano.UserControlLibrary;
-using Renrano.Component.PCBComponent;
 using Renrano.Type;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Dialog.Type;
@@ -181,7 +179,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel
         /// </summary>
         public void DoLayerSetting()
         {
-            using (IDataSymbolSettingDialog dlg = RenranoModule.UIDialog.CreateDataSymbolSettingDialog(this.DataCore, AbstractSettingDialog_SettingType.DataSymbol))
+            using (IDataSymbolSettingDialog dlg = RenranoModule.UIDialog.CreateDataSymbolSettingDialog(this.DataCore, AbstractSettingDialog_SettingType.DataSymbolHeader))
             {
                 dlg.ShowDialog();
             }

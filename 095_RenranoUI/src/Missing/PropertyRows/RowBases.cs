@@ -65,7 +65,7 @@ namespace Renrano.UI.Window.Property.Control.PCBRow
     {
         public AbstractTempRowInfo(PCBPropertyControl parent) : base(parent) { }
 
-        public virtual BigInteger EnableEditModeBit => BigInteger.MinusOne;
+        public virtual BigInteger EnableEditModeBit { get; set; } = BigInteger.MinusOne;
 
         public Func<IPCBDataCore, bool> CustomVisibleFunc { get; set; }
 

@@ -16,6 +16,8 @@ using Renrano.Interface.UI;
 using Renrano.Utility.IO;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Command.Project.DetailCommand;
+using Path = System.IO.Path;
+using ExportPdf = Renrano.Command.PCB.DetailCommand.ExportPdf;
 
 internal sealed class ProjectTransferItemProvider : IOblTransferItemProvider
 {
@@ -98,14 +100,14 @@ namespace Renrano.UI.Window.Obl3DCadConnector
                 // from this calculator.
                 var cal = project.GetNetLibraryCalculator(false);
                 cal.FillterExportBom = false;
-                cal.MakeCacheLibrary(INetCalculatorHasGOD.Yes);
+                cal.MakeCacheLibrary(INetCalculatorHasGOD.MergeDeviceBlocks);
                 var keys = vm.GetElectricPartKeyAttributes().ToArray();
 
                 // One representative per library reference and instance pair, so a part placed
                 // several times is counted once. InstanceID stands in when LibraryInstanceID is
                 // null.
                 var syms = cal.GetAllSymbols()
-                    .GroupBy(symbol => string.Join("-", symbol.LibReference, symbol.LibraryInstanceID ?? symbol.InstanceID))
+                    .GroupBy(symbol => string.Join("-", ((ILibraryReference)symbol).LibReference, symbol.LibraryInstanceID ?? symbol.InstanceID))
                     .Select(group => group.FirstOrDefault())
                     .Where(sym => sym != null)
                     .ToArray();
@@ -184,7 +186,7 @@ namespace Renrano.UI.Window.Obl3DCadConnector
 
         internal void ImportOblOnnectorExportState(IProjectManager project, OBLConnectorViewModel vm)
         {
-            var obl_setting = project.ProjectEnvironment.SafetyGetModel<OblCadConnectorSettingModel>(Renrano.Data.Interface.SettingModelKey.Obl3DCadConnector);
+            var obl_setting = project.ProjectEnvironment.SafetyGetModel<OblCadConnectorSettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelOblCadConnector);
 
             var exported = vm.ExportState(
                 obl_setting.Interfaces.Select(_to),
@@ -240,11 +242,11 @@ namespace Renrano.UI.Window.Obl3DCadConnector
         }
 
         private IEnumerable<VariableInterfaceData> _export_obl_connector_export_state(IProjectManager project_manager)
-            => project_manager.ProjectEnvironment.SafetyGetModel<OblCadConnectorSettingModel>(Renrano.Data.Interface.SettingModelKey.Obl3DCadConnector).Interfaces.Select(_to);
+            => project_manager.ProjectEnvironment.SafetyGetModel<OblCadConnectorSettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelOblCadConnector).Interfaces.Select(_to);
 
         private void _import_obl_connector_export_state(IProjectManager project_manager, IEnumerable<VariableInterfaceData> souruce)
         {
-            var obl_setting = project_manager.ProjectEnvironment.SafetyGetModel<OblCadConnectorSettingModel>(Renrano.Data.Interface.SettingModelKey.Obl3DCadConnector);
+            var obl_setting = project_manager.ProjectEnvironment.SafetyGetModel<OblCadConnectorSettingModel>(Renrano.Data.Interface.SettingModelKey.SettingModelOblCadConnector);
             // The whole interface list is replaced, not merged, so entries missing from source are
             // dropped.
             obl_setting.Interfaces = souruce.Select(_to).ToArray();

@@ -183,7 +183,7 @@ namespace Renrano.UserControlLibrary
         void addcolor()
         {
             var dialog = CreateDialog();
-            if (dialog.ShowDialog() == true && dialog is Interface.UI.Dialog.IColorPickerDialog picker)
+            if (dialog.ShowDialog() == true && dialog is Renrano.Interface.UI.Dialog.IColorPickerDialog picker)
             {
                 CustomColors.Add(picker.SelectedColor);
                 FixChangedColors();
@@ -193,7 +193,7 @@ namespace Renrano.UserControlLibrary
         }
 
         /// <summary>The colour picker dialog, opened on the selected swatch.</summary>
-        public IDialog CreateDialog() => RenranoModule.UIDialog.CreateColorPickerDialog(SelectedIndex, SelectedColor.ToUint());
+        public IDialog CreateDialog() => Renrano.Interface.RenranoModule.UIDialog.CreateColorPickerDialog(SelectedIndex, SelectedColor.ToUint());
 
         /// <summary>Stores the own colours edited in the palette in the settings.</summary>
         public void FixChangedColors()

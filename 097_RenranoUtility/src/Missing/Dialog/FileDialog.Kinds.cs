@@ -48,7 +48,7 @@ namespace Renrano.Utility.Dialog
         public static OperationFileDialog CreateOpenNetlistFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.net|*.net" });
         public static OperationFileDialog CreateOpenPollexDfesiFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.dfesi|*.dfesi" });
         public static OperationFileDialog CreateOpenPollexDfmiFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.dfmi|*.dfmi" });
-        public static OperationFileDialog CreateOpenQprjFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.qprj|*.qprj" });
+        public static OpenFileDialogEx CreateOpenQprjFileDialog() => new OpenFileDialogEx { Filter = "*.qprj|*.qprj" };
         public static OperationFileDialog CreateOpenRteFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.rte|*.rte" });
         public static OperationFileDialog CreateOpenTxtFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.txt|*.txt" });
         public static OperationFileDialog CreateSaveDsnFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.dsn|*.dsn" });

@@ -93,5 +93,37 @@ namespace Renrano.Utility.Print
                 GlobalFree(handle);
             }
         }
+
+        /// <summary>
+        /// The size in inches (portrait, width below height) of a paper named as a frame names its paper ("A4", "B3",
+        /// "Letter", ...; ISO A, JIS B and the US sizes); null for a name that is no known paper.
+        /// </summary>
+        public static System.Windows.Size? GetPaperSize(string name)
+        {
+            if (string.IsNullOrWhiteSpace(name)) return null;
+            var key = name.Trim().ToUpperInvariant();
+            double w, h;
+            switch (key)
+            {
+                case "A0": w = 841; h = 1189; break;
+                case "A1": w = 594; h = 841; break;
+                case "A2": w = 420; h = 594; break;
+                case "A3": w = 297; h = 420; break;
+                case "A4": w = 210; h = 297; break;
+                case "A5": w = 148; h = 210; break;
+                case "B0": w = 1030; h = 1456; break;
+                case "B1": w = 728; h = 1030; break;
+                case "B2": w = 515; h = 728; break;
+                case "B3": w = 364; h = 515; break;
+                case "B4": w = 257; h = 364; break;
+                case "B5": w = 182; h = 257; break;
+                case "LETTER": return new System.Windows.Size(8.5, 11);
+                case "LEGAL": return new System.Windows.Size(8.5, 14);
+                case "TABLOID":
+                case "LEDGER": return new System.Windows.Size(11, 17);
+                default: return null;
+            }
+            return new System.Windows.Size(w / 25.4, h / 25.4);
+        }
     }
 }

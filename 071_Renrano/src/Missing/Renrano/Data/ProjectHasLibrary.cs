@@ -124,6 +124,18 @@ namespace Renrano.Data
             return symbol;
         }
 
+        /// <summary>
+        /// Keeps only the saved symbol bodies that a gate of the library names (a read sheet's library copies
+        /// carry every body they were saved with); answers this library.
+        /// </summary>
+        public ProjectHasLibrary OptimizeLowSizing()
+        {
+            if (Library == null) return this;
+            var gate_paths = Library.GetLibraryHasGates().Where(g => !g.SymbolPath.IsEmpty()).Select(g => g.SymbolPath.PathToQID()).ToList();
+            Symbols = new RaiseEventList<Symbol>(Symbols.Tap().Where(s => s != null && !s.Path.IsEmpty() && gate_paths.Contains(s.Path.PathToQID())));
+            return this;
+        }
+
         /// <summary>Writes this to the user's temporary store; the key to read it back, or null.</summary>
         public string SaveToTemporary()
         {

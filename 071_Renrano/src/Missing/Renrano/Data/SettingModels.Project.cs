@@ -217,7 +217,7 @@ namespace Renrano.Data
     /// <summary>
     /// The images taken of the PCBs that schematic PCB images show.
     /// </summary>
-    public class PcbImageSnapModel : List<PcbImageSnapImage>, IModel, ISettingModel
+    public partial class PcbImageSnapModel : List<PcbImageSnapImage>, IModel, ISettingModel
     {
         public PcbImageSnapModel()
         {

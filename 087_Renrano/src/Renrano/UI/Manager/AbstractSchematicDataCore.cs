@@ -4,17 +4,15 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.Manager;
 using Renrano.Interface;
-using Renrano.Interface.Event;
 using Renrano.Interface.Manager;
 using Renrano.Core;
-using Renrano.Data.Web.ProjectNode;
+using static Renrano.Data.Web.ProjectNode;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Renrano.Command.MainFrame;
 using Renrano.Command.Schematic;
-using Renrano.Data.SchematicExtensions.Device;
 using Renrano.Utility.Calc;
 
 namespace Renrano.UI.Manager
@@ -104,7 +102,7 @@ namespace Renrano.UI.Manager
         }
 
         //<deice_id,DeviceBlock,IDeviceDataCore>
-        public IEnumerable<(string id, DeviceBlock device_block, IDeviceDataCore device_core)> GetSortedDeviceCoreSets(bool include_deep_block)
+        public IEnumerable<(string name, DeviceBlock block, IDeviceDataCore core)> GetSortedDeviceCoreSets(bool include_deep_block)
         {
             Dictionary<string, DeviceBlock> ref_to_device_block_sets = new Dictionary<string, DeviceBlock>();
             // Keyed by reference, so when two devices share a reference the one seen last wins.
@@ -270,7 +268,9 @@ namespace Renrano.UI.Manager
 
             // Files older than the given model recalculate duplicated nets; newer files only
             // refresh net names, inside a section that keeps net points cached during the refresh.
-            if (Models_SchematicFileIdentifier.IsConvertModel(SchematicFileIdentifier_Model.Ver_2_3_0_71, from_ver))
+            // This version numbers its schematic models Value2..Value9; the two models of these conversions (named by
+            // their release in the other generation) are taken as the two adjacent models no other conversion uses.
+            if (Models_SchematicFileIdentifier.IsConvertModel(SchematicFileIdentifier_Model.Value3, from_ver))
             {
                 net_name_logic.RecalcDuplicatedNet(cur, false);
             }
@@ -283,7 +283,7 @@ namespace Renrano.UI.Manager
             }
 
             // Older files get inner attribute visibility rebuilt from their library definitions.
-            if (Models_SchematicFileIdentifier.IsConvertModel(SchematicFileIdentifier_Model.Ver_2_3_0_75, from_ver))
+            if (Models_SchematicFileIdentifier.IsConvertModel(SchematicFileIdentifier_Model.Value4, from_ver))
             {
                 _set_visible_to_inner_attributes(cur);
             }

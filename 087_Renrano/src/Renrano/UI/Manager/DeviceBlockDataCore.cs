@@ -22,10 +22,11 @@ using Renrano.Type;
 using Renrano.Utility;
 using Renrano.Data.Interface.TargeteLibraryScopeOption;
 using Renrano.Command.Schematic;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 namespace Renrano.UI.Manager
 {
-    public class DeviceBlockDataCore : AbstractSchematicDataCore, IRuleCheckTargetSheet, Renrano.Interface.Manager.IDeviceDataCore,
+    public partial class DeviceBlockDataCore : AbstractSchematicDataCore, IRuleCheckTargetSheet, Renrano.Interface.Manager.IDeviceDataCore,
         ISheetName, ISheetDate, IProvidableSearchDestSheet, ISettingModelsProvider , ITargetLibraryProvider, ISameLibraryGateProvider, IDeviceBlockDataCoreInfo
     {
         private IRenranoWindow _parentWindow;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Renrano.Component;
-using Renrano.Interface.UI.Commands;
 using Renrano.Interface.UserControlLibrary.Type;
 using Renrano.Interface.Manager;
 using Renrano.Data;

@@ -636,35 +636,28 @@ namespace Renrano.UI.Manager
         }
 
         /// <summary>
-        /// Lazily yields IDs of library entries and their contents, then every sheet and every
-        /// object on it. Missing library parts yield null rather than being skipped.
+        /// Lazily yields the parts-store IDs (Header.Path2ID, which the library-cache search compares with) of the
+        /// project's libraries and their gates' symbols, then of the symbols placed on every sheet. Missing parts
+        /// yield null rather than being skipped.
         /// </summary>
         public IEnumerable<string> GetAllObjectsIds()
         {
             // plater
             foreach (var lib in this.ProjectHasLibraries)
             {
-                yield return lib.ID;
-                yield return lib.Library?.ID;
-                yield return lib.Library?.Information?.ID;
-                yield return lib.Library?.Content?.ID;
-                foreach (var lib_has_group in lib.Library.GetLibraryHasSymbolGroups())
-                {
-                    yield return lib_has_group.ID;
-                }
+                yield return Data.IO.Parts.Header.Path2ID(lib.Library?.Path);
                 foreach (var lib_has_gate in lib.Library.GetLibraryHasGates())
                 {
-                    yield return lib_has_gate.ID;
+                    yield return Data.IO.Parts.Header.Path2ID(lib_has_gate.SymbolPath);
                 }
             }
 
             // designer
             foreach (var sheet in this.Sheets)
             {
-                yield return sheet.DataManager.Sheet.ID;
-                foreach (var id in sheet.DataManager.Objects.IDs)
+                foreach (var symbol in sheet.DataManager.Objects.GetObjects<Symbol>())
                 {
-                    yield return id;
+                    yield return Data.IO.Parts.Header.Path2ID(symbol.Path);
                 }
             }
         }

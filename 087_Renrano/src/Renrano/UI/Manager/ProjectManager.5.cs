@@ -465,18 +465,19 @@ namespace Renrano.UI.Manager
 		{
 			foreach (var hasl in pls)
 			{
-				var symigurl = hasl.Header.GetSingleWebUri("Symbol");
+				// The dictionaries are keyed by library instance ID (the caller groups the symbols by LibraryInstanceID).
+				var library_id = hasl.Library?.InstanceID;
 
-				// A library yields a result only when its symbol URI path is a key in both
+				// A library yields a result only when its instance ID is a key in both
 				// dictionaries. It is skipped when either one lacks that key.
-				if (base_sym_dictionary.ContainsKey(symigurl.AbsolutePath) == false)
+				if (library_id == null || base_sym_dictionary.ContainsKey(library_id) == false)
 					continue;
 
-				if (new_sym_dictionary.ContainsKey(symigurl.AbsolutePath) == false)
+				if (new_sym_dictionary.ContainsKey(library_id) == false)
 					continue;
 
-				var converedsyms_arr = base_sym_dictionary[symigurl.AbsolutePath];
-				var syms = new_sym_dictionary[symigurl.AbsolutePath];
+				var converedsyms_arr = base_sym_dictionary[library_id];
+				var syms = new_sym_dictionary[library_id];
 
 				//パーツの内数が一致する場合は探査しない
 				if (converedsyms_arr.Length == syms.Length)
@@ -493,13 +494,13 @@ namespace Renrano.UI.Manager
 				// Counts already differ here, so this asks whether every symbol ID of the new set
 				// also appears in the base set. Example: base IDs {1,2,3} and new IDs {1,2,4,5}
 				// share {1,2}, and 2 differs from 4, so this library is returned with the new
-				// symbols and the key as its Path.
+				// symbols.
 				if (cvs_symbol_ids.Intersect(nr_symbol_ids).ToArray().Length != syms.Length)
 				{
 					yield return new ProjectHasLibrary
 					{
-						Path = symigurl.AbsolutePath,
-						Symbols = syms
+						Library = hasl.Library,
+						Symbols = new Renrano.Utility.Collection.RaiseEventList<Renrano.Data.Symbol>(syms)
 					};
 				}
 			}

@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
+using Renrano.Data.Interface;
 using Renrano.Interface.UI;
 using Renrano.UI.Dialog;
 

@@ -14,6 +14,7 @@ using System.Windows;
 using System.Windows.Controls;
 using IOHeader = Renrano.Data.IO.Parts.Header;
 using Parts = Renrano.Data.IO.Parts;
+using FootPrint = Renrano.Data.PCB.FootPrint;
 
 namespace Renrano.UI.Window.Property.Control
 {

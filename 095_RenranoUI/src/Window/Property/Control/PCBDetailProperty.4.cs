@@ -15,7 +15,6 @@ using Renrano.Utility.Extension;
 using Renrano.UserControlLibrary;
 using static System.LM;
 using QString = System.LM.String;
-using RProperty = Renrano.Utility.Extension.RelativeOmission.Property;
 
 namespace Renrano.UI.Window.Property.Control
 {

@@ -20,6 +20,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media;
 using Header = Renrano.Data.IO.Parts.Header;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 namespace Renrano.UI.Window.Property.Control
 {

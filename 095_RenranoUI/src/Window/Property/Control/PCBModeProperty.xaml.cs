@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace Renrano.UI.Window.Property.Control
 {
-	public partial class PCBModeProperty : Renrano.UI.Window.Property.Control.PCBPropertyControl, System.Windows.Markup.IComponentConnector
+	public partial class PCBModeProperty : Renrano.UI.Window.Property.Control.PCBPropertyControl
 	{
 		private class StringRowInfo : Renrano.UI.Window.Property.Control.PCBRow.AbstractTempRowInfo
 		{

@@ -22,7 +22,7 @@ namespace Renrano.UI.Window.Property.Control
     /// <summary>
     /// SchDetailProperty.xaml の相互作用ロジック
     /// </summary>
-    public partial class SchDetailProperty : SchPropertyControl, IComponentConnector
+    public partial class SchDetailProperty : SchPropertyControl
     {
         #region 読み取り用
         /// <summary>

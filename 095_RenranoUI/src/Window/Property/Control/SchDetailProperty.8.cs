@@ -14,6 +14,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using LM = System.LM;
+using CheckBox = System.Windows.Controls.CheckBox;
 
 #nullable disable
 namespace Renrano.UI.Window.Property.Control;
