@@ -20,5 +20,7 @@ namespace Renrano.Interface
         Singleton,
         // Named by the extract-objects setting model of 089 (ExtractObjectsSettingViewModel).
         ViewModel,
+        // Named by the part rows of 089's part type dialog (SelectPartTypeDialog.InnerPartWrapper).
+        Service,
     }
 }

@@ -144,6 +144,11 @@ namespace Renrano.Type {
 		public const char ATTRIBUTE_SIGN = '.';
 		public const string PREFIX_UCR_ATTRIBUTE = ".UCR.";
 		public const string PREFIX_CCM_ATTRIBUTE = ".CCM.";
+		// Keys of the CCM parts service's standard attributes (id, category levels) that 089's library editor switches on.
+		public const string CCM_ID_KEY = "id";
+		public const string CCM_Category1_KEY = "category1";
+		public const string CCM_Category2_KEY = "category2";
+		public const string CCM_Category3_KEY = "category3";
 		public const string PREFIX_SPICE_ATTRIBUTE = ".SPICE.";
 		public const string PREFIX_REVISION_ATTRIBUTE = "改訂";
 		public const string FORMAT_VARIATION_REVISION_ATTRIBUTE = "{0}({1})";

@@ -93,7 +93,12 @@ namespace Renrano.Type
             // Kinds that the design application's limit observer (087) names; no entry carries them.
             BLOCK_DIAGRAM,
             FLOW_CHART,
-            SPREAD_SHEET
+            SPREAD_SHEET,
+            // Document kinds that 089's place-library and place-footprint search panels give their search.
+            All,
+            FootprintSearchInCell,
+            // Named by the check-box batch edit dialog of 089 (a library's footprint editing); no entry carries it.
+            LibraryFoot
         }
 
         /// <summary>

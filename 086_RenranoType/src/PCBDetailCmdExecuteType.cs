@@ -359,7 +359,10 @@ namespace Renrano.Type
             ZOOM,
             _2DCOPY,
             // The zoom box left by Escape, in which the precise engine (072) draws no handles.
-            ScaleCombo_Escape
+            ScaleCombo_Escape,
+            // No command, and net-topology editing: named by 089's node and net inspector, which keeps its list then.
+            NONE,
+            NTEDIT
         }
 
         /// <summary>

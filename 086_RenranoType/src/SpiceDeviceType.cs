@@ -121,6 +121,12 @@ namespace Renrano.Type
 			SpiceDeviceTypeUndefined,
 			SpiceDeviceTypeVoltageSource,
 			Sub_Circuit,
+			// Device kinds that 089's SPICE device panel names (binary model tables, default models); no entry carries them.
+			Pmos,
+			Npn,
+			Nmos,
+			InvertingSubCircuit,
+			Switch,
 		}
 
 		/// <summary>

@@ -17,6 +17,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using Renrano.Type;
+using Symbol = Renrano.Data.Symbol;
+using Library = Renrano.Data.Library;
+using FootPrint = Renrano.Data.PCB.FootPrint;
 
 namespace Renrano.UI.Dialog
 {

@@ -99,7 +99,7 @@ public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFoo
 	{
 		// Passing the master IO makes the picker browse the master library; the local picker
 		// passes null instead.
-		using (DirectoryDialog directoryDialog = new DirectoryDialog(true, QdbMasterIO.Instance))
+		using (DirectoryDialog directoryDialog = new DirectoryDialog(true, QdbMasterIO))
 		{
 			bool? flag = directoryDialog.ShowDialog();
 			if (flag != true)

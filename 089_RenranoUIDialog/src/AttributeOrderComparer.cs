@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Renrano.Utility.Extension;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.Data;
+using LibraryAttributeSetting = Renrano.Data.LibraryAttributeSetting;
 
 /// <summary>
 /// Orders pins by pin number and attributes by their position in the attribute setting, so lists

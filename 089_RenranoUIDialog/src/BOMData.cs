@@ -21,7 +21,7 @@ namespace Renrano.UI.Dialog
     /// Base for one BOM row: every value is combined from all parts in Librarys, and edits go back
     /// through the abstract _do_set_* methods that subclasses supply.
     /// </summary>
-    [FactoryProductClass(FactoryProductType.Transition)]
+    [FactoryProductClass(FactoryProductType.CreateInstance)]
     public abstract class BOMData : ObservableObject, IBOMData, IFactoryProduct
     {
 

@@ -332,14 +332,14 @@ internal sealed class BatchEditCheckBoxesViewModel : ViewModelBase, IDisposable
             CheckBoxes.Add(new CheckBoxBatchEditDialogModel(e));
         }
 
-        // In FPBasic and LibraryFoot editing, editable check boxes take the current edit type as
-        // their group and the others fall under LibraryBase. Any other edit type leaves Group
+        // In FootPrint and LibraryFoot editing, editable check boxes take the current edit type as
+        // their group and the others fall under Library. Any other edit type leaves Group
         // unset.
-        if (data_core.EditType.ToBitType() == Renrano.Type.EditType.BitType.FPBasic)
+        if (data_core.EditType.ToBitType() == Renrano.Type.EditType.BitType.FootPrint)
         {
             foreach (var e in CheckBoxes)
             {
-                e.Group = (e.CanEdit ? Renrano.Type.EditType.BitType.FPBasic : Renrano.Type.EditType.BitType.LibraryBase)
+                e.Group = (e.CanEdit ? Renrano.Type.EditType.BitType.FootPrint : Renrano.Type.EditType.BitType.Library)
                     .ToString();
             }
         }
@@ -347,15 +347,15 @@ internal sealed class BatchEditCheckBoxesViewModel : ViewModelBase, IDisposable
         {
             foreach (var e in CheckBoxes)
             {
-                e.Group = (e.CanEdit ? Renrano.Type.EditType.BitType.LibraryFoot : Renrano.Type.EditType.BitType.LibraryBase)
+                e.Group = (e.CanEdit ? Renrano.Type.EditType.BitType.LibraryFoot : Renrano.Type.EditType.BitType.Library)
                     .ToString();
             }
         }
-        else if(data_core.EditType.ToBitType() == Renrano.Type.EditType.BitType.LibraryBase)
+        else if(data_core.EditType.ToBitType() == Renrano.Type.EditType.BitType.Library)
         {
             foreach (var e in CheckBoxes)
             {
-                e.Group = (Renrano.Type.EditType.BitType.LibraryBase)
+                e.Group = (Renrano.Type.EditType.BitType.Library)
                     .ToString();
             }
         }
@@ -429,13 +429,13 @@ namespace Renrano.UI.Dialog
             set
             {
                 // Assigning an unchanged name issues no command. The section groups the rename
-                // into one multi-entry command, and an UnMatch result means the name was not
+                // into one multi-entry command, and a Failed result means the name was not
                 // applied.
                 if (value == Name) { return; }
                 using(_data_core.CreateSection_SheetMultiEntryCommand())
                 {
                     var result = new SetCheckableObjectNameCommand().Execute(_data_core, _check_box.ID, value);
-                    if (result == Renrano.Utility.Type.OperationResult.UnMatch)
+                    if (result == Renrano.Utility.Type.OperationResult.Failed)
                     {
                         MessageDialog.Show(
                             System.Renrano_.Message(System.LM.Message.The_designated_name_0_could_not_be_changed_to_name_1_).F(

@@ -7,7 +7,6 @@ using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Data.IO;
-using static Renrano.Utility.CSharp.VisitableInteger;
 using Renrano.UI.Dialog.PartsObjects;
 using System.Windows;
 using Renrano.Utility.Extension;
@@ -57,7 +56,7 @@ namespace Renrano.UI.Dialog
         return;
 
       // A null target compares as empty, so it never matches the close message.
-      if (msg.Target.ToStringOrEmpty() == Ccm2CommentListDialogViewModel.CloseMessage)
+      if (msg.Target.ToStringOrEmpty() == "close")
       {
         this.Close();
         return;

@@ -4,6 +4,7 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.PartsObjects;
+using Library = Renrano.Data.Library;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.Extension;

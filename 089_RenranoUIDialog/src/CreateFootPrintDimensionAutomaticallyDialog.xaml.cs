@@ -112,8 +112,8 @@ namespace Renrano.UI.Dialog
             Config.Layer = layer;
             // The no-pad footprint starts on the physical-dimension layer type, while the pad
             // constructor starts on physical silk.
-            Config.PadDimensionLayerType = DimensionFactory.PHYSICAL_DIMENSION;
-            Config.AssemblyDimensionLayerType = DimensionFactory.PHYSICAL_DIMENSION;
+            Config.PadDimensionLayerType = AbstractLayer.LT_DIMENSION;
+            Config.AssemblyDimensionLayerType = AbstractLayer.LT_DIMENSION;
             ctlPadDimensionLayerType.Initalize(ctlPhysicalLayer);
             ctlAssemblyDimensionLayerType.Initalize(ctlPhysicalLayer);
 
@@ -193,8 +193,8 @@ namespace Renrano.UI.Dialog
             }
 
             Config.Layer = layer;
-            Config.PadDimensionLayerType = DimensionFactory.PHYSICAL_SILK;
-            Config.AssemblyDimensionLayerType = DimensionFactory.PHYSICAL_SILK;
+            Config.PadDimensionLayerType = AbstractLayer.LT_SILK;
+            Config.AssemblyDimensionLayerType = AbstractLayer.LT_SILK;
             ctlPadDimensionLayerType.Initalize(ctlPhysicalLayer);
             ctlAssemblyDimensionLayerType.Initalize(ctlPhysicalLayer);
 
@@ -440,13 +440,13 @@ namespace Renrano.UI.Dialog
                             continue;
                         }
 
-                        maxArea.AddArea(assembly.GetArea(AbstractData.AreaStates.LineWidth));
+                        maxArea.AddArea(assembly.GetArea(AbstractData.AreaStates.LINE_WIDTH));
                     }
                     else if (layerType == "SilkScreen")
                     {
                         if (assembly.ItemType.Equals(PCBItemType.PadStack))
                         {
-                            maxArea.AddArea(assembly.GetArea(AbstractData.AreaStates.LineWidth));
+                            maxArea.AddArea(assembly.GetArea(AbstractData.AreaStates.LINE_WIDTH));
                         }
                     }
                 }

@@ -390,13 +390,13 @@ public partial class CreateMultiPartsDimensionAutomaticallyDialog : RenranoWindo
 		if (Config.UsePadDistanceDimension && _bottomDistancePads.ContainsKey(obj.ID) && _bottomDistancePads[obj.ID] != null)
 		{
 			Pair<PadStack, PadStack> pair = _bottomDistancePads[obj.ID];
-			list.Add(_dimensionFactory.CreateDistanceDimension(pair.Type1, pair.Type2, ((long?)pair.Type1.CenterX).Center(pair.Type2.CenterX), rect.Top - distanceDimensionMode.Height - num3, Config.Layer, Config.PadDimensionLayerType, LengthDimensionType.Linear, _dimensionFactory.Int2TargetPointType(Config.PadDistanceDimensionType)));
+			list.Add(_dimensionFactory.CreateDistanceDimension(pair.Type1, pair.Type2, pair.Type1.CenterX.Center(pair.Type2.CenterX), rect.Top - distanceDimensionMode.Height - num3, Config.Layer, Config.PadDimensionLayerType, LengthDimensionType.Linear, _dimensionFactory.Int2TargetPointType(Config.PadDistanceDimensionType)));
 			num3 += distanceDimensionMode.SharedHeight + num;
 		}
 		if (Config.UsePadDistanceDimension && _leftDistancePads.ContainsKey(obj.ID) && _leftDistancePads[obj.ID] != null)
 		{
 			Pair<PadStack, PadStack> pair2 = _leftDistancePads[obj.ID];
-			list2.Add(_dimensionFactory.CreateDistanceDimension(pair2.Type1, pair2.Type2, rect.X - distanceDimensionMode.Width - num2, ((long?)pair2.Type1.CenterY).Center(pair2.Type2.CenterY), Config.Layer, Config.PadDimensionLayerType, LengthDimensionType.Linear, _dimensionFactory.Int2TargetPointType(Config.PadDistanceDimensionType)));
+			list2.Add(_dimensionFactory.CreateDistanceDimension(pair2.Type1, pair2.Type2, rect.X - distanceDimensionMode.Width - num2, pair2.Type1.CenterY.Center(pair2.Type2.CenterY), Config.Layer, Config.PadDimensionLayerType, LengthDimensionType.Linear, _dimensionFactory.Int2TargetPointType(Config.PadDistanceDimensionType)));
 			num2 += distanceDimensionMode.SharedWidth + num;
 		}
 		if (Config.UsePadTotalDistanceDimension && _totalDistanceWidthPads.ContainsKey(obj.ID) && _totalDistanceWidthPads[obj.ID] != null)
@@ -447,12 +447,12 @@ public partial class CreateMultiPartsDimensionAutomaticallyDialog : RenranoWindo
 					// item.
 					if ((!pCBAssemblyDimensionTargetLayerType.Equals(PCBAssemblyDimensionTargetLayerType.AssemblyObject) || !areaObject.ItemType.Equals(PCBItemType.AssemblyArea)) && (!pCBAssemblyDimensionTargetLayerType.Equals(PCBAssemblyDimensionTargetLayerType.AssemblyArea) || areaObject.ItemType.Equals(PCBItemType.AssemblyArea)))
 					{
-						maximalAreaBuilder2.AddArea(areaObject.GetArea(AbstractData.AreaStates.Item));
+						maximalAreaBuilder2.AddArea(areaObject.GetArea(AbstractData.AreaStates.LINE_WIDTH));
 					}
 				}
 				else if (text == StringTable.GetString(78140) && areaObject.ItemType.Equals(PCBItemType.PadStack))
 				{
-					maximalAreaBuilder2.AddArea(areaObject.GetArea(AbstractData.AreaStates.Item));
+					maximalAreaBuilder2.AddArea(areaObject.GetArea(AbstractData.AreaStates.LINE_WIDTH));
 				}
 			}
 			RectangleL rectangleL = maximalAreaBuilder2.Build();
@@ -461,8 +461,8 @@ public partial class CreateMultiPartsDimensionAutomaticallyDialog : RenranoWindo
 				// The outline dimensions are pushed out from the edge by twice the free-dimension
 				// thickness, so their lines do not sit on the outline.
 				long num4 = _dataCore.Environment.Mode.FreeDimensionMode.Thickness * 2;
-				item = _dimensionFactory.CreateFreeDimension(rectangleL.X, rectangleL.Bottom + num4, rectangleL.Right, rectangleL.Bottom + num4, ((long?)rectangleL.X).Center(rectangleL.Right), rect.Bottom, Config.Layer, Config.AssemblyDimensionLayerType, true);
-				item2 = _dimensionFactory.CreateFreeDimension(rectangleL.Right + num4, rectangleL.Top, rectangleL.Right + num4, rectangleL.Bottom, rect.Right + _dataCore.Environment.Mode.FreeDimensionMode.Height, ((long?)rectangleL.Y).Center(rectangleL.Bottom), Config.Layer, Config.AssemblyDimensionLayerType, false);
+				item = _dimensionFactory.CreateFreeDimension(rectangleL.X, rectangleL.Bottom + num4, rectangleL.Right, rectangleL.Bottom + num4, rectangleL.X.Center(rectangleL.Right), rect.Bottom, Config.Layer, Config.AssemblyDimensionLayerType, true);
+				item2 = _dimensionFactory.CreateFreeDimension(rectangleL.Right + num4, rectangleL.Top, rectangleL.Right + num4, rectangleL.Bottom, rect.Right + _dataCore.Environment.Mode.FreeDimensionMode.Height, rectangleL.Y.Center(rectangleL.Bottom), Config.Layer, Config.AssemblyDimensionLayerType, false);
 			}
 		}
 		// Result order: X-side dimensions, then Y-side dimensions, then the width and height of

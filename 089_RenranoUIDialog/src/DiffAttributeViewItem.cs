@@ -52,8 +52,8 @@ internal sealed class DiffAttributeViewItem : AbstractReactivePropertyViewItem
     // The three flags are set before _subscribe runs, so these first values do not trigger the
     // exclusivity handlers.
     AttributeName.Value = model.AttributeName;
-    IsUniqueLibraryAttribute.Value = (model.Type == DiffAttribute.AttributeType.UniqueLibraryAttribute);
-    IsDiffTargetAttribute.Value = (model.Type == DiffAttribute.AttributeType.DiffTargetAttribute);
+    IsUniqueLibraryAttribute.Value = (model.Type == DiffAttribute.AttributeType.UniqueKey);
+    IsDiffTargetAttribute.Value = (model.Type == DiffAttribute.AttributeType.DifferenceDetector);
 
     _subscribe();
   }
@@ -63,11 +63,11 @@ internal sealed class DiffAttributeViewItem : AbstractReactivePropertyViewItem
   /// </summary>
   /// <param name="attribute_name">属性名</param>
   /// <param name="type">差分照合対象の属性として作るかどうか</param>
-  internal DiffAttributeViewItem(string attribute_name, DiffAttribute.AttributeType type = DiffAttribute.AttributeType.DiffTargetAttribute)
+  internal DiffAttributeViewItem(string attribute_name, DiffAttribute.AttributeType type = DiffAttribute.AttributeType.DifferenceDetector)
   {
     AttributeName.Value = attribute_name;
-    IsUniqueLibraryAttribute.Value = (type == DiffAttribute.AttributeType.UniqueLibraryAttribute);
-    IsDiffTargetAttribute.Value = (type == DiffAttribute.AttributeType.DiffTargetAttribute);
+    IsUniqueLibraryAttribute.Value = (type == DiffAttribute.AttributeType.UniqueKey);
+    IsDiffTargetAttribute.Value = (type == DiffAttribute.AttributeType.DifferenceDetector);
 
     _subscribe();
   }

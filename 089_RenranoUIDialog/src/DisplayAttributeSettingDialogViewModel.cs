@@ -131,7 +131,7 @@ namespace Renrano.UI.Dialog{
 				// list is closed only through Cancel.
 				return _ok_command ?? (_ok_command = new RelayCommand(
 					() => {
-						_messenger.Send<MessageBase>(new MessageBase(this,MessagingConstants.CloseDialog));
+						_messenger.Send<MessageBase>(new MessageBase(this,nameof(MessageTargets.CloseDialog)));
 					},
 					() => { return IsDirty; }));
 			}
@@ -146,9 +146,9 @@ namespace Renrano.UI.Dialog{
 			get {
 				return _cancel_command ?? (_cancel_command = new RelayCommand(
 					() => {
-						// Cancel sends the same close message with the false variant of the
-						// constant.
-						_messenger.Send<MessageBase>(new MessageBase(this,MessagingConstants.CloseDialog.tFalse()));
+						// Cancel sends the dialog-cancel message, which closes the dialog as not
+						// accepted.
+						_messenger.Send<MessageBase>(new MessageBase(this,nameof(MessageTargets.DialogCancel)));
 					},
 					() => { return true;} ));
 			}
@@ -328,7 +328,7 @@ namespace Renrano.UI.Dialog{
 			_exist_attributes = new HashSet<string>();
 			// The shared set is sent empty through the default messenger and kept in a field for
 			// the receivers to fill.
-			Messenger.Default.Send(new GenericMessage<ICollection<string>>(this, MessagingConstants.ExistAttributes, _exist_attributes));
+			Messenger.Default.Send(new GenericMessage<ICollection<string>>(this, nameof(MessageTargets.ExistAttributes), _exist_attributes));
 		}
 
 		/// <summary>

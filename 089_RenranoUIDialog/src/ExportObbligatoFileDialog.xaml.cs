@@ -85,11 +85,11 @@ namespace Renrano.UI.Dialog
 
             switch (msg.Target.ToStringOrEmpty())
             {
-                case "CancelCommand":
+                case "CancelMessage":
                     Close();
                     break;
 
-                case "OKCommand":
+                case "OkMessage":
                     DialogResult = true;
                     break;
             }

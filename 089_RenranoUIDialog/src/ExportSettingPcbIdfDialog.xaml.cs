@@ -133,7 +133,7 @@ namespace Renrano.UI.Dialog
             try
             {
                 //import
-                ExportPcbIDFSetting setting = new ModelImporter<ExportPcbIDFSetting>(FileDialog.CreateOpenExportSettingPcbIdfFileDialog).Import();
+                ExportPcbIDFSetting setting = new ModelImporter<ExportPcbIDFSetting>(CreateOpenExportSettingPcbIdfFileDialog).Import();
                 // Null means nothing was imported, for example when the file dialog was cancelled;
                 // the view and the caller's setting stay as they were.
                 if (setting == null) { return; }
@@ -172,7 +172,7 @@ namespace Renrano.UI.Dialog
                 ExportPcbIDFSetting output_setting = m_view_model.OutputSetting();
 
                 //Export
-                if (new ModelExporter<ExportPcbIDFSetting>(FileDialog.CreateSaveExportSettingPcbIdfFileDialog).Export(output_setting))
+                if (new ModelExporter<ExportPcbIDFSetting>(CreateSaveExportSettingPcbIdfFileDialog).Export(output_setting))
                 {
                     //成功メッセージ
                     RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.U_lang_EXPORT_SUCCESS), MessageDialog_CaptionType.Information);

@@ -192,12 +192,12 @@ public class LTspiceDialogViewModel : ObservableObject
 	/// </summary>
 	private void InitializeSpiceSettings()
 	{
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option1), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.Transient.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option2), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.AcAnalysis.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option3), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcSweep.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option4), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.Noise.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option5), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcTransfer.ToString() });
-		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option6), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.DcOpPnt.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option1), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeTransient.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option2), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeAcAnalysis.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option3), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeDcSweep.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option4), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeNoise.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option5), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeDcTransfer.ToString() });
+		SpiceSettings.Add(new() { Name = Renrano_.Message(System.LM.String.Dialog_LTspice_RunSpice_Option6), Key = SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeDcOpPnt.ToString() });
 		SelectedRunSpice = SpiceSettings.First();
 	}
 
@@ -267,17 +267,17 @@ public class LTspiceDialogViewModel : ObservableObject
 		// analyses are saved without complaint.
 		switch (SpiceSimulationType.ToEnum(SelectedRunSpice.Key))
 		{
-			case SpiceSimulationType.SpiceSimulationTypeIdentify.Transient:
+			case SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeTransient:
 				return ValidateTransient(errors);
-			case SpiceSimulationType.SpiceSimulationTypeIdentify.AcAnalysis:
+			case SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeAcAnalysis:
 				return ValidateAcAnalysis(errors);
-			case SpiceSimulationType.SpiceSimulationTypeIdentify.DcSweep:
+			case SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeDcSweep:
 				return ValidateDcSweep(errors);
-			case SpiceSimulationType.SpiceSimulationTypeIdentify.Noise:
+			case SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeNoise:
 				return ValidateNoise(errors);
-			case SpiceSimulationType.SpiceSimulationTypeIdentify.DcTransfer:
+			case SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeDcTransfer:
 				return ValidateDcTransfer(errors);
-			case SpiceSimulationType.SpiceSimulationTypeIdentify.DcOpPnt:
+			case SpiceSimulationType.SpiceSimulationTypeIdentify.SpiceSimulationTypeDcOpPnt:
 				return ValidateDcOpPnt(errors);
 			// A key that does not match a known type stops in the debugger and is rejected, so it
 			// is never saved.
@@ -301,9 +301,9 @@ public class LTspiceDialogViewModel : ObservableObject
 	{
 		var isValid = true;
 		var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.AcAnalysis.Type);
-		// A type that resolves to Ind is reported as not selected, and the check stops there
+		// A type that resolves to Undefined is reported as not selected, and the check stops there
 		// without looking at the other fields.
-		if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
+		if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Undefined)
 		{
 			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_AcAnalysis2_Type)));
 			return false;
@@ -362,7 +362,7 @@ public class LTspiceDialogViewModel : ObservableObject
 		{
 			// The first sweep's type and values are checked only when its source is set.
 			var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.DcSweep.First.Type);
-			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
+			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Undefined)
 			{
 				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Type)));
 				isValid = false;
@@ -373,9 +373,9 @@ public class LTspiceDialogViewModel : ObservableObject
 				// checking start or stop.
 				switch (type)
 				{
-					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Dec:
-					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Oct:
-					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Lin:
+					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Decade:
+					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Octave:
+					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Linear:
 						if (SimulationCommandSetting.DcSweep.First.Start.IsEmpty())
 						{
 							errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep1) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start)));
@@ -404,7 +404,7 @@ public class LTspiceDialogViewModel : ObservableObject
 		if (!SimulationCommandSetting.DcSweep.Second.Source.IsEmpty())
 		{
 			var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.DcSweep.Second.Type);
-			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
+			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Undefined)
 			{
 				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Type)));
 				isValid = false;
@@ -413,9 +413,9 @@ public class LTspiceDialogViewModel : ObservableObject
 			{
 				switch (type)
 				{
-					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Dec:
-					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Oct:
-					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Lin:
+					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Decade:
+					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Octave:
+					case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Linear:
 						if (SimulationCommandSetting.DcSweep.Second.Start.IsEmpty())
 						{
 							errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep2) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Start)));
@@ -442,7 +442,7 @@ public class LTspiceDialogViewModel : ObservableObject
 		if (!SimulationCommandSetting.DcSweep.Third.Source.IsEmpty())
 		{
 			var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.DcSweep.Third.Type);
-			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
+			if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Undefined)
 			{
 				errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep3) + System.LM.GetResource(System.LM.Message.Dialog_LTspice_DCsweep_Type)));
 				// An unselected type on the third sweep returns immediately. Messages already
@@ -493,7 +493,7 @@ public class LTspiceDialogViewModel : ObservableObject
 			isValid = false;
 		}
 		var type = SpiceSimulationSweepType.ToEnum(SimulationCommandSetting.Noise.Type);
-		if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Ind)
+		if (type == SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Undefined)
 		{
 			errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_Type)));
 			// An unselected type ends the check here, so point and frequency messages are not
@@ -504,9 +504,9 @@ public class LTspiceDialogViewModel : ObservableObject
 		{
 			switch (type)
 			{
-				case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Dec:
-				case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Oct:
-				case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Lin:
+				case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Decade:
+				case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Octave:
+				case SpiceSimulationSweepType.SpiceSimulationSweepTypeIdentify.Linear:
 					if (SimulationCommandSetting.Noise.Points.IsEmpty())
 					{
 						errors.Add(String_.F(Renrano_.Message(System.LM.String.Dialog_LTspice_NoSelectedSetting), System.LM.GetResource(System.LM.Message.Dialog_LTspice_Noise_Points)));
@@ -575,7 +575,7 @@ public class LTspiceDialogViewModel : ObservableObject
 	private AbstractSpiceSetting ToCommonSelectedRunSpice(SpiceEnvironment item)
 	{
 		// The value has to be a string. Any other stored type is treated as absent.
-		var key = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Common_SpiceSetting)?.Value.GetValue() as string ?? SpiceSettings.FirstOrDefault()?.Key;
+		var key = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeCommonSelectedRunSpice)?.Value.GetValue() as string ?? SpiceSettings.FirstOrDefault()?.Key;
 		var name = SpiceSettings.FirstOrDefault()?.Name;
 		foreach (var o in SpiceSettings)
 		{
@@ -592,15 +592,15 @@ public class LTspiceDialogViewModel : ObservableObject
 	{
 		// String fields stay null when the attribute is missing. The validators treat them as
 		// empty.
-		var Transient_Tstop = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Tstop)?.Value.GetValue() as string;
-		var Transient_Tstart = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Tstart)?.Value.GetValue() as string;
-		var Transient_Tstep = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Tstep)?.Value.GetValue() as string;
+		var Transient_Tstop = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientTStop)?.Value.GetValue() as string;
+		var Transient_Tstart = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientTStart)?.Value.GetValue() as string;
+		var Transient_Tstep = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientTStep)?.Value.GetValue() as string;
 		// Boolean flags read as false when the attribute is missing or holds a non-bool value.
-		var Transient_StartUp = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_StartUp)?.Value.GetValue() as bool? ?? false;
-		var Transient_Steady = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Steady)?.Value.GetValue() as bool? ?? false;
-		var Transient_NoDiscard = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_NoDiscard)?.Value.GetValue() as bool? ?? false;
-		var Transient_Step = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Step)?.Value.GetValue() as bool? ?? false;
-		var Transient_UIC = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_UIC)?.Value.GetValue() as bool? ?? false;
+		var Transient_StartUp = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientStartUp)?.Value.GetValue() as bool? ?? false;
+		var Transient_Steady = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientSteady)?.Value.GetValue() as bool? ?? false;
+		var Transient_NoDiscard = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientNoDiscard)?.Value.GetValue() as bool? ?? false;
+		var Transient_Step = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientStep)?.Value.GetValue() as bool? ?? false;
+		var Transient_UIC = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientUIC)?.Value.GetValue() as bool? ?? false;
 		return new()
 		{
 			TStop = Transient_Tstop,
@@ -616,10 +616,10 @@ public class LTspiceDialogViewModel : ObservableObject
 
 	private SpiceSettingAcAnalysis ToSpiceSettingAcAnalysis(SpiceEnvironment item)
 	{
-		var AcAnalysis_Type = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_Type)?.Value.GetValue() as string;
-		var AcAnalysis_NPoints = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_NPoints)?.Value.GetValue() as string;
-		var AcAnalysis_StartFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_StartFreq)?.Value.GetValue() as string;
-		var AcAnalysis_StopFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_StopFreq)?.Value.GetValue() as string;
+		var AcAnalysis_Type = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisType)?.Value.GetValue() as string;
+		var AcAnalysis_NPoints = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisNPoints)?.Value.GetValue() as string;
+		var AcAnalysis_StartFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisStartFreq)?.Value.GetValue() as string;
+		var AcAnalysis_StopFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisStopFreq)?.Value.GetValue() as string;
 		return new()
 		{
 			Type = AcAnalysis_Type,
@@ -640,12 +640,12 @@ public class LTspiceDialogViewModel : ObservableObject
 
 	private SpiceSettingNoise ToSpiceSettingNoise(SpiceEnvironment item)
 	{
-		var Noise_Output = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Output)?.Value.GetValue() as string;
-		var Noise_Input = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Input)?.Value.GetValue() as string;
-		var Noise_Type = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Type)?.Value.GetValue() as string;
-		var Noise_Points = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Points)?.Value.GetValue() as string;
-		var Noise_StartFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_StartFreq)?.Value.GetValue() as string;
-		var Noise_EndFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_EndFreq)?.Value.GetValue() as string;
+		var Noise_Output = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseOutput)?.Value.GetValue() as string;
+		var Noise_Input = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseInput)?.Value.GetValue() as string;
+		var Noise_Type = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseType)?.Value.GetValue() as string;
+		var Noise_Points = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoisePoints)?.Value.GetValue() as string;
+		var Noise_StartFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseStartFreq)?.Value.GetValue() as string;
+		var Noise_EndFreq = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseEndFreq)?.Value.GetValue() as string;
 		return new()
 		{
 			Output = Noise_Output,
@@ -659,21 +659,21 @@ public class LTspiceDialogViewModel : ObservableObject
 
 	private SpiceSettingDcSweep ToSpiceSettingDcSweep(SpiceEnvironment item)
 	{
-		var DcSweep_Source = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Source)?.Value.GetValue() as string;
-		var DcSweep_Type = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Type)?.Value.GetValue() as string;
-		var DcSweep_Start = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Start)?.Value.GetValue() as string;
-		var DcSweep_Stop = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Stop)?.Value.GetValue() as string;
-		var DcSweep_Incr = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Incr)?.Value.GetValue() as string;
-		var DcSweep_Source2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Source2)?.Value.GetValue() as string;
-		var DcSweep_Type2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Type2)?.Value.GetValue() as string;
-		var DcSweep_Start2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Start2)?.Value.GetValue() as string;
-		var DcSweep_Stop2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Stop2)?.Value.GetValue() as string;
-		var DcSweep_Incr2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Incr2)?.Value.GetValue() as string;
-		var DcSweep_Source3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Source3)?.Value.GetValue() as string;
-		var DcSweep_Type3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Type3)?.Value.GetValue() as string;
-		var DcSweep_Start3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Start3)?.Value.GetValue() as string;
-		var DcSweep_Stop3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Stop3)?.Value.GetValue() as string;
-		var DcSweep_Incr3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Incr3)?.Value.GetValue() as string;
+		var DcSweep_Source = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstSource)?.Value.GetValue() as string;
+		var DcSweep_Type = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstType)?.Value.GetValue() as string;
+		var DcSweep_Start = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstStart)?.Value.GetValue() as string;
+		var DcSweep_Stop = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstStop)?.Value.GetValue() as string;
+		var DcSweep_Incr = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstIncr)?.Value.GetValue() as string;
+		var DcSweep_Source2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondSource)?.Value.GetValue() as string;
+		var DcSweep_Type2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondType)?.Value.GetValue() as string;
+		var DcSweep_Start2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondStart)?.Value.GetValue() as string;
+		var DcSweep_Stop2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondStop)?.Value.GetValue() as string;
+		var DcSweep_Incr2 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondIncr)?.Value.GetValue() as string;
+		var DcSweep_Source3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdSource)?.Value.GetValue() as string;
+		var DcSweep_Type3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdType)?.Value.GetValue() as string;
+		var DcSweep_Start3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdStart)?.Value.GetValue() as string;
+		var DcSweep_Stop3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdStop)?.Value.GetValue() as string;
+		var DcSweep_Incr3 = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdIncr)?.Value.GetValue() as string;
 		return new()
 		{
 			First = new() { Source = DcSweep_Source, Type = DcSweep_Type, Start = DcSweep_Start, Stop = DcSweep_Stop, Incr = DcSweep_Incr },
@@ -684,8 +684,8 @@ public class LTspiceDialogViewModel : ObservableObject
 
 	private SpiceSettingDcTransfer ToSpiceSettingDcTransfer(SpiceEnvironment item)
 	{
-		var DcTransfer_Out = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcTransfer_Out)?.Value.GetValue() as string;
-		var DcTransfer_Source = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcTransfer_Source)?.Value.GetValue() as string;
+		var DcTransfer_Out = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcTransferOut)?.Value.GetValue() as string;
+		var DcTransfer_Source = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcTransferSource)?.Value.GetValue() as string;
 		return new()
 		{
 			Out = DcTransfer_Out,
@@ -695,7 +695,7 @@ public class LTspiceDialogViewModel : ObservableObject
 
 	private SpiceSettingOption ToSpiceSettingOption(SpiceEnvironment item)
 	{
-		var Option_Option = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Option_Option)?.Value.GetValue() as string;
+		var Option_Option = item.GetSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeOption)?.Value.GetValue() as string;
 		return new()
 		{
 			OptionText = Option_Option
@@ -703,7 +703,7 @@ public class LTspiceDialogViewModel : ObservableObject
 	}
 
 	/// <summary>
-	/// Reads Common_NetNames0, Common_NetNames1, … and stops at the first missing index. A gap
+	/// Reads SpiceAttributeGndSettingNetName0, SpiceAttributeGndSettingNetName1, … and stops at the first missing index. A gap
 	/// would hide every name after it. The writer numbers its entries without gaps, which keeps
 	/// them all readable.
 	/// </summary>
@@ -711,7 +711,7 @@ public class LTspiceDialogViewModel : ObservableObject
 	{
 		for (var i = 0; ; ++i)
 		{
-			var value = item.GetVariableSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.Common_NetNames, i);
+			var value = item.GetVariableSpiceAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeGndSettingNetName, i);
 			if (value == null)
 				yield break;
 			var name = value?.Value.GetValue() as string;
@@ -726,29 +726,29 @@ public class LTspiceDialogViewModel : ObservableObject
 	private IEnumerable<SpiceSettingAttribute> ToCommonSettingAttribute()
 	{
 		AbstractSpiceSetting s = SelectedRunSpice;
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Common_SpiceSetting, ToSpiceStringValue(s.Key));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeCommonSelectedRunSpice, ToSpiceStringValue(s.Key));
 	}
 
 	private IEnumerable<SpiceSettingAttribute> ToSpiceSettingTransient()
 	{
 		var data = SimulationCommandSetting.Transient;
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Tstop, ToSpiceStringValue(data.TStop));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Tstart, ToSpiceStringValue(data.TStart));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Tstep, ToSpiceStringValue(data.TStep));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_StartUp, ToSpiceBoolValue(data.StartUp));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Steady, ToSpiceBoolValue(data.Steady));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_NoDiscard, ToSpiceBoolValue(data.NoDiscard));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_Step, ToSpiceBoolValue(data.Step));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Transient_UIC, ToSpiceBoolValue(data.UIC));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientTStop, ToSpiceStringValue(data.TStop));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientTStart, ToSpiceStringValue(data.TStart));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientTStep, ToSpiceStringValue(data.TStep));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientStartUp, ToSpiceBoolValue(data.StartUp));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientSteady, ToSpiceBoolValue(data.Steady));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientNoDiscard, ToSpiceBoolValue(data.NoDiscard));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientStep, ToSpiceBoolValue(data.Step));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeTransientUIC, ToSpiceBoolValue(data.UIC));
 	}
 
 	private IEnumerable<SpiceSettingAttribute> ToSpiceSettingAcAnalysis()
 	{
 		var data = SimulationCommandSetting.AcAnalysis;
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_Type, ToSpiceStringValue(data.Type));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_NPoints, ToSpiceStringValue(data.NPoints));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_StartFreq, ToSpiceStringValue(data.StartFreq));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.AcAnalysis_StopFreq, ToSpiceStringValue(data.StopFreq));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisType, ToSpiceStringValue(data.Type));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisNPoints, ToSpiceStringValue(data.NPoints));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisStartFreq, ToSpiceStringValue(data.StartFreq));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeAcAnalysisStopFreq, ToSpiceStringValue(data.StopFreq));
 	}
 
 	/// <summary>
@@ -762,12 +762,12 @@ public class LTspiceDialogViewModel : ObservableObject
 	private IEnumerable<SpiceSettingAttribute> ToSpiceSettingNoise()
 	{
 		var data = SimulationCommandSetting.Noise;
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Output, ToSpiceStringValue(data.Output));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Input, ToSpiceStringValue(data.Input));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Type, ToSpiceStringValue(data.Type));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_Points, ToSpiceStringValue(data.Points));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_StartFreq, ToSpiceStringValue(data.StartFreq));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Noise_EndFreq, ToSpiceStringValue(data.EndFreq));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseOutput, ToSpiceStringValue(data.Output));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseInput, ToSpiceStringValue(data.Input));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseType, ToSpiceStringValue(data.Type));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoisePoints, ToSpiceStringValue(data.Points));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseStartFreq, ToSpiceStringValue(data.StartFreq));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeNoiseEndFreq, ToSpiceStringValue(data.EndFreq));
 	}
 
 	/// <summary>
@@ -777,39 +777,39 @@ public class LTspiceDialogViewModel : ObservableObject
 	private IEnumerable<SpiceSettingAttribute> ToSpiceSettingDcSweep()
 	{
 		var data = SimulationCommandSetting.DcSweep;
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Source, ToSpiceStringValue(data.First.Source));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Type, ToSpiceStringValue(data.First.Type));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Start, ToSpiceStringValue(data.First.Start));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Stop, ToSpiceStringValue(data.First.Stop));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Incr, ToSpiceStringValue(data.First.Incr));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Source2, ToSpiceStringValue(data.Second.Source));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Type2, ToSpiceStringValue(data.Second.Type));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Start2, ToSpiceStringValue(data.Second.Start));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Stop2, ToSpiceStringValue(data.Second.Stop));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Incr2, ToSpiceStringValue(data.Second.Incr));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Source3, ToSpiceStringValue(data.Third.Source));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Type3, ToSpiceStringValue(data.Third.Type));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Start3, ToSpiceStringValue(data.Third.Start));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Stop3, ToSpiceStringValue(data.Third.Stop));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcSweep_Incr3, ToSpiceStringValue(data.Third.Incr));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstSource, ToSpiceStringValue(data.First.Source));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstType, ToSpiceStringValue(data.First.Type));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstStart, ToSpiceStringValue(data.First.Start));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstStop, ToSpiceStringValue(data.First.Stop));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepFirstIncr, ToSpiceStringValue(data.First.Incr));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondSource, ToSpiceStringValue(data.Second.Source));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondType, ToSpiceStringValue(data.Second.Type));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondStart, ToSpiceStringValue(data.Second.Start));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondStop, ToSpiceStringValue(data.Second.Stop));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepSecondIncr, ToSpiceStringValue(data.Second.Incr));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdSource, ToSpiceStringValue(data.Third.Source));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdType, ToSpiceStringValue(data.Third.Type));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdStart, ToSpiceStringValue(data.Third.Start));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdStop, ToSpiceStringValue(data.Third.Stop));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcSweepThirdIncr, ToSpiceStringValue(data.Third.Incr));
 	}
 
 	private IEnumerable<SpiceSettingAttribute> ToSpiceSettingDcTransfer()
 	{
 		var data = SimulationCommandSetting.DcTransfer;
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcTransfer_Out, ToSpiceStringValue(data.Out));
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.DcTransfer_Source, ToSpiceStringValue(data.Source));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcTransferOut, ToSpiceStringValue(data.Out));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeDcTransferSource, ToSpiceStringValue(data.Source));
 	}
 
 	private IEnumerable<SpiceSettingAttribute> ToSpiceSettingOption()
 	{
 		var data = SimulationCommandSetting.Option;
-		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Option_Option, ToSpiceStringValue(data.OptionText));
+		yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeOption, ToSpiceStringValue(data.OptionText));
 	}
 
 	/// <summary>
 	/// Duplicate names are skipped, and only the ones kept consume an index. For example, the rows
-	/// "0", "GND", "0" are stored as Common_NetNames0 = "0" and Common_NetNames1 = "GND".
+	/// "0", "GND", "0" are stored as SpiceAttributeGndSettingNetName0 = "0" and SpiceAttributeGndSettingNetName1 = "GND".
 	/// </summary>
 	private IEnumerable<SpiceSettingAttribute> ToSpiceGndNetNames()
 	{
@@ -819,7 +819,7 @@ public class LTspiceDialogViewModel : ObservableObject
 		{
 			if (!registered.Add(netName.NetName))
 				continue;
-			yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.Common_NetNames, i++, ToSpiceStringValue(netName.NetName));
+			yield return ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey.SpiceAttributeGndSettingNetName, i++, ToSpiceStringValue(netName.NetName));
 		}
 	}
 
@@ -833,8 +833,8 @@ public class LTspiceDialogViewModel : ObservableObject
 	}
 
 	/// <summary>
-	/// The key is the enum name followed by the index, for example Common_NetNames and 2 give
-	/// "Common_NetNames2". This must match what GetVariableSpiceAttribute looks up on load.
+	/// The key is the enum name followed by the index, for example SpiceAttributeGndSettingNetName and 2 give
+	/// "SpiceAttributeGndSettingNetName2". This must match what GetVariableSpiceAttribute looks up on load.
 	/// </summary>
 	private SpiceSettingAttribute ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey key, int index, SettingSpiceValue value)
 	{

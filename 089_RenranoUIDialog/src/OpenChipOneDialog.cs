@@ -98,11 +98,11 @@ namespace Renrano.UI.Dialog
         {
             switch (e.PropertyName)
             {
-                case nameof(_vm.hints):
+                case nameof(_vm.Search):
                     update_watermark();
                     break;
 
-                case nameof(_vm.headers):
+                case nameof(_vm.Parts):
                     if (_vm == null)
                     {
                         break;
@@ -127,7 +127,7 @@ namespace Renrano.UI.Dialog
 
                 // Any change notification for DialogResult closes the dialog as accepted, whatever
                 // the view model's value is.
-                case nameof(_vm.DialogResult):
+                case "DialogResult":
                     this.DialogResult = true;
                     break;
             }

@@ -129,7 +129,7 @@ namespace Renrano.UI.Dialog {
 				case nameof(this._vm.Search):
 					this.update_watermark();
 					break;
-				case nameof(this._vm.ViewData):
+				case nameof(this._vm.Parts):
 					//コレクションビュー更新処理
 					if(this._vm == null) return;
 					try {

@@ -120,7 +120,7 @@ namespace Renrano.UI.Dialog
                     }
                     break;
                 
-                case nameof(ViewModel.OpenedRSID):
+                case nameof(ViewModel._importing_attributes):
                     // A new opened ID in the view model closes the dialog with a true result, the
                     // same as OK.
                     this.DialogResult = true;

@@ -2,6 +2,7 @@ using Renrano.Drawing.Ex.CSharp;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UI.Dialog.PartsObjects;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;
@@ -141,7 +142,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         private void _vm_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == nameof(ProductDetailRSViewModel.DialogResult))
+            if (e.PropertyName == "DialogResult")
             {
                 DialogResult = true;
             }

@@ -75,7 +75,7 @@ internal sealed class SheetNodeSelectViewModel : AbstractReactivePropertyViewMod
         // Relies on the base constructor having run _create_property first; SheetNodes is still
         // null until it does.
         this.SheetNodes.Value.Clear();
-        if (need_node_type != ProjectNodeType.Project)
+        if (need_node_type != ProjectNodeType.ProjectNodeProject)
         {
             // For sheet-level types every node of every source is kept when it shares any flag bit
             // with need_node_type, so a combined mask matches several kinds at once.
@@ -85,7 +85,7 @@ internal sealed class SheetNodeSelectViewModel : AbstractReactivePropertyViewMod
                 this.SheetNodes.Value.Add(sheet);
             }
         }
-        else foreach (var sheet in getable_project_nodes.Select(node => new ProjectNodeViewModel(node, ProjectNodeType.Project, node.ProjectPath, node.ProjectName, node.ProjectName)))
+        else foreach (var sheet in getable_project_nodes.Select(node => new ProjectNodeViewModel(node, ProjectNodeType.ProjectNodeProject, node.ProjectPath, node.ProjectName, node.ProjectName)))
         {
             this.SheetNodes.Value.Add(sheet);
         }

@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public SchFilterPanel()
         {
-            FilterInitType = AbstractFilterPanel_FilterInitType.Schematic;
+            FilterInitType = AbstractFilterPanel_FilterInitType.SCH;
         }
 
         /// <inheritdoc />

@@ -6,6 +6,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using static Renrano.Type.SchematicSheetTag;
 using Renrano.Utility;
+using EntityBase = Renrano.Data.EntityBase;
 
 /// <summary>
 /// For property getter & setter process.

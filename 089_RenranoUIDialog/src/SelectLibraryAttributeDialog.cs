@@ -256,7 +256,7 @@ namespace Renrano.UI.Dialog {
 		void CommandBinding_DoEdit(object sender, ExecutedRoutedEventArgs e) {
 
 			using(var dialog = new LibrarySettingDialog((System.Windows.Application.Current as IRenranoApplication).IRenranoWindow,
-				AbstractSettingDialog_SettingType.PartsAttributeSetting)) {
+				AbstractSettingDialog_SettingType.LibraryAttribute)) {
 
 				if(dialog.ShowDialog() == true) {
 

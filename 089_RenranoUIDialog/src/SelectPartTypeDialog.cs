@@ -2,8 +2,8 @@ using Renrano.Interface;
 using Renrano.Type;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Input;
-using Renrano.UI.Document;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.UI.Dialog;
@@ -49,7 +49,7 @@ namespace Renrano.UI.Dialog
             this.DataContext = this;
 
             // Adds one row per footprint, in the order the data manager returns them.
-            foreach (var fp in _core.DataManager.Objects.FootPrints)
+            foreach (var fp in _core.DataManager.Objects.FootPrints.OfType<Data.PCB.FootPrint>())
             {
                 this.BOMDatas.Add(new InnerPartWrapper(fp, partNumberColName));
             }
@@ -146,7 +146,7 @@ namespace Renrano.UI.Dialog
                         case ElectricalPartType.BitType.Capacitor:
                             this.PartType = PartType.Capacitor;
                             break;
-                        case ElectricalPartType.BitType.Resistance:
+                        case ElectricalPartType.BitType.Resistor:
                             this.PartType = PartType.Resistor;
                             break;
                         case ElectricalPartType.BitType.Inductor:
@@ -179,7 +179,7 @@ namespace Renrano.UI.Dialog
                         return _footprint.ViewName(UnitType.mm, true, false);
                     }
 
-                    var attr = _footprint.GetAttribute(_bom_col_name, true);
+                    var attr = _footprint.GetAttributes().FirstOrDefault(a => a.Name == _bom_col_name);
                     if (attr == null) return string.Empty;
                     return attr.Value;
                 }
@@ -222,7 +222,7 @@ namespace Renrano.UI.Dialog
             {
                 get
                 {
-                    var attr = _footprint.GetAttribute(StringTable.GetString(35396), true);
+                    var attr = _footprint.GetAttributes().FirstOrDefault(a => a.Name == StringTable.GetString(35396));
                     if (attr == null) return string.Empty;
                     return attr.Value;
                 }

@@ -75,7 +75,7 @@ namespace Renrano.UI.Dialog
             else
             {
                 // 本体データからの取得の場合は最後の列を削除する
-                if (need_node_type == ProjectNodeType.Project)
+                if (need_node_type == ProjectNodeType.ProjectNodeProject)
                 {
                     // Removes the last column only for Project, so that column count is one less
                     // than for other node types.

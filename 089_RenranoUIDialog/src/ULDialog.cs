@@ -14,6 +14,8 @@ using System.IO.Compression;
 using Renrano.Interface.UI.Window;
 using Renrano.Interface.UI.Document;
 using Renrano.Utility.IO;
+using Path = System.IO.Path;
+using Directory = System.IO.Directory;
 
 namespace Renrano.UI.Dialog
 {
@@ -173,7 +175,7 @@ namespace Renrano.UI.Dialog
                             json_file_dir = doc.DocumentPath;
                             // A schematic whose project is a ghost is refused before anything is
                             // extracted.
-                            if (doc.DocumentType.ToBitType() == EditType.BitType.SCHCADDOC && doc.ParentProject != null && doc.ParentProject.IsGhost)
+                            if (doc.DocumentType.ToBitType() == EditType.BitType.Schematic && doc.ParentProject != null && doc.ParentProject.IsGhost)
                             {
                                 MessageDialog.Show(Renrano_.Message(LM.Message.UI_DLG_ULDIALOG_FAIL_ON_GHOSTFILE), MessageDialog_CaptionType.Warning);
                                 return;
@@ -233,11 +235,11 @@ namespace Renrano.UI.Dialog
                 // "no drawing" warning for placement archives.
                 switch (doc.DocumentType.ToBitType())
                 {
-                    case EditType.BitType.SCHCADSYMBOL:
-                    case EditType.BitType.SCHCADBLOCK:
-                    case EditType.BitType.PCBLAYOUT:
-                    case EditType.BitType.SCHCADDOC:
-                    case EditType.BitType.SIGNAL:
+                    case EditType.BitType.Symbol:
+                    case EditType.BitType.DeviceBlock:
+                    case EditType.BitType.PCB:
+                    case EditType.BitType.Schematic:
+                    case EditType.BitType.SingleSchematic:
                         return true;
                 }
                 return false;

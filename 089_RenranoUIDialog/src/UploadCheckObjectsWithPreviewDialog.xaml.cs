@@ -16,6 +16,8 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Soap.CCM;
 using Renrano.UI.Dialog.PartsObjects;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using Library = Renrano.Data.Library;
 
 namespace Renrano.UI.Dialog
 {

@@ -171,32 +171,32 @@ namespace Renrano.UI.Dialog.AssignFootprint
 			switch (enum_key?.ToBitType())
 			{
 				//部品名は固有の仕組みがあるので分けている
-				case DefinitionedAttribute.BitType.Name:
+				case DefinitionedAttribute.BitType.ComponentFileName:
 					{
 						//編集中のものが取得対象だった場合は、lockis{0}のようにテキストを変えている
 						if (_is_editing) return Renrano_.Message(LM.String.NameLockIs, LibraryName);
 						else return LibraryName;
 					}
-				case DefinitionedAttribute.BitType.DB_URI:
+				case DefinitionedAttribute.BitType.Link:
 					{
 						return _library_model.SharedLink;
 					}
-				case DefinitionedAttribute.BitType.IsCCM2:
+				case DefinitionedAttribute.BitType.CCM:
 					{
 						return _library_model.IsCcm2.ToString();
 					}
-				case DefinitionedAttribute.BitType.CCM_WS:
+				case DefinitionedAttribute.BitType.Workspace:
 					{
 						return _library_model.CcmWorkspace.ToString();
 					}
-				case DefinitionedAttribute.BitType.IsVariationMemberComponent:
+				case DefinitionedAttribute.BitType.VariationComponent:
 					{
 						return _library_model.IsVariationComponent.ToString();
 					}
 			}
 
 			//他はattributeConfigに登録されているはずなので、attributeConfigに登録されたものを返す
-			var attribute = _library_model.GetAttributeToBomByViewName(column_key.Key);
+			var attribute = ((Renrano.Data.Interface.ILibraryAttributeReader)_library_model).GetAttributeToBomByViewName(column_key.Key);
 			// A missing attribute or value shows as an empty string, never as null.
 			var result = attribute?.DisplayValue;
 			if (result == null) return string.Empty;

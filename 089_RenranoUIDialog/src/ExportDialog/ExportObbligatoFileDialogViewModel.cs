@@ -190,7 +190,7 @@ namespace Renrano.UI.Dialog.ExportDialog
 			var tmp = Attributes;
 			tmp.Clear();
 
-			var item_code = _Project.Project.ProjectAttributesEnvironment.GetProjectAttribute(ProjectAttributeKey.ObbligatoItemCode);
+			var item_code = _Project.Project.ProjectAttributesEnvironment.GetProjectAttribute(ProjectAttributeKey.ProjectAttributeCbm2ItemCode);
 			ObbligatoItemCode = item_code?.Value.GetValue() as string;
 			LoadUI();
 		}
@@ -244,12 +244,12 @@ namespace Renrano.UI.Dialog.ExportDialog
 
 		private IEnumerable<ProjectAttributeKey> _target_keys()
 		{
-			yield return ProjectAttributeKey.ObbligatoItemCode;
+			yield return ProjectAttributeKey.ProjectAttributeCbm2ItemCode;
 		}
 
 		private IEnumerable<ProjectAttribute> _to_cbm_project_setting_attributes()
 		{
-			yield return ProjectAttribute.ToProjectAttribute(ProjectAttributeKey.ObbligatoItemCode, ObbligatoItemCode.ToProjectStringValue());
+			yield return ProjectAttribute.ToProjectAttribute(ProjectAttributeKey.ProjectAttributeCbm2ItemCode, ProjectAttributeValue.ToProjectStringValue(ObbligatoItemCode));
 		}
 
 		#region UI保存系

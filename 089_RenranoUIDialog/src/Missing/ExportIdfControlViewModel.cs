@@ -31,6 +31,9 @@ namespace Renrano.UI.Dialog
 
         public string IdfUnits { get => _idf_units; set => SetProperty(ref _idf_units, value); }
 
+        /// <summary>The unit named by IdfUnits (the dialogs show the unit's name), as the settings store it.</summary>
+        public UnitType UnitType => UnitType.GetType(IdfUnits);
+
         public long BoardHeight { get => _board_height; set => SetProperty(ref _board_height, value); }
 
         public IdfExtensionType IdfExtension { get => _idf_extension; set => SetProperty(ref _idf_extension, value); }

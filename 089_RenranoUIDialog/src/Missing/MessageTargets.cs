@@ -7,5 +7,7 @@ namespace Renrano.UI.Dialog
     {
         CloseDialog,
         DialogCancel,
+        // The empty set of existing attribute names that the display attribute dialog's view model announces.
+        ExistAttributes,
     }
 }

@@ -74,7 +74,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // When no schematics folder exists, one is created with this project's ID and
                 // Version and inserted as the first child. Reading this getter can therefore
                 // change Items.
-                return Items.OfType<DirectorySchematicsNode>().FirstOrDefault() is DirectorySchematicsNode n ? n : new DirectorySchematicsNode() { ProjectID = ID, ProjectVersion = Version }.Chain_d(nn => ItemsAdd(nn, true));
+                return Items.OfType<DirectorySchematicsNode>().FirstOrDefault() is DirectorySchematicsNode n ? n : new DirectorySchematicsNode() { ProjectID = ID, ProjectVersion = Version }.Chain(nn => ItemsAdd(nn, true));
             }
         }
         public DirectoryMiscNode MiscDirectory

@@ -1198,7 +1198,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         }
         private void _show_assign_batch_footprint_success_message(IEnumerable<FootprintAssignmentImporter.ImportMessage> messages)
         {
-            using (MessageListDialog dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.Information)
+            using (MessageListDialog dialog = new MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.OK, MessageCaptionType.Information)
             {
                 TopMessage = Renrano_.Message(LM.Message.AssignFootprintImportSucceeded)
             })
@@ -1209,7 +1209,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 dialog.AddColumn(LM.GetResource(StringTable.GetString(183775)), 356.0);
                 foreach (FootprintAssignmentImporter.ImportMessage message in messages)
                 {
-                    dialog.AddMessage(new MessageListDialog.RowArgs
+                    dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs
                     {
                         CaptionType = _assign_batch_footprint_results_to_caption_type(message.result),
                         Messages = new string[3]
@@ -1225,7 +1225,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         }
         private void _show_assign_batch_footprint_fail_message(IEnumerable<FootprintAssignmentImporter.ImportMessage> messages)
         {
-            using (MessageListDialog dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.Error)
+            using (MessageListDialog dialog = new MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.OK, MessageCaptionType.Error)
             {
                 TopMessage = Renrano_.Message(LM.Message.AssignFootprintImportFailed)
             })
@@ -1235,7 +1235,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 dialog.AddColumn(LM.GetResource(StringTable.GetString(183766)), 428.0);
                 foreach (FootprintAssignmentImporter.ImportMessage message in messages)
                 {
-                    dialog.AddMessage(new MessageListDialog.RowArgs
+                    dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs
                     {
                         CaptionType = MessageCaptionType.Error,
                         Messages = new string[2]

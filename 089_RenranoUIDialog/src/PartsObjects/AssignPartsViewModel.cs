@@ -209,7 +209,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         protected override void EntityBaseInitialized()
         {
             base.EntityBaseInitialized();
-            this._shared_footprint_environment = PCBEnvironment.GetDefaultFootprintEnvironment();
+            this._shared_footprint_environment = PCBEnvironment.GetDefaultSetting(Renrano.Type.EditType.FootPrint);
         }
         protected override void Dispose()
         {

@@ -591,7 +591,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (Prices.Any())
             {
-                UnitPrice = Prices[0].UnitPrice.ChangeCurrency(PricesCurrency, true);
+                UnitPrice = Renrano.Utility.Converter.ConvertHelper.ChangeCurrency(Prices[0].UnitPrice, PricesCurrency, true);
                 MinimumQuantity = $"{Prices[0].BreakQuantity}+ db";
             }
         }

@@ -976,27 +976,27 @@ namespace Renrano.UI.Dialog.PartsObjects
                     // type they had before.
                     if (item.Name == DefinitionedAttribute.ExportBom.ToString())
                     {
-                        a.InputType = LibraryAttributeSetting.ControlType.CHECK.ToString();
+                        a.InputType = DefinitionedAttribute.ControlType.CheckBox.ToString();
                         footprint.Attribute_IsNoMount = a;
                     }
                     if (item.Name == DefinitionedAttribute.OutputBom.ToString())
                     {
-                        a.InputType = LibraryAttributeSetting.ControlType.CHECK.ToString();
+                        a.InputType = DefinitionedAttribute.ControlType.CheckBox.ToString();
                         footprint.Attribute_IsOutputBom = a;
                     }
                     if (item.Name == DefinitionedAttribute.ExportNet.ToString())
                     {
-                        a.InputType = LibraryAttributeSetting.ControlType.CHECK.ToString();
+                        a.InputType = DefinitionedAttribute.ControlType.CheckBox.ToString();
                         footprint.Attribute_IsMechanismElement = a;
                     }
                     if (item.Name == DefinitionedAttribute.IsLocked.ToString())
                     {
-                        a.InputType = LibraryAttributeSetting.ControlType.CHECK.ToString();
+                        a.InputType = DefinitionedAttribute.ControlType.CheckBox.ToString();
                         footprint.Attribute_IsLocked = a;
                     }
                     if (item.Name == DefinitionedAttribute.IsUnAnnotateReference.ToString())
                     {
-                        a.InputType = LibraryAttributeSetting.ControlType.CHECK.ToString();
+                        a.InputType = DefinitionedAttribute.ControlType.CheckBox.ToString();
                         footprint.Attribute_IsUnAnnotateReference = a;
                     }
                 }

@@ -333,7 +333,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // The readonly connection is disposed before LoadImpl runs against the same IO.
                 using (var                  sqlite = searchImpl_qcom.IO.CreateReadonlySQLite())
                 {
-                    foreach (var                p in sqlite.Search(SQLite.Ops.AND))
+                    foreach (var                p in sqlite.Search(SQLite.Ops.all_objects))
                     {
                         // Any entry outside the temporary import directory means the file carries
                         // its own folders. The scan stops at the first one found, and an empty
@@ -347,7 +347,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                     var                         searchResults = sqlite.Search(new IPartsIO_SearchArgs()
                                                 {
-                                                    ope = IPartsIO_SearchArgs.operations.AND,
+                                                    ope = IPartsIO_SearchArgs.operations.use_query,
                                                     subtypes = global::Renrano.Data.IO.Parts.Header.Subtypes_ALL_ignore_project,
                                                 });
 

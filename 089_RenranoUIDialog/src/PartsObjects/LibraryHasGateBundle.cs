@@ -124,7 +124,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 LibraryHasGate gate = new LibraryHasGate(sym_header)
                 {
-                    GateNumber = (start_gate_number + i).ToGateFooterWithOutDiagonal(),
+                    GateNumber = Renrano.Utility.Converter.GateFooterConverter.ToGateFooterWithOutDiagonal(start_gate_number + i),
                 };
 
                 this.Gates.Add(gate);

@@ -259,7 +259,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 ObjectKey key = fix2;
                 var res = this.io.Search(new Data.Interface.IPartsIO_SearchArgs
                 {
-                    ope = Data.Interface.IPartsIO_SearchArgs.operations.pages,
+                    ope = Data.Interface.IPartsIO_SearchArgs.operations.paging_from_cache,
                     memory = Data.IO.SQLite.Memory,
                     cache_key = this.CacheKey,
                     filter = this.filter,

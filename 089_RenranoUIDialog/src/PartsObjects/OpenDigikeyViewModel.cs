@@ -337,7 +337,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             // Only a non-empty search is logged by keyword below.
             if (Search.LengthOrZero() != 0) {
                 KeywordSearchRequest _search_param = new KeywordSearchRequest {
-                    CacheTag = CacheTags.Search,
+                    CacheTag = CacheTags.find_keywords,
                     Keywords = this.Search,
                     RecordCount = 50
                 };
@@ -498,7 +498,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             // The request starts with no keywords and takes the last successful request's keywords
             // when there is one, so a category click keeps narrowing the current keyword search.
             KeywordSearchRequest _clean_request = new KeywordSearchRequest() {
-                CacheTag = CacheTags.Category,
+                CacheTag = CacheTags.find_keywords_and_filtered,
                 Keywords = string.Empty,
                 RecordCount = 50
             };
@@ -626,7 +626,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             ObservableDelayer.Args args = new ObservableDelayer.Args();
 
             KeywordSearchRequest _param = new KeywordSearchRequest {
-                CacheTag = CacheTags.Category,
+                CacheTag = CacheTags.find_keywords_and_filtered,
                 Keywords = this._filter_data.Keywords,
                 RecordCount = this._filter_data.RecordCount
             };

@@ -507,7 +507,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     // Each web is one connected group of items in the net, and each group becomes
                     // one row.
-                    var webs = DetailCommand.SpreadHelper.CreateRouteWeb(this.pcb, net);
+                    var webs = Renrano.Command.PCB.DetailCommand.SpreadHelper.CreateRouteWeb(this.pcb, net);
                     foreach (var web in webs)
                     {
                         string net_name_start = string.Empty;
@@ -552,7 +552,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                     continue;
                                 }
 
-                                if (current.ItemTypeBit == PCBItemType.BitType.SHAPE || current.ItemTypeBit == PCBItemType.BitType.LINE)
+                                if (current.ItemTypeBit == PCBItemType.BitType.Shape || current.ItemTypeBit == PCBItemType.BitType.LINE)
                                 {
                                     if (!temp_datas.ContainsKey(current.GetStartPoint()))
                                     {
@@ -571,7 +571,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                                     continue;
                                 }
 
-                                if (current.ItemTypeBit == PCBItemType.BitType.NODE)
+                                if (current.ItemTypeBit == PCBItemType.BitType.Node)
                                 {
                                     // Node items fill only the ends still empty, using their first
                                     // and last coordinates in the display unit.

@@ -380,7 +380,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     };
                     // The spread stops before vias, branches and padstacks. Only signal tracks
                     // that still exist are added to this object's group.
-                    var buf_net_spread = pcb.SelectRouteSpreadSelectMode_stopBeforeViaStack_stopBeforeBranchedRoutes_stopBeforePadStack(
+                    var buf_net_spread = SelectRouteSpreadSelectMode_stopBeforeViaStack_stopBeforeBranchedRoutes_stopBeforePadStack(pcb,
                         buf_select_point, new List<int> { data_obj.ID });
                     foreach (var net_spread_id in buf_net_spread)
                         if (pcb.DataManager.ContainsKey(net_spread_id))
@@ -403,7 +403,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                              },
                         },
                     };
-                    var buf_net_spread = pcb.SelectRouteSpreadSelectMode_stopBeforeViaStack_stopBeforeBranchedRoutes_stopBeforePadStack(
+                    var buf_net_spread = SelectRouteSpreadSelectMode_stopBeforeViaStack_stopBeforeBranchedRoutes_stopBeforePadStack(pcb,
                         buf_select_point, new List<int> { data_obj.ID });
                     foreach (var net_spread_id in buf_net_spread)
                         if (pcb.DataManager.ContainsKey(net_spread_id))
@@ -837,7 +837,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 var add_list = new List<AbstractData>();
                 data_list.Remove(target_select);
                 add_list.Add(target_select);
-                var buf_has_list = pcb.SelectRouteSpread_NoStop(new[] { target_select });
+                var buf_has_list = SelectRouteSpread_NoStop(pcb, new[] { target_select });
                 foreach (var over_id in buf_has_list)
                 {
                     var buf_obj = pcb.GetData(over_id);
@@ -1037,7 +1037,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private List<int> _get_routes_from_2_point(AbstractData net_obj_1, AbstractData net_obj_2)
         {
-            var result = pcb.SelectSpreadBetweenTwoObjects(net_obj_1, net_obj_2);
+            var result = SelectSpreadBetweenTwoObjects(pcb, net_obj_1, net_obj_2);
             HightLight_Terget_IDList.AddRange(result);
             return result.ToList();
         }

@@ -42,7 +42,7 @@ namespace Renrano.UI.Dialog.PartsObjects
  {
   public enum DBType
   {
-   All, CCM, Master, Local, CCMRequest,
+   All, CCM, Master, Local, 
   }
  }
 }

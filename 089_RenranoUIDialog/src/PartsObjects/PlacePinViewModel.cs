@@ -301,7 +301,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             switch (property_name)
             {
                 // IOUC_PartsFilterCheckListBox
-                case nameof(FilterChecksModel):
+                case "FilterChecksModel":
                 // Toggling multi-arrangement forces the same manual refresh as the filter list,
                 // because its dependent UI is not updated through bindings.
                 case nameof(IsMultiArrange):

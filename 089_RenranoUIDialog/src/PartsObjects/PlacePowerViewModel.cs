@@ -75,7 +75,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             switch (property_name)
             {
                 // IOUC_PartsFilterCheckListBox
-                case nameof(FilterChecksModel):
+                case "FilterChecksModel":
                 // Changing the pin name forces the manual refresh here. The pin dialog does not do
                 // this for its pin name.
                 case nameof(PinName):

@@ -119,7 +119,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             switch (property_name)
             {
                 // IOUC_PartsFilterCheckListBox
-                case nameof(FilterChecksModel):
+                case "FilterChecksModel":
 
                     // 更新はコチラではしているが、
                     // MVVMで定義されてないため、手動更新する

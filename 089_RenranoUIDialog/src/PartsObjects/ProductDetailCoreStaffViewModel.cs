@@ -495,7 +495,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return;
             }  // End if
 
-            UnitPrice = Prices[0].UnitPrice.ChangeCurrency(PricesCurrency, true);
+            UnitPrice = Renrano.Utility.Converter.ConvertHelper.ChangeCurrency(Prices[0].UnitPrice, PricesCurrency, true);
             MinimumQuantity = StringTable.GetString(223105).F(Prices[0].BreakQuantity);
         }  // End of Method
 

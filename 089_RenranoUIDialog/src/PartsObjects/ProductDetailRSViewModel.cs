@@ -211,11 +211,11 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             get
             {
-                // Executing only raises a change notice for DetailItems so bindings re-read the
-                // chosen mappings; it stores nothing itself.
+                // Executing stores nothing itself: it raises the "DialogResult" notice the dialog
+                // closes on, and the dialog then reads the chosen mappings from DetailItems.
                 return _applyCommand ?? (_applyCommand = new RelayCommand(() =>
                 {
-                    OnPropertyChanged("DetailItems");
+                    OnPropertyChanged("DialogResult");
                 }, () =>
                 {
                     // Apply stays disabled until at least one detail row has a non-empty import

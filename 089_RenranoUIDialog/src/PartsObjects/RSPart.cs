@@ -95,7 +95,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                     // Raised on the owner under the dialog model's property name, so listeners on
                     // that name pick up the new selection.
-                    this.parent.OnPropertyChanged(OpenRSDialogModel.ImportingAttributesPropertyName);   
+                    this.parent.OnPropertyChanged(nameof(OpenRSViewModel._importing_attributes));   
                 }
             }
         }));

@@ -25,7 +25,7 @@ using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.UI.Dialog;
 using System.Windows.Interop;
-using SourceDBType = Renrano.UI.Dialog.PartsObjects.SourceDBType;
+using SourceDBType = Renrano.Data.IO.Parts.SourceDBType;
 using System.Runtime.CompilerServices;
 
 namespace Renrano.UI.Dialog.PartsObjects

@@ -561,7 +561,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     var a = new Header_library_attribtes(header.Spatial);
                     // When io is null, DefaultIO is used instead.
-                    var attrs = (io ?? DefaultIO).Search(a).OfType<AttributeName>();
+                    var attrs = (io ?? DefaultIO).Search(a, null).OfType<AttributeName>();
                     m._name_list.AddRange(attrs.Select((attr)=> attr.Name));
                     foreach (var further in new[]
                     {

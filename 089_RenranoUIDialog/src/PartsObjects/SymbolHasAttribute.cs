@@ -200,7 +200,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										{
 											foreach (var kv in dialog.GetImportingAttributes())
 											{
-												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key);
+												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key, null);
 												if (sran != null && sran.Name != null)
 												{
 													var cur_val = sran.Value as string;
@@ -233,7 +233,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										{
 											foreach (var kv in dialog.GetImportingAttributes())
 											{
-												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key);
+												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key, null);
 												if (sran != null && sran.Name != null)
 												{
 													var cur_val = sran.Value as string;
@@ -266,7 +266,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										{
 											foreach (var kv in dialog.GetImportingAttributes())
 											{
-												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key);
+												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key, null);
 												if (sran != null && sran.Name != null)
 												{
 													var cur_val = sran.Value as string;
@@ -299,7 +299,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										{
 											foreach (var kv in dialog.GetImportingAttributes())
 											{
-												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key);
+												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key, null);
 												if (sran != null && sran.Name != null)
 												{
 													var cur_val = sran.Value as string;
@@ -332,7 +332,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 										{
 											foreach (var kv in dialog.GetImportingAttributes())
 											{
-												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key);
+												SymbolHasAttribute sran = symbol.GetAttribute(kv.Key, null);
 												if (sran != null && sran.Name != null)
 												{
 													var cur_val = sran.Value as string;

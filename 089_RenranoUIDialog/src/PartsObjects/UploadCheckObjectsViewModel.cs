@@ -266,7 +266,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 {
                     var results_all = readonly_import_sql.Search(new IPartsIO_SearchArgs
                     {
-                        ope = operations.And,
+                        ope = operations.use_query,
                         subtypes = Header.Subtypes_ALL_ignore_project
                     });
 
@@ -336,7 +336,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 search.SelectionMode = System.Windows.Controls.SelectionMode.Extended;
                 search.Directory.SelectedDirectory = null;
                 search.Directory.IncludeChilds = true;
-                search.Pager.Order = nameof(Renrano.Data.IO.SQLite.Search.Column.AgingTimeName);
+                search.Pager.Order = "AgingTimeName";
 
                 // OnAfterPropertyChanged here acts only when the sender is a SearchImpl. The
                 // parent link is what lets this search's type and object selections reach this

@@ -621,7 +621,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
                 }
                 else
                 {
-                    AbstractPin abstractPin = pin;
+                    SymbolHasPin abstractPin = pin;
                     IEnumerable<string> strings2 = strings1;
                     // Validation also rewrites the pin's number in its normalized joined form, so
                     // calling Create changes the view's pins.
@@ -632,7 +632,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             string message;
             // The checker looks at all numbers from every pin at once and supplies its own message
             // for the first problem it reports.
-            if (StringChecker.IsWrongPinNosFromEditSymbolDialog((IEnumerable<string>) stringList, out message))
+            if (StringChecker.IsWrongPinNosFromSaveSymbol((IEnumerable<string>) stringList, out message))
             {
                 ValidateErrorシンボルPinNoのエラー validateError = new ValidateErrorシンボルPinNoのエラー()
                 {

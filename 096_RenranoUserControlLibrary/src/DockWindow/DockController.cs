@@ -1095,7 +1095,9 @@ namespace Renrano.UserControlLibrary.DockWindow
 			{
 				// Cursor position is in screen pixels and is converted into each target's
 				// coordinates by PointFromScreen before hit testing.
-				var mousePosition = USER32.GetCursorPos().ToPoint();
+				var cursor = default(POINT);
+				USER32.GetCursorPos(ref cursor);
+				var mousePosition = new Point(cursor.X, cursor.Y);
 				VisualTreeHelper.HitTest(target, new HitTestFilterCallback(this.ExcludeNonVisualElements), new HitTestResultCallback((HitTestResult result) => {
 					// Only the first element hit is kept as the fallback; a later hit replaces it
 					// only if it is an In-type DropBorder, which also stops the walk so it always
@@ -1218,7 +1220,7 @@ namespace Renrano.UserControlLibrary.DockWindow
 				else
 				{
 					// クローズボタンの場合は　dockitem　を使用
-					var dockItem = WpfUtility.GetHappyParent<DockItem>(fe);
+					var dockItem = WpfUtility.GetParent<DockItem>(fe);
 					if (dockItem != null)
 					{
 						dv.FloatingWidth = dockItem.ActualWidth;

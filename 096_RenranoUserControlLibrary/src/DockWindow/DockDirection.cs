@@ -1,7 +1,7 @@
 namespace Renrano.UserControlLibrary.DockWindow
 {
     /// <summary>
-    /// Center is listed last; the sides keep values zero to three.
+    /// The sides keep values zero to three; Center and Fix (the ribbon's fixed place) follow.
     /// </summary>
     public enum DockDirection
     {
@@ -9,6 +9,7 @@ namespace Renrano.UserControlLibrary.DockWindow
         Bottom = 1,
         Left = 2,
         Right = 3,
-        Center = 4
+        Center = 4,
+        Fix = 5
     }
 }

@@ -52,6 +52,10 @@ namespace Renrano.UserControlLibrary.DockWindow
         /// ワークスペースのアクティブキー
         /// </summary>
         const string Active = "Active";
+        /// <summary>
+        /// ワークスペースの自動保存キー
+        /// </summary>
+        const string AutoSave = "AutoSave";
 
         #endregion
 
@@ -150,7 +154,7 @@ namespace Renrano.UserControlLibrary.DockWindow
         /// <summary>
         /// ビューマネージャー
         /// </summary>
-        private ViewManager ViewManager => ViewManager.Instance;
+        private DockController ViewManager => DockController.Instance;
 
         public ContentControl MainRoot => mainRoot;
 
@@ -526,7 +530,7 @@ namespace Renrano.UserControlLibrary.DockWindow
 
             if (dockContent == null)
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
 
             var content = ViewManager.Create(dockContent);
@@ -558,7 +562,7 @@ namespace Renrano.UserControlLibrary.DockWindow
 
             if (dockContent == null)
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
 
             dockContents.Remove(dockContent);
@@ -807,7 +811,7 @@ namespace Renrano.UserControlLibrary.DockWindow
             if(config != null)
             {
                 // Loading under the AutoSave key leaves the user's workspace key list untouched.
-                if(key != Parts.AutoSave)
+                if(key != AutoSave)
                 {
                     UpdateUserWorkSpaceKeyList(config);
                 }
@@ -848,7 +852,7 @@ namespace Renrano.UserControlLibrary.DockWindow
             }
             catch (Exception ex)
             {
-                ex.InnerException.WriteLine();
+                System.Diagnostics.Debug.WriteLine(ex.InnerException);
             }
 
 
@@ -862,7 +866,7 @@ namespace Renrano.UserControlLibrary.DockWindow
 
             foreach (var c in loadWk.Configs)
             {
-                Type viewType = Type.GetType(c.ViewType);
+                System.Type viewType = System.Type.GetType(c.ViewType);
                 var view = (ViewGroup)CreateInstance(c);
                 if (c.Children != null)
                 {

@@ -96,8 +96,11 @@ namespace Renrano.Soap.CCM
         #endregion
 
         #region environment
-        // Names of the standard part attributes that carry the category, reference, status and value.
+        // Names of the standard part attributes that carry the category (its ID and three levels), reference, status and value.
         public static string GetCategoryIDName() => Def.StrStdPrtCatId;
+        public static string GetCategory1Name() => Def.StrStdPrtCat1;
+        public static string GetCategory2Name() => Def.StrStdPrtCat2;
+        public static string GetCategory3Name() => Def.StrStdPrtCat3;
         public static string GetReferenceName() => Def.StrStdPrtRc;
         public static string GetStatusName() => Def.StrStdPrtSst;
         public static string GetValueName() => Def.StrStdPrtPv;

@@ -72,8 +72,15 @@ namespace Renrano.Soap.Mouser.SearchAPI
         public List<Pricebreak> PriceBreaks { get; set; }
         public string ProductDetailUrl { get; set; }
         public string ROHSStatus { get; set; }
-        public string Reeling { get; set; }
+        public bool Reeling { get; set; }
         public string SuggestedReplacement { get; set; }
+        public List<ProductAttribute> ProductAttributes { get; set; }
+    }
+
+    public class ProductAttribute
+    {
+        public string AttributeName { get; set; }
+        public string AttributeValue { get; set; }
     }
 
     public class Pricebreak

@@ -7,8 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 
-using Renrano.Data.Command.Component;
-using Renrano.Data.Command.PCB;
 using Renrano.Data.CommandMenu;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;

@@ -22,7 +22,7 @@ namespace Renrano.UI {
   /// <summary>
   /// ユーザカスタムメニューダイアログ
   /// </summary>
-  public partial class CustomMenu : RenranoWindow, INotifyPropertyChanged {
+  public partial class CustomMenu : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow, INotifyPropertyChanged {
 
     #region ***** フィールド ***********************************************************
 

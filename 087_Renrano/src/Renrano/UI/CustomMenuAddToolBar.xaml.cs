@@ -11,7 +11,7 @@ namespace Renrano.UI
 	/// <summary>
 	/// CustomMenuAddToolBar.xaml の相互作用ロジック
 	/// </summary>
-	public partial class CustomMenuAddToolBar : RenranoWindow, INotifyPropertyChanged
+	public partial class CustomMenuAddToolBar : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow, INotifyPropertyChanged
 	{
 
 

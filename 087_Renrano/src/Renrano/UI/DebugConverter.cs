@@ -10,12 +10,12 @@ namespace Renrano.UI
   /// </summary>
   public class DebugConverter : IValueConverter
   {
-    public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+    public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
     {
       return value;
     }
 
-    public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+    public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
     {
       return value;
     }

@@ -1,5 +1,4 @@
 using Prism.Events;
-using Renrano.Data.Event;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;

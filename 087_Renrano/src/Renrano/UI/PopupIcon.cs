@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 
-using Renrano.Data.Command.Component;
-using Renrano.Data.Command.PCB;
 using Renrano.Data.CommandMenu;
 using Renrano.Data.Interface;
 using Renrano.Data.Serialize.Config;

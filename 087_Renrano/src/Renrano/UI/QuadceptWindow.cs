@@ -4,11 +4,10 @@ using System.Linq;
 using System.Windows;
 using Renrano.Command.Project;
 using Renrano.Data.CommandMenu;
-using Renrano.Data.Content;
 using Renrano.Data.IO;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
-using Renrano.Data.Web.Rest;
+using static Renrano.Data.Web.Rest;
 using Renrano.Interface;
 using Renrano.Interface.Command;
 using Renrano.Interface.Factory;
@@ -45,7 +44,7 @@ using Renrano.Data.Extension;
 
 namespace Renrano.UI
 {    
-    public class RenranoWindow : IRenranoWindow, ICommandDriven, IRenranoService, Renrano.Data.Interface.IRenranoService, IDisposable
+    public partial class RenranoWindow : IRenranoWindow, ICommandDriven, IRenranoService, Renrano.Data.Interface.IRenranoService, IDisposable
     {
         public Renrano.UI.TitleBar.TitleBar _titlebar;
         PopupMenuControl popup = null;

@@ -11,7 +11,6 @@ using Prism.Modularity;
 using Prism.Unity;
 using Prism.Events;
 using Prism.Commands;
-using Prism.Mvvm;
 using Type;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using System.Windows.Data;

@@ -22,7 +22,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         public AnalyzeSpiceModelFile(SpiceDeviceIdentify identify)
         {
             // Sub-circuit devices read only the sub-circuit definitions, as the core's model manager does.
-            var read_type = identify.ToSpiceDeviceType() == SpiceDeviceType.BitType.Sub_Circuit
+            var read_type = identify.ToSpiceDeviceType() == SpiceDeviceType.BitType.X_SubCircuit
                 ? SpiceModelFileReader.ReadType.ReadTypeSubCircuit
                 : SpiceModelFileReader.ReadType.ReadTypeAll;
             var spice_file_path = new SpiceFilePath();

@@ -98,5 +98,11 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             PowerSupply = powerSupply;
         }
+
+        /// <summary>The choices of the library editor's pin rows (LibraryHasPin): the device's pin order for pin_count pins.</summary>
+        public System.Collections.Generic.IEnumerable<string> GetPinOrder(int pin_count)
+        {
+            return Device.GetPinOrder(pin_count);
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Windows;
 using System.Windows.Controls.Primitives;
-using Renrano.UserControlLibrary.DockWindow.Controls.DragObjects;
 using Renrano.Utility.Extension;
 
 namespace Renrano.UserControlLibrary.DockWindow.Controls

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using Renrano.UserControlLibrary.DockWindow.Controls.DragObjects;
 
 namespace Renrano.UserControlLibrary.DockWindow.Controls
 {

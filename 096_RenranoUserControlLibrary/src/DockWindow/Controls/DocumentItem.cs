@@ -3,6 +3,8 @@ using System.Windows;
 using System.Windows.Input;
 
 using Renrano.Utility;
+using Math = System.Math;
+using Renrano.Utility.Extension;
 
 namespace Renrano.UserControlLibrary.DockWindow.Controls
 {

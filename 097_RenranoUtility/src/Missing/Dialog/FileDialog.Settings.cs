@@ -53,6 +53,8 @@ namespace Renrano.Utility.Dialog
         public static SaveFileDialogEx CreateSaveExportSettingPcbNetListFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbRevNetFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingPcbRevNetFileDialog() => _save_setting();
+        public static OpenFileDialogEx CreateOpenExportSettingPcbIdfFileDialog() => _open_setting();
+        public static SaveFileDialogEx CreateSaveExportSettingPcbIdfFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbIpcFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingPcbIpcFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbNcDrillFileDialog() => _open_setting();

@@ -33,6 +33,12 @@ namespace Renrano.Utility.Dialog
         public static OpenFileDialogEx CreateOpenQdbFileDialog() => new OpenFileDialogEx { Filter = "*.qdb|*.qdb" };
 
         /// <summary>
+        /// Whether the path names a parts database file of the kind that dialog picks (*.qdb): the parts copy and
+        /// import dialogs of 089 take a dropped or chosen file only then.
+        /// </summary>
+        public static bool IsSupportedFenvoDexile(string path) => HasExtension(path, ".qdb");
+
+        /// <summary>
         /// The dialog that picks a PDF document (*.pdf).
         /// </summary>
         public static OpenFileDialogEx CreateOpenPdfFileDialog() => new OpenFileDialogEx { Filter = "*.pdf|*.pdf" };

@@ -16,7 +16,7 @@ namespace Renrano.Utility.Extension
         /// <summary>
         /// The first of value and others that is not null; null when all are.
         /// </summary>
-        public static T Coalesce<T>(T value, params T[] others) where T : class
+        public static T Coalesce<T>(this T value, params T[] others) where T : class
         {
             if (value != null) return value;
             return others?.FirstOrDefault(o => o != null);
@@ -30,6 +30,38 @@ namespace Renrano.Utility.Extension
         {
             if (obj == null) return string.Empty;
             return Renrano.Utility.IO.XmlDataContractSerializer.Create(obj.GetType()).Serialize(obj);
+        }
+
+        /// <summary>Whether obj is null (rows a ZipAll pads with null are skipped with it).</summary>
+        public static bool IsNull(this object obj) => obj == null;
+
+        /// <summary>
+        /// Runs action on obj and gives obj back, so an object made in an expression can be handed on and kept
+        /// (new Node().Chain(n => parent.Add(n))).
+        /// </summary>
+        public static T Chain<T>(this T obj, Action<T> action)
+        {
+            action(obj);
+            return obj;
+        }
+
+        /// <summary>selector applied to obj, which must not be null.</summary>
+        public static TResult ObjectNotNull<T, TResult>(this T obj, Func<T, TResult> selector) where T : class
+        {
+            if (obj == null) throw new ArgumentNullException(nameof(obj));
+            return selector(obj);
+        }
+
+        /// <summary>The text, or null where it is null or empty.</summary>
+        public static string AllowNull(this string text) => string.IsNullOrEmpty(text) ? null : text;
+
+        /// <summary>
+        /// Each distinct item with the number of times it occurs (Type1 the count, Type2 the item), in the order
+        /// the items first occur.
+        /// </summary>
+        public static IEnumerable<Pair<int, T>> DistinctPairCounting<T>(this IEnumerable<T> source)
+        {
+            return source.GroupBy(item => item).Select(group => Pair.New(group.Count(), group.Key));
         }
 
         /// <summary>

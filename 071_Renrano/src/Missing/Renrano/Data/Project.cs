@@ -166,6 +166,15 @@ namespace Renrano.Data
             return GetIdentifiers().Select(pair => pair.Type2).OfType<T>();
         }
 
+        /// <summary>
+        /// The setting identifiers whose file holds the type of the given full name (the project's environments,
+        /// which 089's project compare looks up by type name, as the project bone's GetNodesAtType does).
+        /// </summary>
+        public IEnumerable<ProjectSettingIdentifier> GetIdentifiersAtType(string type_full_name)
+        {
+            return SettingIdentifiers.Tap().Where(identifier => identifier.FixType == type_full_name);
+        }
+
         /// <summary>The setting identifier whose file holds the type of the given full name, else null.</summary>
         public ProjectSettingIdentifier GetSettingIdentifier(string type_full_name)
         {

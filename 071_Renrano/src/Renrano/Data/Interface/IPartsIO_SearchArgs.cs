@@ -17,6 +17,11 @@ public class IPartsIO_SearchArgs {
     paging_from_cache,
     ucr_options_from_cache,
     ucr_total_count_from_cache,
+    // Rank groupings that 089's share-library filter asks the share store for (top rank and average rank by the
+    // name's first character, maximum rank); no store answers them here.
+    GROUP_BY_TOP_RANK_CHAR_START_NAME,
+    GROUP_BY_AVG_RANK_CHAR_START_NAME,
+    GROUP_BY_MAX_RANK,
   };
 
   public         operations       ope;

@@ -13,5 +13,7 @@ namespace Renrano.Data.Interface
         ProjectNodePcb = 0x1,
         ProjectNodePanel = 0x2,
         ProjectNodeProject = 0x4,
+        // Named by 089's sheet selection dialog (the parent net list is chosen); added after the last value.
+        Netlist = 0x8,
     }
 }

@@ -12,6 +12,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         QCOM,
         CACHE,
         // Names the PCB commands (062) use.
-        File
+        File,
+        // Named by the extract-objects setting model of 089 (file output and cache save together).
+        Both
     }
 }

@@ -551,10 +551,8 @@ namespace Renrano.UI.Manager
             foreach (var core in this.Sheets)
             {
                 bool is_correct_core_of_placed_symbol = false;
-                // This flag is set once per sheet and never reset inside the loop. When it is true
-                // from the ID match, the first symbol of that sheet is returned regardless of its
-                // instance ids.
-                is_correct_core_of_placed_symbol |= placed_sym.ID == core.Identifier.ID; // ? SchematicBlock は ID に SchematicBlock のライブラリID を使っている
+                // This flag is set once per sheet and never reset inside the loop. (Another generation also set it
+                // when the placed symbol's ID was the core identifier's; this version's cores hold no identifier.)
                 foreach (Symbol objects_symbol in core.DataManager.Objects.GetObjects<Symbol>())
                 {
                     // A symbol matches when all three instance ids agree, library, symbol group

@@ -426,24 +426,12 @@ namespace Renrano.UI.Manager
         {
             get
             {
-                // When the current document's virtual project manager has any libraries, those are
-                // yielded instead of this project's own libraries. The choice is re-made on every
-                // enumeration.
-                if ((renranoWindow.DocumentManager as DocumentManager_).CurrentProject. 元型 as ProjectViewModel is { } pm
-                    && pm.VirtualProjectManager is not null
-                    && pm.VirtualProjectManager is ProjectManager vpm
-                    && vpm.Project.Libraries.Any())
+                // (Another generation yielded the libraries of the current document's virtual project
+                // manager first; this version has no virtual project, so the project's own are yielded.)
+                foreach (var lib in ProjectHasLibraries)
                 {
-                    foreach(var lib in vpm.Project.Libraries)
-                    {
-                        yield return lib.Library;
-                    }
+                    yield return lib.Library;
                 }
-                else
-                    foreach (var lib in ProjectHasLibraries)
-                    {
-                        yield return lib.Library;
-                    }
             }
         }
         public Data.LibraryList ProjectHasLibraries
@@ -587,10 +575,8 @@ namespace Renrano.UI.Manager
             {
                 var symbol = pair.Item2;
                 var lib_id = symbol.LibraryInstanceID;
-                // A symbol matches when either its raw library instance ID or the hash of that ID
-                // equals the argument, ignoring case.
-                if (lib_id.Equals(library_instance_id, StringComparison.CurrentCultureIgnoreCase) == false
-                 && Library.HashId(lib_id).Equals(library_instance_id, StringComparison.CurrentCultureIgnoreCase) == false)
+                // A symbol matches when its library instance ID equals the argument, ignoring case.
+                if (lib_id.Equals(library_instance_id, StringComparison.CurrentCultureIgnoreCase) == false)
                     continue;
                 yield return new Pair<IDataCoreInfo, Symbol>(pair.Item1, pair.Item2);
             }

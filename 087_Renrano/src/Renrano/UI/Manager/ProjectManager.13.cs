@@ -241,9 +241,11 @@ namespace Renrano.UI.Manager
 
 					var footprints = pcb.DataManager.Objects.ObjectTypeObjects(PCBItemType.FootPrint).OfType<FootPrint>().ToArray();
 
+					// (Another generation stored each object as a file under its model path; here the placed
+					// footprint carries the path of the stored object it was placed from.)
 					foreach (var fp in footprints)
 					{
-						yield return Path.Combine(fp.ModelPath, $"{fp.PartsKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Board)}");
+						yield return fp.Path;
 					}
 				}
 
@@ -252,61 +254,22 @@ namespace Renrano.UI.Manager
                     yield return pnl.ProjectPath;
                 }
 
-
-                // This is a deferred query over symbol cores whose reference or launch symbol file
-                // is missing on disk. It is evaluated again by Any() and by the loop below, so
-                // File.Exists runs each time.
-                var pinKeys =
-					from key in Sheets.Select(o => o.DataManager.Objects.GetObjects<SymbolCore>()).SelectMany(identity)
-					where (!string.IsNullOrEmpty(key.ReferenceSymbolKey) && !File.Exists(Path.Combine(key.ModelPath, $"{key.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}")))
-					|| (!string.IsNullOrEmpty(key.LaunchSymbolKey) && !File.Exists(Path.Combine(key.ModelPath, $"{key.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}")))
-					select key;
-
-				foreach (var core in Sheets.Select(o => o.DataManager.Objects.GetObjects<SymbolCore>()).SelectMany(identity))
+				// The placed symbols (another generation's symbol cores with their reference and launch symbol
+				// files) give the paths of the stored symbols; with is_contains_link the objects their libraries
+				// link (gate symbols, assigned footprints) are added, as the extraction collects them.
+				foreach (var (_, symbol) in _get_sorted_symbols_from_all_sheets())
 				{
-					if (!string.IsNullOrEmpty(core.ReferenceSymbolKey))
+					yield return symbol.Path;
+					if (is_contains_link && GetLibrary(symbol.LibraryInstanceID) is Library library)
 					{
-						yield return Path.Combine(core.ModelPath, $"{core.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
-					}
-					if (!string.IsNullOrEmpty(core.LaunchSymbolKey))
-					{
-						yield return Path.Combine(core.ModelPath, $"{core.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
-					}
-				}
-
-				// Link lookups happen only when is_contains_link is set and some referenced symbol
-				// file is missing. The first match of type Symbol or Board decides whether the
-				// path uses the symbol or the board extension.
-				if (pinKeys.Any() && is_contains_link)
-				{
-					foreach (var search in pinKeys)
-					{
-						var link = sqlite.Search(Ops.Link | Ops.SearchFileName, search.ReferenceSymbolKey)
-							.OfType<SQLite.SearchResult.Object>()
-							.Select(_ => _.Type)
-							.Where(t => t == Header.SubTypes.symbols || t == Header.SubTypes.Board)
-							.FirstOrDefault();
-						if (link == Header.SubTypes.symbols)
+						yield return library.Path;
+						foreach (var gate in library.GetLibraryHasGates())
 						{
-							yield return Path.Combine(search.ModelPath, $"{search.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
+							yield return gate.SymbolPath;
 						}
-						else if (link == Header.SubTypes.Board)
+						foreach (var afp in library.TopFootprints.AssignedFootprints.Concat(library.BottomFootprints.AssignedFootprints))
 						{
-							yield return Path.Combine(search.ModelPath, $"{search.ReferenceSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Board)}");
-						}
-
-						link = sqlite.Search(Ops.Link | Ops.SearchFileName, search.LaunchSymbolKey)
-							.OfType<SQLite.SearchResult.Object>()
-							.Select(_ => _.Type)
-							.Where(t => t == Header.SubTypes.symbols || t == Header.SubTypes.Board)
-							.FirstOrDefault();
-						if (link == Header.SubTypes.symbols)
-						{
-							yield return Path.Combine(search.ModelPath, $"{search.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.symbols)}");
-						}
-						else if (link == Header.SubTypes.Board)
-						{
-							yield return Path.Combine(search.ModelPath, $"{search.LaunchSymbolKey}.{ParserConverter.ToSubTypeString(Header.SubTypes.Board)}");
+							yield return (string)afp.Path;
 						}
 					}
 				}

@@ -300,12 +300,12 @@ namespace Renrano.UI.Manager
                         {
                             if (from == sid)
                             {
-                                // Only Within and Overall setting types can be detached. Any other
+                                // Only the two environment settings (EXCULTIVE, ELEFAB: the ones RemoveSetting removes) can be detached. Any other
                                 // type stops in the debugger and returns false.
                                 switch (sid.FixType)
                                 {
-                                    case FixTypes.Within:
-                                    case FixTypes.Overall:
+                                    case ProjectSettingIdentifier.EXCULTIVE:
+                                    case ProjectSettingIdentifier.ELEFAB:
                                         project.Project.SettingIdentifiers.Remove(sid);//付け替え
                                         project._ui_untouch_identifier(sid);
                                         ChangePrepared(project, from, to);

@@ -104,10 +104,11 @@ namespace Renrano.UI.Manager
                     {
                         var identifier = Data.Web.ProjectNode.Models_SchematicFileIdentifier.Parse(txt);
 
-                        // Conversion is needed as soon as any comma-separated entry is a
-                        // BK-convertible model other than NONE.
-                        if (Data.Web.ProjectNode.Models_SchematicFileIdentifier.IsConvertModel(Data.Web.ProjectNode.SchematicFileIdentifier_Model.BK, identifier) &&
-                            Data.Web.ProjectNode.SchematicFileIdentifier_Model.NONE != identifier)
+                        // Conversion is needed as soon as any comma-separated entry is a model
+                        // older than the one that brought the library's necessary attributes (Value5:
+                        // the model at which 071's library conversion adds them too), other than no model (_Bigin).
+                        if (Data.Web.ProjectNode.Models_SchematicFileIdentifier.IsConvertModel(Data.Web.ProjectNode.SchematicFileIdentifier_Model.Value5, identifier) &&
+                            Data.Web.ProjectNode.SchematicFileIdentifier_Model._Bigin != identifier)
                         {
                             return true;
                         }

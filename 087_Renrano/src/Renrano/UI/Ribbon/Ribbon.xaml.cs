@@ -21,15 +21,12 @@ using Renrano.Utility.Command;
 using Renrano.Utility;
 
 using Renrano.Data.Serialize;
-using Renrano.UI.RightDock.Viewer;
 using Renrano.Utility.Const;
 using Renrano.Interface.UI.Document;
 
 
 using Renrano.UserControlLibrary.Resources.CustomWindow;
-using Renrano.UI.Command.MainFrame;
 using Renrano.UI.Window;
-using Renrano.Utility.Clipboard;
 using Renrano.Command;
 using Renrano.Type;
 using Renrano.UI.Document;

@@ -113,7 +113,7 @@ namespace Renrano.UI.TitleBar
         /// </summary>
         /// <param name="window">The window to display the menu for.</param>
         /// <param name="physicalScreenLocation">The location to show the menu in physical coordinates.</param>
-        private static void ShowSystemMenuPhysicalCoordinates(Window window, Point physicalScreenLocation)
+        private static void ShowSystemMenuPhysicalCoordinates(System.Windows.Window window, Point physicalScreenLocation)
         {
             if (window == null)
             {
@@ -398,7 +398,7 @@ namespace Renrano.UI.TitleBar
         /// <summary>
         /// WindowStateからIsChecked値への変換
         /// </summary>
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // This ignores value and reads the application's main window directly, so the binding
             // source only triggers a re-evaluation.
@@ -408,7 +408,7 @@ namespace Renrano.UI.TitleBar
         /// <summary>
         /// IsCheckedからWindowStateへの変換
         /// </summary>
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Throws if value is not a bool, for example null from a three-state toggle.
             var boolValue = (bool)value;

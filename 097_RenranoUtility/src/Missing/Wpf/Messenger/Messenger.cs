@@ -18,6 +18,13 @@ namespace Renrano.Utility.Wpf
         public object Sender { get; protected set; }
 
         public object Target { get; protected set; }
+
+        /// <summary>
+        /// Targets a dialog's view model sends to close its dialog: after its values are kept (the LTspice setting
+        /// dialog's listener accepts on "OK") and without them ("Cancel").
+        /// </summary>
+        public const string Text_Close = "OK";
+        public const string Text_Cancel = "Cancel";
     }
 
     /// <summary>

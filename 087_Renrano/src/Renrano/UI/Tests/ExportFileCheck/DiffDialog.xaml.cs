@@ -11,7 +11,7 @@ namespace Renrano.UI.Tests.ExportFileCheck {
     /// <summary>
     /// DiffDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class DiffDialog : Window {
+    public partial class DiffDialog : System.Windows.Window {
         /// <summary>
         /// Each row is Name, expected path, actual path; rows with an empty expected path are
         /// messages only and open no diff.

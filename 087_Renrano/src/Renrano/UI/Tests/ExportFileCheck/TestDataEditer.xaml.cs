@@ -9,7 +9,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using Renrano.Data.IO.Parts;
+using static Renrano.Data.IO.Parts;
 using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
@@ -27,7 +27,7 @@ namespace Renrano.UI.Tests.ExportFileCheck {
     /// <summary>
     /// TestDataEditer.xaml の相互作用ロジック
     /// </summary>
-    public partial class TestDataEditer : Window {
+    public partial class TestDataEditer : System.Windows.Window {
         /// <summary>
         /// すぐに開けるように。データは取得性
         /// </summary>

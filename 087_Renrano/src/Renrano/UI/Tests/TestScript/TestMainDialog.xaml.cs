@@ -8,7 +8,7 @@ namespace Renrano.UI.Tests.TestScript
     /// <summary>
     /// TestMainDialog.xaml の相互作用ロジック
     /// </summary>
-    public partial class TestMainDialog : Window, IDisposable
+    public partial class TestMainDialog : System.Windows.Window, IDisposable
     {
         public TestMainDialog()
         {

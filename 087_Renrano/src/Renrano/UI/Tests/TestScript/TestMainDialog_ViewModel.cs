@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Reactive.Linq;
-using Renrano.Tolerance;
+
 using Renrano.Utility.Wpf;
 using System.IO;
 using Renrano.Utility.Dialog;

@@ -1,5 +1,5 @@
 using Renrano.Interface;
-using Renrano.Interface.RenranoModule;
+using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
