@@ -255,9 +255,9 @@ internal sealed class BatchExportSettingViewModel2 : AbstractReactivePropertyVie
 
             dlg.TopMessage = LM.Message.BatchSettingValidationError.Message();
 
-            dlg.AddColumn("CS3006".GetResource(), double.NaN);
-            dlg.AddColumn("CS2866".GetResource(), double.NaN);
-            dlg.AddColumn("CS3007".GetResource(), double.NaN);
+            dlg.AddColumn(LM.GetResource("CS3006"), double.NaN);
+            dlg.AddColumn(LM.GetResource("CS2866"), double.NaN);
+            dlg.AddColumn(LM.GetResource("CS3007"), double.NaN);
 
             foreach(var (item, report) in reports)
             {
@@ -270,7 +270,7 @@ internal sealed class BatchExportSettingViewModel2 : AbstractReactivePropertyVie
 
                     switch (issue.Level)
                     {
-                        case ValidationLevel.Information:
+                        case ValidationLevel.Info:
                             caption = MessageCaptionType.Information;
                             break;
                         case ValidationLevel.Warning:

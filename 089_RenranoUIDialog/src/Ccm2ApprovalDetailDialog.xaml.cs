@@ -6,7 +6,6 @@ using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Win32;
-using static Renrano.Utility.CSharp.VisitableInteger;
 using Renrano.UI.Dialog.PartsObjects;
 using System.Windows;
 using Renrano.Utility.Extension;

@@ -10,7 +10,6 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Type;
 using Renrano.Win32;
-using static Renrano.Utility.CSharp.VisitableInteger;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility.Extension;
 

@@ -153,7 +153,7 @@ namespace Renrano.UI.Dialog
             DefaultHeight =  MinHeight = 700;
             DefaultWidth =  1100;
             ResizeMode = ResizeMode.CanResize;
-            RenranoWindowStyle = RenranoWindowStyle.Style1;
+            RenranoWindowStyle = RenranoWindowStyle.Normal;
         }
 
         /// <summary>

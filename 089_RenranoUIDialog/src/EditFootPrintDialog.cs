@@ -10,6 +10,8 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using EntityBase = Renrano.UI.Dialog.PartsObjects.EntityBase;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;

@@ -12,6 +12,7 @@ using System.Windows.Data;
 using System.Windows.Documents;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using EntityBase = Renrano.UI.Dialog.PartsObjects.EntityBase;
 using Renrano.UserControlLibrary;
 using Renrano.Soap;
 using System.Windows.Input;

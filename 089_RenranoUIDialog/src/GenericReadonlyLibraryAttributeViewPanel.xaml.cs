@@ -14,6 +14,7 @@ using Renrano.Data.Serialize.Config;
 using Renrano.Data.Web;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using EntityBase = Renrano.UI.Dialog.PartsObjects.EntityBase;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Debug;

@@ -167,9 +167,9 @@ namespace Renrano.UI.Dialog {
                 break;
             case "FitType":
                 {
-                    // Only a change to Fit redraws the preview; switching to any other fit type
-                    // does not.
-                    if (viewModel.FitType == PrinterSettingData.PrintFitType.Fit) Refresh();
+                    // Only a change to the paper fit redraws the preview; switching to any other fit
+                    // type does not.
+                    if (viewModel.FitType == PrinterSettingData.PrintFitType.PaperFit) Refresh();
                 }
                 break;
             case "IsSettingMode":
@@ -359,7 +359,7 @@ namespace Renrano.UI.Dialog {
             get {
                 // Returns a clone, so the caller's copy does not change if the dialog keeps
                 // editing.
-                return (PrinterSettingData)viewModel.Clone();
+                return viewModel.ShallowCopy();
             }
         }
         #endregion

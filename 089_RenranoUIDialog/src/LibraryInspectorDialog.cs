@@ -34,7 +34,7 @@ namespace Renrano.UI.Dialog
     {
         
 
-        public override bool IsBecomeTranslucentWhenLostFocus { get {  return false; } }
+        public bool IsBecomeTranslucentWhenLostFocus { get {  return false; } }
 
         static Dictionary<string, LibraryInspectorDialog> Instances = new Dictionary<string, LibraryInspectorDialog>();
         public static LibraryInspectorDialog GetInstance(IDataCoreInfoBase window)

@@ -20,7 +20,7 @@ namespace Renrano.UI.Dialog
         /// The document is kept so the dialog can refer back to the library being edited.
         /// </summary>
         public LibrarySettingDialog(Renrano.Interface.UI.Document.ILibraryEditerDocument window) : 
-        this(window, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.View)
+        this(window, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Display)
             => _libraryDocument = window;
 
         public LibrarySettingDialog(Renrano.Interface.UI.Document.ILibraryEditerDocument window, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType startUpViewType) : 

@@ -24,12 +24,13 @@ using Renrano.Utility.IO;
 using Renrano.Utility.Wpf;
 using ListView = System.Windows.Controls.ListView;
 using Path = System.IO.Path;
-using UclMessageDialog = Renrano.UserControlLibrary.MessageDialog.MessageDialog;
+using UclMessageDialog = Renrano.Utility.Dialog.MessageDialog;
 using UtilityMessageDialog = Renrano.Utility.Dialog.MessageDialog;
 using static System.LM;
 using static System.Renrano_;
 using static System.Exception_;
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using static Renrano.UI.Dialog.PartsObjects.Commands;
 using static Renrano.Utility.Extension.String_;
 
@@ -146,47 +147,47 @@ namespace Renrano.UI.Dialog
             // other headers, fall back to the generic title.
             if (_ioheader is Header_environments hio)
             {
-                Title = F(Message(415), hio.EnvType);
+                Title = String_.F(Message(415), hio.EnvType);
                 switch (hio.EnvType)
                 {
                     case Data.Web.Environment.ElementsType.antenna:
-                        Title = F(Message(638), F(Message(1091), Message(1144)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(1144)));
                         break;
                     case Data.Web.Environment.ElementsType.chip:
-                        Title = F(Message(638), F(Message(1091), Message(459)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(459)));
                         break;
                     case Data.Web.Environment.ElementsType.emi:
-                        Title = F(Message(638), F(Message(1091), Message(709)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(709)));
                         break;
                     case Data.Web.Environment.ElementsType.heatsink:
-                        Title = F(Message(638), F(Message(1091), Message(740)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(740)));
                         break;
                     case Data.Web.Environment.ElementsType.optical:
-                        Title = F(Message(638), F(Message(1091), Message(736)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(736)));
                         break;
                     case Data.Web.Environment.ElementsType.pcb:
-                        Title = F(Message(638), F(Message(1091), Message(1140)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(1140)));
                         break;
                     case Data.Web.Environment.ElementsType.thermaledge:
-                        Title = F(Message(638), F(Message(1091), Message(514)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(514)));
                         break;
                     case Data.Web.Environment.ElementsType.dictionary:
-                        Title = F(Message(638), F(Message(1091), Message(240)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(240)));
                         break;
                     case Data.Web.Environment.ElementsType.cooling:
-                        Title = F(Message(638), F(Message(1091), Message(984)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(984)));
                         break;
                     case Data.Web.Environment.ElementsType.calculation:
-                        Title = F(Message(638), F(Message(1091), Message(453)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(453)));
                         break;
                     case Data.Web.Environment.ElementsType.material:
-                        Title = F(Message(638), F(Message(1091), Message(157)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(157)));
                         break;
                     case Data.Web.Environment.ElementsType.fan:
-                        Title = F(Message(638), F(Message(1091), Message(678)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(678)));
                         break;
                     case Data.Web.Environment.ElementsType.enclosure:
-                        Title = F(Message(638), F(Message(1091), Message(923)));
+                        Title = String_.F(Message(638), String_.F(Message(1091), Message(923)));
                         break;
                     default:
                         Title = Message(637);
@@ -402,7 +403,7 @@ namespace Renrano.UI.Dialog
                         // Selecting more than one row asks for confirmation with the count;
                         // answering anything but Yes aborts the whole OK without closing the
                         // dialog.
-                        if ( nos > 1 && UclMessageDialog.Show( F( Message(511), nos), UclMessageDialog.CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+                        if ( nos > 1 && UclMessageDialog.Show( String_.F( Message(511), nos), UclMessageDialog.CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                             return;
 
                         foreach (var item in listview.SelectedItems?.OfType<ObjectImpl>())
@@ -423,7 +424,7 @@ namespace Renrano.UI.Dialog
                 if (String_.IsEmpty(checkeditems) && String_.IsEmpty(checkeditems_namesame))
                 {
                     var possible_select = _vm.SelectedSearchImpl.SearchObjects.Where(object_impl => object_impl.IsSelected).ToArray(); 
-                    if (possible_select.Length > 1 && UclMessageDialog.Show(F(Message(511), possible_select.Length), UclMessageDialog.CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+                    if (possible_select.Length > 1 && UclMessageDialog.Show(String_.F(Message(511), possible_select.Length), UclMessageDialog.CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                         return;
 
                     foreach (var item in possible_select)
@@ -505,9 +506,9 @@ namespace Renrano.UI.Dialog
                                 if (_vm.SelectedSearchImplName != "Anonymous" && // not 匿名
                                     locked.locked == true && locked.IsLockedWithCurrentSignature() == false)
                                 {
-                                    var message = F(Message(615), ToDescriptionString(item.SubType), item.Name);
+                                    var message = String_.F(Message(615), ToDescriptionString(item.SubType), item.Name);
                                     if (locked.locked_footer_message.IsPresent())
-                                        message = F("{0}\n\n{1}", message, locked.locked_footer_message);
+                                        message = String_.F("{0}\n\n{1}", message, locked.locked_footer_message);
                                     UtilityMessageDialog.Show(message, UtilityMessageDialog.CaptionType.Error, MessageBoxButton.OK);
                                     return;
                                 }

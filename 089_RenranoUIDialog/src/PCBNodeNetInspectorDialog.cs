@@ -7,6 +7,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using IRenranoService = Renrano.Interface.IRenranoService;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
@@ -215,7 +216,7 @@ namespace Renrano.UI.Dialog
         /// The inspector stays opaque when it loses focus, unlike windows that use the base
         /// behaviour.
         /// </summary>
-        public override bool IsBecomeTranslucentWhenLostFocus => false;
+        public bool IsBecomeTranslucentWhenLostFocus => false;
 
         #region Constructor
         /// <summary>

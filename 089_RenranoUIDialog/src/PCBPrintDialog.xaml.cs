@@ -64,7 +64,7 @@ namespace Renrano.UI.Dialog
         #region プロパティ
         #region プレビューモード
 
-        protected virtual PCBPrintPreviewControlPrintMode Mode => PCBPrintPreviewControlPrintMode.OutputMul;
+        protected virtual PCBPrintPreviewControlPrintMode Mode => PCBPrintPreviewControlPrintMode.Print;
 
         #endregion
 
@@ -218,7 +218,7 @@ namespace Renrano.UI.Dialog
                     }
                     else if (_is_property_name_of(e.PropertyName, _scaleFitPropertyNameIds))
                     {
-                        if (_viewModel.FitType == PrinterSettingData.PrintFitType.Scale)
+                        if (_viewModel.FitType == PrinterSettingData.PrintFitType.PaperSpecifiedFit)
                         {
                             Refresh();
                         }
@@ -278,9 +278,9 @@ namespace Renrano.UI.Dialog
                         _printPreviewBuffer.Environments = _printManager.Environments.Clone() as PCBEnvironment;
                         // Outside view mode each sheet carries its own flip, which replaces the
                         // environment's; layer flipping is turned off for these sheets.
-                        _printPreviewBuffer.Environments.SetFlipX(sheet.Type3.GetFlipX());
-                        _printPreviewBuffer.Environments.SetFlipY(sheet.Type3.GetFlipY());
-                        _printPreviewBuffer.Environments.SetFlipLayer(false);
+                        _printPreviewBuffer.Environments.FlipX = sheet.Type3.GetFlipX();
+                        _printPreviewBuffer.Environments.FlipY = sheet.Type3.GetFlipY();
+                        _printPreviewBuffer.Environments.FlipLayer = false;
                     }
                     // Runs in both modes after the clone is assigned, so visible layers always
                     // come from the selected sheet.
@@ -395,7 +395,7 @@ namespace Renrano.UI.Dialog
                     // Raised only after Print() returns, which lets listeners commit the settings
                     // that were actually used.
                     _viewModel.OnPropertyChanged("CommitUsingSetting");
-                    MessageDialog.Show(Message((LM.Message)445), MessageDialog_CaptionType.OK);
+                    MessageDialog.Show(Renrano_.Message((LM.Message)445), MessageDialog_CaptionType.OK);
                 }
                 else
                 {
@@ -440,7 +440,7 @@ namespace Renrano.UI.Dialog
             // happens.
             if (AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_Print) == false)
             {
-                MessageDialog.Show(Message((LM.Message)63), MessageDialog_CaptionType.Information);
+                MessageDialog.Show(Renrano_.Message((LM.Message)63), MessageDialog_CaptionType.Information);
             }
             else
             {

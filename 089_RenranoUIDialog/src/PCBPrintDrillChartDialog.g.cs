@@ -36,7 +36,7 @@ namespace Renrano.UI.Dialog {
         
         private IPCBPrintManager pc;
         
-        private PrintDialogViewModel vm;
+        private PrintSettingsViewModel2 vm;
         
         private long uidRefresh;
         
@@ -58,7 +58,7 @@ namespace Renrano.UI.Dialog {
 
         protected virtual PCBPrintPreviewControlPrintMode Mode {
             get {
-                return PCBPrintPreviewControlPrintMode.Single;
+                return PCBPrintPreviewControlPrintMode.SingleNcChart;
             }
         }
 
@@ -66,11 +66,11 @@ namespace Renrano.UI.Dialog {
 
         public PCBPrintDrillChartDialog(IPCBDataCore parent, List<NotifyPair<string, PCBObjects>> drill_charts, IPCBPrintManager pm) {
             this.InitializeComponent();
-            var charts = new List<DrillChartItem>();
+            var charts = new List<PrintChartItem>();
             foreach (NotifyPair<string, PCBObjects> drill_chart in drill_charts)
             {
                 charts.Add(
-                    new DrillChartItem()
+                    new PrintChartItem()
                     {
                         Name = drill_chart.Type1,
                         PcbObjects = drill_chart.Type2,
@@ -101,7 +101,7 @@ namespace Renrano.UI.Dialog {
             this.layerSettings.Clear();
             QuickCheckBox.Dispose(StringTable.GetString(125856));
             QuickCheckBox.Dispose(StringTable.GetString(125872));
-            foreach (DrillChartItem info in this.vm.DrillCharts) {
+            foreach (PrintChartItem info in this.vm.DrillCharts) {
                 var layerSetting = new ExportLayerSetting() {
                     Name = info.Name,
                 };
@@ -177,7 +177,7 @@ namespace Renrano.UI.Dialog {
                 return;
             }
 
-            DrillChartItem spec = this.vm.SelectedDrillChart;
+            PrintChartItem spec = this.vm.SelectedDrillChart;
             if (spec != null) {
                 var psd = this.vm as PrinterSettingData;
                 Pair<string, PCBObjects, ExportLayerSetting, IPCBDataCore> sheet = this.pc.GetSheet(Array.IndexOf(this.vm.DrillCharts, this.vm.SelectedDrillChart));
@@ -259,7 +259,7 @@ namespace Renrano.UI.Dialog {
 
         internal void DeSerializeViewModel() {
             PrinterSettingData psd = AbstractConfig.PrintDialog.PCBNCDrillPrinterSettingData;
-            this.vm = new PrintDialogViewModel(this.pc);
+            this.vm = new PrintSettingsViewModel2(this.pc);
             if (psd != null) {
                 PrinterSettingData.CopyTo_AndSetupSetting(psd, this.vm);
             }

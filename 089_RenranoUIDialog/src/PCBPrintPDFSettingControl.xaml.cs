@@ -30,7 +30,7 @@ namespace Renrano.UI.Dialog
 		public PCBPrintPDFSettingControl()
 		{
 			this.InitializeComponent();
-            _preview_panel = new PCBPrintPreviewPanel(PCBPrintPreviewControlPrintMode.PCB);
+            _preview_panel = new PCBPrintPreviewPanel(PCBPrintPreviewControlPrintMode.Print);
             ctlPreviewWrapper.Content = _preview_panel;
             // Initialize runs on every DataContext change, not only the first, so it must unhook
             // the previous view model.
@@ -117,9 +117,9 @@ namespace Renrano.UI.Dialog
             // environment's defaults stay.
             if (!_view_model.IsViewMode)
             {
-                _preview_panel.Environments.SetFlipX(layer_set.GetFlipX());
-                _preview_panel.Environments.SetFlipY(layer_set.GetFlipY());
-                _preview_panel.Environments.SetFlipLayer(false);
+                _preview_panel.Environments.FlipX = layer_set.GetFlipX();
+                _preview_panel.Environments.FlipY = layer_set.GetFlipY();
+                _preview_panel.Environments.FlipLayer = false;
             }
             _preview_panel.Environments.LayerSetting.SetVisibleLayers(layer_set.ExportLayers);
             _preview_panel.Title = layer_set.ViewName;

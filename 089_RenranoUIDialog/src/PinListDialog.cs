@@ -168,7 +168,7 @@ namespace Renrano.UI.Dialog
 			this.ctlBomList.RegistryCalcAction();
 		}
 
-		[FactoryProductClass(FactoryProductType.Instance)]
+		[FactoryProductClass(FactoryProductType.CreateInstance)]
 		public class InnerPinRow: IPinListDialogInnerPinRow
 		{
 			public const string PinNumberProperty			= "PinNumber";

@@ -23,6 +23,9 @@ using Renrano.Utility.Extension;
 using System.Linq;
 using Renrano.Command.DetailCommand.ValidationAssign;
 using Renrano.Data.PCB;
+using Library = Renrano.Data.Web.Library;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
 
 namespace Renrano.UI.Dialog
 {

@@ -6,6 +6,9 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using Pin = Renrano.Data.Pin;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Converter;
@@ -290,7 +293,7 @@ namespace Renrano.UI.Dialog
 							// number.
 							int num = ctlPinCount.Text.OrDefault(1);
 							int num2 = ctlPinNoIncriment.Text.OrDefault(1);
-							_core.CommandManager.Commands.Pin.Exucecute(selectedSearchObject.Path, selectedSearchObject.Name, _vm.PinName, _vm.PinNameVisible, _vm.PinNo, _vm.PinNoVisible, ElectricType.UndefinedPin, false, num, PinOffset.X, PinOffset.Y, num2);
+							_core.CommandManager.Commands.Pin.Exucecute(selectedSearchObject.Path, selectedSearchObject.Name, _vm.PinName, _vm.PinNameVisible, _vm.PinNo, _vm.PinNoVisible, ElectricType.UndefinedPin, false, num, Dxy.X, Dxy.Y, num2);
 						}
 						else
 						{
@@ -393,7 +396,7 @@ namespace Renrano.UI.Dialog
 
 		public string SelectedDefaultPartsName { private get; set; }
 
-		public PointL PinOffset
+		public PointL Dxy
 		{
 			get
 			{
@@ -436,13 +439,13 @@ namespace Renrano.UI.Dialog
 					// itself, followed by the clones.
 					List<object> list = new List<object> { pin };
 					int num = ctlPinNoIncriment.Text.OrDefault(1);
-					// Pin i of a row is offset by i times PinOffset and numbered i times the
+					// Pin i of a row is offset by i times Dxy and numbered i times the
 					// increment from the first pin; e.g. pin number "3", increment 2, count 4
 					// yields "3", "5", "7", "9", spaced 0, 1, 2 and 3 intervals from the first.
 					for (int i = 1; i < ctlPinCount.Text.OrDefault(1); i++)
 					{
 						AbstractData abstractData = pin.Clone(true);
-						abstractData.Move(PinOffset.X * i, PinOffset.Y * i);
+						abstractData.Move(Dxy.X * i, Dxy.Y * i);
 						abstractData.SharedPinNo = Renrano.Utility.Math.PinIncrementStringNumber(abstractData.SharedPinNo, i * num);
 						// The name is stepped only when the converter finds a reference index in
 						// it, and it always steps by i, not by the number increment.

@@ -2,7 +2,6 @@ using Renrano.Data;
 using Renrano.Data.IO;
 using Renrano.Data.Web;
 using Renrano.Interface.Manager;
-using static Renrano.Interface.RenranoModule.UIDialog;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Type;

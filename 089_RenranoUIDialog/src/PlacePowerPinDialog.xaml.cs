@@ -7,6 +7,7 @@ using static Renrano.Interface.RenranoModule;
 using Renrano.Interface.UI;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using PowerPin = Renrano.Data.PowerPin;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using System;

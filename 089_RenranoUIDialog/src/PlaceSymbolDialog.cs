@@ -12,6 +12,8 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using Symbol = Renrano.Data.Symbol;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Dialog;

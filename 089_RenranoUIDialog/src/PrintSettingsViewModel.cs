@@ -32,9 +32,9 @@ internal class PrintSettingsViewModel : ExportPrintSettings
         {
             base.CurrentUnit = pm.Environments.Unit;
             base.PageOrientation = PageOrientation.Unknown;
-            base.OutputColor = PrintColorType.RGBPrint;
+            base.OutputColor = PrintColorType.Color;
             base.CopyCount = 1;
-            base.ReferenceAngle = PrintReferenceAngleType.Custom;
+            base.ReferenceAngle = PrintReferenceAngleType.Option;
             base.OptionAngle = 0L;
         }
         catch (Exception exception)
@@ -119,7 +119,7 @@ internal class PrintSettingsViewModel : ExportPrintSettings
         // A printer without color support is forced to gray output after the reset.
         if (!settings.SupportsColor)
         {
-            base.OutputColor = PrintColorType.GrayPrint;
+            base.OutputColor = PrintColorType.Grayscale;
         }
     }
 

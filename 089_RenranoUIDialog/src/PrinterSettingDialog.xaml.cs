@@ -31,16 +31,16 @@ namespace Renrano.UI.Dialog
             if (psd is null)
             {
                 psd = new PrinterSettingData();
-                psd.ResetSetting();
+                psd.ResetSetting(null);
             }
             _psd_result = psd;
-            // Outside schematic mode the frame-fit choice is hidden, so NoFit is replaced by
-            // FrameFitPaper before the view model copies the settings.
+            // Outside schematic mode the frame-fit choice is hidden, so the specified fit is replaced
+            // by the frame fit before the view model copies the settings.
             if(schematic == false)
             {
-                if(_psd_result.FitType == PrinterSettingData.PrintFitType.NoFit)
+                if(_psd_result.FitType == PrinterSettingData.PrintFitType.PaperSpecifiedFit)
                 {
-                    _psd_result.FitType = PrinterSettingData.PrintFitType.FrameFitPaper;
+                    _psd_result.FitType = PrinterSettingData.PrintFitType.FrameToPaperSize;
                 }
                 ctlFrameFitPanel.Visibility = Visibility.Collapsed;
             }
@@ -96,7 +96,7 @@ namespace Renrano.UI.Dialog
         {
             // A change of printer reloads that printer's settings into the view model, replacing
             // what was shown for the previous one.
-            if (e.PropertyName == nameof(_vm.SelectedPrintQueue_PrinterName))
+            if (e.PropertyName == nameof(_vm.SelectedPrintQueue_FullName))
             {
                 _vm.ResetSetting(_vm.SelectedPrintQueue_FullName, true);
             }

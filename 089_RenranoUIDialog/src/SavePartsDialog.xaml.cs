@@ -19,6 +19,7 @@ using static Renrano.Data.IO.SQLite;
 using static Renrano.Data.IO.PartsCcm2IO;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using Environment = Renrano.Data.Web.Environment;
 
 namespace Renrano.UI.Dialog

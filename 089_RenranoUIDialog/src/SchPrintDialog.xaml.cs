@@ -125,7 +125,7 @@ namespace Renrano.UI.Dialog
         {
             Loaded += _print_dialog_loaded;
 
-            ((Entity)m_Data).PropertyChanged += _vm_property_changed;
+            ((Renrano.Data.Entity)m_Data).PropertyChanged += _vm_property_changed;
             // Handlers are attached only to the layers present at this point, and _remove_event
             // detaches from the current array.
             foreach (MemoLayer mle in m_Data.MemoLayers)
@@ -145,7 +145,7 @@ namespace Renrano.UI.Dialog
             if (m_Data.MemoLayers == null)
                 return;
 
-            ((Entity)m_Data).PropertyChanged -= _vm_property_changed;
+            ((Renrano.Data.Entity)m_Data).PropertyChanged -= _vm_property_changed;
             foreach (MemoLayer mle in m_Data.MemoLayers)
             {
                 mle.PropertyChanged -= _vm_property_changed;
@@ -172,9 +172,9 @@ namespace Renrano.UI.Dialog
             // has none.
             if (m_Data.CanFitTypeFrame == false)
             {
-                if (m_Data.FitType == PrinterSettingData.PrintFitType.Frame)
+                if (m_Data.FitType == PrinterSettingData.PrintFitType.FrameToPaperSize)
                 {
-                    m_Data.FitType = PrinterSettingData.PrintFitType.Data;
+                    m_Data.FitType = PrinterSettingData.PrintFitType.PaperFit;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace Renrano.UI.Dialog
             _remove_event();
             base.OnClosing(e);
             // The banner is disposed after the base closing logic has run.
-            ctlBunner?.Dispose();
+            (ctlBunner as IDisposable)?.Dispose();
         }
 
         private void _vm_property_changed(object sender, PropertyChangedEventArgs e)
@@ -216,33 +216,22 @@ namespace Renrano.UI.Dialog
 
             // Changing the queue resets the settings for the new printer before the switch below,
             // so the redraw sees the reset values.
-            if (e.PropertyName == m_Data.GetPropertyName(x => x.SelectedPrintQueue))
+            if (e.PropertyName == nameof(m_Data.SelectedPrintQueue_FullName))
             {
-                //SelectedPrintQueue_FullName
                 m_Data.ResetSetting(m_Data.SelectedPrintQueue_FullName, true);
             }
 
             switch (e.PropertyName)
             {
-                case nameof(m_Data.Offset):
-                case nameof(m_Data.IsAllPage):
-                case nameof(m_Data.SelectedSheet):
-                case nameof(m_Data.OffsetX):
-                case nameof(m_Data.OffsetY):
-                case nameof(m_Data.Position):
-                case nameof(m_Data.Orientation):
-                case nameof(m_Data.Margin):
-                case nameof(m_Data.PrintSelectedOnly):
-                case nameof(m_Data.PaperSize):
-                case nameof(m_Data.Size):
-                case nameof(m_Data.MarginMax_Width):
-                case nameof(m_Data.MarginMax_Height):
-                case nameof(m_Data.IsPrintMargin):
-                case nameof(m_Data.PrintType):
-                case nameof(m_Data.IsPrintAllLayer):
-                case nameof(m_Data.DpiX):
-                case nameof(m_Data.DpiY):
-                case nameof(m_Data.SelectedPrintQueue):
+                case nameof(m_Data.PaperOffsetX):
+                case nameof(m_Data.PaperOffsetY):
+                case nameof(m_Data.PaperOffsetXIsCenter):
+                case nameof(m_Data.PaperOffsetYIsCenter):
+                case nameof(m_Data.SelectedPrintSheet):
+                case nameof(m_Data.PageOrientation):
+                case nameof(m_Data.SelectedPageMediaSize):
+                case nameof(m_Data.OutputColor):
+                case nameof(m_Data.SelectedPrintQueue_FullName):
                     Refresh();
                     break;
                 case nameof(m_Data.MemoLayers):
@@ -254,8 +243,8 @@ namespace Renrano.UI.Dialog
                     }
                     break;
                 case nameof(m_Data.FitType):
-                    // Of the fit types, only Scale triggers a redraw here.
-                    if(m_Data.FitType == PrinterSettingData.PrintFitType.Scale)
+                    // Of the fit types, only the specified scale triggers a redraw here.
+                    if(m_Data.FitType == PrinterSettingData.PrintFitType.PaperSpecifiedFit)
                     {
                         Refresh();
                     }

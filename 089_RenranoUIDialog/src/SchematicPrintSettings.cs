@@ -6,7 +6,7 @@ using Renrano.Data;
 using Renrano.Data.Interface;
 using static Renrano.Type.SchematicSheetTag;
 using Renrano.Utility;
-using EntityBase = Renrano.Data.EntityBase;
+using Const = Renrano.UI.Dialog.PrintStatusTextConst;
 
 /// <summary>
 /// For property getter & setter process.
@@ -187,7 +187,7 @@ internal class SchematicPrintSettings : PrinterSettingData
     /// <summary>
     /// プロパティ変更後の処理
     /// </summary>
-    protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
+    protected override void OnAfterPropertyChanged(string propertyName, Renrano.Data.EntityBase sender)
     {
         base.OnAfterPropertyChanged(propertyName, sender);
 
@@ -286,7 +286,7 @@ internal class SchematicPrintSettings : PrinterSettingData
                     continue;
                 }
 
-                var schModel = ((ISettingModelsProvider)sheet.DataCore).SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SchematicSheetPropertyModel);
+                var schModel = ((ISettingModelsProvider)sheet.DataCore).SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SettingModelSchematicSheetProperty);
                 bool check_flag = true;
 
                 // シートタイプ判定

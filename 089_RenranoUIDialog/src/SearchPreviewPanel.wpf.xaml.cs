@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Input;
 using Renrano.UI.Dialog.PartsObjects;
+using Symbol = Renrano.Data.Symbol;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Debug;

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using Renrano.Data.Web;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;

@@ -3,6 +3,7 @@ using Renrano.Drawing.Ex.CSharp;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using EntityBase = Renrano.UI.Dialog.PartsObjects.EntityBase;
 using Renrano.Utility.Wpf;
 using System;
 using System.Collections;

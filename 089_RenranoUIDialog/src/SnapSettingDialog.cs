@@ -15,7 +15,7 @@ namespace Renrano.UI.Dialog
     {
         public SnapSettingDialog() : base()
         {
-            this.Title = String_menu_option.M_1101();
+            this.Title = LM.GetResource(LM.String.Str_SnapSetting);
             // Works on a copy, so Cancel leaves the shared snap ranges untouched.
             this._vm.Ranges = new System.Collections.ObjectModel.ObservableCollection<Range>(AbstractConfig.SnapRange.Ranges);
         }

@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Reactive.Linq;
 using System.Windows;
-using Interface = Renrano.Resources.Interface;
 using Rectangle = System.Windows.Shapes.Rectangle;
 
 namespace Renrano.UI.Dialog
@@ -88,11 +87,11 @@ namespace Renrano.UI.Dialog
                     // than left from an earlier type.
                     _data_core.Environment.TrimmingValue = 0;
                     break;
-                case TrimmingType.BitType.OBtuse:
+                case TrimmingType.BitType.Degree45:
                     // The box value is truncated to long, e.g. 2.9 becomes 2.
                     _data_core.Environment.TrimmingValue = (long)ctl45Value.Value;
                     break;
-                case TrimmingType.BitType.Acuter:
+                case TrimmingType.BitType.Arc:
                     _data_core.Environment.TrimmingValue = (long)ctlArcValue.Value;
                     break;
                 default:
@@ -107,10 +106,10 @@ namespace Renrano.UI.Dialog
             // Any unrecognised type falls back to the orthogonal picture.
             switch (_context.TrimmingType.Value.ToBitType())
             {
-                case TrimmingType.BitType.OBtuse:
+                case TrimmingType.BitType.Degree45:
                     this.ctlImage.Content = Application.Current.TryFindResource("Trimming45obtuse");
                     break;
-                case TrimmingType.BitType.Acuter:
+                case TrimmingType.BitType.Arc:
                     this.ctlImage.Content = Application.Current.TryFindResource("Trimming45acute");
                     break;
                 case TrimmingType.BitType.Orthogonal:
@@ -127,10 +126,10 @@ namespace Renrano.UI.Dialog
                 case TrimmingType.BitType.Orthogonal:
                     this.ctlTypeOrthogonal.IsChecked = true;
                     break;
-                case TrimmingType.BitType.OBtuse:
+                case TrimmingType.BitType.Degree45:
                     this.ctlType45Degree.IsChecked = true;
                     break;
-                case TrimmingType.BitType.Acuter:
+                case TrimmingType.BitType.Arc:
                     this.ctlTypeArc.IsChecked = true;
                     break;
                 // An unrecognised type leaves every radio button unchecked and no image set.

@@ -22,6 +22,8 @@ namespace Renrano.UI.Dialog
     using static Renrano.Data.IO.Parts;
     using Typ = Renrano.Type;
     using Obj = PartsObjects.UploadPartsViewModel;
+    using Header = Renrano.Data.IO.Parts.Header;
+    using Commands = PartsObjects.Commands;
 
     /// <summary>
     /// ライブラリアップロード系ダイアログ

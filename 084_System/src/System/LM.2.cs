@@ -6016,6 +6016,7 @@ namespace System {
             "M846",
             "all",
             "any_selected_library",
+            "FootprintAssignError",
         };
 
         /// <summary>

@@ -2464,6 +2464,7 @@ namespace System {
             M846,
             all,
             any_selected_library,
+            FootprintAssignError,
         }
     }
 }

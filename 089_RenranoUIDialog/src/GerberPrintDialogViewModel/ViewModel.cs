@@ -99,7 +99,7 @@ namespace Renrano.UI.Dialog.GerberPrintDialogViewModel
                 this.IsEnabledOutputColor_Grayscale = true;
                 this.IsEnabledOutputColor_Monochrome = true;
 
-                this.ReferenceAngle = PrintReferenceAngleType.ReferenceAngle;
+                this.ReferenceAngle = PrintReferenceAngleType.FootprintAngle;
 
                 this.OptionAngle = 0;
             }
@@ -499,7 +499,7 @@ namespace Renrano.UI.Dialog.GerberPrintDialogViewModel
             // since each is a distinct instance.
             if (this.cmdSettingProperty.Equals(command))
             {
-                using (Utility.Print.PrinterDeviceDialog dialog = new PrinterDeviceDialog(this.SelectedPrintQueue_FullName))
+                using (PrinterDeviceDialog dialog = new PrinterDeviceDialog(this.SelectedPrintQueue_FullName))
                 {
                     PageSettings pageSettings = this.ExportPageSettings();
                     // The dialog starts from a DEVMODE built from the current page settings, so it

@@ -92,6 +92,14 @@ namespace Renrano.UI.Dialog.PartsObjects
 			}
 		}
 
+		/// <summary>
+		/// The attributes kept for this group's symbol and those imported from a backup (the part editor reads them
+		/// beside the part's own). Nothing in this version fills them, so they stay empty.
+		/// </summary>
+		public ObservableCollection<LibraryHasAttribute> Attributes { get; } = new ObservableCollection<LibraryHasAttribute>();
+
+		public ObservableCollection<LibraryHasAttribute> ImportedAttributes { get; } = new ObservableCollection<LibraryHasAttribute>();
+
 		[DataMember]
 		public virtual string ForegroundColor1
 		{

@@ -151,7 +151,9 @@ namespace Renrano.UI.Dialog.SystemSetting
             PCB,
             Panel,
             Project,
-            IPCFootPrint
+            IPCFootPrint,
+            // Named by FootPrintSettingDialog.OnEdited (colour template edits leave the footprint clean); no category carries it yet.
+            ColorTemplate
         }
 
         #endregion

@@ -24,6 +24,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
+using AbstractData = Renrano.Data.AbstractData;
+using Entity = Renrano.UI.Dialog.PartsObjects.Entity;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Window
 {
@@ -154,7 +157,7 @@ namespace Renrano.UI.Window
           var pcbDirectionNet = viewData.GetNet(net.NetName);
           if (pcbDirectionNet == null) return;
           pcbDirectionNet.Color = net.Color;
-          (Application.Current as IRenranoApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.PCBDirectionNetChanged, viewData, pcbDirectionNet));
+          (Application.Current as IRenranoApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.pcbdirection_changed, viewData, pcbDirectionNet));
           return;
       }
     }
@@ -222,7 +225,7 @@ namespace Renrano.UI.Window
           viewModel.Update(viewData);
         }
       }
-      (Application.Current as IRenranoApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.PCBDirectionNetChanged, viewData));
+      (Application.Current as IRenranoApplication)?.OnNotifyEvent(this, new(Interface.UI.NotifyEvent.Types.pcbdirection_changed, viewData));
     }
 
     #endregion
@@ -402,7 +405,7 @@ namespace Renrano.UI.Window
           var dialogItems = new List<ISelectTargetSchOrPCBDialogInnerFile>();
           foreach (var core in items.Keys)
           {
-            dialogItems.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Schematic, default, core.DocumentPath, core.DocumentName));
+            dialogItems.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Sch, default, core.DocumentPath, core.DocumentName));
           }
 
           var dialog = RenranoModule.UIDialog.CreateSelectTargetSchOrPCBDialog(dialogItems);
@@ -532,7 +535,7 @@ namespace Renrano.UI.Window
           var dialogItems = new List<ISelectTargetSchOrPCBDialogInnerFile>();
           foreach (var core in items.Keys)
           {
-            dialogItems.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Schematic, default, core.DocumentPath, core.DocumentName));
+            dialogItems.Add(RenranoModule.UIDialog.SelectTargetSchOrPCBDialog_CreateISelectTargetSchOrPCBDialogFile(SelectTargetSchOrPCBDialog_FileType.Sch, default, core.DocumentPath, core.DocumentName));
           }
 
           var dialog = RenranoModule.UIDialog.CreateSelectTargetSchOrPCBDialog(dialogItems);

@@ -30,7 +30,7 @@ namespace Renrano.Data
     [XmlTypeAttribute(Namespace = "http://schemas.printdata.example/2011")]
     [XmlRootAttribute("PrinterSettingData", Namespace = "http://schemas.printdata.example/2011", IsNullable = true)]
     [DataContractAttribute(Name = "PrinterSettingData", Namespace = "http://schemas.printdata.example/2011")]
-    public class PrinterSettingData : SerializableObject
+    public partial class PrinterSettingData : SerializableObject
     {
         #region 列情報
         public const string FitTypeProperty = "FitType";

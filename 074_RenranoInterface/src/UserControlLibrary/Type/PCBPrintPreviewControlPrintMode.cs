@@ -9,6 +9,8 @@ namespace Renrano.Interface.UserControlLibrary.Type
         Print,
         DrillChart,
         // Names the PCB commands (062) use.
-        SingleNcChart
+        SingleNcChart,
+        // Named by 089's PCB print dialog: only the selected sheet is printed.
+        Special
     }
 }

@@ -106,7 +106,7 @@ namespace Renrano.UI
             // until the user changes the box.
             ctlSearch.Text = "検索";
             List<string> categories = new List<string>() { CCM_ALL };
-            foreach (AbstractCommandMenuItem menuItem in Renrano.Data.Serialize.Config.AbstractConfig.TitleMenu.Commands.Items)
+            foreach (CommandMenuItemBase menuItem in Renrano.Data.Serialize.Config.AbstractConfig.TitleMenu.Commands.Items)
             {
                 CommandMenuItemHeader header = (menuItem) as CommandMenuItemHeader;
                 // Each TitleMenu item is cast to CommandMenuItemHeader, so a non-header item there

@@ -30,7 +30,7 @@ using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
-using Renrano.Win32.GDI32;
+using static Renrano.Win32.GDI32;
 
 namespace Renrano.UI
 {

@@ -22,9 +22,9 @@ namespace Renrano.UI
 
                 // An identify with no registered attribute still yields an icon, but with empty
                 // tooltip and command and with IconKey left null.
-                if (AbstractConfig.TitleMenu.Commands.CommandAttributeManager.Commands.ContainsKey(identify))
+                if (AbstractConfig.TitleMenu.Commands.CommandManager.Commands.ContainsKey(identify))
                 {
-                  ICommandAttribute attr = AbstractConfig.TitleMenu.Commands.CommandAttributeManager.Commands[identify];
+                  ICommandAttribute attr = AbstractConfig.TitleMenu.Commands.CommandManager.Commands[identify];
                   this.IconKey = attr.IconResourceKey;
                   this.ToolTip = attr.LocalToolTip;
                   this.Command = attr.Command;

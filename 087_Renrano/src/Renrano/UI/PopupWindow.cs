@@ -16,6 +16,7 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using MouseEventArgs = System.Windows.Input.MouseEventArgs;
 using Point = System.Windows.Point;
+using Math = System.Math;
 
 namespace Renrano.UI
 {
@@ -553,12 +554,12 @@ namespace Renrano.UI
                 ObservableCollection<CommandIdentify> c = null;
                 switch ((type).ToBitType())
                 {
-                    case EditType.BitType.SchematicFrame:
+                    case EditType.BitType.Frame:
                         c = GetCommandsFromConfig(AbstractConfig.SchematicFrameStrokeCircleConfig);
                         break;
                     case EditType.BitType.Pin:
-                    case EditType.BitType.PinList:
-                    case EditType.BitType.PinTable:
+                    case EditType.BitType.PowerPin:
+                    case EditType.BitType.PortPin:
                         c = GetCommandsFromConfig(AbstractConfig.PinStrokeCircleConfig);
                         break;
                     case EditType.BitType.Symbol:
@@ -567,7 +568,7 @@ namespace Renrano.UI
                     case EditType.BitType.Schematic:
                         c = GetCommandsFromConfig(AbstractConfig.SchematicStrokeCircleConfig);
                         break;
-                    case EditType.BitType.Net:
+                    case EditType.BitType.DeviceBlock:
                         c = GetCommandsFromConfig(AbstractConfig.DeviceBlockStrokeCircleConfig);
                         break;
                     case EditType.BitType.FootPrint:
@@ -581,9 +582,9 @@ namespace Renrano.UI
                         c = GetCommandsFromConfig(AbstractConfig.PanelStrokeCircleConfig);
                         break;
 
-                    case EditType.BitType.Solid2DView:
-                    case EditType.BitType.Solid3DView:
-                    case EditType.BitType.SolidExploreView:
+                    case EditType.BitType.Solid:
+                    case EditType.BitType.PcbSolid:
+                    case EditType.BitType.IdfPcbSolid:
                         c = GetCommandsFromConfig(AbstractConfig.SolidStrokeCircleConfig);
                         break;
 

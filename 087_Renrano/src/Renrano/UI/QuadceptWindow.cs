@@ -41,6 +41,9 @@ using Renrano.UI.StatusBar;
 using Renrano.Command.PCB;
 using Renrano.UserControlLibrary;
 using Renrano.Data.Extension;
+using Header = Renrano.Data.IO.Parts.Header;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI
 {    
@@ -335,38 +338,39 @@ namespace Renrano.UI
         }
 
         /// <summary>
-        /// Maps each object path to a CCM type by substring, testing Drw, then Pcb, then Sld. The
-        /// first match wins, and paths matching none are dropped. A null project or a null path
+        /// Maps each object path to a CCM type by substring, testing libraries (parts), then symbols, then
+        /// foot_prints (this version's store subtypes; another generation named drawing, board and solid
+        /// files here). The first match wins, and paths matching none are dropped. A null project or a null path
         /// yields nothing.
         /// </summary>
         private IEnumerable<Renrano.Soap.CCM.StaticResource.ProjectUseObjects.IdAndType> _project_object_getter(IProjectManager project, bool is_contains_link)
         {
             foreach (var item in project?.GetPathOfAllObjectsInUseTheProject(is_contains_link) ?? Enumerable.Empty<string>())
             {
-                if (item?.Contains(Header.SubTypes.Drw.ToString()) ?? false)
+                if (item?.Contains(Header.SubTypes.libraries.ToString()) ?? false)
                 {
                     yield return new Renrano.Soap.CCM.StaticResource.ProjectUseObjects.IdAndType
                     {
                         QID = Header.Path2ID(item),
-                        Type = Renrano.Soap.CCM.ObjectType.Sch
+                        Type = Renrano.Soap.CCM.ObjectType.Part
                     };
                     continue;
                 }
-                if (item?.Contains(Header.SubTypes.Pcb.ToString()) ?? false)
+                if (item?.Contains(Header.SubTypes.symbols.ToString()) ?? false)
                 {
                     yield return new Renrano.Soap.CCM.StaticResource.ProjectUseObjects.IdAndType
                     {
                         QID = Header.Path2ID(item),
-                        Type = Renrano.Soap.CCM.ObjectType.Pcb
+                        Type = Renrano.Soap.CCM.ObjectType.Symbol
                     };
                     continue;
                 }
-                if (item?.Contains(Header.SubTypes.Sld.ToString()) ?? false)
+                if (item?.Contains(Header.SubTypes.foot_prints.ToString()) ?? false)
                 {
                     yield return new Renrano.Soap.CCM.StaticResource.ProjectUseObjects.IdAndType
                     {
                         QID = Header.Path2ID(item),
-                        Type = Renrano.Soap.CCM.ObjectType.Sld
+                        Type = Renrano.Soap.CCM.ObjectType.Footprint
                     };
                     continue;
                 }
@@ -493,7 +497,7 @@ namespace Renrano.UI
             // 復元
             if (service.ProjectEden.Restore() == false)
             {
-                MessageDialog.Show(System.Renrano_.Message(System.LM.Message._221), MessageDialog.CaptionType.Warning);
+                MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Mes_Confirm_UnReadableProject), MessageDialog.CaptionType.Warning);
             }
 
             Application.Current.DoEvents();
@@ -526,18 +530,18 @@ namespace Renrano.UI
             toolbarManager = RenranoToolBarManager.Create(this);
             toolbarManager.AddRegist();
 
-            this.WorkspaceManager.Regist("Ribbon", System.LM.GetResource(System.LM.Window._11), string.Empty, this.ribbon, DockDirection.Fix, null, false, true, false);
-            this.WorkspaceManager.Regist("PropertyWindow", System.LM.GetResource(System.LM.Window._10), string.Empty, service.PropertyWindow, DockDirection.Right, "PropertyWindow");
-            this.WorkspaceManager.Regist("OpenPanelsWindow", System.LM.GetResource(System.LM.Window._4), string.Empty, service.OpenPanelsWindow, DockDirection.Bottom, "MultiItemWindow");
-            this.WorkspaceManager.Regist("MultiItemWindow", System.LM.GetResource(System.LM.Window._2), string.Empty, multiItemWindow, DockDirection.Bottom, "MultiLayerWindow");
-            this.WorkspaceManager.Regist("MultiLayerWindow", System.LM.GetResource(System.LM.Window._3), string.Empty, multiLayerWindow, DockDirection.Bottom, "ProjectWindow");
-            this.WorkspaceManager.Regist("ProjectWindow", System.LM.GetResource(System.LM.Window._8), string.Empty, service.ProjectWindow, DockDirection.Bottom, "PropertyPalette");
-            this.WorkspaceManager.Regist("PropertyPalette", System.LM.GetResource(System.LM.Window._9), string.Empty, propertyPaletteWindow, DockDirection.Bottom, "CommandWindow");
-            this.WorkspaceManager.Regist("CommandWindow", System.LM.GetResource(System.LM.Window._1), string.Empty, commandWindow, DockDirection.Left, "RuleCheckResultWindow");
-            this.WorkspaceManager.Regist("RuleCheckResultWindow", System.LM.GetResource(System.LM.Window._5), string.Empty, service.RuleCheckResultWindow, DockDirection.Left, "SearchResultWindow");
-            this.WorkspaceManager.Regist("SearchResultWindow", System.LM.GetResource(System.LM.Window._12), string.Empty, service.SearchResultWindow, DockDirection.Left, "UpdateInformWindow");
-            this.WorkspaceManager.Regist("UpdateInformWindow", System.LM.GetResource(System.LM.Window._6), string.Empty, service.PCBDirectionWindow, DockDirection.Left, "PreylewWindow");
-            this.WorkspaceManager.Regist("PreylewWindow", System.LM.GetResource(System.LM.Window._7), string.Empty, service.PreviewWindow, DockDirection.Left, ResourceStrings.GetResourceString(2338));
+            this.WorkspaceManager.Regist("Ribbon", System.LM.GetResource(System.LM.Window.Win_RibbonPane), string.Empty, this.ribbon, DockDirection.Fix, null, false, true, false);
+            this.WorkspaceManager.Regist("PropertyWindow", System.LM.GetResource(System.LM.Window.Win_PropertyPane), string.Empty, service.PropertyWindow, DockDirection.Right, "PropertyWindow");
+            this.WorkspaceManager.Regist("OpenPanelsWindow", System.LM.GetResource(System.LM.Window.Win_LibraryWindow), string.Empty, service.OpenPanelsWindow, DockDirection.Bottom, "MultiItemWindow");
+            this.WorkspaceManager.Regist("MultiItemWindow", System.LM.GetResource(System.LM.Window.Win_ItemWindow), string.Empty, multiItemWindow, DockDirection.Bottom, "MultiLayerWindow");
+            this.WorkspaceManager.Regist("MultiLayerWindow", System.LM.GetResource(System.LM.Window.Win_LayerWindow), string.Empty, multiLayerWindow, DockDirection.Bottom, "ProjectWindow");
+            this.WorkspaceManager.Regist("ProjectWindow", System.LM.GetResource(System.LM.Window.Win_ProjectWindow), string.Empty, service.ProjectWindow, DockDirection.Bottom, "PropertyPalette");
+            this.WorkspaceManager.Regist("PropertyPalette", System.LM.GetResource(System.LM.Window.Win_PropertyPaletteWindow), string.Empty, propertyPaletteWindow, DockDirection.Bottom, "CommandWindow");
+            this.WorkspaceManager.Regist("CommandWindow", System.LM.GetResource(System.LM.Window.Win_CommandWindow), string.Empty, commandWindow, DockDirection.Left, "RuleCheckResultWindow");
+            this.WorkspaceManager.Regist("RuleCheckResultWindow", System.LM.GetResource(System.LM.Window.Win_RuleCheckResultWindow), string.Empty, service.RuleCheckResultWindow, DockDirection.Left, "SearchResultWindow");
+            this.WorkspaceManager.Regist("SearchResultWindow", System.LM.GetResource(System.LM.Window.Win_SearchResultWindow), string.Empty, service.SearchResultWindow, DockDirection.Left, "UpdateInformWindow");
+            this.WorkspaceManager.Regist("UpdateInformWindow", System.LM.GetResource(System.LM.Window.Win_PCBDirectionWindow), string.Empty, service.PCBDirectionWindow, DockDirection.Left, "PreylewWindow");
+            this.WorkspaceManager.Regist("PreylewWindow", System.LM.GetResource(System.LM.Window.Win_PreviewWindow), string.Empty, service.PreviewWindow, DockDirection.Left, ResourceStrings.GetResourceString(2338));
 
             WorkspaceManager.InitializeWorkspace(mainContent, service.DocumentService);
             WorkspaceManager.AddTitleBar(_titlebar);
@@ -572,7 +576,7 @@ namespace Renrano.UI
 
             // The start-up document is added before the window is shown, so the first frame
             // already has a document.
-            bool added = DocumentManager.AddDocument(new StartUpVisualDocument2(this), System.LM.GetResource(System.LM.String._1113));
+            bool added = DocumentManager.AddDocument(new StartUpVisualDocument2(this), System.LM.GetResource(System.LM.String.Str_StartPage));
 
             MainWindow.Show();
 
@@ -614,7 +618,7 @@ namespace Renrano.UI
 
             // The update check runs inside a stub section that answers the update message with OK.
             // The check is skipped entirely when startup updates are disabled.
-            using (MessageDialog.CreateSection_Stab(Renrano_.Message(System.LM.Message._1068), MessageBoxResult.OK))
+            using (MessageDialog.CreateSection_Stab(Renrano_.Message(System.LM.Message.Mes_ServerError), MessageBoxResult.OK))
             {
                 if (GlobalFlag.Instance.DisableStartupUpdates == false)
                 {

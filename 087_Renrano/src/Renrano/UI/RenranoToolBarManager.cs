@@ -13,6 +13,7 @@ using Renrano.UI.Window;
 using Renrano.UserControlLibrary.DockWindow;
 using Renrano.Utility;
 using Debug = Renrano.Utility.Debug;
+using InvalidOperationException = System.InvalidOperationException;
 
 namespace Renrano.UI
 {

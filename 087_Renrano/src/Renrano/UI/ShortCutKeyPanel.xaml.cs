@@ -187,7 +187,7 @@ namespace Renrano.UI
                 // takes effect in the list only after DoBinding rebuilds the commands from it.
                 AbstractConfig.ShortCutKeyConfig = new ShortCutKeyConfig();
                 DoBinding();
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_FinishReadRibbonDefault), MessageDialog_CaptionType.Infomation);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_FinishReadRibbonDefault), MessageDialog_CaptionType.Information);
             }
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace Renrano.UI
                     if (dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                         return;
 
-                    if (!dlg.FileName.IsEnablePath())
+                    if (!Renrano.Utility.IO.Path.IsEnablePath(dlg.FileName))
                         return;
 
                     using (var sr = new StreamReader(dlg.FileName, Encoding.UTF8))
@@ -213,11 +213,11 @@ namespace Renrano.UI
                         {
                             AbstractConfig.ShortCutKeyConfig = config;
                             DoBinding();
-                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Import), MessageDialog_CaptionType.Infomation);
+                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Import), MessageDialog_CaptionType.Information);
                             return;
                         }
                     }
-                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ImportError), MessageDialog_CaptionType.Warnning);
+                    RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ImportError), MessageDialog_CaptionType.Warning);
                 }
             }
             catch (Exception exception)
@@ -241,7 +241,7 @@ namespace Renrano.UI
                     if (dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                         return;
 
-                    if (!dlg.FileName.IsEnablePath())
+                    if (!Renrano.Utility.IO.Path.IsEnablePath(dlg.FileName))
                         return;
 
                     var xml = AbstractConfig.ShortCutKeyConfig.DoSerialize();
@@ -252,12 +252,12 @@ namespace Renrano.UI
                         // ファイル書き込み
                         if (StringsWriter.Instance.Write(dlg.FileName, new StringBuilder(xml), Encoding.UTF8))
                         {
-                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Infomation);
+                            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
                             return;
                         }
                     }
                 }
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.Warnning);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_ExportError), MessageDialog_CaptionType.Warning);
             }
             catch (Exception exception)
             {

@@ -12,6 +12,7 @@ using Renrano.UserControlLibrary;
 using Renrano.Interface;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 
 namespace Renrano.UI
@@ -110,7 +111,7 @@ namespace Renrano.UI
         private void ctlReadDefault_Click(object sender, RoutedEventArgs e)
         {
 
-            String message = String_.F(Renrano_.Message(LM.Message.mes_81), Renrano_.Message(LM.String.Str_Setting_StrokeCircle));
+            String message = String_.F(Renrano_.Message(LM.Message.Mes_ReadMenuDefault), Renrano_.Message(LM.String.Str_Setting_StrokeCircle));
             if (RenranoModule.UIDialog.MessageDialog_Show(message, MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OKCancel)
                 == System.Windows.MessageBoxResult.OK)
             {
@@ -127,7 +128,7 @@ namespace Renrano.UI
                     
                 }
 
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.mes_188), MessageDialog_CaptionType.CONGRATULATIONS);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_FinishReadRibbonDefault), MessageDialog_CaptionType.Information);
             }
 
 

@@ -13,7 +13,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {
     public abstract partial class EditStratifiedSettingControl : StackPanel, System.ComponentModel.INotifyPropertyChanged
     {
-        public const string BeforeSelectedLayerIndexProperty = nameof(BeforeSelectedLayerIndex);
+        public const string BeforeSelectedLayerIndexProperty = "BeforeSelectedLayerIndex";
 
         public const string SelectedLayerIndexProperty = nameof(SelectedLayerIndex);
 

@@ -78,6 +78,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 nameof(GridSettingEditor.EditPCBGridRanges),
             };
         }
+        public override ExtensionType FileExtension => ExtensionType.config;
+
         public override bool SaveDefault()
         {
             return true;

@@ -16,7 +16,6 @@ using System.Windows.Media;
 using System.ComponentModel;
 using Renrano.Utility;
 using System.Collections.ObjectModel;
-using FactoryType = Renrano.Interface.UI.FactoryType;
 using Renrano.Interface.UI;
 using Type = Renrano.Type;
 using System.Data;
@@ -27,7 +26,7 @@ using quad = Renrano;
 
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {
-  [FactoryProductClass(FactoryProductType.NORMAL)]
+  [FactoryProductClass(FactoryProductType.CreateInstance)]
 	/// <summary>
 	/// PCBLayerSettingPanel.xaml の相互作用ロジック
 	/// </summary>

@@ -1354,6 +1354,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         枅夞摨梡偺愝掕偺曐懚徠夝摉
         </summary>
         */
+        public override ExtensionType FileExtension => ExtensionType.config;
+
         public override bool SaveDefault()
         {
             // Nothing is saved here; OK commits through DoOK instead.

@@ -64,6 +64,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 nameof(SchematicGridSettingViewModel.GridsIsExpand),
             };
         }
+        public override ExtensionType FileExtension => ExtensionType.config;
+
         public override bool SaveDefault()
         {
             return true;

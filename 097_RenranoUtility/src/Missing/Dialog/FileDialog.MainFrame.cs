@@ -34,6 +34,9 @@ namespace Renrano.Utility.Dialog
         /// <summary>The dialog that picks an XML file (*.xml).</summary>
         public static OpenFileDialogEx CreateOpenXmlFileDialog() => new OpenFileDialogEx { Filter = "*.xml|*.xml" };
 
+        /// <summary>The dialog that saves an XML file (*.xml; 087's shortcut-key export, debug window).</summary>
+        public static SaveFileDialogEx CreateSaveXmlFileDialog() => new SaveFileDialogEx { Filter = "*.xml|*.xml" };
+
         /// <summary>The dialog that picks a parts exchange file (*.qcom).</summary>
         public static OpenFileDialogEx CreateOpenQcomFileDialog() => new OpenFileDialogEx { Filter = "*.qcom|*.qcom" };
 

@@ -47,6 +47,8 @@ namespace Renrano.Utility.Dialog
         public static SaveFileDialogEx CreateSaveExportSettingPcbBomFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbGerberFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingPcbGerberFileDialog() => _save_setting();
+        public static OpenFileDialogEx CreateOpenExportSettingPcbPrintFileDialog() => _open_setting();
+        public static SaveFileDialogEx CreateSaveExportSettingPcbPrintFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbNcDrillChartPrintFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingPcbNcDrillChartPrintFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbNetListFileDialog() => _open_setting();

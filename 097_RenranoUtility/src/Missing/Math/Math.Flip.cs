@@ -15,6 +15,16 @@ namespace Renrano.Utility
         public static long FlipYAngle(long angle) => NormalizeDuAngle(-angle);
 
         /// <summary>
+        /// FlipXAngle for a radian angle (089's relative-move panel): PI - angle, in [0, 2PI).
+        /// </summary>
+        public static double FlipXAngleRad(double angle) => NormalizeRadian(System.Math.PI - angle);
+
+        /// <summary>
+        /// FlipYAngle for a radian angle: -angle, in [0, 2PI).
+        /// </summary>
+        public static double FlipYAngleRad(double angle) => NormalizeRadian(-angle);
+
+        /// <summary>
         /// An arc (du start and end angles and its direction) as it runs in a view mirrored left-right: both angles are
         /// mirrored and the direction turns over, so the same points are covered.
         /// </summary>

@@ -18,9 +18,23 @@ namespace Renrano.Utility.Print
         public object Tag { get; }
 
         /// <summary>
-        /// The paper's name as the printer driver gives it.
+        /// The paper's name: the printer driver's, until a name is set (the PCB print dialog sets the name an
+        /// imported print setting file recorded).
         /// </summary>
-        public string Name => (Tag as System.Drawing.Printing.PaperSize)?.PaperName;
+        public string Name
+        {
+            get => _name ?? (Tag as System.Drawing.Printing.PaperSize)?.PaperName;
+            set => _name = value;
+        }
+
+        private string _name;
+
+        /// <summary>
+        /// Width and height in millimetres (System.Drawing gives hundredths of an inch).
+        /// </summary>
+        public double MmWidth => ((Tag as System.Drawing.Printing.PaperSize)?.Width ?? 0) * 0.254;
+
+        public double MmHeight => ((Tag as System.Drawing.Printing.PaperSize)?.Height ?? 0) * 0.254;
 
         /// <summary>
         /// Orders by area (width times height, hundredths of an inch), then by name.

@@ -209,7 +209,11 @@ namespace Renrano.Data.IO
                 ロゴ,
                 自由図形,
                 // Named by the under-review list of 089 (a kind of the objects under review); no header carries it.
-                Traces
+                Traces,
+                // Named by 089's upload dialog (its title per kind) and library entity picker; no header carries them.
+                BreakOut,
+                Socket,
+                ComponentPackage
             }
 
             /// <summary>

@@ -167,7 +167,7 @@ namespace Renrano.UI.Manager
                         cache.HeaderCache.At(child_guid)?.Item1 ?? ResourceStrings.GetResourceString(49011),
                         cache.HeaderCache.At(child_guid)?.Item3.ToDescriptionString(),
                         cache.HeaderCache.At(child_guid)?.Item2,
-                        Renrano_.Message(LM.Message._526),
+                        Renrano_.Message(LM.Message.Mes_Error),
                         first_name,
                         child_guid.ID
                     });
@@ -179,7 +179,7 @@ namespace Renrano.UI.Manager
                         cache.HeaderCache.At(child_guid)?.Item1 ?? ResourceStrings.GetResourceString(49011),
                         result.GetSubType().ToDescriptionString(),
                         result.Name,
-                        Renrano_.Message(LM.Message._573),
+                        Renrano_.Message(LM.Message.Mes_ExtractCompleted),
                         first_name,
                         child_guid.ID
                     });
@@ -197,7 +197,7 @@ namespace Renrano.UI.Manager
                         cache.HeaderCache.At(child_guid)?.Item1 ?? ResourceStrings.GetResourceString(49011),
                         cache.HeaderCache.At(child_guid)?.Item3.ToDescriptionString(),
                         cache.HeaderCache.At(child_guid)?.Item2,
-                        Renrano_.Message(LM.Message._526),
+                        Renrano_.Message(LM.Message.Mes_Error),
                         second_name,
                         child_guid.ID
                     });
@@ -209,7 +209,7 @@ namespace Renrano.UI.Manager
                         cache.HeaderCache.At(child_guid)?.Item1 ?? ResourceStrings.GetResourceString(49011),
                         result.GetSubType().ToDescriptionString(),
                         result.Name,
-                        Renrano_.Message(LM.Message._573),
+                        Renrano_.Message(LM.Message.Mes_ExtractCompleted),
                         second_name,
                         child_guid.ID
                     });
@@ -229,7 +229,7 @@ namespace Renrano.UI.Manager
                         cache.HeaderCache.At(key)?.Item1 ?? ResourceStrings.GetResourceString(49011),
                         cache.HeaderCache.At(key)?.Item3.ToDescriptionString(),
                         cache.HeaderCache.At(key)?.Item2,
-                        Renrano_.Message(LM.Message._741).F(second_name),
+                        Renrano_.Message(LM.Message.Mes_MasterDbObjectsExcluded).F(second_name),
                         ResourceStrings.GetResourceString(49005).F(second_name, first_name),
                         file_result.ID
                     });
@@ -245,7 +245,7 @@ namespace Renrano.UI.Manager
                     cache.HeaderCache.At(left)?.Item1 ?? ResourceStrings.GetResourceString(49011),
                     cache.HeaderCache.At(left)?.Item3.ToDescriptionString(),
                     cache.HeaderCache.At(left)?.Item2,
-                    Renrano_.Message(LM.Message._846),
+                    Renrano_.Message(LM.Message.Mes_NotFoundObjectsInLibrary),
                     ResourceStrings.GetResourceString(49005).F(second_name, first_name),
                     left.ID
                 });

@@ -30,6 +30,7 @@ using Renrano.UI.Window;
 using Renrano.Command;
 using Renrano.Type;
 using Renrano.UI.Document;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 
 namespace Renrano.UI.Ribbon

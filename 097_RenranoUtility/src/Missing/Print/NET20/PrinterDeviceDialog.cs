@@ -7,7 +7,7 @@ namespace Renrano.Utility.Print.NET20
     /// The printer driver's own settings dialog for one printer. BeforeDevMode, when set, is the
     /// DEVMODE the dialog starts from; after OK, AfterDevMode holds the DEVMODE chosen.
     /// </summary>
-    internal sealed class PrinterDeviceDialog : IDisposable
+    public sealed class PrinterDeviceDialog : IDisposable
     {
         const int DM_OUT_BUFFER = 2;
         const int DM_IN_PROMPT = 4;

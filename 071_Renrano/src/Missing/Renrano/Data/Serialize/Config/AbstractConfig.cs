@@ -9,7 +9,7 @@ namespace Renrano.Data.Serialize.Config
     /// <summary>
     /// The application's settings: one instance holds every settings block (the *Field properties, which
     /// Web.Environment.CreateFrom/SetValue turn into the system environment and back, named by their
-    /// DataMember); <see cref="Current"/> is the one in use, and each static property reads its block.
+    /// DataMember); <see cref="Current"/> is the one in use, and each static property reads its block (those the setting panels and the main frame assign also set it).
     /// A block that was never set is created with its defaults on first read.
     /// </summary>
     [DataContract(Name = "AbstractConfig", Namespace = "http://schema.configstore.example/2011")]
@@ -67,7 +67,7 @@ namespace Renrano.Data.Serialize.Config
         private DeviceBlockStrokeCircleConfig _deviceBlockStrokeCircleConfigField;
         [DataMember(Name = "DeviceBlockStrokeCircleConfig")]
         public DeviceBlockStrokeCircleConfig DeviceBlockStrokeCircleConfigField { get => _deviceBlockStrokeCircleConfigField ?? (_deviceBlockStrokeCircleConfigField = new DeviceBlockStrokeCircleConfig()); set => _deviceBlockStrokeCircleConfigField = value; }
-        public static DeviceBlockStrokeCircleConfig DeviceBlockStrokeCircleConfig => Current.State.DeviceBlockStrokeCircleConfigField;
+        public static DeviceBlockStrokeCircleConfig DeviceBlockStrokeCircleConfig { get => Current.State.DeviceBlockStrokeCircleConfigField; set => Current.State.DeviceBlockStrokeCircleConfigField = value; }
 
         private DrawSettingConfig _drawSettingConfigField;
         [DataMember(Name = "DrawSettingConfig")]
@@ -82,7 +82,7 @@ namespace Renrano.Data.Serialize.Config
         private FootPrintStrokeCircleConfig _footPrintStrokeCircleConfigField;
         [DataMember(Name = "FootPrintStrokeCircleConfig")]
         public FootPrintStrokeCircleConfig FootPrintStrokeCircleConfigField { get => _footPrintStrokeCircleConfigField ?? (_footPrintStrokeCircleConfigField = new FootPrintStrokeCircleConfig()); set => _footPrintStrokeCircleConfigField = value; }
-        public static FootPrintStrokeCircleConfig FootPrintStrokeCircleConfig => Current.State.FootPrintStrokeCircleConfigField;
+        public static FootPrintStrokeCircleConfig FootPrintStrokeCircleConfig { get => Current.State.FootPrintStrokeCircleConfigField; set => Current.State.FootPrintStrokeCircleConfigField = value; }
 
         private FrameAttributeConfig _frameAttributeConfigField;
         [DataMember(Name = "FrameAttribute")]
@@ -117,7 +117,7 @@ namespace Renrano.Data.Serialize.Config
         private PCBStrokeCircleConfig _pCBStrokeCircleConfigField;
         [DataMember(Name = "PCBStrokeCircleConfig")]
         public PCBStrokeCircleConfig PCBStrokeCircleConfigField { get => _pCBStrokeCircleConfigField ?? (_pCBStrokeCircleConfigField = new PCBStrokeCircleConfig()); set => _pCBStrokeCircleConfigField = value; }
-        public static PCBStrokeCircleConfig PCBStrokeCircleConfig => Current.State.PCBStrokeCircleConfigField;
+        public static PCBStrokeCircleConfig PCBStrokeCircleConfig { get => Current.State.PCBStrokeCircleConfigField; set => Current.State.PCBStrokeCircleConfigField = value; }
 
         private PCBSymbolConfig _pCBSymbolConfigField;
         [DataMember(Name = "PCBSymbol")]
@@ -127,7 +127,7 @@ namespace Renrano.Data.Serialize.Config
         private PanelStrokeCircleConfig _panelStrokeCircleConfigField;
         [DataMember(Name = "PanelStrokeCircleConfig")]
         public PanelStrokeCircleConfig PanelStrokeCircleConfigField { get => _panelStrokeCircleConfigField ?? (_panelStrokeCircleConfigField = new PanelStrokeCircleConfig()); set => _panelStrokeCircleConfigField = value; }
-        public static PanelStrokeCircleConfig PanelStrokeCircleConfig => Current.State.PanelStrokeCircleConfigField;
+        public static PanelStrokeCircleConfig PanelStrokeCircleConfig { get => Current.State.PanelStrokeCircleConfigField; set => Current.State.PanelStrokeCircleConfigField = value; }
 
         private PcbRuleCheckFilterConfig _pcbRuleCheckFilterConfigField;
         [DataMember(Name = "PcbRuleCheckFilterConfig")]
@@ -142,7 +142,7 @@ namespace Renrano.Data.Serialize.Config
         private PinStrokeCircleConfig _pinStrokeCircleConfigField;
         [DataMember(Name = "PinStrokeCircleConfig")]
         public PinStrokeCircleConfig PinStrokeCircleConfigField { get => _pinStrokeCircleConfigField ?? (_pinStrokeCircleConfigField = new PinStrokeCircleConfig()); set => _pinStrokeCircleConfigField = value; }
-        public static PinStrokeCircleConfig PinStrokeCircleConfig => Current.State.PinStrokeCircleConfigField;
+        public static PinStrokeCircleConfig PinStrokeCircleConfig { get => Current.State.PinStrokeCircleConfigField; set => Current.State.PinStrokeCircleConfigField = value; }
 
         private PopupMenuConfig _popupMenuConfigField;
         [DataMember(Name = "PopupMenu")]
@@ -192,7 +192,7 @@ namespace Renrano.Data.Serialize.Config
         private SchematicFrameStrokeCircleConfig _schematicFrameStrokeCircleConfigField;
         [DataMember(Name = "SchematicFrameStrokeCircleConfig")]
         public SchematicFrameStrokeCircleConfig SchematicFrameStrokeCircleConfigField { get => _schematicFrameStrokeCircleConfigField ?? (_schematicFrameStrokeCircleConfigField = new SchematicFrameStrokeCircleConfig()); set => _schematicFrameStrokeCircleConfigField = value; }
-        public static SchematicFrameStrokeCircleConfig SchematicFrameStrokeCircleConfig => Current.State.SchematicFrameStrokeCircleConfigField;
+        public static SchematicFrameStrokeCircleConfig SchematicFrameStrokeCircleConfig { get => Current.State.SchematicFrameStrokeCircleConfigField; set => Current.State.SchematicFrameStrokeCircleConfigField = value; }
 
         private SchematicSelectFilterConfig _schematicSelectFilterConfigField;
         [DataMember(Name = "SchematicSelectFilterConfig")]
@@ -202,7 +202,7 @@ namespace Renrano.Data.Serialize.Config
         private SchematicStrokeCircleConfig _schematicStrokeCircleConfigField;
         [DataMember(Name = "SchematicStrokeCircleConfig")]
         public SchematicStrokeCircleConfig SchematicStrokeCircleConfigField { get => _schematicStrokeCircleConfigField ?? (_schematicStrokeCircleConfigField = new SchematicStrokeCircleConfig()); set => _schematicStrokeCircleConfigField = value; }
-        public static SchematicStrokeCircleConfig SchematicStrokeCircleConfig => Current.State.SchematicStrokeCircleConfigField;
+        public static SchematicStrokeCircleConfig SchematicStrokeCircleConfig { get => Current.State.SchematicStrokeCircleConfigField; set => Current.State.SchematicStrokeCircleConfigField = value; }
 
         private SearchDialogConfig _searchDialogConfigField;
         [DataMember(Name = "SearchDialog")]
@@ -212,7 +212,7 @@ namespace Renrano.Data.Serialize.Config
         private ShortCutKeyConfig _shortCutKeyConfigField;
         [DataMember(Name = "ShortCutKeyConfig")]
         public ShortCutKeyConfig ShortCutKeyConfigField { get => _shortCutKeyConfigField ?? (_shortCutKeyConfigField = new ShortCutKeyConfig()); set => _shortCutKeyConfigField = value; }
-        public static ShortCutKeyConfig ShortCutKeyConfig => Current.State.ShortCutKeyConfigField;
+        public static ShortCutKeyConfig ShortCutKeyConfig { get => Current.State.ShortCutKeyConfigField; set => Current.State.ShortCutKeyConfigField = value; }
 
         private SnapRangeConfig _snapRangeConfigField;
         [DataMember(Name = "SnapRange")]
@@ -222,7 +222,7 @@ namespace Renrano.Data.Serialize.Config
         private SolidStrokeCircleConfig _solidStrokeCircleConfigField;
         [DataMember(Name = "SolidStrokeCircleConfig")]
         public SolidStrokeCircleConfig SolidStrokeCircleConfigField { get => _solidStrokeCircleConfigField ?? (_solidStrokeCircleConfigField = new SolidStrokeCircleConfig()); set => _solidStrokeCircleConfigField = value; }
-        public static SolidStrokeCircleConfig SolidStrokeCircleConfig => Current.State.SolidStrokeCircleConfigField;
+        public static SolidStrokeCircleConfig SolidStrokeCircleConfig { get => Current.State.SolidStrokeCircleConfigField; set => Current.State.SolidStrokeCircleConfigField = value; }
 
         private StrageSettingConfig _strageSettingConfigField;
         [DataMember(Name = "StrageSettingConfig")]
@@ -232,7 +232,7 @@ namespace Renrano.Data.Serialize.Config
         private SymbolStrokeCircleConfig _symbolStrokeCircleConfigField;
         [DataMember(Name = "SymbolStrokeCircleConfig")]
         public SymbolStrokeCircleConfig SymbolStrokeCircleConfigField { get => _symbolStrokeCircleConfigField ?? (_symbolStrokeCircleConfigField = new SymbolStrokeCircleConfig()); set => _symbolStrokeCircleConfigField = value; }
-        public static SymbolStrokeCircleConfig SymbolStrokeCircleConfig => Current.State.SymbolStrokeCircleConfigField;
+        public static SymbolStrokeCircleConfig SymbolStrokeCircleConfig { get => Current.State.SymbolStrokeCircleConfigField; set => Current.State.SymbolStrokeCircleConfigField = value; }
 
         private SystemSettingConfig _systemSettingConfigField;
         [DataMember(Name = "SystemSettingConfig")]
@@ -252,12 +252,12 @@ namespace Renrano.Data.Serialize.Config
         private ToolBarMenuConfig _toolBarMenuConfigField;
         [DataMember(Name = "ToolBarMenu")]
         public ToolBarMenuConfig ToolBarMenuConfigField { get => _toolBarMenuConfigField ?? (_toolBarMenuConfigField = new ToolBarMenuConfig()); set => _toolBarMenuConfigField = value; }
-        public static ToolBarMenuConfig ToolBarMenu => Current.State.ToolBarMenuConfigField;
+        public static ToolBarMenuConfig ToolBarMenu { get => Current.State.ToolBarMenuConfigField; set => Current.State.ToolBarMenuConfigField = value; }
 
         private ToolBarStateConfig _toolBarStateConfigField;
         [DataMember(Name = "ToolBarState")]
         public ToolBarStateConfig ToolBarStateConfigField { get => _toolBarStateConfigField ?? (_toolBarStateConfigField = new ToolBarStateConfig()); set => _toolBarStateConfigField = value; }
-        public static ToolBarStateConfig ToolBarState => Current.State.ToolBarStateConfigField;
+        public static ToolBarStateConfig ToolBarState { get => Current.State.ToolBarStateConfigField; set => Current.State.ToolBarStateConfigField = value; }
 
         private UnitTypeConfig _unitTypeConfigField;
         [DataMember(Name = "UnitType")]
