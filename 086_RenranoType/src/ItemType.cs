@@ -120,7 +120,9 @@ namespace Renrano.Type
             SymbolInformationItem,
             Unknown,
             // Kind the document tooltip (090) names; no entry carries it.
-            SCH_NOCONNECTION
+            SCH_NOCONNECTION,
+            // Kind the schematic print export setting (089) names as the memo layer's priority item; no entry carries it.
+            MemoLayer
         }
 
         /// <summary>

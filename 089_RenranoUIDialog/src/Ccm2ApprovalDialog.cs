@@ -15,7 +15,7 @@ namespace Renrano.UI.Dialog
     public partial class Ccm2ApprovalDialog : RenranoWindow, IDisposable, ICcm2ApprovalDialog
     {
         /// <summary> 現在シングルトンのダイアログを保持する。 </summary>
-        protected static RenranoWindowBase _shownDialog;
+        protected static RenranoWindow _shownDialog;
 
         /// <summary> メッセージャー。 </summary>
         private readonly Messenger _messenger = new Messenger();

@@ -41,7 +41,7 @@ namespace Renrano.UI.Dialog
 			this._vm.PropertyChanged += this._vm_property_changed;
 
 
-			this._printPreviewPanel = new PCBPrintPreviewPanel(PCBPrintPreviewControlPrintMode.NC);
+			this._printPreviewPanel = new PCBPrintPreviewPanel(PCBPrintPreviewControlPrintMode.DrillChart);
 			this.ctlPreviewWrapper.Content = this._printPreviewPanel;
 
 			this.Refresh();
@@ -50,7 +50,7 @@ namespace Renrano.UI.Dialog
 		private void _vm_property_changed(object sender, PropertyChangedEventArgs e)
 		{
 			// A change of the selected NC drill chart does not trigger a preview refresh.
-			if (e.PropertyName == nameof(this._vm.SelectedPcbNCDrillChart))
+			if (e.PropertyName == nameof(this._vm.SelectedDrillChart))
 				return;
 
 			this.Refresh();
@@ -104,10 +104,10 @@ namespace Renrano.UI.Dialog
 			return a_objects;
 		}
 
-		private Text _create_sample_text()
+		private Renrano.Data.PCB.Text _create_sample_text()
 		{
 			// The sample text sits 31.5 mm from the origin and is 5 mm in size.
-			return new Text("座標原点点", "NCドリル表プレビュー", 0, 0, UnitConverterD.Mm2Du(31.5), UnitConverterD.Mm2Du(31.5), 0, UnitConverterD.Mm2Du(5),
+			return new Renrano.Data.PCB.Text("座標原点点", "NCドリル表プレビュー", 0, 0, UnitConverterD.Mm2Du(31.5), UnitConverterD.Mm2Du(31.5), 0, UnitConverterD.Mm2Du(5),
 				false, false, false, false, TextType.Filled, UnitConverterD.Mm2Du(5), Align.MiddleCenter, 1, "");
 		}
 	}

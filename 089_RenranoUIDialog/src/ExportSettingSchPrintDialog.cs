@@ -24,7 +24,6 @@ using static Renrano.Utility.Converter.UnitConverterD;
 
 namespace Renrano.UI.Dialog
 {
-    using _io = Renrano.Utility.Extension.IO_;
     using _object = Renrano.Utility.Extension.Object_;
     using _visual = Renrano.Utility.Extension.Visual_;
 
@@ -50,8 +49,8 @@ namespace Renrano.UI.Dialog
             _ds = setting;
 
             // 引数からViewModelを生成する
-            IEnumerable<String> memo_layers_names = assignable_layer_name_provider.GetAssignableLayerName(Renrano.Data.Interface.SettingScope.ProjectSetting);
-            IEnumerable<String> sheet_names = assignable_sheet_name_provider.GetAssignableSheetName(Renrano.Data.Interface.SettingScope.ProjectSetting);
+            IEnumerable<String> memo_layers_names = assignable_layer_name_provider.GetAssignableLayerName(Renrano.Data.Interface.SettingScope.Project);
+            IEnumerable<String> sheet_names = assignable_sheet_name_provider.GetAssignableSheetName(Renrano.Data.Interface.SettingScope.Project);
             IEnumerable<IDataCoreInfo> loaded_sheet = null;
             if (project != null)
                 loaded_sheet = project.Sheets();

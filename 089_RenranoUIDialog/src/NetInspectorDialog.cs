@@ -12,6 +12,9 @@ using Renrano.Interface.UI.Window;
 using Renrano.Resources;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
+using IRenranoService = Renrano.Interface.IRenranoService;
+using Pin = Renrano.Data.Pin;
+using Symbol = Renrano.Data.Symbol;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
@@ -21,7 +24,6 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using static Renrano.Utility.Math;
 using Renrano.Utility.Wpf;
-using ReactiveProperty.WPF;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -70,7 +72,7 @@ namespace Renrano.UI.Dialog
         /// The dialog keeps its opacity when it loses focus, so the list stays readable while the
         /// user edits the schematic.
         /// </summary>
-        public override bool IsBecomeTranslucentWhenLostFocus { get { return false; } }
+        public bool IsBecomeTranslucentWhenLostFocus { get { return false; } }
         #endregion
 
         #region public method

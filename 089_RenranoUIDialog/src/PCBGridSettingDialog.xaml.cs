@@ -153,7 +153,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         private void Environment_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            if (!e.PropertyName.Equals(PCBEnvironmentGridSetting.GridTypeProperty))
+            if (!e.PropertyName.Equals(nameof(PCBEnvironmentGridSetting.GridType)))
                 return;
 
             if (!IsVisible)
@@ -548,7 +548,7 @@ namespace Renrano.UI.Dialog
                     _grid.VisibleGrid = VisibleGrid;
                     _grid.CurrentGridType = GridType;
                     _grid.CurrentGrid = setting.CloneSetting(null);
-                    _grid.OnPropertyChanged(PCBEnvironmentGridSetting.GridSettingProperty);
+                    _grid.OnPropertyChanged(nameof(PCBEnvironment.GridSetting));
 
                     // Redraw happens before the close request, while the core is still set.
                     _core?.CommandManager.Commands.Refresh.Exucecute();

@@ -81,8 +81,8 @@ namespace Renrano.UI.Dialog {
             
             this.parentProject = parent;
             this.pc = pm;
-            this.pc.Environments.SetFlipX(this.parentProject.Environment.NCDrillChartSetting.GetFlipX());
-            this.pc.Environments.SetFlipY(this.parentProject.Environment.NCDrillChartSetting.GetFlipY());
+            this.pc.Environments.FlipX = this.parentProject.Environment.NCDrillChartSetting.GetFlipX();
+            this.pc.Environments.FlipY = this.parentProject.Environment.NCDrillChartSetting.GetFlipY();
             this.panel = new PCBPrintPreviewPanel(this.Mode) {
                 Environments = this.pc.Environments,
             };
@@ -147,7 +147,7 @@ namespace Renrano.UI.Dialog {
                 this.Refresh();
             }
             else if (name == StringTable.GetString(125460)) {
-                if (this.vm.FitType != PrinterSettingData.PrintFitType.FitSheet) {
+                if (this.vm.FitType != PrinterSettingData.PrintFitType.PaperFit) {
                     return;
                 }
 

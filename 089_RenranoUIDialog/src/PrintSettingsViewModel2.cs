@@ -27,7 +27,7 @@ class PrintSettingsViewModel2 : DrillPrintSettings
             // Defaults are one copy in vivid colour with the reference rotated 90 degrees right;
             // the orientation is left undecided.
             this.PageOrientation = PageOrientation.Unknown;
-            this.OutputColor = PrintColorType.Vivid;
+            this.OutputColor = PrintColorType.Color;
             this.CopyCount = 1;
             this.ReferenceAngle = PrintReferenceAngleType.Right90;
             this.OptionAngle = 0;
@@ -105,7 +105,7 @@ class PrintSettingsViewModel2 : DrillPrintSettings
         if (PrinterSettings.SupportsColor == false)
         {
             //白黒出力を示す場合
-            this.OutputColor = PrintColorType.Mono;
+            this.OutputColor = PrintColorType.Monochrome;
         }
     }
 }

@@ -255,7 +255,7 @@ namespace Renrano.UI.Dialog {
 
 		void CommandBinding_DoEdit(object sender, ExecutedRoutedEventArgs e) {
 
-			using(var dialog = new LibrarySettingDialog((System.Windows.Application.Current as IRenranoApplication).IRenranoWindow,
+			using(var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateLibrarySettingDialog((System.Windows.Application.Current as IRenranoApplication).IRenranoWindow,
 				AbstractSettingDialog_SettingType.LibraryAttribute)) {
 
 				if(dialog.ShowDialog() == true) {

@@ -23,6 +23,7 @@ using Renrano.Data.Interface;
 using Renrano.Utility.Extension;
 using AttributeText = Renrano.Data.PCB.AttributeText;
 using FootPrint = Renrano.Data.PCB.FootPrint;
+using FootPrintHasAttribute = Renrano.Data.PCB.FootPrintHasAttribute;
 using Parts = Renrano.Data.IO.Parts;
 
 namespace Renrano.UI.Document

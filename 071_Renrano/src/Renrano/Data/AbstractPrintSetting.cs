@@ -448,7 +448,9 @@ namespace Renrano.Data
       Csv,
       Excel,
       MaxCount,
-      Gerber
+      Gerber,
+      // Named by 089's batch print: a file output packed as a zip.
+      BrowseFile
     }
   }
 }

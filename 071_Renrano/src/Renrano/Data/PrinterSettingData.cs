@@ -1284,6 +1284,9 @@ namespace Renrano.Data
             FootprintAngle,
 
             Option,
+
+            // Named by 089's PCB drill chart print settings (PrintSettingsViewModel2) as their default.
+            Right90,
         }
     }
 }

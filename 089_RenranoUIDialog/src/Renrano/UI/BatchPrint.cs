@@ -158,7 +158,7 @@ namespace Renrano.UI
                         {
                             var frame = sheet.DataManager.Objects.Frame;
                             if (frame != null && frame.InnerObjects != null)
-                                foreach (var attributeText in frame.InnerObjects.GetObjects<AttributeText>())
+                                foreach (var attributeText in frame.InnerObjects.GetObjects<Renrano.Data.AttributeText>())
                                 {
                                     // Only frame texts bound to the Frame_PrintDate attribute are
                                     // rewritten. Each one receives the same printDate that goes
@@ -240,7 +240,7 @@ namespace Renrano.UI
 
                                         switch (printSetting.ItemType)
                                         {
-                                            case AbstractPrintSetting.ItemTypes.Schematic:
+                                            case AbstractPrintSetting.ItemTypes.Sch_Print:
                                                 if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Sch_Print) == false)
                                                 {
                                                     limitAuthExport = true;
@@ -267,7 +267,7 @@ namespace Renrano.UI
 
                                                 break;
 
-                                            case AbstractPrintSetting.ItemTypes.PCB:
+                                            case AbstractPrintSetting.ItemTypes.PCB_Print:
                                                 if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_Print) == false)
                                                 {
                                                     limitAuthExport = true;
@@ -283,7 +283,7 @@ namespace Renrano.UI
                                                     // The print manager gets a clone of the board
                                                     // environment, so settings applied during printing
                                                     // do not change the board itself.
-                                                    pcbPrintMgr.Environments = ((Entity)pcb.Environment).Clone() as PCBEnvironment;
+                                                    pcbPrintMgr.Environments = ((Renrano.Data.PCB.Entity)pcb.Environment).Clone() as PCBEnvironment;
 
                                                     foreach (var setting2 in pcbSetting.ExportLayerSettings)
                                                     {
@@ -368,7 +368,7 @@ namespace Renrano.UI
                                                     {
                                                         outputPdf = "";
                                                         for (int j = 0;
-                                                             j < Math.Min(Path.GetFileName(warningDfilePaths[i]).Length, docName.Length);
+                                                             j < System.Math.Min(Path.GetFileName(warningDfilePaths[i]).Length, docName.Length);
                                                              j++)
                                                         {
                                                             if (Path.GetFileName(warningDfilePaths[i])[j] != docName[j])
@@ -383,7 +383,7 @@ namespace Renrano.UI
                                                 gerberPrintMgr.PrintPublish(outputPdf);
                                                 break;
 
-                                            case AbstractPrintSetting.ItemTypes.NCDrillChart:
+                                            case AbstractPrintSetting.ItemTypes.DrillChart:
 
                                                 if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_ExportGerber) == false)
                                                 {
@@ -394,7 +394,7 @@ namespace Renrano.UI
                                                 foreach (var pcb in pcbs)
                                                 {
 
-                                                    if (mainWindow.LimitObserver.IsLimit(pcb))
+                                                    if (mainWindow.LimitObserver.IsLimit(pcb, 0))
                                                     {
                                                         dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
                                                         {
@@ -460,7 +460,7 @@ namespace Renrano.UI
                                 #endregion
 
                                 #region FILE PATH
-                                case AbstractPrintSetting.DeviceTypes.FilePath:
+                                case AbstractPrintSetting.DeviceTypes.Text:
                                 case AbstractPrintSetting.DeviceTypes.BrowseFile:
 
                                     // If outputName is not specify file extension, it will be added by each output.
@@ -474,13 +474,13 @@ namespace Renrano.UI
 
                                     switch (printSetting.ItemType)
                                     {
-                                        case AbstractPrintSetting.ItemTypes.NetList_Schematic:
+                                        case AbstractPrintSetting.ItemTypes.SchNetlist:
                                             if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Sch_ExportNetlist) == false)
                                             {
                                                 limitAuthExport = true;
                                                 break;
                                             }
-                                            if (mainWindow.LimitObserver.IsLimit(pm))
+                                            if (mainWindow.LimitObserver.IsLimit(pm, 0))
                                             {
                                                 dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
                                                 {
@@ -519,7 +519,7 @@ namespace Renrano.UI
                                             }
                                             break;
 
-                                        case AbstractPrintSetting.ItemTypes.NetList_PCB:
+                                        case AbstractPrintSetting.ItemTypes.PCBNetlist:
                                             if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_ExportNetlist) == false)
                                             {
                                                 limitAuthExport = true;
@@ -546,7 +546,7 @@ namespace Renrano.UI
                                                 foreach (var info in ((IProjectManagerData)pm).PCBs())
                                                 {
                                                     //Limit Error
-                                                    if (mainWindow.LimitObserver.IsLimit(info as IPCBDataCore))
+                                                    if (mainWindow.LimitObserver.IsLimit(info as IPCBDataCore, 0))
                                                     {
                                                         dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
                                                         {
@@ -570,7 +570,7 @@ namespace Renrano.UI
                                                 break;
                                             }
                                             {
-                                                GerberDataSetting gerberSetting = (printSetting as GerberPrintSetting).GerberSetting;
+                                                GerberSetting gerberSetting = (printSetting as GerberPrintSetting).GerberSetting;
 
                                                 if (!Directory.Exists(outputDir))
                                                 {
@@ -581,7 +581,7 @@ namespace Renrano.UI
                                                 {
 
                                                     //Limit Error
-                                                    if (mainWindow.LimitObserver.IsLimit(pcb))
+                                                    if (mainWindow.LimitObserver.IsLimit(pcb, 0))
                                                     {
                                                         //Limit Error Message
                                                         dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
@@ -618,10 +618,10 @@ namespace Renrano.UI
                                                     if (_canExportPCB(checkedExportPCBs, pcb))
                                                     {
                                                         result = new ExportGerberDetailCommand(
-                                                            dataCore: pcb,
-                                                            outputDir: outputDir,
-                                                            setting: pcb.Environment.GerberSetting,
-                                                            withMessage: false).ExportGerber();
+                                                            pcb,
+                                                            outputDir,
+                                                            pcb.Environment.GerberSetting,
+                                                            is_silent: true).ExportGerber();
 
                                                         if (result.IsSuccess)
                                                         {
@@ -644,7 +644,7 @@ namespace Renrano.UI
                                                 break;
                                             }
                                             {
-                                                NCDrillDataSetting ncDrillSetting = (printSetting as NCDrillPrintSetting).NCDrillSetting;
+                                                Renrano.Data.PCB.NCDrillSetting ncDrillSetting = (printSetting as NCDrillPrintSetting).NCDrillSetting;
 
                                                 string outputFile = string.Empty;
 
@@ -657,7 +657,7 @@ namespace Renrano.UI
                                                 {
 
                                                     //Limit Error
-                                                    if (mainWindow.LimitObserver.IsLimit(pcb))
+                                                    if (mainWindow.LimitObserver.IsLimit(pcb, 0))
                                                     {
                                                         //Limit Error Message
                                                         dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
@@ -711,14 +711,14 @@ namespace Renrano.UI
                                             }
                                             break;
 
-                                        case AbstractPrintSetting.ItemTypes.PartsCoordinates:
+                                        case AbstractPrintSetting.ItemTypes.PartCoordinate:
                                             if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_ExportGerber) == false)
                                             {
                                                 limitAuthExport = true;
                                                 break;
                                             }
                                             {
-                                                PartCoordinateDataSetting partCoordinateSetting = (printSetting as PartCoordinatePrintSetting).PartCoordinateSetting;
+                                                Renrano.Data.PCB.PartCoordinateSetting partCoordinateSetting = (printSetting as PartCoordinatePrintSetting).PartCoordinateSetting;
 
                                                 string outputFile = string.Empty;
 
@@ -730,7 +730,7 @@ namespace Renrano.UI
                                                 foreach (var pcb in pcbs)
                                                 {
                                                     //Limit Error
-                                                    if (mainWindow.LimitObserver.IsLimit(pcb))
+                                                    if (mainWindow.LimitObserver.IsLimit(pcb, 0))
                                                     {
                                                         //Limit Error Message
                                                         dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
@@ -775,7 +775,7 @@ namespace Renrano.UI
                                                 }
                                             }
                                             break;
-                                        case AbstractPrintSetting.ItemTypes.PCB_ODB:
+                                        case AbstractPrintSetting.ItemTypes.Odb:
                                             if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_ExportODB) == false)
                                             {
                                                 limitAuthExport = true;
@@ -791,7 +791,7 @@ namespace Renrano.UI
                                                 {
 
                                                     //Limit Error
-                                                    if (mainWindow.LimitObserver.IsLimit(pcb))
+                                                    if (mainWindow.LimitObserver.IsLimit(pcb, 0))
                                                     {
                                                         //Limit Error Message
                                                         dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
@@ -835,7 +835,7 @@ namespace Renrano.UI
                                                 }
                                             }
                                             break;
-                                        case AbstractPrintSetting.ItemTypes.PCB_IPC2581:
+                                        case AbstractPrintSetting.ItemTypes.IPC2581B:
                                             if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_ExportIPC) == false)
                                             {
                                                 limitAuthExport = true;
@@ -851,7 +851,7 @@ namespace Renrano.UI
                                                 {
 
                                                     //Limit Error
-                                                    if (mainWindow.LimitObserver.IsLimit(pcb))
+                                                    if (mainWindow.LimitObserver.IsLimit(pcb, 0))
                                                     {
                                                         //Limit Error Message
                                                         dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
@@ -897,7 +897,7 @@ namespace Renrano.UI
                                 #endregion
 
                                 #region BOM FILE
-                                case AbstractPrintSetting.DeviceTypes.BomFile:
+                                case AbstractPrintSetting.DeviceTypes.Csv:
 
                                     // The default extension for parts lists comes from the string
                                     // table.
@@ -906,13 +906,13 @@ namespace Renrano.UI
 
                                     switch (printSetting.ItemType)
                                     {
-                                        case AbstractPrintSetting.ItemTypes.BOM_Schematic:
+                                        case AbstractPrintSetting.ItemTypes.SchBomlist:
                                             if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Sch_ExportBomlist) == false)
                                             {
                                                 limitAuthExport = true;
                                                 break;
                                             }
-                                            if (mainWindow.LimitObserver.IsLimit(pm))
+                                            if (mainWindow.LimitObserver.IsLimit(pm, 0))
                                             {
                                                 dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
                                                 {
@@ -930,7 +930,7 @@ namespace Renrano.UI
                                             }
                                             break;
 
-                                        case AbstractPrintSetting.ItemTypes.BOM_PCB:
+                                        case AbstractPrintSetting.ItemTypes.PCBBomlist:
                                             if (Renrano.Data.IO.Parts.AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_ExportBomlist) == false)
                                             {
                                                 limitAuthExport = true;
@@ -941,7 +941,7 @@ namespace Renrano.UI
                                             foreach (var info in ((IProjectManagerData)pm).PCBs())
                                             {
                                                 //Limit Error
-                                                if (mainWindow.LimitObserver.IsLimit(info as IPCBDataCore))
+                                                if (mainWindow.LimitObserver.IsLimit(info as IPCBDataCore, 0))
                                                 {
                                                     dialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
                                                     {
@@ -989,7 +989,7 @@ namespace Renrano.UI
                                 // returns. If anything throws, the error is only logged and false
                                 // is returned, and whatever folder or partial archive already
                                 // exists is left as it is.
-                                QFC.QFile file = new QFC.QFile(outputDir + ".zip", QFC.QFile.CompressMode.Deflate);
+                                QFC.QFile file = new QFC.QFile(outputDir + ".zip", QFC.QFile.CompressMode.CompressMode_BatchPrint);
                                 file.Compress(outputDir);
                                 System.IO.Directory.Delete(outputDir, true);
                             }

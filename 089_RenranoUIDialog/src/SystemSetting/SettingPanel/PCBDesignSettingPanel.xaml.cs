@@ -122,7 +122,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             // messages, are ignored.
             switch (msg.Target.ToStringOrEmpty())
             {
-                case NoMountMarkSettingPanelViewModel.TargetName:
+                case "Changed": // the target PCBNoMountMarkSettingPanelViewModel sends on each change
                     this.OnPropertyChanged("VisibleNoMountMark");
                     break;
                 default:

@@ -58,7 +58,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     ctlEditPCBGrid.Background = new SolidColorBrush(0xFFD7ECFF.ToColor());
                     break;
                 case "SelectedItemChanged":
-                    OnPropertyChanged(nameof(_viewmodel.SelectedEditorPCB));
+                    OnPropertyChanged("SelectedEditorPCB");
                     break;
             }
         }
@@ -73,9 +73,9 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get => new List<string>()
             {
-                nameof(GridSettingEditor.CurrentGridNames),
-                nameof(GridSettingEditor.SelectedUnit),
-                nameof(GridSettingEditor.EditPCBGridRanges),
+                "CurrentGridNames",
+                "SelectedUnit",
+                "EditPCBGridRanges",
             };
         }
         public override ExtensionType FileExtension => ExtensionType.config;
@@ -86,7 +86,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         }
         public override bool ReadDefault()
         {
-            OnPropertyChanged(nameof(_viewmodel.SelectedEditorPCB));
+            OnPropertyChanged("SelectedEditorPCB");
             return true;
         }
         /// <summary>

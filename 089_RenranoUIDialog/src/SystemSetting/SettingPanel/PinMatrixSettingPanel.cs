@@ -25,6 +25,9 @@ using Renrano.Interface.UI.Window;
 using CheckBox = System.Windows.Controls.CheckBox;
 namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {
+    // The cell base of the pin matrix (Row/Col), not SystemSetting.NodeViewModel of the enclosing namespace.
+    using NodeViewModel = Renrano.UI.Dialog.SystemSetting.SettingPanel.PinMatrixSetting.NodeViewModel;
+
     /// <summary>
     /// PinMatrixSettingPanelの相互作用ロジック
     /// </summary>
@@ -36,7 +39,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// <summary>
         /// Starts with every bit set.
         /// </summary>
-        BigInteger targetBit = BigInteger.MaxValue;
+        BigInteger targetBit = BigInteger.MinusOne; // every bit set (BigInteger has no MaxValue)
         BigInteger methodBit = EditType.Schematic.ToBit() | EditType.SingleSchematic.ToBit() | EditType.DeviceBlock.ToBit();
 
         internal PinMatrixViewModel PinMatrixViewModel { get; set; }

@@ -84,7 +84,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             get
             {
-                return new List<string> { ElementName.PropertyWindow };
+                return new List<string> { "PropertyWindow" };
             }
         }
 

@@ -44,15 +44,15 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             ctlStratifiedSetting.Initalize(_pcb.Environment, ViewModel);
 
-            const PCBSameNetClearanceType T = PCBSameNetClearanceType.Route;
-            const PCBSameNetClearanceType V = PCBSameNetClearanceType.Via;
-            const PCBSameNetClearanceType P = PCBSameNetClearanceType.Pad;
-            const PCBSameNetClearanceType S = PCBSameNetClearanceType.SMD;
-            const PCBSameNetClearanceType L1 = PCBSameNetClearanceType.TestLand_Through;
-            const PCBSameNetClearanceType L2 = PCBSameNetClearanceType.TestLand_SMD;
-            const PCBSameNetClearanceType C = PCBSameNetClearanceType.Copper;
-            const PCBSameNetClearanceType D = PCBSameNetClearanceType.Drill;
-            const PCBSameNetClearanceType N = PCBSameNetClearanceType.NoneLandVia;
+            var T = PCBSameNetClearanceType.Route;
+            var V = PCBSameNetClearanceType.Via;
+            var P = PCBSameNetClearanceType.Pad;
+            var S = PCBSameNetClearanceType.SMD;
+            var L1 = PCBSameNetClearanceType.TestLand_Through;
+            var L2 = PCBSameNetClearanceType.TestLand_SMD;
+            var C = PCBSameNetClearanceType.Copper;
+            var D = PCBSameNetClearanceType.Drill;
+            var N = PCBSameNetClearanceType.NoneLandVia;
 
             // Rows and columns use the same nine types in the same order, so the matrix is square.
             // The third list names the type pairs (S, N) and (L2, N) for the matrix control.
@@ -109,7 +109,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public override string Name { get { return LM.GetResource(LM.String.ClearanceSetting_SameNet); } }
         public override List<string> TargetElements { get { return TargetElements_static; } }
-        static public List<string> TargetElements_static { get { return new List<string>() { Types.XML.Tag.ClearanceDRCSetting }; } }
+        static public List<string> TargetElements_static { get { return new List<string>() { "ClearanceDRCSetting" }; } }
 
         #region Fix & Read
 

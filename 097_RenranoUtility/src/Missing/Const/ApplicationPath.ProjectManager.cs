@@ -25,6 +25,9 @@ namespace Renrano.Utility.Const
 
         public static int GetBackupFileCount() => _backup_file_count;
 
+        /// <summary>The backup folder used when the settings name none (the application's root; the auto-backup page's default).</summary>
+        public static string GetBackupPath_system_default() => Path.Combine(Root, "backup");
+
         /// <summary>Whether the auto-backup and its recovery are switched off for this run. Off by default.</summary>
         public static bool IsDisableAutoBackup { get; set; }
 

@@ -43,6 +43,9 @@ namespace Renrano.Utility.Dialog
         /// <summary>Picks a batch export list; a name that does not exist yet may be typed (the list is then created).</summary>
         public static OpenFileDialogEx CreateOpenOrCreateBatchExportListFileDialog() => new OpenFileDialogEx { Filter = ALL_FILES, CheckFileExists = false };
 
+        // The clearance tables of the DRC setting pages (SameNetClearance/ElectricalClearance setting panels of 089).
+        public static OpenFileDialogEx CreateOpenDrcSettingPcbClearanceFileDialog() => _open_setting();
+        public static SaveFileDialogEx CreateSaveDrcSettingPcbClearanceFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbBomFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingPcbBomFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbGerberFileDialog() => _open_setting();
