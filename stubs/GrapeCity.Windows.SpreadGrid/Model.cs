@@ -133,14 +133,12 @@ namespace GrapeCity.Windows.SpreadGrid
         public SpreadSortDescription DefaultSortDescription { get; set; }
     }
 
-    public class RowCollection : IEnumerable<Row>
+    /// <summary>The grid's rows, read as a list (the panels index them through IList extensions).</summary>
+    public class RowCollection : System.Collections.ObjectModel.ReadOnlyCollection<Row>
     {
-        internal readonly List<Row> Items = new List<Row>();
+        internal RowCollection() : base(new List<Row>()) { }
 
-        public Row this[int index] => Items[index];
-        public int Count => Items.Count;
-        public IEnumerator<Row> GetEnumerator() => Items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        internal new List<Row> Items => (List<Row>)base.Items;
     }
 
     public class ColumnCollection : IEnumerable<Column>
