@@ -318,7 +318,9 @@ namespace Renrano.Type {
 			ConstructedInputLibrary,
 			ENTRY,
 			Group,
-			ReservedInputLibrary
+			ReservedInputLibrary,
+			// The layout command kind that 089's library inspector skips its refresh for.
+			Layout
 		}
 		/// <summary>
 		/// Both dictionaries must stay below all the instance fields. Static field initializers run

@@ -362,7 +362,10 @@ namespace Renrano.Type
             ScaleCombo_Escape,
             // No command, and net-topology editing: named by 089's node and net inspector, which keeps its list then.
             NONE,
-            NTEDIT
+            NTEDIT,
+            // The border marker and layout kinds for which 089's library inspector skips its board refresh.
+            __BORDER_BEGINING__,
+            Layout
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using Renrano.Data.PCB;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using EntityBase = Renrano.UI.Dialog.PartsObjects.EntityBase;
 
 namespace Renrano.UI.Dialog
 {

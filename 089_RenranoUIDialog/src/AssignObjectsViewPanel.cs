@@ -20,7 +20,6 @@ using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
-using static Renrano.Win32.Functions;
 using Renrano.Win32;
 
 namespace Renrano.UI.Dialog

@@ -359,7 +359,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
   {
     try
     {
-      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(LM.Message.InputNewAttributeName), System.Renrano_.Message(LM.String.AttributeName), InputDialog.CanDoOkType.Attribute))
+      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(LM.Message.InputNewAttributeName), System.Renrano_.Message(LM.String.AttributeName), Renrano.Utility.Dialog.InputDialog.CanDoOkType.All))
       {
         if (dialog.ShowDialog() == true)
         {
@@ -443,7 +443,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
   {
     try
     {
-      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(LM.Message.InputNewAttributeName), System.Renrano_.Message(LM.String.AttributeName), InputDialog.CanDoOkType.Attribute))
+      using (InputDialog dialog = new InputDialog(System.Renrano_.Message(LM.Message.InputNewAttributeName), System.Renrano_.Message(LM.String.AttributeName), Renrano.Utility.Dialog.InputDialog.CanDoOkType.All))
       {
         if (dialog.ShowDialog() == true)
         {

@@ -69,7 +69,7 @@ namespace Renrano.UI.Dialog
             var temp = _core.DataManager.Objects as DataDictionary;
             // Both object stores are touched at one step before the current Breath value, before
             // any loop is highlighted.
-            temp.Touch(_core.Catetaker.Breath - 1, false);
+            temp.Touch(_core.Catetaker.Breath - 1);
             _core.DataManager.TaperObjects.Touch(_core.Catetaker.Breath - 1);
 
             this.AddEventlisner();

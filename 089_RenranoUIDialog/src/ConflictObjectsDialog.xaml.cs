@@ -34,7 +34,7 @@ namespace Renrano.UI.Dialog
         {
             // 引数のいずれかが null だったら処理を打ち切る。
 
-            if (Object_.EqualsAny(null, src_dir_helper, dst_dir_helper, src, dst))
+            if (Object_.EqualsAny<object>(null, src_dir_helper, dst_dir_helper, src, dst))
             {
                 return null;
             }

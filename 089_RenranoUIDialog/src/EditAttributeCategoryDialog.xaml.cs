@@ -165,7 +165,7 @@ namespace Renrano.UI.Dialog
 
         private void CommandBinding_DoAdd(object sender, ExecutedRoutedEventArgs e)
         {
-            using (var dlg = new InputDialog(Renrano_.Message(LM.Message.EnterCategoryName), Renrano_.Message(LM.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
+            using (var dlg = new InputDialog(Renrano_.Message(LM.Message.EnterCategoryName), Renrano_.Message(LM.String.CategoryName), true))
             {
                 if (dlg.ShowDialog() ?? false)
                 {
@@ -231,7 +231,7 @@ namespace Renrano.UI.Dialog
             if (MessageDialog.Show(System.Renrano_.Message(LM.Message.ConfirmCopyCategory).F(parIndex), MessageDialog_CaptionType.Question,
               MessageBoxButton.YesNo) != MessageBoxResult.Yes) return;
 
-            using (var dlg = new InputDialog(Renrano_.Message(LM.Message.EnterCategoryName), Renrano_.Message(LM.String.CategoryName), InputDialog.CanDoOkType.NotEmpty))
+            using (var dlg = new InputDialog(Renrano_.Message(LM.Message.EnterCategoryName), Renrano_.Message(LM.String.CategoryName), true))
             {
                 if (dlg.ShowDialog() ?? false)
                 {

@@ -18,6 +18,7 @@ using Renrano.Utility.Wpf;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using StringConverter = Renrano.Utility.Converter.StringConverter;
 
 namespace Renrano.UI.Dialog
 {
@@ -163,7 +164,7 @@ namespace Renrano.UI.Dialog
       List<string> stringList = new List<string>();
       foreach (Pair<string, BigInteger> setting in (Collection<Pair<string, BigInteger>>) this.Settings)
         stringList.Add(setting.Type1.ToStringOrEmpty());
-      return StringConverter.Instance.GetUniqeName(name, (IEnumerable<string>) stringList);
+      return StringConverter.Instance.GetUniqeName(name, stringList);
     }
 
     private void _gerbersettingcontrol_loaded(object sender, RoutedEventArgs e)
@@ -281,7 +282,7 @@ namespace Renrano.UI.Dialog
     {
       // Skips a prefix as long as string 80449 and parses the rest as hex. This only works while
       // that prefix matches the one written by copy (80437) and checked by can-execute (80494).
-      this.ctlPanel.InputFilter(new BigInteger(LocalClipboard.Load().Tag.Substring(StringTable.GetString(80449).Length), 16));
+      this.ctlPanel.InputFilter(BigInteger.Parse(LocalClipboard.Load().Tag.Substring(StringTable.GetString(80449).Length), System.Globalization.NumberStyles.HexNumber));
     }
 
     private void _on_can_execute_paste(object sender, CanExecuteRoutedEventArgs args)

@@ -27,7 +27,7 @@ using static Renrano.Data.ElefabManager;
 
 namespace Renrano.UI.Dialog
 {
-    [FactoryProductClass(FactoryProductType.Manager)]
+    [FactoryProductClass(FactoryProductType.Managed)]
     public class ElefabDialoglViewModel : ObservableObject, IElefabDialoglViewModel
     {
         private static string NameOf<T>(Expression<Func<T>> e) => ((MemberExpression)e.Body).Member.Name;

@@ -11,8 +11,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using static Renrano.Utility.Extension.Object_;
-using static Renrano.Utility.Extension.Collection_;
-using static Renrano.Utility.File_;
 using Renrano.QualenixDrawings;
 using DataObject = Renrano.Data.PCB.AbstractData;
 

@@ -1,5 +1,4 @@
 using Prism.Events;
-using ReactiveProperty.WPF;
 using Renrano.Data;
 using Renrano.Data.Interface;
 using Renrano.Data.PCB;
@@ -30,6 +29,9 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Type;
 using Renrano.Utility.Debug;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
+using Polygon = Renrano.Data.PCB.Polygon;
 
 // DXF/DWG Convert To PCB
 internal sealed class LayerFilterViewModel : DxfImportViewModelBase

@@ -24,6 +24,8 @@ using Renrano.Utility.Extension;
 using Renrano.Command.DetailCommand.ValidationAssign;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.UI.Dialog.PartsObjects;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using IRenranoService = Renrano.Interface.IRenranoService;
 
 namespace Renrano.UI.Dialog
 {
@@ -341,7 +343,7 @@ namespace Renrano.UI.Dialog
                                     {
                                         res.ShowErrorMessageList(
                                             Renrano_.Message(LM.Message.FootprintAssignNotReflectedConfirm),
-                                            MessageListDialog_ButtonType.YES_NO);
+                                            MessageListDialog_ButtonType.YesNo);
                                     }
                                     else
                                     {
@@ -672,7 +674,7 @@ namespace Renrano.UI.Dialog
                     // Symbols without one take them from the symbol itself.
                     if ((lib = item.ParentLibrary) != null)
                     {
-                        var attrs = lib.GetAttributesFromQID()
+                        var attrs = lib.GetAttributesFromQID(null)
                                         .Select(attr => (IViewAttribute)attr);
                         foreach (var attr in attrs)
                         {
@@ -711,7 +713,7 @@ namespace Renrano.UI.Dialog
                     }
                     else
                     {
-                        var attrs = item.GetAttributesFromQID()
+                        var attrs = item.GetAttributesFromQID(null)
                                         .Select(attr => (IViewAttribute)attr);
                         foreach (var attr in attrs)
                         {

@@ -285,7 +285,7 @@ namespace Renrano.UI.Dialog
 
 		private void _load_ui()
 		{
-			var model = this.pcb.Environment.SafetyGetModel<LinkFootPrintSettingModel>(Data.Interface.SettingModelKey.LinkFootPrintSettingModel);
+			var model = this.pcb.Environment.SafetyGetModel<LinkFootPrintSettingModel>(Data.Interface.SettingModelKey.SettingModelLinkFootPrint);
 			if (model != null)
 			{
 				// An empty saved area falls back to the default, the first entry of UpdateAreas.

@@ -279,7 +279,7 @@ namespace Renrano.UI.Dialog
             if (_core == null)
 				return;
 
-			using (var dialog = new DrcMrcSettingDialog(_core, AbstractSettingDialog_SettingType.DIFFPAIR_RULE))
+			using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateDrcMrcSettingDialog(_core, AbstractSettingDialog_SettingType.PCBDifferentialPair))
 			{
 				if (dialog.ShowDialog() == true)
 				{

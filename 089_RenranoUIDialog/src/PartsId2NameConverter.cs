@@ -16,6 +16,8 @@ using Renrano.Data.Interface;
 
 namespace Renrano.UI.Dialog
 {
+    using Header = Renrano.Data.IO.Parts.Header;
+    using Setting = Renrano.Utility.Debug.Setting;
     /// <summary>
     /// partsidを部品名に変換するコンバーター
     /// </summary>
@@ -64,7 +66,7 @@ namespace Renrano.UI.Dialog
             var tHelper = local;
             {
                 var io = Header.Create(obj.Directory.Path);
-                if (io != null && io.Spatial == Header.Spatials.Global)
+                if (io != null && io.Spatial == Header.Spatials.master)
                 {
                     tHelper = master;
                 }
@@ -278,7 +280,7 @@ namespace Renrano.UI.Dialog
                 case PartsObjects.LibraryHasGateBundleSymbolGroup n1:
                     {
                         // With no current gate, path and name stay empty.
-                        if (n1.CurrentGate is PartsObjects.Gate sg)
+                        if (n1.CurrentGate is PartsObjects.LibraryHasGate sg)
                         {
                             path = sg.SymbolPath;
                             name = sg.SymbolNameView;
@@ -293,7 +295,7 @@ namespace Renrano.UI.Dialog
                     break;
                 case PartsObjects.LibraryHasSymbolGroup n1:
                     {
-                        if (n1.CurrentGate is PartsObjects.Gate sg)
+                        if (n1.CurrentGate is PartsObjects.LibraryHasGate sg)
                         {
                             path = sg.SymbolPath;
                             name = sg.SymbolNameView;

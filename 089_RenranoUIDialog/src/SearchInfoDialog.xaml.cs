@@ -45,11 +45,11 @@ namespace Renrano.UI.Dialog
 
             // With attributes visible the dialog is taller and resizable; otherwise it is a fixed
             // 388 x 198 modal message dialog.
-            if (this.nxp.AttributeVisibility == SearchVisibility.Visible)
+            if (this.nxp.AttributeVisibility == Visibility.Visible)
             {
                 this.Width = this.MinWidth = 388;
                 this.Height = this.MinHeight = 406;
-                this.RenranoWindowStyle = UserControlLibrary.Resources.CustomWindow.RenranoWindowStyle.ToolDialog;
+                this.RenranoWindowStyle = UserControlLibrary.Resources.CustomWindow.RenranoWindowStyle.ToolWindow;
                 this.ResizeMode = ResizeMode.CanResize;
             }
             else

@@ -112,7 +112,7 @@ namespace Renrano.UI.Dialog
             // otherwise the document is passed to it.
             if(document == null)
             {
-                using (var dlg = new Ccm2CanceledApprovalDetailDialog(requestId, 0, requestType))
+                using (var dlg = Renrano.Interface.RenranoModule.UIDialog.CreateCcm2CanceledApprovalDetailDialog(requestId, 0, requestType))
                 {
                     dlg.ShowDialog();
                     // DoneRequest is set only when the request was cancelled; closing the detail
@@ -126,7 +126,7 @@ namespace Renrano.UI.Dialog
             }
             else
             {
-                using (var dlg = new Ccm2CanceledApprovalDetailDialog(requestId, document))
+                using (var dlg = Renrano.Interface.RenranoModule.UIDialog.CreateCcm2CanceledApprovalDetailDialog(requestId, document))
                 {
                     dlg.ShowDialog();
                     if (dlg.IsCanceled())

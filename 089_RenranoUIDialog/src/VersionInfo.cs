@@ -15,7 +15,7 @@ namespace Renrano.UI.Dialog
     {
         public object Convert(object[] values, Type target_type, object parameter, System.Globalization.CultureInfo culture)
         {
-            var item = values[0] as MessageListDialog.MessageItem;
+            var item = values[0] as MessageListDialog.ListMessage;
             // The index can arrive as any convertible type, for example a boxed int or a numeric
             // string.
             var index = System.Convert.ToInt32(values[1]);
@@ -27,7 +27,7 @@ namespace Renrano.UI.Dialog
                 return null;
             }
 
-            MessageListDialog.MessageContent content = item.Contents[index];
+            Renrano.Utility.Dialog.MessageListDialog.MessageContent content = item.Contents[index];
 
             // Content without a link action yields no command, so plain text parts are not
             // clickable.
@@ -58,7 +58,7 @@ namespace Renrano.UI.Dialog
     {
         public object Convert(object[] values, Type target_type, object parameter, System.Globalization.CultureInfo culture)
         {
-            var item = values[0] as MessageListDialog.MessageItem;
+            var item = values[0] as MessageListDialog.ListMessage;
             var index = System.Convert.ToInt32(values[1]);
 
             if ((item == null) || !(item.Contents?.Length > index))
@@ -66,7 +66,7 @@ namespace Renrano.UI.Dialog
                 return null;
             }
 
-            MessageListDialog.MessageContent content = item.Contents[index];
+            Renrano.Utility.Dialog.MessageListDialog.MessageContent content = item.Contents[index];
 
             if ((content == null) || (content.HyperLinkAction == null))
             {

@@ -7,6 +7,7 @@ namespace Renrano.UserControlLibrary.Resources.CustomWindow
     {
         Normal = 0,
         ToolWindow = 2,
-        TaskWindow = 4
+        TaskWindow = 4,
+        MessageDialog_Modal
     }
 }

@@ -20,5 +20,14 @@ namespace Renrano.Data.PCB
             }
             return buffer_setting;
         }
+
+        /// <summary>
+        /// Keeps the model under its own key, as ProjectEnvironment.SetModel does (the footprint link dialog saves its
+        /// settings into the board this way).
+        /// </summary>
+        public void SetModel<T>(T model) where T : class, ISettingModel
+        {
+            SettingModels[model.GetSettingModelKey()] = model;
+        }
     }
 }
