@@ -194,7 +194,7 @@ namespace Renrano.UI.Dialog
         /// <summary> 
         /// 標準フォルダをドキュメントにします。 
         /// </summary>
-        private static string DEFAULT_PATH => System.Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString();
+        private static string DEFAULT_PATH => System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString();
 
         /// <summary> 
         /// UIのタグを取得します。 
@@ -540,14 +540,14 @@ namespace Renrano.UI.Dialog
         {
             try
             {
-                using (SaveFileDialogEx dialog = FileDialog.CreateSaveExcelFileDialog())
+                using (var dialog = FileDialog.CreateSaveExcelFileDialog())
                 {
                     dialog.InitialDirectory = DEFAULT_PATH;
                     dialog.FileName = Path.GetFileName(ExportFilePath.Value);
 
                     if (!ExportFilePath.Value.IsEmpty())
                     {
-                        if (Directory.Exists(Path.GetDirectoryName(ExportFilePath.Value)))
+                        if (System.IO.Directory.Exists(Path.GetDirectoryName(ExportFilePath.Value)))
                             dialog.InitialDirectory = Path.GetDirectoryName(ExportFilePath.Value);
 
                         // A FilterIndex of 1 is set only when an earlier path exists. Otherwise
@@ -586,7 +586,7 @@ namespace Renrano.UI.Dialog
 
                     if (!FormatFilePath.Value.IsEmpty())
                     {
-                        if (Directory.Exists(Path.GetDirectoryName(FormatFilePath.Value)))
+                        if (System.IO.Directory.Exists(Path.GetDirectoryName(FormatFilePath.Value)))
                             dialog.InitialDirectory = Path.GetDirectoryName(FormatFilePath.Value);
 
                         dialog.FilterIndex = 1;
@@ -656,9 +656,9 @@ namespace Renrano.UI.Dialog
 
                     foreach (Attribute item in selectLibraryAttributeDialog.ViewModel.GetSelectionAttributes())
                     {
-                        // Items added from the dialog always enter as Additional, never as
+                        // Items added from the dialog always enter as DifferenceDetector, never as
                         // UniqueKey.
-                        DiffAttributes.Add(new DiffAttributeViewItem(_convert_attribute_view_name(item.Name), DiffAttribute.AttributeType.Additional));
+                        DiffAttributes.Add(new DiffAttributeViewItem(_convert_attribute_view_name(item.Name), DiffAttribute.AttributeType.DifferenceDetector));
                     }
                 }
             }
@@ -934,7 +934,7 @@ namespace Renrano.UI.Dialog
 
             foreach (var item in setting.DiffAttributes)
             {
-                DiffAttributes.Add(new DiffAttributeViewItem(item.AttributeName, item.IsUniqueKey ? DiffAttribute.AttributeType.UniqueKey : DiffAttribute.AttributeType.Additional));
+                DiffAttributes.Add(new DiffAttributeViewItem(item.AttributeName, item.IsUniqueKey ? DiffAttribute.AttributeType.UniqueKey : DiffAttribute.AttributeType.DifferenceDetector));
             }
 
             _set_revision_records(revisionHistory);

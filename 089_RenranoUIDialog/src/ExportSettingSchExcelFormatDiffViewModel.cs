@@ -89,8 +89,8 @@ namespace Renrano.UI.Dialog
                     afterTarget: _after_revision,
                     diffAttributes: vm.DiffAttributes.Select(attribute =>
                         new DiffAttribute(attribute.AttributeName.Value, attribute.IsUniqueLibraryAttribute.Value
-                                ? DiffAttribute.AttributeType.Library
-                                : DiffAttribute.AttributeType.Schematics)).ToArray(),
+                                ? DiffAttribute.AttributeType.UniqueKey
+                                : DiffAttribute.AttributeType.DifferenceDetector)).ToArray(),
                     isCountNoMountLibrary: vm.IsCountNoMountParts.Value,
                     isExportNoMountLibrary: vm.IsExportNoMountLibrary.Value,
                     isGroupingSameAttribute: vm.IsGroupingSameAttribute.Value,
@@ -208,8 +208,8 @@ namespace Renrano.UI.Dialog
                         afterTarget: _after_revision,
                         diffAttributes: vm.DiffAttributes.Select(attribute =>
                             new DiffAttribute(attribute.AttributeName.Value, attribute.IsUniqueLibraryAttribute.Value
-                                    ? DiffAttribute.AttributeType.Library
-                                    : DiffAttribute.AttributeType.Schematics)).ToArray(),
+                                    ? DiffAttribute.AttributeType.UniqueKey
+                                    : DiffAttribute.AttributeType.DifferenceDetector)).ToArray(),
                         isCountNoMountLibrary: vm.IsCountNoMountParts.Value,
                         isExportNoMountLibrary: vm.IsExportNoMountLibrary.Value,
                         isGroupingSameAttribute: vm.IsGroupingSameAttribute.Value,

@@ -15,6 +15,8 @@ namespace Renrano.Utility.Dialog
         public partial class OpenFileDialogEx
         {
             public string Title { get => _dialog.Title; set => _dialog.Title = value; }
+
+            public int FilterIndex { get => _dialog.FilterIndex; set => _dialog.FilterIndex = value; }
         }
 
         public partial class OperationFileDialog
@@ -23,6 +25,12 @@ namespace Renrano.Utility.Dialog
             {
                 get => _file?.RestoreDirectory ?? false;
                 set { if (_file != null) _file.RestoreDirectory = value; }
+            }
+
+            public int FilterIndex
+            {
+                get => _file?.FilterIndex ?? 1;
+                set { if (_file != null) _file.FilterIndex = value; }
             }
         }
 
