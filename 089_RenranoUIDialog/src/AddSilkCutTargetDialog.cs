@@ -52,14 +52,14 @@ namespace Renrano.UI.Dialog
     {
       if (this.DataContext != msg.Sender)
         return;
-      // The view model sends plain string targets. Any value other than "ADD" or "CANCEL" is
+      // The view model sends plain string targets. Any value other than "ok" or "cancel" is
       // ignored.
       switch (msg.Target.ToStringOrEmpty())
       {
-        case "ADD":
+        case "ok":
           this.DialogResult = new bool?(true);
           break;
-        case "CANCEL":
+        case "cancel":
           this.Close();
           break;
       }

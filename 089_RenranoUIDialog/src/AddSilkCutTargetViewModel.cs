@@ -191,7 +191,7 @@ namespace Renrano.UI.Dialog
 
             // The first output list is built for layer 1, which matches the layer that _update
             // later resolves for index 0.
-            OutputLayerNames = m_SilkCutTargetLayerSets.Where(set => set.SilkLayerNumber == 1).Where(set => set.SilkLayerType != PhysicalLayer.kSilkScreenLayerViewName).Select(set => set.SilkLayerViewText).ToArray();
+            OutputLayerNames = m_SilkCutTargetLayerSets.Where(set => set.SilkLayerNumber == 1).Where(set => set.SilkLayerType != AbstractLayer.LT_SILK).Select(set => set.SilkLayerViewText).ToArray();
 
             // Backing fields are set directly so that OnAfterPropertyChanged does not run before
             // _update below sets up the full state.
@@ -209,9 +209,9 @@ namespace Renrano.UI.Dialog
         private void _set_target_layers(byte target_layer_number)
         {
             var physical_layer = m_LayerSetting.GetPhysicalLayer(target_layer_number);
-            var silk_layer_name = m_LayerSetting.GetLayerViewName(target_layer_number, PhysicalLayer.kSilkScreenLayerViewName);
+            var silk_layer_name = m_LayerSetting.GetLayerViewName(target_layer_number, AbstractLayer.LT_SILK);
 
-            m_SilkCutTargetLayerSets.Add(new SilkCutTargetLayerSet(target_layer_number, PhysicalLayer.kSilkScreenLayerViewName, silk_layer_name));
+            m_SilkCutTargetLayerSets.Add(new SilkCutTargetLayerSet(target_layer_number, AbstractLayer.LT_SILK, silk_layer_name));
 
             foreach (var layer in physical_layer.SharedLayers.OfType<CustomLayer>())
             {
@@ -270,7 +270,7 @@ namespace Renrano.UI.Dialog
             var target_layer_name = SilkLayerNames[m_SelectedSilkLayerTypeIndex];
 
             var  target_layer_number = 1;
-            var target_type_name    = PhysicalLayer.kSilkScreenLayerViewName;
+            var target_type_name    = AbstractLayer.LT_SILK;
 
             // When several entries share the same view text, the last one wins; if none match,
             // layer 1 and the silk-screen type are used.
@@ -292,7 +292,7 @@ namespace Renrano.UI.Dialog
 
                 SelectedPhysicalLayerName = @"                           (" + physical_layer_name + @")  ";
 
-                OutputLayerNames = m_SilkCutTargetLayerSets.Where(set => set.SilkLayerNumber == target_layer_number).Where(set => set.SilkLayerType != PhysicalLayer.kSilkScreenLayerViewName).Select(set => set.SilkLayerViewText).ToArray();
+                OutputLayerNames = m_SilkCutTargetLayerSets.Where(set => set.SilkLayerNumber == target_layer_number).Where(set => set.SilkLayerType != AbstractLayer.LT_SILK).Select(set => set.SilkLayerViewText).ToArray();
 
                 // Assigning the property raises a change that runs _update_selected_output_type
                 // through OnAfterPropertyChanged, unless the index was already 0.
@@ -358,6 +358,6 @@ namespace Renrano.UI.Dialog
             public int SilkLayerNumber => m_SilkLayerNumber;
         }
 
-        internal static string defaultOutputLayerType = PhysicalLayer.kSilkScreenLayerViewName;
+        internal static string defaultOutputLayerType = AbstractLayer.LT_SILK;
     }
 }
