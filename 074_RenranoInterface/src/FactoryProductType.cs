@@ -22,5 +22,7 @@ namespace Renrano.Interface
         ViewModel,
         // Named by the part rows of 089's part type dialog (SelectPartTypeDialog.InnerPartWrapper).
         Service,
+        // Named by the object list panel of 089's search panel (SearchObjectsPanel).
+        Publishable,
     }
 }

@@ -1150,6 +1150,11 @@ namespace Renrano.Type {
 			RS,
 			Mouser,
 			CoreStaff,
+			// Named by the conditional attribute update page of 089 (ConditionItem); no attribute of this generation has them.
+			DispersionComboBox,
+			IntComboBox,
+			TripleState,
+			LabelOnlyCheckBox,
 		}
 
 		/// <summary>

@@ -320,7 +320,9 @@ namespace Renrano.Type {
 			Group,
 			ReservedInputLibrary,
 			// The layout command kind that 089's library inspector skips its refresh for.
-			Layout
+			Layout,
+			// In-place text editing, during which 095's item window leaves the selection alone; no entry carries it.
+			EditText
 		}
 		/// <summary>
 		/// Both dictionaries must stay below all the instance fields. Static field initializers run

@@ -269,10 +269,14 @@ namespace Renrano.Type
             Net,
             AssemblyArea,
             /// <summary>
-            /// Kept last. Its value, 15, equals the number of categories above it. No instance uses
+            /// Ends the categories. Its value, 15, equals the number of categories above it. No instance uses
             /// it, so it is never a key in either lookup.
             /// </summary>
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Kinds that 095's item window view models name; no entry carries them, so they sit after the end mark.
+            None,
+            DeclarationArrow,
+            Comment
         }
 
         private class NoteItemType : ItemWindowType

@@ -365,7 +365,17 @@ namespace Renrano.Type
             NTEDIT,
             // The border marker and layout kinds for which 089's library inspector skips its board refresh.
             __BORDER_BEGINING__,
-            Layout
+            Layout,
+            // The library route and footprint edit windows, in which 095's item window neither selects nor highlights; no entry carries them.
+            LibraryRouteEditWindow,
+            FootPrintEditWindow,
+            // Modes of another generation that 087's PCB design rule panel sorts (working-layer lock, layer type to select), with no
+            // command of the same meaning here; no entry carries them.
+            Gerber_Editor, Ncd_Editor, Coordinate_Editor, Off_Board_Dimension, Shape_Formula_Figure, Fanout_TuningFanoutTrack,
+            Via_ViaFanoutTrackPlace, Fanout_Outer_Fanout, Fanout_Inner_Fanout, Wiring_FromTo_Line, Route_AutoBusLine, Org_DBMove,
+            Org_IDMove, Shape_Board_Shape, Shape_Dimension, Shape_Off_Board_Shape, Zone_Shield, Copper_Pour_Shield,
+            FootPrint_Ratsnest, FootPrint_Copper_Wire, FootPrint_Shield, Place_Device, Test_Point, Fixed_Device_Place,
+            LSI_Pad_Place, Mechanical_Place, Net_Ratsnest_Route, Wiring_ChangeBendingPattern, Accessory_Mouse_Bite, Game_Wiring
         }
 
         /// <summary>

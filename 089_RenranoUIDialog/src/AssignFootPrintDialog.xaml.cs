@@ -448,7 +448,7 @@ namespace Renrano.UI.Dialog {
                         if (_gate.SymbolLink != null) {
                             // Only the first gate that has a symbol link is shown. If that clone
                             // is not a Symbol, the loop stops with no symbol in the preview.
-                            var symbol = _gate.SymbolLink.Clone(true) as Symbol;
+                            var symbol = _gate.SymbolLink.Clone(true) as Renrano.Data.Symbol;
                             if (symbol == null) break;
                             // The copy is placed at the origin before Fit, so the view centres on
                             // the symbol itself rather than on where it sat on the sheet.

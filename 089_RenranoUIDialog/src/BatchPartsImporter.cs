@@ -13,6 +13,8 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog
 {
+    using Header = Renrano.Data.IO.Parts.Header;
+    using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
     /// <summary>
     /// Resolves each requested name to exactly one part, symbol or footprint, using the libraries
     /// chosen in the dialog. Each distinct name is looked up at most once per import.

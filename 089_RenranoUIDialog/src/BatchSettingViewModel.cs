@@ -435,7 +435,7 @@ namespace Renrano.UI.Dialog
                     return;
                 }
                 // 変更があれば、確認
-                if (_is_modified() && MessageDialog.Show(LM.GetResource(LM.Message.C00190), MessageDialog_CaptionType.C000, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
+                if (_is_modified() && MessageDialog.Show(LM.GetResource(LM.Message.C00190), MessageDialog_CaptionType.Question, MessageBoxButton.OKCancel) != MessageBoxResult.OK)
                 {
                     return;
                 }
@@ -480,7 +480,7 @@ namespace Renrano.UI.Dialog
                     // Issues with a level outside these three are skipped, not listed.
                     switch (issue.Level)
                     {
-                        case ValidationLevel.Information:
+                        case ValidationLevel.Info:
                             caption_type = MessageCaptionType.Information;
                             break;
                         case ValidationLevel.Warning:
@@ -490,7 +490,7 @@ namespace Renrano.UI.Dialog
                             caption_type = MessageCaptionType.Error;
                             break;
                         default:
-                            Debug.Setting.Break();
+                            Renrano.Utility.Debug.Setting.Break();
                             continue;
                     }
 
@@ -534,14 +534,14 @@ namespace Renrano.UI.Dialog
                 if (array.Length == 1)
                 {
                     var selected = array.First();
-                    if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.C00067), selected.Name.Value), MessageDialog_CaptionType.C000, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+                    if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.C00067), selected.Name.Value), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                     {
                         return;
                     }
                 }
                 else if (array.Length > 1)
                 {
-                    if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.C00192), string.Join(",", array.Select(item => item.Name.Value))), MessageDialog_CaptionType.C000, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+                    if (MessageDialog.Show(string.Format(Renrano_.Message(LM.Message.C00192), string.Join(",", array.Select(item => item.Name.Value))), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
                     {
                         return;
                     }
@@ -761,7 +761,7 @@ namespace Renrano.UI.Dialog
                 {
                     SelectedItem.Value = add_item;
                 }));
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.I00695), MessageDialog_CaptionType.C003);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.I00695), MessageDialog_CaptionType.Information);
 
             }
             catch (Exception ex)
@@ -781,7 +781,7 @@ namespace Renrano.UI.Dialog
                 {
                     return;
                 }
-                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.I00567), MessageDialog_CaptionType.C003);
+                RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.I00567), MessageDialog_CaptionType.Information);
             }
             catch (Exception ex)
             {

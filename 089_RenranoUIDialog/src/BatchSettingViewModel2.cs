@@ -318,9 +318,9 @@ internal sealed class BatchSettingViewModel2 : AbstractReactivePropertyViewModel
         {
             // The owner is passed as a delegate so the dialog can ask for the current window when
             // it needs it.
-            using (var dialog = new LayerSettingLightDialog(_batchCommonSettingItem.LayerSetting, () => this._ownerWindowProvider?.Invoke()))
+            using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateLayerSettingLightDialog(_batchCommonSettingItem.LayerSetting, () => this._ownerWindowProvider?.Invoke()))
             {
-                dialog.SetOwnerDialog(this._ownerWindowProvider?.Invoke() as RenranoWindow);
+                (dialog as Window)?.SetOwnerDialog(this._ownerWindowProvider?.Invoke() as RenranoWindow);
                 using (MessageDialog.CreateSectionUseOwner(this._ownerWindowProvider?.Invoke() as RenranoWindow))
                 {
                     if (dialog.ShowDialog() == true)
@@ -418,9 +418,9 @@ internal sealed class BatchSettingViewModel2 : AbstractReactivePropertyViewModel
     {
         // Three things end the edit without changes: a cancel, a null SettingItem or a null
         // CommonSettingItem.
-        using (var dialog = new BatchExportSettingEditDialog(_batchSettingModel, model, _batchCommonSettingItem, this.AssignableProjectInfoProvider.Value, () => this._ownerWindowProvider?.Invoke()))
+        using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateBatchExportSettingEditDialog(_batchSettingModel, model, _batchCommonSettingItem, this.AssignableProjectInfoProvider.Value, () => this._ownerWindowProvider?.Invoke()))
         {
-            dialog.SetOwnerDialog(this._ownerWindowProvider?.Invoke() as RenranoWindow);
+            (dialog as Window)?.SetOwnerDialog(this._ownerWindowProvider?.Invoke() as RenranoWindow);
             if (dialog.ShowDialog() != true)
             {
                 return;

@@ -97,9 +97,9 @@ internal sealed class BatchSettingViewModel3 : AbstractReactivePropertyViewModel
         }
         else
         {
-            // Target sheet editing is enabled only when the type's scope maps to an item type flag
-            // other than None.
-            this.EnableTargetSheet.Value = item_model.ExportFileType.Scope.ToBitType() != ItemTypeFlag.None;
+            // Target sheet editing is enabled only when the type's scope has sheets to target (not
+            // the design-wide Schematics scope, which has none).
+            this.EnableTargetSheet.Value = item_model.ExportFileType.Scope.ToBitType() != ExportFileTypeScope.BitType.Schematics;
             this.AssignableSheetVisibility.Value = Visibility.Visible;
 
             var target_sheet = item_model.TargetSheet;
@@ -141,7 +141,7 @@ internal sealed class BatchSettingViewModel3 : AbstractReactivePropertyViewModel
         }
         else
         {
-            this.EnableTargetSheet.Value = item_model.ExportFileType.Scope.ToBitType() != ItemTypeFlag.None;
+            this.EnableTargetSheet.Value = item_model.ExportFileType.Scope.ToBitType() != ExportFileTypeScope.BitType.Schematics;
             this.AssignableSheetVisibility.Value = Visibility.Visible;
 
             var target_sheet = item_model.TargetSheet;
@@ -171,7 +171,7 @@ internal sealed class BatchSettingViewModel3 : AbstractReactivePropertyViewModel
         this.TargetSheet.Value = new SelectSheet(new SheetTarget(item_model.TargetSheet, assign_sheet_name_provider));
         // ExportType was set above, so its subscription has already refreshed EnableExportType
         // before this line runs.
-        this.EnableTargetSheet.Value = item_model.ExportFileType.Scope.ToBitType() != ItemTypeFlag.None;
+        this.EnableTargetSheet.Value = item_model.ExportFileType.Scope.ToBitType() != ExportFileTypeScope.BitType.Schematics;
     }
     #region AbstractReactivePropertyViewModel
     protected override void _create_command()

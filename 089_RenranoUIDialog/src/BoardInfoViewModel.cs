@@ -15,6 +15,7 @@ using Renrano.Interface.Manager;
 using Renrano.UI.Dialog;
 using Renrano.UI.Dialog.SystemSetting.SettingPanel.BoardInfo;
 using Debug = Renrano.Utility.Debug;
+using InputDialog = Renrano.Utility.Dialog.InputDialog;
 
 #pragma warning disable 0628
 
@@ -509,8 +510,8 @@ internal sealed class BoardInfoViewModel : AbstractReactivePropertyViewModel
     {
         try
         {
-            var assignable_sheets = _assignable_sheet_provider.GetAssignableSheet(SettingScope.WithSchematic);
-            // The sheet list comes from the schematic scope; cancel or no selection leaves all
+            var assignable_sheets = _assignable_sheet_provider.GetAssignableSheet(SettingScope.PCB);
+            // The sheet list is the PCB scope (boards, as GetTargetPcbs below reads them); cancel or no selection leaves all
             // values unchanged.
             using (var dlg = new SelectSheetDialog(new SheetCollection(assignable_sheets.ToArray(), _assign_sheet_name_provider)))
             {

@@ -15,6 +15,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Line = Renrano.Data.PCB.Line;
 
 namespace Renrano.UI.Dialog
 {
@@ -65,7 +67,7 @@ namespace Renrano.UI.Dialog
                 /// </summary>
                 public (byte[], PcbImageSnapImage, FileIdentifier, PcbImageKey) Execute(FileIdentifier target_identifier, AbstractDataDictionary snap_dictionary)
                 {
-                        var exclude = _schematic.SafetyGetModel<ExportLayersModel>(SettingModelKey.ExportLayer);
+                        var exclude = _schematic.SafetyGetModel<ExportLayersModel>(SettingModelKey.SettingModelExportLayersModel);
 
                         IPCBDataCore core = null;
 

@@ -60,7 +60,7 @@ namespace Renrano.UI.Dialog
             if (!(sender is CategoryImpl vm)) return;
             switch (e.PropertyName)
             {
-                case nameof(vm.CategoryItems):
+                case nameof(vm.Categories):
                     // Skipped while this panel is pushing its own selection into the model, so a
                     // list rebuild caused by that push does not loop back.
                     if (!_selectedChanged.State)
@@ -74,7 +74,7 @@ namespace Renrano.UI.Dialog
                     }
                     break;
 
-                case nameof(vm.RequestFocus):
+                case "RequestFocus":
                     // Focus can fail while the control is not yet in a usable state; the request
                     // is dropped rather than thrown to the view model.
                     try

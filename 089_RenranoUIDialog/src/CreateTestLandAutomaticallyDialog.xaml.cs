@@ -113,7 +113,7 @@ namespace Renrano.UI.Dialog
             {
                 // After the settings dialog closes the list is rebuilt, so changes to the
                 // available test lands show at once even if the user cancelled.
-                using (var dialog = new DrcMrcSettingDialog(pcbDataCore, AbstractSettingDialog_SettingType.TestLand))
+                using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateDrcMrcSettingDialog(pcbDataCore, AbstractSettingDialog_SettingType.TestLand))
                 {
                     dialog.ShowDialog();
                     ReadFromSetting();

@@ -13,6 +13,8 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using System.Windows;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
+using InputDialog = Renrano.Utility.Dialog.InputDialog;
 
 /// <summary>
 /// 保存先フォルダを選択するための標準ダイアログViewModel

@@ -25,7 +25,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// Interaction logic for  DirectoryImplPanel.xaml
     /// </summary>
-    [FactoryProductClass(FactoryProductType.UIDialog)]
+    [FactoryProductClass(FactoryProductType.Dialog)]
     public partial class DirectoryImplPanel : ContentControl, IDirectoryImplPanel, System.IDisposable
     {
         Directory            pendingDirectory;
@@ -497,7 +497,7 @@ namespace Renrano.UI.Dialog
             if (null == vm)
                 return;
 
-            LocalClipboard clipboard = LocalClipboard.Load();
+            PartsObjects.LocalClipboard clipboard = PartsObjects.LocalClipboard.Load();
             if (null == clipboard)
                 return;
 
@@ -585,7 +585,7 @@ namespace Renrano.UI.Dialog
             else
             {}
 
-            LocalClipboard clipboard = LocalClipboard.Load();
+            PartsObjects.LocalClipboard clipboard = PartsObjects.LocalClipboard.Load();
             if (null == clipboard)
                 return;
             else
@@ -788,7 +788,7 @@ namespace Renrano.UI.Dialog
                 }
             }
 
-            LocalClipboard cb = new LocalClipboard();
+            PartsObjects.LocalClipboard cb = new PartsObjects.LocalClipboard();
             {
                 Directory directory = this.ctlDirectory.SelectedItem as Directory;
                 if (null != directory)
@@ -855,7 +855,7 @@ namespace Renrano.UI.Dialog
                     // marked.
                     vm.ResetCopyMark();
                     directory.CopyMark(true);
-                    LocalClipboard cb = new LocalClipboard();
+                    PartsObjects.LocalClipboard cb = new PartsObjects.LocalClipboard();
                     {
                         cb.AnyEntities.Add(directory);
                         // The tag begins with "Parts". Paste accepts that prefix only from the

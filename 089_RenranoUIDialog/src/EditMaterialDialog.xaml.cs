@@ -166,7 +166,7 @@ namespace Renrano.UI.Dialog
                 // silently and nothing is added.
                 foreach (var material in this.ConductiveMaterials)
                 {
-                    if (material[nameof(IMaterial.Name)].ToStringOrEmpty() == dialog.Text)
+                    if (material[nameof(ConductiveMaterial.Name)].ToStringOrEmpty() == dialog.Text)
                     {
                         return;
                     }
@@ -220,7 +220,7 @@ namespace Renrano.UI.Dialog
             {
                 foreach (var material in this.InsulatingMaterials)
                 {
-                    if (material[nameof(IMaterial.Name)].ToStringOrEmpty() == dialog.Text)
+                    if (material[nameof(InsulatingMaterial.Name)].ToStringOrEmpty() == dialog.Text)
                     {
                         return;
                     }

@@ -42,7 +42,7 @@ namespace Renrano.UI.Dialog
 
         IArcDialog IFactory.CreateArcDialog(IDataCore core) => new ArcDialog(core);
 
-        IArcDialog IFactory.CreateArcDialog(IDataCore core, Arc obj) => new ArcDialog(core, obj);
+        IArcDialog IFactory.CreateArcDialog(IDataCore core, Renrano.Data.Arc obj) => new ArcDialog(core, obj);
 
         IArrowDialog IFactory.CreateArrowDialog(IDataCore core) => new ArrowDialog(core);
 
@@ -66,7 +66,7 @@ namespace Renrano.UI.Dialog
         IAttributeTextDialog IFactory.CreateAttributeTextDialog(IDataCore doc)
                 => new AttributeTextDialog(doc);
 
-        IAttributeTextDialog IFactory.CreateAttributeTextDialog(IDataCore core, AttributeText obj, AbstractData parent)
+        IAttributeTextDialog IFactory.CreateAttributeTextDialog(IDataCore core, Renrano.Data.AttributeText obj, Renrano.Data.AbstractData parent)
             => new AttributeTextDialog(core, obj, parent);
 
         IAuthorityDialog IFactory.CreateAuthorityDialog(IRenranoWindow parent)
@@ -113,7 +113,7 @@ namespace Renrano.UI.Dialog
         /// The params array of orders goes to CreateOnlineBomData unchanged, so a call with no
         /// orders passes an empty array, not null.
         /// </summary>
-        IEnumerable<IBOMData> IFactory.BOMData_CreateOnlineBomData(IProjectManager project, string siteid, string partnumber, params (string id, SortDirectionType direction)[] orders)
+        IEnumerable<IBOMData> IFactory.BOMData_CreateOnlineBomData(IProjectManager project, string siteid, string partnumber, params (string, SortDirectionType)[] orders)
             => BOMData.CreateOnlineBomData(project, siteid, partnumber, orders);
 
         IBOMDatas IFactory.CreateBOMDatas(IProjectManager project, IBomDataOption option,
@@ -217,7 +217,7 @@ namespace Renrano.UI.Dialog
         ICcm2CanceledApprovalDetailDialog IFactory.CreateCcm2CanceledApprovalDetailDialog(int request_id, int responced_ccm_ids, CcmUploadQfileException.OverWriteError.ObjectType type)
             => new Ccm2CanceledApprovalDetailDialog(request_id, responced_ccm_ids, type);
 
-        ICcm2CanceledApprovalDetailDialog IFactory.CreateCcm2CanceledApprovalDetailDialog(int request_id, int responced_ccm_ids, Header.SubTypes type)
+        ICcm2CanceledApprovalDetailDialog IFactory.CreateCcm2CanceledApprovalDetailDialog(int request_id, int responced_ccm_ids, Renrano.Data.IO.Parts.Header.SubTypes type)
             => new Ccm2CanceledApprovalDetailDialog(request_id, responced_ccm_ids, type);
 
         ICcm2CanceledApprovalDetailDialog IFactory.CreateCcm2CanceledApprovalDetailDialog(int request_id, ICcm2UnderReviewDocument document)
@@ -234,7 +234,7 @@ namespace Renrano.UI.Dialog
         /// separate id sets for parts, symbols and footprints, plus a callback for updating a
         /// cache.
         /// </summary>
-        ICcm2CreateApprovalRequestDialog IFactory.CreateCcm2CreateApprovalRequestDialog(int ccm_id, Header.SubTypes type)
+        ICcm2CreateApprovalRequestDialog IFactory.CreateCcm2CreateApprovalRequestDialog(int ccm_id, Renrano.Data.IO.Parts.Header.SubTypes type)
             => new Ccm2CreateApprovalRequestDialog(ccm_id, type);
 
         ICcm2CreateApprovalRequestDialog IFactory.CreateCcm2CreateApprovalRequestDialog(IEnumerable<int> parts_ccm_ids, IEnumerable<int> symbol_ccm_ids, IEnumerable<int> footprint_ccm_ids, Action<IEnumerable<string>> update_cache)
@@ -407,7 +407,7 @@ namespace Renrano.UI.Dialog
         ICircleDialog IFactory.CreateCircleDialog(IDataCore core)
                    => new CircleDialog(core);
 
-        ICircleDialog IFactory.CreateCircleDialog(IDataCore core, Circle obj)
+        ICircleDialog IFactory.CreateCircleDialog(IDataCore core, Renrano.Data.Circle obj)
             => new CircleDialog(core, obj);
 
         IColorPickerDialog IFactory.CreateColorPickerDialog()

@@ -186,7 +186,7 @@ namespace Renrano.UI.Dialog
         /// launch kind and the lookup key map to an instance.
         /// </summary>
         IHowToDialog
-            IFactory.HowToDialog_Create(HowToDialog_Launches launch, LM.String needle) => HowToDialog.Create(launch, needle);
+            IFactory.HowToDialog_Create(HowToDialog_Launches launch, string needle) => HowToDialog.Create(launch, Enum.TryParse(needle, out LM.String text) ? text : LM.String.None);
 
         IIconListDialog
             IFactory.CreateIconListDialog(Interface.UI.Window.IRenranoWindow window) => new IconListDialog(window);

@@ -112,7 +112,7 @@ namespace Renrano.UI.Dialog
             return new PolygonDialog(core);
         }
 
-        IPolygonDialog IFactory.CreatePolygonDialog(IDataCore core, Polygon obj)
+        IPolygonDialog IFactory.CreatePolygonDialog(IDataCore core, Renrano.Data.Polygon obj)
         {
             return new Dialog.PolygonDialog(core, obj);
         }
@@ -417,12 +417,12 @@ namespace Renrano.UI.Dialog
         {
             return new Dialog.SameReferenceListDialog.InnerAlertString(changeReference, groupReference, sheetName, address);
         }
-        ISavePartsDialog IFactory.CreateSavePartsDialog(Header ioheader)
+        ISavePartsDialog IFactory.CreateSavePartsDialog(Renrano.Data.IO.Parts.Header ioheader)
         {
             return new Dialog.SavePartsDialog(ioheader);
         }
 
-        ISavePartsDialog IFactory.CreateSavePartsDialog(Header.SubTypes sub_type)
+        ISavePartsDialog IFactory.CreateSavePartsDialog(Renrano.Data.IO.Parts.Header.SubTypes sub_type)
         {
             return new Dialog.SavePartsDialog(sub_type);
         }
@@ -487,7 +487,7 @@ namespace Renrano.UI.Dialog
             SearchDialog.DoOpen(window, isDirectory, isReplacemode);
         }
 
-        ISearchInfoDialog IFactory.CreateSearchInfoDialog(Header header, string search, string storageStyle, IPartsIO io)
+        ISearchInfoDialog IFactory.CreateSearchInfoDialog(Renrano.Data.IO.Parts.Header header, string search, string storageStyle, IPartsIO io)
         {
             return new Dialog.SearchInfoDialog(header, search, storageStyle, io);
         }
@@ -577,7 +577,7 @@ namespace Renrano.UI.Dialog
             return new Dialog.SelectNewPrintSettingDialog(pm);
         }
 
-        ISelectPartsDialog IFactory.CreateSelectPartsDialog(Header ioheader)
+        ISelectPartsDialog IFactory.CreateSelectPartsDialog(Renrano.Data.IO.Parts.Header ioheader)
         {
             return new Dialog.SelectPartsDialog(ioheader);
         }
@@ -585,7 +585,7 @@ namespace Renrano.UI.Dialog
         {
             return new Dialog.SelectPartsDialog(edit_type);
         }
-        ISelectPartsDialog IFactory.CreateSelectPartsDialog(Header.SubTypes sub_type)
+        ISelectPartsDialog IFactory.CreateSelectPartsDialog(Renrano.Data.IO.Parts.Header.SubTypes sub_type)
         {
             return new Dialog.SelectPartsDialog(sub_type);
         }

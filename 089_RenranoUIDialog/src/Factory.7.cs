@@ -36,7 +36,7 @@ public partial class Factory: IFactory {
 	/// The import flag goes to the dialog unchanged and the search results are handed over as an
 	/// enumerable, not copied into a list here.
 	/// </summary>
-	ISelectTargetProjectDialog IFactory.CreateSelectTargetProjectDialog(IEnumerable<SearchResult> files, bool isqcomimport) {
+	ISelectTargetProjectDialog IFactory.CreateSelectTargetProjectDialog(IEnumerable<Renrano.Data.IO.SQLite.SearchResult> files, bool isqcomimport) {
 		return new SelectTargetProjectDialog(files, isqcomimport);
 	}
 
@@ -148,7 +148,7 @@ public partial class Factory: IFactory {
 		return new TextDialog(core);
 	}
 
-	ITextDialog IFactory.CreateTextDialog(IDataCore core, Text obj) {
+	ITextDialog IFactory.CreateTextDialog(IDataCore core, Renrano.Data.Text obj) {
 		return new TextDialog(core, obj);
 	}
 

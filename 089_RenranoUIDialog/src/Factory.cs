@@ -304,9 +304,9 @@ namespace Renrano.UI.Dialog
         /// the argument picks between them. A caller whose argument is typed as something that
         /// implements both interfaces will get an ambiguous-call compile error.
         /// </summary>
-        ITargetLibraryScopeOptionDialog IFactory.CreateTargetLibraryScopeOptionDialog(ITargetLibraryProvider provider, TargetLibraryScopeOption.OperationType type, IPanableCommand pan_command, ITargetExclusionEvaluator evaluator) => new TargetLibraryScopeOptionDialog(provider, type, pan_command, evaluator);
+        ITargetLibraryScopeOptionDialog IFactory.CreateTargetLibraryScopeOptionDialog(ITargetLibraryProvider provider, Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType type, IPanableCommand pan_command, ITargetExclusionEvaluator evaluator) => new TargetLibraryScopeOptionDialog(provider, type, pan_command, evaluator);
 
-        ITargetLibraryScopeOptionDialog IFactory.CreateTargetLibraryScopeOptionDialog(ITargetLibraryProvider provider, TargetLibraryScopeOption.OperationType type, IPanableToProjectCommand pan_command, ITargetExclusionEvaluator evaluator) => new TargetLibraryScopeOptionDialog(provider, type, pan_command, evaluator);
+        ITargetLibraryScopeOptionDialog IFactory.CreateTargetLibraryScopeOptionDialog(ITargetLibraryProvider provider, Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType type, IPanableToProjectCommand pan_command, ITargetExclusionEvaluator evaluator) => new TargetLibraryScopeOptionDialog(provider, type, pan_command, evaluator);
 
         ICpmCreateProjectDialog IFactory.CreateCpmCreateProjectDialog() => new CpmCreateProjectDialog();
         ICpmExplorerProjectDialog IFactory.CreateCpmExplorerProjectDialog(bool use_v9) => new CpmExplorerProjectDialog(use_v9);

@@ -93,7 +93,7 @@ internal sealed class GridSettingEditor : ObservableObject
 					vm.GridSettingList = this.GridSettingList;
 					// The dialog edits a separate environment object; its results are copied back
 					// afterwards and the name list is rebuilt.
-					Renrano.UI.Dialog.PCBGridSettingDialog.DoOpen(null, vm, this.Unit);
+					Renrano.Interface.RenranoModule.UIDialog.PCBGridSettingDialog_DoOpen(null, vm, this.Unit);
 
 					this._currentGrid = vm.CurrentGrid;
 					this.GridType = vm.CurrentGridType;

@@ -26,7 +26,6 @@ namespace Renrano.UI.Dialog
     using global::Renrano.Utility.Const;
     using global::Renrano.Utility.Debug;
     using global::Renrano.Utility.Dialog;
-    using global::Renrano.Utility.KeyEvent;
     using global::Renrano.Utility.Wpf;
 
     public partial class ImportShareObjectsDialog : RenranoWindow, IImportShareObjectsDialog, IDialog, IDisposable, IFactoryProduct

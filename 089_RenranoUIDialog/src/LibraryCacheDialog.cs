@@ -38,7 +38,7 @@ using System.Windows.Media;
 using System.Windows.Threading;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.Parts.Header;
-using ControlMessageDialog = Renrano.UserControlLibrary.MessageDialog.MessageDialog;
+using ControlMessageDialog = Renrano.Utility.Dialog.MessageDialog;
 using Drawing = System.Drawing;
 using Forms = System.Windows.Forms;
 using UtilityMessageDialog = Renrano.Utility.Dialog.MessageDialog;

@@ -112,18 +112,18 @@ namespace Renrano.UI.Dialog
         }
 
         /// <summary>
-        /// The env sub type uses a projects header; every other sub type uses an object header with
-        /// file spatial.
+        /// The projects sub type uses a projects header; every other sub type uses an object header with
+        /// local (file) spatial.
         /// </summary>
         public OpenPartsDialog(Renrano.Data.IO.Parts.Header.SubTypes sub_type, FileAccess file_access)
         {
             switch (sub_type)
             {
-                case Header.SubTypes.env:
-                    _initialize(new Header_projects(Header.Spatials.file), file_access);
+                case Header.SubTypes.projects:
+                    _initialize(new Header_projects(Header.Spatials.local), file_access);
                     return;
             }
-            _initialize(new Header_objs(Header.Spatials.file, sub_type), file_access);
+            _initialize(new Header_objs(Header.Spatials.local, sub_type), file_access);
         }
 
         public OpenPartsDialog(Header ioheader, FileAccess file_access)
@@ -165,7 +165,7 @@ namespace Renrano.UI.Dialog
                     case Data.Web.Environment.ElementsType.optical:
                         Title = String_.F(Message(638), String_.F(Message(1091), Message(736)));
                         break;
-                    case Data.Web.Environment.ElementsType.pcb:
+                    case Data.Web.Environment.ElementsType.PCB:
                         Title = String_.F(Message(638), String_.F(Message(1091), Message(1140)));
                         break;
                     case Data.Web.Environment.ElementsType.thermaledge:
@@ -207,10 +207,10 @@ namespace Renrano.UI.Dialog
             {
                 switch (_ioheader.SubType)
                 {
-                    case Header.SubTypes.parts_library:
+                    case Header.SubTypes.libraries:
                         sv.VisibleSearchType = Visibility.Visible;
                         break;
-                    case Header.SubTypes.env:
+                    case Header.SubTypes.projects:
                     case Header.SubTypes.ccm:
                         sv.VisibleSearchType = Visibility.Hidden;
                         sv.UsePreview = false;
@@ -287,7 +287,7 @@ namespace Renrano.UI.Dialog
         {
             switch (e.PropertyName)
             {
-                case nameof(SearchImpl.SelectionChanged):
+                case nameof(SearchImpl.SelectedSearchObject):
                     if (sender is SearchImpl search_impl)
                     {
                         if (search_impl.SelectedSearchObject == null)
@@ -500,13 +500,13 @@ namespace Renrano.UI.Dialog
                         // so is a lock held under the current signature.
                         if ((_file_access & FileAccess.Write) == FileAccess.Write)
                         {
-                            if (this._ioheader.SubType != Header.SubTypes.symbol ||
+                            if (this._ioheader.SubType != Header.SubTypes.symbols ||
                                 this.SelectionMode != SelectionMode.Single)
                             {
                                 if (_vm.SelectedSearchImplName != "Anonymous" && // not 匿名
                                     locked.locked == true && locked.IsLockedWithCurrentSignature() == false)
                                 {
-                                    var message = String_.F(Message(615), ToDescriptionString(item.SubType), item.Name);
+                                    var message = String_.F(Message(615), item.SubType.ToDescriptionString(), item.Name);
                                     if (locked.locked_footer_message.IsPresent())
                                         message = String_.F("{0}\n\n{1}", message, locked.locked_footer_message);
                                     UtilityMessageDialog.Show(message, UtilityMessageDialog.CaptionType.Error, MessageBoxButton.OK);
@@ -707,7 +707,7 @@ namespace Renrano.UI.Dialog
                 string File_path = null;
                 using (var dialog = FileDialog.CreateSaveCsvFileDialog(csvb.FS, csvb.Encoding))
                 {
-                    dialog.FileName = "quadcept_objects_list.csv".SanitizeFileName();
+                    dialog.FileName = "quadcept_objects_list.csv".ValidFileName();
                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         File_path = dialog.FileName;
@@ -724,17 +724,17 @@ namespace Renrano.UI.Dialog
                                     if (column_pair.Type2.Visibility == Visibility.Visible)
                                     {
                                         // Cells are normally looked up by column index, for
-                                        // example "Attribute3" for the fourth column. The listed
+                                        // example "CustomAttributes[3]" for the fourth column. The listed
                                         // database and timestamp tags are looked up by their own
                                         // name instead.
-                                        string column_key = $"Attribute{column_pair.Type1}";
+                                        string column_key = $"CustomAttributes[{column_pair.Type1}]";
                                         if (column_pair.Type2.Tag.EqualsAny("CreateTimeStamp", "DB_IsExpired", "DB_IsCurrentUseData", "DB_IsDownload", "DB_IsForceUpdate", "DB_LatestDataFilePath", "DB_Path", "DB_UpdateTimeStamp", "DB_UserData", "DB_UserLog"))
                                         {
                                             column_key = column_pair.Type2.Tag;
                                         }
                                         // Missing cells are written as empty strings, so each row
                                         // keeps the same column count as the header.
-                                        var raw = object_impl.GetCell(column_key) ?? string.Empty;
+                                        var raw = ((GridViewSortHelper.IRow)object_impl).GetCell(column_key) ?? string.Empty;
                                         csvb.Write(raw.ToString());
                                     }
                                 }

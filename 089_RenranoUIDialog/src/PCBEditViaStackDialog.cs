@@ -71,14 +71,14 @@ namespace Renrano.UI.Dialog
         /// These are defaults until FromViaStack overwrites them. The minimum offsets are
         /// recomputed whenever a diameter is assigned.
         /// </summary>
-        long _topDiameter = Converter.UnitConverterD.Mm2Du(0.8);
-        long _innerDiameter = Converter.UnitConverterD.Mm2Du(0.8);
-        long _bottomDiameter = Converter.UnitConverterD.Mm2Du(0.8);
-        long _drillDiameter = Converter.UnitConverterD.Mm2Du(0.6);
-        long _topSolderOffset = Converter.UnitConverterD.Mm2Du(0.1);
-        long _bottomSolderOffset = Converter.UnitConverterD.Mm2Du(0.1);
-        long _minTopAdditionalSize = Converter.UnitConverterD.Mm2Du(0.1);
-        long _minBottomAdditionalSize = Converter.UnitConverterD.Mm2Du(0.1);
+        long _topDiameter = UnitConverterD.Mm2Du(0.8);
+        long _innerDiameter = UnitConverterD.Mm2Du(0.8);
+        long _bottomDiameter = UnitConverterD.Mm2Du(0.8);
+        long _drillDiameter = UnitConverterD.Mm2Du(0.6);
+        long _topSolderOffset = UnitConverterD.Mm2Du(0.1);
+        long _bottomSolderOffset = UnitConverterD.Mm2Du(0.1);
+        long _minTopAdditionalSize = UnitConverterD.Mm2Du(0.1);
+        long _minBottomAdditionalSize = UnitConverterD.Mm2Du(0.1);
         bool _useTopSolder = true;
         bool _useBottomSolder = true;
 
@@ -143,9 +143,9 @@ namespace Renrano.UI.Dialog
             DataContext = this;
             ctlPreview.OriginPoint = new PointL(obj.CenterX, obj.CenterY);
             ////////////////////////
-            HideNetName = (type & PCBEditViaStackDialog_ExceptionType.HideNetName) == PCBEditViaStackDialog_ExceptionType.HideNetName;
+            HideNetName = (type & PCBEditViaStackDialog_ExceptionType.NetName) == PCBEditViaStackDialog_ExceptionType.NetName;
             ///////////////////////
-            HideKeep = (type & PCBEditViaStackDialog_ExceptionType.HideKeep) == PCBEditViaStackDialog_ExceptionType.HideKeep;
+            HideKeep = (type & PCBEditViaStackDialog_ExceptionType.Keep) == PCBEditViaStackDialog_ExceptionType.Keep;
             ///////////////////////
             ctlStartLayer.DoPhysicalFilter();
             ctlEndLayer.DoPhysicalFilter();
@@ -207,7 +207,7 @@ namespace Renrano.UI.Dialog
             };
             ctlTearDrop.Click += (a, b) =>
             {
-                using (var d = new DrcMrcSettingDialog(_pcb, AbstractSettingDialog_SettingType.TearDrop, _netName))
+                using (var d = new DrcMrcSettingDialog(_pcb, AbstractSettingDialog_SettingType.PCBDRCTearDrop, _netName))
                 {
                     d.ShowDialog();
                 }
@@ -335,7 +335,7 @@ namespace Renrano.UI.Dialog
             long d = DrillDiameter;
             if (DrillDiameter <= 0)
             {
-                MessageBoxResult r = MessageDialog.Show(Renrano_.Message(Message.InvalidDrillDiameter), MessageDialog_CaptionType.Input);
+                MessageBoxResult r = MessageDialog.Show(Renrano_.Message(Message.InvalidDrillDiameter), MessageDialog_CaptionType.Error);
                 return false;
             }
             var start_layer = StartLayer;
@@ -343,19 +343,19 @@ namespace Renrano.UI.Dialog
             // A reversed span is rejected here, even though ToViaStack would reorder it.
             if (start_layer > end_layer)
             {
-                MessageDialog.Show(Renrano_.Message(Message.InvalidLayerOrder), MessageDialog_CaptionType.Input);
+                MessageDialog.Show(Renrano_.Message(Message.InvalidLayerOrder), MessageDialog_CaptionType.Error);
                 return false;
             }
             // A top pad diameter is required only when the via reaches layer 1, and a bottom one
             // only when it reaches layer 255.
             if (StartLayer == 1 && TopDiameter <= 0)
             {
-                MessageDialog.Show(Renrano_.Message(Message.InvalidPadDiameter), MessageDialog_CaptionType.Input);
+                MessageDialog.Show(Renrano_.Message(Message.InvalidPadDiameter), MessageDialog_CaptionType.Error);
                 return false;
             }
             if (EndLayer == 255 && BottomDiameter <= 0)
             {
-                MessageDialog.Show(Renrano_.Message(Message.InvalidPadDiameter), MessageDialog_CaptionType.Input);
+                MessageDialog.Show(Renrano_.Message(Message.InvalidPadDiameter), MessageDialog_CaptionType.Error);
                 return false;
             }
             return true;
@@ -702,7 +702,7 @@ namespace Renrano.UI.Dialog
             }
         }
 
-        public decimal? MaxAdditionalSize => Converter.UnitConverterD.Mm2Du(1000000);
+        public decimal? MaxAdditionalSize => UnitConverterD.Mm2Du(1000000);
 
         public const string NetNameProperty = "NetName";
         string _netName;

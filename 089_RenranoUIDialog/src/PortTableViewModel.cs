@@ -151,7 +151,7 @@ internal sealed class PortTableViewModel : MementoBase
 
             // The sheet is selected first so the fit message acts on the new selection.
             project.Send($"Show {info.SheetPath}");
-            messenger.Send(new MessageBase(this, nameof(PortNetNetworkDialog.OnFitSelect)));
+            messenger.Send(new MessageBase(this, "OnFitSelect"));
         }
     }
     internal void PanAndSelect()
@@ -182,7 +182,7 @@ internal sealed class PortTableViewModel : MementoBase
             }
 
             project.Send($"Pan {info.SheetPath} {info.PortID}");
-            messenger.Send(new MessageBase(this, nameof(PortNetNetworkDialog.OnPanSelect)));
+            messenger.Send(new MessageBase(this, "OnPanSelect"));
         }
     }
     internal void SetTargetPort(IProjectManager project, string port_name, bool port_is_bus_rule)
@@ -232,11 +232,11 @@ internal sealed class PortTableViewModel : MementoBase
     private List<PortInformation> _get_target_port_address()
     {
         var using_bus_rule_type_bit = project.ProjectEnvironment.SOLDAFEN.BusRuleSetting.UsingBusRule.ToBusRuleType().ToBitType();
-        // Under the DDP bit type ports are matched by exact shared name and bus flag; all other
+        // Under the Name bit type ports are matched by exact shared name and bus flag; all other
         // types expand bus names and match on any overlap.
         switch (using_bus_rule_type_bit)
         {
-            case BusRuleType.BitType.DDP:
+            case BusRuleType.BitType.Name:
                 return _get_target_port_address_name(using_bus_rule_type_bit);
             default:
                 return _get_target_port_address_format(using_bus_rule_type_bit);

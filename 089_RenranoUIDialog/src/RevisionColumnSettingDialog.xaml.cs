@@ -10,10 +10,7 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Reactive.Bindings;
 using Renrano.Data;
 using Renrano.Utility.Extension;
-using Color = Renrano.Utility.Type.Drawing.Color;
-using Drawing = Renrano.Utility.Type.Drawing;
 using TextBox = System.Windows.Controls.TextBox;
-using Interop = Renrano.Utility.Interop;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Dialog;
 

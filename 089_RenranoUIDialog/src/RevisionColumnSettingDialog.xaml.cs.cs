@@ -75,7 +75,7 @@ internal sealed class ColumnEditViewModel : AbstractReactivePropertyViewModel
 
                 // Any restricted type other than MaxTextLength is shown as the regex option, so
                 // the dialog represents only two restricted modes.
-                if (restricted_value_column.RestrictedColumnsType == RestrictedColumnsType.MaxTextLength)
+                if (restricted_value_column.RestrictedColumnsType == RestrictedColumnsType.RestrictedColumnsMaxTextLengthLimit)
                 {
                     IsMaxTextLengthLimit.Value = true;
                 }
@@ -118,11 +118,11 @@ internal sealed class ColumnEditViewModel : AbstractReactivePropertyViewModel
         }
         else if (IsMaxTextLengthLimit.Value)
         {
-            restrictedColumnsType = RestrictedColumnsType.MaxTextLength;
+            restrictedColumnsType = RestrictedColumnsType.RestrictedColumnsMaxTextLengthLimit;
         }
         else
         {
-            restrictedColumnsType = RestrictedColumnsType.Regex;
+            restrictedColumnsType = RestrictedColumnsType.RestrictedColumnsRegexLimit;
         }
 
         return new RestrictedValueColumn(ColumnHeader.Value, ColumnHeader.Value, restrictedColumnsType, RestrictedCharactersRegex.Value, MaxTextLength.Value, RestrictedErrorMessage.Value);

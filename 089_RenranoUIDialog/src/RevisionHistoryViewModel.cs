@@ -26,6 +26,7 @@ using Column = Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory.Colu
 using AbstractRevisionInfo = Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory.AbstractRevisionInfo;
 using RestrictedRevisionInfo = Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory.RestrictedRevisionInfo;
 using FlexibleRevisionInfo = Renrano.UI.Dialog.SystemSetting.SettingPanel.RevisionHistory.FlexibleRevisionInfo;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewModel
 {
@@ -559,7 +560,7 @@ internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewMod
         // built with that setting off.
         INetLibraryCalculator calc = _project.GetNetLibraryCalculator(false);
         calc.FillterExportBom = false;
-        calc.MakeCacheLibrary(INetCalculatorHasGOD.GET_ALL);
+        calc.MakeCacheLibrary(INetCalculatorHasGOD.MergeDeviceBlocks);
         
         var references = calc.GetAllSymbols().Select(sym => sym.Reference).ToHashSet();
 
@@ -693,10 +694,10 @@ internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewMod
 
                     // Duplicates are detected by view name, so two names that differ in raw form
                     // but share a view name are added only once.
-                    if (!DiffAttributes.Value.Any(o => o.AttributeName.Value.ToViewName() == att_name.ToViewName()))
+                    if (!DiffAttributes.Value.Any(o => DefinitionedAttribute.ToViewName(o.AttributeName.Value) == DefinitionedAttribute.ToViewName(att_name)))
                     {
                         DiffAttributes.Value.Add(
-                            new DiffAttributeViewItem(att_name, DiffAttribute.AttributeType.UserAttribute)
+                            new DiffAttributeViewItem(att_name, DiffAttribute.AttributeType.DifferenceDetector)
                         );
                     }
                 }
@@ -810,7 +811,7 @@ internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewMod
                 DoFix();
             }
 
-            var dialog = new RevisionCompareDialog(_project, _revision_history);
+            var dialog = RenranoModule.UIDialog.CreateRevisionCompareDialog(_project, _revision_history);
 
             dialog.ShowDialog();
         }
@@ -914,10 +915,10 @@ internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewMod
     private void _set_compare_option()
     {
         var diff_attributes_models = DiffAttributes.Value.Select(attribute => new DiffAttribute(
-            attribute.AttributeName.Value.ToViewName(),
+            DefinitionedAttribute.ToViewName(attribute.AttributeName.Value),
             attribute.IsUniqueLibraryAttribute.Value
-                ? DiffAttribute.AttributeType.UniqueAttribute
-                : DiffAttribute.AttributeType.UserAttribute)).ToArray();
+                ? DiffAttribute.AttributeType.UniqueKey
+                : DiffAttribute.AttributeType.DifferenceDetector)).ToArray();
 
         // With no mark column selected, the option is stored with an empty key instead of null.
         var key = RevisionMarkColumn.Value?.ColumnKey?.Key ?? string.Empty;

@@ -21,6 +21,8 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using static Renrano.Data.IO.Parts;
 using Header = Renrano.Data.IO.Parts.Header;
 using Environment = Renrano.Data.Web.Environment;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
 
 namespace Renrano.UI.Dialog
 {
@@ -88,7 +90,7 @@ namespace Renrano.UI.Dialog
                 default:
                     _init(new Header_objs(Header.Spatials.All, sub_type));
                     break;
-                case Header.SubTypes.Projects:
+                case Header.SubTypes.projects:
                     _init(new Header_projects(Header.Spatials.All));
                     break;
             }
@@ -160,7 +162,7 @@ namespace Renrano.UI.Dialog
             {
                 switch (_ioheader.SubType)
                 {
-                    case Header.SubTypes.Projects:
+                    case Header.SubTypes.projects:
                         Title = String_.F(Renrano_.Message(LM.String.PartsSearch_SearchWindowTitle_Format1), Renrano_.Message(LM.String.EnvElement_Project));
                         break;
                     case Header.SubTypes.ICs:
@@ -347,7 +349,7 @@ namespace Renrano.UI.Dialog
             {
                 // The directory-only view has no name or folder rules, so OK is always enabled
                 // there.
-                if (impl.Name == nameof(Message_Directory))
+                if (impl.Name == "Message_Directory")
                 {
                     e.CanExecute = true;
                     return;
@@ -535,7 +537,7 @@ namespace Renrano.UI.Dialog
             {
                 // The approval view sets ObjectApprove from its two flags and skips the folder
                 // checks, but still needs a non-empty name below.
-                if (impl.Name == nameof(Message_ApprovalAndSave))
+                if (impl.Name == "Message_ApprovalAndSave")
                 {
                     if (impl.IsApprove)
                     {

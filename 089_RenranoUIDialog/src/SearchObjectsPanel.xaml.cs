@@ -27,6 +27,11 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Dialog {
+    using Entity = Renrano.UI.Dialog.PartsObjects.Entity;
+    using ListViewItemModel = Renrano.UI.Dialog.PartsObjects.ListViewItemModel;
+    using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+    using Math = System.Math;
+    using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
     [FactoryProductClass(FactoryProductType.Publishable)]
     public partial class SearchObjectsPanel : ContentControl, ISearchObjectsPanel, IDisposable, IFactoryProduct {
         private ScrollViewer _scrollViewer;
@@ -181,13 +186,13 @@ namespace Renrano.UI.Dialog {
                     Commands.Rename.Execute(null, this);//Ctrl + R はコマンドで吸われているので、F2も割り当てておく
                     return;
                 case Key.F5:
-                    vm.OnPropertyChanged(nameof(ISearchObjectsPanel.Reload));
+                    vm.OnPropertyChanged("Reload");
                     return;
                 case Key.R:
                     if(KeyState.Instance.IsControlKeyDown == false)
                         return;
 
-                    vm.OnPropertyChanged(nameof(ISearchObjectsPanel.Reload));
+                    vm.OnPropertyChanged("Reload");
                     return;
             }
         }
@@ -238,13 +243,13 @@ namespace Renrano.UI.Dialog {
                 case nameof(SearchImpl.SelectionMode):
                     ctlPartsObjects.SelectionMode = vm.SelectionMode;
                     return;
-                case nameof(ISearchObjectsPanel.Reload):
+                case "Reload":
                     vm.SearchObjectsView.Refresh();
                     return;
-                case nameof(ISearchObjectsPanel.DoResetPageIndex):
+                case "DoResetPageIndex":
                     _scrollViewer?.ScrollToVerticalOffset(0);
                     return;
-                case nameof(Dialog.SelectedFocus):
+                case "SelectedFocus":
                     var parentBox = this.GetVisualParent<SearchImplPanel>();
                     if(parentBox == null || parentBox.AutoFocus != true)
                         return;
@@ -267,16 +272,16 @@ namespace Renrano.UI.Dialog {
                     }
 
                     return;
-                case nameof(ISearchObjectsPanel.ScrollIntoView):
+                case "ScrollIntoView":
                     _scrollViewer?.ScrollToTop();
                     return;
-                case nameof(ISearchObjectsPanel.ScrollIntoSelectedItem):
+                case "ScrollIntoSelectedItem":
                     if(_scrollViewer == null)
                         break;
 
                     ctlPartsObjects.ScrollIntoView(vm.SelectedSearchObject);
                     break;
-                case nameof(ISearchObjectsPanel.OprateViewObject):
+                case "OprateViewObject":
                     try {
                         if(vm.SelectedSearchObject == null) {
                             vm.SelectedSearchObject = vm.SearchObjects.FirstOrDefault();
@@ -294,12 +299,12 @@ namespace Renrano.UI.Dialog {
                     }
 
                     return;
-                case nameof(ISearchObjectsPanel.InitAttributes):
+                case "InitAttributes":
                     try {
                         initAttributes();
                     } catch { }
                     return;
-                case nameof(ISearchObjectsPanel.SaveListViewColumnOrder):
+                case "SaveListViewColumnOrder":
                     try {
                         SaveAndLoadListViewColumn(false);
                     } catch { }
@@ -354,7 +359,7 @@ namespace Renrano.UI.Dialog {
                 return;
             }
 
-            var clipboard = LocalClipboard.Load();
+            var clipboard = PartsObjects.LocalClipboard.Load();
             if(clipboard == null)
                 return;
 
@@ -367,10 +372,10 @@ namespace Renrano.UI.Dialog {
             // Tags carry a COPY or MOVE prefix followed by a GUID. Any other tag leaves paste
             // disabled.
             var tag = clipboard.Tag.ToStringOrEmpty();
-            if(tag.StartsWith(LocalClipboard.COPY)) {
+            if(tag.StartsWith(PartsObjects.LocalClipboard.COPY)) {
                 e.CanExecute = true;
                 return;
-            } else if(tag.StartsWith(LocalClipboard.MOVE)) {
+            } else if(tag.StartsWith(PartsObjects.LocalClipboard.MOVE)) {
                 e.CanExecute = true;
                 return;
             } else {
@@ -396,7 +401,7 @@ namespace Renrano.UI.Dialog {
 
             var directory_id = directory.ID;
 
-            var clipboard = LocalClipboard.Load();
+            var clipboard = PartsObjects.LocalClipboard.Load();
             if(clipboard == null)
                 return;
 
@@ -410,7 +415,7 @@ namespace Renrano.UI.Dialog {
                 return;
 
             // A move is performed only for a MOVE tag that has no cache entry yet.
-            if(tag.StartsWith(LocalClipboard.MOVE) && impactedCache.Get(tag).IsInvalid()) {
+            if(tag.StartsWith(PartsObjects.LocalClipboard.MOVE) && impactedCache.Get(tag).IsInvalid()) {
                 isMove = true;
             }
 
@@ -432,7 +437,7 @@ namespace Renrano.UI.Dialog {
                 } else if(entity is PartsObjects.Directory) {
                     var dir_of_entity = entity as PartsObjects.Directory;
 
-                    var parts_directoriesData = new Parts.Header_directories(Parts.Header.Spatials.Listable, dir_of_entity.ID, null);
+                    var parts_directoriesData = new Parts.Header_directories(Parts.Header.Spatials.unknown, dir_of_entity.ID, null);
                     if(parts_directoriesData != null)
                         parts.Add(parts_directoriesData);
 
@@ -475,7 +480,7 @@ namespace Renrano.UI.Dialog {
                     }
                 }
 
-                vm.OnPropertyChanged(nameof(vm.Reload));
+                vm.OnPropertyChanged("Reload");
             }
 
             vm.DoSearch();
@@ -518,11 +523,11 @@ namespace Renrano.UI.Dialog {
 
                 // Share and export IO put only the IDs, joined by delimiter, on the clipboard as
                 // text. No COPY or MOVE tag is set, so paste stays disabled.
-                var impl = new LocalClipboard { Text = string.Join(Parts4ceptShareIO.LocalClipboard.Delimiter, ids.ToArray()) };
+                var impl = new PartsObjects.LocalClipboard { Text = string.Join(",", ids.ToArray()) };
                 impl.Save();
                 return;
             } else {
-                var clipboard = new LocalClipboard();
+                var clipboard = new PartsObjects.LocalClipboard();
                 foreach(var item in ctlPartsObjects.SelectedItems.Tap().OfType<ObjectImpl>()) {
                     item.CopyMark(false);
 
@@ -531,7 +536,7 @@ namespace Renrano.UI.Dialog {
 
                 // A new GUID per copy makes every tag unique. That lets the paste cache tell apart
                 // separate cut operations.
-                clipboard.Tag = LocalClipboard.COPY + Guid.NewGuid();
+                clipboard.Tag = PartsObjects.LocalClipboard.COPY + Guid.NewGuid();
                 clipboard.SetIOMark(vm.GetCustomIO());
                 clipboard.Save();
                 return;
@@ -571,7 +576,7 @@ namespace Renrano.UI.Dialog {
 
             vm.ResetCopyMark();
 
-            var clipboard = new LocalClipboard();
+            var clipboard = new PartsObjects.LocalClipboard();
             foreach(var item in ctlPartsObjects.SelectedItems.Tap().OfType<ObjectImpl>()) {
                 // The argument to CopyMark marks whether the item was cut (true) or copied
                 // (false).
@@ -580,7 +585,7 @@ namespace Renrano.UI.Dialog {
                 clipboard.AnyEntities.Add(item);
             }
 
-            clipboard.Tag = LocalClipboard.MOVE + Guid.NewGuid();
+            clipboard.Tag = PartsObjects.LocalClipboard.MOVE + Guid.NewGuid();
             clipboard.SetIOMark(vm.GetCustomIO());
             clipboard.Save();
         }
@@ -652,11 +657,11 @@ namespace Renrano.UI.Dialog {
                     return;
                 case 1:
                     var selected_impl = selected_items.First();
-                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E47).F(selected_impl.Name), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E47).F(selected_impl.Name), Renrano.Utility.Dialog.MessageDialog.CaptionType.CONFIRMATION, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         return;
                     break;
                 default:
-                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E50).F(selected_items.Length), Renrano.Utility.Dialog.MessageDialog.CaptionType.Confirmation, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                    if(Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(LM.Message.E50).F(selected_items.Length), Renrano.Utility.Dialog.MessageDialog.CaptionType.CONFIRMATION, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         return;
                     break;
             }
@@ -716,7 +721,7 @@ namespace Renrano.UI.Dialog {
                                         vm.SearchObjects.Remove(src);
                                 }
 
-                                vm.OnPropertyChanged(nameof(SearchImpl.ReloadPlacedParts));
+                                vm.OnPropertyChanged("ReloadPlacedParts");
                             }
                         }
                     }
@@ -919,7 +924,7 @@ namespace Renrano.UI.Dialog {
 
                 model_entity.Name = newString;
                 if(model_entity.Save()) {
-                    vm.OnPropertyChanged(nameof(vm.ReloadPlacedParts));
+                    vm.OnPropertyChanged("ReloadPlacedParts");
                     vm.OnPropertyChanged(nameof(vm.Reincarnation));
 
                     //オープン状態なら変更する
@@ -984,7 +989,7 @@ namespace Renrano.UI.Dialog {
                     if(header == null)
                         return;
 
-                    if(header.SubType != Parts.Header.SubTypes.Cell)
+                    if(header.SubType != Parts.Header.SubTypes.projects)
                         return;
                 }
 
@@ -1100,7 +1105,7 @@ namespace Renrano.UI.Dialog {
             if(impl == null)
                 return;
 
-            if(impl.SubType == Renrano.Data.IO.Parts.Header.SubTypes.SymbolCell) {
+            if(impl.SubType == Renrano.Data.IO.Parts.Header.SubTypes.symbols) {
                 e.CanExecute = true;
                 return;
             }
@@ -1739,7 +1744,7 @@ namespace Renrano.UI.Dialog {
                                     // can appear in it: the target is its folder, or it includes
                                     // subfolders.
                                     if(sourceVm.Directory.IncludeChilds || sourceVm.Directory.SelectedDirectory == targetDirectory) {
-                                        sourceVm.OnPropertyChanged(nameof(ISearchObjectsPanel.Reload));
+                                        sourceVm.OnPropertyChanged("Reload");
                                     }
                                     break;
                                 }

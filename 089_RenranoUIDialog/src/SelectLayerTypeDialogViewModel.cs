@@ -53,7 +53,7 @@ namespace Renrano.UI.Dialog
 		{
 			_layer_types = new ReactiveProperty<ReactiveCollection<SettingLayerDef>>(new ReactiveCollection<SettingLayerDef>()).AddTo(_cd);
 			// The list is built once here; it does not follow later changes to the layer stack.
-			this._layer_types.Value.AddRange(this._to_layer_types(layer_setting, excludes, fil_layer, fil_type));
+			Renrano.Utility.Extension.ICollection_.AddRange(this._layer_types.Value, this._to_layer_types(layer_setting, excludes, fil_layer, fil_type));
 
 			_cmdOk = new ReactiveCommand().AddTo(_cd);
 			_cmdCancel = new ReactiveCommand().AddTo(_cd);
@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog
 				IsAllLayer = true,
 				IsContainsOther = true,
 				IsContainsDrill = true,
-				IsSplitElectricInner = fil_type.HasFlag(SelectLayerType_FilterLayerType.SplitElectricLayer),
+				IsSplitElectricInner = fil_type.HasFlag(SelectLayerType_FilterLayerType.Include_Electric_Innner),
 			};
 			IEnumerable<LayerStackLayer> layers = layer_setting.GetLayerView(opt).Where(l => !except.Contains(l.ViewName));
 
@@ -92,9 +92,9 @@ namespace Renrano.UI.Dialog
 		#region LayerNumberカスタムフィルター
 
 		/// <summary>
-		/// Maps layer numbers to permission flags. Index 0 is the edge, 1 is the top, 255 is the
-		/// bottom and 2 to 254 are inner layers. For example, TOP | INNER_LAYER permits 1 through
-		/// 254.
+		/// Maps layer numbers to permission flags. Index 0 holds the rows of the other layer (outline,
+		/// keep-outs, ...), 1 is the top, 255 is the bottom and 2 to 254 are inner layers. For example,
+		/// Include_Top | Include_Inner permits 1 through 254.
 		/// </summary>
 		private class LayerFilter
 		{
@@ -103,28 +103,28 @@ namespace Renrano.UI.Dialog
 
 			public LayerFilter(SelectLayerType_FilterLayer fil_layer_number)
 			{
-				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.TOP))
+				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.Include_Top))
 				{
 					this._vals[1] = true;
 				}
-				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.BOTTOM))
+				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.Include_Bottom))
 				{
 					this._vals[255] = true;
 				}
-				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.EDGE_LAYER))
+				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.Include_Other))
 				{
 					this._vals[0] = true;
 				}
-				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.INNER_LAYER))
+				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.Include_Inner))
 				{
 					for (var i = 2; i <= 254; i++)
 					{
 						this._vals[i] = true;
 					}
 				}
-				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.OTHER_LAYER))
+				if (this._is_filter(fil_layer_number, SelectLayerType_FilterLayer.Include_System))
 				{
-					// OTHER_LAYER governs only layers numbered -1, which lie outside the physical
+					// Include_System governs only layers numbered -1, which lie outside the physical
 					// stack.
 					this._is_all = true;
 				}
@@ -133,7 +133,7 @@ namespace Renrano.UI.Dialog
 
 			internal Boolean IsPermit(Int32 layer_number)
 			{
-				// A number of -1 passes only with OTHER_LAYER, and any other negative number never
+				// A number of -1 passes only with Include_System, and any other negative number never
 				// passes.
 				if (layer_number == -1) return this._is_all;
 				if (layer_number < 0) return false;
@@ -169,7 +169,7 @@ namespace Renrano.UI.Dialog
 				{	// 誘電体層
 					this._accept.Remove(LayerType.DIELECTRIC);
 				}
-				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.SignalLayer))
+				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.Include_Electric))
 				{	// シグナル層
 					this._accept.Remove(LayerType.SIGNAL);
 				}
@@ -193,11 +193,11 @@ namespace Renrano.UI.Dialog
 					this._accept.Remove(LayerType.COPMARK);
 					this._accept.Remove(LayerType.COPMARK1);
 				}
-				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.SilkLayer))
+				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.Include_Silk))
 				{	// シルク
 					this._accept.Remove(LayerType.SILK);
 				}
-				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.SoldeRegistLayer))
+				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.Include_Regist))
 				{	// ソルダレジスト
 					this._accept.Remove(LayerType.SOLDRESIST);
 				}
@@ -209,11 +209,11 @@ namespace Renrano.UI.Dialog
 				{	// 部品終
 					this._accept.Remove(LayerType.COMPONENT_END);
 				}
-				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.PasteLayer))
+				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.Include_Paste))
 				{	// 印刷
 					this._accept.Remove(LayerType.PASTE);
 				}
-				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.UserDefineLayer))
+				if (this._is_filter(fil_layer_type, SelectLayerType_FilterLayerType.Include_UserDefine))
 				{	// ユーザー定義レイヤー
 					this._enable_user_define_layer_type = true;
 				}
@@ -226,10 +226,10 @@ namespace Renrano.UI.Dialog
 				// A system type still in _accept was not requested, so it is rejected.
 				if (is_accept) return false;
 				// A type outside the system list is user-defined and passes only with
-				// UserDefineLayer.
+				// Include_UserDefine.
 				if (!this._enable_user_define_layer_type && this._is_user_define_layer_type(layer_type)) return false;
-				// Reached by requested system types and, when UserDefineLayer is set, by
-				// user-defined types. For example, with SignalLayer alone only signal layers pass.
+				// Reached by requested system types and, when Include_UserDefine is set, by
+				// user-defined types. For example, with Include_Electric alone only electric layers pass.
 				return true;
 			}
 

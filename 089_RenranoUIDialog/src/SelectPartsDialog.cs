@@ -60,14 +60,14 @@ namespace Renrano.UI.Dialog
 
         protected override void _edit_object_header(PartsBase header, PartsBase[] headers)
         {
-            // When TouchUnknowPath is set, each chosen path is rewritten with the Unknow spatial
+            // When TouchUnknowPath is set, each chosen path is rewritten with the unknown spatial
             // so it no longer names a fixed location.
             if (TouchUnknowPath)
             {
                 if (header != null)
                 {
                     var qhead = Header.Create(header.Path);
-                    qhead.TouchSpatial(Header.Spatials.Unknow);
+                    qhead.TouchSpatial(Header.Spatials.unknown);
                     header.Path = qhead.Path;
                 }
                 if (headers != null)
@@ -77,7 +77,7 @@ namespace Renrano.UI.Dialog
                     foreach (RequestBase h in headers)
                     {
                         var qhead = Header.Create(h.Path);
-                        qhead.TouchSpatial(Header.Spatials.Unknow);
+                        qhead.TouchSpatial(Header.Spatials.unknown);
                         h.Path = qhead.Path;
                     }
                 }
@@ -110,18 +110,18 @@ namespace Renrano.UI.Dialog
             // Falls back to the default IO when no search is selected or it offers no custom IO.
             var provider = this._vm.SelectedSearchImpl?.GetCustomIO() ?? Data.IO.Parts.DefaultIO;
             var obj = Data.IO.Parts.At(path, provider);
-            // Sub types other than Library, Symbol and FootPrint are accepted without a type
+            // Sub types other than libraries, symbols and foot_prints are accepted without a type
             // check.
             bool loadable = true;
-            if(_ioheader.SubType == Header.SubTypes.Library)
+            if(_ioheader.SubType == Header.SubTypes.libraries)
             {
-                loadable = obj is Library;
+                loadable = obj is Renrano.Data.Library;
             }
-            else if (_ioheader.SubType == Header.SubTypes.Symbol)
+            else if (_ioheader.SubType == Header.SubTypes.symbols)
             {
-                loadable = obj is Symbol;
+                loadable = obj is Renrano.Data.Symbol;
             }
-            else if (_ioheader.SubType == Header.SubTypes.FootPrint)
+            else if (_ioheader.SubType == Header.SubTypes.foot_prints)
             {
                 loadable = obj is FootPrint;
             }

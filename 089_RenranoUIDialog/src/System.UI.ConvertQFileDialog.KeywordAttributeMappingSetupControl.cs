@@ -12,6 +12,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Linq;
+using RenranoModule = Renrano.Interface.RenranoModule;
+using InputDialog = Renrano.Utility.Dialog.InputDialog;
 
 /// <summary>
 /// [正逆変換]Qファイルバージョン間キーワード属性対応表設定のViewModelです。
@@ -120,10 +122,10 @@ internal sealed class KeywordAttributeMappingViewModel : AbstractReactivePropert
         // This loop body always returns, so it runs at most once and acts as an if.
         while (outline_dup.Any() || variation_obl_dup.Any())
         {
-            // The first argument lists keywords duplicated as OUTLINE entries and the second those
-            // duplicated as OBL_IF_1_9 entries, each joined with commas, for example "A,B".
+            // The first argument lists keywords duplicated as Frame entries and the second those
+            // duplicated as Variation entries, each joined with commas, for example "A,B".
             string message = Renrano_.Message(LM.Message.メッセージ2241, string.Join(",", outline_dup), string.Join(",", variation_obl_dup));
-            RenranoModule.UIDialog.MessageDialog_Show(message, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.属性対応表設定画面);
+            RenranoModule.UIDialog.MessageDialog_Show(message, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.None);
             return false;
         }
 
@@ -279,7 +281,7 @@ internal sealed class KeywordAttributeMappingViewModel : AbstractReactivePropert
     {
         try
         {
-            using (var dialog = new InputDialog(Renrano_.Message(LM.Message.メッセージ707), Renrano_.Message(LM.String.入力), InputDialog.CanDoOkType.文字列未入力))
+            using (var dialog = new InputDialog(Renrano_.Message(LM.Message.メッセージ707), Renrano_.Message(LM.String.入力), true))
             {
                 if (dialog.ShowDialog() is true)
                 {
@@ -290,7 +292,7 @@ internal sealed class KeywordAttributeMappingViewModel : AbstractReactivePropert
                     if (KeyAttrPairs.Value.Any(o => o.Key.Value == keyword))
                         return;
 
-                    KeyAttrPairs.Value.Add(new KeyAttrPairItem(keyword, KeywordAttributePair.AttributeType.OUTLINE, string.Empty));
+                    KeyAttrPairs.Value.Add(new KeyAttrPairItem(keyword, KeywordAttributePair.AttributeType.Frame, string.Empty));
                 }
             }
         }
@@ -407,20 +409,20 @@ internal sealed class KeywordAttributeMappingViewModel : AbstractReactivePropert
             string[] select_source_attributes;
             AttributeItem[] select_can_attributes;
 
-            // The attribute list offered depends on the entry's type: OUTLINE uses the frame
-            // attributes, OBL_IF_1_9 the variation attributes, and OBL_IF the obl-if attributes.
+            // The attribute list offered depends on the entry's type: Frame uses the frame
+            // attributes, Variation the variation attributes, and OBL_IFAttribute the obl-if attributes.
             // Any other type gets an empty list.
             switch (SelectedPair.Value.Type.Value)
             {
-                case KeywordAttributePair.AttributeType.OUTLINE:
+                case KeywordAttributePair.AttributeType.Frame:
                     select_source_attributes = _frame_attributes.Select(attribute => attribute.ViewName).ToArray();
                     select_can_attributes = _frame_attributes;
                     break;
-                case KeywordAttributePair.AttributeType.OBL_IF_1_9:
+                case KeywordAttributePair.AttributeType.Variation:
                     select_source_attributes = _variation_attributes.Select(attribute => attribute.ViewName).ToArray();
                     select_can_attributes = _variation_attributes;
                     break;
-                case KeywordAttributePair.AttributeType.OBL_IF:
+                case KeywordAttributePair.AttributeType.OBL_IFAttribute:
                     select_source_attributes = _obl_if_attributes.Select(attribute => attribute.ViewName).ToArray();
                     select_can_attributes = _obl_if_attributes;
                     break;
@@ -476,14 +478,14 @@ internal sealed class KeywordAttributeMappingViewModel : AbstractReactivePropert
 
             foreach (var pair in pairs)
             {
-                // Only OUTLINE and OBL_IF_1_9 entries are reported. Duplicates of any other type
+                // Only Frame and Variation entries are reported. Duplicates of any other type
                 // are not collected, yet they would still make DoFix's ToDictionary throw.
                 switch (pair.Type.Value)
                 {
-                    case KeywordAttributePair.AttributeType.OUTLINE:
+                    case KeywordAttributePair.AttributeType.Frame:
                         outline_dup.Add(pair.Key.Value);
                         break;
-                    case KeywordAttributePair.AttributeType.OBL_IF_1_9:
+                    case KeywordAttributePair.AttributeType.Variation:
                         variation_obl_dup.Add(pair.Key.Value);
                         break;
                 }

@@ -106,7 +106,7 @@ namespace Renrano.UI.Dialog
         /// The schematic constructor fills sheet and location for each row and reports whether
         /// unselected gates exist.
         /// </summary>
-        internal TargetLibraryScopeDialogViewModel(ITargetLibraryProvider provider, TargetLibraryScopeOption.OperationType type, IPanableToProjectCommand pan_command, ITargetExclusionEvaluator evaluator)
+        internal TargetLibraryScopeDialogViewModel(ITargetLibraryProvider provider, Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType type, IPanableToProjectCommand pan_command, ITargetExclusionEvaluator evaluator)
         {
             _pan_sch_command = pan_command;
             _targetLibraryProvider = provider;
@@ -124,7 +124,7 @@ namespace Renrano.UI.Dialog
             {
                 // Only MultipleSelection asks the provider for reference-based matching. Every
                 // other operation type passes false.
-                bool is_use_reference = type.EqualsAny(TargetLibraryScopeOption.OperationType.MultipleSelection);
+                bool is_use_reference = type.EqualsAny(Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.MultipleSelection);
                 ITargetLibraryInfo[] same_libraries = provider.GetSameLibraries(is_use_reference)
                     .Where(gate => evaluator?.IsExcluded(gate.LibReference) != true)
                     .ToArray();
@@ -150,7 +150,7 @@ namespace Renrano.UI.Dialog
         /// The non-schematic constructor has no sheet or location data, so HasUnSelectedGate is
         /// always false and matching never uses references.
         /// </summary>
-        internal TargetLibraryScopeDialogViewModel(ITargetLibraryProvider provider, TargetLibraryScopeOption.OperationType type, IPanableCommand pan_command, ITargetExclusionEvaluator evaluator)
+        internal TargetLibraryScopeDialogViewModel(ITargetLibraryProvider provider, Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType type, IPanableCommand pan_command, ITargetExclusionEvaluator evaluator)
         {
             _pan_command = pan_command;
             _targetLibraryProvider = provider;
@@ -515,25 +515,25 @@ namespace Renrano.UI.Dialog
         #endregion Event
         #region UI Helper
 
-        private void _set_title(TargetLibraryScopeOption.OperationType operation_type)
+        private void _set_title(Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType operation_type)
         {
             switch (operation_type)
             {
-                case TargetLibraryScopeOption.OperationType.UpdateAll:
-                case TargetLibraryScopeOption.OperationType.UpdateFromAll:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.UpdateAll:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.UpdateFromAll:
                     Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptAll);
                     break;
-                case TargetLibraryScopeOption.OperationType.MultipleSelection:
-                case TargetLibraryScopeOption.OperationType.MultipleSelectionFromAll:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.MultipleSelection:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.MultipleSelectionFromAll:
                     Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptMultipleSelection);
                     break;
-                case TargetLibraryScopeOption.OperationType.SingleSelection:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.SingleSelection:
                     Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptSingleSelection);
                     break;
-                case TargetLibraryScopeOption.OperationType.EditDisplayColumn:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.EditDisplayColumn:
                     Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptEditColumn);
                     break;
-                case TargetLibraryScopeOption.OperationType.CheckUseGates:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.CheckUseGates:
                     Title.Value = Renrano_.Message(LM.Menus.DialogATLSoptUseGate);
                     break;
                 default:
@@ -543,14 +543,14 @@ namespace Renrano.UI.Dialog
             }
         }
 
-        private void _set_context(TargetLibraryScopeOption.OperationType operation_type)
+        private void _set_context(Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType operation_type)
         {
             string target_text = string.Empty;
             string sector_text = string.Empty;
 
             switch (operation_type)
             {
-                case TargetLibraryScopeOption.OperationType.UpdateAll:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.UpdateAll:
                     {
                         var text = string.Join(",", new string[]{
                                 Renrano_.Message(LM.String.UpdateTarget),
@@ -560,32 +560,32 @@ namespace Renrano.UI.Dialog
                         sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
-                case TargetLibraryScopeOption.OperationType.UpdateFromAll:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.UpdateFromAll:
                     {
                         target_text = Renrano_.Message(LM.String.UpdateTarget);
                         sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
-                case TargetLibraryScopeOption.OperationType.MultipleSelection:
-                case TargetLibraryScopeOption.OperationType.MultipleSelectionFromAll:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.MultipleSelection:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.MultipleSelectionFromAll:
                     {
                         target_text = Renrano_.Message(LM.String.UpdateTarget);
                         sector_text = Renrano_.Message(LM.String.Others);
                         break;
                     }
-                case TargetLibraryScopeOption.OperationType.SingleSelection:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.SingleSelection:
                     {
                         target_text = Renrano_.Message(LM.String.UpdateSelectedTarget);
                         sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
-                case TargetLibraryScopeOption.OperationType.EditDisplayColumn:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.EditDisplayColumn:
                     {
                         target_text = Renrano_.Message(LM.String.DisplayColumn);
                         sector_text = Renrano_.Message(LM.String.All);
                         break;
                     }
-                case TargetLibraryScopeOption.OperationType.CheckUseGates:
+                case Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.CheckUseGates:
                     {
                         target_text = Renrano_.Message(LM.String.DisplayColumn);
                         sector_text = Renrano_.Message(LM.String.Others);
@@ -601,10 +601,10 @@ namespace Renrano.UI.Dialog
             SameObjectText.Value = Renrano_.Message(LM.String.UsedInSameTarget, target_text, sector_text);
         }
 
-        private bool _is_use_gate_reference(TargetLibraryScopeOption.OperationType type)
+        private bool _is_use_gate_reference(Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType type)
         {
             // Only UpdateAll uses gate references. Every other type returns false.
-            if (type == TargetLibraryScopeOption.OperationType.UpdateAll)
+            if (type == Renrano.Interface.UI.Dialog.Type.TargetLibraryScopeOption.OperationType.UpdateAll)
                 return true;
             return false;
         }

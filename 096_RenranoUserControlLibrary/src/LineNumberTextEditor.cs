@@ -4,7 +4,6 @@ using Renrano.Utility.Extension;
 using Renrano.UserControlLibrary;
 using System;
 using System.Windows.Controls;
-using Prism.Mvvm;
 using System.Windows;
 using Microsoft.Win32;
 using Reactive.Bindings;

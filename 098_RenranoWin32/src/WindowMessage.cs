@@ -17,5 +17,6 @@ namespace Renrano.Win32
         WM_MOUSEWHEEL = 0x020A,
         WM_MOUSEHWHEEL = 0x020E,
         WM_DROPFILES = 0x0233,
+        WM_SYSCOMMAND = 0x0112,
     }
 }

@@ -26,7 +26,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// copy of this object, and full XML text as well when Right Shift is held.
     /// </summary>
     [DataContract(Name = "LocalClipboard", Namespace = "http://schema.zaldarel.com/2011")]
-    public class LocalClipboard : SerializableObject
+    public partial class LocalClipboard : SerializableObject
     {
         private string _ClipType;
         private string _IOShadow;

@@ -22,6 +22,7 @@ using Renrano.Utility.Wpf;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 using Cursors = System.Windows.Input.Cursors;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 namespace Renrano.UI.Window
 {
@@ -76,7 +77,7 @@ namespace Renrano.UI.Window
 
         protected override EditType.BitType MyDocumentType()
         {
-            return EditType.BitType.DATA_SYMBOL_DRAW;
+            return EditType.BitType.IPCFootPrint;
         }
 
         /// <summary>
@@ -160,10 +161,10 @@ namespace Renrano.UI.Window
         {
             switch (DoubleClickActionType.ToBitType())
             {
-                case ObjectWindowActionType.BitType.SELECT:
+                case ObjectWindowActionType.BitType.Select:
                     Select();
                     break;
-                case ObjectWindowActionType.BitType.PAN:
+                case ObjectWindowActionType.BitType.Pan:
                     Pan();
                     break;
                 default:
@@ -176,7 +177,7 @@ namespace Renrano.UI.Window
             // A single click can only select. A pan set as the click action is ignored.
             switch (ClickActionType.ToBitType())
             {
-                case ObjectWindowActionType.BitType.SELECT:
+                case ObjectWindowActionType.BitType.Select:
                     Select();
                     break;
             }

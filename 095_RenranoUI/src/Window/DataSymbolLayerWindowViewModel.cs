@@ -55,7 +55,7 @@ namespace Renrano.UI.Window
         /// <summary>
         /// Only data symbol analysis layers are shown, whatever the edit type.
         /// </summary>
-        public SystemLayerCategoryInfo DisplayedCategoriesOfSystemLayer => new SystemLayerCategoryInfo(SystemLayerCategory.Analysis_DataSymbol);
+        public SystemLayerCategoryInfo DisplayedCategoriesOfSystemLayer => new SystemLayerCategoryInfo(SystemLayerCategory.DrawingSettingsForIPC);
 
         private Dictionary<string, PCBLayerControlViewModel> dictionary = new Dictionary<string, PCBLayerControlViewModel>();
 

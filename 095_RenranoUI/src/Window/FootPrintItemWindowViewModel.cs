@@ -34,7 +34,7 @@ namespace Renrano.UI.Window
         /// </summary>
         protected override EditType.BitType MyDocumentType()
         {
-            return EditType.BitType.FOOT_PRINT_EDIT;
+            return EditType.BitType.FootPrint;
         }
 
         public override void Dispose()

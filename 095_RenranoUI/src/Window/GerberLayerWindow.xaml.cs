@@ -179,7 +179,7 @@ namespace Renrano.UI.Window
             // the redraw. The whole batch of added files then gets one Refresh at the end.
             using (_selectedChangedStarted.CreateSection_Change(true))
             {
-                FileDialog.OpenFileDialogEx openFileDialog = FileDialog.CreateOpenGerberFileDialog();
+                FileDialog.OperationFileDialog openFileDialog = FileDialog.CreateOpenGerberFileDialog();
                 if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     foreach (string item in openFileDialog.FileNames)

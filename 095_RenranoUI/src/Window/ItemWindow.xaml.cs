@@ -50,9 +50,9 @@ namespace Renrano.UI.Window
 
         protected virtual void UpdateVisibleCheckBox()
         {
-            ctlVisibleNetConnectPinOnly.Visibility = ctlType.Equals(Type.ItemWindowType.PinItem)
+            ctlVisibleNetConnectPinOnly.SetCurrentValue(VisibilityProperty, ctlType.Equals(Type.ItemWindowType.PinItem)
                 ? System.Windows.Visibility.Visible
-                : System.Windows.Visibility.Collapsed;
+                : System.Windows.Visibility.Collapsed);
         }
 
         protected virtual void AddEventListener()
@@ -63,13 +63,13 @@ namespace Renrano.UI.Window
         {
             switch (msg.Target.ToStringOrEmpty())
             {
-                case nameof(Utility.Wpf.Messenger.ViewResetRequested):
+                case "_list_sorter_lastsort_reset":
                     // On a view reset the sort that was last applied is set again.
                     _sorter.ReSetLastSort();
                     break;
                 // This message makes the current column widths and order get written back before
                 // the view model acts on the change.
-                case nameof(Utility.Wpf.Messenger.IgnoreNoAttributeItemChanged):
+                case "_ui_prerfresh":
                     PreSaveUI();
                     break;
                 default:
@@ -96,7 +96,7 @@ namespace Renrano.UI.Window
                     // columns get a place in the order.
                     _model.Width = i.ActualWidth;
 
-                    if (_model.Visibility == Dialog.PartsObjects.VisibilityType.Visible
+                    if (_model.Visibility == System.Windows.Visibility.Visible
                         && _vm.CustomAttributesOrder.ContainsKey(_model.Name) == false)
                     {
                         _vm.CustomAttributesOrder.Add(_model.Name, _custom_count++);
@@ -232,11 +232,11 @@ namespace Renrano.UI.Window
             Type.ItemType.BitType _type = Object.ObjectType.ToBitType();
             switch (_type)
             {
-                case Type.ItemType.BitType.PortPin:
+                case Type.ItemType.BitType.PortPinItem:
                     return Object is Data.PortPin port_pin ? port_pin.Name : string.Empty;
-                case Type.ItemType.BitType.PowerPin:
+                case Type.ItemType.BitType.PowerPinItem:
                     return Object is Data.PowerPin power_pin ? power_pin.Name : string.Empty;
-                case Type.ItemType.BitType.Pin:
+                case Type.ItemType.BitType.PinItem:
                     return Object is Data.Pin pin ? pin.Name : string.Empty;
                 default:
                     return (Object as Data.Symbol)?.GetSymbolFileName() ?? string.Empty;
@@ -260,7 +260,7 @@ namespace Renrano.UI.Window
             if (Object is not Data.Symbol symbol) { return string.Empty; }
             // The library flag is preferred. The symbol's own flag is used only when the parent
             // library is missing or does not implement the reader interface.
-            return (symbol.ParentLibrary as Data.Interface.ISchLibrarySystemAttributeReader ??
+            return (symbol.ParentLibrary as Data.Interface.ILibrarySystemAttributeReader ??
                 symbol).IsLibUseBottomFootprint.ToString();
         }
 
@@ -274,28 +274,28 @@ namespace Renrano.UI.Window
         private string _get_no_mount()
         {
             if (Object is not Data.Symbol symbol) { return string.Empty; }
-            return (symbol.ParentLibrary as Data.Interface.ISchLibrarySystemAttributeReader ??
+            return (symbol.ParentLibrary as Data.Interface.ILibrarySystemAttributeReader ??
                 symbol).IsLibNoMount.ToString();
         }
 
         private string _get_output_bom()
         {
             if (Object is not Data.Symbol symbol) { return string.Empty; }
-            return (symbol.ParentLibrary as Data.Interface.ISchLibrarySystemAttributeReader ??
+            return (symbol.ParentLibrary as Data.Interface.ILibrarySystemAttributeReader ??
                 symbol).IsLibOutputBom.ToString();
         }
 
         private string _get_mechanism_element()
         {
             if (Object is not Data.Symbol symbol) { return string.Empty; }
-            return (symbol.ParentLibrary as Data.Interface.ISchLibrarySystemAttributeReader ??
+            return (symbol.ParentLibrary as Data.Interface.ILibrarySystemAttributeReader ??
                 symbol).IsLibMecanismElement.ToString();
         }
 
         private string _get_variation_component()
         {
             if (Object is not Data.Symbol symbol) { return string.Empty; }
-            return (symbol.ParentLibrary as Data.Interface.ISchLibrarySystemAttributeReader ??
+            return (symbol.ParentLibrary as Data.Interface.ILibrarySystemAttributeReader ??
                 symbol).IsLibVariationComponent.ToString();
         }
 
@@ -402,11 +402,11 @@ namespace Renrano.UI.Window
 
             var _item_type = new Data.Spice.SpiceItemType(_lib);
             // Only Device and Pow item types have a subtype. Any other type gives an empty string.
-            if (_item_type.ToEnum() == Data.Spice.SpiceItemType.SpiceItemTypeIdentify.Device)
+            if (_item_type.ToEnum() == Data.Spice.SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypeDevice)
             {
                 return new Data.Spice.SpiceDeviceIdentify(_lib).ToString();
             }
-            else if (_item_type.ToEnum() == Data.Spice.SpiceItemType.SpiceItemTypeIdentify.Pow)
+            else if (_item_type.ToEnum() == Data.Spice.SpiceItemType.SpiceItemTypeIdentify.SpiceItemTypePowerSupply)
             {
                 return new Data.Spice.SpicePowType(_lib).ToString();
             }

@@ -57,7 +57,7 @@ namespace Renrano.UI.Window
                     this.m_builder.ExportCSVFile(filePath);
                     if (System.IO.File.Exists(filePath))
                     {
-                        MessageDialog.Show(System.LM.GetResource(System.LM.Message.Mes_Export), MessageDialog.CaptionType.Message);
+                        MessageDialog.Show(System.LM.GetResource(System.LM.Message.Mes_Export), MessageDialog.CaptionType.Information);
                     }
                 }
             }

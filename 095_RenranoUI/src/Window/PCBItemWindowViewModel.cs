@@ -37,7 +37,7 @@ namespace Renrano.UI.Window
         protected override void AddEventListener() { base.PropertyChanged += _view_model_property_changed; }
 
         /** <summary> ドキュメント編集の種類判定. </summary> */
-        protected override EditType.BitType MyDocumentType() { return EditType.BitType.PCBWindow; }
+        protected override EditType.BitType MyDocumentType() { return EditType.BitType.PCB; }
 
         /** <summary> セレクタ変更. </summary> */
         protected virtual void _view_model_property_changed(object sender, PropertyChangedEventArgs e)
@@ -182,7 +182,7 @@ namespace Renrano.UI.Window
                     // its top parent is a footprint, and it is dynamic copper or a filling shape.
                     if (environment.IsEditableFootPrintMode || !(obj.GetMostParentData() is FootPrint) || !(obj is DynamicCopper || obj is FillingShape))
                     {
-                        builder.AddArea(obj.GetArea(AbstractData.AreaStates.Include));
+                        builder.AddArea(obj.GetArea(AbstractData.AreaStates.Including));
                     }
                 }
                 RectangleL area = builder.Build();
@@ -309,7 +309,7 @@ namespace Renrano.UI.Window
                 case ObjectWindowActionType.BitType.Pan: Pan(); break;
                 case ObjectWindowActionType.BitType.Move: Move(); break;
                 case ObjectWindowActionType.BitType.ContinuouslyMove: ContinuouslyMove(); break;
-                case ObjectWindowActionType.BitType.Null: break;
+                case ObjectWindowActionType.BitType.None: break;
             }
         }
 
@@ -321,7 +321,7 @@ namespace Renrano.UI.Window
             {
                 case ObjectWindowActionType.BitType.Select: Select(); break;
                 case ObjectWindowActionType.BitType.HighLight: HighLight(); break;
-                case ObjectWindowActionType.BitType.Null: break;
+                case ObjectWindowActionType.BitType.None: break;
             }
         }
 

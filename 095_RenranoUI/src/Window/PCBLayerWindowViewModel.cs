@@ -86,12 +86,12 @@ namespace Renrano.UI.Window
 
                 if (activeDataCore.EditType.EqualsAny(EditType.PCB, EditType.Panel))
                 {
-                    using var dialog = RenranoModule.UIDialog.CreatePCBSettingDialog(_window.CurrentPCBDataCore, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Layer);
+                    using var dialog = RenranoModule.UIDialog.CreatePCBSettingDialog(_window.CurrentPCBDataCore, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBLayer);
                     dialog.ShowDialog();
                 }
                 else
                 {
-                    using var dialog = RenranoModule.UIDialog.CreateFootPrintSettingDialog(_window.CurrentPCBDataCore, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.Layer);
+                    using var dialog = RenranoModule.UIDialog.CreateFootPrintSettingDialog(_window.CurrentPCBDataCore, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBLayer);
                     dialog.ShowDialog();
                 }
             }
@@ -136,7 +136,7 @@ namespace Renrano.UI.Window
         /// Footprint editing shows footprint analysis layers, every other type board analysis
         /// layers; unused layers are always shown.
         /// </summary>
-        public SystemLayerCategoryInfo DisplayedCategoriesOfSystemLayer => _window.CurrentPCBDataCore.EditType == EditType.FootPrint ? new SystemLayerCategoryInfo(SystemLayerCategory.Analysis_FootPrint | SystemLayerCategory.Unused) : new SystemLayerCategoryInfo(SystemLayerCategory.Analysis_PCB | SystemLayerCategory.Unused);
+        public SystemLayerCategoryInfo DisplayedCategoriesOfSystemLayer => _window.CurrentPCBDataCore.EditType == EditType.FootPrint ? new SystemLayerCategoryInfo(SystemLayerCategory.DraftingItemsForFootprint | SystemLayerCategory.Unused) : new SystemLayerCategoryInfo(SystemLayerCategory.DrawingItems | SystemLayerCategory.Unused);
 
         private Dictionary<string, PCBLayerControlViewModel> dictionary = new Dictionary<string, PCBLayerControlViewModel>();
 

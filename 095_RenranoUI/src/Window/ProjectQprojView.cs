@@ -22,7 +22,7 @@ using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Window
 {
-    public partial class ProjectQprojView : Grid, IDisposable, IProjectView, IComponentConnector, IStyleConnector
+    public partial class ProjectQprojView : Grid, IDisposable, IProjectView
     {
         private const string TreeItemStyleKey = "ProjectWindowTreeItem";
         private bool isLoaded;

@@ -40,7 +40,7 @@ namespace Renrano.UI.Window
         {
             get
             {
-                var documentManager = ((IRenranoService)_parentWindow).DocumentManager;
+                var documentManager = ((Renrano.Interface.IRenranoService)_parentWindow).DocumentManager;
                 if (documentManager.ActiveDrawingDocument == null) { return null; }
                 return (documentManager.ActiveDrawingDocument as ISchDrawingDocument)?.LibraryManager;
             }
@@ -373,7 +373,7 @@ namespace Renrano.UI.Window
             // The template is parsed at runtime with headWords inserted into the binding path, so
             // it must form a valid property name in the view namespace. Doubled braces are escapes
             // in the interpolated string.
-            DataTemplate dt = (DataTemplate)XamlReader.Parse($@"<DataTemplate xmlns:view=""clr-namespace:Renrano.UI.Window;assembly=Renrano.UI"">
+            DataTemplate dt = (DataTemplate)XamlReader.Parse($@"<DataTemplate xmlns=""http://schemas.microsoft.com/winfx/2006/xaml/presentation"" xmlns:x=""http://schemas.microsoft.com/winfx/2006/xaml"" xmlns:view=""clr-namespace:Renrano.UI.Window;assembly=Renrano.UI.Window"">
                 <DataTemplate.Resources>
                     <view:ItemConverter x:Key=""Converter"" />
                 </DataTemplate.Resources>

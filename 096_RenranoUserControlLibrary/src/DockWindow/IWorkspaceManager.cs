@@ -6,7 +6,7 @@ namespace Renrano.UserControlLibrary.DockWindow
     public interface IWorkspaceManager : global::Renrano.Interface.Manager.IWorkspaceManager
     {
         void Regist(string key, string title, string toolTip, object content, DockDirection dock);
-        void Regist(string key, string title, string toolTip, object content, DockDirection dock, string iconkey, bool isGhost);
+        void Regist(string key, string title, string toolTip, object content, DockDirection dock, string iconkey, bool isGhost = false);
         /// <summary>
         /// The shortest overload carries no icon, ghost, ribbon or toolbar arguments.
         /// </summary>

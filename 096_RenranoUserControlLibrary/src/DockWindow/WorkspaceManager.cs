@@ -189,7 +189,7 @@ namespace Renrano.UserControlLibrary.DockWindow
         /// <param name="dock">ドッキングの場所</param>
         /// <param name="iconkey">アイコンキー</param>
         /// <param name="isGhost">ゴーストかどうか</param>
-        public void Regist(string key, string title, string toolTip, object content, DockDirection dock, string iconkey, bool isGhost)
+        public void Regist(string key, string title, string toolTip, object content, DockDirection dock, string iconkey, bool isGhost = false)
         {
             dockContents.Add(new DockContent(key, title, toolTip, content, dock, iconkey, isGhost, false, false));
         }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Reactive.Disposables;
+using Reactive.Bindings;
 
 namespace Renrano.UserControlLibrary
 {
@@ -12,6 +13,9 @@ namespace Renrano.UserControlLibrary
     public abstract class AbstractReactivePropertyViewModel : INotifyPropertyChanged, IDisposable
     {
         protected readonly CompositeDisposable _cd = new CompositeDisposable();
+
+        /// <summary>Set once the user has changed something the view model holds (the dialogs ask before dropping edits).</summary>
+        public ReactiveProperty<bool> IsEdit { get; } = new ReactiveProperty<bool>(false);
 
         public event PropertyChangedEventHandler PropertyChanged;
 

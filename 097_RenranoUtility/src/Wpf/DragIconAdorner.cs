@@ -18,7 +18,8 @@ namespace Renrano.Utility.Wpf
 			schematic,
 			pcb,
 			deviceblock,
-			panel
+			panel,
+			Parts
 		}
 
 		/// <summary>

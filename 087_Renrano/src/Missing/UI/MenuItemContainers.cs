@@ -14,4 +14,9 @@ namespace Renrano.UI.Ribbon
     public class RibbonMenuItem : MenuItem
     {
     }
+
+    /// <summary>The item container of a ribbon tab (Ribbon makes one per tab header).</summary>
+    public class RibbonItem : TabItem
+    {
+    }
 }

@@ -7,7 +7,6 @@ using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
-using Renrano.Utility.Serialize;
 using Renrano.Utility.Wpf;
 using System;
 using System.Windows;
@@ -17,6 +16,7 @@ using System.Windows.Media;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Menu = System.Windows.Controls.Menu;
 
 namespace Renrano.UI {
   /// <summary>
@@ -138,19 +138,18 @@ namespace Renrano.UI {
         var topItem = top as CommandMenuItem;
         if(topItem != null) {
           // Panels are flattened: each child of a panel becomes its own entry under the favorites
-          // header. Top-level items without children are added directly. Every entry uses Medium
-          // size.
+          // header. Top-level items without children are added directly.
           if(topItem.Items.Count > 0) {
             //パネルの子要素処理
             foreach(var child in topItem.Items) {
               var item = child as CommandMenuItem;
               if(item != null)
-                header.Items.AddItem(item.Identify, Type.CommandMenuSize.Medium);
+                header.Items.AddItem(item.Identify);
             }
           }
           else {
             //パネルの無い項目を追加
-            header.Items.AddItem(topItem.Identify, Type.CommandMenuSize.Medium);
+            header.Items.AddItem(topItem.Identify);
           }
         }
       }

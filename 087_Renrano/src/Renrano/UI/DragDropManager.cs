@@ -9,7 +9,7 @@ using Renrano.Win32.Structures;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.LM;
+using static System.LM;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -18,6 +18,8 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Media;
+using DragAdorner = Renrano.UserControlLibrary.DockWindow.Controls.DragAdorner;
+using static Renrano.UserControlLibrary.DockWindow.VisualTreeExtensions;
 
 namespace Renrano.UI {
     /// <summary>
@@ -617,7 +619,7 @@ namespace Renrano.UI {
             // アイテムがないとき
             removeAction();
 
-            var clone = ((AbstractCommandMenuItem)(item as CommandMenuItem)).Clone(dropAdorner.IsRibbonItem ? CommandMenuSize.Large : CommandMenuSize.Small);
+            var clone = ((CommandMenuItemBase)(item as CommandMenuItem)).Clone();
             ((CommandMenuItem)clone).IsTextBottom = false;
             ((CommandMenuItem)clone).IsTextOn = false;
             ((CommandMenuItem)clone).IsItemBorder = false;
@@ -686,7 +688,7 @@ namespace Renrano.UI {
                         var isTextBottom = dotItem.IsTextBottom;
                         var isTextOn = dotItem.IsTextOn;
                         var isItemBorder = dotItem.IsItemBorder;
-                        var clone = ((AbstractCommandMenuItem)(item as CommandMenuItem)).Clone(dropAdorner.IsRibbonItem ? CommandMenuSize.Large : CommandMenuSize.Small);
+                        var clone = ((CommandMenuItemBase)(item as CommandMenuItem)).Clone();
                         ((CommandMenuItem)clone).IsTextBottom = isTextBottom;
                         ((CommandMenuItem)clone).IsTextOn = isTextOn;
                         ((CommandMenuItem)clone).IsItemBorder = isItemBorder;
@@ -718,8 +720,8 @@ namespace Renrano.UI {
                         // In a list of headers, the clone is wrapped in a new header with the same
                         // parent as the first header.
                         var parent = (dataContext[0] as CommandMenuItemHeader).Parent;
-                        var newCommandMenuHeader = new CommandMenuItemHeader(null, (CommandMenuItemBase)parent, "", Menus.BACHELOR);
-                        var clone = ((AbstractCommandMenuItem)(item as CommandMenuItem)).Clone(dropAdorner.IsRibbonItem ? CommandMenuSize.Large : CommandMenuSize.Small);
+                        var newCommandMenuHeader = new CommandMenuItemHeader(null, (CommandMenuItemBase)parent, "", Menus.Group);
+                        var clone = ((CommandMenuItemBase)(item as CommandMenuItem)).Clone();
                         ((CommandMenuItem)clone).ChangeParent(newCommandMenuHeader);
                         newCommandMenuHeader.Items.Add(clone as CommandMenuItem);
                         dataContext.Insert(index, newCommandMenuHeader);
@@ -745,9 +747,9 @@ namespace Renrano.UI {
                         }
                     }
 
-                    var newCommandMenuHeader = new CommandMenuItemHeader(null, commandMenuItemHeader, "", Menus.BACHELOR);
+                    var newCommandMenuHeader = new CommandMenuItemHeader(null, commandMenuItemHeader, "", Menus.Group);
 
-                    var clone = ((AbstractCommandMenuItem)(item as CommandMenuItem)).Clone(dropAdorner.IsRibbonItem ? CommandMenuSize.Large : CommandMenuSize.Small);
+                    var clone = ((CommandMenuItemBase)(item as CommandMenuItem)).Clone();
                     ((CommandMenuItem)clone).ChangeParent(newCommandMenuHeader);
                     newCommandMenuHeader.Items.Add(clone as CommandMenuItem);
                     dataContext.Insert(index, newCommandMenuHeader);
@@ -899,7 +901,7 @@ namespace Renrano.UI {
         private void ClearDragAdorner() {
             // The window is read through the adorner before the field is cleared, because the
             // field is the only reference to it.
-            var window = (Window)dragAdorner.Parent;
+            var window = (System.Windows.Window)dragAdorner.Parent;
 
             dragAdorner = null;
             window.Close();

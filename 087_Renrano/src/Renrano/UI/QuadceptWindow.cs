@@ -21,6 +21,7 @@ using Renrano.UI.Factory;
 using Renrano.UI.Manager;
 using Renrano.UI.Ribbon;
 using Renrano.UI.Window;
+using Renrano.UI.RuleCheck;
 using Renrano.UserControlLibrary.DockWindow;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.CSharp;

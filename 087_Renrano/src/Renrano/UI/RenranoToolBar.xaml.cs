@@ -15,6 +15,8 @@ using Type;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using System.Windows.Data;
 using System.Windows.Input;
+using FloatingWindow = Renrano.UserControlLibrary.DockWindow.FloatingWindow;
+using static Renrano.UserControlLibrary.DockWindow.VisualTreeExtensions;
 
 [StyleTypedProperty(Property = "ItemContainerStyle", StyleTargetType = typeof(RenranoToolBarMenuItem))]
 public partial class RenranoToolBar : Menu, System.ComponentModel.INotifyPropertyChanged

@@ -90,7 +90,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
                     //バインドメソッドにItemsSourceProperをバインド
                     comboBox.SetBinding(ComboBox.ItemsSourceProperty,
-                                 new Binding(nameof(NetClassViewModel.SelectedValues))
+                                 new Binding(nameof(NetClassViewModel) + "." + nameof(NetClassRuleCommonViewModel.SettingNames))
                                  {
                                      RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor, typeof(AbstractDRSettingPanel), 1)
                                  });
@@ -105,7 +105,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     // through Formats(). It is two-way and updates on every selection, so picking
                     // a value writes straight into that row's assignment.
                     comboBox.SetBinding(ComboBox.SelectedValueProperty,
-                                 new Binding("Assigns[{0}]".F(string.Concat(areaName.Formats().ToArray())))
+                                 new Binding("Assigns[{0}]".F(string.Concat(areaName.Formats("{0}").ToArray())))
                                  {
                                      Mode = BindingMode.TwoWay,
                                      UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged,
@@ -227,7 +227,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     // Every assignment row gets the new area with the default setting name, so all
                     // rows hold the same areas.
                     foreach (DRCSettingAssign dsa in NetClassViewModel.Assigns)
-                        dsa.AreaSettings.AreaSetting.Add(new AreaSettingsAreaSetting() { AreaName = areaName, SettingName = Renrano.Resources.String_Renrano_Main.String_62_DEFAULT_SETTING_NAME_value });
+                        dsa.AreaSettings.AreaSetting.Add(new AreaSettingsAreaSetting() { AreaName = areaName, SettingName = StringTable.GetString(195588) });
                 }
 
                 //　変更通知を生成

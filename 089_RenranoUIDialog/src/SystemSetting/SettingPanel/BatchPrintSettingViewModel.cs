@@ -187,10 +187,10 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             // Work on a clone so edits in the panel leave the caller's settings untouched until
             // they are applied; a null argument throws here before any state is set.
-            this.BatchPrintSettings = setting.Clone() as BatchPrintSettings;
+            this.BatchPrintSettings = setting.Clone<BatchPrintSettings>();
             // Taken once at construction; a change of edition while the panel is open is not
             // picked up unless IsLimited is set again.
-            this.IsLimited = Const.ApplicationRole.IsCommunity();
+            this.IsLimited = Renrano.Utility.Const.ApplicationRole.IsCommunity();
         }
 
         #region PropertyChanged

@@ -47,7 +47,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     new AssignableLayerNameProvider(project),
                     new AssignableSheetNameProvider(project),
                     new AssignSheetNameProvider(project),
-                    new AssignableSheetProvider(project, false, isInjectionEmpty: true, isNCDrillEmpty: true),
+                    new AssignableSheetProvider(project, false, true, true),
                     new AssignableAttributeNameProvider(m_pm),
                     new AssignableVariationNameProvider(project),
                     new AssignableNCDrillChartPrintTargetNameProvider(m_pm.PCBs().FirstOrDefault() as INCDrillChart),

@@ -12,7 +12,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
     public partial class CSVSettingPanel : AbstractSettingPanel
     {
         private IRenranoWindow m_window;
-        private ViewModel m_viewModel;
+        private CsvSettingDialogViewModel.ViewModel m_viewModel;
 
         /// <summary>
         /// DataContext is the view model, not the panel, so XAML binds to the view model's lists
@@ -22,7 +22,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             InitializeComponent();
             m_window = window;
-            m_viewModel = new ViewModel();
+            m_viewModel = new CsvSettingDialogViewModel.ViewModel();
             DataContext = m_viewModel;
             Initialize();
         }

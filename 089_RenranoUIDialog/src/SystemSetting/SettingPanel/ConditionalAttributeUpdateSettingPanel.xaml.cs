@@ -159,7 +159,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         public static List<string> TargetElements_static => new()
         {
-            ProjectElementKeyInfo.ConditionalAttributeUpdate.Name
+            "ConditionalAttributeUpdate"
         };
 
         public override string Name => LM.GetResource(LM.String.SettingPanel_ConditionalAttributeUpdate);

@@ -59,17 +59,17 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             this.ctlStratifiedSetting.Initalize(_pcb.Environment, this.ViewModel);
             // Each thermal control is told its pad shape once here. The read and fix calls below
             // pair each control with the particle of that same shape.
-            this.ctlPadRoundThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Round;
-            this.ctlPadSquareThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Square;
-            this.ctlPadOblongThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Oblong;
-            this.ctlPadRectangleThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Rectangle;
-            this.ctlPadCustomThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Custom;
-            this.ctlSMDRoundThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Round;
-            this.ctlSMDSquareThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Square;
-            this.ctlSMDOblongThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Oblong;
-            this.ctlSMDRectangleThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Rectangle;
-            this.ctlSMDCustomThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Custom;
-            this.ctlViaRoundThemal.CopperPadShapeType = Renrano.Type.CopperPadShapeType.Round;
+            this.ctlPadRoundThemal.CopperPadShapeType = CopperPadShapeType.Round;
+            this.ctlPadSquareThemal.CopperPadShapeType = CopperPadShapeType.Square;
+            this.ctlPadOblongThemal.CopperPadShapeType = CopperPadShapeType.Oblong;
+            this.ctlPadRectangleThemal.CopperPadShapeType = CopperPadShapeType.Rectangle;
+            this.ctlPadCustomThemal.CopperPadShapeType = CopperPadShapeType.Custom;
+            this.ctlSMDRoundThemal.CopperPadShapeType = CopperPadShapeType.Round;
+            this.ctlSMDSquareThemal.CopperPadShapeType = CopperPadShapeType.Square;
+            this.ctlSMDOblongThemal.CopperPadShapeType = CopperPadShapeType.Oblong;
+            this.ctlSMDRectangleThemal.CopperPadShapeType = CopperPadShapeType.Rectangle;
+            this.ctlSMDCustomThemal.CopperPadShapeType = CopperPadShapeType.Custom;
+            this.ctlViaRoundThemal.CopperPadShapeType = CopperPadShapeType.Round;
             // Column widths of the same-class assignment grid are computed once at construction.
             RecalcColumn(sameClassAssignGridView);
         }

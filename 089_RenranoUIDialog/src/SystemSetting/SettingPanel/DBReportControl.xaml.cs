@@ -99,7 +99,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				{ SubTypes.foot_prints,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
 				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(LM.String.Parts)) },
 
-				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(LM.String.Route)) },
+				{ SubTypes.Traces,    new SubtypesData(Renrano_.Message(LM.String.Route)) },
 				{ SubTypes.Via,       new SubtypesData(Renrano_.Message(LM.String.Via)) },
 				{ SubTypes.Cutout,    new SubtypesData(Renrano_.Message(LM.String.Cutout)) },
 				{ SubTypes.PowerPlane,new SubtypesData(Renrano_.Message(LM.String.PowerPlane)) },
@@ -368,7 +368,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				{ SubTypes.foot_prints,      new SubtypesData(Renrano_.Message(LM.String.Footprint)) },
 				{ SubTypes.Part,      new SubtypesData(Renrano_.Message(LM.String.Parts)) },
 
-				{ SubTypes.Route,     new SubtypesData(Renrano_.Message(LM.String.Route)) },
+				{ SubTypes.Traces,    new SubtypesData(Renrano_.Message(LM.String.Route)) },
 				{ SubTypes.Via,       new SubtypesData(Renrano_.Message(LM.String.Via)) },
 				{ SubTypes.Cutout,    new SubtypesData(Renrano_.Message(LM.String.Cutout)) },
 				{ SubTypes.PowerPlane,new SubtypesData(Renrano_.Message(LM.String.PowerPlane)) },
@@ -442,7 +442,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 				// top-level folders hang below it.
 				directory.DirectoryName = "Project";
 
-				var rootLocalDirs = sql.Search(Ops.GETDIRS);
+				var rootLocalDirs = sql.Search(Ops.all_directories);
 				foreach (SearchResult.Directory rootDir in rootLocalDirs)
 				{
 					// A directory counts as a root only when its full path equals its own name, so

@@ -57,7 +57,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             ctlDisplayOrderList.InputBindings.Add(new InputBinding(_viewModel.DeleteFromDisplayOrderAttributesCommand, new KeyGesture(Key.Delete)));
             
             // The Community role gets a read-only panel, so the whole control is disabled.
-            this.IsEnabled = !Const.ApplicationRole.IsCommunity();
+            this.IsEnabled = !Renrano.Utility.Const.ApplicationRole.IsCommunity();
         }
 
         /// <summary>

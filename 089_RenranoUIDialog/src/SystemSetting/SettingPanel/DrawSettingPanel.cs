@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             this.InitializeComponent();
             
             //カーソルのタイプ
-            this.ctlCursorType.SelectedBool = this._Config.CursorType == DrawSettingConfig.CursorTypes.ShapeRubberBand;
+            this.ctlCursorType.SelectedBool = this._Config.CursorType == DrawSettingConfig.CursorTypes.EditTime;
 
             //CaptureDistance
             switch (this._Config.ActivetedMoveDistance)
@@ -145,14 +145,14 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void ctlCursorType_SelectedBoolChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<bool?> e)
         {
             bool? value = this.ctlCursorType.SelectedBool;
-            // A null selection counts as false, which sets CharacteristicIcon.
+            // A null selection counts as false, which sets AllTime.
             if (value ?? false)
             {
-                this._vm.CursorType.Value = DrawSettingConfig.CursorTypes.ShapeRubberBand;
+                this._vm.CursorType.Value = DrawSettingConfig.CursorTypes.EditTime;
             }
             else
             {
-                this._vm.CursorType.Value = DrawSettingConfig.CursorTypes.CharacteristicIcon;
+                this._vm.CursorType.Value = DrawSettingConfig.CursorTypes.AllTime;
             }
         }
 

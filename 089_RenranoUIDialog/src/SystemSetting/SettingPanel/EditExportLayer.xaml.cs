@@ -286,14 +286,14 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             var isOff = false;
             foreach (var each in ExportLayerSettings)
             {
-                if (!(bool)each[nameof(ExportLayerSetting.IsExport)])
+                if (!(bool)each[nameof(ExportLayerSetting.IsEnable)])
                 {
                     isOff = true;
                 }
             }
             foreach (var each in ExportLayerSettings)
             {
-                each[nameof(ExportLayerSetting.IsExport)] = isOff;
+                each[nameof(ExportLayerSetting.IsEnable)] = isOff;
             }
         }
 

@@ -163,7 +163,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             // A copy of the names currently shown is passed as the layers already in use.
             var inused_layers = Enumerable.ToList(SettingLayerNames);
-            SelectLayerDialog dialog = new SelectLayerDialog(_env.LayerSetting, inused_layers);
+            var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectLayerDialog(_env.LayerSetting, inused_layers);
             if (dialog.ShowDialog() == true)
             {
                 var s_layer = dialog.SelectedLayerNo;

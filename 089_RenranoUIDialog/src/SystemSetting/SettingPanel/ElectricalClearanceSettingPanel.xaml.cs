@@ -161,7 +161,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 return;
             }
 
-            SelectClassToClassDialog selectClassToClassDialog = new SelectClassToClassDialog(list);
+            var selectClassToClassDialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectClassToClassDialog(list);
             if (selectClassToClassDialog.ShowDialog().GetValueOrDefault())
             {
                 string class_ = selectClassToClassDialog.Class1;

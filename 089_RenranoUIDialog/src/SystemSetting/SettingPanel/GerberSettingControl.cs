@@ -261,7 +261,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             // CurrentLayer changes from the layer editor are not forwarded; every other
             // notification is re-raised under the same name.
-            if (e.PropertyName == EditExportLayer.CurrentLayerProperty) return;
+            if (e.PropertyName == EditExportLayer.BeforeSelectedProperty) return;
             this.OnPropertyChanged(e.PropertyName);
         }
         /// <summary>
@@ -455,7 +455,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             bool isSuccess = xml.DoDeserialize();
             if (!isSuccess) return false;
             this.ReadConfig(xml.State);
-            this.OnPropertyChanged(EditExportLayer.CurrentLayerProperty);
+            this.OnPropertyChanged(EditExportLayer.BeforeSelectedProperty);
             return true;
         }
         public bool SaveDefault()

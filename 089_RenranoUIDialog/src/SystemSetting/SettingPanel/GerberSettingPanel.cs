@@ -54,7 +54,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 // others.
                 return new List<string>()
                 {
-                    LM.String.ElementsName_System
+                    LM.GetResource(LM.String.ElementsName_System)
                 };
             }
         }

@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 UserDefLastSettings.Clear();
                 foreach (var _sectionsetting in ExportIPCFunctionalSectionSettings)
                 {
-                    UserDefLastSettings.Add(_sectionsetting["IsEnable"]);
+                    UserDefLastSettings.Add((bool)_sectionsetting["IsEnable"]);
                 }
                 
             }
@@ -243,7 +243,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     if (!item.WrappedObj.CanEnable)
                         continue;
 
-                    if (item["IsEnable"])
+                    if ((bool)item["IsEnable"])
                     {
                         continue;
                     }
@@ -264,7 +264,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 foreach (var item in ExportIPCFunctionalLayerSettings)
                 {
                     if (item.WrappedObj.CanEnable)
-                        if (!item["IsEnable"])
+                        if (!(bool)item["IsEnable"])
                         {
                             flag = true;
                         }
@@ -295,11 +295,11 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 UserDefLastSettings.Clear();
                 foreach (var _sectionsetting in ExportIPCFunctionalSectionSettings)
                 {
-                    UserDefLastSettings.Add(_sectionsetting["IsEnable"]);
+                    UserDefLastSettings.Add((bool)_sectionsetting["IsEnable"]);
                 }
                 foreach (var _layersetting in ExportIPCFunctionalLayerSettings)
                 {
-                    UserDefLastSettings.Add(_layersetting["IsEnable"]);
+                    UserDefLastSettings.Add((bool)_layersetting["IsEnable"]);
                 }
             }
 
@@ -347,7 +347,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         }
                     }
                     break;
-                case IPCFunctionalModeType.BitType.Default:
+                case IPCFunctionalModeType.BitType.DESIGN:
                     {
                         switch (FunctionalLevel)
                         {
@@ -528,7 +528,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         }
                     }
                     break;
-                case IPCFunctionalModeType.BitType.Standard:
+                case IPCFunctionalModeType.BitType.FABRICATION:
                     {
                         switch (FunctionalLevel)
                         {
@@ -709,7 +709,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         }
                     }
                     break;
-                case IPCFunctionalModeType.BitType.Full:
+                case IPCFunctionalModeType.BitType.ASSEMBLY:
                     {
                         switch (FunctionalLevel)
                         {
@@ -834,7 +834,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         }
                     }
                     break;
-                case IPCFunctionalModeType.BitType.Light:
+                case IPCFunctionalModeType.BitType.TEST:
                     {
                         switch (FunctionalLevel)
                         {

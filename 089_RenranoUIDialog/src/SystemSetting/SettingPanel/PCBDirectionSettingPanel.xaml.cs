@@ -491,7 +491,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel {
             // is told about the change.
             Renrano.Interface.UI.IRenranoApplication applicaton = (System.Windows.Application.Current as Renrano.Interface.UI.IRenranoApplication);
             if ((null != applicaton)) {
-                applicaton.OnNotifyEvent(Renrano.Interface.UI.NotifyEvent.Types.PCBSystemConfigChanged, this.pcbDirection);
+                applicaton.OnNotifyEvent(Renrano.Interface.UI.NotifyEvent.Types.pcbdirection_changed, this.pcbDirection);
             }
             // Always returns true. The code shown never reports failure to the caller.
             return true;

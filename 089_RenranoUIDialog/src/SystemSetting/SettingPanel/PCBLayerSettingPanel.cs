@@ -127,19 +127,19 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 		{
 			get
 			{
-				// ManualScheme is used only when no board data is attached, as happens with the
+				// All is used only when no board data is attached, as happens with the
 				// internal constructor.
-				var data_type = LayerStack.SystemLayerCategory.ManualScheme;
+				var data_type = LayerStack.SystemLayerCategory.All;
 				if (_pcb != null)
 				{
 					if (_pcb.EditType == Type.EditType.FootPrint)
 					{
-						data_type = LayerStack.SystemLayerCategory.For_TBL_GND;
+						data_type = LayerStack.SystemLayerCategory.DraftingItemsForFootprint;
 					}
 					else
 					{
-						// For_TOP appears twice; the OR gives the same value as a single For_TOP.
-						data_type = LayerStack.SystemLayerCategory.For_TOP | LayerStack.SystemLayerCategory.For_TOP | LayerStack.SystemLayerCategory.For_Solder_Mask_Path;
+						// DrawingItems appears twice; the OR gives the same value as a single DrawingItems.
+						data_type = LayerStack.SystemLayerCategory.DrawingItems | LayerStack.SystemLayerCategory.DrawingItems | LayerStack.SystemLayerCategory.DrawingSettings;
 					}
 				}
 				return new SystemLayerCategoryInfo(data_type);

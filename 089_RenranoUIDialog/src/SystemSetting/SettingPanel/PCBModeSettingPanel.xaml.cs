@@ -1045,10 +1045,10 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         IsVisibleCreateLayer =
                             properties_name.Contains(PCBAttributeName.CreateLayerNumber);
 
-                        // TextData has a Thickness property but takes its line thickness from the
+                        // The text mode has a Thickness property but takes its line thickness from the
                         // text-thickness editor instead. Showing both editors would let one value
                         // be edited twice.
-                        IsVisibleThickness = type.Name != nameof(TextData) &&
+                        IsVisibleThickness = type.Name != nameof(Renrano.Data.PCB.PCBEnvironmentModeTextMode) &&
                                              properties_name.Contains(PCBAttributeName.Thickness);
 
                         IsVisibleTextThickness = properties_name.Contains(PCBAttributeName.TextThickness);
@@ -1071,7 +1071,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         // component-height editor, and the plain height editor is hidden. The two
                         // flags are always set opposite for that type, so only one editor ever
                         // shows.
-                        if (type.Name == nameof(ComponentLabelData))
+                        if (type.Name == "ComponentLabelData")
                         {
                             IsVisibleHeight = false;
                             IsVisibleComponentHeight = properties_name.Contains(PCBAttributeName.Height);
@@ -1098,13 +1098,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         // full one, and all others get neither.
                         switch (type.Name)
                         {
-                            case nameof(ComponentCDimensionData):
-                            case nameof(LengthDimensionData):
+                            case nameof(Renrano.Data.PCB.PCBEnvironmentModeCornerDimensionMode):
+                            case nameof(Renrano.Data.PCB.PCBEnvironmentModeLengthDimensionMode):
                                 IsVisibleDimensionTextHorizontalType = false;
                                 IsVisibleDimensionTextHorizontalTypeCenterFreeOnly =
                                     properties_name.Contains(PCBAttributeName.DimensionHorizontalType);
                                 break;
-                            case nameof(PadDimensionData):
+                            case nameof(Renrano.Data.PCB.PCBEnvironmentModePadDimensionMode):
                                 IsVisibleDimensionTextHorizontalType =
                                     properties_name.Contains(PCBAttributeName.DimensionHorizontalType);
                                 IsVisibleDimensionTextHorizontalTypeCenterFreeOnly = false;

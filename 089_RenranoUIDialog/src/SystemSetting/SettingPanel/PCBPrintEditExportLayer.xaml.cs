@@ -267,11 +267,11 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             var b = false;
             foreach (var item in ExportLayerSettings)
-                if ((bool)item["IsExport"] == false)
+                if ((bool)item["IsEnable"] == false)
                     b = true;
 
             foreach (var item in ExportLayerSettings)
-                item["IsExport"] = b;
+                item["IsEnable"] = b;
         }
 
         /// <summary>

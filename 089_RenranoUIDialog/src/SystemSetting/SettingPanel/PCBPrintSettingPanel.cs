@@ -40,7 +40,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void ctlExportLayer_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // This property name is not forwarded.
-            if (e.PropertyName == nameof(Setting.ExportVecRCUsePCBData)) return;
+            if (e.PropertyName == "ExportVecRCUsePCBData") return;
             OnPropertyChanged(e.PropertyName);
         }
         #endregion

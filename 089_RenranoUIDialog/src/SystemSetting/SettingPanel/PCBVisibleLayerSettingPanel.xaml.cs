@@ -474,7 +474,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             List<string> names = new List<string>();
             foreach (var temp in ExportLayerSettings)
             {
-                names.Add(temp[NameProperty].ToStringOrEmpty());
+                names.Add(temp[nameof(ExportLayerSetting.Name)].ToStringOrEmpty());
             }
             return StringConverter.Instance.GetUniqeName(name, names);
         }
@@ -563,14 +563,14 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             bool isNotAllChecked = false;
             foreach (BindWrapper<ExportLayerSetting> bind in ExportLayerSettings)
             {
-                // The cast throws if a preset's IsVisible is not a bool.
-                if ((bool)bind[IsVisibleProperty] == false) isNotAllChecked = true;
+                // The cast throws if a preset's IsEnable is not a bool.
+                if ((bool)bind[nameof(ExportLayerSetting.IsEnable)] == false) isNotAllChecked = true;
             }
             foreach (BindWrapper<ExportLayerSetting> bind in ExportLayerSettings)
             {
                 // If any preset is unticked, every preset is ticked; only when all are ticked is
                 // every one unticked. With no presets nothing changes.
-                bind[IsVisibleProperty] = isNotAllChecked;
+                bind[nameof(ExportLayerSetting.IsEnable)] = isNotAllChecked;
             }
         }
         #endregion
@@ -592,7 +592,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             foreach (BindWrapper<ExportLayerSetting> temp in ExportLayerSettings)
             {
                 if (bind == temp) continue;
-                if (temp[NameProperty].Equals(name)) return false;
+                if (temp[nameof(ExportLayerSetting.Name)].Equals(name)) return false;
             }
             OnPropertyChanged(nameof(ExportLayerSettings));
 

@@ -46,11 +46,11 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             this._subscribe_layer_defs<SettingLayerDef>(this._viewModel.PasteLayerTypes, "LayerTypesM");
             this._subscribe_layer_defs<string>(this._viewModel.PasteExcludeReference, "ExcludeReferencesM");
             this._viewModel.SelectedExcludeRefHeadMask.Subscribe<bool>((Action<bool>)(_ => this.OnPropertyChanged("SelectedMExcludeRefHead")));
-            // The layer picker is filtered to conductor layers of resist type; paste uses the same
+            // The layer picker is filtered to top and bottom layers of resist type; paste uses the same
             // filter with paste-mask type.
-            this._viewModel.AddRegistLayer.Subscribe<object>((Action<object>)(_ => this._add_layer(this._viewModel.RegistLayerTypes, Interface.UI.Dialog.Type.SelectLayerType_FilterLayer.Conductor, Interface.UI.Dialog.Type.SelectLayerType_FilterLayerType.ResistLayer, (ListViewEx)null)));
+            this._viewModel.AddRegistLayer.Subscribe<object>((Action<object>)(_ => this._add_layer(this._viewModel.RegistLayerTypes, Interface.UI.Dialog.Type.SelectLayerType_FilterLayer.Include_Top | Interface.UI.Dialog.Type.SelectLayerType_FilterLayer.Include_Bottom, Interface.UI.Dialog.Type.SelectLayerType_FilterLayerType.Include_Regist, (ListViewEx)null)));
             this._viewModel.RemoveRegistLayer.Subscribe<object>((Action<object>)(_ => this._remove_layer(this.ctlRegistLayer, this._viewModel.RegistLayerTypes)));
-            this._viewModel.AddPasteLayer.Subscribe<object>((Action<object>)(_ => this._add_layer(this._viewModel.PasteLayerTypes, Interface.UI.Dialog.Type.SelectLayerType_FilterLayer.Conductor, Interface.UI.Dialog.Type.SelectLayerType_FilterLayerType.PasteMaskLayer, (ListViewEx)null)));
+            this._viewModel.AddPasteLayer.Subscribe<object>((Action<object>)(_ => this._add_layer(this._viewModel.PasteLayerTypes, Interface.UI.Dialog.Type.SelectLayerType_FilterLayer.Include_Top | Interface.UI.Dialog.Type.SelectLayerType_FilterLayer.Include_Bottom, Interface.UI.Dialog.Type.SelectLayerType_FilterLayerType.Include_Paste, (ListViewEx)null)));
             this._viewModel.RemovePasteLayer.Subscribe<object>((Action<object>)(_ => this._remove_layer(this.ctlPasteLayer, this._viewModel.PasteLayerTypes)));
             this._viewModel.AddRegistReference.Subscribe<object>((Action<object>)(_ => this._add_regist_exlucde_reference()));
             this._viewModel.RemoveRegistReference.Subscribe<object>((Action<object>)(_ => this._remove_regist_exlucde_reference()));

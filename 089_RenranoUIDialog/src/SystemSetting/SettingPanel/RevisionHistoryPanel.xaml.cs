@@ -115,7 +115,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void _ctl_export_column_list_selection_changed(object sender, SelectionChangedEventArgs e) =>
             _presentation.SelectedDiffAttributes.Value =
                 ((ListBox)ctlExportColumnList).SelectedItems
-                .OfType<DiffAttributeItem>()
+                .OfType<DiffAttributeViewItem>()
                 .ToArray();
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// </summary>
         public static List<string> TargetElements_static => new()
         {
-            ProjectElementKeyInfo.RevisionHistory.Name
+            "RevisionHistory"
         };
 
         public override string Name => LM.GetResource(LM.String.SettingPanel_RevisionHistory);

@@ -178,7 +178,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         {
             // IsAvailable changes from the child controls are not passed on, because
             // ColumnHeader_Click already raises its own IsAvailable notice.
-            if (e.PropertyName == BindingElementNames.IsAvailable)
+            if (e.PropertyName == nameof(ViaStack.IsAvailable))
             {
                 return;
             }
@@ -190,23 +190,23 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             {
                 // A change of target class or layer writes the current vias and layer values into
                 // the target setting.
-                case RouteViewModel.TargetClassPropertyName:
+                case RouteViewModel.TargetClassProperty:
                     FixToSetting();
                     break;
-                case RouteViewModel.LayerNoPropertyName:
+                case RouteViewModel.SelecedLayerNoProperty:
                     FixToSetting();
                     // A layer change also disposes the Visibility quick check box group.
-                    QuickCheckBox.Dispose(BindingElementNames.Visibility);
+                    QuickCheckBox.Dispose("Visibility");
                     break;
                 // A change of selected via stack reloads the list and layer values from the target
                 // setting.
-                case RouteViewModel.SelectedViaStackPropertyName:
+                case "SelectedViaStack":
                     ReadFromSetting();
                     break;
                 // Via list and clipboard changes are not forwarded, because the via commands raise
                 // their own notice.
-                case RouteViewModel.ViaStacksPropertyName:
-                case RouteViewModel.TempViasPropertyName:
+                case RouteViewModel.ViaStacksProperty:
+                case nameof(RouteViewModel.TempVias):
                     break;
                 default:
                     OnPropertyChanged(e.PropertyName);
@@ -580,12 +580,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             {
                 viaStack.Type2.IsAvailable = isCheckedAll;
             }
-            this.OnPropertyChanged(BindingElementNames.IsAvailable);
+            this.OnPropertyChanged(nameof(ViaStack.IsAvailable));
         }
 
         private void ctlVisibleCheck_ClickedChanged(object sender, RoutedPropertyChangedEventArgs<bool> e)
         {
-            this.OnPropertyChanged(BindingElementNames.Visibility);
+            this.OnPropertyChanged("Visibility");
         }
 
         public override bool CanDoOK()
@@ -633,7 +633,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         }
         public void Dispose()
         {
-            QuickCheckBox.Dispose(BindingElementNames.Current);
+            QuickCheckBox.Dispose("Current");
 
             if (ViewModel != null)
             {

@@ -1004,44 +1004,44 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     }
 
                     // Each flag below is true only when the selected mode's type has a property of
-                    // that name. The nameof operands only supply the string; the class named in
+                    // that name. The nameof operands (and the plain names, where no class holds the member) only supply the string; the class named in
                     // each one does not need to be the selected type.
-                    IsVisibleThickness = names.Contains(nameof(AbstractModeSetting.Thickness));
-                    IsVisibleIsClockwise = names.Contains(nameof(CircleMode.IsClockwise));
+                    IsVisibleThickness = names.Contains("Thickness");
+                    IsVisibleIsClockwise = names.Contains("IsClockwise");
                     // Bus mode and signal wire mode are matched by full type name. Their line type
                     // editor stays hidden even when the type has a LineType property, which every
                     // AbstractModeSetting is expected to have.
                     if (props.FullName.Equals(BusModeFullName) || props.FullName.Equals(SignalWireModeFullName))
                         IsVisibleLineType = false;
                     else
-                        IsVisibleLineType = names.Contains(nameof(AbstractModeSetting.LineType));
-                    IsVisibleFilledType = names.Contains(nameof(AbstractModeSetting.FilledType));
-                    IsVisibleCircleType = names.Contains(nameof(AbstractModeSetting.CircleType));
-                    IsVisibleLineBrokenType = names.Contains(nameof(AbstractModeSetting.LineBrokenType));
+                        IsVisibleLineType = names.Contains("LineType");
+                    IsVisibleFilledType = names.Contains("FilledType");
+                    IsVisibleCircleType = names.Contains("CircleType");
+                    IsVisibleLineBrokenType = names.Contains("LineBrokenType");
                     IsVisibleBusLipperStep = names.Contains(nameof(SchematicEnvironmentModeBusMode.BusLipperStep));
-                    IsVisibleBusLipperIsLow = names.Contains(nameof(SchematicEnvironmentModeBusMode.BusLipperIsLow));
-                    IsVisibleParallelPitch = names.Contains(nameof(ParallelLineMode.ParallelPitch));
-                    IsVisibleFont = names.Contains(nameof(TextMode.Font));
-                    IsVisibleFontSize = names.Contains(nameof(TextMode.FontSize));
-                    IsVisibleIsBold = names.Contains(nameof(TextMode.IsBold));
-                    IsVisibleIsItalic = names.Contains(nameof(TextMode.IsItalic));
-                    IsVisibleIsUnderline = names.Contains(nameof(TextMode.IsUnderline));
-                    IsVisibleAlign = names.Contains(nameof(TextMode.Align));
-                    IsVisibleSize = names.Contains(nameof(RectangleMode.Size));
-                    IsVisibleIsChecked = names.Contains(nameof(PointMarkupMode.IsChecked));
-                    IsVisibleCheckableObjectSize = names.Contains(nameof(PointMarkupMode.CheckableObjectSize));
-                    IsVisibleCheckBoxStyle = names.Contains(nameof(PointMarkupMode.CheckBoxStyle));
-                    IsVisibleRadioButtonStyle = names.Contains(nameof(PointMarkupMode.RadioButtonStyle));
-                    IsVisibleOutsideColor = names.Contains(nameof(SchematicEnvironmentMode.OutsideColor));
-                    IsVisiblePadding = names.Contains(nameof(SchematicEnvironmentModeBlankMode.Padding));
-                    IsVisibleInsideThickness = names.Contains(nameof(SchematicEnvironmentModeBlankMode.InsideThickness));
-                    IsVisibleOutsideThickness = names.Contains(nameof(SchematicEnvironmentModeBlankMode.OutsideThickness));
-                    IsVisibleInsideColor = names.Contains(nameof(SchematicEnvironmentModeBlankMode.InsideColor));
-                    IsVisiblePcbViewDirectionType = names.Contains(nameof(PcbViewDirectionMode.PcbViewDirectionType));
-                    IsVisibleScale = names.Contains(nameof(PcbViewDirectionMode.Scale));
-                    IsVisibleWidth = names.Contains(nameof(PcbViewDirectionMode.Width));
-                    IsVisibleDepth = names.Contains(nameof(PcbViewDirectionMode.Depth));
-                    IsVisibleHeight = names.Contains(nameof(PcbViewDirectionMode.Height));
+                    IsVisibleBusLipperIsLow = names.Contains("BusLipperIsLow");
+                    IsVisibleParallelPitch = names.Contains("ParallelPitch");
+                    IsVisibleFont = names.Contains("Font");
+                    IsVisibleFontSize = names.Contains("FontSize");
+                    IsVisibleIsBold = names.Contains("IsBold");
+                    IsVisibleIsItalic = names.Contains("IsItalic");
+                    IsVisibleIsUnderline = names.Contains("IsUnderline");
+                    IsVisibleAlign = names.Contains("Align");
+                    IsVisibleSize = names.Contains("Size");
+                    IsVisibleIsChecked = names.Contains("IsChecked");
+                    IsVisibleCheckableObjectSize = names.Contains("CheckableObjectSize");
+                    IsVisibleCheckBoxStyle = names.Contains("CheckBoxStyle");
+                    IsVisibleRadioButtonStyle = names.Contains("RadioButtonStyle");
+                    IsVisibleOutsideColor = names.Contains("OutsideColor");
+                    IsVisiblePadding = names.Contains("Padding");
+                    IsVisibleInsideThickness = names.Contains("InsideThickness");
+                    IsVisibleOutsideThickness = names.Contains("OutsideThickness");
+                    IsVisibleInsideColor = names.Contains("InsideColor");
+                    IsVisiblePcbViewDirectionType = names.Contains("PcbViewDirectionType");
+                    IsVisibleScale = names.Contains("Scale");
+                    IsVisibleWidth = names.Contains("Width");
+                    IsVisibleDepth = names.Contains("Depth");
+                    IsVisibleHeight = names.Contains("Height");
                     
                     OnPropertyChanged(SettingProperty);
                 }

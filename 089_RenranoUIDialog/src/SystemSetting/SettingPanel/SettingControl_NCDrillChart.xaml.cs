@@ -478,14 +478,14 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             {
                 // Slot marks have their angle and X text size set to 0, and Dia marks their X text
                 // size, before the row's own DoFix runs.
-                if (iter[nameof(NCDrillChartSettingMarkTable.MarkType)].ToStringOrNull() == DrillMarkType.Slot)
+                if (iter[nameof(NCDrillChartSettingMarkTable.MarkType)].ToStringOrNull() == "Slot")
                 {
                     iter[nameof(NCDrillChartSettingMarkTable.Angle)] = UnitConverterD.Degree2Du(0d);
-                    iter[nameof(NCDrillChartSettingMarkTable.TextSizeX)] = UnitConverterD.Mm2Du(0d);
+                    iter["TextSizeX"] = UnitConverterD.Mm2Du(0d);
                 }
-                else if (iter[nameof(NCDrillChartSettingMarkTable.MarkType)].ToStringOrNull() == DrillMarkType.Dia)
+                else if (iter[nameof(NCDrillChartSettingMarkTable.MarkType)].ToStringOrNull() == "Dia")
                 {
-                    iter[nameof(NCDrillChartSettingMarkTable.TextSizeX)] = UnitConverterD.Mm2Du(0d);
+                    iter["TextSizeX"] = UnitConverterD.Mm2Du(0d);
                 }
                 iter.DoFix();
 

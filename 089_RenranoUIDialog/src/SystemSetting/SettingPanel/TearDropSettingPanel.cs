@@ -71,7 +71,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                 case nameof(NetClassRuleCommonViewModel.SelecedLayerNo):
                     FixToSetting();
                     break;
-                case nameof(NetClassRuleCommonViewModel.IsHighSpeedMode):
+                case "IsHighSpeedMode":
                     ReadFromSetting();
                     break;
                 default:

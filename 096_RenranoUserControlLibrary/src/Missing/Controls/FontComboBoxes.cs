@@ -34,6 +34,14 @@ namespace Renrano.UserControlLibrary
     {
     }
 
+    /// <summary>
+    /// Visible-layer setting drop-down of the PCB design-rule bar (087: binds its ItemsSource and SelectedItem to the
+    /// visible-layer setting names).
+    /// </summary>
+    public class EditVisibleLayerComboBox : ComboBoxBase
+    {
+    }
+
     /// <summary>Attribute name drop-down of the attribute text dialogs (089): a name may be picked or typed.</summary>
     public class EditAttributeComboBox : ComboBoxBase
     {

@@ -21,8 +21,15 @@ namespace Renrano.UserControlLibrary.DockWindow
     /// </summary>
     public class FloatingWindow : Window
     {
+        /// <summary>
+        /// True inside a floating window: set on the window and inherited by its content (087's ribbon reads it).
+        /// </summary>
+        public static readonly DependencyProperty IsFloatingProperty =
+            DependencyProperty.RegisterAttached("IsFloating", typeof(bool), typeof(FloatingWindow), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.Inherits));
+
         public FloatingWindow()
         {
+            SetValue(IsFloatingProperty, true);
             WindowStyle = WindowStyle.ToolWindow;
             ShowInTaskbar = false;
             ShowActivated = false;

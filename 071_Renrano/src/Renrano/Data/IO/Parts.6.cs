@@ -213,7 +213,23 @@ namespace Renrano.Data.IO
                 // Named by 089's upload dialog (its title per kind) and library entity picker; no header carries them.
                 BreakOut,
                 Socket,
-                ComponentPackage
+                ComponentPackage,
+                // Named by 089's open dialog (component-server objects) and save dialog (titles per part kind); no header carries them.
+                ccm,
+                ICs,
+                Coils,
+                Resistances,
+                Diodes,
+                Inductors,
+                LEDs,
+                Jumpers,
+                Transistors,
+                Terminators,
+                // Named by 089's library report (DBReportControl, its count per kind); no header carries them.
+                Via,
+                Cutout,
+                PowerPlane,
+                Shape2D
             }
 
             /// <summary>

@@ -28,6 +28,8 @@ public class IPartsIO_ImportArgs {
     overrides_at_not_change_directory,
     // The name the library export uses for its import into an empty temporary store (no conflicts): the plain copy.
     ToTemporary = copies_ignore_conflict,
+    // Named by the conflict resolution of 089's library copy (QdbUtility: import as a new revision); the stores handle no such operation.
+    Revision = overrides_at_not_change_directory + 1,
   }
 
   /// <summary>

@@ -230,7 +230,9 @@ namespace Renrano.Data.PCB
             /// <remarks/>
             DrawingSettingsForIPC = 16,
             // Named by the previews of the design converter (088): every category.
-            All = DraftingItemsForFootprint | DrawingItems | DrawingItemsForPackageSearch | DrawingSettings | DrawingSettingsForIPC
+            All = DraftingItemsForFootprint | DrawingItems | DrawingItemsForPackageSearch | DrawingSettings | DrawingSettingsForIPC,
+            // Unused layers, which 095's board layer panel adds to its categories; no layer is listed under it.
+            Unused = 32
         }
         /// <remarks/>
         public IEnumerable<AbstractLayer> GetSyetemLayersByCategory(SystemLayerCategory categories)

@@ -118,7 +118,32 @@ namespace Renrano.Data.Web
             // Names the PCB commands (062) use.
             Text,
             // Name the footprint document (090) reads its default attribute text settings by.
-            AttributeText
+            AttributeText,
+            // Element types of another generation that 089's save and open dialogs title (no header carries them).
+            Capacitor,
+            Coil,
+            Diode,
+            IC,
+            Inductor,
+            Jumper,
+            LED,
+            Lock,
+            Resistance,
+            Transistor,
+            Terminator,
+            Plate,
+            antenna,
+            chip,
+            emi,
+            heatsink,
+            optical,
+            thermaledge,
+            dictionary,
+            cooling,
+            calculation,
+            material,
+            fan,
+            enclosure
         }
         public enum Model {
 

@@ -13,6 +13,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         Keep,
         // Names the PCB commands (062) use.
         NoUseNowStackVia,
-        OnlyCheckExceptionRedundancy
+        OnlyCheckExceptionRedundancy,
+        // Named by the route setting page of 089 (RouteSettingPanel), which opens the via stack dialog to add and edit its vias.
+        Route
     }
 }

@@ -51,6 +51,16 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// Include_All is every bit from 1 through 4096, which sums to 8191; any new member must be
         /// added here as well.
         /// </summary>
-        Include_All = Include_Silk | Include_Electric | Include_Regist | Include_Paste | Include_Board | Include_Keepout | Incluee_HeightLimit | Include_DesignRule | Include_UserDefine | Include_Electric_Innner | Include_Drill | Include_Dimmension | Include_Assemlby
+        Include_All = Include_Silk | Include_Electric | Include_Regist | Include_Paste | Include_Board | Include_Keepout | Incluee_HeightLimit | Include_DesignRule | Include_UserDefine | Include_Electric_Innner | Include_Drill | Include_Dimmension | Include_Assemlby,
+
+        // Layer kinds of another generation's build-up stack that 089's layer-type selection names; no layer of this
+        // stack carries them, so Include_All needs none of them.
+        DielectricLayer = 8192,
+        MixedPlaneLayer = 16384,
+        GroundLayer = 32768,
+        PowerSupplyLayer = 65536,
+        ComponentLayer = 131072,
+        ComponentStartLayer = 262144,
+        ComponentEndLayer = 524288
     }
 }

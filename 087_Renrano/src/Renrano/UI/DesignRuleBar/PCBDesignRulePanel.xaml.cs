@@ -6,12 +6,8 @@ namespace Renrano.UI.DesignRuleBar
     using Interface.UI.Document;
     using Interface.UI.Window;
     using RenranoModule = Interface.RenranoModule;
-    using Mode;
-    using MVVM.Control;
     using Renrano.UI.Window;
     using Renrano.UI.Window.Property.Control;
-    using Renrano.UI.Window.Property.Document.Control;
-    using Serialize.Config;
     using System;
     using System.Collections.ObjectModel;
     using System.Windows;
@@ -22,19 +18,14 @@ namespace Renrano.UI.DesignRuleBar
     using Renrano.Utility.Extension;
     using System.Collections.Generic;
     using Renrano.Utility.Command;
-    using Renrano.Type.Extension;
     using Data.PCB;
     using Utility.Wpf;
     using Utility.Const;
     using Utility.Converter;
     using Utility.Debug;
-    using Utility.Cast;
     using Data.Serialize.Config;
-    using Data.PCB.Ext;
-    using Data.Serialize.Config.PCB;
-    using Data.Serialize.File;
     using UserControlLibrary;
-    using Type.Extension.File;
+    using Entity = Renrano.Data.PCB.Entity;
 
     /// <summary>
     /// Interaction logic for PCBDesignRulePanel.xaml
@@ -221,7 +212,7 @@ namespace Renrano.UI.DesignRuleBar
                 {
                     var v = doc.LibraryManager.Environment.GridSetting.CurrentGrid.SnapStepX;
                     var tmp = UnitConverterD.Du2SomeUnit(doc.LibraryManager.Environment.Unit, v);
-                    currentGridName = String_.F(System.Renrano_.Message(System.LM.String.F960_50_00_00_UI_String_CauseString1396), tmp, tmp);
+                    currentGridName = String_.F(System.Renrano_.Message(System.LM.String.Str_CustomGridName), tmp, tmp);
                 }
 
                 foreach (var l in list) _vm.GridSettingList.Add(l);
@@ -600,12 +591,12 @@ namespace Renrano.UI.DesignRuleBar
                     case PCBDetailCmdExecuteType.BitType.Shape_Board_Shape:
                     case PCBDetailCmdExecuteType.BitType.Shape_Dimension:
                     case PCBDetailCmdExecuteType.BitType.Shape_Off_Board_Shape:
-                    case PCBDetailCmdExecuteType.BitType.Zone_Copper_Pour:
+                    case PCBDetailCmdExecuteType.BitType.CREATE_COPPER:
                     case PCBDetailCmdExecuteType.BitType.Zone_Shield:
                     case PCBDetailCmdExecuteType.BitType.Copper_Pour_Shield:
-                    case PCBDetailCmdExecuteType.BitType.Draw_Line:
-                    case PCBDetailCmdExecuteType.BitType.Draw_Polygon:
-                    case PCBDetailCmdExecuteType.BitType.Draw_Text:
+                    case PCBDetailCmdExecuteType.BitType.CREATE_LINE:
+                    case PCBDetailCmdExecuteType.BitType.CREATE_POLYGON:
+                    case PCBDetailCmdExecuteType.BitType.CREATE_TEXT:
                     case PCBDetailCmdExecuteType.BitType.FootPrint_Ratsnest:
                     case PCBDetailCmdExecuteType.BitType.FootPrint_Copper_Wire:
                     case PCBDetailCmdExecuteType.BitType.FootPrint_Shield: return UpdateMode.Guarded;
@@ -657,8 +648,8 @@ namespace Renrano.UI.DesignRuleBar
             string? is_set_layer_type = null;
             switch (mode.ToBitType())
             {
-                case PCBDetailCmdExecuteType.BitType.Route_Copper_Wire:
-                case PCBDetailCmdExecuteType.BitType.Route_Ratsnest:
+                case PCBDetailCmdExecuteType.BitType.CREATE_ROUTE:
+                case PCBDetailCmdExecuteType.BitType.RoutingCreateFromRats:
                 case PCBDetailCmdExecuteType.BitType.Net_Ratsnest_Route:
                 case PCBDetailCmdExecuteType.BitType.Wiring_ChangeBendingPattern:
                 case PCBDetailCmdExecuteType.BitType.Accessory_Mouse_Bite:
@@ -673,7 +664,7 @@ namespace Renrano.UI.DesignRuleBar
                 case PCBDetailCmdExecuteType.BitType.Off_Board_Dimension:
                 case PCBDetailCmdExecuteType.BitType.Shape_Formula_Figure: is_set_layer_type = LayerType.Archy; break;
 
-                case PCBDetailCmdExecuteType.BitType.Zone_Copper_Pour:
+                case PCBDetailCmdExecuteType.BitType.CREATE_COPPER:
                 case PCBDetailCmdExecuteType.BitType.Zone_Shield:
                 case PCBDetailCmdExecuteType.BitType.Copper_Pour_Shield: is_set_layer_type = LayerType.Zone; break;
 
@@ -681,9 +672,9 @@ namespace Renrano.UI.DesignRuleBar
                 case PCBDetailCmdExecuteType.BitType.FootPrint_Copper_Wire:
                 case PCBDetailCmdExecuteType.BitType.FootPrint_Shield: is_set_layer_type = LayerType.FootSilk; break;
 
-                case PCBDetailCmdExecuteType.BitType.Draw_Line:
-                case PCBDetailCmdExecuteType.BitType.Draw_Polygon:
-                case PCBDetailCmdExecuteType.BitType.Draw_Text: is_set_layer_type = ResourceStrings.GetResourceString(30964); break;
+                case PCBDetailCmdExecuteType.BitType.CREATE_LINE:
+                case PCBDetailCmdExecuteType.BitType.CREATE_POLYGON:
+                case PCBDetailCmdExecuteType.BitType.CREATE_TEXT: is_set_layer_type = ResourceStrings.GetResourceString(30964); break;
 
                 case PCBDetailCmdExecuteType.BitType.Place_Device:
                 case PCBDetailCmdExecuteType.BitType.Test_Point:
@@ -722,7 +713,7 @@ namespace Renrano.UI.DesignRuleBar
         private void OnLayerChanged(string property)
         {
             // Preview layer type changes are ignored here and do not reset the current selection.
-            if (property == nameof(IPCBDataCore.PreviewLayerType)) return;
+            if (property == nameof(LayerStack.PreviewLayer)) return;
             this.ctlEditLayer.SelectedLayerNo = _document.LibraryManager.Environment.LayerSetting.CurrentLayerNo;
             this.ctlLayerType.SelectedLayerType = _document.LibraryManager.Environment.LayerSetting.CurrentLayerType;
 
@@ -914,18 +905,18 @@ namespace Renrano.UI.DesignRuleBar
         {
             if (ApplicationRole.IsViewerLimitWithMessage()) return;
             var pcb_data = this._window.CurrentPCBDataCore;
-            IDialog dialog;
+            IAbstractSettingDialog dialog;
             if (pcb_data is IPCBDataCore core)
             {
                 // PCB and panel documents open the PCB setting dialog on the visible-layer page.
                 // All other edit types get the foot print setting dialog.
                 if (core.EditType == EditType.PCB || core.EditType == EditType.Panel)
                 {
-                    dialog = RenranoModule.UIDialog.CreatePCBSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog.SettingType.VisibleLayer, 1);
+                    dialog = RenranoModule.UIDialog.CreatePCBSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBVisibleLayer, 1);
                 }
                 else
                 {
-                    dialog = RenranoModule.UIDialog.CreateFootPrintSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog.SettingType.VisibleLayer);
+                    dialog = RenranoModule.UIDialog.CreateFootPrintSettingDialog(core, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBVisibleLayer);
                 }
                 using (dialog)
                 {
@@ -946,7 +937,7 @@ namespace Renrano.UI.DesignRuleBar
                 return;
             }
             var name = pcb_data.Environment.LayerSetting.GetLayerViewName(change_working_layer.LayerNo, change_working_layer.LayerType);
-            var s = String_.F(System.Renrano_.Message(System.LM.Message.J00_30_00_01_Msg_Caption027), name);
+            var s = String_.F(System.Renrano_.Message(System.LM.Message.Mes_CannotChangeWorkingLayer), name);
 
             MessengerResources.DocumentSearvice.Send(new DocumentAlertMessage(s, DocumentAlertMessage.AlertType.NONE));
         }

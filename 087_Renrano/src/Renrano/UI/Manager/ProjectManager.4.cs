@@ -22,6 +22,7 @@ using Header = Renrano.Data.IO.Parts.Header;
 using IRenranoService = Renrano.Interface.IRenranoService;
 using ClonableEntity = Renrano.Data.PCB.ClonableEntity;
 using DataDictionary = Renrano.Data.PCB.DataDictionary;
+using ProjectNode = Renrano.Data.Web.ProjectNode;
 
 namespace Renrano.UI.Manager
 {

@@ -31,6 +31,7 @@ using Renrano.Command;
 using Renrano.Type;
 using Renrano.UI.Document;
 using RenranoModule = Renrano.Interface.RenranoModule;
+using FloatingWindow = Renrano.UserControlLibrary.DockWindow.FloatingWindow;
 
 
 namespace Renrano.UI.Ribbon
@@ -384,7 +385,7 @@ namespace Renrano.UI.Ribbon
             var aaa = (sender as Button).DataContext as CommandMenuItemHeader;
             // The tab is deleted only after the user answers Yes; the tab name is inserted into
             // the confirmation text.
-            if (RenranoModule.UIDialog.MessageDialog_Show(string.Format(LM.GetResource(LM.Message.Mes_AreYouSureDelete), aaa.Text), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.RenranoApplication, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (RenranoModule.UIDialog.MessageDialog_Show(string.Format(LM.GetResource(LM.Message.Mes_AreYouSureDelete), aaa.Text), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.QCAD, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
             {
                 return;
             }

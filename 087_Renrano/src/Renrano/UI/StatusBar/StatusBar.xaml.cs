@@ -23,6 +23,7 @@ using Renrano.Utility.Wpf;
 using Renrano.Data.Web;
 using Renrano.Utility;
 using Renrano.Command.MainFrame;
+using Const = Renrano.Utility.Const;
 
 namespace Renrano.UI.StatusBar
 {

@@ -139,7 +139,7 @@ namespace Renrano.UI.TitleBar
                 return;
             }
 
-            USER32.PostMessage(hwnd, (uint)WindowsMessage.WM_SYSCOMMAND, new IntPtr(cmd), IntPtr.Zero);
+            USER32.PostMessage(hwnd, (uint)WindowMessage.WM_SYSCOMMAND, new IntPtr(cmd), IntPtr.Zero);
         }
 
         #region Document Drivence Title

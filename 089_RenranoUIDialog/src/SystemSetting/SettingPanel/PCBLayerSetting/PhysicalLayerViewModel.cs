@@ -25,11 +25,11 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         }
         public int No
         {
-            get { return this.SafetyGet<int>(); }
+            get { return this.SafetyGet<int>(nameof(No)); }
         }
         public string Name
         {
-            get { return this.SafetyGet<string>(); }
+            get { return this.SafetyGet<string>(nameof(Name)); }
         }
 
         private bool _IsChecked;
@@ -117,9 +117,9 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
                 {
                     if (null == inner) continue;
 
-                    inner[InnerLayerViewModel.CAN_SELECT_PROPERTY] =
+                    inner[ElectricInnerLayer.IsEnableProperty] =
                         (bool)l[LayerViewModel.IS_ENABLE_PROPERTY] &&
-                        (bool)l[InnerLayerViewModel.CAN_SELECT_PROPERTY] &&
+                        (bool)l[ElectricInnerLayer.IsEnableProperty] &&
                         (bool)this[PhysicalLayerViewModel.IS_ALL_VISIBLE_PROPERTY];
                 }
             }

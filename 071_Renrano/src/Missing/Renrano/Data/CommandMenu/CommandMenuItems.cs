@@ -239,6 +239,26 @@ namespace Renrano.Data.CommandMenu
         }
 
         /// <summary>
+        /// Adds an item running the given command.
+        /// </summary>
+        public CommandMenuItem AddItem(ICommandAttribute command)
+        {
+            var item = new CommandMenuItem(owner.CommandManager, owner, command);
+            Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// Adds a separator line.
+        /// </summary>
+        public CommandMenuSeparator AddSeparator()
+        {
+            var separator = new CommandMenuSeparator(owner.CommandManager, owner);
+            Add(separator);
+            return separator;
+        }
+
+        /// <summary>
         /// The first child showing text, or null.
         /// </summary>
         public CommandMenuItemBase Find(string text) => this.FirstOrDefault(a => a.Text == text);
@@ -255,6 +275,20 @@ namespace Renrano.Data.CommandMenu
             Identify = identify;
             Refresh();
         }
+
+        /// <summary>
+        /// An entry running the given command, which the command manager need not hold (the main frame's
+        /// dynamic submenus: a saved workspace's entry).
+        /// </summary>
+        public CommandMenuItem(ICommandAttributeManager commandManager, CommandMenuItemBase parent, ICommandAttribute command)
+            : base(commandManager, parent)
+        {
+            Identify = command.Identify;
+            givenCommand = command;
+            Refresh();
+        }
+
+        private readonly ICommandAttribute givenCommand;
 
         public CommandIdentify Identify { get; }
 
@@ -274,14 +308,14 @@ namespace Renrano.Data.CommandMenu
         /// </summary>
         public void Refresh()
         {
-            ICommandAttribute command = null;
-            if (CommandManager?.Commands != null) CommandManager.Commands.TryGetValue(Identify, out command);
+            ICommandAttribute command = givenCommand;
+            if (command == null && CommandManager?.Commands != null) CommandManager.Commands.TryGetValue(Identify, out command);
             Command = command;
             Text = command?.LocalName ?? Identify.ToString();
             OnPropertyChanged(nameof(Command));
         }
 
-        protected override CommandMenuItemBase CreateCopy(CommandMenuItemBase parent) => new CommandMenuItem(CommandManager, parent, Identify);
+        protected override CommandMenuItemBase CreateCopy(CommandMenuItemBase parent) => givenCommand != null ? new CommandMenuItem(CommandManager, parent, givenCommand) : new CommandMenuItem(CommandManager, parent, Identify);
     }
 
     /// <summary>
