@@ -98,7 +98,10 @@ namespace Renrano.Type
             All,
             FootprintSearchInCell,
             // Named by the check-box batch edit dialog of 089 (a library's footprint editing); no entry carries it.
-            LibraryFoot
+            LibraryFoot,
+            // Named by 095's open-panels window (editor documents it places parts into); no entry carries them.
+            Editor_AssemblySymbol,
+            Editor_AssemblyFootPrint
         }
 
         /// <summary>

@@ -625,7 +625,7 @@ namespace Renrano.UI.Dialog
             var def_config = AbstractConfig.DefaultEnvironmentsSettingConfig;
             var edit_type = this.GetSelectedEditType();
 
-            using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateSavePartsDialog(new Data.IO.Parts.Header_environments(Data.IO.Parts.Header.Spatials.local, Data.Web.Environment.ToElementsType(edit_type), null, null)))
+            using (var dialog = new SavePartsDialog(new Data.IO.Parts.Header_environments(Data.IO.Parts.Header.Spatials.local, Data.Web.Environment.ToElementsType(edit_type), null, null)))
             {
                 if (save_as_default)
                     dialog.SetSelectedPath(def_config.GetPath(edit_type));
@@ -647,7 +647,7 @@ namespace Renrano.UI.Dialog
             var edit_type = this.GetSelectedEditType();
 
             var header = new Data.IO.Parts.Header_environments(Data.IO.Parts.Header.Spatials.local, Data.Web.Environment.ToElementsType(edit_type), null, null);
-            using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectPartsDialog(header))
+            using (var dialog = new SelectPartsDialog(header))
             {
                 dialog.AddCustomValidator(() =>
                 {

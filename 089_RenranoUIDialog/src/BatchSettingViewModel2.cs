@@ -318,9 +318,9 @@ internal sealed class BatchSettingViewModel2 : AbstractReactivePropertyViewModel
         {
             // The owner is passed as a delegate so the dialog can ask for the current window when
             // it needs it.
-            using (var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateLayerSettingLightDialog(_batchCommonSettingItem.LayerSetting, () => this._ownerWindowProvider?.Invoke()))
+            using (var dialog = new LayerSettingLightDialog(_batchCommonSettingItem.LayerSetting, () => this._ownerWindowProvider?.Invoke()))
             {
-                (dialog as Window)?.SetOwnerDialog(this._ownerWindowProvider?.Invoke() as RenranoWindow);
+                dialog.SetOwnerDialog(this._ownerWindowProvider?.Invoke() as RenranoWindow);
                 using (MessageDialog.CreateSectionUseOwner(this._ownerWindowProvider?.Invoke() as RenranoWindow))
                 {
                     if (dialog.ShowDialog() == true)

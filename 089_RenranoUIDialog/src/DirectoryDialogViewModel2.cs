@@ -358,7 +358,7 @@ internal sealed class DirectoryDialogViewModel2 : AbstractReactivePropertyViewMo
         // The prompt names the selected directory, not the directory argument. The two differ when
         // DeleteCommand comes from a row that is not the selected one.
         if (MessageDialog.Show(Renrano_.Message(LM.Message.COMMON_045, SelectedDirectory.Value.Name.Value),
-                                    caption: MessageDialog.CaptionType.Question,
+                                    captionType: MessageDialog.CaptionType.Question,
                                     button: MessageBoxButton.YesNo) != MessageBoxResult.Yes)
         {
             return;

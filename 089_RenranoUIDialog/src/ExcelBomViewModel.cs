@@ -165,7 +165,7 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 	/// </summary>
 	public SheetCollection PCBs => _collection;
 
-	private static string DEFAULT_PATH => Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString();
+	private static string DEFAULT_PATH => System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString();
 
 	private string UiTag => GetType().FullName;
 	#endregion
@@ -502,7 +502,7 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 				openFileDialogEx.FileName = System.IO.Path.GetFileName(ExportFilePath.Value);
 				if (!ExportFilePath.Value.IsEmpty())
 				{
-					if (Directory.Exists(System.IO.Path.GetDirectoryName(ExportFilePath.Value)))
+					if (System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(ExportFilePath.Value)))
 					{
 						openFileDialogEx.InitialDirectory = System.IO.Path.GetDirectoryName(ExportFilePath.Value);
 					}
@@ -516,7 +516,7 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 
 				// A name the dialog accepted can still fail IsEnablePath, and in that case the
 				// previous path is kept silently.
-				if (!openFileDialogEx.FileName.IsEnablePath())
+				if (!Renrano.Utility.IO.Path.IsEnablePath(openFileDialogEx.FileName))
 				{
 					return;
 				}
@@ -539,7 +539,7 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 				openFileDialogEx.FileName = System.IO.Path.GetFileName(FormatFilePath.Value);
 				if (!FormatFilePath.Value.IsEmpty())
 				{
-					if (Directory.Exists(System.IO.Path.GetDirectoryName(FormatFilePath.Value)))
+					if (System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(FormatFilePath.Value)))
 					{
 						openFileDialogEx.InitialDirectory = System.IO.Path.GetDirectoryName(FormatFilePath.Value);
 					}
@@ -551,7 +551,7 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 					return;
 				}
 
-				if (!openFileDialogEx.FileName.IsEnablePath())
+				if (!Renrano.Utility.IO.Path.IsEnablePath(openFileDialogEx.FileName))
 				{
 					return;
 				}
@@ -882,7 +882,7 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 
 		// Without a project name the result is "<folder>\<project>-回路番号&部品配置<ext>"; for a project
 		// "BoardA" and path "D:\out\x.xlsx" it gives "D:\out\BoardA-回路番号&部品配置.xlsx".
-		return folder + @"\" + name.SanitizeFileName() + @"-" + ANOTHER_NAME + extension;
+		return folder + @"\" + Renrano.Utility.IO.Path.SanitizeFileName(name) + @"-" + ANOTHER_NAME + extension;
 
 	}
 

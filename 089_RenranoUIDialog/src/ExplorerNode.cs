@@ -18,7 +18,10 @@ internal abstract class ExplorerNode : AbstractReactivePropertyViewModel, IBread
     Root = 0,
     Group = 1,
     Layer = 2,
-    LayerItem = 3
+    LayerItem = 3,
+    // The system rows of the simple layer setting tree (LayerSettingLight), named there.
+    SystemLv1,
+    SystemLv2
   }
 
   // 自分のクラスタイプを保持

@@ -143,7 +143,7 @@ internal sealed class LayerSettingViewModel : Renrano.UserControlLibrary.Abstrac
             // CanExecute follow through their collection change subscriptions.
             this._lstvm.ResetItems(vm);
 
-            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message._2236620));
+            Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message._2236620), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
         }
         catch (Exception ex)
         {
@@ -164,7 +164,7 @@ internal sealed class LayerSettingViewModel : Renrano.UserControlLibrary.Abstrac
             // Unlike change layer count, this invokes the provider without a null check, so it
             // assumes a provider was given.
             using (MessageDialog.CreateSectionUseOwner(this._owner_window_provider.Invoke() as Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow))
-                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message._3467844));
+                Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message._3467844), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.OK);
         }
         catch (Exception ex)
         {

@@ -12,6 +12,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using AbstractData = Renrano.Data.PCB.AbstractData;
+using Text = Renrano.Data.PCB.Text;
+using AbstractModeSetting = Renrano.Data.PCB.AbstractModeSetting;
 
 namespace Renrano.UI.Dialog
 {
@@ -465,18 +467,17 @@ namespace Renrano.UI.Dialog
                  // still refreshed and the settings-changed message is still sent.
                  switch(this._core.EditType)
                  {
-                    case EditType.PCB:
-                    case EditType.Panel:
+                    case EditType t when t == EditType.PCB || t == EditType.Panel:
                         {
-                            using (PCBSettingDialog dialog = new PCBSettingDialog(this._core, AbstractSettingDialog_SettingType.DimensionSetting))
+                            using (PCBSettingDialog dialog = new PCBSettingDialog(this._core, AbstractSettingDialog_SettingType.Mode))
                             {
                                 dialog.ShowDialog();
                             }
                             break;
                         }
-                    case EditType.FootPrint:
+                    case EditType t when t == EditType.FootPrint:
                         {
-                            using (FootPrintSettingDialog dialog = new FootPrintSettingDialog(this._core, AbstractSettingDialog_SettingType.DimensionSetting))
+                            using (FootPrintSettingDialog dialog = new FootPrintSettingDialog(this._core, AbstractSettingDialog_SettingType.Mode))
                             {
                                 dialog.ShowDialog();
                             }

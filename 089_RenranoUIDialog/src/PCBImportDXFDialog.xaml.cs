@@ -54,7 +54,7 @@ namespace Renrano.UI.Dialog
             return false;
         }
 
-        public List<AbstractData> GetFixObjects()
+        public List<Renrano.Data.PCB.AbstractData> GetFixObjects()
         {
             return m_viewModel.GetFixObjects();
         }

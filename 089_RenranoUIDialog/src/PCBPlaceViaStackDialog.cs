@@ -144,7 +144,7 @@ namespace Renrano.UI.Dialog
 
 			// The preview works on a clone of the environment, so turning on inner pads and all
 			// layers here leaves the board's own view settings untouched.
-			var env = (pcb.Environment as Entity).Clone() as PCBEnvironment;
+			var env = (pcb.Environment as Renrano.Data.PCB.Entity).Clone() as PCBEnvironment;
 			env.DesignRule.VisibleInnerPad = true;
 			env.LayerSetting.SetAllVisible();
 
@@ -165,12 +165,12 @@ namespace Renrano.UI.Dialog
 			DataContext = this;
 			// Each hide flag is set when its bit is present in the exception-type mask.
 			HideNetName = (type & PCBEditViaStackDialog_ExceptionType.NetName) > 0;
-			HideKeep = (type & PCBEditViaStackDialog_ExceptionType.KeepDisplay) > 0;
+			HideKeep = (type & PCBEditViaStackDialog_ExceptionType.Keep) > 0;
 
 			ctlStartLayer.DoPhysicalFilter();
 			ctlEndLayer.DoPhysicalFilter();
 
-			ctlNetName.Initalize((pcb.DataManager.Objects as DataDictionary).GetSortedNetNames());
+			ctlNetName.Initalize((pcb.DataManager.Objects as Data.PCB.DataDictionary).GetSortedNetNames());
 
 			InitializeEvent();
 			if (isReplce)
@@ -465,7 +465,7 @@ namespace Renrano.UI.Dialog
 
 		private void DoEdit()
 		{
-			using (DrcMrcSettingDialog dialog = new DrcMrcSettingDialog(_pcb, AbstractSettingDialog_SettingType.ViaPlacement, NetName.ToStringOrEmpty()))
+			using (DrcMrcSettingDialog dialog = new DrcMrcSettingDialog(_pcb, AbstractSettingDialog_SettingType.PCBRoute, NetName.ToStringOrEmpty()))
 			{
 				dialog.ShowDialog();
 			}

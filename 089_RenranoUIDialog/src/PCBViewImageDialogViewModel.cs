@@ -12,6 +12,7 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
 
@@ -378,7 +379,7 @@ namespace Renrano.UI.Dialog
 			SelectedScale.Value = model.Scale;
 			
 			//代入可能なシート
-			var assignable_sheets = _assignable_sheet_provider.GetAssignableSheet(SettingScope.ProjectScope).ToArray();
+			var assignable_sheets = _assignable_sheet_provider.GetAssignableSheet(SettingScope.Project).ToArray();
 
 			// A null result means the stored sheet ID no longer resolves to an assignable sheet.
 			IAssignSheet target_assign_sheet_info = BatchExportAssignSheet.Create(model.TargetPcbSheet.ID);
@@ -435,8 +436,8 @@ namespace Renrano.UI.Dialog
 		{
 			return view_direction switch
 			{
-				ViewDirection.TopSide => false,
-				ViewDirection.BottomSide => false,
+				ViewDirection.Top => false,
+				ViewDirection.Bottom => false,
 				_ => true
 			};
 		}
@@ -445,20 +446,20 @@ namespace Renrano.UI.Dialog
 		{
 			return view_direction switch
 			{
-				ViewDirection.TopSide => true,
-				ViewDirection.BottomSide => true,
+				ViewDirection.Top => true,
+				ViewDirection.Bottom => true,
 				_ => false
 			};
 		}
 
 		private bool _is_front_or_back_view(ViewDirection view_direction)
 		{
-			return view_direction is ViewDirection.FrontSide or ViewDirection.BackSide;
+			return view_direction is ViewDirection.Front or ViewDirection.Back;
 		}
 
 		private bool _is_left_or_right_view(ViewDirection view_direction)
 		{
-			return view_direction is ViewDirection.LeftSide or ViewDirection.RightSide;
+			return view_direction is ViewDirection.Left or ViewDirection.Right;
 		}
 
 		/// <summary>
@@ -671,7 +672,7 @@ namespace Renrano.UI.Dialog
 			try
 			{
 				//ダイアログを開く
-				using ExportLayerSettingDialog dlg = new ExportLayerSettingDialog(
+				using var dlg = RenranoModule.UIDialog.CreateExportLayerSettingDialog(
 					LayerStack.CreateLayerStack(LayerSetting),
 					PreviewItem.Value!.ExportLayers, PreviewItem.Value!.ExportLayers);
 				dlg.ShowDialog();
@@ -690,7 +691,7 @@ namespace Renrano.UI.Dialog
 			try
 			{
 				SheetCollection sheet_collection = new SheetCollection(
-					_assignable_sheet_provider.GetAssignableSheet(SettingScope.ProjectScope).ToArray(),
+					_assignable_sheet_provider.GetAssignableSheet(SettingScope.Project).ToArray(),
 					_assign_sheet_name_provider);
 				using SelectSheetDialog dlg = new SelectSheetDialog(sheet_collection);
 				if (dlg.ShowDialog() != true) return;

@@ -61,7 +61,7 @@ namespace Renrano.UI.Dialog
         case PcbRuleCheckViewModel2.SettingMessage.FrcSetting:
           this._message_frc_setting();
           break;
-        case PcbRuleCheckViewModel2.SettingMessage.Rule:
+        case PcbRuleCheckViewModel2.SettingMessage.CheckSetting:
           this._message_rule_setting();
           break;
       }
@@ -77,17 +77,17 @@ namespace Renrano.UI.Dialog
 
     private void _message_drc_setting()
     {
-      this._setting_drcmrc(AbstractSettingDialog_SettingType.DRC);
+      this._setting_drcmrc(AbstractSettingDialog_SettingType.PCBDRCHeader);
     }
 
     private void _message_mrc_setting()
     {
-      this._setting_drcmrc(AbstractSettingDialog_SettingType.MRC);
+      this._setting_drcmrc(AbstractSettingDialog_SettingType.PCBMRCHeader);
     }
 
     private void _message_rule_setting()
     {
-      this._setting_drcmrc(AbstractSettingDialog_SettingType.RULE);
+      this._setting_drcmrc(AbstractSettingDialog_SettingType.PCBRuleCheckHeader);
     }
 
     private void _setting_drcmrc(AbstractSettingDialog_SettingType type)
@@ -108,7 +108,7 @@ namespace Renrano.UI.Dialog
     /// </summary>
     private void _message_frc_setting()
     {
-      using (ProjectSettingDialog projectSettingDialog = new ProjectSettingDialog(this.core.ParentProject, AbstractSettingDialog_StartupType.PCB, AbstractSettingDialog_SettingType.FRC))
+      using (ProjectSettingDialog projectSettingDialog = new ProjectSettingDialog(this.core.ParentProject, AbstractSettingDialog_StartupType.PCB, AbstractSettingDialog_SettingType.FRCHeader))
         projectSettingDialog.ShowDialog();
     }
 

@@ -18,6 +18,9 @@ namespace Renrano.UI.Dialog {
     using System.Windows.Input;
     using System.Windows.Threading;
     using static System.LM;
+    using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+    using Library = Renrano.Data.Web.Library;
+    using FootPrint = Renrano.Data.PCB.FootPrint;
 
     /// <summary>
     /// PlaceFootPrintDialog xaml 相互作用ロジック
@@ -38,10 +41,10 @@ namespace Renrano.UI.Dialog {
             this.pcbData.GridLength_column1 = this.GridLengths[4].ToStringOrNull();
             this.pcbData.GridLength_column2 = this.GridLengths[5].ToStringOrNull();
             foreach(var searchImpl in this.pcbData.SearchImpls) {
-                // UcrOcCcm panels always use a fixed first-column splitter, so the saved width
-                // only applies to the other panels. SavedWindowLayout stores null for them to
-                // match.
-                searchImpl.GridLength_column1 = searchImpl.IsUcrOcCcm ? UserControlLibrary.Resources.Assets.PartsSearchUcrOcCcmSplitter.StringValue : this.GridLengths[0].ToStringOrNull();
+                // UcrOcCcm panels always use a fixed first-column splitter (the width the parts
+                // dialog gives it), so the saved width only applies to the other panels.
+                // SavedWindowLayout stores null for them to match.
+                searchImpl.GridLength_column1 = searchImpl.IsUcrOcCcm ? "70.0" : this.GridLengths[0].ToStringOrNull();
                 searchImpl.GridLength_column2 = this.GridLengths[1].ToStringOrNull();
                 searchImpl.GridLength_row1 = this.GridLengths[2].ToStringOrNull();
                 searchImpl.GridLength_row2 = this.GridLengths[3].ToStringOrNull();
@@ -345,7 +348,7 @@ namespace Renrano.UI.Dialog {
                         }
                     }
                 }
-                this.schDataCore.CommandManager.Commands.FootPrint.Exucecute(this.SelectedPath, this.Reference, this.ReferenceVisible);
+                this.schDataCore.CommandManager.Commands.FootPrint.Exucecute(this.SelectedPath, this.Reference, this.ReferenceVisible, 0L);
             }
             // DialogResult is set only after placement succeeds; every early return above keeps
             // the dialog open.

@@ -320,10 +320,10 @@ internal sealed class ReloadFootprintViewModel : AbstractReactivePropertyViewMod
             // Type3 is left null.
             var layers = SilkLayers.Select(layer => new Pair<int, string, string, string>(layer.LayerNo, layer.LayerType, null, layer.ViewName)).ToArray();
 
-            SelectLayerType_FilterLayer filter_layer = SelectLayerType_FilterLayer.Logical;
+            SelectLayerType_FilterLayer filter_layer = SelectLayerType_FilterLayer.Include_All;
             SelectLayerType_FilterLayerType filter_layer_type =
-                SelectLayerType_FilterLayerType.Route |
-                SelectLayerType_FilterLayerType.Silk;
+                SelectLayerType_FilterLayerType.Include_Electric |
+                SelectLayerType_FilterLayerType.Include_Silk;
             using (SelectLayerTypeViewDialog dlg = new SelectLayerTypeViewDialog(_layer_stack, layers, filter_layer, filter_layer_type))
             {
                 if (dlg.ShowDialog() == true)
@@ -438,10 +438,7 @@ internal sealed class ReloadFootprintViewModel : AbstractReactivePropertyViewMod
         try
         {
             //ライブラリ属性
-            using (var dlg = new SelectLibraryAttributeDialog(new Option(
-                isSelectionFunction: true, isSelectionRealFootprint: false, isShowAttributeType: false,
-                isComboboxAttributeSource: true, attributes: null,
-                design_path: _pcb.DocumentPath, isSourceVerify: false, isSelectSilkForce: true, isAllowanceNoReference: false)))
+            using (var dlg = new SelectLibraryAttributeDialog(new Option(true, false, false, true, null, _pcb.DocumentPath, false, true, false)))
             {
                 //自動で除外する名称を指定
                 dlg.ViewModel.CanNotOkAttributes.AddRange(_get_exclude_attributes());

@@ -84,7 +84,7 @@ namespace Renrano.UI.Dialog
                         break;
                     }
 
-                    GC.Collect();
+                    global::System.GC.Collect();
                 }
                 catch (Exception ex)
                 {

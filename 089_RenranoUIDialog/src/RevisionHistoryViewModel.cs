@@ -811,7 +811,7 @@ internal sealed class RevisionHistoryViewModel : AbstractReactivePropertyViewMod
                 DoFix();
             }
 
-            var dialog = RenranoModule.UIDialog.CreateRevisionCompareDialog(_project, _revision_history);
+            var dialog = new RevisionCompareDialog(_project, _revision_history);
 
             dialog.ShowDialog();
         }

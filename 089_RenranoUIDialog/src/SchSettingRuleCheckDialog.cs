@@ -51,12 +51,12 @@ namespace Renrano.UI.Dialog
 
             switch (message)
             {
-                case RuleCheckDialogViewModel.RuleCheckAction.OK: this._message_ok(); break;
-                case RuleCheckDialogViewModel.RuleCheckAction.CANCEL: this._message_cancel(); break;
-                case RuleCheckDialogViewModel.RuleCheckAction.ERCSETTING: this._message_soldafen_setting(); break;
-                case RuleCheckDialogViewModel.RuleCheckAction.DRCSETTING: this._message_drc_setting(); break;
-                case RuleCheckDialogViewModel.RuleCheckAction.FRCSETTING: this._message_frc_setting(); break;
-                case RuleCheckDialogViewModel.RuleCheckAction.RULESETTING: this._message_rule_setting(); break;
+                case RuleCheckDialogViewModel.RuleCheckAction.Ok: this._message_ok(); break;
+                case RuleCheckDialogViewModel.RuleCheckAction.Cancel: this._message_cancel(); break;
+                case RuleCheckDialogViewModel.RuleCheckAction.SoldafenSetting: this._message_soldafen_setting(); break;
+                case RuleCheckDialogViewModel.RuleCheckAction.DrcSetting: this._message_drc_setting(); break;
+                case RuleCheckDialogViewModel.RuleCheckAction.FrcSetting: this._message_frc_setting(); break;
+                case RuleCheckDialogViewModel.RuleCheckAction.CheckSetting: this._message_rule_setting(); break;
             }
         }
 
@@ -76,17 +76,17 @@ namespace Renrano.UI.Dialog
 
         private void _message_soldafen_setting()
         {
-            this._setting_ercdrc(Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.SOLDAFEN);
+            this._setting_ercdrc(Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.SOLDAFENHeader);
         }
 
         private void _message_drc_setting()
         {
-            this._setting_ercdrc(Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.DRC);
+            this._setting_ercdrc(Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.DRCHeader);
         }
 
         private void _message_rule_setting()
         {
-            this._setting_ercdrc(Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.RULE);
+            this._setting_ercdrc(Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.SCHRuleCheckHeader);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         private void _message_frc_setting()
         {
-            using ProjectSettingDialog frc_dialog = new ProjectSettingDialog(this._disposed_sch.ParentProject, Interface.UI.Dialog.Type.AbstractSettingDialog_StartupType.ALL, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.FRC);
+            using ProjectSettingDialog frc_dialog = new ProjectSettingDialog(this._disposed_sch.ParentProject, Interface.UI.Dialog.Type.AbstractSettingDialog_StartupType.Project, Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.FRCHeader);
             frc_dialog.ShowDialog();
         }
 

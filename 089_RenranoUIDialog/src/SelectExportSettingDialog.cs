@@ -205,7 +205,7 @@ namespace Renrano.UI.Dialog
         {
             foreach (var setting in environment.GerberSetting.ExportLayerSettings)
             {
-                yield return new ExportSettingNodeViewModel(setting,ExportSettingNodeType.UserSheet);
+                yield return new ExportSettingNodeViewModel(setting,ExportSettingNodeType.ExportSettingNode);
             }
         }
 

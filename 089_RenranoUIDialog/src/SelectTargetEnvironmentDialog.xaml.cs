@@ -43,14 +43,14 @@ namespace Renrano.UI.Dialog
             if (this.DataContext != msg.Sender) return;
             switch (msg.Target.ToStringOrEmpty())
             {
-                case Renrano_.EnvironmentClosingOk:
+                case Renrano_.ClosingOk:
                     // Setting DialogResult already closes a modal dialog, so Close follows it for
                     // the non-modal case.
                     this.DialogResult = true;
                     base.Close();
                     break;
                 // Cancel closes without setting DialogResult, so a modal caller sees false.
-                case Renrano_.ClosingNg:
+                case Renrano_.End:
                     base.Close();
                     break;
                 default:

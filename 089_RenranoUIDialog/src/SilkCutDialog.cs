@@ -122,7 +122,7 @@ namespace Renrano.UI.Dialog
     /// Every candidate layer is returned with its IsCheck flag, not just the checked ones. Callers
     /// filter on IsCheck themselves.
     /// </summary>
-    public IEnumerable<(bool IsCheck, int LayerNumber, string LayerType, string OutputType)> TargetLayers
+    public IEnumerable<(bool isLayerEnabled, int layerID, string layerName, string layerSideInfo)> TargetLayers
     {
       get { return viewModel.GetTargetLayers(); }
     }

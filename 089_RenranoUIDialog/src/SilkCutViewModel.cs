@@ -608,12 +608,12 @@ namespace Renrano.UI.Dialog{
 				// Layers 1 and 255 are the defaults. Either one is dropped if it yields no
 				// SilkCutLayer.
 				var layer_item = this.layerStack.GetPhysicalLayer(1);
-				var silk_cut_layer = this._create_silk_cut_layer(layer_item, NetNameViewModel.CommonLayerType, AddSilkCutTargetViewModel.defaultOutputLayerType);
+				var silk_cut_layer = this._create_silk_cut_layer(layer_item, AbstractLayer.LT_SILK, AddSilkCutTargetViewModel.defaultOutputLayerType);
 				if (silk_cut_layer != null)
 					SilkCutLayers.Add(silk_cut_layer);
 
 				var overlay_item = this.layerStack.GetPhysicalLayer(255);
-				silk_cut_layer = this._create_silk_cut_layer(overlay_item, NetNameViewModel.CommonLayerType, AddSilkCutTargetViewModel.defaultOutputLayerType);
+				silk_cut_layer = this._create_silk_cut_layer(overlay_item, AbstractLayer.LT_SILK, AddSilkCutTargetViewModel.defaultOutputLayerType);
 				if (silk_cut_layer != null)
 					SilkCutLayers.Add(silk_cut_layer);
 			}
@@ -742,7 +742,7 @@ namespace Renrano.UI.Dialog{
             {
 				using (DrcMrcSettingDialog dialog = new DrcMrcSettingDialog(
 					this.pcbData,
-					AbstractSettingDialog_SettingType.Mrc_SettingType))
+					AbstractSettingDialog_SettingType.PCBMRCClearance))
 				{
 					dialog.ShowDialog();
 					// The clearances are reapplied even when the dialog is cancelled. In MRC mode

@@ -81,7 +81,7 @@ namespace Renrano.UI.Dialog
 					{
 						// Header.Create can return null, so the preview is cleared instead of
 						// showing a stale symbol.
-						Header header = Header.Create(_vm.SelectedObject.Path, _vm.SelectedObject.Name);
+						Parts.Header header = Parts.Header.Create(_vm.SelectedObject.Path, _vm.SelectedObject.Name);
 						if (header != null)
 						{
 							ctlPreview.SetPreview(header,true);
@@ -113,7 +113,7 @@ namespace Renrano.UI.Dialog
 				_symbol.Alternates.Clear();
 				foreach (Object o in _vm.Objects)
 				{
-					_symbol.Alternates.Add(new Alternate { SymbolID = o.ID, Path = o.Path });
+					_symbol.Alternates.Add(new Data.Web.Alternate { SymbolID = o.ID, Path = o.Path });
 				}
 			}
 			_vm.SaveUI();
@@ -141,14 +141,14 @@ namespace Renrano.UI.Dialog
 
 		public override bool DoOk()
 		{
-			Commands.OK.Execute(null, this);
+			PartsObjects.Commands.OK.Execute(null, this);
 			// Returns false because the OK command sets DialogResult itself.
 			return false;
 		}
 
 		public override bool DoCancel()
 		{
-			Commands.Cancel.Execute(null, this);
+			PartsObjects.Commands.Cancel.Execute(null, this);
 			return false;
 		}
 
@@ -332,7 +332,7 @@ namespace Renrano.UI.Dialog
 		}
 		private void ListViewItem_MouseDoubleClick(object sender, MouseButtonEventArgs e)
 		{
-			Commands.ReSelect.Execute(null, this);
+			PartsObjects.Commands.ReSelect.Execute(null, this);
 		}
 
 		private void opendialog_validate(OpenPartsDialog dialog, string option)

@@ -325,13 +325,13 @@ namespace Renrano.UI.Dialog
                         csv_builder.FS = dialog.FS;
 
                         List<string> header = new List<string> {
-                                Message.String.Target,
-                                Message.String.Reference
+                                LM.GetResource(LM.String.Target),
+                                LM.GetResource(LM.String.Reference)
                             };
                         if (IsSch)
                         {
-                            header.Add(Message.String.Sheet);
-                            header.Add(Message.String.Location);
+                            header.Add(LM.GetResource(LM.String.Sheet));
+                            header.Add(LM.GetResource(LM.String.Str_Position));
                         }
                         header.AddRange(Columns.Select(column => column.ColumnText));
                         csv_builder.WriteLine(header);

@@ -106,7 +106,7 @@ namespace Renrano.UI.Dialog
 
         private void _checkbox_loaded(object sender, RoutedEventArgs e)
         {
-            (sender as MarkCheckBox).GroupName = nameof(TargetLibraryScopeDialogViewModel.ColumnItem.__Is_target);
+            (sender as MarkCheckBox).GroupName = nameof(TargetLibraryViewItem.IsTarget);
         }
 
         private void _footprint_assign_spread_grid_panel_loaded(object sender, RoutedEventArgs e)
@@ -173,7 +173,7 @@ namespace Renrano.UI.Dialog
                     gridView.Columns.Add(col);
                 }
 
-                GC.Collect();
+                System.GC.Collect();
             }
             catch (Exception ex) { ExceptionTool.Trap_ShowMessage(ex); }
             // Runs even after a caught exception so the list reflects whatever columns were built.

@@ -13,6 +13,9 @@ namespace Renrano.Interface.UI
             project_closed,
             project_edited,
             history_changed,
+            // Named by 095's project window (refreshes on them); no sender here.
+            ShowCheckResultForCache,
+            CloseCheckResultWindow,
         }
 
         private Types _type;

@@ -23,11 +23,11 @@ namespace Renrano.UI.Dialog.LayerSettingLight
     {
         private ReactiveCommand editDirectoryNameFinishCommand;
 
-        private ReactiveProperty<LayerSettingLightTreeItemBase> selectedItem;
+        private ReactiveProperty<ExplorerNode> selectedItem;
 
-        private ReactiveCollection<LayerSettingLightTreeItemBase> items;
+        private ReactiveCollection<ExplorerNode> items;
 
-        private LayerSettingLightTreeItemBase system_layer_lv1_ = null!;
+        private ExplorerNode system_layer_lv1_ = null!;
 
         public ReactiveCommand EditDirectoryNameFinishCommand
         {
@@ -35,13 +35,13 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             private set => editDirectoryNameFinishCommand = value;
         }
 
-        public ReactiveProperty<LayerSettingLightTreeItemBase> SelectedItem
+        public ReactiveProperty<ExplorerNode> SelectedItem
         {
             get => selectedItem;
             private set => selectedItem = value;
         }
 
-        public ReactiveCollection<LayerSettingLightTreeItemBase> Items
+        public ReactiveCollection<ExplorerNode> Items
         {
             get => items;
             private set => items = value;
@@ -158,7 +158,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             {
                 // Removes from the end, so the entries closest to the bottom go first; it stops
                 // once the target is reached, and a count below 2 removes every inner entry.
-                foreach (var item in system_lv1.Reverse())
+                foreach (var item in Enumerable.Reverse(system_lv1))
                 {
                     system_layer_lv1_.Items.Remove(item);
                     Items.Remove(item);
@@ -204,7 +204,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
                 return;
             }
 
-            var up = SelectedItem.Value.GetUpNode() as LayerSettingLightTreeItemBase;
+            var up = ((IBreadCrumbExplorerNode)SelectedItem.Value).GetUpNode() as ExplorerNode;
 
             if (up == null)
             {
@@ -213,7 +213,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
 
             // Items whose parent is null are not selectable targets, so moving the selection never
             // lands on the hidden root.
-            if (up.ParentNode == null)
+            if (((IBreadCrumbExplorerNode)up).ParentNode == null)
             {
                 return;
             }
@@ -228,14 +228,14 @@ namespace Renrano.UI.Dialog.LayerSettingLight
                 return;
             }
 
-            var down = SelectedItem.Value.GetDownNode() as LayerSettingLightTreeItemBase;
+            var down = ((IBreadCrumbExplorerNode)SelectedItem.Value).GetDownNode() as ExplorerNode;
 
             if (down == null)
             {
                 return;
             }
 
-            if (down.ParentNode == null)
+            if (((IBreadCrumbExplorerNode)down).ParentNode == null)
             {
                 return;
             }
@@ -301,7 +301,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             return true;
         }
 
-        internal void SetSelectedItem(LayerSettingLightTreeItemBase item)
+        internal void SetSelectedItem(ExplorerNode item)
         {
             SelectedItem.Value = item;
         }
@@ -349,7 +349,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
         /// Builds one fixed root such as "Top" under the hidden root. Each layer becomes a system
         /// or custom leaf depending on AbstractLayer.IsSystemLayerType.
         /// </summary>
-        private LayerSettingLightTreeItemBase _create_system_item(string layer_name, ILayerSet[] layers)
+        private ExplorerNode _create_system_item(string layer_name, ILayerSet[] layers)
         {
             var system_layer_lv1 = new LayerSettingLightTreeItemSystemLv1(layer_name, system_layer_lv1_);
             _subscribe_to_commands(system_layer_lv1);
@@ -358,7 +358,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             {
                 var layerset = lv1;
 
-                LayerSettingLightTreeItemBase lv2 = null!;
+                ExplorerNode lv2 = null!;
 
                 if (AbstractLayer.IsSystemLayerType(layerset.LayerType))
                 {
@@ -381,7 +381,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
         /// Builds one inner entry with its leaves; the same system and custom split applies as for
         /// the fixed roots.
         /// </summary>
-        private LayerSettingLightTreeItemBase _create_custom_item(IInnerLayerArg arg)
+        private ExplorerNode _create_custom_item(IInnerLayerArg arg)
         {
             var custom_layer_lv1 = new LayerSettingLightTreeItemCustomLv1(arg.LayerName, system_layer_lv1_);
             _subscribe_to_commands(custom_layer_lv1);
@@ -390,7 +390,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             {
                 var layerset = custom_lv2;
 
-                LayerSettingLightTreeItemBase lv2 = null!;
+                ExplorerNode lv2 = null!;
 
                 if (AbstractLayer.IsSystemLayerType(layerset.LayerType))
                 {
@@ -416,11 +416,11 @@ namespace Renrano.UI.Dialog.LayerSettingLight
 
         protected override void _create_property()
         {
-            SelectedItem = new ReactiveProperty<LayerSettingLightTreeItemBase>().AddTo(_cd);
-            Items = new ReactiveCollection<LayerSettingLightTreeItemBase>().AddTo(_cd);
+            SelectedItem = new ReactiveProperty<ExplorerNode>().AddTo(_cd);
+            Items = new ReactiveCollection<ExplorerNode>().AddTo(_cd);
         }
 
-        private void _delete_item(LayerSettingLightTreeItemBase item)
+        private void _delete_item(ExplorerNode item)
         {
             if (!item.IsEditable)
             {
@@ -447,7 +447,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
 
             // Top-level entries live both in the hidden root and in Items, so both collections
             // must drop them to stay in step.
-            if (parent.ParentNode == null)
+            if (((IBreadCrumbExplorerNode)parent).ParentNode == null)
             {
                 Items.Remove(item);
             }
@@ -504,14 +504,14 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             }
         }
 
-        private void _add_item(LayerSettingLightTreeItemBase parent)
+        private void _add_item(ExplorerNode parent)
         {
             if (SelectedItem.Value == null)
             {
                 return;
             }
 
-            LayerSettingLightTreeItemBase? add_item = null;
+            ExplorerNode? add_item = null;
 
             string? input = string.Empty;
 
@@ -550,7 +550,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             SelectedItem.Value = repeat_temp;
         }
 
-        private void _rename_item(LayerSettingLightTreeItemBase item)
+        private void _rename_item(ExplorerNode item)
         {
             if (!item.IsEditable)
             {
@@ -563,9 +563,9 @@ namespace Renrano.UI.Dialog.LayerSettingLight
         /// <summary>
         /// No bounds check is done here; for the first child, index - 1 is -1 and Insert throws.
         /// </summary>
-        private void _move_up(LayerSettingLightTreeItemBase item)
+        private void _move_up(ExplorerNode item)
         {
-            var parent = item.ParentNode as LayerSettingLightTreeItemBase;
+            var parent = ((IBreadCrumbExplorerNode)item).ParentNode as ExplorerNode;
 
             if (parent == null)
             {
@@ -579,9 +579,9 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             SelectedItem.Value = item;
         }
 
-        private void _move_down(LayerSettingLightTreeItemBase item)
+        private void _move_down(ExplorerNode item)
         {
-            var parent = item.ParentNode as LayerSettingLightTreeItemBase;
+            var parent = ((IBreadCrumbExplorerNode)item).ParentNode as ExplorerNode;
 
             if (parent == null)
             {
@@ -601,7 +601,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
         /// parent is the hidden root, are found as well. Returns null when the item is not in the
         /// tree.
         /// </summary>
-        private LayerSettingLightTreeItemBase _find_parent(LayerSettingLightTreeItemBase child)
+        private ExplorerNode _find_parent(ExplorerNode child)
         {
             // Loop through the items collection, checking if the item is a parent of the child
             foreach (var parent in Items)
@@ -625,7 +625,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
             return null!;
         }
 
-        private LayerSettingLightTreeItemBase _find_parent_recursive(LayerSettingLightTreeItemBase parent, LayerSettingLightTreeItemBase child)
+        private ExplorerNode _find_parent_recursive(ExplorerNode parent, ExplorerNode child)
         {
             // Check if the Items property contains the child
             if (parent.Items.Contains(child))
@@ -652,7 +652,7 @@ namespace Renrano.UI.Dialog.LayerSettingLight
         /// can only add children; system leaves get nothing; inner entries can add, rename and
         /// delete; custom leaves can rename, delete and move. Items are never moved at level 1.
         /// </summary>
-        private void _subscribe_to_commands(LayerSettingLightTreeItemBase item)
+        private void _subscribe_to_commands(ExplorerNode item)
         {
             if (item is LayerSettingLightTreeItemSystemLv1 system_lv1)
             {

@@ -1,6 +1,8 @@
-using System.Windows;
+using Renrano.UserControlLibrary.Resources.CustomWindow;
 
-namespace Renrano.UserControlLibrary.Resources.CustomWindow
+// In the namespace of Window, as 096's RenranoWindowExtension: its callers import System.Windows, not all of them the
+// namespace of RenranoWindow.
+namespace System.Windows
 {
     /// <summary>
     /// SetOwnerDialog, which the dialogs' view models call on the dialog they open with the window that opens it

@@ -32,6 +32,15 @@ namespace Renrano.UI.Window
     using Renrano.Utility.Extension;
     using Renrano.Utility.Wpf;
     using Renrano.UserControlLibrary;
+    using UpdateStrageSettingMessage = Renrano.UI.Dialog.SystemSetting.SettingPanel.StrageSettingPanel.UpdateStrageSettingMessage;
+    using Header = Renrano.Data.IO.Parts.Header;
+    using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+    using Library = Renrano.Data.Web.Library;
+    using Symbol = Renrano.Data.Web.Symbol;
+    using FootPrint = Renrano.Data.Web.FootPrint;
+    using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
+    using IRenranoService = Renrano.Interface.IRenranoService;
+    using Debug = Renrano.Utility.Debug;
 
     public partial class OpenPanelsWindow : Grid, IOpenPanelsWindow {
         
@@ -157,10 +166,10 @@ namespace Renrano.UI.Window
                     {
                         switch(doc.DocumentType.ToBitType())
                         {
-                            case EditType.BitType.Editor_Symbol:
-                            case EditType.BitType.Editor_Library:
+                            case EditType.BitType.Symbol:
+                            case EditType.BitType.Library:
                             case EditType.BitType.Editor_AssemblySymbol:
-                            case EditType.BitType.Editor_FootPrint:
+                            case EditType.BitType.FootPrint:
                             case EditType.BitType.Editor_AssemblyFootPrint:
                                 return true;
                         }
@@ -228,7 +237,7 @@ namespace Renrano.UI.Window
                 // of running inline, so it runs after this event handler returns. Nothing is
                 // queued when there is no selected search implementation or the new document is
                 // null.
-                this.Dispatcher.BeginInvoke(new Action<EditType>(_vm.ChangeCurrentDocumentType), DispatcherPriority.Input, e.NewDocument.DocumentType);
+                this.Dispatcher.BeginInvoke(new Action<EditType>(type => _vm.CurrentDocumentType = type.ToBitType()), DispatcherPriority.Input, e.NewDocument.DocumentType);
             }
         }
 
@@ -268,7 +277,7 @@ namespace Renrano.UI.Window
             // removed, not from obj.SubType. _can_place uses obj.SubType.
             switch(Header.Create(obj.Path, obj.Name).CloneWithoutVersion().SubType)
             {
-                case Header.SubTypes.Library:
+                case Header.SubTypes.libraries:
                     // A library part is placeable if either drawing accepts it: the schematic when
                     // the symbol is linked, or the board when the footprint is linked.
                     if(current_core != null)
@@ -286,13 +295,13 @@ namespace Renrano.UI.Window
                         }
                     }
                     break;
-                case Header.SubTypes.Symbol:
+                case Header.SubTypes.symbols:
                     e.CanExecute = current_core != null;
                     break;
-                case Header.SubTypes.FootPrint:
+                case Header.SubTypes.foot_prints:
                     e.CanExecute = pcb_core != null;
                     break;
-                case Header.SubTypes.IpcLand:
+                case Header.SubTypes.ipc_foot_prints:
                     e.CanExecute = pcb_core != null;
                     break;
             }
@@ -412,7 +421,7 @@ namespace Renrano.UI.Window
             {
                 // The schematic core is tested before the board core, which is the same order
                 // _do_place uses. When both exist, a library is treated as a schematic placement.
-                case Header.SubTypes.Library:
+                case Header.SubTypes.libraries:
                     if(current_core != null)
                     {
                         if(obj.IsUnlinkedSymbol)
@@ -444,7 +453,7 @@ namespace Renrano.UI.Window
                         return true;
                     }
                     break;
-                case Header.SubTypes.Symbol:
+                case Header.SubTypes.symbols:
                     if(current_core != null)
                     {
                         if(obj.IsUnlinkedSymbol)
@@ -458,7 +467,7 @@ namespace Renrano.UI.Window
                         }
                     }
                     break;
-                case Header.SubTypes.FootPrint:
+                case Header.SubTypes.foot_prints:
                     if(pcb_core != null)
                     {
                         if(obj.IsUnlinkedFootPrint)
@@ -472,7 +481,7 @@ namespace Renrano.UI.Window
                         }
                     }
                     break;
-                case Header.SubTypes.IpcLand:
+                case Header.SubTypes.ipc_foot_prints:
                     if(pcb_core != null)
                     {
                         // IPC land placement stops here for a community role. The role call shows
@@ -509,7 +518,7 @@ namespace Renrano.UI.Window
             {
                 switch(header.SubType)
                 {
-                    case Header.SubTypes.Library:
+                    case Header.SubTypes.libraries:
                         current_core.CommandManager.Commands.Library.Exucecute(
                             header.Path,
                             header.Name,
@@ -518,7 +527,7 @@ namespace Renrano.UI.Window
                             null,
                             null);
                         break;
-                    case Header.SubTypes.Symbol:
+                    case Header.SubTypes.symbols:
                         current_core.CommandManager.Commands.Symbol.Exucecute(
                             header.Path,
                             header.Name,
@@ -531,7 +540,7 @@ namespace Renrano.UI.Window
             {
                 switch(header.SubType)
                 {
-                    case Header.SubTypes.Library:
+                    case Header.SubTypes.libraries:
                         // Library and footprint placement on a board pass zero for their trailing
                         // numeric arguments.
                         pcb_core.CommandManager.Commands.Library.Exucecute(
@@ -542,8 +551,8 @@ namespace Renrano.UI.Window
                             0,
                             0);
                         break;
-                    case Header.SubTypes.FootPrint:
-                    case Header.SubTypes.IpcLand:
+                    case Header.SubTypes.foot_prints:
+                    case Header.SubTypes.ipc_foot_prints:
                         pcb_core.CommandManager.Commands.FootPrint.Exucecute(header.Path, reference, reference_visible, 0);
                         break;
                 }
@@ -557,7 +566,7 @@ namespace Renrano.UI.Window
                 // After placing, focus goes to the first WindowsFormsHost child in the active
                 // document. If there is no host or the host has no child, the insert button is
                 // focused instead. Any failure while moving focus is swallowed.
-                WindowsFormsHost host = WpfUtility.GetDescendantsByType_NotApplyTemplate<WindowsFormsHost>(_main_frame.DocumentManager.ActiveDocument as UIElement).FirstOrDefault();
+                WindowsFormsHost host = WpfUtility.GetDescendantsByType<WindowsFormsHost>(_main_frame.DocumentManager.ActiveDocument as UIElement).FirstOrDefault();
                 if(host != null)
                 {
                     if(host.Child != null)
@@ -701,7 +710,7 @@ namespace Renrano.UI.Window
                 return;
             }
 
-            if(MessageDialog.Show(Renrano_.Message(System.LM.Message.P_000038).F(obj.Name), MessageDialog.CaptionType.Normal, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+            if(MessageDialog.Show(Renrano_.Message(System.LM.Message.P_000038).F(obj.Name), MessageDialog.CaptionType.None, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
             {
                 return;
             }
@@ -810,14 +819,14 @@ namespace Renrano.UI.Window
             // open, symbol and IPC land searches cannot.
             if(current_core != null)
             {
-                if(impl.SelectedSearchType == Header.SubTypes.FootPrint.ToString() || impl.SelectedSearchType == Header.SubTypes.IpcLand.ToString())
+                if(impl.SelectedSearchType == Header.SubTypes.foot_prints.ToString() || impl.SelectedSearchType == Header.SubTypes.ipc_foot_prints.ToString())
                 {
                     return;
                 }
             }
             else if(pcb_core != null)
             {
-                if(impl.SelectedSearchType == Header.SubTypes.Symbol.ToString() || impl.SelectedSearchType == Header.SubTypes.IpcLand.ToString())
+                if(impl.SelectedSearchType == Header.SubTypes.symbols.ToString() || impl.SelectedSearchType == Header.SubTypes.ipc_foot_prints.ToString())
                 {
                     return;
                 }
@@ -855,7 +864,7 @@ namespace Renrano.UI.Window
                         Renrano.Interface.RenranoModule.UIDialog.Ccm2ExplorerDialog_DoOpen(search.SelectedSearchType);
                         return;
                     }
-                    else if(search.SelectedSearchType == Header.SubTypes.Symbol.ToString())
+                    else if(search.SelectedSearchType == Header.SubTypes.symbols.ToString())
                     {
                         using(IPlaceSymbolDialog dialog = Renrano.Interface.RenranoModule.UIDialog.CreatePlaceSymbolDialog(current_core))
                         {
@@ -863,7 +872,7 @@ namespace Renrano.UI.Window
                             dialog.ShowDialog();
                         }
                     }
-                    else if(search.SelectedSearchType == Header.SubTypes.Library.ToString())
+                    else if(search.SelectedSearchType == Header.SubTypes.libraries.ToString())
                     {
                         using(IPlaceLibraryDialog dialog = Renrano.Interface.RenranoModule.UIDialog.CreatePlaceLibraryDialog(current_core))
                         {
@@ -880,7 +889,7 @@ namespace Renrano.UI.Window
                         Renrano.Interface.RenranoModule.UIDialog.Ccm2ExplorerDialog_DoOpen(search.SelectedSearchType);
                         return;
                     }
-                    else if(search.SelectedSearchType == Header.SubTypes.Library.ToString())
+                    else if(search.SelectedSearchType == Header.SubTypes.libraries.ToString())
                     {
                         using(IPlacePcbLibraryDialog dialog = Renrano.Interface.RenranoModule.UIDialog.CreatePlacePcbLibraryDialog(pcb_core))
                         {
@@ -888,7 +897,7 @@ namespace Renrano.UI.Window
                             dialog.ShowDialog();
                         }
                     }
-                    else if(search.SelectedSearchType == Header.SubTypes.FootPrint.ToString())
+                    else if(search.SelectedSearchType == Header.SubTypes.foot_prints.ToString())
                     {
                         using(IPlaceFootPrintDialog dialog = Renrano.Interface.RenranoModule.UIDialog.CreatePlaceFootPrintDialog(pcb_core))
                         {
@@ -925,14 +934,14 @@ namespace Renrano.UI.Window
 
             switch(_vm.SelectedSearchImpl.SubType)
             {
-                case Header.SubTypes.Symbol:
+                case Header.SubTypes.symbols:
                     auth = (AuthIO.IsUserAuth(AuthKindAtUserType.Sch_EditSymbol) == false);
                     break;
-                case Header.SubTypes.Library:
+                case Header.SubTypes.libraries:
                     auth = (AuthIO.IsUserAuth(AuthKindAtUserType.Sch_EditLibrary) == false);
                     break;
-                case Header.SubTypes.IpcLand:
-                case Header.SubTypes.FootPrint:
+                case Header.SubTypes.ipc_foot_prints:
+                case Header.SubTypes.foot_prints:
                     auth = (AuthIO.IsUserAuth(AuthKindAtUserType.Pcb_EditFootprint) == false);
                     break;
             }

@@ -16,7 +16,7 @@ using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog;
 using Renrano.UI.Dialog.PartsObjects;
-using Renrano.UI.Dialog.ProjectObjects.CPM;
+
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
@@ -38,6 +38,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
+using Observer = Renrano.Utility.CSharp.Observer;
+using UpdateStrageSettingMessage = Renrano.UI.Dialog.SystemSetting.SettingPanel.StrageSettingPanel.UpdateStrageSettingMessage;
 
 
 
@@ -339,7 +342,7 @@ namespace Renrano.UI.Window
 				// Symbol is the default when the node name is null or contains none of the
 				// resource strings. The checks run in this order and the first match wins, so a
 				// name containing several of the strings maps to the earliest one.
-				SubTypes select_type = SubTypes.Symbol;
+				SubTypes select_type = SubTypes.symbols;
 				string type_name = node.Name;
 				if (type_name != null)
 				{
@@ -406,7 +409,7 @@ namespace Renrano.UI.Window
 				{
 					return;
 				}
-				using (SchPropertyDialog window = new SchPropertyDialog(manager.SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SchematicSheetProperty)))
+				using (SchPropertyDialog window = new SchPropertyDialog(manager.SafetyGetModel<SchematicSheetPropertyModel>(SettingModelKey.SettingModelSchematicSheetProperty)))
 				{
 					// ShowDialog returns a nullable bool, so a closed or cancelled dialog counts
 					// as false and leaves the document unmarked; only an accepted dialog sets
@@ -602,7 +605,7 @@ namespace Renrano.UI.Window
 				return;
 			}
 
-			CpmEntity cpm = project_entity as CpmEntity;
+			ICpmProjectEntity cpm = project_entity as ICpmProjectEntity;
 			if (cpm != null)
 			{
 				// Only a CPM entity marked as Current triggers a read; other select types are

@@ -24,6 +24,7 @@ using qio = Renrano.Interface.Manager;
 using qp = Renrano.Data.IO.Parts;
 using qsp = Renrano.UI.Dialog.PartsObjects;
 using qsp_cmd = Renrano.UI.Dialog.PartsObjects.Commands;
+using Project = Renrano.Data.Project;
 
 namespace Renrano.UI.Window
 {
@@ -103,13 +104,13 @@ namespace Renrano.UI.Window
                     switch (identifer)
                     {
                         case SchematicFileIdentifier schematicFileIdentifier:
-                            this.renranoWindow.PreviewWindow.SetPreviewCore(schematicFileIdentifier.Core, EditType.Schematic);
+                            this.renranoWindow.PreviewWindow.SetPreviewCore((IDataCore)schematicFileIdentifier.Core, EditType.Schematic);
                             break;
                         case PCBFileIdentifier pcbFileIdentifier:
-                            this.renranoWindow.PreviewWindow.SetPreviewCore(pcbFileIdentifier.Core);
+                            this.renranoWindow.PreviewWindow.SetPreviewCore((IPCBDataCore)pcbFileIdentifier.Core);
                             break;
                         case PanelFileIdentifier panelFileIdentifier:
-                            this.renranoWindow.PreviewWindow.SetPreviewCore(panelFileIdentifier.Core);
+                            this.renranoWindow.PreviewWindow.SetPreviewCore((IPCBDataCore)panelFileIdentifier.Core);
                             break;
                     }
                     break;
@@ -133,13 +134,13 @@ namespace Renrano.UI.Window
                     switch (identifer)
                     {
                         case SchematicFileIdentifier schematicFileIdentifier:
-                            this.renranoWindow.PreviewWindow.SetForcePreviewCore(schematicFileIdentifier.Core, EditType.Schematic);
+                            this.renranoWindow.PreviewWindow.SetForcePreviewCore((IDataCore)schematicFileIdentifier.Core, EditType.Schematic);
                             return true;
                         case PCBFileIdentifier pcbFileIdentifier:
-                            this.renranoWindow.PreviewWindow.SetForcePreviewCore(pcbFileIdentifier.Core);
+                            this.renranoWindow.PreviewWindow.SetForcePreviewCore((IPCBDataCore)pcbFileIdentifier.Core);
                             return true;
                         case PanelFileIdentifier panelFileIdentifier:
-                            this.renranoWindow.PreviewWindow.SetForcePreviewCore(panelFileIdentifier.Core);
+                            this.renranoWindow.PreviewWindow.SetForcePreviewCore((IPCBDataCore)panelFileIdentifier.Core);
                             return true;
                     }
                     break;
@@ -208,7 +209,7 @@ namespace Renrano.UI.Window
                         else
                             if (1L < index) item.IsExpanded = true;
                         
-                        var sharedheader = new qp::Header_project_nodes(
+                        var sharedheader = new qp.Header_project_nodes(
                            Data.IO.Parts.Header.Spatials.None, item.ProjectID, item.ProjectVersion, item.ID);
                         sharedheader.TouchSpatialAndIOShadow(project.GetCustomIO());
                         // The item flag is reassigned on every refresh, but the project flag is
@@ -277,7 +278,7 @@ namespace Renrano.UI.Window
                                     Dictionary<Data.IO.Parts.Header.SubTypes, List<SQLite.SearchResult.Object>> query_dic =
                                          new Dictionary<Data.IO.Parts.Header.SubTypes, List<SQLite.SearchResult.Object>>();
                                     var typeschematic = Data.IO.Parts.Header.SubTypes.Schematic;
-                                    var typepcb = Data.IO.Parts.Header.SubTypes.Pcb;
+                                    var typepcb = Data.IO.Parts.Header.SubTypes.PCB;
                                     var typedevice = Data.IO.Parts.Header.SubTypes.Device;
                                     var typepackage = Data.IO.Parts.Header.SubTypes.Package;
 
@@ -289,7 +290,7 @@ namespace Renrano.UI.Window
                                     query_dic.Add(typedevice, new List<SQLite.SearchResult.Object>());
                                     query_dic.Add(typepackage, new List<SQLite.SearchResult.Object>());
 
-                                    foreach (var v in sql.Search(SQLite.Ops.All).OfType<SQLite.SearchResult.Object>())
+                                    foreach (var v in sql.Search(SQLite.Ops.all_objects).OfType<SQLite.SearchResult.Object>())
                                     {
                                         var subtype = v.GetSubType();
                                         if (query_dic.ContainsKey(subtype))
@@ -380,11 +381,11 @@ namespace Renrano.UI.Window
         {
             // This yields non-project nodes of the same project in enumeration order and stops as
             // soon as the target is reached.
-            string project_uniq_key = project_node.UniqKey;
+            string project_uniq_key = _uniq_key(project_node);
             // ProjectNode以外の親ノードから、同一プロジェクトノードに紐づくノードを探す
             foreach (TreeViewItemModel entity in project_node.Items)
                 foreach (var node in entity.GetAllObjects().OfType<ProjectNodeBase>())
-                    if (node.UniqKey == project_uniq_key)
+                    if (_uniq_key(node) == project_uniq_key)
                         if (node == target) yield break;
                         else if (!(node is qsp.AbstractProjectNode)) yield return node;
         }
@@ -544,7 +545,7 @@ namespace Renrano.UI.Window
                 this.Activate(device_node);
                 return;
             }
-            qp::Header header = qp::Header.Create(data_core.DocumentPath, null);
+            qp.Header header = qp.Header.Create(data_core.DocumentPath, null);
             ProjectNodeBase node = this.ViewModel.AtNode(header);
             this.Activate(node);
         }

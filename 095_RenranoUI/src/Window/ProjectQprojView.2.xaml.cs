@@ -133,7 +133,7 @@ namespace Renrano.UI.Window
             // Visible.
             if (param)
             {
-                if (value == FileEditingState.Editing)
+                if (value == FileEditingState.EditingOthers)
                 {
                     return Visibility.Collapsed;
                 }
@@ -142,7 +142,7 @@ namespace Renrano.UI.Window
             }
             else
             {
-                if (value == FileEditingState.Editing)
+                if (value == FileEditingState.EditingOthers)
                 {
                     return Visibility.Visible;
                 }

@@ -57,7 +57,7 @@ namespace Renrano.UI.Window
                 }
                 else
                 {
-                    dragAdorner.DragDropEffect = ds.effects;
+                    dragAdorner.DragDropEffect = (DragDropEffects)ds.effects;
                     dragAdorner.TargetName = ds.drop.Name;
                     e.Handled = true;
                     if (bDrop)
@@ -181,27 +181,27 @@ namespace Renrano.UI.Window
                 object obj = WpfUtility.GetDataContext(adornerElement);
                 if (obj is AbstractProjectNode)
                 {
-                    item = DragIconAdorner.Icons.File;
+                    item = DragIconAdorner.Icons.file;
                 }
                 else if (obj is DeviceBlockNode)
                 {
-                    item = DragIconAdorner.Icons.Dev;
+                    item = DragIconAdorner.Icons.deviceblock;
                 }
                 else if (obj is SchNode)
                 {
-                    item = DragIconAdorner.Icons.Sch;
+                    item = DragIconAdorner.Icons.schematic;
                 }
                 else if (obj is PcbNode)
                 {
-                    item = DragIconAdorner.Icons.Pcb;
+                    item = DragIconAdorner.Icons.pcb;
                 }
                 else if (obj is PanelNode)
                 {
-                    item = DragIconAdorner.Icons.Pnl;
+                    item = DragIconAdorner.Icons.panel;
                 }
                 else if (obj is DirectoryNode)
                 {
-                    item = DragIconAdorner.Icons.Dir;
+                    item = DragIconAdorner.Icons.directory;
                 }
                 return new DragIconAdorner(adornedElement, item)
                 {

@@ -21,6 +21,7 @@ using Renrano.Utility.Extension;
 using Renrano.Utility;
 
 using IO = System.IO;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Window;
 
@@ -200,7 +201,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (schematicFileIdentifier.Core is null)
                     return;
-                schematicFileIdentifier.Core.CommandManager.Commands.Print.Exucecute();
+                ((IDataCore)schematicFileIdentifier.Core).CommandManager.Commands.Print.Exucecute();
                 return;
             }
 
@@ -208,7 +209,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (pcbFileIdentifier.Core is null)
                     return;
-                pcbFileIdentifier.Core.CommandManager.Commands.Print.Exucecute();
+                ((IPCBDataCore)pcbFileIdentifier.Core).CommandManager.Commands.Print.Exucecute();
                 return;
             }
 
@@ -217,12 +218,12 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
                 if (panel.Core is null)
                     return;
 
-                var core = panel.Core;
+                var core = (IPCBDataCore)panel.Core;
                 // A skeleton panel core is materialized before printing, so the print runs on
                 // fully loaded data.
                 if (core.IsSkeleton)
                     core.Materialize();
-                panel.Core.CommandManager.Commands.Print.Exucecute();
+                ((IPCBDataCore)panel.Core).CommandManager.Commands.Print.Exucecute();
                 return;
             }
 
@@ -258,7 +259,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
     {
         try
         {
-            this.Refresh();
+            ((IProjectView)this).Refresh();
         }
         catch (Exception ex)
         {
@@ -278,7 +279,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
         {
             // Asks for confirmation first. Any answer other than Yes keeps all projects open.
             var result = MessageDialog.Show(LM.GetResource(LM.Message.MsgSaveBeforeClosing),
-                                            MessageDialog.CaptionType.Confirmation,
+                                            MessageDialog.CaptionType.Comfirm,
                                             MessageBoxButton.YesNo);
 
             if (result != MessageBoxResult.Yes)
@@ -400,7 +401,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (schematicFileIdentifier.Core is null)
                     return;
-                schematicFileIdentifier.Core.CommandManager.Commands.Save.Exucecute();
+                ((IDataCore)schematicFileIdentifier.Core).CommandManager.Commands.Save.Exucecute();
                 return;
             }
 
@@ -408,7 +409,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (pcbFileIdentifier.Core is null)
                     return;
-                pcbFileIdentifier.Core.CommandManager.Commands.Save.Exucecute();
+                ((IPCBDataCore)pcbFileIdentifier.Core).CommandManager.Commands.Save.Exucecute();
                 return;
             }
 
@@ -476,7 +477,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (schematicFileIdentifier.Core is null)
                     return;
-                schematicFileIdentifier.Core.CommandManager.Commands.SaveAs.Exucecute();
+                ((IDataCore)schematicFileIdentifier.Core).CommandManager.Commands.SaveAs.Exucecute();
                 return;
             }
 
@@ -484,7 +485,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (pcbFileIdentifier.Core is null)
                     return;
-                pcbFileIdentifier.Core.CommandManager.Commands.SaveAs.Exucecute();
+                ((IPCBDataCore)pcbFileIdentifier.Core).CommandManager.Commands.SaveAs.Exucecute();
                 return;
             }
 
@@ -493,7 +494,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
                 if (panelFileIdentifier.Core is null)
                     return;
 
-                panelFileIdentifier.Core.CommandManager.Commands.SaveAs.Exucecute();
+                ((IPCBDataCore)panelFileIdentifier.Core).CommandManager.Commands.SaveAs.Exucecute();
                 return;
             }
 
@@ -599,7 +600,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (schematicFileIdentifier.Core is null)
                     return;
-                schematicFileIdentifier.Core.CommandManager.Commands.Search.Exucecute();
+                ((IDataCore)schematicFileIdentifier.Core).CommandManager.Commands.Search.Exucecute();
                 return;
             }
 
@@ -607,7 +608,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (pcbFileIdentifier.Core is null)
                     return;
-                pcbFileIdentifier.Core.CommandManager.Commands.Search.Exucecute();
+                ((IPCBDataCore)pcbFileIdentifier.Core).CommandManager.Commands.Search.Exucecute();
                 return;
             }
 
@@ -615,7 +616,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (panelFileIdentifier.Core is null)
                     return;
-                panelFileIdentifier.Core.CommandManager.Commands.Search.Exucecute();
+                ((IPCBDataCore)panelFileIdentifier.Core).CommandManager.Commands.Search.Exucecute();
                 return;
             }
 
@@ -666,7 +667,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (schematicFileIdentifier.Core is null)
                     return;
-                schematicFileIdentifier.Core.CommandManager.Commands.Setting.Exucecute();
+                ((IDataCore)schematicFileIdentifier.Core).CommandManager.Commands.Setting.Exucecute();
                 return;
             }
 
@@ -674,7 +675,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (pcbFileIdentifier.Core is null)
                     return;
-                pcbFileIdentifier.Core.CommandManager.Commands.Setting.Exucecute();
+                ((IPCBDataCore)pcbFileIdentifier.Core).CommandManager.Commands.Setting.Exucecute();
                 return;
             }
 
@@ -682,7 +683,7 @@ public partial class ProjectQprojView : System.Windows.Controls.Grid, System.IDi
             {
                 if (panelFileIdentifier.Core is null)
                     return;
-                panelFileIdentifier.Core.CommandManager.Commands.Setting.Exucecute();
+                ((IPCBDataCore)panelFileIdentifier.Core).CommandManager.Commands.Setting.Exucecute();
                 return;
             }
 

@@ -19,6 +19,8 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using Header = Renrano.Data.IO.Parts.Header;
+using MessageDialog = Renrano.Utility.Dialog.MessageDialog;
 
 namespace Renrano.UI.Window
 {
@@ -48,7 +50,7 @@ namespace Renrano.UI.Window
         {
             dragSimulation dragSimulation = new dragSimulation();
             dragSimulation.ok = false;
-            dragSimulation.effects = effects;
+            dragSimulation.effects = (DragIconAdorner.CustomEffects)effects;
             dragSimulation.originalDragSource = dragvm;
             dragSimulation.originalDropSource = dropvm;
             // A null node, no effect, or dropping a node onto itself is rejected without resolving
@@ -204,11 +206,11 @@ namespace Renrano.UI.Window
                                 // treated as MoveParent.
                                 if (msg == StringResources.LookupString(1105))
                                 {
-                                    dragSimulation.effects |= DragIconAdorner.CustomEffects.MoveParent;
+                                    dragSimulation.effects |= DragIconAdorner.CustomEffects.Options_TargetTop;
                                 }
                                 else if (msg == StringResources.LookupString(1112))
                                 {
-                                    dragSimulation.effects |= DragIconAdorner.CustomEffects.MoveChild;
+                                    dragSimulation.effects |= DragIconAdorner.CustomEffects.Options_TargetBottom;
                                 }
                                 dragSimulation.ok = true;
                             }
@@ -275,19 +277,19 @@ namespace Renrano.UI.Window
                             // -1 is passed as the position argument for a plain copy or move.
                             flag = obj.droppedProjectManager.Commands.CopyFile.Exucecute(obj.drag.FixPath, obj.drop.FixPath, -1);
                             break;
-                        case DragIconAdorner.CustomEffects.Copy | DragIconAdorner.CustomEffects.MoveParent:
+                        case DragIconAdorner.CustomEffects.Copy | DragIconAdorner.CustomEffects.Options_TargetTop:
                             flag = obj.droppedProjectManager.Commands.CopyFileUp.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
                             break;
                         case DragIconAdorner.CustomEffects.Move:
                             flag = obj.droppedProjectManager.Commands.MoveFile.Exucecute(obj.drag.FixPath, obj.drop.FixPath, -1);
                             break;
-                        case DragIconAdorner.CustomEffects.Copy | DragIconAdorner.CustomEffects.MoveChild:
+                        case DragIconAdorner.CustomEffects.Copy | DragIconAdorner.CustomEffects.Options_TargetBottom:
                             obj.droppedProjectManager.Commands.CopyFileDown.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
                             break;
-                        case DragIconAdorner.CustomEffects.Move | DragIconAdorner.CustomEffects.MoveParent:
+                        case DragIconAdorner.CustomEffects.Move | DragIconAdorner.CustomEffects.Options_TargetTop:
                             flag = obj.droppedProjectManager.Commands.MoveFileUp.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
                             break;
-                        case DragIconAdorner.CustomEffects.Move | DragIconAdorner.CustomEffects.MoveChild:
+                        case DragIconAdorner.CustomEffects.Move | DragIconAdorner.CustomEffects.Options_TargetBottom:
                             flag = obj.droppedProjectManager.Commands.MoveFileDown.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
                             break;
                         default:

@@ -18,6 +18,7 @@ using Renrano.UserControlLibrary;
 using static Renrano.Utility.CSharp.Observer;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Window
 {
@@ -73,7 +74,7 @@ namespace Renrano.UI.Window
             {
                 // Every realized tree item is scanned; items whose containers are not generated
                 // cannot be matched, which is why the parent nodes are expanded first.
-                foreach (TreeViewItem item in ctlTreeView.GetDescendantsByType<TreeViewItem>(true))
+                foreach (TreeViewItem item in ctlTreeView.GetDescendantsByType<TreeViewItem>())
                 {
                     if (item.DataContext as ProjectNodeBase == node)
                     {
@@ -229,11 +230,11 @@ namespace Renrano.UI.Window
                 {
                     // A project node is addressed by its own ID and version; any other node by its
                     // project's ID and version plus its own ID.
-                    header = new Header_projects(Header.Spatials.Project, project.ID, project.Version);
+                    header = new Header_projects(Header.Spatials.qproj, project.ID, project.Version);
                 }
                 else
                 {
-                    header = new Header_projects(Header.Spatials.Project, project.ProjectID, project.ProjectVersion).CreateNodes(project.ID);
+                    header = new Header_projects(Header.Spatials.qproj, project.ProjectID, project.ProjectVersion).CreateNodes(project.ID);
                 }
                 // The node's custom IO is applied to the header before lookup, so nodes under a
                 // different storage IO resolve to their own entries.

@@ -21,6 +21,8 @@ using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
+using RenranoModule = Renrano.Interface.RenranoModule;
+using Project = Renrano.Data.IO.Project;
 
 namespace Renrano.UI.Window
 {

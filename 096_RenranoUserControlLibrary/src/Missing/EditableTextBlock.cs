@@ -34,6 +34,18 @@ namespace Renrano.UserControlLibrary
 
         public event BeforeRenameEventHandler BeforeRenameEvent;
 
+        /// <summary>
+        /// The rename asked of a handler written in the args form (095's project tree): it may change NewName or cancel.
+        /// </summary>
+        public class BeforeRenameEventArgs : System.EventArgs
+        {
+            public BeforeRenameEventArgs(string newName) { NewName = newName; }
+
+            public string NewName { get; set; }
+
+            public bool Cancelled { get; set; }
+        }
+
         public EditableTextBlock()
         {
             _text_block.SetBinding(TextBlock.TextProperty, new Binding(nameof(Text)) { Source = this });

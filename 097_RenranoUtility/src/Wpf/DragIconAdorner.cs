@@ -19,7 +19,9 @@ namespace Renrano.Utility.Wpf
 			pcb,
 			deviceblock,
 			panel,
-			Parts
+			Parts,
+			// Named by 095's project tree for a node with no icon (DragIcon's default case).
+			None
 		}
 
 		/// <summary>

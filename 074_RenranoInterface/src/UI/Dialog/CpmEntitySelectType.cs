@@ -6,6 +6,8 @@ namespace Renrano.Interface.UI.Dialog {
         PROJECT,
         CAD_PROJECT,
         CAD_FILE,
-        INVALID
+        INVALID,
+        // Named by 095's project tree (a picked entry it reads as the project).
+        Current
     }
 }

@@ -206,6 +206,12 @@ namespace Renrano.Soap.CCM
         public static Ccm2Category GetCategory(Ccm2CategoryNameKey key) => key is null ? null : _environment?.Categories?.GetCategory(key);
 
         /// <summary>
+        /// The top-level categories of the environment (each with its subcategories); none without an environment.
+        /// 089's SelectCcmCategoryDialog builds its category tree from them.
+        /// </summary>
+        public static IEnumerable<Ccm2Category> GetHeadCategories() => _environment?.Categories?.GetAllHeadCategory() ?? Enumerable.Empty<Ccm2Category>();
+
+        /// <summary>
         /// The names of the category and its parents from the top, joined by "/".
         /// </summary>
         public static string GetCategoryViewName(Ccm2Category category) => category is null ? null : _environment?.Categories?.GetCategoryViewName(category);

@@ -31,6 +31,8 @@ using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using static Renrano.Win32.GDI32;
+using Directory = System.IO.Directory;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI
 {
@@ -1223,7 +1225,7 @@ namespace Renrano.UI
                     {
                         // Components and boards are skipped. Every other PCB item type is checked.
                         case PCBItemType.BitType.Component:
-                        case PCBItemType.BitType.Board:
+                        case PCBItemType.BitType.BoardOutline:
                             break;
                         default:
                             if (_is_coordinate_error(obj.SharedStartPointX) || _is_coordinate_error(obj.SharedStartPointY)
@@ -1493,7 +1495,7 @@ namespace Renrano.UI
 
             var dataCore = _MainFrame.CurrentPCBDataCore;
             var environment = dataCore.Environment;
-            environment.SetFlipX(!environment.GetFlipX());
+            environment.FlipX = !environment.GetFlipX();
             dataCore.CommandManager.Commands.Refresh.Exucecute();
         }
 
@@ -1504,7 +1506,7 @@ namespace Renrano.UI
 
             var dataCore = _MainFrame.CurrentPCBDataCore;
             var environment = dataCore.Environment;
-            environment.SetFlipY(!environment.GetFlipY());
+            environment.FlipY = !environment.GetFlipY();
             dataCore.CommandManager.Commands.Refresh.Exucecute();
         }
 
@@ -1515,7 +1517,7 @@ namespace Renrano.UI
 
             var dataCore = _MainFrame.CurrentPCBDataCore;
             var environment = dataCore.Environment;
-            environment.SetFlipLayer(!environment.GetFlipLayer());
+            environment.FlipLayer = !environment.GetFlipLayer();
             dataCore.CommandManager.Commands.Refresh.Exucecute();
         }
 
@@ -1546,7 +1548,7 @@ namespace Renrano.UI
                                 // Otherwise the local DB is always exported.
                                 if (Renrano.Data.IO.Parts.UseQdbMasterIO)
                                 {
-                                    if (MessageDialog.Show(ResourceStrings.GetResourceString(12280), MessageDialog.CaptionType.Confirm, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                                    if (MessageDialog.Show(ResourceStrings.GetResourceString(12280), MessageDialog.CaptionType.Comfirm, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                                     {
                                         io = Renrano.Data.IO.Parts.QdbMasterIO;
                                     }
@@ -1555,7 +1557,7 @@ namespace Renrano.UI
                                 result = exportIO.Setup().Import(new IPartsIO_ImportArgs()
                                 {
                                     io = io,
-                                    Ope = IPartsIO_ImportArgs.ImportOpes.Overwrite,
+                                    Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                                     IsAllObjectImport = true,
                                     IsAllDirectoryImport = true
                                 });

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using Renrano.Type.Widget;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
 
@@ -10,7 +9,7 @@ namespace Renrano.UI
     /// <summary>
     /// TestWindow.xaml の相互作用ロジック
     /// </summary>
-    public partial class TestWindow : Window
+    public partial class TestWindow : System.Windows.Window
     {
         /// <summary>
         /// The main frame argument is accepted but not used, and the window builds nothing itself.

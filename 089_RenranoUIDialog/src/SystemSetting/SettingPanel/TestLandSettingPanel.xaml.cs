@@ -169,7 +169,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void DoAdd()
         {
             //登録
-            using (var spd = Renrano.Interface.RenranoModule.UIDialog.CreateSelectPartsDialog(EditType.FootPrint))
+            using (SelectPartsDialog spd = new SelectPartsDialog(EditType.FootPrint))
             {
                 
                 if (spd.ShowDialog() == true)

@@ -4,8 +4,6 @@ using System.Windows.Controls;
 
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
-using Renrano.UserControlLibrary;
-using Renrano.Utility.Wpf;
 using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Window

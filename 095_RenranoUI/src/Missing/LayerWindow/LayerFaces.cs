@@ -8,7 +8,6 @@ using System.Windows.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
-using Renrano.UI.Dialog.ViewModels;
 using Renrano.UserControlLibrary;
 
 namespace Renrano.UI.Window
@@ -62,6 +61,11 @@ namespace Renrano.UI.Window
         /// </summary>
         protected abstract LayerStack.SystemLayerCategory Categories { get; }
 
+        /// <summary>
+        /// Whether a document of the face's kind is active (its categories can be read).
+        /// </summary>
+        protected abstract bool HasDocument { get; }
+
         private void DocumentService_ActiveDocumentChanged(object sender, IDocumentChangedEventArgs e)
         {
             Refresh();
@@ -70,6 +74,7 @@ namespace Renrano.UI.Window
         private void Refresh()
         {
             _vm.RefreshFromActiveDocument();
+            if (!HasDocument) { return; }
             var stack = _vm.LayerStack;
             if (stack == null)
             {
@@ -106,7 +111,9 @@ namespace Renrano.UI.Window
         }
 
         protected override LayerStack.SystemLayerCategory Categories =>
-            ((DataContext as PCBLayerWindowViewModel)?.DisplayedCategoriesOfSystemLayer as SystemLayerCategoryInfo)?.Category ?? LayerStack.SystemLayerCategory.All;
+            (DataContext as PCBLayerWindowViewModel)?.DisplayedCategoriesOfSystemLayer?.Category ?? LayerStack.SystemLayerCategory.All;
+
+        protected override bool HasDocument => _window.CurrentPCBDataCore != null;
     }
 
     /// <summary>
@@ -117,7 +124,9 @@ namespace Renrano.UI.Window
         public DataSymbolLayerWindow(IRenranoWindow window) : base(window, new DataSymbolLayerWindowViewModel(window)) { }
 
         protected override LayerStack.SystemLayerCategory Categories =>
-            ((DataContext as DataSymbolLayerWindowViewModel)?.DisplayedCategoriesOfSystemLayer as SystemLayerCategoryInfo)?.Category ?? LayerStack.SystemLayerCategory.All;
+            (DataContext as DataSymbolLayerWindowViewModel)?.DisplayedCategoriesOfSystemLayer?.Category ?? LayerStack.SystemLayerCategory.All;
+
+        protected override bool HasDocument => _window.CurrentDataSymbolDataCore != null;
     }
 }
 

@@ -14,11 +14,29 @@ namespace Renrano.UI.Window
     /// </summary>
     public partial class ProjectQprojView
     {
+        private void _renametext_loaded(object sender, RoutedEventArgs e)
+        {
+            var block = (EditableTextBlock)sender;
+            block.BeforeRenameEvent -= _renametext_beforerename;
+            block.BeforeRenameEvent += _renametext_beforerename;
+        }
+
+        /// <summary>
+        /// Hands the edited name to the rename handler (args form). It renames the node itself (keeping the
+        /// extension), so the box never takes its own text: the shown name follows the node's Name.
+        /// </summary>
+        private bool _renametext_beforerename(object sender, string newName)
+        {
+            _canrenametextblock_beforerenameevent(sender, new EditableTextBlock.BeforeRenameEventArgs(newName));
+            return false;
+        }
+
         private void InitializeComponent()
         {
             ctlTreeView = new CustomTreeView { AllowDrop = true };
-            var text = new FrameworkElementFactory(typeof(TextBlock));
-            text.SetBinding(TextBlock.TextProperty, new Binding(nameof(ProjectNodeBase.Name)));
+            var text = new FrameworkElementFactory(typeof(EditableTextBlock));
+            text.SetBinding(EditableTextBlock.TextProperty, new Binding(nameof(ProjectNodeBase.Name)) { Mode = BindingMode.OneWay });
+            text.AddHandler(FrameworkElement.LoadedEvent, new RoutedEventHandler(_renametext_loaded));
             text.SetBinding(FrameworkElement.ToolTipProperty, new Binding(nameof(ProjectNodeBase.ToolTip)));
             ctlTreeView.ItemTemplate = new HierarchicalDataTemplate { ItemsSource = new Binding(nameof(TreeViewItemModel.Items)), VisualTree = text };
             var style = new Style(typeof(TreeViewItem));

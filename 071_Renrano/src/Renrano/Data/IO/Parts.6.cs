@@ -229,7 +229,13 @@ namespace Renrano.Data.IO
                 Via,
                 Cutout,
                 PowerPlane,
-                Shape2D
+                Shape2D,
+                // Named by 095's project tree (its library count and library cache picks); no header carries them.
+                Package,
+                PartsCategory,
+                PartsSmartCategory,
+                SamacPartsCategory,
+                Vendor
             }
 
             /// <summary>

@@ -13,7 +13,7 @@ namespace Renrano.UI.Dialog
     /// <summary>
     /// TempPreview.xaml の相互作用ロジック
     /// </summary>
-    public partial class TempPreview : RenranoWindow, IDisposable
+    public partial class TempPreview : Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow, IDisposable
     {
         /// <summary>
         /// ヅ－タコンテキスト

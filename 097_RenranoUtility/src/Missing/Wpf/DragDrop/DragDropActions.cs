@@ -12,7 +12,13 @@ namespace Renrano.Utility
         DragEnter = 1,
         DragOver = 2,
         Drop = 4,
-        DragLeave = 8
+        DragLeave = 8,
+        // The names 095's project tree consumers give the same events (its project consumer takes
+        // enter, over and drop; its file consumer over and drop).
+        OpenPcb = DragEnter,
+        Create = DragOver,
+        Add = Drop,
+        CopyOrMove = DragOver | Drop
     }
 
     /// <summary>
@@ -23,6 +29,8 @@ namespace Renrano.Utility
     {
         None = 0,
         QueryContinueDrag = 1,
-        GiveFeedback = 2
+        GiveFeedback = 2,
+        // The name 095's project tree provider gives both events.
+        DragDrop = QueryContinueDrag | GiveFeedback
     }
 }

@@ -3,7 +3,7 @@ namespace Renrano.Data.Interface.Messages
     /// <summary>
     /// Message that carries an EdenCount value.
     /// </summary>
-    public class ProjectEdenChangedMessage : MessageBase
+    public partial class ProjectEdenChangedMessage : MessageBase
     {
         private readonly int _eden_count;
         public int EdenCount { get { return _eden_count; } }

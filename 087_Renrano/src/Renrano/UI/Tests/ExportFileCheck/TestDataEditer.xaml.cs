@@ -10,7 +10,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using static Renrano.Data.IO.Parts;
-using Renrano.Data.Web;
 using Renrano.Interface;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
@@ -22,6 +21,9 @@ using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.IO;
 using Renrano.Data.Interface.RuleCheck;
+using RenranoModule = Renrano.Interface.RenranoModule;
+using Directory = System.IO.Directory;
+using Path = System.IO.Path;
 
 namespace Renrano.UI.Tests.ExportFileCheck {
     /// <summary>
@@ -282,10 +284,10 @@ namespace Renrano.UI.Tests.ExportFileCheck {
                 // Each rule check runs before its CSV export, because the export reads the result
                 // window's current results.
                 project.Commands.SOLDAFEN.Exucecute(true);
-                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)project.Sheets.First(), RuleCheckRowType.NetList, dir + SchSoldafen);
+                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)project.Sheets.First(), RuleCheckRowType.SCH_SOLDAFEN, dir + SchSoldafen);
 
                 project.Commands.DRC.Exucecute(true);
-                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)project.Sheets.First(), RuleCheckRowType.Schematic, dir + SchDrc);
+                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)project.Sheets.First(), RuleCheckRowType.SCH_DRC, dir + SchDrc);
             }
 
             foreach(var board in project.PCBs) {
@@ -299,9 +301,9 @@ namespace Renrano.UI.Tests.ExportFileCheck {
                     .Exucecute(CadType.Pads.ToString(), boardPath + PCBNetlist, "AsIs", "NorthEastWest", false, System.Text.Encoding.UTF8.CodePage);
                 board.CommandManager.Commands.ExportBomList.Exucecute(boardPath + PCBBomlist, false);
                 board.CommandManager.Commands.DRC.Exucecute(true);
-                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)board, RuleCheckRowType.Board, boardPath + PCBDrc);
+                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)board, RuleCheckRowType.PCB_DRC, boardPath + PCBDrc);
                 board.CommandManager.Commands.MRC.Exucecute(true);
-                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)board, RuleCheckRowType.Mechanical, boardPath + PCBMrc);
+                ParentWindow.RuleCheckResultWindow.ExportCSV((IRuleCheckTargetSheet)board, RuleCheckRowType.PCB_MRC, boardPath + PCBMrc);
                 board.CommandManager.Commands.ExportNCDrill.Exucecute(boardPath + PCBDril, true, false);
                 board.CommandManager.Commands.ExportPartCoordinate.Exucecute(boardPath + PCBPartCoordinate, false);
 
