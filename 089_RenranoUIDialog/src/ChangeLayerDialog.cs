@@ -22,7 +22,7 @@ namespace Renrano.UI.Dialog
         public ChangeLayerDialog(Data.PCB.LayerStack layerStack, int currentLayer, PCBDetailCmdExecuteType type)
         {
             ResizeMode = ResizeMode.CanResize;
-            RenranoWindowStyle = Resources.CustomWindow.RenranoWindowStyle.Small;
+            RenranoWindowStyle = UserControlLibrary.Resources.CustomWindow.RenranoWindowStyle.ToolWindow;
 
             // The count of electrical layers becomes the display number of the Null (virtual)
             // layer, so it sorts after the real ones.
@@ -56,7 +56,7 @@ namespace Renrano.UI.Dialog
                     return false;
                 case 0:
                     //シルク層の場合
-                    if (types.Where(filter_type => (filter_type & Utility.Extension.PCBItemType_.PhysicalLayerTypeForPlace.SilkScreenLayer) != 0).Any())
+                    if (types.Where(filter_type => (filter_type & Utility.Extension.PCBItemType_.PhysicalLayerTypeForPlace.Other) != 0).Any())
                         return true;
 
                     break;
@@ -66,13 +66,13 @@ namespace Renrano.UI.Dialog
                 //Null
                 case (int)ConstStr.Project.Layer.Null:
                     //ビア選択時
-                    if (types.Where(filter_type => (filter_type & Utility.Extension.PCBItemType_.PhysicalLayerTypeForPlace.Via) != 0).Any())
+                    if (types.Where(filter_type => (filter_type & Utility.Extension.PCBItemType_.PhysicalLayerTypeForPlace.TopBottom) != 0).Any())
                         return true;
 
                     break;
                 default:
                     //回路層の場合
-                    if (types.Where(filter_type => (filter_type & Utility.Extension.PCBItemType_.PhysicalLayerTypeForPlace.PcbGeometricLayer) != 0).Any())
+                    if (types.Where(filter_type => (filter_type & Utility.Extension.PCBItemType_.PhysicalLayerTypeForPlace.Inner) != 0).Any())
                         return true;
 
                     break;
@@ -85,14 +85,14 @@ namespace Renrano.UI.Dialog
         {
             switch (e.Key)
             {
-                case Key.T:
+                case System.Windows.Input.Key.T:
                     // T jumps to the first listed layer and B to the last, then confirm at once;
                     // an empty list would throw here.
                     ctlListView.SelectedItem = Ranges[0];
                     e.Handled = true;
                     DoOk();
                     return;
-                case Key.B:
+                case System.Windows.Input.Key.B:
                     ctlListView.SelectedItem = Ranges[Ranges.Count - 1];
                     e.Handled = true;
                     DoOk();

@@ -30,7 +30,7 @@ namespace Renrano.UI.Dialog
         public ChangeNoneElectricLayerDialog(IPCBDataCore window, Data.PCB.LayerStack layerStack, int currentLayer, string currentLayerType)
         {
             ResizeMode = System.Windows.ResizeMode.CanResize;
-            RenranoWindowStyle = Resources.CustomWindow.RenranoWindowStyle.Small;
+            RenranoWindowStyle = UserControlLibrary.Resources.CustomWindow.RenranoWindowStyle.ToolWindow;
 
             int nonElectricalLayerCnt = layerStack.ElectricalPhysicalLayers.Count();
 
@@ -97,7 +97,7 @@ namespace Renrano.UI.Dialog
         {
             switch (e.Key)
             {
-                case Key.Enter:
+                case System.Windows.Input.Key.Enter:
                     if (Ranges.Count > 0)
                     {
                         // Enter confirms the first entry still matching the typed prefix.
@@ -118,7 +118,7 @@ namespace Renrano.UI.Dialog
         {
             switch (e.Key)
             {
-                case Key.Up:
+                case System.Windows.Input.Key.Up:
                     if (0 < ctlListView.SelectedIndex)
                     {
                         ctlListView.SelectedIndex--;
@@ -127,7 +127,7 @@ namespace Renrano.UI.Dialog
                     ctlLayerkey.SelectAll();
                     e.Handled = true;
                     break;
-                case Key.Down:
+                case System.Windows.Input.Key.Down:
                     // No upper bound check here; the list view clamps or ignores indexes past the
                     // end.
                     ctlListView.SelectedIndex++;

@@ -13,7 +13,7 @@ using Renrano.Utility.Extension;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 
-namespace Renrano.UI.Dialog
+namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 {
     public partial class DBReportDialog : RenranoWindow, IDBReportDialog
     {

@@ -193,7 +193,7 @@ namespace Renrano.UI.Dialog
         private void _add_attribute()
         {
 
-            using (InputDialog d = new InputDialog(Message(LM.Message.Quadcept_ProjectFlow_Manager_ProjectManager_Message_AttributeName), Message(LM.String.Quadcept_ProjectFlow_Manager_ProjectManager_Message_Default), InputDialog.CanDoOkType.Especiallythroughcharacter))
+            using (InputDialog d = new InputDialog(Renrano_.Message(LM.Message.Quadcept_ProjectFlow_Manager_ProjectManager_Message_AttributeName), Renrano_.Message(LM.String.Quadcept_ProjectFlow_Manager_ProjectManager_Message_Default), Renrano.Utility.Dialog.InputDialog.CanDoOkType.ValidCharactor))
             {
                 if (d.ShowDialog() == true)
                 {

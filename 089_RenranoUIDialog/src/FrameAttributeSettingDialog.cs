@@ -206,7 +206,7 @@ namespace Renrano.UI.Dialog
 
         private void CommandBinding_DoAdd(object sender, ExecutedRoutedEventArgs e)
         {
-            using (InputDialog dlg = new InputDialog(Message(FN0706WANT_A_USER_DEFINED_ATTRIBUTE), Message(INPUT_ATTRIBUTE_NAME), InputDialog.CanDoOkType.NOT_EMPTY | InputDialog.CanDoOkType.NOT_BLANK | InputDialog.CanDoOkType.NOT_DUPLICATE))
+            using (InputDialog dlg = new InputDialog(Renrano_.Message(LM.Message.InputNewAttributeName), Renrano_.Message(LM.String.AttributeName), true))
             {
                 if (dlg.ShowDialog() != true) return;
                 // The input dialog's own checks are backed up here: trimmed empty text or a name
@@ -307,7 +307,7 @@ namespace Renrano.UI.Dialog
                 // system attribute names.
                 this._vm.Attributes.AddRange(importedModel.Attributes.ToHashSet().Select(name => new FrameAttributeDialogViewModel.AttributeInfo() { Name = name, ToolTip = name, IsSystemAttribute = false }));
 
-                UIDialog.MessageDialog_Show(System.LM.GetResource(FN0695IMPORT_FINISHED), MessageDialog_CaptionType.OK);
+                UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.Import_Completed), MessageDialog_CaptionType.OK);
             }
             catch (System.Exception x)
             {
@@ -341,7 +341,7 @@ namespace Renrano.UI.Dialog
                 // False means the save was not done, and then no message is shown.
                 if (!canImport) return;
 
-                UIDialog.MessageDialog_Show(System.LM.GetResource(FN0567EXPORT_FINISHED), MessageDialog_CaptionType.OK);
+                UIDialog.MessageDialog_Show(System.LM.GetResource(System.LM.Message.ExportCompleted), MessageDialog_CaptionType.OK);
             }
             catch (System.Exception x)
             {

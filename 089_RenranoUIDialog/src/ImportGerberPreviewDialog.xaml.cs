@@ -26,8 +26,9 @@ namespace Renrano.UI.Dialog
             ctlCancel.Click += (sender, e) => { DoCancel(); };
             ctlPreview.Environment = new PCBEnvironment();
             ctlPreview.DrawEngine.DrawOnlySelected = true;
-            // The comment layer is coloured red so that it stands out in the preview.
-            ctlPreview.Environment.LayerSetting.GetLayer(PCBLayer.PCBLayerHandle.Comment, "反転")
+            // The layer the preview data is put on (layer 1, ImportGerberViewModelItem.Update for the preview) is coloured
+            // red so that it stands out.
+            ctlPreview.Environment.LayerSetting.GetLayer(PCBLayer.Front, "反転")
                 .Color = Colors.Red.ToUint();
             // A null item leaves an empty preview.
             LoadData(view);

@@ -61,11 +61,11 @@ namespace Renrano.UI.Dialog
             // converter parameters that switch which settings control is visible.
             switch (this._execType)
             {
-                case PCBDRCSettingDialog_DrcMrcExecType.Drc:
+                case PCBDRCSettingDialog_DrcMrcExecType.DRC:
                     this.viewModel.Selected = 0;
                     ctlDoDRC.Focus();
                     break;
-                case PCBDRCSettingDialog_DrcMrcExecType.Mrc:
+                case PCBDRCSettingDialog_DrcMrcExecType.MRC:
                     this.viewModel.Selected = 1;
                     ctlDoMRC.Focus();
                     break;
@@ -128,10 +128,10 @@ namespace Renrano.UI.Dialog
             }
             switch (msgid)
             {
-                case nameof(CommandTodo.Close):
+                case "SettingCancel":
                     this.Close();
                     break;
-                case nameof(CommandTodo.Prop):
+                case "SetSetting":
                     if (this._pcb != null)
                     {
                         // Pending edits in both controls are committed first, so the detailed
@@ -145,25 +145,25 @@ namespace Renrano.UI.Dialog
 
                             // After the detailed dialog closes, both controls reload, because that
                             // dialog may have changed the shared check settings.
-                            this.ctlEditDRCSetting.Read(this._pcb.Environment.DesignRule.Check);
+                            this.ctlEditDRCSetting.Initalize(this._pcb.Environment.DesignRule.Check);
                             this.ctlEditMRCSetting.Read(this._pcb.Environment.ManufacturingRule.Check);
                         }
                     }
                     break;
-                case nameof(DRCMARK):
+                case "SetSettingToDefault":
                     // Reloads both controls from the environment's current check settings.
-                    this.ctlEditDRCSetting.Read(this._pcb.Environment.DesignRule.Check);
+                    this.ctlEditDRCSetting.Initalize(this._pcb.Environment.DesignRule.Check);
                     this.ctlEditMRCSetting.Read(this._pcb.Environment.ManufacturingRule.Check);
                     break;
-                case nameof(PCBDRCSettingDialog_DrcMrcExecType.Drc):
+                case "DesignRuleCheck":
                     // ExecType is set before DialogResult so the caller can read which check to
                     // run once the dialog closes. Only the chosen check's edits are committed.
-                    this._execType = PCBDRCSettingDialog_DrcMrcExecType.Drc;
+                    this._execType = PCBDRCSettingDialog_DrcMrcExecType.DRC;
                     this.ctlEditDRCSetting.Fix();
                     DialogResult = true;
                     break;
-                case nameof(PCBDRCSettingDialog_DrcMrcExecType.Mrc):
-                    this._execType = PCBDRCSettingDialog_DrcMrcExecType.Mrc;
+                case "MaterialRuleCheck":
+                    this._execType = PCBDRCSettingDialog_DrcMrcExecType.MRC;
                     this.ctlEditMRCSetting.Fix();
                     DialogResult = true;
                     break;

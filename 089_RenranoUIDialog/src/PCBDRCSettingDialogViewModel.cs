@@ -112,7 +112,7 @@ namespace Renrano.UI.Dialog
         {
             // Without a data core there is nothing to reset.
             if (_core == null) return;
-            Data.Web.Environment default_setting = Data.Web.Environment.CreateDefault(Data.Web.Environment.ElementsType.Rule);
+            Data.Web.Environment default_setting = Data.Web.Environment.CreateDefault(Data.Web.Environment.ElementsType.PCB);
             // If the rule defaults lack the first target element, the PCB editor's default
             // settings are used instead; an empty target list passes null to this check.
             if (!default_setting.ContainsElement(targets.FirstOrDefault())) default_setting = Data.Web.Environment.CreateFrom(PCBEnvironment.GetDefaultSetting(Type.EditType.PCB));

@@ -43,7 +43,7 @@ namespace Renrano.UI.Dialog {
         public PCBRatDialog(IPCBDataCore core, Rat obj) {
             this.InitializeComponent();
             this.pcbRat = obj;
-            this.inv = obj.InvalidEntityOnAfterPropertyChanged.CreateSection_Change();
+            this.inv = obj.InvalidEntityOnAfterPropertyChanged.CreateSection_Change(false);
             this.pc = core;
             var ldm = core.DataManager.Objects as DataDictionary;
             this.ctlLineColor.AutomaticColor = 0U.ToColor();
@@ -73,12 +73,12 @@ namespace Renrano.UI.Dialog {
                 this.DoCancel();
             };
             this.ctlClearance.Click += (object a, RoutedEventArgs b) => {
-                using (var dialog = new DrcMrcSettingDialog(this.pc, AbstractSettingDialog_SettingType.DRC_Clearance, this.pcbRat.SharedNetName)) {
+                using (var dialog = new DrcMrcSettingDialog(this.pc, AbstractSettingDialog_SettingType.PCBDiffrentNetClearance, this.pcbRat.SharedNetName)) {
                     dialog.ShowDialog();
                 }
             };
             this.ctlRoute.Click += (object a, RoutedEventArgs b) => {
-                using (var dialog = new DrcMrcSettingDialog(this.pc, AbstractSettingDialog_SettingType.DRC_RouteSetting, this.pcbRat.SharedNetName)) {
+                using (var dialog = new DrcMrcSettingDialog(this.pc, AbstractSettingDialog_SettingType.PCBRoute, this.pcbRat.SharedNetName)) {
                     dialog.ShowDialog();
                 }
             };

@@ -15,7 +15,7 @@ namespace Renrano.UI.Dialog
     /// of EditMRCSettingControl in its plainest form. One row per check of PCBDesignRuleCheck (enabled flag, name,
     /// severity); Fix writes the rows and the error limit back into the rule; every edit is raised as PropertyChanged.
     /// </summary>
-    public class EditDRCSettingControl : Grid, INotifyPropertyChanged
+    public class EditDRCSettingControl : Grid, INotifyPropertyChanged, System.IDisposable
     {
         private PCBDesignRuleCheck _setting;
         private int _error_limit;
@@ -82,6 +82,12 @@ namespace Renrano.UI.Dialog
         }
 
         private void item_PropertyChanged(object sender, PropertyChangedEventArgs e) => this.OnPropertyChanged(e.PropertyName);
+
+        /// <summary>Unhooks the rows (PCBDRCSettingDialog disposes the control with the window, as its MRC twin).</summary>
+        public void Dispose()
+        {
+            foreach (var item in this.Checks) item.PropertyChanged -= this.item_PropertyChanged;
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
