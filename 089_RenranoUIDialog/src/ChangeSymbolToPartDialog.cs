@@ -13,6 +13,10 @@ using Renrano.UI.Dialog.ChangeSymbolToPart;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
+using LibraryHasGate = Renrano.Data.LibraryHasGate;
+using LibraryHasSymbolGroup = Renrano.Data.LibraryHasSymbolGroup;
 
 namespace Renrano.UI.Dialog {
     

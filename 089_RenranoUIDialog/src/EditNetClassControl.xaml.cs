@@ -478,7 +478,7 @@ public partial class EditNetClassControl : INotifyPropertyChanged
         var list = new List<string>();
         foreach (var cls in NetSetting)
             list.Add(cls.Name);
-        return StringConverter.Instance.GetUniqeName(name, list);
+        return Renrano.Utility.Converter.StringConverter.Instance.GetUniqeName(name, list);
     }
 
     private void _set_target_net_class(NetClass target_net_class)

@@ -41,7 +41,7 @@ namespace Renrano.UI.Dialog
 
             if (vm == null) return;
 
-            vm.SelectedAttributes.Value = ctlAttributeHeaderList.GetSelectedItems<string>().ToArray();
+            vm.SelectedAttributes.Value = ctlAttributeHeaderList.SelectedItems.OfType<string>().ToArray();
         }
 
         /// <summary>

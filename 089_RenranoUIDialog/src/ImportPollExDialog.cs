@@ -29,11 +29,7 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Win32;
 
 using QDC = Renrano.Data;
-using QDD = Renrano.Data.Drawing;
 using QDP = Renrano.Data.PCB;
-using QDQ = Renrano.Data.QcdFile20;
-using QRA = Renrano.Resources.API;
-using QRR = Renrano.Resources.Resources;
 using QTYPE = Renrano.Type;
 
 #endregion
@@ -109,7 +105,7 @@ namespace Renrano.UI.Dialog
             all_layernumber = 0;
             m_env = env;
             // The root has an empty name and no parent and holds the whole parsed file.
-            root_node = new SexpsParserNode(nodeName: "", parent: null);
+            root_node = new SexpsParserNode("", null);
             this.DataContext = new PollExConverterViewModel(m_env);
             layerslist = new Dictionary<int, Pair<int, string>>();
             m_layer = new Dictionary<int, string>();
@@ -262,7 +258,7 @@ namespace Renrano.UI.Dialog
             // The old tree is emptied first so a second file is not merged into the first.
             root_node.Clear();
 
-            using (ProgressNavigator.IClient client = ProgressNavigator.CreateNavigator(screenname: null))
+            using (ProgressNavigator.IClient client = ProgressNavigator.CreateNavigator(shadow: null))
             {
 
                 // These progress steps mark parsing, naming with the unit check, and layer
@@ -292,7 +288,7 @@ namespace Renrano.UI.Dialog
                         QTYPE.UnitType.inch.ToString()) == false)
                     {
                         MessageDialog.Show(
-                            QRR.Message(QRA.ImportErrorMessageUnitIDNG),
+                            LM.GetResource(LM.Message.Mes_PollExImportUnrecognizedUnit),
                             MessageDialog_CaptionType.Error);
                         // The tree is cleared after a bad unit, and the method returns before
                         // ReadLayer. The layer lists therefore keep whatever they showed before.

@@ -188,7 +188,7 @@ namespace Renrano.UI.Dialog
         public override bool DoCancel()
         {
             // Cancel is routed through the command so the visibility check above applies.
-            Commands.Cancel.Execute(null, this);
+            PartsObjects.Commands.Cancel.Execute(null, this);
             return false;
         }
 
@@ -276,7 +276,7 @@ namespace Renrano.UI.Dialog
             {
                 return;
             }
-            var searchImpl = searchObjectsControl.GetDataContext() as SearchImpl;
+            var searchImpl = searchObjectsControl.DataContext as SearchImpl;
             if(searchImpl == null)
             {
                 return;
@@ -686,13 +686,13 @@ namespace Renrano.UI.Dialog
         {
             // The search-execute gesture opens the entry when Edit is allowed, which means focus
             // is in the local list. Otherwise it falls back to OK, which adds the selection.
-            if (Commands.Edit.CanExecute(null, this))
+            if (PartsObjects.Commands.Edit.CanExecute(null, this))
             {
-                Commands.Edit.Execute(null, this);
+                PartsObjects.Commands.Edit.Execute(null, this);
             }
             else
             {
-                Commands.OK.Execute(null, this);
+                PartsObjects.Commands.OK.Execute(null, this);
             }
         }
         #endregion

@@ -176,7 +176,7 @@ public class PollExConverterViewModel : ObservableObject
 		try
 		{
 			CSVBuilder csv = AbstractConfig.CSVSettingConfig.CreateCSVBuilder();
-			using (FileDialog.OperationFileDialog saveOFD = FileDialog.CreateSaveCsvFileDialog(csv.FS, csv.Encoding))
+			using (FileDialog.SaveCsvFileDialog saveOFD = FileDialog.CreateSaveCsvFileDialog(csv.FS, csv.Encoding))
 			{
 				if (saveOFD.ShowDialog() != DialogResult.OK) return;
 				csv.Encoding = saveOFD.Encoding;
@@ -235,7 +235,7 @@ public class PollExConverterViewModel : ObservableObject
 					PollExLayerNames.Add(assinglayer.ViewName);
 				}
 			}
-			using (MessageListDialog dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.None))
+			using (Utility.Dialog.MessageListDialog dialog = new Utility.Dialog.MessageListDialog(Utility.Dialog.MessageListDialog.ButtonType.OK, MessageCaptionType.None))
 			{
 				dialog.ResetColumns();
 				dialog.AddColumn(LM.GetResource(Resource.CAPTION), 200);

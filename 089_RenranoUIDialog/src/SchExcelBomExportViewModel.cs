@@ -3,6 +3,7 @@ using Renrano.Data.Interface;
 using Renrano.UI.Dialog;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 using Reactive.Bindings.Extensions;
 using System;
 using System.Collections.Generic;
@@ -142,7 +143,7 @@ internal sealed class SchExcelBomExportViewModel : AbstractReactivePropertyViewM
         {
 
             var model = new ModelImporter<ExportSchematicsExcelBomSetting>(
-                () => Renrano.Utility.Dialog.FileDialog.FileDialog.CreateOpenExportSettingSchExcelBomFileDialog()).Import();
+                () => Renrano.Utility.Dialog.FileDialog.CreateOpenExportSettingSchExcelBomFileDialog()).Import();
 
             while (model is ExportSchematicsExcelBomSetting settingModel)
             {
@@ -189,7 +190,7 @@ internal sealed class SchExcelBomExportViewModel : AbstractReactivePropertyViewM
             );
 
             var finish = new ModelExporter<ExportSchematicsExcelBomSetting>(
-                () => Renrano.Utility.Dialog.FileDialog.FileDialog.CreateSaveExportSettingSchExcelBomFileDialog()
+                () => Renrano.Utility.Dialog.FileDialog.CreateSaveExportSettingSchExcelBomFileDialog()
                 ).Export(settingModel);
 
             if (finish)

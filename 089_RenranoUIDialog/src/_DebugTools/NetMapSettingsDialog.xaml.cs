@@ -17,7 +17,7 @@ namespace Renrano.UI.Dialog._DebugTools
 		//----------------------------------------------
 		#region プロパティ
 
-		public override bool IsBecomeTranslucentWhenLostFocus { get { return false; } }
+		public bool IsBecomeTranslucentWhenLostFocus { get { return false; } }
 
 
 		#endregion

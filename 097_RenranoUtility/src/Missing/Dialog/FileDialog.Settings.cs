@@ -86,6 +86,8 @@ namespace Renrano.Utility.Dialog
         public static SaveFileDialogEx CreateSaveExportSettingSchBomFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingSchExcelDiffFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingSchExcelDiffFileDialog() => _save_setting();
+        public static OpenFileDialogEx CreateOpenExportSettingSchExcelBomFileDialog() => _open_setting();
+        public static SaveFileDialogEx CreateSaveExportSettingSchExcelBomFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingSchNetListFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingSchNetListFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingSchPrintFileDialog() => _open_setting();
