@@ -194,7 +194,7 @@ namespace Renrano.UI.Dialog
 			try
 			{
 				QIBR qIBR = null;
-				using (QDF.SaveFileDialogEx saveFileDialogEx = QDF.CreateSaveQcomFileDialog())
+				using (QDF.OperationFileDialog saveFileDialogEx = QDF.CreateSaveQcomFileDialog())
 				{
 					global::System.Windows.Forms.DialogResult dialogResult = saveFileDialogEx.ShowDialog();
 					if (dialogResult != global::System.Windows.Forms.DialogResult.OK && dialogResult == global::System.Windows.Forms.DialogResult.Cancel)
@@ -212,7 +212,7 @@ namespace Renrano.UI.Dialog
 								qIBR = ((AbstractPartsIO)partsExportCompressIO).Setup().Import(new global::Renrano.Data.Interface.IPartsIO_ImportArgs
 								{
 									io = _vm.LocalSearchImpl.SelectedSearchImpl.IO,
-									Ope = QIBO.None,
+									Ope = QIBO.copies_ignore_conflict,
 									IsAllObjectImport = true,
 									IsAllDirectoryImport = true
 								});
@@ -254,7 +254,7 @@ namespace Renrano.UI.Dialog
 				// reports it as a warning.
 				PartsExportCompressIO partsExportCompressIO = _vm.QcomSearchImpl.SelectedSearchImpl.IO as PartsExportCompressIO ?? throw new NotSupportedException("ExportDlg: QcomSearchImpl.SelectedSearchImpl.IO is not ExportArchiveIO.");
 				List<SSR> list = new List<SSR>();
-				QDF.SaveFileDialogEx saveFileDialogEx = QDF.CreateSaveQcomFileDialog();
+				QDF.OperationFileDialog saveFileDialogEx = QDF.CreateSaveQcomFileDialog();
 				try
 				{
 					ObjectImpl objectImpl;
@@ -279,7 +279,7 @@ namespace Renrano.UI.Dialog
 							// Walks every object already in the archive. For each shared project
 							// node, a schematic adds its symbol keys and its library-linked paths,
 							// and a board adds its footprint keys.
-							foreach (SSRO item in sQLite.Search(SQLite.Ops.EnumerateObjects).OfType<SSRO>())
+							foreach (SSRO item in sQLite.Search(SQLite.Ops.all_objects).OfType<SSRO>())
 							{
 								foreach (SSRP item2 in item.SharedProjectNodes.Tap())
 								{
@@ -363,12 +363,12 @@ namespace Renrano.UI.Dialog
 						// stopping the export.
 						if (0 < hashSet.Count)
 						{
-							foreach (QIB spatializedIO in global::Renrano.Data.Extension.IPartsIO_v6_extensions_.FindSpatializedIOs(PIO.DefaultIO, PIO.Header.Spatials.Network))
+							foreach (QIB spatializedIO in global::Renrano.Data.Extension.IPartsIO_v6_extensions_.FindSpatializedIOs(PIO.DefaultIO, PIO.Header.Spatials.share))
 							{
 								QIBR qIBR = _vm.QcomSearchImpl.SelectedSearchImpl.IO.Import(new global::Renrano.Data.Interface.IPartsIO_ImportArgs
 								{
 									io = spatializedIO,
-									Ope = QIBO.None,
+									Ope = QIBO.copies_ignore_conflict,
 									TargetObjectIDs = hashSet,
 									IsAllObjectImport = false,
 									IsAllDirectoryImport = false,
@@ -404,12 +404,12 @@ namespace Renrano.UI.Dialog
 						}
 						if (0 < hashSet.Count)
 						{
-							foreach (QIB spatializedIO2 in global::Renrano.Data.Extension.IPartsIO_v6_extensions_.FindSpatializedIOs(PIO.DefaultIO, PIO.Header.Spatials.Network))
+							foreach (QIB spatializedIO2 in global::Renrano.Data.Extension.IPartsIO_v6_extensions_.FindSpatializedIOs(PIO.DefaultIO, PIO.Header.Spatials.share))
 							{
 								QIBR qIBR2 = _vm.QcomSearchImpl.SelectedSearchImpl.IO.Import(new global::Renrano.Data.Interface.IPartsIO_ImportArgs
 								{
 									io = spatializedIO2,
-									Ope = QIBO.None,
+									Ope = QIBO.copies_ignore_conflict,
 									TargetObjectIDs = hashSet,
 									IsAllObjectImport = false,
 									IsAllDirectoryImport = false,
@@ -574,7 +574,7 @@ namespace Renrano.UI.Dialog
 				// so every result is added, not only the visible page.
 				QIBSR qIBSR = _vm.LocalSearchImpl.SelectedSearchImpl.IO.Search(new global::Renrano.Data.Interface.IPartsIO_SearchArgs
 				{
-					ope = QIBSO.Enumerate,
+					ope = QIBSO.paging_from_cache,
 					memory = SQLite.Memory,
 					cache_key = _vm.LocalSearchImpl.SelectedSearchImpl.Pager.CacheKey,
 					limit = 2147483647,
@@ -607,7 +607,7 @@ namespace Renrano.UI.Dialog
 			QIBR qIBR2 = _vm.QcomSearchImpl.SelectedSearchImpl.IO.Import(new global::Renrano.Data.Interface.IPartsIO_ImportArgs
 			{
 				io = _vm.LocalSearchImpl.SelectedSearchImpl.IO,
-				Ope = QIBO.None,
+				Ope = QIBO.copies_ignore_conflict,
 				IsAllObjectImport = false,
 				TargetObjectIDs = dictionary.Keys,
 				ImportPWD = ObjectKey.TemporaryImportDirectory

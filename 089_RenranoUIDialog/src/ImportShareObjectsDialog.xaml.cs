@@ -420,11 +420,11 @@ namespace Renrano.UI.Dialog
                     // export file under the temporary import directory. That file then serves as
                     // the source for the second import below.
                     tempIO = new PartsExportIO(ApplicationPath.GetTemporaryFile(StringTable.GetString(67695))).Setup();
-                    tempIO.Save(global::Renrano.Data.Web.Directory.TemporaryImportDirectory);
+                    global::Renrano.Data.IPartsIO_SaveHeader_.Save(tempIO, global::Renrano.Data.Web.Directory.TemporaryImportDirectory);
                     tempIO.Import(new IPartsIO_ImportArgs()
                     {
                         io = viewModel.QcomSearchImpl.SelectedSearchImpl.IO,
-                        Ope = IPartsIO_ImportArgs.ImportOpes.ShowMessageAtEnd,
+                        Ope = IPartsIO_ImportArgs.ImportOpes.ToTemporary,
                         TargetObjectIDs = dic.Keys,
                         IsAllObjectImport = false,
                         IsAllDirectoryImport = false,
@@ -452,7 +452,7 @@ namespace Renrano.UI.Dialog
                         qimport = Parts.DefaultIO.Import(new IPartsIO_ImportArgs()
                         {
                             io = tempIO,
-                            Ope = IPartsIO_ImportArgs.ImportOpes.NoMessageAtEnd,
+                            Ope = IPartsIO_ImportArgs.ImportOpes.overrides,
                             IsAllObjectImport = true,
                             IsAllDirectoryImport = false,
                             ImportPWD = new ObjectKey(localDir.ID, null),

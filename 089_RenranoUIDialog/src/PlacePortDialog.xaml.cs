@@ -7,6 +7,8 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using PortPin = Renrano.Data.PortPin;
 using static Renrano.Utility.FnBind;
 using Renrano.Utility.Extension;
 using static System.Renrano_;
@@ -157,11 +159,11 @@ namespace Renrano.UI.Dialog
                     {
                         switch (e.PropertyName)
                         {
-                            case nameof(_vm.ProductName):
-                            case nameof(_vm.SearchWord1):
-                            case nameof(_vm.SearchWord2):
-                            case nameof(_vm.SearchWord3):
-                            case nameof(_vm.SelectedObjectPreview):
+                            case "ProductName":
+                            case "SearchWord1":
+                            case "SearchWord2":
+                            case "SearchWord3":
+                            case "SelectedObjectPreview":
                                 {
                                     _preview();
                                     break;
@@ -331,7 +333,7 @@ namespace Renrano.UI.Dialog
         {
             // Typing in the pin name rebuilds the preview, because ObjectProxy reads the text
             // directly from the box.
-            _vm.SelectedSearchImpl?.OnPropertyChanged(nameof(_vm.SelectedObjectPreview));
+            _vm.SelectedSearchImpl?.OnPropertyChanged("SelectedObjectPreview");
 
             _update_watermark();
         }
@@ -394,7 +396,7 @@ namespace Renrano.UI.Dialog
                         {
                             // When the conflict check returns true, placement is abandoned and the
                             // dialog stays open.
-                            if (oi.Path.IfConflictFoundAndConfirm() == true)
+                            if (Parts.IfConflictFoundAndConfirm(oi.Path) == true)
                             {
                                 return;
                             }
@@ -533,7 +535,7 @@ namespace Renrano.UI.Dialog
                 // it runs.
                 if (_vm.PinName.IsEmpty())
                 {
-                    MessageDialog_Show(Message(LM.Message.PinNameRequired), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
+                    Interface.RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.PinNameRequired), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning, MessageBoxButton.OK);
                 }
             }
 
@@ -639,7 +641,7 @@ namespace Renrano.UI.Dialog
 
         private void _update_watermark()
         {
-            ctlWatermark_msg1.Text = Message(LM.Message.PinNameRequired);
+            ctlWatermark_msg1.Text = LM.GetResource(LM.Message.PinNameRequired);
             // The hint shows only when the box is empty and unfocused, so it never overlaps typed
             // text.
             if (ctlPinName.IsKeyboardFocusWithin || !ctlPinName.Text.IsEmpty())

@@ -232,16 +232,16 @@ namespace Renrano.UI.Dialog
             // deleted on exit.
             if (KeyState.Instance.IsShiftKeyDown)
             {
-                return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.Guarded);
+                return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.auto_read_path);
             }
 
-            var temp = Path.GetDirectoryName(Const.ApplicationPath.GetTemporaryFile());
+            var temp = Path.GetDirectoryName(Utility.Const.ApplicationPath.GetTemporaryFile());
 
             // Files already under the application's temporary folder are guarded rather than
             // deleted by this dialog.
             if (path.StartsWith(temp, StringComparison.CurrentCultureIgnoreCase))
             {
-                return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.Guarded);
+                return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.auto_read_path);
             }
 
             // Only files ending with this suffix, outside the temporary folder, are deleted when
@@ -251,7 +251,7 @@ namespace Renrano.UI.Dialog
                 return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.DeleteOnExit);
             }
 
-            return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.Guarded);
+            return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.auto_read_path);
         }
     }
 }

@@ -41,7 +41,12 @@ namespace Renrano.Utility.CSharp {
             /// <summary>
             /// キャッシュ化しない
             /// </summary>
-            use_origin
+            use_origin,
+            /// <summary>
+            /// Like auto_read_path, and the origin file itself is deleted when the cache is disposed
+            /// (named by 089's upload check for the files it writes itself).
+            /// </summary>
+            DeleteOnExit
         }
         /// <summary>
         /// タッチの更新モードの定義
@@ -180,6 +185,9 @@ namespace Renrano.Utility.CSharp {
                 // deleted now. Entries whose delete failed are dropped by the Clear below.
                 this.read_path(DateTime.MaxValue);
                 this.storeess.Clear();
+                if(mode == ObserveMode.DeleteOnExit) {
+                    try { File.Delete(origin_path); }catch { }
+                }
             }
         }
 
@@ -439,7 +447,7 @@ namespace Renrano.Utility.CSharp {
         public string Path {
             get {
                 // The check runs afterwards, so this call can still return the previous copy.
-                if(this.mode == ObserveMode.auto_read_path) {
+                if(this.mode == ObserveMode.auto_read_path || this.mode == ObserveMode.DeleteOnExit) {
                     Interlocked.Exchange(ref this.doCheck,1);
                 }
                 // The barrier makes a reader on another thread see the reference written by the

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Numerics;
 using System.Windows;
 using System.Windows.Controls;
@@ -26,6 +27,12 @@ namespace Renrano.UI.Window.Property.Control
         public abstract string Name { get; }
 
         public abstract UIElement CreateInputElement();
+
+        /// <summary>The row's inputs, all in column 1 of its grid row; by default the one CreateInputElement makes.</summary>
+        public virtual IEnumerable<UIElement> CreateInputElements()
+        {
+            yield return CreateInputElement();
+        }
 
         /// <summary>The row's title; made once, a header text with the row's name.</summary>
         public virtual UIElement CreateTitleElement()
@@ -67,12 +74,13 @@ namespace Renrano.UI.Window.Property.Control
                 Grid.SetColumn(title, 0);
                 grid.Children.Add(title);
             }
-            _inputElement = CreateInputElement();
-            if (_inputElement != null)
+            foreach (var input in CreateInputElements())
             {
-                Grid.SetRow(_inputElement, index);
-                Grid.SetColumn(_inputElement, 1);
-                grid.Children.Add(_inputElement);
+                if (input == null) continue;
+                if (_inputElement == null) _inputElement = input;
+                Grid.SetRow(input, index);
+                Grid.SetColumn(input, 1);
+                grid.Children.Add(input);
             }
             _border = new BorderEx();
             Grid.SetRow(_border, index);

@@ -1,7 +1,7 @@
 using System;
 using System.Reactive.Disposables;
 using System.Windows;
-using LM = Renrano.Resources.Language.Language;
+using LM = System.LM;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.UI.Dialog;

@@ -13,7 +13,6 @@ namespace Renrano.UI.Window.Property.Control
     using Renrano.Type;
     using Renrano.UI.Window.Property.Control.SchRow;
     using Renrano.UserControlLibrary;
-    using static Renrano.Commands.Interface.IElementCommandExecutor;
 
     using DataLib = Renrano.Data;
 

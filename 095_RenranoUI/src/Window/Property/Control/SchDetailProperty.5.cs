@@ -29,11 +29,6 @@ namespace Renrano.UI.Window.Property.Control
     /// </summary>
     public partial class SchDetailProperty : SchPropertyControl
     {
-        /// <summary>
-        /// Identifies this control as the detail panel for observers keyed on
-        /// PropertyControlObserveType.
-        /// </summary>
-        public override PropertyControlObserveType Type => PropertyControlObserveType.Det;
 
         /// <summary>
         /// Frame editing always yields false and any other edit type yields true. The loop's result

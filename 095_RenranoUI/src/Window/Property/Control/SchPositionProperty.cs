@@ -14,7 +14,6 @@ using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UI.Window.Property.Control.SchRow;
 
-using GID = Renrano.Resources.UI.Window;
 
 namespace Renrano.UI.Window.Property.Control
 {
@@ -79,7 +78,7 @@ namespace Renrano.UI.Window.Property.Control
             RowInfos.Add(pointsRow);
         }
 
-        public SchPositionProperty(IRenranoWindow window) : base(window, GID.SchPositionProperty.Instance.Title)
+        public SchPositionProperty(IRenranoWindow window) : base(window, LM.GetResource(LM.String.Str_Position))
         {
         }
 

@@ -9,7 +9,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using PR = Renrano.UI.Window.Property.Control.SchematicRow;
 
 namespace Renrano.UI.Window.Property.Control
 {
