@@ -24,5 +24,7 @@ namespace Renrano.Interface
         Service,
         // Named by the object list panel of 089's search panel (SearchObjectsPanel).
         Publishable,
+        // Named by the board BOM rows of 089 (PCBBOMDatas).
+        Normal,
     }
 }

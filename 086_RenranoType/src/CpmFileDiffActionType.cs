@@ -172,7 +172,12 @@ namespace Renrano.Type {
 			/// <summary>
 			/// Sentinel with no instance; its value, 5, is the option count.
 			/// </summary>
-			__END_OF_ENUM
+			__END_OF_ENUM,
+
+			/// <summary>
+			/// Named by 089's CPM diff row (no action: neither side holds the file); no instance has it.
+			/// </summary>
+			None
 
 			};
 

@@ -134,7 +134,23 @@ namespace Renrano.Type {
 			None,
 			// Kinds the project BOM export (063) leaves out of its grouping key; no entry carries them.
 			ColladaNameString,
-			LibraryPathName
+			LibraryPathName,
+			// Kinds the editable BOM's cell chooser (089 EditableBomDialogViewModel_Cell) names; no entry carries them.
+			Checked,
+			ManufacturerPartNumber_One,
+			ManufacturerPartNumber_DK,
+			ManufacturerPartNumber_RS,
+			ManufacturerPartNumber_Me,
+			ManufacturerPartNumber_Mo,
+			ManufacturerPartNumber_Co,
+			PcbManufacturerPartNumber_DK,
+			PcbManufacturerPartNumber_RS,
+			PcbManufacturerPartNumber_Mo,
+			PcbManufacturerPartNumber_Co,
+			PcbManufacturerPartNumber_1Stop,
+			MountName,
+			MountTypeContainer,
+			ElectricalPartTypeContainer
 		}
 
 		/// <summary>

@@ -19,7 +19,11 @@ namespace Renrano.Type
             Frame_,
             Symbol,
             Footprint,
-            __END_OF_ENUM
+            __END_OF_ENUM,
+            // Prefixes of another generation that 089's frame attribute merge skips (frame mark and PIO attribute texts).
+            MarkClose_,
+            MarkOpen_,
+            Pio_
         };
 
         protected BigInteger _bit;
@@ -30,6 +34,11 @@ namespace Renrano.Type
         public static DefinitionedAttributePrefixs Frame_;
         public static DefinitionedAttributePrefixs Symbol;
         public static DefinitionedAttributePrefixs Footprint;
+        // The prefixes of another generation (see BitType): not in Dictionary, so nothing else takes them for this
+        // version's prefixes.
+        public static DefinitionedAttributePrefixs MarkClose_ = new OtherGenerationPrefix("MarkClose_", BitType.MarkClose_);
+        public static DefinitionedAttributePrefixs MarkOpen_ = new OtherGenerationPrefix("MarkOpen_", BitType.MarkOpen_);
+        public static DefinitionedAttributePrefixs Pio_ = new OtherGenerationPrefix("Pio_", BitType.Pio_);
 
         private string _prefix;
         private string _description;
@@ -77,6 +86,14 @@ namespace Renrano.Type
             {
                 _bit = (new BigInteger(1)) << ((int)BitType.Symbol);
                 _bitType = BitType.Symbol;
+            }
+        }
+        private class OtherGenerationPrefix : DefinitionedAttributePrefixs
+        {
+            public OtherGenerationPrefix(string name, BitType bitType) : base(name, name)
+            {
+                _bit = (new BigInteger(1)) << ((int)bitType);
+                _bitType = bitType;
             }
         }
         private class FootprintPrefix : DefinitionedAttributePrefixs

@@ -101,7 +101,11 @@ namespace Renrano.Type
             LibraryFoot,
             // Named by 095's open-panels window (editor documents it places parts into); no entry carries them.
             Editor_AssemblySymbol,
-            Editor_AssemblyFootPrint
+            Editor_AssemblyFootPrint,
+            // Named by 089's CCM parts explorer (the documents it places parts into); no entry carries it.
+            FootPrintText,
+            // Named by 089's library cache dialog (a document kind it places cached parts into); no entry carries it.
+            Line
         }
 
         /// <summary>

@@ -308,6 +308,8 @@ namespace Renrano.Type
         XYxyNorth = 0x0001UL << 63 | 144UL,
         XYyxTwiceNorth = 0x0001UL << 63 | 145UL,
         XYxyEast = 0x0001UL << 63 | 146UL,
-        XYPin = 0x0001UL << 63 | 147UL
+        XYPin = 0x0001UL << 63 | 147UL,
+        // The handle 089's footprint editor puts on the preview's pads of the selected pins (another generation's name).
+        Pick = 0x0001UL << 63 | 148UL
     }
 }

@@ -276,7 +276,10 @@ namespace Renrano.Type
             // Kinds that 095's item window view models name; no entry carries them, so they sit after the end mark.
             None,
             DeclarationArrow,
-            Comment
+            Comment,
+            // Window kinds of another generation that 089's item window attribute editor names; no entry carries them.
+            NetEditInfo,
+            BomEdit
         }
 
         private class NoteItemType : ItemWindowType

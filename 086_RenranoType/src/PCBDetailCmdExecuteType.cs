@@ -375,7 +375,9 @@ namespace Renrano.Type
             Via_ViaFanoutTrackPlace, Fanout_Outer_Fanout, Fanout_Inner_Fanout, Wiring_FromTo_Line, Route_AutoBusLine, Org_DBMove,
             Org_IDMove, Shape_Board_Shape, Shape_Dimension, Shape_Off_Board_Shape, Zone_Shield, Copper_Pour_Shield,
             FootPrint_Ratsnest, FootPrint_Copper_Wire, FootPrint_Shield, Place_Device, Test_Point, Fixed_Device_Place,
-            LSI_Pad_Place, Mechanical_Place, Net_Ratsnest_Route, Wiring_ChangeBendingPattern, Accessory_Mouse_Bite, Game_Wiring
+            LSI_Pad_Place, Mechanical_Place, Net_Ratsnest_Route, Wiring_ChangeBendingPattern, Accessory_Mouse_Bite, Game_Wiring,
+            // Modes of another generation for which 095's PCB design rule panel leaves its layer list unfiltered; no entry carries them.
+            Company, Album, View
         }
 
         /// <summary>

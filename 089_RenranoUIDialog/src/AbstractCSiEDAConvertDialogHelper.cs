@@ -71,7 +71,7 @@ namespace Renrano.UI.Dialog
             {
                 using (OperationFileDialog file = FileDialog.CreateFolderBrowserDialog())
                 {
-                    if (file.ShowDialog() == DialogResult.OK && Path.IsEnablePath(file.FileName) && Directory.Exists(file.FileName))
+                    if (file.ShowDialog() == DialogResult.OK && Path.IsEnablePath(file.FileName) && System.IO.Directory.Exists(file.FileName))
                     {
                         return file.FileName;
                     }
@@ -90,7 +90,7 @@ namespace Renrano.UI.Dialog
             {
                 using (OperationFileDialog file = FileDialog.CreateFolderBrowserDialog())
                 {
-                    if (file.ShowDialog() == DialogResult.OK && Path.IsEnablePath(file.FileName) && Directory.Exists(file.FileName))
+                    if (file.ShowDialog() == DialogResult.OK && Path.IsEnablePath(file.FileName) && System.IO.Directory.Exists(file.FileName))
                     {
                         return file.FileName;
                     }
@@ -138,7 +138,7 @@ namespace Renrano.UI.Dialog
             {
                 using (OperationFileDialog file = FileDialog.CreateFolderBrowserDialog())
                 {
-                    if (file.ShowDialog() == DialogResult.OK && Path.IsEnablePath(file.FileName) && Directory.Exists(file.FileName))
+                    if (file.ShowDialog() == DialogResult.OK && Path.IsEnablePath(file.FileName) && System.IO.Directory.Exists(file.FileName))
                     {
                         return file.FileName;
                     }
@@ -174,7 +174,7 @@ namespace Renrano.UI.Dialog
         {
             try
             {
-                using (SaveFileDialogEx file = FileDialog.CreateSaveQcomFileDialog())
+                using (OperationFileDialog file = FileDialog.CreateSaveQcomFileDialog())
                 {
                     // The default name is the current time plus the suffix, such as
                     // 20240102_030405 followed by the suffix. Combine with one argument returns it
@@ -197,7 +197,7 @@ namespace Renrano.UI.Dialog
         {
             try
             {
-                using (InputDialog dialog = new InputDialog(Renrano_.Message(LM.Message.PCB_ADD_CUSTOM_ATTRIBUTE_MODE), Renrano_.Message(LM.String.User_ConverterAttributeConfigAddUserDefinedAttributeModeTextBox_DefaultText), InputDialog.CanDoOkType.ExculudeHalfWidthKana))
+                using (InputDialog dialog = new InputDialog(Renrano_.Message(LM.Message.PCB_ADD_CUSTOM_ATTRIBUTE_MODE), Renrano_.Message(LM.String.User_ConverterAttributeConfigAddUserDefinedAttributeModeTextBox_DefaultText), Renrano.Utility.Dialog.InputDialog.CanDoOkType.ExculudeHalfWidthKana))
                 {
                     if (dialog.ShowDialog() == true)
                     {
@@ -472,8 +472,8 @@ namespace Renrano.UI.Dialog
                     var attribute_name_name = csi_attribute_columns[0];
                     var data_type_name = csi_attribute_columns[1];
 
-                    var attribute_names = builder.GetRows(attribute_name_name);
-                    var attribute_type_strs = builder.GetRows(data_type_name);
+                    var attribute_names = builder.GetRows(attribute_name_name, false);
+                    var attribute_type_strs = builder.GetRows(data_type_name, false);
 
                     // Zip stops at the shorter column, so if the two columns return different row
                     // counts the extra names or types are dropped without notice.
@@ -508,7 +508,7 @@ namespace Renrano.UI.Dialog
                     var first = csi_footprint_attribute_columns.First();
                     var attribute_name_name = csi_footprint_attribute_columns[0];
 
-                    var attribute_names = builder.GetRows(attribute_name_name);
+                    var attribute_names = builder.GetRows(attribute_name_name, false);
 
                     var items = new List<CSiEDAConvertAttributeItem>();
                     foreach (var name in attribute_names.ToArray())

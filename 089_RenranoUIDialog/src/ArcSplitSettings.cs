@@ -111,7 +111,7 @@ internal sealed class ArcSplitSettings : MementoBase
                 // False means the caller should build the polygons; CheckCommand sets true for a
                 // check-only run.
                 IsCheckOnly = false;
-                _messenger.Send(new MessageBase(this, ModalDialog.CloseModalDialog));
+                _messenger.Send(new MessageBase(this, "Completed"));
             }, () => true));
         }
     }
@@ -124,7 +124,7 @@ internal sealed class ArcSplitSettings : MementoBase
             return _checkCommand ?? (_checkCommand = new RelayCommand(() =>
             {
                 IsCheckOnly = true;
-                _messenger.Send(new MessageBase(this, ModalDialog.CloseModalDialog));
+                _messenger.Send(new MessageBase(this, "Completed"));
             }, () => true));
         }
     }

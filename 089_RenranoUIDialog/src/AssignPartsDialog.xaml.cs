@@ -24,6 +24,9 @@ using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Debug;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Setting = Renrano.Utility.Debug.Setting;
+using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.UI.Dialog
 {
@@ -367,11 +370,11 @@ namespace Renrano.UI.Dialog
             var type = Parts.Header.SubTypes.Document;
             if (this._vm.SelectedAssignImpl.IsAssignSymbol())
             {
-                type = Parts.Header.SubTypes.Symbol;
+                type = Parts.Header.SubTypes.symbols;
             }
             else if (this._vm.SelectedAssignImpl.IsAssignFootprint())
             {
-                type = Parts.Header.SubTypes.FootPrint;
+                type = Parts.Header.SubTypes.foot_prints;
             }
 
             // ファイルを選択して、アサイング対象のリストに見立てる
@@ -459,7 +462,7 @@ namespace Renrano.UI.Dialog
 
                 foreach (var result in messages)
                 {
-                    dialog.AddMessage(new MessageListDialog.RowArgs()
+                    dialog.AddMessage(new Utility.Dialog.MessageListDialog.RowArgs()
                     {
                         CaptionType = this._results_to_caption(result.result),
                         Messages = new string[]
@@ -485,7 +488,7 @@ namespace Renrano.UI.Dialog
                     return Renrano_.Message(LM.String.Completion);
                 case BatchPartsImporter.ImportMessage.ImportStatus.Failure:
                     return Renrano_.Message(LM.String.Miss);
-                case BatchPartsImporter.ImportMessage.ImportStatus.Conflict:
+                case BatchPartsImporter.ImportMessage.ImportStatus.Warning:
                     return Renrano_.Message(LM.String.Conflict);
                 default:
                     return Renrano_.Message(LM.String.Miss);
@@ -503,7 +506,7 @@ namespace Renrano.UI.Dialog
                     return MessageCaptionType.Information;
                 case BatchPartsImporter.ImportMessage.ImportStatus.Failure:
                     return MessageCaptionType.Error;
-                case BatchPartsImporter.ImportMessage.ImportStatus.Conflict:
+                case BatchPartsImporter.ImportMessage.ImportStatus.Warning:
                     return MessageCaptionType.Warning;
                 default:
                     return MessageCaptionType.Error;
@@ -633,7 +636,7 @@ namespace Renrano.UI.Dialog
                         {
                             // If no header can be created from the new path, the 3D reference
                             // takes the plain 2D path.
-                            path3d = header3d.TouchSpatial(Parts.Header.Spatials.ThreeDim).Path;
+                            path3d = header3d.TouchSpatial(Parts.Header.Spatials.ThreeDimensions).Path;
                         }
                         ref3d.FootPrintPath = path3d;
                         // Only the first matching 3D reference is redirected.

@@ -13,6 +13,7 @@ using Renrano.Utility;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using InputDialog = Renrano.Utility.Dialog.InputDialog;
 
 /// <summary> アイテムウィンドウ 属性設定コントロール </summary>
 internal sealed class AttributeEditorViewModel : ObservableObject
@@ -341,7 +342,7 @@ internal sealed class AttributeEditorViewModel : ObservableObject
 
                 if (dialog.ShowDialog() == true)
                 {
-                    foreach (var model in dialog.ViewModel.Attributes.GetSelectedObjects())
+                    foreach (var model in ListViewItemModel.GetSelectedObjects(dialog.ViewModel.Attributes))
                     {
                         var name = model.Name.ToTrimOrEmpty();
                         // This compares the untrimmed library name, but adds the trimmed one.

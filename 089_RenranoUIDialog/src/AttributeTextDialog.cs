@@ -339,7 +339,7 @@ namespace Renrano.UI.Dialog
         {
             switch (doc.CommandManager.EditType)
             {
-                case EditType.Frame:
+                case var _ when doc.CommandManager.EditType == EditType.Frame:
                     return true;
                 default:
                     {
@@ -371,7 +371,7 @@ namespace Renrano.UI.Dialog
         {
             switch (doc.CommandManager.EditType)
             {
-                case EditType.Frame:
+                case var _ when doc.CommandManager.EditType == EditType.Frame:
                     return true;
                 default:
                     {

@@ -23,6 +23,7 @@ using Renrano.Utility.Const;
 using Renrano.Utility.Dialog;
 using Renrano.UI.Dialog;
 using Renrano.Data.IO;
+using ClonableEntity = Renrano.UI.Dialog.PartsObjects.ClonableEntity;
 
 namespace Renrano.UI.Dialog
 {
@@ -438,7 +439,7 @@ namespace Renrano.UI.Dialog
             // Each call bumps refresh_auth_id and queues the new value, so when several requests
             // pile up only the last queued one passes the id check in refresh_auth(int); the
             // earlier ones return without work.
-            Dispatcher.BeginInvoke(new Action<int>(this.refresh_auth).Bind(++this.refresh_auth_id), DispatcherPriority.Background);
+            Dispatcher.BeginInvoke(FnBind.a(new Action<int>(this.refresh_auth), ++this.refresh_auth_id), DispatcherPriority.Background);
         }
 
 
@@ -456,7 +457,7 @@ namespace Renrano.UI.Dialog
             // Same generation scheme as refresh_auth: only the most recently queued id runs.
             // Nothing is queued until a previous refresh has filled all three caches, because the
             // write-back compares against them.
-            Dispatcher.BeginInvoke(new Action<int>(spuit_auth).Bind(++spuit_auth_id), DispatcherPriority.Background);
+            Dispatcher.BeginInvoke(FnBind.a(new Action<int>(spuit_auth), ++spuit_auth_id), DispatcherPriority.Background);
         }
 
 
@@ -742,7 +743,7 @@ namespace Renrano.UI.Dialog
                 entity.AnyEntities.Add(kv);
             }
 
-            var cloned = entity.Clone();
+            var cloned = entity.Clone<ClonableEntity>();
 
             if (cloned != null)
             {

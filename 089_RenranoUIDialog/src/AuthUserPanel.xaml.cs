@@ -108,7 +108,7 @@ namespace Renrano.UI.Dialog
             {
                 do
                 {
-                    var ityperio = Parts.AuthIO;
+                    var ityperio = Parts.AuthIO as IPartsIO;
                     if (ityperio.IsReadonly)
                         break;
 
@@ -236,14 +236,14 @@ namespace Renrano.UI.Dialog
         {
             // Every call raises the counter, so when several reloads are queued only the last one
             // runs.
-            this.Dispatcher.BeginInvoke(FnBind.Let(refresh_auth, ++_refresh_auth_observer), System.Windows.Threading.DispatcherPriority.Background);
+            this.Dispatcher.BeginInvoke(FnBind.a<int>(refresh_auth, ++_refresh_auth_observer), System.Windows.Threading.DispatcherPriority.Background);
         }
 
         private void spuit_auth()
         {
             if (_has_auth_observer != null)
             {
-                this.Dispatcher.BeginInvoke(FnBind.Let(spuit_auth, ++_spuit_auth_observer), System.Windows.Threading.DispatcherPriority.Background);
+                this.Dispatcher.BeginInvoke(FnBind.a<int>(spuit_auth, ++_spuit_auth_observer), System.Windows.Threading.DispatcherPriority.Background);
             }
         }
         /// <summary>
@@ -276,7 +276,7 @@ namespace Renrano.UI.Dialog
                     foreach (var key in Renrano.Type.AuthKindAtUserType.Dictionary.Keys)
                         has_auths.Add(key, new List<string>());
 
-                    foreach (var user in _vm.Users.GetSelectedObjects())
+                    foreach (var user in ListViewItemModel.GetSelectedObjects(_vm.Users))
                     {
                         var auths = sql.GetUserAuth(user.Signature);
                         foreach (var auth in has_auths)
@@ -316,7 +316,7 @@ namespace Renrano.UI.Dialog
             }
             // The clone is the "before" state that spuit_auth compares against. It also keeps the
             // user selection the rows were loaded for.
-            temp2 = _vm.Clone();
+            temp2 = _vm.Clone<PartsObjects.AuthUserPanel>();
             if (temp2 != null)
             {
                 _has_auth_observer = temp2.Kinds;
@@ -350,7 +350,7 @@ namespace Renrano.UI.Dialog
             {
                 using (var sql = po_.CreateSQLite())
                 {
-                    foreach (var user in _users_observer.GetSelectedObjects())
+                    foreach (var user in ListViewItemModel.GetSelectedObjects(_users_observer))
                     {
                         foreach (var item in _vm.Kinds.Zip(_has_auth_observer))
                         {

@@ -15,6 +15,8 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Resources;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using Entity = Renrano.UI.Dialog.PartsObjects.Entity;
 
 namespace Renrano.UI.Dialog
 {
@@ -210,7 +212,7 @@ namespace Renrano.UI.Dialog
             {
                 if (saveable.IsEdited())
                 {
-                    var result = MessageDialog.Show(Renrano_.Message(LM.Message.DiscardCurrentEdit /* 現在編集されている項目を破棄しますか？ */), default(MessageDialog.CaptionType), MessageBoxButton.YesNoCancel);
+                    var result = MessageDialog.Show(Renrano_.Message(LM.Message.DiscardCurrentEdit /* 現在編集されている項目を破棄しますか？ */), default(Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType), MessageBoxButton.YesNoCancel);
                     switch (result)
                     {
                         case MessageBoxResult.Yes:

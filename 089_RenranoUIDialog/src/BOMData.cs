@@ -343,7 +343,7 @@ namespace Renrano.UI.Dialog
         {
             get
             {
-                var hash = new HashSet<bool>(Librarys.Select(i => { return ((ILibrary)i.Library.Value).UseBottomFootprint; }));
+                var hash = new HashSet<bool>(Librarys.Select(i => { return ((ILibrarySystemAttributeReader)i.Library.Value).IsLibUseBottomFootprint; }));
                 switch (hash.Count)
                 {
                     case 1:
@@ -864,14 +864,14 @@ namespace Renrano.UI.Dialog
                         // A mixed mechanism flag is exported as false, not as a null marker.
                         bool? mecha = MechanismElement ?? false;
                         return DefinitionedAttribute.ConvertValueToExportString(at_name, mecha.ToString());//AttributeからBomAttributeに変換
-                    case DefinitionedAttribute.BitType.Nomount:
+                    case DefinitionedAttribute.BitType.NoMount:
                         // A mixed no-mount flag is exported as false as well, unlike UnAnnotate
                         // and Locked, which show NULL_STRING.
                         bool? no_mount = IsNoMount ?? false;
                         return DefinitionedAttribute.ConvertValueToExportString(at_name, no_mount.ToString());//AttributeからBomAttributeに変換
-                    case DefinitionedAttribute.BitType.UnAnnotate:
+                    case DefinitionedAttribute.BitType.IsUnAnnotateReference:
                         return _bool_to_show_string(IsUnAnnotateReference);
-                    case DefinitionedAttribute.BitType.Locked:
+                    case DefinitionedAttribute.BitType.IsLocked:
                         return _bool_to_show_string(IsLocked);
                     case DefinitionedAttribute.BitType.Jumper:
                         return Jumper;

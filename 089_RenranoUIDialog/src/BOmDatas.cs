@@ -117,7 +117,7 @@ namespace Renrano.UI.Dialog
 
             //現行版は現在のloadされているプロジェクトの全てのライブラリをロードする
             if (option.VariationName.IsEmpty() ||
-                option.VariationName == System.Renrano_.Message(System.LM.String.CURRENT_CONFIGURATION))
+                option.VariationName == System.Renrano_.Message(System.LM.String.BomDefaultVariationName))
             {
                 librarys = _enable_librarys(project, option);        //現在インスト済み
             }
@@ -182,7 +182,7 @@ namespace Renrano.UI.Dialog
             // The export-BOM filter is switched off so every symbol is returned and the mount and
             // output-BOM options below decide what is kept.
             manager.FillterExportBom = false;
-            manager.MakeCacheLibrary(INetCalculatorHasGOD.Has);
+            manager.MakeCacheLibrary(INetCalculatorHasGOD.MergeDeviceBlocks);
             foreach (Data.Symbol symbol in manager.GetAllSymbols())
             {
                 // Symbols not marked for BOM export are skipped unless no-mount parts are
@@ -204,7 +204,7 @@ namespace Renrano.UI.Dialog
             //フラグ指定無しでもメモリにロードされているので一部のオプションを使わずに取得する
             var manager = project.GetNetLibraryCalculator();
             manager.FillterExportBom = false;
-            manager.MakeCacheLibrary(INetCalculatorHasGOD.Has);
+            manager.MakeCacheLibrary(INetCalculatorHasGOD.MergeDeviceBlocks);
             foreach (Data.Symbol symbol in manager.GetAllSymbols())
             {
                 var design_reference_name = symbol.Reference;
@@ -232,7 +232,7 @@ namespace Renrano.UI.Dialog
 
                 if (!(implementation is null))
                 {
-                    if (implementation.GetImplementationStatus() == VariationSetting.ImplementationStatus.AlternateSymbol)
+                    if (implementation.GetImplementationStatus() == VariationSetting.ImplementationStatus.Alternate)
                     {
                         //代替部品シンボルを取得する
                         Data.Symbol alternate = implementation.GetAlternateSymbol();
@@ -242,7 +242,7 @@ namespace Renrano.UI.Dialog
                             // aborts the whole BOM build instead of silently falling back to the
                             // original part.
                             throw new System.Exception(
-                                $"{design_reference_name}{Message.VARIATION_ALTERNATE_SYLBOL_NOT_FOUND}");
+                                $"{design_reference_name}{System.Renrano_.Message(System.LM.Message.BomAlernateSymbolNull)}");
                         }
                         // The alternate symbol is given the design reference of the placed symbol,
                         // so the BOM row shows the reference of the part it replaces rather than

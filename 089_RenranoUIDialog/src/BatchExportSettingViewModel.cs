@@ -388,7 +388,7 @@ namespace Renrano.UI.Dialog
 					}
 					item = currentSettingExportType.Type.ToBitType();
 					switch (item) {
-						case ExportFileType.BitType.PcbGerberX2:
+						case ExportFileType.BitType.PcbGerbr:
 							{
 								ExportPcbGerberSetting setting = this._get_option_or_default<ExportPcbGerberSetting>(currentSettingExportType);
 								if (setting == null) {
@@ -408,7 +408,7 @@ namespace Renrano.UI.Dialog
 								}
 								// The provider option is set before names are requested, so the
 								// name list includes those attributes.
-								IAssignableAttributeNameProviderOption option = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Schematic);
+								IAssignableAttributeNameProviderOption option = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.SCH);
 								option.IsExcludeCcmAttributes = false;
 								using (var ec2_d = new ExportSettingSchNetListDialog(setting2, this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option))) {
 									ec2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
@@ -422,15 +422,15 @@ namespace Renrano.UI.Dialog
 								if (setting3 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option2 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Schematic);
+								IAssignableAttributeNameProviderOption option2 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.SCH);
 								option2.IsExcludeCcmAttributes = false;
 								// The BOM dialogs ask for prefixed attribute names, unlike the net
 								// list dialogs.
 								option2.IsNeedPrefixed = true;
 								string[] names2 = (from name in this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option2) select name).ToArray<string>();
-								string[] nv2 = (from name in this._assignable_project_info_provider.AssignableVariationNameProvider.GetAssignableVariationName(SettingScope.Schematic) select name).ToArray<string>();
-								using (var eb2_d = new ExportSettingSchBomDialog(setting3, names2, nv2)) {
-									eb2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
+								string[] nv2 = (from name in this._assignable_project_info_provider.AssignableVariationNameProvider.GetAssignableVariationName(SettingScope.SCH) select name).ToArray<string>();
+								using (var eb2_d = RenranoModule.UIDialog.CreateExportSettingSchBomDialog(setting3, names2, nv2)) {
+									(eb2_d as System.Windows.Window)?.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
 									eb2_d.ShowDialog();
 								}
 								break;
@@ -441,8 +441,8 @@ namespace Renrano.UI.Dialog
 								if (setting4 == null) {
 									break;
 								}
-								using (var ett2_d = new ExportSettingTemplateBomDialog(setting4)) {
-									ett2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
+								using (var ett2_d = RenranoModule.UIDialog.CreateExportSettingTemplateBomDialog(setting4)) {
+									(ett2_d as System.Windows.Window)?.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
 									ett2_d.ShowDialog();
 								}
 								break;
@@ -453,12 +453,12 @@ namespace Renrano.UI.Dialog
 								if (setting5 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option3 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Schematic);
+								IAssignableAttributeNameProviderOption option3 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.SCH);
 								option3.IsExcludeCcmAttributes = false;
 								string[] names3 = (from name in this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option3) select name).ToArray<string>();
 								// Sheets are requested with the PCB scope, while the attribute
 								// names above use the schematic scope.
-								IAssignSheet[] assignables = (from sheet in this._assignable_project_info_provider.AssignableSheetProvider.GetAssignableSheet(SettingScope.Pcb) select sheet).ToArray<IAssignSheet>();
+								IAssignSheet[] assignables = (from sheet in this._assignable_project_info_provider.AssignableSheetProvider.GetAssignableSheet(SettingScope.PCB) select sheet).ToArray<IAssignSheet>();
 								IAssignSheetNameProvider namer = this._assignable_project_info_provider.AssignSheetNameProvider;
 								using (var esfxb2_d = new ExportSettingSchExcelFormatBomDialog(setting5, names3, assignables, namer)) {
 									esfxb2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
@@ -472,7 +472,7 @@ namespace Renrano.UI.Dialog
 								if (setting6 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option4 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Schematic);
+								IAssignableAttributeNameProviderOption option4 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.SCH);
 								option4.IsExcludeCcmAttributes = false;
 								string[] names4 = (from name in this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option4) select name).ToArray<string>();
 								using (var esfd2_d = new ExportSettingSchExcelFormatDiffDialog(setting6, names4)) {
@@ -493,7 +493,7 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.SchPrint:
+						case ExportFileType.BitType.SchPrintPDF:
 							{
 								ExportSchematicsPrintSetting setting8 = this._get_option_or_default<ExportSchematicsPrintSetting>(currentSettingExportType);
 								if (setting8 == null) {
@@ -511,7 +511,7 @@ namespace Renrano.UI.Dialog
 								if (setting9 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option5 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Pcb);
+								IAssignableAttributeNameProviderOption option5 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.PCB);
 								option5.IsExcludeCcmAttributes = false;
 								using (var et2_d = new ExportSettingPcbNetListDialog(setting9, this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option5))) {
 									et2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
@@ -525,7 +525,7 @@ namespace Renrano.UI.Dialog
 								if (setting10 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option6 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Pcb);
+								IAssignableAttributeNameProviderOption option6 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.PCB);
 								option6.IsExcludeCcmAttributes = false;
 								using (var ernl2_d = new ExportSettingPcbReverseNetListDialog(setting10, this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option6))) {
 									ernl2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
@@ -533,7 +533,7 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.PcbODB:
+						case ExportFileType.BitType.PcbOdb:
 							{
 								ExportPcbOdbSetting setting11 = this._get_option_or_default<ExportPcbOdbSetting>(currentSettingExportType);
 								if (setting11 == null) {
@@ -557,7 +557,7 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.PcbNcDrill:
+						case ExportFileType.BitType.PcbNCDrill:
 							{
 								ExportPcbNcDrillSetting setting13 = this._get_option_or_default<ExportPcbNcDrillSetting>(currentSettingExportType);
 								if (setting13 == null) {
@@ -569,7 +569,7 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.PcbNCDrillChart:
+						case ExportFileType.BitType.PcbNCDrillChartPrint:
 							{
 								ExportPcbNcDrillChartPrintSetting setting14 = this._get_option_or_default<ExportPcbNcDrillChartPrintSetting>(currentSettingExportType);
 								if (setting14 == null) {
@@ -581,13 +581,13 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.PcbDesignData:
+						case ExportFileType.BitType.PcbRenranoDesign:
 							{
 								ExportPcbRenranoDesignSetting setting15 = this._get_option_or_default<ExportPcbRenranoDesignSetting>(currentSettingExportType);
 								if (setting15 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option7 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Pcb);
+								IAssignableAttributeNameProviderOption option7 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.PCB);
 								option7.IsExcludeCcmAttributes = false;
 								using (var epdd2_d = new ExportSettingPcbRenranoDesignDialog(setting15, this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option7))) {
 									epdd2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
@@ -595,13 +595,13 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.PcbPartCoordinate:
+						case ExportFileType.BitType.PcbPartCoodinate:
 							{
 								ExportPcbPartCoordinateSetting setting16 = this._get_option_or_default<ExportPcbPartCoordinateSetting>(currentSettingExportType);
 								if (setting16 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option8 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Pcb);
+								IAssignableAttributeNameProviderOption option8 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.PCB);
 								option8.IsExcludeCcmAttributes = false;
 								string[] names5 = (from name in this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option8) select name).ToArray<string>();
 								using (var eppcd2_d = new ExportSettingPcbPartCoordinateDialog(setting16, names5)) {
@@ -616,13 +616,13 @@ namespace Renrano.UI.Dialog
 								if (setting17 == null) {
 									break;
 								}
-								IAssignableAttributeNameProviderOption option9 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.Pcb);
+								IAssignableAttributeNameProviderOption option9 = this._assignable_project_info_provider.AssignableAttributeNameProvider.GetOption(SettingScope.PCB);
 								option9.IsExcludeCcmAttributes = false;
 								option9.IsNeedPrefixed = true;
 								string[] names6 = (from name in this._assignable_project_info_provider.AssignableAttributeNameProvider.GetAssignableAttributeName(option9) select name).ToArray<string>();
-								string[] nv3 = (from name in this._assignable_project_info_provider.AssignableVariationNameProvider.GetAssignableVariationName(SettingScope.Pcb) select name).ToArray<string>();
-								using (var epb2_d = new ExportSettingPcbBomDialog(setting17, names6, nv3)) {
-									epb2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
+								string[] nv3 = (from name in this._assignable_project_info_provider.AssignableVariationNameProvider.GetAssignableVariationName(SettingScope.PCB) select name).ToArray<string>();
+								using (var epb2_d = RenranoModule.UIDialog.CreateExportSettingPcbBomDialog(setting17, names6, nv3)) {
+									(epb2_d as System.Windows.Window)?.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
 									epb2_d.ShowDialog();
 								}
 								break;
@@ -633,8 +633,8 @@ namespace Renrano.UI.Dialog
 								if (setting18 == null) {
 									break;
 								}
-								using (var eptb2_d = new ExportSettingTemplateBomDialog(setting18)) {
-									eptb2_d.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
+								using (var eptb2_d = RenranoModule.UIDialog.CreateExportSettingTemplateBomDialog(setting18)) {
+									(eptb2_d as System.Windows.Window)?.SetOwnerDialog(this._owner_window_provider?.Invoke() as RenranoWindow);
 									eptb2_d.ShowDialog();
 								}
 								break;
@@ -651,7 +651,7 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.PcbIdf:
+						case ExportFileType.BitType.PcbIDF:
 							{
 								ExportPcbIDFSetting setting20 = this._get_option_or_default<ExportPcbIDFSetting>(currentSettingExportType);
 								if (setting20 == null) {
@@ -675,7 +675,7 @@ namespace Renrano.UI.Dialog
 								}
 								break;
 							}
-						case ExportFileType.BitType.PcbPrint:
+						case ExportFileType.BitType.PcbPrintPDF:
 							{
 								// This case uses the current setting only when it already has the
 								// print type, and no default is created; with any other setting
@@ -741,7 +741,7 @@ namespace Renrano.UI.Dialog
 						result = exportSchDxfDwgSetting;
 						break;
 					}
-				case ExportFileType.BitType.SchPrint:
+				case ExportFileType.BitType.SchPrintPDF:
 					{
 						ExportSchematicsPrintSetting exportSchematicsPrintSetting = new ExportSchematicsPrintSetting();
 						exportSchematicsPrintSetting.CreateDefaultSetting();
@@ -762,7 +762,7 @@ namespace Renrano.UI.Dialog
 						result = exportPcbReverseNetListSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbODB:
+				case ExportFileType.BitType.PcbOdb:
 					{
 						ExportPcbOdbSetting exportPcbOdbSetting = new ExportPcbOdbSetting();
 						exportPcbOdbSetting.CreateDefaultSetting();
@@ -780,7 +780,7 @@ namespace Renrano.UI.Dialog
 						result = exportPcbIPC2581BSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbGerberX2:
+				case ExportFileType.BitType.PcbGerbr:
 					{
 						ExportPcbGerberSetting exportPcbGerberSetting = new ExportPcbGerberSetting();
 						exportPcbGerberSetting.CreateDefaultSetting();
@@ -788,14 +788,14 @@ namespace Renrano.UI.Dialog
 						result = exportPcbGerberSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbNcDrill:
+				case ExportFileType.BitType.PcbNCDrill:
 					{
 						ExportPcbNcDrillSetting exportPcbNcDrillSetting = new ExportPcbNcDrillSetting();
 						exportPcbNcDrillSetting.CreateDefaultSetting();
 						result = exportPcbNcDrillSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbNCDrillChart:
+				case ExportFileType.BitType.PcbNCDrillChartPrint:
 					{
 						ExportPcbNcDrillChartPrintSetting exportPcbNcDrillChartPrintSetting = new ExportPcbNcDrillChartPrintSetting();
 						exportPcbNcDrillChartPrintSetting.CreateDefaultSetting();
@@ -808,14 +808,14 @@ namespace Renrano.UI.Dialog
 						result = exportPcbNcDrillChartPrintSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbDesignData:
+				case ExportFileType.BitType.PcbRenranoDesign:
 					{
 						ExportPcbRenranoDesignSetting exportPcbRenranoDesignSetting = new ExportPcbRenranoDesignSetting();
 						exportPcbRenranoDesignSetting.CreateDefaultSetting();
 						result = exportPcbRenranoDesignSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbPartCoordinate:
+				case ExportFileType.BitType.PcbPartCoodinate:
 					{
 						ExportPcbPartCoordinateSetting exportPcbPartCoordinateSetting = new ExportPcbPartCoordinateSetting();
 						exportPcbPartCoordinateSetting.CreateDefaultSetting();
@@ -854,7 +854,7 @@ namespace Renrano.UI.Dialog
 						result = exportPcbDxfDwgSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbIdf:
+				case ExportFileType.BitType.PcbIDF:
 					{
 						ExportPcbIDFSetting exportPcbIDFSetting = new ExportPcbIDFSetting();
 						exportPcbIDFSetting.CreateDefaultSetting();
@@ -868,7 +868,7 @@ namespace Renrano.UI.Dialog
 						result = exportPcbStepSetting;
 						break;
 					}
-				case ExportFileType.BitType.PcbPrint:
+				case ExportFileType.BitType.PcbPrintPDF:
 					{
 						ExportPcbPrintSetting exportPcbPrintSetting = new ExportPcbPrintSetting();
 						exportPcbPrintSetting.CreateDefaultSetting();
@@ -884,7 +884,7 @@ namespace Renrano.UI.Dialog
 						break;
 					}
 				default:
-					Debug.Setting.Break();
+					Renrano.Utility.Debug.Setting.Break();
 					result = null;
 					break;
 			}
@@ -931,7 +931,7 @@ namespace Renrano.UI.Dialog
 				BatchSettingDirectoryPackage pack;
 				if ((pack = importer.Import()) != null) {
 					sender.Reload(from dir in pack.Directories select this._to_bread_crumb_node(dir));
-					RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Working_Completed_Message), MessageDialog_CaptionType.Mode2);
+					RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Working_Completed_Message), MessageDialog_CaptionType.OK);
 				}
 			} catch (Exception ex) {
 				ExceptionTool.Trap_ShowMessage(ex);
@@ -950,7 +950,7 @@ namespace Renrano.UI.Dialog
 				if (!exporter.Export(pack)) {
 					return;
 				}
-				RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Create_Completed_Message), MessageDialog_CaptionType.Mode2);
+				RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Create_Completed_Message), MessageDialog_CaptionType.OK);
 			} catch (Exception ex) {
 				ExceptionTool.Trap_ShowMessage(ex);
 			}

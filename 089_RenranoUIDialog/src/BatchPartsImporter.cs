@@ -19,7 +19,7 @@ namespace Renrano.UI.Dialog
     /// Resolves each requested name to exactly one part, symbol or footprint, using the libraries
     /// chosen in the dialog. Each distinct name is looked up at most once per import.
     /// </summary>
-    internal sealed class BatchPartsImporter
+    internal sealed partial class BatchPartsImporter
     {
         private PartsRequest[] _items;
         private bool _is_use_projectcache;
@@ -32,9 +32,9 @@ namespace Renrano.UI.Dialog
         private Dictionary<string, SymbolsCacheEntry> _symbol_names;
         private Dictionary<string, FootprintCacheEntry> _footprint_names;
 
-        private static readonly Header.SubTypes[] _linq_symbol_types = new Header.SubTypes[] { Header.SubTypes.Library };
-        private static readonly Header.SubTypes[] _linq_library_types = new Header.SubTypes[] { Header.SubTypes.Symbol };
-        private static readonly Header.SubTypes[] _linq_fp_types = new Header.SubTypes[] { Header.SubTypes.FootPrint, Header.SubTypes.FootPrintForCam350 };
+        private static readonly Header.SubTypes[] _linq_symbol_types = new Header.SubTypes[] { Header.SubTypes.libraries };
+        private static readonly Header.SubTypes[] _linq_library_types = new Header.SubTypes[] { Header.SubTypes.symbols };
+        private static readonly Header.SubTypes[] _linq_fp_types = new Header.SubTypes[] { Header.SubTypes.foot_prints, Header.SubTypes.FootPrintForCam350 };
 
         private SearchForNameFromIO _search;
 
@@ -246,7 +246,7 @@ namespace Renrano.UI.Dialog
                 string msg = string.Empty;
                 switch (item.Type)
                 {
-                    case Header.SubTypes.Library:
+                    case Header.SubTypes.libraries:
                         var assign = this._load_parts(item.Name, out msg);
                         if (assign != null)
                         {
@@ -258,7 +258,7 @@ namespace Renrano.UI.Dialog
                             local_message.Add(new ImportMessage() { result = ImportMessage.ImportStatus.Failure, Target = item.Reference, Message = msg });
                         }
                         break;
-                    case Header.SubTypes.Symbol:
+                    case Header.SubTypes.symbols:
                         var assign_symbol = this._load_symbols(item.Name, out msg);
                         if (assign_symbol != null)
                         {
@@ -270,7 +270,7 @@ namespace Renrano.UI.Dialog
                             local_message.Add(new ImportMessage() { result = ImportMessage.ImportStatus.Failure, Target = item.Reference, Message = msg });
                         }
                         break;
-                    case Header.SubTypes.FootPrint:
+                    case Header.SubTypes.foot_prints:
                         var assign_fp = this._load_footprints(item.Name, out msg);
                         if (assign_fp != null)
                         {

@@ -6,7 +6,7 @@ using Renrano.Utility.Wpf;
 
 namespace Renrano.UI.Dialog
 {
-    public class CSiEDAConvertDesignDialogViewModel : ObservableObject
+    public partial class CSiEDAConvertDesignDialogViewModel : ObservableObject
     {
         public const string SelectedTabItemPropertyName = "SelectedTabItem";
         private TabItem _SelectedTabItem;
@@ -109,9 +109,9 @@ namespace Renrano.UI.Dialog
 
         private void _do_cancel()
         {
-            // Closing is left to whoever listens for CloseWindow on this messenger; this view
+            // Closing is left to whoever listens for CancelToken on this messenger; this view
             // model holds no window reference.
-            _messenger.Send(new MessageBase(this, MessengerMessageString.CloseWindow));
+            _messenger.Send(new MessageBase(this, CancelToken));
         }
 
         #region Save Load

@@ -280,7 +280,7 @@ namespace Renrano.UI.Dialog
                 return _cancelCommand ?? (_cancelCommand = new RelayCommand(
                     () =>
                     {
-                        _messenger.Send(new MessageBase(this, WindowMessages.Close));
+                        _messenger.Send(new MessageBase(this, "Cancel"));
                     }, () =>
                     {
                         return true;
@@ -772,7 +772,7 @@ namespace Renrano.UI.Dialog
 
             if (usable_layer_messages.Any())
             {
-                using (var dialog = new MessageListDialog(MessageListDialog.ButtonType.OK, MessageCaptionType.None))
+                using (var dialog = new Renrano.Utility.Dialog.MessageListDialog(Renrano.Utility.Dialog.MessageListDialog.ButtonType.OK, MessageCaptionType.None))
                 {
                     dialog.ResetColumns();
                     dialog.AddColumn(LM.GetResource(StringTable.GetString(3625)), 200d);

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using Data_ = Renrano.Data.CommonForm.ImportProperty.Value_;
 
 namespace Renrano.UI.Dialog
 {

@@ -178,7 +178,7 @@ namespace Renrano.UI.Dialog
 
                 // Library attribute names are filtered with the same validators used for typed-in
                 // names, so the cache holds only names that could be added by hand.
-                foreach (var kvp in CSiEDAConvertLibraryHelper.Args.eho.GetAttributeList(add_files))
+                foreach (var kvp in CSiEDAConvertLibraryHelper.Args.converter.GetAttributeList(add_files))
                 {
                     CachedAttributeList[kvp.Key] = kvp.Value.Where(name => inputValidator.IsValid(name)).ToList();
                 }

@@ -416,7 +416,7 @@ namespace Renrano.UI.Dialog
                 validators.Validators.Add( new NotStartingWithDotValidator() );
                 validators.Validators.Add( new NotStartingSymbolAttributeNameValidator() );
 
-                var atributes = CSiEDAConvertDesignHelper.Args.eea.GetAttributeList(
+                var atributes = CSiEDAConvertDesignHelper.Args.Converter.GetAttributeList(
                     pcb_path_list
                 );
                 foreach ( var attribute in atributes )

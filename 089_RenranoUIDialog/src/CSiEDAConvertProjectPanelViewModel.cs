@@ -8,14 +8,14 @@ using Renrano.Utility.Wpf;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
 
-using _ = Quadcept.System_;
+using _ = System.Renrano_;
 
 namespace Renrano.UI.Dialog
 {
     /// <summary>
     /// CSiEDAConvertProjectPanelのViewModelクラスです。
     /// </summary>
-    public class CSiEDAConvertProjectPanelViewModel : ObservableObject, IAttributeCommands, ICsiEdaConvertible
+    public class CSiEDAConvertProjectPanelViewModel : ObservableObject, ICsiEdaConvertible
     {
         #region -------------------------------------------------------------------- インスタンス インターフェース
 
@@ -101,7 +101,7 @@ namespace Renrano.UI.Dialog
         private void _save_attribute_list()
         {
             // The save command is enabled only while the list has at least one row.
-            new CSiEDAConvertDesignHelper().SaveAttributeList(ConvertAttributeList.Value, _.String(1208));
+            new CSiEDAConvertDesignHelper().SaveAttributeList(ConvertAttributeList.Value, _.Message(1208));
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public void SaveUI()
         {
-            Data.Web.Cache.Load(UiTag).Also(it =>
+            Data.Web.Cache.Load(UiTag).Chain(it =>
             {
                 // All earlier ConvertAttribute keys are removed first. Without this, entries above
                 // the current count from a longer saved list would be read back on the next load.
@@ -456,7 +456,7 @@ namespace Renrano.UI.Dialog
             {
                 if (output_directory.IsPresent())
                 {
-                    var option = csi_converter.CreateProjectOption().Also(it =>
+                    var option = csi_converter.CreateProjectOption().Chain(it =>
                     {
                         it.SetOutputDirectoryPath(output_directory);
                         it.SetIsIncludeSubDirectories(m_IsIncludeSubDirectories);

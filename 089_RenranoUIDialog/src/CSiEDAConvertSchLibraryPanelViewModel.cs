@@ -11,6 +11,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Forms;
+using FileDialog = Renrano.Utility.Dialog.FileDialog;
 
 namespace Renrano.UI.Dialog
 {

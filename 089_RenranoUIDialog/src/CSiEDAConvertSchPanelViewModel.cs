@@ -22,10 +22,10 @@ namespace Renrano.UI.Dialog
 
         public const string UsingBusRulePropertyName = "UsingBusRule";
         /// <summary>
-        /// A fresh instance starts at Bit, but the constructor's LoadUI replaces it with a stored
+        /// A fresh instance starts at Format, and the constructor's LoadUI replaces it with a stored
         /// value or Format.
         /// </summary>
-        private string _UsingBusRule = Renrano.Type.BusRuleType.Bit.ToString();
+        private string _UsingBusRule = Renrano.Type.BusRuleType.Format.ToString();
 
         public const string IsSymbolNamePrefixedWithFileNamePropertyName = "IsSymbolNamePrefixedWithFileName";
         private bool _IsSymbolNamePrefixedWithFileName = false;

@@ -45,7 +45,7 @@ namespace Renrano.UI.Dialog
         /// <inheritdoc />
         void IDisposable.Dispose()
         {
-            DataContext.SafeDispose(true).Do(() => DataContext = null);
+            DataContext.SafeDispose(true); DataContext = null;
 
             this.DeepDispose();
         }
@@ -73,7 +73,7 @@ namespace Renrano.UI.Dialog
             Ccm2ApprovalDetailDialog.DoClose();
             // The base close runs before the non-disposing SafeDispose, so Closed handlers still
             // see an intact window.
-            e.Do(base.OnClosed).Do(() => this.SafeDispose(false));
+            e.Chain(base.OnClosed).Chain(() => this.SafeDispose(false));
             // Clearing the shared instance makes the next DoOpen build a new window instead of
             // reusing the closed one.
             _shownDialog = null;
@@ -177,7 +177,7 @@ namespace Renrano.UI.Dialog
         public static void DoClose()
         {
             // 既に開いているかチェック
-            _shownDialog?.Do(((Window)_shownDialog).Close).Do(() => _shownDialog = null);
+            _shownDialog?.Chain(((Window)_shownDialog).Close).Chain(() => _shownDialog = null);
         }
 
         /// <summary> ダイアログの表示・非表示を設定する。 </summary>

@@ -1,5 +1,6 @@
 using Renrano.Soap;
 using Renrano.Soap.CCM;
+using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;

@@ -115,7 +115,7 @@ namespace Renrano.UI.Dialog
 
             switch (type.ToBitType())
             {
-                case EditType.BitType.Component:
+                case EditType.BitType.Library:
                     parts_ids.Add(responced_ccm_ids);
                     break;
 
@@ -123,7 +123,7 @@ namespace Renrano.UI.Dialog
                     symbol_ids.Add(responced_ccm_ids);
                     break;
 
-                case EditType.BitType.Footprint:
+                case EditType.BitType.FootPrint:
                     footprint_ids.Add(responced_ccm_ids);
                     break;
             }

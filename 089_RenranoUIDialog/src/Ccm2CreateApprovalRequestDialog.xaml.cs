@@ -96,13 +96,13 @@ namespace Renrano.UI.Dialog
       // An unlisted subtype yields three empty lists and the request holds no objects.
       switch (type)
       {
-        case Renrano.Data.IO.Parts.Header.SubTypes.Parts:
+        case Renrano.Data.IO.Parts.Header.SubTypes.libraries:
           a = new int[1] { ccm_id };
           break;
-        case Renrano.Data.IO.Parts.Header.SubTypes.Symbol:
+        case Renrano.Data.IO.Parts.Header.SubTypes.symbols:
           b = new int[1] { ccm_id };
           break;
-        case Renrano.Data.IO.Parts.Header.SubTypes.FootPrint:
+        case Renrano.Data.IO.Parts.Header.SubTypes.foot_prints:
           c = new int[1] { ccm_id };
           break;
       }
@@ -140,7 +140,7 @@ namespace Renrano.UI.Dialog
       {
         List<Renrano.Soap.CCM.Ccm2ObjectLatest> latests = new List<Renrano.Soap.CCM.Ccm2ObjectLatest>();
         // p.Id.Value throws if an object came back without an id.
-        latests.AddRange(response.Parts.Select<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>((Func<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>) (p => Renrano.Soap.CCM.API.AtLatestObject(p.Id.Value, Renrano.Soap.CCM.ObjectType.Parts, true))));
+        latests.AddRange(response.Parts.Select<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>((Func<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>) (p => Renrano.Soap.CCM.API.AtLatestObject(p.Id.Value, Renrano.Soap.CCM.ObjectType.Part, true))));
         latests.AddRange(response.Symbols.Select<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>((Func<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>) (p => Renrano.Soap.CCM.API.AtLatestObject(p.Id.Value, Renrano.Soap.CCM.ObjectType.Symbol, true))));
         latests.AddRange(response.Footprints.Select<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>((Func<QBrowserMultipleRequestsCreatedNotifyEvent.RequestCreatedObject, Renrano.Soap.CCM.Ccm2ObjectLatest>) (p => Renrano.Soap.CCM.API.AtLatestObject(p.Id.Value, Renrano.Soap.CCM.ObjectType.Footprint, true))));
         // QIDs are collected across parts, symbols and footprints in that order; the callback is

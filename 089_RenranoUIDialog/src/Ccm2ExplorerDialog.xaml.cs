@@ -1,6 +1,7 @@
 using Renrano.Data;
 using Renrano.Data.IO;
 using static Renrano.Data.IO.Parts;
+using Header = Renrano.Data.IO.Parts.Header;
 using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
@@ -266,10 +267,10 @@ namespace Renrano.UI.Dialog
                 {
                     switch (editable_doc.DocumentType.ToBitType())
                     {
-                        case Renrano.Type.EditType.BitType.PCBDrawing: // 7
+                        case Renrano.Type.EditType.BitType.PCB: // 7
                         case Renrano.Type.EditType.BitType.FootPrint: // 8
                         case Renrano.Type.EditType.BitType.FootPrintText: // 9
-                        case Renrano.Type.EditType.BitType.SchematicDrawing: // 17
+                        case Renrano.Type.EditType.BitType.Schematic: // 17
                         case Renrano.Type.EditType.BitType.Symbol: // 25
                             return true;
                         default:
@@ -303,15 +304,15 @@ namespace Renrano.UI.Dialog
             // Library header. Any other document type, or no active document, keeps Post disabled.
             switch (ce?.DocumentType.ToBitType())
             {
-                case Renrano.Type.EditType.BitType.PCBDrawing:
+                case Renrano.Type.EditType.BitType.PCB:
                 case Renrano.Type.EditType.BitType.FootPrintText:
-                    if (header.SubType == Header.SubTypes.Symbol || header.SubType == Header.SubTypes.Library)
+                    if (header.SubType == Header.SubTypes.symbols || header.SubType == Header.SubTypes.libraries)
                         e.CanExecute = true;
                     break;
 
-                case Renrano.Type.EditType.BitType.SchematicDrawing:
+                case Renrano.Type.EditType.BitType.Schematic:
                 case Renrano.Type.EditType.BitType.Symbol:
-                    if (header.SubType == Header.SubTypes.FootPrint || header.SubType == Header.SubTypes.Library)
+                    if (header.SubType == Header.SubTypes.foot_prints || header.SubType == Header.SubTypes.libraries)
                         e.CanExecute = true;
                     break;
 
@@ -329,7 +330,7 @@ namespace Renrano.UI.Dialog
 
                 var doc = app.IRenranoWindow?.DocumentManager.ActiveDocument;
 
-                var fmtwhost = Utility.Wpf.WpfUtility.GetDescendantsByType_NotApplyTemplate<System.Windows.Forms.Integration.WindowsFormsHost>(doc as UIElement).FirstOrDefault();
+                var fmtwhost = Utility.Wpf.WpfUtility.GetDescendantsByType<System.Windows.Forms.Integration.WindowsFormsHost>(doc as UIElement).FirstOrDefault();
                 if (fmtwhost is not null && fmtwhost.Child is not null)
                     fmtwhost.Child.Focus();
                 else
@@ -436,7 +437,7 @@ namespace Renrano.UI.Dialog
                 {
                     switch (header.SubType)
                     {
-                        case Header.SubTypes.Library:
+                        case Header.SubTypes.libraries:
                             // A library that fails the strict check is refused with the load-error
                             // message before anything is placed.
                             if (projHasLibrary != null && projHasLibrary.InvalidStrict())
@@ -452,12 +453,12 @@ namespace Renrano.UI.Dialog
                             dc.CommandManager.Commands.Library.Exucecute(filename, null,
                                                                          attributeText, attibuteVisible, libSym?.SymbolGroupInstanceID, libSym?.GateInstanceID);
                             break;
-                        case Header.SubTypes.Symbol:
+                        case Header.SubTypes.symbols:
                             var aPartspurged = Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(filename, null);
 
                             if (aPartspurged is null)
                             {
-                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error_OK);
+                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                                 return;
                             }
 
@@ -487,11 +488,11 @@ namespace Renrano.UI.Dialog
                 {
                     switch (header.SubType)
                     {
-                        case Header.SubTypes.FootPrint:
+                        case Header.SubTypes.foot_prints:
                             var patternParts = Renrano.Data.IO.Parts.LoadPcbBodyToPlace(filename, null, null, false, true, false);
                             if (patternParts is null)
                             {
-                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error_OK);
+                                Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.IOFormParsObject_PartsExplorer_ErrorLoad), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                                 return;
                             }
                             var pattern_fp = patternParts as Renrano.Data.PCB.FootPrint;
@@ -507,7 +508,7 @@ namespace Renrano.UI.Dialog
 
                             pcbDc.CommandManager.Commands.FootPrint.Exucecute(filename, attributeText, attibuteVisible, 0);
                             break;
-                        case Header.SubTypes.Library:
+                        case Header.SubTypes.libraries:
                             var _lib = Renrano.Data.IO.Parts.At(filename, null) as Renrano.Data.Web.Library;
 
                             // A footprint assignment that fails validation shows its own error
@@ -549,7 +550,7 @@ namespace Renrano.UI.Dialog
             if (1 < filenames.Length)
             {
                 string msg = Renrano_.Message(LM.Message.PartsExplorerDialog_MultiplePartsOpenConfirm).F(filenames.Length);
-                if (Renrano.UserControlLibrary.MessageDialog.MessageDialog.Show(msg, UserControlLibrary.MessageDialog.MessageDialog.CaptionType.Question_YesNo, MessageBoxButton.YesNo) is not MessageBoxResult.Yes)
+                if (MessageDialog.Show(msg, MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) is not MessageBoxResult.Yes)
                     return;
             }
 

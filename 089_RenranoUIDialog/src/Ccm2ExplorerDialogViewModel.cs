@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
 
-namespace Renrano.UI.Dialog
+namespace Renrano.UI.Dialog.PartsObjects
 {
     /// <summary>
     /// ビューに提供するDataContext

@@ -424,7 +424,7 @@ namespace Renrano.UI.Dialog
                     switch (push.Type)
                     {
                         // Only Commit pushes reach PushCommand. Every other push type is ignored.
-                        case Dialog.CCM2.PushType.Commit:
+                        case Dialog.CCM2.QBrowserPushNotifyEvent.PUSH_TYPE.REQUEST:
                             var pcommand = this.PushCommand;
                             if (pcommand == null)
                             {

@@ -97,7 +97,7 @@ namespace Renrano.UI.Dialog
         /// <param name="e">イベント情報</param>
         protected virtual void _on_parts_ids_changed(RoutedPropertyChangedEventArgs<int[]> e)
         {
-            e.Do(RaiseEvent);
+            e.Chain(RaiseEvent);
 
             // The browser is reloaded only when an existing list is replaced on a loaded, visible
             // panel. The first assignment from null does not reload, so the initial binding does
@@ -148,7 +148,7 @@ namespace Renrano.UI.Dialog
         /// <param name="e">イベント情報</param>
         protected virtual void _on_symbol_ids_changed(RoutedPropertyChangedEventArgs<int[]> e)
         {
-            e.Do(RaiseEvent);
+            e.Chain(RaiseEvent);
 
             // Same rule as for the parts list: the first value from null causes no reload.
             if (null != e.OldValue && IsLoaded && IsVisible) _router();
@@ -197,7 +197,7 @@ namespace Renrano.UI.Dialog
         /// <param name="e">イベント情報</param>
         protected virtual void _on_footprint_ids_changed(RoutedPropertyChangedEventArgs<int[]> e)
         {
-            e.Do(RaiseEvent);
+            e.Chain(RaiseEvent);
 
             // Same rule as for the parts list: the first value from null causes no reload.
             if (null != e.OldValue && IsLoaded && IsVisible) _router();
@@ -233,7 +233,7 @@ namespace Renrano.UI.Dialog
                 // command null and is dropped.
                 switch (push.Type)
                 {
-                    case QBrowserPushNotifyEvent.PushType.Show: // 引用
+                    case QBrowserPushNotifyEvent.PUSH_TYPE.Show: // 引用
                         push_command = PushCommand;
                         break;
                 }
@@ -246,7 +246,7 @@ namespace Renrano.UI.Dialog
             {
                 // A cancellation returns before the requery below, so command availability is not
                 // refreshed for it.
-                RequestCanceledCommand?.Do(() => RequestCanceledCommand.Execute(cancel.ChagedObjects));
+                RequestCanceledCommand?.Chain(() => RequestCanceledCommand.Execute(cancel.ChagedObjects));
                 return;
             }
             else return;

@@ -407,7 +407,7 @@ namespace Renrano.UI.Dialog
         /// リソース解放処理
         /// </summary>
         void IDisposable.Dispose() {
-            browser?.Do(b => {
+            browser?.Chain(b => {
                 // The commands are detached before the browser is disposed so no navigation
                 // callback reaches this panel during teardown.
                 browser.NavigationStartingCommand = null;
@@ -448,7 +448,7 @@ namespace Renrano.UI.Dialog
             // after leaving and re-entering the visual tree.
             Loaded -= Ccm2QBrowserPanel_Loaded;
 
-            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Do(x => {
+            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Chain(x => {
                 var path = new CCMSetting().GetUserDataFolderPath();
                 // With an empty user-data folder path the browser is neither initialized nor given
                 // a page.
@@ -466,7 +466,7 @@ namespace Renrano.UI.Dialog
             switch (arg) {
                 case QBrowserSelectNotifyEvent obj:
                     SelectedItem = obj.Entity;
-                    SelectionChangedCommand?.Do(x => {
+                    SelectionChangedCommand?.Chain(x => {
                         x.Execute(obj.Token);
                         // Re-querying after the command runs lets CanExecute-bound controls
                         // reflect the new selection at once.
@@ -476,7 +476,7 @@ namespace Renrano.UI.Dialog
                     break;
                 case QBrowserMultiSelectNotifyEvent obj:
                     SelectedItems = obj.Entities;
-                    SelectionChangedCommand?.Do(x => {
+                    SelectionChangedCommand?.Chain(x => {
                         x.Execute(obj.Token);
                         CommandManager.InvalidateRequerySuggested();
                     });
@@ -485,13 +485,13 @@ namespace Renrano.UI.Dialog
                 case QBrowserPushNotifyEvent obj:
                     // Push only forwards the token; it changes no selection and does not re-query
                     // commands.
-                    PushCommand?.Do(x => x.Execute(obj.Token));
+                    PushCommand?.Chain(x => x.Execute(obj.Token));
                     break;
                 case QBrowserChangeMultipleNotifyEvent obj:
                     // Records the multi-select mode reported by the page; the Multiple property
                     // that shapes the search address is left unchanged.
                     SelectedMultiple = obj.IsMultiple;
-                    MultipleChangedCommand?.Do(x => {
+                    MultipleChangedCommand?.Chain(x => {
                         x.Execute(obj.Token);
                         CommandManager.InvalidateRequerySuggested();
                     });
@@ -504,7 +504,7 @@ namespace Renrano.UI.Dialog
         }
         
         private void _qbrowser_navigation_starting_command(QBrowser.NavigationStartingParameter arg) {
-            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Do(x => {
+            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Chain(x => {
                 //　この関数で preauthenticate の切り分け処理をしているので指定のURLのとき、強制的にキャンセルする必要がある
                 if (_browser_setting.IsAuthenticationRequest(arg, _cached_uri)) {
                     arg.Cancel = true;
@@ -515,7 +515,7 @@ namespace Renrano.UI.Dialog
 
         //   ナビゲーション終了時　OnNavigationCompleted
         private void _qbrowser_completed_command(QBrowser.NavigationComplatedParameter arg) {
-            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Do(x => {
+            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Chain(x => {
                 if (arg.IsSuccess) {
                     // The saved enabled state is put back and cleared only after a successful
                     // navigation. After a failed one the selector stays disabled until a later
@@ -533,7 +533,7 @@ namespace Renrano.UI.Dialog
 
       
         private void _vm_PropertyChanged(object sender, PropertyChangedEventArgs e) {
-            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Do(x => {
+            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Chain(x => {
                 // Only a change of the selected part type rebuilds the address; other view-model
                 // properties are ignored.
                 if (e.PropertyName == nameof(x.Ccm2SelectedType)) {
@@ -609,7 +609,7 @@ namespace Renrano.UI.Dialog
             var uri = _uri(subtype);
 
             var setting = new CCMSetting();
-            uri.Do(x => {
+            uri.Chain(x => {
                 if (auth) {
                     setting.AuthenticationExpired();
                 }
@@ -688,7 +688,7 @@ namespace Renrano.UI.Dialog
         }
 
         private void _set_uri(Uri uri) {
-            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Do(x => {
+            (WpfUtility.GetDataContext(this) as ICCM2SelectedType)?.Chain(x => {
                 // The enabled state is saved and the selector disabled only when nothing is saved
                 // yet. A second load before the first completes therefore keeps the original value
                 // instead of saving the already-disabled false.

@@ -24,6 +24,10 @@ using Renrano.Data.Extension;
 using Renrano.Data.Interface;
 using System.Windows.Controls.Primitives;
 using Renrano.Resources;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using Directory = Renrano.UI.Dialog.PartsObjects.Directory;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.UI.Dialog
 {
@@ -49,7 +53,7 @@ namespace Renrano.UI.Dialog
       Cache? cache = Cache.SafeLoad(Cache.Reserves.startup_);
       string old_ours = cache.GetMetaValue(Misc.Keys.last_ours_qdb);
 
-      using FileDialog.OpenFileDialogEx? dialog = FileDialog.CreateOpenQdbFileDialog_inCopyBetweenQDBsDialog();
+      using FileDialog.OpenFileDialogEx? dialog = FileDialog.CreateOpenQdbFileDialog();
       // The dialog does not return to its starting folder, so the next pick opens where the user
       // last browsed.
       dialog.RestoreDirectory = false;
@@ -92,10 +96,10 @@ namespace Renrano.UI.Dialog
     {
       InitializeComponent();
       Data.Interface.IPartsIO? ours_io;
-      if (!Parts.InitializeOtherIO(ours_path, flush: false, out ours_io))
+      if (!Parts.InitializeOtherIO(ours_path, dryrun: false, out ours_io))
         throw new CancelException(String_.F(StringTable.GetString(77708), ours_path));
       Data.Interface.IPartsIO? theirs_io;
-      if (!Parts.InitializeOtherIO(theirs_path, flush: false, out theirs_io))
+      if (!Parts.InitializeOtherIO(theirs_path, dryrun: false, out theirs_io))
         throw new CancelException(String_.F(StringTable.GetString(77708), theirs_path));
 
       // From here on _vm must not be null. OnClosed and the undo and redo handlers use it without
@@ -338,7 +342,7 @@ namespace Renrano.UI.Dialog
       if (fromImpl.Pager.CacheKey.IsEmpty()) return;
       // Limit int.MaxValue with offset 0 fetches every result under the pager's cache key, not
       // just the page on screen.
-      var act = fromImpl.IO.Search(new Data.Interface.IPartsIO_SearchArgs() { ope = Data.Interface.IPartsIO_SearchArgs.operations.open, memory = Data.IO.SQLite.Memory, cache_key = fromImpl.Pager.CacheKey, limit = int.MaxValue, offset = 0 });
+      var act = fromImpl.IO.Search(new Data.Interface.IPartsIO_SearchArgs() { ope = Data.Interface.IPartsIO_SearchArgs.operations.paging_from_cache, memory = Data.IO.SQLite.Memory, cache_key = fromImpl.Pager.CacheKey, limit = int.MaxValue, offset = 0 });
       if (act?.results != null)
       {
         foreach (var ei in act?.results.OfType<SearchResult.Object>())
@@ -354,7 +358,7 @@ namespace Renrano.UI.Dialog
       if (act?.results != null)
       {
         // The target view is refreshed only when the search gave results.
-        toImpl.OnPropertyChanged(nameof(SearchImpl.SelectedDirectory));
+        toImpl.OnPropertyChanged("SelectedDirectory");
       }
     }
 

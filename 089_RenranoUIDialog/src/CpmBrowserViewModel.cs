@@ -121,7 +121,7 @@ namespace Renrano.UI.Dialog
             // アイテムのダウンロード
             else if (arg is QBrowserDownloadCadItemEvent download)
             {
-                if(Project.CpmIO is ProjectCpmIO io)
+                if(Renrano.Data.IO.Project.CpmIO is ProjectCpmIO io)
                 {
                     try
                     {
@@ -223,7 +223,7 @@ namespace Renrano.UI.Dialog
             //Form_CPMが表示しているのがパスではない
             //本来CpmCeeでは一度Context取得後にパスに移動してSendEventするが
             //他で作ったXbapの中は配置場所が異なるため、ここでしかFormが動かない
-            if (!arg.Uri.Contains("pathlist.jsp"))
+            if (!arg.Uri.ToStringOrEmpty().Contains("pathlist.jsp"))
             {
                 var parameter = new CPMSetting().GetInitializeRequestParameter();
                 if (parameter is null)

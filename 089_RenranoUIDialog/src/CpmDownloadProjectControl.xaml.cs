@@ -46,7 +46,7 @@ namespace Renrano.UI.Dialog
                 // is disposed.
                 DataContext = null;
 
-                _viewmodel.SafeDispose( isForceDispose: false );
+                _viewmodel.SafeDispose();
                 _viewmodel = null;
             }
 

@@ -100,15 +100,15 @@ namespace Renrano.UI.Dialog
 
                 // Selection is ignored unless the project IO is a ProjectCpmIO, since only it can
                 // look up CAD project info.
-                if( Project.CpmIO is ProjectCpmIO ProjectCpmIO_ == false )
+                if( Renrano.Data.IO.Project.CpmIO is ProjectCpmIO ProjectCpmIO_ == false )
                     return;
 
-                if( entity.SelectType != Interface.UI.Dialog.CpmEntitySelectType.CadProject )
+                if( entity.SelectType != Interface.UI.Dialog.CpmEntitySelectType.CAD_PROJECT )
                     return;
 
-                // cacheable is false so the info reflects the current store, not an earlier
+                // is_force is true so the info reflects the current store, not an earlier
                 // lookup.
-                var target_info = ProjectCpmIO_.GetCadProjectInfo( new CpmCadProjectId( entity.Id ), cacheable: false );
+                var target_info = ProjectCpmIO_.GetCadProjectInfo( new CpmCadProjectId( entity.Id ), is_force: true );
 
                 if( target_info == null )
                     return;
@@ -168,7 +168,7 @@ namespace Renrano.UI.Dialog
                     export_folder_path = dlg.FileName;
                 }
 
-                var app = Application.Current as IRenranoApplication;
+                var app = Application.Current as Renrano.Interface.UI.IRenranoApplication;
                 // This query is lazy: each converter is created as the loop reaches its project,
                 // not up front.
                 var converters = this.SelectedCadProjects

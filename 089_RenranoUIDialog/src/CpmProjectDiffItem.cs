@@ -6,6 +6,7 @@ using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
+using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Dialog
 {
@@ -217,21 +218,21 @@ namespace Renrano.UI.Dialog
             {
                 // The choices are appended, not replaced, so calling this twice gives duplicate
                 // entries; the first value in each list is the first choice offered.
-                case CpmFileDiffType.BitType.None:
+                case CpmFileDiffType.BitType.NotDiff:
                     // 左と右が同一の場合はどうもしないでいい
                     DiffActionTypeCollection.Add(CpmFileDiffActionType.Keep);
                     break;
-                case CpmFileDiffType.BitType.Modify:    // ファイルの内容が双方一致しない場合
+                case CpmFileDiffType.BitType.Diff:    // ファイルの内容が双方一致しない場合
                     DiffActionTypeCollection.Add(CpmFileDiffActionType.Keep);
                     DiffActionTypeCollection.Add(CpmFileDiffActionType.Left);
                     break;
-                case CpmFileDiffType.BitType.Delete: // 左側に削除されており、右側に存在する場合
+                case CpmFileDiffType.BitType.RightOnly: // 左側に削除されており、右側に存在する場合
                     DiffActionTypeCollection.Add(CpmFileDiffActionType.Keep);
                     DiffActionTypeCollection.Add(CpmFileDiffActionType.DeleteRight);
                     break;
                 // For Add, AddLeft is put ahead of Keep, so adding the file is listed first; every
                 // other kind lists Keep first.
-                case CpmFileDiffType.BitType.Add:   // 右側にしか存在しない場合
+                case CpmFileDiffType.BitType.LeftOnly:   // 左側にしか存在しない場合
                     DiffActionTypeCollection.Add(CpmFileDiffActionType.AddLeft);
                     DiffActionTypeCollection.Add(CpmFileDiffActionType.Keep);
                     break;
@@ -240,22 +241,22 @@ namespace Renrano.UI.Dialog
             // 背景の色合い
             switch (DiffType.Value.ToBitType())
             {
-                case CpmFileDiffType.BitType.None:
+                case CpmFileDiffType.BitType.NotDiff:
                     // None sets only the background; the foreground is set to Black after the
                     // switch.
                     BackgroundBrush.Value = Brushes.Transparent;
                     break;
-                case CpmFileDiffType.BitType.Add:
+                case CpmFileDiffType.BitType.LeftOnly:
                     // Colors are ARGB with alpha 200 of 255, about 78% opaque, so what lies behind
                     // shows through a little.
                     BackgroundBrush.Value = new SolidColorBrush(System.Windows.Media.Color.FromArgb(200, 220, 245, 255));
                     ForegroundBrush.Value = Brushes.Black;
                     break;
-                case CpmFileDiffType.BitType.Delete:
+                case CpmFileDiffType.BitType.RightOnly:
                     BackgroundBrush.Value = new SolidColorBrush(System.Windows.Media.Color.FromArgb(200, 255, 230, 230));
                     ForegroundBrush.Value = Brushes.Black;
                     break;
-                case CpmFileDiffType.BitType.Modify:
+                case CpmFileDiffType.BitType.Diff:
                     BackgroundBrush.Value = new SolidColorBrush(System.Windows.Media.Color.FromArgb(200, 255, 255, 180));
                     ForegroundBrush.Value = Brushes.Black;
                     break;

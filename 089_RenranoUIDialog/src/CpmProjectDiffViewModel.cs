@@ -8,6 +8,7 @@ using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Reactive.Bindings;
 using Reactive.Bindings.Extensions;
+using Renrano.Utility.Extension;
 
 /// <summary>
 /// CPMファイル比較ダイアログのViewModel
@@ -190,7 +191,7 @@ internal sealed class CpmProjectDiffViewModel : AbstractReactivePropertyViewMode
             if (value)
             {
                 // 差分ファイル表示
-                DiffItems.AddRange(_beforeDiffItems.Where(a => a.DiffType.Value.ToBitType() != CpmFileDiffType.BitType.None));
+                DiffItems.AddRange(_beforeDiffItems.Where(a => a.DiffType.Value.ToBitType() != CpmFileDiffType.BitType.NotDiff));
             }
             else
             {
@@ -219,16 +220,16 @@ internal sealed class CpmProjectDiffViewModel : AbstractReactivePropertyViewMode
                 {
                     // Every changed kind gets the left-side action: Delete removes the right file,
                     // Add adds, Modify takes the left file; None keeps whatever it had.
-                    case CpmFileDiffType.BitType.Delete: // 左側に削除されており、右側に存在する場合
+                    case CpmFileDiffType.BitType.RightOnly: // 左側に削除されており、右側に存在する場合
                         v.DiffActionType.Value = CpmFileDiffActionType.DeleteRight;
                         break;
-                    case CpmFileDiffType.BitType.Add:   // 右側にしか存在しない場合
+                    case CpmFileDiffType.BitType.LeftOnly:   // 左側にしか存在しない場合
                         v.DiffActionType.Value = CpmFileDiffActionType.AddLeft;
                         break;
-                    case CpmFileDiffType.BitType.Modify:
+                    case CpmFileDiffType.BitType.Diff:
                         v.DiffActionType.Value = CpmFileDiffActionType.Left;
                         break;
-                    case CpmFileDiffType.BitType.None:
+                    case CpmFileDiffType.BitType.NotDiff:
                         break;
                 }
             }
@@ -252,13 +253,13 @@ internal sealed class CpmProjectDiffViewModel : AbstractReactivePropertyViewMode
                 {
                     // Modify is set to Keep and Add is set to AddLeft; Delete has no case here, so
                     // deleted rows keep their current action.
-                    case CpmFileDiffType.BitType.Modify:
+                    case CpmFileDiffType.BitType.Diff:
                         v.DiffActionType.Value = CpmFileDiffActionType.Keep;
                         break;
-                    case CpmFileDiffType.BitType.Add:        // 右側にしか存在しない場合
+                    case CpmFileDiffType.BitType.LeftOnly:        // 左側にしか存在しない場合
                         v.DiffActionType.Value = CpmFileDiffActionType.AddLeft;
                         break;
-                    case CpmFileDiffType.BitType.None:      // 両方同じデータの場合
+                    case CpmFileDiffType.BitType.NotDiff:      // 両方同じデータの場合
                         break;
                 }
             }
@@ -282,16 +283,16 @@ internal sealed class CpmProjectDiffViewModel : AbstractReactivePropertyViewMode
                 {
                     // Same as the overwrite-all handler except that Delete becomes Keep, so
                     // right-side files missing on the left are not removed.
-                    case CpmFileDiffType.BitType.Delete:        // 左側に削除されており、右側に存在する場合
+                    case CpmFileDiffType.BitType.RightOnly:        // 左側に削除されており、右側に存在する場合
                         v.DiffActionType.Value = CpmFileDiffActionType.Keep;
                         break;
-                    case CpmFileDiffType.BitType.Add:           // 右側にしか存在しない場合
+                    case CpmFileDiffType.BitType.LeftOnly:           // 左側にしか存在しない場合
                         v.DiffActionType.Value = CpmFileDiffActionType.AddLeft;
                         break;
-                    case CpmFileDiffType.BitType.Modify:
+                    case CpmFileDiffType.BitType.Diff:
                         v.DiffActionType.Value = CpmFileDiffActionType.Left;
                         break;
-                    case CpmFileDiffType.BitType.None:
+                    case CpmFileDiffType.BitType.NotDiff:
                         break;
                 }
             }

@@ -66,7 +66,7 @@ namespace Renrano.UI.Dialog
 
 				// Only CAD selections ask for a new name. If that prompt is cancelled, the dialog
 				// stays open and SelectedProjectEntity is left unchanged.
-				if(e.SelectType == CpmEntitySelectType.CAD)
+				if(e.SelectType == CpmEntitySelectType.CAD_PROJECT)
 				{
 					IInputDialog input_dialog = RenranoModule.UIDialog.CreateInputDialog(System.Renrano_.Message(System.LM.String.dlg_Quadcept_InputDialog_LimitLengthInput), System.Renrano_.Message(System.LM.Menus.NameModify), true);
 					input_dialog.Text = initial_cad_project_name;

@@ -43,7 +43,7 @@ namespace Renrano.UI.Dialog
                 // reading disposed properties.
                 DataContext = null;
 
-                _viewmodel.SafeDispose( isForceDispose: false );
+                _viewmodel.SafeDispose();
                 _viewmodel = null;
             }
 

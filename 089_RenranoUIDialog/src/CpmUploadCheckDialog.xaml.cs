@@ -52,7 +52,7 @@ namespace Renrano.UI.Dialog
             {
                 DataContext = null;
 
-                _viewmodel.SafeDispose( isForceDispose: false );
+                _viewmodel.SafeDispose();
                 _viewmodel = null;
             }
 

@@ -400,43 +400,43 @@ namespace Renrano.UI.Dialog
 		{
 			switch (DiffMode.Value)
 			{
-			case DiffImageMode.PcbAllAutoAssign:
+			case DiffImageMode.DiffModePcbToPcbAll:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffFile));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbAll, Visibility.Visible, Visibility.Visible);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.PcbAll);
 				break;
-			case DiffImageMode.PcbAutoAssign:
+			case DiffImageMode.DiffModePcbToPcbSingle:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffFile));
 				IsSimilarAssign.Value = false;
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbSingle, Visibility.Collapsed, Visibility.Visible);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.PcbSingle);
 				break;
-			case DiffImageMode.PanelSheetAutoAssign:
+			case DiffImageMode.DiffModePcbToGerberAll:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffCustom));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbAll, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberAll);
 				break;
-			case DiffImageMode.PanelSheetGerberAutoAssign:
+			case DiffImageMode.DiffModePcbToGerberSingle:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffCustom));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbSingle, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberSingle);
 				break;
-			case DiffImageMode.GerberAutoAssign:
+			case DiffImageMode.DiffModeGerberToGerberAll:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffResult));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.GerberAll, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberAll);
 				break;
-			case DiffImageMode.GerberFiles:
+			case DiffImageMode.DiffModeGerberToGerberSingle:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffResult));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.GerberSingle, Visibility.Collapsed, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.GerberSingle);
 				break;
-			case DiffImageMode.PcbWithNcFiles:
+			case DiffImageMode.DiffModePCBToNcDrill:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffSetting));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.PcbWithDrill, Visibility.Visible);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.DrillSingle);
 				break;
-			case DiffImageMode.SchematicSheets:
+			case DiffImageMode.DiffModeSchToSchAll:
 				_active_select_file_tab(Renrano_.Message(LM.Message.DiffSchematic));
 				ImportableArg1.Value = _create_importable_file_control_argument1(ImportableFileMode.SchAll, Visibility.Visible, Visibility.Collapsed);
 				ImportableArg2.Value = _create_importable_file_control_argument2(ImportableFileMode.SchAll);
@@ -446,7 +446,7 @@ namespace Renrano.UI.Dialog
 
 		private void _subscribe()
 		{
-			DiffMode.Where((DiffImageMode value) => value == DiffImageMode.SchematicSheets).Subscribe(delegate
+			DiffMode.Where((DiffImageMode value) => value == DiffImageMode.DiffModeSchToSchAll).Subscribe(delegate
 			{
 				IsSuperpositionPreviewMode.Value = false;
 			});
@@ -623,7 +623,7 @@ namespace Renrano.UI.Dialog
 			IImportFile importFile;
 			IImportFile importFile2;
 			RectangleL[] array;
-			if (DiffMode.Value == DiffImageMode.SchematicSheets)
+			if (DiffMode.Value == DiffImageMode.DiffModeSchToSchAll)
 			{
 				// The cast assumes that in schematic mode every import is a schematic file; any
 				// other type throws InvalidCastException, which the caller reports.
@@ -637,7 +637,7 @@ namespace Renrano.UI.Dialog
 					{
 						// The last flag can only be true for the two PCB modes, so for schematics
 						// it is always false here. It is kept in the same form as the PCB call.
-						array = new SchDiffCapture(importSchematicsFile, importSchematicsFile2, diffCaptureOption, DiffMode.Value == DiffImageMode.PcbAutoAssign || DiffMode.Value == DiffImageMode.PanelSheetAutoAssign).DiffRectangles.ToArray();
+						array = new SchDiffCapture(importSchematicsFile, importSchematicsFile2, diffCaptureOption, DiffMode.Value == DiffImageMode.DiffModePcbToPcbSingle || DiffMode.Value == DiffImageMode.DiffModePcbToGerberAll).DiffRectangles.ToArray();
 						_update_show_diff_mark(array);
 						_update_show_sch_preview(importSchematicsFile, importSchematicsFile2, array);
 					}
@@ -653,7 +653,7 @@ namespace Renrano.UI.Dialog
 				{
 					using (ProgressNavigator.CreateNavigator(Renrano_.Message(LM.Message.Processing), null))
 					{
-						array = new PcbDiffCapture(importPcbFile, importPcbFile2, diffCaptureOption, DiffMode.Value == DiffImageMode.PcbAutoAssign || DiffMode.Value == DiffImageMode.PanelSheetAutoAssign).DiffRectangles.ToArray();
+						array = new PcbDiffCapture(importPcbFile, importPcbFile2, diffCaptureOption, DiffMode.Value == DiffImageMode.DiffModePcbToPcbSingle || DiffMode.Value == DiffImageMode.DiffModePcbToGerberAll).DiffRectangles.ToArray();
 						_update_show_diff_mark(array);
 						_update_show_pcb_preview(importPcbFile, importPcbFile2, array);
 					}
@@ -707,7 +707,7 @@ namespace Renrano.UI.Dialog
 							// progress reports from the capture do not move the outer bar.
 							using (ProgressNavigator.CreateSection_EmptyServer())
 							{
-								if (DiffMode.Value == DiffImageMode.SchematicSheets)
+								if (DiffMode.Value == DiffImageMode.DiffModeSchToSchAll)
 								{
 									DiffResult diffResult = _get_sch_diff_result(assign, option);
 									reactiveCollection.Add(diffResult);
@@ -791,7 +791,7 @@ namespace Renrano.UI.Dialog
 					CaptureTarget1.Value = diffResult.GetImportPcbFile().Item1;
 					CaptureTarget2.Value = diffResult.GetImportPcbFile().Item2;
 					_update_show_diff_mark(diffResult.GetDiffRectangles());
-					if (DiffMode.Value == DiffImageMode.SchematicSheets)
+					if (DiffMode.Value == DiffImageMode.DiffModeSchToSchAll)
 					{
 						_update_show_sch_preview((IImportSchematicsFile)CaptureTarget1.Value, (IImportSchematicsFile)CaptureTarget2.Value, diffResult.GetDiffRectangles());
 					}
@@ -841,7 +841,7 @@ namespace Renrano.UI.Dialog
 				}
 				switch (DiffMode.Value)
 				{
-				case DiffImageMode.PcbAllAutoAssign:
+				case DiffImageMode.DiffModePcbToPcbAll:
 				{
 					VisibleAssignTab.Value = Visibility.Visible;
 					IsSelectedDiffAssign.Value = true;
@@ -856,7 +856,7 @@ namespace Renrano.UI.Dialog
 					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source, Renrano_.Message(LM.Message.Source), importPcbFile.FilePath), new DiffAssignArgument(target, Renrano_.Message(LM.Message.Target), importPcbFile2.FilePath), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, _get_output_layer_visibility(), Visibility.Collapsed, importPcbFile.PCBDataCore, importPcbFile2.PCBDataCore);
 					break;
 				}
-				case DiffImageMode.PanelSheetGerberAutoAssign:
+				case DiffImageMode.DiffModePcbToGerberSingle:
 				{
 					IImportPcbFile importPcbFile2 = (IImportPcbFile)ImportFile2.Value;
 					// First throws if the file has no assign items; the surrounding catch turns
@@ -864,7 +864,7 @@ namespace Renrano.UI.Dialog
 					IfAssignItem.Value = new AssignItem(importPcbFile2.GetAssignItems().First());
 					break;
 				}
-				case DiffImageMode.PanelSheetAutoAssign:
+				case DiffImageMode.DiffModePcbToGerberAll:
 				{
 					VisibleAssignTab.Value = Visibility.Visible;
 					IsSelectedDiffAssign.Value = true;
@@ -880,11 +880,11 @@ namespace Renrano.UI.Dialog
 				}
 				// Modes with a single file on each side skip the assign tab and compare straight
 				// away.
-				case DiffImageMode.GerberFiles:
-				case DiffImageMode.PcbWithNcFiles:
+				case DiffImageMode.DiffModeGerberToGerberSingle:
+				case DiffImageMode.DiffModePCBToNcDrill:
 					_difference_single();
 					break;
-				case DiffImageMode.GerberAutoAssign:
+				case DiffImageMode.DiffModeGerberToGerberAll:
 				{
 					VisibleAssignTab.Value = Visibility.Visible;
 					IsSelectedDiffAssign.Value = true;
@@ -896,7 +896,7 @@ namespace Renrano.UI.Dialog
 					AssignControlArgument.Value = new DiffAssignControlArgument(new DiffAssignArgument(source4, Renrano_.Message(LM.Message.DiffObjectGerberSource), folder_path4), new DiffAssignArgument(target4, Renrano_.Message(LM.Message.DiffObjectGerber), folder_path5), IsSimilarAssign.Value, IsGerberMode.Value, AssignResults.Value, AllAssignDifferenceCommand.Value, Visibility.Collapsed, Visibility.Collapsed, null, null);
 					break;
 				}
-				case DiffImageMode.SchematicSheets:
+				case DiffImageMode.DiffModeSchToSchAll:
 				{
 					VisibleAssignTab.Value = Visibility.Visible;
 					IsSelectedDiffAssign.Value = true;
@@ -960,7 +960,7 @@ namespace Renrano.UI.Dialog
 			{
 				switch (DiffMode.Value)
 				{
-				case DiffImageMode.PanelSheetGerberAutoAssign:
+				case DiffImageMode.DiffModePcbToGerberSingle:
 				{
 					// A single Gerber on side 2 has no assign item to refresh, so the method
 					// returns here without rebuilding the assign tab either.
@@ -1118,7 +1118,7 @@ namespace Renrano.UI.Dialog
 			IImportPcbFile importPcbFile2 = pcbAssignItem2.SourceImportPcbFile.GetClone(pcbAssignItem2);
 			if (importPcbFile.IsValid() && importPcbFile2.IsValid())
 			{
-				PcbDiffCapture pcbDiffCapture = new PcbDiffCapture(importPcbFile, importPcbFile2, option, DiffMode.Value == DiffImageMode.PcbAutoAssign || DiffMode.Value == DiffImageMode.PanelSheetAutoAssign);
+				PcbDiffCapture pcbDiffCapture = new PcbDiffCapture(importPcbFile, importPcbFile2, option, DiffMode.Value == DiffImageMode.DiffModePcbToPcbSingle || DiffMode.Value == DiffImageMode.DiffModePcbToGerberAll);
 				return new DiffResult(importPcbFile, importPcbFile2, assign, pcbDiffCapture.DiffRectangles.ToArray());
 			}
 			return new DiffResult(importPcbFile, importPcbFile2, assign, Renrano_.Message(LM.Message.CouldNotCaptureDueToEmptyData));
@@ -1145,11 +1145,11 @@ namespace Renrano.UI.Dialog
 		{
 			switch (DiffMode.Value)
 			{
-			case DiffImageMode.PcbAutoAssign:
-			case DiffImageMode.PanelSheetGerberAutoAssign:
-			case DiffImageMode.GerberFiles:
-			case DiffImageMode.PcbWithNcFiles:
-			case DiffImageMode.SchematicSheets:
+			case DiffImageMode.DiffModePcbToPcbSingle:
+			case DiffImageMode.DiffModePcbToGerberSingle:
+			case DiffImageMode.DiffModeGerberToGerberSingle:
+			case DiffImageMode.DiffModePCBToNcDrill:
+			case DiffImageMode.DiffModeSchToSchAll:
 			{
 				IImportFile importFile2 = ImportFile1.Value;
 				if (importFile2 == null)
@@ -1162,9 +1162,9 @@ namespace Renrano.UI.Dialog
 				}
 				break;
 			}
-			case DiffImageMode.PcbAllAutoAssign:
-			case DiffImageMode.PanelSheetAutoAssign:
-			case DiffImageMode.GerberAutoAssign:
+			case DiffImageMode.DiffModePcbToPcbAll:
+			case DiffImageMode.DiffModePcbToGerberAll:
+			case DiffImageMode.DiffModeGerberToGerberAll:
 			{
 				IImportFile importFile = CaptureTarget1.Value;
 				if (importFile == null)
@@ -1260,7 +1260,7 @@ namespace Renrano.UI.Dialog
 		private ImportFileLayerOption _create_import_file_layer_option()
 		{
 			ImportFileLayerOption importFileLayerOption = null;
-			if (DiffMode.Value == DiffImageMode.PanelSheetAutoAssign)
+			if (DiffMode.Value == DiffImageMode.DiffModePcbToGerberAll)
 			{
 				// This writes to the shared option and overrides the user's IsGerberMode choice
 				// for the rest of the dialog's life, although the IsGerberMode property itself
@@ -1268,7 +1268,7 @@ namespace Renrano.UI.Dialog
 				_lo.IsGerberMode = true;
 				importFileLayerOption = _lo;
 			}
-			if (DiffMode.Value == DiffImageMode.PcbAllAutoAssign)
+			if (DiffMode.Value == DiffImageMode.DiffModePcbToPcbAll)
 			{
 				// Forces IsPcbAppearanceCompare on in _lo regardless of the checkbox, in the same
 				// way.

@@ -230,7 +230,7 @@ namespace Renrano.UI.Dialog {
 
     #endregion
     public void Dispose() {
-      QuickCheckBox.Dispose(this);
+      QuickCheckBox.Dispose(this.GetHashCode().ToString());
       _differences_vm.Dispose();
     }
     private void _messenger_listener(MessageBase msg) {
@@ -241,13 +241,13 @@ namespace Renrano.UI.Dialog {
       }
       string message = msg.Target.ToStringOrEmpty();
       switch (message) {
-        case "CancelCommand":
+        case RenranoWindow.CancelMessageTarget:
           this.Close();
           break;
         case "ActivateCommand":
           this.Focus();
           break;
-        case Constants.ImageCompare:
+        case RenranoWindow.OkMessageTarget:
           _image_compare();
           break;
       }
@@ -257,7 +257,7 @@ namespace Renrano.UI.Dialog {
       // Project comparison takes priority. Board comparison runs only when both boards are set;
       // otherwise the command does nothing.
       if ((_project_manager != null) && (_target_project != null)) {
-        RenranoModule.UIDialog.DiffDialog_DoOpen(DiffImageMode.File);
+        RenranoModule.UIDialog.DiffDialog_DoOpen(DiffImageMode.DiffModeSchToSchAll);
         // The diff dialog is fetched after DiffDialog_DoOpen, which is expected to create it.
         var diff_dialog = RenranoModule.UIDialog.DiffDialog_GetInstance();
         diff_dialog.ImportableFile1(_project_manager);
@@ -266,7 +266,7 @@ namespace Renrano.UI.Dialog {
       }
       if (_pcb_data != null) {
         if (_target_pcb != null) {
-          RenranoModule.UIDialog.DiffDialog_DoOpen(DiffImageMode.Layout);
+          RenranoModule.UIDialog.DiffDialog_DoOpen(DiffImageMode.DiffModePcbToPcbSingle);
           var diff_dialog = RenranoModule.UIDialog.DiffDialog_GetInstance();
           diff_dialog.ImportableFile1(_pcb_data);
           diff_dialog.ImportableFile2(_target_pcb);

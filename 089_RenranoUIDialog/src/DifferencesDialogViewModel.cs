@@ -54,14 +54,14 @@ namespace Renrano.UI.Dialog {
       _panel_vm = panel_vm;
     }
     private void _do_ok() {
-      // OK does not confirm anything; it only sends a message asking the window to take focus.
-      _messenger.Send(new MessageBase(this, "ActivateCommand"));
+      // OK asks the window to close with OK, so the caller applies the enabled differences.
+      _messenger.Send(new MessageBase(this, "DoOK"));
     }
     private bool _on_can_execute_ok() {
       return _panel_vm.OnCanExecuteOK();
     }
     private void _do_cancel() {
-      _messenger.Send(new MessageBase(this, "CancelCommand"));
+      _messenger.Send(new MessageBase(this, "DoCancel"));
     }
     private void _do_export() {
       _panel_vm.DoExport();

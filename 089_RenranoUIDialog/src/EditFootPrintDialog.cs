@@ -12,6 +12,13 @@ using Renrano.Type;
 using Renrano.UI.Dialog.PartsObjects;
 using AbstractData = Renrano.Data.PCB.AbstractData;
 using EntityBase = Renrano.UI.Dialog.PartsObjects.EntityBase;
+using FootPrintHasAttribute = Renrano.UI.Dialog.PartsObjects.FootPrintHasAttribute;
+using LibraryHasFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasFootPrint;
+using LibraryHasIPCFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasIPCFootPrint;
+using LibraryHasPin = Renrano.UI.Dialog.PartsObjects.LibraryHasPin;
+using LibraryHasAttribute = Renrano.UI.Dialog.PartsObjects.LibraryHasAttribute;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using IntExtensions = Renrano.Utility.Extension.Int_;
 using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
@@ -943,7 +950,7 @@ namespace Renrano.UI.Dialog
 
             if (parameter == StringTable.GetString(80566))
             {
-                using (var dialog = new InputDialog(Renrano_.Message(LM.Message.Input_new_attribute_name), Renrano_.Message(LM.String.Attribute_Name), InputDialog.CanDoOkType.All))
+                using (var dialog = new InputDialog(Renrano_.Message(LM.Message.Input_new_attribute_name), Renrano_.Message(LM.String.Attribute_Name), Renrano.Utility.Dialog.InputDialog.CanDoOkType.All))
                 {
                     if (!dialog.ShowDialog().GetValueOrDefault())
                         return;
@@ -1576,7 +1583,7 @@ namespace Renrano.UI.Dialog
             {
                 // The local clipboard carries typed entities for use inside the program and CSV
                 // text for everything else. Tag records which list the data came from.
-                var clipboard = new LocalClipboard
+                var clipboard = new PartsObjects.LocalClipboard
                 {
                     ClipType = StringTable.GetString(80179),
                     Tag = current_mode
@@ -1622,7 +1629,7 @@ namespace Renrano.UI.Dialog
         {
             try
             {
-                var text = LocalClipboard.LoadText();
+                var text = PartsObjects.LocalClipboard.LoadText();
                 var csv = new CSVBuilder(StringTable.GetString(80212), StringTable.GetString(80210), StringTable.GetString(80209));
                 csv.Import(text);
 
@@ -1670,7 +1677,7 @@ namespace Renrano.UI.Dialog
                 // The whole paste is done in one Breathes section.
                 using (ViewModel.CreateSection_Breathes())
                 {
-                    var text = LocalClipboard.LoadText();
+                    var text = PartsObjects.LocalClipboard.LoadText();
                     if (text.IsEmpty())
                         return;
 

@@ -3,13 +3,9 @@ namespace Renrano.UI.Dialog {
     using Drawing = Renrano.Drawing;
     using Command = Renrano.Command;
     using Data = Renrano.Data;
-    using ExDms = Quadcept.ExDms;
-    using File = Quadcept.File;
-    using Import = Quadcept.Import;
     using Type = Renrano.Type;
     using UI = Renrano.UI;
     using Utility = Renrano.Utility;
-    using Property = Quadcept.Property;
     using Win32 = Renrano.Win32;
     using System;
     using System.Collections.Generic;

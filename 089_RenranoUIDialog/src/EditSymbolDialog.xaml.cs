@@ -16,6 +16,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Drawing = System.Drawing;
+using Symbol = Renrano.Data.Symbol;
 using System.Windows.Media;
 
 namespace Renrano.UI.Dialog

@@ -63,12 +63,12 @@ namespace Renrano.UI.Dialog
 
             switch (msg.Target.ToStringOrEmpty())
             {
-                case Message.OK:
+                case MessageNames.OK:
                     // Setting DialogResult closes the modal dialog, so no explicit Close is needed
                     // for OK.
                     DialogResult = true;
                     break;
-                case Message.Cancel:
+                case MessageNames.Cancel:
                     Close();
                     break;
             }

@@ -85,7 +85,7 @@ namespace Renrano.UI.Dialog
                 // Any invalid variation name blocks closing; the message is shown once, for the
                 // first failure only.
                 if (!_varidation()) return;
-                _messenger.Send(new Utility.Wpf.MessageBase(this, Message.OK));
+                _messenger.Send(new Utility.Wpf.MessageBase(this, MessageNames.OK));
             }, () => true));
         }
         private Utility.Wpf.RelayCommand _okCommand;
@@ -97,7 +97,7 @@ namespace Renrano.UI.Dialog
         {
             get => _cancelCommand ?? (_cancelCommand = new Utility.Wpf.RelayCommand(() =>
             {
-                _messenger.Send(new Utility.Wpf.MessageBase(this, Message.Cancel));
+                _messenger.Send(new Utility.Wpf.MessageBase(this, MessageNames.Cancel));
             }, () => true));
         }
         private Utility.Wpf.RelayCommand _cancelCommand;
@@ -126,7 +126,7 @@ namespace Renrano.UI.Dialog
             {
                 if (!variation.Name.Validate())
                 {
-                    MessageDialog.Show(Renrano_.Message((LM.Message)1309), MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OK);
+                    MessageDialog.Show(System.Renrano_.Message((LM.Message)1309), MessageDialog_CaptionType.Information, System.Windows.MessageBoxButton.OK);
                     return false;
                 }
             }

@@ -97,15 +97,15 @@ namespace Renrano.UI.Dialog
             // Messages from any sender other than this dialog's own view model are ignored.
             if (this._ViewModel != msg.Sender) return;
 
-            switch (msg.Target.ToStringOrEmpty())
+            // The view model sends its targets as the hidden-table entries #49033 (content changed) and #49128 (cancel).
+            var target = msg.Target.ToStringOrEmpty();
+            if (target == StringTable.GetString(49033))
             {
-                case PartsDefinitionDialogMessages.ChangedContent:
-                    this._rebind_columns();
-                    break;
-
-                case PartsDefinitionDialogMessages.ClickCancel:
-                    this.DoCancel();
-                    break;
+                this._rebind_columns();
+            }
+            else if (target == StringTable.GetString(49128))
+            {
+                this.DoCancel();
             }
         }
 
@@ -233,11 +233,11 @@ namespace Renrano.UI.Dialog
             {
                 return Renrano_.Message(LM.String.EditableBomValueToolTip);
             }
-            else if (attr == DefinitionedAttribute.Footprint.ToString())
+            else if (attr == DefinitionedAttribute.PCBFootprint.ToString())
             {
                 return Renrano_.Message(LM.String.EditableBomFootprintToolTip);
             }
-            else if (attr == DefinitionedAttribute.Pos.ToString())
+            else if (attr == DefinitionedAttribute.PlacementSide.ToString())
             {
                 return Renrano_.Message(LM.String.EditableBomPosToolTip);
             }
@@ -320,7 +320,7 @@ namespace Renrano.UI.Dialog
                     this.ColumnGrid.Columns.Add(column);
                 }
 
-                GC.Collect();
+                System.GC.Collect();
             }
             catch (Exception e)
             {

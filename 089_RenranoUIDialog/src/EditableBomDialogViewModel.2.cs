@@ -16,6 +16,7 @@ namespace Renrano.UI.Dialog
 	using Renrano.UI.Dialog.PartsObjects;
 	using Renrano.Utility.Extension;
 	using Renrano.Utility.Wpf;
+	using Meta = Renrano.Data.Web.Meta;
 
 	public partial class EditableBomDialogViewModel : ObservableObject, IDisposable
 	{
@@ -140,7 +141,7 @@ namespace Renrano.UI.Dialog
 							{
 								if (dataCore.ParentProject != null)
 								{
-									using (ProjectSettingDialog dialog = new ProjectSettingDialog(dataCore.ParentProject, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_StartupType.TaskSetting, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.BomSetting))
+									using (ProjectSettingDialog dialog = new ProjectSettingDialog(dataCore.ParentProject, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_StartupType.Project, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.EditableBom))
 									{
 										if (dialog.ShowDialog() == true)
 										{
@@ -151,7 +152,7 @@ namespace Renrano.UI.Dialog
 							}
 							else if (currentIDataCoreBase is IPCBDataCore pcb && pcb.ParentProject != null)
 							{
-								using (PCBSettingDialog dialog2 = new PCBSettingDialog(pcb, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.BomSetting))
+								using (PCBSettingDialog dialog2 = new PCBSettingDialog(pcb, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.EditableBom))
 								{
 									if (dialog2.ShowDialog() == true)
 									{
@@ -260,7 +261,7 @@ namespace Renrano.UI.Dialog
 							cSVBuilder.NewLine();
 						}
 						string outFile = null;
-						using (Renrano.Utility.Dialog.FileDialog.OperationFileDialog operationFileDialog = Renrano.Utility.Dialog.FileDialog.CreateSaveCsvFileDialog(cSVBuilder.FS, cSVBuilder.Encoding))
+						using (var operationFileDialog = Renrano.Utility.Dialog.FileDialog.CreateSaveCsvFileDialog(cSVBuilder.FS, cSVBuilder.Encoding))
 						{
 							operationFileDialog.FileName = Renrano.Utility.IO.Path.SanitizeFileName(Title);
 							if (operationFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -741,7 +742,7 @@ namespace Renrano.UI.Dialog
 				// Defaults are chosen so that a part that fails to parse falls outside the range:
 				// the number defaults to -1, the lower bound to int.MaxValue and the upper bound
 				// to int.MinValue.
-				if (array2.Length == 2 && array3.Length == 3 && !(array2[0] != array3[0]) && IntExtensions.ValidateRange(String_.OrDefault(array2[1], -1), String_.OrDefault(array3[1], int.MaxValue), String_.OrDefault(array3[2], int.MinValue)))
+				if (array2.Length == 2 && array3.Length == 3 && !(array2[0] != array3[0]) && Int_.ValidateRange(String_.OrDefault(array2[1], -1), String_.OrDefault(array3[1], int.MaxValue), String_.OrDefault(array3[2], int.MinValue)))
 				{
 					return true;
 				}

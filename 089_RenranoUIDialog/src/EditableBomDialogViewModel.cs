@@ -100,7 +100,7 @@ namespace Renrano.UI.Dialog
       {
         case DefinitionedAttribute.BitType.Checked:
         case DefinitionedAttribute.BitType.NoMount:
-        case DefinitionedAttribute.BitType.IsOutputBom:
+        case DefinitionedAttribute.BitType.OutputBom:
         case DefinitionedAttribute.BitType.IsUnAnnotateReference:
         case DefinitionedAttribute.BitType.UseBottomFootprint: return new EditableBomDialogViewModel_Cell_checkbox();
         case DefinitionedAttribute.BitType.MechanismElement:
@@ -109,14 +109,14 @@ namespace Renrano.UI.Dialog
         case DefinitionedAttribute.BitType.IsLocked: return new EditableBomDialogViewModel_Cell_checkbox { IsEditable = root.IsSch };
         // VariationComponent is read-only for the community role in every context; otherwise it
         // follows the schematic rule above.
-        case DefinitionedAttribute.BitType.VariationComponent: return new EditableBomDialogViewModel_Cell_checkbox { IsEditable = Const.ApplicationRole.IsCommunity() ? false : root.IsSch };
+        case DefinitionedAttribute.BitType.VariationComponent: return new EditableBomDialogViewModel_Cell_checkbox { IsEditable = Renrano.Utility.Const.ApplicationRole.IsCommunity() ? false : root.IsSch };
         // An online picker appears only when the profile does not deny that service; a denied
         // service drops to the default text box or label at the end.
-        case DefinitionedAttribute.BitType.ManufacturerPartNumber_Digikey when !Profile.IsDenyFunc("MPN_Digikey"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_Digikey", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
-        case DefinitionedAttribute.BitType.ManufacturerPartNumber_RSComponents when !Profile.IsDenyFunc("MPN_RSComponents"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_RSComponents", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
-        case DefinitionedAttribute.BitType.ManufacturerPartNumber_Mouser when !Profile.IsDenyFunc("MPN_Mouser"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_Mouser", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
-        case DefinitionedAttribute.BitType.ManufacturerPartNumber_Corestaff when !Profile.IsDenyFunc("MPN_Corestaff"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_Corestaff", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
-        case DefinitionedAttribute.BitType.ManufacturerPartNumber_1stop when !Profile.IsDenyFunc("MPN_1stop"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_1stop", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
+        case DefinitionedAttribute.BitType.Digi_Key_Part_Number when !Profile.IsDenyFunc("MPN_Digikey"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_Digikey", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
+        case DefinitionedAttribute.BitType.RS_Components_Part_Number when !Profile.IsDenyFunc("MPN_RSComponents"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_RSComponents", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
+        case DefinitionedAttribute.BitType.Mouser_Part_Number when !Profile.IsDenyFunc("MPN_Mouser"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_Mouser", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
+        case DefinitionedAttribute.BitType.CoreStaff_Part_Number when !Profile.IsDenyFunc("MPN_Corestaff"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_Corestaff", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
+        case DefinitionedAttribute.BitType.Chip1Stop_Part_Number when !Profile.IsDenyFunc("MPN_1stop"): return new EditableBomDialogViewModel_Cell_online_cmb { OnlineType = "MPN_1stop", IsEditable = _is_editable_cel(model, column_attribute_name), IsUcrOrCcm = model.IsUcrOrCcm };
         case DefinitionedAttribute.BitType.MountType: return new EditableBomDialogViewModel_Cell_rtext { IsEditable = false };
         case DefinitionedAttribute.BitType.Jumper: return new EditableBomDialogViewModel_Cell_textbox();
         case DefinitionedAttribute.BitType.PlacementSide:

@@ -21,6 +21,7 @@ using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Path = System.IO.Path;
+using Directory = System.IO.Directory;
 
 namespace Renrano.UI.Dialog
 {

@@ -249,7 +249,7 @@ internal sealed class ExportBomDialogViewModel : AbstractReactivePropertyViewMod
             // silently skipped.
             if (failedItems.Any())
             {
-                ((IDialog)RenranoModule.UIDialog.CreateFailedToECODialog(failedItems, (IPanableToProjectCommand)dataCore.ParentProject, null)).ShowDialog();
+                ((IDialog)RenranoModule.UIDialog.CreateFailedToECODialog(failedItems, (IPanableToProjectCommand)dataCore.ParentProject, (IPanableCommand)null)).ShowDialog();
             }
             return;
         }

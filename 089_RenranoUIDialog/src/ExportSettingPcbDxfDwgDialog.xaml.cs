@@ -5,14 +5,14 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility;
-using static Renrano.Utility.Dialog.FileDialog;
+using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using System;
 using System.Windows;
-using ObjectList_t = System.Collections.ObjectModel.ObservableCollection<Renrano.Utility.NotifyPair<System.BigInteger, string, string, bool, uint>>;
-using ObjectPair_t = Renrano.Utility.NotifyPair<System.BigInteger, string, string, bool, uint>;
+using ObjectList_t = System.Collections.ObjectModel.ObservableCollection<Renrano.Utility.NotifyPair<System.Numerics.BigInteger, string, string, bool, uint>>;
+using ObjectPair_t = Renrano.Utility.NotifyPair<System.Numerics.BigInteger, string, string, bool, uint>;
 using LayerList_t = System.Collections.ObjectModel.ObservableCollection<Renrano.Utility.NotifyPair<int, string, string, bool, uint>>;
 using LayerPair_t = Renrano.Utility.NotifyPair<int, string, string, bool, uint>;
 

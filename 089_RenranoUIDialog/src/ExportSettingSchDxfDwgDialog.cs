@@ -4,7 +4,7 @@ using Renrano.Interface.UI;
 using Renrano.Interface.UI.Dialog;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
-using static Renrano.Utility.Dialog.FileDialog;
+using Renrano.Utility.Dialog;
 using Renrano.Utility.Extension;
 using Reactive.Bindings;
 using System;

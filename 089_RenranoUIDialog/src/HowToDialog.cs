@@ -41,7 +41,7 @@ namespace Renrano.UI.Dialog
                 return new HowToDialog(launch, needle);
             }
 
-            if (launch != HowToDialog_Launches.First)
+            if (launch != HowToDialog_Launches.from_renrano_startuped)
             {
                 return null;
             }
@@ -83,7 +83,7 @@ namespace Renrano.UI.Dialog
         {
             switch (mLaunch)
             {
-                case HowToDialog_Launches.First:
+                case HowToDialog_Launches.from_renrano_startuped:
                 {
                     var isContinue = mViewModel.IsContinueChecked;
                     if (isContinue == true)

@@ -23,6 +23,7 @@ using System.Windows.Documents;
 using System.Windows.Input;
 
 using Renrano.Data.IO;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
 
 
 
@@ -304,7 +305,7 @@ namespace Renrano.UI.Dialog
                 if (explorer.SelectedItem is not PartsObjects.Directory dir) return;
                 if ("QGF".Equals(e.Parameter))
                 {
-                    QdbUtility.CopyAll(_vm.QcomSearchImpl.SelectedSearchImpl, dir);
+                    QdbUtility.CopyAll(_vm.QcomSearchImpl.SelectedSearchImpl.IO, dir.GetParent<SearchImpl>(false)?.GetCustomIO() ?? Data.IO.Parts.DefaultIO, dir.ID);
                     return;
                 }
                 var qcom = QcomSearchObjectsControl;
@@ -571,7 +572,7 @@ namespace Renrano.UI.Dialog
                 }
             }
 
-            return Renrano.Utility.CSharp.ObservableFileCache.Create(path, tmp ? ObservableFileCache.ObserveMode.Temporary : ObservableFileCache.ObserveMode.Inplace);
+            return Renrano.Utility.CSharp.ObservableFileCache.Create(path, tmp ? ObservableFileCache.ObserveMode.DeleteOnExit : ObservableFileCache.ObserveMode.auto_read_path);
         }
         /// <summary>
         /// Read each time a cache is created, so the Shift state at the moment of opening or

@@ -32,6 +32,10 @@ using Renrano.Utility.Debug;
 using AbstractData = Renrano.Data.PCB.AbstractData;
 using DataDictionary = Renrano.Data.PCB.DataDictionary;
 using Polygon = Renrano.Data.PCB.Polygon;
+using Line = Renrano.Data.PCB.Line;
+using Arc = Renrano.Data.PCB.Arc;
+using MessageDialog = Renrano.UI.Dialog.MessageDialog;
+using PourToCopperCommand = Renrano.Command.PCB.DetailCommand.PourToCopperCommand;
 
 // DXF/DWG Convert To PCB
 internal sealed class LayerFilterViewModel : DxfImportViewModelBase
@@ -669,19 +673,19 @@ internal sealed class LayerFilterViewModel : DxfImportViewModelBase
         _imported_dic = null;
         // The model-layout flag picks which reader key to look under; an absent key leaves the
         // preview empty.
-        if (QualenixDxfReader._pcbdic == null)
+        if (QualenixDxfReader.PcbDictionary == null)
         {
         }
         else if (isModelLayoutFlag)
         {
-            if (QualenixDxfReader._pcbdic.ContainsKey(DxfFileFilter))
+            if (QualenixDxfReader.PcbDictionary.ContainsKey(DxfFileFilter))
             {
-                _imported_dic = QualenixDxfReader._pcbdic[DxfFileFilter];
+                _imported_dic = QualenixDxfReader.PcbDictionary[DxfFileFilter];
             }
         }
-        else if (QualenixDxfReader._pcbdic.ContainsKey(DxfDialogTitle))
+        else if (QualenixDxfReader.PcbDictionary.ContainsKey(DxfDialogTitle))
         {
-            _imported_dic = QualenixDxfReader._pcbdic[DxfDialogTitle];
+            _imported_dic = QualenixDxfReader.PcbDictionary[DxfDialogTitle];
         }
         _messenger?.Send(new MessageBase(this, "ChangePreviewPropertiesGrid"));
     }

@@ -42,6 +42,10 @@ using ControlMessageDialog = Renrano.Utility.Dialog.MessageDialog;
 using Drawing = System.Drawing;
 using Forms = System.Windows.Forms;
 using UtilityMessageDialog = Renrano.Utility.Dialog.MessageDialog;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using Header = Renrano.Data.IO.Parts.Header;
+using IRenranoService = Renrano.Interface.IRenranoService;
+using Project = Renrano.Data.Project;
 
 namespace Renrano.UI.Dialog
 {
@@ -442,11 +446,11 @@ namespace Renrano.UI.Dialog
 
 		private void Refresh(IProjectManager project)
 		{
-			Refresh(project, SubTypes.None);
+			Refresh(project, SubTypes.none);
 		}
 
 		/// <summary>
-		/// SubTypes.None means keep the current sub-type, so the one-argument ReloadView is used.
+		/// SubTypes.none means keep the current sub-type, so the one-argument ReloadView is used.
 		/// Any other value also switches the view to it.
 		/// </summary>
 		private void Refresh(IProjectManager project, SubTypes subtype)
@@ -467,7 +471,7 @@ namespace Renrano.UI.Dialog
 			default:
 				_vm.ReloadView(project, subtype);
 				break;
-			case SubTypes.None:
+			case SubTypes.none:
 				_vm.ReloadView(project);
 				break;
 			}
@@ -505,7 +509,7 @@ namespace Renrano.UI.Dialog
 		{
 			try
 			{
-				Forms.Integration.WindowsFormsHost windowsFormsHost = (((IRenranoService)_mainframe).DocumentManager.ActiveDocument as UIElement).GetDescendantsByType_NotApplyTemplate<Forms.Integration.WindowsFormsHost>().FirstOrDefault();
+				Forms.Integration.WindowsFormsHost windowsFormsHost = (((IRenranoService)_mainframe).DocumentManager.ActiveDocument as UIElement).GetDescendantsByType<Forms.Integration.WindowsFormsHost>().FirstOrDefault();
 				if (windowsFormsHost != null && windowsFormsHost.Child != null)
 				{
 					windowsFormsHost.Child.Focus();
@@ -675,7 +679,7 @@ namespace Renrano.UI.Dialog
 						IPCBDataCore currentPCBDataCore = _mainframe.CurrentPCBDataCore;
 						switch (Header.Create(selectedSearchObject.Path, selectedSearchObject.Name).CloneWithoutVersion().SubType)
 						{
-						case SubTypes.Library:
+						case SubTypes.libraries:
 							if (currentDataCore != null && !selectedSearchObject.IsUnlinkedSymbol)
 							{
 								e.CanExecute = true;
@@ -685,10 +689,10 @@ namespace Renrano.UI.Dialog
 								e.CanExecute = true;
 							}
 							break;
-						case SubTypes.Symbol:
+						case SubTypes.symbols:
 							e.CanExecute = currentDataCore != null;
 							break;
-						case SubTypes.FootPrint:
+						case SubTypes.foot_prints:
 							e.CanExecute = currentPCBDataCore != null;
 							break;
 						case SubTypes.StandaloneFootPrint:
@@ -724,9 +728,9 @@ namespace Renrano.UI.Dialog
 				{
 					string text = "";
 					bool visibility = true;
-					// Version is dropped and the header is set to abstract, so the lookup hits the
+					// Version is dropped and the header's spatial is left unknown, so the lookup hits the
 					// cached entry whatever version was listed.
-					Header header = Header.Create(selectedSearchObject.Path, selectedSearchObject.Name).CloneWithoutVersion().TouchSpatial(Header.Spatials.Abstract);
+					Header header = Header.Create(selectedSearchObject.Path, selectedSearchObject.Name).CloneWithoutVersion().TouchSpatial(Header.Spatials.unknown);
 					IDataCore currentDataCore = _mainframe.CurrentDataCore;
 					IPCBDataCore currentPCBDataCore = _mainframe.CurrentPCBDataCore;
 					AbstractHeader abstractHeader = iO.At(header.Path);
@@ -764,7 +768,7 @@ namespace Renrano.UI.Dialog
 					switch (header.SubType)
 					{
 					// A library goes to the schematic when one is active and otherwise to the PCB.
-					case SubTypes.Library:
+					case SubTypes.libraries:
 						if (currentDataCore != null)
 						{
 							currentDataCore.CommandManager.Commands.Library.Exucecute(header.Path, header.Name, text, visibility, null, null);
@@ -774,13 +778,13 @@ namespace Renrano.UI.Dialog
 							currentPCBDataCore.CommandManager.Commands.Library.Exucecute(header.Path, header.Name, text, visibility, 0, 0L);
 						}
 						break;
-					case SubTypes.Symbol:
+					case SubTypes.symbols:
 						if (currentDataCore != null)
 						{
 							currentDataCore.CommandManager.Commands.Symbol.Exucecute(header.Path, header.Name, text, visibility);
 						}
 						break;
-					case SubTypes.FootPrint:
+					case SubTypes.foot_prints:
 						if (currentPCBDataCore != null)
 						{
 							currentPCBDataCore.CommandManager.Commands.FootPrint.Exucecute(header.Path, text, visibility, 0L);
@@ -1159,8 +1163,8 @@ namespace Renrano.UI.Dialog
 		}
 
 		/// <summary>
-		/// Packs cached objects into a compressed export. The Value output type saves to a file the
-		/// user picks. The Default type writes a temporary file and imports it straight away, so
+		/// Packs cached objects into a compressed export. The File output type saves to a file the
+		/// user picks. The Both type writes a temporary file and imports it straight away, so
 		/// the temporary file must outlive the import inside this using block.
 		/// </summary>
 		private void CommandBinding_DoExtractFromLibraryCacheExecute(object sender, ExecutedRoutedEventArgs e)
@@ -1176,9 +1180,9 @@ namespace Renrano.UI.Dialog
 					return;
 				}
 				string fileName = string.Empty;
-				if (extractFromLibraryCacheSetting.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.Value)
+				if (extractFromLibraryCacheSetting.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.File)
 				{
-					using FileDialog.SaveFileDialogEx saveFileDialogEx = FileDialog.CreateSaveQcomFileDialog();
+					using FileDialog.OperationFileDialog saveFileDialogEx = FileDialog.CreateSaveQcomFileDialog();
 					saveFileDialogEx.FileName = "{0}_{1}_{2}".F(System.IO.Path.GetFileNameWithoutExtension(projectManager.ProjectName), "Cache", "Objects");
 					if (saveFileDialogEx.ShowDialog() != Forms.DialogResult.OK)
 					{
@@ -1187,7 +1191,7 @@ namespace Renrano.UI.Dialog
 					fileName = saveFileDialogEx.FileName;
 				}
 				using TemporaryFile temporaryFile = new TemporaryFile(false);
-				if (extractFromLibraryCacheSetting.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.Default)
+				if (extractFromLibraryCacheSetting.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.Both)
 				{
 					fileName = temporaryFile.Path;
 				}
@@ -1216,7 +1220,7 @@ namespace Renrano.UI.Dialog
 					}
 					projectManager.ExportCache(iPartsIO, is_all, hashSet);
 					partsExportCompressIO.Save(fileName);
-					if (extractFromLibraryCacheSetting.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.Value)
+					if (extractFromLibraryCacheSetting.ViewModel.GetOutputType() == ExtractObjectsSettingOutputType.File)
 					{
 						UtilityMessageDialog.Show(Renrano_.Message(LM.Message.MessageId_567), UtilityMessageDialog.CaptionType.Information);
 					}
@@ -1271,7 +1275,7 @@ namespace Renrano.UI.Dialog
 				}
 				cSVBuilder.NewLine();
 				string cSVFilePath = null;
-				using (FileDialog.OperationFileDialog operationFileDialog = FileDialog.CreateSaveCsvFileDialog(cSVBuilder.FS, cSVBuilder.Encoding))
+				using (FileDialog.SaveCsvFileDialog operationFileDialog = FileDialog.CreateSaveCsvFileDialog(cSVBuilder.FS, cSVBuilder.Encoding))
 				{
 					operationFileDialog.FileName = Path.SanitizeFileName("SearchObjects_for_Project");
 					if (operationFileDialog.ShowDialog() != Forms.DialogResult.OK)

@@ -19,7 +19,7 @@ using System.Reactive.Linq;
 /// <summary>
 /// 外部データベース設定画面用ビューモデル
 /// </summary>
-internal sealed class LinkLibrarySettingViewModel : AbstractReactivePropertyViewModel
+internal sealed partial class LinkLibrarySettingViewModel : AbstractReactivePropertyViewModel
 {
     /// <summary>
     /// <see cref="AbstractReactivePropertyViewModel._create_command"/>
@@ -281,7 +281,7 @@ internal sealed class LinkLibrarySettingViewModel : AbstractReactivePropertyView
     {
         if (_project?.ProjectEnvironment != null)
         {
-            var setting_model = _project?.ProjectEnvironment.SafetyGetModel<LinkLibrarySettingModel>(SettingModelKey.LinkLibrarySettingModel);
+            var setting_model = _project?.ProjectEnvironment.SafetyGetModel<LinkLibrarySettingModel>(SettingModelKey.SettingModelLinkLibrary);
             if (setting_model != null)
             {
                 // OrDefault keeps the default area when the stored value is missing, so an old or

@@ -47,8 +47,8 @@ namespace Renrano.UI.Dialog
 		{
 			get
 			{
-				// Image comparing closes the window through the Ok target, so the caller treats an
-				// OK result as the request to compare.
+				// Image comparing is sent on the Ok target; the window answers it by opening the
+				// image comparison.
 				return _image_comparing_command ?? (_image_comparing_command = new RelayCommand(
 								() => { _messenger.Send(new MessageBase(this, RenranoWindow.OkMessageTarget)); }
 							));

@@ -6,7 +6,7 @@ using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility.Extension;
 using Renrano.Type;
 using System.IO;
-using Path=Renrano.Utility.CSharp.Path;
+using Path=Renrano.Utility.IO.Path;
 using Renrano.Utility.Debug;
 using Renrano.Resources;
 using System.Windows;

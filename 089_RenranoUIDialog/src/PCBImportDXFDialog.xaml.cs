@@ -9,6 +9,7 @@ using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
 
 namespace Renrano.UI.Dialog
 {
@@ -184,7 +185,7 @@ namespace Renrano.UI.Dialog
                 var temp = m_viewModel.PreviewDataDictionary[id];
                 if (temp != null)
                 {
-                    ctlPreview.TempDataManager.AddHandle(temp, Type.ItemHandleType.SELECTION);
+                    ctlPreview.TempDataManager.AddHandle(temp, Type.ItemHandleType.SELECT);
                 }
             }
             ctlPreview.Refresh();

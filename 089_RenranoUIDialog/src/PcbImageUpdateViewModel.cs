@@ -21,6 +21,7 @@ using Renrano.Interface;
 using Renrano.Data.PCB;
 using Renrano.Interface.UI.Dialog;
 using Renrano.Command.Project;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 /// <summary>
 /// PCB画像更新ダイアログで使用するビューモデルです。

@@ -122,7 +122,7 @@ internal sealed class PrintPreviewViewModel : PrinterSettingData, IDisposable
 			case "SelectedPrintQueue_FullName":
 				// A new printer first resets the settings for that queue, so the refresh that
 				// follows uses the new device's paper and sources.
-				ResetSetting(base.SelectedPrintQueue_FullName, isResetQueue: true);
+				ResetSetting(base.SelectedPrintQueue_FullName, true);
 				_refresh_data_if_enabled();
 				break;
 			case "OutputFileName":
@@ -185,8 +185,8 @@ namespace Renrano.UI.Dialog
 			InitializeComponent();
 			ctlTreeView.ctlHideEmptyLayer.Content = LM.GetResource(LM.Message.hide_empty_layer);
 			ctlTreeView.ctlApplyCurrentLayer.Visibility = Visibility.Collapsed;
-			// ECO layers are left out of the tree for this dialog.
-			ctlTreeView.Initalize(layer_setting, isShowECO_CND: false, isShowECO_LIB: false, isShowECO_LND: false);
+			// The optional system rows (connection points, rats, mount points) are left out of the tree for this dialog.
+			ctlTreeView.Initalize(layer_setting);
 			if (checkable_show_layer != null)
 			{
 				ctlTreeView.ShowExportCheck(checkable_show_layer);
@@ -666,9 +666,9 @@ namespace Renrano.UI.Dialog
 		{
 			InitializeComponent();
 			_messenger = new Utility.Wpf.Messenger();
-			// Messages are delivered on the UI thread, so the handler can set DialogResult and
-			// close the window directly.
-			_messenger.Register<Utility.Wpf.MessageBase>(this, isActionOnceOnUiThread: true, _messenger_listerner);
+			// The view model sends from its commands, on the UI thread, so the handler can set
+			// DialogResult and close the window directly.
+			_messenger.Register<Utility.Wpf.MessageBase>(this, _messenger_listerner);
 			_view_model = new ExportStepDialogViewModel(filename, _messenger);
 			base.DataContext = _view_model;
 		}

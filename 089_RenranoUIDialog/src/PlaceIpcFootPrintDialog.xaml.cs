@@ -16,6 +16,9 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using System;
 using System.Windows.Controls;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 namespace Renrano.UI.Dialog
 {

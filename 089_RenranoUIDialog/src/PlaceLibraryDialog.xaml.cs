@@ -17,6 +17,8 @@ namespace Renrano.UI.Dialog
     using System.Windows.Controls;
     using System.Windows.Input;
     using System.Windows.Threading;
+    using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+    using Attribute = Renrano.UI.Dialog.PartsObjects.Attribute;
     public partial class PlaceLibraryDialog :
         Renrano.UserControlLibrary.Resources.CustomWindow.RenranoWindow,
         IPlaceLibraryDialog, ISearchPreviewProvider
@@ -194,11 +196,11 @@ namespace Renrano.UI.Dialog
                             si.OnPropertyChanged(nameof(m_vm.Reference));
                             break;
 
-                        case nameof(this.m_vm.IsSingleInst):
+                        case nameof(this.m_vm.IsMultiArrange):
                             this.m_vm.CanIsMultiArrangeEnabled();
                             break;
 
-                        case nameof(this.m_vm.IsStartGateNumberNature):
+                        case nameof(this.m_vm.StartGateNumber):
                             this.m_vm.UpdateStartGateNumberAlphabet();
                             break;
                     }

@@ -23,6 +23,8 @@ using Renrano.Type;
 using Renrano.Data.IO;
 using Renrano.Data.Serialize;
 using Renrano.Interface.Manager;
+using IRenranoApplication = Renrano.Interface.UI.IRenranoApplication;
+using Project = Renrano.Data.IO.Project;
 
 namespace Renrano.UI.Dialog
 {
@@ -191,7 +193,7 @@ namespace Renrano.UI.Dialog
 
                 _projects.Insert(0, _core.ParentProject);
 
-                using (var _select_project_window__sheet_dialog = RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.PcbFile, _projects))
+                using (var _select_project_window__sheet_dialog = RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.ProjectNodePcb, _projects))
                 {
                     if (_select_project_window__sheet_dialog.ShowDialog() == true)
                     {
@@ -202,7 +204,7 @@ namespace Renrano.UI.Dialog
                         // file choice below.
                         if (!_selected_node.Path.IsEmpty())
                         {
-                            if (_selected_node.NodeType != ProjectNodeType.PcbFile) return;
+                            if (_selected_node.NodeType != ProjectNodeType.ProjectNodePcb) return;
 
                             var _project = _selected_node.ParentGetableProjectNode as IProjectManager;
 
@@ -217,7 +219,7 @@ namespace Renrano.UI.Dialog
                             if (_project is ICpmProjectManager cpm_project)
                             {
                                 //CPMプロジェクトはサーバーから上限数を取得する
-                                if (!CheckCpmCadProjectPcbLimit(cpm_project, _pcd_identifier.Header.ID)) return;
+                                if (!CheckCpmCadProjectPcbLimit(_project, _pcd_identifier.Header.ID)) return;
                             }
                             else
                             {
@@ -373,7 +375,7 @@ namespace Renrano.UI.Dialog
         {
             var pcb = project.PCB(pcb_path);
 
-            if (project.ParentWindow.LimitObserver.IsLimit(pcb, LimitType.Save, true))
+            if (project.ParentWindow.LimitObserver.IsLimit(pcb, 0, true))
             {
                 project.ParentWindow.LimitObserver.ShowMessage(Renrano_.Message(System.LM.Message.確認_商品の保存数の上限数を超えています), false);
                 return false;

@@ -146,7 +146,7 @@ namespace Renrano.UI.Dialog
             {
                 switch(push.Type)
                 {
-                    case QBrowserPushNotifyEvent.QBrowserPushType.WhiteApproval:
+                    case QBrowserPushNotifyEvent.PUSH_TYPE.REQUEST:
                         // A missing or non-numeric RequestID becomes 0.
                         _open(push.Token["RequestID"].ToStringOrEmpty().OrDefault(0));
                         break;

@@ -144,7 +144,7 @@ namespace Renrano.UI.Dialog{
                         // Selection moves to the item that was just above the deleted one. For
                         // example, deleting index 2 selects the new index 1. Deleting the first
                         // item makes index -1, so selection is cleared.
-                        if (IntExtensions.ValidateRange(--index, 0, GridSettingList.Count()))
+                        if (Int_.ValidateRange(--index, 0, GridSettingList.Count()))
                             SelectedSetting = GridSettingList[index];
                         else
                             SelectedSetting = null;
@@ -304,7 +304,7 @@ namespace Renrano.UI.Dialog{
                     headers = csvBuilder.GetHeaders();
                 }
                 if (headers.IndexOf(Renrano_.Message(LM.String.Header_Name)) == -1) {
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                     return;
                 }
                 Renrano.Type.UnitType unit = null;
@@ -313,7 +313,7 @@ namespace Renrano.UI.Dialog{
                 if (headers.Count > 1 && Renrano.Type.UnitType.Dictionary.ContainsKey(headers[1])) {
                     unit = Renrano.Type.UnitType.Dictionary[headers[1]];
                 } else {
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                     return;
                 }
                 // The unit row is dropped so the next row becomes the header row. It must have
@@ -321,7 +321,7 @@ namespace Renrano.UI.Dialog{
                 csvBuilder.List.RemoveAt(0);
                 var unitlessHeaders = csvBuilder.GetHeaders();
                 if (unitlessHeaders.Count != 7) {
-                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                     return;
                 }
                 client.CurrentStep = 0.3;
@@ -333,7 +333,7 @@ namespace Renrano.UI.Dialog{
                         // A short row aborts the import. Nothing is applied, because
                         // GridSettingList is only replaced after every row has been read.
                         if (record.Count < unitlessHeaders.Count) {
-                            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                            Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                             return;
                         }
 
@@ -350,7 +350,7 @@ namespace Renrano.UI.Dialog{
                                 // Every cell, numeric ones included, must match the file-name
                                 // pattern. One failing cell aborts the whole import.
                                 if (!Regex.Match(record[i], Const.Regex.FileNameWinDirectry).Success) {
-                                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                                    Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                                     return;
                                 }
                                 // Columns are matched by header text, not by position, so a file
@@ -381,7 +381,7 @@ namespace Renrano.UI.Dialog{
                                         if (double.TryParse(record[i], out d)) divY = d;
                                         break;
                                     default:
-                                        Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.DANGER);
+                                        Renrano.Utility.Dialog.MessageDialog.Show(Renrano_.Message(LM.Message.Message_CSV_Broken), Renrano.Utility.Dialog.MessageDialog.CaptionType.Error);
                                         return;
                                 }
                             }

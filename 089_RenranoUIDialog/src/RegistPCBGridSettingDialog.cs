@@ -57,15 +57,15 @@ namespace Renrano.UI.Dialog
 			if(DataContext != msg.Sender) return;
 			switch(msg.Target.ToStringOrEmpty())
 			{
-				case nameof(RegistGridViewModel.OkClick):
+				case Const.Message_Dialog_Ok:
 					// The dialog closes with true only when DuplicateNameCheck passes; otherwise a
 					// message is shown and it stays open.
 					if(gridModel.DuplicateNameCheck()) this.DialogResult = true;
 					else
-						MessageDialog.Show(Message(TOSAMETHETARGETGRIDNUMBER), MessageDialog_CaptionType.OK);
+						MessageDialog.Show(Renrano_.Message(Mes_AddError_Duplicate), MessageDialog_CaptionType.OK);
 
 					break;
-				case nameof(RegistGridViewModel.CancelClick):
+				case Const.Message_Dialog_Cancel:
 					// Close with no DialogResult, so ShowDialog doesn't return true.
 					this.Close();
 					break;

@@ -212,7 +212,7 @@ namespace Renrano.UI.Dialog
 			ctlCancel.Click += (sender, e) => DoCancel();
 			ctlClearance.Click += (sender, e) =>
 			{
-				using (DrcMrcSettingDialog dialog = new DrcMrcSettingDialog(pcbParent, AbstractSettingDialog_SettingType.Clearance, previewData.SharedNetName))
+				using (DrcMrcSettingDialog dialog = new DrcMrcSettingDialog(pcbParent, AbstractSettingDialog_SettingType.PCBDiffrentNetClearance, previewData.SharedNetName))
 				{
 					dialog.ShowDialog();
 					ChangeEnvironment();
@@ -220,7 +220,7 @@ namespace Renrano.UI.Dialog
 			};
 			ctlRoute.Click += (sender, e) =>
 			{
-				using (DrcMrcSettingDialog dialog = new DrcMrcSettingDialog(pcbParent, AbstractSettingDialog_SettingType.Route, previewData.SharedNetName))
+				using (DrcMrcSettingDialog dialog = new DrcMrcSettingDialog(pcbParent, AbstractSettingDialog_SettingType.PCBRoute, previewData.SharedNetName))
 				{
 					dialog.ShowDialog();
 					ChangeEnvironment();
@@ -228,7 +228,7 @@ namespace Renrano.UI.Dialog
 			};
 			ctlLayer.Click += (sender, e) =>
 			{
-				using (PCBSettingDialog dialog = new PCBSettingDialog(pcbParent, AbstractSettingDialog_SettingType.Layer))
+				using (PCBSettingDialog dialog = new PCBSettingDialog(pcbParent, AbstractSettingDialog_SettingType.PCBLayer))
 				{
 					dialog.ShowDialog();
 					ChangeEnvironment();

@@ -20,6 +20,9 @@ using System.Windows.Input;
 using WF = System.Windows.Forms;
 using Renrano.Data.Web;
 using static Renrano.Interface.RenranoModule;
+using AsyncRelayCommand = CommunityToolkit.Mvvm.Input.AsyncRelayCommand;
+using IAsyncRelayCommand = CommunityToolkit.Mvvm.Input.IAsyncRelayCommand;
+using Directory = System.IO.Directory;
 
 namespace Renrano.UI.Dialog
 {
@@ -154,7 +157,8 @@ namespace Renrano.UI.Dialog
                     value.InitializationFailed     += _visualize_context_initializationfailed;
                     // A new context does not inherit view options, so the current render mode and
                     // origin-point flag are pushed onto it.
-                    value.RenderMode                = RenderMode;
+                    // StepViewRenderMode holds the kernel's render mode values (see its members).
+                    value.RenderMode                = (Renrano.QualenixVisualize.Shared.Enums.RenderMode)RenderMode;
                     value.IsShowOriginPoint         = IsShowOriginPoint;
                 }
 

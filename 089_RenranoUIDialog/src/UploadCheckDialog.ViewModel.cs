@@ -65,7 +65,7 @@ internal sealed class UploadCheckViewModel : AbstractReactivePropertyViewModel
         string cpm_project_name,
         ICpmProjectId cpm_project_id)
     {
-        var io = Project.CpmIO as ProjectCpmIO;
+        var io = Renrano.Data.IO.Project.CpmIO as ProjectCpmIO;
         this._cpm_project_info = io.GetProjectInfo(cpm_project_id, false);
         CpmProjectName.Value = cpm_project_name;
 

@@ -292,7 +292,7 @@ namespace Renrano.UI.Dialog
             this.CpmCadProjectId = cpm_cad_project_id;
             string project_name = string.Empty;
             this.RightProjectPath = project_name;
-            if (Project.CpmIO is ProjectCpmIO io && this.CpmCadProjectId != null)
+            if (Renrano.Data.IO.Project.CpmIO is ProjectCpmIO io && this.CpmCadProjectId != null)
             {
                 project_name = io.GetProjectName(this.CpmCadProjectId, true);
                 this.RightProjectPath = project_name;
@@ -308,7 +308,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         internal void ReloadCpmCadProject()
         {
-            if (Project.CpmIO is ProjectCpmIO io && this.CpmCadProjectId != null)
+            if (Renrano.Data.IO.Project.CpmIO is ProjectCpmIO io && this.CpmCadProjectId != null)
             {
                 this.RightModel = new SchemaModelToDto(io.DownloadFile(this.CpmCadProjectId));
             }
@@ -328,7 +328,7 @@ namespace Renrano.UI.Dialog
 
         private IProjectManager _read()
         {
-            return (System.Windows.Application.Current as IRenranoApplication).IRenranoWindow.ReadProject(this.FilePath, false, false);
+            return (System.Windows.Application.Current as Renrano.Interface.UI.IRenranoApplication).IRenranoWindow.ReadProject(this.FilePath, false, false);
         }
 
         /// <summary>

@@ -312,8 +312,8 @@ namespace Renrano.UI.Dialog
                 {
                     // The loaded library is never changed. cloned_lib receives the mapping, and
                     // copied_lib is rebuilt from it and becomes the preview.
-                    var cloned_lib = lib.Clone() as Library;
-                    var copied_lib = cloned_lib.Clone() as Library;
+                    var cloned_lib = lib.Clone<Library>();
+                    var copied_lib = cloned_lib.Clone<Library>();
                     // The mapping must run before enrichment, because enrichment reads the mapped
                     // values and the category from cloned_lib.
                     _apply_attribute_mapping_to_library(cloned_lib, mapping_provider);
@@ -414,7 +414,7 @@ namespace Renrano.UI.Dialog
                 {
                     // A missing single-check custom attribute defaults to "False"; any other
                     // missing custom attribute defaults to empty.
-                    if (custom_attr.Type == Ccm2AttributeType.CustomAttributeType.Value_Single_Check)
+                    if (custom_attr.Type == Ccm2AttributeType.CustomAttributeType.Bool)
                         preview_lib.SetLibraryHasAttribute(custom_attr.Name, false.ToString());
                     else
                         preview_lib.SetLibraryHasAttribute(custom_attr.Name, string.Empty);
@@ -482,11 +482,11 @@ namespace Renrano.UI.Dialog
                 if (!path.StartsWith(temp_dir, StringComparison.CurrentCultureIgnoreCase)
                     && path.EndsWith(StringTable.GetString(83217), StringComparison.CurrentCultureIgnoreCase))
                 {
-                    return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.Content);
+                    return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.DeleteOnExit);
                 }
             }
 
-            return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.Folder);
+            return ObservableFileCache.Create(path, ObservableFileCache.ObserveMode.auto_read_path);
         }
 
         #endregion
@@ -512,7 +512,7 @@ namespace Renrano.UI.Dialog
             var setup = qcom_io.Setup();
             // Attribute names are distinct and sorted so the mapping dialog offers each name once,
             // in a stable order.
-            return setup.Search(new Renrano.Data.IO.Parts.Header_library_attribtes())
+            return setup.Search(new Renrano.Data.IO.Parts.Header_library_attribtes(Renrano.Data.IO.Parts.Header.Spatials.local), null)
                 .OfType<Data.IO.SQLite.SearchResult.AttributeName>().Select(attr => attr.Name).Distinct().OrderBy(name => name).ToArray();
         }
     }

@@ -234,10 +234,10 @@ namespace Renrano.UI.Dialog
 				_rebuind_columns();
 				break;
 			case ctlSetImplementationStatusIncludeOutput:		// 出力に含める
-				_set_implementation_status(ImplementationStatus.IncludeOutput);
+				_set_implementation_status(ImplementationStatus.Mount);
 				break;
 			case ctlSetImplementationStatusExcludeOutput:		// 出力に含めない
-				_set_implementation_status(ImplementationStatus.ExcludeOutput);
+				_set_implementation_status(ImplementationStatus.NoMount);
 				break;
 			case ctlSetAlternateLibrary:						// 代替品を設定する
 				_set_alternate_library();

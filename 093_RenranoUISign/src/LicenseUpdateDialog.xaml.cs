@@ -163,7 +163,7 @@ namespace Renrano.UI.Sign
 
                 // Message dialogs stay in silent mode until this section is disposed at the end of
                 // the method.
-                using var silentSection = LimitMessageDialog.Silent.CreateSection_Change( true );
+                using var silentSection = Renrano.Utility.Dialog.LimitMessageDialog.Silent.CreateSection_Change( true );
                 using var openFileDialog = FileDialog.CreateOpenLicFileDialog();
 
                 // The suggested file name is the sanitized Windows user name. If that is empty it

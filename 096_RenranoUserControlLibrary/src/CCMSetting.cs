@@ -8,7 +8,7 @@ using Renrano.Utility.Http;
 using System.Net;
 using Renrano.Utility.Debug;
 using Renrano.Utility;
-using Renrano.Utility.Web;
+using System.Web;
 
 namespace Renrano.UserControlLibrary
 {
@@ -40,7 +40,7 @@ namespace Renrano.UserControlLibrary
             var redirect = HttpUtility.UrlEncodeUnicode(redirect_to.ToString());
             return new Uri(uri + redirect);
         }
-        protected override QBrowser.ISettigSharedCores _shared_cores()
+        protected override ISettigSharedCores _shared_cores()
         {
             return _shared_core_checker;
         }

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using WinCoreWebView2 = Microsoft.Web.WebView2.Core.CoreWebView2;
 using Renrano.Soap.CPM;
-using Renrano.Utility.Web;
+using System.Web;
 using Renrano.Utility.Http;
 using Renrano.Utility;
 
@@ -40,7 +40,7 @@ namespace Renrano.UserControlLibrary
             var redirect = HttpUtility.UrlEncodeUnicode(redirect_to.ToString());
             return new Uri(uri + redirect);
         }
-        protected override QBrowser.ISettigSharedCores _shared_cores()
+        protected override ISettigSharedCores _shared_cores()
         {
             return _shared_core_checker;
         }

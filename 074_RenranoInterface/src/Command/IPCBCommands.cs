@@ -240,6 +240,12 @@ namespace Renrano.Interface.Command
         IPCBImportStepCommand ImportStep { get; }
         IPCBIncreaseCreatingObjectsArcCornerRadiusCommand IncreaseCreatingObjectsArcCornerRadius { get; }
         IPCBInputPointCommand InputPoint { get; }
+        /// <summary>
+        /// The point input dialog's (089 InputPointDialog) click at a typed point: at the absolute point, or at the last
+        /// edited point moved by the typed distances.
+        /// </summary>
+        IPCBmMoveAbsoluteCommand mMoveAbsolute { get; }
+        IPCBmMoveRelativeCommand mMoveRelative { get; }
         IPCBInsertPointCommand InsertPoint { get; }
         IPCBIPCFootPrintCommand IPCFootPrint { get; }
         IPCBJumperCommand Jumper { get; }

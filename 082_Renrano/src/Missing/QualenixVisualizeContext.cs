@@ -116,6 +116,14 @@ namespace Renrano.QualenixVisualize.Shared
         }
 
         /// <summary>
+        /// Creates a context holding a new empty model on the calling thread (089 StepViewModel's placeholder context).
+        /// </summary>
+        public static EmptyQualenixVisualizeContext CreateEmtyContext(string name)
+        {
+            return EmptyQualenixVisualizeContext.Create(name);
+        }
+
+        /// <summary>
         /// Creates a context from a file; null when the file cannot be read.
         /// </summary>
         public static FileQualenixVisualizeContext CreateFileContext(string file_path)

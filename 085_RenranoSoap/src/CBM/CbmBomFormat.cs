@@ -14,6 +14,9 @@ namespace Renrano.Soap.CBM {
       BomAttributeKeyPartNumber,
       BomAttributeKeyItemCode,
       BomAttributeKeyUser,
+      // Named by 089's BOM upload (another generation's BOM attributes); the service's format maps no attribute to them.
+      CategoryName,
+      Version,
     }
     public enum ElementAttributeKey {
       ElementAttributeKeyManufacture = 0,

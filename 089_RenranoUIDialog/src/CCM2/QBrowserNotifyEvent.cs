@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Renrano.Soap.CCM;
 using Renrano.UI.Dialog.PartsObjects.CCM2;
 using Renrano.Utility;
@@ -87,6 +88,31 @@ namespace Renrano.UI.Dialog.CCM2
 
         public Ccm2Entity[] Entities { get; private set; }
 
+        /// <summary>
+        /// The same mapping of the action as for one selection; each object of the token's items is one entity.
+        /// </summary>
+        public QBrowserMultiSelectNotifyEvent(Utf8JsonToken token, string action) : base(token)
+        {
+            if (action == "footprint")
+            {
+                Type = MULTI_SELECT_TYPE.FOOTPRINT;
+            }
+            else if (action == "symbol")
+            {
+                Type = MULTI_SELECT_TYPE.SYMBOL;
+            }
+            else if (action == "part")
+            {
+                Type = MULTI_SELECT_TYPE.PART;
+            }
+            else
+            {
+                Type = MULTI_SELECT_TYPE.INVALID;
+                Renrano.Utility.Debug.Setting.Break();
+            }
+            Entities = (token["items"]?.ObjectTap() ?? Enumerable.Empty<Utf8JsonToken>()).Select(o => new Ccm2Entity(o, action)).ToArray();
+        }
+
         public enum MULTI_SELECT_TYPE
         {
             PART,
@@ -138,6 +164,7 @@ namespace Renrano.UI.Dialog.CCM2
             SYMBOL,
             FOOTPRINT,
             INVALID,
+            Show,
         }
     }
 

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using Inside = Renrano.Utility.Debug;
-using InsideApplication = Renrano.Utility.Wpf.Application;
 
 namespace Renrano.UI.Dialog.CPM
 {

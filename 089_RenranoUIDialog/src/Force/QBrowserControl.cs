@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Inside = Renrano.Utility.Debug;
-using InsideApplication = Renrano.Utility.Wpf.Application;
 
 namespace Renrano.UI.Dialog.Force
 {

@@ -53,13 +53,13 @@ namespace Renrano.UI.Dialog.ItemWindowDialog
             switch (msg.Target.ToStringOrEmpty())
             {
                 // Targets are matched as plain strings; any other target is ignored.
-                case "DoOk":
+                case "Apply":
                     {
                         this.DoOk();
                         break;
                     }
 
-                case "DoCancel":
+                case "Cancel":
                     {
                         this.DoCancel();
                         break;

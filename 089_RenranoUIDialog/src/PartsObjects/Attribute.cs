@@ -11,7 +11,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// <para>Note this is <b>not</b> a System.Attribute.</para>
     /// </summary>
 	[DataContract( Name="Attribute" , Namespace="http://schema.vendor.example/2011" )]
-    public class Attribute : Renrano.UI.Dialog.PartsObjects.ListViewItemModel
+    public partial class Attribute : Renrano.UI.Dialog.PartsObjects.ListViewItemModel
     {
 
         private string name;

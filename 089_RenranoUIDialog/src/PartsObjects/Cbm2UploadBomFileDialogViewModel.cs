@@ -288,20 +288,20 @@ namespace Renrano.UI.Dialog.PartsObjects
         private IEnumerable<ProjectAttribute.ProjectAttributeKey> _target_keys()
         {
             yield return ProjectAttribute.ProjectAttributeKey.CbmOutputBomCategoryName;
-            yield return ProjectAttribute.ProjectAttributeKey.CbmOutputBomMaker;
+            yield return ProjectAttribute.ProjectAttributeKey.ProjectAttributeCbm2ManufactureName;
             yield return ProjectAttribute.ProjectAttributeKey.CbmOutputBomVersion;
         }
 
         private IEnumerable<ProjectAttribute> _to_cbm_project_setting_attributes()
         {
             var category_name = _cbm_bom_attribute.GetUploadBomAttribute(BomAttributeKey.CategoryName);
-            var maker = _cbm_bom_attribute.GetUploadBomAttribute(BomAttributeKey.Maker);
+            var maker = _cbm_bom_attribute.GetUploadBomAttribute(BomAttributeKey.BomAttributeKeyManufacture);
             var version = _cbm_bom_attribute.GetUploadBomAttribute(BomAttributeKey.Version);
             // A missing upload attribute gives a null value, which is converted like any other
             // value rather than skipped.
-            yield return ProjectAttribute.ToProjectAttribute(ProjectAttribute.ProjectAttributeKey.CbmOutputBomCategoryName, (category_name?.Value).ToProjectStringValue());
-            yield return ProjectAttribute.ToProjectAttribute(ProjectAttribute.ProjectAttributeKey.CbmOutputBomMaker, (maker?.Value).ToProjectStringValue());
-            yield return ProjectAttribute.ToProjectAttribute(ProjectAttribute.ProjectAttributeKey.CbmOutputBomVersion, (version?.Value).ToProjectStringValue());
+            yield return ProjectAttribute.ToProjectAttribute(ProjectAttribute.ProjectAttributeKey.CbmOutputBomCategoryName, ProjectAttributeValue.ToProjectStringValue(category_name?.Value));
+            yield return ProjectAttribute.ToProjectAttribute(ProjectAttribute.ProjectAttributeKey.ProjectAttributeCbm2ManufactureName, ProjectAttributeValue.ToProjectStringValue(maker?.Value));
+            yield return ProjectAttribute.ToProjectAttribute(ProjectAttribute.ProjectAttributeKey.CbmOutputBomVersion, ProjectAttributeValue.ToProjectStringValue(version?.Value));
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Input;
 
 using Renrano.Data.IO;
+using Renrano.Data.Extension;
 using static Renrano.Data.IO.Parts;
 using static Renrano.Data.IO.SQLite;
 

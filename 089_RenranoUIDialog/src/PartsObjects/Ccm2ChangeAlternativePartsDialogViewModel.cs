@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Input;
 
 using Renrano.Type;
+using Renrano.Data.Extension;
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
 using static Renrano.Data.IO.Parts;

@@ -433,7 +433,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 var ccm2 = (PartsCcm2IO)Ccm2IO;
 
-                if(ccm2.FindObjects(ids.Select(objectkey => objectkey.ID)) is { } result)
+                if(ccm2.FindObjects(ids.Select(objectkey => objectkey.ID), null) is { } result)
                 {
                     var ids4push = new HashSet<string>(result.Select(obj => obj.ID));
                     ids = ids.Where(objectkey => !ids4push.Contains(objectkey.ID)).ToList();

@@ -770,7 +770,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // Requests are sent in chunks of at most 2000 objects. For example, 4500 objects make
             // three dialogs (2000, 2000 and 500), and the user confirms before every chunk after
             // the first.
-            foreach (var next in latests.Chunks<Ccm2ObjectLatest>(2000))
+            foreach (var next in latests.ChunkBy<Ccm2ObjectLatest>(2000))
             {
                 if (!first)
                 {
@@ -835,7 +835,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             ImportArgs = new IPartsIO_ImportArgs
                             {
                                 ImportPWD = ImportPWD,
-                                Ope = IPartsIO_ImportArgs.ImportOpes.KeepID | IPartsIO_ImportArgs.ImportOpes.Add,
+                                Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                                 TargetObjectIDs = all_keys,
                             }
                         });
@@ -858,11 +858,11 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
 
-        private SearchResult[] _get_serach_objects(SQLite db)
+        private SQLite.SearchResult[] _get_serach_objects(SQLite db)
         {
             return db.Search(new IPartsIO_SearchArgs()
             {
-                ope = IPartsIO_SearchArgs.operations.ANY,
+                ope = IPartsIO_SearchArgs.operations.use_query,
                 subtypes = Parts.Header.Subtypes_ALL_ignore_project,
             }).results.ToArray();
         }
@@ -887,7 +887,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         private Renrano.Data.Library[] _header_to_libraries(IEnumerable<PartsBase> headers)
         {
             //get objects
-            return headers.Where(header => header.SubType == Parts.Header.SubTypes.libraries)
+            return headers.Where(header => ((IPartsHeaderSubTypeable)header).SubType == Parts.Header.SubTypes.libraries)
                 .Select(ioheader =>
                     Parts.LoadObjectIncludingForce<Renrano.Data.Library>(ioheader.Path, Parts.QdbLocalIO)).ToArray();
         }
@@ -1238,7 +1238,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 this._io.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
                 this._io.Import(new IPartsIO_ImportArgs()
                 {
-                    Ope = IPartsIO_ImportArgs.ImportOpes.KeepID | IPartsIO_ImportArgs.ImportOpes.Add,
+                    Ope = IPartsIO_ImportArgs.ImportOpes.copies_ignore_conflict,
                     io = src,
                     TargetObjectIDs = this.Targets,
                     ImportPWD = ObjectKey.Create(Renrano.Data.Web.Directory.TemporaryImportDirectory.Path),
@@ -1363,9 +1363,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                     }
 
                     lib.Attributes.Add(
-                        new AttributeAssign(new LibraryHasAttribute(PartsCcm2IO.GetCategoryIDName(),
-                            category_id.ToString())));
-                    IPartsIO_v6_extensions_.Save(this._qcom_file.IO, lib);
+                        new AttributeAssign(new Renrano.Data.LibraryHasAttribute(PartsCcm2IO.GetCategoryIDName(),
+                            category_id.ToString(), false)));
+                    Renrano.Data.IPartsIO_SaveHeader_.Save(this._qcom_file.IO, lib);
                 }
             }
 
@@ -1377,7 +1377,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                              .ToArray())
                 {
                     lib.RemoveLocalAttributes();
-                    IPartsIO_v6_extensions_.Save(this._qcom_file.IO, lib);
+                    Renrano.Data.IPartsIO_SaveHeader_.Save(this._qcom_file.IO, lib);
                 }
             }
 
@@ -1412,7 +1412,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     bool applied = this._apply_attribute_mapping_to_library(lib, mapping_provider);
                     if (applied)
                     {
-                        IPartsIO_v6_extensions_.Save(this._qcom_file.IO, lib);
+                        Renrano.Data.IPartsIO_SaveHeader_.Save(this._qcom_file.IO, lib);
                     }
                 }
             }
@@ -1447,7 +1447,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     else
                     {
                         lib.Attributes.Add(
-                            new AttributeAssign(new LibraryHasAttribute(local_attribute_name, mapping_value)));
+                            new AttributeAssign(new Renrano.Data.LibraryHasAttribute(local_attribute_name, mapping_value, false)));
                     }
 
                     applied = true;

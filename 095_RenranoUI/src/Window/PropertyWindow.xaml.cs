@@ -217,7 +217,7 @@ namespace Renrano.UI.Window
                     {
                         // One matching control is enough; the loop only decides whether the object
                         // events are needed at all.
-                        if ((ctl.Type & PropertyControlType.EventUpdate) != 0 && (ctl.Type & PropertyControlType.Schematic) != 0)
+                        if ((ctl.Type & PropertyControlObserveType.TempDataChanged) != 0 && (ctl.Type & PropertyControlObserveType.Schematic) != 0)
                         {
                             flag = true;
                         }
@@ -241,7 +241,7 @@ namespace Renrano.UI.Window
                     var flag = false;
                     foreach (var ctl in _iPropertyControls)
                     {
-                        if ((ctl.Type & PropertyControlType.EventUpdate) != 0 && (ctl.Type & PropertyControlType.PCB) != 0)
+                        if ((ctl.Type & PropertyControlObserveType.TempDataChanged) != 0 && (ctl.Type & PropertyControlObserveType.PCB) != 0)
                         {
                             flag = true;
                         }
@@ -306,7 +306,7 @@ namespace Renrano.UI.Window
             // Tap() is used in these loops and not in _observe or CommandManager_PropertyChanged.
             foreach (var item in _iPropertyControls.Tap())
             {
-                if ((item.Type & PropertyControlType.EventUpdate) != 0 && (item.Type & PropertyControlType.PCB) != 0)
+                if ((item.Type & PropertyControlObserveType.TempDataChanged) != 0 && (item.Type & PropertyControlObserveType.PCB) != 0)
                 {
                     item.SetPropertyValue();
                 }
@@ -317,7 +317,7 @@ namespace Renrano.UI.Window
         {
             foreach (var item in _iPropertyControls.Tap())
             {
-                if ((item.Type & PropertyControlType.EventUpdate) != 0 && (item.Type & PropertyControlType.PCB) != 0)
+                if ((item.Type & PropertyControlObserveType.TempDataChanged) != 0 && (item.Type & PropertyControlObserveType.PCB) != 0)
                 {
                     item.SetPropertyValue();
                 }
@@ -328,7 +328,7 @@ namespace Renrano.UI.Window
         {
             foreach (var item in _iPropertyControls.Tap())
             {
-                if ((item.Type & PropertyControlType.EventUpdate) != 0 && (item.Type & PropertyControlType.Schematic) != 0)
+                if ((item.Type & PropertyControlObserveType.TempDataChanged) != 0 && (item.Type & PropertyControlObserveType.Schematic) != 0)
                 {
                     item.SetPropertyValue();
                 }
@@ -338,7 +338,7 @@ namespace Renrano.UI.Window
         {
             foreach (var item in _iPropertyControls.Tap())
             {
-                if ((item.Type & PropertyControlType.EventUpdate) != 0 && (item.Type & PropertyControlType.Schematic) != 0)
+                if ((item.Type & PropertyControlObserveType.TempDataChanged) != 0 && (item.Type & PropertyControlObserveType.Schematic) != 0)
                 {
                     item.SetPropertyValue();
                 }
@@ -490,7 +490,7 @@ namespace Renrano.UI.Window
         {
             foreach (var ctl in controls.Tap())
             {
-                if ((ctl.Type & PropertyControlType.SelectionControl) != 0)
+                if ((ctl.Type & PropertyControlObserveType.SelectionChanged) != 0)
                 {
                     ctl.CreatePropety(this._mainFrame);
                 }
@@ -513,7 +513,7 @@ namespace Renrano.UI.Window
         {
             foreach (var ctl in _iPropertyControls)
             {
-                if ((ctl.Type & PropertyControlType.CommandUpdate) != 0)
+                if ((ctl.Type & PropertyControlObserveType.ModeChanged) != 0)
                 {
                     ctl.CreatePropety(_mainFrame);
                 }

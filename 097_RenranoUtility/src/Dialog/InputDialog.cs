@@ -27,6 +27,10 @@ namespace Renrano.Utility.Dialog
             NotDefinitionedAttribute = 2,
             NotStartingWithDot = 4,
             All = 7,
+            ExculudeHalfWidthKana,
+            // Another generation's condition that 089's item window attribute editor names: the text may not be empty
+            // (its own bit, as the members are combined).
+            TextEmpty = 16,
         }
 
         /// <summary>

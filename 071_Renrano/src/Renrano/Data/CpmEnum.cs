@@ -8,6 +8,8 @@ namespace Renrano.Data
 		CpmFileTypePcbFile = 3,
 		CpmFileTypePanelFile = 4,
 		CpmFileTypeInvalid = 5,
+		// Named by 089's CPM browser download (a CAD export file).
+		CadExportFile,
 	}
 	public enum CreatingMode
 	{
@@ -83,12 +85,33 @@ namespace Renrano.Data
 		vAC21 = 27,
 		vAC24 = 29,
 		vAC27 = 31,
-		vAC32 = 33
+		vAC32 = 33,
+		// Names the DXF/DWG export view models of 089 use (another generation): the same formats, and one
+		// without an equal.
+		AutoCADAlias20062012,
+		ACAD_2018 = vAC32,
+		ACAD_2013 = vAC27,
+		R2013 = vAC27,
+		V2013 = vAC27,
+		ACAD_2010 = vAC24,
+		ACAD_2007 = vAC21,
+		ACAD_2004 = vAC18,
+		ACAD_2000 = vAC15,
+		ACAD_R15 = vAC15,
+		ACAD_R14 = vAC14,
+		ACAD_R13 = vAC13,
+		ACAD_R12 = vAC12,
+		ACAD_R11 = vAC12
 	}
 	public enum ExportDXFDialog_MeasurementValue
 	{
 		kEnglish,
-		kMetric
+		kMetric,
+		// Names the DXF/DWG export view models of 089 use (another generation).
+		PCBMeasurement,
+		MM = kMetric,
+		Metric = kMetric,
+		INCH = kEnglish
 	}
 	public enum ExportDXFDialog_RouteType
 	{
@@ -98,7 +121,9 @@ namespace Renrano.Data
 		// Route modes the DXF export (078) asks for; no dialog of this version sets them.
 		OnePath,
 		RoutePath,
-		RouteMode2
+		RouteMode2,
+		// Named by 089's board DXF/DWG export view model (another generation).
+		RouteSegment
 	}
 	public enum ExportDXFDialog_SaveType
 	{
@@ -106,7 +131,14 @@ namespace Renrano.Data
 		kDxf,
 		kDxb,
 		// Names the PCB commands (062) use.
-		DXF
+		DXF,
+		// What the DXF/DWG export view models of 089 save (another generation).
+		PCB,
+		PCB3D,
+		SCHEMATIC,
+		Both,
+		PCBAndSchematic,
+		SeparateDXF
 	}
 	public enum ExportSettingType
 	{

@@ -1255,6 +1255,9 @@ namespace Renrano.Data
             PaperSpecifiedFit,
             
             FrameToPaperSize,
+            
+            // No fitting: named by 089's print preview view model (another generation).
+            NONE,
         }
         
         public enum PrintColorType {

@@ -200,7 +200,10 @@ namespace Renrano.Data
         ProjectAttributeCbm2ManufactureName,
         ProjectAttributeCbm2PartNumber,
         ProjectAttributeCbm2ItemCode,
-        ProjectAttributeInvalid
+        ProjectAttributeInvalid,
+        // Named by 089's BOM upload (the BOM's category and version it keeps in the project); nothing reads them back.
+        CbmOutputBomCategoryName,
+        CbmOutputBomVersion,
     }
 }
 

@@ -8,6 +8,10 @@ namespace Renrano.Interface.UI.Dialog {
         CAD_FILE,
         INVALID,
         // Named by 095's project tree (a picked entry it reads as the project).
-        Current
+        Current,
+        // Named by 089's CPM browser entity (the kinds of item the CPM page reports).
+        ELEMENT,
+        SYMBOL,
+        ITEM
     }
 }

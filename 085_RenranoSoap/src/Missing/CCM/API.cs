@@ -346,10 +346,10 @@ namespace Renrano.Soap.CCM
             return _by_qid.TryGetValue(qid, out var obj) ? obj : null;
         }
 
-        static Ccm2Object At(int id, ObjectType type)
+        static Ccm2Object At(int id, ObjectType type, bool useCached = false)
         {
             if (!AccsessOK()) return null;
-            Touches(new[] { id }, type);
+            if (!useCached) Touches(new[] { id }, type);
             return _by_id.TryGetValue((type, id), out var obj) ? obj : null;
         }
 
@@ -363,9 +363,28 @@ namespace Renrano.Soap.CCM
         /// </summary>
         public static Ccm2ObjectLatest AtApprovedObject(string qid, bool useCached = false) => At(qid, useCached)?.GetApprovedLatest();
 
-        public static Ccm2ObjectLatest AtLatestObject(int id, ObjectType type) => At(id, type)?.GetLatest();
+        public static Ccm2ObjectLatest AtLatestObject(int id, ObjectType type, bool useCached = false) => At(id, type, useCached)?.GetLatest();
 
         public static Ccm2ObjectLatest AtApprovedObject(int id, ObjectType type) => At(id, type)?.GetApprovedLatest();
+
+        /// <summary>
+        /// Puts a status change that the service's page reported (an approval request canceled) into the object as
+        /// read (the observer's CacheReflectedCcmLinkValues): its newest and newest approved revisions both take the
+        /// status name, its times and the approval requests. An object that can't be read is left alone.
+        /// </summary>
+        public static void UpdateStatus(string qid, VariableStatus status, ApprovalRequests approvalRequests)
+        {
+            var obj = At(qid, false);
+            if (obj == null) return;
+            foreach (var latest in new[] { obj.GetLatest(), obj.GetApprovedLatest() })
+            {
+                if (latest == null) continue;
+                latest.ObjectStatus = status?.Status?.Name;
+                latest.StatusUpdatedAt = status?.StatusUpdatedAt;
+                latest.ApprovalStatusUpdatedAt = status?.ApprovalStatusUpdatedAt;
+                latest.ApprovalRequests = new Ccm2ApprovalRequests(approvalRequests);
+            }
+        }
         #endregion
 
         #region requests

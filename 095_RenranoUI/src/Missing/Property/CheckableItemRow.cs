@@ -27,21 +27,23 @@ namespace Renrano.UI.Window.Property.Control
         private readonly Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary> _initialize;
         private readonly Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary> _clear;
 
-        public CheckableItemRow(SchPropertyControl parent, UIElement input, Func<T> read_control, Action<T> set_control, string name,
-            BigInteger enable_item_bit, Func<IDataCore, AbstractData, T> read_input,
-            Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary, T> write,
-            Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary> initialize,
-            Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary> clear) : base(parent)
+        /// <param name="restore">sets the input up for the selection before each read (enabled state, unit).</param>
+        /// <param name="initialize">blanks the input when the selected objects disagree.</param>
+        public CheckableItemRow(SchPropertyControl parent, UIElement inputControl, Func<T> dataGetter, Action<T> dataSetter, string label,
+            BigInteger objType, Func<IDataCore, AbstractData, T> get,
+            Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary, T> set,
+            Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary> restore,
+            Action<CheckableItemRow<T>, IDataCore, SelectedObjectDictionary> initialize) : base(parent)
         {
-            InputControl = input;
-            _readControl = read_control;
-            _setControl = set_control;
-            _label = name;
-            _enableBits = enable_item_bit;
-            _readInput = read_input;
-            _write = write;
-            _initialize = initialize;
-            _clear = clear;
+            InputControl = inputControl;
+            _readControl = dataGetter;
+            _setControl = dataSetter;
+            _label = label;
+            _enableBits = objType;
+            _readInput = get;
+            _write = set;
+            _initialize = restore;
+            _clear = initialize;
         }
 
         public UIElement InputControl { get; }
@@ -53,6 +55,9 @@ namespace Renrano.UI.Window.Property.Control
         public override UIElement CreateInputElement() => InputControl;
 
         public void UpdateObject() => FixValue();
+
+        /// <summary>A typed value (group name box) is written when the box loses the focus.</summary>
+        public void LostFocus(object sender, RoutedEventArgs e) => FixValue();
 
         protected override void _readValue(IDataCore core, SelectedObjectDictionary objs)
         {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Numerics;
 using System.Windows;
 using System.Windows.Controls;
@@ -11,10 +12,13 @@ namespace Renrano.UI.Window.Property.Control
     /// One row of a property panel: a title (column 0) and an input element (column 1) in a row of the panel's grid.
     /// The row is shown or hidden with IsVisible; its masks (EnableItemBit, EnableModeBit) name the items and command
     /// modes it applies to. Values read into the input (ReadValue) are not written back: FixValue hands a change on to
-    /// _fixValue only when it comes from the user.
+    /// _fixValue only when it comes from the user. A change of IsVisible is told through PropertyChanged (the position
+    /// panels follow their points row's visibility so).
     /// </summary>
-    public abstract class AbstractRowInfo
+    public abstract class AbstractRowInfo : INotifyPropertyChanged
     {
+        public event PropertyChangedEventHandler PropertyChanged;
+
         protected RowDefinition _row;
         protected UIElement mTitleTextBlock;
         private UIElement _inputElement;
@@ -48,6 +52,19 @@ namespace Renrano.UI.Window.Property.Control
         /// <summary>Command modes the row applies to (an OR of ToBit() flags); none by default.</summary>
         protected virtual BigInteger EnableModeBit => BigInteger.Zero;
 
+        private bool _isEnabled = true;
+
+        /// <summary>Whether the row's input takes edits (rows that follow another row's choice set it).</summary>
+        public bool IsEnabled
+        {
+            get => _isEnabled;
+            set
+            {
+                _isEnabled = value;
+                if (_inputElement != null) _inputElement.IsEnabled = value;
+            }
+        }
+
         /// <summary>Keeps the row's input disabled whatever the selection holds.</summary>
         public bool DisableForce { get; set; }
 
@@ -77,7 +94,11 @@ namespace Renrano.UI.Window.Property.Control
             foreach (var input in CreateInputElements())
             {
                 if (input == null) continue;
-                if (_inputElement == null) _inputElement = input;
+                if (_inputElement == null)
+                {
+                    _inputElement = input;
+                    if (!_isEnabled) input.IsEnabled = false;
+                }
                 Grid.SetRow(input, index);
                 Grid.SetColumn(input, 1);
                 grid.Children.Add(input);
@@ -86,6 +107,13 @@ namespace Renrano.UI.Window.Property.Control
             Grid.SetRow(_border, index);
             Grid.SetColumnSpan(_border, 2);
             grid.Children.Add(_border);
+            AfterBeAdded();
+        }
+
+        /// <summary>Applies the row's shown/hidden state to what was just put into the grid (rows that lay out their own
+        /// grid row call it at the end of their BeAdded).</summary>
+        protected void AfterBeAdded()
+        {
             IsVisible = _isVisible;
         }
 
@@ -102,6 +130,7 @@ namespace Renrano.UI.Window.Property.Control
                 if (_inputElement != null) _inputElement.Visibility = visibility;
                 if (_border != null) _border.Visibility = visibility;
                 if (value) OnVisible();
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsVisible)));
             }
         }
 

@@ -27,9 +27,27 @@ namespace Renrano.UserControlLibrary
             remove => RemoveHandler(SelectedObjectWindowActionTypeChangedEvent, value);
         }
 
+        /// <summary>
+        /// The diagram whose item kind the box is set for (089's item window settings set it per kind). This version's
+        /// actions are the same for every diagram, so the list offered does not change with it.
+        /// </summary>
+        public DiagramType WindowType { get; set; }
+
         protected override DependencyProperty SelectedTypeProperty => SelectedObjectWindowActionTypeProperty;
         protected override RoutedEvent SelectedTypeChangedEvent => SelectedObjectWindowActionTypeChangedEvent;
         protected override IList<ObjectWindowActionType> TargetItems => targetitems;
         protected override string ToText(ObjectWindowActionType item) => item.ToDescription();
+    }
+
+    /// <summary>
+    /// The diagram an item window kind belongs to, as 089's item window settings name it: schematic symbols, board
+    /// items, nets and routes.
+    /// </summary>
+    public enum DiagramType
+    {
+        SchematicSymbol,
+        Pcb,
+        Net,
+        Route,
     }
 }

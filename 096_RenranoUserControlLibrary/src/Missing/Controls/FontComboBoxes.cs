@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Media;
 
@@ -9,6 +10,22 @@ namespace Renrano.UserControlLibrary
         public EditSchFontComboBox()
         {
             ItemsSource = Fonts.SystemFontFamilies.Select(f => f.Source).OrderBy(n => n).ToList();
+        }
+
+        /// <summary>The picked font name (095 property rows read and set it); null when none is picked.</summary>
+        public string SelectedFont
+        {
+            get => SelectedItem as string;
+            set => SelectedItem = value;
+        }
+
+        /// <summary>Raised when another font is picked or set (095 property rows write it then).</summary>
+        public event EventHandler SelectedFontChanged;
+
+        protected override void OnSelectionChanged(System.Windows.Controls.SelectionChangedEventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            SelectedFontChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 
@@ -48,6 +65,16 @@ namespace Renrano.UserControlLibrary
         public EditAttributeComboBox()
         {
             IsEditable = true;
+        }
+
+        /// <summary>
+        /// Lists the attribute names of the default library attribute setting, sorted (095 property row: rebuilt
+        /// before each read).
+        /// </summary>
+        public void Initialize()
+        {
+            var setting = Renrano.Data.LibraryAttributeSetting.GetDefaultSetting();
+            ItemsSource = setting.Categories.SelectMany(c => c.Attributes).Select(a => a.Name).Distinct().OrderBy(n => n).ToList();
         }
     }
 }

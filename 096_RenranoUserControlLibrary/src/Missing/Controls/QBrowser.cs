@@ -8,7 +8,7 @@ using System.Windows.Navigation;
 
 namespace Renrano.UserControlLibrary
 {
-    public class QBrowser : UserControl, IDisposable
+    public partial class QBrowser : UserControl, IDisposable
     {
         public class NavigationStartingParameter
         {
@@ -25,7 +25,7 @@ namespace Renrano.UserControlLibrary
 
         public class NewWindowRequestedParamerter
         {
-            public Uri Uri { get; set; }
+            public string Uri { get; set; }
             public bool Handled { get; set; }
         }
 
@@ -74,6 +74,16 @@ namespace Renrano.UserControlLibrary
                 _uri = value;
                 if (_browser != null && value != null) _browser.Navigate(value);
             }
+        }
+
+        /// <summary>The address shown (the same as Uri).</summary>
+        public Uri Source { get => Uri; set => Uri = value; }
+
+        /// <summary>Runs the script in the page shown; throws when no page is loaded.</summary>
+        public void Eval(string script)
+        {
+            if (_browser == null) return;
+            _browser.InvokeScript("eval", script);
         }
 
         void _browser_navigating(object sender, NavigatingCancelEventArgs e)

@@ -24,6 +24,10 @@ namespace Renrano.Utility.Dialog
 
             public bool OverwritePrompt { get => _dialog.OverwritePrompt; set => _dialog.OverwritePrompt = value; }
 
+            public string InitialDirectory { get => _dialog.InitialDirectory; set => _dialog.InitialDirectory = value; }
+
+            public int FilterIndex { get => _dialog.FilterIndex; set => _dialog.FilterIndex = value; }
+
             public string FS { get; set; }
 
             public Encoding Encoding { get; set; }

@@ -10,6 +10,11 @@ namespace Renrano.Utility.Dialog
         public partial class SaveFileDialogEx
         {
             public bool AddExtension { get => _dialog.AddExtension; set => _dialog.AddExtension = value; }
+
+            public int FilterIndex { get => _dialog.FilterIndex; set => _dialog.FilterIndex = value; }
+
+            /// <summary>The encoding the chosen file is written with (089's BOM column export): the system code page, as OperationFileDialog.</summary>
+            public System.Text.Encoding Encoding { get; set; } = System.Text.Encoding.Default;
         }
 
         public partial class OpenFileDialogEx
@@ -17,6 +22,8 @@ namespace Renrano.Utility.Dialog
             public string Title { get => _dialog.Title; set => _dialog.Title = value; }
 
             public int FilterIndex { get => _dialog.FilterIndex; set => _dialog.FilterIndex = value; }
+
+            public bool RestoreDirectory { get => _dialog.RestoreDirectory; set => _dialog.RestoreDirectory = value; }
         }
 
         public partial class OperationFileDialog
@@ -56,6 +63,8 @@ namespace Renrano.Utility.Dialog
         public static SaveFileDialogEx CreateSaveDrcSettingPcbClearanceFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbBomFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingPcbBomFileDialog() => _save_setting();
+        public static OpenFileDialogEx CreateOpenExportSettingPcbDxfDwgFileDialog() => _open_setting();
+        public static SaveFileDialogEx CreateSaveExportSettingPcbDxfDwgFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbGerberFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingPcbGerberFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingPcbPrintFileDialog() => _open_setting();
@@ -84,6 +93,8 @@ namespace Renrano.Utility.Dialog
         public static SaveFileDialogEx CreateSaveExportSettingPcbTemplateBomFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingSchBomFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingSchBomFileDialog() => _save_setting();
+        public static OpenFileDialogEx CreateOpenExportSettingSchDxfDwgFileDialog() => _open_setting();
+        public static SaveFileDialogEx CreateSaveExportSettingSchDxfDwgFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingSchExcelDiffFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveExportSettingSchExcelDiffFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenExportSettingSchExcelBomFileDialog() => _open_setting();
@@ -96,6 +107,8 @@ namespace Renrano.Utility.Dialog
         public static SaveFileDialogEx CreateSaveExportSettingSchTemplateBomFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenImportSettingSchDxfDwgFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveImportSettingSchDxfDwgFileDialog() => _save_setting();
+        public static OpenFileDialogEx CreateOpenImportSettingPcbDxfDwgFileDialog() => _open_setting();
+        public static SaveFileDialogEx CreateSaveImportSettingPcbDxfDwgFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenQFrameAttributesFileDialog() => _open_setting();
         public static SaveFileDialogEx CreateSaveQFrameAttributesFileDialog() => _save_setting();
         public static OpenFileDialogEx CreateOpenQLayerStackFileDialog() => _open_setting();
@@ -109,6 +122,8 @@ namespace Renrano.Utility.Dialog
         public static OpenFileDialogEx CreateOpenCsiCfgFileDialog() => new OpenFileDialogEx { Filter = "*.cfg|*.cfg" };
         public static SaveFileDialogEx CreateSaveCsiPrtFileDialog() => new SaveFileDialogEx { Filter = "*.prt|*.prt" };
         public static SaveFileDialogEx CreateSaveIdfFileDialog() => new SaveFileDialogEx { Filter = "*.emn|*.emn" };
+        public static SaveFileDialogEx CreateSaveDxfFileDialog() => new SaveFileDialogEx { Filter = "*.dxf;*.dwg|*.dxf;*.dwg" };
+        public static OpenFileDialogEx CreateOpenStepFileDialog() => new OpenFileDialogEx { Filter = "*.step;*.stp|*.step;*.stp" };
         public static SaveFileDialogEx CreateSaveStepFileDialog() => new SaveFileDialogEx { Filter = "*.step;*.stp|*.step;*.stp" };
         public static SaveFileDialogEx CreateSaveTextFileDialog() => new SaveFileDialogEx { Filter = "*.txt|*.txt" };
 

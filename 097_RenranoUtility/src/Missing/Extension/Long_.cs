@@ -73,6 +73,20 @@ namespace Renrano.Utility.Extension
         }
 
         /// <summary>
+        /// A du value rounded half away from zero to digits decimal places of a millimetre (a multiple of 10^(9 - digits)
+        /// du; the DXF import's significant digits, whose snap tolerance is that same unit). Round(1234567, 4) gives 1200000;
+        /// digits 9 or more leaves value as it is.
+        /// </summary>
+        public static long Round(this long value, int digits)
+        {
+            long unit = 1;
+            for (int i = digits; i < 9; i++) unit *= 10;
+            var rest = value % unit;
+            if (System.Math.Abs(rest) * 2 >= unit) return value - rest + (rest < 0 ? -unit : unit);
+            return value - rest;
+        }
+
+        /// <summary>
         /// value clamped to min..max.
         /// </summary>
         public static long ToBetween(this long value, long min, long max) => value < min ? min : (value > max ? max : value);

@@ -45,6 +45,13 @@ namespace Renrano.Utility.Extension
             return obj;
         }
 
+        /// <summary>Runs action and gives obj back (obj.Chain(Close).Chain(() => field = null)).</summary>
+        public static T Chain<T>(this T obj, Action action)
+        {
+            action();
+            return obj;
+        }
+
         /// <summary>selector applied to obj, which must not be null.</summary>
         public static TResult ObjectNotNull<T, TResult>(this T obj, Func<T, TResult> selector) where T : class
         {

@@ -8,6 +8,11 @@ namespace Renrano.Utility.IO
     public static class Path
     {
         /// <summary>
+        /// The user's download folder (the CPM browser saves downloaded files there).
+        /// </summary>
+        public static string DownloadPath => System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), "Downloads");
+
+        /// <summary>
         /// The directory path ending in one directory separator (added when missing), so that a file name can follow it.
         /// </summary>
         public static string AddEndsSeparator(string directory)

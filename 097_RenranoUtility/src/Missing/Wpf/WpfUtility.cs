@@ -46,7 +46,7 @@ namespace Renrano.Utility.Wpf
         /// <summary>
         /// The data context of element when it is a framework element (or content element); else null.
         /// </summary>
-        public static object GetDataContext(object element)
+        public static object GetDataContext(this object element)
         {
             return (element as FrameworkElement)?.DataContext ?? (element as FrameworkContentElement)?.DataContext;
         }

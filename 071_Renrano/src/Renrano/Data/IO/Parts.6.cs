@@ -235,7 +235,15 @@ namespace Renrano.Data.IO
                 PartsCategory,
                 PartsSmartCategory,
                 SamacPartsCategory,
-                Vendor
+                Vendor,
+                // Named by 089's import dialog (a QDB object is not editable while the local search is the Qdb master); no header carries it.
+                QDB,
+                // Named by 089's library cache dialog (a footprint placed on its own) and assign-parts dialog and batch importer (the deleted
+                // marker's kind, the import fallback kind, the CAM350 footprint search kind); no header carries them.
+                StandaloneFootPrint,
+                File,
+                Document,
+                FootPrintForCam350
             }
 
             /// <summary>

@@ -22,6 +22,10 @@ namespace Renrano.Data.Interface
         SettingModelReloadFootprint,
         SettingModelLinkFootPrint,
         SettingModelSchematicSheetProperty,
+        // Names the PCB image update dialog of 089 uses (another generation).
+        SnapModel = SettingModelPcbImageRefPcb,
+        SnapImageModel = SettingModelPcbImageSnap,
+        ExportLayer = SettingModelExportLayersModel,
     }
 
     /// <summary>

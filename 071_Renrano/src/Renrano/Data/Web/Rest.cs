@@ -1240,6 +1240,7 @@ namespace Renrano.Data.Web
 
 			demitasnx_auth = 74,
 			demitasnx_post = 75,
+			CCMGetUserInfomationAPI_API_c_accounts_all_info_information_GET = 76,
 		}
 		public enum PartsResAPIs
 		{

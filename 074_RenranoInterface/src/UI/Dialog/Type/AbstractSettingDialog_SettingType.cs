@@ -186,6 +186,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         EditDataSymbolEnvironment_CGA,
         NetClassSetting,
         ReferenceSetting,
-        TextSetting
+        TextSetting,
+        // The footprint page that 089's footprint editor asks the setting command to open (another generation's name).
+        Footprint
     }
 }

@@ -56,6 +56,8 @@ namespace Renrano.Interface.UI.Dialog.Type
         M = Information,
         W = Warning,
         E = Error,
-        D = ErrorOK + 1
+        D = ErrorOK + 1,
+        // Named by 089's copy-between-libraries dialog (its same-path notice); no icon maps it.
+        Logistics
     }
 }

@@ -99,7 +99,7 @@ namespace Renrano.UI.Manager
 				}
 			}
 
-			LimitMessageDialog.Show(message);
+			Renrano.Utility.Dialog.LimitMessageDialog.Show(message);
 		}
 
 		/// <summary>

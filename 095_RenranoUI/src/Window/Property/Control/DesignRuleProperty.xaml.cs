@@ -94,9 +94,9 @@ namespace Renrano.UI.Window.Property.Control
 
             switch (e.PropertyName)
             {
-                case nameof(DrawSettingConfig.RecentUsedNetColor):
-                case nameof(DrawSettingConfig.IsUseTemporaryNetColor):
-                case nameof(DrawSettingConfig.ColorSpeciter):
+                case "RecentUsedNetColor":
+                case "IsUseTemporaryNetColor":
+                case "ColorSpeciter":
 
                     // Net colour options only affect drawing, so a refresh of the current document
                     // is enough; nothing happens when no document has been seen yet.
@@ -149,7 +149,7 @@ namespace Renrano.UI.Window.Property.Control
             {
                 _vm.SelectedGrid = dialog.SelectedValue;
                 // Raised so the step list rebinds after the dialog may have added a value.
-                _vm.OnPropertyChanged(nameof(_vm.GridStepCollection));
+                _vm.OnPropertyChanged("GridStepCollection");
             }
         }
         private void settingSnapHandler(object sender)
@@ -159,7 +159,7 @@ namespace Renrano.UI.Window.Property.Control
             if (ret ?? false)
             {
                 _vm.SelectedSnap = dialog.SelectedValue;
-                _vm.OnPropertyChanged(nameof(_vm.SnapStepCollection));
+                _vm.OnPropertyChanged("SnapStepCollection");
             }
         }
 

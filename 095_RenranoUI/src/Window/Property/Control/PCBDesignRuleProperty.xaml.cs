@@ -135,14 +135,14 @@ namespace Renrano.UI.Window.Property.Control
 						// could not be removed.
 						lastDocument.LibraryManager.Environment.PropertyChanged += lastDocumentSettingConfigChanged = (sender, e) =>
 						{
-							if(e.PropertyName.Equals(nameof(SettingConfig.GridSetting)) ||e.PropertyName.Equals(nameof(SettingConfig.SnapSetting)))
+							if(e.PropertyName.Equals(nameof(PCBEnvironment.GridSetting)) ||e.PropertyName.Equals("SnapSetting"))
 							{
 								// Calling VisualUpdate here re-enters this method; lastDocument
 								// already equals the active board, so no handlers are added again.
 								VisualUpdate();
 								return;
 							}
-							if(e.PropertyName.Equals(nameof(PCBSettingConfig.Unit)))
+							if(e.PropertyName.Equals(nameof(PCBEnvironment.Unit)))
 							{
 								// The new unit is written while sourceChanged is false, so
 								// _vm_PropertyChanged also runs for it.
@@ -215,7 +215,7 @@ namespace Renrano.UI.Window.Property.Control
 		{
 			// A palette change does not alter the current layer or the preview layer, so nothing
 			// is refreshed.
-			if(property == nameof(PCBLayerSetting.Palettes))
+			if(property == "Palettes")
 			{
 				return;
             }
@@ -238,9 +238,9 @@ namespace Renrano.UI.Window.Property.Control
         {
 			switch(e.PropertyName)
 			{
-				case nameof(DrawSettingConfig.PinNumberVisible):
-				case nameof(DrawSettingConfig.RotationLengthDu):
-				case nameof(DrawSettingConfig.RotationSnap):
+				case "PinNumberVisible":
+				case "RotationLengthDu":
+				case "RotationSnap":
                     // Only these drawing settings force a redraw of the last board; other setting
                     // changes need none.
                     lastDocument?.LibraryManager.CommandManager.Commands.Refresh.Exucecute();
@@ -301,7 +301,7 @@ namespace Renrano.UI.Window.Property.Control
 				_vm.SelectedGrid = dialog.SelectedValue;
 				// DefaultGridUserInput is raised by hand, so it must be named here for bindings to
 				// pick up the new grid.
-				_vm.OnPropertyChanged(nameof(_vm.DefaultGridUserInput));
+				_vm.OnPropertyChanged("DefaultGridUserInput");
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace Renrano.UI.Window.Property.Control
 				_vm.SelectedSnap = dialog.SelectedValue;
 				// RotationMinScalingSize is raised by hand, so it must be named here for bindings
 				// to pick up the new snap.
-				_vm.OnPropertyChanged(nameof(_vm.RotationMinScalingSize));
+				_vm.OnPropertyChanged("RotationMinScalingSize");
 			}
 		}
 

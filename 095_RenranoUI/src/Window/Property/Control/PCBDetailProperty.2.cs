@@ -312,7 +312,7 @@ namespace Renrano.UI.Window.Property.Control
                             }
                             // The path is passed through ProjectPathConverter for display with the
                             // current culture; a non-string result becomes null.
-                            path = ProjectPathConverter.Convert(path, typeof(string), null, CultureInfo.CurrentCulture) as string;
+                            path = Renrano.Interface.RenranoModule.UIDialog.PlacePanelDialog_ProjectPathConverter.Convert(path, typeof(string), null, CultureInfo.CurrentCulture) as string;
                             return path;
                         default:
                             return string.Empty;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using LM = System.LM;
 using System.Windows;
 using Renrano.Command;
 using Renrano.Data.PCB;
@@ -99,7 +100,7 @@ namespace Renrano.UI.Window.Property.Control
                         // the same fixed start.
                         var _center = Utility.Math.Instance.GetPointOfRightAngledTriangle(_arc.SharedPointX, _arc.SharedPointY, _radiusDiff, _arc.SharedStartAngle);
                         core.CommandManager.Commands.SetPoint.Exucecute(arcID, _center.X, _center.Y);
-                        core.CommandManager.Commands.SetRadius.Exucecute(arcID, _radius);
+                        core.CommandManager.Commands.SetRadius.Exucecute(arcID, _radius, true);
                     }
                     foreach (var polyID in core.TempDataManager.SelectedObjects.PolyRouteIDs)
                     {

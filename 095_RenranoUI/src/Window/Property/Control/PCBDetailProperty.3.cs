@@ -90,7 +90,7 @@ namespace Renrano.UI.Window.Property.Control
                     AssignComboBox.SelectedIndex = i; return;
                 }
             }
-            protected override BigInteger EnableItemBit => Type.PCBItemType.FootPrint.ToBit();
+            protected override BigInteger EnableItemBit => Renrano.Type.PCBItemType.FootPrint.ToBit();
             public override string Name => LM.GetResource(LM.String.Str_FootPrint);
             protected List<IOHeader> _get_ioheaders(IEnumerable<FootPrint> other_select_objects, List<IAssignedFootprint> assigned_footprints)
             {
@@ -112,7 +112,7 @@ namespace Renrano.UI.Window.Property.Control
             /// Returns false as soon as one selected footprint has no LibraryPath; objects that are
             /// not footprints are ignored, and an empty selection gives true.
             /// </summary>
-            protected virtual bool _is_library(Type.PCBDetailCmdExecuteType cm, PCBSelectedObjectDictionary objs)
+            protected virtual bool _is_library(Renrano.Type.PCBDetailCmdExecuteType cm, PCBSelectedObjectDictionary objs)
             {
                 foreach (var v in objs.Objects)
                 {
@@ -266,9 +266,9 @@ namespace Renrano.UI.Window.Property.Control
                     LibraryComboBox.SelectedIndex = i; return;
                 }
             }
-            protected override BigInteger EnableItemBit => Type.PCBItemType.FootPrint.ToBit();
+            protected override BigInteger EnableItemBit => Renrano.Type.PCBItemType.FootPrint.ToBit();
             public override string Name => LM.GetResource(LM.String.Str_FootPrint);
-            private bool _is_not_library(Type.PCBDetailCmdExecuteType cm, PCBSelectedObjectDictionary objs)
+            private bool _is_not_library(Renrano.Type.PCBDetailCmdExecuteType cm, PCBSelectedObjectDictionary objs)
             {
                 foreach (var v in objs.Objects)
                 {
@@ -372,9 +372,9 @@ namespace Renrano.UI.Window.Property.Control
             /// <summary>
             /// Every item type is allowed except the ones masked out here.
             /// </summary>
-            protected override BigInteger EnableItemBit => BigInteger.MaxValue & ~Type.PCBItemType.Rat.ToBit() &
-                ~Type.PCBItemType.PadStack.ToBit() & ~Type.PCBItemType.ViaStack.ToBit() & ~Type.PCBItemType.Panel.ToBit() & ~Type.PCBItemType.ErrorMark.ToBit() &
-                ~Type.PCBItemType.MountPoint.ToBit();
+            protected override BigInteger EnableItemBit => BigInteger.MaxValue & ~Renrano.Type.PCBItemType.Rat.ToBit() &
+                ~Renrano.Type.PCBItemType.PadStack.ToBit() & ~Renrano.Type.PCBItemType.ViaStack.ToBit() & ~Renrano.Type.PCBItemType.Panel.ToBit() & ~Renrano.Type.PCBItemType.ErrorMark.ToBit() &
+                ~Renrano.Type.PCBItemType.MountPoint.ToBit();
             public PhysicalLayerRowInfo(PCBPropertyControl parent) : base(parent)
             {
                 // The handler is attached to a static event, so the panel keeps this row alive for
@@ -403,7 +403,7 @@ namespace Renrano.UI.Window.Property.Control
                 _input.LayerStack = core.Environment.LayerSetting;
                 _input.IsEnabled = true;
                 if (objs.Keys.Count == 0) return;
-                HashSet<Type.PCBItemType> types = new HashSet<Type.PCBItemType>();
+                HashSet<Renrano.Type.PCBItemType> types = new HashSet<Renrano.Type.PCBItemType>();
                 foreach (var v in objs.Objects) types.Add(v.ItemType);
 
                 // A mixed selection is locked when some types can sit on a physical layer and
@@ -473,9 +473,9 @@ namespace Renrano.UI.Window.Property.Control
             private PhysicalLayerRowInfo physicalLayerRow;
             public override string Name => LM.GetResource(LM.String.Str_LayerType);
             protected override BigInteger EnableItemBit => BigInteger.MaxValue & ~AbstractPCBRowInfo.NetItemBit &
-                ~Type.PCBItemType.Rat.ToBit() & ~Type.PCBItemType.FootPrint.ToBit() & ~Type.PCBItemType.PadStack.ToBit() & ~Type.PCBItemType.ViaStack.ToBit() & ~Type.PCBItemType.ConnectionPoint.ToBit() & ~RestrictedAreaItemBit &
-                ~Type.PCBItemType.DesignRuleArea.ToBit() & ~Type.PCBItemType.AssemblyArea.ToBit() & ~Type.PCBItemType.Panel.ToBit() & ~Type.PCBItemType.ErrorMark.ToBit() &
-                ~Type.PCBItemType.MountPoint.ToBit();
+                ~Renrano.Type.PCBItemType.Rat.ToBit() & ~Renrano.Type.PCBItemType.FootPrint.ToBit() & ~Renrano.Type.PCBItemType.PadStack.ToBit() & ~Renrano.Type.PCBItemType.ViaStack.ToBit() & ~Renrano.Type.PCBItemType.ConnectionPoint.ToBit() & ~RestrictedAreaItemBit &
+                ~Renrano.Type.PCBItemType.DesignRuleArea.ToBit() & ~Renrano.Type.PCBItemType.AssemblyArea.ToBit() & ~Renrano.Type.PCBItemType.Panel.ToBit() & ~Renrano.Type.PCBItemType.ErrorMark.ToBit() &
+                ~Renrano.Type.PCBItemType.MountPoint.ToBit();
             public LayerTypeRowInfo(PCBPropertyControl parent, PhysicalLayerRowInfo relative) : base(parent)
             {
                 physicalLayerRow = relative;

@@ -341,9 +341,9 @@ namespace Renrano.UI.Window.Property.Control
                     if (obj.ItemType == PCBItemType.PolyRoute)
                         for (int i = 0; i < obj.HandleTypes.Length; i++)
                         {
-                            // A handle marked Null starts no segment, so the span from that point
+                            // A handle marked None starts no segment, so the span from that point
                             // to the next one is skipped.
-                            if (obj.HandleTypes[i] == ItemHandleType.Null)
+                            if (obj.HandleTypes[i] == ItemHandleType.None)
                                 continue;
                             // Segment i runs from point i to point i + 1, so each point array is
                             // read one index past the handle index.

@@ -415,7 +415,7 @@ namespace Renrano.UI.Window.Property.Control
 			private BigInteger enableBits;
 			private BigInteger editTypeBits;
 			public TypeRowInfo(PCBPropertyControl parent, UIElement input, Func<T> readControlFunc, Action<T> setControlFunc, string name, BigInteger enableItemBit, BigInteger enableEditTypeBit,
-				Func<IPCBDataCore, AbstractData, T> readFunc, Action<IPCBDataCore, T> setFunc, Func<IEnumerable<AbstractData>, bool> readonlyFunc) : base(parent)
+				Func<IPCBDataCore, AbstractData, T> readFunc, Action<IPCBDataCore, T> setFunc, Func<IEnumerable<AbstractData>, bool> readonlyFunc = null) : base(parent)
 			{
 				rowName = name;
 				_input = input;
@@ -465,7 +465,7 @@ namespace Renrano.UI.Window.Property.Control
 				{
 					// The net list is rebuilt on every read so it reflects the nets in the design
 					// at that moment.
-					var nets = (core.DataManager.Objects as DataDictionary).GetSortedNetNames();
+					var nets = (core.DataManager.Objects as DataDictionary).NetNames.OrderBy(n => n);
 					input.Initalize(nets);
 				}
 

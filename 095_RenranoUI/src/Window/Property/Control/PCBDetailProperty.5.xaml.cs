@@ -96,14 +96,10 @@ namespace Renrano.UI.Window.Property.Control
 
 				foreach (var obj in objs.Objects)
 				{
-					switch (obj.SharedPlaneFilledType)
-					{
-						case PlaneFilledType.Grid:
-							// Any Grid-filled object hides the row, but the comparison below still
-							// runs.
-							this.IsVisible = false;
-							break;
-					}
+					// Any Grid-filled object hides the row, but the comparison below still
+					// runs.
+					if (obj.SharedPlaneFilledType == PlaneFilledType.Grid)
+						this.IsVisible = false;
 
 					// This is a reference comparison for class types, so equal but distinct
 					// instances count as different and clear the field to null.

@@ -308,7 +308,7 @@ namespace Renrano.UI.Window.Property.Control
                             .Where(footprintPin => footprintPin != padStack)
                             .Select(footprintPin => footprintPin.SharedPinNo));
                     }
-                    if (StringChecker.IsWrongPadNosFromEditPadStack(padNos, ref message))
+                    if (StringChecker.IsWrongPadNosFromSaveFootPrint(padNos, out message))
                     {
                         RenranoModule.UIDialog.MessageDialog_Show(message, MessageDialog_CaptionType.Warning);
                         // Stops at the first pad that fails, so at most one warning dialog is

@@ -39,8 +39,8 @@ namespace Renrano.UI.Window.Property.Control
                 v => control.SelectedTargetPointType = v,
                 System.LM.GetResource(System.LM.String.TargetPointType),
                 PCBItemType.DistanceDimension.ToBit(),
-                (core, obj) => obj.TargetPointType,
-                (core, v) => core.CommandManager.Commands.SetTargetPointType2.Exucecute(v));
+                (core, obj) => obj.SharedTargetPointType2,
+                (core, v) => core.CommandManager.Commands.SetSelectedObjectsTargetPointType2.Exucecute(v));
 
             // Every selection change in the combo box is committed to the model straight away
             // through FixValue.
@@ -70,9 +70,9 @@ namespace Renrano.UI.Window.Property.Control
 
                     foreach (var obj in core.TempDataManager.SelectedObjects.Objects)
                     {
-                        switch (obj.ItemType)
+                        switch (obj.ItemType.ToBitType())
                         {
-                            case PCBItemType.PadStack:
+                            case PCBItemType.BitType.PadStack:
                                 {
                                     // Only pads that already have a net and belong to a footprint
                                     // need confirmation. Other selected items are renamed without
@@ -125,8 +125,8 @@ namespace Renrano.UI.Window.Property.Control
                  System.LM.GetResource(System.LM.String.Str_PinNo),
                  PCBItemType.DynamicCopper.ToBit(),
                  EditType.FootPrint.ToBit() | EditType.PCB.ToBit() | EditType.Panel.ToBit(),
-                 (core, obj) => obj.PadNumber,
-                 (core, v) => core.CommandManager.Commands.UpdatePadNumber.Exucecute(v));
+                 (core, obj) => (obj as DynamicCopper)?.AssingPad,
+                 (core, v) => core.CommandManager.Commands.SetSelectedObjectsCopperAssingPad.Exucecute(v));
 
             control.ValueChanged += (a, b) => { item.FixValue(); };
             RowInfos.Add(item);
@@ -143,9 +143,9 @@ namespace Renrano.UI.Window.Property.Control
                 v => control.SelectedPlaneGridType = v,
                 System.LM.GetResource(System.LM.String.Str_Clearance),
                 PCBItemType.DynamicCopper.ToBit(),
-                (core, obj) => obj.PlaneGridType,
-                (core, v, isContainSelf) => core.CommandManager.Commands.SetPlaneGridType.Exucecute(v, isContainSelf),
-                (objs) => { return this.Selected.Any(i => i.ItemType == PCBItemType.HatchCopper) || objs.Any(i => i.IsFill); });
+                (core, obj) => obj.SharedPlaneGridType,
+                (core, v, isContainSelf) => core.CommandManager.Commands.SetSelectedObjectsPlaneGridType.Exucecute(v),
+                (objs) => { return objs.Any(i => !i.SharedUseMesh); });
 
             control.SelectedPlaneGridTypeChanged += (a, b) => { item.FixValue(); };
             RowInfos.Add(item);
@@ -161,9 +161,9 @@ namespace Renrano.UI.Window.Property.Control
                 v => control.SelectedPlanePatternType = v,
                 System.LM.GetResource(System.LM.String.Str_PlanePatternType),
                 PCBItemType.DynamicCopper.ToBit(),
-                (core, obj) => obj.PlanePatternType,
-                (core, v, isContainSelf) => core.CommandManager.Commands.SetPlanePatternType.Exucecute(v, isContainSelf),
-                (objs) => { return this.Selected.Any(i => i.ItemType == PCBItemType.HatchCopper) || objs.Any(i => i.IsFill); });
+                (core, obj) => obj.SharedPlanePatternType,
+                (core, v, isContainSelf) => core.CommandManager.Commands.SetSelectedObjectsPlanePatternType.Exucecute(v),
+                (objs) => { return objs.Any(i => !i.SharedUseMesh); });
 
             control.SelectedPlanePatternTypeChanged += (a, b) => { item.FixValue(); };
             RowInfos.Add(item);

@@ -83,7 +83,7 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<LineType>(this, combo,
                 () => combo.SelectedLineType, (value) => combo.SelectedLineType = value, LM.GetResource(LM.String.Str_LineType),
                 PCBItemType.Line.ToBit() | PCBItemType.Rectangle.ToBit() | PCBItemType.Circle.ToBit() | PCBItemType.Arc.ToBit(),
-                (core, obj) => (LineType)((obj as AbstractCopper).Shapes[0] as LineInfo).LineType,
+                (core, obj) => obj.SharedLineType,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsLineType.Exucecute(value));
 
             // When the combo changes, FixValue commits the selection. The same pattern is used by
@@ -99,9 +99,8 @@ namespace Renrano.UI.Window.Property.Control
         #endregion
 
         /// <summary>
-        /// Builds the text alignment row for text items. The getter casts to DimensionText, so any
-        /// text item type included in TextItemBit must be a DimensionText, or the cast gives null
-        /// and reading it fails.
+        /// Builds the text alignment row for text items; the getter reads each object's shared
+        /// alignment.
         /// </summary>
         protected void CreateAlignType()
         {
@@ -110,7 +109,7 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<Align>(this, editor,
                 () => editor.SelectedAlign, (value) => editor.SelectedAlign = value, LM.GetResource(LM.String.Str_Align),
                 TextItemBit,
-                (core, obj) => ((obj as DimensionText).TextAlign),
+                (core, obj) => obj.SharedAlign,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsAlign.Exucecute(value));
 
             editor.SelectedAlignChanged += (o, e) =>
@@ -161,9 +160,7 @@ namespace Renrano.UI.Window.Property.Control
         #region PadDimension
 
         /// <summary>
-        /// Pad and rectangle dimensions share one DimensionType field, which is cast to the
-        /// pad-specific enum here. The circle and length rows below read the same field and cast it
-        /// to their own enums.
+        /// Pad dimensions; the circle and length rows below read their own dimension kinds.
         /// </summary>
         protected void CreatePadDimensionType()
         {
@@ -171,8 +168,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<PadDimensionType>(this, combo,
                 () => combo.SelectedPadDimensionType, (value) => combo.SelectedPadDimensionType = value, LM.GetResource(LM.String.Str_PadDimensionType),
                 PCBItemType.PadDimension.ToBit() | PCBItemType.RectangleDimension.ToBit(),
-                (core, obj) => (PadDimensionType)(obj as DimensionLine).DimensionType,
-                (core, value) => core.CommandManager.Commands.SetSelectedDimensionsPadDimensionType.Exucecute(value));
+                (core, obj) => obj.SharedPadDimensionType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsPadDimensionType.Exucecute(value));
 
             combo.SelectedPadDimensionTypeChanged += (o, e) =>
             {
@@ -192,8 +189,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<CircleDimensionType>(this, combo,
                 () => combo.SelectedCircleDimensionType, (value) => combo.SelectedCircleDimensionType = value, LM.GetResource(LM.String.Str_CircleDimensionType),
                 PCBItemType.CircleDimension.ToBit(),
-                (core, obj) => (CircleDimensionType)(obj as DimensionLine).DimensionType,
-                (core, value) => core.CommandManager.Commands.SetSelectedDimensionsCircleDimensionType.Exucecute(value));
+                (core, obj) => obj.SharedCircleDimensionType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsCircleDimensionType.Exucecute(value));
 
             combo.SelectedCircleDimensionTypeChanged += (o, e) =>
             {
@@ -213,8 +210,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<LengthDimensionType>(this, combo,
                 () => combo.SelectedLengthDimensionType, (value) => combo.SelectedLengthDimensionType = value, LM.GetResource(LM.String.Str_LengthDimensionType),
                 PCBItemType.LengthDimension.ToBit() | PCBItemType.DistanceDimension.ToBit() | PCBItemType.FreeDimension.ToBit(),
-                (core, obj) => (LengthDimensionType)(obj as DimensionLine).DimensionType,
-                (core, value) => core.CommandManager.Commands.SetSelectedDimensionsLengthDimensionType.Exucecute(value));
+                (core, obj) => obj.SharedLengthDimensionType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsLengthDimensionType.Exucecute(value));
 
             combo.SelectedLengthDimensionTypeChanged += (o, e) =>
             {
@@ -240,8 +237,8 @@ namespace Renrano.UI.Window.Property.Control
                 relative, combo,
                 () => combo.SelectedDimensionTextAlignType, (value) => combo.SelectedDimensionTextAlignType = value, LM.GetResource(LM.String.Str_DimensionTextAlign),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
-                (core, obj) => (DimensionTextAlignType)(obj as AbstractText).BaseText.TextAlign,
-                (core, value) => core.CommandManager.Commands.SetSelectedDimensionsAndTextNoteDimensionTextAlignType.Exucecute(value));
+                (core, obj) => obj.SharedDimensionTextAlignType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsDimensionTextAlign.Exucecute(value));
 
             combo.SelectedDimensionTextAlignTypeChanged += (o, e) =>
             {
@@ -265,8 +262,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<DimensionTextAngleType>(this, combo,
                 () => combo.SelectedDimensionTextAngleType, (value) => combo.SelectedDimensionTextAngleType = value, LM.GetResource(LM.String.Str_DimensionTextAngle),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
-                (core, obj) => (DimensionTextAngleType)(obj as AbstractText).BaseText.TextAngleLevel,
-                (core, value) => core.CommandManager.Commands.SetSelectedDimensionsAndTextNoteDimensionTextAngleType.Exucecute(value));
+                (core, obj) => obj.SharedDimensionTextAngleType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsDimensionTextAngle.Exucecute(value));
 
             combo.SelectedDimensionTextAngleTypeChanged += (o, e) =>
             {
@@ -281,8 +278,8 @@ namespace Renrano.UI.Window.Property.Control
         #region DimensionArrow
 
         /// <summary>
-        /// The arrow rows include ArrowText in their masks, yet the value is read by casting to
-        /// DimensionLine. Those items must therefore be DimensionLine instances.
+        /// The arrow rows include ArrowText in their masks; the value is each object's shared arrow
+        /// kind.
         /// </summary>
         protected void CreateDimensionArrowType()
         {
@@ -290,8 +287,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<DimensionArrowType>(this, combo,
                 () => combo.SelectedDimensionArrowType, (value) => combo.SelectedDimensionArrowType = value, LM.GetResource(LM.String.Str_ArrowType),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
-                (core, obj) => (obj as DimensionLine).ArrowType,
-                (core, value) => core.CommandManager.Commands.SetDimensionsArrowType.Exucecute(value));
+                (core, obj) => obj.SharedDimensionArrowType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsDimensionArrowType.Exucecute(value));
 
             combo.SelectedDimensionArrowTypeChanged += (o, e) =>
             {
@@ -311,8 +308,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<DimensionArrowAlignType>(this, combo,
                 () => combo.SelectedDimensionArrowAlignType, (value) => combo.SelectedDimensionArrowAlignType = value, LM.GetResource(LM.String.Str_ArrowAlign),
                 DimensionItemBit | PCBItemType.ArrowText.ToBit(),
-                (core, obj) => (obj as DimensionLine).ArrowAlign,
-                (core, value) => core.CommandManager.Commands.SetDimensionsArrowAlign.Exucecute(value));
+                (core, obj) => obj.SharedDimensionArrowAlignType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsDimensionArrowAlign.Exucecute(value));
 
             combo.SelectedDimensionArrowAlignTypeChanged += (o, e) =>
             {
@@ -327,8 +324,7 @@ namespace Renrano.UI.Window.Property.Control
         #region DimensionZeroSuppression
 
         /// <summary>
-        /// Zero suppression covers dimension items only, not arrow text, and is read from
-        /// DimensionedObject.
+        /// Zero suppression covers dimension items only, not arrow text.
         /// </summary>
         protected void CreateDimensionZeroSuppressionType()
         {
@@ -336,8 +332,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<DimensionZeroSuppressionType>(this, combo,
                 () => combo.SelectedDimensionZeroSuppressionType, (value) => combo.SelectedDimensionZeroSuppressionType = value, LM.GetResource(LM.String.Str_DimensionZeroSuppression),
                 DimensionItemBit,
-                (core, obj) => (DimensionZeroSuppressionType)(obj as DimensionedObject).ZeroSuppressionType,
-                (core, value) => core.CommandManager.Commands.SetSelectedDimensionsZeroSuppression.Exucecute(value));
+                (core, obj) => obj.SharedDimensionZeroSuppressionType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsDimensionZeroSuppression.Exucecute(value));
 
             combo.SelectedDimensionZeroSuppressionTypeChanged += (o, e) =>
             {
@@ -361,8 +357,8 @@ namespace Renrano.UI.Window.Property.Control
             var rowInfo = new TypeRowInfo<TargetPointType>(this, combo,
                 () => combo.SelectedTargetPointType, (value) => combo.SelectedTargetPointType = value, LM.GetResource(LM.String.TargetPointType),
                 PCBItemType.DistanceDimension.ToBit(),
-                (core, obj) => (TargetPointType)(obj as DimensionLine).FirstPointType,
-                (core, value) => core.CommandManager.Commands.SetSelectedDimensionsTargetPoints.Exucecute(value));
+                (core, obj) => obj.SharedTargetPointType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsTargetPointType1.Exucecute(value));
 
             combo.SelectedTargetPointTypeChanged += (o, e) =>
             {

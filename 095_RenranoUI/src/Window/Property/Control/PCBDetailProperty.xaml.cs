@@ -26,57 +26,17 @@ namespace Renrano.UI.Window.Property.Control
 	{
 		/// <summary>
 		/// Bit masks of item types; each row is shown only when the selection's types match its
-		/// mask.
+		/// mask. The static constructor sets them.
 		/// </summary>
-		protected static BigInteger TextItemBit = PCBItemType.AttributeText.ToBit() |
-							PCBItemType.InterpolationText.ToBit() |
-							PCBItemType.LetterStringText.ToBit() |
-							PCBItemType.NetText.ToBit() |
-							PCBItemType.PointText.ToBit() |
-							PCBItemType.ReferenceText.ToBit() |
-							PCBItemType.Text.ToBit();
-
-		protected static BigInteger DimensionItemBit = PCBItemType.CircleDimension.ToBit() |
-							PCBItemType.LengthDimension.ToBit() |
-							PCBItemType.PadDimension.ToBit();
-
-		/// <summary>
-		/// DimensionItemBit is included so the copper mask also covers dimensions.
-		/// </summary>
-		protected static BigInteger CopperItemBit = PCBItemType.Arc.ToBit() |
-				PCBItemType.Line.ToBit() |
-				PCBItemType.Polygon.ToBit() |
-				DimensionItemBit;
-
-		protected static BigInteger PadStackItemBit = PCBItemType.FootPrint.ToBit() |
-												  PCBItemType.PadStack.ToBit();
-
-		protected static BigInteger RouteItemBit = PCBItemType.Arc.ToBit() |
-												   PCBItemType.Line.ToBit();
-
-		protected static BigInteger NetItemBit = PCBItemType.DynamicCopper.ToBit() |
-												 PCBItemType.FootPrint.ToBit() |
-												 PCBItemType.PadDimension.ToBit() |
-												 PCBItemType.PadStack.ToBit() |
-												 PCBItemType.Pad.ToBit() |
-												 PCBItemType.PointText.ToBit() |
-												 RouteItemBit |
-												 PCBItemType.ReferenceText.ToBit() |
-												 PCBItemType.AttributeText.ToBit() |
-												 PCBItemType.Text.ToBit() |
-												 PCBItemType.InterpolationText.ToBit() |
-												 PCBItemType.Point.ToBit();
-
-		/// <summary>
-		/// Extends the net mask with SEPoint for the point rows.
-		/// </summary>
-		protected static BigInteger PointItemBit = NetItemBit | PCBItemType.SEPoint.ToBit();
-		protected static BigInteger SEPointItemBit = PCBItemType.SpecifiedPoint.ToBit() |
-												     PCBItemType.EquationPoint.ToBit();
-
-		protected static BigInteger RestrictedAreaItemBit = PCBItemType.RestrictedArea.ToBit() |
-															PCBItemType.RestrictionArea.ToBit() |
-															PCBItemType.PlacementArea.ToBit();
+		protected static BigInteger TextItemBit;
+		protected static BigInteger DimensionItemBit;
+		protected static BigInteger CopperItemBit;
+		protected static BigInteger PadStackItemBit;
+		protected static BigInteger RouteItemBit;
+		protected static BigInteger NetItemBit;
+		protected static BigInteger PointItemBit;
+		protected static BigInteger SEPointItemBit;
+		protected static BigInteger RestrictedAreaItemBit;
 
 		public const string IsDisplayPolygonProperty = "IsDisplayPolygon";
 
@@ -247,11 +207,11 @@ namespace Renrano.UI.Window.Property.Control
 				plane_fille_cb,
 				() =>
 				{
-					return plane_fille_cb.Type;
+					return plane_fille_cb.SelectedPlaneFilledType;
 				},
 				(v) =>
 				{
-					plane_fille_cb.Type = v;
+					plane_fille_cb.SelectedPlaneFilledType = v;
 				},
 				LM.GetResource(Msg.Str_Filter_Copper),
 				PCBItemType.DynamicCopper.ToBit(),
@@ -288,7 +248,7 @@ namespace Renrano.UI.Window.Property.Control
 					// copper, and false for an empty selection.
 					foreach (var obj in e)
 					{
-						if (obj.TypeEnum.ToBit() != PCBItemType.DynamicCopper.ToBit() && obj.TypeEnum.ToBit() != PCBItemType.StaticCopper.ToBit())
+						if (obj.ItemType.ToBit() != PCBItemType.DynamicCopper.ToBit() && obj.ItemType.ToBit() != PCBItemType.StaticCopper.ToBit())
 						{
 							return true;
 						}
@@ -300,7 +260,7 @@ namespace Renrano.UI.Window.Property.Control
 			// rows update as soon as the user picks a fill type.
 			plane_fille_cb.SelectionChanged += (o, e) =>
 			{
-				this.IsDisplayPolygon = (plane_fill.EditControl as EditPlaneFilledTypeComboBox).Type == PlaneFilledType.Polygon;
+				this.IsDisplayPolygon = plane_fille_cb.SelectedPlaneFilledType?.ToString() == "Polygon";
 			};
 
             RowInfos.Add(plane_fill);
@@ -312,7 +272,7 @@ namespace Renrano.UI.Window.Property.Control
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => (obj.SharedDrill as AbstractData).SharedHeight,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsDrillHeight.Exucecute(value))
-            { CustomVisibleFunc = this.NoRoundOrSquareDrills });
+            { CustomVisibleFunc = NoRoundOrSquareDrills });
 
         }
         protected void CreateDrillWidth(DrillRowInfo relative)
@@ -321,7 +281,7 @@ namespace Renrano.UI.Window.Property.Control
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => (obj.SharedDrill as AbstractData).SharedWidth,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsDrillWidth.Exucecute(value))
-            { CustomVisibleFunc = this.NoRoundOrSquareDrillsInSelection });
+            { CustomVisibleFunc = NoRoundOrSquareDrillsInSelection });
 
         }
         protected void CreateDrillDiameter(DrillRowInfo relative)
@@ -330,7 +290,7 @@ namespace Renrano.UI.Window.Property.Control
                 PCBItemType.PadStack.ToBit(),
                 (core, obj) => (obj.SharedDrill as AbstractData).SharedWidth,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsDrillDiameter.Exucecute(value))
-            { CustomVisibleFunc = this.NoSlotOrRectangleDrills });
+            { CustomVisibleFunc = NoSlotOrRectangleDrills });
 
         }
         protected void CreateStartAngle()
@@ -373,7 +333,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             RowInfos.Add(new NetNameRowInfo(this, LM.GetResource(Msg.Str_PinNo),
                 PCBItemType.PadStack.ToBit(),
-                (core, obj) => obj.SharedPadNo,
+                (core, obj) => obj.SharedPinNo,
                 (core, value) => core.CommandManager.Commands.SetSelectedObjectsPadNo.Exucecute(value)));
         }
 
@@ -572,7 +532,7 @@ namespace Renrano.UI.Window.Property.Control
                 LM.GetResource(Msg.Str_Plated),
                 LM.GetResource(Msg.Str_IsUnPlated))
             {
-                CustomVisibleFunc = this.HasAnyDrill,
+                CustomVisibleFunc = HasAnyDrill,
             });
         }
 

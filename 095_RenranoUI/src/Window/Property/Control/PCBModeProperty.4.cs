@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using LM = System.LM;
 using System.Windows;
 using System.Windows.Controls;
 using Renrano.Type;

@@ -18,6 +18,7 @@ using System.Linq;
 using Renrano.Type;
 using Renrano.Data.Manager;
 using System.Numerics;
+using RenranoModule = Renrano.Interface.RenranoModule;
 
 namespace Renrano.UI.Window.Property.Control
 {

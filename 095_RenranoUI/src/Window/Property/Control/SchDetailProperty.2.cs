@@ -370,7 +370,7 @@ namespace Renrano.UI.Window.Property.Control
                             // objects are.
                             if (obj.SharedAttribute == DefinitionedAttribute.PinNo.ToString())
                                 return EditTextKind.AttributePinNoLabel;
-                            else if (obj.Parent != null && obj.Parent is Frame && !obj.SharedAttribute.ToDefinitionedAttribute().IsFrameAttribute())
+                            else if (obj.Parent != null && obj.Parent is Renrano.Data.Frame && !obj.SharedAttribute.ToDefinitionedAttribute().IsFrameAttribute())
                                 return EditTextKind.AttributePinNoLabel;
                             else if (obj.SharedAttribute == DefinitionedAttribute.PinName.ToString())
                                 b_pin = true;

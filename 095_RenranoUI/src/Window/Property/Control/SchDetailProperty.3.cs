@@ -32,13 +32,13 @@ namespace Renrano.UI.Window.Property.Control
                 // With no active bottom footprint path, the first assigned footprint's path is
                 // used instead. If nothing is assigned, the empty path is passed on to
                 // Header.Create.
-                if (string.IsNullOrEmpty(active_path.ValueObject))
+                if (string.IsNullOrEmpty(active_path.Value))
                 {
                     var first = folder.BottomFootprints.AssignedFootprints.FirstOrDefault();
                     if (first != null)
                         active_path = first.Path;
                 }
-                var header = Data.IO.Parts.Header.Create(active_path.ValueObject, string.Empty);
+                var header = Data.IO.Parts.Header.Create(active_path.Value, string.Empty);
                 // No header means the path could not be resolved, so the cell is left empty rather
                 // than showing the fallback text.
                 if (header is null) return string.Empty;
@@ -224,7 +224,7 @@ namespace Renrano.UI.Window.Property.Control
             var input = new EditThicknessComboBox();
             // The property is written by name through SetPropertyCommand, so the nameof target
             // must match a long property on CheckableObject.
-            var ri_1 = new CheckableItemRow<long>(this, input, () => input.FixedValue, value => input.FixedValue = value,
+            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)438), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).OutsideThickness,
                 (sender, core, selected_objs, value) =>
                 {
@@ -268,7 +268,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             //内枠の太さ
             var input = new EditThicknessComboBox();
-            var ri_1 = new CheckableItemRow<long>(this, input, () => input.FixedValue, value => input.FixedValue = value,
+            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)439), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).InsideThickness,
                 (sender, core, selected_objs, value) =>
                 {
@@ -292,7 +292,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             //枠の幅
             var input = new EditThicknessComboBox();
-            var ri_1 = new CheckableItemRow<long>(this, input, () => input.FixedValue, value => input.FixedValue = value,
+            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)1099), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).Size,
                 (sender, core, selected_objs, value) =>
                 {
@@ -317,7 +317,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             //枠の内余白
             var input = new EditThicknessComboBox();
-            var ri_1 = new CheckableItemRow<long>(this, input, () => input.FixedValue, value => input.FixedValue = value,
+            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)1100), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).Padding,
                 (sender, core, selected_objs, value) =>
                 {
@@ -338,18 +338,17 @@ namespace Renrano.UI.Window.Property.Control
         {
             //塗りつぶしの有無
             var input = new EditFilledTypeComboBox();
-            // Fill type uses FilledItemBit rather than CheckableItemBit, but the getter still
-            // casts to ICheckableObject. Every item matched by that bit must implement it.
+            // Fill type uses FilledItemBit; the getter reads each object's shared fill type.
             var ri = new TypeRowInfo<FilledType>(this, input, () => input.SelectedFilledType,
                 value => input.SelectedFilledType = value, LM.GetResource((LM.String)440), FilledItemBit,
-                (core, obj) => ((ICheckableObject)obj).FilledType,
+                (core, obj) => obj.SharedFilledType,
                 (core, value) =>
                 {
                     core.CommandManager.Commands.SetSelectedObjectsFilledType.Exucecute(value);
                 });
             // Each selection change in the combo box sends the new fill type to all selected
             // objects.
-            input.SelectedFilledTypeChanged += (s, args) => ri.UpdateObject();
+            input.SelectedFilledTypeChanged += (s, args) => ri.FixValue();
             RowInfos.Add(ri);
         }
     }

@@ -56,8 +56,8 @@ namespace Renrano.UI.Window.Property.Control
                 (value) => combo.SelectedLineType = value,
                 LM.GetResource(LM.String.Str_LineType),
                 LineItemBit & ~ItemType.SignalWireItem.ToBit() & ~ItemType.BusItem.ToBit(),
-                (core, obj) => (obj as DataLib.ILineShape).LineType,
-                (core, value) => new SetPropertyCommand<DataLib.ILineShape, LineType>().Execute(core, CMD01768, value));
+                (core, obj) => obj.SharedLineType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsLineType.Exucecute(value));
             // Each change in the combo box calls FixValue, which hands the new selection to the
             // row. The same pattern is repeated for every combo-backed row below.
             combo.SelectedLineTypeChanged += (a, b) => info.FixValue();
@@ -74,8 +74,8 @@ namespace Renrano.UI.Window.Property.Control
                 (value) => combo.SelectedAlign = value,
                 LM.GetResource(LM.String.Str_Align),
                 TextItemBit,
-                (core, obj) => (obj as DataLib.ITextShape).Align,
-                (core, value) => new DrawingTextCommand.SetTextAlignCommand().Execute(core, value));
+                (core, obj) => obj.SharedAlign,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsAlign.Exucecute(value));
             combo.SelectedAlignChanged += (a, b) => info.FixValue();
             RowInfos.Add(info);
         }
@@ -90,8 +90,8 @@ namespace Renrano.UI.Window.Property.Control
                 (value) => combo.SelectedCircleType = value,
                 LM.GetResource(LM.String.Str_CircleType),
                 ItemType.ArcItem.ToBit(),
-                (core, obj) => (obj as DataLib.AbstractDrawedArc).ArcType,
-                (core, value) => new SetPropertyCommand<DataLib.AbstractDrawedArc, CircleType>().Execute(core, CMD00846, value));
+                (core, obj) => obj.SharedCircleType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsCircleType.Exucecute(value));
             combo.SelectedCircleTypeChanged += (a, b) => info.FixValue();
             RowInfos.Add(info);
         }
@@ -106,8 +106,8 @@ namespace Renrano.UI.Window.Property.Control
                 (value) => combo.SelectedFont = value,
                 LM.GetResource(LM.String.Str_FontName),
                 TextItemBit | ItemType.NoteItem.ToBit(),
-                (core, obj) => (obj as DataLib.ITextShape).Font,
-                (core, value) => new DrawingTextCommand.SetTextFontCommand().Execute(core, value));
+                (core, obj) => obj.SharedFont?.Name,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsFont.Exucecute(value));
             combo.SelectedFontChanged += (a, b) => info.FixValue();
             RowInfos.Add(info);
         }
@@ -122,8 +122,8 @@ namespace Renrano.UI.Window.Property.Control
                 (value) => combo.SelectedPortIOType = value,
                 LM.GetResource(LM.String.Str_PortIO),
                 ItemType.PortPinItem.ToBit(),
-                (core, obj) => (obj as DataLib.IPortPinItem).PortIOType,
-                (core, value) => new SetPropertyCommand<DataLib.IPortPinItem, PortIOType>().Execute(core, CMD01769, value));
+                (core, obj) => obj.SharedPortIOType,
+                (core, value) => core.CommandManager.Commands.SetSelectedObjectsPortIOType.Exucecute(value));
             combo.SelectedPortIOTypeChanged += (a, b) => info.FixValue();
             RowInfos.Add(info);
         }
@@ -140,8 +140,8 @@ namespace Renrano.UI.Window.Property.Control
                 (value) => combo.SelectedCheckBoxStyle = value,
                 LM.GetResource(LM.String.Str_Style),
                 ItemType.CheckBox.ToBit(),
-                (core, obj) => (obj as DataLib.CheckBoxInstance).Style,
-                (row, core, objs, value) => new SetPropertyCommand<DataLib.CheckBoxInstance, string>().Execute(core, CMD02066, value),
+                (core, obj) => (obj as DataLib.CheckBox).Style,
+                (row, core, objs, value) => new SetPropertyCommand<DataLib.CheckBox, string>().Execute(core, nameof(DataLib.CheckBox.Style), value),
                 InitializeCheckableEnableState,
                 ClearCheckBoxStyle);
             combo.SelectedCheckBoxStyleChanged += (a, b) => info.FixValue();
@@ -158,8 +158,8 @@ namespace Renrano.UI.Window.Property.Control
                 (value) => combo.SelectedRadioButtonStyle = value,
                 LM.GetResource(LM.String.Str_Style),
                 ItemType.RadioButton.ToBit(),
-                (core, obj) => (obj as DataLib.RadioButtonInstance).Style,
-                (row, core, objs, value) => new SetPropertyCommand<DataLib.RadioButtonInstance, string>().Execute(core, CMD02066, value),
+                (core, obj) => (obj as DataLib.RadioButton).Style,
+                (row, core, objs, value) => new SetPropertyCommand<DataLib.RadioButton, string>().Execute(core, nameof(DataLib.RadioButton.Style), value),
                 InitializeRadioEnableState,
                 ClearRadioButtonStyle);
             combo.SelectedRadioButtonStyleChanged += (a, b) => info.FixValue();

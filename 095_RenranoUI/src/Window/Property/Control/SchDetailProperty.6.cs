@@ -485,7 +485,7 @@ namespace Renrano.UI.Window.Property.Control
                 numberInput.SetBinding(NumberText.CurrentUnitProperty, GetUnitBind());
                 // Clicking the linked check row, or a change in its enabled state, rereads this
                 // value. This lets the number follow the auto-fit setting.
-                var c = this.relativeRow.CreateInputElement() as CheckBox;
+                var c = this.relativeRow.CreateInputElement() as System.Windows.Controls.CheckBox;
                 c.Click += _auto_fit_ui_click;
                 c.IsEnabledChanged += _auto_fit_ui_isenabledchanged;
                 // The first read happens as soon as the control exists, so the field is filled

@@ -2,6 +2,7 @@ namespace Renrano.UI.Window.Property.Control;
 
 using Renrano;
 using Renrano.Data;
+using IO = Renrano.Data.IO;
 using Renrano.Interface;
 using Renrano.Interface.Manager;
 using Renrano.Type;
@@ -586,7 +587,7 @@ public partial class SchDetailProperty: SchPropertyControl
                 // the current net. Other object types in the net are skipped.
                 foreach(var data in calc.Nets[this.netName])
                 {
-                    if(data.ObjectType.ToBitType() is not ItemType.BitType.SIGNAL_LINE)
+                    if(data.ObjectType.ToBitType() is not ItemType.BitType.SignalWireItem)
                     {
                         continue;
                     }

@@ -21,74 +21,20 @@ namespace Renrano.UI.Window.Property.Control
     {
         /// <summary>
         /// Each mask is a set of item types built by OR-ing their bits into a BigInteger. A row is
-        /// offered for the item types whose bits are in its mask. A type may sit in several masks:
-        /// BusItem is in the text, library, point and SE point sets, so one bus selection can get
-        /// rows from all of them.
+        /// offered for the item types whose bits are in its mask; the static constructor sets them.
         /// </summary>
-        protected static System.Numerics.BigInteger TextItemBit = ItemType.SymbolItem.ToBit()
-                                                                                      | ItemType.TextItem.ToBit()
-                                                                                      | ItemType.AttributeItem.ToBit()
-                                                                                      | ItemType.WireLabelItem.ToBit()
-                                                                                      | ItemType.ExpLabelItem.ToBit()
-                                                                                      | ItemType.OffPageItem.ToBit()
-                                                                                      | ItemType.InPortItem.ToBit()
-                                                                                      | ItemType.OutPortItem.ToBit()
-                                                                                      | ItemType.TransceiverPortItem.ToBit()
-		                                                                              | ItemType.PageNoItem.ToBit()
-		                                                                              | ItemType.BusItem.ToBit();
-        /// <summary>
-        /// HarnessConnectorItem is in both the memo and the net sets, so a harness connector
-        /// receives rows from both.
-        /// </summary>
-        protected static System.Numerics.BigInteger MemoItemBit = ItemType.LibMemoItem.ToBit() | ItemType.HarnessConnectorItem.ToBit();
-        protected static System.Numerics.BigInteger PinItemBit = ItemType.UnitTitlePinItem.ToBit() | ItemType.PinItem.ToBit();
-        protected static System.Numerics.BigInteger NetItemBit = ItemType.NetItem.ToBit() | ItemType.HarnessConnectorItem.ToBit();
-        protected static System.Numerics.BigInteger LibraryItemBit = ItemType.LibrarySymbolItem.ToBit()
-                                                                                | ItemType.DeviceBlockItem.ToBit()
-                                                                                | ItemType.TitlePinNumberItem.ToBit()
-                                                                                | ItemType.GateNumberItem.ToBit()
-		                                                                        | ItemType.BusItem.ToBit();
+        protected static System.Numerics.BigInteger TextItemBit;
+        protected static System.Numerics.BigInteger MemoItemBit;
+        protected static System.Numerics.BigInteger PinItemBit;
+        protected static System.Numerics.BigInteger NetItemBit;
+        protected static System.Numerics.BigInteger LibraryItemBit;
+        protected static System.Numerics.BigInteger PartsItemBit;
+        protected static System.Numerics.BigInteger PointItemBit;
+        protected static System.Numerics.BigInteger LineItemBit;
+        protected static System.Numerics.BigInteger FilledItemBit;
+        protected static System.Numerics.BigInteger SEPointItemBit;
+        protected static System.Numerics.BigInteger CheckableItemBit;
 
-        protected static System.Numerics.BigInteger PartsItemBit = ItemType.PartsItem.ToBit()
-                                                                                | ItemType.ConnectorItem.ToBit()
-		                                                                        | ItemType.HarnessItem.ToBit();
-
-        protected static System.Numerics.BigInteger PointItemBit = ItemType.LineItem.ToBit()
-                                                                                | ItemType.OriginLineItem.ToBit()
-                                                                                | ItemType.SignalWireItem.ToBit()
-                                                                                | ItemType.BusItem.ToBit()
-                                                                                | ItemType.PolygonItem.ToBit()
-                                                                                | ItemType.NetWireItem.ToBit()
-                                                                                | ItemType.HarnessItem.ToBit();
-
-        protected static System.Numerics.BigInteger LineItemBit = ItemType.RectangleItem.ToBit()
-                                                                                | ItemType.OriginRectangleItem.ToBit()
-                                                                                | ItemType.PolygonItem.ToBit()
-                                                                                | ItemType.ArcItem.ToBit()
-                                                                                | ItemType.OriginCircleItem.ToBit()
-                                                                                | ItemType.CircleItem.ToBit()
-                                                                                | ItemType.TextItem.ToBit();
-
-        protected static System.Numerics.BigInteger FilledItemBit = ItemType.RectangleItem.ToBit()
-                                                                                | ItemType.CircleItem.ToBit()
-                                                                                | ItemType.PolygonItem.ToBit();
-
-        /// <summary>
-        /// SE point items are the wire-like subset: signal wire, net wire, bus and harness.
-        /// </summary>
-        protected static System.Numerics.BigInteger SEPointItemBit = ItemType.SignalWireItem.ToBit()
-                                                                                | ItemType.NetWireItem.ToBit()
-                                                                                | ItemType.BusItem.ToBit()
-		                                                                        | ItemType.HarnessItem.ToBit();
-
-        /// <summary>
-        /// Types whose objects are read as ICheckableObject by the checked row. A type added here
-        /// must implement that interface, or the getter's cast yields null.
-        /// </summary>
-        protected static System.Numerics.BigInteger CheckableItemBit = ItemType.DeviceBlockItem.ToBit()
-                                                                                | ItemType.AttributeItem.ToBit()
-                                                                                | ItemType.RadioButton.ToBit();
-        
         /// <summary>
         /// Property name used for change notification of displayPolygon.
         /// </summary>
@@ -131,7 +77,7 @@ namespace Renrano.UI.Window.Property.Control
             System.Windows.Controls.CheckBox cb = new System.Windows.Controls.CheckBox();
             // The getter reads IsChecked.Value. That throws while the box is indeterminate, so it
             // must only be read after a real true or false has been set.
-            var row = new CheckableRowInfo<bool>(this,
+            var row = new CheckableItemRow<bool>(this,
                                        cb,
                                        () => cb.IsChecked.Value,
                                        (b) => cb.IsChecked = b,
@@ -207,17 +153,16 @@ namespace Renrano.UI.Window.Property.Control
                                                                     v => eptact.SelectedPortAlignType = v,
                                                                     LM.GetResource(LM.String.Str_PortIsAutoFitAlign),
                                                                     ItemType.PortPinItem.ToBit(),
-                                                                    (core, obj) => obj.SharedPortAlignType,
-                                                                    (core, value, selected_objs) => core.CommandManager.Commands.SetSelectedObjectsPortAlignType.Exucecute(value),
+                                                                    (core, obj) => obj.SharedPortAlign,
+                                                                    (core, value, selected_objs) => core.CommandManager.Commands.SetSelectedObjectsPortAlign.Exucecute(value),
                                                                     (core, obj) => obj.SharedIsAutoFit,
                                                                     (core, value) => core.CommandManager.Commands.SetSelectedObjectsPortIsAutoFit.Exucecute(value),
                                                                     (objs) => objs.OfType<PortPin>().Any(port => port.IsCanResize() == false),
                                                                     objs => false);
-            // Changing the combo refreshes the row's input control so the displayed state follows
-            // the new align type.
+            // Changing the combo writes the new align type to the selected ports.
             eptact.SelectedPortAlignTypeChanged += (sender, e) =>
             {
-                info.UpdateInputControl();
+                info.FixValue();
             };
             RowInfos.Add(info);
         }

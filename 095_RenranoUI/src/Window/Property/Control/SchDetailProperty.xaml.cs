@@ -16,6 +16,8 @@ using Renrano.Data.Interface;
 using Renrano.Type;
 using static Renrano.Data.IO.Parts;
 using LabelID = System.LM.String;
+using Header = Renrano.Data.IO.Parts.Header;
+using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 
 namespace Renrano.UI.Window.Property.Control
 {
@@ -70,12 +72,12 @@ namespace Renrano.UI.Window.Property.Control
                 if (objs.Keys.Count == 1)
                 {
                     var obj = objs.Objects.First();
-                    switch (obj.ObjectType)
+                    switch (obj.ObjectType.ToBitType())
                     {
-                        case ItemType.SignalWireItem:
-                        case ItemType.PowerPinItem:
-                        case ItemType.PortPinItem:
-                        case ItemType.LabelItem:
+                        case ItemType.BitType.SignalWireItem:
+                        case ItemType.BitType.PowerPinItem:
+                        case ItemType.BitType.PortPinItem:
+                        case ItemType.BitType.LabelItem:
                             return true;
                     }
                 }
@@ -131,7 +133,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_CQ_Convert_AttributeName_PartNumber), ItemType.SymbolItem.ToBit(), (IDataCore core, AbstractData obj) =>
             {
-                if (Header.Create(obj.SharedLibraryPath, null) is Header header)
+                if (Renrano.Data.IO.Parts.Header.Create(obj.SharedLibraryPath, null) is Header header)
                     return header.ID;
 
                 return string.Empty;
@@ -145,7 +147,7 @@ namespace Renrano.UI.Window.Property.Control
                 // Non-edit items have no Path, so they show an empty string.
                 if ((obj as AbstractEditData) is AbstractEditData symbol)
                 {
-                    if (Header.Create(symbol.Path, null) is Header header)
+                    if (Renrano.Data.IO.Parts.Header.Create(symbol.Path, null) is Header header)
                         return header.ID;
                 }
 
@@ -159,7 +161,7 @@ namespace Renrano.UI.Window.Property.Control
             {
                 if ((obj as AbstractEditData) is AbstractEditData symbol)
                 {
-                    if (Header.Create(symbol.Path, null) is Header header)
+                    if (Renrano.Data.IO.Parts.Header.Create(symbol.Path, null) is Header header)
                         return header.ID;
                 }
 
@@ -238,7 +240,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             if ((obj as AbstractEditData) is AbstractEditData symbol)
             {
-                if (CachedDbAt(Header.Create(symbol.Path, null)) is SearchResult result)
+                if (CachedDbAt(Renrano.Data.IO.Parts.Header.Create(symbol.Path, null)) is SearchResult result)
                     return result.SharedName;
                 else
                     return System.Renrano_.Message(LabelID.Str_NotFoundAndName, symbol.Name);
@@ -267,7 +269,7 @@ namespace Renrano.UI.Window.Property.Control
                                 path = activate.Path;
                         }
 
-                        if (Header.Create((string)path, string.Empty) is Header header)
+                        if (Renrano.Data.IO.Parts.Header.Create((string)path, string.Empty) is Header header)
                         {
                             try
                             {

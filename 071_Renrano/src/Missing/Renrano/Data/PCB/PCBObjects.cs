@@ -70,9 +70,9 @@ namespace Renrano.Data.PCB
         }
 
         /// <summary>
-        /// The design's objects: the same dictionary as DataDictionary.
+        /// The design's objects: the same dictionary as DataDictionary (a preview sets it to show other objects).
         /// </summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
-        public AbstractDataDictionary Objects => DataDictionary;
+        public AbstractDataDictionary Objects { get => DataDictionary; set => DataDictionary = value; }
     }
 }

@@ -35,6 +35,21 @@ namespace Renrano.Data.Serialize.Config
             setting.ExportPath = Items.ExportPath;
             setting.VariationName = Items.VariationName;
         }
+
+        /// <summary>
+        /// Keeps the values of setting as the default (089's BOM export "save as default"); Items is made on first use.
+        /// </summary>
+        public void ShallowCopyFrom(BomSetting setting)
+        {
+            if (Items == null) Items = new BomSetting();
+            Items.AttributeHeader = setting.AttributeHeader;
+            Items.IsViewNoneBomExportLibrary = setting.IsViewNoneBomExportLibrary;
+            Items.IsCountNoMountParts = setting.IsCountNoMountParts;
+            Items.IsGroupingSameAttribute = setting.IsGroupingSameAttribute;
+            Items.IsGroupingViewFormatListing = setting.IsGroupingViewFormatListing;
+            Items.ExportPath = setting.ExportPath;
+            Items.VariationName = setting.VariationName;
+        }
     }
 
     public partial class AbstractConfig
