@@ -377,7 +377,9 @@ namespace Renrano.Type
             FootPrint_Ratsnest, FootPrint_Copper_Wire, FootPrint_Shield, Place_Device, Test_Point, Fixed_Device_Place,
             LSI_Pad_Place, Mechanical_Place, Net_Ratsnest_Route, Wiring_ChangeBendingPattern, Accessory_Mouse_Bite, Game_Wiring,
             // Modes of another generation for which 095's PCB design rule panel leaves its layer list unfiltered; no entry carries them.
-            Company, Album, View
+            Company, Album, View,
+            // The command state of another generation in which 089's layer move panel leaves its options as they are; no entry carries it.
+            Normal
         }
 
         /// <summary>

@@ -538,7 +538,14 @@ namespace Renrano.Type
             HEATSINK,
             // Kinds the panel core (087 PanelDataCore) compares when it mirrors a board's layers; no entry carries them.
             Layer,
-            NetPin
+            NetPin,
+            // Kinds 089's layer move panel sorts the selection by (another generation); no entry carries them.
+            CopperLine,
+            CopperPad,
+            CopperPolygon,
+            CopperRectangle,
+            NonCopperArc,
+            NonCopperLine
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace Renrano.Type{
     private string _description;
 
     protected BigInteger _bit;
-    public enum BitType{Horizontal,Vertical,Grid,Skew,__END_OF_ENUM,Cross,Diversion,Gamma,Orthogonal,Parallel}
+    public enum BitType{Horizontal,Vertical,Grid,Skew,__END_OF_ENUM,Cross,Diversion,Gamma,Orthogonal,Parallel,Grid1,Grid2,Grid3,Solid}
     protected BitType _bitType;
 
     static PlaneGridType(){

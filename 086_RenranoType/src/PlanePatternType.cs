@@ -16,7 +16,7 @@ namespace Renrano.Type{
     private string _description;
 
     protected BigInteger _bit;
-    public enum BitType{Round,Square,Rhombus,__END_OF_ENUM}
+    public enum BitType{Round,Square,Rhombus,__END_OF_ENUM,S46_S24,S88_S46,S1616_S816}
     protected BitType _bitType;
 
     static PlanePatternType(){

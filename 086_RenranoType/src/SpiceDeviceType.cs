@@ -127,6 +127,8 @@ namespace Renrano.Type
 			Nmos,
 			InvertingSubCircuit,
 			Switch,
+			// The power-library device kind 089's library editor names (its pin orders follow the model); no entry carries it.
+			PowerLib,
 		}
 
 		/// <summary>

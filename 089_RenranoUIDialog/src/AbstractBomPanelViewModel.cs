@@ -350,7 +350,7 @@ namespace Renrano.UI.Dialog
         // A part that is excluded from the exported parts list counts as no-mount.
         NoMount                  = !obj.IsExportBom;
 
-        foreach (SymbolHasAttribute attr in obj.Attributes)
+        foreach (Renrano.Data.SymbolHasAttribute attr in obj.Attributes)
         {
           if (!DefinitionedAttribute.Dictionary.ContainsKey(attr.Name))
           {
@@ -373,7 +373,7 @@ namespace Renrano.UI.Dialog
         PCBFootprint             = _get_value(obj, DefinitionedAttribute.FootPrintFileName.ToString());
         NoMount                  = !obj.IsExportBom;
 
-        foreach (LibraryHasAttribute attr in obj.Attributes)
+        foreach (Renrano.Data.LibraryHasAttribute attr in obj.Attributes)
         {
           if (!DefinitionedAttribute.Dictionary.ContainsKey(attr.Name))
           {
@@ -396,7 +396,7 @@ namespace Renrano.UI.Dialog
         PCBFootprint             = _get_value(obj, DefinitionedAttribute.FootPrintFileName.ToString());
         NoMount                  = !obj.IsExportBom;
 
-        foreach (FootPrintHasAttribute attr in obj.Attributes)
+        foreach (Renrano.Data.PCB.FootPrintHasAttribute attr in obj.Attributes)
         {
           if (!DefinitionedAttribute.Dictionary.ContainsKey(attr.Name))
           {
@@ -474,7 +474,7 @@ namespace Renrano.UI.Dialog
     /// </summary>
     public Dictionary<string, List<Component>> GetComponents()
     {
-      var application    = System.Windows.Application.Current as IRenranoApplication;
+      var application    = System.Windows.Application.Current as Renrano.Interface.UI.IRenranoApplication;
       var view           = application?.IRenranoWindow;
       var result         = new Dictionary<string, List<Component>>();
       
@@ -489,7 +489,7 @@ namespace Renrano.UI.Dialog
         // through the NoMount flag inside Key.
         parent.FillterExportBom = false;
         // The cache must be built before GetGhosts and GetLibraries are enumerated below.
-        parent.MakeCacheLibrary(INetCalculatorHasGOD.Ghost);
+        parent.MakeCacheLibrary(INetCalculatorHasGOD.MergeDeviceBlocks);
 
         foreach (var obj in parent.GetGhosts())
         {
@@ -661,7 +661,7 @@ namespace Renrano.UI.Dialog
 
       foreach (var path in _temp_paths)
       {
-        Const.ApplicationPath.DeleteSafeDirectory(path);
+        Renrano.Utility.Const.ApplicationPath.DeleteSafeDirectory(path);
       }
 
       SaveUI();

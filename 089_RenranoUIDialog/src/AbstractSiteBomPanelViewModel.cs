@@ -183,9 +183,9 @@ namespace Renrano.UI.Dialog
     {
       Columns.Add(new GridViewColumnHeaderModel()
       {
-        Name       = LM.GetResource(nameof(DefinitionedAttribute.FigureNo)),
+        Name       = LM.GetResource("FigureNo"),
         Width      = 45,
-        Tag        = nameof(DefinitionedAttribute.FigureNo),
+        Tag        = "FigureNo",
         Visibility = Visibility.Visible
       });
 
@@ -196,27 +196,27 @@ namespace Renrano.UI.Dialog
 
       if (this is ChipOneBomPanelViewModel)
       {
-        site_item_name = DefinitionedAttribute.Chip1Stop_Part_Number.ToStringAttributeName();
+        site_item_name = DefinitionedAttribute.Chip1Stop_Part_Number.ViewName;
         site_attr_name = nameof(DefinitionedAttribute.Chip1Stop_Part_Number);
       }
       else if (this is DigiKeyBomPanelViewModel)
       {
-        site_item_name = DefinitionedAttribute.Digi_Key_Part_Number.ToStringAttributeName();
+        site_item_name = DefinitionedAttribute.Digi_Key_Part_Number.ViewName;
         site_attr_name = nameof(DefinitionedAttribute.Digi_Key_Part_Number);
       }
       else if (this is RSBomPanelViewModel)
       {
-        site_item_name = DefinitionedAttribute.RS_Components_Part_Number.ToStringAttributeName();
+        site_item_name = DefinitionedAttribute.RS_Components_Part_Number.ViewName;
         site_attr_name = nameof(DefinitionedAttribute.RS_Components_Part_Number);
       }
       else if (this is MouserBomPanelViewModel)
       {
-        site_item_name = DefinitionedAttribute.Mouser_Part_Number.ToStringAttributeName();
+        site_item_name = DefinitionedAttribute.Mouser_Part_Number.ViewName;
         site_attr_name = nameof(DefinitionedAttribute.Mouser_Part_Number);
       }
       else if (this is CoreStaffBomPanelViewModel)
       {
-        site_item_name = DefinitionedAttribute.CoreStaff_Part_Number.ToStringAttributeName();
+        site_item_name = DefinitionedAttribute.CoreStaff_Part_Number.ViewName;
         site_attr_name = nameof(DefinitionedAttribute.CoreStaff_Part_Number);
       }
 
@@ -224,18 +224,18 @@ namespace Renrano.UI.Dialog
       // that attribute.
       Columns.Add(new GridViewColumnHeaderModel() { Name = site_item_name, Width = 175, Tag = site_attr_name, Visibility = Visibility.Visible });
 
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Part_Number)), Width = 115, Tag = nameof(DefinitionedAttribute.Part_Number),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Count)),       Width =  60, Tag = nameof(DefinitionedAttribute.Count),                         Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("Part_Number"), Width = 115, Tag = "Part_Number",                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("Count"),       Width =  60, Tag = "Count",                         Visibility = Visibility.Visible });
       Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Reference)),   Width =  65, Tag = nameof(DefinitionedAttribute.Reference),                     Visibility = Visibility.Visible });
       Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.MountType)),   Width = 100, Tag = nameof(DefinitionedAttribute.MountType),                     Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.CompanyName)), Width = 160, Tag = nameof(DefinitionedAttribute.CompanyName),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Remarks)),     Width =  80, Tag = nameof(DefinitionedAttribute.Remarks),                       Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.StockState)),  Width =  80, Tag = nameof(DefinitionedAttribute.StockState),                    Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.OrderStatus)), Width = 100, Tag = nameof(DefinitionedAttribute.OrderStatus),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Manufacture)), Width =  50, Tag = nameof(DefinitionedAttribute.Manufacture),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.PackageSite)), Width = 120, Tag = nameof(DefinitionedAttribute.PackageSite),                   Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Package)),     Width =  80, Tag = nameof(DefinitionedAttribute.Package),                       Visibility = Visibility.Visible });
-      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource(nameof(DefinitionedAttribute.Price)),       Width =  80, Tag = nameof(DefinitionedAttribute.Price),                         Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("CompanyName"), Width = 160, Tag = "CompanyName",                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("Remarks"),     Width =  80, Tag = "Remarks",                       Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("StockState"),  Width =  80, Tag = "StockState",                    Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("OrderStatus"), Width = 100, Tag = "OrderStatus",                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("Manufacture"), Width =  50, Tag = "Manufacture",                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("PackageSite"), Width = 120, Tag = "PackageSite",                   Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("Package"),     Width =  80, Tag = "Package",                       Visibility = Visibility.Visible });
+      Columns.Add(new GridViewColumnHeaderModel() { Name = LM.GetResource("Price"),       Width =  80, Tag = "Price",                         Visibility = Visibility.Visible });
     }
   }
 }

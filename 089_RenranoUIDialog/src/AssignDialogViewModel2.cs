@@ -86,7 +86,7 @@ namespace Renrano.UI.Dialog
             // The collection-change stream is seeded the same way, so the command is enabled only
             // while at least one pair exists, and it is re-evaluated whenever pairs are added or
             // removed.
-            AllAssignDifferenceCommand = AssignResult.Value.Source.Value.CombineLatest(AssignResult.Value.Source.Value.CollectionChangedAsObservable().StartWith(new NotifyCollectionChangedEventArgs[1]), (x, y) => x.Any()).ToReactiveCommand().AddTo(_cd);
+            AllAssignDifferenceCommand = AssignResult.Value.Source.CombineLatest(AssignResult.Value.Source.Value.CollectionChangedAsObservable().StartWith(new NotifyCollectionChangedEventArgs[1]), (x, y) => x.Any()).ToReactiveCommand().AddTo(_cd);
             AssignSource1OpenSettingDialogCommand.Subscribe(() => {
                 // The open-project check is repeated on click, because the project may have been
                 // closed after the dialog opened. If it is closed, the button is disabled instead
@@ -96,9 +96,9 @@ namespace Renrano.UI.Dialog
                     // Gerber mode opens the layer settings, and any other mode opens the project
                     // settings.
                     if (argument.IsGerberMode) {
-                        argument.SourcePcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.EditLayerSetting.ToString());
+                        argument.SourcePcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.PCBLayer.ToString());
                     } else {
-                        argument.SourcePcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.EditProjectSetting.ToString());
+                        argument.SourcePcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.ProjectSetting.ToString());
                     }
                 } else {
                     EnableAssignSource1LayerSetting.Value = false;
@@ -109,9 +109,9 @@ namespace Renrano.UI.Dialog
                 var _app0 = argument.TargetPcbDataCore?.ParentProject != null && _app.IRenranoWindow.Projects.Values.Any((x) => x == argument.TargetPcbDataCore?.ParentProject);
                 if (_app0) {
                     if (argument.IsGerberMode) {
-                        argument.TargetPcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.EditLayerSetting.ToString());
+                        argument.TargetPcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.PCBLayer.ToString());
                     } else {
-                        argument.TargetPcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.EditProjectSetting.ToString());
+                        argument.TargetPcbDataCore.CommandManager.Commands.Setting.Exucecute(AbstractSettingDialog_SettingType.ProjectSetting.ToString());
                     }
                 } else {
                     EnableAssignSource2LayerSetting.Value = false;

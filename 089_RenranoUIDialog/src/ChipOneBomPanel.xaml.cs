@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using PRM = global::Renrano.Resources.Messages;
+
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility.Wpf;
 using Renrano.Utility.Extension;
@@ -42,7 +42,7 @@ namespace Renrano.UI.Dialog
             // otherwise it shows an information message and stops.
             if (!(vm.CanOrder() || vm.IsAllBom))
             {
-                MessageDialog.Show((PRM.Message.dlg_bom_ErrorCanOrderNot), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+                MessageDialog.Show(LM.GetResource(LM.Message._Bom__CheckedNoBom), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                 return;
             }
             vm.WebStartOrderPage();

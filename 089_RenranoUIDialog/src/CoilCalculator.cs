@@ -88,7 +88,7 @@ namespace Renrano.UI.Dialog
             /// </summary>
             public static bool TestEq(decimal test1, decimal test2)
             {
-                return Renrano.Utility.Extension.Decimal_.Round(test1, 7) == Renrano.Utility.Extension.Decimal_.Round(test2, 7);
+                return System.Math.Round(test1, 7) == System.Math.Round(test2, 7);
             }
             public static bool TestEq(double test1, double test2)
             {

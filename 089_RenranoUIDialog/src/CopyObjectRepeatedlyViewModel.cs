@@ -6,6 +6,7 @@ using Renrano.Type;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
 using System.ComponentModel;
+using CopyObjectRepeatedlyState = Renrano.Command.PCB.DetailCommandMode.CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState;
 
 namespace Renrano.UI.Dialog
 {
@@ -26,9 +27,9 @@ namespace Renrano.UI.Dialog
                 {
                     // Only the copy-repeatedly mode is switched back to selection; in any other
                     // mode, cancelling just closes the dialog.
-                    switch (_window.CommandManager.CurrentType)
+                    switch (_window.CommandManager.CurrentType.ToBitType())
                     {
-                        case PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY:
+                        case PCBDetailCmdExecuteType.BitType.COPY_OBJECT_REPEATEDLY:
                             _window.CommandManager.Commands.Select.Exucecute();
                             break;
                     }
@@ -252,7 +253,7 @@ namespace Renrano.UI.Dialog
                         position = new System.Drawing.PointL(SingleOriginX, SingleOriginY);
                     }
 
-                    _window.CommandManager.SetPropertyValueOfMode(Renrano.Command.PCB.DetailCommandMode.MovingMode.MovingHelper.NextClickPosition, position);
+                    _window.CommandManager.SetPropertyValueOfMode(Renrano.Command.PCB.ModePropertyName.Click, position);
                     break;
             }
         }
@@ -274,7 +275,7 @@ namespace Renrano.UI.Dialog
             // The unit is read once here and is not refreshed while the dialog is open.
             CurrentUnit = _window.Environment.Unit;
 
-            _window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.DetailCommandMode.MovingMode.MovingHelper.NextClickPosition);
+            _window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.ModePropertyName.Click);
 
             EnableApply = _is_enable_origin();
         }
@@ -283,19 +284,19 @@ namespace Renrano.UI.Dialog
         {
             // True only when the mode reports the SetOrigin state; a missing or non-state value
             // counts as false.
-            return _window.CommandManager.GetPropertyValueOfMode(CopyObjectRepeatedlyCommand.CopyObjectRepeatedlyMode) is CopyObjectRepeatedlyState state && state == CopyObjectRepeatedlyState.SetOrigin;
+            return _window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.ModePropertyName.State) is CopyObjectRepeatedlyState state && state == CopyObjectRepeatedlyState.CopyObjectRepeatedlyStateSelectOrigin;
         }
 
         private bool _is_paste_mode()
         {
-            return _window.CommandManager.GetPropertyValueOfMode(CopyObjectRepeatedlyCommand.CopyObjectRepeatedlyMode) is CopyObjectRepeatedlyState state && state == CopyObjectRepeatedlyState.Paste;
+            return _window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.ModePropertyName.State) is CopyObjectRepeatedlyState state && state == CopyObjectRepeatedlyState.CopyObjectRepeatedlyStatePaste;
         }
 
         private bool _is_select_area()
         {
             // Anything other than a stored bool, including no value, is treated as not in
             // area-select mode.
-            if (_window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.DetailCommandMode.MovingMode.MovingHelper.SelectModeModeType) is bool state)
+            if (_window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.ModePropertyName.MultiSelect) is bool state)
             {
                 return state;
             }
@@ -307,7 +308,7 @@ namespace Renrano.UI.Dialog
         {
             // The as-cast to a nullable gives null when the mode holds no PointL, which
             // RefreshIsEnableOrigin checks with HasValue.
-            return _window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.DetailCommandMode.MovingMode.MovingHelper.ClickCoordinates) as PointL?;
+            return _window.CommandManager.GetPropertyValueOfMode(Renrano.Command.PCB.ModePropertyName.Click) as PointL?;
         }
 
         void IDisposable.Dispose()

@@ -37,7 +37,7 @@ namespace Renrano.UI.Dialog
         /// Extra 1 mm kept between a dimension and what it measures, and between stacked
         /// dimensions.
         /// </summary>
-        private long dimensionGap = Converter.UnitConverterD.Mm2Du(1);
+        private long dimensionGap = Renrano.Utility.Converter.UnitConverterD.Mm2Du(1);
         /// <summary>
         /// Incremented for every refresh request. A queued refresh runs only if its id is still the
         /// latest, so a burst of clicks produces one rebuild.
@@ -122,7 +122,7 @@ namespace Renrano.UI.Dialog
                 if (!o.Objects.ContainsKey(d.Type1.ID)) { continue; }
                 var ame = o.Objects[d.Type1.ID];
                 if (ame == null) { continue; }
-                ctlPreview.TempDataManager.AddHandle(ame, ItemHandleType.External);
+                ctlPreview.TempDataManager.AddHandle(ame, ItemHandleType.SELECT);
             }
 
             return true;
@@ -316,7 +316,7 @@ namespace Renrano.UI.Dialog
                         // Direction of the offset, derived from the segment's direction. The sign
                         // of its X or Y component after the winding sign below tells which side of
                         // the outline the edge faces.
-                        double Rad = Converter.UnitConverterD.Du2Radian((double)(Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(current.StartPoint(), current.EndPoint()) + 90000000000L));
+                        double Rad = Renrano.Utility.Converter.UnitConverterD.Du2Radian((double)(Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(current.StartPoint(), current.EndPoint()) + 90000000000L));
                         long lineDimensionLength = dataCore.Environment.Mode.LengthDimensionMode.SharedHeight + this.dimensionGap;
                         // The offset flips with the winding, so for either orientation it points
                         // to the same side relative to the outline.
@@ -525,22 +525,22 @@ namespace Renrano.UI.Dialog
             // The four edges are tested in turn. Whenever the line from the text point to the
             // middle point crosses an edge, the text point moves onto that crossing, so it stays
             // within the box.
-            if (CrossTest.Instance.LineToLine((long)(hArea.Left), (long)(hArea.Bottom), (long)(hArea.Left), (long)(hArea.Top), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.Start_Or_End, out ansx, out ansy))
+            if (CrossTest.Instance.LineToLine((long)(hArea.Left), (long)(hArea.Bottom), (long)(hArea.Left), (long)(hArea.Top), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.All, out ansx, out ansy))
             {
                 xx = ansx;
                 yy = ansy;
             }
-            if (CrossTest.Instance.LineToLine((long)(hArea.Left), (long)(hArea.Top), (long)(hArea.Right), (long)(hArea.Top), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.Start_Or_End, out ansx, out ansy))
+            if (CrossTest.Instance.LineToLine((long)(hArea.Left), (long)(hArea.Top), (long)(hArea.Right), (long)(hArea.Top), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.All, out ansx, out ansy))
             {
                 xx = ansx;
                 yy = ansy;
             }
-            if (CrossTest.Instance.LineToLine((long)(hArea.Right), (long)(hArea.Top), (long)(hArea.Right), (long)(hArea.Bottom), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.Start_Or_End, out ansx, out ansy))
+            if (CrossTest.Instance.LineToLine((long)(hArea.Right), (long)(hArea.Top), (long)(hArea.Right), (long)(hArea.Bottom), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.All, out ansx, out ansy))
             {
                 xx = ansx;
                 yy = ansy;
             }
-            if (CrossTest.Instance.LineToLine((long)(hArea.Right), (long)(hArea.Bottom), (long)(hArea.Left), (long)(hArea.Bottom), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.Start_Or_End, out ansx, out ansy))
+            if (CrossTest.Instance.LineToLine((long)(hArea.Right), (long)(hArea.Bottom), (long)(hArea.Left), (long)(hArea.Bottom), xx, yy, middlepoint.X, middlepoint.Y, HiAccuracyCrossTest.CheckOnLineType.All, out ansx, out ansy))
             {
                 xx = ansx;
                 yy = ansy;

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Renrano.UI.Dialog.PartsObjects;
 
 namespace Renrano.UI.Dialog
 {
@@ -202,7 +203,7 @@ namespace Renrano.UI.Dialog
                             // Saving happens only after validation passes, so invalid values never
                             // reach the cache.
                             Save();
-                            _messenger.Send(new MessageBase(this, MessageBase.DialogClose));
+                            _messenger.Send(new MessageBase(this, StringTable.GetString(53843)));
                         },
                         () => true
                     );
@@ -221,7 +222,7 @@ namespace Renrano.UI.Dialog
                     _cancelCommand = new RelayCommand(
                         () =>
                         {
-                            _messenger.Send(new MessageBase(this, MessageBase.DialogCancel));
+                            _messenger.Send(new MessageBase(this, StringTable.GetString(53870)));
                         },
                         () => true
                     );
@@ -589,7 +590,7 @@ namespace Renrano.UI.Dialog
                 (CoilCalculator.typeClockwise)this.CoilClockwise,
                 (CoilCalculator.typeRouteThickness)this.CoilRouteThickness.Value,
                 (CoilCalculator.typeRouteClearance)this.CoilRouteClearance.Value,
-                createAllLayer: this.CoilCreateAllLayer);
+                this.CoilCreateAllLayer);
             // Rounded to 4 decimal places before use. For example, 123.456789 becomes 123.4568,
             // the same rounding _setup applies when it writes the value back.
             var totalLength = (CoilCalculator.typeRouteLength)this.CoilTotalLength.Value.Value.ToHalfAdjust(4);
@@ -597,36 +598,36 @@ namespace Renrano.UI.Dialog
             switch (this.CoilType)
             {
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE:
-                    return global::CoilCalculator.RectangleCornerSquared.ValidateErrors(
+                    return CoilCalculator.RectangleCornerSquared.ValidateErrors(
                         parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        totalLength: totalLength)
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        totalLength)
                         .ToArray();
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_CORNER:
-                    return global::CoilCalculator.RectangleCornerFixedRound.ValidateErrors(
+                    return CoilCalculator.RectangleCornerFixedRound.ValidateErrors(
                         parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        totalLength: totalLength)
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        totalLength)
                         .ToArray();
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_THIN_CORNER:
-                    return global::CoilCalculator.RectangleCornerParalleledRound.ValidateErrors(
+                    return CoilCalculator.RectangleCornerParalleledRound.ValidateErrors(
                         parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        totalLength: totalLength)
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        totalLength)
                         .ToArray();
 
                 case CrossProbeCommand.ROUTE_COIL_CIRCLE:
-                    return global::CoilCalculator.Circle.ValidateErrors(
+                    return CoilCalculator.Circle.ValidateErrors(
                         parameter,
-                        radius: this.CoilR.Value,
-                        totalLength: totalLength)
+                        this.CoilR.Value,
+                        totalLength)
                         .ToArray();
             }
 
@@ -652,42 +653,42 @@ namespace Renrano.UI.Dialog
                 (CoilCalculator.typeClockwise)this.CoilClockwise,
                 (CoilCalculator.typeRouteThickness)this.CoilRouteThickness.Value,
                 (CoilCalculator.typeRouteClearance)this.CoilRouteClearance.Value,
-                createAllLayer: this.CoilCreateAllLayer);
+                this.CoilCreateAllLayer);
             var turnN = (CoilCalculator.typeTurns)this.CoilTurns.Value.Value.ToHalfAdjust(4);
 
             switch (this.CoilType)
             {
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE:
-                    return global::CoilCalculator.RectangleCornerSquared.ValidateErrors(
+                    return CoilCalculator.RectangleCornerSquared.ValidateErrors(
                         parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        turns: turnN)
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        turnN)
                         .ToArray();
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_CORNER:
-                    return global::CoilCalculator.RectangleCornerFixedRound.ValidateErrors(
+                    return CoilCalculator.RectangleCornerFixedRound.ValidateErrors(
                         parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        turns: turnN)
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        turnN)
                         .ToArray();
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_THIN_CORNER:
-                    return global::CoilCalculator.RectangleCornerParalleledRound.ValidateErrors(
+                    return CoilCalculator.RectangleCornerParalleledRound.ValidateErrors(
                         parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        turns: turnN)
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        turnN)
                         .ToArray();
 
                 case CrossProbeCommand.ROUTE_COIL_CIRCLE:
-                    return global::CoilCalculator.Circle.ValidateErrors(
+                    return CoilCalculator.Circle.ValidateErrors(
                         parameter,
-                        radius: this.CoilR.Value,
-                        turns: turnN)
+                        this.CoilR.Value,
+                        turnN)
                         .ToArray();
             }
 
@@ -732,7 +733,7 @@ namespace Renrano.UI.Dialog
                 (CoilCalculator.typeClockwise)this.CoilClockwise,
                 (CoilCalculator.typeRouteThickness)this.CoilRouteThickness.Value,
                 (CoilCalculator.typeRouteClearance)this.CoilRouteClearance.Value,
-                createAllLayer: this.CoilCreateAllLayer);
+                this.CoilCreateAllLayer);
             // Uses the same 4-place rounding as validation, so the checked value and the
             // calculated value agree.
             var turns = (CoilCalculator.typeTurns)this.CoilTurns.Value.Value.ToHalfAdjust(4);
@@ -740,36 +741,36 @@ namespace Renrano.UI.Dialog
             switch (this.CoilType)
             {
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE:
-                    _setup(global::CoilCalculator.RectangleCornerSquared.Calc(
-                        parameter: parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        turns: turns));
+                    _setup(CoilCalculator.RectangleCornerSquared.Calc(
+                        parameter,
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        turns));
                     break;
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_CORNER:
-                    _setup(global::CoilCalculator.RectangleCornerFixedRound.Calc(
-                        parameter: parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        turns: turns));
+                    _setup(CoilCalculator.RectangleCornerFixedRound.Calc(
+                        parameter,
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        turns));
                     break;
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_THIN_CORNER:
-                    _setup(global::CoilCalculator.RectangleCornerParalleledRound.Calc(
-                        parameter: parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        turns: turns));
+                    _setup(CoilCalculator.RectangleCornerParalleledRound.Calc(
+                        parameter,
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        turns));
                     break;
 
                 case CrossProbeCommand.ROUTE_COIL_CIRCLE:
-                    _setup(global::CoilCalculator.Circle.Calc(
-                        parameter: parameter,
-                        radius: this.CoilR.Value,
-                        turns: turns));
+                    _setup(CoilCalculator.Circle.Calc(
+                        parameter,
+                        this.CoilR.Value,
+                        turns));
                     break;
             }
         }
@@ -790,42 +791,42 @@ namespace Renrano.UI.Dialog
                 (CoilCalculator.typeClockwise)this.CoilClockwise,
                 (CoilCalculator.typeRouteThickness)this.CoilRouteThickness.Value,
                 (CoilCalculator.typeRouteClearance)this.CoilRouteClearance.Value,
-                createAllLayer: this.CoilCreateAllLayer);
+                this.CoilCreateAllLayer);
             var totalLength = (CoilCalculator.typeRouteLength)this.CoilTotalLength.Value.Value.ToHalfAdjust(4);
 
             switch (this.CoilType)
             {
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE:
-                    _setup(global::CoilCalculator.RectangleCornerSquared.Calc(
-                        parameter: parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        totalLength: totalLength));
+                    _setup(CoilCalculator.RectangleCornerSquared.Calc(
+                        parameter,
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        totalLength));
                     break;
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_CORNER:
-                    _setup(global::CoilCalculator.RectangleCornerFixedRound.Calc(
-                        parameter: parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        totalLength: totalLength));
+                    _setup(CoilCalculator.RectangleCornerFixedRound.Calc(
+                        parameter,
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        totalLength));
                     break;
 
                 case CrossProbeCommand.ROUTE_COIL_RECTANGLE_THIN_CORNER:
-                    _setup(global::CoilCalculator.RectangleCornerParalleledRound.Calc(
-                        parameter: parameter,
-                        insideWidth: this.CoilInsideWidth.Value,
-                        insideHeight: this.CoilInsideHeight.Value,
-                        cornerRadius: this.CoilCornerR.Value,
-                        totalLength: totalLength));
+                    _setup(CoilCalculator.RectangleCornerParalleledRound.Calc(
+                        parameter,
+                        this.CoilInsideWidth.Value,
+                        this.CoilInsideHeight.Value,
+                        this.CoilCornerR.Value,
+                        totalLength));
                     break;
 
                 case CrossProbeCommand.ROUTE_COIL_CIRCLE:
-                    _setup(global::CoilCalculator.Circle.Calc(
-                        parameter: parameter,
-                        radius: this.CoilR.Value,
-                        totalLength: totalLength));
+                    _setup(CoilCalculator.Circle.Calc(
+                        parameter,
+                        this.CoilR.Value,
+                        totalLength));
                     break;
             }
         }
@@ -862,22 +863,22 @@ namespace Renrano.UI.Dialog
                 this.CoilTurns.Value = ((double)(CoilCalculator.DecimalValueObject)result.Turns).ToHalfAdjust(4);
                 this.CoilTotalLength.Value = ((double)(CoilCalculator.DecimalValueObject)result.TotalLength).ToHalfAdjust(4);
 
-                if (result as global::CoilCalculator.Circle.Result is global::CoilCalculator.Circle.Result circleResult)
+                if (result as CoilCalculator.Circle.Result is CoilCalculator.Circle.Result circleResult)
                 {
                     this.CoilR.Value = (CoilCalculator.DecimalValueObject)circleResult.R;
                 }
 
                 // Square-corner rectangles are drawn with square caps as one poly route. All other
                 // shapes use circular caps with separate line and arc routes.
-                if (result is global::CoilCalculator.RectangleCornerSquared.Result rectCornerSquareResult)
+                if (result is CoilCalculator.RectangleCornerSquared.Result rectCornerSquareResult)
                 {
                     cap = LineCapType.Square;
                 }
-                if (result as global::CoilCalculator.RectangleCornerFixedRound.Result is global::CoilCalculator.RectangleCornerFixedRound.Result rectCornerFixedResult)
+                if (result as CoilCalculator.RectangleCornerFixedRound.Result is CoilCalculator.RectangleCornerFixedRound.Result rectCornerFixedResult)
                 {
                     this.CoilCornerR.Value = (CoilCalculator.DecimalValueObject)rectCornerFixedResult.CornerR;
                 }
-                if (result as global::CoilCalculator.RectangleCornerParalleledRound.Result is global::CoilCalculator.RectangleCornerParalleledRound.Result rectCornerWindResult)
+                if (result as CoilCalculator.RectangleCornerParalleledRound.Result is CoilCalculator.RectangleCornerParalleledRound.Result rectCornerWindResult)
                 {
                     this.CoilCornerR.Value = (CoilCalculator.DecimalValueObject)rectCornerWindResult.CornerR;
                 }
@@ -968,7 +969,7 @@ namespace Renrano.UI.Dialog
                 
                 // Sent only once the dictionary is complete, so the main window never draws a
                 // partial coil.
-                _messenger.Send(new MessageBase(this, MessageBase.DataDictionaryChanged));
+                _messenger.Send(new MessageBase(this, StringTable.GetString(53833)));
             }
         }
 
@@ -984,8 +985,8 @@ namespace Renrano.UI.Dialog
             layer = 0;
 
             yield return new Renrano.Data.PCB.Line(
-                CoilCalculator.Math.Mm2Du(0),
-                CoilCalculator.Math.Mm2Du(0),
+                CoilCalculator.Math.Mm2Du(0.0),
+                CoilCalculator.Math.Mm2Du(0.0),
                 CoilCalculator.Math.Mm2Du(diameter),
                 CoilCalculator.Math.Mm2Du(diameter),
                 LineType.Solid,
@@ -994,8 +995,8 @@ namespace Renrano.UI.Dialog
                 net_name
             );
             yield return new Renrano.Data.PCB.Line(
-                CoilCalculator.Math.Mm2Du(0),
-                CoilCalculator.Math.Mm2Du(0),
+                CoilCalculator.Math.Mm2Du(0.0),
+                CoilCalculator.Math.Mm2Du(0.0),
                 CoilCalculator.Math.Mm2Du(diameter),
                 CoilCalculator.Math.Mm2Du(-diameter),
                 LineType.Solid,
@@ -1004,8 +1005,8 @@ namespace Renrano.UI.Dialog
                 net_name
             );
             yield return new Renrano.Data.PCB.Line(
-                CoilCalculator.Math.Mm2Du(0),
-                CoilCalculator.Math.Mm2Du(0),
+                CoilCalculator.Math.Mm2Du(0.0),
+                CoilCalculator.Math.Mm2Du(0.0),
                 CoilCalculator.Math.Mm2Du(-diameter),
                 CoilCalculator.Math.Mm2Du(diameter),
                 LineType.Solid,
@@ -1014,8 +1015,8 @@ namespace Renrano.UI.Dialog
                 net_name
             );
             yield return new Renrano.Data.PCB.Line(
-                CoilCalculator.Math.Mm2Du(0),
-                CoilCalculator.Math.Mm2Du(0),
+                CoilCalculator.Math.Mm2Du(0.0),
+                CoilCalculator.Math.Mm2Du(0.0),
                 CoilCalculator.Math.Mm2Du(-diameter),
                 CoilCalculator.Math.Mm2Du(-diameter),
                 LineType.Solid,
@@ -1034,7 +1035,7 @@ namespace Renrano.UI.Dialog
         {
             switch (cap)
             {
-                case LineCapType.Square:
+                case var _ when cap == LineCapType.Square:
                     {
                         var route = new PolyRoute(
                             new_net,

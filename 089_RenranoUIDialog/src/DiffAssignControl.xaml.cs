@@ -144,7 +144,7 @@ namespace Renrano.UI.Dialog
                                 $"{LM.GetResource("New")}：{argument.SourceArgument.FileName}",
                                 $"{LM.GetResource("Old")}：{argument.TargetArgument.FileName}"
                             );
-                            using (var win = new MessageListDialog(MessageListDialog_ButtonType.Ok, MessageCaptionType.Information))
+                            using (var win = new MessageListDialog(MessageListDialog_ButtonType.OK, MessageCaptionType.Information))
                             {
                                 win.TopMessage = title;
                                 win.Title = Renrano_.Message(LM.Message.IfAssignListTitle);

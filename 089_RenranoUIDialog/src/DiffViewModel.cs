@@ -21,6 +21,8 @@ using Renrano.Type;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.CSharp;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using Line = Renrano.Data.Line;
 
 namespace Renrano.UI.Dialog
 {
@@ -1063,17 +1065,17 @@ namespace Renrano.UI.Dialog
 
 		private void _update_show_pcb_preview(IImportPcbFile target1, IImportPcbFile target2, RectangleL[] diff_rectangles)
 		{
-			ImportFile1PreviewArgument.Value = new ImportableFilePreviewArgument(isSource: true, target1.TargetName);
-			ImportFile2PreviewArgument.Value = new ImportableFilePreviewArgument(isSource: false, target2.TargetName);
+			ImportFile1PreviewArgument.Value = new ImportableFilePreviewArgument(is_target_1: true, target1.TargetName);
+			ImportFile2PreviewArgument.Value = new ImportableFilePreviewArgument(is_target_1: false, target2.TargetName);
 			PCBEnvironment source = target1.PcbEnvironment;
 			PCBEnvironment target3 = target2.PcbEnvironment;
 			AbstractData[] preview1 = target1.GetPreviewObjects().ToArray();
 			AbstractData[] preview2 = target2.GetPreviewObjects().ToArray();
 			// Three separate arrays are built from the same rectangles, one for each preview, so
 			// no rectangle object is shared between views.
-			Data.PCB.Rectangle[] diff1 = diff_rectangles.Select((RectangleL x) => new Data.PCB.Rectangle(x.Width, x.Height, x.X, x.Y, 0L, isFill: false, LineType.Solid, DiffMarkThickness.Value, 0L, 1, "Diff1")).ToArray();
-			Data.PCB.Rectangle[] diff2 = diff_rectangles.Select((RectangleL x) => new Data.PCB.Rectangle(x.Width, x.Height, x.X, x.Y, 0L, isFill: false, LineType.Solid, DiffMarkThickness.Value, 0L, 1, "Diff2")).ToArray();
-			Data.PCB.Rectangle[] diff3 = diff_rectangles.Select((RectangleL x) => new Data.PCB.Rectangle(x.Width, x.Height, x.X, x.Y, 0L, isFill: false, LineType.Solid, DiffMarkThickness.Value, 0L, 1, "Diff3")).ToArray();
+			Data.PCB.Rectangle[] diff1 = diff_rectangles.Select((RectangleL x) => new Data.PCB.Rectangle(x.Width, x.Height, x.X, x.Y, 0L, mirror: false, LineType.Solid, DiffMarkThickness.Value, 0L, 1, "Diff1")).ToArray();
+			Data.PCB.Rectangle[] diff2 = diff_rectangles.Select((RectangleL x) => new Data.PCB.Rectangle(x.Width, x.Height, x.X, x.Y, 0L, mirror: false, LineType.Solid, DiffMarkThickness.Value, 0L, 1, "Diff2")).ToArray();
+			Data.PCB.Rectangle[] diff3 = diff_rectangles.Select((RectangleL x) => new Data.PCB.Rectangle(x.Width, x.Height, x.X, x.Y, 0L, mirror: false, LineType.Solid, DiffMarkThickness.Value, 0L, 1, "Diff3")).ToArray();
 			PcbPreviewArgument1.Value = new PcbPreviewArgument(source, preview1, diff1);
 			PcbPreviewArgument2.Value = new PcbPreviewArgument(target3, preview2, diff2);
 			PcbSuperpositionPreviewArgument.Value = new PcbSuperpositionPreviewArgument(source, target3, preview1, preview2, diff3);
@@ -1083,8 +1085,8 @@ namespace Renrano.UI.Dialog
 
 		private void _update_show_sch_preview(IImportSchematicsFile target1, IImportSchematicsFile target2, RectangleL[] diff_rectangles)
 		{
-			ImportFile1PreviewArgument.Value = new ImportableFilePreviewArgument(isSource: true, target1.TargetName);
-			ImportFile2PreviewArgument.Value = new ImportableFilePreviewArgument(isSource: false, target2.TargetName);
+			ImportFile1PreviewArgument.Value = new ImportableFilePreviewArgument(is_target_1: true, target1.TargetName);
+			ImportFile2PreviewArgument.Value = new ImportableFilePreviewArgument(is_target_1: false, target2.TargetName);
 			SchematicEnvironment source = target1.SchematicEnvironment;
 			SchematicEnvironment target_ = target2.SchematicEnvironment;
 			// Each region becomes four solid lines drawn clockwise from the top-left corner. For

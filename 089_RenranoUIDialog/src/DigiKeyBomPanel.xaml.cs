@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using PRM = global::Renrano.Resources.Messages;
+
 using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Utility;
 using Renrano.Utility.Wpf;
@@ -43,7 +43,7 @@ namespace Renrano.UI.Dialog
             // which is looser than the order rule below.
             if (!(vm.CanOrder() || vm.IsAllBom))
             {
-                MessageDialog.Show((PRM.Message.dlg_bom_ErrorCanOrderNot), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message._Bom__CheckedNoBom), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                 return;
             }
 
@@ -68,7 +68,7 @@ namespace Renrano.UI.Dialog
             {
                 // 出力失敗
                 ExceptionTool.Trap_ShowMessage(exp);
-                MessageDialog.Show((PRM.Message.str_Error_Export), MessageDialog_CaptionType.Information);
+                MessageDialog.Show(LM.GetResource(LM.Message.common_ErrorFileSaved), MessageDialog_CaptionType.Information);
             }
         }
 
@@ -80,7 +80,7 @@ namespace Renrano.UI.Dialog
             // here.
             if (!vm.CanOrder())
             {
-                MessageDialog.Show((PRM.Message.dlg_bom_ErrorCanOrderNot), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+                MessageDialog.Show(Renrano_.Message(LM.Message._Bom__CheckedNoBom), MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                 return;
             }
 

@@ -20,6 +20,8 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.UI.Dialog
 {

@@ -16,6 +16,13 @@ using Renrano.Data.Spice;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Dialog;
 using Renrano.Utility.Wpf;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasGateBundle = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundle;
+using LibraryHasGateBundleSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundleSymbolGroup;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
+using SpiceItemType = Renrano.UI.Dialog.PartsObjects.SpiceItemType;
 
 namespace Renrano.UI.Dialog
 {
@@ -46,7 +53,7 @@ namespace Renrano.UI.Dialog
             this._show_error(verr);
             // Only the first library error is reported. The loop returns on its first pass, so the
             // save is refused after one message box, however many errors there are.
-            foreach (var em in verr.GetLibraryErrors())
+            foreach (var em in verr.GetLibraryErrors(vm.SelectedSymbolGroup))
             {
                 MessageDialog.Show(System.Renrano_.Message(LM.Message.libchk_edit_save_error, em.Message),
                     MessageDialog_CaptionType.Error, MessageBoxButton.OK);
@@ -55,7 +62,7 @@ namespace Renrano.UI.Dialog
             // Only the first warning is shown. OK allows the save and Cancel refuses it. Any
             // further warnings are never asked about. The save goes ahead silently when there are
             // no errors and no warnings.
-            foreach (var wm in verr.GetLibraryWarnings())
+            foreach (var wm in verr.GetLibraryWarnings(vm.SelectedSymbolGroup))
             {
                 return MessageDialog.Show(System.Renrano_.Message(LM.Message.libchk_edit_save_warning, wm.Message),
                     MessageDialog_CaptionType.Warning, MessageBoxButton.OKCancel) == MessageBoxResult.OK;
@@ -191,7 +198,7 @@ namespace Renrano.UI.Dialog
                                         // These are the gate numbers the selected pin is assigned
                                         // to. If the selected gate is already one of them, the
                                         // tree selection is left alone.
-                                        var gatenumbers = pin.GetPinAssign_GateNumberAndPinNumbers().Type1s<string, string>().ToArray();
+                                        var gatenumbers = pin.GetPinAssign_GateNumberAndPinNumbers().Type1s<string>().ToArray();
                                         if (!gatenumbers.Contains(gate.GateNumber))
                                         {
                                             var selected = false;
@@ -223,7 +230,7 @@ namespace Renrano.UI.Dialog
                                         var parent = bundle.GetParent<LibraryHasGateBundleSymbolGroup>();
                                         if (parent != null)
                                         {
-                                            var gatenumbers = pin.GetPinAssign_GateNumberAndPinNumbers().Type1s<string, string>().ToArray();
+                                            var gatenumbers = pin.GetPinAssign_GateNumberAndPinNumbers().Type1s<string>().ToArray();
                                             var containsflag = false;
                                             // This is true if any assigned gate number belongs to
                                             // the selected bundle. The search does not stop early,
@@ -263,70 +270,70 @@ namespace Renrano.UI.Dialog
                             _re_preview(); break;
 
                         }
-                    case nameof(EditLibraryViewModel.ReferenceDesignator): _re_condition(); break;
-                    case nameof(EditLibraryViewModel.FaceID1):
-                    case nameof(EditLibraryViewModel.FaceID2):
-                    case nameof(LibraryHasSymbol.Symbol):
-                    case nameof(LibraryHasSymbol.Pattern):
-                    case nameof(LibraryHasSymbol.Assemble):
-                    case nameof(LibraryHasSymbol.Model3D):
-                    case nameof(EditLibraryViewModel.ThreeDPackageBase):
-                    case nameof(EditLibraryViewModel.CompanyNameAndLibraryName):
-                    case nameof(EditLibraryViewModel.OuterAttributes):
-                    case nameof(EditLibraryViewModel.SchematicModelValue):
-                    case nameof(EditLibraryViewModel.SchematicModelType):
-                    case nameof(EditLibraryViewModel.SchematicModelPinNumber):
-                    case nameof(EditLibraryViewModel.SchematicModelPath):
-                    case nameof(EditLibraryViewModel.WaveformModelValue):
-                    case nameof(EditLibraryViewModel.WaveformModelType):
-                    case nameof(EditLibraryViewModel.WaveformModelPinNumber):
-                    case nameof(EditLibraryViewModel.WaveformModelPath):
-                    case nameof(EditLibraryViewModel.SignalIntegrityModelValue):
-                    case nameof(EditLibraryViewModel.SignalIntegrityModelType):
-                    case nameof(EditLibraryViewModel.SignalIntegrityModelPinNumber):
-                    case nameof(EditLibraryViewModel.SignalIntegrityModelPath):
-                    case nameof(EditLibraryViewModel.ThreeDModelValue):
-                    case nameof(EditLibraryViewModel.ThreeDModelType):
-                    case nameof(EditLibraryViewModel.ThreeDModelPinNumber):
-                    case nameof(EditLibraryViewModel.ThreeDModelPath):
-                    case nameof(EditLibraryViewModel.VibrationTerminalAssignModelValue):
-                    case nameof(EditLibraryViewModel.VibrationTerminalAssignModelType):
-                    case nameof(EditLibraryViewModel.VibrationTerminalAssignModelPath):
-                    case nameof(EditLibraryViewModel.FilterModelValue):
-                    case nameof(EditLibraryViewModel.FilterModelType):
-                    case nameof(EditLibraryViewModel.FilterModelPath):
-                    case nameof(EditLibraryViewModel.TableModelValue):
-                    case nameof(EditLibraryViewModel.TableModelType):
-                    case nameof(EditLibraryViewModel.TableModelPath):
-                    case nameof(EditLibraryViewModel.TableModelPinNumber):
-                    case nameof(EditLibraryViewModel.TableModelPinExtends):
-                    case nameof(EditLibraryViewModel.UserModelValue):
-                    case nameof(EditLibraryViewModel.UserModelType):
-                    case nameof(EditLibraryViewModel.UserModelPinNumber):
-                    case nameof(EditLibraryViewModel.UserModelPath):
+                    case "ReferenceDesignator": _re_condition(); break;
+                    case "FaceID1":
+                    case "FaceID2":
+                    case "Symbol":
+                    case "Pattern":
+                    case "Assemble":
+                    case "Model3D":
+                    case "ThreeDPackageBase":
+                    case "CompanyNameAndLibraryName":
+                    case "OuterAttributes":
+                    case "SchematicModelValue":
+                    case "SchematicModelType":
+                    case "SchematicModelPinNumber":
+                    case "SchematicModelPath":
+                    case "WaveformModelValue":
+                    case "WaveformModelType":
+                    case "WaveformModelPinNumber":
+                    case "WaveformModelPath":
+                    case "SignalIntegrityModelValue":
+                    case "SignalIntegrityModelType":
+                    case "SignalIntegrityModelPinNumber":
+                    case "SignalIntegrityModelPath":
+                    case "ThreeDModelValue":
+                    case "ThreeDModelType":
+                    case "ThreeDModelPinNumber":
+                    case "ThreeDModelPath":
+                    case "VibrationTerminalAssignModelValue":
+                    case "VibrationTerminalAssignModelType":
+                    case "VibrationTerminalAssignModelPath":
+                    case "FilterModelValue":
+                    case "FilterModelType":
+                    case "FilterModelPath":
+                    case "TableModelValue":
+                    case "TableModelType":
+                    case "TableModelPath":
+                    case "TableModelPinNumber":
+                    case "TableModelPinExtends":
+                    case "UserModelValue":
+                    case "UserModelType":
+                    case "UserModelPinNumber":
+                    case "UserModelPath":
                         {
                             this._re_preview();
                             break;
                         }
-                    case nameof(EditLibraryViewModel.SpicePinOrderSelectedValue):
+                    case "SpicePinOrderSelectedValue":
                         {
                             this._update_spice_item_type();
                             this._re_preview();
                             break;
                         }
-                    case nameof(EditLibraryViewModel.SpiceDeviceIdentify):
+                    case "SpiceDeviceIdentify":
                         {
                             this._update_spice_device_identify();
                             this._re_preview();
                             break;
                         }
-                    case nameof(EditLibraryViewModel.SpiceSelectedModelValue):
+                    case "SpiceSelectedModelValue":
                         {
                             this._update_spice_selected_model_value();
                             this._re_preview();
                             break;
                         }
-                    case nameof(EditLibraryViewModel.ListHideRef):
+                    case "ListHideRef":
                         {
                             // The preview follows ListHideRef only while changeSectionCondition is
                             // true. Its initial state is true.
@@ -336,20 +343,20 @@ namespace Renrano.UI.Dialog
                             }
                             break;
                         }
-                    case nameof(EditLibraryViewModel.IsMixedPackage):
-                    case nameof(EditLibraryViewModel.IsSocket):
-                    case nameof(EditLibraryViewModel.GateBundlePower):
-                    case nameof(EditLibraryViewModel.BundlePackagingType):
-                    case nameof(EditLibraryViewModel.BundlePinPitch):
-                    case nameof(EditLibraryViewModel.GateBundleRowNumber):
-                    case nameof(EditLibraryViewModel.GateBundleOrder):
-                    case nameof(EditLibraryViewModel.IsFormatted):
-                    case nameof(EditLibraryViewModel.IsSupportEmbed):
-                    case nameof(EditLibraryViewModel.Property):
-                    case nameof(EditLibraryViewModel.Sheets):
-                    case nameof(EditLibraryViewModel.PinAttributes):
-                    case nameof(EditLibraryViewModel.SwapVectors):
-                    case nameof(EditLibraryViewModel.SwapVectors_LegacyMode):
+                    case "IsMixedPackage":
+                    case "IsSocket":
+                    case "GateBundlePower":
+                    case "BundlePackagingType":
+                    case "BundlePinPitch":
+                    case "GateBundleRowNumber":
+                    case "GateBundleOrder":
+                    case "IsFormatted":
+                    case "IsSupportEmbed":
+                    case "Property":
+                    case "Sheets":
+                    case "PinAttributes":
+                    case "SwapVectors":
+                    case "SwapVectors_LegacyMode":
                     case nameof(EditLibraryViewModel.SpiceItem):
                         {
                             this._re_preview();
@@ -393,7 +400,7 @@ namespace Renrano.UI.Dialog
             }
             catch
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
         }
         private void _update_spice_item_type()
@@ -423,7 +430,7 @@ namespace Renrano.UI.Dialog
                 pin.SpicePirOrderItemSource = vm.SpiceItem.GetPinOrder(vm.Pins.Count);
             }
             var library = _get_data_library(true);
-            vm.SpiceModelName = new SpiceModel(library.SpiceItem).ToSpiceNetListString().ToString();
+            vm.SpiceModelName = new Renrano.Data.Spice.SpiceModel(library.SpiceItem).ToSpiceNetListString().ToString();
         }
         private void _update_spice_selected_model_value()
         {
@@ -436,7 +443,7 @@ namespace Renrano.UI.Dialog
                 return;
             }
             var library = _get_data_library(true);
-            vm.SpiceModelName = new SpiceModel(library.SpiceItem).ToSpiceNetListString().ToString();
+            vm.SpiceModelName = new Renrano.Data.Spice.SpiceModel(library.SpiceItem).ToSpiceNetListString().ToString();
             // Pin orders are reset only for the PowerLib device type. Other library devices keep
             // their orders and only refresh the model name.
             if (vm.SpiceItem.Device.Identify.ToSpiceDeviceType() != SpiceDeviceType.BitType.PowerLib)
@@ -463,7 +470,7 @@ namespace Renrano.UI.Dialog
                 var attenv = this.Preview.SchematicEnvironment.GetModeSetting(ItemType.AttributeItem);
                 // The parent library is set before the inner attributes are touched, since the
                 // last call passes that parent on to them.
-                symbol.SetParentLibrary(lib);
+                symbol.SetParentLibrary(lib, false);
                 symbol.SetHiddenToInnerAttributes();
                 symbol.SetParentLibraryToInnerAttributes(attenv);
             }

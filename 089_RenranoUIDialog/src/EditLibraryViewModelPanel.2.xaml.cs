@@ -10,6 +10,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
+using LibraryHasAttribute = Renrano.UI.Dialog.PartsObjects.LibraryHasAttribute;
+using LibraryHasFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasFootPrint;
+using LibraryHasIPCFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasIPCFootPrint;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasGateBundle = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundle;
+using LibraryHasGateBundleSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundleSymbolGroup;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
+using Library = Renrano.UI.Dialog.PartsObjects.Library;
 
 namespace Renrano.UI.Dialog
 {
@@ -249,7 +257,7 @@ namespace Renrano.UI.Dialog
                 if (view_model.IsZeus)
                 {
                     if (have_gate != null)
-                        using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.Symbol))
+                        using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.symbols))
                         {
                             dialog.SelectionMode = SelectionMode.Single;
                             dialog.SetSelectedPath(have_gate.SymbolPath);
@@ -262,7 +270,7 @@ namespace Renrano.UI.Dialog
                             }
                         }
                     if (have_gate_bundle != null)
-                        using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.Symbol))
+                        using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.symbols))
                         {
                             dialog.SelectionMode = SelectionMode.Single;
                             dialog.SetSelectedPath(have_gate_bundle.SymbolPath);
@@ -277,7 +285,7 @@ namespace Renrano.UI.Dialog
                 //フットプリント
                 LibraryHasFootPrint have_footprint = ctlTree.SelectedItem as LibraryHasFootPrint;
                 if (have_footprint != null)
-                    using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.FootPrint))
+                    using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.foot_prints))
                     {
                         dialog.SelectionMode = SelectionMode.Single;
                         dialog.SetSelectedPath(have_footprint.FootPrintPath);
@@ -290,7 +298,7 @@ namespace Renrano.UI.Dialog
                 //IPC推奨フットプリント
                 LibraryHasIPCFootPrint have_ipc = ctlTree.SelectedItem as LibraryHasIPCFootPrint;
                 if (have_ipc != null)
-                    using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.IPC))
+                    using (SelectPartsDialog dialog = new SelectPartsDialog(Data.IO.Parts.Header.SubTypes.ipc_foot_prints))
                     {
                         dialog.SelectionMode = SelectionMode.Single;
                         dialog.SetSelectedPath(have_ipc.FootPrintPath);

@@ -14,7 +14,16 @@ using System.Linq;
 using System.Text;
 using System.Windows.Controls;
 using static Renrano.Data.IO.Parts;
-using CollectPartsFunctions = Renrano.UI.Dialog.PartsObjects.CollectPartsFunctions;
+using LibraryHasFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasFootPrint;
+using LibraryHasIPCFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasIPCFootPrint;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasPin = Renrano.UI.Dialog.PartsObjects.LibraryHasPin;
+using LibraryHasPinAssign = Renrano.UI.Dialog.PartsObjects.LibraryHasPinAssign;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
+using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
+using FootPrint = Renrano.Data.PCB.FootPrint;
+using Header = Renrano.Data.IO.Parts.Header;
 
 namespace Renrano.UI.Dialog
 {
@@ -73,7 +82,7 @@ namespace Renrano.UI.Dialog
 			sym?.SetParentLibraryToInnerAttributes(setting_att);
 			// Pin
 			Data.AbstractPin pin = null;
-			if (sch_config.Item4 != null) pin = sym?.GetPinFromPinNo(sch_config.Item4.AssignPinNumber);
+			if (sch_config.Item4 != null) pin = (sym as Renrano.Data.Interface.ILinkedSymbol)?.GetPinFromPinNo(sch_config.Item4.AssignPinNumber);
 			var path2 = sym?.Path;
 			// With this option the path is emptied, so the preview shows the "placed" icon instead
 			// of one derived from the path's spatial.
@@ -94,7 +103,7 @@ namespace Renrano.UI.Dialog
 			footprint?.Attributes.Clear();
 			foreach (var att in lib.GetAttributesFromQID(footprint?.Path.PathToQID()))
 				footprint?.SetSymbolHasAttribute(att.Name, att.Value, att.Visible, att.QID);
-			foreach (var att in lib.GetAttributesFromQID())
+			foreach (var att in lib.GetAttributesFromQID(null))
 				footprint?.SetSymbolHasAttribute(att.Name, att.Value, att.Visible, att.QID);
 			// Footprints outside the top group are mirrored about their center so the preview
 			// shows the bottom side.
@@ -102,7 +111,7 @@ namespace Renrano.UI.Dialog
 				footprint?.Mirror(footprint.CenterPoint(), false, false);
 			PadStack[] pad_stacks = null;
 			if (footprint_config.Item2 != null)
-				pad_stacks = footprint?.SharedInnerObjects.PadStackIDs.Select(x => GlobalObject.getInstance().getSelectedDataManager().GetPadStack(x)).Where(x => x.PadNo == footprint_config.Item2.AssignPad).ToArray();
+				pad_stacks = footprint?.SharedInnerObjects.PadStackIDs.Select(x => footprint.SharedInnerObjects[x] as PadStack).Where(x => x?.PadNumber == footprint_config.Item2.PinNumber).ToArray();
 			Preview.SetPreviewFootprint3D(footprint_config.Item1.IOFootPrint);
 			var env = footprint_config.Item1.IOFootPrint?.Environment;
 			footprint?.SetInnerAttributes(env);
@@ -118,7 +127,7 @@ namespace Renrano.UI.Dialog
 				footprint?.Mirror(footprint.CenterPoint(), false, false);
 			IEnumerable<PadStack> pad_stacks = null;
 			if (ipc_config.Item2 != null)
-				pad_stacks = footprint?.SharedInnerObjects.PadStackIDs.Select(x => GlobalObject.getInstance().getSelectedDataManager().GetPadStack(x)).Where(x => x.PadNo == ipc_config.Item2.AssignPad).ToArray();
+				pad_stacks = footprint?.SharedInnerObjects.PadStackIDs.Select(x => footprint.SharedInnerObjects[x] as PadStack).Where(x => x?.PadNumber == ipc_config.Item2.PinNumber).ToArray();
 			_set_preview_foot_print(footprint, pad_stacks, ipc_config.Item1.GetDataManager()?.PCBEnvironment, ipc_config.Item1.IPCFootPrint?.Path);
 			Preview.CurrentPreviewType = PreviewPanel.PreviewType.PCB;
 		}
@@ -149,7 +158,7 @@ namespace Renrano.UI.Dialog
 		{
 			// Takes a snapshot of the current attributes before either add, so the view model and
 			// the library are compared against the same baseline.
-			var old_array = vm.GetAttributesFromQID(qid).Select(x => new AttributeInfo(x.AttributeInfoText)).ToArray();
+			var old_array = vm.GetAttributesFromQID(qid).Select(x => vm.CreateAttributeInfo(x)).ToArray();
 			vm.AddMissingAttributesFromAttributeInfos(qid, attribute_info_list, old_array);
 			lib.AddMissingAttributesFromAttributeInfos(qid, attribute_info_list, old_array);
 		}
@@ -333,9 +342,9 @@ namespace Renrano.UI.Dialog
 			// CCM2. Any other spatial hides it.
 			switch (spatial_)
 			{
-				case Header.Spatials.USERAccess:
+				case Header.Spatials.ucr:
 					break;
-				case Header.Spatials.Ccm2Repo:
+				case Header.Spatials.ccm:
 					if (Parts.Ccm2IO.Exists(path_) == false)
 					{
 						vm.Latest_Visible = false;

@@ -17,6 +17,14 @@ using System.Windows.Input;
 using Renrano.Type;
 using Renrano.Data.Web;
 using Renrano.Soap;
+using LibraryHasAttribute = Renrano.UI.Dialog.PartsObjects.LibraryHasAttribute;
+using LibraryHasFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasFootPrint;
+using LibraryHasIPCFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasIPCFootPrint;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasGateBundle = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundle;
+using LibraryHasGateBundleSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundleSymbolGroup;
+using LibraryHasPin = Renrano.UI.Dialog.PartsObjects.LibraryHasPin;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
 
 
 namespace Renrano.UI.Dialog
@@ -692,7 +700,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         private IEnumerable<object> _get_list_view_selected_items(string sw)
         {
-            if (sw == MainWindow.FocusedSnedder_V_Attribute)
+            if (sw == StringTable.GetString(157357))
             {
                
                 foreach (var item in ctlTab.GetListView(EditLibraryTabPanel.TabType.Attribute)?.SelectedItems)
@@ -701,7 +709,7 @@ namespace Renrano.UI.Dialog
                 yield break;
             }
 
-            if (sw == MainWindow.FocusedSnedder_V_Pin)
+            if (sw == StringTable.GetString(157347))
             {
               
                 foreach (var item in ctlTab.GetListView(EditLibraryTabPanel.TabType.Pin)?.SelectedItems)
@@ -711,7 +719,7 @@ namespace Renrano.UI.Dialog
                 yield break;
             }
 
-            if (sw == MainWindow.FocusedSnedder_V_Net)
+            if (sw == StringTable.GetString(157375))
             {
               
                 foreach (var item in ctlTab.GetListView(EditLibraryTabPanel.TabType.Swap)?.SelectedItems)
@@ -720,7 +728,7 @@ namespace Renrano.UI.Dialog
                 yield break;
             }
 
-            if (sw == MainWindow.FocusedSnedder_V_Assign)
+            if (sw == StringTable.GetString(157368))
             {
                
                 foreach (var item in ctlTab.GetListView(EditLibraryTabPanel.TabType.PinAssign)?.SelectedItems)
@@ -731,7 +739,7 @@ namespace Renrano.UI.Dialog
 
          
             var current_mode = _current_copy_peste_mode(sw);
-            if (current_mode == MainWindow.FocusedSnedder_V_Attribute)
+            if (current_mode == StringTable.GetString(157357))
             {
                
                 foreach (var item in ctlTab.GetListView(EditLibraryTabPanel.TabType.Attribute)?.SelectedItems)
@@ -740,7 +748,7 @@ namespace Renrano.UI.Dialog
                 yield break;
             }
 
-            if (current_mode == MainWindow.FocusedSnedder_V_Pin)
+            if (current_mode == StringTable.GetString(157347))
             {
                
                 foreach (var item in ctlTab.GetListView(EditLibraryTabPanel.TabType.Pin)?.SelectedItems)
@@ -749,7 +757,7 @@ namespace Renrano.UI.Dialog
                 yield break;
             }
 
-            if (current_mode == MainWindow.FocusedSnedder_V_Net)
+            if (current_mode == StringTable.GetString(157375))
             {
                
 
@@ -759,7 +767,7 @@ namespace Renrano.UI.Dialog
                 yield break;
             }
 
-            if (current_mode == MainWindow.FocusedSnedder_V_Assign)
+            if (current_mode == StringTable.GetString(157368))
             {
                
                 foreach (var item in ctlTab.GetListView(EditLibraryTabPanel.TabType.PinAssign)?.SelectedItems)

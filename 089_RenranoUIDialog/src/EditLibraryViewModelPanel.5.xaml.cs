@@ -23,7 +23,7 @@ namespace Renrano.UI.Dialog
 			{
 				// The Tag records the mode the data came from. _can_paste compares it with the
 				// target mode when the text alone does not decide.
-				LocalClipboard localClipboard = new LocalClipboard()
+				PartsObjects.LocalClipboard localClipboard = new PartsObjects.LocalClipboard()
 				{
 					ClipType = StringTable.GetString(157423),
 					Tag = current_mode
@@ -150,7 +150,7 @@ namespace Renrano.UI.Dialog
 			}
 			try
 			{
-				string text = LocalClipboard.LoadText();
+				string text = PartsObjects.LocalClipboard.LoadText();
 				if (!text.IsEmpty())
 				{
 					// These delimiter strings are separate from the ones used in _copy. Reading
@@ -240,7 +240,7 @@ namespace Renrano.UI.Dialog
 				}
 				// Reached when the text is empty or carries no usable header. A null load means
 				// nothing was ever saved.
-				LocalClipboard currentClipboard = LocalClipboard.Load();
+				PartsObjects.LocalClipboard currentClipboard = PartsObjects.LocalClipboard.Load();
 				if (currentClipboard == null)
 				{
 					return false;

@@ -18,6 +18,13 @@ using Renrano.Utility.CSharp;
 using Renrano.Win32;
 using Renrano.Data.Web;
 using Renrano.Resources;
+using LibraryHasFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasFootPrint;
+using LibraryHasIPCFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasIPCFootPrint;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasGateBundle = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundle;
+using LibraryHasGateBundleSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundleSymbolGroup;
+using LibraryHasPin = Renrano.UI.Dialog.PartsObjects.LibraryHasPin;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
 
 namespace Renrano.UI.Dialog
 {
@@ -36,49 +43,49 @@ namespace Renrano.UI.Dialog
                     CollapsableGridViewColumn column;
                     switch (device_type)
                     {
-                        case SpiceDeviceType.BitType.BJT:
-                            column = this._create_spice_device_column("Sav(%)", 100, nameof(SpiceItem.ModelParam.Sav));
+                        case SpiceDeviceType.BitType.Q_BipolarJunctionTransistors:
+                            column = this._create_spice_device_column("Sav(%)", 100, "Sav");
                             gv.Columns.Clear();
                             gv.Columns.Add(column);
-                            gv.Columns.Add(this._create_spice_device_column("Model", 100, nameof(SpiceItem.ModelParam.Model)));
-                            gv.Columns.Add(this._create_spice_device_column("Area", 100, nameof(SpiceItem.ModelParam.Area)));
-                            gv.Columns.Add(this._create_spice_device_column("Vce(V)", 100, nameof(SpiceItem.ModelParam.Vce)));
-                            gv.Columns.Add(this._create_spice_device_column("Rth(K/W)", 100, nameof(SpiceItem.ModelParam.Rth)));
-                            gv.Columns.Add(this._create_spice_device_column("Pd(W)", 100, nameof(SpiceItem.ModelParam.Pd)));
-                            gv.Columns.Add(this._create_spice_device_column("Comp(ppm/K)", 100, nameof(SpiceItem.ModelParam.Comp)));
+                            gv.Columns.Add(this._create_spice_device_column("Model", 100, "Model"));
+                            gv.Columns.Add(this._create_spice_device_column("Area", 100, "Area"));
+                            gv.Columns.Add(this._create_spice_device_column("Vce(V)", 100, "Vce"));
+                            gv.Columns.Add(this._create_spice_device_column("Rth(K/W)", 100, "Rth"));
+                            gv.Columns.Add(this._create_spice_device_column("Pd(W)", 100, "Pd"));
+                            gv.Columns.Add(this._create_spice_device_column("Comp(ppm/K)", 100, "Comp"));
                             break;
 
-                        case SpiceDeviceType.BitType.Capacitor:
-                            column = this._create_spice_device_column("Cap(F)", 100, nameof(SpiceItem.ModelParam.Sav));
+                        case SpiceDeviceType.BitType.C_Capacitors:
+                            column = this._create_spice_device_column("Cap(F)", 100, "Sav");
                             gv.Columns.Clear();
                             gv.Columns.Clear();
                             gv.Columns.Add(column);
-                            gv.Columns.Add(this._create_spice_device_column("Model", 100, nameof(SpiceItem.ModelParam.Model)));
-                            gv.Columns.Add(this._create_spice_device_column("Area", 100, nameof(SpiceItem.ModelParam.Area)));
-                            gv.Columns.Add(this._create_spice_device_column("Esr(Ω)", 100, nameof(SpiceItem.ModelParam.Vce)));
-                            gv.Columns.Add(this._create_spice_device_column("Esl(H)", 100, nameof(SpiceItem.ModelParam.Rth)));
+                            gv.Columns.Add(this._create_spice_device_column("Model", 100, "Model"));
+                            gv.Columns.Add(this._create_spice_device_column("Area", 100, "Area"));
+                            gv.Columns.Add(this._create_spice_device_column("Esr(Ω)", 100, "Vce"));
+                            gv.Columns.Add(this._create_spice_device_column("Esl(H)", 100, "Rth"));
                             break;
 
-                        case SpiceDeviceType.BitType.Diode:
-                            column = this._create_spice_device_column("If(A)", 100, nameof(SpiceItem.ModelParam.Vce));
+                        case SpiceDeviceType.BitType.D_JunctionDiodes:
+                            column = this._create_spice_device_column("If(A)", 100, "Vce");
                             gv.Columns.Clear();
                             gv.Columns.Add(column);
-                            gv.Columns.Add(this._create_spice_device_column("Model", 100, nameof(SpiceItem.ModelParam.Model)));
-                            gv.Columns.Add(this._create_spice_device_column("Vr(V)", 100, nameof(SpiceItem.ModelParam.Sav)));
-                            gv.Columns.Add(this._create_spice_device_column("Area", 100, nameof(SpiceItem.ModelParam.Area)));
-                            gv.Columns.Add(this._create_spice_device_column("Vf(V)", 100, nameof(SpiceItem.ModelParam.Rth)));
-                            gv.Columns.Add(this._create_spice_device_column("C0(F)", 100, nameof(SpiceItem.ModelParam.Pd)));
-                            gv.Columns.Add(this._create_spice_device_column("Rth(K/W)", 100, nameof(SpiceItem.ModelParam.Comp)));
-                            gv.Columns.Add(this._create_spice_device_column("Ct(F)", 100, nameof(SpiceItem.ModelParam.Ct)));
+                            gv.Columns.Add(this._create_spice_device_column("Model", 100, "Model"));
+                            gv.Columns.Add(this._create_spice_device_column("Vr(V)", 100, "Sav"));
+                            gv.Columns.Add(this._create_spice_device_column("Area", 100, "Area"));
+                            gv.Columns.Add(this._create_spice_device_column("Vf(V)", 100, "Rth"));
+                            gv.Columns.Add(this._create_spice_device_column("C0(F)", 100, "Pd"));
+                            gv.Columns.Add(this._create_spice_device_column("Rth(K/W)", 100, "Comp"));
+                            gv.Columns.Add(this._create_spice_device_column("Ct(F)", 100, "Ct"));
                             break;
 
                         default:
-                            column = this._create_spice_device_column("Value", 100, nameof(SpiceItem.ModelParam.Model));
+                            column = this._create_spice_device_column("Value", 100, "Model");
                             gv.Columns.Clear();
                             gv.Columns.Add(column);
                             // The default layout has one Value column and one wide reference
                             // column.
-                            gv.Columns.Add(this._create_spice_device_column("Library Spice Reference ID", 446, nameof(SpiceItem.ModelParam.Area)));
+                            gv.Columns.Add(this._create_spice_device_column("Library Spice Reference ID", 446, "Area"));
                             break;
                     }
                     // Every device type sorts ascending by its first column. The first column is
@@ -486,7 +493,7 @@ namespace Renrano.UI.Dialog
             }
             catch
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
         }
 
@@ -537,7 +544,7 @@ namespace Renrano.UI.Dialog
             }
             catch
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
             return false;
         }
@@ -551,7 +558,7 @@ namespace Renrano.UI.Dialog
             using IDisposable? noneed_using = null;
             using IDisposable? need_using = model.IsZeus ? PartsCcm2IO.CreateSectionUseLatest() : noneed_using;
             // The project IO is switched only when this panel runs as the parts editor.
-            using (Option == nameof(Contents.DisplayIDKey.PartsEditor) ? Parts.SetEditProjectIO(model.ArgLibrary.Path) : null)
+            using (Option == "PartsEditor" ? Parts.SetEditProjectIO(model.ArgLibrary.Path) : null)
             {
                 // Checked inside the IO sections, so a deferred call also opens and closes them
                 // once per repost.
@@ -606,7 +613,7 @@ namespace Renrano.UI.Dialog
                 }
                 catch
                 {
-                    Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                 }
             }
         }

@@ -12,6 +12,17 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using LibraryHasAttribute = Renrano.UI.Dialog.PartsObjects.LibraryHasAttribute;
+using LibraryHasFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasFootPrint;
+using LibraryHasIPCFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasIPCFootPrint;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasGateBundle = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundle;
+using LibraryHasGateBundleSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundleSymbolGroup;
+using LibraryHasPin = Renrano.UI.Dialog.PartsObjects.LibraryHasPin;
+using LibraryHasPinAssign = Renrano.UI.Dialog.PartsObjects.LibraryHasPinAssign;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
+using Symbol = Renrano.Data.Symbol;
+using EntityBase = Renrano.UI.Dialog.PartsObjects.EntityBase;
 
 namespace Renrano.UI.Dialog
 {
@@ -249,7 +260,7 @@ namespace Renrano.UI.Dialog
 
         private Renrano.Data.Library _get_library()
         {
-            return this._get_data_library();
+            return this._get_data_library(false);
         }
 
         private Symbol _get_symbol()

@@ -37,7 +37,7 @@ namespace Renrano.UI.Dialog
 				{
 					if (current_mode == StringTable.GetString(157168))
 					{
-						LocalClipboard localClipboard = LocalClipboard.Load();
+						PartsObjects.LocalClipboard localClipboard = PartsObjects.LocalClipboard.Load();
 						// Nothing is pasted when the clipboard holds no saved entities.
 						if (localClipboard == null)
 						{
@@ -118,7 +118,7 @@ namespace Renrano.UI.Dialog
 					}
 					else
 					{
-						string text = LocalClipboard.LoadText();
+						string text = PartsObjects.LocalClipboard.LoadText();
 						// Empty clipboard text ends the paste before any parsing.
 						if (text.IsEmpty())
 						{

@@ -15,6 +15,15 @@ using Renrano.UI.Dialog.PartsObjects;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Wpf;
+using LibraryHasAttribute = Renrano.UI.Dialog.PartsObjects.LibraryHasAttribute;
+using LibraryHasFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasFootPrint;
+using LibraryHasIPCFootPrint = Renrano.UI.Dialog.PartsObjects.LibraryHasIPCFootPrint;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasGateBundle = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundle;
+using LibraryHasGateBundleSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundleSymbolGroup;
+using LibraryHasPin = Renrano.UI.Dialog.PartsObjects.LibraryHasPin;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
 
 namespace Renrano.UI.Dialog
 {
@@ -41,7 +50,7 @@ namespace Renrano.UI.Dialog
         private long                         lastSelectionStamp;
         private bool                         isInitialized;
 
-        public static readonly DependencyProperty OptionProperty = MFC.Property<EditLibraryViewModelPanel, EditLibraryViewModelPanelOption>.Depend();
+        public static readonly DependencyProperty OptionProperty;
 
         public static int CompareAttributeNames(IList<string> new_attribute_names, IList<string> library_attribute_names, string x, string y)
         {

@@ -36,12 +36,12 @@ namespace Renrano.UI.Dialog {
 
             // The command parameter picks the mode by member name. Any other value does nothing.
             switch (e.Parameter?.ToString()) {
-            case nameof(Command.PCB.Library.EditLibraryViewModelStore.doAddAttribute):
+            case "doAddAttribute":
                 // 属性追加（直接入力指定）
-                using (var dialog = new Utility.Dialog.InputDialog(Message(LM.Message.Label_44), Message(LM.String.ATTRIBUTENAME), Utility.Dialog.InputDialog.CanDoOkType.NotLibraryAttribute)) {
+                using (var dialog = new Utility.Dialog.InputDialog(System.Renrano_.Message(LM.Message.Label_44), System.Renrano_.Message(LM.String.ATTRIBUTENAME), Utility.Dialog.InputDialog.CanDoOkType.NotDefinitionedAttribute)) {
                     if (dialog.ShowDialog() == true) {
                         //同名の属性が既に存在する場合はリターン
-                        if (viewModel.GetAttributesFromQID().Any(x => x.Name == dialog.Text)) {
+                        if (viewModel.GetAttributesFromQID(null).Any(x => x.Name == dialog.Text)) {
                             return;
                         }
 
@@ -52,9 +52,9 @@ namespace Renrano.UI.Dialog {
                     }
                 }
                 break;
-            case nameof(Command.PCB.Library.EditLibraryViewModelStore.doAddAttribute_SelectType):
+            case "doAddAttribute_SelectType":
                 //属性追加（ダイアログから指定）
-                using (var dialog = new SelectLibraryAttributeDialog(new SelectLibraryAttributeDialog.Option(UseValueColumn: false, UseReadOnlyOption: false))) {
+                using (var dialog = new SelectLibraryAttributeDialog(new SelectLibraryAttributeDialog.Option(false, false, false, false))) {
                     #region 特殊入力属性は「回路図配置側」を除き選択不可とする
                     // Every special-input attribute except PlacementSide is put in
                     // CanNotOkAttributes, which is passed to the dialog before it is shown.
@@ -71,7 +71,7 @@ namespace Renrano.UI.Dialog {
                                 // Matching is by display name from ToViewName, not by the raw
                                 // name. Two raw names that share a display name count as the same
                                 // attribute here.
-                                var attributeInLibrary = viewModel.GetAttributesFromQID().Where(o => Type.DefinitionedAttribute.ToViewName(o.Name) == Type.DefinitionedAttribute.ToViewName(attribute.Name)).FirstOrDefault();
+                                var attributeInLibrary = viewModel.GetAttributesFromQID(null).Where(o => Type.DefinitionedAttribute.ToViewName(o.Name) == Type.DefinitionedAttribute.ToViewName(attribute.Name)).FirstOrDefault();
                                 if (attributeInLibrary == null) {
                                     viewModel.Attributes.Add(new LibraryHasAttribute(attribute.Name) { Value = attribute.Value });
                                 }
@@ -87,7 +87,7 @@ namespace Renrano.UI.Dialog {
                                             string updateValue = attribute.Value;
                                             string attributeName = Type.DefinitionedAttribute.ToViewName(attribute.Name);
                                             if (currentValue != updateValue) {
-                                                if (MessageDialog.Show(string.Format(Message(LM.Message.HasOverwrittenLibraryAttribute), attributeName, currentValue, updateValue), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes) {
+                                                if (MessageDialog.Show(string.Format(System.Renrano_.Message(LM.Message.HasOverwrittenLibraryAttribute), attributeName, currentValue, updateValue), Interface.UI.Dialog.Type.MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes) {
                                                     doUpdateValue = true;
                                                 }
                                             }
@@ -151,7 +151,7 @@ namespace Renrano.UI.Dialog {
         }
 
         private void _commandbinding_do_del_attribute(object sender, ExecutedRoutedEventArgs e) {
-            if (e.Parameter?.ToString() != nameof(Command.PCB.Library.EditLibraryViewModelStore.doDelAttribute)) {
+            if (e.Parameter?.ToString() != "doDelAttribute") {
                 return;
             }
 
@@ -165,12 +165,12 @@ namespace Renrano.UI.Dialog {
             foreach (var attribute in ctlTab.GetSelectedItems(EditLibraryTabPanel.TabType.Attribute).OfType<LibraryHasAttribute>()) {
                 if (attribute.IsSystemAttribute) {
                     string attributeName = "「" + Type.DefinitionedAttribute.ToViewName(attribute.Name) + "」";
-                    MessageDialog.Show(Message(LM.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+                    MessageDialog.Show(System.Renrano_.Message(LM.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                     return;
                 }
                 else if (attribute.IsUcrOrCcmAttribute) {
                     string attributeName = "「" + Type.DefinitionedAttribute.ToViewName(attribute.Name) + "」";
-                    MessageDialog.Show(Message(LM.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
+                    MessageDialog.Show(System.Renrano_.Message(LM.Message.CanNotDelete) + "\n" + attributeName, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.OK);
                     return;
                 }
             }

@@ -88,7 +88,7 @@ namespace Renrano.UI.Dialog
                     // Export filtering is turned off so that no-mount parts are collected too;
                     // they are counted out later through NoMount instead of being dropped here.
                     netlibcal.FillterExportBom = false;
-                    netlibcal.MakeCacheLibrary();
+                    netlibcal.MakeCacheLibrary(Renrano.Data.Interface.INetCalculatorHasGOD.MergeDeviceBlocks);
 
                     // Ghost symbols are read before libraries, so within a shared reference the
                     // ghost entry lands first until the per-key sort below.
@@ -120,7 +120,7 @@ namespace Renrano.UI.Dialog
             {
                 // A panel can hold the same board more than once, so one reference can collect one
                 // footprint per placement. Quantity then counts every mounted copy.
-                foreach (var pair in ((IGetablePanelIncludeObjects)pcb_data).GetPanelIncludeObjects(default(GetIncludeObjectsType)))
+                foreach (var pair in ((IGetablePanelIncludeObjects)pcb_data).GetPanelIncludeObjects(new[] { default(GetIncludeObjectsType) }))
                 {
                     foreach (var fp in pair.Type2.DataManager.Objects.ObjectTypeObjects(PCBItemType.FootPrint).OfType<FootPrint>())
                     {
@@ -304,10 +304,10 @@ namespace Renrano.UI.Dialog
 
                     if (pad_count > 3 && !new Regex(@"^[0-9]+$").Match(padstack.SharedPinNo).Success)
                     {
-                        var pad1 = padstack.GetPad(1);
+                        var pad1 = padstack.GetPad(1, PCBLayerType.Electric);
                         if (pad1 != null)
                         {
-                            if ((pad1 as AbstractData).ItemType == PCBItemType.RoundPad) return bundle.resources.messages.string_15286;
+                            if ((pad1 as Renrano.Data.PCB.AbstractData).ItemType == PCBItemType.RoundPad) return bundle.resources.messages.string_15286;
                             return string.Empty;
                         }
                     }
@@ -332,7 +332,7 @@ namespace Renrano.UI.Dialog
                 var y_sorted = padstack_dic.Keys.ToList();
                 y_sorted.Sort(PointLComparerY.Instance);
                 var y_p = y_sorted.First();
-                var y_f = y_sorted.ToList().ForSameY(y_p).ToList();
+                var y_f = ExtractionPointLArray.ForSameY(y_sorted.ToList(), y_p).ToList();
                 y_f.Sort(PointLComparer.Instance);
 
                 foreach (var p in y_f)
@@ -349,7 +349,7 @@ namespace Renrano.UI.Dialog
                 else
                 {
                     y_p = y_sorted[y_sorted.Count - 1];
-                    y_f = y_sorted.ToList().ForSameY(y_p).ToList();
+                    y_f = ExtractionPointLArray.ForSameY(y_sorted.ToList(), y_p).ToList();
                     y_f.Sort(PointLComparer.Instance);
                     foreach (var p in y_f)
                     {
@@ -360,7 +360,7 @@ namespace Renrano.UI.Dialog
                 var x_sorted = padstack_dic.Keys.ToList();
                 x_sorted.Sort(PointLComparer.Instance);
                 var x_p = x_sorted.First();
-                var x_f = x_sorted.ForSameX(x_p).ToList();
+                var x_f = ExtractionPointLArray.ForSameX(x_sorted, x_p).ToList();
                 x_f.Sort(PointLComparerY.Instance);
 
                 foreach (var p in x_f)
@@ -375,7 +375,7 @@ namespace Renrano.UI.Dialog
                 else
                 {
                     x_p = x_sorted[x_sorted.Count - 1];
-                    x_f = x_sorted.ForSameX(x_p).ToList();
+                    x_f = ExtractionPointLArray.ForSameX(x_sorted, x_p).ToList();
                     x_f.Sort(PointLComparerY.Instance);
                     foreach (var p in x_f)
                     {

@@ -245,6 +245,10 @@ namespace Renrano.UI.Dialog
         private IProjectManager _project;
         private IPCBDataCore _board;
         private Messenger _messenger;
+
+        // The targets this view model sends to its dialog (OK and cancel commands below).
+        public const string MSG_OK = "OnOK";
+        public const string MSG_CANCEL = "OnCancel";
         public ElefabDialoglViewModel(IProjectManager project, IPCBDataCore pcb, Messenger messenger)
         {
             _project = project;
@@ -1075,7 +1079,7 @@ namespace Renrano.UI.Dialog
                 layer = layer,
                 quantity = quantity
             };
-            this.Uri = ElefabManager.CreateElefabUri(ElefabManager.CommandType.Regist, param, null);
+            this.Uri = ElefabManager.CreateElefabUri(ElefabManager.CommandType.CreateQuote, param, null);
         }
 
         public void LinkElefab()
@@ -1096,13 +1100,13 @@ namespace Renrano.UI.Dialog
             if (param == null)
                 return;
 
-            this.Uri = ElefabManager.CreateElefabUri(ElefabManager.CommandType.Regist, param, null);
+            this.Uri = ElefabManager.CreateElefabUri(ElefabManager.CommandType.CreateQuote, param, null);
 
             // The parts-list upload goes after the link is built because _make_param may clear
             // IsUploadBom when the board has two or more panels.
             if(IsUploadBom) {
                 var file = _make_file(boardId);
-                var status = ElefabManager.CreateElefabUri(ElefabManager.CommandType.FileUpload, null, file);
+                var status = ElefabManager.CreateElefabUri(ElefabManager.CommandType.Files, null, file);
             }
         }
 

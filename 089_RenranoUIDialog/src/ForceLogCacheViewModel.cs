@@ -304,7 +304,7 @@ internal sealed class ForceLogCacheViewModel : Renrano.UserControlLibrary.Abstra
     {
         // Clearing first means each refresh fully rebuilds the list from the current filters.
         this.Nodes.Clear();
-        this.Nodes.AddRange( this._get_loggers() );
+        Renrano.Utility.Extension.ICollection_.AddRange( this.Nodes, this._get_loggers() );
     }
 
     private System.Collections.Generic.IEnumerable<_IAFL> _get_loggers()

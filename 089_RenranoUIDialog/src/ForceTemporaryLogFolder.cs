@@ -4,6 +4,7 @@ using Reactive.Bindings.Extensions;
 using Renrano.UserControlLibrary;
 using Reactive.Bindings;
 using Renrano.Soap.Utility;
+using Renrano.Utility.Extension;
 using Renrano.Soap.Interface;
 
 //ログフォルダのまとめを管理するもの

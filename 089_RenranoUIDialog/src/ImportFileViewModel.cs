@@ -379,7 +379,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 	{
 		try
 		{
-			if (!(Application.Current is IRenranoApplication renranoApplication))
+			if (!(Application.Current is Renrano.Interface.UI.IRenranoApplication renranoApplication))
 			{
 				return;
 			}
@@ -402,7 +402,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 			}
 			if (Argument.Value?.ImportableFileMode == ImportableFileMode.PcbSingle || Argument.Value?.ImportableFileMode == ImportableFileMode.PcbWithDrill || Argument.Value?.ImportableFileMode == ImportableFileMode.PcbAll)
 			{
-				using (ISelectProjectWindowSheetDialog selectProjectWindowSheetDialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.PCB, array3))
+				using (ISelectProjectWindowSheetDialog selectProjectWindowSheetDialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.ProjectNodePcb, array3))
 				{
 					if (!((IDialog)selectProjectWindowSheetDialog).ShowDialog().GetValueOrDefault())
 					{
@@ -443,7 +443,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 				_event_import_file();
 				return;
 			}
-			using (ISelectProjectWindowSheetDialog selectProjectWindowSheetDialog2 = Renrano.Interface.RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.SCH, array3))
+			using (ISelectProjectWindowSheetDialog selectProjectWindowSheetDialog2 = Renrano.Interface.RenranoModule.UIDialog.CreateSelectProjectWindowSheetDialog(ProjectNodeType.ProjectNodeSch, array3))
 			{
 				if (!((IDialog)selectProjectWindowSheetDialog2).ShowDialog().GetValueOrDefault())
 				{
@@ -530,7 +530,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 			// pads, vias (inner and outer) and Other. Layers already listed are passed in as the
 			// current selection. The cast assumes a PCB import file is loaded.
 			using (ISelectLayerTypeViewDialog selectLayerTypeViewDialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectLayerTypeViewDialog(((IImportPcbFile)ImportFile.Value).PcbEnvironment.LayerSetting, from def in ShowLayerTypes.Value
-				select def.ToPair(), SelectLayerType_FilterLayer.All ^ SelectLayerType_FilterLayer.Mask, SelectLayerType_FilterLayerType.All_PCB & ~(SelectLayerType_FilterLayerType.Pad | SelectLayerType_FilterLayerType.Outer_Pad | SelectLayerType_FilterLayerType.Via | SelectLayerType_FilterLayerType.Outer_Via | SelectLayerType_FilterLayerType.Other)))
+				select def.ToPair(), SelectLayerType_FilterLayer.Include_All ^ SelectLayerType_FilterLayer.Mask, SelectLayerType_FilterLayerType.Include_All & ~(SelectLayerType_FilterLayerType.Pad | SelectLayerType_FilterLayerType.Outer_Pad | SelectLayerType_FilterLayerType.Via | SelectLayerType_FilterLayerType.Outer_Via | SelectLayerType_FilterLayerType.Other)))
 			{
 				if (((IDialog)selectLayerTypeViewDialog).ShowDialog() == false)
 				{
@@ -853,7 +853,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 	{
 		try
 		{
-			IRenranoApplication renranoApplication = Application.Current as IRenranoApplication;
+			Renrano.Interface.UI.IRenranoApplication renranoApplication = Application.Current as Renrano.Interface.UI.IRenranoApplication;
 			IProjectManager projectManager = renranoApplication.IRenranoWindow.ReadProject_Throwable(file_path, except_sch_revise);
 			if (projectManager != null)
 			{
@@ -872,7 +872,7 @@ internal sealed class ImportFileViewModel : AbstractReactivePropertyViewModel
 	{
 		try
 		{
-			IRenranoApplication renranoApplication = Application.Current as IRenranoApplication;
+			Renrano.Interface.UI.IRenranoApplication renranoApplication = Application.Current as Renrano.Interface.UI.IRenranoApplication;
 			IProjectManager projectManager = renranoApplication.IRenranoWindow.ReadCpmProject(cpm_project_entity.Id);
 			if (projectManager != null)
 			{

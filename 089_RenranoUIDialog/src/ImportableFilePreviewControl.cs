@@ -116,7 +116,7 @@ namespace Renrano.UI.Dialog
 						}
 					}
 					break;
-				case UserControlLibrary.ReadFilePreviewImage.ViewType.Schematic when this.SchPreviewArgument != null:
+				case UserControlLibrary.ReadFilePreviewImage.ViewType.Sch when this.SchPreviewArgument != null:
 					{
 						var prev_arg = this.SchPreviewArgument;
 						var sch_env = new DiffPreviewFactory().Create(prev_arg.Environment);
@@ -346,7 +346,7 @@ namespace Renrano.UI.Dialog
 		{
 			if (d is ImportableFilePreviewControl ctl && e.NewValue is SchPreviewArgument prev_data)
 			{
-				ctl.CurrentViewing = UserControlLibrary.ReadFilePreviewImage.ViewType.Schematic;
+				ctl.CurrentViewing = UserControlLibrary.ReadFilePreviewImage.ViewType.Sch;
 				ctl.ctlPreview.PreviewFrame = "SCH";
 				var sch_env = new DiffPreviewFactory().Create(prev_data.Environment);
 				ctl.ctlPreview.SchematicEnvironment = sch_env;

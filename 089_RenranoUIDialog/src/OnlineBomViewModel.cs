@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
-using PRM = global::Renrano.Resources.Messages;
+
 using Renrano.Data;
 using static Renrano.Data.Web.Rest;
 using Renrano.Interface.Manager;
@@ -114,7 +114,7 @@ namespace Renrano.UI.Dialog
                 Project = window.CurrentPCBDataCore.ParentProject;
             }
 
-            Title = $"{PRM.Message.str_Bomlist}({info})";
+            Title = $"{Renrano_.Message(LM.String.Str_BOM)}({info})";
             // Must run before the panels are built, so that they see the loaded piece count, sites
             // and purchases.
             ReadSetting();

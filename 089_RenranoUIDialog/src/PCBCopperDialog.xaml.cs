@@ -17,6 +17,8 @@ using Renrano.UserControlLibrary;
 using Renrano.UserControlLibrary.Resources.CustomWindow;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
 
 namespace Renrano.UI.Dialog
 {
@@ -210,7 +212,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public bool IsAssignPadEnable
         {
-            get { return PreviewObject.IsDisableProperty(AttributeName.ステータス_ピン番号) ? false : true; }
+            get { return PreviewObject.IsDisableProperty(IsAssignPadEnableTypeProperty) ? false : true; }
         }
 
         #endregion
@@ -226,7 +228,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public bool IsLayerEnable
         {
-            get { return PreviewObject.IsDisableProperty(AttributeName.Layer) ? false : true; }
+            get { return PreviewObject.IsDisableProperty(IsLayerEnableTypeProperty) ? false : true; }
         }
 
         #endregion
@@ -244,7 +246,7 @@ namespace Renrano.UI.Dialog
         {
             get
             {
-                if (PreviewObject.IsDisableProperty(AttributeName.外周線幅)) return false;
+                if (PreviewObject.IsDisableProperty(IsOutlineThicknessEnableTypeProperty)) return false;
                 if (!IsPlanePattern) return false;
                 return true;
             }
@@ -265,7 +267,7 @@ namespace Renrano.UI.Dialog
         {
             get
             {
-                if (PreviewObject.IsDisableProperty(AttributeName.内周線幅)) return false;
+                if (PreviewObject.IsDisableProperty(IsInnerlineThicknessEnableTypeProperty)) return false;
                 if (!IsPlanePattern) return false;
                 return true;
             }
@@ -319,7 +321,7 @@ namespace Renrano.UI.Dialog
             get
             {
                 if (IsEditFootPrint) return false;
-                if (PreviewObject.IsDisableProperty(AttributeName.プレーン)) return false;
+                if (PreviewObject.IsDisableProperty(IsCopperTypeEnableTypeProperty)) return false;
                 return true;
             }
         }
@@ -340,7 +342,7 @@ namespace Renrano.UI.Dialog
             get
             {
                 if (IsEditFootPrint) return false;
-                if (PreviewObject.IsDisableProperty(AttributeName.GetMesh)) return false;
+                if (PreviewObject.IsDisableProperty(IsEnablectlUseMeshTypeProperty)) return false;
                 return true;
             }
         }
@@ -597,7 +599,7 @@ namespace Renrano.UI.Dialog
                 .Click += (a, b) =>
                 {
                     //DRC/MRC編集ダイアログの表示
-                    using (DrcMrcSettingDialog dlg = new DrcMrcSettingDialog(MANAGER, AbstractSettingDialog_SettingType.ByNet, this.originalObject.SharedNetName))
+                    using (DrcMrcSettingDialog dlg = new DrcMrcSettingDialog(MANAGER, AbstractSettingDialog_SettingType.PCBDRCCopperConnect, this.originalObject.SharedNetName))
                     {
                         dlg.ShowDialog();
                     }
@@ -690,7 +692,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         void _set_is_supplemental_clearance_enable()
         {
-            if (this.PreviewObject.IsDisableProperty(AttributeName.補助クリアランス))
+            if (this.PreviewObject.IsDisableProperty(SupplementalClearanceEnableProperty))
             {
                 this.IsSupplementalClearanceEnable = false;
                 return;

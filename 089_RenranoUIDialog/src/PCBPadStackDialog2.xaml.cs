@@ -16,6 +16,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Input;
+using AbstractData = Renrano.Data.PCB.AbstractData;
+using DataDictionary = Renrano.Data.PCB.DataDictionary;
 
 namespace Renrano.UI.Dialog
 {
@@ -237,7 +239,7 @@ namespace Renrano.UI.Dialog
             ctlTearDrop.Click += (a, b) =>
             {
                 //紐付き用にネット名も渡して開く
-                using (var dlg = new DrcMrcSettingDialog(pcbDataCore, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.TearDropSetting, PreviewObject.NetName))
+                using (var dlg = new DrcMrcSettingDialog(pcbDataCore, Renrano.Interface.UI.Dialog.Type.AbstractSettingDialog_SettingType.PCBDRCTearDrop, PreviewObject.NetName))
                 {
                     dlg.ShowDialog();
                 }
@@ -357,7 +359,7 @@ namespace Renrano.UI.Dialog
                         {
                             if (ob.ItemType == PCBItemType.ImitationPad)
                             {
-                                if (padlay.Type1.ID == LayerName.Inner)
+                                if (padlay.Layer == -1)
                                     return;
                             }
                             if (ob.ItemType == PCBItemType.CustomPad)
@@ -398,7 +400,7 @@ namespace Renrano.UI.Dialog
                             padlay.PadType = PadType.None;
                             return;
                         }
-                        if (ob.ItemType == PCBItemType.ImitationPad && padlay.Type1.ID == LayerName.Inner)
+                        if (ob.ItemType == PCBItemType.ImitationPad && padlay.Layer == -1)
                             return;
 
                         // Reset first so an item type with no PadType entry leaves the layer
@@ -566,8 +568,8 @@ namespace Renrano.UI.Dialog
                         multi_pad++;
                         break;
                 }
-                if (pad.SharedLayerType == LayerName.TOP) hasTOP = true;
-                if (pad.SharedLayerType == LayerName.BOTTOM) hasBOTTOM = true;
+                if (pad.SharedLayer == AbstractLayer.NO_TOP && pad.SharedLayerType == AbstractLayer.LT_ELECTRIC) hasTOP = true;
+                if (pad.SharedLayer == AbstractLayer.NO_BOTTOM && pad.SharedLayerType == AbstractLayer.LT_ELECTRIC) hasBOTTOM = true;
             }
             // A chip needs at least one usable pad. A plated through-hole needs pads on both TOP
             // and BOTTOM.
@@ -627,7 +629,7 @@ namespace Renrano.UI.Dialog
             }
             string wrongPinNos = string.Empty;
             // Pin numbers are only checked outside footprint editing.
-            if (pcbDataCore.EditType != EditType.FootPrint && Renrano.Utility.Checker.StringChecker.IsWrongPadNosFromEditPadStack(allPinNo, out wrongPinNos))
+            if (pcbDataCore.EditType != EditType.FootPrint && Renrano.Utility.Checker.StringChecker.IsWrongPadNosFromSaveFootPrint(allPinNo, out wrongPinNos))
             {
                 Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(wrongPinNos, MessageDialog_CaptionType.Warning);
                 return false;
@@ -673,10 +675,10 @@ namespace Renrano.UI.Dialog
                 PadLayersList.Add(new PadLayers(this, targetPadStack, layer.No, tmp, layer.SharedLayers.Select(l => new LayerName(l.SharedName, l.ViewName))));
             }
             {
-                LayerName tmp = new LayerName(LayerName.Inner, LayerName.Inner);
+                LayerName tmp = new LayerName(Renrano.Resources.Language.Dialog.Layer_Inner, Renrano.Resources.Language.Dialog.Layer_Inner);
                 // The Inner pseudo-group, numbered -1, is inserted at index 1. That needs at least
                 // one physical layer, because List.Insert past the end throws.
-                PadLayersList.Insert(1, new PadLayers(this, targetPadStack, -1, tmp, new LayerName[] { new LayerName(LayerName.ImitationDrill, LayerName.ImitationDrill) }));
+                PadLayersList.Insert(1, new PadLayers(this, targetPadStack, -1, tmp, new LayerName[] { new LayerName(AbstractLayer.LT_ELECTRIC, AbstractLayer.LT_ELECTRIC) }));
             }
 
 
@@ -1050,19 +1052,19 @@ namespace Renrano.UI.Dialog
                     foreach (var pad in padlayer.Type2)
                     {
                         bool done = false;
-                        // Only round and rectangle entries on that layer survive. Empty ones get a
+                        // Only the electric, solder and paste entries on that layer survive. Empty ones get a
                         // default shape and everything else is cleared.
                         if (padlayer.Layer == n)
                         {
                             switch (pad.Type1.ID)
                             {
-                                case "BIT_TYPE_ROUND":
+                                case AbstractLayer.LT_ELECTRIC:
                                     if (pad.IsNone)
                                         pad.PadType = PadType.RoundPad;
                                     done = true;
                                     break;
-                                case "BIT_TYPE_RECTANGLE":
-                                case "BIT_TYPE_ROUND_RECTANGLE":
+                                case AbstractLayer.LT_SOLDER:
+                                case AbstractLayer.LT_PASTE:
                                     if (pad.IsNone)
                                         pad.PadType = PadType.ImitationPad;
                                     done = true;
@@ -1083,14 +1085,13 @@ namespace Renrano.UI.Dialog
                     foreach (var pad in padlayer.Type2)
                     {
                         bool done = false;
-                        // Through-hole keeps round and rectangle entries on layers 1, 255 and the
-                        // Inner group. All other entries, rounded rectangles included, are
-                        // cleared.
+                        // Through-hole keeps electric and solder entries on layers 1, 255 and the
+                        // Inner group. All other entries, paste included, are cleared.
                         if (padlayer.Layer == 1 || padlayer.Layer == 255 || padlayer.Layer == -1)
                         {
                             PadType targetType = PadType.None;
                             AbstractPad targetShape = null;
-                            if (pad.Type1.ID == "BIT_TYPE_ROUND" || pad.Type1.ID == "BIT_TYPE_RECTANGLE")
+                            if (pad.Type1.ID == AbstractLayer.LT_ELECTRIC || pad.Type1.ID == AbstractLayer.LT_SOLDER)
                             {
                                 if (pad.IsNone)
                                 {
@@ -1117,7 +1118,7 @@ namespace Renrano.UI.Dialog
                             }
                             switch (pad.Type1.ID)
                             {
-                                case "BIT_TYPE_ROUND":
+                                case AbstractLayer.LT_ELECTRIC:
                                     if (pad.IsNone)
                                     {
                                         if (targetShape == null)
@@ -1137,7 +1138,7 @@ namespace Renrano.UI.Dialog
                                     done = true;
                                     break;
 
-                                case "BIT_TYPE_RECTANGLE":
+                                case AbstractLayer.LT_SOLDER:
                                     if (pad.IsNone)
                                     {
                                         if (targetShape == null)
@@ -1177,7 +1178,7 @@ namespace Renrano.UI.Dialog
             if (removable != null)
                 return;
             // Snapshotted with ToArray because RemovePad changes the collection being enumerated.
-            foreach (var p in obj.SharedInnerObjects.Objects.Where(inner => inner.SharedLayer.IsInnerLayer()).ToArray())
+            foreach (var p in obj.SharedInnerObjects.Objects.Where(inner => AbstractLayer.IsInnerLayer(inner.SharedLayer)).ToArray())
             {
                 obj.RemovePad(p.SharedLayer, p.SharedLayerType);
             }
@@ -1338,10 +1339,10 @@ namespace Renrano.UI.Dialog
                 {
                     if (!isChip)
                     {
-                        switch (cooked.Type1.ID)
+                        switch ((cooked.Layer, cooked.Type1.ID))
                         {
-                            case LayerName.BottomPad_ID:
-                            case LayerName.TopPad_ID:
+                            case (AbstractLayer.NO_BOTTOM, AbstractLayer.LT_ELECTRIC):
+                            case (AbstractLayer.NO_TOP, AbstractLayer.LT_ELECTRIC):
                                 break;
                             default:
                                 chiplayer = false;
@@ -1351,11 +1352,11 @@ namespace Renrano.UI.Dialog
                     else
                     {
 
-                        switch (cooked.Type1.ID)
+                        switch ((cooked.Layer, cooked.Type1.ID))
                         {
-                            case LayerName.BottomPad_ID:
-                            case LayerName.TopPad_ID:
-                            case LayerName.Inner_ID:
+                            case (AbstractLayer.NO_BOTTOM, AbstractLayer.LT_ELECTRIC):
+                            case (AbstractLayer.NO_TOP, AbstractLayer.LT_ELECTRIC):
+                            case (-1, AbstractLayer.LT_ELECTRIC):
                                 break;
 
                             default:

@@ -33,6 +33,8 @@ using Renrano.Qualenix.Infrastructure;
 using Renrano.Data.Web;
 using CaptionType = Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType;
 using AbstractData = Renrano.Data.PCB.AbstractData;
+using AsyncRelayCommand = CommunityToolkit.Mvvm.Input.AsyncRelayCommand;
+using Directory = System.IO.Directory;
 
 namespace Renrano.UI.Dialog
 {

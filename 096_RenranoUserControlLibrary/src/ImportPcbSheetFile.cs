@@ -13,6 +13,7 @@ using Renrano.Resources;
 using Renrano.Utility.Collection;
 using Renrano.Utility.IO;
 using static Renrano.Data.Gerber.GerberDataManager;
+using AbstractData = Renrano.Data.PCB.AbstractData;
 
 
 namespace Renrano.UserControlLibrary
@@ -160,7 +161,7 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         public IEnumerable<IPcbAssignItem> GetGerberOutputLayerAssignItems()
         {
-            return Enumerable.Select(this._pcb_environment.GerberSetting.ExportLayerSettings, (ExportLayerSetting s) => new cd(s, this));
+            return Enumerable.Select(this._pcb_environment.GerberSetting.ExportLayerSettings, (ExportLayerSetting s) => new ExportLayerAssignItem(s, this));
         }
         public IEnumerable<LayerStackLayer> GetLayerView(bool visible_only)
         {
@@ -209,7 +210,7 @@ namespace Renrano.UserControlLibrary
         {
             using (TemporaryDirectory tmp_dir = new TemporaryDirectory(null, null))
             {
-                GerberSetting setting = ((Entity)this._pcb.Environment.GerberSetting).Clone<GerberSetting>();
+                GerberSetting setting = ((Renrano.Data.PCB.Entity)this._pcb.Environment.GerberSetting).Clone<GerberSetting>();
                 IEnumerable<ExportLayerSetting> filtered_ex_layer = Enumerable.Where(setting.ExportLayerSettings, (ExportLayerSetting e) => e.Name == this.TargetName);
                 setting.ExportLayerSettings = new RaiseEventList<ExportLayerSetting>(filtered_ex_layer);
                 ExportGerber exporter = new ExportGerber(this._pcb);

@@ -6,7 +6,7 @@ using Renrano.Utility.Extension;
 
 namespace Renrano.Utility.Debug
 {
-    public class Diff
+    public partial class Diff
     {
 		private static string _diffcmd;
 		private static bool _diffcmdLoaded;

@@ -9,7 +9,9 @@ namespace Renrano.Soap.Utility
     /// <summary>
     /// One answer of a service request, read whole into memory: its status, headers and body.
     /// With a cache path the answer is also kept in that file, so a later CacheOnly call can give
-    /// it back without a request; without one (the usual case) nothing is written.
+    /// it back without a request; without one (the usual case) nothing is written. The file also
+    /// keeps the request (address, method, body, times), which the debug log analyzer
+    /// (ForceRequestCacheAnalyzer) lists.
     /// </summary>
     public sealed class HttpWebRequestCache
     {
@@ -27,7 +29,27 @@ namespace Renrano.Soap.Utility
             public DateTime LastModified { get; internal set; } = DateTime.MinValue;
         }
 
+        /// <summary>
+        /// The request the answer came for, as kept in the cache file.
+        /// </summary>
+        public sealed class Request
+        {
+            public string RequestURL { get; internal set; } = string.Empty;
+
+            public string RequestMethod { get; internal set; } = string.Empty;
+
+            public DateTime RequestTime { get; internal set; } = DateTime.MinValue;
+
+            public DateTime ResponseTime { get; internal set; } = DateTime.MinValue;
+        }
+
+        private const string FileMark = "Renrano.Soap.RequestCache";
+
         private byte[] body = new byte[0];
+
+        private byte[] requestBody = new byte[0];
+
+        public Request Req { get; } = new Request();
 
         public Response Res { get; } = new Response();
 
@@ -46,6 +68,14 @@ namespace Renrano.Soap.Utility
         public Stream CreateBodyStreamReader()
         {
             return new MemoryStream(body, false);
+        }
+
+        /// <summary>
+        /// A new stream over the request body that was sent, positioned at its start.
+        /// </summary>
+        public Stream CreateRequestBodyStreamReader()
+        {
+            return new MemoryStream(requestBody, false);
         }
 
         /// <summary>
@@ -98,6 +128,14 @@ namespace Renrano.Soap.Utility
             {
                 var cache = FromResponse(response);
                 cache.IsWebRequested = true;
+                cache.Req.RequestURL = client.RequestUri.PathAndQuery;
+                cache.Req.RequestMethod = client.Method ?? string.Empty;
+                cache.Req.RequestTime = client.LastModified;
+                cache.Req.ResponseTime = DateTime.Now;
+                using (var sent = (MemoryStream)client.GetCachRequestStream())
+                {
+                    cache.requestBody = sent.ToArray();
+                }
                 if (!string.IsNullOrEmpty(path))
                 {
                     cache.Save(path);
@@ -139,6 +177,13 @@ namespace Renrano.Soap.Utility
             }
             using (var writer = new BinaryWriter(File.Create(path)))
             {
+                writer.Write(FileMark);
+                writer.Write(Req.RequestURL);
+                writer.Write(Req.RequestMethod);
+                writer.Write(Req.RequestTime.ToBinary());
+                writer.Write(Req.ResponseTime.ToBinary());
+                writer.Write(requestBody.Length);
+                writer.Write(requestBody);
                 writer.Write((int)Res.StatusCode);
                 writer.Write(Res.ContentType);
                 writer.Write(Res.LastModified.ToBinary());
@@ -153,11 +198,24 @@ namespace Renrano.Soap.Utility
             }
         }
 
-        private static HttpWebRequestCache Load(string path)
+        /// <summary>
+        /// Reads a cache file; a file of another kind throws InvalidDataException (or the reader's
+        /// end-of-stream exception).
+        /// </summary>
+        internal static HttpWebRequestCache Load(string path)
         {
             var cache = new HttpWebRequestCache();
             using (var reader = new BinaryReader(File.OpenRead(path)))
             {
+                if (reader.ReadString() != FileMark)
+                {
+                    throw new InvalidDataException(path);
+                }
+                cache.Req.RequestURL = reader.ReadString();
+                cache.Req.RequestMethod = reader.ReadString();
+                cache.Req.RequestTime = DateTime.FromBinary(reader.ReadInt64());
+                cache.Req.ResponseTime = DateTime.FromBinary(reader.ReadInt64());
+                cache.requestBody = reader.ReadBytes(reader.ReadInt32());
                 cache.Res.StatusCode = (HttpStatusCode)reader.ReadInt32();
                 cache.Res.ContentType = reader.ReadString();
                 cache.Res.LastModified = DateTime.FromBinary(reader.ReadInt64());

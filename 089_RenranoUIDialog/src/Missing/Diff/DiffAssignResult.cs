@@ -19,6 +19,11 @@ namespace Renrano.UI.Dialog
             Target = target;
         }
 
+        /// <summary>The pair as AssignDialogViewModel2 makes it: the assign list's items, each wrapping its source item.</summary>
+        public DiffAssignResult(AssignItem source, AssignItem target) : this(source?.OrgItem, target?.OrgItem)
+        {
+        }
+
         public bool Equals(DiffAssignResult other) => other != null && Equals(Source, other.Source) && Equals(Target, other.Target);
 
         public override bool Equals(object obj) => Equals(obj as DiffAssignResult);

@@ -121,5 +121,11 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             return this.DataManager;
         }
+
+        /// <summary>The loaded IPC footprint as a footprint (the library editor's preview loads it so); null until loaded.</summary>
+        public Renrano.Data.PCB.FootPrint GetFootPrint()
+        {
+            return this.IPCFootPrint?.ToFootprint();
+        }
     }
 }

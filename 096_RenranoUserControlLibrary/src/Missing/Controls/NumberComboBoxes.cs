@@ -40,10 +40,14 @@ namespace Renrano.UserControlLibrary
             IsEditable = true;
         }
 
-        public void Initalize(IPCBDataCore core, long now)
+        public void Initalize(IPCBDataCore core, long? now)
         {
             CurrentUnit = core.Environment.Unit;
-            Value = now;
+            if (now.HasValue) Value = now.Value;
         }
+
+        /// <summary>The board mode panel's route width row (095 PCBModeProperty) recolours its header on it; this box
+        /// holds no auto-thickness choice, so nothing raises it.</summary>
+        public event System.EventHandler IsAutoThicknessChanged;
     }
 }

@@ -10,7 +10,7 @@ namespace Renrano.Utility.Debug
     {
         public static readonly Dictionary<string, object> SkipWindows = new Dictionary<string, object>();
 
-        public static IDisposable Test_CreateSection_AddSkipWindow(string window_type_name, object result)
+        public static IDisposable Test_CreateSection_AddSkipWindow(string window_type_name, object result = null)
         {
             SkipWindows[window_type_name] = result;
             return new CallbackSection(() => SkipWindows.Remove(window_type_name));

@@ -50,6 +50,8 @@ namespace Renrano.Utility.Dialog
         public static OperationFileDialog CreateOpenPollexDfmiFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.dfmi|*.dfmi" });
         public static OpenFileDialogEx CreateOpenQprjFileDialog() => new OpenFileDialogEx { Filter = "*.qprj|*.qprj" };
         public static OperationFileDialog CreateOpenRteFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.rte|*.rte" });
+        /// <summary>The dialog that picks a file of a test-script result folder (*.conf: its parameters.conf marks the folder); 087's test-script dialogs take the chosen file's folder.</summary>
+        public static OperationFileDialog CreateOpenTestScriptFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.conf|*.conf" });
         public static OperationFileDialog CreateOpenTxtFileDialog() => new OperationFileDialog(new OpenFileDialog { CheckFileExists = true, Filter = "*.txt|*.txt" });
         public static OperationFileDialog CreateSaveDsnFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.dsn|*.dsn" });
         public static OperationFileDialog CreateSaveFileDialog() => new OperationFileDialog(new SaveFileDialog { Filter = "*.*|*.*" });

@@ -121,6 +121,30 @@ namespace Renrano.Utility.Extension
         }
 
         /// <summary>
+        /// Writes one "key{separator}value" line.
+        /// </summary>
+        public static void WriteKeyValueLine(this StreamWriter writer, string key, string value, string separator)
+        {
+            writer.WriteLine(key + separator + value);
+        }
+
+        /// <summary>
+        /// Reads "key{separator}value" lines to the end, empty lines included; lines without the
+        /// separator are skipped and a repeated key keeps its last value.
+        /// </summary>
+        public static Dictionary<string, string> ReadKeyValuesToEnd(this StreamReader reader, string separator)
+        {
+            var fields = new Dictionary<string, string>();
+            string line;
+            while ((line = reader.ReadLine()) != null)
+            {
+                var kv = line.ToKeyValuePair(separator);
+                if (kv != null) fields[kv.Value.Key] = kv.Value.Value;
+            }
+            return fields;
+        }
+
+        /// <summary>
         /// Reads "key{separator}value" lines up to the first empty line or the end. Lines without
         /// the separator are skipped; a repeated key keeps its last value.
         /// </summary>

@@ -22,7 +22,10 @@ namespace Renrano.Interface.UI.Dialog.Type
         /// <summary>
         /// Include_All is 1 + 2 + 4 + 8 + 16 = 31.
         /// </summary>
-        Include_All = Include_Top | Include_Bottom | Include_Inner | Include_Other | Include_System
+        Include_All = Include_Top | Include_Bottom | Include_Inner | Include_Other | Include_System,
+        // The mask layer another generation's layer selection leaves out (089 ImportFileViewModel); no layer of this stack
+        // carries it, so Include_All needs none of it.
+        Mask = 32
     }
 
     /// <summary>
@@ -61,6 +64,13 @@ namespace Renrano.Interface.UI.Dialog.Type
         PowerSupplyLayer = 65536,
         ComponentLayer = 131072,
         ComponentStartLayer = 262144,
-        ComponentEndLayer = 524288
+        ComponentEndLayer = 524288,
+        // Pad, via and other kinds 089 ImportFileViewModel leaves out of its layer selection (another generation); no layer
+        // of this stack carries them either.
+        Pad = 1048576,
+        Outer_Pad = 2097152,
+        Via = 4194304,
+        Outer_Via = 8388608,
+        Other = 16777216
     }
 }

@@ -24,7 +24,7 @@ namespace Renrano.UI.Window.Property.Control
             // when the current command has no mode setting.
             var item = new BoolRowInfo3(this, LM.GetResource(STR_CHAIN_NAMES.ROUTE_MULTIPLE_ON_SNAP), PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE.ToBit(), (core) => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedOnSnapFollowingRoutes ?? false, (core, value) => core.CommandManager.Commands.SetRouteMultipleOnSnap.Exucecute(value), LM.GetResource(STR_RPN.TOP), LM.GetResource(STR_RPN.DEFAULT))
             {
-                ObservePropertyNames = new[] { nameof(PCBEnvironmentModeSetting.SharedOnSnapFollowingRoutes) }
+                ObservePropertyNames = new[] { nameof(AbstractModeSetting.SharedOnSnapFollowingRoutes) }
             };
             rows.Add(item);
         }
@@ -34,7 +34,7 @@ namespace Renrano.UI.Window.Property.Control
             var rows = rowInfos;
             var item = new BoolRowInfo3(this, LM.GetResource(STR_CHAIN_NAMES.START_ROUTE_MULTIPLE_AT_PAD), PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE.ToBit(), (core) => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedStartWithStreetRoutingFromPadStack ?? false, (core, value) => core.CommandManager.Commands.SetRouteMultipleStartPadRouting.Exucecute(value), LM.GetResource(STR_RPN.TOP), LM.GetResource(STR_RPN.DEFAULT))
             {
-                ObservePropertyNames = new[] { nameof(PCBEnvironmentModeSetting.SharedStartWithStreetRoutingFromPadStack) }
+                ObservePropertyNames = new[] { nameof(AbstractModeSetting.SharedStartWithStreetRoutingFromPadStack) }
             };
             rows.Add(item);
         }
@@ -62,7 +62,7 @@ namespace Renrano.UI.Window.Property.Control
             {
                 // The row refreshes on IsBottomFootprintSupport changes rather than on the
                 // footprint's own flag.
-                ObservePropertyNames = new[] { nameof(IPCBDataCore.IsBottomFootprintSupport) },
+                ObservePropertyNames = new[] { "IsBottomFootprintSupport" },
                 CustomVisibleFunc = core => core.Environment.PCBLibrarySetting.EnableBottomFootprint is true
             };
             rows.Add(item);
@@ -119,7 +119,7 @@ namespace Renrano.UI.Window.Property.Control
                 return string.Empty;
             }, (core, value) => core.CommandManager.Commands.SetCreatingObjectsReference.Exucecute(value))
             {
-                ObservePropertyNames = new[] { nameof(PCBEnvironmentModeFootPrintMode.SharedReference) }
+                ObservePropertyNames = new[] { "SharedReference" }
             };
             rows.Add(item);
         }
@@ -168,7 +168,7 @@ namespace Renrano.UI.Window.Property.Control
             // AbstractCopper.MinThickness.
             var item = new ThicknessRowInfo2(this, LM.GetResource(STR_CHAIN_NAMES.LINE_THICKNESS), PCBDetailCmdExecuteType.CREATE_LINE.ToBit() | PCBDetailCmdExecuteType.CREATE_CIRCLE.ToBit() | PCBDetailCmdExecuteType.CREATE_CIRCLE3.ToBit() | PCBDetailCmdExecuteType.CREATE_ARC.ToBit() | PCBDetailCmdExecuteType.CREATE_ARC3.ToBit() | PCBDetailCmdExecuteType.CREATE_RECTANGLE.ToBit() | PCBDetailCmdExecuteType.SPLIT_COPPER.ToBit() | PCBDetailCmdExecuteType.SPLIT_BOARD.ToBit() | DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit(), 0, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.GetThickness(core) ?? 0, (core, value) => core.CommandManager.Commands.SetCreatingObjectsLineThickness.Exucecute(value))
             {
-                ObservePropertyNames = new[] { nameof(PCBEnvironmentModeSetting.SharedThickness), nameof(PCBEnvironmentModeComponentMode.SharedComponentPinLineThickness) }
+                ObservePropertyNames = new[] { nameof(AbstractModeSetting.SharedThickness), "SharedComponentPinLineThickness" }
             };
             rows.Add(item);
 
@@ -282,14 +282,14 @@ namespace Renrano.UI.Window.Property.Control
             var combobox = new EditDimensionTextAlignTypeComboBox();
 
             // The combobox is created here and owned by this row; reading and writing the value go
-            // through it, and PIVOT is shown when no mode setting exists.
-            var item = new DimensionTextAlignTypeRowInfo<DimensionTextAlignType>(this, relative, combobox, () => combobox.GetDimensionTextAlignType(), (value) => combobox.SetDimensionTextAlignType(value), LM.GetResource(STR_RPN.ALIGNMENT_TEXT_ANGLE), DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit(), core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionTextAlign ?? DimensionTextAlignType.PIVOT, (core, value) => core.CommandManager.Commands.SetCreatingObjectsDimensionTextAlignType.Exucecute(value))
+            // through it, and LineTop (the mode settings' default) is shown when no mode setting exists.
+            var item = new DimensionTextAlignTypeRowInfo<DimensionTextAlignType>(this, relative, combobox, () => combobox.SelectedDimensionTextAlignType, (value) => combobox.SelectedDimensionTextAlignType = value, LM.GetResource(STR_RPN.ALIGNMENT_TEXT_ANGLE), DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit(), core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionTextAlignType ?? DimensionTextAlignType.LineTop, (core, value) => core.CommandManager.Commands.SetCreatingObjectsDimensionTextAlignType.Exucecute(value))
             {
-                ObservePropertyNames = new[] { nameof(PCBEnvironmentModeDimensionMode.SharedDimensionTextAlign) }
+                ObservePropertyNames = new[] { nameof(AbstractModeSetting.SharedDimensionTextAlignType) }
             };
             // Selection changes in the combobox are forwarded to the row so user edits reach the
             // command; without this subscription choices would not be applied.
-            combobox.SelectedDimensionTextAlignTypeChanged += item._value_Changed;
+            combobox.SelectedDimensionTextAlignTypeChanged += (sender, e) => item.FixValue();
             rowInfos.Add(item);
         }
     }

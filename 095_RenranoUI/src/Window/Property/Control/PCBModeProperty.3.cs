@@ -8,6 +8,7 @@ using Renrano.UI.Dialog;
 using Renrano.UI.Window.Property.Control.PCBRow;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
+using Renrano.Utility.Extension;
 
 namespace Renrano.UI.Window.Property.Control
 {
@@ -19,23 +20,16 @@ namespace Renrano.UI.Window.Property.Control
             // The command bits list which detail commands show this row; length, distance and free
             // dimensions all share one length dimension type. ObservePropertyNames names the
             // setting property whose change should refresh this row.
-            var LengthDimensionRowInfo = new TypeRowInfo<LengthDimensionType>(this, LengthDimensionComboBox, () => LengthDimensionComboBox.SelectedType.gv(), (v) => LengthDimensionComboBox.SelectedType = v,
+            var LengthDimensionRowInfo = new TypeRowInfo<LengthDimensionType>(this, LengthDimensionComboBox, () => LengthDimensionComboBox.SelectedLengthDimensionType, (v) => LengthDimensionComboBox.SelectedLengthDimensionType = v,
                 LM.GetResource(LM.String.Str_LengthDimensionType),
                 PCBDetailCmdExecuteType.CREATE_LENGTHDIMENSION.ToBit() | PCBDetailCmdExecuteType.CREATE_DISTANCEDIMENSION.ToBit() | PCBDetailCmdExecuteType.CREATE_FREEDIMENSION.ToBit(),
-                core => core.Environment.PCBModeSetting.SharedNormalLengthDimensionType,
-                (core, value) => core.Environment.PCBModeSetting.SharedNormalLengthDimensionType = value)
-            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.PCBModeSetting.SharedNormalLengthDimensionType) } };
+                core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedLengthDimensionType,
+                (core, value) => core.CommandManager.Commands.SetCreatingObjectsLengthDimensionType.Exucecute(value))
+            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.AbstractModeSetting.SharedLengthDimensionType) } };
 
             LengthDimensionComboBox.SelectedLengthDimensionTypeChanged += (a, b) =>
             {
-                // UIRefreshLock is set while the panel pushes settings into the controls; without
-                // this check, that programmatic refresh would raise the change event and write the
-                // same value straight back into the shared settings.
-                if (UIRefreshLock) return;
-                
-                // The value comes from the event args rather than the getter, so the applied value
-                // matches what the event reported.
-                LengthDimensionRowInfo?.ChangeApply(b.NewValue);
+                LengthDimensionRowInfo?.FixValue();
             };
 
             // Rows are shown in the order they are added to rowInfos.
@@ -46,18 +40,16 @@ namespace Renrano.UI.Window.Property.Control
             var CircleDimensionComboBox = new EditCircleDimensionTypeComboBox();
             // Only circle dimension creation uses this row, and it observes
             // SharedCircleDimensionType so outside changes reach the drop-down.
-            var CircleDimensionRowInfo = new TypeRowInfo<CircleDimensionType>(this, CircleDimensionComboBox, () => CircleDimensionComboBox.SelectedType.gv(), (v) => CircleDimensionComboBox.SelectedType = v,
+            var CircleDimensionRowInfo = new TypeRowInfo<CircleDimensionType>(this, CircleDimensionComboBox, () => CircleDimensionComboBox.SelectedCircleDimensionType, (v) => CircleDimensionComboBox.SelectedCircleDimensionType = v,
                 LM.GetResource(LM.String.Str_CircleDimensionType),
                 PCBDetailCmdExecuteType.CREATE_CIRCLEDIMENSION.ToBit(),
-                core => core.Environment.PCBModeSetting.SharedCircleDimensionType,
-                (core, value) => core.Environment.PCBModeSetting.SharedCircleDimensionType = value)
-            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.PCBModeSetting.SharedCircleDimensionType) } };
+                core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedCircleDimensionType,
+                (core, value) => core.CommandManager.Commands.SetCreatingObjectsCircleDimensionType.Exucecute(value))
+            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.AbstractModeSetting.SharedCircleDimensionType) } };
 
             CircleDimensionComboBox.SelectedCircleDimensionTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                CircleDimensionRowInfo?.ChangeApply(b.NewValue);
+CircleDimensionRowInfo?.FixValue();
             };
 
             rowInfos.Add(CircleDimensionRowInfo);
@@ -66,18 +58,16 @@ namespace Renrano.UI.Window.Property.Control
         {
             var PadDimensionComboBox = new EditPadDimensionTypeComboBox();
             // Pad and rectangle dimensions share the pad dimension type.
-            var PadDimensionRowInfo = new TypeRowInfo<PadDimensionType>(this, PadDimensionComboBox, () => PadDimensionComboBox.SelectedType.gv(), (v) => PadDimensionComboBox.SelectedType = v,
+            var PadDimensionRowInfo = new TypeRowInfo<PadDimensionType>(this, PadDimensionComboBox, () => PadDimensionComboBox.SelectedPadDimensionType, (v) => PadDimensionComboBox.SelectedPadDimensionType = v,
                 LM.GetResource(LM.String.Str_PadDimensionType),
                 PCBDetailCmdExecuteType.CREATE_PADDIMENSION.ToBit() | PCBDetailCmdExecuteType.CREATE_RECTANGLEDIMENSION.ToBit(),
-                core => core.Environment.PCBModeSetting.SharedPadDimensionType,
-                (core, value) => core.Environment.PCBModeSetting.SharedPadDimensionType = value)
-            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.PCBModeSetting.SharedPadDimensionType) } };
+                core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedPadDimensionType,
+                (core, value) => core.CommandManager.Commands.SetCreatingObjectsPadDimensionType.Exucecute(value))
+            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.AbstractModeSetting.SharedPadDimensionType) } };
 
             PadDimensionComboBox.SelectedPadDimensionTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                PadDimensionRowInfo?.ChangeApply(b.NewValue);
+PadDimensionRowInfo?.FixValue();
             };
 
             rowInfos.Add(PadDimensionRowInfo);
@@ -87,21 +77,19 @@ namespace Renrano.UI.Window.Property.Control
             var ElectricalClearanceComboBox = new EditPCBElectricalClearanceTypeComboBox();
             // This row is enabled only when editing a PCB or a panel, as set by EnableEditModeBit,
             // and it shows for routing modes as well as object and route moves. It has no
-            // ObservePropertyNames, so outside changes to SharedRouteClearanceType are not listed
+            // ObservePropertyNames, so outside changes to the clearance guide target are not listed
             // for refresh here.
             var ElectricalClearanceRowInfo = new TypeRowInfo<PCBElectricalClearanceType>(
-                this, ElectricalClearanceComboBox, () => ElectricalClearanceComboBox.SelectedType.gv(), (v) => ElectricalClearanceComboBox.SelectedType = v,
+                this, ElectricalClearanceComboBox, () => ElectricalClearanceComboBox.SelectedPCBElectricalClearanceType, (v) => ElectricalClearanceComboBox.SelectedPCBElectricalClearanceType = v,
                 LM.GetResource(LM.String.Str_ClearanceAuxiliaryLineTargetType),
                 RouteModeBit | PCBDetailCmdExecuteType.MOVE_OBJECT.ToBit() | PCBDetailCmdExecuteType.MOVE_ROUTE.ToBit(),
-                core => core.Environment.PCBModeSetting.SharedRouteClearanceType,
-                (core, value) => core.Environment.PCBModeSetting.SharedRouteClearanceType = value)
+                core => Renrano.Data.Serialize.Config.AbstractConfig.PCBDrawSettingConfig.ClearanceAuxiliaryLineTarget.ToPCBElectricalClearanceType(),
+                (core, value) => { Renrano.Data.Serialize.Config.AbstractConfig.PCBDrawSettingConfig.ClearanceAuxiliaryLineTarget = value.ToString(); core.CommandManager.Commands.Refresh.Exucecute(); })
             { EnableEditModeBit = EditType.PCB.ToBit() | EditType.Panel.ToBit() };
 
             ElectricalClearanceComboBox.SelectedPCBElectricalClearanceTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                ElectricalClearanceRowInfo?.ChangeApply(b.NewValue);
+ElectricalClearanceRowInfo?.FixValue();
             };
 
             rowInfos.Add(ElectricalClearanceRowInfo);
@@ -110,20 +98,18 @@ namespace Renrano.UI.Window.Property.Control
         {
             var ViaClearanceComboBox = new EditPCBElectricalClearanceTypeComboBox();
             // Same command and edit-mode bits as the electrical clearance row, but it reads and
-            // writes SharedViaClearanceType, so the two drop-downs keep separate values.
+            // writes the via clearance guide target, so the two drop-downs keep separate values.
             var ViaClearanceRowInfo = new TypeRowInfo<PCBElectricalClearanceType>(
-                this, ViaClearanceComboBox, () => ViaClearanceComboBox.SelectedType.gv(), (v) => ViaClearanceComboBox.SelectedType = v,
+                this, ViaClearanceComboBox, () => ViaClearanceComboBox.SelectedPCBElectricalClearanceType, (v) => ViaClearanceComboBox.SelectedPCBElectricalClearanceType = v,
                 LM.GetResource(LM.String.Str_ViaClearanceAuxiliaryLineTargetType),
                 RouteModeBit | PCBDetailCmdExecuteType.MOVE_OBJECT.ToBit() | PCBDetailCmdExecuteType.MOVE_ROUTE.ToBit(),
-                core => core.Environment.PCBModeSetting.SharedViaClearanceType,
-                (core, value) => core.Environment.PCBModeSetting.SharedViaClearanceType = value)
+                core => Renrano.Data.Serialize.Config.AbstractConfig.PCBDrawSettingConfig.ViaClearanceAuxiliaryLineTarget.ToPCBElectricalClearanceType(),
+                (core, value) => { Renrano.Data.Serialize.Config.AbstractConfig.PCBDrawSettingConfig.ViaClearanceAuxiliaryLineTarget = value.ToString(); core.CommandManager.Commands.Refresh.Exucecute(); })
             { EnableEditModeBit = EditType.PCB.ToBit() | EditType.Panel.ToBit() };
 
             ViaClearanceComboBox.SelectedPCBElectricalClearanceTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                ViaClearanceRowInfo?.ChangeApply(b.NewValue);
+ViaClearanceRowInfo?.FixValue();
             };
 
             rowInfos.Add(ViaClearanceRowInfo);
@@ -132,17 +118,15 @@ namespace Renrano.UI.Window.Property.Control
         {
             var RouteViaPatternComboBox = new EditRouteMultipulViaPattenTypeComboBox();
             // Shown only for multiple-route creation; no observed property names are given.
-            var RouteViaPatternRowInfo = new TypeRowInfo<RouteMultipulViaPattenType>(this, RouteViaPatternComboBox, () => RouteViaPatternComboBox.SelectedType.gv(), (v) => RouteViaPatternComboBox.SelectedType = v,
+            var RouteViaPatternRowInfo = new TypeRowInfo<RouteMultipulViaPattenType>(this, RouteViaPatternComboBox, () => RouteViaPatternComboBox.SelectedRouteMultipulViaPattenType, (v) => RouteViaPatternComboBox.SelectedRouteMultipulViaPattenType = v,
                 LM.GetResource(LM.String.Str_RouteMultipulViaPattenType),
                 PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE.ToBit(),
-                core => core.Environment.PCBModeSetting.RouteMultipulViaPattenType,
-                (core, value) => core.Environment.PCBModeSetting.RouteMultipulViaPattenType = value);
+                core => core.Environment.PCBRouteSetting.RouteMultipleViaPatten.ToRouteMultipulViaPattenType(),
+                (core, value) => { core.Environment.PCBRouteSetting.RouteMultipleViaPatten = value.ToString(); core.CommandManager.Commands.Refresh.Exucecute(); });
 
             RouteViaPatternComboBox.SelectedRouteMultipulViaPattenTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                RouteViaPatternRowInfo?.ChangeApply(b.NewValue);
+RouteViaPatternRowInfo?.FixValue();
             };
 
             rowInfos.Add(RouteViaPatternRowInfo);
@@ -152,17 +136,15 @@ namespace Renrano.UI.Window.Property.Control
             var RouteLengthComboBox = new RouteLengthTypeComboBox();
             // Route length type is tied to the object inspector command rather than to a drawing
             // command.
-            var RouteLengthRowInfo = new TypeRowInfo<RouteLengthType>(this, RouteLengthComboBox, () => RouteLengthComboBox.SelectedType.gv(), (v) => RouteLengthComboBox.SelectedType = v,
+            var RouteLengthRowInfo = new TypeRowInfo<RouteLengthType>(this, RouteLengthComboBox, () => RouteLengthComboBox.SelectedRouteLengthType, (v) => RouteLengthComboBox.SelectedRouteLengthType = v,
                 LM.GetResource(LM.String.Str_RouteLength_NetLength),
                 PCBDetailCmdExecuteType.OBJECT_INSPECTOR.ToBit(),
-                core => core.Environment.PCBModeSetting.RouteLengthType,
-                (core, value) => core.Environment.PCBModeSetting.RouteLengthType = value);
+                core => core.Environment.Mode.RouteLengthMode.RouteLengthType,
+                (core, value) => core.CommandManager.Commands.SetRouteLengthType.Exucecute(value));
 
             RouteLengthComboBox.SelectedRouteLengthTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                RouteLengthRowInfo?.ChangeApply(b.NewValue);
+RouteLengthRowInfo?.FixValue();
             };
 
             rowInfos.Add(RouteLengthRowInfo);
@@ -171,17 +153,15 @@ namespace Renrano.UI.Window.Property.Control
         {
             var DeleteModeComboBox = new EditDeleteModeTypeComboBox();
             // Applies only to route deletion.
-            var DeleteModeRowInfo = new TypeRowInfo<DeleteModeType>(this, DeleteModeComboBox, () => DeleteModeComboBox.SelectedType.gv(), (v) => DeleteModeComboBox.SelectedType = v,
+            var DeleteModeRowInfo = new TypeRowInfo<DeleteModeType>(this, DeleteModeComboBox, () => DeleteModeComboBox.SelectedDeleteModeType, (v) => DeleteModeComboBox.SelectedDeleteModeType = v,
                 LM.GetResource(LM.String.Str_DeleteModeType),
                 PCBDetailCmdExecuteType.DELETE_ROUTE.ToBit(),
-                core => core.Environment.PCBModeSetting.SharedDeleteModeType,
-                (core, value) => core.Environment.PCBModeSetting.SharedDeleteModeType = value);
+                core => core.CommandManager.GetPropertyValueOfMode("editDeleteModeTypeComboBox") as DeleteModeType,
+                (core, value) => core.CommandManager.SetPropertyValueOfMode("editDeleteModeTypeComboBox", value));
 
             DeleteModeComboBox.SelectedDeleteModeTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                DeleteModeRowInfo?.ChangeApply(b.NewValue);
+DeleteModeRowInfo?.FixValue();
             };
 
             rowInfos.Add(DeleteModeRowInfo);
@@ -190,17 +170,15 @@ namespace Renrano.UI.Window.Property.Control
         {
             var CopyOriginComboBox = new EditCopyOriginTypeComboBox();
             // Copy, cut and repeated copy share one copy origin setting.
-            var CopyOriginRowInfo = new TypeRowInfo<CopyOriginType>(this, CopyOriginComboBox, () => CopyOriginComboBox.SelectedType.gv(), (v) => CopyOriginComboBox.SelectedType = v,
+            var CopyOriginRowInfo = new TypeRowInfo<CopyOriginType>(this, CopyOriginComboBox, () => CopyOriginComboBox.SelectedCopyOriginType, (v) => CopyOriginComboBox.SelectedCopyOriginType = v,
                 LM.GetResource(LM.String.Str_CopyOriginType),
                 PCBDetailCmdExecuteType.COPY.ToBit() | PCBDetailCmdExecuteType.CUT.ToBit() | PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY.ToBit(),
-                core => core.Environment.PCBModeSetting.CopyOriginType,
-                (core, value) => core.Environment.PCBModeSetting.CopyOriginType = value);
+                core => core.CommandManager.GetPropertyValueOfMode("editCopyOriginTypeComboBox") as CopyOriginType,
+                (core, value) => core.CommandManager.SetPropertyValueOfMode("editCopyOriginTypeComboBox", value));
 
             CopyOriginComboBox.SelectedCopyOriginTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                CopyOriginRowInfo?.ChangeApply(b.NewValue);
+CopyOriginRowInfo?.FixValue();
             };
 
             rowInfos.Add(CopyOriginRowInfo);
@@ -209,17 +187,15 @@ namespace Renrano.UI.Window.Property.Control
         {
             var MoveOriginComboBox = new EditMoveOriginTypeComboBox();
             // Only repeated move uses the move origin; plain object moves are not listed.
-            var MoveOriginRowInfo = new TypeRowInfo<MoveOriginType>(this, MoveOriginComboBox, () => MoveOriginComboBox.SelectedType.gv(), (v) => MoveOriginComboBox.SelectedType = v,
+            var MoveOriginRowInfo = new TypeRowInfo<MoveOriginType>(this, MoveOriginComboBox, () => MoveOriginComboBox.SelectedMoveOriginType, (v) => MoveOriginComboBox.SelectedMoveOriginType = v,
                 LM.GetResource(LM.String.Str_MoveOriginType),
                 PCBDetailCmdExecuteType.MOVE_OBJECT_REPEATEDLY.ToBit(),
-                core => core.Environment.PCBModeSetting.MoveOriginType,
-                (core, value) => core.Environment.PCBModeSetting.MoveOriginType = value);
+                core => core.CommandManager.GetPropertyValueOfMode("editCopyOriginTypeComboBox") as MoveOriginType,
+                (core, value) => core.CommandManager.SetPropertyValueOfMode("editCopyOriginTypeComboBox", value));
 
             MoveOriginComboBox.SelectedMoveOriginTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                MoveOriginRowInfo?.ChangeApply(b.NewValue);
+MoveOriginRowInfo?.FixValue();
             };
 
             rowInfos.Add(MoveOriginRowInfo);
@@ -229,17 +205,15 @@ namespace Renrano.UI.Window.Property.Control
             var SelectModeComboBox = new EditSelectModeComboBox();
             // Selection mode covers copy, cut and both repeated commands, so one setting governs
             // selection for all four.
-            var SelectModeRowInfo = new TypeRowInfo<SelectModeType>(this, SelectModeComboBox, () => SelectModeComboBox.SelectedType.gv(), (v) => SelectModeComboBox.SelectedType = v,
+            var SelectModeRowInfo = new TypeRowInfo<SelectModeType>(this, SelectModeComboBox, () => SelectModeComboBox.SelectedSelectModeType, (v) => SelectModeComboBox.SelectedSelectModeType = v,
                 LM.GetResource(LM.String.Str_SelectModeType),
                 PCBDetailCmdExecuteType.COPY.ToBit() | PCBDetailCmdExecuteType.CUT.ToBit() | PCBDetailCmdExecuteType.MOVE_OBJECT_REPEATEDLY.ToBit() | PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY.ToBit(),
-                core => core.Environment.PCBModeSetting.SelectModeType,
-                (core, value) => core.Environment.PCBModeSetting.SelectModeType = value);
+                core => core.CommandManager.GetPropertyValueOfMode("editSelectModeComboBox") as SelectModeType,
+                (core, value) => core.CommandManager.SetPropertyValueOfMode("editSelectModeComboBox", value));
 
             SelectModeComboBox.SelectedSelectModeTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                SelectModeRowInfo?.ChangeApply(b.NewValue);
+SelectModeRowInfo?.FixValue();
             };
 
             rowInfos.Add(SelectModeRowInfo);
@@ -254,44 +228,39 @@ namespace Renrano.UI.Window.Property.Control
                 LM.GetResource(LM.String.Str_AssignPad),
                 PCBDetailCmdExecuteType.CREATE_COPPER.ToBit() | PCBDetailCmdExecuteType.CREATE_CIRCLE_COPPER.ToBit() | PCBDetailCmdExecuteType.CREATE_RECTANGLE_COPPER.ToBit(),
                 EditType.FootPrint.ToBit(),
-                core => core.Environment.PCBModeSetting.AssignedPadNumber,
-                (core, value) => core.Environment.PCBModeSetting.AssignedPadNumber = value);
+                core => core.Environment.SelectedPinNumber,
+                (core, value) => core.Environment.SelectedPinNumber = value);
 
             PadNumberComboBox.ValueChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-
-                // ChangeApply is called without an argument here, so the row pulls the new value
-                // through its getter from the combo box instead of from the event args.
-                PadNumberRowInfo?.ChangeApply();
+                PadNumberRowInfo?.FixValue();
             };
 
             rowInfos.Add(PadNumberRowInfo);
         }
         /// <summary>
         /// Unlike the other rows, the getter reads the line cap from the mode setting of the
-        /// current command type, which may be null and yield no value, while the setter always
-        /// writes the shared PCB mode setting. The row is also returned so the caller can keep a
+        /// current command type, which may be null and yield no value, while the setter hands the
+        /// value to the SetCreatingObjectsLineCapType command. The row is also returned so the caller can keep a
         /// handle on it.
         /// </summary>
         protected TypeRowInfo<LineCapType> CreateLineCapType()
         {
             var LineCapComboBox = new EditLineCapTypeComboBox();
             var LineCapRowInfo = new TypeRowInfo<LineCapType>(this, LineCapComboBox,
-                                                                      () => LineCapComboBox.SelectedType.gv(),
-                                                                      (v) => LineCapComboBox.SelectedType = v,
+                                                                      () => LineCapComboBox.SelectedLineCapType,
+                                                                      (v) => LineCapComboBox.SelectedLineCapType = v,
                                                                       LM.GetResource(LM.String.Str_LineCapType),
                                                                       PCBDetailCmdExecuteType.CREATE_ROUTE.ToBit(),
                                                                       (core) => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedLineCapType,
-                                                                      (core, value) => core.Environment.PCBModeSetting.SharedLineCapType = value)
-            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.PCBModeSetting.SharedLineCapType) } };
+                                                                      (core, value) => core.CommandManager.Commands.SetCreatingObjectsLineCapType.Exucecute(value))
+            { ObservePropertyNames = new string[] { nameof(Renrano.Data.PCB.AbstractModeSetting.SharedLineCapType) } };
 
             LineCapComboBox.SelectedLineCapTypeChanged += (a, b) =>
             {
-                if (UIRefreshLock) return;
-                // There is no null-conditional here, unlike the other rows, because LineCapRowInfo
+// There is no null-conditional here, unlike the other rows, because LineCapRowInfo
                 // is assigned before the handler can run.
-                LineCapRowInfo.ChangeApply(b.NewValue);
+                LineCapRowInfo.FixValue();
             };
 
             rowInfos.Add(LineCapRowInfo);

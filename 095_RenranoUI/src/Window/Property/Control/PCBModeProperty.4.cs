@@ -274,9 +274,9 @@ public partial class PCBModeProperty : PCBPropertyControl
             {
                 combo.SelectedPlaneGridType = value;
             }, LM.GetResource((LM.String)725), PCBModeProperty.CopperModeBit,
-            (cmdm) => cmdm.CommandManager.EditType == EditType.FOOTPRINT,
-            (cmdm) => cmdm.Environment.Mode.PlaneGridType,
-            (cmdm, value) => cmdm.Environment.Mode.PlaneGridType = value)
+            (cmdm) => cmdm.CommandManager.EditType == EditType.FootPrint,
+            (cmdm) => cmdm.Environment.GetModeSetting(cmdm.CommandManager.CurrentType)?.SharedPlaneGridType,
+            (cmdm, value) => cmdm.CommandManager.Commands.SetCreatingObjectsPlaneGridType.Exucecute(value))
         {
             // The row is refreshed when the setting under this resource name changes, so the name
             // must match the name the mode object raises in PropertyChanged.
@@ -304,9 +304,9 @@ public partial class PCBModeProperty : PCBPropertyControl
             {
                 combo.SelectedPlanePatternType = value;
             }, LM.GetResource((LM.String)726), CopperModeBit,
-            (cmdm) => cmdm.CommandManager.EditType == EditType.FOOTPRINT,
-            (cmdm) => cmdm.Environment.Mode.PlanePatternType,
-            (cmdm, value) => cmdm.Environment.Mode.PlanePatternType = value)
+            (cmdm) => cmdm.CommandManager.EditType == EditType.FootPrint,
+            (cmdm) => cmdm.Environment.GetModeSetting(cmdm.CommandManager.CurrentType)?.SharedPlanePatternType,
+            (cmdm, value) => cmdm.CommandManager.Commands.SetCreatingObjectsPlanePatternType.Exucecute(value))
         {
             // Must match the property name the mode object raises for the pattern type, or the
             // combo box will not follow outside changes.

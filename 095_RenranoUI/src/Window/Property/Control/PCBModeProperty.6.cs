@@ -72,13 +72,13 @@ namespace Renrano.UI.Window.Property.Control
                 // every id only adds to the running length.
                 foreach (int id in routeIds.Concat(lineIds))
                 {
-                    AbstractData item = temp[id];
+                    Renrano.Data.PCB.AbstractData item = temp[id];
                     // A poly route is measured only over the segments that differ from its stored
                     // original, so the figure reflects what the move changed rather than the whole
                     // trace. Other item types contribute their full length.
                     if (item.ItemType == PCBItemType.PolyRoute)
                     {
-                        AbstractData origin = null;
+                        Renrano.Data.PCB.AbstractData origin = null;
                         // A poly route that already exists in the committed data is compared
                         // against its committed copy under the same id.
                         if (_parent.DataManager.DataDictionary.PolyRouteIDs.Contains(id))
@@ -95,7 +95,7 @@ namespace Renrano.UI.Window.Property.Control
                             {
                                 foreach (int Id in dataCore.Environment.IgnoreAndMustBeDeletedIds)
                                 {
-                                    AbstractData originItem = _parent.DataManager.DataDictionary[Id];
+                                    Renrano.Data.PCB.AbstractData originItem = _parent.DataManager.DataDictionary[Id];
 
                                     if (item.SharedPointXs.Count == originItem.SharedPointXs.Count)
                                     {

@@ -59,7 +59,7 @@ namespace Renrano.UI.Window.Property.Control
                 var heads = new List<Header>();
                 foreach (var f in fps.Tap())
                 {
-                    var c = Header.Create((string)f.Path, null);
+                    var c = Data.IO.Parts.Header.Create((string)f.Path, null);
                     if (c is null) { continue; }
 
                     heads.Add(c.TouchSpatialUnknown());
@@ -97,7 +97,7 @@ namespace Renrano.UI.Window.Property.Control
 
 
 
-                var id = Header.Path2ID((string)active);
+                var id = Data.IO.Parts.Header.Path2ID((string)active);
 
                 // choiceNames and alternateNames are filled together, so an index here also picks
                 // the matching display name in the combo box.
@@ -165,7 +165,7 @@ namespace Renrano.UI.Window.Property.Control
             public NetNameRowInfo(PCBPropertyControl parent) : base(parent)
             {
                 // Changes to the Nets property cause this row to refresh.
-                ObservePropertyNames = new[] { nameof(PCBEnvironment.Nets) };
+                ObservePropertyNames = new[] { "Nets" };
             }
 
 
@@ -198,7 +198,7 @@ namespace Renrano.UI.Window.Property.Control
             {
                 isUpdating = true;
 
-                netNameComboBox.Initalize((_parent.DataManager.Objects as DataDictionary).GetSortedNetNames());
+                netNameComboBox.Initalize((_parent.DataManager.Objects as Renrano.Data.PCB.DataDictionary).NetNames.OrderBy(n => n));
 
                 netNameComboBox.Value = _parent.DataManager.Environments.SelectedNetName;
                 // A dummy or empty net is shown as a blank entry, not under its own name.
@@ -812,7 +812,7 @@ namespace Renrano.UI.Window.Property.Control
                 // that row yields some other element, the current visibility is kept.
                 if (relativeRow.CreateInputElement() is EditPlaneFilledTypeComboBox p)
                 {
-                    if (p.SelectedPlaneFilledType == Type.PlaneFilledType.Pattern)
+                    if (p.SelectedPlaneFilledType == Renrano.Type.PlaneFilledType.Pattern)
                     {
                         b = true;
                     }
@@ -863,7 +863,7 @@ namespace Renrano.UI.Window.Property.Control
                 if (relativeRow.CreateInputElement() is EditPlaneFilledTypeComboBox p)
                 {
                     //通常filled
-                    if (p.SelectedPlaneFilledType != Type.PlaneFilledType.Pattern)
+                    if (p.SelectedPlaneFilledType != Renrano.Type.PlaneFilledType.Pattern)
                     {
                         IsVisible = false;
                     }

@@ -23,12 +23,12 @@ namespace Renrano.UI.Window.Property.Control
                 //作成するコンボボックス
                 var combo = new EditDimensionTextHorizontalTypeComboBox();
                 // The getter and setter keep the combo box and the stored default in step.
-                // Watching DefaultDimensionTextHorizontalTypeChanged lets the row refresh when the
+                // Watching SharedDimensionTextHorizontalType lets the row refresh when the
                 // default is changed from somewhere else.
-                var temp = new TypeRowInfo<DimensionTextHorizontalType>(this, combo, () => combo.SelectedDimensionTextHorizontalType, v => combo.SelectedDimensionTextHorizontalType = v, name, bit, core => core.DefaultDimensionTextHorizontalType, (core, v) => core.DefaultDimensionTextHorizontalType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionTextHorizontalTypeChanged] };
-                // Every change of selection writes back through SetProperty. Without this handler,
+                var temp = new TypeRowInfo<DimensionTextHorizontalType>(this, combo, () => combo.SelectedDimensionTextHorizontalType, v => combo.SelectedDimensionTextHorizontalType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionTextHorizontalType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsDimensionTextHorizontalType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionTextHorizontalType)] };
+                // Every change of selection writes back through FixValue. Without this handler,
                 // picking a value would update only the combo box and never the stored default.
-                combo.SelectedDimensionTextHorizontalTypeChanged += (s, v) => temp.SetProperty();
+                combo.SelectedDimensionTextHorizontalTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
             // Rows built before this point cover the distance and free dimension commands, and the
@@ -41,10 +41,10 @@ namespace Renrano.UI.Window.Property.Control
                 // different set of choices. It still reads and writes the same stored default as
                 // the first row.
                 var combo = new EditDimensionTextHorizontalTypeCenterFreeOnlyComboBox();
-                // Both rows write DefaultDimensionTextHorizontalType, so a choice made in one row
+                // Both rows write SharedDimensionTextHorizontalType, so a choice made in one row
                 // shows up in the other through the shared change notification.
-                var temp = new TypeRowInfo<DimensionTextHorizontalType>(this, combo, () => combo.SelectedDimensionTextHorizontalType, v => combo.SelectedDimensionTextHorizontalType = v, name, selectionBit, core => core.DefaultDimensionTextHorizontalType, (core, v) => core.DefaultDimensionTextHorizontalType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionTextHorizontalTypeChanged] };
-                combo.SelectedDimensionTextHorizontalTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<DimensionTextHorizontalType>(this, combo, () => combo.SelectedDimensionTextHorizontalType, v => combo.SelectedDimensionTextHorizontalType = v, name, selectionBit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionTextHorizontalType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsDimensionTextHorizontalType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionTextHorizontalType)] };
+                combo.SelectedDimensionTextHorizontalTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -61,8 +61,8 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit();
                 var combo = new EditDimensionTextAngleTypeComboBox();
-                var temp = new TypeRowInfo<DimensionTextAngleType>(this, combo, () => combo.SelectedDimensionTextAngleType, v => combo.SelectedDimensionTextAngleType = v, name, bit, core => core.DefaultDimensionTextAngleType, (core, v) => core.DefaultDimensionTextAngleType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionTextAngleTypeChanged] };
-                combo.SelectedDimensionTextAngleTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<DimensionTextAngleType>(this, combo, () => combo.SelectedDimensionTextAngleType, v => combo.SelectedDimensionTextAngleType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionTextAngleType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsDimensionTextAngleType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionTextAngleType)] };
+                combo.SelectedDimensionTextAngleTypeChanged += (s, v) => temp.FixValue();
                 return temp;
             }
         }
@@ -75,8 +75,8 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit();
                 var combo = new EditDimensionArrowTypeComboBox();
-                var temp = new TypeRowInfo<DimensionArrowType>(this, combo, () => combo.SelectedDimensionArrowType, v => combo.SelectedDimensionArrowType = v, name, bit, core => core.DefaultDimensionArrowType, (core, v) => core.DefaultDimensionArrowType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionArrowTypeChanged] };
-                combo.SelectedDimensionArrowTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<DimensionArrowType>(this, combo, () => combo.SelectedDimensionArrowType, v => combo.SelectedDimensionArrowType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionArrowType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsDimensionArrowType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionArrowType)] };
+                combo.SelectedDimensionArrowTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -89,8 +89,8 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit | PCBDetailCmdExecuteType.CREATE_ARROWTEXT.ToBit();
                 var combo = new EditDimensionArrowAlignTypeComboBox();
-                var temp = new TypeRowInfo<DimensionArrowAlignType>(this, combo, () => combo.SelectedDimensionArrowAlignType, v => combo.SelectedDimensionArrowAlignType = v, name, bit, core => core.DefaultDimensionArrowAlignType, (core, v) => core.DefaultDimensionArrowAlignType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionArrowAlignTypeChanged] };
-                combo.SelectedDimensionArrowAlignTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<DimensionArrowAlignType>(this, combo, () => combo.SelectedDimensionArrowAlignType, v => combo.SelectedDimensionArrowAlignType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionArrowAlignType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsDimensionArrowAlignType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionArrowAlignType)] };
+                combo.SelectedDimensionArrowAlignTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -103,8 +103,8 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = DimensionModeBit;
                 var combo = new EditDimensionZeroSuppressionTypeComboBox();
-                var temp = new TypeRowInfo<DimensionZeroSuppressionType>(this, combo, () => combo.SelectedDimensionZeroSuppressionType, v => combo.SelectedDimensionZeroSuppressionType = v, name, bit, core => core.DefaultDimensionZeroSuppressionType, (core, v) => core.DefaultDimensionZeroSuppressionType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionZeroSuppressionTypeChanged] };
-                combo.SelectedDimensionZeroSuppressionTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<DimensionZeroSuppressionType>(this, combo, () => combo.SelectedDimensionZeroSuppressionType, v => combo.SelectedDimensionZeroSuppressionType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionZeroSuppressionType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsDimensionZeroSuppression.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionZeroSuppressionType)] };
+                combo.SelectedDimensionZeroSuppressionTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -119,8 +119,8 @@ namespace Renrano.UI.Window.Property.Control
                 // Target point 1 and target point 2 use the same combo box type. They differ only
                 // in the label and in which stored default they bind to.
                 var combo = new EditTargetPointTypeComboBox();
-                var temp = new TypeRowInfo<TargetPointType>(this, combo, () => combo.SelectedTargetPointType, v => combo.SelectedTargetPointType = v, name, bit, core => core.DefaultDimensionTarget1PointType, (core, v) => core.DefaultDimensionTarget1PointType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionTarget1PointTypeChanged] };
-                combo.SelectedTargetPointTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<TargetPointType>(this, combo, () => combo.SelectedTargetPointType, v => combo.SelectedTargetPointType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionTargetPointType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsTargetPointType1.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionTargetPointType)] };
+                combo.SelectedTargetPointTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -133,10 +133,10 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = PCBDetailCmdExecuteType.CREATE_DISTANCEDIMENSION.ToBit();
                 var combo = new EditTargetPointTypeComboBox();
-                // This row binds to DefaultDimensionTarget2PointType and its own change
+                // This row binds to SharedDimensionTargetPointType2 and its own change
                 // notification, so the two target rows change independently.
-                var temp = new TypeRowInfo<TargetPointType>(this, combo, () => combo.SelectedTargetPointType, v => combo.SelectedTargetPointType = v, name, bit, core => core.DefaultDimensionTarget2PointType, (core, v) => core.DefaultDimensionTarget2PointType = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultDimensionTarget2PointTypeChanged] };
-                combo.SelectedTargetPointTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<TargetPointType>(this, combo, () => combo.SelectedTargetPointType, v => combo.SelectedTargetPointType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedDimensionTargetPointType2, (core, v) => core.CommandManager.Commands.SetCreatingObjectsTargetPointType2.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedDimensionTargetPointType2)] };
+                combo.SelectedTargetPointTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -151,8 +151,8 @@ namespace Renrano.UI.Window.Property.Control
                 var combo = new EditLineTypeComboBox();
                 // One stored line type serves every drawing command listed in the bit mask. A
                 // change made here applies to lines, circles, arcs and rectangles together.
-                var temp = new TypeRowInfo<LineType>(this, combo, () => combo.SelectedLineType, v => combo.SelectedLineType = v, name, bit, core => core.DefaultLine, (core, v) => core.DefaultLine = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultLineChanged] };
-                combo.SelectedLineTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<LineType>(this, combo, () => combo.SelectedLineType, v => combo.SelectedLineType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedLineType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsLineType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedLineType)] };
+                combo.SelectedLineTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -165,8 +165,8 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = LineBrokenModeBit;
                 var combo = new EditLineBrokenTypeComboBox();
-                var temp = new TypeRowInfo<LineBrokenType>(this, combo, () => combo.SelectedLineBrokenType, v => combo.SelectedLineBrokenType = v, name, bit, core => core.DefaultLineBroken, (core, v) => core.DefaultLineBroken = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultLineBrokenChanged] };
-                combo.SelectedLineBrokenTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<LineBrokenType>(this, combo, () => combo.SelectedLineBrokenType, v => combo.SelectedLineBrokenType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedLineBrokenType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsLineBrokenType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedLineBrokenType)] };
+                combo.SelectedLineBrokenTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -179,11 +179,11 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = ArcCornerModeBit;
                 var combo = new EditCornerShapeTypeComboBox();
-                // This row also watches DefaultLineChanged, because its visibility depends on
-                // DefaultLine. Without that, switching the line type to ARCCORNER would leave the
+                // This row also watches SharedLineType, because its visibility depends on
+                // the line type. Without that, switching the line type to ARCCORNER would leave the
                 // row hidden until some other refresh.
-                var temp = new TypeRowInfo<CornerShapeType>(this, combo, () => combo.SelectedCornerShapeType, v => combo.SelectedCornerShapeType = v, name, bit, core => core.DefaultCornerShape, (core, v) => core.DefaultCornerShape = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultLineChanged, PCBDataCoreProperty.DefaultCornerShapeChanged], CustomVisibleFunc = core => core.DefaultLine == LineType.ARCCORNER };
-                combo.SelectedCornerShapeTypeChanged += (s, v) => temp.SetProperty();
+                var temp = new TypeRowInfo<CornerShapeType>(this, combo, () => combo.SelectedCornerShapeType, v => combo.SelectedCornerShapeType = v, name, bit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedCornerShapeType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsCornerShapeType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedLineType), nameof(Renrano.Data.PCB.AbstractModeSetting.SharedCornerShapeType)], CustomVisibleFunc = core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedLineType?.ToString() == "ARCCORNER" };
+                combo.SelectedCornerShapeTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }
@@ -196,10 +196,10 @@ namespace Renrano.UI.Window.Property.Control
                 //使われるコマンドの一覧
                 var bit = TuningModeBit;
                 var combo = new EditTuningShapeTypeComboBox();
-                // Visibility depends on DefaultLine being TUNING, but only
-                // DefaultTuningShapeChanged is watched here.
-                var temp = new TypeRowInfo<TuningShapeType>(this, combo, () => combo.SelectedTuningShapeType, v => combo.SelectedTuningShapeType = v, name, bit, core => core.DefaultTuningShape, (core, v) => core.DefaultTuningShape = v) { ObservePropertyNames = [PCBDataCoreProperty.DefaultTuningShapeChanged], CustomVisibleFunc = core => core.DefaultLine == LineType.TUNING };
-                combo.SelectedTuningShapeTypeChanged += (s, v) => temp.SetProperty();
+                // Visibility depends on the line type being TUNING, but only
+                // SharedTuningShapeType is watched here.
+                var temp = new TypeRowInfo<TuningShapeType>(this, combo, () => combo.SelectedTuningShapeType, v => combo.SelectedTuningShapeType = v, name, bit, core => core.Environment.Mode.TuningNetLengthsMode.SharedTuningShapeType, (core, v) => core.CommandManager.Commands.SetCreatingObjectsTuningShapeType.Exucecute(v)) { ObservePropertyNames = [nameof(Renrano.Data.PCB.AbstractModeSetting.SharedTuningShapeType)], CustomVisibleFunc = core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedLineType?.ToString() == "TUNING" };
+                combo.SelectedTuningShapeTypeChanged += (s, v) => temp.FixValue();
                 rowInfos.Add(temp);
             }
         }

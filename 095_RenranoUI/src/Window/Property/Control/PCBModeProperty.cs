@@ -71,7 +71,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             // Hold gap applies only while creating a differential pair route, and the last
             // delegate makes the row depend on tuning-during-routing.
-            rowInfos.Add(new BoolRowInfo2(this, LM.GetResource(1245), PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), (x) => x.Environment.DifferentialPair.SharedHoldGap, (x, value) => x.Environment.DifferentialPair.SharedHoldGap = value, (x) => x.Environment.DifferentialPair.SharedTuningDuringRouting)
+            rowInfos.Add(new BoolRowInfo2(this, LM.GetResource(1245), PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), (x) => x.Environment.DifferentialPair.SharedHoldGap, (x, value) => x.Environment.DifferentialPair.SharedHoldGap = value, (x) => x.Environment.PCBRouteSetting.TuningNetLengthDuringRouting)
             {
                 ObservePropertyNames = new[] { "SharedHoldGap" }
             });
@@ -216,9 +216,9 @@ namespace Renrano.UI.Window.Property.Control
         {
             rowInfos.Add(new LongRowInfo(this, LM.GetResource(547), PCBDetailCmdExecuteType.SELECT.ToBit(), delegate (IPCBDataCore core)
             {
-                // Takes the tallest top-side assembly area by SharedHeight; with no top-side
+                // Takes the tallest top-side (layer 1; the bottom is 255) assembly area by SharedHeight; with no top-side
                 // areas, or when the chosen item is not an AssemblyArea, the row shows 0.
-                AssemblyArea assemblyArea = core.DataManager.Objects.AssemblyAreas.Where((AbstractData area) => area.SharedLayer == Layer.Top).OrderByDescending((AbstractData area) => area.SharedHeight).FirstOrDefault() as AssemblyArea;
+                AssemblyArea assemblyArea = core.DataManager.Objects.AssemblyAreas.Where((AbstractData area) => area.SharedLayer == 1).OrderByDescending((AbstractData area) => area.SharedHeight).FirstOrDefault() as AssemblyArea;
                 return assemblyArea?.Height ?? 0;
             }, delegate
             {
@@ -237,7 +237,7 @@ namespace Renrano.UI.Window.Property.Control
             {
                 // Mirror of the top-side query for the bottom layer, using the same zero fallback
                 // for an empty list.
-                AssemblyArea assemblyArea = core.DataManager.Objects.AssemblyAreas.Where((AbstractData area) => area.SharedLayer == Layer.Bottom).OrderByDescending((AbstractData area) => area.SharedHeight).FirstOrDefault() as AssemblyArea;
+                AssemblyArea assemblyArea = core.DataManager.Objects.AssemblyAreas.Where((AbstractData area) => area.SharedLayer == 255).OrderByDescending((AbstractData area) => area.SharedHeight).FirstOrDefault() as AssemblyArea;
                 return assemblyArea?.Height ?? 0;
             }, delegate
             {

@@ -367,7 +367,7 @@ namespace Renrano.UI.Window.Property.Control
 
 			public override void UpdateTitleForeground()
 			{
-				HeaderTextBlock headerTextBlock = dzl as HeaderTextBlock;
+				HeaderTextBlock headerTextBlock = mTitleTextBlock as HeaderTextBlock;
 				if (headerTextBlock == null)
 				{
 					return;
@@ -460,7 +460,7 @@ namespace Renrano.UI.Window.Property.Control
 			private System.Numerics.BigInteger enableEditBit;
 
 			/// <summary>
-			/// This overload sets the edit bit to BigInteger.MaxValue, so no edit-mode bit
+			/// This overload sets the edit bit to BigInteger.MinusOne (every bit), so no edit-mode bit
 			/// restricts editing. The other overload lets the caller choose the bit.
 			/// </summary>
 			public TypeRowInfo(PCBPropertyControl parent, System.Windows.UIElement input, System.Func<T> readControlFunc, System.Action<T> setControlFunc, string name, System.Numerics.BigInteger enableModeBit, System.Func<Renrano.Interface.Manager.IPCBDataCore, T> readFunc, System.Action<Renrano.Interface.Manager.IPCBDataCore, T> setFunc) : base(parent)
@@ -469,7 +469,7 @@ namespace Renrano.UI.Window.Property.Control
 				_input = input;
 				this.setControlFunc = setControlFunc;
 				this.readControlFunc = readControlFunc;
-				EnableEditModeBit = System.Numerics.BigInteger.MaxValue;
+				EnableEditModeBit = System.Numerics.BigInteger.MinusOne;
 				this.enableModeBit = enableModeBit;
 				readValueFunc = readFunc;
 				writeValueFunc = setFunc;

@@ -52,12 +52,12 @@ namespace Renrano.UI.Window.Property.Control
         /// The read and write delegates are null, so JumperRow does its own access using the
         /// window. It refreshes when IsAutoCreateJumperChained changes.
         /// </summary>
-        protected void CreateJumper2(IRenranoWindow window) => rowInfos.Add(new JumperRow(this, LM.GetResource(LM.String.Str_Jumper), PCBDetailCmdExecuteType.CREATE_JUMPER.ToBit(), null, null, window) { ObservePropertyNames = new[] { PCBModeSetting.IsAutoCreateJumperChainedName } });
+        protected void CreateJumper2(IRenranoWindow window) => rowInfos.Add(new JumperRow(this, LM.GetResource(LM.String.Str_Jumper), PCBDetailCmdExecuteType.CREATE_JUMPER.ToBit(), null, null, window) { ObservePropertyNames = new[] { "IsAutoCreateJumperChained" } });
         /// <summary>
         /// 0L is passed to the row before the cached getter. IsDifferentialPairAbsent is passed in
         /// the predicate position, and DifferentialWayGap changes refresh the row.
         /// </summary>
-        protected void _create_differential_pair_gap() => rowInfos.Add(new DifferentialGapRow(this, LM.GetResource(LM.String.Str_DifferentialPairGap), PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), 0L, DelegateCache.Instance.GetAxisRouteGap, (core, value) => core.CommandManager.Commands.ChangeDifferentialPairGap.Exucecute(value), DelegateCache.Instance.IsDifferentialPairAbsent) { ObservePropertyNames = new[] { nameof(PCBRouteSetting.DifferentialWayGap) } });
+        protected void _create_differential_pair_gap() => rowInfos.Add(new DifferentialGapRow(this, LM.GetResource(LM.String.Str_DifferentialPairGap), PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), 0L, core => core.Environment.TempEnv.RouteDifferentialPairInfo?.AxisRoutes.Gap, (core, value) => core.CommandManager.Commands.ChangeDifferentialPairGap.Exucecute(value), core => core.Environment.TempEnv.RouteDifferentialPairInfo == null) { ObservePropertyNames = new[] { "DifferentialWayGap" } });
         /// <summary>
         /// Reads 0 when the current type has no mode setting.
         /// </summary>
@@ -82,12 +82,12 @@ namespace Renrano.UI.Window.Property.Control
         /// The via stack row shows for both single and differential-pair route creation. It
         /// refreshes on CreatingViaStack changes.
         /// </summary>
-        protected void CreateViaStack(IRenranoWindow window) => rowInfos.Add(new ViaStackRowInfo(this, LM.GetResource(LM.String.Str_Via), PCBDetailCmdExecuteType.CREATE_ROUTE.ToBit() | PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), null, null, window) { ObservePropertyNames = new[] { PCBRouteSetting.CreatingViaStackName } });
+        protected void CreateViaStack(IRenranoWindow window) => rowInfos.Add(new ViaStackRowInfo(this, LM.GetResource(LM.String.Str_Via), PCBDetailCmdExecuteType.CREATE_ROUTE.ToBit() | PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), null, null, window) { ObservePropertyNames = new[] { "CreatingViaStack" } });
         /// <summary>
         /// true is labelled Right and false is labelled Left. A missing mode setting reads as
         /// false, so it shows Left.
         /// </summary>
-        protected void _create_is_clockwise() => rowInfos.Add(new BoolRowInfo3(this, LM.GetResource(LM.String.Str_RotateDirection), PCBDetailCmdExecuteType.CREATE_ARC.ToBit(), core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedIsClockwise ?? false, (core, value) => core.CommandManager.Commands.SetCreatingObjectsIsClockwise.Exucecute(value), LM.GetResource(LM.String.Str_IsClockwise), LM.GetResource(LM.String.Str_IsUnClockwise)) { ObservePropertyNames = new[] { nameof(PCBModeSetting.SharedIsClockwise) } });
+        protected void _create_is_clockwise() => rowInfos.Add(new BoolRowInfo3(this, LM.GetResource(LM.String.Str_RotateDirection), PCBDetailCmdExecuteType.CREATE_ARC.ToBit(), core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedIsClockwise ?? false, (core, value) => core.CommandManager.Commands.SetCreatingObjectsIsClockwise.Exucecute(value), LM.GetResource(LM.String.Str_IsClockwise), LM.GetResource(LM.String.Str_IsUnClockwise)) { ObservePropertyNames = new[] { nameof(AbstractModeSetting.SharedIsClockwise) } });
         protected void _create_object_snap()
         {
             // Snapping also covers move, paste, copy, cut and the repeated move and copy commands,
@@ -141,7 +141,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             // The row refreshes through ObservePropertyNames, and also through the config
             // subscription below.
-            BoolRowInfo3 @allow_route_loop = new BoolRowInfo3(this, Renrano_.Message(LM.String.Str_AllowLoop), PCBDetailCmdExecuteType.CREATE_ROUTE.ToBit() | PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE.ToBit() | PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), core => core.Environment.PCBRouteSetting.IsAllowLoopRoute, (core, value) => core.Environment.PCBRouteSetting.IsAllowLoopRoute = value, LM.GetResource(LM.String.Str_EnableLoop), LM.GetResource(LM.String.Str_DisableLoop)) { ObservePropertyNames = new[] { PCBRouteSetting.IsAllowLoopRouteName } };
+            BoolRowInfo3 @allow_route_loop = new BoolRowInfo3(this, Renrano_.Message(LM.String.Str_AllowLoop), PCBDetailCmdExecuteType.CREATE_ROUTE.ToBit() | PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE.ToBit() | PCBDetailCmdExecuteType.CREATE_DIFFERENTIALPAIRROUTE.ToBit(), core => core.Environment.PCBRouteSetting.IsAllowLoopRoute, (core, value) => core.Environment.PCBRouteSetting.IsAllowLoopRoute = value, LM.GetResource(LM.String.Str_EnableLoop), LM.GetResource(LM.String.Str_DisableLoop)) { ObservePropertyNames = new[] { nameof(PCBRouteSetting.IsAllowLoopRoute) } };
             rowInfos.Add(@allow_route_loop);
             var handler = @allow_route_loop;
             // Like the interpolation row, this matches a PCBRouteSetting name on
@@ -162,6 +162,6 @@ namespace Renrano.UI.Window.Property.Control
         /// true is labelled Static and false Dynamic; a missing setting reads as Dynamic. The
         /// predicate checks this control's DataCore, not the row's core, for footprint editing.
         /// </summary>
-        protected void _create_copper_type() => rowInfos.Add(new BoolRowInfo3(this, LM.GetResource(LM.String.Str_CopperType), CopperModeBit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedIsStatic ?? false, (core, value) => core.CommandManager.Commands.SetCreatingObjectsIsStatic.Exucecute(value), (IEnumerable<AbstractData> objs) => ((IPCBDataCoreInfo)DataCore).EditType == EditType.FootPrint, LM.GetResource(LM.String.Str_StaticCopper), LM.GetResource(LM.String.Str_DynamicCopper)) { ObservePropertyNames = new[] { nameof(PCBModeSetting.SharedIsStatic) } });
+        protected void _create_copper_type() => rowInfos.Add(new BoolRowInfo3(this, LM.GetResource(LM.String.Str_CopperType), CopperModeBit, core => core.Environment.GetModeSetting(core.CommandManager.CurrentType)?.SharedIsStatic ?? false, (core, value) => core.CommandManager.Commands.SetCreatingObjectsIsStatic.Exucecute(value), (IEnumerable<AbstractData> objs) => ((IPCBDataCoreInfo)DataCore).EditType == EditType.FootPrint, LM.GetResource(LM.String.Str_StaticCopper), LM.GetResource(LM.String.Str_DynamicCopper)) { ObservePropertyNames = new[] { nameof(AbstractModeSetting.SharedIsStatic) } });
     }
 }

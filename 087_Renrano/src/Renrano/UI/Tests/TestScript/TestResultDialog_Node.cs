@@ -16,7 +16,7 @@ namespace Renrano.UI.Tests.TestScript
     /// entry that _check adds under a result. The colour strings are WPF colour names bound by the
     /// view.
     /// </summary>
-    public class TestResultDialog_Node : ObservableObject
+    public partial class TestResultDialog_Node : ObservableObject
     {
         private TestResultDialog_ViewModel _root;
         public const string ChildsPropertyName = "Childs";

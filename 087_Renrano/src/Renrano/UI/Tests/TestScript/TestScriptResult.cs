@@ -10,7 +10,7 @@ namespace Renrano.UI.Tests.TestScript
     /// Creates timestamped result folders under the user profile and stores key-value parameters
     /// for one folder in result.conf.
     /// </summary>
-    public class TestScriptResult
+    public partial class TestScriptResult
     {
         public const string SCRIPT_GOD = @"\\203.0.113.10\10_Renrano\931_テストデータ\_自動テスト\_renrano_autoCheckDatas2";
         public const string RESULT_GOD = @"\\203.0.113.10\10_Renrano\931_テストデータ\_自動テスト\_renrano_autoCheckDatas2_god";

@@ -46,7 +46,7 @@ namespace Renrano.UI.Tests.TestScript
             m_result_base_dir = result_basedir;
             // Outside the WPF application that implements IRenranoWindow the window stays null,
             // and it is passed to ProjectReader as null.
-            var app = System.Windows.Application.Current as IRenranoApplication;
+            var app = System.Windows.Application.Current as Renrano.Interface.UI.IRenranoApplication;
             if (app is not null) {
                 m_renrano_window = app.IRenranoWindow;
             }
