@@ -40,6 +40,8 @@ internal sealed class CopyRepeatedlyCommand : OperationCommand {
         CopyObjectRepeatedlyCommand.ShowTutorialDialog(window);
         // Once in this mode, later input is handled by the repeated copy detail command.
         mgr.SetCommandMode(PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY);
+        // The repeated-copy dialog opens with the mode, as the batch trimming and offset dialogs do.
+        Renrano.Interface.RenranoModule.UIDialog.CopyObjectRepeatedlyDialog_DoOpen(window);
         // Redraws so the board reflects the new mode.
         window.CommandManager.Commands.Refresh.Exucecute();
         // The only command in this group that reports SUCCESS when entering its mode.

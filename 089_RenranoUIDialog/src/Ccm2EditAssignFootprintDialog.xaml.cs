@@ -230,7 +230,7 @@ namespace Renrano.UI.Dialog {
 
             // Builds a new, unnamed schematic library header with a freshly generated id and takes
             // its placeholder object as the library to edit.
-            Renrano.Data.Web.Library lib = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.Schematic, Renrano.Data.IO.Parts.Header.SubTypes.NewNoName,
+            Renrano.Data.Web.Library lib = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.local, Renrano.Data.IO.Parts.Header.SubTypes.libraries,
                 AbstractHeader.GenerateNewId(), null).CreateNotFoundObject() as Renrano.Data.Web.Library;
             lib.Name = StringTable.GetString(65145);
 

@@ -5,6 +5,7 @@ using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Dialog.PartsObjects;
 using Library = Renrano.Data.Library;
+using Symbol = Renrano.Data.Symbol;
 using Renrano.UserControlLibrary;
 using Renrano.Utility;
 using Renrano.Utility.Extension;
@@ -47,7 +48,7 @@ namespace Renrano.UI.Dialog
         {
             // A header with a freshly generated id always yields a new, not-yet-stored library, so
             // this dialog never opens an existing entry.
-            var body = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.File, Renrano.Data.IO.Parts.Header.SubTypes.Library, Renrano.Data.Web.AbstractHeader.GenerateNewId(), null).CreateNotFoundObject() as Renrano.Data.Web.Library;
+            var body = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.local, Renrano.Data.IO.Parts.Header.SubTypes.libraries, Renrano.Data.Web.AbstractHeader.GenerateNewId(), null).CreateNotFoundObject() as Renrano.Data.Web.Library;
             body.Name = "ライブラリ新規編集";
 
             Library library = body.LoadBodyToEditOrPlace() as Library;

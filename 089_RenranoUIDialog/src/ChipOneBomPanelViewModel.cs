@@ -179,7 +179,7 @@ namespace Renrano.UI.Dialog
         {
             get
             {
-                return Resources.SiteName.ChipOne;
+                return "ChipOne";
             }
         }
 
@@ -189,9 +189,9 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public ChipOneBomPanelViewModel(OnlineBomViewModel parent) : base(parent)
         {
-            Header = Resources.SiteName.ChipOne;
-            Icon = Application.Current.TryFindResource(ViewModelLocator.KeyImage_ChipOne);
-            Description = Message(871).F(Resources.SiteName.ChipOne);
+            Header = "ChipOne";
+            Icon = Application.Current.TryFindResource("KeyImage_ChipOne");
+            Description = System.Renrano_.Message(871).F("ChipOne");
 
             _setup_columns();
 
@@ -239,7 +239,7 @@ namespace Renrano.UI.Dialog
                 {
                     // With no redirect URL the service error is shown and the notes in results are
                     // not shown.
-                    MessageDialog.Show(Message(872).F(response.error), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
+                    MessageDialog.Show(System.Renrano_.Message(872).F(response.error), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
                     return;
                 }
 
@@ -248,15 +248,15 @@ namespace Renrano.UI.Dialog
 
                     var messageDialog = new MessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, Type.MessageCaptionType.Warning)
                     {
-                        TopMessage = Message(875)
+                        TopMessage = System.Renrano_.Message(875)
                     };
                     messageDialog.ResetColumns();
-                    messageDialog.AddColumn(LM.GetResource(_K.ReferenceNo), 100);
-                    messageDialog.AddColumn(LM.GetResource(_K.Message));
+                    messageDialog.AddColumn(LM.GetResource(LM.Message.BOM0026), 100);
+                    messageDialog.AddColumn(LM.GetResource(LM.Message.BOM0020), double.NaN);
 
                     foreach (var result in results)
                     {
-                        messageDialog.AddMessage(new MessageListDialog.RowArgs()
+                        messageDialog.AddMessage(new Renrano.Utility.Dialog.MessageListDialog.RowArgs()
                         {
                             CaptionType = Type.MessageCaptionType.Warning,
                             Messages = result
@@ -266,7 +266,7 @@ namespace Renrano.UI.Dialog
                     messageDialog.ShowIfAny();
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ExceptionTool.Trap_ShowMessage(ex);
             }
@@ -333,7 +333,7 @@ namespace Renrano.UI.Dialog
                                 {
                                     if (!isChecked)
                                     {
-                                        var dm = new MessageCheckDialog(Message(456).F(pair.Key, _parent.ManufactrerPartNumbers[item.References]), Message(226).F(--eachCount));
+                                        var dm = new MessageCheckDialog(System.Renrano_.Message(456).F(pair.Key, _parent.ManufactrerPartNumbers[item.References]), System.Renrano_.Message(226).F(--eachCount), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information, MessageBoxButton.YesNoCancel);
 
                                         //... するかどうか？
                                         purchases = dm.ShowMessageDialog();
@@ -504,7 +504,7 @@ namespace Renrano.UI.Dialog
 
             var donors = new List<string>(foundComponentsToSearch.Concat(notFoundComponentsToSearch).Type2s());
 
-            LockingMessage = Message(436);
+            LockingMessage = System.Renrano_.Message(436);
 
             var messageToQueryQTY = 0;
             foreach (var user in donors.Split(3))
@@ -565,7 +565,7 @@ namespace Renrano.UI.Dialog
                     }
                     return result;
                 }
-                catch (Exception ex)
+                catch (System.Exception ex)
                 {
                     Logger.Default.Out(ex.ToString());
                     queue.Clear();
@@ -591,7 +591,7 @@ namespace Renrano.UI.Dialog
                 {
                     item.Happy(record, false);
                    
-                    _parent?.RaiseFetchedPartNumbeEvent(Resources.SiteName.ChipOne, item.References, item.ManufacturerPartNumber);
+                    _parent?.RaiseFetchedPartNumbeEvent("ChipOne", item.References, item.ManufacturerPartNumber);
                 }
             }
             RecalcTotalPrice();

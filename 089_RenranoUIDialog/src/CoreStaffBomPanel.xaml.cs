@@ -56,7 +56,7 @@ public class CoreStaffBomPanel : ContentControl, IDisposable, IComponentConnecto
 		}
 		try
 		{
-			using Renrano.Utility.Dialog.FileDialog.SaveFileDialogEx saveFileDialogEx = Renrano.Utility.Dialog.FileDialog.CreateSaveCsvFileDialog();
+			using var saveFileDialogEx = Renrano.Utility.Dialog.FileDialog.CreateSaveCsvFileDialog();
 			saveFileDialogEx.OverwritePrompt = true;
 			saveFileDialogEx.FileName = Utility.IO.Path.SanitizeFileName(coreStaffBomPanelViewModel.ViewName) + StringTable.GetString(62739);
 			if (saveFileDialogEx.ShowDialog() == System.Windows.Forms.DialogResult.OK)

@@ -19,6 +19,7 @@ using Renrano.Utility.Log;
 using Renrano.Utility.Wpf;
 using System.IO;
 using Renrano.Soap.DigiKey.DkApiSolutionsv3;
+using Path = System.IO.Path;
 
 
 namespace Renrano.UI.Dialog
@@ -422,7 +423,7 @@ namespace Renrano.UI.Dialog
             if (Application.Current is IRenranoApplication qapp)
             {
                 qapp.GetDigikeyLocal(out dummy1, out dummy2, out wire_currency, out dummy3);
-                base.TotalPaymentCurrency = this.TotalPayment.ChangeCurrency(wire_currency, true);
+                base.TotalPaymentCurrency = ConvertHelper.ChangeCurrency(this.TotalPayment, wire_currency, true);
             }
         }
 

@@ -22,6 +22,14 @@ using System.Windows;
 using System.Windows.Input;
 using Library = Renrano.Data.Library;
 using Symbol = Renrano.Data.Symbol;
+using LibraryHasGate = Renrano.UI.Dialog.PartsObjects.LibraryHasGate;
+using LibraryHasGateBundle = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundle;
+using LibraryHasGateBundleSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasGateBundleSymbolGroup;
+using LibraryHasPin = Renrano.UI.Dialog.PartsObjects.LibraryHasPin;
+using LibraryHasPinAssign = Renrano.UI.Dialog.PartsObjects.LibraryHasPinAssign;
+using LibraryHasSymbolGroup = Renrano.UI.Dialog.PartsObjects.LibraryHasSymbolGroup;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
+using Pin = Renrano.Data.Pin;
 
 namespace Renrano.UI.Dialog
 {
@@ -78,7 +86,7 @@ namespace Renrano.UI.Dialog
             });
             this._vm.ArgIDataCore = core;
             this._vm.ArgIProjectManager = core.ParentProject;
-            this._vm.ArgIQuadceptWindow = core.ParentWindow;
+            this._vm.ArgIRenranoWindow = core.ParentWindow;
             this._vm.ArgLibrary = symbol.ParentLibrary;
             if ((core.ParentProject != null))
             {
@@ -423,16 +431,16 @@ namespace Renrano.UI.Dialog
                     {
                         // Changing the reference needs confirmation; Cancel leaves the dialog open
                         // with its edits intact.
-                        if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Message443), Renrano.Utility.Dialog.MessageDialog.CaptionType.Default, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
+                        if (Renrano.Utility.Dialog.MessageDialog.Show(System.Renrano_.Message(System.LM.Message.Message443), Renrano.Utility.Dialog.MessageDialog.CaptionType.None, MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
                         {
                             return;
                         }
                         CommandResponse response = this._vm.ArgIDataCore.CommandManager.Commands.SetReference.Exucecute(this._vm.ArgSymbol.ID, b);
                         if (!object.ReferenceEquals(response, null))
                         {
-                            // A Kill result means the reference change was stopped, so the dialog
+                            // A Cancel result means the reference change was stopped, so the dialog
                             // stays open and the selection is left as it was.
-                            if (response.Result == OperationResult.Kill)
+                            if (response.Result == OperationResult.Cancel)
                             {
                                 return;
                             }

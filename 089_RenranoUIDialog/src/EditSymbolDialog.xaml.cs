@@ -17,6 +17,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Drawing = System.Drawing;
 using Symbol = Renrano.Data.Symbol;
+using Commands = Renrano.UI.Dialog.PartsObjects.Commands;
 using System.Windows.Media;
 
 namespace Renrano.UI.Dialog

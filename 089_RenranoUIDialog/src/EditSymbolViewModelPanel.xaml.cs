@@ -167,7 +167,7 @@ namespace Renrano.UI.Dialog
                         // 入力値
                         var name = app.Text;
                         // 同名の属性が無ければ追加
-                        if (!vm.GetAttributesFromQID().Any(o => Renrano.Type.DefinitionedAttribute.ToViewName(o.Name) == Renrano.Type.DefinitionedAttribute.ToViewName(name)))
+                        if (!vm.GetAttributesFromQID(null).Any(o => Renrano.Type.DefinitionedAttribute.ToViewName(o.Name) == Renrano.Type.DefinitionedAttribute.ToViewName(name)))
                         {
                             // IsModified 制御セクション Start
                             using var __ = vm.CreateSection_Breathes();
@@ -220,7 +220,7 @@ namespace Renrano.UI.Dialog
                         {
                             // The match is by view name, so the existing row keeps its own Name
                             // spelling even when its value is replaced.
-                            var exist = vm.GetAttributesFromQID().Where(o => Renrano.Type.DefinitionedAttribute.ToViewName(o.Name) == Renrano.Type.DefinitionedAttribute.ToViewName(item.Name)).FirstOrDefault();
+                            var exist = vm.GetAttributesFromQID(null).Where(o => Renrano.Type.DefinitionedAttribute.ToViewName(o.Name) == Renrano.Type.DefinitionedAttribute.ToViewName(item.Name)).FirstOrDefault();
                             if (exist == null)
                             {
                                 vm.Attributes.Add(new SymbolHasAttribute(item.Name) { Value = item.Value });
@@ -937,7 +937,7 @@ namespace Renrano.UI.Dialog
             }
             catch
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
             return false;
         }
@@ -1001,7 +1001,7 @@ namespace Renrano.UI.Dialog
             }
             catch
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
         }
         /// <summary>
@@ -1076,7 +1076,7 @@ namespace Renrano.UI.Dialog
             }
             catch
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
             // Any exception during the check leaves paste disabled.
             return false;
@@ -1113,11 +1113,11 @@ namespace Renrano.UI.Dialog
                     var models = getListViewSelectedItems(currentMode).OfType<Renrano.UI.Dialog.PartsObjects.SymbolHasPin>();
                     // Zip pairs rows with CSV lines in order and stops at the shorter sequence.
                     // Surplus lines are ignored, and surplus rows keep their values.
-                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.SymbolHasPin, string>(models, v_csv_copy.GetRows(h_no)))
+                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.SymbolHasPin, string>(models, v_csv_copy.GetRows(h_no, false)))
                         item.Type1.PinNumber = item.Type2;
-                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.SymbolHasPin, string>(models, v_csv_copy.GetRows(h_nm)))
+                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.SymbolHasPin, string>(models, v_csv_copy.GetRows(h_nm, false)))
                         item.Type1.PinName = item.Type2;
-                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.SymbolHasPin, string>(models, v_csv_copy.GetRows(h_vs)))
+                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.SymbolHasPin, string>(models, v_csv_copy.GetRows(h_vs, false)))
                         item.Type1.PinVisibleType = Utility.Converter.ParameterConverter.Convert<Type.PinVisibleType>(item.Type2);
                 }
                 else if (currentMode == StringTable.GetString(159661))
@@ -1128,11 +1128,11 @@ namespace Renrano.UI.Dialog
                     string h_vs = v_csv_copy.GetUsedHeader(attributeValueHeaders);
                     // 表示フラグの列
                     string h_vb = v_csv_copy.GetUsedHeader(attributeVisibleHeaders);
-                    var v_row_name = v_csv_copy.GetRows(h_nm);
+                    var v_row_name = v_csv_copy.GetRows(h_nm, false);
                     // A missing column becomes an endless run of nulls, so Zip is limited only by
                     // the name rows, and a null leaves that field unchanged.
-                    var v_row_vs = h_vs != null ? v_csv_copy.GetRows(h_vs) : Utility.Extension.IEnumerable_.Cycle<string>(new string[] { null });
-                    var v_row_vb = h_vb != null ? v_csv_copy.GetRows(h_vb) : Utility.Extension.IEnumerable_.Cycle<string>(new string[] { null });
+                    var v_row_vs = h_vs != null ? v_csv_copy.GetRows(h_vs, false) : Utility.Extension.IEnumerable_.Cycle<string>(new string[] { null });
+                    var v_row_vb = h_vb != null ? v_csv_copy.GetRows(h_vb, false) : Utility.Extension.IEnumerable_.Cycle<string>(new string[] { null });
                     foreach (var pair in v_row_name.Zip(v_row_vs, v_row_vb))
                     {
                         // Lines with an empty name are skipped.
@@ -1173,21 +1173,21 @@ namespace Renrano.UI.Dialog
                     // These column modes take LibraryHasPin rows, so they only change rows of that
                     // type.
                     var models = getListViewSelectedItems(currentMode).OfType<Renrano.UI.Dialog.PartsObjects.LibraryHasPin>();
-                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.LibraryHasPin, string>(models, v_csv_copy.GetRows(h_no)))
+                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.LibraryHasPin, string>(models, v_csv_copy.GetRows(h_no, false)))
                         item.Type1.PinNumber = item.Type2;
                 }
                 else if (currentMode == StringTable.GetString(159668))
                 {
                     string h_nm = v_csv_copy.GetUsedHeader(pinNameHeaders);
                     var models = getListViewSelectedItems(currentMode).OfType<Renrano.UI.Dialog.PartsObjects.LibraryHasPin>();
-                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.LibraryHasPin, string>(models, v_csv_copy.GetRows(h_nm)))
+                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.LibraryHasPin, string>(models, v_csv_copy.GetRows(h_nm, false)))
                         item.Type1.PinName = item.Type2;
                 }
                 else if (currentMode == StringTable.GetString(159687))
                 {
                     string h_vs = v_csv_copy.GetUsedHeader(pinVisibleHeaders);
                     var models = getListViewSelectedItems(currentMode).OfType<Renrano.UI.Dialog.PartsObjects.LibraryHasPin>();
-                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.LibraryHasPin, string>(models, v_csv_copy.GetRows(h_vs)))
+                    foreach (var item in Utility.Extension.IEnumerable_.Zip<Renrano.UI.Dialog.PartsObjects.LibraryHasPin, string>(models, v_csv_copy.GetRows(h_vs, false)))
                         item.Type1.PinVisibleType = Utility.Converter.ParameterConverter.Convert<Type.PinVisibleType>(item.Type2);
                 }
             }
@@ -1195,7 +1195,7 @@ namespace Renrano.UI.Dialog
             {
                 // An exception stops the paste part-way; rows already assigned keep their new
                 // values.
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
         }
         #endregion

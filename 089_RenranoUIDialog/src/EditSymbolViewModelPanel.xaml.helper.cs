@@ -24,7 +24,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public void Close()
         {
-            Debug.Setting.Break();
+            Renrano.Utility.Debug.Setting.Break();
         }
         #endregion
 
@@ -61,7 +61,7 @@ namespace Renrano.UI.Dialog
             // 警告
             showError(validate);
             // エラーがあれば中止
-            foreach (var caution in validate.GetSymbolErrors())
+            foreach (var caution in validate.GetSymbolErrors(null))
             {
                 // Only the first symbol error is shown, and any symbol error blocks saving.
                 Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(caution.Message, Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Warning);
@@ -212,9 +212,9 @@ namespace Renrano.UI.Dialog
                 if (pin != null)
                 {
                     // 手動描画では、symbol から取得したものを入れる。
-                    var linked = symbol.GetPinFromPinNo(pin.PinNumber);
+                    var linked = ((Renrano.Data.Interface.ILinkedSymbol)symbol).GetPinFromPinNo(pin.PinNumber);
                     if (linked != null)
-                        v_temp.AddHandle(linked, Type.ItemHandleType.SelectPin);
+                        v_temp.AddHandle(linked, Type.ItemHandleType.Pick);
                 }
 
                 // フィットオール
@@ -242,7 +242,7 @@ namespace Renrano.UI.Dialog
             }
             catch
             {
-                Debug.Setting.Break();
+                Renrano.Utility.Debug.Setting.Break();
             }
         }
 
@@ -261,7 +261,7 @@ namespace Renrano.UI.Dialog
                 }
                 catch
                 {
-                    Debug.Setting.Break();
+                    Renrano.Utility.Debug.Setting.Break();
                 }
             };
 

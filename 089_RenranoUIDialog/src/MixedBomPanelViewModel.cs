@@ -60,10 +60,10 @@ namespace Renrano.UI.Dialog
             private IEnumerable<string> _get_enable_site_names()
             {
                 if (!string.IsNullOrEmpty(ChipOneNumber) && !Profile.IsDenyFunc("2_3_2_2_1"))
-                    yield return Renrano.Resources.Renrano.Message(41);
+                    yield return "ChipOne";
 
                 if (!string.IsNullOrEmpty(DigiKeyNumber) && !Profile.IsDenyFunc("2_3_2_2_5"))
-                    yield return Renrano.Resources.Renrano.Message(42);
+                    yield return "DigiKey";
 
                 if (!string.IsNullOrEmpty(RSNumber) && !Profile.IsDenyFunc(AboutRS.FunctionKey))
                     yield return AboutRS.SiteNameMessage;
@@ -102,7 +102,7 @@ namespace Renrano.UI.Dialog
             {
                 base.RaisePropertyChanged(property_name);
 
-                if (property_name == AbstractBomPanelViewModel.AbstractBomItem.OrderPropertyName)
+                if (property_name == OrderPropertyName)
                 {
                     this.ManufacturerPartNumber = string.Empty;
                     ((MixedBomPanelViewModel)_parent).Recalc(new int[] { Item });

@@ -168,8 +168,8 @@ namespace Renrano.UI.Dialog
                                     // The counter is decremented before it is shown, so the dialog
                                     // shows how many parts remain after this one. For a group of
                                     // 3, the dialogs show 2, 1 and 0.
-                                    var dialog = new MessageCheckDialog(Message(@"Confirm to replace with the registered part number {1}.
-Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.ManufactrerPartNumbers[item.References]), Message(@"Confirm to replace ({0}) These manufacturer to the registered one.").F(--count_to_confirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
+                                    var dialog = new MessageCheckDialog(System.Renrano_.Message(@"Confirm to replace with the registered part number {1}.
+Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.ManufactrerPartNumbers[item.References]), System.Renrano_.Message(@"Confirm to replace ({0}) These manufacturer to the registered one.").F(--count_to_confirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNoCancel);
                                     result = dialog.ShowMessageDialog();
                                     ask_again = dialog.IsChecked;
                                 }
@@ -309,7 +309,7 @@ Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.
             // Parts are split into at most three background batches that run in parallel.
             const int MAX_JOB = 3;
 
-            LockingMessage = Message(@"Fetching supplement information.");
+            LockingMessage = System.Renrano_.Message(@"Fetching supplement information.");
 
             int job = 0;
             foreach (var part_numbers in before_and_after.Split(MAX_JOB))
@@ -391,7 +391,7 @@ Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.
                 if (item.MouserNumber == record?.MouserPartNumber)
                 {
                     item.Happy(record, false);
-                    _parent?.RaiseFetchedPartNumbeEvent(Renrano.Resources.New.IRenrano_Soap_Mouser_MouserAPI.Name, item.References, item.ManufacturerPartNumber);
+                    _parent?.RaiseFetchedPartNumbeEvent("Mouser", item.References, item.ManufacturerPartNumber);
                 }
             }
             // The total is recalculated after each fetched part, because a new unit price changes
@@ -504,7 +504,7 @@ Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.
 
         #region Public override properties
 
-        public override string SiteName => Renrano.Resources.New.IRenrano_Soap_Mouser_MouserAPI.Name;
+        public override string SiteName => "Mouser";
 
         #endregion
 
@@ -512,9 +512,9 @@ Set the same manufacturer for all selected parts.").F(manufacturer.Key, _parent.
 
         public MouserBomPanelViewModel(OnlineBomViewModel parent) : base(parent)
         {
-            Header = Renrano.Resources.New.IRenrano_Soap_Mouser_MouserAPI.Name;
+            Header = "Mouser";
             Icon = Application.Current.TryFindResource("Icon_Resources_Mouser");
-            Description = Message(@"This is a preliminary purchase ({0}) priced part calculator.").F(Renrano.Resources.New.IRenrano_Soap_Mouser_MouserAPI.Name);
+            Description = System.Renrano_.Message(@"This is a preliminary purchase ({0}) priced part calculator.").F("Mouser");
 
             // The rows must exist before _setup_online, which fetches only the rows still unloaded
             // after the cache lookup.

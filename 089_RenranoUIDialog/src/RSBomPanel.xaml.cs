@@ -65,7 +65,7 @@ namespace Renrano.UI.Dialog
             {
                 using var fileDialog = FileDialog.CreateSaveExcelFileDialog();
                 // The view name is sanitized before use because it becomes part of a file name.
-                fileDialog.FileName = vm.ViewName.SanitizeFileName() + ".xlsx";
+                fileDialog.FileName = Renrano.Utility.IO.Path.SanitizeFileName(vm.ViewName) + ".xlsx";
                 if (fileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
                 // Any failure while writing, including a file held open by Excel, lands in the
                 // catch below and is reported to the user.

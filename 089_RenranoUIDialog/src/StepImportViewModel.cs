@@ -105,7 +105,7 @@ namespace Renrano.UI.Dialog
                     value.InitializationFailed += (_visualize_context_initializationfailed);
                     // A new context takes on the current render mode and origin marker. Later
                     // changes to these properties are not pushed here.
-                    value.RenderMode = RenderMode;
+                    value.RenderMode = (Renrano.QualenixVisualize.Shared.Enums.RenderMode)RenderMode;
                     value.IsShowOriginPoint = this.IsShowOriginPoint;
                 }
                 SetProperty(ref qualenixVisualizeContext, value);
@@ -306,7 +306,7 @@ namespace Renrano.UI.Dialog
             Loading = true;
             // The scope clears Loading on every exit path, including exceptions and the early
             // return on a failed load.
-            using var _ = new ActionScope(() => Loading = false);
+            using var _ = new CallbackSection(() => Loading = false);
             try
             {
                 var path = dialog.FileName;
@@ -414,7 +414,7 @@ namespace Renrano.UI.Dialog
             // from the previous run.
             dataCache = Array.Empty<AbstractData>();
             Loading = true;
-            using var _ = new ActionScope(() => Loading = false);
+            using var _ = new CallbackSection(() => Loading = false);
             try
             {
                 using var __ = new MemoryTransactionScope();

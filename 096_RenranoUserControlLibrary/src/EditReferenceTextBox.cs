@@ -7,7 +7,7 @@ using System.Windows.Input;
 
 namespace Renrano.UserControlLibrary
 {
-    public class EditReferenceTextBox : TextBoxEx
+    public partial class EditReferenceTextBox : TextBoxEx
     {
         protected bool _enableFixedValueChange = false;
 

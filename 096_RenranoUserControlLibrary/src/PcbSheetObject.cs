@@ -178,7 +178,7 @@ namespace Renrano.UserControlLibrary
                 // Materialized here so later Concat and Where calls work on a fixed snapshot.
                 ret = ret.Where(obj => !(obj is AbstractPad)).ToArray();
 
-                // Pads are only added when the requested layer type is the WPad inner type;
+                // Pads are only added when the requested layer type is the pad-stack inner type;
                 // otherwise this yields nothing and the layer ends up with no pads.
                 var pads = pcb.DataManager.Objects.Pads
                     .Concat(
@@ -186,7 +186,7 @@ namespace Renrano.UserControlLibrary
                         .Where(pad => pad.ParentData != null)
                         .SelectMany(pad => pad.ParentData.SharedInnerObjects.Pads)
                     )
-                    .Where(pad => (pad.Layer != 1 && pad.Layer != 255) && (source_layer.LayerType == PCBItemType.WPad.ToInnerLayerType()))
+                    .Where(pad => (pad.Layer != 1 && pad.Layer != 255) && (source_layer.LayerType == PCBItemType.PadStack.ToInnerLayerType().ToString()))
                     .ToHashSet()
                     .Where(
                         pad =>
@@ -203,9 +203,9 @@ namespace Renrano.UserControlLibrary
                 ret = ret.Concat(pads.ToArray()).ToArray();
             }
             
-            // Only the Void layer type also pulls in taper objects stored for that layer, all
+            // Only the cutout (plane) inner type also pulls in taper objects stored for that layer, all
             // names flattened together.
-            if (source_layer.LayerType == PCBItemType.Void.ToInnerLayerType())
+            if (source_layer.LayerType == PCBItemType.Cutout.ToInnerLayerType().ToString())
             {
                 var internal_datas = (pcb.DataManager.TaperObjects.Objects.At(source_layer.Layer) ?? new Dictionary<string, IList<AbstractData>>())
                                         .Values.SelectMany(l=>l);

@@ -2,15 +2,15 @@ namespace Renrano.UI.Dialog
 {
     /// <summary>
     /// Function ids the online BOM dialog asks the profile about (OnlineBomViewModel: a distributor panel is
-    /// hidden when the profile denies its function). Profile.IsDenyFunc compares the lower-case id, so each id
-    /// is its own name.
+    /// hidden when the profile denies its function). ChipOne and DigiKey take the ids MixedBomPanelViewModel
+    /// asks for; the other sites take their About* entries' keys, so both places ask the same id.
     /// </summary>
     internal static class ProfileFuncIds
     {
-        public const string chipone = nameof(chipone);
-        public const string digikey = nameof(digikey);
-        public const string rs_components = nameof(rs_components);
-        public const string mouser = nameof(mouser);
-        public const string core_staff = nameof(core_staff);
+        public const string chipone = "2_3_2_2_1";
+        public const string digikey = "2_3_2_2_5";
+        public const string rs_components = AboutRS.FunctionKey;
+        public const string mouser = AboutMouser.FunctionKey;
+        public const string core_staff = AboutCoreStaff.FunctionKey;
     }
 }

@@ -12,6 +12,12 @@ namespace Renrano.Data
     /// </summary>
     public class LayerAssignItem : ObservableObject
     {
+        /// <summary>
+        /// View names of the STEP import: the visible (UPPER) and hidden (LOWER) outline lines, assigned to a layer.
+        /// </summary>
+        public const string UPPER = nameof(UPPER);
+        public const string LOWER = nameof(LOWER);
+
         public const string LayerNoPropertyName = "LayerNo";
         private int _LayerNo = default;
 

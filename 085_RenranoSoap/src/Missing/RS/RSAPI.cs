@@ -37,5 +37,15 @@ namespace Renrano.Soap.RS
         {
             return null;
         }
+
+        /// <summary>
+        /// The product of the given stock number without its attributes (089's online BOM panels, RS and mixed); the
+        /// service can't be reached here: a chunk with nothing loaded (IsSuccessfullyLoaded false), which the panels
+        /// read as not loaded yet.
+        /// </summary>
+        public static ProductResponseChunkWithoutAttributes GetProductInfoWithoutAttributes(string id, bool only_cache)
+        {
+            return new ProductResponseChunkWithoutAttributes(id, null, null, null);
+        }
     }
 }

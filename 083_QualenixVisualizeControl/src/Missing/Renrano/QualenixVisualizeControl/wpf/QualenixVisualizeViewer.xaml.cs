@@ -77,6 +77,11 @@ namespace Renrano.QualenixVisualizeControl.wpf
 
         public void ClearSelectionSet() => viewerForm.ClearSelection();
 
+        /// <summary>
+        /// The current camera of the shown context (position, target, up vector); nulls while no context is shown.
+        /// </summary>
+        public (QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d) GetViewPort() => viewerForm.GetCurrentViewPort2();
+
         public void Dispose()
         {
             viewerForm.Dispose();
