@@ -81,3 +81,5 @@ namespace System.Windows { public class UIElement : global::System.Windows.Media
 namespace System.Windows { public class UIPropertyMetadata { public UIPropertyMetadata() { } } }
 namespace System.Windows { public enum Visibility { } }
 namespace System.Windows.Input { public delegate void KeyEventHandler(object sender, global::System.Windows.Input.KeyEventArgs e); }
+namespace System.Windows.Interop { public enum RenderMode { Default, SoftwareOnly } }
+namespace System.Windows.Media { public static class RenderOptions { public static global::System.Windows.Interop.RenderMode ProcessRenderMode { get; set; } } }

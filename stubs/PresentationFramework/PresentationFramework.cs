@@ -88,3 +88,4 @@ namespace System.Windows { public class SizeChangedEventArgs : global::System.Wi
 namespace System.Windows { public delegate void SizeChangedEventHandler(object sender, global::System.Windows.SizeChangedEventArgs e); }
 namespace System.Windows.Controls { public class CheckBox : global::System.Windows.Controls.Primitives.ToggleButton { public CheckBox() { } } }
 namespace System.Windows.Markup { public interface IStyleConnector { void Connect(int connectionId, object target); } }
+namespace System.Windows { public sealed class MessageBox { MessageBox() { } /* shows nothing: no WPF window opens under Mono */ public static MessageBoxResult Show(string messageBoxText, string caption) => default; } }
