@@ -139,6 +139,6 @@ sealed class GerberScaleCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.None; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -82,6 +82,6 @@ sealed class SetScreenOffsetCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.None; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

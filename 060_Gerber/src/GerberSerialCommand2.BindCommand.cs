@@ -102,6 +102,6 @@ sealed class ZoomInCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.None; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -98,6 +98,6 @@ sealed class ZoomOutCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.None; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -141,7 +141,7 @@ sealed class AddGerberFileCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 sealed class ExportDxfCommand : OperationCommand
@@ -215,7 +215,7 @@ sealed class ExportDxfCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CommunityLimit;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 sealed class DoubleClickCommand : OperationCommand
@@ -266,7 +266,7 @@ sealed class DoubleClickCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 sealed class FitViewCommand : OperationCommand
@@ -456,7 +456,7 @@ sealed class FitViewCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 sealed class ShortcutKeyCommand : OperationCommand
@@ -541,5 +541,5 @@ sealed class ShortcutKeyCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -79,6 +79,6 @@ internal sealed class MiddleMouseDownCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 }

@@ -148,7 +148,7 @@ internal sealed class MouseMoveCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     /// <summary>
     /// The handler is keyed by the mode's own DetailCmdType, so lookups depend on that property

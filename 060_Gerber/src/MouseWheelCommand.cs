@@ -117,5 +117,5 @@ internal sealed class MouseWheelCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -78,5 +78,5 @@ internal sealed class MoveCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

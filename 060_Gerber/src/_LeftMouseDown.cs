@@ -131,7 +131,7 @@ internal sealed class LeftMouseDownCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     /// <summary>
     /// The handler's HandledType is the key that must equal mgr.CurrentType for dispatch.

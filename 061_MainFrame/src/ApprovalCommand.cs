@@ -63,6 +63,6 @@ internal sealed class ApprovalCommand : CommandBase
     /// </summary>
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.None; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -44,7 +44,7 @@ internal sealed class ClearWindowLayoutCommand : CommandBase {
 		return "コマンド: CloseWindowLayout";
 	}
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.None; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 
 }

@@ -38,5 +38,5 @@ internal sealed class CloseAllDocumentsCommand : CommandBase
         return "CloseAllDocuments";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

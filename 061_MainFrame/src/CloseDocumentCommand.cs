@@ -54,5 +54,5 @@ internal sealed class CloseDocumentCommand : CommandBase
         return "CloseDocument";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

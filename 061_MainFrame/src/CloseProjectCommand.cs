@@ -414,6 +414,6 @@ internal sealed class CloseProjectCommand : CommandBase {
 
 
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.None; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

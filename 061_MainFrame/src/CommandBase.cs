@@ -28,7 +28,7 @@ internal class CommandBase
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.None;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -44,5 +44,5 @@ internal sealed class ConvertDesignCommand : CommandBase
     /// <summary>
     /// Only users whose role includes conversion may run this.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -44,5 +44,5 @@ internal sealed class ConvertLayerMappingCommand : CommandBase
     /// <summary>
     /// Limited to roles that include conversion, like the other conversion commands.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -44,5 +44,5 @@ internal sealed class ConvertOthersCommand : CommandBase
     /// <summary>
     /// Limited to roles that include conversion.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -89,5 +89,5 @@ internal sealed class CopyBetweenDatabasesCommand : CommandBase
     /// <summary>
     /// Copying between parts databases shares the conversion role gate.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

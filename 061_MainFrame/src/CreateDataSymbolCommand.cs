@@ -75,5 +75,5 @@ internal sealed class CreateDataSymbolCommand : CommandBase
         return "CreateDataSinmbol";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -110,7 +110,7 @@ internal sealed class DeviceBlockCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }
 /// <summary>
@@ -331,7 +331,7 @@ internal sealed class FrameWizardCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }
 /// <summary>
@@ -384,7 +384,7 @@ internal sealed class GerberDocumentCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }
 /// <summary>
@@ -448,7 +448,7 @@ internal sealed class LibraryDocumentCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }
 /// <summary>
@@ -491,7 +491,7 @@ internal sealed class FootprintCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }
 /// <summary>
@@ -567,6 +567,6 @@ internal sealed class PinDocumentCommand : CommandBase
     }
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

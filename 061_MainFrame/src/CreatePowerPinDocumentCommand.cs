@@ -181,7 +181,7 @@ class CreatePowerPinDocumentCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 
     #endregion プロパティ

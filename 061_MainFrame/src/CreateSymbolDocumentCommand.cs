@@ -186,7 +186,7 @@ class CreateSymbolDocumentCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 
     #endregion プロパティ

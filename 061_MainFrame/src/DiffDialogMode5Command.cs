@@ -54,6 +54,6 @@ internal sealed class DiffDialogMode5Command : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(19702); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitState => LimitStateType.ViewerLimit;
 }
 #endregion

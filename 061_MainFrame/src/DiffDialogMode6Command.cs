@@ -51,6 +51,6 @@ internal sealed class DiffDialogMode6Command : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(19653); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitState => LimitStateType.ViewerLimit;
 }
 #endregion

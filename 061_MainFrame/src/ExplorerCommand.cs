@@ -64,6 +64,6 @@ internal sealed class ExplorerCommand : CommandBase
     /// </summary>
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.None; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

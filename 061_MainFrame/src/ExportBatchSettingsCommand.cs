@@ -65,5 +65,5 @@ internal sealed class ExportBatchSettingsCommand : CommandBase
         return "CpmSetBatchSetting";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

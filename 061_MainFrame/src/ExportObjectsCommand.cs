@@ -181,6 +181,6 @@ internal sealed class ExportObjectsCommand : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(29353); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitState => LimitStateType.ViewerLimit;
 }
 #endregion

@@ -223,7 +223,7 @@ class ExportQcomCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 
     #endregion プロパティ

@@ -114,7 +114,7 @@ internal sealed class PortPinCommand : CommandBase
     /// <summary>
     /// The command is available under every application limit state.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -197,7 +197,7 @@ internal sealed class PowerPinCommand : CommandBase
 
     public override string ToString() => ResourceStrings.LookupString(30343);
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -259,7 +259,7 @@ internal sealed class PartsFileCommand : CommandBase
 
     public override string ToString() => ResourceStrings.LookupString(30326);
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -384,7 +384,7 @@ internal sealed class ProjectCommand : CommandBase
 
     public override string ToString() => ResourceStrings.LookupString(30302);
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -467,5 +467,5 @@ internal sealed class SymbolCommand : CommandBase
 
     public override string ToString() => ResourceStrings.LookupString(30286);
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

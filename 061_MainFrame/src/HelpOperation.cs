@@ -84,7 +84,7 @@ internal sealed class PreviousDocumentCommand : CommandBase
         get
         {
             // Switching documents is costly, so it is limited to this permission level.
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }
@@ -157,7 +157,7 @@ internal sealed class NextDocumentCommand : CommandBase
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }
@@ -232,7 +232,7 @@ internal sealed class SystemInfoCommand : CommandBase
         get
         {
             // Showing information needs no connection, so it stays available while disconnected.
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }
@@ -338,7 +338,7 @@ internal sealed class VersionInfoCommand : CommandBase
         {
             // The dialog itself can open while disconnected; a connection is checked only when an
             // update runs.
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

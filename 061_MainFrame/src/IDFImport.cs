@@ -144,7 +144,7 @@ internal sealed class ImportPcbIdfCommand : CommandBase
     /// <summary>
     /// Unlike the viewer command, PCB import is subject to the application's limit state.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 sealed class ImportViewerIdfCommand : CommandBase

@@ -303,7 +303,7 @@ internal sealed class ImportPcbSheetCommand : CommandBase
         // The key MainFrameCommands sends (ImportPollEx), as the manager looks keys up: upper-cased by the analyzer.
         return "IMPORTPOLLEX";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }
 
 /// <summary>
@@ -442,7 +442,7 @@ internal sealed class ImportUlLibraryCommand : CommandBase
     {
         return "ImportCSiEDABrdDataFile";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 
 
 }
@@ -568,7 +568,7 @@ internal sealed class ImportUlProviderCommand : CommandBase
     {
         return "ImportULBrdDataFile";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 
 
 }
@@ -636,7 +636,7 @@ internal sealed class ImportShareObjectsCommand : CommandBase
     {
         return "ImportShare";
     }
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 
 }
 

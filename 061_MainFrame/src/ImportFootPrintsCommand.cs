@@ -104,7 +104,7 @@ sealed class ImportFootPrintsCommand : CommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

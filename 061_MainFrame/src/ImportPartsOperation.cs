@@ -523,6 +523,6 @@ internal sealed class ImportPartsOperation : CommandBase
 
 	public override ApplicationRole.LimitStateType LimitState
 	{
-		get { return ApplicationRole.LimitStateType.CommunityLimit; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

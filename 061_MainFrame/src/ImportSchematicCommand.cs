@@ -689,5 +689,5 @@ sealed class ImportSchematicCommand : CommandBase
     /// <summary>
     /// The command is limited to the RollEditorRunning state.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -180,6 +180,6 @@ internal sealed class ImportUlCommand : CommandBase
     /// </summary>
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -150,8 +150,8 @@ class InitializePcbSolidCommand : CommandBase
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
     {
-        // Like the other creation commands here, it is refused from CannotSaveLimitUnderReview on.
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        // Like the other creation commands here, it is refused at ViewerLimit (over the limit or under review).
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 
     #endregion プロパティ

@@ -388,7 +388,7 @@ sealed class LibraryImportCommand : CommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

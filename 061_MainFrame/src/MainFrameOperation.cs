@@ -49,7 +49,7 @@ sealed class NoOpCommand3 : CommandBase
         return "<OpenCommon>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class ResetWorkspaceCommand : CommandBase
@@ -91,7 +91,7 @@ sealed class ResetWorkspaceCommand : CommandBase
         return "<CloseFile>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class DocumentSettingsCommand : CommandBase
@@ -166,7 +166,7 @@ sealed class DocumentSettingsCommand : CommandBase
     {
         return "<OpenSettingDialog>";
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class SetDefaultWorkspaceCommand : CommandBase
@@ -203,7 +203,7 @@ sealed class SetDefaultWorkspaceCommand : CommandBase
         return ResourceStrings.LookupString(30035);
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class ShowAuthorityCommand : CommandBase
@@ -257,7 +257,7 @@ sealed class ShowAuthorityCommand : CommandBase
         return "<OpenProjectInformation>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class OpenHelpLinkCommand : CommandBase
@@ -291,7 +291,7 @@ sealed class OpenHelpLinkCommand : CommandBase
         return "<ShowHelp>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class ShowLicenseLimitCommand : CommandBase
@@ -328,7 +328,7 @@ sealed class ShowLicenseLimitCommand : CommandBase
             RenranoModule.UIDialog.CreateLicenceDialog().ShowDialog();
             // The limit message is shown only when the session started in the Main state and the
             // viewer limit applies once the dialog has closed.
-            if (state == ApplicationRole.LimitStateType.None)
+            if (state == ApplicationRole.LimitStateType.ViewerLimit)
             {
                 if (ApplicationRole.IsViewerLimit())
                 {
@@ -353,7 +353,7 @@ sealed class ShowLicenseLimitCommand : CommandBase
         return "<OpenLimitToast>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class ShowCertificationSwitchCommand : CommandBase
@@ -395,7 +395,7 @@ sealed class ShowCertificationSwitchCommand : CommandBase
         return "<OpenCertificationSwitch>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class ShowLicenseUpdateCommand : CommandBase
@@ -437,7 +437,7 @@ sealed class ShowLicenseUpdateCommand : CommandBase
         return "<OpenLicenseUpdate>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class ShowMetaInfoCommand : CommandBase
@@ -510,7 +510,7 @@ sealed class ShowMetaInfoCommand : CommandBase
     {
         return "<ReDraw>";
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class OpenReferenceCommand : CommandBase
@@ -542,7 +542,7 @@ sealed class OpenReferenceCommand : CommandBase
         return ResourceStrings.LookupString(29914);
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class OpenProjectDocumentCommand : CommandBase
@@ -590,7 +590,7 @@ sealed class OpenProjectDocumentCommand : CommandBase
         return "<OpenNewDocument>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class SelectWorkspaceCommand : CommandBase
@@ -642,7 +642,7 @@ sealed class SelectWorkspaceCommand : CommandBase
         return ResourceStrings.LookupString(29885);
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class OpenStartUpDocumentCommand : CommandBase
@@ -685,7 +685,7 @@ sealed class OpenStartUpDocumentCommand : CommandBase
         return "<OpenRecentProject>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class ShowCursorPopupCommand : CommandBase
@@ -732,7 +732,7 @@ sealed class ShowCursorPopupCommand : CommandBase
         return "<ContextMenu>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }
 
 sealed class CloseMainWindowCommand : CommandBase
@@ -772,5 +772,5 @@ sealed class CloseMainWindowCommand : CommandBase
         return "<OpenOfflineRequest>";
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }

@@ -50,5 +50,5 @@ internal sealed class ManageProjectCommand : CommandBase
     /// <summary>
     /// Only roles with project-edit rights may open the project manager.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -42,6 +42,6 @@ internal sealed class NetMapSettingsCommand : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(19723); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitState => LimitStateType.ViewerLimit;
 }
 #endregion

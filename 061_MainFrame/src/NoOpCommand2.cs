@@ -34,10 +34,10 @@ internal sealed class NoOpCommand2 : CommandBase {
 
 
 	/// <summary>
-	/// It runs only where no limit applies (CannotSaveLimitUnderReview and above refuse it).
+	/// It is refused over the limit and under review (ViewerLimit).
 	/// </summary>
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 
 }

@@ -59,7 +59,7 @@ sealed class OpenApplicationFolderCommand : CommandBase
         return ResourceStrings.LookupString(29187);
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 }

@@ -62,7 +62,7 @@ sealed class OpenHelpCommand : CommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.None;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -65,7 +65,7 @@ internal sealed class PlaceholderCommand : CommandBase
 		{
 			// Limited to the PCB layout editor role, unlike the open commands here, which declare
 			// no limit.
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

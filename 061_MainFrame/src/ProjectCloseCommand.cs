@@ -131,5 +131,5 @@ internal sealed class ProjectCloseCommand : CommandBase
         return "CpmCloseProject";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

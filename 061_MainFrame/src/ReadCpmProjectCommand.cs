@@ -43,5 +43,5 @@ internal sealed class ReadCpmProjectCommand : CommandBase
         return "CpmReadProject";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -105,6 +105,6 @@ internal sealed class RestoreBackupCommand : CommandBase
     /// </summary>
     public override ApplicationRole.LimitStateType LimitState
     {
-        get { return ApplicationRole.LimitStateType.None; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -34,6 +34,6 @@ internal sealed class SaveWorkspaceCommand : CommandBase {
 	}
 
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.None; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

@@ -40,6 +40,6 @@ internal sealed class SearchBackwardCommand : CommandBase {
 
 
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.None; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

@@ -39,6 +39,6 @@ internal sealed class SearchForwardCommand : CommandBase {
 	}
 
 	public override ApplicationRole.LimitStateType LimitState {
-		get { return ApplicationRole.LimitStateType.None; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

@@ -52,6 +52,6 @@ internal sealed class SendToActiveDocumentCommand : CommandBase
     public override string ToString() { return ResourceStrings.LookupString(19582); }
 
 #pragma warning disable CS0672
-    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitState => LimitStateType.ViewerLimit;
 }
 #endregion

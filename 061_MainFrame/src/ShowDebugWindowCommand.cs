@@ -48,6 +48,6 @@ internal sealed class ShowDebugWindowCommand : CommandBase
     /// Unlike menu customization, this command is limited by the IsManagedSystemFile1 state rather
     /// than None.
     /// </summary>
-    public override LimitStateType LimitState => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitState => LimitStateType.ViewerLimit;
 }
 #endregion

@@ -69,6 +69,6 @@ internal sealed class UlDialogCommand : CommandBase
 	/// </summary>
 	public override ApplicationRole.LimitStateType LimitState
 	{
-		get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+		get { return ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

@@ -43,5 +43,5 @@ internal sealed class UnavailableOperation : CommandBase
 		return ResourceStrings.LookupString(29010);
 	}
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CommunityLimit;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

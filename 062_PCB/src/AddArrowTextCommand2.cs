@@ -201,5 +201,5 @@ internal sealed class AddArrowTextCommand2 : OperationCommand
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

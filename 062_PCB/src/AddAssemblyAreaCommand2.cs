@@ -129,5 +129,5 @@ internal sealed class AddAssemblyAreaCommand2 : OperationCommand
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -122,4 +122,4 @@ return StringTable.GetString(36213);}
 public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal,DetailCommandModeManager mgr){
 return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 }
-public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel=>Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;}
+public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel=>Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;}

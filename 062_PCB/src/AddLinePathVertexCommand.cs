@@ -108,5 +108,5 @@ internal sealed class AddLinePathVertexCommand : OperationCommand
     }
     public override string ToString() => StringTable.GetString(35938);
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -104,5 +104,5 @@ internal sealed class AddMountPointCommand2 : OperationCommand
     }
     public override string ToString() => StringTable.GetString(35920);
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -122,5 +122,5 @@ sealed class AddPointToPolygonCommand2 : OperationCommand
     }
 
 
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }

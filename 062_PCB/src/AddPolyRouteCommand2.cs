@@ -158,5 +158,5 @@ sealed class AddPolyRouteCommand2 : OperationCommand
     /// <summary>
     /// Requires the Edit level.
     /// </summary>
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }

@@ -150,5 +150,5 @@ sealed class AddPolygonCommand2 : OperationCommand
     /// <summary>
     /// Requires the Edit level.
     /// </summary>
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }

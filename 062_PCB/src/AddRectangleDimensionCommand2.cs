@@ -170,7 +170,7 @@ sealed class AddRectangleDimensionCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 
     public override Boolean IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

@@ -124,6 +124,6 @@ sealed class AddRectanglePadCommand : OperationCommand
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -143,7 +143,7 @@ sealed class AddRestrictedAreaCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 
     public override Boolean IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

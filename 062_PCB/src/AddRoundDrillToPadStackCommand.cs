@@ -97,5 +97,5 @@ sealed class AddRoundDrillToPadStackCommand : OperationCommand
         return "SymbolEditKey.PS.SetCircleDrill.ToLibrary";
     }
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -100,5 +100,5 @@ sealed class AddRoundPadToPadStackCommand : OperationCommand
         return "SymbolEditKey.PS.SetCirclePad.ToLibrary";
     }
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

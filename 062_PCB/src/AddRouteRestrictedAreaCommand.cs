@@ -157,5 +157,5 @@ sealed class AddRouteRestrictedAreaCommand : OperationCommand
     /// <summary>
     /// Requires the Edit level.
     /// </summary>
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get => Const.ApplicationRole.LimitStateType.ViewerLimit; }
 }

@@ -109,6 +109,6 @@ internal sealed class AlignCenterSelectedCommand : OperationCommand
     /// </summary>
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -345,6 +345,6 @@ internal sealed class AlignFootPrintsCommand : OperationCommand
     /// </summary>
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

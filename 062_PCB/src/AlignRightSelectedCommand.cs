@@ -113,6 +113,6 @@ internal sealed class AlignRightSelectedCommand : OperationCommand
     /// </summary>
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -64,5 +64,5 @@ internal sealed class AssemblyAreaCommand2 : OperationCommand
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[0]);
 
     public override ApplicationRole.LimitStateType LimitLevel =>
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        ApplicationRole.LimitStateType.ViewerLimit;
 }

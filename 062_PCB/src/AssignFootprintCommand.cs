@@ -202,5 +202,5 @@ internal sealed class AssignFootprintCommand : OperationCommand
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -132,7 +132,7 @@ internal sealed class BatchPrintCommand : OperationCommand
 	{
 		get
 		{
-			return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

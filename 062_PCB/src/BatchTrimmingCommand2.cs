@@ -666,7 +666,7 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get; } = LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel { get; } = LimitStateType.ViewerLimit;
 
     /// <summary>
     /// This key holds the layer, the layer type and the point. Objects at the same coordinates on

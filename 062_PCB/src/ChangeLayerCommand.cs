@@ -216,6 +216,6 @@ internal sealed class ChangeLayerCommand : OperationCommand {
 	}
 
 	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel {
-		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

@@ -911,6 +911,6 @@ internal sealed class ChangeLayerCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public sealed override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public sealed override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 }

@@ -106,7 +106,7 @@ internal sealed class Circle3Command2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 

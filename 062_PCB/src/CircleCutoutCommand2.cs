@@ -113,7 +113,7 @@ internal sealed class CircleCutoutCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 

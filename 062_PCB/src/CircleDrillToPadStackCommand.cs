@@ -103,5 +103,5 @@ internal sealed class CircleDrillToPadStackCommand : OperationCommand {
         // The command is disabled while the current mode's detail-command execute type matches.
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

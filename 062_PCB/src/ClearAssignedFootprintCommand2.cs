@@ -127,5 +127,5 @@ internal sealed class ClearAssignedFootprintCommand2 : OperationCommand
 		!mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
 	/// <inheritdoc/>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -81,6 +81,6 @@ internal sealed class ClearSharedPointsCommand : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -155,7 +155,7 @@ internal sealed class TransferPcbDirectionCommand : OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 
 internal sealed class TuningDifferentialPairNetLengthsCommand: OperationCommand
@@ -211,7 +211,7 @@ internal sealed class TuningDifferentialPairNetLengthsCommand: OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.CommunityLimit;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 
 internal sealed class TuningNetLengthsCommand: OperationCommand
@@ -269,7 +269,7 @@ internal sealed class TuningNetLengthsCommand: OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.CommunityLimit;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 
 internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
@@ -451,7 +451,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.CommunityLimit;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 internal sealed class ReloadLibraryCommand2: OperationCommand
 {
@@ -508,5 +508,5 @@ internal sealed class ReloadLibraryCommand2: OperationCommand
         if (mgr.CurrentMode.DetailCmdExecuteType.EqualsAny()) return false;
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

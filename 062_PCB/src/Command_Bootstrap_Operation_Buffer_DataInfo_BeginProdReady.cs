@@ -91,7 +91,7 @@ internal sealed class SetMechanismElementCommand : OperationCommand
 		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 /// <summary>
 /// <see cref="M:Renrano.Interface.Manager.IPCBDataCore.CommandManager" />.Commands.SetIsNoMountToLibrary のためのコマンドです。
@@ -169,5 +169,5 @@ internal sealed class SetNoMountCommand : OperationCommand
 		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -294,7 +294,7 @@ internal sealed class UndoCommand2 : OperationCommand
 		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 /// <summary>
 /// ソリッド描画ドキュメントを表示するためのコマンドです。
@@ -354,5 +354,5 @@ internal sealed class SolidDrawingCommand : OperationCommand
 		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -166,5 +166,5 @@ internal sealed class CompareCommand : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -142,5 +142,5 @@ internal sealed class ConnectionPointCommand2 : OperationCommand
     }
     
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -98,5 +98,5 @@ internal sealed class ConnectionPointDetailMode : OperationCommand
     return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
   }
 
-  public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+  public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -98,5 +98,5 @@ internal sealed class ConvertDimensionsToFreeCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
+    { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

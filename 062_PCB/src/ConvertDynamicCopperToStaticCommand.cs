@@ -81,5 +81,5 @@ internal sealed class ConvertDynamicCopperToStaticCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
+    { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

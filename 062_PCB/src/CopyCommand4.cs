@@ -163,5 +163,5 @@ internal sealed class CopyCommand4 : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -60,6 +60,6 @@ internal sealed class CopyRepeatedlyCommand : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -56,6 +56,6 @@ internal sealed class CornerDimensionCommand : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -193,6 +193,6 @@ internal sealed class CornerRDimensionCommand : OperationCommand
         // with no arguments.
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
 }

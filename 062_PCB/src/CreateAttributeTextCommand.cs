@@ -144,7 +144,7 @@ internal sealed class CreateAttributeTextCommand : OperationCommand
 	{
 		get
 		{
-			return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -67,6 +67,6 @@ internal sealed class CreateAttributeTextCommand2 : OperationCommand {
     }
 
     public override Const.ApplicationRole.LimitStateType LimitLevel {
-        get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -116,7 +116,7 @@ internal sealed class CreateCoilPatternCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

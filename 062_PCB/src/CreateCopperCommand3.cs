@@ -118,5 +118,5 @@ internal sealed class CreateCopperCommand3 : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -106,7 +106,7 @@ sealed class CreateDesignRuleAreaCommand : OperationCommand
     /// <summary>
     /// 利用制限状態の取得（権限システム）
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 
     #region 個別処理
 

@@ -130,7 +130,7 @@ sealed class CreateDistanceDimensionCommand2 : OperationCommand
     /// <summary>
     /// 利用制限状態の取得（権限システム）
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 
     #region 個別処理
 

@@ -100,5 +100,5 @@ internal sealed class CreateHeightLimitAreaCommand : OperationCommand
     }
 
     /// <inheritdoc />
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

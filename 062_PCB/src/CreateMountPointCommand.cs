@@ -91,7 +91,7 @@ internal sealed class CreateMountPointCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ;
+			return ApplicationRole.LimitStateType.ViewerLimit ;
 		}
 	}
 }

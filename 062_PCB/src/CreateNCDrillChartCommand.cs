@@ -220,7 +220,7 @@ internal sealed class CreateNCDrillChartCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -23,7 +23,7 @@ internal sealed class CreateRectangleCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CommunityLimit;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

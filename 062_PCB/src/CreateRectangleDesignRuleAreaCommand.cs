@@ -24,7 +24,7 @@ internal sealed class CreateRectangleDesignRuleAreaCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

@@ -23,7 +23,7 @@ internal sealed class CreateRectangleDimensionCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CommunityLimit;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

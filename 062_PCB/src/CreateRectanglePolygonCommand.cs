@@ -23,7 +23,7 @@ internal sealed class CreateRectanglePolygonCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CommunityLimit;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

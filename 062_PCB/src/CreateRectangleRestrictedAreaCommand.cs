@@ -24,7 +24,7 @@ internal sealed class CreateRectangleRestrictedAreaCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CommunityLimit;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

@@ -109,5 +109,5 @@ internal sealed class CreateThermalLine : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get; } = LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel { get; } = LimitStateType.ViewerLimit;
 }

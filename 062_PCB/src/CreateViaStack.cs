@@ -113,5 +113,5 @@ internal sealed class CreateViaStack : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get; } = LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel { get; } = LimitStateType.ViewerLimit;
 }

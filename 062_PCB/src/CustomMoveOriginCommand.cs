@@ -75,5 +75,5 @@ internal sealed class CustomMoveOriginCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

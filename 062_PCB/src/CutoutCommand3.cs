@@ -149,5 +149,5 @@ internal sealed class CutoutCommand3 : OperationCommand
 
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.ViewerLimit; } }
 }

@@ -148,5 +148,5 @@ sealed class CycleCopperOutlineVisualCommand : OperationCommand
         return true;
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

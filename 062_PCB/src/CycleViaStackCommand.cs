@@ -80,6 +80,6 @@ internal sealed class CycleViaStackCommand: OperationCommand
     public override LimitStateType LimitLevel
     {
         get
-            => LimitStateType.CannotSaveLimitUnderReview;
+            => LimitStateType.ViewerLimit;
     }
 }

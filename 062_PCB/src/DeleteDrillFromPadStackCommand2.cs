@@ -111,5 +111,5 @@ internal sealed class DeleteDrillFromPadStackCommand2 : OperationCommand
 
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.ViewerLimit; } }
 }

@@ -101,5 +101,5 @@ internal sealed class DeleteInnerObjectsCommand : OperationCommand
 
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override Const.ApplicationRole.LimitStateType LimitLevel { get { return Const.ApplicationRole.LimitStateType.ViewerLimit; } }
 }

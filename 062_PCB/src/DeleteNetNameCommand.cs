@@ -139,6 +139,6 @@ internal sealed class DeleteNetNameCommand : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get{ return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get{ return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -79,6 +79,6 @@ internal sealed class DeleteObjectCommand2 : OperationCommand
 
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get{ return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;}
+        get{ return ApplicationRole.LimitStateType.ViewerLimit;}
     }
 }

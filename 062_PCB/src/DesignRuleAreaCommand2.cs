@@ -121,6 +121,6 @@ internal sealed class DesignRuleAreaCommand2 : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CommunityLimit;
 
 }

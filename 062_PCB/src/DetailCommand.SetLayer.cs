@@ -21,7 +21,7 @@ internal sealed class SetLayerCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

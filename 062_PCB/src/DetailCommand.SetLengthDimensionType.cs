@@ -20,7 +20,7 @@ internal sealed class SetLengthDimensionTypeCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

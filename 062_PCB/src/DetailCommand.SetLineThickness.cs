@@ -21,7 +21,7 @@ internal sealed class SetLineThicknessCommand3 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

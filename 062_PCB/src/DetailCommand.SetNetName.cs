@@ -58,7 +58,7 @@ internal sealed class SetNetNameCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 

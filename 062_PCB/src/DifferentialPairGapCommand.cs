@@ -144,5 +144,5 @@ sealed class DifferentialPairGapCommand : OperationCommand
     {
         return !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Const LimitLevel => Const.CommunityLimit;
+    public override Const LimitLevel => Const.ViewerLimit;
 }

@@ -145,5 +145,5 @@ sealed class DifferentialPairViaGapCommand : OperationCommand
     {
         return !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Const LimitLevel => Const.CannotSaveLimitUnderReview;
+    public override Const LimitLevel => Const.ViewerLimit;
 }

@@ -113,5 +113,5 @@ internal sealed class DigikeyBomCommand : OperationCommand
     /// <summary>
     /// 利用可能条件
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -66,5 +66,5 @@ internal sealed class DimensionArrowTypeCommand : OperationCommand {
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

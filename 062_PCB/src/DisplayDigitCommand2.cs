@@ -76,6 +76,6 @@ internal sealed class DisplayDigitCommand2 : OperationCommand {
     }
 
     public override ApplicationRole.LimitStateType LimitLevel {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

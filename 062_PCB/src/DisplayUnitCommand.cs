@@ -74,6 +74,6 @@ internal sealed class DisplayUnitCommand : OperationCommand {
     }
 
     public override ApplicationRole.LimitStateType LimitLevel {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

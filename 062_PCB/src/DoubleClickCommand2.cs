@@ -130,7 +130,7 @@ sealed class DoubleClickCommand2 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.CannotSaveLimitUnderReview; }
+        get { return LimitStateType.ViewerLimit; }
     }
 
 }

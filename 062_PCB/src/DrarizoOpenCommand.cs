@@ -205,5 +205,5 @@ internal sealed class DrarizoOpenCommand : OperationCommand
     /// コマンドが必要としている権限レベルを取得します。
     /// <para>Get the access level that command needs.</para>
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

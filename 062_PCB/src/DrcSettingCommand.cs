@@ -19,7 +19,7 @@ using Renrano.Utility.Type;
 /// </summary>
 internal sealed class DrcSettingCommand : OperationCommand
 {
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	/// <summary>
 	/// No argument count registers this command as an entry.

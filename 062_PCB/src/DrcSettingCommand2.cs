@@ -68,5 +68,5 @@ internal sealed class DrcSettingCommand2:OperationCommand
     => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

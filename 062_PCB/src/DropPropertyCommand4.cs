@@ -31,5 +31,5 @@ public override CommandEntryType IsEntryCatetaker(IPCBDataCore window,CommandAna
 
 public override string ToString() => "DROP_PROPERTY";
 public override bool IsEnable(IPCBDataCore window,CommandAnalyzer anal,DetailCommandModeManager mgr)=>!mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-public override ApplicationRole.LimitStateType LimitLevel=>ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+public override ApplicationRole.LimitStateType LimitLevel=>ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -162,5 +162,5 @@ internal sealed class DsnExportCommand : OperationCommand
     /// <summary>
     /// 利用権限
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -119,5 +119,5 @@ internal sealed class DxfDwgExportCommand : OperationCommand
     /// <summary>
     /// 利用権限
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

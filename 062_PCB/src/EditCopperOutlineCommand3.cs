@@ -70,4 +70,4 @@ public override CommandEntryType IsEntryCatetaker(IPCBDataCore window,CommandAna
 
 public override string ToString() => "EDIT_COPPEROUTLINE";
 public override bool IsEnable(IPCBDataCore window,CommandAnalyzer anal,DetailCommandModeManager mgr)=>!mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-public override ApplicationRole.LimitStateType LimitLevel=>ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;}
+public override ApplicationRole.LimitStateType LimitLevel=>ApplicationRole.LimitStateType.ViewerLimit;}

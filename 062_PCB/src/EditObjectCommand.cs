@@ -891,7 +891,7 @@ internal sealed class EditObjectCommand : OperationCommand
     }
     #region ライセンス
 
-    public override ApplicationRole.LimitStateType LimitLevel { get => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    public override ApplicationRole.LimitStateType LimitLevel { get => ApplicationRole.LimitStateType.ViewerLimit; }
 
     #endregion
 

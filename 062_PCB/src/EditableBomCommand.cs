@@ -80,5 +80,5 @@ internal sealed class EditableBomCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+	public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -69,6 +69,6 @@ internal sealed class EndAngleCommand2 : OperationCommand {
     }
 
     public override ApplicationRole.LimitStateType LimitLevel {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

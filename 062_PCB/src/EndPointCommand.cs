@@ -70,6 +70,6 @@ internal sealed class EndPointCommand : OperationCommand {
     }
 
     public override ApplicationRole.LimitStateType LimitLevel {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

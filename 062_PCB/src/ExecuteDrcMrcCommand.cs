@@ -67,5 +67,5 @@ internal sealed class ExecuteDrcMrcCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+	public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -97,5 +97,5 @@ internal sealed class ExportPlaceInfoCommand : OperationCommand
     }
 
     /// <inheritdoc/>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -158,5 +158,5 @@ internal sealed class ExportReverseNetListCommand : OperationCommand
     }
 
     /// <inheritdoc/>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -79,5 +79,5 @@ sealed class ExportStepCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get { return LimitStateType.CannotSaveLimitUnderReview; } }
+    public override LimitStateType LimitLevel { get { return LimitStateType.ViewerLimit; } }
 }

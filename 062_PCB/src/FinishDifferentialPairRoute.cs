@@ -194,5 +194,5 @@ internal sealed class FinishDifferentialPairRoute : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -207,5 +207,5 @@ sealed class FitAllPartsCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get { return LimitStateType.CannotSaveLimitUnderReview; } }
+    public override LimitStateType LimitLevel { get { return LimitStateType.ViewerLimit; } }
 }

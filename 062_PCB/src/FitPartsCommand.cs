@@ -207,5 +207,5 @@ sealed class FitPartsCommand : OperationCommand
     return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
   }
 
-  public override LimitStateType LimitLevel { get { return LimitStateType.CannotSaveLimitUnderReview; } }
+  public override LimitStateType LimitLevel { get { return LimitStateType.ViewerLimit; } }
 }

@@ -97,7 +97,7 @@ internal sealed class FixCreatingRoutesCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CommunityLimit;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

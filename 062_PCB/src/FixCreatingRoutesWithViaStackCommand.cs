@@ -188,7 +188,7 @@ internal sealed class FixCreatingRoutesWithViaStackCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CommunityLimit;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

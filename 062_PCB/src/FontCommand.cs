@@ -68,6 +68,6 @@ internal sealed class FontCommand : OperationCommand {
     }
 
     public override ApplicationRole.LimitStateType LimitLevel {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -188,6 +188,6 @@ sealed class FootPrintAttributeCommand : OperationCommand
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     #endregion
 }

@@ -102,5 +102,5 @@ internal sealed class FooterCommand2 : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -110,7 +110,7 @@ sealed class FrcCommand : OperationCommand
         new UnApprovedLibraryRuleCheck(),
     };
 
-    public override LimitStateType LimitLevel { get { return LimitStateType.CannotSaveLimitUnderReview; } }
+    public override LimitStateType LimitLevel { get { return LimitStateType.ViewerLimit; } }
 
     /// <summary>
     /// Gives the rule-check runner the project's FRC settings, where errors go, and the board data

@@ -101,5 +101,5 @@ internal sealed class HeaderCommand2 : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

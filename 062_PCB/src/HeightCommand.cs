@@ -102,5 +102,5 @@ internal sealed class HeightCommand : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

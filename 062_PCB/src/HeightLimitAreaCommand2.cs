@@ -169,5 +169,5 @@ internal sealed class HeightLimitAreaCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview; }
+    public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit; }
 }

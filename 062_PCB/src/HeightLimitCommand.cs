@@ -93,5 +93,5 @@ internal sealed class HeightLimitCommand : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

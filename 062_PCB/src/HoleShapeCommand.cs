@@ -149,5 +149,5 @@ internal sealed class HoleShapeCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview; }
+    public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit; }
 }

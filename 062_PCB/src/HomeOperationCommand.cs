@@ -219,7 +219,7 @@ internal sealed class FinishEditingCommand : OperationCommand
 
     public override string ToString() => UtilityRes.Get("Command_Clear_Edit_Mode");
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 internal sealed class NetInspectorCommand : OperationCommand
@@ -356,7 +356,7 @@ internal sealed class OffsetShapeCommand2 : OperationCommand
 
     public override string ToString() => UtilityRes.Get("Command_Offset_Shape");
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -409,5 +409,5 @@ internal sealed class OnlineBomCommand : OperationCommand
 
     public override string ToString() => UtilityRes.Get("Command_Online_Bom");
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -162,5 +162,5 @@ internal sealed class ImageCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview; }
+    public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit; }
 }

@@ -171,5 +171,5 @@ internal sealed class ImportGerberCommand : OperationCommand
     }
 
     /// <inheritdoc />
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

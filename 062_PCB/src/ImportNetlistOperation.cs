@@ -167,7 +167,7 @@ internal sealed class ImportNetlistOperation : OperationCommand {
 	/// <summary>
 	/// 制限レベル
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion
 }

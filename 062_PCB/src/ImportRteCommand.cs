@@ -32,7 +32,7 @@ sealed class ImportRteCommand : OperationCommand
     /// <summary>
     /// 最大レベルを取得する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// パラメータの数を判定して、管理コマンドならtrueを返す

@@ -21,7 +21,7 @@ sealed class InputPointCommand : OperationCommand
     /// <summary>
     /// 最大レベルを取得する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// パラメータの数を判定して、管理コマンドならtrueを返す
@@ -108,7 +108,7 @@ sealed class InsertPathPointCommand : OperationCommand
     /// <summary>
     /// 最大レベルを取得する
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// パラメータの数を判定して、管理コマンドならtrueを返す

@@ -219,7 +219,7 @@ internal sealed class InputRotateCommand : OperationCommand
     /// <summary>
     /// 制限レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     #endregion
 

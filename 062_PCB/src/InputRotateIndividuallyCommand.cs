@@ -179,7 +179,7 @@ internal sealed class InputRotateIndividuallyCommand : OperationCommand
     /// <summary>
     /// 制限レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     #endregion
 

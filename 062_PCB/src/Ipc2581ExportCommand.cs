@@ -166,5 +166,5 @@ internal sealed class Ipc2581ExportCommand : OperationCommand
     /// <summary>
     /// 利用権限
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -131,7 +131,7 @@ internal sealed class JumperOperation : OperationCommand {
 	/// <summary>
 	/// 制限レベル
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion
 }

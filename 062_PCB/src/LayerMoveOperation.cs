@@ -168,7 +168,7 @@ internal sealed class LayerMoveOperation : OperationCommand {
 	/// <summary>
 	/// 制限レベル
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion
 }

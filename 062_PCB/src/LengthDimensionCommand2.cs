@@ -494,5 +494,5 @@ internal sealed class LengthDimensionCommand2 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview; }
+    public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit; }
 }

@@ -110,5 +110,5 @@ sealed class LengthDimensionCommand3 : Renrano.Command.PCB.Operation.OperationCo
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { }); 
 	}
     
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -258,5 +258,5 @@ internal sealed class LibraryReloadCommand : OperationCommand
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel =>
-        Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -61,5 +61,5 @@ sealed class LineCommand2 : Renrano.Command.PCB.Operation.OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { }); 
 	}
     
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -198,5 +198,5 @@ internal sealed class LoadPanelFromProjectCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
+    { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

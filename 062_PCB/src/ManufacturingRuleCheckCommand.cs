@@ -113,7 +113,7 @@ internal sealed class ManufacturingRuleCheckCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// Supplies each check with its own setting built from the environment's manufacturing rule and

@@ -283,7 +283,7 @@ internal sealed class CreateAutoRestrictedAreaCommand : OperationCommand
     /// <summary>
     /// 制限状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion
 
@@ -441,7 +441,7 @@ internal sealed class CrossProbeCommand : OperationCommand
     /// <summary>
     /// 制限状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion
 
@@ -521,7 +521,7 @@ internal sealed class ExportBomCommand2 : OperationCommand
     /// <summary>
     /// 制限状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion
 
@@ -631,6 +631,6 @@ internal sealed class CutPadCommand2 : OperationCommand
     /// <summary>
     /// 制限状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

@@ -285,6 +285,6 @@ internal sealed class MirrorObjectAtPointCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.CannotSaveLimitUnderReview; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

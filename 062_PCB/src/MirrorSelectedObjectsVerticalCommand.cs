@@ -114,7 +114,7 @@ internal sealed class MirrorSelectedObjectsVerticalCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ;
+			return ApplicationRole.LimitStateType.ViewerLimit ;
 		}
 	}
 }

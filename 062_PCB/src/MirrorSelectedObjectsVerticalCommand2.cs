@@ -78,6 +78,6 @@ internal sealed class MirrorSelectedObjectsVerticalCommand2 : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.CannotSaveLimitUnderReview; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

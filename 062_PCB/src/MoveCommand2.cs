@@ -399,5 +399,5 @@ sealed class MoveCommand2 : OperationCommand
     /// <summary>
     /// LimitLevel(ライセンス時用の初期化メソッド)
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

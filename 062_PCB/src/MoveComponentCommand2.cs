@@ -208,7 +208,7 @@ internal sealed class MoveComponentCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ;
+			return ApplicationRole.LimitStateType.ViewerLimit ;
 		}
 	}
 }

@@ -365,5 +365,5 @@ internal sealed class MoveCopyCommand : OperationCommand
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel =>
-        Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -87,5 +87,5 @@ internal sealed class NcDrillChartPrintCommand : OperationCommand
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[0]);
 
     public override ApplicationRole.LimitStateType LimitLevel =>
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        ApplicationRole.LimitStateType.ViewerLimit;
 }

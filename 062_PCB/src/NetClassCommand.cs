@@ -14,7 +14,7 @@ using Renrano.Utility.Type;
 /// </summary>
 internal sealed class NetClassCommand : OperationCommand
 {
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	/// <summary>
 	/// Both branches return NON, so this command never registers as an entry.

@@ -68,7 +68,7 @@ internal sealed class NetColorCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -19,7 +19,7 @@ internal sealed class NetPairCommand : OperationCommand
 	/// This command needs the AL_CONSTRUCTING limit level, not AL_PLACE_ROUTE like the other
 	/// commands here.
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
 	{

@@ -132,7 +132,7 @@ internal sealed class NoTargetNotifier : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

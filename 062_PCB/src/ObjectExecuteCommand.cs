@@ -267,7 +267,7 @@ internal sealed class SetEndPointCommand2 : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 /// <summary>
 /// オブジェクトをコマンドで変更するコマンド
@@ -400,7 +400,7 @@ internal sealed class SetGridCommand2 : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 /// <summary>
 /// オブジェクトをコマンドで変更するコマンド
@@ -495,7 +495,7 @@ internal sealed class SetInnerlineThicknessCommand2 : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 /// <summary>
 /// オブジェクトをコマンドで変更するコマンド
@@ -588,7 +588,7 @@ internal sealed class SetInstanceIdCommand : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 internal sealed class SetMirrorCommand : OperationCommand
 {
@@ -712,5 +712,5 @@ internal sealed class SetMirrorCommand : OperationCommand
     }
 
     /// <see cref="ICommand.LimitLevel"/>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -113,5 +113,5 @@ internal sealed class OctagonPadToPadStackCommand : Renrano.Command.PCB.Operatio
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -157,7 +157,7 @@ internal sealed class OctagonPadToPadStackCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

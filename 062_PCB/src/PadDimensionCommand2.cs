@@ -458,5 +458,5 @@ internal sealed class PadDimensionCommand2 : OperationCommand
     }
     
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

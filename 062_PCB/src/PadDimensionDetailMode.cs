@@ -77,5 +77,5 @@ internal sealed class PadDimensionDetailMode : OperationCommand
     return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
   }
 
-  public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+  public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -127,7 +127,7 @@ sealed class PadNumberCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -273,5 +273,5 @@ internal sealed class PadStackCommand : OperationCommand
     }
     
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -134,5 +134,5 @@ internal sealed class PadStackDetailMode : OperationCommand
     return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
   }
 
-  public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+  public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -113,7 +113,7 @@ sealed class PadSwapIdCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -139,5 +139,5 @@ internal sealed class PanDetailMode : OperationCommand
   /// <summary>
   /// Unlike the editing commands, panning keeps the base Stop limit level.
   /// </summary>
-  public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+  public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -80,5 +80,5 @@ internal sealed class PasteDetailMode : OperationCommand
   /// <summary>
   /// Pasting requires the LayoutDrawer limit level.
   /// </summary>
-  public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+  public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -144,7 +144,7 @@ internal sealed class PasteTypeDispatchCommand : OperationCommand
     /// <summary>
     /// 制限レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     #endregion
 

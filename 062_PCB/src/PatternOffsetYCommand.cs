@@ -107,5 +107,5 @@ internal sealed class PatternOffsetYCommand : OperationCommand
             (
             );
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

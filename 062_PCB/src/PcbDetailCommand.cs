@@ -607,5 +607,5 @@ internal sealed class PcbDetailCommand : OperationCommand
 	/// <summary>
 	/// Available at every limit level.
 	/// </summary>
-	public override LimitStateType LimitLevel => LimitStateType.None;
+	public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

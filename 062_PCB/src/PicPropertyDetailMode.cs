@@ -82,5 +82,5 @@ internal sealed class PicPropertyDetailMode : OperationCommand
   /// <summary>
   /// Opening picture properties requires the LayoutDrawer limit level.
   /// </summary>
-  public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+  public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

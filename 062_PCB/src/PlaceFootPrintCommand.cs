@@ -180,7 +180,7 @@ internal sealed class PlaceFootPrintCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CommunityLimit;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -149,5 +149,5 @@ sealed class PlaceLibraryCommand : Renrano.Command.PCB.Operation.OperationComman
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { }); 
 	}
     
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

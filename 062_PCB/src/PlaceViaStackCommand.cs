@@ -177,7 +177,7 @@ internal sealed class PlaceViaStackCommand : OperationCommand
     /// <summary>
     /// コマンドに必要なレベルを取得します。
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 }

@@ -101,5 +101,5 @@ internal sealed class PlaneFilledTypeCommand : OperationCommand
             (
             );
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

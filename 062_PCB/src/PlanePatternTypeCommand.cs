@@ -100,5 +100,5 @@ internal sealed class PlanePatternTypeCommand : OperationCommand
             (
             );
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

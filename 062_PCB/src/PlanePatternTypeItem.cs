@@ -137,7 +137,7 @@ internal sealed class PlanePatternTypeItem : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -113,7 +113,7 @@ sealed class PlatedCommand : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -118,7 +118,7 @@ sealed class PlusToleranceCommand2 : OperationCommand
     {
         get
         {
-            return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

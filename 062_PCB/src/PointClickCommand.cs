@@ -137,5 +137,5 @@ internal sealed class PointClickCommand : OperationCommand
 		return !((object)mgr.CurrentMode.DetailCmdExecuteType).EqualsAny(Array.Empty<object>());
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

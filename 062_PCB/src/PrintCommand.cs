@@ -95,5 +95,5 @@ internal sealed class PrintCommand : OperationCommand
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[0]);
 
     public override ApplicationRole.LimitStateType LimitLevel =>
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        ApplicationRole.LimitStateType.ViewerLimit;
 }

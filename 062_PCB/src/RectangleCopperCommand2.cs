@@ -69,5 +69,5 @@ internal sealed class RectangleCopperCommand2 : OperationCommand
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[0]);
 
     public override ApplicationRole.LimitStateType LimitLevel =>
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -107,5 +107,5 @@ internal sealed class RectangleCutoutCommand3 : OperationCommand
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[0]);
 
     public override ApplicationRole.LimitStateType LimitLevel =>
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -165,7 +165,7 @@ sealed class RectangleDrillCommand : OperationCommand
     /// <summary>
     /// Gets the limit level for command on current login user.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 }

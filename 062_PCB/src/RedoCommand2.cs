@@ -89,5 +89,5 @@ internal sealed class RedoCommand2 : OperationCommand
     /// <summary>
     /// Redo is limited to the edit role level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -139,7 +139,7 @@ sealed class RefusingTearDropCommand : OperationCommand
     /// <summary>
     /// Gets the limit level for command on current login user.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 }

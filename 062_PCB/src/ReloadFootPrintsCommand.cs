@@ -285,5 +285,5 @@ sealed class ReloadFootPrintsCommand : OperationCommand
     /// <summary>
     /// コマンドのライセンスレベルを返します
     /// </summary>
-    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -136,7 +136,7 @@ internal sealed class AddAttributeTextCommand2 : OperationCommand {
     }
     public override ApplicationRole.LimitStateType LimitLevel {
         get {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }
@@ -270,7 +270,7 @@ internal sealed class AddCircleDimensionCommand2 : OperationCommand {
     }
     public override ApplicationRole.LimitStateType LimitLevel {
         get {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }
@@ -364,7 +364,7 @@ internal sealed class AddCircleCommand2 : OperationCommand {
     }
     public override ApplicationRole.LimitStateType LimitLevel {
         get {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

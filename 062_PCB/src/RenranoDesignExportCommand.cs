@@ -196,5 +196,5 @@ internal sealed class RenranoDesignExportCommand : OperationCommand
     /// <summary>
     /// 利用権限
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -164,5 +164,5 @@ internal sealed class ReplaceCcm2AlternativeLibraryCommand : OperationCommand
     { return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(); }
 
     public override ApplicationRole.LimitStateType LimitLevel
-    { get { return ApplicationRole.LimitStateType.CommunityLimit; } }
+    { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

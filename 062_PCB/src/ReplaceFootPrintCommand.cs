@@ -255,5 +255,5 @@ sealed class ReplaceFootPrintCommand : OperationCommand
         // types.
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

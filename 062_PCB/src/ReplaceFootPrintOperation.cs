@@ -210,5 +210,5 @@ sealed class ReplaceFootPrintOperation : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { });
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -283,5 +283,5 @@ internal sealed class ReplaceJumperCommand : OperationCommand
 	/// <summary>
 	/// コマンドで使用するリソースの権利レベル
 	/// </summary>
-	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+	public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -299,5 +299,5 @@ internal sealed class ReplacePolygonToShapeCommand : OperationCommand
 	/// <summary>
 	/// コマンドで使用するリソースの権利レベル
 	/// </summary>
-	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+	public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

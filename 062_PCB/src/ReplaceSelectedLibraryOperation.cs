@@ -141,5 +141,5 @@ sealed class ReplaceSelectedLibraryOperation : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { });
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

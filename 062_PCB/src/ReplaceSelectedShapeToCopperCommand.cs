@@ -96,5 +96,5 @@ internal sealed class ReplaceSelectedShapeToCopperCommand : OperationCommand
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny());
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -145,7 +145,7 @@ internal sealed class ReplaceSelectedShapeToCutoutCommand : OperationCommand
             ));
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 
 
 }

@@ -70,5 +70,5 @@ internal sealed class ReplaceSelectedShapeToDesignRuleAreaCommand : OperationCom
     /// <summary>
     /// Unlike the other replace commands, this one uses Limit1.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -66,5 +66,5 @@ internal sealed class ReplaceSelectedShapeToDrillRestrictedAreaCommand : Operati
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny());
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

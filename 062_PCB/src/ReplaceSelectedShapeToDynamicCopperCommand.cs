@@ -94,5 +94,5 @@ internal sealed class ReplaceSelectedShapeToDynamicCopperCommand : OperationComm
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny());
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -64,5 +64,5 @@ internal sealed class ReplaceSelectedShapeToFootPrintAreaCommand : OperationComm
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny());
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 }

@@ -65,6 +65,6 @@ internal sealed class ReplaceSelectedShapeToHeightLimitAreaCommand : OperationCo
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny());
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
 
 }

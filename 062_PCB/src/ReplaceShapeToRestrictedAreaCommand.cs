@@ -100,5 +100,5 @@ internal sealed class ReplaceShapeToRestrictedAreaCommand : OperationCommand
     /// <summary>
     /// コマンドで使用するリソースの権利レベル
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -139,5 +139,5 @@ internal sealed class ResetNetNameCommand2 : OperationCommand
     /// <summary>
     /// Renaming nets is limited to the edit role level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -73,5 +73,5 @@ sealed class RestrictedAreaOperation : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { });
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

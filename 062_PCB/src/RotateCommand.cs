@@ -128,5 +128,5 @@ internal sealed class RotateCommand : OperationCommand
         return mgr.CurrentMode.DetailCmdExecuteType.EqualsAny() is false;
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

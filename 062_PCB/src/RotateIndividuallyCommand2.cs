@@ -124,7 +124,7 @@ internal sealed class RotateIndividuallyCommand2 : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -167,5 +167,5 @@ sealed class RotateObjectCommand2 : OperationCommand
     /// <summary>
     /// LimitLevel(ライセンス時用の初期化メソッド)
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -108,5 +108,5 @@ sealed class RotateSelectedClockwiseCommand : OperationCommand
     /// <summary>
     /// LimitLevel(ライセンス時用の初期化メソッド)
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

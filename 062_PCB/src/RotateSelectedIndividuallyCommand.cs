@@ -114,5 +114,5 @@ sealed class RotateSelectedIndividuallyCommand : OperationCommand
     /// <summary>
     /// LimitLevel(ライセンス時用の初期化メソッド)
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

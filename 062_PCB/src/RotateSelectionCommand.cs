@@ -89,5 +89,5 @@ internal sealed class RotateSelectionCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

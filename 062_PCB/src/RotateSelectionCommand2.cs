@@ -243,7 +243,7 @@ internal sealed class RotateSelectionCommand2 : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -108,7 +108,7 @@ internal sealed class RotateSelectionDialogCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -69,7 +69,7 @@ internal sealed class RouteMultipleCommand : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// Wheter it can catch Memento or not

@@ -115,7 +115,7 @@ internal sealed class RouteMultipleOnSnapOperation : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -124,5 +124,5 @@ sealed class RouteMultiplePitchCommand : OperationCommand
     {
         return !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Const LimitLevel => Const.CannotSaveLimitUnderReview;
+    public override Const LimitLevel => Const.ViewerLimit;
 }

@@ -76,5 +76,5 @@ sealed class RoutesToCopperCommand : OperationCommand
     {
         return !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Const LimitLevel => Const.CommunityLimit;
+    public override Const LimitLevel => Const.ViewerLimit;
 }

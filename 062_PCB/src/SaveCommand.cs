@@ -211,5 +211,5 @@ internal sealed partial class SaveCommand : OperationCommand
         return mgr.CurrentMode.DetailCmdExecuteType.EqualsAny() is false;
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -121,7 +121,7 @@ internal sealed class SavePngCaptureCommand : OperationCommand
         get
         {
             // FREE level, unlike the WARNING used by the rotate commands.
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

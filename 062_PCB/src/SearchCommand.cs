@@ -103,7 +103,7 @@ internal sealed class SearchCommand : OperationCommand
         get
         {
             // FREE level, the same as the other non-editing commands here.
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

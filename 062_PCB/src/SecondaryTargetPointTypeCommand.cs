@@ -119,7 +119,7 @@ internal sealed class SecondaryTargetPointTypeCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -204,5 +204,5 @@ internal sealed class SelectAllObjectsCommand : OperationCommand
         return mgr.CurrentMode.DetailCmdExecuteType.EqualsAny() is false;
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

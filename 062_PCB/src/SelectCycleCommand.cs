@@ -91,7 +91,7 @@ internal sealed class SelectCycleCommand : OperationCommand
         get
         {
             // FREE level: cycling the selection does not edit layout data here.
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -88,5 +88,5 @@ sealed class SelectErrorMarkCommand : OperationCommand
     /// Selecting an error marker is treated as a secondary-variable operation, unlike the read-only
     /// rat selection.
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

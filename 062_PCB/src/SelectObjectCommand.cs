@@ -135,7 +135,7 @@ sealed class SelectObjectCommand : OperationCommand
   }
   public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
   }
   #endregion
 }

@@ -187,6 +187,6 @@ internal sealed class SelectObjectsCommand : OperationCommand {
 	}
 
 	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel {
-		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
+		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }

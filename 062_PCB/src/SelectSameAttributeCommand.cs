@@ -94,7 +94,7 @@ sealed class SelectSameAttributeCommand : OperationCommand
   }
   public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
   }
   #endregion
 }

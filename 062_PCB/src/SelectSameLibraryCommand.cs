@@ -95,7 +95,7 @@ sealed class SelectSameLibraryCommand : OperationCommand
   }
   public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
   }
   #endregion
 }

@@ -148,7 +148,7 @@ internal sealed class SelectSameNetCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -147,7 +147,7 @@ sealed class SelectSpreadCommand : OperationCommand
   }
   public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.None; }
   }
   #endregion
 }

@@ -147,6 +147,6 @@ internal sealed class SetArcCornerRadiusCommand : OperationCommand
         => !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
     #endregion
 }

@@ -129,7 +129,7 @@ using Renrano.Command.PCB.Operation;
 		/// </summary>
 		public override ApplicationRole.LimitStateType LimitLevel
 		{
-			get{return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;}
+			get{return ApplicationRole.LimitStateType.ViewerLimit;}
 		}
 		#endregion
 

@@ -84,5 +84,5 @@ sealed class SetCircleDimensionTypeCommand2 : OperationCommand
         return "SymbolEditKey.SB.SetAttributeVisible.ToLibrary";
     }
     public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

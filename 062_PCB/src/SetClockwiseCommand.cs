@@ -81,5 +81,5 @@ internal sealed class SetClockwiseCommand : Renrano.Command.PCB.Operation.Operat
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

@@ -94,6 +94,6 @@ internal sealed class SetCornerShapeTypeCommand : OperationCommand
         => !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
-        => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
     #endregion
 }

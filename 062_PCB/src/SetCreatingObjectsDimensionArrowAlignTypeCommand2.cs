@@ -130,7 +130,7 @@ using Renrano.Data.PCB;
 		/// </summary>
 		public override ApplicationRole.LimitStateType LimitLevel
 		{
-			get{return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;}
+			get{return ApplicationRole.LimitStateType.ViewerLimit;}
 		}
 		#endregion
 

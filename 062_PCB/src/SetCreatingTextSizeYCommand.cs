@@ -91,7 +91,7 @@ internal sealed class SetCreatingTextSizeYCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CommunityLimit;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

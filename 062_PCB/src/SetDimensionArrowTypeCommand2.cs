@@ -110,5 +110,5 @@ internal sealed class SetDimensionArrowTypeCommand2 : OperationCommand
         // no candidates.
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
-    public override UtilityConst.ApplicationRole.LimitStateType LimitLevel => UtilityConst.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override UtilityConst.ApplicationRole.LimitStateType LimitLevel => UtilityConst.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -86,7 +86,7 @@ internal sealed class SetDimensionZeroSuppressionCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

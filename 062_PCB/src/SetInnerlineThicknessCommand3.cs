@@ -100,5 +100,5 @@ internal sealed class SetInnerlineThicknessCommand3 :OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
-    public override UtilityConst.ApplicationRole.LimitStateType LimitLevel => UtilityConst.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override UtilityConst.ApplicationRole.LimitStateType LimitLevel => UtilityConst.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -103,5 +103,5 @@ internal sealed class SetIsStaticCommand2 : OperationCommand
     {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
-    public override UtilityConst.ApplicationRole.LimitStateType LimitLevel => UtilityConst.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override UtilityConst.ApplicationRole.LimitStateType LimitLevel => UtilityConst.ApplicationRole.LimitStateType.ViewerLimit;
 }

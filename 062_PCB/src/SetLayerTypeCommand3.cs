@@ -96,5 +96,5 @@ internal sealed class SetLayerTypeCommand3 : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

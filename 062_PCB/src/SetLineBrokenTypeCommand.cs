@@ -137,7 +137,7 @@ internal sealed class SetLineBrokenTypeCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion
 }

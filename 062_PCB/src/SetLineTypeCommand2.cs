@@ -96,7 +96,7 @@ internal sealed class SetLineTypeCommand2 : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion
 }

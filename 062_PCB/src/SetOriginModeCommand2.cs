@@ -102,5 +102,5 @@ internal sealed class SetOriginModeCommand2 : Renrano.Command.PCB.Operation.Oper
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

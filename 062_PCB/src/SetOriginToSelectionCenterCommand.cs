@@ -134,5 +134,5 @@ internal sealed class SetOriginToSelectionCenterCommand : Renrano.Command.PCB.Op
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

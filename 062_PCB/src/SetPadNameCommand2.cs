@@ -102,5 +102,5 @@ internal sealed class SetPadNameCommand2 : Renrano.Command.PCB.Operation.Operati
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -222,7 +222,7 @@ internal sealed class SetPadStackFromVoidCommand : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ;
+			return ApplicationRole.LimitStateType.ViewerLimit ;
 		}
 	}
 }

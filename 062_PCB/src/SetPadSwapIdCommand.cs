@@ -98,5 +98,5 @@ internal sealed class SetPadSwapIdCommand : Renrano.Command.PCB.Operation.Operat
         );
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -83,6 +83,6 @@ internal sealed class SetPatternPitchCommand3 : global::Renrano.Command.PCB.Oper
 
   public override global::Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
   }
 }

@@ -79,6 +79,6 @@ internal sealed class SetPlaneGridTypeCommand2 : global::Renrano.Command.PCB.Ope
 
   public override global::Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
   }
 }

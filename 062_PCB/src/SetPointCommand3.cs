@@ -102,5 +102,5 @@ sealed class SetPointCommand3 : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

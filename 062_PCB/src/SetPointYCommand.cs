@@ -107,5 +107,5 @@ sealed class SetPointYCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

@@ -160,6 +160,6 @@ sealed class SetRadiusCommand2 : OperationCommand
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -98,5 +98,5 @@ internal sealed class SetSilkVisibleCommand : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -105,5 +105,5 @@ internal sealed class SetStaticCommand : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -78,6 +78,6 @@ internal sealed class SetTargetLayerCommand2 : global::Renrano.Command.PCB.Opera
 
   public override global::Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
   }
 }

@@ -77,6 +77,6 @@ internal sealed class SetTargetLayerTypeCommand2 : global::Renrano.Command.PCB.O
 
   public override global::Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
   }
 }

@@ -82,6 +82,6 @@ internal sealed class SetToleranceTextScaleCommand : global::Renrano.Command.PCB
 
   public override global::Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
   {
-    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    get => global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
   }
 }

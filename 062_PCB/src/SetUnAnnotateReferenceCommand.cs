@@ -104,5 +104,5 @@ internal sealed class SetUnAnnotateReferenceCommand : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -81,7 +81,7 @@ internal sealed class RouteNetNameVisibilityCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -140,7 +140,7 @@ internal sealed class ViaNetNameVisibilityCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -199,7 +199,7 @@ internal sealed class PadViaNetColorCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -258,7 +258,7 @@ internal sealed class NetColorVisibilityCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -319,7 +319,7 @@ internal sealed class AutoConnectRouteCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -398,7 +398,7 @@ internal sealed class LineBrokenTypeCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -470,7 +470,7 @@ internal sealed class LineTypeCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -529,7 +529,7 @@ internal sealed class ObjectFilterCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -588,7 +588,7 @@ internal sealed class ObjectSnapCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }
@@ -710,7 +710,7 @@ internal sealed class OffsetShapeDirectionCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

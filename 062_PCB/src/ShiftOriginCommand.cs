@@ -144,5 +144,5 @@ internal sealed class ShiftOriginCommand : Renrano.Command.PCB.Operation.Operati
 
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -106,6 +106,6 @@ internal sealed class ShowRatsAllCommand : OperationCommand
     /// <summary>
     /// このコマンドを実行するために最低必要となるライセンスグレードを返す関数
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 }

@@ -107,6 +107,6 @@ internal sealed class ShowRatsComponentCommand : OperationCommand
     /// <summary>
     /// このコマンドを実行するために最低必要となるライセンスグレードを返す関数
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 }

@@ -97,7 +97,7 @@ internal sealed class SilkVisibilityCommand : OperationCommand
     /// ユーザー権限（必要）
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel =>
-        Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion Operation Commander
 }

@@ -93,5 +93,5 @@ internal sealed class SnapToObjectCommand : Renrano.Command.PCB.Operation.Operat
     /// <summary>
     /// Writer level is required to change snapping, while the selection filter needs none.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -663,7 +663,7 @@ internal sealed class SplitAtIntersectionsCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     private enum ShapeKind
     {

@@ -107,7 +107,7 @@ internal sealed class StaticCommand : OperationCommand
     /// ユーザー権限（必要）
     /// </summary>
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel =>
-        Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion Operation Commander
 }

@@ -97,6 +97,6 @@ internal sealed class SymbolAlternateCommand: OperationCommand
     {
         // Arbitrary, unlike the display toggles, which use None.
         get
-            => LimitStateType.CannotSaveLimitUnderReview;
+            => LimitStateType.ViewerLimit;
     }
 }

@@ -84,6 +84,6 @@ internal sealed class SystemKeyUpCommand: OperationCommand
     public override LimitStateType LimitLevel
     {
         get
-            => LimitStateType.CannotSaveLimitUnderReview;
+            => LimitStateType.ViewerLimit;
     }
 }

@@ -106,5 +106,5 @@ internal sealed class TargetLayerCommand : OperationCommand
             (
             );
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -64,7 +64,7 @@ internal sealed class TearDropRecalcCommand : OperationCommand
         !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[0]);
 
     public override ApplicationRole.LimitStateType LimitLevel =>
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// Stages are declared but not referenced by the code in this class.

@@ -19,7 +19,7 @@ using Renrano.Utility.Type;
 /// </summary>
 internal sealed class TextPitchCommand : OperationCommand
 {
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	/// <summary>
 	/// A count of 2 (ID and pitch) registers the command as an entry. Other counts, including the

@@ -17,7 +17,7 @@ using Renrano.Utility.Type;
 /// </summary>
 internal sealed class TextSizeCommand : OperationCommand
 {
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	/// <summary>
 	/// Only the three-argument form (ID, X size, Y size) registers as an entry.

@@ -17,7 +17,7 @@ using Renrano.Utility.Type;
 /// </summary>
 internal sealed class TextWidthCommand : OperationCommand
 {
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
 	/// <summary>
 	/// Only the two-argument form (ID, width) registers as an entry.

@@ -76,5 +76,5 @@ sealed class ToggleCurrentLayerVisibleCommand : OperationCommand
         return true;
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -106,5 +106,5 @@ internal sealed class TrimmingCommand2 : OperationCommand
 		return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 	}
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -132,5 +132,5 @@ sealed class UnassignFootPrintCommand : OperationCommand
     /// <summary>
     /// コマンドのライセンスレベルを返します
     /// </summary>
-    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -153,7 +153,7 @@ internal sealed class UpdatePanelCommand : OperationCommand
     /// <summary>
     /// コマンドに必要なレベルを取得します。
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 

@@ -185,7 +185,7 @@ internal sealed class ViaStackMoveCommand : OperationCommand
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
     public override ApplicationRole.LimitStateType LimitLevel 
-        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// Wheter it can catch Memento or not

@@ -104,5 +104,5 @@ internal sealed class AddSheetCommand : ProjectCommandBase
         return StringTable.LoadString(35542);
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -76,6 +76,6 @@ internal sealed class BatchPrintCommand : ProjectCommandBase
         return "BatchPrint";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

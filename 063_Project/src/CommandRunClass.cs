@@ -179,7 +179,7 @@ sealed class SaveProjectCommand : ProjectCommandBase
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }
@@ -248,7 +248,7 @@ sealed class SetNetColorCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }
@@ -300,7 +300,7 @@ sealed class PrioritizeNetCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }
@@ -376,7 +376,7 @@ sealed class ShowSpiceAttributesCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }
@@ -423,7 +423,7 @@ sealed class ToggleSpiceAttributesCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }
@@ -610,7 +610,7 @@ sealed class CreatePcbFromSchematicCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }
@@ -717,7 +717,7 @@ sealed class ReloadLibrariesCommand : ProjectCommandBase
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -46,6 +46,6 @@ internal sealed class CopyPlainSheetCommand : ProjectCommandBase
         return "SheetDuplicate";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

@@ -46,6 +46,6 @@ internal sealed class CopySheetInfoCommand : ProjectCommandBase
         return "SheetCopy";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

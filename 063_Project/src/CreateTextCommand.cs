@@ -110,5 +110,5 @@ internal sealed class CreateTextCommand : ProjectCommandBase
     /// <summary>
     /// 作成と命名の防止
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState { get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; } }
 }

@@ -134,7 +134,7 @@ internal sealed class ReloadSheetCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -212,7 +212,7 @@ internal sealed class SaveFileCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -286,7 +286,7 @@ internal sealed class SaveUpdatedFilesCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -351,7 +351,7 @@ internal sealed class ExportBomCommand2 : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -407,7 +407,7 @@ internal sealed class ConnectionInfoCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -476,7 +476,7 @@ internal sealed class ValidateUpdateCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -582,7 +582,7 @@ internal sealed class AddLinkCommand : ProjectCommandBase
     #endregion
 
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -678,7 +678,7 @@ internal sealed class AddPanelCommand : ProjectCommandBase
     }
     #endregion
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion
@@ -845,7 +845,7 @@ internal sealed class AddPcbPanelCommand : ProjectCommandBase
     }
     #endregion
     #region プロパティ
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     #endregion
 }
 #endregion

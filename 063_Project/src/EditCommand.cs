@@ -277,7 +277,7 @@ sealed class ConditionalAttributeCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1580);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 }
 
@@ -315,7 +315,7 @@ sealed class VariationSettingCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1587);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 }
 
@@ -427,7 +427,7 @@ sealed class AddFileCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1470);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 }
 sealed class AddUniqueFolderCommand : ProjectCommandBase
@@ -485,7 +485,7 @@ sealed class AddUniqueFolderCommand : ProjectCommandBase
     }
 
     public override string ToString() => LM.GetReference(1658);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 }
 sealed class AddFolderCommand : ProjectCommandBase
@@ -528,7 +528,7 @@ sealed class AddFolderCommand : ProjectCommandBase
     }
 
     public override string ToString() => StringTable.GetString(1650);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 }
 
@@ -591,6 +591,6 @@ sealed class CreatePcbCommand : ProjectCommandBase
         return CreatePcb(x, string.Empty);
     }
     public override string ToString() => LM.GetReference(1543);
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 }

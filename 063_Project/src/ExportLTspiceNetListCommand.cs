@@ -132,7 +132,7 @@ internal sealed class ExportLTspiceNetListCommand : ProjectCommandBase
 
 	public override string ToString() => CommandLibrary.ExportLtsSimulation;
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion ProjectCommandBase override
 }

@@ -141,7 +141,7 @@ sealed class ExportPdfCommand : ProjectCommandBase
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

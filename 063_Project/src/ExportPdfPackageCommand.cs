@@ -186,7 +186,7 @@ internal sealed class ExportPdfPackageCommand : ProjectCommandBase
 
 	public override string ToString() => CommandLibrary.PrintSch;
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion
 }

@@ -150,7 +150,7 @@ internal sealed class ExtractObjectsCommand : ProjectCommandBase
 
 	public override string ToString() => CommandLibrary.ExtractInstanceObject;
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion ProjectCommandBase override
 }

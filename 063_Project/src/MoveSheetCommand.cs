@@ -312,7 +312,7 @@ sealed class MoveSheetCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 	#endregion

@@ -108,7 +108,7 @@ sealed class OpenExplorerCommand : ProjectCommandBase
 
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 	#endregion

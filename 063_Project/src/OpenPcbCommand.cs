@@ -162,5 +162,5 @@ internal sealed class OpenPcbCommand : ProjectCommandBase
     {
         return StringTable.LoadString(35551);
     }
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -127,6 +127,6 @@ internal sealed class OpenPcbDocumentCommand : ProjectCommandBase
         return "OpenPCB";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

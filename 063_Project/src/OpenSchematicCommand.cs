@@ -238,5 +238,5 @@ internal sealed class OpenSchematicCommand : ProjectCommandBase
 		return StringTable.LoadString(35552);
 	}
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -64,6 +64,6 @@ internal sealed class OpenSchematicDocumentCommand : ProjectCommandBase
         return "OpenSchematic";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

@@ -60,5 +60,5 @@ internal sealed class OpenSearchDialogCommand : ProjectCommandBase
     /// <summary>
     /// Unlike the other project commands, this one requires only the Public limit state.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+    public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 }

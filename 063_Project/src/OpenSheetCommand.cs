@@ -267,7 +267,7 @@ sealed class OpenSheetCommand : ProjectCommandBase
         get
         {
             // The only command here that reports LockProject.
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 	#endregion

@@ -179,7 +179,7 @@ sealed class PasteCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 	#endregion

@@ -406,7 +406,7 @@ internal sealed class PortAddressCommand : ProjectCommandBase
 
     public override string ToString() => StringTable.cbx(36806);
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// 番地記入で使う記録クラス

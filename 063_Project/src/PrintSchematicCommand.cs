@@ -86,7 +86,7 @@ sealed class PrintSchematicCommand : ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 	#endregion

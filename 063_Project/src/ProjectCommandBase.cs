@@ -46,7 +46,7 @@ partial class ProjectCommandBase
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 	#endregion

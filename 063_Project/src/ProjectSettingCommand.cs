@@ -47,6 +47,6 @@ internal sealed class ProjectSettingCommand : ProjectCommandBase
         return "ProjectPreferences";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

@@ -56,6 +56,6 @@ internal sealed class ProjectSettingOperation
 	public override string ToString() { return StringTable.cbx(36306) ; }
 	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
 	{
-		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ; }
+		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ; }
 	}
 }

@@ -169,6 +169,6 @@ internal sealed class ReloadLibraryOperation
 	public override string ToString() { return "-- QUADCEPTPROJECT ReloadLibrary --" ; }
 	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
 	{
-		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ; }
+		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ; }
 	}
 }

@@ -71,6 +71,6 @@ internal sealed class RemovePortAddressCommand : ProjectCommandBase
         return "RemoveAttributeMapping";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 #endregion

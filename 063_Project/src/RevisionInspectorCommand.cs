@@ -56,7 +56,7 @@ sealed class RevisionInspectorCommand : ProjectCommandBase
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -120,7 +120,7 @@ internal sealed class RuleCheckCommand : ProjectCommandBase
 
 	public override string ToString() => CommandLibrary.CheckFrc;
 
-	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion
 

@@ -67,7 +67,7 @@ internal sealed class RunRuleCheckCommand : ProjectCommandBase
         return "DRCFullCheck";
     }
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
     /// <summary>
     /// The checks are created once and shared across every run, because the array is static.

@@ -395,7 +395,7 @@ sealed class SaveAsCommand : ProjectCommandBase
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -117,7 +117,7 @@ internal sealed class SheetNumberOperation
 	public override string ToString() { return StringTable.cbx(36345) ; }
 	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState
 	{
-		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview ; }
+		get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit ; }
 	}
 
 	private class AttributeTextUpdater

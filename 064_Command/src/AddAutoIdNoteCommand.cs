@@ -67,5 +67,5 @@ internal sealed class AddAutoIdNoteCommand : OperationCommand {
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.ViewerLimit;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit;
 }

@@ -77,5 +77,5 @@ internal sealed class AddConnectorPinCommand2 : OperationCommand {
     /// <summary>
     /// The command stays available in the Repair, Risk and Watch limit states.
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.ViewerLimit;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit;
 }

@@ -95,7 +95,7 @@ internal sealed class AddDevicePortCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
 
-    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -187,5 +187,5 @@ internal sealed class AddDevicePortWithIdCommand : OperationCommand
     /// Port and block commands need EditSchematic, while the arrow and print commands use
     /// LockedArea.
     /// </summary>
-    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Utility.Const.ApplicationRole.LimitStateType LimitLevel => Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

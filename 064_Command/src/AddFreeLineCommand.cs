@@ -75,5 +75,5 @@ internal sealed class AddFreeLineCommand : OperationCommand {
     /// <summary>
     /// The command remains usable in the Repair, Risk and Watch limit states.
     /// </summary>
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.ViewerLimit;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit;
 }

@@ -98,5 +98,5 @@ internal sealed class AddImageCommand : OperationCommand
     /// <summary>
     /// 配置コマンドの許可状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -111,5 +111,5 @@ internal sealed class AddLibrarySymbolGroupCommand : OperationCommand
         !Renrano.Utility.Extension.Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 
     /// <inheritdoc/>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -140,7 +140,7 @@ internal sealed class AddLineCommand2 : OperationCommand
     #region LimitedBehavior
 
     public override ApplicationRole.LimitStateType LimitLevel => 
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;//条件を満たしていなければ使用できない
+        ApplicationRole.LimitStateType.ViewerLimit;//条件を満たしていなければ使用できない
 
     #endregion
 }

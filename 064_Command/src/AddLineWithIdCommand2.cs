@@ -148,7 +148,7 @@ internal sealed class AddLineWithIdCommand2 : OperationCommand
     #region LimitedBehavior
 
     public override ApplicationRole.LimitStateType LimitLevel => 
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;//条件を満たしていなければ使用できない
+        ApplicationRole.LimitStateType.ViewerLimit;//条件を満たしていなければ使用できない
 
     #endregion
 }

@@ -183,5 +183,5 @@ internal sealed class AddNetJunctionCommand : OperationCommand
     /// <summary>
     /// ジャンクションの配置許可状態
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

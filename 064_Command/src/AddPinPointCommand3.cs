@@ -115,7 +115,7 @@ internal sealed class AddPinPointCommand3 : OperationCommand
     #region LimitedBehavior
 
     public override ApplicationRole.LimitStateType LimitLevel => 
-        ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;//条件を満たしていなければ使用できない
+        ApplicationRole.LimitStateType.ViewerLimit;//条件を満たしていなければ使用できない
 
     #endregion
 }

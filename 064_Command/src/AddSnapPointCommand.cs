@@ -96,7 +96,7 @@ internal sealed partial class AddSnapPointCommand : OperationCommand
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -136,7 +136,7 @@ internal sealed class AddTextCommand : OperationCommand
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }

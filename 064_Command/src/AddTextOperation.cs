@@ -102,7 +102,7 @@ internal sealed class TextCommand3 : OperationCommand
         // Object_.
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 
@@ -185,7 +185,7 @@ internal sealed class ArcGroupCommand : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 
@@ -281,7 +281,7 @@ internal sealed class ArcCommand : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 
@@ -362,7 +362,7 @@ internal sealed class AttributeTextGroupCommand : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 
@@ -459,5 +459,5 @@ internal sealed class AttributeTextCommand2 : OperationCommand
     {
         return !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -101,7 +101,7 @@ internal sealed class AlignMiddleCommand : OperationCommand
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -99,7 +99,7 @@ internal sealed class AlignRightCommand : OperationCommand
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

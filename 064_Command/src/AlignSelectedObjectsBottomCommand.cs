@@ -112,7 +112,7 @@ internal sealed class AlignSelectedObjectsBottomCommand : OperationCommand
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }

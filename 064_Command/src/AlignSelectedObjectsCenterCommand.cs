@@ -116,7 +116,7 @@ internal sealed class AlignSelectedObjectsCenterCommand : OperationCommand
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }

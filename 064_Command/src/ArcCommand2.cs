@@ -108,7 +108,7 @@ internal sealed class ArcCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -114,7 +114,7 @@ internal sealed class AttributeTextCommand3 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

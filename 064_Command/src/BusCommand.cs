@@ -104,7 +104,7 @@ internal sealed class BusCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -66,6 +66,6 @@ sealed class CancelSelectCommand : OperationCommand
     /// <summary>
     /// Unlike its neighbours, this one is open to AllPersons rather than the junior license level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     #endregion
 }

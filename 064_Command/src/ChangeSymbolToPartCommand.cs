@@ -185,6 +185,6 @@ sealed class ChangeSymbolToPartCommand : OperationCommand
     }
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

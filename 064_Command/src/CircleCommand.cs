@@ -105,7 +105,7 @@ internal sealed class CircleCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview | ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit | ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -247,5 +247,5 @@ internal sealed class ClearDeviceBlocksCommand : OperationCommand
     {
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>()));
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -75,6 +75,6 @@ internal sealed class ClearPortAddressCommand : OperationCommand {
   //:Security.
   //:Invalid.
   public override ApplicationRole.LimitStateType LimitLevel {
-    get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    get { return ApplicationRole.LimitStateType.ViewerLimit; }
   }
 }

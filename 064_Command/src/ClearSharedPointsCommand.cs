@@ -94,5 +94,5 @@ internal sealed class ClearSharedPointsCommand : OperationCommand
 	}
 
 
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CommunityLimit;
 }

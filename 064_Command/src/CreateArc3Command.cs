@@ -119,5 +119,5 @@ sealed class CreateArc3Command : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+	public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

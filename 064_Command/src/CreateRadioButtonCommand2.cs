@@ -95,7 +95,7 @@ internal sealed class CreateRadioButtonCommand2 : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.CommunityLimit;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

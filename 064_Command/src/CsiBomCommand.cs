@@ -123,7 +123,7 @@ internal sealed class CsiBomCommand : OperationCommand
     /// コマンドの制限レベル
     /// </summary>
     /// <returns></returns>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CommunityLimit;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 #endregion

@@ -69,6 +69,6 @@ class CycleLineTypeCommand : OperationCommand
     public override string ToString() => "SwitchLineType_DetailCommand";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 #endregion

@@ -137,6 +137,6 @@ internal sealed class DetailDispatchCommand : OperationCommand
     /// コマンドのアクセス権が得られるか
     /// </summary>
     /// <returns>状態結果</returns>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     #endregion
 }

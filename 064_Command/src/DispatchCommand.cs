@@ -114,7 +114,7 @@ internal sealed class DispatchCommand : OperationCommand {
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     void Register(PointCommandBase command) {
         _execute.Add(command.CommandType, command.Execute);

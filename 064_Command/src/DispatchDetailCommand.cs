@@ -148,6 +148,6 @@ using Renrano.Command.Schematic.DetailCommand;
 
         public override ApplicationRole.LimitStateType LimitLevel
         {
-            get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+            get { return ApplicationRole.LimitStateType.CommunityLimit; }
         }
 	}

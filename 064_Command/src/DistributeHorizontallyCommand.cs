@@ -132,7 +132,7 @@ internal sealed class DistributeHorizontallyCommand : OperationCommand
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -130,7 +130,7 @@ internal sealed class DistributeVerticallyCommand : OperationCommand
 	{
 		get
 		{
-			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return global::Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -68,5 +68,5 @@ class DrcSettingCommand : OperationCommand
     /// This command requires the DRC limit level, not the EDIT_SYMBOL level the other commands here
     /// use.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

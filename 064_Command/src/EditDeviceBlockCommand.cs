@@ -145,6 +145,6 @@ internal sealed class EditDeviceBlockCommand : OperationCommand
     /// コマンドのアクセス権が得られるか
     /// </summary>
     /// <returns>状態結果</returns>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     #endregion
 }

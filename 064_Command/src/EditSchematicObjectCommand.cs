@@ -537,5 +537,5 @@ internal sealed class EditSchematicObjectCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[] { DetailCmdExecuteType.MOVE_OBJECT });
     }
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -127,7 +127,7 @@ internal sealed class EditableBomCommand : OperationCommand
     /// コマンドの制限レベル
     /// </summary>
     /// <returns></returns>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 #endregion

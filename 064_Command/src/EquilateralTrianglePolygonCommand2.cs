@@ -120,7 +120,7 @@ internal sealed class EquilateralTrianglePolygonCommand2 : OperationCommand
 	{
 		get
 		{
-			return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

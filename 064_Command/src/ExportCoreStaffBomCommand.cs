@@ -110,7 +110,7 @@ internal sealed class ExportCoreStaffBomCommand : OperationCommand
     /// コマンドの制限レベル
     /// </summary>
     /// <returns></returns>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 #endregion

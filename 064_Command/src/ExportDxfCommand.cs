@@ -118,7 +118,7 @@ internal sealed class ExportDxfCommand : OperationCommand
     /// コマンドの制限レベル
     /// </summary>
     /// <returns></returns>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 #endregion

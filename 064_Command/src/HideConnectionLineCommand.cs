@@ -122,5 +122,5 @@ class HideConnectionLineCommand : OperationCommand
     /// <summary>
     /// プロジェクト階層状態の操作を制限するレベル
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -298,5 +298,5 @@ internal sealed class LibraryAttributeCommand : OperationCommand
     {
         return !(mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>()));
     }
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -234,6 +234,6 @@ internal sealed class LibrarySpiceCommand : OperationCommand
     }
     public override ApplicationRole.LimitStateType LimitLevel
     {
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

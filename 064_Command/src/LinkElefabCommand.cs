@@ -112,5 +112,5 @@ class LinkElefabCommand : OperationCommand
     /// <summary>
     /// プロジェクト階層状態の操作を制限するレベル
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -185,5 +185,5 @@ class MirrorCreatingObjectsAutoFitOffCommand : OperationCommand
     /// <summary>
     /// プロジェクト階層状態の操作を制限するレベル
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

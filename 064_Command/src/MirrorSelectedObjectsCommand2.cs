@@ -106,7 +106,7 @@ internal sealed class MirrorSelectedObjectsCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
     #endregion

@@ -105,7 +105,7 @@ internal sealed class MirrorSelectedObjectsVerticalCommand2 : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
     #endregion

@@ -63,6 +63,6 @@ class NoOpCommand : OperationCommand
     public override string ToString() => "SwitchObjectFilterEnable_DetailCommand";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 #endregion

@@ -83,7 +83,7 @@ internal sealed class ObjectFilterCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.None;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

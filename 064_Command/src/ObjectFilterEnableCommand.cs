@@ -76,7 +76,7 @@ internal sealed class ObjectFilterEnableCommand : OperationCommand
         {
             // NONE places no role limit on this command, unlike the EDIT level used by the
             // commands that change the document.
-            return ApplicationRole.LimitStateType.None;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

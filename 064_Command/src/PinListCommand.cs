@@ -72,7 +72,7 @@ internal sealed class PinListCommand : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.CommunityLimit;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

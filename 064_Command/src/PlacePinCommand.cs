@@ -197,5 +197,5 @@ internal sealed class PlacePinCommand : OperationCommand {
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

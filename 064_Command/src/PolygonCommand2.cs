@@ -166,6 +166,6 @@ sealed class PolygonCommand2 : OperationCommand
     public override ApplicationRole.LimitStateType LimitLevel
     {
         // This command is limited to the Schematic_Implement role level.
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

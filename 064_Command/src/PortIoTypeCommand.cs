@@ -87,7 +87,7 @@ internal sealed class PortIoTypeCommand : OperationCommand
 	{
 		get
 		{
-			return LimitStateType.CannotSaveLimitUnderReview;
+			return LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -93,7 +93,7 @@ internal sealed class ReloadDeviceBlocksCommand : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

@@ -76,7 +76,7 @@ internal sealed class ReloadLibraryCommand2 : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.CommunityLimit;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

@@ -131,7 +131,7 @@ internal sealed class RemoveAssignedFootprintCommand : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.CommunityLimit;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

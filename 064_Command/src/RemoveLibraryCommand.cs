@@ -159,5 +159,5 @@ internal sealed class RemoveLibraryCommand : OperationCommand
     /// <summary>
     /// Only administrator-level roles may run this command.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -182,7 +182,7 @@ internal sealed class ReplaceLibraryCommand2 : OperationCommand
 
     #region ILimitable メンバ
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     #endregion
 }

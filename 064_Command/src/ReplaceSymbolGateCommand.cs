@@ -121,6 +121,6 @@ using Renrano.Data.Memento;
 
         public override ApplicationRole.LimitStateType LimitLevel
         {
-            get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+            get { return ApplicationRole.LimitStateType.CommunityLimit; }
         }
 	}

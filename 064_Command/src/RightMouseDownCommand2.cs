@@ -88,7 +88,7 @@ sealed class RightMouseDownCommand2 : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -88,7 +88,7 @@ sealed class RightMouseUpCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

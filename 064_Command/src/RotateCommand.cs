@@ -52,5 +52,5 @@ internal sealed class RotateCommand : OperationCommand
     /// EqualsAny against an empty array finds no match, so this returns true for every mode.
     /// </summary>
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.CannotSaveLimitUnderReview;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.ViewerLimit;
 }

@@ -170,7 +170,7 @@ internal sealed class RotateCreatingCommand : OperationCommand
 	/// <summary>
 	/// Rotating changes placement data, so WRITE permission is needed.
 	/// </summary>
-	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
 	#endregion PropertyMethod
 }

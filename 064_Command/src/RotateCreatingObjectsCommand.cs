@@ -203,7 +203,7 @@ internal sealed class RotateCreatingObjectsCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
     #endregion

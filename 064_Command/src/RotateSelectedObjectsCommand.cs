@@ -107,7 +107,7 @@ internal sealed class RotateSelectedObjectsCommand : OperationCommand
     {
         get
         {
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
     #endregion

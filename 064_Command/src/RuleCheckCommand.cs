@@ -170,5 +170,5 @@ internal sealed class RuleCheckCommand : OperationCommand
     } ;
     public override string ToString() => "RuleCheck";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) { return Object.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType, System.Array.Empty<object>()) ? false : true; }
-    public override Const.LimitStateType LimitLevel => Const.LimitStateType.CannotSaveLimitUnderReview;
+    public override Const.LimitStateType LimitLevel => Const.LimitStateType.ViewerLimit;
 }

@@ -117,5 +117,5 @@ internal sealed class UndoRedoCommand : OperationCommand
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) =>
             !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }

@@ -83,7 +83,7 @@ internal sealed class SelectAllObjectsCommand : OperationCommand
 	{
 		get
 		{
-			return Renrano.Utility.Const.ApplicationRole.LimitStateType.None;
+			return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

@@ -159,7 +159,7 @@ sealed class SelectAndPanCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.CannotSaveLimitUnderReview;
+            return LimitStateType.ViewerLimit;
         }
     }
 }

@@ -83,5 +83,5 @@ internal sealed class SetCreatingObjectsFilledTypeCommand : OperationCommand
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
       => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

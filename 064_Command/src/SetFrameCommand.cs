@@ -182,7 +182,7 @@ sealed class SetFrameCommand : OperationCommand
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
 
-	public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+	public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
 	/// <summary>フレームを作成する(ユーザー操作モード)</summary>
 	public OperationResult ImportFrameFromDialog(IDataCore data, DetailCommandModeManager mgr)

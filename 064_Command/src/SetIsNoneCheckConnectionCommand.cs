@@ -105,5 +105,5 @@ sealed class SetIsNoneCheckConnectionCommand:OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.None;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

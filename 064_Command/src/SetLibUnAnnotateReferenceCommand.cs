@@ -119,5 +119,5 @@ sealed class SetLibUnAnnotateReferenceCommand:OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.None;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

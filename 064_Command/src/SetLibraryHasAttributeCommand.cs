@@ -221,5 +221,5 @@ sealed class SetLibraryHasAttributeCommand : OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.None;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

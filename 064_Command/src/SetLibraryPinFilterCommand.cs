@@ -88,5 +88,5 @@ sealed class SetLibraryPinFilterCommand:OperationCommand
     /// Unlike the other commands here, this one has the Entry limit level instead of Free.
     /// </summary>
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

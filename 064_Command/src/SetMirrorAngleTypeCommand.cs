@@ -106,5 +106,5 @@ sealed class SetMirrorAngleTypeCommand:OperationCommand
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     public override ApplicationRole.LimitStateType LimitLevel
-        => ApplicationRole.LimitStateType.None;
+        => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -121,7 +121,7 @@ internal sealed class SetThicknessCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -175,7 +175,7 @@ internal sealed class SetUnderlineCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>
@@ -363,5 +363,5 @@ internal sealed class SetVisibleCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

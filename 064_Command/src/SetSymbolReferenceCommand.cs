@@ -331,6 +331,6 @@ internal sealed class SetSymbolReferenceCommand : OperationCommand {
   //:Security.
   //:Invalid.
   public override ApplicationRole.LimitStateType LimitLevel {
-    get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    get { return ApplicationRole.LimitStateType.ViewerLimit; }
   }
 }

@@ -112,5 +112,5 @@ class SetTitleCommand2 : OperationCommand
         return mgr.CurrentMode.DetailCmdExecuteType != DetailCmdExecuteType.MOVE_OBJECT;
     }
 
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -73,5 +73,5 @@ internal sealed class SetWidthCommand : OperationCommand {
         return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
     }
     
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -76,5 +76,5 @@ internal sealed class ShowRevisionInspectorCommand : OperationCommand
     /// <summary>
     /// Unlike the editing commands, this is allowed at every limit level.
     /// </summary>
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -147,6 +147,6 @@ sealed class SignalWireWithIdCommand : OperationCommand
     public override ApplicationRole.LimitStateType LimitLevel
     {
         // This command is limited to the Schematic_Implement role level.
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -77,7 +77,7 @@ internal sealed class SnapToObjectCommand : OperationCommand
         get
         {
             // EDIT is required even though only a draw setting changes.
-            return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+            return ApplicationRole.LimitStateType.ViewerLimit;
         }
     }
 }

@@ -146,7 +146,7 @@ internal sealed class SoldafenDrcCommand : OperationCommand
     /// コマンドの制限レベル
     /// </summary>
     /// <returns></returns>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CommunityLimit;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 #endregion

@@ -67,5 +67,5 @@ class SoldafenSettingCommand : OperationCommand
     /// <summary>
     /// Unlike the DRC command, this one requires the EDIT_SYMBOL level.
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

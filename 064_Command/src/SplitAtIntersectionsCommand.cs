@@ -442,5 +442,5 @@ sealed class SplitAtIntersectionsCommand : OperationCommand {
 	/// <summary>
 	/// Restricted to the land-pattern role. Disabled while an object move is in progress.
 	/// </summary>
-	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -151,5 +151,5 @@ internal sealed class SwitchLibrarySymbolGroupCommand : OperationCommand
 	}
 
     //最上位のコマンドは常に無効
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -21,7 +21,7 @@ class SymbolAttributeCommand : OperationCommand
     /// <summary>
     /// オブジェクトを編集するための属性
     /// </summary>
-    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
     #endregion
 
     /// <summary>

@@ -150,6 +150,6 @@ out var isGuaranteeClearance, out var isAutoAdujustSize, out var isArbitraryArra
     public override ApplicationRole.LimitStateType LimitLevel
     {
         // This command is limited to the Schematic_Implement role level.
-        get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

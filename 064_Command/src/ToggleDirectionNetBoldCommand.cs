@@ -70,6 +70,6 @@ class ToggleDirectionNetBoldCommand : OperationCommand
     public override string ToString() => "ReverseBoldDirectedNet_DetailCommand";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 #endregion

@@ -61,6 +61,6 @@ class ToggleObjectSnapCommand : OperationCommand
     public override string ToString() => "SwitchObjectSnapEnable_DetailCommand";
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }
 #endregion

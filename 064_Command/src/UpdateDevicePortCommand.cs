@@ -98,6 +98,6 @@ internal sealed class UpdateDevicePortCommand : OperationCommand
     public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitLevel
     {
         // Limited at EditingSuspended, where the other two commands here use EditingLocked.
-        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+        get { return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit; }
     }
 }

@@ -85,7 +85,7 @@ internal sealed class UpdatePcbImagesCommand : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

@@ -84,7 +84,7 @@ internal sealed class UpdateSelectedPcbImagesCommand : OperationCommand
   {
     get
     {
-      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

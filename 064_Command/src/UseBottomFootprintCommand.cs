@@ -76,5 +76,5 @@ internal sealed class UseBottomFootprintCommand : OperationCommand
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         => !Object_.EqualsAny(mgr.CurrentMode.DetailCmdExecuteType);
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -189,7 +189,7 @@ internal sealed class SetGroupNameCommand : OperationCommand
 	{
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
-	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.ViewerLimit;
 }
 internal sealed class SetIsCheckedCommand : OperationCommand
 {
@@ -264,7 +264,7 @@ internal sealed class SetIsCheckedCommand : OperationCommand
 	{
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
-	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.ViewerLimit;
 }
 internal sealed class SetIsClockwiseCommand : OperationCommand
 {
@@ -336,7 +336,7 @@ internal sealed class SetIsClockwiseCommand : OperationCommand
 	{
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
-	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.ViewerLimit;
 }
 internal sealed class SetHiddenGateNumberToLibraryCommand : OperationCommand
 {
@@ -405,7 +405,7 @@ internal sealed class SetHiddenGateNumberToLibraryCommand : OperationCommand
 	{
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
-	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.ViewerLimit;
 }
 internal sealed class SetMecanismElementToLibraryCommand : OperationCommand
 {
@@ -463,7 +463,7 @@ internal sealed class SetMecanismElementToLibraryCommand : OperationCommand
 	{
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
-	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.ViewerLimit;
 }
 internal sealed class SetNoMountToLibraryCommand : OperationCommand
 {
@@ -521,5 +521,5 @@ internal sealed class SetNoMountToLibraryCommand : OperationCommand
 	{
 		return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 	}
-	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+	public override ApplicationRole.LimitStateType LimitLevel { get; } = ApplicationRole.LimitStateType.ViewerLimit;
 }

@@ -108,6 +108,6 @@ internal sealed class ZoomInCommand : OperationCommand {
   //:Security.
   //:Invalid.
   public override ApplicationRole.LimitStateType LimitLevel {
-    get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+    get { return ApplicationRole.LimitStateType.ViewerLimit; }
   }
 }

@@ -118,7 +118,7 @@ internal sealed class DeleteSelectedObjectsCommand : OperationCommand
 	{
 		get
 		{
-			return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }
@@ -327,7 +327,7 @@ internal sealed class MoveObjectsCommand : OperationCommand
 	{
 		get
 		{
-			return Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+			return Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 		}
 	}
 }

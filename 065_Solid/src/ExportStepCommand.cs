@@ -20,7 +20,7 @@ using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 /// </summary>
 sealed class ExportStepCommand : OperationCommand
 {
-    public override LimitStateType LimitLevel => LimitStateType.None;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     public override OperationResult Execute(ISolidDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {

@@ -16,7 +16,7 @@ using LimitStateType = Renrano.Utility.Const.ApplicationRole.LimitStateType;
 /// </summary>
 sealed class ImportIdfFileCommand : OperationCommand
 {
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     public override OperationResult Execute(ISolidDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
         var count = anal.Parameters.Count;

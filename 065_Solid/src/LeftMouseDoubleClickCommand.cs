@@ -131,7 +131,7 @@ internal sealed class LeftMouseDoubleClickCommand : OperationCommand
     }
     #endregion
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     private void Add(CommandBase command)
     {

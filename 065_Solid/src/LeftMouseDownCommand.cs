@@ -126,7 +126,7 @@ internal sealed class LeftMouseDownCommand : OperationCommand
     }
     #endregion
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     private void Add(ILeftMouseDownCommandSelection selection)
     {

@@ -124,7 +124,7 @@ internal sealed class LeftMouseMoveCommand : OperationCommand
     {
         return true;
     }
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     #endregion
 

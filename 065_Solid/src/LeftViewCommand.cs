@@ -97,6 +97,6 @@ internal sealed class LeftViewCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

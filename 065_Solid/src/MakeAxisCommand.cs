@@ -22,7 +22,7 @@ using Renrano.Data.Solid;
 /// </summary>
 sealed class MakeAxisCommand : OperationCommand
 {
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     /// <summary>
     /// Builds one arrow for the axis given by dir: 0 is X, 1 is Y, anything else is Z. It starts at

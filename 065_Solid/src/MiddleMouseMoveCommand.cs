@@ -123,7 +123,7 @@ internal sealed class MiddleMouseMoveCommand : OperationCommand
     }
     #endregion
 
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 
     private void Add(IMiddleMouseMoveCommandSelection selection)
     {

@@ -76,7 +76,7 @@ sealed class ShowPopupCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.None;
+            return LimitStateType.ViewerLimit;
         }
 
     }
@@ -137,7 +137,7 @@ sealed class HidePopupCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.None;
+            return LimitStateType.ViewerLimit;
         }
 
     }

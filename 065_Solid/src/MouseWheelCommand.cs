@@ -121,5 +121,5 @@ internal sealed class MouseWheelCommand : OperationCommand
         return true;
     }
     #endregion
-    public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 }

@@ -95,7 +95,7 @@ sealed class MultiMouseMoveCommand : OperationCommand
         return true;
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     private void AddState(MultiMouseMoveEntry x)
     {

@@ -136,6 +136,6 @@ internal sealed class NetHighlightCommand : Renrano.Command.Solid.Operation.Oper
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

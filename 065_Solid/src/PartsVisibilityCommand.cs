@@ -92,6 +92,6 @@ internal sealed class PartsVisibilityCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

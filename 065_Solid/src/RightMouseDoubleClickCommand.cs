@@ -97,7 +97,7 @@ sealed class RightMouseDoubleClickCommand : OperationCommand
         return true;
     }
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 
     private void AddState(ContextMenuCommand x)
     {

@@ -31,7 +31,7 @@ internal sealed partial class SolidRenderCommand : OperationCommand
     {
         get
         {
-            return LimitStateType.None;
+            return LimitStateType.ViewerLimit;
         }
     }
 

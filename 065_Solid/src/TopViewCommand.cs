@@ -87,6 +87,6 @@ internal sealed class TopViewCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -100,6 +100,6 @@ internal sealed class WireFrameCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

@@ -75,6 +75,6 @@ internal sealed class ZoomInCommand : OperationCommand
 
     public override LimitStateType LimitLevel
     {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
     }
 }

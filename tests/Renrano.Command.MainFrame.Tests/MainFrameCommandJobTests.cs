@@ -16,8 +16,8 @@ namespace Renrano.Command.MainFrame.Tests
     /// <summary>
     /// The main frame's jobs through the main frame's command manager, as its menus and scripts reach it
     /// (MainFrameCommandManager.Send: a script of the main header and a registered command key), on a main window whose
-    /// projects and documents are fakes of their contracts. The licence state is the one the program starts in
-    /// (ApplicationRole.LimitState is never set here). The keys of the commands are the marks of the main frame's
+    /// projects and documents are fakes of their contracts. The licence state is the one the program starts in, but for
+    /// the refusal over the limit. The keys of the commands are the marks of the main frame's
     /// encoded string table ("#id"), as the program's own table stand-in answers them.
     /// </summary>
     public class MainFrameCommandJobTests
@@ -89,12 +89,20 @@ namespace Renrano.Command.MainFrame.Tests
         }
 
         [Fact]
-        public void ThePollExImportIsReachedAndRefusedInTheStartState()
+        public void ThePollExImportIsReachedAndRefusedOverTheLimit()
         {
             // The key MainFrameCommands sends for the PollEx import finds its command (an unknown key is parsed and runs
-            // nothing, which Send reports as true); the import needs more than the start state allows, so it is refused
-            // before it runs and asks the window for nothing.
-            Assert.False(_manager.Send($"{Main}.ImportPollEx"));
+            // nothing, which Send reports as true); over the limit (the state the limit observer sets there) it is
+            // refused before it runs and asks the window for nothing.
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
+            try
+            {
+                Assert.False(_manager.Send($"{Main}.ImportPollEx"));
+            }
+            finally
+            {
+                ApplicationRole.LimitState = ApplicationRole.LimitStateType.CommunityLimit;
+            }
 
             _window.VerifyGet(w => w.ManagerFactory, Times.Never);
             _window.VerifyGet(w => w.Projects, Times.Never);

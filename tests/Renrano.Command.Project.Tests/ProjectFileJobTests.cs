@@ -18,9 +18,8 @@ namespace Renrano.Command.Project.Tests
     /// Adding a file to a project, through the project's command manager as the main frame's scripts reach it
     /// (IProjectManager.Send hands the script to ProjectCommandManager, which finds the command by its key, asks the
     /// licence gate, then runs the command's Execute8 on the parsed script), on a project whose manager and window are
-    /// fakes of their contracts and whose file is made in a temp folder. The licence state is the one the program starts
-    /// in (ApplicationRole.LimitState is never set here): it refuses the project's editing commands, and the tests begin
-    /// behind that gate (nothing here passes it).
+    /// fakes of their contracts and whose file is made in a temp folder. The tests begin behind the licence gate: they set
+    /// the state that the limit observer sets when a licence is held (nothing here passes the check).
     /// </summary>
     public class ProjectFileJobTests : IDisposable
     {
@@ -60,15 +59,16 @@ namespace Renrano.Command.Project.Tests
             => "project." + key + "(" + CommandAnalyzer.Escape(parameters) + ")";
 
         [Fact]
-        public void AFileAddedInTheStartStateIsRefusedByTheLicenceGate()
+        public void AFileIsAddedWhileALicenceIsHeld()
         {
-            Assert.Equal(ApplicationRole.LimitStateType.CommunityLimit, ApplicationRole.LimitState);
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            _project.Setup(p => p.AddFileAs(_file, "notes.txt", true)).Returns("notes.txt");
 
             var added = _manager.Send(Script(AddFileCommand.GetInstance().ToString(), "", _file));
 
-            Assert.False(added);
-            _project.Verify(p => p.AddFileAs(It.IsAny<string>(), It.IsAny<string>(), It.IsAny<bool>()), Times.Never);
-            _projectWindow.Verify(w => w.Refresh(), Times.Never);
+            Assert.True(added);
+            _project.Verify(p => p.AddFileAs(_file, "notes.txt", true), Times.Once);
+            _projectWindow.Verify(w => w.Refresh(), Times.Once);
         }
 
         [Fact]

@@ -76,13 +76,21 @@ namespace Renrano.Command.Schematic.Tests
         }
 
         [Fact]
-        public void TheLicenceGateRefusesAShapeAboveTheStartState()
+        public void TheLicenceGateRefusesAShapeOverTheLimit()
         {
-            // The start state is the community limit: a drawing arrow needs more, so the command refuses before it
-            // enters the history or touches the sheet.
-            var arrow = _manager.Commands.AddArrowWithID.Exucecute(301, LineType.Solid, 0u, 2000, "", 0, 0, 10000, 0);
+            // Over the limit (the state the limit observer sets there) a drawing arrow is refused before it enters the
+            // history or touches the sheet.
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
+            try
+            {
+                var arrow = _manager.Commands.AddArrowWithID.Exucecute(301, LineType.Solid, 0u, 2000, "", 0, 0, 10000, 0);
+                Assert.False(arrow.IsOprated);
+            }
+            finally
+            {
+                ApplicationRole.LimitState = ApplicationRole.LimitStateType.CommunityLimit;
+            }
 
-            Assert.False(arrow.IsOprated);
             Assert.Null(Object<AbstractData>(301));
             Assert.False(_history.CanCancel);
         }

@@ -69,7 +69,7 @@ internal sealed class ProjectDuplicateCommand : ProjectCommandBase
 
     public override string ToString() => nameof(ProjectDuplicateCommand).ToUpperInvariant();
 
-    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>

@@ -37,7 +37,7 @@ internal sealed class AddLineCommand : OperationCommand
 
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => CommandEntryType.None;
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 /// <summary>Adds a line with the given id to the sheet; an id the sheet holds already is refused.</summary>
@@ -63,5 +63,5 @@ internal sealed class AddLineWithIdCommand : OperationCommand
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         => anal.Parameters.Count == 8 ? CommandEntryType.Undo : CommandEntryType.None;
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }

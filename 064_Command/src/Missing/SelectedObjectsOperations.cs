@@ -41,7 +41,7 @@ internal abstract class SelectedObjectsOperation<T> : OperationCommand
     public override Renrano.Data.Memento.CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         => anal.Parameters.Count == 1 ? Renrano.Data.Memento.CommandEntryType.Undo : Renrano.Data.Memento.CommandEntryType.None;
 
-    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+    public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 internal sealed class ISelectedObjectsTextOperation : SelectedObjectsOperation<string>

@@ -98,7 +98,7 @@ namespace Renrano.UI.Document.Impl
 			switch(ApplicationRole.LimitState)
 			{
 				// In the Warning state no lock is taken; the document opens without one.
-				case ApplicationRole.LimitStateType.Warning:
+				case ApplicationRole.LimitStateType.ViewerLimit:
 				{
 					// 何もしない
 					return;
@@ -175,7 +175,7 @@ namespace Renrano.UI.Document.Impl
 
 			switch(ApplicationRole.LimitState)
 			{
-				case ApplicationRole.LimitStateType.Warning:
+				case ApplicationRole.LimitStateType.ViewerLimit:
 				{
 					// Entering Warning releases a clean document's lock; leaving it takes the lock
 					// again through the path below.

@@ -314,9 +314,9 @@ namespace Renrano.Command.Gerber
             public CommandResponse Exucecute()
             {
                 // Export is refused before any handler lookup whenever the limit state is at or
-                // above CannotSaveLimitUnderReview; the caller then gets UnOperated and nothing reaches the mode
+                // above ViewerLimit; the caller then gets UnOperated and nothing reaches the mode
                 // handler.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -114,6 +114,6 @@ namespace Renrano.Command.PCB
 			return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 		}
 
-		public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+		public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 	}
 }

@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB
 		{
 			public CommandResponse Exucecute(int targetID, string attribute, string content, string fontName, bool visible, long pointX, long pointY, long textSizeX, long textSizeY, long angle, long thickness, bool mirror, bool italic, TextType textType, long textPitch, Align align, int layer, string layerType, bool isReversal)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					if (attributeTextMode == null)
 					{
@@ -86,7 +86,7 @@ namespace Renrano.Command.PCB
 
 			public CommandResponse Exucecute(long pointX, long pointY, long radius, LineType lineType, long thickness, int layer, string layerType)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					if (detailMode == null)
 					{
@@ -107,7 +107,7 @@ namespace Renrano.Command.PCB
 
 			public CommandResponse Exucecute(int targetID, long pointX, long pointY, long radius, LineType lineType, long thickness, int layer, string layerType)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					if (detailMode == null)
 					{
@@ -157,7 +157,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType,CircleDimensionType circleDimensionType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (detailMode == null)
                     {
@@ -177,7 +177,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(int targetID, string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, CircleDimensionType circleDimensionType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (detailMode == null)
                     {
@@ -244,7 +244,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long supplementalClearance, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (detailMode == null)
                     {
@@ -265,7 +265,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int targetID, long supplementalClearance, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (detailMode == null)
                     {
@@ -303,7 +303,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long pointX, long pointY, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (detailMode == null)
                     {
@@ -340,7 +340,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string netName, long outlineThickness, long innerlineThickness, long supplementalClearance, bool fillingIsFixed, bool useMesh, PlaneFilledType planeFilledType, PlaneGridType planeGridType, long gridPitch, PlanePatternType planePatternType, long pattermDiameter, bool isHoundstoothCheckPattern, long patternPitch, long patternOffsetX, long patternOffsetY, int layer, string assignPad)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (copperCommand == null)
                     {

@@ -28,7 +28,7 @@ namespace Renrano.Command.PCB
             {
                 // Editing runs only while LimitState is below Editable. Otherwise nothing is
                 // changed or recorded, and UnOperated is returned.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The drawing mode is looked up once and cached. A later change of
                     // commandManager.EditType does not replace it, so every later call uses the
@@ -101,7 +101,7 @@ namespace Renrano.Command.PCB
             /// <returns>実行結果</returns>
             public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Cached on first use and shared by both Exucecute overloads of this class.
                     // The EditType in effect at that first call decides which instance is used
@@ -138,7 +138,7 @@ namespace Renrano.Command.PCB
             {
                 // Same gate as the overload without targetID. Both overloads share one cached mode
                 // instance.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cornerCDimensionCommand == null)
                         cornerCDimensionCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].Get(DetailEditMode.AddDimensionCornerC) as AddCornerDimensionCommand;
@@ -188,7 +188,7 @@ namespace Renrano.Command.PCB
             /// <returns>実行結果</returns>
             public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Cached on first use and shared by both overloads. A mode of another type
                     // under AddDimensionCornerR gives null here, and the call below then throws.
@@ -219,7 +219,7 @@ namespace Renrano.Command.PCB
             /// <returns>実行結果</returns>
             public CommandResponse Exucecute(int targetID, string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cornerRDimensionCommand == null)
                         cornerRDimensionCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].Get(DetailEditMode.AddDimensionCornerR) as CornerRDimensionCommand;
@@ -269,7 +269,7 @@ namespace Renrano.Command.PCB
             /// <returns>実行結果</returns>
             public CommandResponse Exucecute(int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Cached on first use and shared by both overloads, so the first call's
                     // EditType fixes the mode for later ones.
@@ -302,7 +302,7 @@ namespace Renrano.Command.PCB
             /// <returns>実行結果</returns>
             public CommandResponse Exucecute(int targetID, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cutoutCommand == null)
                         cutoutCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].Get(DetailEditMode.AddCutout) as CutoutCommand2;
@@ -365,7 +365,7 @@ namespace Renrano.Command.PCB
                 // This uses Locked as its threshold, not Editable like the other commands here.
                 // Whether it accepts more or fewer licence states depends on how the two values
                 // are ordered in LimitStateType.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Cached on first use and shared by both overloads of this command.
                     if (designRuleAreaCommand == null)
@@ -397,7 +397,7 @@ namespace Renrano.Command.PCB
             {
                 // Same Locked threshold as the overload without targetID. Keep the two overloads
                 // of this command on the same gate.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (designRuleAreaCommand == null)
                         designRuleAreaCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].Get(DetailEditMode.AddDesignRule) as DesignRuleAreaCommand2;
@@ -445,7 +445,7 @@ namespace Renrano.Command.PCB
             {
                 // This is the same Editable gate as the other dimension commands. In any other
                 // state UnOperated is returned and nothing is drawn.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // Cached on first use. A change of EditType after that first call is not
                     // picked up.

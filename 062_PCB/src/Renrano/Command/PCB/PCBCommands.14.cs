@@ -25,7 +25,7 @@ namespace Renrano.Command.PCB
             {
                 // The role check comes before the lazy lookup below, so a limited user never
                 // triggers the table lookup or any change to the library.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // The detail command is resolved once per instance, from the edit type that is
@@ -86,7 +86,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long heightLimit, long supplementalClearance, int layer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // The lazy lookup here and the one in the targeted overload share one cached
@@ -110,7 +110,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, long heightLimit, long supplementalClearance, int layer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (heightLimitAreaCommand == null)
@@ -147,7 +147,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (holeShapeCommand == null)
@@ -172,7 +172,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, bool isMesh)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (holeShapeCommand == null)
@@ -211,7 +211,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string path, string imageName, long width, long height, int layer, string layerType, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (imageCommand == null)
@@ -256,7 +256,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, LengthDimensionType lengthDimensionType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (lengthDimensionCommand == null)
@@ -277,7 +277,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, LengthDimensionType lengthDimensionType, int targetInstanceId, DimensionZeroSuppressionType zeroSuppression, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (lengthDimensionCommand == null)
@@ -322,7 +322,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long startX, long startY, long endX, long endY, LineType lineType, long thickness, int layer, string layerType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (lineCommand == null)

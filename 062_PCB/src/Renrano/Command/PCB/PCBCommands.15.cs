@@ -30,7 +30,7 @@ namespace Renrano.Command.PCB
             {
                 // The command is refused from the CommandAndScriptOff limit state upward. Nothing
                 // is resolved, drawn or recorded, and the caller only sees UnOperated.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -116,7 +116,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -160,7 +160,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long point_x, long point_y)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -183,7 +183,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, long point_x, long point_y)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -253,7 +253,7 @@ namespace Renrano.Command.PCB
             double tolerance_text_scale)
             {
                 // Gated on the same limit state as the line and vertex commands.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -331,7 +331,7 @@ namespace Renrano.Command.PCB
             string lower_tolerance,
             double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -445,7 +445,7 @@ namespace Renrano.Command.PCB
             int startLayer,
             int endLayer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -490,7 +490,7 @@ namespace Renrano.Command.PCB
             int startLayer,
             int endLayer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -564,7 +564,7 @@ namespace Renrano.Command.PCB
             {
                 // Gated on ScriptOff instead of CommandAndScriptOff, so this command is refused
                 // from the ScriptOff limit state upward.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -599,7 +599,7 @@ namespace Renrano.Command.PCB
             bool isMirror)
             {
                 // Uses the same ScriptOff gate as the untargeted overload.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -656,7 +656,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB {
 
       public CommandResponse Exucecute() {
         // At Operatable or above the setting stays unchanged and UnOperated is returned.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is fetched once and kept for the edit type current at the first permitted
           // call.
           if (handler == null) {

@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB {
 
       public CommandResponse Exucecute() {
         // A licence level of Operatable or above skips the change and returns UnOperated.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is cached on the first permitted call. Later EditType changes do not
           // refresh it.
           if (handler == null) {

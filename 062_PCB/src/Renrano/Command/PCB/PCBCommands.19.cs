@@ -32,8 +32,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // The mode object is looked up once per command instance and reused on
                         // later calls, so the lookup cost is paid only on the first permitted
                         // call.
@@ -99,8 +99,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // The cached mode is kept after the first lookup, so a later change of the
                         // manager's edit type does not pick a different mode object for this
                         // command.
@@ -153,8 +153,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // This overload and the pitch overload fill the same field, each with its
                         // own lookup key; whichever overload runs first decides which entry is
                         // cached, and the other overload then reuses it.
@@ -191,8 +191,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // If the prompt overload ran first, its cached mode is used here and this
                         // lookup is skipped.
                         if (routePitchMode == null)
@@ -244,7 +244,7 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         // The mode is looked up only after the limit check passes, so a refused
                         // call never touches the edit type settings.
                         if (copperRouteMode == null)
@@ -294,7 +294,7 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (polygonRouteMode == null)
                         {
                             polygonRouteMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11328)) as RoutesToPolygonCommand;
@@ -341,8 +341,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // This overload and the path overload share this field, each with its own
                         // lookup key; the first one run decides the cached instance.
                         if (jumperMode == null)
@@ -376,8 +376,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // If the finish overload ran first, its cached mode is reused and this
                         // lookup is skipped.
                         if (jumperMode == null)
@@ -429,8 +429,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // This field is shared with the indexed overload; the first overload run
                         // decides which settings entry is cached.
                         if (viaStackMode == null)
@@ -463,8 +463,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (viaStackMode == null)
                         {
                             viaStackMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12055)) as ChangeViaStackCommand;
@@ -516,8 +516,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         // This field is shared by the interactive choice and the named-net
                         // overload; the first of them to run decides the cached entry.
                         if (netChooseMode == null)
@@ -551,8 +551,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (netChooseMode == null)
                         {
                             netChooseMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12138)) as global::ChooseNetCommand;
@@ -604,8 +604,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (circleMode == null)
                         {
                             circleMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12099)) as CircleCommand2;
@@ -638,8 +638,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (circleMode == null)
                         {
                             circleMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11955)) as CircleCommand2;
@@ -698,8 +698,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (circle3Mode == null)
                         {
                             circle3Mode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11926)) as Circle3Command2;
@@ -732,8 +732,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (circle3Mode == null)
                         {
                             circle3Mode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11908)) as Circle3Command2;
@@ -790,8 +790,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (assemblyAreaMode == null)
                         {
                             assemblyAreaMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(12004)) as global::CircleAssemblyAreaCommand;
@@ -837,8 +837,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (copperAreaMode == null)
                         {
                             copperAreaMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11980)) as CircleCopperCommand2;
@@ -888,8 +888,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (cutoutMode == null)
                         {
                             // The lookup key and the caretaker entry text below come from the same
@@ -942,7 +942,7 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
+                    case LimitStateType.CommunityLimit:
                         if (designRuleAreaMode == null)
                         {
                             designRuleAreaMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11780)) as global::CircleDesignRuleAreaCommand;
@@ -987,8 +987,8 @@ namespace Renrano.Command.PCB
                 switch (LimitState)
                 {
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                     case LimitStateType.CommunityLimit:
+                    case LimitStateType.CannotSaveLimitUnderReview:
                         if (dimensionMode == null)
                         {
                             dimensionMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetSpecificEventArgs(StringTable.GetString(11880)) as CircleDimensionCommand2;

@@ -27,7 +27,7 @@ namespace Renrano.Command.PCB {
 
       public CommandResponse Exucecute() {
         // At Operatable or above, this returns UnOperated and the handler is left untouched.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is fetched lazily on first use and then kept. It belongs to the edit type
           // that was current at that time.
           if (handler == null) {

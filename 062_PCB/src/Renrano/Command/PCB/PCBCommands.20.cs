@@ -47,7 +47,7 @@ namespace Renrano.Command.PCB
                 // Edit-level commands compare with <= Edit, so any limit state ordered at or below
                 // Edit may run this; a state above Edit returns UnOperated and leaves nothing
                 // changed or recorded.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The copy mode handler is fetched lazily and cached in copyMode, so the
                     // lookup by EditType runs only on the first call; later calls reuse it even if
@@ -98,7 +98,7 @@ namespace Renrano.Command.PCB
             {
                 // Same Edit-level gate as Copy: states ordered above Edit get UnOperated with no
                 // side effects.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.copyObjectRepeatedlyMode;
                     if (dialog == null)
@@ -139,7 +139,7 @@ namespace Renrano.Command.PCB
             {
                 // Edit-level gate; when it fails the method returns UnOperated and the handler is
                 // not fetched.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.cornerDimensionMode;
                     if (dialog == null)
@@ -177,7 +177,7 @@ namespace Renrano.Command.PCB
             {
                 // This command demands the stricter Normal level: only states ordered at or below
                 // Normal may run it, so some states allowed to copy or cut may be refused here.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.correctLineConnectMode;
                     if (dialog == null)
@@ -211,7 +211,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Edit-level gate for creating attribute text.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createAttributeTextMode;
                     if (dialog == null)
@@ -244,7 +244,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Requires the Normal level, stricter than the Edit-level commands.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createBoardDimensionMode;
                     if (dialog == null)
@@ -283,7 +283,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate; a refused call returns UnOperated before any dialog is shown.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createCoilPatternMode;
                     if (dialog == null)
@@ -321,7 +321,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createDimensionMode;
                     if (dialog == null)
@@ -361,7 +361,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createDimensionToSelectedMode;
                     if (dialog == null)
@@ -400,7 +400,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate for the dialog-driven path.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createIctlandMode;
                     if (dialog == null)
@@ -424,7 +424,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute(string path, string reference, bool referenceVisible)
             {
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createIctlandMode;
                     if (dialog == null)
@@ -482,7 +482,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createNcDrillChartMode;
                     if (dialog == null)
@@ -518,7 +518,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate for the dialog path.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createRestrictedAreaMode;
                     if (dialog == null)
@@ -541,7 +541,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute(int layerno, long offset, bool isRouteRestrictedArea, bool isComponetRestrictedArea, bool isDrillRestrictedArea)
             {
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createRestrictedAreaMode;
                     if (dialog == null)
@@ -581,7 +581,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createTestLandMode;
                     if (dialog == null)
@@ -602,7 +602,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute(string path, string reference, bool referenceVisible)
             {
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.createTestLandMode;
                     if (dialog == null)
@@ -684,7 +684,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Normal-level gate for export.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.csiBomMode;
                     if (dialog == null)
@@ -717,7 +717,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Edit-level gate for cut.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.cutMode;
                     if (dialog == null)
@@ -758,7 +758,7 @@ namespace Renrano.Command.PCB
             public Renrano.Utility.Type.CommandResponse Exucecute()
             {
                 // Edit-level gate.
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.cutoutMode;
                     if (dialog == null)
@@ -780,7 +780,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public Renrano.Utility.Type.CommandResponse Exucecute(LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState <= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var dialog = this.cutoutMode;
                     if (dialog == null)

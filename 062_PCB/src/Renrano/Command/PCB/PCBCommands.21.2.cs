@@ -23,7 +23,7 @@ namespace Renrano.Command.PCB {
 
       public CommandResponse Exucecute() {
         // At Operatable or above the snap state is unchanged and UnOperated is returned.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is looked up on the first permitted call and cached from then on.
           if (handler == null) {
             handler = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetDetailCommand(StringTable.GetString(34074)) as ObjectSnapCommand;

@@ -26,7 +26,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // The editing mode is looked up once per handler instance and cached. Later calls
@@ -59,7 +59,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (arcRadiusOperation == null)
@@ -89,7 +89,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (netNameOperation == null)
@@ -124,7 +124,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int padstackId)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (drillOperation == null)
@@ -161,7 +161,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (innerCopperOperation == null)
@@ -191,7 +191,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (innerObjectsOperation == null)
@@ -283,7 +283,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // Both overloads fill the same cached field but look it up under different keys.
@@ -303,7 +303,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string netName)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // Skipped when the no-argument overload has already cached a mode, so the key
@@ -337,7 +337,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(string NetName)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (netObjectsOperation == null)
@@ -367,7 +367,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (objectOperation == null)
@@ -404,7 +404,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(int padstackId, int layerNo)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // Shares the cache with the three-argument overload, which looks up a different
@@ -432,7 +432,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int padstackId, int layerNo, string layerType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // Reused if the two-argument overload has already filled the field, so this key is
@@ -479,7 +479,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, int index)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (pointOperation == null)
@@ -508,7 +508,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (routeOperation == null)
@@ -538,7 +538,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (selectedObjectsOperation == null)
@@ -573,7 +573,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (selectedDrillOperation == null)
@@ -607,7 +607,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (demitasnxOperation == null)
@@ -640,7 +640,7 @@ namespace Renrano.Command.PCB
                 // This handler is refused from the Low limit state upward, while the others here
                 // are refused from Simple upward. Changing either enum value moves where design
                 // rule areas stop working.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (designRuleOperation == null)

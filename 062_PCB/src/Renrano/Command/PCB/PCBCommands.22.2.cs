@@ -25,7 +25,7 @@ namespace Renrano.Command.PCB {
       public CommandResponse Exucecute() {
         // If LimitState is Operatable or higher, the direction is left unchanged and UnOperated is
         // returned.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is cached once, bound to the edit type current at the first permitted
           // call.
           if (handler == null) {

@@ -29,7 +29,7 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // The detail mode is looked up once and cached. If the lookup returns
                             // a different type, the "as" cast leaves the field null and the next
@@ -100,8 +100,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // The lookup key here differs from the one in the parameterised
                             // overload. Both must resolve to a CreateDistanceDimensionCommand2,
@@ -156,8 +156,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (distanceDimensionDetail == null)
                                 distanceDimensionDetail = AbstractDetailCommandMode.GetEditTypeSettings()[dimensionCommandManager.EditType].GetCommandMode(StringTable.GetString(4740)) as CreateDistanceDimensionCommand2;
@@ -308,8 +308,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // Cached after the first successful lookup. The same string key is
                             // later used as the history entry.
@@ -367,8 +367,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // Uses a different lookup key from the isSilent overload; both keys
                             // must map to a DrcMrcCommand.
@@ -399,8 +399,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (drcDetail == null)
                                 drcDetail = AbstractDetailCommandMode.GetEditTypeSettings()[drcCommandManager.EditType].GetCommandMode(StringTable.GetString(4631)) as DrcMrcCommand;
@@ -439,8 +439,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // The cast to DrcSettingCommand2 yields null on a type mismatch, which
                             // makes the following call throw.
@@ -479,8 +479,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // The same table string serves as the lookup key and as the history
                             // text below.
@@ -523,8 +523,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // The BOM view is opened under all three permitted states and records
                             // no history.
@@ -562,8 +562,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // The lookup key is reused as the history text after the edit.
                             if (copperOutlineDetail == null)
@@ -604,8 +604,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (selectedObjectDetail == null)
                                 selectedObjectDetail = AbstractDetailCommandMode.GetEditTypeSettings()[selectedObjectCommandManager.EditType].GetCommandMode(StringTable.GetString(7592)) as EditObjectCommand;
@@ -648,7 +648,7 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                         {
                             // The cast targets the global type; a cast to the nested class would
                             // always produce null.
@@ -692,8 +692,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (auroraDetail == null)
                                 auroraDetail = AbstractDetailCommandMode.GetEditTypeSettings()[auroraCommandManager.EditType].GetCommandMode(StringTable.GetString(7634)) as RenranoDesignExportCommand;
@@ -721,8 +721,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (auroraDetail == null)
                                 auroraDetail = AbstractDetailCommandMode.GetEditTypeSettings()[auroraCommandManager.EditType].GetCommandMode(StringTable.GetString(7478)) as RenranoDesignExportCommand;
@@ -755,8 +755,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (auroraDetail == null)
                                 auroraDetail = AbstractDetailCommandMode.GetEditTypeSettings()[auroraCommandManager.EditType].GetCommandMode(StringTable.GetString(7465)) as RenranoDesignExportCommand;
@@ -803,8 +803,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             // Each overload uses its own lookup key; all of them must yield an
                             // ExportBomCommand3 or the call throws.
@@ -832,8 +832,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (bomListDetail == null)
                                 bomListDetail = AbstractDetailCommandMode.GetEditTypeSettings()[bomListCommandManager.EditType].GetCommandMode(StringTable.GetString(7533)) as ExportBomCommand3;
@@ -861,8 +861,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (bomListDetail == null)
                                 bomListDetail = AbstractDetailCommandMode.GetEditTypeSettings()[bomListCommandManager.EditType].GetCommandMode(StringTable.GetString(7502)) as ExportBomCommand3;
@@ -902,8 +902,8 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                         {
                             if (chipOneBomDetail == null)
                                 chipOneBomDetail = AbstractDetailCommandMode.GetEditTypeSettings()[chipOneBomCommandManager.EditType].GetCommandMode(StringTable.GetString(7343)) as ChipOneBomCommand;

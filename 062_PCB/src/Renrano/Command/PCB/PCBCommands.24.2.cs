@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB {
 
       public CommandResponse Exucecute() {
         // At Operatable or above the setting is untouched and UnOperated is returned.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The first permitted call caches the handler for the edit type current then.
           if (handler == null) {
             handler = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetDetailCommand(StringTable.GetString(33930)) as ToggleRouteMultipleOnSnap;

@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB {
 
       public CommandResponse Exucecute() {
         // A licence level of Operatable or above returns UnOperated without flipping anything.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is looked up once and kept. Later EditType changes do not replace it.
           if (handler == null) {
             handler = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetDetailCommand(StringTable.GetString(33988)) as RouteMultipleReferenceLine;

@@ -471,7 +471,7 @@ namespace Renrano.Command.PCB
                 // The threshold here is Limited, not ReadOnly as in the other import commands. Any
                 // LimitState at or beyond Limited returns UnOperated before the handler is looked
                 // up.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

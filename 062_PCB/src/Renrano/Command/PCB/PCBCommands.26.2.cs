@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB {
 
       public CommandResponse Exucecute() {
         // At Operatable or above nothing is applied and UnOperated is returned.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is cached after the first permitted lookup for the edit type current then.
           if (handler == null) {
             handler = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetDetailCommand(StringTable.GetString(33792)) as ToggleRouteMultipleStartPadRouting;

@@ -16,7 +16,7 @@ namespace Renrano.Command.PCB
             {
                 // Operations are refused when the edit permission level is at or above
                 // ModeControl. UnOperated is returned and no mode is looked up or run.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // The mode is looked up once, on first use, for the EditType current at that time,
@@ -54,7 +54,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (mirrorOperation == null)
@@ -88,7 +88,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (mirrorOperation == null)
@@ -122,7 +122,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (mirrorOperation == null)
@@ -168,7 +168,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (mountPointOperation == null)
@@ -286,7 +286,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveOperation == null)
@@ -320,7 +320,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string reference, long x, long y)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveComponentOperation == null)
@@ -350,7 +350,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string reference, long x, long y, long angle)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveComponentOperation == null)
@@ -416,7 +416,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveOriginOperation == null)
@@ -454,7 +454,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveMouseBottomOperation == null)
@@ -490,7 +490,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveMouseLeftOperation == null)
@@ -524,7 +524,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveMouseRightOperation == null)
@@ -558,7 +558,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveMouseTopOperation == null)
@@ -595,7 +595,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, long dx, long dy)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveObjectOperation == null)
@@ -626,7 +626,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, long dx, long dy, bool containLockObject)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveObjectOperation == null)
@@ -666,7 +666,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, int groupId)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 if (moveObjectToGroupOperation == null)

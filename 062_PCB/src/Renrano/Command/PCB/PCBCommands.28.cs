@@ -98,7 +98,7 @@ namespace Renrano.Command.PCB
                 // at Limited as well as ViewOnly. The editing commands only compare against
                 // ViewOnly. This depends on the enum values being ordered from least to most
                 // restricted.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (dfeRunMode == null)
                     {
@@ -122,7 +122,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string DFESIFilePath, bool isSilent)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (dfeRunMode == null)
                     {
@@ -157,7 +157,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (dfmRunMode == null)
                     {
@@ -180,7 +180,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string DFMIFilePath, bool isSilent)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (dfmRunMode == null)
                     {
@@ -210,7 +210,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (panPollMode == null)
                     {
@@ -234,7 +234,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int layer, int objectID, List<int> routesID, long minX, long maxX, long minY, long maxY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (panPollMode == null)
                     {

@@ -31,7 +31,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             // The detail mode is fetched lazily and cached on first use. It is
@@ -88,8 +88,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         // OnlyViewer falls through to the same UnOperated return as NoData.
-                        case ApplicationRole.LimitStateType.ViewerLimit:
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (designRuleAreaDetailMode == null)
@@ -130,7 +130,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (dimensionDetailMode == null)
@@ -171,7 +171,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (heightLimitAreaDetailMode == null)
@@ -212,7 +212,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (polygonDetailMode == null)
@@ -253,7 +253,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (restrictedAreaDetailMode == null)
@@ -298,7 +298,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (redoDetailMode == null)
@@ -402,7 +402,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (relativeMoveDetailMode == null)
@@ -431,7 +431,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (relativeMoveDetailMode == null)
@@ -486,7 +486,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (reloadLibraryDetailMode == null)
@@ -513,7 +513,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (reloadLibraryDetailMode == null)
@@ -554,7 +554,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (reloadSelectedFootPrintsDetailMode == null)
@@ -599,7 +599,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (removeAssignedFootPrintDetailMode == null)
@@ -650,7 +650,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (removeFootPrintHasAttributeDetailMode == null)
@@ -683,7 +683,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (removeFootPrintHasAttributeDetailMode == null)
@@ -730,7 +730,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (renderingDocumentDetailMode == null)
@@ -806,7 +806,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (replaceDetailMode == null)
@@ -834,7 +834,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (replaceDetailMode == null)
@@ -879,7 +879,7 @@ namespace Renrano.Command.PCB
                 {
                     switch (ApplicationRole.LimitState)
                     {
-                        case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                        case ApplicationRole.LimitStateType.ViewerLimit:
                             return CommandResponse.UnOperated;
                         default:
                             if (replaceCcmDetailMode == null)

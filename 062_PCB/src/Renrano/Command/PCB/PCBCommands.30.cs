@@ -37,7 +37,7 @@ namespace Renrano.Command.PCB
                 // Runs only below Lite; every other command here stops at Viewer, so this one and
                 // the design-rule-area command need a lower licence level to be refused. On
                 // refusal nothing is looked up or changed and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (panelReplacer == null)
                 {
                     // The handler is fetched once from the settings of the edit type the manager
@@ -434,7 +434,7 @@ namespace Renrano.Command.PCB
             {
                 // Like the panel command, this one is refused from Lite upward, a stricter bar
                 // than the Viewer bar used by the other shape conversions.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 if (designRuleAreaReplacer == null)
                 {
                     designRuleAreaReplacer = DetailCommandMode.

@@ -20,7 +20,7 @@ namespace Renrano.Command.PCB
                 // This while never repeats, because its body returns on the first pass, so it acts
                 // as a single check. At or above the High limit level the command is refused
                 // before any handler is created or any document change is made.
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 // The handler is looked up once, through the edit type current on first use, and
                 // then cached. A later change of commandManager.EditType does not replace it. The
@@ -63,7 +63,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string beforeNetName, string afterNetName)
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 // The handler is cached after the first call and is shared with the isOptimize
                 // overload. Whichever overload runs first decides which string-table key is used
@@ -99,7 +99,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string beforeNetName, string afterNetName, bool isOptimize)
             {
                 // This check runs once and refuses the command at or above the High limit level.
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (netNameResetter == null)
                     netNameResetter = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(28831)) as ResetNetNameCommand2;
@@ -182,7 +182,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (restrictedAreaHandler == null)
                     restrictedAreaHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(28898)) as RestrictedAreaOperation;
@@ -219,7 +219,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 // The handler is cached after the first lookup and must be a
                 // PasteTypeDispatchCommand. The retype action is delegated to dispatch by paste
@@ -384,7 +384,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 // The same string-table key is used both for looking up the mode and, below, as
                 // the recorded command text.
@@ -415,7 +415,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long angle)
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateCreatingObjectsHandler == null)
                     rotateCreatingObjectsHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29608)) as RotateCreatingObjectsOperation;
@@ -461,7 +461,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateCreatingObjectsClockwiseHandler == null)
                     rotateCreatingObjectsClockwiseHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29648)) as RotateClockwiseCommand;
@@ -488,7 +488,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long angle)
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateCreatingObjectsClockwiseHandler == null)
                     rotateCreatingObjectsClockwiseHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29456)) as RotateClockwiseCommand;
@@ -533,7 +533,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateCreatingObjectsIndividuallyHandler == null)
                     rotateCreatingObjectsIndividuallyHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29373)) as RotateIndividuallyCommand;
@@ -572,7 +572,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateCreatingObjectsInputHandler == null)
                     rotateCreatingObjectsInputHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29415)) as InputRotateCommand;
@@ -611,7 +611,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateCreatingObjectsInputIndividuallyHandler == null)
                     rotateCreatingObjectsInputIndividuallyHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29247)) as InputRotateIndividuallyCommand;
@@ -651,7 +651,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateMoveHandler == null)
                     rotateMoveHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29295)) as MoveCommand2;
@@ -673,7 +673,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long relativeX, long relativeY, long angle,int copyCount)
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateMoveHandler == null)
                     rotateMoveHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(29255)) as MoveCommand2;
@@ -722,7 +722,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, long originX, long originY, long angle)
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateObjectHandler == null)
                     rotateObjectHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(32174)) as RotateObjectCommand2;
@@ -774,7 +774,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateSelectedObjectsHandler == null)
                     rotateSelectedObjectsHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(32255)) as RotateSelectionCommand2;
@@ -798,7 +798,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long angle)
             {
-                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (rotateSelectedObjectsHandler == null)
                     rotateSelectedObjectsHandler = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].EditCommandMode(StringTable.GetString(32193)) as RotateSelectionCommand2;

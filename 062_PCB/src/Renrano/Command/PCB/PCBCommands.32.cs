@@ -86,7 +86,7 @@ namespace Renrano.Command.PCB
                 // Moving is refused from the Limited licence state upward; the detail mode is not
                 // created in that case, so a later call under a fuller licence still builds it
                 // lazily.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(32410)) as MoveObjectCommand3;
                 detailCommand.EnterMoveMode(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
@@ -142,7 +142,7 @@ namespace Renrano.Command.PCB
             {
                 // Error-mark selection is refused from the Limited licence state upward, unlike
                 // the other select commands in this file.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(32597)) as global::SelectErrorMarkCommand;
                 detailCommand.SelectErrorMark(commandManager.Library, id, commandManager.CurrentMode);
                 return CommandResponse.Operated;
@@ -489,7 +489,7 @@ namespace Renrano.Command.PCB
             {
                 // Limited and any higher licence state return UnOperated before the mode is
                 // created or the library touched, so no undo entry is written either.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(32018)) as RotateSelectedClockwiseCommand;
                 detailCommand.RotateSelectedClockwise(commandManager.Library, commandManager.CurrentMode);
                 ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(StringTable.GetString(32018), CommandEntryType.UnSelectConsisted);
@@ -514,7 +514,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
                 // Individual rotation records no undo entry here, unlike the clockwise rotation.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(32082)) as RotateSelectedIndividuallyCommand;
                 detailCommand.RotateSelectedIndividually(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
@@ -538,7 +538,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
                 // Opens the rotation dialog only above the Limited licence state.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(31900)) as RotateSelectionDialogCommand;
                 detailCommand.ExecuteDialogRotation(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
@@ -562,7 +562,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
                 // From the Limited licence state upward the input dialog is not opened.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(31956)) as RotateIndividuallyCommand2;
                 detailCommand.ExecuteIndividualRotation(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
@@ -589,7 +589,7 @@ namespace Renrano.Command.PCB
             {
                 // Both route overloads check the licence state before building the shared cached
                 // mode.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(31748)) as CreateRouteOperation;
                 detailCommand.SetCreateRouteMode(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
@@ -601,7 +601,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(31862)) as CreateRouteOperation;
                 detailCommand.SetCreateRouteMode(commandManager.Library, lineBrokenType, commandManager.CurrentMode);
                 ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(StringTable.GetString(31856) + lineBrokenType + StringTable.GetString(31865), CommandEntryType.UnSelectConsisted);
@@ -626,7 +626,7 @@ namespace Renrano.Command.PCB
             {
                 // Multiple routing is refused from the Limited licence state upward; it records no
                 // undo entry here.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit) return CommandResponse.UnOperated;
                 if (detailCommand is null) detailCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ModeChange(StringTable.GetString(31854)) as RouteMultipleCommand3;
                 // Starts the multiple-route mode on the current library; the result is always
                 // reported as Operated once this call returns.

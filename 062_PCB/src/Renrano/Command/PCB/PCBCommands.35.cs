@@ -34,8 +34,8 @@ namespace Renrano.Command.PCB
                 // entry.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lengthDimensionCommand == null)
@@ -111,8 +111,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineBrokenCommand == null)
@@ -167,8 +167,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineCapCommand == null)
@@ -218,8 +218,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineThicknessCommand == null)
@@ -259,8 +259,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineThicknessCommand == null)
@@ -311,8 +311,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lineTypeCommand == null)
@@ -364,8 +364,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (lowerToleranceCommand == null)
@@ -418,8 +418,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (measureTypeCommand == null)
@@ -466,8 +466,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (outlineThicknessCommand == null)
@@ -519,8 +519,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (padDimensionCommand == null)
@@ -572,8 +572,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternDiameterCommand == null)
@@ -625,8 +625,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternOffsetXCommand == null)
@@ -676,8 +676,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternOffsetYCommand == null)
@@ -729,8 +729,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (patternPitchCommand == null)
@@ -780,8 +780,8 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
                     case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.ViewerLimit:
                         {
                             if (planeFilledTypeCommand == null)

@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB
                 // The comparison is strict, so Limited and every state above it refuse the
                 // command. On refusal the method returns UnOperated before the executor lookup, so
                 // nothing is cached, applied or logged.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // The executor is looked up once and then kept for the life of this command
                     // object. A later change of commandManager.EditType does not trigger a new
@@ -65,7 +65,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(PlanePatternType type)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (planePatternTypeSetter == null)
                         planePatternTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as PlanePatternTypeCommand;
@@ -100,7 +100,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string reference)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (referenceSetter == null)
                         referenceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetReferenceCommand3;
@@ -132,7 +132,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetLayer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetLayerSetter == null)
                         targetLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TargetLayerCommand;
@@ -164,7 +164,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string targetLayerType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetLayerTypeSetter == null)
                         targetLayerTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TargetLayerTypeCommand;
@@ -196,7 +196,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(TargetPointType targetPointType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetPointType1Setter == null)
                         targetPointType1Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as DimensionTargetPointTypeCommand;
@@ -224,7 +224,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(TargetPointType targetPointType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetPointType2Setter == null)
                         targetPointType2Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as DimensionTargetPointType2Command;
@@ -257,7 +257,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long textSizeX)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (textSizeXSetter == null)
                         textSizeXSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetTextSizeXCommand;
@@ -291,7 +291,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(long textSizeY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (textSizeYSetter == null)
                         textSizeYSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetCreatingTextSizeYCommand;
@@ -324,7 +324,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (toleranceTextScaleSetter == null)
                         toleranceTextScaleSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ToleranceTextScaleCommand2;
@@ -355,7 +355,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(TuningShapeType tuningShapeType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (tuningShapeTypeSetter == null)
                         tuningShapeTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TuningShapeTypeCommand;
@@ -387,7 +387,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string upper_tolerance)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (upperToleranceSetter == null)
                         upperToleranceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as UpperToleranceCommand2;
@@ -419,7 +419,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(bool use_bottom_footprint)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (useBottomFootprintSetter == null)
                         useBottomFootprintSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetFootprintBottomCommand;
@@ -450,7 +450,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(bool useMesh)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (useMeshSetter == null)
                         useMeshSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as UseMeshCommand2;
@@ -484,7 +484,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string top_active_path, string bottom_active_path)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (symbolAlternateSetter == null)
                         symbolAlternateSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ReplaceFootprintCommand;

@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB
             // The while loop runs at most once: every path inside returns, so it acts as an if
             // that gates the edit on the licence limit state being below LimitStateIsSet;
             // otherwise nothing is changed and UnOperated is returned.
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (imitationPadEditor == null)
                {
@@ -87,7 +87,7 @@ namespace Renrano.Command.PCB
          public CommandResponse Exucecute(int id, long innerlineThickness)
          {
             // Acts as a single-pass if: every path through the body returns.
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (innerlineThicknessEditor == null)
                {
@@ -132,7 +132,7 @@ namespace Renrano.Command.PCB
          {
             // Single-pass gate on the licence limit state; UnOperated means nothing was applied or
             // logged.
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (instanceIdEditor == null)
                {
@@ -214,7 +214,7 @@ namespace Renrano.Command.PCB
          /// </summary>
          public CommandResponse Exucecute(int id, bool isClockwise)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (clockwiseEditor == null)
                {
@@ -242,7 +242,7 @@ namespace Renrano.Command.PCB
          /// </summary>
          public CommandResponse Exucecute(int id, int index, bool isClockwise)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (clockwiseEditor == null)
                {
@@ -282,7 +282,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool is_copper_only)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (copperOnlyEditor == null)
                {
@@ -321,7 +321,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(bool isFix)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (fixNetEditor == null)
                {
@@ -357,7 +357,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool isCheck)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (houndstoothEditor == null)
                {
@@ -396,7 +396,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool isLocked)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (lockedEditor == null)
                {
@@ -437,7 +437,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool is_mecanism_element)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (mecanismElementEditor == null)
                {
@@ -473,7 +473,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool isMirror)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (mirrorEditor == null)
                {
@@ -512,7 +512,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool is_nomount)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (noMountEditor == null)
                {
@@ -549,7 +549,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool output_bom)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (outputBomEditor == null)
                {
@@ -585,7 +585,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool fillingIsFixed)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (staticEditor == null)
                {
@@ -626,7 +626,7 @@ namespace Renrano.Command.PCB
          }
          public CommandResponse Exucecute(int id, bool isUnAnnotateReference)
          {
-            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+            while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
             {
                if (unAnnotateReferenceEditor == null)
                {

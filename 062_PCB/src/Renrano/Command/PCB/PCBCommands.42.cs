@@ -20,7 +20,7 @@ namespace Renrano.Command.PCB
                 // The design changes only while ApplicationRole.LimitState is below Command.
                 // Otherwise nothing is applied or logged, and the caller gets UnOperated. Every
                 // command here that checks LimitState follows this rule.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -75,7 +75,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int padstackId, int layerNo, string layerType, long width, long height, long offsetX, long offsetY, long radius)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -118,7 +118,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, string reference)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -149,7 +149,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int id, string reference, bool isAnnotate)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -191,7 +191,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, bool refusingTearDrop)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -235,7 +235,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, bool reversal)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -272,7 +272,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(RouteLengthType routeLengthType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -307,7 +307,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(bool onSnap)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -343,7 +343,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(bool isStreet)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -467,7 +467,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(Align align)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -507,7 +507,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long angle)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -548,7 +548,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long arcCornerLength)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -585,7 +585,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string areaName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -609,7 +609,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {
@@ -647,7 +647,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long arrowSize)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     if (cachedCommand == null)
                     {

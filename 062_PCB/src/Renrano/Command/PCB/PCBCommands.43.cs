@@ -31,7 +31,7 @@ namespace Renrano.Command.PCB
                 // Once the role limit reaches DetailEdit, the command returns UnOperated before
                 // touching the editor, the library or the undo history, so a refused call leaves
                 // nothing behind.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -103,7 +103,7 @@ namespace Renrano.Command.PCB
             {
                 // The same role-limit guard as the other commands here: at or above DetailEdit
                 // nothing is applied and nothing is recorded.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -163,7 +163,7 @@ namespace Renrano.Command.PCB
             {
                 // Both Exucecute overloads share this guard and return UnOperated without changes
                 // when the role limit is DetailEdit or higher.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -197,7 +197,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -245,7 +245,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(int layerNo, string layerType, long diameter, long offsetX, long offsetY)
             {
                 // Refused calls return before any pad is changed or any history entry is written.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -303,7 +303,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(bool componentRestriction)
             {
                 // The same role-limit guard applies: a refused call changes nothing.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -354,7 +354,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string PadNo)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -405,7 +405,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(bool IsCopperConnectSetting)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -455,7 +455,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string description)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -507,7 +507,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(DimensionArrowAlignType dimensionArrowAlignType)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -558,7 +558,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(DimensionArrowType dimensionArrowType)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -610,7 +610,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(DimensionTextAlignType dimensionTextAlignType)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -662,7 +662,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(DimensionTextAngleType dimensionTextAngleType)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -714,7 +714,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(DimensionZeroSuppressionType zeroSuppression)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -764,7 +764,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(int displayDigit)
             {
                 // The same role-limit guard applies before any lookup or change.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

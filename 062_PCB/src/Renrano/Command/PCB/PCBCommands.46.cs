@@ -30,7 +30,7 @@ namespace Renrano.Command.PCB {
                 // The loop body always returns on its first pass, so this works as a single
                 // licence check: any state below Maintenance applies the change, and Maintenance
                 // or above falls through to UnOperated with nothing changed and nothing logged.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // The detail command is looked up once per instance and then cached, so a
                     // later change of commandManager.EditType does not pick a different detail
                     // command for this object.
@@ -88,7 +88,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(long thickness) {
                 // Same licence gate as the other commands here: below Maintenance the thickness is
                 // applied and logged, otherwise UnOperated with no change.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // The detail command is resolved from the edit type in force on the first call
                     // and reused afterwards, even if the edit type changes later.
                     if (lineThicknessTarget == null)
@@ -136,7 +136,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(LineType lineType) {
                 // The loop never runs twice: its body always returns, so it behaves as an if on
                 // the licence state.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // The detail command is cached on first use; a later edit type change does not
                     // replace it.
                     if (lineTypeTarget == null)
@@ -183,7 +183,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(string lower_tolerance) {
                 // Below Maintenance the lower tolerance is applied; at Maintenance or above
                 // nothing changes and UnOperated is returned.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // The detail command is looked up once and kept for later calls on this
                     // instance.
                     if (lowerToleranceTarget == null)
@@ -231,7 +231,7 @@ namespace Renrano.Command.PCB {
             /// <param name="minusTolrerance">-公差</param>
             public CommandResponse Exucecute(long minusTolrerance) {
                 // The loop body always returns, so this is a one-time licence check, not a retry.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // Cached on first use; the edit type read at that moment decides the detail
                     // command for this instance.
                     if (minusTolreranceTarget == null)
@@ -277,7 +277,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(bool mirror) {
                 // Only the licence state is checked here; the mirror flag is applied whether it is
                 // true or false.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // The detail command is resolved once and reused on later calls.
                     if (mirrorTarget == null)
                         mirrorTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsMirror) as MirrorCommand;
@@ -327,7 +327,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(string netName) {
                 // Below Maintenance the given net name is applied and logged; otherwise nothing
                 // changes and UnOperated is returned.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // Both Exucecute overloads share this cached field, so whichever runs first
                     // decides the detail command for both.
                     if (netNameTarget == null)
@@ -362,7 +362,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute() {
                 // This form takes no argument; the net information comes from the detail command
                 // and the current selection.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     if (netNameTarget == null)
                         netNameTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsNetName) as NetNameCommand;
 
@@ -420,7 +420,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(int layerNo, string layerType, long width, long height, long chamferLength, long offsetX, long offsetY) {
                 // Below Maintenance the octagon pad is applied and logged; otherwise UnOperated
                 // with no change.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // Cached on first use and shared by every later call on this instance.
                     if (octagonPadToPadStackTarget == null)
                         octagonPadToPadStackTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsOctagonPadToPadStack) as OctagonPadToPadStackCommand2;
@@ -476,7 +476,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(long thickness) {
                 // Below Maintenance the outline thickness is applied and logged; otherwise
                 // UnOperated is returned.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // The detail command is resolved once and kept for later calls.
                     if (outlineThicknessTarget == null)
                         outlineThicknessTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsOutlineThickness) as OutlineThicknessCommand;
@@ -528,7 +528,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(long width, long height, long plusTolrerance, long minusTolrerance, bool isPlated) {
                 // Below Maintenance the oval drill is applied; at Maintenance or above UnOperated
                 // is returned with no change.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // Shared by both Exucecute overloads; whichever runs first fixes the detail
                     // command.
                     if (ovalDrillToPadStackTarget == null)
@@ -565,7 +565,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute() {
                 // The argument-free form applies drill settings from the selection rather than
                 // from passed values.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     if (ovalDrillToPadStackTarget == null)
                         ovalDrillToPadStackTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsOvalDrillToPadStack) as OvalDrillToPadStackCommand;
 
@@ -615,7 +615,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(int layerNo, string layerType, long width, long height, long offsetX, long offsetY) {
                 // Below Maintenance the oval pad is applied and logged; otherwise UnOperated is
                 // returned.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // Cached on first use for all later calls on this instance.
                     if (ovalPadToPadStackTarget == null)
                         ovalPadToPadStackTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsOvalPadToPadStack) as OvalPadToPadStackCommand;
@@ -665,7 +665,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(PadDimensionType padDimensionType) {
                 // Below Maintenance the pad dimension type is applied and logged; otherwise no
                 // change.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // The detail command is looked up once and reused.
                     if (padDimensionTypeTarget == null)
                         padDimensionTypeTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsPadDimensionType) as PadDimensionTypeCommand;
@@ -710,7 +710,7 @@ namespace Renrano.Command.PCB {
             public CommandResponse Exucecute(string padNo) {
                 // Below Maintenance the pad number is applied and logged; otherwise UnOperated is
                 // returned.
-                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+                while (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
                     // Cached on first use; a later edit type change does not replace it.
                     if (padNoTarget == null)
                         padNoTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommand(Commands.SetSelectedObjectsPadNo) as PadNumberCommand;

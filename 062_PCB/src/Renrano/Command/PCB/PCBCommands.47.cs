@@ -24,7 +24,7 @@ namespace Renrano.Command.PCB
 
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         // The editor is resolved lazily on the first call and then reused. A later
                         // change of commandManager.EditType does not trigger a new lookup for this
                         // instance.
@@ -80,7 +80,7 @@ namespace Renrano.Command.PCB
                 // before any editor is resolved.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         // Resolved on first use and cached for this instance. The editor is found
                         // through the detail command settings of the current edit type.
                         if (patternDiameterEditor == null)
@@ -126,7 +126,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (patternOffsetXEditor == null)
                             patternOffsetXEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(42822)) as PatternOffsetXCommand;
                         patternOffsetXEditor.ApplyPatternOffsetX(commandManager.Library, offset, commandManager.CurrentMode);
@@ -168,7 +168,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (patternOffsetYEditor == null)
                             patternOffsetYEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(42733)) as PatternOffsetYCommand2;
                         patternOffsetYEditor.ApplyPatternOffsetY(commandManager.Library, offset, commandManager.CurrentMode);
@@ -209,7 +209,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (patternPitchEditor == null)
                             patternPitchEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(42612)) as SetPatternPitchCommand3;
                         patternPitchEditor.ApplyPatternPitch(commandManager.Library, pitch, commandManager.CurrentMode);
@@ -250,7 +250,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (planeFilledTypeEditor == null)
                             planeFilledTypeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41361)) as SetPlaneFilledTypeCommand3;
                         planeFilledTypeEditor.ApplyPlaneFilledType(commandManager.Library, type, commandManager.CurrentMode);
@@ -294,7 +294,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (planeGridTypeEditor == null)
                             planeGridTypeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41253)) as SetPlaneGridTypeCommand2;
                         planeGridTypeEditor.ApplyPlaneGridType(commandManager.Library, type, commandManager.CurrentMode);
@@ -336,7 +336,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (planePatternTypeEditor == null)
                             planePatternTypeEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41295)) as SetPlanePatternTypeCommand2;
                         planePatternTypeEditor.ApplyPlanePatternType(commandManager.Library, type, commandManager.CurrentMode);
@@ -377,7 +377,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (platedEditor == null)
                             platedEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41168)) as PlatedCommand;
                         platedEditor.ApplyPlated(commandManager.Library, isPlated, commandManager.CurrentMode);
@@ -420,7 +420,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (plusToleranceEditor == null)
                             plusToleranceEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(40975)) as PlusToleranceCommand2;
                         plusToleranceEditor.ApplyPlusTolerance(commandManager.Library, plusTolrerance, commandManager.CurrentMode);
@@ -462,7 +462,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (pointEditor == null)
                             pointEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41878)) as SetPointCommand3;
                         pointEditor.SetSelectedPoints(commandManager.Library, pointX, pointY, commandManager.CurrentMode);
@@ -507,7 +507,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (pointXEditor == null)
                             pointXEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41926)) as SetPointXCommand;
                         pointXEditor.SetSelectedPointX(commandManager.Library, pointX, commandManager.CurrentMode);
@@ -548,7 +548,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (pointYEditor == null)
                             pointYEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41845)) as SetPointYCommand;
                         pointYEditor.SetSelectedPointY(commandManager.Library, pointY, commandManager.CurrentMode);
@@ -589,7 +589,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (radiusEditor == null)
                             radiusEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41636)) as SetRadiusCommand3;
                         radiusEditor.SetSelectedRadius(commandManager.Library, radius, commandManager.CurrentMode);
@@ -634,7 +634,7 @@ namespace Renrano.Command.PCB
             {
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.None:
                         if (detailMode == null)
                             detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommands(StringTable.GetString(41683)) as SetRectangleDrillToPadStackCommand2;
                         detailMode.SetSelectedRectangleDrill(commandManager.Library, width, height, plusTolrerance, minusTolrerance, isPlated, commandManager.CurrentMode);

@@ -9,7 +9,7 @@ namespace Renrano.Command.PCB {
       public CommandResponse Exucecute() {
         // Runs only while ApplicationRole.LimitState is below Operatable. At Operatable or higher
         // nothing changes and UnOperated is returned.
-        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) {
+        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit) {
           // The handler is looked up once and cached. Later calls reuse it even if
           // manager.EditType has changed since then.
           if (handler == null) {

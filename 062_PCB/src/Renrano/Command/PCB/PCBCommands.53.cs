@@ -31,7 +31,7 @@ namespace Renrano.Command.PCB
                 // The footprint edit is refused once the limit state reaches Editor. The panel
                 // refresh below uses the lower Limited threshold, so the two checks are
                 // deliberately not interchangeable.
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= Renrano.Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Renrano.Utility.Type.CommandResponse.UnOperated;
                 }
@@ -84,7 +84,7 @@ namespace Renrano.Command.PCB
             {
                 // The panel refresh is refused from the Limited state upward, not from Editor as
                 // the editing commands are.
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= Renrano.Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Renrano.Utility.Type.CommandResponse.UnOperated;
                 }
@@ -133,7 +133,7 @@ namespace Renrano.Command.PCB
             {
                 // Placing vias changes the board, so it follows the same Editor limit as the
                 // footprint edit.
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= Renrano.Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Renrano.Utility.Type.CommandResponse.UnOperated;
                 }

@@ -24,8 +24,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             // The executor is looked up once from the edit-type settings and
                             // cached, so later calls reuse it and keep the edit type that was
                             // current at the first call.

@@ -48,8 +48,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             // Both overloads share one cached executor. Whichever overload runs
                             // first decides which string-table key chooses the mode.
                             if (drillRestrictedAreaExecutor == null)
@@ -82,8 +82,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             if (drillRestrictedAreaExecutor == null)
                             {
                                 // This key differs from the one in the other overload. It is only

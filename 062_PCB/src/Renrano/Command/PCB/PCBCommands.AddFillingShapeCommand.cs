@@ -48,8 +48,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             // The executor cache is shared with the targeted overload, so the
                             // first caller's string-table key picks the mode.
                             if (fillingShapeExecutor == null)
@@ -78,8 +78,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             if (fillingShapeExecutor == null)
                             {
                                 fillingShapeExecutor = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[pcbCommandManager.EditType].GetCommandMode(StringTable.GetString(16278)) as FillingShapeCommand;

@@ -46,8 +46,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             // The executor is resolved and cached on the first call, so later
                             // edit-type changes do not affect it.
                             if (footPrintExecutor == null)

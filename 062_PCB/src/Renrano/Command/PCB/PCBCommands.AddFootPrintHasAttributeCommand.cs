@@ -49,8 +49,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             // Both overloads share one cached executor. The string-table key of
                             // whichever overload runs first picks it.
                             if (footPrintAttributeExecutor == null)
@@ -83,8 +83,8 @@ namespace Renrano.Command.PCB
                     switch (ApplicationRole.LimitState)
                     {
                         case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                        case ApplicationRole.LimitStateType.None:
                         case ApplicationRole.LimitStateType.CommunityLimit:
+                        case ApplicationRole.LimitStateType.None:
                             if (footPrintAttributeExecutor == null)
                             {
                                 footPrintAttributeExecutor = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[pcbCommandManager.EditType].GetCommandMode(StringTable.GetString(16219)) as SetFootPrintAttributeCommand;

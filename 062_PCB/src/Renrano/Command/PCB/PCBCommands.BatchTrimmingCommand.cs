@@ -34,7 +34,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
                 // This compares with Standard, so any level from Standard up returns UnOperated.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -54,7 +54,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(Int64 max_angle)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

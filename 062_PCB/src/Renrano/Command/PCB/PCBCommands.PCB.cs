@@ -22,7 +22,7 @@ namespace Renrano.Command.PCB
             {
                 // Any limit state at or above Detail refuses the command and leaves the model
                 // untouched. UnOperated tells the caller nothing was done.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 // The detail mode is looked up once, for the edit type current at the first call,
                 // and cached. Later calls reuse it even if commandManager.EditType has changed
@@ -58,7 +58,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.CirclePolygon) as global::CirclePolygonCommand;
@@ -89,7 +89,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.CircleRestrictedArea) as CreateCircleRestrictedAreaCommand3;
@@ -121,7 +121,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearAllowedNetNames) as ClearAllowedNetNamesCommand2;
@@ -163,7 +163,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, bool is_top)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearAssignedFootprint) as ClearAssignedFootprintCommand2;
@@ -199,7 +199,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearAttributes) as ClearAttributesCommand2;
@@ -218,7 +218,7 @@ namespace Renrano.Command.PCB
             }
             public CommandResponse Exucecute(int id, string name)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearAttributes) as ClearAttributesCommand2;
@@ -256,7 +256,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearCopperConnectSettingOfPadStack) as ClearCopperConnectSettingOfPadStackCommand2;
@@ -291,7 +291,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearCreatingObjectsAngle) as global::ClearCreatingObjectsAngleCommand;
@@ -323,7 +323,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearNetName) as ClearNetNameCommand2;
@@ -358,7 +358,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearPathVertix) as ClearPathVertexCommand;
@@ -393,7 +393,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ClearPolygonPoints) as ClearSharedPointsCommand;
@@ -429,7 +429,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.Compare) as global::CompareCommand;
@@ -446,7 +446,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string projectPath, string filePath, bool isSilence)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.Compare) as global::CompareCommand;
@@ -483,7 +483,7 @@ namespace Renrano.Command.PCB
             {
                 // This command and ComponentSwap are gated at the LoadPCB tier rather than Detail,
                 // so they are refused only at LoadPCB or a higher limit state.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.CompareOldAndNew) as SelectEcoTargetCommand;
@@ -515,7 +515,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ComponentSwap) as ComponentSwapCommand2;
@@ -546,7 +546,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.ConnectionPoint) as ConnectionPointDetailMode;
@@ -584,7 +584,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.Copper) as CreateCopperCommand3;
@@ -600,7 +600,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 if (detailMode == null)
                     detailMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].FindCommandMode(DPCommandID.Copper) as CreateCopperCommand3;

@@ -50,7 +50,7 @@ namespace Renrano.Command.PCB
 			{
 				// Commands are refused once the licence limit state reaches Working or beyond, so
 				// the mode is not started and nothing is recorded in the history.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

@@ -56,7 +56,7 @@ namespace Renrano.Command.PCB
 			public CommandResponse Exucecute()
 			{
 				// The dialog is not opened once the limit state reaches Working.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}
@@ -95,7 +95,7 @@ namespace Renrano.Command.PCB
 			public CommandResponse Exucecute(string path, string objectName, string reference, bool referenceVisible, int startAlternateIndex, long angle)
 			{
 				// Placement is refused under the same limit as opening the dialog.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

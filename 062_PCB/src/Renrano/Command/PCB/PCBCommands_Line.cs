@@ -54,7 +54,7 @@ namespace Renrano.Command.PCB
 			public CommandResponse Exucecute()
 			{
 				// Line mode is refused once the limit state reaches Working.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

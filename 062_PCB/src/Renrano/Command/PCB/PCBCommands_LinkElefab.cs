@@ -56,7 +56,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string operationKey)
             {
 				// The link is refused once the limit state reaches Working.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

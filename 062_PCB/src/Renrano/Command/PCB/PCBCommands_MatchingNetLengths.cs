@@ -56,7 +56,7 @@ namespace Renrano.Command.PCB
 			{
 				// This uses the Restricted threshold instead of Working, so it is cut off at a
 				// different limit state from the other commands.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

@@ -56,7 +56,7 @@ namespace Renrano.Command.PCB
 			{
 				// While the limit state is at Working or beyond, pressing the middle button shows
 				// no popup.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

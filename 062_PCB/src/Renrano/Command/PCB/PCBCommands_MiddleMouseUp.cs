@@ -56,7 +56,7 @@ namespace Renrano.Command.PCB
 			{
 				// The same limit applies as for middle-mouse-down, so a popup can only exist when
 				// hiding it is also allowed.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

@@ -55,7 +55,7 @@ namespace Renrano.Command.PCB
 			public CommandResponse Exucecute()
 			{
 				// Mirroring is refused once the limit state reaches Working.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}
@@ -129,7 +129,7 @@ namespace Renrano.Command.PCB
 			public CommandResponse Exucecute()
 			{
 				// Mirroring is refused once the limit state reaches Working.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

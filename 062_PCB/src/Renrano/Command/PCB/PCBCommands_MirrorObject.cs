@@ -57,7 +57,7 @@ namespace Renrano.Command.PCB
 			public CommandResponse Exucecute(int id, long originX, long originY)
 			{
 				// Mirroring is refused once the limit state reaches Working.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return CommandResponse.UnOperated;
 				}

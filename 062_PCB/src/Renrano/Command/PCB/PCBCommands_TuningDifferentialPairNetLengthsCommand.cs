@@ -52,7 +52,7 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         return CommandResponse.UnOperated;
                     default:
                         // The handler is resolved once, under the EditType at the first call.

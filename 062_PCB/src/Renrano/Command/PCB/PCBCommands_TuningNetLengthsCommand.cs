@@ -51,7 +51,7 @@ namespace Renrano.Command.PCB
                 switch (ApplicationRole.LimitState)
                 {
                     case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         return CommandResponse.UnOperated;
                     default:
                         // The handler is cached from the first lookup.

@@ -31,7 +31,7 @@ namespace Renrano.Command.PCB
             {
                 // Any role at or above the Input limit may not edit. Such a role gets UnOperated
                 // and nothing is applied, logged or refreshed.
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -117,7 +117,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, string description)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -182,7 +182,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, DimensionArrowAlignType? dimensionArrowAlignType)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -244,7 +244,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, DimensionArrowType? dimensionArrowType)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -306,7 +306,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, long thickness)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -370,7 +370,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, DimensionTextAlignType? dimensionTextAlignType)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -431,7 +431,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, DimensionTextAngleType? dimensionTextAngleType)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -491,7 +491,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, DimensionZeroSuppressionType? zeroSuppression)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -550,7 +550,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, int displayDigit)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -612,7 +612,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, UnitType? displayUnit)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -678,7 +678,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int padstackId, int layerNo, string layerType, long diameter, long innerDiameter, long offsetX, long offsetY)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -751,7 +751,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, bool drillRestriction)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -808,7 +808,7 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute(int id, bool electricRestriction)
             {
-                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (Renrano.Utility.Const.ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

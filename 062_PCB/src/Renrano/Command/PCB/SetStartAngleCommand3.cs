@@ -83,6 +83,6 @@ namespace Renrano.Command.PCB
 			return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 		}
 
-		public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+		public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
 	}
 }

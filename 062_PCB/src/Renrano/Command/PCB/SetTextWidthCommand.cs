@@ -25,7 +25,7 @@ namespace Renrano.Command.PCB
                 // The loop body always returns, so it runs at most once and acts as a gate: the
                 // width is applied only while LimitState is at or below Document; otherwise
                 // UnOperated is returned.
-                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // The detail mode is looked up once and cached, so later calls reuse this
                     // instance even if EditType has changed since.

@@ -54,7 +54,7 @@ namespace Renrano.Command.PCB
             {
                 // The loop body always returns, so it runs at most once and gates on LimitState at
                 // or below Document.
-                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // The cached mode is reused on later calls regardless of the current EditType.
                     if (this.useOppositeVoidEdgeMode != null)

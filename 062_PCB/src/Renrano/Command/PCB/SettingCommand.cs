@@ -55,7 +55,7 @@ namespace Renrano.Command.PCB
             {
                 // The loop body always returns, so it runs at most once and acts as a gate: the
                 // dialog opens only while LimitState is at or below Document.
-                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // The cached mode is reused on later calls. Both overloads share this field,
                     // so the first overload called decides which key selects the mode.
@@ -93,7 +93,7 @@ namespace Renrano.Command.PCB
             {
                 // Same gate as the parameterless overload. The settingKey is passed through
                 // unchanged.
-                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // If the parameterless overload ran first, this reuses the mode it selected.
                     if (this.settingMode != null)

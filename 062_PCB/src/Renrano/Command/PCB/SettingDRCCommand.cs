@@ -55,7 +55,7 @@ namespace Renrano.Command.PCB
             {
                 // The loop body always returns, so it runs at most once and gates on LimitState at
                 // or below Document.
-                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // Both overloads share this cached field, so the key of the first overload
                     // called decides which mode is stored.
@@ -92,7 +92,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(string settingKey)
             {
                 // Same one-time gate as the parameterless overload.
-                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // Reuses the mode cached by either overload.
                     if (this.settingDrcMode != null)

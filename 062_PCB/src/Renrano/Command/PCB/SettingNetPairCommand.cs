@@ -54,7 +54,7 @@ namespace Renrano.Command.PCB
             {
                 // Unlike the dialog commands, this gate compares against Command rather than
                 // Document. The loop body always returns, so it runs at most once.
-                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                while (Utility.Const.ApplicationRole.LimitState <= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The cached mode is reused on later calls regardless of the current EditType.
                     if (this.settingNetPairMode != null)

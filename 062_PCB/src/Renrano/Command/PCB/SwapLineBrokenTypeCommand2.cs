@@ -20,7 +20,7 @@ namespace Renrano.Command.PCB
     /// </summary>
     internal sealed class SwapLineBrokenTypeCommand2 : OperationCommand
     {
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
         public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         {
             // Only the bare command runs the swap; any parameters make it a no-op that cancels.

@@ -19,7 +19,7 @@ namespace Renrano.Command.PCB
         /// <summary>
         /// Any role level may run this, unlike the editing toggles that use Deny.
         /// </summary>
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
         public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         {
             if(anal.Parameters.Count == 0) return ToggleAllLayerVisible(window, mgr);

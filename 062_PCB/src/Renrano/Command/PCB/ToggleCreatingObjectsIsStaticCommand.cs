@@ -18,7 +18,7 @@ namespace Renrano.Command.PCB
     /// </summary>
     internal sealed class ToggleCreatingObjectsIsStaticCommand : OperationCommand
     {
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
         public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         {
             if(anal.Parameters.Count == 0) return ToggleCreatingObjectsIsStatic(window, mgr);

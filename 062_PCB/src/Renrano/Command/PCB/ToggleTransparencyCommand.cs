@@ -19,7 +19,7 @@ namespace Renrano.Command.PCB
         /// <summary>
         /// Any role level may run this display-only toggle.
         /// </summary>
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
         public override OperationResult Execute(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
         {
             if(anal.Parameters.Count == 0) return ToggleTransparency(window, mgr);

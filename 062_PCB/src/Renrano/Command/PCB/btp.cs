@@ -142,7 +142,7 @@ namespace Renrano.Command.PCB
         /// <summary>
         /// The command is allowed in the Normal, Media and Micro limit states.
         /// </summary>
-        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
+        public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit; }
     }
 
 
@@ -265,7 +265,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
+        public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit; }
     }
 
 
@@ -384,7 +384,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
+        public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit; }
     }
 
     /// <summary>
@@ -506,7 +506,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
+        public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit; }
     }
 
 
@@ -632,7 +632,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
+        public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit; }
     }
 
 
@@ -753,7 +753,7 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
+        public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit; }
     }
 
 
@@ -874,6 +874,6 @@ namespace Renrano.Command.PCB
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel { get => LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview | LimitStateType.CannotSaveLimitUnderReview; }
+        public override LimitStateType LimitLevel { get => LimitStateType.ViewerLimit | LimitStateType.ViewerLimit | LimitStateType.ViewerLimit; }
     }
 }

@@ -41,7 +41,7 @@ namespace Renrano.Command.Project
             return instance;
         }
 
-        public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState => Renrano.Utility.Const.ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override Renrano.Utility.Const.ApplicationRole.LimitStateType LimitState => Renrano.Utility.Const.ApplicationRole.LimitStateType.ViewerLimit;
 
         public override ProjectOperationResult Execute8(IProjectManager project, CommandAnalyzer command)
         {

@@ -251,7 +251,7 @@ internal sealed class AddDirectoryLinkCommand : ProjectCommandBase
 
   public override string ToString() => "2";
 
-  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 internal sealed class BatchExportSettingCommand : ProjectCommandBase
@@ -311,7 +311,7 @@ internal sealed class BatchExportSettingCommand : ProjectCommandBase
 
   public override string ToString() => "F0";
 
-  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 
   public class BatchExportHandler
   {
@@ -442,7 +442,7 @@ internal sealed class ProjectSettingCommand2 : ProjectCommandBase
 
   public override string ToString() => "98";
 
-  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+  public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;
 }
 
 internal sealed class DeleteFileCommand : ProjectCommandBase

@@ -1235,9 +1235,9 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				// The action is refused when LimitState is CannotSaveLimitUnderReview or any state ordered
-				// after it in ApplicationRole.LimitStateType; only None is allowed.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				// The action is refused when LimitState is ViewerLimit (over the limit or under review); every
+				// state ordered before it is allowed.
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1253,7 +1253,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1269,7 +1269,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1301,7 +1301,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string nodeId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1315,7 +1315,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string nodeId, string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1329,7 +1329,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string nodeId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1347,7 +1347,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1376,7 +1376,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1405,7 +1405,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1423,7 +1423,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute(string directory)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1452,7 +1452,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1466,7 +1466,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1480,7 +1480,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1509,9 +1509,9 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				// The other version checked Role.Normal here; with the four limit states it is refused, like the
-				// add-PCB and add-sheet commands, in every state but None.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				// This class checks CommunityLimit, not ViewerLimit, so it is refused at CommunityLimit and at
+				// every state ordered after it. This differs from the add-PCB and add-sheet commands.
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -1525,7 +1525,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -1539,7 +1539,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -1568,7 +1568,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -1582,7 +1582,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -1611,7 +1611,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1625,7 +1625,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1639,7 +1639,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1668,7 +1668,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1682,7 +1682,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1711,7 +1711,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string tempKey)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1725,7 +1725,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string tempKey, string libraryInstanceID)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1754,7 +1754,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1768,7 +1768,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1782,7 +1782,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string path, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1811,7 +1811,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1825,7 +1825,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1854,7 +1854,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1868,7 +1868,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId, string name)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1897,7 +1897,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1911,7 +1911,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1942,7 +1942,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1956,7 +1956,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSelectedLibrary)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -1970,7 +1970,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSelectedLibrary, string sheetPath, int startIndex, int incrementValue, AnnotateReferenceDirection direction, string assignedReference, long rangeX, long rangeY)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2001,10 +2001,10 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				// Batch printing itself is gated at Normal, while BatchPrintSettingCommand is
-				// gated at Lite. A tier can therefore be allowed one of the two and refused the
+				// Batch printing itself is gated at CommunityLimit, while BatchPrintSettingCommand is
+				// gated at ViewerLimit. A tier can therefore be allowed one of the two and refused the
 				// other.
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -2018,7 +2018,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName, int settingIndex)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -2047,7 +2047,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2076,7 +2076,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -2106,7 +2106,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2135,7 +2135,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2164,7 +2164,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -2193,7 +2193,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string parentNodePath, int index)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2222,7 +2222,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2251,7 +2251,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2280,7 +2280,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2480,7 +2480,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -2509,7 +2509,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2538,12 +2538,12 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
 
-				// The DRC and FRC commands are gated at Normal, while SOLDAFEN is gated at Lite.
+				// The DRC and FRC commands are gated at CommunityLimit, while SOLDAFEN is gated at ViewerLimit.
 				return parent.Send(CommandHeader.Project.ToString() + "projectHasLibrariesDRC");
 			}
 			public string GetCommandString()
@@ -2553,7 +2553,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSilence)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -2582,7 +2582,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2665,7 +2665,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute(bool is_silence, bool is_for_pcb_drc)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2694,7 +2694,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2708,7 +2708,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool isSilence)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2738,7 +2738,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string filePath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2752,7 +2752,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string filePath, bool excludeHeader)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2766,7 +2766,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string filePath, bool excludeHeader, bool isSilent)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2795,7 +2795,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2824,7 +2824,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2855,7 +2855,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string cadType)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2869,7 +2869,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string cadType, string path, string partNameAttribute, string valueNameAttribute, bool bEditerOpen, string excludeSheets, int encodingCodePage)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2898,7 +2898,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -2927,7 +2927,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2941,7 +2941,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -2970,7 +2970,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath, bool isProjectNode)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3023,7 +3023,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -3037,7 +3037,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool is_silent)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -3066,7 +3066,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3080,7 +3080,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string instanceID)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3133,7 +3133,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3162,7 +3162,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string operationKey)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3191,7 +3191,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string operationKey)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3220,7 +3220,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string parentNodePath, int index)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3249,7 +3249,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3263,7 +3263,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3292,7 +3292,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3306,7 +3306,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string path, string axisPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3335,7 +3335,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3349,7 +3349,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3416,7 +3416,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3430,7 +3430,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string needleId)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3459,7 +3459,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3488,7 +3488,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3517,7 +3517,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3546,7 +3546,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3575,7 +3575,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3604,7 +3604,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3633,7 +3633,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string sheetPath, bool isDelete)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3664,7 +3664,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3678,7 +3678,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderPath)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3692,7 +3692,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string folderPath, string searchText, string replaceText, bool caseSensitive, bool complete, bool regex, string kind)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3721,7 +3721,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string beforeNetName, string afterNetName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3774,7 +3774,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3788,7 +3788,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string dir)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3919,7 +3919,7 @@ namespace Renrano.Command.Project
 			/// </summary>
 			public bool Exucecute(string netName, uint color)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3948,7 +3948,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(string originalNetName, string netName)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -3977,7 +3977,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -4030,7 +4030,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -4059,7 +4059,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -4088,7 +4088,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -4102,7 +4102,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute(bool is_silent)
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}
@@ -4131,7 +4131,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					return false;
 				}
@@ -4160,7 +4160,7 @@ namespace Renrano.Command.Project
 
 			public bool Exucecute()
 			{
-				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CommunityLimit)
 				{
 					return false;
 				}

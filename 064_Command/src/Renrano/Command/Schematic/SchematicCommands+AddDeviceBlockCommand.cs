@@ -28,7 +28,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string sheetName, long startX, long startY, long endX, long endY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long pointX, long pointY, PortIOType portIOType, string netName)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -23,7 +23,7 @@ namespace Renrano.Command.Schematic
 				// Work runs only while the role's limit is below Modify. Otherwise nothing is
 				// logged or changed and UnOperated is returned, so callers must check the response
 				// rather than assume the edit happened.
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddImage") as global::AddImageCommand).AddImageAutoId(this.commandManager.Library, path, imageName, width, height, pointX, pointY, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -71,7 +71,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, string path, string imageName, long width, long height, long pointX, long pointY)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					// The history text is built as key=value pairs, not with Escape, so its format
 					// differs from GetCommandString. Keep the key names in step with whatever
@@ -147,7 +147,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionCommand") as AddJunctionCommand2).AddJunctionAutoId(this.commandManager.Library, pointX, pointY, netName, size, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -189,7 +189,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(int groupId, long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionToGroup") as global::Renrano.Command.Schematic.Operation.AddJunctionToGroupCommand).CreateJunctionInGroup(this.commandManager.Library, groupId, pointX, pointY, netName, size, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -228,7 +228,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, int groupId, long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					// Long values are tagged ::int in this text, even though pointX, pointY and
 					// size are long.
@@ -296,7 +296,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, long pointX, long pointY, string netName, long size)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					string text = string.Concat(new string[]
 					{
@@ -355,7 +355,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabel") as global::AddLabelCommand).AddLabelAutoId(this.commandManager.Library, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -402,7 +402,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int groupId, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabelToGroup") as global::Renrano.Command.Schematic.Operation.AddLabelToGroupCommand).CreateLabel(this.commandManager.Library, groupId, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -450,7 +450,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(int id, int groupId, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					// Bool values render as "True" or "False" through ToString. The align value is
 					// written as its enum name inside double quotes, and its type key names
@@ -546,7 +546,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(int id, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabelWithID") as AddLabelCommand2).AddLabel(this.commandManager.Library, id, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
 					return CommandResponse.Operated;
@@ -581,7 +581,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(int id, string netName, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long pointX, long pointY, long angle, Align align, bool isInnerNetConnectionCheck)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					// The closing quote of align and the isInnerNetConnectionCheck key are joined
 					// into a single array element, so the flag follows the quoted align name.
@@ -678,7 +678,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(string libraryInstanceID, string name, string value, bool visible, bool is_secret)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					string text = string.Concat(new string[]
 					{
@@ -720,7 +720,7 @@ namespace Renrano.Command.Schematic
 			/// </summary>
 			public CommandResponse Exucecute(string libraryInstanceID, string name, string value, bool visible, bool is_secret, string qid)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					string text = string.Concat(new string[]
 					{
@@ -781,7 +781,7 @@ namespace Renrano.Command.Schematic
 
 			public CommandResponse Exucecute(string libraryInstanceID, string symbolGroupInstanceID, string gateInstanceID, string gateNumber, string path, string name)
 			{
-				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
 					// All values are strings and are written without type tags. gateNumber is kept
 					// as text here.

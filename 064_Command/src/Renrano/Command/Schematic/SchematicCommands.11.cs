@@ -40,7 +40,7 @@ namespace Renrano.Command.Schematic
             {
                 // Nothing has been recorded or changed when the license state is Restricted or
                 // above, so the caller sees UnOperated and the undo history stays as it was.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // The history text is built by plain concatenation, not through
                 // CommandAnalyzer.Escape as GetCommandString does. String arguments are wrapped in
                 // double quotes as they stand, the enum is written by its name and the bool as
@@ -99,7 +99,7 @@ namespace Renrano.Command.Schematic
             {
                 // With the license state at Restricted or above the command is refused before
                 // anything is recorded, so undo history and library are left unchanged.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // Strings are quoted as they stand and pinIndex is written as a bare integer, for
                 // example AddLibraryHasPinAssign("L1","G1",0,"G2","5").
                 string command = "AddLibraryHasPinAssign(\"" + libraryInstanceID + "\",\"" + symbolGroupInstanceID + "\"," + pinIndex + ",\"" + assignGateInstanceID + "\",\"" + assignPinNumber + "\")";
@@ -140,7 +140,7 @@ namespace Renrano.Command.Schematic
             {
                 // A license state of Restricted or above stops the command before any history
                 // entry is made.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // Built without escaping, so an ID is copied into the quotes exactly as given.
                 string command = "AddLibraryHasSymbolGroup(\"" + libraryInstanceID + "\",\"" + symbolGroupInstanceID + "\")";
                 ((IDataCoreInfo)schematicCommandManager.Library).Catetaker.EntryCommand(command, CommandEntryType.Execute);
@@ -181,7 +181,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
                 // Refused with UnOperated when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 (AbstractDetailCommandMode.GetCommandSets()[schematicCommandManager.EditType].GetCommand("AddLine") as global::AddLineCommand).AddLineInternal(schematicCommandManager.Library, lineType, lineColor, thickness, startX, startY, endX, endY, schematicCommandManager.CurrentMode);
                 // Operated is returned regardless of what the add step did with the line.
                 return CommandResponse.Operated;
@@ -219,7 +219,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int groupId, LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
                 // Refused with UnOperated when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 (AbstractDetailCommandMode.GetCommandSets()[schematicCommandManager.EditType].GetCommand("AddLineToGroup") as AddLineCommand2).AddLineWithNewId(schematicCommandManager.Library, groupId, lineType, lineColor, thickness, startX, startY, endX, endY, schematicCommandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
@@ -257,7 +257,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int id, int groupId, LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
                 // Refused before recording when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // Every argument is numeric or an enum, so no quoting is done. For example, id 4
                 // in group 2 with a Solid line from (0,0) to (100,50) gives
                 // AddLineToGroupWithID(4,2,Solid,...,0,0,100,50) with the color and thickness in
@@ -305,7 +305,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int id, LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
                 // Refused before recording when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // Same layout as AddLineToGroupWithID but without a group ID, for example
                 // AddLineWithID(4,Solid,...,0,0,100,50).
                 string command = "AddLineWithID(" + id + "," + lineType + "," + lineColor + "," + thickness + "," + startX + "," + startY + "," + endX + "," + endY + ")";
@@ -350,7 +350,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(string title, string text, string fontName, long size, uint color, string layer, long startX, long startY, long endX, long endY)
             {
                 // Refused with UnOperated when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 (AbstractDetailCommandMode.GetCommandSets()[schematicCommandManager.EditType].GetCommand("AddNote") as AddAutoIdNoteCommand).CreateAutoIdNote(schematicCommandManager.Library, title, text, fontName, size, color, layer, startX, startY, endX, endY, schematicCommandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
@@ -390,7 +390,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int id, string title, string text, string fontName, long size, uint color, string layer, long startX, long startY, long endX, long endY)
             {
                 // Refused before recording when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // Title, text, font name and layer are placed inside quotes without escaping, so a
                 // quote or comma in the note text goes into the history text unchanged; numbers
                 // are written bare.
@@ -436,7 +436,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int unique_id, string image_key, string image_type, string align, long board_width, long board_height, long point_x, long point_y, long angle)
             {
                 // Refused with UnOperated when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 (AbstractDetailCommandMode.GetCommandSets()[schematicCommandManager.EditType].GetCommand("AddPCBImage") as AddPcbImageCommand).ValidatePcbImageArgs(schematicCommandManager.Library, unique_id, image_key, image_type, align, board_width, board_height, point_x, point_y, angle, schematicCommandManager.CurrentMode);
                 // Operated is returned whatever the handler did with the arguments.
                 return CommandResponse.Operated;
@@ -477,7 +477,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(string path, string name, long pointX, long pointY, bool visible, ElectricType electricType, string pinSwapId, string groupName, string groupSwapId,bool isNoneCheckConnection, string netName)
             {
                 // Refused with UnOperated when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 (AbstractDetailCommandMode.GetCommandSets()[schematicCommandManager.EditType].GetCommand("AddPin") as AddAutoIdPinCommand).CreateAutoIdPin(schematicCommandManager.Library, path, name, pointX, pointY, visible, electricType, pinSwapId, groupName, groupSwapId, isNoneCheckConnection, netName, schematicCommandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
@@ -508,7 +508,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(long pointX, long pointY)
             {
                 // Refused with UnOperated when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 (AbstractDetailCommandMode.GetCommandSets()[schematicCommandManager.EditType].GetCommand("AddPinPoint") as AddPinPointCommand2).AddPinPointInternal(schematicCommandManager.Library, pointX, pointY, schematicCommandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
@@ -540,7 +540,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int groupId,long pointX, long pointY)
             {
                 // Refused with UnOperated when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 (AbstractDetailCommandMode.GetCommandSets()[schematicCommandManager.EditType].GetCommand("AddPinPointToGroup") as AddPinPointCommand3).AddPinPointWithNewId(schematicCommandManager.Library,groupId, pointX, pointY, schematicCommandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
@@ -573,7 +573,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int id, int groupId, long pointX, long pointY)
             {
                 // Refused before recording when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // All numeric, for example id 7 in group 2 at (100,200) gives
                 // AddPinPointToGroupWithID(7,2,100,200).
                 string command = "AddPinPointToGroupWithID(" + id + "," + groupId + "," + pointX + "," + pointY + ")";
@@ -611,7 +611,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int id, long pointX, long pointY)
             {
                 // Refused before recording when the license state is Restricted or above.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview) return CommandResponse.UnOperated;
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit) return CommandResponse.UnOperated;
                 // For example, id 3 at (100,200) gives AddPinPointWithID(3,100,200).
                 string command = "AddPinPointWithID(" + id + "," + pointX + "," + pointY + ")";
                 ((IDataCoreInfo)schematicCommandManager.Library).Catetaker.EntryCommand(command, CommandEntryType.Execute);

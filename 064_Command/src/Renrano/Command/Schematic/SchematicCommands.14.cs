@@ -32,9 +32,9 @@ namespace Renrano.Command.Schematic
                 // mode.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("Edit3PointArc") as CreateArc3Command).EnterArc3Mode(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -61,9 +61,9 @@ namespace Renrano.Command.Schematic
                 // mode. The caller sees only UnOperated.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
                         // The recorded text is built by plain concatenation, each argument wrapped
                         // in single quotes and rendered by ToString. For example, lineColor 255
                         // and thickness 10 become '255' and '10', and enums appear under their
@@ -125,9 +125,9 @@ namespace Renrano.Command.Schematic
                 // has no side effects.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("EditArrow") as global::ArrowCommand).SetArrowMode(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -153,9 +153,9 @@ namespace Renrano.Command.Schematic
                 // refused state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
                         // The arguments are quoted in the same order as the parameters, ending
                         // with layer. A lineColor of 16711680 is written as '16711680'.
                         string command = "EditSchematicArrowCommand(" +
@@ -205,9 +205,9 @@ namespace Renrano.Command.Schematic
                 // a dialog.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("AssignFootPrint") as global::Renrano.Command.Schematic.Operation.AssignFootPrintCommand).ShowAssignFootPrintDialog(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -248,9 +248,9 @@ namespace Renrano.Command.Schematic
                 // The licence gate applies before the attribute text mode is entered.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("EditAttributeText") as AttributeTextCommand3).EnterAttributeTextMode(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -275,9 +275,9 @@ namespace Renrano.Command.Schematic
                 // In a refused state nothing is built, recorded or entered.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
                         // Twelve quoted fields appear in parameter order. The bools are written by
                         // ToString as 'True' or 'False', and align is written under its enum
                         // member name. Text containing a single quote is concatenated unchanged
@@ -340,9 +340,9 @@ namespace Renrano.Command.Schematic
                 // The command text is built before the gate but is only used after it passes.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
                         // Recording comes before entering the mode, and only when the licence
                         // state permits editing. A refused call leaves no entry.
                         commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.STAYONLIBRARY);
@@ -385,9 +385,9 @@ namespace Renrano.Command.Schematic
                 // Opening the batch dialog requires one of the three editing states.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("BatchEditCheckBoxes") as global::BatchEditCheckBoxesCommand).OpenBatchEditDialog(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -425,9 +425,9 @@ namespace Renrano.Command.Schematic
                 // Opening the batch dialog requires one of the three editing states.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("BatchEditRadioButtons") as global::BatchEditRadioButtonsCommand).OpenBatchEditDialog(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -465,9 +465,9 @@ namespace Renrano.Command.Schematic
                 // Printing is gated by the same editing states as the drawing commands.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("BatchPrint") as global::BatchPrintCommand).Print(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -496,9 +496,9 @@ namespace Renrano.Command.Schematic
                 // The folder variant uses the same gate as the parameterless print.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("BatchPrint") as global::BatchPrintCommand).Print(commandManager.Library, folderName, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -539,9 +539,9 @@ namespace Renrano.Command.Schematic
                 // The BOM dialog opens only in an editing state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("Bom") as BomExportCommand).ShowExportBomDialog(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -579,9 +579,9 @@ namespace Renrano.Command.Schematic
                 // Bus mode is entered only in an editing state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("EditBus") as global::BusCommand).EnterBusMode(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -606,9 +606,9 @@ namespace Renrano.Command.Schematic
                 // In a refused state the bus command is neither recorded nor entered.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
                         // The four fields follow parameter order. For example, thickness 10 and
                         // lineColor 0 give '0','10' as the second and third fields.
                         string command = "EditSchematicBusCommand(" +
@@ -753,9 +753,9 @@ namespace Renrano.Command.Schematic
                 // The alerts list opens only in an editing state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("Ccm2AlertsList") as global::Renrano.Command.Schematic.Operation.Ccm2AlertsListCommand).ShowCcm2AlertsList(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -793,9 +793,9 @@ namespace Renrano.Command.Schematic
                 // Link library acquisition runs only in an editing state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("CCMLinkLibrary") as LinkLibraryCommand).RunLinkLibrary(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -833,9 +833,9 @@ namespace Renrano.Command.Schematic
                 // The scale dialog opens only in an editing state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("ChangeLibraryScale") as global::ChangeLibraryScaleCommand).OpenChangeScaleDialog(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete
@@ -873,9 +873,9 @@ namespace Renrano.Command.Schematic
                 // The pitch dialog opens only in an editing state.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
-                    case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                     case ApplicationRole.LimitStateType.CommunityLimit:
+                    case ApplicationRole.LimitStateType.None:
 #pragma warning disable CS0612 // Type or member is obsolete
                         (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetMode("ChangeParallelPitch") as global::Renrano.Command.Schematic.Operation.SetParallelPitchCommand).ShowParallelPitchDialog(commandManager.Library, commandManager.CurrentMode);
 #pragma warning restore CS0612 // Type or member is obsolete

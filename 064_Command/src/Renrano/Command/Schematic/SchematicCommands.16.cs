@@ -31,7 +31,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -43,9 +43,9 @@ namespace Renrano.Command.Schematic
                 // returns UnOperated and writes nothing to the history.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         string c = "CP";
                         // The entry is written as Complete before the mode is called, so it is
@@ -104,7 +104,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -116,9 +116,9 @@ namespace Renrano.Command.Schematic
                 // no history entry itself.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // A mode under "CPi" of any other type makes cm null and the call below
                         // throw.
@@ -170,7 +170,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -182,9 +182,9 @@ namespace Renrano.Command.Schematic
                 // UnOperated with no side effects.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // The mode key "CPia" must map to a ConnectorPinArrayCommand for the
                         // current edit type, or the cast gives null.
@@ -234,7 +234,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -245,9 +245,9 @@ namespace Renrano.Command.Schematic
                 // Other states return UnOperated before anything is recorded.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         string c = "Cp";
                         // The Complete entry is written before the selection runs, so the history
@@ -311,9 +311,9 @@ namespace Renrano.Command.Schematic
                 // Library, Limit2 and Limit3 all reach the copy, whatever the isCut flag is.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("ECGc") as global::CopyEditingGateCommand;
                         // gateIndex and isCut are passed on unchanged. Any range check on the
@@ -365,7 +365,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -377,9 +377,9 @@ namespace Renrano.Command.Schematic
                 // UnOperated.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("ECSc") as global::CopyEditingSymbolCommand;
                         // Both indices and the cut flag are handed on unchecked, in gate, symbol,
@@ -430,7 +430,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -483,7 +483,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -495,8 +495,8 @@ namespace Renrano.Command.Schematic
                 // unlike most commands in this file.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
                         // The mode must be a CsiBomCommand registered under "CB" for the current
                         // edit type.
                         var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("CB") as global::CsiBomCommand;
@@ -543,7 +543,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -554,9 +554,9 @@ namespace Renrano.Command.Schematic
                 // Other states return UnOperated before the history entry is written.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         string c = "Cx";
                         // The Complete entry is written before the cut runs, so it is recorded
@@ -608,7 +608,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.None,
                 };
             }
             /// <summary>
@@ -619,9 +619,9 @@ namespace Renrano.Command.Schematic
                 // All three accepted states reach the mode; others return UnOperated.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // The mode under "ECGx" is cast to CopyEditingGateCommand2, and gateIndex
                         // is passed on unchecked.
@@ -681,9 +681,9 @@ namespace Renrano.Command.Schematic
                 // Only Library, Limit2 and Limit3 run the mode.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // The mode under "ECSx" must be a CopyEditingSymbolCommand2; both indices
                         // go through unchanged.
@@ -743,9 +743,9 @@ namespace Renrano.Command.Schematic
                 // without its After.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // The history entry carries both indices as text, so the recorded step
                         // names the exact alternate that was removed and can be told apart from
@@ -806,7 +806,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.None,
                 };
             }
             /// <summary>
@@ -818,9 +818,9 @@ namespace Renrano.Command.Schematic
                 // above.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // gateIndex is handed to the mode as given, with no range check here.
                         var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("ECGD") as global::Renrano.Command.Schematic.Operation.DeleteGateFromLibraryCommand;
@@ -867,8 +867,8 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.None,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -879,9 +879,9 @@ namespace Renrano.Command.Schematic
                 // The same three states are accepted by both overloads.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // This overload writes no history entry of its own; anything recorded for
                         // it comes from the detail mode.
@@ -912,9 +912,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
                         // The entry text records the id and both flags, so two deletes of the same
                         // object with different interpolation settings are kept as separate steps.
                         // bool.ToString gives "True" or "False", for example
@@ -979,7 +979,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -990,9 +990,9 @@ namespace Renrano.Command.Schematic
                 // Other states return UnOperated with nothing recorded.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         string c = "OSD";
                         // "OSD" is written as Complete before the delete, so the entry exists even
@@ -1043,7 +1043,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                     (int)LimitStateType.CannotSaveLimitUnderReview,
                 };
             }
@@ -1055,8 +1055,8 @@ namespace Renrano.Command.Schematic
                 // Only Library and Limit2 place a block. Limit3 returns UnOperated.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
 
                         // The no-argument placement uses the "DvB" mode.
                         var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("DvB") as global::PlaceDeviceBlockCommand;
@@ -1087,8 +1087,8 @@ namespace Renrano.Command.Schematic
                 // The same two states are accepted as in the overload without arguments.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
             
                         // This overload uses the "DvBl" key, not "DvB". path and objectName are
                         // passed on unchecked, so null or empty values reach the mode as they are.
@@ -1139,7 +1139,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -1150,9 +1150,9 @@ namespace Renrano.Command.Schematic
                 // Other states return UnOperated without opening anything.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         // The mode under "DCS" must be a DisplayColorSettingCommand for the
                         // current edit type.
@@ -1200,7 +1200,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -1211,9 +1211,9 @@ namespace Renrano.Command.Schematic
                 // Only these three states record and dispatch a double click.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
 
                         string c = "DC";
                         // The entry is recorded as Complete before dispatch, so it stays in the
@@ -1266,7 +1266,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -1277,8 +1277,8 @@ namespace Renrano.Command.Schematic
                 // DRC runs only in the Library and Limit2 states; Limit3 gets UnOperated.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
-                    case LimitStateType.CannotSaveLimitUnderReview:
 
                         // The "DRC" mode must be a DrcCommand. This command writes no history
                         // entry.
@@ -1326,7 +1326,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
             /// <summary>
@@ -1338,9 +1338,9 @@ namespace Renrano.Command.Schematic
                 // Limit3.
                 switch (ApplicationRole.LimitState)
                 {
+                    case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
                     case LimitStateType.CannotSaveLimitUnderReview:
-                    case LimitStateType.CommunityLimit:
                         var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("EB") as global::EditableBomCommand;
                         cm.ExecuteEditableBom(commandManager.Library, commandManager.CurrentMode);
 
@@ -1385,7 +1385,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.None,
                 };
             }
             /// <summary>
@@ -1439,7 +1439,7 @@ namespace Renrano.Command.Schematic
                 commandManager = parent;
                 limitLevels = new List<int>
                 {
-                    (int)LimitStateType.CannotSaveLimitUnderReview,
+                    (int)LimitStateType.CommunityLimit,
                 };
             }
         }

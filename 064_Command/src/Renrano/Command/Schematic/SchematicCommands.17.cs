@@ -193,7 +193,7 @@ namespace Renrano.Command.Schematic
                 // This gate compares against Restricted instead of ViewOnly, so whether this
                 // command runs depends on where Restricted sits relative to ViewOnly in
                 // LimitStateType.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

@@ -42,7 +42,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path, string libraryName, string reference, bool referenceVisible, string symbolGroupInstanceID, string activeGateInstanceId)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -66,7 +66,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LibCommand[9]) as PlaceLibraryCommand).PlaceLibraryFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -126,7 +126,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string operationKey)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LinkElefabCommand[0]) as global::LinkElefabCommand).ExecuteLinkElefab(commandManager.Library, operationKey, commandManager.CurrentMode);
@@ -156,7 +156,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.FreeLineCommand[0]) as FreeLineCommand2).SetFreeLineMode(commandManager.Library, commandManager.CurrentMode);
@@ -170,7 +170,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(LineType lineType, uint lineColor, long thickness,string layer)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -206,7 +206,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LineCommand[0]) as PlaceLineCommand).BeginLineMode(commandManager.Library, commandManager.CurrentMode);
@@ -220,7 +220,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(LineType lineType, uint lineColor, long thickness, LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -251,7 +251,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.LabelCommand[0]) as PlaceLabelCommand).PlaceLabelFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -265,7 +265,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string text, string fontName, long size, uint color, bool strikeout, bool italic, bool bold, bool underline, long angle, Align align)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -353,7 +353,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.ImageCommand[0]) as PlaceImageCommand).PlaceImageFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -367,7 +367,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -401,7 +401,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -462,7 +462,7 @@ namespace Renrano.Command.Schematic
                 // This command uses the ReadWriteEdit threshold rather than AddRemoveEdit. Hiding
                 // lines is therefore refused only at ReadWriteEdit or higher, not at
                 // AddRemoveEdit.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.HideConnectionLineCommand[0]) as global::HideConnectionLineCommand).HideSelectedConnectionLines(commandManager.Library, commandManager.CurrentMode);
@@ -551,7 +551,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.IsoscelesTrianglePolygonCommand[0]) as IsoscelesTrianglePolygonCommand2).CreateIsoscelesTrianglePolygon(commandManager.Library, commandManager.CurrentMode);
@@ -564,7 +564,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(FilledType filledType, LineType lineType, uint filledColor, uint lineColor, long thickness)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                 {
@@ -598,7 +598,7 @@ namespace Renrano.Command.Schematic
             {
                 // Refresh is gated by the ReadWriteEdit threshold, like hiding lines, and is not
                 // written to the replay log.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.FRCCommand[0]) as RefreshProjectCommand).RunRefreshProject(commandManager.Library, commandManager.CurrentMode);
@@ -625,7 +625,7 @@ namespace Renrano.Command.Schematic
             {
                 // DXF import is gated like other additions, at AddRemoveEdit or higher. The file
                 // choice happens inside the detail mode, so nothing is logged here.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
                 else
                     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(ProgramString.ImportDXFCommand[0]) as ImportDxfCommand).ImportDxf(commandManager.Library, commandManager.CurrentMode);

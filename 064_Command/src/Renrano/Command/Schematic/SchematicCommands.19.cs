@@ -34,7 +34,7 @@ namespace Renrano.Command.Schematic
                 // This check runs before the edit mode is touched, so a refused command has no
                 // effect and leaves no log entry. The same guard opens every handler here except
                 // MouseMove and MouseWheel.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -69,7 +69,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -102,7 +102,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -131,7 +131,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -148,7 +148,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -179,7 +179,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -192,7 +192,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -220,7 +220,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -233,7 +233,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -262,7 +262,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -275,7 +275,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -307,7 +307,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -349,7 +349,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -384,7 +384,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -412,7 +412,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -444,7 +444,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -472,7 +472,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(int id, long pointX, long pointY)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -563,7 +563,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -595,7 +595,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -626,7 +626,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -657,7 +657,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

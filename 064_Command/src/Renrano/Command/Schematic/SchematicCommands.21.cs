@@ -47,7 +47,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
                 // The permission check relies on the order of LimitStateType: any level ranked
                 // above Editor is refused, so only Editor and the levels before it may start a
                 // polygon.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // A refused command returns UnOperated before anything is logged, so the undo
                     // and replay log never holds a command that did not run.
@@ -142,7 +142,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Opening the placement dialog has the same Editor limit as committing a pin.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -188,7 +188,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             {
                 // Committing a pin is checked again even though opening the dialog was already
                 // checked, because this overload can also be called directly through replay text.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -241,7 +241,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             {
                 // Editing from a previous pin has the same Editor limit as the other pin
                 // operations.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -306,7 +306,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Power pin placement has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -424,7 +424,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Project settings have the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -485,7 +485,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Push back has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // A refused push back is not logged.
                     return Type.CommandResponse.UnOperated;
@@ -554,7 +554,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute(long x, long y)
             {
                 // Moving the start point has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     // A refused move leaves the start point unchanged.
                     return Type.CommandResponse.UnOperated;
@@ -620,7 +620,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Showing radio buttons has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -748,7 +748,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Starting rectangle placement has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -785,7 +785,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
                 uint filledColor, uint lineColor, long thickness)
             {
                 // Rectangle placement with values has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -867,7 +867,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Redo has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1017,7 +1017,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             {
                 // This check uses PcbShow instead of Editor as the limit, so which levels are
                 // allowed depends on where PcbShow sits in LimitStateType.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1078,7 +1078,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // This uses the same PcbShow limit as the command that refreshes all PCB images.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1141,7 +1141,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Opening the relative move dialog has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1174,7 +1174,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute(long relativeX, long relativeY, int copyCount)
             {
                 // Running the relative move has the Editor limit.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1246,7 +1246,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // Reloading all device blocks uses the PcbShow limit, not Editor.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1308,7 +1308,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             {
                 // Reloading the library uses the Editor limit, which is stricter than the PcbShow
                 // limit used for device block reloads.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }
@@ -1369,7 +1369,7 @@ using SelectionOperationCommand = Renrano.Command.Schematic.Operation.SelectionO
             public Type.CommandResponse Exucecute()
             {
                 // This uses the same PcbShow limit as reloading all device blocks.
-                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.ViewerLimit)
+                if (ApplicationRole.LimitState > ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     return Type.CommandResponse.UnOperated;
                 }

@@ -18,7 +18,7 @@ partial class SchematicCommands
 			// Edits run only while the role's limit state is below OperatableOnly. At or above
 			// that level nothing is changed or logged, and UnOperated tells the caller the command
 			// did not run.
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateCreatingObjectsClockwiseIndividually) as RotateCreatingClockwiseIndividuallyCommand)!).
 					RotateObjectsIndividually(commandManager.Library, commandManager.CurrentMode);
@@ -55,7 +55,7 @@ partial class SchematicCommands
 		{
 			// Same gate as the other edits. Below OperatableOnly the creating objects are rotated
 			// one by one while devices are skipped, and nothing is logged here.
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateCreatingObjectsIndividually) as RotateCreatingIndividuallyCommand)!).
 					RotateObjectsSkippingDevices(commandManager.Library, commandManager.CurrentMode);
@@ -87,7 +87,7 @@ partial class SchematicCommands
 
 		public CommandResponse Exucecute(int id, long pointX, long pointY)
 		{
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				// The undo entry text carries the object id and the pivot point so the edit can be
 				// identified later. With id 5, pointX 10 and pointY 20 the text is
@@ -131,7 +131,7 @@ partial class SchematicCommands
 
 		public CommandResponse Exucecute()
 		{
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 
 				string commandStrings = CommandIdentifier.RotateSelectedObjectsCommand;
@@ -170,7 +170,7 @@ partial class SchematicCommands
 		{
 			// This auto-fit-off variant writes no undo entry of its own. Any undo record for it
 			// has to come from the mode command it calls.
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateSelectedObjectsAutoFitOff) as RotateSelectedAutoFitOffCommand)!).
 					RotateSelectedObjects(commandManager.Library, commandManager.CurrentMode);
@@ -202,7 +202,7 @@ partial class SchematicCommands
 
 		public CommandResponse Exucecute()
 		{
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateSelectedObjectsAutoFitOffIndividually) as RotateSelectedAutoFitOffIndividuallyCommand)!).
 					RotateSelectedObjectsIndividually(commandManager.Library, commandManager.CurrentMode);
@@ -234,7 +234,7 @@ partial class SchematicCommands
 
 		public CommandResponse Exucecute()
 		{
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 
 				string commandStrings = CommandIdentifier.RotateSelectedObjectsClockwiseCommand;
@@ -271,7 +271,7 @@ partial class SchematicCommands
 
 		public CommandResponse Exucecute()
 		{
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateSelectedObjectsClockwiseAutoFitOff) as RotateSelectedClockwiseAutoFitOffCommand)!).
 					RotateSelectedObjectsClockwise(commandManager.Library, commandManager.CurrentMode);
@@ -303,7 +303,7 @@ partial class SchematicCommands
 
 		public CommandResponse Exucecute()
 		{
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateSelectedObjectsClockwiseAutoFitOffIndividually) as RotateSelectedClockwiseAutoFitOffIndividuallyCommand)!).
 					RotateSelectedObjectsClockwiseIndividually(commandManager.Library, commandManager.CurrentMode);
@@ -338,7 +338,7 @@ partial class SchematicCommands
 			// This class calls RotateSelectedObjectsClockwiseGroup on the mode command. That is
 			// the method that actually decides how the selected objects are grouped for the
 			// rotation.
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateSelectedObjectsClockwiseIndividually) as RotateSelectedClockwiseIndividuallyCommand)!).
 					RotateSelectedObjectsClockwiseGroup(commandManager.Library, commandManager.CurrentMode);
@@ -372,7 +372,7 @@ partial class SchematicCommands
 		{
 			// The SelectedObjectsIndividually entry is cast to RotateCommand and calls
 			// RotateObjects. No undo entry is written for it here.
-			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+			if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 			{
 				((DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(CommandIdentifier.RotateSelectedObjectsIndividually) as RotateCommand)!).
 					RotateObjects(commandManager.Library, commandManager.CurrentMode);

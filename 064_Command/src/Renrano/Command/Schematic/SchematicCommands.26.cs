@@ -25,11 +25,11 @@ namespace Renrano.Command.Schematic
                     public CommandResponse Exucecute(Align align)
                     {
                         // Every Exucecute in these commands runs only while
-                        // ApplicationRole.LimitState is below LimitStateType.CannotSaveLimitUnderReview. At Window or
+                        // ApplicationRole.LimitState is below LimitStateType.ViewerLimit. At ViewerLimit or
                         // above nothing is logged or applied, and UnOperated is returned, so
                         // callers must check the result rather than assume the setting took
                         // effect.
-                        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                        if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                         {
                             //履歴に保存するコマンドを生成し、保存する
                             var commandString = Properties.Resources.クリエイティングオブジェクトズアラインヲ引数トシテコマンドヲ作成 + align + Properties.Resources.ヲ作成シマシタ;
@@ -99,7 +99,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long angle)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトアングルヲ引数トシテコマンドヲ作成 + angle + Properties.Resources.ヲ作成シマシタ;
@@ -155,7 +155,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(bool bold)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトボールドヲ引数トシテコマンドヲ作成 + bold + Properties.Resources.ヲ作成シマシタ;
@@ -200,7 +200,7 @@ namespace Renrano.Command.Schematic
             {
                 // Only the role check guards this call. Because no history entry is written, this
                 // change leaves no trace in the Catetaker log.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -245,7 +245,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(uint filledColor)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘフイルドカラーヲ引数トシテコマンドヲ作成 + filledColor + Properties.Resources.ヲ作成シマシタ;
@@ -276,7 +276,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘフイルドカラーコマンドヲ作成;
@@ -321,7 +321,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(FilledType filledType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトフイルドタイプヲ引数トシテコマンドヲ作成 + filledType + Properties.Resources.ヲ作成シマシタ;
@@ -367,7 +367,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string fontName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトフォント + fontName + Properties.Resources.ヲ引数トシテコマンドヲ作成シマシタ;
@@ -410,7 +410,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(bool isClockwise)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -450,7 +450,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(bool italic)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトイタリックヲ引数トシテコマンドヲ作成 + italic + Properties.Resources.ヲ作成シマシタ;
@@ -497,7 +497,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトレイヤーヲ引数トシテコマンドヲ作成 + layer + Properties.Resources.ヲ作成シマシタ;
@@ -539,7 +539,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(LineBrokenType lineBrokenType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトラインブロークンヲ引数トシテコマンドヲ作成 + lineBrokenType + Properties.Resources.ヲ作成シマシタ;
@@ -585,7 +585,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(uint lineColor)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘラインカラーヲ引数トシテコマンドヲ作成 + lineColor + Properties.Resources.ヲ作成シマシタ;
@@ -612,7 +612,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトヘラインカラーコマンドヲ作成;
@@ -664,7 +664,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -686,7 +686,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long thickness)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -724,7 +724,7 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(LineType lineType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトライタイプヲ引数トシテコマンドヲ作成 + lineType + Properties.Resources.ヲ作成シマシタ;
@@ -772,7 +772,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string reference)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //編集モードに実行要求を送る
                     var mode = DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(Properties.Resources.デテールエデイトスキマチック);
@@ -815,7 +815,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string text)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     //履歴に保存するコマンドを生成し、保存する
                     var commandString = Properties.Resources.クリエイティングオブジェクトテキスト + text + Properties.Resources.ヲ引数トシテコマンドヲ作成シマシタ;

@@ -18,10 +18,10 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(uint color)
             {
-                // Only limit states below LimitStateType.CannotSaveLimitUnderReview let the command run. At limit or
+                // Only limit states below LimitStateType.ViewerLimit let the command run. At limit or
                 // above it returns UnOperated without touching the library, the history or the
                 // edit mode.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("TextEditCommand") as global::SetCreatingObjectsTextColorCommand).ApplyTextColor(commandManager.Library, color, commandManager.CurrentMode);
                 }
@@ -43,7 +43,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("TextEditCommand") as global::SetCreatingObjectsTextColorCommand).PickTextColor(commandManager.Library, commandManager.CurrentMode);
                 }
@@ -78,7 +78,7 @@ namespace Renrano.Command.Schematic
             {
                 // The handler is looked up again on each call from the command set of the current
                 // EditType, so it follows whichever edit type is active when the command runs.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The history text joins the raw value with a space, for example size 12 gives
                     // "SchematicSetCreatingObjectsTextSizeCommand 12". GetCommandString passes the
@@ -119,7 +119,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(long thickness)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetCreatingObjectsThicknessCommand " + thickness + @"";
 
@@ -143,7 +143,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetCreatingObjectsThicknessCommand";
 
@@ -180,7 +180,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(bool underline)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetCreatingObjectsUnderlineCommand " + underline + @"";
 
@@ -217,7 +217,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string activeSymbolPath)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
 
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("CreateCommand") as ReplaceAlternateSymbolCommand).ReplaceAlternateSymbol(commandManager.Library, activeSymbolPath, commandManager.CurrentMode);
@@ -252,7 +252,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, string deviceID)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The id and deviceID are separated by a single space. The deviceID is written
                     // as given, without escaping.
@@ -295,7 +295,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, string sheetName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetDeviceSheetNameCommand " + id + @" " + sheetName + @"";
 
@@ -333,7 +333,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, ElectricType electricType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetElectricTypeCommand " + id + @" " + electricType + @"";
 
@@ -372,7 +372,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, long endAngle)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetEndAngleCommand " + id + @" " + endAngle + @"";
 
@@ -411,7 +411,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, long endX, long endY)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetEndPointCommand " + id + @" " + endX + @" " + endY + @"";
 
@@ -450,7 +450,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, bool isExpansion)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetExpansionCommand " + id + @" " + isExpansion + @"";
 
@@ -488,7 +488,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, uint filledColor)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetFilledColorCommand " + id + @" " + filledColor.ToString() + @"";
 
@@ -527,7 +527,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, FilledType filledType)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetFilledTypeCommand " + id + @" " + filledType + @"";
 
@@ -565,7 +565,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
 
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("MoveEditCommand") as global::Renrano.Command.Schematic.Operation.SetFlexibleSignalWireMoveModeCommand).ClearLockMoveMode(commandManager.Library, commandManager.CurrentMode);
@@ -599,7 +599,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id, string fontName)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     var logInfo = @"SchematicSetFontCommand " + id + @" " + fontName + @"";
 
@@ -638,7 +638,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
 
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("FrameCommand") as global::SetFrameCommand).ImportFrameFromDialog(commandManager.Library, commandManager.CurrentMode);
@@ -661,7 +661,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
 
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("FrameCommand") as global::SetFrameCommand).ApplyTemporaryFrame(commandManager.Library, path, commandManager.CurrentMode);

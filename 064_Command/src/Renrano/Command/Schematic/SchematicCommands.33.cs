@@ -21,9 +21,9 @@ namespace Renrano.Command.Schematic
                 // before anything is recorded or changed.
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // The replay string holds the quoted command name and then the coordinates
                         // in decimal. For example, startX 10 and startY 20 give "\"<name>\", 10,
                         // 20".
@@ -76,9 +76,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[textCommandManager.EditType].GetCommand(SetSelectedObjectsTextCommandBase) as ISelectedObjectsTextOperation).Execute(textCommandManager.Library, text, textCommandManager.CurrentMode);
                         break;
                     default:
@@ -101,9 +101,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[textCommandManager.EditType].GetCommand(SetSelectedObjectsTextCommandBase) as ISelectedObjectsTextOperation).Execute(textCommandManager.Library, textCommandManager.CurrentMode);
                         break;
                     default:
@@ -141,9 +141,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // The uint colour is written as a plain decimal number. For example, 255
                         // gives "..., 255".
                         string commandString = ($"\"{SchematicSetSelectedObjectsTextColorCommand}\", {color}");
@@ -181,9 +181,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // The size is written as a decimal long, so negative or zero values are
                         // recorded exactly as given.
                         string commandString = ($"\"{SchematicSetSelectedObjectsTextSizeCommand}\", {size}");
@@ -222,9 +222,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // The value is recorded before the operation runs. Replaying the string
                         // applies the same thickness again.
                         string commandString = ($"\"{SchematicSetSelectedObjectsThicknessCommand}\", {thickness}");
@@ -262,9 +262,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[titleCommandManager.EditType].GetCommand(SetSelectedObjectsTitleCommandBase) as SetTitleCommand2).ApplyTitle(titleCommandManager.Library, title, titleCommandManager.CurrentMode);
                         break;
                     default:
@@ -286,9 +286,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[titleCommandManager.EditType].GetCommand(SetSelectedObjectsTitleCommandBase) as SetTitleCommand2).ClearTitle(titleCommandManager.Library, titleCommandManager.CurrentMode);
                         break;
                     default:
@@ -322,9 +322,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // A bool interpolates as "True" or "False", so the recorded string reads,
                         // for example, "..., True".
                         string commandString = ($"\"{SchematicSetSelectedObjectsUnderlineCommand}\", {underline}");
@@ -363,9 +363,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[useBottomFootprintCommandManager.EditType].GetCommand(SetSelectedObjectsUseBottomFootprintCommandBase) as UseBottomFootprintCommand).ApplyUseBottomFootprint(useBottomFootprintCommandManager.Library, use_bottom_footprint, useBottomFootprintCommandManager.CurrentMode);
                         break;
                     default:
@@ -399,9 +399,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // The recorded value is "True" or "False", taken from bool.ToString.
                         string commandString = ($"\"{SchematicSetSelectedObjectsVisibleCommand}\", {visible}");
                         visibleCommandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.OnlyFromConsole);
@@ -438,9 +438,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         string commandString = ($"\"{SchematicSetSelectedObjectsWidthCommand}\", {width}");
                         widthCommandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.OnlyFromConsole);
                         (AbstractDetailCommandMode.GetCommandSets()[widthCommandManager.EditType].GetCommand(SetSelectedObjectsWidthCommandBase) as ISelectedObjectsWidthOperation).Execute(widthCommandManager.Library, width, widthCommandManager.CurrentMode);
@@ -476,9 +476,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[snapCommandManager.EditType].GetCommand(SetSnapCommandBase) as SnapCommand).SetSnapValue(snapCommandManager.Library, snap, snapCommandManager.CurrentMode);
                         break;
                     default:
@@ -500,9 +500,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[snapCommandManager.EditType].GetCommand(SetSnapCommandBase) as SnapCommand).ShowChangeSnapDialog(snapCommandManager.Library, snapCommandManager.CurrentMode);
                         break;
                     default:
@@ -537,9 +537,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // Both the id and the angle go into the string. For example, id 7 and
                         // angle 90 give "\"<name>\", 7, 90".
                         string commandString = ($"\"{SchematicSetStartAngleCommand}\", {id}, {startAngle}");
@@ -583,9 +583,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         string commandString = ($"\"{SchematicSetStartPointCommand}\", {id}, {startX}, {startY}");
                         // The memento entry comes before ApplyStartPoint, so undo can restore the
                         // earlier point.
@@ -626,9 +626,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         string commandString = ($"\"{SchematicSetStrikeoutCommand}\", {id}, {strikeout}");
                         // The entry is recorded before the change, as in the other HasMemento
                         // commands.
@@ -668,9 +668,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         (AbstractDetailCommandMode.GetCommandSets()[swapDuplicateReferenceCommandManager.EditType].GetCommand(SetSwapDuplicateReferenceCommandBase) as SwapDuplicateReferenceCommand).SetSwapDuplicateReference(swapDuplicateReferenceCommandManager.Library, enable, swapDuplicateReferenceCommandManager.CurrentMode);
                         break;
                     default:
@@ -709,9 +709,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // The name and value are placed inside double quotes exactly as passed in.
                         // For example, id 3, name "R" and value "10k" give "..., 3, \"R\",
                         // \"10k\"".
@@ -743,9 +743,9 @@ namespace Renrano.Command.Schematic
             {
                 switch (ApplicationRole.LimitState)
                 {
+                    case ApplicationRole.LimitStateType.CommunityLimit:
                     case ApplicationRole.LimitStateType.None:
                     case ApplicationRole.LimitStateType.CannotSaveLimitUnderReview:
-                    case ApplicationRole.LimitStateType.CommunityLimit:
                         // A null qid interpolates as empty text, so it is recorded as "\"\"". The
                         // visible flag is recorded as "True" or "False".
                         string commandString = ($"\"{SchematicSetSymbolHasAttributeCommand}\", {id}, \"{name}\", \"{value}\", {visible}, \"{qid}\"");

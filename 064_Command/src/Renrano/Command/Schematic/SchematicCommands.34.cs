@@ -26,7 +26,7 @@ namespace Renrano.Command.Schematic
                 // The check is an ordinal comparison, so LockProject and every limit state ordered
                 // after it block the edit. Moving a state's position in LimitStateType changes
                 // which roles get through here.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -83,7 +83,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -121,7 +121,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, string text)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -143,7 +143,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -180,7 +180,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, uint color)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -222,7 +222,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, string text)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -261,7 +261,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, long size)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -302,7 +302,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, long thickness)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -325,7 +325,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, long thickness, bool isSameNetScale)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -363,7 +363,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -385,7 +385,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(string settingKey)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -415,7 +415,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -437,7 +437,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(string path)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -467,7 +467,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -501,7 +501,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -532,7 +532,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -562,7 +562,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -592,7 +592,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute()
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -624,7 +624,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, string title)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -652,7 +652,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -690,7 +690,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public Utility.Type.CommandResponse Exucecute(int id, bool underline)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -724,7 +724,7 @@ namespace Renrano.Command.Schematic
 
             public Utility.Type.CommandResponse Exucecute(Type.UnitType unitType)
             {
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }

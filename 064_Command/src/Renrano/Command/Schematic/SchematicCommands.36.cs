@@ -45,7 +45,7 @@ namespace Renrano.Command.Schematic
             {
                 // Licence gate: at Mode4 and every level ordered above it, the command does
                 // nothing and reports UnOperated, before any detail mode is looked up.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -100,7 +100,7 @@ namespace Renrano.Command.Schematic
 
                 // Same licence gate as the snap toggle: Mode4 or higher leaves the symbol
                 // unchanged and returns UnOperated.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -393,7 +393,7 @@ namespace Renrano.Command.Schematic
             {
                 // The dialog is not opened at Mode4 or above; the caller gets UnOperated and
                 // nothing is logged.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -428,7 +428,7 @@ namespace Renrano.Command.Schematic
             {
                 // The gate is checked before the log entry is built, so a blocked call leaves no
                 // trace in the Catetaker history.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -498,7 +498,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // At Mode4 or higher the settings dialog is not opened and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -529,7 +529,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(string settingKey)
             {
                 // The keyed overload has the same gate as the plain one.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -586,7 +586,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // At Mode4 or higher no text mode is started and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -627,7 +627,7 @@ namespace Renrano.Command.Schematic
                 uint color, bool strikeout, bool italic, bool bold, bool underline, long angle, Renrano.Type.Align align)
             {
                 // The gate comes before the log string is built, so blocked calls write nothing.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -708,7 +708,7 @@ namespace Renrano.Command.Schematic
             {
                 // At Mode4 or higher nothing is logged, the design is not touched and UnOperated
                 // is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -773,7 +773,7 @@ namespace Renrano.Command.Schematic
             {
                 // At Mode4 or higher no data is transferred to or from the board, and UnOperated
                 // is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -807,7 +807,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // The overload without arguments has the same Mode4 gate.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -861,7 +861,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // At Mode4 or higher triangle mode is not entered and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -896,7 +896,7 @@ namespace Renrano.Command.Schematic
                 uint filledColor, uint lineColor, long thickness)
             {
                 // The gate comes before logging, so blocked calls leave no history entry.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -968,7 +968,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // At Mode4 or higher nothing is undone or logged, and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -1026,7 +1026,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // At Mode4 or higher the alerts are not refreshed and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -1080,7 +1080,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // At Mode4 or higher the status is not updated and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -1132,7 +1132,7 @@ namespace Renrano.Command.Schematic
             {
                 // This gate is one step stricter than most commands in this file: Mode3, as well
                 // as every level ordered above it, already returns UnOperated.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -1181,7 +1181,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int id)
             {
                 // Same Mode3 gate as UpdateDevicePortCommand, so Mode3 also blocks this command.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -1236,7 +1236,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute()
             {
                 // At Mode4 or higher no update is sent or logged, and UnOperated is returned.
-                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return CommandResponse.UnOperated;
                 }

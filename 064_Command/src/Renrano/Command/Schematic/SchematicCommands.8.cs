@@ -99,7 +99,7 @@ namespace Renrano.Command.Schematic
             {
                 // Commands are refused at or above the Advance limit level. The check comes first,
                 // so a refused call records no history entry and touches no mode.
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // UnOperated tells the caller nothing was drawn or recorded.
                     return Utility.Type.CommandResponse.UnOperated;
@@ -167,7 +167,7 @@ namespace Renrano.Command.Schematic
             {
                 // The limit check runs before the history entry is written, so a refused call
                 // leaves the undo history unchanged.
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -261,7 +261,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(string library_instance_id, string path,  bool is_top)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -297,7 +297,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(string library_instance_id, string path, string footprint_name, bool is_top)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -384,7 +384,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -460,7 +460,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int groupId, string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -538,7 +538,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int id, int groupId, string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -642,7 +642,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int id, string attribute, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, bool visible, long pointX, long pointY, long angle, Type.Align align)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -727,7 +727,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(Type.LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -788,7 +788,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int id, Type.LineType lineType, uint lineColor, long thickness, long startX, long startY, long endX, long endY)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -877,7 +877,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int unique_id, string name, bool is_checked, string style, long outside_thickness, uint outside_color, long inside_thickness, uint inside_color, long size, long padding, long point_x, long point_y)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -938,7 +938,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(Type.LineType lineType, Type.FilledType filledType, uint lineColor, uint filledColor, long thickness, long pointX, long pointY, long r)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }
@@ -1001,7 +1001,7 @@ namespace Renrano.Command.Schematic
             /// <returns></returns>
             public Utility.Type.CommandResponse Exucecute(int groupId, Type.LineType lineType, Type.FilledType filledType, uint lineColor, uint filledColor, long thickness, long pointX, long pointY, long r)
             {
-                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.CommunityLimit)
+                if (Utility.Const.ApplicationRole.LimitState >= Utility.Const.ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     return Utility.Type.CommandResponse.UnOperated;
                 }

@@ -37,7 +37,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -100,7 +100,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -152,7 +152,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10659)) as global::AddPolygonCommand)
@@ -191,7 +191,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10682)) as global::Renrano.Command.Schematic.CommandType.AddSubCommand.AddPolygonWithNewIdCommand)
@@ -229,7 +229,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -286,7 +286,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -342,7 +342,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10356)) as global::AddPortPinCommand)
@@ -380,7 +380,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -433,7 +433,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(10389)) as global::AddPowerPinCommand)
@@ -475,7 +475,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -527,7 +527,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -567,7 +567,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 // トランザクション型のコマンドか内部で条件分岐
@@ -618,7 +618,7 @@ namespace Renrano.Command.Schematic
                 var tmpLimitState = ApplicationRole.LimitState;
 
                 // ライブラリ編集中以外の制限
-                if (tmpLimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+                if (tmpLimitState >= ApplicationRole.LimitStateType.ViewerLimit)
                     return CommandResponse.UnOperated;
 
                 (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(14323)) as global::Renrano.Command.Schematic.Operation.AddRadioButtonCommand)

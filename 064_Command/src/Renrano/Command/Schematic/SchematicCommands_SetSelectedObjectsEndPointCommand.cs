@@ -30,7 +30,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer端点編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(long endX, long endY)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // Both coordinates go into one text, separated by a comma and a space, for example end (120,
     // -40) gives "(120, -40)" after the command name.

@@ -31,7 +31,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer枠内塗色編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(uint filledColor)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // The colour is written as its unsigned decimal value, so a colour stored as 0xFF0000 appears
     // as 16711680.

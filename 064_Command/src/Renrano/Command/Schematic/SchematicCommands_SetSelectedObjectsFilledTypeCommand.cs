@@ -30,7 +30,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer枠内塗りつぶし形状編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(FilledType filledType)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // The enum is concatenated directly, so the history holds the member name, not its numeric
     // value.

@@ -30,7 +30,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer文字フォント編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(string fontName)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // The font name is wrapped in double quotes so names containing spaces or commas stay one
     // argument.

@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerグループ名編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(string group_name)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_GROUPCHANGE) as global::SetGroupNameCommand ). ApplyGroupName( commandManager.Library, group_name, commandManager.CurrentMode);
     return CommandResponse.Operated;

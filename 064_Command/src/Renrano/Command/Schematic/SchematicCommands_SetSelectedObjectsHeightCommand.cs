@@ -29,7 +29,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer高さ編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(long height)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // The height is written with the CHARACTER_HEIGHT command name, so replay treats it as a text
     // height.

@@ -29,7 +29,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerImage画像パス編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(string path)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // The path is concatenated without quotes, so any comma or parenthesis in it becomes part of
     // the raw text.

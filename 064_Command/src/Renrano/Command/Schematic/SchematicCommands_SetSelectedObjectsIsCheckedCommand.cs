@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsChecked編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool is_chekced)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_ISCHECKEDCHANGE) as global::SetIsCheckedCommand ). ApplyIsChecked( commandManager.Library, is_chekced, commandManager.CurrentMode);
     return CommandResponse.Operated;

@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer回転方向編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool isClockwise)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_CLOCKWISE) as global::SetIsClockwiseCommand ). ApplyIsClockwise( commandManager.Library, isClockwise, commandManager.CurrentMode);
     return CommandResponse.Operated;

@@ -28,7 +28,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsHiddenGateNumberToLibrary編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool is_hidden_gate_number)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_HIDDEN_GATE_NUMBER) as SetHiddenGateNumberToLibraryCommand ). ApplyHiddenGateNumberToLibrary( commandManager.Library, is_hidden_gate_number, commandManager.CurrentMode);
     return CommandResponse.Operated;

@@ -28,7 +28,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsMecanismElementToLibrary編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool is_mecanism_element)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_MECANISM_ELEMENT) as SetMecanismElementToLibraryCommand ). ApplyMecanismElementToLibrary( commandManager.Library, is_mecanism_element, commandManager.CurrentMode);
     return CommandResponse.Operated;

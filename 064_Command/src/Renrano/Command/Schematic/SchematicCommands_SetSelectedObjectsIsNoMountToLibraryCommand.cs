@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsNoMountToLibrary編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool is_nomount)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_NOMOUNT) as SetNoMountToLibraryCommand ). ApplyNoMountToLibrary( commandManager.Library, is_nomount, commandManager.CurrentMode);
     return CommandResponse.Operated;

@@ -29,7 +29,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer未接続点無視なし編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool isNoneCheckConnection)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // bool.ToString gives "True" or "False", so the history text carries capitalised words.
     string strCommand = SchematicStringDefines.COMMAND_SET_SELECTED_OBJECTS_IS_NONECHECK_CONNECTION + "(" + isNoneCheckConnection.ToString() +")";

@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsBom出力編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool output_bom)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_OUTPUT_BOM) as OutputBomToLibraryCommand ). ApplyOutputBomToLibrary( commandManager.Library, output_bom, commandManager.CurrentMode);
     return CommandResponse.Operated;

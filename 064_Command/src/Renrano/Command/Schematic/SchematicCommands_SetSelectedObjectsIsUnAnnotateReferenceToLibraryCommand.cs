@@ -27,7 +27,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsUnAnnotateReference編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool isUnAnnotateReference)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_UNANNOTATEREFERENCE) as SetUnAnnotateReferenceCommand ). ApplyUnAnnotateReference( commandManager.Library, isUnAnnotateReference, commandManager.CurrentMode);
     return CommandResponse.Operated;

@@ -29,7 +29,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerIsVariationComponentToLibrary編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool is_variation_component)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommandMode( DetailCommandModeDefines.EDITMODE_IS_VARIATION_COMPONENT) as VariationComponentToLibraryCommand ). ApplyVariationComponentToLibrary( commandManager.Library, is_variation_component, commandManager.CurrentMode);
     return CommandResponse.Operated;

@@ -29,7 +29,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer斜体編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(bool italic)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // bool.ToString writes "True" or "False" into the recorded text.
     string strCommand = SchematicStringDefines.COMMAND_SET_SELECTED_OBJECTS_ITALIC + "(" + italic.ToString() +")";

@@ -29,7 +29,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainerレイヤ編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(string layer)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // The layer name goes in unquoted, exactly as passed.
     string strCommand = SchematicStringDefines.COMMAND_SET_SELECTED_OBJECTS_LAYER + "(" + layer + ")";

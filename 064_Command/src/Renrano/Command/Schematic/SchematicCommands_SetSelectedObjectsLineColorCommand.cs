@@ -29,7 +29,7 @@ namespace Renrano.Command.Schematic
     /// SchematicCanvasContainer線色編集コマンドを呼び出します
     /// </summary>
     public CommandResponse Exucecute(uint lineColor)
-    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+    { if (ApplicationRole.LimitState >= ApplicationRole.LimitStateType.ViewerLimit)
     return CommandResponse.UnOperated;
     // The colour is written as an unsigned decimal, for example 0x0000FF becomes 255.
     string strCommand = SchematicStringDefines.COMMAND_SET_SELECTED_OBJECTS_LINECOLOR+ "(" + lineColor.ToString() +")";

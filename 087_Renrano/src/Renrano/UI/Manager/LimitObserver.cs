@@ -591,11 +591,11 @@ namespace Renrano.UI.Manager
 					case EditType.BitType.Schematic:
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.ViewerLimit)
 							{
 								// ピン数上限を超えた場合はSelectionモードに戻る
 								_window.CurrentDataCore.CommandManager.Commands.Select.Exucecute();
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
 								ShowMessage(Renrano_.Message((Message)884).F(ApplicationRole.PinsLimitCount), true);
 							}
 						}
@@ -610,12 +610,12 @@ namespace Renrano.UI.Manager
 					case EditType.BitType.PCB:
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.ViewerLimit)
 							{
 								// 上限を超えた場合は編集中のデータを破棄し、Selectionモードに戻る
 								_window.CurrentPCBDataCore.TempDataManager.Clear(true);
 								_window.CurrentPCBDataCore.CommandManager.Commands.Select.Exucecute();
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
 								ShowMessage(Renrano_.Message((Message)883).F(ApplicationRole.PinsLimitCount, ApplicationRole.LayerLimitCount), true);
 							}
 						}
@@ -629,9 +629,9 @@ namespace Renrano.UI.Manager
 					// Symbol, Foot Print
 					case EditType.BitType.Symbol:
 					case EditType.BitType.FootPrint:
-						if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+						if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.ViewerLimit)
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
 							ShowMessage(Renrano_.Message((Message)735));
 						}
 						return;
@@ -652,23 +652,23 @@ namespace Renrano.UI.Manager
 					// ライセンスありならばチェックなし
 					if (LicenceStateManager.Instance.PossessingSchematicLicence)
 					{
-						ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+						ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
 						return;
 					}
 					else
 					{
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.ViewerLimit)
 							{
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
 								ShowMessage(Renrano_.Message((Message)889).F(ApplicationRole.PinsLimitCount), true);
 							}
 						}
 						// 上限未満
 						else
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
 						}
 						return;
 					}
@@ -679,23 +679,23 @@ namespace Renrano.UI.Manager
 					// ライセンスありならばチェックなし
 					if (LicenceStateManager.Instance.PossessingPCBLicence)
 					{
-						ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+						ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
 						return;
 					}
 					else
 					{
 						if (is_over_limit)
 						{
-							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.CannotSaveLimitUnderReview)
+							if (ApplicationRole.LimitState != ApplicationRole.LimitStateType.ViewerLimit)
 							{
-								ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+								ApplicationRole.LimitState = ApplicationRole.LimitStateType.ViewerLimit;
 								ShowMessage(Renrano_.Message((Message)888).F(ApplicationRole.PinsLimitCount, ApplicationRole.LayerLimitCount), true);
 							}
 						}
 						// 上限未満
 						else
 						{
-							ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+							ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
 						}
 						return;
 					}
@@ -716,13 +716,13 @@ namespace Renrano.UI.Manager
 					}
 					else
 					{
-						ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+						ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
 					}
 					return;
 
 				// アクティブドキュメント無し、その他
 				default:
-					ApplicationRole.LimitState = ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+					ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
 					return;
 			}
 		}

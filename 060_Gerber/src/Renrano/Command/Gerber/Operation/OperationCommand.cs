@@ -66,6 +66,6 @@ namespace Renrano.Command.Gerber.Operation
         /// <summary>
         /// ガーバーのオペレーションコマンドのライセンスレベル
         /// </summary>
-        public virtual LimitStateType LimitLevel => LimitStateType.None;
+        public virtual LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 }

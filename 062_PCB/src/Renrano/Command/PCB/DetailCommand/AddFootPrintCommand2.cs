@@ -129,6 +129,6 @@ namespace Renrano.Command.PCB.DetailCommand
 		public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) 
 			=> !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

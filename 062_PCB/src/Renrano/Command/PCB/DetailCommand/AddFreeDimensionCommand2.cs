@@ -240,6 +240,6 @@ namespace Renrano.Command.PCB.DetailCommand
 		/// <summary>
 		/// Requires the Edit permission level, the same level as the other commands in these files.
 		/// </summary>
-		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

@@ -99,7 +99,7 @@ public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailC
 /// </summary>
 public override LimitStateType LimitLevel
 {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
 }
 }
 }

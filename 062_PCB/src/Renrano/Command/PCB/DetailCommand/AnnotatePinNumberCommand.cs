@@ -299,7 +299,7 @@ public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal,DetailCo
 /// </summary>
 public override LimitStateType LimitLevel
 {
-        get { return LimitStateType.None; }
+        get { return LimitStateType.ViewerLimit; }
 }
 }
 }

@@ -212,6 +212,6 @@ namespace Renrano.Command.PCB.DetailCommand
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 }

@@ -137,6 +137,6 @@ namespace Renrano.Command.PCB.DetailCommand
 
 		public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager iPCBDetailCommandManager) => !iPCBDetailCommandManager.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

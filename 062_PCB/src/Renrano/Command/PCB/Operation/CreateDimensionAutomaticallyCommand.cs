@@ -397,6 +397,6 @@ namespace Renrano.Command.PCB.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 }

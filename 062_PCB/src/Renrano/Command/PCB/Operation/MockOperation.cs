@@ -95,7 +95,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 
 	}
@@ -186,7 +186,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 
 	}
@@ -507,7 +507,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 
 	}
@@ -576,7 +576,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 
 	}
@@ -655,7 +655,7 @@ namespace Renrano.Command.PCB.Operation {
 		}
 
 		public override ApplicationRole.LimitStateType LimitLevel {
-			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 
 	}

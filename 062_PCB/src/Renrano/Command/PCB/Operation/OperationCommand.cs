@@ -55,6 +55,6 @@ namespace Renrano.Command.PCB.Operation
     /// <summary>
     /// The base limit level is Stop. Subclasses widen it, for example to LayoutDrawer.
     /// </summary>
-    public virtual LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+    public virtual LimitStateType LimitLevel => LimitStateType.ViewerLimit;
   }
 }

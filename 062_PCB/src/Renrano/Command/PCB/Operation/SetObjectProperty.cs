@@ -155,7 +155,7 @@ namespace Renrano.Command.PCB.Operation
         /// </summary>
         public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 
     internal sealed class DimensionZeroSuppressionCommand : OperationCommand
@@ -228,7 +228,7 @@ namespace Renrano.Command.PCB.Operation
 
         public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 
     internal sealed class DisplayDigitCommand : OperationCommand
@@ -292,7 +292,7 @@ namespace Renrano.Command.PCB.Operation
 
         public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 
     internal sealed class FilledTypeCommand : OperationCommand
@@ -357,7 +357,7 @@ namespace Renrano.Command.PCB.Operation
 
         public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 
     internal sealed class FooterCommand : OperationCommand
@@ -422,7 +422,7 @@ namespace Renrano.Command.PCB.Operation
 
         public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 
     internal sealed class GridPitchCommand : OperationCommand
@@ -497,7 +497,7 @@ namespace Renrano.Command.PCB.Operation
 
         public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 
     internal sealed class HeaderCommand : OperationCommand
@@ -560,6 +560,6 @@ namespace Renrano.Command.PCB.Operation
 
         public override bool IsEnable(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) => !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 
-        public override LimitStateType LimitLevel => LimitStateType.CannotSaveLimitUnderReview;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 }

@@ -99,6 +99,6 @@ namespace Renrano.Command.Project.Operation
 
         public override string ToString(){return StringTable.cbx(35675);}
 
-        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     }
 }

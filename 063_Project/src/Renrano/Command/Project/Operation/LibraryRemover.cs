@@ -176,6 +176,6 @@ namespace Renrano.Command.Project.Operation
             return StringTable.cbx(34991);
         }
 
-        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     }
 }

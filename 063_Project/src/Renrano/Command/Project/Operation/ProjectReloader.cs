@@ -74,6 +74,6 @@ namespace Renrano.Command.Project.Operation
 
         public override string ToString(){return StringTable.cbx(35001);}
 
-        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+        public override ApplicationRole.LimitStateType LimitState { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
     }
 }

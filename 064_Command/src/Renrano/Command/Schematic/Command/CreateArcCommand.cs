@@ -107,6 +107,6 @@ namespace Renrano.Command.Schematic.Command
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

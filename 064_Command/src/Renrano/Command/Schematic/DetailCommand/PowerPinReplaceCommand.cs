@@ -252,6 +252,6 @@ namespace Renrano.Command.Schematic.DetailCommand
             return !mgr_.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

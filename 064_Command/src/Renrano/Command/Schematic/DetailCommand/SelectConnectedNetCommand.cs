@@ -141,7 +141,7 @@ sealed class SelectConnectedNetCommand : OperationCommand
   }
   public override ApplicationRole.LimitStateType LimitLevel {
     get {
-      return ApplicationRole.LimitStateType.None;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

@@ -201,7 +201,7 @@ sealed class SetActiveSymbolGroupCommand : OperationCommand
   }
   public override ApplicationRole.LimitStateType LimitLevel {
     get {
-      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

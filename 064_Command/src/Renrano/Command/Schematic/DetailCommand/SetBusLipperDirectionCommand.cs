@@ -76,7 +76,7 @@ sealed class SetBusLipperDirectionCommand : OperationCommand
   }
   public override ApplicationRole.LimitStateType LimitLevel {
     get {
-      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

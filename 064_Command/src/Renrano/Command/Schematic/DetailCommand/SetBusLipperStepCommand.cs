@@ -97,7 +97,7 @@ sealed class SetBusLipperStepCommand : OperationCommand
   }
   public override ApplicationRole.LimitStateType LimitLevel {
     get {
-      return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+      return ApplicationRole.LimitStateType.ViewerLimit;
     }
   }
 }

@@ -171,7 +171,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Adding arcs requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.CommunityLimit;
+                return ApplicationRole.LimitStateType.ViewerLimit;
             }
         }
         #endregion

@@ -106,7 +106,7 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
 
-        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; } }
+        public override ApplicationRole.LimitStateType LimitLevel { get { return ApplicationRole.LimitStateType.ViewerLimit; } }
 
     }
 }

@@ -82,6 +82,6 @@ namespace Renrano.Command.Schematic.Operation {
         /// Enabled only while EqualsAny on the current mode's execute type returns false.
         /// </summary>
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)=>!mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-        public override LimitStateType LimitLevel => LimitStateType.None;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 }

@@ -112,7 +112,7 @@ namespace Renrano.Command.Schematic.Operation
 
 		public override ApplicationRole.LimitStateType LimitLevel
 		{
-			get { return ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+			get { return ApplicationRole.LimitStateType.ViewerLimit; }
 		}
 	}
 }

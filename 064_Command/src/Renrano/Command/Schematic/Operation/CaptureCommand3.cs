@@ -73,6 +73,6 @@ namespace Renrano.Command.Schematic.Operation
         /// <summary>
         /// Unlike the other commands here, capture needs no edit permission level.
         /// </summary>
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

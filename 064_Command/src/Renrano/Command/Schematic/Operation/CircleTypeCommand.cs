@@ -114,6 +114,6 @@ namespace Renrano.Command.Schematic.Operation
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(DetailCmdExecuteType.MOVE_OBJECT);
         }
 
-        public override LimitStateType LimitLevel { get { return LimitStateType.CannotSaveLimitUnderReview; } }
+        public override LimitStateType LimitLevel { get { return LimitStateType.ViewerLimit; } }
     }
 }

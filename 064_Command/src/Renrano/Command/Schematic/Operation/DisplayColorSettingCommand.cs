@@ -62,6 +62,6 @@ namespace Renrano.Command.Schematic.Operation
 			return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(Array.Empty<object>());
 		}
 
-		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+		public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
 	}
 }

@@ -25,6 +25,6 @@ namespace Renrano.Command.Schematic.Operation
         public virtual CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr) => CommandEntryType.None;
         public virtual bool IsEnable(IDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr) => true;
 
-        public virtual ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+        public virtual ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

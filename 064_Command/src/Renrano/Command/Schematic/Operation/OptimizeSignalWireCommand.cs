@@ -125,7 +125,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Optimisation is available only at the Purchased licence level.
-                return ApplicationRole.LimitStateType.CommunityLimit;
+                return ApplicationRole.LimitStateType.ViewerLimit;
             }
         }
         #endregion

@@ -182,6 +182,6 @@ namespace Renrano.Command.Schematic.Operation
         {
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(new object[0]);
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

@@ -79,6 +79,6 @@ namespace Renrano.Command.Schematic.Operation {
         }
         public override string ToString()=>UTF8LM.STR33148;
         public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)=>!mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
-        public override LimitStateType LimitLevel => LimitStateType.None;
+        public override LimitStateType LimitLevel => LimitStateType.ViewerLimit;
     }
 }

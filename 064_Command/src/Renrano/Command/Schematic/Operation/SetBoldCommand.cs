@@ -76,6 +76,6 @@ namespace Renrano.Command.Schematic.Operation
             // The command is disabled while any detail command mode is active.
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CommunityLimit;
     }
 }

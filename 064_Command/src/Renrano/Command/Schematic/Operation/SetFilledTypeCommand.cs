@@ -73,6 +73,6 @@ namespace Renrano.Command.Schematic.Operation
             // Blocked while a detail command mode is active.
             return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
         }
-        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview;
+        public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.CommunityLimit;
     }
 }

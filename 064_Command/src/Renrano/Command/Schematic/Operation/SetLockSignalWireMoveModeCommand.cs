@@ -131,7 +131,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Changing the move mode requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.CommunityLimit;
+                return ApplicationRole.LimitStateType.ViewerLimit;
             }
         }
         #endregion

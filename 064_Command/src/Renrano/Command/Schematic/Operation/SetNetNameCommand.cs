@@ -191,7 +191,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Assigning net names requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.CommunityLimit;
+                return ApplicationRole.LimitStateType.ViewerLimit;
             }
         }
         #endregion

@@ -149,7 +149,7 @@ namespace Renrano.Command.Schematic.Operation
             get
             {
                 // Toggling auto routing requires the Purchased licence level.
-                return ApplicationRole.LimitStateType.CommunityLimit;
+                return ApplicationRole.LimitStateType.ViewerLimit;
             }
         }
         #endregion

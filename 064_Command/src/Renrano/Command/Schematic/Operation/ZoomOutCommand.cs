@@ -184,7 +184,7 @@ namespace Renrano.Command.Schematic.Operation
             {
                 // This command has no licence restriction. The other commands here require the
                 // Purchased level.
-                return ApplicationRole.LimitStateType.None;
+                return ApplicationRole.LimitStateType.ViewerLimit;
             }
         }
         #endregion

@@ -42,6 +42,6 @@ namespace Renrano.Command.Solid.Operation
             return true;
         }
 
-        public virtual ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.None;
+        public virtual ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
     }
 }

@@ -116,6 +116,6 @@ namespace Renrano.Command.Schematic.CommandType.AddSubCommand
 			return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
 		}
 
-		public override ApplicationRole.LimitStateType LimitLevel { get => ApplicationRole.LimitStateType.CannotSaveLimitUnderReview; }
+		public override ApplicationRole.LimitStateType LimitLevel { get => ApplicationRole.LimitStateType.ViewerLimit; }
 	}
 }
