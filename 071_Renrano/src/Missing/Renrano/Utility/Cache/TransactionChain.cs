@@ -7,13 +7,14 @@ namespace Renrano.Utility.Cache
 {
     /// <summary>
     /// Runs a set of transactions as one. PreCommitCheck asks every entry; Commit commits the entries
-    /// in priority order (Aggressive first, Low last; equal priorities in the order added). Disposing a
-    /// chain that was not committed rolls the entries back in the reverse order, then every entry is
-    /// disposed.
+    /// in priority order (Starting first, then the writes up to Save, then Aggressive, which acts on what
+    /// was written, such as refreshing the read-only copy, and Low last; equal priorities in the order
+    /// added). Disposing a chain that was not committed rolls the entries back in the reverse order,
+    /// then every entry is disposed.
     /// </summary>
     public class TransactionChain : ITransaction
     {
-        public enum Priorities { Aggressive, Starting, HIGH, Intermediate, Normal, Save, Low }
+        public enum Priorities { Starting, HIGH, Intermediate, Normal, Save, Aggressive, Low }
 
         private readonly List<KeyValuePair<Priorities, ITransaction>> _entries = new List<KeyValuePair<Priorities, ITransaction>>();
 
