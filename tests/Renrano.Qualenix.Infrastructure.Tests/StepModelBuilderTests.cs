@@ -112,6 +112,25 @@ namespace Renrano.Qualenix.Infrastructure.Tests
         }
 
         [Fact]
+        public void The_model_data_file_reads_back_the_board_outline_and_holes_as_the_step_writer_program_reads_it()
+        {
+            var builder = new StepModelBuilder(Board(), new ExportPcbStepSetting(1_600_000_000L, false, false, true, true, 0, 0, "AP214"));
+            Assert.True(builder.TryBuildModel());
+            var file = System.IO.Path.GetTempFileName();
+
+            // The converter's outline is an array of straight vertices held as the abstract kind.
+            builder.GetModelData().Write(file);
+            var data = StepModelData.Read(file);
+            System.IO.File.Delete(file);
+
+            Assert.Equal(1.6, data.Board.Thickness);
+            Assert.Equal(4, data.Board.Outline.OfType<Renrano.StepData.Path>().Count());
+            Assert.Empty(data.Board.Cutouts);
+            var hole = Assert.IsType<CirclePath>(Assert.Single(Assert.Single(data.Board.Drills).Outline));
+            Assert.Equal((2.0, 3.0, 0.5), (hole.X, hole.Y, hole.Radius));
+        }
+
+        [Fact]
         public void Drills_follow_the_drill_setting_and_size_limit()
         {
             var no_drills = new StepModelBuilder(Board(), new ExportPcbStepSetting(1_600_000_000L, false, false, false, true, 0, 0, "AP214"));

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace Renrano.StepData
@@ -11,11 +12,17 @@ namespace Renrano.StepData
         [DataMember(Order = 0)]
         public double Thickness { get; set; }
 
-        [DataMember(Order = 1)]
         public AbstractPath[] Outline { get; set; } = [];
 
-        [DataMember(Order = 2)]
         public AbstractPath[][] Cutouts { get; set; } = [];
+
+        // The model builder hands in arrays of straight vertices (Path[]) held as AbstractPath[], which the serializer
+        // can't cast: the file is written from copies of the declared kind, under the same element names.
+        [DataMember(Order = 1, Name = nameof(Outline))]
+        AbstractPath[] OutlineData { get => Outline?.ToArray(); set => Outline = value; }
+
+        [DataMember(Order = 2, Name = nameof(Cutouts))]
+        AbstractPath[][] CutoutsData { get => Cutouts?.Select(c => c?.ToArray()).ToArray(); set => Cutouts = value; }
 
         [DataMember(Order = 3)]
         public Drill[] Drills { get; set; } = [];
