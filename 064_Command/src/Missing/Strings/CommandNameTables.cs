@@ -1,10 +1,24 @@
 // The command-name and text tables of the schematic commands (ProgramString, CommandStrings, CommandIdentifier and the
 // others below) are not in the first commit, and their texts are hidden from a reader. Decodes nothing: each member
 // answers a fixed mark made of its own name ("#Table.Member"; arrays "#Table.Member.<index>"), so distinct names stay
-// distinct and the same name always gives the same text.
+// distinct and the same name always gives the same text. A member the commands look their command up by (GetCommand,
+// GetCommandMode) whose mark the registration does not answer (StringTable.LookedUpAs) is instead the key the command is
+// registered under in DetailCommandMode/CommandFactory.cs: the same StringTable call, found by the class the caller
+// casts to.
 
 internal static class ProgramString
 {
+    // The entries the commands look their command up by are the key it is registered under (CommandFactory).
+    static ProgramString()
+    {
+        FreeLineCommand[0] = FreeLineCommand[6] = StringTable.GetString(40001);
+        ImageCommand[0] = ImageCommand[4] = StringTable.GetString(40101);
+        IsoscelesTrianglePolygonCommand[0] = IsoscelesTrianglePolygonCommand[5] = StringTable.GetString(40117);
+        LabelCommand[0] = LabelCommand[7] = StringTable.GetString(40181);
+        LibCommand[5] = LibCommand[9] = StringTable.GetString(40149);
+        LineCommand[0] = LineCommand[5] = StringTable.GetString(39724);
+    }
+
     internal static readonly string[] FRCCommand = StringMarks.Of("ProgramString.FRCCommand", 2);
     internal static readonly string[] FreeLineCommand = StringMarks.Of("ProgramString.FreeLineCommand", 9);
     internal static readonly string[] HideConnectionLineCommand = StringMarks.Of("ProgramString.HideConnectionLineCommand", 2);
@@ -33,7 +47,7 @@ internal static class CommandStrings
     {
         internal static string Ending => "#CommandStrings.EquilateralTrianglePolygonCommandArgument.Ending";
         internal static string SplitString => "#CommandStrings.EquilateralTrianglePolygonCommandArgument.SplitString";
-        internal static string Title => "#CommandStrings.EquilateralTrianglePolygonCommandArgument.Title";
+        internal static string Title => StringTable.GetString(40667);
     }
     internal static string ExecuteSoldafenDrcCommand => "#CommandStrings.ExecuteSoldafenDrcCommand";
     internal static string ExportChipOneBomCommand => "#CommandStrings.ExportChipOneBomCommand";
@@ -59,7 +73,7 @@ internal static class CommandStrings
     internal static class ExtractSelectedLibrarysToFileCommandArgument
     {
         internal static string Ending => "#CommandStrings.ExtractSelectedLibrarysToFileCommandArgument.Ending";
-        internal static string Title => "#CommandStrings.ExtractSelectedLibrarysToFileCommandArgument.Title";
+        internal static string Title => StringTable.GetString(39974);
     }
     internal static string FileCompareCommand => "#CommandStrings.FileCompareCommand";
     internal static string FilterCommand => "#CommandStrings.FilterCommand";
@@ -69,19 +83,19 @@ internal static class CommandStrings
         internal static string Ending => "#CommandStrings.FitCommandArgument.Ending";
         internal static string TitleFitCommand => "#CommandStrings.FitCommandArgument.TitleFitCommand";
     }
-    internal static string FitCommandInternalCommand(bool includeOrigin) => "#CommandStrings.FitCommandInternalCommand." + (includeOrigin ? "1" : "0");
+    internal static string FitCommandInternalCommand(bool includeOrigin) => StringTable.GetString(39953);
     internal static string FitPartsAllCommand => "#CommandStrings.FitPartsAllCommand";
     internal static class FitPartsAllCommandArgument
     {
         internal static string Ending => "#CommandStrings.FitPartsAllCommandArgument.Ending";
-        internal static string TitleFitCommand => "#CommandStrings.FitPartsAllCommandArgument.TitleFitCommand";
+        internal static string TitleFitCommand => StringTable.GetString(40036);
         internal static string TitleFitPartsAllCommand => "#CommandStrings.FitPartsAllCommandArgument.TitleFitPartsAllCommand";
     }
     internal static string FitPartsCommand => "#CommandStrings.FitPartsCommand";
     internal static class FitPartsCommandArgument
     {
         internal static string Ending => "#CommandStrings.FitPartsCommandArgument.Ending";
-        internal static string TitleFitCommand => "#CommandStrings.FitPartsCommandArgument.TitleFitCommand";
+        internal static string TitleFitCommand => StringTable.GetString(39965);
         internal static string TitleFitPartsCommand => "#CommandStrings.FitPartsCommandArgument.TitleFitPartsCommand";
     }
     internal static string FixCreatingObjectsCommand => "#CommandStrings.FixCreatingObjectsCommand";
@@ -90,8 +104,8 @@ internal static class CommandStrings
 
 internal static class CommandIdentifier
 {
-    internal static string OverrideSaveAs => "#CommandIdentifier.OverrideSaveAs";
-    internal static string OverrideSaveAsWithLibraryExport => "#CommandIdentifier.OverrideSaveAsWithLibraryExport";
+    internal static string OverrideSaveAs => StringTable.GetString(58442);
+    internal static string OverrideSaveAsWithLibraryExport => StringTable.GetString(58442);
     internal static string OverrideSaveAsWithLibraryExportInASCII => "#CommandIdentifier.OverrideSaveAsWithLibraryExportInASCII";
     internal static string OverrideSaveAsWithoutLibraryExport => "#CommandIdentifier.OverrideSaveAsWithoutLibraryExport";
     internal static string RotateCreatingObjectsClockwiseIndividually => "#CommandIdentifier.RotateCreatingObjectsClockwiseIndividually";
@@ -109,7 +123,7 @@ internal static class CommandIdentifier
     internal static string RotateSelectedObjectsIndividually => "#CommandIdentifier.RotateSelectedObjectsIndividually";
     internal static string RuleCheck => "#CommandIdentifier.RuleCheck";
     internal static string Save => "#CommandIdentifier.Save";
-    internal static string SaveAs => "#CommandIdentifier.SaveAs";
+    internal static string SaveAs => StringTable.GetString(58442);
     internal static string SaveBMP => "#CommandIdentifier.SaveBMP";
     internal static string Search => "#CommandIdentifier.Search";
     internal static string SelectAllObjects => "#CommandIdentifier.SelectAllObjects";
@@ -117,8 +131,8 @@ internal static class CommandIdentifier
     internal static string SelectCommand => "#CommandIdentifier.SelectCommand";
     internal static string SelectCycle => "#CommandIdentifier.SelectCycle";
     internal static string SelectInverseCycle => "#CommandIdentifier.SelectInverseCycle";
-    internal static string SelectObject => "#CommandIdentifier.SelectObject";
-    internal static string SelectObjectWithoutCheckingVisibility => "#CommandIdentifier.SelectObjectWithoutCheckingVisibility";
+    internal static string SelectObject => StringTable.GetString(58614);
+    internal static string SelectObjectWithoutCheckingVisibility => StringTable.GetString(58614);
     internal static string SelectObjectWithoutCheckingVisibilityInASCII => "#CommandIdentifier.SelectObjectWithoutCheckingVisibilityInASCII";
     internal static string SelectSameAttribute => "#CommandIdentifier.SelectSameAttribute";
     internal static string SelectSameLibrary => "#CommandIdentifier.SelectSameLibrary";
@@ -151,25 +165,25 @@ internal static class SchematicStringDefines
 
 internal static class DetailCommandModeDefines
 {
-    internal static string EDITMODE_ENDPOINTCHANGE => "#DetailCommandModeDefines.EDITMODE_ENDPOINTCHANGE";
-    internal static string EDITMODE_FILLEDCOLORCHANGE => "#DetailCommandModeDefines.EDITMODE_FILLEDCOLORCHANGE";
-    internal static string EDITMODE_FILLEDTYPECHANGE => "#DetailCommandModeDefines.EDITMODE_FILLEDTYPECHANGE";
-    internal static string EDITMODE_FONTCHANGE => "#DetailCommandModeDefines.EDITMODE_FONTCHANGE";
-    internal static string EDITMODE_GROUPCHANGE => "#DetailCommandModeDefines.EDITMODE_GROUPCHANGE";
-    internal static string EDITMODE_HEIGHTCHANGE => "#DetailCommandModeDefines.EDITMODE_HEIGHTCHANGE";
-    internal static string EDITMODE_IMAGEPATH => "#DetailCommandModeDefines.EDITMODE_IMAGEPATH";
-    internal static string EDITMODE_ISCHECKEDCHANGE => "#DetailCommandModeDefines.EDITMODE_ISCHECKEDCHANGE";
-    internal static string EDITMODE_IS_CLOCKWISE => "#DetailCommandModeDefines.EDITMODE_IS_CLOCKWISE";
-    internal static string EDITMODE_IS_HIDDEN_GATE_NUMBER => "#DetailCommandModeDefines.EDITMODE_IS_HIDDEN_GATE_NUMBER";
-    internal static string EDITMODE_IS_MECANISM_ELEMENT => "#DetailCommandModeDefines.EDITMODE_IS_MECANISM_ELEMENT";
-    internal static string EDITMODE_IS_NOMOUNT => "#DetailCommandModeDefines.EDITMODE_IS_NOMOUNT";
-    internal static string EDITMODE_IS_NONECHECK_CONNECTION => "#DetailCommandModeDefines.EDITMODE_IS_NONECHECK_CONNECTION";
-    internal static string EDITMODE_IS_UNANNOTATEREFERENCE => "#DetailCommandModeDefines.EDITMODE_IS_UNANNOTATEREFERENCE";
-    internal static string EDITMODE_IS_VARIATION_COMPONENT => "#DetailCommandModeDefines.EDITMODE_IS_VARIATION_COMPONENT";
-    internal static string EDITMODE_ITALICCHANGE => "#DetailCommandModeDefines.EDITMODE_ITALICCHANGE";
-    internal static string EDITMODE_LAYERCHANGE => "#DetailCommandModeDefines.EDITMODE_LAYERCHANGE";
-    internal static string EDITMODE_LINECOLORCHANGE => "#DetailCommandModeDefines.EDITMODE_LINECOLORCHANGE";
-    internal static string EDITMODE_OUTPUT_BOM => "#DetailCommandModeDefines.EDITMODE_OUTPUT_BOM";
+    internal static string EDITMODE_ENDPOINTCHANGE => StringTable.GetString(60020);
+    internal static string EDITMODE_FILLEDCOLORCHANGE => StringTable.GetString(59977);
+    internal static string EDITMODE_FILLEDTYPECHANGE => StringTable.GetString(60079);
+    internal static string EDITMODE_FONTCHANGE => StringTable.GetString(60034);
+    internal static string EDITMODE_GROUPCHANGE => StringTable.GetString(60059);
+    internal static string EDITMODE_HEIGHTCHANGE => StringTable.GetString(60159);
+    internal static string EDITMODE_IMAGEPATH => StringTable.GetString(60118);
+    internal static string EDITMODE_ISCHECKEDCHANGE => StringTable.GetString(59690);
+    internal static string EDITMODE_IS_CLOCKWISE => StringTable.GetString(59662);
+    internal static string EDITMODE_IS_HIDDEN_GATE_NUMBER => StringTable.GetString(59756);
+    internal static string EDITMODE_IS_MECANISM_ELEMENT => StringTable.GetString(59730);
+    internal static string EDITMODE_IS_NOMOUNT => StringTable.GetString(59777);
+    internal static string EDITMODE_IS_NONECHECK_CONNECTION => StringTable.GetString(59884);
+    internal static string EDITMODE_IS_UNANNOTATEREFERENCE => StringTable.GetString(59453);
+    internal static string EDITMODE_IS_VARIATION_COMPONENT => StringTable.GetString(59500);
+    internal static string EDITMODE_ITALICCHANGE => StringTable.GetString(59484);
+    internal static string EDITMODE_LAYERCHANGE => StringTable.GetString(59575);
+    internal static string EDITMODE_LINECOLORCHANGE => StringTable.GetString(59535);
+    internal static string EDITMODE_OUTPUT_BOM => StringTable.GetString(59860);
 }
 
 internal static class StaticStrings
