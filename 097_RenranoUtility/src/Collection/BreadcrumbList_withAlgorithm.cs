@@ -27,7 +27,7 @@ namespace Renrano.Utility.Collection
         public BreadcrumbList_withAlgorithm()
         {
             _algorithm = new TAlgorithm();
-            _breadcrumb = new Breadcrumb(this);
+            _breadcrumb = new Breadcrumb(this) { _key = _algorithm.MakeEmptyKey(), _key_origin = _algorithm.MakeEmptyKey() };
         }
 
         public BreadcrumbList_withAlgorithm(IEnumerable<TValue> collection)

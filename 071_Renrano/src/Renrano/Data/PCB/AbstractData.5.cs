@@ -26,10 +26,9 @@ namespace Renrano.Data.PCB
         {
             get
             {
-                // The base SharedAllowedNetNames returns null, and foreach over null throws
-                // NullReferenceException. Any subclass reached here must override it to return a
-                // list, even an empty one.
-                foreach (string str in this.SharedAllowedNetNames)
+                // The base SharedAllowedNetNames returns null (only the restricted areas hold a
+                // list): such an item has no allowed nets.
+                foreach (string str in this.SharedAllowedNetNames ?? new RaiseEventList<string>())
                     yield return str;
                 // A null net name is yielded as an empty string, so callers get no null entries
                 // from this branch. A net object with no net still adds one empty-string entry.
@@ -405,8 +404,7 @@ namespace Renrano.Data.PCB
         }
 
         /// <summary>
-        /// AllNetNames iterates this without a null check, so the null returned here makes that
-        /// enumeration throw for any type that keeps this default.
+        /// Null for any type that keeps this default (AllNetNames then yields no allowed nets).
         /// </summary>
         [XmlIgnore]
         [ProtoIgnore]

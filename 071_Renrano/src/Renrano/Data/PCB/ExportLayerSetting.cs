@@ -43,8 +43,8 @@ namespace Renrano.Data.PCB
 
         public ICheckableShowLayer ChekableShowLayer => this;
 
-        public bool GetFlipX() => (this.FlipType ?? (this.FlipType = nameof(FlipViewType.None))).ToFlipViewType().EqualsAny(FlipViewType.FlipX, FlipViewType.FlipXY);
-        public bool GetFlipY() => (this.FlipType ?? (this.FlipType = nameof(FlipViewType.None))).ToFlipViewType().EqualsAny(FlipViewType.FlipY, FlipViewType.FlipXY);
+        public bool GetFlipX() => (this.FlipType ?? (this.FlipType = FlipViewType.None.ToString())).ToFlipViewType().EqualsAny(FlipViewType.FlipX, FlipViewType.FlipXY);
+        public bool GetFlipY() => (this.FlipType ?? (this.FlipType = FlipViewType.None.ToString())).ToFlipViewType().EqualsAny(FlipViewType.FlipY, FlipViewType.FlipXY);
         public void SetFlipXY(bool flipx, bool flipy)
         {
             if (flipx && flipy) this.FlipType = FlipViewType.FlipXY.ToString();
@@ -111,7 +111,7 @@ namespace Renrano.Data.PCB
         private long offsetYField;
         private WorkingLayerSet workingLayerField;
 
-        public ExportLayerSetting() => (this.isEnableField, this.flipTypeField) = (true, nameof(FlipViewType.None));
+        public ExportLayerSetting() => (this.isEnableField, this.flipTypeField) = (true, FlipViewType.None.ToString());
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsEnable

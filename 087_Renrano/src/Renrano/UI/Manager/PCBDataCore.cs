@@ -656,12 +656,13 @@ namespace Renrano.UI.Manager {
 			_netMap = new NetMap(this);
 
 			if (env == null) {
-				_environment = new PCBEnvironment();
+				_environment = _dataManager.Environments ?? new PCBEnvironment();
 			} else {
 				_environment = env;
 			}
 
 			_environment.Initialize(this);
+			_dataManager.Environments = _environment;
 			var commandManager = new PCBCommandManager();
 			commandManager.Initialize(this);
 			_commandManager = commandManager;

@@ -351,6 +351,8 @@ namespace Renrano.Command.PCB.DetailCommand
 								switch (data.ItemType.ToBitType())
 								{
 								case PCBItemType.BitType.Line:
+								case PCBItemType.BitType.Route:
+								case PCBItemType.BitType.ArcRoute:
 								case PCBItemType.BitType.Membrane:
 								case PCBItemType.BitType.Drawing:
 								case PCBItemType.BitType.StandardCopper:
