@@ -242,6 +242,12 @@ namespace Renrano.UI.Manager
                         }
                         else
                         {
+                            // Without saved data to read, the core reads what was done on the
+                            // skeleton, as a board added from a core reads that core.
+                            var entity = new Renrano.Data.PCB.ClonableEntity();
+                            PCBFileIdentifier.WriteFromEntity(entity, wrapper);
+                            identifier.ReadFromEntity(entity);
+                            InitalizePCB(new_data_core, identifier);
                             // A core created without saved data starts dirty, so it is treated as
                             // unsaved.
                             new_data_core.CommandManager.SetCommandExecuteMode(EditType.PCB);
