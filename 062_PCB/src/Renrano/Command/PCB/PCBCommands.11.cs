@@ -21,14 +21,14 @@ namespace Renrano.Command.PCB
         {
             /// <summary>
             /// Applies an arc to the library, records it in the undo/replay log, then refreshes the
-            /// current mode, in that order. Returns UnOperated and changes nothing when the licence
+            /// current mode, in that order. Returns UnOperated and changes nothing unless the licence
             /// state is below Limited.
             /// </summary>
             public CommandResponse Exucecute(int targetID, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, LineType lineType, long thickness, bool isClockwise, int layer, string layerType)
             {
                 // This check comes first, so a refused call never resolves the mode, never touches
                 // the library and never writes a log entry.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -105,7 +105,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, bool isClockwise)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -155,7 +155,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(string netName, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, long thickness, bool isClockwise, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -181,7 +181,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, string netName, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, long thickness, bool isClockwise, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -237,7 +237,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string fontName, long textSizeX, long textSizeY,long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, long startX, long startY, string text, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -263,7 +263,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public CommandResponse Exucecute(int targetID, string fontName, long textSizeX, long textSizeY, long textPitch, int displayDigit, UnitType displayUnit, string header, string footer, long textLineThickness, long dimensionLineThickness, long arrowSize, DimensionTextAngleType dimensionTextAngleType, DimensionTextAlignType dimensionTextAlignType, DimensionArrowType dimensionArrowType, DimensionArrowAlignType dimensionArrowAlignType, long pointX, long pointY, int layer, string layerType, long startX, long startY, string text, string upper_tolerance, string lower_tolerance, double tolerance_text_scale)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -334,7 +334,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(long height, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -356,7 +356,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int targetID, long height, int layer)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -399,7 +399,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, string path, bool is_top)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -428,7 +428,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(int id, string path, string footprint_name, bool is_top)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
@@ -474,7 +474,7 @@ namespace Renrano.Command.PCB
 
             public CommandResponse Exucecute(string attribute, string content, string fontName, bool visible, long pointX, long pointY, long textSizeX, long textSizeY, long angle, long thickness, bool mirror, bool italic, TextType textType, long textPitch, Align align, int layer, string layerType, bool isReversal)
             {
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
+                if (!(ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit))
                 {
                     return CommandResponse.UnOperated;
                 }
