@@ -351,6 +351,11 @@ namespace Renrano.Command.PCB.DetailCommand
 								switch (data.ItemType.ToBitType())
 								{
 								case PCBItemType.BitType.Line:
+								case PCBItemType.BitType.Rectangle:
+								case PCBItemType.BitType.Circle:
+								case PCBItemType.BitType.Arc:
+								case PCBItemType.BitType.Polygon:
+								case PCBItemType.BitType.StaticCopper:
 								case PCBItemType.BitType.Route:
 								case PCBItemType.BitType.ArcRoute:
 								case PCBItemType.BitType.Membrane:
