@@ -13,9 +13,8 @@ namespace Renrano.UI.Tests
         {
             Directory.CreateDirectory(_dir);
             string layerType = _board.DataManager.DataDictionary.Objects.OfType<Route>().First().SharedLayerType;
-            // A quarter arc and a circle, 0.2 mm wide like the tracks, on the top copper layer. The add-arc command is
-            // refused while the licence is held (as the first commit gates it), so the arc is added as its mode adds it.
-            _board.DataManager.DataDictionary.Add(new Arc(20 * mm, 30 * mm, mm, 21 * mm, 30 * mm, 20 * mm, 31 * mm, LineType.Solid, mm / 5, false, 1, layerType), _board.History);
+            // A quarter arc and a circle, 0.2 mm wide like the tracks, on the top copper layer.
+            _board.CommandManager.Commands.AddArc.Exucecute(-1, 20 * mm, 30 * mm, mm, 21 * mm, 30 * mm, 20 * mm, 31 * mm, LineType.Solid, mm / 5, false, 1, layerType);
             _board.CommandManager.Commands.AddCircle.Exucecute(-1, 30 * mm, 30 * mm, mm, LineType.Solid, mm / 5, 1, layerType);
 
             Assert.True(_board.CommandManager.Commands.ExportGerber.Exucecute(_dir, false).IsOprated);
