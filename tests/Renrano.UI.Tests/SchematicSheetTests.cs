@@ -22,7 +22,7 @@ namespace Renrano.UI.Tests
     /// main frame is a fake of its contract (a screen). The tests begin behind the licence gate: they set the state the
     /// limit observer sets.
     /// </summary>
-    public class SchematicSheetTests
+    public partial class SchematicSheetTests
     {
         private static IDataCore NewSheet()
         {

@@ -10,6 +10,8 @@
 // Where SchematicCommands looks a command up by a name of another table (CommandStrings, ProgramString,
 // CommandIdentifier, SchematicCommands' *CommandBase names) or by its plain name ("PropertyEditCommand"), the registration id holds that name: LookedUpAs gives
 // it, joined the same way (names that two classes are looked up by, or classes looked up by two names, are left out).
+// A script SchematicCommands sends (Send(StringTable.Get(9769), …)) holds the name of the command that takes its
+// parameters, one of those CommandFactory registers by their own text (DeleteObjects, SELECT_OBJECT, DNH, ct).
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -104,6 +106,33 @@ internal static class StringTable
         { 62931, "#SchematicCommands.SetSwapDuplicateReferenceCommandBase" }, { 62944, "#SchematicCommands.SetSnapCommandBase" }, { 62952, "#SchematicCommands.SetStartAngleCommandBase" },
         { 62974, "#SchematicCommands.SetStartPointCommandBase" }, { 63126, "#SchematicCommands.SetSelectedObjectsStartPointCommandBase" }, { 63170, "#SchematicCommands.SetSelectedObjectsTextColorCommandBase" },
         { 63221, "#SchematicCommands.SetSelectedObjectsTextCommandBase" },
+        { 9741, "DNH" }, { 9745, "ct" }, { 9769, "DeleteObjects" },
+        { 9791, "DeleteObjects" }, { 10203, "SELECT_OBJECT" }, { 37136, "AlignSelectedObjectsY" },
+        { 37154, "AlignSelectedObjectsTop" }, { 37178, "AlignSelectedObjectsX" }, { 37194, "Arc" },
+        { 37230, "AnnotatePinNumber" }, { 37440, "AddTextWithID" }, { 37462, "AddUnplacedGate" },
+        { 37476, "AddTextToGroup" }, { 37493, "AddTextToGroupWithID" }, { 37532, "AlignSelectedObjectsLeft" },
+        { 37542, "AlignSelectedObjectsBottom" }, { 37563, "AlignSelectedObjectsCenter" }, { 37576, "AlignSelectedObjectsRight" },
+        { 37623, "AlignSelectedObjectsMiddle" }, { 38658, "AddArrowWithId" }, { 38715, "AddArrow" },
+        { 38737, "AddSymbolAttributeTextToGroupWithId" }, { 38766, "AddSymbolAttributeText" }, { 38777, "AddSymbolAttributeTextToGroup" },
+        { 38796, "AddBus" }, { 38805, "AddBusWithId" }, { 38808, "AddCheckBox" },
+        { 38839, "AddSymbolAttributeTextWithId" }, { 38892, "AddCircle" }, { 38902, "AddCircleToGroup" },
+        { 39170, "ParallelWire" }, { 39199, "Paste" }, { 39213, "OptimizeWire" },
+        { 39226, "PanWide" }, { 39230, "Pan" }, { 39269, "InputPCB" },
+        { 39272, "InputPinList" }, { 39276, "IOPin" }, { 39280, "Graphic" },
+        { 39334, "PushBack" }, { 39359, "RefreshDeviceOrder" }, { 39561, "Move" },
+        { 39570, "GroupMove" }, { 39625, "NetInspector" }, { 39643, "DisplayOnlineBOM" },
+        { 39660, "MoveToPCB" }, { 39677, "MoveSelected" }, { 60427, "SetPinNameCommandMode" },
+        { 60444, "SetPinNoCommandMode" }, { 60461, "SetPCBImageTypeCommandMode" }, { 60477, "SetPinAttributeFilterCommandMode" },
+        { 60481, "SetPointCommandMode" }, { 60488, "SetPortAlignCommandMode" }, { 60511, "SetPortIOTypeCommandMode" },
+        { 60519, "SetPinPointConnectedCommandMode" }, { 60530, "SetPinSwapIDCommandMode" }, { 60812, "SetObjectSnapEnableCommandMode" },
+        { 60824, "SetOriginCommandMode" }, { 60860, "SetObjectOriginCommandMode" }, { 60867, "SetParentLibraryCommandMode" },
+        { 60882, "SetPCBImageScaleCommandMode" }, { 60898, "SetOriginModeCommandMode" }, { 60912, "SetParallelPitchCommandMode" },
+        { 62467, "SetSystemColorToAllObjects" }, { 62529, "SetTextSize" }, { 62549, "SetThickness" },
+        { 62552, "Setting" }, { 62564, "SetText" }, { 62572, "SetTextColor" },
+        { 62579, "SetTextSilent" }, { 62596, "SettingDRC" }, { 62601, "SettingSOLDAFEN" },
+        { 62610, "SettingFRC" }, { 62624, "SettingAlternate" }, { 62643, "SettingBOM" },
+        { 62668, "SetUnit" }, { 62695, "SettingRuleCheck" }, { 62710, "SetTitle" },
+        { 62713, "SetUnderline" },
     };
 
     internal static string gby(int id)

@@ -130,9 +130,9 @@ namespace Renrano.Command.Schematic
 
         public Renrano.Utility.Type.CommandResponse Send(string command, params object[] commandParams)
         {
-            // Parameters are escaped and joined after the command with trailing spaces, e.g.
-            // "MOVE" with 10 and 20 becomes "MOVE " + escaped args + " ".
-            string buf = command + " " + CommandAnalyzer.Escape(commandParams) + " ";
+            // Parameters are escaped and put in brackets after the command, as the analyzer reads a
+            // script: "MOVE" with 10 and 20 becomes "MOVE(10,20)".
+            string buf = command + "(" + CommandAnalyzer.Escape(commandParams) + ")";
             return Send(buf);
         }
 

@@ -278,9 +278,9 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(long x, long y)
             {
-                // Work is done only when LimitState is below Permission. At Permission or above,
-                // nothing runs and UnOperated is returned.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.None)
+                // Work is done only when LimitState is below ViewerLimit. At ViewerLimit, nothing
+                // runs and UnOperated is returned.
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[positionManager.EditType].GetCommand(StringTable.Get(9848)) as global::CenterViewCommand).CenterView(positionManager.Library, x, y, positionManager.CurrentMode);
                     // Operated is returned as soon as the detail command returns. No undo entry is
@@ -298,7 +298,7 @@ namespace Renrano.Command.Schematic
 
         /// <summary>
         /// Looks up the add-alternate detail command for the current edit type and calls it with
-        /// the gate index. It only does so below the Permission limit.
+        /// the gate index. It only does so below the viewer limit.
         /// </summary>
         public class AddAlternateToEditingLibraryCommand : ISchematicAddAlternateToEditingLibraryCommand
         {
@@ -312,9 +312,9 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(int gateIndex)
             {
-                // Same permission gate as the other detail commands. At Permission or above,
-                // UnOperated is returned and the gate index is ignored.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.None)
+                // Same editing gate as the other detail commands. At ViewerLimit, UnOperated is
+                // returned and the gate index is ignored.
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[addAlternateManager.EditType].GetCommand(StringTable.Get(9793)) as global::AddAlternateCommand).ThrowNotSupported(addAlternateManager.Library, gateIndex, addAlternateManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -346,7 +346,7 @@ namespace Renrano.Command.Schematic
             {
                 // The permission gate runs before the command set is looked up, so a blocked call
                 // never touches the library.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.None)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[addArcManager.EditType].GetCommand(StringTable.Get(9860)) as global::Renrano.Command.Schematic.Operation.AddArcCommand).AddArcWithUniqueId(addArcManager.Library, circleType, lineType, filledType, lineColor, filledColor, thickness, startAngle, endAngle, pointX, pointY, r, isClockwise, addArcManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -376,9 +376,9 @@ namespace Renrano.Command.Schematic
 
             public CommandResponse Exucecute(int groupId, Renrano.Type.CircleType circleType, Renrano.Type.LineType lineType, Renrano.Type.FilledType filledType, uint lineColor, uint filledColor, long thickness, long startAngle, long endAngle, long pointX, long pointY, long r, bool isClockwise)
             {
-                // Below the Permission limit the arc is created in the group. At or above it,
-                // UnOperated is returned and groupId is not used.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.None)
+                // Below the viewer limit the arc is created in the group. At it, UnOperated is
+                // returned and groupId is not used.
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[addArcToGroupManager.EditType].GetCommand(StringTable.Get(9879)) as global::ArcGroupCommand).CreateArcInGroup(addArcToGroupManager.Library, groupId, circleType, lineType, filledType, lineColor, filledColor, thickness, startAngle, endAngle, pointX, pointY, r, isClockwise, addArcToGroupManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -410,7 +410,7 @@ namespace Renrano.Command.Schematic
             {
                 // The undo entry is written only inside this gate, so a call that is blocked
                 // leaves no history.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.None)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // One separator string is used between every field of the recorded command
                     // text.
@@ -461,7 +461,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(int id, Renrano.Type.CircleType circleType, Renrano.Type.LineType lineType, Renrano.Type.FilledType filledType, uint lineColor, uint filledColor, long thickness, long startAngle, long endAngle, long pointX, long pointY, long r, bool isClockwise)
             {
                 // Blocked calls return UnOperated and leave neither an undo entry nor an arc.
-                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.None)
+                if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
                     // The separator key differs from the grouped version, so the two recorded
                     // texts are not built the same way.

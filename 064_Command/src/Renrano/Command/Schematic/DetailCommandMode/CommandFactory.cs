@@ -67,9 +67,9 @@ namespace Renrano.Command.Schematic.DetailCommandMode
             _commands[StringTable.GetString(61539)] = new NoOpCommand2();
 
             // These commands are built now, not on demand. Each is keyed by its own ToString()
-            // result, so that text must equal the key callers pass or the instance can never be
-            // found. Two of them returning the same text would throw inside the static
-            // constructor.
+            // result, upper-cased as the script that sends it is read, so that text must equal the
+            // key callers pass or the instance can never be found. Two of them returning the same
+            // text would throw inside the static constructor.
             _RegisterCommand(new SelectObjectsCommand());
             _RegisterCommand(new DeleteObjectsCommand());
             _RegisterCommand(new AddConnectionPointNetNamesCommand());
@@ -611,14 +611,15 @@ namespace Renrano.Command.Schematic.DetailCommandMode
         }
 
         /// <summary>
-        /// Eagerly caches one shared instance under cmd.ToString(). Dictionary.Add throws
-        /// ArgumentException on a duplicate key, and because this is only called from the static
-        /// constructor, that surfaces as TypeInitializationException.
+        /// Eagerly caches one shared instance under cmd.ToString(), upper-cased: these commands are
+        /// reached by a sent script, whose command name the analyzer upper-cases. Dictionary.Add
+        /// throws ArgumentException on a duplicate key, and because this is only called from the
+        /// static constructor, that surfaces as TypeInitializationException.
         /// </summary>
         private static void _RegisterCommand(OperationCommand cmd)
         {
             // A null ToString() result would make Add throw ArgumentNullException.
-            _commands.Add(cmd.ToString(), cmd);
+            _commands.Add(cmd.ToString().ToUpper(), cmd);
         }
 
         /// <summary>
