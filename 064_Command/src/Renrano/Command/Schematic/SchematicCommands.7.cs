@@ -182,8 +182,8 @@ namespace Renrano.Command.Schematic
             private SchematicCommandManager deleteObjectsManager;
             public DeleteObjectsCommand(SchematicCommandManager parent) { deleteObjectsManager = parent; }
             /// <summary>
-            /// This overload always sends false for isCheckObject. It uses a different command key
-            /// from the overload that takes isCheckObject, so the two are not interchangeable.
+            /// This overload always sends false for isCheckObject. Its script key is another id of
+            /// the table than the overload that takes isCheckObject; both name the same command.
             /// </summary>
             public CommandResponse Exucecute(bool doDeleteAfterInterpolationNets, params int[] ids)
             {
