@@ -19,17 +19,17 @@ namespace Renrano.Type {
 			O,
 			OMacro,
 			OctagonMacro,
-			// Names the PCB commands (062) use.
+			// Names the PCB commands (062) use; the last three are other names of the shapes above.
 			Chamfer,
-			Circle,
 			Hexagon,
 			Long_Oval,
-			Oval,
 			OvalD,
 			Polygon,
-			Rectangle,
 			Round,
-			Triangle
+			Triangle,
+			Circle = C,
+			Rectangle = R,
+			Oval = O
 		}
 		protected BigInteger _bit;
 		protected BitType _bitType;

@@ -22,8 +22,8 @@ namespace Renrano.Type
             HTML = 3,
             XML = 4,
             __END_OF_ENUM,
-            // Kinds that the PCB commands (062) name; no entry carries them.
-            Crd
+            // The name the PCB commands (062) give the CSV format.
+            Crd = CSV
         }
         protected System.Numerics.BigInteger _bit;
         protected BitType _bitType;

@@ -621,12 +621,12 @@ namespace Renrano.Command.PCB.DetailCommand
                     switch (bitType)
                     {
                         case ApertureType.BitType.Circle:
-                            writer.WriteLine(string.Format("%ADD{0}{1},{2}X*%", apertures[key].GetName(), key.Type,
+                            writer.WriteLine(string.Format("%AD{0}{1},{2}X*%", apertures[key].GetName(), key.Type,
                                 UnitConverterD.Du2SomeUnit(unit, key.Diameter)));
                             break;
                         case ApertureType.BitType.Rectangle:
                         case ApertureType.BitType.Oval:
-                            writer.WriteLine(string.Format("%ADD{0}{1},{2}X{3}*%",
+                            writer.WriteLine(string.Format("%AD{0}{1},{2}X{3}*%",
                                 new object[]
                                 {
                                     apertures[key].GetName(),

@@ -67,8 +67,8 @@ namespace Renrano.Command.PCB.DetailCommand
                 var fileType = coordinate_setting.Format.ToFileType().ToBitType();
                 switch (fileType)
 				{
-					// The crd format has its own output resolution; every other format uses the
-					// mount output files.
+					// The CSV format (Crd) is written comma-separated; every other format as the
+					// padded text table.
 					case FileType.BitType.Crd:
 						res = make_text.ResolveOutputFiles(option.ExportPath, texts);
 						break;

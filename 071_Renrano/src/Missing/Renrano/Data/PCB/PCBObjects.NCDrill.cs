@@ -15,10 +15,17 @@ namespace Renrano.Data.PCB
             set => ncDrillObjectsField = value;
         }
 
+        private IPCBDataCoreInfo belongDataCoreField;
+
         /// <summary>
-        /// The data core (document) these objects belong to, set by the data core that holds them.
+        /// The data core (document) these objects belong to, set by the data core that holds them and handed on to
+        /// its objects.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore, System.Runtime.Serialization.IgnoreDataMember, ProtoBuf.ProtoIgnore]
-        public IPCBDataCoreInfo BelongDataCore { get; set; }
+        public IPCBDataCoreInfo BelongDataCore
+        {
+            get => belongDataCoreField;
+            set { belongDataCoreField = value; Objects.BelongDataCore = value; }
+        }
     }
 }
