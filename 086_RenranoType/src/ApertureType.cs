@@ -19,17 +19,17 @@ namespace Renrano.Type {
 			O,
 			OMacro,
 			OctagonMacro,
-			// Names the PCB commands (062) use; the last three are other names of the shapes above.
+			// Names the PCB commands (062) use; the last five are other names of the shapes above.
 			Chamfer,
 			Hexagon,
-			Long_Oval,
 			OvalD,
 			Polygon,
-			Round,
 			Triangle,
 			Circle = C,
 			Rectangle = R,
-			Oval = O
+			Oval = O,
+			Round = C,
+			Long_Oval = O
 		}
 		protected BigInteger _bit;
 		protected BitType _bitType;

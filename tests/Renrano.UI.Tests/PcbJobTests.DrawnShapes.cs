@@ -24,7 +24,7 @@ namespace Renrano.UI.Tests
             var bottom = Lines("BottomPattern");
             // Under the tracks' aperture, after the tracks' moves and draws: the dark polarity once, the arc's move and
             // sweep, then the circle's move and full counter-clockwise sweep.
-            Assert.Equal(bottom.Length + 1 + 2 * 2 + 5, top.Length);
+            Assert.Equal(bottom.Length + 2 + 2 * 2 + 5, top.Length);
             Assert.Collection(top.SkipWhile(l => l != "%LPD*%").Skip(1).Take(4),
                 l => Assert.EndsWith("D02*", l), l => Assert.EndsWith("D01*", l),
                 l => Assert.EndsWith("D02*", l), l => Assert.EndsWith("G75*G03*D01*", l));

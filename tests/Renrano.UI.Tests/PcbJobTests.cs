@@ -96,12 +96,12 @@ namespace Renrano.UI.Tests
             var top = Lines("TopPattern");
             var bottom = Lines("BottomPattern");
             // The two tracks are drawn on the top pattern only, each a horizontal draw (its Y repeats and is left out),
-            // under one aperture (both are 0.2 mm): an aperture choice, then a move and a draw per track.
+            // under one round aperture (both are 0.2 mm): its definition and choice, then a move and a draw per track.
             var draws = top.Where(l => l.EndsWith("D01*")).ToList();
             Assert.Equal(2, draws.Count);
             Assert.All(draws, l => Assert.True(l.Contains("X") && !l.Contains("Y")));
             Assert.DoesNotContain(bottom, l => l.EndsWith("D01*"));
-            Assert.Equal(bottom.Length + 1 + 2 * 2, top.Length);
+            Assert.Equal(bottom.Length + 2 + 2 * 2, top.Length);
         }
     }
 }
