@@ -22,11 +22,8 @@ namespace Renrano.Type
             Area_Bga,
             BGA,
             Chip_Rc,
-            GenericLand,
             Gullwing_QfpSoj,
             Gullwing_Sop,
-            None,
-            QFP,
             QuadFlatNoLead,
             QuadFlatNoLeadHalfEdge,
             QuadFlatPack,
@@ -41,8 +38,12 @@ namespace Renrano.Type
             SMD_DualStandoffWithFlatleads,
             SMD_FlatPack4,
             SMD_SolderPad,
-            SOP,
             T,
+            // The names the data symbol header gives the four kinds above.
+            None = SMD_BallGridArray,
+            GenericLand = SMD_Chip,
+            QFP = SMD_QuadFlatPack,
+            SOP = SMD_SmallOutlinePackage,
         };
         private string _name;
         private string _description;

@@ -1,3 +1,5 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
 using Renrano.Type;
 using Renrano.Utility.Extension;
 
@@ -36,6 +38,15 @@ namespace Renrano.Data.DataSymbol
             set { Unit = (value ?? UnitType.mm).ToString(); }
         }
 
-        public DataSymbolType SymbolTypeWrap { get; set; } = DataSymbolType.NULL;
+        /// <summary>The symbol type by its name in DataSymbolType.Dictionary, as TerminalTypeClass keeps it.</summary>
+        public string SymbolType { get; set; } = DataSymbolType.NULL.ToString();
+
+        /// <summary>A null or unknown name reads as NULL.</summary>
+        [ProtoBuf.ProtoIgnore, XmlIgnore, IgnoreDataMember]
+        public DataSymbolType SymbolTypeWrap
+        {
+            get { return SymbolType != null && DataSymbolType.Dictionary.ContainsKey(SymbolType) ? DataSymbolType.Dictionary[SymbolType] : DataSymbolType.NULL; }
+            set { SymbolType = value.ToString(); }
+        }
     }
 }

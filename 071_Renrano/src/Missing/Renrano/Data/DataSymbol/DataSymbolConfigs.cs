@@ -233,11 +233,12 @@ namespace Renrano.Data.Serialize.Config
         }
 
         /// <summary>
-        /// Reads a config from env; values env lacks keep the new config's.
+        /// Reads a config from env into a new config whose component and terminal type are made first (values are
+        /// read only into members that exist); values env lacks keep the new config's.
         /// </summary>
         public static DataSymbolDataConfig DoDeserialize(Renrano.Data.Web.Environment env)
         {
-            var config = new DataSymbolDataConfig();
+            var config = new DataSymbolDataConfig() { Component = new Component(), TerminalTypeClass = new TerminalTypeClass() };
             if (env != null)
                 Renrano.Data.Web.Environment.SetValue(config, env);
             return config;

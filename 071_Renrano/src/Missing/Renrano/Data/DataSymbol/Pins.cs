@@ -82,7 +82,8 @@ namespace Renrano.Data.DataSymbol
         /// <summary>Pad stack index.</summary>
         public int iStk { get; set; }
         public PadType PadType { get; set; } = PadType.PAD;
-        public Renrano.Type.PadShapeType PadShapeTypeWrap { get; set; }
+        /// <summary>Unset: Oblong, where the terminal settings' shape wrappers fall back.</summary>
+        public Renrano.Type.PadShapeType PadShapeTypeWrap { get; set; } = Renrano.Type.PadShapeType.Oblong;
         public HoleInfo Hole
         {
             get
