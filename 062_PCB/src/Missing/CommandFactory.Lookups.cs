@@ -274,6 +274,8 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(13259)] = () => new global::AddCircleDimensionCommand2(),
             [StringTable.GetString(13285)] = () => new global::AddCircleCommand2(),
             [StringTable.GetString(1342)] = () => new global::InsertPathPointCommand(),
+            [StringTable.GetString(13443)] = () => new global::DeleteObjectsCommand(),
+            [StringTable.GetString(13557)] = () => new global::DeleteObjectsCommand(),
             [StringTable.GetString(1358)] = () => new global::LayerMoveOperation(),
             [StringTable.GetString(1364)] = () => new global::LayerMoveOperation(),
             [StringTable.GetString(1383)] = () => new global::ShortcutKeyOperation(),

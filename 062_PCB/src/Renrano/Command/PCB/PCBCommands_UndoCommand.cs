@@ -48,10 +48,10 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute()
             {
-                // A LimitState of None skips the undo and its history entry.
+                // Over the limit (ViewerLimit) the undo and its history entry are skipped.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         return CommandResponse.UnOperated;
                     default:
                         // The same string-table id serves for the handler lookup and for the

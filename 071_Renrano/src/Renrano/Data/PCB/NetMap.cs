@@ -2763,7 +2763,7 @@ namespace Renrano.Data.PCB
                         addCopper(obj.SharedNetName, obj as AbstractVoid);
                         return;
                     case PCBItemType.BitType.FootPrint:
-                        addObject(obj.SharedNetNames, obj);
+                        addObject(obj.GetNetNames(), obj);
                         return;
                     case PCBItemType.BitType.ConnectionPoint:
                         addObject(obj.SharedNetName, obj);
@@ -2810,7 +2810,7 @@ namespace Renrano.Data.PCB
                         removeCopper(obj.SharedNetName, obj as AbstractVoid);
                         return;
                     case PCBItemType.BitType.FootPrint:
-                        addObject(obj.SharedNetNames, obj);
+                        addObject(obj.GetNetNames(), obj);
                         return;
                     case PCBItemType.BitType.ConnectionPoint:
                         addObject(obj.SharedNetName, obj);

@@ -9,6 +9,9 @@ namespace Renrano.Data.PCB
         public enum PCBCreatingMode
         {
             None,
+            // The state a board rests in, by the names the undo and redo commands wait for.
+            PCB = None,
+            Edit = None,
             ANKER,
             ARC,
             AREA,
@@ -41,7 +44,6 @@ namespace Renrano.Data.PCB
             DimensionMove,
             Drawing,
             EDITING,
-            Edit,
             EditShare,
             EditingRoute,
             End,
@@ -85,7 +87,6 @@ namespace Renrano.Data.PCB
             OtheringPoint,
             OutlineMode,
             Over,
-            PCB,
             PLACEMENTING,
             POINT,
             PinSelect,
