@@ -24,7 +24,7 @@ namespace System.Windows.Input { public class ExecutedRoutedEventArgs : global::
 namespace System.Windows.Input { public delegate void ExecutedRoutedEventHandler(object sender, global::System.Windows.Input.ExecutedRoutedEventArgs e); }
 namespace System.Windows.Input { public class InputEventArgs : global::System.Windows.RoutedEventArgs { public InputEventArgs() { } } }
 namespace System.Windows.Input { public class KeyEventArgs : global::System.Windows.Input.KeyboardEventArgs { public KeyEventArgs() { } } }
-namespace System.Windows.Input { public abstract class Keyboard { public Keyboard() { } } }
+namespace System.Windows.Input { public abstract class Keyboard { public Keyboard() { } public static bool IsKeyDown(global::System.Windows.Input.Key key) { return false; } } }
 namespace System.Windows.Input { public class KeyboardEventArgs : global::System.Windows.Input.InputEventArgs { public KeyboardEventArgs() { } } }
 namespace System.Windows.Input { public abstract class Mouse { public Mouse() { } public static global::System.Windows.Input.Cursor OverrideCursor { get; set; } } }
 namespace System.Windows.Input { public class MouseButtonEventArgs : global::System.Windows.Input.MouseEventArgs { public MouseButtonEventArgs() { } } }
@@ -61,6 +61,7 @@ namespace System.Windows.Media { public class PathFigureCollection : global::Sys
 namespace System.Windows.Media { public class PathGeometry : global::System.Windows.Media.Geometry { public PathGeometry() { } } }
 namespace System.Windows.Media { public abstract class PathSegment : global::System.Windows.Media.Animation.Animatable { public PathSegment() { } } }
 namespace System.Windows.Media { public class PathSegmentCollection : global::System.Windows.Media.Animation.Animatable { public PathSegmentCollection() { } } }
+namespace System.Windows.Media { public class Pen : global::System.Windows.Media.Animation.Animatable { public Pen() { } } }
 namespace System.Windows.Media { public struct PixelFormat { } }
 namespace System.Windows.Media { public abstract class PixelFormats { public PixelFormats() { } } }
 namespace System.Windows.Media { public class SolidColorBrush : global::System.Windows.Media.Brush { public SolidColorBrush() { } } }
@@ -77,9 +78,23 @@ namespace System.Windows { public class RoutedEvent { public RoutedEvent() { } }
 namespace System.Windows { public class RoutedEventArgs : global::System.EventArgs { public RoutedEventArgs() { } } }
 namespace System.Windows { public delegate void RoutedEventHandler(object sender, global::System.Windows.RoutedEventArgs e); }
 namespace System.Windows { public enum TextDataFormat { } }
-namespace System.Windows { public class UIElement : global::System.Windows.Media.Visual { public UIElement() { } } }
+namespace System.Windows { public class UIElement : global::System.Windows.Media.Visual { public UIElement() { } /* the drawing documents' contract names it (virtual as WPF's, which implements IInputElement); no key is read under Mono */ public virtual event global::System.Windows.Input.KeyEventHandler KeyDown { add { } remove { } } } }
 namespace System.Windows { public class UIPropertyMetadata { public UIPropertyMetadata() { } } }
 namespace System.Windows { public enum Visibility { } }
 namespace System.Windows.Input { public delegate void KeyEventHandler(object sender, global::System.Windows.Input.KeyEventArgs e); }
 namespace System.Windows.Interop { public enum RenderMode { Default, SoftwareOnly } }
 namespace System.Windows.Media { public static class RenderOptions { public static global::System.Windows.Interop.RenderMode ProcessRenderMode { get; set; } } }
+// Types the board's undo reaches (see the same note in the PresentationFramework stand-in).
+namespace System.Windows { public class DataObjectPastingEventArgs : global::System.Windows.RoutedEventArgs { public DataObjectPastingEventArgs() { } } }
+namespace System.Windows { public delegate void DataObjectPastingEventHandler(object sender, global::System.Windows.DataObjectPastingEventArgs e); }
+namespace System.Windows.Input { public class KeyboardFocusChangedEventArgs : global::System.Windows.Input.KeyboardEventArgs { public KeyboardFocusChangedEventArgs() { } } }
+namespace System.Windows.Input { public enum MouseButton { } }
+namespace System.Windows.Input { public class MouseWheelEventArgs : global::System.Windows.Input.MouseEventArgs { public MouseWheelEventArgs() { } } }
+namespace System.Windows.Media { public abstract class DrawingContext : global::System.Windows.Threading.DispatcherObject { public DrawingContext() { } } }
+namespace System.Windows.Media { public abstract class HitTestResult { public HitTestResult() { } } }
+namespace System.Windows.Media { public enum HitTestResultBehavior { } }
+namespace System.Windows.Media { public delegate global::System.Windows.Media.HitTestResultBehavior HitTestResultCallback(global::System.Windows.Media.HitTestResult result); }
+namespace System.Windows.Media { public class ImageBrush : global::System.Windows.Media.Brush { public ImageBrush() { } } }
+namespace System.Windows.Input { public class TextCompositionEventArgs : global::System.Windows.Input.InputEventArgs { public TextCompositionEventArgs() { } } }
+namespace System.Windows.Media { public class ScaleTransform : global::System.Windows.Media.Transform { public ScaleTransform() { } } }
+namespace System.Windows { public class SizeChangedInfo { public SizeChangedInfo() { } } }

@@ -89,3 +89,67 @@ namespace System.Windows { public delegate void SizeChangedEventHandler(object s
 namespace System.Windows.Controls { public class CheckBox : global::System.Windows.Controls.Primitives.ToggleButton { public CheckBox() { } } }
 namespace System.Windows.Markup { public interface IStyleConnector { void Connect(int connectionId, object target); } }
 namespace System.Windows { public sealed class MessageBox { MessageBox() { } /* shows nothing: no WPF window opens under Mono */ public static MessageBoxResult Show(string messageBoxText, string caption) => default; } }
+// Types the board's undo reaches: its ready step asks 074's module for the dialog factory, whose first use scans every
+// loaded assembly's types (071's schema registry), so the classes of 087, 089 and 096 that name these must load.
+namespace Microsoft.Win32 { public class OpenFileDialog { public OpenFileDialog() { } } }
+namespace System.Windows.Controls { public class ListBoxItem : global::System.Windows.Controls.ContentControl { public ListBoxItem() { } } }
+namespace System.Windows.Controls { public class ComboBoxItem : global::System.Windows.Controls.ListBoxItem { public ComboBoxItem() { } } }
+namespace System.Windows.Controls { public class ListViewItem : global::System.Windows.Controls.ListBoxItem { public ListViewItem() { } } }
+namespace System.Windows.Controls { public class ContentPresenter : global::System.Windows.FrameworkElement { public ContentPresenter() { } } }
+namespace System.Windows.Controls.Primitives { public abstract class MenuBase : global::System.Windows.Controls.ItemsControl { public MenuBase() { } } }
+namespace System.Windows.Controls { public class ContextMenu : global::System.Windows.Controls.Primitives.MenuBase { public ContextMenu() { } } }
+namespace System.Windows.Controls { public class Menu : global::System.Windows.Controls.Primitives.MenuBase { public Menu() { } } }
+namespace System.Windows.Controls { public class MenuItem : global::System.Windows.Controls.HeaderedItemsControl { public MenuItem() { } } }
+namespace System.Windows.Controls.Primitives { public abstract class MultiSelector : global::System.Windows.Controls.Primitives.Selector { public MultiSelector() { } } }
+namespace System.Windows.Controls { public class DataGrid : global::System.Windows.Controls.Primitives.MultiSelector { public DataGrid() { } } }
+namespace System.Windows.Controls { public class DataGridBeginningEditEventArgs : global::System.EventArgs { public DataGridBeginningEditEventArgs() { } } }
+namespace System.Windows.Controls { public struct DataGridCellInfo { } }
+namespace System.Windows.Controls { public abstract class DataGridColumn : global::System.Windows.DependencyObject { public DataGridColumn() { } } }
+namespace System.Windows.Controls { public class DataGridTemplateColumn : global::System.Windows.Controls.DataGridColumn { public DataGridTemplateColumn() { } } }
+namespace System.Windows.Controls { public struct DataGridLength { } }
+namespace System.Windows.Controls { public class DataTemplateSelector { public DataTemplateSelector() { } } }
+namespace System.Windows.Controls { public abstract class DefinitionBase : global::System.Windows.DependencyObject { public DefinitionBase() { } } }
+namespace System.Windows.Controls { public class RowDefinition : global::System.Windows.Controls.DefinitionBase { public RowDefinition() { } } }
+namespace System.Windows.Controls { public class HeaderedContentControl : global::System.Windows.Controls.ContentControl { public HeaderedContentControl() { } } }
+namespace System.Windows.Controls { public class Expander : global::System.Windows.Controls.HeaderedContentControl { public Expander() { } } }
+namespace System.Windows.Controls { public class GroupBox : global::System.Windows.Controls.HeaderedContentControl { public GroupBox() { } } }
+namespace System.Windows.Controls { public class TabItem : global::System.Windows.Controls.HeaderedContentControl { public TabItem() { } } }
+namespace System.Windows.Controls { public class Grid : global::System.Windows.Controls.Panel { public Grid() { } } }
+namespace System.Windows.Controls { public class StackPanel : global::System.Windows.Controls.Panel { public StackPanel() { } } }
+namespace System.Windows.Controls { public class WrapPanel : global::System.Windows.Controls.Panel { public WrapPanel() { } } }
+namespace System.Windows.Controls.Primitives { public class UniformGrid : global::System.Windows.Controls.Panel { public UniformGrid() { } } }
+namespace System.Windows.Controls { public class Label : global::System.Windows.Controls.ContentControl { public Label() { } } }
+namespace System.Windows.Controls { public class ScrollViewer : global::System.Windows.Controls.ContentControl { public ScrollViewer() { } } }
+namespace System.Windows.Controls { public class ToolTip : global::System.Windows.Controls.ContentControl { public ToolTip() { } } }
+namespace System.Windows.Controls { public class TreeView : global::System.Windows.Controls.ItemsControl { public TreeView() { } } }
+namespace System.Windows.Controls { public class RadioButton : global::System.Windows.Controls.Primitives.ToggleButton { public RadioButton() { } } }
+namespace System.Windows.Controls { public class Separator : global::System.Windows.Controls.Control { public Separator() { } } }
+namespace System.Windows.Controls { public class Slider : global::System.Windows.Controls.Primitives.RangeBase { public Slider() { } } }
+namespace System.Windows.Controls { public class WebBrowser : global::System.Windows.FrameworkElement { public WebBrowser() { } } }
+namespace System.Windows.Controls { public enum Orientation { } }
+namespace System.Windows.Controls { public enum SelectionMode { } }
+namespace System.Windows.Controls { public abstract class ValidationRule { public ValidationRule() { } } }
+namespace System.Windows.Controls.Primitives { public class Popup : global::System.Windows.FrameworkElement { public Popup() { } } }
+namespace System.Windows.Controls.Primitives { public class StatusBar : global::System.Windows.Controls.ItemsControl { public StatusBar() { } } }
+namespace System.Windows.Controls.Primitives { public class Thumb : global::System.Windows.Controls.Control { public Thumb() { } } }
+namespace System.Windows.Data
+{
+    public interface IMultiValueConverter
+    {
+        object Convert(object[] values, global::System.Type targetType, object parameter, global::System.Globalization.CultureInfo culture);
+        object[] ConvertBack(object value, global::System.Type[] targetTypes, object parameter, global::System.Globalization.CultureInfo culture);
+    }
+}
+namespace System.Windows.Documents { public class AdornerDecorator : global::System.Windows.Controls.Decorator { public AdornerDecorator() { } } }
+namespace System.Windows { public enum HorizontalAlignment { } }
+namespace System.Windows.Media.Animation { public class Storyboard : global::System.Windows.Media.Animation.Animatable { public Storyboard() { } } }
+namespace System.Windows { public class ResourceDictionary { public ResourceDictionary() { } } }
+namespace System.Windows { public class StartupEventArgs : global::System.EventArgs { public StartupEventArgs() { } } }
+namespace System.Windows { public struct Thickness { } }
+namespace System.Windows.Controls.Primitives { public class StatusBarItem : global::System.Windows.Controls.ContentControl { public StatusBarItem() { } } }
+namespace System.Windows.Controls { public class Viewbox : global::System.Windows.Controls.Decorator { public Viewbox() { } } }
+namespace System.Windows.Interop { public abstract class HwndHost : global::System.Windows.FrameworkElement { public HwndHost() { } } }
+namespace System.Windows.Shapes { public class Ellipse : global::System.Windows.Shapes.Shape { public Ellipse() { } } }
+namespace System.Windows { public class Style : global::System.Windows.Threading.DispatcherObject { public Style() { } } }
+namespace System.Windows.Controls { public class TextChangedEventArgs : global::System.Windows.RoutedEventArgs { public TextChangedEventArgs() { } } }
+namespace System.Windows.Controls.Primitives { public class RepeatButton : global::System.Windows.Controls.Primitives.ButtonBase { public RepeatButton() { } } }

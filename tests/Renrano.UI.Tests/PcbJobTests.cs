@@ -20,7 +20,7 @@ namespace Renrano.UI.Tests
     /// materializes), through the board's command manager: two footprints placed, two tracks of two nets routed too
     /// close, the design rule check and the Gerber export. The main frame is a fake of its contract (a screen).
     /// </summary>
-    public class PcbJobTests : IDisposable
+    public partial class PcbJobTests : IDisposable
     {
         private const long mm = 1000000000;   // board units are 1e-12 m
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "renrano-pcb-job-" + Guid.NewGuid().ToString("N"));
