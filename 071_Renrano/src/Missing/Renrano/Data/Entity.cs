@@ -11,10 +11,21 @@ namespace Renrano.Data
     /// </summary>
     [Serializable]
     [DataContract(Name = "Entity", Namespace = "http://schemas.product.example/2011")]
-    [KnownType(typeof(SerializableObject))]
-    [KnownType(typeof(ClonableEntity))]
+    [KnownType(nameof(GetEntityTypes))]
     public partial class Entity : EntityBase, INotifyPropertyChanged
     {
+        private static System.Type[] _entity_types;
+
+        /// <summary>
+        /// The entity data contracts of this assembly (SerializableObject, ClonableEntity and the environments,
+        /// workspaces and settings that the project writes and clones through ClonableEntity), as SerializableObject
+        /// lists its own: held as an Entity, they must be known to the serializer.
+        /// </summary>
+        private static System.Collections.Generic.IEnumerable<System.Type> GetEntityTypes()
+            => _entity_types ??= PCB.SerializableObject.LoadableTypes()
+                .Where(t => typeof(Entity).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition && t.IsDefined(typeof(DataContractAttribute), false))
+                .ToArray();
+
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
 

@@ -50,7 +50,7 @@ namespace Renrano.Data
             RevisionComparisonAttributes = dto.RevisionComparisonAttributes ?? new List<string>();
             Records = dto.Records ?? new List<RevisionRecord>();
             Column = dto.Column ?? new List<AbstractRevisionColumn>();
-            CompareOption = dto.CompareOption;
+            CompareOption = dto.CompareOption ?? new RevisionCompareOption();
         }
 
         public SettingModelKey GetSettingModelKey() => SettingModelKey.SettingModelRevisionHistory;

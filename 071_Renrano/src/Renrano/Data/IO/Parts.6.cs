@@ -114,7 +114,6 @@ namespace Renrano.Data.IO
                 // memory and temporary objects, asset and observer lists); no header path of the
                 // kinds above parses to them. Kept after MAX_NUM so the kinds above keep their values.
                 project,
-                projects,
                 part,
                 value,
                 engine_viewer,
@@ -126,6 +125,8 @@ namespace Renrano.Data.IO
                 Temporary,
                 File,
                 FileSettings,
+                // The storage lookups' name for a project's node: the node headers carry assets.
+                projects = assets,
             }
 
             public enum SubTypes

@@ -36,7 +36,7 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// As the schema registries scan: a partly loadable assembly still gives the types that did load.
         /// </summary>
-        private static System.Type[] LoadableTypes()
+        internal static System.Type[] LoadableTypes()
         {
             try
             {
