@@ -51,7 +51,7 @@ namespace System.Windows.Data
     }
 }
 namespace System.Windows.Data { public class ListCollectionView : global::System.Windows.Data.CollectionView { public ListCollectionView() { } } }
-namespace System.Windows.Data { public class ValueConversionAttribute : global::System.Attribute { public ValueConversionAttribute() { } } }
+namespace System.Windows.Data { public class ValueConversionAttribute : global::System.Attribute { public ValueConversionAttribute() { } public ValueConversionAttribute(global::System.Type sourceType, global::System.Type targetType) { } } }
 namespace System.Windows { public class DataTemplate : global::System.Windows.FrameworkTemplate { public DataTemplate() { } } }
 namespace System.Windows.Documents { public abstract class Adorner : global::System.Windows.FrameworkElement { public Adorner() { } } }
 namespace System.Windows.Documents { public class AdornerLayer : global::System.Windows.FrameworkElement { public AdornerLayer() { } } }

@@ -80,13 +80,15 @@ namespace Renrano.Data
                         }
                     }
                 )
-                .Where(t => typeof(ISerializeSchema).IsAssignableFrom(t))
                 .Where(t => !t.IsAbstract)
                 .Where(t =>
                 {
                     var attr = t.GetCustomAttribute<QMessagePackSchemaMetadataAttribute>();
                     return attr != null;
                 })
+                // Asked after the attribute: Mono hands out classes whose (WPF) bases it cannot set up, and asking
+                // such a class for its interfaces throws.
+                .Where(t => typeof(ISerializeSchema).IsAssignableFrom(t))
                 .ToDictionary(
                     t =>
                     {
@@ -122,13 +124,13 @@ namespace Renrano.Data
                         }
                     }
                 )
-                .Where(t => typeof(IDto).IsAssignableFrom(t))
                 .Where(t => !t.IsAbstract)
                 .Where(t =>
                 {
                     var attr = t.GetCustomAttribute<QMessagePackDtoMetadataAttribute>();
                     return attr != null;
                 })
+                .Where(t => typeof(IDto).IsAssignableFrom(t))
                 .ToDictionary(
                     t =>
                     {
@@ -165,13 +167,13 @@ namespace Renrano.Data
                         }
                     }
                 )
-                .Where(t => typeof(ISchemaConverter).IsAssignableFrom(t))
                 .Where(t => !t.IsAbstract)
                 .Where(t =>
                 {
                     var attr = t.GetCustomAttribute<QMessagePackConverterMetadataAttribute>();
                     return attr != null;
                 })
+                .Where(t => typeof(ISchemaConverter).IsAssignableFrom(t))
                 .ToDictionary(
                     t =>
                     {
