@@ -80,15 +80,13 @@ namespace Renrano.Data
                         }
                     }
                 )
+                .Where(t => typeof(ISerializeSchema).IsAssignableFrom(t))
                 .Where(t => !t.IsAbstract)
                 .Where(t =>
                 {
                     var attr = t.GetCustomAttribute<QMessagePackSchemaMetadataAttribute>();
                     return attr != null;
                 })
-                // Asked after the attribute: Mono hands out classes whose (WPF) bases it cannot set up, and asking
-                // such a class for its interfaces throws.
-                .Where(t => typeof(ISerializeSchema).IsAssignableFrom(t))
                 .ToDictionary(
                     t =>
                     {
@@ -124,13 +122,13 @@ namespace Renrano.Data
                         }
                     }
                 )
+                .Where(t => typeof(IDto).IsAssignableFrom(t))
                 .Where(t => !t.IsAbstract)
                 .Where(t =>
                 {
                     var attr = t.GetCustomAttribute<QMessagePackDtoMetadataAttribute>();
                     return attr != null;
                 })
-                .Where(t => typeof(IDto).IsAssignableFrom(t))
                 .ToDictionary(
                     t =>
                     {
@@ -167,13 +165,13 @@ namespace Renrano.Data
                         }
                     }
                 )
+                .Where(t => typeof(ISchemaConverter).IsAssignableFrom(t))
                 .Where(t => !t.IsAbstract)
                 .Where(t =>
                 {
                     var attr = t.GetCustomAttribute<QMessagePackConverterMetadataAttribute>();
                     return attr != null;
                 })
-                .Where(t => typeof(ISchemaConverter).IsAssignableFrom(t))
                 .ToDictionary(
                     t =>
                     {
