@@ -72,7 +72,7 @@ internal sealed class CreateDataSymbolCommand : CommandBase
 
     public override string ToString()
     {
-        return "CreateDataSinmbol";
+        return "CREATEDATASYMBOL";
     }
 
     public override ApplicationRole.LimitStateType LimitState => ApplicationRole.LimitStateType.ViewerLimit;

@@ -1,12 +1,17 @@
 using System;
 using System.Linq;
 using Moq;
+using Prism.Ioc;
+using Prism.Modularity;
+using Renrano.Command.MainFrame;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.DataSymbol;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
+using Renrano.Interface;
 using Renrano.Interface.Factory;
 using Renrano.Interface.Manager;
+using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
@@ -19,20 +24,32 @@ using Environment = Renrano.Data.Web.Environment;
 namespace Renrano.UI.Tests
 {
     /// <summary>
-    /// The data-symbol (IPC footprint) wizard: the steps of the main frame's create-data-symbol command (061) with the
-    /// type the wizard dialog lists and hands back (089's CreateDataSymbolDialog), the wizard's values in the chip's data,
-    /// which the symbol document saves into an IPC footprint, and the create-footprint command (062) that makes the
-    /// footprint from it. The main window and the documents are fakes of their contracts (screens); the cores are 087's,
-    /// as its manager factory makes them.
+    /// The data-symbol (IPC footprint) wizard: the main frame's create-data-symbol command (061), reached through the main
+    /// frame's command manager as the menu sends it, with the chip picked in the wizard dialog; the wizard's values in the
+    /// chip's data, which the symbol document saves into an IPC footprint, and the create-footprint command (062) that
+    /// makes the footprint from it. The main window, the documents and the dialog are fakes of their contracts (screens);
+    /// the cores are 087's, as its manager factory makes them.
     /// </summary>
+    [Collection(nameof(DataSymbolWizardTests))]
     public class DataSymbolWizardTests
     {
         private const long um = 1000000;   // board units are 1e-12 m
+        // The main header (its hidden-table mark) and the key the menu sends.
+        private const string CreateDataSymbol = "[MRU]#37066.CreateDataSymbol";
+        // The start hands 074's module its container, from which the command takes the dialog factory (a fake).
+        private static readonly Mock<IFactory> _dialogs = new Mock<IFactory>();
         private readonly Mock<IRenranoWindow> _window = new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock };
         private readonly Mock<IDocumentFactory> _documents = new Mock<IDocumentFactory> { DefaultValue = DefaultValue.Mock };
         private IDataSymbolDataCore _symbol;
         private IPCBDataCore _footprint;
         private Environment _saved;
+
+        static DataSymbolWizardTests()
+        {
+            var container = new Mock<IContainerProvider> { DefaultValue = DefaultValue.Mock };
+            container.Setup(c => c.Resolve<IFactory>()).Returns(_dialogs.Object);
+            ((IModule)new RenranoModule()).OnInitialized(container.Object);
+        }
 
         public DataSymbolWizardTests()
         {
@@ -40,6 +57,8 @@ namespace Renrano.UI.Tests
             _window.SetupGet(w => w.ManagerFactory).Returns(ManagerFactory.Instance);
             _window.SetupGet(w => w.DocumentFactory).Returns(_documents.Object);
             Mock.Get(_window.Object.DocumentManager).Setup(d => d.AddDocument(It.IsAny<IDocument>(), It.IsAny<string>())).Returns(true);
+            _documents.Setup(f => f.CreateDataSymbolDocument(_window.Object, It.IsAny<IDataSymbolDataCore>()))
+                .Callback<IRenranoWindow, IDataSymbolDataCore>((w, core) => _symbol = core);
             _documents.Setup(f => f.CreatePCBLibraryDocument(_window.Object, It.IsAny<IPCBDataCore>(), null, It.IsAny<Body3D[]>()))
                 .Returns<IRenranoWindow, IPCBDataCore, object, Body3D[]>((w, core, h, b) =>
                 {
@@ -51,17 +70,19 @@ namespace Renrano.UI.Tests
         }
 
         /// <summary>
-        /// The create-data-symbol command's steps: the type the dialog hands back (its list of surface-mount types, by
-        /// their header's category; the chip picked), the symbol's core from the window's manager factory, its data made
-        /// for that type. (The command itself reaches the dialog factory through the interface module, whose type
-        /// initializer does not run under Mono.)
+        /// The create-data-symbol command, its dialog answering the chip as the user picks it from the dialog's list of
+        /// surface-mount types (by their header's category).
         /// </summary>
         private void CreateChipSymbol()
         {
             var smd = DataSymbolType.Dictionary.Keys.Select(k => new DataSymbolHeader(k)).Where(h => h.Category == EnumCategory.SMD).ToList();
             Assert.Equal(4, smd.Count);
-            _symbol = _window.Object.ManagerFactory.CreateDataSymbolDataCore(_window.Object, null, "Symbol", "parts/symbol", null);
-            _symbol.DataManager.CreateData(smd.Single(h => h.Key == DataSymbolType.SMD_Chip));
+            var dialog = new Mock<ICreateDataSymbolDialog>();
+            dialog.Setup(d => d.ShowDialog()).Returns(true);
+            dialog.SetupGet(d => d.SelectedData).Returns(smd.Single(h => h.Key == DataSymbolType.SMD_Chip));
+            _dialogs.Setup(f => f.CreateCreateDataSymbolDialog()).Returns(dialog.Object);
+
+            new MainFrameCommandManager(_window.Object).Send(CreateDataSymbol);
         }
 
         /// <summary>The symbol document's "create footprint": the data saved into an IPC footprint, then made a footprint.</summary>
@@ -112,4 +133,8 @@ namespace Renrano.UI.Tests
             Assert.Equal("Chip_B", DataSymbolDataConfig.DoDeserialize(_saved).TerminalTypeClass.Key);
         }
     }
+
+    // The command takes its dialog factory from 074's module, which is one for the whole run: these tests run alone.
+    [CollectionDefinition(nameof(DataSymbolWizardTests), DisableParallelization = true)]
+    public class DataSymbolWizardCollection { }
 }
