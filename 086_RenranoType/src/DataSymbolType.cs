@@ -19,16 +19,10 @@ namespace Renrano.Type
             SMD_SmallOutlinePackage = 3,
             NULL = 4,
             // Kinds that the design data code names; no entry carries them.
-            Area_Bga,
             BGA,
-            Chip_Rc,
-            Gullwing_QfpSoj,
-            Gullwing_Sop,
             QuadFlatNoLead,
             QuadFlatNoLeadHalfEdge,
             QuadFlatPack,
-            R,
-            S,
             SMD_DualGullwingDtrj3,
             SMD_DualGullwingDtrj4,
             SMD_DualGullwingForDtrj8,
@@ -38,12 +32,19 @@ namespace Renrano.Type
             SMD_DualStandoffWithFlatleads,
             SMD_FlatPack4,
             SMD_SolderPad,
-            T,
             // The names the data symbol header gives the four kinds above.
             None = SMD_BallGridArray,
             GenericLand = SMD_Chip,
             QFP = SMD_QuadFlatPack,
             SOP = SMD_SmallOutlinePackage,
+            // The names the part names and the terminal settings give them (the terminal keys Chip_*, Qfp_*, Sop_*).
+            Area_Bga = SMD_BallGridArray,
+            Chip_Rc = SMD_Chip,
+            Gullwing_QfpSoj = SMD_QuadFlatPack,
+            Gullwing_Sop = SMD_SmallOutlinePackage,
+            R = SMD_Chip,
+            S = SMD_QuadFlatPack,
+            T = SMD_SmallOutlinePackage,
         };
         private string _name;
         private string _description;

@@ -31,7 +31,7 @@ namespace Renrano.UI.Tests
     /// the cores are 087's, as its manager factory makes them.
     /// </summary>
     [Collection(nameof(DataSymbolWizardTests))]
-    public class DataSymbolWizardTests
+    public partial class DataSymbolWizardTests
     {
         private const long um = 1000000;   // board units are 1e-12 m
         // The main header (its hidden-table mark) and the key the menu sends.
@@ -126,10 +126,10 @@ namespace Renrano.UI.Tests
             if (!made) return;
             var pads = _footprint.DataManager.Objects.OfType<PadStack>().OrderBy(p => p.CenterX).ToList();
             Assert.Equal(2, pads.Count);
-            Assert.Equal(new[] { -650 * um, 650 * um }, pads.Select(p => p.CenterX));
+            // Each land's centre: the terminal's (0.65 mm out) moved out by half the Nominal toe goal of 0.35 mm.
+            Assert.Equal(new[] { -825 * um, 825 * um }, pads.Select(p => p.CenterX));
             Assert.All(pads, p => Assert.Equal(0, p.CenterY));
-            // The terminal kind the user chose reads back from what the document saved (both kinds' default settings
-            // give these pads here).
+            // The terminal kind the user chose reads back from what the document saved.
             Assert.Equal("Chip_B", DataSymbolDataConfig.DoDeserialize(_saved).TerminalTypeClass.Key);
         }
     }

@@ -32,6 +32,7 @@ namespace Renrano.Data.DataSymbol
         /// <summary>The unit by its name in UnitType.Dictionary (an unknown name reads as mm).</summary>
         public string Unit { get; set; } = UnitType.mm.ToString();
 
+        [ProtoBuf.ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public UnitType UnitWrap
         {
             get { return Unit.ToUnitType(); }
