@@ -198,7 +198,6 @@ namespace Renrano.Type
             RoutingCreateFromRats,
             RoutingLengthAdjust,
             RoutingSmooth,
-            Selector,
             VertexModify,
             Zone,
             ZoneCreate,
@@ -379,7 +378,9 @@ namespace Renrano.Type
             // Modes of another generation for which 095's PCB design rule panel leaves its layer list unfiltered; no entry carries them.
             Company, Album, View,
             // The command state of another generation in which 089's layer move panel leaves its options as they are; no entry carries it.
-            Normal
+            Normal,
+            // The selection filter table's name (097) for the plain select mode the board rests in.
+            Selector = SELECT
         }
 
         /// <summary>

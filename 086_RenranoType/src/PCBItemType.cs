@@ -108,8 +108,6 @@ namespace Renrano.Type
             ConnectItemGroup,
             ControlPoint,
             Copper,
-            CopperDynamic,
-            CopperStatic,
             Cursor,
             CustomDrill,
             Dimension,
@@ -127,7 +125,6 @@ namespace Renrano.Type
             JigHole,
             LaserRefPin,
             LayerSelectFilter,
-            LineSegment,
             LocalNamedRoute,
             LongMM,
             LongMMPointer,
@@ -142,20 +139,17 @@ namespace Renrano.Type
             OldRestrictedArea,
             Pad,
             Pads,
-            PolyRouteSegment,
             PolygonPlane,
             Pours,
             PrintCopperFill,
             RoomRectangle,
             RoundTurnDrill,
-            RouteSegment,
             Rubberband,
             RulerLine,
             SMT,
             Shape,
             ShieldedRegion,
             SolidCopperFill,
-            StPolyRouteSegment,
             Taps,
             TestPad,
             TestPin,
@@ -545,7 +539,14 @@ namespace Renrano.Type
             CopperPolygon,
             CopperRectangle,
             NonCopperArc,
-            NonCopperLine
+            NonCopperLine,
+            // The select filter's names (071) for the kinds this version's objects carry, as 067 maps them onto the filter bits.
+            LineSegment = Line,
+            RouteSegment = Route,
+            StPolyRouteSegment = ArcRoute,
+            PolyRouteSegment = PolyRoute,
+            CopperDynamic = DynamicCopper,
+            CopperStatic = StaticCopper
         }
 
         /// <summary>
