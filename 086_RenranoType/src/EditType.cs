@@ -74,9 +74,6 @@ namespace Renrano.Type
             // Kinds that the schematic commands (064) name; no entry carries them.
             Device,
             NoteText,
-            Outline,
-            PinText,
-            PowerDevice,
             SymbolBus,
             SymbolPattern,
             // Names the PCB commands (062) use.
@@ -105,7 +102,11 @@ namespace Renrano.Type
             // Named by 089's CCM parts explorer (the documents it places parts into); no entry carries it.
             FootPrintText,
             // Named by 089's library cache dialog (a document kind it places cached parts into); no entry carries it.
-            Line
+            Line,
+            // The other version's names of the frame, power pin and port pin editors (064's save of a new part).
+            Outline = Frame,
+            PowerDevice = PowerPin,
+            PinText = PortPin
         }
 
         /// <summary>

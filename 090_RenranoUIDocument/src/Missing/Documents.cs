@@ -1,3 +1,6 @@
+using Renrano.Data;
+using Renrano.Data.Interface;
+using DeviceBlock = Renrano.Data.DeviceBlock;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
@@ -44,9 +47,10 @@ namespace Renrano.UI.Document
     /// <summary>
     /// The device block sheet the document factory opens for a device data core (087 DocumentFactory.
     /// CreateDeviceBlockDocument; the schematic base marks such sheets with the device watermark). As the single
-    /// schematic document: the commands are initialized again for the device block type.
+    /// schematic document: the commands are initialized again for the device block type. Saved as its siblings are: the
+    /// core's objects cloned into a new device block.
     /// </summary>
-    public class DeviceBlockDocument : SchematicDocument
+    public class DeviceBlockDocument : SchematicDocument, ISchObjectCloner
     {
         public DeviceBlockDocument(IRenranoWindow parent, IDeviceDataCore lm) : base(parent, lm)
         {
@@ -54,5 +58,13 @@ namespace Renrano.UI.Document
         }
 
         public override EditType DocumentType => EditType.DeviceBlock;
+
+        AbstractEditData ISchObjectCloner.CloneSerializableObject()
+        {
+            var daman = LibraryManager.DataManager.Clone();
+            var result = new DeviceBlock();
+            result.InnerObjects.AddRange(daman.Objects.Objects);
+            return result;
+        }
     }
 }
