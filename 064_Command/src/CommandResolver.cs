@@ -27,6 +27,7 @@ internal sealed partial class CommandResolver
 		{
 			return CommandFactory.CreateCommand(StringTable.gby(33019));
 		}
-		return CommandFactory.CreateCommand(param);
+		// Each name a class is looked up by is asked for under its registration's key (StringTable.Key).
+		return CommandFactory.CreateCommand(StringTable.Key(param));
 	}
 }

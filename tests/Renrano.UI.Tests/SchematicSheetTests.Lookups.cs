@@ -1,5 +1,7 @@
+using System.Linq;
 using Moq;
 using Renrano.Data;
+using Renrano.Data.Interface;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Factory;
@@ -10,8 +12,8 @@ using Xunit;
 namespace Renrano.UI.Tests
 {
     /// <summary>
-    /// Property edits that reach their commands through 064's lookups: the selection's pin number in a symbol's core and a
-    /// text's angle on a sheet.
+    /// Edits that reach their commands through 064's lookups: the selection's pin number in a symbol's core, a text's angle,
+    /// a wire's net name and a project library's footprint on a sheet.
     /// </summary>
     public partial class SchematicSheetTests
     {
@@ -50,6 +52,36 @@ namespace Renrano.UI.Tests
 
             Assert.Equal(quarter, sheet.DataManager.Objects[101].SharedAngle);
             Assert.Equal(0L, sheet.DataManager.Objects[102].SharedAngle);
+        }
+
+        [Fact]
+        public void SetNetNameRenamesAWiresNet()
+        {
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            var sheet = NewSheet();
+            var commands = sheet.CommandManager.Commands;
+            commands.AddSymbolWithID.Exucecute(101, "R.sym", "R", "inst-r1", 0, 0, true);
+            commands.AddSymbolWithID.Exucecute(102, "R.sym", "R", "inst-r2", 20000, 0, true);
+            commands.AddSignalWireWithID.Exucecute(103, LineType.Solid, 0xFF0000u, 2000, 0, 0, 20000, 0, "N1");
+
+            commands.SetNetName.Exucecute(103, "VCC");
+
+            Assert.Equal("VCC", ((SignalWire)sheet.DataManager.Objects[103]).SharedNetName);
+        }
+
+        [Fact]
+        public void AddAssignedFootPrintGivesAPartsLibraryTheFootprint()
+        {
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            var sheet = NewSheet();
+            // The library a part of the project is placed from, as the project holds it.
+            var library = new Library("R", true, false) { InstanceID = "lib-r" };
+            ((IProjectManagerData)sheet.ParentProject).ProjectHasLibraries.Add(new ProjectHasLibrary { Library = library });
+            var footprint = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.local, Renrano.Data.IO.Parts.Header.SubTypes.foot_prints).Path;
+
+            sheet.CommandManager.Commands.AddAssignedFootPrint.Exucecute("lib-r", footprint, true);
+
+            Assert.Equal(new[] { footprint }, library.TopFootprints.AssignedFootprints.Select(a => a.Path.Value).ToArray());
         }
     }
 }

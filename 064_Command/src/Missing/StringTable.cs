@@ -9,7 +9,9 @@
 // id, by the class the lookup casts to and the class the registration creates, so both answer the same mark.
 // Where SchematicCommands looks a command up by a name of another table (CommandStrings, ProgramString,
 // CommandIdentifier, SchematicCommands' *CommandBase names) or by its plain name ("PropertyEditCommand"), the registration id holds that name: LookedUpAs gives
-// it, joined the same way (names that two classes are looked up by, or classes looked up by two names, are left out).
+// it, joined the same way (names that two classes are looked up by are left out). A class looked up by several names
+// (GetMode("AddSymbolAssignedFootprint") and "AddSymbolAssignedFootprint2") answers each: LookedUpBy joins each such name
+// to the registration id, and the resolver asks the factory for the key that id answers (Key).
 // A script SchematicCommands sends (Send(StringTable.Get(9769), …)) holds the name of the command that takes its
 // parameters, one of those CommandFactory registers by their own text (DeleteObjects, SELECT_OBJECT, DNH, ct).
 using System.Collections.Generic;
@@ -138,6 +140,23 @@ internal static class StringTable
         { 62610, "SettingFRC" }, { 62624, "SettingAlternate" }, { 62643, "SettingBOM" },
         { 62668, "SetUnit" }, { 62695, "SettingRuleCheck" }, { 62710, "SetTitle" },
         { 62713, "SetUnderline" },
+        { 40622, "DvB" }, { 60684, "SetMirrorAngleTypeCommand" }, { 60697, "SetNCPinCommand" },
+        { 60710, "SetLineTypeCommand" }, { 60714, "SetLockSignalWireMoveModeCommand" }, { 60737, "SetNetPriorityCommand" },
+        { 60758, "SetObjectFilterCommand" }, { 60768, "SetNetNameCommand" }, { 60789, "SetNetNameWithLabelCommand" },
+        { 60838, "SetObjectFilterEnableCommand" }, { 61062, "SetItalicCommand" }, { 61064, "SetLayerCommand" },
+        { 61075, "SetLibraryHasAttributeCommand" }, { 61127, "SetLibraryPinFilterCommand" }, { 61139, "SetLineColorCommand" },
+        { 61160, "SetLibraryInstanceIDCommand" },
+    };
+
+    private static readonly Dictionary<string, int> LookedUpBy = new Dictionary<string, int>
+    {
+        { "AddSymbolAssignedFootprint", 38675 }, { "AddSymbolAssignedFootprint2", 38675 }, { "AnnotateReference", 37240 },
+        { "AnnotateReference(bool,IDataLibrary,CommandGenerateMode)", 37240 },
+        { "AnnotateReference(Boolean,String,Int32,Int32,AnnotateReferenceDirection,String,Int64,Int64,CommandGenerateMode)", 37240 },
+        { "RemoveLibraryAttribute", 39036 }, { "RemoveLibraryAttributeAll", 39036 }, { "RemoveLibraryHasAttribute", 39036 },
+        { "RemoveLibraryGate", 38998 }, { "RemoveLibraryHasGate", 38998 }, { "RemoveLibraryPin", 39085 },
+        { "RemoveLibraryHasPin", 39085 }, { "RemoveLibrarySymbolGroup", 39097 }, { "RemoveLibraryHasSymbolGroup", 39097 },
+        { "RemoveSymbolAttribute", 39139 }, { "RemoveSymbolHasAttribute", 39139 }, { "SetSymbolHasAttribute", 62517 },
     };
 
     internal static string gby(int id)
@@ -145,6 +164,8 @@ internal static class StringTable
         var key = SameName.TryGetValue(id, out var same) ? same : id;
         return LookedUpAs.TryGetValue(key, out var name) ? name : "#" + key.ToString(CultureInfo.InvariantCulture);
     }
+
+    internal static string Key(string name) => LookedUpBy.TryGetValue(name, out var id) ? gby(id) : name;
 
     internal static string Get(int id) => gby(id);
 
