@@ -9,7 +9,9 @@
 // id, by the class the lookup casts to and the class the registration creates, so both answer the same mark.
 // Where SchematicCommands looks a command up by a name of another table (CommandStrings, ProgramString,
 // CommandIdentifier, SchematicCommands' *CommandBase names) or by its plain name ("PropertyEditCommand"), the registration id holds that name: LookedUpAs gives
-// it, joined the same way (names that two classes are looked up by, or classes looked up by two names, are left out).
+// it, joined the same way (names that two classes are looked up by are left out). A class looked up by several names
+// (GetMode("AddSymbolAssignedFootprint") and "AddSymbolAssignedFootprint2") answers each: LookedUpBy joins each such name
+// to the registration id, and the resolver asks the factory for the key that id answers (Key).
 // A script SchematicCommands sends (Send(StringTable.Get(9769), …)) holds the name of the command that takes its
 // parameters, one of those CommandFactory registers by their own text (DeleteObjects, SELECT_OBJECT, DNH, ct).
 using System.Collections.Generic;
@@ -37,6 +39,11 @@ internal static class StringTable
         { 26684, 61252 }, { 26711, 61271 }, { 26729, 61263 }, { 26811, 61274 }, { 26822, 61354 }, { 26853, 61356 }, { 29994, 60997 }, { 30067, 61095 },
         { 30230, 60988 }, { 30352, 61037 }, { 30373, 60938 }, { 30481, 61327 }, { 30512, 61369 }, { 30544, 61413 }, { 30614, 61433 }, { 30647, 61416 },
         { 30673, 61406 },
+        { 16414, 63347 }, { 16534, 63314 }, { 16549, 63314 }, { 16649, 63269 }, { 16724, 63236 }, { 16783, 63257 }, { 16836, 63257 }, { 17065, 59619 },
+        { 17120, 59588 }, { 19519, 63155 }, { 19765, 63073 }, { 19788, 63044 }, { 19866, 63071 }, { 20070, 63431 }, { 20133, 63450 }, { 20198, 63034 },
+        { 20258, 63402 }, { 20288, 63371 }, { 20368, 63371 }, { 20429, 63459 }, { 25142, 57948 }, { 25374, 57879 }, { 25386, 57871 }, { 25435, 57965 },
+        { 25503, 57980 }, { 25553, 57934 }, { 25701, 58309 }, { 25786, 58334 }, { 25849, 57917 }, { 25900, 58285 }, { 25971, 58243 }, { 26024, 58250 },
+        { 26072, 58358 }, { 26097, 58351 }, { 26223, 58209 }, { 26259, 58181 }, { 26571, 58125 },
     };
 
     private static readonly Dictionary<int, string> LookedUpAs = new Dictionary<int, string>
@@ -133,6 +140,23 @@ internal static class StringTable
         { 62610, "SettingFRC" }, { 62624, "SettingAlternate" }, { 62643, "SettingBOM" },
         { 62668, "SetUnit" }, { 62695, "SettingRuleCheck" }, { 62710, "SetTitle" },
         { 62713, "SetUnderline" },
+        { 40622, "DvB" }, { 60684, "SetMirrorAngleTypeCommand" }, { 60697, "SetNCPinCommand" },
+        { 60710, "SetLineTypeCommand" }, { 60714, "SetLockSignalWireMoveModeCommand" }, { 60737, "SetNetPriorityCommand" },
+        { 60758, "SetObjectFilterCommand" }, { 60768, "SetNetNameCommand" }, { 60789, "SetNetNameWithLabelCommand" },
+        { 60838, "SetObjectFilterEnableCommand" }, { 61062, "SetItalicCommand" }, { 61064, "SetLayerCommand" },
+        { 61075, "SetLibraryHasAttributeCommand" }, { 61127, "SetLibraryPinFilterCommand" }, { 61139, "SetLineColorCommand" },
+        { 61160, "SetLibraryInstanceIDCommand" },
+    };
+
+    private static readonly Dictionary<string, int> LookedUpBy = new Dictionary<string, int>
+    {
+        { "AddSymbolAssignedFootprint", 38675 }, { "AddSymbolAssignedFootprint2", 38675 }, { "AnnotateReference", 37240 },
+        { "AnnotateReference(bool,IDataLibrary,CommandGenerateMode)", 37240 },
+        { "AnnotateReference(Boolean,String,Int32,Int32,AnnotateReferenceDirection,String,Int64,Int64,CommandGenerateMode)", 37240 },
+        { "RemoveLibraryAttribute", 39036 }, { "RemoveLibraryAttributeAll", 39036 }, { "RemoveLibraryHasAttribute", 39036 },
+        { "RemoveLibraryGate", 38998 }, { "RemoveLibraryHasGate", 38998 }, { "RemoveLibraryPin", 39085 },
+        { "RemoveLibraryHasPin", 39085 }, { "RemoveLibrarySymbolGroup", 39097 }, { "RemoveLibraryHasSymbolGroup", 39097 },
+        { "RemoveSymbolAttribute", 39139 }, { "RemoveSymbolHasAttribute", 39139 }, { "SetSymbolHasAttribute", 62517 },
     };
 
     internal static string gby(int id)
@@ -140,6 +164,8 @@ internal static class StringTable
         var key = SameName.TryGetValue(id, out var same) ? same : id;
         return LookedUpAs.TryGetValue(key, out var name) ? name : "#" + key.ToString(CultureInfo.InvariantCulture);
     }
+
+    internal static string Key(string name) => LookedUpBy.TryGetValue(name, out var id) ? gby(id) : name;
 
     internal static string Get(int id) => gby(id);
 
