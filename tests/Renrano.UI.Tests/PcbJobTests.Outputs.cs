@@ -30,7 +30,7 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
-        public void TheExcellonDrillFileHoldsTwoToolsAndThreeHits()
+        public void TheExcellonDrillFileHoldsTwoToolsWithTheirDiametersAndThreeHits()
         {
             Directory.CreateDirectory(_dir);
             AddThreeVias(GerberType.Excellon);
@@ -40,6 +40,11 @@ namespace Renrano.UI.Tests
             // The through span's file: after the tool table (up to M72), each tool's selection, then a line per hit (its
             // coordinates' format is a hidden-table mark here).
             var lines = File.ReadAllLines(Path.Combine(_dir, "Board_.drl"));
+            // The tool table (after G90, up to the header's end): each tool's diameter in the file's unit (mm), with
+            // the setting's decimals.
+            var tools = lines.SkipWhile(l => l != "G90").Skip(1).TakeWhile(l => l != "%").ToList();
+            var decimals = "F" + _board.Environment.NCDrillSetting.DigitOfFloat;
+            Assert.Equal(new[] { "T1C" + 0.3.ToString(decimals), "T2C" + 0.5.ToString(decimals) }, tools);
             var body = lines.SkipWhile(l => l != "M72").Skip(1).TakeWhile(l => l != "M30").ToList();
             Assert.Equal(new[] { "T01", "T02" }, body.Where(l => l.StartsWith("T")));
             Assert.Equal(3, body.Count(l => !l.StartsWith("T")));

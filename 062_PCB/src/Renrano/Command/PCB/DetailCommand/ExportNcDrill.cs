@@ -306,10 +306,9 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 slotPitch = 100000000;
             }
-            // This builds a composite format with a runtime precision. For example, floatDigit 4
-            // gives "T{0}C%4F0", and string.Format then yields "T{0}C" followed by the literal
-            // "4F0", not a rounded diameter.
-            string format = "T{0}C%" + floatDigit.ToString() + "F0";
+            // The tool line places the diameter with floatDigit decimals. For example, floatDigit 4
+            // gives "T{0}C{1:F4}".
+            string format = "T{0}C{1:F" + floatDigit.ToString() + "}";
             // Only a ".drl" in the path is replaced by the span suffix. A path without ".drl"
             // makes every span overwrite the same file.
             string filePath = path.Replace(".drl", string.Format("_{0}.drl", settingPair.Type1));
