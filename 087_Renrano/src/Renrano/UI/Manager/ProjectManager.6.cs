@@ -45,13 +45,14 @@ namespace Renrano.UI.Manager
     {
         /// <summary>
         /// Copies the schematic sheet at path into this project and returns the new sheet's
-        /// FixPath. Returns null when the file is missing, the source sheet cannot be resolved, or,
-        /// when refresh_id is false, a symbol gate already placed here is also in the copied sheet.
+        /// FixPath. Returns null when a file exists at path (only project node paths are copied), the
+        /// source sheet cannot be resolved, or, when refresh_id is false, a symbol gate already placed
+        /// here is also in the copied sheet.
         /// When refresh_id is true, libraries, symbols and device blocks get fresh IDs.
         /// </summary>
         private string _add_sheet_as(string path, string save_name, bool refresh_id)
         {
-            if (!File.Exists(path))
+            if (File.Exists(path))
             {
                 return null;
             }
