@@ -9,8 +9,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
         /// The detail commands under the keys the PCB command table looks them up by
         /// (GetEditTypeSettings()[type].X(key) as T): each key gives the command type its caller casts to. A key that
         /// callers use for several types is left out; a key given twice keeps the last type. Made on first lookup, then kept in CommandMap.
+        /// Keys match regardless of case: a sent script's key arrives upper-cased.
         /// </summary>
-        static readonly Dictionary<string, Func<Operation.OperationCommand>> LookupMap = new Dictionary<string, Func<Operation.OperationCommand>>
+        static readonly Dictionary<string, Func<Operation.OperationCommand>> LookupMap = new Dictionary<string, Func<Operation.OperationCommand>>(StringComparer.OrdinalIgnoreCase)
         {
             ["AddRoute"] = () => new global::AddRouteCommand2(),
             ["AddRouteRestrictedArea"] = () => new global::AddRouteRestrictedAreaCommand(),
@@ -127,6 +128,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             ["SetPadDimensionType"] = () => new global::SetPadDimensionTypeCommand2(),
             ["SetPadName"] = () => new global::SetPadNameCommand2(),
             ["SetPadNumber"] = () => new global::SetPadNumberCommand2(),
+            ["SetRectanglePadToPadStack"] = () => new global::AddRectanglePadCommand(),
             ["SetSelectedObjectsAreaName"] = () => new global::SetAreaNameOperation(),
             ["SetSelectedObjectsText"] = () => new global::SetTextCommand2(),
             ["SetSelectedObjectsTextHeight"] = () => new global::TextHeightCommand(),

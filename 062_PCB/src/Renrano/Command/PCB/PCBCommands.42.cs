@@ -97,7 +97,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int padstackId, int layerNo, string layerType, long width, long height, long offsetX, long offsetY, long radius)
             {
-                return "SetRectanglePadToPadStack " + CommandAnalyzer.Escape(padstackId, layerNo, layerType, width, height, offsetX, offsetY, radius) + "\n";
+                return "SetRectanglePadToPadStack(" + CommandAnalyzer.Escape(padstackId, layerNo, layerType, width, height, offsetX, offsetY, radius) + ")";
             }
         }
 
