@@ -146,15 +146,15 @@ namespace Renrano.Type
             /// checks, so new checks go before it to keep that true.
             /// </summary>
             __END_OF_ENUM,
-            // Kinds that the design data code names; no entry carries them, so they sit after the end mark
+            // Other names of the design rule kinds above that the design data code names; they sit after the end mark
             // and leave its value as it was.
-            LibraryAttribute,
-            LibraryToLibrary,
-            LibraryToWire,
-            PinAttribute,
-            TextToOther,
-            TextToText,
-            WireToWire,
+            LibraryAttribute = DistanceLibraryAttribute,
+            LibraryToLibrary = ClearanceLibraryToLibrary,
+            LibraryToWire = ClearanceLibraryToWire,
+            PinAttribute = DistancePinAttribute,
+            TextToOther = ClearanceTextToOther,
+            TextToText = ClearanceTextToText,
+            WireToWire = ClearanceWireToWire,
         }
 
         /// <summary>フォーマット用フラグ</summary>

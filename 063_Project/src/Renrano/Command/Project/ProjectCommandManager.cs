@@ -130,10 +130,10 @@ namespace Renrano.Command.Project
     }
 
     /// <summary>
-    /// The handler's ToString value is the dispatch key. Dictionary.Add throws on a duplicate key,
-    /// so two handlers sharing a key make the constructor fail.
+    /// The handler's ToString value, upper-cased, is the dispatch key: a sent script's command name is upper-cased by
+    /// the analyzer. Dictionary.Add throws on a duplicate key, so two handlers sharing a key make the constructor fail.
     /// </summary>
-    private void Register(ProjectCommandBase command) => this.commandMap.Add(command.ToString(), command);
+    private void Register(ProjectCommandBase command) => this.commandMap.Add(command.ToString().ToUpper(), command);
 
     public IProjectCommands Commands
     {
