@@ -331,6 +331,70 @@ namespace Renrano.Data {
             this.RcShowFRC = true;
         }
         
+        // The type tables follow the three error lists, as the board's error dictionary keeps its own: a list made,
+        // set (on load) or replaced brings its rows in and out, and each row added or removed is added or removed.
+        protected override void OnBeforePropertyChanged(string propertyName, EntityBase sender) {
+            base.OnBeforePropertyChanged(propertyName, sender);
+            switch (propertyName) {
+                case "SoldafenErrorDatas": this._DetachErrorDatas(this.soldafenErrorDatasField); break;
+                case "DrcErrorDatas": this._DetachErrorDatas(this.drcErrorDatasField); break;
+                case "FrcErrorDatas": this._DetachErrorDatas(this.frcErrorDatasField); break;
+            }
+        }
+        
+        protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender) {
+            switch (propertyName) {
+                case "SoldafenErrorDatas": case "soldafenErrorDatasField": this._AttachErrorDatas(this.soldafenErrorDatasField); break;
+                case "DrcErrorDatas": case "drcErrorDatasField": this._AttachErrorDatas(this.drcErrorDatasField); break;
+                case "FrcErrorDatas": case "frcErrorDatasField": this._AttachErrorDatas(this.frcErrorDatasField); break;
+            }
+            base.OnAfterPropertyChanged(propertyName, sender);
+        }
+        
+        private void _AttachErrorDatas(Utility.Collection.RaiseEventList<AbstractErrorData> list) {
+            if ((list == null)) {
+                return;
+            }
+            list.AddValue -= this._errorDatas_AddValue;
+            list.RemoveValue -= this._errorDatas_RemoveValue;
+            list.AddValue += this._errorDatas_AddValue;
+            list.RemoveValue += this._errorDatas_RemoveValue;
+            foreach (AbstractErrorData data in list) {
+                this._errorDatas_AddValue(0, data);
+            }
+        }
+        
+        private void _DetachErrorDatas(Utility.Collection.RaiseEventList<AbstractErrorData> list) {
+            if ((list == null)) {
+                return;
+            }
+            list.AddValue -= this._errorDatas_AddValue;
+            list.RemoveValue -= this._errorDatas_RemoveValue;
+            foreach (AbstractErrorData data in list) {
+                this._errorDatas_RemoveValue(0, data);
+            }
+        }
+        
+        private void _errorDatas_AddValue(int index, AbstractErrorData data) {
+            if ((data is DrcErrorData drc_data)) {
+                this.DrcErrorTypeTable[drc_data.ErrorType].Add(drc_data);
+            } else if ((data is SoldafenErrorData soldafen_data)) {
+                this.SoldafenErrorTypeTable[soldafen_data.ErrorType].Add(soldafen_data);
+            } else if ((data is FrcErrorData frc_data)) {
+                this.FrcErrorTypeTable[frc_data.ErrorType].Add(frc_data);
+            }
+        }
+        
+        private void _errorDatas_RemoveValue(int index, AbstractErrorData data) {
+            if ((data is DrcErrorData drc_data)) {
+                this.DrcErrorTypeTable[drc_data.ErrorType].Remove(drc_data);
+            } else if ((data is SoldafenErrorData soldafen_data)) {
+                this.SoldafenErrorTypeTable[soldafen_data.ErrorType].Remove(soldafen_data);
+            } else if ((data is FrcErrorData frc_data)) {
+                this.FrcErrorTypeTable[frc_data.ErrorType].Remove(frc_data);
+            }
+        }
+        
         public IDisposable CreateSection_AddingData(ErrorDataDictionaryType type) {
             if ((this._adding_error_data_section == null)) {
                 this._adding_error_data_section = new AddingErrorDataSection(this, type);

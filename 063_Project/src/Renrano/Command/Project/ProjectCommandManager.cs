@@ -79,6 +79,7 @@ namespace Renrano.Command.Project
       this.Register(ExportBomCommand2.GetInstance());
       this.Register(CopySheetInfoCommand.Instance());
       this.Register(RunRuleCheckCommand.Instance());
+      this.Register(RunSoldafenCheckCommand.Instance());
       this.Register(EditFrameAttributesCommand.Instance());
       this.Register(OpenPcbDocumentCommand.Instance());
       this.Register(OpenSchematicDocumentCommand.Instance());
