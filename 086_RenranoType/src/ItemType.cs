@@ -47,6 +47,7 @@ namespace Renrano.Type
             ProbePinItem,
 
             PartItem,           // 部品
+            LibraryItem = PartItem, // the other version's name of a part (its library); an alias, so SymbolItem keeps its bit
             SymbolItem,         // シンボル
             DeviceBlockItem,    // デバイスブロック
             DevicePortItem,     // デバイスポート
@@ -80,7 +81,6 @@ namespace Renrano.Type
             Gnd,
             Junktion,
             Library,
-            LibraryItem,
             Memo,
             MemoArrow,
             PassiveLibrary,
