@@ -126,7 +126,8 @@ namespace Renrano.Data
         }
 
         /// <summary>
-        /// A footprint as a component: its reference, part name, attributes, assigned footprints and
+        /// A footprint as a component under its library's instance ID (as the schematic's part and the
+        /// difference applier name it): its reference, part name, attributes, assigned footprints and
         /// one pin per pad number carrying the pad's net. Null for a footprint the option leaves out.
         /// </summary>
         private Netlist.Component ToComponent(FootPrint footprint)
@@ -136,7 +137,7 @@ namespace Renrano.Data
             var component = new Netlist.Component(footprint.SharedReference);
             component.ComponentType = Netlist.ComponentType.PCB;
             component.ID = footprint.ID;
-            component.InstanceID = footprint.SharedInstanceID;
+            component.InstanceID = footprint.LibraryInstanceID;
             component.Path = footprint.LibraryPath;
             component.LibraryRevision = footprint.LibraryRevision;
 

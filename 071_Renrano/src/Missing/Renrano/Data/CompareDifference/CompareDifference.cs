@@ -5,7 +5,8 @@ namespace Renrano.Data.CompareDifference;
 
 /// <summary>
 /// Compares two netlists and lists what differs as netlist differences: CurrentNetlist is the state before, OtherNetlist
-/// the state after (a part only in the other one is an AddComponent, as the difference kinds say). Parts are matched by
+/// the state after (a part only in the other one is an AddComponent, followed by its active footprints and pin nets as
+/// the differences of a part placed without them). Parts are matched by
 /// instance ID, else by reference. For a matched part: its reference, its library (name or path), its active footprints
 /// (the bottom one unless ForceUnuseBottomFootprint), the net of each pin (added, deleted or changed) and, with
 /// ConsiderPinSwap, the swap ID of each pin. A difference equal to one in NotApplys (the ones the user turned off) is
@@ -50,8 +51,11 @@ public class CompareDifference
         var added = new HashSet<string>(AddComps?.Select(a => a.TargetRef) ?? Enumerable.Empty<string>());
         foreach (var after in other.Where(a => !matched.Contains(a)))
         {
-            if (!added.Contains(after.Reference))
-                result.Add(new AddComponent(after));
+            if (added.Contains(after.Reference))
+                continue;
+            result.Add(new AddComponent(after));
+            // Then its active footprints and pin nets, as for the same part placed without them.
+            CompareComponent(new Netlist.Component(after.Reference) { InstanceID = after.InstanceID, Name = after.Name, Path = after.Path }, after, result);
         }
         return result.Where(IsApplied).ToList();
     }

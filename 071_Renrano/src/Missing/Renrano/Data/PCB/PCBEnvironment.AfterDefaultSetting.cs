@@ -4,11 +4,12 @@ namespace Renrano.Data.PCB
     {
         /// <summary>
         /// Called right after the default environment has been copied in (063 new board and panel,
-        /// 062 new footprint). Nothing is left to complete: every setting block is made on its first
-        /// read, so the copied defaults stand as they are.
+        /// 062 new footprint): the modes take their default settings (the reference text's align among
+        /// them), which the copied defaults do not carry.
         /// </summary>
         public void SetAfterDefaultSetting()
         {
+            Mode.ApplyDefaultSettings();
         }
     }
 }
