@@ -276,6 +276,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(1342)] = () => new global::InsertPathPointCommand(),
             [StringTable.GetString(13443)] = () => new global::DeleteObjectsCommand(),
             [StringTable.GetString(13557)] = () => new global::DeleteObjectsCommand(),
+            [StringTable.GetString(13573)] = () => new global::SelectObjectsCommand(),
             [StringTable.GetString(1358)] = () => new global::LayerMoveOperation(),
             [StringTable.GetString(1364)] = () => new global::LayerMoveOperation(),
             [StringTable.GetString(1383)] = () => new global::ShortcutKeyOperation(),

@@ -18,7 +18,7 @@ namespace Renrano.Data.PCB
         /// </summary>
         internal static GeometryPolygon Create(Geometry geometry)
         {
-            if (geometry is Polygon || geometry is MultiPolygon)
+            if (geometry is NetTopologySuite.Geometries.Polygon || geometry is MultiPolygon)
                 return new GeometryPolygon(geometry);
             return new EmptyGeometryPolygon();
         }

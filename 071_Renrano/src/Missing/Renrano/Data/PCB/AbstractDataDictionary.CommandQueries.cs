@@ -124,9 +124,9 @@ namespace Renrano.Data.PCB
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public IEnumerable<int> AllTypeRestrictedAreaIDs => ObjectTypeIDs(PCBItemType.RestrictedArea).Concat(ObjectTypeIDs(PCBItemType.RouteRestrictedArea))
             .Concat(ObjectTypeIDs(PCBItemType.DrillRestrictedArea)).Concat(ObjectTypeIDs(PCBItemType.ComponentRestrictedArea));
-        /// <summary>The ID of the object added last (IDs are given in increasing order); -1 when empty.</summary>
+        /// <summary>The ID of the object added last, inner objects included (IDs are given in increasing order); -1 when empty.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
-        public int LastAddedID => Keys.Any() ? Keys.Max() : -1;
+        public int LastAddedID => AllObjectIDs.Any() ? AllObjectIDs.Max() : -1;
         /// <summary>The nets the connection points belong to.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public IEnumerable<string> NetNamesUnitedConnectionPoints => ConnectionPoints.Select(a => a.SharedNetName).Where(a => !string.IsNullOrEmpty(a)).Distinct().ToList();

@@ -1,0 +1,42 @@
+using System.Linq;
+using Renrano.Data.PCB;
+using Renrano.Type;
+using Xunit;
+
+namespace Renrano.UI.Tests
+{
+    /// <summary>
+    /// The pour of a copper area through the board's command manager: the filling shapes it adds inside the copper.
+    /// </summary>
+    public partial class PcbJobTests
+    {
+        [Fact]
+        public void ThePourFillsTheCopperInsideItsOutline()
+        {
+            var commands = _board.CommandManager.Commands;
+            // A copper of N2 on the top layer, 40..50 x 30..40 mm with a 0.2 mm outline, made in one edit.
+            DynamicCopper copper;
+            using (_board.CreateSection_SheetMultiEntryCommand())
+            {
+                commands.AddCopper.Exucecute(-1, "N2", mm / 5, mm / 5, 0, false, false, PlaneFilledType.Grid, PlaneGridType.Grid, mm, PlanePatternType.Round, 0, false, 0, 0, 0, 1, "");
+                copper = _board.DataManager.DataDictionary.Objects.OfType<DynamicCopper>().Single();
+                foreach (var (x, y) in new[] { (40, 30), (50, 30), (50, 40), (40, 40) })
+                    commands.AddLinePathVertix.Exucecute(copper.ID, x * mm, y * mm);
+            }
+
+            Assert.True(commands.CalcClearance.Exucecute(copper.ID).IsOprated);
+
+            // The filling shapes lie inside the outline less its half width and together cover all of it.
+            var fillings = copper.SharedInnerObjects.FillingShapes.ToList();
+            Assert.NotEmpty(fillings);
+            Assert.All(fillings, f =>
+            {
+                Assert.All(f.PointX, x => Assert.InRange(x, 40 * mm + mm / 10, 50 * mm - mm / 10));
+                Assert.All(f.PointY, y => Assert.InRange(y, 30 * mm + mm / 10, 40 * mm - mm / 10));
+            });
+            double Area(FillingShape f) => System.Math.Abs(Enumerable.Range(0, f.PointX.Length).Select(i => (i, j: (i + 1) % f.PointX.Length))
+                .Sum(p => (double)f.PointX[p.i] * f.PointY[p.j] - (double)f.PointX[p.j] * f.PointY[p.i])) / 2;
+            Assert.Equal(9.8 * 9.8, fillings.Sum(Area) / mm / mm, 6);
+        }
+    }
+}
