@@ -273,6 +273,8 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(13196)] = () => new global::AddCircleCommand2(),
             [StringTable.GetString(13259)] = () => new global::AddCircleDimensionCommand2(),
             [StringTable.GetString(13285)] = () => new global::AddCircleCommand2(),
+            [StringTable.GetString(13319)] = () => new global::ChangeObjectsLayerCommand(),
+            [StringTable.GetString(13344)] = () => new global::ChangeLayerCommand(),
             [StringTable.GetString(1342)] = () => new global::InsertPathPointCommand(),
             [StringTable.GetString(13443)] = () => new global::DeleteObjectsCommand(),
             [StringTable.GetString(13557)] = () => new global::DeleteObjectsCommand(),

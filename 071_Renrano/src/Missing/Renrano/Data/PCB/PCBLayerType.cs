@@ -2,7 +2,7 @@ namespace Renrano.Data.PCB
 {
     /// <summary>
     /// Layer type names that the PCB objects carry in SharedLayerType / LayerType (the values of AbstractLayer's LT_*
-    /// names; Copper is the name the copper layer sets use).
+    /// names; Copper is the electric layer type that tracks and coppers carry).
     /// </summary>
     public static class PCBLayerType
     {
@@ -12,7 +12,7 @@ namespace Renrano.Data.PCB
         public const string Solder = AbstractLayer.LT_SOLDER;
         public const string Board = AbstractLayer.LT_BOARD;
         public const string PadStack = AbstractLayer.LT_PADSTACK;
-        public const string Copper = "Copper";
+        public const string Copper = AbstractLayer.LT_ELECTRIC;
     }
 
     /// <summary>
