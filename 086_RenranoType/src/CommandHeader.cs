@@ -54,12 +54,12 @@ namespace Renrano.Type
         public static Dictionary<BigInteger, CommandHeader> BigIntDictionary { get => bigIntDictionary; private set => bigIntDictionary = value; }
 
         /// <summary>
-        /// The static constructor keys Dictionary by this text, so GetType expects the type name
-        /// followed by ".cs". A _typeName of "X" gives the key "X.cs".
+        /// The header part of a text command: the callers append the command name, and the analyzer
+        /// splits header and name at the ".". The static constructor keys Dictionary by this text.
         /// </summary>
         public override string ToString()
         {
-            return _typeName + ".cs";
+            return _typeName + ".";
         }
 
         public bool IsHeader(string command)
@@ -79,7 +79,7 @@ namespace Renrano.Type
         static CommandHeader()
         {
             // Main and Project are already built by their field initializers here. The keys below
-            // use the ".cs" ToString override.
+            // use the ToString override.
             CommandHeader[] arr = { Main, Project };
 
             Dictionary = arr.ToDictionary(a => { return a.ToString(); });

@@ -59,7 +59,8 @@ namespace Renrano.UI.Tests
             _manager.Project.ProjectEnvironment.SOLDAFEN.SetSOLDAFENInconsistentSetting(RCNameType.MultipleReference, ErrorType.Error);
             _manager.Project.ProjectEnvironment.SOLDAFEN.MultipleReference.IsEnabled = true;
 
-            Assert.True(_manager.Send(ProjectHeader + "runSOLDAFEN(True)"));
+            // Through the project's command facade, as 064's sheet rule check runs it.
+            Assert.True(_manager.Commands.SOLDAFEN.Exucecute(true));
 
             var dictionary = _manager.ErrorDataDictionary;
             Assert.Equal(errors, dictionary.SoldafenErrorDatas.OfType<SoldafenErrorData>().Count(e => e.SOLDAFENCheckType == SOLDAFENCheckType.MultipleReference));

@@ -165,9 +165,8 @@ namespace Renrano.Command.Project
 
     public bool Send(string command, params object[] commandParams)
     {
-      // The parameters are escaped and appended after the command name, and the script ends with a
-      // NUL character before it goes to the parser.
-      string sprict = $"{command} {CommandAnalyzer.Escape(commandParams)}\0";
+      // The parameters are escaped and written in brackets after the command name, as the parser reads them.
+      string sprict = $"{command}({CommandAnalyzer.Escape(commandParams)})";
       return this.Send(sprict);
     }
   }
