@@ -24,7 +24,7 @@ using Renrano.Utility.IO;
 
 namespace Renrano.Command.Project
 {
-  public class ProjectCommandManager
+  public partial class ProjectCommandManager
   {
     private IProjectManager projectManager;
     private Dictionary<string, ProjectCommandBase> commandMap;
@@ -128,6 +128,7 @@ namespace Renrano.Command.Project
       this.Register(ConditionalAttributeCommand.GetInstance());
       this.Register(PortAddressCommand.GetInstance());
       this.Register(VariationSettingCommand.GetInstance());
+      this.RegisterFacadeNames();
     }
 
     /// <summary>
