@@ -31,7 +31,7 @@ namespace Renrano.UI.Tests
     /// command adds one, then the board's compare with the sheet, licence held. The main frame and the dialogs are fakes
     /// of their contracts (screens).
     /// </summary>
-    public class SheetToBoardTests
+    public partial class SheetToBoardTests
     {
         private readonly Mock<IFactory> _dialogs = new Mock<IFactory> { DefaultValue = DefaultValue.Mock };
         private readonly IProjectManager _manager;

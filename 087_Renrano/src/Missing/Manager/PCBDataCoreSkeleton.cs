@@ -15,7 +15,7 @@ namespace Renrano.UI.Manager
         private PCBDataCore materialized;
 
         public PCBDataCoreSkeleton(ProjectManager owner, PCBFileIdentifier identifier)
-            : base(null, owner, identifier.Name, ((ProjectNode)identifier.Header).Path)
+            : base(owner.ParentWindow, owner, identifier.Name, ((ProjectNode)identifier.Header).Path)
         {
             this.owner = owner;
             this.Identifier = identifier;
