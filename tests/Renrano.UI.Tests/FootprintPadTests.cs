@@ -25,7 +25,7 @@ namespace Renrano.UI.Tests
     /// command manager. The main window, the document and the pad stack dialog are fakes of their contracts (screens).
     /// </summary>
     [Collection(nameof(DataSymbolWizardTests))]
-    public class FootprintPadTests
+    public partial class FootprintPadTests
     {
         private const long mm = 1000000000;   // board units are 1e-12 m
         private readonly Mock<IFactory> _dialogs = new Mock<IFactory>();

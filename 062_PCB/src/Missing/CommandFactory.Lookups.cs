@@ -128,6 +128,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             ["SetPadDimensionType"] = () => new global::SetPadDimensionTypeCommand2(),
             ["SetPadName"] = () => new global::SetPadNameCommand2(),
             ["SetPadNumber"] = () => new global::SetPadNumberCommand2(),
+            ["SetRectangleDrillToPadStack"] = () => new global::RectangleDrillCommand(),
             ["SetRectanglePadToPadStack"] = () => new global::AddRectanglePadCommand(),
             ["SetSelectedObjectsAreaName"] = () => new global::SetAreaNameOperation(),
             ["SetSelectedObjectsText"] = () => new global::SetTextCommand2(),

@@ -53,7 +53,7 @@ namespace Renrano.Command.PCB
             {
                 // Builds the script form through CommandAnalyzer.Escape. It does not execute
                 // anything and does not check LimitState.
-                return "SetRectangleDrillToPadStack " + CommandAnalyzer.Escape(padstackId, width, height, plusTolrerance, minusTolrerance, isPlated) + "\n";
+                return "SetRectangleDrillToPadStack(" + CommandAnalyzer.Escape(padstackId, width, height, plusTolrerance, minusTolrerance, isPlated) + ")";
             }
         }
 
