@@ -824,6 +824,15 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(9843)] = () => new global::AlignMiddleSelectedCommand(),
             [StringTable.GetString(9879)] = () => new global::AlignBottomSelectedCommand(),
             [StringTable.GetString(9967)] = () => new global::AlignCenterSelectedCommand(),
+            [StringTable.GetString(41361)] = () => new global::SetPlaneFilledTypeCommand3(),
+            [StringTable.GetString(41253)] = () => new global::SetPlaneGridTypeCommand2(),
+            [StringTable.GetString(41295)] = () => new global::SetPlanePatternTypeCommand2(),
+            [StringTable.GetString(42612)] = () => new global::SetPatternPitchCommand3(),
+            [StringTable.GetString(43510)] = () => new global::SetTargetLayerCommand2(),
+            [StringTable.GetString(43319)] = () => new global::SetTargetLayerTypeCommand2(),
+            [StringTable.GetString(16553)] = () => new global::SetPadSwapIdCommand(),
+            ["SetSelectedObjectsToleranceTextScale"] = () => new global::SetToleranceTextScaleCommand(),
+            ["SetSelectedObjectsUpperTolerance"] = () => new global::SetUpperToleranceCommand(),
         };
     }
 }
