@@ -19,7 +19,6 @@ namespace Renrano.Type
             SMD_SmallOutlinePackage = 3,
             NULL = 4,
             // Kinds that the design data code names; no entry carries them.
-            BGA,
             QuadFlatNoLead,
             QuadFlatNoLeadHalfEdge,
             QuadFlatPack,
@@ -39,6 +38,7 @@ namespace Renrano.Type
             SOP = SMD_SmallOutlinePackage,
             // The names the part names and the terminal settings give them (the terminal keys Chip_*, Qfp_*, Sop_*).
             Area_Bga = SMD_BallGridArray,
+            BGA = SMD_BallGridArray,
             Chip_Rc = SMD_Chip,
             Gullwing_QfpSoj = SMD_QuadFlatPack,
             Gullwing_Sop = SMD_SmallOutlinePackage,
