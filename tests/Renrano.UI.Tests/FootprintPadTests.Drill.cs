@@ -32,5 +32,25 @@ namespace Renrano.UI.Tests
             Assert.Equal(mm / 2, drill.SharedWidth);
             Assert.Equal(mm, drill.SharedHeight);
         }
+
+        [Fact]
+        public void ThePadToolLeavesASquarePadWithASquareDrill()
+        {
+            var preview = new PadStack("", "1", 0, 0);
+            preview.SharedInnerObjects.Add(new SquarePad(2 * mm, 0, 0, 0, 1, "Electric"));
+            preview.SharedInnerObjects.Add(new SquareDrill(mm, 0, 0, true));
+            var dialog = new Mock<IPCBPadStackDialog2>();
+            dialog.Setup(d => d.ShowDialog()).Returns(true);
+            dialog.SetupGet(d => d.PreviewObject).Returns(preview);
+            dialog.SetupGet(d => d.WindowConfig).Returns(new PinDialogConfig());
+            _dialogs.Setup(f => f.CreatePCBPadStackDialog2(_footprint)).Returns(dialog.Object);
+
+            Assert.True(_footprint.CommandManager.Commands.PadStack.Exucecute().IsOprated);
+            _footprint.CommandManager.Commands.LeftMouseDown.Exucecute(0, 0);
+
+            var placed = Assert.Single(_footprint.DataManager.DataDictionary.Objects.OfType<PadStack>());
+            Assert.Equal(2 * mm, Assert.IsType<SquarePad>(Assert.Single(placed.AllPads())).SharedDiameter);
+            Assert.Equal(mm, Assert.IsType<SquareDrill>(placed.SharedDrill).SharedDiameter);
+        }
     }
 }

@@ -764,7 +764,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public string GetCommandString(int padstackId, long diameter, long plusTolrerance, long minusTolrerance, bool isPlated)
             {
-                return "SetSquareDrillToPadStackCommand("
+                return "SetSquareDrillToPadStack("
                 + CommandAnalyzer.Escape(padstackId, diameter, plusTolrerance, minusTolrerance, isPlated)
                 + ")";
             }
@@ -828,7 +828,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public string GetCommandString(int padstackId, int layerNo, string layerType, long diameter, long offsetX, long offsetY, long radius)
             {
-                return "SetSquarePadToPadStackCommand("
+                return "SetSquarePadToPadStack("
                 + CommandAnalyzer.Escape(padstackId, layerNo, layerType, diameter, offsetX, offsetY, radius)
                 + ")";
             }
