@@ -179,7 +179,6 @@ namespace Renrano.Type
             JointPreserveSelectPoint,
             Message,
             MessageMove,
-            Move,
             Net,
             NetPin,
             NetPinSelect,
@@ -380,7 +379,9 @@ namespace Renrano.Type
             // The command state of another generation in which 089's layer move panel leaves its options as they are; no entry carries it.
             Normal,
             // The selection filter table's name (097) for the plain select mode the board rests in.
-            Selector = SELECT
+            Selector = SELECT,
+            // The filter table's and the text pitch's name (097, 062) for the mode the selection moves in.
+            Move = MOVE_OBJECT
         }
 
         /// <summary>
