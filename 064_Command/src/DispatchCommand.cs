@@ -37,7 +37,7 @@ internal sealed class DispatchCommand : OperationCommand {
             AutoSignalWireHandler.Instance(), BusHandler.Instance(), Circle3Handler.Instance(),
             CircleHandler.Instance(), EquilateralTrianglePolygonCommand.GetInstance(), ImageCommand.GetInstance(),
             IsoscelesTrianglePolygonCommand.GetInstance(), JunctionCommand.GetInstance(), LabelCommand.GetInstance(),
-            LibraryCommand.GetInstance(), LineCommand.GetInstance(),
+            LibraryCommand.GetInstance(), LineCommand.GetInstance(), WireCommand.GetInstance(),
             CreateSymbolDetailCommand.GetInstance(), NoteCommand.GetInstance(), ArrowHandler.Instance(),
             NoneSelectDetailCommand.GetInstance(), PasteDetailCommand.GetInstance(),
             SelectedDetailCommand.GetInstance(), SetOriginDetailCommand.GetInstance(), FreeLineCommand.GetInstance(),

@@ -89,7 +89,7 @@ namespace Renrano.Type.Command
         Successful_NullCommand = OK,
         Undone = Done,
         Unfixed = OK,
-        Update = OK,
+        Update = Done,
         // Another generation's names (the PCB commands, 062), aliases of the members above.
         Invalid = Error,
         OpenDialogOk = OK,
