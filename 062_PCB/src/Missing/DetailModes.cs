@@ -21,6 +21,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
         internal override EditType[] TargetEditTypes => new EditType[] { EditType.CustomPad, EditType.FootPrint, EditType.PCB, EditType.Panel };
 
         public override PCBDetailCmdExecuteType DetailCmdExecuteType => PCBDetailCmdExecuteType.MOVE_OBJECT;
+
+        /// <summary>The move start (MoveObjectHelper) puts the moving clones in the temporary data before it enters this mode.</summary>
+        protected override bool IsClearTempObjWhenMakeReady => false;
     }
 
     /// <summary>The mode that moves the selected objects again and again.</summary>

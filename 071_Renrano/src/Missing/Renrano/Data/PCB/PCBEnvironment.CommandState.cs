@@ -78,7 +78,14 @@ namespace Renrano.Data.PCB
         /// <summary>The points and pads of the routed net, the route may snap to.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember] public List<PointL> SameNetPoints { get; set; } = new List<PointL>();
         [ProtoIgnore, XmlIgnore, IgnoreDataMember] public TwoTree<PadStack> SameNetPadPoints { get; set; }
-        [ProtoIgnore, XmlIgnore, IgnoreDataMember] public List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo> MoveRouteInterpolationInfoGroup { get; set; } = new List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo>();
+        /// <summary>The route interpolation of the move in progress; a mode's closing drops it, and it is made afresh on next use.</summary>
+        private List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo> _moveRouteInterpolationInfoGroup;
+        [ProtoIgnore, XmlIgnore, IgnoreDataMember]
+        public List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo> MoveRouteInterpolationInfoGroup
+        {
+            get => _moveRouteInterpolationInfoGroup ??= new List<Renrano.Data.PCB.InterpolationWire.MoveRouteInterpolationInfo>();
+            set => _moveRouteInterpolationInfoGroup = value;
+        }
 
         /// <summary>The rats by net, and their end points.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember] public Dictionary<string, List<Rat>> Rats { get; set; } = new Dictionary<string, List<Rat>>();

@@ -21,10 +21,12 @@ namespace Renrano.Data.PCB
         public TemporaryEnvironment TempEnv => _tempEnv ??= new TemporaryEnvironment();
 
         /// <summary>
-        /// The point a move started from (the snapped grab point).
+        /// The point a move started from (the snapped grab point); setting it makes it the move's last point too
+        /// (MoveOldPoint), as the Gerber environment's does.
         /// </summary>
+        private PointL _moveStartPoint;
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
-        public PointL MoveStartPoint { get; set; }
+        public PointL MoveStartPoint { get => _moveStartPoint; set => _moveStartPoint = MoveOldPoint = value; }
 
         /// <summary>
         /// Whether the board is drawn see-through (the transparency of the opacity setting).

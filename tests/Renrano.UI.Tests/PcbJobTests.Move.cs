@@ -1,0 +1,46 @@
+using System.Linq;
+using System.Runtime.Serialization;
+using Moq;
+using Renrano.Data.PCB;
+using Renrano.Data.Serialize.Config;
+using Renrano.Interface.Command;
+using Renrano.Interface.UI.Document;
+using Xunit;
+
+namespace Renrano.UI.Tests
+{
+    /// <summary>
+    /// Moving the selection as the board's move tool does: MoveSelectedObjects turns the select into the move mode
+    /// (MOVE_OBJECT), the mouse moves the selection and the press places it. The board's document (a screen) is a fake
+    /// 100 pixels high at the default scale (a pixel a millimetre).
+    /// </summary>
+    public partial class PcbJobTests
+    {
+        [Fact]
+        public void ATrackSelectedAndMovedWithTheMouseEndsAtItsNewPlace()
+        {
+            // The point conversion reads the drawing settings, whose constructors read the Windows user's registry,
+            // which Mono lacks; they are made here without it (as the footprint pad tests do).
+            var state = AbstractConfig.Current.State;
+            state.DrawSettingConfigField = (DrawSettingConfig)FormatterServices.GetUninitializedObject(typeof(DrawSettingConfig));
+            state.PCBDrawSettingConfigField = (PCBDrawSettingConfig)FormatterServices.GetUninitializedObject(typeof(PCBDrawSettingConfig));
+            var document = new Mock<IPCBDrawingDocument> { DefaultValue = DefaultValue.Mock };
+            document.SetupGet(d => d.DrawHeight).Returns(100);
+            document.SetupGet(d => d.Environment).Returns(_board.Environment);
+            document.SetupGet(d => d.CommandManager).Returns(_board.CommandManager);
+            Mock.Get(_board.ParentWindow.DocumentManager).Setup(d => d.GetDocument(It.IsAny<string>())).Returns(document.Object);
+            var commands = _board.CommandManager.Commands;
+            var track = _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == "N2");
+            ((IPCBCommandsExpansion)commands).SelectObjects.Exucecute(false, true, false, track.ID);
+
+            // The grab point is the last mouse point, the document's top left corner (100 mm up); the mouse then goes
+            // 2 pixels higher and the press places the track there.
+            commands.MoveSelectedObjects.Exucecute(false);
+            commands.MouseMove.Exucecute(0, -2);
+            commands.LeftMouseDown.Exucecute(0, -2);
+
+            var moved = _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == "N2");
+            Assert.Equal(10 * mm + 3 * mm / 10 + 2 * mm, moved.SharedEndPointY);
+        }
+    }
+}
