@@ -37,12 +37,16 @@ internal sealed class DispatchCommand : OperationCommand {
             AutoSignalWireHandler.Instance(), BusHandler.Instance(), Circle3Handler.Instance(),
             CircleHandler.Instance(), EquilateralTrianglePolygonCommand.GetInstance(), ImageCommand.GetInstance(),
             IsoscelesTrianglePolygonCommand.GetInstance(), JunctionCommand.GetInstance(), LabelCommand.GetInstance(),
-            LibraryCommand.GetInstance(), LineCommand.GetInstance(), WireCommand.GetInstance(),
+            LibraryCommand.GetInstance(), LineCommand.GetInstance(), CreateWireCommand.GetInstance(),
             CreateSymbolDetailCommand.GetInstance(), NoteCommand.GetInstance(), ArrowHandler.Instance(),
             NoneSelectDetailCommand.GetInstance(), PasteDetailCommand.GetInstance(),
             SelectedDetailCommand.GetInstance(), SetOriginDetailCommand.GetInstance(), FreeLineCommand.GetInstance(),
             SetNcPinDetailCommand.GetInstance(), CaptureDetailCommand.GetInstance(), CheckBoxCommand.GetInstance(),
-            RadioButtonCommand.GetInstance(), PcbImageCommand.GetInstance()
+            RadioButtonCommand.GetInstance(), PcbImageCommand.GetInstance(), CreatePinCommand.GetInstance(),
+            CreatePolygonCommand.GetInstance(), CreateRectangleCommand.GetInstance(), CreateTextMoveCommand.GetInstance(),
+            CreateParallelSignalWireCommand.GetInstance(), CreateConnectionPointCommand.GetInstance(),
+            CreateParallelogramCommand.GetInstance(), CreateTriPolygonCommand.GetInstance(), MoveObjectMoveCommand.GetInstance(),
+            MovePCBlibraryCommand.GetInstance()
         }.ForEach(command => Register(command));
     }
 

@@ -1,7 +1,9 @@
 using System.Drawing;
 using System.Linq;
+using Renrano.Command.Schematic;
 using Renrano.Command.Schematic.CommandMode;
 using Renrano.Command.Schematic.DetailCommand;
+using Renrano.Command.Schematic.IDOperation;
 using Renrano.Data.SchemaData.Environment;
 using Renrano.Data;
 using Renrano.Interface.Manager;
@@ -79,7 +81,7 @@ internal sealed class CreateParallelSignalWireCommand : PointCommandBase
                 var aExp = Math_.Instance.GetPointOfRightAngledTriangle(toPoint, 1000000000, Math_.Instance.NormalizeAngle(direction + 90000000000), false);
 
                 var cross = default(PointL);
-                Renrano.Utility.Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(mix, aTop, toPoint, aExp, ref cross);
+                Renrano.Utility.Calc.CrossTest.Instance.BisectLineToLineAtRightAngles(mix, aTop, toPoint, aExp, out cross);
                 toPoint = cross;
             }
             else
@@ -469,7 +471,7 @@ internal sealed class CreateWireCommand : PointCommandBase
     public override OperationResult Execute(IDataCore core, int x, int y, DetailCommandModeManager manager)
     {
         var result = PanViewCommand.GetInstance().Execute(core, x, y);
-        result = SignalWireDrawCommand.GetInstance().Execute(core, x, y);
+        result = MouseMoveRebreak.GetInst().MouseMove(core, x, y);
 
         StoreMouseOriginCommand.GetInstance().Execute(core, x, y);
         CommitCommand.GetInstance().Execute(core, x, y);
@@ -481,20 +483,21 @@ internal sealed class CreateWireCommand : PointCommandBase
 
 /// <summary>
 ///　文字列を描く
+/// Named apart from this version's CreateTextCommand (the text dialog step, CreateTextCommand.cs).
 /// </summary>
-internal sealed class CreateTextCommand : PointCommandBase
+internal sealed class CreateTextMoveCommand : PointCommandBase
 {
-    private static CreateTextCommand ins;
+    private static CreateTextMoveCommand ins;
 
-    private CreateTextCommand()
+    private CreateTextMoveCommand()
     {
         /* empty */
     }
 
-    public static CreateTextCommand GetInstance()
+    public static CreateTextMoveCommand GetInstance()
     {
         if (ins == null)
-            ins = new CreateTextCommand();
+            ins = new CreateTextMoveCommand();
 
         return ins;
     }
@@ -591,20 +594,21 @@ internal sealed class CreateTriPolygonCommand : PointCommandBase
 #region 移動
 /// <summary>
 /// 配線の頂点なしで移動する
+/// Named apart from this version's MoveObjectCommand (the move mode's click, MoveObject_Implement.cs).
 /// </summary>
-internal sealed class MoveObjectCommand : PointCommandBase
+internal sealed class MoveObjectMoveCommand : PointCommandBase
 {
-    private static MoveObjectCommand ins;
+    private static MoveObjectMoveCommand ins;
 
-    private MoveObjectCommand()
+    private MoveObjectMoveCommand()
     {
         /* empty */
     }
 
-    public static MoveObjectCommand GetInstance()
+    public static MoveObjectMoveCommand GetInstance()
     {
         if (ins == null)
-            ins = new MoveObjectCommand();
+            ins = new MoveObjectMoveCommand();
 
         return ins;
     }

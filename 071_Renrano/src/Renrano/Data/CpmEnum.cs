@@ -61,6 +61,11 @@ namespace Renrano.Data
 		WITH_CLICK,
 		ONE_LINE,
 		NoCreating = NoneCreate,
+		// The steps another version's pointer-move handlers (064 MoveCommand.cs) name: the triangle's after its first and
+		// second click, and the parallel wires' once their bundle is gathered.
+		ORTHOGONAL = Dragging,
+		PENDULUM = TempDrag,
+		PARALLEL = InterpolationCopy,
 		None = NoneCreate,
 		NONE = NoneCreate,
 		NOMAL = Normal

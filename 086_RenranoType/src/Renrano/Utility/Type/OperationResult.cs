@@ -161,6 +161,7 @@ namespace Renrano.Utility.Type
         Execute_Error_Cancel = Cancel,
         Execute_Failed = Error,
         FAIL = Error,
+        FAIL_NOCATCH = Error,
         FAILDED = Error,
         FAILED_NONROLLBACK = Error,
         FROM = Normal,
