@@ -1,17 +1,18 @@
 // Stand-in for the WPF assembly PresentationCore (Mono does not ship it): the type names that the built assemblies refer to,
 // with their base types, so that classes naming them load under Mono. The types are empty shells: nothing here
-// draws, prints, reads input or opens a window. On Windows the framework's own assembly is bound instead.
+// draws, prints, reads input or opens a window; only DataObject holds its data by format (the board clipboard keeps
+// its own copy in one), and the system clipboard refuses. On Windows the framework's own assembly is bound instead.
 
-namespace System.Windows { public abstract class Clipboard { public Clipboard() { } } }
-namespace System.Windows { public abstract class DataFormats { public DataFormats() { } } }
-namespace System.Windows { public class DataObject { public DataObject() { } } }
+namespace System.Windows { public abstract class Clipboard { public Clipboard() { } public static void SetText(string text) { throw new global::System.NotSupportedException(); } } }
+namespace System.Windows { public abstract class DataFormats { public DataFormats() { } public static readonly string UnicodeText = "UnicodeText"; } }
+namespace System.Windows { public class DataObject : global::System.Windows.IDataObject { private readonly global::System.Collections.Generic.Dictionary<string, object> _data = new global::System.Collections.Generic.Dictionary<string, object>(); public DataObject() { } public void SetData(string format, object data) { _data[format] = data; } public void SetText(string text) { SetData(global::System.Windows.DataFormats.UnicodeText, text); } public object GetData(string format) { return _data.TryGetValue(format, out var data) ? data : null; } public string[] GetFormats() { return new global::System.Collections.Generic.List<string>(_data.Keys).ToArray(); } } }
 namespace System.Windows { public enum DragAction { } }
 namespace System.Windows { public enum DragDropEffects { } }
 namespace System.Windows { public class DragEventArgs : global::System.Windows.RoutedEventArgs { public DragEventArgs() { } } }
 namespace System.Windows { public delegate void DragEventHandler(object sender, global::System.Windows.DragEventArgs e); }
 namespace System.Windows { public class GiveFeedbackEventArgs : global::System.Windows.RoutedEventArgs { public GiveFeedbackEventArgs() { } } }
 namespace System.Windows { public delegate void GiveFeedbackEventHandler(object sender, global::System.Windows.GiveFeedbackEventArgs e); }
-namespace System.Windows { public interface IDataObject { } }
+namespace System.Windows { public interface IDataObject { object GetData(string format); string[] GetFormats(); } }
 namespace System.Windows { public interface IInputElement { } }
 namespace System.Windows.Input { public abstract class ApplicationCommands { public ApplicationCommands() { } } }
 namespace System.Windows.Input { public class CanExecuteRoutedEventArgs : global::System.Windows.RoutedEventArgs { public CanExecuteRoutedEventArgs() { } } }
@@ -19,7 +20,7 @@ namespace System.Windows.Input { public delegate void CanExecuteRoutedEventHandl
 namespace System.Windows.Input { public class CommandBinding { public CommandBinding() { } } }
 namespace System.Windows.Input { public class CommandBindingCollection { public CommandBindingCollection() { } } }
 namespace System.Windows.Input { public class Cursor { public Cursor() { } } }
-namespace System.Windows.Input { public abstract class Cursors { public Cursors() { } } }
+namespace System.Windows.Input { public abstract class Cursors { public Cursors() { } public static global::System.Windows.Input.Cursor Wait { get { return null; } } } }
 namespace System.Windows.Input { public class ExecutedRoutedEventArgs : global::System.Windows.RoutedEventArgs { public ExecutedRoutedEventArgs() { } } }
 namespace System.Windows.Input { public delegate void ExecutedRoutedEventHandler(object sender, global::System.Windows.Input.ExecutedRoutedEventArgs e); }
 namespace System.Windows.Input { public class InputEventArgs : global::System.Windows.RoutedEventArgs { public InputEventArgs() { } } }

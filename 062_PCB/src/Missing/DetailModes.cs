@@ -89,6 +89,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
 
         public override PCBDetailCmdExecuteType DetailCmdExecuteType => PCBDetailCmdExecuteType.PASTE;
 
+        /// <summary>The paste (PcbPasteHelper) puts the pasted clones in the temporary data before it enters this mode.</summary>
+        protected override bool IsClearTempObjWhenMakeReady => false;
+
         /// <summary>The step of the paste: this mode only places the copied objects.</summary>
         public PasteObjectState GetState() => PasteObjectState.PasteObjectStatePaste;
 

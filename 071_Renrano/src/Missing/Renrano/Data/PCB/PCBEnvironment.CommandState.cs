@@ -108,10 +108,9 @@ namespace Renrano.Data.PCB
         /// <summary>Clears the working state of the operation (TempEnv).</summary>
         public void ClearTemp() => _tempEnv = null;
 
-        /// <summary>Clears the working state and the step of the running command.</summary>
+        /// <summary>Resets the step of the running command; the working state (TempEnv) is ClearTemp's, which a mode's MakeReady calls only when it clears the temporary objects.</summary>
         public void ResetTempSetting()
         {
-            ClearTemp();
             CreatingMode = default;
         }
 
