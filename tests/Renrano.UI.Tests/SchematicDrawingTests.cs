@@ -20,7 +20,7 @@ namespace Renrano.UI.Tests
     /// by the tool's pointer commands as in the wire tests. The main frame and the sheet's drawing document are fakes of
     /// their contracts (screens).
     /// </summary>
-    public class SchematicDrawingTests
+    public partial class SchematicDrawingTests
     {
         [Fact]
         public void APolygonDrawnWithTheToolRunsFromTheFirstClickBentToTheSecond()
