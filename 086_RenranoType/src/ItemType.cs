@@ -91,7 +91,6 @@ namespace Renrano.Type
             Rect,
             RootViaStackItem,
             RulerLine,
-            TextBox,
             VariantGroupBorderItem,
             Vcc,
             WindingItem,
@@ -122,7 +121,9 @@ namespace Renrano.Type
             // Kind the document tooltip (090) names; no entry carries it.
             SCH_NOCONNECTION,
             // Kind the schematic print export setting (089) names as the memo layer's priority item; no entry carries it.
-            MemoLayer
+            MemoLayer,
+            // The other version's name of a text, as the schematic's mode settings and text colours name it: an alias.
+            TextBox = TextItem
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace Renrano.Type.Command
         Noop = OK,
         Normal = OK,
         OK_DO_NOTHING = OK,
-        OPERATION_SUCCEEDED = OK,
+        OPERATION_SUCCEEDED = Done,
         Ok = OK,
         Processing = OK,
         REMOVEALL = OK,
