@@ -834,6 +834,23 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(16553)] = () => new global::SetPadSwapIdCommand(),
             ["SetSelectedObjectsToleranceTextScale"] = () => new global::SetToleranceTextScaleCommand(),
             ["SetSelectedObjectsUpperTolerance"] = () => new global::SetUpperToleranceCommand(),
+            ["SetCreatingObjectsPlaneGridType"] = () => new global::PlaneGridTypeCommand(),
+            ["SetCreatingObjectsPlanePatternType"] = () => new global::PlanePatternTypeCommand(),
+            ["SetCreatingObjectsReference"] = () => new global::SetReferenceCommand3(),
+            ["SetCreatingObjectsTargetLayer"] = () => new global::TargetLayerCommand(),
+            ["SetCreatingObjectsTargetLayerType"] = () => new global::TargetLayerTypeCommand(),
+            ["SetCreatingObjectsTargetPointType1"] = () => new global::DimensionTargetPointTypeCommand(),
+            ["SetCreatingObjectsTargetPointType2"] = () => new global::DimensionTargetPointType2Command(),
+            ["SetCreatingObjectsTextSizeX"] = () => new global::SetTextSizeXCommand(),
+            ["SetCreatingObjectsTextSizeY"] = () => new global::SetCreatingTextSizeYCommand(),
+            ["SetCreatingObjectsToleranceTextScale"] = () => new global::ToleranceTextScaleCommand2(),
+            ["SetCreatingObjectsTuningShapeType"] = () => new global::TuningShapeTypeCommand(),
+            ["SetCreatingObjectsUpperTolerance"] = () => new global::UpperToleranceCommand2(),
+            ["SetCreatingObjectsUseBottomFootprint"] = () => new global::SetFootprintBottomCommand(),
+            ["SetCreatingObjectsUseMesh"] = () => new global::UseMeshCommand2(),
+            ["SetCreatingSymbolAlternate"] = () => new global::ReplaceFootprintCommand(),
+            ["SetCurrentLayer"] = () => new global::ChangeLayerCommand2(),
+            ["SetCurrentLayerType"] = () => new global::SetCurrentLayerCommand(),
         };
     }
 }

@@ -30,7 +30,7 @@ namespace Renrano.Command.PCB
                     // object. A later change of commandManager.EditType does not trigger a new
                     // lookup.
                     if (planeGridTypeCommand == null)
-                        planeGridTypeCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as PlaneGridTypeCommand;
+                        planeGridTypeCommand = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsPlaneGridType") as PlaneGridTypeCommand;
 
                     // The value is applied before the Catetaker entry is written. If the apply
                     // call throws, no log entry is made for the attempt.
@@ -68,7 +68,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (planePatternTypeSetter == null)
-                        planePatternTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as PlanePatternTypeCommand;
+                        planePatternTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsPlanePatternType") as PlanePatternTypeCommand;
 
                     // The pattern type is applied first and then recorded as a Constraint entry,
                     // so the log shows only settings that reached the executor.
@@ -103,7 +103,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (referenceSetter == null)
-                        referenceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetReferenceCommand3;
+                        referenceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsReference") as SetReferenceCommand3;
 
                     referenceSetter.ApplyReference(commandManager.Library, reference, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -135,7 +135,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetLayerSetter == null)
-                        targetLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TargetLayerCommand;
+                        targetLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsTargetLayer") as TargetLayerCommand;
 
                     targetLayerSetter.ApplySharedTargetLayer(commandManager.Library, targetLayer, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -167,7 +167,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetLayerTypeSetter == null)
-                        targetLayerTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TargetLayerTypeCommand;
+                        targetLayerTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsTargetLayerType") as TargetLayerTypeCommand;
 
                     targetLayerTypeSetter.ApplySharedTargetLayerType(commandManager.Library, targetLayerType, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -199,7 +199,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetPointType1Setter == null)
-                        targetPointType1Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as DimensionTargetPointTypeCommand;
+                        targetPointType1Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsTargetPointType1") as DimensionTargetPointTypeCommand;
 
                     targetPointType1Setter.ApplyDimensionTargetPointType(commandManager.Library, targetPointType, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -227,7 +227,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (targetPointType2Setter == null)
-                        targetPointType2Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as DimensionTargetPointType2Command;
+                        targetPointType2Setter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsTargetPointType2") as DimensionTargetPointType2Command;
 
                     targetPointType2Setter.ApplyDimensionTargetPointType2(commandManager.Library, targetPointType, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -260,7 +260,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (textSizeXSetter == null)
-                        textSizeXSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetTextSizeXCommand;
+                        textSizeXSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsTextSizeX") as SetTextSizeXCommand;
 
                     textSizeXSetter.ApplyTextSizeX(commandManager.Library, textSizeX, commandManager.CurrentMode);
                     ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand($"SetCreatingObjectsTextSizeX Execute, X:{textSizeX.ToString()}", CommandEntryType.Constraint);
@@ -294,7 +294,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (textSizeYSetter == null)
-                        textSizeYSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetCreatingTextSizeYCommand;
+                        textSizeYSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsTextSizeY") as SetCreatingTextSizeYCommand;
 
                     textSizeYSetter.ApplyTextSizeY(commandManager.Library, textSizeY, commandManager.CurrentMode);
                     ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand($"SetCreatingObjectsTextSizeY Execute, Y:{textSizeY.ToString()}", CommandEntryType.Constraint);
@@ -327,7 +327,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (toleranceTextScaleSetter == null)
-                        toleranceTextScaleSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ToleranceTextScaleCommand2;
+                        toleranceTextScaleSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsToleranceTextScale") as ToleranceTextScaleCommand2;
 
                     toleranceTextScaleSetter.ApplyToleranceTextScale(commandManager.Library, tolerance_text_scale, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -358,7 +358,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (tuningShapeTypeSetter == null)
-                        tuningShapeTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as TuningShapeTypeCommand;
+                        tuningShapeTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsTuningShapeType") as TuningShapeTypeCommand;
 
                     tuningShapeTypeSetter.ApplyTuningShapeType(commandManager.Library, tuningShapeType, commandManager.CurrentMode);
                     ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand($"SetCreatingObjectsTuningShapeType Type: {tuningShapeType} Execute", CommandEntryType.Constraint);
@@ -390,7 +390,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (upperToleranceSetter == null)
-                        upperToleranceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as UpperToleranceCommand2;
+                        upperToleranceSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsUpperTolerance") as UpperToleranceCommand2;
 
                     upperToleranceSetter.ApplyUpperTolerance(commandManager.Library, upper_tolerance, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -422,7 +422,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (useBottomFootprintSetter == null)
-                        useBottomFootprintSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as SetFootprintBottomCommand;
+                        useBottomFootprintSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsUseBottomFootprint") as SetFootprintBottomCommand;
 
                     useBottomFootprintSetter.ApplyUseBottomFootprint(commandManager.Library, use_bottom_footprint, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -453,7 +453,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (useMeshSetter == null)
-                        useMeshSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as UseMeshCommand2;
+                        useMeshSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingObjectsUseMesh") as UseMeshCommand2;
 
                     useMeshSetter.ApplyUseMesh(commandManager.Library, useMesh, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -487,7 +487,7 @@ namespace Renrano.Command.PCB
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.CommunityLimit)
                 {
                     if (symbolAlternateSetter == null)
-                        symbolAlternateSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ReplaceFootprintCommand;
+                        symbolAlternateSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCreatingSymbolAlternate") as ReplaceFootprintCommand;
 
                     symbolAlternateSetter.ReplaceFootprint(commandManager.Library, top_active_path, bottom_active_path, commandManager.CurrentMode);
                     return CommandResponse.Operated;
@@ -524,7 +524,7 @@ namespace Renrano.Command.PCB
                 // first does the lookup, and the edit type in effect at that moment decides the
                 // executor the others reuse.
                 if (currentLayerSetter == null)
-                    currentLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ChangeLayerCommand2;
+                    currentLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCurrentLayer") as ChangeLayerCommand2;
 
                 currentLayerSetter.ChangeLayer(commandManager.Library, layer, commandManager.CurrentMode);
                 return CommandResponse.Operated;
@@ -536,7 +536,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute()
             {
                 if (currentLayerSetter == null)
-                    currentLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ChangeLayerCommand2;
+                    currentLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCurrentLayer") as ChangeLayerCommand2;
 
                 // This overload takes no layer argument. The layer comes from ChangeLayerByDialog,
                 // and the command still reports Operated once the call returns.
@@ -552,7 +552,7 @@ namespace Renrano.Command.PCB
             public CommandResponse Exucecute(int layer, bool ismirrorvertical, bool issilent)
             {
                 if (currentLayerSetter == null)
-                    currentLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as ChangeLayerCommand2;
+                    currentLayerSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCurrentLayer") as ChangeLayerCommand2;
 
                 // The mirror and silent flags go to the executor unchanged. This command does no
                 // interpretation of its own.
@@ -590,7 +590,7 @@ namespace Renrano.Command.PCB
                 // The lookup casts to the top-level executor type, again qualified with global::
                 // so it does not bind to the nested PCBCommands.SetCurrentLayerCommand.
                 if (currentLayerTypeSetter == null)
-                    currentLayerTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("Mode_DrawingObjectsInput") as global::SetCurrentLayerCommand;
+                    currentLayerTypeSetter = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetCommandExecutor("SetCurrentLayerType") as global::SetCurrentLayerCommand;
 
                 currentLayerTypeSetter.ApplyCurrentLayer(commandManager.Library, layerType, commandManager.CurrentMode);
                 return CommandResponse.Operated;

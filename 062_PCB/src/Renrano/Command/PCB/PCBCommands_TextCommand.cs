@@ -49,10 +49,10 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute()
             {
-                // A LimitState of None rejects the text command.
+                // A LimitState of ViewerLimit rejects the text command.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         return CommandResponse.UnOperated;
                     default:
                         // This overload uses a different string-table id than the parameterised
@@ -105,10 +105,10 @@ namespace Renrano.Command.PCB
                                              long textPitch, Align align, int layer, string layerType, bool isReversal,
                                              bool isTextLocked)
             {
-                // A LimitState of None rejects the command before any parameter is used.
+                // A LimitState of ViewerLimit rejects the command before any parameter is used.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         return CommandResponse.UnOperated;
                     default:
                         // If the handler is already cached from the parameterless overload, this
