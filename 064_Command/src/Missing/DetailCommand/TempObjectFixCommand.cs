@@ -23,19 +23,21 @@ namespace Renrano.Command.Schematic.DetailCommand
         public static TempObjectFixCommand Instance() => _instance ??= new TempObjectFixCommand();
 
         /// <summary>
-        /// Runs beforeFix (when given), then adds every temporary object that the document does not hold yet
-        /// and answers the IDs added, in the order of the temporary set. The temporary set itself is left as it is: the
-        /// callers clear it after the fix. The three flags name the follow-up steps of the caller (overlapping wires,
-        /// outline, junctions); the objects are added the same way for each.
+        /// Runs beforeFix (when given), then adds a copy with a new ID of every temporary object that the document does
+        /// not hold yet and answers the IDs added, in the order of the temporary set. The temporary set itself is left as it
+        /// is (a single-click tool keeps it as the preview of its next placement): the callers clear it after the fix. With
+        /// isOverlappingWiresDelete, lines, wires and buses without length (the preview pieces a double click leaves) are
+        /// left out; the other two flags name follow-up steps of the caller (outline, junctions).
         /// </summary>
         public List<int> Execute(IDataCore core, bool isOverlappingWiresDelete = true, bool isFixOutline = true, bool isJunctionChangeDotOnly = true, Action beforeFix = null)
         {
             beforeFix?.Invoke();
             var added = new List<int>();
-            foreach (var obj in core.TempDataManager.Objects.Values.ToList())
+            foreach (var temp in core.TempDataManager.Objects.Values.ToList())
             {
-                if (core.DataManager.Objects.Keys.Contains(obj.ID))
+                if (core.DataManager.Objects.Keys.Contains(temp.ID) || isOverlappingWiresDelete && temp is Line && !temp.IsHaveLengthLine())
                     continue;
+                var obj = temp.Clone(true);
                 core.DataManager.Objects.Add(obj, core.History);
                 added.Add(obj.ID);
             }
