@@ -76,8 +76,8 @@ sealed class EquilateralTrianglePolygonCommand : PointCommandBase
             CreatingMode mode = dataCore.DocConfig.CreatingMode;
             switch (mode)
             {
-                case CreatingMode.NONE:
-                    // With no creating mode, vertices 1 and 2 both follow the pointer, so the
+                case CreatingMode.CIRCLE_DOING1:
+                    // After the first click, vertices 1 and 2 both follow the pointer, so the
                     // triangle stays collapsed onto a line from vertex 0.
                     p1.SharedPointXs[1] = p1.SharedPointXs[2] = p.X;
                     p1.SharedPointYs[1] = p1.SharedPointYs[2] = p.Y;

@@ -72,7 +72,7 @@ sealed class IsoscelesTrianglePolygonCommand : PointCommandBase
             CreatingMode mode = dataCore.DocConfig.CreatingMode;
             switch (mode)
             {
-                case CreatingMode.NONE:
+                case CreatingMode.CIRCLE_DOING1:
                     p1.SharedPointXs[1] = p1.SharedPointXs[2] = p.X;
                     p1.SharedPointYs[1] = p1.SharedPointYs[2] = p.Y;
                     break;

@@ -16,7 +16,7 @@ namespace Renrano.Utility.Extension
 				DetailCmdExecuteType.PASTE);
 
 		/// <summary>
-		/// Kind of object a drawing command produces.
+		/// Kind of object a drawing command produces. The triangles are polygons, the auto and parallel wires signal wires.
 		/// </summary>
 		public static ItemType CreatingItemType(this DetailCmdExecuteType type)
 		{
@@ -33,6 +33,9 @@ namespace Renrano.Utility.Extension
 				case DetailCmdExecuteType.BitType.CREATE_ARC:
 					return ItemType.ArcItem;
 				case DetailCmdExecuteType.BitType.CREATE_POLYGON:
+				case DetailCmdExecuteType.BitType.CREATE_TRIANGLE_POLYGON:
+				case DetailCmdExecuteType.BitType.CREATE_ISOSCELES_TRIANGLE_POLYGON:
+				case DetailCmdExecuteType.BitType.CREATE_EQUILATERAL_TRIANGLE_POLYGON:
 					return ItemType.PolygonItem;
 				case DetailCmdExecuteType.BitType.CREATE_TEXT:
 					return ItemType.TextItem;
@@ -41,6 +44,8 @@ namespace Renrano.Utility.Extension
 				case DetailCmdExecuteType.BitType.CREATE_IMAGE:
 					return ItemType.ImageItem;
 				case DetailCmdExecuteType.BitType.CREATE_SIGNALWIRE:
+				case DetailCmdExecuteType.BitType.CREATE_AUTOSIGNALWIRE:
+				case DetailCmdExecuteType.BitType.CREATE_PARALLELSIGNALWIRE:
 					return ItemType.SignalWireItem;
 				case DetailCmdExecuteType.BitType.CREATE_BUS:
 					return ItemType.BusItem;

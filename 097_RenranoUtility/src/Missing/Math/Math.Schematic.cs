@@ -17,9 +17,10 @@ namespace Renrano.Utility
         }
 
         /// <summary>
-        /// The circle through three points (points on one line give the circle on the first two), as GetArc3Point finds it.
+        /// The center and radius of the circle through three points (points on one line give the circle on the first two), as
+        /// GetArc3Point finds it.
         /// </summary>
-        public void GetCircle3Point(long x1, long y1, long x2, long y2, long x3, long y3, out long radius, out long centerX, out long centerY)
+        public void GetCircle3Point(long x1, long y1, long x2, long y2, long x3, long y3, out long centerX, out long centerY, out long radius)
         {
             GetArc3Point(x1, y1, x2, y2, x3, y3, out centerX, out centerY, out radius, out _, out _, out _);
         }

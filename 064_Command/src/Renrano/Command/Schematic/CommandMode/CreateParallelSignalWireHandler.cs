@@ -207,7 +207,7 @@ namespace Renrano.Command.Schematic.CommandMode
 			bool flag10 = pair != null;
 			if (flag10)
 			{
-				data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().GetParallelSignalInfo(data, pair.Type1, pair.Type2, pair.Type3);
+				data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().GetParallelSignalInfo(data, pair.Type1, pair.Type2, !pair.Type3);
 				return true;
 			}
 			return false;
@@ -371,7 +371,7 @@ namespace Renrano.Command.Schematic.CommandMode
 			{
 				return false;
 			}
-			data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().GetParallelSignalInfo(data, pair.Type1, pair.Type2, pair.Type3);
+			data.DocConfig.ParallelSignalInfo = WireMoveInterpolator.GetInstance().GetParallelSignalInfo(data, pair.Type1, pair.Type2, !pair.Type3);
 			return true;
 		}
 

@@ -88,9 +88,9 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                                 _parent.LibraryManager.DocConfig.CircleSecondClickPoint.Y,
                                 mouse_pos.X,
                                 mouse_pos.Y,
-                                out long radius,
                                 out long x_point,
-                                out long y_point);
+                                out long y_point,
+                                out long radius);
 
                             // Values are converted for display only, with radius first, then
                             // centre X and Y, matching the three-point arc prompt.
