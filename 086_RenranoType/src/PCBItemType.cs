@@ -323,7 +323,6 @@ namespace Renrano.Type
             BoardSurface,
             BoardTop,
             BottomSide,
-            COMPONENT_RESTRICTEDAREA,
             COMPONENT_RESTRICTED_AREA,
             CenterDimension,
             CenterMark,
@@ -348,7 +347,6 @@ namespace Renrano.Type
             CopperPlaneTextInfo,
             Coppers,
             CreepageDistanceArea,
-            DRILL_RESTRICTEDAREA,
             Dam,
             DataManager,
             DesignArea,
@@ -452,7 +450,6 @@ namespace Renrano.Type
             PolygonPourRect,
             Port,
             PourObject,
-            ROUTE_RESTRICTEDAREA,
             RadiusDimension,
             Rats,
             RawData,
@@ -548,7 +545,12 @@ namespace Renrano.Type
             OrdinateDimension = DistanceDimension,
             BaselineDimension = RectangleDimension,
             ArcDimension = PadDimension,
-            LeaderLine = FreeDimension
+            LeaderLine = FreeDimension,
+            // The restricted-area names the area creation (062 RestrictedAreaCreationCommand) switches on, for the
+            // kinds the areas carry.
+            ROUTE_RESTRICTEDAREA = RouteRestrictedArea,
+            COMPONENT_RESTRICTEDAREA = ComponentRestrictedArea,
+            DRILL_RESTRICTEDAREA = DrillRestrictedArea
         }
 
         /// <summary>

@@ -170,7 +170,7 @@ namespace Renrano.Utility.Extension
                 case PCBDetailCmdExecuteType.BitType.CREATE_CORNERDIMENSION:
                     return new PCBItemType[] { type.CreatingItemType() };
                 // Region cutout modes produce three restricted-area kinds at once.
-                // CreatingItemType has no case for them and returns null.
+                // CreatingItemType gives them the plain restricted area, whose setting the three share.
                 case PCBDetailCmdExecuteType.BitType.CREATE_RESTRICTEDAREA:
                 case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE_RESTRICTEDAREA:
                 case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_RESTRICTEDAREA:
@@ -189,8 +189,8 @@ namespace Renrano.Utility.Extension
         /// <returns>製造中の図形。無い場合は、null。</returns>
         public static PCBItemType CreatingItemType(this PCBDetailCmdExecuteType type)
         {
-            // PCBItemType can be null here. Modes without a case, including region cutout and
-            // paste mask, return null, so callers must check.
+            // PCBItemType can be null here. Modes without a case, including paste mask, return
+            // null, so callers must check.
             switch (type.ToBitType())
             {
                 case PCBDetailCmdExecuteType.BitType.CREATE_LINE:
@@ -278,6 +278,10 @@ namespace Renrano.Utility.Extension
                     return PCBItemType.ArrowText;
                 case PCBDetailCmdExecuteType.BitType.CREATE_CORNERDIMENSION:
                     return PCBItemType.CornerRDimension;
+                case PCBDetailCmdExecuteType.BitType.CREATE_RESTRICTEDAREA:
+                case PCBDetailCmdExecuteType.BitType.CREATE_RECTANGLE_RESTRICTEDAREA:
+                case PCBDetailCmdExecuteType.BitType.CREATE_CIRCLE_RESTRICTEDAREA:
+                    return PCBItemType.RestrictedArea;
                 default:
                     return null;
             }

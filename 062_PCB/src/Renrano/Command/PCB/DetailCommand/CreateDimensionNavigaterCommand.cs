@@ -70,9 +70,10 @@ namespace Renrano.Command.PCB.DetailCommand
             /// ラットと線の中心点以外全部
             /// </summary>
             AllButRat = Center | Distance | PadStackCenter | RadiusCenter | NetObject | RectAngleCenter,
-            // Modes the navigators name, bits of their own; AllButRatAndRoute is AllButRat (which holds no route).
+            // Modes the navigators name: AllButRatAndRoute and AllButRatShiftCutout (the copper's net pick) are AllButRat
+            // (which holds no route), the others bits of their own.
             AllButRatAndRoute = AllButRat,
-            AllButRatShiftCutout = 2048,
+            AllButRatShiftCutout = AllButRat,
             Route = 256,
             RoutesInStampAndDubbedBoard = 1024,
             SplitBoard = 512
