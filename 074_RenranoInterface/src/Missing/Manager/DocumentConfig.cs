@@ -99,7 +99,8 @@ namespace Renrano.Interface.Manager
         public CreatingMode CreatingMode { get => _creating_mode; set => _set(ref _creating_mode, value); }
         public PointL CircleFirstClickPoint { get => _circle_first_click_point; set => _set(ref _circle_first_click_point, value); }
         public PointL CircleSecondClickPoint { get => _circle_second_click_point; set => _set(ref _circle_second_click_point, value); }
-        public PointL MoveStartPoint { get => _move_start_point; set => _set(ref _move_start_point, value); }
+        /// <summary>The point a move started from; setting it makes it the move's last point too (MoveNowPoint).</summary>
+        public PointL MoveStartPoint { get => _move_start_point; set { _set(ref _move_start_point, value); MoveNowPoint = value; } }
         public PointL MoveNowPoint { get => _move_now_point; set => _set(ref _move_now_point, value); }
         public int CreatingObjectSnapPointIndex { get => _creating_object_snap_point_index; set => _set(ref _creating_object_snap_point_index, value); }
         public bool SkipSelect { get => _skip_select; set => _set(ref _skip_select, value); }
@@ -155,16 +156,15 @@ namespace Renrano.Interface.Manager
         #endregion
 
         /// <summary>
-        /// Forgets the state of the command that ended: its creating step, click and move points
-        /// and the wires it carried. View, colours and snap stay.
+        /// Forgets the state of the command that ended: its creating step, click points and the
+        /// wires it carried. View, colours and snap stay, and so do the move's points: a move sets
+        /// its start before its mode is made ready (064 MoveCommand.PrepareMoveCommand).
         /// </summary>
         public void ClearTemp()
         {
             CreatingMode = default(CreatingMode);
             CircleFirstClickPoint = default(PointL);
             CircleSecondClickPoint = default(PointL);
-            MoveStartPoint = default(PointL);
-            MoveNowPoint = default(PointL);
             CreatingObjectSnapPointIndex = -1;
             IsCutMoving = false;
             IsWireInterpolationing = false;
