@@ -85,7 +85,7 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
-        public void TheCopperToolOverATrackOfN1TakesN1ForTheCoppersNet()
+        public void TheCopperToolOverATrackOfN1LeavesCopperOfN1()
         {
             // The canvas's pick under the pointer (the native drawing library) is answered as the document's contract
             // allows: the track of N1 (0..10 mm at 10 mm up) is under the pointer at pixel (5, 90).
@@ -94,13 +94,14 @@ namespace Renrano.UI.Tests
             document.Setup(d => d.GetSortedPicObjects(It.IsAny<PCBEnvironment>(), It.IsAny<PCBObjects>(), It.IsAny<PCBTempDataManager>(), 5, 90))
                 .Returns(new List<AbstractData> { track });
 
-            // The pointer over the track makes it the tool's pick, whose net the first click gives the copper (that
-            // click then sets the current layer to the track's, a lookup mended apart from this).
             _board.CommandManager.Commands.Copper.Exucecute();
-            _board.CommandManager.Commands.MouseMove.Exucecute(5, 90);
+            Click(5, 90);
+            Click(40, 60);
+            Click(60, 60);
+            DoubleClick(60, 40);
 
-            var pick = Assert.Single(_board.TempDataManager.NavigationObjects);
-            Assert.Same(track, pick.TargetObject);
+            var copper = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<DynamicCopper>());
+            Assert.Equal("N1", copper.SharedNetName);
         }
     }
 }

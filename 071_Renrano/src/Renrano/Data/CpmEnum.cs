@@ -45,7 +45,6 @@ namespace Renrano.Data
 		RECTANGLE,
 		Ready,
 		RectangleCreating,
-		STEP,
 		Selector,
 		Temp2,
 		TempDrag,
@@ -63,7 +62,7 @@ namespace Renrano.Data
 		NOMAL = Normal,
 		// The start other tools' first steps name (064 circle, arc, three-point circle, bus, arrow, triangles, parallel and auto
 		// wires; entering a mode sets None), the triangles' pointer-move step after their second click, and the parallel wires'
-		// click handler's step once their bundle is gathered.
+		// click handler's step once their bundle is gathered; the auto wire's preview step once its start is taken.
 		Defalut = NoneCreate,
 		LINE_NONE = NoneCreate,
 		PRE = NoneCreate,
@@ -71,7 +70,8 @@ namespace Renrano.Data
 		CIRCLE_NONE = NoneCreate,
 		StartMode = NoneCreate,
 		FIX_THICKNESS = CIRCLE_DOING2,
-		Polyline = InterpolationCopy
+		Polyline = InterpolationCopy,
+		STEP = GoalMode
 	}
 	public enum ErrorDataDictionaryType
 	{
