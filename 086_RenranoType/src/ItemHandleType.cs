@@ -128,7 +128,6 @@ namespace Renrano.Type
         EdgeSelected = 0x0001UL << 46,
         Editable = 0x0001UL << 47,
         EndHandle = 0x0001UL << 48,
-        FootPrint = 0x0001UL << 49,
         FreeLabel = 0x0001UL << 50,
         HAND_END_POINT = 0x0001UL << 51,
         HAND_START_POINT = 0x0001UL << 52,
@@ -231,7 +230,6 @@ namespace Renrano.Type
         LineStartPoint = 0x0001UL << 63 | 76UL,
         MIRROR_BORDE_LINE = 0x0001UL << 63 | 77UL,
         ModifyNodeAxis90 = 0x0001UL << 63 | 78UL,
-        NO_HANDLE = 0x0001UL << 63 | 79UL,
         PIN_OBJECT = 0x0001UL << 63 | 80UL,
         ROUTE_END = 0x0001UL << 63 | 81UL,
         ROUTE_STA = 0x0001UL << 63 | 82UL,
@@ -310,6 +308,10 @@ namespace Renrano.Type
         XYxyEast = 0x0001UL << 63 | 146UL,
         XYPin = 0x0001UL << 63 | 147UL,
         // The handle 089's footprint editor puts on the preview's pads of the selected pins (another generation's name).
-        Pick = 0x0001UL << 63 | 148UL
+        Pick = 0x0001UL << 63 | 148UL,
+        // The document answers None off a handle; the PCB select (062 SelectCommand2) names it NO_HANDLE.
+        NO_HANDLE = None,
+        // A footprint's handle (071 FootPrint.CanHandleTypes) is the whole-shape move 062 MoveHandledObjectsCommand tests.
+        FootPrint = SHAPE_ALL
     }
 }

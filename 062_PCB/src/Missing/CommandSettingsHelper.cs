@@ -73,7 +73,7 @@ internal sealed class CommandSettingsHelper : ExecuteModeBase
         if (core is null) return;
         MoveHandledObjectsCommand.Instance.Initialize();
         MoveObjectCommand.Instance.MoveSelectedRouteObjects(core, manager, true);
-        core.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.MovingRouteStart;
+        core.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.Refresh;
         moving = true;
         if (replay && MovePoints.Count > 1)
         {
@@ -103,10 +103,10 @@ internal sealed class CommandSettingsHelper : ExecuteModeBase
             return OperationResult.Success;
         }
 
-        p.Environment.IsLeftMouseDown = false;
         if (ended)
         {
             ended = false;
+            p.Environment.IsLeftMouseDown = false;
             return OperationResult.Success;
         }
         new ExtensionSelectCommand(p, x, y).Select(SelectModeType.Item);

@@ -94,7 +94,6 @@ internal sealed class MoveObjectState : ExecuteModeBase
             return OperationResult.Success;
         }
 
-        p.Environment.IsLeftMouseDown = false;
         new ExtensionSelectCommand(p, x, y).Select((mgr.CurrentMode as MoveObjectRepeatedlyMode)?.GetSelectMode() ?? SelectModeType.Item);
         List<AbstractData> objs = p.TempDataManager.SelectedObjects.Objects.ToList();
         if (objs.Any())

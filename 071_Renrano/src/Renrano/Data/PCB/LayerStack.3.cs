@@ -42,6 +42,7 @@ namespace Renrano.Data.PCB {
             switch (obj.ItemTypeBit) {
                 case PCBItemType.BitType.Polygon:
                 case PCBItemType.BitType.ShieldedRegion:
+                case PCBItemType.BitType.FootPrint:
                     return obj.SharedVisible ? obj.SharedDrawVisible : false;
                 case PCBItemType.BitType.ConnectionPoint:
                     return IsConnectionPointVisible(obj.SharedLayer);
@@ -332,6 +333,7 @@ namespace Renrano.Data.PCB {
             switch (obj.ItemTypeBit) {
                 case PCBItemType.BitType.Polygon:
                 case PCBItemType.BitType.ShieldedRegion:
+                case PCBItemType.BitType.FootPrint:
                     return false;
 
                 case PCBItemType.BitType.ConnectionPoint:

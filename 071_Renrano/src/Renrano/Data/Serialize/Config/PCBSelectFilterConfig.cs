@@ -386,7 +386,7 @@ namespace Renrano.Data.Serialize.Config
                 // when they are direct children of it.
                 if (!obj.BelongDataCore.Environment.IsEditableFootPrintMode && mode != PCBDetailCmdExecuteType.MEASURE)
                 {
-                    var footPrint = obj.GetParentFootPrint();
+                    var footPrint = obj.ParentData?.GetParentFootPrint();
                     if (footPrint != null)
                     {
                         // A deeper descendant of a footprint is never selectable on its own here.
