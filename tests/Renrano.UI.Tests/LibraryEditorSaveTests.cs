@@ -30,7 +30,7 @@ namespace Renrano.UI.Tests
     /// as the editor documents do.
     /// </summary>
     [Collection(nameof(LibraryEditorSaveTests))]
-    public class LibraryEditorSaveTests : IDisposable
+    public partial class LibraryEditorSaveTests : IDisposable
     {
         private static readonly Mock<IFactory> _dialogs = new Mock<IFactory>();
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "renrano-library-" + Guid.NewGuid().ToString("N"));
