@@ -48,6 +48,8 @@ internal sealed class CreateBusHandler : DetailCommandHandler2
 
 		//一区切りの作業が終わったらクリアしてリフレッシュ
 		core.TempDataManager.Clear();
+		// The next click starts a new bus (its click handler starts one only at LINE_NONE).
+		core.DocConfig.CreatingMode = Renrano.Data.CreatingMode.LINE_NONE;
 
 		ViewRefreshCommand.GetInstance().Execute(core);
 

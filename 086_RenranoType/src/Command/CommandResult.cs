@@ -82,7 +82,7 @@ namespace Renrano.Type.Command
         SELECTED = Completed,
         SUCCESS = OK,
         Stop = Error,
-        Succeeded = OK,
+        Succeeded = Done, // what the schematic paste (064 PasteCommand3) waits for: its clipboard step answers Completion
         Success = OK,
         Successed = OK,
         Successful = OK,
