@@ -124,6 +124,10 @@ namespace Renrano.Command.MainFrame
             Register(SymbolCommand.GetInstance());
             Register(PartsFileCommand.GetInstance());
             Register(CloseProjectCommand.GetInstance());
+            // The remove-project scripts (MainFrameCommands.RemoveProject: no argument, a path, a path and a flag, the
+            // forms the close command takes) name it by their own upper-cased names, not by its description.
+            foreach (var name in new[] { "REMOVEPROJECT", "REMOVEPROJECTBYPROJECTPATH", "REMOVEPROJECTBYPROJECTPATHANDISSILENT" })
+                _commandTable.Add(name, CloseProjectCommand.GetInstance());
             Register(ClearWindowLayoutCommand.GetInstance());
             Register(SaveWorkspaceCommand.GetInstance());
             Register(SearchBackwardCommand.GetInstance());
