@@ -38,6 +38,9 @@ namespace Renrano.Command.Schematic.DetailCommand
                 if (core.DataManager.Objects.Keys.Contains(temp.ID) || isOverlappingWiresDelete && temp is Line && !temp.IsHaveLengthLine())
                     continue;
                 var obj = temp.Clone(true);
+                // A label joins the net of the wire it is placed on (the label tool's click checks that wire).
+                if (obj is Label && core.DataManager.GetPointWire(new System.Drawing.PointL(obj.SharedPointX, obj.SharedPointY), false) is AbstractData wire)
+                    obj.SharedNetName = wire.SharedNetName;
                 core.DataManager.Objects.Add(obj, core.History);
                 added.Add(obj.ID);
             }
