@@ -4,12 +4,12 @@ using Renrano.Data.Interface.RuleCheck;
 namespace Renrano.Command.PCB.DetailCommand
 {
     /// <summary>
-    /// The same-net clearance check of the design rule check (DrcMrcCommand's list): the clearance check run with the
-    /// same-net clearance setting, which DrcMrcCommand's rule check source gives this type.
+    /// The same-net clearance check of the design rule check (DrcMrcCommand's list): the clearance check of the pairs of
+    /// one net, run with the same-net clearance setting, which DrcMrcCommand's rule check source gives this type.
     /// </summary>
     public class DRCSameNetClearanceCommand : RuleCheckCommandBase, IRuleCheckCommand, IRuleCheckSettingType
     {
-        private readonly DRCClearanceCommand _clearance = new DRCClearanceCommand();
+        private readonly DRCClearanceCommand _clearance = new DRCClearanceCommand(true);
 
         internal DRCSameNetClearanceCommand() { }
 

@@ -33,6 +33,13 @@ namespace Renrano.Command.PCB.DetailCommand
         internal DRCClearanceCommand() { }
 
         /// <summary>
+        /// The same-net clearance check's form: only pairs of one net are checked.
+        /// </summary>
+        internal DRCClearanceCommand(bool sameNet) => this.sameNet = sameNet;
+
+        private readonly bool sameNet;
+
+        /// <summary>
         /// このコマンドが現在有効かを判定する.
         /// </summary>
         /// <returns>有効かどうか.</returns>
@@ -87,8 +94,8 @@ namespace Renrano.Command.PCB.DetailCommand
                             {
                                 var to = items.GetById(id);
 
-                                //同じネットなら無視
-                                if (this.IgnoreBecauseSameNet(obj, to)) continue;
+                                //同じネットなら無視 (the same-net form checks only those)
+                                if (this.IgnoreBecauseSameNet(obj, to) != sameNet) continue;
 
                                 var clearance = resolver.GetClearance(obj, to, layer, false);
 

@@ -127,9 +127,9 @@ namespace Renrano.Data.PCB
         /// <summary>The ID of the object added last, inner objects included (IDs are given in increasing order); -1 when empty.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
         public int LastAddedID => AllObjectIDs.Any() ? AllObjectIDs.Max() : -1;
-        /// <summary>The nets the connection points belong to.</summary>
+        /// <summary>The nets of the objects, united with those the connection points belong to.</summary>
         [ProtoIgnore, XmlIgnore, IgnoreDataMember]
-        public IEnumerable<string> NetNamesUnitedConnectionPoints => ConnectionPoints.Select(a => a.SharedNetName).Where(a => !string.IsNullOrEmpty(a)).Distinct().ToList();
+        public IEnumerable<string> NetNamesUnitedConnectionPoints => NetNames.Concat(ConnectionPoints.Select(a => a.SharedNetName)).Where(a => !string.IsNullOrEmpty(a)).Distinct().ToList();
         /// <summary>The placed footprint of the instance; null when none.</summary>
         public AbstractData FindObjectByInstanceID(string instanceID) => Objects.OfType<FootPrint>().FirstOrDefault(a => a.InstanceID == instanceID);
         public AbstractData FindObjectByLibraryInstanceID(string instanceID) => FindObjectByInstanceID(instanceID);
