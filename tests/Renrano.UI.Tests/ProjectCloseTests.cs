@@ -19,7 +19,7 @@ namespace Renrano.UI.Tests
     /// Closing a project through the main frame's remove-project command, then a new project as the project manager
     /// creates it in the same window. The main frame is a fake of its contract (a screen) holding its open projects.
     /// </summary>
-    public class ProjectCloseTests
+    public partial class ProjectCloseTests
     {
         static ProjectCloseTests()
         {

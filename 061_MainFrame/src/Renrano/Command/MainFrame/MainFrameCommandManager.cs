@@ -52,17 +52,34 @@ namespace Renrano.Command.MainFrame
             // object serves every Send call and every manager that registers it.
             Register(ToggleWindowsCommand.GetInstance());
             Register(CheckUpdateCommand.GetInstance());
+            // MainFrameCommands' scripts name a command by their own upper-cased names (the analyzer upper-cases the
+            // id), which the commands' own names and descriptions below don't carry: each is joined to the command that
+            // takes what its script sends.
+            _commandTable.Add("CHECKUPDATE", CheckUpdateCommand.GetInstance());
             Register(CloseDocumentCommand.GetInstance());
+            foreach (var name in new[] { "CLOSE", "CLOSEEXEC" })
+                _commandTable.Add(name, CloseDocumentCommand.GetInstance());
             Register(CloseAllDocumentsCommand.GetInstance());
+            _commandTable.Add("CLOSEALL", CloseAllDocumentsCommand.GetInstance());
             Register(ConvertDesignCommand.GetInstance());
+            _commandTable.Add("CONVERTCSIEDADESIGN", ConvertDesignCommand.GetInstance());
             Register(ConvertLayerMappingCommand.GetInstance());
+            _commandTable.Add("CONVERTCSIEDALAYERMAPPING", ConvertLayerMappingCommand.GetInstance());
             Register(ConvertLibraryCommand.GetInstance());
+            _commandTable.Add("CONVERTCSIEDALIBRARY", ConvertLibraryCommand.GetInstance());
             Register(ConvertOthersCommand.GetInstance());
+            _commandTable.Add("CONVERTCSIEDAOTHERS", ConvertOthersCommand.GetInstance());
             Register(CopyBetweenDatabasesCommand.GetInstance());
+            foreach (var name in new[] { "COPYBETWEENQDBS", "COPYBETWEENQDBSEXEC" })
+                _commandTable.Add(name, CopyBetweenDatabasesCommand.GetInstance());
             Register(ExportBatchSettingsCommand.GetInstance());
+            _commandTable.Add("CPMEXPORTBATCHSETTING", ExportBatchSettingsCommand.GetInstance());
             Register(ManageProjectCommand.GetInstance());
+            _commandTable.Add("CPMMANAGEPROJECT", ManageProjectCommand.GetInstance());
             Register(ReadCpmProjectCommand.GetInstance());
+            _commandTable.Add("CPMREADPROJECTFILE", ReadCpmProjectCommand.GetInstance());
             Register(ProjectCloseCommand.GetInstance());
+            _commandTable.Add("CPMREMOVEPROJECT", ProjectCloseCommand.GetInstance());
             Register(CreateDataSymbolCommand.GetInstance());
             Register(DeviceBlockCommand.GetInstance());
             Register(FootprintCommand.GetInstance());
@@ -91,26 +108,36 @@ namespace Renrano.Command.MainFrame
             Register(ImportSchematicCommand.GetInstance());
             Register(OpenApplicationFolderCommand.GetInstance());
             Register(ImportPcbIdfCommand.GetInstance());
+            _commandTable.Add("IMPORTIDFFILE", ImportPcbIdfCommand.GetInstance());
             Register(ImportViewerIdfCommand.GetInstance());
+            _commandTable.Add("IMPORTIDFFILEVIEWERFORM", ImportViewerIdfCommand.GetInstance());
             Register(ImportPartsOperation.GetInstance());
             Register(UnavailableOperation.GetInstance());
             Register(ImportPcbSheetCommand.GetInstance());
             Register(ImportUlLibraryCommand.GetInstance());
             Register(ImportUlProviderCommand.GetInstance());
             Register(ImportShareObjectsCommand.GetInstance());
+            _commandTable.Add("IMPORTSHARE", ImportShareObjectsCommand.GetInstance());
             Register(NoOpCommand.GetInstance());
             Register(ImportUlCommand.GetInstance());
             Register(RestoreBackupCommand.GetInstance());
             Register(ApprovalCommand.GetInstance());
+            _commandTable.Add("OPENCCM2APPROVAL", ApprovalCommand.GetInstance());
             Register(ExplorerCommand.GetInstance());
+            _commandTable.Add("OPENCCM2EXPLORER", ExplorerCommand.GetInstance());
             Register(ExplorerLmfCommand.GetInstance());
+            _commandTable.Add("OPENCCM2LMF", ExplorerLmfCommand.GetInstance());
             Register(UlDialogCommand.GetInstance());
+            _commandTable.Add("OPENUL", UlDialogCommand.GetInstance());
             Register(OpenDocumentOperation.GetInstance());
             Register(LibraryImportCommand.GetInstance());
+            _commandTable.Add("PLACEULFILE", LibraryImportCommand.GetInstance());
             Register(OpenHelpCommand.GetInstance());
             Register(ActiveDocumentCommand.GetInstance());
             Register(ImportFootPrintsCommand.GetInstance());
             Register(ImportDeviceBlocksCommand.GetInstance());
+            foreach (var name in new[] { "READDEVICEBLOCKFILE", "READDEVICEBLOCKFILEBYDOCPATH" })
+                _commandTable.Add(name, ImportDeviceBlocksCommand.GetInstance());
             Register(OpenPartCommand.GetInstance());
             Register(OpenFootPrintCommand.GetInstance());
             Register(OpenFrameCommand.GetInstance());
@@ -130,29 +157,46 @@ namespace Renrano.Command.MainFrame
                 _commandTable.Add(name, CloseProjectCommand.GetInstance());
             Register(ClearWindowLayoutCommand.GetInstance());
             Register(SaveWorkspaceCommand.GetInstance());
+            _commandTable.Add("SAVEWORKSPACE", SaveWorkspaceCommand.GetInstance());
             Register(SearchBackwardCommand.GetInstance());
+            _commandTable.Add("SEARCHBACKWARD", SearchBackwardCommand.GetInstance());
             Register(SearchForwardCommand.GetInstance());
+            _commandTable.Add("SEARCHFORWARD", SearchForwardCommand.GetInstance());
             Register(NoOpCommand2.GetInstance());
             Register(NoOpCommand3.Instance());
             Register(ResetWorkspaceCommand.Instance());
             Register(DocumentSettingsCommand.Instance());
+            _commandTable.Add("SETTING", DocumentSettingsCommand.Instance());
             Register(SetDefaultWorkspaceCommand.Instance());
             Register(ShowAuthorityCommand.Instance());
+            _commandTable.Add("SHOWAUTHORITY", ShowAuthorityCommand.Instance());
             Register(OpenHelpLinkCommand.Instance());
             Register(ShowLicenseLimitCommand.Instance());
+            _commandTable.Add("SHOWLICENCEMANAGER", ShowLicenseLimitCommand.Instance());
             Register(ShowCertificationSwitchCommand.Instance());
+            _commandTable.Add("SHOWLICENSESWITCH", ShowCertificationSwitchCommand.Instance());
             Register(ShowLicenseUpdateCommand.Instance());
+            _commandTable.Add("SHOWLICENSEUPDATE", ShowLicenseUpdateCommand.Instance());
             Register(ShowMetaInfoCommand.Instance());
+            _commandTable.Add("SHOWMETAINFO", ShowMetaInfoCommand.Instance());
             Register(OpenReferenceCommand.Instance());
             Register(OpenProjectDocumentCommand.Instance());
+            _commandTable.Add("SHOWPROJECTPAGE", OpenProjectDocumentCommand.Instance());
             Register(SelectWorkspaceCommand.Instance());
             Register(OpenStartUpDocumentCommand.Instance());
+            _commandTable.Add("SHOWSTARTPAGE", OpenStartUpDocumentCommand.Instance());
             Register(ShowCursorPopupCommand.Instance());
+            _commandTable.Add("SHOWSTROKECIRCLE", ShowCursorPopupCommand.Instance());
             Register(CloseMainWindowCommand.Instance());
+            _commandTable.Add("SHUTDOWN", CloseMainWindowCommand.Instance());
             Register(PreviousDocumentCommand.GetInstance());
+            _commandTable.Add("SWITCHPREVIOUSDIRECTION", PreviousDocumentCommand.GetInstance());
             Register(NextDocumentCommand.GetInstance());
+            _commandTable.Add("SWITCHNEXTDIRECTION", NextDocumentCommand.GetInstance());
             Register(SystemInfoCommand.GetInstance());
+            _commandTable.Add("SYSTEMINFO", SystemInfoCommand.GetInstance());
             Register(VersionInfoCommand.GetInstance());
+            _commandTable.Add("VERSIONINFO", VersionInfoCommand.GetInstance());
         }
 
         /// <summary>
