@@ -280,6 +280,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(13344)] = () => new global::ChangeLayerCommand(),
             [StringTable.GetString(1342)] = () => new global::InsertPathPointCommand(),
             [StringTable.GetString(13443)] = () => new global::DeleteObjectsCommand(),
+            [StringTable.GetString(13543)] = () => new global::DeleteObjectsCommand(),
             [StringTable.GetString(13557)] = () => new global::DeleteObjectsCommand(),
             [StringTable.GetString(13573)] = () => new global::SelectObjectsCommand(),
             [StringTable.GetString(1358)] = () => new global::LayerMoveOperation(),
@@ -851,6 +852,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             ["SetCreatingSymbolAlternate"] = () => new global::ReplaceFootprintCommand(),
             ["SetCurrentLayer"] = () => new global::ChangeLayerCommand2(),
             ["SetCurrentLayerType"] = () => new global::SetCurrentLayerCommand(),
+            ["SetInstanceID"] = () => new global::SetInstanceIdCommand(),
         };
     }
 }

@@ -136,7 +136,7 @@ namespace Renrano.Command.PCB
             {
                if (instanceIdEditor == null)
                {
-                  instanceIdEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as SetInstanceIdCommand;
+                  instanceIdEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetInstanceID") as SetInstanceIdCommand;
                }
                instanceIdEditor.ApplyInstanceId(commandManager.Library, id, instanceID, commandManager.CurrentMode);
 

@@ -132,6 +132,6 @@ namespace Renrano.Data.PCB
         public IEnumerable<string> NetNamesUnitedConnectionPoints => ConnectionPoints.Select(a => a.SharedNetName).Where(a => !string.IsNullOrEmpty(a)).Distinct().ToList();
         /// <summary>The placed footprint of the instance; null when none.</summary>
         public AbstractData FindObjectByInstanceID(string instanceID) => Objects.OfType<FootPrint>().FirstOrDefault(a => a.InstanceID == instanceID);
-        public AbstractData FindObjectByLibraryInstanceID(string instanceID) => FindObjectByInstanceID(instanceID);
+        public AbstractData FindObjectByLibraryInstanceID(string instanceID) => Objects.OfType<FootPrint>().FirstOrDefault(a => a.LibraryInstanceID == instanceID);
     }
 }

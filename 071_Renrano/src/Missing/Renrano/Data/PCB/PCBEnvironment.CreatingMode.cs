@@ -70,7 +70,6 @@ namespace Renrano.Data.PCB
             NODETAIL,
             NOT,
             NetColorChange,
-            NoDetail,
             Nothing,
             OffsetShape,
             OneOrTwoPoints,
@@ -168,6 +167,8 @@ namespace Renrano.Data.PCB
             NORMAL = None,
             DIRECT = None,
             Straight = None,
+            // The rest step the route's fix leaves: the next click starts a new track, undo and redo run.
+            NoDetail = None,
             // The next step by the names the pointer moves wait for, as the clicks set it.
             Streach = ROUTING,
             EndAngle = Circle,
