@@ -853,6 +853,20 @@ namespace Renrano.Command.PCB.DetailCommandMode
             ["SetCurrentLayer"] = () => new global::ChangeLayerCommand2(),
             ["SetCurrentLayerType"] = () => new global::SetCurrentLayerCommand(),
             ["SetInstanceID"] = () => new global::SetInstanceIdCommand(),
+            ["SetImitationPad"] = () => new global::SetImitationPadCommand(),
+            ["SetInnerlineThickness"] = () => new global::SetInnerlineThicknessCommand2(),
+            ["SetIsApplyingNetColorToRouteCopper"] = () => new global::ShowNetColorCommand(),
+            ["SetIsClockwise"] = () => new global::ClockwiseCommand(),
+            ["SetIsCopperOnly"] = () => new global::SetCopperOnlyCommand(),
+            ["SetIsFixNet"] = () => new global::FixNetCommand(),
+            ["SetIsHoundstoothCheckPattern"] = () => new global::HoundstoothCheckPatternCommand(),
+            ["SetIsLocked"] = () => new global::LockCommand(),
+            ["SetIsMecanismElementToLibrary"] = () => new global::SetMechanismElementCommand(),
+            ["SetIsMirror"] = () => new global::SetMirrorCommand(),
+            ["SetIsNoMountToLibrary"] = () => new global::SetNoMountCommand(),
+            ["SetIsOutputBomToLibrary"] = () => new global::OutputBomToLibraryCommand(),
+            ["SetIsStatic"] = () => new global::StaticCommand(),
+            ["SetIsUnAnnotateReferenceToLibrary"] = () => new global::UnAnnotateReferenceCommand(),
         };
     }
 }

@@ -32,7 +32,7 @@ namespace Renrano.Command.PCB
                   // for the life of this command object, so a later change of EditType does not
                   // replace it. The "as" cast yields null if the mode is not a
                   // SetImitationPadCommand, and the next call would then throw.
-                  imitationPadEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("AssignGrouping") as SetImitationPadCommand;
+                  imitationPadEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetImitationPad") as SetImitationPadCommand;
                }
                imitationPadEditor.ApplyImitationPad(commandManager.Library, padstackId, layerNo, layerType, additionalSize, offsetX, offsetY, commandManager.CurrentMode);
 
@@ -94,7 +94,7 @@ namespace Renrano.Command.PCB
                   // Cached after the first call; if the mode is not a
                   // SetInnerlineThicknessCommand2 the cast gives null and the following call
                   // throws.
-                  innerlineThicknessEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as SetInnerlineThicknessCommand2;
+                  innerlineThicknessEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetInnerlineThickness") as SetInnerlineThicknessCommand2;
                }
                innerlineThicknessEditor.ApplyInnerlineThickness(commandManager.Library, id, innerlineThickness, commandManager.CurrentMode);
 
@@ -177,7 +177,7 @@ namespace Renrano.Command.PCB
          {
             if (netColorRouteCopperEditor == null)
             {
-               netColorRouteCopperEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as ShowNetColorCommand;
+               netColorRouteCopperEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsApplyingNetColorToRouteCopper") as ShowNetColorCommand;
             }
             // Called for every request with no limit-state check, and always reports Operated.
             netColorRouteCopperEditor.ApplyVisibleNetColor(commandManager.Library, isEnable, commandManager.CurrentMode);
@@ -218,7 +218,7 @@ namespace Renrano.Command.PCB
             {
                if (clockwiseEditor == null)
                {
-                  clockwiseEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as ClockwiseCommand;
+                  clockwiseEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsClockwise") as ClockwiseCommand;
                }
                clockwiseEditor.ApplyClockwise(commandManager.Library,  id, isClockwise, commandManager.CurrentMode);
                
@@ -246,7 +246,7 @@ namespace Renrano.Command.PCB
             {
                if (clockwiseEditor == null)
                {
-                  clockwiseEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as ClockwiseCommand;
+                  clockwiseEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsClockwise") as ClockwiseCommand;
                }
                // The index is passed straight through; its range is not checked here.
                clockwiseEditor.ApplyClockwiseAt(commandManager.Library, id, index, isClockwise, commandManager.CurrentMode);
@@ -286,9 +286,7 @@ namespace Renrano.Command.PCB
             {
                if (copperOnlyEditor == null)
                {
-                  // Uses the "AssignGrouping" mode, unlike most commands here, which use
-                  // "EditOutline".
-                  copperOnlyEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("AssignGrouping") as SetCopperOnlyCommand;
+                  copperOnlyEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsCopperOnly") as SetCopperOnlyCommand;
                }
                copperOnlyEditor.ApplyCopperOnly(commandManager.Library, id, is_copper_only, commandManager.CurrentMode);
 
@@ -325,7 +323,7 @@ namespace Renrano.Command.PCB
             {
                if (fixNetEditor == null)
                {
-                  fixNetEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as FixNetCommand;
+                  fixNetEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsFixNet") as FixNetCommand;
                }
                fixNetEditor.ApplyFixNet(commandManager.Library, isFix, commandManager.CurrentMode);
 
@@ -361,7 +359,7 @@ namespace Renrano.Command.PCB
             {
                if (houndstoothEditor == null)
                {
-                  houndstoothEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as HoundstoothCheckPatternCommand;
+                  houndstoothEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsHoundstoothCheckPattern") as HoundstoothCheckPatternCommand;
                }
                houndstoothEditor.ApplyHoundstoothCheckPattern(commandManager.Library, id, isCheck, commandManager.CurrentMode);
 
@@ -400,7 +398,7 @@ namespace Renrano.Command.PCB
             {
                if (lockedEditor == null)
                {
-                  lockedEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as LockCommand;
+                  lockedEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsLocked") as LockCommand;
                }
                lockedEditor.ApplyLocked(commandManager.Library,id,isLocked, commandManager.CurrentMode);
 
@@ -441,7 +439,7 @@ namespace Renrano.Command.PCB
             {
                if (mecanismElementEditor == null)
                {
-                  mecanismElementEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as SetMechanismElementCommand;
+                  mecanismElementEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsMecanismElementToLibrary") as SetMechanismElementCommand;
                }
                mecanismElementEditor.ApplyMechanismElementFlag(commandManager.Library, id, is_mecanism_element, commandManager.CurrentMode);
 
@@ -477,7 +475,7 @@ namespace Renrano.Command.PCB
             {
                if (mirrorEditor == null)
                {
-                  mirrorEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as SetMirrorCommand;
+                  mirrorEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsMirror") as SetMirrorCommand;
                }
                mirrorEditor.ApplyMirror(commandManager.Library, id, isMirror, commandManager.CurrentMode);
 
@@ -516,7 +514,7 @@ namespace Renrano.Command.PCB
             {
                if (noMountEditor == null)
                {
-                  noMountEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as SetNoMountCommand;
+                  noMountEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsNoMountToLibrary") as SetNoMountCommand;
                }
                noMountEditor.ApplyNoMountFlag(commandManager.Library, id, is_nomount, commandManager.CurrentMode);
 
@@ -553,7 +551,7 @@ namespace Renrano.Command.PCB
             {
                if (outputBomEditor == null)
                {
-                  outputBomEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as OutputBomToLibraryCommand;
+                  outputBomEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsOutputBomToLibrary") as OutputBomToLibraryCommand;
                }
                outputBomEditor.ApplyOutputBomToLibrary(commandManager.Library, id, output_bom, commandManager.CurrentMode);
 
@@ -589,7 +587,7 @@ namespace Renrano.Command.PCB
             {
                if (staticEditor == null)
                {
-                  staticEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as StaticCommand;
+                  staticEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsStatic") as StaticCommand;
                }
                staticEditor.ApplyStatic(commandManager.Library, id, fillingIsFixed, commandManager.CurrentMode);
 
@@ -630,7 +628,7 @@ namespace Renrano.Command.PCB
             {
                if (unAnnotateReferenceEditor == null)
                {
-                  unAnnotateReferenceEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("EditOutline") as UnAnnotateReferenceCommand;
+                  unAnnotateReferenceEditor = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].ConvertToDetailCommandMode("SetIsUnAnnotateReferenceToLibrary") as UnAnnotateReferenceCommand;
                }
                unAnnotateReferenceEditor.ApplyUnAnnotateReference(commandManager.Library, id, isUnAnnotateReference, commandManager.CurrentMode);
 
