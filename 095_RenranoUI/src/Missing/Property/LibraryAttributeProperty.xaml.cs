@@ -98,7 +98,7 @@ namespace Renrano.UI.Window.Property.Control
             if (_reading || _library == null || !(sender is AttributeViewModel row) || e.PropertyName != AttributeViewModel.ValueProperty) return;
             if (MainFrame.DocumentManager.ActiveDrawingDocument is ISchDrawingDocument document)
             {
-                document.LibraryManager.CommandManager.Commands.SetAttributeValueToLibrary.Exucecute(_library.ID, row.Attribute, row.Value);
+                document.LibraryManager.CommandManager.Commands.SetAttributeValueToLibrary.Exucecute(document.TempDataManager.SelectedObjects.SymbolIDs.First(), row.Attribute, row.Value);
             }
         }
     }
