@@ -5,7 +5,6 @@ using Renrano.Data.PCB;
 using Renrano.Interface.Command;
 using Renrano.Type;
 using Xunit;
-using Symbol = Renrano.Data.Symbol;
 
 namespace Renrano.UI.Tests
 {
