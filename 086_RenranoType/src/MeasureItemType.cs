@@ -92,12 +92,13 @@ namespace Renrano.Type
             SegmentsDistance,
             TwoPoints,
             __END_OF_ENUM,
-            // Names the PCB commands (062) use.
-            CIRCLE,
-            Element,
-            LINE,
-            OBJECT_POS,
-            Vectors
+            // Other names the PCB commands (062) use for the members above: the point-to-point line, the segments
+            // measure (segments of one object may be measured), the element-to-element measure.
+            LINE = TwoPoints,
+            CIRCLE = SegmentsDistance,
+            Vectors = SegmentsDistance,
+            OBJECT_POS = Distance,
+            Element = Distance
         }
 
         private class DistanceType : MeasureItemType

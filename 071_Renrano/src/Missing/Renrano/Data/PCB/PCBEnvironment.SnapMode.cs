@@ -63,8 +63,9 @@ namespace Renrano.Data.PCB
             // Names the PCB commands (062) use.
             Mode0,
             Mode1,
-            // The name the PCB point calculator (087) compares to decide grid snapping.
-            External
+            // The name the PCB point calculator (087) compares to decide grid snapping: the snap the route tool sets
+            // before it reads its start point.
+            External = POINT
         }
 
         /// <summary>
