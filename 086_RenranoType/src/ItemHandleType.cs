@@ -171,7 +171,6 @@ namespace Renrano.Type
         // Handle kinds the schematic commands (064) name; the last ones are other names of the members above.
         Down = 0x0001UL << 63 | 27UL,
         GroupCollectHandle = 0x0001UL << 63 | 28UL,
-        HEAD = 0x0001UL << 63 | 29UL,
         Handle1 = 0x0001UL << 63 | 30UL,
         Handle2 = 0x0001UL << 63 | 31UL,
         Handle3 = 0x0001UL << 63 | 32UL,
@@ -190,14 +189,12 @@ namespace Renrano.Type
         Line = 0x0001UL << 63 | 45UL,
         LineMoveHandle = 0x0001UL << 63 | 46UL,
         Middle = 0x0001UL << 63 | 47UL,
-        NODE = 0x0001UL << 63 | 48UL,
         OrientationHandle = 0x0001UL << 63 | 49UL,
         Position = 0x0001UL << 63 | 50UL,
         PropertyHandle = 0x0001UL << 63 | 51UL,
         R = 0x0001UL << 63 | 52UL,
         Rectangle = 0x0001UL << 63 | 53UL,
         RoundMoveHandle = 0x0001UL << 63 | 54UL,
-        TAIL = 0x0001UL << 63 | 55UL,
         Up = 0x0001UL << 63 | 56UL,
         Vertex = 0x0001UL << 63 | 57UL,
         NONE = None,
@@ -312,6 +309,10 @@ namespace Renrano.Type
         // The document answers None off a handle; the PCB select (062 SelectCommand2) names it NO_HANDLE.
         NO_HANDLE = None,
         // A footprint's handle (071 FootPrint.CanHandleTypes) is the whole-shape move 062 MoveHandledObjectsCommand tests.
-        FootPrint = SHAPE_ALL
+        FootPrint = SHAPE_ALL,
+        // The wire-move handle sets (064 HandleSet) read their points by these names.
+        HEAD = StartPoint,
+        TAIL = EndPoint,
+        NODE = Position
     }
 }

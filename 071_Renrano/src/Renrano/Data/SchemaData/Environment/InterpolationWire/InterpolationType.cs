@@ -9,9 +9,8 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
     {
         Wire,
         Bus,
-        // The wire mover of the schematic commands (064) also tells apart wires that run on one line.
-        SameLine,
-        // And wires drawn straight from point to point (064).
-        Beeline
+        // The wire mover of the schematic commands (064) names a bus group SameLine and a wire group Beeline.
+        SameLine = Bus,
+        Beeline = Wire
     }
 }
