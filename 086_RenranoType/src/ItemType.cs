@@ -85,9 +85,7 @@ namespace Renrano.Type
             MemoArrow,
             PassiveLibrary,
             PinMarkItem,
-            Port,
             PortConnection,
-            Power,
             Rect,
             RootViaStackItem,
             RulerLine,
@@ -123,7 +121,11 @@ namespace Renrano.Type
             // Kind the schematic print export setting (089) names as the memo layer's priority item; no entry carries it.
             MemoLayer,
             // The other version's name of a text, as the schematic's mode settings and text colours name it: an alias.
-            TextBox = TextItem
+            TextBox = TextItem,
+            // The other version's names of a port and a power symbol, as the sheets' net map (071 SchNetMap) and the
+            // priority item icons name them: aliases of the kinds a port pin and a power pin carry.
+            Port = PortPinItem,
+            Power = PowerPinItem
         }
 
         /// <summary>
