@@ -11,8 +11,8 @@ using Renrano.UI.Factory;
 using Renrano.Utility.Const;
 using Xunit;
 using AbstractHeader = Renrano.Data.Web.AbstractHeader;
-using Project = Renrano.Data.Project;
 using Pin = Renrano.Data.Pin;
+using Project = Renrano.Data.Project;
 
 namespace Renrano.UI.Tests
 {
