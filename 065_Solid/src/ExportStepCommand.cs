@@ -48,8 +48,9 @@ sealed class ExportStepCommand : OperationCommand
 
     public OperationResult RunExportStep(ISolidDataCore x, DetailCommandModeManager y)
     {
-        // With no board loaded, no dialog opens and the user sees the failure message instead.
-        if (x.DataManager.PcbDataCore != null)
+        // With no board loaded, no dialog opens and the user sees the failure message instead. The 3D view's board is
+        // its core's ParentPcbDataCore (the board's 3D core holds no scene data manager).
+        if (x.ParentPcbDataCore != null)
         {
             var exportDialog = RenranoModule.UIDialog.CreateExportStepDialog(x.DoucmentName);
 
@@ -57,7 +58,7 @@ sealed class ExportStepCommand : OperationCommand
             // nothing is exported and no message is shown.
             if (exportDialog.ShowDialog() == true)//OKボタン
             {
-                var exported = StepDocumentManager.Export(exportDialog.ExportPath, x.DataManager.PcbDataCore, AbstractConfig.ExportStepDialogConfig);
+                var exported = StepDocumentManager.Export(exportDialog.ExportPath, x.ParentPcbDataCore, AbstractConfig.ExportStepDialogConfig);
                 if (exported == true)
                 {
                     RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.OK);

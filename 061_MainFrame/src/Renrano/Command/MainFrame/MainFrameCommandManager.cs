@@ -92,6 +92,7 @@ namespace Renrano.Command.MainFrame
             Register(CreateProjectCommand.GetInstance());
             Register(ExportQcomCommand.GetInstance());
             Register(InitializePcbSolidCommand.GetInstance());
+            _commandTable.Add("CREATESOLID", InitializePcbSolidCommand.GetInstance());
             Register(CreateSymbolDocumentCommand.GetInstance());
             Register(CustomizeMenuCommand.GetInstance());
             Register(ShowDebugWindowCommand.GetInstance());
