@@ -93,12 +93,10 @@ namespace Renrano.UI.Tests
             var r1 = Place(sheet, AddLibrary(manager), "R1");
             var r2 = Place(sheet, AddLibrary(manager), "R2");
             var (from, to) = (PointOf(r1, "2"), PointOf(r2, "1"));
-            var commands = sheet.CommandManager.Commands;
-            commands.AddSignalWireWithID.Exucecute(900, LineType.Solid, 0xFF0000u, 2000, from.SharedPointX, from.SharedPointY, to.SharedPointX, to.SharedPointY, "N1");
-            // The net the wire gives the pins it ends on, as the sheet's net logic sets it on connecting them (the fix of
-            // the temporary objects here checks no connection).
-            foreach (var pin in new[] { (Pin)from.Parent, (Pin)to.Parent })
-                sheet.DataManager.Objects.ResetNetName(pin, pin.SharedNetName, "N1");
+            // The wire fixed from the temporary objects as the wire tool fixes it (which puts the pins it ends on on N1).
+            sheet.TempDataManager.Objects.Add(new SignalWire(LineType.Solid, 0xFF0000u, 2000, from.SharedPointX, from.SharedPointY, to.SharedPointX, to.SharedPointY, "N1"));
+            TempObjectFixCommand.Instance().Execute(sheet);
+            sheet.TempDataManager.Clear();
             return sheet;
         }
 

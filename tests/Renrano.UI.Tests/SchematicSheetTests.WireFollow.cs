@@ -17,9 +17,6 @@ namespace Renrano.UI.Tests
             var commands = sheet.CommandManager.Commands;
             commands.MoveObject.Exucecute(r2.ID, 4000000 - r2.SharedPointX, 3000000 - r2.SharedPointY);
             commands.Select.Exucecute();
-            foreach (var part in new[] { r1, r2 })
-                foreach (var pin in part.InnerObjects.GetObjects<Pin>().ToList())
-                    sheet.DataManager.Objects.ResetNetName(pin, pin.SharedNetName, part.Reference + "." + pin.SharedPinNo);
 
             // R1.2 (200+1, 300) wired to R2.1 (400, 300) with the wire tool.
             commands.SignalWire.Exucecute();

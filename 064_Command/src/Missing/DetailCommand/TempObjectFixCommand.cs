@@ -27,7 +27,8 @@ namespace Renrano.Command.Schematic.DetailCommand
         /// not hold yet and answers the IDs added, in the order of the temporary set. The temporary set itself is left as it
         /// is (a single-click tool keeps it as the preview of its next placement): the callers clear it after the fix. With
         /// isOverlappingWiresDelete, lines, wires and buses without length (the preview pieces a double click leaves) are
-        /// left out; the other two flags name follow-up steps of the caller (outline, junctions).
+        /// left out; the other two flags name follow-up steps of the caller (outline, junctions). The fixed objects are then
+        /// connected at their net points (wire ends, pin points) through the sheet's net logic.
         /// </summary>
         public List<int> Execute(IDataCore core, bool isOverlappingWiresDelete = true, bool isFixOutline = true, bool isJunctionChangeDotOnly = true, Action beforeFix = null)
         {
@@ -44,6 +45,18 @@ namespace Renrano.Command.Schematic.DetailCommand
                 core.DataManager.Objects.Add(obj, core.History);
                 added.Add(obj.ID);
             }
+            // What is fixed is connected as the sheet's net logic joins objects meeting at a point: a pin of no net there
+            // takes the wire's net, and the nets met at a fixed object's net point become one.
+            var points = added.SelectMany(id => core.DataManager.Objects[id].NetPoints).ToHashSet();
+            foreach (var id in core.DataManager.Objects.AllPinPointIDs.ToList())
+                if (core.DataManager.Objects[id] is PinPoint point && points.Contains(point.CenterPoint()) && point.Parent is AbstractData pin)
+                {
+                    // An open section's cached net points learn of the pin (a placed part's is new to them).
+                    ((NetNameLogic)core.NetNameLogic).Touch(pin);
+                    if (string.IsNullOrEmpty(pin.SharedNetName))
+                        NetLogic.Instance.CopyNetNameFromObjectPoint(core, point);
+                }
+            NetLogic.Instance.SetPointConnection(core, points);
             return added;
         }
         /// <summary>
