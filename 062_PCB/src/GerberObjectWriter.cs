@@ -355,8 +355,8 @@ internal sealed class GerberObjectWriter : IDisposable
 		}
 		else
 		{
-			//D02
-			writer.WriteLine(string.Format("{0}D02*", formatter.FormatOffsetCoordinates(point.X, point.Y)));
+			//D03
+			writer.WriteLine(string.Format("{0}D03*", formatter.FormatOffsetCoordinates(point.X, point.Y)));
 		}
 	}
 
@@ -385,8 +385,8 @@ internal sealed class GerberObjectWriter : IDisposable
 			}
 			else
 			{
-				//D02指定
-				writer.WriteLine(string.Format("{0}D02*", formatter.FormatOffsetCoordinates(pv.X, pv.Y)));
+				//D03指定
+				writer.WriteLine(string.Format("{0}D03*", formatter.FormatOffsetCoordinates(pv.X, pv.Y)));
 			}
 		}
 
@@ -666,22 +666,22 @@ internal sealed class GerberObjectWriter : IDisposable
 		// changed, or nothing when the position is the same.
 		if (lastCoordinateReset)
 		{
-			writer.WriteLine(string.Format("G01X{0}*", formatter.FormatOffsetCoordinates(point.X, point.Y)));//Movesコマンド
+			writer.WriteLine(string.Format("G01X{0}D03*", formatter.FormatOffsetCoordinates(point.X, point.Y)));//Flash
 			lastCoordinateReset = false;
 		}
 		else if (!lastCoordinate.Equals(point.X, point.Y))
 		{
 			if (lastCoordinate.X == point.X)
 			{
-				writer.WriteLine(string.Format("G01X{0}*", formatter.FormatY(point.Y)));//Movesコマンド
+				writer.WriteLine(string.Format("G01X{0}D03*", formatter.FormatY(point.Y)));//Flash
 			}
 			else if (lastCoordinate.Y == point.Y)
 			{
-				writer.WriteLine(string.Format("G01X{0}*", formatter.FormatX(point.X)));//Movesコマンド
+				writer.WriteLine(string.Format("G01X{0}D03*", formatter.FormatX(point.X)));//Flash
 			}
 			else
 			{
-				writer.WriteLine(string.Format("G01X{0}*", formatter.FormatOffsetCoordinates(point.X, point.Y)));//Movesコマンド
+				writer.WriteLine(string.Format("G01X{0}D03*", formatter.FormatOffsetCoordinates(point.X, point.Y)));//Flash
 			}
 
 		}
