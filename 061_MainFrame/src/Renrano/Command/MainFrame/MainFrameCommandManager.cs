@@ -85,6 +85,8 @@ namespace Renrano.Command.MainFrame
             Register(FootprintCommand.GetInstance());
             Register(FrameWizardCommand.GetInstance());
             Register(GerberDocumentCommand.GetInstance());
+            // The new Gerber view's script (MainFrameCommands.CreateGerber) names the command by its upper-cased name.
+            _commandTable.Add("CREATEGERBER", GerberDocumentCommand.GetInstance());
             Register(LibraryDocumentCommand.GetInstance());
             Register(PinDocumentCommand.GetInstance());
             Register(CreatePinDocumentCommand.GetInstance());
