@@ -18,15 +18,15 @@ namespace Renrano.UI.Tests
     {
         // What the board's Gerber export does once the user chooses to see the files (062 ExportGerberCommand.Show): the
         // main frame's new Gerber view, then each file added through the view's commands. The written plots' header
-        // lines are hidden-table marks here, so a plot of the same track is written by hand.
+        // lines are hidden-table marks here, so a plot of a track and a pad is written by hand.
         [Fact]
-        public void TheMainFramesNewGerberViewLoadsAPlotWithItsTrack()
+        public void TheMainFramesNewGerberViewLoadsAPlotWithItsTrackAndPad()
         {
             // The layer colours come from the colour palette, which the settings load fills with its defaults.
             AbstractConfig.ColorPalette.AfterDeserialize();
             Directory.CreateDirectory(_dir);
             var plot = Path.Combine(_dir, "top.gbr");
-            File.WriteAllText(plot, "%FSLAX34Y34*%\n%MOMM*%\n%ADD10C,0.2000*%\nD10*\nX0Y100000D02*\nX100000D01*\nM02*\n");
+            File.WriteAllText(plot, "%FSLAX34Y34*%\n%MOMM*%\n%ADD10C,0.2000*%\n%ADD11R,1.0000X0.5000*%\nD10*\nX0Y100000D02*\nX100000D01*\nD11*\nX50000Y50000D03*\nM02*\n");
             var window = Mock.Get(_board.ParentWindow);
             var documents = new Mock<IDocumentFactory> { DefaultValue = DefaultValue.Mock };
             IGerberDataCore view = null;
@@ -40,10 +40,14 @@ namespace Renrano.UI.Tests
             Assert.NotNull(view);
             view.CommandManager.Commands.AddGerberFile.Exucecute(plot);
 
-            // The track: 0.2 mm wide, from (0, 10) to (10, 10) mm.
-            var track = Assert.IsType<Line>(GerberPaser.ToPCBData((GerberDataManager)view.DataManager, plot, 1, "Electric").Single());
+            // The track: 0.2 mm wide, from (0, 10) to (10, 10) mm; the pad: its 1 x 0.5 mm aperture flashed at (5, 5) mm.
+            var shapes = GerberPaser.ToPCBData((GerberDataManager)view.DataManager, plot, 1, "Electric");
+            Assert.Equal(2, shapes.Count);
+            var track = Assert.IsType<Line>(shapes[0]);
             Assert.Equal(mm / 5, track.SharedLineThickness);
             Assert.Equal(new[] { 0, 10 * mm, 10 * mm, 10 * mm }, new[] { track.GetStartPoint().X, track.GetStartPoint().Y, track.GetEndPoint().X, track.GetEndPoint().Y });
+            var pad = Assert.IsType<Polygon>(shapes[1]).GetArea();
+            Assert.Equal(new[] { 9 * mm / 2, 19 * mm / 4, mm, mm / 2 }, new[] { pad.X, pad.Y, pad.Width, pad.Height });
         }
     }
 }
