@@ -8,7 +8,8 @@ namespace Renrano.Data.CompareDifference;
 /// the state after (a part only in the other one is an AddComponent, followed by its active footprints and pin nets as
 /// the differences of a part placed without them). Parts are matched by
 /// instance ID, else by reference. For a matched part: its reference, its library (name or path), its active footprints
-/// (the bottom one unless ForceUnuseBottomFootprint), the net of each pin (added, deleted or changed) and, with
+/// (the bottom one unless ForceUnuseBottomFootprint), the value of each attribute the other part holds (SetAttribute;
+/// an attribute only the current part holds stays), the net of each pin (added, deleted or changed) and, with
 /// ConsiderPinSwap, the swap ID of each pin. A difference equal to one in NotApplys (the ones the user turned off) is
 /// left out. The comparer asks nothing (IsSilence is kept for its callers).
 /// </summary>
@@ -97,6 +98,12 @@ public class CompareDifference
             result.Add(new ChangeTopActiveFootPrint(instanceId, before.Reference, before.TopActiveFootPrintPath, after.TopActiveFootPrintPath));
         if (!ForceUnuseBottomFootprint && before.BottomActiveFootPrintPath != after.BottomActiveFootPrintPath)
             result.Add(new ChangeBottomActiveFootPrint(instanceId, before.Reference, before.BottomActiveFootPrintPath, after.BottomActiveFootPrintPath));
+        foreach (var attribute in after.Attributes)
+        {
+            before.Attributes.TryGetValue(attribute.Key, out var value);
+            if ((value ?? string.Empty) != (attribute.Value ?? string.Empty))
+                result.Add(new SetAttribute(instanceId, before.Reference, value == null ? null : attribute.Key.Name, attribute.Key.Name, value, attribute.Value, attribute.Key.QID));
+        }
         ComparePins(before, after, ConsiderPinSwap, result);
     }
 

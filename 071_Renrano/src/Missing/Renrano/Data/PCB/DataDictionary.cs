@@ -12,8 +12,8 @@ namespace Renrano.Data.PCB
 {
     /// <summary>
     /// The objects of one PCB design (or footprint, panel): the list Datas is what the design file stores
-    /// (MessagePackSerializeSchemaPcbDataDictionary). Lookups, layer and net indices and the undo record of
-    /// additions and removals are those of InnerDataDictionary over the same list.
+    /// (MessagePackSerializeSchemaPcbDataDictionary). Lookups, the layer index and the undo record of additions and
+    /// removals are those of InnerDataDictionary over the same list; the net index holds inner objects too.
     /// </summary>
     [Serializable]
     [XmlType(Namespace = "http://schemas.zaldarel.com/2011/pcb")]
@@ -108,7 +108,24 @@ namespace Renrano.Data.PCB
         public override IEnumerable<AbstractData> AllObjectTypeObjects(PCBItemType type) => Store.AllObjectTypeObjects(type);
         public override IEnumerable<AbstractData> AllObjects => Store.AllObjects;
         public override IList<AbstractPad> Pads => Store.Pads;
-        public override Dictionary<string, List<AbstractData>> NetObjects => Store.NetObjects;
+        /// <summary>
+        /// The objects of each net, inner ones included (a footprint's pads), as the sheet's dictionary indexes them.
+        /// </summary>
+        public override Dictionary<string, List<AbstractData>> NetObjects
+        {
+            get
+            {
+                var result = new Dictionary<string, List<AbstractData>>();
+                foreach (var obj in Store.AllObjects.Where(o => !string.IsNullOrEmpty(o.SharedNetName)))
+                {
+                    if (!result.ContainsKey(obj.SharedNetName))
+                        result[obj.SharedNetName] = new List<AbstractData>();
+                    result[obj.SharedNetName].Add(obj);
+                }
+                return result;
+            }
+        }
+
         public override bool ContainsKey(int id) => Store.ContainsKey(id);
         public override bool AllObjectsContainsKey(int id) => Store.AllObjectsContainsKey(id);
         public override IEnumerable<int> AllObjectIDs => Store.AllObjectIDs;
@@ -119,7 +136,15 @@ namespace Renrano.Data.PCB
         public override void ResetLayer(AbstractData obj, int beforeLayer, int afterLayer) => Store.ResetLayer(obj, beforeLayer, afterLayer);
         public override void ResetLayerType(AbstractData obj, string beforeLayerType, string afterLayerType) => Store.ResetLayerType(obj, beforeLayerType, afterLayerType);
         public override void ResetNetName(AbstractData obj, string beforeNetName, string afterNetName) => Store.ResetNetName(obj, beforeNetName, afterNetName);
-        public override IEnumerable<string> NetNames => Store.NetNames;
+        public override IEnumerable<string> NetNames
+        {
+            get
+            {
+                var sorted = NetObjects.Keys.ToList();
+                sorted.Sort();
+                return sorted;
+            }
+        }
 
         public override void Add(AbstractData value)
         {
