@@ -99,8 +99,12 @@ namespace Renrano.UI.Tests
             Assert.Equal("10k", footprints["R1"].GetSymbolHasAttribute("Value")?.Value);
             Assert.Equal("N2", footprints["R1"].GetPadStack("2").NetName);
             Assert.Empty(_board.NetMap.GetRats("N1"));
-            // R1's new footprint is listed (its body, and so the swap, needs the parts store, as above).
+            // R1's new footprint is assigned to it and listed as its active one (its body, and so the swap, needs the parts
+            // store, as above).
+            Assert.Contains(footprints["R1"].TopAssignedFootprints.AssignedFootprints, a => a.Path == r0805.PathToPath());
             Assert.Single(shown.OfType<ChangeTopActiveFootPrint>(), d => d.InstanceID == r1.ParentLibrary.InstanceID && d.ToPath == r0805);
+            // Compared again, the board holds the footprints it was assigned (under its own store's paths).
+            Assert.DoesNotContain(Update(), d => d is AddFootPrint || d is DeleteFootPrint);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -5,9 +6,10 @@ namespace Renrano.Data.CompareDifference;
 
 /// <summary>
 /// Compares two netlists and lists what differs as netlist differences: CurrentNetlist is the state before, OtherNetlist
-/// the state after (a part only in the other one is an AddComponent, followed by its active footprints and pin nets as
-/// the differences of a part placed without them). Parts are matched by
-/// instance ID, else by reference. For a matched part: its reference, its library (name or path), its active footprints
+/// the state after (a part only in the other one is an AddComponent, followed by its footprints, attributes and pin nets
+/// as the differences of a part placed without them). Parts are matched by
+/// instance ID, else by reference. For a matched part: its reference, its library (name or path), its assigned footprints
+/// (added ones first, removed ones after the active ones), its active footprints
 /// (the bottom one unless ForceUnuseBottomFootprint), the value of each attribute the other part holds (SetAttribute;
 /// an attribute only the current part holds stays), the net of each pin (added, deleted or changed) and, with
 /// ConsiderPinSwap, the swap ID of each pin. A difference equal to one in NotApplys (the ones the user turned off) is
@@ -94,10 +96,20 @@ public class CompareDifference
             result.Add(new ChangeReference(instanceId, before.Reference, after.Reference));
         if (before.Name != after.Name || before.Path != after.Path)
             result.Add(new ChangeComponent(instanceId, before, after));
+        // Footprints newly assigned come before the active ones change, those no longer assigned after.
+        var unassigned = new List<AbstractNetlistDifference>();
+        CompareFootprints(before.TopFootPrintPaths, after.TopFootPrintPaths, p => new AddTopFootPrint(instanceId, before.Reference, p), p => new DeleteTopFootPrint(instanceId, before.Reference, p), result, unassigned);
+        CompareFootprints(before.TopIpcFootPrintPaths, after.TopIpcFootPrintPaths, p => new AddTopIPCFootPrint(instanceId, before.Reference, p), p => new DeleteTopIPCFootPrint(instanceId, before.Reference, p), result, unassigned);
+        if (!ForceUnuseBottomFootprint)
+        {
+            CompareFootprints(before.BottomFootPrintPaths, after.BottomFootPrintPaths, p => new AddBottomFootPrint(instanceId, before.Reference, p), p => new DeleteBottomFootPrint(instanceId, before.Reference, p), result, unassigned);
+            CompareFootprints(before.BottomIpcFootPrintPaths, after.BottomIpcFootPrintPaths, p => new AddBottomIPCFootPrint(instanceId, before.Reference, p), p => new DeleteBottomIPCFootPrint(instanceId, before.Reference, p), result, unassigned);
+        }
         if (before.TopActiveFootPrintPath != after.TopActiveFootPrintPath)
             result.Add(new ChangeTopActiveFootPrint(instanceId, before.Reference, before.TopActiveFootPrintPath, after.TopActiveFootPrintPath));
         if (!ForceUnuseBottomFootprint && before.BottomActiveFootPrintPath != after.BottomActiveFootPrintPath)
             result.Add(new ChangeBottomActiveFootPrint(instanceId, before.Reference, before.BottomActiveFootPrintPath, after.BottomActiveFootPrintPath));
+        result.AddRange(unassigned);
         foreach (var attribute in after.Attributes)
         {
             before.Attributes.TryGetValue(attribute.Key, out var value);
@@ -105,6 +117,14 @@ public class CompareDifference
                 result.Add(new SetAttribute(instanceId, before.Reference, value == null ? null : attribute.Key.Name, attribute.Key.Name, value, attribute.Value, attribute.Key.QID));
         }
         ComparePins(before, after, ConsiderPinSwap, result);
+    }
+
+    private static void CompareFootprints(IEnumerable<string> before, IEnumerable<string> after, Func<string, AbstractNetlistDifference> assign, Func<string, AbstractNetlistDifference> unassign, List<AbstractNetlistDifference> assigned, List<AbstractNetlistDifference> unassigned)
+    {
+        // Two paths name one footprint when their QIDs match, whatever store they name (a board keeps its own).
+        bool Holds(IEnumerable<string> paths, string path) => paths.Any(p => p.PathToPath() == path.PathToPath());
+        assigned.AddRange(after.Where(p => !Holds(before, p)).Select(assign));
+        unassigned.AddRange(before.Where(p => !Holds(after, p)).Select(unassign));
     }
 
     private static void ComparePins(Netlist.Component before, Netlist.Component after, bool considerPinSwap, List<AbstractNetlistDifference> result)
