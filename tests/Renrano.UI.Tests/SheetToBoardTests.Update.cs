@@ -74,7 +74,7 @@ namespace Renrano.UI.Tests
             var sheet = (IDataCore)_manager.Project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Single().Core;
             var commands = sheet.CommandManager.Commands;
             var r1 = sheet.DataManager.Objects.GetObjects<Symbol>().Single(s => s.Reference == "R1");
-            foreach (var removed in new[] { sheet.DataManager.Objects.GetObjects<Symbol>().Single(s => s.Reference == "R2"), sheet.DataManager.Objects[900] })
+            foreach (var removed in new Renrano.Data.AbstractData[] { sheet.DataManager.Objects.GetObjects<Symbol>().Single(s => s.Reference == "R2"), sheet.DataManager.Objects.GetObjects<SignalWire>().Single() })
             {
                 sheet.TempDataManager.Clear();
                 sheet.TempDataManager.AddHandle(removed, ItemHandleType.Move, false);
