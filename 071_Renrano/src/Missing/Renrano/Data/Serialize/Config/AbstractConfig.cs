@@ -25,8 +25,19 @@ namespace Renrano.Data.Serialize.Config
             foreach (var property in GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public)
                                               .Where(p => p.CanWrite && p.IsDefined(typeof(DataMemberAttribute), false)))
             {
-                property.SetValue(this, System.Activator.CreateInstance(property.PropertyType), null);
+                var block = System.Activator.CreateInstance(property.PropertyType);
+                (block as ConfigSupport)?.AfterDeserialize();
+                property.SetValue(this, block, null);
             }
+        }
+
+        /// <summary>
+        /// A block made afresh takes the values its AfterDeserialize gives where none were read: its defaults.
+        /// </summary>
+        private static T Fresh<T>(T block) where T : ConfigSupport
+        {
+            block.AfterDeserialize();
+            return block;
         }
 
         private PrinterSettingDialogConfig _printerSettingDialogConfigField;
@@ -46,7 +57,7 @@ namespace Renrano.Data.Serialize.Config
 
         private CSVSettingConfig _cSVSettingConfigField;
         [DataMember(Name = "CSVSettingConfig")]
-        public CSVSettingConfig CSVSettingConfigField { get => _cSVSettingConfigField ?? (_cSVSettingConfigField = new CSVSettingConfig()); set => _cSVSettingConfigField = value; }
+        public CSVSettingConfig CSVSettingConfigField { get => _cSVSettingConfigField ?? (_cSVSettingConfigField = Fresh(new CSVSettingConfig())); set => _cSVSettingConfigField = value; }
         public static CSVSettingConfig CSVSettingConfig => Current.State.CSVSettingConfigField;
 
         private ColorPaletteConfig _colorPaletteConfigField;
