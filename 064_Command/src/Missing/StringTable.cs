@@ -157,6 +157,8 @@ internal static class StringTable
         { "RemoveLibraryGate", 38998 }, { "RemoveLibraryHasGate", 38998 }, { "RemoveLibraryPin", 39085 },
         { "RemoveLibraryHasPin", 39085 }, { "RemoveLibrarySymbolGroup", 39097 }, { "RemoveLibraryHasSymbolGroup", 39097 },
         { "RemoveSymbolAttribute", 39139 }, { "RemoveSymbolHasAttribute", 39139 }, { "SetSymbolHasAttribute", 62517 },
+        // The script SetLibraryHasAttribute.GetCommandString writes (the annotation sends it), as the analyzer upper-cases it.
+        { "SETLIBRARYHASATTRIBUTE", 61075 },
     };
 
     internal static string gby(int id)

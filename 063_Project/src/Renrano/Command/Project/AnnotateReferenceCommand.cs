@@ -87,8 +87,9 @@ namespace Renrano.Command.Project
                 return ProjectOperationResult.Error;
 
             var currentSheet = project.ParentWindow.CurrentDataCore;
-            // Falls back to empty when the active document is not one of the project's sheets.
-            string currentFilePath = project.Sheets.Contains(currentSheet) ? currentSheet.DocumentPath : string.Empty;
+            // Falls back to empty when the active document is not one of the project's sheets. The sheet is named by its
+            // DocumentName, as GetRangedSymbols matches it and the sheet's own annotate command passes it.
+            string currentFilePath = project.Sheets.Contains(currentSheet) ? currentSheet.DocumentName : string.Empty;
             // Sheet-only mode passes the current sheet. Otherwise empty means all sheets.
             return ApplyAnnotation(project, ard.IsTargetSelectedLibrary, ard.IsTargetSheet ? currentFilePath : string.Empty, ard.ReferenceStartIndex, ard.IncrementValue, ard.AnnotateReferenceDirection, ard.AssignedReference, ard.RangeX, ard.RangeY);
         }

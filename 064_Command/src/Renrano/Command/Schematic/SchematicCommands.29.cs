@@ -152,7 +152,7 @@ namespace Renrano.Command.Schematic
 
             public string GetCommandString(string libraryInstanceID, string name, string value)
             {
-                return "(setLibraryHasAttribute " + CommandAnalyzer.Escape(libraryInstanceID, name, value) + ")";
+                return "setLibraryHasAttribute(" + CommandAnalyzer.Escape(libraryInstanceID, name, value) + ")";
             }
 
             /// <summary>
