@@ -117,7 +117,7 @@ public class CompareDifference
                 else
                     result.Add(new ChangePinNetName(instanceId, pin.ToPinNet(), pin.No, fromNet, toNet));
             }
-            if (considerPinSwap && afterPin != null && (pin.SwapID ?? string.Empty) != (afterPin.SwapID ?? string.Empty))
+            if (considerPinSwap && !(afterPin is null) && (pin.SwapID ?? string.Empty) != (afterPin.SwapID ?? string.Empty))
                 result.Add(new SetPinSwapID(instanceId, pin.ToPinNet(), pin.No, pin.SwapID, afterPin.SwapID));
         }
         foreach (var afterPin in after.Pins.Values.Where(p => !before.Pins.ContainsKey(p.No) && !string.IsNullOrEmpty(p.NetName)))
