@@ -8,6 +8,7 @@ using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Dialog;
+using Renrano.Type;
 using Xunit;
 using Symbol = Renrano.Data.Symbol;
 
@@ -41,6 +42,18 @@ namespace Renrano.UI.Tests
             sheet.CommandManager.Commands.Compare.Exucecute(_manager.ProjectPath, _manager.PCBs().Single().DocumentPath, false);
 
             Assert.Equal(new[] { "R1", "R5" }, sheet.DataManager.Objects.GetObjects<Symbol>().Select(s => s.Reference).OrderBy(r => r));
+        }
+
+        [Fact]
+        public void TheBoardsAnnotationRenumbersItsFootprints()
+        {
+            Transfer(true);
+
+            // The board's annotate dialog's OK: all parts, both sides, numbering from 10 by 10, as its command sends it.
+            _board.CommandManager.Commands.AnnotateReference.Exucecute(false, 10, 10, AnnotateReferenceDirection.RightDown, "", AnnotateReferenceLayerDirection.TOP2BOTTOM, 0, 0);
+
+            var footprints = _board.DataManager.DataDictionary.Objects.OfType<FootPrint>();
+            Assert.Equal(new[] { "R10", "R20" }, new[] { "R1", "R2" }.Select(r => footprints.Single(f => f.LibraryInstanceID == _libraries[r].InstanceID).Reference));
         }
     }
 }

@@ -376,6 +376,8 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(1971)] = () => new global::ElefabOpenCommand(),
             [StringTable.GetString(19717)] = () => new global::ReferenceCommand(),
             [StringTable.GetString(19796)] = () => new global::ReferenceCommand(),
+            // The script SetReference.GetCommandString writes (the board's annotation and part replacement send it).
+            ["SetReference"] = () => new global::ReferenceCommand(),
             [StringTable.GetString(1989)] = () => new global::CopperRegionMergeCommand(),
             [StringTable.GetString(19937)] = () => new global::AddRectanglePadCommand(),
             [StringTable.GetString(19972)] = () => new global::SetArrowSizeOperation(),

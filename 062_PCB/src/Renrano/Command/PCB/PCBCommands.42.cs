@@ -140,7 +140,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int id, string reference)
             {
-                return "SetReference " + CommandAnalyzer.Escape(id, reference) + "\n";
+                return "SetReference(" + CommandAnalyzer.Escape(id, reference) + ")";
             }
 
             /// <summary>
@@ -170,7 +170,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int id, string reference, bool isAnnotate)
             {
-                return "SetReference " + CommandAnalyzer.Escape(id, reference, isAnnotate) + "\n";
+                return "SetReference(" + CommandAnalyzer.Escape(id, reference, isAnnotate) + ")";
             }
         }
 
