@@ -92,7 +92,6 @@ namespace Renrano.Type
             VariantGroupBorderItem,
             Vcc,
             WindingItem,
-            Wire,
             // Kinds that the drawing engines (072) name; no entry carries them, so they sit after the end and leave its value as it was.
             Comment,
             // Kinds that the schematic commands (064) name; no entry carries them. The selection command also tests
@@ -125,7 +124,9 @@ namespace Renrano.Type
             // The other version's names of a port and a power symbol, as the sheets' net map (071 SchNetMap) and the
             // priority item icons name them: aliases of the kinds a port pin and a power pin carry.
             Port = PortPinItem,
-            Power = PowerPinItem
+            Power = PowerPinItem,
+            // The other version's name of a signal wire, as the sheets' net map (071 SchNetMap) names a net's wires: an alias.
+            Wire = SignalWireItem
         }
 
         /// <summary>
