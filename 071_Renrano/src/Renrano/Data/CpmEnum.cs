@@ -138,15 +138,15 @@ namespace Renrano.Data
 		kDwg,
 		kDxf,
 		kDxb,
-		// Names the PCB commands (062) use.
-		DXF,
 		// What the DXF/DWG export view models of 089 save (another generation).
 		PCB,
 		PCB3D,
 		SCHEMATIC,
 		Both,
 		PCBAndSchematic,
-		SeparateDXF
+		SeparateDXF,
+		// The name the board and sheet exports (062, 064) name a DXF file by: the DXF save type the settings carry.
+		DXF = kDxf
 	}
 	public enum ExportSettingType
 	{
