@@ -63,6 +63,14 @@ namespace Renrano.UI.Tests
                 (arc.SharedPointX, arc.SharedPointY, arc.SharedRadius, arc.SharedStartPointX, arc.SharedStartPointY, arc.SharedEndPointX, arc.SharedEndPointY));
             var hole = Assert.Single(onBoard.OfType<Circle>(), c => !(c is Arc));
             Assert.Equal((5 * mm, 5 * mm, 3 * mm / 2), (hole.SharedPointX, hole.SharedPointY, hole.SharedRadius));
+            // The board's outline as its outputs read it (071 BoardOutlineCorrector): the closed outline, the hole cut out.
+            using (var corrector = new BoardOutlineCorrector(_board.DataManager, _board.Environment))
+            {
+                corrector.SetIsReal(true);
+                var outline = corrector.GetClosedBoardOutLineAsPathVertex();
+                Assert.Equal(5, outline.Type1.Count);
+                Assert.Single(outline.Type2);
+            }
         }
 
         // The board's DXF export as the project's export names its file (063 ExportOptionGetter, which takes the export
