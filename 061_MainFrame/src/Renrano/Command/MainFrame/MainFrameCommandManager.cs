@@ -82,20 +82,30 @@ namespace Renrano.Command.MainFrame
             _commandTable.Add("CPMREMOVEPROJECT", ProjectCloseCommand.GetInstance());
             Register(CreateDataSymbolCommand.GetInstance());
             Register(DeviceBlockCommand.GetInstance());
+            // The new-document scripts (MainFrameCommands.Create*) name each command by their own upper-cased names.
+            _commandTable.Add("CREATEDEVICEBLOCK", DeviceBlockCommand.GetInstance());
             Register(FootprintCommand.GetInstance());
+            _commandTable.Add("CREATEFOOTPRINT", FootprintCommand.GetInstance());
             Register(FrameWizardCommand.GetInstance());
+            _commandTable.Add("CREATEFRAME", FrameWizardCommand.GetInstance());
             Register(GerberDocumentCommand.GetInstance());
             // The new Gerber view's script (MainFrameCommands.CreateGerber) names the command by its upper-cased name.
             _commandTable.Add("CREATEGERBER", GerberDocumentCommand.GetInstance());
             Register(LibraryDocumentCommand.GetInstance());
+            _commandTable.Add("CREATELIBRARY", LibraryDocumentCommand.GetInstance());
             Register(PinDocumentCommand.GetInstance());
+            _commandTable.Add("CREATEPIN", PinDocumentCommand.GetInstance());
             Register(CreatePinDocumentCommand.GetInstance());
+            _commandTable.Add("CREATEPORTPIN", CreatePinDocumentCommand.GetInstance());
             Register(CreatePowerPinDocumentCommand.GetInstance());
+            _commandTable.Add("CREATEPOWERPIN", CreatePowerPinDocumentCommand.GetInstance());
             Register(CreateProjectCommand.GetInstance());
+            _commandTable.Add("CREATEPROJECTWITHSAVEAS", CreateProjectCommand.GetInstance());
             Register(ExportQcomCommand.GetInstance());
             Register(InitializePcbSolidCommand.GetInstance());
             _commandTable.Add("CREATESOLID", InitializePcbSolidCommand.GetInstance());
             Register(CreateSymbolDocumentCommand.GetInstance());
+            _commandTable.Add("CREATESYMBOL", CreateSymbolDocumentCommand.GetInstance());
             Register(CustomizeMenuCommand.GetInstance());
             Register(ShowDebugWindowCommand.GetInstance());
             Register(NetMapSettingsCommand.GetInstance());
