@@ -116,7 +116,15 @@ namespace Renrano.Data.PCB
         public override Dictionary<int, Dictionary<string, IList<AbstractData>>>.KeyCollection LayerNos => Store.LayerNos;
         public override Dictionary<int, Dictionary<string, IList<AbstractData>>> LayerObjects => Store.LayerObjects;
         public override void ResetLayerObjects() => Store.ResetLayerObjects();
-        public override void ResetLayer(AbstractData obj, int beforeLayer, int afterLayer) => Store.ResetLayer(obj, beforeLayer, afterLayer);
+        /// <summary>
+        /// A footprint's or pad stack's own dictionary hands the layer change of its objects on to the board's
+        /// (InnerDataDictionary): the board's own objects are reset in its index, an inner object takes the layer.
+        /// </summary>
+        public override void ResetLayer(AbstractData obj, int beforeLayer, int afterLayer)
+        {
+            if (!Store.ContainsKey(obj.ID)) obj.SharedLayer = afterLayer;
+            Store.ResetLayer(obj, beforeLayer, afterLayer);
+        }
         public override void ResetLayerType(AbstractData obj, string beforeLayerType, string afterLayerType) => Store.ResetLayerType(obj, beforeLayerType, afterLayerType);
         public override void ResetNetName(AbstractData obj, string beforeNetName, string afterNetName) => Store.ResetNetName(obj, beforeNetName, afterNetName);
         public override IEnumerable<string> NetNames => Store.NetNames;
