@@ -61,8 +61,9 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
             {
                 System.Threading.Thread.Sleep(10);
             }
-            // Relies on _window_next, which is set only after the worker has run at least once.
-            _window_next.TempDataManager.NavigationNet = new Renrano.Data.PCB.NavigationNet((string)null);
+            // The window of the last request: _window_next is set only once the worker has run, which an Exit right
+            // after Execute may come before.
+            (_window_next ?? _window).TempDataManager.NavigationNet = new Renrano.Data.PCB.NavigationNet((string)null);
         }
 
         private void __execute()
