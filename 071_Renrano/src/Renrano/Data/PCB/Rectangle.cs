@@ -317,7 +317,7 @@ namespace Renrano.Data.PCB
                 for (int i = 0; i < list.Count; i++)
                 {
                     PointL startPoint = list[i];
-                    PointL endPoint = list[(i + 1).GetLoopInc(list.Count)];
+                    PointL endPoint = list[i.GetLoopInc(list.Count)];
                     res.Add(new VectorLine(startPoint, endPoint));
                 }
             }
@@ -326,9 +326,9 @@ namespace Renrano.Data.PCB
                 var cornerPoints = new List<AbstractVector>();
                 for (int i = 0; i < list.Count; i++)
                 {
-                    PointL previousPoint = list[(i - 1).GetLoopDec(list.Count)];
+                    PointL previousPoint = list[i.GetLoopDec(list.Count)];
                     PointL centerPoint = list[i];
-                    PointL nextPoint = list[(i + 1).GetLoopInc(list.Count)];
+                    PointL nextPoint = list[i.GetLoopInc(list.Count)];
                     long maxLineLength1 = Math_.Instance.Diagonal(previousPoint, centerPoint) / 2;
                     long maxLineLength2 = Math_.Instance.Diagonal(nextPoint, centerPoint) / 2;
                     long arcCornerLength = SharedArcCornerLength;
@@ -341,7 +341,7 @@ namespace Renrano.Data.PCB
                 for (var i = 0; i < cornerPoints.Count; i++)
                 {
                     AbstractVector p1 = cornerPoints[i];
-                    AbstractVector p2 = cornerPoints[(i + 1).GetLoopInc(cornerPoints.Count)];
+                    AbstractVector p2 = cornerPoints[i.GetLoopInc(cornerPoints.Count)];
                     res.Add(p1);
                     var eP = p1.EndPoint();
                     var sP = p2.StartPoint();
