@@ -644,7 +644,12 @@ namespace Renrano.Data
         /// </summary>
         public IEnumerable<ISearchResult> Search(ITextMatchable text_matchable)
         {
-            // Only pins are searched, and their results are yielded lazily as enumeration goes on.
+            // The part's reference is matched on the part itself (as a device block's and a footprint's are), then its
+            // pins are searched; results are yielded lazily as enumeration goes on.
+            if (text_matchable.IsMatch(Reference) is (true, var position))
+            {
+                yield return new SearchResult(position, DefinitionedAttribute.Reference.ToString(), Reference, this);
+            }
             foreach (Pin p in InnerObjects.GetObjects<Pin>())
             {
                 foreach(var d in p.Search(text_matchable))

@@ -143,6 +143,10 @@ namespace Renrano.Command.MainFrame
             Register(UlDialogCommand.GetInstance());
             _commandTable.Add("OPENUL", UlDialogCommand.GetInstance());
             Register(OpenDocumentOperation.GetInstance());
+            // The pan scripts (MainFrameCommands.Pan: an object or an area, each with or without its mark flag, the forms
+            // this command takes) name it by their own upper-cased names, not by its description.
+            foreach (var name in new[] { "PANBYPROJECTNAMEANDSHEETPATHANDID", "PANBYPROJECTNAMEANDSHEETPATHANDIDANDISVISIBLEMARKS", "PANBYPROJECTNAMEANDSHEETPATHANDPOSITION", "PANBYPROJECTNAMEANDSHEETPATHANDPOSITIONANDISVISIBLEMARKS" })
+                _commandTable.Add(name, OpenDocumentOperation.GetInstance());
             Register(LibraryImportCommand.GetInstance());
             _commandTable.Add("PLACEULFILE", LibraryImportCommand.GetInstance());
             Register(OpenHelpCommand.GetInstance());
