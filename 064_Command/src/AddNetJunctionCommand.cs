@@ -103,9 +103,9 @@ internal sealed class AddNetJunctionCommand : OperationCommand
                             else
                             {
                                 connectionCount += 2;
-                                // The mid-segment case queues a delete of the wire at the point
-                                // and an add of the tail from the point to the old end point; the
-                                // commands run only if the junction is accepted.
+                                // The mid-segment case queues the wire cut at the point (its end
+                                // set there) and an add of the tail from the point to the old end
+                                // point; the commands run only if the junction is accepted.
                                 CommandBuilder builder = new CommandBuilder(CommandType.DeleteObject);
                                 builder.AddParam(a.ID, PointX, PointY);
                                 splitCommands.Add(builder.ToString());

@@ -39,6 +39,9 @@ internal static class StringTable
         { 26684, 61252 }, { 26711, 61271 }, { 26729, 61263 }, { 26811, 61274 }, { 26822, 61354 }, { 26853, 61356 }, { 29994, 60997 }, { 30067, 61095 },
         { 30230, 60988 }, { 30352, 61037 }, { 30373, 60938 }, { 30481, 61327 }, { 30512, 61369 }, { 30544, 61413 }, { 30614, 61433 }, { 30647, 61416 },
         { 30673, 61406 },
+        // CommandFactory.CreateCommand's fallback for a name it does not know reads the cache, where only the "default
+        // command" region's NoOpCommand2 (never enabled, so the script is refused) stands under a table id.
+        { 61540, 61539 },
         { 16414, 63347 }, { 16534, 63314 }, { 16549, 63314 }, { 16649, 63269 }, { 16724, 63236 }, { 16783, 63257 }, { 16836, 63257 }, { 17065, 59619 },
         { 17120, 59588 }, { 19519, 63155 }, { 19765, 63073 }, { 19788, 63044 }, { 19866, 63071 }, { 20070, 63431 }, { 20133, 63450 }, { 20198, 63034 },
         { 20258, 63402 }, { 20288, 63371 }, { 20368, 63371 }, { 20429, 63459 }, { 25142, 57948 }, { 25374, 57879 }, { 25386, 57871 }, { 25435, 57965 },
@@ -159,6 +162,9 @@ internal static class StringTable
         { "RemoveSymbolAttribute", 39139 }, { "RemoveSymbolHasAttribute", 39139 }, { "SetSymbolHasAttribute", 62517 },
         // The script SetLibraryHasAttribute.GetCommandString writes (the annotation sends it), as the analyzer upper-cases it.
         { "SETLIBRARYHASATTRIBUTE", 61075 },
+        // The scripts AddNetJunctionCommand sends to split a wire it lands on mid-way (the end-point setter, as
+        // CommandType.DeleteObject names it, then AddSignalWire.GetCommandString's tail).
+        { "RESIZECOMMAND", 61216 }, { "ADDSIGNALWIRE", 37788 },
     };
 
     internal static string gby(int id)

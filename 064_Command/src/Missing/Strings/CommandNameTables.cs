@@ -424,11 +424,13 @@ internal static class LanguageMessage
     internal static string ApproveLatestSchematic => System.LM.GetResource("ApproveLatestSchematic");
 }
 
-// The command names the net junction command builds its split commands with (CommandType.DeleteObject), a table as the
-// others above.
+// The command name the net junction command builds its split command with (CommandType.DeleteObject). It sends it with
+// the wire's id and the junction point, then the tail from that point to the old end, as BusWireOptimizer's
+// SplitSignalWiresAtPoints splits a wire: the command that takes those parameters is the end-point setter
+// (SetEndPointCommand, registered under 61216; DeleteObjectCommand takes (id) or (id, bool, bool)).
 internal static class CommandType
 {
-    internal static string DeleteObject => "#CommandType.DeleteObject";
+    internal static string DeleteObject => StringTable.gby(61216);
 }
 
 /// <summary>
