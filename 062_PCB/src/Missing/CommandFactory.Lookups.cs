@@ -278,6 +278,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(13285)] = () => new global::AddCircleCommand2(),
             [StringTable.GetString(13319)] = () => new global::ChangeObjectsLayerCommand(),
             [StringTable.GetString(13344)] = () => new global::ChangeLayerCommand(),
+            [StringTable.GetString(13414)] = () => new global::SetNetNamesCommand(),
             [StringTable.GetString(1342)] = () => new global::InsertPathPointCommand(),
             [StringTable.GetString(13443)] = () => new global::DeleteObjectsCommand(),
             [StringTable.GetString(13543)] = () => new global::DeleteObjectsCommand(),
