@@ -6,10 +6,14 @@ namespace Renrano.Data.PCB
     public partial class PCBEnvironment
     {
         /// <summary>
-        /// The mode setting of the item the detail command creates (as the schematic environment does).
+        /// The mode setting of the item the detail command creates (as the schematic environment does); the copy
+        /// modes, which create no item, have their own settings (copy origin, select mode).
         /// </summary>
         public AbstractModeSetting GetModeSetting(PCBDetailCmdExecuteType type)
         {
+            if (type == PCBDetailCmdExecuteType.COPY) return Mode.CopyMode;
+            if (type == PCBDetailCmdExecuteType.CUT) return Mode.CutMode;
+            if (type == PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY) return Mode.CopyObjectRepeatedlyMode;
             return type == null ? null : GetModeSetting(type.CreatingItemType());
         }
 
