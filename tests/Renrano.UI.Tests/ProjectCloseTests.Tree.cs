@@ -58,8 +58,8 @@ namespace Renrano.UI.Tests
             // Reopening through the program stops in this process (README: the archive probe), so the file is read
             // back through the saved project's nodes.
             var saved = PartsExportCompressIO.CreateAndExtract(path).Setup();
-            var nodes = header.LoadProject(saved).InnerIdentifiers.Select(i => i.Header.ID);
-            Assert.Equal(new[] { added.Header.ID, sheets[1].Header.ID, first.Header.ID }, nodes);
+            var nodes = header.LoadProject(saved).InnerIdentifiers.Select(i => i.Header.ID + " " + i.Name);
+            Assert.Equal(new[] { added.Header.ID + " " + added.Name, sheets[1].Header.ID + " Power", first.Header.ID + " " + first.Name }, nodes);
             var parts = ((DataDictionary)((ClonableEntity)((ProjectNode)sheets[1].Header).LoadBody(saved)).AnyEntities.Single()).Objects;
             Assert.Equal("inst-r1", parts.OfType<Symbol>().Single().InstanceID);
             File.Delete(path);

@@ -14,14 +14,17 @@ namespace Renrano.Data
     {
         /// <summary>
         /// Makes the ProjectBone list the nodes of the identifiers and settings the project holds now (the links
-        /// SetIsDirtyLinkNode marks as changed), each bound to the bone's ID and version.
+        /// SetIsDirtyLinkNode marks as changed), each refreshed from its identifier (name, type, path, as the identifier's
+        /// own refresh does) and bound to the bone's ID and version.
         /// </summary>
         internal override void __n5af0acca57065538ce20fc86()
         {
             if (!(Header is ProjectBone bone)) return;
 
-            var nodes = GetIdentifiers().Select(pair => pair.Type2)
-                .Concat(SettingIdentifiers.Tap())
+            var identifiers = GetIdentifiers().Select(pair => pair.Type2).Concat(SettingIdentifiers.Tap()).ToList();
+            foreach (var identifier in identifiers.Where(i => i.Header is ProjectNode))
+                identifier.__n5af0acca57065538ce20fc86();
+            var nodes = identifiers
                 .Select(identifier => identifier.Header)
                 .OfType<ProjectNode>()
                 .ToList();
