@@ -105,8 +105,8 @@ namespace Renrano.Data
                     if (!_after.Contains(value))
                     {
                         self.Remove(value);
+                        History.Release(value);
                     }
-                    History.Release(value);
                 }
                 foreach (var value in _after)
                 {
