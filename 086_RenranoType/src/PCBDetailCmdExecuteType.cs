@@ -270,7 +270,6 @@ namespace Renrano.Type
             DISTANCE_ALIGN_PARALLEL,
             DISTANCE_ALIGN_SINGLE,
             DifferentialPairManualTune,
-            DifferentialPairRoute,
             DifferentialPairStandaloneRoute,
             Dimension,
             EditElement,
@@ -325,8 +324,6 @@ namespace Renrano.Type
             ROUTE_FIX_WITH_VIA_STACK,
             Rectangle,
             Romp,
-            Route,
-            RouteMultiple,
             SECOND_MOVE_AREA,
             SEGMENT_ADD_NAME,
             SELECT_ADD,
@@ -381,7 +378,11 @@ namespace Renrano.Type
             // The selection filter table's name (097) for the plain select mode the board rests in.
             Selector = SELECT,
             // The filter table's and the text pitch's name (097, 062) for the mode the selection moves in.
-            Move = MOVE_OBJECT
+            Move = MOVE_OBJECT,
+            // The route tools' names in 062's layer change and 089's layer move panel for the modes the tools run in.
+            Route = CREATE_ROUTE,
+            RouteMultiple = CREATE_ROUTEMULTIPLE,
+            DifferentialPairRoute = CREATE_DIFFERENTIALPAIRROUTE
         }
 
         /// <summary>
