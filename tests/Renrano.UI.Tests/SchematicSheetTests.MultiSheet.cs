@@ -9,6 +9,7 @@ using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Renrano.UI.Factory;
 using Renrano.Utility.Const;
+using Renrano.Utility.Identifier;
 using Xunit;
 using AbstractHeader = Renrano.Data.Web.AbstractHeader;
 using Pin = Renrano.Data.Pin;
@@ -40,11 +41,12 @@ namespace Renrano.UI.Tests
                 // dialog loads that file through the parts store, whose row types are hidden names): added here.
                 var net = sheet.GetUniqeNetName();
                 var commands = sheet.CommandManager.Commands;
-                Assert.True(commands.AddPortPinWithID.Exucecute(700 + i, "", "SIG", x, y, PortIOType.BidirectionalPort, false, 10000, false, PortAlignType.Left, net).IsOprated);
-                var port = (PortPin)sheet.DataManager.Objects[700 + i];
+                var (portId, wireId) = (IDManager.Instance.GetUniqueID(), IDManager.Instance.GetUniqueID());
+                Assert.True(commands.AddPortPinWithID.Exucecute(portId, "", "SIG", x, y, PortIOType.BidirectionalPort, false, 10000, false, PortAlignType.Left, net).IsOprated);
+                var port = (PortPin)sheet.DataManager.Objects[portId];
                 port.AddInnerAttributeText(DefinitionedAttribute.PinName.ToString(), "SIG", true);
                 port.SharedInnerObjects.Add(new PinPoint(x, y));
-                commands.AddSignalWireWithID.Exucecute(800 + i, LineType.Solid, 0xFF0000u, 2000, point.SharedPointX, point.SharedPointY, x, y, net);
+                commands.AddSignalWireWithID.Exucecute(wireId, LineType.Solid, 0xFF0000u, 2000, point.SharedPointX, point.SharedPointY, x, y, net);
                 var pin = (Pin)point.Parent;
                 sheet.DataManager.Objects.ResetNetName(pin, pin.SharedNetName, net);
             }
