@@ -138,7 +138,6 @@ namespace Renrano.Type
             Obstacle,
             OldRestrictedArea,
             Pad,
-            Pads,
             PolygonPlane,
             Pours,
             PrintCopperFill,
@@ -550,7 +549,9 @@ namespace Renrano.Type
             // kinds the areas carry.
             ROUTE_RESTRICTEDAREA = RouteRestrictedArea,
             COMPONENT_RESTRICTEDAREA = ComponentRestrictedArea,
-            DRILL_RESTRICTEDAREA = DrillRestrictedArea
+            DRILL_RESTRICTEDAREA = DrillRestrictedArea,
+            // The clearance map's (071) name for the pad stacks it holds whole (their pads answer for them).
+            Pads = PadStack
         }
 
         /// <summary>

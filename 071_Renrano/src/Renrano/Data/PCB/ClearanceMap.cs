@@ -320,6 +320,8 @@ namespace Renrano.Data.PCB
             {
                 case PCBItemType.BitType.Pad:
                 case PCBItemType.BitType.Pads:
+                case PCBItemType.BitType.Route:
+                case PCBItemType.BitType.ArcRoute:
                 case PCBItemType.BitType.FootPrint:
                 case PCBItemType.BitType.ViaStack:
                 case PCBItemType.BitType.TestPad:
@@ -371,6 +373,8 @@ namespace Renrano.Data.PCB
             {
                 case PCBItemType.BitType.Pad:
                 case PCBItemType.BitType.Pads:
+                case PCBItemType.BitType.Route:
+                case PCBItemType.BitType.ArcRoute:
                 case PCBItemType.BitType.FootPrint:
                 case PCBItemType.BitType.ViaStack:
                 case PCBItemType.BitType.TestPad:

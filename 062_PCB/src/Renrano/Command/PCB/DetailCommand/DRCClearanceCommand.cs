@@ -94,8 +94,9 @@ namespace Renrano.Command.PCB.DetailCommand
                             {
                                 var to = items.GetById(id);
 
-                                //同じネットなら無視 (the same-net form checks only those)
+                                //同じネットなら無視 (the same-net form checks only those, less the pairs joined at a net point)
                                 if (this.IgnoreBecauseSameNet(obj, to) != sameNet) continue;
+                                if (sameNet && obj.NetPoints.Intersect(to.NetPoints).Any()) continue;
 
                                 var clearance = resolver.GetClearance(obj, to, layer, false);
 
