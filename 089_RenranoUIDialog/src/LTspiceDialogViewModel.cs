@@ -703,7 +703,7 @@ public class LTspiceDialogViewModel : ObservableObject
 	}
 
 	/// <summary>
-	/// Reads SpiceAttributeGndSettingNetName0, SpiceAttributeGndSettingNetName1, … and stops at the first missing index. A gap
+	/// Reads SpiceAttributeGndSettingNetName_0, SpiceAttributeGndSettingNetName_1, … and stops at the first missing index. A gap
 	/// would hide every name after it. The writer numbers its entries without gaps, which keeps
 	/// them all readable.
 	/// </summary>
@@ -809,7 +809,7 @@ public class LTspiceDialogViewModel : ObservableObject
 
 	/// <summary>
 	/// Duplicate names are skipped, and only the ones kept consume an index. For example, the rows
-	/// "0", "GND", "0" are stored as SpiceAttributeGndSettingNetName0 = "0" and SpiceAttributeGndSettingNetName1 = "GND".
+	/// "0", "GND", "0" are stored as SpiceAttributeGndSettingNetName_0 = "0" and SpiceAttributeGndSettingNetName_1 = "GND".
 	/// </summary>
 	private IEnumerable<SpiceSettingAttribute> ToSpiceGndNetNames()
 	{
@@ -833,40 +833,40 @@ public class LTspiceDialogViewModel : ObservableObject
 	}
 
 	/// <summary>
-	/// The key is the enum name followed by the index, for example SpiceAttributeGndSettingNetName and 2 give
-	/// "SpiceAttributeGndSettingNetName2". This must match what GetVariableSpiceAttribute looks up on load.
+	/// The key is the enum name, an underscore and the index, for example SpiceAttributeGndSettingNetName and 2 give
+	/// "SpiceAttributeGndSettingNetName_2". This must match what GetVariableSpiceAttribute looks up on load.
 	/// </summary>
 	private SpiceSettingAttribute ToSpiceSettingAttribute(SpiceSettingAttribute.SpiceAttributeKey key, int index, SettingSpiceValue value)
 	{
 		return new()
 		{
-			Key = $"{key}{index}",
+			Key = $"{key}_{index}",
 			Value = value
 		};
 	}
 
 	/// <summary>
-	/// The value type is the text "String", and null strings are stored as they are. The loader
+	/// The value type is the text "string", and null strings are stored as they are. The loader
 	/// reads the value back with an "as string" cast.
 	/// </summary>
 	private SettingSpiceValue ToSpiceStringValue(string value)
 	{
 		return new()
 		{
-			ValueType = "String",
+			ValueType = "string",
 			Value = { StringValue = value }
 		};
 	}
 
 	/// <summary>
-	/// Flags are stored with the value type "Bool". The loader reads them back with "as bool?" and
+	/// Flags are stored with the value type "bool". The loader reads them back with "as bool?" and
 	/// falls back to false.
 	/// </summary>
 	private static SettingSpiceValue ToSpiceBoolValue(bool value)
 	{
 		return new()
 		{
-			ValueType = "Bool",
+			ValueType = "bool",
 			Value = { BooleanValue = value }
 		};
 	}

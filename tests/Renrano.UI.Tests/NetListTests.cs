@@ -26,7 +26,7 @@ namespace Renrano.UI.Tests
     /// two pins each, placed from the project's libraries as the program places a part (064's create-library command),
     /// and a wire N1 from a pin of R1 to a pin of R2. The main frame is a fake of its contract (a screen).
     /// </summary>
-    public class NetListTests : IDisposable
+    public partial class NetListTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "renrano-netlist-" + Guid.NewGuid().ToString("N"));
         private readonly IProjectManager _manager;
