@@ -31,7 +31,7 @@ namespace Renrano.UI.Tests
 
             // On sheet 1 the members are named by one drag of the label tool across their wires, a step (254,000 pixels) above
             // the pins (it numbers its labels on from D0); on sheet 2 each wire is given its net name with a label.
-            BusJob(sheet1, manager, "R1", 900, wires =>
+            BusJob(sheet1, manager, "R1", Renrano.Utility.Identifier.IDManager.Instance.GetUniqueID(), wires =>
             {
                 var (from, to) = (Screen(wires[0].GetStartPoint()), Screen(wires[1].GetStartPoint()));
                 var commands = sheet1.CommandManager.Commands;
@@ -41,7 +41,7 @@ namespace Renrano.UI.Tests
                 commands.MouseMove.Exucecute(to.X + 100000, from.Y - 254000);
                 commands.LeftMouseUp.Exucecute(to.X + 100000, from.Y - 254000);
             });
-            BusJob(sheet2, manager, "R2", 901, wires =>
+            BusJob(sheet2, manager, "R2", Renrano.Utility.Identifier.IDManager.Instance.GetUniqueID(), wires =>
             {
                 sheet2.CommandManager.Commands.SetNetNameWithLabel.Exucecute(wires[0].ID, "D0");
                 sheet2.CommandManager.Commands.SetNetNameWithLabel.Exucecute(wires[1].ID, "D1");

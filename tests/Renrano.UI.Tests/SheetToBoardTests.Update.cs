@@ -87,7 +87,7 @@ namespace Renrano.UI.Tests
             commands.AddAssignedFootPrint.Exucecute(r1.ParentLibrary.InstanceID, r0805, true);
             commands.SetActiveFootPrintToLibrary.Exucecute(r1.ParentLibrary.InstanceID, r0805, "");
             var (from, to) = (NetListTests.PointOf(r1, "2"), NetListTests.PointOf(r3, "1"));
-            commands.AddSignalWireWithID.Exucecute(901, LineType.Solid, 0xFF0000u, 2000, from.SharedPointX, from.SharedPointY, to.SharedPointX, to.SharedPointY, "N2");
+            commands.AddSignalWireWithID.Exucecute(Renrano.Utility.Identifier.IDManager.Instance.GetUniqueID(), LineType.Solid, 0xFF0000u, 2000, from.SharedPointX, from.SharedPointY, to.SharedPointX, to.SharedPointY, "N2");
             foreach (var pin in new[] { (Pin)from.Parent, (Pin)to.Parent })
                 sheet.DataManager.Objects.ResetNetName(pin, pin.SharedNetName, "N2");
 
