@@ -26,11 +26,11 @@ namespace Renrano.UI.Tests
     /// </summary>
     public partial class LibraryEditorSaveTests
     {
-        /// <summary>A symbol stored in the library folder with pins 1 and 2, 100000 apart.</summary>
+        /// <summary>A symbol stored in the library folder with pins 1 and 2, 10000 apart.</summary>
         private Symbol StoreSymbol(string name = "S")
         {
             var symbol = new Symbol();
-            foreach (var (no, x) in new[] { ("1", 0L), ("2", 100000L) })
+            foreach (var (no, x) in new[] { ("1", 0L), ("2", 10000L) })
                 symbol.InnerObjects.Add(NewPin(no, x));
             symbol.Header = Header(Parts.Header.SubTypes.symbols, name);
             symbol.Save(Parts.QdbLocalIO);
@@ -119,7 +119,7 @@ namespace Renrano.UI.Tests
 
             // The symbol edited in the symbol editor: a pin 3 added, saved over.
             var editor = OpenSymbol(path);
-            editor.DataManager.Objects.Add(NewPin("3", 200000), editor.History);
+            editor.DataManager.Objects.Add(NewPin("3", 20000), editor.History);
             editor.CommandManager.Commands.Save.Exucecute();
             Assert.Equal(3, Parts.LoadSchBody<Symbol>(path, Parts.QdbLocalIO).InnerObjects.Objects.OfType<Pin>().Count());
 
