@@ -74,6 +74,7 @@ namespace Renrano.UI.Tests
         /// <summary>The stored symbol opened in the symbol editor as its document opens one (a core on the read objects).</summary>
         private IDataCore OpenSymbol(string path)
         {
+            AbstractConfig.Current.State.DrawSettingConfigField = (DrawSettingConfig)FormatterServices.GetUninitializedObject(typeof(DrawSettingConfig));
             var stored = Parts.LoadSchBody<Symbol>(path, Parts.QdbLocalIO);
             var objects = new Renrano.Data.Manager.DataManager(null);
             objects.Objects.AddRange(stored.SharedInnerObjects.Objects.ToList());
@@ -161,6 +162,21 @@ namespace Renrano.UI.Tests
             Assert.Equal("U1", swapped.Reference);
             var wire = Assert.Single(sheet.DataManager.Objects.GetObjects<SignalWire>());
             Assert.Equal(wire.SharedNetName, swapped.InnerObjects.GetObjects<Pin>().Single(p => p.SharedPinNo == "2").SharedNetName);
+        }
+
+        [Fact]
+        public void ASymbolSavedAsNewEndsTheToolInUse()
+        {
+            // A symbol opened in the symbol editor with the rectangle tool taken, saved as a new part.
+            var editor = OpenSymbol(StoreSymbol().Path);
+            editor.CommandManager.Commands.Rectangle.Exucecute();
+            var header = AnswerSaveParts(Parts.Header.SubTypes.symbols, "S2");
+            Mock.Get((ISchDrawingDocument)_window.Object.DocumentManager.GetDocument(editor.DocumentPath)).SetupSet(d => d.Header = It.IsAny<Web.AbstractHeader>());
+
+            editor.CommandManager.Commands.SaveAs.Exucecute();
+
+            Assert.Contains("S2", Stored(Parts.Header.SubTypes.symbols));
+            Assert.Equal(DetailCmdExecuteType.NONE_SELECTED, ((Command.Schematic.SchematicCommandManager)editor.CommandManager).CurrentType);
         }
     }
 }

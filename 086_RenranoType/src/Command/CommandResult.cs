@@ -57,7 +57,7 @@ namespace Renrano.Type.Command
         EXECUTE_END = Done,
         EXECUTE_FAIL = Error,
         EXECUTE_SUCCEEDED = OK,
-        Executed = Done,
+        Executed = OK, // what DocumentSaveCommand.SaveDocument answers (Success) when the library editors save a part as new (064 SaveSymbolCommand.SaveDocumentAs)
         FAULT = Error,
         Fail = Error,
         Failed = Error,
