@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using Moq;
@@ -20,9 +18,9 @@ using Project = Renrano.Data.Project;
 namespace Renrano.UI.Tests
 {
     /// <summary>
-    /// A part of the library folder placed on a sheet, its symbol edited in the symbol editor and saved over, and the
-    /// sheet's update from library (the sheet's reload command, the project's reload with its dialog faked) bringing the
-    /// edit into the placed part.
+    /// A symbol of the library folder placed on a sheet with the symbol tool and wired, then edited in the symbol editor
+    /// and saved over and taken again from the library into the placed part, or swapped for another library symbol (the
+    /// select-parts and message dialogs faked).
     /// </summary>
     public partial class LibraryEditorSaveTests
     {
