@@ -119,6 +119,8 @@ namespace Renrano.Command.MainFrame
             Register(ExportObjectsCommand.GetInstance());
             Register(OpenSolidDataFileCommand.GetInstance());
             Register(ImportSchematicCommand.GetInstance());
+            // The import-ASCII script (MainFrameCommands.ImportAscii: the source format, the one argument it takes).
+            _commandTable.Add("IMPORTASCII", ImportSchematicCommand.GetInstance());
             Register(OpenApplicationFolderCommand.GetInstance());
             Register(ImportPcbIdfCommand.GetInstance());
             _commandTable.Add("IMPORTIDFFILE", ImportPcbIdfCommand.GetInstance());
