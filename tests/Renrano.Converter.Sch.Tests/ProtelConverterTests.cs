@@ -11,7 +11,7 @@ namespace Renrano.Converter.Sch.Tests
     /// The Protel reader that ProtelConverterViewModel (the import command's Protel entry) runs on each chosen file: one
     /// |KEY=VALUE| record a line, a line without RECORD continuing the one before.
     /// </summary>
-    public class ProtelConverterTests : TempDir
+    public partial class ProtelConverterTests : TempDir
     {
         [Fact]
         public void Arc_record_becomes_an_arc_of_the_sheet()

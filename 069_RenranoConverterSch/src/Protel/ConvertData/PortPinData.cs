@@ -97,16 +97,16 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                         // Location was created in the constructor, so the coordinate parts can be
                         // set in place. Replacing Location with null elsewhere would make these
                         // assignments throw.
-                        case "Location.X":
+                        case "LOCATION.X":
                             Location.X = i.Data;
                             break;
-                        case "Location.X_Frac":
+                        case "LOCATION.X_FRAC":
                             Location.X_Frac = i.Data;
                             break;
-                        case "Location.Y":
+                        case "LOCATION.Y":
                             Location.Y = i.Data;
                             break;
-                        case "Location.Y_Frac":
+                        case "LOCATION.Y_FRAC":
                             Location.Y_Frac = i.Data;
                             break;
                         // OLDNAME and NAME both set the net and port names. Whichever comes later
@@ -119,10 +119,10 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                             NetName = i.Data;
                             PortName = i.Data;
                             break;
-                        case "Style":
+                        case "STYLE":
                             Style = i.Data;
                             break;
-                        case "IOType":
+                        case "IOTYPE":
                             {
                                 // Values that do not parse are reported through CommandCheck, and
                                 // the field keeps its previous value. This applies to every
@@ -133,52 +133,52 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                                 { CommandCheck.Instance.SetErrorCommand(i, data.GetTypeName()); }
                                 break;
                             }
-                        case "TextFontID":
+                        case "TEXTFONTID":
                             PinTextFontID = i.Data;
                             break;
-                        case "AreaColor":
+                        case "AREACOLOR":
                             {
                                 if (uint.TryParse(i.Data, out uint result))
                                 { Color = ColorHelper.ToColor(result); }
                                 else { CommandCheck.Instance.SetErrorCommand(i, data.GetTypeName()); }
                                 break;
                             }
-                        case "FillColor":
+                        case "FILLCOLOR":
                             {
                                 if (uint.TryParse(i.Data, out uint result))
                                 { FillColor = ColorHelper.ToColor(result); }
                                 else { CommandCheck.Instance.SetErrorCommand(i, data.GetTypeName()); }
                                 break;
                             }
-                        case "TextColor":
+                        case "TEXTCOLOR":
                             {
                                 if (uint.TryParse(i.Data, out uint result))
                                 { TextColor = ColorHelper.ToColor(result); }
                                 else { CommandCheck.Instance.SetErrorCommand(i, data.GetTypeName()); }
                                 break;
                             }
-                        case "Alignment":
+                        case "ALIGNMENT":
                             {
                                 if (int.TryParse(i.Data, out int result))
                                 { TextAlign = result; }
                                 else { CommandCheck.Instance.SetErrorCommand(i, data.GetTypeName()); }
                                 break;
                             }
-                        case "Width":
+                        case "WIDTH":
                             {
                                 if (int.TryParse(i.Data, out int result))
                                 { Width = result; }
                                 else { CommandCheck.Instance.SetErrorCommand(i, data.GetTypeName()); }
                                 break;
                             }
-                        case "Rotation":
+                        case "ROTATION":
                             {
                                 if (int.TryParse(i.Data, out int result))
                                 { Angle = result; }
                                 else { CommandCheck.Instance.SetErrorCommand(i, data.GetTypeName()); }
                                 break;
                             }
-                        case "IsOffSheetConnector":
+                        case "ISOFFSHEETCONNECTOR":
                             {
                                 // Only the exact string "T" turns this on. Anything else,
                                 // including "t" or an empty string, turns it off.
