@@ -49,8 +49,8 @@ namespace Renrano.Utility.Dialog
         /// <summary>The dialog that picks an OrCAD schematic (*.dsn).</summary>
         public static OpenFileDialogEx CreateOpenOrCadFileDialog() => new OpenFileDialogEx { Filter = "*.dsn|*.dsn" };
 
-        /// <summary>The dialog that picks a schematic ASCII file to import.</summary>
-        public static OpenFileDialogEx CreateImportAsciiDialog() => new OpenFileDialogEx { Filter = "*.*|*.*" };
+        /// <summary>The dialog that picks the schematic ASCII files to import (a design's sheets, chosen together).</summary>
+        public static OpenFileDialogEx CreateImportAsciiDialog() => new OpenFileDialogEx { Filter = "*.*|*.*", Multiselect = true };
 
         /// <summary>The dialog that picks a 3D model file (*.step, *.stp).</summary>
         public static OpenFileDialogEx CreateOpen3dFileDialog() => new OpenFileDialogEx { Filter = "*.step;*.stp|*.step;*.stp" };
