@@ -21,15 +21,15 @@ namespace Renrano.Command.PCB.DetailCommandMode
         {
             var result = null as AbstractVoid;
             string currentLayerType = window.Environment.CurrentLayerType;
-            if (currentLayerType == "Route")
+            if (currentLayerType == "RouteKeepout")
             {
                 result = new RouteRestrictedArea(window.Environment.CurrentLayer);
             }
-            else if (currentLayerType == "Drill")
+            else if (currentLayerType == "DrillKeepout")
             {
                 result = new DrillRestrictedArea(window.Environment.CurrentLayer);
             }
-            else if (currentLayerType == "Component")
+            else if (currentLayerType == "ComponentKeepout")
             {
                 result = new ComponentRestrictedArea(0L, window.Environment.CurrentLayer);
             }
