@@ -165,8 +165,8 @@ namespace Renrano.Data.PCB
         public DimensionModeSetting()
         {
             this.thicknessField = ((long)(100000000));
-            this.textAlignTypeField = "LineTop";
-            this.textAngleTypeField = "AngleDimension";
+            this.textAlignTypeField = "Line Top";
+            this.textAngleTypeField = "Angle Dimension";
             this.arrowSizeField = ((long)(1000000000));
             this.arrowTypeField = "Arrow";
             this.arrowAlignTypeField = "Inner";

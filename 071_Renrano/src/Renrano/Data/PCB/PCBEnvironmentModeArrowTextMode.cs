@@ -300,8 +300,8 @@ namespace Renrano.Data.PCB
             this.arrowAlignTypeField = "Inner";
             this.arrowTypeField = "Arrow";
             this.arrowSizeField = ((long)(1000000000));
-            this.textAngleTypeField = "AngleDimension";
-            this.textAlignTypeField = "LineTop";
+            this.textAngleTypeField = "Angle Dimension";
+            this.textAlignTypeField = "Line Top";
             this.thicknessField = ((long)(200000000));
             this.textField = "";
             this.headerField = "";

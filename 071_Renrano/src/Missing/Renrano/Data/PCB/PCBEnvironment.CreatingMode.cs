@@ -75,7 +75,6 @@ namespace Renrano.Data.PCB
             OneOrTwoPoints,
             Online,
             OnlineFirstCheck,
-            Orthogonal,
             OtheringPoint,
             OutlineMode,
             Over,
@@ -94,7 +93,6 @@ namespace Renrano.Data.PCB
             RouteEditing,
             RouteLengthP,
             RouteStart,
-            Routed,
             Routing,
             SECOND,
             SHEET,
@@ -146,7 +144,6 @@ namespace Renrano.Data.PCB
             Mode3,
             NOSET,
             NOT_REFLECTION,
-            OctagonDistance,
             PLACE,
             POINT_TO_LINE,
             POINT_TO_POINT,
@@ -172,7 +169,12 @@ namespace Renrano.Data.PCB
             // The next step by the names the pointer moves wait for, as the clicks set it.
             Streach = ROUTING,
             EndAngle = Circle,
-            Vertex = SHEET_ENTRY
+            Vertex = SHEET_ENTRY,
+            // The board placement tools' steps (062 DetailPlacementCommand: cutout, rule area, distance and free
+            // dimensions) start at Routed; the distance dimension's pointer moves wait for the steps its clicks set.
+            Routed = None,
+            Orthogonal = UnRouted,
+            OctagonDistance = OnlineFirstCheck
         }
     }
 }

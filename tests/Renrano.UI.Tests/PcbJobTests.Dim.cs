@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Linq;
+using Moq;
+using Renrano.Data.PCB;
+using Renrano.Type;
+using Xunit;
+
+namespace Renrano.UI.Tests
+{
+    /// <summary>
+    /// The distance dimension tool on the drawing tools' fake document: two clicks pick two silk circles (the canvas's
+    /// pick answers them under the pointer), the third places the dimension, which reads their centres' distance.
+    /// </summary>
+    public partial class PcbJobTests
+    {
+        [Fact]
+        public void TheDistanceDimensionToolMeasuresBetweenTheTwoClickedCircles()
+        {
+            var document = DrawOnAFakeDocument();
+            var commands = _board.CommandManager.Commands;
+            foreach (var x in new[] { 20, 60 })
+            {
+                commands.AddCircle.Exucecute(-1, x * mm, 50 * mm, mm, LineType.Solid, mm / 5, 1, PCBLayerType.Silk);
+                var circle = _board.DataManager.DataDictionary.Objects.OfType<Circle>().Single(c => c.SharedPointX == x * mm);
+                document.Setup(d => d.GetSortedPicObjects(It.IsAny<PCBEnvironment>(), It.IsAny<PCBObjects>(), It.IsAny<PCBTempDataManager>(), x, 50))
+                    .Returns(new List<AbstractData> { circle });
+            }
+
+            commands.DistanceDimension.Exucecute();
+            // The zero suppression as the property panel sets it for the dimensions being drawn (the setting's own
+            // default names a kind by a name of the hidden string table).
+            commands.SetCreatingObjectsDimensionZeroSuppression.Exucecute(DimensionZeroSuppressionType.None);
+            Click(20, 50);
+            Click(60, 50);
+            Click(40, 30);
+
+            var dimension = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<DistanceDimension>());
+            Assert.Equal((40 * mm, 70 * mm), (dimension.SharedPointX, dimension.SharedPointY));
+            Assert.Equal("40.00", Assert.Single(dimension.GetDrawObjects(true).OfType<Text>()).Content);
+        }
+    }
+}
