@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Renrano.Data.PCB;
 using Renrano.Type;
@@ -23,6 +22,16 @@ namespace Renrano.UI.Tests
             DoubleClick(left, 100 - bottom);
         }
 
+        /// <summary>R9 placed at (x, 50) mm with the 2 mm square body of the given height its library gives it.</summary>
+        private void PlaceR9(int x, long height)
+        {
+            _board.CommandManager.Commands.AddFootPrint.Exucecute("lib/R0603.fpt", "R0603", x * mm, 50 * mm, true, true, false, false, true, 0, false, FootPrintType.FootPrint, "lib", "inst-r9", true);
+            var body = new AssemblyArea(height, 1);
+            foreach (var (bx, by) in new[] { (x - 1, 49), (x + 1, 49), (x + 1, 51), (x - 1, 51) })
+                body.SharedPathVertexes.Add(new LinePathVertex(bx * mm, by * mm));
+            Footprint("inst-r9").SharedInnerObjects.Add(body, _board.History);
+        }
+
         [Fact]
         public void ATrackRoutedThroughARouteKeepOutAndAFootprintPlacedOnAComponentKeepOutAreReported()
         {
@@ -30,16 +39,11 @@ namespace Renrano.UI.Tests
             var commands = _board.CommandManager.Commands;
             DrawKeepOut("RouteKeepout", 40, 40, 60, 60);
             DrawKeepOut("ComponentKeepout", 70, 40, 90, 60);
-            // The route tool from 30 to 50 mm at 50 mm up, into the route keep-out; R9 at (80, 50) mm with the 2 mm
-            // square body its library gives it.
+            // The route tool from 30 to 50 mm at 50 mm up, into the route keep-out; R9 on the component keep-out.
             commands.Route.Exucecute();
             Click(30, 50);
             DoubleClick(50, 50);
-            commands.AddFootPrint.Exucecute("lib/R0603.fpt", "R0603", 80 * mm, 50 * mm, true, true, false, false, true, 0, false, FootPrintType.FootPrint, "lib", "inst-r9", true);
-            var body = new AssemblyArea(mm, 1);
-            foreach (var (x, y) in new[] { (79, 49), (81, 49), (81, 51), (79, 51) })
-                body.SharedPathVertexes.Add(new LinePathVertex(x * mm, y * mm));
-            Footprint("inst-r9").SharedInnerObjects.Add(body, _board.History);
+            PlaceR9(80, mm);
 
             Assert.StartsWith(PCBItemType.Route.ToDescription(), Assert.Single(DrcErrors(DRCCheckType.RestrictedAreaNet)).Target1);
             Assert.Equal(new[] { 1 }, Assert.Single(DrcErrors(DRCCheckType.RestrictedAreaComponentPlacement)).Layers);
@@ -62,6 +66,29 @@ namespace Renrano.UI.Tests
 
             Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<DrillRestrictedArea>());
             Assert.Single(DrcErrors(DRCCheckType.RestrictedAreaDrill));
+        }
+
+        [Fact]
+        public void AHeightLimitAreaDrawnWithTheToolOrAddedByItsCommandHoldsItsLimitAndReportsATallerFootprint()
+        {
+            DrawOnAFakeDocument();
+            var commands = _board.CommandManager.Commands;
+            // The height limit tool with a 3 mm limit, as its panel sets it; R9's body is 5 mm high.
+            commands.SetCurrentLayerType.Exucecute("HeightLimit");
+            commands.HeightLimitArea.Exucecute();
+            commands.SetCreatingObjectsHeightLimit.Exucecute(3 * mm);
+            foreach (var (x, y) in new[] { (40, 40), (60, 40), (60, 60) })
+                Click(x, y);
+            DoubleClick(40, 60);
+            PlaceR9(50, 5 * mm);
+
+            // The same limit given to the facade's AddHeightLimitArea (height limit, supplemental clearance, layer).
+            commands.AddHeightLimitArea.Exucecute(3 * mm, 0, 1);
+
+            Assert.All(_board.DataManager.DataDictionary.Objects.OfType<HeightLimitArea>(),
+                area => Assert.Equal((3 * mm, 0L), (area.HeightLimit, area.SharedSupplementalClearance)));
+            var error = Assert.Single(DrcErrors(DRCCheckType.RestrictedAreaHeightLimit));
+            Assert.Equal((5 * mm, 3 * mm), (error.MeasuredValue, error.SettingValueFrom));
         }
     }
 }

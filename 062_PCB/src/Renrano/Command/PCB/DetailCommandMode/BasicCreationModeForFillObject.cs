@@ -36,7 +36,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             else if (currentLayerType == "HeightLimit")
             {
                 // The height-limit area takes its height from the current mode setting.
-                result = new HeightLimitArea(0L, window.Environment.GetModeSetting(window.CommandManager.CurrentType).SharedHeightLimit, window.Environment.CurrentLayer);
+                result = new HeightLimitArea(window.Environment.GetModeSetting(window.CommandManager.CurrentType).SharedHeightLimit, 0L, window.Environment.CurrentLayer);
             }
             else
             {

@@ -33,7 +33,7 @@ namespace Renrano.Data.PCB
         {
         }
 
-        public HeightLimitArea(long supplementalClearance, long heightLimit, int layer) : base(supplementalClearance, layer)
+        public HeightLimitArea(long heightLimit, long supplementalClearance, int layer) : base(supplementalClearance, layer)
         {
             HeightLimit = heightLimit;
         }
