@@ -57,19 +57,19 @@ internal sealed class FreeDimensionCreateMode : DetailCommandBase
 
         // 入力中のデータを動かす
         AbstractDimension ldat = null;
-        // Modes other than Straight and Vertex leave ldat null, so the text position is not
+        // Steps other than UnRouted and OnlineFirstCheck leave ldat null, so the text position is not
         // updated.
         switch (p.Environment.CreatingMode)
         {
-            case PCBEnvironment.PCBCreatingMode.Straight:
+            case PCBEnvironment.PCBCreatingMode.UnRouted:
                 // FirstOrDefault yields 0 when there are no dimensions. The pattern match then
                 // decides whether an object is updated.
                 int id = p.TempDataManager.Objects.FreeDimensionIDs.FirstOrDefault();
                 if (p.TempDataManager.Objects[id] is AbstractDimension dat)
                 {
                     ldat = dat;
-                    // In Straight mode the start and end points both follow the cursor, which
-                    // collapses the dimension to a single point before it is drawn out.
+                    // After the first click the end point and the point follow the cursor, which
+                    // draws the dimension out from the first click.
                     ldat.SharedPointX = point.X;
                     ldat.SharedPointY = point.Y;
                     ldat.SharedEndPointX = point.X;
@@ -77,12 +77,12 @@ internal sealed class FreeDimensionCreateMode : DetailCommandBase
                 }
                 break;
 
-            case PCBEnvironment.PCBCreatingMode.Vertex:
+            case PCBEnvironment.PCBCreatingMode.OnlineFirstCheck:
                 int id2 = p.TempDataManager.Objects.FreeDimensionIDs.FirstOrDefault();
                 if (p.TempDataManager.Objects[id2] is AbstractDimension dat2)
                 {
                     ldat = dat2;
-                    // In Vertex mode only the start point follows the cursor, and the end point
+                    // After the second click only the point follows the cursor, and the end point
                     // already set is kept.
                     ldat.SharedPointX = point.X;
                     ldat.SharedPointY = point.Y;

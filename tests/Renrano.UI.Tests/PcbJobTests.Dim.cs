@@ -8,8 +8,10 @@ using Xunit;
 namespace Renrano.UI.Tests
 {
     /// <summary>
-    /// The distance dimension tool on the drawing tools' fake document: two clicks pick two silk circles (the canvas's
-    /// pick answers them under the pointer), the third places the dimension, which reads their centres' distance.
+    /// The dimension tools on the drawing tools' fake document, with the zero suppression as the property panel sets it
+    /// for the dimensions being drawn (the setting's own default names a kind by a name of the hidden string table):
+    /// the distance dimension between two clicked silk circles (the canvas's pick answers them under the pointer) and
+    /// the free dimension between two clicked points, each placed by a third click.
     /// </summary>
     public partial class PcbJobTests
     {
@@ -27,8 +29,6 @@ namespace Renrano.UI.Tests
             }
 
             commands.DistanceDimension.Exucecute();
-            // The zero suppression as the property panel sets it for the dimensions being drawn (the setting's own
-            // default names a kind by a name of the hidden string table).
             commands.SetCreatingObjectsDimensionZeroSuppression.Exucecute(DimensionZeroSuppressionType.None);
             Click(20, 50);
             Click(60, 50);
@@ -36,6 +36,24 @@ namespace Renrano.UI.Tests
 
             var dimension = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<DistanceDimension>());
             Assert.Equal((40 * mm, 70 * mm), (dimension.SharedPointX, dimension.SharedPointY));
+            Assert.Equal("40.00", Assert.Single(dimension.GetDrawObjects(true).OfType<Text>()).Content);
+        }
+
+        [Fact]
+        public void TheFreeDimensionToolMeasuresBetweenItsFirstTwoClicks()
+        {
+            DrawOnAFakeDocument();
+            var commands = _board.CommandManager.Commands;
+
+            commands.FreeDimension.Exucecute();
+            commands.SetCreatingObjectsDimensionZeroSuppression.Exucecute(DimensionZeroSuppressionType.None);
+            Click(20, 50);
+            Click(60, 50);
+            Click(40, 30);
+
+            var dimension = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<FreeDimension>());
+            Assert.Equal(new[] { 20 * mm, 50 * mm, 60 * mm, 50 * mm, 40 * mm, 70 * mm },
+                new[] { dimension.SharedStartPointX, dimension.SharedStartPointY, dimension.SharedEndPointX, dimension.SharedEndPointY, dimension.SharedPointX, dimension.SharedPointY });
             Assert.Equal("40.00", Assert.Single(dimension.GetDrawObjects(true).OfType<Text>()).Content);
         }
     }
