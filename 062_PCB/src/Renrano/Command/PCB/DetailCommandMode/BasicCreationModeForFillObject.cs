@@ -21,22 +21,22 @@ namespace Renrano.Command.PCB.DetailCommandMode
         {
             var result = null as AbstractVoid;
             string currentLayerType = window.Environment.CurrentLayerType;
-            if (currentLayerType == "Route")
+            if (currentLayerType == "RouteKeepout")
             {
                 result = new RouteRestrictedArea(window.Environment.CurrentLayer);
             }
-            else if (currentLayerType == "Drill")
+            else if (currentLayerType == "DrillKeepout")
             {
                 result = new DrillRestrictedArea(window.Environment.CurrentLayer);
             }
-            else if (currentLayerType == "Component")
+            else if (currentLayerType == "ComponentKeepout")
             {
                 result = new ComponentRestrictedArea(0L, window.Environment.CurrentLayer);
             }
             else if (currentLayerType == "HeightLimit")
             {
                 // The height-limit area takes its height from the current mode setting.
-                result = new HeightLimitArea(0L, window.Environment.GetModeSetting(window.CommandManager.CurrentType).SharedHeightLimit, window.Environment.CurrentLayer);
+                result = new HeightLimitArea(window.Environment.GetModeSetting(window.CommandManager.CurrentType).SharedHeightLimit, 0L, window.Environment.CurrentLayer);
             }
             else
             {
