@@ -260,7 +260,7 @@ namespace Renrano.Command.Schematic
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as SetDeviceIdCommand).ApplyDeviceId(commandManager.Library, id, deviceID, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(57583)) as SetDeviceIdCommand).ApplyDeviceId(commandManager.Library, id, deviceID, commandManager.CurrentMode);
 
                     // After() is reached only once the handler call has returned, and only when
                     // the command was not refused.

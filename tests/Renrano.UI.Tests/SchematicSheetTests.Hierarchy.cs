@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Linq;
+using Moq;
+using Renrano.Command.Project.DetailCommand;
+using Renrano.Command.Schematic.DetailCommand;
+using Renrano.Data;
+using Renrano.Data.Interface;
+using Renrano.Interface.Manager;
+using Renrano.Interface.UI.Window;
+using Renrano.Type;
+using Renrano.UI.Factory;
+using Renrano.Utility.Const;
+using Xunit;
+using AbstractHeader = Renrano.Data.Web.AbstractHeader;
+using Pin = Renrano.Data.Pin;
+using Project = Renrano.Data.Project;
+
+namespace Renrano.UI.Tests
+{
+    public partial class SchematicSheetTests
+    {
+        /// <summary>
+        /// A top sheet with a part (R1) and a device block (a child sheet): the child's core as the sheet registers a device it
+        /// reads back (AddDevice), a part (R2) on it wired to a port IN (added as in the multi-sheet tests). The block is added,
+        /// pointed at its child (SetDeviceID) and given the child's ports (UpdateDevicePortWithID) by the sheet's scripts;
+        /// a wire (N1) from the top part's pin 2 to the block's port IN is fixed as the wire tool fixes it.
+        /// </summary>
+        internal static DeviceBlock TopSheetWithABlock(IProjectManager manager, string outer = "R1", string inner = "R2", string wire = "N1")
+        {
+            manager.AddSheetAs("", "Top", true);
+            var top = (IDataCore)manager.Project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Last().Core;
+            var r1 = NetListTests.Place(top, NetListTests.AddLibrary(manager), outer);
+            var deviceId = Guid.NewGuid().ToString();
+            top.AddDevice(deviceId, new DataDictionary(), new ProjectHasLibrary[0], ((IProjectManagerData)manager).ProjectHasLibraries, false);
+            var child = (IDataCore)top.AllDeviceCores[deviceId];
+            var point = NetListTests.PointOf(NetListTests.Place(child, NetListTests.AddLibrary(manager), inner), "1");
+            var (x, y) = (point.SharedPointX, point.SharedPointY + 20000);
+            var net = child.GetUniqeNetName();
+            child.CommandManager.Commands.AddPortPinWithID.Exucecute(700, "", "IN", x, y, PortIOType.BidirectionalPort, false, 10000, false, PortAlignType.Left, net);
+            var port = (PortPin)child.DataManager.Objects[700];
+            port.AddInnerAttributeText(DefinitionedAttribute.PinName.ToString(), "IN", true);
+            port.SharedInnerObjects.Add(new PinPoint(x, y));
+            child.CommandManager.Commands.AddSignalWireWithID.Exucecute(800, LineType.Solid, 0xFF0000u, 2000, point.SharedPointX, point.SharedPointY, x, y, net);
+            var pin = (Pin)point.Parent;
+            child.DataManager.Objects.ResetNetName(pin, pin.SharedNetName, net);
+
+            var commands = top.CommandManager.Commands;
+            commands.AddDeviceBlockWithID.Exucecute(900, "Block", 100000, 100000, 150000, 50000);
+            commands.SetDeviceID.Exucecute(900, deviceId);
+            commands.UpdateDevicePortWithID.Exucecute(900);
+            var block = (DeviceBlock)top.DataManager.Objects[900];
+            var to = Assert.Single(block.SharedInnerObjects.GetObjects<DevicePort>(), p => p.SharedPinName == "IN").InnerObjects.GetObjects<PinPoint>().Single();
+            var from = NetListTests.PointOf(r1, "2");
+            top.TempDataManager.Objects.Add(new SignalWire(LineType.Solid, 0xFF0000u, 2000, from.SharedPointX, from.SharedPointY, to.SharedPointX, to.SharedPointY, wire));
+            TempObjectFixCommand.Instance().Execute(top);
+            top.TempDataManager.Clear();
+            return block;
+        }
+
+        [Fact]
+        public void ABlockJoinsItsChildsPortNetToTheTopWireInTheNetList()
+        {
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            var project = new Project();
+            project.SetHeader((AbstractHeader)new Renrano.Data.IO.Parts.Header_projects(Renrano.Data.IO.Parts.Header.Spatials.qproj).CreateNotFoundObject(), "Proj");
+            var manager = ManagerFactory.Instance.CreateProjectManager(new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock }.Object, project, true);
+            TopSheetWithABlock(manager);
+
+            var dir = Path.Combine(Path.GetTempPath(), "renrano-hierarchy-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                var setting = new ExportSchematicsNetListSetting();
+                setting.CreateDefaultSetting();
+                var option = new ExportOptionGetter2().Get(ExportFileType.SchNetList, manager, dir, setting);
+                var result = new Expoter().Export(ExportFileType.SchNetList, option, manager);
+
+                var lines = File.ReadAllLines(((ValidExportFile)result.ExportFiles.Single()).ExportPath);
+                var net = Assert.Single(lines.SkipWhile(l => l != "$NETS").Skip(1).TakeWhile(l => l != "$END")).Split(';');
+                Assert.Equal("N1", net[0]);
+                Assert.Equal(new[] { "R1.2", "R2.1" }, net[1].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
