@@ -86,5 +86,22 @@ namespace Renrano.UI.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void ThePlaceBlockScriptWithAStoredPathReachesThePlacingStep()
+        {
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            var project = new Project();
+            project.SetHeader((AbstractHeader)new Renrano.Data.IO.Parts.Header_projects(Renrano.Data.IO.Parts.Header.Spatials.qproj).CreateNotFoundObject(), "Proj");
+            var manager = ManagerFactory.Instance.CreateProjectManager(new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock }.Object, project, true);
+            manager.AddSheetAs("", "Sheet", true);
+            var sheet = (IDataCore)project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Single().Core;
+            var path = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.local, Renrano.Data.IO.Parts.Header.SubTypes.deviceblocks, AbstractHeader.GenerateNewId(), null).Path;
+
+            // The parts panel's form (path and name); a block no store holds is not placed.
+            Assert.True(sheet.CommandManager.Commands.DeviceBlock.Exucecute(path, "Amp").IsOprated);
+            Assert.Empty(sheet.TempDataManager.Objects.Objects);
+            Assert.Empty(sheet.DataManager.Objects.GetObjects<DeviceBlock>());
+        }
     }
 }

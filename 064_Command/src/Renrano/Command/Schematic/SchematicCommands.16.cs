@@ -1090,9 +1090,9 @@ namespace Renrano.Command.Schematic
                     case LimitStateType.CommunityLimit:
                     case LimitStateType.None:
             
-                        // This overload uses the "DvBl" key, not "DvB". path and objectName are
-                        // passed on unchecked, so null or empty values reach the mode as they are.
-                        var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("DvBl") as global::PlaceDeviceBlockCommand;
+                        // path and objectName are passed on unchecked, so null or empty values
+                        // reach the mode as they are.
+                        var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("DvB") as global::PlaceDeviceBlockCommand;
                         cm.PlaceDeviceBlock(commandManager.Library, path, objectName, commandManager.CurrentMode);
 
                         break;
@@ -1394,8 +1394,7 @@ namespace Renrano.Command.Schematic
             public CommandResponse Exucecute(string deviceId)
             {
                 // There is no limit-state switch, so opening a block runs in every state and
-                // always returns Operated. It shares the "DvBl" key with the named placement but
-                // casts it to EditDeviceBlockCommand.
+                // always returns Operated.
                 var cm = AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetDetailMode("DvBl") as global::EditDeviceBlockCommand;
                 cm.OpenDeviceBlock(commandManager.Library, deviceId, commandManager.CurrentMode);
 
