@@ -51,7 +51,7 @@ namespace Renrano.UI.Manager
         private string _editId;
         private Dictionary<SettingModelKey, ISettingModel> _setting_models;
         private INetNameLogic _net_name_logic;
-        private readonly Dictionary<string, IDeviceDataCore> _devices = new Dictionary<string, IDeviceDataCore>();
+        private readonly DeviceBlockList _devices = new DeviceBlockList();
 
 
         IEnumerable<ITargetLibraryInfo> ITargetLibraryProvider.SelectedLibraries
@@ -263,6 +263,8 @@ namespace Renrano.UI.Manager
             //履歴マネージャの生成
             this._history = this.ParentProject != null ? (this.ParentProject as IProjectManagerData).History : new SchNotProjectHistory(this);
             this._bucket = this.History;
+            // The device block cores are kept through the history, so an undone block deletion brings its core back.
+            this._devices.Initalize(this._history);
 
             this._tempDataManager = new TempDataManager();
 
@@ -579,7 +581,7 @@ namespace Renrano.UI.Manager
         /// </summary>
         public void AddDevice(string deviceid, DataDictionary device, IEnumerable<ProjectHasLibrary> add_libraries, IEnumerable<ProjectHasLibrary> link_libraries, bool isConverter)
         {
-            this._devices[deviceid] = new DeviceBlockDataCore(this.ParentWindow, this, device, deviceid, add_libraries);
+            this._devices.AddDevice(deviceid, new DeviceBlockDataCore(this.ParentWindow, this, device, deviceid, add_libraries));
         }
 
         /// <summary>A device block read back with the sheet (its libraries are the project's already).</summary>
@@ -593,7 +595,7 @@ namespace Renrano.UI.Manager
         /// </summary>
         public void RemoveDevice(string deviceId)
         {
-            this._devices.Remove(deviceId);
+            this._devices.RemoveDevice(deviceId);
         }
 
         /// <summary>
@@ -603,7 +605,7 @@ namespace Renrano.UI.Manager
         {
             get
             {
-                return this._devices.ToDictionary(pair => pair.Key, pair => pair.Value.DataManager.Objects);
+                return ((IEnumerable<DeviceBlockPair>)this._devices).ToDictionary(pair => pair.ID, pair => pair.DataCore.DataManager.Objects);
             }
         }
 
@@ -611,7 +613,7 @@ namespace Renrano.UI.Manager
         {
             get
             {
-                return this._devices;
+                return ((IEnumerable<DeviceBlockPair>)this._devices).ToDictionary(pair => pair.ID, pair => pair.DataCore);
             }
         }
 
@@ -619,7 +621,7 @@ namespace Renrano.UI.Manager
         {
             get
             {
-                return new IDataCore[] { this }.Concat(this._devices.Values);
+                return new IDataCore[] { this }.Concat(((IEnumerable<DeviceBlockPair>)this._devices).Select(pair => pair.DataCore));
             }
         }
 

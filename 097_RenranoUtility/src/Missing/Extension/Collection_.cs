@@ -46,7 +46,8 @@ namespace Renrano.Utility.Extension
         public static TValue At<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key)
         {
             if (dictionary == null || key == null) return default(TValue);
-            return dictionary.TryGetValue(key, out var value) ? value : default(TValue);
+            // Asked by key and indexer, as the device block list answers (its TryGetValue is not written).
+            return dictionary.ContainsKey(key) ? dictionary[key] : default(TValue);
         }
     }
 
