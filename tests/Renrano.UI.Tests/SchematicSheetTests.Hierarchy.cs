@@ -69,13 +69,20 @@ namespace Renrano.UI.Tests
             return block;
         }
 
-        [Fact]
-        public void ABlockJoinsItsChildsPortNetToTheTopWireInTheNetList()
+        /// <summary>A new project as the project manager creates it, licence held; the main frame a fake (a screen).</summary>
+        private static IProjectManager NewProject()
         {
             ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
             var project = new Project();
             project.SetHeader((AbstractHeader)new Renrano.Data.IO.Parts.Header_projects(Renrano.Data.IO.Parts.Header.Spatials.qproj).CreateNotFoundObject(), "Proj");
             var manager = ManagerFactory.Instance.CreateProjectManager(new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock }.Object, project, true);
+            return manager;
+        }
+
+        [Fact]
+        public void ABlockJoinsItsChildsPortNetToTheTopWireInTheNetList()
+        {
+            var manager = NewProject();
             TopSheetWithABlock(manager);
 
             var net = Assert.Single(NetList(manager)).Split(';');
@@ -104,10 +111,7 @@ namespace Renrano.UI.Tests
         [Fact]
         public void ADeletedBlockUndoneBringsItsChildBackIntoTheNetList()
         {
-            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
-            var project = new Project();
-            project.SetHeader((AbstractHeader)new Renrano.Data.IO.Parts.Header_projects(Renrano.Data.IO.Parts.Header.Spatials.qproj).CreateNotFoundObject(), "Proj");
-            var manager = ManagerFactory.Instance.CreateProjectManager(new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock }.Object, project, true);
+            var manager = NewProject();
             var block = TopSheetWithABlock(manager);
             var top = manager.Sheets.Single();
             var commands = top.CommandManager.Commands;
@@ -128,12 +132,9 @@ namespace Renrano.UI.Tests
         [Fact]
         public void ThePlaceBlockScriptWithAStoredPathReachesThePlacingStep()
         {
-            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
-            var project = new Project();
-            project.SetHeader((AbstractHeader)new Renrano.Data.IO.Parts.Header_projects(Renrano.Data.IO.Parts.Header.Spatials.qproj).CreateNotFoundObject(), "Proj");
-            var manager = ManagerFactory.Instance.CreateProjectManager(new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock }.Object, project, true);
+            var manager = NewProject();
             manager.AddSheetAs("", "Sheet", true);
-            var sheet = (IDataCore)project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Single().Core;
+            var sheet = manager.Sheets.Single();
             var path = new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.local, Renrano.Data.IO.Parts.Header.SubTypes.deviceblocks, AbstractHeader.GenerateNewId(), null).Path;
 
             // The parts panel's form (path and name); a block no store holds is not placed.
@@ -141,17 +142,15 @@ namespace Renrano.UI.Tests
             Assert.Empty(sheet.TempDataManager.Objects.Objects);
             Assert.Empty(sheet.DataManager.Objects.GetObjects<DeviceBlock>());
         }
-            [Fact]
+
+        [Fact]
         public void ASavedProjectHoldsTheBlocksChildSheet()
         {
             // The program's module with the program's service factory (the save's).
             var container = new Mock<IContainerProvider> { DefaultValue = DefaultValue.Mock };
             container.Setup(c => c.Resolve<ICommonServiceFactory>()).Returns(new CommonServiceFactory());
             ((IModule)new RenranoModule()).OnInitialized(container.Object);
-            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
-            var project = new Project();
-            project.SetHeader((AbstractHeader)new Renrano.Data.IO.Parts.Header_projects(Renrano.Data.IO.Parts.Header.Spatials.qproj).CreateNotFoundObject(), "Proj");
-            var manager = ManagerFactory.Instance.CreateProjectManager(new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock }.Object, project, true);
+            var manager = NewProject();
             var block = TopSheetWithABlock(manager);
             var dir = Path.Combine(Path.GetTempPath(), "renrano-hierarchy-save-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -163,7 +162,7 @@ namespace Renrano.UI.Tests
                 // The file read back by the program's IO of a project archive: the sheet's content holds the block and
                 // its child, under the block's device ID, with its part and the port IN.
                 var saved = PartsExportCompressIO.CreateAndExtract(path).Setup();
-                var node = (ProjectNode)project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Single().Header;
+                var node = (ProjectNode)manager.Project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Single().Header;
                 var content = ((ClonableEntity)node.LoadBody(saved)).AnyEntities;
                 Assert.Single(content.OfType<DataDictionary>().Single().Objects.OfType<DeviceBlock>(), b => b.DeviceID == block.DeviceID);
                 var child = Assert.Single(content.OfType<DeviceBlockEntity>(), d => d.ID == block.DeviceID).Objects.Objects;
