@@ -99,7 +99,7 @@ namespace Renrano.Data.PCB
         public bool GetFlipY() 
             => (FlipType ??= FlipViewType.None.ToString()).ToFlipViewType().EqualsAny(FlipViewType.FlipY, FlipViewType.FlipXY);
 
-        public string GetFileExtension() => Format == FileType.CSV.ToString() ? ExtensionType.csv.ToString() : ExtensionType.txt.ToString();
+        public string GetFileExtension() => Format == FileType.CSV.ToString() ? ExtensionType.csv.ToBitType().ToString() : ExtensionType.txt.ToBitType().ToString();
 
         [OnDeserialized]
         private void OnDeserialized(StreamingContext context) => FillDefaultAttributes();
