@@ -47,7 +47,7 @@ namespace Renrano.Command.MainFrame.IDF
             // The data manager is captured once here, so later changes to the window's data
             // manager are not seen by this exporter.
             m_PCBObjects = window.DataManager;
-            // The dictionary must exist before Execute runs, since both writers look up sections
+            // The dictionary must exist before Execute runs, since the board writer looks up sections
             // by key and would throw on a missing key.
             SetIDFInstance();
             IDFParam = param;
@@ -130,11 +130,10 @@ namespace Renrano.Command.MainFrame.IDF
         /// </summary>
         private void SetIDFInstance()
         {
-            // Keys come from each section's own SectionKey, so two sections sharing a key would
-            // throw here at construction.
+            // Keys come from each section's own SectionKey; the library header shares the board
+            // header's key (.HEADER), so the library writer takes its sections directly.
             Section30Dict = new()
             {
-                {HeaderSectionLib.Instance.SectionKey, HeaderSectionLib.Instance},
                 {ElectricalComponentSection.Instance.SectionKey, ElectricalComponentSection.Instance},
                 {HeaderSection.Instance.SectionKey, HeaderSection.Instance},
                 {BoardOutlineSection.Instance.SectionKey, BoardOutlineSection.Instance},
@@ -200,13 +199,13 @@ namespace Renrano.Command.MainFrame.IDF
 
             // The library file holds only its header and the electrical components; mechanical
             // parts are never written.
-            var data = new[] { HeaderSectionLib.Instance.SectionKey, ElectricalComponentSection.Instance.SectionKey };
+            var data = new AbstractSection30[] { HeaderSectionLib.Instance, ElectricalComponentSection.Instance };
 
             using var sub_nav = nav.CreateSubNavigator(0.5, data.Count());
 
             for (var i = 0; i < data.Count(); i++)
             {
-                var rect = Section30Dict[data[i]].Write(m_PCBObjects, writer, IDFParam);
+                var rect = data[i].Write(m_PCBObjects, writer, IDFParam);
 
                 sub_nav.IncStep();
             }

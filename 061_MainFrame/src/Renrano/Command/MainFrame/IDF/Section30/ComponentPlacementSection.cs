@@ -274,9 +274,9 @@ namespace Renrano.Command.MainFrame.IDF.Section30
             bool flagFM = data.AnyAssemblyArea(true);
             if (!flagFM)
             {
-                // Without an assembly area, a mirrored footprint is reported as TOP and an
-                // unmirrored one as BOTTOM.
-                return data.SharedMirror ? "TOP" : "BOTTOM";
+                // Without an assembly area, a mirrored footprint is reported as BOTTOM (as the
+                // placement read takes it) and an unmirrored one as TOP.
+                return data.SharedMirror ? "BOTTOM" : "TOP";
             }
             int area_Layer = data.GetMaxHeightAssemlbyArea(true).SharedLayer;
             int top_Layer = 0xFF;

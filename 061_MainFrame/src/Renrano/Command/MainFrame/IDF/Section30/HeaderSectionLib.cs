@@ -127,7 +127,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
 
             // Emits a three-line block: start marker, one record line, end marker.
             writer.WriteLine(Section30Def.S_HEAD_ST);
-            writer.Write(Section30Def.V_BOARD_FILE);
+            writer.Write(Section30Def.V_LIBRARY_FILE);
             writer.Write(Section30Def.U_SPACE);
             writer.Write(Section30Def.V_IDF_VERSION);
             writer.Write(Section30Def.U_SPACE);
@@ -137,7 +137,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
             // two words.
             writer.Write(Section30Def.GetDateTime());
             writer.Write(Section30Def.U_SPACE);
-            writer.Write(Section30Def.V_BOARD_FILE_VERSION);
+            writer.Write(Section30Def.V_LIBRARY_FILE_VERSION);
             // Uses the writer's own newline setting so the record line ends the same way as the
             // WriteLine calls around it.
             writer.Write(writer.NewLine);
