@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -11,9 +12,9 @@ namespace Renrano.Command.PCB.DetailCommand
 {
     /// <summary>
     /// Writes the board as a Specctra design file (.dsn) for an outside router (ExportDsn): the signal layers, the
-    /// board area as the boundary, each footprint as an image whose pins sit where its pads are placed (so every
-    /// component is placed at the origin, unrotated, on the front), a rectangular pad stack per pad size, the nets
-    /// with their pins, and the routed tracks and vias. Lengths in mm.
+    /// board area as the boundary, each footprint as a component placed at its point, side and angle, whose image
+    /// holds its pins about that point as they lie on the front before the turn, a rectangular pad stack per pad
+    /// size, the nets with their pins, and the routed tracks and vias. Lengths in mm.
     /// </summary>
     public class DsnWriter
     {
@@ -49,7 +50,8 @@ namespace Renrano.Command.PCB.DetailCommand
 
             w.WriteLine("  (placement");
             foreach (var fp in footprints)
-                w.WriteLine("    (component " + Q(fp.SharedReference) + " (place " + Q(fp.SharedReference) + " 0 0 front 0))");
+                w.WriteLine("    (component " + Q(fp.SharedReference) + " (place " + Q(fp.SharedReference) + " " + N(fp.SharedPointX) + " " + N(fp.SharedPointY)
+                    + (fp.SharedLayer == 255 ? " back " : " front ") + UnitConverterD.Du2Degree(fp.SharedAngle).ToString("0.###", CultureInfo.InvariantCulture) + "))");
             w.WriteLine("  )");
 
             w.WriteLine("  (library");
@@ -61,7 +63,8 @@ namespace Renrano.Command.PCB.DetailCommand
                 {
                     string stack = PadStackName(pad);
                     padstacks.Add(stack);
-                    w.WriteLine("      (pin " + Q(stack) + " " + Q(pad.PadNumber ?? string.Empty) + " " + N(pad.SharedPointX) + " " + N(pad.SharedPointY) + ")");
+                    var (x, y) = Local(fp, pad);
+                    w.WriteLine("      (pin " + Q(stack) + " " + Q(pad.PadNumber ?? string.Empty) + " " + N(x) + " " + N(y) + ")");
                     if (!pad.SharedNetName.IsEmpty())
                         pins.Add((pad.SharedNetName, fp.SharedReference + "-" + pad.PadNumber));
                 }
@@ -97,6 +100,14 @@ namespace Renrano.Command.PCB.DetailCommand
             w.WriteLine(")");
             w.Flush();
             return true;
+        }
+
+        /// <summary>A pad's point about its footprint's point, turned back by the footprint's angle and, on the back, mirrored.</summary>
+        private static (long, long) Local(AbstractData fp, AbstractData pad)
+        {
+            double a = -UnitConverterD.Du2Degree(fp.SharedAngle) * Math.PI / 180, dx = pad.SharedPointX - fp.SharedPointX, dy = pad.SharedPointY - fp.SharedPointY;
+            long x = (long)Math.Round(dx * Math.Cos(a) - dy * Math.Sin(a)), y = (long)Math.Round(dx * Math.Sin(a) + dy * Math.Cos(a));
+            return (fp.SharedLayer == 255 ? -x : x, y);
         }
 
         /// <summary>The pad stack of an object's size: "P_" and its half width x half height in mm.</summary>

@@ -305,7 +305,7 @@ namespace Renrano.UI.Manager {
 			// Returns null when layer 0 or its outline list is absent, which lets the caller fall
 			// back.
 			var objects = DataManager.Objects.LayerObjects.At(0);
-			var list = objects?.At("外枠");
+			var list = objects?.At(AbstractLayer.LT_BOARD);
 
 			if (list != null) {
 				foreach (var target in list) {
@@ -448,7 +448,7 @@ namespace Renrano.UI.Manager {
 		}
 
 		/// <summary>
-		/// Layers 0 and -1 are skipped. Each remaining physical layer yields the document-layer
+		/// Layers 0 and -1 are skipped. Each remaining physical layer yields the electric-layer
 		/// geometry, the electric pads and the plated drills that reach that layer.
 		/// </summary>
 		IEnumerable<(int index, IEnumerable<IFilmGenerator> films)> IGetableReverseNetListTarget.GetAllCreatableFilms() {
@@ -527,7 +527,7 @@ namespace Renrano.UI.Manager {
 			if (layer_objects == null)
 				yield break;
 
-			var objs = layer_objects.At("ドキュメント");
+			var objs = layer_objects.At(AbstractLayer.LT_ELECTRIC);
 			if (objs == null)
 				yield break;
 
