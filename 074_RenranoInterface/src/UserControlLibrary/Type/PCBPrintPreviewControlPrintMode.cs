@@ -8,9 +8,9 @@ namespace Renrano.Interface.UserControlLibrary.Type
     {
         Print,
         DrillChart,
-        // Names the PCB commands (062) use.
-        SingleNcChart,
         // Named by 089's PCB print dialog: only the selected sheet is printed.
-        Special
+        Special,
+        // The drill chart print's name in the PCB commands (062) and 089's drill chart print dialog.
+        SingleNcChart = DrillChart,
     }
 }
