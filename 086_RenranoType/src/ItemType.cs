@@ -86,7 +86,6 @@ namespace Renrano.Type
             PassiveLibrary,
             PinMarkItem,
             PortConnection,
-            Rect,
             RootViaStackItem,
             RulerLine,
             VariantGroupBorderItem,
@@ -126,7 +125,9 @@ namespace Renrano.Type
             Port = PortPinItem,
             Power = PowerPinItem,
             // The other version's name of a signal wire, as the sheets' net map (071 SchNetMap) names a net's wires: an alias.
-            Wire = SignalWireItem
+            Wire = SignalWireItem,
+            // The other version's name of a rectangle, as the sheet's selection filter (071 SchematicSelectFilterConfig) names it: an alias.
+            Rect = RectangleItem
         }
 
         /// <summary>

@@ -8,7 +8,7 @@
 // AddSymbolCommand2())): in the table both ids hold the same name. SameName joins such ids, lookup id to registration
 // id, by the class the lookup casts to and the class the registration creates, so both answer the same mark.
 // Where SchematicCommands looks a command up by a name of another table (CommandStrings, ProgramString,
-// CommandIdentifier, SchematicCommands' *CommandBase names) or by its plain name ("PropertyEditCommand"), the registration id holds that name: LookedUpAs gives
+// CommandIdentifier, SchematicCommands' *CommandBase names) or by its plain name, the registration id holds that name: LookedUpAs gives
 // it, joined the same way (names that two classes are looked up by are left out). A class looked up by several names
 // (GetMode("AddSymbolAssignedFootprint") and "AddSymbolAssignedFootprint2") answers each: LookedUpBy joins each such name
 // to the registration id, and the resolver asks the factory for the key that id answers (Key).

@@ -420,6 +420,7 @@ namespace Renrano.Data
                         IUnLinkedPin unlink_pin = (IUnLinkedPin)other;
                         link_pin.PinName = unlink_pin.PinName;
                         link_pin.PinNo = unlink_pin.PinNo;
+                        link_pin.ElectricType = unlink_pin.ElectricType;
                         link_pin.PinVisibleType = other.PinVisibleType;
                         break;
                     }

@@ -1073,8 +1073,8 @@ namespace Renrano.Data
         
         ElectricType IUnLinkedPin.ElectricType
         {
-            get { return base.SharedPinElectricType; }
-            set { base.SharedPinElectricType = value; }
+            get { return ElectricType.ToElectricType(); }
+            set { ElectricType = value.ToString(); }
         }
         
         PinVisibleType IUnLinkedPin.PinVisibleType

@@ -301,7 +301,7 @@ namespace Renrano.Command.Schematic
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::SetDeviceSheetNameCommand).ApplyDeviceSheetName(commandManager.Library, id, sheetName, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(57587)) as global::SetDeviceSheetNameCommand).ApplyDeviceSheetName(commandManager.Library, id, sheetName, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
@@ -339,7 +339,7 @@ namespace Renrano.Command.Schematic
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::SetElectricTypeCommand).ApplyElectricType(commandManager.Library, id, electricType, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(57548)) as global::SetElectricTypeCommand).ApplyElectricType(commandManager.Library, id, electricType, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
@@ -456,7 +456,7 @@ namespace Renrano.Command.Schematic
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::SetExpansionCommand).ApplyExpansion(commandManager.Library, id, isExpansion, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(61236)) as global::SetExpansionCommand).ApplyExpansion(commandManager.Library, id, isExpansion, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
@@ -494,7 +494,7 @@ namespace Renrano.Command.Schematic
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::Renrano.Command.Schematic.Operation.SetFilledColorCommand).ApplyFilledColor(commandManager.Library, id, filledColor, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(61243)) as global::Renrano.Command.Schematic.Operation.SetFilledColorCommand).ApplyFilledColor(commandManager.Library, id, filledColor, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
@@ -533,7 +533,7 @@ namespace Renrano.Command.Schematic
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::Renrano.Command.Schematic.Operation.SetFilledTypeCommand).ApplyFilledType(commandManager.Library, id, filledType, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(61192)) as global::Renrano.Command.Schematic.Operation.SetFilledTypeCommand).ApplyFilledType(commandManager.Library, id, filledType, commandManager.CurrentMode);
                     commandManager.CurrentMode.CurrentMode.After();
                 }
                 else
@@ -605,7 +605,7 @@ namespace Renrano.Command.Schematic
 
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(logInfo, Data.Memento.CommandEntryType.AbleSameCommand);
 
-                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand("PropertyEditCommand") as global::SetFontCommand).ApplyFont(commandManager.Library, id, fontName, commandManager.CurrentMode);
+                    (DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].GetCommand(StringTable.GetString(61308)) as global::SetFontCommand).ApplyFont(commandManager.Library, id, fontName, commandManager.CurrentMode);
 
                     commandManager.CurrentMode.CurrentMode.After();
                 }
