@@ -159,7 +159,7 @@ internal sealed class Ipc2581Exporter : IDisposable
                     // Compression and the final path are decided only when the write succeeds. On
                     // a failed write both boolResult and path keep their initial values, false and
                     // the input path.
-                    if (sexpsRootNode.WriteTofile(filePath, OutputFormat.Default))
+                    if (sexpsRootNode.WriteTofile(filePath, OutputFormat.IPC2581))
                     {
                         ValueTuple<bool, string> result;
                         if (exportIPCSetting.IsCompressZip)

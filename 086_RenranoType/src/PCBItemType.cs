@@ -457,10 +457,7 @@ namespace Renrano.Type
             Retract,
             RoundRectanglePad,
             RoutableObject,
-            RouteArc,
             RouteKeepout,
-            RouteLine,
-            RoutePolyLine,
             RoutePostProcess,
             SPACE,
             SerialDimension,
@@ -551,7 +548,11 @@ namespace Renrano.Type
             COMPONENT_RESTRICTEDAREA = ComponentRestrictedArea,
             DRILL_RESTRICTEDAREA = DrillRestrictedArea,
             // The clearance map's (071) name for the pad stacks it holds whole (their pads answer for them).
-            Pads = PadStack
+            Pads = PadStack,
+            // The IPC-2581 export's (062 Ipc2581Exporter) names for the track kinds.
+            RouteLine = Route,
+            RouteArc = ArcRoute,
+            RoutePolyLine = PolyRoute
         }
 
         /// <summary>

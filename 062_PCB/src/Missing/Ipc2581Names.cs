@@ -25,9 +25,10 @@ internal static class StringMessage
     public const string AntiPadLandLayer = "AntiPadLandLayer";
     public const string ThermalLandLayer = "ThermalLandLayer";
 
-    // part and pin kinds of the component list
-    public const string Board = AbstractLayer.LT_BOARD;
-    public const string FiducialMarker = "FiducialMarker";
+    // part and pin kinds of the component list; the loose pad stacks' and vias' entries (one pin each, no body) are the
+    // two names that the package and component lists pass over
+    public const string Board = Drill_Pattern;
+    public const string FiducialMarker = Via_Pattern;
     public const string Drill_Pattern = "Drill_Pattern";
     public const string Via_Pattern = "Via_Pattern";
     public const string SMD = "SMD";

@@ -5,8 +5,6 @@ namespace Renrano.Utility.IO
     /// </summary>
     public enum OutputFormat
     {
-        PollEx, IPC2581,
-        // Names the PCB commands (062) use.
-        Default
+        PollEx, IPC2581
     }
 }

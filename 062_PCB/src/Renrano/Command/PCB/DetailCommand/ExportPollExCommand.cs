@@ -198,7 +198,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                     _root.RepositionNodeInTree(StringTable.GetString(89524), 5);
                     _root.RepositionNodeInTree(StringTable.GetString(89531), 6);
                     _root.RepositionNodeInTree(StringTable.GetString(89518), 7);
-                    result = _root.WriteTofile(filename, OutputFormat.Default);
+                    result = _root.WriteTofile(filename, OutputFormat.PollEx);
                     client.CurrentStep = 1.0;
                 }
             }
