@@ -113,7 +113,6 @@ namespace Renrano.Data.PCB
             UNDECIDED,
             UnRouted,
             Void,
-            Wait,
             Waiting,
             WaitingNextClick,
             WaitingSecondClick,
@@ -152,8 +151,6 @@ namespace Renrano.Data.PCB
             SECOND_LINE,
             SELECT_MEASURE,
             SHEET_ENTRY,
-            StartingPV,
-            StartingRoutes,
             UNDECIDED_ANCHOR,
             // The start step by the names the tools' handlers wait for (MakeReady leaves None).
             NONE = None,
@@ -174,7 +171,12 @@ namespace Renrano.Data.PCB
             // dimensions) start at Routed; the distance dimension's pointer moves wait for the steps its clicks set.
             Routed = None,
             Orthogonal = UnRouted,
-            OctagonDistance = OnlineFirstCheck
+            OctagonDistance = OnlineFirstCheck,
+            // The differential pair route (062 DifferentialPairRouteMode, DifferentialPairRouter): its press starts at
+            // Wait and sets Add, its pointer moves wait for StartingPV before and StartingRoutes after.
+            Wait = None,
+            StartingPV = None,
+            StartingRoutes = Add
         }
     }
 }
