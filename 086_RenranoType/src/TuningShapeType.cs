@@ -28,8 +28,8 @@ namespace Renrano.Type
         #endregion
         #region --DEFINE--
         public enum BitType { Corner45, CornerArc, Arc, __END_OF_ENUM,
-            // Names the PCB commands (062) use.
-            RightAngle
+            // The name 062's meander (RouteLogic.TuningRouteLength) gives the right-angle bump whose corners are cut at 45 degrees.
+            RightAngle = Corner45
  }
         #endregion
         #region --PROPERTIES-

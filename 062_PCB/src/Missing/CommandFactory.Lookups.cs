@@ -532,6 +532,7 @@ namespace Renrano.Command.PCB.DetailCommandMode
             [StringTable.GetString(32774)] = () => new global::UnfoldPcbsInPanelCommand(),
             [StringTable.GetString(32786)] = () => new global::UndoCommand2(),
             [StringTable.GetString(32822)] = () => new global::TuningNetLengthsCommand(),
+            [StringTable.GetString(32906)] = () => new global::TuningDifferentialPairNetLengthsCommand(),
             [StringTable.GetString(32864)] = () => new global::ReloadLibraryCommand2(),
             [StringTable.GetString(32941)] = () => new global::TrimmingCommand2(),
             [StringTable.GetString(32945)] = () => new global::TrimmingCommand2(),

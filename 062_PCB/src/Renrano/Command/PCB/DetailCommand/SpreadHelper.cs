@@ -1195,13 +1195,13 @@ namespace Renrano.Command.PCB.DetailCommand
                 if (stopVisibleRoutes && !physicalLayer.IsVisible)
                     continue;
 
-                // A physical layer is searched only if one of its sublayers is named "MASK". When
+                // A physical layer is searched only if it has an electric sublayer (the one routes lie on). When
                 // stopVisibleRoutes is set, both the physical layer and that sublayer must also be
                 // visible. In every non-route-only walk, layers not in this list are skipped
                 // entirely.
                 foreach (var layer in physicalLayer.GetAllLayers)
                 {
-                    if (layer.SharedName != "MASK") continue;
+                    if (layer.SharedName != AbstractLayer.LT_ELECTRIC) continue;
 
                     // 非表示のレイヤは除外
                     if (stopVisibleRoutes && !layer.IsVisible)

@@ -48,7 +48,6 @@ namespace Renrano.Data.PCB
             End,
             FIRST,
             FOOTPRINT,
-            FREE,
             First,
             FirstPoint,
             FixedSize,
@@ -176,7 +175,10 @@ namespace Renrano.Data.PCB
             // Wait and sets Add, its pointer moves wait for StartingPV before and StartingRoutes after.
             Wait = None,
             StartingPV = None,
-            StartingRoutes = Add
+            StartingRoutes = Add,
+            // The start the length tuning, net colour, rats and corner dimension presses wait for, and the measure and
+            // route-delete modes go back to.
+            FREE = None
         }
     }
 }
