@@ -11,7 +11,8 @@ namespace Renrano.UI.Tests
     /// <summary>
     /// A differential pair routed as a user routes it: the nets DP_P and DP_N made a pair as the net pair dialog writes
     /// it into the board's design rule, pads of each net at both ends, the differential pair route tool from the start
-    /// pads to the end pads.
+    /// pads to the end pads; then the lengths the rule check reports, and the tracks tuned to a net's length by the route
+    /// tool and by the length tuning tools.
     /// </summary>
     public partial class PcbJobTests
     {
@@ -121,29 +122,36 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
-        public void TheLengthTuningToolsTakeTheClickedTrackOrPairAsTheirTarget()
+        public void ThePairTuningToolTakesTheClickedPairAndTheTuningToolMeandersTheClickedTrackToItsNetsLength()
         {
             PadsOfAPair();
             var commands = _board.CommandManager.Commands;
             commands.AddRoute.Exucecute(-1, "DP_P", 40 * mm, 50 * mm, 70 * mm, 50 * mm, mm / 5, LineCapType.Circle, 1);
             commands.AddRoute.Exucecute(-1, "DP_N", 40 * mm, 49 * mm, 70 * mm, 49 * mm, mm / 5, LineCapType.Circle, 1);
-            ((RouteLengthSetting)_board.Environment.DesignRule.RouteLength.Setting.First()).EnableLengthCheck = true;
+            var length = (RouteLengthSetting)_board.Environment.DesignRule.RouteLength.Setting.First();
+            (length.EnableLengthCheck, length.EnableDefaultLength, length.DefaultLength) = (true, true, 34 * mm);
+            _board.Environment.PCBRouteSetting.StopByDesiredLength = true;
             var setting = _board.Environment.DesignRule.DifferentialPair.Setting.First();
             (setting.EnableLengthCheck, setting.EnableDefaultLength) = (true, true);
             (_board.Environment.Mode.TuningNetLengthsMode.Gap, _board.Environment.Mode.TuningNetLengthsMode.MaximumAmplitude) = (mm, 2 * mm);
             // The first commit runs the tuning tools in the community state only (the licence-held state is refused).
             Renrano.Utility.Const.ApplicationRole.LimitState = Renrano.Utility.Const.ApplicationRole.LimitStateType.CommunityLimit;
-            string[] Targets() => _board.TempDataManager.Objects.Objects.Select(r => $"{r.SharedNetName} {r.SharedStartPointX / mm},{r.SharedStartPointY / mm} {r.SharedEndPointX / mm}").OrderBy(t => t).ToArray();
 
-            // A press on a track splits it where it was pressed, as the preview (their presses waited for FREE, a name
-            // no step carried, and the pair tool was looked up under a key nothing joined).
-            Assert.True(commands.TuningNetLengths.Exucecute().IsOprated);
-            Click(55, 50);
-            Assert.Equal(new[] { "DP_P 55,50 40", "DP_P 55,50 70" }, Targets());
-            Click(55, 50);
+            // The pair tool (looked up under a key nothing joined: it threw) takes the clicked track and its pair, split there.
             Assert.True(commands.TuningDifferentialPairNetLengths.Exucecute().IsOprated);
             Click(55, 50);
-            Assert.Equal(new[] { "DP_N 55,49 40", "DP_N 55,49 70", "DP_P 55,50 40", "DP_P 55,50 70" }, Targets());
+            Assert.Equal(new[] { "DP_N 55,49 40", "DP_N 55,49 70", "DP_P 55,50 40", "DP_P 55,50 70" }, _board.TempDataManager.Objects.Objects
+                .Select(r => $"{r.SharedNetName} {r.SharedStartPointX / mm},{r.SharedStartPointY / mm} {r.SharedEndPointX / mm}").OrderBy(t => t));
+
+            // A press on the track splits it there, the pointer moved along it meanders the half it is on up to the
+            // pointer, and a press fixes it: 30 mm made 34 (the presses waited for FREE, a name no step carried, and the
+            // pointer moves only redrew the split track).
+            Assert.True(commands.TuningNetLengths.Exucecute().IsOprated);
+            Click(55, 50);
+            Click(66, 50);
+            var tracks = _board.DataManager.DataDictionary.Objects.OfType<Route>().Where(r => r.SharedNetName == "DP_P").ToList();
+            Assert.True(tracks.Count > 2);
+            Assert.Equal(34 * mm, tracks.Sum(r => r.GetLength()));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using Renrano.Command.PCB;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
@@ -79,12 +80,34 @@ internal sealed class CreateCornerDimensionCommand2 : TempPreviewMoveCommand
     public override PCBDetailCmdExecuteType ExecuteType => PCBDetailCmdExecuteType.CREATE_CORNERDIMENSION;
 }
 
-/// <summary>Net length tuning: redraws the routes that the press put in the temporary data.</summary>
+/// <summary>
+/// Net length tuning: after the press split the track (both halves start at the pressed point), the half nearest the
+/// cursor is meandered (RouteLogic.TuningRouteLength) from that point up to the cursor's foot on it, towards the net's
+/// desired length; the press after fixes the temporary routes.
+/// </summary>
 internal sealed class TuningNetLengthsCommand3 : TempPreviewMoveCommand
 {
     private static TuningNetLengthsCommand3 _instance;
     private TuningNetLengthsCommand3() { }
     public static TuningNetLengthsCommand3 GetInstance() => _instance ??= new TuningNetLengthsCommand3();
+
+    protected override RectangleL? Update(IPCBDataCore p, int x, int y)
+    {
+        var info = p.Environment.TempEnv.TuningNetLengthsInfo;
+        if (p.Environment.CreatingMode != PCBEnvironment.PCBCreatingMode.UNDECIDED_ANCHOR || info == null) return null;
+        var near = RouteLogic.GetMostNearOrthogonalPoint(info.Segments, p.GetLogicPoint(new Point(x, y)));
+        if (near == null) return null;
+        var routes = info.Segments.SelectMany(s => s).ToList();
+        long total = info.SameNetNotTuningTargetLengths + RouteLogic.CalcRouteLength(routes);
+        var hits = p.DataManager.Objects.RouteIDs.Where(id => !p.Environment.IgnoreAndMustBeDeletedIds.Contains(id)).Select(id => p.DataManager.Objects[id]).Concat(routes).ToList();
+        foreach (var old in p.TempDataManager.Objects.Objects.ToList()) p.TempDataManager.Objects.Remove(old);
+        foreach (var route in routes)
+        {
+            var pieces = route == near.Type2 ? RouteLogic.TuningRouteLength(p, route, near.Type3, hits, info.DesiredNetLengths, ref total) : new AbstractData[] { route };
+            foreach (var piece in pieces) p.TempDataManager.Objects.Add(piece);
+        }
+        return null;
+    }
     public override PCBDetailCmdExecuteType ExecuteType => PCBDetailCmdExecuteType.TUNING_NETLENGTHS;
 }
 
