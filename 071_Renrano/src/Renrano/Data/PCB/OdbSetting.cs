@@ -182,7 +182,7 @@ namespace Renrano.Data.PCB
         public void AddInnerLayerSetting(AbstractPhysicalLayer l, string name)
         {
             OdbLayerType layer_type;
-            if (l.SharedCopperLayerName == "Route")
+            if (l.SharedCopperLayerName == CopperLayerType.Route.ToString())
             {
                 layer_type = OdbLayerType.SIGNAL;
             }

@@ -79,7 +79,6 @@ namespace Renrano.Command.PCB.DetailCommand
                 case PCBItemType.BitType.ComLine:
                 case PCBItemType.BitType.Line:
                 case PCBItemType.BitType.Retract:
-                case PCBItemType.BitType.DynamicCopper:
                 case PCBItemType.BitType.Template:
                 case PCBItemType.BitType.Dam:
                     // A thickness of exactly 100 still counts as thin; only values above 100 pass.
@@ -135,6 +134,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     }
 
                     return ExportFlag.DotNetFont;
+                case PCBItemType.BitType.DynamicCopper:
                 case PCBItemType.BitType.Plane:
                     // && binds tighter than ||, so a meshed plane filled with a pattern always
                     // passes whatever its line widths. Any other plane passes only when both the
