@@ -48,7 +48,7 @@ namespace Renrano.UI.Tests
             // Layer 2: the track's draw and the via's land; layer 3 and the bottom: nothing; the top: its two tracks and the land.
             (int, int) Marks(string layer) => (Plot(layer).Count(l => l.EndsWith("D01*")), Plot(layer).Count(l => l.EndsWith("D03*")));
             Assert.Equal(new[] { (1, 1), (0, 0), (2, 1), (0, 0) }, new[] { "Layer2", "Layer3", "TopPattern", "BottomPattern" }.Select(Marks));
-            // The drill file of the top-to-layer-2 span holds the via's tool and hit; no through-span file is written.
+            // The drill file of the top-to-layer-2 span holds the via's tool, its selection and one hit; no through-span file is written.
             Assert.False(File.Exists(Path.Combine(_dir, "Board_.drl")));
             var lines = File.ReadAllLines(Path.Combine(_dir, "Board_TOPTop-DOWN2.drl"));
             Assert.Equal(new[] { "T1C" + 0.3.ToString("F" + _board.Environment.NCDrillSetting.DigitOfFloat) }, lines.SkipWhile(l => l != "G90").Skip(1).TakeWhile(l => l != "%"));
