@@ -216,7 +216,7 @@ namespace Renrano.Data
                 if (string.IsNullOrEmpty(item.SharedText))
                     continue;
 
-                if (nameof(DefinitionedAttribute.Frame_RowNumber).Equals(item.SharedAttribute))
+                if (DefinitionedAttribute.Frame_RowNumber.ToString().Equals(item.SharedAttribute))
                 {
                     var difference = y.Difference(item.SharedPointY);
                     if (isFirstRow || difference < rowDistance)
@@ -229,7 +229,7 @@ namespace Renrano.Data
                     continue;
                 }
 
-                if (nameof(DefinitionedAttribute.Frame_ColumnNumber).Equals(item.SharedAttribute))
+                if (DefinitionedAttribute.Frame_ColumnNumber.ToString().Equals(item.SharedAttribute))
                 {
                     var difference = x.Difference(item.SharedPointX);
                     if (isFirstColumn || difference < columnDistance)
@@ -264,7 +264,7 @@ namespace Renrano.Data
                 if (string.IsNullOrEmpty(item.SharedText))
                     continue;
 
-                if (nameof(DefinitionedAttribute.Frame_RowNumber).Equals(item.SharedAttribute))
+                if (DefinitionedAttribute.Frame_RowNumber.ToString().Equals(item.SharedAttribute))
                 {
                     if (item.SharedText.Equals(rowFrameReference))
                     {
@@ -275,7 +275,7 @@ namespace Renrano.Data
                     continue;
                 }
 
-                if (nameof(DefinitionedAttribute.Frame_ColumnNumber).Equals(item.SharedAttribute))
+                if (DefinitionedAttribute.Frame_ColumnNumber.ToString().Equals(item.SharedAttribute))
                 {
                     if (item.SharedText.Equals(columnFrameReference))
                     {
@@ -470,9 +470,9 @@ namespace Renrano.Data
                 var partial = j * pitchSize + pitchSize / 2;
 
                 var y = marginY / 2 + fontPitch;
-                var item1 = new AttributeText(nameof(DefinitionedAttribute.Frame_ColumnNumber), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, partial, y, 0, Align.MiddleCenter);
+                var item1 = new AttributeText(DefinitionedAttribute.Frame_ColumnNumber.ToString(), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, partial, y, 0, Align.MiddleCenter);
                 y += pitchTotal;
-                var item2 = new AttributeText(nameof(DefinitionedAttribute.Frame_ColumnNumber), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, partial, y, 0, Align.MiddleCenter);
+                var item2 = new AttributeText(DefinitionedAttribute.Frame_ColumnNumber.ToString(), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, partial, y, 0, Align.MiddleCenter);
 
                 InnerObjects.Add(item1);
                 InnerObjects.Add(item2);
@@ -489,9 +489,9 @@ namespace Renrano.Data
             {
                 var x = marginX / 2;
                 var y = j * pitchSize + pitchSize / 2 + fontPitch;
-                var item1 = new AttributeText(nameof(DefinitionedAttribute.Frame_RowNumber), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, x, y, 0, Align.MiddleCenter);
+                var item1 = new AttributeText(DefinitionedAttribute.Frame_RowNumber.ToString(), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, x, y, 0, Align.MiddleCenter);
                 x += pitchTotal;
-                var item2 = new AttributeText(nameof(DefinitionedAttribute.Frame_RowNumber), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, x, y, 0, Align.MiddleCenter);
+                var item2 = new AttributeText(DefinitionedAttribute.Frame_RowNumber.ToString(), chars[j], font.Name, font.emSize, color, font.Bold, font.Itatic, font.Underline, font.Strikeout, true, x, y, 0, Align.MiddleCenter);
 
                 InnerObjects.Add(item1);
                 InnerObjects.Add(item2);
