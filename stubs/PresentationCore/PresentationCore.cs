@@ -42,7 +42,7 @@ namespace System.Windows.Media { public class Brushes { public Brushes() { } } }
 namespace System.Windows.Media { public struct Color { } }
 namespace System.Windows.Media { public class ColorConverter { public ColorConverter() { } } }
 namespace System.Windows.Media { public abstract class CompositionTarget : global::System.Windows.Threading.DispatcherObject { public CompositionTarget() { } } }
-namespace System.Windows.Media { public class FontFamily { public FontFamily() { } } }
+namespace System.Windows.Media { public class FontFamily { public FontFamily() { } public FontFamily(string familyName) { Source = familyName; } public string Source { get; } public override string ToString() { return Source; } } }
 namespace System.Windows.Media { public abstract class GeneralTransform : global::System.Windows.Media.Animation.Animatable { public GeneralTransform() { } } }
 namespace System.Windows.Media { public class GeneralTransformCollection : global::System.Windows.Media.Animation.Animatable { public GeneralTransformCollection() { } } }
 namespace System.Windows.Media { public class GeneralTransformGroup : global::System.Windows.Media.GeneralTransform { public GeneralTransformGroup() { } } }
