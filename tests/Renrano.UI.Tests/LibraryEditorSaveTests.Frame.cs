@@ -129,5 +129,43 @@ namespace Renrano.UI.Tests
             var line = Assert.Single(sheet.DataManager.Objects.GetObjects<Line>());
             Assert.Equal((1000000L, 1000000L, 3400000L, 1000000L), (line.StartX, line.StartY, line.EndX, line.EndY));
         }
+    
+        [Fact]
+        public void AFrameChosenOnOneSheetIsSetOnTheOtherSheetsPicked()
+        {
+            var frame = StoreFrame("A3", 4200000, 2970000);
+            var sheet = NewSheet(out var manager);
+            Assert.True(manager.Commands.AddSheetAsDefaultName.Exucecute());
+            var second = (IDataCore)manager.Project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Last().Core;
+            AnswerFrame(frame);
+            var pick = new Mock<ISchematicSheetSelectionDialog>();
+            pick.Setup(d => d.ShowDialog()).Returns(true);
+            pick.Setup(d => d.SelectedDataCores()).Returns(new[] { second });
+            _dialogs.Setup(f => f.CreateSchematicSheetSelectionDialog(manager, sheet)).Returns(pick.Object);
+
+            sheet.CommandManager.Commands.SetFrame.Exucecute();
+
+            Assert.Equal(4200000, sheet.DataManager.Objects.Frame.ParperW);
+            Assert.Equal(4200000, second.DataManager.Objects.Frame?.ParperW);
+        }
+    
+        [Fact]
+        public void AProjectRevisionEditedInOneSheetsFrameShowsInEverySheetsFrame()
+        {
+            // A project attribute of the frame (its Project_ prefix), on two sheets: the second takes the default frame.
+            var revision = DefinitionedAttributePrefixs.Project_ + "Revision";
+            var frame = StoreFrame("Rev", 2970000, 2100000, (revision, "A", 2000000, 10000));
+            var sheet = NewSheet(out var manager);
+            AnswerFrame(frame);
+            sheet.CommandManager.Commands.SetFrame.Exucecute();
+            manager.ProjectEnvironment.DefaultFramePath = frame.Path;
+            Assert.True(manager.Commands.AddSheetAsDefaultName.Exucecute());
+            var second = (IDataCore)manager.Project.InnerIdentifiers.OfType<SchematicFileIdentifier>().Last().Core;
+            AttributeText Revision(IDataCore s) => s.DataManager.Objects.Frame.GetInnerAttributeTexts().Single(t => t.SharedAttribute == revision);
+
+            sheet.CommandManager.Commands.SetText.Exucecute(Revision(sheet).ID, "B");
+
+            Assert.Equal(("B", "B"), (Revision(sheet).Content, Revision(second).Content));
+        }
     }
 }
