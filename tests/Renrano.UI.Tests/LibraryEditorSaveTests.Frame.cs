@@ -89,7 +89,7 @@ namespace Renrano.UI.Tests
             Assert.Equal(new[] { "Power", "1", "2", "Proj" }, Texts(sheet));
             Assert.Equal(new[] { second.DocumentName, "2", "2", "Proj" }, Texts(second));
         }
-    
+
         [Fact]
         public void ThePlaceOfAPartOnASheetIsNamedByItsFramesRowAndColumnNumbers()
         {
@@ -129,7 +129,7 @@ namespace Renrano.UI.Tests
             var line = Assert.Single(sheet.DataManager.Objects.GetObjects<Line>());
             Assert.Equal((1000000L, 1000000L, 3400000L, 1000000L), (line.StartX, line.StartY, line.EndX, line.EndY));
         }
-    
+
         [Fact]
         public void AFrameChosenOnOneSheetIsSetOnTheOtherSheetsPicked()
         {
@@ -148,7 +148,7 @@ namespace Renrano.UI.Tests
             Assert.Equal(4200000, sheet.DataManager.Objects.Frame.ParperW);
             Assert.Equal(4200000, second.DataManager.Objects.Frame?.ParperW);
         }
-    
+
         [Fact]
         public void AProjectRevisionEditedInOneSheetsFrameShowsInEverySheetsFrame()
         {
