@@ -56,8 +56,8 @@ sealed class PinSwapCommand : PressModeBase
                 break;
             case PCBEnvironment.PCBCreatingMode.CreatingObject:
                 // The footprint ID and pad numbers stored by the first click are looked up again
-                // here. A footprint deleted in between makes SetSwapPins return without change.
-                SetSwapPins(DataCore, DataCore.Environment.SelectSwapLibrary.ID, DataCore.Environment.SelectSwapPadStack.PadNumber, cpad.PadNumber);
+                // here. A footprint deleted in between, or a pad of another footprint, swaps nothing.
+                if (cpad.ParentData?.ID == DataCore.Environment.SelectSwapLibrary.ID) SetSwapPins(DataCore, DataCore.Environment.SelectSwapLibrary.ID, DataCore.Environment.SelectSwapPadStack.PadNumber, cpad.PadNumber);
                 DataCore.Environment.ResetTempSetting();
                 // Temp settings and highlight are reset even when no swap happened, so any second
                 // click ends the pair.

@@ -421,6 +421,7 @@ namespace Renrano.Data
                         link_pin.PinName = unlink_pin.PinName;
                         link_pin.PinNo = unlink_pin.PinNo;
                         link_pin.ElectricType = unlink_pin.ElectricType;
+                        link_pin.PinSwapID = unlink_pin.PinSwapID;
                         link_pin.PinVisibleType = other.PinVisibleType;
                         break;
                     }

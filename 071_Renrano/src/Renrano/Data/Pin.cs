@@ -1067,8 +1067,8 @@ namespace Renrano.Data
         
         string IUnLinkedPin.PinSwapID
         {
-            get { return base.SharedPinSwapID; }
-            set { base.SharedPinSwapID = value; }
+            get { return PinSwapID; }
+            set { PinSwapID = value; }
         }
         
         ElectricType IUnLinkedPin.ElectricType

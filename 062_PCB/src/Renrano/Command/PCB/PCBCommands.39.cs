@@ -626,7 +626,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int id, string netName)
             {
-                return "SetNetNameCommand{id,netName}" + CommandAnalyzer.Escape(id, netName) + ";";
+                return "SetNetNameCommand(" + CommandAnalyzer.Escape(id, netName) + ");";
             }
         }
     }

@@ -11,9 +11,9 @@ namespace Renrano.Data.CompareDifference;
 /// instance ID, else by reference. For a matched part: its reference, its library (name or path), its assigned footprints
 /// (added ones first, removed ones after the active ones), its active footprints
 /// (the bottom one unless ForceUnuseBottomFootprint), the value of each attribute the other part holds (SetAttribute;
-/// an attribute only the current part holds stays), the net of each pin (added, deleted or changed) and, with
-/// ConsiderPinSwap, the swap ID of each pin. A difference equal to one in NotApplys (the ones the user turned off) is
-/// left out. The comparer asks nothing (IsSilence is kept for its callers).
+/// an attribute only the current part holds stays), the net of each pin (added, deleted or changed; with ConsiderPinSwap,
+/// pins whose nets went round among them as one swap) and the swap ID of each pin. A difference equal to one in NotApplys
+/// (the ones the user turned off) is left out. The comparer asks nothing (IsSilence is kept for its callers).
 /// </summary>
 public class CompareDifference
 {
@@ -130,12 +130,13 @@ public class CompareDifference
     private static void ComparePins(Netlist.Component before, Netlist.Component after, bool considerPinSwap, List<AbstractNetlistDifference> result)
     {
         var instanceId = before.InstanceID;
+        var swapped = considerPinSwap ? FindPinSwaps(before, after, result) : new HashSet<string>();
         foreach (var pin in before.Pins.Values)
         {
             after.Pins.TryGetValue(pin.No, out var afterPin);
             var fromNet = pin.NetName ?? string.Empty;
             var toNet = afterPin?.NetName ?? string.Empty;
-            if (fromNet != toNet)
+            if (fromNet != toNet && !swapped.Contains(pin.No))
             {
                 if (toNet.Length == 0)
                     result.Add(new DeletePinNetName(instanceId, pin.ToPinNet(), pin.No, fromNet));
@@ -144,11 +145,36 @@ public class CompareDifference
                 else
                     result.Add(new ChangePinNetName(instanceId, pin.ToPinNet(), pin.No, fromNet, toNet));
             }
-            if (considerPinSwap && !(afterPin is null) && (pin.SwapID ?? string.Empty) != (afterPin.SwapID ?? string.Empty))
+            if (!(afterPin is null) && (pin.SwapID ?? string.Empty) != (afterPin.SwapID ?? string.Empty))
                 result.Add(new SetPinSwapID(instanceId, pin.ToPinNet(), pin.No, pin.SwapID, afterPin.SwapID));
         }
         foreach (var afterPin in after.Pins.Values.Where(p => !before.Pins.ContainsKey(p.No) && !string.IsNullOrEmpty(p.NetName)))
             result.Add(new AddPinNetName(instanceId, afterPin.ToPinNet(), afterPin.No, afterPin.NetName));
+    }
+
+    /// <summary>
+    /// Lists as one SwapPinNetName each cycle of the part's pins whose nets went round among them (each pin's new net the
+    /// old net of the next), the pins in that order; answers the numbers of the pins so listed.
+    /// </summary>
+    private static HashSet<string> FindPinSwaps(Netlist.Component before, Netlist.Component after, List<AbstractNetlistDifference> result)
+    {
+        string NetAfter(Netlist.Pin pin) => after.Pins.TryGetValue(pin.No, out var a) ? a.NetName ?? string.Empty : string.Empty;
+        var changed = before.Pins.Values.Where(p => !string.IsNullOrEmpty(p.NetName) && NetAfter(p).Length > 0 && NetAfter(p) != p.NetName).ToList();
+        var swapped = new HashSet<string>();
+        foreach (var start in changed)
+        {
+            if (swapped.Contains(start.No))
+                continue;
+            var cycle = new List<Netlist.Pin> { start };
+            Netlist.Pin next;
+            while (!((next = changed.FirstOrDefault(p => !swapped.Contains(p.No) && cycle.All(c => c.No != p.No) && p.NetName == NetAfter(cycle.Last()))) is null))
+                cycle.Add(next);
+            if (cycle.Count < 2 || NetAfter(cycle.Last()) != start.NetName)
+                continue;
+            swapped.UnionWith(cycle.Select(p => p.No));
+            result.Add(new SwapPinNetName(before.InstanceID, before.Reference, cycle) { Component = before });
+        }
+        return swapped;
     }
 
     /// <summary>False for a difference the user turned off: one of NotApplys with the same kind, part, from and to.</summary>
