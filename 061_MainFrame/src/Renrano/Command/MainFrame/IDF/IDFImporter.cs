@@ -117,10 +117,10 @@ namespace Renrano.Command.MainFrame.IDF
         private void SetIDFInstance()
         {
             // Unlike the exporter, this dictionary also registers the mechanical component section
-            // so library files can contain it.
+            // so library files can contain it. The library header shares the board header's key
+            // (.HEADER), so the library read takes it directly.
             Section30Dict = new()
             {
-                {HeaderSectionLib.Instance.SectionKey,            HeaderSectionLib.Instance },
                 {ElectricalComponentSection.Instance.SectionKey,  ElectricalComponentSection.Instance },
                 {MechanicalComponentSection.Instance.SectionKey,  MechanicalComponentSection.Instance },
                 {HeaderSection.Instance.SectionKey,               HeaderSection.Instance},
@@ -195,6 +195,7 @@ namespace Renrano.Command.MainFrame.IDF
                     var ret = headrhs switch
                     {
                         MechanicalSection=> GetAndReadMechanicalSection(),
+                        Section30Def.S_HEAD_ST => HeaderSectionLib.Instance.Read(m_Window, reader, IDFParam),
                         _ when Section30Dict.ContainsKey(headrhs) is false => true,
                         _ => IDFParam.Mode == IDFImportType.IMPORT_PCB_MODE ?
                              Section30Dict[headrhs].Read(m_Window, reader, IDFParam) :

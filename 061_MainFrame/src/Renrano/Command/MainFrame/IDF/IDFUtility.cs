@@ -19,8 +19,8 @@ namespace Renrano.Command.MainFrame.IDF
         /// <returns></returns>
         public static List<string> IdfFilesplit(string instr)
         {
-            // Splits a line on spaces while keeping spaces inside double quotes, for example a b
-            // "c d" gives a, b and c d.
+            // Splits a line on spaces and on the commas the export writes, while keeping them inside
+            // double quotes, for example a,b "c d" gives a, b and c d.
             var outstrings = new List<string>();
             var quartationflag = false;
             var s = "";
@@ -48,7 +48,7 @@ namespace Renrano.Command.MainFrame.IDF
                         quartationflag = true;
                     }
                 }
-                else if (instr[i] is '\x20')
+                else if (instr[i] is '\x20' or ',')
                 {
                     if (quartationflag)
                     {
@@ -56,7 +56,7 @@ namespace Renrano.Command.MainFrame.IDF
                     }
                     else
                     {
-                        // Runs of unquoted spaces are collapsed; a token is added only when text
+                        // Runs of unquoted separators are collapsed; a token is added only when text
                         // has built up.
                         if (s.IsEmpty() is false)
                         {

@@ -77,7 +77,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
         /// <returns></returns>
         public override bool Read(IPCBDataCore window, StreamReader reader, IDFParameter param)
         {
-            // Counts lines read since the section start; only line 1 (the BOARD_FILE record) is
+            // Counts lines read since the section start; only line 1 (the LIBRARY_FILE record) is
             // validated.
             int moji_count = 0;
             // Runs until the end marker; if the stream ends first ReadLine returns null and the
@@ -96,19 +96,16 @@ namespace Renrano.Command.MainFrame.IDF.Section30
                 //分解して、項目数で振り分ける
                 List<string> file_word = IDFUtility.IdfFilesplit(strbuf);
 
-                // Word 0 is expected to be the file type, yet this compares it with the IDF
-                // version, and word 1 with the source system, so only files laid out that way
-                // pass.
+                // Word 0 is the file type and word 1 the IDF version, as the board header reads
+                // them.
                 if (moji_count == 1)
                 {
-                    if (file_word[0].ToUpper() != Section30Def.V_IDF_VERSION)
+                    if (file_word[1].ToUpper() != Section30Def.V_IDF_VERSION)
                     {// 解析不可能
                         return false;
                     }
 
-                    // The comparison keeps the quotes, so the second word must be the quoted
-                    // system name exactly, ignoring case.
-                    if (file_word[1].ToUpper() != Section30Def.V_SOURCE_SYSTEM)
+                    if (file_word[0].ToUpper() != Section30Def.V_LIBRARY_FILE)
                     {// 解析不可能
                         return false;
                     }
