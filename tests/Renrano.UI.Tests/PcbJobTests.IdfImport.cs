@@ -29,7 +29,9 @@ namespace Renrano.UI.Tests
         private string ExportIdf()
         {
             PlaceForAssembly();
-            // R2 turned too (to 270 as it lies flipped), so that a bottom part's angle is written.
+            // R1 off the whole millimetre and R2 turned too (to 270 as it lies flipped), so that a fraction and a bottom
+            // part's angle are written.
+            _board.CommandManager.Commands.SetPoint.Exucecute(Footprint("inst-r1").ID, 20 * mm + mm / 2, 20 * mm + mm / 4);
             Select("inst-r2");
             _board.CommandManager.Commands.RotateSelectedObjects.Exucecute();
             _board.TempDataManager.Clear();
@@ -81,13 +83,13 @@ namespace Renrano.UI.Tests
                 change();
                 _board.TempDataManager.Clear();
             }
-            Assert.NotEqual((20 * mm, 20 * mm, 90.0, false), Placement("inst-r1"));
+            Assert.NotEqual((20 * mm + mm / 2, 20 * mm + mm / 4, 90.0, false), Placement("inst-r1"));
             Assert.False(Footprint("inst-r2").SharedMirror);
 
             Assert.True(ImportIdf(path));
 
             // Each part at the file's point, angle and side: R1 turned a quarter on the top, R2 on the bottom.
-            Assert.Equal((20 * mm, 20 * mm, 90.0, false), Placement("inst-r1"));
+            Assert.Equal((20 * mm + mm / 2, 20 * mm + mm / 4, 90.0, false), Placement("inst-r1"));
             Assert.Equal((30 * mm, 20 * mm, 270.0, true), Placement("inst-r2"));
             // The outline drawn as a line per side of the 60 x 40 mm board.
             Assert.Equal(new[] { (10, 10, 70, 10), (70, 10, 70, 50), (70, 50, 10, 50), (10, 50, 10, 10) },

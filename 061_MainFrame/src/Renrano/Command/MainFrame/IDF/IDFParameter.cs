@@ -294,9 +294,9 @@ namespace Renrano.Command.MainFrame.IDF
         /// <param name="digits"></param>
         public void SetNumberOfDigits(int digits)
         {
-            // The format starts with "#" and adds one "0" per digit, so 3 gives "#000" and 0 gives
-            // "#".
-            var idfstring = "#";
+            // The format starts with "0." and adds one "0" per digit after the point, so 3 gives
+            // "0.000" and 0 gives "0." (whole numbers).
+            var idfstring = "0.";
 
             for (var i = 0; i < digits; i++)
             {
