@@ -91,9 +91,9 @@ namespace Renrano.UI.Tests
             // Each part at the file's point, angle and side: R1 turned a quarter on the top, R2 on the bottom.
             Assert.Equal((20 * mm + mm / 2, 20 * mm + mm / 4, 90.0, false), Placement("inst-r1"));
             Assert.Equal((30 * mm, 20 * mm, 270.0, true), Placement("inst-r2"));
-            // The outline drawn as a line per side of the 60 x 40 mm board.
+            // The outline drawn on the board layer as a line per side of the 60 x 40 mm board.
             Assert.Equal(new[] { (10, 10, 70, 10), (70, 10, 70, 50), (70, 50, 10, 50), (10, 50, 10, 10) },
-                _board.DataManager.DataDictionary.Objects.OfType<Line>().Select(l => ((int)(l.SharedStartPointX / mm), (int)(l.SharedStartPointY / mm), (int)(l.SharedEndPointX / mm), (int)(l.SharedEndPointY / mm))));
+                _board.DataManager.DataDictionary.Objects.OfType<Line>().Where(l => l.SharedLayerType == AbstractLayer.LT_BOARD).Select(l => ((int)(l.SharedStartPointX / mm), (int)(l.SharedStartPointY / mm), (int)(l.SharedEndPointX / mm), (int)(l.SharedEndPointY / mm))));
         }
 
         [Fact]

@@ -124,7 +124,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
             param.BoardHeight = board_height;
 
             // Every imported outline segment is drawn with the line-mode thickness taken from the
-            // current environment settings.
+            // current environment settings, on the board layer where the board's outline is read.
             var processing_layer = window.Environment.GetModeSetting(PCBItemType.Line).GetThickness(window);
             //Board_Outline情報+第3項目が0は直線、360は円、それ以外は円弧となる。第1項目が次の行と一致しない場合は描画しない。
             for (int i = 0; i < read_file_text.Count - 1; i++)
@@ -146,7 +146,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
                     point_y1 = IDFUtility.IdfUnitConvToDu(param.Units, false, read_file_text[i][2]);
                     point_x2 = IDFUtility.IdfUnitConvToDu(param.Units, false, read_file_text[i + 1][1]);
                     point_y2 = IDFUtility.IdfUnitConvToDu(param.Units, false, read_file_text[i + 1][2]);
-                    window.CommandManager.Commands.AddLine.Exucecute(point_x1, point_y1, point_x2, point_y2, LineType.Solid, processing_layer, 0, "");
+                    window.CommandManager.Commands.AddLine.Exucecute(point_x1, point_y1, point_x2, point_y2, LineType.Solid, processing_layer, 0, AbstractLayer.LT_BOARD);
                 }
                 else if (rad == 360.0 || rad == -360.0)
                 {
@@ -160,7 +160,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
                     var end_y = double.Parse(read_file_text[i + 1][2]);
                     var radius = MathUtil.GetDistance(middle_x, middle_y, end_x, end_y);
                     var length = IDFUtility.IdfUnitConvToDu(param.Units, radius);
-                    window.CommandManager.Commands.AddCircle.Exucecute(point_x1, point_y1, length, LineType.Solid, processing_layer, 0, "");
+                    window.CommandManager.Commands.AddCircle.Exucecute(point_x1, point_y1, length, LineType.Solid, processing_layer, 0, AbstractLayer.LT_BOARD);
 
                 }
                 else
@@ -189,7 +189,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
                         exchange = true;
                     }
                     window.CommandManager.Commands.AddArc.Exucecute(center_x_du, center_y_du, radius_du, point_x1, point_y1,
-                                                                    point_x2, point_y2, LineType.Solid, processing_layer, exchange, 0, "");
+                                                                    point_x2, point_y2, LineType.Solid, processing_layer, exchange, 0, AbstractLayer.LT_BOARD);
                 }
             }
         }
