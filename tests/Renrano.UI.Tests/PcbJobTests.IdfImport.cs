@@ -119,5 +119,21 @@ namespace Renrano.UI.Tests
             var part = Assert.Single(core.DataManager.DataDictionary.Objects.OfType<FootPrint>());
             Assert.Equal(("R1", 20 * mm, 20 * mm, 90 * 1000000000L), (part.SharedReference, part.SharedPointX, part.SharedPointY, part.SharedAngle));
         }
+
+        [Fact]
+        public void TheIdfImportDrawsAnOutlineArcAboutItsCentreWithItsRadius()
+        {
+            // An outline record pair as another system writes an arc: from (20, 0) to (0, 0) mm sweeping 180 degrees.
+            Directory.CreateDirectory(_dir);
+            var path = Path.Combine(_dir, "Job.emn");
+            File.WriteAllText(path, ".HEADER\nBOARD_FILE 3.0 \"MCAD\" 2026/01/01 00:00:00 1\n\"Job\" MM\n.END_HEADER\n" +
+                ".BOARD_OUTLINE ECAD\n1.6\n0 20 0 0\n0 0 0 180\n.END_BOARD_OUTLINE\n");
+            File.WriteAllText(IDFUtility.SearchLibFilePath(path), ".HEADER\nLIBRARY_FILE 3.0 \"MCAD\" 2026/01/01 00:00:00 1\n.END_HEADER\n");
+
+            Assert.True(ImportIdf(path));
+
+            var arc = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<Renrano.Data.PCB.Arc>());
+            Assert.Equal((10 * mm, 0L, 10 * mm), (arc.SharedPointX, arc.SharedPointY, arc.SharedRadius));
+        }
     }
 }

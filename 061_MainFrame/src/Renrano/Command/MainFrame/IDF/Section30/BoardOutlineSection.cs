@@ -175,9 +175,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
                     MathUtil.ArcConv02(rad, middle_x, end_x, middle_y, end_y, ref center_angle, ref center_x, ref center_y, ref radius_x, ref radius_y);
                     var center_x_du = IDFUtility.IdfUnitConvToDu(param.Units, center_x);
                     var center_y_du = IDFUtility.IdfUnitConvToDu(param.Units, center_y);
-                    // The arc call is given the value converted from center_angle, not the radius
-                    // computed by the arc conversion.
-                    var radius_du = IDFUtility.IdfUnitConvToDu(param.Units, center_angle);
+                    var radius_du = IDFUtility.IdfUnitConvToDu(param.Units, radius_x);
                     point_x1 = IDFUtility.IdfUnitConvToDu(param.Units, false, read_file_text[i][1]);
                     point_y1 = IDFUtility.IdfUnitConvToDu(param.Units, false, read_file_text[i][2]);
                     point_x2 = IDFUtility.IdfUnitConvToDu(param.Units, false, read_file_text[i + 1][1]);
