@@ -45,6 +45,13 @@ namespace Renrano.Command.Schematic.DetailCommand
                 core.DataManager.Objects.Add(obj, core.History);
                 added.Add(obj.ID);
             }
+            // The libraries of the parts fixed (a paste's copies, a part placed from a new library) join the project as
+            // copies, which the parts link to (a paste that goes on renews its temporary libraries' IDs for the next copy).
+            var libraries = core.TempDataManager.ProjectHasLibraries.Where(l => l.Library != null && core.ParentProject?.GetProjectHasLibrary(l.Library.InstanceID) == null).ToList();
+            foreach (var library in libraries)
+                core.ParentProject.ProjectHasLibraries.Add(library.Clone(false));
+            if (libraries.Count > 0)
+                core.ParentProject.ReLinkSchematicLibraries();
             // What is fixed is connected as the sheet's net logic joins objects meeting at a point: a pin of no net there
             // takes the wire's net, and the nets met at a fixed object's net point become one.
             var points = added.SelectMany(id => core.DataManager.Objects[id].NetPoints).ToHashSet();
