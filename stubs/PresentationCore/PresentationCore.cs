@@ -20,7 +20,7 @@ namespace System.Windows.Input { public delegate void CanExecuteRoutedEventHandl
 namespace System.Windows.Input { public class CommandBinding { public CommandBinding() { } } }
 namespace System.Windows.Input { public class CommandBindingCollection { public CommandBindingCollection() { } } }
 namespace System.Windows.Input { public class Cursor { public Cursor() { } } }
-namespace System.Windows.Input { public abstract class Cursors { public Cursors() { } public static global::System.Windows.Input.Cursor Wait { get { return null; } } } }
+namespace System.Windows.Input { public abstract class Cursors { public Cursors() { } public static global::System.Windows.Input.Cursor Wait { get { return null; } } public static global::System.Windows.Input.Cursor Hand { get { return null; } } public static global::System.Windows.Input.Cursor Pen { get { return null; } } } }
 namespace System.Windows.Input { public class ExecutedRoutedEventArgs : global::System.Windows.RoutedEventArgs { public ExecutedRoutedEventArgs() { } } }
 namespace System.Windows.Input { public delegate void ExecutedRoutedEventHandler(object sender, global::System.Windows.Input.ExecutedRoutedEventArgs e); }
 namespace System.Windows.Input { public class InputEventArgs : global::System.Windows.RoutedEventArgs { public InputEventArgs() { } } }

@@ -135,6 +135,7 @@ namespace Renrano.UI.Window
         private void ctlPropertySets_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             var selectedItem = ctlPropertySets.SelectedItem as PropertySet;
+            WindowConfig.SelectedItem = selectedItem;
             if (selectedItem != null)
             {
                 ctlCommandSets.ItemsSource = selectedItem.CommandSets;

@@ -422,7 +422,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int id, long thickness)
             {
-                return "SetLineThicknessCommand{id,thickness}" + CommandAnalyzer.Escape(id, thickness) + ";";
+                return "SetLineThicknessCommand(" + CommandAnalyzer.Escape(id, thickness) + ");";
             }
         }
 
@@ -462,7 +462,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int id, LineType lineType)
             {
-                return "SetLineTypeCommand{id,lineType}" + CommandAnalyzer.Escape(id, lineType) + ";";
+                return "SetLineTypeCommand(" + CommandAnalyzer.Escape(id, lineType) + ");";
             }
         }
 
