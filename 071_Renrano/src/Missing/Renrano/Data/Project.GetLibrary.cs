@@ -5,12 +5,12 @@ namespace Renrano.Data
     public partial class Project
     {
         /// <summary>
-        /// The library of the project whose instance ID is library_instance_id, or null (as
-        /// IProjectManagerData.GetLibrary).
+        /// The project's library entry (the library with its symbols) whose library's instance ID is
+        /// library_instance_id, or null; a saved sheet holds these, and the project's read takes them back.
         /// </summary>
-        public Library GetLibrary(string library_instance_id)
+        public ProjectHasLibrary GetLibrary(string library_instance_id)
         {
-            return Libraries.Select(a => a.Library).FirstOrDefault(a => a != null && a.InstanceID == library_instance_id);
+            return Libraries.FirstOrDefault(a => a.Library != null && a.Library.InstanceID == library_instance_id);
         }
     }
 }
