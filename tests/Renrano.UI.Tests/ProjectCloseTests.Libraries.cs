@@ -11,6 +11,7 @@ using Renrano.Interface.Manager;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Factory;
 using Renrano.Utility.Const;
+using Renrano.Utility.Type;
 using Xunit;
 using AbstractHeader = Renrano.Data.Web.AbstractHeader;
 using Project = Renrano.Data.Project;
@@ -85,6 +86,8 @@ namespace Renrano.UI.Tests
             var copy = AbstractHeader.GenerateNewId();
             sheet.CommandManager.Commands.AddProjectHasLibraryWithTemp.Exucecute(key, copy);
             sheet.CommandManager.Commands.ReplaceSymbolToGate.Exucecute(part.ID, copy, part.SymbolGroupInstanceID, part.GateInstanceID);
+            Assert.True(manager.Commands.AddProjectHasLibraryWithTemp.Exucecute(key));   // the project's own add, unused
+            Assert.Equal(3, libraries.Count);
             Assert.True(manager.Commands.GcProjectHasLibraries.Exucecute());
 
             var moved = sheet.DataManager.Objects.GetObjects<Symbol>().Single();
@@ -102,6 +105,17 @@ namespace Renrano.UI.Tests
 
             Assert.Equal(("renamed", "renamed"), (library.InstanceID, part.LibraryInstanceID));
             Assert.Single(((IProjectManagerData)manager).ProjectHasLibraries);
+        }
+
+        [Fact]
+        public void ALibraryDeletedOnTheSheetLeavesTheProjectAndItsPartStays()
+        {
+            var (manager, sheet, library, part) = ProjectWithAPart(new Mock<IRenranoWindow> { DefaultValue = DefaultValue.Mock }.Object);
+
+            Assert.Equal(CommandResponse.Operated, sheet.CommandManager.Commands.RemoveLibrary.Exucecute(library.InstanceID));
+
+            Assert.Empty(((IProjectManagerData)manager).ProjectHasLibraries);
+            Assert.Equal(new[] { part }, sheet.DataManager.Objects.GetObjects<Symbol>());
         }
     }
 }
