@@ -141,7 +141,6 @@ namespace Renrano.Data.PCB
             Mode1,
             Mode3,
             NOSET,
-            NOT_REFLECTION,
             PLACE,
             POINT_TO_LINE,
             POINT_TO_POINT,
@@ -178,7 +177,9 @@ namespace Renrano.Data.PCB
             StartingRoutes = Add,
             // The start the length tuning, net colour, rats and corner dimension presses wait for, and the measure and
             // route-delete modes go back to.
-            FREE = None
+            FREE = None,
+            // The start the assembly area, cutout and offset shape tools' presses and pointer moves wait for.
+            NOT_REFLECTION = None
         }
     }
 }
