@@ -1,5 +1,6 @@
 using System.Linq;
 using Renrano.Data.PCB;
+using Renrano.Interface.Command;
 using Renrano.StepData;
 using Renrano.Type;
 using Xunit;
@@ -43,10 +44,10 @@ namespace Renrano.UI.Tests
 
         /// <summary>
         /// The assembly area tool with a 2 mm height, as its panel sets it: its first press starts the outline
-        /// (071's NOT_REFLECTION is the start step, an alias of None).
+        /// (071's NOT_REFLECTION is the start step, an alias of None); the selected body's height box then changes it.
         /// </summary>
         [Fact]
-        public void TheAssemblyAreaToolLeavesABodyOfTheHeightSet()
+        public void TheAssemblyAreaToolLeavesABodyOfTheHeightSetAndItsHeightBoxChangesIt()
         {
             DrawOnAFakeDocument();
             var commands = _board.CommandManager.Commands;
@@ -58,6 +59,10 @@ namespace Renrano.UI.Tests
 
             var area = Assert.Single(_board.DataManager.DataDictionary.AllObjects.OfType<AssemblyArea>());
             Assert.Equal((2 * mm, 4), (area.Height, area.PathVertexes.Count));
+            // The height box of the selected body, as the detail panel sends it.
+            ((IPCBCommandsExpansion)commands).SelectObjects.Exucecute(false, true, false, new[] { area.ID });
+            commands.SetSelectedObjectsHeight.Exucecute(4 * mm);
+            Assert.Equal(4 * mm, area.Height);
         }
     }
 }
