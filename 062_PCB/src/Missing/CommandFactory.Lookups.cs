@@ -13,6 +13,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
         /// </summary>
         static readonly Dictionary<string, Func<Operation.OperationCommand>> LookupMap = new Dictionary<string, Func<Operation.OperationCommand>>(StringComparer.OrdinalIgnoreCase)
         {
+            ["AddArc"] = () => new global::AddArcCommand2(),
+            ["AddArcPathVertix"] = () => new global::AddArcPathVertexCommand(),
+            ["AddArcRoute"] = () => new global::AddArcRouteCommand2(),
             ["AddRoute"] = () => new global::AddRouteCommand2(),
             ["AddRouteRestrictedArea"] = () => new global::AddRouteRestrictedAreaCommand(),
             ["AddStaticCopper"] = () => new global::AddStaticCopperCommand2(),

@@ -79,7 +79,7 @@ namespace Renrano.Command.PCB
             /// </summary>
             public string GetCommandString(int targetID, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, LineType lineType, long thickness, bool isClockwise, int layer, string layerType)
             {
-                return "addArc" + CommandAnalyzer.Escape(new object[] { targetID , pointX , pointY , radius , startX , startY , endX , endY, lineType, thickness, isClockwise, layer, layerType }) + ";";
+                return "addArc(" + CommandAnalyzer.Escape(new object[] { targetID , pointX , pointY , radius , startX , startY , endX , endY, lineType, thickness, isClockwise, layer, layerType }) + ");";
             }
         }
 
@@ -128,7 +128,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int id, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, bool isClockwise)
             {
-                return "addArcPathVertix" + CommandAnalyzer.Escape(new object[] { id, pointX, pointY, radius, startX, startY, endX, endY, isClockwise }) + ";";
+                return "addArcPathVertix(" + CommandAnalyzer.Escape(new object[] { id, pointX, pointY, radius, startX, startY, endX, endY, isClockwise }) + ");";
             }
         }
 
@@ -173,7 +173,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(string netName, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, long thickness, bool isClockwise, int layer)
             {
-                return "addArcRoute" + CommandAnalyzer.Escape(new object[] { netName, pointX, pointY, radius, startX, startY, endX, endY, thickness, isClockwise, layer }) + ";";
+                return "addArcRoute(" + CommandAnalyzer.Escape(new object[] { netName, pointX, pointY, radius, startX, startY, endX, endY, thickness, isClockwise, layer }) + ");";
             }
 
             /// <summary>
@@ -214,7 +214,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int targetID, string netName, long pointX, long pointY, long radius, long startX, long startY, long endX, long endY, long thickness, bool isClockwise, int layer)
             {
-                return "addArcRoute" + CommandAnalyzer.Escape(new object[] { targetID, netName, pointX, pointY, radius, startX, startY, endX, endY, thickness, isClockwise, layer }) + ";";
+                return "addArcRoute(" + CommandAnalyzer.Escape(new object[] { targetID, netName, pointX, pointY, radius, startX, startY, endX, endY, thickness, isClockwise, layer }) + ");";
             }
         }
 
