@@ -6,15 +6,28 @@ namespace Renrano.Data.PCB
     public partial class PCBEnvironment
     {
         /// <summary>
-        /// The mode setting of the item the detail command creates (as the schematic environment does); the copy
-        /// modes, which create no item, have their own settings (copy origin, select mode).
+        /// The mode setting of the item the detail command creates (as the schematic environment does); the modes
+        /// that create no item (copy, split, delete-route, measure …) have their own settings.
         /// </summary>
         public AbstractModeSetting GetModeSetting(PCBDetailCmdExecuteType type)
         {
-            if (type == PCBDetailCmdExecuteType.COPY) return Mode.CopyMode;
-            if (type == PCBDetailCmdExecuteType.CUT) return Mode.CutMode;
-            if (type == PCBDetailCmdExecuteType.COPY_OBJECT_REPEATEDLY) return Mode.CopyObjectRepeatedlyMode;
-            return type == null ? null : GetModeSetting(type.CreatingItemType());
+            if (type == null) return null;
+            switch (type.ToBitType())
+            {
+                case PCBDetailCmdExecuteType.BitType.COPY: return Mode.CopyMode;
+                case PCBDetailCmdExecuteType.BitType.CUT: return Mode.CutMode;
+                case PCBDetailCmdExecuteType.BitType.COPY_OBJECT_REPEATEDLY: return Mode.CopyObjectRepeatedlyMode;
+                case PCBDetailCmdExecuteType.BitType.MOVE_OBJECT_REPEATEDLY: return Mode.MoveObjectRepeatedlyMode;
+                case PCBDetailCmdExecuteType.BitType.SPLIT_COPPER: return Mode.SplitCopperMode;
+                case PCBDetailCmdExecuteType.BitType.SPLIT_BOARD: return Mode.SplitBoardMode;
+                case PCBDetailCmdExecuteType.BitType.EDIT_COPPEROUTLINE: return Mode.EditCopperOutlineMode;
+                case PCBDetailCmdExecuteType.BitType.CUT_PAD: return Mode.CutPadMode;
+                case PCBDetailCmdExecuteType.BitType.DELETE_ROUTE: return Mode.DeleteMode;
+                case PCBDetailCmdExecuteType.BitType.BATCH_TRIMMING: return Mode.BatchTrimmingMode;
+                case PCBDetailCmdExecuteType.BitType.COMPONENTSWAP: return Mode.ComponentSwapMode;
+                case PCBDetailCmdExecuteType.BitType.MEASURE: return Mode.MeasureMode;
+            }
+            return GetModeSetting(type.CreatingItemType());
         }
 
         /// <summary>
