@@ -65,9 +65,10 @@ namespace Renrano.Utility.Extension
                 // The general selector places no limit on element kind.
                 case PCBDetailCmdExecuteType.BitType.Selector:
                     return true;
-                // These four commands share a deny list: every kind is allowed except padstacks,
-                // vias, land patterns and footprints.
+                // These commands (the repeated move with the move) share a deny list: every kind is
+                // allowed except padstacks, vias, land patterns and footprints.
                 case PCBDetailCmdExecuteType.BitType.Move:
+                case PCBDetailCmdExecuteType.BitType.MOVE_OBJECT_REPEATEDLY:
                 case PCBDetailCmdExecuteType.BitType.COPY:
                 case PCBDetailCmdExecuteType.BitType.CUT:
                 case PCBDetailCmdExecuteType.BitType.AreaCopy:

@@ -77,7 +77,6 @@ namespace Renrano.Data.PCB
             OtheringPoint,
             OutlineMode,
             Over,
-            PLACEMENTING,
             POINT,
             PinSelect,
             PlaceDummyNet,
@@ -179,7 +178,9 @@ namespace Renrano.Data.PCB
             // route-delete modes go back to.
             FREE = None,
             // The start the assembly area, cutout and offset shape tools' presses and pointer moves wait for.
-            NOT_REFLECTION = None
+            NOT_REFLECTION = None,
+            // The repeated move's moving step (MoveObjectState sets it), by the name its pointer moves wait for.
+            PLACEMENTING = Create
         }
     }
 }

@@ -56,5 +56,16 @@ namespace Renrano.Data.PCB
             get => MeasureItemTypeString != null && MeasureItemType.Dictionary.TryGetValue(MeasureItemTypeString, out var type) ? type : MeasureItemType.Distance;
             set => MeasureItemTypeString = value?.ToString();
         }
+
+        /// <summary>
+        /// MeasureTypeString as its type (Linear when unknown): the type the measure dialog and SetMeasureType set and
+        /// the measure tool draws with.
+        /// </summary>
+        [ProtoIgnore, XmlIgnore, IgnoreDataMember]
+        public override MeasureType SharedMeasureType
+        {
+            get => MeasureTypeString.ToMeasureType();
+            set => MeasureTypeString = value?.ToString();
+        }
     }
 }
