@@ -83,7 +83,6 @@ namespace Renrano.Data.PCB
             PlaceDummyNet,
             PointSetting,
             RESHAPE,
-            ROUTE,
             ROUTING,
             Rectangle,
             Refresh,
@@ -179,7 +178,9 @@ namespace Renrano.Data.PCB
             // route-delete modes go back to.
             FREE = None,
             // The start the assembly area, cutout and offset shape tools' presses and pointer moves wait for.
-            NOT_REFLECTION = None
+            NOT_REFLECTION = None,
+            // The split board tool's pointer moves (062 SplitBoardMode2) wait for the step its press sets.
+            ROUTE = Creating
         }
     }
 }
