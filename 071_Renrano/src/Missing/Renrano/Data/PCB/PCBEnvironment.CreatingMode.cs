@@ -82,7 +82,6 @@ namespace Renrano.Data.PCB
             PlaceDummyNet,
             PointSetting,
             RESHAPE,
-            ROUTE,
             ROUTING,
             Rectangle,
             Refresh,
@@ -180,7 +179,9 @@ namespace Renrano.Data.PCB
             // The start the assembly area, cutout and offset shape tools' presses and pointer moves wait for.
             NOT_REFLECTION = None,
             // The repeated move's moving step (MoveObjectState sets it), by the name its pointer moves wait for.
-            PLACEMENTING = Create
+            PLACEMENTING = Create,
+            // The split board tool's pointer moves (062 SplitBoardMode2) wait for the step its press sets.
+            ROUTE = Creating
         }
     }
 }
