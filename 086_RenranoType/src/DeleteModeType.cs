@@ -17,23 +17,12 @@ namespace Renrano.Type
 			Section,
 			Spread,
 			__END_OF_ENUM,
-			// Names the PCB commands (062) use.
-			Branch,
-			COPY,
-			Connect,
-			Cutoff,
-			Drag,
-			Err,
-			Net,
-			ONE_STROKE_SPREAD,
-			ONE_STROKE_STAND,
-			ObjectSelection,
-			Pick,
-			PointToPoint,
-			Rectangle,
-			RouteAll,
-			SelectedEntry,
-			Utility_menu_line
+			// Names the PCB commands (062) use, each switch in the order item, linkage, section, spread.
+			Utility_menu_line = Item,
+			Branch = Linkage, Connect = Linkage, ONE_STROKE_STAND = Linkage, Pick = Linkage, Rectangle = Linkage,
+			Cutoff = Section, Net = Section, COPY = Section, Drag = Section, PointToPoint = Section,
+			SelectedEntry = Spread, RouteAll = Spread, ONE_STROKE_SPREAD = Spread, Err = Spread,
+			ObjectSelection = Spread
 		}
 
 		protected System.Numerics.BigInteger _bit;

@@ -192,7 +192,6 @@ namespace Renrano.Type
             PasteTemplate,
             PolygonDivide,
             PolygonLineBeginningCreate,
-            RoutingAutoDelete,
             RoutingCreate,
             RoutingCreateFromRats,
             RoutingLengthAdjust,
@@ -382,7 +381,9 @@ namespace Renrano.Type
             // The route tools' names in 062's layer change and 089's layer move panel for the modes the tools run in.
             Route = CREATE_ROUTE,
             RouteMultiple = CREATE_ROUTEMULTIPLE,
-            DifferentialPairRoute = CREATE_DIFFERENTIALPAIRROUTE
+            DifferentialPairRoute = CREATE_DIFFERENTIALPAIRROUTE,
+            // The selection filter table's name (097) for the route delete tool's mode.
+            RoutingAutoDelete = DELETE_ROUTE
         }
 
         /// <summary>

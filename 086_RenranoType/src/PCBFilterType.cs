@@ -29,7 +29,9 @@ namespace Renrano.Type
         {
             LineSegment, Circle, Arc, Rectangle, Image, Text, Reference, AttributeText, PadStack, ViaStack, RouteSegment,
             Rat, CopperDynamic, Cutout, UnfixedFootPrint, FixedFootPrint, Dimension, ConnectionPoint, RestrictedArea,
-            DesignRuleArea, AssemblyArea, Polygon, CopperStatic, Panel, ErrorMark, HeightLimitArea, MountPoint, __END_OF_ENUM, Area, Board, CurvedCircle, CurvedLine, CurvedRectangle, Dim, Drawing, Footprint, KeepOut, Landpattern, MetalGraphic, Pad, PlanePad, Routing, TableFrame, Tag, TemplateFPPad, TextMessage, Via, Zone
+            DesignRuleArea, AssemblyArea, Polygon, CopperStatic, Panel, ErrorMark, HeightLimitArea, MountPoint, __END_OF_ENUM, Area, Board, CurvedCircle, CurvedLine, CurvedRectangle, Dim, Drawing, Footprint, KeepOut, Landpattern, MetalGraphic, Pad, PlanePad, TableFrame, Tag, TemplateFPPad, TextMessage, Via, Zone,
+            // The filter table's name (097) for a track, as its route-delete row names it.
+            Routing = RouteSegment
         }
 
         public static PCBFilterType LineSegment;

@@ -97,10 +97,10 @@ namespace Renrano.Type
             Degree45,
             Arc,
             __END_OF_ENUM,
-            // Names the PCB commands (062) use.
-            Chamfer,
-            Diamond,
-            Round
+            // Names the PCB commands (062) use; TrimmingObjectCommand's cut and arc fillet are the 45-degree and arc.
+            Round,
+            Chamfer = Degree45,
+            Diamond = Arc
         }
 
         public static Dictionary<string, TrimmingType> Dictionary { get; private set; }

@@ -153,7 +153,7 @@ namespace Renrano.UI.Dialog
             // those properties hold another type.
             this._viewModel = new TrimmingSettingsViewModel(config.SkewLength, config.ArcLength, config.MaxAngle, trimmingType,
                 this._dataCore.CommandManager.GetPropertyValueOfMode( "SelectTrimmingTargetType" ) as SelectTrimmingTargetType,
-                this._dataCore.CommandManager.GetPropertyValueOfMode( "SelectModeType" ) as SelectModeType );
+                this._dataCore.CommandManager.GetPropertyValueOfMode( "editSelectModeComboBox" ) as SelectModeType );
 
             // 各メソッドに引数を登録
             this._viewModel.ExecuteCommand.Subscribe( _=> this._execute_batch_trimming() );
@@ -272,12 +272,12 @@ namespace Renrano.UI.Dialog
 
         private void _set_select_trimming_target_type()
         {
-            this._dataCore.CommandManager.SetPropertyValueOfMode( "BatchInteractiveModSelect", this._viewModel.SelectTrimmingTargetType.Value );
+            this._dataCore.CommandManager.SetPropertyValueOfMode( "SelectTrimmingTargetType", this._viewModel.SelectTrimmingTargetType.Value );
         }
 
         private void _set_select_mode_type()
         {
-            this._dataCore.CommandManager.SetPropertyValueOfMode( "BaseSelectModeType", this._viewModel.SelectModeType.Value );
+            this._dataCore.CommandManager.SetPropertyValueOfMode( "editSelectModeComboBox", this._viewModel.SelectModeType.Value );
         }
 
         private void _add_event_listener()

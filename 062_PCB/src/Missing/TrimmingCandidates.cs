@@ -128,8 +128,9 @@ internal sealed class ArcBuildResult : CandidateVertex
     {
         StartPoint,
         EndPoint,
-        Start = StartPoint,
-        End = EndPoint,
+        // The route builders' names (062 RouteBuilderBase.CreateItem): End when the corner is at the route's start.
+        Start = EndPoint,
+        End = StartPoint,
     }
 
     /// <summary>One route of the join and the end of it that moves to the point.</summary>

@@ -20,8 +20,9 @@ namespace Renrano.Data.PCB
             Failed,
             // Names the PCB commands (062) use.
             CuttingTriangle,
-            Route,
-            Terminal
+            Terminal,
+            // The batch trimming release's name (062 TrimmingCommands) for the vertex the pointer offers.
+            Route = Candidate
         }
 
         readonly NavigationType type;
