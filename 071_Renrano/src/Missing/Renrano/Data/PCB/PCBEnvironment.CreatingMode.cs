@@ -36,13 +36,11 @@ namespace Renrano.Data.PCB
             CreateNewData,
             Created,
             Creating,
-            CreatingModeSetting,
             CreatingObject,
             CutoutMode,
             DROP,
             DimensionMove,
             Drawing,
-            EDITING,
             EditShare,
             EditingRoute,
             End,
@@ -179,7 +177,12 @@ namespace Renrano.Data.PCB
             // route-delete modes go back to.
             FREE = None,
             // The start the assembly area, cutout and offset shape tools' presses and pointer moves wait for.
-            NOT_REFLECTION = None
+            NOT_REFLECTION = None,
+            // The copper outline edit (062 EditCopperOutlineCommand2, EditCopperOutlineMode): its press waits for
+            // CreatingModeSetting where entering the tool on a selected copper sets Void, its pointer moves for EDITING
+            // where its press sets EditShare.
+            CreatingModeSetting = Void,
+            EDITING = EditShare
         }
     }
 }
