@@ -36,13 +36,11 @@ namespace Renrano.Data.PCB
             CreateNewData,
             Created,
             Creating,
-            CreatingModeSetting,
             CreatingObject,
             CutoutMode,
             DROP,
             DimensionMove,
             Drawing,
-            EDITING,
             EditShare,
             EditingRoute,
             End,
@@ -181,7 +179,12 @@ namespace Renrano.Data.PCB
             // The repeated move's moving step (MoveObjectState sets it), by the name its pointer moves wait for.
             PLACEMENTING = Create,
             // The split board tool's pointer moves (062 SplitBoardMode2) wait for the step its press sets.
-            ROUTE = Creating
+            ROUTE = Creating,
+            // The copper outline edit (062 EditCopperOutlineCommand2, EditCopperOutlineMode): its press waits for
+            // CreatingModeSetting where entering the tool on a selected copper sets Void, its pointer moves for EDITING
+            // where its press sets EditShare.
+            CreatingModeSetting = Void,
+            EDITING = EditShare
         }
     }
 }
