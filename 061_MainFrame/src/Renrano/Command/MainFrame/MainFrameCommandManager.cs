@@ -127,6 +127,10 @@ namespace Renrano.Command.MainFrame
             Register(ImportViewerIdfCommand.GetInstance());
             _commandTable.Add("IMPORTIDFFILEVIEWERFORM", ImportViewerIdfCommand.GetInstance());
             Register(ImportPartsOperation.GetInstance());
+            // The objects-file import scripts (MainFrameCommands.ImportObjectsFile: none or the file's path, the forms it
+            // takes), which the library converters' imports send with the file they write.
+            foreach (var name in new[] { "IMPORTOBJECTSFILE", "IMPORTOBJECTSFILEEXEC" })
+                _commandTable.Add(name, ImportPartsOperation.GetInstance());
             Register(UnavailableOperation.GetInstance());
             Register(ImportPcbSheetCommand.GetInstance());
             Register(ImportUlLibraryCommand.GetInstance());
@@ -135,6 +139,9 @@ namespace Renrano.Command.MainFrame
             _commandTable.Add("IMPORTSHARE", ImportShareObjectsCommand.GetInstance());
             Register(NoOpCommand.GetInstance());
             Register(ImportUlCommand.GetInstance());
+            // The UL import scripts (MainFrameCommands.ImportULFile: none or the file's path, the forms it takes).
+            foreach (var name in new[] { "IMPORTULFILE", "IMPORTULFILEEXEC" })
+                _commandTable.Add(name, ImportUlCommand.GetInstance());
             Register(RestoreBackupCommand.GetInstance());
             Register(ApprovalCommand.GetInstance());
             _commandTable.Add("OPENCCM2APPROVAL", ApprovalCommand.GetInstance());
