@@ -43,10 +43,9 @@ namespace Renrano.Converter.UL
             // no marker of the library file sets them.
             Z,
             Board,
+            Pads,
             BEE,
-            BEE2,
-            // The UL file that the UL dialog hands to the place command (061 LibraryImportCommand), as to the import.
-            Pads = UltraLibrarian
+            BEE2
         }
 
         /// <summary>
