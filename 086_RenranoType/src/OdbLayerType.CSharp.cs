@@ -740,9 +740,10 @@ namespace Renrano.Type
 
             __END_OF_ENUM,
             // Names the PCB commands (062) use.
-            POINT_TO_POINT,
             TRACEABILITY,
-            ThreePoint
+            ThreePoint,
+            // The two-point measure by the name the length tool's click (062 RouteLengthInspectorCommand) reads.
+            POINT_TO_POINT = TwoPoint
         }
 
         static RouteLengthType()

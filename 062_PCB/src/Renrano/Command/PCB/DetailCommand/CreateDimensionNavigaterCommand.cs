@@ -71,10 +71,11 @@ namespace Renrano.Command.PCB.DetailCommand
             /// </summary>
             AllButRat = Center | Distance | PadStackCenter | RadiusCenter | NetObject | RectAngleCenter,
             // Modes the navigators name: AllButRatAndRoute and AllButRatShiftCutout (the copper's net pick) are AllButRat
-            // (which holds no route), the others bits of their own.
+            // (which holds no route), Route (the route length's pick) NetObject (under which a route is navigated), the
+            // others bits of their own.
             AllButRatAndRoute = AllButRat,
             AllButRatShiftCutout = AllButRat,
-            Route = 256,
+            Route = NetObject,
             RoutesInStampAndDubbedBoard = 1024,
             SplitBoard = 512
         }
