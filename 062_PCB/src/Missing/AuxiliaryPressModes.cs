@@ -1,4 +1,7 @@
+using System.Linq;
 using Renrano.Command.PCB.CommandMode;
+using Renrano.Command.PCB.DetailCommand;
+using Renrano.Data.PCB;
 using Renrano.Interface.Manager;
 using Renrano.Type;
 using Renrano.Utility.Type;
@@ -7,7 +10,11 @@ using Renrano.Utility.Type;
 // holds. DetailCommandRouter registers the mouse-move handlers of the same modes at the same place, in this order
 // (object cutout, object inspector, capture, copy, grid offset, subtract). Their release handlers (CutoutObjectCommand,
 // RouteLengthInspectorCommand, CaptureCommand, CopyCommand2) end a drag that the selection press starts: the press
-// records the flags and points as SelectPressMode does, and hands on to it as CopyObjectRepeatedlyHandler does.
+// records the flags and points as SelectPressMode does, and hands on to it as CopyObjectRepeatedlyHandler does. The
+// subtract mode has no release handler: its press takes the navigator's object under the pointer, first the one to
+// cut (held as the handle; Mode1, the step SubtractMode's prompt asks for the second pick in), then the one to cut it
+// by, and cuts it by the mode's clearance and target layer (SubtractObjectCommand.Execute adds the pieces; the first
+// object goes where they replace it).
 
 /// <summary>A press that starts the selection drag the mode's release handler ends.</summary>
 internal abstract class AuxiliaryPressMode : PressModeBase
@@ -51,9 +58,34 @@ internal sealed class AuxiliaryPressMode5 : AuxiliaryPressMode
     public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.SET_GRID_OFFSET;
 }
 
-internal sealed class AuxiliaryPressMode6 : AuxiliaryPressMode
+internal sealed class AuxiliaryPressMode6 : PressModeBase
 {
     private static AuxiliaryPressMode6 _instance;
     public static AuxiliaryPressMode6 GetInstance() => _instance ??= new AuxiliaryPressMode6();
     public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.SUBTRACT;
+
+    public override OperationResult HandleMouseDown(IPCBDataCore p, int x, int y, DetailCommandModeManager s)
+    {
+        AbstractData target = GetNavigationPropertyCommand.GetTargetObject(p);
+        if (target == null) return OperationResult.Failure;
+        if (p.Environment.CreatingMode != PCBEnvironment.PCBCreatingMode.Mode1)
+        {
+            p.TempDataManager.SelectedObjects.Clear();
+            p.TempDataManager.AddHandle(target);
+            p.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.Mode1;
+        }
+        else
+        {
+            AbstractData first = p.TempDataManager.SelectedObjects.Objects.First();
+            using (p.CreateSection_SheetMultiEntryCommand())
+            {
+                var result = SubtractObjectCommand.Execute(p, first, target);
+                if (result.Result && result.IsRemoveFirstObject) p.CommandManager.Commands.DeleteObjects.Exucecute(false, first.ID);
+            }
+            p.TempDataManager.SelectedObjects.Clear();
+            p.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.None;
+        }
+        p.CommandManager.Commands.Refresh.Exucecute();
+        return OperationResult.Failure;
+    }
 }

@@ -8,9 +8,10 @@ namespace Renrano.Command.PCB.DetailCommand
 {
     /// <summary>
     /// Builds the preview of the offset shape mode (OffsetShapeMode, on its click after the target pick): copies of
-    /// the picked objects (the selection) moved toward the click, across from the nearest point of each object, by the
-    /// mode's offset value (the distance to the click when that is 0), as many as the mode's generate count. The copies
-    /// go to the temporary objects; the mode's next click fixes them.
+    /// the picked objects (the selection's objects: the two-point pick's highlighted stretch is no board object) moved
+    /// toward the click, across from the nearest point of each object, by the mode's offset value (the distance to the
+    /// click when that is 0), as many as the mode's generate count. The copies go to the temporary objects; the mode's
+    /// next click fixes them.
     /// </summary>
     internal static class OffsetShapeObjectCommand
     {
@@ -18,10 +19,8 @@ namespace Renrano.Command.PCB.DetailCommand
         {
             var setting = p.Environment.Mode.OffsetShapeMode;
             int count = System.Math.Max(1, setting.GenerateCount);
-            foreach (int id in p.TempDataManager.SelectedIDs.ToArray())
+            foreach (AbstractData target in p.TempDataManager.SelectedObjects.Objects.ToArray())
             {
-                AbstractData target = p.DataManager.Objects[id];
-                if (target == null) continue;
                 PointL near = RouteLogic.GetNearSnapPointOnRoute(clickPoint, target);
                 double dx = clickPoint.X - near.X;
                 double dy = clickPoint.Y - near.Y;

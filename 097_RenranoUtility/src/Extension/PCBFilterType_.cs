@@ -62,8 +62,10 @@ namespace Renrano.Utility.Extension
 
             switch (mode.ToBitType())
             {
-                // The general selector places no limit on element kind.
+                // The general selector places no limit on element kind, nor does the offset shape tool, whose navigator
+                // picks what it takes.
                 case PCBDetailCmdExecuteType.BitType.Selector:
+                case PCBDetailCmdExecuteType.BitType.OFFSETSHAPE:
                     return true;
                 // These commands (the repeated move with the move) share a deny list: every kind is
                 // allowed except padstacks, vias, land patterns and footprints.

@@ -131,7 +131,6 @@ namespace Renrano.Data.PCB
             DROP_PROPERTY,
             FIRST_LINE,
             IS_CUTOUT,
-            IS_ENABLE,
             LIBRARYPART_RECT_PADSTACK,
             LINE_ONLY,
             Mode1,
@@ -184,7 +183,10 @@ namespace Renrano.Data.PCB
             // CreatingModeSetting where entering the tool on a selected copper sets Void, its pointer moves for EDITING
             // where its press sets EditShare.
             CreatingModeSetting = Void,
-            EDITING = EditShare
+            EDITING = EditShare,
+            // The offset shape tool's pointer moves (062 OffsetShapeCommand) wait, in its two-point pick, for the step
+            // its first press sets.
+            IS_ENABLE = TwoPoints
         }
     }
 }
