@@ -59,9 +59,12 @@ internal sealed class CutPadCommandMode : CreateModeBase
 
         if (targetpad == null) return OperationResult.Ok;
 
-        // A trace whose tail node hits the pad is not treated as a cut, so the command ends with
-        // only a redraw.
-        if (PathVertexLogic.IsHitTailRouteNode(Enumerable.First(id.TempDataManager.RouteNodes)).Any())
+        // A line that runs back into itself is not treated as a cut, so the command ends with only a
+        // redraw. The zero-length lines the last press left at the tail are left out, as the press does.
+        var cutNode = Enumerable.First(id.TempDataManager.RouteNodes).Clone();
+        foreach (var segment in cutNode.EditingSegments) segment.RemoveAll(data => !data.IsHaveLengthLine());
+        cutNode.EditingSegments.RemoveAll(segment => !segment.Any());
+        if (PathVertexLogic.IsHitTailRouteNode(cutNode).Any())
         {
             id.CommandManager.Commands.Refresh.Exucecute();
             return OperationResult.Ok;

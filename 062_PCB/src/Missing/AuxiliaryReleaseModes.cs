@@ -63,7 +63,8 @@ internal sealed class AuxiliaryReleaseMode7 : AuxiliaryRatsReleaseMode
 
 // Release handlers 1-3 (by the router's order: CREATE_ROUTEMULTIPLE, SET_NETCOLOR, DELETE_NETCOLOR). Their presses start
 // an area drag as the rats presses do (the multi-route press in RouteStart); the release ends it through the selection
-// release and hands the picked objects on: the multi-route start (RouteMultiple reads the selected tracks, pads and vias),
+// release and hands the picked objects on: the multi-route start (StartRouteMultiple reads the selected tracks, pads
+// and vias; RouteMultiple enters the tool, as the multi-route's double click does after its fix),
 // SetNetColorCommand.SetNetColor (reads the prioritised highlight, else the selection, and which nothing else calls) with
 // the colour of the colour palette, or with 0, the colour a net without a setting has (its undo puts 0 back).
 
@@ -93,7 +94,7 @@ internal sealed class AuxiliaryReleaseMode1 : AuxiliarySelectReleaseMode
     private static AuxiliaryReleaseMode1 _instance;
     public static AuxiliaryReleaseMode1 GetInstance() => _instance ??= new AuxiliaryReleaseMode1();
     public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.CREATE_ROUTEMULTIPLE;
-    protected override void Apply(IPCBDataCore p, DetailCommandModeManager s) => p.CommandManager.Commands.RouteMultiple.Exucecute();
+    protected override void Apply(IPCBDataCore p, DetailCommandModeManager s) => p.CommandManager.Commands.StartRouteMultiple.Exucecute();
 }
 
 internal sealed class AuxiliaryReleaseMode2 : AuxiliarySelectReleaseMode

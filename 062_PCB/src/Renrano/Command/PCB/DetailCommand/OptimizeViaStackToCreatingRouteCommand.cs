@@ -511,6 +511,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 return;
             }
             PointL startPoint = node.OriginPoint;
+            string netName = node.NetName;
 
             foreach (PCBTempDataManager.RouteSegment segment in new PCBTempDataManager.RouteSegment[] { node.PreTailSegment, node.TailSegment })
             {
@@ -521,7 +522,6 @@ namespace Renrano.Command.PCB.DetailCommand
                 segment.Clear();
             }
 
-            string netName = node.NetName;
             DRCSettingAssign assign = window.Environment.DesignRule.Route.GetAssign(netName);
             long thickness = setting.GetThickness(window, netName, startPoint, node.Layer);
 

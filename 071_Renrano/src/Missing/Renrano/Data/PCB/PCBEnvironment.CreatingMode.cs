@@ -18,9 +18,7 @@ namespace Renrano.Data.PCB
             Add,
             AddPoint,
             Automatic,
-            AutomaticRouting,
             BATCHSELECTED,
-            BundleRouting,
             CHECKING,
             CIRCLEANDDIAMETER,
             CONTINUE,
@@ -87,7 +85,6 @@ namespace Renrano.Data.PCB
             Repeat,
             RouteEditing,
             RouteLengthP,
-            RouteStart,
             Routing,
             SECOND,
             SHEET,
@@ -184,7 +181,14 @@ namespace Renrano.Data.PCB
             // CreatingModeSetting where entering the tool on a selected copper sets Void, its pointer moves for EDITING
             // where its press sets EditShare.
             CreatingModeSetting = Void,
-            EDITING = EditShare
+            EDITING = EditShare,
+            // The multiple routing and cut pad tools' presses (062 CreateRouteMultipleCommand, CutPadCommand) wait for
+            // RouteStart where starting the tool leaves None; the multiple routing's start (062 RouteMultipleCommand)
+            // sets BundleRouting where its presses wait for RouteEditing (the step the cut pad's press sets) and its
+            // pointer moves (RouteMultipleCommand2) for AutomaticRouting.
+            RouteStart = None,
+            BundleRouting = RouteEditing,
+            AutomaticRouting = RouteEditing
         }
     }
 }
