@@ -27,9 +27,9 @@ namespace Renrano.Type{
     protected BigInteger _bit;
     public enum BitType{Line,PolyLine,Polygon,Arc,Padstack,Copper,None,Area,__END_OF_ENUM,
             // Names the PCB commands (062) use.
-            Normal,
-            Path,
-            Rectangle
+            Rectangle,
+            Normal = Line,
+            Path = Polygon
 }
     protected BitType _bitType;
 

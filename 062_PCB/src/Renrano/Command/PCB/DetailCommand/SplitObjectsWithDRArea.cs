@@ -62,7 +62,7 @@ public class SplitObjectsWithDRArea
 
                 break;
 
-            case PCBObjectDRAreaType.BitType.Polygon:
+            case PCBObjectDRAreaType.BitType.PolyLine:
 
                 List<List<PointL>>? part = SplitPolyWithDRArea(window, obj.EnumLineSegments().ToArray(), obj.SharedLayer);
                 if (part == null) break;
