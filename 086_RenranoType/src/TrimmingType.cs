@@ -97,10 +97,11 @@ namespace Renrano.Type
             Degree45,
             Arc,
             __END_OF_ENUM,
-            // Names the PCB commands (062) use; TrimmingObjectCommand's cut and arc fillet are the 45-degree and arc.
-            Round,
+            // Names the PCB commands (062) use; TrimmingObjectCommand's cut and arc fillet are the 45-degree and arc,
+            // and its builder that takes no length and meets both pieces at their crossing is the orthogonal.
             Chamfer = Degree45,
-            Diamond = Arc
+            Diamond = Arc,
+            Round = Orthogonal
         }
 
         public static Dictionary<string, TrimmingType> Dictionary { get; private set; }

@@ -50,10 +50,10 @@ namespace Renrano.Command.PCB
             /// <returns></returns>
             public CommandResponse Exucecute()
             {
-                // A LimitState of None rejects the command before the dialog opens.
+                // A LimitState of ViewerLimit rejects the command before the dialog opens.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         return CommandResponse.UnOperated;
                     default:
                         // This overload uses a different lookup id than the valued overload;
@@ -89,10 +89,10 @@ namespace Renrano.Command.PCB
             /// <returns>動作結果</returns>
             public CommandResponse Exucecute(TrimmingType trimmingType, long trimmingValue)
             {
-                // A LimitState of None rejects the command, so nothing is trimmed or recorded.
+                // A LimitState of ViewerLimit rejects the command, so nothing is trimmed or recorded.
                 switch (ApplicationRole.LimitState)
                 {
-                    case ApplicationRole.LimitStateType.None:
+                    case ApplicationRole.LimitStateType.ViewerLimit:
                         return CommandResponse.UnOperated;
                     default:
                         // The cached handler may come from either overload's lookup.
