@@ -70,5 +70,36 @@ namespace Renrano.UI.Tests
             // Both tracks reach the corner.
             Assert.Equal(new[] { (40 * mm, 40 * mm, 50 * mm, 40 * mm), (50 * mm, 40 * mm, 50 * mm, 50 * mm) }, Ends(n3));
         }
+
+        [Fact]
+        public void OnCrossingLinesTheTrimmingToolOffersTheCornersAndTheClickKeepsTheOneSteppedTo()
+        {
+            // Two silk lines crossing at (50, 40) mm: (40, 40) to (60, 40) mm and (50, 30) to (50, 50) mm; the pixels
+            // (45, 60) and (50, 55) are on their left and upper arms.
+            var commands = _board.CommandManager.Commands;
+            commands.AddLine.Exucecute(40 * mm, 40 * mm, 60 * mm, 40 * mm, LineType.Solid, mm / 10, 1, "Silk");
+            commands.AddLine.Exucecute(50 * mm, 30 * mm, 50 * mm, 50 * mm, LineType.Solid, mm / 10, 1, "Silk");
+            var lines = _board.DataManager.DataDictionary.Objects.OfType<Line>().ToList();
+            OpenBoardDocument(new Dictionary<Point, AbstractData>
+            {
+                [new Point(45, 60)] = lines.Single(l => l.SharedStartPointY == l.SharedEndPointY),
+                [new Point(50, 55)] = lines.Single(l => l.SharedStartPointX == l.SharedEndPointX),
+            });
+            Assert.True(commands.Trimming.Exucecute().IsOprated);
+            _board.Environment.TrimmingType = TrimmingType.Degree45;
+            _board.Environment.TrimmingValue = 2 * mm;
+            Click(45, 60);
+            Click(50, 55);
+
+            // The crossing gives more than one corner to cut: the tool waits with the clicked arms' corner shown and the
+            // lines unchanged; the next candidate is the right and upper arms' corner, and a click anywhere keeps it.
+            Assert.Equal(new[] { (40 * mm, 40 * mm, 60 * mm, 40 * mm), (50 * mm, 30 * mm, 50 * mm, 50 * mm) }, LineEnds());
+            Assert.True(commands.NextCandidate.Exucecute().IsOprated);
+            Click(70, 70);
+            Assert.Equal(new[] { (50 * mm, 42 * mm, 50 * mm, 50 * mm), (52 * mm, 40 * mm, 50 * mm, 42 * mm), (52 * mm, 40 * mm, 60 * mm, 40 * mm) }, LineEnds());
+        }
+
+        private IEnumerable<(long, long, long, long)> LineEnds() => _board.DataManager.DataDictionary.Objects.OfType<Line>()
+            .Select(l => (l.SharedStartPointX, l.SharedStartPointY, l.SharedEndPointX, l.SharedEndPointY)).OrderBy(p => p.Item1).ThenBy(p => p.Item2).ThenBy(p => p.Item3);
     }
 }
