@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.DetailCommand;
@@ -10,7 +11,9 @@ using Renrano.Utility.Type;
 // holds. DetailCommandRouter registers the mouse-move handlers of the same modes at the same place, in this order
 // (object cutout, object inspector, capture, copy, grid offset, subtract). Their release handlers (CutoutObjectCommand,
 // RouteLengthInspectorCommand, CaptureCommand, CopyCommand2) end a drag that the selection press starts: the press
-// records the flags and points as SelectPressMode does, and hands on to it as CopyObjectRepeatedlyHandler does. The
+// records the flags and points as SelectPressMode does, and hands on to it as CopyObjectRepeatedlyHandler does. The grid
+// offset mode has none either: its press puts the offset marker and the grid dialog's offset (SyncViewmodel) at the
+// pointer's point, as SetOriginMode2 does for the move origin; the dialog's OK gives it to the board's grid. The
 // subtract mode has no release handler: its press takes the navigator's object under the pointer, first the one to
 // cut (held as the handle; Mode1, the step SubtractMode's prompt asks for the second pick in), then the one to cut it
 // by, and cuts it by the mode's clearance and target layer (SubtractObjectCommand.Execute adds the pieces; the first
@@ -51,11 +54,20 @@ internal sealed class AuxiliaryPressMode4 : AuxiliaryPressMode
     public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.COPY;
 }
 
-internal sealed class AuxiliaryPressMode5 : AuxiliaryPressMode
+internal sealed class AuxiliaryPressMode5 : PressModeBase
 {
     private static AuxiliaryPressMode5 _instance;
     public static AuxiliaryPressMode5 GetInstance() => _instance ??= new AuxiliaryPressMode5();
     public override PCBDetailCmdExecuteType CommandType => PCBDetailCmdExecuteType.SET_GRID_OFFSET;
+
+    public override OperationResult HandleMouseDown(IPCBDataCore p, int x, int y, DetailCommandModeManager s)
+    {
+        PointL point = p.GetLogicPoint(new Point(x, y));
+        p.Environment.CustomMoveOriginX = point.X;
+        p.Environment.CustomMoveOriginY = point.Y;
+        Renrano.Interface.RenranoModule.UIDialog.PCBGridSettingDialog_GetInstance(p)?.SyncViewmodel(point.X, point.Y);
+        return OperationResult.InputFinish;
+    }
 }
 
 internal sealed class AuxiliaryPressMode6 : PressModeBase
