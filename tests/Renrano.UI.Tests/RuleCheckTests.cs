@@ -18,7 +18,7 @@ namespace Renrano.UI.Tests
     /// by the sheet's commands; each check is sent to the project as a script names it. The main frame is a fake of its
     /// contract (a screen).
     /// </summary>
-    public class RuleCheckTests
+    public partial class RuleCheckTests
     {
         // The project header (its hidden-table mark) as the main frame's scripts name it.
         private const string ProjectHeader = "[MRU]#37106.";

@@ -352,6 +352,10 @@ namespace Renrano.Data
 
                         library.ActiveSymbolGroupInstanceID = other_as_library.ActiveSymbolGroupInstanceID;
 
+                        foreach( LibraryHasPin pin in library.Pins )
+                        {
+                            pin.TouchGC();
+                        }
                         library.Pins.Clear();
                         foreach( LibraryHasPin pin in other_as_library.Pins )
                         {
@@ -398,10 +402,6 @@ namespace Renrano.Data
                         library.BottomAssignedFootprints.ActiveIndex = other_as_library.BottomAssignedFootprints.ActiveIndex;
 
                         // フットプリント情報を保持
-                        foreach( LibraryHasPin pin in library.Pins )
-                        {
-                            pin.TouchGC();
-                        }
                         foreach( LibraryHasAttribute attr in library.Attributes )
                         {
                             attr.TouchGC();
