@@ -25,7 +25,6 @@ namespace Renrano.Data.PCB
             COPPERPOLYGON,
             CREATING,
             Circle,
-            Command,
             Complete,
             CompleteObject,
             ComponentMoving,
@@ -37,7 +36,6 @@ namespace Renrano.Data.PCB
             CreatingObject,
             CutoutMode,
             DROP,
-            DimensionMove,
             Drawing,
             EditShare,
             EditingRoute,
@@ -82,14 +80,12 @@ namespace Renrano.Data.PCB
             Rectangle,
             Refresh,
             RegionSearch,
-            Repeat,
             RouteEditing,
             RouteLengthP,
             Routing,
             SECOND,
             SHEET,
             Second,
-            Select,
             SelectObject,
             Selected,
             Setting,
@@ -128,12 +124,8 @@ namespace Renrano.Data.PCB
             DROP_PROPERTY,
             FIRST_LINE,
             IS_CUTOUT,
-            LIBRARYPART_RECT_PADSTACK,
-            LINE_ONLY,
             Mode1,
             Mode3,
-            NOSET,
-            PLACE,
             POINT_TO_LINE,
             POINT_TO_POINT,
             ROUTE_ENTRY,
@@ -190,7 +182,24 @@ namespace Renrano.Data.PCB
             // pointer moves (RouteMultipleCommand2) for AutomaticRouting.
             RouteStart = None,
             BundleRouting = RouteEditing,
-            AutomaticRouting = RouteEditing
+            AutomaticRouting = RouteEditing,
+            // The angle dimension tool (062 CreateAngleDimensionMode, CreateAngleDimensionCommand): its presses start
+            // at Command and its pointer moves at Select where starting the tool leaves None (the start the move route
+            // tool's pointer moves and the split tools' ends name Select too), its pointer moves pick the second line
+            // at Repeat (the step the first press sets) and carry the dimension at DimensionMove (the second's).
+            Command = None,
+            Select = None,
+            Repeat = AddPoint1,
+            DimensionMove = AddPoint2,
+            // The rectangle dimension tool's pointer moves (062 CreateRectangleDimensionCommand) show the navigator its
+            // press picks from at NOSET (the start, as the split board tool's before its press) and carry the
+            // dimension at PLACE (the step the press sets); the arrow text's (CreateArrowTextHandler2) draw its arrow
+            // at LINE_ONLY, the step its first press sets; the pad dimension's (062 CreatePadDimensionCommand) carry
+            // the dimension at LIBRARYPART_RECT_PADSTACK, the step its press sets.
+            NOSET = None,
+            PLACE = Selected,
+            LINE_ONLY = Setting,
+            LIBRARYPART_RECT_PADSTACK = SHEET_ENTRY
         }
     }
 }
