@@ -30,6 +30,11 @@ namespace Renrano.UI.Tests
 
             Assert.Equal(false, RatsVisible("N1"));
             Assert.NotEqual(false, RatsVisible("N2"));
+            // The back step (cancel) in the tool takes the last hiding back, and the tool stays.
+            commands.PushBack.Exucecute();
+            Assert.Equal(true, RatsVisible("N1"));
+            Click(5, 90);
+            Assert.Equal(false, RatsVisible("N1"));
 
             commands.ShowRats.Exucecute();
             Click(5, 90);
