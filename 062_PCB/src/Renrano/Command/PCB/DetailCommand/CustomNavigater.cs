@@ -145,6 +145,8 @@ namespace Renrano.Command.PCB.DetailCommand
 				{
 					case PCBItemType.BitType.Pad :
 					case PCBItemType.BitType.Via :
+					case PCBItemType.BitType.PadStack :
+					case PCBItemType.BitType.ViaStack :
 					case PCBItemType.BitType.Route :
 					case PCBItemType.BitType.Line :
 					case PCBItemType.BitType.Arc :

@@ -109,19 +109,21 @@ namespace Renrano.Data.PCB
         public override IEnumerable<AbstractData> AllObjects => Store.AllObjects;
         public override IList<AbstractPad> Pads => Store.Pads;
         /// <summary>
-        /// The objects of each net, inner ones included (a footprint's pads), as the sheet's dictionary indexes them.
+        /// The objects of each net, inner ones included (a footprint's pads), a connection point under each of its nets, as
+        /// the sheet's dictionary indexes them.
         /// </summary>
         public override Dictionary<string, List<AbstractData>> NetObjects
         {
             get
             {
                 var result = new Dictionary<string, List<AbstractData>>();
-                foreach (var obj in Store.AllObjects.Where(o => !string.IsNullOrEmpty(o.SharedNetName)))
-                {
-                    if (!result.ContainsKey(obj.SharedNetName))
-                        result[obj.SharedNetName] = new List<AbstractData>();
-                    result[obj.SharedNetName].Add(obj);
-                }
+                foreach (var obj in Store.AllObjects)
+                    foreach (var net in obj.GetNetNames().Distinct())
+                    {
+                        if (!result.ContainsKey(net))
+                            result[net] = new List<AbstractData>();
+                        result[net].Add(obj);
+                    }
                 return result;
             }
         }
