@@ -88,18 +88,38 @@ namespace GrapeCity.WPF.SpreadGrid.Design
                 // below.
                 Task pipeServerTask = Task.Run(async () =>
                 {
-                    while (true)
+                    try
                     {
-                        // One instance at a time: a new server pipe is created only after the
-                        // previous client's RPC session has completed.
-                        using (NamedPipeServerStream pipeServer = new NamedPipeServerStream(pipeName, PipeDirection.InOut, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
+                        while (true)
                         {
-                            await pipeServer.WaitForConnectionAsync().ConfigureAwait(false);
-
-                            using (var jr = JsonRpc.Attach(pipeServer, serviceObject))
+                            // One instance at a time: a new server pipe is created only after the
+                            // previous client's RPC session has completed.
+                            using (NamedPipeServerStream pipeServer = new NamedPipeServerStream(pipeName, PipeDirection.InOut, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
                             {
-                                await jr.Completion;
+                                await pipeServer.WaitForConnectionAsync().ConfigureAwait(false);
+
+                                try
+                                {
+                                    using (var jr = JsonRpc.Attach(pipeServer, serviceObject))
+                                    {
+                                        await jr.Completion;
+                                    }
+                                }
+                                catch (Exception ex)
+                                {
+                                    if (InDebugMode)
+                                    {
+                                        MessageBox.Show("Devenv ipc session failed." + Environment.NewLine + ExpandException(ex), "GcSpreadGrid Internal Error");
+                                    }
+                                }
                             }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        if (InDebugMode)
+                        {
+                            MessageBox.Show("Devenv ipc srv stopped." + Environment.NewLine + ExpandException(ex), "GcSpreadGrid Internal Error");
                         }
                     }
                 });
