@@ -1067,7 +1067,7 @@ public class OdDbAssocAnnotationActionBody : OdDbAssocActionBody {
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
-    return OdDbObject.getCPtr(base.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddrawable() {
