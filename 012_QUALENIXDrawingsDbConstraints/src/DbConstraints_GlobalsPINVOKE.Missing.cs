@@ -3498,6 +3498,9 @@ partial class DbConstraints_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_createNewPersSubent")]
   public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocPersSubentIdPE")]
+  public static extern int OdDbAssocPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_DbConstraints_Mgd", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_getTransientSubentIds")]
   public static extern int OdDbAssocPersSubentIdPE_getTransientSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
 

@@ -123,15 +123,14 @@ public
 	return ret;
 }
 /// <summary>
-/// Unlike the other virtual methods, this always calls the virtual native entry point. If a derived
-/// class overrides this method and calls base, the call returns to the override through the
-/// director delegate.
+/// Like the other virtual methods, this calls the explicit base entry point when a derived class
+/// overrides it, so a call to base runs the native base behaviour.
 /// </summary>
 public
  virtual OdResult getTransientSubentIds(OdDbEntity pEntity, OdDbAssocPersSubentId pPerSubentId, OdArray_OdDbSubentId_OdObjectsAllocator subents) {
 	// The array is passed by its raw handle, and the native side fills it in place. The caller
 	// must supply an existing array.
-	OdResult ret = (OdResult)DbConstraints_GlobalsPINVOKE.OdDbAssocPersSubentIdPE_getTransientSubentIds(swigCPtr, OdDbEntity.getCPtr(pEntity), OdDbAssocPersSubentId.getCPtr(pPerSubentId), OdArray_OdDbSubentId_OdObjectsAllocator.getCPtr(subents).Handle);
+	OdResult ret = (OdResult)(SwigDerivedClassHasMethod("getTransientSubentIds", swigMethodTypes4) ? DbConstraints_GlobalsPINVOKE.OdDbAssocPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocPersSubentIdPE(swigCPtr, OdDbEntity.getCPtr(pEntity), OdDbAssocPersSubentId.getCPtr(pPerSubentId), OdArray_OdDbSubentId_OdObjectsAllocator.getCPtr(subents).Handle) : DbConstraints_GlobalsPINVOKE.OdDbAssocPersSubentIdPE_getTransientSubentIds(swigCPtr, OdDbEntity.getCPtr(pEntity), OdDbAssocPersSubentId.getCPtr(pPerSubentId), OdArray_OdDbSubentId_OdObjectsAllocator.getCPtr(subents).Handle));
 	if(DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 	return ret;
 }
