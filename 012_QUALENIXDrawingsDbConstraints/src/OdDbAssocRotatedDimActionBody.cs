@@ -243,11 +243,13 @@ public class OdDbAssocRotatedDimActionBody : OdDbAssocAnnotationActionBody {
   }
 
   /// <summary>
-  /// Only the raw handles of entPathArray and ptsSelected are passed. Nothing in this call keeps
-  /// their wrappers alive until the native call returns, so callers must keep them referenced.
+  /// Only the raw handles of entPathArray and ptsSelected are passed, so their wrappers are kept
+  /// alive explicitly until the native call returns.
   /// </summary>
   public static ODRX.OdResult createInstance(ODDB.OdDbFullSubentPathArray entPathArray, ODRX.OdGePoint3dArray ptsSelected, ODDB.OdDbObjectId actionBodyId, OdArray_OdDb_OsnapMode_OdObjectsAllocator snapModeArr) {
     int ret = DbConstraints_GlobalsPINVOKE.OdDbAssocRotatedDimActionBody_createInstance__SWIG_1(ODDB.OdDbFullSubentPathArray.getCPtr(entPathArray).Handle, ODRX.OdGePoint3dArray.getCPtr(ptsSelected).Handle, ODDB.OdDbObjectId.getCPtr(actionBodyId), OdArray_OdDb_OsnapMode_OdObjectsAllocator.getCPtr(snapModeArr));
+    GC.KeepAlive(entPathArray);
+    GC.KeepAlive(ptsSelected);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (ODRX.OdResult)ret;
   }
