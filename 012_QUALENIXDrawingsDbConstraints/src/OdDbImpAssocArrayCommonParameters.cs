@@ -101,6 +101,8 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip1 != ip1Original) {
         evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip1);
     }
   }
 
@@ -120,6 +122,8 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip1 != ip1Original) {
         evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip1);
     }
   }
 
@@ -139,6 +143,8 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip1 != ip1Original) {
         evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip1);
     }
   }
 
@@ -158,6 +164,8 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip1 != ip1Original) {
         evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip1);
     }
   }
 
@@ -177,6 +185,8 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip1 != ip1Original) {
         evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip1);
     }
   }
 
@@ -197,6 +207,7 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip0 != ip0Original) {
         pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip0);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
     }
   }
 
@@ -211,6 +222,7 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip0 != ip0Original) {
         pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip0);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
     }
   }
 
@@ -225,6 +237,7 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip0 != ip0Original) {
         pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip0);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
     }
   }
 
@@ -239,6 +252,7 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip0 != ip0Original) {
         pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip0);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
     }
   }
 
@@ -253,6 +267,7 @@ public class OdDbImpAssocArrayCommonParameters : OdDbImpAssocArrayParameters {
       if (ip0 != ip0Original) {
         pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(ip0);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ip0);
     }
   }
 
