@@ -121,6 +121,8 @@ public class OdDbImpAssocExtendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceA
       // pointer is read back, so an unchanged pointer leaves the caller's string as passed in.
       if (expressioninPtr != expressionresolvedPtr) expression = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(expressioninPtr);
       if (evaluatorIdinPtr != evaluatorIdresolvedPtr) evaluatorId = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdinPtr);
+      global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressioninPtr);
+      global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdinPtr);
     }
   }
 
