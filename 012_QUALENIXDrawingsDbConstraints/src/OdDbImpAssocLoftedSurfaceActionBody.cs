@@ -120,9 +120,11 @@ public class OdDbImpAssocLoftedSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAc
       if (bufPtr != oldBufPtr) {
         expression = Marshal.PtrToStringUni(bufPtr);
       }
+      Marshal.FreeCoTaskMem(bufPtr);
       if (bufPtr1 != oldBufPtr1) {
         evaluatorId = Marshal.PtrToStringUni(bufPtr1);
       }
+      Marshal.FreeCoTaskMem(bufPtr1);
     }
   }
 
@@ -150,9 +152,11 @@ public class OdDbImpAssocLoftedSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAc
       if (bufPtr != oldBufPtr) {
         expression = Marshal.PtrToStringUni(bufPtr);
       }
+      Marshal.FreeCoTaskMem(bufPtr);
       if (bufPtr1 != oldBufPtr1) {
         evaluatorId = Marshal.PtrToStringUni(bufPtr1);
       }
+      Marshal.FreeCoTaskMem(bufPtr1);
     }
   }
 
