@@ -121,6 +121,8 @@ public class OdDbImpAssocSweptSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAct
     } finally {
       if (expressionOrig != orig_expression) expression = Marshal.PtrToStringUni(expressionOrig);
       if (evaluatorIdOrig != orig_evaluatorId) evaluatorId = Marshal.PtrToStringUni(evaluatorIdOrig);
+      Marshal.FreeCoTaskMem(expressionOrig);
+      Marshal.FreeCoTaskMem(evaluatorIdOrig);
     }
   }
 
@@ -142,6 +144,8 @@ public class OdDbImpAssocSweptSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAct
     } finally {
       if (expressionOrig != orig_expression) expression = Marshal.PtrToStringUni(expressionOrig);
       if (evaluatorIdOrig != orig_evaluatorId) evaluatorId = Marshal.PtrToStringUni(evaluatorIdOrig);
+      Marshal.FreeCoTaskMem(expressionOrig);
+      Marshal.FreeCoTaskMem(evaluatorIdOrig);
     }
   }
 
@@ -163,6 +167,8 @@ public class OdDbImpAssocSweptSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAct
     } finally {
       if (expressionOrig != orig_expression) expression = Marshal.PtrToStringUni(expressionOrig);
       if (evaluatorIdOrig != orig_evaluatorId) evaluatorId = Marshal.PtrToStringUni(evaluatorIdOrig);
+      Marshal.FreeCoTaskMem(expressionOrig);
+      Marshal.FreeCoTaskMem(evaluatorIdOrig);
     }
   }
 
