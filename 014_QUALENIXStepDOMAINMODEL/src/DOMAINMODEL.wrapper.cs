@@ -153,11 +153,11 @@ public static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
   }
 
   /// <summary>
-  /// Unlike the other accessors, no pending-exception check follows this call. The result wraps the
+  /// Like the other accessors, a pending-exception check follows this call. The result wraps the
   /// native value without taking ownership.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricToleranceRelationship_getAttrSwigExplicitDomainmodel_GeometricToleranceRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricToleranceRelationship_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricToleranceRelationship_getAttrSwigExplicitDomainmodel_GeometricToleranceRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricToleranceRelationship_getAttr(swigCPtr, attrName)), false); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
