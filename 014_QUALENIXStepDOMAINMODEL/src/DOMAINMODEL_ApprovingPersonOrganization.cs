@@ -237,7 +237,9 @@ public class Domainmodel_ApprovingPersonOrganization : Domainmodel_OdDOMAINMODEL
   public override OdRxValue getAttr(string attrName) {
     // Same split as isA, so an override of getAttr can reach the native version without recursing.
     // The returned value wrapper does not own the native value.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovingPersonOrganization_getAttrSwigExplicitDomainmodel_ApprovingPersonOrganization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovingPersonOrganization_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovingPersonOrganization_getAttrSwigExplicitDomainmodel_ApprovingPersonOrganization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovingPersonOrganization_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
