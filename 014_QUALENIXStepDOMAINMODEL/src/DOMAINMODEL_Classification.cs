@@ -155,10 +155,11 @@ public class Domainmodel_Classification : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike its siblings this method does not check for a pending native exception after the
+    // Like its siblings this method checks for a pending native exception after the
     // call. The returned value wrapper does not take ownership of the native memory (second
     // argument false).
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Classification_getAttrSwigExplicitDomainmodel_Classification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Classification_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
