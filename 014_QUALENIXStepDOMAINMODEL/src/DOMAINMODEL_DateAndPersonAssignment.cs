@@ -252,6 +252,7 @@ public class Domainmodel_DateAndPersonAssignment : Domainmodel_OdDOMAINMODELInst
     /// </summary>
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonAssignment_getAttrSwigExplicitDomainmodel_DateAndPersonAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonAssignment_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
