@@ -182,6 +182,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     public override OdRxValue getAttr(string attrName) {
       OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessSegment_getAttrSwigExplicitDomainmodel_HarnessSegment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessSegment_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
