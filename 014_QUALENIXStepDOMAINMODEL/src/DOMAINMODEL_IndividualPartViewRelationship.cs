@@ -201,9 +201,10 @@ public class Domainmodel_IndividualPartViewRelationship : Domainmodel_OdDOMAINMO
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The explicit-versus-virtual choice follows the same rule as isA. No pending-exception check
-    // follows here, unlike most other wrappers in this class.
+    // The explicit-versus-virtual choice follows the same rule as isA. A pending-exception check
+    // follows here, as in most other wrappers in this class.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartViewRelationship_getAttrSwigExplicitDomainmodel_IndividualPartViewRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartViewRelationship_getAttr(swigCPtr, attrName), false); 
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
