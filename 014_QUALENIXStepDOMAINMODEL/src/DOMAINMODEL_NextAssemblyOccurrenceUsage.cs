@@ -126,9 +126,11 @@ public class Domainmodel_NextAssemblyOccurrenceUsage : Domainmodel_AssemblyOccur
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned OdRxValue wraps the native result with false as its second argument. No
+    // The returned OdRxValue wraps the native result with false as its second argument. A
     // pending-exception check follows this call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextAssemblyOccurrenceUsage_getAttrSwigExplicitDomainmodel_NextAssemblyOccurrenceUsage(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextAssemblyOccurrenceUsage_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextAssemblyOccurrenceUsage_getAttrSwigExplicitDomainmodel_NextAssemblyOccurrenceUsage(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextAssemblyOccurrenceUsage_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>
