@@ -98,9 +98,9 @@ public class Domainmodel_PointArray : Domainmodel_DetailedGeometricModelItem {
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The attribute value is wrapped without ownership. No pending native exception is checked
-    // here, unlike the neighbouring calls.
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getAttrSwigExplicitDomainmodel_PointArray(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getAttr(swigCPtr, attrName)), false);
+    // The attribute value is wrapped without ownership. A pending native exception is checked
+    // here, as in the neighbouring calls.
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getAttrSwigExplicitDomainmodel_PointArray(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointArray_getAttr(swigCPtr, attrName)), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
