@@ -164,7 +164,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // Same explicit-versus-virtual choice as isA, keyed on swigMethodTypes17. The returned value
       // is wrapped with ownership false, so disposing it leaves the native value alive.
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SetMembership_getAttrSwigExplicitDomainmodel_SetMembership(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SetMembership_getAttr(swigCPtr, attrName), false);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SetMembership_getAttrSwigExplicitDomainmodel_SetMembership(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SetMembership_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
