@@ -167,9 +167,10 @@ public class Domainmodel_VertexPoint : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // No pending-exception check follows this call, unlike the sibling overrides, so a native
-    // error raised here is only seen by a later wrapper's check.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VertexPoint_getAttrSwigExplicitDomainmodel_VertexPoint(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VertexPoint_getAttr(swigCPtr, attrName)), false);
+    // As in the sibling overrides, a pending native error is rethrown right after this call.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VertexPoint_getAttrSwigExplicitDomainmodel_VertexPoint(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VertexPoint_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
