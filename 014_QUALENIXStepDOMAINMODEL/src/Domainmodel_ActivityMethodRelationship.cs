@@ -183,6 +183,7 @@ public class Domainmodel_ActivityMethodRelationship : Domainmodel_OdDOMAINMODELI
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethodRelationship_getAttrSwigExplicitDomainmodel_ActivityMethodRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethodRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
