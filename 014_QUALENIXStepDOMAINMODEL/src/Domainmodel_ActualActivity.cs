@@ -116,10 +116,12 @@ public class Domainmodel_ActualActivity : Domainmodel_Activity {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, no pending native exception is checked here before the value is
-    // returned. The value is wrapped with memory ownership false, so disposing it does not free
+    // As in the other overrides, a pending native exception is thrown instead of returning the
+    // value. The value is wrapped with memory ownership false, so disposing it does not free
     // the native value.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActualActivity_getAttrSwigExplicitDomainmodel_ActualActivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActualActivity_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActualActivity_getAttrSwigExplicitDomainmodel_ActualActivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActualActivity_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
