@@ -211,9 +211,10 @@ public class Domainmodel_ActuatedPair : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr does not check the pending-exception flag, unlike the other wrappers, and the value
-    // returned does not own its native memory.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActuatedPair_getAttrSwigExplicitDomainmodel_ActuatedPair(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActuatedPair_getAttr(swigCPtr, attrName), false);
+    // The value returned does not own its native memory.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActuatedPair_getAttrSwigExplicitDomainmodel_ActuatedPair(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActuatedPair_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
