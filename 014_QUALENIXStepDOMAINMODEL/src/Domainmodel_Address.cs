@@ -313,7 +313,9 @@ public class Domainmodel_Address : Domainmodel_OdDOMAINMODELInstance {
 
   public override OdRxValue getAttr(string attrName) {
     // The value wrapper is created without memory ownership of the native value.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Address_getAttrSwigExplicitDomainmodel_Address(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Address_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Address_getAttrSwigExplicitDomainmodel_Address(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Address_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
