@@ -132,10 +132,12 @@ public class Domainmodel_AffectedPlaneToleranceZone : Domainmodel_DirectedOrOrie
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other accessors, this one does not check for a pending native exception. The
+    // Like the other accessors, this one checks for a pending native exception. The
     // result wraps the native value with ownership false, so disposing it does not free the native
     // value.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AffectedPlaneToleranceZone_getAttrSwigExplicitDomainmodel_AffectedPlaneToleranceZone(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AffectedPlaneToleranceZone_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AffectedPlaneToleranceZone_getAttrSwigExplicitDomainmodel_AffectedPlaneToleranceZone(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AffectedPlaneToleranceZone_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
