@@ -181,6 +181,7 @@ namespace QUALENIX.Step.DOMAINMODEL
             // ownership argument. As in the other virtual members, an override in a derived class
             // selects the explicit entry point.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternatePartVersionRelationship_getAttrSwigExplicitDomainmodel_AlternatePartVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternatePartVersionRelationship_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
