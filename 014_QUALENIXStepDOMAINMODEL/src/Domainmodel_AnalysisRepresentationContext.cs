@@ -155,6 +155,7 @@ public class Domainmodel_AnalysisRepresentationContext : global::QUALENIX.Step.D
     // The director decision is made per call through reflection, so each getAttr call pays one
     // method lookup. The returned value wrapper does not own its native memory.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisRepresentationContext_getAttrSwigExplicitDomainmodel_AnalysisRepresentationContext(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisRepresentationContext_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
