@@ -166,9 +166,10 @@ public class Domainmodel_AngularLocation : Domainmodel_DimensionalLocation {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // This is the only forwarder here that does not check for a pending native exception after the
+    // Like the other forwarders here, this checks for a pending native exception after the
     // call.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularLocation_getAttrSwigExplicitDomainmodel_AngularLocation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularLocation_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
