@@ -148,9 +148,9 @@ lock(this) {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // No pending-exception check follows this call, unlike the other accessors. The native value
+    // A pending native exception is rethrown after this call, as in the other accessors. The native value
     // is wrapped without taking ownership.
-    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularSize_getAttrSwigExplicitDomainmodel_AngularSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularSize_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularSize_getAttrSwigExplicitDomainmodel_AngularSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularSize_getAttr(swigCPtr, attrName)), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
