@@ -154,6 +154,7 @@ public class Domainmodel_AngularityTolerance : Domainmodel_GeometricTolerance {
     // native code instead of the override. The returned value wrapper is created with ownership
     // false.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularityTolerance_getAttrSwigExplicitDomainmodel_AngularityTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AngularityTolerance_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
