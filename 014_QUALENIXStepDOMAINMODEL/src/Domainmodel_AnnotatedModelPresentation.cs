@@ -177,7 +177,8 @@ public class Domainmodel_AnnotatedModelPresentation : Domainmodel_StyledModel {
 
   public override OdRxValue getAttr(string attrName) {
     // The returned value wraps the native result without ownership (false).
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelPresentation_getAttrSwigExplicitDomainmodel_AnnotatedModelPresentation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelPresentation_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelPresentation_getAttrSwigExplicitDomainmodel_AnnotatedModelPresentation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelPresentation_getAttr(swigCPtr, attrName)), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
