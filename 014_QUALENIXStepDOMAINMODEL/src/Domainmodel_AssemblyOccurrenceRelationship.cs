@@ -147,6 +147,7 @@ public class Domainmodel_AssemblyOccurrenceRelationship : Domainmodel_ViewOccurr
     // Same explicit-versus-virtual choice as the other overridable calls. The value wrapper does
     // not own its native value (false).
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyOccurrenceRelationship_getAttrSwigExplicitDomainmodel_AssemblyOccurrenceRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyOccurrenceRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
