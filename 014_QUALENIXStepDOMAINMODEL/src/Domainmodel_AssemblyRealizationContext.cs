@@ -107,9 +107,10 @@ public class Domainmodel_AssemblyRealizationContext : Domainmodel_OdDOMAINMODELI
   }
 
   public new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // classifiedAs skips the pending-exception check as well, and the returned set is wrapped
-    // without ownership (false), so disposing it does not free the native set.
+    // The returned set is wrapped without ownership (false), so disposing it does not free the
+    // native set.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyRealizationContext_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -147,9 +148,10 @@ public class Domainmodel_AssemblyRealizationContext : Domainmodel_OdDOMAINMODELI
 }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike most calls here, no pending native exception is checked after getAttr, so a native
-    // error raised during it is not rethrown at this point.
+    // As with the other calls here, a native error raised during getAttr is rethrown before the
+    // value is returned.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyRealizationContext_getAttrSwigExplicitDomainmodel_AssemblyRealizationContext(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyRealizationContext_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
