@@ -184,9 +184,10 @@ public class Domainmodel_AssemblyShapeConstraint : Domainmodel_PartShapeElement 
 
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // The explicit-versus-virtual choice works the same way here. The returned value wrapper is
-      // built with ownership false, so disposing it never frees the native value. Unlike the other
-      // members, this one does not check for a pending native exception.
+      // built with ownership false, so disposing it never frees the native value. Like the other
+      // members, this one also checks for a pending native exception.
       global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyShapeConstraint_getAttrSwigExplicitDomainmodel_AssemblyShapeConstraint(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyShapeConstraint_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
