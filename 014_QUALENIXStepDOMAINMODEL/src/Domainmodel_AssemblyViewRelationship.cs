@@ -184,9 +184,9 @@ var transaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other accessors, this path does not check for a pending native exception after
-    // the call.
+    // Like the other accessors, this path checks for a pending native exception after the call.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyViewRelationship_getAttrSwigExplicitDomainmodel_AssemblyViewRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyViewRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
