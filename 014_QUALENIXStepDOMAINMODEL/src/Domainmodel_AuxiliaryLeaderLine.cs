@@ -157,6 +157,7 @@ public class Domainmodel_AuxiliaryLeaderLine : Domainmodel_LeaderLine {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The returned value wraps native memory without owning it.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AuxiliaryLeaderLine_getAttrSwigExplicitDomainmodel_AuxiliaryLeaderLine(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AuxiliaryLeaderLine_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
