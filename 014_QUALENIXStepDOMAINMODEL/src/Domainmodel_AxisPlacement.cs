@@ -149,8 +149,9 @@ public class Domainmodel_AxisPlacement : QUALENIX.Step.DOMAINMODEL.Domainmodel_D
       if (SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) res = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AxisPlacement_getAttrSwigExplicitDomainmodel_AxisPlacement(swigCPtr, attrName);
       else res = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AxisPlacement_getAttr(swigCPtr, attrName);
       // The returned value is wrapped without ownership, so this wrapper never frees the native
-      // value. Unlike the other overrides, no pending native error is checked here.
+      // value. As in the other overrides, a pending native error is thrown here.
       global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(res, false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }
 
