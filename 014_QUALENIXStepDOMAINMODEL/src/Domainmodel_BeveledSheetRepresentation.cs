@@ -126,6 +126,7 @@ public class Domainmodel_BeveledSheetRepresentation : QUALENIX.Step.DOMAINMODEL.
     // The same dispatch rule as the other overridable members. The native result is wrapped in a
     // new OdRxValue without going through GetRXObject.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? Step.DOMAINMODEL.DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BeveledSheetRepresentation_getAttrSwigExplicitDomainmodel_BeveledSheetRepresentation(swigCPtr, attrName) : Step.DOMAINMODEL.DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BeveledSheetRepresentation_getAttr(swigCPtr, attrName), false);
+    if (Step.DOMAINMODEL.DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw Step.DOMAINMODEL.DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
