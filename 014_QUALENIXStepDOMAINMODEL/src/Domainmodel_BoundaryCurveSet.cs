@@ -126,6 +126,7 @@ public class Domainmodel_BoundaryCurveSet : Domainmodel_GeometricCurveSet {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The attribute value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue retValue = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundaryCurveSet_getAttrSwigExplicitDomainmodel_BoundaryCurveSet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundaryCurveSet_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return retValue;
   }
 
