@@ -171,11 +171,11 @@ public class Domainmodel_BoundedCurveWithLength : Domainmodel_BoundedCurve {
   }
 
   /// <summary>
-  /// Builds the OdRxValue around the returned pointer with ownership false. Unlike its neighbours,
-  /// this method never checks for a pending native exception.
+  /// Builds the OdRxValue around the returned pointer with ownership false. Like its neighbours,
+  /// this method checks for a pending native exception.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundedCurveWithLength_getAttrSwigExplicitDomainmodel_BoundedCurveWithLength(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundedCurveWithLength_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundedCurveWithLength_getAttrSwigExplicitDomainmodel_BoundedCurveWithLength(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundedCurveWithLength_getAttr(swigCPtr, attrName)), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -428,9 +428,9 @@ public class Domainmodel_BoundedCurveWithLength : Domainmodel_BoundedCurve {
   }
 
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
-    // Uses the same lambda-and-rethrow pattern as id. base.getAttr is used here, so a subclass
-    // override of getAttr is not called by this callback.
-    return ((Func<IntPtr>)(() => { try { return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName)).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw; } catch (Exception e) { DOMAINMODEL_Globals.throw_native_exception_string(e.ToString()); throw; } }))();
+    // Uses the same lambda-and-rethrow pattern as id. The virtual getAttr is used here, so a
+    // subclass override of getAttr is called by this callback.
+    return ((Func<IntPtr>)(() => { try { return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName)).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw; } catch (Exception e) { DOMAINMODEL_Globals.throw_native_exception_string(e.ToString()); throw; } }))();
   }
 
   private bool SwigDirectorMethodtestAttr(string explicitAttrName) {
