@@ -151,8 +151,10 @@ public class Domainmodel_BreakdownElementVersion : Domainmodel_OdDOMAINMODELInst
   }
 
   public override TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value is wrapped without ownership and with no pending-exception check.
-    return new TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersion_getAttrSwigExplicitDomainmodel_BreakdownElementVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersion_getAttr(swigCPtr, attrName)), false);
+    // The returned value is wrapped without ownership.
+    TD_RootIntegrated.OdRxValue ret = new TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersion_getAttrSwigExplicitDomainmodel_BreakdownElementVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersion_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override Sdai.sdai.OdDAI_Entity getInstanceType() {
