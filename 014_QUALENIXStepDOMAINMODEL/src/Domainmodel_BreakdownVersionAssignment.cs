@@ -224,9 +224,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		}
 
 		public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-			// This is the only wrapper accessor in the class that never checks for a pending
-			// native exception. A native failure here is therefore not raised at this call.
+			// A native failure during the attribute lookup is raised at this call.
 			QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersionAssignment_getAttrSwigExplicitDomainmodel_BreakdownVersionAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersionAssignment_getAttr(swigCPtr, attrName), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
