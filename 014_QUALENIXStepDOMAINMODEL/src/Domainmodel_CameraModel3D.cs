@@ -193,11 +193,12 @@ public class Domainmodel_CameraModel3D : Domainmodel_DetailedGeometricModelItem 
   }
 
   /// <summary>
-  /// Unlike the other accessors, this one does not check for a pending native exception. The
+  /// Like the other accessors, this one checks for a pending native exception. The
   /// returned set is not owned by the wrapper.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId sources() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CameraModel3D_sources(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -240,8 +241,9 @@ public class Domainmodel_CameraModel3D : Domainmodel_DetailedGeometricModelItem 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // A subclass override of getAttr is reached through the director, so this wrapper must call
     // the non-virtual native base. The returned value is wrapped without taking ownership, and
-    // unlike the other calls no pending native exception is checked here.
+    // as with the other calls a pending native exception is checked here.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CameraModel3D_getAttrSwigExplicitDomainmodel_CameraModel3D(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CameraModel3D_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
