@@ -135,9 +135,11 @@ public class Domainmodel_Cartesian11 : Domainmodel_DetailedGeometricModelItem {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, this one does not check for a pending native exception after the
-    // call. The value wrapper is created with ownership false.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Cartesian11_getAttrSwigExplicitDomainmodel_Cartesian11(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Cartesian11_getAttr(swigCPtr, attrName)), false);
+    // Like the other overrides, this one checks for a pending native exception after the call.
+    // The value wrapper is created with ownership false.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Cartesian11_getAttrSwigExplicitDomainmodel_Cartesian11(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Cartesian11_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
