@@ -197,9 +197,10 @@ public Domainmodel_CentreOfMass() : this(DOMAINMODEL_GlobalsPINVOKE.new_Domainmo
 /// </summary>
 public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
   // The result wraps the native value with ownership false, so disposing it does not free native
-  // memory. Unlike the other wrappers here, this one does not check for a pending native
+  // memory. Like the other wrappers here, this one checks for a pending native
   // exception.
   QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CentreOfMass_getAttrSwigExplicitDomainmodel_CentreOfMass(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CentreOfMass_getAttr(swigCPtr, attrName)), false);
+  if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }
 
