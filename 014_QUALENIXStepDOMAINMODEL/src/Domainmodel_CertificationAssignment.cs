@@ -159,6 +159,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 			// members. The value wrapper is built with ownership false, so disposing it does not
 			// free the native value.
 			QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CertificationAssignment_getAttrSwigExplicitDomainmodel_CertificationAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CertificationAssignment_getAttr(swigCPtr, attrName)), false); 
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
