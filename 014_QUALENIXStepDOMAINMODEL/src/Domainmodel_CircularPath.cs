@@ -116,9 +116,9 @@ public class Domainmodel_CircularPath : Domainmodel_PathSegment {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other forwarding methods here, this one does not check for a pending native
-    // exception before returning.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CircularPath_getAttrSwigExplicitDomainmodel_CircularPath(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CircularPath_getAttr(swigCPtr, attrName), false);
+    // Like the other forwarding methods here, this one checks for a pending native exception
+    // before returning.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CircularPath_getAttrSwigExplicitDomainmodel_CircularPath(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CircularPath_getAttr(swigCPtr, attrName), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
