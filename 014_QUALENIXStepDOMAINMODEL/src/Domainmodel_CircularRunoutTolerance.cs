@@ -158,9 +158,10 @@ public class Domainmodel_CircularRunoutTolerance : Domainmodel_GeometricToleranc
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other attribute accessors, this one has no pending-exception check after the
+    // Like the other attribute accessors, this one checks for a pending exception after the
     // native call.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CircularRunoutTolerance_getAttrSwigExplicitDomainmodel_CircularRunoutTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CircularRunoutTolerance_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
