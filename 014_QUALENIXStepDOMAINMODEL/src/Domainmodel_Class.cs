@@ -153,7 +153,9 @@ public class Domainmodel_Class : Domainmodel_OdDOMAINMODELInstance {
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // The value is wrapped without ownership, so its lifetime is tied to native storage.
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Class_getAttrSwigExplicitDomainmodel_Class(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Class_getAttr(swigCPtr, attrName), false);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Class_getAttrSwigExplicitDomainmodel_Class(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Class_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     /// <summary>
