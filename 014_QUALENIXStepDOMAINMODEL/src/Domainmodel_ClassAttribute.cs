@@ -234,10 +234,12 @@ public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId allowedValues() {
 
   /// <summary>
   /// The value is wrapped without ownership (false), so it refers to native storage and is not an
-  /// owned copy. This path has no pending-exception check.
+  /// owned copy. Pending native errors are raised before returning.
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassAttribute_getAttrSwigExplicitDomainmodel_ClassAttribute(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassAttribute_getAttr(swigCPtr, attrName), false); }
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassAttribute_getAttrSwigExplicitDomainmodel_ClassAttribute(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassAttribute_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret; }
 
   public override OdDAI_Entity getInstanceType() {
     global::System.IntPtr cPtr = SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassAttribute_getInstanceTypeSwigExplicitDomainmodel_ClassAttribute(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassAttribute_getInstanceType(swigCPtr);
