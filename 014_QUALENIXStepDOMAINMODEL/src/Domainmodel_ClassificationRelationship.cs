@@ -196,9 +196,10 @@ public class Domainmodel_ClassificationRelationship : Domainmodel_OdDOMAINMODELI
   }
 
   public override OdRxValue getAttr(string attrName) {
-	// Unlike the other overrides, getAttr does not check for a pending native exception, so a
-	// failure inside it is not raised here.
+	// Like the other overrides, getAttr checks for a pending native exception, so a failure inside
+	// it is raised here.
 	OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassificationRelationship_getAttrSwigExplicitDomainmodel_ClassificationRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassificationRelationship_getAttr(swigCPtr, attrName)), false);
+	if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 	return ret;
   }
 
