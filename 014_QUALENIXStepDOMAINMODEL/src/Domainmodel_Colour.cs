@@ -122,11 +122,12 @@ public class Domainmodel_Colour : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// This method has no pending-exception check after the native call, unlike the other attribute
-  /// methods.
+  /// Like the other attribute methods, this method rethrows any pending native error after the
+  /// native call.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Colour_getAttrSwigExplicitDomainmodel_Colour(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Colour_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
