@@ -182,12 +182,12 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         /// <summary>
-        /// Unlike the other overrides, this one does not check for a pending native exception after
-        /// the call.
+        /// Like the other overrides, this one checks for a pending native exception after the call.
         /// </summary>
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
             global::System.IntPtr cPtr = SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ComponentPathShapeElement_getAttrSwigExplicitDomainmodel_ComponentPathShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ComponentPathShapeElement_getAttr(swigCPtr, attrName);
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(cPtr, false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
