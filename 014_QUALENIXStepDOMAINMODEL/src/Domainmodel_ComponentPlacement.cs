@@ -126,10 +126,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // Unlike the other wrappers, this one does not check for a pending native exception. An
-      // error raised inside the native getAttr is therefore not rethrown here, and the returned
-      // value is wrapped without ownership.
+      // As in the other wrappers, an error raised inside the native getAttr is rethrown here, and
+      // the returned value is wrapped without ownership.
       global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ComponentPlacement_getAttrSwigExplicitDomainmodel_ComponentPlacement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ComponentPlacement_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
