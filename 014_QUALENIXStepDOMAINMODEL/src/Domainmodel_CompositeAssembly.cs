@@ -137,7 +137,9 @@ public class Domainmodel_CompositeAssembly : Domainmodel_ConstituentPart {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    return new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssembly_getAttrSwigExplicitDomainmodel_CompositeAssembly(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssembly_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssembly_getAttrSwigExplicitDomainmodel_CompositeAssembly(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssembly_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
