@@ -140,10 +140,10 @@ public class Domainmodel_CompositeAssemblyTable : Domainmodel_LaminateTable {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
 
-    // Same explicit-or-virtual split as the other overrides. This path does not check
+    // Same explicit-or-virtual split as the other overrides. This path checks
     // SWIGPendingException the way the sibling methods do.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssemblyTable_getAttrSwigExplicitDomainmodel_CompositeAssemblyTable(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssemblyTable_getAttr(swigCPtr, attrName)), false);
-
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
