@@ -142,6 +142,7 @@ public class Domainmodel_ConcentricityTolerance : Domainmodel_GeometricTolerance
 
  public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConcentricityTolerance_getAttrSwigExplicitDomainmodel_ConcentricityTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConcentricityTolerance_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
   
