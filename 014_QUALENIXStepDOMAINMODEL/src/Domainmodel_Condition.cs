@@ -229,11 +229,12 @@ return ret;
   }
 
   /// <summary>
-  /// The returned value wrapper does not own the native value, and no pending-exception check
-  /// follows this call.
+  /// The returned value wrapper does not own the native value.
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getAttrSwigExplicitDomainmodel_Condition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getAttrSwigExplicitDomainmodel_Condition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
