@@ -170,7 +170,10 @@ public class Domainmodel_ConditionRelationship : Domainmodel_OdDOMAINMODELInstan
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The returned value is a non-owning wrapper around native memory, so it must not outlive the
     // storage it points to.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionRelationship_getAttrSwigExplicitDomainmodel_ConditionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionRelationship_getAttr(swigCPtr, attrName)), false);
+    global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionRelationship_getAttrSwigExplicitDomainmodel_ConditionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionRelationship_getAttr(swigCPtr, attrName));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(cPtr, false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
