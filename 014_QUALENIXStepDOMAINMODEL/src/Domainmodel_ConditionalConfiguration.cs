@@ -146,9 +146,10 @@ public class Domainmodel_ConditionalConfiguration : Domainmodel_ConditionalEffec
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr does not check for a pending native exception, unlike the other overridden accessors
-    // here, so a native error is surfaced later by whatever call checks next.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((  SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionalConfiguration_getAttrSwigExplicitDomainmodel_ConditionalConfiguration(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionalConfiguration_getAttr(swigCPtr, attrName)), false);
+    // getAttr checks for a pending native exception, like the other overridden accessors here.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((  SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionalConfiguration_getAttrSwigExplicitDomainmodel_ConditionalConfiguration(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionalConfiguration_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
