@@ -101,7 +101,9 @@ public class Domainmodel_ConnectedEdgeSet : QUALENIX.Step.DOMAINMODEL.Domainmode
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Both paths wrap the returned native value without taking ownership (false), so disposing the
     // OdRxValue does not free native memory.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSet_getAttrSwigExplicitDomainmodel_ConnectedEdgeSet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSet_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSet_getAttrSwigExplicitDomainmodel_ConnectedEdgeSet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSet_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
