@@ -147,8 +147,9 @@ public class Domainmodel_ConstituentPart : Domainmodel_PartView {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The choice between the explicit and the plain entry point follows the same rule as in isA.
-    // This method does not check for a pending native exception after the call.
+    // Any exception the native side left pending is rethrown after the call.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConstituentPart_getAttrSwigExplicitDomainmodel_ConstituentPart(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConstituentPart_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
