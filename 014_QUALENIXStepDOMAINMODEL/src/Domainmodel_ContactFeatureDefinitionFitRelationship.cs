@@ -195,7 +195,9 @@ public class Domainmodel_ContactFeatureDefinitionFitRelationship : Domainmodel_S
   /// infinite recursion through the director. The returned value is wrapped without ownership.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContactFeatureDefinitionFitRelationship_getAttrSwigExplicitDomainmodel_ContactFeatureDefinitionFitRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContactFeatureDefinitionFitRelationship_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContactFeatureDefinitionFitRelationship_getAttrSwigExplicitDomainmodel_ContactFeatureDefinitionFitRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContactFeatureDefinitionFitRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>
