@@ -124,9 +124,10 @@ public class Domainmodel_ContactingFeature : Domainmodel_ShapeElement {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Same explicit-versus-virtual split. The result is wrapped with ownership false, and unlike
-    // the other wrappers no pending-exception check follows.
+    // Same explicit-versus-virtual split. The result is wrapped with ownership false, and as with
+    // the other wrappers a pending-exception check follows.
     OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContactingFeature_getAttrSwigExplicitDomainmodel_ContactingFeature(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContactingFeature_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
