@@ -164,9 +164,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other accessors, this method does not check for a pending native exception. The
-    // value is wrapped without ownership, so the native side keeps control of it.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CreationProperty_getAttrSwigExplicitDomainmodel_CreationProperty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CreationProperty_getAttr(swigCPtr, attrName), false);
+    // Like the other accessors, this method checks for a pending native exception. The value is
+    // wrapped without ownership, so the native side keeps control of it.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CreationProperty_getAttrSwigExplicitDomainmodel_CreationProperty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CreationProperty_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
