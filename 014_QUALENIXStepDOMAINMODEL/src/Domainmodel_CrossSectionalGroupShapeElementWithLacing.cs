@@ -169,6 +169,7 @@ public class Domainmodel_CrossSectionalGroupShapeElementWithLacing : Domainmodel
     // native value is wrapped without taking ownership, so disposing the returned wrapper leaves
     // the native value alone.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalGroupShapeElementWithLacing_getAttrSwigExplicitDomainmodel_CrossSectionalGroupShapeElementWithLacing(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalGroupShapeElementWithLacing_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
