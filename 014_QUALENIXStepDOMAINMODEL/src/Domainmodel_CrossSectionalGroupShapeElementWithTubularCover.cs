@@ -173,11 +173,12 @@ namespace QUALENIX.Step.DOMAINMODEL
 
         public override OdRxValue getAttr(string attrName)
         {
-            // The value wrapper is created without ownership, and unlike the other calls no
-            // pending native exception is checked here.
-            return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)
+            // The value wrapper is created without ownership.
+            OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)
                 ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalGroupShapeElementWithTubularCover_getAttrSwigExplicitDomainmodel_CrossSectionalGroupShapeElementWithTubularCover(swigCPtr, attrName)
                 : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalGroupShapeElementWithTubularCover_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public override OdDAI_Entity getInstanceType()
