@@ -235,7 +235,9 @@ public class Domainmodel_CrossSectionalPartShapeElement : Domainmodel_PartShapeE
   /// ownership false.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalPartShapeElement_getAttrSwigExplicitDomainmodel_CrossSectionalPartShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalPartShapeElement_getAttr(swigCPtr, attrName), false );
+    IntPtr cPtr = (SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalPartShapeElement_getAttrSwigExplicitDomainmodel_CrossSectionalPartShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalPartShapeElement_getAttr(swigCPtr, attrName);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(cPtr, false );
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
