@@ -150,10 +150,12 @@ public class Domainmodel_CurveAppearance : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, this one does not check for a pending native error after the
+    // Like the other overrides, this one checks for a pending native error after the
     // call returns.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) 
     ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurveAppearance_getAttrSwigExplicitDomainmodel_CurveAppearance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurveAppearance_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
