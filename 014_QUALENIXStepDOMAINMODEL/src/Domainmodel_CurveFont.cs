@@ -109,6 +109,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The value wrapper is created without ownership of the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue( SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurveFont_getAttrSwigExplicitDomainmodel_CurveFont(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurveFont_getAttr(swigCPtr, attrName), false); 
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
