@@ -175,10 +175,12 @@ public class Domainmodel_DateAndPersonOrganization : Domainmodel_OdDOMAINMODELIn
   }
 
   public override TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other attribute calls, no pending native exception is checked here, so a native
-    // failure during getAttr is not raised at this point. The returned value does not take
+    // As with the other attribute calls, a native failure during getAttr is raised right after the
+    // call through the pending-exception check. The returned value does not take
     // ownership of the native memory.
-    return new TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonOrganization_getAttrSwigExplicitDomainmodel_DateAndPersonOrganization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonOrganization_getAttr(swigCPtr, attrName), false);
+    TD_RootIntegrated.OdRxValue ret = new TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonOrganization_getAttrSwigExplicitDomainmodel_DateAndPersonOrganization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonOrganization_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override Sdai.sdai.OdDAI_Entity getInstanceType() {
