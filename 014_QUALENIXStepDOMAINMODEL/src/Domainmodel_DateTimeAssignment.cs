@@ -122,6 +122,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
         // The returned value wrapper does not own the native value it wraps.
         QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateTimeAssignment_getAttrSwigExplicitDomainmodel_DateTimeAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateTimeAssignment_getAttr(swigCPtr, attrName)), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
