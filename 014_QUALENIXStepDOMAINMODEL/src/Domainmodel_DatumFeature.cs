@@ -93,9 +93,10 @@ public class Domainmodel_DatumFeature : Domainmodel_ShapeElement {
   }
 
   public  override Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // This is the only accessor here that does not check for a pending native exception after the
-    // call, so an error raised by native getAttr is not rethrown at this point.
+    // Like the other accessors here, this checks for a pending native exception after the call, so
+    // an error raised by native getAttr is rethrown at this point.
     Kernel.TD_RootIntegrated.OdRxValue ret = new Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumFeature_getAttrSwigExplicitDomainmodel_DatumFeature(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumFeature_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
