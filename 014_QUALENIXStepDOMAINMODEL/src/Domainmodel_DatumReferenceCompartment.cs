@@ -161,9 +161,10 @@ public class Domainmodel_DatumReferenceCompartment : Domainmodel_GeneralDatumRef
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other attribute calls, this one does not check for a pending native exception. A
-    // native error raised here is not turned into a managed exception at this point.
+    // Like the other attribute calls, this one checks for a pending native exception. A native
+    // error raised here is turned into a managed exception at this point.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceCompartment_getAttrSwigExplicitDomainmodel_DatumReferenceCompartment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceCompartment_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
