@@ -112,7 +112,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
         public override OdRxValue getAttr(string attrName) {
             // The result is wrapped with false ownership.
-            return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceModifierWithValue_getAttrSwigExplicitDomainmodel_DatumReferenceModifierWithValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceModifierWithValue_getAttr(swigCPtr, attrName), false);
+            OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceModifierWithValue_getAttrSwigExplicitDomainmodel_DatumReferenceModifierWithValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceModifierWithValue_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
         public override OdDAI_Entity getInstanceType() {
           OdDAI_Entity ret = Helpers.GetRXObject<OdDAI_Entity>(SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceModifierWithValue_getInstanceTypeSwigExplicitDomainmodel_DatumReferenceModifierWithValue(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumReferenceModifierWithValue_getInstanceType(swigCPtr), false, true );
