@@ -159,9 +159,11 @@ public class Domainmodel_DeltaChangeActivity : Domainmodel_OdDOMAINMODELInstance
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value wrapper does not own the native result, and no pending native exception is checked
-    // here, unlike putAttr and testAttr.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeActivity_getAttrSwigExplicitDomainmodel_DeltaChangeActivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeActivity_getAttr(swigCPtr, attrName), false);
+    // The value wrapper does not own the native result. A pending native exception is rethrown
+    // here, as in putAttr and testAttr.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeActivity_getAttrSwigExplicitDomainmodel_DeltaChangeActivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeActivity_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
