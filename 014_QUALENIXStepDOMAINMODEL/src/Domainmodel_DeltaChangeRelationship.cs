@@ -194,9 +194,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-            // Unlike the other attribute wrappers, getAttr does not check for a pending native
-            // exception after the call. The returned value is wrapped without ownership.
+            // Like the other attribute wrappers, getAttr checks for a pending native exception
+            // after the call. The returned value is wrapped without ownership.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeRelationship_getAttrSwigExplicitDomainmodel_DeltaChangeRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeRelationship_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
