@@ -211,9 +211,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // The result is wrapped without ownership (false), and unlike the other overrides there is
-      // no pending-exception check after the native call.
+      // The result is wrapped without ownership (false), and as in the other overrides a pending
+      // native exception is rethrown after the native call.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DiameterSize_getAttrSwigExplicitDomainmodel_DiameterSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DiameterSize_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
