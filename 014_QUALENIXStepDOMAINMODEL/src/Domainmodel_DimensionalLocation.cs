@@ -169,9 +169,9 @@ public class Domainmodel_DimensionalLocation : Domainmodel_GeometricDimension {
 
   public override OdRxValue getAttr(string attrName) {
     // The returned value is wrapped without ownership, unlike most getters here, so no native
-    // delete happens when the wrapper is finalized. Unlike its siblings, this method does not
-    // check for a pending native exception after the call.
-    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DimensionalLocation_getAttrSwigExplicitDomainmodel_DimensionalLocation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DimensionalLocation_getAttr(swigCPtr, attrName)), false);
+    // delete happens when the wrapper is finalized. Like its siblings, this method checks for a
+    // pending native exception after the call.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DimensionalLocation_getAttrSwigExplicitDomainmodel_DimensionalLocation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DimensionalLocation_getAttr(swigCPtr, attrName)), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
