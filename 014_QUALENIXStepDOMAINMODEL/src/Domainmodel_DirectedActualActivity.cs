@@ -149,6 +149,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
         
         public override OdRxValue getAttr(string attrName) {
             OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectedActualActivity_getAttrSwigExplicitDomainmodel_DirectedActualActivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectedActualActivity_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
