@@ -123,10 +123,12 @@ public class Domainmodel_DirectedPlannedActivity : Domainmodel_PlannedActivity {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other accessors, this one never checks for a pending native exception, so an
-    // error raised natively during getAttr is not rethrown here. The returned value does not own
+    // Like the other accessors, this one checks for a pending native exception, so an error
+    // raised natively during getAttr is rethrown here. The returned value does not own
     // its native memory (false).
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectedPlannedActivity_getAttrSwigExplicitDomainmodel_DirectedPlannedActivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectedPlannedActivity_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectedPlannedActivity_getAttrSwigExplicitDomainmodel_DirectedPlannedActivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectedPlannedActivity_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
