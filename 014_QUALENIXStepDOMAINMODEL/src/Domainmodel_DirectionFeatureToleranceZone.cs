@@ -147,6 +147,7 @@ public class Domainmodel_DirectionFeatureToleranceZone : Domainmodel_ToleranceZo
   public override OdRxValue getAttr(string attrName) {
     // The value is wrapped without ownership (false).
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectionFeatureToleranceZone_getAttrSwigExplicitDomainmodel_DirectionFeatureToleranceZone(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DirectionFeatureToleranceZone_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
