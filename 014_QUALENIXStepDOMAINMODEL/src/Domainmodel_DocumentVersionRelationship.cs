@@ -164,9 +164,10 @@ public class Domainmodel_DocumentVersionRelationship : Domainmodel_OdDOMAINMODEL
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership. Unlike the other members, no pending-exception check
+    // The value is wrapped without ownership. As in the other members, a pending-exception check
     // follows this call.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentVersionRelationship_getAttrSwigExplicitDomainmodel_DocumentVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentVersionRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
