@@ -144,9 +144,11 @@ public class Domainmodel_Duration : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr does not check for a pending native exception after the call, unlike the other
-    // wrappers in this class.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Duration_getAttrSwigExplicitDomainmodel_Duration(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Duration_getAttr(swigCPtr, attrName)),false);
+    // getAttr checks for a pending native exception after the call, like the other wrappers in
+    // this class.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Duration_getAttrSwigExplicitDomainmodel_Duration(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Duration_getAttr(swigCPtr, attrName)),false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
