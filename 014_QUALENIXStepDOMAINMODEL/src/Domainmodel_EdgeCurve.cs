@@ -197,6 +197,7 @@ public class Domainmodel_EdgeCurve : Domainmodel_OdDOMAINMODELInstance {
     // base.getAttr does not loop back into itself. The returned value wrapper does not own the
     // native memory.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeCurve_getAttrSwigExplicitDomainmodel_EdgeCurve(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeCurve_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
