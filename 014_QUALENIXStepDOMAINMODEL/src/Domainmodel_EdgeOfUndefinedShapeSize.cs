@@ -126,7 +126,9 @@ public class Domainmodel_EdgeOfUndefinedShapeSize : Domainmodel_DimensionalSize 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Uses the same explicit-versus-virtual choice for getAttr. The returned OdRxValue wrapper is
     // created with ownership false, so it does not delete the native value.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeOfUndefinedShapeSize_getAttrSwigExplicitDomainmodel_EdgeOfUndefinedShapeSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeOfUndefinedShapeSize_getAttr(swigCPtr, attrName), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeOfUndefinedShapeSize_getAttrSwigExplicitDomainmodel_EdgeOfUndefinedShapeSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeOfUndefinedShapeSize_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
