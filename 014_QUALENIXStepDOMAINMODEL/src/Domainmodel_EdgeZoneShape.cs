@@ -108,6 +108,7 @@ public class Domainmodel_EdgeZoneShape : Domainmodel_ZoneStructuralMakeupShapeRe
 
 	public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
 	  QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeZoneShape_getAttrSwigExplicitDomainmodel_EdgeZoneShape(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EdgeZoneShape_getAttr(swigCPtr, attrName)), false);
+	  if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 	  return ret;
 	}
 
