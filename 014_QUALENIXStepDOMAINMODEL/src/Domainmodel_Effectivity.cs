@@ -285,9 +285,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
         
         public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
             // Again the explicit entry point is used when overridden. The returned value is
-            // wrapped without taking ownership, and no pending native error is checked afterwards,
-            // unlike the neighbouring accessors.
+            // wrapped without taking ownership, and a pending native error is checked afterwards,
+            // like the neighbouring accessors.
             global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Effectivity_getAttrSwigExplicitDomainmodel_Effectivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Effectivity_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
