@@ -151,6 +151,7 @@ public class Domainmodel_EffectivityControlledProductConfiguration : QUALENIX.St
     // This uses the same explicit-versus-virtual choice. The result is wrapped with false as its
     // second argument, the same flag value the non-owning paths in this class pass.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityControlledProductConfiguration_getAttrSwigExplicitDomainmodel_EffectivityControlledProductConfiguration(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityControlledProductConfiguration_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
