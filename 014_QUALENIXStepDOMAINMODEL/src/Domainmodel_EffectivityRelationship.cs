@@ -258,6 +258,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
     public override Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // The returned value wrapper does not own its native memory (false).
       Kernel.TD_RootIntegrated.OdRxValue ret = new Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityRelationship_getAttrSwigExplicitDomainmodel_EffectivityRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityRelationship_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
