@@ -167,7 +167,9 @@ public class Domainmodel_ElementDelivery : Domainmodel_OdDOMAINMODELInstance {
   /// The returned value wrapper does not own its native value.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ElementDelivery_getAttrSwigExplicitDomainmodel_ElementDelivery(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ElementDelivery_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ElementDelivery_getAttrSwigExplicitDomainmodel_ElementDelivery(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ElementDelivery_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
