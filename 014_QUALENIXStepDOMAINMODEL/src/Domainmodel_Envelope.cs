@@ -176,6 +176,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // Uses the same explicit-versus-virtual choice as isA. The returned value wrapper does not
       // own the native value.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Envelope_getAttrSwigExplicitDomainmodel_Envelope(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Envelope_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
