@@ -116,9 +116,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
         
         public override OdRxValue getAttr(string attrName) {
-            // Unlike the other calls, no pending native exception is checked here, so a native
-            // error raised during getAttr is not rethrown at this point.
+            // As with the other calls, a pending native exception raised during getAttr is
+            // rethrown before the value is wrapped.
             IntPtr auto_ret = SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EqualsCondition_getAttrSwigExplicitDomainmodel_EqualsCondition(swigCPtr, attrName): DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EqualsCondition_getAttr(swigCPtr, attrName);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             // The returned value is wrapped without taking ownership of the native memory.
             return new OdRxValue(auto_ret, false);
         }
