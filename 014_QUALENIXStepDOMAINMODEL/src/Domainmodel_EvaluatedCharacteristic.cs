@@ -386,9 +386,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
         /// Realization of the <see cref="QUALENIX.Kernel.TD_RootIntegrated.OdRxValue"/> 
         /// </returns>
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-            // The value is wrapped as non-owning. Unlike the other wrappers, no pending-exception
+            // The value is wrapped as non-owning. As in the other wrappers, a pending-exception
             // check follows this call.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue retValue = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedCharacteristic_getAttrSwigExplicitDomainmodel_EvaluatedCharacteristic(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedCharacteristic_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return retValue;
         }
         
