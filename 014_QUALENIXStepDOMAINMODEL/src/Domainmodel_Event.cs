@@ -167,9 +167,11 @@ public class Domainmodel_Event : QUALENIX.Step.DOMAINMODEL.Domainmodel_OdDOMAINM
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value is wrapped as non-owning and no pending native error is checked here, unlike
+    // The value is wrapped as non-owning and a pending native error is checked here, as in
     // putAttr and testAttr.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Event_getAttrSwigExplicitDomainmodel_Event(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Event_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Event_getAttrSwigExplicitDomainmodel_Event(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Event_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
