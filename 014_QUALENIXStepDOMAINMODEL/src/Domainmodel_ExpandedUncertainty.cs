@@ -157,9 +157,11 @@ public class Domainmodel_ExpandedUncertainty : Domainmodel_StandardUncertainty {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The native result is wrapped with ownership set to false. No pending-exception check follows
-    // this call, unlike the other attribute methods.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExpandedUncertainty_getAttrSwigExplicitDomainmodel_ExpandedUncertainty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExpandedUncertainty_getAttr(swigCPtr, attrName)), false);
+    // The native result is wrapped with ownership set to false. A pending-exception check follows
+    // this call, as in the other attribute methods.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExpandedUncertainty_getAttrSwigExplicitDomainmodel_ExpandedUncertainty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExpandedUncertainty_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
