@@ -206,9 +206,11 @@ public class Domainmodel_ExternalClassSystem : Domainmodel_OdDOMAINMODELInstance
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Wraps the result without ownership and does not check for a pending exception, unlike the
-    // other accessors. A native failure here therefore surfaces only at the next checked call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalClassSystem_getAttrSwigExplicitDomainmodel_ExternalClassSystem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalClassSystem_getAttr(swigCPtr, attrName), false);
+    // Wraps the result without ownership and, like the other accessors, checks for a pending
+    // exception before returning.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalClassSystem_getAttrSwigExplicitDomainmodel_ExternalClassSystem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalClassSystem_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
