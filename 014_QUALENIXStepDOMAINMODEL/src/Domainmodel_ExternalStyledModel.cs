@@ -133,9 +133,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // The explicit native entry is used when getAttr is overridden, to keep a managed override
       // that calls base from looping back through the director. The returned value wrapper does
-      // not own native memory, and unlike the other wrappers no pending native exception is
+      // not own native memory, and as in the other wrappers a pending native exception is
       // checked here.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalStyledModel_getAttrSwigExplicitDomainmodel_ExternalStyledModel(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalStyledModel_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
     
