@@ -105,9 +105,10 @@ if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_G
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // This method has no pending-exception check, unlike its neighbours, so a native error raised
-    // here is not rethrown at this point.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternallyDefinedColour_getAttrSwigExplicitDomainmodel_ExternallyDefinedColour(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternallyDefinedColour_getAttr(swigCPtr, attrName), false);
+    // Like its neighbours, this method checks for a pending native error right after the call.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternallyDefinedColour_getAttrSwigExplicitDomainmodel_ExternallyDefinedColour(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternallyDefinedColour_getAttr(swigCPtr, attrName), false);
+if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {
