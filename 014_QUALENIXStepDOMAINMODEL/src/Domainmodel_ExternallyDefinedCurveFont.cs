@@ -129,6 +129,7 @@ public class Domainmodel_ExternallyDefinedCurveFont : Domainmodel_CurveFont {
       // If a subclass overrides getAttr, the explicit native entry is used so that the base call
       // cannot loop back into the override. The returned value is wrapped without ownership.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue tmpRet = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternallyDefinedCurveFont_getAttrSwigExplicitDomainmodel_ExternallyDefinedCurveFont(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternallyDefinedCurveFont_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return tmpRet;
   }
 
