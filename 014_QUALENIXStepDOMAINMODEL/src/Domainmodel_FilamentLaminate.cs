@@ -101,9 +101,10 @@ public class Domainmodel_FilamentLaminate : Domainmodel_ConstituentPart {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // This is the only override here that does not check SWIGPendingException after the native
-    // call. A native error raised during getAttr surfaces later, at the next call that checks.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FilamentLaminate_getAttrSwigExplicitDomainmodel_FilamentLaminate(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FilamentLaminate_getAttr(swigCPtr, attrName), false);
+    // Like the other overrides, this checks SWIGPendingException after the native call, so a
+    // native error raised during getAttr surfaces here.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FilamentLaminate_getAttrSwigExplicitDomainmodel_FilamentLaminate(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FilamentLaminate_getAttr(swigCPtr, attrName), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
