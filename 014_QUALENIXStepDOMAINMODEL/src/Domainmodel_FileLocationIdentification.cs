@@ -194,7 +194,9 @@ public class Domainmodel_FileLocationIdentification : Domainmodel_OdDOMAINMODELI
   /// when a derived class overrides getAttr, to avoid recursion through the director.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FileLocationIdentification_getAttrSwigExplicitDomainmodel_FileLocationIdentification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FileLocationIdentification_getAttr(swigCPtr, attrName), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FileLocationIdentification_getAttrSwigExplicitDomainmodel_FileLocationIdentification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FileLocationIdentification_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>
