@@ -157,9 +157,10 @@ public class Domainmodel_Filter : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The OdRxValue wrapper does not own the returned pointer. No pending-exception check follows
-    // this call.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Filter_getAttrSwigExplicitDomainmodel_Filter(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Filter_getAttr(swigCPtr, attrName), false);
+    // The OdRxValue wrapper does not own the returned pointer. A pending native exception is
+    // rethrown before the wrapper is returned.
+    OdRxValue retValue = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Filter_getAttrSwigExplicitDomainmodel_Filter(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Filter_getAttr(swigCPtr, attrName), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return retValue;
   }
 
   public override OdDAI_Entity getInstanceType() {
