@@ -211,6 +211,7 @@ public class Domainmodel_FilterNestingIndex : Domainmodel_OdDOMAINMODELInstance 
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FilterNestingIndex_getAttrSwigExplicitDomainmodel_FilterNestingIndex(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FilterNestingIndex_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
