@@ -159,10 +159,10 @@ public class Domainmodel_FinalSolution : Domainmodel_AlternativeSolution {
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr also skips the pending-exception check. The returned value is wrapped without
-    // ownership.
+    // The returned value is wrapped without ownership.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)
       ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FinalSolution_getAttrSwigExplicitDomainmodel_FinalSolution(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FinalSolution_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
