@@ -153,6 +153,8 @@ public class OdDbAssocAlignedDimActionBody : OdDbAssocAnnotationActionBody {
 
   public static OdResult createInstance(OdDbFullSubentPathArray entPathArray, OdGePoint3dArray ptsSelected, OdDbObjectId actionBodyId, OdArray_OdDb_OsnapMode_OdObjectsAllocator snapModeArr) {
     uint ret = (uint)DbConstraints_GlobalsPINVOKE.OdDbAssocAlignedDimActionBody_createInstance__SWIG_1(OdDbFullSubentPathArray.getCPtr(entPathArray).Handle, OdGePoint3dArray.getCPtr(ptsSelected).Handle, OdDbObjectId.getCPtr(actionBodyId), OdArray_OdDb_OsnapMode_OdObjectsAllocator.getCPtr(snapModeArr));
+    GC.KeepAlive(entPathArray);
+    GC.KeepAlive(ptsSelected);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret;
   }

@@ -337,6 +337,7 @@ public class OdDbAssocArrayActionBody : OdDbAssocParamBasedActionBody {
     IntPtr basePointVertexRef = origbasePointVertexRef;
     try {
     int ret = DbConstraints_GlobalsPINVOKE.OdDbAssocArrayActionBody_createInstance(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(sourceEntites).Handle, ref basePointVertexRef, OdDbAssocArrayParameters.getCPtr(pParameters), QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(arrayId), QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(actionBodyId));
+    GC.KeepAlive(sourceEntites);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
       } finally {

@@ -142,6 +142,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     IntPtr cPtrCopy_basePoint = cPtr_basePoint;
     try {
       int ret = DbConstraints_GlobalsPINVOKE.OdDbAssocArrayModifyActionBody_createInstance(OdDbObjectId.getCPtr(arrayId), OdArray_OdDbItemLocator_OdObjectsAllocator.getCPtr(indices), OdDbObjectIdArray.getCPtr(subEnt).Handle, ref cPtr_basePoint, OdDbObjectId.getCPtr(actionBodyId));
+      GC.KeepAlive(subEnt);
       if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult)ret;
     } finally {

@@ -102,6 +102,8 @@ namespace QUALENIX.Drawings.DbConstraints {
 
       public static QUALENIX.Kernel.TD_RootIntegrated.OdResult createInstance(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray entPathArray, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId bodyId1, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray ptsSelected, string mText, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId actionBodyId) {
         int ret = DbConstraints_GlobalsPINVOKE.OdDbAssocMLeaderActionBody_createInstance(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray.getCPtr(entPathArray).Handle, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(bodyId1), QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(ptsSelected).Handle, mText, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(actionBodyId));
+        System.GC.KeepAlive(entPathArray);
+        System.GC.KeepAlive(ptsSelected);
         if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
       }

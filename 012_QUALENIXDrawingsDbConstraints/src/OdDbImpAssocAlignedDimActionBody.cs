@@ -164,6 +164,8 @@ namespace QUALENIX.Drawings.DbConstraints
     static OdResult createInstance(OdDbFullSubentPathArray entPathArray, OdGePoint3dArray ptsSelected, OdDbObjectId actionBodyId, OdArray_OdDb_OsnapMode_OdObjectsAllocator snapModeArr)
     {
       int r = DbConstraints_GlobalsPINVOKE.OdDbImpAssocAlignedDimActionBody_createInstance__SWIG_1(OdDbFullSubentPathArray.getCPtr(entPathArray).Handle, OdGePoint3dArray.getCPtr(ptsSelected).Handle, OdDbObjectId.getCPtr(actionBodyId), OdArray_OdDb_OsnapMode_OdObjectsAllocator.getCPtr(snapModeArr));
+      GC.KeepAlive(entPathArray);
+      GC.KeepAlive(ptsSelected);
       if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult)r;
     }

@@ -187,6 +187,7 @@ public class OdDbImpAssocArrayActionBody : OdDbImpAssocParamBasedActionBody {
     IntPtr basePoint___ = basePoint == null ? IntPtr.Zero : OdDbVertexRef.getCPtr(basePoint).Handle;
     IntPtr basePoint___save = basePoint___;
     try { OdResult ret = (OdResult)DbConstraints_GlobalsPINVOKE.OdDbImpAssocArrayActionBody_createInstance(OdDbObjectIdArray.getCPtr(sourceEntites).Handle, ref basePoint___, OdDbAssocArrayParameters.getCPtr(pParameters), OdDbObjectId.getCPtr(arrayId), OdDbObjectId.getCPtr(actionBodyId));
+    GC.KeepAlive(sourceEntites);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     // The write-back sits in finally, so the ref argument is updated even when a pending native
     // error is thrown.

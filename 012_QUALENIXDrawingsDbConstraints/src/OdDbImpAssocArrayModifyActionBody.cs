@@ -141,6 +141,7 @@ namespace QUALENIX.Drawings.DbConstraints { public class OdDbImpAssocArrayModify
     OdResult ret;
     try {
       ret = (OdResult)DbConstraints_GlobalsPINVOKE.OdDbImpAssocArrayModifyActionBody_createInstance(OdDbObjectId.getCPtr(arrayId), OdArray_OdDbItemLocator_OdObjectsAllocator.getCPtr(indices), OdDbObjectIdArray.getCPtr(subEnt).Handle, ref hptrbasePoint, OdDbObjectId.getCPtr(actionBodyId));
+      GC.KeepAlive(subEnt);
       if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     } finally {
       if(hptrbasePoint == IntPtr.Zero) basePoint = null;

@@ -157,11 +157,13 @@ public class OdDbImpAssocMLeaderActionBody : QUALENIX.Drawings.DbConstraints.OdD
   }
 
   /// <summary>
-  /// The arrays are passed as raw handles rather than through HandleRef, so the caller must keep
-  /// entPathArray and ptsSelected alive until this call returns.
+  /// The arrays are passed as raw handles rather than through HandleRef, so entPathArray and
+  /// ptsSelected are kept alive explicitly until this call returns.
   /// </summary>
   public static QUALENIX.Kernel.TD_RootIntegrated.OdResult createInstance(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray entPathArray, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId bodyId, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray ptsSelected, string mText, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId actionBodyId) {
     int ret = DbConstraints_GlobalsPINVOKE.OdDbImpAssocMLeaderActionBody_createInstance(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray.getCPtr(entPathArray).Handle, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(bodyId), QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(ptsSelected).Handle, mText, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(actionBodyId));
+    GC.KeepAlive(entPathArray);
+    GC.KeepAlive(ptsSelected);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
   }

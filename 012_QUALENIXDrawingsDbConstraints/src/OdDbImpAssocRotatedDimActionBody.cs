@@ -115,15 +115,19 @@ public class OdDbImpAssocRotatedDimActionBody : OdDbImpAssocAnnotationActionBody
 
   public static QUALENIX.Kernel.TD_RootIntegrated.OdResult createInstance(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray entPathArray, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray ptsSelected, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId actionBodyId, OdArray_OdDb_OsnapMode_OdObjectsAllocator snapModeArr, string paramName) {
     // These overloads pass raw handles for the entity path and point arrays, unlike the
-    // HandleRef-based overloads above. The GC keep-alive that HandleRef gives does not cover those
-    // two arguments during the call.
+    // HandleRef-based overloads above, so those two arguments are kept alive explicitly until the
+    // call returns.
     int ret = DbConstraints_GlobalsPINVOKE.OdDbImpAssocRotatedDimActionBody_createInstance__SWIG_2(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray.getCPtr(entPathArray).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(ptsSelected).Handle, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(actionBodyId), OdArray_OdDb_OsnapMode_OdObjectsAllocator.getCPtr(snapModeArr), paramName);
+    GC.KeepAlive(entPathArray);
+    GC.KeepAlive(ptsSelected);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
   }
 
   public static QUALENIX.Kernel.TD_RootIntegrated.OdResult createInstance(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray entPathArray, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray ptsSelected, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId actionBodyId, OdArray_OdDb_OsnapMode_OdObjectsAllocator snapModeArr) {
     int ret = DbConstraints_GlobalsPINVOKE.OdDbImpAssocRotatedDimActionBody_createInstance__SWIG_3(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray.getCPtr(entPathArray).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(ptsSelected).Handle, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(actionBodyId), OdArray_OdDb_OsnapMode_OdObjectsAllocator.getCPtr(snapModeArr));
+    GC.KeepAlive(entPathArray);
+    GC.KeepAlive(ptsSelected);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
   }
