@@ -532,6 +532,8 @@ global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager odRxMemMan = QUALENIX.Ke
           // as it was, even if the buffer was written in place.
           if (intPtrexpression != expression_save) { expression = Marshal.PtrToStringUni(intPtrexpression); }
           if (intPtrevaluatorId != evaluatorId_save) { evaluatorId = Marshal.PtrToStringUni(intPtrevaluatorId); }
+          Marshal.FreeCoTaskMem(intPtrexpression);
+          Marshal.FreeCoTaskMem(intPtrevaluatorId);
         }
       }
 
@@ -554,6 +556,8 @@ global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager odRxMemMan = QUALENIX.Ke
           if (swig_value_value != value_save) { value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalVariant>(swig_value_value, true, true); }
           if (intPtrexpression != expression_save) { expression = Marshal.PtrToStringUni(intPtrexpression); }
           if (intPtrevaluatorId != evaluatorId_save) { evaluatorId = Marshal.PtrToStringUni(intPtrevaluatorId); }
+          Marshal.FreeCoTaskMem(intPtrexpression);
+          Marshal.FreeCoTaskMem(intPtrevaluatorId);
         }
       }
 
@@ -574,6 +578,7 @@ global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager odRxMemMan = QUALENIX.Ke
           // The message is read back only for a new pointer, and this runs in finally so it
           // happens even when a pending exception is rethrown.
           if (intPtrerrorMessage != errorMessage_save) { errorMessage = Marshal.PtrToStringUni(intPtrerrorMessage); }
+          Marshal.FreeCoTaskMem(intPtrerrorMessage);
         }
       }
 
@@ -589,6 +594,7 @@ global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager odRxMemMan = QUALENIX.Ke
           return ret;
         } finally {
           if (intPtrerrorMessage != errorMessage_save) { errorMessage = Marshal.PtrToStringUni(intPtrerrorMessage); }
+          Marshal.FreeCoTaskMem(intPtrerrorMessage);
         }
       }
 

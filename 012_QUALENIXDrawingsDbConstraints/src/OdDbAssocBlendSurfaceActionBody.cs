@@ -264,7 +264,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     // The read-back sits in the finally block. The ref strings are therefore updated even when the
     // pending-exception check above throws.
     return ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>
@@ -286,7 +286,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     IntPtr expressionCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(expression); IntPtr expressionCPtrOriginal = expressionCPtr;IntPtr evaluatorIdCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(evaluatorId); IntPtr evaluatorIdCPtrOriginal = evaluatorIdCPtr;try{short ret = DbConstraints_GlobalsPINVOKE.OdDbAssocBlendSurfaceActionBody_endEdgeContinuity(swigCPtr, OdDbAssocAction.getCPtr(pAction), ref expressionCPtr, ref evaluatorIdCPtr);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>
@@ -297,7 +297,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     IntPtr expressionCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(expression); IntPtr expressionCPtrOriginal = expressionCPtr;IntPtr evaluatorIdCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(evaluatorId); IntPtr evaluatorIdCPtrOriginal = evaluatorIdCPtr;try{QUALENIX.Kernel.TD_RootIntegrated.OdShortArray ret = new QUALENIX.Kernel.TD_RootIntegrated.OdShortArray(DbConstraints_GlobalsPINVOKE.OdDbAssocBlendSurfaceActionBody_arrayEdgeContinuity(swigCPtr, OdDbAssocAction.getCPtr(pAction), ref expressionCPtr, ref evaluatorIdCPtr), true);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>
@@ -309,7 +309,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     IntPtr expressionCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(expression); IntPtr expressionCPtrOriginal = expressionCPtr;IntPtr evaluatorIdCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(evaluatorId); IntPtr evaluatorIdCPtrOriginal = evaluatorIdCPtr;try{int ret = DbConstraints_GlobalsPINVOKE.OdDbAssocBlendSurfaceActionBody_setArrayEdgeContinuity(swigCPtr, OdDbAssocAction.getCPtr(pAction), QUALENIX.Kernel.TD_RootIntegrated.OdShortArray.getCPtr(values), ref expressionCPtr, ref evaluatorIdCPtr);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>
@@ -331,7 +331,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     IntPtr expressionCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(expression); IntPtr expressionCPtrOriginal = expressionCPtr;IntPtr evaluatorIdCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(evaluatorId); IntPtr evaluatorIdCPtrOriginal = evaluatorIdCPtr;try{double ret = DbConstraints_GlobalsPINVOKE.OdDbAssocBlendSurfaceActionBody_startEdgeBulge(swigCPtr, OdDbAssocAction.getCPtr(pAction), ref expressionCPtr, ref evaluatorIdCPtr);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>
@@ -342,7 +342,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     IntPtr expressionCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(expression); IntPtr expressionCPtrOriginal = expressionCPtr;IntPtr evaluatorIdCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(evaluatorId); IntPtr evaluatorIdCPtrOriginal = evaluatorIdCPtr;try{QUALENIX.Kernel.TD_RootIntegrated.OdDoubleValuesArray ret = new QUALENIX.Kernel.TD_RootIntegrated.OdDoubleValuesArray(DbConstraints_GlobalsPINVOKE.OdDbAssocBlendSurfaceActionBody_arrayEdgeBulge(swigCPtr, OdDbAssocAction.getCPtr(pAction), ref expressionCPtr, ref evaluatorIdCPtr), true);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>
@@ -353,7 +353,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     IntPtr expressionCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(expression); IntPtr expressionCPtrOriginal = expressionCPtr;IntPtr evaluatorIdCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(evaluatorId); IntPtr evaluatorIdCPtrOriginal = evaluatorIdCPtr;try{int ret = DbConstraints_GlobalsPINVOKE.OdDbAssocBlendSurfaceActionBody_setArrayEdgeBulge(swigCPtr, OdDbAssocAction.getCPtr(pAction), QUALENIX.Kernel.TD_RootIntegrated.OdDoubleValuesArray.getCPtr(values), ref expressionCPtr, ref evaluatorIdCPtr);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>
@@ -373,7 +373,7 @@ public class OdDbAssocBlendSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     IntPtr expressionCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(expression); IntPtr expressionCPtrOriginal = expressionCPtr;IntPtr evaluatorIdCPtr = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni(evaluatorId); IntPtr evaluatorIdCPtrOriginal = evaluatorIdCPtr;try{double ret = DbConstraints_GlobalsPINVOKE.OdDbAssocBlendSurfaceActionBody_endEdgeBulge(swigCPtr, OdDbAssocAction.getCPtr(pAction), ref expressionCPtr, ref evaluatorIdCPtr);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}}
+    }finally{if(expressionCPtr != expressionCPtrOriginal){expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(expressionCPtr);}if(evaluatorIdCPtr != evaluatorIdCPtrOriginal){evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorIdCPtr);}System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expressionCPtr);System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorIdCPtr);}
   }
 
   /// <summary>

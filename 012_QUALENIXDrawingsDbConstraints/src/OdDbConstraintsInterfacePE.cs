@@ -153,6 +153,7 @@ IntPtr name_orig_ptr = name_ptr;
       // The native call may swap in a different string buffer; only then is the caller's string
       // replaced, so an unchanged pointer leaves the name passed in as it was.
       if (name_ptr != name_orig_ptr) { name = Marshal.PtrToStringUni(name_ptr); }
+      Marshal.FreeCoTaskMem(name_ptr);
     }
   }
 
@@ -250,6 +251,7 @@ IntPtr arg4_orig_ptr = arg4_ptr;
       // The message string is replaced only when native code returned a different buffer.
       // Otherwise the caller's string stays as passed.
       if (arg4_ptr != arg4_orig_ptr) { arg4 = Marshal.PtrToStringUni(arg4_ptr); }
+      Marshal.FreeCoTaskMem(arg4_ptr);
     }
   }
 
@@ -271,6 +273,7 @@ IntPtr arg2_orig_ptr = arg2_ptr;
     } finally {
       // The string is replaced only when native code returned a different buffer.
       if (arg2_ptr != arg2_orig_ptr) { arg2 = Marshal.PtrToStringUni(arg2_ptr); }
+      Marshal.FreeCoTaskMem(arg2_ptr);
     }
   }
 
@@ -382,6 +385,8 @@ IntPtr arg2_orig_ptr = arg2_ptr;
       // expression, both or neither.
       if (arg1_ptr != arg1_orig_ptr) { arg1 = Marshal.PtrToStringUni(arg1_ptr); }
       if (arg2_ptr != arg2_orig_ptr) { arg2 = Marshal.PtrToStringUni(arg2_ptr); }
+      Marshal.FreeCoTaskMem(arg1_ptr);
+      Marshal.FreeCoTaskMem(arg2_ptr);
     }
   }
 

@@ -73,9 +73,10 @@ public class OdDbConstraintsInterfacePEImpl : OdStaticRxObject_OdDbConstraintsIn
       return (OdResult)ret;
     } finally {
       // The native call may replace the buffer; only a changed pointer is read back, so an
-      // unchanged pointer leaves the caller's name as it was. The buffer from StringToCoTaskMemUni
-      // is not freed here.
+      // unchanged pointer leaves the caller's name as it was. The final buffer, the original or
+      // its replacement, is then freed once.
       if (pNameString != _pNameString1) name = System.Runtime.InteropServices.Marshal.PtrToStringUni(pNameString);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pNameString);
     }
   }
 
@@ -190,6 +191,7 @@ public class OdDbConstraintsInterfacePEImpl : OdStaticRxObject_OdDbConstraintsIn
       // The error text is read back only when the native side supplied a new buffer; on success it
       // usually leaves the caller's string as it was.
       if (pErrorMessage != _pErrorMessage1) errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage);
     }
   }
 
@@ -208,6 +210,7 @@ public class OdDbConstraintsInterfacePEImpl : OdStaticRxObject_OdDbConstraintsIn
       return (OdResult)ret;
     } finally {
       if (pErrorMessage != _pErrorMessage1) errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage);
     }
   }
 
@@ -295,6 +298,8 @@ public class OdDbConstraintsInterfacePEImpl : OdStaticRxObject_OdDbConstraintsIn
       // leave the other untouched.
       if (pNameString != _pNameString1) name = System.Runtime.InteropServices.Marshal.PtrToStringUni(pNameString);
       if (pExpression != _pExpression1) expression = System.Runtime.InteropServices.Marshal.PtrToStringUni(pExpression);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pNameString);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pExpression);
     }
   }
 

@@ -131,6 +131,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 
@@ -158,6 +160,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 
@@ -180,6 +184,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 
@@ -205,6 +211,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 
@@ -231,6 +239,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 
@@ -253,6 +263,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 
@@ -278,6 +290,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 
@@ -304,6 +318,8 @@ public class OdDbImpAssocBlendSurfaceActionBody : OdDbImpAssocPathBasedSurfaceAc
 			if(pre_evaluatorId != pin_evaluatorId) {
 				evaluatorId = Marshal.PtrToStringUni(pre_evaluatorId);
 			}
+			Marshal.FreeCoTaskMem(pre__expression);
+			Marshal.FreeCoTaskMem(pre_evaluatorId);
     }
   }
 

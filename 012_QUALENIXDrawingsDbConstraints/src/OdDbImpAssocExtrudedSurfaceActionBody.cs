@@ -129,6 +129,8 @@ public class OdDbImpAssocExtrudedSurfaceActionBody : OdDbImpAssocPathBasedSurfac
       // finally, so it also happens when a pending native exception is thrown.
       if (swig_ptrTo_expression != expression_tmp) expression = Marshal.PtrToStringUni(swig_ptrTo_expression);
       if (swig_ptrTo_evaluatorId != evaluatorId_tmp) evaluatorId = Marshal.PtrToStringUni(swig_ptrTo_evaluatorId);
+      Marshal.FreeCoTaskMem(swig_ptrTo_expression);
+      Marshal.FreeCoTaskMem(swig_ptrTo_evaluatorId);
     }
   }
 
@@ -150,6 +152,8 @@ public class OdDbImpAssocExtrudedSurfaceActionBody : OdDbImpAssocPathBasedSurfac
     } finally {
       if (swig_ptrTo_expression != expression_tmp) expression = Marshal.PtrToStringUni(swig_ptrTo_expression);
       if (swig_ptrTo_evaluatorId != evaluatorId_tmp) evaluatorId = Marshal.PtrToStringUni(swig_ptrTo_evaluatorId);
+      Marshal.FreeCoTaskMem(swig_ptrTo_expression);
+      Marshal.FreeCoTaskMem(swig_ptrTo_evaluatorId);
     }
   }
 

@@ -142,6 +142,8 @@ namespace QUALENIX.Drawings.DbConstraints {
             expression = Marshal.PtrToStringUni(expPtr);
           if(evalPtr != origEvalPtr)
             evaluatorId = Marshal.PtrToStringUni(evalPtr);
+          Marshal.FreeCoTaskMem(expPtr);
+          Marshal.FreeCoTaskMem(evalPtr);
         }
     }
 

@@ -74,6 +74,7 @@ public class OdDbImpAssocLoftParameters : OdDbImpAssocArrayParameters {
 		if (intPtrErrorMessage != originalErrorMessage){
 			pErrorMessage = Marshal.PtrToStringUni(intPtrErrorMessage);
 		}
+		Marshal.FreeCoTaskMem(intPtrErrorMessage);
 	}
   }
 
@@ -90,6 +91,7 @@ public class OdDbImpAssocLoftParameters : OdDbImpAssocArrayParameters {
 		if (intPtrErrorMessage != originalErrorMessage){
 			pErrorMessage = Marshal.PtrToStringUni(intPtrErrorMessage);
 		}
+		Marshal.FreeCoTaskMem(intPtrErrorMessage);
 	}
   }
 

@@ -115,6 +115,8 @@ public class OdDbImpAssocOffsetSurfaceActionBody : OdDbImpAssocSurfaceActionBody
         expression = Marshal.PtrToStringUni(expression_ptr);
       if (evaluatorId_ptr != evaluatorId_original)
         evaluatorId = Marshal.PtrToStringUni(evaluatorId_ptr);
+      Marshal.FreeCoTaskMem(expression_ptr);
+      Marshal.FreeCoTaskMem(evaluatorId_ptr);
     }
   }
 

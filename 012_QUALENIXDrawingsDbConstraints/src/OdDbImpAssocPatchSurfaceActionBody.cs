@@ -87,7 +87,7 @@ public class OdDbImpAssocPatchSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAct
     try {
     ret = DbConstraints_GlobalsPINVOKE.OdDbImpAssocPatchSurfaceActionBody_continuity(swigCPtr, OdDbAssocAction.getCPtr(pAction), ref swig_pointerC0, ref swig_pointerC1);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if (swig_pointerC0 != swig_pointerC0_start) expression = Marshal.PtrToStringUni(swig_pointerC0);if (swig_pointerC1 != swig_pointerC1_start) evaluatorId = Marshal.PtrToStringUni(swig_pointerC1); }
+    } finally { if (swig_pointerC0 != swig_pointerC0_start) expression = Marshal.PtrToStringUni(swig_pointerC0);if (swig_pointerC1 != swig_pointerC1_start) evaluatorId = Marshal.PtrToStringUni(swig_pointerC1);Marshal.FreeCoTaskMem(swig_pointerC0);Marshal.FreeCoTaskMem(swig_pointerC1); }
     return ret;
   }
 
@@ -108,7 +108,7 @@ public class OdDbImpAssocPatchSurfaceActionBody : OdDbImpAssocExtrudedSurfaceAct
     try {
     ret = DbConstraints_GlobalsPINVOKE.OdDbImpAssocPatchSurfaceActionBody_bulge(swigCPtr, OdDbAssocAction.getCPtr(pAction), ref swig_pointerC0, ref swig_pointerC1);
     if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if (swig_pointerC0 != swig_pointerC0_start) expression = Marshal.PtrToStringUni(swig_pointerC0);if (swig_pointerC1 != swig_pointerC1_start) evaluatorId = Marshal.PtrToStringUni(swig_pointerC1); }
+    } finally { if (swig_pointerC0 != swig_pointerC0_start) expression = Marshal.PtrToStringUni(swig_pointerC0);if (swig_pointerC1 != swig_pointerC1_start) evaluatorId = Marshal.PtrToStringUni(swig_pointerC1);Marshal.FreeCoTaskMem(swig_pointerC0);Marshal.FreeCoTaskMem(swig_pointerC1); }
     return ret;
   }
 

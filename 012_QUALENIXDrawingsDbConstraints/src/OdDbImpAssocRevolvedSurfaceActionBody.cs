@@ -172,6 +172,8 @@ namespace QUALENIX.Drawings.DbConstraints {
               expression = Marshal.PtrToStringUni(expressionPtr);
           if (evaluatorIdPtr != evaluatorIdPtrOriginal)
               evaluatorId = Marshal.PtrToStringUni(evaluatorIdPtr);
+          Marshal.FreeCoTaskMem(expressionPtr);
+          Marshal.FreeCoTaskMem(evaluatorIdPtr);
       }
     }
 

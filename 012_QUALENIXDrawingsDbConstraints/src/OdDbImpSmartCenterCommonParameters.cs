@@ -70,6 +70,7 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (pErrorMessage1 != ptr) {
           pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage1);
     }
 }
 
@@ -85,6 +86,7 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (pErrorMessage1 != ptr) {
           pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage1);
     }
 }
 
@@ -100,6 +102,7 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (pErrorMessage1 != ptr) {
           pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage1);
     }
 }
 
@@ -115,6 +118,7 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (pErrorMessage1 != ptr) {
           pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage1);
     }
 }
 
@@ -130,6 +134,7 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (pErrorMessage1 != ptr) {
           pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage1);
     }
 }
 
@@ -145,6 +150,7 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (pErrorMessage1 != ptr) {
           pErrorMessage = System.Runtime.InteropServices.Marshal.PtrToStringUni(pErrorMessage1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pErrorMessage1);
     }
 }
 
@@ -169,6 +175,8 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (evaluatorId1 != ptr2) {
           evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorId1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expression1);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorId1);
     }
 }
 
@@ -192,6 +200,8 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (evaluatorId1 != ptr2) {
           evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorId1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expression1);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorId1);
     }
 }
 
@@ -211,6 +221,8 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (evaluatorId1 != ptr2) {
           evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorId1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expression1);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorId1);
     }
 }
 
@@ -230,6 +242,8 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (evaluatorId1 != ptr2) {
           evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorId1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expression1);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorId1);
     }
 }
 
@@ -249,6 +263,8 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (evaluatorId1 != ptr2) {
           evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorId1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expression1);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorId1);
     }
 }
 
@@ -268,6 +284,8 @@ public class OdDbImpSmartCenterCommonParameters : OdDbImpAssocArrayParameters {
       if (evaluatorId1 != ptr2) {
           evaluatorId = System.Runtime.InteropServices.Marshal.PtrToStringUni(evaluatorId1);
       }
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(expression1);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(evaluatorId1);
     }
 }
 

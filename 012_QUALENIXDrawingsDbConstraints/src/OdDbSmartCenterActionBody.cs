@@ -190,6 +190,7 @@ public class OdDbSmartCenterActionBody : OdDbSmartCenterActionBodyBase {
 	// pending native error is then thrown.
 	try { if (DbConstraints_GlobalsPINVOKE.SWIGPendingException.Pending) throw DbConstraints_GlobalsPINVOKE.SWIGPendingException.Retrieve(); } finally {
 		if(ref_for_newString != ref_for_newString_deffered_update) { newString = Marshal.PtrToStringUni(ref_for_newString); }
+		Marshal.FreeCoTaskMem(ref_for_newString);
 
 	}
 

@@ -340,6 +340,9 @@ namespace DbConstraints {
         if (name_buf != name_orig) name = Marshal.PtrToStringUni(name_buf);
         if (expression_buf != expression_orig) expression = Marshal.PtrToStringUni(expression_buf);
         if (value_buf != value_orig) value = Marshal.PtrToStringUni(value_buf);
+        Marshal.FreeCoTaskMem(name_buf);
+        Marshal.FreeCoTaskMem(expression_buf);
+        Marshal.FreeCoTaskMem(value_buf);
       }
     }
 
@@ -359,6 +362,8 @@ namespace DbConstraints {
       } finally {
         if (name_buf != name_orig) name = Marshal.PtrToStringUni(name_buf);
         if (expression_buf != expression_orig) expression = Marshal.PtrToStringUni(expression_buf);
+        Marshal.FreeCoTaskMem(name_buf);
+        Marshal.FreeCoTaskMem(expression_buf);
       }
     }
 
@@ -406,6 +411,7 @@ namespace DbConstraints {
         // Runs in finally, so a message set by native code still reaches the caller when the
         // pending error is rethrown.
         if (errorMessage_buf != errorMessage_orig) errorMessage = Marshal.PtrToStringUni(errorMessage_buf);
+        Marshal.FreeCoTaskMem(errorMessage_buf);
       }
     }
 
@@ -502,6 +508,8 @@ namespace DbConstraints {
         // Runs in finally, so outputs set before a native error are not lost.
         if (name_buf != name_orig) name = Marshal.PtrToStringUni(name_buf);
         if (expression_buf != expression_orig) expression = Marshal.PtrToStringUni(expression_buf);
+        Marshal.FreeCoTaskMem(name_buf);
+        Marshal.FreeCoTaskMem(expression_buf);
       }
     }
 
